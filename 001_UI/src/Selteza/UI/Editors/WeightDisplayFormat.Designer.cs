@@ -1,0 +1,8 @@
+namespace Selteza.UI.Editors
+{
+    public enum WeightDisplayFormat
+    {
+        Pounds = 0,
+        PoundsOz = 1,
+    }
+}

@@ -1,0 +1,17 @@
+using Microsoft.Win32;
+
+/// <summary>
+/// Raw data for a message communicated back by the server
+/// </summary>
+internal partial struct StatusMessage
+{
+	/// <summary>
+	/// Initializing ctor to populate the data
+	/// </summary>
+	public StatusMessage(AsyncResponseStatus status, byte[] message)
+	{
+		// The array is stored by reference, so later changes to it show through.
+		this.status = status;
+		this.message = message;
+	}
+}

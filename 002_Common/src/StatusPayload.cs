@@ -1,0 +1,17 @@
+/// <summary>
+/// Raw data for a response communicated back by the server
+/// </summary>
+internal partial struct StatusPayload
+{
+	/// <summary>
+	/// Initializing ctor to populate the data
+	/// </summary>
+	public StatusPayload(AsyncResponseStatus status, byte[] buffer, byte[] decrypted)
+	{
+		// Arrays are stored by reference, so later changes to buffer or decrypted show through
+		// here.
+		this.status = status;
+		this.buffer = buffer;
+		this.decrypted = decrypted;
+	}
+}

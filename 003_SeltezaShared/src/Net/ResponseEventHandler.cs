@@ -1,0 +1,7 @@
+namespace Selteza.Shared.Net
+{
+    /// <summary>
+    /// Handler for response events
+    /// </summary>
+    public delegate void ResponseEventHandler(object sender, ResponseEventArgs e);
+}

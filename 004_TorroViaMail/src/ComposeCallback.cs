@@ -1,0 +1,7 @@
+namespace TorroVia.Mail
+{
+	/// <summary>
+	/// Summary description for ComposeCallback.
+	/// </summary>
+	internal delegate MailMessage ComposeCallback();
+}

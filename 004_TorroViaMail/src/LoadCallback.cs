@@ -1,0 +1,9 @@
+using System.IO;
+
+namespace TorroVia.Mail
+{
+	/// <summary>
+	/// Summary description for LoadCallback.
+	/// </summary>
+	internal delegate void LoadCallback(Stream stream);
+}

@@ -1,0 +1,7 @@
+namespace TorroVia.Mail.Pop
+{
+	/// <summary>
+	/// Summary description for PopSendCommandCallback.
+	/// </summary>
+	internal delegate void PopSendCommandCallback(string command);
+}

@@ -1,0 +1,18 @@
+namespace RenvaTia.Properties {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.10.0.0")]
+    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        public Settings() {
+        }
+
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+    }
+}

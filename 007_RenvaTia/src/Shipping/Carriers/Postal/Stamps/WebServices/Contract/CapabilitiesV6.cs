@@ -1,0 +1,28 @@
+namespace RenvaTia.Shipping.Carriers.Postal.Stamps.WebServices.Contract {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://stamps.com/xml/namespace/2014/09/swsim/swsimv39")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV7))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV8))]
+    public class CapabilitiesV6 : CapabilitiesV5 {
+        
+        private bool canUseInvoicingField;
+        
+        public bool CanUseInvoicing {
+            get {
+                return this.canUseInvoicingField;
+            }
+            set {
+                this.canUseInvoicingField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+using System.Xml;
+
+namespace RenvaTia.Stores.eBay.PayPal.API
+{
+	/// <summary>
+	/// Capture details bind only under eBLBaseComponents.
+	/// </summary>
+	[XmlType(Namespace="urn:ebay:api:PayPalAPI")]
+	public class DoCaptureResponseType : AbstractResponseType 
+	{
+		[XmlElement(Namespace="urn:ebay:apis:eBLBaseComponents")]
+		public DoCaptureResponseDetailsType DoCaptureResponseDetails;
+	}
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace RenvaTia.Stores.eBay.PayPal.API
+{
+	/// <summary>
+	/// AuthorizationID takes the PayPalAPI namespace of this type.
+	/// </summary>
+	[XmlType(Namespace="urn:ebay:api:PayPalAPI")]
+	public class DoReauthorizationResponseType : AbstractResponseType 
+	{
+		public string AuthorizationID;
+
+	}
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace RenvaTia.Stores.eBay.PayPal.API
+{
+	/// <summary>
+	/// Token uses this type's PayPalAPI namespace.
+	/// </summary>
+	[XmlType(Namespace="urn:ebay:api:PayPalAPI")]
+	public class EnterBoardingResponseType : AbstractResponseType 
+	{
+		public string Token;
+
+	}
+}

@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using System.Xml;
+
+namespace RenvaTia.Stores.eBay.PayPal.API
+{
+	/// <summary>
+	/// The details element must name eBLBaseComponents or it will not bind.
+	/// </summary>
+	[XmlType(Namespace="urn:ebay:api:PayPalAPI")]
+	public class GetBoardingDetailsResponseType : AbstractResponseType 
+	{
+		[XmlElement(Namespace="urn:ebay:apis:eBLBaseComponents")]
+		public GetBoardingDetailsResponseDetailsType GetBoardingDetailsResponseDetails;
+
+	}
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace RenvaTia.Stores.eBay.PayPal.API
+{
+	/// <summary>
+	/// Adds no fields; a reply carries only the base fields such as Ack and Errors.
+	/// </summary>
+	[XmlType(Namespace="urn:ebay:api:PayPalAPI")]
+	public class MassPayResponseType : AbstractResponseType 
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+using RenvaTia.Stores.eBay.Soap;
+
+namespace RenvaTia.Stores.eBay.PayPal.API
+{
+	/// <summary>
+	/// The amount types come from the Soap namespace, brought in by the using directive.
+	/// </summary>
+	[XmlType(Namespace="urn:ebay:api:PayPalAPI")]
+	public class RefundTransactionResponseType : AbstractResponseType 
+	{
+		/// <summary>
+		/// Nillable: an xsi:nil element reads as null, the same as a missing one.
+		/// </summary>
+		[XmlElement(IsNullable=true)]
+		public string RefundTransactionID;
+		
+		public BasicAmountType NetRefundAmount;
+
+		public BasicAmountType FeeRefundAmount;
+
+		public BasicAmountType GrossRefundAmount;
+	}
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace RenvaTia.Stores.eBay.PayPal.API
+{
+	/// <summary>
+	/// Token is read in the PayPalAPI namespace of this type.
+	/// </summary>
+	[XmlType(Namespace="urn:ebay:api:PayPalAPI")]
+	public class SetExpressCheckoutResponseType : AbstractResponseType 
+	{
+		public string Token;
+	}
+}

@@ -1,0 +1,13 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// The external product ID is omitted when null.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class AddItemRequestType : AbstractRequestType {
+        public ItemType Item;
+
+        public ExternalProductIDType ExternalProductID;
+    }
+}

@@ -1,0 +1,11 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Null omits the item.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class AddLiveAuctionItemRequestType : AbstractRequestType {
+        public ItemType Item;
+    }
+}

@@ -1,0 +1,13 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Both fields are omitted when null.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class AddMemberMessageRequestType : AbstractRequestType {
+        public string ItemID;
+
+        public MemberMessageType MemberMessage;
+    }
+}

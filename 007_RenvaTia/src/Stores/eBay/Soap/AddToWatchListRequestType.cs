@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace RenvaTia.Stores.eBay.Soap {
+	/// <summary>
+	/// Adds items to the watch list.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:ebay:apis:eBLBaseComponents")]
+	public class AddToWatchListRequestType : AbstractRequestType {
+		
+		/// <summary>
+		/// Written as repeated ItemID elements; a null array sends none.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute("ItemID")]
+		public string[] ItemID;
+	}
+}

@@ -1,0 +1,24 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    using RenvaTia.Stores.eBay;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public partial class CountryDetailsType {
+        
+        /// <remarks/>
+        public CountryCodeType Country;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CountrySpecified;
+        
+        /// <remarks/>
+        public string Description;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+    }
+}

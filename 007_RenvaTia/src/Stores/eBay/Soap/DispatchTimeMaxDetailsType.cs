@@ -1,0 +1,24 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    using RenvaTia.Stores.eBay;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public partial class DispatchTimeMaxDetailsType {
+        
+        /// <remarks/>
+        public int DispatchTimeMax;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DispatchTimeMaxSpecified;
+        
+        /// <remarks/>
+        public string Description;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+    }
+}

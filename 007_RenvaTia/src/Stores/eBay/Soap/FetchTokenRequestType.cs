@@ -1,0 +1,14 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// One optional string.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class FetchTokenRequestType : AbstractRequestType {
+        /// <summary>
+        /// Null omits the element.
+        /// </summary>
+        public string SecretID;
+    }
+}

@@ -1,0 +1,11 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// One optional version string.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class GetCategoryMappingsRequestType : AbstractRequestType {
+        public string CategoryVersion;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace RenvaTia.Stores.eBay.Soap {
+	/// <summary>
+	/// Lists high bidders for one item.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:ebay:apis:eBLBaseComponents")]
+	public class GetHighBiddersRequestType : AbstractRequestType {
+
+		public string ItemID;
+	}
+}

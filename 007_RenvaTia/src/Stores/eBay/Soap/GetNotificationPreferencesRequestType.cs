@@ -1,0 +1,11 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// PreferenceLevel has no Specified flag, so it is always written.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class GetNotificationPreferencesRequestType : AbstractRequestType {
+        public NotificationRoleCodeType PreferenceLevel;
+    }
+}

@@ -1,0 +1,14 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// One optional string.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class GetWantItNowPostRequestType : AbstractRequestType {
+        /// <summary>
+        /// Null omits the post ID.
+        /// </summary>
+        public string PostID;
+    }
+}

@@ -1,0 +1,27 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum InsuranceSelectedCodeType {
+        
+        /// <remarks/>
+        NotOffered,
+        
+        /// <remarks/>
+        OfferedNotSelected,
+        
+        /// <remarks/>
+        OfferedSelected,
+        
+        /// <remarks/>
+        Required,
+        
+        /// <remarks/>
+        IncludedInShippingHandling,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

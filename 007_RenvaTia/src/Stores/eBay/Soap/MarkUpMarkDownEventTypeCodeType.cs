@@ -1,0 +1,18 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum MarkUpMarkDownEventTypeCodeType {
+        
+        /// <remarks/>
+        MarkUp,
+        
+        /// <remarks/>
+        MarkDown,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

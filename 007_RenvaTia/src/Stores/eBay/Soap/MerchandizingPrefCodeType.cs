@@ -1,0 +1,18 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum MerchandizingPrefCodeType {
+        
+        /// <remarks/>
+        OptIn,
+        
+        /// <remarks/>
+        OptOut,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

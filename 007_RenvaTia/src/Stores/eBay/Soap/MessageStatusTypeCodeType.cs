@@ -1,0 +1,18 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum MessageStatusTypeCodeType {
+        
+        /// <remarks/>
+        Answered,
+        
+        /// <remarks/>
+        Unanswered,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

@@ -1,0 +1,18 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum ModifyCodeType {
+        
+        /// <remarks/>
+        Dropped,
+        
+        /// <remarks/>
+        Modify,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

@@ -1,0 +1,27 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum PaymentStatusCodeType {
+        
+        /// <remarks/>
+        NoPaymentFailure,
+        
+        /// <remarks/>
+        BuyerECheckBounced,
+        
+        /// <remarks/>
+        BuyerCreditCardFailed,
+        
+        /// <remarks/>
+        BuyerFailedPaymentReportedBySeller,
+        
+        /// <remarks/>
+        PayPalPaymentInProcess,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

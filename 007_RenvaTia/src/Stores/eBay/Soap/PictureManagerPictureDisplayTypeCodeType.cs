@@ -1,0 +1,30 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum PictureManagerPictureDisplayTypeCodeType {
+        
+        /// <remarks/>
+        Thumbnail,
+        
+        /// <remarks/>
+        BIBO,
+        
+        /// <remarks/>
+        Standard,
+        
+        /// <remarks/>
+        Large,
+        
+        /// <remarks/>
+        Supersize,
+        
+        /// <remarks/>
+        Original,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

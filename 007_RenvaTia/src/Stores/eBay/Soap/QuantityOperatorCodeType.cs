@@ -1,0 +1,27 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum QuantityOperatorCodeType {
+        
+        /// <remarks/>
+        LessThan,
+        
+        /// <remarks/>
+        LessThanOrEqual,
+        
+        /// <remarks/>
+        Equal,
+        
+        /// <remarks/>
+        GreaterThan,
+        
+        /// <remarks/>
+        GreaterThanOrEqual,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

@@ -1,0 +1,30 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum RefundReasonCodeType {
+        
+        /// <remarks/>
+        CannotShipProduct,
+        
+        /// <remarks/>
+        WrongItemShipped,
+        
+        /// <remarks/>
+        ItemBadQuality,
+        
+        /// <remarks/>
+        ItemDamaged,
+        
+        /// <remarks/>
+        BuyerRemorse,
+        
+        /// <remarks/>
+        Other,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

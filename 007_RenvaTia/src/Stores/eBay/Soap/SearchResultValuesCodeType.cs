@@ -1,0 +1,27 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum SearchResultValuesCodeType {
+        
+        /// <remarks/>
+        Escrow,
+        
+        /// <remarks/>
+        New,
+        
+        /// <remarks/>
+        CharityListing,
+        
+        /// <remarks/>
+        Picture,
+        
+        /// <remarks/>
+        Gift,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

@@ -1,0 +1,30 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum SellerLevelCodeType {
+        
+        /// <remarks/>
+        Bronze,
+        
+        /// <remarks/>
+        Silver,
+        
+        /// <remarks/>
+        Gold,
+        
+        /// <remarks/>
+        Platinum,
+        
+        /// <remarks/>
+        Titanium,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

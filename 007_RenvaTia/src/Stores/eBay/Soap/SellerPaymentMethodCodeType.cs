@@ -1,0 +1,27 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum SellerPaymentMethodCodeType {
+        
+        /// <remarks/>
+        NothingOnFile,
+        
+        /// <remarks/>
+        CreditCard,
+        
+        /// <remarks/>
+        DirectDebit,
+        
+        /// <remarks/>
+        DirectDebitPendingSignatureMandate,
+        
+        /// <remarks/>
+        eBayDirectPay,
+        
+        /// <remarks/>
+        CustomCode,
+    }
+}

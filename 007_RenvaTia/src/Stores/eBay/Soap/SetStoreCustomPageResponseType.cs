@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace RenvaTia.Stores.eBay.Soap {
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:ebay:apis:eBLBaseComponents")]
+	public partial class SetStoreCustomPageResponseType : AbstractResponseType
+	{
+
+		/// <summary>
+		/// Holds the page as the service echoes it back.
+		/// </summary>
+		public StoreCustomPageType CustomPage;
+	}
+}

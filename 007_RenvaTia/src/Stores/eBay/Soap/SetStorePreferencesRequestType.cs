@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace RenvaTia.Stores.eBay.Soap {
+	/// <summary>
+	/// Store preference update.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:ebay:apis:eBLBaseComponents")]
+	public class SetStorePreferencesRequestType : AbstractRequestType {
+
+		public StorePreferencesType StorePreferences;
+	}
+}

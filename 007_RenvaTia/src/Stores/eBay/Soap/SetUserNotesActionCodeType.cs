@@ -1,0 +1,15 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum SetUserNotesActionCodeType {
+        
+        /// <remarks/>
+        AddOrUpdate,
+        
+        /// <remarks/>
+        Delete,
+    }
+}

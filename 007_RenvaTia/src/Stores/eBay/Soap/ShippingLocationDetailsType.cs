@@ -1,0 +1,20 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    using RenvaTia.Stores.eBay;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public partial class ShippingLocationDetailsType {
+        
+        /// <remarks/>
+        public string ShippingLocation;
+        
+        /// <remarks/>
+        public string Description;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+    }
+}

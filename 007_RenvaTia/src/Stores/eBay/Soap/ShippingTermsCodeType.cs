@@ -1,0 +1,17 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// XmlSerializer writes member names as the wire values, so renaming a member changes the XML.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum ShippingTermsCodeType {
+        
+        SellerPays,
+        
+        BuyerPays,
+        
+        CustomCode,
+    }
+}

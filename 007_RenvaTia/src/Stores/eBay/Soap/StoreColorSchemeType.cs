@@ -1,0 +1,30 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    using RenvaTia.Stores.eBay;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public partial class StoreColorSchemeType {
+        
+        /// <remarks/>
+        public int ColorSchemeID;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ColorSchemeIDSpecified;
+        
+        /// <remarks/>
+        public string Name;
+        
+        /// <remarks/>
+        public StoreColorType Color;
+        
+        /// <remarks/>
+        public StoreFontType Font;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+    }
+}

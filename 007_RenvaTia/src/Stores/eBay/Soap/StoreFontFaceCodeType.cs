@@ -1,0 +1,21 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Arial is zero, so an unassigned field of this type reads as Arial.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum StoreFontFaceCodeType {
+        
+        Arial,
+        
+        Courier,
+        
+        Times,
+        
+        Verdana,
+        
+        CustomCode,
+    }
+}

@@ -1,0 +1,17 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Full is the zero default; renaming any member changes the serialized text.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum StoreHeaderStyleCodeType {
+        
+        Full,
+        
+        Minimized,
+        
+        CustomCode,
+    }
+}

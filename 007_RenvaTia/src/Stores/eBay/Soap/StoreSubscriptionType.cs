@@ -1,0 +1,20 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    using RenvaTia.Stores.eBay;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public partial class StoreSubscriptionType {
+        
+        /// <remarks/>
+        public StoreSubscriptionLevelCodeType Level;
+        
+        /// <remarks/>
+        public AmountType Fee;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+    }
+}

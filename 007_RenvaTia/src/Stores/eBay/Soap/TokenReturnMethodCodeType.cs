@@ -1,0 +1,17 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Redirect is zero and therefore the value of an unset field.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum TokenReturnMethodCodeType {
+        
+        Redirect,
+        
+        FetchToken,
+        
+        CustomCode,
+    }
+}

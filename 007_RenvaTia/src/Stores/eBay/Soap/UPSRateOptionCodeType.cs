@@ -1,0 +1,17 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Names are sent verbatim as XML text; keep the spelling unchanged.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum UPSRateOptionCodeType {
+        
+        UPSDailyRates,
+        
+        UPSOnDemandRates,
+        
+        CustomCode,
+    }
+}

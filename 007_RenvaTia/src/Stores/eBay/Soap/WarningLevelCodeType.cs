@@ -1,0 +1,15 @@
+namespace RenvaTia.Stores.eBay.Soap {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// There is no CustomCode member here; Low is the zero default.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum WarningLevelCodeType {
+        
+        Low,
+        
+        High,
+    }
+}

@@ -1,0 +1,40 @@
+using log4net;
+using RenvaTia.Data;
+using RenvaTia.Data.Model.HelperClasses;
+
+namespace RenvaTia.Actions
+{
+	/// <summary>
+	/// Source of action queue entries filtered by the configured queue types
+	/// </summary>
+	public class ConfiguredActionQueueSource : ActionQueueSourceBase
+	{
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public ConfiguredActionQueueSource(SettingsProvider settings)
+		{
+			log = LogManager.GetLogger(typeof(ConfiguredActionQueueSource));
+
+			if (!settings.GetConfiguration().UseParallelActionQueue && (int) settings.GetActionRuntime() == 0)
+			{
+				filter = ActionQueueFields.ActionQueueType == 2;
+			}
+
+			filter = filter | ActionQueueFields.ActionQueueType == (int) settings.GetActionRuntime();
+
+			if (settings.IsInitialized())
+			{
+				filter = filter | ActionQueueFields.ActionQueueType == 0;
+			}
+		}
+
+		/// <summary>
+		/// The kind of the source
+		/// </summary>
+		public override ActionQueueSourceKind GetSourceKind()
+		{
+			return ActionQueueSourceKind.Configured;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using System.Threading.Tasks;
+using Selteza.Shared.Business;
+
+namespace RenvaTia.AddressValidation
+{
+	/// <summary>
+	/// Validates addresses.
+	/// </summary>
+	public interface IAddressValidationClient
+	{
+		/// <summary>
+		/// Validates a shipping address.
+		/// </summary>
+		Task<IAddressValidationResults> ValidateAddress(EntityValidationContext shippingAddress);
+	}
+}

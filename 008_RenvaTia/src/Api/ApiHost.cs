@@ -1,0 +1,20 @@
+using RenvaTia.Api.Configuration;
+
+namespace RenvaTia.Api
+{
+    /// <summary>
+    /// Host of the API
+    /// </summary>
+    public interface ApiHost
+    {
+        /// <summary>
+        /// Update the status of the API
+        /// </summary>
+        bool UpdateStatus(long value, bool enabled);
+
+        /// <summary>
+        /// Save the API settings
+        /// </summary>
+        bool SaveSettings(ApiSettings settings);
+    }
+}

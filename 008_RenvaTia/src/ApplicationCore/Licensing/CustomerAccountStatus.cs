@@ -1,0 +1,55 @@
+using Selteza.Shared.Utility;
+using System.ComponentModel;
+using System.Reflection;
+
+namespace RenvaTia.ApplicationCore.Licensing
+{
+    /// <summary>
+    /// Licensing return codes from the webservice
+    /// </summary>
+    [Obfuscation(Feature = "PreserveLiteralValues", Exclude = false, StripAfterObfuscation = false)]
+    public enum CustomerAccountStatus
+    {
+        /// <summary>
+        /// Each StringValue is the code text for its status, and ServerError sits below zero, apart
+        /// from the codes 0 to 5. The Description is the message shown to the user.
+        /// </summary>
+        [StringValue("-1"), Description("An unknown error has occurred while comunicating with RenvaTia.")]
+        ServerError = -1,
+
+        /// <summary>
+        /// Active is 0, so an unset status reads as Active.
+        /// </summary>
+        [StringValue("0"), Description("Active")]
+        Active = 0,
+
+        [StringValue("1"), Description("RenvaTia could not find your customer account.")]
+        CustomerNotFound = 1,
+
+        [StringValue("2"), Description("Your account has been closed.")]
+        Closed = 2,
+
+        [StringValue("3"), Description("Your account has expired.")]
+        Expired = 3,
+
+        [StringValue("3"), Description("Your account has been disabled.")]
+        Disabled = 4,
+
+        [StringValue("5"), Description("You have exceeded your channel limit.")]
+        ChannelLimitExceeded = 5,
+
+        /// <summary>
+        /// Reserved values carry neither StringValue nor Description, so they have no code text or
+        /// message of their own.
+        /// </summary>
+        Reserved6 = 6,
+
+        Reserved7 = 7,
+
+        Reserved8 = 8,
+
+        Reserved9 = 9,
+
+        Reserved10 = 10,
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Net;
+using System.Reactive;
+using Selteza.Shared.Utility;
+
+namespace RenvaTia.ApplicationCore.Licensing
+{
+    /// <summary>
+    /// Interface for sending license web requests
+    /// </summary>
+    public interface IHttpLicenseClient
+    {
+        /// <summary>
+        /// Send a request to the given address
+        /// </summary>
+        InsureShipRateResult SendRequest(TelemetryTracker<Unit> tracker, Uri address);
+
+        /// <summary>
+        /// Send a request to the given address
+        /// </summary>
+        InsureShipRateResult SendRequestAsync(TelemetryTracker<Unit> tracker, Uri address);
+
+        /// <summary>
+        /// Send the given web request
+        /// </summary>
+        InsureShipRateResult SendWebRequest(TelemetryTracker<Unit> tracker, HttpWebRequest request);
+    }
+}

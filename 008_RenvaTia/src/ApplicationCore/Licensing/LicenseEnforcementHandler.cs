@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore.Dashboard.Content;
+using RenvaTia.ApplicationCore.Licensing.LicenseEnforcement;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Editions;
+using RenvaTia.Shipping;
+using RenvaTia.Users.Security;
+
+namespace RenvaTia.ApplicationCore.Licensing
+{
+    /// <summary>
+    /// Handles the enforcement of a license
+    /// </summary>
+    public interface LicenseEnforcementHandler
+    {
+        string Key { get; }
+
+        void Activate();
+
+        void Deactivate();
+
+        /// <summary>
+        /// The store's status comes back wrapped in EnumResult rather than as a bare
+        /// CustomerAccountStatus.
+        /// </summary>
+        EnumResult<CustomerAccountStatus> GetStoreLicense(StoreEntity store);
+
+        /// <summary>
+        /// Binding needs a security context, as LicenseAccount.Activate does.
+        /// </summary>
+        void BindStore(StoreEntity store, SecurityContext securityContext);
+
+        void Enforce(LicenseEnforcementKind kind);
+
+        /// <summary>
+        /// Enforce takes no owner window; use this variant when a window is available to parent the
+        /// dialog.
+        /// </summary>
+        void EnforceWithDialog(LicenseEnforcementKind kind, IWin32Window owner);
+
+        IEnumerable<EnumResult<ComplianceStatus>> GetRestrictions(EditionFeature feature, LicenseEnforcementKind kind);
+
+        ShipmentLimitBar GetDashboardContent();
+
+        void LinkUspsAccount(UspsAccountEntity account);
+
+        void ApplyShipmentRule(ShipmentTypeCode shipmentTypeCode, object data);
+    }
+}

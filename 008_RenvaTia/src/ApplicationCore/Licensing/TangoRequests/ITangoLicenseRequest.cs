@@ -1,0 +1,15 @@
+using Selteza.Shared.Utility;
+
+namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
+{
+    /// <summary>
+    /// Request for license responses from Tango
+    /// </summary>
+    public interface ITangoLicenseRequest
+    {
+        /// <summary>
+        /// Gets the license responses.
+        /// </summary>
+        ApiResult<TokenResponse> GetLicenseResponses();
+    }
+}

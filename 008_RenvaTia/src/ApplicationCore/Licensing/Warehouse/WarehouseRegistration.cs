@@ -1,0 +1,120 @@
+using System;
+using System.Threading.Tasks;
+using Selteza.Shared.Business;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore.Licensing.Warehouse.DTO;
+using RenvaTia.ApplicationCore.Settings.Warehouse;
+using RenvaTia.Data;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.ApplicationCore.Licensing.Warehouse
+{
+    /// <summary>
+    /// Register a RenvaTia Store as a Warehouse
+    /// </summary>
+    [ComponentRegistration(ComponentLifetime.SingleInstance)]
+    public class WarehouseRegistration : IWarehouseStoreWarehouseMapper
+    {
+        private readonly LicenseService licenseService;
+        private readonly SettingsProvider settingsProvider;
+        private readonly WarehouseApiSettings warehouseSettings;
+        private const string DefaultWarehouseName = "Default Warehouse";
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public WarehouseRegistration(LicenseService licenseService, SettingsProvider settingsProvider, WarehouseApiSettings warehouseSettings)
+        {
+            this.licenseService = licenseService;
+            this.settingsProvider = settingsProvider;
+            this.warehouseSettings = warehouseSettings;
+        }
+
+        /// <summary>
+        /// Creates a warehouse from the store's address and associates it with this database
+        /// </summary>
+        public async Task<InsureShipRateResult> RegisterStore(IStoreEntity store)
+        {
+            try
+            {
+                ApiResult<bool> needsRegistration = await NeedsRegistration().ConfigureAwait(false);
+                if (!needsRegistration.Value())
+                {
+                    return ApiResult<bool>.ToConditionResult(needsRegistration);
+                }
+
+                var address = store.Address;
+
+                var details = new Details
+                {
+                    Name = DefaultWarehouseName,
+                    Street = address.Street1,
+                    City = address.City,
+                    State = address.StateProvCode,
+                    Zip = address.PostalCode
+                };
+
+                ApiResult<string> warehouseResult = await this.warehouseSettings.CreateWarehouse(details).ConfigureAwait(false);
+                if (warehouseResult.Failure)
+                {
+                    return InsureShipRateResult.CreateFailure(DefaultWarehouseName);
+                }
+
+                InsureShipRateResult warehouseUpdateResult = await this.warehouseSettings.UpdateWarehouse(warehouseResult.Value()).ConfigureAwait(false);
+
+                if (warehouseUpdateResult.Failure)
+                {
+                    return InsureShipRateResult.CreateFailure(DefaultWarehouseName);
+                }
+
+                this.settingsProvider.PerformAdd(config =>
+                {
+                    config.WarehouseID = warehouseResult.Value();
+                    config.WarehouseName = DefaultWarehouseName;
+                });
+
+                return InsureShipRateResult.CreateSuccess();
+            }
+            catch (Exception)
+            {
+                return InsureShipRateResult.CreateFailure("An error occurred while registering the warehouse.");
+            }
+        }
+
+        /// <summary>
+        /// Checks whether this database can be registered as a warehouse:
+        /// hub access is enabled, no warehouse is assigned and no warehouses exist in Hub
+        /// </summary>
+        public async Task<ApiResult<bool>> NeedsRegistration()
+        {
+            try
+            {
+                if (!licenseService.CheckHubAccess())
+                {
+                    return ApiResultFactory.CreateFailure<bool>("Hub access is not available for this account.", false);
+                }
+
+                if (!string.IsNullOrWhiteSpace(settingsProvider.Configuration.WarehouseID))
+                {
+                    return ApiResultFactory.CreateFailure<bool>("A warehouse is already assigned to this database", false);
+                }
+
+                ApiResult<WarehouseListDto> warehouseList = await warehouseSettings.GetWarehouses().ConfigureAwait(false);
+
+                if (warehouseList.Failure)
+                {
+                    return ApiResultFactory.CreateFailure<bool>("Unable to check for existing warehouses in Hub.", false);
+                }
+
+                return warehouseList.Value().count != 0 ?
+                    ApiResultFactory.CreateFailure<bool>("There are already Warehouses created in Hub", false) :
+                    ApiResultFactory.CreateSuccess<bool>(true);
+            }
+            catch (Exception)
+            {
+                return ApiResultFactory.CreateFailure<bool>("Unable to check for existing warehouses in Hub.", false);
+            }
+        }
+    }
+}

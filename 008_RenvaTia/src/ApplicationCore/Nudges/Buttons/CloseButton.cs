@@ -1,0 +1,27 @@
+namespace RenvaTia.ApplicationCore.Nudges.Buttons
+{
+    /// <summary>
+    /// Result button that represents cancelling an action
+    /// </summary>
+    public class CloseButton : CloseFormButton
+    {
+        /// <summary>
+        /// Create CloseButton instance
+        /// </summary>
+        public CloseButton(ButtonConfiguration buttonConfiguration) : base(buttonConfiguration)
+        {
+            buttonConfiguration.Result = string.Format(NudgeManager.CancelResultName, buttonConfiguration.Text);
+        }
+
+        /// <summary>
+        /// Called when clicked
+        /// </summary>
+        public override void Execute()
+        {
+            if (HostForm != null)
+            {
+                HostForm.Close();
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace RenvaTia.ApplicationCore.Nudges.Buttons
+{
+    /// <summary>
+    /// Result button for exiting application
+    /// </summary>
+    public class ExitButton : CloseFormButton
+    {
+        public ExitButton(ButtonConfiguration buttonConfiguration) : base(buttonConfiguration)
+        {
+        }
+
+        public override void Execute()
+        {
+            Environment.Exit(0);
+        }
+    }
+}

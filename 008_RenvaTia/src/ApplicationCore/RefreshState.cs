@@ -1,0 +1,16 @@
+namespace RenvaTia.ApplicationCore
+{
+    /// <summary>
+    /// State of a refresh
+    /// </summary>
+    public enum RefreshState
+    {
+        /// <summary>
+        /// Explicit values 0 to 3 keep each member's number stable even if members are reordered.
+        /// </summary>
+        Low = 0,
+        Normal = 1,
+        High = 2,
+        Critical = 3,
+    }
+}

@@ -1,0 +1,13 @@
+namespace RenvaTia.ApplicationCore.Settings.Api
+{
+    /// <summary>
+    /// Service for accessing API settings
+    /// </summary>
+    public interface IApiSettings : AppContextAccessor
+    {
+        /// <summary>
+        /// Is the API enabled?
+        /// </summary>
+        bool IsApiEnabled();
+    }
+}

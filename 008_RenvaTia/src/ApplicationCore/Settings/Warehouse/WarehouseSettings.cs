@@ -1,0 +1,89 @@
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Threading;
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.ApplicationCore.Licensing.Warehouse;
+using RenvaTia.ApplicationCore.Licensing.Warehouse.DTO;
+using System.Threading.Tasks;
+using RenvaTia.Products.Export;
+
+namespace RenvaTia.ApplicationCore.Settings.Warehouse
+{
+    /// <summary>
+    /// Provides a repository for interacting with RenvaTia Warehouse user settings.
+    /// </summary>
+    [ComponentRegistration(ComponentLifetime.SingleInstance)]
+    public class WarehouseSettings : WarehouseApiSettings
+    {
+        /// <summary>
+        /// Registered as a single instance, so these four services are held for the life of the
+        /// container and shared by every caller.
+        /// </summary>
+        private readonly WarehouseLicenseService webClient;
+        private readonly WarehouseAccountService ownership;
+        private readonly ProductExportService productCatalog;
+        private readonly WarehouseRegistrationService warehouseProvider;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public WarehouseSettings(
+            WarehouseLicenseService webClient,
+            WarehouseAccountService ownership,
+            ProductExportService productCatalog,
+            WarehouseRegistrationService warehouseProvider)
+        {
+            // Assignment order does not matter; nothing here is called until construction
+            // finishes, and no argument is checked for null.
+            this.ownership = ownership;
+            this.productCatalog = productCatalog;
+            this.warehouseProvider = warehouseProvider;
+            this.webClient = webClient;
+        }
+
+        /// <summary>
+        /// Gets the warehouse list.
+        /// </summary>
+        public Task<ApiResult<WarehouseListDto>> GetWarehouseList()
+        {
+            // The service's task is returned without awaiting, so a fault surfaces only when the
+            // caller awaits it, and results are not cached.
+            return webClient.GetWarehouseFromSyncAndStoreList();
+        }
+
+        /// <summary>
+        /// Validates the given warehouse account.
+        /// </summary>
+        public Task<InsureShipRateResult> ValidateWarehouseAccount(string id)
+        {
+            // Validation is delegated to Claim, so it is passed the account id unchanged.
+            return ownership.Claim(id);
+        }
+
+        /// <summary>
+        /// Update the warehouse name (or add a name if the warehouse does not have one)
+        /// </summary>
+        public Task<ApiResult<string>> RegisterWarehouse(Details details)
+        {
+            return warehouseProvider.PatchName(details);
+        }
+
+        /// <summary>
+        /// Export products to warehouse
+        /// </summary>
+        public Task ExportProducts(LockContextBase reporter)
+        {
+            // The reporter is passed through untouched; this class never reads it.
+            return productCatalog.Export(reporter);
+        }
+
+        /// <summary>
+        /// Gets the number of products exported to Warehouse
+        /// </summary>
+        public Task<int> GetProductExportCount()
+        {
+            // The count is fetched from the catalog on each call, not kept from the last export.
+            return productCatalog.GetProductCountInCatalog();
+        }
+    }
+}

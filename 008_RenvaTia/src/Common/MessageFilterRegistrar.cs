@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using Selteza.Shared.ComponentRegistration;
+
+namespace RenvaTia.Common
+{
+    /// <summary>
+    /// This allows adding windows forms message filters so they can be mocked.
+    /// </summary>
+    [ComponentRegistration(ComponentLifetime.Self)]
+    public class MessageFilterRegistrar : IMessageFilterService
+    {
+        /// <summary>
+        /// Calls Application.AddMessageFilter 
+        /// </summary>
+        public void AddFilter(IMessageFilter filter)
+        {
+            Application.AddMessageFilter(filter);
+        }
+
+        /// <summary>
+        /// Calls Application.RemoveMessageFilter
+        /// </summary>
+        public void RemoveFilter(IMessageFilter filter)
+        {
+            Application.RemoveMessageFilter(filter);
+        }
+    }
+}

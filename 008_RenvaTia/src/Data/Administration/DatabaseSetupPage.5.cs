@@ -1,0 +1,75 @@
+using System.Data.Common;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Selteza.Shared.Data;
+using RenvaTia.UI.Wizard;
+
+namespace RenvaTia.Data.Administration
+{
+    /// <summary>
+    /// Wizard page for setting up the database
+    /// </summary>
+    public partial class DatabaseSetupPage : WizardForm
+    {
+        /// <summary>
+        /// Refresh state for the database name and connection
+        /// </summary>
+        private async Task RefreshState()
+        {
+            if (databaseChanged)
+            {
+                RollbackDatabaseChanges();
+            }
+
+            if (selectedInstance == connectionInfo.GetSettings().ModifyCount)
+            {
+                return;
+            }
+
+            Cursor.Current = Cursors.WaitCursor;
+
+            detectedBox.Visible = true;
+            progressPanel.Visible = false;
+
+            linkPanel.Visible = true;
+            advancedPanel.Visible = false;
+
+            using (DbConnection con = connectionInfo.OpenConnection())
+            {
+                dbNameLabel.Text = await DatabaseMaintenance.GetDatabaseName(con, "SELECT SUSER_SNAME()").ConfigureAwait(true);
+                databaseNameTextBox2.Text = dbNameLabel.Text;
+                showDbLink.Left = dbNameLabel.Right + 1;
+
+                databaseFolderBox.Text = SqlLogWriter.DescribeConnection(con);
+            }
+
+            selectedInstance = connectionInfo.GetSettings().ModifyCount;
+        }
+
+        /// <summary>
+        /// Setup state of the database
+        /// </summary>
+        public enum SetupState
+        {
+            /// <summary>
+            /// Install the database
+            /// </summary>
+            Install = 0,
+
+            /// <summary>
+            /// Skip the installation
+            /// </summary>
+            Skip2 = 1
+        }
+
+        /// <summary>
+        /// Edition of the server
+        /// </summary>
+        private enum ServerEdition
+        {
+            Express = 0,
+            Custom11 = 1,
+            Default2 = 2
+        }
+    }
+}

@@ -1,0 +1,122 @@
+using Autofac;
+using Divelements.SandRibbon;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Licensing.Warehouse.Messages;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.Asendia;
+using RenvaTia.Stores.Orders.Split;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Web;
+using Selteza.Shared.UI;
+using Selteza.Shared.Utility;
+
+namespace RenvaTia
+{
+    /// <summary>
+    /// Main window of the application
+    /// </summary>
+    public partial class MainForm : RibbonForm, IMainForm
+    {
+        /// <summary>
+        /// Go to the ship address of the selected order's shipment in Google Maps
+        /// </summary>
+        public async void OpenShipAddressInGoogleMaps()
+        {
+            List<long> keys = gridControl.Selection.Keys.ToList();
+
+            if (keys.Count != 1)
+            {
+                return;
+            }
+
+            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            {
+                ShipmentProcessor shipmentProcessor = scope.Resolve<ShipmentProcessor>();
+                ShipmentLoadResult loadResult = await shipmentProcessor.Load(keys, ProgressDisplayOptions.NeverShow, false, 10000)
+                    .ConfigureAwait(false);
+
+                ShipmentEntity selectedShipment = loadResult.Shipments.FirstOrDefault();
+
+                if (selectedShipment != null)
+                {
+                    string shipAddress = string.Format("{0} {1} {2}",
+                            selectedShipment.ShipStreet1,
+                            selectedShipment.ShipStreet2,
+                            selectedShipment.ShipStreet3).Trim();
+
+                    string addrText = HttpUtility.UrlEncode(
+                        shipAddress + " " +
+                        selectedShipment.ShipCity + " " +
+                        selectedShipment.ShipStateProvCode + " " +
+                        selectedShipment.ShipPostalCode + " " +
+                        selectedShipment.ShipCountryCode);
+
+                    Process.Start($"https://www.google.com/maps/place/{addrText}");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Check whether the Asendia accessible page can be reached
+        /// </summary>
+        private async void CheckAsendiaAccessiblePage()
+        {
+            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            {
+                IAsendiaApiClient asendiaApiClient = scope.Resolve<IAsendiaApiClient>();
+                InsureShipRateResult accessiblePageResult = await asendiaApiClient.GetAccessiblePage();
+
+                if (accessiblePageResult.Success)
+                {
+                    MessageHelper.ShowMessage(this, AsendiaShipmentType.AsendiaUrlMessage);
+                }
+                else
+                {
+                    MessageHelper.ShowError(this, AsendiaShipmentType.AsendiaErrorMessage);
+                    log.Error(accessiblePageResult.Message.Message);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Retrieve and display hub messages
+        /// </summary>
+        private async void DisplayWarehouseMessages()
+        {
+            try
+            {
+                log.Info("Retrieving hub messages");
+
+                using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+                {
+                    await scope.Resolve<HubMessageRetriever>().Retrieve(this);
+                }
+            }
+            catch (Exception ex)
+            {
+                log.Error("DisplayWarehouseMessages", ex);
+            }
+        }
+
+        /// <summary>
+        /// Unsplit the selected order from the Orders window
+        /// </summary>
+        public async Task<IEnumerable<long>> UnsplitSelectedOrder()
+        {
+            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            {
+                using (BeginBusyOperation())
+                {
+                    OrderSplitService orderSplitService = scope.Resolve<OrderSplitService>();
+                    return await orderSplitService.UnsplitOrder(gridControl.Selection.OrderKeys.FirstOrDefault())
+                        .ConfigureAwait(false);
+                }
+            }
+        }
+    }
+}

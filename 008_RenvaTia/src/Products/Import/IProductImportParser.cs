@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Selteza.Shared.Utility;
+
+namespace RenvaTia.Products.Import
+{
+    /// <summary>
+    /// Parses product to import dtos
+    /// </summary>
+    public interface IProductImportParser
+    {
+        /// <summary>
+        /// Parses product to import dtos into two lists.
+        /// </summary>
+        /// <param name="productsToImports">The products to import</param>
+        ApiResult<(List<ProductToImportDto> matchedDtos, List<ProductToImportDto> unmatchedDtos)> ParseProducts(string productsToImports);
+    }
+}

@@ -1,0 +1,33 @@
+namespace RenvaTia.Shipping.Carriers.BestRate
+{
+    /// <summary>
+    /// Manage broker dock controls.
+    /// </summary>
+    public interface IBestRateBrokerCapabilities
+    {
+        /// <summary>
+        /// Is the auth code needed for a specific broker
+        /// </summary>
+        bool CanShipWith(ShipmentTypeBase shipmentType);
+
+        /// <summary>
+        /// Is the packaging type needed for a specific broker
+        /// </summary>
+        bool CanRate(ShipmentTypeBase shipmentType);
+
+        /// <summary>
+        /// Are the broker settings valid
+        /// </summary>
+        bool SupportsInsurance();
+
+        /// <summary>
+        /// Hide or show the from address
+        /// </summary>
+        bool SupportsTracking();
+
+        /// <summary>
+        /// Hide or show the broker menu
+        /// </summary>
+        bool SupportsReturns();
+    }
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Shipping.Api;
+using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Shipping;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.Close;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request
+{
+    /// <summary>
+    /// FedEx Smart Post Close request used to close a smart post shipment for end of day
+    /// </summary>
+    public class CloseAlternateRequest : CarrierRequest
+    {
+        private readonly CloseWebService service;
+        private readonly FedExApiBase responseFactory;
+        private readonly FedExAccountEntity account;
+
+        public CloseAlternateRequest(IEnumerable<CarrierManipulator> manipulators, ShipmentEntity shipment,
+            CloseWebService service, FedExApiBase responnseFactory, FedExAccountEntity account) : base(manipulators, shipment)
+        {
+            this.service = service;
+            responseFactory = responnseFactory;
+            this.account = account;
+
+            Initialize(new SmartPostCloseRequest());
+        }
+
+        /// <summary>
+        /// Returns the FedExAccountEntity
+        /// </summary>
+        public override IEntity2 Account()
+        {
+            return account;
+        }
+
+        /// <summary>
+        /// Submit the Request
+        /// </summary>
+        public override CarrierAccountContext Execute()
+        {
+            Manipulate();
+            SmartPostCloseReply reply = service.SmartPostClose(RawRequest() as SmartPostCloseRequest);
+            return responseFactory.VoidShipment(reply, this);
+        }
+    }
+}

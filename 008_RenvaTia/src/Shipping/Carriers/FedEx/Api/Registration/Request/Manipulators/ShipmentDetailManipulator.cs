@@ -1,0 +1,63 @@
+using System;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Caching;
+using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration;
+using Selteza.Shared.Business;
+using Selteza.Shared.Utility;
+using RegisterWebUserRequest = RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration.RegisterWebUserRequest;
+using WebAuthenticationDetail = RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration.WebAuthenticationDetail;
+using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request.Manipulators;
+using Selteza.Shared.Threading;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request.Manipulators
+{
+    /// <summary>
+    /// Class that fills out the FedEx RegisterWebUser SOAP Request object
+    /// </summary>
+    public class ShipmentDetailManipulator : CarrierManipulator
+    {
+        /// <summary>
+        /// The entry point for appending the necessary fields onto the RegisterWebUser SOAP request object
+        /// </summary>
+        /// <param name="apiRequestDto">Data Transfer object containing relevant values to be used in building the SOAP request</param>
+        public void ApplyRegistration(CarrierRequest apiRequestDto)
+        {
+            ValidateInput(apiRequestDto);
+
+            RegisterWebUserRequest request = (RegisterWebUserRequest) apiRequestDto.GetRequest();
+
+            FedExAccountEntity fedExAccount = apiRequestDto.GetCarrierAccount() as FedExAccountEntity;
+            AccountDataSource shippingAddress = new AccountDataSource((IEntity2) fedExAccount, string.Empty);
+
+            request.ShippingAddress = FedExRequestManipulatorUtilities.CreateAddress<Address>(shippingAddress);
+
+            request.UserContactAndAddress = new ParsedContactAndAddress();
+            request.UserContactAndAddress.Address =
+                FedExRequestManipulatorUtilities.CreateAddress<Address>(shippingAddress);
+            request.UserContactAndAddress.Contact =
+                FedExRequestManipulatorUtilities.CreateContact<ParsedContact>(shippingAddress);
+        }
+
+        /// <summary>
+        /// Runs through a series of validations of the input data/data type
+        /// Throws an exception if something is amiss
+        /// Returns silently if everything is ok
+        /// </summary>
+        /// <param name="apiRequestDto">Data Transfer object containing relevant values to be used in building the SOAP request</param>
+        private void ValidateInput(CarrierRequest apiRequestDto)
+        {
+            if (apiRequestDto == null)
+            {
+                throw new ArgumentNullException(EnumHelper.GetApiValue(ManipulationEventTypes.EntityNullPassedToManipulator));
+            }
+
+            if (!(apiRequestDto.GetRequest() is RegisterWebUserRequest))
+            {
+                throw new CarrierException(EnumHelper.GetApiValue(ManipulationEventTypes.TransactionTypeManipulationException));
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using Selteza.Shared.Threading;
+using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.UploadDocument;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulators
+{
+    /// <summary>
+    /// Manipulator to build the version data for UploadImages FedEx WebRequest
+    /// </summary>
+    public class FedExVersionManipulator : CarrierManipulator
+    {
+        /// <summary>
+        /// Update the given webRequest instance with any necessary data
+        /// </summary>
+        public void Manipulate(CarrierRequest request)
+        {
+            const int serviceResourceId = 12;
+
+            ParameterCheck(request);
+
+            UploadImagesRequest uploadImagesRequest = (UploadImagesRequest)request.WebRequest;
+            uploadImagesRequest.Version = new VersionId
+            {
+                ServiceId = ResourceLookup.GetString("", serviceResourceId),
+                Major = 11,
+                Intermediate = 0,
+                Minor = 0
+            };
+        }
+
+        /// <summary>
+        /// Ensure the request type is what we expect
+        /// </summary>
+        [SuppressMessage("RenvaTia", "SW0002", Justification = "The parameter name is only used for exception messages")]
+        private void ParameterCheck(CarrierRequest request)
+        {
+            const int resourceId = 9;
+
+            if (request == null)
+            {
+                throw new ArgumentNullException(ResourceLookup.GetString("", resourceId));
+            }
+
+            if (!(request.WebRequest is UploadImagesRequest))
+            {
+                throw new CarrierException(ResourceLookup.GetString("", resourceId));
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace RenvaTia.Shipping.Carriers.OnTrac.Net.Authentication
+{
+    /// <summary>
+    /// OnTrac authentication tester
+    /// </summary>
+    public class OnTracAuthenticator : RenvaTia.Shipping.Carriers.OnTrac.Net.OnTracClientBase
+    {
+        private readonly Selteza.Shared.Net.ApiRequestBase request;
+        /// <summary>
+        /// Test the account number and account key
+        /// </summary>
+        public void IsTestMode()
+        {
+            string formattedString = string.Format(
+                "d{0}d{1}d{2}",
+                LicenseKey(), AccountNumber(), Password());
+            request.Uri = new System.Uri(formattedString);
+            request.HttpVerb = Selteza.Shared.Net.HttpVerb.Get;
+            try
+            {
+                ExecuteRequest<RenvaTia.Shipping.Carriers.OnTrac.Schemas.RateResponse.
+                    OnTracRateResponse>(request);
+            }
+            catch(OnTracException onTracException)
+            {
+                if(onTracException.Message.ToLowerInvariant().Contains(
+                    "dKd"))
+                {
+                    throw;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using Selteza.Shared.ComponentRegistration;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using System.Collections.Generic;
+
+
+namespace RenvaTia.Shipping.Carriers.OnTrac
+{
+	/// <summary>
+	/// OnTrac account handling for the shipment type
+	/// </summary>
+	[ComponentRegistrationAttribute(ComponentLifetime.Singleton)]
+	[ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.OnTrac)]
+	public class OnTracShipmentType : AccountRepositoryBase<OnTracAccountEntity, IOnTracAccountEntity>
+	{
+		/// <summary>
+		/// Gets the accounts.
+		/// </summary>
+		public override IEnumerable<OnTracAccountEntity> GetAccounts() => OnTracAccountRepository.GetAccounts();
+
+		/// <summary>
+		/// Gets the accounts of the interface.
+		/// </summary>
+		public override IEnumerable<IOnTracAccountEntity> GetAccountInterfaces() => OnTracAccountRepository.GetAccountsReadOnly();
+
+		/// <summary>
+		/// Refreshes the accounts.
+		/// </summary>
+		public override void RefreshAccounts()
+		{
+			// Reloads the repository's cached accounts so later reads see changes made elsewhere.
+			OnTracAccountRepository.Refresh();
+		}
+
+		/// <summary>
+		/// Gets the account of the default profile.
+		/// </summary>
+		public override OnTracAccountEntity GetDefaultAccount()
+		{
+			// The account comes from the default OnTrac profile; the ID may be null when that
+			// profile names no account, and the choice in that case is left to GetProfileAccount.
+			long? accountID = GetDefaultProfile(ShipmentTypeCode.OnTrac).OnTrac.OnTracAccountID;
+			return GetProfileAccount(ShipmentTypeCode.OnTrac, accountID);
+		}
+
+		/// <summary>
+		/// Gets a single account by identifier
+		/// </summary>
+		public override OnTracAccountEntity GetAccountById(long id) => OnTracAccountRepository.GetAccount(id);
+
+		/// <summary>
+		/// Gets a single account by identifier
+		/// </summary>
+		public override IOnTracAccountEntity GetAccountInterfaceById(long id) => OnTracAccountRepository.GetAccountReadOnly(id);
+
+		/// <summary>
+		/// Adds an account
+		/// </summary>
+		public override void AddAccount(OnTracAccountEntity account) => OnTracAccountRepository.AddAccount(account);
+
+		/// <summary>
+		/// Removes an account.
+		/// </summary>
+		public override void RemoveAccount(OnTracAccountEntity account) => OnTracAccountRepository.RemoveAccount(account);
+
+		/// <summary>
+		/// Adds an account.
+		/// </summary>
+		public override void AddAccountGeneric<T>(T account) => AddAccount(account as OnTracAccountEntity);
+
+		/// <summary>
+		/// Removes an account
+		/// </summary>
+		public override void RemoveAccountGeneric<T>(T account) => RemoveAccount(account as OnTracAccountEntity);
+
+		/// <summary>
+		/// Gets the account id
+		/// </summary>
+		protected override long? GetAccountId(IShipmentEntity shipmentEntity) => shipmentEntity?.OnTrac?.OnTracAccountID;
+
+		/// <summary>
+		/// Saves the accounts.
+		/// </summary>
+		public override void SaveAccounts()
+		{
+			// Persists pending account changes held by the repository; adds and removes above go
+			// through the same repository.
+			OnTracAccountRepository.Save();
+		}
+	}
+}

@@ -1,0 +1,166 @@
+using System.Collections.Generic;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data.Model.Custom;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Carriers.BestRate;
+using RenvaTia.Shipping.Editing.Rating;
+using Selteza.Shared.Utility;
+
+namespace RenvaTia.Shipping.Carriers.Postal.BestRate
+{
+    /// <summary>
+    /// Provides the Best Rate functionality for postal shipments
+    /// </summary>
+    public abstract class PostalBestRateProvider<T, TShipmentType> : BestRateProviderBase2<T, TShipmentType>
+        where T : TShipmentType
+        where TShipmentType : ICarrierAccount
+    {
+        /// <summary>
+        /// Apply the best rate account to the postal shipment
+        /// </summary>
+        protected abstract void ApplyBestRateToPostal(PostalShipmentEntity postalShipmentEntity, T bestRateAccount);
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        protected PostalBestRateProvider(BestRateContext bestRateContext, CarrierAccountRepository<T, TShipmentType> accountRepository, string logName, IBestRateStrategy bestRateStrategy) :
+            base(bestRateContext, accountRepository, logName, bestRateStrategy)
+        {
+        }
+
+        /// <summary>
+        /// Gets shipping rates based on a shipment
+        /// </summary>
+        public override RateResult GetRates(ShipmentEntity shipment, List<BrokerException> brokerExceptions)
+        {
+            if (shipment.TotalWeight > 70)
+            {
+                brokerExceptions.Add(new BrokerException(new ShippingException("USPS does not support rating over 70 pounds."), FootnoteSeverity.Information, GetShipmentType()));
+                return new RateResult(new List<RateItem>());
+            }
+
+            return base.GetRates(shipment, brokerExceptions);
+        }
+
+        /// <summary>
+        /// Function to return a data object associated with the rate
+        /// </summary>
+        protected override RateResult GetRatesAndPopulateLogos(ShipmentEntity shipment)
+        {
+            RateResult rates = base.GetRatesAndPopulateLogos(shipment);
+            rates.Rates.ForEach(SetProviderLogo);
+
+            return rates;
+        }
+
+        /// <summary>
+        /// Apply the carrier specific logo to the rate result
+        /// </summary>
+        protected void SetProviderLogo(RateItem rate)
+        {
+            if (ShipmentTypeManager.IsPostalOnly(rate.ShipmentType))
+            {
+                rate.ProviderLogo = EnumDescriptions.GetImage(rate.ShipmentType);
+            }
+        }
+
+        /// <summary>
+        /// Checks whether a special rate is applied based on the type of the tag
+        /// </summary>
+        protected override bool IsMailServiceType(object tag)
+        {
+            PostalServiceType serviceType = ((PostalService)tag).ServiceType;
+
+            switch (serviceType)
+            {
+                case PostalServiceType.MediaMail:
+                case PostalServiceType.LibraryMail:
+                case PostalServiceType.BoundPrintedMatter:
+                case PostalServiceType.DhlBpmExpedited:
+                case PostalServiceType.PayOnUseReturn:
+                case PostalServiceType.DhlBpmGround:
+                    return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Copies the best rate values to the shipment
+        /// </summary>
+        protected override void CopyBestRateToShipment(ShipmentEntity shipment, ShipmentEntity bestValueShipment, T bestRateShipment)
+        {
+            base.CopyBestRateToShipment(shipment, bestValueShipment, bestRateShipment);
+
+            shipment.Postal.DimsHeight = bestValueShipment.BestRate.DimsHeight;
+            shipment.Postal.DimsWidth = bestValueShipment.BestRate.DimsWidth;
+            shipment.Postal.DimsLength = bestValueShipment.BestRate.DimsLength;
+            shipment.Postal.DimsProfileID = bestValueShipment.BestRate.DimsProfileID;
+            shipment.Postal.DimsWeight = bestValueShipment.BestRate.DimsWeight;
+            shipment.Postal.DimsAddWeight = bestValueShipment.BestRate.DimsAddWeight;
+            shipment.Postal.PackagingType = 0;
+            shipment.Postal.InsuranceValue = bestValueShipment.BestRate.InsuranceValue;
+            shipment.Postal.Insurance = bestValueShipment.BestRate.Insurance;
+
+            GetShipmentType().SaveToEntityWithAccountSettings(shipment);
+            ApplyBestRateToPostal(shipment.Postal, bestRateShipment);
+        }
+
+        /// <summary>
+        /// Creates the App-specific shipment
+        /// </summary>
+        /// <param name="shipment"></param>
+        protected override void InitializePostalShipment(ShipmentEntity shipment)
+        {
+            shipment.Postal = new PostalShipmentEntity();
+        }
+
+        /// <summary>
+        /// Returns the Service-specific service type
+        /// </summary>
+        /// <param name="serviceType">Rate tag to get specific value from</param>
+        protected override int GetServiceTypeValue(object serviceType)
+        {
+            return (int)((PostalService)serviceType).ServiceType;
+        }
+
+        /// <summary>
+        /// Sets the service type on the shipment from the rate tag
+        /// </summary>
+        protected override void SetServiceTypeValue(ShipmentEntity shipment, object rateSelectionTag)
+        {
+            shipment.Postal.Service = GetServiceTypeValue(rateSelectionTag);
+        }
+
+        /// <summary>
+        /// When the rate result is selected, a fallback is defined so that the
+        /// user can click that rate and still be asked what the desired service is
+        /// </summary>
+        protected override string BuildRateDescription(RateItem rateResult)
+        {
+            object serviceType = rateResult.OriginalTag;
+
+            return "Ask which service to use" +
+                   EnumDescriptions.GetDescription((PostalServiceType)GetServiceTypeValue(serviceType));
+        }
+
+        /// <summary>
+        /// Ask the shipment type for a rate groupings
+        /// </summary>
+        protected RateResult CalculateRates(ShipmentEntity shipment)
+        {
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
+            {
+                PrepareRequest(shipment);
+
+                RateResult rates = lifetimeScope.ResolveKeyed<CarrierServices>(GetShipmentType().ShipmentTypeCode)
+                    .CreateRatingEditor(shipment, false);
+                rates.Rates.ForEach(SetProviderLogo);
+                rates.Carrier = shipment.ShipmentTypeCode;
+
+                return rates;
+            }
+        }
+    }
+}

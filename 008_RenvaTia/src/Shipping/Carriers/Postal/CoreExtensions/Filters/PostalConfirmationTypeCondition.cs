@@ -1,0 +1,38 @@
+using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Content.Conditions;
+using RenvaTia.Filters.Content.SqlGeneration;
+using RenvaTia.Shipping.CoreExtensions;
+
+namespace RenvaTia.Shipping.Carriers.Postal.CoreExtensions.Filters
+{
+    /// <summary>
+    /// Confirmation Type condition
+    /// </summary>
+    [ContentFilter("Postal Confirmation", "Shipment.Postal.ConfirmationType")]
+    public class PostalConfirmationTypeCondition : EnumCondition<PostalCategory>
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public PostalConfirmationTypeCondition()
+        {
+            Value = PostalCategory.None;
+        }
+
+        /// <summary>
+        /// Generate the SQL
+        /// </summary>
+        public override string GenerateSql(SqlGenerationContext context)
+        {
+            string shipTable = ShipmentTypeFilterSql.BuildFullShipmentTypeSql(context);
+
+            using (SqlGenerationScope scope = context.Join(ShipmentFields.ShipmentID, PostalShipmentFields.ShipmentID, SqlJoinType.Inner, null))
+            {
+                string subselect = GenerateSql(context.WithField(PostalShipmentFields.Confirmation), context);
+
+                return string.Format("{0} IN ({1})", shipTable, scope.Adorn(subselect));
+            }
+        }
+    }
+}

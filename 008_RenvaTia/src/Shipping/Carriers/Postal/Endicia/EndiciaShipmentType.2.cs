@@ -1,0 +1,598 @@
+using Autofac;
+using Selteza.Shared.Utility;
+using log4net;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Common.IO.Hardware.Printers;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Editions;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers;
+using RenvaTia.Shipping.Carriers.BestRate;
+using RenvaTia.Shipping.Carriers.Endicia;
+using RenvaTia.Shipping.Carriers.Postal;
+using RenvaTia.Shipping.Carriers.Postal.Endicia.BestRate;
+using RenvaTia.Shipping.Editing;
+using RenvaTia.Shipping.Editing.Rating;
+using RenvaTia.Shipping.Insurance;
+using RenvaTia.Shipping.Services;
+using RenvaTia.Shipping.Settings;
+using RenvaTia.Shipping.Tracking;
+using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using System;
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Endicia
+{
+    /// <summary>
+    /// Endicia implementation of the shipping provider
+    /// </summary>
+    public class EndiciaShipmentType : PostalShipmentTypeBase
+    {
+        private ICarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity> accountStore;
+
+        /// <summary>
+        /// The ShipmentTypeCode enumeration value that represents this provider.
+        /// </summary>
+        public override ShipmentTypeCode ShipmentTypeCode => ShipmentTypeCode.Endicia;
+
+        /// <summary>
+        /// The reseller type of this provider
+        /// </summary>
+        public virtual EndiciaResellerType ResellerType => EndiciaResellerType.None;
+
+        /// <summary>
+        /// Whether a default account should be created
+        /// </summary>
+        public bool CreateDefaultAccount { get; set; } = true;
+
+        /// <summary>
+        /// The logger used by this provider
+        /// </summary>
+        public LogEntryFactory Logger { get; set; } = new LogEntryFactory();
+
+        /// <summary>
+        /// The carrier account store
+        /// </summary>
+        public ICarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity> AccountStore
+        {
+            get { return accountStore ?? (accountStore = new EndiciaAccountRepository()); }
+            set { accountStore = value; }
+        }
+
+        /// <summary>
+        /// Indicates whether any accounts exist
+        /// </summary>
+        public override bool HasAccounts => Accounts.Any();
+
+        /// <summary>
+        /// Creates the corresponding EndiciaShipmentEntity child for the given parent shipment.
+        /// </summary>
+        /// <param name="parentShipment">The parent shipment.</param>
+        public override void CreateShipmentChild(ShipmentEntity parentShipment)
+        {
+            if (parentShipment.Postal == null)
+            {
+                parentShipment.Postal = new PostalShipmentEntity(parentShipment.ShipmentID);
+            }
+
+            if (parentShipment.Postal.Endicia == null)
+            {
+                parentShipment.Postal.Endicia = new EndiciaShipmentEntity(parentShipment.ShipmentID);
+            }
+
+            // Default some things
+            parentShipment.Postal.Endicia.Insurance = false;
+
+            base.CreateShipmentChild(parentShipment);
+        }
+
+        /// <summary>
+        /// The display name for the service type for the selected shipment.
+        /// </summary>
+        public override string GetServiceDescription(ShipmentEntity shipment) =>
+            GetServiceDescription((PostalServiceType) shipment.Postal.Service);
+
+        /// <summary>
+        /// Returns the Service Description based on the serviceType passed in
+        /// </summary>
+        public override string GetServiceDescription(string serviceType) =>
+            Functional.ParseInt(serviceType).Match(GetServiceDescription, ex => "Unknown");
+
+        /// <summary>
+        /// Creates the user control used to pay for shipping
+        /// </summary>
+        protected override ShippingSettingsControlBase CreateSettingsControl(ILifetimeScope lifetimeScope)
+        {
+            EndiciaSettingsControl settingsControl = new EndiciaSettingsControl(ResellerType);
+            settingsControl.Initialize(ShipmentTypeCode);
+            return settingsControl;
+        }
+
+        /// <summary>
+        /// Creates the control used for editing a shipment
+        /// </summary>
+        protected override ShippingControlBase CreateAdvancedSettingsControl(IRateControl rateControl)
+        {
+            return new EndiciaAdvancedShipmentControl(rateControl);
+        }
+
+        /// <summary>
+        /// Gets the accounts.
+        /// </summary>
+        public virtual List<EndiciaAccountEntity> Accounts => AccountStore.Accounts.ToList();
+
+        /// <summary>
+        /// Indicates if tracking is supported.
+        /// </summary>
+        public override bool SupportsTracking => true;
+
+        /// <summary>
+        /// Indicates if customs are required.
+        /// </summary>
+        public override bool RequiresCustoms => false;
+
+        /// <summary>
+        /// Indicates if void is supported.
+        /// </summary>
+        public override bool SupportsVoid => true;
+
+        /// <summary>
+        /// Indicates if insurance is supported.
+        /// </summary>
+        public override bool SupportsInsurance => true;
+
+        /// <summary>
+        /// Perform the update of the shipment
+        /// </summary>
+        protected override void PerformUpdateShipment(ShipmentEntity shipment, bool isFinal)
+        {
+            base.PerformUpdateShipment(shipment, isFinal);
+            this.LoadShipmentChildDataBeforePersisting(shipment, shipment.Postal, "Postal", typeof(EndiciaShipmentEntity), isFinal);
+        }
+
+        /// <summary>
+        /// Perform additional initialization for a new profile
+        /// </summary>
+        public override void LoadProfileData(ShippingProfileEntity profile)
+        {
+            base.LoadProfileData(profile);
+
+            EndiciaProfileEntity postalProfile = profile.Postal.Endicia;
+
+            postalProfile.EndiciaAccountID = Accounts.Count > 0 ? Accounts[0].EndiciaAccountID : 0;
+
+            // Initialize stealth to true by default
+            postalProfile.StealthPostage = true;
+            postalProfile.ReferenceID = "ref1";
+            postalProfile.ScanBasedReturn = false;
+        }
+
+        /// <summary>
+        /// Gets the confirmation types that are available for the given country, service and packaging
+        /// </summary>
+        public override List<PostalConfirmationType> GetAvailableConfirmationTypes(string countryCode, PostalServiceType service, PostalPackagingType? packaging)
+        {
+            List<PostalConfirmationType> confirmationTypes = new List<PostalConfirmationType>();
+
+            if (!string.IsNullOrWhiteSpace(countryCode) && packaging.HasValue &&
+                           IsServiceTypeInternationalPriorityOrExpressFromServiceType(countryCode, service, packaging.Value))
+            {
+                confirmationTypes.Add(PostalConfirmationType.Delivery);
+
+                return confirmationTypes;
+            }
+
+            return base.GetAvailableConfirmationTypes(countryCode, service, packaging);
+        }
+
+        /// <summary>
+        /// The shipment has been processed and the shipping details could have changed.  Update the processed shipment based
+        /// on any information that was created as a result of being processed.
+        /// </summary>
+        public override void UpdateProcessedShipment(ShipmentEntity shipment)
+        {
+            base.UpdateProcessedShipment(shipment);
+
+            if (shipment.ShipmentType == (int) ShipmentTypeCode.Endicia)
+            {
+                shipment.InsuranceProvider = EndiciaInsuranceUtility.UseCarrierInsurance() ?
+                    (int) InsuranceProvider.Carrier :
+                    (int) InsuranceProvider.RenvaTia;
+            }
+            else
+            {
+                shipment.InsuranceProvider = (int) InsuranceProvider.RenvaTia;
+            }
+
+            if (shipment.Postal != null && shipment.Postal.Endicia != null)
+            {
+                shipment.RequestedLabelFormat = shipment.Postal.Endicia.RequestedLabelFormat;
+                shipment.Insurance = shipment.Postal.Endicia.Insurance;
+            }
+        }
+
+        /// <summary>
+        /// Determines if the shipment is a return shipment that uses the Scan Based Return feature
+        /// </summary>
+        public static bool IsScanBasedReturnEnabled(ShipmentEntity shipment)
+        {
+            using (ILifetimeScope lifetimeScope = IoC.BeginLifetimeScope())
+            {
+                EditionFeatureLevel postalSbrLevel = lifetimeScope.Resolve<ILicenseService>()
+                    .CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
+                return shipment.ReturnShipment && shipment.Postal.Endicia.ScanBasedReturn &&
+                       (shipment.ShipmentType == (int) ShipmentTypeCode.Endicia &&
+                        postalSbrLevel == EditionFeatureLevel.Allowed);
+            }
+        }
+
+        /// <summary>
+        /// Throws if a scan based return shipment has invalid data
+        /// </summary>
+        public void ValidateReturnService(ShipmentEntity shipment)
+        {
+            // Extra validation for scan based returns
+            if (IsScanBasedReturnEnabled(shipment))
+            {
+                if (!IsPostalShipmentValid(shipment))
+                {
+                    throw new ShippingException("A valid ship and return address is required.");
+                }
+
+                PostalServiceType postalServiceType = (PostalServiceType) shipment.Postal.Service;
+                PostalConfirmationType confirmationType = (PostalConfirmationType) shipment.Postal.Confirmation;
+
+                switch (postalServiceType)
+                {
+                    case PostalServiceType.FirstClass:
+                        if (confirmationType == PostalConfirmationType.None)
+                        {
+                            throw new ShippingException("A confirmation type is required for First Class return labels.");
+                        }
+                        break;
+                    case PostalServiceType.PriorityMail:
+                        if (confirmationType == PostalConfirmationType.None)
+                        {
+                            throw new ShippingException("A confirmation type is required for Priority Mail return labels.");
+                        }
+                        break;
+                    case PostalServiceType.ExpressMail:
+                        break;
+                    case PostalServiceType.ParcelSelect:
+                        if (confirmationType != PostalConfirmationType.None)
+                        {
+                            throw new ShippingException("A confirmation type cannot be used with Parcel Select return labels.");
+                        }
+                        break;
+                    default:
+                        throw new ShippingException(
+                            $"Only {EnumHelper.GetDescription(PostalServiceType.ParcelSelect)}, {EnumHelper.GetDescription(PostalServiceType.FirstClass)}, {EnumHelper.GetDescription(PostalServiceType.PriorityMail)}, and {EnumHelper.GetDescription(PostalServiceType.ExpressMail)} are supported.");
+                }
+
+                if (shipment.Insurance)
+                {
+                    throw new ShippingException("Insurance cannot be used with return labels.");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Ensure that the given package type and weight is valid.
+        /// </summary>
+        public void ValidatePackaging(ShipmentEntity shipment)
+        {
+            if (shipment.TotalWeight == 0)
+            {
+                throw new ShippingException("The weight of the package must be greater than 0 lbs.");
+            }
+
+            PostalPackagingType packagingType = (PostalPackagingType) shipment.Postal.PackagingType;
+
+            if (packagingType == PostalPackagingType.CubicSoftPack && shipment.Postal.DimsHeight > 0.75)
+            {
+                throw new ShippingException(
+                     $"The package dimensions must be 12x9x.75 inches or smaller to use the {EnumHelper.GetDescription(packagingType)} packaging type.");
+            }
+
+            ValidateReturnService(shipment);
+        }
+
+        /// <summary>
+        /// Gets an object with account information that gets stored in the log
+        /// </summary>
+        public override CarrierRequest CreateGetRatesRequest(ShipmentEntity shipment)
+        {
+            // Get the account
+            IEndiciaAccountEntity account = EndiciaAccountManager.GetAccount(shipment.Postal.Endicia.EndiciaAccountID);
+
+            // Create the request
+            CarrierRequest request = base.CreateGetRatesRequest(shipment);
+            request.AccountNumber = account == null ? "" : account.AccountNumber;
+
+            // Express1 shipments that came from an Endicia account are logged as Endicia
+            if (shipment.ShipmentType == (int) ShipmentTypeCode.Express1Endicia)
+            {
+                if (shipment.Postal.Endicia.OriginalEndiciaAccountID != null)
+                {
+                    request.ShipmentType = ShipmentTypeCode.Endicia;
+                }
+            }
+
+            return request;
+        }
+
+        /// <summary>
+        /// Add additional XML for Endicia
+        /// </summary>
+        public override void GenerateTemplateXml(ElementOutline xmlOutline,
+            Func<ShipmentEntity> shipmentAccessor, Func<ShipmentEntity> originalAccessor)
+        {
+            Lazy<List<TemplateActionEntry>> selectedActions = new Lazy<List<TemplateActionEntry>>(() => GetActionEntries(shipmentAccessor));
+
+            xmlOutline.AddElement("FIM",
+                new ResultsElementOutline(xmlOutline.GetOwningSource(), shipmentAccessor, selectedActions, () => ImageFormat.Png),
+                ElementOutline.If(() => shipmentAccessor().Processed));
+
+            xmlOutline.AddElement("EndiciaData",
+                () => originalAccessor().Postal.CustomsRecipientTin ?? "");
+
+            // Endicia data
+            ElementOutline endiciaData = xmlOutline.AddElement("EndiciaData",
+                ElementOutline.If(() => shipmentAccessor().Processed));
+            endiciaData.MarkAsLegacy();
+
+            endiciaData.AddElement("PackageIntlID",
+                () => shipmentAccessor().TrackingNumber,
+                ElementOutline.If(() => !PostalHelper.IsDomesticCountry(shipmentAccessor().ShipPerson)));
+        }
+
+        /// <summary>
+        /// Postal processing action entries
+        /// </summary>
+        private static List<TemplateActionEntry> GetActionEntries(Func<ShipmentEntity> shipmentAccessor)
+        {
+            List<TemplateActionEntry> list = new List<TemplateActionEntry>();
+
+            List<IPostalActionEntity> entries = ActionEntityUtility.GetActionEntries(shipmentAccessor().ShipmentID);
+
+            if (entries.Count > 0)
+            {
+                IPostalActionEntity immediate = entries.Single(e => e.Label == "Immediate");
+
+                list.Add(new TemplateActionEntry(null, immediate.Label, TemplateActionGroup.Primary, immediate));
+
+                // Action usage
+                foreach (IPostalActionEntity actionEntry in entries.Where(e => e.Label.StartsWith("Action")))
+                {
+                    list.Add(new TemplateActionEntry(null, actionEntry.Label, TemplateActionGroup.Overlay, actionEntry));
+                }
+
+                // Resource action usage
+                foreach (IPostalActionEntity actionEntry in entries.Where(e => e.Label.StartsWith("Resource")))
+                {
+                    list.Add(new TemplateActionEntry(null, actionEntry.Label, TemplateActionGroup.Overlay, actionEntry));
+                }
+            }
+
+            return list;
+        }
+
+        /// <summary>
+        /// Gets the api value of the service based on the service and packaging type
+        /// </summary>
+        public virtual string GetServiceDescription(PostalServiceType service, PostalPackagingType packagingType)
+        {
+            switch (service)
+            {
+                case PostalServiceType.ExpressMail:
+                    return "Express Mail";
+                case PostalServiceType.FirstClass:
+                    return "First";
+                case PostalServiceType.LibraryMail:
+                    return "Library Mail";
+                case PostalServiceType.MediaMail:
+                    return "Media Mail";
+                case PostalServiceType.StandardPost:
+                    return "Standard Post";
+                case PostalServiceType.ParcelSelect:
+                    return "Parcel Select";
+                case PostalServiceType.PriorityMail:
+                    return "Priority";
+                case PostalServiceType.CriticalMail:
+                    return "Critical Mail";
+                case PostalServiceType.GroundAdvantage:
+                    return "USPS GroundAdvantage";
+                case PostalServiceType.InternationalExpress:
+                    return "PriorityMailExpress International";
+                case PostalServiceType.InternationalPriority:
+                    return "PriorityMail International";
+                case PostalServiceType.InternationalFirst:
+                    return PostalHelper.IsEnvelopeOrFlat(packagingType)
+                        ? "First Class Mail International" : "First Class Package International Service";
+                default:
+                    if (PostalUtility.IsDomesticService(service) || PostalUtility.IsInternationalService(service))
+                    {
+                        return EnumHelper.GetApiText(service);
+                    }
+                    else
+                    {
+                        throw new EndiciaException($"{PostalHelper.GetServiceDescription(service)} is not a valid service type.");
+                    }
+            }
+        }
+
+        /// <summary>
+        /// Provides the carrier change processor for the shipment type
+        /// </summary>
+        public override ICarrierToCarrierShipmentChangeProcessor GetCarrierChangeProcessor()
+        {
+            using (ILifetimeScope lifetimeScope = IoC.BeginLifetimeScope())
+            {
+                EditionFeatureLevel sbrLevel = lifetimeScope.Resolve<ILicenseService>()
+                    .CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
+
+                if (sbrLevel != EditionFeatureLevel.Allowed)
+                {
+                    return base.GetCarrierChangeProcessor();
+                }
+
+                return new EndiciaCarrierChangeProcessor();
+            }
+        }
+
+        /// <summary>
+        /// Clears carrier specific data of a copied shipment
+        /// </summary>
+        public override void ClearDataForCopiedShipment(ShipmentEntity shipment)
+        {
+            if (shipment.Postal != null && shipment.Postal.Endicia != null)
+            {
+                shipment.Postal.Endicia.TransactionID = null;
+                shipment.Postal.Endicia.RefundFormID = null;
+                shipment.Postal.Endicia.ScanFormBatchID = null;
+            }
+        }
+
+        /// <summary>
+        /// Saves the requested label format to the child shipment
+        /// </summary>
+        public override void SaveRequestedLabelFormat(ThermalLanguage requestedLabelFormat, ShipmentEntity shipment)
+        {
+            if (shipment.Postal != null && shipment.Postal.Endicia != null)
+            {
+                shipment.Postal.Endicia.RequestedLabelFormat = (int) requestedLabelFormat;
+            }
+        }
+
+        /// <summary>
+        /// Updates the label format of the shipments matched by the given bucket
+        /// </summary>
+        public override void UpdateLabelFormatOfUnprocessedShipments(SqlAdapter adapter, int newLabelFormat, RelationPredicateBucket bucket)
+        {
+            bucket.Relations.Add(ShipmentEntity.Relations.PostalShipmentEntityUsingShipmentID);
+            bucket.Relations.Add(PostalShipmentEntity.Relations.EndiciaShipmentEntityUsingShipmentID);
+
+            adapter.UpdateEntitiesDirectly(new EndiciaShipmentEntity { RequestedLabelFormat = newLabelFormat }, bucket);
+        }
+
+        /// <summary>
+        /// Gets the best rate broker for this shipment type
+        /// </summary>
+        public override IBestRateShippingBroker GetShipmentBroker(ShipmentEntity shipment, IBestRateExcludedAccountRepository bestRateExcludedAccountRepository)
+        {
+            IEnumerable<long> excludedAccountIds = bestRateExcludedAccountRepository.GetAll();
+
+            if (AccountStore.AccountsReadOnly.Where(a => !excludedAccountIds.Contains(a.AccountId)).Any())
+            {
+                return new EndiciaBestRateBroker(this, AccountStore, "Endicia", bestRateExcludedAccountRepository);
+            }
+
+            return new NullShippingBroker();
+        }
+
+        /// <summary>
+        /// Gets the parcel details of the shipment
+        /// </summary>
+        public override ShipmentParcel GetParcelDetail(ShipmentEntity shipment, int parcelIndex)
+        {
+            if (shipment == null)
+            {
+                throw new ArgumentNullException(nameof(shipment));
+            }
+
+            ShipmentParcel parcel = new ShipmentParcel(shipment, null,
+                new InsuranceChoice(shipment, shipment.Postal.Endicia, shipment.Postal, null),
+                new DimensionsAdapter(shipment.Postal));
+            parcel.TotalWeight = shipment.TotalWeight;
+
+            return parcel;
+        }
+
+        /// <summary>
+        /// Gets available rate transformers for the shipment.
+        /// </summary>
+        public override IEnumerable<IRateTransformer> GetRateTransformers(ShipmentEntity shipment, int index = 0)
+        {
+            if (shipment.Postal?.Endicia == null)
+            {
+                ShippingManager.EnsureShipmentLoaded(shipment);
+            }
+
+            return new List<IRateTransformer> { new EndiciaRateTransformer(shipment, shipment.Postal.Endicia) };
+        }
+
+        /// <summary>
+        /// Tracks the shipment
+        /// </summary>
+        public override TrackingResult TrackShipment(ShipmentEntity shipment) =>
+            CreateProcessor().Track(shipment);
+
+        /// <summary>
+        /// Creates the class used to track shipments and process accounts.
+        /// </summary>
+        protected virtual IEndiciaIntegrationManager CreateProcessor() =>
+            new EndiciaIntegrationManager();
+
+        /// <summary>
+        /// Process all accounts in parallel and wait for them to finish
+        /// </summary>
+        public virtual void ProcessAllAccounts()
+        {
+            Task.WaitAll(Accounts.Select(StartProcessAccount).ToArray());
+        }
+
+        /// <summary>
+        /// Process the given account.
+        /// </summary>
+        public virtual void ProcessAccount(EndiciaAccountEntity account)
+        {
+            if (account == null)
+            {
+                return;
+            }
+
+            try
+            {
+                CreateProcessor().PurgeCertificate(account);
+            }
+            catch (Exception ex)
+            {
+                LogManager.GetLogger(GetType()).Error($"Failed to purge certificate for account: {account.AccountNumber}", ex);
+            }
+        }
+
+        /// <summary>
+        /// Gets the service description.
+        /// </summary>
+        private string GetServiceDescription(int serviceType) =>
+            GetServiceDescription((PostalServiceType) serviceType);
+
+        /// <summary>
+        /// Starts processing the given account on a background task
+        /// </summary>
+        private Task StartProcessAccount(EndiciaAccountEntity account) =>
+            Task.Factory.StartNew(() => ProcessAccount(account));
+
+        /// <summary>
+        /// Gets the service description from the type.
+        /// </summary>
+        private string GetServiceDescription(PostalServiceType serviceType)
+        {
+            if (PostalUtility.IsInternationalService(serviceType))
+            {
+                return "Endicia International";
+            }
+
+            return $"{(PostalUtility.IsDomesticService(serviceType) ? "Endicia" : "USPS")} - {EnumHelper.GetDescription(serviceType)}";
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using RenvaTia.ApplicationCore;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
+{
+    /// <summary>
+    /// Settings for connecting to Express1
+    /// </summary>
+    internal static class Express1Enablement
+    {
+        /// <summary>
+        /// Express1 Endicia Web Service URL - Production Server
+        /// </summary>
+        public const string ProductionUrl = "https://service.express1.com/Services/EwsLabelService.svc";
+
+        /// <summary>
+        /// Express1 Endicia Web Service URL - Test Server
+        /// </summary>
+        public const string TestUrl = "https://www.express1dev.com/Services/EwsLabelService.svc";
+
+        /// <summary>
+        /// Which URL to use for making SOAP calls.
+        /// </summary>
+        public static string GetServiceUrl()
+        {
+            return IsTestMode ? TestUrl : ProductionUrl;
+        }
+
+        /// <summary>
+        /// Should the test server be used for making SOAP calls.
+        /// </summary>
+        public static bool IsTestMode
+        {
+            get { return AppContextAccessor.Current.GetValue("UseEndiciaExpress1DevTestServer", false); }
+        }
+
+        /// <summary>
+        /// Set to true to use Express1's test api server for making SOAP calls.
+        /// </summary>
+        public static void SetTestMode(bool useTestServer)
+        {
+            AppContextAccessor.Current.SetValue("UseEndiciaExpress1DevTestServer", useTestServer);
+        }
+    }
+}

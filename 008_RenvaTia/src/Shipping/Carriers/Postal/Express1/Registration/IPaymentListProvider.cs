@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
+{
+    /// <summary>
+    /// Provides lists of payments for an Express1 account
+    /// </summary>
+    public interface IPaymentListProvider
+    {
+        /// <summary>
+        /// Gets the pending payments
+        /// </summary>
+        List<RegistrationError> GetPendingPayments(Express1AccountCredentials credentials);
+
+        /// <summary>
+        /// Gets the completed payments
+        /// </summary>
+        List<RegistrationError> GetCompletedPayments(Express1AccountCredentials credentials);
+
+        /// <summary>
+        /// Gets the failed payments
+        /// </summary>
+        List<RegistrationError> GetFailedPayments(Express1AccountCredentials credentials);
+    }
+}

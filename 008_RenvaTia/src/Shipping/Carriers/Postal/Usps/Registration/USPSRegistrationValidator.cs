@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using Selteza.Shared.Utility;
+using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
+{
+    /// <summary>
+    /// Validator to determine if information is valid for USPS account creation
+    /// </summary>
+    public class UspsRegistrationValidator : ValidatorBase
+    {
+        const string passwordRegex = @"^(?=.*\d)(?=.*[a-zA-Z]).{6,20}$";
+
+        /// <summary>
+        /// Check if the information is valid to create a USPS account
+        /// </summary>
+        public IEnumerable<StatusMessage> Validate(UspsRegistrationRequest data)
+        {
+            List<StatusMessage> registrationErrors = new List<StatusMessage>();
+
+            registrationErrors.AddRange(ValidateIsRequired(data));
+
+            if (registrationErrors.Count == 0)
+            {
+                if (data.UspsUsername.Length > 14)
+                {
+                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.CompanyName)));
+                }
+
+                if (!Regex.IsMatch(data.Password, passwordRegex))
+                {
+                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.Password)));
+                }
+
+                if (data.Codeword1Type == data.Codeword2Type)
+                {
+                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.PasswordNotSame)));
+                }
+
+                registrationErrors.AddRange(ValidateName(data.FirstName, 1));
+                registrationErrors.AddRange(ValidateName(data.LastName, 2));
+
+                if (data.Title.Length > 41)
+                {
+                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.Title)));
+                }
+
+                if (data.Email.Length > 50)
+                {
+                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.EmailAddress)));
+                }
+
+                if (data.SecretQuestion == null && data.SecretAnswer == null)
+                {
+                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.SecretQuestionAndAnswer)));
+                }
+
+                if (data.Contact.PhoneNumber.Length > 10)
+                {
+                    string phoneNumber = data.Contact.PhoneNumber.Replace("-", string.Empty);
+
+                    if (phoneNumber.Length > 10)
+                    {
+                        registrationErrors.Add(
+                            new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.PhoneNumber)));
+                    }
+                    else
+                    {
+                        data.Contact.PhoneNumber = phoneNumber;
+                    }
+                }
+            }
+
+            return registrationErrors;
+        }
+
+        /// <summary>
+        /// Validates the required fields
+        /// </summary>
+        private List<StatusMessage> ValidateIsRequired(UspsRegistrationRequest data)
+        {
+            List<StatusMessage> errors = new List<StatusMessage>();
+            errors.AddRange(CheckNotNullOrEmpty(data.UspsUsername, EnumHelper.GetDescription(uspsRegistrationFields.Username)));
+            errors.AddRange(CheckNotNullOrEmpty(data.Password, EnumHelper.GetDescription(uspsRegistrationFields.Password)));
+            errors.AddRange(CheckNotNullOrEmpty(data.FirstName, EnumHelper.GetDescription(uspsRegistrationFields.FirstName)));
+            errors.AddRange(CheckNotNullOrEmpty(data.LastName, EnumHelper.GetDescription(uspsRegistrationFields.LastName)));
+            errors.AddRange(CheckNotNullOrEmpty(data.Title, EnumHelper.GetDescription(uspsRegistrationFields.Title)));
+            errors.AddRange(CheckDependentFieldsWhenNotEmpty(data.Contact));
+            errors.AddRange(CheckNullOrNameAndValue(data.MachineInfo));
+            return errors;
+        }
+
+        /// <summary>
+        /// Checks that the value is not null or empty
+        /// </summary>
+        private List<StatusMessage> CheckNotNullOrEmpty(string value, string fieldName)
+        {
+            List<StatusMessage> errors = new List<StatusMessage>();
+            if (String.IsNullOrEmpty(value))
+            {
+                errors.Add(new StatusMessage(fieldName));
+            }
+
+            return errors;
+        }
+
+        /// <summary>
+        /// Validates the first and last name
+        /// </summary>
+        private List<StatusMessage> ValidateName(string field, int iUspsRegistrationField)
+        {
+            List<StatusMessage> errors = new List<StatusMessage>();
+            if (field.Length < 2 || field.Length > 33)
+            {
+                string label = iUspsRegistrationField == 1
+                                   ? EnumHelper.GetDescription(uspsRegistrationFields.FirstName)
+                                   : EnumHelper.GetDescription(uspsRegistrationFields.LastName);
+
+                string message = string.Format("Must be between 2-33 alpha-numeric characters. Special characters: {0}", label);
+                errors.Add(new StatusMessage(message));
+            }
+
+            return errors;
+        }
+
+        /// <summary>
+        /// Checks if the machine information is not null and the IP Address is not empty
+        /// </summary>
+        private List<StatusMessage> CheckNullOrNameAndValue(MachineInfo machineInfo)
+        {
+            List<StatusMessage> errors = new List<StatusMessage>();
+
+            if (machineInfo == null || String.IsNullOrEmpty(machineInfo.IPAddress))
+            {
+                errors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.IPAddress)));
+            }
+
+            return errors;
+        }
+
+        /// <summary>
+        /// Checks if dependent fields are filled out if not empty
+        /// </summary>
+        private List<StatusMessage> CheckDependentFieldsWhenNotEmpty(Address address)
+        {
+            List<StatusMessage> errors = new List<StatusMessage>();
+
+            if (address != null)
+            {
+                errors.AddRange(CheckNotNullOrEmpty(address.Address1, EnumHelper.GetDescription(uspsRegistrationFields.AddressOne)));
+                errors.AddRange(CheckNotNullOrEmpty(address.City, EnumHelper.GetDescription(uspsRegistrationFields.City)));
+
+                if (!String.IsNullOrEmpty(address.Country) && PostalCarrierSupport.IsCountryUnitedStates(AddressExtensions.ToBusinessAddress(address)))
+                {
+                    errors.AddRange(CheckNotNullOrEmpty(address.State, EnumHelper.GetDescription(uspsRegistrationFields.State)));
+                    errors.AddRange(CheckNotNullOrEmpty(address.ZIPCode, EnumHelper.GetDescription(uspsRegistrationFields.ZIPCode)));
+                }
+                else
+                {
+                    errors.AddRange(CheckNotNullOrEmpty(address.Province, EnumHelper.GetDescription(uspsRegistrationFields.State)));
+                    errors.AddRange(CheckNotNullOrEmpty(address.PostalCode, EnumHelper.GetDescription(uspsRegistrationFields.ZIPCode)));
+                }
+            }
+            else
+            {
+                errors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.PersonInformation)));
+            }
+
+            return errors;
+        }
+    }
+}

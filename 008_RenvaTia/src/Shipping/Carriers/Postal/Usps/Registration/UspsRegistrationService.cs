@@ -1,0 +1,50 @@
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
+{
+    /// <summary>
+    /// Registers USPS accounts through the USPS API client
+    /// </summary>
+    public class UspsRegistrationService : UspsRegistrationBase
+    {
+        private readonly UspsResellerType resellerType;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public UspsRegistrationService(UspsResellerType resellerType)
+        {
+            this.resellerType = resellerType;
+        }
+
+        /// <summary>
+        /// Register an account
+        /// </summary>
+        /// <returns>
+        /// The registration result
+        /// </returns>
+        public UspsRegistrationResult Register(UspsRegistrationRequest request)
+        {
+            UspsRegistrationResult registerAccountResponse;
+            string message;
+
+            registerAccountResponse = new UspsApiClient(ApplicationContainer.Current, resellerType).RegisterAccount(request);
+
+            if (!registerAccountResponse.IsSuccessful)
+            {
+                message = EnumHelper.GetDescription(UspsResultCode.Error_RegisterAccount);
+
+                if (!string.IsNullOrEmpty(registerAccountResponse.OperationStatus))
+                {
+                    message = string.Format("{0}\n\n{1}", request.Username, registerAccountResponse.OperationStatus);
+                }
+
+                throw new UspsRegistrationException(message);
+            }
+
+            return registerAccountResponse;
+        }
+    }
+}

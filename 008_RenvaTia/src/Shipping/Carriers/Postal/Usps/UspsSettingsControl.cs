@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using System.Linq;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
+using RenvaTia.Shipping.Profiles;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Usps
+{
+    /// <summary>
+    /// Control for configruring USPS shipments when used in a profile
+    /// </summary>
+    [ComponentRegistrationAttribute2(typeof(CarrierProfileBase), ShipmentTypeCode.Usps)]
+    public partial class UspsSettingsControl : PostalProfileControlBase
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public UspsSettingsControl() : base()
+        {
+            InitializeComponent();
+            CarrierProfileBase.PersistColors(rootLayoutPanel);
+        }
+
+        /// <summary>
+        /// Load the given profile into the panel
+        /// </summary>
+        public override void LoadProfile(ShippingProfileEntity profile)
+        {
+            base.LoadProfile(profile);
+            if (UspsInsuranceCheck.IsStampsInsuranceProvider())
+            {
+                insuranceControl.SetCarrierText(UspsInsuranceCheck.GetCarrierText());
+            }
+            LoadAccounts();
+
+            UspsProfileEntity uspsProfileEntity = profile.Postal.Usps;
+            LoadSetting(uspsProfileEntity, UspsProfileFields.UspsAccountID, useUspsDefaultCheckBox, uspsAccountComboBox, uspsAccountLabel);
+            LoadSetting(uspsProfileEntity, UspsProfileFields.RateShop, rateShopUseDefaultCheckBox, rateShopCheckBox, changeRateOrderLabel);
+            LoadSetting(uspsProfileEntity, UspsProfileFields.HidePostage, hidePostageUseDefaultCheckBox, hidePostageAfterUseCheckBox, hidePostageAfterUseLabel);
+            LoadSetting(profile.Postal, PostalProfileFields.NoPostage, noPostageUseDefaultCheckBox, noPostageCheckBox, noPostageLabel);
+
+            LoadSetting(uspsProfileEntity, UspsProfileFields.RequireFullAddressValidation, requireNormalizdAddressCheckBox, requireFullAddressValidationCheckBox, requireNormalizedAddressLabel);
+
+            LoadSetting(profile.Postal, PostalProfileFields.Memo1, memo1UseDefaultCheckBox, memo1TokenTextBox, memo1Label);
+            LoadSetting(profile.Postal, PostalProfileFields.Memo2, memo2UseDefaultCheckBox, memo2TokenTextBox, memo2Label);
+            LoadSetting(profile.Postal, PostalProfileFields.Memo3, memo3UseDefaultCheckBox, memo3TokenTextBox, memo3Label);
+
+            LoadSetting(profile, ShippingProfileFields.RequestedLabelFormat, requestedLabelFormatCheckBox, requestedLabelFormatComboBox);
+        }
+
+        /// <summary>
+        /// Loads accounts into USPS account combobox
+        /// </summary>
+        private void LoadAccounts()
+        {
+            uspsAccountComboBox.DisplayMember = EnumHelper.GetDescription(UspsResellerType.None);
+            uspsAccountComboBox.ValueMember = EnumHelper.GetDescription(UspsResellerType.None);
+
+            List<UspsAccountEntity> accounts = UspsAccountRepository.GetAccountsByReseller(PostalCarrierSupport.GetPostalResellerType(ShipmentTypeCode.Usps));
+
+            // If there are accounts, bind account data.  Otherwise, add a 'none' option
+            if (accounts.Any())
+            {
+                uspsAccountComboBox.DataSource = accounts.Select(a => new KeyValuePair<string, long>(a.Description, a.UspsAccountID)).ToList();
+                uspsAccountComboBox.Enabled = true;
+            }
+            else
+            {
+                uspsAccountComboBox.DataSource = new List<KeyValuePair<string, long>>() { new KeyValuePair<string, long>(EnumHelper.GetDescription(UspsResellerType.None), 0) };
+                uspsAccountComboBox.Enabled = false;
+            }
+        }
+    }
+}

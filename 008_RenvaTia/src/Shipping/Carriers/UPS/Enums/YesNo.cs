@@ -1,0 +1,27 @@
+using System.Reflection;
+using System.ComponentModel;
+using Selteza.Shared.Utility;
+
+namespace RenvaTia.Shipping.Carriers.UPS.Enums
+{
+    /// <summary>
+    /// Yes and No values for UPS requests.
+    /// </summary>
+    [Obfuscation(Feature = "PreserveLiteralValues", Exclude = false, StripAfterObfuscation = false)]
+    public enum YesNo
+    {
+        /// <summary>
+        /// No
+        /// </summary>
+        [Description("No")]
+        [EnumValue("0")]
+        No = 0,
+
+        /// <summary>
+        /// Yes
+        /// </summary>
+        [EnumValue("1")]
+        [Description("Yes")]
+        Yes = 1,
+    }
+}

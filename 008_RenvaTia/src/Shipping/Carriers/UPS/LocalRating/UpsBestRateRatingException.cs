@@ -1,0 +1,19 @@
+using System;
+using RenvaTia.Shipping.Carriers.UPS.OnLineTools.WebServices.Rate;
+
+namespace RenvaTia.Shipping.Carriers.UPS.LocalRating
+{
+    /// <summary>
+    /// Exception for UPS best rate rating
+    /// </summary>
+    public class UpsBestRateRatingException : Exception
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public UpsBestRateRatingException()
+        {
+
+        }
+    }
+}

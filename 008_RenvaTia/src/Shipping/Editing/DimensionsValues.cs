@@ -1,0 +1,95 @@
+using Selteza.Shared.Data;
+using RenvaTia.Shipping.Services;
+using RenvaTia.Shipping;
+
+namespace RenvaTia.Shipping.Editing
+{
+    /// <summary>
+    /// Data container for holding dimensions profile settings
+    /// </summary>
+    public class DimensionsValues : SeltezaDataMembers
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public DimensionsValues()
+        {
+
+        }
+
+        /// <summary>
+        /// Create from shipment data
+        /// </summary>
+        public static DimensionsValues FromShipmentData(RateResult shipment)
+        {
+            return new DimensionsValues
+                   {
+                       ProfileID = shipment.DimsProfileID,
+                       Length = shipment.DimsLength,
+                       Width = shipment.DimsWidth,
+                       Height = shipment.DimsHeight,
+                       Weight = shipment.Weight
+                   };
+        }
+
+        /// <summary>
+        /// Profile ID
+        /// </summary>
+        public long ProfileID
+        {
+            get { return GetCustomFieldValue<long>("ProfileID"); }
+            set { SetCustomFieldValue("ProfileID", value); }
+        }
+
+        /// <summary>
+        /// The length of the package
+        /// </summary>
+        public double Length
+        {
+            get { return GetCustomFieldValue<double>("Length"); }
+            set { SetCustomFieldValue("Length", value); }
+        }
+
+        /// <summary>
+        /// The width of the package
+        /// </summary>
+        public double Width
+        {
+            get { return GetCustomFieldValue<double>("Width"); }
+            set { SetCustomFieldValue("Width", value); }
+        }
+
+        /// <summary>
+        /// The height of the package
+        /// </summary>
+        public double Height
+        {
+            get { return GetCustomFieldValue<double>("Height"); }
+            set { SetCustomFieldValue("Height", value); }
+        }
+
+        /// <summary>
+        /// Gets the dimensions stored in the <see cref="DimensionsValues"/>.
+        /// </summary>
+        public PackageDimensions ToDimensions() =>
+            new PackageDimensions(Length, Width, Height);
+
+        /// <summary>
+        /// The weight of the package
+        /// </summary>
+        public double Weight
+        {
+            get { return GetCustomFieldValue<double>("Weight"); }
+            set { SetCustomFieldValue("Weight", value); }
+        }
+
+        /// <summary>
+        /// Whether the weight should be added to the total weight
+        /// </summary>
+        public bool AddWeight
+        {
+            get { return GetCustomFieldValue<bool>("AddWeight"); }
+            set { SetCustomFieldValue("AddWeight", value); }
+        }
+    }
+}

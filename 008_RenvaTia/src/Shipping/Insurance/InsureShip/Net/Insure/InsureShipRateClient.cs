@@ -1,0 +1,16 @@
+using Selteza.Shared.Utility;
+using RenvaTia.Data.Model.EntityClasses;
+
+namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Insure
+{
+    /// <summary>
+    /// InsureShip web client
+    /// </summary>
+    public interface InsureShipRateClient
+    {
+        /// <summary>
+        /// Get an insurance quote for the shipment
+        /// </summary>
+        InsureShipRateResult GetQuote(ShipmentEntity shipment);
+    }
+}

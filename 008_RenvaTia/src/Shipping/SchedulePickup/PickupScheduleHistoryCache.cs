@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Utility;
+
+namespace RenvaTia.Shipping.SchedulePickup
+{
+    /// <summary>
+    /// Cache of pickup schedule history entities.
+    /// </summary>
+    public static class PickupScheduleHistoryCache
+    {
+        static EntityCache<PickupScheduleHistoryEntity> inventory;
+        static bool sort = false;
+
+        /// <summary>
+        /// Creates a new cache and flags it to be sorted
+        /// </summary>
+        public static void ResetCache()
+        {
+            inventory = new EntityCache<PickupScheduleHistoryEntity>();
+
+            MarkHistoryStale();
+        }
+
+        /// <summary>
+        /// Flag the cache to be sorted
+        /// </summary>
+        public static void MarkHistoryStale()
+        {
+            lock (inventory)
+            {
+                sort = true;
+            }
+        }
+
+        /// <summary>
+        /// Ensure the cached entities are sorted
+        /// </summary>
+        static void EnsureSorted()
+        {
+            // Lock the cache
+            lock (inventory)
+            {
+                // Only sort if the cache has been loaded
+                if (inventory.IsValueCreated)
+                {
+                    inventory.Value.Sort(0, ListSortDirection.Ascending);
+                }
+
+                sort = false;
+            }
+        }
+
+        /// <summary>
+        /// Gets all of the Entities
+        /// </summary>
+        public static List<PickupScheduleHistoryEntity> GetHistory()
+        {
+            // Lock the cache
+            lock (inventory)
+            {
+                if (sort)
+                {
+                    EnsureSorted();
+                }
+
+                return EntityCollectionHelper.CloneEntityCollection(inventory.Value);
+            }
+        }
+
+        /// <summary>
+        /// Gets the cached entity with the given id
+        /// </summary>
+        public static PickupScheduleHistoryEntity FindById(long cpuId)
+        {
+            return Enumerable.FirstOrDefault(PickupScheduleHistoryCache.GetHistory(), x => x.Id == cpuId);
+        }
+
+        /// <summary>
+        /// Saves the specified pickup history
+        /// </summary>
+        public static void SaveHistory(PickupScheduleHistoryEntity cpa)
+        {
+            using (DataConnection2 sqlAdapter = new DataConnection2())
+            {
+                sqlAdapter.SaveEntity(cpa);
+            }
+
+            MarkHistoryStale();
+        }
+
+        /// <summary>
+        /// Deletes the specified pickup history
+        /// </summary>
+        public static void DeleteHistory(PickupScheduleHistoryEntity cpa)
+        {
+            using (DataConnection2 sqlAdapter = new DataConnection2())
+            {
+                sqlAdapter.DeleteEntity(cpa);
+            }
+
+            MarkHistoryStale();
+        }
+    }
+}

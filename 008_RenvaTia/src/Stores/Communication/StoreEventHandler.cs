@@ -1,0 +1,7 @@
+namespace RenvaTia.Stores.Communication
+{
+    /// <summary>
+    /// Handler for store events
+    /// </summary>
+    public delegate void StoreEventHandler(object sender, StoreEventArgs e);
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using Selteza.Shared.Threading;
+using RenvaTia.Data.Import.Spreadsheet;
+using RenvaTia.Data.Import.Spreadsheet.OrderSchema;
+
+namespace RenvaTia.Stores.Platforms.BuyDotCom
+{
+    /// <summary>
+    /// Buy.com order source schema
+    /// </summary>
+    public class BuyDotComOrderSchema : OrderSchemaBase
+    {
+        /// <summary>
+        /// Get the name of the schema
+        /// </summary>
+        public override string GetSchemaName() => EnumHelper.GetEnumDescription(OrderSourceSchemaPlatform.BuyDotCom);
+
+        /// <summary>
+        /// Get the version of the schema
+        /// </summary>
+        public override Version GetSchemaVersion() => new Version(1, 0, 0, 0);
+
+        /// <summary>
+        /// Get the columns used in an import file for the schema
+        /// </summary>
+        protected override List<SpreadsheetColumn> GetColumns()
+        {
+            var columns = base.GetColumns();
+            columns.AddRange(new[]
+            {
+                new SpreadsheetColumn("BuyDotComOrderNumber", "BuyDotComOrderNumber", typeof(long), false),
+                new SpreadsheetColumn("BuyDotComLineItemNumber", "BuyDotComLineItemNumber", typeof(string), false),
+                new SpreadsheetColumn("Shipping", "Shipping", typeof(decimal), false),
+                new SpreadsheetColumn("Tax", "Tax", typeof(decimal), false),
+                new SpreadsheetColumn("Handling", "Handling", typeof(decimal), false),
+                new SpreadsheetColumn("Discount", "Discount", typeof(decimal), false),
+            });
+            return columns;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System.ComponentModel;
+using System.Reflection;
+using Selteza.Shared.Utility;
+
+namespace RenvaTia.Stores.Platforms.ChannelAdvisor.Enums
+{
+    /// <summary>
+    /// Flag types associated with order items
+    /// </summary>
+    [Obfuscation(Feature = "PreserveLiteralFields", Exclude = false, StripAfterObfuscation = false)]
+    public enum ChannelAdvisorFlagType
+    {
+        /// <summary>
+        /// No flag
+        /// </summary>
+        [Description("None")]
+        NoFlag = 0,
+
+        /// <summary>
+        /// Exclamation Point
+        /// </summary>
+        [Description("Exclamation Point"), IconResource("cancel16")]
+        ExclamationPoint = 1,
+
+        /// <summary>
+        /// Question Mark
+        /// </summary>
+        [Description("Question Mark"), IconResource("help2_16")]
+        QuestionMark = 2,
+
+        /// <summary>
+        /// Not Available
+        /// </summary>
+        [Description("Not Availalble"), IconResource("not_available")]
+        NotAvailable = 3,
+
+        /// <summary>
+        /// Price
+        /// </summary>
+        [Description("Price"), IconResource("currency_dollar_green16")]
+        Price = 4,
+
+        /// <summary>
+        /// Blue
+        /// </summary>
+        [Description("Blue"), IconResource("flag_blue")]
+        BlueFlag = 5,
+
+        /// <summary>
+        /// Green
+        /// </summary>
+        [Description("Green"), IconResource("flag_green")]
+        GreenFlag = 6,
+
+        /// <summary>
+        /// Red
+        /// </summary>
+        [Description("Red"), IconResource("flag_red")]
+        RedFlag = 7,
+
+        /// <summary>
+        /// Yellow
+        /// </summary>
+        [Description("Yellow"), IconResource("flag_yellow")]
+        YellowFlag = 8,
+
+        /// <summary>
+        /// Item Copied
+        /// </summary>
+        [Description("Item Copied"), IconResource("copy")]
+        ItemCopied = 9
+    }
+}

@@ -1,0 +1,16 @@
+namespace RenvaTia.Stores.Platforms.DalvaVel.Apollo {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v12.0.0.0))")]
+    public class OtherRedactedArtifact {
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("schema", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Schema Schema { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("kind", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Kind { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("metadataKvs", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.IDictionary<string, string> MetadataKvs { get; set; }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using Selteza.Shared;
+using Selteza.Shared.ComponentRegistration;
+using log4net;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Import;
+using RenvaTia.Data.Import.Spreadsheet;
+using RenvaTia.Data.Import.Spreadsheet.OrderSchema;
+using RenvaTia.Data.Import.Spreadsheet.Types.Excel;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Communication;
+using RenvaTia.Stores.Platforms.GenericFile.Sources;
+using RenvaTia.Warehouse.Orders;
+
+namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Excel
+{
+    /// <summary>
+    /// Class for handling the loading of spreadsheet formatted source files
+    /// </summary>
+    [ComponentRegistration(ComponentLifetime.InstancePerDependency)]
+    public partial class ExcelFileFormat : FileFormatBase, IExcelFormat, IStoreDownloadWorker
+    {
+        /// <summary>
+        /// Static constructor
+        /// </summary>
+        static ExcelFileFormat()
+        {
+            Log = LogManager.GetLogger(typeof(ExcelFileFormat));
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        [DependencyConstructor]
+        public ExcelFileFormat(GenericFileStoreEntity store,
+                                     Func<StoreEntity, GenericFileStoreType> createGenericFileStoreType,
+                                     SettingsProvider sqlAdapterFactory,
+                                     ConnectionManager2 sqlSession,
+                                     OrderManager orderFactory,
+                                     LicenseService licenseService)
+            : base(store, createGenericFileStoreType, sqlAdapterFactory, sqlSession, orderFactory, licenseService)
+        {
+
+        }
+
+        /// <summary>
+        /// Loads a spreadsheet document from a file
+        /// </summary>
+        protected override void InitializeImporter()
+        {
+            try
+            {
+                Importer = new ExcelSpreadsheetDocument(new OrderSchemaBase(), GetStore().FlatImportMap);
+            }
+            catch (GenericSpreadsheetException ex)
+            {
+                throw new GenericFileStoreException(ex.Message, ex);
+            }
+        }
+
+        /// <summary>
+        /// Creates a parser for handling a spreadsheet formatted file containing orders to be downloaded
+        /// </summary>
+        protected override IOrderSpreadsheetReader CreateReader(IGenericStoreDownloadSource downloadSource)
+        {
+            return new ExcelOrderSpreadsheetReader(Importer, downloadSource.GetExcelStreamSource());
+        }
+    }
+}

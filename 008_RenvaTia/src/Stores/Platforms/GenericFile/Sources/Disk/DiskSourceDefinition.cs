@@ -1,0 +1,39 @@
+using RenvaTia.Core.Common.Threading;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Communication;
+
+namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Disk
+{
+    /// <summary>
+    /// Generic Store Download Source for downloading orders from files on disk
+    /// </summary>
+    public class DiskSourceDefinition : FileSourceBase
+    {
+        /// <summary>
+        /// The type of source this object represents
+        /// </summary>
+        public override FileSource2 GetSourceType() => FileSource2.Disk2;
+
+        /// <summary>
+        /// Gets the description.
+        /// </summary>
+        /// <value>The description.</value>
+        public override string Description => EnumHelper.GetDescription(GetSourceType());
+
+        /// <summary>
+        /// Creates the settings for configuring the source
+        /// </summary>
+        public override SourceSettings CreateSettings()
+        {
+            return new DiskSourceSettings();
+        }
+
+        /// <summary>
+        /// Creates a FileSource that represents the passed in GenericFileStoreEntity
+        /// </summary>
+        public override FileSource CreateSource(GenericFileStoreEntity fileStore)
+        {
+            return new DiskSource(fileStore);
+        }
+    }
+}

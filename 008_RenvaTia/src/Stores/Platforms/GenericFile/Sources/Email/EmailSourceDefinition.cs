@@ -1,0 +1,39 @@
+using RenvaTia.Core.Common.Threading;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Communication;
+
+namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
+{
+    /// <summary>
+    /// Generic Store Download Source for downloading orders from files in emails
+    /// </summary>
+    public class EmailSourceDefinition : FileSourceBase
+    {
+        /// <summary>
+        /// The type of source this object represents
+        /// </summary>
+        public override FileSource2 GetSourceType()
+        {
+            return FileSource2.Email2;
+        }
+
+        /// <summary>
+        /// Gets the description.
+        /// </summary>
+        /// <value>The description.</value>
+        public override string Description => EnumHelper.GetDescription(GetSourceType());
+
+        /// <summary>
+        /// Creates a FileSource that represents the passed in GenericFileStoreEntity
+        /// </summary>
+        public override FileSource CreateSource(GenericFileStoreEntity fileStore) => null;
+
+        /// <summary>
+        /// Creates the settings for configuring the source
+        /// </summary>
+        public override SourceSettings CreateSettings()
+        {
+            return new EmailSourceSettings();
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using RenvaTia.Core.Common.Threading;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Communication;
+
+namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
+{
+    /// <summary>
+    /// An FTP source for downloading orders
+    /// </summary>
+    public class FtpSourceDefinition : FileSourceBase
+    {
+        /// <summary>
+        /// The type of source this object represents
+        /// </summary>
+        public override FileSource2 GetSourceType() { return FileSource2.Ftp; }
+
+        /// <summary>
+        /// Gets the description.
+        /// </summary>
+        /// <value>The description.</value>
+        public override string Description => EnumHelper.GetDescription(GetSourceType());
+
+        /// <summary>
+        /// Creates the settings for configuring the source
+        /// </summary>
+        public override SourceSettings CreateSettings()
+        {
+            return new FtpSourceSettings();
+        }
+
+        /// <summary>
+        /// Creates a FileSource that represents the passed in GenericFileStoreEntity
+        /// </summary>
+        public override FileSource CreateSource(GenericFileStoreEntity fileStore)
+        {
+            return new FtpSource(fileStore);
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Threading;
+using Selteza.Shared.UI;
+using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Content;
+using RenvaTia.Stores.Platforms.GenericModule;
+
+namespace RenvaTia.Stores.Platforms.OpenCart
+{
+    /// <summary>
+    /// Module installation for OpenCart stores
+    /// </summary>
+    [Component(RegistrationType.Self)]
+    [KeyedComponent(typeof(StoreModuleBase), StoreTypeCode.OpenCart)]
+    public class OpenCartModule : GenericStoreModule
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public OpenCartModule(StoreEntity store, IMessageHelper messageHelper, StoreContentService storeContentService) : base(store, messageHelper, storeContentService)
+        {
+        }
+
+        /// <summary>
+        /// The StoreTypeCode of the module
+        /// </summary>
+        public override StoreTypeCode GetStoreTypeCode()
+        {
+            return StoreTypeCode.OpenCart;
+        }
+
+        /// <summary>
+        /// The LogSource for the module
+        /// </summary>
+        public override ApiLogSource GetApiLogSource()
+        {
+            return ApiLogSource.OpenCart;
+        }
+
+        /// <summary>
+        /// The name used to look up the module
+        /// </summary>
+        public override string GetLookupName()
+        {
+            return "f";
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.UI;
+using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Content;
+using RenvaTia.Stores.Platforms.GenericModule;
+
+namespace RenvaTia.Stores.Platforms.PrestaShop
+{
+    /// <summary>
+    /// StoreType for PrestaShop
+    /// </summary>
+    [KeyedComponent(typeof(StoreType), StoreTypeCode.PrestaShop)]
+    [ComponentRegistration(RegistrationType.Self)]
+    public class PrestaShopModule : GenericStoreModule
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PrestaShopModule"/> class.
+        /// </summary>
+        public PrestaShopModule(StoreEntity store, IMessageHelper messageHelper, ContentProvider storeTypeManager) :
+            base(store, messageHelper, storeTypeManager)
+        {
+
+        }
+
+        /// <summary>
+        /// The store type code that identifies the type of store
+        /// </summary>
+        public override StoreTypeCode GetStoreTypeCode()
+        {
+            return StoreTypeCode.PrestaShop;
+        }
+
+        /// <summary>
+        /// The source to use when logging API calls for this store
+        /// </summary>
+        public override ApiLogSource GetApiLogSource() => ApiLogSource.PrestaShop;
+
+        /// <summary>
+        /// The lookup key of the platform
+        /// </summary>
+        public override string GetLookupKey() => nameof(PrestaShop);
+    }
+}

@@ -1,0 +1,27 @@
+using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Content.Conditions;
+using RenvaTia.Filters.Content.SqlGeneration;
+
+namespace RenvaTia.Stores.Platforms.Sears.CoreExtensions.Filters
+{
+    /// <summary>
+    /// Filter condition for Sears customer pickup
+    /// </summary>
+    [ContentFilter("Sears Customer Pickup", "SearsOrder.CustomerPickup")]
+    [StoreTypeFilter(StoreTypeCode.Sears)]
+    public class SearsCustomerPickupCondition : BooleanCondition
+    {
+        /// <summary>
+        /// Generate the SQL to apply the filter
+        /// </summary>
+        public override string GenerateSql(SqlGenerationContext context)
+        {
+            using (SqlGenerationScope hint = context.CreateJoin(OrderFields.OrderID, SearsOrderFields.OrderID))
+            {
+                return hint.ApplyTo(base.GenerateSql(context.EntityName(SearsOrderFields.CustomerPickup), context));
+            }
+        }
+    }
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using Autofac;
+using Selteza.Shared.Collections;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Threading;
+using Selteza.Shared.Utility;
+using log4net;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Editions;
+using RenvaTia.Stores.Communication;
+using RenvaTia.Stores.Content;
+using RenvaTia.Stores.Management;
+using RenvaTia.Stores.Platforms.Sears.CoreExtensions.Actions;
+using RenvaTia.Stores.Platforms.Sears.WizardPages;
+using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
+using RenvaTia.UI.Wizard;
+
+namespace RenvaTia.Stores.Platforms.Sears
+{
+    /// <summary>
+    /// Store implementation for Sears Marketplace
+    /// </summary>
+    [ComponentRegistrationAttribute2(typeof(StoreRateResolver), StoreTypeCode.Sears)]
+    [ComponentRegistrationAttribute(ComponentLifetime.InstancePerDependency)]
+    public class SearsStoreType : StoreRateResolver
+    {
+        static readonly ILog log = LogManager.GetLogger(typeof(SearsStoreType));
+
+        public SearsStoreType(StoreEntity store) : base(store)
+        {
+        }
+
+        /// <summary>
+        /// The type of the store
+        /// </summary>
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.Sears;
+
+        /// <summary>
+        /// Creates the default store entity
+        /// </summary>
+        public override StoreEntity CreateStore()
+        {
+            SearsStoreEntity store = new SearsStoreEntity();
+            InitializeNullsToDefault(store);
+            store.StoreName = "";
+            store.SearsEmail = "";
+            store.Password = "";
+
+            return store;
+        }
+
+        /// <summary>
+        /// Create the appropriate OrderEntity for Sears
+        /// </summary>
+        protected override OrderEntity CreateOrder()
+        {
+            return new SearsOrderEntity();
+        }
+
+        /// <summary>
+        /// Create the appropriate OrderItemEntity for Sears
+        /// </summary>
+        public override OrderItemEntity CreateOrderItem()
+        {
+            return new SearsOrderItemEntity();
+        }
+
+        /// <summary>
+        /// An identifier for the online order
+        /// </summary>
+        public override ContentSource GetOrderDescriptor(IOrderEntity order)
+        {
+            ISearsOrderEntity searsOrder = order as ISearsOrderEntity;
+            if (searsOrder == null)
+            {
+                throw new InvalidOperationException("");
+            }
+
+            return new SearsOrderDescriptor(searsOrder.OrderNumber, searsOrder.PoNumber);
+        }
+
+        /// <summary>
+        /// The PO number of the order, or empty if it has none
+        /// </summary>
+        public override string GetPoNumber(IOrderEntity order)
+        {
+            return (order as ISearsOrderEntity)?.PoNumber ?? string.Empty;
+        }
+
+        /// <summary>
+        /// The wizard pages to use for creating the store, in order
+        /// </summary>
+        public override List<WizardPage> CreateWizardPages(ILifetimeScope scope) => new List<WizardPage>
+        {
+            new SearsAccountWizardPage()
+        };
+
+        /// <summary>
+        /// The control to use for the store's setup
+        /// </summary>
+        public override StoreManagementControl CreateSetup() => new SearsStoreSetup();
+
+        /// <summary>
+        /// The page for the store's upload task
+        /// </summary>
+        public override StorePageBase CreateTaskFactory() => new TaskDescriptor(typeof(SearsShipmentUploadTask));
+
+        /// <summary>
+        /// How far back the initial download goes
+        /// </summary>
+        public override DownloadSchedule GetDownloadSchedule()
+        {
+            DownloadSchedule schedule = new DownloadSchedule(StoreRegistry.DaysBack);
+            schedule.SetDefaultDaysBack(90);
+            return schedule;
+        }
+
+        /// <summary>
+        /// Indicates whether the given feature is supported by the store
+        /// </summary>
+        public override bool SupportsFeature(StoreFeature feature)
+        {
+            return feature == StoreFeature.OnlineStatus || base.SupportsFeature(feature);
+        }
+
+        /// <summary>
+        /// Gets the users email address
+        /// </summary>
+        protected override string GetEmailAddress()
+        {
+            return ((SearsStoreEntity) Store).SearsEmail;
+        }
+
+        /// <summary>
+        /// Update the template outline with any store specific order elements
+        /// </summary>
+        public override void AddOrderElements(ElementOutline container, Func<OrderEntity> order)
+        {
+            Lazy<SearsOrderEntity> searsOrder = new Lazy<SearsOrderEntity>(() => (SearsOrderEntity) order());
+
+            ElementOutline outline = container.AddElement("");
+            outline.AddScalarElement("", () => searsOrder.Value.PoNumber);
+            outline.AddScalarElement("", () => searsOrder.Value.PoNumberWithDate);
+            outline.AddScalarElement("", () => searsOrder.Value.LocationID);
+            outline.AddScalarElement("", () => searsOrder.Value.Commission);
+            outline.AddScalarElement("", () => searsOrder.Value.CustomerPickup);
+        }
+
+        /// <summary>
+        /// Update the template outline with any store specific item elements
+        /// </summary>
+        public override void AddOrderItemElements(ElementOutline container, Func<OrderItemEntity> item)
+        {
+            Lazy<SearsOrderItemEntity> searsItem = new Lazy<SearsOrderItemEntity>(() => (SearsOrderItemEntity) item());
+
+            ElementOutline outline = container.AddElement("");
+            outline.AddScalarElement("", () => searsItem.Value.OnlineStatus);
+            outline.AddScalarElement("", () => searsItem.Value.Shipping);
+            outline.AddScalarElement("", () => searsItem.Value.Commission);
+        }
+
+        /// <summary>
+        /// The names of the store specific fields
+        /// </summary>
+        public override ICollection<string> GetFieldNames()
+        {
+            return new string[] { "", "", "", "" };
+        }
+    }
+}

@@ -1,0 +1,177 @@
+using Selteza.Shared.ComponentRegistration;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using Selteza.Shared.Threading;
+using Selteza.Shared.Utility;
+using log4net;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Stores.Content;
+using RenvaTia.Stores.Management;
+using RenvaTia.Stores.Platforms.Shopify.CoreExtensions.Actions;
+using RenvaTia.Stores.Platforms.Shopify.Enums;
+using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace RenvaTia.Stores.Platforms.Shopify
+{
+    /// <summary>
+    /// StoreType for Shopify.
+    /// </summary>
+    [ComponentRegistrationAttribute2(typeof(StoreRateResolver), StoreTypeCode.Shopify)]
+    [ComponentRegistrationAttribute(ComponentLifetime.ExternallyOwned)]
+    public class ShopifyStoreType : StoreRateResolver
+    {
+        private readonly static ILog log = LogManager.GetLogger(typeof(ShopifyStoreType));
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ShopifyStoreType(StoreEntity store) : base(store)
+        {
+            if (store != null && !(store is ShopifyStoreEntity))
+            {
+                throw new ArgumentException("Argument 'store' is not of type ShopifyStoreEntity");
+            }
+        }
+
+        /// <summary>
+        /// The type of store
+        /// </summary>
+        public override StoreTypeCode TypeCode => StoreTypeCode.Shopify;
+
+        /// <summary>
+        /// The account name of the store
+        /// </summary>
+        protected override string AccountName => ((ShopifyStoreEntity) Store).ShopifyShopUrlName.ToLowerInvariant();
+
+        /// <summary>
+        /// Create the blank entity to represent this store
+        /// </summary>
+        public override StoreEntity CreateStoreEntity()
+        {
+            ShopifyStoreEntity shopifyStore = new ShopifyStoreEntity();
+            SetReasonableInitialStatusMappings(shopifyStore);
+
+            shopifyStore.ShopifyAccessToken = string.Empty;
+            shopifyStore.ShopifyShopUrlName = string.Empty;
+            shopifyStore.ShopifyShopDisplayName = string.Empty;
+            shopifyStore.ShopifyRequestedShippingOption = 1;
+            shopifyStore.ApiKey = string.Empty;
+            shopifyStore.Password = string.Empty;
+            shopifyStore.ShopifyNotifyCustomer = true;
+
+            return shopifyStore;
+        }
+
+        /// <summary>
+        /// Create the identifier to use for the given order
+        /// </summary>
+        public override ContentSource CreateOrderIdentifier(IOrderEntity order)
+        {
+            ArgumentGuard.EnsureArgumentIsNotNull(order, nameof(order));
+
+            IShopifyOrderEntity shopifyOrder = (IShopifyOrderEntity) order;
+            return new ShopifyCustomerIdentifier(shopifyOrder.ShopifyOrderID);
+        }
+
+        /// <summary>
+        /// Create the type specific order instance.
+        /// </summary>
+        protected override OrderEntity CreateOrderEntity() => new ShopifyOrderEntity();
+
+        /// <summary>
+        /// Create the type specific OrderItem instance.
+        /// </summary>
+        public override OrderItemEntity CreateOrderItemEntity() => new ShopifyOrderItemEntity();
+
+        /// <summary>
+        /// Gets the status names for the store
+        /// </summary>
+        public override ICollection<string> GetStatusNames() => EnumDescriptions.GetEnumList<ShopifyOrderNumberField>().Select(x => x.Description).ToList();
+
+        /// <summary>
+        /// The fields used to identify an online customer
+        /// </summary>
+        public override IEntityField2[] GetOnlineCustomerFields(out bool repeatLast)
+        {
+            repeatLast = true;
+
+            return new[] { OrderFields.OnlineCustomerID };
+        }
+
+        /// <summary>
+        /// Gets the task responsible to uploading shipments for Shopify
+        /// </summary>
+        /// <returns></returns>
+        public override StorePageBase CreateShipmentUploadAction() => new TaskDescriptor(typeof(ShopifyShipmentUploadTask));
+
+        /// <summary>
+        /// Gets the component used for downloading from the store
+        /// </summary>
+        public override StoreManagementControl CreateStoreTask()
+        {
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+            {
+                return lifetimeScope.Resolve<IShopifyDownloadManagerFactory>().Create(Store);
+            }
+        }
+
+        /// <summary>
+        /// Determine if the given capability is supported
+        /// </summary>
+        public override bool IsCapabilitySupported(StoreUpdateMode mode)
+        {
+            if (mode == StoreUpdateMode.Download || mode == StoreUpdateMode.Both)
+            {
+                return true;
+            }
+
+            return base.IsCapabilitySupported(mode);
+        }
+
+        /// <summary>
+        /// Creates the template XML for the store specific order element
+        /// </summary>
+        public override void AddOrderElements(ElementOutline order, Func<OrderEntity> orderSelector)
+        {
+            ArgumentGuard.EnsureArgumentIsNotNull(order, nameof(order));
+
+            Lazy<ShopifyOrderEntity> shopifyOrderSelector = new Lazy<ShopifyOrderEntity>(() => (ShopifyOrderEntity) orderSelector());
+
+            ElementOutline shopifyElement = order.AddElement("Shopify");
+            shopifyElement.AddElement("ShopifyOrderNumber", () => shopifyOrderSelector.Value.ShopifyOrderID);
+            shopifyElement.AddElement("FullfilmentStatus", () => EnumDescriptions.GetDescription((ShopifyFulfillmentStatus) shopifyOrderSelector.Value.FulfillmentStatusCode));
+            shopifyElement.AddElement("PaymentStatus", () => EnumDescriptions.GetDescription((ShopifyPaymentStatus) shopifyOrderSelector.Value.PaymentStatusCode));
+        }
+
+        /// <summary>
+        /// Creates the template XML for the store specific order item element
+        /// </summary>
+        public override void AddOrderItemElements(ElementOutline orderItem, Func<OrderItemEntity> orderItemSelector)
+        {
+            ArgumentGuard.EnsureArgumentIsNotNull(orderItem, nameof(orderItem));
+
+            Lazy<ShopifyOrderItemEntity> shopifyOrderItemSelector = new Lazy<ShopifyOrderItemEntity>(() => (ShopifyOrderItemEntity) orderItemSelector());
+
+            ElementOutline shopifyElement = orderItem.AddElement("Shopify");
+            shopifyElement.AddElement("ShopifyOrderItemID", () => shopifyOrderItemSelector.Value.ShopifyOrderItemID);
+            shopifyElement.AddElement("ShopifyProductID", () => shopifyOrderItemSelector.Value.ShopifyProductID);
+        }
+
+        /// <summary>
+        /// Creates the user experience to explain to the user how to enter the account settings for the store
+        /// </summary>
+        public override StoreCleanupTask CreateStoreSetup() => new ShopifyAccountSettingsControl();
+
+        /// <summary>
+        /// Whether the given store is valid for this store type
+        /// </summary>
+        public override bool IsValidStore(IStoreEntity store) => true;
+    }
+}

@@ -1,0 +1,45 @@
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.UI;
+using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Content;
+using RenvaTia.Stores.Platforms.GenericModule;
+
+
+namespace RenvaTia.Stores.Platforms.Shopperpress
+{
+    /// <summary>
+    /// StoreType for Shopperpress
+    /// </summary>
+    [KeyedComponent(typeof(StoreType), StoreTypeCode.Shopperpress)]
+    [ComponentRegistration(RegistrationType.Self)]
+    public class ShopperpressModule : GenericStoreModule
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ShopperpressModule"/> class.
+        /// </summary>
+        public ShopperpressModule(StoreEntity store, IMessageHelper messageHelper, ContentProvider storeTypeManager) :
+            base(store, messageHelper, storeTypeManager)
+        {
+
+        }
+
+        /// <summary>
+        /// The store type code that identifies the type of store
+        /// </summary>
+        public override StoreTypeCode GetStoreTypeCode()
+        {
+            return StoreTypeCode.Shopperpress;
+        }
+
+        /// <summary>
+        /// The source to use when logging API calls for this store
+        /// </summary>
+        public override ApiLogSource GetApiLogSource() => ApiLogSource.Shopperpress;
+
+        /// <summary>
+        /// The lookup key of the platform
+        /// </summary>
+        public override string GetLookupKey() => nameof(Shopperpress);
+    }
+}

@@ -1,0 +1,50 @@
+using Selteza.Shared.Utility;
+
+namespace RenvaTia.Users.Security
+{
+    /// <summary>
+    /// Permissions of a user
+    /// </summary>
+    public interface SecurityContext
+    {
+        /// <summary>
+        /// Demand the given permission
+        /// </summary>
+        void DemandPermission(PermissionType permission);
+
+        /// <summary>
+        /// Demand the given permission for an entity
+        /// </summary>
+        void DemandPermissionForEntity(PermissionType permission, long? entityID);
+
+        /// <summary>
+        /// Check the given permission for an entity
+        /// </summary>
+        InsureShipRateResult CheckPermission(PermissionType permission, long? entityID);
+
+        /// <summary>
+        /// Does the user have the given permission
+        /// </summary>
+        bool HasPermission(PermissionType permission);
+
+        /// <summary>
+        /// Does the user have the given permission for an entity
+        /// </summary>
+        bool HasPermissionForEntity(PermissionType permission, long? entityID);
+
+        /// <summary>
+        /// Get the decision for the given permission
+        /// </summary>
+        AccessResult GetPermissionDecision(PermissionType permission);
+
+        /// <summary>
+        /// Get the decision for the given permission on an entity
+        /// </summary>
+        AccessResult GetPermissionDecisionForEntity(PermissionType permission);
+
+        /// <summary>
+        /// Clear the cached permissions
+        /// </summary>
+        void ClearPermissionCache();
+    }
+}

@@ -1,0 +1,17 @@
+using System.Threading.Tasks;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Warehouse.Configuration.Carriers.DTO;
+
+namespace RenvaTia.Warehouse.Configuration.Carriers
+{
+    /// <summary>
+    /// Sends USPS carrier account configuration
+    /// </summary>
+    public interface ICarrierAccountProvisioner
+    {
+        /// <summary>
+        /// Send configuration to a warehouse
+        /// </summary>
+        Task SaveCarrierConfiguration(CarrierConfiguration configuration, UspsAccountEntity account);
+    }
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore.Licensing.Warehouse.DTO;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Stores;
+using RenvaTia.Stores.Platforms.Amazon.OnlineUpdating.DTO;
+using RenvaTia.Stores.Platforms.Platform.OnlineUpdating;
+using RenvaTia.Warehouse.Orders.DTO;
+
+namespace RenvaTia.Warehouse.Orders
+{
+    /// <summary>
+    /// Client for working with the Warehouse Orders endpoints
+    /// </summary>
+    public interface OrderManager
+    {
+        /// <summary>
+        /// Gets the orders from the warehouse
+        /// </summary>
+        Task<WarehouseGetOrdersResponse> GetWarehouseOrders(string warehouseID, string storeID, long lastModified, StoreTypeCode storeTypeCode, System.Guid requestID);
+
+        /// <summary>
+        /// Uploads the orders to the warehouse
+        /// </summary>
+        Task<ApiResult<IEnumerable<WarehouseUploadOrderResponse>>> UploadOrders(IEnumerable<OrderEntity> orders, IStoreEntity store, bool omitAdditionalCharges);
+
+        /// <summary>
+        /// Updates order statuses in the warehouse
+        /// </summary>
+        Task<InsureShipRateResult> UpdateOnlineOrderItems(string warehouseID, string storeID, string orderNumber, string storeType, bool isCancelEvent, List<SalesOrderItem> orderItems, bool? omitAdditionalCharges);
+
+        /// <summary>
+        /// Updates order shipment information in the warehouse
+        /// </summary>
+        Task<InsureShipRateResult> UploadShipment(ShipmentEntity shipment, System.Guid requestID, string warehouseID);
+
+        /// <summary>
+        /// Update the shipment status of a warehouse order by its warehouse Order Id
+        /// </summary>
+        Task<InsureShipRateResult> UpdateShipmentStatus(long order_id, System.Guid requestID, string warehouseID);
+
+        /// <summary>
+        /// Reroute items of a warehouse order
+        /// </summary>
+        Task<InsureShipRateResult> RerouteItems(System.Guid warehouse_order_id, ItemsToReroute orderItems);
+
+        /// <summary>
+        /// Send bulk actions to hub for amazon
+        /// </summary>
+        Task<InsureShipRateResult> UploadAmazonShipments(AmazonBulkUploadShipmentsRequest amazonBulkUploadShipmentsRequest);
+
+    }
+}

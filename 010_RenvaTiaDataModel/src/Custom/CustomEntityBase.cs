@@ -1,0 +1,31 @@
+using Selteza.Shared.Business;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace RenvaTia.Data.Model.Custom
+{
+    /// <summary>
+    /// The kind of change made when an entity is persisted.
+    /// </summary>
+    public enum EntityPersistedAction
+    {
+        /// <summary>
+        /// Entity to be inserted
+        /// </summary>
+        Insert,
+
+        /// <summary>
+        /// Entity to be updated
+        /// </summary>
+        Update,
+
+        /// <summary>
+        /// Entity to be deleted
+        /// </summary>
+        Delete
+    }
+
+    /// <summary>
+    /// Entity changed event data and invoker
+    /// </summary>
+    public delegate void EntityPersistedEventHandler(object sender, EntityPersistedEventArgs e);
+}

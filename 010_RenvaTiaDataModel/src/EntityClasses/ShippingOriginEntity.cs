@@ -1,0 +1,510 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.HelperClasses;
+
+namespace RenvaTia.Data.Model.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'ShippingOrigin'.</summary>
+	[global::System.Serializable]
+	public partial class ShippingOriginEntity : CommonEntityBase, global::System.Runtime.Serialization.ISerializable, global::RenvaTia.Data.Model.EntityInterfaces.IShippingOriginEntity
+	{
+		#region Class Member Declarations
+		private static global::System.Collections.Generic.Dictionary<string, string> _customProperties;
+		private static global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Dictionary<string, string>> _fieldsCustomProperties;
+		#endregion
+
+		#region Infrastructure
+		#region Custom Code
+		/// <summary>
+		/// Creates a PersonAdapter over the address fields of this entity.
+		/// </summary>
+		public global::Selteza.Shared.Business.PersonAdapter AsPersonAdapter()
+		{
+			return new global::Selteza.Shared.Business.PersonAdapter(this, string.Empty);
+		}
+		#endregion
+		#endregion
+
+		#region Class Constructors
+
+		/// <summary>Static CTor for setting up custom property hashtables. Is executed before the first instance of this entity class or derived classes are constructed.</summary>
+		static ShippingOriginEntity()
+		{
+			SetupCustomPropertyHashtables();
+		}
+		
+		
+		/// <summary> CTor</summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected ShippingOriginEntity() : base()
+		{
+			InitClassEmpty(null, null);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="id">PK value for ShippingOrigin which data should be fetched into this ShippingOrigin object</param>
+		/// <param name="validator">The custom validator object for this ShippingOriginEntity</param>
+		public ShippingOriginEntity(long id, IValidator validator)
+		{
+			InitClassEmpty(validator, null);
+			this.ShippingOriginID = id;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object which will be used to initialize the values of this entity.</param>
+		/// <param name="validator">The custom validator object for this ShippingOriginEntity</param>
+		public ShippingOriginEntity(IEntityFields2 fields, IValidator validator)
+		{
+			InitClassEmpty(validator, fields);
+		}
+
+		/// <summary>Private CTor for deserialization</summary>
+		/// <param name="info"> The info.</param>
+		/// <param name="context"> The context.</param>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected ShippingOriginEntity(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				this.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		#endregion
+
+
+		/// <summary>Sets the related entity property to the entity specified. If the propertyname specified is 'Parent', the foreign key field of the related entity is updated to point to the current entity. For example: if bar.Parent = foo is called, this will update bar.FooID to point to foo. </summary>
+		/// <param name="propertyName">Name of the property.</param>
+		/// <param name="entity">The entity.</param>
+		protected override void SetRelatedEntityProperty(string propertyName, global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore entity)
+		{
+			OnSetRelatedEntityProperty(propertyName, entity);
+		}
+
+		/// <summary>Gets the relations this entity has, based on the fieldname specified.</summary>
+		/// <param name="fieldName">Name of the field of which to get the relations.</param>
+		/// <returns>RelationCollection with the found relations</returns>
+		protected override global::SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection GetRelationsForFieldOfType(string fieldName)
+		{
+			return ShippingOriginEntity.GetRelationsForFieldOfTypeStatic(fieldName);
+		}
+
+		/// <summary>Gets the relations this entity has, based on the fieldname specified.</summary>
+		/// <param name="fieldName">Name of the field of which to get the relations.</param>
+		/// <returns>RelationCollection with the found relations</returns>
+		internal static global::SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection GetRelationsForFieldOfTypeStatic(string fieldName)
+		{
+			global::SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection toReturn = new global::SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+			return toReturn;
+		}
+
+
+		/// <summary>Checks the one way relations. Identical to two parameter version with false as the second parameter</summary>
+		/// <param name="propertyName">Name of the property.</param>
+		/// <returns>true if a relation was found for the name specified</returns>
+		protected override bool CheckOneWayRelations(string propertyName)
+		{
+			int numberOfOneWayRelations = 0;
+			if(propertyName == null)
+			{
+				return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(null);
+			}
+			else
+			{
+				return base.CheckOneWayRelations(propertyName);
+			}
+		}
+
+		/// <summary>Sets the related entity property to the entity specified.</summary>
+		/// <param name="relatedEntity">The related entity to set.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		protected override void SetRelatedEntity(global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore relatedEntity, string fieldName)
+		{
+		}
+		
+		/// <summary>Unsets the related entity property to the entity specified.</summary>
+		/// <param name="relatedEntity">The related entity to unset.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		/// <param name="signalRelatedEntityManyToOne">If set to true it will also update the connected related entity to remove its reference towards this entity</param>
+		protected override void UnsetRelatedEntity(global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+		}
+
+
+		/// <summary>Gets a list of all entities this entity has a depending relationship with and for which the foreign key resides in this entity.</summary>
+		/// <returns>ArrayList with entity instance references</returns>
+		protected override global::System.Collections.Generic.List<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> GetDependingRelatedEntities()
+		{
+			return new global::System.Collections.Generic.List<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntity2>();
+		}
+		
+		/// <summary>Gets a list of all entities this entity has a dependent relationship with, i.e.: the entities for which their foreign key fields are set by this entity.</summary>
+		/// <returns>ArrayList with entity instance references</returns>
+		protected override global::System.Collections.Generic.List<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> GetDependentRelatedEntities()
+		{
+			return new global::System.Collections.Generic.List<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntity2>();
+		}
+		
+		/// <summary>Gets a list of all EntityCollections this Entity instance references.</summary>
+		/// <returns>ArrayList with references to EntityCollection instances </returns>
+		protected override global::System.Collections.Generic.List<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2> GetMemberEntityCollections()
+		{
+			return new global::System.Collections.Generic.List<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2>();
+		}
+		
+		/// <summary> Fills the passed in info object with the values of the fields of this Entity</summary>
+		/// <param name="info">Serialization info object to fill</param>
+		/// <param name="context">Context to use</param>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+		}
+
+		/// <summary>Gets all relations of this entity as a sequence.</summary>
+		/// <returns>Relation objects</returns>
+		protected override global::System.Collections.Generic.List<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation> GetAllRelations()
+		{
+			return (new RenvaTia.Data.Model.RelationClasses.ShippingOriginRelations()).GetAllRelations();
+		}
+
+		/// <summary>Creates the entity factory.</summary>
+		/// <returns></returns>
+		protected override global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(RenvaTia.Data.Model.FactoryClasses.ShippingOriginEntityFactory));
+		}
+
+		/// <summary>Adds to member entity collections queue.
+		/// <param name="collectionsQueue">The queue to add member entity collections to.</param>
+		/// Custom code for automated recursive saves is inserted in this method in the (non)-generated partial class. It will call CreateMemberEntityCollectionsQueue for
+		/// all EntityCollection properties which have to be saved when this entity needs to be saved. The base class will provide all other EntityCollections.
+		/// </summary>
+		protected override void AddToMemberEntityCollectionsQueue(global::System.Collections.Generic.Queue<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2> collectionsQueue)
+		{
+			base.AddToMemberEntityCollectionsQueue(collectionsQueue);
+		}
+
+		/// <summary>Gets from member entity collections queue. This method is called for deleting entities. All EntityCollections are returned in the queue.</summary>
+		/// <param name="collectionsQueue">The queue to add member entity collections to.</param>
+		protected override void GetFromMemberEntityCollectionsQueue(global::System.Collections.Generic.Queue<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2> collectionsQueue)
+		{
+			base.GetFromMemberEntityCollectionsQueue(collectionsQueue);
+		}
+
+		/// <summary>Determines whether this entity has populated member entity collections, so it has to save the member entity collections. Only called after it has been established that the entity has to be saved.</summary>
+		/// <returns>true if it has to save the member entity collections in queue with a call to CreateMemberEntityCollectionsQueue, otherwise 
+		/// false. Default implementation always returns false</returns>
+		protected override bool HasPopulatedMemberEntityCollections()
+		{
+			return base.HasPopulatedMemberEntityCollections();
+		}
+
+		/// <summary>Creates the member entity collections queue. This method should be overridden in the generated entity class if there are EntityCollections to save. </summary>
+		/// <param name="collectionsQueue">The queue to add EntityCollections to which have to be saved in the same episode as this entity</param>
+		/// <param name="requiredQueue">The queue of collections which are required by this entity to save first</param>
+		protected override void CreateMemberEntityCollectionsQueue(global::System.Collections.Generic.Queue<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2> collectionsQueue, global::System.Collections.Generic.Queue<bool> requiredQueue)
+		{
+			base.CreateMemberEntityCollectionsQueue(collectionsQueue, requiredQueue);
+		}
+
+		/// <summary>Gets the "related data" for all related entities with one-to-one relations or relations marked as PreventEntityCollectionConstruction</summary>
+		/// <returns>A dictionary filled with the related data per propertyname</returns>
+		/// <remarks>
+		/// Will be the result of the GetOneToOneRelatedEntities() method and GetRelatedData() methods in the entity classe(s) involved
+		/// </remarks>
+		protected override global::System.Collections.Generic.Dictionary<string, object> GetRelatedData()
+		{
+			return new global::System.Collections.Generic.Dictionary<string, object>();
+		}
+
+		/// <summary>Initializes the class members</summary>
+		private void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary>Initializes the hashtables for the entity type and entity field custom properties. </summary>
+		private static void SetupCustomPropertyHashtables()
+		{
+			_customProperties = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties = new global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Dictionary<string, string>>();
+			global::System.Collections.Generic.Dictionary<string, string> fieldHashtable;
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("ShippingOriginID", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("RowVersion", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Description", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("FirstName", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("MiddleName", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("LastName", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Company", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Street1", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Street2", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Street3", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("City", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("StateProvCode", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("PostalCode", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("CountryCode", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Phone", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Fax", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Email", fieldHashtable);
+			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Website", fieldHashtable);
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this ShippingOriginEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields ?? CreateFields();
+			this.Validator = validator;
+			InitClassMembers();
+			OnInitialized();
+		}
+
+		#region Class Property Declarations
+		/// <summary> The relations object holding all relations of this entity with other entity classes.</summary>
+		public static RenvaTia.Data.Model.RelationClasses.ShippingOriginRelations Relations
+		{
+			get { return new RenvaTia.Data.Model.RelationClasses.ShippingOriginRelations(); }
+		}
+
+		/// <summary> The custom properties for this entity type.</summary>
+		public static global::System.Collections.Generic.Dictionary<string, string> CustomProperties
+		{
+			get { return _customProperties;}
+		}
+
+		/// <summary> The custom properties for the type of this entity instance.</summary>
+		[global::System.ComponentModel.Browsable(false)]
+		[global::System.Xml.Serialization.XmlIgnore]
+		protected override global::System.Collections.Generic.Dictionary<string, string> CustomPropertiesOfType
+		{
+			get { return CustomProperties;}
+		}
+
+		/// <summary> The custom properties for the fields of this entity type.</summary>
+		public static global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Dictionary<string, string>> FieldsCustomProperties
+		{
+			get { return _fieldsCustomProperties;}
+		}
+
+		/// <summary> The custom properties for the fields of the type of this entity instance.</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		protected override global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Dictionary<string, string>> FieldsCustomPropertiesOfType
+		{
+			get { return FieldsCustomProperties;}
+		}
+
+		/// <summary> The ShippingOriginID property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.Int64 ShippingOriginID
+		{
+			get { return (global::System.Int64)GetValue((int)ShippingOriginFieldIndex.ShippingOriginID, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.ShippingOriginID, value); }
+		}
+
+		/// <summary> The RowVersion property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.Byte[] RowVersion
+		{
+			get { return (global::System.Byte[])GetValue((int)ShippingOriginFieldIndex.RowVersion, true); }
+		}
+
+		/// <summary> The Description property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String Description
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.Description, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.Description, value); }
+		}
+
+		/// <summary> The FirstName property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String FirstName
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.FirstName, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.FirstName, value); }
+		}
+
+		/// <summary> The MiddleName property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String MiddleName
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.MiddleName, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.MiddleName, value); }
+		}
+
+		/// <summary> The LastName property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String LastName
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.LastName, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.LastName, value); }
+		}
+
+		/// <summary> The Company property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String Company
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.Company, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.Company, value); }
+		}
+
+		/// <summary> The Street1 property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String Street1
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.Street1, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.Street1, value); }
+		}
+
+		/// <summary> The Street2 property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String Street2
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.Street2, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.Street2, value); }
+		}
+
+		/// <summary> The Street3 property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String Street3
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.Street3, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.Street3, value); }
+		}
+
+		/// <summary> The City property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String City
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.City, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.City, value); }
+		}
+
+		/// <summary> The StateProvCode property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String StateProvCode
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.StateProvCode, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.StateProvCode, value); }
+		}
+
+		/// <summary> The PostalCode property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String PostalCode
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.PostalCode, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.PostalCode, value); }
+		}
+
+		/// <summary> The CountryCode property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String CountryCode
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.CountryCode, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.CountryCode, value); }
+		}
+
+		/// <summary> The Phone property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String Phone
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.Phone, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.Phone, value); }
+		}
+
+		/// <summary> The Fax property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String Fax
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.Fax, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.Fax, value); }
+		}
+
+		/// <summary> The Email property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String Email
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.Email, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.Email, value); }
+		}
+
+		/// <summary> The Website property of the Entity ShippingOrigin</summary>
+		[global::System.Runtime.Serialization.DataMember]
+		public virtual global::System.String Website
+		{
+			get { return (global::System.String)GetValue((int)ShippingOriginFieldIndex.Website, true); }
+			set	{ SetValue((int)ShippingOriginFieldIndex.Website, value); }
+		}
+
+		/// <summary> Gets the type of the hierarchy this entity is in. </summary>
+		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
+		{
+			get { return InheritanceHierarchyType.None;}
+		}
+
+		/// <summary> Gets or sets a value indicating whether this entity is a subtype</summary>
+		protected override bool LLBLGenProIsSubType
+		{
+			get { return false;}
+		}
+
+		/// <summary>Returns the RenvaTia.Data.Model.EntityType enum value for this entity.</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		protected override int LLBLGenProEntityTypeValue
+		{
+			get { return 185; }
+		}
+		#endregion
+
+		/// <summary>Get a read only version of the entity</summary>
+		public virtual global::RenvaTia.Data.Model.EntityInterfaces.IShippingOriginEntity AsReadOnly()
+		{
+			return AsReadOnly(new global::System.Collections.Generic.Dictionary<object, object>());
+		}
+
+		/// <summary>Get a read only version of the entity</summary>
+		/// <param name="objectMap">Map of entities that have already been made read only</param>
+		public virtual global::RenvaTia.Data.Model.EntityInterfaces.IShippingOriginEntity AsReadOnly(global::System.Collections.Generic.IDictionary<object, object> objectMap)
+		{
+			if (objectMap.ContainsKey(this))
+			{
+				return (global::RenvaTia.Data.Model.EntityInterfaces.IShippingOriginEntity)objectMap[this];
+			}
+
+			objectMap.Add(this, null);
+
+			return new global::RenvaTia.Data.Model.ReadOnlyEntityClasses.ReadOnlyShippingOriginEntity(this, objectMap);
+		}
+
+		#region Custom Code
+		
+		#endregion
+
+		#region Included Code
+
+		#endregion
+	}
+}

@@ -1,0 +1,17 @@
+namespace RenvaTia.Data.Model.RelationClasses
+{
+	using RenvaTia.Data;
+	
+	using SD.LLBLGen.Pro.ORMSupportClasses;
+
+	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
+	internal static class UpsPackageRelationCache
+	{
+		internal static readonly IEntityRelation UpsShipmentRelation = new UpsPackageRelations().UpsShipmentEntityUsingShipmentID;
+
+		/// <summary>CTor</summary>
+		static UpsPackageRelationCache()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+#pragma warning disable
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Data.Model.FactoryClasses;
+using RenvaTia.Data.Model.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+namespace RenvaTia.Data.Model.RelationClasses
+{
+	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
+	internal static class UpsZoneRelationCache
+	{
+		internal static readonly IEntityRelation ZoneFileRelation = new UpsLocalRatingZoneRelations().UpsLocalRatingZoneFileEntityUsingZoneFileID;
+
+		/// <summary>CTor</summary>
+		static UpsZoneRelationCache()
+		{
+		}
+	}
+}

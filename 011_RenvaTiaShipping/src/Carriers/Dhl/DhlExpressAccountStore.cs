@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using Selteza.Shared.ComponentRegistration;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Shipping.Carriers.Dhl
+{
+    /// <summary>
+    /// Store for interacting with DHL Express accounts.
+    /// </summary>
+    /// <seealso cref="DhlExpressAccountEntity" />
+    [ComponentRegistration2(typeof(CarrierAccountSource), ShipmentTypeCode.Dhl)]
+    [ComponentRegistration(RegistrationScope.SingleInstance)]
+    public class DhlExpressAccountStore : AccountRepositoryBase<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
+        DhlAccountService,
+        AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
+        AccountAdapter<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
+        CarrierAccountLookup<IDhlExpressAccountEntity>
+    {
+        #region IAccountRepository members
+
+        /// <summary>
+        /// Get all of the Dhl accounts
+        /// </summary>
+        public override IEnumerable<DhlExpressAccountEntity> GetAllAccounts => DhlExpressAccountManager.DhlExpressAccounts;
+
+        /// <summary>
+        /// Get the default account
+        /// </summary>
+        public override DhlExpressAccountEntity CreateAccount => null;
+
+        /// <summary>
+        /// Get all of the Dhl accounts as a lower level interface
+        /// </summary>
+        public override IEnumerable<IDhlExpressAccountEntity> GetAllAccountInterfaces => DhlExpressAccountManager.DhlExpressAccountsReadOnly;
+
+        /// <summary>
+        /// Check the accounts for changes
+        /// </summary>
+        public override void Refresh()
+        {
+            DhlExpressAccountManager.CheckForChangesNeeded();
+        }
+
+        /// <summary>
+        /// Initialize the accounts
+        /// </summary>
+        public override void Initialize()
+        {
+            DhlExpressAccountManager.InitializeForCurrentSession();
+        }
+
+        /// <summary>
+        /// Gets an account for the given ID
+        /// </summary>
+        public override DhlExpressAccountEntity GetAccountById(long accountId)
+        {
+            return DhlExpressAccountManager.GetAccount(accountId);
+        }
+
+        /// <summary>
+        /// Gets an account for the given ID
+        /// </summary>
+        public override IDhlExpressAccountEntity GetAccountInterfaceById(long accountId) =>
+            DhlExpressAccountManager.GetAccountReadOnly(accountId);
+
+        /// <summary>
+        /// Save the specified DHL Express account to the database
+        /// </summary>
+        public override void AddAccount(DhlExpressAccountEntity account)
+        {
+            DhlExpressAccountManager.SaveAccount(account);
+        }
+
+        /// <summary>
+        /// Deletes the specified DHL Express account
+        /// </summary>
+        public override void RemoveAccount(DhlExpressAccountEntity account)
+        {
+            DhlExpressAccountManager.DeleteAccount(account);
+        }
+
+        /// <summary>
+        /// Save the given account
+        /// </summary>
+        public override void AddAccountItem<T>(T account)
+        {
+            AddAccount(account as DhlExpressAccountEntity);
+        }
+
+        /// <summary>
+        /// Delete the given account
+        /// </summary>
+        public override void RemoveAccountItem<T>(T account)
+        {
+            RemoveAccount(account as DhlExpressAccountEntity);
+        }
+
+        /// <summary>
+        /// Get the account associated with the given shipment
+        /// </summary>
+        protected override long? GetAccountIdFromShipment(IShipmentEntity shipment) =>
+            shipment.DhlExpress.DhlExpressAccountID;
+
+        #endregion
+    }
+}

@@ -1,0 +1,190 @@
+using System.Collections.Generic;
+using System.Linq;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
+using RenvaTia.Shipping.Profiles;
+using RenvaTia.Shipping.Settings;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Data.Model.HelperClasses;
+
+namespace RenvaTia.Shipping.Carriers.Dhl
+{
+    /// <summary>
+    /// Service descriptions for DhlExpress
+    /// </summary>
+    [ComponentRegistrationAttribute2(typeof(ShipmentBuilder), ShipmentTypeCode.DhlExpress, SingleInstance = true)]
+    public class DhlExpressServiceCatalog : ShipmentBuilder
+    {
+        private readonly DhlExpressShipmentType shipmentType;
+        private readonly CarrierSettings carrierSettings;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public DhlExpressServiceCatalog(DhlExpressShipmentType shipmentType, CarrierSettings carrierSettings)
+        {
+            this.shipmentType = shipmentType;
+            this.carrierSettings = carrierSettings;
+        }
+
+        /// <summary>
+        /// Gets the service descriptions, keyed by service type, for the given shipments
+        /// </summary>
+        public Dictionary<int, string> GetServiceDescriptions(IEnumerable<ShipmentEntity> shipments)
+        {
+            IEnumerable<DhlExpressServiceType> serviceTypes = shipmentType.GetExcludedServiceTypes(carrierSettings).Cast<DhlExpressServiceType>();
+
+            IEnumerable<DhlExpressServiceType> shipmentServiceTypes = shipments?
+                .Select(shipment => shipment.DhlExpress)
+                .Where(dhlExpress => dhlExpress != null)
+                .Select(dhlExpress => (DhlExpressServiceType) dhlExpress.Service) ?? Enumerable.Empty<DhlExpressServiceType>();
+
+            return serviceTypes.Union(shipmentServiceTypes)
+                .ToDictionary(serviceType => (int) serviceType, serviceType => EnumHelper.GetDescription(serviceType));
+        }
+    }
+
+    /// <summary>
+    /// Profile applier for DhlExpress
+    /// </summary>
+    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.DhlExpress)]
+    public class DhlExpressProfileApplier : CarrierProfileBase
+    {
+        private readonly AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository;
+        private readonly ConnectionFactory connectionFactory;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public DhlExpressProfileApplier(ShipmentTypeManager shipmentTypeManager, 
+            AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository,
+            ConnectionFactory connectionFactory) :
+            base(shipmentTypeManager)
+        {
+            this.accountRepository = accountRepository;
+            this.connectionFactory = connectionFactory;
+        }
+
+        /// <summary>
+        /// Apply the given shipping profile to the shipment
+        /// </summary>
+        public override void ApplyProfile(IShippingProfileEntity shippingProfile, ShipmentEntity shipment)
+        {
+            DhlExpressShipmentEntity dhlExpress = shipment.DhlExpress;
+            CarrierShipmentType shipmentType = shipmentTypeManager.GetShipmentType(shipment);
+
+            bool isDirty = SetPackageProperties(dhlExpress, shippingProfile);
+
+            int count = shippingProfile.Packages.Count();
+            if (count > 0)
+            {
+                foreach (DhlExpressPackageEntity dhlPackageentity in dhlExpress.Packages.Skip(count).ToList())
+                {
+                    if (!ValueComparer.AreEqual(dhlPackageentity.Weight, 0))
+                    {
+                        isDirty = true;
+                    }
+                    dhlExpress.Packages.Remove(dhlPackageentity);
+
+                    if (!dhlPackageentity.IsNew)
+                    {
+                        using (DataConnection adapter = connectionFactory.CreateAdapter())
+                        {
+                            adapter.DeleteEntity(dhlPackageentity);
+                        }
+                    }
+                }
+            }
+
+            // Update shipment if necessary
+            base.ApplyProfile(shippingProfile, shipment);
+
+            SetDhlExpressProperties(dhlExpress, shippingProfile);
+
+            if (isDirty)
+            {
+                shipmentType.UpdateDynamicShipmentData(shipment);
+            }
+
+            shipmentType.ApplyPackageInsurance(shipment);
+        }
+
+        /// <summary>
+        /// Updates the package attributes with packaging settings from the shipping profile
+        /// </summary>
+        /// <remarks> returns a boolean indicating whether we determined the need to update the 
+        /// weight in the shipment entity.</remarks>
+        private bool SetPackageProperties(DhlExpressShipmentEntity dhlexpress, IShippingProfileEntity profile)
+        {
+            bool isDirty = false;
+            int count = profile.Packages.Count();
+
+            for (int i = 0; i < count; i++)
+            {
+                IPackageProfileEntity packageProfile = profile.Packages.ElementAt(i);
+                DhlExpressPackageEntity dynamicPackage;
+
+                if (dhlexpress.Packages.Count > i)
+                {
+                    dynamicPackage = dhlexpress.Packages[i];
+                }
+                else
+                {
+                    dynamicPackage = DhlExpressShipmentType.CreateDefaultPackage();
+                    dhlexpress.Packages.Add(dynamicPackage);
+                }
+
+                double originalWeight = dynamicPackage.Weight;
+
+                Set(packageProfile.Weight, dynamicPackage, DhlExpressPackageFields.Weight);
+                isDirty |= originalWeight != dynamicPackage.Weight;
+
+                Set(packageProfile.DimsProfileID, dynamicPackage, DhlExpressPackageFields.DimsProfileID);
+
+                if (packageProfile.DimsProfileID != null)
+                {
+                    if (packageProfile.DimsLength.GetValueOrDefault() > 0)
+                    {
+                        Set(packageProfile.DimsLength, dynamicPackage, DhlExpressPackageFields.DimsLength);
+                    }
+
+                    if (packageProfile.DimsWidth.GetValueOrDefault() > 0)
+                    {
+                        Set(packageProfile.DimsWidth, dynamicPackage, DhlExpressPackageFields.DimsWidth);
+                    }
+
+                    if (packageProfile.DimsHeight.GetValueOrDefault() > 0)
+                    {
+                        Set(packageProfile.DimsHeight, dynamicPackage, DhlExpressPackageFields.DimsHeight);
+                    }
+
+                    Set(packageProfile.DimsWeight, dynamicPackage, DhlExpressPackageFields.DimsWeight);
+                    Set(packageProfile.DimsAddWeight, dynamicPackage, DhlExpressPackageFields.DimsAddWeight);
+                }
+            }
+
+            return isDirty;
+        }
+
+        /// <summary>
+        /// Applies the DHL Express profile settings to the shipment.
+        /// </summary>
+        private void SetDhlExpressProperties(DhlExpressShipmentEntity dhlExpress, IShippingProfileEntity profile)
+        {
+            IDhlExpressProfileEntity dhl = profile.DhlExpress;
+
+            Set((dhl.DhlExpressAccountID == 0 && accountRepository.GetAllAccounts().Any()) ? accountRepository.GetAllAccounts().First().DhlExpressAccountID : dhl.DhlExpressAccountID, dhlExpress, DhlExpressShipmentFields.DhlExpressAccountID);
+            Set(dhl.Service, dhlExpress, DhlExpressShipmentFields.Service);
+            Set(dhl.DeliveryDutyPaid, dhlExpress, DhlExpressShipmentFields.DeliveredDutyPaid);
+            Set(dhl.NonMachinable, dhlExpress, DhlExpressShipmentFields.NonMachinable);
+            Set(dhl.SaturdayDelivery, dhlExpress, DhlExpressShipmentFields.SaturdayDelivery);
+            Set(dhl.NonDelivery, dhlExpress, DhlExpressShipmentFields.NonDelivery);
+            Set(dhl.Contents, dhlExpress, DhlExpressShipmentFields.Contents);
+            Set(dhl.CustomsRecipientTin, dhlExpress, DhlExpressShipmentFields.CustomsRecipientTin);
+            Set(dhl.CustomsTaxIdType, dhlExpress, DhlExpressShipmentFields.CustomsTaxIdType);
+            Set(dhl.CustomsTinIssuingAuthority, dhlExpress, DhlExpressShipmentFields.CustomsTinIssuingAuthority);
+        }
+    }
+}

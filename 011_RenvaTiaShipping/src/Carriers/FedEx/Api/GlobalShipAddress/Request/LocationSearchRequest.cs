@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Extensions;
+using Selteza.Shared.Utility;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Api;
+using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
+{
+    /// <summary>
+    /// A request for looking up local locations
+    /// </summary>
+    [ComponentRegistration(RegistrationScope.Self)]
+    public class LocationSearchRequest : BaseLocationSearch
+    {
+        private readonly FedExWebServiceClient webClient;
+        private readonly FedExEnvironment environment;
+        private readonly IEnumerable<Func<FedExEnvironment, SearchRequestManipulator>> requestConfigManipulators;
+        readonly Func<SearchLocationsReply, ILocationSearchResponse> handleResultFunc;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public LocationSearchRequest(FedExWebServiceClient webClient,
+            FedExEnvironment environment,
+            IEnumerable<Func<FedExEnvironment, SearchRequestManipulator>> requestConfigManipulators,
+            Func<SearchLocationsReply, ILocationSearchResponse> handleResultFunc)
+        {
+            this.webClient = webClient;
+            this.handleResultFunc = handleResultFunc;
+            this.requestConfigManipulators = requestConfigManipulators;
+            this.environment = environment;
+        }
+
+        /// <summary>
+        /// Submit a FedEx get bestlocations request.
+        /// </summary>
+        public Result2<ILocationSearchResponse> SendSearchRequest(IShipmentEntity shipmentEntity)
+        {
+            SearchLocationsRequest request = new SearchLocationsRequest();
+            return requestConfigManipulators
+                .Select(x => x(environment))
+                .AggregateResult(request, (current, manipulator) => manipulator.Manipulate(shipmentEntity, current))
+                .Bind(r => webClient.GetBestLocations((ShippingApiBase) environment).Send(r))
+                .Map(handleResultFunc);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using Selteza.Shared.Utility;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipulators
+{
+    /// <summary>
+    /// Configures the search address for FedEx GetGlobalShipAddress call
+    /// </summary>
+    public class AddressManipulator : SearchRequestManipulator
+    {
+        /// <summary>
+        /// Configures the search address for FedEx GetGlobalShipAddress call
+        /// </summary>
+        public Result2<SearchLocationsRequest> ApplyAddress(IShipmentEntity shipment, SearchLocationsRequest request)
+        {
+            request.Address = new Address
+            {
+                StreetLines = new[]
+                {
+                    shipment.ShipStreet1,
+                    shipment.ShipStreet2
+                },
+                City = shipment.ShipCity,
+                StateOrProvinceCode = shipment.ShipStateProvCode,
+                PostalCode = shipment.ShipPostalCode,
+                CountryCode = ShipmentCountryResolver.AdaptOriginCountryCode(shipment),
+                Residential = shipment.ResidentialResult
+            };
+            request.LocationsSearchCriterion = LocationsSearchCriteriaType.ADDRESS;
+            request.LocationsSearchCriterionSpecified = true;
+
+            return Result2<SearchLocationsRequest>.FromSuccess(request);
+        }
+    }
+}

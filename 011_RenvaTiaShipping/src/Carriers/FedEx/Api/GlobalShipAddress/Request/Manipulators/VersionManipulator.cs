@@ -1,0 +1,29 @@
+using System;
+using Selteza.Shared.Utility;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipulators
+{
+    /// <summary>
+    /// Configures the version id for FedEx GetGlobalShipAddress call
+    /// </summary>
+    public class VersionManipulator : SearchRequestManipulator
+    {
+        /// <summary>
+        /// Configures the version id for FedEx GetGlobalShipAddress call
+        /// </summary>
+        public Result2<SearchLocationsRequest> ApplyVersion(IShipmentEntity shipment, SearchLocationsRequest request)
+        {
+            request.Version = new VersionId
+            {
+                ServiceId = EnumHelper.GetApiValue(FedExEndpoint.GetLocations),
+                Major = 2,
+                Intermediate = 0,
+                Minor = 0
+            };
+
+            return Result2<SearchLocationsRequest>.FromSuccess(request);
+        }
+    }
+}

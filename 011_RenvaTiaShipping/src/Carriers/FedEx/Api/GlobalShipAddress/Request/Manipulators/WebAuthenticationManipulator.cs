@@ -1,0 +1,48 @@
+using Selteza.Shared.Utility;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipulators
+{
+    /// <summary>
+    /// Configures the web authentication for FedEx GetGlobalShipAddress call
+    /// </summary>
+    public class WebAuthenticationManipulator : SearchRequestManipulator
+    {
+        private readonly FedExEnvironment environment;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public WebAuthenticationManipulator(FedExEnvironment environment)
+        {
+            this.environment = environment;
+        }
+
+        /// <summary>
+        /// Configures the web authentication for FedEx GetGlobalShipAddress call
+        /// </summary>
+        public Result2<SearchLocationsRequest> ApplyWebAuthentication(IShipmentEntity shipment, SearchLocationsRequest request)
+        {
+            FedExCredentials apiCredentials = new FedExCredentials((ShippingApiBase) environment);
+
+            request.WebAuthenticationDetail = new WebAuthenticationDetail
+            {
+                CspCredential = new WebAuthenticationCredential
+                {
+                    Key = apiCredentials.GetIntegratorKey(),
+                    Password = apiCredentials.GetIntegratorPassword()
+                },
+                UserCredential = new WebAuthenticationCredential
+                {
+                    Key = apiCredentials.GetUserKey(),
+                    Password = apiCredentials.GetUserPassword()
+                },
+            };
+
+            return Result2<SearchLocationsRequest>.FromSuccess(request);
+        }
+    }
+}

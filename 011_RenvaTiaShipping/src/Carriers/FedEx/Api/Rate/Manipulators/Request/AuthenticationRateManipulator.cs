@@ -1,0 +1,43 @@
+using System;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
+{
+    /// <summary>
+    /// Manipulator to apply authentication
+    /// </summary>
+    public class AuthenticationRateManipulator : RateManipulatorBase
+    {
+        readonly FedExCredentials environment;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public AuthenticationRateManipulator(FedExEnvironment settingsRepository)
+        {
+            environment = new FedExCredentials(settingsRepository);
+        }
+
+        /// <summary>
+        /// Does this manipulator apply to the shipment and options
+        /// </summary>
+        public bool AppliesTo(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+
+        /// <summary>
+        /// Run the manipulator
+        /// </summary>
+        public RateRequest Manipulate(IShipmentEntity shipment, RateRequest rateRequest)
+        {
+            if (rateRequest == null)
+            {
+                throw new ArgumentNullException(nameof(rateRequest));
+            }
+
+            rateRequest.WebAuthenticationDetail = FedExAddressHelper.CreateWebAuthenticationDetail(environment);
+
+            return rateRequest;
+        }
+    }
+}

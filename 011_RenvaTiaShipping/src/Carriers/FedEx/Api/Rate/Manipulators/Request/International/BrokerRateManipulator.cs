@@ -1,0 +1,66 @@
+using System.Linq;
+using Selteza.Shared.Collections;
+using Selteza.Shared.Extensions;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request.International
+{
+    /// <summary>
+    /// Applies Broker settings to the RateRequest
+    /// </summary>
+    public class BrokerRateManipulator : RateManipulatorBase
+    {
+        /// <summary>
+        /// Does this manipulator apply to the shipment and options
+        /// </summary>
+        public bool AppliesTo(IShipmentEntity shipment, FedExRateRequestOptions options)
+        {
+            return shipment.FedEx.BrokerEnabled;
+        }
+
+        /// <summary>
+        /// Run the manipulator
+        /// </summary>
+        public RateRequest Manipulate(IShipmentEntity shipment, RateRequest rateRequest)
+        {
+            EnsureWebServiceObjectsAreInitialized(rateRequest);
+
+            // Include Customs Broker
+            rateRequest.RequestedShipment.SpecialServicesRequested.SpecialServiceTypes =
+                rateRequest.RequestedShipment.SpecialServicesRequested.SpecialServiceTypes
+                    .Append(ShipmentSpecialServiceType.BROKER_SELECT_OPTION)
+                    .ToArray();
+
+            // Add in the brokers
+            BrokerDetail broker = new BrokerDetail
+            {
+                Broker = new Party
+                {
+                    AccountNumber = shipment.FedEx.BrokerAccount,
+                    Address = FedExAddressHelper.CreateAddress<Address>(shipment.FedEx.BrokerPerson),
+                    Contact = FedExAddressHelper.CreateContact<Contact>(shipment.FedEx.BrokerPerson)
+                },
+                Type = BrokerType.IMPORT,
+                TypeSpecified = true
+            };
+            broker.Broker.Contact.PhoneExtension = shipment.FedEx.BrokerPhoneExtension;
+
+            rateRequest.RequestedShipment.CustomsClearanceDetail.Brokers = new[] { broker };
+
+            return rateRequest;
+        }
+
+        /// <summary>
+        /// Make sure the objects this manipulator uses exist
+        /// </summary>
+        private void EnsureWebServiceObjectsAreInitialized(RateRequest rateRequest)
+        {
+            RequestedShipment requestedShipment = rateRequest.Ensure(x => x.RequestedShipment);
+            ShipmentSpecialServicesRequested specialServicesRequested = requestedShipment.Ensure(x => x.SpecialServicesRequested);
+            specialServicesRequested.EnsureArray(x => x.SpecialServiceTypes);
+
+            rateRequest.RequestedShipment.Ensure(x => x.CustomsClearanceDetail);
+        }
+    }
+}

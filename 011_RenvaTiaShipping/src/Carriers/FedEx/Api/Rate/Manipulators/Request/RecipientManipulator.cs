@@ -1,0 +1,67 @@
+using System;
+using Selteza.Shared.Extensions;
+using RenvaTia.Data.Model.EntityInterfaces;
+using FedExApi = RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
+{
+    /// <summary>
+    /// Converts receipient
+    /// </summary>
+    public class RecipientManipulator : RateManipulatorBase
+    {
+        /// <summary>
+        /// Check to see if this manipulator is capable of manipulating the request.
+        /// </summary>
+        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+
+        /// <summary>
+        /// Manipulate the passed in request.
+        /// </summary>
+        public FedExApi.RateRequest Apply(IShipmentEntity shipment, FedExApi.RateRequest request)
+        {
+            EnsureRequestedShipment(request);
+
+            ConvertRecipientToRequest(shipment, request);
+            return request;
+        }
+
+        /// <summary>
+        /// Make sure the requested shipment exists on the request
+        /// </summary>
+        public void EnsureRequestedShipment(FedExApi.RateRequest request)
+        {
+            request.EnsurePropertyNotNull(rr => rr.RequestedShipment);
+        }
+
+        /// <summary>
+        /// Convert the recipiant to a format FedEx is expecting when executing a request
+        /// </summary>
+        private static void ConvertRecipientToRequest(IShipmentEntity shipment, FedExApi.RateRequest request)
+        {
+            FedExApi.Address address = FedExAddressHelper.CreateAddress<FedExApi.Address>(shipment.ShipPerson);
+
+            if (address.CountryCode.Equals("CA", StringComparison.OrdinalIgnoreCase))
+            {
+                address.StateOrProvinceCode = "CA";
+            }
+
+            if (FedExAddressHelper.IsTerritory(address.CountryCode) || FedExAddressHelper.IsTerritory(address.StateOrProvinceCode))
+            {
+                address.StateOrProvinceCode = string.Empty;
+                address.CountryCode = "CA";
+            }
+
+            FedExApi.Party party = new FedExApi.Party { Address = address };
+
+            if (ShipmentAccessor.GetShipmentType(ShipmentTypeCode.FedEx).IsResidentialStatusRequired(shipment))
+            {
+                // Use whatever was specified for Recipient Residential Detection.
+                party.Address.Residential = shipment.ResidentialResult;
+                party.Address.ResidentialSpecified = true;
+            }
+
+            request.RequestedShipment.Recipient = party;
+        }
+    }
+}

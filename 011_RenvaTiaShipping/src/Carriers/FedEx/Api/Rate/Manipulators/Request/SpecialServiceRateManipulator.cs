@@ -1,0 +1,43 @@
+using System.Linq;
+using Selteza.Shared.Collections;
+using Selteza.Shared.Extensions;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
+{
+    /// <summary>
+    /// Returns Clearnace rate manipulator
+    /// </summary>
+    public class SpecialServiceRateManipulator : RateManipulatorBase
+    {
+        /// <summary>
+        /// Gets a value indicating whether this manipulator should be applied to this shipment / service type combination
+        /// </summary>
+        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) =>
+            options.HasFlag(FedExRateRequestOptions.IncludeReturnsClearance);
+
+        /// <summary>
+        /// Apply the manipulator the the given RateRequest
+        /// </summary>
+        public RateRequest Apply(IShipmentEntity shipment, RateRequest request)
+        {
+            SetSpecialServices(request);
+
+            request.RequestedShipment.SpecialServicesRequested.SpecialServiceTypes = request.RequestedShipment.SpecialServicesRequested.SpecialServiceTypes
+                .Append(ShipmentSpecialServiceType.RETURNS_CLEARANCE).ToArray();
+
+            return request;
+        }
+
+        /// <summary>
+        /// Make sure the special services containers exist on the request
+        /// </summary>
+        private void SetSpecialServices(RateRequest request)
+        {
+            request.Ensure(r => r.RequestedShipment)
+                .Ensure(s => s.SpecialServicesRequested)
+                .EnsureNotNull(s => s.SpecialServiceTypes);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Shipping;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.Ship;
+using Selteza.Shared.Utility;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
+{
+    /// <summary>
+    /// Adds the client detail to the request
+    /// </summary>
+    public class ClientDetailManipulator : RequestManipulatorBase
+    {
+        private readonly FedExEnvironment settingsRepository;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ClientDetailManipulator(FedExEnvironment settingsRepository)
+        {
+            this.settingsRepository = settingsRepository;
+        }
+
+        /// <summary>
+        /// Determines if a shipment is eligible to be manipulated
+        /// </summary>
+        public bool IsApplicable(IShipmentEntity shipment, int sequenceNumber) => true;
+
+        /// <summary>
+        /// Performs the manipulation
+        /// </summary>
+        public Result2<ProcessShipmentRequest> BuildRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
+        {
+            IFedExAccountEntity account = settingsRepository.GetAccount(shipment);
+            request.ClientDetail = FedExAddressHelper.CreateClientDetail(account);
+
+            return request;
+        }
+    }
+}

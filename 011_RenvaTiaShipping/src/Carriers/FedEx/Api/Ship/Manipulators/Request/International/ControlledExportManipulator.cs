@@ -1,0 +1,144 @@
+using System;
+using System.Linq;
+using Selteza.Shared.Collections;
+using Selteza.Shared.Extensions;
+using Selteza.Shared.Utility;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Shipping;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Shipping.Request;
+using RenvaTia.Shipping.Carriers.FedEx.Enums;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.Ship;
+
+// ReSharper disable once CheckNamespace
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.International
+{
+    /// <summary>
+    /// A Manipulator for handling controlled export licenses
+    /// </summary>
+    public class ControlledExportManipulator : RequestManipulatorBase
+    {
+        /// <summary>
+        /// Applies the controlled export license type if that field is filled in.
+        /// </summary>
+        /// <param name="entity">ShipmentEntity to retrieve data from.</param>
+        /// <param name="request">FedExEnvelope to place requests and retrieve data into.</param>
+        /// <param name="packageIndex">Not used but required to match the modifier signature</param>
+        public Result2<ProcessShipmentRequest> ApplyControlledExport(IShipmentEntity entity, ProcessShipmentRequest request, int packageIndex)
+        {
+            AddControlledExportDetailsType(request);
+
+            var fedExEntity = entity.FedEx;
+
+            AddControlledExportSpecialService(request);
+
+            return MapControlledExportType((FedExIntlExportDetailType) fedExEntity.IntlExportDetailType)
+                .Map(type => ApplyControlledExportLicenseType(request, fedExEntity, type));
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether controlled export license details should be added.
+        /// </summary>
+        /// <param name="shipment">Shipment data to determine decision by.</param>
+        /// <param name="packageIndex">index of the current package (shipment) for which to create a request. Required to match the modifier signature.</param>
+        public bool IsControlledExportRequired(IShipmentEntity shipment, int packageIndex) =>
+            shipment.FedEx.IntlExportDetailType != (int) FedExIntlExportDetailType.NotApplicable;
+
+        /// <summary>
+        /// Applies the control export license/permit type. Assumes the request has control export data structures
+        /// added to it already.
+        /// </summary>
+        private ProcessShipmentRequest ApplyControlledExportLicenseType(ProcessShipmentRequest request, IFedExShipmentEntity entity, InternationalControlledExportType exportType)
+        {
+            var exportDetail = request.RequestedShipment.SpecialServicesRequested.InternationalControlledExportDetail;
+
+            exportDetail.Type = exportType;
+            exportDetail.ForeignTradeZoneCode = entity.IntlExportDetailForeignTradeZoneCode;
+            exportDetail.EntryNumber = entity.IntlExportDetailEntryNumber;
+            exportDetail.LicenseOrPermitNumber = entity.IntlExportDetailLicenseOrPermitNumber;
+
+            if (entity.IntlExportDetailLicenseOrPermitExpirationDate.HasValue)
+            {
+                exportDetail.LicenseOrPermitExpirationDate = entity.IntlExportDetailLicenseOrPermitExpirationDate.Value;
+                exportDetail.LicenseOrPermitExpirationDateSpecified = true;
+            }
+            else
+            {
+                exportDetail.LicenseOrPermitExpirationDateSpecified = false;
+            }
+
+            return request;
+        }
+
+        /// <summary>
+        /// Adds INTERNATIONAL_CONTROLLED_EXPORT_SERVICE as a special service requested.
+        /// </summary>
+        private static void AddControlledExportSpecialService(IFedExNativeShipmentRequest request)
+        {
+            var specialServicesRequested = request.RequestedShipment.SpecialServicesRequested;
+            specialServicesRequested.SpecialServiceTypes = specialServicesRequested.SpecialServiceTypes
+                .Union(ShipmentSpecialServiceType.INTERNATIONAL_CONTROLLED_EXPORT_SERVICE)
+                .ToArray();
+        }
+
+        /// <summary>
+        /// Ensures that the nodes needed to apply the controlled export license/permit types exist.
+        /// </summary>
+        /// <param name="request">FedEx request data.</param>
+        private static void AddControlledExportDetailsType(ProcessShipmentRequest request)
+        {
+            ShipmentSpecialServicesRequested specialServicesRequested = request
+                .Apply(x => x.RequestedShipment)
+                .Apply(x => x.SpecialServicesRequested);
+
+            specialServicesRequested.ApplyArray(x => x.SpecialServiceTypes);
+            specialServicesRequested.Apply(x => x.InternationalControlledExportDetail);
+        }
+
+        /// <summary>
+        /// Returns the FedEx control export license type for the Renvatia FedEx type.
+        /// </summary>
+        /// <param name="controlledType">A Renvatia FedEx specific controlled export license type.</param>
+        public static Result2<InternationalControlledExportType> MapControlledExportType(FedExIntlExportDetailType controlledType)
+        {
+            switch (controlledType)
+            {
+                case FedExIntlExportDetailType.DEA036:
+                    return InternationalControlledExportType.DEA_036.ToResult();
+
+                case FedExIntlExportDetailType.DEA236:
+                    return InternationalControlledExportType.DEA_236.ToResult();
+
+                case FedExIntlExportDetailType.DEA486:
+                    return InternationalControlledExportType.DEA_486.ToResult();
+
+                case FedExIntlExportDetailType.DSP05:
+                    return InternationalControlledExportType.DSP_05.ToResult();
+
+                case FedExIntlExportDetailType.DSP61:
+                    return InternationalControlledExportType.DSP_61.ToResult();
+
+                case FedExIntlExportDetailType.DSP73:
+                    return InternationalControlledExportType.DSP_73.ToResult();
+
+                case FedExIntlExportDetailType.DSP85:
+                    return InternationalControlledExportType.DSP_85.ToResult();
+
+                case FedExIntlExportDetailType.DSP94:
+                    return InternationalControlledExportType.DSP_94.ToResult();
+
+                case FedExIntlExportDetailType.DSPLicenseAgreement:
+                    return InternationalControlledExportType.DSP_LICENSE_AGREEMENT.ToResult();
+
+                case FedExIntlExportDetailType.FromForeignTradeZone:
+                    return InternationalControlledExportType.FROM_FOREIGN_TRADE_ZONE.ToResult();
+
+                case FedExIntlExportDetailType.WarehouseWithdrawal:
+                    return InternationalControlledExportType.WAREHOUSE_WITHDRAWAL.ToResult();
+
+                default:
+                    return ResultFactory.FromError<InternationalControlledExportType>(
+                        new InvalidOperationException($"Unhandled FedEx Controlled Export Type: {controlledType}"));
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Shipping;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.Ship;
+using Selteza.Shared.Utility;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
+{
+    /// <summary>
+    /// Adds the web authentication detail to the request
+    /// </summary>
+    public class WebAuthenticationManipulator : RequestManipulatorBase
+    {
+        private readonly FedExEnvironment settingsRepository;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public WebAuthenticationManipulator(FedExEnvironment settingsRepository)
+        {
+            this.settingsRepository = settingsRepository;
+        }
+
+        /// <summary>
+        /// Determines if a shipment is eligible to be manipulated
+        /// </summary>
+        public bool IsApplicable(IShipmentEntity shipment, int sequenceNumber) => true;
+
+        /// <summary>
+        /// Performs the manipulation
+        /// </summary>
+        public Result2<ProcessShipmentRequest> BuildRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
+        {
+            request.WebAuthenticationDetail = FedExAddressHelper.CreateWebAuthenticationDetail(settingsRepository);
+
+            return request;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using Selteza.Shared.ComponentRegistration;
+using log4net;
+using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Shipping;
+
+namespace RenvaTia.Shipping.Carriers.FedEx
+{
+    /// <summary>
+    /// Runs the result processors for a FedEx shipment
+    /// </summary>
+    [ComponentRegistration(RegistrationScope.InstancePerDependency)]
+    public class FedExShipmentRunner : ShipmentLabel
+    {
+        private readonly IEnumerable<FedExShipmentResult> completedShipmentCompleters;
+        private readonly ILog log;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public FedExShipmentRunner(
+            IEnumerable<FedExShipmentResult> completedShipmentCompleters,
+            Func<Type, ILog> logFactory)
+        {
+            this.completedShipmentCompleters = completedShipmentCompleters;
+            log = logFactory(typeof(FedExShipmentProcessor));
+        }
+
+        /// <summary>
+        /// Apply additional information to the shipment result
+        /// </summary>
+        /// <exception cref="ShippingException">Throw when there is an error while performing any of the tasks</exception>
+        public void RunProcessors()
+        {
+            try
+            {
+                foreach (FedExShipmentResult fedExCarrierRequest in completedShipmentCompleters)
+                {
+                    fedExCarrierRequest.Complete();
+                }
+            }
+            catch (CarrierException ex)
+            {
+                log.Error(ex.Message);
+
+                string message = "FedEx error:\n\n" + ex.Message;
+                if (!message.EndsWith("."))
+                {
+                    message += ".";
+                }
+
+                throw new ShippingException(message, ex);
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex.Message);
+                throw new ShippingException(ex.Message, ex);
+            }
+        }
+    }
+}

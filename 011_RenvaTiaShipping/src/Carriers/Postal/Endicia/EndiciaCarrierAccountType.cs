@@ -1,0 +1,17 @@
+using RenvaTia.Shipping.Settings;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Endicia
+{
+    /// <summary>
+    /// Service lookup for Endicia
+    /// </summary>
+    public class EndiciaCarrierAccountType : PostalServiceLookup
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public EndiciaCarrierAccountType(EndiciaAccountRepository accountRepository, CarrierSettings carrierSettings) :
+            base(accountRepository, carrierSettings)
+        { }
+    }
+}

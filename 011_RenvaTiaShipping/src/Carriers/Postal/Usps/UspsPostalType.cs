@@ -1,0 +1,18 @@
+using RenvaTia.Shipping.Settings;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Usps
+{
+    /// <summary>
+    /// Shipment map builder for USPS shipments
+    /// </summary>
+    public class UspsPostalType : PostalShipmentMapBuilder
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public UspsPostalType(ShipmentRateSource rateSource, ShippingSettings settings)
+            : base(rateSource, settings)
+        { }
+    }
+
+}

@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.Linq;
+using Selteza.Shared.ComponentRegistration;
+using RenvaTia.Data;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Labels;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Usps
+{
+    /// <summary>
+    /// Label returned for a USPS shipment
+    /// </summary>
+    [ComponentRegistration(RegistrationScope.Transient)]
+    public class UspsResponse : ShipmentLabel
+    {
+        private readonly ShipmentEntity shipment;
+        private readonly byte[][] imageData;
+        private readonly string labelData;
+        private readonly DatabaseWriter databaseWriter;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public UspsResponse(UspsRequest request, DatabaseWriter databaseWriter)
+        {
+            this.databaseWriter = databaseWriter;
+            shipment = request.Shipment;
+            imageData = request.ImageData;
+            labelData = request.LabelData;
+        }
+
+        /// <summary>
+        /// Save the label data
+        /// </summary>
+        public void Execute()
+        {
+            try
+            {
+                EntityPersistence.ClearLabels(shipment.ShipmentID);
+                SaveLabels();
+            }
+            catch (UspsException ex)
+            {
+                throw new ShippingException(ex.Message, ex);
+            }
+        }
+
+        /// <summary>
+        /// Build and save the labels for the shipment
+        /// </summary>
+        private void SaveLabels()
+        {
+            List<UspsLabel> labels = new List<UspsLabel>();
+
+            try
+            {
+                UspsLabelBuilder builder = new UspsLabelBuilder();
+
+                if (imageData != null && imageData.Length != 0)
+                {
+                    labels.AddRange(builder.CreateLabels(shipment, imageData).ToList());
+                }
+
+                if (!string.IsNullOrWhiteSpace(labelData))
+                {
+                    labels.Add(builder.CreateLabel(shipment, labelData));
+                }
+
+                labels.ForEach(SaveLabel);
+            }
+            finally
+            {
+                labels.ForEach(label => label.Dispose());
+            }
+        }
+
+        /// <summary>
+        /// Save a single label
+        /// </summary>
+        private void SaveLabel(UspsLabel label)
+        {
+            label.Save(databaseWriter);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using Autofac;
+using Selteza.Shared.ComponentRegistration;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Shipping.Carriers.Postal.WebTools;
+using RenvaTia.Shipping.Editing.Rating;
+using RenvaTia.Shipping.Profiles;
+
+namespace RenvaTia.Shipping.Carriers.Postal.Usps
+{
+    /// <summary>
+    /// USPS implementation of the profile applier
+    /// </summary>
+    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.Usps)]
+    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.Express1Usps)]
+    public class UspsShipmentProfileApplier : PostalProfileApplier
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public UspsShipmentProfileApplier(ShipmentTypeManager shipmentTypeManager) : base(shipmentTypeManager)
+        {
+
+        }
+
+        /// <summary>
+        /// Apply the profile to the shipment
+        /// </summary>
+        public override void ApplyToShipment(IShippingProfileEntity profile, ShipmentEntity shipment)
+        {
+            base.ApplyToShipment(profile, shipment);
+
+            if (shipment.Postal.Usps != null)
+            {
+                UspsShipmentEntity uspsShipment = shipment.Postal.Usps;
+                IUspsProfileEntity uspsProfile = profile.Postal.Usps;
+
+                CarrierProfileBase.ApplyProfileValue(uspsProfile.UspsAccountID, uspsShipment, UspsShipmentFields.UspsAccountID);
+                CarrierProfileBase.ApplyProfileValue(uspsProfile.RequireFullAddressValidation, uspsShipment, UspsShipmentFields.RequireFullAddressValidation);
+                CarrierProfileBase.ApplyProfileValue(uspsProfile.HidePostage, uspsShipment, UspsShipmentFields.HidePostage);
+                CarrierProfileBase.ApplyProfileValue(uspsProfile.RateShop, uspsShipment, UspsShipmentFields.RateShop);
+                CarrierProfileBase.ApplyProfileValue(uspsProfile.PostalProfile.Profile.Insurance, uspsShipment, UspsShipmentFields.Insurance);
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.ComponentModel;
+using System.Reflection;
+using Selteza.Shared.Utility;
+
+namespace RenvaTia.Shipping.DalvaVel;
+
+/// <summary>
+/// Contents types of a DalvaVel shipment
+/// </summary>
+[Obfuscation(Feature = "PreserveLiteralValues", Exclude = false, StripAfterObfuscation = false)]
+public enum DalvaVelContentsType
+{
+    /// <summary>
+    /// Numbering starts at 1, so a default value of 0 matches no member. Lookup values carry the
+    /// lowercase snake_case text; Description holds display text.
+    /// </summary>
+    [Description("Merchandise")]
+    [LookupValue("merchandise")]
+    Merchandise = 1,
+
+    [Description("Documents")]
+    [LookupValue("documents")]
+    Documents = 2,
+
+    [Description("Gift")]
+    [LookupValue("gift")]
+    Gift = 3,
+
+    [Description("Returned Goods")]
+    [LookupValue("returned_goods")]
+    ReturnedGoods = 4,
+
+    [LookupValue("sample")]
+    [Description("Sample")]
+    Sample = 5,
+}

@@ -1,0 +1,30 @@
+using Autofac;
+using RenvaTia.Data.Model.EntityClasses;
+
+namespace RenvaTia.Shipping.Services
+{
+    /// <summary>
+    /// Resolves the carrier specific adapter for a shipment
+    /// </summary>
+    public class CarrierShipmentAdapterFactory : ShipmentAdapterResolver
+    {
+        private readonly ILifetimeScope lifetimeScope;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public CarrierShipmentAdapterFactory(ILifetimeScope lifetimeScope)
+        {
+            this.lifetimeScope = lifetimeScope;
+        }
+
+        /// <summary>
+        /// Get the adapter registered for the shipment's type
+        /// </summary>
+        public ICarrierShipmentAdapter ResolveShipmentAdapter(ShipmentEntity shipment)
+        {
+            return lifetimeScope.ResolveKeyed<ICarrierShipmentAdapter>(shipment.ShipmentTypeCode,
+                new TypedParameter(typeof(ShipmentEntity), shipment));
+        }
+    }
+}

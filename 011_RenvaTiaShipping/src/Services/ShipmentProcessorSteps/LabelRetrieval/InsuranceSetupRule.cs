@@ -1,0 +1,33 @@
+using Selteza.Shared.Utility;
+using RenvaTia.Common;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Insurance;
+
+namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
+{
+    /// <summary>
+    /// Ensures the insurance of the shipment is set up before processing
+    /// </summary>
+    public class InsuranceSetupRule : LabelRetrievalRule, IShipmentValidator2<ShipmentEntity>
+    {
+        private readonly InsuranceSynchronizer insuranceSynchronizer;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public InsuranceSetupRule(InsuranceSynchronizer insuranceSynchronizer)
+        {
+            this.insuranceSynchronizer = insuranceSynchronizer;
+        }
+
+        /// <summary>
+        /// Wait for the insurance of the shipment to be set up
+        /// </summary>
+        public VoidResult Validate(ShipmentEntity shipment)
+        {
+            insuranceSynchronizer.Synchronize(shipment).Wait();
+
+            return VoidResult.Success();
+        }
+    }
+}

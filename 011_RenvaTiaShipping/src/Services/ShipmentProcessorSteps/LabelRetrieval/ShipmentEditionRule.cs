@@ -1,0 +1,37 @@
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.Common;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Editions;
+
+namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
+{
+    /// <summary>
+    /// Validates that the edition allows processing the shipment
+    /// </summary>
+    public class ShipmentEditionRule : LabelRetrievalRule, IShipmentValidator2<ShipmentEntity>
+    {
+        private readonly LicenseManager licenseManager;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ShipmentEditionRule(LicenseManager licenseManager)
+        {
+            this.licenseManager = licenseManager;
+        }
+
+        /// <summary>
+        /// Check the edition restriction for the shipment
+        /// </summary>
+        public VoidResult Validate(ShipmentEntity shipment)
+        {
+            if (licenseManager.CheckRestriction(EditionFeature.ProcessShipment, shipment) != EditionStatus.None)
+            {
+                return VoidResult.Error("Your edition does not allow processing this shipment.");
+            }
+
+            return VoidResult.Success();
+        }
+    }
+}

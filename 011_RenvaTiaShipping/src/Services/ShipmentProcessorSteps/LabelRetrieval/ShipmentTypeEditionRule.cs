@@ -1,0 +1,37 @@
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.Common;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Editions;
+
+namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
+{
+    /// <summary>
+    /// Validates that the edition allows the shipment type
+    /// </summary>
+    public class ShipmentTypeEditionRule : LabelRetrievalRule, IShipmentValidator2<ShipmentEntity>
+    {
+        private readonly LicenseManager licenseManager;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ShipmentTypeEditionRule(LicenseManager licenseManager)
+        {
+            this.licenseManager = licenseManager;
+        }
+
+        /// <summary>
+        /// Check the edition restriction for the shipment type
+        /// </summary>
+        public VoidResult Validate(ShipmentEntity shipment)
+        {
+            if (licenseManager.CheckRestriction(EditionFeature.ShipmentType, shipment.ShipmentTypeCode) != EditionStatus.None)
+            {
+                return VoidResult.Error("Your edition does not allow shipping with " + EnumHelper.GetDescription(shipment.ShipmentTypeCode) + ".");
+            }
+
+            return VoidResult.Success();
+        }
+    }
+}

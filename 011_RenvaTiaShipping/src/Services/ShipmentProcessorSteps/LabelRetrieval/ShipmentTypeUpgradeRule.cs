@@ -1,0 +1,37 @@
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.Common;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Editions;
+
+namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
+{
+    /// <summary>
+    /// Validates that the shipment type does not require an upgrade
+    /// </summary>
+    public class ShipmentTypeUpgradeRule : LabelRetrievalRule, IShipmentValidator2<ShipmentEntity>
+    {
+        private readonly LicenseManager licenseManager;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ShipmentTypeUpgradeRule(LicenseManager licenseManager)
+        {
+            this.licenseManager = licenseManager;
+        }
+
+        /// <summary>
+        /// Check whether the shipment type requires an upgrade
+        /// </summary>
+        public VoidResult Validate(ShipmentEntity shipment)
+        {
+            if (licenseManager.CheckRestriction(EditionFeature.ShipmentTypeUpgrade, shipment.ShipmentTypeCode) != EditionStatus.RequiresUpgrade)
+            {
+                return VoidResult.Success();
+            }
+
+            return VoidResult.Error("Shipping with " + EnumHelper.GetDescription(shipment.ShipmentTypeCode) + " requires an upgrade.");
+        }
+    }
+}

@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Selteza.Shared;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
+using log4net;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.Common;
+using RenvaTia.Data;
+using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.HubTelemetry;
+using RenvaTia.Shipping.Carriers.Amazon.SFP;
+using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Insurance.InsureShip;
+using RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval;
+using RenvaTia.Stores;
+using RenvaTia.Templates.Tokens;
+
+namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
+{
+    /// <summary>
+    /// Step that retrieves a label for the shipment
+    /// </summary>
+    [KeyedComponent("LabelRetrievalStep", typeof(IShipmentStepRunner))]
+    public class LabelRetrievalStep : IShipmentStepRunner
+    {
+        private readonly IStoreManager storeManager;
+        private readonly IShipmentTypeFactory shipmentTypeFactory;
+        private readonly ILog log;
+        private readonly IShipmentPreparer<ShipmentStepBase, ShipmentEntity> shipmentPreparer;
+        private readonly IShipmentValidator<LabelRetrievalRule, ShipmentEntity> shipmentValidator;
+        private readonly IShipmentProcessor shipmentProcessor;
+        private readonly IAmazonSfpService amazonSfpService;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        [ComponentConstructor]
+        public LabelRetrievalStep(IStoreManager storeManager,
+            IShipmentTypeFactory shipmentTypeFactory,
+            IShipmentPreparer<ShipmentStepBase, ShipmentEntity> shipmentPreparer,
+            IShipmentValidator<LabelRetrievalRule, ShipmentEntity> shipmentValidator,
+            IShipmentProcessor shipmentProcessor,
+            Func<Type, ILog> logFactory,
+            IAmazonSfpService amazonSfpService)
+        {
+            this.shipmentValidator = shipmentValidator;
+            this.shipmentPreparer = shipmentPreparer;
+            this.shipmentTypeFactory = shipmentTypeFactory;
+            this.storeManager = storeManager;
+            this.shipmentProcessor = shipmentProcessor;
+            this.amazonSfpService = amazonSfpService;
+
+            log = logFactory(GetType());
+        }
+
+        /// <summary>
+        /// Retrieve labels for the shipments
+        /// </summary>
+        public async Task<IEnumerable<IShipmentStepContext>> RunSteps(IShipmentBatchContext context)
+        {
+            List<IShipmentStepContext> results = new List<IShipmentStepContext>();
+
+            if (!context.IsLast)
+            {
+                results.Add(new LabelRetrievalResult(context));
+                return results;
+            }
+
+            ShippingException exception = null;
+
+            foreach (ShipmentEntity shipmentEntity in context.Shipments)
+            {
+                IShipmentStepContext result = null;
+
+                try
+                {
+                    result = await ProcessShipment(context, shipmentEntity).ConfigureAwait(false);
+
+                    ShipmentTelemetry.Record(TelemetryEventType.ShipmentProcessed, shipmentEntity);
+                }
+                catch (Exception ex) when (CanBubbleException(ex))
+                {
+                    Exception baseException = ex;
+
+                    if (ex is AggregateException)
+                    {
+                        baseException = ex.GetBaseException();
+                    }
+
+                    exception = baseException as ShippingException ?? new ShippingException(baseException.Message, ex);
+
+                    ShipmentTelemetry.RecordFailure(TelemetryEventType.ShipmentFailed, shipmentEntity, exception.Message);
+                }
+
+                if (result?.IsComplete == true)
+                {
+                    results.Add(result);
+
+                    // Add the results in for the return shipment
+                    if (shipmentEntity.IncludeReturn)
+                    {
+                        IShipmentStepContext returnResult = await RetrieveShipmentLabel(shipmentEntity, context).ConfigureAwait(false);
+
+                        ShipmentTelemetry.Record(TelemetryEventType.ShipmentReturnProcessed, shipmentEntity);
+
+                        results.Add(returnResult);
+                    }
+
+                    return results;
+                }
+            }
+
+            results.Add(new LabelRetrievalResult(context, exception));
+
+            return results;
+        }
+
+        /// <summary>
+        /// Process the given shipment through the shipment processor and retrieve its label
+        /// </summary>
+        private async Task<IShipmentStepContext> RetrieveShipmentLabel(ShipmentEntity shipment, IShipmentBatchContext context)
+        {
+            ShipmentEntity processedShipment = shipmentProcessor.ProcessShipment(shipment);
+
+            if (shipmentProcessor.LastException != null)
+            {
+                return new LabelRetrievalResult(context, processedShipment, shipmentProcessor.LastException);
+            }
+
+            try
+            {
+                return await ProcessShipment(context, processedShipment).ConfigureAwait(false);
+            }
+            catch (Exception ex) when (CanBubbleException(ex))
+            {
+                ShippingException baseException = ex as ShippingException ??
+                                                  new ShippingException(ex.Message, ex);
+
+                return new LabelRetrievalResult(context, processedShipment, baseException);
+            }
+        }
+
+        /// <summary>
+        /// Whether the exception, or its base exception, is one that the step handles
+        /// </summary>
+        private bool CanBubbleException(Exception ex)
+        {
+            bool canBubble = ex is InsureShipException ||
+                             ex is RenvaTiaLicenseException ||
+                             ex is TangoException ||
+                             ex is TemplateTokenException ||
+                             ex is ShippingException ||
+                             ex is InvalidPackageDimensionsException ||
+                             ex is CarrierException;
+
+            if (!canBubble && ex.InnerException != null)
+            {
+                return CanBubbleException(ex.GetBaseException());
+            }
+
+            return canBubble;
+        }
+
+        /// <summary>
+        /// Prepares and validates the shipment, then gets the label for it
+        /// </summary>
+        private async Task<LabelRetrievalResult> ProcessShipment(IShipmentBatchContext context, ShipmentEntity shipment)
+        {
+            ShipmentEntity preparedShipment = shipmentPreparer.Prepare(shipment);
+            IValidationResult validationResult = shipmentValidator.Validate(preparedShipment);
+
+            if (validationResult.HasErrors)
+            {
+                throw new ShippingException(validationResult.Errors.First());
+            }
+
+            if (shipment.ShipmentTypeCode == ShipmentTypeCode.AmazonSFP)
+            {
+                await amazonSfpService.Initialize(true).ConfigureAwait(false);
+
+                if (!amazonSfpService.IsInitialized())
+                {
+                    throw new ShippingException(validationResult.Errors.First());
+                }
+            }
+
+            ShipmentEntity clonedShipment = EntityExtensions.Clone(preparedShipment);
+            StoreContext storeContext = storeManager.GetStoreContext(context.Store);
+            List<ShipmentFieldIndex> fieldIndexes = storeContext.GetFieldIndexes(preparedShipment);
+
+            log.InfoFormat(LogMessages.ShippingAttempt, preparedShipment.ShipmentID);
+
+            ServiceResult<ShipmentLabel> labelResult = await shipmentTypeFactory.Get(preparedShipment.ShipmentTypeCode)
+                .Ship(preparedShipment)
+                .ConfigureAwait(false);
+
+            return new LabelRetrievalResult(context, labelResult, preparedShipment, clonedShipment, fieldIndexes);
+        }
+    }
+}

@@ -1,0 +1,462 @@
+using Selteza.Shared.Collections;
+using Selteza.Shared.Utility;
+using Selteza.Shared.Win32;
+using log4net;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.AddressValidation;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Shipping.Carriers;
+using RenvaTia.Shipping.Editing;
+using RenvaTia.Shipping.Profiles;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using RenvaTia.Data.Model.Custom;
+
+namespace RenvaTia.Shipping.Services
+{
+    /// <summary>
+    /// Gets things done that are required to accomplish routine shipment tasks
+    /// </summary>
+    public class ShipmentService : CarrierAccountResolver
+    {
+        private readonly ShipmentAdapterResolver carrierShipmentAdapterFactory;
+        private readonly AddressValidator addressValidationProcessingResultFactory;
+        private readonly EntityRepository shippingManager;
+        private readonly ShipmentReturnHandler shippingSettings;
+        private readonly ILog log;
+        private readonly ConnectionFactory sqlAdapterFactory;
+        protected readonly RegistryReader winHandle;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ShipmentService(ShipmentAdapterResolver carrierShipmentAdapterFactory,
+            AddressValidator addressValidationProcessingResultFactory,
+            EntityRepository shippingManager,
+            ShipmentReturnHandler shippingSettings,
+            Func<Type, ILog> createLogger,
+            ConnectionFactory sqlAdapterFactory)
+        {
+            winHandle = new RegistryReader(ShippingStrings.Resolve2("", 18));
+
+            this.carrierShipmentAdapterFactory = carrierShipmentAdapterFactory;
+            this.addressValidationProcessingResultFactory = addressValidationProcessingResultFactory;
+            this.shippingManager = shippingManager;
+            this.shippingSettings = shippingSettings;
+            this.log = createLogger(GetType());
+            this.sqlAdapterFactory = sqlAdapterFactory;
+        }
+
+        /// <summary>
+        /// Apply "next" type defaults
+        /// </summary>
+        public void PrepareShipment(ShipmentEntity shipment) =>
+            ShipmentOperations.ApplyNextDefaults(shipment);
+
+        /// <summary>
+        /// Apply carrier specific defaults
+        /// </summary>
+        public void ResetForShipmentType(ShipmentTypeCode shipmentTypeCode) =>
+            ShipmentOperations.ApplyCarrierDefaults(shipmentTypeCode);
+
+        /// <summary>
+        /// Load carrier specific defaults
+        /// </summary>
+        public ShipmentEntity RefreshShipment(ShipmentEntity shipment)
+        {
+            ShipmentOperations.LoadCarrierDefaults(shipment);
+            return shipment;
+        }
+
+        /// <summary>
+        /// Load carrier specific defaults
+        /// </summary>
+        public Task<ShipmentEntity> RefreshShipmentAsync(ShipmentEntity shipment) =>
+            Task.Run(() => RefreshShipment(shipment));
+
+        /// <summary>
+        /// Gets the carrier shipment adapter for the given shipment ID
+        /// </summary>
+        public ICarrierShipmentAdapter LoadShipmentAdapter(long shipmentId)
+        {
+            ShipmentEntity shipment = ShipmentOperations.GetShipment(shipmentId);
+
+            return CreateAdapter(shipment);
+        }
+
+        /// <summary>
+        /// Gets the carrier shipment adapter for the given shipment ID
+        /// </summary>
+        public async Task<ICarrierShipmentAdapter> LoadShipmentAdapterAsync(long shipmentId)
+        {
+            ShipmentEntity shipment = await shippingManager.FetchEntityAsync<ShipmentEntity>(shipmentId)
+                .ConfigureAwait(false);
+
+            if (shipment == null)
+            {
+                log.InfoFormat("Shipment {0} has been deleted.", shipmentId);
+                return null;
+            }
+
+            await RefreshShipmentAsync(shipment).ConfigureAwait(false);
+
+            OrderEntity order = await shippingManager.FetchEntityAsync<OrderEntity>(shipment.OrderID)
+                .ConfigureAwait(false);
+
+            if (order == null)
+            {
+                log.InfoFormat("Order {0} has been deleted.", shipment.OrderID);
+                return null;
+            }
+
+            shipment.Order = order;
+
+            return carrierShipmentAdapterFactory.Get(shipment);
+        }
+
+        /// <summary>
+        /// Gets the carrier shipment adapter for the given shipment
+        /// </summary>
+        public ICarrierShipmentAdapter CreateAdapter(ShipmentEntity shipment)
+        {
+            RefreshShipment(shipment);
+
+            return carrierShipmentAdapterFactory.Get(shipment);
+        }
+
+        /// <summary>
+        /// Saves the specified shipment
+        /// </summary>
+        public void UpdateShipmentState(ShipmentEntity shipment) => ShipmentOperations.SaveShipment(shipment);
+
+        /// <summary>
+        /// Create and return a new shipment using the specified shipment type and shipment
+        /// </summary>
+        public ICarrierShipmentAdapter ApplyProfileAndCreateAdapter(ShipmentTypeCode shipmentTypeCode, ShipmentEntity shipment)
+        {
+            shipment.ShipmentTypeCode = shipmentTypeCode;
+            LoadDimensionsPackages(shipment);
+
+            int lastProfileId = winHandle.GetInt($"{shipment.ShipmentID}_{shipmentTypeCode}", 0);
+
+            ShippingProfileEntity profile = new ShippingProfileEntity();
+
+            if (lastProfileId != 0)
+            {
+                profile = ShippingProfileManager.GetProfile(lastProfileId);
+            }
+            else
+            {
+                profile = ShippingProfileManager.GetDefaultProfile(shipmentTypeCode);
+            }
+
+            long originId = shipment.OriginOriginID;
+
+            // Load the carriers defaults into the new shipment
+            shipment.ShipmentTypeCode = shipmentTypeCode;
+            RefreshShipment(shipment);
+
+            if (profile != null)
+            {
+                ApplyPackageProfiles(shipment, profile.Packages);
+            }
+
+            PostLoadShipmentSettings(shipment, originId);
+
+            return carrierShipmentAdapterFactory.Get(shipment);
+        }
+
+        /// <summary>
+        /// Clears the shipment's origin when the origin it had before applying defaults is no longer available.
+        /// </summary>
+        private static void PostLoadShipmentSettings(ShipmentEntity shipment, long originIdBeforeApplyingDefaults)
+        {
+            if (!ShipmentAccessor.GetShipmentType(shipment).GetOrigins().Any(o => o.Value == originIdBeforeApplyingDefaults))
+            {
+                shipment.OriginOriginID = 0;
+            }
+        }
+
+        /// <summary>
+        /// Applies defaults for packaging.
+        /// </summary>
+        public static void ApplyPackageProfiles(ShipmentEntity shipment, EntityCollection<PackageProfileEntity> packageProfiles)
+        {
+            if (packageProfiles == null)
+            {
+                return;
+            }
+
+            IEnumerable<CarrierServiceOption> packages = ShipmentAccessor.GetShipmentType(shipment).GetPackageAdapters(shipment, 0).ToList();
+
+            if (packageProfiles.Count == 1 && packages.Count() > 1)
+            {
+                return;
+            }
+
+            // Apply any defaults we have saved to the packages
+            for (int i = 0; i < packages.Count() && i < packageProfiles.Count; i++)
+            {
+                CarrierServiceOption package = packages.ElementAt(i);
+
+                package.DimsProfileID = packageProfiles[i].DimsProfileID ?? 0;
+                package.DimsLength = packageProfiles[i].DimsLength ?? 0;
+                package.DimsWidth = packageProfiles[i].DimsWidth ?? 0;
+                package.DimsHeight = packageProfiles[i].DimsHeight ?? 0;
+                package.Weight = packageProfiles[i].Weight ?? 0;
+            }
+        }
+
+        /// <summary>
+        /// Gets whether any of the given packages is empty, or whether one of them matches
+        /// the dimensions of the shipment's only order item.
+        /// </summary>
+        public static bool MatchesPackageDimensions(List<CarrierServiceOption> packages, ShipmentEntity shipment)
+        {
+            bool hasEmptyPackage = packages.Any(p =>
+                ValueComparer.AreEqual(p.DimsLength, 0d) &&
+                ValueComparer.AreEqual(p.DimsWidth, 0d) &&
+                ValueComparer.AreEqual(p.DimsHeight, 0d) &&
+                ValueComparer.AreEqual(p.Weight, 0d));
+
+            // Only an order with exactly one item can supply package details
+            if (hasEmptyPackage || shipment.Order == null || shipment.Order.OrderItems == null ||
+                CollectionExtensions.GetCardinality(shipment.Order.OrderItems, 1) != Cardinality.One)
+            {
+                return hasEmptyPackage;
+            }
+
+            // Get the package details of the order item
+            var dalvaVelDetails = shipment.Order.OrderItems
+                .Select(oi => new {Length = (double) oi.Length, Width = (double) oi.Width, Height = (double) oi.Height, oi.Weight})
+                .FirstOrDefault();
+
+            return dalvaVelDetails != null && packages.Any(p =>
+                ValueComparer.AreEqual(p.DimsLength, dalvaVelDetails.Length) &&
+                ValueComparer.AreEqual(p.DimsWidth, dalvaVelDetails.Width) &&
+                ValueComparer.AreEqual(p.DimsHeight, dalvaVelDetails.Height) &&
+                ValueComparer.AreEqual(p.Weight, dalvaVelDetails.Weight));
+        }
+
+        /// <summary>
+        /// Gets the packages of the shipment as package editors
+        /// </summary>
+        /// <param name="shipment">Shipment object to retrieve data from</param>
+        /// <returns>List of PackageEditor</returns>
+        private static List<PackageEditor> LoadDimensionsPackages(ShipmentEntity shipment)
+        {
+            return ShipmentAccessor.GetShipmentType(shipment).GetPackageAdapters(shipment, 0).Select(PackageEditor.ForPackageAdapter).ToList();
+        }
+
+        /// <summary>
+        /// Persist the given shipment, returning any error by shipment.
+        /// </summary>
+        public IDictionary<ShipmentEntity, Exception> ProcessSingleShipment(ShipmentEntity shipment, bool markShipmentsDirty)
+        {
+            return ProcessShipments(new[] { shipment }, markShipmentsDirty);
+        }
+
+        /// <summary>
+        /// Persist the given shipments, forcing them to be marked as dirty when requested, and return any errors by shipment.
+        /// </summary>
+        public IDictionary<ShipmentEntity, Exception> ProcessShipments(IEnumerable<ShipmentEntity> selectedShipments, bool markShipmentsDirty)
+        {
+            IDictionary<ShipmentEntity, Exception> exceptions = new Dictionary<ShipmentEntity, Exception>();
+            if (selectedShipments == null || selectedShipments.Any(s => s == null))
+            {
+                return exceptions;
+            }
+
+            foreach (ShipmentEntity shipment in selectedShipments)
+            {
+                try
+                {
+                    if (markShipmentsDirty && !shipment.IsDirty)
+                    {
+                        shipment.Fields[66].IsChanged = true;
+                        shipment.Fields.IsDirty = true;
+                    }
+                    ShipmentOperations.PersistShipment(shipment);
+
+                    using (DataConnection transaction = sqlAdapterFactory.CreateTransaction())
+                    {
+                        addressValidationProcessingResultFactory?.SaveValidatedAddresses(transaction, shipment.ShipmentID, ShippingStrings.Resolve2("", 11));
+
+                        transaction.Commit();
+                    }
+                }
+                catch (ObjectDeletedException ex)
+                {
+                    exceptions[shipment] = ex;
+                }
+                catch (SqlForeignKeyException ex)
+                {
+                    exceptions[shipment] = ex;
+                }
+                catch (ORMConcurrencyException ex)
+                {
+                    exceptions[shipment] = ex;
+                }
+            }
+
+            return exceptions;
+        }
+
+        /// <summary>
+        /// Refresh the given shipment
+        /// </summary>
+        public ShipmentEntity LoadShipment(ShipmentEntity shipment) => ShipmentOperations.RefreshShipment(shipment);
+
+        /// <summary>
+        /// Gets whether printing outside the wizard is supported for the
+        /// given shipment type
+        /// </summary>
+        public bool IsShipmentTypeSupported(ShipmentTypeCode shipmentType) => ShipmentOperations.SupportsOutsidePrinting(shipmentType);
+
+        /// <summary>
+        /// Get the carrier shipmet adapter for the given shipment
+        /// </summary>
+        public Result2<ICarrierShipmentAdapter> TryCreateAdapter(long shipmentId, ShipmentDataService shippingErrorManager)
+        {
+            try
+            {
+                ShipmentEntity shipment = ShipmentOperations.FetchShipment(shipmentId);
+
+                return ResultFactory.FromSuccess(carrierShipmentAdapterFactory.Get(shipment));
+            }
+            catch (Exception ex) when (ex is ORMConcurrencyException || ex is ObjectDeletedException || ex is SqlForeignKeyException)
+            {
+                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.ProcessShippingError(shipmentId, ex, "F403F31C-4855-4A16-A179-1572F356B639"));
+            }
+            catch (ShippingException ex)
+            {
+                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.ProcessShippingError(shipmentId, ex));
+            }
+        }
+
+        /// <summary>
+        /// Returns whether the specified carrier shipment type supports printing shipping labels outside the wizard.
+        /// </summary>
+        public bool IsShipmentTypeEnabled(ShipmentTypeCode shipmentType) =>
+            ShipmentOperations.CarrierShipmentSupportsOutsidePrinting(shipmentType);
+
+        /// <summary>
+        /// Return the given shipment with all required data loaded to be fully usable.
+        /// </summary>
+        public ShipmentEntity GetShipment(long shipmentID) => ShipmentOperations.LoadShipment(shipmentID);
+
+        /// <summary>
+        /// Create a return shipment from the given shipment.
+        /// </summary>
+        public ShipmentEntity ProcessReturnShipment(ShipmentEntity shipment) =>
+            ProcessShipmentCore(shipment, CreateReturnShipmentFor);
+
+        /// <summary>
+        /// Create a new shipment from the given shipment.
+        /// </summary>
+        public ShipmentEntity ProcessShipment(ShipmentEntity shipment) =>
+            ProcessShipmentCore(shipment, null);
+
+        /// <summary>
+        /// Create a new shipment from the given shipment, optionally configure it, and persist it.
+        /// </summary>
+        public ShipmentEntity ProcessShipmentCore(ShipmentEntity shipment, Action<ShipmentEntity> configure)
+        {
+            ShipmentEntity fresh = ShipmentOperations.CreateShipmentCopy(shipment);
+
+            configure?.Invoke(fresh);
+
+            IEnumerable<ValidatedAddressEntity> validatedAddresses = addressValidationProcessingResultFactory.LoadValidatedAddresses(shipment.OrderID, "F7323D20-9731-4355-9231-7B4D16919665").Select(EntityExtensions.CloneEntity);
+
+            shipment.ValidatedAddress.AddRange(validatedAddresses);
+
+            ShipmentOperations.PersistShipment(fresh);
+
+            return fresh;
+        }
+
+        /// <summary>
+        /// Gets the reference of the given shipment
+        /// </summary>
+        public string GetShipmentReference(ShipmentEntity shipment) => ShipmentOperations.GetShipmentReference(shipment);
+
+        /// <summary>
+        /// Gets the service name of the given shipment
+        /// </summary>
+        public string GetServiceName(ShipmentEntity shipment) => ShipmentOperations.GetServiceName(shipment);
+
+        /// <summary>
+        /// Gets the name of the given shipment type
+        /// </summary>
+        public string GetShipmentTypeName(ShipmentTypeCode shipmentType) => ShipmentOperations.GetShipmentTypeName(shipmentType);
+
+        /// <summary>
+        /// Gets the carrier of the given shipment
+        /// </summary>
+        public Carrier2 GetCarrierForShipment(ShipmentEntity shipment) => ShipmentOperations.GetCarrierForShipment(shipment);
+
+        /// <summary>
+        /// Load the order, with its items, for the specified shipment.
+        /// </summary>
+        public ShipmentEntity LoadOrderForShipment(ShipmentEntity shipment)
+        {
+            RefreshShipment(shipment);
+
+            OrderEntity order = shippingManager.FetchEntity(shipment.OrderID, true) as OrderEntity;
+            if (order == null)
+            {
+                log.InfoFormat("Order {0} has been deleted.", shipment.OrderID);
+            }
+            else
+            {
+                using (DataConnection adapter = sqlAdapterFactory.Create())
+                {
+                    adapter.FetchEntityCollection(order.OrderItems, order.GetRelationInfoOrderItems());
+                }
+            }
+
+            shipment.Order = order;
+
+            return shipment;
+        }
+
+        /// <summary>
+        /// Get the download error from the given store.
+        /// </summary>
+        public Exception CreateBatchException(StoreEntity selectedStore, IDictionary<long, Exception> shipmentsWithErrors) =>
+            ShipmentOperations.GetDownloadError(selectedStore, shipmentsWithErrors);
+
+        /// <summary>
+        /// Gets the configured carrier account for the given shipment
+        /// </summary>
+        public ICarrierAccount GetCarrierAccount(ShipmentEntity shipment) =>
+            ShipmentOperations.GetCarrierAccount(shipment, CreateAdapter(shipment).AccountId);
+
+        /// <summary>
+        /// Gets the configured carrier account for the shipment data in a processed shipment
+        /// </summary>
+        public ICarrierAccount GetProcessedCarrierAccount(ProcessedShipmentEntity shipment)
+        {
+            long? accountId = LoadShipmentAdapter(shipment.ShipmentID).AccountId;
+
+            return ShipmentOperations.GetCarrierAccount(shipment, accountId);
+        }
+
+        /// <summary>
+        /// Converts the given shipment into a return shipment.
+        /// </summary>
+        private void CreateReturnShipmentFor(ShipmentEntity shipment)
+        {
+            shipment.IncludeReturn = false;
+            shipment.ApplyReturnProfile = false;
+            shipment.ReturnShipment = true;
+
+            shippingSettings.MarkAsReturns(shipment, true);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Metrics;
+using Selteza.Shared.Utility;
+using RenvaTia.Common.IO.Hardware.Printers;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Shipping.Services.Telemetry
+{
+    /// <summary>
+    /// Gathers telemetry for USPS shipments
+    /// </summary>
+    [ComponentRegistrationAttribute2(typeof(IShipmentTelemetry), ShipmentTypeCode.Usps)]
+    public class UspsShipmentTelemetry : PostalShipmentTelemetry
+    {
+        /// <summary>
+        /// Derived classes should implement this to gather any carrier specific telemetry not covered
+        /// by the base class.
+        /// </summary>
+        protected override void RecordShipmentDetails(MetricsSession measurableEvent, IShipmentEntity shipment)
+        {
+            IUspsShipmentEntity uspsShipment = shipment.Postal.Usps;
+            int eventNumber = 8;
+            IMetricsRecorder recorder = measurableEvent;
+
+            base.RecordShipmentDetails(measurableEvent, shipment);
+
+            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((ThermalLanguage)uspsShipment.RequestedLabelFormat));
+            recorder.AddProperty(ShippingOptionKey(eventNumber), uspsShipment.HidePostage.ToString());
+            recorder.AddProperty(ShippingOptionKey(eventNumber), uspsShipment.RequireFullAddressValidation.ToString());
+        }
+
+        /// <summary>
+        /// Gets the telemetry key for the given key set
+        /// </summary>
+        private static string ShippingOptionKey(int keyNumber)
+        {
+            return ShippingStrings.Resolve2("", keyNumber);
+        }
+    }
+}

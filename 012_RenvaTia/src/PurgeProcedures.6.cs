@@ -1,0 +1,10 @@
+public partial class PurgeProcedures
+{
+    private static string PurgePrintResultCommandText
+    {
+        get
+        {
+            return "";
+        }
+    }
+}

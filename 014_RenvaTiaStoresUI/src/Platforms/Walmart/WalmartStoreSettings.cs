@@ -1,0 +1,26 @@
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Management;
+using RenvaTia.UI.Controls.StoreSettings;
+using Selteza.Shared.ComponentRegistration;
+
+namespace RenvaTia.Stores.UI.Platforms.Walmart
+{
+    /// <summary>
+    /// Store settings for downloading
+    /// </summary>
+    [StoreTypeRegistration(typeof(StoreSettingsPanelBase), StoreTypeCode.Walmart)]
+    public class WalmartStoreSettings : StoreSettingsBase
+    {
+        public override int GetMaxDaysBack() => 30;
+
+        public override int GetDaysBack(StoreEntity store)
+        {
+            return ((WalmartStoreEntity) store).DownloadModifiedNumberOfDaysBack;
+        }
+        
+        public override void SetDaysBack(StoreEntity store, int value)
+        {
+            ((WalmartStoreEntity) store).DownloadModifiedNumberOfDaysBack = value;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV54))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV50))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV51))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV53))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV55))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV46))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV47))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV48))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV56))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV49))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV52))]
+    public partial class CapabilitiesV45 : CapabilitiesV44 {
+        
+        private bool canPrintUSPSReturnServicePrepaidField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool CanPrintUSPSReturnServicePrepaid {
+            get {
+                return this.canPrintUSPSReturnServicePrepaidField;
+            }
+            set {
+                this.canPrintUSPSReturnServicePrepaidField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV51))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV52))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV53))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV55))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV56))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CapabilitiesV54))]
+    public partial class CapabilitiesV50 : CapabilitiesV49 {
+        
+        private bool canPrintUPSPayOnUseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool CanPrintUPSPayOnUse {
+            get {
+                return this.canPrintUPSPayOnUseField;
+            }
+            set {
+                this.canPrintUPSPayOnUseField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,508 @@
+namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://stamps.com/xml/namespace/2021/01/swsim/SwsimV111")]
+    public partial class RateV40 {
+        
+        private Address fromField;
+        
+        private Address toField;
+        
+        private decimal amountField;
+        
+        private decimal maxAmountField;
+        
+        private ServiceType serviceTypeField;
+        
+        private string serviceDescriptionField;
+        
+        private string printLayoutField;
+        
+        private string deliverDaysField;
+        
+        private double weightLbField;
+        
+        private double weightOzField;
+        
+        private PackageTypeV11 packageTypeField;
+        
+        private AddOnTypeV17[][] requiresAllOfField;
+        
+        private double lengthField;
+        
+        private double widthField;
+        
+        private double heightField;
+        
+        private System.DateTime shipDateField;
+        
+        private System.DateTime deliveryDateField;
+        
+        private decimal insuredValueField;
+        
+        private decimal registeredValueField;
+        
+        private decimal cODValueField;
+        
+        private decimal declaredValueField;
+        
+        private bool nonMachinableField;
+        
+        private bool rectangularShapedField;
+        
+        private string prohibitionsField;
+        
+        private string restrictionsField;
+        
+        private string observationsField;
+        
+        private string regulationsField;
+        
+        private string gEMNotesField;
+        
+        private string maxDimensionsField;
+        
+        private string dimWeightingField;
+        
+        private AddOnV17[] addOnsField;
+        
+        private SurchargeV3[] surchargesField;
+        
+        private int effectiveWeightInOuncesField;
+        
+        private int zoneField;
+        
+        private int rateCategoryField;
+        
+        private bool cubicPricingField;
+        
+        private ContentTypeV2 contentTypeField;
+        
+        private bool contentTypeFieldSpecified;
+        
+        private EntryFacilityV1 entryFacilityField;
+        
+        private SortTypeV1 sortTypeField;
+        
+        public RateV40() {
+            this.amountField = ((decimal)(0.0M));
+            this.maxAmountField = ((decimal)(0.0M));
+            this.serviceTypeField = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.ServiceType.Unknown;
+            this.weightLbField = 0D;
+            this.weightOzField = 0D;
+            this.packageTypeField = PackageTypeV11.Unknown;
+            this.lengthField = 0D;
+            this.widthField = 0D;
+            this.heightField = 0D;
+            this.shipDateField = new System.DateTime(0);
+            this.deliveryDateField = new System.DateTime(0);
+            this.insuredValueField = ((decimal)(0.0M));
+            this.registeredValueField = ((decimal)(0.0M));
+            this.cODValueField = ((decimal)(0.0M));
+            this.declaredValueField = ((decimal)(0.0M));
+            this.nonMachinableField = false;
+            this.rectangularShapedField = true;
+            this.effectiveWeightInOuncesField = 0;
+            this.zoneField = 0;
+            this.rateCategoryField = 0;
+            this.cubicPricingField = false;
+            this.entryFacilityField = EntryFacilityV1.Unknown;
+            this.sortTypeField = SortTypeV1.Unknown;
+        }
+        
+        public Address From {
+            get {
+                return this.fromField;
+            }
+            set {
+                this.fromField = value;
+            }
+        }
+        
+        public Address To {
+            get {
+                return this.toField;
+            }
+            set {
+                this.toField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal Amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal MaxAmount {
+            get {
+                return this.maxAmountField;
+            }
+            set {
+                this.maxAmountField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.ServiceType.Unknown)]
+        public ServiceType ServiceType {
+            get {
+                return this.serviceTypeField;
+            }
+            set {
+                this.serviceTypeField = value;
+            }
+        }
+        
+        public string ServiceDescription {
+            get {
+                return this.serviceDescriptionField;
+            }
+            set {
+                this.serviceDescriptionField = value;
+            }
+        }
+        
+        public string PrintLayout {
+            get {
+                return this.printLayoutField;
+            }
+            set {
+                this.printLayoutField = value;
+            }
+        }
+        
+        public string DeliverDays {
+            get {
+                return this.deliverDaysField;
+            }
+            set {
+                this.deliverDaysField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double WeightLb {
+            get {
+                return this.weightLbField;
+            }
+            set {
+                this.weightLbField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double WeightOz {
+            get {
+                return this.weightOzField;
+            }
+            set {
+                this.weightOzField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(PackageTypeV11.Unknown)]
+        public PackageTypeV11 PackageType {
+            get {
+                return this.packageTypeField;
+            }
+            set {
+                this.packageTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false, NestingLevel=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RequiresOneOf")]
+        public AddOnTypeV17[][] RequiresAllOf {
+            get {
+                return this.requiresAllOfField;
+            }
+            set {
+                this.requiresAllOfField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double Length {
+            get {
+                return this.lengthField;
+            }
+            set {
+                this.lengthField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double Width {
+            get {
+                return this.widthField;
+            }
+            set {
+                this.widthField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double Height {
+            get {
+                return this.heightField;
+            }
+            set {
+                this.heightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        [System.ComponentModel.DefaultValueAttribute(typeof(System.DateTime), "0001-01-01")]
+        public System.DateTime ShipDate {
+            get {
+                return this.shipDateField;
+            }
+            set {
+                this.shipDateField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(typeof(System.DateTime), "0001-01-01")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime DeliveryDate {
+            get {
+                return this.deliveryDateField;
+            }
+            set {
+                this.deliveryDateField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal InsuredValue {
+            get {
+                return this.insuredValueField;
+            }
+            set {
+                this.insuredValueField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal RegisteredValue {
+            get {
+                return this.registeredValueField;
+            }
+            set {
+                this.registeredValueField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal CODValue {
+            get {
+                return this.cODValueField;
+            }
+            set {
+                this.cODValueField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal DeclaredValue {
+            get {
+                return this.declaredValueField;
+            }
+            set {
+                this.declaredValueField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool NonMachinable {
+            get {
+                return this.nonMachinableField;
+            }
+            set {
+                this.nonMachinableField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(true)]
+        public bool RectangularShaped {
+            get {
+                return this.rectangularShapedField;
+            }
+            set {
+                this.rectangularShapedField = value;
+            }
+        }
+        
+        public string Prohibitions {
+            get {
+                return this.prohibitionsField;
+            }
+            set {
+                this.prohibitionsField = value;
+            }
+        }
+        
+        public string Restrictions {
+            get {
+                return this.restrictionsField;
+            }
+            set {
+                this.restrictionsField = value;
+            }
+        }
+        
+        public string Observations {
+            get {
+                return this.observationsField;
+            }
+            set {
+                this.observationsField = value;
+            }
+        }
+        
+        public string Regulations {
+            get {
+                return this.regulationsField;
+            }
+            set {
+                this.regulationsField = value;
+            }
+        }
+        
+        public string GEMNotes {
+            get {
+                return this.gEMNotesField;
+            }
+            set {
+                this.gEMNotesField = value;
+            }
+        }
+        
+        public string MaxDimensions {
+            get {
+                return this.maxDimensionsField;
+            }
+            set {
+                this.maxDimensionsField = value;
+            }
+        }
+        
+        public string DimWeighting {
+            get {
+                return this.dimWeightingField;
+            }
+            set {
+                this.dimWeightingField = value;
+            }
+        }
+        
+        public AddOnV17[] AddOns {
+            get {
+                return this.addOnsField;
+            }
+            set {
+                this.addOnsField = value;
+            }
+        }
+        
+        public SurchargeV3[] Surcharges {
+            get {
+                return this.surchargesField;
+            }
+            set {
+                this.surchargesField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(0)]
+        public int EffectiveWeightInOunces {
+            get {
+                return this.effectiveWeightInOuncesField;
+            }
+            set {
+                this.effectiveWeightInOuncesField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(0)]
+        public int Zone {
+            get {
+                return this.zoneField;
+            }
+            set {
+                this.zoneField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(0)]
+        public int RateCategory {
+            get {
+                return this.rateCategoryField;
+            }
+            set {
+                this.rateCategoryField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool CubicPricing {
+            get {
+                return this.cubicPricingField;
+            }
+            set {
+                this.cubicPricingField = value;
+            }
+        }
+        
+        public ContentTypeV2 ContentType {
+            get {
+                return this.contentTypeField;
+            }
+            set {
+                this.contentTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ContentTypeSpecified {
+            get {
+                return this.contentTypeFieldSpecified;
+            }
+            set {
+                this.contentTypeFieldSpecified = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(EntryFacilityV1.Unknown)]
+        public EntryFacilityV1 EntryFacility {
+            get {
+                return this.entryFacilityField;
+            }
+            set {
+                this.entryFacilityField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(SortTypeV1.Unknown)]
+        public SortTypeV1 SortType {
+            get {
+                return this.sortTypeField;
+            }
+            set {
+                this.sortTypeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,556 @@
+namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RateV50 {
+        
+        private Address fromField;
+        
+        private Address toField;
+        
+        private decimal amountField;
+        
+        private decimal maxAmountField;
+        
+        private ServiceType serviceTypeField;
+        
+        private string serviceDescriptionField;
+        
+        private string printLayoutField;
+        
+        private string deliverDaysField;
+        
+        private double weightLbField;
+        
+        private double weightOzField;
+        
+        private PackageTypeV11 packageTypeField;
+        
+        private AddOnTypeV21[][] requiresAllOfField;
+        
+        private double lengthField;
+        
+        private double widthField;
+        
+        private double heightField;
+        
+        private System.DateTime shipDateField;
+        
+        private System.DateTime deliveryDateField;
+        
+        private decimal insuredValueField;
+        
+        private decimal registeredValueField;
+        
+        private decimal cODValueField;
+        
+        private decimal declaredValueField;
+        
+        private bool nonMachinableField;
+        
+        private bool rectangularShapedField;
+        
+        private string prohibitionsField;
+        
+        private string restrictionsField;
+        
+        private string observationsField;
+        
+        private string regulationsField;
+        
+        private string gEMNotesField;
+        
+        private string maxDimensionsField;
+        
+        private string dimWeightingField;
+        
+        private AddOnV21[] addOnsField;
+        
+        private SurchargeV6[] surchargesField;
+        
+        private int effectiveWeightInOuncesField;
+        
+        private int zoneField;
+        
+        private int rateCategoryField;
+        
+        private bool cubicPricingField;
+        
+        private ContentTypeV2 contentTypeField;
+        
+        private bool contentTypeFieldSpecified;
+        
+        private EntryFacilityV1 entryFacilityField;
+        
+        private SortTypeV1 sortTypeField;
+        
+        private string hazmatClassificationField;
+        
+        public RateV50() {
+            this.amountField = ((decimal)(System.Convert.ChangeType("0.0", typeof(decimal), global::System.Globalization.CultureInfo.InvariantCulture)));
+            this.maxAmountField = ((decimal)(System.Convert.ChangeType("0.0", typeof(decimal), global::System.Globalization.CultureInfo.InvariantCulture)));
+            this.serviceTypeField = ServiceType.Unknown;
+            this.weightLbField = 0D;
+            this.weightOzField = 0D;
+            this.packageTypeField = PackageTypeV11.Unknown;
+            this.lengthField = 0D;
+            this.widthField = 0D;
+            this.heightField = 0D;
+            this.shipDateField = new System.DateTime(0);
+            this.deliveryDateField = new System.DateTime(0);
+            this.insuredValueField = ((decimal)(System.Convert.ChangeType("0.0", typeof(decimal), global::System.Globalization.CultureInfo.InvariantCulture)));
+            this.registeredValueField = ((decimal)(System.Convert.ChangeType("0.0", typeof(decimal), global::System.Globalization.CultureInfo.InvariantCulture)));
+            this.cODValueField = ((decimal)(System.Convert.ChangeType("0.0", typeof(decimal), global::System.Globalization.CultureInfo.InvariantCulture)));
+            this.declaredValueField = ((decimal)(System.Convert.ChangeType("0.0", typeof(decimal), global::System.Globalization.CultureInfo.InvariantCulture)));
+            this.nonMachinableField = false;
+            this.rectangularShapedField = true;
+            this.effectiveWeightInOuncesField = 0;
+            this.zoneField = 0;
+            this.rateCategoryField = 0;
+            this.cubicPricingField = false;
+            this.entryFacilityField = EntryFacilityV1.Unknown;
+            this.sortTypeField = SortTypeV1.Unknown;
+        }
+        
+        /// <remarks/>
+        public Address From {
+            get {
+                return this.fromField;
+            }
+            set {
+                this.fromField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Address To {
+            get {
+                return this.toField;
+            }
+            set {
+                this.toField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal Amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal MaxAmount {
+            get {
+                return this.maxAmountField;
+            }
+            set {
+                this.maxAmountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(ServiceType.Unknown)]
+        public ServiceType ServiceType {
+            get {
+                return this.serviceTypeField;
+            }
+            set {
+                this.serviceTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ServiceDescription {
+            get {
+                return this.serviceDescriptionField;
+            }
+            set {
+                this.serviceDescriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PrintLayout {
+            get {
+                return this.printLayoutField;
+            }
+            set {
+                this.printLayoutField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string DeliverDays {
+            get {
+                return this.deliverDaysField;
+            }
+            set {
+                this.deliverDaysField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double WeightLb {
+            get {
+                return this.weightLbField;
+            }
+            set {
+                this.weightLbField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double WeightOz {
+            get {
+                return this.weightOzField;
+            }
+            set {
+                this.weightOzField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(PackageTypeV11.Unknown)]
+        public PackageTypeV11 PackageType {
+            get {
+                return this.packageTypeField;
+            }
+            set {
+                this.packageTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false, NestingLevel=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RequiresOneOf")]
+        public AddOnTypeV21[][] RequiresAllOf {
+            get {
+                return this.requiresAllOfField;
+            }
+            set {
+                this.requiresAllOfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double Length {
+            get {
+                return this.lengthField;
+            }
+            set {
+                this.lengthField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double Width {
+            get {
+                return this.widthField;
+            }
+            set {
+                this.widthField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(0D)]
+        public double Height {
+            get {
+                return this.heightField;
+            }
+            set {
+                this.heightField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(typeof(System.DateTime), "0001-01-01")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime ShipDate {
+            get {
+                return this.shipDateField;
+            }
+            set {
+                this.shipDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(typeof(System.DateTime), "0001-01-01")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime DeliveryDate {
+            get {
+                return this.deliveryDateField;
+            }
+            set {
+                this.deliveryDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal InsuredValue {
+            get {
+                return this.insuredValueField;
+            }
+            set {
+                this.insuredValueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal RegisteredValue {
+            get {
+                return this.registeredValueField;
+            }
+            set {
+                this.registeredValueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal CODValue {
+            get {
+                return this.cODValueField;
+            }
+            set {
+                this.cODValueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(typeof(decimal), "0.0")]
+        public decimal DeclaredValue {
+            get {
+                return this.declaredValueField;
+            }
+            set {
+                this.declaredValueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool NonMachinable {
+            get {
+                return this.nonMachinableField;
+            }
+            set {
+                this.nonMachinableField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(true)]
+        public bool RectangularShaped {
+            get {
+                return this.rectangularShapedField;
+            }
+            set {
+                this.rectangularShapedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Prohibitions {
+            get {
+                return this.prohibitionsField;
+            }
+            set {
+                this.prohibitionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Restrictions {
+            get {
+                return this.restrictionsField;
+            }
+            set {
+                this.restrictionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Observations {
+            get {
+                return this.observationsField;
+            }
+            set {
+                this.observationsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Regulations {
+            get {
+                return this.regulationsField;
+            }
+            set {
+                this.regulationsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string GEMNotes {
+            get {
+                return this.gEMNotesField;
+            }
+            set {
+                this.gEMNotesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string MaxDimensions {
+            get {
+                return this.maxDimensionsField;
+            }
+            set {
+                this.maxDimensionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DimWeighting {
+            get {
+                return this.dimWeightingField;
+            }
+            set {
+                this.dimWeightingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AddOnV21[] AddOns {
+            get {
+                return this.addOnsField;
+            }
+            set {
+                this.addOnsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SurchargeV6[] Surcharges {
+            get {
+                return this.surchargesField;
+            }
+            set {
+                this.surchargesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(0)]
+        public int EffectiveWeightInOunces {
+            get {
+                return this.effectiveWeightInOuncesField;
+            }
+            set {
+                this.effectiveWeightInOuncesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(0)]
+        public int Zone {
+            get {
+                return this.zoneField;
+            }
+            set {
+                this.zoneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(0)]
+        public int RateCategory {
+            get {
+                return this.rateCategoryField;
+            }
+            set {
+                this.rateCategoryField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool CubicPricing {
+            get {
+                return this.cubicPricingField;
+            }
+            set {
+                this.cubicPricingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ContentTypeV2 ContentType {
+            get {
+                return this.contentTypeField;
+            }
+            set {
+                this.contentTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ContentTypeSpecified {
+            get {
+                return this.contentTypeFieldSpecified;
+            }
+            set {
+                this.contentTypeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(EntryFacilityV1.Unknown)]
+        public EntryFacilityV1 EntryFacility {
+            get {
+                return this.entryFacilityField;
+            }
+            set {
+                this.entryFacilityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(SortTypeV1.Unknown)]
+        public SortTypeV1 SortType {
+            get {
+                return this.sortTypeField;
+            }
+            set {
+                this.sortTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string HazmatClassification {
+            get {
+                return this.hazmatClassificationField;
+            }
+            set {
+                this.hazmatClassificationField = value;
+            }
+        }
+    }
+}

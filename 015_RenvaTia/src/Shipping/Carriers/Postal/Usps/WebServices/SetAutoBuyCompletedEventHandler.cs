@@ -1,0 +1,7 @@
+namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void SetAutoBuyCompletedEventHandler(object sender, SetAutoBuyCompletedEventArgs e);
+}

@@ -1,0 +1,5 @@
+namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.34209")]
+    public delegate void ChangePlanCompletedEventHandler(object sender, ChangePlanCompletedEventArgs e);
+}

@@ -1,0 +1,142 @@
+namespace RenvaTia.Stores.Platforms.AmeriCommerce.WebServices {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.americommerce.com")]
+    public partial class CartVariantTrans {
+        
+        private bool isNewField;
+        
+        private bool markedToDeleteField;
+        
+        private Dictionary additionalDataField;
+        
+        private DataInt32 idField;
+        
+        private DataInt32 cartIDField;
+        
+        private DataInt32 variantIDField;
+        
+        private DataInt32 groupIDField;
+        
+        private DataDateTime editDateField;
+        
+        private string editedByField;
+        
+        private DataDateTime enterDateField;
+        
+        private string enteredByField;
+        
+        private byte[] dateTimeStampField;
+        
+        public bool IsNew {
+            get {
+                return this.isNewField;
+            }
+            set {
+                this.isNewField = value;
+            }
+        }
+        
+        public bool MarkedToDelete {
+            get {
+                return this.markedToDeleteField;
+            }
+            set {
+                this.markedToDeleteField = value;
+            }
+        }
+        
+        public Dictionary AdditionalData {
+            get {
+                return this.additionalDataField;
+            }
+            set {
+                this.additionalDataField = value;
+            }
+        }
+        
+        public DataInt32 ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public DataInt32 cartID {
+            get {
+                return this.cartIDField;
+            }
+            set {
+                this.cartIDField = value;
+            }
+        }
+        
+        public DataInt32 variantID {
+            get {
+                return this.variantIDField;
+            }
+            set {
+                this.variantIDField = value;
+            }
+        }
+        
+        public DataInt32 groupID {
+            get {
+                return this.groupIDField;
+            }
+            set {
+                this.groupIDField = value;
+            }
+        }
+        
+        public DataDateTime EditDate {
+            get {
+                return this.editDateField;
+            }
+            set {
+                this.editDateField = value;
+            }
+        }
+        
+        public string EditedBy {
+            get {
+                return this.editedByField;
+            }
+            set {
+                this.editedByField = value;
+            }
+        }
+        
+        public DataDateTime EnterDate {
+            get {
+                return this.enterDateField;
+            }
+            set {
+                this.enterDateField = value;
+            }
+        }
+        
+        public string EnteredBy {
+            get {
+                return this.enteredByField;
+            }
+            set {
+                this.enteredByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] DateTimeStamp {
+            get {
+                return this.dateTimeStampField;
+            }
+            set {
+                this.dateTimeStampField = value;
+            }
+        }
+    }
+}

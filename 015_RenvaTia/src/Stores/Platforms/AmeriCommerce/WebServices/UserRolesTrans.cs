@@ -1,0 +1,151 @@
+namespace RenvaTia.Stores.Platforms.AmeriCommerce.WebServices {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.americommerce.com")]
+    public class UserRolesTrans {
+        
+        private bool isNewField;
+        
+        private bool markedToDeleteField;
+        
+        private Dictionary additionalDataField;
+        
+        private DataInt32 userRoleIDField;
+        
+        private DataInt32 userIDField;
+        
+        private DataInt32 userGroupIDField;
+        
+        private DataDateTime editDateField;
+        
+        private string editedByField;
+        
+        private DataDateTime enterDateField;
+        
+        private string enteredByField;
+        
+        private byte[] dateTimeStampField;
+        
+        /// <remarks/>
+        public bool IsNew {
+            get {
+                return this.isNewField;
+            }
+            set {
+                this.isNewField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool MarkedToDelete {
+            get {
+                return this.markedToDeleteField;
+            }
+            set {
+                this.markedToDeleteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Dictionary AdditionalData {
+            get {
+                return this.additionalDataField;
+            }
+            set {
+                this.additionalDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DataInt32 userRoleID {
+            get {
+                return this.userRoleIDField;
+            }
+            set {
+                this.userRoleIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DataInt32 userID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DataInt32 userGroupID {
+            get {
+                return this.userGroupIDField;
+            }
+            set {
+                this.userGroupIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DataDateTime EditDate {
+            get {
+                return this.editDateField;
+            }
+            set {
+                this.editDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string EditedBy {
+            get {
+                return this.editedByField;
+            }
+            set {
+                this.editedByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DataDateTime EnterDate {
+            get {
+                return this.enterDateField;
+            }
+            set {
+                this.enterDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string EnteredBy {
+            get {
+                return this.enteredByField;
+            }
+            set {
+                this.enteredByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] DateTimeStamp {
+            get {
+                return this.dateTimeStampField;
+            }
+            set {
+                this.dateTimeStampField = value;
+            }
+        }
+    }
+}
