@@ -1,0 +1,56 @@
+using System;
+using System.Linq;
+using System.Net.NetworkInformation;
+
+namespace Selteza.Shared
+{
+    /// <summary>
+    /// Facts about the machine and the process that the program runs on
+    /// </summary>
+    public static class PlatformInfo
+    {
+        static Version dataAccessComponentsVersion;
+
+        /// <summary>
+        /// Read the facts that don't change while the process runs
+        /// </summary>
+        public static void Initialize()
+        {
+            dataAccessComponentsVersion = typeof(System.Data.DataSet).Assembly.GetName().Version;
+        }
+
+        /// <summary>
+        /// Whether any network connection is available
+        /// </summary>
+        public static bool HasNetwork() => NetworkInterface.GetIsNetworkAvailable();
+
+        /// <summary>
+        /// Number of network interfaces that are up, the loopback included
+        /// </summary>
+        public static int GetNetworkInterfaceCount() =>
+            NetworkInterface.GetAllNetworkInterfaces().Count(x => x.OperationalStatus == OperationalStatus.Up);
+
+        /// <summary>
+        /// Version of the data access components (System.Data of the running framework)
+        /// </summary>
+        public static Version GetDataAccessComponentsVersion()
+        {
+            if (dataAccessComponentsVersion == null)
+            {
+                Initialize();
+            }
+
+            return dataAccessComponentsVersion;
+        }
+
+        /// <summary>
+        /// Whether the process runs as 64-bit
+        /// </summary>
+        public static bool Is64BitProcess() => Environment.Is64BitProcess;
+
+        /// <summary>
+        /// Whether the operating system is 64-bit
+        /// </summary>
+        public static bool IsOS64Bit() => Environment.Is64BitOperatingSystem;
+    }
+}
