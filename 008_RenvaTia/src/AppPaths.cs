@@ -41,7 +41,7 @@ namespace RenvaTia
         {
             if (GetActiveExecutionMode() is DesktopHost desktopHost)
             {
-                return desktopHost.GetMainWindow();
+                return desktopHost.GetMainWindow;
             }
 
             throw new InvalidOperationException("Execution Mode is currently only available in an IUserInterfaceExecutionMode");
@@ -51,7 +51,7 @@ namespace RenvaTia
         /// Current ExecutionMode
         /// </summary>
         public static ExecutionModeEvent GetActiveExecutionMode() =>
-            ExecutionModeScope.GetCurrentMode() ?? execMode;
+            ExecutionModeScope.GetCurrentMode ?? execMode;
 
         /// <summary>
         /// Indicates if an unhandled exception has already been handled
@@ -91,14 +91,14 @@ namespace RenvaTia
 
             try
             {
-                CommandLineOptions options = null;
+                CommandLineOptions2 options = null;
                 try
                 {
-                    options = CommandLineOptions.Parse(Environment.GetCommandLineArgs());
+                    options = CommandLineOptions2.Parse(Environment.GetCommandLineArgs());
                 }
                 finally
                 {
-                    InstanceIdentity.Register(options);
+                    InstanceIdentity.Run(options);
                 }
 
                 execMode = new ExecutionModeFactory(options).Create();
@@ -110,7 +110,7 @@ namespace RenvaTia
                     return;
                 }
 
-                await GetActiveExecutionMode().RunAsync().ConfigureAwait(true);
+                await GetActiveExecutionMode().ExecuteAsync().ConfigureAwait(true);
                 log.InfoFormat("'{0}' exiting gracefully.", ConnectionMonitor.ReconnectCount());
             }
             catch (FileNotFoundException ex)
@@ -149,7 +149,7 @@ namespace RenvaTia
         [ActionTiming]
         static bool IsInstalledCorrectly()
         {
-            if (!File.Exists(AppDataPaths.GetApplicationFolder()))
+            if (!File.Exists(Path.Combine(GetApplicationDirectory(), "edition.xml")))
             {
                 log.Error("Edition file missing");
                 throw new FileNotFoundException("Core file 'edition.xml' is missing", "edition.xml");
@@ -186,7 +186,7 @@ namespace RenvaTia
                 return false;
             }
 
-            if (ApplicationModeManager.Is64BitProcess())
+            if (PlatformInfo.Is64BitProcess())
             {
                 GetActiveExecutionMode().ShowError(null, "RenvaTia requires the 32-bit .NET framework (not x64).  This tends to be an issue for people administering RenvaTia on 64-bit operating systems.");
                 return false;
@@ -357,7 +357,7 @@ namespace RenvaTia
 
             if (GetActiveExecutionMode() != null)
             {
-                await GetActiveExecutionMode().HandleUnhandledException(ex, isFromUIThread, username);
+                await GetActiveExecutionMode().HandleExceptionAsync(ex, isFromUIThread, username);
             }
             else
             {

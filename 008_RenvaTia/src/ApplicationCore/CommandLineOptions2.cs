@@ -23,9 +23,9 @@ namespace RenvaTia.ApplicationCore
         {
             NDesk.Options.OptionSet optionSet = new NDesk.Options.OptionSet();
 
-            optionSet.Add("", this.HandleSingleScan);
-            optionSet.Add("", this.HandleAdditionalSubscriptionInstructions);
-            optionSet.Add("", this.HandleNonSwitchParameter);
+            optionSet.Add("n|" + RenvaTiaCommandLine.SingleScanOptionLongName + "=", this.HandleSingleScan);
+            optionSet.Add("c|" + RenvaTiaCommandLine.AdditionalSubscriptionInstructionsOptionLongName + "=", this.HandleAdditionalSubscriptionInstructions);
+            optionSet.Add("<>", this.HandleNonSwitchParameter);
 
             optionSet.Parse(args);
         }

@@ -28,7 +28,7 @@ namespace RenvaTia.ApplicationCore
             if (commandLine != null)
             {
                 NDesk.Options.OptionSet optionSet = new NDesk.Options.OptionSet();
-                optionSet.Add("", value => instanceIdOption = value);
+                optionSet.Add("instance=", value => instanceIdOption = value);
                 optionSet.Parse(commandLine.GetFreeArguments());
             }
 

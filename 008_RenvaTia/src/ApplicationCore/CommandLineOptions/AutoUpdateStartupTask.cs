@@ -28,12 +28,12 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Name of the command line option
         /// </summary>
-        public override string TaskName => "update";
+        public override string CommandName => "update";
 
         /// <summary>
         /// Execute the command
         /// </summary>
-        public override Task ProcessBatchAsync(List<string> commandArguments)
+        public override Task ExecuteAsync(List<string> commandArguments)
         {
             log.Info("Entered UpdateOptionExecutor.Execute");
 

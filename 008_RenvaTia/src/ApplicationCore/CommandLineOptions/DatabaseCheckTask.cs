@@ -22,12 +22,12 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Name of the command line option
         /// </summary>
-        public override string TaskName => "updateschema";
+        public override string CommandName => "updateschema";
 
         /// <summary>
         /// Execute the command
         /// </summary>
-        public override async Task ProcessBatchAsync(List<string> commandArguments)
+        public override async Task ExecuteAsync(List<string> commandArguments)
         {
             log.Info(nameof(ProcessBatchAsync));
             try

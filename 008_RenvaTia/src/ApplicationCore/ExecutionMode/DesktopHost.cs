@@ -66,6 +66,16 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
         public override string Name => "Desktop";
 
         /// <summary>
+        /// This mode is the UI
+        /// </summary>
+        public override bool HasUserInterface() => true;
+
+        /// <summary>
+        /// The UI runs until the user closes it
+        /// </summary>
+        public override bool IsLongRunning() => true;
+
+        /// <summary>
         /// Indicates if the desktop user interface is running
         /// </summary>
         public static bool IsActive => AppPaths.GetActiveExecutionMode() is DesktopHost || SingleInstance2.IsAnotherInstanceRunning();
@@ -74,12 +84,12 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
         /// Determines if the UI is actually in a state that is allowed to be shown.  Some modes can run in a background task,
         /// and they don't want to be allowed to show the UI until it becomes in-context.
         /// </summary>
-        public override bool ShouldShowUi => true;
+        public bool ShouldShowUi => true;
 
         /// <summary>
         /// Indicates if the UI has been opened (initialized)
         /// </summary>
-        public override bool IsWindowReady => GetMainWindow != null && GetMainWindow.IsHandleCreated;
+        public bool IsWindowReady => GetMainWindow != null && GetMainWindow.IsHandleCreated;
 
         /// <summary>
         /// The RenvaTia Window
@@ -89,7 +99,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
         /// <summary>
         /// In charge of actually putting up the RenvaTia Window
         /// </summary>
-        public override Task RunAsync()
+        public override Task ExecuteAsync()
         {
             singleInstanceMutex = new Mutex(false, "RenvaTia_SingleInstance");
             SingleInstance2.Initialize();
@@ -178,7 +188,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
         /// <summary>
         /// If an unhandled excpetion is thrown, this will be called to determine what to do.
         /// </summary>
-        public override async Task HandleUnhandledException(Exception ex, bool canIgnore, string versionCode)
+        public override async Task HandleExceptionAsync(Exception ex, bool canIgnore, string versionCode)
         {
             bool isIgnore = false;
             Task logCreationTask = Task.CompletedTask;

@@ -6,11 +6,21 @@ namespace RenvaTia.ApplicationCore.Interaction
     /// <summary>
     /// Processes a batch of items
     /// </summary>
-    public interface InteractionBase
+    public abstract class InteractionBase
     {
+        /// <summary>
+        /// Name of the command on the command line
+        /// </summary>
+        public abstract string CommandName { get; }
+
+        /// <summary>
+        /// Run the command with the arguments that follow it
+        /// </summary>
+        public abstract Task ExecuteAsync(List<string> options);
+
         /// <summary>
         /// Items arrive as strings, not as the long keys that commands use elsewhere.
         /// </summary>
-        Task ProcessBatchAsync(List<string> items);
+        public Task ProcessBatchAsync(List<string> items) => ExecuteAsync(items);
     }
 }
