@@ -389,7 +389,7 @@ namespace DalvaVel.ApiClient.Api
         {
             // The defaults apply only to orders created afterwards; existing orders keep their own
             // account data.
-            await EbayAccountUpdateDefaultsAsyncWithHttpInfo(storeId, accountSettingsRequest, apiKey);
+            await EbayAccountUpdateSettingsAsyncWithHttpInfo(storeId, accountSettingsRequest, apiKey);
         }
     }
 }
