@@ -2,7 +2,7 @@
 // that answers the calls of the DalvaVel clients (005/006) from the requests it has been sent:
 // carrier accounts it connected get ids and can be disconnected once, settings put are handed
 // back, and marketplace / order source accounts that were deactivated fail their test until
-// reactivated. Every call needs an api-key header.
+// reactivated (an order source is also deactivated by DELETE). Every call needs an api-key header.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -109,6 +109,11 @@ namespace Stubs.DalvaVelService
                         Write(context.Response, 409, "{\"message\":" + Quote(account + " is deactivated") + "}");
                         return;
                     }
+                    Write(context.Response, 204, null);
+                }
+                else if (method == "DELETE" && (m = Regex.Match(path, "^/v-beta/connections/order_sources/([^/]+)/([^/]+)$")).Success)
+                {
+                    inactiveAccounts.Add(m.Groups[1].Value + "/" + m.Groups[2].Value);
                     Write(context.Response, 204, null);
                 }
                 else if (method == "POST" && Regex.IsMatch(path, "^/v-beta/connections/(marketplaces|order_sources)/[^/]+(/access_token)?$"))

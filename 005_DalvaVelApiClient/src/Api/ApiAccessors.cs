@@ -63,11 +63,4 @@ namespace DalvaVel.ApiClient.Api
             return new ApiResponse<Object>((int) response.StatusCode, response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()), null);
         }
     }
-
-    public partial class OrderSourceAccountsApi : ApiAccessor
-    {
-        public OrderSourceAccountsApi(Configuration configuration = null) : base(configuration)
-        {
-        }
-    }
 }

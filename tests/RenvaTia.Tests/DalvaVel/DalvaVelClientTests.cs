@@ -45,6 +45,18 @@ namespace RenvaTia.Tests.DalvaVel
         }
 
         [Fact]
+        public async Task OrderSourceAccount_ConnectsAndDeactivates()
+        {
+            var api = new OrderSourceAccountsApi(Settings());
+
+            Assert.NotNull(await api.MagentoAccountConnectAsync(new MagentoAccountInformationRequest(), "key", null));
+            Guid? source = Guid.NewGuid();
+            api.MagentoAccountTest(source, "key");
+            await api.MagentoAccountDeactivateAsync(source, "key", null);
+            Assert.Equal(409, Assert.Throws<ApiException>(() => api.MagentoAccountTest(source, "key")).ErrorCode);
+        }
+
+        [Fact]
         public async Task ApiKey_RequiredArgumentAndConfiguredKeyWins()
         {
             var settings = Settings();
