@@ -29,7 +29,7 @@ namespace RenvaTia.ApplicationCore
 		/// </summary>
 		public static void Initialize(string dataPath = null, string userPath = null, string tempPath = null)
 		{
-			if (InstanceIdentity.f() == Guid.Empty)
+			if (InstanceIdentity.GetInstanceId() == Guid.Empty)
 			{
 				throw new InvalidOperationException("ApplicationInstanceID is not set.");
 			}
@@ -54,7 +54,7 @@ namespace RenvaTia.ApplicationCore
 		/// </summary>
 		public static void ScheduleCleanup()
 		{
-			InteractionState.h("Clean up unused RenvaTia files", new MethodInvoker(CleanupUnusedTemporaryDirectories), TimeSpan.FromHours(2));
+			InteractionState.RegisterRecurringAction("Clean up unused RenvaTia files", new MethodInvoker(CleanupUnusedTemporaryDirectories), TimeSpan.FromHours(2));
 		}
 
 		/// <summary>
@@ -93,7 +93,7 @@ namespace RenvaTia.ApplicationCore
 						}
 					}
 
-					if (!InteractionState.f())
+					if (!InteractionState.CanContinue())
 					{
 						return;
 					}
@@ -112,7 +112,7 @@ namespace RenvaTia.ApplicationCore
 		{
 			string path = TempRootPath;
 
-			return Path.Combine(path, InstanceIdentity.f().ToString("D"));
+			return Path.Combine(path, InstanceIdentity.GetInstanceId().ToString("D"));
 		}
 
 		/// <summary>
@@ -120,14 +120,14 @@ namespace RenvaTia.ApplicationCore
 		/// </summary>
 		public static string GetLocalInstanceFolder()
 		{
-			if (InstanceIdentity.g() == Guid.Empty)
+			if (InstanceIdentity.GetInstanceId() == Guid.Empty)
 			{
 				throw new InvalidOperationException("ApplicationInstanceID is not set.");
 			}
 
 			string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "RenvaTia");
 
-			return Path.Combine(path, InstanceIdentity.g().ToString("D"));
+			return Path.Combine(path, InstanceIdentity.GetInstanceId().ToString("D"));
 		}
 
 		/// <summary>
@@ -235,12 +235,12 @@ namespace RenvaTia.ApplicationCore
 		/// </summary>
 		private static string GetDefaultDataPath()
 		{
-			if (InstanceIdentity.g() == Guid.Empty)
+			if (InstanceIdentity.GetInstanceId() == Guid.Empty)
 			{
 				throw new InvalidOperationException("ApplicationInstanceID is not set.");
 			}
 
-			return Path.Combine(CommonRootPath, $"Instance {InstanceIdentity.g():D}");
+			return Path.Combine(CommonRootPath, $"Instance {InstanceIdentity.GetInstanceId():D}");
 		}
 
 		/// <summary>

@@ -3,6 +3,7 @@ using Selteza.Shared;
 using Selteza.Shared.Utility;
 using Selteza.Shared.Win32;
 using log4net;
+using RenvaTia.ApplicationCore.Logging;
 
 namespace RenvaTia.ApplicationCore
 {

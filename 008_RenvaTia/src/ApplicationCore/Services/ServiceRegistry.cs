@@ -58,7 +58,7 @@ namespace RenvaTia.ApplicationCore.Services
         /// </summary>
         public static string GetServiceName(ServiceStatusKind serviceType)
         {
-            return BuildServiceName(serviceType, InstanceIdentity.GetInstanceID());
+            return BuildServiceName(serviceType, InstanceIdentity.GetInstanceId());
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace RenvaTia.ApplicationCore.Services
         /// </summary>
         public static string GetServiceKey(ServiceStatusKind serviceType)
         {
-            return BuildServiceKey(serviceType, InstanceIdentity.GetInstanceID());
+            return BuildServiceKey(serviceType, InstanceIdentity.GetInstanceId());
         }
 
         /// <summary>

@@ -12,13 +12,13 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
     public class BackgroundServiceRunner : IHostController
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(BackgroundServiceRunner));
-        private readonly ServiceDescriptor service;
+        private readonly RenvaTiaServiceBase service;
         private ManualResetEvent signalShutdown = new ManualResetEvent(false);
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public BackgroundServiceRunner(ServiceDescriptor service)
+        public BackgroundServiceRunner(RenvaTiaServiceBase service)
         {
             if (service == null)
             {
@@ -31,7 +31,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
         /// <summary>
         /// The service the host is exposing
         /// </summary>
-        public ServiceDescriptor GetHostService() => service;
+        public RenvaTiaServiceBase GetHostService() => service;
 
         /// <summary>
         /// Start the service that is being hosted

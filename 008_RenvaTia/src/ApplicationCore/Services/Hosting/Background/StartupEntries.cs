@@ -17,7 +17,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
         /// <summary>
         /// Host the background process with the given host
         /// </summary>
-        public static bool RunExclusiveService(ServiceDescriptor service)
+        public static bool RunExclusiveService(RenvaTiaServiceBase service)
         {
             if (service == null)
             {
@@ -60,7 +60,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
         /// </summary>
         public static void LaunchAllInstances()
         {
-            foreach (LabeledValue<BackgroundService> instance in EnumDescriptions.GetValues<BackgroundService>())
+            foreach (LabeledValue<ServiceStatusKind> instance in EnumDescriptions.GetValues<ServiceStatusKind>())
             {
                 Process.Start(AppPaths.GetEntryAssemblyLocation(), "-n" + instance.GetDescription()).Dispose();
             }
@@ -70,14 +70,14 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
         /// Sets a global event with the event name being the same as the service name,
         /// letting the hosted service know it should exit
         /// </summary>
-        public static bool SignalDefaultService(BackgroundService service) =>
+        public static bool SignalDefaultService(ServiceStatusKind service) =>
             SignalServiceEvent(service, InstanceIdentity.GetInstanceId());
 
         /// <summary>
         /// Sets a global event with the event name being built from the service and the given id,
         /// letting the hosted service know it should exit
         /// </summary>
-        public static bool SignalServiceEvent(BackgroundService service, Guid instanceID)
+        public static bool SignalServiceEvent(ServiceStatusKind service, Guid instanceID)
         {
             string eventName = ServiceRegistry.BuildServiceName(service, instanceID);
 
@@ -104,7 +104,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
         /// </summary>
         public static bool SignalAllServicesById(Guid instanceID)
         {
-            return EnumDescriptions.GetValues<BackgroundService>()
+            return EnumDescriptions.GetValues<ServiceStatusKind>()
                 .Select(x => x.Value)
                 .Select(x => SignalServiceEvent(x, instanceID))
                 .Aggregate((x, y) => x & y);

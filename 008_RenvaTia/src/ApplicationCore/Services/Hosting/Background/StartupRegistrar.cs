@@ -13,11 +13,11 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
 				key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Selteza.Shared.Threading.ResourceLookup.GetString("", resourceId), true);
 				try
 				{
-					using (System.Collections.Generic.IEnumerator<RenvaTia.ApplicationCore.Services.Hosting.Background.ServiceDescriptor> enumerator = RenvaTia.ApplicationCore.Services.ServiceRegistry.GetServices().GetEnumerator())
+					using (System.Collections.Generic.IEnumerator<RenvaTia.ApplicationCore.Services.RenvaTiaServiceBase> enumerator = RenvaTia.ApplicationCore.Services.ServiceRegistry.GetServices().GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
-							RenvaTia.ApplicationCore.Services.Hosting.Background.ServiceDescriptor service = enumerator.Current;
+							RenvaTia.ApplicationCore.Services.RenvaTiaServiceBase service = enumerator.Current;
 							key.SetValue(service.ServiceName, RenvaTia.AppPaths.GetExecutablePath() + Selteza.Shared.Threading.ResourceLookup.GetString("", resourceId) + Selteza.Shared.Utility.EnumDescriptions.GetDescription(service.ServiceType));
 						}
 					}
@@ -42,7 +42,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
 			int resourceId = 11;
 			log.Info(Selteza.Shared.Threading.ResourceLookup.GetString("", resourceId));
 			RenvaTia.ApplicationCore.Services.Hosting.Background.StartupEntries.Unregister();
-			foreach (RenvaTia.ApplicationCore.Services.Hosting.Background.ServiceDescriptor service in RenvaTia.ApplicationCore.Services.ServiceRegistry.GetServices())
+			foreach (RenvaTia.ApplicationCore.Services.RenvaTiaServiceBase service in RenvaTia.ApplicationCore.Services.ServiceRegistry.GetServices())
 			{
 				readKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Selteza.Shared.Threading.ResourceLookup.GetString("", resourceId), false);
 				try

@@ -30,7 +30,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Windows
         /// <summary>
         /// Get the service base
         /// </summary>
-        public RenvaTiaServiceBase GetHostService => renvaTiaServiceBase;
+        public RenvaTiaServiceBase GetHostService() => renvaTiaServiceBase;
 
         /// <summary>
         /// Starts the windows service host

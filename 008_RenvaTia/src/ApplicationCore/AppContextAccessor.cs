@@ -1,0 +1,22 @@
+using System;
+using System.Linq;
+
+namespace RenvaTia.ApplicationCore
+{
+    /// <summary>
+    /// Facts about how this process of the program came to be started
+    /// </summary>
+    public static class AppContextAccessor
+    {
+        /// <summary>
+        /// Whether this process was started by the program relaunching itself (after a crash it recovers from, with /crashcount)
+        /// </summary>
+        public static bool IsMaintenanceAndRelaunchInProgress() =>
+            Environment.GetCommandLineArgs().Skip(1).Any(x => x.Contains("crashcount"));
+
+        /// <summary>
+        /// Whether this process was started to reset the user interface mode. No path of this version relaunches for that.
+        /// </summary>
+        public static bool IsUiModeReset() => false;
+    }
+}
