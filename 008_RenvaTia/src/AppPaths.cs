@@ -37,7 +37,7 @@ namespace RenvaTia
         /// <summary>
         /// Main window of the desktop execution mode RenvaTia is currently executing in
         /// </summary>
-        public static MainForm GetStartupExecutionMode()
+        public static MainForm GetMainWindow()
         {
             if (GetActiveExecutionMode() is DesktopHost desktopHost)
             {

@@ -241,7 +241,7 @@ namespace RenvaTia.ApplicationCore
             // The execution mode is checked on each resolve, not once at registration.
             builder.Register<UserService2>((c, parameters) =>
             {
-                if (AppPaths.GetActiveExecutionMode().IsUIDisplayed())
+                if (AppPaths.GetActiveExecutionMode().HasUserInterface())
                 {
                     return c.Resolve<StaticUserAccess>();
                 }

@@ -211,7 +211,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
 
                 try
                 {
-                    new WindowInteropHelper(dlg).Owner = AppPaths.GetStartupExecutionMode()?.Handle ?? IntPtr.Zero;
+                    new WindowInteropHelper(dlg).Owner = AppPaths.GetMainWindow()?.Handle ?? IntPtr.Zero;
                 }
                 catch (ObjectDisposedException)
                 {

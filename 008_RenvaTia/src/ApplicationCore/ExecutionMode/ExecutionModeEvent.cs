@@ -73,6 +73,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
             sync = SynchronizationContext.Current;
 
             // Initialize static subsystems
+            ApplicationContainer.Initialize(builder => { });
             PlatformInfo.Initialize();
             DependencyInjectionDiscoveryInformation.ConfigInformation = new DependencyInjectionConfigInformation();
             DependencyInjectionDiscoveryInformation.ConfigInformation.AddAssembly(Assembly.GetExecutingAssembly());

@@ -245,7 +245,7 @@ namespace RenvaTia.Stores.Content.Panels
                 .SelectMany(x => Observable.FromAsync(() => GetMap(x.Address, x.Size)))
                 // Avoid deadlock - aka able to do async/await, while still having it run on the
                 // main thread.
-                .ObserveOn(new ResourceLookup(() => AppPaths.GetStartupExecutionMode()).GetScheduler())
+                .ObserveOn(new ResourceLookup(() => AppPaths.GetMainWindow()).GetScheduler())
                 .Subscribe(DisplayResult);
         }
 
