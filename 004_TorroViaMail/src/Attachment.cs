@@ -90,18 +90,18 @@ namespace TorroVia.Mail {
 		public string Filename {
 			get { 
 				string filename = "";
-				MimeField field = GetField("content-disposition");
-				if (field != null) {
-					int p = field.Find("filename");
+				MimeField @field = GetField("content-disposition");
+				if (@field != null) {
+					int p = @field.Find("filename");
 					if (p > -1) {
-						filename = field[p].Value;
+						filename = @field[p].Value;
 					}
 					else {
-						field = GetField("content-type");
-						if (field != null) {
-							p = field.Find("name");
+						@field = GetField("content-type");
+						if (@field != null) {
+							p = @field.Find("name");
 							if (p > -1) {
-								filename = field[p].Value;
+								filename = @field[p].Value;
 							}
 						}
 					}
@@ -113,17 +113,17 @@ namespace TorroVia.Mail {
 		public string ContentType {
 			get { 
 				string contenttype = "";
-				MimeField field = GetField("content-type");
-				if (field != null && field.Count > 0) {
-					contenttype = field[0].Name;
+				MimeField @field = GetField("content-type");
+				if (@field != null && @field.Count > 0) {
+					contenttype = @field[0].Name;
 				}
 				return contenttype;
 			}
 			set {
-				MimeField field = GetField("content-type");
-				if (field != null) {
+				MimeField @field = GetField("content-type");
+				if (@field != null) {
 					if (value != null && value.Length > 0) {
-						field.Value = value;
+						@field.Value = value;
 					}
 					else {
 						_header.Remove("content-type");
@@ -131,10 +131,10 @@ namespace TorroVia.Mail {
 				}
 				else {
 					if (value != null && value.Length > 0) {
-						field = new MimeField();
-						field.Name = "content-type";
-						field.Value = value;
-						_header.Add(field);
+						@field = new MimeField();
+						@field.Name = "content-type";
+						@field.Value = value;
+						_header.Add(@field);
 					}
 				}
 			}
@@ -143,9 +143,9 @@ namespace TorroVia.Mail {
 		public string ContentTransferEncoding {
 			get { 
 				string cte = "";
-				MimeField field = GetField("content-transfer-encoding");
-				if (field != null) {
-					cte = field.Value;
+				MimeField @field = GetField("content-transfer-encoding");
+				if (@field != null) {
+					cte = @field.Value;
 				}
 				return cte;
 			}

@@ -53,6 +53,30 @@ namespace TorroVia.Mail {
             }
         }
         /// <summary>
+        /// Writes the whole array at the current position.
+        /// </summary>
+        public void Write(byte[] buffer) {
+            if (buffer != null) {
+                Write(buffer, 0, buffer.Length);
+            }
+        }
+        /// <summary>
+        /// Empties the buffer.
+        /// </summary>
+        public void Clear() {
+            _buffer = new byte[0];
+            _length = 0;
+            _position = 0;
+        }
+        /// <summary>
+        /// Gets the byte at index within the data.
+        /// </summary>
+        public byte this[int index] {
+            get {
+                return _buffer[index];
+            }
+        }
+        /// <summary>
         /// The API for cutting a block of bytes out of the array
         /// </summary>
         /// <param name="offset">The offset within the array to start cutting out</param>
@@ -71,7 +95,7 @@ namespace TorroVia.Mail {
                 byte[] buffer = new byte[count];
                 // Everything after offset+count is kept as the new buffer content; any bytes
                 // before offset are dropped along with the cut block.
-                int framingcount = _buffer.Length - (offset + count);
+                int framingcount = _length - (offset + count);
                 byte[] framingBuffer = new byte[framingcount];
 
                 Array.Copy(_buffer, offset, buffer, 0, count);
@@ -87,7 +111,7 @@ namespace TorroVia.Mail {
             }
             else {
                 byte[] buffer = new byte[count];
-                int framingcount = _buffer.Length - (offset + count);
+                int framingcount = _length - (offset + count);
                 byte[] framingBuffer = new byte[framingcount];
 
                 Array.Copy(_buffer, offset, buffer, 0, count);

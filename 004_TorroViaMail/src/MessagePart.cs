@@ -168,19 +168,19 @@ namespace TorroVia.Mail {
         public string ContentType {
             get {
                 string ctype = "";
-                MimeField field = GetField("content-type");
-                if ((field != null) && (field.Count > 0)) {
+                MimeField @field = GetField("content-type");
+                if ((@field != null) && (@field.Count > 0)) {
                     // The content type is taken as the name of the field's first variable, so
                     // parameters such as the boundary are not part of the returned value.
-                    ctype = field[0].Name;
+                    ctype = @field[0].Name;
                 }
                 return ctype;
             }
             set {
-                MimeField field = GetField("content-type");
-                if (field != null) {
+                MimeField @field = GetField("content-type");
+                if (@field != null) {
                     if ((value != null) && (value.Length > 0)) {
-                        field.Value = value;
+                        @field.Value = value;
                     }
                     else {
                         // Setting null or empty removes the whole content-type field, the boundary
@@ -190,10 +190,10 @@ namespace TorroVia.Mail {
                 }
                 else {
                     if ((value != null) && (value.Length > 0)) {
-                        field = new MimeField();
-                        field.Name = "content-type";
-                        field.Value = value;
-                        _header.Add(field);
+                        @field = new MimeField();
+                        @field.Name = "content-type";
+                        @field.Value = value;
+                        _header.Add(@field);
                     }
                 }
             }

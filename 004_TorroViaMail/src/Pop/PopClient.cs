@@ -326,7 +326,7 @@ namespace TorroVia.Mail.Pop
 			// do initial ssl negotiation
 			if(_mailsslsecurity==MailSSLSecurity.Implicit)
 			{
-				_tcp.SecureProtocol=SecureProtocol.TLSv1;
+				_tcp.SecureProtocol=SecureProtocol.Tls;
 				_tcp.Negotiate(servername, false);
 			}
 
@@ -339,7 +339,7 @@ namespace TorroVia.Mail.Pop
 				PopResponse response=_protocol.GetResponse();
 				if(response.Success)
 				{
-					_tcp.SecureProtocol=SecureProtocol.TLSv1;
+					_tcp.SecureProtocol=SecureProtocol.Tls;
 					_tcp.Negotiate(servername, false);
 				}
 				else
@@ -695,9 +695,9 @@ namespace TorroVia.Mail.Pop
 				{
 					message=new MailMessage();
 					// retrieve the dot terminated header block
-					byte[] data=_protocol.Tcp.Search(Encoding.Default.GetBytes("\r\n\r\n"));
+					byte[] data=_protocol.Tcp.Search(System.Text.Encoding.Default.GetBytes("\r\n\r\n"));
 					message.ProcessData(data, 0, data.Length);
-					_protocol.Tcp.Search(Encoding.Default.GetBytes(".\r\n"));
+					_protocol.Tcp.Search(System.Text.Encoding.Default.GetBytes(".\r\n"));
 				}
 				else
 					throw new PopException(response);
@@ -774,7 +774,7 @@ namespace TorroVia.Mail.Pop
 								MessagesProgress(this, new ProgressEventArgs(0, totalbytes, 1, totalbytesretrieved));
 						}
 
-						_protocol.Tcp.Search(Encoding.Default.GetBytes(".\r\n"));
+						_protocol.Tcp.Search(System.Text.Encoding.Default.GetBytes(".\r\n"));
 					
 						if(delete)
 						{
@@ -1063,7 +1063,7 @@ namespace TorroVia.Mail.Pop
 				bool complete=false;
 
 				int totalbytestoretrieve=bytes;
-				byte[] workdata=Encoding.Default.GetBytes("\r\n");
+				byte[] workdata=System.Text.Encoding.Default.GetBytes("\r\n");
 				ByteBuffer buffer=new ByteBuffer();
 				int bytesretrieved=0;
 

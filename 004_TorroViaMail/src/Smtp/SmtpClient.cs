@@ -728,7 +728,7 @@ namespace TorroVia.Mail.Smtp {
 								   IPEndPoint localbind) 
 		{
 			Reset();
-			if(_proxy.Type != MailProxyType.NoProxy) 
+			if(_proxy.Type != MailProxyType.None) 
 			{
 				// create a socket with the specified proxy type
 				IProxy proxy = null;
@@ -1723,12 +1723,12 @@ namespace TorroVia.Mail.Smtp {
 						bb.Write(buf, 0, read);
 
 						// pull off packets 
-						while((lastpos = bb.Search(Encoding.Default.GetBytes("\r\n."), 0)) > -1) 
+						while((lastpos = bb.Search(System.Text.Encoding.Default.GetBytes("\r\n."), 0)) > -1) 
 						{
 							response1 = bb.Cut(0, lastpos + 3);		
 							// send the data
 							_protocol.Tcp.Write(response1, 0, response1.Length);
-							_protocol.Tcp.Write(Encoding.Default.GetBytes("."), 0, 1);
+							_protocol.Tcp.Write(System.Text.Encoding.Default.GetBytes("."), 0, 1);
 							sent += response1.Length;
 
 							// send the byte progress event

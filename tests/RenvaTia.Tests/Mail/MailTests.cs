@@ -1,0 +1,66 @@
+using System.ComponentModel;
+using System.IO;
+using System.Text;
+using TorroVia.Mail;
+using TorroVia.Mail.Pop;
+using TorroVia.Mail.Smtp;
+using Xunit;
+
+namespace RenvaTia.Tests.Mail
+{
+    public class MailTests
+    {
+        [Fact]
+        public void ComposedMessageWithAttachmentRendersAsMimeAndLoadsBack()
+        {
+            byte[] data = new byte[300];
+            for (int i = 0; i < data.Length; i++) data[i] = (byte)(i * 7);
+
+            var composer = new MailComposer();
+            composer.From = new EmailAddress("shop@example.com");
+            composer.To.Add("buyer@example.com");
+            composer.Subject = "Your order";
+            composer.Body.AddText("Thank you for your order.");
+            composer.AddFileAttachment(new MemoryStream(data), "label.bin", "application/octet-stream");
+
+            var rendered = new MemoryStream();
+            composer.Compose().Store(rendered);
+            string mime = Encoding.Default.GetString(rendered.ToArray());
+
+            Assert.Contains("multipart/mixed", mime);
+            Assert.Contains("Content-Transfer-Encoding: base64", mime);
+            Assert.Contains("Subject: Your order", mime);
+
+            var loaded = new MailMessage();
+            rendered.Position = 0;
+            loaded.Load(rendered);
+            Assert.Equal("Your order", loaded.Subject);
+            Assert.Equal(1, loaded.Attachments.Count);
+            Assert.Equal("label.bin", loaded.Attachments[0].Filename);
+            var saved = new MemoryStream();
+            loaded.Attachments[0].Save(saved);
+            Assert.Equal(data, saved.ToArray());
+        }
+
+        [Fact]
+        public void ByteBufferCutLeavesOnlyTheUncutData()
+        {
+#pragma warning disable 612
+            var buffer = new ByteBuffer();
+#pragma warning restore 612
+            buffer.Write(Encoding.ASCII.GetBytes("line one\r\n."), 0, 11);
+
+            Assert.Equal("line one\r\n", Encoding.ASCII.GetString(buffer.Cut(0, 10)));
+            Assert.Equal(1, buffer.Length);
+            Assert.Equal((byte)'.', buffer[0]);
+        }
+
+        [Fact]
+        public void SmtpAndPopClientsRefuseToStartWithoutALicence()
+        {
+            Assert.Throws<LicenseException>(() => new SmtpClient());
+            Assert.Throws<LicenseException>(() => new TorroVia.Mail.Smtp.Secure.SmtpSSLClient());
+            Assert.Throws<LicenseException>(() => new PopClient());
+        }
+    }
+}
