@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 using RenvaTia.SqlServer.ApplicationLocks;
 using RenvaTia.SqlServer.General;
-using RenvaTia.SqlServer.MappedObjects;
 using RenvaTia.SqlServer.Filters;
 using System.Data.SqlTypes;
 using System.Diagnostics;

@@ -39,6 +39,6 @@ public partial class PurgeProcedures
     [SqlProcedure]
     public static void PurgeAbandonedResources(SqlDateTime olderThan, SqlDateTime runUntil, SqlBoolean softDelete)
     {
-        AbandonedResourcePurger.Execute(get_PurgeAbandonedResourcesCommandText(), purgeAppLockName, olderThan, runUntil, softDelete);
+        PurgeExecutor.Execute(PurgeAbandonedResourcesCommandText, purgeAppLockName, olderThan, runUntil, softDelete);
     }
 }

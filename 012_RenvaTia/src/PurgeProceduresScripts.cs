@@ -7,7 +7,7 @@ public partial class PurgeProcedures
     [SqlProcedure]
     public static void PurgeDownloads(SqlDateTime olderThan, SqlDateTime runUntil, SqlBoolean softDelete)
     {
-        PurgeExecutor.RunCommandWithDeletablesItems(PurgeDownloadsCommandText, "", olderThan, runUntil, softDelete);
+        PurgeExecutor.Execute(PurgeDownloadsCommandText, "", olderThan, runUntil, softDelete);
     }
 
     /// <summary>
@@ -24,6 +24,6 @@ public partial class PurgeProcedures
     [SqlProcedure]
     public static void PurgePrintResult(SqlDateTime olderThan, SqlDateTime runUntil, SqlBoolean softDelete)
     {
-        PurgeExecutor.RunCommandWithDeletablesItems(PurgePrintResultCommandText, "", olderThan, runUntil, softDelete);
+        PurgeExecutor.Execute(PurgePrintResultCommandText, "", olderThan, runUntil, softDelete);
     }
 }

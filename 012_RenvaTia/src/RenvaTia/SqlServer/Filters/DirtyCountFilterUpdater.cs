@@ -1,5 +1,4 @@
 using System;
-using RenvaTia.SqlServer.Filters.Definitions;
 
 namespace RenvaTia.SqlServer.Filters
 {

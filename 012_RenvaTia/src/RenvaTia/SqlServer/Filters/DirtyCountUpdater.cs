@@ -13,7 +13,7 @@ namespace RenvaTia.SqlServer.Filters
         public DirtyCountUpdater()
         {
             EnforceTimeLimit = false;
-            timeLimit = TimeSpan.FromMilliseconds(5);
+            PollInterval = TimeSpan.FromMilliseconds(5);
          
             Set_Filter0_Nodes_Where_Needed = "";
             Mark_Filter0_Nodes_for_Full_Recount = "";

@@ -71,7 +71,7 @@ namespace RenvaTia.SqlServer.Data.Auditing
                 return AuditState.Disabled;
             }
 
-            TriggerContext context = SqlContext.TriggerContext;
+            SqlTriggerContext context = SqlContext.TriggerContext;
 
             // We need to determine if we are the trigger that inserted Audit.  We have to ask for its audit, and not audit it, so its correctly enabled when its removed from RenvaTia bAudit is on.
             if (context?.TriggerAction == TriggerAction.Insert)

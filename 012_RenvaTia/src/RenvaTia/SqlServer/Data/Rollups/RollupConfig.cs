@@ -10,7 +10,7 @@ namespace RenvaTia.SqlServer.Data.Rollups
         private string rollupName;
         private List<string> columnNames;
         private string tableName;
-        private RollupPolicy policy;
+        private RollupCalculation policy;
         private bool enabled;
 
         public RollupConfig()
@@ -48,12 +48,12 @@ namespace RenvaTia.SqlServer.Data.Rollups
             tableName = value;
         }
 
-        public RollupPolicy GetPolicy()
+        public RollupCalculation GetPolicy()
         {
             return policy;
         }
 
-        public void SetPolicy(RollupPolicy value)
+        public void SetPolicy(RollupCalculation value)
         {
             policy = value;
         }

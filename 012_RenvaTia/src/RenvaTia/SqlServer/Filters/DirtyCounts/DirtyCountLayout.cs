@@ -133,7 +133,7 @@ namespace RenvaTia.SqlServer.Filters.DirtyCounts
         {
             byte[] bytes = new byte[ByteSize(buffer.Length)];
             buffer.CopyTo(bytes, 0);
-            return bytes.Reverse().SkipWhile(b => b == 0).ToArray();
+            return Enumerable.Reverse(bytes).SkipWhile(b => b == 0).ToArray();
         }
 
         /// <summary>
