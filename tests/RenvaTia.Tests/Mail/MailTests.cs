@@ -43,6 +43,21 @@ namespace RenvaTia.Tests.Mail
         }
 
         [Fact]
+        public void UuencodedBlockInAPlainBodyBecomesAnAttachment()
+        {
+            string raw = "From: shop@example.com\r\nSubject: Note\r\n\r\nSee the note.\r\nbegin 644 cat.txt\r\n#0V%T\r\n`\r\nend\r\n";
+            var message = new MailMessage();
+            message.Load(new MemoryStream(Encoding.ASCII.GetBytes(raw)));
+
+            Assert.Equal(1, message.Attachments.Count);
+            Assert.Equal("cat.txt", message.Attachments[0].Filename);
+            Assert.DoesNotContain("begin", message.Body);
+            var saved = new MemoryStream();
+            message.Attachments[0].Save(saved);
+            Assert.Equal("Cat", Encoding.ASCII.GetString(saved.ToArray()));
+        }
+
+        [Fact]
         public void ByteBufferCutLeavesOnlyTheUncutData()
         {
 #pragma warning disable 612

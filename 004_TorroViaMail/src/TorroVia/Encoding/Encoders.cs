@@ -173,7 +173,7 @@ namespace TorroVia.Encoding
 				int count = (line[0] - 32) & 63;
 				byte[] bytes = new byte[line.Length * 3 / 4 + 3];
 				int n = 0;
-				for (int i = 1; i + 3 < line.Length + 3 && n < count; i += 4)
+				for (int i = 1; i < line.Length && n < count; i += 4)
 				{
 					int[] c = new int[4];
 					for (int k = 0; k < 4; k++)
