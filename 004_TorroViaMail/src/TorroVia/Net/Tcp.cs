@@ -67,10 +67,15 @@ namespace TorroVia.Net
 			}
 			else
 			{
-				_socket = new Socket(SocketType.Stream, ProtocolType.Tcp);
+				// Any address with port 0 (what the clients pass by default) binds nothing.
 				if (_localbind != null && !(_localbind.Address.Equals(IPAddress.Any) && _localbind.Port == 0))
 				{
+					_socket = new Socket(_localbind.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
 					_socket.Bind(_localbind);
+				}
+				else
+				{
+					_socket = new Socket(SocketType.Stream, ProtocolType.Tcp);
 				}
 				_socket.Connect(host, port);
 			}
