@@ -111,7 +111,7 @@ namespace RenvaTia
                 }
 
                 await GetActiveExecutionMode().ExecuteAsync().ConfigureAwait(true);
-                log.InfoFormat("'{0}' exiting gracefully.", ConnectionMonitor.ReconnectCount());
+                log.InfoFormat("'{0}' exiting gracefully.", ConnectionMonitor.ReconnectCount);
             }
             catch (FileNotFoundException ex)
             {
