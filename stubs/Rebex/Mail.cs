@@ -1,0 +1,132 @@
+// Stand-in for Rebex.Mail and Rebex.Mime (a paid library): a received message, its attachments and alternate views,
+// and address parsing, read through MimeKit.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using MimeKit;
+using Rebex.Mime;
+using Rebex.Mime.Headers;
+
+namespace Rebex.Mail
+{
+    public class MailMessage
+    {
+        private readonly MimeMessage message;
+
+        internal MailMessage(MimeMessage message)
+        {
+            this.message = message;
+            var parts = message.BodyParts.OfType<MimePart>().ToList();
+            Attachments = parts.Where(IsAttachment).Select(p => new Attachment(p)).ToList();
+            AlternateViews = parts.Where(p => !IsAttachment(p)).Select(p => new AlternateView(p)).ToList();
+        }
+
+        public string Subject => message.Subject ?? string.Empty;
+
+        public IList<Attachment> Attachments { get; }
+
+        public IList<AlternateView> AlternateViews { get; }
+
+        private static bool IsAttachment(MimePart part) => part.IsAttachment || part.FileName != null;
+
+        internal static string MediaTypeOf(MimePart part) => part.ContentType.MimeType.ToLowerInvariant();
+
+        internal static Stream ContentOf(MimePart part)
+        {
+            var stream = new MemoryStream();
+            part.Content?.DecodeTo(stream);
+            stream.Position = 0;
+            return stream;
+        }
+
+        internal static string TextOf(MimePart part)
+        {
+            if (part is TextPart text)
+            {
+                return text.Text;
+            }
+
+            using (var stream = (MemoryStream) ContentOf(part))
+            {
+                return (part.ContentType.CharsetEncoding ?? Encoding.UTF8).GetString(stream.ToArray());
+            }
+        }
+    }
+
+    public class Attachment
+    {
+        private readonly MimePart part;
+
+        internal Attachment(MimePart part)
+        {
+            this.part = part;
+        }
+
+        public string DisplayName => part.FileName ?? string.Empty;
+
+        public string MediaType => MailMessage.MediaTypeOf(part);
+
+        public Rebex.Mime.Headers.ContentDisposition ContentDisposition =>
+            new Rebex.Mime.Headers.ContentDisposition(string.Equals(part.ContentDisposition?.Disposition, MimeKit.ContentDisposition.Inline, StringComparison.OrdinalIgnoreCase));
+
+        public string ContentString => MailMessage.TextOf(part);
+
+        public Stream GetContentStream() => MailMessage.ContentOf(part);
+    }
+
+    public class AlternateView
+    {
+        private readonly MimePart part;
+
+        internal AlternateView(MimePart part)
+        {
+            this.part = part;
+        }
+
+        public string MediaType => MailMessage.MediaTypeOf(part);
+
+        public string ContentString => MailMessage.TextOf(part);
+
+        public Stream GetContentStream() => MailMessage.ContentOf(part);
+    }
+}
+
+namespace Rebex.Mime
+{
+    public class MimeException : Exception
+    {
+        public MimeException(string message, Exception innerException) : base(message, innerException) { }
+    }
+}
+
+namespace Rebex.Mime.Headers
+{
+    public class ContentDisposition
+    {
+        internal ContentDisposition(bool inline)
+        {
+            Inline = inline;
+        }
+
+        public bool Inline { get; }
+    }
+
+    public class MailAddress
+    {
+        public MailAddress(string address)
+        {
+            try
+            {
+                Address = MailboxAddress.Parse(address).Address;
+            }
+            catch (ParseException ex)
+            {
+                throw new MimeException(ex.Message, ex);
+            }
+        }
+
+        public string Address { get; }
+    }
+}
