@@ -115,11 +115,17 @@ namespace Rebex.Mime.Headers
 
     public class MailAddress
     {
+        private static readonly ParserOptions Strict = new ParserOptions
+        {
+            AddressParserComplianceMode = RfcComplianceMode.Strict,
+            AllowAddressesWithoutDomain = false,
+        };
+
         public MailAddress(string address)
         {
             try
             {
-                Address = MailboxAddress.Parse(address).Address;
+                Address = MailboxAddress.Parse(Strict, address).Address;
             }
             catch (ParseException ex)
             {
