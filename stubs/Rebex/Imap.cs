@@ -118,12 +118,11 @@ namespace Rebex.Net
             Session.Call(() =>
             {
                 SearchQuery query = parameters.Aggregate(SearchQuery.All, (all, parameter) => all.And(parameter.Query));
-                var found = set.Ranges.SelectMany(range => SelectedFolder.Search(range, query)).ToList();
-                return List(found, fields);
+                return List(set.Ranges.Select(range => SelectedFolder.Search(range, query)), fields);
             }, Fail);
 
         public ImapMessageCollection GetMessageList(ImapMessageSet set, ImapListFields fields) =>
-            Session.Call(() => List(set.Ranges.SelectMany(range => range).ToList(), fields), Fail);
+            Session.Call(() => List(set.Ranges, fields), Fail);
 
         public MailMessage GetMailMessage(string uniqueId) =>
             Session.Call(() =>
@@ -169,18 +168,17 @@ namespace Rebex.Net
         private IMailFolder GetFolder(string name) =>
             string.Equals(name, "INBOX", StringComparison.OrdinalIgnoreCase) ? client.Inbox : client.GetFolder(name);
 
-        private ImapMessageCollection List(IList<UniqueId> uids, ImapListFields fields)
+        /// Fetches the given sets of UIDs (ranges are sent as ranges, never spelled out).
+        private ImapMessageCollection List(IEnumerable<IList<UniqueId>> sets, ImapListFields fields)
         {
             var result = new ImapMessageCollection();
-            if (uids.Count == 0)
-            {
-                return result;
-            }
-
             var items = MessageSummaryItems.UniqueId | ((fields & ImapListFields.Envelope) != 0 ? MessageSummaryItems.Envelope : 0);
-            foreach (IMessageSummary summary in SelectedFolder.Fetch(uids, items))
+            foreach (IList<UniqueId> uids in sets.Where(uids => uids.Count > 0))
             {
-                result.Add(new ImapMessageInfo(ImapMessageSet.BuildUniqueId(folder.UidValidity, summary.UniqueId.Id)));
+                foreach (IMessageSummary summary in SelectedFolder.Fetch(uids, items))
+                {
+                    result.Add(new ImapMessageInfo(ImapMessageSet.BuildUniqueId(folder.UidValidity, summary.UniqueId.Id)));
+                }
             }
             return result;
         }
