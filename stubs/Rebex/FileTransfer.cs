@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
@@ -68,12 +69,11 @@ namespace Rebex.Net
             set => client.Config.DataConnectionType = value ? FtpDataConnectionType.AutoPassive : FtpDataConnectionType.AutoActive;
         }
 
-        /// Connects (and negotiates TLS) without logging in; Login then opens the session with the credentials.
+        /// Checks that an FTP server greets (over TLS for implicit security); FluentFTP logs in as it connects, so Login opens the session.
         public void Connect(string serverName, int serverPort, SslMode security)
         {
             client.Host = serverName;
             client.Port = serverPort;
-            client.Credentials = null;
             client.Config.EncryptionMode = security == SslMode.Implicit ? FtpEncryptionMode.Implicit :
                 security == SslMode.Explicit ? FtpEncryptionMode.Explicit : FtpEncryptionMode.None;
             if (security != SslMode.None)
@@ -82,7 +82,16 @@ namespace Rebex.Net
             }
             client.Config.ConnectTimeout = client.Config.ReadTimeout = Timeout;
             client.Config.DataConnectionConnectTimeout = client.Config.DataConnectionReadTimeout = Timeout;
-            Transfer.Call(() => client.Connect());
+            Transfer.Call(() => Transfer.Greet(serverName, serverPort, Timeout, "220", stream =>
+            {
+                if (security != SslMode.Implicit)
+                {
+                    return stream;
+                }
+                var tls = new SslStream(stream, false, (sender, certificate, chain, errors) => CertificateVerifier.Default.Verify(errors));
+                tls.AuthenticateAsClient(serverName, null, client.Config.SslProtocols, false);
+                return tls;
+            }));
         }
 
         public Task ConnectAsync(string serverName, int serverPort, SslMode security) =>
@@ -91,7 +100,6 @@ namespace Rebex.Net
         public void Login(string userName, string password) =>
             Transfer.Call(() =>
             {
-                client.Disconnect();
                 client.Credentials = new NetworkCredential(userName, password);
                 client.Connect();
             });
@@ -137,22 +145,7 @@ namespace Rebex.Net
         public void Connect(string serverName, int serverPort) =>
             Transfer.Call(() =>
             {
-                using (var tcp = new TcpClient())
-                {
-                    if (!tcp.ConnectAsync(serverName, serverPort).Wait(Timeout))
-                    {
-                        throw new TimeoutException("Connecting to " + serverName + ":" + serverPort + " timed out.");
-                    }
-                    tcp.ReceiveTimeout = Timeout;
-                    using (var reader = new StreamReader(tcp.GetStream(), Encoding.ASCII))
-                    {
-                        string banner = reader.ReadLine();
-                        if (banner == null || !banner.StartsWith("SSH-", StringComparison.Ordinal))
-                        {
-                            throw new IOException("The server at " + serverName + ":" + serverPort + " is not an SSH server.");
-                        }
-                    }
-                }
+                Transfer.Greet(serverName, serverPort, Timeout, "SSH-", stream => stream);
                 host = serverName;
                 port = serverPort;
             });
@@ -225,6 +218,27 @@ namespace Rebex.Net
                 list.Add(item);
             }
             return list;
+        }
+
+        /// Opens a connection and checks that the server's first line starts as expected.
+        internal static void Greet(string host, int port, int timeout, string expected, Func<Stream, Stream> secure)
+        {
+            using (var tcp = new TcpClient())
+            {
+                if (!tcp.ConnectAsync(host, port).Wait(timeout))
+                {
+                    throw new TimeoutException("Connecting to " + host + ":" + port + " timed out.");
+                }
+                tcp.ReceiveTimeout = timeout;
+                using (var reader = new StreamReader(secure(tcp.GetStream()), Encoding.ASCII))
+                {
+                    string greeting = reader.ReadLine();
+                    if (greeting == null || !greeting.StartsWith(expected, StringComparison.Ordinal))
+                    {
+                        throw new IOException("The server at " + host + ":" + port + " did not answer as expected: " + greeting);
+                    }
+                }
+            }
         }
 
         internal static void Check(bool success, string remotePath)
