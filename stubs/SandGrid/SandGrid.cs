@@ -178,21 +178,21 @@ namespace Divelements.SandGrid
         {
             if (grid != null) item.Grid = grid;
             base.InsertItem(index, item);
-            grid?.Owner?.PerformElementLayout();
+            grid?.Owner?.RequestLayout();
         }
 
         protected override void RemoveItem(int index)
         {
             if (grid != null) this[index].Grid = null;
             base.RemoveItem(index);
-            grid?.Owner?.PerformElementLayout();
+            grid?.Owner?.RequestLayout();
         }
 
         protected override void ClearItems()
         {
             if (grid != null) foreach (GridColumn c in this) c.Grid = null;
             base.ClearItems();
-            grid?.Owner?.PerformElementLayout();
+            grid?.Owner?.RequestLayout();
         }
     }
 
@@ -237,12 +237,20 @@ namespace Divelements.SandGrid
         internal void Paint(RenderingContext context, GridRow row, GridColumn column, Rectangle bounds, bool selected)
         {
             object cellValue = column.GetValue(row);
+            Image image = Image;
+            if (cellValue is Image)
+            {
+                image = (Image) cellValue;
+                cellValue = string.Empty;
+            }
+            else if (cellValue != null && !(cellValue is string))
+                cellValue = column.FormatValue(cellValue);
             Font font = Font ?? (column.UseCellFont ? null : column.Font) ?? row.Font ?? column.Font ?? context.Font;
             Color fore = selected ? context.Renderer.GetSelectedTextColor(context.ContainsFocus) :
                 !ForeColor.IsEmpty && ForeColorSource != CellForeColorSource.UseElementStyle ? ForeColor :
                 !column.ForeColor.IsEmpty ? column.ForeColor : row.Owner.ForeColor;
             TextFormattingInformation format = TextFormattingInformation.CreateFormattingInformation(column.CellHorizontalAlignment, column.CellVerticalAlignment, column.AllowWrap);
-            DrawCell(context, row, cellValue, font, Image, bounds, selected, format, fore);
+            DrawCell(context, row, cellValue, font, image, bounds, selected, format, fore);
         }
     }
 
@@ -280,7 +288,7 @@ namespace Divelements.SandGrid
         public void AddRange(IEnumerable<GridRow> rows)
         {
             foreach (GridRow r in rows) Items.Add(Attach(r));
-            OwnerGrid?.PerformElementLayout();
+            OwnerGrid?.RequestLayout();
         }
 
         /// <summary>Orders the rows (and their nested rows) by a column, as the grid's sort does.</summary>
@@ -300,7 +308,7 @@ namespace Divelements.SandGrid
                 Items.Add(r);
                 r.NestedRows.SetSort(column, direction);
             }
-            OwnerGrid?.PerformElementLayout();
+            OwnerGrid?.RequestLayout();
         }
 
         private GridRow Attach(GridRow row)
@@ -313,7 +321,7 @@ namespace Divelements.SandGrid
         protected override void InsertItem(int index, GridRow item)
         {
             base.InsertItem(index, Attach(item));
-            OwnerGrid?.PerformElementLayout();
+            OwnerGrid?.RequestLayout();
         }
 
         protected override void RemoveItem(int index)
@@ -323,7 +331,7 @@ namespace Divelements.SandGrid
             OwnerGrid?.Forget(row);
             row.ParentRow = null;
             row.SetGrid(null);
-            OwnerGrid?.PerformElementLayout();
+            OwnerGrid?.RequestLayout();
         }
 
         protected override void ClearItems()
@@ -335,7 +343,7 @@ namespace Divelements.SandGrid
                 row.SetGrid(null);
             }
             base.ClearItems();
-            OwnerGrid?.PerformElementLayout();
+            OwnerGrid?.RequestLayout();
         }
     }
 
@@ -358,7 +366,7 @@ namespace Divelements.SandGrid
         public GridCellCollection Cells { get; }
         public GridRowCollection NestedRows { get; }
         public GridRow ParentRow { get; internal set; }
-        public int Height { get { return height >= 0 ? height : Owner?.RowHeight ?? 18; } set { height = value; Owner?.PerformElementLayout(); } }
+        public int Height { get { return height >= 0 ? height : Owner?.RowHeight ?? 18; } set { height = value; Owner?.RequestLayout(); } }
 
         internal bool HasHeight => height >= 0;
 
@@ -371,7 +379,7 @@ namespace Divelements.SandGrid
         public bool Expanded
         {
             get { return expanded; }
-            set { expanded = value; Owner?.PerformElementLayout(); }
+            set { expanded = value; Owner?.RequestLayout(); }
         }
 
         public bool Checked
@@ -677,7 +685,7 @@ namespace Divelements.SandGrid
         public ISandGridRenderer Renderer { get { return renderer; } set { renderer = value ?? new WindowsXPRenderer(); Invalidate(); } }
         public bool AllowMultipleSelection { get; set; } = true;
         public bool CheckBoxes { get; set; }
-        public bool ShowColumnHeaders { get { return PrimaryGrid.ShowColumnHeaders; } set { PrimaryGrid.ShowColumnHeaders = value; PerformElementLayout(); } }
+        public bool ShowColumnHeaders { get { return PrimaryGrid.ShowColumnHeaders; } set { PrimaryGrid.ShowColumnHeaders = value; RequestLayout(); } }
         public bool ShowRootLines { get; set; } = true;
         public bool ShadeAlternateRows { get; set; }
         public bool EnableSearching { get; set; } = true;
@@ -718,7 +726,24 @@ namespace Divelements.SandGrid
         }
 
         /// <summary>The rows shown, top to bottom: each row followed by its nested rows when expanded.</summary>
-        public IEnumerable<GridRow> FlatRows => flat;
+        public IEnumerable<GridRow> FlatRows
+        {
+            get { EnsureLayout(); return flat; }
+        }
+
+        private bool layoutPending;
+
+        /// <summary>Marks the layout stale; it is redone before the next paint or hit test.</summary>
+        internal void RequestLayout()
+        {
+            layoutPending = true;
+            Invalidate();
+        }
+
+        private void EnsureLayout()
+        {
+            if (layoutPending) PerformElementLayout();
+        }
 
         internal static int CompareValues(object a, object b)
         {
@@ -774,6 +799,7 @@ namespace Divelements.SandGrid
         /// <summary>Recomputes row positions and scroll ranges.</summary>
         public virtual void PerformElementLayout()
         {
+            layoutPending = false;
             flat = new List<GridRow>();
             AddFlat(Rows);
             int y = HeaderHeight;
@@ -836,6 +862,7 @@ namespace Divelements.SandGrid
         /// <summary>The row at a point in grid coordinates, or null.</summary>
         public GridElement GetElementAt(Point gridPoint)
         {
+            EnsureLayout();
             if (gridPoint.Y - VScrollOffset < HeaderHeight) return null;
             return flat.FirstOrDefault(r => gridPoint.Y >= r.Bounds.Top && gridPoint.Y < r.Bounds.Bottom);
         }
@@ -881,6 +908,7 @@ namespace Divelements.SandGrid
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            EnsureLayout();
             base.OnMouseDown(e);
             Focus();
             if (e.Button != MouseButtons.Left && e.Button != MouseButtons.Right) return;
@@ -990,6 +1018,7 @@ namespace Divelements.SandGrid
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            EnsureLayout();
             base.OnKeyDown(e);
             if (e.Handled || flat.Count == 0) return;
             GridRow current = SelectedElements.OfType<GridRow>().LastOrDefault();
@@ -1036,6 +1065,7 @@ namespace Divelements.SandGrid
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            EnsureLayout();
             base.OnPaint(e);
             Graphics g = e.Graphics;
             using (RenderingContext context = new RenderingContext(g, renderer, Font, ContainsFocus))

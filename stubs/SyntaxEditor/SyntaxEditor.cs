@@ -502,7 +502,7 @@ namespace ActiproSoftware.SyntaxEditor.Addons.Xml
     {
     }
 
-    /// <summary>XML lexing: tag names (StartTag/EndTag), attributes, comments and text.</summary>
+    /// <summary>XML lexing: tag names (StartTag.../EndTag... keys), attribute names and values, comments and text.</summary>
     public class XmlSyntaxLanguage : SyntaxLanguage
     {
         private static readonly Regex pattern = new Regex(
@@ -524,8 +524,8 @@ namespace ActiproSoftware.SyntaxEditor.Addons.Xml
                     Group attrs = m.Groups["attrs"];
                     foreach (Match a in attribute.Matches(attrs.Value))
                     {
-                        tokens.Add(new DynamicToken("StartTagAttributeText", new TextRange(attrs.Index + a.Groups["name"].Index, attrs.Index + a.Groups["name"].Index + a.Groups["name"].Length)));
-                        tokens.Add(new DynamicToken("StartTagAttributeValueText", new TextRange(attrs.Index + a.Groups["value"].Index, attrs.Index + a.Groups["value"].Index + a.Groups["value"].Length)));
+                        tokens.Add(new DynamicToken("AttributeNameText", new TextRange(attrs.Index + a.Groups["name"].Index, attrs.Index + a.Groups["name"].Index + a.Groups["name"].Length)));
+                        tokens.Add(new DynamicToken("AttributeValueText", new TextRange(attrs.Index + a.Groups["value"].Index, attrs.Index + a.Groups["value"].Index + a.Groups["value"].Length)));
                     }
                 }
             }
