@@ -130,6 +130,20 @@ namespace Divelements.SandRibbon
         {
             return widgets.Select(w => w.Item).ToArray();
         }
+
+        /// <summary>Drop-down items for widgets, each menu's items set apart by a separator.</summary>
+        internal static ToolStripItem[] MenuItemsOf(IEnumerable<WidgetBase> widgets)
+        {
+            List<ToolStripItem> items = new List<ToolStripItem>();
+            foreach (WidgetBase w in widgets)
+            {
+                Menu menu = w as Menu;
+                if (menu == null) { items.Add(w.Item); continue; }
+                if (items.Count > 0) items.Add(new ToolStripSeparator());
+                items.AddRange(ItemsOf(menu.Items));
+            }
+            return items.ToArray();
+        }
     }
 
     /// <summary>A button; with a popup it drops the popup down when clicked.</summary>
@@ -250,6 +264,8 @@ namespace Divelements.SandRibbon
         public WidgetCollection Items { get; }
 
         protected virtual void OnItemsChanged() { }
+
+        internal void RefreshItems() { OnItemsChanged(); }
     }
 
     /// <summary>The entries of a ribbon combo box: widgets (their text is shown) or plain values.</summary>
@@ -318,7 +334,7 @@ namespace Divelements.SandRibbon
         {
             ToolStripMenuItem menuItem = (ToolStripMenuItem) Item;
             menuItem.DropDownItems.Clear();
-            menuItem.DropDownItems.AddRange(ItemsOf(Items));
+            menuItem.DropDownItems.AddRange(MenuItemsOf(Items));
         }
 
         internal override void Sync()
@@ -334,7 +350,7 @@ namespace Divelements.SandRibbon
     {
         internal override ToolStripItem CreateItem() { return new ToolStripSeparator(); }
 
-        protected override void OnItemsChanged() { (ParentItem as Popup)?.Rebuild(); }
+        protected override void OnItemsChanged() { (ParentItem as ParentWidgetBase)?.RefreshItems(); }
     }
 
     /// <summary>A drop-down of widgets (menus, items, buttons), shown under the widget that opens it.</summary>
@@ -366,18 +382,7 @@ namespace Divelements.SandRibbon
         internal void Rebuild()
         {
             strip.Items.Clear();
-            bool first = true;
-            foreach (WidgetBase w in Items)
-            {
-                Menu menu = w as Menu;
-                if (menu != null)
-                {
-                    if (!first) strip.Items.Add(new ToolStripSeparator());
-                    strip.Items.AddRange(ItemsOf(menu.Items));
-                }
-                else strip.Items.Add(w.Item);
-                first = false;
-            }
+            strip.Items.AddRange(MenuItemsOf(Items));
         }
 
         internal void Show(Control control, Point location, WidgetBase host)
@@ -403,7 +408,7 @@ namespace Divelements.SandRibbon
     {
         internal override ToolStripItem CreateItem() { return new ToolStripSeparator(); }
 
-        protected override void OnItemsChanged() { (ParentItem as RibbonChunk)?.OnItemsChangedInternal(); }
+        protected override void OnItemsChanged() { (ParentItem as ParentWidgetBase)?.RefreshItems(); }
     }
 
     /// <summary>A group of widgets on a tab, with an optional further-options button.</summary>
@@ -415,8 +420,6 @@ namespace Divelements.SandRibbon
         internal override ToolStripItem CreateItem() { return new ToolStripSeparator(); }
 
         protected override void OnItemsChanged() { (ParentItem as RibbonTab)?.Rebuild(); }
-
-        internal void OnItemsChangedInternal() { OnItemsChanged(); }
 
         internal override void Sync()
         {
@@ -645,6 +648,98 @@ namespace Divelements.SandRibbon
         public StatusBarStrip MainStrip { get; }
     }
 
+    /// <summary>Saves and restores a ribbon's state: minimized, toolbar position and the quick-access shortcuts.</summary>
+    public class RibbonManager : Component
+    {
+        public Ribbon Ribbon { get; set; }
+
+        public string GetState()
+        {
+            System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+            System.Xml.XmlElement root = document.CreateElement("ribbon");
+            document.AppendChild(root);
+            if (Ribbon != null)
+            {
+                root.SetAttribute("minimized", Ribbon.Minimized ? "true" : "false");
+                root.SetAttribute("toolbar", Ribbon.ToolBarPosition.ToString());
+                foreach (Shortcut shortcut in Ribbon.ToolBar?.Items.OfType<Shortcut>() ?? Enumerable.Empty<Shortcut>())
+                {
+                    if (shortcut.Target == null) continue;
+                    System.Xml.XmlElement element = document.CreateElement("shortcut");
+                    element.SetAttribute("target", shortcut.Target.Guid.ToString());
+                    root.AppendChild(element);
+                }
+            }
+            return document.OuterXml;
+        }
+
+        public void SetState(string state)
+        {
+            System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+            document.XmlResolver = null;
+            document.LoadXml(state);
+            System.Xml.XmlElement root = document.DocumentElement;
+            if (Ribbon == null || root == null || root.Name != "ribbon")
+                throw new ArgumentException("The ribbon state is not valid.", nameof(state));
+            Ribbon.Minimized = root.GetAttribute("minimized") == "true";
+            QuickAccessPosition position;
+            if (Enum.TryParse(root.GetAttribute("toolbar"), out position))
+                Ribbon.ToolBarPosition = position;
+            if (Ribbon.ToolBar == null) return;
+            Dictionary<Guid, WidgetBase> widgets = Ribbon.Tabs.SelectMany(t => t.Chunks.OfType<ParentWidgetBase>()).SelectMany(Descendants).GroupBy(w => w.Guid).ToDictionary(g => g.Key, g => g.First());
+            foreach (Shortcut old in Ribbon.ToolBar.Items.OfType<Shortcut>().ToList())
+                Ribbon.ToolBar.Items.Remove(old);
+            foreach (System.Xml.XmlElement element in root.SelectNodes("shortcut"))
+            {
+                Guid guid;
+                WidgetBase target;
+                if (Guid.TryParse(element.GetAttribute("target"), out guid) && widgets.TryGetValue(guid, out target))
+                    Ribbon.ToolBar.Items.Add(new Shortcut(target));
+            }
+        }
+
+        private static IEnumerable<WidgetBase> Descendants(ParentWidgetBase parent)
+        {
+            foreach (WidgetBase child in parent.Items)
+            {
+                yield return child;
+                if (child is ParentWidgetBase)
+                    foreach (WidgetBase grandChild in Descendants((ParentWidgetBase) child))
+                        yield return grandChild;
+            }
+        }
+    }
+
+    /// <summary>Holds the renderer that ribbon-styled controls of the program draw with.</summary>
+    public class RenderingManager : Component
+    {
+        private static RenderingManager current;
+        private Rendering.RibbonRenderer renderer = new Rendering.Office2007Renderer();
+
+        public RenderingManager()
+        {
+            current = this;
+        }
+
+        /// <summary>Whether a rendering manager is active, so controls draw in its style.</summary>
+        public static bool IsEnabled => current != null;
+
+        internal static RenderingManager Current => current;
+
+        public Rendering.RibbonRenderer Renderer
+        {
+            get { return renderer; }
+            set { renderer = value ?? new Rendering.Office2007Renderer(); }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && current == this)
+                current = null;
+            base.Dispose(disposing);
+        }
+    }
+
     /// <summary>A form that hosts a ribbon; the application text is shown in the title.</summary>
     public class RibbonForm : Form
     {
@@ -723,6 +818,15 @@ namespace Divelements.SandRibbon.Rendering
         }
 
         public virtual void Dispose() { }
+    }
+
+    /// <summary>Hands out a renderer in the active rendering manager's colours; the caller disposes it.</summary>
+    public static class RibbonHostRenderer
+    {
+        public static RibbonRenderer GetRenderer()
+        {
+            return new Office2007Renderer { ColorTable = RenderingManager.Current?.Renderer.ColorTable ?? new ColorTable() };
+        }
     }
 
     public class Office2007Renderer : RibbonRenderer

@@ -357,7 +357,14 @@ namespace ActiproSoftware.SyntaxEditor
             syncing = true;
             try { document.Text = textBox.Text; }
             finally { syncing = false; }
-            BeginInvokeHighlight();
+            if (textBox.Text != document.Text)
+            {
+                int caret = textBox.SelectionStart;
+                ShowDocument();
+                textBox.SelectionStart = Math.Min(caret, textBox.TextLength);
+            }
+            else
+                BeginInvokeHighlight();
         }
 
         private void OnDocumentTextChanged(object sender, DocumentModificationEventArgs e)
