@@ -77,7 +77,14 @@ namespace Divelements.SandGrid
         internal SandGridBase Owner => Grid?.Owner;
         public object Tag { get; set; }
         public Font Font { get; set; }
-        public Rectangle Bounds { get; internal set; }
+        private Rectangle bounds;
+
+        /// <summary>Where the element lies, in grid coordinates (brought up to date first).</summary>
+        public Rectangle Bounds
+        {
+            get { Owner?.EnsureLayout(); return bounds; }
+            internal set { bounds = value; }
+        }
 
         /// <summary>Position among its siblings.</summary>
         public virtual int Index => -1;
@@ -740,7 +747,7 @@ namespace Divelements.SandGrid
             Invalidate();
         }
 
-        private void EnsureLayout()
+        internal void EnsureLayout()
         {
             if (layoutPending) PerformElementLayout();
         }
