@@ -45,6 +45,10 @@ using RenvaTia.Users.Security;
 using TD.SandDock;
 using Application = System.Windows.Forms.Application;
 using DivRibbon = Divelements.SandRibbon;
+using MainMenuItem = Divelements.SandRibbon.MenuItem;
+using RibbonButton = Divelements.SandRibbon.Button;
+using RibbonSplitButton = Divelements.SandRibbon.Button;
+using SandRibbonCommandItem = Divelements.SandRibbon.MenuItem;
 using Panel = System.Windows.Forms.Panel;
 
 namespace RenvaTia
