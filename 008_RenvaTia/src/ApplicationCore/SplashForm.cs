@@ -49,7 +49,7 @@ namespace RenvaTia.ApplicationCore
                 throw new InvalidOperationException("Already Show Loads");
             }
 
-            new Thread(CallbackWrapperFactory.a(MainThread))
+            new Thread(CallbackWrapperFactory.WrapThreadStart(MainThread))
             {
                 Name = "The 4K C Prize is a lie.",
                 IsBackground = true
