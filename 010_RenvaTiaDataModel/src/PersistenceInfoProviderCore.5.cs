@@ -8,7 +8,6 @@ namespace RenvaTia.Data.Model
 	using RenvaTia.Data.Model.DatabaseSpecific;
 	using RenvaTia.Data.Model.EntityClasses;
 	using RenvaTia.Data.Model.RelationClasses;
-	using RenvaTia.Data.Model.CollectionClasses;
 	
 	
 	/// <summary>Meta data class which is responsible to read in all mappings and store it into a tree of objects</summary>

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.RelationClasses;
 using RenvaTia.Data.Model.HelperClasses;
-using RenvaTia.Data.Model.Linq;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.Custom.EntityClasses;
 using RenvaTia.Data.Model;

@@ -21,7 +21,6 @@ using RenvaTia.Data.Model.RelationClasses;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.EntityDecorators;
 using RenvaTia.Data.Model.DaoClasses;
-using RenvaTia.Data.Model.CollectionClasses;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.ReadOnlyEntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;

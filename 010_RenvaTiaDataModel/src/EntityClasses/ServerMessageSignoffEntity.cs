@@ -13,7 +13,6 @@ using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.HelperClasses;
 
 using ValidatorBase=SD.LLBLGen.Pro.ORMSupportClasses.ValidatorBase;
-using RenvaTia.Data.Model.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Linq.Expressions;
 namespace RenvaTia.Data.Model.EntityClasses

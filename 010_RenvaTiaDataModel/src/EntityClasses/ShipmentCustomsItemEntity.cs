@@ -9,7 +9,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
-using RenvaTia.Data.Model.Linq;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.RelationClasses;
 

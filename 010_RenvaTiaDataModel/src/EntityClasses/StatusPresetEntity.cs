@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 	/// 
 	/// </summary>
 	[global::System.Serializable]
-	public class StatusPresetEntity : CommonEntityBase, RenvaTia.Data.Model.EntityInterfaces.IStatusPresetEntity
+	public partial class StatusPresetEntity : CommonEntityBase, RenvaTia.Data.Model.EntityInterfaces.IStatusPresetEntity
 	{
 		private static System.Collections.Generic.Dictionary<string, string> _customProperties;
 		private static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> _fieldsCustomProperties;

@@ -23,7 +23,6 @@
 using System;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Data.Model.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Data.Model.FactoryClasses

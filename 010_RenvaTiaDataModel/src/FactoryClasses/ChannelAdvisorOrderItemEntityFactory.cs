@@ -8,7 +8,6 @@ using RenvaTia.Data.Model.RelationClasses;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.ReadOnlyEntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
-using RenvaTia.Data.Model.Linq;
 using RenvaTia.Data;
 using RenvaTia.Data.Model.Custom.EntityClasses;
 

@@ -18,6 +18,10 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		private readonly bool _isInHierarchy;
 
 		/// <summary>CTor</summary>
+		public EntityFactoryBase2() : this(typeof(TEntity).Name, (EntityType)Enum.Parse(typeof(EntityType), typeof(TEntity).Name), false)
+		{
+		}
+
 		public EntityFactoryBase2(string entityName, EntityType typeOfEntity, bool isInHierarchy ) : base(entityName)
 		{
 			_concreteTypeOfEntity = typeOfEntity;

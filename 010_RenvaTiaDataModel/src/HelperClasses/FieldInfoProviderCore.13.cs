@@ -1,7 +1,6 @@
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model.Custom.EntityClasses;
 using RenvaTia.Data.Model.FactoryClasses;
-using RenvaTia.Data.Model.CollectionClasses;
 using RenvaTia.Data.Model.RelationClasses;
 using RenvaTia.Data.Model.DatabaseSpecific;
 namespace RenvaTia.Data.Model.HelperClasses

@@ -2,7 +2,6 @@ namespace RenvaTia.Data.Model.HelperClasses
 {
     using System;
     using SD.LLBLGen.Pro.ORMSupportClasses;
-    using RenvaTia.Data.Model.Linq;
     using RenvaTia.Data.Model.Custom.EntityClasses;
 
 	internal partial class FieldInfoProviderSingleton : FieldInfoProviderBase

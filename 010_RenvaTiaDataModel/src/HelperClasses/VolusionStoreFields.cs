@@ -5,7 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.RelationClasses;
 using RenvaTia.Data.Model.FactoryClasses;
-using RenvaTia.Data.Model.CollectionClasses;
 using RenvaTia.Data.Model.HelperClasses;
 
 namespace RenvaTia.Data.Model.HelperClasses

@@ -9,7 +9,6 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.RelationClasses;
 using RenvaTia.Data.Model.HelperClasses;
-using RenvaTia.Data.Model.CollectionClasses;
 using RenvaTia.Data.Model.DatabaseSpecific;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.InheritanceHierarchyInfo;

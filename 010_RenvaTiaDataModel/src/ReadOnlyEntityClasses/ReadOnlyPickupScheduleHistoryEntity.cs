@@ -10,7 +10,6 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Data.Model.RelationClasses;
-using RenvaTia.Data.Model.LinqSupportClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using System.Diagnostics.CodeAnalysis;
 

@@ -3,7 +3,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
     using System;
     using System.Collections.Generic;
     using RenvaTia.Data.Model.EntityInterfaces;
-    using RenvaTia.Data.Model.Linq;
 
     /// <summary>
     /// ReadOnly implementation of the RakutenOrderEntity. This class is read-only and can't be modified.<br/><br/>Generated code.

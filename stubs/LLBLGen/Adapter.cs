@@ -1,0 +1,718 @@
+// Stand-in for SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase (not served by any registry): fetches, saves and
+// deletes entities with parameterised SQL sent through Npgsql to PostgreSQL. Tables are named after the entities and
+// columns after the fields (quoted, in the model's case); Schema.Create makes them from the model's field infos.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Npgsql;
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	[Serializable]
+	public class ORMException : Exception
+	{
+		public ORMException() { }
+		public ORMException(string message) : base(message) { }
+		public ORMException(string message, Exception inner) : base(message, inner) { }
+	}
+
+	[Serializable]
+	public class ORMConcurrencyException : ORMException
+	{
+		public ORMConcurrencyException(string message, object entityWhichFailed) : base(message) { EntityWhichFailed = entityWhichFailed; }
+		public object EntityWhichFailed { get; }
+	}
+
+	[Serializable]
+	public class ORMQueryExecutionException : ORMException
+	{
+		public ORMQueryExecutionException(string message, string queryExecuted, IDictionary parameters, Exception innerException) : base(message, innerException) { QueryExecuted = queryExecuted; Parameters = parameters; }
+		public string QueryExecuted { get; }
+		public IDictionary Parameters { get; }
+	}
+
+	[Serializable]
+	public class ORMEntityValidationException : ORMException
+	{
+		public ORMEntityValidationException(string message, IEntityCore entity) : base(message) { EntityValidated = entity; }
+		public IEntityCore EntityValidated { get; }
+	}
+
+	public interface IRetrievalQuery : IDisposable
+	{
+		DbCommand Command { get; }
+		DbConnection Connection { get; set; }
+	}
+
+	public class RetrievalQuery : IRetrievalQuery
+	{
+		public RetrievalQuery(DbCommand command) { Command = command; }
+		public DbCommand Command { get; }
+		public DbConnection Connection { get => Command.Connection; set => Command.Connection = value; }
+		public void Dispose() => Command.Dispose();
+	}
+
+	public interface IComPlusAdapterContext { }
+	public class CatalogNameOverwriteHashtable : Hashtable { }
+	public class SchemaNameOverwriteHashtable : Hashtable { }
+
+	public interface IDataAccessAdapter : IDisposable
+	{
+		bool SaveEntity(IEntity2 entityToSave);
+		bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave);
+		bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, bool recurse);
+		bool DeleteEntity(IEntity2 entityToDelete);
+		bool FetchEntity(IEntity2 entityToFetch);
+		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket);
+		void Commit();
+		void Rollback();
+		void StartTransaction(IsolationLevel isolationLevelToUse, string name);
+		bool IsTransactionInProgress { get; }
+		bool KeepConnectionOpen { get; set; }
+	}
+
+	/// <summary>The query engine handed to an adapter; the adapter writes PostgreSQL text itself.</summary>
+	public abstract class DynamicQueryEngineBase
+	{
+		protected DynamicQueryEngineBase() { }
+	}
+
+	/// <summary>Sends the model's fetches, saves and deletes to PostgreSQL.</summary>
+	public abstract class DataAccessAdapterBase : IDataAccessAdapter
+	{
+		/// <summary>The connection string used where none is given: the setting "Main.ConnectionString" (app config), else the local PostgreSQL.</summary>
+		public static string DefaultConnectionString
+		{
+			get => _defaultConnectionString ?? ConfigurationManager.AppSettings["Main.ConnectionString"] ?? ConfigurationManager.ConnectionStrings["Main.ConnectionString"]?.ConnectionString
+				?? "Host=127.0.0.1;Port=5432;Username=renvatia;Password=renvatia;Database=renvatia";
+			set => _defaultConnectionString = value;
+		}
+		static string _defaultConnectionString;
+
+		static DataAccessAdapterBase()
+		{
+			// DateTime values go to 'timestamp' columns as given, whatever their Kind.
+			AppContext.SetSwitch("Npgsql.EnableLegacyTimestampBehavior", true);
+		}
+
+		NpgsqlConnection _connection;
+		NpgsqlTransaction _transaction;
+
+		protected DataAccessAdapterBase() { ConnectionString = DefaultConnectionString; }
+		protected DataAccessAdapterBase(IPersistenceInfoProvider persistenceInfoProvider) : this() { PersistenceInfoProvider = persistenceInfoProvider; }
+		protected DataAccessAdapterBase(IComPlusAdapterContext comPlusContextHost, IPersistenceInfoProvider persistenceInfoProvider) : this(persistenceInfoProvider) { }
+		protected DataAccessAdapterBase(DynamicQueryEngineBase dqe) : this() { }
+
+		protected IPersistenceInfoProvider PersistenceInfoProvider { get; }
+		public string ConnectionString { get; set; }
+		public bool KeepConnectionOpen { get; set; }
+		public int CommandTimeOut { get; set; } = 30;
+		public bool IsTransactionInProgress => _transaction != null;
+		public string TransactionName { get; private set; }
+		public IsolationLevel TransactionIsolationLevel { get; private set; }
+		protected DbTransaction PhysicalTransaction => _transaction;
+
+		protected void InitClass(string connectionString, bool keepConnectionOpen, CatalogNameUsage catalogNameUsageSetting, string catalogNameToUse, CatalogNameOverwriteHashtable catalogNameOverwrites, SchemaNameOverwriteHashtable schemaNameOverwrites)
+		{
+			ConnectionString = connectionString ?? DefaultConnectionString;
+			KeepConnectionOpen = keepConnectionOpen;
+		}
+
+		protected static string ReadConnectionStringFromConfig() => DefaultConnectionString;
+		protected string GetStoredProcedureName(string name) => name;
+		protected virtual DbDataAdapter CreateNewPhysicalDataAdapter() => new NpgsqlDataAdapter();
+		protected virtual void InsertPersistenceInfoObjects(IPredicateExpression expression) { }
+		protected IFieldPersistenceInfo GetFieldPersistenceInfo(IEntityField2 field) => PersistenceInfoProvider?.GetFieldPersistenceInfo(field.ContainingObjectName, field.Name);
+
+		// ---- connection and transactions ----
+		public DbConnection GetActiveConnection()
+		{
+			if (_connection == null) _connection = new NpgsqlConnection(ConnectionString);
+			return _connection;
+		}
+
+		public void OpenConnection()
+		{
+			GetActiveConnection();
+			if (_connection.State != ConnectionState.Open) _connection.Open();
+		}
+
+		public void CloseConnection()
+		{
+			if (_connection != null && _transaction == null) { _connection.Dispose(); _connection = null; }
+		}
+
+		void Done()
+		{
+			if (!KeepConnectionOpen && !IsTransactionInProgress) CloseConnection();
+		}
+
+		public virtual void StartTransaction(IsolationLevel isolationLevelToUse, string name)
+		{
+			if (IsTransactionInProgress) throw new InvalidOperationException("A transaction is already in progress.");
+			OpenConnection();
+			_transaction = _connection.BeginTransaction(isolationLevelToUse);
+			TransactionName = name;
+			TransactionIsolationLevel = isolationLevelToUse;
+		}
+
+		public virtual void Commit()
+		{
+			if (_transaction == null) throw new InvalidOperationException("No transaction in progress.");
+			try { _transaction.Commit(); }
+			finally { EndTransaction(); }
+		}
+
+		public virtual void Rollback()
+		{
+			if (_transaction == null) throw new InvalidOperationException("No transaction in progress.");
+			try { _transaction.Rollback(); }
+			finally { EndTransaction(); }
+		}
+
+		public void SaveTransaction(string savePointName) => Execute("SAVEPOINT " + QueryContext.Quote(savePointName), new QueryContext());
+		public void Rollback(string savePointName) => Execute("ROLLBACK TO SAVEPOINT " + QueryContext.Quote(savePointName), new QueryContext());
+
+		void EndTransaction()
+		{
+			_transaction.Dispose();
+			_transaction = null;
+			Done();
+		}
+
+		public void Dispose()
+		{
+			if (_transaction != null) { try { _transaction.Rollback(); } catch (Exception) { } _transaction.Dispose(); _transaction = null; }
+			_connection?.Dispose();
+			_connection = null;
+		}
+
+		// ---- running SQL ----
+		NpgsqlCommand CreateCommand(string sql, QueryContext context)
+		{
+			OpenConnection();
+			NpgsqlCommand cmd = new NpgsqlCommand(sql, _connection, _transaction) { CommandTimeout = CommandTimeOut };
+			foreach (KeyValuePair<string, object> p in context.Parameters) cmd.Parameters.AddWithValue(p.Key, p.Value);
+			return cmd;
+		}
+
+		T Run<T>(string sql, QueryContext context, Func<NpgsqlCommand, T> action)
+		{
+			try
+			{
+				using (NpgsqlCommand cmd = CreateCommand(sql, context)) return action(cmd);
+			}
+			catch (NpgsqlException ex)
+			{
+				throw new ORMQueryExecutionException("An exception was caught during the execution of an action query: " + ex.Message, sql,
+					context.Parameters.ToDictionary(p => p.Key, p => p.Value), ex);
+			}
+			finally { Done(); }
+		}
+
+		int Execute(string sql, QueryContext context) => Run(sql, context, c => c.ExecuteNonQuery());
+
+		List<object[]> Rows(string sql, QueryContext context)
+		{
+			return Run(sql, context, cmd =>
+			{
+				List<object[]> rows = new List<object[]>();
+				using (DbDataReader r = cmd.ExecuteReader())
+				{
+					while (r.Read())
+					{
+						object[] row = new object[r.FieldCount];
+						r.GetValues(row);
+						rows.Add(row);
+					}
+				}
+				return rows;
+			});
+		}
+
+		public virtual IDataReader FetchDataReader(IRetrievalQuery queryToExecute, CommandBehavior readerBehavior)
+		{
+			OpenConnection();
+			queryToExecute.Connection = _connection;
+			queryToExecute.Command.Transaction = _transaction;
+			return queryToExecute.Command.ExecuteReader(readerBehavior);
+		}
+
+		// ---- SQL pieces ----
+		internal static string TableOf(IEntity2 entity) => EntityNames.Plain(entity.Fields[0].ContainingObjectName);
+		static IEnumerable<IEntityField2> Persisted(IEntityFields2 fields) => fields.GetAsEntityFieldCoreArray().Where(f => f != null && f.DataType != typeof(object));
+		static bool IsRowVersion(IEntityFieldCore f) => f.DataType == typeof(byte[]) && f.Name == "RowVersion";
+		static bool IsIdentity(IEntityFieldCore f) => f.IsPrimaryKey && f.IsReadOnly && (f.DataType == typeof(long) || f.DataType == typeof(int));
+		internal const string RowVersionNext = "int8send(nextval('\"RowVersionSequence\"'))";
+
+		static string SelectList(IEntityFields2 fields) => string.Join(", ", Persisted(fields).Select(f => QueryContext.Column(f)));
+
+		static string PkFilter(IEntity2 entity, QueryContext context)
+		{
+			List<IEntityField2> pk = entity.PrimaryKeyFields;
+			if (pk.Count == 0) throw new ORMException("Entity " + entity.LLBLGenProEntityName + " has no primary key fields.");
+			return string.Join(" AND ", pk.Select(f => QueryContext.Column(f) + " = " + context.AddParameter(f.DbValue ?? f.CurrentValue)));
+		}
+
+		/// <summary>Puts values read from the database into an entity's fields, converted to each field's type.</summary>
+		static void Load(IEntityFields2 fields, object[] row)
+		{
+			int i = 0;
+			foreach (IEntityField2 f in Persisted(fields))
+			{
+				((EntityField2)f).ForcedValueWrite(ToFieldType(row[i++], f.DataType));
+			}
+			fields.IsDirty = false;
+			fields.State = EntityState.Fetched;
+		}
+
+		internal static object ToFieldType(object value, Type type)
+		{
+			if (value == null || value is DBNull) return null;
+			Type t = Nullable.GetUnderlyingType(type) ?? type;
+			if (t.IsInstanceOfType(value)) return value;
+			if (t.IsEnum) return Enum.ToObject(t, value);
+			if (t == typeof(Guid)) return value is string s ? Guid.Parse(s) : value;
+			if (t == typeof(DateTimeOffset) && value is DateTime dt) return new DateTimeOffset(dt);
+			return Convert.ChangeType(value, t, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		string SelectSql(IEntityFields2 fields, IRelationPredicateBucket bucket, ISortExpression sort, int maxItems, QueryContext context, IPredicateExpression extra = null)
+		{
+			string table = EntityNames.Plain(fields[0].ContainingObjectName);
+			RelationCollection relations = bucket?.Relations as RelationCollection;
+			bool joins = relations != null && relations.Count > 0;
+			StringBuilder sql = new StringBuilder("SELECT ");
+			if (joins) sql.Append("DISTINCT ");
+			sql.Append(SelectList(fields)).Append(" FROM ").Append(joins ? relations.FromText(table) : QueryContext.Quote(table));
+			List<string> where = new List<string>();
+			if (bucket != null && bucket.PredicateExpression.Count > 0) where.Add(bucket.PredicateExpression.ToQueryText(context));
+			if (extra != null && extra.Count > 0) where.Add(extra.ToQueryText(context));
+			if (where.Count > 0) sql.Append(" WHERE ").Append(string.Join(" AND ", where));
+			if (sort is SortExpression se) sql.Append(se.ToQueryText());
+			if (maxItems > 0) sql.Append(" LIMIT ").Append(maxItems);
+			return sql.ToString();
+		}
+
+		// ---- fetching ----
+		public bool FetchEntity(IEntity2 entityToFetch) => FetchEntity(entityToFetch, null);
+
+		public bool FetchEntity(IEntity2 entityToFetch, IPrefetchPath2 prefetchPath)
+		{
+			QueryContext context = new QueryContext();
+			string sql = "SELECT " + SelectList(entityToFetch.Fields) + " FROM " + QueryContext.Quote(TableOf(entityToFetch)) + " WHERE " + PkFilter(entityToFetch, context);
+			List<object[]> rows = Rows(sql, context);
+			if (rows.Count == 0)
+			{
+				entityToFetch.Fields.State = EntityState.OutOfSync;
+				return false;
+			}
+			Load(entityToFetch.Fields, rows[0]);
+			if (prefetchPath != null) Prefetch(new List<IEntity2> { entityToFetch }, prefetchPath);
+			return true;
+		}
+
+		public bool FetchEntityUsingUniqueConstraint(IEntity2 entityToFetch, IPredicateExpression uniqueConstraintFilter)
+		{
+			QueryContext context = new QueryContext();
+			List<object[]> rows = Rows(SelectSql(entityToFetch.Fields, new RelationPredicateBucket(uniqueConstraintFilter), null, 1, context), context);
+			if (rows.Count == 0) return false;
+			Load(entityToFetch.Fields, rows[0]);
+			return true;
+		}
+
+		public IEntity2 FetchNewEntity(IEntityFactory2 entityFactoryToUse, IRelationPredicateBucket filterBucket) => FetchNewEntity(entityFactoryToUse, filterBucket, null);
+
+		public IEntity2 FetchNewEntity(IEntityFactory2 entityFactoryToUse, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath)
+		{
+			IEntityCollection2 c = entityFactoryToUse.CreateEntityCollection();
+			FetchEntityCollection(c, filterBucket, 1, null, prefetchPath);
+			return c.Count > 0 ? (IEntity2)c[0] : entityFactoryToUse.Create();
+		}
+
+		public void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket) => FetchEntityCollection(collectionToFill, filterBucket, 0, null, null);
+		public void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath) => FetchEntityCollection(collectionToFill, filterBucket, 0, null, prefetchPath);
+		public void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn) => FetchEntityCollection(collectionToFill, filterBucket, maxNumberOfItemsToReturn, null, null);
+		public void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses) => FetchEntityCollection(collectionToFill, filterBucket, maxNumberOfItemsToReturn, sortClauses, null);
+
+		/// <summary>Fills the collection with the entities matching the filter, in the given order, then fetches the prefetch path.</summary>
+		public void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses, IPrefetchPath2 prefetchPath)
+		{
+			List<IEntity2> fetched = FetchInto(collectionToFill, filterBucket, maxNumberOfItemsToReturn, sortClauses, null);
+			if (prefetchPath != null && prefetchPath.Count > 0) Prefetch(fetched, prefetchPath);
+		}
+
+		List<IEntity2> FetchInto(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int max, ISortExpression sort, IPredicateExpression extra)
+		{
+			IEntityFactory2 factory = collectionToFill.EntityFactoryToUse ?? throw new ORMException("The collection has no entity factory.");
+			IEntityFields2 template = factory.CreateFields() ?? factory.Create().Fields;
+			QueryContext context = new QueryContext();
+			List<IEntity2> fetched = new List<IEntity2>();
+			foreach (object[] row in Rows(SelectSql(template, filterBucket, sort, max, context, extra), context))
+			{
+				IEntityFields2 fields = template.Clone();
+				Load(fields, row);
+				IEntity2 entity = factory.Create(fields);
+				entity.Fields.State = EntityState.Fetched;
+				collectionToFill.Add(entity);
+				fetched.Add(entity);
+			}
+			return fetched;
+		}
+
+		/// <summary>Fetches each prefetch element's entities for the parents and hangs them on the parents' properties.</summary>
+		void Prefetch(List<IEntity2> parents, IPrefetchPath2 path)
+		{
+			if (parents.Count == 0) return;
+			foreach (IPrefetchPathElement2 element in path)
+			{
+				IEntityRelation rel = element.Relation;
+				string parentName = EntityNames.Plain(parents[0].Fields[0].ContainingObjectName);
+				bool parentIsPk = rel.TypeOfRelation == RelationType.OneToMany || (rel.TypeOfRelation != RelationType.ManyToOne && EntityNames.Plain(rel.GetPKEntityFieldCore(0).ContainingObjectName) == parentName && rel.StartEntityIsPkSide);
+				IEntityField2 parentField = parentIsPk ? rel.GetPKEntityFieldCore(0) : rel.GetFKEntityFieldCore(0);
+				IEntityField2 childField = parentIsPk ? rel.GetFKEntityFieldCore(0) : rel.GetPKEntityFieldCore(0);
+				object[] keys = parents.Select(p => p.Fields[parentField.Name]?.CurrentValue).Where(v => v != null).Distinct().ToArray();
+				if (keys.Length == 0) continue;
+				PredicateExpression filter = new PredicateExpression(new FieldCompareRangePredicate(childField, null, keys));
+				if (element.Filter != null && element.Filter.Count > 0) filter.AddWithAnd(element.Filter);
+				List<IEntity2> children = FetchInto(element.RetrievalCollection, null, 0, element.Sorter, filter);
+				foreach (IEntity2 child in children)
+				{
+					object key = child.Fields[childField.Name].CurrentValue;
+					foreach (IEntity2 parent in parents.Where(p => Equals(p.Fields[parentField.Name]?.CurrentValue, key)))
+					{
+						((EntityBase2)parent).SetRelatedProperty(element.PropertyName, child);
+					}
+				}
+				foreach (IEntity2 e in children.Concat(parents)) { e.Fields.IsDirty = false; }
+				if (element.SubPath != null && element.SubPath.Count > 0) Prefetch(children, element.SubPath);
+			}
+		}
+
+		public int GetDbCount(IEntityCollection2 collection, IRelationPredicateBucket filter)
+		{
+			IEntityFactory2 factory = collection.EntityFactoryToUse;
+			return GetDbCount(factory.CreateFields() ?? factory.Create().Fields, filter);
+		}
+
+		/// <summary>Counts the rows matching the filter.</summary>
+		public int GetDbCount(IEntityFields2 fields, IRelationPredicateBucket filter)
+		{
+			QueryContext context = new QueryContext();
+			string sql = "SELECT count(*) FROM (" + SelectSql(fields, filter, null, 0, context) + ") AS c";
+			return Convert.ToInt32(Run(sql, context, c => c.ExecuteScalar()));
+		}
+
+		public int GetDbCount(IEntityFields2 fields, IRelationPredicateBucket filter, IGroupByCollection groupBy) => GetDbCount(fields, filter);
+
+		/// <summary>One aggregate over a field, e.g. max(x), for the rows matching the filter.</summary>
+		public object GetScalar(IEntityField2 field, IExpression expressionToExecute, AggregateFunction aggregateToApply, IPredicate filter, IGroupByCollection groupByClause, IRelationCollection relations)
+		{
+			QueryContext context = new QueryContext();
+			IEntityField2 f = field.Clone();
+			f.AggregateFunctionToApply = aggregateToApply;
+			string table = EntityNames.Plain(field.ContainingObjectName);
+			RelationCollection rels = relations as RelationCollection;
+			string sql = "SELECT " + QueryContext.Column(f) + " FROM " + (rels != null && rels.Count > 0 ? rels.FromText(table) : QueryContext.Quote(table));
+			if (filter != null) sql += " WHERE " + filter.ToQueryText(context);
+			object v = Run(sql, context, c => c.ExecuteScalar());
+			return v is DBNull ? null : v;
+		}
+
+		public object GetScalar(IEntityField2 field, AggregateFunction aggregateToApply) => GetScalar(field, null, aggregateToApply, null, null, null);
+		public object GetScalar(IEntityField2 field, IExpression expressionToExecute, AggregateFunction aggregateToApply, IPredicate filter) => GetScalar(field, expressionToExecute, aggregateToApply, filter, null, null);
+
+		// ---- saving ----
+		public bool SaveEntity(IEntity2 entityToSave) => SaveEntity(entityToSave, false, null, true);
+		public bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave) => SaveEntity(entityToSave, refetchAfterSave, null, true);
+		public bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, bool recurse) => SaveEntity(entityToSave, refetchAfterSave, null, recurse);
+		public bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, IPredicateExpression updateRestriction) => SaveEntity(entityToSave, refetchAfterSave, updateRestriction, true);
+
+		/// <summary>Saves an entity (insert when new, else update of its changed fields); with recurse, first the entities it
+		/// refers to and then those that refer to it, all in one transaction.</summary>
+		public bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, IPredicateExpression updateRestriction, bool recurse)
+		{
+			bool own = !IsTransactionInProgress;
+			if (own) StartTransaction(IsolationLevel.ReadCommitted, "SaveEntity");
+			try
+			{
+				bool result = recurse ? SaveGraph(entityToSave, updateRestriction, new HashSet<IEntity2>()) : SaveSingle(entityToSave, updateRestriction);
+				if (own) Commit();
+				return result;
+			}
+			catch
+			{
+				if (own && IsTransactionInProgress) Rollback();
+				throw;
+			}
+		}
+
+		bool SaveGraph(IEntity2 entity, IPredicateExpression restriction, HashSet<IEntity2> visited)
+		{
+			if (!visited.Add(entity)) return true;
+			EntityBase2 e = (EntityBase2)entity;
+			foreach (RelatedSync s in e.Syncs.ToList())
+			{
+				if (IsPkSideOf(s, e)) SaveGraph(s.Related, null, visited);
+			}
+			e.SyncFKFields();
+			bool result = SaveSingle(entity, restriction);
+			foreach (IEntityCollection2 c in e.MemberCollections())
+			{
+				foreach (IEntity2 child in c.Cast<IEntity2>().ToList())
+				{
+					((EntityBase2)child).SyncFKFields();
+					SaveGraph(child, null, visited);
+				}
+			}
+			foreach (IEntity2 other in e.DependingRelated().Concat(e.DependentRelated()))
+			{
+				if (!visited.Contains(other)) { ((EntityBase2)other).SyncFKFields(); SaveGraph(other, null, visited); }
+			}
+			return result;
+		}
+
+		static bool IsPkSideOf(RelatedSync sync, EntityBase2 entity)
+		{
+			IEntityRelation rel = sync.Relation;
+			if (rel == null || rel.AmountFields == 0) return false;
+			return EntityNames.Plain(rel.GetFKEntityFieldCore(0).ContainingObjectName) == EntityNames.Plain(entity.Fields[0].ContainingObjectName);
+		}
+
+		bool SaveSingle(IEntity2 entity, IPredicateExpression restriction)
+		{
+			if (!entity.IsNew && !entity.IsDirty) return true;
+			entity.Validator?.ValidateEntityBeforeSave(entity);
+			((EntityBase2)entity).BeforeSave();
+			return entity.IsNew ? Insert(entity) : Update(entity, restriction);
+		}
+
+		bool Insert(IEntity2 entity)
+		{
+			QueryContext context = new QueryContext();
+			List<string> cols = new List<string>(), vals = new List<string>();
+			foreach (IEntityField2 f in Persisted(entity.Fields))
+			{
+				if (IsRowVersion(f)) { cols.Add(QueryContext.Quote(f.Name)); vals.Add(RowVersionNext); continue; }
+				if (IsIdentity(f) && f.CurrentValue == null) continue;
+				if (IsIdentity(f) && !f.IsChanged && Convert.ToInt64(f.CurrentValue) == 0) continue;
+				if (!f.IsChanged && f.CurrentValue == null) continue;
+				cols.Add(QueryContext.Quote(f.Name));
+				vals.Add(context.AddParameter(f.CurrentValue));
+			}
+			string table = QueryContext.Quote(TableOf(entity));
+			string sql = cols.Count == 0
+				? "INSERT INTO " + table + " DEFAULT VALUES"
+				: "INSERT INTO " + table + " (" + string.Join(", ", cols) + ") VALUES (" + string.Join(", ", vals) + ")";
+			sql += " RETURNING " + SelectList(entity.Fields);
+			List<object[]> rows = Rows(sql, context);
+			Load(entity.Fields, rows[0]);
+			((EntityBase2)entity).OnSaved();
+			return true;
+		}
+
+		bool Update(IEntity2 entity, IPredicateExpression restriction)
+		{
+			QueryContext context = new QueryContext();
+			List<string> sets = Persisted(entity.Fields).Where(f => f.IsChanged && !f.IsReadOnly)
+				.Select(f => QueryContext.Quote(f.Name) + " = " + context.AddParameter(f.CurrentValue)).ToList();
+			if (sets.Count == 0) { entity.Fields.IsDirty = false; return true; }
+			IEntityField2 rv = Persisted(entity.Fields).FirstOrDefault(IsRowVersion);
+			if (rv != null) sets.Add(QueryContext.Quote(rv.Name) + " = " + RowVersionNext);
+			string table = QueryContext.Quote(TableOf(entity));
+			string where = PkFilter(entity, context);
+			IPredicateExpression concurrency = entity.ConcurrencyPredicateFactoryToUse?.CreatePredicate(ConcurrencyPredicateType.Save, entity);
+			if (concurrency != null && concurrency.Count > 0) where += " AND " + concurrency.ToQueryText(context);
+			if (restriction != null && restriction.Count > 0) where += " AND " + restriction.ToQueryText(context);
+			string sql = "UPDATE " + table + " SET " + string.Join(", ", sets) + " WHERE " + where + " RETURNING " + SelectList(entity.Fields);
+			List<object[]> rows = Rows(sql, context);
+			if (rows.Count == 0)
+			{
+				if (concurrency != null || restriction != null) throw new ORMConcurrencyException("During a save action an entity's update action failed. The entity which failed is enclosed.", entity);
+				return false;
+			}
+			Load(entity.Fields, rows[0]);
+			((EntityBase2)entity).OnSaved();
+			return true;
+		}
+
+		public int SaveEntityCollection(IEntityCollection2 collectionToSave) => SaveEntityCollection(collectionToSave, false, true);
+
+		/// <summary>Saves every new or changed entity of the collection in one transaction; returns how many were saved.</summary>
+		public int SaveEntityCollection(IEntityCollection2 collectionToSave, bool refetchSavedEntitiesAfterSave, bool recurse)
+		{
+			List<IEntity2> dirty = collectionToSave.Cast<IEntity2>().Where(e => e.IsNew || e.IsDirty).ToList();
+			bool own = !IsTransactionInProgress;
+			if (own) StartTransaction(IsolationLevel.ReadCommitted, "SaveEntityCollection");
+			try
+			{
+				HashSet<IEntity2> visited = new HashSet<IEntity2>();
+				foreach (IEntity2 e in collectionToSave.Cast<IEntity2>().ToList())
+				{
+					if (recurse) SaveGraph(e, null, visited); else SaveSingle(e, null);
+				}
+				if (own) Commit();
+			}
+			catch
+			{
+				if (own && IsTransactionInProgress) Rollback();
+				throw;
+			}
+			return dirty.Count;
+		}
+
+		// ---- deleting ----
+		public bool DeleteEntity(IEntity2 entityToDelete) => DeleteEntity(entityToDelete, null);
+
+		/// <summary>Deletes the entity's row; with a concurrency predicate, fails when the row changed meanwhile.</summary>
+		public bool DeleteEntity(IEntity2 entityToDelete, IPredicateExpression deleteRestriction)
+		{
+			QueryContext context = new QueryContext();
+			string where = PkFilter(entityToDelete, context);
+			IPredicateExpression concurrency = entityToDelete.ConcurrencyPredicateFactoryToUse?.CreatePredicate(ConcurrencyPredicateType.Delete, entityToDelete);
+			if (concurrency != null && concurrency.Count > 0) where += " AND " + concurrency.ToQueryText(context);
+			if (deleteRestriction != null && deleteRestriction.Count > 0) where += " AND " + deleteRestriction.ToQueryText(context);
+			int n = Execute("DELETE FROM " + QueryContext.Quote(TableOf(entityToDelete)) + " WHERE " + where, context);
+			if (n == 0 && (concurrency != null || deleteRestriction != null))
+				throw new ORMConcurrencyException("During a delete action an entity's delete action failed. The entity which failed is enclosed.", entityToDelete);
+			entityToDelete.Fields.State = EntityState.Deleted;
+			return n > 0;
+		}
+
+		public int DeleteEntityCollection(IEntityCollection2 collectionToDelete)
+		{
+			int n = 0;
+			foreach (IEntity2 e in collectionToDelete.Cast<IEntity2>().ToList()) { if (DeleteEntity(e)) n++; }
+			return n;
+		}
+
+		/// <summary>Deletes every row of the entity's table that matches the filter.</summary>
+		public int DeleteEntitiesDirectly(string entityName, IRelationPredicateBucket filterBucket)
+		{
+			IEntityFields2 fields = FieldInfoProviderBase.CreateFieldsFor(entityName) ?? throw new ORMException("Unknown entity " + entityName);
+			QueryContext context = new QueryContext();
+			string table = QueryContext.Quote(EntityNames.Plain(fields[0].ContainingObjectName));
+			return Execute("DELETE FROM " + table + DirectWhere(fields, filterBucket, context), context);
+		}
+
+		public int DeleteEntitiesDirectly(Type typeOfEntity, IRelationPredicateBucket filterBucket) => DeleteEntitiesDirectly(typeOfEntity.Name, filterBucket);
+
+		/// <summary>Sets the changed fields of the given entity on every row that matches the filter.</summary>
+		public int UpdateEntitiesDirectly(IEntity2 entityWithNewValues, IRelationPredicateBucket filterBucket)
+		{
+			QueryContext context = new QueryContext();
+			List<string> sets = Persisted(entityWithNewValues.Fields).Where(f => f.IsChanged)
+				.Select(f => QueryContext.Quote(f.Name) + " = " + context.AddParameter(f.CurrentValue)).ToList();
+			if (sets.Count == 0) return 0;
+			IEntityField2 rv = Persisted(entityWithNewValues.Fields).FirstOrDefault(IsRowVersion);
+			if (rv != null) sets.Add(QueryContext.Quote(rv.Name) + " = " + RowVersionNext);
+			string table = QueryContext.Quote(TableOf(entityWithNewValues));
+			return Execute("UPDATE " + table + " SET " + string.Join(", ", sets) + DirectWhere(entityWithNewValues.Fields, filterBucket, context), context);
+		}
+
+		string DirectWhere(IEntityFields2 fields, IRelationPredicateBucket bucket, QueryContext context)
+		{
+			if (bucket == null || bucket.PredicateExpression.Count == 0 && (bucket.Relations == null || bucket.Relations.Count == 0)) return "";
+			if (bucket.Relations == null || bucket.Relations.Count == 0) return " WHERE " + bucket.PredicateExpression.ToQueryText(context);
+			List<IEntityField2> pk = fields.PrimaryKeyFields;
+			string keys = string.Join(", ", pk.Select(f => QueryContext.Column(f)));
+			string table = EntityNames.Plain(fields[0].ContainingObjectName);
+			string sub = "SELECT " + keys + " FROM " + ((RelationCollection)bucket.Relations).FromText(table);
+			if (bucket.PredicateExpression.Count > 0) sub += " WHERE " + bucket.PredicateExpression.ToQueryText(context);
+			return " WHERE (" + keys + ") IN (" + sub + ")";
+		}
+
+		// ---- async forms (run on the caller's adapter, in order) ----
+		public Task<bool> SaveEntityAsync(IEntity2 entityToSave) => Task.FromResult(SaveEntity(entityToSave));
+		public Task<bool> SaveEntityAsync(IEntity2 entityToSave, bool refetchAfterSave) => Task.FromResult(SaveEntity(entityToSave, refetchAfterSave));
+		public Task<bool> SaveEntityAsync(IEntity2 entityToSave, bool refetchAfterSave, bool recurse) => Task.FromResult(SaveEntity(entityToSave, refetchAfterSave, recurse));
+		public Task<bool> SaveEntityAsync(IEntity2 entityToSave, bool refetchAfterSave, bool recurse, CancellationToken cancellationToken) => Task.FromResult(SaveEntity(entityToSave, refetchAfterSave, recurse));
+		public Task<bool> FetchEntityAsync(IEntity2 entityToFetch) => Task.FromResult(FetchEntity(entityToFetch));
+		public Task<bool> FetchEntityAsync(IEntity2 entityToFetch, IPrefetchPath2 prefetchPath) => Task.FromResult(FetchEntity(entityToFetch, prefetchPath));
+		public Task<bool> DeleteEntityAsync(IEntity2 entityToDelete) => Task.FromResult(DeleteEntity(entityToDelete));
+		public Task FetchEntityCollectionAsync(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket) { FetchEntityCollection(collectionToFill, filterBucket); return Task.CompletedTask; }
+		public Task FetchEntityCollectionAsync(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath) { FetchEntityCollection(collectionToFill, filterBucket, prefetchPath); return Task.CompletedTask; }
+		public Task<int> SaveEntityCollectionAsync(IEntityCollection2 collectionToSave) => Task.FromResult(SaveEntityCollection(collectionToSave));
+		public Task<int> UpdateEntitiesDirectlyAsync(IEntity2 entityWithNewValues, IRelationPredicateBucket filterBucket) => Task.FromResult(UpdateEntitiesDirectly(entityWithNewValues, filterBucket));
+		public Task<int> DeleteEntitiesDirectlyAsync(Type typeOfEntity, IRelationPredicateBucket filterBucket) => Task.FromResult(DeleteEntitiesDirectly(typeOfEntity, filterBucket));
+
+		// ---- schema ----
+		/// <summary>Creates the table of every entity the model knows that does not exist yet, from its field infos.</summary>
+		public void CreateSchema()
+		{
+			FieldInfoProviderBase provider = FieldInfoProviderBase.Current ?? throw new ORMException("The model's field info provider is not initialised.");
+			StringBuilder sql = new StringBuilder("CREATE SEQUENCE IF NOT EXISTS \"RowVersionSequence\";\n");
+			foreach (KeyValuePair<string, IList<FieldInfo>> entity in provider.AllEntities())
+			{
+				List<string> cols = entity.Value.Where(f => f.DataType != typeof(object)).Select(f => QueryContext.Quote(f.Name) + " " + SqlType(f)).ToList();
+				List<string> pk = entity.Value.Where(f => f.IsPrimaryKey).Select(f => QueryContext.Quote(f.Name)).ToList();
+				if (pk.Count > 0) cols.Add("PRIMARY KEY (" + string.Join(", ", pk) + ")");
+				sql.Append("CREATE TABLE IF NOT EXISTS ").Append(QueryContext.Quote(entity.Key)).Append(" (").Append(string.Join(", ", cols)).Append(");\n");
+			}
+			Execute(sql.ToString(), new QueryContext());
+		}
+
+		internal static string SqlType(FieldInfo f)
+		{
+			Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
+			if (t.IsEnum) t = Enum.GetUnderlyingType(t);
+			string type;
+			if (t == typeof(string)) type = f.MaxLength > 0 && f.MaxLength < 10485760 ? "varchar(" + f.MaxLength + ")" : "text";
+			else if (t == typeof(long)) type = "bigint";
+			else if (t == typeof(int) || t == typeof(uint)) type = "integer";
+			else if (t == typeof(short) || t == typeof(byte) || t == typeof(sbyte)) type = "smallint";
+			else if (t == typeof(bool)) type = "boolean";
+			else if (t == typeof(decimal)) type = f.Precision > 0 ? "numeric(" + f.Precision + "," + f.Scale + ")" : "numeric";
+			else if (t == typeof(double)) type = "double precision";
+			else if (t == typeof(float)) type = "real";
+			else if (t == typeof(DateTime)) type = "timestamp";
+			else if (t == typeof(DateTimeOffset)) type = "timestamptz";
+			else if (t == typeof(TimeSpan)) type = "interval";
+			else if (t == typeof(Guid)) type = "uuid";
+			else if (t == typeof(byte[])) type = "bytea";
+			else if (t == typeof(char)) type = "char(1)";
+			else type = "text";
+			if (f.IsPrimaryKey && f.IsReadOnly && (t == typeof(long) || t == typeof(int))) return type + " GENERATED BY DEFAULT AS IDENTITY";
+			if (f.Name == "RowVersion" && t == typeof(byte[])) return type + " NOT NULL DEFAULT " + RowVersionNext;
+			return type + (f.IsNullable || f.IsPrimaryKey ? "" : " NOT NULL");
+		}
+	}
+
+	public interface IExpression { }
+}
+
+namespace SD.LLBLGen.Pro.DQE.SqlServer
+{
+	using SD.LLBLGen.Pro.ORMSupportClasses;
+
+	public enum SqlServerCompatibilityLevel { SqlServer7, SqlServer2000, SqlServer2005, SqlServer2012, SqlServerCE, SqlServer2016 }
+
+	/// <summary>Keeps the SQL Server engine's name and settings; the adapter writes PostgreSQL text (see DataAccessAdapterBase).</summary>
+	public class DynamicQueryEngine : DynamicQueryEngineBase
+	{
+		public DynamicQueryEngine() { }
+		public DynamicQueryEngine(string catalogName) { CatalogName = catalogName; }
+		public string CatalogName { get; }
+		public static bool ArithAbortOn { get; set; }
+		public static SqlServerCompatibilityLevel CompatibilityLevel { get; set; } = SqlServerCompatibilityLevel.SqlServer2012;
+	}
+}
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses.IncludeExcludeConceptExtensions
+{
+	/// <summary>The namespace the model's adapter imports; nothing of it is used.</summary>
+	internal static class NamespaceMarker { }
+}
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses.StaticDQEFunctionality
+{
+	/// <summary>The namespace the model's adapter imports; nothing of it is used.</summary>
+	internal static class NamespaceMarker { }
+}

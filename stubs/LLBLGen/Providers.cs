@@ -1,0 +1,227 @@
+// Stand-in for SD.LLBLGen.Pro.ORMSupportClasses (not served by any registry): the provider bases the generated model
+// derives from. Field infos are keyed on the FieldIndex enum (its type names the entity, its values name the fields),
+// since the model hands its element and field names through decoders that are not decoded.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	public interface IFieldInfoProvider
+	{
+		IFieldInfo GetFieldInfo(Enum fieldIndex);
+		IFieldInfo GetFieldInfo(string elementName, string elementFieldName);
+		IEntityFields2 GetEntityFields(IInheritanceInfoProvider inheritanceInfoProvider, string elementName);
+		IEntityFieldCore[] GetEntityFieldsArray(string elementName);
+		Dictionary<string, int> GetFieldIndexes(int elementIndex);
+	}
+
+	/// <summary>Holds the model's field infos. The model registers them from several provider classes; the first lookup
+	/// runs every registration method (Init...Info(s), ConstructElementFieldStructures...) of each provider class in the
+	/// model's assembly, all into one shared store.</summary>
+	public abstract class FieldInfoProviderBase : IFieldInfoProvider
+	{
+		static FieldInfoProviderBase _current;
+		static readonly Dictionary<Type, SortedDictionary<int, FieldInfo>> _byEnum = new Dictionary<Type, SortedDictionary<int, FieldInfo>>();
+		static readonly Dictionary<string, Type> _enumByElement = new Dictionary<string, Type>();
+		static readonly Dictionary<string, Type> _enumByEntity = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+		static readonly HashSet<System.Reflection.Assembly> _loaded = new HashSet<System.Reflection.Assembly>();
+		static readonly object _lock = new object();
+		Type _currentEnum;
+
+		protected FieldInfoProviderBase() { if (_current == null) _current = this; }
+
+		/// <summary>The model's provider (the first one created).</summary>
+		public static FieldInfoProviderBase Current
+		{
+			get
+			{
+				if (_current == null)
+				{
+					// No entity was made yet: create the model's provider from the loaded assemblies.
+					Type t = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+						.SelectMany(a => { try { return a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } })
+						.FirstOrDefault(x => typeof(FieldInfoProviderBase).IsAssignableFrom(x) && !x.IsAbstract && !x.ContainsGenericParameters);
+					if (t != null) Activator.CreateInstance(t, true);
+				}
+				_current?.EnsureLoaded();
+				return _current;
+			}
+		}
+
+		protected void InitClass(int numberOfElements) { }
+		protected void ConstructElementFieldStructures(IInheritanceInfoProvider inheritanceInfoProvider) { }
+
+		void EnsureLoaded()
+		{
+			System.Reflection.Assembly asm = GetType().Assembly;
+			lock (_lock)
+			{
+				if (!_loaded.Add(asm)) return;
+				foreach (Type t in asm.GetTypes().Where(t => typeof(FieldInfoProviderBase).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters))
+				{
+					FieldInfoProviderBase provider = t == GetType() ? this : (FieldInfoProviderBase)Activator.CreateInstance(t, true);
+					foreach (System.Reflection.MethodInfo m in t.GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly)
+						.Where(m => m.GetParameters().Length == 0 && m.ReturnType == typeof(void) && IsRegistration(m.Name)))
+					{
+						m.Invoke(provider, null);
+					}
+				}
+			}
+		}
+
+		static bool IsRegistration(string name) => name.StartsWith("ConstructElementFieldStructures") && name.Length > 31
+			|| name.StartsWith("Init") && (name.EndsWith("Info") || name.EndsWith("Infos"));
+
+		/// <summary>Starts the fields of one entity: the enum names the entity (XFieldIndex → X).</summary>
+		protected void AddFieldIndexEnumForElementName(Type fieldIndexEnumType, string elementName)
+		{
+			_currentEnum = fieldIndexEnumType;
+			if (!string.IsNullOrEmpty(elementName)) _enumByElement[elementName] = fieldIndexEnumType;
+			_enumByEntity[EntityNameOf(fieldIndexEnumType)] = fieldIndexEnumType;
+			if (!_byEnum.ContainsKey(fieldIndexEnumType)) _byEnum[fieldIndexEnumType] = new SortedDictionary<int, FieldInfo>();
+		}
+
+		internal static string EntityNameOf(Type fieldIndexEnumType)
+		{
+			string n = fieldIndexEnumType.Name;
+			return n.EndsWith("FieldIndex") ? n.Substring(0, n.Length - 10) : n;
+		}
+
+		protected void AddElementFieldInfo(string elementName, string elementFieldName, Type dataType, bool isPrimaryKey, bool isForeignKey, bool isReadOnly, bool isNullable, int fieldIndex, int maxLength, byte scale, byte precision)
+		{
+			Type enumType = !string.IsNullOrEmpty(elementName) && _enumByElement.TryGetValue(elementName, out Type t) ? t : _currentEnum;
+			if (enumType == null) return;
+			string name = Enum.GetName(enumType, fieldIndex);
+			if (name == null) name = string.IsNullOrEmpty(elementFieldName) ? "Field" + fieldIndex : elementFieldName;
+			FieldInfo info = new FieldInfo(EntityNameOf(enumType), name, dataType, isPrimaryKey, isForeignKey, isReadOnly, isNullable, fieldIndex, maxLength, scale, precision) { FieldIndexEnumType = enumType };
+			if (!_byEnum.TryGetValue(enumType, out SortedDictionary<int, FieldInfo> infos)) _byEnum[enumType] = infos = new SortedDictionary<int, FieldInfo>();
+			infos[fieldIndex] = info;
+		}
+
+		protected void AddElementFieldInfo(string elementName, string elementFieldName, Type dataType, bool isPrimaryKey, bool isForeignKey, bool isReadOnly, bool isNullable, int fieldIndex, int maxLength, int scale, int precision)
+			=> AddElementFieldInfo(elementName, elementFieldName, dataType, isPrimaryKey, isForeignKey, isReadOnly, isNullable, fieldIndex, maxLength, (byte)scale, (byte)precision);
+
+		public IFieldInfo GetFieldInfo(Enum fieldIndex)
+		{
+			EnsureLoaded();
+			Type enumType = fieldIndex.GetType();
+			int index = Convert.ToInt32(fieldIndex);
+			if (_byEnum.TryGetValue(enumType, out SortedDictionary<int, FieldInfo> infos) && infos.TryGetValue(index, out FieldInfo info)) return info;
+			return new FieldInfo(EntityNameOf(enumType), fieldIndex.ToString(), typeof(object), false, false, false, true, index, 0, 0, 0) { FieldIndexEnumType = enumType };
+		}
+
+		public IFieldInfo GetFieldInfo(string elementName, string elementFieldName)
+		{
+			Type enumType = EnumFor(elementName);
+			if (enumType == null) return null;
+			return _byEnum[enumType].Values.FirstOrDefault(i => i.Name == elementFieldName);
+		}
+
+		Type EnumFor(string elementName)
+		{
+			EnsureLoaded();
+			if (elementName == null) return null;
+			if (_enumByElement.TryGetValue(elementName, out Type t)) return t;
+			_enumByEntity.TryGetValue(EntityNames.Plain(elementName), out t);
+			return t;
+		}
+
+		public IEntityFields2 GetEntityFields(IInheritanceInfoProvider inheritanceInfoProvider, string elementName) => CreateFields(elementName, EntityTypeNamed(elementName));
+
+		Type EntityTypeNamed(string entityName)
+		{
+			Type enumType = EnumFor(entityName);
+			return enumType?.Assembly.GetTypes().FirstOrDefault(t => t.Name == entityName && typeof(EntityBase2).IsAssignableFrom(t));
+		}
+		public IEntityFieldCore[] GetEntityFieldsArray(string elementName) => CreateFields(elementName, null)?.GetAsEntityFieldCoreArray();
+		public Dictionary<string, int> GetFieldIndexes(int elementIndex) => new Dictionary<string, int>();
+
+		/// <summary>All known entity names with their field infos, for creating the schema.</summary>
+		public IEnumerable<KeyValuePair<string, IList<FieldInfo>>> AllEntities()
+		{
+			EnsureLoaded();
+			return _byEnum.Where(kv => kv.Value.Count > 0).Select(kv => new KeyValuePair<string, IList<FieldInfo>>(EntityNameOf(kv.Key), kv.Value.Values.ToList()));
+		}
+
+		/// <summary>Fresh fields for an entity: one per value of its FieldIndex enum, typed from the field info or else the entity's property.</summary>
+		internal IEntityFields2 CreateFields(string elementName, Type entityType)
+		{
+			Type enumType = EnumFor(elementName);
+			if (enumType == null) return null;
+			_byEnum.TryGetValue(enumType, out SortedDictionary<int, FieldInfo> infos);
+			int[] values = Enum.GetValues(enumType).Cast<object>().Select(Convert.ToInt32).Where(v => v >= 0).Distinct().ToArray();
+			int count = Math.Max(values.Length == 0 ? 0 : values.Max() + 1, infos == null || infos.Count == 0 ? 0 : infos.Keys.Max() + 1);
+			string last = Enum.GetName(enumType, count - 1);
+			if (last == "AmountOfFields" || last == "AmountOfFieldsInEntity") count--;
+			EntityFields2 fields = new EntityFields2(count);
+			for (int i = 0; i < count; i++)
+			{
+				FieldInfo info = null;
+				if (infos == null || !infos.TryGetValue(i, out info))
+				{
+					string name = Enum.GetName(enumType, i) ?? "Field" + i;
+					Type type = entityType?.GetProperty(name)?.PropertyType ?? typeof(string);
+					info = new FieldInfo(EntityNameOf(enumType), name, type, false, false, false, true, i, 0, 0, 0) { FieldIndexEnumType = enumType };
+				}
+				fields[i] = new EntityField2(info);
+			}
+			return fields;
+		}
+
+		internal static IEntityFields2 CreateFieldsFor(string entityName, Type entityType = null) => Current?.CreateFields(entityName, entityType);
+	}
+
+	public interface IFieldPersistenceInfo
+	{
+		string SourceObjectName { get; }
+		string SourceColumnName { get; }
+		bool SourceColumnIsNullable { get; }
+		Type ActualDotNetType { get; }
+	}
+
+	public interface IPersistenceInfoProvider
+	{
+		IFieldPersistenceInfo GetFieldPersistenceInfo(string elementName, string fieldName);
+		IFieldPersistenceInfo[] GetAllFieldPersistenceInfos(string elementName);
+	}
+
+	class FieldPersistenceInfo : IFieldPersistenceInfo
+	{
+		public string SourceObjectName { get; set; }
+		public string SourceColumnName { get; set; }
+		public bool SourceColumnIsNullable { get; set; }
+		public Type ActualDotNetType { get; set; }
+	}
+
+	/// <summary>Base of the generated persistence info providers. The model's table and column names are hidden, so
+	/// they are kept as given and the database names come from the entity and field names (see FieldInfoProviderBase).</summary>
+	public abstract class PersistenceInfoProviderBase : IPersistenceInfoProvider
+	{
+		readonly List<FieldPersistenceInfo> _fields = new List<FieldPersistenceInfo>();
+		readonly HashSet<string> _elements = new HashSet<string>();
+
+		protected void InitClass(int numberOfElements) { }
+		protected void InitClass() { }
+
+		protected void AddElementMapping(string elementName, string catalogName, string schemaName, string elementTargetName, int numberOfFields) => _elements.Add(elementName ?? "");
+		protected void AddElementMapping(string elementName, string catalogName, string schemaName, string elementTargetName, int numberOfFields, int indexOfIdentityField) => _elements.Add(elementName ?? "");
+
+		protected void AddElementFieldMapping(string elementName, string elementFieldName, string sourceColumnName, bool isSourceColumnNullable, object sourceColumnDbType, int sourceColumnMaxLength, int sourceColumnScale, int sourceColumnPrecision, bool isIdentity, string identityValueSequenceName, object typeConverterToUse, Type actualDotNetType, int fieldIndex)
+		{
+			_fields.Add(new FieldPersistenceInfo { SourceObjectName = elementName, SourceColumnName = sourceColumnName, SourceColumnIsNullable = isSourceColumnNullable, ActualDotNetType = actualDotNetType });
+		}
+
+		public IFieldPersistenceInfo GetFieldPersistenceInfo(string elementName, string fieldName)
+		{
+			IFieldInfo info = FieldInfoProviderBase.Current?.GetFieldInfo(elementName, fieldName);
+			return info == null ? null : new FieldPersistenceInfo { SourceObjectName = EntityNames.Plain(info.ContainingObjectName), SourceColumnName = info.Name, SourceColumnIsNullable = info.IsNullable, ActualDotNetType = info.DataType };
+		}
+
+		public IFieldPersistenceInfo[] GetAllFieldPersistenceInfos(string elementName)
+		{
+			IEntityFields2 fields = FieldInfoProviderBase.CreateFieldsFor(elementName);
+			return fields == null ? new IFieldPersistenceInfo[0] : fields.GetAsEntityFieldCoreArray().Select(f => GetFieldPersistenceInfo(elementName, f.Name)).ToArray();
+		}
+	}
+}
