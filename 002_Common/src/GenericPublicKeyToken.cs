@@ -1,3 +1,5 @@
+using Selteza.Common;
+
 /// <summary>
 /// Class of event handler for receiving a response posted back by the server
 /// </summary>

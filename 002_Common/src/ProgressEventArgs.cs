@@ -1,4 +1,5 @@
 using System;
+using Selteza.Common;
 
 
 /// <summary>
@@ -9,6 +10,7 @@ public partial class ProgressEventArgs : EventArgs
 	private long m_currentBytes = 0;
 	private long m_totalBytes = 0;
 	private string m_error = null;
+	private DownloadStatus m_status;
 
 	/// <summary>
 	/// totalBytes may be -1 when the length is unknown. StreamDownloader passes a non-null error

@@ -1,8 +1,13 @@
+using Selteza.Common;
+
 /// <summary>
 /// Bundled response structure
 /// </summary>
 internal partial struct ResultEntry
 {
+	private ClientRequest request;
+	private StatusPayload status;
+
 	/// <summary>
 	/// Initializing ctor to populate the data
 	/// </summary>

@@ -2,7 +2,7 @@ using System;
 using System.Security.Cryptography;
 using System.Runtime.InteropServices;
 
-public sealed partial class Ripemd160Hash : HashBase
+public sealed partial class Ripemd160Hash : RIPEMD160
 {
     /// <summary>
     /// Unprocessed input bytes, always fewer than 64, carried between HashCore calls.

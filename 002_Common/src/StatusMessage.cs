@@ -1,10 +1,14 @@
 using Microsoft.Win32;
+using Selteza.Common;
 
 /// <summary>
 /// Raw data for a message communicated back by the server
 /// </summary>
 internal partial struct StatusMessage
 {
+	private AsyncResponseStatus status;
+	private byte[] message;
+
 	/// <summary>
 	/// Initializing ctor to populate the data
 	/// </summary>

@@ -1,8 +1,14 @@
+using Selteza.Common;
+
 /// <summary>
 /// Raw data for a response communicated back by the server
 /// </summary>
 internal partial struct StatusPayload
 {
+	private AsyncResponseStatus status;
+	private byte[] buffer;
+	private byte[] decrypted;
+
 	/// <summary>
 	/// Initializing ctor to populate the data
 	/// </summary>

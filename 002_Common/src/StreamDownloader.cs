@@ -1,4 +1,5 @@
 using System;
+using Selteza.Common;
 using System.IO;
 using System.Net;
 using System.Threading;

@@ -3,6 +3,8 @@ using System.Collections;
 using System.IO;
 
 using System.Security.Cryptography;
+using ICSharpCode.SharpZipLib.Zip.Compression;
+using Selteza.Common;
 
 /// <summary>
 /// the input stream that extract the file from the zip archives
@@ -59,7 +61,7 @@ public class ZipInputStream : InflaterInputStream
 		}
 	}
 
-	public ZipInputStream(Stream baseInputStream) : base(baseInputStream, new RawInflater(true))
+	public ZipInputStream(Stream baseInputStream) : base(baseInputStream, new Inflater(true))
 	{
 	}
 	
@@ -537,7 +539,7 @@ public class ZipInputStream : InflaterInputStream
 ///<summary>
 /// An output stream that compresses into the zip format.
 ///</summary>
-public class ZipOutputStream : DeflaterOutputStream
+public partial class ZipOutputStream : DeflaterOutputStream
 {		
 	private const int STORED = 0;
 	private const int DEFLATED = 8;

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+public sealed partial class SingleInstanceGuard
+{
+	/// <summary>
+	/// How far the singleton reaches; the mutex name is built from it and the Guid.
+	/// </summary>
+	[Flags]
+	public enum b
+	{
+		/// <summary>One instance on the machine</summary>
+		Global = 0,
+		/// <summary>One instance per logon session</summary>
+		Session = 1,
+		/// <summary>One instance per user</summary>
+		User = 2
+	}
+
+	// builds the mutex name for the behavior and application Guid
+	private string a(b nBehavior, string sGuid)
+	{
+		string name = ((nBehavior & b.Session) != 0 ? "Local\\" : "Global\\") + sGuid;
+		if ((nBehavior & b.User) != 0)
+		{
+			name += "-" + Environment.UserDomainName + "-" + Environment.UserName;
+		}
+
+		return name;
+	}
+}
+
+/// <summary>
+/// The Windows calls of SingleInstanceGuard.
+/// </summary>
+internal static class cB
+{
+	// The mutexes this process created; they live as long as the process, as the native handles did.
+	private static readonly List<Mutex> mutexes = new List<Mutex>();
+
+	internal delegate bool dy(IntPtr hWnd, ref object lParam);
+
+	/// <summary>
+	/// RegisterWindowMessage: the message id for a name, in the range 0xC000-0xFFFF. It is derived
+	/// from the name alone, so every process gets the same id for the same name.
+	/// </summary>
+	public static int a(string name)
+	{
+		uint hash = 2166136261;
+		foreach (char c in name)
+		{
+			hash = (hash ^ c) * 16777619;
+		}
+
+		return 0xC000 + (int)(hash % 0x4000);
+	}
+
+	/// <summary>
+	/// CreateMutex: creates or opens the named mutex and returns its handle. The last Win32 error
+	/// is 183 (ERROR_ALREADY_EXISTS) when the mutex already existed.
+	/// </summary>
+	public static int a(int securityAttributes, bool initialOwner, string name)
+	{
+		Mutex mutex = new Mutex(initialOwner, name);
+		lock (mutexes)
+		{
+			mutexes.Add(mutex);
+		}
+
+		return mutex.SafeWaitHandle.DangerousGetHandle().ToInt32();
+	}
+
+	[DllImport("user32.dll", EntryPoint = "EnumWindows")]
+	public static extern int a(dy callback, ref object lParam);
+
+	[DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]
+	public static extern bool e(IntPtr hWnd);
+
+	[DllImport("user32.dll", EntryPoint = "IsIconic")]
+	public static extern bool d(IntPtr hWnd);
+
+	[DllImport("user32.dll", EntryPoint = "ShowWindow")]
+	private static extern bool ShowWindow(IntPtr hWnd, int nCmdShow);
+
+	public static bool a(IntPtr hWnd, short nCmdShow)
+	{
+		return ShowWindow(hWnd, nCmdShow);
+	}
+
+	[DllImport("user32.dll", EntryPoint = "SendMessageTimeout")]
+	public static extern int a(IntPtr hWnd, int msg, int wParam, int lParam, int flags, int timeout, ref IntPtr result);
+}
