@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using SC = System.Diagnostics;
+using RgbColor = ColorConvert.RgbColor;
+using HsbColor = ColorConvert.HsbColor;
 
 // Draws a colour wheel and a brightness bar onto a graphics surface.
 

@@ -174,7 +174,7 @@ public sealed class ControlDocker : Component, ISupportInitialize
 			// have switched to the new handle.
 			if(old != IntPtr.Zero)
 			{
-				GdiHelper.ScreenRect(old);
+				GdiHelper.DeleteObject(old);
 			}
 			if(this.HostedControl != null)
 			{
