@@ -11,7 +11,7 @@ using Skybound.VisualStyles;
 /// <summary>
 /// Utility methods to help control and form designers
 /// </summary>
-public sealed class ColorHelper
+public sealed partial class ColorHelper
 {
     /// <summary>
     /// Private constructor

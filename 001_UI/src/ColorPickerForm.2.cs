@@ -57,7 +57,7 @@ public partial class ColorPickerForm : ModalForm
 
     private void ColourPickerDialog_Load(object sender, EventArgs e)
     {
-        ColorHelper.Initialize(this);
+        ColorHelper.ApplyVisualStyles(this);
         BackColor = ColorHelper.Darken(SystemColors.Window, 0.02);
         AddSwatches();
         this.MouseMove += new MouseEventHandler(ControlClick);

@@ -18,6 +18,8 @@ public enum HostMode
 public class LayoutContainer : Panel
 {
 	private readonly DockerList items;
+	private readonly System.Collections.Hashtable sizes = new System.Collections.Hashtable();
+	private readonly System.Collections.Hashtable margins = new System.Collections.Hashtable();
 
 	public LayoutContainer()
 	{
@@ -43,6 +45,84 @@ public class LayoutContainer : Panel
 				return docker;
 		}
 		return null;
+	}
+
+	/// <summary>
+	/// The dockers, for the designer
+	/// </summary>
+	public ICollection GetDockers()
+	{
+		return new ArrayList(items);
+	}
+
+	/// <summary>
+	/// The control size the container keeps for a docker, or the docker's own when none is kept
+	/// </summary>
+	public Size QueryControlWidth(ControlDocker docker, Size size)
+	{
+		object kept = sizes[docker];
+		return kept == null ? size : (Size)kept;
+	}
+
+	public void InformControlWidth(ControlDocker docker, Size size)
+	{
+		sizes[docker] = size;
+		PerformLayout();
+	}
+
+	/// <summary>
+	/// Whether the docker's control spans the container's height (less its padding)
+	/// </summary>
+	public bool QueryControlIncludeVerticalMargins(ControlDocker docker, bool anchored)
+	{
+		object kept = margins[docker];
+		return kept == null ? anchored : (bool)kept;
+	}
+
+	public void InformControlIncludeVerticalMargins(ControlDocker docker, bool anchored)
+	{
+		margins[docker] = anchored;
+		PerformLayout();
+	}
+
+	/// <summary>
+	/// Lays the dockers out again, after one was shown or hidden
+	/// </summary>
+	public void ResetToolbarItemRectangles()
+	{
+		PerformLayout();
+	}
+
+	/// <summary>
+	/// Puts the visible dockers' controls side by side, in their Order, each at its ControlSize.
+	/// </summary>
+	protected override void OnLayout(LayoutEventArgs levent)
+	{
+		base.OnLayout(levent);
+		ArrayList ordered = new ArrayList(items);
+		ordered.Sort(new OrderComparer());
+		int x = Padding.Left;
+		foreach (ControlDocker docker in ordered)
+		{
+			Control control = docker.HostedControl;
+			if (control == null)
+				continue;
+			control.Visible = docker.Visible;
+			if (!docker.Visible)
+				continue;
+			Size size = docker.ControlSize.IsEmpty ? control.Size : docker.ControlSize;
+			int height = docker.Anchored ? ClientSize.Height - Padding.Vertical : size.Height;
+			control.SetBounds(x, Padding.Top, size.Width, height);
+			x += size.Width;
+		}
+	}
+
+	private class OrderComparer : IComparer
+	{
+		public int Compare(object a, object b)
+		{
+			return ((ControlDocker)a).Order.CompareTo(((ControlDocker)b).Order);
+		}
 	}
 
 	private class DockerList : CollectionBase

@@ -384,7 +384,7 @@ public sealed partial class OwnerDrawContextMenu : ContextMenu
         using (ComboItemPainter renderer = new ComboItemPainter(g))
         {
             // Measure the text
-            Size textSize = renderer.MeasureText(menuString, menuFont);
+            Size textSize = renderer.MeasureString(menuString, menuFont);
 
             size.Width += textSize.Width;
 
@@ -720,7 +720,7 @@ public sealed partial class OwnerDrawContextMenu : ContextMenu
             // Actually draw out the string
             if (mi.Text != null && mi.Text.Length > 0)
             {
-                Size menuStringSize = renderer.MeasureText(mi.Text, menuFont);
+                Size menuStringSize = renderer.MeasureString(mi.Text, menuFont);
                 Point ptString = new Point();
                 // The text X depends only on the column width and does not add bounds.X, because
                 // menu items start at the left edge of the popup.
@@ -736,7 +736,7 @@ public sealed partial class OwnerDrawContextMenu : ContextMenu
                 string shortcutString = TypeDescriptor.GetConverter(typeof(Keys)).ConvertToString(null, CultureInfo.InvariantCulture, (int)mi.Shortcut);
 
                 // This one is aligned on the right hand side
-                Size shortcutSize = renderer.MeasureText(shortcutString, menuFont);
+                Size shortcutSize = renderer.MeasureString(shortcutString, menuFont);
                 Point ptShortcut = new Point();
                 // Right-aligned, leaving the trailing image width plus a margin free, which
                 // matches the space reserved while measuring.
