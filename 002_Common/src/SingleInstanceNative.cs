@@ -63,14 +63,20 @@ internal static class cB
 	/// </summary>
 	public static int a(int securityAttributes, bool initialOwner, string name)
 	{
-		Mutex mutex = new Mutex(initialOwner, name);
+		bool createdNew;
+		Mutex mutex = new Mutex(initialOwner, name, out createdNew);
 		lock (mutexes)
 		{
 			mutexes.Add(mutex);
 		}
 
+		// As CreateMutex does, leave ERROR_ALREADY_EXISTS (or 0) as the thread's last Win32 error.
+		setLastError.Invoke(null, new object[] { createdNew ? 0 : 183 });
 		return mutex.SafeWaitHandle.DangerousGetHandle().ToInt32();
 	}
+
+	private static readonly System.Reflection.MethodInfo setLastError = typeof(Marshal).GetMethod(
+		"SetLastWin32Error", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
 
 	[DllImport("user32.dll", EntryPoint = "EnumWindows")]
 	public static extern int a(dy callback, ref object lParam);
