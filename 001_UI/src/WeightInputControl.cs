@@ -28,7 +28,7 @@ public partial class WeightInputControl : System.Windows.Forms.UserControl
             RegexOptions.IgnorePatternWhitespace);
 
 	private Regex regex2 = new Regex(
-        @"^\s*((?<Ounces>\d{1,2})\s*(ounces?|oz)" + PoundsAndOuncesRegex, 
+        @"^\s*((?<Ounces>\d{1,2})\s*(ounces?|oz))" + PoundsAndOuncesRegex, 
 		RegexOptions.IgnoreCase | 
 		RegexOptions.IgnorePatternWhitespace);
 
