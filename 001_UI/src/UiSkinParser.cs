@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Windows.Forms;
 
 /// <summary>
 /// Parses the contents of a ui skin file into a SkinStyle object.
