@@ -106,7 +106,7 @@ public partial class ColorPickerForm : ModalForm
 
         // Below the grid there is room for the More button and one more margin; 100 + 22 + 5 gives
         // a form height of 127.
-        this.Size = new SD.Size(width, height + _controlHeight + _screenEdgeGap);
+        this.Size = new Size(width, height + _controlHeight + _screenEdgeGap);
 
         ToolTip tt = new ToolTip();
         tt.ReshowDelay = 0;

@@ -29,7 +29,7 @@ public class ModalForm : Form
     private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
-        this.Size = new SD.Size(300, 300);
+        this.Size = new Size(300, 300);
 
         this.Text = StringDecoder.Decode("ᒹᓘᓙᓞᓙᒭᓒᓊᓕᓘᓐ");
     }
