@@ -1,12 +1,10 @@
 /// <summary>
-/// Decoder of hidden strings, shared by Selteza.Common, Selteza.UI and the program.  The strings are kept as they
-/// stand: each call hands its input back unchanged.
+/// Decoder of this assembly's hidden strings. It hands its input back unchanged.
 /// </summary>
-public static class StringDecoder
+internal static class StringDecoder
 {
-    public static string Decode(string value) => value;
-
-    public static string DecodeString(string value) => value;
-
-    public static string a(string value) => value;
+	public static string DecodeString(string value)
+	{
+		return value;
+	}
 }
