@@ -21,7 +21,7 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static IEnumerable<IEnumerable<T>> Chunk<T>(this IEnumerable<T> collection, int batchSize)
 		{
-			ArgumentChecker.a(collection, nameof(collection));
+			ArgumentChecker.EnsureNotNull(collection, nameof(collection));
 
 			if (batchSize < 1)
 			{
@@ -59,8 +59,8 @@ namespace Selteza.Shared.Collections
 		/// </remarks>
 		public static IEnumerable<IEnumerable<T>> BatchByWeight<T>(this IEnumerable<T> collection, Func<T, double> weightSelector, double targetWeight)
 		{
-			ArgumentChecker.a(collection, nameof(collection));
-			ArgumentChecker.a(weightSelector, nameof(weightSelector));
+			ArgumentChecker.EnsureNotNull(collection, nameof(collection));
+			ArgumentChecker.EnsureNotNull(weightSelector, nameof(weightSelector));
 
 			var target = targetWeight + 0.01;
 
@@ -113,7 +113,7 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static IEnumerable<T> Repeat<T>(this IEnumerable<T> collection, int skipCount)
 		{
-			ArgumentChecker.a(collection, nameof(collection));
+			ArgumentChecker.EnsureNotNull(collection, nameof(collection));
 
 			if (skipCount < 0)
 			{
@@ -247,7 +247,7 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static SizeComparison CompareCountTo<T>(this IEnumerable<T> source, int count)
 		{
-			ArgumentChecker.a(source, nameof(source));
+			ArgumentChecker.EnsureNotNull(source, nameof(source));
 
 			if (source is ICollection<T> collection)
 			{
@@ -263,7 +263,7 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static SizeComparison CompareCountToUntyped(this IEnumerable source, int count)
 		{
-			ArgumentChecker.a(source, nameof(source));
+			ArgumentChecker.EnsureNotNull(source, nameof(source));
 
 			if (source is ICollection collection)
 			{
@@ -301,8 +301,8 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static void ForEach<T>(this IEnumerable<T> source, Action<T> actionMethod)
 		{
-			ArgumentChecker.a(source, nameof(source));
-			ArgumentChecker.a(actionMethod, nameof(actionMethod));
+			ArgumentChecker.EnsureNotNull(source, nameof(source));
+			ArgumentChecker.EnsureNotNull(actionMethod, nameof(actionMethod));
 
 			foreach (T item in source)
 			{
@@ -315,8 +315,8 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static void ForEachIndexed<T>(this IEnumerable<T> source, Action<T, int> actionMethod)
 		{
-			ArgumentChecker.a(source, nameof(source));
-			ArgumentChecker.a(actionMethod, nameof(actionMethod));
+			ArgumentChecker.EnsureNotNull(source, nameof(source));
+			ArgumentChecker.EnsureNotNull(actionMethod, nameof(actionMethod));
 
 			int counter = 0;
 
@@ -427,12 +427,12 @@ namespace Selteza.Shared.Collections
 		{
 			var returnValue = new List<T2>();
 
-			using (OperationTracker tracker = messageHelper.aof(title, message))
+			using (OperationTracker tracker = messageHelper.ShowProgressDialog(title, message))
 			{
-				ProgressReporter progress = tracker.bki(source, label);
-				foreach (T item in source.TakeWhile(x => !tracker.bkd().IsCancelRequested))
+				ProgressReporter progress = tracker.AddProgress(source, label);
+				foreach (T item in source.TakeWhile(x => !tracker.IsCancelRequested))
 				{
-					progress.ey();
+					progress.Step();
 
 					returnValue.Add(await selector(item).ConfigureAwait(false));
 				}
@@ -446,7 +446,7 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static IEnumerable<T> Prepend<T>(this IEnumerable<T> source, T element)
 		{
-			ArgumentChecker.a(source, nameof(source));
+			ArgumentChecker.EnsureNotNull(source, nameof(source));
 
 			return PrependInternal(source, element);
 		}
@@ -469,7 +469,7 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static IEnumerable<T> Append<T>(this IEnumerable<T> source, T element)
 		{
-			ArgumentChecker.a(source, nameof(source));
+			ArgumentChecker.EnsureNotNull(source, nameof(source));
 
 			return AppendInternal(source, element);
 		}

@@ -35,7 +35,7 @@ namespace Selteza.Shared.Data
     /// <summary>
     /// Script that can be executed against SQL
     /// </summary>
-    public class SqlScript : BuildDateAttribute
+    public class SqlScript
     {
         static readonly ILog log = LogManager.GetLogger(typeof(SqlScript));
 
@@ -44,7 +44,7 @@ namespace Selteza.Shared.Data
         readonly string scriptName;
         readonly string rawScript;
 
-        ProcessBatchesEventHandler progressCallback;
+        BatchExecutedEventHandler progressCallback;
 
         /// <summary>
         /// The name of the script
@@ -54,17 +54,17 @@ namespace Selteza.Shared.Data
         /// <summary>
         /// Add a handler that is called after each batch is executed
         /// </summary>
-        public void AddBatchExecuted(ProcessBatchesEventHandler handler)
+        public void AddBatchExecuted(BatchExecutedEventHandler handler)
         {
-            progressCallback = (ProcessBatchesEventHandler)Delegate.Combine(progressCallback, handler);
+            progressCallback = (BatchExecutedEventHandler)Delegate.Combine(progressCallback, handler);
         }
 
         /// <summary>
         /// Remove a handler that is called after each batch is executed
         /// </summary>
-        public void RemoveBatchExecuted(ProcessBatchesEventHandler handler)
+        public void RemoveBatchExecuted(BatchExecutedEventHandler handler)
         {
-            progressCallback = (ProcessBatchesEventHandler)Delegate.Remove(progressCallback, handler);
+            progressCallback = (BatchExecutedEventHandler)Delegate.Remove(progressCallback, handler);
         }
 
         /// <summary>

@@ -271,7 +271,7 @@ namespace Selteza.Shared.Extensions
 			}
 			catch (Exception ex)
 			{
-				return Selteza.Shared.Utility.OperationResult.Failure(ex);
+				return Selteza.Shared.Utility.OperationResult.FromError(ex);
 			}
 		}
 	}

@@ -8,7 +8,7 @@ namespace Selteza.Shared.Security
 		/// <summary>
 		/// Bytes of the key
 		/// </summary>
-		byte[] GetKeyBytes { get; }
+		byte[] GetKeyBytes();
 
 		/// <summary>
 		/// The key

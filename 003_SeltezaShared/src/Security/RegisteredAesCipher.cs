@@ -11,7 +11,7 @@ namespace Selteza.Shared.Security
         /// <summary>
         /// Constructor
         /// </summary>
-        public RegisteredAesCipher(IKeyProvider keyProvider) :
+        public RegisteredAesCipher(IKeyProvider2 keyProvider) :
             base(keyProvider)
         {
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics.Contracts;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Text;

@@ -381,7 +381,7 @@ namespace Selteza.Shared.Business.Geography
         /// </summary>
         public static bool IsDomesticAddress(this IAddress entity)
         {
-            ArgumentChecker.IsNotNull(entity, nameof(entity));
+            ArgumentChecker.EnsureNotNull(entity, nameof(entity));
 
             return IsCountryGroup(entity.CountryCode) || string.Equals(entity.CountryCode, "US", StringComparison.OrdinalIgnoreCase) && IsCountryGroup(entity.StateProvCode);
         }
@@ -391,7 +391,7 @@ namespace Selteza.Shared.Business.Geography
         /// </summary>
         public static bool MatchesCountryOrRegion(this IAddress entity, string countryCode)
         {
-            ArgumentChecker.IsNotNull(entity, nameof(entity));
+            ArgumentChecker.EnsureNotNull(entity, nameof(entity));
 
             return entity.CountryCode.Equals(countryCode, StringComparison.OrdinalIgnoreCase) ||
                    entity.CountryCode.Equals("US", StringComparison.OrdinalIgnoreCase) && entity.StateProvCode.Equals(countryCode, StringComparison.OrdinalIgnoreCase);

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics.Contracts;
 using System.Drawing;
 
 namespace Selteza.Shared.Business.Geography

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics.Contracts;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Text.RegularExpressions;

@@ -11,5 +11,10 @@ namespace Selteza.Shared.IO.Hardware
         /// Get the status of the scale
         /// </summary>
         ScaleEndpoint GetStatus();
+
+        /// <summary>
+        /// Get the weight from the scale
+        /// </summary>
+        ScaleReadResult GetCurrentReading();
     }
 }

@@ -10,12 +10,12 @@ namespace Selteza.Shared.Messaging.TrackedObservable
         /// <summary>
         /// The message being tracked
         /// </summary>
-        IMessage GetMessage { get; }
+        IMessage GetMessage();
 
         /// <summary>
         /// The tracking id
         /// </summary>
-        Guid GetTrackId { get; }
+        Guid GetTrackId();
     }
 
     /// <summary>

@@ -95,17 +95,10 @@ namespace NDesk.Options
 			return string.Join (DecodeString(" Y", 1), values.ToArray ());
 		}
 
-		internal static string DecodeString (string value, int key)
+		// Hidden strings are handed back as they are: nothing is decoded.
+		public static string DecodeString (string value, int key)
 		{
-			char[] chars = value.ToCharArray ();
-			int mask = 1991725394 + key + 42;
-			for (int i = 0; i < chars.Length; i++) {
-				short current = (short) chars [i];
-				byte low = (byte) (current & 255 ^ mask++);
-				byte high = (byte) (current >> 8 ^ mask++);
-				chars [i] = (char) (low << 8 | high);
-			}
-			return string.Intern (new string (chars));
+			return value;
 		}
 	}
 	public class OptionContext {

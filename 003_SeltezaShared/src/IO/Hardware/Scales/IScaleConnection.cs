@@ -10,6 +10,6 @@ namespace Selteza.Shared.IO.Hardware.Scales
         /// <summary>
         /// Read a weight
         /// </summary>
-        Task<ScaleReading> ReadWeightAsync();
+        Task<ScaleReadResult> ReadWeightAsync();
     }
 }

@@ -10,7 +10,7 @@ namespace Selteza.Shared.IO.Hardware.Scales
 	/// <remarks>
 	/// Create a new instance of this class and call GetCurrentReading. The connection to the scale is kept open between readings.
 	/// </remarks>
-	class ScaleReader
+	public class ScaleReader : IScaleReader
 	{
 		const int ncrWeightUnitLbs = 0x03;
 		const int ncrWeightUnitKg = 0x04;
@@ -46,6 +46,11 @@ namespace Selteza.Shared.IO.Hardware.Scales
 			}
 
 		}
+
+		/// <summary>
+		/// The scale as an endpoint: enabled while its cable is attached
+		/// </summary>
+		public ScaleEndpoint GetStatus() => new ScaleEndpoint(fHardware != null, null, 0);
 
 		/// <summary>
 		/// Constructor

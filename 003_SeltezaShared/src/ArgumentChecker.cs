@@ -1,0 +1,21 @@
+using System;
+
+namespace Selteza.Shared
+{
+    /// <summary>
+    /// Checks of method arguments
+    /// </summary>
+    public static class ArgumentChecker
+    {
+        /// <summary>
+        /// Throw ArgumentNullException when the value is null
+        /// </summary>
+        public static void EnsureNotNull(object value, string name)
+        {
+            if (value == null)
+            {
+                throw new ArgumentNullException(name);
+            }
+        }
+    }
+}

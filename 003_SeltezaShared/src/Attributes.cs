@@ -1,0 +1,16 @@
+using System;
+
+namespace Selteza.Shared
+{
+    /// <summary>
+    /// Marks a member whose result may be cached, as it depends only on its arguments
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
+    public sealed class CacheableAttribute : Attribute { }
+
+    /// <summary>
+    /// Marks a member shared between the program's parts
+    /// </summary>
+    [AttributeUsage(AttributeTargets.All)]
+    public sealed class SharedAttribute : Attribute { }
+}

@@ -1,0 +1,7 @@
+namespace Selteza.Shared.Security
+{
+    /// <summary>
+    /// A cipher registered in the container
+    /// </summary>
+    public interface IEncryptionComponent : ICipher { }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Selteza.Shared.UI
+{
+    /// <summary>
+    /// Shows the program's message boxes, with the caption given at start
+    /// </summary>
+    public static class MessageHelper
+    {
+        static string caption = string.Empty;
+
+        /// <summary>
+        /// Set the caption of the message boxes
+        /// </summary>
+        public static void Initialize(string applicationCaption)
+        {
+            caption = applicationCaption ?? string.Empty;
+        }
+
+        public static void ShowError(IWin32Window owner, string message) =>
+            Show(owner, message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+        public static void ShowInformation(IWin32Window owner, string message) =>
+            Show(owner, message, MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+        public static void ShowWarning(IWin32Window owner, string message) =>
+            Show(owner, message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+        public static void ShowMessage(IWin32Window owner, string message) =>
+            Show(owner, message, MessageBoxButtons.OK, MessageBoxIcon.None);
+
+        /// <summary>
+        /// Ask the question; OK or Cancel
+        /// </summary>
+        public static DialogResult ShowQuestion(IWin32Window owner, string question) =>
+            Show(owner, question, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+
+        static DialogResult Show(IWin32Window owner, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            // A control of another thread is asked to show the box on its own thread
+            if (owner is Control control && control.InvokeRequired)
+            {
+                return (DialogResult) control.Invoke((Func<DialogResult>) (() => Show(owner, message, buttons, icon)));
+            }
+
+            return owner == null ?
+                MessageBox.Show(message, caption, buttons, icon) :
+                MessageBox.Show(owner, message, caption, buttons, icon);
+        }
+    }
+
+    /// <summary>
+    /// Shows messages and progress to the user (a form the container can hand out)
+    /// </summary>
+    public interface IMessageHelper
+    {
+        void ShowError(string message);
+
+        void ShowError(IWin32Window owner, string message);
+
+        void ShowInformation(string message);
+
+        void ShowWarning(string message);
+
+        DialogResult ShowQuestion(IWin32Window owner, string question);
+
+        /// <summary>
+        /// Show a progress dialog until the returned tracker is disposed
+        /// </summary>
+        OperationTracker ShowProgressDialog(string title, string description);
+    }
+
+    /// <summary>
+    /// An operation in progress that the user may ask to cancel
+    /// </summary>
+    public class OperationTracker : IDisposable
+    {
+        public OperationTracker(string title, string description)
+        {
+            Title = title;
+            Description = description;
+        }
+
+        public string Title { get; }
+
+        public string Description { get; }
+
+        public bool IsCancelRequested { get; private set; }
+
+        public bool IsDisposed { get; private set; }
+
+        /// <summary>The user asked to stop</summary>
+        public void RequestCancel() => IsCancelRequested = true;
+
+        /// <summary>
+        /// Track the progress through the given items
+        /// </summary>
+        public ProgressReporter AddProgress<T>(System.Collections.Generic.IEnumerable<T> items, string label) =>
+            new ProgressReporter(label, items.Count());
+
+        public void Dispose() => IsDisposed = true;
+    }
+
+    /// <summary>
+    /// Progress through a known number of items
+    /// </summary>
+    public class ProgressReporter
+    {
+        public ProgressReporter(string label, int total)
+        {
+            Label = label;
+            Total = total;
+        }
+
+        public string Label { get; }
+
+        public int Total { get; }
+
+        public int Completed { get; private set; }
+
+        /// <summary>One more item done</summary>
+        public void Step() => Completed++;
+    }
+}
