@@ -17,5 +17,14 @@ namespace Selteza.Shared
                 throw new ArgumentNullException(name);
             }
         }
+
+        /// <summary>
+        /// The value, after checking it is not null
+        /// </summary>
+        public static T ValidatedArg<T>(this T value, string name) where T : class
+        {
+            EnsureNotNull(value, name);
+            return value;
+        }
     }
 }

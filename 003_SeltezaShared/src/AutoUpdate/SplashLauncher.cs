@@ -92,7 +92,7 @@ namespace Selteza.Shared.AutoUpdate
                 // If we are inside the windows service launch correctly
                 if (windowsIdentity.IsSystem)
                 {
-                    ParameterFieldPair.StartAsCurrentUser(finalUpdaterLocation, null, null, true);
+                    Selteza.Shared.Win32.ProcessRunner.StartAsCurrentUser(finalUpdaterLocation, null, null, true);
                 }
                 else
                 {

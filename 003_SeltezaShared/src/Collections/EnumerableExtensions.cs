@@ -492,7 +492,7 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static IEnumerable<T> ExceptWithComparer<T>(this IEnumerable<T> first, IEnumerable<T> second, Func<T, T, bool> comparer)
 		{
-			return first.Except(second, new c<T>(comparer));
+			return first.Except(second, new FuncEqualityComparer<T>(comparer));
 		}
 
 		/// <summary>
@@ -500,7 +500,7 @@ namespace Selteza.Shared.Collections
 		/// </summary>
 		public static IEnumerable<T> IntersectWithComparer<T>(this IEnumerable<T> first, IEnumerable<T> second, Func<T, T, bool> comparer)
 		{
-			return first.Intersect(second, new c<T>(comparer));
+			return first.Intersect(second, new FuncEqualityComparer<T>(comparer));
 		}
 
 		/// <summary>

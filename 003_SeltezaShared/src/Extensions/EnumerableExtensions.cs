@@ -53,7 +53,7 @@ namespace Selteza.Shared.Extensions
 		public static Result2<IEnumerable<T>> CombineResults<T>(this IEnumerable<Result2<T>> input) =>
 			input.Aggregate(
 				ResultFactory.Success(Enumerable.Empty<T>()),
-				(accumulator, r) => accumulator.Then(a => r.Map(v => a.Append(v)))
+				(accumulator, r) => accumulator.Then(a => r.Map(v => Enumerable.Append(a, v)))
 			);
 
 		// basically IDictionary.TryGetValue, but the result value is a Result<T>

@@ -45,7 +45,7 @@ namespace Selteza.Shared.Metrics
 
             telemetryClient.Context.Properties.Add("ScreenDimensions", string.Format("{0}x{1}", Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height));
 
-            BuildDateAttribute.GetBuildDateResult(Assembly.GetEntryAssembly()).Then(x => x.ToString())
+            BuildDateAttribute.GetBuildDateResult(Assembly.GetEntryAssembly()).Map(x => x.ToString())
                 .Do(x => telemetryClient.Context.Properties.Add("UpdateDateTime", x));
 
             telemetryClient.Context.Properties.Add("IsMSIInstall", EnvironmentEx.IsMSIInstall ? "true" : "false");

@@ -83,6 +83,17 @@ namespace Selteza.Shared.Utility
         public Result2<TResult> Map<TResult>(Func<T, TResult> func) =>
             Bind(x => Result2<TResult>.FromSuccess(func(x)));
 
+        /// <summary>Run the action with the value on success</summary>
+        public Result2<T> Do(Action<T> action)
+        {
+            if (Successful)
+            {
+                action(Value);
+            }
+
+            return this;
+        }
+
         /// <summary>This result without its value</summary>
         public OperationResult ToVoidResult() =>
             Successful ? OperationResult.Success() : OperationResult.FromError(GetException());

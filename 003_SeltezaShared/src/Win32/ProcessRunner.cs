@@ -32,5 +32,23 @@ namespace Selteza.Shared.Win32
 
             return process.ExitCode;
         }
+
+        /// <summary>
+        /// Start the program for the logged-on user, with the given arguments and working folder (each may be
+        /// null), in a visible window or not. The process starts in this process's session and account.
+        /// </summary>
+        public static Process StartAsCurrentUser(string path, string arguments, string workingDirectory, bool visible)
+        {
+            log.Info("Starting '" + path + "'");
+
+            ProcessStartInfo startInfo = new ProcessStartInfo(path, arguments ?? string.Empty)
+            {
+                WorkingDirectory = workingDirectory ?? string.Empty,
+                CreateNoWindow = !visible,
+                UseShellExecute = false
+            };
+
+            return Process.Start(startInfo);
+        }
     }
 }
