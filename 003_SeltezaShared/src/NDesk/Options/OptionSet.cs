@@ -64,7 +64,8 @@ namespace NDesk.Options
 		/// <summary>Run the option's action with the value the context holds</summary>
 		public void Invoke (OptionContext context)
 		{
-			action (context.Values.Count > 0 ? context.Values [0] : (OptionValueType == OptionValueType.None ? context.OptionName : null));
+			string[] values = context.Values.ToArray ();
+			action (values.Length > 0 ? values [0] : (OptionValueType == OptionValueType.None ? context.OptionName : null));
 			context.Values.Clear ();
 			context.CurrentOption = null;
 			context.OptionName = null;

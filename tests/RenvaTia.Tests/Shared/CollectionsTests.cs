@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Selteza.Shared.Business;
+using Selteza.Shared.Business.Geography;
+using Selteza.Shared.Collections;
+using Selteza.Shared.Utility;
+using Xunit;
+
+namespace RenvaTia.Tests.Shared
+{
+    public class CollectionsTests
+    {
+        static IEnumerable<int> Endless()
+        {
+            for (int i = 0; ; i++)
+            {
+                yield return i;
+            }
+        }
+
+        [Fact]
+        public void CountComparisonsStopAsSoonAsTheyKnow()
+        {
+            Assert.Equal(SizeComparison.BiggerThan, Endless().CompareCountTo(3));
+            Assert.Equal(SizeComparison.LessThan, new[] { 1, 2 }.CompareCountTo(3));
+            Assert.True(Enumerable.Range(0, 3).HasExactly(3));
+            Assert.False(Endless().HasExactly(3));
+        }
+
+        [Fact]
+        public void RetryRunsUntilTheFilterRefusesOrRetriesRunOut()
+        {
+            int calls = 0;
+            Result2<int> result = CoreHelpers.RetryWithFilter<int>(() => { calls++; throw new TimeoutException(); }, 2, ex => ex is TimeoutException);
+
+            Assert.True(result.Failure);
+            Assert.IsType<TimeoutException>(result.Exception);
+            Assert.Equal(3, calls);
+
+            calls = 0;
+            result = CoreHelpers.RetryWithFilter<int>(() => { calls++; throw new ArgumentException(); }, 2, ex => ex is TimeoutException);
+            Assert.Equal(1, calls);
+
+            calls = 0;
+            result = CoreHelpers.RetryWithFilter(() => ++calls < 2 ? throw new TimeoutException() : calls, 2, ex => true);
+            Assert.Equal(2, result.Value);
+        }
+
+        class Address : IAddress
+        {
+            public string CountryCode { get; set; }
+            public string StateProvCode { get; set; }
+        }
+
+        [Fact]
+        public void UsTerritoriesCountAsDomestic()
+        {
+            Assert.True(new Address { CountryCode = "PR", StateProvCode = "" }.IsDomesticAddress());
+            Assert.True(new Address { CountryCode = "US", StateProvCode = "VI" }.MatchesCountryOrRegion("vi"));
+            Assert.False(new Address { CountryCode = "CA", StateProvCode = "ON" }.IsDomesticAddress());
+        }
+    }
+}
