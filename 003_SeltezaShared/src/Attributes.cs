@@ -13,4 +13,10 @@ namespace Selteza.Shared
     /// </summary>
     [AttributeUsage(AttributeTargets.All)]
     public sealed class SharedAttribute : Attribute { }
+
+    /// <summary>
+    /// Marks a method whose running time is worth recording
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public sealed class ActionTimingAttribute : Attribute { }
 }

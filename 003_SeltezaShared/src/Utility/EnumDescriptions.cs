@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Selteza.Shared.Utility
+{
+    /// <summary>
+    /// An enum value with its description
+    /// </summary>
+    public class EnumEntry<T>
+    {
+        public EnumEntry(T value, string description)
+        {
+            Value = value;
+            Description = description;
+        }
+
+        public T Value { get; }
+
+        public string Description { get; }
+
+        public override string ToString() => Description;
+    }
+
+    /// <summary>
+    /// Reads the descriptions and API values that enum values carry as attributes
+    /// </summary>
+    public static class EnumDescriptions
+    {
+        static FieldInfo Field(Enum value) => value?.GetType().GetField(value.ToString());
+
+        /// <summary>
+        /// The Description of the value; else its name (null for null)
+        /// </summary>
+        public static string GetDescription(Enum value) =>
+            value == null ? null : Field(value)?.GetCustomAttribute<DescriptionAttribute>()?.Description ?? value.ToString();
+
+        /// <summary>
+        /// The ApiValue of the value; else its name
+        /// </summary>
+        public static string GetApiValue(Enum value) =>
+            Field(value)?.GetCustomAttribute<ApiValueAttribute>()?.ApiValue ?? value.ToString();
+
+        /// <summary>
+        /// The picture of the value. The art was not shipped: a blank 16x16 placeholder.
+        /// </summary>
+        public static Image GetImage(Enum value) => new Bitmap(16, 16);
+
+        /// <summary>
+        /// Whether the value is one the enum names
+        /// </summary>
+        public static bool IsDefined(Enum value) => value != null && Enum.IsDefined(value.GetType(), value);
+
+        /// <summary>
+        /// The values of the enum, in declaration order
+        /// </summary>
+        public static IEnumerable<T> GetValues<T>() where T : struct =>
+            typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static).Select(x => (T) x.GetValue(null));
+
+        /// <summary>
+        /// The values of the enum with their descriptions
+        /// </summary>
+        public static List<EnumEntry<T>> GetEnumList<T>() where T : struct =>
+            GetValues<T>().Select(x => new EnumEntry<T>(x, GetDescription((Enum) (object) x))).ToList();
+
+        /// <summary>
+        /// Fill the combo box with the values (those the filter accepts) shown by description
+        /// </summary>
+        public static void BindComboBox<T>(ComboBox comboBox, Func<T, bool> include = null) where T : struct
+        {
+            comboBox.DisplayMember = nameof(EnumEntry<T>.Description);
+            comboBox.ValueMember = nameof(EnumEntry<T>.Value);
+            comboBox.DataSource = GetEnumList<T>().Where(x => include == null || include(x.Value)).ToList();
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Globalization;
+
+namespace Selteza.Shared.Utility
+{
+    /// <summary>
+    /// Text helpers
+    /// </summary>
+    public static class StringUtility
+    {
+        /// <summary>
+        /// The text cut to at most the length (null stays null)
+        /// </summary>
+        public static string Truncate(string value, int maxLength) =>
+            value == null || value.Length <= maxLength ? value : value.Substring(0, maxLength);
+
+        /// <summary>
+        /// The text cut to at most the length, ending in "..." when cut
+        /// </summary>
+        public static string TruncateWithEllipsis(string value, int maxLength) =>
+            value == null || value.Length <= maxLength ? value :
+                maxLength <= 3 ? value.Substring(0, maxLength) : value.Substring(0, maxLength - 3) + "...";
+
+        /// <summary>
+        /// Whether the text is null, empty or only white space
+        /// </summary>
+        public static bool IsNullOrWhiteSpace(string value) => string.IsNullOrWhiteSpace(value);
+
+        /// <summary>
+        /// A number of bytes in the largest unit that keeps it at least 1 (bytes, KB, MB, GB, TB)
+        /// </summary>
+        public static string FormatByteCount(long bytes)
+        {
+            string[] units = { "bytes", "KB", "MB", "GB", "TB" };
+            double value = bytes;
+            int unit = 0;
+
+            while (System.Math.Abs(value) >= 1024 && unit < units.Length - 1)
+            {
+                value /= 1024;
+                unit++;
+            }
+
+            return unit == 0 ?
+                string.Format(CultureInfo.CurrentCulture, "{0} {1}", bytes, units[0]) :
+                string.Format(CultureInfo.CurrentCulture, "{0:0.##} {1}", value, units[unit]);
+        }
+    }
+}
