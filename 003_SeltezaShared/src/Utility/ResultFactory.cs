@@ -48,5 +48,30 @@ namespace Selteza.Shared.Utility
         /// </summary>
         public static Result2<T> FailureWithException<T>(string message, Exception exception) =>
             new Result2<T>(false, default(T), message, exception);
+
+        /// <summary>
+        /// Create a successful result with the given value
+        /// </summary>
+        public static Result2<T> FromSuccess<T>(T value) => Success(value);
+
+        /// <summary>
+        /// Create a failed result with the given message
+        /// </summary>
+        public static Result2<T> FromError<T>(string message) => Failure<T>(message);
+
+        /// <summary>
+        /// Create a failed result from the given exception
+        /// </summary>
+        public static Result2<T> FromError<T>(Exception exception) => FailureFromException<T>(exception);
+
+        /// <summary>
+        /// Create a failed result with the given message and value
+        /// </summary>
+        public static Result2<T> FromError<T>(string message, T value) => FailureWithValue(message, value);
+
+        /// <summary>
+        /// Create a failed result with the given message and exception
+        /// </summary>
+        public static Result2<T> FromError<T>(string message, Exception exception) => FailureWithException<T>(message, exception);
     }
 }
