@@ -70,6 +70,61 @@ namespace Selteza.Shared.UI
         /// Show a progress dialog until the returned tracker is disposed
         /// </summary>
         OperationTracker ShowProgressDialog(string title, string description);
+
+        /// <summary>
+        /// Show the cursor until the returned scope is disposed
+        /// </summary>
+        IDisposable SetCursor(Cursor cursor);
+    }
+
+    /// <summary>
+    /// The message helper the container hands out: message boxes through <see cref="MessageHelper"/>,
+    /// owned by the active window
+    /// </summary>
+    [ComponentRegistration.ComponentRegistration(ComponentRegistration.ComponentLifetime.Default)]
+    public class MessageHelperWrapper : IMessageHelper
+    {
+        static IWin32Window Owner => Form.ActiveForm;
+
+        public void ShowError(string message) => MessageHelper.ShowError(Owner, message);
+
+        public void ShowError(IWin32Window owner, string message) => MessageHelper.ShowError(owner, message);
+
+        public void ShowInformation(string message) => MessageHelper.ShowInformation(Owner, message);
+
+        public void ShowWarning(string message) => MessageHelper.ShowWarning(Owner, message);
+
+        public DialogResult ShowQuestion(IWin32Window owner, string question) => MessageHelper.ShowQuestion(owner, question);
+
+        /// <summary>
+        /// On a thread that runs a message loop a small window shows the operation, with a button to cancel
+        /// it, until the tracker is disposed
+        /// </summary>
+        public OperationTracker ShowProgressDialog(string title, string description)
+        {
+            OperationTracker tracker = new OperationTracker(title, description);
+
+            if (Application.MessageLoop)
+            {
+                Form form = new Form { Text = title, Width = 360, Height = 130, FormBorderStyle = FormBorderStyle.FixedDialog, ControlBox = false, StartPosition = FormStartPosition.CenterParent };
+                Button cancel = new Button { Text = "Cancel", Dock = DockStyle.Bottom };
+                cancel.Click += (s, e) => { tracker.RequestCancel(); cancel.Enabled = false; };
+                form.Controls.Add(new Label { Text = description, Dock = DockStyle.Fill });
+                form.Controls.Add(cancel);
+                form.Show(Owner);
+                tracker.Disposing += (s, e) => form.Dispose();
+            }
+
+            return tracker;
+        }
+
+        public IDisposable SetCursor(Cursor cursor)
+        {
+            Cursor previous = Cursor.Current;
+            Cursor.Current = cursor;
+
+            return System.Reactive.Disposables.Disposable.Create(() => Cursor.Current = previous);
+        }
     }
 
     /// <summary>
@@ -100,7 +155,17 @@ namespace Selteza.Shared.UI
         public ProgressReporter AddProgress<T>(System.Collections.Generic.IEnumerable<T> items, string label) =>
             new ProgressReporter(label, items.Count());
 
-        public void Dispose() => IsDisposed = true;
+        /// <summary>Raised when the operation ends</summary>
+        public event EventHandler Disposing;
+
+        public void Dispose()
+        {
+            if (!IsDisposed)
+            {
+                IsDisposed = true;
+                Disposing?.Invoke(this, EventArgs.Empty);
+            }
+        }
     }
 
     /// <summary>
