@@ -60,5 +60,20 @@ namespace RenvaTia.Tests.Shared
             Assert.True(new Address { CountryCode = "US", StateProvCode = "VI" }.MatchesCountryOrRegion("vi"));
             Assert.False(new Address { CountryCode = "CA", StateProvCode = "ON" }.IsDomesticAddress());
         }
+
+        [Fact]
+        public void AddressCopiesTrimmedAndComparesIgnoringCaseAndSpaces()
+        {
+            var source = new AddressEntity { Street1 = " 1 Main St ", City = "Austin ", StateProvCode = "TX", PostalCode = "78701", CountryCode = "US", Phone = "555-0100" };
+            var target = new AddressEntity { Id = 9 };
+
+            AddressEntity.CopyTrimmedFields(source, target);
+
+            Assert.Equal("1 Main St", target.Street1);
+            Assert.Equal("Austin", target.City);
+            Assert.Equal(9, target.Id);
+            Assert.True(target == new AddressEntity { Street1 = "1 MAIN ST", City = "austin", StateProvCode = "tx", PostalCode = "78701", CountryCode = "us", Phone = "555-0100" });
+            Assert.True(target.IsDomesticAddress());
+        }
     }
 }
