@@ -175,7 +175,7 @@ namespace RenvaTia.ApplicationCore
                 {
                     Guid id;
 
-                    if (folder.GetValue(vendorKey) is string text && GuidParser.TryParse(text, out id))
+                    if (folder.GetValue(vendorKey) is string text && Guid.TryParse(text, out id))
                     {
                         return id;
                     }
@@ -201,8 +201,8 @@ namespace RenvaTia.ApplicationCore
             log.InfoFormat("", StringUtility.FormatByteCount(process.VirtualMemorySize64));
             log.InfoFormat("", StringUtility.FormatByteCount(process.PeakWorkingSet64));
             log.InfoFormat("", StringUtility.FormatByteCount(process.PeakVirtualMemorySize64));
-            log.InfoFormat("", NativeMethods.GetGuiResources(process.Handle, 1));
-            log.InfoFormat("", NativeMethods.GetGuiResources(process.Handle, 0));
+            log.InfoFormat("", LsaNative.GetGuiResources(process.Handle, 1));
+            log.InfoFormat("", LsaNative.GetGuiResources(process.Handle, 0));
             log.InfoFormat("");
         }
     }
