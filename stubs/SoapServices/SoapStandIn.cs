@@ -1,0 +1,97 @@
+// Base of the stand-ins for SOAP web services that can't be had (carriers, marketplaces): a small HTTP server on
+// loopback that reads each posted SOAP 1.1 envelope, hands the first element of its body to the service's Answer,
+// and writes back the element that Answer computes, or a SOAP fault when Answer throws SoapFault.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Xml.Linq;
+
+namespace Stubs.SoapServices
+{
+    public sealed class SoapFault : Exception
+    {
+        public SoapFault(string message) : base(message)
+        {
+        }
+    }
+
+    public abstract class SoapStandIn : IDisposable
+    {
+        protected static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+        private readonly HttpListener listener = new HttpListener();
+        protected readonly object Sync = new object();
+
+        protected SoapStandIn()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint) probe.LocalEndpoint).Port;
+            probe.Stop();
+            Url = "http://127.0.0.1:" + port + "/";
+            listener.Prefixes.Add(Url);
+            listener.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        /// <summary>The address to set as the proxy's Url.</summary>
+        public string Url { get; }
+
+        /// <summary>The SOAPAction header of the last request.</summary>
+        public string LastAction { get; private set; }
+
+        /// <summary>Computes the body element of the answer to the request's body element.</summary>
+        protected abstract XElement Answer(XElement request);
+
+        private void Serve()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = listener.GetContext(); }
+                catch (HttpListenerException) { return; }
+                catch (ObjectDisposedException) { return; }
+
+                int status = 200;
+                XElement body;
+                try
+                {
+                    LastAction = (context.Request.Headers["SOAPAction"] ?? string.Empty).Trim('"');
+                    XDocument envelope = XDocument.Load(context.Request.InputStream);
+                    XElement request = envelope.Root.Element(Soap + "Body").Elements().First();
+                    lock (Sync)
+                    {
+                        body = Answer(request);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    status = 500;
+                    body = new XElement(Soap + "Fault",
+                        new XElement("faultcode", ex is SoapFault ? "soap:Client" : "soap:Server"),
+                        new XElement("faultstring", ex.Message));
+                }
+
+                var answer = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap.NamespaceName),
+                    new XElement(Soap + "Body", body)));
+                byte[] bytes = Encoding.UTF8.GetBytes(answer.ToString(SaveOptions.DisableFormatting));
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+        }
+
+        /// <summary>The text of the named child (in the request's namespace), or null.</summary>
+        protected static string Value(XElement parent, string name) => parent?.Element(parent.Name.Namespace + name)?.Value;
+
+        public void Dispose()
+        {
+            listener.Close();
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Web.Services.Protocols;
+using RenvaTia.Stores.Platforms.MarketplaceAdvisor.WebServices.Oms;
+using Stubs.MarketplaceAdvisorOms;
+using Xunit;
+
+namespace RenvaTia.Tests.P015
+{
+    public class MarketplaceAdvisorOmsTests : IDisposable
+    {
+        private readonly OmsStandIn service = new OmsStandIn("seller", "secret", "Gift", "Rush");
+
+        public void Dispose() => service.Dispose();
+
+        private OMService Proxy() => new OMService { Url = service.Url };
+
+        private static Credentials Seller(string password) =>
+            new Credentials { SellerUserName = "seller", SellerPassword = password, APIUserName = "", APIPassword = "" };
+
+        private static OMOrderQuery Pending(int page) =>
+            new OMOrderQuery { DetailLevel = OrderQueryDetailEnum.DispatchableItems, RecordsPerPage = 2, PageNumber = page, RetrievePendingOnly = true };
+
+        [Fact]
+        public void Orders_DownloadPageByPage_AndProcessedOnesLeaveThePendingList()
+        {
+            service.AddOrder(11, "A-11");
+            service.AddOrder(12, "A-12");
+            service.AddOrder(13, "A-13");
+
+            using (OMService proxy = Proxy())
+            {
+                OMOrders first = proxy.GetOrders(Seller("secret"), Pending(1));
+                Assert.Equal(new[] { 11L, 12L }, Array.ConvertAll(first.Orders, o => o.OrderUid));
+                Assert.Equal(3, first.TotalRecords);
+                Assert.Equal(2, first.TotalPages);
+
+                proxy.MarkOrdersAsProcessed(Seller("secret"), new[] { 11L, 13L }, true);
+                OMOrders left = proxy.GetOrders(Seller("secret"), Pending(1));
+                Assert.Equal(new[] { 12L }, Array.ConvertAll(left.Orders, o => o.OrderUid));
+                Assert.Equal("A-12", left.Orders[0].InvoiceNumber);
+
+                Assert.Equal("Rush", proxy.GetCustomFlags(Seller("secret")).FlagName2);
+            }
+        }
+
+        [Fact]
+        public void ParcelUpdate_CarriesTrackingAndPromotion_AndWrongPasswordFaults()
+        {
+            var order = service.AddOrder(21, "B-21");
+
+            using (OMService proxy = Proxy())
+            {
+                proxy.UpdateParcels(Seller("secret"), new OMUpdateParcelInfo
+                {
+                    OrderUid = 21, ParcelUid = 5, TrackingNumber = "9400100000000000000001",
+                    IsInsured = FlagState.Leave, PromoteParcel = OrderPromoteEnum.ReadyToShip
+                });
+                Assert.Equal("9400100000000000000001", order.ParcelTracking[5]);
+                Assert.Equal("ReadyToShip", order.Promotion);
+
+                var fault = Assert.ThrowsAny<SoapException>(() => proxy.GetCustomFlags(Seller("wrong")));
+                Assert.Contains("credentials", fault.Message);
+            }
+        }
+    }
+}
