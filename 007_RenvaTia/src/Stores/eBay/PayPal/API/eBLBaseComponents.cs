@@ -1,0 +1,93 @@
+// Types of the PayPal schema (urn:ebay:apis:eBLBaseComponents) that the classes of this folder name
+// but that were not shipped with them. Only the members the callers use.
+namespace RenvaTia.Stores.eBay.PayPal.API {
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public abstract class AbstractRequestType {
+
+        [System.Xml.Serialization.XmlElementAttribute("DetailLevel")]
+        public DetailLevelCodeType[] DetailLevel;
+
+        public string ErrorLanguage;
+
+        public string Version;
+
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum AckCodeType { Success, Failure, Warning, SuccessWithWarning, FailureWithWarning, PartialSuccess, CustomCode }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum AddressStatusCodeType { None, Confirmed, Unconfirmed }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public enum CountryCodeType { US, CA, GB, AU, AT, BE, FR, DE, IT, NL, ES, CH, IE, MX, JP, CN, HK, IN, SG, MY, PH, PL, SE, TW, NZ, CustomCode }
+
+    // An amount with its currency as an attribute, as <Amount currencyID="USD">12.50</Amount>.
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:CoreComponentTypes")]
+    public class BasicAmountType {
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string currencyID;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class PayerInfoType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class PaymentInfoType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class PaymentItemInfoType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class ReceiverInfoType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class PaymentTransactionSearchResultType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class MerchantPullPaymentResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class BAUpdateResponseDetailsType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class DoCaptureResponseDetailsType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class DoExpressCheckoutPaymentResponseDetailsType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class GetBoardingDetailsResponseDetailsType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class GetExpressCheckoutDetailsResponseDetailsType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
+    public partial class BillAgreementUpdateReq {
+
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
+        public BAUpdateRequestType BAUpdateRequest;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
+    public partial class BAUpdateRequestType : AbstractRequestType {
+    }
+}
