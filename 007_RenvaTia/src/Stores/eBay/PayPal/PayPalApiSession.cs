@@ -1,5 +1,5 @@
 using System;
-using RenvaTia.Stores.eBay.PayPal.API;
+using RenvaTia.Stores.Platforms.PayPal.WebServices;
 using System.Web.Services.Protocols;
 using System.Net;
 using System.Windows.Forms;

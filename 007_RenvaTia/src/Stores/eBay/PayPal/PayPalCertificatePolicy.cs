@@ -1,6 +1,6 @@
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
-using RenvaTia.Stores.eBay.PayPal.API;
+using RenvaTia.Stores.Platforms.PayPal.WebServices;
 
 namespace RenvaTia.Stores.eBay.PayPal
 {

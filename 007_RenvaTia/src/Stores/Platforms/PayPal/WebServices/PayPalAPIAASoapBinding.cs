@@ -13,7 +13,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     [System.Web.Services.WebServiceBindingAttribute(Name="PayPalAPIAASoapBinding", Namespace="urn:ebay:api:PayPalAPI")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractResponseType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractRequestType))]
-    public class PayPalAPIAASoapBinding : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class PayPalAPIAASoapBinding : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private CustomSecurityHeaderType requesterCredentialsField;
         

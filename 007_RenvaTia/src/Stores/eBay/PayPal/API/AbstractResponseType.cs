@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 
-namespace RenvaTia.Stores.eBay.PayPal.API
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices
 {
 	/// <summary>
 	/// Every subclass that can stand in for this base type is listed here so XmlSerializer knows

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml;
 
-namespace RenvaTia.Stores.eBay.PayPal.API
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices
 {
 	/// <summary>
 	/// The details element is read from eBLBaseComponents, not PayPalAPI.

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml;
 
-namespace RenvaTia.Stores.eBay.PayPal.API
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices
 {
 	/// <summary>
 	/// The element name comes from the field, while its type is MerchantPullPaymentResponseType.

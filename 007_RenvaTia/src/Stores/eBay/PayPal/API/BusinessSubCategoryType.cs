@@ -1,4 +1,4 @@
-namespace RenvaTia.Stores.eBay.PayPal.API {
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     using System.Xml.Serialization;
     
     /// <remarks/>

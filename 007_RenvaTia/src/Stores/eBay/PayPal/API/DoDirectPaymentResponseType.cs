@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace RenvaTia.Stores.eBay.PayPal.API
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices
 {
 	/// <summary>
 	/// All fields are read in the PayPalAPI namespace of this type.

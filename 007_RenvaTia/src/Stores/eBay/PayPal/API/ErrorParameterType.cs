@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml;
 
-namespace RenvaTia.Stores.eBay.PayPal.API
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices
 {
 	[XmlType(Namespace = "urn:ebay:apis:eBLBaseComponents")]
 	public class ErrorParameterType 

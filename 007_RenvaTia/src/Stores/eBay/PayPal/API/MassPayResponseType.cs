@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace RenvaTia.Stores.eBay.PayPal.API
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices
 {
 	/// <summary>
 	/// Adds no fields; a reply carries only the base fields such as Ack and Errors.

@@ -1,6 +1,6 @@
 // Request wrappers and request types of the PayPal API that the proxy methods of this folder
 // name but that were not shipped with them: each wrapper carries its request, as the service expects.
-namespace RenvaTia.Stores.eBay.PayPal.API {
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class AddressVerifyReq {

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using RenvaTia.Stores.eBay.Soap;
 
-namespace RenvaTia.Stores.eBay.PayPal.API
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices
 {
 	/// <summary>
 	/// The amount types come from the Soap namespace, brought in by the using directive.

@@ -1,6 +1,6 @@
 // Types of the PayPal schema (urn:ebay:apis:eBLBaseComponents) that the classes of this folder name
 // but that were not shipped with them. Only the members the callers use.
-namespace RenvaTia.Stores.eBay.PayPal.API {
+namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public abstract class AbstractRequestType {
