@@ -15,22 +15,22 @@ public enum DalvaVelContentsType
     /// lowercase snake_case text; Description holds display text.
     /// </summary>
     [Description("Merchandise")]
-    [LookupValue("merchandise")]
+    [ApiValue("merchandise")]
     Merchandise = 1,
 
     [Description("Documents")]
-    [LookupValue("documents")]
+    [ApiValue("documents")]
     Documents = 2,
 
     [Description("Gift")]
-    [LookupValue("gift")]
+    [ApiValue("gift")]
     Gift = 3,
 
     [Description("Returned Goods")]
-    [LookupValue("returned_goods")]
+    [ApiValue("returned_goods")]
     ReturnedGoods = 4,
 
-    [LookupValue("sample")]
+    [ApiValue("sample")]
     [Description("Sample")]
     Sample = 5,
 }

@@ -14,11 +14,11 @@ public enum UndeliverableAction
     /// Numbering starts at 1, so an unset value of 0 names no action; lookup values carry the
     /// snake_case text.
     /// </summary>
-    [LookupValue("return_to_sender")]
+    [ApiValue("return_to_sender")]
     [Description("Return To Sender")]
     ReturnToSender = 1,
 
-    [LookupValue("treat_as_abandoned")]
+    [ApiValue("treat_as_abandoned")]
     [Description("Treat As Abandoned")]
     TreatAsAbandoned = 2,
 }

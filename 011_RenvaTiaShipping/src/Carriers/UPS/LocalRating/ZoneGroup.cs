@@ -13,15 +13,15 @@ public enum ZoneGroup
     /// The lookup text is what maps to each member; values are explicit, so keep text and numbers
     /// stable.
     /// </summary>
-    [LookupValue("US 48 DAS")]
+    [ApiValue("US 48 DAS")]
     Us48Das = 0,
 
-    [LookupValue("US 48 DAS Extended")]
+    [ApiValue("US 48 DAS Extended")]
     Us48DasExtended = 1,
 
-    [LookupValue("Remote HI")]
+    [ApiValue("Remote HI")]
     RemoteHawaii = 2,
 
-    [LookupValue("Remote AK")]
+    [ApiValue("Remote AK")]
     RemoteAlaska = 3,
 }
