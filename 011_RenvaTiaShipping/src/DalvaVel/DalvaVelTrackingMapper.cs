@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.DalvaVel
         public TrackingResult ConvertTrackingResult(TrackingInformation trackingInformation)
         {
             TrackingResult trackingResult = new TrackingResult();
-            trackingResult.Detail = GetSummary(trackingInformation);
+            trackingResult.Summary = GetSummary(trackingInformation);
 
             if (trackingInformation.Events != null)
             {

@@ -80,7 +80,7 @@ namespace RenvaTia.Shipping.DalvaVel
                     log.Info("Error tracking shipment.");
 
                     TrackingResult trackingResultError = new TrackingResult();
-                    trackingResultError.Detail = errorMessage;
+                    trackingResultError.Summary = errorMessage;
                     return trackingResultError;
                 }
                 else
@@ -93,7 +93,7 @@ namespace RenvaTia.Shipping.DalvaVel
                 log.Warn("Error tracking shipment.", ex);
 
                 TrackingResult trackingResult = new TrackingResult();
-                trackingResult.Detail = errorMessage;
+                trackingResult.Summary = errorMessage;
                 return trackingResult;
             }
         }
