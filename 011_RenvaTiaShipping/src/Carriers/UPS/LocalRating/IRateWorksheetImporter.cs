@@ -6,7 +6,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
     /// <summary>
     /// Imports rates from worksheets
     /// </summary>
-    [RegisterComponent]
+    [ComponentRegistrarF]
     public interface IRateWorksheetImporter
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.ServiceFilters;
 /// <summary>
 /// Filters services for a shipment
 /// </summary>
-[RegisterComponent]
+[ComponentRegistrarF]
 public interface IUpsServiceFilter
 {
     /// <summary>

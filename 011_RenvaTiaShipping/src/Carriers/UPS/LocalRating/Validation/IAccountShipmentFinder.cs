@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Validation;
 /// <summary>
 /// Finds shipments of an account
 /// </summary>
-[RegisterComponent]
+[ComponentRegistrarF]
 public interface IAccountShipmentFinder
 {
     /// <summary>
