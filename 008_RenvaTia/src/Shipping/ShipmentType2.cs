@@ -17,5 +17,35 @@ namespace RenvaTia.Shipping
         /// The name of this shipment type as the user sees it
         /// </summary>
         public virtual string ShipmentTypeName => EnumDescriptions.GetDescription(ShipmentTypeCode);
+
+        /// <summary>
+        /// Whether rates can be had for the shipments of this type
+        /// </summary>
+        public virtual bool SupportsGetRates => true;
+
+        /// <summary>
+        /// Whether return shipments can be made with this type
+        /// </summary>
+        public virtual bool SupportsReturns => false;
+
+        /// <summary>
+        /// Whether a shipment of this type can have more than one package
+        /// </summary>
+        public virtual bool SupportsMultiplePackages => false;
+
+        /// <summary>
+        /// Whether the carrier insures shipments of this type
+        /// </summary>
+        public virtual bool SupportsInsurance => false;
+
+        /// <summary>
+        /// Whether shipments of this type can be tracked
+        /// </summary>
+        public virtual bool SupportsTracking => false;
+
+        /// <summary>
+        /// Whether this type has any carrier account set up
+        /// </summary>
+        public virtual bool HasAccounts => false;
     }
 }

@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// </summary>
         public ShipmentEntity Process(ShipmentEntity shipment)
         {
-            if (!shipmentTypeManager.Get(shipment).SupportsReturns())
+            if (!shipmentTypeManager.Get(shipment).SupportsReturns)
             {
                 shipment.ReturnShipment = false;
             }
