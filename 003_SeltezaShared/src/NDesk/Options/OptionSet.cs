@@ -160,6 +160,18 @@ namespace NDesk.Options
 			string name = separator < 0 ? body : body.Substring (0, separator);
 			Option option = Find (name);
 
+			if (option == null && flag == "-" && separator < 0 && body.Length > 1) {
+				// "-nValue" gives a one-letter option its value in the same argument
+				Option letter = Find (body.Substring (0, 1));
+				if (letter != null && letter.OptionValueType != OptionValueType.None) {
+					context.OptionName = flag + body.Substring (0, 1);
+					context.CurrentOption = letter;
+					context.Values.Add (body.Substring (1));
+					letter.Invoke (context);
+					return true;
+				}
+			}
+
 			if (option == null) {
 				// "-name+" and "-name-" switch an option on or off
 				string trimmed = name.TrimEnd ('+', '-');
