@@ -4,14 +4,15 @@ using Xunit;
 namespace RenvaTia.Tests.Start
 {
     /// <summary>
-    /// The command line of AppPaths.Main: the service switch (-n), the command switch (-c), and the arguments that follow each
+    /// The command line of AppPaths.Main: the service switch (-n, as the background services are launched: -nScheduler),
+    /// the command switch (-c), and the arguments that follow each
     /// </summary>
     public class CommandLineTests
     {
         [Fact]
         public void CommandLineSplitsIntoServiceCommandAndFreeArguments()
         {
-            CommandLineOptions2 service = CommandLineOptions2.Parse(new[] { "RenvaTia.exe", "-n", "Scheduler", "/exceptions=2" });
+            CommandLineOptions2 service = CommandLineOptions2.Parse(new[] { "RenvaTia.exe", "-nScheduler", "/exceptions=2" });
             Assert.True(service.HasPrimaryCommand());
             Assert.False(service.HasSecondaryCommand());
             Assert.Equal("Scheduler", service.GetPrimaryCommand());
