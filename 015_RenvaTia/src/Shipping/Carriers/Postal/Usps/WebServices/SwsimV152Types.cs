@@ -1,0 +1,94 @@
+namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
+    using System;
+    using System.Xml.Serialization;
+
+    // Types of the SwsimV152 messages that the proxy files name but do not hold: the root of the CapabilitiesV* chain,
+    // the credentials, and the enumerations, each with the members its callers use.
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    [XmlInclude(typeof(CapabilitiesV2))]
+    public partial class Capabilities {
+        public bool CanPrintShipping { get; set; }
+        public bool CanUseCostCodes { get; set; }
+        public bool CanUseHiddenPostage { get; set; }
+        public bool CanPurchaseSDCInsurance { get; set; }
+        public bool CanPrintMemoOnShippingLabel { get; set; }
+        public bool CanPrintInternational { get; set; }
+        public bool CanPurchasePostage { get; set; }
+        public bool CanEditCostCodes { get; set; }
+        public bool MustUseCostCodes { get; set; }
+        public bool CanViewOnlineReports { get; set; }
+        public decimal PerPrintLimit { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class Credentials {
+        public Guid IntegrationID { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+    }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum ImageType { Auto, Png, Gif, Epl, Zpl }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum ImageDpi { ImageDpiDefault, ImageDpi300 }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PaperSizeV1 { Default }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum NonDeliveryOption { Undefined, Return, Abandon }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PackageTypeV11 {
+        Unknown, Postcard, Letter, [XmlEnum("Large Envelope or Flat")] LargeEnvelopeorFlat, [XmlEnum("Thick Envelope")] ThickEnvelope,
+        Package, [XmlEnum("Flat Rate Box")] FlatRateBox, [XmlEnum("Small Flat Rate Box")] SmallFlatRateBox,
+        [XmlEnum("Large Flat Rate Box")] LargeFlatRateBox, [XmlEnum("Flat Rate Envelope")] FlatRateEnvelope,
+        [XmlEnum("Flat Rate Padded Envelope")] FlatRatePaddedEnvelope, [XmlEnum("Large Package")] LargePackage,
+        [XmlEnum("Oversized Package")] OversizedPackage, [XmlEnum("Regional Rate Box A")] RegionalRateBoxA,
+        [XmlEnum("Regional Rate Box B")] RegionalRateBoxB, [XmlEnum("Regional Rate Box C")] RegionalRateBoxC,
+        [XmlEnum("Legal Flat Rate Envelope")] LegalFlatRateEnvelope, [XmlEnum("SM Flat Rate Box")] SMFlatRateBox,
+    }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PostageMode { Normal, None, DeliveryConfirmation, RenvaTia }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PurchaseStatus { Pending, Processing, Success, Rejected, Failure }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum RangeType { All }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum RatesetType { Web, Wired, DAX, InvestigationDAX, GxGTotalVolumePrice }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum RegistrationStatus { Success, Fail, AccountRegistered }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum ResidentialDeliveryIndicatorType { Y, N }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum AccountType { Individual, HomeOffice, HomeBasedBusiness, OfficeBasedBusiness, PersonalCheckingAccount }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum ManifestType { ScanForm }
+}
