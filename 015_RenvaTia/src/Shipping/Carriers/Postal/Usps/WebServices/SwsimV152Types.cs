@@ -91,4 +91,131 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
     public enum ManifestType { ScanForm }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class StatusCodes {
+        public int ReturnCode { get; set; }
+        public int[] SdcFootnotes { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class CustomsLine {
+        public string Description { get; set; }
+        public double Quantity { get; set; }
+        public decimal Value { get; set; }
+        public double WeightLb { get; set; }
+        public double WeightOz { get; set; }
+        public string HSTariffNumber { get; set; }
+        public string CountryOfOrigin { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class Terms {
+        public bool TermsAR { get; set; }
+        public bool TermsSL { get; set; }
+        public bool TermsGP { get; set; }
+    }
+
+    // Types whose members no caller reads or sets.
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class AutoBuySettings { }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class ConfiguredCarriers { }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class DateAdvance { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum ResubmissionStatus { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum RefundTypeV1 { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum SurchargeTypeV5 { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum LogoType { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum ImageCategory { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum NetStampsImageType { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PostageRefundStatusV1 { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PGClaimType { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PGClaimStatus { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PGClaimSubStatus { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum IncludeField { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum MailClass { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PickupCarrier { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum ShipmentStatusV1 { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum AddOnTypeV7 { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum NotificationType { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum SearchFor { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PackageTypeV6 {
+        Unknown, Postcard, Letter, [XmlEnum("Large Envelope or Flat")] LargeEnvelopeOrFlat, [XmlEnum("Thick Envelope")] ThickEnvelope,
+        Package, [XmlEnum("Flat Rate Box")] FlatRateBox, [XmlEnum("Small Flat Rate Box")] SmallFlatRateBox,
+        [XmlEnum("Large Flat Rate Box")] LargeFlatRateBox, [XmlEnum("Flat Rate Envelope")] FlatRateEnvelope,
+        [XmlEnum("Flat Rate Padded Envelope")] FlatRatePaddedEnvelope, [XmlEnum("Large Package")] LargePackage,
+        [XmlEnum("Oversized Package")] OversizedPackage, [XmlEnum("Regional Rate Box A")] RegionalRateBoxA,
+        [XmlEnum("Regional Rate Box B")] RegionalRateBoxB, [XmlEnum("Regional Rate Box C")] RegionalRateBoxC,
+        [XmlEnum("Legal Flat Rate Envelope")] LegalFlatRateEnvelope,
+    }
 }
