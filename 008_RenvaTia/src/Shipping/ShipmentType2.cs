@@ -1,0 +1,51 @@
+using Selteza.Shared.Utility;
+
+namespace RenvaTia.Shipping
+{
+    /// <summary>
+    /// The base of every shipment type (carrier): ShipmentTypeManager resolves one by its ShipmentTypeCode,
+    /// and the container holds each keyed by its code.
+    /// </summary>
+    public abstract class ShipmentType2
+    {
+        /// <summary>
+        /// The code of this shipment type
+        /// </summary>
+        public abstract ShipmentTypeCode ShipmentTypeCode { get; }
+
+        /// <summary>
+        /// The name of this shipment type as the user sees it
+        /// </summary>
+        public virtual string ShipmentTypeName => EnumDescriptions.GetDescription(ShipmentTypeCode);
+
+        /// <summary>
+        /// Whether rates can be had for the shipments of this type
+        /// </summary>
+        public virtual bool SupportsGetRates => true;
+
+        /// <summary>
+        /// Whether return shipments can be made with this type
+        /// </summary>
+        public virtual bool SupportsReturns => false;
+
+        /// <summary>
+        /// Whether a shipment of this type can have more than one package
+        /// </summary>
+        public virtual bool SupportsMultiplePackages => false;
+
+        /// <summary>
+        /// Whether the carrier insures shipments of this type
+        /// </summary>
+        public virtual bool SupportsInsurance => false;
+
+        /// <summary>
+        /// Whether shipments of this type can be tracked
+        /// </summary>
+        public virtual bool SupportsTracking => false;
+
+        /// <summary>
+        /// Whether this type has any carrier account set up
+        /// </summary>
+        public virtual bool HasAccounts => false;
+    }
+}
