@@ -1,0 +1,116 @@
+// Stand-in for the Endicia label server (EwsLabelService, a host that can't be had): answers on loopback from the
+// accounts it was given and the requests it is sent. Each account has a pass phrase and a postage balance; a label
+// costs the stand-in's own tariff for its mail class and weight, is refused with status 12503 when the balance is
+// short, and otherwise takes its postage from the balance and gets the next tracking number; postage bought adds to
+// the balance; rates are the same tariff for every mail class it knows. The label image is a blank 1x1 PNG.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Xml.Linq;
+using Stubs.SoapServices;
+
+namespace Stubs.EndiciaLabelServer
+{
+    public sealed class EndiciaLabelServerStandIn : SoapStandIn
+    {
+        private static readonly XNamespace Ns = "www.envmgr.com/LabelService";
+        private const string BlankPng = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/5+hHgAHggJ/PchI7wAAAABJRU5ErkJggg==";
+        private static readonly Dictionary<string, (decimal Base, decimal PerOunce)> Tariff = new Dictionary<string, (decimal, decimal)>
+        {
+            { "First", (3.50m, 0.20m) },
+            { "Priority", (7.50m, 0.35m) },
+            { "PriorityExpress", (26.00m, 0.90m) },
+            { "ParcelSelect", (6.00m, 0.25m) },
+        };
+
+        private readonly Dictionary<string, (string PassPhrase, decimal Balance)> accounts = new Dictionary<string, (string, decimal)>();
+        private ulong nextTracking = 9400100000000000001;
+
+        public void AddAccount(string accountId, string passPhrase, decimal balance)
+        {
+            lock (Sync)
+            {
+                accounts[accountId] = (passPhrase, balance);
+            }
+        }
+
+        public decimal Balance(string accountId)
+        {
+            lock (Sync)
+            {
+                return accounts[accountId].Balance;
+            }
+        }
+
+        public static decimal Postage(string mailClass, double weightOz) =>
+            Tariff[mailClass].Base + Tariff[mailClass].PerOunce * (decimal) Math.Ceiling(weightOz);
+
+        protected override XElement Answer(XElement request)
+        {
+            string operation = request.Name.LocalName;
+            XElement message = request.Elements().First();
+            XElement intermediary = message.Element(Ns + "CertifiedIntermediary");
+            string accountId = Value(intermediary ?? message, "AccountID");
+            string passPhrase = Value(intermediary ?? message, "PassPhrase");
+
+            if (!accounts.TryGetValue(accountId ?? string.Empty, out var account) || account.PassPhrase != passPhrase)
+            {
+                return Result(operation, 1001, "Invalid account or pass phrase.");
+            }
+
+            switch (operation)
+            {
+                case "GetPostageLabel":
+                {
+                    string mailClass = Value(message, "MailClass");
+                    if (!Tariff.ContainsKey(mailClass ?? string.Empty))
+                    {
+                        return Result(operation, 2010, "Unknown mail class " + mailClass + ".");
+                    }
+                    decimal postage = Postage(mailClass, double.Parse(Value(message, "WeightOz"), CultureInfo.InvariantCulture));
+                    if (account.Balance < postage)
+                    {
+                        return Result(operation, 12503, "Insufficient postage in the account for this label.");
+                    }
+                    accounts[accountId] = (account.PassPhrase, account.Balance - postage);
+                    return Result(operation, 0, null,
+                        new XElement(Ns + "TrackingNumber", (nextTracking++).ToString(CultureInfo.InvariantCulture)),
+                        new XElement(Ns + "Base64LabelImage", BlankPng),
+                        new XElement(Ns + "FinalPostage", postage.ToString(CultureInfo.InvariantCulture)));
+                }
+
+                case "CalculatePostageRates":
+                {
+                    double weight = double.Parse(Value(message, "WeightOz"), CultureInfo.InvariantCulture);
+                    return Result(operation, 0, null, Tariff.Keys.Select(mailClass =>
+                        new XElement(Ns + "PostagePrice",
+                            new XElement(Ns + "MailClass", mailClass),
+                            new XElement(Ns + "TotalAmount", Postage(mailClass, weight).ToString(CultureInfo.InvariantCulture)))));
+                }
+
+                case "BuyPostage":
+                {
+                    decimal amount = decimal.Parse(Value(message, "RecreditAmount"), CultureInfo.InvariantCulture);
+                    accounts[accountId] = (account.PassPhrase, account.Balance + amount);
+                    return Result(operation, 0, null, Balances(accounts[accountId].Balance));
+                }
+
+                case "GetAccountStatus":
+                    return Result(operation, 0, null, Balances(account.Balance));
+
+                default:
+                    throw new SoapFault("Unknown operation " + operation + ".");
+            }
+        }
+
+        private static XElement Balances(decimal balance) =>
+            new XElement(Ns + "CertifiedIntermediary", new XElement(Ns + "PostageBalance", balance.ToString(CultureInfo.InvariantCulture)));
+
+        private static XElement Result(string operation, int status, string error, params object[] content) =>
+            new XElement(Ns + (operation + "Response"), new XElement(Ns + (operation + "Result"),
+                new XElement(Ns + "Status", status),
+                error == null ? null : new XElement(Ns + "ErrorMessage", error),
+                content));
+    }
+}
