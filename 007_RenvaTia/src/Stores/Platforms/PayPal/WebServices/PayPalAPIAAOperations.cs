@@ -8,7 +8,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class BillOutstandingAmountReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public BillOutstandingAmountRequestType BillOutstandingAmountRequest;
+        public BillOutstandingAmountRequestType BillOutstandingAmountRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -21,7 +21,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class CreateBillingAgreementReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public CreateBillingAgreementRequestType CreateBillingAgreementRequest;
+        public CreateBillingAgreementRequestType CreateBillingAgreementRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -34,7 +34,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class CreateRecurringPaymentsProfileReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public CreateRecurringPaymentsProfileRequestType CreateRecurringPaymentsProfileRequest;
+        public CreateRecurringPaymentsProfileRequestType CreateRecurringPaymentsProfileRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -55,7 +55,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class DoNonReferencedCreditReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public DoNonReferencedCreditRequestType DoNonReferencedCreditRequest;
+        public DoNonReferencedCreditRequestType DoNonReferencedCreditRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -70,7 +70,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class DoReferenceTransactionReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public DoReferenceTransactionRequestType DoReferenceTransactionRequest;
+        public DoReferenceTransactionRequestType DoReferenceTransactionRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -83,7 +83,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class DoUATPAuthorizationReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public DoUATPAuthorizationRequestType DoUATPAuthorizationRequest;
+        public DoUATPAuthorizationRequestType DoUATPAuthorizationRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -96,7 +96,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class DoUATPExpressCheckoutPaymentReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public DoUATPExpressCheckoutPaymentRequestType DoUATPExpressCheckoutPaymentRequest;
+        public DoUATPExpressCheckoutPaymentRequestType DoUATPExpressCheckoutPaymentRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -111,7 +111,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class GetAccessPermissionDetailsReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public GetAccessPermissionDetailsRequestType GetAccessPermissionDetailsRequest;
+        public GetAccessPermissionDetailsRequestType GetAccessPermissionDetailsRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -124,7 +124,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class GetAuthDetailsReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public GetAuthDetailsRequestType GetAuthDetailsRequest;
+        public GetAuthDetailsRequestType GetAuthDetailsRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -137,7 +137,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class GetBillingAgreementCustomerDetailsReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public GetBillingAgreementCustomerDetailsRequestType GetBillingAgreementCustomerDetailsRequest;
+        public GetBillingAgreementCustomerDetailsRequestType GetBillingAgreementCustomerDetailsRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -152,7 +152,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class GetIncentiveEvaluationReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public GetIncentiveEvaluationRequestType GetIncentiveEvaluationRequest;
+        public GetIncentiveEvaluationRequestType GetIncentiveEvaluationRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -165,7 +165,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class GetRecurringPaymentsProfileDetailsReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public GetRecurringPaymentsProfileDetailsRequestType GetRecurringPaymentsProfileDetailsRequest;
+        public GetRecurringPaymentsProfileDetailsRequestType GetRecurringPaymentsProfileDetailsRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -178,7 +178,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class ManagePendingTransactionStatusReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public ManagePendingTransactionStatusRequestType ManagePendingTransactionStatusRequest;
+        public ManagePendingTransactionStatusRequestType ManagePendingTransactionStatusRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -191,7 +191,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class ManageRecurringPaymentsProfileStatusReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public ManageRecurringPaymentsProfileStatusRequestType ManageRecurringPaymentsProfileStatusRequest;
+        public ManageRecurringPaymentsProfileStatusRequestType ManageRecurringPaymentsProfileStatusRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -204,7 +204,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class ReverseTransactionReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public ReverseTransactionRequestType ReverseTransactionRequest;
+        public ReverseTransactionRequestType ReverseTransactionRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -217,7 +217,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class SetAccessPermissionsReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public SetAccessPermissionsRequestType SetAccessPermissionsRequest;
+        public SetAccessPermissionsRequestType SetAccessPermissionsRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -230,7 +230,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class SetAuthFlowParamReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public SetAuthFlowParamRequestType SetAuthFlowParamRequest;
+        public SetAuthFlowParamRequestType SetAuthFlowParamRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -243,7 +243,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class SetCustomerBillingAgreementReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public SetCustomerBillingAgreementRequestType SetCustomerBillingAgreementRequest;
+        public SetCustomerBillingAgreementRequestType SetCustomerBillingAgreementRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -258,7 +258,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class UpdateAccessPermissionsReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public UpdateAccessPermissionsRequestType UpdateAccessPermissionsRequest;
+        public UpdateAccessPermissionsRequestType UpdateAccessPermissionsRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -271,7 +271,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class UpdateRecurringPaymentsProfileReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public UpdateRecurringPaymentsProfileRequestType UpdateRecurringPaymentsProfileRequest;
+        public UpdateRecurringPaymentsProfileRequestType UpdateRecurringPaymentsProfileRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]

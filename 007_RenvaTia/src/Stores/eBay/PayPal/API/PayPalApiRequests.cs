@@ -6,14 +6,14 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class AddressVerifyReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public AddressVerifyRequestType AddressVerifyRequest;
+        public AddressVerifyRequestType AddressVerifyRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class BillUserReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public BillUserRequestType BillUserRequest;
+        public BillUserRequestType BillUserRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -24,70 +24,70 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class DoCaptureReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public DoCaptureRequestType DoCaptureRequest;
+        public DoCaptureRequestType DoCaptureRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class DoDirectPaymentReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public DoDirectPaymentRequestType DoDirectPaymentRequest;
+        public DoDirectPaymentRequestType DoDirectPaymentRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class DoExpressCheckoutPaymentReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public DoExpressCheckoutPaymentRequestType DoExpressCheckoutPaymentRequest;
+        public DoExpressCheckoutPaymentRequestType DoExpressCheckoutPaymentRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class DoReauthorizationReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public DoReauthorizationRequestType DoReauthorizationRequest;
+        public DoReauthorizationRequestType DoReauthorizationRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class DoVoidReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public DoVoidRequestType DoVoidRequest;
+        public DoVoidRequestType DoVoidRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class EnterBoardingReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public EnterBoardingRequestType EnterBoardingRequest;
+        public EnterBoardingRequestType EnterBoardingRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class GetBoardingDetailsReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public GetBoardingDetailsRequestType GetBoardingDetailsRequest;
+        public GetBoardingDetailsRequestType GetBoardingDetailsRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class GetExpressCheckoutDetailsReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public GetExpressCheckoutDetailsRequestType GetExpressCheckoutDetailsRequest;
+        public GetExpressCheckoutDetailsRequestType GetExpressCheckoutDetailsRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class GetTransactionDetailsReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public GetTransactionDetailsRequestType GetTransactionDetailsRequest;
+        public GetTransactionDetailsRequestType GetTransactionDetailsRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class MassPayReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public MassPayRequestType MassPayRequest;
+        public MassPayRequestType MassPayRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -98,18 +98,32 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class SetExpressCheckoutReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public SetExpressCheckoutRequestType SetExpressCheckoutRequest;
+        public SetExpressCheckoutRequestType SetExpressCheckoutRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class TransactionSearchReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public TransactionSearchRequestType TransactionSearchRequest;
+        public TransactionSearchRequestType TransactionSearchRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class TransactionSearchRequestType : AbstractRequestType {
+
+        public System.DateTime StartDate;
+
+        public System.DateTime EndDate;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EndDateSpecified;
+
+        public string TransactionID;
+
+        public PaymentTransactionClassCodeType TransactionClass;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransactionClassSpecified;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
@@ -122,6 +136,8 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
     public partial class GetTransactionDetailsRequestType : AbstractRequestType {
+
+        public string TransactionID;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]

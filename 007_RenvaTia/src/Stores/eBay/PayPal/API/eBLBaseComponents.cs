@@ -54,6 +54,10 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public class PaymentTransactionSearchResultType {
+
+        public string Type;
+
+        public string TransactionID;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
@@ -84,7 +88,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     public partial class BillAgreementUpdateReq {
 
         [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")]
-        public BAUpdateRequestType BAUpdateRequest;
+        public BAUpdateRequestType BAUpdateRequest { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
