@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace RenvaTia.Stores.eBay.Soap {
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:ebay:apis:eBLBaseComponents")]
 	public partial class AddDisputeResponseType : AbstractResponseType
 	{

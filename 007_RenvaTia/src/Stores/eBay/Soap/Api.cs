@@ -1,4 +1,4 @@
-namespace RenvaTia.Stores.eBay.Soap {
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
     /// <summary>
     /// XmlSerializer writes elements in field declaration order, so reordering fields changes the
     /// XML element order that the service schema may expect. Each value-type field paired with an

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace RenvaTia.Stores.eBay.Soap {
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
 	/// <summary>
 	/// Request body for the My eBay call, serialized into the eBLBaseComponents namespace. Each
 	/// value-type field below is sent only when its matching Specified flag is true.

@@ -1,4 +1,4 @@
-namespace RenvaTia.Stores.eBay.Soap {
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
     using System.Xml.Serialization;
 
     /// <summary>

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace RenvaTia.Stores.eBay.Soap {
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
 	/// <summary>
 	/// Picture Manager details.
 	/// </summary>

@@ -1,18 +1,6 @@
 using System.Xml.Serialization;
 
-namespace RenvaTia.Stores.eBay.Soap {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:ebay:apis:eBLBaseComponents")]
-	public partial class GetPromotionRulesResponseType : AbstractResponseType
-	{
-
-		/// <summary>
-		/// Null when the reply has no PromotionRuleArray wrapper; an empty wrapper gives a
-		/// zero-length array.
-		/// </summary>
-		[System.Xml.Serialization.XmlArrayItemAttribute("PromotionRule", IsNullable = false)]
-		public PromotionRuleType[] PromotionRuleArray;
-	}
-
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:ebay:apis:eBLBaseComponents")]
 	public partial class PromotionRuleType
 	{

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 
-namespace RenvaTia.Stores.eBay.Soap
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices
 {
 	/// <summary>
 	/// Sent as the SOAP header named RequesterCredentials; the root name must stay as it is for the

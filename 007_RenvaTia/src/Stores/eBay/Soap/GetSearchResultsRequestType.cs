@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace RenvaTia.Stores.eBay.Soap {
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
 	/// <summary>
 	/// Search request with many optional filters.
 	/// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace RenvaTia.Stores.eBay.Soap {
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
 	
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:ebay:apis:eBLBaseComponents")]
 	public partial class RelistItemResponseType : AbstractResponseType

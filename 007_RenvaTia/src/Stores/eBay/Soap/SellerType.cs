@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace RenvaTia.Stores.eBay.Soap {
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
     using System.Xml.Serialization;
     
     

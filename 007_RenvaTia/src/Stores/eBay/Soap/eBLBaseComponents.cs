@@ -1,7 +1,7 @@
 // Types of the eBay schema (urn:ebay:apis:eBLBaseComponents) that the classes of this folder name
 // but that were not shipped with them. Only the members the callers use; the enums carry the
 // codes the service sends.
-namespace RenvaTia.Stores.eBay.Soap {
+namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public abstract class AbstractResponseType {

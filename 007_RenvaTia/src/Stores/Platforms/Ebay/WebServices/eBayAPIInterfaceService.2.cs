@@ -7,12 +7,6 @@ namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="eBayAPISoapBinding", Namespace="urn:ebay:apis:eBLBaseComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractRequestType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractResponseType))]
     public partial class eBayAPIInterfaceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-using RenvaTia.Stores.eBay.Soap;
+using RenvaTia.Stores.Platforms.Ebay.WebServices;
 
 namespace RenvaTia.Stores.Platforms.PayPal.WebServices
 {
