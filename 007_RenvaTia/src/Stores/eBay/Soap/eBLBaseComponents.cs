@@ -41,7 +41,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.WebServices {
     public enum UserStatusCodeType { Unknown, Suspended, Confirmed, Unconfirmed, Ghost, InMaintenance, Deleted, CreditCardVerify, AccountOnHold, Merged, RegistrationCodeMailOut, TermPending, UnconfirmedHalfOptIn, CreditCardVerifyHalfOptIn, UnconfirmedPassport, CreditCardVerifyPassport, UnconfirmedExpress, Guest, CustomCode }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
-    public enum CountryCodeType { US, CA, GB, AU, AT, BE, FR, DE, IT, NL, ES, CH, IE, MX, JP, CN, HK, IN, SG, MY, PH, PL, SE, TW, NZ, CustomCode }
+    public enum CountryCodeType { US, CA, [System.Xml.Serialization.XmlEnumAttribute("GB")] UnitedKingdom, UK, AU, AT, BE, FR, DE, IT, NL, ES, CH, IE, MX, JP, CN, HK, IN, SG, MY, PH, PL, SE, TW, NZ, CustomCode }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public enum CurrencyCodeType { USD, CAD, GBP, AUD, EUR, CHF, CNY, HKD, INR, MYR, PHP, PLN, SEK, SGD, TWD, JPY, NZD, MXN, CustomCode }
