@@ -13,14 +13,31 @@ namespace RenvaTia.UI.Wizard
     /// </summary>
     public class WizardForm : Form
     {
-        readonly Panel headerPanel = new Panel { Dock = DockStyle.Top, Height = 58, BackColor = Color.White };
         readonly Label titleLabel = new Label { Location = new Point(12, 8), AutoSize = true, Font = new Font("Tahoma", 9.75F, FontStyle.Bold) };
         readonly Label descriptionLabel = new Label { Location = new Point(24, 30), AutoSize = true };
         readonly Panel buttonPanel = new Panel { Dock = DockStyle.Bottom, Height = 44 };
-        readonly Button back = new Button { Text = "< Back", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-        readonly Button next = new Button { Text = "Next >", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-        readonly Button cancel = new Button { Text = "Cancel", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-        readonly Panel contentPanel = new Panel { Dock = DockStyle.Fill };
+
+        /// <summary>The header that shows the page's title and description</summary>
+        protected Panel topPanel = new Panel { Dock = DockStyle.Top, Height = 58, BackColor = Color.White };
+
+        /// <summary>The header's image</summary>
+        protected PictureBox topPanelImage = new PictureBox { Size = new Size(48, 48), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+
+        /// <summary>The line above the buttons</summary>
+        protected Label etchedLine = new Label { Dock = DockStyle.Bottom, Height = 2, BorderStyle = BorderStyle.Fixed3D };
+
+        /// <summary>The panel that holds the page showing</summary>
+        protected Panel mainPanel = new Panel { Dock = DockStyle.Fill };
+
+        /// <summary>The Back button</summary>
+        protected Button backButton = new Button { Text = "< Back", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+
+        /// <summary>The Next (Finish) button</summary>
+        protected Button nextButton = new Button { Text = "Next >", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+
+        /// <summary>The Cancel button</summary>
+        protected Button cancelButton = new Button { Text = "Cancel", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+
         readonly Stack<WizardPage> history = new Stack<WizardPage>();
 
         /// <summary>
@@ -30,19 +47,21 @@ namespace RenvaTia.UI.Wizard
         {
             Pages = new WizardPageCollection(this);
 
-            headerPanel.Controls.Add(titleLabel);
-            headerPanel.Controls.Add(descriptionLabel);
-            buttonPanel.Controls.AddRange(new Control[] { back, next, cancel });
-            Controls.Add(contentPanel);
+            topPanel.Controls.Add(titleLabel);
+            topPanel.Controls.Add(descriptionLabel);
+            topPanel.Controls.Add(topPanelImage);
+            buttonPanel.Controls.AddRange(new Control[] { backButton, nextButton, cancelButton });
+            Controls.Add(mainPanel);
+            Controls.Add(etchedLine);
             Controls.Add(buttonPanel);
-            Controls.Add(headerPanel);
+            Controls.Add(topPanel);
             LayoutButtons();
             buttonPanel.Resize += (sender, e) => LayoutButtons();
 
-            back.Click += (sender, e) => MoveBack();
-            next.Click += (sender, e) => MoveNext();
-            cancel.Click += (sender, e) => Cancel();
-            AcceptButton = next;
+            backButton.Click += (sender, e) => MoveBack();
+            nextButton.Click += (sender, e) => MoveNext();
+            cancelButton.Click += (sender, e) => Cancel();
+            AcceptButton = nextButton;
             StartPosition = FormStartPosition.CenterParent;
             MaximizeBox = false;
             MinimizeBox = false;
@@ -67,35 +86,52 @@ namespace RenvaTia.UI.Wizard
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool NextEnabled { get => next.Enabled; set => next.Enabled = value; }
+        public bool NextEnabled { get => nextButton.Enabled; set => nextButton.Enabled = value; }
 
         /// <summary>
         /// Whether Back can be pressed
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool BackEnabled { get => back.Enabled; set => back.Enabled = value; }
+        public bool BackEnabled { get => backButton.Enabled; set => backButton.Enabled = value; }
 
         /// <summary>
         /// Whether Cancel can be pressed
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool CancelEnabled { get => cancel.Enabled; set => cancel.Enabled = value; }
+        public bool CancelEnabled { get => cancelButton.Enabled; set => cancelButton.Enabled = value; }
 
         /// <summary>
         /// Whether Next (Finish) shows
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool NextVisible { get => next.Visible; set => next.Visible = value; }
+        public bool NextVisible { get => nextButton.Visible; set => nextButton.Visible = value; }
 
         /// <summary>
         /// Whether Back shows
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool BackVisible { get => back.Visible; set => back.Visible = value; }
+        public bool BackVisible { get => backButton.Visible; set => backButton.Visible = value; }
+
+        /// <summary>
+        /// Whether Cancel stays enabled on the last page
+        /// </summary>
+        [DefaultValue(false)]
+        public bool LastPageCancelable { get; set; }
+
+        /// <summary>
+        /// Whether Back hides on the last page
+        /// </summary>
+        [DefaultValue(false)]
+        public bool HideNavigationOnLastPage { get; set; }
+
+        /// <summary>
+        /// Set whether Cancel stays enabled on the last page
+        /// </summary>
+        public void SetLastPageCancelable(bool value) => LastPageCancelable = value;
 
         /// <summary>
         /// Enable or disable Next (Finish)
@@ -273,17 +309,20 @@ namespace RenvaTia.UI.Wizard
         /// </summary>
         private void Show(WizardPage page, WizardSteppedEventArgs args)
         {
-            contentPanel.SuspendLayout();
-            contentPanel.Controls.Clear();
+            mainPanel.SuspendLayout();
+            mainPanel.Controls.Clear();
             page.Dock = DockStyle.Fill;
-            contentPanel.Controls.Add(page);
-            contentPanel.ResumeLayout();
+            mainPanel.Controls.Add(page);
+            mainPanel.ResumeLayout();
 
             CurrentPage = page;
             titleLabel.Text = page.Title;
             descriptionLabel.Text = page.Description;
-            back.Enabled = history.Count > 0;
-            next.Text = PageAfter(page) == null ? "Finish" : "Next >";
+            bool last = PageAfter(page) == null;
+            backButton.Enabled = history.Count > 0;
+            backButton.Visible = !(last && HideNavigationOnLastPage);
+            cancelButton.Enabled = !last || LastPageCancelable;
+            nextButton.Text = last ? "Finish" : "Next >";
 
             page.RaiseSteppedInto(args);
         }
@@ -312,9 +351,10 @@ namespace RenvaTia.UI.Wizard
         private void LayoutButtons()
         {
             int right = buttonPanel.ClientSize.Width - 12;
-            cancel.Location = new Point(right - cancel.Width, 10);
-            next.Location = new Point(cancel.Left - 12 - next.Width, 10);
-            back.Location = new Point(next.Left - 2 - back.Width, 10);
+            cancelButton.Location = new Point(right - cancelButton.Width, 10);
+            nextButton.Location = new Point(cancelButton.Left - 12 - nextButton.Width, 10);
+            backButton.Location = new Point(nextButton.Left - 2 - backButton.Width, 10);
+            topPanelImage.Location = new Point(topPanel.ClientSize.Width - topPanelImage.Width - 4, 4);
         }
     }
 }
