@@ -50,7 +50,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         {
             if (!accountViewModel.Save(Store<ChannelAdvisorStoreEntity>(), false))
             {
-                e.SkipNextOperation(this);
+                e.NextPage = this;
             }
         }
 

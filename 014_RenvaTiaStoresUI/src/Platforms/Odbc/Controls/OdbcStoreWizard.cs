@@ -13,7 +13,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.Controls
     /// <summary>
     /// The wizard used for configuring ODBC stores
     /// </summary>
-    public class OdbcStoreWizard : WizardFormBase, IOdbcWizard
+    public class OdbcStoreWizard : WizardForm, IOdbcWizard
     {
         OdbcStoreEntity odbcStore;
         StoreEntity newStore;

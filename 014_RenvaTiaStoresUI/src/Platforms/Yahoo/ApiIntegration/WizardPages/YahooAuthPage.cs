@@ -68,7 +68,7 @@ namespace RenvaTia.Stores.UI.Platforms.Yahoo.ApiIntegration.WizardPages
             }
 
             MessageHelper.ShowError(this, message);
-            e.Skip(this);
+            e.NextPage = this;
         }
 
         /// <summary>
