@@ -29,7 +29,7 @@ namespace RenvaTia.Stores.UI.Platforms.Amazon
         /// <summary>
         /// Whether the panel can be used with the given store
         /// </summary>
-        public override bool CanUseStore(StoreEntity store)
+        public override bool SaveToEntity(StoreEntity store)
         {
             return true;
         }
@@ -37,7 +37,7 @@ namespace RenvaTia.Stores.UI.Platforms.Amazon
         /// <summary>
         /// Load the given store into the panel
         /// </summary>
-        public override void UpdateStore(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
             context.Load((AmazonStoreEntity) store);
         }

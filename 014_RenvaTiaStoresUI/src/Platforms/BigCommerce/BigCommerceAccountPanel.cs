@@ -56,9 +56,9 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Update the UI from the store
         /// </summary>
-        public override void LoadStoreAccount(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
-            base.LoadStoreAccount(store);
+            base.LoadStore(store);
 
             settings.Load(store as IBigCommerceStoreEntity);
         }
@@ -66,7 +66,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Save the UI to the store
         /// </summary>
-        public override Task<bool> VerifyAccountAsync(StoreEntity store)
+        public override Task<bool> SaveToEntityAsync(StoreEntity store)
         {
             return settings.Save(store as BigCommerceStoreEntity);
         }

@@ -160,7 +160,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         /// <summary>
         /// Save the change made in the panel to the entity
         /// </summary>
-        public override bool SaveToStore(StoreEntity store)
+        public override bool SaveToEntity(StoreEntity store)
         {
             ChannelAdvisorStoreEntity channelAdvisorStore = store as ChannelAdvisorStoreEntity;
 

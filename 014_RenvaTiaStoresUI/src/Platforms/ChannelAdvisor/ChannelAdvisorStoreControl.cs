@@ -37,7 +37,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         /// <summary>
         /// Loads the control with the existing store data
         /// </summary>
-        public override void LoadStoreSettings(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
             this.store = store as ChannelAdvisorStoreEntity;
             if (this.store == null)
@@ -62,7 +62,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         /// <summary>
         /// Saves the control's entered data to the store
         /// </summary>
-        public override bool SaveStoreSettings(StoreEntity store)
+        public override bool SaveToEntity(StoreEntity store)
         {
             if (!hasRefreshToken)
             {

@@ -30,7 +30,7 @@ namespace RenvaTia.Stores.UI.Platforms.Jet
         /// <summary>
         /// Load the given store into the control
         /// </summary>
-        public override void LoadStoreSettings(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
             storeOperations.LoadFromEntity(store as JetStoreEntity);
         }
@@ -38,7 +38,7 @@ namespace RenvaTia.Stores.UI.Platforms.Jet
         /// <summary>
         /// Save from the control to the given store
         /// </summary>
-        public override bool SaveStoreSettings(StoreEntity store)
+        public override bool SaveToEntity(StoreEntity store)
         {
             return storeOperations.TrySaveToEntity(store as JetStoreEntity);
         }

@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.UI.Platforms.LemonStand
         /// <summary>
         /// Saves the entered data into the LemonStand Store entity
         /// </summary>
-        public override bool SaveStore(StoreEntity store)
+        public override bool SaveToEntity(StoreEntity store)
         {
             LemonStandStoreEntity lemonStandStore = store as LemonStandStoreEntity;
 
@@ -83,7 +83,7 @@ namespace RenvaTia.Stores.UI.Platforms.LemonStand
                     }
                     catch (Exception ex)
                     {
-                        log.Error(nameof(SaveStore), ex);
+                        log.Error(nameof(SaveToEntity), ex);
 
                         string message = ex.Message.Equals("Requested resource doesn’t exist: /stores", StringComparison.InvariantCultureIgnoreCase) ?
                             "LemonStand could not locate the store URL.  Please check the URL and verify it has access to the API." :

@@ -48,7 +48,7 @@ namespace RenvaTia.Stores.UI.Platforms.SparkPay
         /// <summary>
         /// Save the wizard state to the given store
         /// </summary>
-        public override bool ValidateStore(StoreEntity store)
+        public override bool SaveToEntity(StoreEntity store)
         {
             if (!(store is SparkPayStoreEntity sparkpayStore))
             {

@@ -40,7 +40,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
         /// <summary>
         /// Load the given store into the UI
         /// </summary>
-        public override void ApplyStore(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
             viewModel.ResetForStore(store as WalmartStoreEntity);
         }
@@ -48,7 +48,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
         /// <summary>
         /// Save the control to the given store
         /// </summary>
-        public override bool SaveStore(StoreEntity store)
+        public override bool SaveToEntity(StoreEntity store)
         {
             bool isSaved = false;
 
