@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace RenvaTia.UI.Wizard
@@ -167,14 +168,19 @@ namespace RenvaTia.UI.Wizard
 
             if (CurrentPage == null && Pages.Count > 0)
             {
-                Enter(Pages[0], WizardStepReason.StepForward);
+                Run(EnterAsync(Pages[0], WizardStepReason.StepForward));
             }
         }
 
         /// <summary>
         /// Leave the current page for the one its StepNext handlers choose (by default the next one); past the last page the wizard finishes
         /// </summary>
-        public void MoveNext()
+        public void MoveNext() => Run(MoveNextAsync());
+
+        /// <summary>
+        /// Leave the current page for the one its StepNext handlers choose (see MoveNext)
+        /// </summary>
+        public async Task MoveNextAsync()
         {
             WizardPage page = CurrentPage;
             if (page == null)
@@ -183,7 +189,7 @@ namespace RenvaTia.UI.Wizard
             }
 
             WizardSteppingEventArgs args = new WizardSteppingEventArgs(PageAfter(page));
-            page.RaiseStepNext(args);
+            await page.RaiseStepNextAsync(args).ConfigureAwait(true);
 
             if (args.NextPage == page)
             {
@@ -198,13 +204,18 @@ namespace RenvaTia.UI.Wizard
                 return;
             }
 
-            Enter(args.NextPage, WizardStepReason.StepForward);
+            await EnterAsync(args.NextPage, WizardStepReason.StepForward).ConfigureAwait(true);
         }
 
         /// <summary>
         /// Go back to the page shown before the current one, unless its StepBack handlers keep the wizard here
         /// </summary>
-        public void MoveBack()
+        public void MoveBack() => Run(MoveBackAsync());
+
+        /// <summary>
+        /// Go back to the page shown before the current one (see MoveBack)
+        /// </summary>
+        public async Task MoveBackAsync()
         {
             WizardPage page = CurrentPage;
             if (page == null || history.Count == 0)
@@ -225,7 +236,7 @@ namespace RenvaTia.UI.Wizard
                 history.Pop();
             }
 
-            Enter(args.NextPage, WizardStepReason.StepBack);
+            await EnterAsync(args.NextPage, WizardStepReason.StepBack).ConfigureAwait(true);
         }
 
         /// <summary>
@@ -246,13 +257,13 @@ namespace RenvaTia.UI.Wizard
         /// <summary>
         /// Enter the page, going on past it in the same direction while its SteppingInto handlers skip it
         /// </summary>
-        private void Enter(WizardPage target, WizardStepReason reason)
+        private async Task EnterAsync(WizardPage target, WizardStepReason reason)
         {
             while (true)
             {
                 WizardSteppedEventArgs args = new WizardSteppedEventArgs(reason);
                 target.Wizard = this;
-                target.RaiseSteppingInto(args);
+                await target.RaiseSteppingIntoAsync(args).ConfigureAwait(true);
 
                 if (args.TargetPage != null && args.TargetPage != target)
                 {
@@ -283,7 +294,7 @@ namespace RenvaTia.UI.Wizard
                 if (args.RaiseStepEventWhenSkipping && args.AdvanceDefault)
                 {
                     WizardSteppingEventArgs stepArgs = new WizardSteppingEventArgs(nextPage);
-                    target.RaiseStepNext(stepArgs);
+                    await target.RaiseStepNextAsync(stepArgs).ConfigureAwait(true);
 
                     if (stepArgs.NextPage == target)
                     {
@@ -325,6 +336,18 @@ namespace RenvaTia.UI.Wizard
             nextButton.Text = last ? "Finish" : "Next >";
 
             page.RaiseSteppedInto(args);
+        }
+
+        /// <summary>
+        /// A move whose handlers all ran at once has finished here, and its faults surface to the caller;
+        /// one that awaits an async handler goes on when that handler is done
+        /// </summary>
+        private static void Run(Task move)
+        {
+            if (move.IsCompleted)
+            {
+                move.GetAwaiter().GetResult();
+            }
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace RenvaTia.UI.Wizard
@@ -37,6 +38,20 @@ namespace RenvaTia.UI.Wizard
         /// Raised when the wizard is cancelled on this page (a handler may refuse)
         /// </summary>
         public event CancelEventHandler Cancelling;
+
+        /// <summary>
+        /// Awaited when Next (or Finish) is pressed on this page, after the StepNext handlers
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Func<object, WizardSteppingEventArgs, Task> StepNextAsync { get; set; }
+
+        /// <summary>
+        /// Awaited when the wizard is about to show this page, after the SteppingInto handlers
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Func<object, WizardSteppedEventArgs, Task> StepIntoAsync { get; set; }
 
         /// <summary>
         /// The page's title in the wizard's header
@@ -84,11 +99,27 @@ namespace RenvaTia.UI.Wizard
         /// </summary>
         public void AddPageChanging(EventHandler<WizardCommitEventArgs> handler) => SteppingInto += (sender, e) => handler(sender, e);
 
-        internal void RaiseStepNext(WizardSteppingEventArgs e) => StepNext?.Invoke(this, e);
+        internal async Task RaiseStepNextAsync(WizardSteppingEventArgs e)
+        {
+            StepNext?.Invoke(this, e);
+
+            if (StepNextAsync != null)
+            {
+                await StepNextAsync(this, e).ConfigureAwait(true);
+            }
+        }
 
         internal void RaiseStepBack(WizardSteppingEventArgs e) => StepBack?.Invoke(this, e);
 
-        internal void RaiseSteppingInto(WizardSteppedEventArgs e) => SteppingInto?.Invoke(this, e);
+        internal async Task RaiseSteppingIntoAsync(WizardSteppedEventArgs e)
+        {
+            SteppingInto?.Invoke(this, e);
+
+            if (StepIntoAsync != null)
+            {
+                await StepIntoAsync(this, e).ConfigureAwait(true);
+            }
+        }
 
         internal void RaiseSteppedInto(WizardSteppedEventArgs e) => SteppedInto?.Invoke(this, e);
 
