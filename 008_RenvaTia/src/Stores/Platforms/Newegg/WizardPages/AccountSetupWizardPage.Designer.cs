@@ -33,7 +33,7 @@ namespace RenvaTia.Stores.Platforms.Newegg.WizardPages
         public AccountSetupWizardPage()
         {
             InitializeComponent();
-            NextPageHandler = HandleStepNextAsync;
+            StepNextAsync = HandleStepNextAsync;
         }
 
         /// <summary>

@@ -75,7 +75,7 @@ namespace RenvaTia.Stores.Platforms.Shopify.WizardPages
             this.Name = "AuthorizationPage";
             this.Size = new System.Drawing.Size(579, 255);
             this.StepNext += new System.EventHandler<UI.Wizard.WizardCommitEventArgs>(this.OnStepNext);
-            this.StepNextAsync += new System.EventHandler<UI.Wizard.WizardMovingEventArgs>(this.OnStepNextAsync);
+            this.AddNextPageCommitted(new System.EventHandler<UI.Wizard.WizardMovingEventArgs>(this.OnStepNextAsync));
             this.ResumeLayout(false);
             this.PerformLayout();
         }
