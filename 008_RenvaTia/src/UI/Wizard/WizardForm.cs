@@ -196,6 +196,7 @@ namespace RenvaTia.UI.Wizard
                 return;
             }
 
+            page.RaiseSteppedNext(new WizardSteppedEventArgs(WizardStepReason.StepForward));
             history.Push(page);
 
             if (args.NextPage == null)
@@ -301,6 +302,8 @@ namespace RenvaTia.UI.Wizard
                         Show(target, args);
                         return;
                     }
+
+                    target.RaiseSteppedNext(new WizardSteppedEventArgs(WizardStepReason.StepForward));
 
                     nextPage = stepArgs.NextPage;
                 }

@@ -20,6 +20,11 @@ namespace RenvaTia.UI.Wizard
         public event EventHandler<WizardSteppingEventArgs> StepNext;
 
         /// <summary>
+        /// Raised once the wizard has left this page going forward (its StepNext handlers let it go)
+        /// </summary>
+        public event EventHandler<WizardSteppedEventArgs> SteppedNext;
+
+        /// <summary>
         /// Raised when Back is pressed on this page
         /// </summary>
         public event EventHandler<WizardSteppingEventArgs> StepBack;
@@ -108,6 +113,8 @@ namespace RenvaTia.UI.Wizard
                 await StepNextAsync(this, e).ConfigureAwait(true);
             }
         }
+
+        internal void RaiseSteppedNext(WizardSteppedEventArgs e) => SteppedNext?.Invoke(this, e);
 
         internal void RaiseStepBack(WizardSteppingEventArgs e) => StepBack?.Invoke(this, e);
 
