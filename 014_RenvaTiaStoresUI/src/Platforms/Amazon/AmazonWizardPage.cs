@@ -38,7 +38,7 @@ namespace RenvaTia.Stores.UI.Platforms.Amazon
         /// </summary>
         private void OnCommitSettings(object sender, WizardSteppedEventArgs e)
         {
-            viewModel.SaveThisThreadStore(GetThisThreadStore<AmazonStoreEntity>());
+            viewModel.SaveThisThreadStore(GetStore<AmazonStoreEntity>());
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace RenvaTia.Stores.UI.Platforms.Amazon
         /// </summary>
         private void OnValidatePage(object sender, WizardSteppingEventArgs e)
         {
-            if (!viewModel.ValidatePage(GetThisThreadStore<AmazonStoreEntity>()))
+            if (!viewModel.ValidatePage(GetStore<AmazonStoreEntity>()))
             {
                 e.NextPage = this;
             }

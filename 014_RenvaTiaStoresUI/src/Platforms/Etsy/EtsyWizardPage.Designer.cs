@@ -46,8 +46,8 @@ namespace RenvaTia.Stores.UI.Platforms.Etsy
             this.Controls.Add(this.elementHost);
             this.Name = "EtsyWizardPage";
             this.Size = new System.Drawing.Size(325, 338);
-            this.StepNextPage += OnStepNext;
-            this.StepSteppingIntoPage += OnSteppingIntoPage;
+            this.StepNext += OnStepNext;
+            this.SteppingInto += OnSteppingIntoPage;
             this.ResumeLayout(false);
         }
     }

@@ -59,8 +59,8 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.WizardPages
             this.Name = "BigCommerceSetupWizardPage";
             this.Size = new System.Drawing.Size(544, 424);
             this.Title = "Store Settings";
-            this.StepNextPage += OnStepNext;
-            this.StepSteppingIntoPage += OnSteppingNext;
+            this.StepNext += OnStepNext;
+            this.SteppingInto += OnSteppingNext;
             this.ResumeLayout(false);
         }
 

@@ -62,7 +62,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart.WizardPages
 
             if (!succeeded)
             {
-                e.Cancel(this);
+                e.NextPage = this;
             }
 
             return;
@@ -141,8 +141,8 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart.WizardPages
             AutoScaleMode = AutoScaleMode.Font;
             Controls.Add(elementHost);
             Name = "WalmartWizardPageHost";
-            StepCompleting += OnStepCompleting;
-            StepNext += OnStepNext;
+            StepNext += OnStepCompleting;
+            SteppingInto += OnStepNext;
             ResumeLayout(false);
         }
     }

@@ -132,7 +132,7 @@ namespace RenvaTia.Stores.Platforms.AmeriCommerce.WizardPages
             this.Name = "AmeriCommerceAddStoreWizardPage";
             this.Description = "Enter your AmeriCommerce account information";
             this.Size = new System.Drawing.Size(491, 176);
-            this.StepNextCreateStore += new System.EventHandler<RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnStepNextCreateStore);
+            this.AddNextPageCommitted(new System.EventHandler<RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnStepNextCreateStore));
             this.ResumeLayout(false);
             this.PerformLayout();
 
