@@ -13,31 +13,31 @@ namespace RenvaTia.Stores.Platforms.Shopify.Enums
         /// None of the items in the order have been fulfilled.
         /// </summary>
         [global::System.ComponentModel.Description("Unshipped")]
-        [r("unshipped")]
+        [ApiValue("unshipped")]
         Unshipped,
         /// <summary>
         /// At least one item in the order has been fulfilled.
         /// </summary>
         [global::System.ComponentModel.Description("Partial")]
-        [r("partial")]
+        [ApiValue("partial")]
         Partial,
         /// <summary>
         /// All items in the order have been fulfilled.
         /// </summary>
         [global::System.ComponentModel.Description("Fulfilled")]
-        [r("fulfilled")]
+        [ApiValue("fulfilled")]
         Fulfilled,
         /// <summary>
         /// All items in the order have been restocked.
         /// </summary>
         [global::System.ComponentModel.Description("Restocked")]
-        [r("restocked")]
+        [ApiValue("restocked")]
         Restocked,
         /// <summary>
         /// Anything we get back that we don't know about.
         /// </summary>
         [global::System.ComponentModel.Description("Unknown")]
-        [r("unknown")]
+        [ApiValue("unknown")]
         Unknown
     }
 
@@ -52,34 +52,34 @@ namespace RenvaTia.Stores.Platforms.Shopify.Enums
         /// Authorized is 0, so an unset payment status reads as Authorized, not Unknown.
         /// </summary>
         [global::System.ComponentModel.Description("Authorized")]
-        [r("authorized")]
+        [ApiValue("authorized")]
         Authorized,
         [global::System.ComponentModel.Description("Pending")]
-        [r("pending")]
+        [ApiValue("pending")]
         Pending,
         [global::System.ComponentModel.Description("Paid")]
-        [r("paid")]
+        [ApiValue("paid")]
         Paid,
         [global::System.ComponentModel.Description("Abandoned")]
-        [r("abandoned")]
+        [ApiValue("abandoned")]
         Abandoned,
         [global::System.ComponentModel.Description("Refunded")]
-        [r("refunded")]
+        [ApiValue("refunded")]
         Refunded,
         [global::System.ComponentModel.Description("Voided")]
-        [r("voided")]
+        [ApiValue("voided")]
         Voided,
         [global::System.ComponentModel.Description("Partially Refunded")]
-        [r("partially_refunded")]
+        [ApiValue("partially_refunded")]
         PartiallyRefunded,
         [global::System.ComponentModel.Description("Partially Paid")]
-        [r("partially_paid")]
+        [ApiValue("partially_paid")]
         PartiallyPaid,
         /// <summary>
         /// Anything we get back that we don't recognize.
         /// </summary>
         [global::System.ComponentModel.Description("Unknown")]
-        [r("unknown")]
+        [ApiValue("unknown")]
         Unknown
     }
 
@@ -96,7 +96,7 @@ namespace RenvaTia.Stores.Platforms.Shopify.Enums
         ///  window is only valid on closed or canceled orders.
         /// </summary>
         [global::System.ComponentModel.Description("Open")]
-        [r("open")]
+        [ApiValue("open")]
         Open,
         /// <summary>
         /// When you fulfill or cancel all of an order's line items, Shopify marks the order
@@ -105,13 +105,13 @@ namespace RenvaTia.Stores.Platforms.Shopify.Enums
         ///  changes like canceling an item. You can also close orders manually.
         /// </summary>
         [global::System.ComponentModel.Description("Closed")]
-        [r("closed")]
+        [ApiValue("closed")]
         Closed,
         /// <summary>
         /// A canceled order has a valid `cancelled_at` window.
         /// </summary>
         [global::System.ComponentModel.Description("Canceled")]
-        [r("cancelled")]
+        [ApiValue("cancelled")]
         Canceled,
         /// <summary>
         /// Shipped carries only a Description, unlike every other member of this enum.
@@ -122,7 +122,7 @@ namespace RenvaTia.Stores.Platforms.Shopify.Enums
         /// Anything we get back that we don't recognize.
         /// </summary>
         [global::System.ComponentModel.Description("Unknown")]
-        [r("unknown")]
+        [ApiValue("unknown")]
         Unknown
     }
 }
