@@ -150,6 +150,15 @@ namespace RenvaTia.UI.Wizard
         public WizardPage FindPage(Type pageType) => Pages.FirstOrDefault(pageType.IsInstanceOfType);
 
         /// <summary>
+        /// Forget the pages shown so far, so that Back has nowhere to go from the current page
+        /// </summary>
+        public void ResetPageHistory()
+        {
+            history.Clear();
+            backButton.Enabled = false;
+        }
+
+        /// <summary>
         /// Press Next (Finish)
         /// </summary>
         public void PerformNext() => MoveNext();
