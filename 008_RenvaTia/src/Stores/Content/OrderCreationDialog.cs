@@ -67,7 +67,7 @@ namespace RenvaTia.Stores.Content
             // We want Enter handled by the order panel, so hide the accept button.
             AcceptButton = null;
 
-            manualPage.NextPageHandler = new Func<object, WizardMovingEventArgs, Task>(this.PreviousPage);
+            manualPage.StepNextAsync = new Func<object, WizardMovingEventArgs, Task>(this.PreviousPage);
 
             this.initialCustomerID = initialCustomerID;
             this.initialStoreID = initialStoreID;

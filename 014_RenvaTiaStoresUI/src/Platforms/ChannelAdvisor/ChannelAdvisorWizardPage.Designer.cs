@@ -74,8 +74,8 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
             this.Controls.Add(this.pictureBox1);
             this.Name = "ChannelAdvisorStoreCreateControl";
             this.Size = new System.Drawing.Size(460, 216);
-            this.WizardPageInitialize += new System.EventHandler<RenvaTia.UI.Wizard.WizardSteppedEventArgs>(this.OnInitialized);
-            this.WizardStepCommitting += new System.EventHandler<RenvaTia.UI.Wizard.WizardSteppingEventArgs>(this.OnComitting);
+            this.SteppingInto += new System.EventHandler<RenvaTia.UI.Wizard.WizardSteppedEventArgs>(this.OnInitialized);
+            this.StepNext += new System.EventHandler<RenvaTia.UI.Wizard.WizardSteppingEventArgs>(this.OnComitting);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

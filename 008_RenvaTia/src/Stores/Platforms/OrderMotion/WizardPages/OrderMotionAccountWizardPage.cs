@@ -28,7 +28,7 @@ namespace RenvaTia.Stores.Platforms.OrderMotion.WizardPages
         public OrderMotionAccountWizardPage()
         {
             InitializeComponent();
-            NextPageHandler = OnNextPage;
+            StepNextAsync = OnNextPage;
         }
 
         /// <summary>
