@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace RenvaTia.UI.Wizard
@@ -13,14 +14,31 @@ namespace RenvaTia.UI.Wizard
     /// </summary>
     public class WizardForm : Form
     {
-        readonly Panel headerPanel = new Panel { Dock = DockStyle.Top, Height = 58, BackColor = Color.White };
         readonly Label titleLabel = new Label { Location = new Point(12, 8), AutoSize = true, Font = new Font("Tahoma", 9.75F, FontStyle.Bold) };
         readonly Label descriptionLabel = new Label { Location = new Point(24, 30), AutoSize = true };
         readonly Panel buttonPanel = new Panel { Dock = DockStyle.Bottom, Height = 44 };
-        readonly Button back = new Button { Text = "< Back", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-        readonly Button next = new Button { Text = "Next >", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-        readonly Button cancel = new Button { Text = "Cancel", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-        readonly Panel contentPanel = new Panel { Dock = DockStyle.Fill };
+
+        /// <summary>The header that shows the page's title and description</summary>
+        protected Panel topPanel = new Panel { Dock = DockStyle.Top, Height = 58, BackColor = Color.White };
+
+        /// <summary>The header's image</summary>
+        protected PictureBox topPanelImage = new PictureBox { Size = new Size(48, 48), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+
+        /// <summary>The line above the buttons</summary>
+        protected Label etchedLine = new Label { Dock = DockStyle.Bottom, Height = 2, BorderStyle = BorderStyle.Fixed3D };
+
+        /// <summary>The panel that holds the page showing</summary>
+        protected Panel mainPanel = new Panel { Dock = DockStyle.Fill };
+
+        /// <summary>The Back button</summary>
+        protected Button backButton = new Button { Text = "< Back", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+
+        /// <summary>The Next (Finish) button</summary>
+        protected Button nextButton = new Button { Text = "Next >", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+
+        /// <summary>The Cancel button</summary>
+        protected Button cancelButton = new Button { Text = "Cancel", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+
         readonly Stack<WizardPage> history = new Stack<WizardPage>();
 
         /// <summary>
@@ -30,19 +48,21 @@ namespace RenvaTia.UI.Wizard
         {
             Pages = new WizardPageCollection(this);
 
-            headerPanel.Controls.Add(titleLabel);
-            headerPanel.Controls.Add(descriptionLabel);
-            buttonPanel.Controls.AddRange(new Control[] { back, next, cancel });
-            Controls.Add(contentPanel);
+            topPanel.Controls.Add(titleLabel);
+            topPanel.Controls.Add(descriptionLabel);
+            topPanel.Controls.Add(topPanelImage);
+            buttonPanel.Controls.AddRange(new Control[] { backButton, nextButton, cancelButton });
+            Controls.Add(mainPanel);
+            Controls.Add(etchedLine);
             Controls.Add(buttonPanel);
-            Controls.Add(headerPanel);
+            Controls.Add(topPanel);
             LayoutButtons();
             buttonPanel.Resize += (sender, e) => LayoutButtons();
 
-            back.Click += (sender, e) => MoveBack();
-            next.Click += (sender, e) => MoveNext();
-            cancel.Click += (sender, e) => Cancel();
-            AcceptButton = next;
+            backButton.Click += (sender, e) => MoveBack();
+            nextButton.Click += (sender, e) => MoveNext();
+            cancelButton.Click += (sender, e) => Cancel();
+            AcceptButton = nextButton;
             StartPosition = FormStartPosition.CenterParent;
             MaximizeBox = false;
             MinimizeBox = false;
@@ -67,35 +87,52 @@ namespace RenvaTia.UI.Wizard
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool NextEnabled { get => next.Enabled; set => next.Enabled = value; }
+        public bool NextEnabled { get => nextButton.Enabled; set => nextButton.Enabled = value; }
 
         /// <summary>
         /// Whether Back can be pressed
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool BackEnabled { get => back.Enabled; set => back.Enabled = value; }
+        public bool BackEnabled { get => backButton.Enabled; set => backButton.Enabled = value; }
 
         /// <summary>
         /// Whether Cancel can be pressed
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool CancelEnabled { get => cancel.Enabled; set => cancel.Enabled = value; }
+        public bool CancelEnabled { get => cancelButton.Enabled; set => cancelButton.Enabled = value; }
 
         /// <summary>
         /// Whether Next (Finish) shows
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool NextVisible { get => next.Visible; set => next.Visible = value; }
+        public bool NextVisible { get => nextButton.Visible; set => nextButton.Visible = value; }
 
         /// <summary>
         /// Whether Back shows
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool BackVisible { get => back.Visible; set => back.Visible = value; }
+        public bool BackVisible { get => backButton.Visible; set => backButton.Visible = value; }
+
+        /// <summary>
+        /// Whether Cancel stays enabled on the last page
+        /// </summary>
+        [DefaultValue(false)]
+        public bool LastPageCancelable { get; set; }
+
+        /// <summary>
+        /// Whether Back hides on the last page
+        /// </summary>
+        [DefaultValue(false)]
+        public bool HideNavigationOnLastPage { get; set; }
+
+        /// <summary>
+        /// Set whether Cancel stays enabled on the last page
+        /// </summary>
+        public void SetLastPageCancelable(bool value) => LastPageCancelable = value;
 
         /// <summary>
         /// Enable or disable Next (Finish)
@@ -111,6 +148,15 @@ namespace RenvaTia.UI.Wizard
         /// The first page of the given type
         /// </summary>
         public WizardPage FindPage(Type pageType) => Pages.FirstOrDefault(pageType.IsInstanceOfType);
+
+        /// <summary>
+        /// Forget the pages shown so far, so that Back has nowhere to go from the current page
+        /// </summary>
+        public void ResetPageHistory()
+        {
+            history.Clear();
+            backButton.Enabled = false;
+        }
 
         /// <summary>
         /// Press Next (Finish)
@@ -131,14 +177,19 @@ namespace RenvaTia.UI.Wizard
 
             if (CurrentPage == null && Pages.Count > 0)
             {
-                Enter(Pages[0], WizardStepReason.StepForward);
+                Run(EnterAsync(Pages[0], WizardStepReason.StepForward));
             }
         }
 
         /// <summary>
         /// Leave the current page for the one its StepNext handlers choose (by default the next one); past the last page the wizard finishes
         /// </summary>
-        public void MoveNext()
+        public void MoveNext() => Run(MoveNextAsync());
+
+        /// <summary>
+        /// Leave the current page for the one its StepNext handlers choose (see MoveNext)
+        /// </summary>
+        public async Task MoveNextAsync()
         {
             WizardPage page = CurrentPage;
             if (page == null)
@@ -147,13 +198,14 @@ namespace RenvaTia.UI.Wizard
             }
 
             WizardSteppingEventArgs args = new WizardSteppingEventArgs(PageAfter(page));
-            page.RaiseStepNext(args);
+            await page.RaiseStepNextAsync(args).ConfigureAwait(true);
 
             if (args.NextPage == page)
             {
                 return;
             }
 
+            page.RaiseSteppedNext(new WizardSteppedEventArgs(WizardStepReason.StepForward));
             history.Push(page);
 
             if (args.NextPage == null)
@@ -162,13 +214,18 @@ namespace RenvaTia.UI.Wizard
                 return;
             }
 
-            Enter(args.NextPage, WizardStepReason.StepForward);
+            await EnterAsync(args.NextPage, WizardStepReason.StepForward).ConfigureAwait(true);
         }
 
         /// <summary>
         /// Go back to the page shown before the current one, unless its StepBack handlers keep the wizard here
         /// </summary>
-        public void MoveBack()
+        public void MoveBack() => Run(MoveBackAsync());
+
+        /// <summary>
+        /// Go back to the page shown before the current one (see MoveBack)
+        /// </summary>
+        public async Task MoveBackAsync()
         {
             WizardPage page = CurrentPage;
             if (page == null || history.Count == 0)
@@ -189,7 +246,7 @@ namespace RenvaTia.UI.Wizard
                 history.Pop();
             }
 
-            Enter(args.NextPage, WizardStepReason.StepBack);
+            await EnterAsync(args.NextPage, WizardStepReason.StepBack).ConfigureAwait(true);
         }
 
         /// <summary>
@@ -210,13 +267,13 @@ namespace RenvaTia.UI.Wizard
         /// <summary>
         /// Enter the page, going on past it in the same direction while its SteppingInto handlers skip it
         /// </summary>
-        private void Enter(WizardPage target, WizardStepReason reason)
+        private async Task EnterAsync(WizardPage target, WizardStepReason reason)
         {
             while (true)
             {
                 WizardSteppedEventArgs args = new WizardSteppedEventArgs(reason);
                 target.Wizard = this;
-                target.RaiseSteppingInto(args);
+                await target.RaiseSteppingIntoAsync(args).ConfigureAwait(true);
 
                 if (args.TargetPage != null && args.TargetPage != target)
                 {
@@ -247,13 +304,15 @@ namespace RenvaTia.UI.Wizard
                 if (args.RaiseStepEventWhenSkipping && args.AdvanceDefault)
                 {
                     WizardSteppingEventArgs stepArgs = new WizardSteppingEventArgs(nextPage);
-                    target.RaiseStepNext(stepArgs);
+                    await target.RaiseStepNextAsync(stepArgs).ConfigureAwait(true);
 
                     if (stepArgs.NextPage == target)
                     {
                         Show(target, args);
                         return;
                     }
+
+                    target.RaiseSteppedNext(new WizardSteppedEventArgs(WizardStepReason.StepForward));
 
                     nextPage = stepArgs.NextPage;
                 }
@@ -273,19 +332,34 @@ namespace RenvaTia.UI.Wizard
         /// </summary>
         private void Show(WizardPage page, WizardSteppedEventArgs args)
         {
-            contentPanel.SuspendLayout();
-            contentPanel.Controls.Clear();
+            mainPanel.SuspendLayout();
+            mainPanel.Controls.Clear();
             page.Dock = DockStyle.Fill;
-            contentPanel.Controls.Add(page);
-            contentPanel.ResumeLayout();
+            mainPanel.Controls.Add(page);
+            mainPanel.ResumeLayout();
 
             CurrentPage = page;
             titleLabel.Text = page.Title;
             descriptionLabel.Text = page.Description;
-            back.Enabled = history.Count > 0;
-            next.Text = PageAfter(page) == null ? "Finish" : "Next >";
+            bool last = PageAfter(page) == null;
+            backButton.Enabled = history.Count > 0;
+            backButton.Visible = !(last && HideNavigationOnLastPage);
+            cancelButton.Enabled = !last || LastPageCancelable;
+            nextButton.Text = last ? "Finish" : "Next >";
 
             page.RaiseSteppedInto(args);
+        }
+
+        /// <summary>
+        /// A move whose handlers all ran at once has finished here, and its faults surface to the caller;
+        /// one that awaits an async handler goes on when that handler is done
+        /// </summary>
+        private static void Run(Task move)
+        {
+            if (move.IsCompleted)
+            {
+                move.GetAwaiter().GetResult();
+            }
         }
 
         /// <summary>
@@ -312,9 +386,10 @@ namespace RenvaTia.UI.Wizard
         private void LayoutButtons()
         {
             int right = buttonPanel.ClientSize.Width - 12;
-            cancel.Location = new Point(right - cancel.Width, 10);
-            next.Location = new Point(cancel.Left - 12 - next.Width, 10);
-            back.Location = new Point(next.Left - 2 - back.Width, 10);
+            cancelButton.Location = new Point(right - cancelButton.Width, 10);
+            nextButton.Location = new Point(cancelButton.Left - 12 - nextButton.Width, 10);
+            backButton.Location = new Point(nextButton.Left - 2 - backButton.Width, 10);
+            topPanelImage.Location = new Point(topPanel.ClientSize.Width - topPanelImage.Width - 4, 4);
         }
     }
 }
