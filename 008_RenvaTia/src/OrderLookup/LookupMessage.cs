@@ -24,5 +24,9 @@ namespace RenvaTia.OrderLookup
         public Guid Id => messageId;
         public object Payload => sender;
         public string Label => propertyName;
+
+        Guid IMessage.MessageId => Id;
+
+        object IMessage.Body => Payload;
     }
 }

@@ -36,5 +36,9 @@ namespace RenvaTia.Messaging.Messages
         /// Identifier carried by the message
         /// </summary>
         public long MessageId => messageId;
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

@@ -37,5 +37,9 @@ namespace RenvaTia.Messaging.Messages
         /// The rate
         /// </summary>
         public RateItem GetRating => rate;
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using Selteza.Shared.Messaging;
 using Selteza.Shared.IO.Hardware.Scales;
 
@@ -36,5 +37,9 @@ namespace RenvaTia.Messaging.Messages
         /// Scale
         /// </summary>
         public ScaleDevice GetScale => scale;
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

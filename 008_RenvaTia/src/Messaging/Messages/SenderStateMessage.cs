@@ -26,5 +26,9 @@ namespace RenvaTia.Messaging.Messages
         /// Id of the message
         /// </summary>
         public Guid GetMessageId { get; }
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

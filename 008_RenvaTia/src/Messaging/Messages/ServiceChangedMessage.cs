@@ -37,5 +37,9 @@ namespace RenvaTia.Messaging.Messages
         /// Service option
         /// </summary>
         public FedExServiceType GetOption => option;
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

@@ -33,5 +33,9 @@ namespace RenvaTia.Messaging.Messages
         /// Sender property
         /// </summary>
         public object GetSender { get; private set; }
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

@@ -55,5 +55,9 @@ namespace RenvaTia.Messaging.Messages
         /// The selector that made these shipment selection
         /// </summary>
         public IPagedGridSelector GetSelector => selector;
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

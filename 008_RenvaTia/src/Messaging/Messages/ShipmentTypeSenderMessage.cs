@@ -37,5 +37,9 @@ namespace RenvaTia.Messaging.Messages
         /// Get the shipment type code
         /// </summary>
         public ShipmentTypeCode GetShipmentType => shipmentType;
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

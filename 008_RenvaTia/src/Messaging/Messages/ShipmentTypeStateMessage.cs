@@ -37,5 +37,9 @@ namespace RenvaTia.Messaging.Messages
         /// Id of the message
         /// </summary>
         public Guid GetMessageId => id;
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using Selteza.Shared.Messaging;
 using System.Collections.Generic;
 using RenvaTia.Shipping;
@@ -40,5 +41,9 @@ namespace RenvaTia.Messaging.Messages
         /// Second set of shipment types
         /// </summary>
         public IEnumerable<ShipmentTypeCode> GetSecondTypes { get; }
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

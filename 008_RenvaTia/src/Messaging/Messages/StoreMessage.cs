@@ -37,5 +37,9 @@ namespace RenvaTia.Messaging.Messages
         /// Store carried by the message
         /// </summary>
         public StoreEntity GetStore => store;
+
+        Guid IMessage.MessageId => GetMessageId;
+
+        object IMessage.Body => GetSender;
     }
 }

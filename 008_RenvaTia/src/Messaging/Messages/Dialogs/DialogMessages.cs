@@ -47,6 +47,10 @@ namespace RenvaTia.Messaging.Messages.Dialogs
         public ShipmentTypeCode? GetShipmentType() => shipmentTypeCode;
 
         public Action GetCallback() => retryCallback;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -69,6 +73,10 @@ namespace RenvaTia.Messaging.Messages.Dialogs
         public Guid GetId() => id;
 
         public object GetSender() => sender;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -115,6 +123,10 @@ namespace RenvaTia.Messaging.Messages.Dialogs
         public IEnumerable<long> GetShipmentIds() => shipmentIDs;
         public DialogMode GetOptions() => context;
         public RateEventArgs GetRatingSettings() => scope;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -164,5 +176,9 @@ namespace RenvaTia.Messaging.Messages.Dialogs
         public DialogMode GetOptions() => selectedOption;
 
         public RateEventArgs GetRatingSettings() => scope;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }

@@ -32,5 +32,9 @@ namespace RenvaTia.Messaging.Messages.Filters
         public IFilterNodeContentEntity GetFilterContent() => content;
 
         public long? GetFilterId() => shippingContext;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }

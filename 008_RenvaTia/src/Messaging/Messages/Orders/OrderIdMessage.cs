@@ -36,5 +36,9 @@ namespace RenvaTia.Messaging.Messages.Orders
         /// Gets a unique identifier for the message.
         /// </summary>
         public Guid GetId() => identifier;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }

@@ -38,5 +38,9 @@ namespace RenvaTia.Messaging.Messages.Orders
         /// The order
         /// </summary>
         public IOrderEntity GetOrder() => order;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }

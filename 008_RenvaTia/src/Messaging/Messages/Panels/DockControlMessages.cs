@@ -28,6 +28,10 @@ namespace RenvaTia.Messaging.Messages.Panels
         public Guid GetId() => id;
 
         public DockControl GetDockControl() => control;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -54,5 +58,9 @@ namespace RenvaTia.Messaging.Messages.Panels
         public Guid GetId() => id;
 
         public DockControl GetDockControl() => control;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }

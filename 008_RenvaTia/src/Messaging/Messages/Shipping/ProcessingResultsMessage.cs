@@ -38,5 +38,9 @@ namespace RenvaTia.Messaging.Messages.Shipping
         /// Results of the process
         /// </summary>
         public IEnumerable<ShipmentMessage> GetResults() => processResults;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }

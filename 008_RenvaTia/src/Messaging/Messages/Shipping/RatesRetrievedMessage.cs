@@ -55,5 +55,9 @@ namespace RenvaTia.Messaging.Messages.Shipping
         /// The rating options of the message
         /// </summary>
         public RateItem GetRatingOptions() => rateManager;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }

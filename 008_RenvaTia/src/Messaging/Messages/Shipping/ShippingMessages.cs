@@ -30,6 +30,10 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public object GetSender() => sender;
 
         public Guid GetId() => id;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -60,6 +64,10 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public long GetStartId() => shipmentId;
 
         public long GetEndId() => shipmentTimestampTicks;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -86,6 +94,10 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public Guid GetId() => id;
 
         public ShipmentEntity GetShipment() => shipment;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -112,6 +124,10 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public Guid GetId() => id;
 
         public string GetText() => detail;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -138,6 +154,10 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public Guid GetId() => id;
 
         public ShipmentEntity GetShipment() => shipment;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -175,6 +195,10 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public IEnumerable<ShipmentEntity> GetShipments() => shipments;
 
         public bool GetIsBatch() => autoPrepareParcelSizesAndPackageTypes;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -203,6 +227,10 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public Guid GetId() => id;
 
         public long GetShipmentId() => shipmentId;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -231,6 +259,10 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public Guid GetId() => id;
 
         public long GetShipmentId() => shipmentId;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -296,6 +328,10 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public Guid GetId() => id;
 
         public IEnumerable<ShipmentResult> GetResults() => shipments;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -338,5 +374,9 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public string GetCarrierName() => carrierName;
 
         public ICarrierShipmentAdapter GetCarrierAdapter() => scope;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }

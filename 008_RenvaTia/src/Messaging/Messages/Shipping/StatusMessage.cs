@@ -37,5 +37,9 @@ namespace RenvaTia.Messaging.Messages.Shipping
         /// Text carried by the message
         /// </summary>
         public string GetText() => context;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }

@@ -31,6 +31,10 @@ namespace RenvaTia.Messaging.Messages.SingleScan
         public Guid GetId() => id;
 
         public object GetSender() => sender;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -54,6 +58,10 @@ namespace RenvaTia.Messaging.Messages.SingleScan
         public Guid GetId() => id;
 
         public object GetSender() => sender;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -84,6 +92,10 @@ namespace RenvaTia.Messaging.Messages.SingleScan
         public string GetBarcode() => barcode;
 
         public IntPtr GetHandle() => scannerHandle;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 
     /// <summary>
@@ -170,5 +182,9 @@ namespace RenvaTia.Messaging.Messages.SingleScan
         public string GetBarcode() => barcode;
 
         public IntPtr GetHandle() => scannerHandle;
+
+        Guid IMessage.MessageId => GetId();
+
+        object IMessage.Body => GetSender();
     }
 }
