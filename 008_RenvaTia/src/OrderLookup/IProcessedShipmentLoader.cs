@@ -15,6 +15,6 @@ namespace RenvaTia.OrderLookup
         /// <summary>
         /// Load the given processed shipment
         /// </summary>
-        ApiResult<ProcessedShipmentEntity> Load(ProcessedShipmentEntity processedShipment);
+        Result2<ProcessedShipmentEntity> Load(ProcessedShipmentEntity processedShipment);
     }
 }

@@ -84,7 +84,7 @@ namespace RenvaTia.Products
         /// <summary>
         /// Validate the product variant
         /// </summary>
-        ApiResult<ProductVariantEntity> ValidateVariant(ProductVariantEntity productVariant);
+        Result2<ProductVariantEntity> ValidateVariant(ProductVariantEntity productVariant);
 
         /// <summary>
         /// Get the product attribute based on the foreign attributes

@@ -285,7 +285,7 @@ namespace RenvaTia.Data.Administration
 
             e.SetPage(RequestedPageName);
 
-            ApiResult<LicenseAccount> result;
+            Result2<LicenseAccount> result;
             using (new ConnectionScope(connectionInfo))
             {
                 result = licenseService.RequestLicense();

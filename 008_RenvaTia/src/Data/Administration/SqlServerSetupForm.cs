@@ -454,7 +454,7 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         private void On_ShowLicenseActivationPanel(object sender, WizardMovingEventArgs e)
         {
-            ApiResult<LicenseAccount> processLicense;
+            Result2<LicenseAccount> processLicense;
 
             using (new ConnectionScope(scope))
             {

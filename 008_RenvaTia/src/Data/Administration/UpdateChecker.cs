@@ -65,7 +65,7 @@ namespace RenvaTia.Data.Administration
                 OrderLoader.InitializeCaching();
                 StoreLookup.RefreshStores(UserPermissionChecker.GetInstance());
                 UserSession2.RefreshUsers();
-                ApiResult<TangoVersionResponse> latestVersionResult = tangoWebClient.GetLatestRenvaTiaVersion();
+                Result2<TangoVersionResponse> latestVersionResult = tangoWebClient.GetLatestRenvaTiaVersion();
                 if (latestVersionResult.Success)
                 {
                     Version latestVersion = latestVersionResult.Value().Version();

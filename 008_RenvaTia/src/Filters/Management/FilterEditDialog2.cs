@@ -81,7 +81,7 @@ namespace RenvaTia.Filters.Management
             FilterEditorForm dialog = new FilterEditorForm(node);
             dialog.AddConfirmingCloseHandler((sender, e) =>
             {
-                ApiResult<FilterNodeEntity> result = SaveFilterNode(owner, node);
+                Result2<FilterNodeEntity> result = SaveFilterNode(owner, node);
                 outcome = result.Match(x => DialogOutcome.Success, ex =>
                 {
                     MessageHelper.ShowError(dialog, ex.Message);
@@ -111,7 +111,7 @@ namespace RenvaTia.Filters.Management
         /// <summary>
         /// Saves the specified filter node along with its corresponding grid settings.
         /// </summary>
-        public static ApiResult<FilterNodeEntity> SaveFilterNode(Control owner, FilterNodeEntity node)
+        public static Result2<FilterNodeEntity> SaveFilterNode(Control owner, FilterNodeEntity node)
         {
             try
             {
@@ -134,11 +134,11 @@ namespace RenvaTia.Filters.Management
                 FilterCache.Refresh();
 
                 MessageBus2.GetMessageStream().Send(new FilterNodeMessage(owner, node));
-                return ApiResult<FilterNodeEntity>.FromSuccess(node);
+                return Result2<FilterNodeEntity>.FromSuccess(node);
             }
             catch (Exception e)
             {
-                return ApiResult<FilterNodeEntity>.FromError(e);
+                return Result2<FilterNodeEntity>.FromError(e);
             }
         }
 

@@ -11,6 +11,6 @@ namespace RenvaTia.Products.Export
         /// <summary>
         /// Write the product catalog csv
         /// </summary>
-        ApiResult<string> WriteCsv(DataTable data, string fileName);
+        Result2<string> WriteCsv(DataTable data, string fileName);
     }
 }

@@ -12,6 +12,6 @@ namespace RenvaTia.Products.Import
         /// Parses product to import dtos into two lists.
         /// </summary>
         /// <param name="productsToImports">The products to import</param>
-        ApiResult<(List<ProductToImportDto> matchedDtos, List<ProductToImportDto> unmatchedDtos)> ParseProducts(string productsToImports);
+        Result2<(List<ProductToImportDto> matchedDtos, List<ProductToImportDto> unmatchedDtos)> ParseProducts(string productsToImports);
     }
 }

@@ -13,6 +13,6 @@ namespace RenvaTia.Products.Import
         /// <summary>
         /// Starts the import of the product catalog
         /// </summary>
-        Task<ApiResult<IProductImportResult>> StartImportAsync(string filePath, ILockHandle lockHandle);
+        Task<Result2<IProductImportResult>> StartImportAsync(string filePath, ILockHandle lockHandle);
     }
 }

@@ -24,7 +24,7 @@ namespace RenvaTia.Warehouse.Orders
         /// <summary>
         /// Uploads the orders to the warehouse
         /// </summary>
-        Task<ApiResult<IEnumerable<WarehouseUploadOrderResponse>>> UploadOrders(IEnumerable<OrderEntity> orders, IStoreEntity store, bool omitAdditionalCharges);
+        Task<Result2<IEnumerable<WarehouseUploadOrderResponse>>> UploadOrders(IEnumerable<OrderEntity> orders, IStoreEntity store, bool omitAdditionalCharges);
 
         /// <summary>
         /// Updates order statuses in the warehouse

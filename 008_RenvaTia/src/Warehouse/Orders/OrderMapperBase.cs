@@ -55,7 +55,7 @@ namespace RenvaTia.Warehouse.Orders
             try
             {
                 currentStore = storeEntity;
-                ApiResult<OrderEntity> orderResult = await LoadExistingOrderAsync(storeEntity, context, warehouseOrder).ConfigureAwait(false);
+                Result2<OrderEntity> orderResult = await LoadExistingOrderAsync(storeEntity, context, warehouseOrder).ConfigureAwait(false);
 
                 // If the order failed to load, skip it.
                 if (orderResult.Failure)
@@ -177,7 +177,7 @@ namespace RenvaTia.Warehouse.Orders
         /// <summary>
         /// Gets the order that the import should take place on.
         /// </summary>
-        protected virtual Task<ApiResult<OrderEntity>> LoadExistingOrderAsync(IStoreEntity storeEntity, StoreRateResolver context, WarehouseOrder warehouseOrder)
+        protected virtual Task<Result2<OrderEntity>> LoadExistingOrderAsync(IStoreEntity storeEntity, StoreRateResolver context, WarehouseOrder warehouseOrder)
         {
             return Task.FromResult(ApiResultFactory.FromSuccess(new OrderEntity()));
         }

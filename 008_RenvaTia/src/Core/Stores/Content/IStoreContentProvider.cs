@@ -13,6 +13,6 @@ namespace RenvaTia.Core.Stores.Content
         /// <summary>
         /// Gets the content keys for the given orders.
         /// </summary>
-        ApiResult<Tuple<long, string>> GetOrderContentKeys(IEnumerable<IOrderEntity> orders);
+        Result2<Tuple<long, string>> GetOrderContentKeys(IEnumerable<IOrderEntity> orders);
     }
 }

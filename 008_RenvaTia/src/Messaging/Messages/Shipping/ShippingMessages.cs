@@ -350,7 +350,7 @@ namespace RenvaTia.Messaging.Messages.Shipping
         /// <summary>
         /// Constructor
         /// </summary>
-        public RatesUpdatedMessage(object sender, string label, ApiResult<RateResult> rates, ICarrierShipmentAdapter scope)
+        public RatesUpdatedMessage(object sender, string label, Result2<RateResult> rates, ICarrierShipmentAdapter scope)
         {
             this.sender = sender;
             this.label = label;

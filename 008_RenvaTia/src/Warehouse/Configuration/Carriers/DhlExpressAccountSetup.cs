@@ -83,7 +83,7 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
                     }
                     else
                     {
-                        ApiResult<string> carrierResult = await dalvaVelWebClient.GetCarrierAccountId(accountConfiguration.AccountNumber);
+                        Result2<string> carrierResult = await dalvaVelWebClient.GetCarrierAccountId(accountConfiguration.AccountNumber);
                         if (carrierResult.IsSuccess())
                         {
                             account.AccountNumber = long.Parse(accountConfiguration.AccountNumber);

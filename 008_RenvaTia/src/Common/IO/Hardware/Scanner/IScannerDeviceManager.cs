@@ -13,7 +13,7 @@ namespace RenvaTia.Common.IO.Hardware.Scanner
         /// <summary>
         /// Gets the name of the device for the handle.
         /// </summary>
-        ApiResult<string> GetDeviceName(IntPtr handle);
+        Result2<string> GetDeviceName(IntPtr handle);
 
         /// <summary>
         /// Checks to see if the device for the handle is connected.

@@ -12,11 +12,11 @@ namespace RenvaTia.Common.IO.Hardware.Scanner
         /// <summary>
         /// Read scan input
         /// </summary>
-        ApiResult<string> ReadScanInput(string portName);
+        Result2<string> ReadScanInput(string portName);
         
         /// <summary>
         /// Read a pending scan
         /// </summary>
-        ApiResult<string> ReadPendingScan();
+        Result2<string> ReadPendingScan();
     }
 }

@@ -13,6 +13,6 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
         /// <summary>
         /// Show UI for helping with entering multiple values
         /// </summary>
-        ApiResult<IEnumerable<string>> EditValues(IWin32Window owner, IEnumerable<string> existingValues);
+        Result2<IEnumerable<string>> EditValues(IWin32Window owner, IEnumerable<string> existingValues);
     }
 }

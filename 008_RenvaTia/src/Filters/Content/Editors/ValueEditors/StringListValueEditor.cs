@@ -93,7 +93,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
         /// <summary>
         /// Edit values
         /// </summary>
-        public ApiResult<IEnumerable<string>> EditValues(IWin32Window owner, IEnumerable<string> conditionValues)
+        public Result2<IEnumerable<string>> EditValues(IWin32Window owner, IEnumerable<string> conditionValues)
         {
             // instantiate data for dialog
             Items = conditionValues.Any() ? conditionValues.Prepend(string.Empty).Join(Environment.NewLine) : string.Empty;
@@ -108,7 +108,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
                 // if they hit OK, split the text into lines
                 string[] validLines = Items.Split(new string[1] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
 
-                return ApiResult<IEnumerable<string>>.FromSuccess((IEnumerable<string>)validLines);
+                return Result2<IEnumerable<string>>.FromSuccess((IEnumerable<string>)validLines);
             }
 
             return ApiResultFactory.FromError<IEnumerable<string>>("");
