@@ -14,20 +14,20 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
         /// Not with the API
         /// </summary>
         [Description("Not with API")]
-        [EnumValue("0")]
+        [ApiValue("0")]
         NotWithApi = 0,
 
         /// <summary>
         /// Insured via the API
         /// </summary>
-        [EnumValue("1")]
+        [ApiValue("1")]
         [Description("Sucessfully Insured Via the API")]
         InsuredViaApi = 1,
 
         /// <summary>
         /// Failed to insure via the API
         /// </summary>
-        [EnumValue("2")]
+        [ApiValue("2")]
         [Description("Failed To Insure Via the API")]
         FailedViaApi = 2
     }

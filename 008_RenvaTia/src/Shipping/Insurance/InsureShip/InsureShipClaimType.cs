@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
 		/// <summary>
 		/// Damage Claim (0)
 		/// </summary>
-        [EnumValue("Damage")]
+        [ApiValue("Damage")]
 		[Description("Damage")]
         Damage = 0,
 
@@ -21,13 +21,13 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
         /// Lost Claim (1)
         /// </summary>
         [Description("Lost")]
-        [EnumValue("Lost")]
+        [ApiValue("Lost")]
         Lost = 1,
 
         /// <summary>
         /// Missing Item (2)
         /// </summary>
-        [EnumValue("Missing")]
+        [ApiValue("Missing")]
         [Description("Missing")]
         Missing = 2
 	}

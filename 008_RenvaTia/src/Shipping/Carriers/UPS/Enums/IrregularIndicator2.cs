@@ -14,21 +14,21 @@ namespace RenvaTia.Shipping.Carriers.UPS.Enums
         /// Not Applicable
         /// </summary>
         [Description("Not Applicable")]
-        [EnumValue("3")]
+        [ApiValue("3")]
         NotApplicable = 0,
 
         /// <summary>
         /// Balloon
         /// </summary>
         [Description("Balloon")]
-        [EnumValue("1")]
+        [ApiValue("1")]
         Balloon = 1,
 
         /// <summary>
         /// Oversize
         /// </summary>
         [Description("Oversize")]
-        [EnumValue("2")]
+        [ApiValue("2")]
         Oversize = 2,
     }
 }

@@ -14,41 +14,41 @@ namespace RenvaTia.Shipping.Carriers.UPS.Enums
         /// Not Specified-InCo Terms
         /// </summary>
         [Description("Not Specified")]
-        [EnumValue("")]
+        [ApiValue("")]
         NotSpecified = 0,
 
         /// <summary>
         /// Cost and freight option for UPS Inco form.
         /// </summary>
-        [EnumValue("CFR")]
+        [ApiValue("CFR")]
         [Description("Cost and Freight")]
         CostAndFreight = 1,
 
         /// <summary>
         /// Cost, insurance, and freight option for UPS Inco forms.
         /// </summary>
-        [EnumValue("CIF")]
+        [ApiValue("CIF")]
         [Description("Cost, Insurance, and Freight")]
         CostInsuranceFreight = 2,
 
         /// <summary>
         /// Carriage and insurance option for UPS Inco forms..
         /// </summary>
-        [EnumValue("CIP")]
+        [ApiValue("CIP")]
         [Description("Carriage and Insurance Paid")]
         CarriageAndInsurancePaid = 3,
 
         /// <summary>
         /// Carriage Paid To option for UPS Inco forms.
         /// </summary>
-        [EnumValue("CPT")]
+        [ApiValue("CPT")]
         [Description("Carriage Paid To")]
         CarriagePaidTo = 4,
 
         /// <summary>
         /// Delivered at Frontier option for UPS Inco form.
         /// </summary>
-        [EnumValue("DAF")]
+        [ApiValue("DAF")]
         [Description("Delivered at Frontier")]
         DeliveredAtFrontier = 5,
 
@@ -56,20 +56,20 @@ namespace RenvaTia.Shipping.Carriers.UPS.Enums
         /// Delivery duty paid option for UPS Inco forms.
         /// </summary>
         [Description("Deliver Duty Paid")]
-        [EnumValue("DDP")]
+        [ApiValue("DDP")]
         DeliverDutyPaid = 6,
 
         /// <summary>
         /// Deliver duty unpaid option for UPS Inco forms.
         /// </summary>
-        [EnumValue("DDU")]
+        [ApiValue("DDU")]
         [Description("Deliver Duty Unpaid")]
         DeliverDutyUnpaid = 7,
 
         /// <summary>
         /// Delivered ex quay option for UPS Inco forms.
         /// </summary>
-        [EnumValue("DEQ")]
+        [ApiValue("DEQ")]
         [Description("Delivered Ex Quay")]
         DeliveredExQuay = 8,
 
@@ -77,13 +77,13 @@ namespace RenvaTia.Shipping.Carriers.UPS.Enums
         /// Delivered Ex Ship option for UPS Inco forms.
         /// </summary>
         [Description("Delivered Ex Ship")]
-        [EnumValue("DES")]
+        [ApiValue("DES")]
         DeliveredExShip = 9,
 
         /// <summary>
         /// Ex Works option for UPS Inco forms.
         /// </summary>
-        [EnumValue("EXW")]
+        [ApiValue("EXW")]
         [Description("Ex Works")]
         ExWorks = 10,
 
@@ -91,20 +91,20 @@ namespace RenvaTia.Shipping.Carriers.UPS.Enums
         /// Free Carrier option for UPS Inco forms.
         /// </summary>
         [Description("Free Carrier")]
-        [EnumValue("FCA")]
+        [ApiValue("FCA")]
         FreeCarrier = 11,
 
         /// <summary>
         /// Free Alongside Ship option for UPS Inco forms.
         /// </summary>
-        [EnumValue("FAS")]
+        [ApiValue("FAS")]
         [Description("Free Alongside Ship")]
         FreeAlongsideShip = 12,
 
         /// <summary>
         /// Free On Board option for UPS Inco forms.
         /// </summary>
-        [EnumValue("FOB")]
+        [ApiValue("FOB")]
         [Description("Free On Board")]
         FreeOnBoard = 13,
     }

@@ -14,13 +14,13 @@ namespace RenvaTia.Shipping.Carriers.UPS.Enums
         /// No
         /// </summary>
         [Description("No")]
-        [EnumValue("0")]
+        [ApiValue("0")]
         No = 0,
 
         /// <summary>
         /// Yes
         /// </summary>
-        [EnumValue("1")]
+        [ApiValue("1")]
         [Description("Yes")]
         Yes = 1,
     }

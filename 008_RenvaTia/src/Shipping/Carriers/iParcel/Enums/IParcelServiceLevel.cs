@@ -14,27 +14,27 @@ namespace RenvaTia.Shipping.Carriers.iParcel.Enums
         /// Immediate
         /// </summary>
         [Description("Immediate")]
-        [EnumValue("112")]
+        [ApiValue("112")]
         Immediate = 0,
 
         /// <summary>
         /// Preferred
         /// </summary>
         [Description("Preferred")]
-        [EnumValue("115")]
+        [ApiValue("115")]
         Preferred = 1,
 
         /// <summary>
         /// Saver
         /// </summary>
         [Description("Saver")]
-        [EnumValue("119")]
+        [ApiValue("119")]
         Saver = 2,
 
         /// <summary>
         /// Saver Deferred
         /// </summary>
-        [EnumValue("128")]
+        [ApiValue("128")]
         [Description("Saver Deferred")]
         SaverDeferred = 3
     }

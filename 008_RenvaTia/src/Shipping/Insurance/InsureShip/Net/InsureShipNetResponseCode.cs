@@ -14,41 +14,41 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net
         /// Success
         /// </summary>
         [Description("Success")]
-        [EnumValue("204")]
+        [ApiValue("204")]
         Success = 0,
       
         /// <summary>
         /// Incorrect Affiliate ID
         /// </summary>
         [Description("Incorrect Affiliate ID")]
-        [EnumValue("311")]
+        [ApiValue("311")]
         IncorrectAffiliateId = 1,
       
         /// <summary>
         /// Incorrect Insurance Rate
         /// </summary>
         [Description("Incorrect Insurance rate in the insurance field")]
-        [EnumValue("312")]
+        [ApiValue("312")]
         IncorrectInsuranceRate = 2,
 
         /// <summary>
         /// Bad Credentials
         /// </summary>
         [Description("Bad Credentials")]
-        [EnumValue("401")]
+        [ApiValue("401")]
         BadCredentials = 3,
       
         /// <summary>
         /// Payment Failed
         /// </summary>
         [Description("Credit Card Payment failed")]
-        [EnumValue("402")]
+        [ApiValue("402")]
         CreditCardPaymentFailed = 4,
       
         /// <summary>
         /// Conflict
         /// </summary>
-        [EnumValue("409")]
+        [ApiValue("409")]
         [Description("Conflict")]
         Conflict = 5,
       
@@ -56,21 +56,21 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net
         /// Missing Parameter
         /// </summary>
         [Description("Missing Required Parameter")]
-        [EnumValue("412")]
+        [ApiValue("412")]
         MissingRequiredParameter = 6,
       
         /// <summary>
         /// Unknown failure
         /// </summary>
         [Description("Unknown Failure")]
-        [EnumValue("419")]
+        [ApiValue("419")]
         UnknownFailure = 7,
 
         /// <summary>
         /// Ok
         /// </summary>
         [Description("Success")]
-        [EnumValue("200")]
+        [ApiValue("200")]
         Ok = 8
     }
 }
