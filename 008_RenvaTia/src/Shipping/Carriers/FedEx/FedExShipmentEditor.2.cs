@@ -389,7 +389,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         public override void RestoreServiceSelection(object sender, RateEventArgs e)
         {
             int oldIndex = serviceComboBox.SelectedIndex;
-            FedExServiceType? type = FedExCarrier.ParseServiceType(e.GetRateResult().OriginalTag);
+            FedExServiceType? type = FedExCarrier.ParseServiceType(e.GetRate().OriginalTag);
             serviceComboBox.SelectedValue = type;
 
             // If binding based on codes didn't work, go back to what they had selected before

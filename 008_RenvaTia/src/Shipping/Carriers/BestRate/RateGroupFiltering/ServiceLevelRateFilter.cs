@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate.RateGroupFiltering
 
             ServiceLevelComparer comparer = new ServiceLevelComparer();
 
-            if (serviceLevelType != TransitTime.Anything)
+            if (serviceLevelType != TransitTime.Anytime)
             {
                 rates = rates.Where(IsServiceLevelMatch);
             }

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace RenvaTia.Shipping.Editing.Rating
+{
+    /// <summary>
+    /// The rates a rating request returned, as one group
+    /// </summary>
+    public class RateResult
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public RateResult(IEnumerable<RateItem> rates)
+        {
+            Rates = rates.ToList();
+        }
+
+        /// <summary>
+        /// The rates of the group
+        /// </summary>
+        public List<RateItem> Rates { get; }
+
+        /// <summary>
+        /// The shipment type the group came from, where it has no rates to tell
+        /// </summary>
+        public ShipmentTypeCode Carrier { get; set; }
+
+        /// <summary>
+        /// A copy of the group holding the given rates instead of its own
+        /// </summary>
+        public RateResult WithNewRates(IEnumerable<RateItem> rates) => new RateResult(rates) { Carrier = Carrier };
+    }
+}
