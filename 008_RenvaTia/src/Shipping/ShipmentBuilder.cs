@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping
             {
                 foreach (var order in customFormShipments)
                 {
-                    baseList.Add(new PackageDefinition(orderIds.FirstOrDefault(), EnumHelper.GetDescription(ShippingLabelDocumentType.Custom), LabelSource.ImageData, order, true));
+                    baseList.Add(new PackageDefinition(orderIds.FirstOrDefault(), EnumDescriptions.GetDescription(ShippingLabelDocumentType.Custom), LabelSource.ImageData, order, true));
                 }
             }
             else
@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping
                     long orderId = orderIds[j];
                     foreach (var customForm in customFormShipments.Where(y => y.Label.Equals($"Custom{j}")))
                     {
-                        baseList.Add(new PackageDefinition(orderId, EnumHelper.GetDescription(ShippingLabelDocumentType.Custom), LabelSource.ImageData, customForm, true));
+                        baseList.Add(new PackageDefinition(orderId, EnumDescriptions.GetDescription(ShippingLabelDocumentType.Custom), LabelSource.ImageData, customForm, true));
                     }
                 }
             }

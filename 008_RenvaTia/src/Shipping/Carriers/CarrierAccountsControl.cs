@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers
         private bool initialized;
         private ShipmentTypeCode shipmentTypeCode;
         private CarrierShipmentType carrier;
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private SandGrid accountsList;
         private GridColumn gridColumn;
         private Button addAccountButton;

@@ -63,7 +63,7 @@ namespace RenvaTia.Shipping.Editing
         private void LoadProfiles()
         {
             List<KeyValuePair<string, long>> profileList = new List<KeyValuePair<string, long>>();
-            profileList.Add(new KeyValuePair<string, long>(EnumHelper.GetDescription(NullProfile.Default), 0));
+            profileList.Add(new KeyValuePair<string, long>(EnumDescriptions.GetDescription(NullProfile.Default), 0));
             profileList.AddRange(DimensionsProfileCache.Profiles.Select(p => new KeyValuePair<string, long>(string.Format("{0} ({1}x{2:N2}x{3})", p.Name, p.Length, p.Width, p.Height), p.DimensionsProfileID)));
 
             profileDropDown.DisplayMember = "Key";

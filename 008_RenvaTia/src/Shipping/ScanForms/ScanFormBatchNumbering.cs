@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Selteza.Shared.Collections;
 using Selteza.Shared.Threading;
+using Selteza.Shared.Utility;
 using log4net;
 using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Data;
@@ -26,7 +27,7 @@ namespace RenvaTia.Shipping.ScanForms
         /// </summary>
         public bool ConfirmScanForm(IWin32Window owner, ScanFormSummary scanForm)
         {
-            return InstalledPrinters.SendJob(owner, EnumHelper.GetDescription(PrintSettingsDlg.JobType.GenerateScanForm), GetScanFormImages(scanForm).ToList(), true, true);
+            return InstalledPrinters.SendJob(owner, EnumDescriptions.GetDescription(PrintSettingsDlg.JobType.GenerateScanForm), GetScanFormImages(scanForm).ToList(), true, true);
         }
 
         /// <summary>
@@ -80,7 +81,7 @@ namespace RenvaTia.Shipping.ScanForms
                     images.AddRange(GetScanFormPrintoutEntities(scanForm).Select(pe => Image.FromFile(pe.EnsureLocalFile())));
                 }
 
-                return InstalledPrinters.SendJob(owner, EnumHelper.GetDescription(PrintSettingsDlg.JobType.GenerateScanForm), images.ToList(), true, true);
+                return InstalledPrinters.SendJob(owner, EnumDescriptions.GetDescription(PrintSettingsDlg.JobType.GenerateScanForm), images.ToList(), true, true);
             }
             finally
             {

@@ -24,11 +24,11 @@ namespace RenvaTia.Shipping.ShipSense
             {
                 try
                 {
-                    listToReturn = XElement.Parse(xml).Descendants(EnumHelper.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId)).Descendants(EnumHelper.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId)).Select(element => element.Value).OrderBy(value => value).ToList();
+                    listToReturn = XElement.Parse(xml).Descendants(EnumDescriptions.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId)).Descendants(EnumDescriptions.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId)).Select(element => element.Value).OrderBy(value => value).ToList();
                 }
                 catch (InvalidOperationException ex)
                 {
-                    throw new ShipSenseException(EnumHelper.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId), ex);
+                    throw new ShipSenseException(EnumDescriptions.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId), ex);
                 }
             }
 
@@ -48,11 +48,11 @@ namespace RenvaTia.Shipping.ShipSense
             {
                 try
                 {
-                    listToReturn = XElement.Parse(xml).Descendants(EnumHelper.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId)).Descendants(EnumHelper.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId)).Select(element => element.Value.ToUpperInvariant()).OrderBy(value => value).ToList();
+                    listToReturn = XElement.Parse(xml).Descendants(EnumDescriptions.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId)).Descendants(EnumDescriptions.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId)).Select(element => element.Value.ToUpperInvariant()).OrderBy(value => value).ToList();
                 }
                 catch (InvalidOperationException ex)
                 {
-                    throw new ShipSenseException(EnumHelper.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId), ex);
+                    throw new ShipSenseException(EnumDescriptions.GetDescription((ShipSenseFieldSelectionDefaultsStrings)stringId), ex);
                 }
             }
 

@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// </summary>
     public class FedExAccountsControl : UserControl
     {
-        private IContainer components = null;
+        private System.ComponentModel.IContainer components = null;
         private SandGrid gridAccounts;
         private GridColumn gridColumnDescription;
         private Button buttonAdd;

@@ -190,7 +190,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (!shipment.FedEx.Packages.Any())
             {
-                throw new FedExException(EnumHelper.GetDescription(FedExResultCode.PackageRequired));
+                throw new FedExException(EnumDescriptions.GetDescription(FedExResultCode.PackageRequired));
             }
 
             if (startingPackageCount > 0 && startingPackageCount != shipment.FedEx.Packages.Count)
@@ -247,7 +247,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             // There should *always* be at least one
             if (fedex.Packages.Count == 0)
             {
-                throw new NotFoundException(EnumHelper.GetDescription(FedExConsolidatorType.None));
+                throw new NotFoundException(EnumDescriptions.GetDescription(FedExConsolidatorType.None));
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Selteza.Shared.Threading;
+using Selteza.Shared.Utility;
 using RenvaTia.Shipping.Carriers.Api;
 
 namespace RenvaTia.Shipping.Carriers.UPS
@@ -44,6 +45,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// The IException.ErrorCode is the RenvaTia specific error code, the code used
         /// to identify an Exception that is displayed to the user.
         /// </summary>
-        public virtual string ErrorCode => EnumHelper.GetApiValue(UpsErrorCode.Unspecified);
+        public virtual string ErrorCode => EnumDescriptions.GetApiValue(UpsErrorCode.Unspecified);
     }
 }

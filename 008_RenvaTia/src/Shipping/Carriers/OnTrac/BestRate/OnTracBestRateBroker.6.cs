@@ -77,7 +77,7 @@ namespace RenvaTia.Shipping.Carriers.OnTrac.BestRate
 		/// </summary>
 		protected override BrokerException CreateBrokerException(ShippingException exception)
 		{
-			if (exception.Message.ToLower().Contains(EnumHelper.GetDescription(OnTracServiceType.OnTracOneDayPak).ToLower()))
+			if (exception.Message.ToLower().Contains(EnumDescriptions.GetDescription(OnTracServiceType.OnTracOneDayPak).ToLower()))
 			{
 				return new BrokerException(exception, BestRateErrorTypes.NoRates, GetShipmentType());
 			}

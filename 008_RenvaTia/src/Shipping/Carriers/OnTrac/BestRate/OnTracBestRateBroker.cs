@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Carriers.OnTrac.BestRate
         /// </summary>
         protected override BrokerException CreateBrokerException(ShippingException ex)
         {
-            string indentifyingText = (EnumHelper.GetDescription(ShipmentTypeCode.OnTrac) + "A").ToLower();
+            string indentifyingText = (EnumDescriptions.GetDescription(ShipmentTypeCode.OnTrac) + "A").ToLower();
 
             return (ex.Message.ToLower().Contains(indentifyingText))
                 ? new BrokerException(ex, BrokerExceptionSource.Carrier, ShippingBroker)

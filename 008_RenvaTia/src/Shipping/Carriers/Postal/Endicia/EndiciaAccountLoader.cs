@@ -280,7 +280,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             if (reseller == EndiciaMode.Express12)
             {
-                return EnumHelper.GetDescription(reseller);
+                return EnumDescriptions.GetDescription(reseller);
             }
             else
             {

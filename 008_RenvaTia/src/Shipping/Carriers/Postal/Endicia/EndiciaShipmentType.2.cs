@@ -275,7 +275,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                         break;
                     default:
                         throw new ShippingException(
-                            $"Only {EnumHelper.GetDescription(PostalServiceType.ParcelSelect)}, {EnumHelper.GetDescription(PostalServiceType.FirstClass)}, {EnumHelper.GetDescription(PostalServiceType.PriorityMail)}, and {EnumHelper.GetDescription(PostalServiceType.ExpressMail)} are supported.");
+                            $"Only {EnumDescriptions.GetDescription(PostalServiceType.ParcelSelect)}, {EnumDescriptions.GetDescription(PostalServiceType.FirstClass)}, {EnumDescriptions.GetDescription(PostalServiceType.PriorityMail)}, and {EnumDescriptions.GetDescription(PostalServiceType.ExpressMail)} are supported.");
                 }
 
                 if (shipment.Insurance)
@@ -300,7 +300,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             if (packagingType == PostalPackagingType.CubicSoftPack && shipment.Postal.DimsHeight > 0.75)
             {
                 throw new ShippingException(
-                     $"The package dimensions must be 12x9x.75 inches or smaller to use the {EnumHelper.GetDescription(packagingType)} packaging type.");
+                     $"The package dimensions must be 12x9x.75 inches or smaller to use the {EnumDescriptions.GetDescription(packagingType)} packaging type.");
             }
 
             ValidateReturnService(shipment);
@@ -421,7 +421,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 default:
                     if (PostalUtility.IsDomesticService(service) || PostalUtility.IsInternationalService(service))
                     {
-                        return EnumHelper.GetApiText(service);
+                        return EnumDescriptions.GetApiValue(service);
                     }
                     else
                     {
@@ -592,7 +592,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 return "Endicia International";
             }
 
-            return $"{(PostalUtility.IsDomesticService(serviceType) ? "Endicia" : "USPS")} - {EnumHelper.GetDescription(serviceType)}";
+            return $"{(PostalUtility.IsDomesticService(serviceType) ? "Endicia" : "USPS")} - {EnumDescriptions.GetDescription(serviceType)}";
         }
     }
 }

@@ -55,8 +55,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private void LoadAccounts()
         {
-            uspsAccountComboBox.DisplayMember = EnumHelper.GetDescription(UspsResellerType.None);
-            uspsAccountComboBox.ValueMember = EnumHelper.GetDescription(UspsResellerType.None);
+            uspsAccountComboBox.DisplayMember = EnumDescriptions.GetDescription(UspsResellerType.None);
+            uspsAccountComboBox.ValueMember = EnumDescriptions.GetDescription(UspsResellerType.None);
 
             List<UspsAccountEntity> accounts = UspsAccountRepository.GetAccountsByReseller(PostalCarrierSupport.GetPostalResellerType(ShipmentTypeCode.Usps));
 
@@ -68,7 +68,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             }
             else
             {
-                uspsAccountComboBox.DataSource = new List<KeyValuePair<string, long>>() { new KeyValuePair<string, long>(EnumHelper.GetDescription(UspsResellerType.None), 0) };
+                uspsAccountComboBox.DataSource = new List<KeyValuePair<string, long>>() { new KeyValuePair<string, long>(EnumDescriptions.GetDescription(UspsResellerType.None), 0) };
                 uspsAccountComboBox.Enabled = false;
             }
         }

@@ -52,10 +52,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             XPathNavigator nav = xmlResponse.CreateNavigator();
 
             // See if there was an error...
-            if (xmlResponse.GetElementsByTagName(EnumHelper.GetApiValue(UspsResponseValue.EnumCode, xPath)).Count > 0)
+            if (xmlResponse.GetElementsByTagName(EnumDescriptions.GetApiValue(UspsResponseValue.EnumCode, xPath)).Count > 0)
             {
-                string error = XPathReader.Evaluate(nav, EnumHelper.GetApiValue(UspsResponseValue.EnumCode, xPath), EnumHelper.GetApiValue(UspsResponseValue.EnumCode, xPath));
-                throw new ShippingException(EnumHelper.GetApiValue(UspsResponseValue.EnumCode, xPath) + error);
+                string error = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.EnumCode, xPath), EnumDescriptions.GetApiValue(UspsResponseValue.EnumCode, xPath));
+                throw new ShippingException(EnumDescriptions.GetApiValue(UspsResponseValue.EnumCode, xPath) + error);
             }
 
             EntityKeyFormatter.RemoveRecord(shipment.ShipmentID);
@@ -90,16 +90,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             XPathNavigator navResponse = xmlResponse.CreateNavigator();
 
             // Tracking Number
-            string trackingNumber = XPathReader.Evaluate(navResponse, EnumHelper.GetApiValue(UspsResponseValue.MailPieceBarcode, package), "");
+            string trackingNumber = XPathReader.Evaluate(navResponse, EnumDescriptions.GetApiValue(UspsResponseValue.MailPieceBarcode, package), "");
             shipment.Shipment.TrackingNumber = trackingNumber;
             shipment.Shipment.TrackingStatus = TrackingState.Pending;
 
             // Label
-            string labelImage = XPathReader.Evaluate(navResponse, EnumHelper.GetApiValue(UspsResponseValue.ESLlabelPDF, package), "");
+            string labelImage = XPathReader.Evaluate(navResponse, EnumDescriptions.GetApiValue(UspsResponseValue.ESLlabelPDF, package), "");
             using (DataConnection2 adapter = new DataConnection2())
             {
                 RotateFlipType flipType = isDomestic ? RotateFlipType.RotateNoneFlipNone : RotateFlipType.Rotate270FlipNone;
-                SaveImage(shipment, labelImage, EnumHelper.GetApiValue(UspsResponseValue.ESLlabelPDF, package), flipType);
+                SaveImage(shipment, labelImage, EnumDescriptions.GetApiValue(UspsResponseValue.ESLlabelPDF, package), flipType);
             }
         }
 
@@ -147,7 +147,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             using (DataConnection2 adapter = new DataConnection2())
             {
                 RotateFlipType flipType = isDomestic ? RotateFlipType.RotateNoneFlipNone : RotateFlipType.Rotate270FlipNone;
-                SaveImage(shipment, labelImage, EnumHelper.GetApiValue(UspsResponseValue.ESLlabelPDF, package), flipType);
+                SaveImage(shipment, labelImage, EnumDescriptions.GetApiValue(UspsResponseValue.ESLlabelPDF, package), flipType);
             }
         }
 
@@ -160,27 +160,27 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             XPathNavigator nav = xmlResponse.CreateNavigator();
 
             // Tracking Number
-            string trackingNumber = XPathReader.Evaluate(nav, EnumHelper.GetApiValue(UspsResponseValue.BarcodeNumber, package), "");
+            string trackingNumber = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.BarcodeNumber, package), "");
             shipment.Shipment.TrackingNumber = trackingNumber;
             shipment.Shipment.TrackingStatus = TrackingState.Pending;
 
             // Image #1
-            string i1 = XPathReader.Evaluate(nav, EnumHelper.GetApiValue(UspsResponseValue.LabelImage1, package), "");
+            string i1 = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.LabelImage1, package), "");
 
             // Image #2
-            string i2 = XPathReader.Evaluate(nav, EnumHelper.GetApiValue(UspsResponseValue.LabelImage2, package), "");
+            string i2 = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.LabelImage2, package), "");
 
             // Image #3
-            string i3 = XPathReader.Evaluate(nav, EnumHelper.GetApiValue(UspsResponseValue.LabelImage3, package), "");
+            string i3 = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.LabelImage3, package), "");
 
             // Image #4
-            string i4 = XPathReader.Evaluate(nav, EnumHelper.GetApiValue(UspsResponseValue.LabelImage4, package), "");
+            string i4 = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.LabelImage4, package), "");
 
             // Image #5
-            string i5 = XPathReader.Evaluate(nav, EnumHelper.GetApiValue(UspsResponseValue.LabelImage5, package), "");
+            string i5 = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.LabelImage5, package), "");
 
             // Image #6
-            string i6 = XPathReader.Evaluate(nav, EnumHelper.GetApiValue(UspsResponseValue.LabelImage6, package), "");
+            string i6 = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.LabelImage6, package), "");
 
             // If image #6 was blank, blank out image #5
             if (string.IsNullOrEmpty(i6))
@@ -223,11 +223,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         private static void SaveCn22ImageFormats(PostalShipmentEntity shipment, string i1, List<string> images)
         {
             int package = 9;
-            SaveImage(shipment, i1, EnumHelper.GetApiValue(PackagingType.USPS, package));
+            SaveImage(shipment, i1, EnumDescriptions.GetApiValue(PackagingType.USPS, package));
 
             for (int i = 0; i < images.Count; i++)
             {
-                SaveImage(shipment, images[i], string.Format(EnumHelper.GetApiValue(PackagingType.USPS, package), i + 2));
+                SaveImage(shipment, images[i], string.Format(EnumDescriptions.GetApiValue(PackagingType.USPS, package), i + 2));
             }
         }
 

@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
 
             if (thirdPartyConsolidator)
             {
-                brokerExceptions.Add(new BrokerException(new ShippingException(EnumHelper.GetDescription(UpsBestRateCode.ActiveBrokerWarning)), FootnoteSeverity.Information, GetShipmentType()));
+                brokerExceptions.Add(new BrokerException(new ShippingException(EnumDescriptions.GetDescription(UpsBestRateCode.ActiveBrokerWarning)), FootnoteSeverity.Information, GetShipmentType()));
             }
 
             if (referenceValue)
@@ -61,7 +61,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
                 if (!rateGroup.Rates.Any(x =>
                     UpsShipmentHelper.IsGroundSaverService((UpsServiceType) x.OriginalTag)))
                 {
-                    brokerExceptions.Add(new BrokerException(new ShippingException(EnumHelper.GetDescription(UpsBestRateCode.ActiveBrokerWarning)), FootnoteSeverity.Warning, GetShipmentType()));
+                    brokerExceptions.Add(new BrokerException(new ShippingException(EnumDescriptions.GetDescription(UpsBestRateCode.ActiveBrokerWarning)), FootnoteSeverity.Warning, GetShipmentType()));
                 }
             }
             return rateGroup;

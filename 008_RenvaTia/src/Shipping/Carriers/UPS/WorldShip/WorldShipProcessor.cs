@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
                     !String.IsNullOrEmpty(ex.ErrorLocation) &&
                     String.Equals(ex.ErrorLocation, UpsApiConstants.UpsRmaLookupError, StringComparison.OrdinalIgnoreCase))
                 {
-                    errorMessage = EnumHelper.GetDescription(UpsApiConstants.ErrorCode.ReturnServiceRMA);
+                    errorMessage = EnumDescriptions.GetDescription(UpsApiConstants.ErrorCode.ReturnServiceRMA);
                 }
 
                 throw new ShippingException(errorMessage, ex);

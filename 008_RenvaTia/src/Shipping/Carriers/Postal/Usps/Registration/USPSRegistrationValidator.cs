@@ -26,17 +26,17 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
             {
                 if (data.UspsUsername.Length > 14)
                 {
-                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.CompanyName)));
+                    registrationErrors.Add(new StatusMessage(EnumDescriptions.GetDescription(uspsRegistrationFields.CompanyName)));
                 }
 
                 if (!Regex.IsMatch(data.Password, passwordRegex))
                 {
-                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.Password)));
+                    registrationErrors.Add(new StatusMessage(EnumDescriptions.GetDescription(uspsRegistrationFields.Password)));
                 }
 
                 if (data.Codeword1Type == data.Codeword2Type)
                 {
-                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.PasswordNotSame)));
+                    registrationErrors.Add(new StatusMessage(EnumDescriptions.GetDescription(uspsRegistrationFields.PasswordNotSame)));
                 }
 
                 registrationErrors.AddRange(ValidateName(data.FirstName, 1));
@@ -44,17 +44,17 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
 
                 if (data.Title.Length > 41)
                 {
-                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.Title)));
+                    registrationErrors.Add(new StatusMessage(EnumDescriptions.GetDescription(uspsRegistrationFields.Title)));
                 }
 
                 if (data.Email.Length > 50)
                 {
-                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.EmailAddress)));
+                    registrationErrors.Add(new StatusMessage(EnumDescriptions.GetDescription(uspsRegistrationFields.EmailAddress)));
                 }
 
                 if (data.SecretQuestion == null && data.SecretAnswer == null)
                 {
-                    registrationErrors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.SecretQuestionAndAnswer)));
+                    registrationErrors.Add(new StatusMessage(EnumDescriptions.GetDescription(uspsRegistrationFields.SecretQuestionAndAnswer)));
                 }
 
                 if (data.Contact.PhoneNumber.Length > 10)
@@ -64,7 +64,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
                     if (phoneNumber.Length > 10)
                     {
                         registrationErrors.Add(
-                            new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.PhoneNumber)));
+                            new StatusMessage(EnumDescriptions.GetDescription(uspsRegistrationFields.PhoneNumber)));
                     }
                     else
                     {
@@ -82,11 +82,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
         private List<StatusMessage> ValidateIsRequired(UspsRegistrationRequest data)
         {
             List<StatusMessage> errors = new List<StatusMessage>();
-            errors.AddRange(CheckNotNullOrEmpty(data.UspsUsername, EnumHelper.GetDescription(uspsRegistrationFields.Username)));
-            errors.AddRange(CheckNotNullOrEmpty(data.Password, EnumHelper.GetDescription(uspsRegistrationFields.Password)));
-            errors.AddRange(CheckNotNullOrEmpty(data.FirstName, EnumHelper.GetDescription(uspsRegistrationFields.FirstName)));
-            errors.AddRange(CheckNotNullOrEmpty(data.LastName, EnumHelper.GetDescription(uspsRegistrationFields.LastName)));
-            errors.AddRange(CheckNotNullOrEmpty(data.Title, EnumHelper.GetDescription(uspsRegistrationFields.Title)));
+            errors.AddRange(CheckNotNullOrEmpty(data.UspsUsername, EnumDescriptions.GetDescription(uspsRegistrationFields.Username)));
+            errors.AddRange(CheckNotNullOrEmpty(data.Password, EnumDescriptions.GetDescription(uspsRegistrationFields.Password)));
+            errors.AddRange(CheckNotNullOrEmpty(data.FirstName, EnumDescriptions.GetDescription(uspsRegistrationFields.FirstName)));
+            errors.AddRange(CheckNotNullOrEmpty(data.LastName, EnumDescriptions.GetDescription(uspsRegistrationFields.LastName)));
+            errors.AddRange(CheckNotNullOrEmpty(data.Title, EnumDescriptions.GetDescription(uspsRegistrationFields.Title)));
             errors.AddRange(CheckDependentFieldsWhenNotEmpty(data.Contact));
             errors.AddRange(CheckNullOrNameAndValue(data.MachineInfo));
             return errors;
@@ -115,8 +115,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
             if (field.Length < 2 || field.Length > 33)
             {
                 string label = iUspsRegistrationField == 1
-                                   ? EnumHelper.GetDescription(uspsRegistrationFields.FirstName)
-                                   : EnumHelper.GetDescription(uspsRegistrationFields.LastName);
+                                   ? EnumDescriptions.GetDescription(uspsRegistrationFields.FirstName)
+                                   : EnumDescriptions.GetDescription(uspsRegistrationFields.LastName);
 
                 string message = string.Format("Must be between 2-33 alpha-numeric characters. Special characters: {0}", label);
                 errors.Add(new StatusMessage(message));
@@ -134,7 +134,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
 
             if (machineInfo == null || String.IsNullOrEmpty(machineInfo.IPAddress))
             {
-                errors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.IPAddress)));
+                errors.Add(new StatusMessage(EnumDescriptions.GetDescription(uspsRegistrationFields.IPAddress)));
             }
 
             return errors;
@@ -149,23 +149,23 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
 
             if (address != null)
             {
-                errors.AddRange(CheckNotNullOrEmpty(address.Address1, EnumHelper.GetDescription(uspsRegistrationFields.AddressOne)));
-                errors.AddRange(CheckNotNullOrEmpty(address.City, EnumHelper.GetDescription(uspsRegistrationFields.City)));
+                errors.AddRange(CheckNotNullOrEmpty(address.Address1, EnumDescriptions.GetDescription(uspsRegistrationFields.AddressOne)));
+                errors.AddRange(CheckNotNullOrEmpty(address.City, EnumDescriptions.GetDescription(uspsRegistrationFields.City)));
 
                 if (!String.IsNullOrEmpty(address.Country) && PostalCarrierSupport.IsCountryUnitedStates(AddressExtensions.ToBusinessAddress(address)))
                 {
-                    errors.AddRange(CheckNotNullOrEmpty(address.State, EnumHelper.GetDescription(uspsRegistrationFields.State)));
-                    errors.AddRange(CheckNotNullOrEmpty(address.ZIPCode, EnumHelper.GetDescription(uspsRegistrationFields.ZIPCode)));
+                    errors.AddRange(CheckNotNullOrEmpty(address.State, EnumDescriptions.GetDescription(uspsRegistrationFields.State)));
+                    errors.AddRange(CheckNotNullOrEmpty(address.ZIPCode, EnumDescriptions.GetDescription(uspsRegistrationFields.ZIPCode)));
                 }
                 else
                 {
-                    errors.AddRange(CheckNotNullOrEmpty(address.Province, EnumHelper.GetDescription(uspsRegistrationFields.State)));
-                    errors.AddRange(CheckNotNullOrEmpty(address.PostalCode, EnumHelper.GetDescription(uspsRegistrationFields.ZIPCode)));
+                    errors.AddRange(CheckNotNullOrEmpty(address.Province, EnumDescriptions.GetDescription(uspsRegistrationFields.State)));
+                    errors.AddRange(CheckNotNullOrEmpty(address.PostalCode, EnumDescriptions.GetDescription(uspsRegistrationFields.ZIPCode)));
                 }
             }
             else
             {
-                errors.Add(new StatusMessage(EnumHelper.GetDescription(uspsRegistrationFields.PersonInformation)));
+                errors.Add(new StatusMessage(EnumDescriptions.GetDescription(uspsRegistrationFields.PersonInformation)));
             }
 
             return errors;

@@ -35,8 +35,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
         {
             panelECheck.Top = panelCreditCardInfo.Top;
 
-            comboBoxEnterPayment.Items.Add(EnumHelper.GetDescription(PaymentType.CreditCard));
-            comboBoxEnterPayment.Items.Add(EnumHelper.GetDescription(PaymentType.ACH));
+            comboBoxEnterPayment.Items.Add(EnumDescriptions.GetDescription(PaymentType.CreditCard));
+            comboBoxEnterPayment.Items.Add(EnumDescriptions.GetDescription(PaymentType.ACH));
 
             comboBoxEnterPayment.SelectedIndex = 0;
 

@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
 
             if (!registerAccountResponse.IsSuccessful)
             {
-                message = EnumHelper.GetDescription(UspsResultCode.Error_RegisterAccount);
+                message = EnumDescriptions.GetDescription(UspsResultCode.Error_RegisterAccount);
 
                 if (!string.IsNullOrEmpty(registerAccountResponse.OperationStatus))
                 {

@@ -15,9 +15,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
     /// </summary>
     public class UspsScanFormProcessor : IScanFormProcessor
     {
-        private string accountErrorMessage = EnumHelper.GetDescription(UspsScanFormResult.Blank);
+        private string accountErrorMessage = EnumDescriptions.GetDescription(UspsScanFormResult.Blank);
 
-        private string shipmentErrorMessage = EnumHelper.GetDescription(UspsScanFormResult.OtherCarrier);
+        private string shipmentErrorMessage = EnumDescriptions.GetDescription(UspsScanFormResult.OtherCarrier);
 
         private UspsApiClient2 apiClient;
 
@@ -61,7 +61,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
 
             if (shipments == null || shipments.Count() == 0)
             {
-                throw new RenvaTia.Shipping.Carriers.Postal.Usps.UspsException(EnumHelper.GetDescription(UspsScanFormResult.NoSelection));
+                throw new RenvaTia.Shipping.Carriers.Postal.Usps.UspsException(EnumDescriptions.GetDescription(UspsScanFormResult.NoSelection));
             }
 
             IEnumerable<RenvaTia.Data.Model.EntityClasses.UspsShipmentEntity> entities = from s in shipments
@@ -76,22 +76,22 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
 
             XDocument xDocument = this.apiClient.bb9(entities, uspsAccountEntity);
 
-            if (xDocument.Descendants((XName)EnumHelper.GetDescription(UspsScanFormResult.BookID)).Count() != xDocument.Descendants((XName)EnumHelper.GetDescription(UspsScanFormResult.ControlID)).Count())
+            if (xDocument.Descendants((XName)EnumDescriptions.GetDescription(UspsScanFormResult.BookID)).Count() != xDocument.Descendants((XName)EnumDescriptions.GetDescription(UspsScanFormResult.ControlID)).Count())
             {
-                throw new RenvaTia.Shipping.Carriers.Postal.Usps.UspsException(EnumHelper.GetDescription(UspsScanFormResult.ControlID));
+                throw new RenvaTia.Shipping.Carriers.Postal.Usps.UspsException(EnumDescriptions.GetDescription(UspsScanFormResult.ControlID));
             }
 
             List<RenvaTia.Data.Model.EntityClasses.UspsScanFormEntity> uspsScanFormEntities = new List<RenvaTia.Data.Model.EntityClasses.UspsScanFormEntity>();
 
-            for (int i = 0; i < xDocument.Descendants((XName)EnumHelper.GetDescription(UspsScanFormResult.BookID)).Count(); i++)
+            for (int i = 0; i < xDocument.Descendants((XName)EnumDescriptions.GetDescription(UspsScanFormResult.BookID)).Count(); i++)
             {
                 RenvaTia.Data.Model.EntityClasses.UspsScanFormEntity uspsScanFormEntity = new RenvaTia.Data.Model.EntityClasses.UspsScanFormEntity
                 {
                     UspsAccountID = uspsAccountEntity.UspsAccountID,
                     CreatedDate = DateTime.UtcNow,
-                    ScanFormTransactionID = xDocument.Descendants((XName)EnumHelper.GetDescription(UspsScanFormResult.BookID)).ElementAt(i).Value,
-                    ScanFormUrl = xDocument.Descendants((XName)EnumHelper.GetDescription(UspsScanFormResult.ControlID)).ElementAt(i).Value,
-                    Description = EnumHelper.GetDescription(UspsScanFormResult.Successful)
+                    ScanFormTransactionID = xDocument.Descendants((XName)EnumDescriptions.GetDescription(UspsScanFormResult.BookID)).ElementAt(i).Value,
+                    ScanFormUrl = xDocument.Descendants((XName)EnumDescriptions.GetDescription(UspsScanFormResult.ControlID)).ElementAt(i).Value,
+                    Description = EnumDescriptions.GetDescription(UspsScanFormResult.Successful)
                 };
 
                 scanFormBatch.m(uspsScanFormEntity.Description, shipments, uspsScanFormEntity, DownloadImages(uspsScanFormEntity.ScanFormUrl));
@@ -108,7 +108,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
                 List<byte[]> content = new List<byte[]>();
                 string[] array = new string[1] { scanFormUrl };
 
-                if (scanFormUrl.Contains(EnumHelper.GetDescription(UspsScanFormResult.Empty)))
+                if (scanFormUrl.Contains(EnumDescriptions.GetDescription(UspsScanFormResult.Empty)))
                 {
                     array = scanFormUrl.Split(' ');
                 }
@@ -126,7 +126,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
             }
             catch (Exception innerException)
             {
-                throw new UspsException(EnumHelper.GetDescription(UspsScanFormResult.OtherCarrier), innerException);
+                throw new UspsException(EnumDescriptions.GetDescription(UspsScanFormResult.OtherCarrier), innerException);
             }
         }
     }

@@ -41,22 +41,22 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Payment
             // express1 does not bill ACH
             if (info.PaymentMethod == PaymentMethodType.ACH)
             {
-                errors.Add(new PaymentError(EnumHelper.GetDescription(PostalResultCode.Express1AchPaymentNotSupported)));
+                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1AchPaymentNotSupported)));
                 return errors;
             }
 
             DateTime minimumExpirationDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             if (info.ExpirationDate < minimumExpirationDate)
             {
-                errors.Add(new PaymentError(EnumHelper.GetDescription(PostalResultCode.Express1CreditCardExpirationDateRequired)));
+                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1CreditCardExpirationDateRequired)));
             }
             if (string.IsNullOrWhiteSpace(info.CardNumber))
             {
-                errors.Add(new PaymentError(EnumHelper.GetDescription(PostalResultCode.Express1CreditCardNumberRequired)));
+                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1CreditCardNumberRequired)));
             }
             if (string.IsNullOrWhiteSpace(info.CardholderName))
             {
-                errors.Add(new PaymentError(EnumHelper.GetDescription(PostalResultCode.Express1CreditCardNameRequired)));
+                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1CreditCardNameRequired)));
             }
 
             // validate address
@@ -74,17 +74,17 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Payment
 
             if (address == null)
             {
-                errors.Add(new PaymentError(EnumHelper.GetDescription(PostalResultCode.Express1AddressRequired)));
+                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1AddressRequired)));
             }
             else
             {
-                errors.AddRange(FieldValidator.ValidateAddress(address.FirstName, EnumHelper.GetDescription(PostalResultCode.Express1FirstNameRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.LastName, EnumHelper.GetDescription(PostalResultCode.Express1LastNameRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.Street1, EnumHelper.GetDescription(PostalResultCode.Express1StreetAddressRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.City, EnumHelper.GetDescription(PostalResultCode.Express1CityRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.StateProvCode, EnumHelper.GetDescription(PostalResultCode.Express1StateProvinceRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.PostalCode, EnumHelper.GetDescription(PostalResultCode.Express1PostalCodeRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.CountryCode, EnumHelper.GetDescription(PostalResultCode.Express1CountryRequired)));
+                errors.AddRange(FieldValidator.ValidateAddress(address.FirstName, EnumDescriptions.GetDescription(PostalResultCode.Express1FirstNameRequired)));
+                errors.AddRange(FieldValidator.ValidateAddress(address.LastName, EnumDescriptions.GetDescription(PostalResultCode.Express1LastNameRequired)));
+                errors.AddRange(FieldValidator.ValidateAddress(address.Street1, EnumDescriptions.GetDescription(PostalResultCode.Express1StreetAddressRequired)));
+                errors.AddRange(FieldValidator.ValidateAddress(address.City, EnumDescriptions.GetDescription(PostalResultCode.Express1CityRequired)));
+                errors.AddRange(FieldValidator.ValidateAddress(address.StateProvCode, EnumDescriptions.GetDescription(PostalResultCode.Express1StateProvinceRequired)));
+                errors.AddRange(FieldValidator.ValidateAddress(address.PostalCode, EnumDescriptions.GetDescription(PostalResultCode.Express1PostalCodeRequired)));
+                errors.AddRange(FieldValidator.ValidateAddress(address.CountryCode, EnumDescriptions.GetDescription(PostalResultCode.Express1CountryRequired)));
             }
 
             return errors;

@@ -35,12 +35,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.PackageMovement.Request.Manipulat
         {
             if (apiRequestDto == null)
             {
-                throw new ArgumentNullException(EnumHelper.GetApiValue(ManipulationEventTypes.EntityNullPassedToManipulator));
+                throw new ArgumentNullException(EnumDescriptions.GetApiValue(ManipulationEventTypes.EntityNullPassedToManipulator));
             }
 
             if (!(apiRequestDto.GetRequest() is PostalCodeInquiryRequest))
             {
-                throw new CarrierException(EnumHelper.GetApiValue(ManipulationEventTypes.TransactionTypeManipulationException));
+                throw new CarrierException(EnumDescriptions.GetApiValue(ManipulationEventTypes.TransactionTypeManipulationException));
             }
         }
     }

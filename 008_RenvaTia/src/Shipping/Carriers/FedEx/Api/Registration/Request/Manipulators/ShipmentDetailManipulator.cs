@@ -51,12 +51,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request.Manipulators
         {
             if (apiRequestDto == null)
             {
-                throw new ArgumentNullException(EnumHelper.GetApiValue(ManipulationEventTypes.EntityNullPassedToManipulator));
+                throw new ArgumentNullException(EnumDescriptions.GetApiValue(ManipulationEventTypes.EntityNullPassedToManipulator));
             }
 
             if (!(apiRequestDto.GetRequest() is RegisterWebUserRequest))
             {
-                throw new CarrierException(EnumHelper.GetApiValue(ManipulationEventTypes.TransactionTypeManipulationException));
+                throw new CarrierException(EnumDescriptions.GetApiValue(ManipulationEventTypes.TransactionTypeManipulationException));
             }
         }
     }

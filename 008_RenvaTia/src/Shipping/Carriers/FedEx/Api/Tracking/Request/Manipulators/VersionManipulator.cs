@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
         {
             return new VersionId
             {
-                ServiceId = EnumHelper.GetApiValue(TrackServiceVersion.FedExTrack),
+                ServiceId = EnumDescriptions.GetApiValue(TrackServiceVersion.FedExTrack),
 
                 Major = 14,
                 Intermediate = 0,
