@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using RenvaTia.UI.Wizard;
 using Xunit;
@@ -49,6 +50,40 @@ namespace RenvaTia.Tests.Stores
                 wizard.MoveNext();
                 wizard.MoveNext();
                 Assert.Equal(DialogResult.OK, wizard.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void SetupWizardAwaitsAsyncChecksRedirectsEnteredPagesAndLetsAPageRefuseCancel()
+        {
+            var connect = new WizardPage();
+            var manual = new WizardPage();
+            var detected = new WizardPage();
+            bool connected = false;
+
+            connect.StepNextAsync = async (s, e) => { await Task.FromResult(0); if (!connected) e.NextPage = connect; };
+            manual.SteppingInto += (s, e) => { if (connected) e.SetTargetPage(detected); };
+            connect.Cancelling += (s, e) => e.Cancel = !connected;
+
+            using (var wizard = new WizardForm())
+            {
+                wizard.Pages.AddRange(new[] { connect, manual, detected });
+                wizard.Show();
+
+                wizard.MoveNext();
+                Assert.Same(connect, wizard.CurrentPage);
+
+                wizard.Cancel();
+                Assert.True(wizard.Visible);
+
+                connected = true;
+                wizard.MoveNext();
+                Assert.Same(detected, wizard.CurrentPage);
+
+                wizard.MoveBack();
+                Assert.Same(connect, wizard.CurrentPage);
+                wizard.Cancel();
+                Assert.Equal(DialogResult.Cancel, wizard.DialogResult);
             }
         }
     }
