@@ -121,7 +121,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
             {
                 foreach (FulfillmentLine line in fulfillment.Lines)
                 {
-                    fulfillmentFile.WriteLine(string.Format(@"{0}|{1}|{2}|{3}|{4}", fulfillment.OrderId, line.OrderItemId, (int)line.Carrier, (int)fulfillment.ShipMethod, fulfillment.TrackingNumber, fulfillment.ShipDate.ToString("d")));
+                    fulfillmentFile.WriteLine(string.Format(@"{0}|{1}|{2}|{3}|{4}", line.OrderItemId, fulfillment.TrackingNumber, (int)line.Carrier, (int)fulfillment.ShipMethod, fulfillment.ShipDate.ToString("d")));
                 }
             }
 
