@@ -218,4 +218,94 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         [XmlEnum("Regional Rate Box B")] RegionalRateBoxB, [XmlEnum("Regional Rate Box C")] RegionalRateBoxC,
         [XmlEnum("Legal Flat Rate Envelope")] LegalFlatRateEnvelope,
     }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class CustomsV8 {
+        public ContentTypeV2 ContentType { get; set; }
+        public string Comments { get; set; }
+        public string LicenseNumber { get; set; }
+        public string CertificateNumber { get; set; }
+        public string InvoiceNumber { get; set; }
+        public string OtherDescribe { get; set; }
+        public CustomsLine[] CustomsLines { get; set; }
+        public string CustomsSigner { get; set; }
+        public string PassportNumber { get; set; }
+        public DateTime PassportIssueDate { get; set; }
+        public DateTime PassportExpiryDate { get; set; }
+        public string ImportLicenseNumber { get; set; }
+        public string SendersCustomsReference { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class cost_code_info_v1 {
+        public uint id { get; set; }
+        public string name { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class NetStampsLayout {
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public string SerialNumberPattern { get; set; }
+        public int NumRows { get; set; }
+        public int NumColumns { get; set; }
+        public string BackgroundImageURL { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class Invoice {
+        public decimal Shipping { get; set; }
+        public decimal Handling { get; set; }
+        public decimal Tax { get; set; }
+        public decimal Surcharge { get; set; }
+        public decimal Discount { get; set; }
+        public string DiscountCode { get; set; }
+        public decimal GiftCertificate { get; set; }
+        public string GiftCertificateCode { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class EndOfDayManifest { }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class Codeword { }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class UserInfo { }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class DestinationInfo { }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class Fees { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum NetstampsStatus { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum PhoneVerificationOption { }
+
+    /// <remarks/>
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public enum SubscriptionStatus { }
 }
