@@ -30,10 +30,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Close
     public class GroundCloseReply
     {
         public NotificationSeverityType HighestSeverity { get; set; }
-        public Notification[] Notifications { get; set; }
+        [XmlElement("Notifications")] public Notification[] Notifications { get; set; }
         public TransactionDetail TransactionDetail { get; set; }
         public VersionId Version { get; set; }
         public byte[] CodReport { get; set; }
+        public byte[] HazMatCertificate { get; set; }
+        public byte[] MultiweightReport { get; set; }
         public ManifestFile Manifest { get; set; }
     }
 
@@ -41,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Close
     public class SmartPostCloseReply
     {
         public NotificationSeverityType HighestSeverity { get; set; }
-        public Notification[] Notifications { get; set; }
+        [XmlElement("Notifications")] public Notification[] Notifications { get; set; }
         public TransactionDetail TransactionDetail { get; set; }
         public VersionId Version { get; set; }
     }

@@ -34,15 +34,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate
         public ShipmentSpecialServicesRequested SpecialServicesRequested { get; set; }
         public CustomsClearanceDetail CustomsClearanceDetail { get; set; }
         public SmartPostShipmentDetail SmartPostDetail { get; set; }
-        public RateRequestType[] RateRequestTypes { get; set; }
+        [XmlElement("RateRequestTypes")] public RateRequestType[] RateRequestTypes { get; set; }
         public string PackageCount { get; set; }
-        public RequestedPackageLineItem[] RequestedPackageLineItems { get; set; }
+        [XmlElement("RequestedPackageLineItems")] public RequestedPackageLineItem[] RequestedPackageLineItems { get; set; }
     }
 
     [XmlType(Namespace = "http://fedex.com/ws/rate/v16")]
     public class ShipmentSpecialServicesRequested
     {
-        public ShipmentSpecialServiceType[] SpecialServiceTypes { get; set; }
+        [XmlElement("SpecialServiceTypes")] public ShipmentSpecialServiceType[] SpecialServiceTypes { get; set; }
         public HoldAtLocationDetail HoldAtLocationDetail { get; set; }
     }
 
@@ -65,7 +65,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate
     [XmlType(Namespace = "http://fedex.com/ws/rate/v16")]
     public class CustomsClearanceDetail
     {
-        public BrokerDetail[] Brokers { get; set; }
+        [XmlElement("Brokers")] public BrokerDetail[] Brokers { get; set; }
     }
 
     [XmlType(Namespace = "http://fedex.com/ws/rate/v16")]
@@ -100,10 +100,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate
     [XmlType(Namespace = "http://fedex.com/ws/rate/v16")]
     public class PackageSpecialServicesRequested
     {
-        public PackageSpecialServiceType[] SpecialServiceTypes { get; set; }
+        [XmlElement("SpecialServiceTypes")] public PackageSpecialServiceType[] SpecialServiceTypes { get; set; }
         public Weight DryIceWeight { get; set; }
         public DangerousGoodsDetail DangerousGoodsDetail { get; set; }
-        public BatteryClassificationDetail[] BatteryDetails { get; set; }
+        [XmlElement("BatteryDetails")] public BatteryClassificationDetail[] BatteryDetails { get; set; }
         public SignatureOptionDetail SignatureOptionDetail { get; set; }
     }
 
@@ -132,8 +132,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate
         [XmlIgnore] public bool AccessibilitySpecified { get; set; }
         public bool CargoAircraftOnly { get; set; }
         [XmlIgnore] public bool CargoAircraftOnlySpecified { get; set; }
-        public HazardousCommodityOptionType[] Options { get; set; }
-        public DangerousGoodsContainer[] Containers { get; set; }
+        [XmlElement("Options")] public HazardousCommodityOptionType[] Options { get; set; }
+        [XmlElement("Containers")] public DangerousGoodsContainer[] Containers { get; set; }
         public HazardousCommodityPackagingDetail Packaging { get; set; }
         public DangerousGoodsSignatory Signatory { get; set; }
         public string EmergencyContactNumber { get; set; }
@@ -145,7 +145,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate
     {
         public string ContainerType { get; set; }
         public string NumberOfContainers { get; set; }
-        public HazardousCommodityContent[] HazardousCommodities { get; set; }
+        [XmlElement("HazardousCommodities")] public HazardousCommodityContent[] HazardousCommodities { get; set; }
     }
 
     [XmlType(Namespace = "http://fedex.com/ws/rate/v16")]
@@ -214,10 +214,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate
     public class RateReply
     {
         public NotificationSeverityType HighestSeverity { get; set; }
-        public Notification[] Notifications { get; set; }
+        [XmlElement("Notifications")] public Notification[] Notifications { get; set; }
         public TransactionDetail TransactionDetail { get; set; }
         public VersionId Version { get; set; }
-        public RateReplyDetail[] RateReplyDetails { get; set; }
+        [XmlElement("RateReplyDetails")] public RateReplyDetail[] RateReplyDetails { get; set; }
     }
 
     [XmlType(Namespace = "http://fedex.com/ws/rate/v16")]
@@ -229,10 +229,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate
         [XmlIgnore] public bool DeliveryTimestampSpecified { get; set; }
         public TransitTimeType TransitTime { get; set; }
         [XmlIgnore] public bool TransitTimeSpecified { get; set; }
-        public CommitDetail[] CommitDetails { get; set; }
+        [XmlElement("CommitDetails")] public CommitDetail[] CommitDetails { get; set; }
         public ReturnedRateType ActualRateType { get; set; }
         [XmlIgnore] public bool ActualRateTypeSpecified { get; set; }
-        public RatedShipmentDetail[] RatedShipmentDetails { get; set; }
+        [XmlElement("RatedShipmentDetails")] public RatedShipmentDetail[] RatedShipmentDetails { get; set; }
     }
 
     [XmlType(Namespace = "http://fedex.com/ws/rate/v16")]
@@ -253,7 +253,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate
     {
         public ReturnedRateType RateType { get; set; }
         [XmlIgnore] public bool RateTypeSpecified { get; set; }
-        public SpecialRatingAppliedType[] SpecialRatingApplied { get; set; }
+        [XmlElement("SpecialRatingApplied")] public SpecialRatingAppliedType[] SpecialRatingApplied { get; set; }
         public Money TotalNetCharge { get; set; }
         public Money TotalNetFedExCharge { get; set; }
     }
@@ -300,7 +300,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate
     [XmlType(Namespace = "http://fedex.com/ws/rate/v16")]
     public class Address
     {
-        public string[] StreetLines { get; set; }
+        [XmlElement("StreetLines")] public string[] StreetLines { get; set; }
         public string City { get; set; }
         public string StateOrProvinceCode { get; set; }
         public string PostalCode { get; set; }

@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration
     public class RegisterWebUserReply
     {
         public NotificationSeverityType HighestSeverity { get; set; }
-        public Notification[] Notifications { get; set; }
+        [XmlElement("Notifications")] public Notification[] Notifications { get; set; }
         public TransactionDetail TransactionDetail { get; set; }
         public VersionId Version { get; set; }
         public WebAuthenticationCredential UserCredential { get; set; }
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration
     public class SubscriptionReply
     {
         public NotificationSeverityType HighestSeverity { get; set; }
-        public Notification[] Notifications { get; set; }
+        [XmlElement("Notifications")] public Notification[] Notifications { get; set; }
         public TransactionDetail TransactionDetail { get; set; }
         public VersionId Version { get; set; }
         public MeterDetail MeterDetail { get; set; }
@@ -63,7 +63,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration
     public class VersionCaptureReply
     {
         public NotificationSeverityType HighestSeverity { get; set; }
-        public Notification[] Notifications { get; set; }
+        [XmlElement("Notifications")] public Notification[] Notifications { get; set; }
         public TransactionDetail TransactionDetail { get; set; }
         public VersionId Version { get; set; }
     }
@@ -88,7 +88,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration
     [XmlType(Namespace = "http://fedex.com/ws/registration/v6")]
     public class Address
     {
-        public string[] StreetLines { get; set; }
+        [XmlElement("StreetLines")] public string[] StreetLines { get; set; }
         public string City { get; set; }
         public string StateOrProvinceCode { get; set; }
         public string PostalCode { get; set; }

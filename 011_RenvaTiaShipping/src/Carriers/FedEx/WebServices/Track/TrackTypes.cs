@@ -11,8 +11,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Track
         public ClientDetail ClientDetail { get; set; }
         public TransactionDetail TransactionDetail { get; set; }
         public VersionId Version { get; set; }
-        public TrackSelectionDetail[] SelectionDetails { get; set; }
-        public TrackRequestProcessingOptionType[] ProcessingOptions { get; set; }
+        [XmlElement("SelectionDetails")] public TrackSelectionDetail[] SelectionDetails { get; set; }
+        [XmlElement("ProcessingOptions")] public TrackRequestProcessingOptionType[] ProcessingOptions { get; set; }
     }
 
     [XmlType(Namespace = "http://fedex.com/ws/track/v16")]
@@ -38,16 +38,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Track
     public class TrackReply
     {
         public NotificationSeverityType HighestSeverity { get; set; }
-        public Notification[] Notifications { get; set; }
+        [XmlElement("Notifications")] public Notification[] Notifications { get; set; }
         public TransactionDetail TransactionDetail { get; set; }
         public VersionId Version { get; set; }
-        public CompletedTrackDetail[] CompletedTrackDetails { get; set; }
+        [XmlElement("CompletedTrackDetails")] public CompletedTrackDetail[] CompletedTrackDetails { get; set; }
     }
 
     [XmlType(Namespace = "http://fedex.com/ws/track/v16")]
     public class CompletedTrackDetail
     {
-        public TrackDetail[] TrackDetails { get; set; }
+        [XmlElement("TrackDetails")] public TrackDetail[] TrackDetails { get; set; }
     }
 
     [XmlType(Namespace = "http://fedex.com/ws/track/v16")]
@@ -55,8 +55,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Track
     {
         public TrackStatusDetail StatusDetail { get; set; }
         public string DeliverySignatureName { get; set; }
-        public TrackingDateOrTimestamp[] DatesOrTimes { get; set; }
-        public TrackEvent[] Events { get; set; }
+        [XmlElement("DatesOrTimes")] public TrackingDateOrTimestamp[] DatesOrTimes { get; set; }
+        [XmlElement("Events")] public TrackEvent[] Events { get; set; }
     }
 
     [XmlType(Namespace = "http://fedex.com/ws/track/v16")]
