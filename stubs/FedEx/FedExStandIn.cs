@@ -8,7 +8,9 @@
 //   and a label image in the requested type (ZPL/EPL commands, a PDF page or a blank PNG) naming the tracking number;
 // - deleteShipment voids a label once; ground/SmartPost close gathers the unvoided, unclosed labels of those services shipped
 //   up to the close time into a manifest (none: note 0000); track answers a label's events (unknown: an error);
-// - registration gives a user credential, a subscription a meter number, version capture succeeds.
+// - registration gives a user credential, a subscription a meter number; version capture, postal code inquiry and image upload
+//   succeed; a location search finds one location near an address with a postal code; an address validates as BUSINESS when
+//   it names a company, else RESIDENTIAL.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -131,7 +133,16 @@ namespace Stubs.FedEx
                     case "SubscriptionRequest":
                         return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "MeterDetail", E(ns, "MeterNumber", (++next % 1000000000).ToString(CultureInfo.InvariantCulture))));
                     case "VersionCaptureRequest":
+                    case "PostalCodeInquiryRequest":
+                    case "UploadImagesRequest":
                         return Reply(ns, replyName, "SUCCESS", "0", "Success");
+                    case "SearchLocationsRequest":
+                        bool found = !string.IsNullOrEmpty(Value(Find(request, "Address"), "PostalCode"));
+                        return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "ResultsReturned", found ? "1" : "0"),
+                            found ? E(ns, "AddressToLocationRelationships", E(ns, "DistanceAndLocationDetails")) : null);
+                    case "AddressValidationRequest":
+                        return Reply(ns, replyName, "SUCCESS", "0", "Success", Find(request).Elements().Where(x => x.Name.LocalName == "AddressesToValidate").Select(x =>
+                            E(ns, "AddressResults", E(ns, "Classification", string.IsNullOrEmpty(Value(Find(x, "Contact"), "CompanyName")) ? "RESIDENTIAL" : "BUSINESS"))));
                     default:
                         throw new InvalidOperationException("Unknown operation " + name);
                 }

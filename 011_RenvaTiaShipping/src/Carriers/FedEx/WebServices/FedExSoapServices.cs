@@ -166,3 +166,76 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration
             (VersionCaptureReply) Invoke("versionCapture", new object[] { VersionCaptureRequest })[0];
     }
 }
+
+namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress
+{
+    [WebServiceBinding(Name = "LocationsServiceSoapBinding", Namespace = Ns)]
+    public class GlobalShipAddressService : FedExSoapService
+    {
+        private const string Ns = "http://fedex.com/ws/locs/v7";
+
+        public GlobalShipAddressService(ApiLogEntry logEntry) : base(logEntry)
+        {
+        }
+
+        [SoapDocumentMethod(Ns + "/searchLocations", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
+        [return: XmlElement("SearchLocationsReply", Namespace = Ns)]
+        public SearchLocationsReply searchLocations([XmlElement(Namespace = Ns)] SearchLocationsRequest SearchLocationsRequest) =>
+            (SearchLocationsReply) Invoke("searchLocations", new object[] { SearchLocationsRequest })[0];
+    }
+}
+
+namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.PackageMovement
+{
+    [WebServiceBinding(Name = "PackageMovementInformationServiceSoapBinding", Namespace = Ns)]
+    public class PackageMovementInformationService : FedExSoapService
+    {
+        private const string Ns = "http://fedex.com/ws/packagemovementinformationservice/v5";
+
+        public PackageMovementInformationService(ApiLogEntry logEntry) : base(logEntry)
+        {
+        }
+
+        [SoapDocumentMethod(Ns + "/postalCodeInquiry", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
+        [return: XmlElement("PostalCodeInquiryReply", Namespace = Ns)]
+        public PostalCodeInquiryReply postalCodeInquiry([XmlElement(Namespace = Ns)] PostalCodeInquiryRequest PostalCodeInquiryRequest) =>
+            (PostalCodeInquiryReply) Invoke("postalCodeInquiry", new object[] { PostalCodeInquiryRequest })[0];
+    }
+}
+
+namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.UploadDocument
+{
+    [WebServiceBinding(Name = "UploadDocumentServiceSoapBinding", Namespace = Ns)]
+    public class UploadDocumentService : FedExSoapService
+    {
+        private const string Ns = "http://fedex.com/ws/uploaddocument/v11";
+
+        public UploadDocumentService(ApiLogEntry logEntry) : base(logEntry)
+        {
+        }
+
+        [SoapDocumentMethod(Ns + "/uploadImages", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
+        [return: XmlElement("UploadImagesReply", Namespace = Ns)]
+        public UploadImagesReply uploadImages([XmlElement(Namespace = Ns)] UploadImagesRequest UploadImagesRequest) =>
+            (UploadImagesReply) Invoke("uploadImages", new object[] { UploadImagesRequest })[0];
+    }
+}
+
+namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.AddressValidation
+{
+    [WebServiceBinding(Name = "AddressValidationServiceSoapBinding", Namespace = Ns)]
+    public class AddressValidationService : FedExSoapService
+    {
+        private const string Ns = "http://fedex.com/ws/addressvalidation/v4";
+
+        public AddressValidationService(ApiLogEntry logEntry) : base(logEntry)
+        {
+            Url = global::RenvaTia.Properties.Settings.Default.RenvaTia_Shipping_Carriers_FedEx_WebServices_AddressValidation_AddressValidationService;
+        }
+
+        [SoapDocumentMethod(Ns + "/addressValidation", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
+        [return: XmlElement("AddressValidationReply", Namespace = Ns)]
+        public AddressValidationReply addressValidation([XmlElement(Namespace = Ns)] AddressValidationRequest AddressValidationRequest) =>
+            (AddressValidationReply) Invoke("addressValidation", new object[] { AddressValidationRequest })[0];
+    }
+}
