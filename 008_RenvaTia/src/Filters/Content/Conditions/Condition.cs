@@ -1,0 +1,33 @@
+using System;
+using RenvaTia.Filters.Content.SqlGeneration;
+
+namespace RenvaTia.Filters.Content.Conditions
+{
+    /// <summary>
+    /// Marks a condition class with the label the filter editor shows and the identifier it is stored under
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = false)]
+    public sealed class ContentFilterAttribute : Attribute
+    {
+        public ContentFilterAttribute(string label, string identifier)
+        {
+            Label = label;
+            Identifier = identifier;
+        }
+
+        public string Label { get; }
+
+        public string Identifier { get; }
+    }
+
+    /// <summary>
+    /// A condition of a filter: it generates the SQL that selects what matches it
+    /// </summary>
+    public abstract class Condition
+    {
+        /// <summary>
+        /// Generate the SQL for the condition
+        /// </summary>
+        public abstract string GenerateSql(SqlGenerationContext context);
+    }
+}
