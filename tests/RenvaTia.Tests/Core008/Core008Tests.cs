@@ -1,0 +1,98 @@
+using System;
+using System.Linq;
+using RenvaTia.Data.Model;
+using RenvaTia.Email;
+using RenvaTia.Email.Accounts;
+using RenvaTia.Filters.Content.Conditions;
+using RenvaTia.Filters.Content.SqlGeneration;
+using RenvaTia.Messaging.Messages;
+using RenvaTia.Users.Security;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Selteza.Shared.Messaging;
+using Xunit;
+
+namespace RenvaTia.Tests.Core008
+{
+    public class Core008Tests
+    {
+        // Users & permissions: every permission carries its level, and the entity-type ones resolve
+        // to the order or customer permission of the entity shown
+        [Fact]
+        public void PermissionsResolveLevelsAndEntityTypes()
+        {
+            foreach (PermissionType permission in Enum.GetValues(typeof(PermissionType)))
+            {
+                PermissionHelper.GetPermissionLevel(permission);
+            }
+
+            Assert.Equal(PermissionLevel.Store2, PermissionHelper.GetPermissionLevel(PermissionType.OrdersModify));
+            Assert.Equal(PermissionLevel.Global, PermissionHelper.GetPermissionLevel(PermissionType.ManageUsers));
+            Assert.Equal(PermissionLevel.Entity2, PermissionHelper.GetPermissionLevel(PermissionType.EntityTypeSendEmail));
+
+            Assert.Equal(PermissionType.CustomersSendEmail, PermissionHelper.GetEntityPermission(PermissionType.EntityTypeSendEmail, EntityType.CustomerEntity));
+            Assert.Equal(PermissionType.OrdersEditNotes, PermissionHelper.GetEntityPermission(PermissionType.EntityTypeEditNotes, EntityType.OrderEntity));
+            Assert.Throws<InvalidOperationException>(() => PermissionHelper.GetEntityPermission(PermissionType.OrdersModify, EntityType.OrderEntity));
+        }
+
+        // Outbound e-mail: failures that may clear up are retried, ones that would fail again are not
+        [Fact]
+        public void EmailFailuresAreRetriedOnlyWhenTheyMayClearUp()
+        {
+            Assert.True(new EmailException("down", ErrorCodes.ConnectionTimeout).RetryAllowed);
+            Assert.True(new EmailException("unknown").RetryAllowed);
+            Assert.False(new EmailException("bad", ErrorCodes.InvalidAddress).RetryAllowed);
+            Assert.False(new EmailException("big", ErrorCodes.AttachmentExceedsLimits).RetryAllowed);
+            Assert.Equal(ErrorCodes.h, new EmailLogonException("refused").ErrorNumber);
+            Assert.Equal(2, (int) ConnectionSecurity.StartTls);
+        }
+
+        // Messages travel on the bus as the shared IMessage: the body is the sender, and each has its own id
+        [Fact]
+        public void MessagesCarryTheirSenderAndOwnId()
+        {
+            object sender = new object();
+            IMessage first = new LongValueMessage(sender, 42);
+            IMessage second = new SenderMessage(sender);
+
+            Assert.Same(sender, first.Body);
+            Assert.Same(sender, second.Body);
+            Assert.NotEqual(first.MessageId, second.MessageId);
+            Assert.Equal(42, ((IIdentifiedMessage) first).MessageId);
+        }
+
+        sealed class TextCondition : BillShipAddressStringCondition
+        {
+            public override string GenerateSql(SqlGenerationContext context) =>
+                GenerateSql(context.Qualify(new EntityField2("BillCity", "x")), context.Qualify(new EntityField2("ShipCity", "x")), context);
+        }
+
+        sealed class CountCondition : NumericCondition<int>
+        {
+            public override string GenerateSql(SqlGenerationContext context) => GenerateSql("[Order].[Count]", context);
+        }
+
+        // Filter conditions: values go as parameters, LIKE wildcards in a value match themselves,
+        // bill/ship operators combine or compare the two columns, and a range holds either way round
+        [Fact]
+        public void ConditionsGenerateParameterisedSql()
+        {
+            var context = new SqlGenerationContext();
+            string sql = new TextCondition { Operator = StringOperator.Contains, TargetValue = "50%_off", AddressOperator = BillShipAddressOperator.ShipOrBill }.GenerateSql(context);
+
+            Assert.Equal("([].[ShipCity] LIKE @filterParam0 OR [].[BillCity] LIKE @filterParam1)", sql);
+            Assert.Equal("%50[%][_]off%", context.Parameters["@filterParam0"]);
+
+            context = new SqlGenerationContext();
+            sql = new TextCondition { Operator = StringOperator.IsInList, TargetValue = "a\r\nb\n", AddressOperator = BillShipAddressOperator.Bill }.GenerateSql(context);
+            Assert.EndsWith("IN (@filterParam0, @filterParam1)", sql);
+            Assert.Equal(new object[] { "a", "b" }, context.Parameters.Values.ToArray());
+
+            Assert.DoesNotContain("@", new TextCondition { TargetValue = "x", AddressOperator = BillShipAddressOperator.ShipBillNotEqual }.GenerateSql(new SqlGenerationContext()));
+
+            context = new SqlGenerationContext();
+            sql = new CountCondition { Operator = NumericOperator.NotBetween, Value1 = 9, Value2 = 3 }.GenerateSql(context);
+            Assert.Equal("[Order].[Count] NOT BETWEEN @filterParam0 AND @filterParam1", sql);
+            Assert.Equal(new object[] { 3, 9 }, context.Parameters.Values.ToArray());
+        }
+    }
+}
