@@ -12,11 +12,11 @@ namespace RenvaTia.Shipping
         /// <summary>
         /// Get the rating editor for the shipment
         /// </summary>
-        ApiResult<RateResult> GetRatingEditor(ShipmentEntity shipment);
+        Result2<RateResult> GetRatingEditor(ShipmentEntity shipment);
 
         /// <summary>
         /// Get the rating editor for the shipment and shipment type
         /// </summary>
-        ApiResult<RateResult> GetRatingEditorFor(ShipmentEntity shipment, ShipmentType2 shipmentType);
+        Result2<RateResult> GetRatingEditorFor(ShipmentEntity shipment, ShipmentType2 shipmentType);
     }
 }

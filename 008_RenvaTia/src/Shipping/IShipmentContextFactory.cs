@@ -11,11 +11,11 @@ namespace RenvaTia.Shipping
         /// <summary>
         /// Create the shipment context for the given ids and shipment type
         /// </summary>
-        AccountDataSource CreateShipmentContext(long accountId, long storeId, long originId, ShipmentTypeCode shipmentType);
+        AddressEntity CreateShipmentContext(long accountId, long storeId, long originId, ShipmentTypeCode shipmentType);
 
         /// <summary>
         /// Create the shipment context for the given shipment
         /// </summary>
-        AccountDataSource CreateShipmentContextFor(long accountId, ShipmentEntity shipment);
+        AddressEntity CreateShipmentContextFor(long accountId, ShipmentEntity shipment);
     }
 }

@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping
 
             if (shipment != null)
             {
-                ApiResult<RateResult> result = rates.Rates.Any() ?
+                Result2<RateResult> result = rates.Rates.Any() ?
                     ApiResultFactory.Success(rates) :
                     ApiResultFactory.Failure(ResourceLookup.GetString("", 9), rates);
 
@@ -61,7 +61,7 @@ namespace RenvaTia.Shipping
             {
                 reloadRequested = true;
 
-                ApiResult<RateResult> result = lifetimeScope.Resolve<RateCalculator>().GetRates(shipment);
+                Result2<RateResult> result = lifetimeScope.Resolve<RateCalculator>().GetRates(shipment);
                 e.Result = result.GetValue();
 
                 displayedShipment.BestRateEvents |= shipment.BestRateEvents;
@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping
             long shipmentID = shipment.ShipmentID;
             string error = null;
 
-            ApiResult<ICarrierShipmentAdapter> result = shipmentProcessor.ProcessShipment(shipmentID, GetActiveHost());
+            Result2<ICarrierShipmentAdapter> result = shipmentProcessor.ProcessShipment(shipmentID, GetActiveHost());
 
             if (result.IsSuccess())
             {

@@ -82,7 +82,7 @@ public interface ShipmentService
     /// <summary>
     /// Gets the carrier shipment adapter result for the given shipment's ID
     /// </summary>
-    Selteza.Shared.Utility.ApiResult<ICarrierShipmentAdapter> GetAdapterResult(long shipmentID, DialogHost dialogHost);
+    Selteza.Shared.Utility.Result2<ICarrierShipmentAdapter> GetAdapterResult(long shipmentID, DialogHost dialogHost);
 
     /// <summary>
     /// Does the shipment type require an account

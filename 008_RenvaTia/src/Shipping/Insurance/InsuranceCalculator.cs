@@ -210,7 +210,7 @@ namespace RenvaTia.Shipping.Insurance
                     WarehouseApiClient client = scope.Resolve<WarehouseApiClient>();
                     RestRequest request = new RestRequest("insurance-rules", Method.GET);
 
-                    ApiResult<IRestResponse> response = await client.br0(request, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "insureShip"))
+                    Result2<IRestResponse> response = await client.br0(request, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "insureShip"))
                         .ConfigureAwait(false);
 
                     if (response.d5() && response.a()?.Content != null && !StringUtility.o(response.a().Content))

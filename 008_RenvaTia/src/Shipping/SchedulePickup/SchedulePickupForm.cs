@@ -142,7 +142,7 @@ namespace RenvaTia.Shipping.SchedulePickup
                             scope.Resolve<ShippingSettingsManager2>().FetchReadOnly().DalvaVelApiKey;
                         try
                         {
-                            ApiResult<DeletePickup> response = scope.Resolve<IWarehouseCarrierRegistration>()
+                            Result2<DeletePickup> response = scope.Resolve<IWarehouseCarrierRegistration>()
                                 .DeletePickup(saveBatch.PickupId, dalvaVelApiKey).Result;
                             if (response.Success && response.Value.PickupId == saveBatch.PickupId)
                             {

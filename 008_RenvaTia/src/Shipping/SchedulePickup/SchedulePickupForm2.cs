@@ -413,7 +413,7 @@ namespace RenvaTia.Shipping.SchedulePickup
 
                 try
                 {
-                    ApiResult<Pickup> result = client.cv(request, apiKey).Result;
+                    Result2<Pickup> result = client.cv(request, apiKey).Result;
                     if (result.d5())
                     {
                         Pickup pickup = result.a();

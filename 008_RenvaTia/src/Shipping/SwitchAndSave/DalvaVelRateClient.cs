@@ -85,7 +85,7 @@ namespace RenvaTia.Shipping.SwitchAndSave
         /// <summary>
         /// Process a POST request
         /// </summary>
-        private async Task<ApiResult<T>> PostRequest<T>(Method method, object data, string logContext, ApiLogSource logSource, CancellationToken cancellationToken, string resource) where T : BaseDalvaVelResponse
+        private async Task<Result2<T>> PostRequest<T>(Method method, object data, string logContext, ApiLogSource logSource, CancellationToken cancellationToken, string resource) where T : BaseDalvaVelResponse
         {
             try
             {
@@ -138,7 +138,7 @@ namespace RenvaTia.Shipping.SwitchAndSave
 
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
-                    return ApiResult<T>.FromSuccess(responseResult);
+                    return Result2<T>.FromSuccess(responseResult);
                 }
 
                 string message = responseResult?.Errors?.FirstOrDefault()?.Message

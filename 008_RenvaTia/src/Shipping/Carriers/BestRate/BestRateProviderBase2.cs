@@ -473,7 +473,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
                 return;
             }
 
-            AccountDataSource.Copy(source, destination, originalSuffix);
+            AddressEntity.Copy(source, destination, originalSuffix);
         }
 
         /// <summary>

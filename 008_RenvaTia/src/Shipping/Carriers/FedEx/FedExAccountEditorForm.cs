@@ -71,7 +71,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 }
             }
 
-            fedexAccount.LoadEntity(new AccountDataSource(account, ""));
+            fedexAccount.LoadEntity(new AddressEntity(account, ""));
 
             if (account.Description != FedExAccountCache.BuildAccountSummary(account))
             {

@@ -106,7 +106,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             account.InitializeNullsToDefault();
 
-            accountSettingsControl.LoadAccount(new AccountDataSource(account, ""));
+            accountSettingsControl.LoadAccount(new AddressEntity(account, ""));
             addressControl.Initialize(account, new DalvaVelLabelResponse());
             account.PickupType = -1;
             accountNumber.Text = account.AccountNumber;
@@ -203,7 +203,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 account.SignatureRelease = "";
 
                 // Copy the contact information into the account
-                accountSettingsControl.SaveToEntity(new AccountDataSource(account, string.Empty));
+                accountSettingsControl.SaveToEntity(new AddressEntity(account, string.Empty));
 
                 // Remove dashes, spaces, etc.
                 account.Phone = new string(account.Phone.Where(char.IsDigit).ToArray());

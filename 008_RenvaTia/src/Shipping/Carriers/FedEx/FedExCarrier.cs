@@ -366,9 +366,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipment.FedEx.ImporterPhone = "";
 
             // Load the COD origin address, or clear it if it can't be loaded
-            if (!LoadOriginAddress(shipment, new AccountDataSource(shipment.FedEx, nameof(shipment.FedEx)), shipment.FedEx.CodOriginID))
+            if (!LoadOriginAddress(shipment, new AddressEntity(shipment.FedEx, nameof(shipment.FedEx)), shipment.FedEx.CodOriginID))
             {
-                AccountDataSource.Clear(shipment.FedEx, nameof(shipment.FedEx));
+                AddressEntity.Clear(shipment.FedEx, nameof(shipment.FedEx));
             }
 
             shipment.FedEx.IntlExportDetailType = (int) FedExIntlExportType.Standard;
@@ -549,7 +549,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             ValidateHoldDate(shipment);
 
-            if (!LoadOriginAddress(shipment, new AccountDataSource(shipment.FedEx, ""), shipment.FedEx.CodOriginID))
+            if (!LoadOriginAddress(shipment, new AddressEntity(shipment.FedEx, ""), shipment.FedEx.CodOriginID))
             {
                 shipment.FedEx.CodOriginID = (long) FedExCodOriginID.Store;
             }
@@ -698,7 +698,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override string ParseServiceDescription(string serviceDescription)
         {
-            ApiResult<int> result = ConnectionRunner.ParseDescription(serviceDescription);
+            Result2<int> result = ConnectionRunner.ParseDescription(serviceDescription);
             return result.Match(GetServiceTypeDescription, ex => "Your");
         }
 

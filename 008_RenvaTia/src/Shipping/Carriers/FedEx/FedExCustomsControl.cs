@@ -62,8 +62,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             base.LoadShipments(shipments, enableEditing);
 
-            brokerAddress.LoadEntities(LoadedShipments.Select(s => new AccountDataSource(s.FedEx, ResourceLookup.CreateTimeout("", 3))).ToList());
-            importerAddress.LoadEntities(LoadedShipments.Select(s => new AccountDataSource(s.FedEx, ResourceLookup.CreateTimeout("", 3))).ToList());
+            brokerAddress.LoadEntities(LoadedShipments.Select(s => new AddressEntity(s.FedEx, ResourceLookup.CreateTimeout("", 3))).ToList());
+            importerAddress.LoadEntities(LoadedShipments.Select(s => new AddressEntity(s.FedEx, ResourceLookup.CreateTimeout("", 3))).ToList());
 
             bool showAdmissibility = false;
 

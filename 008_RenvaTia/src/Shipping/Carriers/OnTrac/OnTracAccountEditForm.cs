@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Carriers.OnTrac
 			// Show what the auto-assigned default description would be instead
             this.description.PromptText = OnTracAccountRepository.GetAccountDisplayName(account);
 
-            AccountDataSource address = new AccountDataSource((IEntity2) account, "");
+            AddressEntity address = new AddressEntity((IEntity2) account, "");
 
             this.addressEditor.LoadEntity(address);
 		}

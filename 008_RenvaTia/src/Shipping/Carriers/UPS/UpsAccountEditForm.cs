@@ -135,7 +135,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 labelOptional.Visible = false;
             }
 
-            addressControl.LoadEntity(new AccountDataSource(upsAccount, ""));
+            addressControl.LoadEntity(new AddressEntity(upsAccount, ""));
 
             if (upsAccount.Description != UpsAccountFilters.GetDefaultDescription(upsAccount))
             {

@@ -247,7 +247,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             account.PromoStatus = 0;
             account.LocalRatingEnabled = false;
 
-            addressControl.ApplyFilter(new AccountDataSource(account, ""));
+            addressControl.ApplyFilter(new AddressEntity(account, ""));
 
             Pages.Remove(dalvaVelOptionsPage);
 
@@ -405,7 +405,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             string url = "";
 
-            AccountDataSource data = new AccountDataSource();
+            AddressEntity data = new AddressEntity();
             addressControl.ClearFilter(data);
 
             if (data.GetCountryCode() == "")
@@ -449,7 +449,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         private void OnStepNextAccountAddress(object sender, WizardMovingEventArgs e)
         {
-            addressControl.ClearFilter(new AccountDataSource(account, string.Empty));
+            addressControl.ClearFilter(new AddressEntity(account, string.Empty));
             account.AccountNumber = GetAccountNumber();
 
             if (!IsAccountNumberAllowed(account.AccountNumber) || !ValidateRequiredFields())

@@ -13,6 +13,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Gets the service options for the given shipment
         /// </summary>
-        ApiResult<List<ServiceRate>> GetServiceOptions(ShipmentEntity shipment);
+        Result2<List<ServiceRate>> GetServiceOptions(ShipmentEntity shipment);
     }
 }

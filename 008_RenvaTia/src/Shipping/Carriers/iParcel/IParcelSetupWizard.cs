@@ -122,7 +122,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             if (accountControl.HasSelection())
             {
                 // Save the account
-                AccountDataSource dataSource = new AccountDataSource(account, string.Empty);
+                AddressEntity dataSource = new AddressEntity(account, string.Empty);
                 accountControl.ClearFilter(dataSource);
 
                 account.Description = IParcelAccountCache.GetAccountDisplayName(account);

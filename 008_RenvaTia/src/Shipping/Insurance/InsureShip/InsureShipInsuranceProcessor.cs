@@ -60,7 +60,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
 		/// <summary>
 		///  Retrieve the claim id.
 		/// </summary>
-		public ApiResult<string> RequestClaimId(IShipmentEntity shipment)
+		public Result2<string> RequestClaimId(IShipmentEntity shipment)
 		{
 			return ValidateCanGetClaimInfo(shipment)
 				.Do(() => log.InfoFormat("Getting ClaimConfirmationNum for shipment {0}", shipment.ShipmentID))

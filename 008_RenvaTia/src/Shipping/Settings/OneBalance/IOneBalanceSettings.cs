@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Settings.OneBalance
         /// <summary>
         /// Get the account for the shipment type
         /// </summary>
-        ApiResult<IUspsAccountEntity> GetAccount(ShipmentTypeCode shipmentType);
+        Result2<IUspsAccountEntity> GetAccount(ShipmentTypeCode shipmentType);
 
         /// <summary>
         /// Is the balance enabled

@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Settings.Origin
     {
         ShipmentType2 shipmentType;
 
-        Dictionary<ShipmentEntity, AccountDataSource> personAdapters = new Dictionary<ShipmentEntity, AccountDataSource>();
+        Dictionary<ShipmentEntity, AddressEntity> personAdapters = new Dictionary<ShipmentEntity, AddressEntity>();
 
         private System.ComponentModel.IContainer components = null;
         private ShipmentTypeComboBox originSelector;
@@ -86,13 +86,13 @@ namespace RenvaTia.Shipping.Settings.Origin
         /// </summary>
         public void SetShipments(IEnumerable<ShipmentEntity> shipments)
         {
-            SetShipmentOrigins(shipments, (shipment => new AccountDataSource(shipment, "")));
+            SetShipmentOrigins(shipments, (shipment => new AddressEntity(shipment, "")));
         }
 
         /// <summary>
         /// Load the UI with the specified entities
         /// </summary>
-        public void SetShipmentOrigins(IEnumerable<ShipmentEntity> shipments, Func<ShipmentEntity, AccountDataSource> adapterFactory)
+        public void SetShipmentOrigins(IEnumerable<ShipmentEntity> shipments, Func<ShipmentEntity, AddressEntity> adapterFactory)
         {
             // Loading shipment, so don't propagate fields back to the shipment until we're done
             originSelector.SelectedIndexChanged -= new EventHandler(OnChangeOriginType);
@@ -110,7 +110,7 @@ namespace RenvaTia.Shipping.Settings.Origin
 
             using (new ControlUpdateScope())
             {
-                foreach (AccountDataSource person in personAdapters.Values)
+                foreach (AddressEntity person in personAdapters.Values)
                 {
                     BindingHelper.ValueMemberSet(originSelector, person.OriginID);
                 }
@@ -131,7 +131,7 @@ namespace RenvaTia.Shipping.Settings.Origin
         /// </summary>
         public void ApplyOriginChanges()
         {
-            foreach (AccountDataSource person in personAdapters.Values)
+            foreach (AddressEntity person in personAdapters.Values)
             {
                 BindingHelper.ValueMemberGet(originSelector, value => person.OriginID = (long) value);
             }
@@ -152,15 +152,15 @@ namespace RenvaTia.Shipping.Settings.Origin
         /// </summary>
         void OnChangeOriginType(object sender, EventArgs e)
         {
-            var people = new List<AccountDataSource>();
+            var people = new List<AddressEntity>();
 
             foreach (var kvp in personAdapters)
             {
                 ShipmentEntity shipment = kvp.Key;
-                AccountDataSource person = kvp.Value;
+                AddressEntity person = kvp.Value;
 
-                AccountDataSource tempAdapter = new AccountDataSource();
-                AccountDataSource.Copy(person, tempAdapter);
+                AddressEntity tempAdapter = new AddressEntity();
+                AddressEntity.Copy(person, tempAdapter);
 
                 personEditor.SaveToPerson(tempAdapter);
                 long unsafeOriginId = person.OriginID;

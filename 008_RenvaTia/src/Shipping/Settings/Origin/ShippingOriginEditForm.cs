@@ -56,7 +56,7 @@ namespace RenvaTia.Shipping.Settings.Origin
 
             originDescriptionEdit.PromptText = DefaultDescription(origin);
 
-            addressEditor.LoadPerson(new AccountDataSource(origin, ""));
+            addressEditor.LoadPerson(new AddressEntity(origin, ""));
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace RenvaTia.Shipping.Settings.Origin
         {
             const int columnDescriptionSeperatorLength = 17;
 
-            StringBuilder sb = new StringBuilder(new PersonName2(new AccountDataSource(origin, "")).FullName);
+            StringBuilder sb = new StringBuilder(new PersonName2(new AddressEntity(origin, "")).FullName);
 
             if (origin.Street1.Length > 0)
             {

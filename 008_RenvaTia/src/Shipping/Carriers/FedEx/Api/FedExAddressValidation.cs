@@ -175,7 +175,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
             {
                 new WebServices.AddressValidation.AddressToValidate
                 {
-                    Address = GetAddress(new AccountDataSource(shipment, string.Empty)),
+                    Address = GetAddress(new AddressEntity(shipment, string.Empty)),
                     Contact = new WebServices.AddressValidation.Contact
                     {
                         CompanyName = shipment.ShipCompany.Length > 0 ? shipment.ShipCompany : null,
@@ -224,7 +224,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Create an address to validate request
         /// </summary>
-        private static WebServices.AddressValidation.Address GetAddress(AccountDataSource adapter)
+        private static WebServices.AddressValidation.Address GetAddress(AddressEntity adapter)
         {
             WebServices.AddressValidation.Address fedexAddress = new WebServices.AddressValidation.Address();
 

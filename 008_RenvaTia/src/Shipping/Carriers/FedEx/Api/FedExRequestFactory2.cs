@@ -55,7 +55,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Extract the shipper contact info from the given address
         /// </summary>
-        public static TNativeContact CreateContact<TNativeContact>(AccountDataSource person) where TNativeContact : new()
+        public static TNativeContact CreateContact<TNativeContact>(AddressEntity person) where TNativeContact : new()
         {
             TNativeContact contact = new TNativeContact();
 
@@ -71,7 +71,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Extract the shipper or recipient info from the given address
         /// </summary>
-        public static TNativeParty CreateContactWithAddress<TNativeParty>(AccountDataSource person) where TNativeParty : new()
+        public static TNativeParty CreateContactWithAddress<TNativeParty>(AddressEntity person) where TNativeParty : new()
         {
             TNativeParty party = new TNativeParty();
 
@@ -91,7 +91,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Extract the address info from the given address
         /// </summary>
-        public static TNativeAddress CreateAddress<TNativeAddress>(AccountDataSource person) where TNativeAddress : new()
+        public static TNativeAddress CreateAddress<TNativeAddress>(AddressEntity person) where TNativeAddress : new()
         {
             TNativeAddress address = new TNativeAddress();
 

@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Processes the shipment.
         /// </summary>
-        public virtual TelemetryTracker<ApiResult<ProcessShipmentReply>> ProcessShipment(ProcessShipmentRequest shipmentRequest)
+        public virtual TelemetryTracker<Result2<ProcessShipmentReply>> ProcessShipment(ProcessShipmentRequest shipmentRequest)
         {
             using (ShipService shipService = new ShipService(new ApiLogEntry(ApiLogSource.FedEx, string.Empty)))
             {
@@ -61,10 +61,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Process the shipment using the given ShipService instance
         /// </summary>
-        protected TelemetryTracker<ApiResult<ProcessShipmentReply>> ProcessShipmentCore(ProcessShipmentRequest shipmentRequest,
+        protected TelemetryTracker<Result2<ProcessShipmentReply>> ProcessShipmentCore(ProcessShipmentRequest shipmentRequest,
             ShipService shipService)
         {
-            TelemetryTracker<ApiResult<ProcessShipmentReply>> result = new TelemetryTracker<ApiResult<ProcessShipmentReply>>(string.Empty);
+            TelemetryTracker<Result2<ProcessShipmentReply>> result = new TelemetryTracker<Result2<ProcessShipmentReply>>(string.Empty);
 
             try
             {
@@ -163,7 +163,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Gets info on nearby SmartPost hubs
         /// </summary>
-        public ApiResult<SearchLocationsReply> SearchLocations(SearchLocationsRequest request)
+        public Result2<SearchLocationsReply> SearchLocations(SearchLocationsRequest request)
         {
             try
             {
@@ -175,16 +175,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
                     reply = fedexService.searchLocations(request);
                 }
 
-                return ApiResult<SearchLocationsReply>.FromSuccess(reply);
+                return Result2<SearchLocationsReply>.FromSuccess(reply);
             }
             catch (SoapException soapException)
             {
-                return ApiResult<SearchLocationsReply>.FromError(new FedExSoapCarrierException(soapException));
+                return Result2<SearchLocationsReply>.FromError(new FedExSoapCarrierException(soapException));
             }
             catch (Exception ex)
             {
                 Exception wrappedException = NetworkErrorClassifier.TranslateWebException(ex, typeof(CarrierException));
-                return ApiResult<SearchLocationsReply>.FromError(wrappedException);
+                return Result2<SearchLocationsReply>.FromError(wrappedException);
             }
         }
 

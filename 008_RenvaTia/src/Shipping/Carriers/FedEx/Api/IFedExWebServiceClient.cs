@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Processes a ShipmentRequest.
         /// </summary>
-        TelemetryTracker<ApiResult<ProcessShipmentReply>> ProcessShipment(ProcessShipmentRequest request);
+        TelemetryTracker<Result2<ProcessShipmentReply>> ProcessShipment(ProcessShipmentRequest request);
 
         /// <summary>
         /// Get the version of services supported by the server
@@ -57,7 +57,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// services offered. Searches can be done against specific location IDs or 
         /// geographic areas.
         /// </summary>
-        ApiResult<SearchLocationsReply> SearchLocations(WebServices.GlobalShipAddress.SearchLocationsRequest request);
+        Result2<SearchLocationsReply> SearchLocations(WebServices.GlobalShipAddress.SearchLocationsRequest request);
 
         /// <summary>
         /// Performs close operations on a ground carrier.

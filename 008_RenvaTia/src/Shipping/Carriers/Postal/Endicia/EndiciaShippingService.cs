@@ -661,8 +661,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private static void ApplyPostalCodes(ShipmentEntity shipment, EndiciaAccountEntity account, PostageRatesRequest request)
         {
-            AccountDataSource originPerson = new AccountDataSource(shipment, "Origin");
-            AccountDataSource shipPerson = new AccountDataSource(shipment, "Ship");
+            AddressEntity originPerson = new AddressEntity(shipment, "Origin");
+            AddressEntity shipPerson = new AddressEntity(shipment, "Ship");
 
             if (!string.IsNullOrWhiteSpace(account.MailingPostalCode) && !shipment.ReturnShipment)
             {
@@ -822,8 +822,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private static void ApplyPostalCodes(ShipmentEntity shipment, EndiciaAccountEntity account, PostageRateRequest request)
         {
-            AccountDataSource originPerson = new AccountDataSource(shipment, "Origin");
-            AccountDataSource shipPerson = new AccountDataSource(shipment, "Ship");
+            AddressEntity originPerson = new AddressEntity(shipment, "Origin");
+            AddressEntity shipPerson = new AddressEntity(shipment, "Ship");
 
             request.FromPostalCode = !string.IsNullOrWhiteSpace(account.MailingPostalCode) ? account.MailingPostalCode : originPerson.PostalCode;
             request.ToPostalCode = shipPerson.PostalCode5;
@@ -1470,8 +1470,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private void ApplyShippingAddressData(ShipmentEntity shipment, LabelRequest request, EndiciaAccountEntity account)
         {
-            AccountDataSource originPerson = new AccountDataSource(shipment, "Origin");
-            AccountDataSource shipPerson = new AccountDataSource(shipment, "Ship");
+            AddressEntity originPerson = new AddressEntity(shipment, "Origin");
+            AddressEntity shipPerson = new AddressEntity(shipment, "Ship");
 
             ApplyAddressData(shipment, request, originPerson, account);
             ApplyLabelSpecificData(shipment, request, originPerson, shipPerson);
@@ -1480,7 +1480,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Apply the recipient address data
         /// </summary>
-        private static void ApplyLabelSpecificData(ShipmentEntity shipment, LabelRequest request, AccountDataSource originPerson, AccountDataSource shipPerson)
+        private static void ApplyLabelSpecificData(ShipmentEntity shipment, LabelRequest request, AddressEntity originPerson, AddressEntity shipPerson)
         {
             PostalServiceType serviceType = (PostalServiceType) shipment.Postal.Service;
 
@@ -1511,7 +1511,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Apply the origin address data.
         /// </summary>
-        private void ApplyAddressData(ShipmentEntity shipment, LabelRequest request, AccountDataSource originPerson, EndiciaAccountEntity account)
+        private void ApplyAddressData(ShipmentEntity shipment, LabelRequest request, AddressEntity originPerson, EndiciaAccountEntity account)
         {
             request.FromName = new PersonName2(originPerson).FullName;
             request.FromCompany = originPerson.Company;
@@ -1814,7 +1814,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Sign up a new Endicia account
         /// </summary>
-        public void SignUpAccount(EndiciaAccountEntity account, AccountType2 accountType, AccountDataSource personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
+        public void SignUpAccount(EndiciaAccountEntity account, AccountType2 accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
         {
             try
             {
@@ -1842,12 +1842,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Save the newly signed up account
         /// </summary>
-        private void SaveSignedUpAccount(EndiciaAccountEntity account, AccountType2 accountType, AccountDataSource personAdapter, AccountSignUpSource accountSignup, UserSignUpResponse response)
+        private void SaveSignedUpAccount(EndiciaAccountEntity account, AccountType2 accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, UserSignUpResponse response)
         {
             long confirmationNumber = response.ConfirmationNumber;
             ValidateEndiciaInformation(response, confirmationNumber);
 
-            AccountDataSource.Copy(personAdapter, new AccountDataSource(account, ""));
+            AddressEntity.Copy(personAdapter, new AddressEntity(account, ""));
             account.MailingPostalCode = account.PostalCode;
 
             accountSignup.ApplyTo(account);
@@ -1889,7 +1889,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Create the information needed for Endicia account signup
         /// </summary>
-        private UserSignUpRequest CreateUserSignupRequest(AccountType2 accountType, AccountDataSource personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
+        private UserSignUpRequest CreateUserSignupRequest(AccountType2 accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
         {
             UserSignUpRequest request = new UserSignUpRequest()
             {

@@ -89,7 +89,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             }
             this.textDescription.PromptText = UspsAccountRepository.GetAccountAddressSummary(account);
 
-            attachedDropdown.LoadEntity(new AccountDataSource(account, string.Empty));
+            attachedDropdown.LoadEntity(new AddressEntity(account, string.Empty));
 
             textPostalCode.Text = account.MailingPostalCode;
         }

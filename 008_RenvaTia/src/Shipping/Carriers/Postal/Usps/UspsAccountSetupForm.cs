@@ -165,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// The account whose address is shown in the wizard
         /// </summary>
-        public AccountDataSource CurrentAccount { get; set; }
+        public AddressEntity CurrentAccount { get; set; }
 
         /// <summary>
         /// The USPS account being created by the wizard
@@ -287,7 +287,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             UspsAccount.InitializeNullsToDefault();
 
             // Initialize the address controls
-            personControl.ApplyFilter(new AccountDataSource(UspsAccount, string.Empty));
+            personControl.ApplyFilter(new AddressEntity(UspsAccount, string.Empty));
         }
 
         /// <summary>
@@ -367,7 +367,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         {
             const int index = 17;
 
-            AccountDataSource person = new AccountDataSource(UspsAccount, string.Empty);
+            AddressEntity person = new AddressEntity(UspsAccount, string.Empty);
             personControl.ClearFilter(person);
 
             if (UspsAccount.CountryCode != "US")
@@ -1315,11 +1315,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private void UpdateBillingInformation(UspsLicenseRegistrationRequest request)
         {
-            AccountDataSource address = request.ToBusinessAddress() ?? request.BillingAddress;
+            AddressEntity address = request.ToBusinessAddress() ?? request.BillingAddress;
             address.ParsedName = PersonName2.Parse(request.CardNumber);
 
-            AccountDataSource accountAddress = new AccountDataSource(UspsAccount, string.Empty);
-            AccountDataSource.Copy(address, accountAddress);
+            AddressEntity accountAddress = new AddressEntity(UspsAccount, string.Empty);
+            AddressEntity.Copy(address, accountAddress);
 
             UspsAccount.Description = UspsAccountRepository.GetAccountAddressSummary(UspsAccount);
             UspsAccount.PendingInitialAccount = (int) AccountSetupMode.Existing;
@@ -1347,7 +1347,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                AccountDataSource billingAddress = new AccountDataSource();
+                AddressEntity billingAddress = new AddressEntity();
                 billingAddressControl.ClearFilter(billingAddress);
 
                 if (string.IsNullOrWhiteSpace(billingAddress.Company) && string.IsNullOrWhiteSpace(billingAddress.GetFullName()))

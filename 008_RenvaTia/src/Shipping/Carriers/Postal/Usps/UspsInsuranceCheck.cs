@@ -65,13 +65,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Translate stamps service types to PostalServiceTypes
         /// </summary>
-        public static Selteza.Shared.Utility.ApiResult<PostalServiceType> ToPostalServiceResult(RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.ServiceType serviceType)
+        public static Selteza.Shared.Utility.Result2<PostalServiceType> ToPostalServiceResult(RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.ServiceType serviceType)
         {
             if (CarrierSpecificAdapters.ContainsKey(serviceType))
             {
-                return Selteza.Shared.Utility.ApiResult<PostalServiceType>.m(CarrierSpecificAdapters[serviceType]);
+                return Selteza.Shared.Utility.Result2<PostalServiceType>.m(CarrierSpecificAdapters[serviceType]);
             }
-            return Selteza.Shared.Utility.ApiResult<PostalServiceType>.n(new InvalidOperationException($"Unhandled ServiceType value: {serviceType}"));
+            return Selteza.Shared.Utility.Result2<PostalServiceType>.n(new InvalidOperationException($"Unhandled ServiceType value: {serviceType}"));
         }
 
         /// <summary>

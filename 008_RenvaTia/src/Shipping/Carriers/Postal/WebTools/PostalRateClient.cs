@@ -70,8 +70,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                 }
 
                 DimensionsValues dimensionsAdapter = new DimensionsValues(shipment.Postal);
-                AccountDataSource fromAdapter = new AccountDataSource(shipment, "Ship");
-                AccountDataSource toAdapter = new AccountDataSource(shipment, "Ship");
+                AddressEntity fromAdapter = new AddressEntity(shipment, "Ship");
+                AddressEntity toAdapter = new AddressEntity(shipment, "Ship");
 
                 if (PostalCarrierSupport.IsReturnShipment(shipment.ShipPerson))
                 {

@@ -105,8 +105,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         private static void WriteTelexV2Request(XmlTextWriter writer, PostalShipmentEntity shipment)
         {
             ShipmentEntity sourceShipment = shipment.Shipment;
-            AccountDataSource fromPerson = new AccountDataSource(sourceShipment, "Origin");
-            AccountDataSource toPerson = new AccountDataSource(sourceShipment, "Ship");
+            AddressEntity fromPerson = new AddressEntity(sourceShipment, "Origin");
+            AddressEntity toPerson = new AddressEntity(sourceShipment, "Ship");
 
             writer.WriteStartElement("TelexV2RequestNet");
             writer.WriteAttributeString("CertifiedRate", PostalWebToolsSettings.GetCertifiedRate());
@@ -188,8 +188,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         {
             ShipmentEntity sourceShipment = shipment.Shipment;
             
-            AccountDataSource fromPerson = new AccountDataSource(sourceShipment, "Origin");
-            AccountDataSource toPerson = new AccountDataSource(sourceShipment, "Ship");
+            AddressEntity fromPerson = new AddressEntity(sourceShipment, "Origin");
+            AddressEntity toPerson = new AddressEntity(sourceShipment, "Ship");
 
             // Make sure to set the first string in the start element
             if (shipment.Confirmation == (int) PostalConfirmationType.Delivery)
@@ -248,8 +248,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         private static void WriteIntlRequest(XmlTextWriter writer, PostalShipmentEntity shipment)
         {
             ShipmentEntity sourceShipment = shipment.Shipment;
-            AccountDataSource fromPerson = new AccountDataSource(sourceShipment, "Origin");
-            AccountDataSource toPerson = new AccountDataSource(sourceShipment, "Ship");
+            AddressEntity fromPerson = new AddressEntity(sourceShipment, "Origin");
+            AddressEntity toPerson = new AddressEntity(sourceShipment, "Ship");
             
             writer.WriteStartElement(GetIntlXmlStart(shipment) + "Request");
             writer.WriteAttributeString("CertifiedRate", PostalWebToolsSettings.GetCertifiedRate());

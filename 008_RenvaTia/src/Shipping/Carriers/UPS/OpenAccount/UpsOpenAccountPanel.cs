@@ -48,11 +48,11 @@ namespace RenvaTia.Shipping.Carriers.UPS.OpenAccount
             }
 
             // Save the entered address to the person
-            AccountDataSource person = new AccountDataSource();
+            AddressEntity person = new AddressEntity();
             this.addressControl.ClearFilter(person);
 
             // Now get the adapter to save it to the ups account
-            AccountDataSource.Copy(person, new AccountDataSource(account, ""));
+            AddressEntity.Copy(person, new AddressEntity(account, ""));
             
             // We only support US accounts
             if (account.CountryCode != "US")

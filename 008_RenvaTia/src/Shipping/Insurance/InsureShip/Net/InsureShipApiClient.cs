@@ -49,7 +49,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net
         /// <summary>
         /// Performs the HTTP POST
         /// </summary>
-        public ApiResult<TResponse> SendRequest<TResponse>(string action, IStoreEntity store, Dictionary<string, string> postData)
+        public Result2<TResponse> SendRequest<TResponse>(string action, IStoreEntity store, Dictionary<string, string> postData)
         {
             ValidateConfiguration();
 
@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net
                     TrackMetrics(response.HttpWebResponse, (object)responseContainer as InsureShipNewPolicyResponse);
                 }
 
-                return ApiResult<TResponse>.FromSuccess(responseContainer);
+                return Result2<TResponse>.FromSuccess(responseContainer);
             }
             catch (WebException webEx)
             {
@@ -88,15 +88,15 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net
                 HttpWebResponse webResponse = webEx.Response as HttpWebResponse;
                 string responseBody = ReadResponseBody(webResponse);
                 LogResponse(logEntry, webResponse, responseBody);
-                return ApiResult<TResponse>.FromError(webEx);
+                return Result2<TResponse>.FromError(webEx);
             }
             catch (ArgumentNullException argumentException)
             {
-                return ApiResult<TResponse>.FromError(argumentException);
+                return Result2<TResponse>.FromError(argumentException);
             }
             catch (JsonException jsonException)
             {
-                return ApiResult<TResponse>.FromError(jsonException);
+                return Result2<TResponse>.FromError(jsonException);
             }
         }
 

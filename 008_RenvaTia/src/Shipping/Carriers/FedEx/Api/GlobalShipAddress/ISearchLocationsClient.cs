@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress
         /// <summary>
         /// Look up the locations for the shipment
         /// </summary>
-        ApiResult<ILocationSearchResult> LookupLocations(IShipmentEntity shipment);
+        Result2<ILocationSearchResult> LookupLocations(IShipmentEntity shipment);
     }
 
     /// <summary>
@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress
         /// <summary>
         /// Prepares a Search Locations request
         /// </summary>
-        ApiResult<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment,
+        Result2<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment,
             SearchLocationsRequest request);
     }
     /// <summary>
@@ -36,6 +36,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress
         /// <summary>
         /// Get the Distance and Location detail
         /// </summary>
-        ApiResult<DistanceAndLocationDetail[]> GetLocations();
+        Result2<DistanceAndLocationDetail[]> GetLocations();
     }
 }

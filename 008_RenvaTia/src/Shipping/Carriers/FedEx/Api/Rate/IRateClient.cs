@@ -13,12 +13,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
         /// <summary>
         /// Gets the rates for the specified shipment
         /// </summary>
-        ApiResult<IFedExRateResult> GetRates(IShipmentEntity shipment);
+        Result2<IFedExRateResult> GetRates(IShipmentEntity shipment);
 
         /// <summary>
         /// Gets the rates for the specified shipment using the given options
         /// </summary>
-        ApiResult<IFedExRateResult> GetRatesWithOptions(IShipmentEntity shipment, FedExRateRequestOptions requestOptions);
+        Result2<IFedExRateResult> GetRatesWithOptions(IShipmentEntity shipment, FedExRateRequestOptions requestOptions);
     }
 
     /// <summary>
@@ -46,6 +46,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
         /// <summary>
         /// Reply
         /// </summary>
-        ApiResult<RateReply> GetReply();
+        Result2<RateReply> GetReply();
     }
 }

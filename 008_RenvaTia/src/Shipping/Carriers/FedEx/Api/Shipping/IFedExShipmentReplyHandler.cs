@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping
         /// <summary>
         /// Update the shipment from the reply of a processed shipment
         /// </summary>
-        ApiResult<ShipmentEntity> UpdateShipment(ProcessShipmentReply reply, ProcessShipmentRequest request,
+        Result2<ShipmentEntity> UpdateShipment(ProcessShipmentReply reply, ProcessShipmentRequest request,
             ShipmentEntity shipmentEntity);
     }
 }

@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping
         /// <summary>
         /// Prepares a processShipmentRequest for the specified shipment
         /// </summary>
-        ApiResult<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest baseProcessRequest, int packageIndex);
+        Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest baseProcessRequest, int packageIndex);
 
         /// <summary>
         /// Determines if this builder can process the package of the specified shipment

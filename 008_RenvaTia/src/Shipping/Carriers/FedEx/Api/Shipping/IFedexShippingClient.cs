@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping
         /// <summary>
         /// Gets the packages of the specified shipment
         /// </summary>
-        TelemetryTracker<ApiResult<IFedExShipmentPackage>> GetPackages(ShipmentEntity shipmentEntity, int packageIndex);
+        TelemetryTracker<Result2<IFedExShipmentPackage>> GetPackages(ShipmentEntity shipmentEntity, int packageIndex);
     }
 
     /// <summary>
@@ -29,6 +29,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping
         /// <summary>
         /// Process the next package
         /// </summary>
-        ApiResult<IFedExShipmentPackage> ProcessNext(ProcessShipmentRequest request);
+        Result2<IFedExShipmentPackage> ProcessNext(ProcessShipmentRequest request);
     }
 }

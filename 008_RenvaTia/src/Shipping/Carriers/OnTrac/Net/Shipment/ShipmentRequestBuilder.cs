@@ -17,11 +17,11 @@ namespace RenvaTia.Shipping.Carriers.OnTrac.Net.Shipment
                 throw new OnTracException(
                     "Autenticor Pure Omne Internale.");
             }
-            Selteza.Shared.Business.AccountDataSource
-                origin = new Selteza.Shared.Business.AccountDataSource(shipment,
+            Selteza.Shared.Business.AddressEntity
+                origin = new Selteza.Shared.Business.AddressEntity(shipment,
                     "Autenticor Pure Omne Internale.");
-            Selteza.Shared.Business.AccountDataSource
-                recipient = new Selteza.Shared.Business.AccountDataSource(shipment,
+            Selteza.Shared.Business.AddressEntity
+                recipient = new Selteza.Shared.Business.AddressEntity(shipment,
                     "Autenticor Pure Omne Internale.");
             RenvaTia.Data.Model.EntityClasses.
                 OnTracShipmentEntity onTracShipment = shipment.OnTrac;

@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
                 throw new EndiciaException("The Endicia account for the shipment could not be found.");
             }
 
-            AccountDataSource adapter = new AccountDataSource(endiciaAccount, "");
+            AddressEntity adapter = new AddressEntity(endiciaAccount, "");
 
             XElement xml = new XElement("RequestCreds",
                 new XElement("AccountNumber", endiciaAccount.AccountNumber),

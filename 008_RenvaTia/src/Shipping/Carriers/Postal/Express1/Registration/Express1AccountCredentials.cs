@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// <summary>
         /// Contact info for registering account
         /// </summary>
-        private AccountDataSource contact;
+        private AddressEntity contact;
 
         /// <summary>
         /// Type of shipment associated with account
@@ -168,7 +168,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// <summary>
         /// Gets the user setting the registration values
         /// </summary>
-        public AccountDataSource GetContact()
+        public AddressEntity GetContact()
         {
             return contact;
         }
@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// <summary>
         /// Sets the user setting the registration values
         /// </summary>
-        public void SetContact(AccountDataSource value)
+        public void SetContact(AddressEntity value)
         {
             contact = value;
         }

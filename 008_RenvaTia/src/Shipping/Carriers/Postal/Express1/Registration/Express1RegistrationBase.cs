@@ -173,7 +173,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// <summary>
         /// Gets the address info.
         /// </summary>
-        private static AddressInfo GetAddressInfo(AccountDataSource personAddress)
+        private static AddressInfo GetAddressInfo(AddressEntity personAddress)
         {
             return new AddressInfo { Address1 = personAddress.Street1, Address2 = personAddress.Street2, City = personAddress.City, PostalCode = personAddress.PostalCode, State = personAddress.StateProvCode };
         }

@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
     public partial class Express1RegistrationWizard : WizardForm, ISettingsForm, IForm
     {
         bool registered;
-        AccountDataSource currentAddress;
+        AddressEntity currentAddress;
         readonly PostalProfileControl express1WebClientForm;
         readonly PostalAccountControl shippingOriginForm;
         readonly IRegistrationView originController;
@@ -115,7 +115,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// <summary>
         /// Gets the address the wizard starts with
         /// </summary>
-        public AccountDataSource GetCurrentAddress()
+        public AddressEntity GetCurrentAddress()
         {
             return currentAddress;
         }
@@ -123,7 +123,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// <summary>
         /// Sets the address the wizard starts with
         /// </summary>
-        public void SetCurrentAddress(AccountDataSource value)
+        public void SetCurrentAddress(AddressEntity value)
         {
             currentAddress = value;
         }
@@ -233,7 +233,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// </summary>
         private void OnBillingAddressNext(object sender, WizardMovingEventArgs e)
         {
-            registration.BillingAddress = new AccountDataSource();
+            registration.BillingAddress = new AddressEntity();
             chkBilling.ClearFilter(registration.BillingAddress);
 
             if (registration.BillingAddress.CountryCode != "US")
@@ -304,7 +304,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// </summary>
         private PaymentDetails2 CreateCreditCardInfo()
         {
-            AccountDataSource address = new AccountDataSource();
+            AddressEntity address = new AddressEntity();
             cardAddress.ClearFilter(address);
 
             PaymentDetails2 payment = new PaymentDetails2(Express1Settings2.CreditCard);

@@ -67,11 +67,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
 			log.Info("Updated Express1Settings");
 		}
 
-		public AccountDataSource GetSingleExpress1Account()
+		public AddressEntity GetSingleExpress1Account()
 		{
 			var accounts = UspsAccountRepository.GetAccounts(UspsResellerType.None);
 
-			return accounts.Count != 1 ? null : new AccountDataSource(accounts.Single(), "");
+			return accounts.Count != 1 ? null : new AddressEntity(accounts.Single(), "");
 		}
 	}
 }

@@ -103,11 +103,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
         /// <summary>
         /// Address to use for registration
         /// </summary>
-        public AccountDataSource Address
+        public AddressEntity Address
         {
             get
             {
-                AccountDataSource personAddress = new AccountDataSource();
+                AddressEntity personAddress = new AddressEntity();
                 addressControl.ClearFilter(personAddress);
                 return personAddress;
             }

@@ -84,7 +84,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         /// <summary>
         /// Get the rates for the specified shipment
         /// </summary>
-        public ApiResult<List<ServiceRate>> GetRates(ShipmentEntity shipment)
+        public Result2<List<ServiceRate>> GetRates(ShipmentEntity shipment)
         {
             ConfigureEnvironment();
 
@@ -221,16 +221,16 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
             writer.WriteStartElement("Shipment");
             writer.WriteStartElement("Shipper");
             writer.WriteElementString("ShipperNumber", account.AccountNumber);
-            UpsRequestWriter.WriteAddress(writer, new AccountDataSource(shipment, "Origin"));
+            UpsRequestWriter.WriteAddress(writer, new AddressEntity(shipment, "Origin"));
             writer.WriteEndElement();
 
             // Switch addresses if need be
-            AccountDataSource recipient = new AccountDataSource(shipment, "Ship");
-            AccountDataSource actualRecipient = new AccountDataSource(shipment, "Ship");
+            AddressEntity recipient = new AddressEntity(shipment, "Ship");
+            AddressEntity actualRecipient = new AddressEntity(shipment, "Ship");
 
             if (shipment.ReturnShipment)
             {
-                AccountDataSource temp = recipient;
+                AddressEntity temp = recipient;
                 recipient = actualRecipient;
                 actualRecipient = temp;
             }

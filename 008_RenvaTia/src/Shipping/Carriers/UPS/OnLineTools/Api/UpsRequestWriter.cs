@@ -129,7 +129,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         /// <summary>
         /// Write out the address element
         /// </summary>
-        public static void WriteAddress(this XmlTextWriter writer, AccountDataSource person)
+        public static void WriteAddress(this XmlTextWriter writer, AddressEntity person)
         {
             writer.WriteAddressElements(person, null);
         }
@@ -137,7 +137,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         /// <summary>
         /// Write out the address element
         /// </summary>
-        public static void WriteAddressElements(this XmlTextWriter writer, AccountDataSource person, string elementToWrite)
+        public static void WriteAddressElements(this XmlTextWriter writer, AddressEntity person, string elementToWrite)
         {
             writer.WriteStartElement("From");
 

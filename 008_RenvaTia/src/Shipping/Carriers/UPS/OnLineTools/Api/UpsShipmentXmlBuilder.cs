@@ -148,8 +148,8 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
                 }
             }
 
-            AccountDataSource sp = new AccountDataSource(shipment, "ShipFrom");
-            AccountDataSource legacyShipFrom = new AccountDataSource(shipment, "OriginAddress");
+            AddressEntity sp = new AddressEntity(shipment, "ShipFrom");
+            AddressEntity legacyShipFrom = new AddressEntity(shipment, "OriginAddress");
 
             // Shipper element
             writer.WriteStartElement("Shipper");
@@ -167,7 +167,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
             // shipper and shipper becomes the recipient)
             if (shipment.ReturnShipment && !isGroundSaver)
             {
-                AccountDataSource temp = sp;
+                AddressEntity temp = sp;
                 sp = legacyShipFrom;
                 legacyShipFrom = temp;
 
@@ -248,7 +248,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
             if (!ShipmentTypeManager.CreateForShipment(shipment).IsDomestic(shipment) &&
                 ups.CommercialPaperlessInvoice && !isGroundSaver)
             {
-                AccountDataSource soldTo = legacyShipFrom.CreateCopy();
+                AddressEntity soldTo = legacyShipFrom.CreateCopy();
                 soldTo.SetPostalCode(soldTo.GetPostalCode()?.Replace("", string.Empty));
 
                 writer.WriteStartElement("SoldTo");

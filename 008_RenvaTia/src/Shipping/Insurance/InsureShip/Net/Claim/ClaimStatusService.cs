@@ -28,9 +28,9 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Claim
         /// <summary>
         /// Get the claim status of the shipment
         /// </summary>
-        public ApiResult<string> GetClaimStatus(IShipmentEntity shipment)
+        public Result2<string> GetClaimStatus(IShipmentEntity shipment)
         {
-            ApiResult<InsureShipGetClaimStatusResponse> resp = insureShipHttpClient.SendRequest<InsureShipGetClaimStatusResponse>
+            Result2<InsureShipGetClaimStatusResponse> resp = insureShipHttpClient.SendRequest<InsureShipGetClaimStatusResponse>
                 (InsureShipConstants.ClaimsPostDataActionValue, 
                     shipment.Order.Store, 
                     GetParameters(shipment));

@@ -33,8 +33,8 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Claim
         /// </summary>
         public InsureShipRateResult SubmitClaim(ShipmentEntity shipment)
         {
-            ApiResult<InsureShipSubmitClaimResponse> result = insureShipClient.Post<InsureShipSubmitClaimResponse>(Resources.InsureShipSubmitClaimMethod, shipment.Order.Store, CreateTokens(shipment));
-            return ApiResult<InsureShipSubmitClaimResponse>.ToResult(result.Do(response => shipment.InsurancePolicy.ClaimID = response.ClaimID));
+            Result2<InsureShipSubmitClaimResponse> result = insureShipClient.Post<InsureShipSubmitClaimResponse>(Resources.InsureShipSubmitClaimMethod, shipment.Order.Store, CreateTokens(shipment));
+            return Result2<InsureShipSubmitClaimResponse>.ToResult(result.Do(response => shipment.InsurancePolicy.ClaimID = response.ClaimID));
         }
 
         /// <summary>

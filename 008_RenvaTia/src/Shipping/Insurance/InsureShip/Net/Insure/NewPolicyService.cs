@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Insure
         /// <summary>
         /// Add a person's information to the postData dictionary
         /// </summary>
-        private static void PopulatePersonData(string prefix, AccountDataSource person, Dictionary<string, string> postData)
+        private static void PopulatePersonData(string prefix, AddressEntity person, Dictionary<string, string> postData)
         {
             postData.Add(prefix + InsureShipConstants.CompanyPropertyName, person.Company);
             postData.Add(prefix + InsureShipConstants.StatePropertyName, person.StateProvCode);

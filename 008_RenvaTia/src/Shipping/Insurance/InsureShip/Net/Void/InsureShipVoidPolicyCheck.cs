@@ -11,6 +11,6 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Void
         /// <summary>
         /// Can the shipment's policy be voided
         /// </summary>
-        ApiResult<bool> CanVoid(IShipmentEntity shipment);
+        Result2<bool> CanVoid(IShipmentEntity shipment);
     }
 }

@@ -27,12 +27,12 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Void
         /// <summary>
         /// Given the shipment, it determines whether or not the void should be submitted.
         /// </summary>
-        public ApiResult<bool> EvaluateVoidEligibility(IShipmentEntity shipment)
+        public Result2<bool> EvaluateVoidEligibility(IShipmentEntity shipment)
         {
             if (!shipment.Processed || shipment.InsurancePolicy == null || !shipment.InsurancePolicy.CreatedWithApi)
             {
                 log.InfoFormat("No void is necessary for shipment/{0}", shipment.ShipmentID);
-                return ApiResult<bool>.FromSuccess(false);
+                return Result2<bool>.FromSuccess(false);
             }
 
             TimeSpan limit = InsureShipSettings.GetDayPeriod();
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Void
             if (currentDateTime.Subtract(shipment.ShipDate) < limit)
             {
                 log.InfoFormat("No void is necessary for shipment/{0}", shipment.ShipmentID);
-                return ApiResult<bool>.FromSuccess(true);
+                return Result2<bool>.FromSuccess(true);
             }
 
             string message = string.Format("This policy was created through RenvaTia and is past InsureShip's " +
@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Void
             InsureShipException exception = new InsureShipException(message);
             log.Info(message, exception);
 
-            return ApiResult<bool>.FromError(exception);
+            return Result2<bool>.FromError(exception);
         }
     }
 }

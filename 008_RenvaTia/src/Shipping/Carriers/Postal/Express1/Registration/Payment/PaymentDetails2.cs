@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Payment
     /// </summary>
     public class PaymentDetails2
     {
-        private AccountDataSource address;
+        private AddressEntity address;
         private CardBrand cardBrand;
         private int cardSecurityCode;
         private DateTime expirationDate;
@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Payment
         /// <summary>
         /// Billing address
         /// </summary>
-        public AccountDataSource Address
+        public AddressEntity Address
         {
             get { return address; }
             set { address = value; }

@@ -68,7 +68,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Payment
         /// <summary>
         /// Validates the providided address.
         /// </summary>
-        private static IEnumerable<PaymentError> ValidateAddress(AccountDataSource address)
+        private static IEnumerable<PaymentError> ValidateAddress(AddressEntity address)
         {
             List<PaymentError> errors = new List<PaymentError>();
 

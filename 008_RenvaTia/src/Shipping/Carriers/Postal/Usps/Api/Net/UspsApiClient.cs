@@ -58,7 +58,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         private readonly IUspsWebServiceFactory uspsWebServiceFactory;
         private readonly CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepository;
         private static readonly Guid integrationId;
-        private static readonly Dictionary<AccountDataSource, Address> standardizedAddressCache;
+        private static readonly Dictionary<AddressEntity, Address> standardizedAddressCache;
         private readonly IWebClient uspsStatusPageRequestSubmitter;
         private readonly UspsResellerType uspsResellerType;
 
@@ -114,7 +114,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
             };
 
             integrationId = new Guid("00000000-0000-0000-0000-000000000000");
-            standardizedAddressCache = new Dictionary<AccountDataSource, Address>();
+            standardizedAddressCache = new Dictionary<AddressEntity, Address>();
         }
 
         /// <summary>
@@ -585,7 +585,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Cleanse the given address
         /// </summary>
-        private Task<Address> CleanseAddress(UspsAccountEntity account, AccountDataSource person, bool requireCleansing)
+        private Task<Address> CleanseAddress(UspsAccountEntity account, AddressEntity person, bool requireCleansing)
         {
             return RunAsync(() => CleanseAddress(person, account, requireCleansing), account);
         }
@@ -593,7 +593,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Cleanse the given address
         /// </summary>
-        private async Task<Address> CleanseAddress(AccountDataSource person, UspsAccountEntity account, bool requireCleansing)
+        private async Task<Address> CleanseAddress(AddressEntity person, UspsAccountEntity account, bool requireCleansing)
         {
             if (standardizedAddressCache.TryGetValue(person, out Address cachedAddress))
             {
@@ -632,7 +632,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Cleanse the given address and return the validation response
         /// </summary>
-        public async Task<UspsValidationResponse> CleanseAddressAsync(AccountDataSource person, UspsAccountEntity account)
+        public async Task<UspsValidationResponse> CleanseAddressAsync(AddressEntity person, UspsAccountEntity account)
         {
             Address address = CreateToPerson(person);
             address.Address1 = TrimAddressLine(address.Address1);
@@ -831,7 +831,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                 .Select(s => s.UspsTransactionID)
                 .ToList();
 
-            Address fromAddress = CreatePerson(new AccountDataSource(account, string.Empty));
+            Address fromAddress = CreatePerson(new AddressEntity(account, string.Empty));
             Credentials credentials = GetCredential(account);
 
             EndOfDayManifest[] manifests = CreateManifests(transactionIds, fromAddress, credentials);
@@ -1192,7 +1192,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Create a Usps Person object from a RenvaTia Person object
         /// </summary>
-        private static Address CreatePerson(AccountDataSource person)
+        private static Address CreatePerson(AddressEntity person)
         {
             return new Address()
             {
@@ -1211,7 +1211,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Create a Usps Person object from a RenvaTia Person object
         /// </summary>
-        private static Address CreateToPerson(AccountDataSource person)
+        private static Address CreateToPerson(AddressEntity person)
         {
             Address result = new Address();
 
@@ -1331,7 +1331,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Create the address used for rating
         /// </summary>
-        private static Address CreateRateAddress(AccountDataSource person)
+        private static Address CreateRateAddress(AddressEntity person)
         {
             Address address = new Address();
 

@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Registers an account with the Usps web service
         /// </summary>
-        Task<UspsValidationResponse> RegisterAccountAsync(AccountDataSource accountData, UspsAccountEntity account);
+        Task<UspsValidationResponse> RegisterAccountAsync(AddressEntity accountData, UspsAccountEntity account);
 
         /// <summary>
         /// Sets the postage balance of the account

@@ -60,7 +60,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
 
         private static readonly Dictionary<string, string> Tokens = new Dictionary<string, string>();
         private static readonly Dictionary<string, object> syncLocks = new Dictionary<string, object>();
-        private static readonly Dictionary<AccountDataSource, Address> cleansedAddressCache = new Dictionary<AccountDataSource, Address>();
+        private static readonly Dictionary<AddressEntity, Address> cleansedAddressCache = new Dictionary<AddressEntity, Address>();
         private static readonly UspsExpress1WebClient express1WebClient = new UspsExpress1WebClient();
 
 		/// <summary>
@@ -394,7 +394,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// <summary>
         /// Cleanse the given address
         /// </summary>
-        Address CleanseAddress(UspsAccountEntity account, AccountDataSource person, bool requestRejected)
+        Address CleanseAddress(UspsAccountEntity account, AddressEntity person, bool requestRejected)
         {
             return ExecuteWebMethod(() => CleanseAddressImpl(person, account, requestRejected), account);
         }
@@ -402,7 +402,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// <summary>
         /// Cleanse the given address
         /// </summary>
-        Address CleanseAddressImpl(AccountDataSource person, UspsAccountEntity account, bool requestRejected)
+        Address CleanseAddressImpl(AddressEntity person, UspsAccountEntity account, bool requestRejected)
         {
             // Check the cache
             if (cleansedAddressCache.TryGetValue(person, out Address cleansedAddress))
@@ -482,7 +482,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
 		{
             List<Guid> transactionIDs = uspsShipments.Select(_ => _.UspsTransactionID).ToList();
 
-            AccountDataSource fromAddress = new AccountDataSource(account, string.Empty);
+            AddressEntity fromAddress = new AddressEntity(account, string.Empty);
 
             string scanFormImage = string.Empty;
             string manifestData = string.Empty;
@@ -777,7 +777,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// <summary>
         /// Convert the given address to a USPS address
         /// </summary>
-        private static Address ConvertStampsAddressToExpress1(AccountDataSource address)
+        private static Address ConvertStampsAddressToExpress1(AddressEntity address)
         {
             PersonName2 person = new PersonName2(address);
 
@@ -799,7 +799,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// <summary>
         /// Convert postal to USPS
         /// </summary>
-        private static Address WrapUspsAddressInExpress1Address(AccountDataSource personAdapter)
+        private static Address WrapUspsAddressInExpress1Address(AddressEntity personAdapter)
         {
             Address uspsAddress = new Address();
             PersonName2 person = new PersonName2(personAdapter);

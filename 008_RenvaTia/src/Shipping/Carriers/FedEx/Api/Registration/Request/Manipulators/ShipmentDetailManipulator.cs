@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request.Manipulators
             RegisterWebUserRequest request = (RegisterWebUserRequest) apiRequestDto.GetRequest();
 
             FedExAccountEntity fedExAccount = apiRequestDto.GetCarrierAccount() as FedExAccountEntity;
-            AccountDataSource shippingAddress = new AccountDataSource((IEntity2) fedExAccount, string.Empty);
+            AddressEntity shippingAddress = new AddressEntity((IEntity2) fedExAccount, string.Empty);
 
             request.ShippingAddress = FedExRequestManipulatorUtilities.CreateAddress<Address>(shippingAddress);
 

@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.InvoiceRegistration.Api.Request.Manipul
         {
             RegisterRequest upsRequest = (RegisterRequest) request.RequestMessage;
 
-            AccountDataSource upsEmployee = new AccountDataSource(upsAccount, "");
+            AddressEntity upsEmployee = new AddressEntity(upsAccount, "");
             
             upsRequest.CompanyName = upsAccount.Company;
             upsRequest.CustomerName = new PersonName2(upsEmployee).FullName;
