@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate.Footnote
     /// </summary>
     public class ShippingSettingsNotice : RatingEditorBase
     {
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private Label footnoteMessage;
         private HyperlinkLabel openPreferences;
         private PictureBox infoIcon;
