@@ -28,32 +28,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         
         private System.Threading.SendOrPostCallback RegisterAccountOperationCompleted;
         
-        private System.Threading.SendOrPostCallback AddUserPaymentMethodOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAccountInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback StartAccountVerificationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FinishAccountVerificationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetURLOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddCarrierOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddImageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AuthenticateBridgeAuthenticatorOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AuthenticateUserOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AuthenticateWithTransferAuthenticatorOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CancelAccountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CancelCarrierPickupOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CancelIndiciumOperationCompleted;
-        
         private System.Threading.SendOrPostCallback ChangeDefaultPaymentMethodOperationCompleted;
         
         private System.Threading.SendOrPostCallback ChangePasswordOperationCompleted;

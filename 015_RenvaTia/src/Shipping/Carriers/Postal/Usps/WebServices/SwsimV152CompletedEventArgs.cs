@@ -92,7 +92,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
     public class SetAutoBuyCompletedEventArgs : SwsimCompletedEventArgs { internal SetAutoBuyCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
     public class SetCodeWordsCompletedEventArgs : SwsimCompletedEventArgs { internal SetCodeWordsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
     public class TrackShipmentCompletedEventArgs : SwsimCompletedEventArgs { internal TrackShipmentCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
-    public class RecoverUsernameCompletedEventArgs : SwsimCompletedEventArgs { internal RecoverUsernameCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
     public class ReprintIndiciumCompletedEventArgs : SwsimCompletedEventArgs { internal ReprintIndiciumCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
     public class ResubmitPurchaseCompletedEventArgs : SwsimCompletedEventArgs { internal ResubmitPurchaseCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
     public class ScheduleCarrierPickupCompletedEventArgs : SwsimCompletedEventArgs { internal ScheduleCarrierPickupCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
@@ -104,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
     public delegate void PlaceOrderCompletedEventHandler(object sender, PlaceOrderCompletedEventArgs e);
     public delegate void PriceOrderCompletedEventHandler(object sender, PriceOrderCompletedEventArgs e);
     public delegate void PurchasePostageCompletedEventHandler(object sender, PurchasePostageCompletedEventArgs e);
-    public delegate void RecoverUsernameCompletedEventHandler(object sender, RecoverUsernameCompletedEventArgs e);
+    public delegate void RecoverUsernameCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
     public delegate void RegisterAccountCompletedEventHandler(object sender, RegisterAccountCompletedEventArgs e);
     public delegate void RegisterShippingProviderAccountCompletedEventHandler(object sender, RegisterShippingProviderAccountCompletedEventArgs e);
     public delegate void ReprintIndiciumCompletedEventHandler(object sender, ReprintIndiciumCompletedEventArgs e);

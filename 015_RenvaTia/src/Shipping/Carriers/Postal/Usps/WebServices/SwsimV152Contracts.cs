@@ -114,3 +114,17 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         string CreateManifest(object Item, ref string IntegratorTxID, System.Guid[] StampsTxIds, string[] TrackingNumbers, System.DateTime? ShipDate, bool ShipDateSpecified, string PrintLayout, Address FromAddress, ImageType ImageType, bool PrintInstructions, ManifestType ManifestType, int NumberOfLabels, out EndOfDayManifest[] EndOfDayManifests);
     }
 }
+
+namespace RenvaTia.Properties {
+    // The address setting the SwsimV152 proxy starts from (callers then set its Url).
+    internal sealed partial class Settings {
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://swsim.stamps.com/swsim/swsimv152.asmx")]
+        public string RenvaTia_ThirdPartyApi_Shipping_Carriers_Postal_Usps_WebServices_SwsimV152 {
+            get {
+                return ((string)(this["RenvaTia_ThirdPartyApi_Shipping_Carriers_Postal_Usps_WebServices_SwsimV152"]));
+            }
+        }
+    }
+}
