@@ -2,7 +2,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
     using System;
     using System.ComponentModel;
 
-    // The completed-event arguments of the SwsimV152 asynchronous calls (and the handlers the proxy names but no file holds):
+    // The completed-event arguments of the SwsimV152 (and v36) asynchronous calls (and the handlers the proxy names but no file holds):
     // each keeps the call's results; CleanseAddress hands them out by name, as its caller reads them.
 
     public abstract class SwsimCompletedEventArgs : AsyncCompletedEventArgs {
@@ -95,6 +95,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
     public class ReprintIndiciumCompletedEventArgs : SwsimCompletedEventArgs { internal ReprintIndiciumCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
     public class ResubmitPurchaseCompletedEventArgs : SwsimCompletedEventArgs { internal ResubmitPurchaseCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
     public class ScheduleCarrierPickupCompletedEventArgs : SwsimCompletedEventArgs { internal ScheduleCarrierPickupCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
+    public class CarrierPickupCompletedEventArgs : SwsimCompletedEventArgs { internal CarrierPickupCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { } }
 
     public delegate void ListPaymentMethodsCompletedEventHandler(object sender, ListPaymentMethodsCompletedEventArgs e);
     public delegate void ModifyBrandingCompletedEventHandler(object sender, ModifyBrandingCompletedEventArgs e);

@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum ImageType { Auto, Png, Gif, Epl, Zpl }
+    public enum ImageType { Auto, Png, Gif, Epl, EPL2, Zpl }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
