@@ -5,6 +5,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net {
     // The parameter and result types of the proxy's own helper methods (SwsimV152.cs); below, the contract through which
     // UspsApiClient and EndiciaShippingService call the proxy: only the calls they make that SwsimV152 implements.
 
+    /// <summary>The contract of the SwsimV111 proxy that IExtendedSwsimV111 (Swsim.cs) extends; nothing calls through it.</summary>
+    public interface ISwsimV111 {
+    }
+
     public class AccountInfoResult {
         public AccountInfoResult(AccountInfoV76 accountInfo, Address address, string customerEmail, string verificationEmail, string verificationPhoneNumber) {
             AccountInfo = accountInfo;
