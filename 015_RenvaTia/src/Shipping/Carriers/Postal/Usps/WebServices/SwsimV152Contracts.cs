@@ -5,6 +5,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net {
     // The parameter and result types of the proxy's own helper methods (SwsimV152.cs); below, the contract through which
     // UspsApiClient and EndiciaShippingService call the proxy: only the calls they make that SwsimV152 implements.
 
+    /// <summary>The contract of the SwsimV111 proxy that IExtendedSwsimV111 (Swsim.cs) extends; nothing calls through it.</summary>
+    public interface ISwsimV111 {
+    }
+
     public class AccountInfoResult {
         public AccountInfoResult(AccountInfoV76 accountInfo, Address address, string customerEmail, string verificationEmail, string verificationPhoneNumber) {
             AccountInfo = accountInfo;
@@ -112,5 +116,19 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         string CancelIndicium(object Item, object[] Items, System.Nullable<bool> SendEmail, bool SendEmailSpecified);
         string PurchasePostage(object Item, decimal PurchaseAmount, decimal ControlTotal, MachineInfo MI, string IntegratorTxID, System.Nullable<bool> SendEmail, bool SendEmailSpecified, out PurchaseStatus PurchaseStatus, out int TransactionID, out PostageBalance PostageBalance, out string RejectionReason, out bool MIRequired, out string ProcessorTransactionID);
         string CreateManifest(object Item, ref string IntegratorTxID, System.Guid[] StampsTxIds, string[] TrackingNumbers, System.DateTime? ShipDate, bool ShipDateSpecified, string PrintLayout, Address FromAddress, ImageType ImageType, bool PrintInstructions, ManifestType ManifestType, int NumberOfLabels, out EndOfDayManifest[] EndOfDayManifests);
+    }
+}
+
+namespace RenvaTia.Properties {
+    // The address setting the SwsimV152 proxy starts from (callers then set its Url).
+    internal sealed partial class Settings {
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://swsim.stamps.com/swsim/swsimv152.asmx")]
+        public string RenvaTia_ThirdPartyApi_Shipping_Carriers_Postal_Usps_WebServices_SwsimV152 {
+            get {
+                return ((string)(this["RenvaTia_ThirdPartyApi_Shipping_Carriers_Postal_Usps_WebServices_SwsimV152"]));
+            }
+        }
     }
 }
