@@ -1,5 +1,5 @@
 // Stand-in for the FedEx SOAP web services (a host that can't be had): a small HTTP server on loopback that answers
-// the document/literal calls of 011's FedEx service clients (point their Url at Url). Every call needs a
+// the document/literal calls of 011's FedEx service clients (point their Url at Url; the base SoapStandIn serves the calls). Every call needs a
 // WebAuthenticationDetail with a user key and password, else it fails with code 1000. Answers are computed from the requests:
 // - a rate is 5.00 + 1.25 per billable pound (the greater of weight and L*W*H/139 per package, KG and CM converted),
 //   times 1 + 0.5 per place of the service in the list below, times 3 when the countries differ; the services rated are
@@ -18,17 +18,14 @@ using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
+using Stubs.SoapServices;
 
 namespace Stubs.FedEx
 {
-    public sealed class FedExStandIn : IDisposable
+    public sealed class FedExStandIn : SoapStandIn
     {
-        private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly string[] DomesticServices = { "FEDEX_GROUND", "FEDEX_EXPRESS_SAVER", "FEDEX_2_DAY", "STANDARD_OVERNIGHT", "PRIORITY_OVERNIGHT" };
         private static readonly string[] InternationalServices = { "INTERNATIONAL_ECONOMY", "INTERNATIONAL_PRIORITY" };
         private static readonly string[] TransitDays = { "ONE_DAY", "TWO_DAYS", "THREE_DAYS", "FOUR_DAYS", "FIVE_DAYS" };
@@ -41,75 +38,13 @@ namespace Stubs.FedEx
             public bool Voided, Closed;
         }
 
-        private readonly HttpListener listener = new HttpListener();
         private readonly List<Label> labels = new List<Label>();
-        private readonly object sync = new object();
         private long next = 794600000000;
 
-        public FedExStandIn()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-            probe.Stop();
-            Url = "http://127.0.0.1:" + port + "/web-services";
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
-        }
-
-        /// <summary>The endpoint to point the service clients at.</summary>
-        public string Url { get; }
-
-        /// <summary>The names of the calls received, in order.</summary>
-        public List<string> Calls { get; } = new List<string>();
-
-        private void Serve()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-
-                string body;
-                using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                {
-                    body = reader.ReadToEnd();
-                }
-
-                XElement reply;
-                try
-                {
-                    reply = Answer(XDocument.Parse(body).Descendants(Soap + "Body").Elements().First());
-                }
-                catch (Exception ex)
-                {
-                    reply = new XElement(Soap + "Fault", new XElement("faultcode", "soapenv:Client"), new XElement("faultstring", ex.Message));
-                    context.Response.StatusCode = 500;
-                }
-
-                byte[] bytes = Encoding.UTF8.GetBytes(new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soapenv", Soap.NamespaceName), new XElement(Soap + "Body", reply))).ToString());
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
-            }
-        }
-
-        private XElement Answer(XElement request)
+        protected override XElement Answer(XElement request)
         {
             XNamespace ns = request.Name.Namespace;
             string name = request.Name.LocalName;
-            lock (sync)
-            {
-                Calls.Add(name);
-            }
 
             string replyName = name == "DeleteShipmentRequest" ? "ShipmentReply" : name.Replace("Request", "Reply");
             XElement credential = Find(request, "WebAuthenticationDetail", "UserCredential");
@@ -118,34 +53,31 @@ namespace Stubs.FedEx
                 return Reply(ns, replyName, "ERROR", "1000", "Authentication Failed");
             }
 
-            lock (sync)
+            switch (name)
             {
-                switch (name)
-                {
-                    case "RateRequest": return Rate(ns, request);
-                    case "ProcessShipmentRequest": return Ship(ns, request);
-                    case "DeleteShipmentRequest": return Void(ns, request);
-                    case "GroundCloseRequest": return Close(ns, request, replyName, "FEDEX_GROUND", "GROUND_HOME_DELIVERY");
-                    case "SmartPostCloseRequest": return Close(ns, request, replyName, "SMART_POST");
-                    case "TrackRequest": return Track(ns, request);
-                    case "RegisterWebUserRequest":
-                        return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "UserCredential", E(ns, "Key", "K" + (++next)), E(ns, "Password", "P" + (++next))));
-                    case "SubscriptionRequest":
-                        return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "MeterDetail", E(ns, "MeterNumber", (++next % 1000000000).ToString(CultureInfo.InvariantCulture))));
-                    case "VersionCaptureRequest":
-                    case "PostalCodeInquiryRequest":
-                    case "UploadImagesRequest":
-                        return Reply(ns, replyName, "SUCCESS", "0", "Success");
-                    case "SearchLocationsRequest":
-                        bool found = !string.IsNullOrEmpty(Value(Find(request, "Address"), "PostalCode"));
-                        return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "ResultsReturned", found ? "1" : "0"),
-                            found ? E(ns, "AddressToLocationRelationships", E(ns, "DistanceAndLocationDetails")) : null);
-                    case "AddressValidationRequest":
-                        return Reply(ns, replyName, "SUCCESS", "0", "Success", Find(request).Elements().Where(x => x.Name.LocalName == "AddressesToValidate").Select(x =>
-                            E(ns, "AddressResults", E(ns, "Classification", string.IsNullOrEmpty(Value(Find(x, "Contact"), "CompanyName")) ? "RESIDENTIAL" : "BUSINESS"))));
-                    default:
-                        throw new InvalidOperationException("Unknown operation " + name);
-                }
+                case "RateRequest": return Rate(ns, request);
+                case "ProcessShipmentRequest": return Ship(ns, request);
+                case "DeleteShipmentRequest": return Void(ns, request);
+                case "GroundCloseRequest": return Close(ns, request, replyName, "FEDEX_GROUND", "GROUND_HOME_DELIVERY");
+                case "SmartPostCloseRequest": return Close(ns, request, replyName, "SMART_POST");
+                case "TrackRequest": return Track(ns, request);
+                case "RegisterWebUserRequest":
+                    return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "UserCredential", E(ns, "Key", "K" + (++next)), E(ns, "Password", "P" + (++next))));
+                case "SubscriptionRequest":
+                    return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "MeterDetail", E(ns, "MeterNumber", (++next % 1000000000).ToString(CultureInfo.InvariantCulture))));
+                case "VersionCaptureRequest":
+                case "PostalCodeInquiryRequest":
+                case "UploadImagesRequest":
+                    return Reply(ns, replyName, "SUCCESS", "0", "Success");
+                case "SearchLocationsRequest":
+                    bool found = !string.IsNullOrEmpty(Value(Find(request, "Address"), "PostalCode"));
+                    return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "ResultsReturned", found ? "1" : "0"),
+                        found ? E(ns, "AddressToLocationRelationships", E(ns, "DistanceAndLocationDetails")) : null);
+                case "AddressValidationRequest":
+                    return Reply(ns, replyName, "SUCCESS", "0", "Success", Find(request).Elements().Where(x => x.Name.LocalName == "AddressesToValidate").Select(x =>
+                        E(ns, "AddressResults", E(ns, "Classification", string.IsNullOrEmpty(Value(Find(x, "Contact"), "CompanyName")) ? "RESIDENTIAL" : "BUSINESS"))));
+                default:
+                    throw new InvalidOperationException("Unknown operation " + name);
             }
         }
 
@@ -366,17 +298,11 @@ namespace Stubs.FedEx
             return element ?? new XElement("none");
         }
 
-        private static string Value(XElement element, string name) => element?.Elements().FirstOrDefault(x => x.Name.LocalName == name)?.Value;
 
         private static decimal Number(XElement element, string name) =>
             decimal.TryParse(Value(element, name), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal value) ? value : 0m;
 
         private static DateTime? ParseTime(string value) =>
             DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out DateTime time) ? time : (DateTime?) null;
-
-        public void Dispose()
-        {
-            listener.Close();
-        }
     }
 }
