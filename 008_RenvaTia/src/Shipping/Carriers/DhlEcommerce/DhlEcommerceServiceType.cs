@@ -14,7 +14,7 @@ public enum DhlEcommerceServiceType
     /// DHL_GlobalMail_Packet_IPA
     /// </summary>
     [Description("DHL Globalmail Packet IPA")]
-    [Domain("globalmail_packet_ipa")]
+    [ApiValue("globalmail_packet_ipa")]
     [ExcludedDomains("", true)]
     GlobalMailPacketIpa = 0,
 
@@ -22,7 +22,7 @@ public enum DhlEcommerceServiceType
     /// DHL_GlobalMail_Packet_ISAL
     /// </summary>
     [Description("DHL Globalmail Packet ISAL")]
-    [Domain("globalmail_packet_isal")]
+    [ApiValue("globalmail_packet_isal")]
     [ExcludedDomains("", true)]
     GlobalMailPacketIsal = 1,
 
@@ -30,7 +30,7 @@ public enum DhlEcommerceServiceType
     /// DHL_GlobalMail_Packet
     /// </summary>
     [Description("DHL Globalmail Packet Standard")]
-    [Domain("globalmail_packet_standard")]
+    [ApiValue("globalmail_packet_standard")]
     [ExcludedDomains("", true)]
     GlobalMailPacketStandard = 2,
 
@@ -38,7 +38,7 @@ public enum DhlEcommerceServiceType
     /// DHL_GlobalMail_Business_IPA
     /// </summary>
     [Description("DHL GlobalMail Business IPA")]
-    [Domain("dhl_globalmail_business_ipa")]
+    [ApiValue("dhl_globalmail_business_ipa")]
     [ExcludedDomains("", true)]
     GlobalMailBusinessIpa = 3,
 
@@ -46,7 +46,7 @@ public enum DhlEcommerceServiceType
     /// GlobalmailParcel_Direct_Express_DDP
     /// </summary>
     [ExcludedDomains("", true)]
-    [Domain("globalmail_parcel_direct_express_ddp")]
+    [ApiValue("globalmail_parcel_direct_express_ddp")]
     [Description("DHL Parcel International Expedited - DDP")]
     ParcelExpeditedDdp = 4,
 
@@ -54,7 +54,7 @@ public enum DhlEcommerceServiceType
     /// GlobalmailParcel_Direct_Express_DDU
     /// </summary>
     [ExcludedDomains("", true)]
-    [Domain("globalmail_parcel_direct_express_ddu")]
+    [ApiValue("globalmail_parcel_direct_express_ddu")]
     [Description("DHL Parcel International Expedited - DDU")]
     ParcelExpeditedDdu = 5,
 
@@ -63,7 +63,7 @@ public enum DhlEcommerceServiceType
     /// </summary>
     [Description("DHL Parcel International Priority")]
     [ExcludedDomains("", true)]
-    [Domain("globalmail_parcel_priority")]
+    [ApiValue("globalmail_parcel_priority")]
     ParcelInternationalPriority = 6,
 
     /// <summary>
@@ -71,14 +71,14 @@ public enum DhlEcommerceServiceType
     /// </summary>
     [Description("DHL Parcel International Direct - DDP")]
     [ExcludedDomains("", true)]
-    [Domain("globalmail_parcel_direct_ddp")]
+    [ApiValue("globalmail_parcel_direct_ddp")]
     ParcelDirectDdp = 7,
 
     /// <summary>
     /// Globalmail_Parcel_Direct_DDU
     /// </summary>
     [ExcludedDomains("", true)]
-    [Domain("globalmail_parcel_direct_ddu")]
+    [ApiValue("globalmail_parcel_direct_ddu")]
     [Description("DHL Parcel International Direct - DDU")]
     ParcelDirectDdu = 8,
 
@@ -86,7 +86,7 @@ public enum DhlEcommerceServiceType
     /// DHL_GlobalMail_Packet_Priority
     /// </summary>
     [Description("DHL Packet International")]
-    [Domain("globalmail_packet_priority")]
+    [ApiValue("globalmail_packet_priority")]
     [ExcludedDomains("", true)]
     PacketInternational = 9,
 
@@ -95,7 +95,7 @@ public enum DhlEcommerceServiceType
     /// </summary>
     [Description("DHL Packet Plus International")]
     [ExcludedDomains("", true)]
-    [Domain("globalmail_packet_plus")]
+    [ApiValue("globalmail_packet_plus")]
     PacketPlusInternational = 10,
 
     /// <summary>
@@ -103,20 +103,20 @@ public enum DhlEcommerceServiceType
     /// </summary>
     [ExcludedDomains("", true)]
     [Description("DHL Parcel International Standard")]
-    [Domain("globalmail_parcel_standard")]
+    [ApiValue("globalmail_parcel_standard")]
     ParcelInternationalStandard = 11,
 
     /// <summary>
     /// DHL_SmartMail_Parcels_Ground
     /// </summary>
-    [Domain("smartmail_parcels_ground")]
+    [ApiValue("smartmail_parcels_ground")]
     [Description("DHL SmartMail Parcel Ground")]
     SmartMailParcelGround = 12,
 
     /// <summary>
     /// DHL_SmartMail_Parcel_Plus_Ground
     /// </summary>
-    [Domain("smartmail_parcel_plus_ground")]
+    [ApiValue("smartmail_parcel_plus_ground")]
     [Description("DHL SmartMail Parcel Plus Ground")]
     SmartMailParcelPlusGround = 13,
 
@@ -124,48 +124,48 @@ public enum DhlEcommerceServiceType
     /// DHL_SmartMail_Parcels_Expedited
     /// </summary>
     [Description("DHL SmartMail Parcel Expedited")]
-    [Domain("smartmail_parcels_expedited")]
+    [ApiValue("smartmail_parcels_expedited")]
     SmartMailParcelExpedited = 14,
 
     /// <summary>
     /// DHL_SmartMail_Parcel_Plus_Expedited
     /// </summary>
-    [Domain("smartmail_parcel_plus_expedited")]
+    [ApiValue("smartmail_parcel_plus_expedited")]
     [Description("DHL SmartMail Parcel Plus Expedited")]
     SmartMailParcelPlusExpedited = 15,
 
     /// <summary>
     /// DHL_SmartMail_BPM_Expedited
     /// </summary>
-    [Domain("dhl_smartmail_bpm_expedited")]
+    [ApiValue("dhl_smartmail_bpm_expedited")]
     [Description("DHL SmartMail BPM Expedited")]
     SmartMailBpmExpedited = 16,
 
     /// <summary>
     /// DHL_SmartMail_BPM_Ground
     /// </summary>
-    [Domain("dhl_smartmail_bpm_ground")]
+    [ApiValue("dhl_smartmail_bpm_ground")]
     [Description("DHL SmartMail BPM Ground")]
     SmartMailBpmGround = 17,
 
     /// <summary>
     /// DHL_SM_Marketing_Parcel_Expedited
     /// </summary>
-    [Domain("dhl_sm_marketing_parcel_expedited")]
+    [ApiValue("dhl_sm_marketing_parcel_expedited")]
     [Description("DHL SM Marketing Parcel Expedited")]
     SmartMailMarketingExpedited = 18,
 
     /// <summary>
     /// DHL_SM_Marketing_Parcel_Ground
     /// </summary>
-    [Domain("dhl_sm_marketing_parcel_ground")]
+    [ApiValue("dhl_sm_marketing_parcel_ground")]
     [Description("DHL SM Marketing Parcel Ground")]
     SmartMailMarketingGround = 19,
 
     /// <summary>
     /// DHL_SM_Parcel_Expedited_Max
     /// </summary>
-    [Domain("dhl_sm_parcel_expedited_max")]
+    [ApiValue("dhl_sm_parcel_expedited_max")]
     [Description("DHL SM Parcel Expedited Max")]
     SmartMailExpeditedMax = 23,
 
@@ -174,7 +174,7 @@ public enum DhlEcommerceServiceType
     /// </summary>
     [ExcludedDomains("CA", true)]
     [Description("DHL Parcel International Direct Priority")]
-    [Domain("dhl_parcel_international_direct_priority")]
+    [ApiValue("dhl_parcel_international_direct_priority")]
     ParcelDirectPriority = 24,
 
     /// <summary>
@@ -182,6 +182,6 @@ public enum DhlEcommerceServiceType
     /// </summary>
     [Description("DHL Parcel International Direct Standard")]
     [ExcludedDomains("CA", true)]
-    [Domain("dhl_parcel_international_direct_standard")]
+    [ApiValue("dhl_parcel_international_direct_standard")]
     ParcelDirectStandard = 25
 }

@@ -14,6 +14,6 @@ public enum AmazonServiceType
     /// Amazon Shipping Standard
     /// </summary>
     [Description("Ground")]
-    [Domain("amazon_shipping_standard")]
+    [ApiValue("amazon_shipping_standard")]
     Ground = 1
 }
