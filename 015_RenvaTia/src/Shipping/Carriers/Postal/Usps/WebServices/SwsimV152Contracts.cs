@@ -5,8 +5,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net {
     // The parameter and result types of the proxy's own helper methods (SwsimV152.cs); below, the contract through which
     // UspsApiClient and EndiciaShippingService call the proxy: only the calls they make that SwsimV152 implements.
 
-    /// <summary>The contract of the SwsimV111 proxy that IExtendedSwsimV111 (Swsim.cs) extends; nothing calls through it.</summary>
+    /// <summary>The contracts of the SwsimV111 and SwsimV90 proxies that IExtendedSwsimV111 (Swsim.cs) and IExtendedSwsimV90
+    /// extend; nothing calls through them.</summary>
     public interface ISwsimV111 {
+    }
+
+    public interface ISwsimV90 {
     }
 
     public class AccountInfoResult {
