@@ -4,8 +4,8 @@ using Xunit;
 namespace RenvaTia.Tests.Start
 {
     /// <summary>
-    /// The command line of AppPaths.Main: the service switch (-n, as the background services are launched), the command
-    /// switch (-c), and the arguments that follow each
+    /// The command line of AppPaths.Main: the service switch (-n, as the background services are launched: -nScheduler),
+    /// the command switch (-c), and the arguments that follow each
     /// </summary>
     public class CommandLineTests
     {
