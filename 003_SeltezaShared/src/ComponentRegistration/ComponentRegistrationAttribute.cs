@@ -108,8 +108,10 @@ namespace Selteza.Shared.ComponentRegistration
     /// <summary>
     /// Registers the class it marks with the given registration type
     /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false, Inherited = false)]
     public class ComponentAttribute : ComponentRegistrationAttribute
     {
+        public ComponentAttribute() { }
         public ComponentAttribute(RegistrationType mode) : base(mode) { }
     }
 
