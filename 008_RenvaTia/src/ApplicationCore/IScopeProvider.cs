@@ -12,6 +12,6 @@ namespace RenvaTia.ApplicationCore
         /// <summary>
         /// Get a scope for the given request.  The scope ends when it is disposed
         /// </summary>
-        IDisposable CreateScope(ScopeRequest request);
+        IDisposable CreateScope(IGridWindow request);
     }
 }

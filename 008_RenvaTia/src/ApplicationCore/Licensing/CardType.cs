@@ -11,11 +11,11 @@ namespace RenvaTia.ApplicationCore.Licensing
     [Obfuscation(Feature = "PreserveLiteralValues", Exclude = false, StripAfterObfuscation = false)]
     public enum CardType
     {
-        [StringValue("1")]
+        [ApiValue("1")]
         [Description("Visa")]
         Visa = 1,
 
-        [StringValue("2")]
+        [ApiValue("2")]
         [Description("MasterCard")]
         MasterCard = 2,
 
@@ -23,10 +23,10 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// The Description has no space, so the shown text is "AmericanExpress".
         /// </summary>
         [Description("AmericanExpress")]
-        [StringValue("3")]
+        [ApiValue("3")]
         AmericanExpress = 3,
 
-        [StringValue("4")]
+        [ApiValue("4")]
         [Description("Discover")]
         Discover = 4,
     }

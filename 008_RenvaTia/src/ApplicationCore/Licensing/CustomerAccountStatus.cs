@@ -14,28 +14,28 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// Each StringValue is the code text for its status, and ServerError sits below zero, apart
         /// from the codes 0 to 5. The Description is the message shown to the user.
         /// </summary>
-        [StringValue("-1"), Description("An unknown error has occurred while comunicating with RenvaTia.")]
+        [ApiValue("-1"), Description("An unknown error has occurred while comunicating with RenvaTia.")]
         ServerError = -1,
 
         /// <summary>
         /// Active is 0, so an unset status reads as Active.
         /// </summary>
-        [StringValue("0"), Description("Active")]
+        [ApiValue("0"), Description("Active")]
         Active = 0,
 
-        [StringValue("1"), Description("RenvaTia could not find your customer account.")]
+        [ApiValue("1"), Description("RenvaTia could not find your customer account.")]
         CustomerNotFound = 1,
 
-        [StringValue("2"), Description("Your account has been closed.")]
+        [ApiValue("2"), Description("Your account has been closed.")]
         Closed = 2,
 
-        [StringValue("3"), Description("Your account has expired.")]
+        [ApiValue("3"), Description("Your account has expired.")]
         Expired = 3,
 
-        [StringValue("3"), Description("Your account has been disabled.")]
+        [ApiValue("3"), Description("Your account has been disabled.")]
         Disabled = 4,
 
-        [StringValue("5"), Description("You have exceeded your channel limit.")]
+        [ApiValue("5"), Description("You have exceeded your channel limit.")]
         ChannelLimitExceeded = 5,
 
         /// <summary>

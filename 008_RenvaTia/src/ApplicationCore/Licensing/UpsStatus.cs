@@ -13,42 +13,42 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// No subsidy for UPS
         /// </summary>
-        [EnumValue("0")]
+        [ApiValue("0")]
         [Description("None")]
         None = 0,
 
         /// <summary>
         /// Discount settings for UPS
         /// </summary>
-        [EnumValue("1")]
+        [ApiValue("1")]
         [Description("Discount")]
         Discount = 1,
 
         /// <summary>
         /// Subsidized settings for UPS
         /// </summary>
-        [EnumValue("2")]
+        [ApiValue("2")]
         [Description("Subsidized")]
         Subsidized = 2,
 
         /// <summary>
         /// Tier1 UPS Program
         /// </summary>
-        [EnumValue("3")]
+        [ApiValue("3")]
         [Description("Tier1")]
         Tier1 = 3,
 
         /// <summary>
         /// Tier2 UPS Program
         /// </summary>
-        [EnumValue("4")]
+        [ApiValue("4")]
         [Description("Tier2")]
         Tier2 = 4,
 
         /// <summary>
         /// Tier3 UPS Program
         /// </summary>
-        [EnumValue("5")]
+        [ApiValue("5")]
         [Description("Tier3")]
         Tier3 = 5
     }

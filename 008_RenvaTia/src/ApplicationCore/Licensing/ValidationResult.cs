@@ -24,7 +24,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// StringValue "100" differs from that number.
         /// </summary>
         [Description("PO Box Not Allowed")]
-        [StringValue("100")]
+        [ApiValue("100")]
         PoBoxNotAllowed,
 
         /// <summary>
