@@ -5,7 +5,7 @@ using Selteza.Shared.Utility;
 namespace RenvaTia.ApplicationCore.Licensing
 {
     /// <summary>
-    /// Numbering starts at 1 and each StringValue repeats the number; 0 has no member, so
+    /// Numbering starts at 1 and each ApiValue repeats the number; 0 has no member, so
     /// default(CardType) matches no card.
     /// </summary>
     [Obfuscation(Feature = "PreserveLiteralValues", Exclude = false, StripAfterObfuscation = false)]

@@ -11,7 +11,7 @@ namespace RenvaTia.ApplicationCore.Licensing
     public enum CustomerAccountStatus
     {
         /// <summary>
-        /// Each StringValue is the code text for its status, and ServerError sits below zero, apart
+        /// Each ApiValue is the code text for its status, and ServerError sits below zero, apart
         /// from the codes 0 to 5. The Description is the message shown to the user.
         /// </summary>
         [ApiValue("-1"), Description("An unknown error has occurred while comunicating with RenvaTia.")]
@@ -32,14 +32,14 @@ namespace RenvaTia.ApplicationCore.Licensing
         [ApiValue("3"), Description("Your account has expired.")]
         Expired = 3,
 
-        [ApiValue("3"), Description("Your account has been disabled.")]
+        [ApiValue("4"), Description("Your account has been disabled.")]
         Disabled = 4,
 
         [ApiValue("5"), Description("You have exceeded your channel limit.")]
         ChannelLimitExceeded = 5,
 
         /// <summary>
-        /// Reserved values carry neither StringValue nor Description, so they have no code text or
+        /// Reserved values carry neither ApiValue nor Description, so they have no code text or
         /// message of their own.
         /// </summary>
         Reserved6 = 6,

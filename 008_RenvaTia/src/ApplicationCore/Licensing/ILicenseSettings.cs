@@ -36,7 +36,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         bool IsLicenseValid { get; set; }
 
         /// <summary>
-        /// Takes UpsStatus values 0 to 5, each with a matching EnumValue string.
+        /// Takes UpsStatus values 0 to 5, each with a matching ApiValue string.
         /// </summary>
         UpsStatus UpsAccountStatus { get; set; }
 

@@ -21,14 +21,14 @@ namespace RenvaTia.ApplicationCore.Licensing
 
         /// <summary>
         /// This member has no explicit number and takes 2 from its position after Unknown = 1. Its
-        /// StringValue "100" differs from that number.
+        /// ApiValue "100" differs from that number.
         /// </summary>
         [Description("PO Box Not Allowed")]
         [ApiValue("100")]
         PoBoxNotAllowed,
 
         /// <summary>
-        /// Implicitly 3, with no StringValue.
+        /// Implicitly 3, with no ApiValue.
         /// </summary>
         [Description("RenvaTia could not validate this address. This usually means additional information is needed.")]
         AddressNotValidated,
