@@ -162,7 +162,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AmazonOrder.</summary>
 	public enum AmazonOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -255,25 +255,24 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		AmazonOrderID = 94,
-		AmazonCommission = 95,
-		FulfillmentChannel = 96,
-		IsPrime = 97,
-		EarliestExpectedDeliveryDate = 98,
-		LatestExpectedDeliveryDate = 99,
-		PurchaseOrderNumber = 100,
-		NumberOfItems = 101,
-		LatestDeliveryDate = 102,
-		EarliestDeliveryDate = 103,
-		PaymentMethod = 104,
-		AmountOfFields = 105
+		AmazonOrderID = 93,
+		AmazonCommission = 94,
+		FulfillmentChannel = 95,
+		IsPrime = 96,
+		EarliestExpectedDeliveryDate = 97,
+		LatestExpectedDeliveryDate = 98,
+		PurchaseOrderNumber = 99,
+		NumberOfItems = 100,
+		LatestDeliveryDate = 101,
+		EarliestDeliveryDate = 102,
+		PaymentMethod = 103,
+		AmountOfFields = 104
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AmazonOrderItem.</summary>
 	public enum AmazonOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -310,13 +309,12 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		AmazonOrderItemCode = 38,
-		ASIN = 39,
-		ConditionNote = 40,
-		SellerSKU = 41,
-		Title = 42,
-		AmountOfFields = 43
+		AmazonOrderItemCode = 37,
+		ASIN = 38,
+		ConditionNote = 39,
+		SellerSKU = 40,
+		Title = 41,
+		AmountOfFields = 42
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AmazonOrderSearch.</summary>
@@ -456,7 +454,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AmazonStore.</summary>
 	public enum AmazonStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -495,32 +493,31 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		AmazonApi = 40,
-		AmazonApiRegion = 41,
-		SellerCentralUsername = 42,
-		SellerCentralPassword = 43,
-		MerchantName = 44,
-		MerchantToken = 45,
-		AccessKeyID = 46,
-		AuthToken = 47,
-		Cookie = 48,
-		CookieExpires = 49,
-		CookieWaitUntil = 50,
-		Certificate = 51,
-		WeightDownloads = 52,
-		MerchantID = 53,
-		MarketplaceID = 54,
-		ExcludeFBA = 55,
-		DomainName = 56,
-		AmazonVATS = 57,
-		AmountOfFields = 58
+		AmazonApi = 39,
+		AmazonApiRegion = 40,
+		SellerCentralUsername = 41,
+		SellerCentralPassword = 42,
+		MerchantName = 43,
+		MerchantToken = 44,
+		AccessKeyID = 45,
+		AuthToken = 46,
+		Cookie = 47,
+		CookieExpires = 48,
+		CookieWaitUntil = 49,
+		Certificate = 50,
+		WeightDownloads = 51,
+		MerchantID = 52,
+		MarketplaceID = 53,
+		ExcludeFBA = 54,
+		DomainName = 55,
+		AmazonVATS = 56,
+		AmountOfFields = 57
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AmeriCommerceStore.</summary>
 	public enum AmeriCommerceStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -559,18 +556,17 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		Username = 40,
-		Password = 41,
-		StoreUrl = 42,
-		StoreCode = 43,
-		StatusCodes = 44,
-		AmeriCommerceUsername = 45,
-		AmeriCommercePassword = 46,
-		UrlSinglesignOn = 47,
-		DownloadStrategy = 48,
-		ReadyCriteria = 49,
-		AmountOfFields = 50
+		Username = 39,
+		Password = 40,
+		StoreUrl = 41,
+		StoreCode = 42,
+		StatusCodes = 43,
+		AmeriCommerceUsername = 44,
+		AmeriCommercePassword = 45,
+		UrlSinglesignOn = 46,
+		DownloadStrategy = 47,
+		ReadyCriteria = 48,
+		AmountOfFields = 49
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AsendiaAccount.</summary>
@@ -637,20 +633,21 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 20
 	}
 
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AuditChangeDetail.</summary>
-	public enum AuditChangeDetailFieldIndex
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Audit.</summary>
+	public enum AuditFieldIndex
 	{
-		AuditChangeDetailID = 0,
-		AuditChangeID = 1,
-		AuditID = 2,
-		DisplayName = 3,
-		DisplayFormat = 4,
-		DataType = 5,
-		TextOld = 6,
-		TextNew = 7,
-		VariantOld = 8,
-		VariantNew = 9,
-		AmountOfFields = 10
+		AuditID = 0,
+		RowVersion = 1,
+		TransactionID = 2,
+		UserID = 3,
+		ComputerID = 4,
+		Reason = 5,
+		ReasonDetail = 6,
+		Date = 7,
+		Action = 8,
+		EntityID = 9,
+		HasEvents = 10,
+		AmountOfFields = 11
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AuditChange.</summary>
@@ -668,21 +665,20 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 9
 	}
 
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Audit.</summary>
-	public enum AuditFieldIndex
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AuditChangeDetail.</summary>
+	public enum AuditChangeDetailFieldIndex
 	{
-		AuditID = 0,
-		RowVersion = 1,
-		TransactionID = 2,
-		UserID = 3,
-		ComputerID = 4,
-		Reason = 5,
-		ReasonDetail = 6,
-		Date = 7,
-		Action = 8,
-		EntityID = 9,
-		HasEvents = 10,
-		AmountOfFields = 11
+		AuditChangeDetailID = 0,
+		AuditChangeID = 1,
+		AuditID = 2,
+		DisplayName = 3,
+		DisplayFormat = 4,
+		DataType = 5,
+		TextOld = 6,
+		TextNew = 7,
+		VariantOld = 8,
+		VariantNew = 9,
+		AmountOfFields = 10
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: AuditMetadata.</summary>
@@ -731,7 +727,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: BigCommerceOrderItem.</summary>
 	public enum BigCommerceOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -768,20 +764,19 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		OrderAddressID = 38,
-		OrderProductID = 39,
-		IsDigitalItem = 40,
-		EventDate = 41,
-		EventName = 42,
-		ParentOrderProductID = 43,
-		AmountOfFields = 44
+		OrderAddressID = 37,
+		OrderProductID = 38,
+		IsDigitalItem = 39,
+		EventDate = 40,
+		EventName = 41,
+		ParentOrderProductID = 42,
+		AmountOfFields = 43
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: BigCommerceStore.</summary>
 	public enum BigCommerceStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -820,32 +815,31 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		ApiUrl = 40,
-		ApiUserName = 41,
-		ApiToken = 42,
-		StatusCodes = 43,
-		WeightUnitOfMeasure = 44,
-		DownloadModifiedNumberOfDaysBack = 45,
-		BigCommerceAuthentication = 46,
-		OauthClientId = 47,
-		OauthToken = 48,
-		Identifier = 49,
-		StoreDownloaded = 50,
-		Username = 51,
-		ApiPath = 52,
-		ApiPort = 53,
-		ApiUseHttps = 54,
-		AuthenticationType = 55,
-		OauthShopName = 56,
-		OauthScope = 57,
-		AmountOfFields = 58
+		ApiUrl = 39,
+		ApiUserName = 40,
+		ApiToken = 41,
+		StatusCodes = 42,
+		WeightUnitOfMeasure = 43,
+		DownloadModifiedNumberOfDaysBack = 44,
+		BigCommerceAuthentication = 45,
+		OauthClientId = 46,
+		OauthToken = 47,
+		Identifier = 48,
+		StoreDownloaded = 49,
+		Username = 50,
+		ApiPath = 51,
+		ApiPort = 52,
+		ApiUseHttps = 53,
+		AuthenticationType = 54,
+		OauthShopName = 55,
+		OauthScope = 56,
+		AmountOfFields = 57
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: BuyDotComOrderItem.</summary>
 	public enum BuyDotComOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -882,25 +876,24 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		ReceiptItemID = 38,
-		ListingID = 39,
-		Shipping = 40,
-		Tax = 41,
-		Commission = 42,
-		ItemFee = 43,
-		BuyDotComLineID = 44,
-		QuantityOrdered = 45,
-		CommissionAppliedPerUnit = 46,
-		ReferenceFeePerUnit = 47,
-		MarketplaceFeePerUnit = 48,
-		AmountOfFields = 49
+		ReceiptItemID = 37,
+		ListingID = 38,
+		Shipping = 39,
+		Tax = 40,
+		Commission = 41,
+		ItemFee = 42,
+		BuyDotComLineID = 43,
+		QuantityOrdered = 44,
+		CommissionAppliedPerUnit = 45,
+		ReferenceFeePerUnit = 46,
+		MarketplaceFeePerUnit = 47,
+		AmountOfFields = 48
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: BuyDotComStore.</summary>
 	public enum BuyDotComStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -939,22 +932,11 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		FtpUsername = 40,
-		FtpPassword = 41,
-		SellerId = 42,
-		AccountKey = 43,
-		AmountOfFields = 44
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: CarrierAccount.</summary>
-	public enum CarrierAccountFieldIndex
-	{
-		CarrierAccountID = 0,
-		CarrierTypeCode = 1,
-		NickName = 2,
-		DalvaVelCarrierAccountId = 3,
-		AmountOfFields = 4
+		FtpUsername = 39,
+		FtpPassword = 40,
+		SellerId = 41,
+		AccountKey = 42,
+		AmountOfFields = 43
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Carrier.</summary>
@@ -970,13 +952,14 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 7
 	}
 
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: CarrierSettingsAdviserExclusion.</summary>
-	public enum CarrierSettingsAdviserExclusionFieldIndex
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: CarrierAccount.</summary>
+	public enum CarrierAccountFieldIndex
 	{
-		CarrierSettingsAdviserExclusionID = 0,
-		CarrierSettingsAdviserID = 1,
-		ExclusionsSerialized = 2,
-		AmountOfFields = 3
+		CarrierAccountID = 0,
+		CarrierTypeCode = 1,
+		NickName = 2,
+		DalvaVelCarrierAccountId = 3,
+		AmountOfFields = 4
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: CarrierSettingsAdviser.</summary>
@@ -987,6 +970,15 @@ namespace RenvaTia.Data.Model
 		CarrierType = 2,
 		CarrierAccountID = 3,
 		AmountOfFields = 4
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: CarrierSettingsAdviserExclusion.</summary>
+	public enum CarrierSettingsAdviserExclusionFieldIndex
+	{
+		CarrierSettingsAdviserExclusionID = 0,
+		CarrierSettingsAdviserID = 1,
+		ExclusionsSerialized = 2,
+		AmountOfFields = 3
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: CarrierSettingsAdviserHistory.</summary>
@@ -1003,7 +995,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ChannelAdvisorOrder.</summary>
 	public enum ChannelAdvisorOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -1096,33 +1088,32 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		CustomOrderIdentifier = 94,
-		ResellerID = 95,
-		OnlineShippingStatus = 96,
-		OnlineCheckoutStatus = 97,
-		OnlinePaymentStatus = 98,
-		FlagStyle = 99,
-		FlagDescription = 100,
-		FlagType = 101,
-		MarketplaceNames = 102,
-		IsPrime = 103,
-		ChannelProfileName = 104,
-		ItemCount = 105,
-		TotalWeightInOunces = 106,
-		LargestItemLengthInInches = 107,
-		StorefrontCountry = 108,
-		PaymentStatus = 109,
-		ProfileStoreID = 110,
-		CustomFieldsXml = 111,
-		AllowPaymentProcessing = 112,
-		AmountOfFields = 113
+		CustomOrderIdentifier = 93,
+		ResellerID = 94,
+		OnlineShippingStatus = 95,
+		OnlineCheckoutStatus = 96,
+		OnlinePaymentStatus = 97,
+		FlagStyle = 98,
+		FlagDescription = 99,
+		FlagType = 100,
+		MarketplaceNames = 101,
+		IsPrime = 102,
+		ChannelProfileName = 103,
+		ItemCount = 104,
+		TotalWeightInOunces = 105,
+		LargestItemLengthInInches = 106,
+		StorefrontCountry = 107,
+		PaymentStatus = 108,
+		ProfileStoreID = 109,
+		CustomFieldsXml = 110,
+		AllowPaymentProcessing = 111,
+		AmountOfFields = 112
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ChannelAdvisorOrderItem.</summary>
 	public enum ChannelAdvisorOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -1159,22 +1150,21 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		MarketplaceName = 38,
-		MarketplaceStoreName = 39,
-		MarketplaceBuyerID = 40,
-		MarketplaceSalesID = 41,
-		Classification = 42,
-		DistributionCenter = 43,
-		IsFBA = 44,
-		DistributionCenterID = 45,
-		DistributionCenterName = 46,
-		MarketplaceItemID = 47,
-		Sku = 48,
-		DisablePaymentProcessing = 49,
-		ClientOrderItemID = 50,
-		CustomFieldsXml = 51,
-		AmountOfFields = 52
+		MarketplaceName = 37,
+		MarketplaceStoreName = 38,
+		MarketplaceBuyerID = 39,
+		MarketplaceSalesID = 40,
+		Classification = 41,
+		DistributionCenter = 42,
+		IsFBA = 43,
+		DistributionCenterID = 44,
+		DistributionCenterName = 45,
+		MarketplaceItemID = 46,
+		Sku = 47,
+		DisablePaymentProcessing = 48,
+		ClientOrderItemID = 49,
+		CustomFieldsXml = 50,
+		AmountOfFields = 51
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ChannelAdvisorOrderSearch.</summary>
@@ -1193,7 +1183,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ChannelAdvisorStore.</summary>
 	public enum ChannelAdvisorStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -1232,18 +1222,17 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		AccountKey = 40,
-		ProfileID = 41,
-		AttributesToDownload = 42,
-		ConsolidatorAsUsps = 43,
-		AmazonMerchantID = 44,
-		AmazonAuthToken = 45,
-		AmazonApiRegion = 46,
-		RefreshToken = 47,
-		DownloadDaysBack = 48,
-		ExcludeFBA = 49,
-		AmountOfFields = 50
+		AccountKey = 39,
+		ProfileID = 40,
+		AttributesToDownload = 41,
+		ConsolidatorAsUsps = 42,
+		AmazonMerchantID = 43,
+		AmazonAuthToken = 44,
+		AmazonApiRegion = 45,
+		RefreshToken = 46,
+		DownloadDaysBack = 47,
+		ExcludeFBA = 48,
+		AmountOfFields = 49
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ClickCartProOrder.</summary>
@@ -1660,28 +1649,6 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 7
 	}
 
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DownloadDetail.</summary>
-	public enum DownloadDetailFieldIndex
-	{
-		DownloadedDetailID = 0,
-		DownloadID = 1,
-		OrderID = 2,
-		InitialDownload = 3,
-		OrderNumber = 4,
-		ExtraBigIntData1 = 5,
-		ExtraBigIntData2 = 6,
-		ExtraBigIntData3 = 7,
-		ExtraStringData1 = 8,
-		DownloadDetailID = 9,
-		Processed = 10,
-		TransactionID = 11,
-		InvoiceNumber = 12,
-		ShipmentID = 13,
-		ExternalID = 14,
-		OrderNumberComplete = 15,
-		AmountOfFields = 16
-	}
-
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Download.</summary>
 	public enum DownloadFieldIndex
 	{
@@ -1711,6 +1678,28 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 23
 	}
 
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DownloadDetail.</summary>
+	public enum DownloadDetailFieldIndex
+	{
+		DownloadedDetailID = 0,
+		DownloadID = 1,
+		OrderID = 2,
+		InitialDownload = 3,
+		OrderNumber = 4,
+		ExtraBigIntData1 = 5,
+		ExtraBigIntData2 = 6,
+		ExtraBigIntData3 = 7,
+		ExtraStringData1 = 8,
+		DownloadDetailID = 9,
+		Processed = 10,
+		TransactionID = 11,
+		InvoiceNumber = 12,
+		ShipmentID = 13,
+		ExternalID = 14,
+		OrderNumberComplete = 15,
+		AmountOfFields = 16
+	}
+
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EbayCombinedOrderRelation.</summary>
 	public enum EbayCombinedOrderRelationFieldIndex
 	{
@@ -1724,7 +1713,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EbayOrder.</summary>
 	public enum EbayOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -1817,135 +1806,133 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		EbayOrderID = 94,
-		EbayBuyerID = 95,
-		CombinedLocally = 96,
-		SelectedShippingMethod = 97,
-		SellingManagerRecord = 98,
-		GspEligible = 99,
-		GspFirstName = 100,
-		GspLastName = 101,
-		GspStreet1 = 102,
-		GspStreet2 = 103,
-		GspCity = 104,
-		GspStateProvince = 105,
-		GspPostalCode = 106,
-		GspCountryCode = 107,
-		GspReferenceID = 108,
-		RollupEbayItemCount = 109,
-		RollupEffectiveCheckoutStatus = 110,
-		RollupEffectivePaymentMethod = 111,
-		RollupFeedbackLeftType = 112,
-		RollupFeedbackLeftComments = 113,
-		RollupFeedbackReceivedType = 114,
-		RollupFeedbackReceivedComments = 115,
-		RollupPayPalAddressStatus = 116,
-		GuaranteedDelivery = 117,
-		ExtendedOrderID = 118,
-		OrderItemID = 119,
-		ItemID = 120,
-		InternalAdUnques = 121,
-		OrderFee = 122,
-		Global = 123,
-		eBayEmail = 124,
-		BuyerFeedback = 125,
-		LeaveFeedbackUrl = 126,
-		EnableCombinedPaypal = 127,
-		AmazonOrderID = 128,
-		SalesRecordNumber = 129,
-		OrderCurrency = 130,
-		PaymentCheckoutStatus = 131,
-		CombinedLocalOrderID = 132,
-		IsCombinedLocalOrderMaster = 133,
-		MotorsDealerFees = 134,
-		SellerOrderRefID = 135,
-		CheckoutStatus = 136,
-		SellerOrderRefKey = 137,
-		ShippingStatus = 138,
-		IsMultiLegShipping = 139,
-		MsgSummaryType = 140,
-		AmountOfFields = 141
+		EbayOrderID = 93,
+		EbayBuyerID = 94,
+		CombinedLocally = 95,
+		SelectedShippingMethod = 96,
+		SellingManagerRecord = 97,
+		GspEligible = 98,
+		GspFirstName = 99,
+		GspLastName = 100,
+		GspStreet1 = 101,
+		GspStreet2 = 102,
+		GspCity = 103,
+		GspStateProvince = 104,
+		GspPostalCode = 105,
+		GspCountryCode = 106,
+		GspReferenceID = 107,
+		RollupEbayItemCount = 108,
+		RollupEffectiveCheckoutStatus = 109,
+		RollupEffectivePaymentMethod = 110,
+		RollupFeedbackLeftType = 111,
+		RollupFeedbackLeftComments = 112,
+		RollupFeedbackReceivedType = 113,
+		RollupFeedbackReceivedComments = 114,
+		RollupPayPalAddressStatus = 115,
+		GuaranteedDelivery = 116,
+		ExtendedOrderID = 117,
+		OrderItemID = 118,
+		ItemID = 119,
+		InternalAdUnques = 120,
+		OrderFee = 121,
+		Global = 122,
+		eBayEmail = 123,
+		BuyerFeedback = 124,
+		LeaveFeedbackUrl = 125,
+		EnableCombinedPaypal = 126,
+		AmazonOrderID = 127,
+		SalesRecordNumber = 128,
+		OrderCurrency = 129,
+		PaymentCheckoutStatus = 130,
+		CombinedLocalOrderID = 131,
+		IsCombinedLocalOrderMaster = 132,
+		MotorsDealerFees = 133,
+		SellerOrderRefID = 134,
+		CheckoutStatus = 135,
+		SellerOrderRefKey = 136,
+		ShippingStatus = 137,
+		IsMultiLegShipping = 138,
+		MsgSummaryType = 139,
+		AmountOfFields = 140
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EbayOrderItem.</summary>
 	public enum EbayOrderItemFieldIndex
 	{
-		LocalEbayOrderID = 0,
-		EbayItemID = 1,
-		EbayTransactionID = 2,
-		SellingManagerRecord = 3,
-		EffectiveCheckoutStatus = 4,
-		EffectivePaymentMethod = 5,
-		PaymentStatus = 6,
-		PaymentMethod = 7,
-		CompleteStatus = 8,
-		FeedbackLeftType = 9,
-		FeedbackLeftComments = 10,
-		FeedbackReceivedType = 11,
-		FeedbackReceivedComments = 12,
-		MyEbayPaid = 13,
-		MyEbayShipped = 14,
-		PayPalTransactionID = 15,
-		PayPalAddressStatus = 16,
-		ExtendedOrderID = 17,
-		EbayOrderItemID = 18,
-		OrderItemID = 19,
-		ItemID = 20,
-		TransactionID = 21,
-		DepositTime = 22,
-		EffectiveDepositTime = 23,
-		AdjustedUnitPrice = 24,
-		EffectiveAdjustedUnitPrice = 25,
-		SellingManagerID = 26,
-		SellingManagerSoldID = 27,
-		SalesTaxRate = 28,
-		ConditionType = 29,
-		ConditionTypeID = 30,
-		ConditionDescription = 31,
-		ExcludeFromFeedback = 32,
-		AutoPaid = 33,
-		ListingDetailsAdFormatLeadTime = 34,
-		ListingDetailsSecondChanceOriginalItemID = 35,
-		ListingDetailsListingType = 36,
-		OrderItemID_OrderItem = 37,
-		RowVersion = 38,
-		OrderID = 39,
-		Name = 40,
-		Code = 41,
-		SKU = 42,
-		ISBN = 43,
-		UPC = 44,
-		Description = 45,
-		Location = 46,
-		Image = 47,
-		Thumbnail = 48,
-		UnitPrice = 49,
-		UnitCost = 50,
-		Weight = 51,
-		Quantity = 52,
-		LocalStatus = 53,
-		IsManual = 54,
-		HarmonizedCode = 55,
-		OriginalOrderID = 56,
-		Length = 57,
-		Width = 58,
-		Brand = 59,
-		Height = 60,
-		Custom1 = 61,
-		MPN = 62,
-		Custom2 = 63,
-		Custom3 = 64,
-		Custom4 = 65,
-		Custom5 = 66,
-		Custom6 = 67,
-		HubItemID = 68,
-		Custom7 = 69,
-		Custom8 = 70,
-		Custom9 = 71,
-		Custom10 = 72,
-		StoreOrderItemID = 73,
-		AmountOfFields = 74
+		OrderItemID = 0,
+		RowVersion = 1,
+		OrderID = 2,
+		Name = 3,
+		Code = 4,
+		SKU = 5,
+		ISBN = 6,
+		UPC = 7,
+		Description = 8,
+		Location = 9,
+		Image = 10,
+		Thumbnail = 11,
+		UnitPrice = 12,
+		UnitCost = 13,
+		Weight = 14,
+		Quantity = 15,
+		LocalStatus = 16,
+		IsManual = 17,
+		HarmonizedCode = 18,
+		OriginalOrderID = 19,
+		Length = 20,
+		Width = 21,
+		Brand = 22,
+		Height = 23,
+		Custom1 = 24,
+		MPN = 25,
+		Custom2 = 26,
+		Custom3 = 27,
+		Custom4 = 28,
+		Custom5 = 29,
+		Custom6 = 30,
+		HubItemID = 31,
+		Custom7 = 32,
+		Custom8 = 33,
+		Custom9 = 34,
+		Custom10 = 35,
+		StoreOrderItemID = 36,
+		LocalEbayOrderID = 37,
+		EbayItemID = 38,
+		EbayTransactionID = 39,
+		SellingManagerRecord = 40,
+		EffectiveCheckoutStatus = 41,
+		EffectivePaymentMethod = 42,
+		PaymentStatus = 43,
+		PaymentMethod = 44,
+		CompleteStatus = 45,
+		FeedbackLeftType = 46,
+		FeedbackLeftComments = 47,
+		FeedbackReceivedType = 48,
+		FeedbackReceivedComments = 49,
+		MyEbayPaid = 50,
+		MyEbayShipped = 51,
+		PayPalTransactionID = 52,
+		PayPalAddressStatus = 53,
+		ExtendedOrderID = 54,
+		EbayOrderItemID = 55,
+		ItemID = 56,
+		TransactionID = 57,
+		DepositTime = 58,
+		EffectiveDepositTime = 59,
+		AdjustedUnitPrice = 60,
+		EffectiveAdjustedUnitPrice = 61,
+		SellingManagerID = 62,
+		SellingManagerSoldID = 63,
+		SalesTaxRate = 64,
+		ConditionType = 65,
+		ConditionTypeID = 66,
+		ConditionDescription = 67,
+		ExcludeFromFeedback = 68,
+		AutoPaid = 69,
+		ListingDetailsAdFormatLeadTime = 70,
+		ListingDetailsSecondChanceOriginalItemID = 71,
+		ListingDetailsListingType = 72,
+		AmountOfFields = 73
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EbayOrderSearch.</summary>
@@ -1968,7 +1955,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EbayStore.</summary>
 	public enum EbayStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -2007,37 +1994,36 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		EBayUserID = 40,
-		EBayToken = 41,
-		EBayTokenExpire = 42,
-		AcceptedPaymentList = 43,
-		DownloadItemDetails = 44,
-		DownloadOlderOrders = 45,
-		DownloadPayPalDetails = 46,
-		PayPalApiCredentialType = 47,
-		PayPalApiUserName = 48,
-		PayPalApiPassword = 49,
-		PayPalApiSignature = 50,
-		PayPalApiCertificate = 51,
-		DomesticShippingService = 52,
-		InternationalShippingService = 53,
-		FeedbackUpdatedThrough = 54,
-		EIASToken = 55,
-		UserToken = 56,
-		TokenExpirationDate = 57,
-		DepositAccountType = 58,
-		AffectsInventory = 59,
-		EnableInstantFeedback = 60,
-		AllowPaymentEdits = 61,
-		InstantFeedbackCommentCount = 62,
-		InstantFeedbackComment = 63,
-		InstantFeedbackType = 64,
-		RecommendedItemType = 65,
-		LastPreferenceUpdateStartTime = 66,
-		PayPalEmailAddress = 67,
-		LastSellingManagerSalesRecordNumber = 68,
-		AmountOfFields = 69
+		EBayUserID = 39,
+		EBayToken = 40,
+		EBayTokenExpire = 41,
+		AcceptedPaymentList = 42,
+		DownloadItemDetails = 43,
+		DownloadOlderOrders = 44,
+		DownloadPayPalDetails = 45,
+		PayPalApiCredentialType = 46,
+		PayPalApiUserName = 47,
+		PayPalApiPassword = 48,
+		PayPalApiSignature = 49,
+		PayPalApiCertificate = 50,
+		DomesticShippingService = 51,
+		InternationalShippingService = 52,
+		FeedbackUpdatedThrough = 53,
+		EIASToken = 54,
+		UserToken = 55,
+		TokenExpirationDate = 56,
+		DepositAccountType = 57,
+		AffectsInventory = 58,
+		EnableInstantFeedback = 59,
+		AllowPaymentEdits = 60,
+		InstantFeedbackCommentCount = 61,
+		InstantFeedbackComment = 62,
+		InstantFeedbackType = 63,
+		RecommendedItemType = 64,
+		LastPreferenceUpdateStartTime = 65,
+		PayPalEmailAddress = 66,
+		LastSellingManagerSalesRecordNumber = 67,
+		AmountOfFields = 68
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EmailAccount.</summary>
@@ -2309,7 +2295,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EtsyOrderItem.</summary>
 	public enum EtsyOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -2346,17 +2332,16 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		ListingID = 38,
-		TransactionID = 39,
-		Note = 40,
-		AmountOfFields = 41
+		ListingID = 37,
+		TransactionID = 38,
+		Note = 39,
+		AmountOfFields = 40
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EtsyStore.</summary>
 	public enum EtsyStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -2395,18 +2380,17 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		EtsyShopID = 40,
-		EtsyLoginName = 41,
-		EtsyStoreName = 42,
-		OAuthToken = 43,
-		OAuthTokenSecret = 44,
-		EtsyStoreId = 45,
-		ShopName = 46,
-		ShopUrl = 47,
-		RequestToken = 48,
-		RequestTokenSecret = 49,
-		AmountOfFields = 50
+		EtsyShopID = 39,
+		EtsyLoginName = 40,
+		EtsyStoreName = 41,
+		OAuthToken = 42,
+		OAuthTokenSecret = 43,
+		EtsyStoreId = 44,
+		ShopName = 45,
+		ShopUrl = 46,
+		RequestToken = 47,
+		RequestTokenSecret = 48,
+		AmountOfFields = 49
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ExcludedPackageType.</summary>
@@ -2858,6 +2842,19 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 5
 	}
 
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: FilterNode.</summary>
+	public enum FilterNodeFieldIndex
+	{
+		FilterNodeID = 0,
+		RowVersion = 1,
+		ParentFilterNodeID = 2,
+		FilterSequenceID = 3,
+		FilterNodeContentID = 4,
+		Created = 5,
+		Purpose = 6,
+		AmountOfFields = 7
+	}
+
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: FilterNodeColumnSettings.</summary>
 	public enum FilterNodeColumnSettingsFieldIndex
 	{
@@ -2867,14 +2864,6 @@ namespace RenvaTia.Data.Model
 		Inherit = 3,
 		GridColumnLayoutID = 4,
 		AmountOfFields = 5
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: FilterNodeContentDetail.</summary>
-	public enum FilterNodeContentDetailFieldIndex
-	{
-		FilterNodeContentID = 0,
-		EntityID = 1,
-		AmountOfFields = 2
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: FilterNodeContent.</summary>
@@ -2894,17 +2883,12 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 11
 	}
 
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: FilterNode.</summary>
-	public enum FilterNodeFieldIndex
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: FilterNodeContentDetail.</summary>
+	public enum FilterNodeContentDetailFieldIndex
 	{
-		FilterNodeID = 0,
-		RowVersion = 1,
-		ParentFilterNodeID = 2,
-		FilterSequenceID = 3,
-		FilterNodeContentID = 4,
-		Created = 5,
-		Purpose = 6,
-		AmountOfFields = 7
+		FilterNodeContentID = 0,
+		EntityID = 1,
+		AmountOfFields = 2
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: FilterSequence.</summary>
@@ -2936,7 +2920,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: GenericFileStore.</summary>
 	public enum GenericFileStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -2975,33 +2959,32 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		FileFormat = 40,
-		FileSource = 41,
-		DiskFolder = 42,
-		FtpAccountID = 43,
-		FtpFolder = 44,
-		EmailAccountID = 45,
-		EmailIncomingFolder = 46,
-		EmailFolderValidityID = 47,
-		EmailFolderLastMessageID = 48,
-		EmailOnlyUnread = 49,
-		NamePatternMatch = 50,
-		NamePatternSkip = 51,
-		SuccessAction = 52,
-		SuccessMoveFolder = 53,
-		ErrorAction = 54,
-		ErrorMoveFolder = 55,
-		XmlXsltFileName = 56,
-		XmlXsltContent = 57,
-		FlatImportMap = 58,
-		AmountOfFields = 59
+		FileFormat = 39,
+		FileSource = 40,
+		DiskFolder = 41,
+		FtpAccountID = 42,
+		FtpFolder = 43,
+		EmailAccountID = 44,
+		EmailIncomingFolder = 45,
+		EmailFolderValidityID = 46,
+		EmailFolderLastMessageID = 47,
+		EmailOnlyUnread = 48,
+		NamePatternMatch = 49,
+		NamePatternSkip = 50,
+		SuccessAction = 51,
+		SuccessMoveFolder = 52,
+		ErrorAction = 53,
+		ErrorMoveFolder = 54,
+		XmlXsltFileName = 55,
+		XmlXsltContent = 56,
+		FlatImportMap = 57,
+		AmountOfFields = 58
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: GenericModuleOrder.</summary>
 	public enum GenericModuleOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -3094,19 +3077,18 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		AmazonOrderID = 94,
-		IsFBA = 95,
-		IsPrime = 96,
-		IsSameDay = 97,
-		Marketplace = 98,
-		AmountOfFields = 99
+		AmazonOrderID = 93,
+		IsFBA = 94,
+		IsPrime = 95,
+		IsSameDay = 96,
+		Marketplace = 97,
+		AmountOfFields = 98
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: GenericModuleOrderItem.</summary>
 	public enum GenericModuleOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -3143,79 +3125,77 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		AmazonOrderItemCode = 38,
-		AmountOfFields = 39
+		AmazonOrderItemCode = 37,
+		AmountOfFields = 38
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: GenericModuleStore.</summary>
 	public enum GenericModuleStoreFieldIndex
 	{
-		StoreID_Store = 0,
-		StoreID = 1,
-		ModuleUsername = 2,
-		ModulePassword = 3,
-		ModuleUrl = 4,
-		ModuleVersion = 5,
-		ModulePlatform = 6,
-		ModuleDeveloper = 7,
-		ModuleOnlineStoreCode = 8,
-		RowVersion = 9,
-		License = 10,
-		ModuleStatusCodes = 11,
-		ModuleDownloadPageSize = 12,
-		ModuleRequestTimeout = 13,
-		Edition = 14,
-		ModuleDownloadStrategy = 15,
-		ModuleOnlineStatusSupport = 16,
-		ModuleOnlineStatusDataType = 17,
-		ModuleOnlineCustomerSupport = 18,
-		ModuleOnlineCustomerDataType = 19,
-		ModuleOnlineShipmentDetails = 20,
-		ModuleHttpExpect100Continue = 21,
-		ModuleResponseEncoding = 22,
-		SchemaVersion = 23,
-		TypeCode = 24,
-		Enabled = 25,
-		SetupComplete = 26,
-		StoreName = 27,
-		Company = 28,
-		Street1 = 29,
-		Street2 = 30,
-		Street3 = 31,
-		City = 32,
-		StateProvCode = 33,
-		PostalCode = 34,
-		CountryCode = 35,
-		Phone = 36,
-		Fax = 37,
-		Email = 38,
-		Website = 39,
-		AutoDownload = 40,
-		AutoDownloadMinutes = 41,
-		AutoDownloadOnlyAway = 42,
-		DomesticAddressValidationSetting = 43,
-		InternationalAddressValidationSetting = 44,
-		ComputerDownloadPolicy = 45,
-		DefaultEmailAccountID = 46,
-		ManualOrderPrefix = 47,
-		ManualOrderPostfix = 48,
-		InitialDownloadDays = 49,
-		InitialDownloadOrder = 50,
-		ContinuationToken = 51,
-		ShouldMigrate = 52,
-		InsureShipClientID = 53,
-		InsureShipApiKey = 54,
-		WarehouseStoreID = 55,
-		ManagedInHub = 56,
-		OrderSourceID = 57,
+		StoreID = 0,
+		RowVersion = 1,
+		License = 2,
+		Edition = 3,
+		TypeCode = 4,
+		Enabled = 5,
+		SetupComplete = 6,
+		StoreName = 7,
+		Company = 8,
+		Street1 = 9,
+		Street2 = 10,
+		Street3 = 11,
+		City = 12,
+		StateProvCode = 13,
+		PostalCode = 14,
+		CountryCode = 15,
+		Phone = 16,
+		Fax = 17,
+		Email = 18,
+		Website = 19,
+		AutoDownload = 20,
+		AutoDownloadMinutes = 21,
+		AutoDownloadOnlyAway = 22,
+		DomesticAddressValidationSetting = 23,
+		InternationalAddressValidationSetting = 24,
+		ComputerDownloadPolicy = 25,
+		DefaultEmailAccountID = 26,
+		ManualOrderPrefix = 27,
+		ManualOrderPostfix = 28,
+		InitialDownloadDays = 29,
+		InitialDownloadOrder = 30,
+		InsureShipClientID = 31,
+		InsureShipApiKey = 32,
+		WarehouseStoreID = 33,
+		ManagedInHub = 34,
+		OrderSourceID = 35,
+		PlatformAmazonCarrierID = 36,
+		ContinuationToken = 37,
+		ShouldMigrate = 38,
+		ModuleUsername = 39,
+		ModulePassword = 40,
+		ModuleUrl = 41,
+		ModuleVersion = 42,
+		ModulePlatform = 43,
+		ModuleDeveloper = 44,
+		ModuleOnlineStoreCode = 45,
+		ModuleStatusCodes = 46,
+		ModuleDownloadPageSize = 47,
+		ModuleRequestTimeout = 48,
+		ModuleDownloadStrategy = 49,
+		ModuleOnlineStatusSupport = 50,
+		ModuleOnlineStatusDataType = 51,
+		ModuleOnlineCustomerSupport = 52,
+		ModuleOnlineCustomerDataType = 53,
+		ModuleOnlineShipmentDetails = 54,
+		ModuleHttpExpect100Continue = 55,
+		ModuleResponseEncoding = 56,
+		SchemaVersion = 57,
 		AmazonMerchantID = 58,
 		AmazonAuthToken = 59,
 		AmazonApiRegion = 60,
-		PlatformAmazonCarrierID = 61,
-		IncludeMilliseconds = 62,
-		ModuleConfiguration = 63,
-		AmountOfFields = 64
+		IncludeMilliseconds = 61,
+		ModuleConfiguration = 62,
+		AmountOfFields = 63
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: GridColumnFormat.</summary>
@@ -3256,7 +3236,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: GrouponOrder.</summary>
 	public enum GrouponOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -3349,16 +3329,15 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		GrouponOrderID = 94,
-		ParentOrderID = 95,
-		AmountOfFields = 96
+		GrouponOrderID = 93,
+		ParentOrderID = 94,
+		AmountOfFields = 95
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: GrouponOrderItem.</summary>
 	public enum GrouponOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -3395,20 +3374,19 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		Permalink = 38,
-		ChannelSKUProvided = 39,
-		FulfillmentLineItemID = 40,
-		BomSKU = 41,
-		GrouponLineItemID = 42,
-		PONumber = 43,
-		DealUrl = 44,
-		DealTitle = 45,
-		BillingName = 46,
-		BillingDateLocal = 47,
-		BillingDateGmt = 48,
-		VoucherCode = 49,
-		AmountOfFields = 50
+		Permalink = 37,
+		ChannelSKUProvided = 38,
+		FulfillmentLineItemID = 39,
+		BomSKU = 40,
+		GrouponLineItemID = 41,
+		PONumber = 42,
+		DealUrl = 43,
+		DealTitle = 44,
+		BillingName = 45,
+		BillingDateLocal = 46,
+		BillingDateGmt = 47,
+		VoucherCode = 48,
+		AmountOfFields = 49
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: GrouponOrderSearch.</summary>
@@ -3430,7 +3408,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: GrouponStore.</summary>
 	public enum GrouponStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -3469,12 +3447,11 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		SupplierID = 40,
-		Token = 41,
-		MerchantToken = 42,
-		Warehouses = 43,
-		AmountOfFields = 44
+		SupplierID = 39,
+		Token = 40,
+		MerchantToken = 41,
+		Warehouses = 42,
+		AmountOfFields = 43
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: IParcelAccount.</summary>
@@ -3565,7 +3542,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: InfopiaOrderItem.</summary>
 	public enum InfopiaOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -3602,20 +3579,19 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		Marketplace = 38,
-		MarketplaceItemID = 39,
-		BuyerID = 40,
-		CustomerNumber = 41,
-		OrderReference = 42,
-		Sku = 43,
-		AmountOfFields = 44
+		Marketplace = 37,
+		MarketplaceItemID = 38,
+		BuyerID = 39,
+		CustomerNumber = 40,
+		OrderReference = 41,
+		Sku = 42,
+		AmountOfFields = 43
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: InfopiaStore.</summary>
 	public enum InfopiaStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -3654,10 +3630,9 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		ApiToken = 40,
-		AccountNumber = 41,
-		AmountOfFields = 42
+		ApiToken = 39,
+		AccountNumber = 40,
+		AmountOfFields = 41
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: InsurancePolicy.</summary>
@@ -3797,7 +3772,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: JetOrderItem.</summary>
 	public enum JetOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -3834,12 +3809,11 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		MerchantSku = 38,
-		JetOrderItemID = 39,
-		OrderForMsku = 40,
-		ItemConditionType = 41,
-		AmountOfFields = 42
+		MerchantSku = 37,
+		JetOrderItemID = 38,
+		OrderForMsku = 39,
+		ItemConditionType = 40,
+		AmountOfFields = 41
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: JetOrderSearch.</summary>
@@ -3858,7 +3832,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: JetStore.</summary>
 	public enum JetStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -3897,12 +3871,11 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		ApiUser = 40,
-		Secret = 41,
-		MerchantID = 42,
-		PrimaryFulfillmentNode = 43,
-		AmountOfFields = 44
+		ApiUser = 39,
+		Secret = 40,
+		MerchantID = 41,
+		PrimaryFulfillmentNode = 42,
+		AmountOfFields = 43
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: LabelSheet.</summary>
@@ -3927,7 +3900,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: LemonStandOrder.</summary>
 	public enum LemonStandOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -4020,9 +3993,8 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		LemonStandOrderID = 94,
-		AmountOfFields = 95
+		LemonStandOrderID = 93,
+		AmountOfFields = 94
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: LemonStandOrderItem.</summary>
@@ -4040,7 +4012,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: LemonStandStore.</summary>
 	public enum LemonStandStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -4079,17 +4051,16 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		Token = 40,
-		StoreURL = 41,
-		StatusCodes = 42,
-		AmountOfFields = 43
+		Token = 39,
+		StoreURL = 40,
+		StatusCodes = 41,
+		AmountOfFields = 42
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: MagentoOrder.</summary>
 	public enum MagentoOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -4188,9 +4159,8 @@ namespace RenvaTia.Data.Model
 		IsPrime = 96,
 		IsSameDay = 97,
 		Marketplace = 98,
-		OrderID = 99,
-		MagentoOrderID = 100,
-		AmountOfFields = 101
+		MagentoOrderID = 99,
+		AmountOfFields = 100
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: MagentoOrderSearch.</summary>
@@ -4206,7 +4176,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: MagentoStore.</summary>
 	public enum MagentoStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -4245,41 +4215,40 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID_GenericModuleStore = 39,
-		ModuleUsername = 40,
-		ModulePassword = 41,
-		ModuleUrl = 42,
-		ModuleVersion = 43,
-		ModulePlatform = 44,
-		ModuleDeveloper = 45,
-		ModuleOnlineStoreCode = 46,
-		ModuleStatusCodes = 47,
-		ModuleDownloadPageSize = 48,
-		ModuleRequestTimeout = 49,
-		ModuleDownloadStrategy = 50,
-		ModuleOnlineStatusSupport = 51,
-		ModuleOnlineStatusDataType = 52,
-		ModuleOnlineCustomerSupport = 53,
-		ModuleOnlineCustomerDataType = 54,
-		ModuleOnlineShipmentDetails = 55,
-		ModuleHttpExpect100Continue = 56,
-		ModuleResponseEncoding = 57,
-		SchemaVersion = 58,
-		AmazonMerchantID = 59,
-		AmazonAuthToken = 60,
-		AmazonApiRegion = 61,
-		IncludeMilliseconds = 62,
-		StoreID = 63,
-		MagentoTrackingEmails = 64,
-		MagentoVersion = 65,
-		UpdateSplitOrderOnlineStatus = 66,
-		AmountOfFields = 67
+		ModuleUsername = 39,
+		ModulePassword = 40,
+		ModuleUrl = 41,
+		ModuleVersion = 42,
+		ModulePlatform = 43,
+		ModuleDeveloper = 44,
+		ModuleOnlineStoreCode = 45,
+		ModuleStatusCodes = 46,
+		ModuleDownloadPageSize = 47,
+		ModuleRequestTimeout = 48,
+		ModuleDownloadStrategy = 49,
+		ModuleOnlineStatusSupport = 50,
+		ModuleOnlineStatusDataType = 51,
+		ModuleOnlineCustomerSupport = 52,
+		ModuleOnlineCustomerDataType = 53,
+		ModuleOnlineShipmentDetails = 54,
+		ModuleHttpExpect100Continue = 55,
+		ModuleResponseEncoding = 56,
+		SchemaVersion = 57,
+		AmazonMerchantID = 58,
+		AmazonAuthToken = 59,
+		AmazonApiRegion = 60,
+		IncludeMilliseconds = 61,
+		ModuleConfiguration = 62,
+		MagentoTrackingEmails = 63,
+		MagentoVersion = 64,
+		UpdateSplitOrderOnlineStatus = 65,
+		AmountOfFields = 66
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: MarketplaceAdvisorOrder.</summary>
 	public enum MarketplaceAdvisorOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -4372,12 +4341,11 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		BuyerNumber = 94,
-		SellerOrderNumber = 95,
-		InvoiceNumber = 96,
-		ParcelID = 97,
-		AmountOfFields = 98
+		BuyerNumber = 93,
+		SellerOrderNumber = 94,
+		InvoiceNumber = 95,
+		ParcelID = 96,
+		AmountOfFields = 97
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: MarketplaceAdvisorOrderSearch.</summary>
@@ -4490,7 +4458,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NetworkSolutionsOrder.</summary>
 	public enum NetworkSolutionsOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -4583,10 +4551,9 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		NetworkSolutionsOrderID = 94,
-		CombinedOrderSequence = 95,
-		AmountOfFields = 96
+		NetworkSolutionsOrderID = 93,
+		CombinedOrderSequence = 94,
+		AmountOfFields = 95
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NetworkSolutionsOrderSearch.</summary>
@@ -4605,7 +4572,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NetworkSolutionsStore.</summary>
 	public enum NetworkSolutionsStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -4644,22 +4611,21 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		UserToken = 40,
-		DownloadOrderStatuses = 41,
-		StatusCodes = 42,
-		StoreUrl = 43,
-		NetworkSolutionsStoreID = 44,
-		LoginEmailAddress = 45,
-		Password = 46,
-		APIEndpoint = 47,
-		AmountOfFields = 48
+		UserToken = 39,
+		DownloadOrderStatuses = 40,
+		StatusCodes = 41,
+		StoreUrl = 42,
+		NetworkSolutionsStoreID = 43,
+		LoginEmailAddress = 44,
+		Password = 45,
+		APIEndpoint = 46,
+		AmountOfFields = 47
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NeweggOrder.</summary>
 	public enum NeweggOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -4752,20 +4718,19 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		InvoiceNumber = 94,
-		RefundAmount = 95,
-		IsAutoVoid = 96,
-		InstructionsCodeID = 97,
-		ReturnedPrepaidInFulFillment = 98,
-		UseCmBilling = 99,
-		AmountOfFields = 100
+		InvoiceNumber = 93,
+		RefundAmount = 94,
+		IsAutoVoid = 95,
+		InstructionsCodeID = 96,
+		ReturnedPrepaidInFulFillment = 97,
+		UseCmBilling = 98,
+		AmountOfFields = 99
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NeweggOrderItem.</summary>
 	public enum NeweggOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -4802,25 +4767,24 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		SellerPartNumber = 38,
-		NeweggItemNumber = 39,
-		ManufacturerPartNumber = 40,
-		ShippingStatusID = 41,
-		ShippingStatusDescription = 42,
-		QuantityShipped = 43,
-		BuyerSKU = 44,
-		OriginalSKU = 45,
-		RequestedQuantity = 46,
-		EstimatedDeliveryDate = 47,
-		BuyerCost = 48,
-		AmountOfFields = 49
+		SellerPartNumber = 37,
+		NeweggItemNumber = 38,
+		ManufacturerPartNumber = 39,
+		ShippingStatusID = 40,
+		ShippingStatusDescription = 41,
+		QuantityShipped = 42,
+		BuyerSKU = 43,
+		OriginalSKU = 44,
+		RequestedQuantity = 45,
+		EstimatedDeliveryDate = 46,
+		BuyerCost = 47,
+		AmountOfFields = 48
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NeweggStore.</summary>
 	public enum NeweggStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -4859,16 +4823,15 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		SellerID = 40,
-		SecretKey = 41,
-		ExcludeFulfilledByNewegg = 42,
-		Channel = 43,
-		NeweggStoreID = 44,
-		Authorization = 45,
-		IsMasquerading = 46,
-		ManualDownloadDays = 47,
-		AmountOfFields = 48
+		SellerID = 39,
+		SecretKey = 40,
+		ExcludeFulfilledByNewegg = 41,
+		Channel = 42,
+		NeweggStoreID = 43,
+		Authorization = 44,
+		IsMasquerading = 45,
+		ManualDownloadDays = 46,
+		AmountOfFields = 47
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Note.</summary>
@@ -4911,7 +4874,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OdbcStore.</summary>
 	public enum OdbcStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -4950,20 +4913,19 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		ImportConnectionString = 40,
-		ImportMap = 41,
-		ImportStrategy = 42,
-		ImportColumnSourceType = 43,
-		ImportColumnSource = 44,
-		UploadStrategy = 45,
-		UploadMap = 46,
-		UploadColumnSourceType = 47,
-		UploadColumnSource = 48,
-		UploadConnectionString = 49,
-		ImportOrderItemStrategy = 50,
-		WarehouseLastModified = 51,
-		AmountOfFields = 52
+		ImportConnectionString = 39,
+		ImportMap = 40,
+		ImportStrategy = 41,
+		ImportColumnSourceType = 42,
+		ImportColumnSource = 43,
+		UploadStrategy = 44,
+		UploadMap = 45,
+		UploadColumnSourceType = 46,
+		UploadColumnSource = 47,
+		UploadConnectionString = 48,
+		ImportOrderItemStrategy = 49,
+		WarehouseLastModified = 50,
+		AmountOfFields = 51
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OnTracAccount.</summary>
@@ -5057,19 +5019,6 @@ namespace RenvaTia.Data.Model
 		Reference5 = 38,
 		PackageType = 39,
 		AmountOfFields = 40
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OrderCharge.</summary>
-	public enum OrderChargeFieldIndex
-	{
-		OrderChargeID = 0,
-		RowVersion = 1,
-		OrderID = 2,
-		Type = 3,
-		Description = 4,
-		Amount = 5,
-		HubChargeID = 6,
-		AmountOfFields = 7
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Order.</summary>
@@ -5171,6 +5120,19 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 93
 	}
 
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OrderCharge.</summary>
+	public enum OrderChargeFieldIndex
+	{
+		OrderChargeID = 0,
+		RowVersion = 1,
+		OrderID = 2,
+		Type = 3,
+		Description = 4,
+		Amount = 5,
+		HubChargeID = 6,
+		AmountOfFields = 7
+	}
+
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OrderIdentifier.</summary>
 	public enum OrderIdentifierFieldIndex
 	{
@@ -5179,19 +5141,6 @@ namespace RenvaTia.Data.Model
 		Code = 2,
 		OrderLookupID = 3,
 		AmountOfFields = 4
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OrderItemAttribute.</summary>
-	public enum OrderItemAttributeFieldIndex
-	{
-		OrderItemAttributeID = 0,
-		RowVersion = 1,
-		OrderItemID = 2,
-		Name = 3,
-		Description = 4,
-		UnitPrice = 5,
-		IsManual = 6,
-		AmountOfFields = 7
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OrderItem.</summary>
@@ -5237,6 +5186,19 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 37
 	}
 
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OrderItemAttribute.</summary>
+	public enum OrderItemAttributeFieldIndex
+	{
+		OrderItemAttributeID = 0,
+		RowVersion = 1,
+		OrderItemID = 2,
+		Name = 3,
+		Description = 4,
+		UnitPrice = 5,
+		IsManual = 6,
+		AmountOfFields = 7
+	}
+
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OrderMotionOrder.</summary>
 	public enum OrderMotionOrderFieldIndex
 	{
@@ -5259,7 +5221,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OrderMotionStore.</summary>
 	public enum OrderMotionStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -5298,12 +5260,11 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		OrderMotionEmailAccountID = 40,
-		OrderMotionBizID = 41,
-		StoreCode = 42,
-		CredentialsJson = 43,
-		AmountOfFields = 44
+		OrderMotionEmailAccountID = 39,
+		OrderMotionBizID = 40,
+		StoreCode = 41,
+		CredentialsJson = 42,
+		AmountOfFields = 43
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OrderPaymentDetail.</summary>
@@ -5369,7 +5330,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OverstockOrder.</summary>
 	public enum OverstockOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -5462,21 +5423,20 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		WarehouseCode = 94,
-		SalesChannelName = 95,
-		SofsCreatedDate = 96,
-		OverstockOrderID = 97,
-		PoNumber = 98,
-		OverstockDisplayName = 99,
-		OverstockFundsTransferDate = 100,
-		AmountOfFields = 101
+		WarehouseCode = 93,
+		SalesChannelName = 94,
+		SofsCreatedDate = 95,
+		OverstockOrderID = 96,
+		PoNumber = 97,
+		OverstockDisplayName = 98,
+		OverstockFundsTransferDate = 99,
+		AmountOfFields = 100
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OverstockOrderItem.</summary>
 	public enum OverstockOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -5513,10 +5473,9 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		SalesChannelLineNumber = 38,
-		OverstockItemId = 39,
-		AmountOfFields = 40
+		SalesChannelLineNumber = 37,
+		OverstockItemId = 38,
+		AmountOfFields = 39
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OverstockOrderSearch.</summary>
@@ -5537,7 +5496,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: OverstockStore.</summary>
 	public enum OverstockStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -5576,10 +5535,9 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		Username = 40,
-		Password = 41,
-		AmountOfFields = 42
+		Username = 39,
+		Password = 40,
+		AmountOfFields = 41
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PQAmazonForeignMatch.</summary>
@@ -5649,7 +5607,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PayPalStore.</summary>
 	public enum PayPalStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -5688,15 +5646,14 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		ApiCredentialType = 40,
-		ApiUserName = 41,
-		ApiPassword = 42,
-		ApiSignature = 43,
-		ApiCertificate = 44,
-		LastTransactionDate = 45,
-		LastValidTransactionDate = 46,
-		AmountOfFields = 47
+		ApiCredentialType = 39,
+		ApiUserName = 40,
+		ApiPassword = 41,
+		ApiSignature = 42,
+		ApiCertificate = 43,
+		LastTransactionDate = 44,
+		LastValidTransactionDate = 45,
+		AmountOfFields = 46
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Permission.</summary>
@@ -5915,7 +5872,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProStoresOrder.</summary>
 	public enum ProStoresOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -6008,11 +5965,10 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		ConfirmationNumber = 94,
-		AuthorizedDate = 95,
-		AuthorizedBy = 96,
-		AmountOfFields = 97
+		ConfirmationNumber = 93,
+		AuthorizedDate = 94,
+		AuthorizedBy = 95,
+		AmountOfFields = 96
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProStoresOrderSearch.</summary>
@@ -6030,7 +5986,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProStoresStore.</summary>
 	public enum ProStoresStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -6069,24 +6025,23 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		ShortName = 40,
-		Username = 41,
-		LoginMethod = 42,
-		ApiEntryPoint = 43,
-		ApiToken = 44,
-		ApiStorefrontUrl = 45,
-		ApiTokenLogonUrl = 46,
-		ApiXteUrl = 47,
-		ApiRestSecureUrl = 48,
-		ApiRestNonSecureUrl = 49,
-		ApiRestScriptSuffix = 50,
-		LegacyAdminUrl = 51,
-		LegacyXtePath = 52,
-		LegacyPrefix = 53,
-		LegacyPassword = 54,
-		LegacyCanUpgrade = 55,
-		AmountOfFields = 56
+		ShortName = 39,
+		Username = 40,
+		LoginMethod = 41,
+		ApiEntryPoint = 42,
+		ApiToken = 43,
+		ApiStorefrontUrl = 44,
+		ApiTokenLogonUrl = 45,
+		ApiXteUrl = 46,
+		ApiRestSecureUrl = 47,
+		ApiRestNonSecureUrl = 48,
+		ApiRestScriptSuffix = 49,
+		LegacyAdminUrl = 50,
+		LegacyXtePath = 51,
+		LegacyPrefix = 52,
+		LegacyPassword = 53,
+		LegacyCanUpgrade = 54,
+		AmountOfFields = 55
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProcessedShipment.</summary>
@@ -6124,6 +6079,17 @@ namespace RenvaTia.Data.Model
 		Verified = 29,
 		TrackingStatus = 30,
 		AmountOfFields = 31
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Product.</summary>
+	public enum ProductFieldIndex
+	{
+		ProductID = 0,
+		CreatedDate = 1,
+		IsActive = 2,
+		IsBundle = 3,
+		UploadToWarehouseNeeded = 4,
+		AmountOfFields = 5
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProductAttribute.</summary>
@@ -6168,17 +6134,6 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 7
 	}
 
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Product.</summary>
-	public enum ProductFieldIndex
-	{
-		ProductID = 0,
-		CreatedDate = 1,
-		IsActive = 2,
-		IsBundle = 3,
-		UploadToWarehouseNeeded = 4,
-		AmountOfFields = 5
-	}
-
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProductListItem.</summary>
 	public enum ProductListItemFieldIndex
 	{
@@ -6202,32 +6157,6 @@ namespace RenvaTia.Data.Model
 		WarehouseProductID = 17,
 		IsDiscontinued = 18,
 		AmountOfFields = 19
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProductVariantAlias.</summary>
-	public enum ProductVariantAliasFieldIndex
-	{
-		ProductVariantAliasID = 0,
-		ProductVariantID = 1,
-		AliasName = 2,
-		Sku = 3,
-		IsDefault = 4,
-		ProductID = 5,
-		AliasValue = 6,
-		OverrideModify = 7,
-		AmountOfFields = 8
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProductVariantAttributeValue.</summary>
-	public enum ProductVariantAttributeValueFieldIndex
-	{
-		ProductVariantAttributeValueID = 0,
-		ProductVariantID = 1,
-		AttributeValue = 2,
-		ProductAttributeID = 3,
-		ProductOptionID = 4,
-		Value = 5,
-		AmountOfFields = 6
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProductVariant.</summary>
@@ -6285,10 +6214,36 @@ namespace RenvaTia.Data.Model
 		AmountOfFields = 49
 	}
 
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProductVariantAlias.</summary>
+	public enum ProductVariantAliasFieldIndex
+	{
+		ProductVariantAliasID = 0,
+		ProductVariantID = 1,
+		AliasName = 2,
+		Sku = 3,
+		IsDefault = 4,
+		ProductID = 5,
+		AliasValue = 6,
+		OverrideModify = 7,
+		AmountOfFields = 8
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ProductVariantAttributeValue.</summary>
+	public enum ProductVariantAttributeValueFieldIndex
+	{
+		ProductVariantAttributeValueID = 0,
+		ProductVariantID = 1,
+		AttributeValue = 2,
+		ProductAttributeID = 3,
+		ProductOptionID = 4,
+		Value = 5,
+		AmountOfFields = 6
+	}
+
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: RakutenOrder.</summary>
 	public enum RakutenOrderFieldIndex
 	{
-		OrderID_Order = 0,
+		OrderID = 0,
 		RowVersion = 1,
 		StoreID = 2,
 		CustomerID = 3,
@@ -6381,9 +6336,8 @@ namespace RenvaTia.Data.Model
 		Custom9 = 90,
 		Custom10 = 91,
 		DeliverByDate = 92,
-		OrderID = 93,
-		RakutenPackageID = 94,
-		AmountOfFields = 95
+		RakutenPackageID = 93,
+		AmountOfFields = 94
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: RakutenOrderSearch.</summary>
@@ -6399,7 +6353,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: RakutenStore.</summary>
 	public enum RakutenStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -6438,11 +6392,10 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		AuthKey = 40,
-		MarketplaceID = 41,
-		ShopURL = 42,
-		AmountOfFields = 43
+		AuthKey = 39,
+		MarketplaceID = 40,
+		ShopURL = 41,
+		AmountOfFields = 42
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: RenvaTiaDisabledDefaultIndexes.</summary>
@@ -6539,7 +6492,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: SearsStore.</summary>
 	public enum SearsStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -6578,14 +6531,13 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		SearsEmail = 40,
-		Password = 41,
-		SecretKey = 42,
-		SellerID = 43,
-		SellerName = 44,
-		EmailAddress = 45,
-		AmountOfFields = 46
+		SearsEmail = 39,
+		Password = 40,
+		SecretKey = 41,
+		SellerID = 42,
+		SellerName = 43,
+		EmailAddress = 44,
+		AmountOfFields = 45
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ServerMessage.</summary>
@@ -6671,24 +6623,6 @@ namespace RenvaTia.Data.Model
 		Hash = 0,
 		Entry = 1,
 		AmountOfFields = 2
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ShipmentCustomsItem.</summary>
-	public enum ShipmentCustomsItemFieldIndex
-	{
-		ShipmentCustomsItemID = 0,
-		RowVersion = 1,
-		ShipmentID = 2,
-		Description = 3,
-		Quantity = 4,
-		Weight = 5,
-		UnitValue = 6,
-		CountryOfOrigin = 7,
-		HarmonizedCode = 8,
-		NumberOfPieces = 9,
-		UnitPriceAmount = 10,
-		SKU = 11,
-		AmountOfFields = 12
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Shipment.</summary>
@@ -6792,6 +6726,24 @@ namespace RenvaTia.Data.Model
 		OrderId = 95,
 		OriginAddressID = 96,
 		AmountOfFields = 97
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ShipmentCustomsItem.</summary>
+	public enum ShipmentCustomsItemFieldIndex
+	{
+		ShipmentCustomsItemID = 0,
+		RowVersion = 1,
+		ShipmentID = 2,
+		Description = 3,
+		Quantity = 4,
+		Weight = 5,
+		UnitValue = 6,
+		CountryOfOrigin = 7,
+		HarmonizedCode = 8,
+		NumberOfPieces = 9,
+		UnitPriceAmount = 10,
+		SKU = 11,
+		AmountOfFields = 12
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ShipmentReturnItem.</summary>
@@ -6989,7 +6941,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ShopSiteStore.</summary>
 	public enum ShopSiteStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -7028,128 +6980,126 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		Username = 40,
-		Password = 41,
-		ApiUrl = 42,
-		RequireSSL = 43,
-		DownloadPageSize = 44,
-		RequestTimeout = 45,
-		ShopSiteAuthentication = 46,
-		OauthClientID = 47,
-		OauthSecretKey = 48,
-		Identifier = 49,
-		OauthAuthorizationCode = 50,
-		AmountOfFields = 51
+		Username = 39,
+		Password = 40,
+		ApiUrl = 41,
+		RequireSSL = 42,
+		DownloadPageSize = 43,
+		RequestTimeout = 44,
+		ShopSiteAuthentication = 45,
+		OauthClientID = 46,
+		OauthSecretKey = 47,
+		Identifier = 48,
+		OauthAuthorizationCode = 49,
+		AmountOfFields = 50
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ShopifyOrder.</summary>
 	public enum ShopifyOrderFieldIndex
 	{
-		OnlineCustomerID = 0,
-		OnlineStatus = 1,
-		OnlineStatusCode = 2,
-		RequestedShipping = 3,
-		BillFirstName = 4,
-		BillMiddleName = 5,
-		BillLastName = 6,
-		BillCompany = 7,
-		BillStreet1 = 8,
-		BillStreet2 = 9,
-		BillStreet3 = 10,
-		BillCity = 11,
-		BillStateProvCode = 12,
-		BillPostalCode = 13,
-		BillCountryCode = 14,
-		BillPhone = 15,
-		BillFax = 16,
-		BillEmail = 17,
-		BillWebsite = 18,
-		BillAddressValidationSuggestionCount = 19,
-		BillAddressValidationStatus = 20,
-		BillAddressValidationError = 21,
-		BillResidentialStatus = 22,
-		BillPOBox = 23,
-		BillUSTerritory = 24,
-		BillMilitaryAddress = 25,
-		ShipFirstName = 26,
-		ShipMiddleName = 27,
-		ShipLastName = 28,
-		ShipCompany = 29,
-		ShipStreet1 = 30,
-		ShipStreet2 = 31,
-		ShipStreet3 = 32,
-		ShipCity = 33,
-		ShipStateProvCode = 34,
-		ShipPostalCode = 35,
-		ShipCountryCode = 36,
-		ShipPhone = 37,
-		ShipFax = 38,
-		ShipEmail = 39,
-		ShipWebsite = 40,
-		ShipAddressValidationSuggestionCount = 41,
-		ShipAddressValidationStatus = 42,
-		ShipAddressValidationError = 43,
-		ShipResidentialStatus = 44,
-		ShipPOBox = 45,
-		ShipUSTerritory = 46,
-		ShipMilitaryAddress = 47,
-		RollupItemCount = 48,
-		RollupItemName = 49,
-		RollupItemCode = 50,
-		RollupItemSKU = 51,
-		RollupItemLocation = 52,
-		RollupItemQuantity = 53,
-		RollupItemTotalWeight = 54,
-		RollupNoteCount = 55,
-		BillNameParseStatus = 56,
-		BillUnparsedName = 57,
-		ShipNameParseStatus = 58,
-		ShipUnparsedName = 59,
-		ShipSenseHashKey = 60,
-		ShipSenseRecognitionStatus = 61,
-		ShipAddressType = 62,
-		CombineSplitStatus = 63,
-		ChannelOrderID = 64,
-		ShipByDate = 65,
-		Custom1 = 66,
-		Custom2 = 67,
-		Custom3 = 68,
-		Custom4 = 69,
-		Custom5 = 70,
-		HubOrderID = 71,
-		HubSequence = 72,
-		Verified = 73,
-		VerifiedBy = 74,
-		VerifiedDate = 75,
-		Custom6 = 76,
-		Custom7 = 77,
-		Custom8 = 78,
-		Custom9 = 79,
-		Custom10 = 80,
-		DeliverByDate = 81,
-		OrderID = 82,
-		ShopifyOrderID = 83,
-		OrderID_Order = 84,
-		RowVersion = 85,
-		StoreID = 86,
-		CustomerID = 87,
-		OrderNumber = 88,
-		OrderNumberComplete = 89,
-		OrderDate = 90,
-		OrderTotal = 91,
-		LocalStatus = 92,
-		IsManual = 93,
-		OnlineLastModified = 94,
-		FulfillmentStatusCode = 95,
-		PaymentStatusCode = 96,
-		AmountOfFields = 97
+		OrderID = 0,
+		RowVersion = 1,
+		StoreID = 2,
+		CustomerID = 3,
+		OrderNumber = 4,
+		OrderNumberComplete = 5,
+		OrderDate = 6,
+		OrderTotal = 7,
+		LocalStatus = 8,
+		IsManual = 9,
+		OnlineLastModified = 10,
+		OnlineCustomerID = 11,
+		OnlineStatus = 12,
+		OnlineStatusCode = 13,
+		RequestedShipping = 14,
+		BillFirstName = 15,
+		BillMiddleName = 16,
+		BillLastName = 17,
+		BillCompany = 18,
+		BillStreet1 = 19,
+		BillStreet2 = 20,
+		BillStreet3 = 21,
+		BillCity = 22,
+		BillStateProvCode = 23,
+		BillPostalCode = 24,
+		BillCountryCode = 25,
+		BillPhone = 26,
+		BillFax = 27,
+		BillEmail = 28,
+		BillWebsite = 29,
+		BillAddressValidationSuggestionCount = 30,
+		BillAddressValidationStatus = 31,
+		BillAddressValidationError = 32,
+		BillResidentialStatus = 33,
+		BillPOBox = 34,
+		BillUSTerritory = 35,
+		BillMilitaryAddress = 36,
+		ShipFirstName = 37,
+		ShipMiddleName = 38,
+		ShipLastName = 39,
+		ShipCompany = 40,
+		ShipStreet1 = 41,
+		ShipStreet2 = 42,
+		ShipStreet3 = 43,
+		ShipCity = 44,
+		ShipStateProvCode = 45,
+		ShipPostalCode = 46,
+		ShipCountryCode = 47,
+		ShipPhone = 48,
+		ShipFax = 49,
+		ShipEmail = 50,
+		ShipWebsite = 51,
+		ShipAddressValidationSuggestionCount = 52,
+		ShipAddressValidationStatus = 53,
+		ShipAddressValidationError = 54,
+		ShipResidentialStatus = 55,
+		ShipPOBox = 56,
+		ShipUSTerritory = 57,
+		ShipMilitaryAddress = 58,
+		RollupItemCount = 59,
+		RollupItemName = 60,
+		RollupItemCode = 61,
+		RollupItemSKU = 62,
+		RollupItemLocation = 63,
+		RollupItemQuantity = 64,
+		RollupItemTotalWeight = 65,
+		RollupNoteCount = 66,
+		BillNameParseStatus = 67,
+		BillUnparsedName = 68,
+		ShipNameParseStatus = 69,
+		ShipUnparsedName = 70,
+		ShipSenseHashKey = 71,
+		ShipSenseRecognitionStatus = 72,
+		ShipAddressType = 73,
+		CombineSplitStatus = 74,
+		ChannelOrderID = 75,
+		ShipByDate = 76,
+		Custom1 = 77,
+		Custom2 = 78,
+		Custom3 = 79,
+		Custom4 = 80,
+		Custom5 = 81,
+		HubOrderID = 82,
+		HubSequence = 83,
+		Verified = 84,
+		VerifiedBy = 85,
+		VerifiedDate = 86,
+		Custom6 = 87,
+		Custom7 = 88,
+		Custom8 = 89,
+		Custom9 = 90,
+		Custom10 = 91,
+		DeliverByDate = 92,
+		ShopifyOrderID = 93,
+		FulfillmentStatusCode = 94,
+		PaymentStatusCode = 95,
+		AmountOfFields = 96
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ShopifyOrderItem.</summary>
 	public enum ShopifyOrderItemFieldIndex
 	{
-		OrderItemID_OrderItem = 0,
+		OrderItemID = 0,
 		RowVersion = 1,
 		OrderID = 2,
 		Name = 3,
@@ -7186,11 +7136,10 @@ namespace RenvaTia.Data.Model
 		Custom9 = 34,
 		Custom10 = 35,
 		StoreOrderItemID = 36,
-		OrderItemID = 37,
-		ShopifyOrderItemID = 38,
-		ShopifyProductID = 39,
-		InventoryItemID = 40,
-		AmountOfFields = 41
+		ShopifyOrderItemID = 37,
+		ShopifyProductID = 38,
+		InventoryItemID = 39,
+		AmountOfFields = 40
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ShopifyOrderSearch.</summary>
@@ -7206,7 +7155,7 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ShopifyStore.</summary>
 	public enum ShopifyStoreFieldIndex
 	{
-		StoreID_Store = 0,
+		StoreID = 0,
 		RowVersion = 1,
 		License = 2,
 		Edition = 3,
@@ -7245,16 +7194,15 @@ namespace RenvaTia.Data.Model
 		PlatformAmazonCarrierID = 36,
 		ContinuationToken = 37,
 		ShouldMigrate = 38,
-		StoreID = 39,
-		ShopifyShopUrlName = 40,
-		ShopifyShopDisplayName = 41,
-		ShopifyAccessToken = 42,
-		ShopifyRequestedShippingOption = 43,
-		ApiKey = 44,
-		Password = 45,
-		ShopifyNotifyCustomer = 46,
-		ShopifyFulfillmentLocation = 47,
-		AmountOfFields = 48
+		ShopifyShopUrlName = 39,
+		ShopifyShopDisplayName = 40,
+		ShopifyAccessToken = 41,
+		ShopifyRequestedShippingOption = 42,
+		ApiKey = 43,
+		Password = 44,
+		ShopifyNotifyCustomer = 45,
+		ShopifyFulfillmentLocation = 46,
+		AmountOfFields = 47
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Shortcut.</summary>
@@ -7269,5 +7217,4 @@ namespace RenvaTia.Data.Model
 		RelatedObjectID = 6,
 		AmountOfFields = 7
 	}
-
 }

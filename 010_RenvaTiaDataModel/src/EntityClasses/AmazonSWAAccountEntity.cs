@@ -23,7 +23,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 	/// Entity class which represents the entity 'AmazonSWAAccount'.<br/><br/>
 	/// </summary>
 	[Serializable]
-	public class AmazonSWAAccountEntity : CommonEntityBase, ICarrierAccount
+	public partial class AmazonSWAAccountEntity : CommonEntityBase, ICarrierAccount
 		, RenvaTia.Data.Model.EntityInterfaces.IAmazonSWAAccountEntity
 	{
 		private static Dictionary<string, string> _customProperties;

@@ -19,7 +19,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 	/// 
 	/// </summary>
 	[Serializable]
-	public class AmazonSWAShipmentEntity : CommonEntityBase, IAmazonSWAShipmentEntity
+	public partial class AmazonSWAShipmentEntity : CommonEntityBase, IAmazonSWAShipmentEntity
 	{
 		private ShipmentEntity _shipment;
 

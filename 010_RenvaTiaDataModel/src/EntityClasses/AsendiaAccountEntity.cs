@@ -19,7 +19,7 @@ namespace RenvaTia.Data.Model.EntityClasses
     /// Entity class which represents the entity 'AsendiaAccount'.<br/><br/>
     /// </summary>
     [Serializable]
-    public class AsendiaAccountEntity : CommonEntityBase, ICarrierAccount, IAsendiaAccountEntity
+    public partial class AsendiaAccountEntity : CommonEntityBase, ICarrierAccount, IAsendiaAccountEntity
     {
         #region Class Member Declarations
 

@@ -1,6 +1,6 @@
 namespace RenvaTia.Data.Model.EntityClasses {
     [System.Serializable]
-    public class EmailOutboundRelationEntity : CommonEntityBase, RenvaTia.Data.Model.EntityInterfaces.IEmailOutboundRelationEntity {
+    public partial class EmailOutboundRelationEntity : CommonEntityBase, RenvaTia.Data.Model.EntityInterfaces.IEmailOutboundRelationEntity {
         private EmailOutboundEntity _emailOutbound;
         private static System.Collections.Generic.Dictionary<string, string> _customProperties;
         private static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> _fieldsCustomProperties;

@@ -14,7 +14,7 @@ using RenvaTia.Data.Model.Custom.EntityClasses;
 namespace RenvaTia.Data.Model.EntityClasses {
     /// <summary>Entity class which represents the entity 'PickupScheduleHistory'.<br/><br/></summary>
     [Serializable]
-    public class PickupScheduleHistoryEntity : CommonEntityBase, RenvaTia.Data.Model.EntityInterfaces.IPickupScheduleHistoryEntity {
+    public partial class PickupScheduleHistoryEntity : CommonEntityBase, RenvaTia.Data.Model.EntityInterfaces.IPickupScheduleHistoryEntity {
         private static Dictionary<string, string> customProperties;
         private static Dictionary<string, Dictionary<string, string>> fieldsCustomProperties;
 

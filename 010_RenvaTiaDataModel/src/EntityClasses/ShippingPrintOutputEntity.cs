@@ -16,7 +16,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'ShippingPrintOutput'.<br/><br/></summary>
 	[Serializable]
-	public class ShippingPrintOutputEntity : CommonEntityBase, IShippingPrintOutputEntity
+	public partial class ShippingPrintOutputEntity : CommonEntityBase, IShippingPrintOutputEntity
 	{
 		private EntityCollection<ShippingPrintOutputRuleEntity> _rules;
 		private	static Dictionary<string, string>	_customProperties;

@@ -47,7 +47,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public override IEntity2 CreateEntityFromEntityTypeValue(int entityTypeValue)
 		{
 #pragma warning disable 612
-			return GeneralEntityFactory.Create((EntityType)entityTypeValue);
+			return EntityFactoryCache2.GetEntityFactory(Type.GetType(typeof(EntityFactoryBase2<>).Namespace + "." + (EntityType)entityTypeValue + "Factory")).Create();
 #pragma warning restore 612
 		}
 

@@ -3,7 +3,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace RenvaTia.Data.Model.HelperClasses
 {
 	/// <summary>Singleton implementation of the FieldInfoProvider</summary>
-	internal static class FieldInfoProviderSingleton
+	internal partial class FieldInfoProviderSingleton
 	{
 		/// <summary>
 		/// Assigned once in the static constructor, so every caller shares one provider for the

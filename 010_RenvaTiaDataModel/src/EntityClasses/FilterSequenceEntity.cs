@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.FactoryClasses;
+
+namespace RenvaTia.Data.Model.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'FilterSequence'.</summary>
+	[Serializable]
+	public partial class FilterSequenceEntity : CommonEntityBase
+	{
+		public FilterSequenceEntity() : base("FilterSequenceEntity") { InitClassEmpty(null, null); }
+		public FilterSequenceEntity(IEntityFields2 fields) : base("FilterSequenceEntity") { InitClassEmpty(null, fields); }
+		public FilterSequenceEntity(IValidator validator) : base("FilterSequenceEntity") { InitClassEmpty(validator, null); }
+		public FilterSequenceEntity(string filterSequenceID) : this(filterSequenceID, null) { }
+		public FilterSequenceEntity(string filterSequenceID, IValidator validator) : base("FilterSequenceEntity") { InitClassEmpty(validator, null); this.FilterSequenceID = filterSequenceID; }
+
+		/// <summary>Deserialization constructor.</summary>
+		protected FilterSequenceEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields ?? CreateFields();
+			this.Validator = validator;
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+			OnInitialized();
+		}
+
+		/// <summary>The relations of this entity with other entities.</summary>
+		public static RelationClasses.FilterSequenceRelations Relations
+		{
+			get { return new RelationClasses.FilterSequenceRelations(); }
+		}
+
+		protected override List<IEntityRelation> GetAllRelations()
+		{
+			return new RelationClasses.FilterSequenceRelations().GetAllRelations();
+		}
+
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(FilterSequenceEntityFactory));
+		}
+
+		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
+		{
+			get { return InheritanceHierarchyType.None; }
+		}
+
+		protected override bool LLBLGenProIsSubType
+		{
+			get { return false; }
+		}
+
+		protected override int LLBLGenProEntityTypeValue
+		{
+			get { return (int)EntityType.FilterSequenceEntity; }
+		}
+
+		/// <summary>The FilterSequenceID property of the entity FilterSequence.</summary>
+		public virtual string FilterSequenceID
+		{
+			get { return (string)GetValue((int)FilterSequenceFieldIndex.FilterSequenceID, true); } set { SetValue((int)FilterSequenceFieldIndex.FilterSequenceID, value); }
+		}
+
+		/// <summary>The RowVersion property of the entity FilterSequence.</summary>
+		public virtual byte[] RowVersion
+		{
+			get { return (byte[])GetValue((int)FilterSequenceFieldIndex.RowVersion, true); }
+		}
+
+		/// <summary>The ParentFilterID property of the entity FilterSequence.</summary>
+		public virtual string ParentFilterID
+		{
+			get { return (string)GetValue((int)FilterSequenceFieldIndex.ParentFilterID, true); } set { SetValue((int)FilterSequenceFieldIndex.ParentFilterID, value); }
+		}
+
+		/// <summary>The FilterID property of the entity FilterSequence.</summary>
+		public virtual string FilterID
+		{
+			get { return (string)GetValue((int)FilterSequenceFieldIndex.FilterID, true); } set { SetValue((int)FilterSequenceFieldIndex.FilterID, value); }
+		}
+
+		/// <summary>The Position property of the entity FilterSequence.</summary>
+		public virtual string Position
+		{
+			get { return (string)GetValue((int)FilterSequenceFieldIndex.Position, true); } set { SetValue((int)FilterSequenceFieldIndex.Position, value); }
+		}
+
+	}
+}

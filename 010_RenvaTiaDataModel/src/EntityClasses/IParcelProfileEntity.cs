@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.FactoryClasses;
+
+namespace RenvaTia.Data.Model.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'IParcelProfile'.</summary>
+	[Serializable]
+	public partial class IParcelProfileEntity : CommonEntityBase, EntityInterfaces.IIParcelProfileEntity
+	{
+		public IParcelProfileEntity() : base("IParcelProfileEntity") { InitClassEmpty(null, null); }
+		public IParcelProfileEntity(IEntityFields2 fields) : base("IParcelProfileEntity") { InitClassEmpty(null, fields); }
+		public IParcelProfileEntity(IValidator validator) : base("IParcelProfileEntity") { InitClassEmpty(validator, null); }
+		public IParcelProfileEntity(long parcelProfileID) : this(parcelProfileID, null) { }
+		public IParcelProfileEntity(long parcelProfileID, IValidator validator) : base("IParcelProfileEntity") { InitClassEmpty(validator, null); this.ParcelProfileID = parcelProfileID; }
+
+		/// <summary>Deserialization constructor.</summary>
+		protected IParcelProfileEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields ?? CreateFields();
+			this.Validator = validator;
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+			OnInitialized();
+		}
+
+		/// <summary>The relations of this entity with other entities.</summary>
+		public static RelationClasses.IParcelProfileRelations Relations
+		{
+			get { return new RelationClasses.IParcelProfileRelations(); }
+		}
+
+		protected override List<IEntityRelation> GetAllRelations()
+		{
+			return new RelationClasses.IParcelProfileRelations().GetAllRelations();
+		}
+
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(IParcelProfileEntityFactory));
+		}
+
+		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
+		{
+			get { return InheritanceHierarchyType.None; }
+		}
+
+		protected override bool LLBLGenProIsSubType
+		{
+			get { return false; }
+		}
+
+		protected override int LLBLGenProEntityTypeValue
+		{
+			get { return (int)EntityType.IParcelProfileEntity; }
+		}
+
+		/// <summary>The ParcelProfileID property of the entity IParcelProfile.</summary>
+		public virtual long ParcelProfileID
+		{
+			get { return (long)GetValue((int)IParcelProfileFieldIndex.ParcelProfileID, true); } set { SetValue((int)IParcelProfileFieldIndex.ParcelProfileID, value); }
+		}
+
+		/// <summary>The ProfileID property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<long> ProfileID
+		{
+			get { return (System.Nullable<long>)GetValue((int)IParcelProfileFieldIndex.ProfileID, true); } set { SetValue((int)IParcelProfileFieldIndex.ProfileID, value); }
+		}
+
+		/// <summary>The NumPackages property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<int> NumPackages
+		{
+			get { return (System.Nullable<int>)GetValue((int)IParcelProfileFieldIndex.NumPackages, true); } set { SetValue((int)IParcelProfileFieldIndex.NumPackages, value); }
+		}
+
+		/// <summary>The Description property of the entity IParcelProfile.</summary>
+		public virtual string Description
+		{
+			get { return (string)GetValue((int)IParcelProfileFieldIndex.Description, true); } set { SetValue((int)IParcelProfileFieldIndex.Description, value); }
+		}
+
+		/// <summary>The Weight property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<bool> Weight
+		{
+			get { return (System.Nullable<bool>)GetValue((int)IParcelProfileFieldIndex.Weight, true); } set { SetValue((int)IParcelProfileFieldIndex.Weight, value); }
+		}
+
+		/// <summary>The Dimensions property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<bool> Dimensions
+		{
+			get { return (System.Nullable<bool>)GetValue((int)IParcelProfileFieldIndex.Dimensions, true); } set { SetValue((int)IParcelProfileFieldIndex.Dimensions, value); }
+		}
+
+		/// <summary>The InsuranceValue property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<bool> InsuranceValue
+		{
+			get { return (System.Nullable<bool>)GetValue((int)IParcelProfileFieldIndex.InsuranceValue, true); } set { SetValue((int)IParcelProfileFieldIndex.InsuranceValue, value); }
+		}
+
+		/// <summary>The DimensionsProfileName property of the entity IParcelProfile.</summary>
+		public virtual string DimensionsProfileName
+		{
+			get { return (string)GetValue((int)IParcelProfileFieldIndex.DimensionsProfileName, true); } set { SetValue((int)IParcelProfileFieldIndex.DimensionsProfileName, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public virtual EntityInterfaces.IIParcelProfileEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IIParcelProfileEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IIParcelProfileEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyIParcelProfileEntity(this, objectMap);
+		}
+	}
+}

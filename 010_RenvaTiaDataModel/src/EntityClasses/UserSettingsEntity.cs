@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.FactoryClasses;
+
+namespace RenvaTia.Data.Model.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'UserSettings'.</summary>
+	[Serializable]
+	public partial class UserSettingsEntity : CommonEntityBase, EntityInterfaces.IUserSettingsEntity
+	{
+		public UserSettingsEntity() : base("UserSettingsEntity") { InitClassEmpty(null, null); }
+		public UserSettingsEntity(IEntityFields2 fields) : base("UserSettingsEntity") { InitClassEmpty(null, fields); }
+		public UserSettingsEntity(IValidator validator) : base("UserSettingsEntity") { InitClassEmpty(validator, null); }
+		public UserSettingsEntity(string userID) : this(userID, null) { }
+		public UserSettingsEntity(string userID, IValidator validator) : base("UserSettingsEntity") { InitClassEmpty(validator, null); this.UserID = userID; }
+
+		/// <summary>Deserialization constructor.</summary>
+		protected UserSettingsEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields ?? CreateFields();
+			this.Validator = validator;
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+			OnInitialized();
+		}
+
+		/// <summary>The relations of this entity with other entities.</summary>
+		public static RelationClasses.UserSettingsRelations Relations
+		{
+			get { return new RelationClasses.UserSettingsRelations(); }
+		}
+
+		protected override List<IEntityRelation> GetAllRelations()
+		{
+			return new RelationClasses.UserSettingsRelations().GetAllRelations();
+		}
+
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(UserSettingsEntityFactory));
+		}
+
+		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
+		{
+			get { return InheritanceHierarchyType.None; }
+		}
+
+		protected override bool LLBLGenProIsSubType
+		{
+			get { return false; }
+		}
+
+		protected override int LLBLGenProEntityTypeValue
+		{
+			get { return (int)EntityType.UserSettingsEntity; }
+		}
+
+		/// <summary>The UserID property of the entity UserSettings.</summary>
+		public virtual string UserID
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.UserID, true); } set { SetValue((int)UserSettingsFieldIndex.UserID, value); }
+		}
+
+		/// <summary>The DisplayColorScheme property of the entity UserSettings.</summary>
+		public virtual string DisplayColorScheme
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.DisplayColorScheme, true); } set { SetValue((int)UserSettingsFieldIndex.DisplayColorScheme, value); }
+		}
+
+		/// <summary>The DisplaySystemTray property of the entity UserSettings.</summary>
+		public virtual string DisplaySystemTray
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.DisplaySystemTray, true); } set { SetValue((int)UserSettingsFieldIndex.DisplaySystemTray, value); }
+		}
+
+		/// <summary>The WindowLayout property of the entity UserSettings.</summary>
+		public virtual string WindowLayout
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.WindowLayout, true); } set { SetValue((int)UserSettingsFieldIndex.WindowLayout, value); }
+		}
+
+		/// <summary>The GridMenuLayout property of the entity UserSettings.</summary>
+		public virtual string GridMenuLayout
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.GridMenuLayout, true); } set { SetValue((int)UserSettingsFieldIndex.GridMenuLayout, value); }
+		}
+
+		/// <summary>The FilterInitialUseLastActive property of the entity UserSettings.</summary>
+		public virtual string FilterInitialUseLastActive
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.FilterInitialUseLastActive, true); } set { SetValue((int)UserSettingsFieldIndex.FilterInitialUseLastActive, value); }
+		}
+
+		/// <summary>The FilterInitialSpecified property of the entity UserSettings.</summary>
+		public virtual string FilterInitialSpecified
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.FilterInitialSpecified, true); } set { SetValue((int)UserSettingsFieldIndex.FilterInitialSpecified, value); }
+		}
+
+		/// <summary>The FilterInitialSortType property of the entity UserSettings.</summary>
+		public virtual string FilterInitialSortType
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.FilterInitialSortType, true); } set { SetValue((int)UserSettingsFieldIndex.FilterInitialSortType, value); }
+		}
+
+		/// <summary>The OrderFilterLastActive property of the entity UserSettings.</summary>
+		public virtual string OrderFilterLastActive
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.OrderFilterLastActive, true); } set { SetValue((int)UserSettingsFieldIndex.OrderFilterLastActive, value); }
+		}
+
+		/// <summary>The OrderFilterExpandedFolders property of the entity UserSettings.</summary>
+		public virtual string OrderFilterExpandedFolders
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.OrderFilterExpandedFolders, true); } set { SetValue((int)UserSettingsFieldIndex.OrderFilterExpandedFolders, value); }
+		}
+
+		/// <summary>The ShippingWeightFormat property of the entity UserSettings.</summary>
+		public virtual string ShippingWeightFormat
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.ShippingWeightFormat, true); } set { SetValue((int)UserSettingsFieldIndex.ShippingWeightFormat, value); }
+		}
+
+		/// <summary>The TemplateExpandedFolders property of the entity UserSettings.</summary>
+		public virtual string TemplateExpandedFolders
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.TemplateExpandedFolders, true); } set { SetValue((int)UserSettingsFieldIndex.TemplateExpandedFolders, value); }
+		}
+
+		/// <summary>The TemplateLastSelected property of the entity UserSettings.</summary>
+		public virtual string TemplateLastSelected
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.TemplateLastSelected, true); } set { SetValue((int)UserSettingsFieldIndex.TemplateLastSelected, value); }
+		}
+
+		/// <summary>The CustomerFilterLastActive property of the entity UserSettings.</summary>
+		public virtual string CustomerFilterLastActive
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.CustomerFilterLastActive, true); } set { SetValue((int)UserSettingsFieldIndex.CustomerFilterLastActive, value); }
+		}
+
+		/// <summary>The CustomerFilterExpandedFolders property of the entity UserSettings.</summary>
+		public virtual string CustomerFilterExpandedFolders
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.CustomerFilterExpandedFolders, true); } set { SetValue((int)UserSettingsFieldIndex.CustomerFilterExpandedFolders, value); }
+		}
+
+		/// <summary>The SingleScanSettings property of the entity UserSettings.</summary>
+		public virtual string SingleScanSettings
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.SingleScanSettings, true); } set { SetValue((int)UserSettingsFieldIndex.SingleScanSettings, value); }
+		}
+
+		/// <summary>The AutoWeigh property of the entity UserSettings.</summary>
+		public virtual string AutoWeigh
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.AutoWeigh, true); } set { SetValue((int)UserSettingsFieldIndex.AutoWeigh, value); }
+		}
+
+		/// <summary>The DialogSettings property of the entity UserSettings.</summary>
+		public virtual string DialogSettings
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.DialogSettings, true); } set { SetValue((int)UserSettingsFieldIndex.DialogSettings, value); }
+		}
+
+		/// <summary>The UIMode property of the entity UserSettings.</summary>
+		public virtual string UIMode
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.UIMode, true); } set { SetValue((int)UserSettingsFieldIndex.UIMode, value); }
+		}
+
+		/// <summary>The OrderLookupLayout property of the entity UserSettings.</summary>
+		public virtual string OrderLookupLayout
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.OrderLookupLayout, true); } set { SetValue((int)UserSettingsFieldIndex.OrderLookupLayout, value); }
+		}
+
+		/// <summary>The LastReleaseNotesSeen property of the entity UserSettings.</summary>
+		public virtual string LastReleaseNotesSeen
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.LastReleaseNotesSeen, true); } set { SetValue((int)UserSettingsFieldIndex.LastReleaseNotesSeen, value); }
+		}
+
+		/// <summary>The RequireVerificationToShip property of the entity UserSettings.</summary>
+		public virtual string RequireVerificationToShip
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.RequireVerificationToShip, true); } set { SetValue((int)UserSettingsFieldIndex.RequireVerificationToShip, value); }
+		}
+
+		/// <summary>The MinimizeRibbon property of the entity UserSettings.</summary>
+		public virtual string MinimizeRibbon
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.MinimizeRibbon, true); } set { SetValue((int)UserSettingsFieldIndex.MinimizeRibbon, value); }
+		}
+
+		/// <summary>The ShowQAToolbarBelowRibbon property of the entity UserSettings.</summary>
+		public virtual string ShowQAToolbarBelowRibbon
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.ShowQAToolbarBelowRibbon, true); } set { SetValue((int)UserSettingsFieldIndex.ShowQAToolbarBelowRibbon, value); }
+		}
+
+		/// <summary>The SingleScanConfirmationMode property of the entity UserSettings.</summary>
+		public virtual string SingleScanConfirmationMode
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.SingleScanConfirmationMode, true); } set { SetValue((int)UserSettingsFieldIndex.SingleScanConfirmationMode, value); }
+		}
+
+		/// <summary>The OrderDoubleClick property of the entity UserSettings.</summary>
+		public virtual string OrderDoubleClick
+		{
+			get { return (string)GetValue((int)UserSettingsFieldIndex.OrderDoubleClick, true); } set { SetValue((int)UserSettingsFieldIndex.OrderDoubleClick, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public virtual EntityInterfaces.IUserSettingsEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IUserSettingsEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IUserSettingsEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyUserSettingsEntity(this, objectMap);
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenvaTia.Data.Model.EntityInterfaces
+{
+    public interface IAuditChangeDetailEntity
+    {
+        long AuditChangeDetailID {get;}
+        long AuditChangeID {get;}
+        long AuditID {get;}
+        string DisplayName {get;}
+        byte DisplayFormat {get;}
+        byte DataType {get;}
+        string TextOld {get;}
+        string TextNew {get;}
+        System.Nullable<object> VariantOld {get;}
+        System.Nullable<object> VariantNew {get;}
+
+        IAuditChangeDetailEntity AsReadOnly();
+
+        IAuditChangeDetailEntity AsReadOnly(IDictionary<object, object> objectMap);
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenvaTia.Data.Model.EntityInterfaces
+{
+    public interface IInsurancePolicyEntity
+    {
+        string ShipmentID {get;}
+        string InsureShipStoreName {get;}
+        string CreatedWithApi {get;}
+        string ItemName {get;}
+        string Description {get;}
+        string ClaimType {get;}
+        string DamageValue {get;}
+        string SubmissionDate {get;}
+        string ClaimID {get;}
+        string EmailAddress {get;}
+        string InsureShipPolicyID {get;}
+        string DateOfIssue {get;}
+        string InsureShipStatus {get;}
+        long InsurancePolicyID {get;}
+        string Value {get;}
+        bool WasUpdatedFromProvider {get;}
+        string ProviderReference {get;}
+        string ProviderAccountReference {get;}
+        System.Nullable<int> StatusCode {get;}
+        System.Nullable<decimal> MoneyInTransitInsurance {get;}
+        System.Nullable<DateTime> MoneyInTransitInsuranceSetUtc {get;}
+        System.Nullable<long> ServiceLevelInsurance {get;}
+        string ServiceLevelInsuranceName {get;}
+        System.Nullable<long> MoneyBackGuarantee {get;}
+        System.Nullable<DateTime> MoneyBackGuaranteeSetUtc {get;}
+        string MoneyBackGuaranteeName {get;}
+
+        IInsurancePolicyEntity AsReadOnly();
+
+        IInsurancePolicyEntity AsReadOnly(IDictionary<object, object> objectMap);
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenvaTia.Data.Model.EntityInterfaces
+{
+    public interface IPostalShipmentEntity
+    {
+        string ShipmentID {get;}
+        string Service {get;}
+        string Confirmation {get;}
+        string PackagingType {get;}
+        string DimsProfileID {get;}
+        string DimsLength {get;}
+        string DimsWidth {get;}
+        string DimsHeight {get;}
+        string DimsWeight {get;}
+        System.Nullable<bool> DimsAddWeight {get;}
+        string NonRectangular {get;}
+        bool NonMachinable {get;}
+        string CustomsContentType {get;}
+        string CustomsContentDescription {get;}
+        string InsuranceValue {get;}
+        string ExpressSignatureWaiver {get;}
+        string SortType {get;}
+        string EntryFacility {get;}
+        string Memo1 {get;}
+        string Memo2 {get;}
+        string Memo3 {get;}
+        bool NoPostage {get;}
+        string Insurance {get;}
+        string CustomsRecipientTin {get;}
+        string InternalTransactionNumber {get;}
+        string HazMat {get;}
+        string NonStandard {get;}
+        long ParentPostalPackage {get;}
+        int PostalWindowType {get;}
+        int Resi {get;}
+        int CommercialMailInductFormat {get;}
+        long RequestedLabelFormat {get;}
+        double Length {get;}
+        double Width {get;}
+        double Height {get;}
+        double Cost {get;}
+        bool IntegratorVoided {get;}
+        int NonMachinableReason {get;}
+        string OriginalDimsProfileName {get;}
+        decimal DimsCostBasis {get;}
+        bool DimsReferenceWeight {get;}
+        int DimsPriority {get;}
+        int CustomsContentTypePostal {get;}
+        string CustomsContentExplanation {get;}
+        string CustomsContentRestrictionComments {get;}
+        string CustomsContentOtherRestrictions {get;}
+        bool CustomsContentNonDeliveryOptionPostal {get;}
+        bool CustomsContentCertify {get;}
+        string CustomsContentNonDeliveryOption {get;}
+        string CustomsContentLicenseNumber {get;}
+        bool CustomsContentEelPfc {get;}
+
+        IPostalShipmentEntity AsReadOnly();
+
+        IPostalShipmentEntity AsReadOnly(IDictionary<object, object> objectMap);
+    }
+}

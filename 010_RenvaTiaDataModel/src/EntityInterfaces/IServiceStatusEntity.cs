@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenvaTia.Data.Model.EntityInterfaces
+{
+    public interface IServiceStatusEntity
+    {
+        long ServiceStatusID {get;}
+        byte[] RowVersion {get;}
+        string ComputerID {get;}
+        string ServiceType {get;}
+        string LastStartDateTime {get;}
+        string LastStopDateTime {get;}
+        string LastCheckInDateTime {get;}
+        string ServiceFullName {get;}
+        string ServiceDisplayName {get;}
+        byte[] ServerID {get;}
+        long MachineID {get;}
+        int State {get;}
+        System.Nullable<DateTime> StateChangeDateTime {get;}
+        System.Nullable<DateTime> LastDetailsUpdateDateTime {get;}
+        System.Nullable<DateTime> ComputerDateTime {get;}
+        string RenvaTiaVersion {get;}
+        string MearsureVersion {get;}
+
+        IServiceStatusEntity AsReadOnly();
+
+        IServiceStatusEntity AsReadOnly(IDictionary<object, object> objectMap);
+    }
+}

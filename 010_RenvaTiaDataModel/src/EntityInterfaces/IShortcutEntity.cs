@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenvaTia.Data.Model.EntityInterfaces
+{
+    public interface IShortcutEntity
+    {
+        string ShortcutID {get;}
+        byte[] RowVersion {get;}
+        string ModifierKeys {get;}
+        string VirtualKey {get;}
+        string Barcode {get;}
+        string Action {get;}
+        string RelatedObjectID {get;}
+
+        IShortcutEntity AsReadOnly();
+
+        IShortcutEntity AsReadOnly(IDictionary<object, object> objectMap);
+    }
+}

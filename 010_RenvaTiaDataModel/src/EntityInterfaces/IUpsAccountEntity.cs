@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenvaTia.Data.Model.EntityInterfaces
+{
+    public interface IUpsAccountEntity
+    {
+        long UpsAccountID {get;}
+        byte[] RowVersion {get;}
+        string Description {get;}
+        string AccountNumber {get;}
+        string UserID {get;}
+        string Password {get;}
+        string RateType {get;}
+        string InvoiceAuth {get;}
+        string FirstName {get;}
+        string MiddleName {get;}
+        string LastName {get;}
+        string Company {get;}
+        string Street1 {get;}
+        string Street2 {get;}
+        string Street3 {get;}
+        string City {get;}
+        string StateProvCode {get;}
+        string PostalCode {get;}
+        int CountryCode {get;}
+        string Phone {get;}
+        string Email {get;}
+        string Website {get;}
+        string PromoStatus {get;}
+        string LocalRatingEnabled {get;}
+        string UpsRateTableID {get;}
+        string DalvaVelCarrierId {get;}
+        string HubVersion {get;}
+        string HubCarrierId {get;}
+
+        IUpsAccountEntity AsReadOnly();
+
+        IUpsAccountEntity AsReadOnly(IDictionary<object, object> objectMap);
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenvaTia.Data.Model.EntityInterfaces
+{
+    public interface IVolusionStoreEntity : IStoreEntity
+    {
+        string StoreUrl {get;}
+        string WebUserName {get;}
+        string WebPassword {get;}
+        string ApiPassword {get;}
+        string PaymentMethods {get;}
+        string ShipmentMethods {get;}
+        string DownloadOrderStatuses {get;}
+        string ServerTimeZone {get;}
+        bool ServerTimeZoneDST {get;}
+
+        new IVolusionStoreEntity AsReadOnly();
+
+        new IVolusionStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
+    }
+}

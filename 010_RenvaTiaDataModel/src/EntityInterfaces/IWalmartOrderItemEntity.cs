@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenvaTia.Data.Model.EntityInterfaces
+{
+    public interface IWalmartOrderItemEntity : IOrderItemEntity
+    {
+        string LineNumber {get;}
+        string OnlineStatus {get;}
+
+        new IWalmartOrderItemEntity AsReadOnly();
+
+        new IWalmartOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap);
+    }
+}

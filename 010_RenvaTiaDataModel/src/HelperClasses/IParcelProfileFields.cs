@@ -1,0 +1,34 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.FactoryClasses;
+
+namespace RenvaTia.Data.Model.HelperClasses
+{
+	/// <summary>Field Creation Class for entity IParcelProfileEntity</summary>
+	public partial class IParcelProfileFields
+	{
+		/// <summary>Creates a new IParcelProfileFields.ParcelProfileID for use in a predicate or sort.</summary>
+		public static EntityField2 ParcelProfileID { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.ParcelProfileID); } }
+
+		/// <summary>Creates a new IParcelProfileFields.ProfileID for use in a predicate or sort.</summary>
+		public static EntityField2 ProfileID { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.ProfileID); } }
+
+		/// <summary>Creates a new IParcelProfileFields.NumPackages for use in a predicate or sort.</summary>
+		public static EntityField2 NumPackages { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.NumPackages); } }
+
+		/// <summary>Creates a new IParcelProfileFields.Description for use in a predicate or sort.</summary>
+		public static EntityField2 Description { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.Description); } }
+
+		/// <summary>Creates a new IParcelProfileFields.Weight for use in a predicate or sort.</summary>
+		public static EntityField2 Weight { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.Weight); } }
+
+		/// <summary>Creates a new IParcelProfileFields.Dimensions for use in a predicate or sort.</summary>
+		public static EntityField2 Dimensions { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.Dimensions); } }
+
+		/// <summary>Creates a new IParcelProfileFields.InsuranceValue for use in a predicate or sort.</summary>
+		public static EntityField2 InsuranceValue { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.InsuranceValue); } }
+
+		/// <summary>Creates a new IParcelProfileFields.DimensionsProfileName for use in a predicate or sort.</summary>
+		public static EntityField2 DimensionsProfileName { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.DimensionsProfileName); } }
+
+	}
+}

@@ -1,0 +1,10 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.FactoryClasses;
+
+namespace RenvaTia.Data.Model.HelperClasses
+{
+	/// <summary>Field Creation Class for entity LemonStandOrderItemEntity</summary>
+	public partial class LemonStandOrderItemFields
+	{
+	}
+}

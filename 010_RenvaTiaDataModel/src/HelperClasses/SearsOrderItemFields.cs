@@ -1,0 +1,28 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.FactoryClasses;
+
+namespace RenvaTia.Data.Model.HelperClasses
+{
+	/// <summary>Field Creation Class for entity SearsOrderItemEntity</summary>
+	public partial class SearsOrderItemFields
+	{
+		/// <summary>Creates a new SearsOrderItemFields.ItemCode for use in a predicate or sort.</summary>
+		public static EntityField2 ItemCode { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.ItemCode); } }
+
+		/// <summary>Creates a new SearsOrderItemFields.LineNumber for use in a predicate or sort.</summary>
+		public static EntityField2 LineNumber { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.LineNumber); } }
+
+		/// <summary>Creates a new SearsOrderItemFields.MarketplaceName for use in a predicate or sort.</summary>
+		public static EntityField2 MarketplaceName { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.MarketplaceName); } }
+
+		/// <summary>Creates a new SearsOrderItemFields.PurchasePrice for use in a predicate or sort.</summary>
+		public static EntityField2 PurchasePrice { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.PurchasePrice); } }
+
+		/// <summary>Creates a new SearsOrderItemFields.Reductions for use in a predicate or sort.</summary>
+		public static EntityField2 Reductions { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.Reductions); } }
+
+		/// <summary>Creates a new SearsOrderItemFields.WeightRange for use in a predicate or sort.</summary>
+		public static EntityField2 WeightRange { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.WeightRange); } }
+
+	}
+}

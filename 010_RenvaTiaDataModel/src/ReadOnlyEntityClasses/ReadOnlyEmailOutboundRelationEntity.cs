@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a EmailOutboundRelationEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyEmailOutboundRelationEntity : IEmailOutboundRelationEntity
+	{
+		internal protected ReadOnlyEmailOutboundRelationEntity(IEmailOutboundRelationEntity source, IDictionary<object, object> objectMap)
+		{
+			objectMap[source] = this;
+			EmailOutboundRelationID = source.EmailOutboundRelationID;
+			EmailOutboundID = source.EmailOutboundID;
+			EntityID = source.EntityID;
+			RelationType = source.RelationType;
+			ObjectReferenceID = source.ObjectReferenceID;
+			ColumnDataType = source.ColumnDataType;
+		}
+
+		public long EmailOutboundRelationID { get; }
+		public long EmailOutboundID { get; }
+		public long EntityID { get; }
+		public int RelationType { get; }
+		public long ObjectReferenceID { get; }
+		public int ColumnDataType { get; }
+
+		public IEmailOutboundRelationEntity AsReadOnly() => this;
+		public IEmailOutboundRelationEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

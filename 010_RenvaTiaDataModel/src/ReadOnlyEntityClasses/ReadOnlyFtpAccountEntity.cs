@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a FtpAccountEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyFtpAccountEntity : IFtpAccountEntity
+	{
+		internal protected ReadOnlyFtpAccountEntity(IFtpAccountEntity source, IDictionary<object, object> objectMap)
+		{
+			objectMap[source] = this;
+			FtpAccountID = source.FtpAccountID;
+			Host = source.Host;
+			Username = source.Username;
+			Password = source.Password;
+			Port = source.Port;
+			SecurityType = source.SecurityType;
+			Passive = source.Passive;
+			InternalOwnerID = source.InternalOwnerID;
+			ReuseControlConnectionSession = source.ReuseControlConnectionSession;
+		}
+
+		public string FtpAccountID { get; }
+		public string Host { get; }
+		public string Username { get; }
+		public string Password { get; }
+		public string Port { get; }
+		public string SecurityType { get; }
+		public string Passive { get; }
+		public string InternalOwnerID { get; }
+		public string ReuseControlConnectionSession { get; }
+
+		public IFtpAccountEntity AsReadOnly() => this;
+		public IFtpAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a MarketplaceAdvisorOrderEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyMarketplaceAdvisorOrderEntity : ReadOnlyOrderEntity, IMarketplaceAdvisorOrderEntity
+	{
+		internal protected ReadOnlyMarketplaceAdvisorOrderEntity(IMarketplaceAdvisorOrderEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
+		{
+			objectMap[source] = this;
+			BuyerNumber = source.BuyerNumber;
+			SellerOrderNumber = source.SellerOrderNumber;
+			InvoiceNumber = source.InvoiceNumber;
+			ParcelID = source.ParcelID;
+		}
+
+		public long BuyerNumber { get; }
+		public long SellerOrderNumber { get; }
+		public long InvoiceNumber { get; }
+		public string ParcelID { get; }
+
+		public new IMarketplaceAdvisorOrderEntity AsReadOnly() => this;
+		public new IMarketplaceAdvisorOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a OrderMotionOrderSearchEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyOrderMotionOrderSearchEntity : IOrderMotionOrderSearchEntity
+	{
+		internal protected ReadOnlyOrderMotionOrderSearchEntity(IOrderMotionOrderSearchEntity source, IDictionary<object, object> objectMap)
+		{
+			objectMap[source] = this;
+			OrderMotionOrderSearchID = source.OrderMotionOrderSearchID;
+			OrderID = source.OrderID;
+			OrderMotionShipmentID = source.OrderMotionShipmentID;
+			OriginalOrderID = source.OriginalOrderID;
+			WorkQueueID = source.WorkQueueID;
+			SearchType = source.SearchType;
+			StoreID = source.StoreID;
+		}
+
+		public long OrderMotionOrderSearchID { get; }
+		public long OrderID { get; }
+		public int OrderMotionShipmentID { get; }
+		public long OriginalOrderID { get; }
+		public long WorkQueueID { get; }
+		public int SearchType { get; }
+		public long StoreID { get; }
+
+		public IOrderMotionOrderSearchEntity AsReadOnly() => this;
+		public IOrderMotionOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

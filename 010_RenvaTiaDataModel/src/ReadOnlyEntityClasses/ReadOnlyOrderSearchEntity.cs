@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a OrderSearchEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyOrderSearchEntity : IOrderSearchEntity
+	{
+		internal protected ReadOnlyOrderSearchEntity(IOrderSearchEntity source, IDictionary<object, object> objectMap)
+		{
+			objectMap[source] = this;
+			OrderSearchID = source.OrderSearchID;
+			OrderID = source.OrderID;
+			StoreID = source.StoreID;
+			OrderNumber = source.OrderNumber;
+			OrderNumberComplete = source.OrderNumberComplete;
+			IsManual = source.IsManual;
+			OriginalOrderID = source.OriginalOrderID;
+			OriginalChannelOrderID = source.OriginalChannelOrderID;
+			WorkQueueID = source.WorkQueueID;
+			ItemID = source.ItemID;
+			Quantity = source.Quantity;
+			SearchType = source.SearchType;
+			FilterSearchResult = source.FilterSearchResult;
+			UploadBatchID = source.UploadBatchID;
+			UploadClass = source.UploadClass;
+		}
+
+		public long OrderSearchID { get; }
+		public long OrderID { get; }
+		public long StoreID { get; }
+		public long OrderNumber { get; }
+		public string OrderNumberComplete { get; }
+		public bool IsManual { get; }
+		public long OriginalOrderID { get; }
+		public string OriginalChannelOrderID { get; }
+		public long WorkQueueID { get; }
+		public long ItemID { get; }
+		public long Quantity { get; }
+		public string SearchType { get; }
+		public bool FilterSearchResult { get; }
+		public long UploadBatchID { get; }
+		public string UploadClass { get; }
+
+		public IOrderSearchEntity AsReadOnly() => this;
+		public IOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a ProductBundleEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyProductBundleEntity : IProductBundleEntity
+	{
+		internal protected ReadOnlyProductBundleEntity(IProductBundleEntity source, IDictionary<object, object> objectMap)
+		{
+			objectMap[source] = this;
+			ProductID = source.ProductID;
+			ChildProductVariantID = source.ChildProductVariantID;
+			Quantity = source.Quantity;
+		}
+
+		public long ProductID { get; }
+		public long ChildProductVariantID { get; }
+		public int Quantity { get; }
+
+		public IProductBundleEntity AsReadOnly() => this;
+		public IProductBundleEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a ProductVariantAliasEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyProductVariantAliasEntity : IProductVariantAliasEntity
+	{
+		internal protected ReadOnlyProductVariantAliasEntity(IProductVariantAliasEntity source, IDictionary<object, object> objectMap)
+		{
+			objectMap[source] = this;
+			ProductVariantAliasID = source.ProductVariantAliasID;
+			ProductVariantID = source.ProductVariantID;
+			AliasName = source.AliasName;
+			Sku = source.Sku;
+			IsDefault = source.IsDefault;
+			ProductID = source.ProductID;
+			AliasValue = source.AliasValue;
+			OverrideModify = source.OverrideModify;
+		}
+
+		public long ProductVariantAliasID { get; }
+		public long ProductVariantID { get; }
+		public string AliasName { get; }
+		public string Sku { get; }
+		public bool IsDefault { get; }
+		public long ProductID { get; }
+		public string AliasValue { get; }
+		public bool OverrideModify { get; }
+
+		public IProductVariantAliasEntity AsReadOnly() => this;
+		public IProductVariantAliasEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a ShippingPrintOutputEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyShippingPrintOutputEntity : IShippingPrintOutputEntity
+	{
+		internal protected ReadOnlyShippingPrintOutputEntity(IShippingPrintOutputEntity source, IDictionary<object, object> objectMap)
+		{
+			objectMap[source] = this;
+			ShippingPrintOutputID = source.ShippingPrintOutputID;
+			RowVersion = source.RowVersion;
+			ShipmentType = source.ShipmentType;
+			Name = source.Name;
+		}
+
+		public long ShippingPrintOutputID { get; }
+		public byte[] RowVersion { get; }
+		public int ShipmentType { get; }
+		public string Name { get; }
+
+		public IShippingPrintOutputEntity AsReadOnly() => this;
+		public IShippingPrintOutputEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a ShippingProfileEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyShippingProfileEntity : IShippingProfileEntity
+	{
+		internal protected ReadOnlyShippingProfileEntity(IShippingProfileEntity source, IDictionary<object, object> objectMap)
+		{
+			objectMap[source] = this;
+			ShippingProfileID = source.ShippingProfileID;
+			RowVersion = source.RowVersion;
+			Name = source.Name;
+			ShipmentType = source.ShipmentType;
+			ShipmentTypePrimary = source.ShipmentTypePrimary;
+			OriginID = source.OriginID;
+			Insurance = source.Insurance;
+			InsuranceInitialValueSource = source.InsuranceInitialValueSource;
+			InsuranceInitialValueAmount = source.InsuranceInitialValueAmount;
+			ReturnShipment = source.ReturnShipment;
+			RequestedLabelFormat = source.RequestedLabelFormat;
+			IncludeReturn = source.IncludeReturn;
+			ApplyReturnProfile = source.ApplyReturnProfile;
+			ReturnProfileID = source.ReturnProfileID;
+			MovementIndicator = source.MovementIndicator;
+			Settings = source.Settings;
+			ShipSense = source.ShipSense;
+			ShipmentTypeSettingsProfileID = source.ShipmentTypeSettingsProfileID;
+			Weight = source.Weight;
+			ShipBillFirstName = source.ShipBillFirstName;
+			PackageCount = source.PackageCount;
+			ShipBillLastName = source.ShipBillLastName;
+			ShipBillCompany = source.ShipBillCompany;
+			PrintOutputRuleID = source.PrintOutputRuleID;
+			Postal = source.Postal;
+		}
+
+		public long ShippingProfileID { get; }
+		public byte[] RowVersion { get; }
+		public string Name { get; }
+		public System.Nullable<RenvaTia.Shipping.ShipmentTypeCode> ShipmentType { get; }
+		public string ShipmentTypePrimary { get; }
+		public string OriginID { get; }
+		public string Insurance { get; }
+		public string InsuranceInitialValueSource { get; }
+		public string InsuranceInitialValueAmount { get; }
+		public System.Nullable<int> ReturnShipment { get; }
+		public System.Nullable<bool> RequestedLabelFormat { get; }
+		public string IncludeReturn { get; }
+		public string ApplyReturnProfile { get; }
+		public string ReturnProfileID { get; }
+		public string MovementIndicator { get; }
+		public byte[] Settings { get; }
+		public bool ShipSense { get; }
+		public System.Nullable<long> ShipmentTypeSettingsProfileID { get; }
+		public System.Nullable<decimal> Weight { get; }
+		public System.Nullable<bool> ShipBillFirstName { get; }
+		public System.Nullable<int> PackageCount { get; }
+		public System.Nullable<bool> ShipBillLastName { get; }
+		public System.Nullable<bool> ShipBillCompany { get; }
+		public System.Nullable<long> PrintOutputRuleID { get; }
+		public string Postal { get; }
+
+		public IShippingProfileEntity AsReadOnly() => this;
+		public IShippingProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

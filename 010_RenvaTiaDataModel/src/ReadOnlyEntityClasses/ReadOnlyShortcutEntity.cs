@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
+{
+	/// <summary>Read-only copy of a ShortcutEntity.</summary>
+	[Serializable]
+	public partial class ReadOnlyShortcutEntity : IShortcutEntity
+	{
+		internal protected ReadOnlyShortcutEntity(IShortcutEntity source, IDictionary<object, object> objectMap)
+		{
+			objectMap[source] = this;
+			ShortcutID = source.ShortcutID;
+			RowVersion = source.RowVersion;
+			ModifierKeys = source.ModifierKeys;
+			VirtualKey = source.VirtualKey;
+			Barcode = source.Barcode;
+			Action = source.Action;
+			RelatedObjectID = source.RelatedObjectID;
+		}
+
+		public string ShortcutID { get; }
+		public byte[] RowVersion { get; }
+		public string ModifierKeys { get; }
+		public string VirtualKey { get; }
+		public string Barcode { get; }
+		public string Action { get; }
+		public string RelatedObjectID { get; }
+
+		public IShortcutEntity AsReadOnly() => this;
+		public IShortcutEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+	}
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.HelperClasses;
+
+namespace RenvaTia.Data.Model.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: AmazonOrderItem.</summary>
+	public partial class AmazonOrderItemRelations
+	{
+		/// <summary>Gets all relations of the AmazonOrderItemEntity as a list of IEntityRelation objects.</summary>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			return new List<IEntityRelation>() { this.OrderEntityUsingOrderID, this.OrderItemAttributeEntityUsingOrderItemID };
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between AmazonOrderItemEntity and OrderEntity over OrderID.</summary>
+		public virtual IEntityRelation OrderEntityUsingOrderID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "Order", false);
+				relation.AddEntityFieldPair(OrderFields.OrderID, AmazonOrderItemFields.OrderID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between AmazonOrderItemEntity and OrderItemAttributeEntity over OrderItemID.</summary>
+		public virtual IEntityRelation OrderItemAttributeEntityUsingOrderItemID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "OrderItemAttribute", true);
+				relation.AddEntityFieldPair(AmazonOrderItemFields.OrderItemID, OrderItemAttributeFields.OrderItemID);
+				return relation;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.HelperClasses;
+
+namespace RenvaTia.Data.Model.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: UspsProfile.</summary>
+	public partial class UspsProfileRelations
+	{
+		/// <summary>Gets all relations of the UspsProfileEntity as a list of IEntityRelation objects.</summary>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			return new List<IEntityRelation>() { this.PostalProfileEntityUsingShippingProfileID };
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between UspsProfileEntity and PostalProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation PostalProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "PostalProfile", true);
+				relation.AddEntityFieldPair(UspsProfileFields.ShippingProfileID, PostalProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+	}
+}
