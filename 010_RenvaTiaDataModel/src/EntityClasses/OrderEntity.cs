@@ -129,9 +129,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The OnlineCustomerID property of the entity Order.</summary>
-		public virtual System.Nullable<System.Object> OnlineCustomerID
+		public virtual object OnlineCustomerID
 		{
-			get { return (System.Nullable<System.Object>)GetValue((int)OrderFieldIndex.OnlineCustomerID, true); } set { SetValue((int)OrderFieldIndex.OnlineCustomerID, value); }
+			get { return (object)GetValue((int)OrderFieldIndex.OnlineCustomerID, true); } set { SetValue((int)OrderFieldIndex.OnlineCustomerID, value); }
 		}
 
 		/// <summary>The OnlineStatus property of the entity Order.</summary>
@@ -141,9 +141,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The OnlineStatusCode property of the entity Order.</summary>
-		public virtual System.Nullable<System.Object> OnlineStatusCode
+		public virtual object OnlineStatusCode
 		{
-			get { return (System.Nullable<System.Object>)GetValue((int)OrderFieldIndex.OnlineStatusCode, true); } set { SetValue((int)OrderFieldIndex.OnlineStatusCode, value); }
+			get { return (object)GetValue((int)OrderFieldIndex.OnlineStatusCode, true); } set { SetValue((int)OrderFieldIndex.OnlineStatusCode, value); }
 		}
 
 		/// <summary>The RequestedShipping property of the entity Order.</summary>

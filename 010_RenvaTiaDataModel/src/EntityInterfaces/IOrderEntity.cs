@@ -16,9 +16,9 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string LocalStatus {get;}
         bool IsManual {get;}
         DateTime OnlineLastModified {get;}
-        System.Nullable<System.Object> OnlineCustomerID {get;}
+        object OnlineCustomerID {get;}
         string OnlineStatus {get;}
-        System.Nullable<System.Object> OnlineStatusCode {get;}
+        object OnlineStatusCode {get;}
         string RequestedShipping {get;}
         string BillFirstName {get;}
         string BillMiddleName {get;}

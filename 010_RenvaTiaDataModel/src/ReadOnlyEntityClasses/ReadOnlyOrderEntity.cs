@@ -117,9 +117,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string LocalStatus { get; }
 		public bool IsManual { get; }
 		public DateTime OnlineLastModified { get; }
-		public System.Nullable<System.Object> OnlineCustomerID { get; }
+		public object OnlineCustomerID { get; }
 		public string OnlineStatus { get; }
-		public System.Nullable<System.Object> OnlineStatusCode { get; }
+		public object OnlineStatusCode { get; }
 		public string RequestedShipping { get; }
 		public string BillFirstName { get; }
 		public string BillMiddleName { get; }
