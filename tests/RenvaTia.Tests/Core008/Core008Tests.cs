@@ -6,6 +6,7 @@ using RenvaTia.Email.Accounts;
 using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.SqlGeneration;
 using RenvaTia.Messaging.Messages;
+using RenvaTia.Users.Audit;
 using RenvaTia.Users.Security;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared.Messaging;
@@ -58,6 +59,29 @@ namespace RenvaTia.Tests.Core008
             Assert.Same(sender, second.Body);
             Assert.NotEqual(first.MessageId, second.MessageId);
             Assert.Equal(42, ((IIdentifiedMessage) first).MessageId);
+        }
+
+        // Audit recording: nested scopes give the innermost reason and state, and restore the outer ones when they end
+        [Fact]
+        public void AuditScopesNestAndRestore()
+        {
+            Assert.Equal(AuditState.None, AuditScope.GetCurrentState());
+            Assert.Null(AuditScope.GetCurrentReason());
+
+            using (new AuditScope(AuditCategory.AuditOnly, new AuditReason(AuditReasonType.Action, "outer"), AuditState.NoDetails))
+            {
+                using (new AuditScope(AuditState.Disabled))
+                {
+                    Assert.Equal(AuditState.Disabled, AuditScope.GetCurrentState());
+                    Assert.Equal(AuditReasonType.Action, AuditScope.GetCurrentReason().ReasonType);
+                    Assert.True(AuditScope.IsAuditing());
+                }
+
+                Assert.Equal(AuditState.NoDetails, AuditScope.GetCurrentState());
+            }
+
+            Assert.Equal(AuditState.None, AuditScope.GetCurrentState());
+            Assert.False(AuditScope.IsAuditing());
         }
 
         sealed class TextCondition : BillShipAddressStringCondition
