@@ -699,7 +699,7 @@ namespace RenvaTia.Actions
         /// <summary>
         /// Gets the input keys for the source of the task
         /// </summary>
-        [ResultCache]
+        [Cacheable]
         [ActionTiming]
         private static List<long> GetInputKeys(ActionQueueStepEntity step, ActionTask task, long? selectedKey)
         {

@@ -639,7 +639,7 @@ namespace RenvaTia.Data
         /// <summary>
         /// Gets the size x size image for the given entity type.  If size is not valid, it throws an ArgumentException.
         /// </summary>
-        [ResultCache]
+        [Cacheable]
         public static Image GetEntityTypeImageBySize(EntityType entityType, int size)
         {
             return ImageLoader.Load(GetEntityTypeName(entityType, size));
@@ -697,7 +697,7 @@ namespace RenvaTia.Data
         /// <summary>
         /// Gets the small image resource name for the given entity type
         /// </summary>
-        [ResultCache]
+        [Cacheable]
         [SuppressMessage("RenvaTia", "SW0002:Identifier should not be obfuscated", Justification = "Identifier is not being used for data binding")]
         public static string GetEntityTypeName(EntityType entityType, int size)
         {

@@ -16,13 +16,13 @@ namespace RenvaTia.Data
         /// <summary>
         /// Given a file rip it into pages and store each as a document
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         IEnumerable<PackageResource> GenerateDocuments(PdfDocumentType type, Stream fileStream, long objectID, string extension, bool isItemImage = false);
 
         /// <summary>
         /// Given a file rip it into pages and store each as a document
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         IEnumerable<PackageResource> GenerateDocuments(PdfDocumentType type, Stream fileStream, long objectID, Func<int, string> accountRetriever, Func<IDownloadedLabelData, byte[]> databaseResource, bool isItemImage = false);
 
         /// <summary>

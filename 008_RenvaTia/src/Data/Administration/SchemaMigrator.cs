@@ -307,7 +307,7 @@ namespace RenvaTia.Data.Administration
         /// <summary>
         /// Given a .NET type, get the required SQL type
         /// </summary>
-        [ResultCache]
+        [Cacheable]
         private static string GetSqlTypeFor(Type type)
         {
             string name = type.Name;

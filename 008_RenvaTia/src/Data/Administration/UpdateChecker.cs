@@ -31,7 +31,7 @@ namespace RenvaTia.Data.Administration
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         public UpdateChecker(IIdentifiable securityContext, UpdateManager updateManager,
             ConnectionManager connectionMonitor,
             LicenseRequestBase tangoWebClient, Func<string, AutoUpdateService> autoUpdateClientFactory,

@@ -216,7 +216,7 @@ namespace RenvaTia.Data.Utility
         /// <summary>
         /// Get the physical field object for the underlying field
         /// </summary>
-        [ResultCache]
+        [Cacheable]
         [ActionTiming]
         private static EntityField2 GetField(EntityFieldLengthSource fieldSource)
         {

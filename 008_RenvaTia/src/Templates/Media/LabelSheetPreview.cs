@@ -75,7 +75,7 @@ namespace RenvaTia.Templates.Media
         /// <summary>
         /// Initializes the dropdown for the given printer
         /// </summary>
-        [ResultCache]
+        [Cacheable]
         [ActionTiming]
         public void Populate(string printerName, int paperSourceKind, TemplateMediaType options)
         {

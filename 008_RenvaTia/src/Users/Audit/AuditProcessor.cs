@@ -349,7 +349,7 @@ namespace RenvaTia.Users.Audit
         /// <summary>
         /// Implement the down rollup for order related entities
         /// </summary>
-        [ResultCache]
+        [Cacheable]
         [ActionTiming]
         private static void DownRollupAudit(AuditEntity audit, Dictionary<EntityType, Dictionary<long, AuditChangeType>> parameters)
         {

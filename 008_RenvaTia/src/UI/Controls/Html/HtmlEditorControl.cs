@@ -261,7 +261,7 @@ namespace RenvaTia.UI.Controls.Html
         /// <summary>
         /// Button Click event handler
         /// </summary>
-        [ResultCache]
+        [Cacheable]
         [ActionTiming]
         private void OnButtonClick(object sender, EventArgs e)
         {

@@ -2035,7 +2035,7 @@ namespace RenvaTia.UI.Controls.Html
 			return m_site != null && m_site.Document != null;
 		}
 
-		[ResultCache]
+		[Cacheable]
 		[ActionTiming]
 		internal void HandleShortcut(Keys key)
 		{

@@ -12,7 +12,7 @@ namespace RenvaTia.UI.Controls.SandGrid
         /// <summary>
         /// Draws the cell.
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         protected override void DrawCell(RenderingContext context, Divelements.SandGrid.GridRow row, object value, Font cellFont, Image image, Rectangle bounds, bool selected, TextFormattingInformation textFormat, Color cellForeColor)
         {
             var parent = (TemplateGridElement) row;

@@ -31,7 +31,7 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [ComponentConstructor]
         public DhlExpressAccountSetup(
             ActivationChecker licenseService,
             ShippingSettingsManager2 settingsRepository,

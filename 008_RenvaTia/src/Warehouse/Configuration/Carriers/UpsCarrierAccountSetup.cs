@@ -41,7 +41,7 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [ComponentConstructor]
         public UpsCarrierAccountSetup(ActivationChecker activationViewModel,
             CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepository, ShippingSettingsManager2 upsSettings,
             IShipmentTypeChangeListener shipmentAdapterFactory, IRenvaTiaWindow renvaTiaWindow, Func<Type, ILog> log,

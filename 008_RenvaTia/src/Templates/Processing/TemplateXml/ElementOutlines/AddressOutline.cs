@@ -21,7 +21,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         /// <summary>
         /// ctor
         /// </summary>
-        [ResultCache]
+        [Cacheable]
         [ActionTiming]
         public AddressOutline(ProcessingContext context, string prefix, bool includeName)
             : base(context)

@@ -186,7 +186,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Csv.Editing
         /// <summary>
         /// Load the data from the selected file using the given CSV parsing information
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         private static List<CsvColumn> LoadFields(string fileName, char delimiter, char quote, char escape, string encoding, int sampleCount)
         {
             const int csvFileTitle = 16;
