@@ -1,0 +1,33 @@
+namespace Selteza.Shared.Threading
+{
+    /// <summary>
+    /// State of a progress item
+    /// </summary>
+    public enum ItemStatus
+    {
+        Pending,
+        Running,
+        Completed,
+        Failed,
+        Aborted,
+        Canceled
+    }
+
+    /// <summary>
+    /// A unit of work whose progress is reported and which can be asked to cancel (RenvaTia.Common.Threading.NamedLock is one)
+    /// </summary>
+    public interface ILockHandle
+    {
+        string GetStatusMessage();
+
+        void SetStatusMessage(string value);
+
+        void SetPercentComplete(int value);
+
+        void Start();
+
+        void Complete();
+
+        bool IsCancelRequested();
+    }
+}
