@@ -30,4 +30,12 @@ namespace Selteza.Shared.Threading
 
         bool IsCancelRequested();
     }
+
+    /// <summary>
+    /// Creates progress items (RenvaTia.Common.Threading.NamedLockProvider is one)
+    /// </summary>
+    public interface LockProviderBase
+    {
+        ILockHandle CreateLock(string name);
+    }
 }
