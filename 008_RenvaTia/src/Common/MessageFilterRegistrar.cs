@@ -12,7 +12,7 @@ namespace RenvaTia.Common
         /// <summary>
         /// Calls Application.AddMessageFilter 
         /// </summary>
-        public void AddFilter(IMessageFilter filter)
+        public void AddMessageFilter(IMessageFilter filter)
         {
             Application.AddMessageFilter(filter);
         }
@@ -20,7 +20,7 @@ namespace RenvaTia.Common
         /// <summary>
         /// Calls Application.RemoveMessageFilter
         /// </summary>
-        public void RemoveFilter(IMessageFilter filter)
+        public void RemoveMessageFilter(IMessageFilter filter)
         {
             Application.RemoveMessageFilter(filter);
         }
