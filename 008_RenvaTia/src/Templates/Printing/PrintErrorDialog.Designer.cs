@@ -1,4 +1,5 @@
 using RenvaTia.ApplicationCore.Interaction;
+using RenvaTia.UI.Controls;
 
 namespace RenvaTia.Templates.Printing
 {
