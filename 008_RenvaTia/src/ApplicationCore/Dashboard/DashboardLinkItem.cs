@@ -43,11 +43,11 @@ namespace RenvaTia.ApplicationCore.Dashboard
         /// <summary>
         /// Handle the link being clicked in the dashboard
         /// </summary>
-        protected override void OpenUri(Control owner)
+        protected override void ApplyToControl(Control owner)
         {
             if (url != null)
             {
-                NetworkErrorClassifier.OpenUrl(url, owner);
+                NetworkErrorClassifier.OpenUrl(url.AbsoluteUri, owner);
             }
         }
     }

@@ -19,7 +19,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
         /// <param name="text">Text to be displayed</param>
         /// <param name="placement">Where the message is placed on the dashboard</param>
         /// <param name="items">Items to display</param>
-        public void AddDashboardItems(string text, DashboardPlacement placement, params DashboardItem[] items)
+        public void AddWidget(string text, DashboardPlacement placement, params DashboardItem[] items)
         {
             DashboardManager.AddMessage(text, placement, items);
         }
