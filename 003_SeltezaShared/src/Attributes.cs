@@ -19,4 +19,16 @@ namespace Selteza.Shared
     /// </summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public sealed class ActionTimingAttribute : Attribute { }
+
+    /// <summary>
+    /// Marks a class whose type information is kept for the program's own lookups
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ClassMetadataAttribute : Attribute { }
+
+    /// <summary>
+    /// Marks a long method that the code analysis should not report
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public sealed class NDependIgnoreLongMethodAttribute : Attribute { }
 }
