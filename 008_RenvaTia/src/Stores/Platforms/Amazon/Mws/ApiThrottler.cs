@@ -49,8 +49,8 @@ public sealed class ApiThrottler : ThrottledClient<AmazonMwsThrottleWaitCancelEx
     /// </summary>
     public override Task<TResponse> ExecuteAsync<TRequest, TResponse>(ThrottleRequest request, Func<TRequest, Task<TResponse>> webCall)
     {
-        ThrottleRule<AmazonMwsApiCall> rule = throttleRules.First(x => x.ApiCalls.Contains((AmazonMwsApiCall)(object)request.a()));
-        request.j(rule.RetryInterval);
+        ThrottleRule<AmazonMwsApiCall> rule = throttleRules.First(x => x.ApiCalls.Contains((AmazonMwsApiCall)(object)request.GetRenvaTiaApiCall()));
+        request.SetRetryInterval(rule.RetryInterval);
         return base.ExecuteAsync<TRequest, TResponse>(request, webCall);
     }
 }
