@@ -8,6 +8,6 @@ namespace RenvaTia.Shipping.Carriers.Api
         /// <summary>
         /// Handles a response received from a successful request
         /// </summary>
-        void HandleCallback(CarrierRequest response);
+        void Manipulate(CarrierRequest response);
     }
 }

@@ -28,24 +28,24 @@ namespace RenvaTia.Shipping.Carriers.UPS.LinkNewAccount.Request
             this.apiClient = apiClient;
             this.upsAccount = upsAccount;
 
-            Submit(new ManageAccountRequest());
+            NativeRequest = new ManageAccountRequest();
         }
 
         /// <summary>
         /// The UPS account this request is for
         /// </summary>
-        public override IEntity2 Entity => upsAccount;
+        public override IEntity2 Account => upsAccount;
 
         /// <summary>
         /// Submit the request for linking new account
         /// </summary>
-        public override CarrierAccountContext SendRequest()
+        public override CarrierAccountContext Execute()
         {
-            Apply();
+            ApplyManipulators();
 
             try
             {
-                return new AccountLinkResponse(apiClient.Process(RequestMessage as ManageAccountRequest), this);
+                return new AccountLinkResponse(apiClient.Process(NativeRequest as ManageAccountRequest), this);
             }
             catch (UpsWebServiceException ex)
             {

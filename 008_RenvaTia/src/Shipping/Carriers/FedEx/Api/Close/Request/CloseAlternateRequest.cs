@@ -24,24 +24,21 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request
             responseFactory = responnseFactory;
             this.account = account;
 
-            Initialize(new SmartPostCloseRequest());
+            NativeRequest = new SmartPostCloseRequest();
         }
 
         /// <summary>
         /// Returns the FedExAccountEntity
         /// </summary>
-        public override IEntity2 Account()
-        {
-            return account;
-        }
+        public override IEntity2 Account => account;
 
         /// <summary>
         /// Submit the Request
         /// </summary>
         public override CarrierAccountContext Execute()
         {
-            Manipulate();
-            SmartPostCloseReply reply = service.SmartPostClose(RawRequest() as SmartPostCloseRequest);
+            ApplyManipulators();
+            SmartPostCloseReply reply = service.SmartPostClose(NativeRequest as SmartPostCloseRequest);
             return responseFactory.VoidShipment(reply, this);
         }
     }

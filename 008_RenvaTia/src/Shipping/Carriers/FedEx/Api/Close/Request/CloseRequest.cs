@@ -28,24 +28,21 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request
             this.responseFactory = responseFactory;
             this.account = account;
 
-            Initialize(new GroundCloseRequest());
+            NativeRequest = new GroundCloseRequest();
         }
 
         /// <summary>
         /// Gets the FedExAccountEntity
         /// </summary>
-        public override IEntity2 Account()
-        {
-            return account;
-        }
+        public override IEntity2 Account => account;
 
         /// <summary>
         /// Submit the Request
         /// </summary>
         public override CarrierAccountContext Execute()
         {
-            Manipulate();
-            GroundCloseReply reply = service.GroundClose(RawRequest() as GroundCloseRequest);
+            ApplyManipulators();
+            GroundCloseReply reply = service.GroundClose(NativeRequest as GroundCloseRequest);
             return responseFactory.ProcessShipment(reply, this);
         }
     }

@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request
             this.account = account;
 
             // Initialize the request
-            Request = new RegisterWebUserRequest();
+            NativeRequest = new RegisterWebUserRequest();
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request
         {
             ApplyManipulators();
 
-            RegisterWebUserReply rateReply = webClient.RegisterWebUser(Request as RegisterWebUserRequest);
+            RegisterWebUserReply rateReply = webClient.RegisterWebUser(NativeRequest as RegisterWebUserRequest);
 
             return responseFactory.BeginOperation(rateReply, this);
         }

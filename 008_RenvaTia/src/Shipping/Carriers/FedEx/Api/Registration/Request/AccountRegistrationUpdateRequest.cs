@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request
             this.responseFactory = responseFactory;
             this.account = account;
 
-            Request = new SubscriptionRequest();
+            NativeRequest = new SubscriptionRequest();
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request
             ApplyManipulators();
 
             // Process the subscription request and get the reply
-            SubscriptionReply rateReply = webClient.Subscribe(Request as SubscriptionRequest);
+            SubscriptionReply rateReply = webClient.Subscribe(NativeRequest as SubscriptionRequest);
 
             return responseFactory.BeginCancellation(rateReply, this);
         }

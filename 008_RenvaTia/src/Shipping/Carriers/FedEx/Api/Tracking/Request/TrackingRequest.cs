@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request
             this.fedExResponseFactory = fedExResponseFactory;
             this.account = account;
 
-            Request = new TrackRequest();
+            NativeRequest = new TrackRequest();
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request
         {
             ApplyManipulators();
 
-            TrackReply reply = webClient.Track(Request as TrackRequest);
+            TrackReply reply = webClient.Track(NativeRequest as TrackRequest);
 
             return fedExResponseFactory.CloseShipment(reply, this);
         }

@@ -30,22 +30,22 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Void.Request
             this.responseFactory = responseFactory;
             this.account = account;
 
-            AddFedExDataElement(new DeleteShipmentRequest());
+            NativeRequest = new DeleteShipmentRequest();
         }
 
         /// <summary>
         /// Access the account entity used for the request
         /// </summary>
-        public override IEntity2 GetEntity() => account;
+        public override IEntity2 Account => account;
 
         /// <summary>
         /// Void the shipment
         /// </summary>
         public override CarrierAccountContext Execute()
         {
-            ProcessManipulatorDataElements();
+            ApplyManipulators();
 
-            ShipmentReply response = fedExShippingClerk.DeleteShipment(PrepareRequestDataElement() as DeleteShipmentRequest);
+            ShipmentReply response = fedExShippingClerk.DeleteShipment(NativeRequest as DeleteShipmentRequest);
             return responseFactory.GetTracking(response, this);
         }
     }

@@ -28,22 +28,22 @@ namespace RenvaTia.Shipping.Carriers.UPS.InvoiceRegistration.Api.Request
             this.upsRegistrationService = upsRegistrationService;
             this.responseAdapter = responseAdapter;
 
-            Submit(new RegisterRequest());
+            NativeRequest = new RegisterRequest();
             this.upsAccount = upsAccount;
         }
         
         /// <summary>
         /// The UPS account this request is for
         /// </summary>
-        public override IEntity2 Entity => upsAccount;
+        public override IEntity2 Account => upsAccount;
         
         /// <summary>
         /// Submit the request for an invoice registration
         /// </summary>
-        public override CarrierAccountContext SendRequest()
+        public override CarrierAccountContext Execute()
         {
-            Apply();
-            RegisterResponse response = upsRegistrationService.Process(RequestMessage as RegisterRequest);
+            ApplyManipulators();
+            RegisterResponse response = upsRegistrationService.Process(NativeRequest as RegisterRequest);
             
             return responseAdapter.BeginOperation(response, this);
         }

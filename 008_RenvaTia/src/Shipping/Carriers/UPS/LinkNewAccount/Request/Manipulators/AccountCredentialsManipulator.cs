@@ -22,9 +22,9 @@ namespace RenvaTia.Shipping.Carriers.UPS.LinkNewAccount.Request.Manipulators
         /// <summary>
         /// Perforem the manipulation
         /// </summary>
-        public void HandleCallback(CarrierRequest request)
+        public void Manipulate(CarrierRequest request)
         {
-            ManageAccountRequest upsRequest = (ManageAccountRequest) request.RequestMessage;
+            ManageAccountRequest upsRequest = (ManageAccountRequest) request.NativeRequest;
 
             upsRequest.Username = account.UserID;
             upsRequest.Password = account.Password;

@@ -15,18 +15,18 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request.Manipulators
         /// <summary>
         /// Manipulate the given the request by filling in the ClientDetail property
         /// </summary>
-        public void HandleCallback(CarrierRequest fedExRequest)
+        public void Manipulate(CarrierRequest fedExRequest)
         {
             ValidateFedExCloseRequest(fedExRequest);
 
-            FedExAccountEntity account = fedExRequest.Account() as FedExAccountEntity;
+            FedExAccountEntity account = fedExRequest.Account as FedExAccountEntity;
             if (isSmartPost)
             {
-                ((SmartPostCloseRequest) fedExRequest.RawRequest()).ClientDetail = FedExRequestFactory2.CreateCloseClientDetail(account);
+                ((SmartPostCloseRequest) fedExRequest.NativeRequest).ClientDetail = FedExRequestFactory2.CreateCloseClientDetail(account);
             }
             else
             {
-                ((GroundCloseRequest) fedExRequest.RawRequest()).ClientDetail = FedExRequestFactory2.CreateCloseClientDetail(account);
+                ((GroundCloseRequest) fedExRequest.NativeRequest).ClientDetail = FedExRequestFactory2.CreateCloseClientDetail(account);
             }
         }
 
@@ -40,11 +40,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request.Manipulators
                 throw new ArgumentNullException("fedExCloseRequest cannot be null");
             }
 
-            if (fedExCloseRequest.RawRequest() is SmartPostCloseRequest)
+            if (fedExCloseRequest.NativeRequest is SmartPostCloseRequest)
             {
                 isSmartPost = true;
             }
-            else if (!(fedExCloseRequest.RawRequest() is GroundCloseRequest))
+            else if (!(fedExCloseRequest.NativeRequest is GroundCloseRequest))
             {
                 throw new CarrierException("The fedExCloseRequest is not a valid type.");
             }

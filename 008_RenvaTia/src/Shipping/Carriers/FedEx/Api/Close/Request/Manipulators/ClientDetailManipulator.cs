@@ -32,17 +32,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request.Manipulators
         /// <summary>
         /// Manipulate the given request by filling in the WebAuthenticationDetail object
         /// </summary>
-        public void HandleCallback(CarrierRequest fedExRequest)
+        public void Manipulate(CarrierRequest fedExRequest)
         {
             ValidateFedExCloseRequest(fedExRequest);
 
             if (isSmartPost)
             {
-                ((SmartPostCloseRequest)fedExRequest.RawRequest()).WebAuthenticationDetail = FedExRequestFactory2.CreateCloseAuthentication(fedExSettings);
+                ((SmartPostCloseRequest)fedExRequest.NativeRequest).WebAuthenticationDetail = FedExRequestFactory2.CreateCloseAuthentication(fedExSettings);
             }
             else
             {
-                ((GroundCloseRequest)fedExRequest.RawRequest()).WebAuthenticationDetail = FedExRequestFactory2.CreateCloseAuthentication(fedExSettings);
+                ((GroundCloseRequest)fedExRequest.NativeRequest).WebAuthenticationDetail = FedExRequestFactory2.CreateCloseAuthentication(fedExSettings);
             }
         }
 
@@ -56,11 +56,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request.Manipulators
                 throw new ArgumentNullException("fedExCloseRequest cannot be null");
             }
 
-            if (fedExCloseRequest.RawRequest() is SmartPostCloseRequest)
+            if (fedExCloseRequest.NativeRequest is SmartPostCloseRequest)
             {
                 isSmartPost = true;
             }
-            else if (!(fedExCloseRequest.RawRequest() is GroundCloseRequest))
+            else if (!(fedExCloseRequest.NativeRequest is GroundCloseRequest))
             {
                 throw new CarrierException("The fedExCloseRequest is not a valid type.");
             }

@@ -14,17 +14,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request.Manipulators
         /// <summary>
         /// Manipulate the given request by filling in the Version property
         /// </summary>
-        public void HandleCallback(CarrierRequest fedExRequest)
+        public void Manipulate(CarrierRequest fedExRequest)
         {
             ValidateFedExCloseRequest(fedExRequest);
 
             if (isSmartPost)
             {
-                ((SmartPostCloseRequest)fedExRequest.RawRequest()).Version = GetVersion();
+                ((SmartPostCloseRequest)fedExRequest.NativeRequest).Version = GetVersion();
             }
             else
             {
-                ((GroundCloseRequest)fedExRequest.RawRequest()).Version = GetVersion();
+                ((GroundCloseRequest)fedExRequest.NativeRequest).Version = GetVersion();
             }
         }
 
@@ -43,11 +43,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request.Manipulators
                 throw new ArgumentNullException("fedExCloseRequest cannot be null");
             }
 
-            if (fedExCloseRequest.RawRequest() is SmartPostCloseRequest)
+            if (fedExCloseRequest.NativeRequest is SmartPostCloseRequest)
             {
                 isSmartPost = true;
             }
-            else if (!(fedExCloseRequest.RawRequest() is GroundCloseRequest))
+            else if (!(fedExCloseRequest.NativeRequest is GroundCloseRequest))
             {
                 throw new CarrierException("The fedExCloseRequest is not a valid type.");
             }

@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response.Manipulators
             }
 
             CarrierRequest request = fedExResponse.Operation();
-            FedExAccountEntity account = request.Account() as FedExAccountEntity;
+            FedExAccountEntity account = request.Account as FedExAccountEntity;
             if (account == null)
             {
                 throw new FedExException("A non FedEx Account was used for a FedExCloseRequest.");

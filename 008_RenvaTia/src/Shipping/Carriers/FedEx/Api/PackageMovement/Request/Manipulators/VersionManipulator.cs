@@ -16,11 +16,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.PackageMovement.Request.Manipulat
         /// The entry point for appending the version onto the postal code inquiry SOAP request object
         /// </summary>
         /// <param name="apiRequestDto">Data Transfer object containing relevant values to be used in building the SOAP request</param>
-        public void ApplyVersionId(CarrierRequest apiRequestDto)
+        public void Manipulate(CarrierRequest apiRequestDto)
         {
             ValidateInput(apiRequestDto);
 
-            PostalCodeInquiryRequest request = apiRequestDto.GetRequest() as PostalCodeInquiryRequest;
+            PostalCodeInquiryRequest request = apiRequestDto.NativeRequest as PostalCodeInquiryRequest;
 
             request.Version = new VersionId() {ServiceId = "pcin", Major = 5, Intermediate = 0, Minor = 0};
         }
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.PackageMovement.Request.Manipulat
                 throw new ArgumentNullException(EnumDescriptions.GetApiValue(ManipulationEventTypes.EntityNullPassedToManipulator));
             }
 
-            if (!(apiRequestDto.GetRequest() is PostalCodeInquiryRequest))
+            if (!(apiRequestDto.NativeRequest is PostalCodeInquiryRequest))
             {
                 throw new CarrierException(EnumDescriptions.GetApiValue(ManipulationEventTypes.TransactionTypeManipulationException));
             }

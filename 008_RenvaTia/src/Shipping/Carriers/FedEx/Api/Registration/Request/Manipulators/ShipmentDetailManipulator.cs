@@ -23,13 +23,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request.Manipulators
         /// The entry point for appending the necessary fields onto the RegisterWebUser SOAP request object
         /// </summary>
         /// <param name="apiRequestDto">Data Transfer object containing relevant values to be used in building the SOAP request</param>
-        public void ApplyRegistration(CarrierRequest apiRequestDto)
+        public void Manipulate(CarrierRequest apiRequestDto)
         {
             ValidateInput(apiRequestDto);
 
-            RegisterWebUserRequest request = (RegisterWebUserRequest) apiRequestDto.GetRequest();
+            RegisterWebUserRequest request = (RegisterWebUserRequest) apiRequestDto.NativeRequest;
 
-            FedExAccountEntity fedExAccount = apiRequestDto.GetCarrierAccount() as FedExAccountEntity;
+            FedExAccountEntity fedExAccount = apiRequestDto.Account as FedExAccountEntity;
             AddressEntity shippingAddress = new AddressEntity((IEntity2) fedExAccount, string.Empty);
 
             request.ShippingAddress = FedExRequestManipulatorUtilities.CreateAddress<Address>(shippingAddress);
@@ -54,7 +54,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request.Manipulators
                 throw new ArgumentNullException(EnumDescriptions.GetApiValue(ManipulationEventTypes.EntityNullPassedToManipulator));
             }
 
-            if (!(apiRequestDto.GetRequest() is RegisterWebUserRequest))
+            if (!(apiRequestDto.NativeRequest is RegisterWebUserRequest))
             {
                 throw new CarrierException(EnumDescriptions.GetApiValue(ManipulationEventTypes.TransactionTypeManipulationException));
             }

@@ -32,11 +32,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
         /// <summary>
         /// Manipulates the web authentication detail for a tracking request
         /// </summary>
-        public void HandleCallback(CarrierRequest carrierRequest)
+        public void Manipulate(CarrierRequest carrierRequest)
         {
             ValidateRequest(carrierRequest);
 
-            ((TrackRequest) carrierRequest.Request).WebAuthenticationDetail = FedExRequestFactory2.CreateTrackAuthentication(fedExSettings);
+            ((TrackRequest) carrierRequest.NativeRequest).WebAuthenticationDetail = FedExRequestFactory2.CreateTrackAuthentication(fedExSettings);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
                 throw new ArgumentNullException(nameof(carrierRequest));
             }
 
-            if (!(carrierRequest.Request is TrackRequest))
+            if (!(carrierRequest.NativeRequest is TrackRequest))
             {
                 throw new CarrierException("An invalid request was passed to the FedEx Tracking web authentication manipulator.");
             }

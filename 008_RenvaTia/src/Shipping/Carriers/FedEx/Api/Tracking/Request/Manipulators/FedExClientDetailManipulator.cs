@@ -14,11 +14,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
         /// <summary>
         /// Perform a manipulation on the given request
         /// </summary>
-        public void SetClientDetail(CarrierRequest request)
+        public void Manipulate(CarrierRequest request)
         {
             Validate(request);
 
-            FedExAccountEntity account = request.CarrierAccountEntity as FedExAccountEntity;
+            FedExAccountEntity account = request.Account as FedExAccountEntity;
             (request.NativeRequest as TrackRequest).ClientDetail = FedExUtility.CreateWebClientDetail(account);
         }
 

@@ -14,14 +14,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
         /// <summary>
         /// Perform a manipulation on the given request
         /// </summary>
-        public void ApplyTrackingSelection(CarrierRequest request)
+        public void Manipulate(CarrierRequest request)
         {
             int identifier = 14;
 
             Validate(request);
 
             TrackRequest trackRequest = request.NativeRequest as TrackRequest;
-            string trackingNumber = request.RequestParameters.TrackingNumber;
+            string trackingNumber = request.ShipmentEntity.TrackingNumber;
 
             if (AppContextAccessor.IsTestBuild())
             {
@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
                 throw new ArgumentNullException(ResourceLookup.GetString("", identifier));
             }
 
-            if (request.RequestParameters == null)
+            if (request.ShipmentEntity == null)
             {
                 throw new CarrierException(ResourceLookup.GetString("", identifier));
             }

@@ -13,10 +13,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
         /// <summary>
         /// Manipulate and revise a Track Request
         /// </summary>
-        public void HandleCallback(CarrierRequest carrierRequest)
+        public void Manipulate(CarrierRequest carrierRequest)
         {
             ValidateRequest(carrierRequest);
-            ((TrackRequest) carrierRequest.Request).Version = GetVersion();
+            ((TrackRequest) carrierRequest.NativeRequest).Version = GetVersion();
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
                 throw new ArgumentNullException(nameof(carrierRequest));
             }
 
-            if (!(carrierRequest.Request is TrackRequest))
+            if (!(carrierRequest.NativeRequest is TrackRequest))
             {
                 throw new CarrierException("An invalid request was passed to the FedEx Tracking version manipulator.");
             }

@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulat
             ParameterCheck(request);
 
             FedExAccountEntity account = request.Account as FedExAccountEntity;
-            UploadImagesRequest uploadImagesRequest = (UploadImagesRequest)request.WebRequest;
+            UploadImagesRequest uploadImagesRequest = (UploadImagesRequest)request.NativeRequest;
             uploadImagesRequest.ClientDetail = FedExClientDetail.Create(account);
         }
 
@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulat
                 throw new ArgumentNullException(ResourceLookup.GetString("", resourceId));
             }
 
-            if (!(request.WebRequest is UploadImagesRequest))
+            if (!(request.NativeRequest is UploadImagesRequest))
             {
                 throw new CarrierException(ResourceLookup.GetString("", resourceId));
             }

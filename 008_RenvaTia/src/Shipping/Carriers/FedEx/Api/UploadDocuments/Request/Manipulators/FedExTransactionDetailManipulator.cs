@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulat
 
             ParameterCheck(request);
 
-            UploadImagesRequest uploadImagesRequest = (UploadImagesRequest)request.WebRequest;
+            UploadImagesRequest uploadImagesRequest = (UploadImagesRequest)request.NativeRequest;
             uploadImagesRequest.TransactionDetail = new TransactionDetail
             {
                 CustomerTransactionId = ResourceLookup.GetString("", transactionResourceId)
@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulat
                 throw new ArgumentNullException(ResourceLookup.GetString("", resourceId));
             }
 
-            if (!(request.WebRequest is UploadImagesRequest))
+            if (!(request.NativeRequest is UploadImagesRequest))
             {
                 throw new CarrierException(ResourceLookup.GetString("", resourceId));
             }

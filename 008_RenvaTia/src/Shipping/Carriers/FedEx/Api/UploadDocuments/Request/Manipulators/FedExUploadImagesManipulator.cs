@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulat
             ParameterCheck(request);
 
             FedExAccountEntity account = (FedExAccountEntity)request.Account;
-            UploadImagesRequest uploadImagesRequest = (UploadImagesRequest)request.WebRequest;
+            UploadImagesRequest uploadImagesRequest = (UploadImagesRequest)request.NativeRequest;
             
             uploadImagesRequest.Images = CreateImagesDetails(account).ToArray();
         }
@@ -74,7 +74,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulat
                 throw new ArgumentNullException(ResourceLookup.GetString("", resourceId));
             }
 
-            if (!(request.WebRequest is UploadImagesRequest))
+            if (!(request.NativeRequest is UploadImagesRequest))
             {
                 throw new CarrierException(ResourceLookup.GetString("", resourceId));
             }

@@ -28,11 +28,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Void.Request.Manipulators
         /// <summary>
         /// Manipulate the request DataElement
         /// </summary>
-        public void HandleCallback(CarrierRequest request)
+        public void Manipulate(CarrierRequest request)
         {
             ValidateRequest(request);
 
-            var fedExRequest = request.PrepareRequestDataElement() as DeleteShipmentRequest;
+            var fedExRequest = request.NativeRequest as DeleteShipmentRequest;
             fedExRequest.WebAuthenticationDetail = FedExRequestFactory2.CreateShipAuthentication(key);
         }
 
@@ -46,7 +46,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Void.Request.Manipulators
                 throw new ArgumentNullException(nameof(request));
             }
 
-            if (!(request.PrepareRequestDataElement() is DeleteShipmentRequest))
+            if (!(request.NativeRequest is DeleteShipmentRequest))
             {
                 throw new CarrierException($"The request data element needs to be of type '{nameof(DeleteShipmentRequest)}'");
             }

@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.InvoiceRegistration.Api.Request.Manipul
         public void Manipulate(CarrierRequest request)
         {
             const int lookupKey = 9;
-            RegisterRequest registerRequest = (RegisterRequest) request.Request;
+            RegisterRequest registerRequest = (RegisterRequest) request.NativeRequest;
 
             // if no account number, then there will be no need for a shipper account
             if (upsAccount.AccountNumber == string.Empty)

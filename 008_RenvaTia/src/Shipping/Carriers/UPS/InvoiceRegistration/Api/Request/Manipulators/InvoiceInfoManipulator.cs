@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.InvoiceRegistration.Api.Request.Manipul
         public void Manipulate(CarrierRequest request)
         {
             const int lookupKey = 18;
-            RegisterRequest registerRequest = (RegisterRequest) request.Request;
+            RegisterRequest registerRequest = (RegisterRequest) request.NativeRequest;
 
             if (registerRequest.ShipperAccount == null)
             {
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.InvoiceRegistration.Api.Request.Manipul
             {
                 registerRequest.ShipperAccount.InvoiceInfo = new InvoiceInfoType
                 {
-                    CurrencyCode = FedExAccountEditorDialog.GetCurrencyCode((UpsAccountEntity) request.UpsAccount),
+                    CurrencyCode = FedExAccountEditorDialog.GetCurrencyCode((UpsAccountEntity) request.Account),
                     InvoiceNumber = invoiceInformation.InvoiceNumber,
                     InvoiceDate = invoiceInformation.InvoiceDate.ToString(ResourceLookup.GetString("yyyy-MM-dd", lookupKey)),
                     InvoiceAmount = invoiceInformation.InvoiceAmount.ToString(ResourceLookup.GetString("N2", lookupKey)),

@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.InvoiceRegistration.Api.Request.Manipul
         public void Manipulate(CarrierRequest request)
         {
             const int lookupKey = 12;
-            RegisterRequest upsRegisterRequest = (RegisterRequest) request.Request;
+            RegisterRequest upsRegisterRequest = (RegisterRequest) request.NativeRequest;
 
             string username = Guid.NewGuid().ToString(ResourceLookup.GetString(@"{", lookupKey)).Substring(0, 16);
             string password = Guid.NewGuid().ToString(ResourceLookup.GetString(@"{", lookupKey)).Substring(0, 8);

@@ -26,9 +26,9 @@ namespace RenvaTia.Shipping.Carriers.UPS.InvoiceRegistration.Api.Request.Manipul
         /// <summary>
         /// Load all the base information for an invoice registration request
         /// </summary>
-        public void HandleCallback(CarrierRequest request)
+        public void Manipulate(CarrierRequest request)
         {
-            RegisterRequest upsRequest = (RegisterRequest) request.RequestMessage;
+            RegisterRequest upsRequest = (RegisterRequest) request.NativeRequest;
 
             AddressEntity upsEmployee = new AddressEntity(upsAccount, "");
             
