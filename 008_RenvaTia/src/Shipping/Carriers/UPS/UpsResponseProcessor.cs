@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Resolve an open account returned from the OpenAccount SOAP API
         /// </summary>
-        public CarrierAccountContext ProcessOpenAccountResponse(object valueToResolve, CarrierRequest settingsRepository)
+        public CarrierAccountContext BeginCancellation(object valueToResolve, CarrierRequest settingsRepository)
         {
             OpenAccountResponse soapOpenAccountResponse = valueToResolve as OpenAccountResponse;
             if (valueToResolve is OpenAccountResponse == false)
@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Resolve an account registration returned from the registration SOAP API
         /// </summary>
-        public CarrierAccountContext ProcessInvoiceRegistrationResponse(object valueToResolve, CarrierRequest settingsRepository)
+        public CarrierAccountContext BeginOperation(object valueToResolve, CarrierRequest settingsRepository)
         {
             RegisterResponse registerResponse = valueToResolve as RegisterResponse;
             if (valueToResolve is RegisterResponse == false)

@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Create GroundClose response
         /// </summary>
-        public CarrierAccountContext CreateGroundCloseResponse(object rawResponse, CarrierRequest apiLogEntry)
+        public CarrierAccountContext ProcessShipment(object rawResponse, CarrierRequest apiLogEntry)
         {
             GroundCloseReply response = rawResponse as GroundCloseReply;
             if (response == null)
@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Create SmartPostClose response
         /// </summary>
-        public CarrierAccountContext CreateSmartPostCloseResponse(object rawResponse, CarrierRequest apiLogEntry)
+        public CarrierAccountContext VoidShipment(object rawResponse, CarrierRequest apiLogEntry)
         {
             SmartPostCloseReply response = rawResponse as SmartPostCloseReply;
             if (response == null)
@@ -61,7 +61,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Create Void response
         /// </summary>
-        public CarrierAccountContext CreateVoidResponse(object rawResponse, CarrierRequest apiLogEntry)
+        public CarrierAccountContext GetTracking(object rawResponse, CarrierRequest apiLogEntry)
         {
             if (!(rawResponse is ShipmentReply response))
             {
@@ -74,7 +74,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Create RegisterWebUser response
         /// </summary>
-        public CarrierAccountContext CreateRegisterWebUserResponse(object rawResponse, CarrierRequest apiLogEntry)
+        public CarrierAccountContext BeginOperation(object rawResponse, CarrierRequest apiLogEntry)
         {
             const ApiLoggedError Error = ApiLoggedError.ResponseObjectNotRecognized;
 
@@ -89,7 +89,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Create Subscription response
         /// </summary>
-        public CarrierAccountContext CreateSubscriptionResponse(object rawResponse, CarrierRequest apiLogEntry)
+        public CarrierAccountContext BeginCancellation(object rawResponse, CarrierRequest apiLogEntry)
         {
             const ApiLoggedError Error = ApiLoggedError.ResponseObjectNotRecognized;
 
@@ -104,7 +104,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Create tracking response
         /// </summary>
-        public CarrierAccountContext CreateTrackingResponse(object rawResponse, CarrierRequest apiLogEntry)
+        public CarrierAccountContext CloseShipment(object rawResponse, CarrierRequest apiLogEntry)
         {
             if (!(rawResponse is TrackReply response))
             {
@@ -123,7 +123,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Create UploadDocuments response
         /// </summary>
-        public CarrierAccountContext CreateUploadDocumentsResponse(object rawResponse, CarrierRequest apiLogEntry)
+        public CarrierAccountContext GetDocuments(object rawResponse, CarrierRequest apiLogEntry)
         {
             const ApiLoggedError Error = ApiLoggedError.ResponseObjectNotRecognized;
 

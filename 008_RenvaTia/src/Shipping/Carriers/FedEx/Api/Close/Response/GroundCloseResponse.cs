@@ -32,12 +32,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response
         /// <summary>
         /// Gets the request.
         /// </summary>
-        public CarrierRequest Operation() => request;
+        public CarrierRequest Operation => request;
 
         /// <summary>
         /// Gets the raw response.
         /// </summary>
-        public object State() => groundCloseReply;
+        public object State => groundCloseReply;
 
         /// <summary>
         /// The RenvaTia representation of the endDay object. If the endDay process wasn't successful this value will be null.

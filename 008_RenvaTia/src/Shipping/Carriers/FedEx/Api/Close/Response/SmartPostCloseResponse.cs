@@ -30,10 +30,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response
         }
 
         /// <inheritdoc/>
-        public CarrierRequest Operation() => request;
+        public CarrierRequest Operation => request;
 
         /// <inheritdoc/>
-        public object State() => smartPostCloseReply;
+        public object State => smartPostCloseReply;
 
         /// <summary>
         /// The RenvaTia representation of the endDay object. If the endDay process wasn't successful this value will be null.

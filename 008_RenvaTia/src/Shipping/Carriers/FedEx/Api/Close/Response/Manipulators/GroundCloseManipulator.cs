@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response.Manipulators
                 throw new ArgumentNullException(nameof(endOfDayCloseEntity));
             }
 
-            CarrierRequest request = fedExResponse.Operation();
+            CarrierRequest request = fedExResponse.Operation;
             FedExAccountEntity account = request.Account as FedExAccountEntity;
             if (account == null)
             {
@@ -51,7 +51,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response.Manipulators
             endOfDayCloseEntity.CloseDate = DateTime.UtcNow;
             endOfDayCloseEntity.IsSmartPost = false;
 
-            manipulator.SaveCloseReports(endOfDayCloseEntity, fedExResponse.State() as GroundCloseReply);
+            manipulator.SaveCloseReports(endOfDayCloseEntity, fedExResponse.State as GroundCloseReply);
         }
     }
 }
