@@ -123,7 +123,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			EnsureLoaded();
 			if (elementName == null) return null;
 			if (_enumByElement.TryGetValue(elementName, out Type t)) return t;
-			_enumByEntity.TryGetValue(EntityNames.Plain(elementName), out t);
+			if (_enumByEntity.TryGetValue(EntityNames.Plain(elementName), out t)) return t;
+			// No field infos registered: the model's FieldIndex enum of that entity still gives its fields.
+			t = GetType().Assembly.GetTypes().FirstOrDefault(x => x.IsEnum && x.Name == EntityNames.Plain(elementName) + "FieldIndex");
+			if (t != null) _enumByEntity[EntityNames.Plain(elementName)] = t;
 			return t;
 		}
 
@@ -141,7 +144,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IEnumerable<KeyValuePair<string, IList<FieldInfo>>> AllEntities()
 		{
 			EnsureLoaded();
-			return _byEnum.Where(kv => kv.Value.Count > 0).Select(kv => new KeyValuePair<string, IList<FieldInfo>>(EntityNameOf(kv.Key), kv.Value.Values.ToList()));
+			// Every entity class of the model with a FieldIndex enum, its fields as CreateFields makes them.
+			foreach (Type entityType in GetType().Assembly.GetTypes().Where(t => typeof(EntityBase2).IsAssignableFrom(t) && !t.IsAbstract && t.Name.EndsWith("Entity")))
+			{
+				IEntityFields2 fields = EnumFor(entityType.Name) == null ? null : CreateFields(entityType.Name, entityType);
+				if (fields == null || fields.Count == 0) continue;
+				yield return new KeyValuePair<string, IList<FieldInfo>>(EntityNames.Plain(entityType.Name), fields.GetAsEntityFieldCoreArray().Select(f => (FieldInfo)f.FieldInfo).ToList());
+			}
 		}
 
 		/// <summary>Fresh fields for an entity: one per value of its FieldIndex enum, typed from the field info or else the entity's property.</summary>
@@ -162,7 +171,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					string name = Enum.GetName(enumType, i) ?? "Field" + i;
 					Type type = entityType?.GetProperty(name)?.PropertyType ?? typeof(string);
-					info = new FieldInfo(EntityNameOf(enumType), name, type, false, false, false, true, i, 0, 0, 0) { FieldIndexEnumType = enumType };
+					// Without a registered info, the entity's own "<Entity>ID" at index 0 is taken as its numbered key.
+					bool key = i == 0 && name == EntityNameOf(enumType) + "ID" && (type == typeof(long) || type == typeof(int));
+					info = new FieldInfo(EntityNameOf(enumType), name, type, key, false, key, !key, i, 0, 0, 0) { FieldIndexEnumType = enumType };
 				}
 				fields[i] = new EntityField2(info);
 			}

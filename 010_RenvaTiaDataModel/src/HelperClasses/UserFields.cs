@@ -5,7 +5,6 @@ using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.RelationClasses;
-using RenvaTia.Data.Model.LLBLGenProViewClasses;
 namespace RenvaTia.Data.Model.HelperClasses
 {
 	/// <summary>Field Creation Class for entity UserEntity</summary>
