@@ -20,7 +20,7 @@ namespace RenvaTia
     /// <summary>
     /// Main window of the application
     /// </summary>
-    public partial class MainForm : RibbonForm, IMainForm
+    public partial class MainForm : RibbonForm, IRenvaTiaWindow
     {
         /// <summary>
         /// Go to the ship address of the selected order's shipment in Google Maps
