@@ -39,8 +39,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response.Manipulators
                 throw new ArgumentNullException(nameof(endOfDayCloseEntity));
             }
 
-            CarrierRequest request = fedExResponse.Operation();
-            FedExAccountEntity account = request.Account() as FedExAccountEntity;
+            CarrierRequest request = fedExResponse.Operation;
+            FedExAccountEntity account = request.Account as FedExAccountEntity;
             if (account == null)
             {
                 throw new FedExException("A non FedEx Account was used for a FedExCloseRequest.");
@@ -51,7 +51,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response.Manipulators
             endOfDayCloseEntity.CloseDate = DateTime.UtcNow;
             endOfDayCloseEntity.IsSmartPost = false;
 
-            manipulator.SaveCloseReports(endOfDayCloseEntity, fedExResponse.State() as GroundCloseReply);
+            manipulator.SaveCloseReports(endOfDayCloseEntity, fedExResponse.State as GroundCloseReply);
         }
     }
 }
