@@ -1,5 +1,6 @@
 using System.Xml;
 using System.Xml.XPath;
+using RenvaTia.Data.Model.EntityClasses;
 
 /// <summary>
 /// Reads output settings from a template's XSL and copies them onto the template entity; only the
@@ -43,8 +44,8 @@ public static class TemplateXslUtility {
         XmlDocument document = LoadXslDocument(template);
         // The prefix is registered on the navigator so the XPath expressions above can name the
         // stylesheet namespace regardless of the prefix the document itself uses.
-        XPathNamespaceNavigator navigator = new XPathNamespaceNavigator(document);
-        navigator.Namespaces.AddNamespace(aiv.a("ᓡᓜᓕ"), aiv.a("ᓑᓝᓝᓙᒣᒘᒘᓠᓠᓠᒗᓠᒜᒗᓘᓛᓐᒘᒚᒢᒢᒢᒘᓁᒼᒵᒘᒽᓛᓊᓗᓜᓏᓘᓛᓖ"));
+        NamespacedXPathNavigator navigator = new NamespacedXPathNavigator(document);
+        navigator.NamespaceManager.AddNamespace(aiv.a("ᓡᓜᓕ"), aiv.a("ᓑᓝᓝᓙᒣᒘᒘᓠᓠᓠᒗᓠᒜᒗᓘᓛᓐᒘᒚᒢᒢᒢᒘᓁᒼᒵᒘᒽᓛᓊᓗᓜᓏᓘᓛᓖ"));
         return navigator;
     }
     private static XmlElement GetOrCreateChild(XmlElement parent, string qualifiedName) {
