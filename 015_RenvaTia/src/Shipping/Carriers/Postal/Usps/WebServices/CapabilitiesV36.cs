@@ -32,7 +32,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canPrintInstaLabelField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanPrintInstaLabel {
             get {
                 return this.canPrintInstaLabelField;

@@ -31,7 +31,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canUseAutoPickupUSPSField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanUseAutoPickupUSPS {
             get {
                 return this.canUseAutoPickupUSPSField;

@@ -30,7 +30,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canUseBrandedTrackingField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanUseBrandedTracking {
             get {
                 return this.canUseBrandedTrackingField;

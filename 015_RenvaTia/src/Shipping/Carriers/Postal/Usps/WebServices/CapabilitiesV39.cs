@@ -33,7 +33,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canUseFBAField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanUseAutomationRules {
             get {
                 return this.canUseAutomationRulesField;
@@ -44,7 +43,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public bool CanUseAdvancedAutomationRules {
             get {
                 return this.canUseAdvancedAutomationRulesField;
@@ -55,7 +53,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public bool CanUseFBA {
             get {
                 return this.canUseFBAField;

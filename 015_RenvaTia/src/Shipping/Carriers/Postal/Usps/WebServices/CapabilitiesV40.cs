@@ -34,7 +34,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canUseBrandedEmailsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanExportPrintHistory {
             get {
                 return this.canExportPrintHistoryField;
@@ -45,7 +44,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public bool CanScheduleReports {
             get {
                 return this.canScheduleReportsField;
@@ -56,7 +54,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public bool CanUseRateAdvisor {
             get {
                 return this.canUseRateAdvisorField;
@@ -67,7 +64,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public bool CanUseBrandedEmails {
             get {
                 return this.canUseBrandedEmailsField;

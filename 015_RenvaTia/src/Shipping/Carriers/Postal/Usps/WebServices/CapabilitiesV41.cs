@@ -27,7 +27,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canPrintUSPSReturnServiceField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanPrintUSPSReturnService {
             get {
                 return this.canPrintUSPSReturnServiceField;

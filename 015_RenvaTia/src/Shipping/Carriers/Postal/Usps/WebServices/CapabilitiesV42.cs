@@ -26,7 +26,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canPrintDHLEcommerceField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanPrintDHLEcommerce {
             get {
                 return this.canPrintDHLEcommerceField;

@@ -24,7 +24,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool brandedTrackingSMSSupportField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool BrandedTrackingSMSSupport {
             get {
                 return this.brandedTrackingSMSSupportField;

@@ -23,7 +23,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canPrintUSPSReturnServicePrepaidField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanPrintUSPSReturnServicePrepaid {
             get {
                 return this.canPrintUSPSReturnServicePrepaidField;

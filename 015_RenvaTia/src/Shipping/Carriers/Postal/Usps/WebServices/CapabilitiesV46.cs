@@ -26,7 +26,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canPrintUPSStandalonePayOnUseReturnsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanPrintUPSPayOnUseReturns {
             get {
                 return this.canPrintUPSPayOnUseReturnsField;
@@ -37,7 +36,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public bool CanPrintUPSReturns {
             get {
                 return this.canPrintUPSReturnsField;
@@ -48,7 +46,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public bool CanPrintUPSStandalonePayOnUseReturns {
             get {
                 return this.canPrintUPSStandalonePayOnUseReturnsField;

@@ -21,7 +21,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool brandedExternalPrintsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool BrandedExternalPrints {
             get {
                 return this.brandedExternalPrintsField;

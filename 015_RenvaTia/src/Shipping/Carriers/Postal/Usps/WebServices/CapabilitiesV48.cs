@@ -20,7 +20,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool blockUSPSPrintField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool BlockUSPSPrint {
             get {
                 return this.blockUSPSPrintField;

@@ -19,7 +19,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canPrintUPSGroundSaverField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanPrintUPSGroundSaver {
             get {
                 return this.canPrintUPSGroundSaverField;

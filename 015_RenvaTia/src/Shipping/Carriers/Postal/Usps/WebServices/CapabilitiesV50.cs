@@ -18,7 +18,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canPrintUPSPayOnUseField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanPrintUPSPayOnUse {
             get {
                 return this.canPrintUPSPayOnUseField;

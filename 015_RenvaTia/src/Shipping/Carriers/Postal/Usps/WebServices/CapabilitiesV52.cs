@@ -21,7 +21,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         private bool canPrintNetStampsFullRollField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CanUseOrders {
             get {
                 return this.canUseOrdersField;
@@ -32,7 +31,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public bool CanUseProducts {
             get {
                 return this.canUseProductsField;
@@ -43,7 +41,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public bool CanPrintNetStampsFullRoll {
             get {
                 return this.canPrintNetStampsFullRollField;

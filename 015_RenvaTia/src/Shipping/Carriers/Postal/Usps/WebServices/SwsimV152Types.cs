@@ -122,7 +122,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         public bool TermsGP { get; set; }
     }
 
-    // Types whose members no caller reads or sets.
+    // Types whose members no caller reads or sets. Each enum has one member (Unknown) only so that the XML serializer,
+    // which maps every type of every operation when the proxy is made, can map it; its other values are not known here.
 
     /// <remarks/>
     [Serializable()]
@@ -141,71 +142,71 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum ResubmissionStatus { }
+    public enum ResubmissionStatus { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum RefundTypeV1 { }
+    public enum RefundTypeV1 { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum SurchargeTypeV5 { }
+    public enum SurchargeTypeV5 { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum LogoType { }
+    public enum LogoType { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum ImageCategory { }
+    public enum ImageCategory { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum NetStampsImageType { }
+    public enum NetStampsImageType { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum PostageRefundStatusV1 { }
+    public enum PostageRefundStatusV1 { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum PGClaimType { }
+    public enum PGClaimType { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum PGClaimStatus { }
+    public enum PGClaimStatus { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum PGClaimSubStatus { }
+    public enum PGClaimSubStatus { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum IncludeField { }
+    public enum IncludeField { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum MailClass { }
+    public enum MailClass { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum PickupCarrier { }
+    public enum PickupCarrier { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum ShipmentStatusV1 { }
+    public enum ShipmentStatusV1 { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum AddOnTypeV7 { }
+    public enum AddOnTypeV7 { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum NotificationType { }
+    public enum NotificationType { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum SearchFor { }
+    public enum SearchFor { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
@@ -299,13 +300,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum NetstampsStatus { }
+    public enum NetstampsStatus { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum PhoneVerificationOption { }
+    public enum PhoneVerificationOption { Unknown }
 
     /// <remarks/>
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public enum SubscriptionStatus { }
+    public enum SubscriptionStatus { Unknown }
 }

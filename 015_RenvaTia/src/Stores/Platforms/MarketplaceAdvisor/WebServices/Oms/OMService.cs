@@ -14,6 +14,39 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor.WebServices.Oms {
     [WebServiceBinding(Name="OMServiceSoap", Namespace="http://www.marketworks.com")]
     public class OMService : SoapHttpClientProtocol {
 
+        private readonly Selteza.Shared.Net.ApiLogEntry logEntry;
+
+        private readonly Selteza.Shared.Net.RawSoap rawSoap = new Selteza.Shared.Net.RawSoap();
+
+        /// <remarks/>
+        public OMService() {
+        }
+
+        /// <summary>A proxy that hands the raw SOAP of each call to the log entry (none when it is null).</summary>
+        public OMService(Selteza.Shared.Net.ApiLogEntry logEntry) {
+            this.logEntry = logEntry;
+        }
+
+        protected override System.Xml.XmlWriter GetWriterForMessage(SoapClientMessage message, int bufferSize) {
+            rawSoap.SetRawSoapRequest(message);
+            return base.GetWriterForMessage(message, bufferSize);
+        }
+
+        protected override System.Net.WebResponse GetWebResponse(System.Net.WebRequest request) {
+            if (logEntry != null && rawSoap.RawSoapRequest != null) {
+                logEntry.LogRequest(rawSoap.RawSoapRequest);
+            }
+            return base.GetWebResponse(request);
+        }
+
+        protected override System.Xml.XmlReader GetReaderForMessage(SoapClientMessage message, int bufferSize) {
+            rawSoap.SetRawSoapResponse(message);
+            if (logEntry != null && rawSoap.RawSoapResponse != null) {
+                logEntry.LogResponse(rawSoap.RawSoapResponse);
+            }
+            return base.GetReaderForMessage(message, bufferSize);
+        }
+
         /// <remarks/>
         [SoapDocumentMethod("http://www.marketworks.com/GetCustomFlags", RequestNamespace="http://www.marketworks.com", ResponseNamespace="http://www.marketworks.com", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public OMFlags GetCustomFlags(Credentials credentials) {

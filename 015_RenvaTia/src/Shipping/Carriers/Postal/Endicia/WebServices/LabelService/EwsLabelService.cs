@@ -15,6 +15,39 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
     [WebServiceBinding(Name="EwsLabelServiceSoap", Namespace="www.envmgr.com/LabelService")]
     public class EwsLabelService : SoapHttpClientProtocol {
 
+        private readonly Selteza.Shared.Net.ApiLogEntry logEntry;
+
+        private readonly Selteza.Shared.Net.RawSoap rawSoap = new Selteza.Shared.Net.RawSoap();
+
+        /// <remarks/>
+        public EwsLabelService() {
+        }
+
+        /// <summary>A proxy that hands the raw SOAP of each call to the log entry (none when it is null).</summary>
+        public EwsLabelService(Selteza.Shared.Net.ApiLogEntry logEntry) {
+            this.logEntry = logEntry;
+        }
+
+        protected override System.Xml.XmlWriter GetWriterForMessage(SoapClientMessage message, int bufferSize) {
+            rawSoap.SetRawSoapRequest(message);
+            return base.GetWriterForMessage(message, bufferSize);
+        }
+
+        protected override System.Net.WebResponse GetWebResponse(System.Net.WebRequest request) {
+            if (logEntry != null && rawSoap.RawSoapRequest != null) {
+                logEntry.LogRequest(rawSoap.RawSoapRequest);
+            }
+            return base.GetWebResponse(request);
+        }
+
+        protected override System.Xml.XmlReader GetReaderForMessage(SoapClientMessage message, int bufferSize) {
+            rawSoap.SetRawSoapResponse(message);
+            if (logEntry != null && rawSoap.RawSoapResponse != null) {
+                logEntry.LogResponse(rawSoap.RawSoapResponse);
+            }
+            return base.GetReaderForMessage(message, bufferSize);
+        }
+
         /// <remarks/>
         [SoapDocumentMethod("www.envmgr.com/LabelService/GetPostageLabel", RequestNamespace="www.envmgr.com/LabelService", ResponseNamespace="www.envmgr.com/LabelService", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public LabelRequestResponse GetPostageLabel(LabelRequest LabelRequest) {
@@ -88,6 +121,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
 
     /// <summary>The label server as Express1 resells it: the same service at the Express1 address.</summary>
     public class Express1_EwsLabelService : EwsLabelService {
+        /// <remarks/>
+        public Express1_EwsLabelService() {
+        }
+
+        /// <remarks/>
+        public Express1_EwsLabelService(Selteza.Shared.Net.ApiLogEntry logEntry) : base(logEntry) {
+        }
     }
 
     /// <remarks/>

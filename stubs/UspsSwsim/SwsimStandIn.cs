@@ -1,0 +1,115 @@
+// Stand-in for the USPS (Stamps) SWS/IM web service SwsimV152 (a host that can't be had): answers on loopback from
+// the accounts it was given and the requests it is sent. Each call carries the account's credentials, or an
+// authenticator the stand-in handed out; wrong ones get a SOAP fault, as the service answers. Rates are the
+// stand-in's own tariff: per service a base price plus a price per started pound, times a zone factor worked out
+// from the distance between the first three digits of the two ZIP codes; a rate request naming a service gets that
+// service only. Every answer carries a fresh authenticator.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Xml.Linq;
+using Stubs.SoapServices;
+
+namespace Stubs.UspsSwsim
+{
+    public sealed class SwsimStandIn : SoapStandIn
+    {
+        private static readonly XNamespace Ns = "http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152";
+        private static readonly Dictionary<string, (decimal Base, decimal PerPound, int Days)> Tariff = new Dictionary<string, (decimal, decimal, int)>
+        {
+            { "US-FC", (4.10m, 0.90m, 4) },
+            { "US-PM", (8.20m, 1.60m, 3) },
+            { "US-XM", (28.50m, 3.20m, 1) },
+        };
+
+        private readonly Dictionary<string, string> passwords = new Dictionary<string, string>();
+        private readonly Dictionary<string, string> authenticators = new Dictionary<string, string>();
+        private int nextAuthenticator = 1;
+
+        public void AddAccount(string username, string password)
+        {
+            lock (Sync)
+            {
+                passwords[username] = password;
+            }
+        }
+
+        /// <summary>The zone between two ZIP codes: 1 to 8 by the distance of their three-digit prefixes.</summary>
+        public static int Zone(string fromZip, string toZip) =>
+            Math.Min(8, 1 + Math.Abs(int.Parse(fromZip.Substring(0, 3)) - int.Parse(toZip.Substring(0, 3))) / 100);
+
+        /// <summary>The stand-in's price of a service for a weight and zone.</summary>
+        public static decimal Price(string service, double pounds, int zone) =>
+            (Tariff[service].Base + Tariff[service].PerPound * (decimal) Math.Ceiling(pounds)) * (1 + (zone - 1) * 0.1m);
+
+        protected override XElement Answer(XElement request)
+        {
+            string operation = request.Name.LocalName;
+            string username = Caller(request);
+
+            switch (operation)
+            {
+                case "AuthenticateUser":
+                    return new XElement(Ns + "AuthenticateUserResponse", new XElement(Ns + "Authenticator", NewAuthenticator(username)));
+
+                case "GetRates":
+                {
+                    XElement rate = request.Element(Ns + "Rate");
+                    string fromZip = rate.Element(Ns + "From").Element(Ns + "ZIPCode").Value;
+                    string toZip = rate.Element(Ns + "To").Element(Ns + "ZIPCode").Value;
+                    double pounds = Number(rate, "WeightLb") + Number(rate, "WeightOz") / 16;
+                    string asked = (string) rate.Element(Ns + "ServiceType");
+                    int zone = Zone(fromZip, toZip);
+
+                    return new XElement(Ns + "GetRatesResponse",
+                        new XElement(Ns + "Authenticator", NewAuthenticator(username)),
+                        new XElement(Ns + "Rates", Tariff.Keys.Where(s => asked == null || asked == "Unknown" || asked == s).Select(service =>
+                            new XElement(Ns + "Rate",
+                                new XElement(Ns + "From", new XElement(Ns + "ZIPCode", fromZip)),
+                                new XElement(Ns + "To", new XElement(Ns + "ZIPCode", toZip)),
+                                new XElement(Ns + "Amount", Price(service, pounds, zone).ToString(CultureInfo.InvariantCulture)),
+                                new XElement(Ns + "ServiceType", service),
+                                new XElement(Ns + "DeliverDays", Tariff[service].Days.ToString(CultureInfo.InvariantCulture)),
+                                new XElement(Ns + "Zone", zone)))));
+                }
+
+                default:
+                    throw new SoapFault("Unknown operation " + operation + ".");
+            }
+        }
+
+        /// <summary>The account the request's credentials or authenticator name; a fault when they name none.</summary>
+        private string Caller(XElement request)
+        {
+            XElement credentials = request.Element(Ns + "Credentials");
+            if (credentials != null)
+            {
+                string username = (string) credentials.Element(Ns + "Username");
+                if (username != null && passwords.TryGetValue(username, out string password) && password == (string) credentials.Element(Ns + "Password"))
+                {
+                    return username;
+                }
+                throw new SoapFault("Invalid username or password.");
+            }
+
+            string authenticator = (string) request.Element(Ns + "Authenticator");
+            if (authenticator != null && authenticators.TryGetValue(authenticator, out string owner))
+            {
+                authenticators.Remove(authenticator);
+                return owner;
+            }
+            throw new SoapFault("Invalid conversation token.");
+        }
+
+        private string NewAuthenticator(string username)
+        {
+            string authenticator = "auth-" + (nextAuthenticator++).ToString(CultureInfo.InvariantCulture);
+            authenticators[authenticator] = username;
+            return authenticator;
+        }
+
+        private static double Number(XElement parent, string name) =>
+            double.Parse((string) parent.Element(Ns + name) ?? "0", CultureInfo.InvariantCulture);
+    }
+}
