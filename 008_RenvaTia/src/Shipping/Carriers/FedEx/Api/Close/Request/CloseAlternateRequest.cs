@@ -13,12 +13,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request
     /// </summary>
     public class CloseAlternateRequest : CarrierRequest
     {
-        private readonly CloseWebService service;
+        private readonly IFedExWebServiceClient service;
         private readonly FedExApiBase responseFactory;
         private readonly FedExAccountEntity account;
 
         public CloseAlternateRequest(IEnumerable<CarrierManipulator> manipulators, ShipmentEntity shipment,
-            CloseWebService service, FedExApiBase responnseFactory, FedExAccountEntity account) : base(manipulators, shipment)
+            IFedExWebServiceClient service, FedExApiBase responnseFactory, FedExAccountEntity account) : base(manipulators, shipment)
         {
             this.service = service;
             responseFactory = responnseFactory;

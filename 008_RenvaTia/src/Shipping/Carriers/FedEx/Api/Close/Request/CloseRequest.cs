@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request
     /// </summary>
     public class CloseRequest : CarrierRequest
     {
-        private readonly CloseWebService service;
+        private readonly IFedExWebServiceClient service;
         private readonly FedExApiBase responseFactory;
         private readonly FedExAccountEntity account;
 
@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Request
         /// Initializes a new instance of the <see cref="CloseRequest"/> class.
         /// </summary>
         public CloseRequest(IEnumerable<CarrierManipulator> manipulators, ShipmentEntity shipment,
-            CloseWebService service, FedExApiBase responseFactory, FedExAccountEntity account)
+            IFedExWebServiceClient service, FedExApiBase responseFactory, FedExAccountEntity account)
             : base(manipulators, shipment)
         {
             this.service = service;
