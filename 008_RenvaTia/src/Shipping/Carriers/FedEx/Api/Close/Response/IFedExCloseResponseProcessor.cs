@@ -11,11 +11,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response
         /// <summary>
         /// Handle the reply of a ground close for the specified close
         /// </summary>
-        void HandleGroundCloseReply(FedExEndOfDayCloseEntity close, GroundCloseReply reply);
+        void SaveCloseReports(FedExEndOfDayCloseEntity close, GroundCloseReply reply);
 
         /// <summary>
         /// Handle the end of day close
         /// </summary>
-        void HandleEndOfDayClose(FedExEndOfDayCloseEntity close);
+        void SaveCloseEntity(FedExEndOfDayCloseEntity close);
     }
 }

@@ -11,7 +11,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response.Manipulators
     /// </summary>
     public class GroundCloseManipulator : CloseResponseManipulatorBase
     {
-        private readonly ICloseResponseUpdater manipulator;
+        private readonly IFedExCloseResponseProcessor manipulator;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="GroundCloseManipulator"/> class
@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response.Manipulators
         /// <summary>
         /// Initializes a new instance of the <see cref="GroundCloseManipulator"/> class
         /// </summary>
-        public GroundCloseManipulator(ICloseResponseUpdater manipulator)
+        public GroundCloseManipulator(IFedExCloseResponseProcessor manipulator)
         {
             this.manipulator = manipulator;
         }

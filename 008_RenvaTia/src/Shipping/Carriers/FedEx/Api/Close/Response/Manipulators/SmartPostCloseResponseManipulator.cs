@@ -31,17 +31,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response.Manipulators
         /// <summary>
         /// Process the close response into the given FedExCloseEntity
         /// </summary>
-        public void Manipulate(CarrierAccountContext response, FedExEndOfDayCloseEntity closeEntity)
+        public void ApplyCloseResult(CarrierAccountContext response, FedExEndOfDayCloseEntity closeEntity)
         {
             if (closeEntity == null)
             {
                 throw new ArgumentNullException(nameof(closeEntity));
             }
 
-            FedExAccountEntity fedExAccount = response.Account.Entity as FedExAccountEntity;
+            FedExAccountEntity fedExAccount = response.Operation.Account as FedExAccountEntity;
             if (fedExAccount == null)
             {
-                throw new FedExException($"{nameof(response)} has a null {nameof(response.Account.Entity)} object.");
+                throw new FedExException($"{nameof(response)} has a null {nameof(response.Operation.Account)} object.");
             }
 
             closeEntity.FedExAccountID = fedExAccount.FedExAccountID;

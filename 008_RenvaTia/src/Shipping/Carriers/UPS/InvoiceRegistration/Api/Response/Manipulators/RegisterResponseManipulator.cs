@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.InvoiceRegistration.Api.Response.Manipu
         /// <summary>
         /// Apply the response to the account
         /// </summary>
-        public void ApplyResponse(CarrierAccountContext response)
+        public void HandleRequest(CarrierAccountContext response)
         {
             InvoiceRegistrationResponse ccurResponse = (InvoiceRegistrationResponse) response;
             RegisterRequest upsRequest = (RegisterRequest) ccurResponse.UpsRequestBase.Request;
