@@ -116,6 +116,16 @@ namespace Selteza.Shared.Business
         }
 
         /// <summary>
+        /// Returns a detached copy of the address values
+        /// </summary>
+        public AddressEntity Clone()
+        {
+            var copy = new AddressEntity();
+            CopyTrimmedFields(this, copy);
+            return copy;
+        }
+
+        /// <summary>
         /// Copies the values of this instance to the given instance
         /// </summary>
         public void CopyFrom(AddressEntity target)
