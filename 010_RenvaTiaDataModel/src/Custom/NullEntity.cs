@@ -7,6 +7,7 @@ namespace RenvaTia.Data.Model.Custom.EntityClasses
 		public static string BuildName(string value, object key) => value;
 		public static string BuildNameSpace(string value, object key) => value;
 		public static string Create(string value, object key) => value;
+		public static string Create(EntityType value) => value.ToString();
 		public static string DecodeName(string value, object key) => value;
 		public static string DecodeString(string value, object key) => value;
 		public static string DecryptString(string value, object key) => value;

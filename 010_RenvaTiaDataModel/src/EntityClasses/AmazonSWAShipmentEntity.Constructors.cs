@@ -8,6 +8,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public AmazonSWAShipmentEntity(IEntityFields2 fields) : base("AmazonSWAShipmentEntity") { InitClassEmpty(null, fields); }
 		public AmazonSWAShipmentEntity(IValidator validator) : base("AmazonSWAShipmentEntity") { InitClassEmpty(validator, null); }
 		public AmazonSWAShipmentEntity(long amazonSWAShipmentID) : this(amazonSWAShipmentID, null) { }
-		public AmazonSWAShipmentEntity(long amazonSWAShipmentID, IValidator validator) : base("AmazonSWAShipmentEntity") { InitClassEmpty(validator, null); this.AmazonSWAShipmentID = amazonSWAShipmentID; }
+		public AmazonSWAShipmentEntity(long amazonSWAShipmentID, IValidator validator) : base("AmazonSWAShipmentEntity") { InitClassEmpty(validator, null); this.ShipmentID = amazonSWAShipmentID; }
 	}
 }

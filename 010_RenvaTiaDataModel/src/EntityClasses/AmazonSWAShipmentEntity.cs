@@ -364,7 +364,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual ShipmentEntity Shipment
 		{
 			get { return _shipment; }
-			set { SetSingleRelatedEntityNavigator(value, "Shipment"); }
+			set { SetSingleRelatedEntityNavigator(value, "Shipment", "AmazonSWA", _shipment, false); }
 		}
 		IShipmentEntity IAmazonSWAShipmentEntity.Shipment
 		{

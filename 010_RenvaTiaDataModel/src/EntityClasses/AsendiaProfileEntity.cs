@@ -78,9 +78,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Service property of the entity AsendiaProfile.</summary>
-		public virtual System.Nullable<AsendiaServiceType> Service
+		public virtual System.Nullable<AsendiaService> Service
 		{
-			get { return (System.Nullable<AsendiaServiceType>)GetValue((int)AsendiaProfileFieldIndex.Service, true); } set { SetValue((int)AsendiaProfileFieldIndex.Service, value); }
+			get { return (System.Nullable<AsendiaService>)GetValue((int)AsendiaProfileFieldIndex.Service, true); } set { SetValue((int)AsendiaProfileFieldIndex.Service, value); }
 		}
 
 		/// <summary>The NonMachinable property of the entity AsendiaProfile.</summary>

@@ -78,9 +78,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Service property of the entity AsendiaShipment.</summary>
-		public virtual AsendiaServiceType Service
+		public virtual AsendiaService Service
 		{
-			get { return (AsendiaServiceType)GetValue((int)AsendiaShipmentFieldIndex.Service, true); } set { SetValue((int)AsendiaShipmentFieldIndex.Service, value); }
+			get { return (AsendiaService)GetValue((int)AsendiaShipmentFieldIndex.Service, true); } set { SetValue((int)AsendiaShipmentFieldIndex.Service, value); }
 		}
 
 		/// <summary>The RequestedLabelFormat property of the entity AsendiaShipment.</summary>

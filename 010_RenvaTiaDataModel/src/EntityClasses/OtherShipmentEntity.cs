@@ -117,6 +117,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The related entity of type 'ShipmentEntity'.</summary>
+		public virtual ShipmentEntity Shipment { get; set; }
+		EntityInterfaces.IShipmentEntity EntityInterfaces.IOtherShipmentEntity.Shipment => Shipment;
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IOtherShipmentEntity AsReadOnly()
 		{

@@ -549,9 +549,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The TrackingStatus property of the entity Shipment.</summary>
-		public virtual Selteza.Shared.Enums.ShippingErrorStatusType TrackingStatus
+		public virtual Selteza.Shared.Enums.TrackingStatus TrackingStatus
 		{
-			get { return (Selteza.Shared.Enums.ShippingErrorStatusType)GetValue((int)ShipmentFieldIndex.TrackingStatus, true); } set { SetValue((int)ShipmentFieldIndex.TrackingStatus, value); }
+			get { return (Selteza.Shared.Enums.TrackingStatus)GetValue((int)ShipmentFieldIndex.TrackingStatus, true); } set { SetValue((int)ShipmentFieldIndex.TrackingStatus, value); }
 		}
 
 		/// <summary>The EstimatedDeliveryDate property of the entity Shipment.</summary>
@@ -644,6 +644,91 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (string)GetValue((int)ShipmentFieldIndex.OriginAddressID, true); } set { SetValue((int)ShipmentFieldIndex.OriginAddressID, value); }
 		}
 
+
+		/// <summary>Whether the CustomsItems have been loaded.</summary>
+		public bool CustomsItemsLoaded { get; set; }
+
+		/// <summary>Whether the entity was deleted from the database it was loaded from.</summary>
+		public bool DeletedFromDatabase { get; set; }
+
+		/// <summary>The Origin address fields of this entity.</summary>
+		public Selteza.Shared.Business.AddressEntity OriginPerson => new Selteza.Shared.Business.AddressEntity(this, "Origin");
+
+		/// <summary>The Ship address fields of this entity.</summary>
+		public Selteza.Shared.Business.AddressEntity ShipPerson => new Selteza.Shared.Business.AddressEntity(this, "Ship");
+
+		/// <summary>The status of the shipment, from its Voided and Processed flags.</summary>
+		public RenvaTia.Data.Model.Custom.EntityClasses.ShipmentStatus Status =>
+			Voided ? RenvaTia.Data.Model.Custom.EntityClasses.ShipmentStatus.Voided :
+			Processed ? RenvaTia.Data.Model.Custom.EntityClasses.ShipmentStatus.Processed : RenvaTia.Data.Model.Custom.EntityClasses.ShipmentStatus.NotProcessed;
+
+		/// <summary>The related entity of type 'AmazonSFPShipmentEntity'.</summary>
+		public virtual AmazonSFPShipmentEntity AmazonSFP { get; set; }
+		EntityInterfaces.IAmazonSFPShipmentEntity EntityInterfaces.IShipmentEntity.AmazonSFP => AmazonSFP;
+
+		/// <summary>The related entity of type 'AmazonSWAShipmentEntity'.</summary>
+		public virtual AmazonSWAShipmentEntity AmazonSWA { get; set; }
+		EntityInterfaces.IAmazonSWAShipmentEntity EntityInterfaces.IShipmentEntity.AmazonSWA => AmazonSWA;
+
+		/// <summary>The related entity of type 'AsendiaShipmentEntity'.</summary>
+		public virtual AsendiaShipmentEntity Asendia { get; set; }
+		EntityInterfaces.IAsendiaShipmentEntity EntityInterfaces.IShipmentEntity.Asendia => Asendia;
+
+		/// <summary>The related entity of type 'BestRateShipmentEntity'.</summary>
+		public virtual BestRateShipmentEntity BestRate { get; set; }
+		EntityInterfaces.IBestRateShipmentEntity EntityInterfaces.IShipmentEntity.BestRate => BestRate;
+
+		/// <summary>The related entity of type 'DhlEcommerceShipmentEntity'.</summary>
+		public virtual DhlEcommerceShipmentEntity DhlEcommerce { get; set; }
+		EntityInterfaces.IDhlEcommerceShipmentEntity EntityInterfaces.IShipmentEntity.DhlEcommerce => DhlEcommerce;
+
+		/// <summary>The related entity of type 'DhlExpressShipmentEntity'.</summary>
+		public virtual DhlExpressShipmentEntity DhlExpress { get; set; }
+		EntityInterfaces.IDhlExpressShipmentEntity EntityInterfaces.IShipmentEntity.DhlExpress => DhlExpress;
+
+		/// <summary>The related entity of type 'FedExShipmentEntity'.</summary>
+		public virtual FedExShipmentEntity FedEx { get; set; }
+		EntityInterfaces.IFedExShipmentEntity EntityInterfaces.IShipmentEntity.FedEx => FedEx;
+
+		/// <summary>The related entity of type 'InsurancePolicyEntity'.</summary>
+		public virtual InsurancePolicyEntity InsurancePolicy { get; set; }
+		EntityInterfaces.IInsurancePolicyEntity EntityInterfaces.IShipmentEntity.InsurancePolicy => InsurancePolicy;
+
+		/// <summary>The related entity of type 'IParcelShipmentEntity'.</summary>
+		public virtual IParcelShipmentEntity IParcel { get; set; }
+		EntityInterfaces.IIParcelShipmentEntity EntityInterfaces.IShipmentEntity.IParcel => IParcel;
+
+		/// <summary>The related entity of type 'OnTracShipmentEntity'.</summary>
+		public virtual OnTracShipmentEntity OnTrac { get; set; }
+		EntityInterfaces.IOnTracShipmentEntity EntityInterfaces.IShipmentEntity.OnTrac => OnTrac;
+
+		/// <summary>The related entity of type 'OtherShipmentEntity'.</summary>
+		public virtual OtherShipmentEntity Other { get; set; }
+		EntityInterfaces.IOtherShipmentEntity EntityInterfaces.IShipmentEntity.Other => Other;
+
+		/// <summary>The related entity of type 'PostalShipmentEntity'.</summary>
+		public virtual PostalShipmentEntity Postal { get; set; }
+		EntityInterfaces.IPostalShipmentEntity EntityInterfaces.IShipmentEntity.Postal => Postal;
+
+		/// <summary>The related entity of type 'UpsShipmentEntity'.</summary>
+		public virtual UpsShipmentEntity Ups { get; set; }
+		EntityInterfaces.IUpsShipmentEntity EntityInterfaces.IShipmentEntity.Ups => Ups;
+
+		/// <summary>The related entity of type 'OrderEntity'.</summary>
+		public virtual OrderEntity Order { get; set; }
+		EntityInterfaces.IOrderEntity EntityInterfaces.IShipmentEntity.Order => Order;
+
+		/// <summary>The related entities of type 'ShipmentCustomsItemEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ShipmentCustomsItemEntity> CustomsItems { get; } = new HelperClasses.EntityCollection<ShipmentCustomsItemEntity>();
+		IEnumerable<EntityInterfaces.IShipmentCustomsItemEntity> EntityInterfaces.IShipmentEntity.CustomsItems => CustomsItems;
+
+		/// <summary>The related entities of type 'ShipmentReturnItemEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ShipmentReturnItemEntity> ReturnItems { get; } = new HelperClasses.EntityCollection<ShipmentReturnItemEntity>();
+		IEnumerable<EntityInterfaces.IShipmentReturnItemEntity> EntityInterfaces.IShipmentEntity.ReturnItems => ReturnItems;
+
+		/// <summary>The related entities of type 'ValidatedAddressEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ValidatedAddressEntity> ValidatedAddress { get; } = new HelperClasses.EntityCollection<ValidatedAddressEntity>();
+		IEnumerable<EntityInterfaces.IValidatedAddressEntity> EntityInterfaces.IShipmentEntity.ValidatedAddress => ValidatedAddress;
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IShipmentEntity AsReadOnly()

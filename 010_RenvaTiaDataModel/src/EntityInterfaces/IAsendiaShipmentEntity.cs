@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Selteza.Shared.Enums;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
@@ -7,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long ShipmentID {get;}
         long AsendiaAccountID {get;}
-        AsendiaServiceType Service {get;}
+        AsendiaService Service {get;}
         int RequestedLabelFormat {get;}
         int Contents {get;}
         int NonDelivery {get;}

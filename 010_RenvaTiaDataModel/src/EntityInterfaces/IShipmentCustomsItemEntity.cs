@@ -18,6 +18,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         decimal UnitPriceAmount {get;}
         string SKU {get;}
 
+        IShipmentEntity Shipment {get;}
+
         IShipmentCustomsItemEntity AsReadOnly();
 
         IShipmentCustomsItemEntity AsReadOnly(IDictionary<object, object> objectMap);

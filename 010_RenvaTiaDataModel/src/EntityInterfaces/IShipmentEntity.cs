@@ -86,22 +86,33 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<bool> LoggedVoidToHub {get;}
         string CarrierAccount {get;}
         System.Nullable<DateTime> TrackingHubTimestamp {get;}
-        Selteza.Shared.Enums.ShippingErrorStatusType TrackingStatus {get;}
+        Selteza.Shared.Enums.TrackingStatus TrackingStatus {get;}
         System.Nullable<DateTime> EstimatedDeliveryDate {get;}
         System.Nullable<DateTime> ActualDeliveryDate {get;}
         string MovementIndicator {get;}
-        string BillNumber {get;}
-        string ProcessedUser {get;}
-        string ProcessedComputerName {get;}
-        string ShipmentService {get;}
-        string PackagingType {get;}
-        string ShipmentNotes {get;}
-        string OriginName {get;}
-        string CustomsOptions {get;}
-        string CustomerID {get;}
-        string CarrierReference {get;}
-        string OrderId {get;}
-        string OriginAddressID {get;}
+
+        bool CustomsItemsLoaded {get;}
+        Selteza.Shared.Business.AddressEntity OriginPerson {get;}
+        Selteza.Shared.Business.AddressEntity ShipPerson {get;}
+        RenvaTia.Data.Model.Custom.EntityClasses.ShipmentStatus Status {get;}
+
+        IAmazonSFPShipmentEntity AmazonSFP {get;}
+        IAmazonSWAShipmentEntity AmazonSWA {get;}
+        IAsendiaShipmentEntity Asendia {get;}
+        IBestRateShipmentEntity BestRate {get;}
+        IDhlEcommerceShipmentEntity DhlEcommerce {get;}
+        IDhlExpressShipmentEntity DhlExpress {get;}
+        IFedExShipmentEntity FedEx {get;}
+        IInsurancePolicyEntity InsurancePolicy {get;}
+        IIParcelShipmentEntity IParcel {get;}
+        IOnTracShipmentEntity OnTrac {get;}
+        IOtherShipmentEntity Other {get;}
+        IPostalShipmentEntity Postal {get;}
+        IUpsShipmentEntity Ups {get;}
+        IOrderEntity Order {get;}
+        IEnumerable<IShipmentCustomsItemEntity> CustomsItems {get;}
+        IEnumerable<IShipmentReturnItemEntity> ReturnItems {get;}
+        IEnumerable<IValidatedAddressEntity> ValidatedAddress {get;}
 
         IShipmentEntity AsReadOnly();
 

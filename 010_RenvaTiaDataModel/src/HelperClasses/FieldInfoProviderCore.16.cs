@@ -95,7 +95,7 @@ namespace RenvaTia.Data.Model.HelperClasses
             this.AddElementFieldInfo(NullEntity.GetString(string.Empty, id), NullEntity.GetString(string.Empty, id), typeof(System.Nullable<bool>), false, false, false, true, 78, 0, 0, 0);
             this.AddElementFieldInfo(NullEntity.GetString(string.Empty, id), NullEntity.GetString(string.Empty, id), typeof(string), false, false, false, true, 79, 25, 0, 0);
             this.AddElementFieldInfo(NullEntity.GetString(string.Empty, id), NullEntity.GetString(string.Empty, id), typeof(System.Nullable<System.DateTime>), false, false, false, true, 80, 0, 0, 3);
-            this.AddElementFieldInfo(NullEntity.GetString(string.Empty, id), NullEntity.GetString(string.Empty, id), typeof(global::Selteza.Shared.Enums.ShippingErrorStatusType), false, false, false, false, 81, 0, 0, 3);
+            this.AddElementFieldInfo(NullEntity.GetString(string.Empty, id), NullEntity.GetString(string.Empty, id), typeof(global::Selteza.Shared.Enums.TrackingStatus), false, false, false, false, 81, 0, 0, 3);
             this.AddElementFieldInfo(NullEntity.GetString(string.Empty, id), NullEntity.GetString(string.Empty, id), typeof(System.Nullable<System.DateTime>), false, false, false, true, 82, 0, 0, 3);
             this.AddElementFieldInfo(NullEntity.GetString(string.Empty, id), NullEntity.GetString(string.Empty, id), typeof(System.Nullable<System.DateTime>), false, false, false, true, 83, 0, 0, 3);
             this.AddElementFieldInfo(NullEntity.GetString(string.Empty, id), NullEntity.GetString(string.Empty, id), typeof(string), false, false, false, false, 84, 10, 0, 0);

@@ -50,7 +50,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddFieldIndexEnumForElementName(typeof(AsendiaProfileFieldIndex), NullEntity.b("", id));
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Int64), true, true, false, false,  0,  0, 0, 19);
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Nullable<System.Int64>), false, false, false, true,  1,  0, 0, 19);
-			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Nullable<AsendiaServiceType>), false, false, false, true,  2,  0, 0, 10);
+			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Nullable<AsendiaService>), false, false, false, true,  2,  0, 0, 10);
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Nullable<System.Boolean>), false, false, false, true,  3,  0, 0, 0);
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Nullable<System.Int32>), false, false, false, true,  4,  0, 0, 10);
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Nullable<System.Int32>), false, false, false, true,  5,  0, 0, 10);
@@ -69,7 +69,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddFieldIndexEnumForElementName(typeof(AsendiaShipmentFieldIndex), NullEntity.b("", id));
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Int64), true, true, false, false,  0,  0, 0, 19);
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Int64), false, false, false, false,  1,  0, 0, 19);
-			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(AsendiaServiceType), false, false, false, false,  2,  0, 0, 10);
+			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(AsendiaService), false, false, false, false,  2,  0, 0, 10);
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Int32), false, false, false, false,  3,  0, 0, 10);
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Int32), false, false, false, false,  4,  0, 0, 10);
 			AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(System.Int32), false, false, false, false,  5,  0, 0, 10);

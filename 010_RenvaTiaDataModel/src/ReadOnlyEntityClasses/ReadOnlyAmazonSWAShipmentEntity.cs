@@ -11,6 +11,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyAmazonSWAShipmentEntity(IAmazonSWAShipmentEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Shipment = source.Shipment?.AsReadOnly(objectMap);
 			ShipmentID = source.ShipmentID;
 			AmazonSWAAccountID = source.AmazonSWAAccountID;
 			Service = source.Service;
@@ -24,18 +25,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			DimsWeight = source.DimsWeight;
 			InsuranceValue = source.InsuranceValue;
 			Insurance = source.Insurance;
-			AmazonSWAShipmentID = source.AmazonSWAShipmentID;
-			ClaimType = source.ClaimType;
-			PackageType = source.PackageType;
-			CarrierCode = source.CarrierCode;
-			NumberOfItems = source.NumberOfItems;
-			PackageLength = source.PackageLength;
-			PackageWidth = source.PackageWidth;
-			PackageHeight = source.PackageHeight;
-			ArePackageDimensionsProvided = source.ArePackageDimensionsProvided;
-			PackageWeight = source.PackageWeight;
-			ClaimAmount = source.ClaimAmount;
-			IncludeDeliveryConfirmation = source.IncludeDeliveryConfirmation;
 		}
 
 		public long ShipmentID { get; }
@@ -51,18 +40,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public double DimsWeight { get; }
 		public decimal InsuranceValue { get; }
 		public bool Insurance { get; }
-		public long AmazonSWAShipmentID { get; }
-		public int ClaimType { get; }
-		public int PackageType { get; }
-		public string CarrierCode { get; }
-		public long NumberOfItems { get; }
-		public double PackageLength { get; }
-		public double PackageWidth { get; }
-		public double PackageHeight { get; }
-		public bool ArePackageDimensionsProvided { get; }
-		public double PackageWeight { get; }
-		public decimal ClaimAmount { get; }
-		public bool IncludeDeliveryConfirmation { get; }
+
+		public IShipmentEntity Shipment { get; }
 
 		public IAmazonSWAShipmentEntity AsReadOnly() => this;
 		public IAmazonSWAShipmentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

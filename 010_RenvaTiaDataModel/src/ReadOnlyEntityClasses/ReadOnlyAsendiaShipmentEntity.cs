@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Selteza.Shared.Enums;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -35,7 +36,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long ShipmentID { get; }
 		public long AsendiaAccountID { get; }
-		public AsendiaServiceType Service { get; }
+		public AsendiaService Service { get; }
 		public int RequestedLabelFormat { get; }
 		public int Contents { get; }
 		public int NonDelivery { get; }

@@ -11,15 +11,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyOtherShipmentEntity(IOtherShipmentEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Shipment = source.Shipment?.AsReadOnly(objectMap);
 			ShipmentID = source.ShipmentID;
 			Carrier = source.Carrier;
 			Service = source.Service;
 			InsuranceValue = source.InsuranceValue;
 			Insurance = source.Insurance;
-			OtherShipmentID = source.OtherShipmentID;
-			CarrierUrl = source.CarrierUrl;
-			TrackingNumber = source.TrackingNumber;
-			Processed = source.Processed;
 		}
 
 		public long ShipmentID { get; }
@@ -27,10 +24,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Service { get; }
 		public decimal InsuranceValue { get; }
 		public bool Insurance { get; }
-		public long OtherShipmentID { get; }
-		public string CarrierUrl { get; }
-		public decimal TrackingNumber { get; }
-		public bool Processed { get; }
+
+		public IShipmentEntity Shipment { get; }
 
 		public IOtherShipmentEntity AsReadOnly() => this;
 		public IOtherShipmentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

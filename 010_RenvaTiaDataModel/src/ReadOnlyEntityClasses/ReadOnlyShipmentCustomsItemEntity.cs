@@ -11,6 +11,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyShipmentCustomsItemEntity(IShipmentCustomsItemEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Shipment = source.Shipment?.AsReadOnly(objectMap);
 			ShipmentCustomsItemID = source.ShipmentCustomsItemID;
 			RowVersion = source.RowVersion;
 			ShipmentID = source.ShipmentID;
@@ -37,6 +38,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public int NumberOfPieces { get; }
 		public decimal UnitPriceAmount { get; }
 		public string SKU { get; }
+
+		public IShipmentEntity Shipment { get; }
 
 		public IShipmentCustomsItemEntity AsReadOnly() => this;
 		public IShipmentCustomsItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

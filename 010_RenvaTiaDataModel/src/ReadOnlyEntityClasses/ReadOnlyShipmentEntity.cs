@@ -16,9 +16,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
     [Serializable]
     public class ReadOnlyShipmentEntity : IShipmentEntity
     {
-        private PersonAdapter originPerson;
+        private AddressEntity originPerson;
 
-        private PersonAdapter shipPerson;
+        private AddressEntity shipPerson;
 
         private bool customsItemsLoaded;
 
@@ -41,10 +41,10 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
         public ShipmentTypeCode ShipmentTypeCode => (ShipmentTypeCode)ShipmentType;
 
         /// <summary>Gets a copy of the Origin Person object.</summary>
-        public PersonAdapter OriginPerson => originPerson.Clone();
+        public AddressEntity OriginPerson => originPerson.Clone();
 
         /// <summary>Gets a copy of the Ship Person object.</summary>
-        public PersonAdapter ShipPerson => shipPerson.Clone();
+        public AddressEntity ShipPerson => shipPerson.Clone();
 
         /// <summary>
         /// The status of the shipment.
@@ -188,9 +188,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
             ups = entity.Ups?.AsReadOnly(objectMap);
             order = entity.Order?.AsReadOnly(objectMap);
 
-            customsItems = entity.CustomsItems?.Select(x => x.AsReadOnly(objectMap)).OfType<IShipmentCustomsItemEntity>().AsReadOnly() ?? Enumerable.Empty<IShipmentCustomsItemEntity>();
-            returnItems = entity.ReturnItems?.Select(x => x.AsReadOnly(objectMap)).OfType<IShipmentReturnItemEntity>().AsReadOnly() ?? Enumerable.Empty<IShipmentReturnItemEntity>();
-            validatedAddress = entity.ValidatedAddress?.Select(x => x.AsReadOnly(objectMap)).OfType<IValidatedAddressEntity>().AsReadOnly() ?? Enumerable.Empty<IValidatedAddressEntity>();
+            customsItems = entity.CustomsItems?.Select(x => x.AsReadOnly(objectMap)).OfType<IShipmentCustomsItemEntity>().ToReadOnlyList() ?? Enumerable.Empty<IShipmentCustomsItemEntity>();
+            returnItems = entity.ReturnItems?.Select(x => x.AsReadOnly(objectMap)).OfType<IShipmentReturnItemEntity>().ToReadOnlyList() ?? Enumerable.Empty<IShipmentReturnItemEntity>();
+            validatedAddress = entity.ValidatedAddress?.Select(x => x.AsReadOnly(objectMap)).OfType<IValidatedAddressEntity>().ToReadOnlyList() ?? Enumerable.Empty<IValidatedAddressEntity>();
 
             SetValuesWithoutNotification(entity);
         }

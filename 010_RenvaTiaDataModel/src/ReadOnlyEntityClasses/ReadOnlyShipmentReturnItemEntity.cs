@@ -11,6 +11,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyShipmentReturnItemEntity(IShipmentReturnItemEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Shipment = source.Shipment?.AsReadOnly(objectMap);
 			ShipmentReturnItemID = source.ShipmentReturnItemID;
 			RowVersion = source.RowVersion;
 			ShipmentID = source.ShipmentID;
@@ -31,6 +32,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Notes { get; }
 		public string SKU { get; }
 		public string Code { get; }
+
+		public IShipmentEntity Shipment { get; }
 
 		public IShipmentReturnItemEntity AsReadOnly() => this;
 		public IShipmentReturnItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

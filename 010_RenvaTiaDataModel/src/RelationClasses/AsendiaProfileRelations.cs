@@ -33,7 +33,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 			get
 			{
 				int targetEntityType = 4;
-				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, NullEntity.GetNameForType("", targetEntityType), false);
+				EntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, NullEntity.GetNameForType("", targetEntityType), false);
 				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, AsendiaProfileFields.ShippingProfileID);
 				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(NullEntity.GetNameForType("", targetEntityType), false);
 				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(NullEntity.GetNameForType("", targetEntityType), true);

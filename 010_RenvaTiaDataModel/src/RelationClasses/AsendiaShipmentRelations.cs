@@ -33,7 +33,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 			get
 			{
 				int targetEntityType = 15;
-				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, NullEntity.GetNameForType("", targetEntityType), false);
+				EntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, NullEntity.GetNameForType("", targetEntityType), false);
 				relation.AddEntityFieldPair(ShipmentFields.ShipmentID, AsendiaShipmentFields.ShipmentID);
 				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(NullEntity.GetNameForType("", targetEntityType), false);
 				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(NullEntity.GetNameForType("", targetEntityType), true);
