@@ -1,0 +1,19 @@
+using System;
+
+namespace RenvaTia.Templates
+{
+    /// <summary>
+    /// Raised when a template can't be loaded, processed or saved
+    /// </summary>
+    [Serializable]
+    public class TemplateException : Exception
+    {
+        public TemplateException(string message) : base(message)
+        {
+        }
+
+        public TemplateException(string message, Exception inner) : base(message, inner)
+        {
+        }
+    }
+}
