@@ -22,7 +22,7 @@ namespace RenvaTia.Data.Model.Custom
         /// <summary>
         /// The address defined for this account
         /// </summary>
-        PersonAdapter Address { get; }
+        AddressEntity Address { get; }
 
         /// <summary>
         /// The account's description for use in shipment lists etc

@@ -45,7 +45,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>
 		/// The address associated with the account
 		/// </summary>
-		public PersonAdapter Address => new PersonAdapter(this, string.Empty);
+		public AddressEntity Address => new AddressEntity(this, string.Empty);
 
 		/// <summary>
 		/// The display description for this account

@@ -40,7 +40,7 @@ namespace RenvaTia.Data.Model.EntityClasses
         public ShipmentTypeCode ShipmentType => ShipmentTypeCode.Asendia;
 
         /// <inheritdoc />
-        public PersonAdapter Address => new PersonAdapter(this, string.Empty);
+        public AddressEntity Address => new AddressEntity(this, string.Empty);
 
         /// <inheritdoc />
         public string AccountDescription => Description;

@@ -15,11 +15,11 @@ namespace RenvaTia.Data.Model.EntityClasses
 		#region Infrastructure
 		#region Custom Code
 		/// <summary>
-		/// Creates a PersonAdapter over the address fields of this entity.
+		/// Creates a AddressEntity over the address fields of this entity.
 		/// </summary>
-		public global::Selteza.Shared.Business.PersonAdapter AsPersonAdapter()
+		public global::Selteza.Shared.Business.AddressEntity AsPersonAdapter()
 		{
-			return new global::Selteza.Shared.Business.PersonAdapter(this, string.Empty);
+			return new global::Selteza.Shared.Business.AddressEntity(this, string.Empty);
 		}
 		#endregion
 		#endregion

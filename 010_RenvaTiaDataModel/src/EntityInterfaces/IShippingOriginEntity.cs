@@ -9,10 +9,10 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IShippingOriginEntity
     {
         /// <summary>
-        /// Returns the origin as a PersonAdapter from Selteza.Shared.Business; the fields below
+        /// Returns the origin as a AddressEntity from Selteza.Shared.Business; the fields below
         /// are read through getters only.
         /// </summary>
-        PersonAdapter AsPersonAdapter();
+        AddressEntity AsPersonAdapter();
         long ShippingOriginID {get;}
         byte[] RowVersion {get;}
         string Description {get;}

@@ -11,7 +11,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
         /// <returns>New empty IEntity2 instance of the actual entity class related to this factory.</returns>
         public override global::SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(IEntityFields2 fields)
 		{
-			return new RenvaTia.Data.Model.EntityClasses.ShippingOriginEntity(fields);
+			return new RenvaTia.Data.Model.EntityClasses.ShippingOriginEntity(fields, null);
 		}
     }
 }

@@ -50,6 +50,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Email { get; }
 		public string Website { get; }
 
+		/// <summary>The address fields of this origin as a detached AddressEntity.</summary>
+		public Selteza.Shared.Business.AddressEntity AsPersonAdapter() => new Selteza.Shared.Business.AddressEntity
+		{
+			Street1 = Street1, Street2 = Street2, Street3 = Street3, City = City, StateProvCode = StateProvCode,
+			PostalCode = PostalCode, CountryCode = CountryCode, Phone = Phone
+		};
+
 		public IShippingOriginEntity AsReadOnly() => this;
 		public IShippingOriginEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
