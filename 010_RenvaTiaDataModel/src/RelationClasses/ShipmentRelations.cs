@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the ShipmentEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.AmazonSFPShipmentEntityUsingShipmentID, this.AmazonSWAShipmentEntityUsingShipmentID, this.AsendiaShipmentEntityUsingShipmentID, this.BestRateShipmentEntityUsingShipmentID, this.DhlEcommerceShipmentEntityUsingShipmentID, this.DhlExpressShipmentEntityUsingShipmentID, this.FedExShipmentEntityUsingShipmentID, this.IParcelShipmentEntityUsingShipmentID, this.InsurancePolicyEntityUsingShipmentID, this.OnTracShipmentEntityUsingShipmentID, this.OrderEntityUsingOrderID, this.OtherShipmentEntityUsingShipmentID, this.PostalShipmentEntityUsingShipmentID, this.ShipmentCustomsItemEntityUsingShipmentID, this.ShipmentReturnItemEntityUsingShipmentID, this.UpsShipmentEntityUsingShipmentID };
+			return new List<IEntityRelation>() { this.AmazonSFPShipmentEntityUsingShipmentID, this.AmazonSWAShipmentEntityUsingShipmentID, this.AsendiaShipmentEntityUsingShipmentID, this.BestRateShipmentEntityUsingShipmentID, this.DhlEcommerceShipmentEntityUsingShipmentID, this.DhlExpressShipmentEntityUsingShipmentID, this.FedExShipmentEntityUsingShipmentID, this.IParcelShipmentEntityUsingShipmentID, this.InsurancePolicyEntityUsingShipmentID, this.OnTracShipmentEntityUsingShipmentID, this.OrderEntityUsingOrderID, this.OtherShipmentEntityUsingShipmentID, this.PostalShipmentEntityUsingShipmentID, this.ShipmentCustomsItemEntityUsingShipmentID, this.ShipmentReturnItemEntityUsingShipmentID, this.UpsShipmentEntityUsingShipmentID, this.ValidatedAddressEntityUsingConsumerID, this.ComputerEntityUsingProcessedComputerID, this.ComputerEntityUsingVoidedComputerID, this.UserEntityUsingProcessedUserID, this.UserEntityUsingVoidedUserID };
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between ShipmentEntity and AmazonSFPShipmentEntity over ShipmentID.</summary>
@@ -185,6 +185,61 @@ namespace RenvaTia.Data.Model.RelationClasses
 			{
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "UpsShipment", true);
 				relation.AddEntityFieldPair(ShipmentFields.ShipmentID, UpsShipmentFields.ShipmentID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShipmentEntity and ValidatedAddressEntity over ConsumerID.</summary>
+		public virtual IEntityRelation ValidatedAddressEntityUsingConsumerID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "ValidatedAddress", true);
+				relation.AddEntityFieldPair(ShipmentFields.ShipmentID, ValidatedAddressFields.ConsumerID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShipmentEntity and ComputerEntity over ProcessedComputerID.</summary>
+		public virtual IEntityRelation ComputerEntityUsingProcessedComputerID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "ProcessedComputer", false);
+				relation.AddEntityFieldPair(ComputerFields.ComputerID, ShipmentFields.ProcessedComputerID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShipmentEntity and ComputerEntity over VoidedComputerID.</summary>
+		public virtual IEntityRelation ComputerEntityUsingVoidedComputerID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "VoidedComputer", false);
+				relation.AddEntityFieldPair(ComputerFields.ComputerID, ShipmentFields.VoidedComputerID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShipmentEntity and UserEntity over ProcessedUserID.</summary>
+		public virtual IEntityRelation UserEntityUsingProcessedUserID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "ProcessedUser", false);
+				relation.AddEntityFieldPair(UserFields.UserID, ShipmentFields.ProcessedUserID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShipmentEntity and UserEntity over VoidedUserID.</summary>
+		public virtual IEntityRelation UserEntityUsingVoidedUserID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "VoidedUser", false);
+				relation.AddEntityFieldPair(UserFields.UserID, ShipmentFields.VoidedUserID);
 				return relation;
 			}
 		}
