@@ -1,0 +1,60 @@
+using System.Data;
+using System.Data.Common;
+using RenvaTia.Data.Model.DatabaseSpecific;
+
+namespace RenvaTia.Data.Connection
+{
+    /// <summary>
+    /// The program's adapter to the RenvaTia database, optionally running in a transaction.
+    /// </summary>
+    public class DataConnection2 : DataAccessAdapter, DataConnection
+    {
+        /// <summary>
+        /// An adapter that opens and closes its connection per call, outside a transaction.
+        /// </summary>
+        public DataConnection2() : this(false)
+        {
+        }
+
+        /// <summary>
+        /// An adapter that, if asked, starts a read-committed transaction (kept until Commit; rolled back on Dispose).
+        /// </summary>
+        public DataConnection2(bool inTransaction) : this(inTransaction, IsolationLevel.ReadCommitted)
+        {
+        }
+
+        /// <summary>
+        /// An adapter that, if asked, starts a transaction of the given isolation level.
+        /// </summary>
+        public DataConnection2(bool inTransaction, IsolationLevel isolationLevel)
+        {
+            if (inTransaction)
+            {
+                StartTransaction(isolationLevel, "DataConnection2");
+            }
+        }
+
+        /// <summary>
+        /// An adapter to the database the given connection points at.
+        /// </summary>
+        public DataConnection2(DbConnection connection)
+        {
+            ConnectionString = connection.ConnectionString;
+        }
+
+        /// <summary>
+        /// A new adapter outside a transaction.
+        /// </summary>
+        public static DataConnection2 Default => new DataConnection2();
+
+        /// <summary>
+        /// A new adapter outside a transaction.
+        /// </summary>
+        public static DataConnection2 GetDefault() => new DataConnection2();
+
+        /// <summary>
+        /// A new adapter, in a transaction if asked.
+        /// </summary>
+        public static DataConnection2 Create(bool inTransaction = false) => new DataConnection2(inTransaction);
+    }
+}
