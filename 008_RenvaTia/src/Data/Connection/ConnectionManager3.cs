@@ -130,6 +130,7 @@ namespace RenvaTia.Data.Connection
             {
                 return AuthenticationMode?.getDatabaseName();
             }
+            set => SetServerInstance(value);
         }
 
         /// <summary>

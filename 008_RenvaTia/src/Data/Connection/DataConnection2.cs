@@ -56,5 +56,20 @@ namespace RenvaTia.Data.Connection
         /// A new adapter, in a transaction if asked.
         /// </summary>
         public static DataConnection2 Create(bool inTransaction = false) => new DataConnection2(inTransaction);
+
+        /// <summary>
+        /// A new adapter outside a transaction (the name some callers use for GetDefault).
+        /// </summary>
+        public static DataConnection2 CreateAdapter() => new DataConnection2();
+
+        /// <summary>
+        /// A new adapter outside a transaction (the name some callers use for GetDefault).
+        /// </summary>
+        public static DataConnection2 GetAdapter() => new DataConnection2();
+
+        /// <summary>
+        /// A new adapter, in a transaction if asked (the name some callers use for Create).
+        /// </summary>
+        public static DataConnection2 CreateDefaultAdapter(bool inTransaction) => new DataConnection2(inTransaction);
     }
 }
