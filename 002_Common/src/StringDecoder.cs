@@ -1,9 +1,20 @@
 /// <summary>
-/// Decoder of this assembly's hidden strings. It hands its input back unchanged.
+/// Decoder of the hidden strings of Selteza.Common, Selteza.UI and the program, in the call forms each uses.
+/// It hands its input back unchanged.
 /// </summary>
-internal static class StringDecoder
+public static class StringDecoder
 {
 	public static string DecodeString(string value)
+	{
+		return value;
+	}
+
+	public static string Decode(string value)
+	{
+		return value;
+	}
+
+	public static string a(string value)
 	{
 		return value;
 	}
