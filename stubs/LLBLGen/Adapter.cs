@@ -219,7 +219,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		int Execute(string sql, QueryContext context) => Run(sql, context, c => c.ExecuteNonQuery());
 
-		List<object[]> Rows(string sql, QueryContext context)
+		internal List<object[]> Rows(string sql, QueryContext context)
 		{
 			return Run(sql, context, cmd =>
 			{
@@ -252,7 +252,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		static bool IsIdentity(IEntityFieldCore f) => f.IsPrimaryKey && f.IsReadOnly && (f.DataType == typeof(long) || f.DataType == typeof(int));
 		internal const string RowVersionNext = "int8send(nextval('\"RowVersionSequence\"'))";
 
-		static string SelectList(IEntityFields2 fields) => string.Join(", ", Persisted(fields).Select(f => QueryContext.Column(f)));
+		internal static string SelectList(IEntityFields2 fields) => string.Join(", ", Persisted(fields).Select(f => QueryContext.Column(f)));
 
 		static string PkFilter(IEntity2 entity, QueryContext context)
 		{
@@ -354,8 +354,14 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			IEntityFactory2 factory = collectionToFill.EntityFactoryToUse ?? throw new ORMException("The collection has no entity factory.");
 			IEntityFields2 template = factory.CreateFields() ?? factory.Create().Fields;
 			QueryContext context = new QueryContext();
+			return FetchInto(collectionToFill, factory, template, SelectSql(template, filterBucket, sort, max, context, extra), context);
+		}
+
+		/// <summary>Runs a query whose select list is the entity's persisted fields and adds an entity per row.</summary>
+		internal List<IEntity2> FetchInto(IEntityCollection2 collectionToFill, IEntityFactory2 factory, IEntityFields2 template, string sql, QueryContext context)
+		{
 			List<IEntity2> fetched = new List<IEntity2>();
-			foreach (object[] row in Rows(SelectSql(template, filterBucket, sort, max, context, extra), context))
+			foreach (object[] row in Rows(sql, context))
 			{
 				IEntityFields2 fields = template.Clone();
 				Load(fields, row);
@@ -368,7 +374,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		/// <summary>Fetches each prefetch element's entities for the parents and hangs them on the parents' properties.</summary>
-		void Prefetch(List<IEntity2> parents, IPrefetchPath2 path)
+		internal void Prefetch(List<IEntity2> parents, IPrefetchPath2 path)
 		{
 			if (parents.Count == 0) return;
 			foreach (IPrefetchPathElement2 element in path)

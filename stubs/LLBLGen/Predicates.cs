@@ -20,7 +20,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return name;
 		}
 		public static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
-		public static string Table(IEntityFieldCore field) => Quote(string.IsNullOrEmpty(field.ObjectAlias) ? EntityNames.Plain(field.ContainingObjectName) : field.ObjectAlias);
+		public static string Table(IEntityFieldCore field) => Quote(string.IsNullOrEmpty(field.ObjectAlias) ? Substitute(EntityNames.Plain(field.ContainingObjectName)) : field.ObjectAlias);
+
+		/// <summary>While a query of a sub-type entity is written, its super types' fields are read from the sub-type's own
+		/// table (each entity's table holds all its fields).</summary>
+		[ThreadStatic] internal static Dictionary<string, string> TableSubstitutes;
+		static string Substitute(string table) => TableSubstitutes != null && TableSubstitutes.TryGetValue(table, out string t) ? t : table;
 		public static string Column(IEntityFieldCore field)
 		{
 			string col = Table(field) + "." + Quote(field.Name);
