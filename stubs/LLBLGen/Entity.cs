@@ -131,7 +131,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		protected virtual void OnFieldValueChanged(object originalValue, int fieldIndex) { }
 		protected virtual void OnBeforeEntitySave() { }
 		protected virtual void OnSetRelatedEntityProperty(string propertyName, IEntityCore entity) { }
-		protected virtual void SetRelatedEntityProperty(string propertyName, IEntityCore entity) { }
+		/// <summary>Puts a fetched related entity in the property of that name: added to a collection, else set. Entities
+		/// that declare their navigators in the generated form override this.</summary>
+		protected virtual void SetRelatedEntityProperty(string propertyName, IEntityCore entity)
+		{
+			System.Reflection.PropertyInfo p = GetType().GetProperties().FirstOrDefault(x => x.Name == propertyName && x.GetIndexParameters().Length == 0);
+			if (p == null) return;
+			if (p.GetValue(this) is System.Collections.IList list) { if (!list.Contains(entity)) list.Add(entity); }
+			else if (p.CanWrite) p.SetValue(this, entity);
+		}
 		protected virtual RelationCollection GetRelationsForFieldOfType(string fieldName) => new RelationCollection();
 		protected virtual bool CheckOneWayRelations(string propertyName) => false;
 		protected virtual void SetRelatedEntity(IEntityCore relatedEntity, string fieldName) { }

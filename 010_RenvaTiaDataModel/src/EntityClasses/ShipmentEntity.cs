@@ -31,6 +31,54 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'AmazonSFPShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathAmazonSFP { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<AmazonSFPShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AmazonSFPShipmentEntityFactory))), ShipmentEntity.Relations.AmazonSFPShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.AmazonSFPShipmentEntity, 0, null, null, null, null, "AmazonSFP", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'AmazonSWAShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathAmazonSWA { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<AmazonSWAShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AmazonSWAShipmentEntityFactory))), ShipmentEntity.Relations.AmazonSWAShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.AmazonSWAShipmentEntity, 0, null, null, null, null, "AmazonSWA", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'AsendiaShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathAsendia { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<AsendiaShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AsendiaShipmentEntityFactory))), ShipmentEntity.Relations.AsendiaShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.AsendiaShipmentEntity, 0, null, null, null, null, "Asendia", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'BestRateShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathBestRate { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<BestRateShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(BestRateShipmentEntityFactory))), ShipmentEntity.Relations.BestRateShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.BestRateShipmentEntity, 0, null, null, null, null, "BestRate", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'DhlEcommerceShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathDhlEcommerce { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<DhlEcommerceShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DhlEcommerceShipmentEntityFactory))), ShipmentEntity.Relations.DhlEcommerceShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.DhlEcommerceShipmentEntity, 0, null, null, null, null, "DhlEcommerce", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'DhlExpressShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathDhlExpress { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<DhlExpressShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DhlExpressShipmentEntityFactory))), ShipmentEntity.Relations.DhlExpressShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.DhlExpressShipmentEntity, 0, null, null, null, null, "DhlExpress", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'FedExShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathFedEx { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<FedExShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(FedExShipmentEntityFactory))), ShipmentEntity.Relations.FedExShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.FedExShipmentEntity, 0, null, null, null, null, "FedEx", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'InsurancePolicyEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathInsurancePolicy { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<InsurancePolicyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(InsurancePolicyEntityFactory))), ShipmentEntity.Relations.InsurancePolicyEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.InsurancePolicyEntity, 0, null, null, null, null, "InsurancePolicy", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'IParcelShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathIParcel { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<IParcelShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(IParcelShipmentEntityFactory))), ShipmentEntity.Relations.IParcelShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.IParcelShipmentEntity, 0, null, null, null, null, "IParcel", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'OnTracShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathOnTrac { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<OnTracShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OnTracShipmentEntityFactory))), ShipmentEntity.Relations.OnTracShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.OnTracShipmentEntity, 0, null, null, null, null, "OnTrac", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'OtherShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathOther { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<OtherShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OtherShipmentEntityFactory))), ShipmentEntity.Relations.OtherShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.OtherShipmentEntity, 0, null, null, null, null, "Other", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'PostalShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathPostal { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<PostalShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PostalShipmentEntityFactory))), ShipmentEntity.Relations.PostalShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.PostalShipmentEntity, 0, null, null, null, null, "Postal", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'UpsShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathUps { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<UpsShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(UpsShipmentEntityFactory))), ShipmentEntity.Relations.UpsShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.UpsShipmentEntity, 0, null, null, null, null, "Ups", RelationType.OneToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'OrderEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathOrder { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<OrderEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderEntityFactory))), ShipmentEntity.Relations.OrderEntityUsingOrderID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.OrderEntity, 0, null, null, null, null, "Order", RelationType.ManyToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ShipmentCustomsItemEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathCustomsItems { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<ShipmentCustomsItemEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ShipmentCustomsItemEntityFactory))), ShipmentEntity.Relations.ShipmentCustomsItemEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.ShipmentCustomsItemEntity, 0, null, null, null, null, "CustomsItems", RelationType.OneToMany); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ValidatedAddressEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathValidatedAddress { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<ValidatedAddressEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ValidatedAddressEntityFactory))), ShipmentEntity.Relations.ValidatedAddressEntityUsingConsumerID, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, (int)RenvaTia.Data.Model.EntityType.ValidatedAddressEntity, 0, null, null, null, null, "ValidatedAddress", RelationType.OneToMany); } }
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.ShipmentRelations Relations
 		{
