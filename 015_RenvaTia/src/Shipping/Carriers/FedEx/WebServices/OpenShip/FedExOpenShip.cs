@@ -827,6 +827,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.OpenShip {
     public enum RegulatoryControlType {
         
         /// <remarks/>
+        EU_CIRCULATION,
+        
+        /// <remarks/>
         FOOD_OR_PERISHABLE,
         
         /// <remarks/>
