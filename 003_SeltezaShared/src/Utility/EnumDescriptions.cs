@@ -68,6 +68,12 @@ namespace Selteza.Shared.Utility
             GetValues<T>().Select(x => new EnumEntry<T>(x, GetDescription((Enum) (object) x))).ToList();
 
         /// <summary>
+        /// Each distinct value of the enum once (aliases of a value give no second entry), with its description
+        /// </summary>
+        public static List<EnumEntry<T>> GetAllValues<T>() where T : struct =>
+            GetValues<T>().Distinct().Select(x => new EnumEntry<T>(x, GetDescription((Enum) (object) x))).ToList();
+
+        /// <summary>
         /// Fill the combo box with the values (those the filter accepts) shown by description
         /// </summary>
         public static void BindComboBox<T>(ComboBox comboBox, Func<T, bool> include = null) where T : struct
