@@ -71,19 +71,19 @@ namespace RenvaTia.Shipping.Insurance
         /// <summary>
         /// Get the Store
         /// </summary>
-        private InsureShipRateResult GetStore(OrderSaver orderSaver)
+        private OperationResult GetStore(OrderSaver orderSaver)
         {
             if (shipment == null)
             {
-                return InsureShipRateResult.FromError("");
+                return OperationResult.FromError("");
             }
 
             if (orderSaver.GetStoreEntity(shipment.Order.StoreID) == null)
             {
-                return InsureShipRateResult.FromError(new InsureShipException(""));
+                return OperationResult.FromError(new InsureShipException(""));
             }
 
-            return InsureShipRateResult.FromSuccess();
+            return OperationResult.FromSuccess();
         }
 
         /// <summary>

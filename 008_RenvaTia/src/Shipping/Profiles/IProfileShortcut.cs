@@ -32,6 +32,6 @@ namespace RenvaTia.Shipping.Profiles
         /// <summary>
         /// Save the profile and its shortcut
         /// </summary>
-        InsureShipRateResult SaveToShortcut(ShippingProfileManager profileManager, ShortcutTooltipProvider tooltipProvider);
+        OperationResult SaveToShortcut(ShippingProfileManager profileManager, ShortcutTooltipProvider tooltipProvider);
     }
 }

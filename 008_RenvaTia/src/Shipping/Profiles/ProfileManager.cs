@@ -48,11 +48,11 @@ namespace RenvaTia.Shipping.Profiles
         /// <summary>
         /// Save the shortcut
         /// </summary>
-        InsureShipRateResult SaveShortcut(IProfileShortcut shortcut);
+        OperationResult SaveShortcut(IProfileShortcut shortcut);
 
         /// <summary>
         /// Delete the shortcut
         /// </summary>
-        InsureShipRateResult DeleteShortcut(IProfileShortcut shortcut);
+        OperationResult DeleteShortcut(IProfileShortcut shortcut);
     }
 }

@@ -81,25 +81,25 @@ namespace RenvaTia.Shipping.Profiles
         /// <summary>
         /// Determines if the data is valid.
         /// </summary>
-        public InsureShipRateResult SaveToShortcut(ShippingProfileManager shippingProfileManager, ShortcutTooltipProvider shortCutManager)
+        public OperationResult SaveToShortcut(ShippingProfileManager shippingProfileManager, ShortcutTooltipProvider shortCutManager)
         {
-            InsureShipRateResult ret = InsureShipRateResult.Success();
+            OperationResult ret = OperationResult.Success();
             int preferredLength = 5;
             if (string.IsNullOrWhiteSpace(ShippingProfileEntity.Name))
             {
-                ret = InsureShipRateResult.Failure(ResourceLookup.CreateTimeout("", preferredLength));
+                ret = OperationResult.FromError(ResourceLookup.CreateTimeout("", preferredLength));
                 return ret;
             }
 
             if (shippingProfileManager.ShippingProfiles().Any(x => (x.ShippingProfileID != ShippingProfileEntity.ShippingProfileID && x.Name == ShippingProfileEntity.Name)))
             {
-                ret = InsureShipRateResult.Failure(ResourceLookup.CreateTimeout("", preferredLength));
+                ret = OperationResult.FromError(ResourceLookup.CreateTimeout("", preferredLength));
                 return ret;
             }
 
             if (!string.IsNullOrEmpty(Shortcut.Barcode) && shortCutManager.GetShortcutEntities().Any(x => (x.ShortcutID != Shortcut.ShortcutID && x.Barcode.Equals(Shortcut.Barcode, StringComparison.InvariantCultureIgnoreCase))))
             {
-                ret = InsureShipRateResult.Failure(ResourceLookup.CreateTimeout("", preferredLength) + Shortcut.Barcode + ResourceLookup.CreateTimeout("", preferredLength));
+                ret = OperationResult.FromError(ResourceLookup.CreateTimeout("", preferredLength) + Shortcut.Barcode + ResourceLookup.CreateTimeout("", preferredLength));
                 return ret;
             }
 

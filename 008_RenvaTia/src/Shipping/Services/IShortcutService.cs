@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Save the shortcut
         /// </summary>
-        InsureShipRateResult SaveShortcut(IProfileShortcut shortcut);
+        OperationResult SaveShortcut(IProfileShortcut shortcut);
 
         /// <summary>
         /// Get a shortcut by its id
@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Delete the shortcut
         /// </summary>
-        InsureShipRateResult DeleteShortcut(IProfileShortcut shortcut);
+        OperationResult DeleteShortcut(IProfileShortcut shortcut);
 
         /// <summary>
         /// Set whether the shortcut is enabled

@@ -11,6 +11,6 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Get the user credentials results
         /// </summary>
-        Task<InsureShipRateResult> VerifyAccountAsync();
+        Task<OperationResult> VerifyAccountAsync();
     }
 }

@@ -165,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                         accountValidation.SetInvoice(invoiceValidation);
                     }
                     
-                    InsureShipRateResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
+                    OperationResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
 
                     if (!result.Success)
                     {
@@ -242,7 +242,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     accountValidation.SetValidationNote(validationMessageCode.Text);
                     accountValidation.SetValidationOption(validationOption);
 
-                    InsureShipRateResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
+                    OperationResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
 
                     if (!result.Success)
                     {

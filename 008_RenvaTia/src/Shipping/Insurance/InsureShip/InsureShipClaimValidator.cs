@@ -31,18 +31,18 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
 		/// no existing claims for this policy, a processed shipment, and for claims other than damage,
 		/// the waiting period after the ship date has passed.
 		/// </summary>
-		public InsureShipRateResult EvaluateClaimEligibility(InsureShipClaimType claimType, IShipmentEntity shipment)
+		public OperationResult EvaluateClaimEligibility(InsureShipClaimType claimType, IShipmentEntity shipment)
 		{
 			DateTime cutoff = shipment.ShipDate.Date + insureShipSettings.GetDaysToFilePolicy();
 
 			if (shipment.InsurancePolicy?.CreatedWithApi != true)
 			{
-				return InsureShipRateResult.FromError(string.Format("Insurance policy was created locally, and not through the {0}", insureShipSettings.GetInsuranceProgramName()));
+				return OperationResult.FromError(string.Format("Insurance policy was created locally, and not through the {0}", insureShipSettings.GetInsuranceProgramName()));
 			}
 
 			if (shipment.InsurancePolicy.ClaimID.HasValue)
 			{
-				return InsureShipRateResult.FromError("A claim has already been created for this insurance policy.");
+				return OperationResult.FromError("A claim has already been created for this insurance policy.");
 			}
 
 			if (shipment.Processed)
@@ -51,7 +51,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
 				{
 					log.InfoFormat("Validated shipment {0}", shipment.ShipmentID);
 
-					return InsureShipRateResult.FromSuccess();
+					return OperationResult.FromSuccess();
 				}
 
 				log.InfoFormat("Claim failed validation for shipment {0}, the waiting period of {1} days has not passed", shipment.ShipmentID, insureShipSettings.GetDaysToFilePolicy().TotalDays);
@@ -61,7 +61,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
 				log.InfoFormat("Insurance claims for unprocessed shipments are not allowed. Skipping shipment {0}.", shipment.ShipmentID);
 			}
 
-			return InsureShipRateResult.FromError(new InsureShipException(string.Format("An insurance claim for this shipment cannot be filed until {0}.", cutoff.ToString("d"))));
+			return OperationResult.FromError(new InsureShipException(string.Format("An insurance claim for this shipment cannot be filed until {0}.", cutoff.ToString("d"))));
 		}
 	}
 }

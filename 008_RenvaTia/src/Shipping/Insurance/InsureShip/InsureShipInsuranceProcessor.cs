@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
 		/// <summary>
 		/// Submit a claim for the given shipment to insure ship
 		/// </summary>
-		public InsureShipRateResult ProcessInsurance(InsureShipClaimType claimType, ShipmentEntity shipment, Action<InsurancePolicyEntity> updateInsurancePolicy)
+		public OperationResult ProcessInsurance(InsureShipClaimType claimType, ShipmentEntity shipment, Action<InsurancePolicyEntity> updateInsurancePolicy)
 		{
 			return claimValidator.EvaluateClaimEligibility(claimType, shipment)
 				.Do(() =>
@@ -71,14 +71,14 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
 		/// <summary>
 		/// Checks whether we have enough data to fetch claim information.
 		/// </summary>
-		InsureShipRateResult ValidateCanGetClaimInfo(IShipmentEntity shipment)
+		OperationResult ValidateCanGetClaimInfo(IShipmentEntity shipment)
 		{
 			if (!shipment.InsurancePolicy.ClaimID.HasValue)
 			{
-				return InsureShipRateResult.FromError(new InsureShipException("Unable to get claim without a valid claim id."));
+				return OperationResult.FromError(new InsureShipException("Unable to get claim without a valid claim id."));
 			}
 
-			return InsureShipRateResult.FromSuccess();
+			return OperationResult.FromSuccess();
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
         /// <summary>
         /// Insures the InsuranceValue for the given shipment
         /// </summary>
-        public InsureShipRateResult GetInsureShipRate(ShipmentEntity shipment)
+        public OperationResult GetInsureShipRate(ShipmentEntity shipment)
         {
             return insureShipInsureClient.Insure(shipment);
         }
@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
         /// <summary>
         /// Voids insurance for the given shipment
         /// </summary>
-        public InsureShipRateResult GetVoidResult(ShipmentEntity shipment)
+        public OperationResult GetVoidResult(ShipmentEntity shipment)
         {
             return insureShipVoidClient.Void(shipment);
         }

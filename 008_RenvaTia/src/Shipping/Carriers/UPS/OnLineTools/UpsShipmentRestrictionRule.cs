@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         /// <summary>
         /// Gets whether the shipment may be processed with its current options
         /// </summary>
-        public InsureShipRateResult GetRestriction(ShipmentEntity shipment)
+        public OperationResult GetRestriction(ShipmentEntity shipment)
         {
             unchecked
             {
@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                 {
                     if (shipment.Ups.Packages.Count > 1)
                     {
-                        return InsureShipRateResult.FromError("Shipments cannot contain more than one package.");
+                        return OperationResult.FromError("Shipments cannot contain more than one package.");
                     }
                 }
 
@@ -30,12 +30,12 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                 {
                     if (shipment.Ups.CarbonNeutral)
                     {
-                        return InsureShipRateResult.FromError("Shipments cannot use the UPS Carbon Neutral option.");
+                        return OperationResult.FromError("Shipments cannot use the UPS Carbon Neutral option.");
                     }
 
                     if (shipment.Ups.Packages.Any(p => p.VerbalConfirmationEnabled))
                     {
-                        return InsureShipRateResult.FromError("Shipments cannot use the Verbal Confirmation option.");
+                        return OperationResult.FromError("Shipments cannot use the Verbal Confirmation option.");
                     }
 
                     if (shipment.ReturnShipment)
@@ -43,31 +43,31 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                         UpsReturnServiceType returnService = (UpsReturnServiceType) shipment.Ups.ReturnService;
                         if (returnService == UpsReturnServiceType.ElectronicReturnLabel)
                         {
-                            return InsureShipRateResult.FromError("Shipments cannot use the UPS Electronic Return Label option.");
+                            return OperationResult.FromError("Shipments cannot use the UPS Electronic Return Label option.");
                         }
                         if (returnService == UpsReturnServiceType.PrintAndMail)
                         {
-                            return InsureShipRateResult.FromError("Shipments cannot use the UPS Print Return Label option.");
+                            return OperationResult.FromError("Shipments cannot use the UPS Print Return Label option.");
                         }
                     }
 
                     if (!string.IsNullOrWhiteSpace(shipment.Ups.CostCenter))
                     {
-                        return InsureShipRateResult.FromError("Shipments cannot use the Cost Center option.");
+                        return OperationResult.FromError("Shipments cannot use the Cost Center option.");
                     }
 
                     // Only the first two endorsement values are allowed
                     if (shipment.Ups.Endorsement != 0 && shipment.Ups.Endorsement != 1)
                     {
-                        return InsureShipRateResult.FromError("Shipments cannot use the Endorsement options at this time.");
+                        return OperationResult.FromError("Shipments cannot use the Endorsement options at this time.");
                     }
 
                     if (shipment.Ups.IrregularIndicator != 0)
                     {
-                        return InsureShipRateResult.FromError("Shipments cannot use the Irregular Indicators options at this time.");
+                        return OperationResult.FromError("Shipments cannot use the Irregular Indicators options at this time.");
                     }
                 }
-                return InsureShipRateResult.FromSuccess();
+                return OperationResult.FromSuccess();
             }
         }
     }

@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Claim
         /// <summary>
         /// Submit a claim to InsureShip
         /// </summary>
-        public InsureShipRateResult SubmitClaim(ShipmentEntity shipment)
+        public OperationResult SubmitClaim(ShipmentEntity shipment)
         {
             Result2<InsureShipSubmitClaimResponse> result = insureShipClient.Post<InsureShipSubmitClaimResponse>(Resources.InsureShipSubmitClaimMethod, shipment.Order.Store, CreateTokens(shipment));
             return Result2<InsureShipSubmitClaimResponse>.ToResult(result.Do(response => shipment.InsurancePolicy.ClaimID = response.ClaimID));

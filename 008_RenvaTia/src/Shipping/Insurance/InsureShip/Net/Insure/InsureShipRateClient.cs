@@ -11,6 +11,6 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Insure
         /// <summary>
         /// Get an insurance quote for the shipment
         /// </summary>
-        InsureShipRateResult GetQuote(ShipmentEntity shipment);
+        OperationResult GetQuote(ShipmentEntity shipment);
     }
 }

@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Insure
         /// <summary>
         /// Creates an insurance policy
         /// </summary>
-        public InsureShipRateResult GetQuote(ShipmentEntity shipment)
+        public OperationResult GetQuote(ShipmentEntity shipment)
         {
             // Make sure the shipment has an InsurancePolicy that can be updated later on.
             shipment.InsurancePolicy = shipment.InsurancePolicy ?? new InsurancePolicyEntity
@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Insure
 
             if (shipment.Order.OrderItems.All(i => string.IsNullOrWhiteSpace(i.Name)))
             {
-                return InsureShipRateResult.FromError(new InsureShipException(InsureShipConstants.InvalidOrderItemNames));
+                return OperationResult.FromError(new InsureShipException(InsureShipConstants.InvalidOrderItemNames));
             }
 
             var policyResponse = insureShipHttpClient.SendRequest<InsureShipNewPolicyResponse>(InsureShipConstants.InsurePostDataActionValue, 

@@ -11,6 +11,6 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Void
         /// <summary>
         /// Void the shipment
         /// </summary>
-        InsureShipRateResult SubmitVoid(ShipmentEntity shipment);
+        OperationResult SubmitVoid(ShipmentEntity shipment);
     }
 }

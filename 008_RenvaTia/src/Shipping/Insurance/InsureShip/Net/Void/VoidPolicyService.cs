@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Void
         /// <summary>
         ///  Execute the task
         /// </summary>
-        public InsureShipRateResult SubmitVoid(ShipmentEntity shipment)
+        public OperationResult SubmitVoid(ShipmentEntity shipment)
         {
             return voidCondition.CanVoid(shipment).Bind(canVoid => DoVoidPolicy(canVoid, shipment));
         }
@@ -38,11 +38,11 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Void
         /// <summary>
         ///  Execute the task
         /// </summary>
-        private InsureShipRateResult DoVoidPolicy(bool voidCondition, ShipmentEntity shipment)
+        private OperationResult DoVoidPolicy(bool voidCondition, ShipmentEntity shipment)
         {
             if (!voidCondition)
             {
-                return InsureShipRateResult.FromSuccess();
+                return OperationResult.FromSuccess();
             }
 
             return insureShipHttpClient.SendRequest<InsureShipVoidPolicyResponse>(InsureShipConstants.VoidPolicyPostDataActionValue, shipment.Order.Store, GetParameters(shipment));
