@@ -13,5 +13,11 @@ namespace Selteza.Shared.Utility
         /// Seconds since 1970-01-01 UTC of the given time
         /// </summary>
         public static double GetUnixTimestamp(DateTime dateTime) => (dateTime.ToUniversalTime() - epoch).TotalSeconds;
+
+        /// <summary>
+        /// The given UTC time as the user sees it, in the given time zone
+        /// </summary>
+        public static DateTime ToUserTime(this DateTime utcTime, TimeZoneInfo timeZone) =>
+            TimeZoneInfo.ConvertTime(utcTime.Kind == DateTimeKind.Local ? utcTime : DateTime.SpecifyKind(utcTime, DateTimeKind.Utc), timeZone);
     }
 }

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Threading.Tasks;
+
+namespace Selteza.Shared.Utility
+{
+    /// <summary>
+    /// Steps of a service call whose time or size a ServiceResult records
+    /// </summary>
+    public enum TelemetricEventType
+    {
+        GetRates,
+        GetLabel,
+        CleanseAddress,
+        BuildShipmentServices,
+        ShippingWebCallRoundtrip,
+        UpgradeDatabase
+    }
+
+    /// <summary>
+    /// The value a service call produced, with the named steps (and their times or sizes) taken to produce it
+    /// </summary>
+    public class ServiceResult<T>
+    {
+        private readonly List<KeyValuePair<string, long>> entries = new List<KeyValuePair<string, long>>();
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ServiceResult(string name)
+        {
+            Name = name;
+        }
+
+        /// <summary>
+        /// Name of the call
+        /// </summary>
+        public string Name { get; }
+
+        /// <summary>
+        /// The value produced
+        /// </summary>
+        public T Value { get; set; }
+
+        /// <summary>
+        /// The steps recorded, in order
+        /// </summary>
+        public IEnumerable<KeyValuePair<string, long>> Entries => entries;
+
+        /// <summary>
+        /// Get the value produced
+        /// </summary>
+        public T GetValue() => Value;
+
+        /// <summary>
+        /// Set the value produced
+        /// </summary>
+        public void SetValue(T value) => Value = value;
+
+        /// <summary>
+        /// Record a step with its time (ms) or size
+        /// </summary>
+        public void AddEntry(TelemetricEventType eventType, long value) =>
+            entries.Add(new KeyValuePair<string, long>(eventType.ToString(), value));
+
+        /// <summary>
+        /// Run the action and record its time
+        /// </summary>
+        public void RunTimedEvent(TelemetricEventType eventType, Action action)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                AddEntry(eventType, stopwatch.ElapsedMilliseconds);
+            }
+        }
+
+        /// <summary>
+        /// Run the task and record its time
+        /// </summary>
+        public async Task<TResult> RunTimedEvent<TResult>(TelemetricEventType eventType, Func<Task<TResult>> func)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            try
+            {
+                return await func().ConfigureAwait(false);
+            }
+            finally
+            {
+                AddEntry(eventType, stopwatch.ElapsedMilliseconds);
+            }
+        }
+
+        /// <summary>
+        /// Copy the recorded steps to another result
+        /// </summary>
+        public void CopyMessagesTo<TOther>(ServiceResult<TOther> other) => other.entries.AddRange(entries);
+
+        /// <summary>
+        /// Take the steps of another result, and its value when asked
+        /// </summary>
+        public void Merge(ServiceResult<T> other, bool takeValue)
+        {
+            entries.AddRange(other.entries);
+            if (takeValue)
+            {
+                Value = other.Value;
+            }
+        }
+    }
+}
