@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Carriers
         /// <summary>
         /// Does nothing
         /// </summary>
-        public void Execute()
+        public void ProcessLabel()
         {
         }
     }

@@ -21,12 +21,12 @@ namespace RenvaTia.Shipping.Carriers
     {
         private readonly ShippingSettings2 shippingSettings;
         private readonly FallbackShipmentProcessor fallbackProcessor;
-        private readonly Clock dateTimeProvider;
+        private readonly TimeProviderBase dateTimeProvider;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipDateAdjuster(ShippingSettings2 shippingSettings, Clock dateTimeProvider, FallbackShipmentProcessor fallbackProcessor)
+        public ShipDateAdjuster(ShippingSettings2 shippingSettings, TimeProviderBase dateTimeProvider, FallbackShipmentProcessor fallbackProcessor)
         {
             this.fallbackProcessor = fallbackProcessor;
             this.dateTimeProvider = dateTimeProvider;
@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers
             }
 
             TimeSpan shipmentCutOff = cutOffSettings.CutoffTime;
-            DateTime currentTime = dateTimeProvider.GetCurrentLocalTime();
+            DateTime currentTime = dateTimeProvider.LocalNow;
             DateTime shipDate = shipment.ShipDate.ToLocalTime();
 
             if (shipDate.Date < currentTime.Date)

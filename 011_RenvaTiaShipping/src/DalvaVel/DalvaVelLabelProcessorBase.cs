@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.DalvaVel
     {
         protected readonly ShipmentEntity shipment;
         protected readonly Label label;
-        protected readonly DatabaseWriter documentStore;
+        protected readonly IPdfDocumentGenerator documentStore;
         protected readonly IDalvaVelDownloader downloader;
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Constructor
         /// </summary>
-        protected DalvaVelLabelProcessorBase(ShipmentEntity shipment, Label label, DatabaseWriter documentStore, IDalvaVelDownloader downloader) : base()
+        protected DalvaVelLabelProcessorBase(ShipmentEntity shipment, Label label, IPdfDocumentGenerator documentStore, IDalvaVelDownloader downloader) : base()
         {
             this.shipment = shipment;
             this.label = label;
@@ -102,11 +102,11 @@ namespace RenvaTia.Shipping.DalvaVel
         {
             if (packageIndex.HasValue)
             {
-                documentStore.SaveImage(labelaData, shipmentID, $"{packageIndex}.zpl", true);
+                documentStore.CreateDocument(labelaData, shipmentID, $"{packageIndex}.zpl", true);
                 return;
             }
 
-            documentStore.SaveImage(labelaData, shipmentID, "zpl", true);
+            documentStore.CreateDocument(labelaData, shipmentID, "zpl", true);
         }
 
         /// <summary>
@@ -118,11 +118,11 @@ namespace RenvaTia.Shipping.DalvaVel
             {
                 if (packageIndex.HasValue)
                 {
-                    documentStore.SaveDocumentFromStream(PdfDocumentType.Label, stream, shipmentId, $"{packageIndex}", true);
+                    documentStore.GenerateDocuments(PdfDocumentType.Label, stream, shipmentId, $"{packageIndex}", true);
                     return;
                 }
 
-                documentStore.SaveDocumentFromStreamAndRefetch(PdfDocumentType.Label,
+                documentStore.GenerateDocuments(PdfDocumentType.Label,
                     stream,
                     shipmentId,
                     pageNumber => $"Label_{pageNumber}",
@@ -138,7 +138,7 @@ namespace RenvaTia.Shipping.DalvaVel
         {
             using (var stream = new MemoryStream(formData))
             {
-                documentStore.SaveDocumentFromStreamAndRefetch(PdfDocumentType.Label,
+                documentStore.GenerateDocuments(PdfDocumentType.Label,
                     stream,
                     shipment.ShipmentID,
                     pageNumber => pageNumber == 0 ? description : $"{description}{pageNumber}",

@@ -57,7 +57,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// </summary>
         public virtual async Task<ServiceResult<ShipmentLabel>> CreateLabelAsync(ShipmentEntity shipment)
         {
-            Guard.ArgumentNotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             var result = new ServiceResult<ShipmentLabel>("Label creation");
 

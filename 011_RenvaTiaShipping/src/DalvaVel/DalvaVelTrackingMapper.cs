@@ -15,12 +15,12 @@ namespace RenvaTia.Shipping.DalvaVel
     [ComponentRegistration(RegistrationScope.Service, SingleInstance = true)]
     public class DalvaVelTrackingMapper : ITrackingResultConverter
     {
-        private readonly Clock dateTimeProvider;
+        private readonly TimeProviderBase dateTimeProvider;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public DalvaVelTrackingMapper(Clock dateTimeProvider)
+        public DalvaVelTrackingMapper(TimeProviderBase dateTimeProvider)
         {
             this.dateTimeProvider = dateTimeProvider;
         }
@@ -80,12 +80,12 @@ namespace RenvaTia.Shipping.DalvaVel
             }
             else
             {
-                helpBuilder.Append("<dl><dt>Status Description:</dt><dd>" + HtmlUtility.Escape(trackingInformation.StatusDescription) + "</dd>");
+                helpBuilder.Append("<dl><dt>Status Description:</dt><dd>" + System.Net.WebUtility.HtmlEncode(trackingInformation.StatusDescription) + "</dd>");
             }
 
             if (trackingInformation.ActualDeliveryDate != null)
             {
-                helpBuilder.Append(string.Format("<dt>Delivered On:</dt><dd>{0}</dd>", trackingInformation.ActualDeliveryDate.Value.ToUserTime(dateTimeProvider.TimeZone)));
+                helpBuilder.Append(string.Format("<dt>Delivered On:</dt><dd>{0}</dd>", trackingInformation.ActualDeliveryDate.Value.ToUserTime(dateTimeProvider.LocalTimeZone)));
             }
 
             if (trackingInformation.EstimatedDeliveryDate != null && trackingInformation.ActualDeliveryDate == null)
@@ -94,9 +94,9 @@ namespace RenvaTia.Shipping.DalvaVel
             }
 
             string signer = trackingInformation.Events?.FirstOrDefault()?.Signer;
-            if (signer.IsPopulated())
+            if (signer.IsNotEmpty())
             {
-                helpBuilder.Append("<dt>Signed By:</dt><dd>" + HtmlUtility.Escape(signer) + "</dd>");
+                helpBuilder.Append("<dt>Signed By:</dt><dd>" + System.Net.WebUtility.HtmlEncode(signer) + "</dd>");
             }
 
             return helpBuilder.ToString();

@@ -64,7 +64,7 @@ namespace RenvaTia.Shipping.DalvaVel
                 // else, use the carrier code and the tracking number instead
                 TrackingInformation trackingInformation;
 
-                if (dalvaVelLabelId.IsPopulated())
+                if (dalvaVelLabelId.IsNotEmpty())
                 {
                     trackingInformation = await webClient.TrackUsingLabelId(dalvaVelLabelId, apiLogSource);
                 }

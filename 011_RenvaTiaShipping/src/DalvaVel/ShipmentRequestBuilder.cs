@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// </summary>
         public virtual PurchaseLabelRequest BuildPurchaseRequest(ShipmentEntity shipment)
         {
-            Guard.EnsureArgumentIsNotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             ValidateShipment(shipment);
 
@@ -98,7 +98,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// </summary>
         public virtual RateShipmentRequest BuildRateRequest(ShipmentEntity shipment)
         {
-            Guard.EnsureArgumentIsNotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             ValidateShipment(shipment);
 

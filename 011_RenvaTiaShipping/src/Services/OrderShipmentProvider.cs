@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Services
         public ShipmentEntity LoadShipmentByOrderId(long orderID)
         {
             OrderEntity order = entityRepository.GetEntity(orderID, true) as OrderEntity;
-            Guard.EnsureNotNull(order, ShippingStrings.Resolve2("", 9));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(order, ShippingStrings.Resolve2("", 9));
             return LoadShipment(order);
         }
 

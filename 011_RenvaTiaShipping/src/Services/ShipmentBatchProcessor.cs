@@ -186,7 +186,7 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         private void UpdateShipmentsForCarriers(IEnumerable<ShipmentEntity> shipments)
         {
-            Guard.NotNull(shipments, nameof(shipments));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipments, nameof(shipments));
 
             foreach (ShipmentTypeCode shipmentType in shipments.Select(s => s.ShipmentTypeCode))
             {

@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <param name="label">The label.</param>
         /// <param name="databaseWriter">The database writer.</param>
         /// <param name="downloader">The DalvaVel downloader.</param>
-        public AsendiaDalvaVel(ShipmentEntity shipment, Label label, DatabaseWriter databaseWriter, IDalvaVelDownloader downloader) : base(shipment, label, databaseWriter, downloader)
+        public AsendiaDalvaVel(ShipmentEntity shipment, Label label, IPdfDocumentGenerator databaseWriter, IDalvaVelDownloader downloader) : base(shipment, label, databaseWriter, downloader)
         {
 
         }

@@ -15,14 +15,14 @@ namespace RenvaTia.Shipping.Carriers.Asendia
     public class AsendiaPackageViewModel : CarrierServiceOption, IDataErrorInfo
     {
         private readonly ShipmentEntity shipment;
-        private IInsuranceChoice insuranceChoice;
+        private IInsuranceSettings insuranceChoice;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public AsendiaPackageViewModel(ShipmentEntity shipment)
         {
-            Guard.EnsureArgumentIsNotNull(shipment.Asendia, nameof(shipment.Asendia));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.Asendia, nameof(shipment.Asendia));
             this.shipment = shipment;
 
             InsuranceChoice = new InsuranceChoice(shipment, shipment.Asendia, shipment.Asendia, null);
@@ -130,7 +130,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Insurance choice
         /// </summary>
-        public IInsuranceChoice InsuranceChoice
+        public IInsuranceSettings InsuranceChoice
         {
             get => insuranceChoice;
             set => insuranceChoice = value;

@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// </summary>
         protected override void ValidateShipment(ShipmentEntity shipment)
         {
-            Guard.EnsureArgumentIsNotNull(shipment.Asendia, nameof(shipment.Asendia));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.Asendia, nameof(shipment.Asendia));
         }
 
         /// <summary>

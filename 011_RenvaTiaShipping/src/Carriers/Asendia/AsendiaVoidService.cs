@@ -19,14 +19,14 @@ namespace RenvaTia.Shipping.Carriers.Asendia
     [ComponentRegistration(RegistrationScope.SingleInstance)]
     public class AsendiaVoidService : IAsendiaVoidService
     {
-        private readonly Clock clock;
+        private readonly TimeProviderBase clock;
         private readonly DalvaVelClient dalvaVelClient;
         private readonly ConnectionFactory connectionFactory;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public AsendiaVoidService(Clock clock, DalvaVelClient dalvaVelClient, ConnectionFactory connectionFactory)
+        public AsendiaVoidService(TimeProviderBase clock, DalvaVelClient dalvaVelClient, ConnectionFactory connectionFactory)
         {
             this.clock = clock;
             this.dalvaVelClient = dalvaVelClient;
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// </summary>
         public async Task<VoidResult> VoidTodaysLabelsAsync()
         {
-            DateTime today = clock.Now();
+            DateTime today = clock.LocalNow;
 
             RelationPredicateBucket bucket = new RelationPredicateBucket(ShipmentFields.Processed == true &
                 ShipmentFields.ProcessedDate >= today.Date &

@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
                 return "DHL Express e-Commerce";
             }
 
-            Guard.NotNull(dhlExpressAccount, nameof(dhlExpressAccount));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(dhlExpressAccount, nameof(dhlExpressAccount));
 
             string[] displayName =
             {

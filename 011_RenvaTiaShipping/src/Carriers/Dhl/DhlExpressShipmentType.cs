@@ -318,7 +318,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         public override int GetPackageCount(ShipmentEntity shipment)
         {
-            Guard.CheckArgumentNotNull(shipment, EnumHelper.GetDescription(DalvaVelResultErrorCode.InvalidRequestOrClientRequestError));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumHelper.GetDescription(DalvaVelResultErrorCode.InvalidRequestOrClientRequestError));
 
             return shipment.DhlExpress.Packages.Count;
         }
@@ -328,7 +328,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         public override ShipmentParcel GetPackageAdapter(ShipmentEntity shipment, int index)
         {
-            Guard.CheckArgumentNotNull(shipment, EnumHelper.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumHelper.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
 
             if (index >= 0 && index < shipment.DhlExpress.Packages.Count)
             {
@@ -474,7 +474,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         private static List<CustomsItem> GetCustomsItems(Func<ShipmentEntity> shipment)
         {
-            Guard.CheckArgumentNotNull(shipment, EnumHelper.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumHelper.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
 
             return ManifestPageLoader.GetAll(shipment().ShipmentID)
                 .Where(x => x.UCC.StartsWith(EnumHelper.GetDescription(DalvaVelResultErrorCode.DalvaVelUnknownException)) || x.UCC.StartsWith(EnumHelper.GetDescription(DalvaVelResultErrorCode.NonUnsupportedException)))

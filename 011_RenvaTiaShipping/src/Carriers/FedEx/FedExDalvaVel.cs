@@ -251,7 +251,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         protected override void ValidateShipment(ShipmentEntity shipment)
         {
-            Guard.AgainstNull(shipment.FedEx, ShippingStrings.Resolve2("", 6));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.FedEx, ShippingStrings.Resolve2("", 6));
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Constructor
         /// </summary>
-        public FedExLabelProcessor(ShipmentEntity shipment, Label label, DatabaseWriter databaseWriter, IDalvaVelDownloader downloader) :
+        public FedExLabelProcessor(ShipmentEntity shipment, Label label, IPdfDocumentGenerator databaseWriter, IDalvaVelDownloader downloader) :
             base(shipment, label, databaseWriter, downloader)
         {
         }

@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// Apply additional information to the shipment result
         /// </summary>
         /// <exception cref="ShippingException">Throw when there is an error while performing any of the tasks</exception>
-        public void RunProcessors()
+        public void ProcessLabel()
         {
             try
             {

@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// </summary>
         public Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
-            Guard.NotNull(shipment, "shipment");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, "shipment");
 
             try
             {

@@ -17,12 +17,12 @@ namespace RenvaTia.Shipping.Carriers.Postal
     {
         readonly ShipmentRateProcessor rateDecorator;
         private readonly PostalShipmentTypeBase postalShipmentType;
-        private readonly Clock dateTimeProvider;
+        private readonly TimeProviderBase dateTimeProvider;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public PostalRateProcessor(ShipmentRateProcessor rateDecorator, PostalShipmentTypeBase postalShipmentType, Clock dateTimeProvider)
+        public PostalRateProcessor(ShipmentRateProcessor rateDecorator, PostalShipmentTypeBase postalShipmentType, TimeProviderBase dateTimeProvider)
         {
             this.rateDecorator = rateDecorator;
             this.postalShipmentType = postalShipmentType;
@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         public async Task<IEnumerable<ShipmentEntity>> RateShipmentAsync(ShipmentEntity shipment, RateItem rateItem, Action onSaveComplete)
         {
             DateTime shipmentChangesDate = new DateTime(2018, 1, 21);
-            if (dateTimeProvider.Now() >= shipmentChangesDate)
+            if (dateTimeProvider.LocalNow >= shipmentChangesDate)
             {
                 postalShipmentType.EnsureFcmiWarningAccepted(shipment);
             }

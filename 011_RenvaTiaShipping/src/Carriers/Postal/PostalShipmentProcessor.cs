@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
     public class PostalShipmentProcessor : IShipmentBatchUpdater
     {
         private readonly IGlobalPostLabelNotification globalPostLabelNotification;
-        private readonly Clock dateTimeProvider;
+        private readonly TimeProviderBase dateTimeProvider;
         private readonly CarrierAccountLookup<IEndiciaAccountEntity> endiciaAccountLookup;
         private readonly CarrierAccountLookup<IUspsAccountEntity> uspsAccountLookup;
 
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// Constructor
         /// </summary>
         public PostalShipmentProcessor(IGlobalPostLabelNotification globalPostLabelNotification,
-            Clock dateTimeProvider,
+            TimeProviderBase dateTimeProvider,
             CarrierAccountLookup<IEndiciaAccountEntity> endiciaAccountLookup,
             CarrierAccountLookup<IUspsAccountEntity> uspsAccountLookup)
         {
@@ -122,7 +122,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// </summary>
         private bool IsGapLabel(IPostalShipmentEntity postalShipment)
         {
-            if (dateTimeProvider.Now() < new DateTime(2018, 1, 21) && !InternalOverride.IsEnabled())
+            if (dateTimeProvider.LocalNow < new DateTime(2018, 1, 21) && !InternalOverride.IsEnabled())
             {
                 return false;
             }

@@ -19,12 +19,12 @@ namespace RenvaTia.Shipping.Carriers.Postal
     {
         private readonly ShippingSettings2 shippingSettings;
         private readonly FallbackShipmentProcessor fallbackProcessor;
-        private readonly Clock dateTimeProvider;
+        private readonly TimeProviderBase dateTimeProvider;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipDateCutoffAdjuster(ShippingSettings2 shippingSettings, Clock dateTimeProvider, FallbackShipmentProcessor fallbackProcessor)
+        public ShipDateCutoffAdjuster(ShippingSettings2 shippingSettings, TimeProviderBase dateTimeProvider, FallbackShipmentProcessor fallbackProcessor)
         {
             this.fallbackProcessor = fallbackProcessor;
             this.dateTimeProvider = dateTimeProvider;
@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
             }
 
             TimeSpan cutoffTime = cutoff.CutoffTime;
-            DateTime now = dateTimeProvider.Now();
+            DateTime now = dateTimeProvider.LocalNow;
             DateTime shipDate = shipment.ShipDate.ToLocalTime();
 
             if (shipDate.Date < now.Date)

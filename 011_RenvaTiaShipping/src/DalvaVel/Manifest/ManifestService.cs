@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
     {
         private readonly ConnectionFactory sqlAdapterFactory;
         private readonly DataContext configurationData;
-        private readonly DatabaseWriter documentRepository;
+        private readonly IPdfDocumentGenerator documentRepository;
 
         /// <summary>
         /// Constructor
@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         public ManifestService(
             ConnectionFactory sqlAdapterFactory,
             DataContext configurationData,
-            DatabaseWriter documentRepository)
+            IPdfDocumentGenerator documentRepository)
         {
             this.sqlAdapterFactory = sqlAdapterFactory;
             this.configurationData = configurationData;

@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
     {
         private readonly ILog log;
         private readonly ConnectionFactory connectionFactory;
-        private readonly Clock clock;
+        private readonly TimeProviderBase clock;
         private readonly ActionDispatcher actionDispatcher;
         private readonly UserSession userSession;
         private readonly InsuranceProcessor insuranceProcessor;
@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// Constructor
         /// </summary>
         [ComponentConstructor]
-        public ShipmentProcessor(ConnectionFactory connectionFactory, Clock clock, ActionDispatcher actionDispatcher, UserSession userSession,
+        public ShipmentProcessor(ConnectionFactory connectionFactory, TimeProviderBase clock, ActionDispatcher actionDispatcher, UserSession userSession,
             InsuranceProcessor insuranceProcessor, Func<Type, ILog> logFactory)
         {
             this.insuranceProcessor = insuranceProcessor;
@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                     try
                     {
                         log.Info("Processing shipment.");
-                        settings.ExecutionResult.OnProcessShipment();
+                        settings.ExecutionResult.ProcessLabel();
 
                         log.InfoFormat("Saving shipment {0}", shipment.ShipmentID);
                         SaveProcessedShipment(shipment);

@@ -7,7 +7,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
     /// <summary>
     /// Represents the user's insurance choice for an Amazon SFP shipment
     /// </summary>
-    public class AmazonInsuranceChoice : IInsuranceChoice
+    public class AmazonInsuranceChoice : IInsuranceSettings
     {
         private readonly ShipmentEntity shipment;
 
@@ -16,8 +16,8 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// </summary>
         public AmazonInsuranceChoice(ShipmentEntity shipment)
         {
-            Guard.EnsureArgumentIsNotNull(shipment, nameof(shipment));
-            Guard.EnsureArgumentIsNotNull(shipment.AmazonSFP, nameof(shipment.AmazonSFP));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.AmazonSFP, nameof(shipment.AmazonSFP));
             this.shipment = shipment;
         }
 

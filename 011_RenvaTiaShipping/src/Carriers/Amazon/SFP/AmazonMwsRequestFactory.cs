@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// </summary>
         public AmazonMwsRequest CreateMwsRequestForShipment(AmazonSFPShipmentEntity shipment)
         {
-            Guard.EnsureArgumentIsNotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             AmazonStoreOrder store = (AmazonStoreOrder) storeManager.GetStore(shipment.Shipment);
             return createMwsRequest(store);
@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// </summary>
         public AmazonMwsRequest CreateMwsRequest(AmazonStoreOrder store)
         {
-            Guard.EnsureArgumentIsNotNull(store, nameof(store));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(store, nameof(store));
 
             return createMwsRequest(store);
         }

@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
     public class AmazonPackageViewModel : CarrierServiceOption, IDataErrorInfo
     {
         private readonly ShipmentEntity shipment;
-        private IInsuranceChoice insuranceChoice;
+        private IInsuranceSettings insuranceChoice;
 
         /// <summary>
         /// Constructor
@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <param name="shipment"></param>
         public AmazonPackageViewModel(ShipmentEntity shipment)
         {
-            Guard.EnsureArgumentIsNotNull(shipment.AmazonSFP, nameof(shipment.AmazonSFP));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.AmazonSFP, nameof(shipment.AmazonSFP));
             this.shipment = shipment;
             InsuranceChoice = new AmazonInsuranceChoice(shipment);
         }
@@ -156,7 +156,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Insurance choice
         /// </summary>
-        public override IInsuranceChoice InsuranceChoice
+        public override IInsuranceSettings InsuranceChoice
         {
             get { return insuranceChoice; }
             set { insuranceChoice = value; }

@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// </summary>
         public AmazonRatingProfile(IEnumerable<string> carrierNames)
         {
-            Guard.EnsureArgumentIsNotNull(carrierNames, nameof(carrierNames));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(carrierNames, nameof(carrierNames));
             this.CarrierNames = carrierNames;
         }
 

@@ -113,7 +113,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// </summary>
         public override RateGroup CreateShipmentContext(ShipmentEntity shipment, int packageIndex)
         {
-            Guard.EnsureArgumentIsNotNull(shipment, "shipment");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, "shipment");
 
             RateGroup rateGroup = new RateGroup(shipment, null, new AmazonInsuranceChoice(shipment), new PackageEditor(shipment.AmazonSFP));
             rateGroup.SetTotalWeight(shipment.TotalWeight);
@@ -142,7 +142,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// </summary>
         private static List<PackageAdapter> GetPackageAdapters(Func<ShipmentEntity> shipmentLoader)
         {
-            Guard.EnsureArgumentIsNotNull(shipmentLoader, "shipmentLoader");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipmentLoader, "shipmentLoader");
             return ManifestPageLoader.LoadPages(shipmentLoader().ShipmentID)
                 .Where(x => x.Name.StartsWith("Primary") || x.Name.StartsWith("Part"))
                 .Select(x => new PackageAdapter(null, "Label", x.Name.StartsWith("Primary") ? TemplateLabelCategory.Primary : TemplateLabelCategory.Supplemental, x))

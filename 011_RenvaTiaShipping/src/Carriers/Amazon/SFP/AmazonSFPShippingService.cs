@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// </summary>
         public async Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
-            Guard.EnsureArgumentIsNotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             ServiceResult<ShipmentLabel> telemetricResult = new ServiceResult<ShipmentLabel>("Amazon SFP Process Shipment");
 

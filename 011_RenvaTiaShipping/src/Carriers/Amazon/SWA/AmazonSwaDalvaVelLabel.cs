@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SWA
         /// <summary>
         /// Constructor
         /// </summary>
-        public AmazonSwaDalvaVelLabel(ShipmentEntity shipment, Label label, DatabaseWriter databaseWriter, IDalvaVelDownloader downloader)
+        public AmazonSwaDalvaVelLabel(ShipmentEntity shipment, Label label, IPdfDocumentGenerator databaseWriter, IDalvaVelDownloader downloader)
             : base(shipment, label, databaseWriter, downloader)
         {
         }

@@ -16,12 +16,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         private readonly ShipmentEntity shipment;
         private readonly byte[][] imageData;
         private readonly string labelData;
-        private readonly DatabaseWriter databaseWriter;
+        private readonly IPdfDocumentGenerator databaseWriter;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public UspsResponse(UspsRequest request, DatabaseWriter databaseWriter)
+        public UspsResponse(UspsRequest request, IPdfDocumentGenerator databaseWriter)
         {
             this.databaseWriter = databaseWriter;
             shipment = request.Shipment;
@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Save the label data
         /// </summary>
-        public void Execute()
+        public void ProcessLabel()
         {
             try
             {
@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private void SaveLabel(UspsLabel label)
         {
-            label.Save(databaseWriter);
+            label.SaveTo(databaseWriter);
         }
     }
 }

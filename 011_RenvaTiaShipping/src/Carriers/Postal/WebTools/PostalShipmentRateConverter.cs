@@ -46,8 +46,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             ShipmentAdapterContext adapterContext, StoreRepository storeRepository)
             : base(shipment, shipmentTypeManager, adapterContext, storeRepository)
         {
-            Guard.EnsureArgumentIsNotNull(shipment.Postal, nameof(shipment.Postal));
-            Guard.EnsureArgumentIsNotNull(adapterContext, nameof(adapterContext));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.Postal, nameof(shipment.Postal));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(adapterContext, nameof(adapterContext));
         }
 
         /// <summary>

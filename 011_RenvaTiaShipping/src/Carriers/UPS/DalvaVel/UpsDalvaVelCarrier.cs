@@ -67,7 +67,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         /// </summary>
         public override async Task<ServiceResult<ShipmentLabel>> CreateLabelAsync(ShipmentEntity shipment)
         {
-            Guard.CheckForNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
             ServiceResult<ShipmentLabel> result = new ServiceResult<ShipmentLabel>(string.Empty);
 
             try

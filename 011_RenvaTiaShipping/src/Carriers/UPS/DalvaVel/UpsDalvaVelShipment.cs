@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         public UpsDalvaVelShipment(
             ShipmentEntity shipment,
             Label label,
-            DatabaseWriter resourceManager,
+            IPdfDocumentGenerator resourceManager,
             IDalvaVelDownloader downloader) :
             base(shipment, label, resourceManager, downloader)
         {

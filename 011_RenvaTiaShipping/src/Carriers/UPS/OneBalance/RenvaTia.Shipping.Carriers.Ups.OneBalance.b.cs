@@ -46,7 +46,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
         /// </summary>
         protected override void ValidateShipment(ShipmentEntity shipment)
         {
-            Guard.EnsureNotNull(shipment.Ups, "shipmentTypeCode");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.Ups, "shipmentTypeCode");
         }
 
         /// <summary>

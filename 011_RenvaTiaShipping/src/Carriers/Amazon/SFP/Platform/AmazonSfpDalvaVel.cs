@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Platform
         /// </summary>
         public override async Task<ServiceResult<ShipmentLabel>> CreateLabelAsync(ShipmentEntity shipment)
         {
-            Guard.ArgumentNotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             ServiceResult<ShipmentLabel> result = new ServiceResult<ShipmentLabel>(string.Empty);
             PurchaseLabelRequest request = RequestBuilder.BuildPurchaseRequest(shipment);

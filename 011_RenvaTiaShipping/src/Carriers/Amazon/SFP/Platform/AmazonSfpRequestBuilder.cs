@@ -165,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Platform
         /// </summary>
         protected override void ValidateShipment(ShipmentEntity shipment)
         {
-            Guard.ArgumentNotNull(shipment.AmazonSFP, nameof(shipment.AmazonSFP));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.AmazonSFP, nameof(shipment.AmazonSFP));
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.DalvaVel
         /// Constructor
         /// </summary>
         public DhlExpressDalvaVelLabelSaver(ShipmentEntity shipment, Label labelResult,
-                DatabaseWriter databaseWriter, IDalvaVelDownloader downloader) :
+                IPdfDocumentGenerator databaseWriter, IDalvaVelDownloader downloader) :
             base(shipment, labelResult, databaseWriter, downloader)
         {
         }

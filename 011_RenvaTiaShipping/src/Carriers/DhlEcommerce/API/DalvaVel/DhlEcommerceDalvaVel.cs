@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce.API.DalvaVel
         /// <summary>
         /// Constructor
         /// </summary>
-        public DhlEcommerceDalvaVel(ShipmentEntity shipment, Label label, DatabaseWriter databaseWriter, IDalvaVelDownloader downloader) :
+        public DhlEcommerceDalvaVel(ShipmentEntity shipment, Label label, IPdfDocumentGenerator databaseWriter, IDalvaVelDownloader downloader) :
             base(shipment, label, databaseWriter, downloader)
         { }
 

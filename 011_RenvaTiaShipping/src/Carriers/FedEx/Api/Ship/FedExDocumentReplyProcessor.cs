@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship
         /// </summary>
         public void DeleteShipmentFiles(IShipmentEntity shipment)
         {
-            Guard.AssertNotNull(shipment, "Shipment must exist");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, "Shipment must exist");
 
             EntityPersistence.DeleteResources(shipment.ShipmentID);
 

@@ -13,12 +13,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// </summary>
     public class SpecialServicesManipulator : RateManipulatorBase
     {
-        private readonly Clock dateTimeProvider;
+        private readonly TimeProviderBase dateTimeProvider;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public SpecialServicesManipulator(Clock dateTimeProvider) => this.dateTimeProvider = dateTimeProvider;
+        public SpecialServicesManipulator(TimeProviderBase dateTimeProvider) => this.dateTimeProvider = dateTimeProvider;
 
         /// <summary>
         /// Check to see if this manipulator is capable of manipulating the request.
@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             }
 
             DateTime shipDate = request.RequestedShipment.ShipTimestamp;
-            if (shipDate.Date != dateTimeProvider.GetCurrentDate())
+            if (shipDate.Date != dateTimeProvider.Today)
             {
                 // The package is not being shipping today
                 // FedEx has deemed this as future day shipment

@@ -42,8 +42,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         public Result2<ProcessShipmentRequest> Manipulate(IShipmentEntity shipment, ProcessShipmentRequest request, int carrierSpecificProcessingIndex)
         {
-            Guard.AgainstNull(shipment, nameof(shipment));
-            Guard.AgainstNull(request, nameof(request));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(request, nameof(request));
 
             // If there's no declared value then we don't want to do anything that will change data.
             if (!IsApplicable(shipment, carrierSpecificProcessingIndex))
