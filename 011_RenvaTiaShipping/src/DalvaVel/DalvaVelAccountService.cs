@@ -49,13 +49,13 @@ namespace RenvaTia.Shipping.DalvaVel
 		/// <summary>
 		/// Call to RenvaTia API to register an Amazon SWA account
 		/// </summary>
-		public async Task<VoidResult> RegisterAmazonAccount(IAmazonSWAAccountEntity account)
+		public async Task<OperationResult> RegisterAmazonAccount(IAmazonSWAAccountEntity account)
 		{
 			AmazonStoreEntity amazonStore = storeRepository.GetAllStores()
 				.FirstOrDefault(store => store.StoreTypeCode == StoreTypeCode.Amazon) as AmazonStoreEntity;
 			if (amazonStore == null)
 			{
-				return VoidResult.FromSuccess();
+				return OperationResult.FromSuccess();
 			}
 
 			try
@@ -86,7 +86,7 @@ namespace RenvaTia.Shipping.DalvaVel
 
 				if (HttpStatusCode.NoContent == response.StatusCode)
 				{
-					return VoidResult.FromSuccess();
+					return OperationResult.FromSuccess();
 				}
 
 				var x = JObject.Parse(response.Content);
@@ -96,7 +96,7 @@ namespace RenvaTia.Shipping.DalvaVel
 			}
 			catch (Exception ex)
 			{
-				return VoidResult.FromError(GetErrorMessage(ex));
+				return OperationResult.FromError(GetErrorMessage(ex));
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace RenvaTia.Shipping.DalvaVel
 		/// <summary>
 		/// Call to webuser to register a Stamps account
 		/// </summary>
-		public async Task<VoidResult> CreateStampsAccount(string webToken, string username, string password)
+		public async Task<OperationResult> CreateStampsAccount(string webToken, string username, string password)
 		{
 			try
 			{
@@ -194,7 +194,7 @@ namespace RenvaTia.Shipping.DalvaVel
 
 				if (response.StatusCode == HttpStatusCode.OK)
 				{
-					return VoidResult.FromSuccess();
+					return OperationResult.FromSuccess();
 				}
 
 				var errors = JObject.Parse(response.Content);
@@ -203,7 +203,7 @@ namespace RenvaTia.Shipping.DalvaVel
 			}
 			catch (Exception ex)
 			{
-				return VoidResult.FromError(GetErrorMessage(ex));
+				return OperationResult.FromError(GetErrorMessage(ex));
 			}
 		}
 
@@ -386,7 +386,7 @@ namespace RenvaTia.Shipping.DalvaVel
 		/// </summary>
 		/// <remarks>When the call fails, the carriers reported with a matching status are left out and the call is repeated
 		/// for the remaining ones</remarks>
-		public async Task<VoidResult> DeleteAccounts(IEnumerable<string> carrierIds)
+		public async Task<OperationResult> DeleteAccounts(IEnumerable<string> carrierIds)
 		{
 			try
 			{
@@ -405,12 +405,12 @@ namespace RenvaTia.Shipping.DalvaVel
 				}
 
 				return response.StatusCode == HttpStatusCode.OK ?
-					VoidResult.FromSuccess() :
-					VoidResult.FromError(JObject.Parse(response.Content)["errors"]?.FirstOrDefault()?["message"].ToString());
+					OperationResult.FromSuccess() :
+					OperationResult.FromError(JObject.Parse(response.Content)["errors"]?.FirstOrDefault()?["message"].ToString());
 			}
 			catch (Exception ex)
 			{
-				return VoidResult.FromError(ex);
+				return OperationResult.FromError(ex);
 			}
 		}
 

@@ -119,7 +119,7 @@ namespace RenvaTia.Shipping.DalvaVel
                     {
                         account.DalvaVelCarrierID = result.Value;
 
-                        VoidResult updateSettingsResult = await UpdateFedExSettings(account, options).ConfigureAwait(false);
+                        OperationResult updateSettingsResult = await UpdateFedExSettings(account, options).ConfigureAwait(false);
 
                         if (updateSettingsResult.Failure)
                         {
@@ -180,7 +180,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Updates the provided DalvaVel FedEx Account with the provided data
         /// </summary>
-        public async Task<VoidResult> UpdateFedExSettings(IFedExAccountEntity account, CarrierAccountOptions options = null)
+        public async Task<OperationResult> UpdateFedExSettings(IFedExAccountEntity account, CarrierAccountOptions options = null)
         {
             try
             {
@@ -195,23 +195,23 @@ namespace RenvaTia.Shipping.DalvaVel
 
                 if (connectResponse.Failure)
                 {
-                    return VoidResult.FromError(connectResponse.Message);
+                    return OperationResult.FromError(connectResponse.Message);
                 }
                 else
                 {
-                    return VoidResult.FromSuccess();
+                    return OperationResult.FromSuccess();
                 }
             }
             catch (Exception ex)
             {
-                return VoidResult.FromError($"Unable to register your FedEx account: {account.AccountNumber}. {ex.Message}");
+                return OperationResult.FromError($"Unable to register your FedEx account: {account.AccountNumber}. {ex.Message}");
             }
         }
 
         /// <summary>
         /// Removes a FedEx account from our internal registry at DalvaVel.
         /// </summary>
-        public async Task<VoidResult> DeleteCarrierAccount(string dalvaVelCarrierId)
+        public async Task<OperationResult> DeleteCarrierAccount(string dalvaVelCarrierId)
         {
             return await ExecuteAsync(DalvaVelRestService.DeregisterFedExAccountUrl(dalvaVelCarrierId), Method.DELETE, null,
                 new List<HttpStatusCode> { HttpStatusCode.NoContent }, ApiLogSource.FedEx);
@@ -220,7 +220,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Removes an account from our internal registry at DalvaVel.
         /// </summary>
-        public async Task<VoidResult> RemoveCarrierAccount(string dalvaVelCarrierId)
+        public async Task<OperationResult> RemoveCarrierAccount(string dalvaVelCarrierId)
         {
             return await ExecuteAsync(DalvaVelRestService.DeregisterPassThroughAccountUrl(dalvaVelCarrierId), Method.DELETE, null,
                 new List<HttpStatusCode> { HttpStatusCode.NoContent }, ApiLogSource.DalvaVel);
@@ -229,7 +229,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Connects an Amazon SWA account to DalvaVel
         /// </summary>
-        public async Task<VoidResult> ValidateAmazonSwaAccount(IAmazonSWAAccountEntity account)
+        public async Task<OperationResult> ValidateAmazonSwaAccount(IAmazonSWAAccountEntity account)
         {
             return await accountService.RegisterAmazonAccount(account);
         }
@@ -504,7 +504,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Removes a Stamps account from our internal registry at DalvaVel.
         /// </summary>
-        public async Task<VoidResult> DeleteStampsAccount(string dalvaVelCarrierId)
+        public async Task<OperationResult> DeleteStampsAccount(string dalvaVelCarrierId)
         {
             return await ExecuteAsync(DalvaVelRestService.DeregisterStampsAccountUrl(dalvaVelCarrierId), Method.DELETE, null,
                 new List<HttpStatusCode> { HttpStatusCode.NoContent, HttpStatusCode.NotFound }, ApiLogSource.DalvaVel);
@@ -513,7 +513,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Registers account credentials through the account service
         /// </summary>
-        public async Task<VoidResult> RegisterAccountCredentials(string accountId, string username, string password)
+        public async Task<OperationResult> RegisterAccountCredentials(string accountId, string username, string password)
         {
             return await accountService.CreateStampsAccount(accountId, username, password);
         }
@@ -538,7 +538,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Updates the given accounts through the account service
         /// </summary>
-        public async Task<VoidResult> UpdateAccounts(IEnumerable<string> accountIds)
+        public async Task<OperationResult> UpdateAccounts(IEnumerable<string> accountIds)
         {
             return await accountService.DeleteAccounts(accountIds);
         }

@@ -11,5 +11,5 @@ public interface IOrderSummaryBuilder
     /// <summary>
     /// Build the summary of the order
     /// </summary>
-    VoidResult BuildSummary(OrderEntity order);
+    OperationResult BuildSummary(OrderEntity order);
 }

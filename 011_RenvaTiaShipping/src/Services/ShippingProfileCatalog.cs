@@ -121,7 +121,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Delete the profile from the database
         /// </summary>
-        public VoidResult DeleteProfile(ProfileSelection profile)
+        public OperationResult DeleteProfile(ProfileSelection profile)
         {
             return shippingProfileService.DeleteProfile(profile);
         }
@@ -129,7 +129,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Save the profile to the database
         /// </summary>
-        public VoidResult SaveProfile(ProfileSelection profile)
+        public OperationResult SaveProfile(ProfileSelection profile)
         {
             return shippingProfileService.SaveProfile(profile);
         }

@@ -77,9 +77,9 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Saves the profile
         /// </summary>
-        public VoidResult SaveProfile(ProfileSelection profile)
+        public OperationResult SaveProfile(ProfileSelection profile)
         {
-            VoidResult result = profile.TryCorrectShortcutRelatedObjectID(shippingProfileManager, keyboardShortcutsManager);
+            OperationResult result = profile.TryCorrectShortcutRelatedObjectID(shippingProfileManager, keyboardShortcutsManager);
             if (result.IsSuccess())
             {
                 try
@@ -97,12 +97,12 @@ namespace RenvaTia.Shipping.Services
                 {
                     shippingProfileManager.RemoveFromCache();
 
-                    result = VoidResult.FromError("shipping profile update failed");
+                    result = OperationResult.FromError("shipping profile update failed");
                     log.Error("shipping profile update failed", ex);
                 }
                 catch (ORMQueryExecutionException ex)
                 {
-                    result = VoidResult.FromError("shipping profile update failed");
+                    result = OperationResult.FromError("shipping profile update failed");
                     log.Error("shipping profile update failed", ex);
                 }
             }
@@ -127,9 +127,9 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Deletes the profile and its shortcut
         /// </summary>
-        public VoidResult DeleteProfile(ProfileSelection profile)
+        public OperationResult DeleteProfile(ProfileSelection profile)
         {
-            VoidResult result;
+            OperationResult result;
             try
             {
                 using (DataConnection adapter = sqlAdapterFactory.CreateTransacted())
@@ -140,12 +140,12 @@ namespace RenvaTia.Shipping.Services
                     adapter.Commit();
                 }
 
-                result = VoidResult.FromSuccess();
+                result = OperationResult.FromSuccess();
             }
             catch (ORMException ex)
             {
                 log.Error(ShippingStrings.Resolve2("", 5), ex);
-                result = VoidResult.FromError(ShippingStrings.Resolve2("", 5));
+                result = OperationResult.FromError(ShippingStrings.Resolve2("", 5));
             }
             return result;
         }

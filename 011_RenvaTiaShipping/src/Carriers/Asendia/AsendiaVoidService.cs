@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Void the labels that were processed today
         /// </summary>
-        public async Task<VoidResult> VoidTodaysLabelsAsync()
+        public async Task<OperationResult> VoidTodaysLabelsAsync()
         {
             DateTime today = clock.LocalNow;
 
@@ -77,7 +77,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
 
             if (lookup.None())
             {
-                return VoidResult.FromError("There are no transactions to void.");
+                return OperationResult.FromError("There are no transactions to void.");
             }
 
             return await VoidLabelsByAccountAsync(lookup).ConfigureAwait(false);
@@ -86,13 +86,13 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Void the labels of each account with DalvaVel.
         /// </summary>
-        private async Task<VoidResult> VoidLabelsByAccountAsync(Dictionary<long, List<string>> lookup)
+        private async Task<OperationResult> VoidLabelsByAccountAsync(Dictionary<long, List<string>> lookup)
         {
-            VoidResult aggregateResult = VoidResult.FromSuccess();
+            OperationResult aggregateResult = OperationResult.FromSuccess();
 
             foreach (List<string> ids in lookup.Values)
             {
-                VoidResult result = await dalvaVelClient.VoidLabels(ids).ConfigureAwait(false);
+                OperationResult result = await dalvaVelClient.VoidLabels(ids).ConfigureAwait(false);
 
                 if (result.IsSuccess())
                 {

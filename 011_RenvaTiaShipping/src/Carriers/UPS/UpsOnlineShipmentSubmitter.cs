@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             {
                 base.ValidateShipmentAsync(shipment);
 
-                VoidResult validationResult = validatorFactory.Create(shipment).Validate(shipment);
+                OperationResult validationResult = validatorFactory.Create(shipment).Validate(shipment);
                 if (validationResult.IsFailure())
                 {
                     throw new ShippingException(validationResult.GetMessage());

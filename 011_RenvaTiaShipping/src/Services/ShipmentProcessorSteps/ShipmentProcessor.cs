@@ -252,7 +252,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                 log.InfoFormat("Purchase Insurance {0}",
                     shipment.ShipmentID);
 
-                VoidResult result = insuranceProcessor.InsureShipping(shipment);
+                OperationResult result = insuranceProcessor.InsureShipping(shipment);
 
                 if (result.Failure)
                 {

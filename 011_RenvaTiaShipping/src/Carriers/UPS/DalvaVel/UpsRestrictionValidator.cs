@@ -15,44 +15,44 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         /// <summary>
         /// Validate the shipment, failing on the first unsupported option
         /// </summary>
-        public VoidResult ValidateShipment(ShipmentEntity shipment)
+        public OperationResult ValidateShipment(ShipmentEntity shipment)
         {
             if (shipment.Ups.Packages.Any(p => p.DryIceEnabled && p.UpsShipment.Service != (int)UpsServiceType.UpsSurePost && p.UpsShipment.Service != (int)UpsServiceType.UpsSurePostLessThan1Lb))
             {
-                return VoidResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Dry Ice.");
+                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Dry Ice.");
             }
 
             if (shipment.Ups.CodEnabled)
             {
-                return VoidResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support COD.");
+                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support COD.");
             }
 
             if (shipment.Ups.ShipperRelease)
             {
-                return VoidResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Shipper Release.");
+                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Shipper Release.");
             }
 
             if (shipment.Ups.CarbonNeutral)
             {
-                return VoidResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Carbon Neutral.");
+                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Carbon Neutral.");
             }
             
             if (shipment.Ups.Packages.Any(p => p.VerbalConfirmationEnabled))
             {
-                return VoidResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Verbal Confirmation.");
+                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Verbal Confirmation.");
             }
 
             if (shipment.Ups.PayorType != (int) UpsPayorType.Sender)
             {
-                return VoidResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Bill Receiver.");
+                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Bill Receiver.");
             }
 
             if (shipment.Ups.Packages.Any(p => p.DeclaredValue > 999))
             {
-                return VoidResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Insurance Value > 999.");
+                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Insurance Value > 999.");
             }
 
-            return VoidResult.FromSuccess();
+            return OperationResult.FromSuccess();
         }
     }
 }

@@ -40,9 +40,9 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
         /// <summary>
         /// Links a UPS account using the existing USPS account
         /// </summary>
-        public async Task<VoidResult> LinkUpsAccount(UpsAccountEntity upsAccount, string username)
+        public async Task<OperationResult> LinkUpsAccount(UpsAccountEntity upsAccount, string username)
         {
-            VoidResult result = ValidateAddress(upsAccount);
+            OperationResult result = ValidateAddress(upsAccount);
 
             if (result.Failure)
             {
@@ -62,43 +62,43 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
         /// <summary>
         /// Migrates a USPS account and registers the UPS account
         /// </summary>
-        public async Task<VoidResult> MigrateUspsAccount(UspsAccountEntity uspsAccount,
+        public async Task<OperationResult> MigrateUspsAccount(UspsAccountEntity uspsAccount,
             UpsAccountEntity upsAccount,
             string password)
         {
-            VoidResult result = await CreateCarrierAccount(uspsAccount).ConfigureAwait(false);
+            OperationResult result = await CreateCarrierAccount(uspsAccount).ConfigureAwait(false);
 
             if (result.Success)
             {
                 return await RegisterUpsAccount(upsAccount, password).ConfigureAwait(false);
             }
 
-            return VoidResult.FromError(result.Message);
+            return OperationResult.FromError(result.Message);
         }
 
         /// <summary>
         /// Requests a DalvaVel carrier id for the UPS account
         /// </summary>
-        private async Task<VoidResult> RegisterUpsAccount(UpsAccountEntity upsAccount, string accountNumber)
+        private async Task<OperationResult> RegisterUpsAccount(UpsAccountEntity upsAccount, string accountNumber)
         {
             Result2<string> result = await dalvaVelWebClient.RegisterUspsOneBalanceCarrier(upsAccount.Address, accountNumber).ConfigureAwait(false);
 
             if (result.Success)
             {
                 upsAccount.DalvaVelCarrierId = result.Value;
-                return VoidResult.FromSuccess();
+                return OperationResult.FromSuccess();
             }
 
-            return VoidResult.FromError(result.Message);
+            return OperationResult.FromError(result.Message);
         }
 
         /// <summary>
         /// Validates the address for upsAccount. If address is invalid, returns an error with a message describing valid address.
         /// If valid, returns a success result
         /// </summary>
-        private VoidResult ValidateAddress(UpsAccountEntity upsAccount)
+        private OperationResult ValidateAddress(UpsAccountEntity upsAccount)
         {
-            var addressValidationResults = new List<VoidResult>
+            var addressValidationResults = new List<OperationResult>
             {
                 upsAccount.Address.FullName.IfLongerThan(20, 1, "Contact name"),
                 upsAccount.Company.IfLongerThan(30, 0, "Company"),
@@ -114,22 +114,22 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
 
             if (!upsAccount.CountryCode.Equals("US", StringComparison.OrdinalIgnoreCase))
             {
-                addressValidationResults.Add(VoidResult.FromError("US is the only supported country code."));
+                addressValidationResults.Add(OperationResult.FromError("US is the only supported country code."));
             }
 
             if (addressValidationResults.Any(x => x.Failure))
             {
-                return VoidResult.FromError(string.Join(Environment.NewLine,
+                return OperationResult.FromError(string.Join(Environment.NewLine,
                     addressValidationResults.Where(x => x.Failure).Select(x => x.Message)));
             }
 
-            return VoidResult.FromSuccess();
+            return OperationResult.FromSuccess();
         }
 
         /// <summary>
         /// Makes sure the single existing USPS account has a DalvaVel carrier id
         /// </summary>
-        private async Task<VoidResult> LinkExistingUspsAccount()
+        private async Task<OperationResult> LinkExistingUspsAccount()
         {
             if (uspsAccountRepositoryFactory.Accounts.IsCountEqualTo(1))
             {
@@ -140,21 +140,21 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
                     return await CreateCarrierAccount(uspsAccount).ConfigureAwait(false);
                 }
 
-                return VoidResult.FromSuccess();
+                return OperationResult.FromSuccess();
             }
 
             if (uspsAccountRepositoryFactory.Accounts.IsCountEqualTo(0))
             {
-                return VoidResult.FromError("No USPS account was found.");
+                return OperationResult.FromError("No USPS account was found.");
             }
 
-            return VoidResult.FromError("More than one USPS account was found.");
+            return OperationResult.FromError("More than one USPS account was found.");
         }
 
         /// <summary>
         /// Create DalvaVel carrier id for the USPS account
         /// </summary>
-        private async Task<VoidResult> CreateCarrierAccount(UspsAccountEntity uspsAccount)
+        private async Task<OperationResult> CreateCarrierAccount(UspsAccountEntity uspsAccount)
         {
             Encryptor encryptionHelper = encryptionProvider.CreateDalvaVelEncryptionHelper(uspsAccount.Username);
 
@@ -164,10 +164,10 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
             {
                 uspsAccount.DalvaVelCarrierId = result.Value;
                 uspsAccountRepositoryFactory.Save(uspsAccount);
-                return VoidResult.FromSuccess();
+                return OperationResult.FromSuccess();
             }
 
-            return VoidResult.FromError(result.Message);
+            return OperationResult.FromError(result.Message);
         }
     }
 }

@@ -23,11 +23,11 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Wait for the insurance of the shipment to be set up
         /// </summary>
-        public VoidResult Validate(ShipmentEntity shipment)
+        public OperationResult Validate(ShipmentEntity shipment)
         {
             insuranceSynchronizer.Synchronize(shipment).Wait();
 
-            return VoidResult.Success();
+            return OperationResult.Success();
         }
     }
 }

@@ -24,14 +24,14 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Check the edition restriction for the shipment
         /// </summary>
-        public VoidResult Validate(ShipmentEntity shipment)
+        public OperationResult Validate(ShipmentEntity shipment)
         {
             if (licenseManager.CheckRestriction(EditionFeature.ProcessShipment, shipment) != EditionStatus.None)
             {
-                return VoidResult.Error("Your edition does not allow processing this shipment.");
+                return OperationResult.FromError("Your edition does not allow processing this shipment.");
             }
 
-            return VoidResult.Success();
+            return OperationResult.Success();
         }
     }
 }

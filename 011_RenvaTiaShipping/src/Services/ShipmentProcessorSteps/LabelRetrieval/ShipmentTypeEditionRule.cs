@@ -24,14 +24,14 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Check the edition restriction for the shipment type
         /// </summary>
-        public VoidResult Validate(ShipmentEntity shipment)
+        public OperationResult Validate(ShipmentEntity shipment)
         {
             if (licenseManager.CheckRestriction(EditionFeature.ShipmentType, shipment.ShipmentTypeCode) != EditionStatus.None)
             {
-                return VoidResult.Error("Your edition does not allow shipping with " + EnumHelper.GetDescription(shipment.ShipmentTypeCode) + ".");
+                return OperationResult.FromError("Your edition does not allow shipping with " + EnumHelper.GetDescription(shipment.ShipmentTypeCode) + ".");
             }
 
-            return VoidResult.Success();
+            return OperationResult.Success();
         }
     }
 }

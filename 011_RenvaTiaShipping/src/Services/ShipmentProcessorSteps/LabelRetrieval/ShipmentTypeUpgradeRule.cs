@@ -24,14 +24,14 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Check whether the shipment type requires an upgrade
         /// </summary>
-        public VoidResult Validate(ShipmentEntity shipment)
+        public OperationResult Validate(ShipmentEntity shipment)
         {
             if (licenseManager.CheckRestriction(EditionFeature.ShipmentTypeUpgrade, shipment.ShipmentTypeCode) != EditionStatus.RequiresUpgrade)
             {
-                return VoidResult.Success();
+                return OperationResult.Success();
             }
 
-            return VoidResult.Error("Shipping with " + EnumHelper.GetDescription(shipment.ShipmentTypeCode) + " requires an upgrade.");
+            return OperationResult.FromError("Shipping with " + EnumHelper.GetDescription(shipment.ShipmentTypeCode) + " requires an upgrade.");
         }
     }
 }

@@ -23,19 +23,19 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Check the license of the shipment's store
         /// </summary>
-        public VoidResult Validate(ShipmentEntity shipment)
+        public OperationResult Validate(ShipmentEntity shipment)
         {
             if (shipment.ShipmentTypeCode != ShipmentTypeCode.Amazon)
             {
-                return VoidResult.Success();
+                return OperationResult.Success();
             }
 
             if (!licenseManager.GetLicense(shipment.Order.Store).GetShippingRestriction().IsRestricted())
             {
-                return VoidResult.Success();
+                return OperationResult.Success();
             }
 
-            return VoidResult.Error("The license of this store does not allow shipping with this provider.");
+            return OperationResult.FromError("The license of this store does not allow shipping with this provider.");
         }
     }
 }

@@ -70,7 +70,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Sets the ImageType and LabelToStockType
         /// </summary>
-        private VoidResult SetImageAndStockTypes(IShipmentEntity shipment, ShippingSettingsEntity settings, LabelSpecification labelSpecification)
+        private OperationResult SetImageAndStockTypes(IShipmentEntity shipment, ShippingSettingsEntity settings, LabelSpecification labelSpecification)
         {
             labelSpecification.LabelFormatType = LabelFormatType.COMMON2D;
 
@@ -86,13 +86,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Sets the image type based on thermal labels capabilities
         /// </summary>
-        private VoidResult SetImageType(IShipmentEntity shipment, ShippingSettingsEntity settings, LabelSpecification labelSpecification)
+        private OperationResult SetImageType(IShipmentEntity shipment, ShippingSettingsEntity settings, LabelSpecification labelSpecification)
         {
             if (shipment.RequestedLabelFormat == (int) ThermalLanguage.None)
             {
                 labelSpecification.ImageType = ShippingDocumentImageType.PNG;
                 labelSpecification.LabelStockType = LabelStockType.PAPER_4X6;
-                return VoidResult.Success();
+                return OperationResult.Success();
             }
 
             return SetThermalImageType(shipment, settings, labelSpecification);
@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Sets the thermal image type and stock type
         /// </summary>
-        private VoidResult SetThermalImageType(IShipmentEntity shipment, IShippingSettingsEntity settings, LabelSpecification labelSpecification)
+        private OperationResult SetThermalImageType(IShipmentEntity shipment, IShippingSettingsEntity settings, LabelSpecification labelSpecification)
         {
             return MapThermalLanguageToFedExImageType((ThermalLanguage) shipment.RequestedLabelFormat)
                 .Do(x =>

@@ -86,7 +86,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Create the label specification needed by FedEx
         /// </summary>
-        private VoidResult CreateLabelSpecification(IShipmentEntity shipment, ShippingSettingsEntity settings, LabelSpecification labelSpecification)
+        private OperationResult CreateLabelSpecification(IShipmentEntity shipment, ShippingSettingsEntity settings, LabelSpecification labelSpecification)
         {
             labelSpecification.LabelFormatType = LabelFormatType.FEDEX_FREIGHT_STRAIGHT_BILL_OF_LADING;
 
@@ -97,14 +97,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Create the label specification items for the image and stock type
         /// </summary>
-        private VoidResult CreateImageTypeSpecification(LabelSpecification labelSpecification)
+        private OperationResult CreateImageTypeSpecification(LabelSpecification labelSpecification)
         {
             labelSpecification.ImageType = ShippingDocumentImageType.PDF;
             labelSpecification.ImageTypeSpecified = true;
             labelSpecification.LabelStockType = LabelStockType.PAPER_LETTER;
             labelSpecification.LabelStockTypeSpecified = true;
 
-            return VoidResult.Success();
+            return OperationResult.Success();
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Update the label for masked data considerations
         /// </summary>
-        private static VoidResult UpdateLabelForMaskedData(
+        private static OperationResult UpdateLabelForMaskedData(
             ShippingSettingsEntity setting,
             IShipmentEntity shipment,
             LabelSpecification labelSpecification)

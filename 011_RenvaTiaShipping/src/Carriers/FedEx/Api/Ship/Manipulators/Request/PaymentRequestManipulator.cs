@@ -48,7 +48,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Set the payment type of the request
         /// </summary>
-        private VoidResult SetPaymentType(Payment payment, IFedExShipmentEntity fedExShipment, IFedExAccountEntity account) =>
+        private OperationResult SetPaymentType(Payment payment, IFedExShipmentEntity fedExShipment, IFedExAccountEntity account) =>
             // Translate the payor type
             ToPaymentType((PayorDutiesType) fedExShipment.PayorTransportType)
                 .Do(paymentType =>

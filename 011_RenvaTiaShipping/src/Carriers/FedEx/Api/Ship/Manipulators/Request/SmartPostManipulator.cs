@@ -56,23 +56,23 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Sets the Smart Post hub id.
         /// </summary>
-        private static VoidResult SetSmartPostHubId(IFedExShipmentEntity shipmentEntity, IFedExAccountEntity accountEntity, SmartPostShipmentDetail requestedShipment)
+        private static OperationResult SetSmartPostHubId(IFedExShipmentEntity shipmentEntity, IFedExAccountEntity accountEntity, SmartPostShipmentDetail requestedShipment)
         {
             var hubId = FedExServiceRules.GetSmartPostHubId(shipmentEntity.SmartPostHubID, accountEntity);
 
             if (string.IsNullOrWhiteSpace(hubId))
             {
-                return VoidResult.FromError(new CarrierException("The Smart Post hub id is not set"));
+                return OperationResult.FromError(new CarrierException("The Smart Post hub id is not set"));
             }
 
             requestedShipment.HubId = hubId;
-            return VoidResult.FromSuccess();
+            return OperationResult.FromSuccess();
         }
 
         /// <summary>
         /// Set the Smart Post indicia type
         /// </summary>
-        private static VoidResult SetRequestedShipmentIndiciaType(IFedExShipmentEntity shipment, SmartPostShipmentDetail requestedShipment) =>
+        private static OperationResult SetRequestedShipmentIndiciaType(IFedExShipmentEntity shipment, SmartPostShipmentDetail requestedShipment) =>
             GetSmartPostIndicaTypeFromFedExType((FedExSmartPostIndicia) shipment.SmartPostIndicia)
                 .Do(indicia =>
                 {
@@ -83,7 +83,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Set the Smart Post Ancillary Endorsement
         /// </summary>
-        private static VoidResult SetRequestedShipmentAncillaryEndorsement(IFedExShipmentEntity shipment, SmartPostShipmentDetail requestedShipment) =>
+        private static OperationResult SetRequestedShipmentAncillaryEndorsement(IFedExShipmentEntity shipment, SmartPostShipmentDetail requestedShipment) =>
             GetSmartPostEndorsementFromFedExType((FedExSmartPostEndorsement) shipment.SmartPostEndorsement)
                 .Map(x => x.Do(y => requestedShipment.AncillaryEndorsement = y, () => { }))
                 .Do(x => requestedShipment.AncillaryEndorsementSpecified = x);

@@ -80,7 +80,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Create the recipient customs ID
         /// </summary>
-        private static VoidResult CreateRecipientCustomsId(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail)
+        private static OperationResult CreateRecipientCustomsId(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail)
         {
             if (shipment.FedEx.CustomsRecipientIdentificationType != 0)
             {
@@ -89,7 +89,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
                     .Do(customsId => clearanceDetail.RecipientCustomsId = customsId);
             }
 
-            return VoidResult.Success();
+            return OperationResult.Success();
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Create export detail
         /// </summary>
-        private static VoidResult CreateExportDetail(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail)
+        private static OperationResult CreateExportDetail(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail)
         {
             ExportFilingOption filing = (ExportFilingOption) shipment.FedEx.CustomsExportFilingOption;
             ExportDetail exportDetail = new ExportDetail()
@@ -154,19 +154,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
                     });
             }
 
-            return VoidResult.Success();
+            return OperationResult.Success();
         }
 
         /// <summary>
         /// Create customs options
         /// </summary>
-        private static VoidResult CreateCustomsOptions(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail)
+        private static OperationResult CreateCustomsOptions(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail)
         {
             CustomsOptionsType customsOption = (CustomsOptionsType) shipment.FedEx.CustomsOptionsType;
 
             if (customsOption == CustomsOptionsType.None)
             {
-                return VoidResult.Success();
+                return OperationResult.Success();
             }
 
             return ReadFedExEnum(customsOption)
@@ -265,7 +265,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Setup payment details
         /// </summary>
-        private static VoidResult SetPaymentDetail(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail, IFedExAccountEntity account)
+        private static OperationResult SetPaymentDetail(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail, IFedExAccountEntity account)
         {
             return ReadFedExEnum((PayorDutiesType) shipment.FedEx.PayorDutiesType)
                 .Do(p => SetPaymentDetail(shipment, clearanceDetail, account, p));
@@ -357,7 +357,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Create all commodities
         /// </summary>
-        private static VoidResult AddCommodities(IShipmentEntity shipment, string currency, CustomsClearanceDetail clearanceDetail)
+        private static OperationResult AddCommodities(IShipmentEntity shipment, string currency, CustomsClearanceDetail clearanceDetail)
         {
             return shipment.CustomsItems.Select(i => CreateCommodity(shipment, currency, i)).Sequence()
                 .Do(commodities => clearanceDetail.Commodities = commodities.ToArray());
@@ -418,7 +418,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Create Nafta details for NAFTA shipments
         /// </summary>
-        private static VoidResult AddNaftaDetails(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail)
+        private static OperationResult AddNaftaDetails(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail)
         {
             if (shipment.FedEx.CustomsNaftaEnabled)
             {
@@ -432,7 +432,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
                     .Sequence();
             }
 
-            return VoidResult.Success();
+            return OperationResult.Success();
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Set NetCostMethodCode
         /// </summary>
-        private static VoidResult SetNaftaNetCostMethodCode(IShipmentEntity shipment, NaftaCommodityDetail naftaDetail)
+        private static OperationResult SetNaftaNetCostMethodCode(IShipmentEntity shipment, NaftaCommodityDetail naftaDetail)
         {
             return GetNetCostMethod(shipment)
                 .Do(v =>
@@ -462,7 +462,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Set PreferenceCriterionCode
         /// </summary>
-        private static VoidResult SetNaftaPreferenceCriterionCode(IShipmentEntity shipment, NaftaCommodityDetail naftaDetail)
+        private static OperationResult SetNaftaPreferenceCriterionCode(IShipmentEntity shipment, NaftaCommodityDetail naftaDetail)
         {
             return GetPreferenceCriterion(shipment)
                 .Do(v =>
@@ -475,7 +475,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Set producer determination
         /// </summary>
-        private static VoidResult SetNaftaProducerDeterminationCode(IShipmentEntity shipment, NaftaCommodityDetail naftaDetail)
+        private static OperationResult SetNaftaProducerDeterminationCode(IShipmentEntity shipment, NaftaCommodityDetail naftaDetail)
         {
             return GetProducerDetermination(shipment)
                 .Do(v =>
