@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
     {
         private readonly FedExWebServiceClient webServiceClient;
         private readonly FedExEnvironment environment;
-        private readonly IEnumerable<Func<FedExEnvironment, RateManipulatorBase>> individualRateManipulatorFactories;
+        private readonly IEnumerable<Func<FedExEnvironment, IFedExRateRequestBuilder>> individualRateManipulatorFactories;
         private readonly Func<RateReply, RateResult> resultFromRateCreator;
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
         public RateClient(
             FedExWebServiceClient webServiceClient,
             FedExEnvironment environment,
-            IEnumerable<Func<FedExEnvironment, RateManipulatorBase>> individualRateManipulatorFactories,
+            IEnumerable<Func<FedExEnvironment, IFedExRateRequestBuilder>> individualRateManipulatorFactories,
             Func<RateReply, RateResult> resultFromRateCreator)
         {
             this.resultFromRateCreator = resultFromRateCreator;
@@ -66,9 +66,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
             {
                 RateRequest request = individualRateManipulatorFactories
                     .Select(x => x(environment))
-                    .Where(x => x.AppliesTo(shipment, requestOptions))
+                    .Where(x => x.IsRateRequestRequired(shipment, requestOptions))
                     .Aggregate(new RateRequest(),
-                        (currentRequest, manipulator) => manipulator.ApplyEntities(shipment, currentRequest));
+                        (currentRequest, manipulator) => manipulator.PrepareRateRequest(shipment, currentRequest));
 
                 RateReply response = webServiceClient
                     .CreateRateSubmitter(environment)

@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
     {
         private readonly FedExWebServiceClient webClient;
         private readonly FedExEnvironment environment;
-        private readonly IEnumerable<Func<FedExEnvironment, SearchRequestManipulator>> requestConfigManipulators;
+        private readonly IEnumerable<Func<FedExEnvironment, IGlobalShipAddressRequestBuilder>> requestConfigManipulators;
         readonly Func<SearchLocationsReply, ILocationSearchResponse> handleResultFunc;
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
         /// </summary>
         public LocationSearchRequest(FedExWebServiceClient webClient,
             FedExEnvironment environment,
-            IEnumerable<Func<FedExEnvironment, SearchRequestManipulator>> requestConfigManipulators,
+            IEnumerable<Func<FedExEnvironment, IGlobalShipAddressRequestBuilder>> requestConfigManipulators,
             Func<SearchLocationsReply, ILocationSearchResponse> handleResultFunc)
         {
             this.webClient = webClient;
@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
             SearchLocationsRequest request = new SearchLocationsRequest();
             return requestConfigManipulators
                 .Select(x => x(environment))
-                .AggregateResult(request, (current, manipulator) => manipulator.Manipulate(shipmentEntity, current))
+                .AggregateResult(request, (current, manipulator) => manipulator.PrepareSearchRequest(shipmentEntity, current))
                 .Bind(r => webClient.GetBestLocations((ShippingApiBase) environment).Send(r))
                 .Map(handleResultFunc);
         }

@@ -7,12 +7,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
     /// <summary>
     /// Configures the search address for FedEx GetGlobalShipAddress call
     /// </summary>
-    public class AddressManipulator : SearchRequestManipulator
+    public class AddressManipulator : IGlobalShipAddressRequestBuilder
     {
         /// <summary>
         /// Configures the search address for FedEx GetGlobalShipAddress call
         /// </summary>
-        public Result2<SearchLocationsRequest> ApplyAddress(IShipmentEntity shipment, SearchLocationsRequest request)
+        public Result2<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment, SearchLocationsRequest request)
         {
             request.Address = new Address
             {

@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
     /// <summary>
     /// Configures the ClientDetail for FedEx GetGlobalShipAddress call
     /// </summary>
-    public class ClientDetailManipulator : SearchRequestManipulator
+    public class ClientDetailManipulator : IGlobalShipAddressRequestBuilder
     {
         private readonly FedExEnvironment environment;
 
@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
         /// <summary>
         /// Configures the ClientDetail for FedEx GetGlobalShipAddress call
         /// </summary>
-        public Result2<SearchLocationsRequest> ApplyClientDetail(IShipmentEntity shipment, SearchLocationsRequest request)
+        public Result2<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment, SearchLocationsRequest request)
         {
             IFedExAccountEntity account = ((CarrierAccountLookup<IFedExAccountEntity>) environment).GetAccount(shipment);
 

@@ -8,12 +8,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
     /// <summary>
     /// Configures the constraints for FedEx GetGlobalShipAddress call
     /// </summary>
-    public class ConstraintsManipulator : SearchRequestManipulator
+    public class ConstraintsManipulator : IGlobalShipAddressRequestBuilder
     {
         /// <summary>
         /// Configures the constraints for FedEx GetGlobalShipAddress call
         /// </summary>
-        public Result2<SearchLocationsRequest> ApplyConstraints(IShipmentEntity shipment, SearchLocationsRequest request)
+        public Result2<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment, SearchLocationsRequest request)
         {
             SupportedRedirectToHoldServiceType redirectToHoldServiceType = GetRedirectToHoldService(shipment.FedEx.Service);
 

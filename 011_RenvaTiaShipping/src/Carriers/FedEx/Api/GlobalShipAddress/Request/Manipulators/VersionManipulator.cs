@@ -8,12 +8,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
     /// <summary>
     /// Configures the version id for FedEx GetGlobalShipAddress call
     /// </summary>
-    public class VersionManipulator : SearchRequestManipulator
+    public class VersionManipulator : IGlobalShipAddressRequestBuilder
     {
         /// <summary>
         /// Configures the version id for FedEx GetGlobalShipAddress call
         /// </summary>
-        public Result2<SearchLocationsRequest> ApplyVersion(IShipmentEntity shipment, SearchLocationsRequest request)
+        public Result2<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment, SearchLocationsRequest request)
         {
             request.Version = new VersionId
             {

@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
     /// <summary>
     /// Configures the web authentication for FedEx GetGlobalShipAddress call
     /// </summary>
-    public class WebAuthenticationManipulator : SearchRequestManipulator
+    public class WebAuthenticationManipulator : IGlobalShipAddressRequestBuilder
     {
         private readonly FedExEnvironment environment;
 
@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
         /// <summary>
         /// Configures the web authentication for FedEx GetGlobalShipAddress call
         /// </summary>
-        public Result2<SearchLocationsRequest> ApplyWebAuthentication(IShipmentEntity shipment, SearchLocationsRequest request)
+        public Result2<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment, SearchLocationsRequest request)
         {
             FedExCredentials apiCredentials = new FedExCredentials((ShippingApiBase) environment);
 

@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Manipulator to apply authentication
     /// </summary>
-    public class AuthenticationRateManipulator : RateManipulatorBase
+    public class AuthenticationRateManipulator : IFedExRateRequestBuilder
     {
         readonly FedExCredentials environment;
 
@@ -23,12 +23,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Does this manipulator apply to the shipment and options
         /// </summary>
-        public bool AppliesTo(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
 
         /// <summary>
         /// Run the manipulator
         /// </summary>
-        public RateRequest Manipulate(IShipmentEntity shipment, RateRequest rateRequest)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest rateRequest)
         {
             if (rateRequest == null)
             {

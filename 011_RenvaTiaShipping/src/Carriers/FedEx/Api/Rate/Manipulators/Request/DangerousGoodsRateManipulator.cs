@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Add dangerous goods information to the rate request
     /// </summary>
-    public class DangerousGoodsRateManipulator : RateManipulatorBase
+    public class DangerousGoodsRateManipulator : IFedExRateRequestBuilder
     {
         readonly IDictionary<FedExBatteryMaterialType, BatteryMaterialType> batteryMaterialTypeMap = new Dictionary<FedExBatteryMaterialType, BatteryMaterialType>
         {
@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Should the request be manipulated?
         /// </summary>
-        public bool IsDangerousGoodsRequested(IShipmentEntity shipment, FedExRateRequestOptions options)
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options)
         {
             return !options.HasFlag(FedExRateRequestOptions.Insurance) &&
                    shipment.FedEx.Packages.ElementAt(0).DangerousGoodsEnabled;
@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Perform the manipulation
         /// </summary>
-        public RateRequest ApplyDangerousGoods(IShipmentEntity shipment, RateRequest request)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest request)
         {
             EnsureRequestStructure(request);
 

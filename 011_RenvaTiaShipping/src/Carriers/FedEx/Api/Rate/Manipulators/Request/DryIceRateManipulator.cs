@@ -12,19 +12,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     ///     Populates dry ice in the given shipment on the RateRequest.
     /// </summary>
-    public class DryIceRateManipulator : RateManipulatorBase
+    public class DryIceRateManipulator : IFedExRateRequestBuilder
     {
         /// <summary>
         /// Gets a value indicating whether this manipulator should be applied to this shipment / service type combination
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) =>
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) =>
             !options.HasFlag(FedExRateRequestOptions.ExcludeDryIce) &&
             shipment.FedEx.Packages.ElementAt(0).DryIceWeight > 0;
 
         /// <summary>
         /// Apply the manipulator the the given RateRequest
         /// </summary>
-        public RateRequest Apply(IShipmentEntity shipment, RateRequest request)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest request)
         {
             ValidateRequest(shipment.FedEx);
 

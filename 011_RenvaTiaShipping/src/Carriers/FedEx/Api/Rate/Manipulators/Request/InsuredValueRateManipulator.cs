@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Sets the total insured value of the request to the declared value of the packages
     /// </summary>
-    public class InsuredValueRateManipulator : RateManipulatorBase
+    public class InsuredValueRateManipulator : IFedExRateRequestBuilder
     {
         readonly FedExEnvironment settingsRepository;
 
@@ -24,12 +24,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Does this manipulator apply to the shipment and options
         /// </summary>
-        public bool AppliesTo(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
 
         /// <summary>
         /// Run the manipulator
         /// </summary>
-        public RateRequest Manipulate(IShipmentEntity shipment, RateRequest rateRequest)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest rateRequest)
         {
             EnsureWebServiceObjectsAreInitialized(rateRequest);
 

@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Convert the packaging type found in the shipment to a format FedEx is expecting when executing a request
     /// </summary>
-    public class PackagingTypeManipulator : RateManipulatorBase
+    public class PackagingTypeManipulator : IFedExRateRequestBuilder
     {
         // Dictionary used to determine the packaging type to use for the request
         private static Lazy<Dictionary<FedExEnum.FedExPackagingType, FedExApi.PackagingType>> packagingTypeLookup =
@@ -34,12 +34,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Check to see if this manipulator is capable of manipulating the request
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
 
         /// <summary>
         /// Manipulate the passed in request
         /// </summary>
-        public FedExApi.RateRequest Apply(IShipmentEntity shipment, FedExApi.RateRequest request)
+        public FedExApi.RateRequest PrepareRateRequest(IShipmentEntity shipment, FedExApi.RateRequest request)
         {
             EnsureRequestedShipment(request);
 

@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Convert the request typ to a format FedEx is expecting when executing a request
     /// </summary>
-    public class RateRequestTypeManipulator : RateManipulatorBase
+    public class RateRequestTypeManipulator : IFedExRateRequestBuilder
     {
         private readonly FedExEnvironment fedExSettings;
 
@@ -21,12 +21,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Check to see if this manipulator is capable of manipulating the request.
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
 
         /// <summary>
         /// Manipulate the passed in request.
         /// </summary>
-        public FedExApi.RateRequest Apply(IShipmentEntity shipment, FedExApi.RateRequest request)
+        public FedExApi.RateRequest PrepareRateRequest(IShipmentEntity shipment, FedExApi.RateRequest request)
         {
             EnsureRequestedShipment(request);
 

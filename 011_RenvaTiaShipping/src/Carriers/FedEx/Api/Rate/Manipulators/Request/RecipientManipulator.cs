@@ -8,17 +8,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Converts receipient
     /// </summary>
-    public class RecipientManipulator : RateManipulatorBase
+    public class RecipientManipulator : IFedExRateRequestBuilder
     {
         /// <summary>
         /// Check to see if this manipulator is capable of manipulating the request.
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
 
         /// <summary>
         /// Manipulate the passed in request.
         /// </summary>
-        public FedExApi.RateRequest Apply(IShipmentEntity shipment, FedExApi.RateRequest request)
+        public FedExApi.RateRequest PrepareRateRequest(IShipmentEntity shipment, FedExApi.RateRequest request)
         {
             EnsureRequestedShipment(request);
 

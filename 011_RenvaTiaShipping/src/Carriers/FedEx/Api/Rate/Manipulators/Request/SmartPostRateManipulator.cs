@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Applies SmartPost settings to the rate request
     /// </summary>
-    public class SmartPostRateManipulator : RateManipulatorBase
+    public class SmartPostRateManipulator : IFedExRateRequestBuilder
     {
         readonly FedExEnvironment settingsRepository;
 
@@ -27,13 +27,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Does this manipulator apply to the shipment and options
         /// </summary>
-        public bool AppliesTo(IShipmentEntity shipment, FedExRateRequestOptions options) =>
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) =>
             options.HasFlag(FedExRateRequestOptions.SmartPost) && FedExServiceRules.IsSmartPostEnabled(shipment);
 
         /// <summary>
         /// Run the manipulator
         /// </summary>
-        public RateRequest Manipulate(IShipmentEntity shipment, RateRequest rateRequest)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest rateRequest)
         {
             EnsureWebServiceObjectsAreInitialized(rateRequest);
 

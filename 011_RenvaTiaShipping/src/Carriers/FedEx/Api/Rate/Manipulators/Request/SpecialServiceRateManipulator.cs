@@ -9,18 +9,18 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Returns Clearnace rate manipulator
     /// </summary>
-    public class SpecialServiceRateManipulator : RateManipulatorBase
+    public class SpecialServiceRateManipulator : IFedExRateRequestBuilder
     {
         /// <summary>
         /// Gets a value indicating whether this manipulator should be applied to this shipment / service type combination
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) =>
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) =>
             options.HasFlag(FedExRateRequestOptions.IncludeReturnsClearance);
 
         /// <summary>
         /// Apply the manipulator the the given RateRequest
         /// </summary>
-        public RateRequest Apply(IShipmentEntity shipment, RateRequest request)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest request)
         {
             SetSpecialServices(request);
 

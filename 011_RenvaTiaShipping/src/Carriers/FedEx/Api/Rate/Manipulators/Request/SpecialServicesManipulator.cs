@@ -11,7 +11,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Converts special services
     /// </summary>
-    public class SpecialServicesManipulator : RateManipulatorBase
+    public class SpecialServicesManipulator : IFedExRateRequestBuilder
     {
         private readonly TimeProviderBase dateTimeProvider;
 
@@ -23,12 +23,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Check to see if this manipulator is capable of manipulating the request.
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
 
         /// <summary>
         /// Manipulate the passed in request.
         /// </summary>
-        public FedExApi.RateRequest Apply(IShipmentEntity shipment, FedExApi.RateRequest request)
+        public FedExApi.RateRequest PrepareRateRequest(IShipmentEntity shipment, FedExApi.RateRequest request)
         {
             EnsureSpecialServiceTypes(request);
 

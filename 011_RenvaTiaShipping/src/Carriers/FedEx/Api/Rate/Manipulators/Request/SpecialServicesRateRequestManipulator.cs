@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Rate request manipulator for package special services
     /// </summary>
-    public class SpecialServicesRateRequestManipulator : RateManipulatorBase
+    public class SpecialServicesRateRequestManipulator : IFedExRateRequestBuilder
     {
         private readonly FedExEnvironment settingsRepository;
 
@@ -24,13 +24,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Is this active?
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) =>
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) =>
             !options.HasFlag(FedExRateRequestOptions.SkipAccount);
 
         /// <summary>
         /// Manipulate the rate request
         /// </summary>
-        public RateRequest ApplyToRequest(IShipmentEntity shipment, RateRequest request)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest request)
         {
             AddRequestedPackages(request);
 

@@ -11,7 +11,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Rate request manipulator for the standard package details
     /// </summary>
-    public class StandardRateRequestManipulator : RateManipulatorBase
+    public class StandardRateRequestManipulator : IFedExRateRequestBuilder
     {
         private readonly FedExEnvironment settingsRepository;
 
@@ -23,13 +23,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Is the manipulator active?
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) =>
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) =>
             !options.HasFlag(FedExRateRequestOptions.SkipAccount);
 
         /// <summary>
         /// Configure the rate request
         /// </summary>
-        public RateRequest ApplyToRequest(IShipmentEntity shipment, RateRequest request)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest request)
         {
             AddRequestedPackages(request);
 

@@ -7,17 +7,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Sets the version of the rate request
     /// </summary>
-    public class VersionRateManipulator : RateManipulatorBase
+    public class VersionRateManipulator : IFedExRateRequestBuilder
     {
         /// <summary>
         /// Does this manipulator apply to the shipment and options
         /// </summary>
-        public bool AppliesTo(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
 
         /// <summary>
         /// Run the manipulator
         /// </summary>
-        public RateRequest Manipulate(IShipmentEntity shipment, RateRequest rateRequest)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest rateRequest)
         {
             EnsureRequestIsNotNull(rateRequest);
 

@@ -7,12 +7,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Manipulator to set the total weight
     /// </summary>
-    public class WeightRateManipulator : RateManipulatorBase
+    public class WeightRateManipulator : IFedExRateRequestBuilder
     {
         /// <summary>
         /// Does this manipulator apply to the shipment and options
         /// </summary>
-        public bool AppliesTo(IShipmentEntity shipment, FedExRateRequestOptions options)
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options)
         {
             return true;
         }
@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// <summary>
         /// Run the manipulator
         /// </summary>
-        public RateRequest Manipulate(IShipmentEntity shipment, RateRequest rateRequest)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest rateRequest)
         {
             EnsureWebServiceObjectsAreInitialized(rateRequest);
 

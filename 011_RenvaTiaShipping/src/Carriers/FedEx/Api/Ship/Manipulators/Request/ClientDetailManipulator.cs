@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Adds the client detail to the request
     /// </summary>
-    public class ClientDetailManipulator : RequestManipulatorBase
+    public class ClientDetailManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExEnvironment settingsRepository;
 
@@ -24,12 +24,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Determines if a shipment is eligible to be manipulated
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, int sequenceNumber) => true;
+        public bool CanProcessPackage(IShipmentEntity shipment, int sequenceNumber) => true;
 
         /// <summary>
         /// Performs the manipulation
         /// </summary>
-        public Result2<ProcessShipmentRequest> BuildRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
         {
             IFedExAccountEntity account = settingsRepository.GetAccount(shipment);
             request.ClientDetail = FedExAddressHelper.CreateClientDetail(account);

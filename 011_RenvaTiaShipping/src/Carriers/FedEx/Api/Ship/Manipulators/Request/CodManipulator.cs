@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Manipulator for setting the COD in the ship request
     /// </summary>
-    public class CodManipulator : RequestManipulatorBase
+    public class CodManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExEnvironment settings;
 
@@ -34,13 +34,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Do we use this manipulator for manipulating the given request?
         /// </summary>
-        public bool IsRequired(IShipmentEntity shipment, int packageIndex) =>
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex) =>
             shipment.FedEx.CodEnabled;
 
         /// <summary>
         /// Execute the request manipulator
         /// </summary>
-        public Result2<ProcessShipmentRequest> ApplyToRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
         {
             EnsureRequestedShipmentExists(request);
 

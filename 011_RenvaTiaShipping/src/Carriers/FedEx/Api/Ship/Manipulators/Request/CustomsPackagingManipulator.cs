@@ -12,18 +12,18 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
 	/// <summary>
 	/// Adds the physical packaging type to the request
 	/// </summary>
-	public class CustomsPackagingManipulator : RequestManipulatorBase
+	public class CustomsPackagingManipulator : IFedExShipmentRequestBuilder
 	{
 		/// <summary>
 		/// Indicates whether the manipulator applies to the current entity and manipulation context.
 		/// </summary>
-		public bool ShouldApplyCustomsPackaging(IShipmentEntity shipment, int context) =>
+		public bool CanProcessPackage(IShipmentEntity shipment, int context) =>
 			ShipmentCountryResolver.GetShipCountryCode(shipment) == "";
 
 		/// <summary>
 		/// Applies request changes or creates a new carrier request based on those change.
 		/// </summary>
-		public Result2<ProcessShipmentRequest> ApplyCustomsPackaging(IShipmentEntity shipment,  ProcessShipmentRequest request, int context)
+		public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment,  ProcessShipmentRequest request, int context)
 		{
 			RequestedPackageLineItem packageLineItem = request.RequestedShipment.RequestedPackageLineItems[0];
 

@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// Request manipulator that is responsible for manipulating the process shipment request
     /// to be specific to freight shipments.
     /// </summary>
-    public class FreightManipulator : RequestManipulatorBase
+    public class FreightManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExEnvironment environment;
 
@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         /// <param name="shipment">The shipment.</param>
         /// <returns>A boolean value, true if manipulation is required, otherwise false.</returns>
-        public bool IsApplicable(IShipmentEntity shipment, int sequenceNumber)
+        public bool CanProcessPackage(IShipmentEntity shipment, int sequenceNumber)
         {
             return FedExServiceRules.IsFedExFreightService((FedExServiceType) shipment.FedEx.Service);
         }
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <param name="shipment">The shipment.</param>
         /// <param name="request">The original request.</param>
         /// <returns>The manipulated version of the request or a new request.</returns>
-        public Result2<ProcessShipmentRequest> Manipulate(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
         {
             EnsureRequestIsInitialized(request);
             AddFreightShipmentSpecifics(request.RequestedShipment, shipment.FedEx);

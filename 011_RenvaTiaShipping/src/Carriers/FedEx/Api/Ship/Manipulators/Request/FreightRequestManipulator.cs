@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Builds up a ProcessShipmentRequest using data from a freight shipment
     /// </summary>
-    public class FreightRequestManipulator : RequestManipulatorBase
+    public class FreightRequestManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExEnvironment settingsRepository;
 
@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Apply RenvaTia formatted data onto a ProcessShipmentRequest
         /// </summary>
-        public Result2<ProcessShipmentRequest> CreateFreightRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int uspsAccountId)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int uspsAccountId)
         {
             IFedExAccountEntity account = ((CarrierAccountLookup<IFedExAccountEntity>) settingsRepository).GetAccount(shipment);
 
@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Whether the shipment uses a freight service
         /// </summary>
-        public bool IsFreightEligible(IShipmentEntity shipment, int uspsAccountId)
+        public bool CanProcessPackage(IShipmentEntity shipment, int uspsAccountId)
         {
             return FedExServiceRules.IsFreightService(shipment.FedEx.Service);
         }

@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// Request manipulator that is responsible for manipulating the process shipment request
     /// to handle hold at location logic.
     ///  </summary>
-    public class HoldAtLocationManipulator : RequestManipulatorBase
+    public class HoldAtLocationManipulator : IFedExShipmentRequestBuilder
     {
         /// <summary>
         /// Checks if this manipulator is reqired for the given shipment.
@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <param name="shipment">The shipment.</param>
         /// <param name="sequenceNumber">Index for packages</param>
         /// <returns>A boolean value, true if manipulation is required, otherwise false.</returns>
-        public bool IsApplicable(IShipmentEntity shipment, int sequenceNumber) =>
+        public bool CanProcessPackage(IShipmentEntity shipment, int sequenceNumber) =>
             shipment.FedEx.FedExHoldAtLocationEnabled;
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         /// <param name="request">The original request.</param>
         /// <returns>The manipulated version of the request or a new request.</returns>
-        public Result2<ProcessShipmentRequest> Manipulate(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
         {
             EnsureRequestIsInitialized(request);
 

@@ -13,12 +13,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Manipulator for the home delivery request
     /// </summary>
-    public class HomeDeliveryRequestManipulator : RequestManipulatorBase
+    public class HomeDeliveryRequestManipulator : IFedExShipmentRequestBuilder
     {
         /// <summary>
         /// Determines if the shipment is home delivery
         /// </summary>
-        public bool AppliesTo(IShipmentEntity shipment, int packageCount)
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageCount)
         {
             return shipment.FedEx.Service == (int) FedExServiceType.GroundHomeDelivery &&
                    shipment.FedEx.HomeDeliveryType != (int) HomeDeliveryKind.None;
@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Maniupulate the request to include home delivery
         /// </summary>
-        public Result2<ProcessShipmentRequest> ApplyManipulation(IShipmentEntity shipment, ProcessShipmentRequest request, int packageCount)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageCount)
         {
             InitializeRequest(request);
             RequireHomeDeliveryTypeSpecified(request);

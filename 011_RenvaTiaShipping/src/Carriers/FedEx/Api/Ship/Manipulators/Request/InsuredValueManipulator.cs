@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Insured value manipulator for shipments with a declared value
     /// </summary>
-    public class InsuredValueManipulator : RequestManipulatorBase
+    public class InsuredValueManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExEnvironment settings;
 
@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Is applicable?
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, int carrierSpecificProcessingIndex)
+        public bool CanProcessPackage(IShipmentEntity shipment, int carrierSpecificProcessingIndex)
         {
             if (shipment.FedEx.Service == (int) FedExServiceType.SmartPost)
             {
@@ -40,13 +40,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Manipulate the request
         /// </summary>
-        public Result2<ProcessShipmentRequest> Manipulate(IShipmentEntity shipment, ProcessShipmentRequest request, int carrierSpecificProcessingIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int carrierSpecificProcessingIndex)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
             Selteza.Shared.ArgumentChecker.EnsureNotNull(request, nameof(request));
 
             // If there's no declared value then we don't want to do anything that will change data.
-            if (!IsApplicable(shipment, carrierSpecificProcessingIndex))
+            if (!CanProcessPackage(shipment, carrierSpecificProcessingIndex))
             {
                 return Result2<ProcessShipmentRequest>.FromSuccess(request);
             }

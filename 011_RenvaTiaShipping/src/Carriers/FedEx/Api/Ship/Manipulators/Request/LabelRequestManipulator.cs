@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Sets the label specification on the request
     /// </summary>
-    public class LabelRequestManipulator : RequestManipulatorBase
+    public class LabelRequestManipulator : IFedExShipmentRequestBuilder
     {
         readonly FedExEnvironment environment;
 
@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Should the LabelSpecification be included in the given request
         /// </summary>
-        public bool ShouldApply(IShipmentEntity shipment, int packageIndex)
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex)
         {
             return !FedExServiceRules.IsFreightLtlService(shipment.FedEx.Service);
         }
@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Create the LabelSpecification for the given request
         /// </summary>
-        public Result2<ProcessShipmentRequest> BuildRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
         {
             ValidateRequestShipment(request);
 

@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Manipulator for the label specification of the request
     /// </summary>
-    public partial class LabelSpecificationManipulator : RequestManipulatorBase
+    public partial class LabelSpecificationManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExEnvironment settingsRepository;
 
@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Does the manipulator apply to the given context
         /// </summary>
-        public bool AppliesTo(IShipmentEntity shipment, int packageCount)
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageCount)
         {
             return FedExServiceRules.IsSmartPostEnabled(shipment.FedEx.Service);
         }
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Manipulate the request
         /// </summary>
-        public Result2<ProcessShipmentRequest> ApplyManipulation(IShipmentEntity shipment, ProcessShipmentRequest request, int packageCount)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageCount)
         {
             RequireRequestedShipment(request);
 

@@ -9,12 +9,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// For packages after the first, sets master tracking id from entity
     /// </summary>
-    public class MasterTrackingManipulator : RequestManipulatorBase
+    public class MasterTrackingManipulator : IFedExShipmentRequestBuilder
     {
         /// <summary>
         /// Should the MasterTrackingId be included in the given request
         /// </summary>
-        public bool ShouldApply(IShipmentEntity shipment, int packageIndex)
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex)
         {
             return packageIndex > 0;
         }
@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Create the MasterTrackingId for the given request
         /// </summary>
-        public Result2<ProcessShipmentRequest> BuildRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
         {
             ExpressionExtensions.Ensure(request, x => x.RequestedShipment).MasterTrackingId = new TrackingId
             {

@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Adds the Payment Type to the request
     /// </summary>
-    public class PaymentRequestManipulator : RequestManipulatorBase
+    public class PaymentRequestManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExEnvironment settingsRepository;
 
@@ -28,12 +28,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Determines if a shipment is eligible to be manipulated
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, int sequenceNumber) => true;
+        public bool CanProcessPackage(IShipmentEntity shipment, int sequenceNumber) => true;
 
         /// <summary>
         /// Performs the manipulation
         /// </summary>
-        public Result2<ProcessShipmentRequest> BuildRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
         {
             ProcessShipmentRequest_RequestedShipment_ShippingChargesPayment(request, shipment);
 

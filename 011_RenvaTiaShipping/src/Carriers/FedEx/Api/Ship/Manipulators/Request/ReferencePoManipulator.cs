@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Manipulator for handling reference PO automation
     /// </summary>
-    public class ReferencePoManipulator : RequestManipulatorBase
+    public class ReferencePoManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExShippingApi requestFactory;
         private readonly FedExEnvironment settings;
@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Do we use this manipulator for manipulating the given request?
         /// </summary>
-        public bool IsRequired(IShipmentEntity shipment, int packageIndex)
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex)
         {
             return settings.IsMultiPiece() && !string.IsNullOrEmpty(shipment.FedEx.ReferencePO);
         }
@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Execute the request manipulator
         /// </summary>
-        public Result2<ProcessShipmentRequest> ApplyToRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
         {
             EnsureTransactionDetailExists(request);
 

@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Request manipulator for SmartPost
     /// </summary>
-    public class SmartPostManipulator : RequestManipulatorBase
+    public class SmartPostManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExEnvironment settings;
 
@@ -28,13 +28,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Is applicable?
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, int carrierSpecificProcessingIndex) =>
+        public bool CanProcessPackage(IShipmentEntity shipment, int carrierSpecificProcessingIndex) =>
             shipment.FedEx.Service == (int) FedExServiceType.SmartPost;
 
         /// <summary>
         /// Fill in the data
         /// </summary>
-        public Result2<ProcessShipmentRequest> Manipulate(IShipmentEntity shipment, ProcessShipmentRequest request, int carrierSpecificProcessingIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int carrierSpecificProcessingIndex)
         {
             IFedExShipmentEntity shipmentEntity = shipment.FedEx;
             IFedExAccountEntity accountEntity = ((CarrierAccountLookup<IFedExAccountEntity>) settings).GetAccount(shipment);

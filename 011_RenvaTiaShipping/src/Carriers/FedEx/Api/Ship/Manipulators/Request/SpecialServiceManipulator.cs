@@ -12,18 +12,18 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Adds the One Rate special service for One Rate services
     /// </summary>
-    public class SpecialServiceManipulator : RequestManipulatorBase
+    public class SpecialServiceManipulator : IFedExShipmentRequestBuilder
     {
         /// <summary>
         /// Do we need to process this shipment/package?
         /// </summary>
-        public bool ShouldApply(IShipmentEntity shipment, int packageIndex) =>
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex) =>
             FedExServiceRules.GetOneRateServices().Contains((FedExServiceType) shipment.FedEx.Service);
 
         /// <summary>
         /// Adds the One Rate special service type to the requested shipment
         /// </summary>
-        public Result2<ProcessShipmentRequest> BuildRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
         {
             RequestedShipment requestedShipment = ExpressionExtensions.Ensure(request, x => x.RequestedShipment);
             ShipmentSpecialServicesRequested specialServices = ExpressionExtensions.Ensure(requestedShipment, x => x.SpecialServicesRequested);

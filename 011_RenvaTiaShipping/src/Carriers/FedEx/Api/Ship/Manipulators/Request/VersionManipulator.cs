@@ -10,17 +10,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Adds the ProcessShipmentRequest version to the request
     /// </summary>
-    public class VersionManipulator : RequestManipulatorBase
+    public class VersionManipulator : IFedExShipmentRequestBuilder
     {
         /// <summary>
         /// Determines if a shipment is eligible to be manipulated
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, int sequenceNumber) => true;
+        public bool CanProcessPackage(IShipmentEntity shipment, int sequenceNumber) => true;
 
         /// <summary>
         /// Performs the manipulation
         /// </summary>
-        public Result2<ProcessShipmentRequest> BuildRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
         {
             request.Version = new VersionId
             {

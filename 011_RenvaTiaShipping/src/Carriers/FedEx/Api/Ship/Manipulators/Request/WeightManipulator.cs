@@ -9,19 +9,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Request manipulator for the total weight node
     /// </summary>
-    public class WeightManipulator : RequestManipulatorBase
+    public class WeightManipulator : IFedExShipmentRequestBuilder
     {
         private const int KilogramsWeightUnitType = 2;
 
         /// <summary>
         /// Is applicable?
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, int carrierSpecificProcessingIndex) => true;
+        public bool CanProcessPackage(IShipmentEntity shipment, int carrierSpecificProcessingIndex) => true;
 
         /// <summary>
         /// Fill in the data
         /// </summary>
-        public Result2<ProcessShipmentRequest> Manipulate (IShipmentEntity shipment, ProcessShipmentRequest request, int carrierSpecificProcessingIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest (IShipmentEntity shipment, ProcessShipmentRequest request, int carrierSpecificProcessingIndex)
         {
             // Ensure we have a requested shipment
             EnsureRequestedShipmentExists(request);

@@ -9,12 +9,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request.Interna
     /// <summary>
     /// Applies Broker settings to the RateRequest
     /// </summary>
-    public class BrokerRateManipulator : RateManipulatorBase
+    public class BrokerRateManipulator : IFedExRateRequestBuilder
     {
         /// <summary>
         /// Does this manipulator apply to the shipment and options
         /// </summary>
-        public bool AppliesTo(IShipmentEntity shipment, FedExRateRequestOptions options)
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options)
         {
             return shipment.FedEx.BrokerEnabled;
         }
@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request.Interna
         /// <summary>
         /// Run the manipulator
         /// </summary>
-        public RateRequest Manipulate(IShipmentEntity shipment, RateRequest rateRequest)
+        public RateRequest PrepareRateRequest(IShipmentEntity shipment, RateRequest rateRequest)
         {
             EnsureWebServiceObjectsAreInitialized(rateRequest);
 

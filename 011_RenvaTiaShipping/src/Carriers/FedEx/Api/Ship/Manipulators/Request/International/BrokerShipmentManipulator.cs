@@ -12,22 +12,22 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
 	/// <summary>
 	/// Manipulator that adds the brokers information to the request if the shipment is enabled for a broker
 	/// </summary>
-	public class BrokerShipmentManipulator : RequestManipulatorBase
+	public class BrokerShipmentManipulator : IFedExShipmentRequestBuilder
 	{
 		/// <summary>
 		/// Determines if the shipment is enabled for a broker
 		/// </summary>
-		public bool IsBrokerEnabled(IShipmentEntity shipment, int context) =>
+		public bool CanProcessPackage(IShipmentEntity shipment, int context) =>
 			shipment.FedEx.BrokerEnabled;
 
 		/// <summary>
 		/// Adds in the broker infomration as required.
 		/// </summary>
-		public Result2<ProcessShipmentRequest> ApplyBrokerDetails(IShipmentEntity shipment, ProcessShipmentRequest request, int context)
+		public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int context)
 		{
 			AddPackagingInstructionValueRequiredForElectronicTrade(shipment, request);
 
-			if (IsBrokerEnabled(shipment, context))
+			if (CanProcessPackage(shipment, context))
 			{
 				var specialServices = GetSpecialServiceTypes(request);
 

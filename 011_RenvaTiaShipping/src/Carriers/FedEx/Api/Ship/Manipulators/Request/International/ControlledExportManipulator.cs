@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
     /// <summary>
     /// A Manipulator for handling controlled export licenses
     /// </summary>
-    public class ControlledExportManipulator : RequestManipulatorBase
+    public class ControlledExportManipulator : IFedExShipmentRequestBuilder
     {
         /// <summary>
         /// Applies the controlled export license type if that field is filled in.
@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <param name="entity">ShipmentEntity to retrieve data from.</param>
         /// <param name="request">FedExEnvelope to place requests and retrieve data into.</param>
         /// <param name="packageIndex">Not used but required to match the modifier signature</param>
-        public Result2<ProcessShipmentRequest> ApplyControlledExport(IShipmentEntity entity, ProcessShipmentRequest request, int packageIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity entity, ProcessShipmentRequest request, int packageIndex)
         {
             AddControlledExportDetailsType(request);
 
@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// </summary>
         /// <param name="shipment">Shipment data to determine decision by.</param>
         /// <param name="packageIndex">index of the current package (shipment) for which to create a request. Required to match the modifier signature.</param>
-        public bool IsControlledExportRequired(IShipmentEntity shipment, int packageIndex) =>
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex) =>
             shipment.FedEx.IntlExportDetailType != (int) FedExIntlExportDetailType.NotApplicable;
 
         /// <summary>

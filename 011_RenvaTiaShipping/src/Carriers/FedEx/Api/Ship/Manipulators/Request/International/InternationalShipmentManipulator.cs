@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
     /// <summary>
     /// Modifies the FedEx shipment request for international shipments
     /// </summary>
-    public class InternationalShipmentManipulator : RequestManipulatorBase
+    public class InternationalShipmentManipulator : IFedExShipmentRequestBuilder
     {
         private const string ExportDeclarationCountryCode = "XX";
 
@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Determines whether customs information is required for the shipment.
         /// </summary>
-        public bool RequiresCustoms(IShipmentEntity shipment, int packageIndex)
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex)
         {
             return localeFactory.IsCustomsRequired(shipment);
         }
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <summary>
         /// Specifies international options to the request shipment
         /// </summary>
-        public Result2<ProcessShipmentRequest> BuildInternationalRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
         {
             ValidateRequest(shipment, request);
 

@@ -12,14 +12,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
     /// <summary>
     /// A Manipulator for handling international traffic in arms regulations
     /// </summary>
-    public class TrafficInArmsManipulator : RequestManipulatorBase
+    public class TrafficInArmsManipulator : IFedExShipmentRequestBuilder
     {
         /// <summary>
         /// Gets a value indicating whether international traffic in arms details should be added.
         /// </summary>
         /// <param name="shipment">Shipment data to determine decision by.</param>
         /// <param name="packageIndex">index of the current package (shipment) for which to create a request. Required to match the modifier signature.</param>
-        public bool HasTrafficInArmsRequest(IShipmentEntity shipment, int packageIndex) =>
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex) =>
             shipment.FedEx.InternationalTrafficInArmsService == true ||
             !string.IsNullOrEmpty(shipment.FedEx.TrafficInArmsLicenseNumber);
 
@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// <param name="entity">ShipmentEntity to retrieve data from.</param>
         /// <param name="request">FedExEnvelope to place requests and retrieve data into.</param>
         /// <param name="packageIndex">Not used but required to match the modifier signature</param>
-        public Result2<ProcessShipmentRequest> ApplyTrafficInArms(IShipmentEntity entity, ProcessShipmentRequest request, int packageIndex)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity entity, ProcessShipmentRequest request, int packageIndex)
         {
             AddInternationalControlledExportDetailType(request);
 
