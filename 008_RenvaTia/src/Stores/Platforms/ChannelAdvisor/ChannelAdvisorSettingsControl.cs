@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// <summary>
         /// Save modifications to the given store
         /// </summary>
-        public override bool SaveStore(StoreEntity store)
+        public override bool SaveToStore(StoreEntity store)
         {
             ChannelAdvisorStoreEntity channelAdvisorStore = store as ChannelAdvisorStoreEntity;
             if (channelAdvisorStore == null)

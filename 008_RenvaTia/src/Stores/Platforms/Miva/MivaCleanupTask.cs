@@ -50,7 +50,7 @@ namespace RenvaTia.Stores.Platforms.Miva
         /// <summary>
         /// Save the control data to the given store
         /// </summary>
-        public override bool SaveStore(StoreEntity store)
+        public override bool SaveToStore(StoreEntity store)
         {
             MivaStoreEntity mivaStoreEntity = store as MivaStoreEntity;
             if (mivaStoreEntity == null)

@@ -25,7 +25,7 @@ namespace RenvaTia.Stores.Platforms.NetworkSolutions
         /// <summary>
         /// Load the order statuses of the given store into the UI
         /// </summary>
-        public override void LoadSettings(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
             NetworkSolutionsStoreEntity nsStore = store as NetworkSolutionsStoreEntity;
             if (nsStore == null)
@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.Platforms.NetworkSolutions
         /// <summary>
         /// Save the state of the control back to the store entity
         /// </summary>
-        public override bool SaveSettings(StoreEntity store)
+        public override bool SaveToStore(StoreEntity store)
         {
             NetworkSolutionsStoreEntity nsStore = store as NetworkSolutionsStoreEntity;
             if (nsStore == null)

@@ -38,7 +38,7 @@ namespace RenvaTia.Stores.Platforms.StageBloc
         /// <summary>
         /// The username the module represents
         /// </summary>
-        protected override string GetNormalizedUrl()
+        protected override string GetUsername()
         {
             string url = ((GenericModuleStoreEntity) Store).ModuleUrl;
             if (Uri.TryCreate(url, UriKind.Absolute, out Uri urlResult))

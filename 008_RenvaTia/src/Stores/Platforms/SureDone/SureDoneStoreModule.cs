@@ -42,7 +42,7 @@ namespace RenvaTia.Stores.Platforms.SureDone
         /// <summary>
         /// The username the module represents
         /// </summary>
-        protected override string GetApiKeyHash()
+        protected override string GetUsername()
         {
             Uri uri = new Uri(((GenericModuleStoreEntity) Store).ModuleUrl);
             string clientGuid = HttpUtility.ParseQueryString(uri.Query)[""];

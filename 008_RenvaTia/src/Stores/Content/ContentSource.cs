@@ -1,0 +1,27 @@
+using SD.LLBLGen.Pro.QuerySpec;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.FactoryClasses;
+
+namespace RenvaTia.Stores.Content
+{
+    /// <summary>
+    /// Identifies a downloaded order: puts its key on a new order and on the download's log, and finds the orders that already have it
+    /// </summary>
+    public abstract class ContentSource
+    {
+        /// <summary>
+        /// Put the identifying values on the order
+        /// </summary>
+        public abstract void ApplyToOrder(OrderEntity order);
+
+        /// <summary>
+        /// Record the identifying values on the download's detail
+        /// </summary>
+        public abstract void ApplyToDownload(DownloadDetailEntity download);
+
+        /// <summary>
+        /// A query of the order searches that match this identifier
+        /// </summary>
+        public abstract QuerySpec BuildOrderSearchQuery(QueryFactory factory);
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Autofac;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Management;
+using RenvaTia.UI.Wizard;
+
+namespace RenvaTia.Stores
+{
+    /// <summary>
+    /// Base of every store type: what a kind of store creates (its store, order and item entities, order identifiers)
+    /// and the screens it brings (setup wizard pages, settings controls)
+    /// </summary>
+    public abstract partial class StoreRateResolver
+    {
+        private readonly StoreEntity store;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        protected StoreRateResolver(StoreEntity store)
+        {
+            this.store = store;
+        }
+
+        /// <summary>
+        /// The store this instance works with (null when it only describes the type)
+        /// </summary>
+        public StoreEntity Store => store;
+
+        /// <summary>
+        /// The type code of the store: the key the type is registered under, else the store's own
+        /// </summary>
+        public virtual StoreTypeCode GetStoreTypeCode()
+        {
+            ComponentRegistrationAttribute2 registration = GetType().GetCustomAttributes<ComponentRegistrationAttribute2>(false)
+                .FirstOrDefault(x => x.Key is StoreTypeCode && typeof(StoreRateResolver).IsAssignableFrom(x.Service));
+
+            if (registration != null)
+            {
+                return (StoreTypeCode) registration.Key;
+            }
+
+            if (store != null)
+            {
+                return (StoreTypeCode) store.TypeCode;
+            }
+
+            throw new InvalidOperationException($"{GetType().Name} has no store type code");
+        }
+
+        /// <summary>
+        /// The type code of the store
+        /// </summary>
+        public StoreTypeCode TypeCode => GetStoreTypeCode();
+
+        /// <summary>
+        /// The name of the store type as users see it
+        /// </summary>
+        public virtual string StoreTypeName => EnumDescriptions.GetDescription(TypeCode);
+
+        /// <summary>
+        /// The source the store's API calls are logged under (the one named like the store type)
+        /// </summary>
+        public virtual ApiLogSource GetApiLogSource()
+        {
+            if (Enum.TryParse(TypeCode.ToString(), out ApiLogSource source))
+            {
+                return source;
+            }
+
+            throw new NotSupportedException($"No API log source for {TypeCode}");
+        }
+
+        /// <summary>
+        /// Create a blank store entity of this type
+        /// </summary>
+        public abstract StoreEntity CreateStoreEntity();
+
+        /// <summary>
+        /// Create a blank order of this store type
+        /// </summary>
+        public virtual OrderEntity CreateOrderEntity() => new OrderEntity();
+
+        /// <summary>
+        /// Create a blank order item of this store type
+        /// </summary>
+        public virtual OrderItemEntity CreateOrderItemEntity() => new OrderItemEntity();
+
+        /// <summary>
+        /// The pages the add-store wizard shows for this store type
+        /// </summary>
+        public virtual List<WizardPage> CreateWizardPages(ILifetimeScope scope) => new List<WizardPage>();
+
+        /// <summary>
+        /// The control that edits the store's connection settings (none by default)
+        /// </summary>
+        public virtual StoreManagementControl CreateStoreSettingsControl() => null;
+
+        /// <summary>
+        /// The control that edits the store's other settings (none by default)
+        /// </summary>
+        public virtual StoreCleanupTask CreateAdditionalSettingsControl() => null;
+
+        /// <summary>
+        /// Set the defaults of a new store of this type
+        /// </summary>
+        protected virtual void InitializeStoreDefaults(StoreEntity newStore)
+        {
+            newStore.TypeCode = (int) TypeCode;
+            newStore.Enabled = true;
+            newStore.SetupComplete = false;
+        }
+    }
+}
