@@ -38,7 +38,7 @@ namespace RenvaTia.Templates.Processing
             {
                 throw new ArgumentNullException(nameof(contextKeys));
             }
-            if (contextType == TemplateInputContext.None)
+            if (contextType == TemplateInputContext.Auto)
             {
                 throw new ArgumentException($"Invalid value of {contextType}", nameof(contextType));
             }

@@ -27,7 +27,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml
             ElementOutline outline = new ElementOutline(referenceExtractor);
             // The element gets a single text child, so the factory is not run when the element is
             // built.
-            outline.AddTextNodeCreator(textFactory);
+            outline.AddUnnamedValue(textFactory);
 
             return outline;
         }

@@ -75,7 +75,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         /// </summary>
         public override ElementOutline CreateForData(object element)
         {
-            AddressOutline outline = new AddressOutline(GetProcessor(), prefix, includeName);
+            AddressOutline outline = new AddressOutline(GetProcessor, prefix, includeName);
             outline.address = (AccountDataSource) element;
 
             return outline;

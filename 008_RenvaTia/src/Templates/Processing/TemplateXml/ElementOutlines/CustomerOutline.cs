@@ -19,9 +19,9 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         /// </summary>
         public override ElementOutline CreateForData(object argument)
         {
-            GetProcessor().PrepareCustomerAccess();
+            GetProcessor.PrepareCustomerAccess();
 
-            return new CustomerOutline(GetProcessor())
+            return new CustomerOutline(GetProcessor)
             {
                 customerID = (long) argument
             };

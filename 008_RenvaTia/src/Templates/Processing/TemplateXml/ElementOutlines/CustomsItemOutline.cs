@@ -37,7 +37,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         /// </summary>
         public override ElementOutline CreateForData(object element)
         {
-            CustomsItemOutline outline = new CustomsItemOutline(GetProcessor());
+            CustomsItemOutline outline = new CustomsItemOutline(GetProcessor);
             outline.customsItem = (ShipmentCustomsItemEntity) element;
 
             return outline;

@@ -22,7 +22,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         /// </summary>
         public override ElementOutline CreateForData(object element)
         {
-            DescendantOutline outline = new DescendantOutline(GetProcessor());
+            DescendantOutline outline = new DescendantOutline(GetProcessor);
             outline.Element = (XElement) element;
 
             return outline;

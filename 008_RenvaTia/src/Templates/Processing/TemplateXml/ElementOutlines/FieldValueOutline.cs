@@ -30,7 +30,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         /// </summary>
         public override ElementOutline CreateForData(object element)
         {
-            FieldValueOutline outline = new FieldValueOutline(GetProcessor());
+            FieldValueOutline outline = new FieldValueOutline(GetProcessor);
             outline.Element = (XElement) element;
 
             return outline;

@@ -152,7 +152,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         public override ElementOutline CreateForData(object argument)
         {
             Tuple<PackageDefinition, Orientation> arguments = (Tuple<PackageDefinition, Orientation>)argument;
-            ImageOutline outline = new ImageOutline(GetProcessor(), imageFormatAccessor);
+            ImageOutline outline = new ImageOutline(GetProcessor, imageFormatAccessor);
             outline.resource = arguments.Item1;
             outline.orientation = arguments.Item2;
 

@@ -22,7 +22,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
             ArgumentGuard.IsNotNull(element, nameof(element));
             IProductVariantEditor product = (IProductVariantEditor) element;
 
-            var fakeProduct = new ProductElementOutline(GetProcessor());
+            var fakeProduct = new ProductElementOutline(GetProcessor);
             fakeProduct.Product = product;
 
             ProductElementOutline equivelentProduct = fakeProduct;

@@ -24,7 +24,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         /// </summary>
         public override ElementOutline CreateForData(object element)
         {
-            RootElementOutline outline = new RootElementOutline(GetProcessor());
+            RootElementOutline outline = new RootElementOutline(GetProcessor);
             outline.Element = (XElement) element;
 
             return outline;

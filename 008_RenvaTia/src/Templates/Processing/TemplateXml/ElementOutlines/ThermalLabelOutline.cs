@@ -31,7 +31,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         public override ElementOutline CreateForData(object argument)
         {
             Tuple<PackageDefinition, ThermalLanguage> arguments = (Tuple<PackageDefinition, ThermalLanguage>)argument;
-            ThermalLabelOutline outline = new ThermalLabelOutline(GetProcessor());
+            ThermalLabelOutline outline = new ThermalLabelOutline(GetProcessor);
             outline.resource = arguments.Item1;
             outline.imageFormat = arguments.Item2;
 

@@ -6,7 +6,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.NodeFactories
     /// <summary>
     /// Node factory that creates an element holding lazily computed text
     /// </summary>
-    public class ElementNodeFactory : TemplateNodeFactory
+    public class ElementNodeFactory : NodeFactory
     {
         Func<object> textFactory;
 
@@ -21,7 +21,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.NodeFactories
         /// <summary>
         /// Extract nodes from markup
         /// </summary>
-        public override List<TemplateNode> SelectNodes(ProcessingContext referenceExtractor, string segmentContext)
+        public override List<TemplateNode> CreateNodes(ProcessingContext referenceExtractor, string segmentContext)
         {
             // The segment context becomes the element name, and each call builds a new element
             // with its own cache around the same shared factory.

@@ -6,7 +6,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.NodeFactories
     /// <summary>
     /// Node factory that creates a lazily computed text node
     /// </summary>
-    public class TextNodeFactory : TemplateNodeFactory
+    public class TextNodeFactory : NodeFactory
     {
         Func<object> value;
 
@@ -21,7 +21,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.NodeFactories
         /// <summary>
         /// Extract nodes from markup
         /// </summary>
-        public override List<TemplateNode> SelectNodes(ProcessingContext referenceExtractor, string segmentContext)
+        public override List<TemplateNode> CreateNodes(ProcessingContext referenceExtractor, string segmentContext)
         {
             // Each call builds a new node, so the factory runs once per node rather than once per
             // factory.
