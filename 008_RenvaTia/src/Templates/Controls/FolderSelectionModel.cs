@@ -1,0 +1,79 @@
+using RenvaTia.Data.Model.EntityClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace RenvaTia.Templates.Controls
+{
+    /// <summary>
+    /// A selected item of the template tree: a template, a folder, or the root above the folders
+    /// </summary>
+    public class FolderSelectionModel
+    {
+        /// <summary>
+        /// The root of the tree
+        /// </summary>
+        public static readonly FolderSelectionModel Root = new FolderSelectionModel();
+
+        readonly TemplateFolderEntity folder;
+        readonly TemplateEntity template;
+
+        FolderSelectionModel()
+        {
+        }
+
+        /// <summary>
+        /// A selected folder
+        /// </summary>
+        public FolderSelectionModel(TemplateFolderEntity folder)
+        {
+            this.folder = folder;
+        }
+
+        /// <summary>
+        /// A selected template
+        /// </summary>
+        public FolderSelectionModel(TemplateEntity template)
+        {
+            this.template = template;
+        }
+
+        /// <summary>
+        /// Is this the root of the tree
+        /// </summary>
+        public bool IsRoot => folder == null && template == null;
+
+        /// <summary>
+        /// Is this a folder (the root counts as one)
+        /// </summary>
+        public bool IsFolder => template == null;
+
+        /// <summary>
+        /// The selected folder, null for a template or the root
+        /// </summary>
+        public TemplateFolderEntity GetFolder() => folder;
+
+        /// <summary>
+        /// The selected template, null for a folder or the root
+        /// </summary>
+        public TemplateEntity GetTemplate() => template;
+
+        /// <summary>
+        /// The selected folder or template
+        /// </summary>
+        public EntityBase2 GetEntity() => (EntityBase2) folder ?? template;
+
+        /// <summary>
+        /// The name of the folder or template
+        /// </summary>
+        public string Name => folder?.Name ?? template?.Name ?? string.Empty;
+
+        /// <summary>
+        /// The key of the folder or template, zero for the root
+        /// </summary>
+        public long TemplateNodeID => folder?.TemplateFolderID ?? template?.TemplateID ?? 0;
+
+        /// <summary>
+        /// The key of the template
+        /// </summary>
+        public long TemplateID => TemplateNodeID;
+    }
+}
