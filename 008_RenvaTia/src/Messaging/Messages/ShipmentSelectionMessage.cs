@@ -31,7 +31,7 @@ namespace RenvaTia.Messaging.Messages
         public ShipmentSelectionMessage(object sender, IEnumerable<ShipmentItem> shipments, IPagedGridSelector selector)
         {
             this.sender = sender;
-            this.shipments = shipments.ToReadOnly();
+            this.shipments = shipments.ToReadOnlyList();
             id = Guid.NewGuid();
             this.selector = selector;
         }

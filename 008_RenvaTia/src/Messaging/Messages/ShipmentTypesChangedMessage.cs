@@ -18,8 +18,8 @@ namespace RenvaTia.Messaging.Messages
         {
             GetSender = issuer;
             GetMessageId = System.Guid.NewGuid();
-            GetFirstTypes = firstTypes.ToReadOnly();
-            GetSecondTypes = secondTypes.ToReadOnly();
+            GetFirstTypes = firstTypes.ToReadOnlyList();
+            GetSecondTypes = secondTypes.ToReadOnlyList();
         }
         
         /// <summary>

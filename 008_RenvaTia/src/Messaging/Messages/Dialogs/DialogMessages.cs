@@ -103,7 +103,7 @@ namespace RenvaTia.Messaging.Messages.Dialogs
         public ShipmentIdsMessage(object sender, IEnumerable<long> shipmentIDs, DialogMode context)
         {
             this.sender = sender;
-            this.shipmentIDs = shipmentIDs.ToReadOnly();
+            this.shipmentIDs = shipmentIDs.ToReadOnlyList();
             this.context = context;
             id = Guid.NewGuid();
         }
@@ -153,7 +153,7 @@ namespace RenvaTia.Messaging.Messages.Dialogs
         public DialogMessenger(object sender, IEnumerable<ShipmentEntity> shipments, DialogMode selectedOption)
         {
             this.sender = sender;
-            this.shipments = shipments.ToReadOnly();
+            this.shipments = shipments.ToReadOnlyList();
             this.selectedOption = selectedOption;
             id = Guid.NewGuid();
             this.scope = null;

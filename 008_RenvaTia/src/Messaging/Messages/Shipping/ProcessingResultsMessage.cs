@@ -20,7 +20,7 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public ProcessingResultsMessage(object sender, IEnumerable<ShipmentMessage> processResults)
         {
             this.sender = sender;
-            this.processResults = CollectionCopier.MakeSafe(processResults);
+            this.processResults = processResults.ToReadOnlyList();
             identifier = Guid.NewGuid();
         }
 

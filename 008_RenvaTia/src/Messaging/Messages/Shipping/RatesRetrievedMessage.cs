@@ -24,8 +24,8 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public RatesRetrievedMessage(object sender, IEnumerable<ShipmentEntity> selectedShipments, IEnumerable<ShipmentEntity> allShipments, RateItem rateManager)
         {
             this.sender = sender;
-            this.selectedShipments = CollectionCopier.MakeSafe(selectedShipments);
-            this.allShipments = CollectionCopier.MakeSafe(allShipments);
+            this.selectedShipments = selectedShipments.ToReadOnlyList();
+            this.allShipments = allShipments.ToReadOnlyList();
             this.rateManager = rateManager;
 
             identifier = Guid.NewGuid();

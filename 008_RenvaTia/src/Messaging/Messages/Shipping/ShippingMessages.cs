@@ -183,7 +183,7 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public ShipmentsMessage(object sender, IEnumerable<ShipmentEntity> shipments, bool autoPrepareParcelSizesAndPackageTypes)
         {
             this.sender = sender;
-            this.shipments = shipments.ToReadOnly();
+            this.shipments = shipments.ToReadOnlyList();
             id = Guid.NewGuid();
             this.autoPrepareParcelSizesAndPackageTypes = autoPrepareParcelSizesAndPackageTypes;
         }
@@ -319,7 +319,7 @@ namespace RenvaTia.Messaging.Messages.Shipping
         public ShipmentResultsMessage(object sender, IEnumerable<ShipmentResult> shipments)
         {
             this.sender = sender;
-            this.shipments = shipments.ToReadOnly();
+            this.shipments = shipments.ToReadOnlyList();
             this.id = Guid.NewGuid();
         }
 
