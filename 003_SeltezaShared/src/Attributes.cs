@@ -27,6 +27,12 @@ namespace Selteza.Shared
     public sealed class ClassMetadataAttribute : Attribute { }
 
     /// <summary>
+    /// Marks a method whose result the code analysis may treat as cached between calls
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
+    public sealed class ResultCacheAttribute : Attribute { }
+
+    /// <summary>
     /// Marks a long method that the code analysis should not report
     /// </summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
