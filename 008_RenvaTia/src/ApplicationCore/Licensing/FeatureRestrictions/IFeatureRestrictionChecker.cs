@@ -10,18 +10,23 @@ namespace RenvaTia.ApplicationCore.Licensing.FeatureRestrictions
     public interface IFeatureRestrictionChecker
     {
         /// <summary>
+        /// The feature this checker covers
+        /// </summary>
+        EditionFeature EditionFeature { get; }
+
+        /// <summary>
         /// Gets the restriction for the given context
         /// </summary>
-        EditionCheckResult GetRestriction(IRestrictionContext context, object selectedStatus);
+        EditionCheckResult GetRestriction(ILicenseSettings context, object selectedStatus);
 
         /// <summary>
         /// Gets a result of the restriction for the given context
         /// </summary>
-        IResult<EditionCheckResult> GetRestrictionAsync(IRestrictionContext context, object selectedStatus);
+        Result2<EditionCheckResult> GetRestrictionAsync(ILicenseSettings context, object selectedStatus);
 
         /// <summary>
         /// Tries to enforce the restriction for the given context
         /// </summary>
-        bool TryEnforceRestriction(IWin32Window owner, IRestrictionContext context, object selectedStatus);
+        bool TryEnforceRestriction(IWin32Window owner, ILicenseSettings context, object selectedStatus);
     }
 }

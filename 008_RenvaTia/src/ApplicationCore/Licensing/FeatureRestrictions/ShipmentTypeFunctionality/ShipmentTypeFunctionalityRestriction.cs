@@ -24,14 +24,14 @@ namespace RenvaTia.ApplicationCore.Licensing.FeatureRestrictions.ShipmentTypeFun
         /// <summary>
         /// Forbidden when the license restricts this category for the given shipment type
         /// </summary>
-        public override EditionCheckResult CheckRestriction(KeyValueEntry capabilities, object data)
+        public override EditionCheckResult CheckRestriction(ILicenseSettings capabilities, object data)
         {
             ShipmentTypeCode? shipmentTypeCode = data as ShipmentTypeCode?;
             ShipmentTypeCode shipmentType = shipmentTypeCode ?? ShipmentTypeCode.None;
 
             if (shipmentType != ShipmentTypeCode.None &&
-                capabilities.GetShipmentTypeRestrictions().ContainsKey(shipmentType) &&
-                capabilities.GetShipmentTypeRestrictions()[shipmentType].Contains(category))
+                capabilities.EditionsByShipmentType.ContainsKey(shipmentType) &&
+                capabilities.EditionsByShipmentType[shipmentType].Contains(category))
             {
                 return EditionCheckResult.Forbidden;
             }

@@ -27,7 +27,7 @@ namespace RenvaTia.ApplicationCore.Licensing.FeatureRestrictions.Stamps
         /// <summary>
         /// Hidden unless the license allows the feature
         /// </summary>
-        public override EditionCheckResult CheckRestriction(KeyValueEntry capabilities, object data)
+        public override EditionCheckResult CheckRestriction(ILicenseSettings capabilities, object data)
         {
             if (!capabilities.HasStampsDhlConsolidator())
             {

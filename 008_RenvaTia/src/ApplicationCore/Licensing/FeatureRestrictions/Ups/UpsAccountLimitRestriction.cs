@@ -33,10 +33,10 @@ namespace RenvaTia.ApplicationCore.Licensing.FeatureRestrictions.Ups
         /// <summary>
         /// Checks the number of accounts against the licensed limit
         /// </summary>
-        public override EditionCheckResult CheckRestriction(KeyValueEntry capabilities, object data)
+        public override EditionCheckResult CheckRestriction(ILicenseSettings capabilities, object data)
         {
             int accountCount = (int) data;
-            UpsStatus upsStatus = capabilities.GetUpsStatus();
+            UpsStatus upsStatus = capabilities.UpsAccountStatus;
 
             switch (upsStatus)
             {
@@ -53,14 +53,14 @@ namespace RenvaTia.ApplicationCore.Licensing.FeatureRestrictions.Ups
                 case UpsStatus.Tier3:
                     return EditionCheckResult.Allowed;
                 default:
-                    throw new ArgumentOutOfRangeException(capabilities.GetUpsStatus().ToString());
+                    throw new ArgumentOutOfRangeException(capabilities.UpsAccountStatus.ToString());
             }
         }
 
         /// <summary>
         /// Shows a message and returns false if the restriction applies
         /// </summary>
-        public override bool Enforce(IWin32Window owner, KeyValueEntry capabilities, object data)
+        public override bool Enforce(IWin32Window owner, ILicenseSettings capabilities, object data)
         {
             if (CheckRestriction(capabilities, data) != EditionCheckResult.Allowed)
             {
