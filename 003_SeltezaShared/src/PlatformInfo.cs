@@ -52,5 +52,11 @@ namespace Selteza.Shared
         /// Whether the operating system is 64-bit
         /// </summary>
         public static bool IsOS64Bit() => Environment.Is64BitOperatingSystem;
+
+        /// <summary>
+        /// Whether the operating system is Windows Vista (NT 6.0) or later
+        /// </summary>
+        public static bool IsOSVistaOrHigher() =>
+            Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6;
     }
 }
