@@ -193,7 +193,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Windows
         {
             try
             {
-                AccountRights.GrantRight(domain, username, "SeServiceLogonRight");
+                AccountRights.GrantAccountRight(domain, username, "SeServiceLogonRight");
             }
             catch (Win32Exception ex)
             {

@@ -56,11 +56,11 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Windows
                 {
                     if (Marshal.GetLastWin32Error() == ERROR_ACCESS_DENIED)
                     {
-                        throw new RenvaTiaServiceException(EnumHelper.GetDescription(ServiceConfigurationStatus.Unauthorized));
+                        throw new RenvaTiaServiceException(EnumDescriptions.GetDescription(ServiceConfigurationStatus.Unauthorized));
                     }
                     else
                     {
-                        throw new RenvaTiaServiceException(EnumHelper.GetDescription(ServiceConfigurationStatus.Unknown));
+                        throw new RenvaTiaServiceException(EnumDescriptions.GetDescription(ServiceConfigurationStatus.Unknown));
                     }
                 }
             }
@@ -79,18 +79,18 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Windows
             const int SC_MANAGER_ALL_ACCESS = 0xF003F;
             const int SERVICE_QUERY_AND_CHANGE_CONFIG = 3;
 
-            string account = string.Format(EnumHelper.GetDescription(ServiceConfigurationStatus.InstallAndStartArguments), string.IsNullOrWhiteSpace(domain) ? EnumHelper.GetDescription(ServiceConfigurationStatus.DefaultUsername) : domain, username);
+            string account = string.Format(EnumDescriptions.GetDescription(ServiceConfigurationStatus.InstallAndStartArguments), string.IsNullOrWhiteSpace(domain) ? EnumDescriptions.GetDescription(ServiceConfigurationStatus.DefaultUsername) : domain, username);
 
             IntPtr serviceManagerHandle = NativeMethods.OpenSCManager(null, null, SC_MANAGER_ALL_ACCESS);
             if (serviceManagerHandle == IntPtr.Zero)
             {
-                throw new RenvaTiaServiceException(EnumHelper.GetDescription(ServiceConfigurationStatus.Unauthorized));
+                throw new RenvaTiaServiceException(EnumDescriptions.GetDescription(ServiceConfigurationStatus.Unauthorized));
             }
 
             IntPtr serviceHandle = NativeMethods.OpenService(serviceManagerHandle, serviceName, SERVICE_QUERY_AND_CHANGE_CONFIG);
             if (serviceHandle == IntPtr.Zero)
             {
-                throw new RenvaTiaServiceException(EnumHelper.GetDescription(ServiceConfigurationStatus.ServiceNotFound));
+                throw new RenvaTiaServiceException(EnumDescriptions.GetDescription(ServiceConfigurationStatus.ServiceNotFound));
             }
 
             // Change the user and password
@@ -102,7 +102,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Windows
             if (!ok)
             {
                 Win32Exception ex = new Win32Exception(Marshal.GetLastWin32Error());
-                throw new RenvaTiaServiceException(EnumHelper.GetDescription(ServiceConfigurationStatus.ServiceNotFound) + ex.Message);
+                throw new RenvaTiaServiceException(EnumDescriptions.GetDescription(ServiceConfigurationStatus.ServiceNotFound) + ex.Message);
             }
 
             return true;
