@@ -474,6 +474,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				foreach (IEntity2 child in c.Cast<IEntity2>().ToList())
 				{
+					LinkToParent(e, child);
 					((EntityBase2)child).SyncFKFields();
 					SaveGraph(child, null, visited);
 				}
@@ -483,6 +484,23 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (!visited.Contains(other)) { ((EntityBase2)other).SyncFKFields(); SaveGraph(other, null, visited); }
 			}
 			return result;
+		}
+
+		/// <summary>Copies the parent's key into the foreign-key fields of an entity in one of its collections, through the
+		/// parent's one-to-many relation to the child's type (or a super type of it).</summary>
+		static void LinkToParent(EntityBase2 parent, IEntity2 child)
+		{
+			HashSet<string> names = new HashSet<string>();
+			for (Type t = child.GetType(); t != null && t.Name.EndsWith("Entity"); t = t.BaseType) names.Add(EntityNames.Plain(t.Name));
+			IEntityRelation rel = parent.AllRelations().FirstOrDefault(r => r.TypeOfRelation == RelationType.OneToMany && r.AmountFields > 0
+				&& names.Contains(EntityNames.Plain(r.GetFKEntityFieldCore(0).ContainingObjectName)));
+			if (rel == null) return;
+			for (int i = 0; i < rel.AmountFields; i++)
+			{
+				object key = parent.Fields[rel.GetPKEntityFieldCore(i).Name]?.CurrentValue;
+				IEntityField2 fk = child.Fields[rel.GetFKEntityFieldCore(i).Name];
+				if (key != null && fk != null && !Equals(fk.CurrentValue, key)) child.SetNewFieldValue(fk.Name, key);
+			}
 		}
 
 		static bool IsPkSideOf(RelatedSync sync, EntityBase2 entity)
@@ -662,7 +680,19 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (pk.Count > 0) cols.Add("PRIMARY KEY (" + string.Join(", ", pk) + ")");
 				sql.Append("CREATE TABLE IF NOT EXISTS ").Append(QueryContext.Quote(entity.Key)).Append(" (").Append(string.Join(", ", cols)).Append(");\n");
 			}
-			Execute(sql.ToString(), new QueryContext());
+			// one creator at a time (tables made at once by two connections clash in PostgreSQL's catalog)
+			bool own = !IsTransactionInProgress;
+			if (own) StartTransaction(IsolationLevel.ReadCommitted, "CreateSchema");
+			try
+			{
+				Execute("SELECT pg_advisory_xact_lock(7411);\n" + sql, new QueryContext());
+				if (own) Commit();
+			}
+			catch
+			{
+				if (own && IsTransactionInProgress) Rollback();
+				throw;
+			}
 		}
 
 		internal static string SqlType(FieldInfo f)

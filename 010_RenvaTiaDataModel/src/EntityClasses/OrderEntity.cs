@@ -31,6 +31,42 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'StoreEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathStore { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<StoreEntity>(EntityFactoryCache2.GetEntityFactory(typeof(StoreEntityFactory))), OrderEntity.Relations.StoreEntityUsingStoreID, (int)RenvaTia.Data.Model.EntityType.OrderEntity, (int)RenvaTia.Data.Model.EntityType.StoreEntity, 0, null, null, null, null, "Store", RelationType.ManyToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'CustomerEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathCustomer { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<CustomerEntity>(EntityFactoryCache2.GetEntityFactory(typeof(CustomerEntityFactory))), OrderEntity.Relations.CustomerEntityUsingCustomerID, (int)RenvaTia.Data.Model.EntityType.OrderEntity, (int)RenvaTia.Data.Model.EntityType.CustomerEntity, 0, null, null, null, null, "Customer", RelationType.ManyToOne); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'OrderItemEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathOrderItems { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<OrderItemEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderItemEntityFactory))), OrderEntity.Relations.OrderItemEntityUsingOrderID, (int)RenvaTia.Data.Model.EntityType.OrderEntity, (int)RenvaTia.Data.Model.EntityType.OrderItemEntity, 0, null, null, null, null, "OrderItems", RelationType.OneToMany); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'OrderChargeEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathOrderCharges { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<OrderChargeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderChargeEntityFactory))), OrderEntity.Relations.OrderChargeEntityUsingOrderID, (int)RenvaTia.Data.Model.EntityType.OrderEntity, (int)RenvaTia.Data.Model.EntityType.OrderChargeEntity, 0, null, null, null, null, "OrderCharges", RelationType.OneToMany); } }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ShipmentEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathShipments { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<ShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ShipmentEntityFactory))), OrderEntity.Relations.ShipmentEntityUsingOrderID, (int)RenvaTia.Data.Model.EntityType.OrderEntity, (int)RenvaTia.Data.Model.EntityType.ShipmentEntity, 0, null, null, null, null, "Shipments", RelationType.OneToMany); } }
+
+		/// <summary>The related entity of type 'StoreEntity'.</summary>
+		public virtual StoreEntity Store { get; set; }
+
+		/// <summary>The related entity of type 'CustomerEntity'.</summary>
+		public virtual CustomerEntity Customer { get; set; }
+
+		/// <summary>The related entities of type 'OrderItemEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<OrderItemEntity> OrderItems { get; } = new HelperClasses.EntityCollection<OrderItemEntity>();
+
+		/// <summary>The related entities of type 'OrderChargeEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<OrderChargeEntity> OrderCharges { get; } = new HelperClasses.EntityCollection<OrderChargeEntity>();
+
+		/// <summary>The related entities of type 'ShipmentEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ShipmentEntity> Shipments { get; } = new HelperClasses.EntityCollection<ShipmentEntity>();
+
+		/// <summary>The collections of related entities, saved after the order when it is saved recursively.</summary>
+		protected override List<IEntityCollection2> GetMemberEntityCollections()
+		{
+			return new List<IEntityCollection2>() { this.OrderItems, this.OrderCharges, this.Shipments };
+		}
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.OrderRelations Relations
 		{

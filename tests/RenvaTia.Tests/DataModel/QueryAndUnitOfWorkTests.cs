@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -58,6 +59,27 @@ namespace RenvaTia.Tests.DataModel
                 Assert.False(adapter.FetchScalarAsync<bool?>(exists).Result);
                 Assert.Null(adapter.FetchFirst(factory.Order.Where(OrderFields.OrderNumber == -number)));
             }
+        }
+
+        [Fact]
+        public void SavesAnOrderWithItsItemsAndFetchesThemBack()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long number = DateTime.UtcNow.Ticks;
+            OrderEntity order = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString() });
+            order.OrderItems.Add(Filled(new OrderItemEntity { Name = "first", Quantity = 2 }));
+            order.OrderItems.Add(Filled(new OrderItemEntity { Name = "second", Quantity = 1 }));
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.SaveEntity(order);
+                adapter.Commit();
+            }
+
+            OrderEntity fetched = new OrderEntity(order.OrderID);
+            PrefetchPath2 path = new PrefetchPath2(EntityType.OrderEntity) { OrderEntity.PrefetchPathOrderItems };
+            Assert.True(DataConnection2.GetDefault().FetchEntity(fetched, path));
+            Assert.Equal(new[] { "first", "second" }, fetched.OrderItems.OrderBy(i => i.Name).Select(i => i.Name).ToArray());
+            Assert.All(fetched.OrderItems, i => Assert.Equal(order.OrderID, i.OrderID));
         }
 
         [Fact]
