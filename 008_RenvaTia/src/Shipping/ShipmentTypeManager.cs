@@ -54,7 +54,7 @@ namespace RenvaTia.Shipping
         /// </summary>
         public static ShipmentType2 CreateForShipment(IShipmentEntity shipment)
         {
-            ArgumentGuard.NotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             return ResolveShipmentType(shipment.ShipmentTypeCode);
         }
@@ -71,9 +71,9 @@ namespace RenvaTia.Shipping
                 case ShipmentTypeCode.FedEx:
                     return new FedExCarrier();
                 default:
-                    if (ApplicationContainer.Current.IsRegisteredWithKey<ShipmentType2>(shipmentTypeCode))
+                    if (ApplicationContainer.GetContainer().IsRegisteredWithKey<ShipmentType2>(shipmentTypeCode))
                     {
-                        return ApplicationContainer.Current.ResolveKeyed<Owned<ShipmentType2>>(shipmentTypeCode).Value;
+                        return ApplicationContainer.GetContainer().ResolveKeyed<Owned<ShipmentType2>>(shipmentTypeCode).Value;
                     }
 
                     throw new InvalidOperationException("Unhandled ShipmentTypeCode: " + shipmentTypeCode);
@@ -209,7 +209,7 @@ namespace RenvaTia.Shipping
         /// </summary>
         private static bool FilterShipmentTypesBasedOnLicenseOrDependency(ShipmentTypeCode shipmentTypeCode)
         {
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 if (lifetimeScope.Resolve<LicenseService>().CheckRestriction(EditionFeature.ShipmentType, shipmentTypeCode) == EditionCheckResult.Hidden)
                 {

@@ -110,7 +110,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         /// <summary>
         /// Gets FedEx account related to this shipment
         /// </summary>
-        public IFedExAccountEntity FindAccountForShipment(IShipmentEntity shipment)
+        public IFedExAccountEntity GetAccountForShipment(IShipmentEntity shipment)
         {
             return FedExAccountCache.GetReadOnlyAccountById(shipment?.FedEx?.FedExAccountID ?? -1);
         }
@@ -118,7 +118,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         /// <summary>
         /// Gets all FedEx accounts in the system.
         /// </summary>
-        public IEnumerable<IFedExAccountEntity> AccessibleAccounts
+        public IEnumerable<IFedExAccountEntity> AllAccounts
         {
             get
             {
