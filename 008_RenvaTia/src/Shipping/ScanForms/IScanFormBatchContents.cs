@@ -8,6 +8,6 @@ namespace RenvaTia.Shipping.ScanForms
         /// <summary>
         /// Count the forms in the batch
         /// </summary>
-        int CountForms(ScanFormBatch batch);
+        int GetShipmentCount(ScanFormBatch batch);
     }
 }

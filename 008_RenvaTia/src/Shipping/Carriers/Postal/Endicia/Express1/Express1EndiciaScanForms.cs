@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
         /// <summary>
         /// Return a scan form batch for each account.
         /// </summary>
-        public IEnumerable<ScanForm2> CreateScanForms()
+        public IEnumerable<ScanForm2> GetSources()
         {
             List<ScanForm2> batches = new List<ScanForm2>();
 

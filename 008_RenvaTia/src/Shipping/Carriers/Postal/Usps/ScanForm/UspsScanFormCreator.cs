@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
         /// <summary>
         /// Get all scan forms possible for USPS
         /// </summary>
-        public IEnumerable<ScanForm2> GetScanForms()
+        public IEnumerable<ScanForm2> GetSources()
         {
             // One form per account, materialized with ToList so later enumeration does not rebuild
             // the forms; no accounts gives an empty list.
@@ -80,7 +80,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
         /// <summary>
         /// Get the account that the SCAN form should be created for
         /// </summary>
-        public override IEntity2 GetAccountEntity()
+        public override IEntity2 GetEntity()
         {
             return account;
         }
@@ -88,12 +88,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
         /// <summary>
         /// Description of the reseller type
         /// </summary>
-        public override string GetTypeDescription() => EnumDescriptions.GetDescription(GetResellerType());
+        public override string GetSourceName() => EnumDescriptions.GetDescription(GetResellerType());
 
         /// <summary>
         /// Gets the scan form processor
         /// </summary>
-        public override IScanFormProcessor CreateProcessor(ILifetimeScope lifetimeScope)
+        public override IScanFormProcessor CreateLoader(ILifetimeScope lifetimeScope)
         {
             // The API client gets the same reseller as the form, so the processor talks to the
             // account's own reseller.
@@ -103,12 +103,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
         /// <summary>
         /// Account description
         /// </summary>
-        protected override string GetAccountDescription() => account.Description;
+        protected override string GetAccountLabel() => account.Description;
 
         /// <summary>
         /// Add the USPS-specific predicates
         /// </summary>
-        protected override void AddAccountPredicates(RelationPredicateBucket bucket)
+        protected override void ApplyRelations(RelationPredicateBucket bucket)
         {
             // Service types for which ShipmentTypeManager.IsSpecialPostalService holds; shipments
             // of these services qualify whatever their processed date.

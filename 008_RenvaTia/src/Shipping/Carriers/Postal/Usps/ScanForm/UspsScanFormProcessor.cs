@@ -94,7 +94,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
                     Description = EnumDescriptions.GetDescription(UspsScanFormResult.Successful)
                 };
 
-                scanFormBatch.m(uspsScanFormEntity.Description, shipments, uspsScanFormEntity, DownloadImages(uspsScanFormEntity.ScanFormUrl));
+                scanFormBatch.AddScanForm(uspsScanFormEntity.Description, shipments, uspsScanFormEntity, DownloadImages(uspsScanFormEntity.ScanFormUrl));
                 uspsScanFormEntities.Add(uspsScanFormEntity);
             }
 
