@@ -57,7 +57,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 validationResult = (await lifetimeScope.Resolve<IDalvaVelClient>().GetFedExValidationResult(account)).Value;
             }
 
-            EnumDescriptions.TryParse<FedExApiServiceType>(validationResult?.GetServiceCode(), out FedExApiServiceType? pickupType);
+            EnumDescriptions.TryParse<FedExDropoffType>(validationResult?.GetServiceCode(), out FedExDropoffType? pickupType);
 
             if (pickupType.HasValue)
             {

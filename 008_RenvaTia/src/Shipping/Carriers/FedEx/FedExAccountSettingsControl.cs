@@ -11,6 +11,7 @@ using RenvaTia.Shipping.Carriers.FedEx.Api.Enums;
 using RenvaTia.Shipping.Carriers.FedEx.Enums;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.UI.Controls;
+using Label = System.Windows.Forms.Label;
 
 namespace RenvaTia.Shipping.Carriers.FedEx
 {
@@ -61,7 +62,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             // Setup the combo boxes to be our custom enums
             EnumDescriptions.BindComboBox<FedExSmartPostHubType>(smartPostHub);
-            EnumDescriptions.BindComboBox<FedExApiServiceType>(pickupType);
+            EnumDescriptions.BindComboBox<FedExDropoffType>(pickupType);
         }
 
         /// <summary>
@@ -74,7 +75,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             using (new ControlUpdateScope())
             {
                 BindingHelper.ApplyValue(smartPostHub, (FedExSmartPostHubType) account.SmartPostHub);
-                BindingHelper.ApplyValue(pickupType, (FedExApiServiceType) account.PickupType);
+                BindingHelper.ApplyValue(pickupType, (FedExDropoffType) account.PickupType);
             }
 
             // Images

@@ -69,7 +69,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void BindApiServiceTypes()
         {
-            EnumDescriptions.BindComboBox<FedExApiServiceType>(apiServiceComboBox);
+            EnumDescriptions.BindComboBox<FedExDropoffType>(apiServiceComboBox);
         }
 
         /// <summary>

@@ -222,7 +222,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             packagingComboBox.DisplayMember = ResourceLookup.GetString("", resourceKey);
             packagingComboBox.ValueMember = ResourceLookup.GetString("", resourceKey);
 
-            EnumDescriptions.BindComboBox<FedExApiServiceType>(carrierAccountSelector);
+            EnumDescriptions.BindComboBox<FedExDropoffType>(carrierAccountSelector);
             EnumDescriptions.BindComboBox<FedExSpecialServiceType>(dropoffSelector, DelegateCache.Instance.IsNotDefaultService);
             EnumDescriptions.BindComboBox<FedExPackagingType>(homeDeliveryTypeComboBox);
             EnumDescriptions.BindComboBox<FedExConfirmationType>(dutiesSelector);
@@ -403,7 +403,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 {
                     BindingHelper.SelectComboValue(accountComboBox, shipment.FedEx.FedExAccountID);
                     BindingHelper.SelectComboValue(serviceComboBox, (FedExServiceType) shipment.FedEx.Service);
-                    BindingHelper.SelectComboValue(carrierAccountSelector, (FedExApiServiceType) shipment.FedEx.DropoffType);
+                    BindingHelper.SelectComboValue(carrierAccountSelector, (FedExDropoffType) shipment.FedEx.DropoffType);
                     BindingHelper.LoadCheckBox(autoPrintCheck, shipment.FedEx.ReturnsClearance);
                     BindingHelper.LoadCheckBox(signatureCheck, shipment.FedEx.ThirdPartyConsignee);
                     BindingHelper.LoadDate(shipDatePicker, shipment.ShipDate.ToLocalTime());

@@ -136,19 +136,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Extract the dropoff type
         /// </summary>
-        public static WebServices.Ship.DropoffType ToDropoffType(FedExApiServiceType dropOffType)
+        public static WebServices.Ship.DropoffType ToDropoffType(FedExDropoffType dropOffType)
         {
             switch (dropOffType)
             {
-                case FedExApiServiceType.BusinessServiceCenter:
+                case FedExDropoffType.BusinessServiceCenter:
                     return WebServices.Ship.DropoffType.BUSINESS_SERVICE_CENTER;
-                case FedExApiServiceType.DropBox:
+                case FedExDropoffType.DropBox:
                     return WebServices.Ship.DropoffType.DROP_BOX;
-                case FedExApiServiceType.RegularPickup:
+                case FedExDropoffType.RegularPickup:
                     return WebServices.Ship.DropoffType.REGULAR_PICKUP;
-                case FedExApiServiceType.RequestCourier:
+                case FedExDropoffType.RequestCourier:
                     return WebServices.Ship.DropoffType.REQUEST_COURIER;
-                case FedExApiServiceType.Station:
+                case FedExDropoffType.Station:
                     return WebServices.Ship.DropoffType.STATION;
                 default:
                     throw new InvalidOperationException(
