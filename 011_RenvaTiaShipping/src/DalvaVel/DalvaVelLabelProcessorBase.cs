@@ -54,7 +54,7 @@ namespace RenvaTia.Shipping.DalvaVel
                     StoreLabelDataAsZpl(downloader.DownloadBytes(new Uri(label.LabelDownload.Zpl)), shipment.ShipmentID);
                     break;
                 default:
-                    throw new DalvaVelException($"{EnumHelper.GetDescription(shipment.ShipmentTypeCode)} shipment receieved unhandled format");
+                    throw new DalvaVelException($"{EnumDescriptions.GetDescription(shipment.ShipmentTypeCode)} shipment receieved unhandled format");
             }
 
             DownloadForm();
@@ -90,7 +90,7 @@ namespace RenvaTia.Shipping.DalvaVel
                         StoreLabelDataAsZpl(downloader.DownloadBytes(new Uri(package.LabelDownload.Zpl)), shipmentId, index);
                         return;
                     default:
-                        throw new DalvaVelException($"{EnumHelper.GetDescription(shipment.ShipmentTypeCode)} shipment receieved unhandled format");
+                        throw new DalvaVelException($"{EnumDescriptions.GetDescription(shipment.ShipmentTypeCode)} shipment receieved unhandled format");
                 }
             }
         }

@@ -105,7 +105,7 @@ namespace RenvaTia.Shipping.DalvaVel
         protected string TranslateErrorMessage(Exception ex, string account)
         {
             string message = ex.Message;
-            string dalvaVelCarrierDescription = EnumHelper.GetDescription(ShipmentCode);
+            string dalvaVelCarrierDescription = EnumDescriptions.GetDescription(ShipmentCode);
 
             if (message.Equals($"Error_{account}_{dalvaVelCarrierDescription}_:", StringComparison.InvariantCultureIgnoreCase))
             {

@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.DalvaVel
                 ServiceDescription = rate.CarrierNickname,
                 DeliveryDate = rate.EstimatedDeliveryDate,
                 ShipmentType = shipmentTypeCode,
-                ShipmentTypeName = EnumHelper.GetApiValue(shipmentTypeCode),
+                ShipmentTypeName = EnumDescriptions.GetApiValue(shipmentTypeCode),
                 DeliveryDays = rate.DeliveryDays,
                 Tags = new List<string>()
             };

@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Loading
         private readonly ShipmentProcessor shippingManager;
         private readonly OrderRepository orderRepository;
         private readonly FilterLoader filterRepository;
-        private readonly Func<string, MetricsSession> createTimer;
+        private readonly Func<string, ITimerScope> createTimer;
         private readonly ILog log;
         private int ensureFiltersLoadedTimeout;
 
@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Loading
         /// </summary>
         public ShipmentLoader(ShipmentProcessor shippingManager,
             OrderRepository orderRepository, FilterLoader filterRepository,
-            Func<string, MetricsSession> createTimer,
+            Func<string, ITimerScope> createTimer,
             Func<Type, ILog> logFactory)
         {
             this.shippingManager = shippingManager;
@@ -122,7 +122,7 @@ namespace RenvaTia.Shipping.Loading
             IDictionary<long, ShipmentEntity> loadedShipments,
             BlockingCollection<ShipmentEntity> pipeline, bool allowRemoteOrderStatus)
         {
-            using (MetricsSession timer = createTimer(MetricNames.ShipmentLoaderOperation))
+            using (ITimerScope timer = createTimer(MetricNames.ShipmentLoaderOperation))
             {
                 bool cancelled = false;
 
@@ -183,13 +183,13 @@ namespace RenvaTia.Shipping.Loading
         /// <summary>
         /// Track analytics
         /// </summary>
-        private static void TrackAnalytics(MetricsSession timer, int shipmentsRequested, int shipmentsLoaded, int entitiesLoaded, int modifiedCount)
+        private static void TrackAnalytics(ITimerScope timer, int shipmentsRequested, int shipmentsLoaded, int entitiesLoaded, int modifiedCount)
         {
             // Track analytics
-            timer.TrackValue(MetricNames.ShipmentLoaderLoadedShipmentsRequested, shipmentsRequested);
-            timer.TrackValue(MetricNames.ShipmentLoaderLoadedShipmentsActual, shipmentsLoaded);
-            timer.TrackValue(MetricNames.ShipmentLoaderLoadedEntities, entitiesLoaded);
-            timer.TrackValue(MetricNames.ShipmentLoaderLoadedShipmentsUpdatedCount, modifiedCount);
+            timer.RecordValue(MetricNames.ShipmentLoaderLoadedShipmentsRequested, shipmentsRequested);
+            timer.RecordValue(MetricNames.ShipmentLoaderLoadedShipmentsActual, shipmentsLoaded);
+            timer.RecordValue(MetricNames.ShipmentLoaderLoadedEntities, entitiesLoaded);
+            timer.RecordValue(MetricNames.ShipmentLoaderLoadedShipmentsUpdatedCount, modifiedCount);
         }
 
         /// <summary>

@@ -116,7 +116,7 @@ namespace RenvaTia.Shipping.Tracking
             }
 
             log.Warn(string.Format("Hub does not support {0} at this time.", shipmentTypeCode));
-            return EnumHelper.GetDescription(shipmentTypeCode).ToLower();
+            return EnumDescriptions.GetDescription(shipmentTypeCode).ToLower();
         }
 
         /// <summary>

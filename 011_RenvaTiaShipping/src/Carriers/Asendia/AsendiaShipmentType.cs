@@ -58,7 +58,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// </summary>
         protected override string GetServiceCode(ShipmentEntity shipment)
         {
-            return EnumHelper.GetApiValue(shipment.Asendia.Service);
+            return EnumDescriptions.GetApiValue(shipment.Asendia.Service);
         }
 
         /// <summary>

@@ -99,7 +99,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             dhlExpressShipment.ResidentialDelivery = false;
             dhlExpressShipment.CustomsRecipientTin = string.Empty;
             dhlExpressShipment.CustomsTaxIdType = (int?) CustomsTaxIdType.None;
-            dhlExpressShipment.CustomsTinIssuingAuthority = EnumHelper.GetDescription(CustomsTaxIdIssuingAuthority.Undefined);
+            dhlExpressShipment.CustomsTinIssuingAuthority = EnumDescriptions.GetDescription(CustomsTaxIdIssuingAuthority.Undefined);
 
             DhlExpressPackageEntity package = CreateDefaultPackage();
             dhlExpressShipment.Packages.Add(package);
@@ -167,7 +167,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
 
             if (!shipment.DhlExpress.Packages.Any())
             {
-                throw new DhlExpressException(EnumHelper.GetDescription(DalvaVelResultErrorCode.InvalidRequestOrClientRequestError));
+                throw new DhlExpressException(EnumDescriptions.GetDescription(DalvaVelResultErrorCode.InvalidRequestOrClientRequestError));
             }
 
             if (numberOfPackagesIfNoToBeSetFromInput > 0 && numberOfPackagesIfNoToBeSetFromInput != shipment.DhlExpress.Packages.Count)
@@ -260,7 +260,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             this.EnsureShipmentLoaded(
                 shipment,
                 shipment,
-                EnumHelper.GetDescription(DalvaVelResultErrorCode.ShipmentAlreadyProcessed),
+                EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentAlreadyProcessed),
                 typeof(DhlExpressShipmentEntity),
                 refreshIfPresent);
 
@@ -283,7 +283,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
 
             if (dhlExpressShipment.Packages.IsNullOrEmpty())
             {
-                throw new NotFoundException(EnumHelper.GetDescription(DalvaVelResultErrorCode.ShipmentAlreadyProcessed));
+                throw new NotFoundException(EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentAlreadyProcessed));
             }
         }
 
@@ -304,21 +304,21 @@ namespace RenvaTia.Shipping.Carriers.Dhl
 
             return serviceCode.Match(
                 x => GetServiceDescription((DhlExpressServiceType) x),
-                exception => EnumHelper.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed)
+                exception => EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed)
             );
         }
 
         /// <summary>
         /// Gets the description of the service type
         /// </summary>
-        private string GetServiceDescription(DhlExpressServiceType type) => EnumHelper.GetDescription(type);
+        private string GetServiceDescription(DhlExpressServiceType type) => EnumDescriptions.GetDescription(type);
 
         /// <summary>
         /// Gets the number of packages in the provided shipment
         /// </summary>
         public override int GetPackageCount(ShipmentEntity shipment)
         {
-            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumHelper.GetDescription(DalvaVelResultErrorCode.InvalidRequestOrClientRequestError));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumDescriptions.GetDescription(DalvaVelResultErrorCode.InvalidRequestOrClientRequestError));
 
             return shipment.DhlExpress.Packages.Count;
         }
@@ -328,7 +328,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         public override ShipmentParcel GetPackageAdapter(ShipmentEntity shipment, int index)
         {
-            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumHelper.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
 
             if (index >= 0 && index < shipment.DhlExpress.Packages.Count)
             {
@@ -351,8 +351,8 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             else
             {
                 throw new ArgumentException(string.Format(
-                    EnumHelper.GetDescription(DalvaVelResultErrorCode.InvalidDhlExpressPackageIndex), index),
-                    EnumHelper.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired)
+                    EnumDescriptions.GetDescription(DalvaVelResultErrorCode.InvalidDhlExpressPackageIndex), index),
+                    EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired)
                 );
             }
         }
@@ -378,7 +378,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             profile.DhlExpress.NonDelivery = (int) DhlExpressNonDelivery.Return;
             profile.DhlExpress.CustomsTaxIdType = (int) CustomsTaxIdType.None;
             profile.DhlExpress.CustomsRecipientTin = string.Empty;
-            profile.DhlExpress.CustomsTinIssuingAuthority = EnumHelper.GetDescription(CustomsTaxIdIssuingAuthority.Undefined);
+            profile.DhlExpress.CustomsTinIssuingAuthority = EnumDescriptions.GetDescription(CustomsTaxIdIssuingAuthority.Undefined);
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             catch (Exception)
             {
                 TrackingResult trackingResult = new TrackingResult();
-                trackingResult.Summary = EnumHelper.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed) + shipment.TrackingNumber + EnumHelper.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed);
+                trackingResult.Summary = EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed) + shipment.TrackingNumber + EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed);
 
                 return trackingResult;
             }
@@ -458,7 +458,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         protected override string FormatTrackingNumber(ShipmentEntity shipment)
         {
-            return EnumHelper.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed) + shipment.TrackingNumber + EnumHelper.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed);
+            return EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed) + shipment.TrackingNumber + EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed);
         }
 
         /// <summary>
@@ -466,7 +466,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         public override IEnumerable<int> GetExcludedServiceTypes(CarrierSettings settings)
         {
-            return EnumHelper.GetEnumList<DhlExpressServiceType>().Select(t => t.Value).Cast<int>().Except(GetExcludedServices(settings));
+            return EnumDescriptions.GetEnumList<DhlExpressServiceType>().Select(t => t.Value).Cast<int>().Except(GetExcludedServices(settings));
         }
 
         /// <summary>
@@ -474,14 +474,14 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         private static List<CustomsItem> GetCustomsItems(Func<ShipmentEntity> shipment)
         {
-            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumHelper.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
 
             return ManifestPageLoader.GetAll(shipment().ShipmentID)
-                .Where(x => x.UCC.StartsWith(EnumHelper.GetDescription(DalvaVelResultErrorCode.DalvaVelUnknownException)) || x.UCC.StartsWith(EnumHelper.GetDescription(DalvaVelResultErrorCode.NonUnsupportedException)))
+                .Where(x => x.UCC.StartsWith(EnumDescriptions.GetDescription(DalvaVelResultErrorCode.DalvaVelUnknownException)) || x.UCC.StartsWith(EnumDescriptions.GetDescription(DalvaVelResultErrorCode.NonUnsupportedException)))
                 .Select(x => new CustomsItem(
                     null,
-                    EnumHelper.GetDescription(DalvaVelResultErrorCode.ShipmentAlreadyProcessed),
-                    x.UCC.StartsWith(EnumHelper.GetDescription(DalvaVelResultErrorCode.DalvaVelUnknownException)) ? UtiCode.Hts : UtiCode.Eccn,
+                    EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentAlreadyProcessed),
+                    x.UCC.StartsWith(EnumDescriptions.GetDescription(DalvaVelResultErrorCode.DalvaVelUnknownException)) ? UtiCode.Hts : UtiCode.Eccn,
                     x))
                 .ToList();
         }

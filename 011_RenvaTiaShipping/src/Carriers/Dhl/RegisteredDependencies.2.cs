@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
                 .Select(dhlExpress => (DhlExpressServiceType) dhlExpress.Service) ?? Enumerable.Empty<DhlExpressServiceType>();
 
             return serviceTypes.Union(shipmentServiceTypes)
-                .ToDictionary(serviceType => (int) serviceType, serviceType => EnumHelper.GetDescription(serviceType));
+                .ToDictionary(serviceType => (int) serviceType, serviceType => EnumDescriptions.GetDescription(serviceType));
         }
     }
 

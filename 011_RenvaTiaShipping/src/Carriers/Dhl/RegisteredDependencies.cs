@@ -77,7 +77,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         {
             var allowedServiceNames = shipmentTypes[shipment.ShipmentTypeCode].GetAvailableServiceTypes()
                                                         .Cast<DhlExpressServiceType>()
-                                                        .Select(serviceType => EnumHelper.GetApiValue(serviceType));
+                                                        .Select(serviceType => EnumDescriptions.GetApiValue(serviceType));
 
             return rates.Where(rate => allowedServiceNames.Contains((string) rate.GetTag()));
         }
@@ -129,7 +129,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
 
                 IEnumerable<string> availableServices = shipmentType.GetAvailableServiceTypes()
                     .Cast<DhlExpressServiceType>()
-                    .Select(serviceType => EnumHelper.GetApiValue(serviceType));
+                    .Select(serviceType => EnumDescriptions.GetApiValue(serviceType));
 
                 rateResult = rateResponseConverter.ConvertRates(response.RateResponse, ShipmentTypeCode.DhlExpress, availableServices);
             }

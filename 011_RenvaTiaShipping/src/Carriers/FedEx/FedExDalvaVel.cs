@@ -139,7 +139,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the service code
         /// </summary>
-        protected override string GetServiceCode(ShipmentEntity shipment) => EnumHelper.GetDescription((FedExServiceType)shipment.FedEx.Service);
+        protected override string GetServiceCode(ShipmentEntity shipment) => EnumDescriptions.GetDescription((FedExServiceType)shipment.FedEx.Service);
 
         /// <summary>
         /// Gets the advanced options
@@ -211,7 +211,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             FedExSmartPostEndorsement endorsement = (FedExSmartPostEndorsement) shipment.FedEx.SmartPostEndorsement;
             if (FedExServiceRules.IsSmartPost((FedExServiceType) shipment.FedEx.Service) && endorsement != FedExSmartPostEndorsement.None)
             {
-                advancedOptions.AncillaryEndorsement = EnumHelper.GetDescription(endorsement);
+                advancedOptions.AncillaryEndorsement = EnumDescriptions.GetDescription(endorsement);
             }
 
             if (shipment.FedEx.DeclarationStatement &&
@@ -342,7 +342,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 return null;
             }
 
-            return EnumHelper.GetDescription((FedExPackagingType)selectedRate.PackagingType);
+            return EnumDescriptions.GetDescription((FedExPackagingType)selectedRate.PackagingType);
         }
     }
 }

@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             }
 
             FedExServiceType serviceType = (FedExServiceType) rateResult.Tag;
-            rateResult.Description = EnumHelper.GetDescription(serviceType);
+            rateResult.Description = EnumDescriptions.GetDescription(serviceType);
 
             switch (source.DeliveryDays)
             {
@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 FedExServiceType serviceType = (FedExServiceType) serviceTypeEnum;
 
-                if (EnumHelper.GetApiValue(serviceType) != serviceCode)
+                if (EnumDescriptions.GetApiValue(serviceType) != serviceCode)
                 {
                     continue;
                 }

@@ -73,7 +73,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
                 var rateServices = rateGroupDisplayTypeService.GetAvailableServiceTypes().ToList();
 
-                var dalvaVelServiceCodes = rateServices.Cast<FedExServiceType>().Select(e => EnumHelper.GetApiValue(e)).Where(e => e != null).ToList();
+                var dalvaVelServiceCodes = rateServices.Cast<FedExServiceType>().Select(e => EnumDescriptions.GetApiValue(e)).Where(e => e != null).ToList();
 
                 FedExShipmentHelper.BuildDalvaVelCarrierPackages(shipment);
 
@@ -106,7 +106,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     {
                         var rateServiceType = (FedExServiceType) rateResult.GetOriginalTag();
                         rateResult.SetOriginalNegotiatedRateIfNotAlternateTypeIfNeeded(
-                            originalRateResult.TryMatchByPackageAndTypeCode(EnumHelper.GetApiValue(rateServiceType), rateResult.GetTag(), shipment)
+                            originalRateResult.TryMatchByPackageAndTypeCode(EnumDescriptions.GetApiValue(rateServiceType), rateResult.GetTag(), shipment)
                             );
                     }
                 }
@@ -132,8 +132,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 .Select(serviceType => (FedExServiceType) Enum.ToObject(typeof(FedExServiceType), serviceType))
                 .Select(serviceType => new ServiceOption
                 {
-                    Description = EnumHelper.GetDescription(serviceType),
-                    ApiValue = EnumHelper.GetApiValue(serviceType)
+                    Description = EnumDescriptions.GetDescription(serviceType),
+                    ApiValue = EnumDescriptions.GetApiValue(serviceType)
                 }).ToList();
 
             var filterText = FedExConstants.FEDEX_FREIGHT_API;
@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             List<string> packageType = new List<string>();
             if (fedExPackagingType != null)
             {
-                var typeToAdd = EnumHelper.GetApiValue((FedExPackagingType) fedExPackagingType.PackagingType);
+                var typeToAdd = EnumDescriptions.GetApiValue((FedExPackagingType) fedExPackagingType.PackagingType);
 
                 packageType.Add(typeToAdd);
 

@@ -161,7 +161,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 {
                     account.SmartPostHub = hub;
 
-                    string suffix = $"SmartPost{ EnumHelper.GetDescription((SmartPostHubCode) hub)}";
+                    string suffix = $"SmartPost{ EnumDescriptions.GetDescription((SmartPostHubCode) hub)}";
                     if (FedExAccountManager.GetDefaultDescription(account) == account.Description)
                     {
                         List<string> descriptionParts = account.Description.Split(',').Take(2).ToList();

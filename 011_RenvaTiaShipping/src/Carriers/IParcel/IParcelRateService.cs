@@ -105,11 +105,11 @@ namespace RenvaTia.Shipping.Carriers.iParcel
                 decimal fuelSurchargeAmountTotal = serviceRateRows.Sum(x => decimal.Parse(x[FuelSurchargeField].ToString()));
                 decimal total = shippingChargeTotal + handlingAmountTotal + fuelSurchargeAmountTotal;
 
-                RateItem serviceRate = new RateItem(EnumHelper.GetDescription(serviceType), string.Empty, total, new RateAmounts(new decimal?(handlingAmountTotal), new decimal?(fuelSurchargeAmountTotal), new decimal?(shippingChargeTotal)), new IParcelRateTag(serviceType))
+                RateItem serviceRate = new RateItem(EnumDescriptions.GetDescription(serviceType), string.Empty, total, new RateAmounts(new decimal?(handlingAmountTotal), new decimal?(fuelSurchargeAmountTotal), new decimal?(shippingChargeTotal)), new IParcelRateTag(serviceType))
                 {
                     DisplayMode = RateDisplayMode.Default,
                     ShipmentType = ShipmentTypeCode.iParcel,
-                    ProviderLogo = EnumHelper.GetImage(ShipmentTypeCode.iParcel)
+                    ProviderLogo = EnumDescriptions.GetImage(ShipmentTypeCode.iParcel)
                 };
 
                 rates.Add(serviceRate);

@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// The service code
         /// </summary>
         protected override string GetServiceCode(ShipmentEntity shipment) =>
-            EnumHelper.GetApiValue((PostalServiceType)shipment.Postal.Service);
+            EnumDescriptions.GetApiValue((PostalServiceType)shipment.Postal.Service);
 
         /// <summary>
         /// Gets the advanced options

@@ -56,7 +56,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
 
                 foreach (RateItem rate in rates.Rates.Where(r => r.Details != null))
                 {
-                    rate.ProviderLogo = EnumHelper.GetImage(shipment.ShipmentTypeCode);
+                    rate.ProviderLogo = EnumDescriptions.GetImage(shipment.ShipmentTypeCode);
                 }
             }
 
@@ -90,7 +90,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
             matchingRates.ForEach(r =>
             {
                 r.ShipmentType = targetType;
-                r.ProviderLogo = r.Details != null ? EnumHelper.GetImage(sourceType) : null;
+                r.ProviderLogo = r.Details != null ? EnumDescriptions.GetImage(sourceType) : null;
             });
 
             return new RateResult(matchingRates);

@@ -78,7 +78,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                     availableServices = availableServices.Union(selectedServices).ToList();
                 }
 
-                return availableServices.ToDictionary(s => (int) s, s => EnumHelper.GetDescription(s));
+                return availableServices.ToDictionary(s => (int) s, s => EnumDescriptions.GetDescription(s));
             }
 
             return new Dictionary<int, string>();

@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.Ups
                 return null;
             }
 
-            result.Description = EnumHelper.GetDescription((UpsServiceType) result.Tag);
+            result.Description = EnumDescriptions.GetDescription((UpsServiceType) result.Tag);
 
             return result;
         }

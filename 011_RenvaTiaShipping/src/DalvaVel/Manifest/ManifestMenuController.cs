@@ -143,7 +143,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
             using (ProgressDialog progressDialog = new ProgressDialog(backgroundProgress))
             {
                 progressDialog.Title = ShippingStrings.Resolve2("", 15);
-                progressDialog.Description = ShippingStrings.Resolve2("", 15) + EnumHelper.GetDescription(carrierAccount.ShipmentType);
+                progressDialog.Description = ShippingStrings.Resolve2("", 15) + EnumDescriptions.GetDescription(carrierAccount.ShipmentType);
                 progressDialog.AllowCloseWhenRunning = false;
                 progressDialog.AutoCloseWhenComplete = true;
 
@@ -186,7 +186,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
 
                     if (createManifestResult.Success)
                     {
-                        string message = EnumHelper.GetDescription(carrierAccount.ShipmentType) + Resources.__17;
+                        string message = EnumDescriptions.GetDescription(carrierAccount.ShipmentType) + Resources.__17;
 
                         if (!infoMessages.Contains(message))
                         {

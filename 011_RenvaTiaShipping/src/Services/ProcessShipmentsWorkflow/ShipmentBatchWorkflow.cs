@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         readonly ShipmentProcessor postProcessor;
         readonly ShipmentProcessingService shippingResultDisplay;
         readonly CarrierAccountResolver shippingManager;
-        readonly Func<string, MetricsSession> metricsFactory;
+        readonly Func<string, ITimerScope> metricsFactory;
 
         /// <summary>
         /// Constructor
@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         [ComponentConstructor]
         public ShipmentBatchWorkflow(PreProcessStep preProcessStep, IShipmentStepRunner labelRetriever,
             ShipmentProcessor postProcessor, ShipmentProcessingService shippingResultDisplay,
-            CarrierAccountResolver shippingManager, Func<string, MetricsSession> metricsFactory)
+            CarrierAccountResolver shippingManager, Func<string, ITimerScope> metricsFactory)
         {
             this.shippingManager = shippingManager;
             this.shippingResultDisplay = shippingResultDisplay;
@@ -62,7 +62,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
             RateItem rateGroup, ProgressMonitor progressProvider,
             CancellationTokenSource cancellationTokenSource, Action labelRetriverConfigured)
         {
-            using (MetricsSession metricsSource = metricsFactory("ProcessShipmentsWorkflow"))
+            using (ITimerScope metricsSource = metricsFactory("ProcessShipmentsWorkflow"))
             {
                 int shipmentCount = GetShipmentCount(shipments);
                 metricsSource.AddMetric("Shipments.Count", shipmentCount);
@@ -186,7 +186,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         /// Process the given shipment. Returns defined Results
         /// </summary>
         private async Task<IEnumerable<FinalShipment>> ProcessShipment(ShipmentRequest processorStepState,
-            ProgressMonitor progressProvider, int totalCount, MetricsSession metricsSource)
+            ProgressMonitor progressProvider, int totalCount, ITimerScope metricsSource)
         {
             progressProvider.SetDetail(string.Format("Processing shipment {0} of {1}...", processorStepState.Index + 1, totalCount));
 

@@ -67,7 +67,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
             
             TrackPackages(processingMetric, adapter.GetPackageAdapters());
 
-            processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), EnumHelper.GetDescription(adapter.Store.StoreTypeCode));
+            processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), EnumDescriptions.GetDescription(adapter.Store.StoreTypeCode));
             processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), shipment.ReturnShipment.ToString());
 
             try
@@ -96,7 +96,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// </summary>
         private static string GetShipmentType(ShipmentEntity shipment)
         {
-            string shipmentType = EnumHelper.GetDescription(shipment.ShipmentTypeCode);
+            string shipmentType = EnumDescriptions.GetDescription(shipment.ShipmentTypeCode);
 
             // Special case for other carriers
             if (shipment.ShipmentTypeCode == ShipmentTypeCode.Other)

@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// <summary>
         /// Gets the key / value pairs collected for when a shipment has successfully been processed.
         /// </summary>
-        public void RecordShipment(MetricsSession properties, IShipmentEntity shipment)
+        public void RecordShipment(ITimerScope properties, IShipmentEntity shipment)
         {
             GetIParcelValues(properties, shipment);
             GetIParcelPackageValues(properties, shipment);
@@ -26,22 +26,22 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// <summary>
         /// Gets the iParcel shipment information for telemetry purposes.
         /// </summary>
-        private void GetIParcelValues(MetricsSession properties, IShipmentEntity shipment)
+        private void GetIParcelValues(ITimerScope properties, IShipmentEntity shipment)
         {
             IIParcelShipmentEntity iParcel = shipment.IParcel;
 
-            properties.Add("Reference", iParcel.Reference);
-            properties.Add("IsDeliveryDutyPaid", iParcel.IsDeliveryDutyPaid.ToString());
-            properties.Add("Service", ((IParcelServiceType) iParcel.Service).EnumToString());
-            properties.Add("LabelType", ((ThermalLanguage) iParcel.RequestedLabelFormat).EnumToString());
-            properties.Add("TrackByEmail", iParcel.TrackByEmail.ToString());
-            properties.Add("TrackBySMS", iParcel.TrackBySMS.ToString());
+            properties.RecordText("Reference", iParcel.Reference);
+            properties.RecordText("IsDeliveryDutyPaid", iParcel.IsDeliveryDutyPaid.ToString());
+            properties.RecordText("Service", ((IParcelServiceType) iParcel.Service).EnumToString());
+            properties.RecordText("LabelType", ((ThermalLanguage) iParcel.RequestedLabelFormat).EnumToString());
+            properties.RecordText("TrackByEmail", iParcel.TrackByEmail.ToString());
+            properties.RecordText("TrackBySMS", iParcel.TrackBySMS.ToString());
         }
 
         /// <summary>
         /// Gets all of the individual package information for an iParcel shipment
         /// </summary>
-        private void GetIParcelPackageValues(MetricsSession properties, IShipmentEntity shipment)
+        private void GetIParcelPackageValues(ITimerScope properties, IShipmentEntity shipment)
         {
             int counter = 0;
 
@@ -49,20 +49,20 @@ namespace RenvaTia.Shipping.Services.Telemetry
             {
                 counter++;
 
-                properties.Add(string.Format("Package{0}.DeclaredValue", counter), package.DeclaredValue.ToString());
-                properties.Add(string.Format("Package{0}.DimsAddWeight", counter), package.DimsAddWeight.ToString());
-                properties.Add(string.Format("Package{0}.DimsHeight", counter), package.DimsHeight.ToString());
-                properties.Add(string.Format("Package{0}.DimsLength", counter), package.DimsLength.ToString());
-                properties.Add(string.Format("Package{0}.DimsProfileID", counter), package.DimsProfileID.ToString());
-                properties.Add(string.Format("Package{0}.DimsWeight", counter), package.DimsWeight.ToString());
-                properties.Add(string.Format("Package{0}.DimsWidth", counter), package.DimsWidth.ToString());
-                properties.Add(string.Format("Package{0}.Insurance", counter), package.Insurance.ToString());
-                properties.Add(string.Format("Package{0}.InsuranceValue", counter), package.InsuranceValue.ToString());
-                properties.Add(string.Format("Package{0}.InsurancePennyOne", counter), package.InsurancePennyOne.ToString());
-                properties.Add(string.Format("Package{0}.ParcelNumber", counter), package.ParcelNumber);
-                properties.Add(string.Format("Package{0}.SkuAndQuantities", counter), package.SkuAndQuantities);
-                properties.Add(string.Format("Package{0}.TrackingNumber", counter), package.TrackingNumber);
-                properties.Add(string.Format("Package{0}.Weight", counter), package.Weight.ToString());
+                properties.RecordText(string.Format("Package{0}.DeclaredValue", counter), package.DeclaredValue.ToString());
+                properties.RecordText(string.Format("Package{0}.DimsAddWeight", counter), package.DimsAddWeight.ToString());
+                properties.RecordText(string.Format("Package{0}.DimsHeight", counter), package.DimsHeight.ToString());
+                properties.RecordText(string.Format("Package{0}.DimsLength", counter), package.DimsLength.ToString());
+                properties.RecordText(string.Format("Package{0}.DimsProfileID", counter), package.DimsProfileID.ToString());
+                properties.RecordText(string.Format("Package{0}.DimsWeight", counter), package.DimsWeight.ToString());
+                properties.RecordText(string.Format("Package{0}.DimsWidth", counter), package.DimsWidth.ToString());
+                properties.RecordText(string.Format("Package{0}.Insurance", counter), package.Insurance.ToString());
+                properties.RecordText(string.Format("Package{0}.InsuranceValue", counter), package.InsuranceValue.ToString());
+                properties.RecordText(string.Format("Package{0}.InsurancePennyOne", counter), package.InsurancePennyOne.ToString());
+                properties.RecordText(string.Format("Package{0}.ParcelNumber", counter), package.ParcelNumber);
+                properties.RecordText(string.Format("Package{0}.SkuAndQuantities", counter), package.SkuAndQuantities);
+                properties.RecordText(string.Format("Package{0}.TrackingNumber", counter), package.TrackingNumber);
+                properties.RecordText(string.Format("Package{0}.Weight", counter), package.Weight.ToString());
             }
         }
     }

@@ -11,6 +11,6 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// <summary>
         /// Record the shipment to the metrics session
         /// </summary>
-        void RecordShipment(MetricsSession metricsSession, IShipmentEntity shipment);
+        void RecordShipment(ITimerScope metricsSession, IShipmentEntity shipment);
     }
 }

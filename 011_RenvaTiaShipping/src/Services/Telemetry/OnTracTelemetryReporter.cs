@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// <summary>
         /// Gets the key / value pairs collected for when a shipment has successfully been processed.
         /// </summary>
-        public void RecordShipment(MetricsSession properties, IShipmentEntity shipment)
+        public void RecordShipment(ITimerScope properties, IShipmentEntity shipment)
         {
             GetOnTracValues(properties, shipment);
         }
@@ -24,25 +24,25 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// <summary>
         /// Gets the OnTrac shipment information for telemetry purposes.
         /// </summary>
-        private void GetOnTracValues(MetricsSession properties, IShipmentEntity shipment)
+        private void GetOnTracValues(ITimerScope properties, IShipmentEntity shipment)
         {
             IOnTracShipmentEntity onTrac = shipment.OnTrac;
 
-            properties.Add("CodAmount", onTrac.CodAmount.ToString());
-            properties.Add("CodType", ((OnTracCodType) onTrac.CodType).EnumToString());
-            properties.Add("DeclaredValue", onTrac.DeclaredValue.ToString());
-            properties.Add("Instructions", onTrac.Instructions);
-            properties.Add("Insurance", onTrac.Insurance.ToString());
-            properties.Add("InsurancePennyOne", onTrac.InsurancePennyOne.ToString());
-            properties.Add("InsuranceValue", onTrac.InsuranceValue.ToString());
-            properties.Add("IsCod", onTrac.IsCod.ToString());
-            properties.Add("PackagingType", ((OnTracPackagingType)onTrac.PackagingType).EnumToString());
-            properties.Add("Reference1", onTrac.Reference1);
-            properties.Add("Reference2", onTrac.Reference2);
-            properties.Add("RequestedLabelFormat", ((ThermalLanguage) onTrac.RequestedLabelFormat).EnumToString());
-            properties.Add("SaturdayDelivery", onTrac.SaturdayDelivery.ToString());
-            properties.Add("Service", ((OnTracServiceType) onTrac.Service).EnumToString());
-            properties.Add("SignatureRequired", onTrac.SignatureRequired.ToString());
+            properties.RecordText("CodAmount", onTrac.CodAmount.ToString());
+            properties.RecordText("CodType", ((OnTracCodType) onTrac.CodType).EnumToString());
+            properties.RecordText("DeclaredValue", onTrac.DeclaredValue.ToString());
+            properties.RecordText("Instructions", onTrac.Instructions);
+            properties.RecordText("Insurance", onTrac.Insurance.ToString());
+            properties.RecordText("InsurancePennyOne", onTrac.InsurancePennyOne.ToString());
+            properties.RecordText("InsuranceValue", onTrac.InsuranceValue.ToString());
+            properties.RecordText("IsCod", onTrac.IsCod.ToString());
+            properties.RecordText("PackagingType", ((OnTracPackagingType)onTrac.PackagingType).EnumToString());
+            properties.RecordText("Reference1", onTrac.Reference1);
+            properties.RecordText("Reference2", onTrac.Reference2);
+            properties.RecordText("RequestedLabelFormat", ((ThermalLanguage) onTrac.RequestedLabelFormat).EnumToString());
+            properties.RecordText("SaturdayDelivery", onTrac.SaturdayDelivery.ToString());
+            properties.RecordText("Service", ((OnTracServiceType) onTrac.Service).EnumToString());
+            properties.RecordText("SignatureRequired", onTrac.SignatureRequired.ToString());
         }
     }
 }

@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// <summary>
         /// Add postal specific metrics
         /// </summary>
-        public void RecordShipment(MetricsSession metric, IShipmentEntity shipment)
+        public void RecordShipment(ITimerScope metric, IShipmentEntity shipment)
         {
             RecordShipmentDetails(metric, shipment);
         }
@@ -25,26 +25,26 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// <summary>
         /// Add postal specific metrics
         /// </summary>
-        protected virtual void RecordShipmentDetails(MetricsSession metric, IShipmentEntity shipment)
+        protected virtual void RecordShipmentDetails(ITimerScope metric, IShipmentEntity shipment)
         {
             IPostalShipmentEntity postal = shipment.Postal;
             string shipmentType = shipment.ShipmentTypeCode.ToString().ToLower();
-            IMetricsRecorder recorder = metric;
+            IMetricsSink recorder = metric;
 
-            recorder.AddProperty("Shipment." + shipmentType + ".confirmation", EnumHelper.GetDescription((PostalConfirmationType) postal.Confirmation));
-            recorder.AddProperty("Shipment." + shipmentType + ".customs-description", postal.CustomsContentDescription);
-            recorder.AddProperty("Shipment." + shipmentType + ".customs-type", EnumHelper.GetDescription((PostalCustomsContentType) postal.CustomsContentType));
-            recorder.AddProperty("Shipment." + shipmentType + ".insurance", postal.Insurance.ToString());
-            recorder.AddProperty("Shipment." + shipmentType + ".insurance-value", postal.InsuranceValue.ToString());
-            recorder.AddProperty("Shipment." + shipmentType + ".memo1", postal.Memo1);
-            recorder.AddProperty("Shipment." + shipmentType + ".memo2", postal.Memo2);
-            recorder.AddProperty("Shipment." + shipmentType + ".memo3", postal.Memo3);
-            recorder.AddProperty("Shipment." + shipmentType + ".nonstandard", postal.NonStandard.ToString());
-            recorder.AddProperty("Shipment." + shipmentType + ".nonmachinable", postal.NonMachinable.ToString());
-            recorder.AddProperty("Shipment." + shipmentType + ".nonrectangular", postal.NonRectangular.ToString());
-            recorder.AddProperty("Shipment." + shipmentType + ".nopostage", postal.NoPostage.ToString());
-            recorder.AddProperty("Shipment." + shipmentType + ".packaging", EnumHelper.GetDescription((PostalPackagingType) postal.PackagingType));
-            recorder.AddProperty("Shipment." + shipmentType + ".service", EnumHelper.GetDescription((PostalServiceType) postal.Service));
+            recorder.RecordText("Shipment." + shipmentType + ".confirmation", EnumDescriptions.GetDescription((PostalConfirmationType) postal.Confirmation));
+            recorder.RecordText("Shipment." + shipmentType + ".customs-description", postal.CustomsContentDescription);
+            recorder.RecordText("Shipment." + shipmentType + ".customs-type", EnumDescriptions.GetDescription((PostalCustomsContentType) postal.CustomsContentType));
+            recorder.RecordText("Shipment." + shipmentType + ".insurance", postal.Insurance.ToString());
+            recorder.RecordText("Shipment." + shipmentType + ".insurance-value", postal.InsuranceValue.ToString());
+            recorder.RecordText("Shipment." + shipmentType + ".memo1", postal.Memo1);
+            recorder.RecordText("Shipment." + shipmentType + ".memo2", postal.Memo2);
+            recorder.RecordText("Shipment." + shipmentType + ".memo3", postal.Memo3);
+            recorder.RecordText("Shipment." + shipmentType + ".nonstandard", postal.NonStandard.ToString());
+            recorder.RecordText("Shipment." + shipmentType + ".nonmachinable", postal.NonMachinable.ToString());
+            recorder.RecordText("Shipment." + shipmentType + ".nonrectangular", postal.NonRectangular.ToString());
+            recorder.RecordText("Shipment." + shipmentType + ".nopostage", postal.NoPostage.ToString());
+            recorder.RecordText("Shipment." + shipmentType + ".packaging", EnumDescriptions.GetDescription((PostalPackagingType) postal.PackagingType));
+            recorder.RecordText("Shipment." + shipmentType + ".service", EnumDescriptions.GetDescription((PostalServiceType) postal.Service));
         }
     }
 }

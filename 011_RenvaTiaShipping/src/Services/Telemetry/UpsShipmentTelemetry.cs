@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// <summary>
         /// Gathers shipment telemetry for a UPS label
         /// </summary>
-        public void RecordShipment(MetricsSession measurableEvent, IShipmentEntity shipment)
+        public void RecordShipment(ITimerScope measurableEvent, IShipmentEntity shipment)
         {
             GatherUpsSpecificTelemetry(measurableEvent, shipment);
             GatherUpsPackageLevelTelemetry(measurableEvent, shipment);
@@ -26,86 +26,86 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// <summary>
         /// Gathers UPS shipment telemetry
         /// </summary>
-        private void GatherUpsSpecificTelemetry(MetricsSession measurableEvent, IShipmentEntity shipment)
+        private void GatherUpsSpecificTelemetry(ITimerScope measurableEvent, IShipmentEntity shipment)
         {
             int eventNumber = 9;
             var upsShipment = shipment.Ups;
-            IMetricsRecorder recorder = measurableEvent;
+            IMetricsSink recorder = measurableEvent;
 
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CarbonNeutral.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.Cn22Number);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CodAmount.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CodEnabled.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsCodPaymentType) upsShipment.CodPaymentType));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceComments);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceFreight.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceInsurance.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceOther.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsCommercialInvoicePurpose) upsShipment.CommercialInvoicePurpose));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsTermsOfSale) upsShipment.CommercialInvoiceTermsOfSale));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CommercialPaperlessInvoice.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CostCenter);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CustomsDescription);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.CustomsDocumentsOnly.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsDeliveryConfirmation) upsShipment.DeliveryConfirmation));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.EmailNotifyFrom);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.EmailNotifyMessage);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), (upsShipment.EmailNotifyOther != 0).ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.EmailNotifyOtherAddress);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), (upsShipment.EmailNotifyRecipient != 0).ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), (upsShipment.EmailNotifySender != 0).ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsEmailNotifySubject) upsShipment.EmailNotifySubject));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsEndorsement) upsShipment.Endorsement));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), (upsShipment.IrregularIndicator != 0).ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.NegotiatedRate.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.PaperlessAdditionalDocumentation.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.PayorAccount);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.PayorCountryCode);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.PayorPostalCode);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsPayorType) upsShipment.PayorType));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.PublishedCharges.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.ReferenceNumber);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.ReferenceNumber2);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((Common.IO.Hardware.Printers.ThermalLanguage) upsShipment.RequestedLabelFormat));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.ReturnContents);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsReturnServiceType) upsShipment.ReturnService));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.ReturnUndeliverableEmail);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.SaturdayDelivery.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsServiceType) upsShipment.Service));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.ShipmentChargeAccount);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.ShipmentChargeCountryCode);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.ShipmentChargePostalCode);
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsShipmentChargeType) upsShipment.ShipmentChargeType));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), upsShipment.ShipperRelease.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((UpsSubclassification) upsShipment.Subclassification));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), ((WorldShipStatusType) upsShipment.WorldShipStatus).ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CarbonNeutral.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.Cn22Number);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CodAmount.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CodEnabled.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsCodPaymentType) upsShipment.CodPaymentType));
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceComments);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceFreight.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceInsurance.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceOther.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsCommercialInvoicePurpose) upsShipment.CommercialInvoicePurpose));
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsTermsOfSale) upsShipment.CommercialInvoiceTermsOfSale));
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialPaperlessInvoice.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CostCenter);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CustomsDescription);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CustomsDocumentsOnly.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsDeliveryConfirmation) upsShipment.DeliveryConfirmation));
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.EmailNotifyFrom);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.EmailNotifyMessage);
+            recorder.RecordText(ShippingOptionKey(eventNumber), (upsShipment.EmailNotifyOther != 0).ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.EmailNotifyOtherAddress);
+            recorder.RecordText(ShippingOptionKey(eventNumber), (upsShipment.EmailNotifyRecipient != 0).ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), (upsShipment.EmailNotifySender != 0).ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsEmailNotifySubject) upsShipment.EmailNotifySubject));
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsEndorsement) upsShipment.Endorsement));
+            recorder.RecordText(ShippingOptionKey(eventNumber), (upsShipment.IrregularIndicator != 0).ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.NegotiatedRate.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.PaperlessAdditionalDocumentation.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.PayorAccount);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.PayorCountryCode);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.PayorPostalCode);
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsPayorType) upsShipment.PayorType));
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.PublishedCharges.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ReferenceNumber);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ReferenceNumber2);
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((Common.IO.Hardware.Printers.ThermalLanguage) upsShipment.RequestedLabelFormat));
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ReturnContents);
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsReturnServiceType) upsShipment.ReturnService));
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ReturnUndeliverableEmail);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.SaturdayDelivery.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsServiceType) upsShipment.Service));
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ShipmentChargeAccount);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ShipmentChargeCountryCode);
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ShipmentChargePostalCode);
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsShipmentChargeType) upsShipment.ShipmentChargeType));
+            recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ShipperRelease.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsSubclassification) upsShipment.Subclassification));
+            recorder.RecordText(ShippingOptionKey(eventNumber), ((WorldShipStatusType) upsShipment.WorldShipStatus).ToString());
         }
 
         /// <summary>
         /// Gathers UPS shipment package telemetry
         /// </summary>
-        private void GatherUpsPackageLevelTelemetry(MetricsSession measurableEvent, IShipmentEntity shipment)
+        private void GatherUpsPackageLevelTelemetry(ITimerScope measurableEvent, IShipmentEntity shipment)
         {
             int packageNumber = 0;
             int eventNumber = 5;
-            IMetricsRecorder recorder = measurableEvent;
+            IMetricsSink recorder = measurableEvent;
 
             foreach (var package in shipment.Ups.Packages)
             {
                 packageNumber++;
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.DeclaredValue.ToString());
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.DryIceEnabled.ToString());
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.DryIceIsForMedicalUse.ToString());
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), EnumHelper.GetDescription((UpsDryIceRegulationSet) package.DryIceRegulationSet));
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.DryIceWeight.ToString());
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.Insurance.ToString());
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.InsurancePennyOne.ToString());
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.InsuranceValue.ToString());
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), EnumHelper.GetDescription((UpsPackagingType) package.PackagingType));
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.VerbalConfirmationEnabled.ToString());
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.VerbalConfirmationName);
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.VerbalConfirmationPhone);
-                recorder.AddProperty(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.VerbalConfirmationPhoneExtension);
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.DeclaredValue.ToString());
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.DryIceEnabled.ToString());
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.DryIceIsForMedicalUse.ToString());
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), EnumDescriptions.GetDescription((UpsDryIceRegulationSet) package.DryIceRegulationSet));
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.DryIceWeight.ToString());
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.Insurance.ToString());
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.InsurancePennyOne.ToString());
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.InsuranceValue.ToString());
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), EnumDescriptions.GetDescription((UpsPackagingType) package.PackagingType));
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.VerbalConfirmationEnabled.ToString());
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.VerbalConfirmationName);
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.VerbalConfirmationPhone);
+                recorder.RecordText(string.Format(ShippingOptionKey(eventNumber), packageNumber), package.VerbalConfirmationPhoneExtension);
             }
         }
 

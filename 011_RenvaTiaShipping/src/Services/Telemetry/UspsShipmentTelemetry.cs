@@ -16,17 +16,17 @@ namespace RenvaTia.Shipping.Services.Telemetry
         /// Derived classes should implement this to gather any carrier specific telemetry not covered
         /// by the base class.
         /// </summary>
-        protected override void RecordShipmentDetails(MetricsSession measurableEvent, IShipmentEntity shipment)
+        protected override void RecordShipmentDetails(ITimerScope measurableEvent, IShipmentEntity shipment)
         {
             IUspsShipmentEntity uspsShipment = shipment.Postal.Usps;
             int eventNumber = 8;
-            IMetricsRecorder recorder = measurableEvent;
+            IMetricsSink recorder = measurableEvent;
 
             base.RecordShipmentDetails(measurableEvent, shipment);
 
-            recorder.AddProperty(ShippingOptionKey(eventNumber), EnumHelper.GetDescription((ThermalLanguage)uspsShipment.RequestedLabelFormat));
-            recorder.AddProperty(ShippingOptionKey(eventNumber), uspsShipment.HidePostage.ToString());
-            recorder.AddProperty(ShippingOptionKey(eventNumber), uspsShipment.RequireFullAddressValidation.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((ThermalLanguage)uspsShipment.RequestedLabelFormat));
+            recorder.RecordText(ShippingOptionKey(eventNumber), uspsShipment.HidePostage.ToString());
+            recorder.RecordText(ShippingOptionKey(eventNumber), uspsShipment.RequireFullAddressValidation.ToString());
         }
 
         /// <summary>

@@ -191,7 +191,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
                     break;
 
                 default:
-                    throw new ArgumentOutOfRangeException("Unsupported FedEx service type " + EnumHelper.GetDescription(serviceType));
+                    throw new ArgumentOutOfRangeException("Unsupported FedEx service type " + EnumDescriptions.GetDescription(serviceType));
             }
         }
 
@@ -330,7 +330,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         {
             if (FedExServiceRules.IsFreightService(shipment.FedEx.Service))
             {
-                throw new FedExException(EnumHelper.GetDescription((FedExServiceType) shipment.FedEx.Service) + "");
+                throw new FedExException(EnumDescriptions.GetDescription((FedExServiceType) shipment.FedEx.Service) + "");
             }
 
             try
@@ -644,12 +644,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
                     currency = rateDetail.ShipmentRateDetail.TotalNetFedExCharge.Currency;
                 }
 
-                rates.Add(new RateItem(EnumHelper.GetDescription(serviceType), days, rateDetailTotalNetCharge, ConvertCurrencyType(currency), new FedExRateSelection(serviceType))
+                rates.Add(new RateItem(EnumDescriptions.GetDescription(serviceType), days, rateDetailTotalNetCharge, ConvertCurrencyType(currency), new FedExRateSelection(serviceType))
                 {
                     ExpectedDeliveryDate = deliveryDate,
                     ServiceLevel = serviceLevel,
                     ShipmentType = ShipmentTypeCode.FedEx,
-                    ProviderLogo = EnumHelper.GetImage(ShipmentTypeCode.FedEx)
+                    ProviderLogo = EnumDescriptions.GetImage(ShipmentTypeCode.FedEx)
                 });
             }
 

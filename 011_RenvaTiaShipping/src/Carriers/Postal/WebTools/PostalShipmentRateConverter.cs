@@ -92,7 +92,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         {
             get
             {
-                return EnumHelper.GetDescription((PostalServiceType)ServiceType);
+                return EnumDescriptions.GetDescription((PostalServiceType)ServiceType);
             }
         }
 
@@ -201,7 +201,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                     (shipment.Postal.Service != (int) PostalServiceType.ExpressMail ||
                      packagingType != PostalPackagingType.Envelope && packagingType != PostalPackagingType.LargeEnvelope))
                 {
-                    throw new ShippingException($"{EnumHelper.GetDescription((PostalServiceType)shipment.Postal.Service)} is not a valid service for postal insurance.");
+                    throw new ShippingException($"{EnumDescriptions.GetDescription((PostalServiceType)shipment.Postal.Service)} is not a valid service for postal insurance.");
                 }
             }
 

@@ -60,7 +60,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         public async Task<RateResult> RateShipment(ShipmentEntity shipment)
         {
             var upsAccounts = accountRepository.FindAccount(shipment)
-                ?? throw new ShippingException(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " account number is invalid.");
+                ?? throw new ShippingException(EnumDescriptions.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " account number is invalid.");
 
             var prepareResult = validatorFactory.Create(shipment).ValidateShipment(shipment);
             if (prepareResult.Failure)

@@ -19,37 +19,37 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         {
             if (shipment.Ups.Packages.Any(p => p.DryIceEnabled && p.UpsShipment.Service != (int)UpsServiceType.UpsSurePost && p.UpsShipment.Service != (int)UpsServiceType.UpsSurePostLessThan1Lb))
             {
-                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Dry Ice.");
+                return OperationResult.FromError(EnumDescriptions.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Dry Ice.");
             }
 
             if (shipment.Ups.CodEnabled)
             {
-                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support COD.");
+                return OperationResult.FromError(EnumDescriptions.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support COD.");
             }
 
             if (shipment.Ups.ShipperRelease)
             {
-                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Shipper Release.");
+                return OperationResult.FromError(EnumDescriptions.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Shipper Release.");
             }
 
             if (shipment.Ups.CarbonNeutral)
             {
-                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Carbon Neutral.");
+                return OperationResult.FromError(EnumDescriptions.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Carbon Neutral.");
             }
             
             if (shipment.Ups.Packages.Any(p => p.VerbalConfirmationEnabled))
             {
-                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Verbal Confirmation.");
+                return OperationResult.FromError(EnumDescriptions.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Verbal Confirmation.");
             }
 
             if (shipment.Ups.PayorType != (int) UpsPayorType.Sender)
             {
-                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Bill Receiver.");
+                return OperationResult.FromError(EnumDescriptions.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Bill Receiver.");
             }
 
             if (shipment.Ups.Packages.Any(p => p.DeclaredValue > 999))
             {
-                return OperationResult.FromError(EnumHelper.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Insurance Value > 999.");
+                return OperationResult.FromError(EnumDescriptions.GetDescription(ShipmentTypeCode.UpsOnLineTools) + " does not support Insurance Value > 999.");
             }
 
             return OperationResult.FromSuccess();

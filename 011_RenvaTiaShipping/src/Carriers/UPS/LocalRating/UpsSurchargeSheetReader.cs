@@ -38,12 +38,12 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
         public void ImportZones(IWorksheets workbook, ILocalRatingData localRatingWorkbook)
         {
             var surchargeList = new List<UpsRateSurchargeEntity>();
-            IWorksheet surchargeSheet = workbook[EnumHelper.GetDescription(POLWorksheet.AddlSurchargeZone)];
+            IWorksheet surchargeSheet = workbook[EnumDescriptions.GetDescription(POLWorksheet.AddlSurchargeZone)];
             if (surchargeSheet != null)
             {
                 surchargeList.AddRange(ParseWorksheet(surchargeSheet.Rows));
             }
-            IWorksheet remSurchargeSheet = workbook[EnumHelper.GetDescription(POLWorksheet.OptionalSurchargeZone)];
+            IWorksheet remSurchargeSheet = workbook[EnumDescriptions.GetDescription(POLWorksheet.OptionalSurchargeZone)];
             if (remSurchargeSheet != null)
             {
                 surchargeList.AddRange(ParseWorksheet(remSurchargeSheet.Rows));
@@ -79,8 +79,8 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
             }
             else
             {
-                throw new UpsLocalRatingException(string.IsNullOrWhiteSpace(row.Cells[1].Value) ? EnumHelper.GetDescription(ResponseErrorString.SurchargeRowError) + row.Cells[0].Value + EnumHelper.GetDescription(ResponseErrorString.SurchargeRowErrorMid) :
-                                                                                                  EnumHelper.GetDescription(ResponseErrorString.SurchargeRowError) + row.Cells[0].Value + EnumHelper.GetDescription(ResponseErrorString.SurchargeRowErrorMid) + row.Cells[1].Value + EnumHelper.GetDescription(ResponseErrorString.SurchargeRowErrorMid));
+                throw new UpsLocalRatingException(string.IsNullOrWhiteSpace(row.Cells[1].Value) ? EnumDescriptions.GetDescription(ResponseErrorString.SurchargeRowError) + row.Cells[0].Value + EnumDescriptions.GetDescription(ResponseErrorString.SurchargeRowErrorMid) :
+                                                                                                  EnumDescriptions.GetDescription(ResponseErrorString.SurchargeRowError) + row.Cells[0].Value + EnumDescriptions.GetDescription(ResponseErrorString.SurchargeRowErrorMid) + row.Cells[1].Value + EnumDescriptions.GetDescription(ResponseErrorString.SurchargeRowErrorMid));
             }
         }
         /// <summary>
@@ -91,7 +91,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
             if (row.Cells.Length >= 2)
             {
                 string value = row.Cells[0].Value;
-                return !string.IsNullOrEmpty(value) && value != EnumHelper.GetDescription(ResponseErrorString.Surcharge) && value != EnumHelper.GetDescription(ResponseErrorString.SurchargeType);
+                return !string.IsNullOrEmpty(value) && value != EnumDescriptions.GetDescription(ResponseErrorString.Surcharge) && value != EnumDescriptions.GetDescription(ResponseErrorString.SurchargeType);
             }
             return false;
         }
@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
 
             if (duplicateList.Any())
             {
-                throw new UpsLocalRatingException(EnumHelper.GetDescription(ResponseErrorString.MultipleType) + ((ZoneKey) duplicateList.First()).EnumToString() + EnumHelper.GetDescription(ResponseErrorString.TypeErrorEnd));
+                throw new UpsLocalRatingException(EnumDescriptions.GetDescription(ResponseErrorString.MultipleType) + ((ZoneKey) duplicateList.First()).EnumToString() + EnumDescriptions.GetDescription(ResponseErrorString.TypeErrorEnd));
             }
         }
 
@@ -115,7 +115,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
             List<Bag<ZoneKey>> types = surchargeMap.Where(s => s.Name() == surchargeDescription).ToList();
             if (types.Count() != 1)
             {
-                throw new UpsLocalRatingException(EnumHelper.GetDescription(ResponseErrorString.InvalidType) + surchargeLabel.EntireColumn.Cells[0].Value + EnumHelper.GetDescription(ResponseErrorString.InvalidSheet) + surchargeLabel.Worksheet.Name + EnumHelper.GetDescription(ResponseErrorString.TypeErrorEnd) + surchargeDescription + EnumHelper.GetDescription(ResponseErrorString.TypeErrorEnd));
+                throw new UpsLocalRatingException(EnumDescriptions.GetDescription(ResponseErrorString.InvalidType) + surchargeLabel.EntireColumn.Cells[0].Value + EnumDescriptions.GetDescription(ResponseErrorString.InvalidSheet) + surchargeLabel.Worksheet.Name + EnumDescriptions.GetDescription(ResponseErrorString.TypeErrorEnd) + surchargeDescription + EnumDescriptions.GetDescription(ResponseErrorString.TypeErrorEnd));
             }
             var result = types.First();
 

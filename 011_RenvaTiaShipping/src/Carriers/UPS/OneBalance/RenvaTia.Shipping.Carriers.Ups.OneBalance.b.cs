@@ -344,7 +344,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
 
             if (shipment.Ups.CommercialPaperlessInvoice)
             {
-                string termsOfSale = EnumHelper.GetApiValue((UpsTermsOfSale) shipment.Ups.CommercialInvoiceTermsOfSale);
+                string termsOfSale = EnumDescriptions.GetApiValue((UpsTermsOfSale) shipment.Ups.CommercialInvoiceTermsOfSale);
 
                 if (!string.IsNullOrWhiteSpace(termsOfSale))
                 {

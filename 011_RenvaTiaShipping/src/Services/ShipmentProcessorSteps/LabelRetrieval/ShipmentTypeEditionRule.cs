@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         {
             if (licenseManager.CheckRestriction(EditionFeature.ShipmentType, shipment.ShipmentTypeCode) != EditionStatus.None)
             {
-                return OperationResult.FromError("Your edition does not allow shipping with " + EnumHelper.GetDescription(shipment.ShipmentTypeCode) + ".");
+                return OperationResult.FromError("Your edition does not allow shipping with " + EnumDescriptions.GetDescription(shipment.ShipmentTypeCode) + ".");
             }
 
             return OperationResult.Success();

@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
                 return OperationResult.Success();
             }
 
-            return OperationResult.FromError("Shipping with " + EnumHelper.GetDescription(shipment.ShipmentTypeCode) + " requires an upgrade.");
+            return OperationResult.FromError("Shipping with " + EnumDescriptions.GetDescription(shipment.ShipmentTypeCode) + " requires an upgrade.");
         }
     }
 }

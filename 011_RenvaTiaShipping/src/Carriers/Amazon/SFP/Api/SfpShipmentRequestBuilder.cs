@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Api
             request.ShippingSpecifics = new ShipmentServiceOptions()
             {
                 CarrierWillPickUp = amazonOrder.IsSameDay(),
-                DeliveryExperience = EnumHelper.GetApiValue((DeliveryExperienceType) shipment.AmazonSFP.DeliveryExperience),
+                DeliveryExperience = EnumDescriptions.GetApiValue((DeliveryExperienceType) shipment.AmazonSFP.DeliveryExperience),
                 DeclaredValue = new DeclaredValueInfo() { Amount = 0.0M, CurrencyCode = "USD" },
                 LabelFormat = shipment.AmazonSFP.RequestedLabelFormat == 1 ? "ZPL" : null
             };

@@ -41,7 +41,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.DalvaVel
         {
             if (shipment?.DhlExpress?.Service == (int) DhlExpressServiceType.GroundServices)
             {
-                throw new ShippingException($"{EnumHelper.GetDescription(DhlExpressServiceType.GroundServices)} {DhlUtility.NotAvailableOnUpgradeMessage}");
+                throw new ShippingException($"{EnumDescriptions.GetDescription(DhlExpressServiceType.GroundServices)} {DhlUtility.NotAvailableOnUpgradeMessage}");
             }
 
             if (shipment?.DhlExpress?.ResidentialDelivery == true)

@@ -111,10 +111,10 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.Stamps
         private RateItem MapToRateResult(ShipmentEntity shipment, RateV50 rate, DhlExpressServiceType service)
         {
             RateItem result = new RateItem(
-                EnumHelper.GetDescription(service),
+                EnumDescriptions.GetDescription(service),
                 PostalUtility.GetDeliveryDescription(rate.DeliverDays, rate.DeliveryDate),
                 MapCost(shipment, rate),
-                EnumHelper.GetApiValue(service));
+                EnumDescriptions.GetApiValue(service));
 
             result.SetServiceLevel(EnumHelper.GetServiceLevel((ShipmentTypeCode) shipment.ShipmentType));
             result.ShipmentTypeCode = ShipmentTypeCode.DhlExpress;

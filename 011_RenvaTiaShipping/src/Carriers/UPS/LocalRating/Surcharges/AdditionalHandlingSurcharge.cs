@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
                 .Where(IsSurchargeEligibleShipment), (p) =>
                 {
                     ratedSurcharges.AddSurcharge((decimal) surchargeValues[ZoneKey.AdditionalHandling],
-                        EnumHelper.GetDescription(ZoneKey.AdditionalHandling));
+                        EnumDescriptions.GetDescription(ZoneKey.AdditionalHandling));
                 });
         }
 

@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
 
                 decimal totalCharge = Math.Round(ratedSurcharges.BaseTransportationQuote * multiplier, 2, MidpointRounding.AwayFromZero);
 
-                ratedSurcharges.AddSurcharge(totalCharge, EnumHelper.GetDescription(ZoneKey.ThirdPartyBilling));
+                ratedSurcharges.AddSurcharge(totalCharge, EnumDescriptions.GetDescription(ZoneKey.ThirdPartyBilling));
             }
         }
     }

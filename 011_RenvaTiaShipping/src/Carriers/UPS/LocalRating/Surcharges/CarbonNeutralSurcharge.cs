@@ -33,11 +33,11 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
                 if (ratedSurcharges.ServiceType == UpsServiceType.UpsNextDayAir ||
                     ratedSurcharges.ServiceType == UpsServiceType.UpsNextDayAirSaver)
                 {
-                    ratedSurcharges.AddSurcharge((decimal) surchargeValues[ZoneKey.CarbonNeutralNextDay]*numberOfPackages, EnumHelper.GetDescription(ZoneKey.CarbonNeutralNextDay));
+                    ratedSurcharges.AddSurcharge((decimal) surchargeValues[ZoneKey.CarbonNeutralNextDay]*numberOfPackages, EnumDescriptions.GetDescription(ZoneKey.CarbonNeutralNextDay));
                     return;
                 }
                 
-                ratedSurcharges.AddSurcharge((decimal) surchargeValues[ZoneKey.CarbonNeutralNonNextDay] * numberOfPackages, EnumHelper.GetDescription(ZoneKey.CarbonNeutralNonNextDay));
+                ratedSurcharges.AddSurcharge((decimal) surchargeValues[ZoneKey.CarbonNeutralNonNextDay] * numberOfPackages, EnumDescriptions.GetDescription(ZoneKey.CarbonNeutralNonNextDay));
             }
         }
     }

@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
                 decimal perPackageCharge = (decimal) surchargeValues[surchargeType.Value];
                 decimal totalCharge = shipment.Packages.Count * perPackageCharge;
 
-                ratedSurcharges.AddSurcharge(totalCharge, EnumHelper.GetDescription(surchargeType.Value));
+                ratedSurcharges.AddSurcharge(totalCharge, EnumDescriptions.GetDescription(surchargeType.Value));
             }
         }
 

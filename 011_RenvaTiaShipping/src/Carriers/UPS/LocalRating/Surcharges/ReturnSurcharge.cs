@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
 
                 decimal totalCharge = (decimal) (surchargeValues[surchargeType] * numberOfPackages);
 
-                ratedSurcharges.AddSurcharge(totalCharge, EnumHelper.GetDescription(surchargeType));
+                ratedSurcharges.AddSurcharge(totalCharge, EnumDescriptions.GetDescription(surchargeType));
             }
         }
 
@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
                 case UpsReturnServiceType.ExchangeU2U:
                     return ZoneKey.ExchangeU2U;
                 default:
-                    throw new UpsLocalRatingException("Invalid return service type: " + EnumHelper.GetDescription(serviceType) + ".");
+                    throw new UpsLocalRatingException("Invalid return service type: " + EnumDescriptions.GetDescription(serviceType) + ".");
             }
         }
     }

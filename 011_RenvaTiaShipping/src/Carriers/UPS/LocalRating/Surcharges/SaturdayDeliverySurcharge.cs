@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
             {
                 double saturdayDeliverySurcharge = surchargeValues[ZoneKey.Saturday] * shipment.Packages.Count;
 
-                ratedSurcharges.AddSurcharge((decimal) saturdayDeliverySurcharge, EnumHelper.GetDescription(ZoneKey.Saturday));
+                ratedSurcharges.AddSurcharge((decimal) saturdayDeliverySurcharge, EnumDescriptions.GetDescription(ZoneKey.Saturday));
             }
         }
     }

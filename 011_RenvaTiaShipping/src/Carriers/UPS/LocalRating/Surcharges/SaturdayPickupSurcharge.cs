@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
             {
                 double saturdayDeliverySurcharge = this.surchargeValues[ZoneKey.SaturdayPickup] * shipment.Packages.Count;
 
-                ratedSurcharges.AddSurcharge((decimal) saturdayDeliverySurcharge, EnumHelper.GetDescription(ZoneKey.SaturdayPickup));
+                ratedSurcharges.AddSurcharge((decimal) saturdayDeliverySurcharge, EnumDescriptions.GetDescription(ZoneKey.SaturdayPickup));
             }
         }
     }

@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
                 double perPackageCharge = surchargeValues[ZoneKey.ShipperRelease];
                 double totalCharge = perPackageCharge * numberOfPackages;
 
-                ratedSurcharges.AddSurcharge((decimal) totalCharge, EnumHelper.GetDescription(ZoneKey.ShipperRelease));
+                ratedSurcharges.AddSurcharge((decimal) totalCharge, EnumDescriptions.GetDescription(ZoneKey.ShipperRelease));
             }
         }
     } 

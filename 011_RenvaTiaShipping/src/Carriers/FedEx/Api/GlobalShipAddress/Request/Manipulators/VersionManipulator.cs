@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
         {
             request.Version = new VersionId
             {
-                ServiceId = EnumHelper.GetApiValue(FedExEndpoint.GetLocations),
+                ServiceId = EnumDescriptions.GetApiValue(FedExEndpoint.GetLocations),
                 Major = 2,
                 Intermediate = 0,
                 Minor = 0

@@ -157,7 +157,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
                             {
                                 Amount = (decimal) package.HazardousMaterialQuantityValue,
                                 AmountSpecified = true,
-                                Units = EnumHelper.GetApiValue((QuantityUnitsCode) package.HazardousMaterialQuanityUnits)
+                                Units = EnumDescriptions.GetApiValue((QuantityUnitsCode) package.HazardousMaterialQuanityUnits)
                             }
                         }
                     }
@@ -174,7 +174,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             dangerousGoodsDetail.Packaging = new HazardousCommodityPackagingDetail
                 {
                     Count = package.DangerousGoodsPackagingCount.ToString(),
-                    Units = EnumHelper.GetApiValue((QuantityUnitsCode) package.HazardousMaterialQuanityUnits)
+                    Units = EnumDescriptions.GetApiValue((QuantityUnitsCode) package.HazardousMaterialQuanityUnits)
                 };
         }
 

@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             if (shipment.PackagingType != (int) FedExPackagingType.YourPackaging &&
                 shipment.Packages.Any(p => p.DryIceWeight > 0d))
             {
-                throw new FedExException(EnumHelper.GetDescription(FedExDryIceFailureReasons.FedExPackageTypeOnly));
+                throw new FedExException(EnumDescriptions.GetDescription(FedExDryIceFailureReasons.FedExPackageTypeOnly));
             }
         }
 

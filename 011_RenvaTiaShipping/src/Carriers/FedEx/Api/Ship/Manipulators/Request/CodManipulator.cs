@@ -114,7 +114,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private ProcessShipmentRequest SetCodDetail(CodDetail codDetail, IShipmentEntity shipment, ProcessShipmentRequest request)
         {
-            string currency = EnumHelper.GetApiValue(CarrierShipmentType.GetCurrencyType(ShipmentCountryResolver.GetOriginCountryCode(shipment)));
+            string currency = EnumDescriptions.GetApiValue(CarrierShipmentType.GetCurrencyType(ShipmentCountryResolver.GetOriginCountryCode(shipment)));
 
             return SetCodDetailForService(request, shipment, codDetail, currency);
         }

@@ -162,7 +162,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         }
 
         private Result2<IEnumerable<ShipmentSpecialServiceType>> SpecialServicesForFreight(int specialServices) =>
-            EnumHelper.GetEnumList<FedExFreightSpecialServicesType>()
+            EnumDescriptions.GetEnumList<FedExFreightSpecialServicesType>()
                 .Select(x => x.Value)
                 .Where(x => (specialServices & (int) x) != 0)
                 .Select(x => x.GetNullableValue<ShipmentSpecialServiceType>())
