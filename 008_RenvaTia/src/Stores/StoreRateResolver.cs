@@ -98,9 +98,9 @@ namespace RenvaTia.Stores
         public virtual List<WizardPage> CreateWizardPages(ILifetimeScope scope) => new List<WizardPage>();
 
         /// <summary>
-        /// The control that edits the store's connection settings (none by default)
+        /// The control that edits how the program connects to the store (none by default)
         /// </summary>
-        public virtual StoreManagementControl CreateStoreSettingsControl() => null;
+        public virtual StoreManagementControl CreateStoreCommunicationControl() => null;
 
         /// <summary>
         /// The control that edits the store's other settings (none by default)

@@ -343,7 +343,7 @@ namespace RenvaTia.Stores.Communication
             if (await OrderNumberExistsAsync(orderIdentifier).ConfigureAwait(false))
             {
                 OrderEntity existingOrder = GetStoreContext().CreateOrderInstance();
-                orderIdentifier.ApplyTo(existingOrder);
+                orderIdentifier.ApplyToOrder(existingOrder);
 
                 log.InfoFormat("Skipping existing order {0}", existingOrder.OrderNumberComplete);
 
@@ -367,7 +367,7 @@ namespace RenvaTia.Stores.Communication
 
             OrderEntity order = GetStoreContext().CreateOrderInstance();
             order.StoreID = GetStore().StoreID;
-            orderIdentifier.ApplyTo(order);
+            orderIdentifier.ApplyToOrder(order);
 
             // Force some Properties to be standard
             order.IsManual = false;
@@ -398,7 +398,7 @@ namespace RenvaTia.Stores.Communication
             {
                 QueryFactory factory = new QueryFactory();
 
-                QuerySpec query = orderIdentifier.CreateOrderSearchQuery(factory);
+                QuerySpec query = orderIdentifier.BuildOrderSearchQuery(factory);
                 query.AndWhere(OrderSearchFields.StoreID == GetStore().StoreID);
                 query.AndWhere(OrderSearchFields.IsManual == false);
 
@@ -426,7 +426,7 @@ namespace RenvaTia.Stores.Communication
             OrderEntity prototype = GetStoreContext().CreateOrderInstance();
             prototype.IsNew = false;
             prototype.RollbackChanges();
-            orderIdentifier.ApplyTo(prototype);
+            orderIdentifier.ApplyToOrder(prototype);
 
             IPredicateExpression predicate = prototype.Fields
                 .Where(f => f.IsChanged)
@@ -1262,7 +1262,7 @@ namespace RenvaTia.Stores.Communication
         private IPredicateExpression CreateDownloadDetailCriteria(ContentSource orderIdentifier)
         {
             DownloadDetailEntity detail = new DownloadDetailEntity();
-            orderIdentifier.ApplyToDownloadDetail(detail);
+            orderIdentifier.ApplyToDownload(detail);
 
             return detail.Fields
                 .Where(f => f.IsChanged)
@@ -1281,7 +1281,7 @@ namespace RenvaTia.Stores.Communication
                 OrderID = orderID,
                 InitialDownload = !downloadedBefore
             };
-            orderIdentifier.ApplyToDownloadDetail(detail);
+            orderIdentifier.ApplyToDownload(detail);
             return adapter.SaveEntityAsync(detail);
         }
 

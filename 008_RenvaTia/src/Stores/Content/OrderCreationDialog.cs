@@ -143,7 +143,7 @@ namespace RenvaTia.Stores.Content
 
             if (!orderControl.HasOrderNumber)
             {
-                StoreRateResolver manager = StoreShipSettingsLookup.GetCachedManager(orderControl.SelectedStore);
+                StoreRateResolver manager = StoreShipSettingsLookup.GetStoreType(orderControl.SelectedStore);
                 manager.GenerateOrderNumber(SelectedOrder);
 
                 orderControl.SetOrderNumberParts(manager.Store.ManualOrderPrefix, SelectedOrder.OrderNumber.ToString(), manager.Store.ManualOrderPostfix);
@@ -193,7 +193,7 @@ namespace RenvaTia.Stores.Content
 
             var orderStore = orderControl.SelectedStore;
 
-            StoreRateResolver manager = StoreShipSettingsLookup.GetCachedManager(orderStore);
+            StoreRateResolver manager = StoreShipSettingsLookup.GetStoreType(orderStore);
 
             string defaultOrderStatus = StatusPresets.GetDefaultPreset(orderStore, StatusPresetTarget.Order).StatusText;
             string defaultItemStatus = StatusPresets.GetDefaultPreset(orderStore, StatusPresetTarget.OrderItem).StatusText;

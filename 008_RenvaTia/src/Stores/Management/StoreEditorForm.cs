@@ -37,7 +37,7 @@ namespace RenvaTia.Stores.Management
         private StoreEntity store;
 
         // The store type for the store being edited.
-        private StoreTypeAdapter storeType;
+        private StoreRateResolver storeType;
 
         // Whether the licensing info has been loaded since it last changed
         private bool licenseLoaded;
@@ -131,7 +131,7 @@ namespace RenvaTia.Stores.Management
             WindowStateSaver.Manage(this, WindowStateSaverOptions.Size);
 
             this.store = store;
-            storeType = StoreShipSettingsLookup.GetType(store);
+            storeType = StoreShipSettingsLookup.GetStoreType(store);
 
             switch (initialPanel)
             {

@@ -97,7 +97,7 @@ namespace RenvaTia.Stores.Management
                     continue;
                 }
 
-                string storeTypeName = StoreShipSettingsLookup.GetType(store).StoreTypeName;
+                string storeTypeName = StoreShipSettingsLookup.GetStoreType(store).StoreTypeName;
 
                 GridRow row = new GridRow(new string[] { store.StoreName, storeTypeName, GetLastDownloaded(store) });
                 row.Tag = store;

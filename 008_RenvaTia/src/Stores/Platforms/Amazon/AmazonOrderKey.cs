@@ -43,7 +43,7 @@ namespace RenvaTia.Stores.Platforms.Amazon
             download.ExtraStringData1 = amazonOrderID;
         }
 
-        public override QuerySpec BuildSearchQuery(QueryFactory factory)
+        public override QuerySpec BuildOrderSearchQuery(QueryFactory factory)
         {
         return ExecuteQuery<AmazonOrderSearchEntity>(factory,
             factory.AmazonOrderSearch,

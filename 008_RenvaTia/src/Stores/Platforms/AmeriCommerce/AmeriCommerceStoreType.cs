@@ -103,17 +103,17 @@ namespace RenvaTia.Stores.Platforms.AmeriCommerce
         /// <summary>
         /// Create the setup task for the store
         /// </summary>
-        public override StorePageBase CreateSetupTask() =>
+        public override StorePageBase CreateShipmentUploadAction() =>
             new SetupTask();
 
         /// <summary>
         /// The content used to identify an order by its number
         /// </summary>
-        public override ContentSource CreateOrderContent(IOrderEntity order) => new OrderNumberContent(order.OrderNumber);
+        public override ContentSource CreateOrderIdentifier(IOrderEntity order) => new OrderNumberContent(order.OrderNumber);
 
         /// <summary>
         /// Create the control used to download new orders
         /// </summary>
-        public override StoreManagementControl CreateDownloader() => new AmeriCommerceDownloader();
+        public override StoreManagementControl CreateStoreCommunicationControl() => new AmeriCommerceDownloader();
     }
 }

@@ -39,7 +39,7 @@ namespace RenvaTia.Stores.Platforms.Brightpearl
         /// <summary>
         /// Gets the module-specific setup task
         /// </summary>
-        public override StoreManagementControl CreateSetupTask() => new BrightpearlSetupTask();
+        public override StoreManagementControl CreateStoreCommunicationControl() => new BrightpearlSetupTask();
 
         /// <summary>
         /// Get module specific wizard pages for setup

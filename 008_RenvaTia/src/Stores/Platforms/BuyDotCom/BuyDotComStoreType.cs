@@ -59,12 +59,12 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// <summary>
         /// Create the order item instance
         /// </summary>
-        public override OrderItemEntity CreateOrderItem() => new BuyDotComOrderItemEntity();
+        public override OrderItemEntity CreateOrderItemEntity() => new BuyDotComOrderItemEntity();
 
         /// <summary>
         /// The content used to identify an order by its number
         /// </summary>
-        public override ContentSource GetOrderContent(IOrderEntity order) => new OrderNumberIdentifier(order.OrderNumberComplete, false);
+        public override ContentSource CreateOrderIdentifier(IOrderEntity order) => new OrderNumberIdentifier(order.OrderNumberComplete, false);
 
         /// <summary>
         /// Create the list of wizard pages that the installation wizard should show
@@ -78,12 +78,12 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// <summary>
         /// Create the control used to download new orders
         /// </summary>
-        public override StoreManagementControl CreateDownloader() => new BuyDotComDownloader();
+        public override StoreManagementControl CreateStoreCommunicationControl() => new BuyDotComDownloader();
 
         /// <summary>
         /// Create the shipment upload task for the store
         /// </summary>
-        public override StorePageBase CreateUploadTask() =>
+        public override StorePageBase CreateShipmentUploadAction() =>
             new TaskDescriptor(typeof(BuyDotComShipmentUploadTask));
 
         /// <summary>

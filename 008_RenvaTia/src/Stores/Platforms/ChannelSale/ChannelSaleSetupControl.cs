@@ -77,7 +77,7 @@ namespace RenvaTia.Stores.Platforms.ChannelSale
 
 				try
 				{
-					((GenericStoreModule) StoreShipSettingsLookup.GetType(store)).GetStoreInformation();
+					((GenericStoreModule) StoreShipSettingsLookup.GetStoreType(store)).GetStoreInformation();
 				}
 				catch (GenericStoreException ex)
 				{

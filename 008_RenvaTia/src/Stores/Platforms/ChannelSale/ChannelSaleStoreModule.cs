@@ -48,7 +48,7 @@ namespace RenvaTia.Stores.Platforms.ChannelSale
         /// <summary>
         /// Create the control for configuring the comunications of a generic module store
         /// </summary>
-        public override StoreManagementControl CreateStoreManager() => new ChannelSaleSetupControl();
+        public override StoreManagementControl CreateStoreCommunicationControl() => new ChannelSaleSetupControl();
 
         /// <summary>
         /// Provides informative details about the store type

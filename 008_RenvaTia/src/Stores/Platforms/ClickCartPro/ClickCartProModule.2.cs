@@ -46,7 +46,7 @@ namespace RenvaTia.Stores.Platforms.ClickCartPro
         /// <summary>
         /// The order entity specific to this module
         /// </summary>
-        protected override OrderEntity CreateEmptyOrder() => new ClickCartProOrderEntity
+        public override OrderEntity CreateOrderEntity() => new ClickCartProOrderEntity
         {
             ClickCartProOrderID = ""
         };

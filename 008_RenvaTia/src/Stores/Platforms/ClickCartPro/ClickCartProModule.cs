@@ -47,7 +47,7 @@ namespace RenvaTia.Stores.Platforms.ClickCartPro
         /// <summary>
         /// Create the order entity to use for the new order
         /// </summary>
-        protected override OrderEntity CreateOrderEntity()
+        public override OrderEntity CreateOrderEntity()
         {
             return new ClickCartProOrderEntity { ClickCartProOrderID = "" };
         }

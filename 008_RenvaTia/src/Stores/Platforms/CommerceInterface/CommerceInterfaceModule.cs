@@ -47,7 +47,7 @@ namespace RenvaTia.Stores.Platforms.CommerceInterface
         /// <summary>
         /// Create an order entity for this store type
         /// </summary>
-        protected override OrderEntity CreateOrder()
+        public override OrderEntity CreateOrderEntity()
         {
             return new CommerceInterfaceOrderEntity
             {

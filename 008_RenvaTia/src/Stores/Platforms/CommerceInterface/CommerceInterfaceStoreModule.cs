@@ -46,7 +46,7 @@ namespace RenvaTia.Stores.Platforms.CommerceInterface
         /// <summary>
         /// Create the order instance for the store the module supports
         /// </summary>
-        protected override OrderEntity CreateOrderEntity() => new CommerceInterfaceOrderEntity
+        public override OrderEntity CreateOrderEntity() => new CommerceInterfaceOrderEntity
         {
             CommerceInterfaceOrderNumber = string.Empty
         };
@@ -78,7 +78,7 @@ namespace RenvaTia.Stores.Platforms.CommerceInterface
         /// <summary>
         /// Gets the module-specific setup page
         /// </summary>
-        public override StorePageBase CreateSetupPage() => new CommerceInterfaceWizardPage();
+        public override StorePageBase CreateShipmentUploadAction() => new CommerceInterfaceWizardPage();
 
         /// <summary>
         /// Create the proxy submitter used to send request to the legacy adapter

@@ -163,7 +163,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
         /// <summary>
         /// Populate the BigInt ExtraData slots from the key
         /// </summary>
-        public override void ApplyToDownloadDetail(DownloadDetailEntity downloadDetail)
+        public override void ApplyToDownload(DownloadDetailEntity downloadDetail)
         {
             downloadDetail.ExtraBigIntData1 = EbayOrderId;
             downloadDetail.ExtraBigIntData2 = ItemId;
@@ -173,7 +173,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
         /// <summary>
         /// Gets a query for finding the order, given a query factory
         /// </summary>
-        public override QuerySpec BuildOrderQuery(QueryFactory factory)
+        public override QuerySpec BuildOrderSearchQuery(QueryFactory factory)
         {
             if (EbayOrderId != 0)
             {

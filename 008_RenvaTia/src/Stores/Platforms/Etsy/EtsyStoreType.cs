@@ -107,7 +107,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         /// <summary>
         /// Create the type specific order instance.
         /// </summary>
-        protected override OrderEntity CreateOrderEntity() => new EtsyOrderEntity();
+        public override OrderEntity CreateOrderEntity() => new EtsyOrderEntity();
 
         /// <summary>
         /// Gets the task responsible to uploading shipments for Etsy
@@ -117,7 +117,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         /// <summary>
         /// Gets the component used for downloading from the store
         /// </summary>
-        public override StoreManagementControl CreateStoreTask()
+        public override StoreManagementControl CreateStoreCommunicationControl()
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
             {

@@ -83,7 +83,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// <summary>
         /// Create the entity that holds the store's data.
         /// </summary>
-        public override StoreEntity CreateDefaultStore()
+        public override StoreEntity CreateStoreEntity()
         {
             GenericFileStoreEntity store = new GenericFileStoreEntity();
 
@@ -152,7 +152,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// <summary>
         /// Create the list of wizard pages needed to create a new store instance
         /// </summary>
-        public override List<WizardPage> GetWizardPages(ILifetimeScope scope) => new List<WizardPage>
+        public override List<WizardPage> CreateWizardPages(ILifetimeScope scope) => new List<WizardPage>
         {
             scope.Resolve<FileSourceWizardPage>(),
             new FileFormatWizardPage(),
@@ -165,7 +165,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// <summary>
         /// Gets the handler based on the file format
         /// </summary>
-        public override StoreManagementControl CreateFormatHandler()
+        public override StoreManagementControl CreateStoreCommunicationControl()
         {
             switch ((FileFormat) ((GenericFileStoreEntity) Store).FileFormat)
             {

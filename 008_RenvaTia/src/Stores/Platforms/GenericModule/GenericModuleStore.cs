@@ -51,7 +51,7 @@ namespace RenvaTia.Stores.Platforms.GenericModule
         public GenericModuleStore(GenericModuleStoreEntity store)
         {
             this.store = store;
-            downloaderFactory = (GenericStoreModule) StoreRateResolver.GetStoreType(store);
+            downloaderFactory = (GenericStoreModule) StoreShipSettingsLookup.GetStoreType(store);
         }
 
         /// <summary>

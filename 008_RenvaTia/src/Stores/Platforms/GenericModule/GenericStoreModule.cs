@@ -1,7 +1,6 @@
 using Selteza.Shared.UI;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Content;
-using RenvaTia.Stores.Management;
 
 namespace RenvaTia.Stores.Platforms.GenericModule
 {
@@ -46,11 +45,6 @@ namespace RenvaTia.Stores.Platforms.GenericModule
         /// The default value of the module's settings
         /// </summary>
         public virtual string GetDefaultValue() => string.Empty;
-
-        /// <summary>
-        /// The module's own setup control (none by default)
-        /// </summary>
-        public virtual StoreManagementControl CreateSetupTask() => null;
 
         /// <summary>
         /// Whether the module supports downloading by the advanced options

@@ -51,7 +51,7 @@ namespace RenvaTia.Stores.Platforms.Groupon
         /// <summary>
         /// The Shipment Upload task that RenvaTia will use to upload shipments to the store
         /// </summary>
-        public override StorePageBase CreateUploadTaskDescriptor()
+        public override StorePageBase CreateShipmentUploadAction()
         {
             return new TaskDescriptor(typeof(GrouponShipmentUploadTask));
         }
@@ -59,7 +59,7 @@ namespace RenvaTia.Stores.Platforms.Groupon
         /// <summary>
         /// Create the control used to manage the store
         /// </summary>
-        public override StoreManagementControl CreateSetupWizard() => new GrouponStoreTaskManager();
+        public override StoreManagementControl CreateStoreCommunicationControl() => new GrouponStoreTaskManager();
 
         /// <summary>
         /// Create the list of wizard pages to use when creating the store.  The pages will be sequenced in the resulting wizard.
@@ -97,7 +97,7 @@ namespace RenvaTia.Stores.Platforms.Groupon
         /// Create a store specific instance of the entity that represents an order.  It will not be saved to the database
         /// in response to this call, but it has to be a new unsaved instance.
         /// </summary>
-        protected override OrderEntity CreateOrderEntity() => new GrouponOrderEntity()
+        public override OrderEntity CreateOrderEntity() => new GrouponOrderEntity()
         {
             GrouponOrderID = string.Empty,
             ParentOrderID = string.Empty,
@@ -147,7 +147,7 @@ namespace RenvaTia.Stores.Platforms.Groupon
         /// <summary>
         /// Create the content source for the given order
         /// </summary>
-        public override ContentSource CreateOrderContent(IOrderEntity order) =>
+        public override ContentSource CreateOrderIdentifier(IOrderEntity order) =>
             new GrouponOrderContent(((IGrouponOrderEntity) order).GrouponOrderID);
 
         /// <summary>

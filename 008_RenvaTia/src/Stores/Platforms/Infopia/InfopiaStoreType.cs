@@ -50,7 +50,7 @@ namespace RenvaTia.Stores.Platforms.Infopia
         /// <summary>
         /// Create the content source for the given order, based on its order number
         /// </summary>
-        public override ContentSource CreateOrderContent(IOrderEntity orderEntity)
+        public override ContentSource CreateOrderIdentifier(IOrderEntity orderEntity)
         {
             return new OrderNumberContent(orderEntity.OrderNumber);
         }
@@ -58,7 +58,7 @@ namespace RenvaTia.Stores.Platforms.Infopia
         /// <summary>
         /// Create an order item for this store type
         /// </summary>
-        public override OrderItemEntity CreateOrderItem()
+        public override OrderItemEntity CreateOrderItemEntity()
         {
             return new InfopiaOrderItemEntity();
         }
@@ -74,7 +74,7 @@ namespace RenvaTia.Stores.Platforms.Infopia
         /// <summary>
         /// Create the page used when adding the store
         /// </summary>
-        public override StorePageBase CreateAddStoreWizard()
+        public override StorePageBase CreateShipmentUploadAction()
         {
             return new InfopiaSettingsControl();
         }
@@ -82,7 +82,7 @@ namespace RenvaTia.Stores.Platforms.Infopia
         /// <summary>
         /// Downloader implementation for Infopia
         /// </summary>
-        public override StoreManagementControl CreateDownloader() =>
+        public override StoreManagementControl CreateStoreCommunicationControl() =>
             new InfopiaDownloader();
 
         /// <summary>

@@ -95,7 +95,7 @@ namespace RenvaTia.Stores.Platforms.Magento
         /// <summary>
         /// Create the type specific order instance.
         /// </summary>
-        protected override OrderEntity CreateOrderEntity() => InitializeExtendedOrderProperties(new MagentoOrderEntity
+        public override OrderEntity CreateOrderEntity() => InitializeExtendedOrderProperties(new MagentoOrderEntity
         {
             MagentoOrderID = 0
         });
@@ -124,7 +124,7 @@ namespace RenvaTia.Stores.Platforms.Magento
         /// an instance of the store.
         /// </summary>
         /// <returns></returns>
-        public override List<WizardPage> GetWizardPages(ILifetimeScope lifetimeScope)
+        public override List<WizardPage> CreateWizardPages(ILifetimeScope lifetimeScope)
         {
             return CreateGenericCreatePages(lifetimeScope);
         }
@@ -139,12 +139,12 @@ namespace RenvaTia.Stores.Platforms.Magento
         /// <summary>
         /// Gets the component used for downloading from the store
         /// </summary>
-        public override StoreManagementControl CreateStoreTask() => CreateGenericStoreTask();
+        public override StoreManagementControl CreateStoreCommunicationControl() => CreateGenericStoreTask();
 
         /// <summary>
         /// Creates the user experience to explain to the user how to enter the account settings for the store
         /// </summary>
-        public override StoreCleanupTask CreateStoreSetup() => new MagentoDownloadManager();
+        public override StoreCleanupTask CreateAdditionalSettingsControl() => new MagentoDownloadManager();
 
         /// <summary>
         /// Create the online updater for the store

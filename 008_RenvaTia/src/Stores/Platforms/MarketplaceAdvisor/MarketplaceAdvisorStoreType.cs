@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
         /// <summary>
         /// Create the Entity used to represent the basic new account setup data.
         /// </summary>
-        public override StoreEntity CreateEmptyStore()
+        public override StoreEntity CreateStoreEntity()
         {
             MarketplaceAdvisorStoreEntity store = new MarketplaceAdvisorStoreEntity();
             InitializeNullsToDefault(store);
@@ -75,7 +75,7 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
         /// <summary>
         /// Create the control used to setup the account
         /// </summary>
-        public override StorePageBase CreateSetupTask()
+        public override StorePageBase CreateShipmentUploadAction()
         {
             return new AccountSetupTask();
         }
@@ -96,7 +96,7 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
         /// <summary>
         /// Create the control for the store
         /// </summary>
-        public override StoreManagementControl CreateDownloader()
+        public override StoreManagementControl CreateStoreCommunicationControl()
         {
             return new MarketplaceAdvisorStoreControl();
         }
@@ -104,7 +104,7 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
         /// <summary>
         /// Create the shipment uploader, if supported by the account.
         /// </summary>
-        public override StoreCleanupTask CreateShipmentUploader()
+        public override StoreCleanupTask CreateAdditionalSettingsControl()
         {
             if (((MarketplaceAdvisorStoreEntity)Store).AccountType != 2)
             {
@@ -117,7 +117,7 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
         /// <summary>
         /// Create a blank OrderEntity appropriate for this store
         /// </summary>
-        protected override OrderEntity CreateOrderEntity()
+        public override OrderEntity CreateOrderEntity()
         {
             return new MarketplaceAdvisorOrderEntity();
         }

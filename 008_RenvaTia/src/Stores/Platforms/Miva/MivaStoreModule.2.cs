@@ -59,7 +59,7 @@ namespace RenvaTia.Stores.Platforms.Miva
         /// <summary>
         /// Create the "empty" default version of the generic module store entity
         /// </summary>
-        public override StoreEntity CreateStore()
+        public override StoreEntity CreateStoreEntity()
         {
             MivaStoreEntity entity = new MivaStoreEntity();
             InitializeEmptyStore(entity);

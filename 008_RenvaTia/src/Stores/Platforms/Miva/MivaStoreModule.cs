@@ -66,7 +66,7 @@ namespace RenvaTia.Stores.Platforms.Miva
         /// Creates and initializes a store entity with any defaults that must be set.
         /// </summary>
         /// <returns></returns>
-        public override StoreEntity CreateStore()
+        public override StoreEntity CreateStoreEntity()
         {
             MivaStoreEntity store = new MivaStoreEntity();
             InitializeStoreDefaults(store);
@@ -147,7 +147,7 @@ namespace RenvaTia.Stores.Platforms.Miva
         /// <summary>
         /// Create the setup task for the store
         /// </summary>
-        public override StoreManagementControl CreateSetupTask()
+        public override StoreManagementControl CreateStoreCommunicationControl()
         {
             return new MivaSetupTask();
         }
@@ -155,7 +155,7 @@ namespace RenvaTia.Stores.Platforms.Miva
         /// <summary>
         /// Create the cleanup task for the store
         /// </summary>
-        public override StoreCleanupTask CreateCleanupTask()
+        public override StoreCleanupTask CreateAdditionalSettingsControl()
         {
             return new MivaCleanupTask();
         }

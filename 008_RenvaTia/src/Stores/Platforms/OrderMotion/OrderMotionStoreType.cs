@@ -51,7 +51,7 @@ namespace RenvaTia.Stores.Platforms.OrderMotion
         /// <summary>
         /// Creates the default store entity
         /// </summary>
-        public override StoreEntity CreateStore()
+        public override StoreEntity CreateStoreEntity()
         {
             OrderMotionStoreEntity store = new OrderMotionStoreEntity();
             InitializeNullsToDefault(store);
@@ -64,7 +64,7 @@ namespace RenvaTia.Stores.Platforms.OrderMotion
         /// <summary>
         /// Create the appropriate OrderEntity for OrderMotion
         /// </summary>
-        protected override OrderEntity CreateOrder()
+        public override OrderEntity CreateOrderEntity()
         {
             return new OrderMotionOrderEntity();
         }
@@ -72,7 +72,7 @@ namespace RenvaTia.Stores.Platforms.OrderMotion
         /// <summary>
         /// An identifier for the online order such as OrderNumber
         /// </summary>
-        public override ContentSource GetOrderDescriptor(IOrderEntity order)
+        public override ContentSource CreateOrderIdentifier(IOrderEntity order)
         {
             IOrderMotionOrderEntity orderMotionOrder = (IOrderMotionOrderEntity) order;
             return new OrderMotionOrderDescriptor(orderMotionOrder.OrderNumber, orderMotionOrder.OrderMotionShipmentID);
@@ -90,12 +90,12 @@ namespace RenvaTia.Stores.Platforms.OrderMotion
         /// <summary>
         /// The control to use for the store's setup
         /// </summary>
-        public override StoreManagementControl CreateSetup() => new OrderMotionStoreSetup();
+        public override StoreManagementControl CreateStoreCommunicationControl() => new OrderMotionStoreSetup();
 
         /// <summary>
         /// The page for the store's upload task
         /// </summary>
-        public override StorePageBase CreateTaskFactory() => new OrderMotionUploadPage();
+        public override StorePageBase CreateShipmentUploadAction() => new OrderMotionUploadPage();
 
         /// <summary>
         /// Update the template outline with any store specific elements

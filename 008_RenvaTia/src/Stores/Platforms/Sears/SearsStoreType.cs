@@ -40,7 +40,7 @@ namespace RenvaTia.Stores.Platforms.Sears
         /// <summary>
         /// Creates the default store entity
         /// </summary>
-        public override StoreEntity CreateStore()
+        public override StoreEntity CreateStoreEntity()
         {
             SearsStoreEntity store = new SearsStoreEntity();
             InitializeNullsToDefault(store);
@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Platforms.Sears
         /// <summary>
         /// Create the appropriate OrderEntity for Sears
         /// </summary>
-        protected override OrderEntity CreateOrder()
+        public override OrderEntity CreateOrderEntity()
         {
             return new SearsOrderEntity();
         }
@@ -62,7 +62,7 @@ namespace RenvaTia.Stores.Platforms.Sears
         /// <summary>
         /// Create the appropriate OrderItemEntity for Sears
         /// </summary>
-        public override OrderItemEntity CreateOrderItem()
+        public override OrderItemEntity CreateOrderItemEntity()
         {
             return new SearsOrderItemEntity();
         }
@@ -70,7 +70,7 @@ namespace RenvaTia.Stores.Platforms.Sears
         /// <summary>
         /// An identifier for the online order
         /// </summary>
-        public override ContentSource GetOrderDescriptor(IOrderEntity order)
+        public override ContentSource CreateOrderIdentifier(IOrderEntity order)
         {
             ISearsOrderEntity searsOrder = order as ISearsOrderEntity;
             if (searsOrder == null)
@@ -100,12 +100,12 @@ namespace RenvaTia.Stores.Platforms.Sears
         /// <summary>
         /// The control to use for the store's setup
         /// </summary>
-        public override StoreManagementControl CreateSetup() => new SearsStoreSetup();
+        public override StoreManagementControl CreateStoreCommunicationControl() => new SearsStoreSetup();
 
         /// <summary>
         /// The page for the store's upload task
         /// </summary>
-        public override StorePageBase CreateTaskFactory() => new TaskDescriptor(typeof(SearsShipmentUploadTask));
+        public override StorePageBase CreateShipmentUploadAction() => new TaskDescriptor(typeof(SearsShipmentUploadTask));
 
         /// <summary>
         /// How far back the initial download goes

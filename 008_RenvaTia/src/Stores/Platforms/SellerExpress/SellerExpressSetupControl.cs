@@ -81,7 +81,7 @@ namespace RenvaTia.Stores.Platforms.SellerExpress
 
 				try
 				{
-					((GenericStoreModule) StoreShipSettingsLookup.GetType(store)).GetStoreInformation();
+					((GenericStoreModule) StoreShipSettingsLookup.GetStoreType(store)).GetStoreInformation();
 				}
 				catch (GenericStoreException ex)
 				{

@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.Platforms.SellerExpress
         /// <summary>
         /// Gets the module-specific setup control
         /// </summary>
-        public override StoreManagementControl CreateSetupTask() => new SellerExpressSetupControl();
+        public override StoreManagementControl CreateStoreCommunicationControl() => new SellerExpressSetupControl();
 
         /// <summary>
         /// The username the module represents

@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.Platforms.SellerVantage
         /// <summary>
         /// Create an instance of the selected store type
         /// </summary>
-        public override StoreEntity CreateStore()
+        public override StoreEntity CreateStoreEntity()
         {
             GenericModuleStoreEntity store = base.CreateStore() as GenericModuleStoreEntity;
             if (store == null)

@@ -83,7 +83,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// <summary>
         /// Create the type specific order instance.
         /// </summary>
-        protected override OrderEntity CreateOrderEntity() => new ShopifyOrderEntity();
+        public override OrderEntity CreateOrderEntity() => new ShopifyOrderEntity();
 
         /// <summary>
         /// Create the type specific OrderItem instance.
@@ -114,7 +114,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// <summary>
         /// Gets the component used for downloading from the store
         /// </summary>
-        public override StoreManagementControl CreateStoreTask()
+        public override StoreManagementControl CreateStoreCommunicationControl()
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
             {
@@ -167,7 +167,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// <summary>
         /// Creates the user experience to explain to the user how to enter the account settings for the store
         /// </summary>
-        public override StoreCleanupTask CreateStoreSetup() => new ShopifyAccountSettingsControl();
+        public override StoreCleanupTask CreateAdditionalSettingsControl() => new ShopifyAccountSettingsControl();
 
         /// <summary>
         /// Whether the given store is valid for this store type

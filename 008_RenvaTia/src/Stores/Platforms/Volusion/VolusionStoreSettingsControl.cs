@@ -64,7 +64,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
                                                               paymentMethods.GetCount(), ResourceLookup.CreateTimeout("", 10));
 
 
-            StoreRateResolver volusionOrderStatus = StoreShipSettingsLookup.Create(volusionStore);
+            StoreRateResolver volusionOrderStatus = StoreShipSettingsLookup.GetStoreType(volusionStore);
 
             downloadStatusCodeListBox.Items.Clear();
             var downloadStatuses = volusionStore.DownloadOrderStatuses.Split(',').ToList();

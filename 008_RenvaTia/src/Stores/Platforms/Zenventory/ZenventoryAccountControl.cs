@@ -82,7 +82,7 @@ namespace RenvaTia.Stores.Platforms.Zenventory
 
                 try
                 {
-                    GenericStoreModule storeType = (GenericStoreModule) StoreShipSettingsLookup.GetType(store);
+                    GenericStoreModule storeType = (GenericStoreModule) StoreShipSettingsLookup.GetStoreType(store);
                     storeType.TestConnection();
                 }
                 catch (GenericStoreException ex)

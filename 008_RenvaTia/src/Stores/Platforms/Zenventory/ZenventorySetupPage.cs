@@ -28,7 +28,7 @@ namespace RenvaTia.Stores.Platforms.Zenventory
         {
             InitializeComponent();
 
-            ZenventoryStoreOptions storeType = (ZenventoryStoreOptions) StoreShipSettingsLookup.GetType(StoreTypeCode.Zenventory);
+            ZenventoryStoreOptions storeType = (ZenventoryStoreOptions) StoreShipSettingsLookup.GetStoreType(StoreTypeCode.Zenventory);
 
             siteRequestLabel.SetUrl(storeType.GetStoreSettingsKey());
         }
@@ -44,7 +44,7 @@ namespace RenvaTia.Stores.Platforms.Zenventory
 
             if (accountControl.IsStoreAvailable(store))
             {
-                GenericStoreModule storeType = (GenericStoreModule) StoreShipSettingsLookup.GetType(store);
+                GenericStoreModule storeType = (GenericStoreModule) StoreShipSettingsLookup.GetStoreType(store);
 
                 try
                 {

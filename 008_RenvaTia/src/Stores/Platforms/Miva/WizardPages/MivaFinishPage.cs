@@ -61,7 +61,7 @@ namespace RenvaTia.Stores.Platforms.Miva.WizardPages
 
             try
             {
-                ((MivaStoreModule) StoreShipSettingsLookup.GetType(store)).TestConnection();
+                ((MivaStoreModule) StoreShipSettingsLookup.GetStoreType(store)).TestConnection();
             }
             catch (GenericStoreException ex)
             {

@@ -85,7 +85,7 @@ namespace RenvaTia.Stores.Platforms.ProStores.WizardPages
                         using (var scope = ApplicationContainer.BeginScope())
                         {
                             XmlDocument accountInfo = scope.Resolve<ProStoresWebClient>().GetTokenDetails(apiEntryPoint);
-                            ((ProStoresStoreConfigurer) StoreShipSettingsLookup.Get(store)).UpdateStoreSettings(apiEntryPoint, accountInfo);
+                            ((ProStoresStoreConfigurer) StoreShipSettingsLookup.GetStoreType(store)).UpdateStoreSettings(apiEntryPoint, accountInfo);
                         }
                     }
                 }

@@ -79,7 +79,7 @@ namespace RenvaTia.Stores.Platforms.ProStores.WizardPages
                     using (var scope = ApplicationContainer.BeginScope())
                     {
                         XmlDocument accountInfo = scope.Resolve<ProStoresWebClient>().GetTokenDetails(storeAddress);
-                        ((ProStoresStoreConfigurer) StoreShipSettingsLookup.Get(store)).UpdateStoreSettings(storeAddress, accountInfo);
+                        ((ProStoresStoreConfigurer) StoreShipSettingsLookup.GetStoreType(store)).UpdateStoreSettings(storeAddress, accountInfo);
                     }
                 }
                 catch (ProStoresException ex)

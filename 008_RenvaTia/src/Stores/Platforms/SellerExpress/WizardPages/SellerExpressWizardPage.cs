@@ -34,7 +34,7 @@ namespace RenvaTia.Stores.Platforms.SellerExpress.WizardPages
 		{
 			InitializeComponent();
 
-			SellerExpressStore storeType = (SellerExpressStore) StoreShipSettingsLookup.GetType(StoreTypeCode.SellerExpress);
+			SellerExpressStore storeType = (SellerExpressStore) StoreShipSettingsLookup.GetStoreType(StoreTypeCode.SellerExpress);
 
 			webHelpLink.WebLink = storeType.RegistrationWebPageLinkName;
 		}
@@ -60,7 +60,7 @@ namespace RenvaTia.Stores.Platforms.SellerExpress.WizardPages
 
 			try
 			{
-				((GenericStoreModule) StoreShipSettingsLookup.GetType(store)).VerifyStoreSetup();
+				((GenericStoreModule) StoreShipSettingsLookup.GetStoreType(store)).VerifyStoreSetup();
 			}
 			catch (GenericModuleConfigurationException ex)
 			{
