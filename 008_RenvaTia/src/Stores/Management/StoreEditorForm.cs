@@ -59,7 +59,7 @@ namespace RenvaTia.Stores.Management
         // The vertical space between the panels of the settings page
         private const int PanelSpacing = 10;
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private Button ok;
         private Button cancel;
         private Label labelStatus;

@@ -18,7 +18,7 @@ namespace RenvaTia.Stores.Management
 		// The type of action task to create
 		private Type taskType;
 
-		private IContainer components;
+		private System.ComponentModel.IContainer components;
 		private CheckBox checkRunEvery;
 
 		/// <summary>

@@ -17,7 +17,7 @@ namespace RenvaTia.Stores.UI.Platforms.SparkPay
     /// </summary>
     public class SparkPayActionPanel : StoreActionControlBase
     {
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private CheckBox chkUpdateStatus;
         private ComboBox cbxStatus;
 

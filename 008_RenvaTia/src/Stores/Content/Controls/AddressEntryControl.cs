@@ -42,7 +42,7 @@ namespace RenvaTia.Stores.Content.Controls
         private const string invalidAddressText = "Please enter a valid address to parse.";
         private string lastClipboardText = string.Empty;
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private AddressEditor shipAddress;
         private AddressEditor billAddress;
         private Label billingLabel;

@@ -17,7 +17,7 @@ namespace RenvaTia.Stores.Platforms.Amazon
     public class AmazonStoreSettingsPanel : StoreManagementControl
     {
         private AmazonStoreEntity amazonStore;
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private Label labelRegion;
         private ComboBox amazonMwsRegionComboBox;
 

@@ -20,7 +20,7 @@ namespace RenvaTia.Stores.Platforms.ProStores
         ProStoresStoreEntity store;
         bool isProStoresAppConnected;
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private WizardPage wizardPageAccountInfo;
         private WizardPage wizardPageAppConnect;
         private TextBox accessToken;

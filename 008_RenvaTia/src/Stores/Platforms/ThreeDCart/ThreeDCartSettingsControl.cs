@@ -23,7 +23,7 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart
 
         ThreeDCartStoreEntity store;
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private TextBox textSecureKey;
         private Label labelSecureKey;
         private TextBox textStoreURL;

@@ -22,7 +22,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
     {
         static readonly ILog log = LogManager.GetLogger(typeof(VolusionSettingsControl));
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private Label labelHeader;
         private Label labelStoreUrl;
         private TextBox storeUrl;

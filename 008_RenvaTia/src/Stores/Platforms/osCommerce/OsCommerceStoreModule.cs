@@ -22,14 +22,14 @@ namespace RenvaTia.Stores.Platforms.osCommerce
         /// <summary>
         /// The type code of the Store
         /// </summary>
-        public override StoreTypeCode StoreType => StoreTypeCode.OsCommerce;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.OsCommerce;
 
-        public override ApiLogSource ApiLogSource => ApiLogSource.OSCommerce;
+        public override ApiLogSource GetApiLogSource() => ApiLogSource.OSCommerce;
 
         /// <summary>
         /// Gets the description of the store.
         /// </summary>
-        public override string GenerateToken => "and osCommerce are registered trademarks of osCommerce LTD.\n\n" +
+        public override string GetPlaceholder() => "and osCommerce are registered trademarks of osCommerce LTD.\n\n" +
             "osCommerce increases your business by expanding the number of marketplaces your orders download from " +
             "to include anywhere your Ubercart/Drupal Commerce store is listed.\n\n" +
             "You'll need an osCommerce account to use this type of store. " +

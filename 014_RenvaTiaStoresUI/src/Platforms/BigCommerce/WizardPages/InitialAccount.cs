@@ -24,7 +24,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.WizardPages
     [Ordering(typeof(WizardPage), 1)]
     public class BigCommerceWizardPage : StoreWizardPageBase
     {
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private BigCommerceAccountPanel bigCommerceAccountPanel;
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.WizardPages
     [StoreTypeRegistration(typeof(StoreActionControlBase), StoreTypeCode.BigCommerce, ExternallyOwned = true)]
     public class BigCommerceStoreSelectionPanel : StoreActionControlBase
     {
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private CheckBox bigCommerceShipDate;
         private ComboBox bigCommerceOrderNumbers;
 

@@ -36,7 +36,7 @@ using RenvaTia.Users;
         private const string SavingVatsToggleWarning =
             "Enabling the Amazon VATS toggle will stop RenvaTia from downloading \"Tax\" order charges, because the VATS tax is already included in each item total. Are you sure you want to do this?";
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private SectionHeader sectionHeader;
         private CheckBox cbxExcludeFba;
         private Label lblAmazonVATS;

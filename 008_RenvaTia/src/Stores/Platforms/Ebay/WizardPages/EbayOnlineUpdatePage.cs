@@ -15,7 +15,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
     /// </summary>
     public class EbayOnlineUpdatePage : StorePageBase
     {
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private CheckBox onlineShippingParticipation;
         private CheckBox onlinePaymentParticipation;
 

@@ -18,7 +18,7 @@ namespace RenvaTia.Stores.Platforms.OrderMotion.WizardPages
     /// </summary>
     public class OrderMotionAccountWizardPage : StoreSetupPageBase
     {
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private Label labelBizId;
         private TextBox txtBizID;
 

@@ -15,7 +15,7 @@ namespace RenvaTia.Stores.Platforms.Volusion.WizardPages
     /// </summary>
     public class VolusionShipmentUploadPage : StorePageBase
     {
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private CheckBox uploadShipmentCheckbox;
         private CheckBox emailCustomerCheckbox;
 

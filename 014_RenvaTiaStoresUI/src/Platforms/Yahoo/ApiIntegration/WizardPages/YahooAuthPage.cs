@@ -19,7 +19,7 @@ namespace RenvaTia.Stores.UI.Platforms.Yahoo.ApiIntegration.WizardPages
     public class YahooAuthPage : StoreWizardPageBase
     {
         private YahooAuthViewModel viewModel;
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private ElementHost elementHost1;
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration.WizardPages
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private CheckBox updateOnlineCheckBox;
         private Label noPasswordLabel;
 
