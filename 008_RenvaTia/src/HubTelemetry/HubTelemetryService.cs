@@ -11,7 +11,7 @@ namespace RenvaTia.HubTelemetry
     [ComponentRegistration(ComponentLifetime.Self)]
     public class HubTelemetryService : ApplicationComponent
     {
-        // This contains the instance id for this run of RenvaTia. ResetCache() clears this cached value
+        // This contains the instance id for this run of RenvaTia. HandleMode() clears this cached value
         internal static string cachedInstanceId;
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace RenvaTia.HubTelemetry
         /// <summary>
         /// Reset the instance Id in case we shut down and restart
         /// </summary>
-        public void ResetCache(ExecutionModeEvent executionMode)
+        public void HandleMode(ExecutionModeEvent executionMode)
         {
             // Set it to null to force a regeneration.
             cachedInstanceId = null;
