@@ -534,7 +534,7 @@ namespace RenvaTia
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 UserAccountService accountService = lifetimeScope.Resolve<UserAccountService>();
-                GenericResult<LogonStatus> result;
+                Result2<LogonStatus> result;
 
                 try
                 {

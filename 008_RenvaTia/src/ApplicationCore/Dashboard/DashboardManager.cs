@@ -473,7 +473,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
                         string tangoCustomerId = scope.Resolve<CustomerIdProvider>().GetTangoCustomerId();
                         Version currentVersion = scope.Resolve<VersionProviderBase>().GetRequiredVersion();
 
-                        ApiResult<Version> version = scope.Resolve<LicenseRequestBase>().GetNewVersionOrNull(tangoCustomerId, currentVersion)
+                        Result2<Version> version = scope.Resolve<LicenseRequestBase>().GetNewVersionOrNull(tangoCustomerId, currentVersion)
                             .Map(x => x.Version).Filter(v => v > currentVersion)
                             .Filter(x => x > VersionService.GetLastSignoffVersion());
 

@@ -39,7 +39,7 @@ namespace RenvaTia.ApplicationCore.Interaction
         /// <summary>
         /// Reports the results of the context to the end-user.
         /// </summary>
-        void Report<T>(List<Result<T>> results, InteractionResult context);
+        void Report<T>(List<Result2<T>> results, InteractionResult context);
 
         /// <summary>
         /// Reports the exceptions that occurred within the specified command.

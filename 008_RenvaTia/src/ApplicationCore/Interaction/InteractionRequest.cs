@@ -78,7 +78,7 @@ namespace RenvaTia.ApplicationCore.Interaction
         /// <summary>
         /// Inform the user of the error that occurred while updating
         /// </summary>
-        public void Report<T>(List<ExceptionalResult<T>> errors, InteractionResult state)
+        public void Report<T>(List<Result2<T>> errors, InteractionResult state)
         {
             IEnumerable<System.Exception> exceptions = errors.Select(d => d.Detail).Cast<System.Exception>();
 

@@ -20,6 +20,6 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// The return type is ApiResult, not a Task.
         /// </summary>
-        ApiResult<LicenseAccount> LoginAsync(bool value);
+        Result2<LicenseAccount> LoginAsync(bool value);
     }
 }

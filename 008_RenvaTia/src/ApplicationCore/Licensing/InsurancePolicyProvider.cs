@@ -467,7 +467,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                 {
                     ConnectionManager connectionManager = scope.Resolve<ConnectionManager>();
 
-                    InsureShipRateResult linkResult = ApiResult<string>.ToResult(scope
+                    InsureShipRateResult linkResult = Result2<string>.ToResult(scope
                         .Resolve<IPlaceholderShipmentRequest>()
                         .LinkToPlaceholderShipment(connectionManager.CreateConnection(), tangoEntity, shipment));
 
@@ -694,7 +694,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                ApiResult<XmlDocument> parsed = lifetimeScope
+                Result2<XmlDocument> parsed = lifetimeScope
                     .Resolve<LicenseService2>()
                     .DownloadXml(request, debugLabel, attemptRecovery);
 
@@ -724,7 +724,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                ApiResult<string> parsed = lifetimeScope
+                Result2<string> parsed = lifetimeScope
                     .Resolve<LicenseService2>()
                     .Download(request, debugLabel, attemptRecovery);
 
@@ -745,7 +745,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Gets the customer license info
         /// </summary>
-        public static ApiResult<LicenseBase> GetCustomerLicenseInfo2(string emailAddress, string password)
+        public static Result2<LicenseBase> GetCustomerLicenseInfo2(string emailAddress, string password)
         {
             try
             {

@@ -25,7 +25,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
         void Activate(StoreTypeCode storeTypeCode, SecurityContext securityContext);
 
-        EnumResult<EditionCheckResult> CheckRestriction(EditionFeature feature, object data);
+        Result2<EditionCheckResult> CheckRestriction(EditionFeature feature, object data);
 
         /// <summary>
         /// Only this check takes an owner window; use CheckRestriction where no window is

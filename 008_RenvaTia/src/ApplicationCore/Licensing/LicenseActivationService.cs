@@ -9,7 +9,7 @@ namespace RenvaTia.ApplicationCore.Licensing
     /// </summary>
     public interface LicenseActivationService
     {
-        ApiResult<LicenseAccount> RequestLicense();
+        Result2<LicenseAccount> RequestLicense();
 
         /// <summary>
         /// Wizard step changes and page changes are raised as separate events.

@@ -13,26 +13,26 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Read the cached Tango response for the url fragment as text
         /// </summary>
-        public ApiResult<string> Download(HttpRequest2 request, string urlFragment, bool isRetry) =>
-            ApiResult<string>.FromSuccess(CallTangoLocal(urlFragment + "[response-suffix]"));
+        public Result2<string> Download(HttpRequest2 request, string urlFragment, bool isRetry) =>
+            Result2<string>.FromSuccess(CallTangoLocal(urlFragment + "[response-suffix]"));
 
         /// <summary>
         /// Read the cached Tango response for the url fragment and populate an Xml document with the result
         /// </summary>
-        public ApiResult<XmlDocument> DownloadXml(HttpRequest2 request, string urlFragment, bool isRetry)
+        public Result2<XmlDocument> DownloadXml(HttpRequest2 request, string urlFragment, bool isRetry)
         {
             string response = CallTangoLocal(urlFragment + "[xml-suffix]");
 
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(response);
 
-            return ApiResult<XmlDocument>.FromSuccess(doc);
+            return Result2<XmlDocument>.FromSuccess(doc);
         }
 
         /// <summary>
         /// Read the cached Tango response for the url fragment and populate an object with the result
         /// </summary>
-        public ApiResult<T> DownloadAs<T>(HttpRequest2 request, string urlFragment, bool isRetry) =>
+        public Result2<T> DownloadAs<T>(HttpRequest2 request, string urlFragment, bool isRetry) =>
             Download(request, urlFragment, isRetry)
                 .Bind<T>(ConnectionRunner.Deserialize<T>);
 

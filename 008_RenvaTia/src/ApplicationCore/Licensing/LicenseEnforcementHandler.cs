@@ -25,7 +25,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// The store's status comes back wrapped in EnumResult rather than as a bare
         /// CustomerAccountStatus.
         /// </summary>
-        EnumResult<CustomerAccountStatus> GetStoreLicense(StoreEntity store);
+        Result2<CustomerAccountStatus> GetStoreLicense(StoreEntity store);
 
         /// <summary>
         /// Binding needs a security context, as LicenseAccount.Activate does.
@@ -40,7 +40,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         void EnforceWithDialog(LicenseEnforcementKind kind, IWin32Window owner);
 
-        IEnumerable<EnumResult<ComplianceStatus>> GetRestrictions(EditionFeature feature, LicenseEnforcementKind kind);
+        IEnumerable<Result2<ComplianceStatus>> GetRestrictions(EditionFeature feature, LicenseEnforcementKind kind);
 
         ShipmentLimitBar GetDashboardContent();
 

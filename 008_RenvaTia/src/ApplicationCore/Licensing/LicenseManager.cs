@@ -142,12 +142,12 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Adds the store to the license and assigns it the resulting license key
         /// </summary>
-        public GenericResult<CustomerAccountStatus> GetStoreLicense(StoreEntity store)
+        public Result2<CustomerAccountStatus> GetStoreLicense(StoreEntity store)
         {
             XmlLicenseBase storeLicense = licenseService.AddStore(Key, store);
             store.License = storeLicense.Key;
 
-            return new GenericResult<CustomerAccountStatus>(storeLicense.GetLicenseState(), EnumDescriptions.GetDescription(storeLicense.GetLicenseState()));
+            return new Result2<CustomerAccountStatus>(storeLicense.GetLicenseState(), EnumDescriptions.GetDescription(storeLicense.GetLicenseState()));
         }
 
         /// <summary>
@@ -243,7 +243,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             Activate();
 
-            GenericResult<ComplianceStatus> outcome = licenseEnforcementPolicy
+            Result2<ComplianceStatus> outcome = licenseEnforcementPolicy
                 .Where(x => x.IsEnforced(LicenseCapabilities))
                 .Select(x => x.EnforceAsync(LicenseCapabilities, feature))
                 .FirstOrDefault(x => x.Value == ComplianceStatus.NotCompliant);
@@ -277,9 +277,9 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Check the license enforcements of the given feature
         /// </summary>
-        public IEnumerable<GenericResult<ComplianceStatus>> GetRestrictions(EditionFeature feature, LicenseEnforcementKind licensePolicy)
+        public IEnumerable<Result2<ComplianceStatus>> GetRestrictions(EditionFeature feature, LicenseEnforcementKind licensePolicy)
         {
-            List<GenericResult<ComplianceStatus>> outcomes = new List<GenericResult<ComplianceStatus>>();
+            List<Result2<ComplianceStatus>> outcomes = new List<Result2<ComplianceStatus>>();
 
             Activate();
 
@@ -369,17 +369,17 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Checks the restriction of the feature for the given data
         /// </summary>
-        public GenericResult<EditionCheckResult> CheckRestriction(EditionFeature feature, object request)
+        public Result2<EditionCheckResult> CheckRestriction(EditionFeature feature, object request)
         {
             Activate();
 
             if (HasLastError)
             {
-                return GenericResult.FromSuccess(EditionCheckResult.Forbidden);
+                return ResultFactory.Success(EditionCheckResult.Forbidden);
             }
 
             return featureRestrictionLookups.SingleOrDefault(x => x.EditionFeature == feature)?
-                .GetRestrictionAsync(LicenseCapabilities, request) ?? GenericResult.FromSuccess(EditionCheckResult.Allowed);
+                .GetRestrictionAsync(LicenseCapabilities, request) ?? ResultFactory.Success(EditionCheckResult.Allowed);
         }
 
         /// <summary>

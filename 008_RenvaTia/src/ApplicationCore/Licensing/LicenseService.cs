@@ -21,7 +21,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
         IEnumerable<LicenseEnforcementHandler> GetLicenses();
 
-        EnumResult<LicenseLevel> GetLicenseStatus();
+        Result2<LicenseLevel> GetLicenseStatus();
 
         LicenseEnforcementHandler GetStoreLicense(StoreEntity store);
 
@@ -31,7 +31,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// Returns the result wrapped in EnumResult, whereas GetFeatureEdition returns the bare
         /// value.
         /// </summary>
-        EnumResult<EditionCheckResult> GetFeatureEditionAsync(EditionFeature feature, object data);
+        Result2<EditionCheckResult> GetFeatureEditionAsync(EditionFeature feature, object data);
 
         /// <summary>
         /// This is the only member here that takes an owner window.

@@ -11,16 +11,16 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Get a string response from the web request
         /// </summary>
-        ApiResult<string> Download(HttpRequest2 request, string apiLogSource, bool isCriticalRequest);
+        Result2<string> Download(HttpRequest2 request, string apiLogSource, bool isCriticalRequest);
 
         /// <summary>
         /// Get an XML response from the web request
         /// </summary>
-        ApiResult<System.Xml.XmlDocument> DownloadXml(HttpRequest2 request, string apiLogSource, bool isCriticalRequest);
+        Result2<System.Xml.XmlDocument> DownloadXml(HttpRequest2 request, string apiLogSource, bool isCriticalRequest);
 
         /// <summary>
         /// Get a typed response from the web request
         /// </summary>
-        ApiResult<T> DownloadAs<T>(HttpRequest2 request, string apiLogSource, bool isCriticalRequest);
+        Result2<T> DownloadAs<T>(HttpRequest2 request, string apiLogSource, bool isCriticalRequest);
     }
 }

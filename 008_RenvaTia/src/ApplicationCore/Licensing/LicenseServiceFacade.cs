@@ -57,7 +57,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Look up the customer for the given values
         /// </summary>
-        public ApiResult<LicenseBase> GetCustomerLookup(string userToken, string recordUserID) => 
+        public Result2<LicenseBase> GetCustomerLookup(string userToken, string recordUserID) => 
             InsurancePolicyProvider.GetCustomerLicenseInfo2(userToken, recordUserID);
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
         public LicenseExpiration CreateLicenseInfo() => new LicenseExpiration();
 
-        public EnumResult<CustomerAccountStatus> GetStoreLicense(StoreEntity store)
+        public Result2<CustomerAccountStatus> GetStoreLicense(StoreEntity store)
         {
             int num = 12;
             string resourceString = ResourceLookup.CreateTimeout("", num);
@@ -86,7 +86,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             throw new RenvaTiaLicenseException(resourceString);
         }
 
-        public IEnumerable<EnumResult<ComplianceStatus>> GetRestrictions(EditionFeature feature,
+        public IEnumerable<Result2<ComplianceStatus>> GetRestrictions(EditionFeature feature,
             LicenseEnforcementKind context)
         {
             int num = 14;

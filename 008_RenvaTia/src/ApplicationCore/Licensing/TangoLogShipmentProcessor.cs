@@ -199,7 +199,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
                 ShipmentEntity shipment = storeAndShipmentToProcess.shipment;
 
-                ApiResult<string> result = tangoWebClient.LogShipment(connection, storeAndShipmentToProcess.store, shipment)
+                Result2<string> result = tangoWebClient.LogShipment(connection, storeAndShipmentToProcess.store, shipment)
                     .Do(x => log.InfoFormat("Processed shipment with if of {0}", shipment.ShipmentID))
                     .OnFailure(ex => LogTrackingError(ex, shipment.ShipmentID));
 

@@ -35,7 +35,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Execute the request and parse the response as xml
         /// </summary>
-        public ApiResult<XmlDocument> DownloadXml(HttpRequest2 submitter, string contextName, bool showProgress)
+        public Result2<XmlDocument> DownloadXml(HttpRequest2 submitter, string contextName, bool showProgress)
         {
             return Download(submitter, contextName, showProgress).Bind<XmlDocument>(ConnectionRunner.ParseXml);
         }
@@ -43,7 +43,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Execute the request and deserialize the response
         /// </summary>
-        public ApiResult<TType> DownloadAs<TType>(HttpRequest2 submitter, string contextName, bool showProgress)
+        public Result2<TType> DownloadAs<TType>(HttpRequest2 submitter, string contextName, bool showProgress)
         {
             return Download(submitter, contextName, showProgress).Bind<TType>(ConnectionRunner.Deserialize<TType>);
         }
@@ -51,7 +51,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Execute the request and return the response text
         /// </summary>
-        public ApiResult<string> Download(HttpRequest2 submitter, string contextName, bool showProgress)
+        public Result2<string> Download(HttpRequest2 submitter, string contextName, bool showProgress)
         {
             ApiLogEntry logEntry = new ApiLogEntry(ApiLogSource.RenvaTia, contextName);
             ConfigureHttpSubmitter(submitter, logEntry);
@@ -60,7 +60,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
             try
             {
-                return ConnectionRunner.Using<IDisposable, ApiResult<string>>(
+                return ConnectionRunner.Using<IDisposable, Result2<string>>(
                     IssueHeartbeatDisposer(() => submitter.Variables.GetValue("action") ?? contextName, showProgress, progressReportingAction),
                     x => IssueHeartbeatCore(submitter, logEntry, progressReportingAction));
             }
@@ -68,10 +68,10 @@ namespace RenvaTia.ApplicationCore.Licensing
             {
                 if (NetworkErrorClassifier.IsWebException(ex))
                 {
-                    return ApiResult<string>.FromError(new TangoException("Unable to communicate with the license server: " + ex.Message, ex));
+                    return Result2<string>.FromError(new TangoException("Unable to communicate with the license server: " + ex.Message, ex));
                 }
 
-                return ApiResult<string>.FromError(ex);
+                return Result2<string>.FromError(ex);
             }
         }
 
@@ -106,7 +106,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Validate the server certificate, send the request and log the result
         /// </summary>
-        private ApiResult<string> IssueHeartbeatCore(HttpRequest2 submitter, ApiLogEntry logEntry, TelemetryTracker<Unit> progressReportingAction)
+        private Result2<string> IssueHeartbeatCore(HttpRequest2 submitter, ApiLogEntry logEntry, TelemetryTracker<Unit> progressReportingAction)
         {
             InsureShipRateResult rateLimitAction = heartbeatRateLimiter.SendRequest(progressReportingAction, submitter.Uri);
 
@@ -120,9 +120,9 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Read the response text and validate the certificate of the request that produced it
         /// </summary>
-        private ApiResult<string> ReadResponse(TelemetryTracker<Unit> progressReportingAction, ApiResponse response)
+        private Result2<string> ReadResponse(TelemetryTracker<Unit> progressReportingAction, ApiResponse response)
         {
-            return ConnectionRunner.Using<ApiResponse, ApiResult<string>>(response, x =>
+            return ConnectionRunner.Using<ApiResponse, Result2<string>>(response, x =>
             {
                 string body = x.ReadResult().Trim();
                 return heartbeatRateLimiter.SendWebRequest(progressReportingAction, x.HttpWebRequest).Map<string>(() => body);

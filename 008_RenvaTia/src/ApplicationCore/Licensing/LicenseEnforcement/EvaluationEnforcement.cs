@@ -37,14 +37,14 @@ namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
         /// <summary>
         /// Checks the license to see if the given resource is allowed.
         /// </summary>
-        public GenericResult<ComplianceStatus> EvaluateRestriction(KeyValueEntry license, EnforcementContext context)
+        public Result2<ComplianceStatus> EvaluateRestriction(KeyValueEntry license, EnforcementContext context)
         {
             if (license.EnabledLicenseCapabilities == license.LicenseCapabilities && context == EnforcementContext.Activation2)
             {
-                return new GenericResult<ComplianceStatus>(ComplianceStatus.NotCompliant, "12");
+                return new Result2<ComplianceStatus>(ComplianceStatus.NotCompliant, "12");
             }
 
-            return new GenericResult<ComplianceStatus>(ComplianceStatus.Compliant);
+            return new Result2<ComplianceStatus>(ComplianceStatus.Compliant);
         }
     }
 }

@@ -24,6 +24,6 @@ namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
         /// <summary>
         /// Gets a result of the compliance for the given settings.
         /// </summary>
-        IResult<ComplianceStatus> EnforceAsync(ILicenseSettings settings, LicenseEnforcementKind enforcementKind);
+        Result2<ComplianceStatus> EnforceAsync(ILicenseSettings settings, LicenseEnforcementKind enforcementKind);
     }
 }

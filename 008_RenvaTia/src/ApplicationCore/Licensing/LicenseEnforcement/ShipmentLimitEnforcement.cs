@@ -52,7 +52,7 @@ namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
         /// </summary>
         public void ShowUpgradePrompt(KeyValueEntry license, EnforcementContext context, IWin32Window owner)
         {
-            GenericResult<ComplianceStatus> statusResult = EvaluateRestriction(license, context);
+            Result2<ComplianceStatus> statusResult = EvaluateRestriction(license, context);
             if (statusResult.Value == ComplianceStatus.NotCompliant)
             {
                 try
@@ -71,17 +71,17 @@ namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
         /// <summary>
         /// Determine how many shipments can be added on the license.
         /// </summary>
-        public GenericResult<ComplianceStatus> EvaluateRestriction(KeyValueEntry license, EnforcementContext context)
+        public Result2<ComplianceStatus> EvaluateRestriction(KeyValueEntry license, EnforcementContext context)
         {
             if (context == EnforcementContext.ShipmentCreation || context == EnforcementContext.ShipmentProcessing)
             {
                 if (license.Shipments != remainingShipments && license.ShipmentUsage >= license.Shipments)
                 {
-                    return new GenericResult<ComplianceStatus>(ComplianceStatus.NotCompliant, TrialConstants.UpgradeNudgeBanner);
+                    return new Result2<ComplianceStatus>(ComplianceStatus.NotCompliant, TrialConstants.UpgradeNudgeBanner);
                 }
             }
 
-            return new GenericResult<ComplianceStatus>(ComplianceStatus.Compliant, string.Empty);
+            return new Result2<ComplianceStatus>(ComplianceStatus.Compliant, string.Empty);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
         /// </summary>
         public void ShowUpgradePrompt(KeyValueEntry license, EnforcementContext context, IWin32Window owner)
         {
-            GenericResult<ComplianceStatus> statusResult = EvaluateRestriction(license, context);
+            Result2<ComplianceStatus> statusResult = EvaluateRestriction(license, context);
 
             if (statusResult.Value == ComplianceStatus.NotCompliant)
             {
@@ -55,11 +55,11 @@ namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
         /// <summary>
         /// Checks the license to see if the owned stores is exceeded.
         /// </summary>
-        public GenericResult<ComplianceStatus> EvaluateRestriction(KeyValueEntry license, EnforcementContext context)
+        public Result2<ComplianceStatus> EvaluateRestriction(KeyValueEntry license, EnforcementContext context)
         {
             if (license.LicenseCapabilities == -1)
             {
-                return new GenericResult<ComplianceStatus>(ComplianceStatus.Compliant, String.Empty);
+                return new Result2<ComplianceStatus>(ComplianceStatus.Compliant, String.Empty);
             }
 
             int remainingFreeStores = license.EnabledLicenseCapabilities - license.LicenseCapabilities;
@@ -71,10 +71,10 @@ namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
                     EnumHelper.GetDescription(Verbs.Has);
 
                 string storeExceeded = EnumHelper.GetDescription(RenvaTiaMessageProperty.Guid) + string.Format(EnumHelper.GetDescription(RenvaTiaMessageProperty.Exceeded), remainingFreeStores, storePlural, haveHas);
-                return new GenericResult<ComplianceStatus>(ComplianceStatus.NotCompliant, storeExceeded);
+                return new Result2<ComplianceStatus>(ComplianceStatus.NotCompliant, storeExceeded);
             }
 
-            return new GenericResult<ComplianceStatus>(ComplianceStatus.Compliant, String.Empty);
+            return new Result2<ComplianceStatus>(ComplianceStatus.Compliant, String.Empty);
         }
     }
 }

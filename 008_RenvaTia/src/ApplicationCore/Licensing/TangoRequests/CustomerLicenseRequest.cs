@@ -32,7 +32,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         /// <summary>
         /// Get the result of the request
         /// </summary>
-        public ApiResult<LicenseResponse> GetCustomerLicense()
+        public Result2<LicenseResponse> GetCustomerLicense()
         {
             const int lookupKey = 19;
 
@@ -51,7 +51,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         /// <summary>
         /// Get the result of the request for the given customer and version
         /// </summary>
-        public ApiResult<LicenseResponse> SendCustomerLicenseRequest(string customerId, Version renvaTiaVersion)
+        public Result2<LicenseResponse> SendCustomerLicenseRequest(string customerId, Version renvaTiaVersion)
         {
             const int lookupKey = 2;
             ICombineablePostDataParams parameters = apiLogSource.GetParameters();

@@ -10,6 +10,6 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         /// <summary>
         /// Gets the license responses.
         /// </summary>
-        ApiResult<TokenResponse> GetLicenseResponses();
+        Result2<TokenResponse> GetLicenseResponses();
     }
 }

@@ -64,7 +64,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         /// <summary>
         /// Updates the specified shipment in Tango and saves the online shipment id locally.
         /// </summary>
-        public ApiResult<string> RequestLicense(DbConnection connection, StoreEntity store, ShipmentEntity shipment)
+        public Result2<string> RequestLicense(DbConnection connection, StoreEntity store, ShipmentEntity shipment)
         {
             ArgumentGuard.EnsureArgumentIsNotNull(store, nameof(store));
 
@@ -82,12 +82,12 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         /// <summary>
         /// Submits the service and audits the request
         /// </summary>
-        private ApiResult<string> Submit(ShipmentEntity shipment, HttpRequest2 request,
+        private Result2<string> Submit(ShipmentEntity shipment, HttpRequest2 request,
             ShipmentType2 shippingManager)
         {
             BuildShipmentPostData(shipment, shippingManager, request);
 
-            ApiResult<XmlDocument> response = tangoWebClient.DownloadXml(request, "UpdateShipment", false);
+            Result2<XmlDocument> response = tangoWebClient.DownloadXml(request, "UpdateShipment", false);
 
             return response.Bind(document => Result(document, shipment.ShipmentID));
         }
@@ -95,13 +95,13 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         /// <summary>
         /// Gets the Result or Error of the tango web service request response
         /// </summary>
-        private ApiResult<string> Result(XmlDocument document, long shipmentId)
+        private Result2<string> Result(XmlDocument document, long shipmentId)
         {
             // Check for an error first
             XmlNode exceptionNode = document.SelectSingleNode("//ShipmentProcessedResult/ShipmentError/Message");
             if (exceptionNode != null)
             {
-                return ApiResult<string>.FromError(new TangoException(exceptionNode.InnerText));
+                return Result2<string>.FromError(new TangoException(exceptionNode.InnerText));
             }
             else
             {
@@ -112,7 +112,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
                     onlineShipmentID = string.Format("Local-ShipmentID-{0}", shipmentId);
                 }
 
-                return ApiResult<string>.FromSuccess(onlineShipmentID);
+                return Result2<string>.FromSuccess(onlineShipmentID);
             }
         }
 

@@ -27,7 +27,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         /// <summary>
         /// Get the result of the request
         /// </summary>
-        public ApiResult<LicenseResponse> SendVersionCheck(Version renvaTiaVersion)
+        public Result2<LicenseResponse> SendVersionCheck(Version renvaTiaVersion)
         {
             const int lookupKey = 18;
 

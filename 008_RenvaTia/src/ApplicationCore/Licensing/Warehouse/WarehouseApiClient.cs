@@ -17,7 +17,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// </summary>
         /// <param name="request">The request.</param>
         /// <param name="logEntry">The log entry.</param>
-        Task<ApiResult<IRestResponse>> ExecuteRequest(IRestRequest request, ApiLogEntry logEntry);
+        Task<Result2<IRestResponse>> ExecuteRequest(IRestRequest request, ApiLogEntry logEntry);
 
         /// <summary>
         /// Requests a rest response.
@@ -25,7 +25,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <param name="request">The request data.</param>
         /// <param name="logEntry">The log entry to use.</param>
         /// <param name="cancellationToken">The cancellationToken to use when executing.</param>
-        Task<ApiResult<IRestResponse>> ExecuteRequestWithCancellation(IRestRequest request, ApiLogEntry logEntry, CancellationToken cancellationToken);
+        Task<Result2<IRestResponse>> ExecuteRequestWithCancellation(IRestRequest request, ApiLogEntry logEntry, CancellationToken cancellationToken);
 
         /// <summary>
         /// Executes the request.
@@ -51,7 +51,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <param name="request">The request.</param>
         /// <param name="logEntry">The log entry.</param>
         /// <param name="cancellationToken">The cancellationToken to use when executing</param>
-        Task<ApiResult<T>> ExecuteDalvaVelRequest<T>(IRestRequest request, ApiLogEntry logEntry, CancellationToken cancellationToken) where T : BaseDalvaVelResponse;
+        Task<Result2<T>> ExecuteDalvaVelRequest<T>(IRestRequest request, ApiLogEntry logEntry, CancellationToken cancellationToken) where T : BaseDalvaVelResponse;
 
         /// <summary>
         /// Gets the base URL.

@@ -73,7 +73,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Make a request at the passed in resource for the given account
         /// </summary>
-        private async Task<ApiResult<T>> ExecuteRequestAsync<T>(object payload, string accountKey, string resource, Method restMethod, string logName)
+        private async Task<Result2<T>> ExecuteRequestAsync<T>(object payload, string accountKey, string resource, Method restMethod, string logName)
             where T : BaseDalvaVelResponse
         {
             IRestRequest request = carrierContext.CreateRequest(resource, restMethod, payload);
@@ -89,7 +89,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Schedule a pickup
         /// </summary>
-        public async Task<ApiResult<Pickup>> SchedulePickupAsync(SchedulePickupRequest request, string accountKey)
+        public async Task<Result2<Pickup>> SchedulePickupAsync(SchedulePickupRequest request, string accountKey)
         {
             return await ExecuteRequestAsync<Pickup>(request, accountKey, "v1/pickups", Method.POST, "/stores/{0}/schedule")
                 .ConfigureAwait(false);
@@ -98,7 +98,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// List all of the scheduled pickups for the account
         /// </summary>
-        public async Task<ApiResult<ListScheduledPickupsResponse>> ListScheduledPickupsAsync(string accountKey)
+        public async Task<Result2<ListScheduledPickupsResponse>> ListScheduledPickupsAsync(string accountKey)
         {
             return await ExecuteRequestAsync<ListScheduledPickupsResponse>(null, accountKey, "v1/pickups", Method.GET, "/stores/{0}/schedules")
                 .ConfigureAwait(false);
@@ -107,7 +107,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Cancel a scheduled pickup
         /// </summary>
-        public async Task<ApiResult<DeletePickup>> DeletePickupAsync(string pickupId, string accountKey)
+        public async Task<Result2<DeletePickup>> DeletePickupAsync(string pickupId, string accountKey)
         {
             return await ExecuteRequestAsync<DeletePickup>(null, accountKey, WarehouseUrls.c(pickupId), Method.DELETE, "DeletePickup")
                 .ConfigureAwait(false);
@@ -116,7 +116,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Get the details of a scheduled pickup
         /// </summary>
-        public async Task<ApiResult<Pickup>> GetPickupAsync(string pickupId, string accountKey)
+        public async Task<Result2<Pickup>> GetPickupAsync(string pickupId, string accountKey)
         {
             return await ExecuteRequestAsync<Pickup>(null, accountKey, WarehouseUrls.c(pickupId), Method.GET, "GetPickup")
                 .ConfigureAwait(false);

@@ -28,7 +28,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         private readonly SettingsProvider settingsProvider;
         private readonly WebClientEnvironmentProvider environmentProvider;
         private volatile string apiToken;
-        private Task<ApiResult<TokenResponse>> apiTokenTask;
+        private Task<Result2<TokenResponse>> apiTokenTask;
         private DateTime apiTokenExpirationDate;
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <returns>
         /// ApiResult, which contains the response as a Success result or an error string
         /// </returns>
-        public Task<ApiResult<IRestResponse>> ExecuteRequest(IRestRequest requestParameters, ApiLogEntry logEntry) =>
+        public Task<Result2<IRestResponse>> ExecuteRequest(IRestRequest requestParameters, ApiLogEntry logEntry) =>
             ExecuteRequestWithCancellation(requestParameters, logEntry, CancellationToken.None);
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// </returns>
         [SuppressMessage("Reliability", "CA2000:Dispose objects before losing scope",
             Justification = "The client is not IDisposable")]
-        public async Task<ApiResult<IRestResponse>> ExecuteRequestWithCancellation(IRestRequest requestParameters, ApiLogEntry logEntry, CancellationToken cancellationToken)
+        public async Task<Result2<IRestResponse>> ExecuteRequestWithCancellation(IRestRequest requestParameters, ApiLogEntry logEntry, CancellationToken cancellationToken)
         {
             IRestResponse response = null;
             try
@@ -139,14 +139,14 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                 return apiToken;
             }
 
-            Task<ApiResult<TokenResponse>> tokenTask = apiTokenTask;
+            Task<Result2<TokenResponse>> tokenTask = apiTokenTask;
             if (tokenTask == null)
             {
                 apiTokenTask = tokenTask = tangoTokenAuthenticator.GetApiTokenForWarehouse();
             }
 
             // We need to start off the task below on the UI thread since it will need it for SecureText decryption
-            ApiResult<TokenResponse> response;
+            Result2<TokenResponse> response;
             try
             {
                 response = await tokenTask.ConfigureAwait(false);
@@ -315,7 +315,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// </returns>
         [SuppressMessage("Reliability", "CA2000:Dispose objects before losing scope",
             Justification = "Client is not actually IDisposable")]
-        public async Task<ApiResult<T>> ExecuteDalvaVelRequest<T>(IRestRequest requestParameters, ApiLogEntry logEntry, CancellationToken cancellationToken) where T : BaseDalvaVelResponse
+        public async Task<Result2<T>> ExecuteDalvaVelRequest<T>(IRestRequest requestParameters, ApiLogEntry logEntry, CancellationToken cancellationToken) where T : BaseDalvaVelResponse
         {
             IRestResponse response = null;
             try

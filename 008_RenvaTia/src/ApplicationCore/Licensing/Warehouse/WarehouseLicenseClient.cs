@@ -31,7 +31,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Entry call to obtain a new customer or user key
         /// </summary>
-        public async Task<ApiResult<LicenseInitializationResponse>> RequestLicenseAsync(string existingAccounts)
+        public async Task<Result2<LicenseInitializationResponse>> RequestLicenseAsync(string existingAccounts)
         {
             WebClientEnvironment environment = webClientEnvironmentFactory.Get();
 
@@ -51,7 +51,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                     response.ErrorException);
             }
 
-            return ApiResult<LicenseInitializationResponse>.FromSuccess(JsonConvert.DeserializeObject<LicenseInitializationResponse>(
+            return Result2<LicenseInitializationResponse>.FromSuccess(JsonConvert.DeserializeObject<LicenseInitializationResponse>(
                 response.Content,
                 new JsonSerializerSettings()
                 {

@@ -31,7 +31,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Creates a new warehouse
         /// </summary>
-        public async Task<ApiResult<string>> RegisterAsync(DTO.Details details)
+        public async Task<Result2<string>> RegisterAsync(DTO.Details details)
         {
             try
             {
@@ -47,7 +47,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                 if (response.Success)
                 {
                     var value = JObject.Parse(response.Value.Content).GetValue("Id").Value<string>();
-                    return ApiResult<string>.FromSuccess(value);
+                    return Result2<string>.FromSuccess(value);
                 }
                 else
                 {

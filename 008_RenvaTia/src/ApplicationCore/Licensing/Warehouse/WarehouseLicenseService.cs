@@ -13,6 +13,6 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// Get the warehouse list
         /// </summary>       
         /// <returns>Warehouse list</returns>
-        Task<ApiResult<WarehouseListDto>> GetWarehouseList();
+        Task<Result2<WarehouseListDto>> GetWarehouseList();
     }
 }

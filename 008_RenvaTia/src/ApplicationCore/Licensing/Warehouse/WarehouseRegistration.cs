@@ -38,10 +38,10 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         {
             try
             {
-                ApiResult<bool> needsRegistration = await NeedsRegistration().ConfigureAwait(false);
+                Result2<bool> needsRegistration = await NeedsRegistration().ConfigureAwait(false);
                 if (!needsRegistration.Value())
                 {
-                    return ApiResult<bool>.ToConditionResult(needsRegistration);
+                    return Result2<bool>.ToConditionResult(needsRegistration);
                 }
 
                 var address = store.Address;
@@ -55,7 +55,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                     Zip = address.PostalCode
                 };
 
-                ApiResult<string> warehouseResult = await this.warehouseSettings.CreateWarehouse(details).ConfigureAwait(false);
+                Result2<string> warehouseResult = await this.warehouseSettings.CreateWarehouse(details).ConfigureAwait(false);
                 if (warehouseResult.Failure)
                 {
                     return InsureShipRateResult.CreateFailure(DefaultWarehouseName);
@@ -86,7 +86,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// Checks whether this database can be registered as a warehouse:
         /// hub access is enabled, no warehouse is assigned and no warehouses exist in Hub
         /// </summary>
-        public async Task<ApiResult<bool>> NeedsRegistration()
+        public async Task<Result2<bool>> NeedsRegistration()
         {
             try
             {
@@ -100,7 +100,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                     return ApiResultFactory.CreateFailure<bool>("A warehouse is already assigned to this database", false);
                 }
 
-                ApiResult<WarehouseListDto> warehouseList = await warehouseSettings.GetWarehouses().ConfigureAwait(false);
+                Result2<WarehouseListDto> warehouseList = await warehouseSettings.GetWarehouses().ConfigureAwait(false);
 
                 if (warehouseList.Failure)
                 {

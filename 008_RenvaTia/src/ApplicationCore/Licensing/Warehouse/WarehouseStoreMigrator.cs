@@ -171,7 +171,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
 
                 var request = requestFactory.CreateRequest("SetWarehouse", Method.POST, dto);
 
-                ApiResult<IRestResponse> apiResult = await serviceGatewayClient
+                Result2<IRestResponse> apiResult = await serviceGatewayClient
                     .ExecuteRequest(request, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "SetWarehouse"))
                     .ConfigureAwait(false);
 

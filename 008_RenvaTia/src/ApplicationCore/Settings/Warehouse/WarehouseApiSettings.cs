@@ -13,7 +13,7 @@ namespace RenvaTia.ApplicationCore.Settings.Warehouse
         /// <summary>
         /// Gets the warehouse list
         /// </summary>
-        Task<ApiResult<WarehouseListDto>> GetWarehouseList();
+        Task<Result2<WarehouseListDto>> GetWarehouseList();
 
         /// <summary>
         /// Gets the warehouse account
@@ -23,7 +23,7 @@ namespace RenvaTia.ApplicationCore.Settings.Warehouse
         /// <summary>
         /// Gets the link for the warehouse details
         /// </summary>
-        Task<ApiResult<string>> GetWarehouseDetailsLink(Details dto);
+        Task<Result2<string>> GetWarehouseDetailsLink(Details dto);
 
         /// <summary>
         /// Executes with the given progress context

@@ -44,7 +44,7 @@ namespace RenvaTia.ApplicationCore.Settings.Warehouse
         /// <summary>
         /// Gets the warehouse list.
         /// </summary>
-        public Task<ApiResult<WarehouseListDto>> GetWarehouseList()
+        public Task<Result2<WarehouseListDto>> GetWarehouseList()
         {
             // The service's task is returned without awaiting, so a fault surfaces only when the
             // caller awaits it, and results are not cached.
@@ -63,7 +63,7 @@ namespace RenvaTia.ApplicationCore.Settings.Warehouse
         /// <summary>
         /// Update the warehouse name (or add a name if the warehouse does not have one)
         /// </summary>
-        public Task<ApiResult<string>> RegisterWarehouse(Details details)
+        public Task<Result2<string>> RegisterWarehouse(Details details)
         {
             return warehouseProvider.PatchName(details);
         }
