@@ -196,6 +196,34 @@ namespace Selteza.Shared.Metrics
         }
 
         /// <summary>
+        /// Name the part of the program (execution mode) that sends the telemetry
+        /// </summary>
+        public static void SetApplicationName(string name) => SetContextProperty("ApplicationName", name);
+
+        /// <summary>
+        /// Identify the installed instance that sends the telemetry
+        /// </summary>
+        public static void SetInstanceId(string instanceId) => SetContextProperty("InstanceID", instanceId);
+
+        /// <summary>
+        /// Record the user interface mode the main window runs in
+        /// </summary>
+        public static void SetUIMode(string mode) => SetContextProperty("UIMode", mode);
+
+        /// <summary>
+        /// Send what is still queued, as the program closes
+        /// </summary>
+        public static void Shutdown()
+        {
+            Flush();
+        }
+
+        private static void SetContextProperty(string name, string value)
+        {
+            telemetryClient.Context.Properties[name] = value;
+        }
+
+        /// <summary>
         /// Get a dictionary of default properties to add to every event.
         /// </summary>
         private static Dictionary<string, string> GetDefaultProperties()

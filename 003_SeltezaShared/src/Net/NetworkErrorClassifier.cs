@@ -3,7 +3,9 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Http;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using Selteza.Shared.UI;
 using Selteza.Shared.Utility;
@@ -71,5 +73,12 @@ namespace Selteza.Shared.Net
                 MessageHelper.ShowError(owner, "The link could not be opened: " + url + Environment.NewLine + ex.Message);
             }
         }
+
+        /// <summary>
+        /// The program's check of web servers' certificates (ServicePointManager): a server is trusted when its certificate
+        /// has no policy errors
+        /// </summary>
+        public static bool ServerCertificateValidationCallback(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) =>
+            sslPolicyErrors == SslPolicyErrors.None;
     }
 }
