@@ -667,7 +667,7 @@ namespace RenvaTia
                 SetUIMode(uiMode);
                 Show();
 
-                MetricsIdentity.SetUserInterfaceMode(EnumDescriptions.GetDescription(UIMode));
+                TelemetryReporter.SetUIMode(EnumDescriptions.GetDescription(UIMode));
 
                 userInterfacePanel.Visible = true;
 

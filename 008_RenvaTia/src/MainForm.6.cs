@@ -627,7 +627,7 @@ namespace RenvaTia
 
         private void PreviewTemplatesPopup(object sender, BeforePopupEventArgs e)
         {
-            MetricsIdentity.Track("Template Preview", string.Empty);
+            TelemetryReporter.TrackEvent("Template Preview", string.Empty);
             TemplateFolderMenus.HandleBeforePopup((Popup)sender, e, PreviewTemplatePrint);
         }
 

@@ -433,7 +433,7 @@ namespace RenvaTia
                 components.Dispose();
             }
 
-            MetricsIdentity.Shutdown();
+            TelemetryReporter.Shutdown();
             Thread.Sleep(2000);
 
             base.Dispose(disposing);

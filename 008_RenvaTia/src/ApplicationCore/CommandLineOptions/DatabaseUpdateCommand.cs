@@ -62,7 +62,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                     throw new Exception("");
                 }
 
-                MetricsIdentity.SetCustomerIdProvider(GetTangoCustomerId);
+                TelemetryReporter.SetUserIdProvider(GetTangoCustomerId);
                 crashSession.InitializeReportContext();
 
                 installedVersion = VersionInfo.GetInstalledVersion();
@@ -194,7 +194,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                 }
             }
 
-            MetricsIdentity.Flush();
+            TelemetryReporter.Flush();
 
             // Just to be sure
             System.Threading.Thread.Sleep(5000);

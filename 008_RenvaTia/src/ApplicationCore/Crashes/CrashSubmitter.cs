@@ -93,9 +93,9 @@ namespace RenvaTia.ApplicationCore.Crashes
                     Environment = GetEnvironment(),
                     Assemblies = GetAssemblyList(),
                     LogName = logName,
-                    CustomerID = MetricsIdentity.GetCustomerId(),
+                    CustomerID = TelemetryReporter.GetUserId(),
                     InstanceID = InstanceIdentity.GetInstanceId().ToString("N"),
-                    SessionID = MetricsIdentity.GetSessionId(),
+                    SessionID = TelemetryReporter.GetSessionId(),
                     OperatingSystem = Environment.OSVersion.ToString(),
                     Screens = Screen.AllScreens.Length.ToString(),
                     CPUs = Environment.ProcessorCount.ToString(),
@@ -525,10 +525,10 @@ namespace RenvaTia.ApplicationCore.Crashes
             Try(() => sb.AppendFormat("Application Build: {0}\r\n", AppPaths.GetActiveExecutionMode().GetApplicationBuild()));
             Try(() => sb.AppendFormat("Background: {0}\r\n", AppPaths.GetActiveExecutionMode().IsBackgroundMode()));
             Try(() => sb.AppendFormat("IP Address(es): {0}\r\n", new ClientIpResolver().GetLocalAddresses()));
-            Try(() => sb.AppendFormat("Customer ID: {0:n}\r\n", MetricsIdentity.GetCustomerId()));
+            Try(() => sb.AppendFormat("Customer ID: {0:n}\r\n", TelemetryReporter.GetUserId()));
             Try(() => sb.AppendFormat("Instance ID: {0}\r\n", InstanceIdentity.GetInstanceId().ToString("N")));
             Try(() => sb.AppendFormat("Operating System: {0}\r\n", Environment.OSVersion.ToString()));
-            Try(() => sb.AppendFormat("Session ID: {0:n}\r\n", MetricsIdentity.GetSessionId()));
+            Try(() => sb.AppendFormat("Session ID: {0:n}\r\n", TelemetryReporter.GetSessionId()));
             Try(() => sb.AppendFormat("Screens: {0}\r\n", Screen.AllScreens.Length.ToString()));
             Try(() => sb.AppendFormat("CPUs: {0}\r\n", Environment.ProcessorCount.ToString()));
             Try(() => sb.AppendFormat("Physical Memory: {0}\r\n", StringUtility.FormatByteCount(physicalMemory, "N0")));

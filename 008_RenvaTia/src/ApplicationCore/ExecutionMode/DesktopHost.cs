@@ -180,7 +180,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
             SplashForm.RequestClose();
             InteractionState.StartIdleProcessing();
 
-            MetricsIdentity.SetUIMode(EnumDescriptions.GetDescription(GetMainWindow.UIMode));
+            TelemetryReporter.SetUIMode(EnumDescriptions.GetDescription(GetMainWindow.UIMode));
 
             log.InfoFormat("ShouldRelaunch Main Form: {0}");
         }

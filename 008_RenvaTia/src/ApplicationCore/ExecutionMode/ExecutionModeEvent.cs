@@ -79,15 +79,15 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
             DependencyInjectionDiscoveryInformation.ConfigInformation.AddAssembly(Assembly.GetExecutingAssembly());
             ServicePointManager.ServerCertificateValidationCallback = NetworkErrorClassifier.ServerCertificateValidationCallback;
             SetProtocol();
-            DataCommands.DefaultTimeout = TimeSpan.FromSeconds(System.Diagnostics.Debugger.IsAttached ? 300 : 120);
+            DbCommandHelper.SetCommandTimeout(TimeSpan.FromSeconds(System.Diagnostics.Debugger.IsAttached ? 300 : 120));
             EditionManager.Initialize();
 
             // Setting user id for the metrics
-            MetricsIdentity.Set(CreateCustomerIdProvider());
+            TelemetryReporter.SetUserIdProvider(CreateCustomerIdProvider());
 
-            MetricsIdentity.SetApplicationName(Name?.Replace(" ", ""));
+            TelemetryReporter.SetApplicationName(Name?.Replace(" ", ""));
             Guid instanceId = InstanceIdentity.GetInstanceId();
-            MetricsIdentity.SetInstanceId(instanceId.ToString("D"));
+            TelemetryReporter.SetInstanceId(instanceId.ToString("D"));
         }
 
         /// <summary>

@@ -258,7 +258,7 @@ namespace RenvaTia.ApplicationCore.Settings
                 EventTelemetry scanSettingChanged = new EventTelemetry(metricName);
                 string newSetting = EnumDescriptions.GetDescription((SingleScanMode) settings.SingleScanSettings);
                 scanSettingChanged.Properties.Add(metricName, newSetting);
-                MetricsIdentity.TrackEvent(scanSettingChanged);
+                TelemetryReporter.TrackEventTelemetry(scanSettingChanged);
             }
         }
 
