@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
     /// <summary>
     /// Manipulator for the label specification of the request
     /// </summary>
-    public partial class LabelSpecificationManipulator : RequestManipulatorBase
+    public partial class LabelSpecificationManipulator : IFedExShipmentRequestBuilder
     {
         private readonly FedExEnvironment settingsRepository;
 
@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Does the manipulator apply to the given context
         /// </summary>
-        public bool AppliesTo(IShipmentEntity shipment, int packageCount)
+        public bool CanProcessPackage(IShipmentEntity shipment, int packageCount)
         {
             return FedExServiceRules.IsSmartPostEnabled(shipment.FedEx.Service);
         }
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Manipulate the request
         /// </summary>
-        public Result2<ProcessShipmentRequest> ApplyManipulation(IShipmentEntity shipment, ProcessShipmentRequest request, int packageCount)
+        public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageCount)
         {
             RequireRequestedShipment(request);
 
@@ -86,7 +86,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Create the label specification needed by FedEx
         /// </summary>
-        private VoidResult CreateLabelSpecification(IShipmentEntity shipment, ShippingSettingsEntity settings, LabelSpecification labelSpecification)
+        private OperationResult CreateLabelSpecification(IShipmentEntity shipment, ShippingSettingsEntity settings, LabelSpecification labelSpecification)
         {
             labelSpecification.LabelFormatType = LabelFormatType.FEDEX_FREIGHT_STRAIGHT_BILL_OF_LADING;
 
@@ -97,14 +97,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Create the label specification items for the image and stock type
         /// </summary>
-        private VoidResult CreateImageTypeSpecification(LabelSpecification labelSpecification)
+        private OperationResult CreateImageTypeSpecification(LabelSpecification labelSpecification)
         {
             labelSpecification.ImageType = ShippingDocumentImageType.PDF;
             labelSpecification.ImageTypeSpecified = true;
             labelSpecification.LabelStockType = LabelStockType.PAPER_LETTER;
             labelSpecification.LabelStockTypeSpecified = true;
 
-            return VoidResult.Success();
+            return OperationResult.Success();
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Update the label for masked data considerations
         /// </summary>
-        private static VoidResult UpdateLabelForMaskedData(
+        private static OperationResult UpdateLabelForMaskedData(
             ShippingSettingsEntity setting,
             IShipmentEntity shipment,
             LabelSpecification labelSpecification)
