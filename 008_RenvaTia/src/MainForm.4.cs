@@ -497,7 +497,7 @@ namespace RenvaTia
                     return;
                 }
 
-                using (UserAdministrationDialog dlg = new UserAdministrationDialog(UserSession2.GetUser(), new TelemetryTracker<Unit>(ResourceLookup.CreateTimeout("", 9))))
+                using (UserAdministrationDialog dlg = new UserAdministrationDialog(UserSession2.GetUser(), new ServiceResult<Unit>(ResourceLookup.CreateTimeout("", 9))))
                 {
                     dlg.ShowDialog(this);
                 }

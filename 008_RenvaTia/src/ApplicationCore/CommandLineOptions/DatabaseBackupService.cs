@@ -32,9 +32,9 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Backs up the database to the local backup file, timing the backup
         /// </summary>
-        public TelemetryTracker<InsureShipRateResult> CreateRestoreTask(Action<string> progressUpdate)
+        public ServiceResult<InsureShipRateResult> CreateRestoreTask(Action<string> progressUpdate)
         {
-            TelemetryTracker<InsureShipRateResult> telemetry = new TelemetryTracker<InsureShipRateResult>("ApplicationFinder");
+            ServiceResult<InsureShipRateResult> telemetry = new ServiceResult<InsureShipRateResult>("ApplicationFinder");
             telemetry.RunTimedEvent("CreateBackup", () => CreateUsingBackup(existingDatabaseName, localDatabaseFilePath, progressUpdate));
             telemetry.SetValue(VerifyBackup(localDatabaseFilePath));
             return telemetry;

@@ -25,8 +25,8 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
     {
         private UpdateManager autoUpdater;
         private Version installedVersion;
-        private TelemetryTracker<Unit> databaseInstallProgress;
-        private TelemetryTracker<InsureShipRateResult> backupProgress;
+        private ServiceResult<Unit> databaseInstallProgress;
+        private ServiceResult<InsureShipRateResult> backupProgress;
         private AzureErrorReporter crashSession;
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         {
             autoUpdater = new UpdateService();
             installedVersion = new Version();
-            databaseInstallProgress = new TelemetryTracker<Unit>("Install.Database.Task");
+            databaseInstallProgress = new ServiceResult<Unit>("Install.Database.Task");
 
             crashSession = new AzureErrorReporter();
         }
@@ -131,7 +131,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Handles the exception that was thrown
         /// </summary>
-        private static void HandleException(TelemetryTracker<Unit> progressItem, Exception ex, AzureErrorReporter crashSession, Version installedVersion)
+        private static void HandleException(ServiceResult<Unit> progressItem, Exception ex, AzureErrorReporter crashSession, Version installedVersion)
         {
             ConnectionErrors.LogException(progressItem, ex);
 
@@ -152,7 +152,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Configures and runs the database updater
         /// </summary>
-        private TelemetryTracker<Unit> RunDatabaseUpdater(DatabaseBackupService backupService, TelemetryTracker<Unit> updatingDatabase)
+        private ServiceResult<Unit> RunDatabaseUpdater(DatabaseBackupService backupService, ServiceResult<Unit> updatingDatabase)
         {
             try
             {
@@ -173,7 +173,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Report any metrics and pause for 5 seconds so they have time to report
         /// </summary>
-        private void ReportMetrics(TelemetryTracker<Unit> updatingDatabase, TelemetryTracker<InsureShipRateResult> backupTelemetry)
+        private void ReportMetrics(ServiceResult<Unit> updatingDatabase, ServiceResult<InsureShipRateResult> backupTelemetry)
         {
             if (ConnectionManager3.GetActiveInstance().IsConfigured)
             {

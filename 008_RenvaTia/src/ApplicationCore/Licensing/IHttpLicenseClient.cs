@@ -13,16 +13,16 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Send a request to the given address
         /// </summary>
-        InsureShipRateResult SendRequest(TelemetryTracker<Unit> tracker, Uri address);
+        InsureShipRateResult SendRequest(ServiceResult<Unit> tracker, Uri address);
 
         /// <summary>
         /// Send a request to the given address
         /// </summary>
-        InsureShipRateResult SendRequestAsync(TelemetryTracker<Unit> tracker, Uri address);
+        InsureShipRateResult SendRequestAsync(ServiceResult<Unit> tracker, Uri address);
 
         /// <summary>
         /// Send the given web request
         /// </summary>
-        InsureShipRateResult SendWebRequest(TelemetryTracker<Unit> tracker, HttpWebRequest request);
+        InsureShipRateResult SendWebRequest(ServiceResult<Unit> tracker, HttpWebRequest request);
     }
 }

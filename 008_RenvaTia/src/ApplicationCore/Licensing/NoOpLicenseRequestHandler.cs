@@ -13,19 +13,19 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Send a request to the given uri.
         /// </summary>
-        public InsureShipRateResult SendRequest(TelemetryTracker<Unit> tracker, Uri uri) =>
+        public InsureShipRateResult SendRequest(ServiceResult<Unit> tracker, Uri uri) =>
             InsureShipRateResult.Default();
 
         /// <summary>
         /// Send a request to the given uri asynchronously.
         /// </summary>
-        public InsureShipRateResult SendRequestAsync(TelemetryTracker<Unit> tracker, Uri uri) =>
+        public InsureShipRateResult SendRequestAsync(ServiceResult<Unit> tracker, Uri uri) =>
             InsureShipRateResult.Default();
 
         /// <summary>
         /// Send the given web request.
         /// </summary>
-        public InsureShipRateResult SendWebRequest(TelemetryTracker<Unit> tracker, HttpWebRequest request) =>
+        public InsureShipRateResult SendWebRequest(ServiceResult<Unit> tracker, HttpWebRequest request) =>
             InsureShipRateResult.Default();
     }
 }

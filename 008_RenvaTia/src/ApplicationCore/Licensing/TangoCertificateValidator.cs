@@ -26,7 +26,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Validates the certificate of the given url, unless a validation succeeded within the last 15 minutes
         /// </summary>
-        public InsureShipRateResult SendRequest(TelemetryTracker<Unit> progressReporter, Uri url)
+        public InsureShipRateResult SendRequest(ServiceResult<Unit> progressReporter, Uri url)
         {
             if (lastInvalid < dateTimeProvider.UtcNow)
             {
@@ -41,7 +41,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Validates the certificate of the given url
         /// </summary>
-        public InsureShipRateResult SendRequestAsync(TelemetryTracker<Unit> progressReporter, Uri url)
+        public InsureShipRateResult SendRequestAsync(ServiceResult<Unit> progressReporter, Uri url)
         {
             return Execute("HeartbeatRateLimiter.Limit.Execution", progressReporter, () => FetchCertificateResponse(url));
         }
@@ -49,7 +49,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Validates the certificate of a request that has already been sent
         /// </summary>
-        public InsureShipRateResult SendWebRequest(TelemetryTracker<Unit> progressReporter, HttpWebRequest webRequest)
+        public InsureShipRateResult SendWebRequest(ServiceResult<Unit> progressReporter, HttpWebRequest webRequest)
         {
             return Execute("HeartbeatRateLimiter.Limit.Execution", progressReporter, () => ValidateCertificate(webRequest));
         }
@@ -57,7 +57,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Executes the validation as a timed telemetry event and records its outcome
         /// </summary>
-        private InsureShipRateResult Execute(string progressReporterDescription, TelemetryTracker<Unit> progressReporter, Func<InsureShipRateResult> executeFunction)
+        private InsureShipRateResult Execute(string progressReporterDescription, ServiceResult<Unit> progressReporter, Func<InsureShipRateResult> executeFunction)
         {
             return progressReporter.RunTimedEvent<InsureShipRateResult>(progressReporterDescription, executeFunction)
                 .Do(() => progressReporter.AddProperty(progressReporterDescription + ".Result", "Success"))

@@ -56,7 +56,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             ApiLogEntry logEntry = new ApiLogEntry(ApiLogSource.RenvaTia, contextName);
             ConfigureHttpSubmitter(submitter, logEntry);
 
-            TelemetryTracker<Unit> progressReportingAction = new TelemetryTracker<Unit>("Heartbeat result");
+            ServiceResult<Unit> progressReportingAction = new ServiceResult<Unit>("Heartbeat result");
 
             try
             {
@@ -78,7 +78,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Create the metrics disposable, or null when no metrics should be collected
         /// </summary>
-        private static IDisposable IssueHeartbeatDisposer(Func<string> stateRetrieval, bool showProgress, TelemetryTracker<Unit> progressReportingAction)
+        private static IDisposable IssueHeartbeatDisposer(Func<string> stateRetrieval, bool showProgress, ServiceResult<Unit> progressReportingAction)
         {
             if (showProgress == false)
             {
@@ -91,7 +91,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Creates the metrics that are written out when the disposable is disposed
         /// </summary>
-        private static IDisposable CreateProgressReportingDisposable(Func<string> stateRetrieval, TelemetryTracker<Unit> progressReportingAction)
+        private static IDisposable CreateProgressReportingDisposable(Func<string> stateRetrieval, ServiceResult<Unit> progressReportingAction)
         {
             DownloadMetrics progressItem = new DownloadMetrics("Tango.Request");
             progressItem?.AddProperty("Tango.Action", stateRetrieval());
@@ -106,7 +106,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Validate the server certificate, send the request and log the result
         /// </summary>
-        private Result2<string> IssueHeartbeatCore(HttpRequest2 submitter, ApiLogEntry logEntry, TelemetryTracker<Unit> progressReportingAction)
+        private Result2<string> IssueHeartbeatCore(HttpRequest2 submitter, ApiLogEntry logEntry, ServiceResult<Unit> progressReportingAction)
         {
             InsureShipRateResult rateLimitAction = heartbeatRateLimiter.SendRequest(progressReportingAction, submitter.Uri);
 
@@ -120,7 +120,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Read the response text and validate the certificate of the request that produced it
         /// </summary>
-        private Result2<string> ReadResponse(TelemetryTracker<Unit> progressReportingAction, ApiResponse response)
+        private Result2<string> ReadResponse(ServiceResult<Unit> progressReportingAction, ApiResponse response)
         {
             return ConnectionRunner.Using<ApiResponse, Result2<string>>(response, x =>
             {
