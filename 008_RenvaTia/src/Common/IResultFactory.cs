@@ -10,6 +10,6 @@ namespace RenvaTia.Common
         /// <summary>
         /// Create a result for the given value
         /// </summary>
-        InsureShipRateResult CreateResult(TObject value);
+        OperationResult CreateResult(TObject value);
     }
 }

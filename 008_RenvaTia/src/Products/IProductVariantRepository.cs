@@ -64,12 +64,12 @@ namespace RenvaTia.Products
         /// <summary>
         /// Save the product variant
         /// </summary>
-        Task<InsureShipRateResult> SaveVariantAsync(ProductVariantEntity productVariant);
+        Task<OperationResult> SaveVariantAsync(ProductVariantEntity productVariant);
 
         /// <summary>
         /// Save the product variant with given connection
         /// </summary>
-        Task<InsureShipRateResult> SaveVariantWithConnectionAsync(ProductVariantEntity productVariant, DataConnection connection);
+        Task<OperationResult> SaveVariantWithConnectionAsync(ProductVariantEntity productVariant, DataConnection connection);
 
         /// <summary>
         /// Delete the product variant

@@ -65,7 +65,7 @@ namespace RenvaTia.Users
                 return new Result<LogonStatus>(LogonStatus.Failed, SeltezaOnly.ResourceLookup.CreateTimeout("", 16));
             }
 
-            return new Result<LogonStatus>(LogonStatus.Succeeded);
+            return new Result<LogonStatus>(LogonStatus.Success);
         }
     }
 }

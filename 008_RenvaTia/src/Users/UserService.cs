@@ -45,7 +45,7 @@ namespace RenvaTia.Users
         {
             // All three credential parts are passed through unchanged; the result says whether the
             // logon succeeded.
-            return UserSession2.TryLogon(logonParams.Username, logonParams.Password, logonParams.OneTimePassword);
+            return UserSession2.TryLogon(logonParams.Username, logonParams.Password, logonParams.Remember);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace RenvaTia.Users
                 return;
             }
 
-            using (DataConnection connection = sqlSession.CreateConnection())
+            using (DataConnection connection = sqlSession.CreateAdapter())
             {
                 // The update function runs inside the connection scope, so the save sees exactly
                 // the state it leaves behind; an exception from it skips the save and still

@@ -49,9 +49,9 @@ namespace RenvaTia.Data.Administration
         /// <summary>
         /// Determine if there is an update needed for the application, and start it if so.
         /// </summary>
-        public InsureShipRateResult CheckForUpdates()
+        public OperationResult CheckForUpdates()
         {
-            InsureShipRateResult updateNeededCheckResult = UpdateNeeded();
+            OperationResult updateNeededCheckResult = UpdateNeeded();
 
             // No updates needed.  We're done.
             if (updateNeededCheckResult.Failure)
@@ -82,17 +82,17 @@ namespace RenvaTia.Data.Administration
                 return StartUpdate(VersionInfo.RequiredUpdateVersion());
             }
 
-            return InsureShipRateResult.FromError(string.Empty);
+            return OperationResult.FromError(string.Empty);
         }
 
         /// <summary>
         /// Is an update check possible right now?
         /// </summary>
-        private InsureShipRateResult UpdateNeeded()
+        private OperationResult UpdateNeeded()
         {
             if (!connectionMonitor.IsConfigured())
             {
-                return InsureShipRateResult.FromError(string.Empty);
+                return OperationResult.FromError(string.Empty);
             }
 
             // If we've done it before, clear it out because the message is old and they already saw it (or there were write permission issues)
@@ -106,23 +106,23 @@ namespace RenvaTia.Data.Administration
                 {
                 }
 
-                return InsureShipRateResult.FromError("Local cleanup done");
+                return OperationResult.FromError("Local cleanup done");
             }
 
             // If it's not a standard installed version of RenvaTia, we fail silently
             if (!ApplicationPreferences.IsStandardInstall())
             {
-                return InsureShipRateResult.FromError("Internal version of RenvaTia");
+                return OperationResult.FromError("Internal version of RenvaTia");
             }
 
             // If we've come this far, and don't need to update anything, don't show any UI.
-            return InsureShipRateResult.FromSuccess();
+            return OperationResult.FromSuccess();
         }
 
         /// <summary>
         /// Updates RenvaTia to the requested version
         /// </summary>
-        public InsureShipRateResult StartUpdate(Version latest)
+        public OperationResult StartUpdate(Version latest)
         {
             try
             {
@@ -130,11 +130,11 @@ namespace RenvaTia.Data.Administration
             }
             catch (Exception)
             {
-                return InsureShipRateResult.FromError(Resources.StartRenvaTiaUpdateError + updateFilePath +
+                return OperationResult.FromError(Resources.StartRenvaTiaUpdateError + updateFilePath +
                     Resources.StartRenvaTiaUpdateError2);
             }
 
-            InsureShipRateResult result = autoUpdateClientFactory(securityContext.Identifier().ToString()).Update(latest.ToString());
+            OperationResult result = autoUpdateClientFactory(securityContext.Identifier().ToString()).Update(latest.ToString());
             if (result.Success)
             {
                 updateManager.RegisterInstallation(securityContext.Identifier().ToString(InvariantCulture.DefaultConsoleFormat));

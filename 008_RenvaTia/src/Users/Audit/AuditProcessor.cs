@@ -79,7 +79,7 @@ namespace RenvaTia.Users.Audit
             {
                 try
                 {
-                    acquiredLock = SqlAppLockManager.AcquireLock(lockSqlConnection, AuditProcessorRunning);
+                    acquiredLock = SqlAppLockManager.TryAcquire(lockSqlConnection, AuditProcessorRunning);
 
                     if (!acquiredLock)
                     {
@@ -133,7 +133,7 @@ namespace RenvaTia.Users.Audit
                     {
                         log.Info("AuditProcessor is releasing the lock");
 
-                        SqlAppLockManager.ReleaseLock(lockSqlConnection, AuditProcessorRunning);
+                        SqlAppLockManager.Release(lockSqlConnection, AuditProcessorRunning);
                     }
                 }
             }

@@ -20,7 +20,7 @@ namespace RenvaTia.Users.Security
         /// <summary>
         /// Check the given permission for an entity
         /// </summary>
-        InsureShipRateResult CheckPermission(PermissionType permission, long? entityID);
+        OperationResult CheckPermission(PermissionType permission, long? entityID);
 
         /// <summary>
         /// Does the user have the given permission
@@ -30,21 +30,26 @@ namespace RenvaTia.Users.Security
         /// <summary>
         /// Does the user have the given permission for an entity
         /// </summary>
-        bool HasPermissionForEntity(PermissionType permission, long? entityID);
+        bool HasPermission(PermissionType permission, long? entityID);
+
+        /// <summary>
+        /// Does the user have the given permission
+        /// </summary>
+        bool IsPermitted(PermissionType permission);
 
         /// <summary>
         /// Get the decision for the given permission
         /// </summary>
-        AccessResult GetPermissionDecision(PermissionType permission);
+        AccessResult GetPermissionResult(PermissionType permission);
 
         /// <summary>
-        /// Get the decision for the given permission on an entity
+        /// Get the details of the decision for the given permission
         /// </summary>
-        AccessResult GetPermissionDecisionForEntity(PermissionType permission);
+        AccessResult GetPermissionDetails(PermissionType permission);
 
         /// <summary>
         /// Clear the cached permissions
         /// </summary>
-        void ClearPermissionCache();
+        void Refresh();
     }
 }

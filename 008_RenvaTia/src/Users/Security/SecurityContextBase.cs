@@ -53,14 +53,19 @@ namespace RenvaTia.Users.Security
         /// <summary>
         /// Checks the permission and returns an error result if the user doesn't have it
         /// </summary>
-        public InsureShipRateResult CheckPermission(PermissionType requiredPermission, long? permissionSetOverride)
+        public OperationResult CheckPermission(PermissionType requiredPermission, long? permissionSetOverride)
         {
             if (!HasPermission(requiredPermission, permissionSetOverride))
             {
-                return InsureShipRateResult.FromError("");
+                return OperationResult.FromError("");
             }
-            return InsureShipRateResult.FromSuccess();
+            return OperationResult.FromSuccess();
         }
+
+        /// <summary>
+        /// Does the user have the specified permission?
+        /// </summary>
+        public bool HasPermission(PermissionType requiredPermission) => HasPermission(requiredPermission, null);
 
         /// <summary>
         /// Does the user have the specified permission?

@@ -22,7 +22,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
         {
             GridColumnCollection set = new GridColumnCollection
             {
-                new GridColumn2("ChangeType", true, new GridEnumDisplayType<AuditChangeType>(EnumSortMethod.Value), "Change Type", AuditChangeType.Add, AuditChangeFields.ChangeType){DefaultWidth = 24},
+                new GridColumn2("ChangeType", true, new GridEnumDisplayType<AuditChangeType>(EnumSortMethod.Value), "Change Type", AuditChangeType.Insert, AuditChangeFields.ChangeType){DefaultWidth = 24},
 
                 new GridColumn2("EntityName", true, new GridEntityDisplayType(), "Item", new GridEntityDisplayInfo(6, (EntityType) 132, "Sample Item"), new FieldValueProvider(AuditChangeFields.EntityID), new FieldSortProvider(AuditChangeFields.EntityID))
                 {
