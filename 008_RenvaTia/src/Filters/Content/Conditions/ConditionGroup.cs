@@ -1,0 +1,136 @@
+using System.Collections.Generic;
+using System.Linq;
+using RenvaTia.Filters.Content.SqlGeneration;
+
+namespace RenvaTia.Filters.Content.Conditions
+{
+    /// <summary>
+    /// How the conditions of a group combine: all must hold, any may hold, or none may hold
+    /// </summary>
+    public enum GroupJoinType
+    {
+        All,
+        Any,
+        None,
+        And = All,
+        Or = Any
+    }
+
+    /// <summary>
+    /// How a container joins its first group with its second container
+    /// </summary>
+    public enum ConditionJoinType
+    {
+        And,
+        Or,
+        All = And,
+        Any = Or
+    }
+
+    /// <summary>
+    /// A list of conditions joined in one way
+    /// </summary>
+    public class ConditionGroup
+    {
+        /// <summary>
+        /// How the conditions combine
+        /// </summary>
+        public GroupJoinType JoinType { get; set; } = GroupJoinType.All;
+
+        /// <summary>
+        /// The conditions of the group
+        /// </summary>
+        public List<Condition> Conditions { get; } = new List<Condition>();
+
+        /// <summary>
+        /// The SQL of the group's conditions joined by its join type; empty when it has no conditions
+        /// </summary>
+        public string GenerateSql(SqlGenerationContext context)
+        {
+            List<string> parts = Conditions.Select(c => c.GenerateSql(context)).Where(s => !string.IsNullOrEmpty(s)).Select(s => "(" + s + ")").ToList();
+
+            if (parts.Count == 0)
+            {
+                return string.Empty;
+            }
+
+            switch (JoinType)
+            {
+                case GroupJoinType.Any: return string.Join(" OR ", parts);
+                case GroupJoinType.None: return "NOT (" + string.Join(" OR ", parts) + ")";
+                default: return string.Join(" AND ", parts);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A group of conditions, joined (And / Or) to an optional second container: the tree a filter's definition is made of
+    /// </summary>
+    public class ConditionGroupContainer
+    {
+        ConditionGroupContainer secondGroup;
+
+        /// <summary>
+        /// A container with an empty first group
+        /// </summary>
+        public ConditionGroupContainer() : this(new ConditionGroup())
+        {
+        }
+
+        /// <summary>
+        /// A container with the given first group
+        /// </summary>
+        public ConditionGroupContainer(ConditionGroup firstGroup)
+        {
+            FirstGroup = firstGroup;
+        }
+
+        /// <summary>
+        /// The first group
+        /// </summary>
+        public ConditionGroup FirstGroup { get; set; }
+
+        /// <summary>
+        /// How the first group joins the second container
+        /// </summary>
+        public ConditionJoinType JoinType { get; set; } = ConditionJoinType.And;
+
+        /// <summary>
+        /// The container this one is the second container of, or null
+        /// </summary>
+        public ConditionGroupContainer ParentContainer { get; private set; }
+
+        /// <summary>
+        /// The second container, or null
+        /// </summary>
+        public ConditionGroupContainer SecondGroup
+        {
+            get => secondGroup;
+            set
+            {
+                secondGroup = value;
+
+                if (value != null)
+                {
+                    value.ParentContainer = this;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The SQL of the first group joined to that of the second container
+        /// </summary>
+        public string GenerateSql(SqlGenerationContext context)
+        {
+            string first = FirstGroup?.GenerateSql(context) ?? string.Empty;
+            string second = SecondGroup?.GenerateSql(context) ?? string.Empty;
+
+            if (first.Length == 0 || second.Length == 0)
+            {
+                return first.Length == 0 ? second : first;
+            }
+
+            return "(" + first + ")" + (JoinType == ConditionJoinType.Or ? " OR " : " AND ") + "(" + second + ")";
+        }
+    }
+}
