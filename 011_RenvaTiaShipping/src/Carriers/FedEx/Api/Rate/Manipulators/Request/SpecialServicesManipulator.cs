@@ -11,24 +11,24 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// <summary>
     /// Converts special services
     /// </summary>
-    public class SpecialServicesManipulator : RateManipulatorBase
+    public class SpecialServicesManipulator : IFedExRateRequestBuilder
     {
-        private readonly Clock dateTimeProvider;
+        private readonly TimeProviderBase dateTimeProvider;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public SpecialServicesManipulator(Clock dateTimeProvider) => this.dateTimeProvider = dateTimeProvider;
+        public SpecialServicesManipulator(TimeProviderBase dateTimeProvider) => this.dateTimeProvider = dateTimeProvider;
 
         /// <summary>
         /// Check to see if this manipulator is capable of manipulating the request.
         /// </summary>
-        public bool IsApplicable(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
+        public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) => true;
 
         /// <summary>
         /// Manipulate the passed in request.
         /// </summary>
-        public FedExApi.RateRequest Apply(IShipmentEntity shipment, FedExApi.RateRequest request)
+        public FedExApi.RateRequest PrepareRateRequest(IShipmentEntity shipment, FedExApi.RateRequest request)
         {
             EnsureSpecialServiceTypes(request);
 
@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             }
 
             DateTime shipDate = request.RequestedShipment.ShipTimestamp;
-            if (shipDate.Date != dateTimeProvider.GetCurrentDate())
+            if (shipDate.Date != dateTimeProvider.Today)
             {
                 // The package is not being shipping today
                 // FedEx has deemed this as future day shipment
