@@ -286,6 +286,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IPredicateExpression CustomFilter { get; set; }
 		IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
 		IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
+		void AddEntityFieldPair(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField);
 	}
 
 	/// <summary>A relation: pairs of primary-key and foreign-key fields and the kind of relation.</summary>

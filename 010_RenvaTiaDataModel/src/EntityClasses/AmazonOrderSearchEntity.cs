@@ -109,5 +109,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyAmazonOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'AmazonOrderEntity'.</summary>
+		public virtual AmazonOrderEntity AmazonOrder { get; set; }
+		EntityInterfaces.IAmazonOrderEntity EntityInterfaces.IAmazonOrderSearchEntity.AmazonOrder => AmazonOrder;
 	}
 }

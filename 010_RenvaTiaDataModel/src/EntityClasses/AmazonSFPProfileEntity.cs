@@ -103,5 +103,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyAmazonSFPProfileEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ShippingProfileEntity'.</summary>
+		public virtual ShippingProfileEntity ShippingProfile { get; set; }
+		EntityInterfaces.IShippingProfileEntity EntityInterfaces.IAmazonSFPProfileEntity.ShippingProfile => ShippingProfile;
 	}
 }

@@ -115,5 +115,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyAmazonSWAProfileEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ShippingProfileEntity'.</summary>
+		public virtual ShippingProfileEntity ShippingProfile { get; set; }
+		EntityInterfaces.IShippingProfileEntity EntityInterfaces.IAmazonSWAProfileEntity.ShippingProfile => ShippingProfile;
 	}
 }

@@ -133,5 +133,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyAuditChangeEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'AuditEntity'.</summary>
+		public virtual AuditEntity Audit { get; set; }
+		EntityInterfaces.IAuditEntity EntityInterfaces.IAuditChangeEntity.Audit => Audit;
 	}
 }

@@ -97,5 +97,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyBestRateProfileEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ShippingProfileEntity'.</summary>
+		public virtual ShippingProfileEntity ShippingProfile { get; set; }
+		EntityInterfaces.IShippingProfileEntity EntityInterfaces.IBestRateProfileEntity.ShippingProfile => ShippingProfile;
 	}
 }

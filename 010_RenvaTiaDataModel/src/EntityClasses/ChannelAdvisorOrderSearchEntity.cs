@@ -121,5 +121,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyChannelAdvisorOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ChannelAdvisorOrderEntity'.</summary>
+		public virtual ChannelAdvisorOrderEntity ChannelAdvisorOrder { get; set; }
+		EntityInterfaces.IChannelAdvisorOrderEntity EntityInterfaces.IChannelAdvisorOrderSearchEntity.ChannelAdvisorOrder => ChannelAdvisorOrder;
 	}
 }

@@ -77,5 +77,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyClickCartProOrderEntity(this, objectMap);
 		}
+
+		/// <summary>The related entities of type 'ClickCartProOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ClickCartProOrderSearchEntity> ClickCartProOrderSearch { get; } = new HelperClasses.EntityCollection<ClickCartProOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IClickCartProOrderSearchEntity> EntityInterfaces.IClickCartProOrderEntity.ClickCartProOrderSearch => ClickCartProOrderSearch;
 	}
 }

@@ -103,5 +103,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyClickCartProOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ClickCartProOrderEntity'.</summary>
+		public virtual ClickCartProOrderEntity ClickCartProOrder { get; set; }
+		EntityInterfaces.IClickCartProOrderEntity EntityInterfaces.IClickCartProOrderSearchEntity.ClickCartProOrder => ClickCartProOrder;
 	}
 }

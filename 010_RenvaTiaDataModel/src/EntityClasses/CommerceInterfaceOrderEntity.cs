@@ -77,5 +77,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyCommerceInterfaceOrderEntity(this, objectMap);
 		}
+
+		/// <summary>The related entities of type 'CommerceInterfaceOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<CommerceInterfaceOrderSearchEntity> CommerceInterfaceOrderSearch { get; } = new HelperClasses.EntityCollection<CommerceInterfaceOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.ICommerceInterfaceOrderSearchEntity> EntityInterfaces.ICommerceInterfaceOrderEntity.CommerceInterfaceOrderSearch => CommerceInterfaceOrderSearch;
 	}
 }

@@ -103,5 +103,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyCommerceInterfaceOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'CommerceInterfaceOrderEntity'.</summary>
+		public virtual CommerceInterfaceOrderEntity CommerceInterfaceOrder { get; set; }
+		EntityInterfaces.ICommerceInterfaceOrderEntity EntityInterfaces.ICommerceInterfaceOrderSearchEntity.CommerceInterfaceOrder => CommerceInterfaceOrder;
 	}
 }

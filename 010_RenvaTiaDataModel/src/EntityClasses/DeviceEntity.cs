@@ -115,5 +115,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyDeviceEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ComputerEntity'.</summary>
+		public virtual ComputerEntity Computer { get; set; }
+		EntityInterfaces.IComputerEntity EntityInterfaces.IDeviceEntity.Computer => Computer;
 	}
 }

@@ -103,5 +103,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyEbayCombinedOrderRelationEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'EbayOrderEntity'.</summary>
+		public virtual EbayOrderEntity EbayOrder { get; set; }
+		EntityInterfaces.IEbayOrderEntity EntityInterfaces.IEbayCombinedOrderRelationEntity.EbayOrder => EbayOrder;
+
+		/// <summary>The related entity of type 'EbayStoreEntity'.</summary>
+		public virtual EbayStoreEntity EbayStore { get; set; }
+		EntityInterfaces.IEbayStoreEntity EntityInterfaces.IEbayCombinedOrderRelationEntity.EbayStore => EbayStore;
 	}
 }

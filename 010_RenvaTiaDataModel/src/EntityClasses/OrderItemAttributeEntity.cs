@@ -121,5 +121,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyOrderItemAttributeEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'OrderItemEntity'.</summary>
+		public virtual OrderItemEntity OrderItem { get; set; }
+		EntityInterfaces.IOrderItemEntity EntityInterfaces.IOrderItemAttributeEntity.OrderItem => OrderItem;
 	}
 }

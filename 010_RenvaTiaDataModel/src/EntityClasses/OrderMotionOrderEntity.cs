@@ -77,5 +77,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyOrderMotionOrderEntity(this, objectMap);
 		}
+
+		/// <summary>The related entities of type 'OrderMotionOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<OrderMotionOrderSearchEntity> OrderMotionOrderSearch { get; } = new HelperClasses.EntityCollection<OrderMotionOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IOrderMotionOrderSearchEntity> EntityInterfaces.IOrderMotionOrderEntity.OrderMotionOrderSearch => OrderMotionOrderSearch;
 	}
 }

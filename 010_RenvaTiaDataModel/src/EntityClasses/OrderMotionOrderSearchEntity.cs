@@ -121,5 +121,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyOrderMotionOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'OrderMotionOrderEntity'.</summary>
+		public virtual OrderMotionOrderEntity OrderMotionOrder { get; set; }
+		EntityInterfaces.IOrderMotionOrderEntity EntityInterfaces.IOrderMotionOrderSearchEntity.OrderMotionOrder => OrderMotionOrder;
 	}
 }

@@ -337,5 +337,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyOrderMotionStoreEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'EmailAccountEntity'.</summary>
+		public virtual EmailAccountEntity OrderMotionEmailAccount { get; set; }
+		EntityInterfaces.IEmailAccountEntity EntityInterfaces.IOrderMotionStoreEntity.OrderMotionEmailAccount => OrderMotionEmailAccount;
 	}
 }

@@ -169,5 +169,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'OrderEntity'.</summary>
+		public virtual OrderEntity Order { get; set; }
+		EntityInterfaces.IOrderEntity EntityInterfaces.IOrderSearchEntity.Order => Order;
+
+		/// <summary>The related entity of type 'StoreEntity'.</summary>
+		public virtual StoreEntity Store { get; set; }
+		EntityInterfaces.IStoreEntity EntityInterfaces.IOrderSearchEntity.Store => Store;
 	}
 }

@@ -109,5 +109,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyOtherProfileEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ShippingProfileEntity'.</summary>
+		public virtual ShippingProfileEntity ShippingProfile { get; set; }
+		EntityInterfaces.IShippingProfileEntity EntityInterfaces.IOtherProfileEntity.ShippingProfile => ShippingProfile;
 	}
 }

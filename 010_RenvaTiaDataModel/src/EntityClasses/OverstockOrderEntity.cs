@@ -679,5 +679,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyOverstockOrderEntity(this, objectMap);
 		}
+
+		/// <summary>The related entities of type 'OverstockOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<OverstockOrderSearchEntity> OverstockOrderSearch { get; } = new HelperClasses.EntityCollection<OverstockOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IOverstockOrderSearchEntity> EntityInterfaces.IOverstockOrderEntity.OverstockOrderSearch => OverstockOrderSearch;
 	}
 }

@@ -77,5 +77,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyPayPalOrderEntity(this, objectMap);
 		}
+
+		/// <summary>The related entities of type 'PayPalOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<PayPalOrderSearchEntity> PayPalOrderSearch { get; } = new HelperClasses.EntityCollection<PayPalOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IPayPalOrderSearchEntity> EntityInterfaces.IPayPalOrderEntity.PayPalOrderSearch => PayPalOrderSearch;
 	}
 }

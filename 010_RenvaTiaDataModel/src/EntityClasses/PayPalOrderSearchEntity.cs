@@ -109,5 +109,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyPayPalOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'PayPalOrderEntity'.</summary>
+		public virtual PayPalOrderEntity PayPalOrder { get; set; }
+		EntityInterfaces.IPayPalOrderEntity EntityInterfaces.IPayPalOrderSearchEntity.PayPalOrder => PayPalOrder;
 	}
 }

@@ -109,5 +109,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyPermissionEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'UserEntity'.</summary>
+		public virtual UserEntity User { get; set; }
+		EntityInterfaces.IUserEntity EntityInterfaces.IPermissionEntity.User => User;
 	}
 }

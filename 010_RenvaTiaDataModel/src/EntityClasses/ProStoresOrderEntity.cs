@@ -655,5 +655,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyProStoresOrderEntity(this, objectMap);
 		}
+
+		/// <summary>The related entities of type 'ProStoresOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ProStoresOrderSearchEntity> ProStoresOrderSearch { get; } = new HelperClasses.EntityCollection<ProStoresOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IProStoresOrderSearchEntity> EntityInterfaces.IProStoresOrderEntity.ProStoresOrderSearch => ProStoresOrderSearch;
 	}
 }

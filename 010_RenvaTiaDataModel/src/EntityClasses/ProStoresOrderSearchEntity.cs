@@ -115,5 +115,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyProStoresOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ProStoresOrderEntity'.</summary>
+		public virtual ProStoresOrderEntity ProStoresOrder { get; set; }
+		EntityInterfaces.IProStoresOrderEntity EntityInterfaces.IProStoresOrderSearchEntity.ProStoresOrder => ProStoresOrder;
 	}
 }

@@ -97,5 +97,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyProductAttributeEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ProductEntity'.</summary>
+		public virtual ProductEntity Product { get; set; }
+		EntityInterfaces.IProductEntity EntityInterfaces.IProductAttributeEntity.Product => Product;
+
+		/// <summary>The related entities of type 'ProductVariantAttributeValueEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ProductVariantAttributeValueEntity> ProductVariantAttributeValue { get; } = new HelperClasses.EntityCollection<ProductVariantAttributeValueEntity>();
+		IEnumerable<EntityInterfaces.IProductVariantAttributeValueEntity> EntityInterfaces.IProductAttributeEntity.ProductVariantAttributeValue => ProductVariantAttributeValue;
 	}
 }

@@ -95,5 +95,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyProductBundleEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ProductEntity'.</summary>
+		public virtual ProductEntity Product { get; set; }
+		EntityInterfaces.IProductEntity EntityInterfaces.IProductBundleEntity.Product => Product;
+
+		/// <summary>The related entity of type 'ProductVariantEntity'.</summary>
+		public virtual ProductVariantEntity ChildVariant { get; set; }
+		EntityInterfaces.IProductVariantEntity EntityInterfaces.IProductBundleEntity.ChildVariant => ChildVariant;
 	}
 }

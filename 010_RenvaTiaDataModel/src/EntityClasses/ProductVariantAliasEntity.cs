@@ -127,5 +127,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyProductVariantAliasEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ProductVariantEntity'.</summary>
+		public virtual ProductVariantEntity ProductVariant { get; set; }
+		EntityInterfaces.IProductVariantEntity EntityInterfaces.IProductVariantAliasEntity.ProductVariant => ProductVariant;
 	}
 }

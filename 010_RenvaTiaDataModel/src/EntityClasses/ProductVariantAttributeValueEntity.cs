@@ -115,5 +115,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyProductVariantAttributeValueEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ProductAttributeEntity'.</summary>
+		public virtual ProductAttributeEntity ProductAttribute { get; set; }
+		EntityInterfaces.IProductAttributeEntity EntityInterfaces.IProductVariantAttributeValueEntity.ProductAttribute => ProductAttribute;
+
+		/// <summary>The related entity of type 'ProductVariantEntity'.</summary>
+		public virtual ProductVariantEntity ProductVariant { get; set; }
+		EntityInterfaces.IProductVariantEntity EntityInterfaces.IProductVariantAttributeValueEntity.ProductVariant => ProductVariant;
 	}
 }

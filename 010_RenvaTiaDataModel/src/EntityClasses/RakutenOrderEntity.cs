@@ -643,5 +643,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyRakutenOrderEntity(this, objectMap);
 		}
+
+		/// <summary>The related entities of type 'RakutenOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<RakutenOrderSearchEntity> RakutenOrderSearch { get; } = new HelperClasses.EntityCollection<RakutenOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IRakutenOrderSearchEntity> EntityInterfaces.IRakutenOrderEntity.RakutenOrderSearch => RakutenOrderSearch;
 	}
 }

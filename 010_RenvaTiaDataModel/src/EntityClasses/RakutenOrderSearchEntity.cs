@@ -103,5 +103,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyRakutenOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'RakutenOrderEntity'.</summary>
+		public virtual RakutenOrderEntity RakutenOrder { get; set; }
+		EntityInterfaces.IRakutenOrderEntity EntityInterfaces.IRakutenOrderSearchEntity.RakutenOrder => RakutenOrder;
 	}
 }

@@ -127,5 +127,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyShippingPrintOutputRuleEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ShippingPrintOutputEntity'.</summary>
+		public virtual ShippingPrintOutputEntity ShippingPrintOutput { get; set; }
+		EntityInterfaces.IShippingPrintOutputEntity EntityInterfaces.IShippingPrintOutputRuleEntity.ShippingPrintOutput => ShippingPrintOutput;
 	}
 }

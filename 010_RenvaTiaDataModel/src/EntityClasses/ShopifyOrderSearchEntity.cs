@@ -103,5 +103,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyShopifyOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ShopifyOrderEntity'.</summary>
+		public virtual ShopifyOrderEntity ShopifyOrder { get; set; }
+		EntityInterfaces.IShopifyOrderEntity EntityInterfaces.IShopifyOrderSearchEntity.ShopifyOrder => ShopifyOrder;
 	}
 }

@@ -109,5 +109,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyTemplateComputerSettingsEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'TemplateEntity'.</summary>
+		public virtual TemplateEntity Template { get; set; }
+		EntityInterfaces.ITemplateEntity EntityInterfaces.ITemplateComputerSettingsEntity.Template => Template;
 	}
 }
