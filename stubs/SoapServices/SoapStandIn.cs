@@ -17,6 +17,14 @@ namespace Stubs.SoapServices
         public SoapFault(string message) : base(message)
         {
         }
+
+        /// <summary>A fault whose detail element carries the given children, as some services list what failed.</summary>
+        public SoapFault(string message, params XElement[] detail) : base(message)
+        {
+            Detail = detail;
+        }
+
+        public XElement[] Detail { get; }
     }
 
     public abstract class SoapStandIn : IDisposable
@@ -72,7 +80,8 @@ namespace Stubs.SoapServices
                     status = 500;
                     body = new XElement(Soap + "Fault",
                         new XElement("faultcode", ex is SoapFault ? "soap:Client" : "soap:Server"),
-                        new XElement("faultstring", ex.Message));
+                        new XElement("faultstring", ex.Message),
+                        (ex as SoapFault)?.Detail == null ? null : new XElement("detail", ((SoapFault) ex).Detail));
                 }
 
                 var answer = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap.NamespaceName),
