@@ -3,7 +3,10 @@
 // authenticator the stand-in handed out; wrong ones get a SOAP fault, as the service answers. Rates are the
 // stand-in's own tariff: per service a base price plus a price per started pound, times a zone factor worked out
 // from the distance between the first three digits of the two ZIP codes; a rate request naming a service gets that
-// service only. Every answer carries a fresh authenticator.
+// service only. A label (CreateIndicium) costs the rate's price from the account's postage, refused when the
+// postage does not cover it, and gets a tracking number and transaction id; a scan form (CreateManifest) takes the
+// account's labels not yet on one, and lists any other transaction id in the fault's detail as failed. Every answer
+// carries a fresh authenticator.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -25,13 +28,17 @@ namespace Stubs.UspsSwsim
 
         private readonly Dictionary<string, string> passwords = new Dictionary<string, string>();
         private readonly Dictionary<string, string> authenticators = new Dictionary<string, string>();
+        private readonly Dictionary<string, decimal> postage = new Dictionary<string, decimal>();
+        private readonly Dictionary<Guid, (string Username, bool OnManifest)> labels = new Dictionary<Guid, (string, bool)>();
         private int nextAuthenticator = 1;
+        private int nextNumber = 1;
 
-        public void AddAccount(string username, string password)
+        public void AddAccount(string username, string password, decimal postageBalance = 0)
         {
             lock (Sync)
             {
                 passwords[username] = password;
+                postage[username] = postageBalance;
             }
         }
 
@@ -58,7 +65,7 @@ namespace Stubs.UspsSwsim
                     XElement rate = request.Element(Ns + "Rate");
                     string fromZip = rate.Element(Ns + "From").Element(Ns + "ZIPCode").Value;
                     string toZip = rate.Element(Ns + "To").Element(Ns + "ZIPCode").Value;
-                    double pounds = Number(rate, "WeightLb") + Number(rate, "WeightOz") / 16;
+                    double pounds = Pounds(rate);
                     string asked = (string) rate.Element(Ns + "ServiceType");
                     int zone = Zone(fromZip, toZip);
 
@@ -72,6 +79,63 @@ namespace Stubs.UspsSwsim
                                 new XElement(Ns + "ServiceType", service),
                                 new XElement(Ns + "DeliverDays", Tariff[service].Days.ToString(CultureInfo.InvariantCulture)),
                                 new XElement(Ns + "Zone", zone)))));
+                }
+
+                case "CreateIndicium":
+                {
+                    XElement rate = request.Element(Ns + "Rate");
+                    string service = (string) rate.Element(Ns + "ServiceType");
+                    if (service == null || !Tariff.ContainsKey(service))
+                    {
+                        throw new SoapFault("A label needs one of the services " + string.Join(", ", Tariff.Keys) + ".");
+                    }
+                    int zone = Zone(rate.Element(Ns + "From").Element(Ns + "ZIPCode").Value, rate.Element(Ns + "To").Element(Ns + "ZIPCode").Value);
+                    decimal price = Price(service, Pounds(rate), zone);
+                    if (postage[username] < price)
+                    {
+                        throw new SoapFault("Insufficient postage: the label costs " + price.ToString(CultureInfo.InvariantCulture) + ".");
+                    }
+                    postage[username] -= price;
+
+                    Guid transaction = Guid.NewGuid();
+                    labels[transaction] = (username, false);
+                    string tracking = "9400" + (nextNumber++).ToString("D18", CultureInfo.InvariantCulture);
+                    rate.SetElementValue(Ns + "Amount", price.ToString(CultureInfo.InvariantCulture));
+                    rate.SetElementValue(Ns + "Zone", zone);
+
+                    return new XElement(Ns + "CreateIndiciumResponse",
+                        new XElement(Ns + "Authenticator", NewAuthenticator(username)),
+                        new XElement(Ns + "IntegratorTxID", (string) request.Element(Ns + "IntegratorTxID")),
+                        new XElement(Ns + "TrackingNumber", tracking),
+                        rate,
+                        new XElement(Ns + "StampsTxID", transaction),
+                        new XElement(Ns + "URL", Url + "label/" + tracking),
+                        new XElement(Ns + "PostageBalance",
+                            new XElement(Ns + "AvailablePostage", postage[username].ToString(CultureInfo.InvariantCulture)),
+                            new XElement(Ns + "ControlTotal", "0")));
+                }
+
+                case "CreateManifest":
+                {
+                    Guid[] asked = request.Element(Ns + "StampsTxIds")?.Elements().Select(e => Guid.Parse(e.Value)).ToArray() ?? new Guid[0];
+                    Guid[] failed = asked.Where(id => !labels.TryGetValue(id, out var label) || label.Username != username || label.OnManifest).ToArray();
+                    if (failed.Length > 0)
+                    {
+                        throw new SoapFault("Some of the labels can't go on a scan form.",
+                            failed.Select(id => new XElement("transaction", new XAttribute("type", "failed"), new XAttribute("id", id))).ToArray());
+                    }
+                    foreach (Guid id in asked)
+                    {
+                        labels[id] = (username, true);
+                    }
+
+                    string manifestId = "SCAN-" + (nextNumber++).ToString(CultureInfo.InvariantCulture);
+                    return new XElement(Ns + "CreateManifestResponse",
+                        new XElement(Ns + "Authenticator", NewAuthenticator(username)),
+                        new XElement(Ns + "IntegratorTxID", (string) request.Element(Ns + "IntegratorTxID")),
+                        new XElement(Ns + "EndOfDayManifests", new XElement(Ns + "EndOfDayManifest",
+                            new XElement(Ns + "ManifestId", manifestId),
+                            new XElement(Ns + "ManifestUrl", Url + "manifest/" + manifestId))));
                 }
 
                 default:
@@ -108,6 +172,8 @@ namespace Stubs.UspsSwsim
             authenticators[authenticator] = username;
             return authenticator;
         }
+
+        private static double Pounds(XElement rate) => Number(rate, "WeightLb") + Number(rate, "WeightOz") / 16;
 
         private static double Number(XElement parent, string name) =>
             double.Parse((string) parent.Element(Ns + name) ?? "0", CultureInfo.InvariantCulture);

@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Web.Services.Protocols;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
 using Selteza.Shared.Net;
 using Stubs.UspsSwsim;
@@ -16,7 +17,7 @@ namespace RenvaTia.Tests.P015
         private readonly SwsimStandIn server = new SwsimStandIn();
         private readonly UnreadLog log = new UnreadLog();
 
-        public UspsSwsimTests() => server.AddAccount("shipper", "secret");
+        public UspsSwsimTests() => server.AddAccount("shipper", "secret", 20m);
 
         public void Dispose() => server.Dispose();
 
@@ -46,6 +47,46 @@ namespace RenvaTia.Tests.P015
             Assert.Equal(SwsimStandIn.Price("US-PM", 2.25, zone), priority.Single().Amount);
             Assert.Equal(zone, priority.Single().Zone);
             Assert.Equal("90210", priority.Single().To.ZIPCode);
+        }
+
+        private static CreateIndiciumResult Label(ISwsimV152 swsim, ServiceType service) => swsim.CreateIndicium(new CreateIndiciumParameters
+        {
+            Item = new Credentials { Username = "shipper", Password = "secret" }, IntegratorTxID = Guid.NewGuid().ToString(),
+            Rate = Rate(service), From = new Address { ZIPCode = "63102" }, ImageType = ImageType.Png
+        });
+
+        [Fact]
+        public void Label_IsPaidFromThePostage_AndRefusedWhenThePostageIsShort()
+        {
+            ISwsimV152 swsim = new SwsimV152(log) { Url = server.Url };
+            decimal price = SwsimStandIn.Price("US-PM", 2.25, SwsimStandIn.Zone("63102", "90210"));
+
+            CreateIndiciumResult label = Label(swsim, ServiceType.USPM);
+
+            Assert.StartsWith("9400", label.TrackingNumber);
+            Assert.NotEqual(Guid.Empty, label.StampsTxID);
+            Assert.Equal(price, label.Rate.Amount);
+            Assert.Equal(20m - price, label.PostageBalance.AvailablePostage);
+            var refused = Assert.ThrowsAny<SoapException>(() => Label(swsim, ServiceType.USXM));
+            Assert.Contains("Insufficient postage", refused.Message);
+        }
+
+        [Fact]
+        public void ScanForm_TakesEachLabelOnce_AndListsTheOthersAsFailed()
+        {
+            ISwsimV152 swsim = new SwsimV152(log) { Url = server.Url };
+            var credentials = new Credentials { Username = "shipper", Password = "secret" };
+            Guid first = Label(swsim, ServiceType.USFC).StampsTxID, second = Label(swsim, ServiceType.USFC).StampsTxID;
+            string integratorTxId = Guid.NewGuid().ToString();
+
+            swsim.CreateManifest(credentials, ref integratorTxId, new[] { first, second }, null, null, false, null, new Address { ZIPCode = "63102" },
+                ImageType.Png, false, ManifestType.ScanForm, 0, out EndOfDayManifest[] manifests);
+            var again = Assert.ThrowsAny<SoapException>(() => swsim.CreateManifest(credentials, ref integratorTxId, new[] { second, Guid.Empty }, null, null,
+                false, null, new Address { ZIPCode = "63102" }, ImageType.Png, false, ManifestType.ScanForm, 0, out manifests));
+
+            Assert.StartsWith(server.Url + "manifest/SCAN-", manifests.Single().ManifestUrl);
+            Assert.Equal(new[] { second, Guid.Empty }, again.Detail.ChildNodes.Cast<System.Xml.XmlNode>()
+                .Where(n => n.Attributes["type"]?.Value == "failed").Select(n => Guid.Parse(n.Attributes["id"].Value)).ToArray());
         }
 
         [Fact]

@@ -276,7 +276,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
     /// <remarks/>
     [Serializable()]
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
-    public partial class EndOfDayManifest { }
+    public partial class EndOfDayManifest {
+        public string ManifestId { get; set; }
+        public string ManifestUrl { get; set; }
+    }
 
     /// <remarks/>
     [Serializable()]

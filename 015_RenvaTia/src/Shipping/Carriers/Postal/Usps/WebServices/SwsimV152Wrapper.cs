@@ -340,12 +340,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices
 
 		/// <summary>
 		/// ShipDate is written as a date without time of day, and only when ShipDateSpecified is
-		/// true. A PrintLayout of "Normal", a ManifestType of ScanForm and a NumberOfLabels of 0
-		/// match their DefaultValue, so they are left out of the request rather than sent.
+		/// true. A PrintLayout of "Normal" and a ManifestType of ScanForm match their DefaultValue, so
+		/// they are left out of the request rather than sent; NumberOfLabels is always sent.
 		/// </summary>
 		[SoapDocumentMethod("http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152/CreateManifest", RequestNamespace = "http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152", ResponseNamespace = "http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		[return: XmlElement("Authenticator")]
-		public string CreateManifest([XmlElement("Credentials", typeof(Credentials))] [XmlElement("Authenticator", typeof(string))] object Item, ref string IntegratorTxID, System.Guid[] StampsTxIds, string[] TrackingNumbers, [System.Xml.Serialization.XmlElementAttribute(DataType = "date", IsNullable = true)] System.DateTime? ShipDate, [System.Xml.Serialization.XmlElementAttribute(DataType = "date", IsNullable = true)][XmlIgnore] bool ShipDateSpecified, [System.ComponentModel.DefaultValueAttribute("Normal")] string PrintLayout, Address FromAddress, ImageType ImageType, bool PrintInstructions, [System.ComponentModel.DefaultValueAttribute(ManifestType.ScanForm)] ManifestType ManifestType, [System.ComponentModel.DefaultValueAttribute(0)] int NumberOfLabels, out EndOfDayManifest[] EndOfDayManifests)
+		public string CreateManifest([XmlElement("Credentials", typeof(Credentials))] [XmlElement("Authenticator", typeof(string))] object Item, ref string IntegratorTxID, System.Guid[] StampsTxIds, string[] TrackingNumbers, [System.Xml.Serialization.XmlElementAttribute(DataType = "date", IsNullable = true)] System.DateTime? ShipDate, [System.Xml.Serialization.XmlElementAttribute(DataType = "date", IsNullable = true)][XmlIgnore] bool ShipDateSpecified, [System.ComponentModel.DefaultValueAttribute("Normal")] string PrintLayout, Address FromAddress, ImageType ImageType, bool PrintInstructions, [System.ComponentModel.DefaultValueAttribute(ManifestType.ScanForm)] ManifestType ManifestType, int NumberOfLabels, out EndOfDayManifest[] EndOfDayManifests)
 		{
 			// IntegratorTxID travels both ways. It is sent here, and results[1] overwrites the
 			// caller's string with the returned value. results[2] holds the manifests, so this
