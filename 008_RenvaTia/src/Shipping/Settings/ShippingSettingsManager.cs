@@ -1,0 +1,86 @@
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+
+namespace RenvaTia.Shipping.Settings
+{
+    /// <summary>
+    /// The program's one row of shipping settings: an editable copy read from the database for who changes and saves it,
+    /// a read-only view kept for who only reads it
+    /// </summary>
+    public static class ShippingSettingsManager
+    {
+        static readonly object syncLock = new object();
+        static IShippingSettingsEntity readOnlySettings;
+
+        /// <summary>
+        /// Read the settings when the shipping system starts
+        /// </summary>
+        public static void Initialize() => FetchFromDatabase();
+
+        /// <summary>
+        /// Read the settings anew from the database into the read-only view
+        /// </summary>
+        public static void FetchFromDatabase()
+        {
+            IShippingSettingsEntity settings = Fetch().AsReadOnly();
+
+            lock (syncLock)
+            {
+                readOnlySettings = settings;
+            }
+        }
+
+        /// <summary>
+        /// An editable copy of the settings, as the database holds them
+        /// </summary>
+        public static ShippingSettingsEntity Fetch()
+        {
+            ShippingSettingsEntity settings = new ShippingSettingsEntity(true);
+
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.FetchEntity(settings);
+            }
+
+            return settings;
+        }
+
+        /// <summary>
+        /// The settings for reading
+        /// </summary>
+        public static IShippingSettingsEntity FetchReadOnly()
+        {
+            lock (syncLock)
+            {
+                if (readOnlySettings != null)
+                {
+                    return readOnlySettings;
+                }
+            }
+
+            FetchFromDatabase();
+
+            lock (syncLock)
+            {
+                return readOnlySettings;
+            }
+        }
+
+        /// <summary>
+        /// Save the changed settings; readers see them from now on
+        /// </summary>
+        public static void Save(ShippingSettingsEntity settings)
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.SaveEntity(settings, true);
+            }
+
+            lock (syncLock)
+            {
+                readOnlySettings = settings.AsReadOnly();
+            }
+        }
+    }
+}
