@@ -534,7 +534,7 @@ namespace RenvaTia
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 UserAccountService accountService = lifetimeScope.Resolve<UserAccountService>();
-                GenericResult<LogonStatus> result;
+                Result2<LogonStatus> result;
 
                 try
                 {
@@ -667,7 +667,7 @@ namespace RenvaTia
                 SetUIMode(uiMode);
                 Show();
 
-                MetricsIdentity.SetUserInterfaceMode(EnumDescriptions.GetDescription(UIMode));
+                TelemetryReporter.SetUIMode(EnumDescriptions.GetDescription(UIMode));
 
                 userInterfacePanel.Visible = true;
 
