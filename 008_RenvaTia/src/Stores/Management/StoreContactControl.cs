@@ -96,9 +96,9 @@ namespace RenvaTia.Stores.Management
         protected Label TwitterLabel;
         protected Label FacebookLabel;
         protected Label LogoLabel;
-        private UI.Controls.PromptTextBox facebookTextBox;
-        private UI.Controls.PromptTextBox twitterTextBox;
-        private UI.Controls.HyperlinkLabel linkChange;
+        private RenvaTia.UI.Controls.PromptTextBox facebookTextBox;
+        private RenvaTia.UI.Controls.PromptTextBox twitterTextBox;
+        private RenvaTia.UI.Controls.HyperlinkLabel linkChange;
         private PictureBox twitterImage;
         private PictureBox facebookImage;
         private OpenFileDialog openFileDialog;

@@ -10,14 +10,14 @@ namespace RenvaTia.Stores.Platforms.Volusion
         private System.ComponentModel.IContainer components = null;
 
         private RenvaTia.UI.Controls.SectionHeader sectionHeader1;
-        private UI.Controls.SectionHeader sectionHeader2;
+        private RenvaTia.UI.Controls.SectionHeader sectionHeader2;
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.Label labelCustomersOnlineDescription;
         private System.Windows.Forms.Label labelOrdersOnlineDescription;
-        private UI.Controls.HyperlinkLabel labelCustomersOnlineLink;
-        private UI.Controls.HyperlinkLabel labelOrdersOnlineLink;
+        private RenvaTia.UI.Controls.HyperlinkLabel labelCustomersOnlineLink;
+        private RenvaTia.UI.Controls.HyperlinkLabel labelOrdersOnlineLink;
         private VolusionSetupPanel timeZoneControl;
-        private UI.Controls.SectionHeader sectionStoreManagement;
+        private RenvaTia.UI.Controls.SectionHeader sectionStoreManagement;
         private System.Windows.Forms.Label mapStatusCodesLabel;
         private System.Windows.Forms.CheckedListBox downloadStatusCodeListBox;
 

@@ -9,7 +9,7 @@ namespace RenvaTia.Stores.Platforms.Shopify.WizardPages
 
         private AuthorizationControl authorizationControl;
         private System.Windows.Forms.Label titleLabel;
-        private UI.Controls.HyperlinkLabel linkControl;
+        private RenvaTia.UI.Controls.HyperlinkLabel linkControl;
         private System.Windows.Forms.Label linkInstructionsLabel;
 
         /// <summary> 
@@ -35,7 +35,7 @@ namespace RenvaTia.Stores.Platforms.Shopify.WizardPages
         {
             this.titleLabel = new System.Windows.Forms.Label();
             this.authorizationControl = new AuthorizationControl();
-            this.linkControl = new UI.Controls.HyperlinkLabel();
+            this.linkControl = new RenvaTia.UI.Controls.HyperlinkLabel();
             this.linkInstructionsLabel = new System.Windows.Forms.Label();
             this.SuspendLayout();
             this.titleLabel.Location = new System.Drawing.Point(10, 12);
@@ -74,8 +74,8 @@ namespace RenvaTia.Stores.Platforms.Shopify.WizardPages
             this.Controls.Add(this.authorizationControl);
             this.Name = "AuthorizationPage";
             this.Size = new System.Drawing.Size(579, 255);
-            this.StepNext += new System.EventHandler<UI.Wizard.WizardCommitEventArgs>(this.OnStepNext);
-            this.AddNextPageCommitted(new System.EventHandler<UI.Wizard.WizardMovingEventArgs>(this.OnStepNextAsync));
+            this.StepNext += new System.EventHandler<RenvaTia.UI.Wizard.WizardCommitEventArgs>(this.OnStepNext);
+            this.AddNextPageCommitted(new System.EventHandler<RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnStepNextAsync));
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -96,7 +96,7 @@ namespace RenvaTia.Stores.Platforms.Shopify.WizardPages
 
         private EtsyAccountControl etsyApiRequestControl;
         private Label label3;
-        private UI.Controls.HyperlinkLabel continueWithoutCredentialsLink;
+        private RenvaTia.UI.Controls.HyperlinkLabel continueWithoutCredentialsLink;
         private Label nameForShopLabel;
     }
 }

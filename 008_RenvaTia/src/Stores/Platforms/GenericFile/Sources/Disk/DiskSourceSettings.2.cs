@@ -163,9 +163,9 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Disk
         #endregion
 
         private System.Windows.Forms.FolderBrowserDialog folderBrowser;
-        private UI.Controls.HelpLink2 errorHelpTip;
-        private UI.Controls.HelpLink2 successHelpTip;
-        private UI.Controls.WordWrapTextBox folderName;
+        private RenvaTia.UI.Controls.HelpLink2 errorHelpTip;
+        private RenvaTia.UI.Controls.HelpLink2 successHelpTip;
+        private RenvaTia.UI.Controls.WordWrapTextBox folderName;
         private System.Windows.Forms.TextBox ignorePatternName;
         private System.Windows.Forms.CheckBox filterPattern;
         private System.Windows.Forms.CheckBox ignorePattern;
