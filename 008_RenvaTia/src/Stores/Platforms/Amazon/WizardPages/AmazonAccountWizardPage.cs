@@ -9,7 +9,7 @@ namespace RenvaTia.Stores.Platforms.Amazon.WizardPages
     using Selteza.Shared.Threading;
     using Selteza.Shared.UI;
     using Management;
-    using UI.Wizard;
+    using RenvaTia.UI.Wizard;
 
     /// <summary>
     /// Wizard page for entering credentials

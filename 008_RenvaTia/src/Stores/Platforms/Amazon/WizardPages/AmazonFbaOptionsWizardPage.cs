@@ -5,7 +5,7 @@ namespace RenvaTia.Stores.Platforms.Amazon.WizardPages
     using Data.Model.EntityClasses;
     using Selteza.Shared.Threading;
     using Management;
-    using UI.Wizard;
+    using RenvaTia.UI.Wizard;
 
     /// <summary>
     /// Class for setting ExcludeFBA option

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Selteza.Shared.UI;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Properties;
+using RenvaTia.UI.Controls;
 using RenvaTia.UI.Wizard;
 using RenvaTia.Stores.Management;
 using RenvaTia.ApplicationCore.Interaction;

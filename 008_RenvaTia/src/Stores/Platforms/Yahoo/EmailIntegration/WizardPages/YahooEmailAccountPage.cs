@@ -3,6 +3,7 @@ using RenvaTia.ApplicationCore.Interaction;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.Yahoo.EmailIntegration;
+using RenvaTia.UI.Controls;
 using RenvaTia.UI.Wizard;
 using System;
 using System.ComponentModel;
