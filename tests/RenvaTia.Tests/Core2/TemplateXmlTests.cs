@@ -57,5 +57,27 @@ namespace RenvaTia.Tests.Core2
             cancelled.IsCancelRequested = true;
             Assert.Null(Child(data, "Summary"));
         }
+
+        // An element whose condition does not hold is left out of the template xml, and the condition is asked when the element is
+        // first looked for
+        [Fact]
+        public void ConditionalElementsStandOnlyWhenTheirConditionHolds()
+        {
+            bool insured = false;
+            ProcessingContext context = new ProcessingContext(new TemplateEntity(), null);
+            ElementOutline outline = new ElementOutline(context);
+            outline.AddConstant("Carrier", "UPS");
+            outline.AddPropertyWithCondition("Insurance", () => 100m, ElementOutline.CreateCondition(() => insured));
+            context.Outline = outline;
+
+            TemplateNode data = Child(new RootNode(context), "productx");
+            Assert.Null(Child(data, "Insurance"));
+            Assert.Equal("UPS", Child(data, "Carrier").Value);
+
+            insured = true;
+            context.Outline = outline = new ElementOutline(context);
+            outline.AddPropertyWithCondition("Insurance", () => 100m, ElementOutline.CreateCondition(() => insured));
+            Assert.Equal("100", Child(Child(new RootNode(context), "productx"), "Insurance").Value);
+        }
     }
 }
