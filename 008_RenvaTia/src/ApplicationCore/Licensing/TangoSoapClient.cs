@@ -35,7 +35,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Execute the request and parse the response as xml
         /// </summary>
-        public ApiResult<XmlDocument> DownloadXml(HttpRequest2 submitter, string contextName, bool showProgress)
+        public Result2<XmlDocument> DownloadXml(HttpRequest2 submitter, string contextName, bool showProgress)
         {
             return Download(submitter, contextName, showProgress).Bind<XmlDocument>(ConnectionRunner.ParseXml);
         }
@@ -43,7 +43,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Execute the request and deserialize the response
         /// </summary>
-        public ApiResult<TType> DownloadAs<TType>(HttpRequest2 submitter, string contextName, bool showProgress)
+        public Result2<TType> DownloadAs<TType>(HttpRequest2 submitter, string contextName, bool showProgress)
         {
             return Download(submitter, contextName, showProgress).Bind<TType>(ConnectionRunner.Deserialize<TType>);
         }
@@ -51,16 +51,16 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Execute the request and return the response text
         /// </summary>
-        public ApiResult<string> Download(HttpRequest2 submitter, string contextName, bool showProgress)
+        public Result2<string> Download(HttpRequest2 submitter, string contextName, bool showProgress)
         {
             ApiLogEntry logEntry = new ApiLogEntry(ApiLogSource.RenvaTia, contextName);
             ConfigureHttpSubmitter(submitter, logEntry);
 
-            TelemetryTracker<Unit> progressReportingAction = new TelemetryTracker<Unit>("Heartbeat result");
+            ServiceResult<Unit> progressReportingAction = new ServiceResult<Unit>("Heartbeat result");
 
             try
             {
-                return ConnectionRunner.Using<IDisposable, ApiResult<string>>(
+                return ConnectionRunner.Using<IDisposable, Result2<string>>(
                     IssueHeartbeatDisposer(() => submitter.Variables.GetValue("action") ?? contextName, showProgress, progressReportingAction),
                     x => IssueHeartbeatCore(submitter, logEntry, progressReportingAction));
             }
@@ -68,17 +68,17 @@ namespace RenvaTia.ApplicationCore.Licensing
             {
                 if (NetworkErrorClassifier.IsWebException(ex))
                 {
-                    return ApiResult<string>.FromError(new TangoException("Unable to communicate with the license server: " + ex.Message, ex));
+                    return Result2<string>.FromError(new TangoException("Unable to communicate with the license server: " + ex.Message, ex));
                 }
 
-                return ApiResult<string>.FromError(ex);
+                return Result2<string>.FromError(ex);
             }
         }
 
         /// <summary>
         /// Create the metrics disposable, or null when no metrics should be collected
         /// </summary>
-        private static IDisposable IssueHeartbeatDisposer(Func<string> stateRetrieval, bool showProgress, TelemetryTracker<Unit> progressReportingAction)
+        private static IDisposable IssueHeartbeatDisposer(Func<string> stateRetrieval, bool showProgress, ServiceResult<Unit> progressReportingAction)
         {
             if (showProgress == false)
             {
@@ -91,7 +91,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Creates the metrics that are written out when the disposable is disposed
         /// </summary>
-        private static IDisposable CreateProgressReportingDisposable(Func<string> stateRetrieval, TelemetryTracker<Unit> progressReportingAction)
+        private static IDisposable CreateProgressReportingDisposable(Func<string> stateRetrieval, ServiceResult<Unit> progressReportingAction)
         {
             DownloadMetrics progressItem = new DownloadMetrics("Tango.Request");
             progressItem?.AddProperty("Tango.Action", stateRetrieval());
@@ -106,7 +106,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Validate the server certificate, send the request and log the result
         /// </summary>
-        private ApiResult<string> IssueHeartbeatCore(HttpRequest2 submitter, ApiLogEntry logEntry, TelemetryTracker<Unit> progressReportingAction)
+        private Result2<string> IssueHeartbeatCore(HttpRequest2 submitter, ApiLogEntry logEntry, ServiceResult<Unit> progressReportingAction)
         {
             InsureShipRateResult rateLimitAction = heartbeatRateLimiter.SendRequest(progressReportingAction, submitter.Uri);
 
@@ -120,9 +120,9 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Read the response text and validate the certificate of the request that produced it
         /// </summary>
-        private ApiResult<string> ReadResponse(TelemetryTracker<Unit> progressReportingAction, ApiResponse response)
+        private Result2<string> ReadResponse(ServiceResult<Unit> progressReportingAction, ApiResponse response)
         {
-            return ConnectionRunner.Using<ApiResponse, ApiResult<string>>(response, x =>
+            return ConnectionRunner.Using<ApiResponse, Result2<string>>(response, x =>
             {
                 string body = x.ReadResult().Trim();
                 return heartbeatRateLimiter.SendWebRequest(progressReportingAction, x.HttpWebRequest).Map<string>(() => body);
