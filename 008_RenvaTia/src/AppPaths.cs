@@ -20,6 +20,7 @@ using RenvaTia.Data.Connection;
 using RenvaTia.Users;
 using RenvaTia.Users.Audit;
 using Syncfusion.Licensing;
+using StackTraceHelper = Selteza.Shared.StackTraceHelper;
 
 namespace RenvaTia
 {

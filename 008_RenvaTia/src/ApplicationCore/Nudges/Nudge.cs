@@ -1,0 +1,27 @@
+namespace RenvaTia.ApplicationCore.Nudges
+{
+    /// <summary>
+    /// A message the licence server asks the program to show, with the options the user can choose
+    /// </summary>
+    public class Nudge
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public Nudge(int nudgeID, NudgeKind nudgeKind)
+        {
+            NudgeID = nudgeID;
+            NudgeKind = nudgeKind;
+        }
+
+        /// <summary>
+        /// The licence server's id of the nudge
+        /// </summary>
+        public int NudgeID { get; }
+
+        /// <summary>
+        /// Where the nudge is shown
+        /// </summary>
+        public NudgeKind NudgeKind { get; }
+    }
+}
