@@ -102,7 +102,7 @@ namespace RenvaTia
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                InsureShipRateResult result = lifetimeScope.Resolve<IContentQuery>().GetContentResult(keys);
+                OperationResult result = lifetimeScope.Resolve<IContentQuery>().GetContentResult(keys);
                 return result.IsSuccess();
             }
         }
@@ -119,7 +119,7 @@ namespace RenvaTia
 
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                InsureShipRateResult result = lifetimeScope.Resolve<IContentStatusQuery>().GetContentStatus(keys);
+                OperationResult result = lifetimeScope.Resolve<IContentStatusQuery>().GetContentStatus(keys);
                 return result.IsSuccess();
             }
         }

@@ -69,7 +69,7 @@ namespace RenvaTia
             using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
             {
                 IAsendiaApiClient asendiaApiClient = scope.Resolve<IAsendiaApiClient>();
-                InsureShipRateResult accessiblePageResult = await asendiaApiClient.GetAccessiblePage();
+                OperationResult accessiblePageResult = await asendiaApiClient.GetAccessiblePage();
 
                 if (accessiblePageResult.Success)
                 {

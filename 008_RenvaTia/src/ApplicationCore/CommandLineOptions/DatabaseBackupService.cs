@@ -32,9 +32,9 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Backs up the database to the local backup file, timing the backup
         /// </summary>
-        public ServiceResult<InsureShipRateResult> CreateRestoreTask(Action<string> progressUpdate)
+        public ServiceResult<OperationResult> CreateRestoreTask(Action<string> progressUpdate)
         {
-            ServiceResult<InsureShipRateResult> telemetry = new ServiceResult<InsureShipRateResult>("ApplicationFinder");
+            ServiceResult<OperationResult> telemetry = new ServiceResult<OperationResult>("ApplicationFinder");
             telemetry.RunTimedEvent("CreateBackup", () => CreateUsingBackup(existingDatabaseName, localDatabaseFilePath, progressUpdate));
             telemetry.SetValue(VerifyBackup(localDatabaseFilePath));
             return telemetry;
@@ -43,7 +43,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Runs a command against the given backup file
         /// </summary>
-        private static InsureShipRateResult VerifyBackup(string backupFilePath)
+        private static OperationResult VerifyBackup(string backupFilePath)
         {
             using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
             using (DbCommand command = connection.CreateCommand())
@@ -52,7 +52,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                 command.CommandText = "RESTORE VERIFYONLY FROM DISK = @backupFilePath";
                 DbParameterHelper.AddParameterValue(command, nameof(backupFilePath), backupFilePath);
                 DataCommands.ExecuteNonQuery(command);
-                return InsureShipRateResult.FromSuccess();
+                return OperationResult.FromSuccess();
             }
         }
 
@@ -90,7 +90,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Create backup of the RenvaTia database and clear the connection pools
         /// </summary>
-        public InsureShipRateResult RunBackupAndClearPools()
+        public OperationResult RunBackupAndClearPools()
         {
             log.Info("Backing up database to local directory using SQL backup.");
 
@@ -118,7 +118,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                     SqlConnection.ClearAllPools();
                 }
 
-                return InsureShipRateResult.FromSuccess();
+                return OperationResult.FromSuccess();
             }
         }
 

@@ -26,7 +26,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         private UpdateManager autoUpdater;
         private Version installedVersion;
         private ServiceResult<Unit> databaseInstallProgress;
-        private ServiceResult<InsureShipRateResult> backupProgress;
+        private ServiceResult<OperationResult> backupProgress;
         private AzureErrorReporter crashSession;
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Report any metrics and pause for 5 seconds so they have time to report
         /// </summary>
-        private void ReportMetrics(ServiceResult<Unit> updatingDatabase, ServiceResult<InsureShipRateResult> backupTelemetry)
+        private void ReportMetrics(ServiceResult<Unit> updatingDatabase, ServiceResult<OperationResult> backupTelemetry)
         {
             if (ConnectionManager3.GetActiveInstance().IsConfigured)
             {

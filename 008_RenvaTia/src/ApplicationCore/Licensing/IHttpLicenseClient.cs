@@ -13,16 +13,16 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Send a request to the given address
         /// </summary>
-        InsureShipRateResult SendRequest(ServiceResult<Unit> tracker, Uri address);
+        OperationResult SendRequest(ServiceResult<Unit> tracker, Uri address);
 
         /// <summary>
         /// Send a request to the given address
         /// </summary>
-        InsureShipRateResult SendRequestAsync(ServiceResult<Unit> tracker, Uri address);
+        OperationResult SendRequestAsync(ServiceResult<Unit> tracker, Uri address);
 
         /// <summary>
         /// Send the given web request
         /// </summary>
-        InsureShipRateResult SendWebRequest(ServiceResult<Unit> tracker, HttpWebRequest request);
+        OperationResult SendWebRequest(ServiceResult<Unit> tracker, HttpWebRequest request);
     }
 }

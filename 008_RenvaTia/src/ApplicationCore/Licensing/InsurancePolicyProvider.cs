@@ -467,7 +467,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                 {
                     ConnectionManager connectionManager = scope.Resolve<ConnectionManager>();
 
-                    InsureShipRateResult linkResult = Result2<string>.ToResult(scope
+                    OperationResult linkResult = Result2<string>.ToResult(scope
                         .Resolve<IPlaceholderShipmentRequest>()
                         .LinkToPlaceholderShipment(connectionManager.CreateConnection(), tangoEntity, shipment));
 

@@ -13,19 +13,19 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Send a request to the given uri.
         /// </summary>
-        public InsureShipRateResult SendRequest(ServiceResult<Unit> tracker, Uri uri) =>
-            InsureShipRateResult.Default();
+        public OperationResult SendRequest(ServiceResult<Unit> tracker, Uri uri) =>
+            OperationResult.Empty();
 
         /// <summary>
         /// Send a request to the given uri asynchronously.
         /// </summary>
-        public InsureShipRateResult SendRequestAsync(ServiceResult<Unit> tracker, Uri uri) =>
-            InsureShipRateResult.Default();
+        public OperationResult SendRequestAsync(ServiceResult<Unit> tracker, Uri uri) =>
+            OperationResult.Empty();
 
         /// <summary>
         /// Send the given web request.
         /// </summary>
-        public InsureShipRateResult SendWebRequest(ServiceResult<Unit> tracker, HttpWebRequest request) =>
-            InsureShipRateResult.Default();
+        public OperationResult SendWebRequest(ServiceResult<Unit> tracker, HttpWebRequest request) =>
+            OperationResult.Empty();
     }
 }

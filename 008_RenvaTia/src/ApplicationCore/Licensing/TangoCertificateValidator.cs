@@ -26,7 +26,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Validates the certificate of the given url, unless a validation succeeded within the last 15 minutes
         /// </summary>
-        public InsureShipRateResult SendRequest(ServiceResult<Unit> progressReporter, Uri url)
+        public OperationResult SendRequest(ServiceResult<Unit> progressReporter, Uri url)
         {
             if (lastInvalid < dateTimeProvider.UtcNow)
             {
@@ -34,14 +34,14 @@ namespace RenvaTia.ApplicationCore.Licensing
             }
             else
             {
-                return InsureShipRateResult.Success();
+                return OperationResult.Success();
             }
         }
 
         /// <summary>
         /// Validates the certificate of the given url
         /// </summary>
-        public InsureShipRateResult SendRequestAsync(ServiceResult<Unit> progressReporter, Uri url)
+        public OperationResult SendRequestAsync(ServiceResult<Unit> progressReporter, Uri url)
         {
             return Execute("HeartbeatRateLimiter.Limit.Execution", progressReporter, () => FetchCertificateResponse(url));
         }
@@ -49,7 +49,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Validates the certificate of a request that has already been sent
         /// </summary>
-        public InsureShipRateResult SendWebRequest(ServiceResult<Unit> progressReporter, HttpWebRequest webRequest)
+        public OperationResult SendWebRequest(ServiceResult<Unit> progressReporter, HttpWebRequest webRequest)
         {
             return Execute("HeartbeatRateLimiter.Limit.Execution", progressReporter, () => ValidateCertificate(webRequest));
         }
@@ -57,9 +57,9 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Executes the validation as a timed telemetry event and records its outcome
         /// </summary>
-        private InsureShipRateResult Execute(string progressReporterDescription, ServiceResult<Unit> progressReporter, Func<InsureShipRateResult> executeFunction)
+        private OperationResult Execute(string progressReporterDescription, ServiceResult<Unit> progressReporter, Func<OperationResult> executeFunction)
         {
-            return progressReporter.RunTimedEvent<InsureShipRateResult>(progressReporterDescription, executeFunction)
+            return progressReporter.RunTimedEvent<OperationResult>(progressReporterDescription, executeFunction)
                 .Do(() => progressReporter.AddProperty(progressReporterDescription + ".Result", "Success"))
                 .OnFailure(x => progressReporter.AddProperty(progressReporterDescription + ".Result", "Failure"))
                 .OnFailure(x => lastInvalid = DateTime.MinValue);
@@ -68,31 +68,31 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Sends a request to the url and validates the certificate it presented
         /// </summary>
-        public InsureShipRateResult FetchCertificateResponse(Uri url)
+        public OperationResult FetchCertificateResponse(Uri url)
         {
             HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(url);
             httpWebRequest.KeepAlive = false;
             httpWebRequest.UserAgent = "RenvaTia";
 
-            return ConnectionRunner.Using<WebResponse, InsureShipRateResult>(httpWebRequest.GetResponse(), _ => ValidateCertificate(httpWebRequest));
+            return ConnectionRunner.Using<WebResponse, OperationResult>(httpWebRequest.GetResponse(), _ => ValidateCertificate(httpWebRequest));
         }
 
         /// <summary>
         /// Fails when the request has no service point or no certificate
         /// </summary>
-        private static InsureShipRateResult ValidateCertificate(HttpWebRequest webRequest)
+        private static OperationResult ValidateCertificate(HttpWebRequest webRequest)
         {
             if (webRequest.ServicePoint == null)
             {
-                return InsureShipRateResult.Failure(new TangoException("HeartbeatRateLimiter.Limit.ServicePowerNull"));
+                return OperationResult.FromError(new TangoException("HeartbeatRateLimiter.Limit.ServicePowerNull"));
             }
 
             if (webRequest.ServicePoint.Certificate == null)
             {
-                return InsureShipRateResult.Failure(new TangoException("HeartbeatRateLimiter.Limit.ServicePowerCertificateNull"));
+                return OperationResult.FromError(new TangoException("HeartbeatRateLimiter.Limit.ServicePowerCertificateNull"));
             }
 
-            return InsureShipRateResult.Success();
+            return OperationResult.Success();
         }
 
         /// <summary>

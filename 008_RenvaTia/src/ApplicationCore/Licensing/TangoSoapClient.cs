@@ -108,7 +108,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         private Result2<string> IssueHeartbeatCore(HttpRequest2 submitter, ApiLogEntry logEntry, ServiceResult<Unit> progressReportingAction)
         {
-            InsureShipRateResult rateLimitAction = heartbeatRateLimiter.SendRequest(progressReportingAction, submitter.Uri);
+            OperationResult rateLimitAction = heartbeatRateLimiter.SendRequest(progressReportingAction, submitter.Uri);
 
             return rateLimitAction
                 .Do(() => logEntry.LogRequest(submitter))

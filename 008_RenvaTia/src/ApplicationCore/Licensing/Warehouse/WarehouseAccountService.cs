@@ -11,6 +11,6 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Get the warehouse account
         /// </summary>
-        Task<InsureShipRateResult> GetWarehouseAccount(string username);
+        Task<OperationResult> GetWarehouseAccount(string username);
     }
 }

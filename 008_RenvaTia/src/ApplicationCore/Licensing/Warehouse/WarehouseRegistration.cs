@@ -34,7 +34,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Creates a warehouse from the store's address and associates it with this database
         /// </summary>
-        public async Task<InsureShipRateResult> RegisterStore(IStoreEntity store)
+        public async Task<OperationResult> RegisterStore(IStoreEntity store)
         {
             try
             {
@@ -58,14 +58,14 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                 Result2<string> warehouseResult = await this.warehouseSettings.CreateWarehouse(details).ConfigureAwait(false);
                 if (warehouseResult.Failure)
                 {
-                    return InsureShipRateResult.CreateFailure(DefaultWarehouseName);
+                    return OperationResult.FromError(DefaultWarehouseName);
                 }
 
-                InsureShipRateResult warehouseUpdateResult = await this.warehouseSettings.UpdateWarehouse(warehouseResult.Value()).ConfigureAwait(false);
+                OperationResult warehouseUpdateResult = await this.warehouseSettings.UpdateWarehouse(warehouseResult.Value()).ConfigureAwait(false);
 
                 if (warehouseUpdateResult.Failure)
                 {
-                    return InsureShipRateResult.CreateFailure(DefaultWarehouseName);
+                    return OperationResult.FromError(DefaultWarehouseName);
                 }
 
                 this.settingsProvider.PerformAdd(config =>
@@ -74,11 +74,11 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                     config.WarehouseName = DefaultWarehouseName;
                 });
 
-                return InsureShipRateResult.CreateSuccess();
+                return OperationResult.Success();
             }
             catch (Exception)
             {
-                return InsureShipRateResult.CreateFailure("An error occurred while registering the warehouse.");
+                return OperationResult.FromError("An error occurred while registering the warehouse.");
             }
         }
 

@@ -94,7 +94,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
             // ID.
             if (shipment.Order.HubOrderID != null)
             {
-                InsureShipRateResult result = await orderClient.LogShipmentToHub(shipment, shipment.Order.HubOrderID.Value, onlineId).ConfigureAwait(false);
+                OperationResult result = await orderClient.LogShipmentToHub(shipment, shipment.Order.HubOrderID.Value, onlineId).ConfigureAwait(false);
 
                 // On failure the flag stays false, so the next sync selects the shipment again. A
                 // shipment that keeps failing keeps taking one of the twenty slots.
@@ -154,7 +154,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         {
             if (shipment.Order.HubOrderID != null)
             {
-                InsureShipRateResult result = await orderClient.VoidShipmentInHub(shipment.ShipmentID, shipment.Order.HubOrderID.Value, shipment.OnlineShipmentID).ConfigureAwait(false);
+                OperationResult result = await orderClient.VoidShipmentInHub(shipment.ShipmentID, shipment.Order.HubOrderID.Value, shipment.OnlineShipmentID).ConfigureAwait(false);
 
                 if (result.Success())
                 {

@@ -116,7 +116,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                 {
                     progressReporter.Detail = $"{store.StoreName} ({number}/{total}";
 
-                    InsureShipRateResult result = await storeMigrator.SynchronizeStoreResultAsync(store, false).ConfigureAwait(false);
+                    OperationResult result = await storeMigrator.SynchronizeStoreResultAsync(store, false).ConfigureAwait(false);
 
                     if (result.Success)
                     {

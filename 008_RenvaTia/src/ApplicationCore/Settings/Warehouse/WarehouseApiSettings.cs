@@ -18,7 +18,7 @@ namespace RenvaTia.ApplicationCore.Settings.Warehouse
         /// <summary>
         /// Gets the warehouse account
         /// </summary>
-        Task<InsureShipRateResult> GetWarehouseAccount(string username);
+        Task<OperationResult> GetWarehouseAccount(string username);
 
         /// <summary>
         /// Gets the link for the warehouse details

@@ -54,7 +54,7 @@ namespace RenvaTia.ApplicationCore.Settings.Warehouse
         /// <summary>
         /// Validates the given warehouse account.
         /// </summary>
-        public Task<InsureShipRateResult> ValidateWarehouseAccount(string id)
+        public Task<OperationResult> ValidateWarehouseAccount(string id)
         {
             // Validation is delegated to Claim, so it is passed the account id unchanged.
             return ownership.Claim(id);
