@@ -79,7 +79,7 @@ namespace RenvaTia.Data.Administration
         private async void OnLoad(object sender, EventArgs e)
         {
             // Show the current connection display
-            if (ConnectionManager3.HasActiveInstance)
+            if (ConnectionManager3.HasActiveInstance())
             {
                 ConnectionInfo connection = ConnectionManager3.GetActiveInstance().AuthenticationMode;
 
@@ -150,7 +150,7 @@ namespace RenvaTia.Data.Administration
 
             infoTipRemaining.Visible = false;
 
-            if (!ConnectionManager3.HasActiveInstance || !ConnectionManager3.GetActiveInstance().IsConfigured)
+            if (!ConnectionManager3.HasActiveInstance() || !ConnectionManager3.GetActiveInstance().IsConfigured())
             {
                 return;
             }

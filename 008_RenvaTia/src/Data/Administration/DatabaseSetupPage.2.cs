@@ -214,7 +214,7 @@ namespace RenvaTia.Data.Administration
             {
                 if (ConnectionManager3.HasActiveInstance())
                 {
-                    serverComboBox.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode().IsLocalDb ? LocalOnlyLabel : ConnectionManager3.GetActiveInstance().AuthenticationMode().ServerInstance;
+                    serverComboBox.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode.IsLocalDb ? LocalOnlyLabel : ConnectionManager3.GetActiveInstance().AuthenticationMode.ServerInstance;
 
                     credentialsPanel.Visible = false;
                 }
@@ -277,8 +277,8 @@ namespace RenvaTia.Data.Administration
                 string lastOrder = "";
 
                 bool isCurrentConnection = ConnectionManager3.HasActiveInstance() &&
-                                           ConnectionManager3.GetActiveInstance().AuthenticationMode().ServerInstance == connection.ServerInstance &&
-                                           ConnectionManager3.GetActiveInstance().AuthenticationMode().DatabaseName == database.Name;
+                                           ConnectionManager3.GetActiveInstance().AuthenticationMode.ServerInstance == connection.ServerInstance &&
+                                           ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName == database.Name;
 
                 string status;
                 Bitmap icon;
@@ -478,10 +478,10 @@ namespace RenvaTia.Data.Administration
 
             if (primaryInstaller.GetExitCode() == 0 && SqlInstance.IsInstanceInstalled(this.databaseNameTextBox.Text))
             {
-                connectionInfo.AuthenticationMode().Username = "";
-                connectionInfo.AuthenticationMode().Password = SqlInstance.GetLocalDbInstanceName();
-                connectionInfo.AuthenticationMode().WindowsAuth = false;
-                connectionInfo.AuthenticationMode().ServerInstance = Environment.MachineName + "" + this.databaseNameTextBox.Text;
+                connectionInfo.AuthenticationMode.Username = "";
+                connectionInfo.AuthenticationMode.Password = SqlInstance.GetLocalDbInstanceName();
+                connectionInfo.AuthenticationMode.WindowsAuth = false;
+                connectionInfo.AuthenticationMode.ServerInstance = Environment.MachineName + "" + this.databaseNameTextBox.Text;
 
                 installedInstances.Add(this.databaseNameTextBox.Text);
 
@@ -543,9 +543,9 @@ namespace RenvaTia.Data.Administration
                     DatabaseMaintenance.ApplyScript(databaseName, databaseFolderBox.Text, con);
                 }
 
-                connectionInfo.AuthenticationMode().DatabaseName = databaseName;
+                connectionInfo.AuthenticationMode.DatabaseName = databaseName;
                 databaseChanged = true;
-                instanceNameText = connectionInfo.AuthenticationMode().DatabaseName;
+                instanceNameText = connectionInfo.AuthenticationMode.DatabaseName;
 
                 if (GetSelectedSetupOption() == ServerEdition.Finish)
                 {
@@ -594,7 +594,7 @@ namespace RenvaTia.Data.Administration
             try
             {
                 DatabaseMaintenance.ChangeDatabaseName(connectionInfo, instanceNameText);
-                connectionInfo.AuthenticationMode().DatabaseName = "";
+                connectionInfo.AuthenticationMode.DatabaseName = "";
             }
             catch (SqlException ex)
             {

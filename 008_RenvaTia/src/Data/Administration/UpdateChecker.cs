@@ -59,7 +59,7 @@ namespace RenvaTia.Data.Administration
                 return updateNeededCheckResult;
             }
 
-            if (connectionMonitor.AuthenticationMode().IsValid() && !VersionInfo.IsDevelopmentVersion() &&
+            if (connectionMonitor.AuthenticationMode.IsValid() && !VersionInfo.IsDevelopmentVersion() &&
                 !ApplicationPreferences.IsRenvaTiaLocal())
             {
                 OrderLoader.InitializeCaching();

@@ -54,7 +54,7 @@ namespace RenvaTia.Data.Connection
             {
                 AdministrationEvents.AddDatabaseChangedHandler(OnDatabaseChanged);
 
-                originalSettings = ConnectionManager3.HasActiveInstance() ? ConnectionManager3.GetActiveInstance().AuthenticationMode() : null;
+                originalSettings = ConnectionManager3.HasActiveInstance() ? ConnectionManager3.GetActiveInstance().AuthenticationMode : null;
             }
         }
 
@@ -87,7 +87,7 @@ namespace RenvaTia.Data.Connection
         {
             get
             {
-                ConnectionInfo currentSettings = ConnectionManager3.HasActiveInstance() ? ConnectionManager3.GetActiveInstance().AuthenticationMode() : null;
+                ConnectionInfo currentSettings = ConnectionManager3.HasActiveInstance() ? ConnectionManager3.GetActiveInstance().AuthenticationMode : null;
 
                 return originalSettings != currentSettings || databaseChanged;
             }

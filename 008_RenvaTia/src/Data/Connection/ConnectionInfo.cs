@@ -79,7 +79,7 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         public void CopyFrom(ConnectionInfo source)
         {
-            Selteza.Shared.Utility.ArgumentGuard.RequireNotNull(source, nameof(source));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(source, nameof(source));
 
             if (locked)
             {
@@ -149,7 +149,7 @@ namespace RenvaTia.Data.Connection
         /// <summary>
         /// Server instance name
         /// </summary>
-        public string Server
+        public string ServerInstance
         {
             get
             {
@@ -172,7 +172,7 @@ namespace RenvaTia.Data.Connection
         /// <summary>
         /// Catalog to connect to
         /// </summary>
-        public string Database
+        public string DatabaseName
         {
             get
             {
@@ -216,7 +216,7 @@ namespace RenvaTia.Data.Connection
             string password = Password;
 
             username = value;
-            encryptedPassword = PasswordEncryptor.Encrypt(password, username);
+            encryptedPassword = SecureText.EncryptWithKey(password, username);
 
             Changed();
         }
@@ -230,7 +230,7 @@ namespace RenvaTia.Data.Connection
             {
                 string key = Username;
 
-                return PasswordEncryptor.Decrypt(encryptedPassword, key);
+                return SecureText.DecryptWithKey(encryptedPassword, key);
             }
 
             set
@@ -243,7 +243,7 @@ namespace RenvaTia.Data.Connection
                 // Set the username first
                 string key = Username;
 
-                encryptedPassword = PasswordEncryptor.Encrypt(value, key);
+                encryptedPassword = SecureText.EncryptWithKey(value, key);
 
                 Changed();
             }
@@ -252,11 +252,11 @@ namespace RenvaTia.Data.Connection
         /// <summary>
         /// Indicates if Windows integrated security should be used to connect.  Always true for the local server
         /// </summary>
-        public bool IntegratedSecurity
+        public bool WindowsAuth
         {
             get
             {
-                if (IsLocalServer())
+                if (IsLocalDb)
                 {
                     return true;
                 }
@@ -280,15 +280,15 @@ namespace RenvaTia.Data.Connection
         /// <summary>
         /// Checks if the server instance is the local server
         /// </summary>
-        public bool IsLocalServer() =>
-            StringUtility.AreEqual(serverInstance, "LOCAL_SERVER_NAME", StringComparison.InvariantCultureIgnoreCase);
+        public bool IsLocalDb =>
+            string.Equals(serverInstance, "LOCAL_SERVER_NAME", StringComparison.InvariantCultureIgnoreCase);
 
         /// <summary>
         /// Create a SqlConnectionStringBuilder that can be used to open a connection.
         /// </summary>
-        public string GetConnectionString()
+        public string GetSqlConnectionString()
         {
-            if (string.IsNullOrEmpty(this.Server))
+            if (string.IsNullOrEmpty(this.ServerInstance))
             {
                 return string.Empty;
             }
@@ -296,9 +296,9 @@ namespace RenvaTia.Data.Connection
             // Build a connection string from the settings
             SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
             builder.ApplicationName = AppPaths.GetActiveExecutionMode() is DesktopHost ? "RenvaTia" : "RenvaTia Unit Testing";
-            builder.DataSource = Server;
-            builder.InitialCatalog = Database;
-            builder.IntegratedSecurity = IntegratedSecurity;
+            builder.DataSource = ServerInstance;
+            builder.InitialCatalog = DatabaseName;
+            builder.IntegratedSecurity = WindowsAuth;
             if (!useWindowsCredentials)
             {
                 builder.UserID = Username;
@@ -452,13 +452,13 @@ namespace RenvaTia.Data.Connection
                 return false;
             }
 
-            if (this.Server == localSettings.Server && this.Database == localSettings.Database)
+            if (this.ServerInstance == localSettings.ServerInstance && this.DatabaseName == localSettings.DatabaseName)
             {
-                if (this.IntegratedSecurity && localSettings.IntegratedSecurity)
+                if (this.WindowsAuth && localSettings.WindowsAuth)
                 {
                     return true;
                 }
-                else if (!this.IntegratedSecurity && !localSettings.IntegratedSecurity &&
+                else if (!this.WindowsAuth && !localSettings.WindowsAuth &&
                     this.Username == localSettings.Username && this.Password == localSettings.Password)
                 {
                     return true;
@@ -501,7 +501,7 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         public override int GetHashCode()
         {
-            return Server.GetHashCode() + Database.GetHashCode() + Username.GetHashCode() + useWindowsCredentials.GetHashCode();
+            return ServerInstance.GetHashCode() + DatabaseName.GetHashCode() + Username.GetHashCode() + useWindowsCredentials.GetHashCode();
         }
     }
 }

@@ -68,7 +68,7 @@ namespace RenvaTia.Data.Connection
             this.connectionInfo = new ConnectionInfo(connectionDetail);
 
             // Subscribe to ourselves on changes
-            AuthenticationMode.Changed += OnConnectDetailsChanged;
+            AuthenticationMode.AddChangedHandler(OnConnectDetailsChanged);
         }
 
         /// <summary>
@@ -77,23 +77,22 @@ namespace RenvaTia.Data.Connection
         public static void Initialize()
         {
             ConnectionManager3 connection = new ConnectionManager3();
-            connection.AuthenticationMode.UpdateSqlUsernameAndPassword();
-            GetActiveInstance = connection;
+            connection.AuthenticationMode.Load();
+            SetActiveInstance(connection);
 
-            if (HasActiveInstance && GetActiveInstance.IsConfigured())
+            if (HasActiveInstance() && GetActiveInstance().IsConfigured())
             {
                 // Cache the server machine name and version
-                GetActiveInstance.GetServerEdition();
-                GetActiveInstance.GetServerVersion();
+                GetActiveInstance().GetServerEdition();
+                GetActiveInstance().GetServerVersion();
             }
         }
 
         /// <summary>
         /// Gets or sets the Current Connection
         /// </summary>
-        public static ConnectionManager3 GetActiveInstance
+        public static ConnectionManager3 GetActiveInstance()
         {
-            get
             {
                 // If a connection owned by a context is being used, return it
                 if (ConnectionScope.GetActive != null)
@@ -102,14 +101,20 @@ namespace RenvaTia.Data.Connection
                 }
 
                 // Ok, the process global is being used
-                if (threadLocal == null || string.IsNullOrEmpty(threadLocal.AuthenticationMode.getDatabaseName()) || string.IsNullOrEmpty(threadLocal.AuthenticationMode.getServerInstance()))
+                if (threadLocal == null || string.IsNullOrEmpty(threadLocal.AuthenticationMode.DatabaseName) || string.IsNullOrEmpty(threadLocal.AuthenticationMode.ServerInstance))
                 {
                     return null;
                 }
 
                 return threadLocal;
             }
-            private set
+        }
+
+        /// <summary>
+        /// Sets the Current Connection
+        /// </summary>
+        private static void SetActiveInstance(ConnectionManager3 value)
+        {
             {
                 if (threadLocal == value)
                 {
@@ -117,7 +122,7 @@ namespace RenvaTia.Data.Connection
                 }
 
                 threadLocal = value;
-                threadLocal.AuthenticationMode.Refresh();
+                threadLocal.AuthenticationMode.Load();
             }
         }
 
@@ -128,7 +133,7 @@ namespace RenvaTia.Data.Connection
         {
             get
             {
-                return AuthenticationMode?.getDatabaseName();
+                return AuthenticationMode?.DatabaseName;
             }
             set => SetServerInstance(value);
         }
@@ -138,7 +143,7 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         public void SetServerInstance(string serverInstance)
         {
-            AuthenticationMode.ToMaybe().Do(details => details.setDatabaseName(serverInstance));
+            AuthenticationMode.DatabaseName = serverInstance;
         }
 
         /// <summary>
@@ -181,7 +186,7 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         public static DbConnection CreateActiveConnection()
         {
-            var connectionString = SqlLogWriter.PrepareConnectionString(GetActiveInstance.AuthenticationMode.GetSqlConnectionString());
+            var connectionString = SqlLogWriter.PrepareConnectionString(GetActiveInstance().AuthenticationMode.GetSqlConnectionString());
 
             DbConnection connection = DataAccessAdapter.CreateConnection(connectionString);
             ConnectionMonitor.OpenWithRecovery(connection);
@@ -271,7 +276,7 @@ namespace RenvaTia.Data.Connection
         {
             using (DbConnection conn = CreateConnection())
             {
-                log.InfoFormat("Connected successfully to instance '{0}', server version is '{1}'.", AuthenticationMode.getServerInstance(), conn.ServerVersion);
+                log.InfoFormat("Connected successfully to instance '{0}', server version is '{1}'.", AuthenticationMode.ServerInstance, conn.ServerVersion);
                 return new Version(conn.ServerVersion) >= new Version(10, 0);
             }
         }
@@ -283,7 +288,7 @@ namespace RenvaTia.Data.Connection
         {
             using (DbConnection conn = CreateConnection())
             {
-                string version = (string) DataCommands.ExecuteScalar(conn, "SELECT @@VERSION");
+                string version = (string) DbCommandHelper.ExecuteScalar(conn, "SELECT @@VERSION");
                 log.InfoFormat("Connected to instance with @@VERSION '{0}'.", version);
                 return !version.ToLower().Contains("express");
             }
@@ -358,7 +363,7 @@ namespace RenvaTia.Data.Connection
             {
                 using (DbConnection connection = CreateConnection())
                 {
-                    DataCommands.ExecuteAdoNetScalar(connection, "select 1");
+                    DbCommandHelper.ExecuteScalar(connection, "select 1");
                 }
             }
             catch (SqlException ex)
@@ -376,12 +381,12 @@ namespace RenvaTia.Data.Connection
                 {
                     using (DbConnection connection = CreateConnection())
                     {
-                        DataCommands.ExecuteScalar(connection, "select * from [Configuration]");
+                        DbCommandHelper.ExecuteScalar(connection, "select * from [Configuration]");
                     }
 
                     using (DbConnection connection = CreateConnection())
                     {
-                        DataCommands.ExecuteScalar(connection, "select * from [UploadDetail]");
+                        DbCommandHelper.ExecuteScalar(connection, "select * from [UploadDetail]");
                     }
                 }
                 catch (SqlException ex)
@@ -439,7 +444,7 @@ namespace RenvaTia.Data.Connection
         {
             using (DbConnection conn = CreateConnection())
             {
-                return (int) DataCommands.ExecuteScalar(conn, "") != 0;
+                return (int) DbCommandHelper.ExecuteScalar(conn, "") != 0;
             }
         }
 
@@ -452,7 +457,7 @@ namespace RenvaTia.Data.Connection
             {
                 using (DbConnection conn = CreateConnection())
                 {
-                    serverEdition = (string) DataCommands.ExecuteScalar(conn, "select convert(char(100), SERVERPROPERTY('MachineName'))");
+                    serverEdition = (string) DbCommandHelper.ExecuteScalar(conn, "select convert(char(100), SERVERPROPERTY('MachineName'))");
                 }
             }
 
@@ -475,20 +480,17 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         public void Disconnect()
         {
-            AuthenticationMode.IncrementSalt();
+            AuthenticationMode.IsDirty = true;
 
-            GetActiveInstance = this;
+            SetActiveInstance(this);
         }
 
         /// <summary>
         /// Indicates if we can hit SQL through ADO on this thread.
         /// </summary>
-        public static bool HasActiveInstance
+        public static bool HasActiveInstance()
         {
-            get
-            {
-                return GetActiveInstance != null;
-            }
+            return GetActiveInstance() != null;
         }
 
         /// <summary>
@@ -520,7 +522,7 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         private static string GetConnectStringWithTimeout(int timeout)
         {
-            return OverrideTimeout(ConnectionManager3.GetActiveInstance.AuthenticationMode.GetSqlConnectionString(), timeout);
+            return OverrideTimeout(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString(), timeout);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace RenvaTia.Data.Connection
                 throw new InvalidOperationException("A DatabaseConnection for the current thread already exists.");
             }
 
-            log.InfoFormat("Initializing database connection context for server '{0}', database '{1}'.", connection.AuthenticationMode.getServerInstance(), connection.AuthenticationMode.getDatabaseName());
+            log.InfoFormat("Initializing database connection context for server '{0}', database '{1}'.", connection.AuthenticationMode.ServerInstance, connection.AuthenticationMode.DatabaseName);
             ConnectionScope.connection = connection;
         }
 

@@ -51,18 +51,18 @@ namespace RenvaTia.Data.Connection
                 throw new InvalidOperationException(ResourceLookup.CreateTimeout("", 12));
             }
 
-			serverInstance.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode().ServerInstance;
-			database.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode().DatabaseName;
+			serverInstance.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode.ServerInstance;
+			database.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName;
 
-			if (ConnectionManager3.GetActiveInstance().AuthenticationMode().WindowsAuthentication)
+			if (ConnectionManager3.GetActiveInstance().AuthenticationMode.WindowsAuthentication)
 			{
 				useWindowsCredentials.Checked = true;
 			}
 			else
 			{
 				useSqlServerCredentials.Checked = true;
-				username.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode().Username;
-				password.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode().Password;
+				username.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode.Username;
+				password.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode.Password;
 			}
 
 			ActiveControl = okButton;
@@ -117,14 +117,14 @@ namespace RenvaTia.Data.Connection
 		private ConnectionManager3 CreateConnectionSettings()
 		{
 			ConnectionManager3 settings = new ConnectionManager3();
-			settings.AuthenticationMode().ServerInstance = serverInstance.Text;
-			settings.AuthenticationMode().DatabaseName = database.Text;
+			settings.AuthenticationMode.ServerInstance = serverInstance.Text;
+			settings.AuthenticationMode.DatabaseName = database.Text;
 
-			settings.AuthenticationMode().WindowsAuthentication = useWindowsCredentials.Checked;
+			settings.AuthenticationMode.WindowsAuthentication = useWindowsCredentials.Checked;
 			if (useSqlServerCredentials.Checked)
 			{
-				settings.AuthenticationMode().Username = username.Text;
-				settings.AuthenticationMode().Password = password.Text;
+				settings.AuthenticationMode.Username = username.Text;
+				settings.AuthenticationMode.Password = password.Text;
 			}
 
 			return settings;
@@ -135,7 +135,7 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         private bool Validate(ConnectionManager3 settings)
         {
-            if (!settings.AuthenticationMode().WindowsAuthentication && string.IsNullOrEmpty(settings.AuthenticationMode().Username))
+            if (!settings.AuthenticationMode.WindowsAuthentication && string.IsNullOrEmpty(settings.AuthenticationMode.Username))
             {
                 MessageHelper.ShowError(this, ResourceLookup.CreateTimeout("", 0) + Environment.NewLine + Environment.NewLine + ResourceLookup.CreateTimeout("", 0));
                 return false;

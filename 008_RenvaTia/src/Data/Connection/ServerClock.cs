@@ -70,7 +70,7 @@ namespace RenvaTia.Data.Connection
         {
             cmd.CommandText = "SELECT GETDATE() AS 'GETDATE', GETUTCDATE() AS 'GETUTCDATE'";
 
-            using (DbDataReader reader = DataCommands.ExecuteReader(cmd))
+            using (DbDataReader reader = DbCommandHelper.ExecuteReaderCommand(cmd))
             {
                 reader.Read();
 

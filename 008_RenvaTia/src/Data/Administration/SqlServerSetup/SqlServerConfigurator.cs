@@ -46,7 +46,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                 throw new WindowsFirewallException(FirewallDisabledErrorCode, GetFirewallExceptionText(FirewallDisabledErrorCode));
             }
 
-            string currentInstance = SqlInstance.GetSecondPathSegment(ConnectionManager3.GetActiveInstance().AuthenticationMode().ServerInstance);
+            string currentInstance = SqlInstance.GetSecondPathSegment(ConnectionManager3.GetActiveInstance().AuthenticationMode.ServerInstance);
 
             if (PlatformInfo.IsRunningUnderDebugger() || AppContextAccessor.IsElevated())
             {

@@ -439,7 +439,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                 EnsureInstanceInstalled(instanceName);
 
                 ConnectionManager3 sourceConnection = ConnectionManager3.GetActiveInstance();
-                if (!sourceConnection.AuthenticationMode().ServerInstance.Equals(SqlInstance.GetFallbackInstanceName(), StringComparison.InvariantCultureIgnoreCase))
+                if (!sourceConnection.AuthenticationMode.ServerInstance.Equals(SqlInstance.GetFallbackInstanceName(), StringComparison.InvariantCultureIgnoreCase))
                 {
                     throw new InvalidOperationException("Only databases on the local instance can be migrated.");
                 }
@@ -455,13 +455,13 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                 ConnectionInfo targetInfo = SqlInstance.FindWorkingConnection(serverInstance, null);
                 ConnectionManager3 targetConnection = new ConnectionManager3(targetInfo);
 
-                string databaseName = await GetInstanceNameAsync(sourceConnection.AuthenticationMode().DatabaseName).ConfigureAwait(false);
+                string databaseName = await GetInstanceNameAsync(sourceConnection.AuthenticationMode.DatabaseName).ConfigureAwait(false);
                 MigrateDatabase(sourceConnection, targetConnection, targetInfo, databaseName);
 
                 foreach (string archiveName in archives.Select(x => x.Name))
                 {
                     sourceConnection = new ConnectionManager3(sourceConnection);
-                    sourceConnection.AuthenticationMode().DatabaseName = archiveName;
+                    sourceConnection.AuthenticationMode.DatabaseName = archiveName;
                     MigrateDatabase(sourceConnection, targetConnection, targetInfo, archiveName);
                 }
             }
@@ -522,7 +522,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         {
             using (DbConnection connection = source.CreateConnection())
             {
-                return DatabaseMaintenance.ReadDatabaseFileInfo(source.AuthenticationMode().DatabaseName, connection);
+                return DatabaseMaintenance.ReadDatabaseFileInfo(source.AuthenticationMode.DatabaseName, connection);
             }
         }
 
@@ -705,7 +705,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         private static void UpgradeSqlServerExpress(string installerPath, ConnectionManager3 connection)
         {
             string installerArguments = GetUpgradeInstallationArguments(
-                SqlInstance.GetSecondPathSegment(connection.AuthenticationMode().ServerInstance),
+                SqlInstance.GetSecondPathSegment(connection.AuthenticationMode.ServerInstance),
                 StringUtility.Contains(Path.GetFileName(installerPath), "x64", StringComparison.InvariantCultureIgnoreCase));
 
             log.InfoFormat("Starting express installer upgrade at: {0}", installerArguments);
@@ -761,7 +761,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// </summary>
         private static void CommonSqlExpress_StopstartRenvaTiaSqlServer(ConnectionManager3 connection)
         {
-            string instanceName = SqlInstance.GetSecondPathSegment(connection.AuthenticationMode().ServerInstance);
+            string instanceName = SqlInstance.GetSecondPathSegment(connection.AuthenticationMode.ServerInstance);
 
             ManagementClass managementClass = new ManagementClass(
                 new ManagementScope(@"root\Microsoft\SqlServer\ComputerManagement14"),
