@@ -4,6 +4,7 @@ using Selteza.Shared.Collections;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.Custom;
+using RenvaTia.Data.Model.DatabaseSpecific;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -315,7 +316,7 @@ namespace RenvaTia.Data
         /// <summary>
         /// Cache of the relations needed to link two entity types
         /// </summary>
-        static readonly LruCache<string, RelationCollection> signatureMap = new LruCache<string, RelationCollection>(2000);
+        static readonly ExpiringLruCache<string, RelationCollection> signatureMap = new ExpiringLruCache<string, RelationCollection>(2000);
 
         /// <summary>
         /// Gets the relations needed to link the two entity types
@@ -323,7 +324,7 @@ namespace RenvaTia.Data
         public static RelationCollection GetCachedRelations(EntityType sourceType, EntityType targetType, bool allowTransitiveRelations)
         {
             string cacheString = $"{sourceType},{targetType},{allowTransitiveRelations}";
-            RelationCollection cachedRelation = signatureMap.Get(cacheString);
+            RelationCollection cachedRelation = signatureMap[cacheString];
 
             if (cachedRelation?.Count > 0)
             {
@@ -332,7 +333,7 @@ namespace RenvaTia.Data
 
             RelationCollection relationCollection = ProduceEntityRelations(sourceType, targetType, allowTransitiveRelations);
 
-            signatureMap.Add(cacheString, relationCollection);
+            signatureMap[cacheString] = relationCollection;
 
             return relationCollection;
         }

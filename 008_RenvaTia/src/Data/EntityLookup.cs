@@ -12,14 +12,14 @@ namespace RenvaTia.Data
     /// </summary>
     public static partial class EntityLookup
     {
-        static LruCache<long, EntityDescriptor> labelMap;
+        static ExpiringLruCache<long, EntityDescriptor> labelMap;
 
         /// <summary>
         /// Initializes the cache of labels.
         /// </summary>
         public static void InitializeCache()
         {
-            labelMap = new LruCache<long, EntityDescriptor>(1000, TimeSpan.FromSeconds(15));
+            labelMap = new ExpiringLruCache<long, EntityDescriptor>(1000, TimeSpan.FromSeconds(15));
         }
 
         /// <summary>
