@@ -79,7 +79,7 @@ namespace RenvaTia.Users
         /// <summary>
         /// Are we currently logged in
         /// </summary>
-        public bool CheckSessionActive() => UserSession2.IsLoggedOn;
+        public bool CheckSessionActive() => UserSession2.IsLoggedOn();
 
         /// <summary>
         /// Update the user settings.
