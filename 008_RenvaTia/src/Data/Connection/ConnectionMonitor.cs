@@ -395,7 +395,7 @@ namespace RenvaTia.Data.Connection
 
             // Set the current Session user as context
             string contextInfoText = StringUtility.Truncate(UserSession2.GetUserBeingLoggedOn(), 127);
-            DbCommand cmd = DataCommands.CreateCommand(conToOpen);
+            DbCommand cmd = DbCommandHelper.CreateCommand(conToOpen);
 
             // Make it a quick timeout, since we're about to do a catastrophic reconnect on failure
             cmd.CommandTimeout = 5;
@@ -407,7 +407,7 @@ namespace RenvaTia.Data.Connection
             userParameter.Value = (object) contextInfoText ?? DBNull.Value;
             cmd.Parameters.Add(userParameter);
 
-            DataCommands.ExecuteCommand(cmd);
+            DbCommandHelper.ExecuteNonQueryCommand(cmd);
         }
 
         /// <summary>
