@@ -63,7 +63,7 @@ namespace RenvaTia.Shipping.DalvaVel
 
             return await ProcessLabelAsync(
                 shipment,
-                () => WebClient.CreateLabelForRate(RequestBuilder.BuildPurchaseRequest(shipment), LogSource, result),
+                () => WebClient.PurchaseLabel(RequestBuilder.BuildPurchaseRequest(shipment), LogSource, result),
                 result);
         }
 

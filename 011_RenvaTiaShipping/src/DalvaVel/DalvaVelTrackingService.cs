@@ -66,16 +66,16 @@ namespace RenvaTia.Shipping.DalvaVel
 
                 if (dalvaVelLabelId.IsNotEmpty())
                 {
-                    trackingInformation = await webClient.TrackUsingLabelId(dalvaVelLabelId, apiLogSource);
+                    trackingInformation = await webClient.GetTrackingInformation(dalvaVelLabelId, apiLogSource);
                 }
                 else
                 {
-                    trackingInformation = await webClient.TrackUsingCarrierCodeAndTrackingNumber(carrierCode, shipment.TrackingNumber, apiLogSource);
+                    trackingInformation = await webClient.GetTrackingInformationByCarrier(carrierCode, shipment.TrackingNumber, apiLogSource);
                 }
 
                 // If we have an error or didn't find events, build an error result
                 // Otherwise build the regular results
-                if (trackingInformation.StatusCode == "error" || trackingInformation.Events.IsCountZero())
+                if (trackingInformation.StatusCode == "error" || trackingInformation.Events.IsEmpty())
                 {
                     log.Info("Error tracking shipment.");
 

@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Get the adapter registered for the shipment's type
         /// </summary>
-        public ICarrierShipmentAdapter ResolveShipmentAdapter(ShipmentEntity shipment)
+        public ICarrierShipmentAdapter Get(ShipmentEntity shipment)
         {
             return lifetimeScope.ResolveKeyed<ICarrierShipmentAdapter>(shipment.ShipmentTypeCode,
                 new TypedParameter(typeof(ShipmentEntity), shipment));

@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Services
         private readonly Func<Owned<ShipmentService>> createOrderSelectionLoader;
         private readonly Messenger messenger;
         private readonly SchedulerProvider schedulerProvider;
-        private readonly IShipmentAdapterFactory carrierShipmentAdapterFactory;
+        private readonly ShipmentAdapterResolver carrierShipmentAdapterFactory;
         private readonly IStoreManager storeManager;
         private IDisposable subscriptions;
         private readonly ILog log;
@@ -41,7 +41,7 @@ namespace RenvaTia.Shipping.Services
             Func<Owned<ShipmentService>> createOrderSelectionLoader,
             Messenger messenger,
             SchedulerProvider schedulerProvider,
-            IShipmentAdapterFactory carrierShipmentAdapterFactory,
+            ShipmentAdapterResolver carrierShipmentAdapterFactory,
             IStoreManager storeManager,
             Func<Type, ILog> logFactory,
             OrderRepository orderLookup,

@@ -440,8 +440,8 @@ namespace RenvaTia.Shipping.Carriers.Dhl
                 var dalvaVelLabelId = shipment.DhlExpress?.DalvaVelLabelID;
 
                 TrackingInformation trackingInformation = string.IsNullOrWhiteSpace(dalvaVelLabelId) ?
-                    Task.Run(async () => await webClient.GetLabelTrackingInformationAsync(ShippingStrings.Resolve2("", 14), shipment.TrackingNumber, ApiLogSource.DhlExpress).ConfigureAwait(false)).Result :
-                    Task.Run(async () => await webClient.GetLabelTrackingInformationByDalvavelLabelIdAsync(dalvaVelLabelId, ApiLogSource.DhlExpress).ConfigureAwait(false)).Result;
+                    Task.Run(async () => await webClient.GetTrackingInformationByCarrier(ShippingStrings.Resolve2("", 14), shipment.TrackingNumber, ApiLogSource.DhlExpress).ConfigureAwait(false)).Result :
+                    Task.Run(async () => await webClient.GetTrackingInformation(dalvaVelLabelId, ApiLogSource.DhlExpress).ConfigureAwait(false)).Result;
                 return trackingResultConverter.ConvertTrackingResult(trackingInformation);
             }
             catch (Exception)

@@ -84,7 +84,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
                 var originalRateTypeResult = switchAndSaveRouter.EvaluateUndiscountedRate(shipment, clonedRequest);
 
-                var response = restClient.GetRates(request, ApiLogSource.FedEx).Result;
+                var response = restClient.RateShipment(request, ApiLogSource.FedEx).Result;
 
                 response.RateResponse.Rates = response.RateResponse.Rates.OrderBy(e => e.ShippingAmount.Amount).ToList();
 

@@ -193,7 +193,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private async Task UpdateDalvaVelAccount(FedExAccountEntity account)
         {
-            var updateResult = await dalvaVel.Update(account, null);
+            var updateResult = await dalvaVel.UpdateFedExSettings(account, null);
             if (!updateResult.Success)
             {
                 throw (updateResult.Exception);
@@ -208,7 +208,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             CarrierAccountOptions validationOption = new CarrierAccountOptions();
             validationOption.AddValidationOption(FedExValidationOption.Address);
 
-            var connectResult = await dalvaVel.Connect(account, validationOption).ConfigureAwait(false);
+            var connectResult = await dalvaVel.ConnectFedExAccount(account, validationOption).ConfigureAwait(false);
             if (connectResult.Success)
             {
                 account.DalvaVelCarrierID = connectResult.Value;
@@ -218,7 +218,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 throw (connectResult.Exception);
             }
 
-            await dalvaVel.Update(account, null).ConfigureAwait(false);
+            await dalvaVel.UpdateFedExSettings(account, null).ConfigureAwait(false);
         }
     }
 }

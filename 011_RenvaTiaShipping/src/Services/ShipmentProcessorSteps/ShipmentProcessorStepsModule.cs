@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         {
             builder.RegisterDecorator<IShipmentStepRunner>(
                 (context, inner) => new ShipmentMetricsStep(inner,
-                    context.Resolve<IShipmentAdapterFactory>(),
+                    context.Resolve<ShipmentAdapterResolver>(),
                     context.Resolve<IIndex<ShipmentTypeCode, IShipmentTelemetry>>()),
                 "ShipmentStepRunner",
                 null);

@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
                 if (usesDalvaVel)
                 {
                     settings.SetIsEnabled(settings.GetIsEnabled() | await IsDalvaVel(upsAccounts.DalvaVelCarrierId).ConfigureAwait(false));
-                    rateShipmentResponse = await dalvaVelWebClient.RateShipmentAsync(request, ApiLogSource.UpsOnLineTools).ConfigureAwait(false);
+                    rateShipmentResponse = await dalvaVelWebClient.RateShipment(request, ApiLogSource.UpsOnLineTools).ConfigureAwait(false);
                 }
                 else
                 {

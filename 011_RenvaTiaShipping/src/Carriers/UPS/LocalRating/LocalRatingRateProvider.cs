@@ -283,7 +283,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
 
             string[] zoneCodeFromStore = store.GetPostalCodeRange(originZip, shipZip).ToArray();
 
-            if (zoneCodeFromStore.IsCountZero())
+            if (zoneCodeFromStore.IsEmpty())
             {
                 throw new UpsLocalRatingException($"{Resources.UpsLocalRating_Invalid_ZipCode}{originPostalCode}{Resources.UpsLocalRating_And}{shipPostalCode}{Resources.UpsLocalRating_Retry_ZipCode}");
             }

@@ -158,7 +158,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
         {
             Encryptor encryptionHelper = encryptionProvider.CreateDalvaVelEncryptionHelper(uspsAccount.Username);
 
-            Result2<string> result = await dalvaVelWebClient.CreateCarrier(uspsAccount.Username, encryptionHelper.Decrypt(uspsAccount.Password)).ConfigureAwait(false);
+            Result2<string> result = await dalvaVelWebClient.ConnectStampsAccount(uspsAccount.Username, encryptionHelper.Decrypt(uspsAccount.Password)).ConfigureAwait(false);
 
             if (result.Success)
             {

@@ -91,7 +91,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Platform
                     name: name));
             }
 
-            if (items.IsCountZero())
+            if (items.IsEmpty())
             {
                 string amazonOrderNumber = shipment.Order.OrderNumberComplete;
                 items.Add(new ShipmentItem(externalOrderId: amazonOrderNumber,

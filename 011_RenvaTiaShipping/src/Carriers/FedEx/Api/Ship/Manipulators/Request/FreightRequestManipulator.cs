@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
 
         private static void SetSpecialServiceOptions(IFedExShipmentEntity shipment, IEnumerable<ShipmentSpecialServiceType> specialServiceTypes, RequestedShipment requestedShipment)
         {
-            if (specialServiceTypes.IsCountZero())
+            if (specialServiceTypes.IsEmpty())
             {
                 return;
             }
