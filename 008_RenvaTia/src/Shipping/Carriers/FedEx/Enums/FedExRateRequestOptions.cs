@@ -1,6 +1,6 @@
 using System;
 
-namespace RenvaTia.Shipping.Carriers.FedEx.Enums
+namespace RenvaTia.Shipping.Carriers.FedEx
 {
     /// <summary>
     /// What a FedEx rate request asks for besides the plain rates (flags the rate manipulators test)
