@@ -34,14 +34,14 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Creates a warehouse from the store's address and associates it with this database
         /// </summary>
-        public async Task<InsureShipRateResult> RegisterStore(IStoreEntity store)
+        public async Task<OperationResult> RegisterStore(IStoreEntity store)
         {
             try
             {
-                ApiResult<bool> needsRegistration = await NeedsRegistration().ConfigureAwait(false);
+                Result2<bool> needsRegistration = await NeedsRegistration().ConfigureAwait(false);
                 if (!needsRegistration.Value())
                 {
-                    return ApiResult<bool>.ToConditionResult(needsRegistration);
+                    return Result2<bool>.ToConditionResult(needsRegistration);
                 }
 
                 var address = store.Address;
@@ -55,17 +55,17 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                     Zip = address.PostalCode
                 };
 
-                ApiResult<string> warehouseResult = await this.warehouseSettings.CreateWarehouse(details).ConfigureAwait(false);
+                Result2<string> warehouseResult = await this.warehouseSettings.CreateWarehouse(details).ConfigureAwait(false);
                 if (warehouseResult.Failure)
                 {
-                    return InsureShipRateResult.CreateFailure(DefaultWarehouseName);
+                    return OperationResult.FromError(DefaultWarehouseName);
                 }
 
-                InsureShipRateResult warehouseUpdateResult = await this.warehouseSettings.UpdateWarehouse(warehouseResult.Value()).ConfigureAwait(false);
+                OperationResult warehouseUpdateResult = await this.warehouseSettings.UpdateWarehouse(warehouseResult.Value()).ConfigureAwait(false);
 
                 if (warehouseUpdateResult.Failure)
                 {
-                    return InsureShipRateResult.CreateFailure(DefaultWarehouseName);
+                    return OperationResult.FromError(DefaultWarehouseName);
                 }
 
                 this.settingsProvider.PerformAdd(config =>
@@ -74,11 +74,11 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                     config.WarehouseName = DefaultWarehouseName;
                 });
 
-                return InsureShipRateResult.CreateSuccess();
+                return OperationResult.Success();
             }
             catch (Exception)
             {
-                return InsureShipRateResult.CreateFailure("An error occurred while registering the warehouse.");
+                return OperationResult.FromError("An error occurred while registering the warehouse.");
             }
         }
 
@@ -86,7 +86,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// Checks whether this database can be registered as a warehouse:
         /// hub access is enabled, no warehouse is assigned and no warehouses exist in Hub
         /// </summary>
-        public async Task<ApiResult<bool>> NeedsRegistration()
+        public async Task<Result2<bool>> NeedsRegistration()
         {
             try
             {
@@ -100,7 +100,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                     return ApiResultFactory.CreateFailure<bool>("A warehouse is already assigned to this database", false);
                 }
 
-                ApiResult<WarehouseListDto> warehouseList = await warehouseSettings.GetWarehouses().ConfigureAwait(false);
+                Result2<WarehouseListDto> warehouseList = await warehouseSettings.GetWarehouses().ConfigureAwait(false);
 
                 if (warehouseList.Failure)
                 {

@@ -116,7 +116,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                 {
                     progressReporter.Detail = $"{store.StoreName} ({number}/{total}";
 
-                    InsureShipRateResult result = await storeMigrator.SynchronizeStoreResultAsync(store, false).ConfigureAwait(false);
+                    OperationResult result = await storeMigrator.SynchronizeStoreResultAsync(store, false).ConfigureAwait(false);
 
                     if (result.Success)
                     {
@@ -171,7 +171,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
 
                 var request = requestFactory.CreateRequest("SetWarehouse", Method.POST, dto);
 
-                ApiResult<IRestResponse> apiResult = await serviceGatewayClient
+                Result2<IRestResponse> apiResult = await serviceGatewayClient
                     .ExecuteRequest(request, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "SetWarehouse"))
                     .ConfigureAwait(false);
 

@@ -13,17 +13,17 @@ namespace RenvaTia.ApplicationCore.Settings.Warehouse
         /// <summary>
         /// Gets the warehouse list
         /// </summary>
-        Task<ApiResult<WarehouseListDto>> GetWarehouseList();
+        Task<Result2<WarehouseListDto>> GetWarehouseList();
 
         /// <summary>
         /// Gets the warehouse account
         /// </summary>
-        Task<InsureShipRateResult> GetWarehouseAccount(string username);
+        Task<OperationResult> GetWarehouseAccount(string username);
 
         /// <summary>
         /// Gets the link for the warehouse details
         /// </summary>
-        Task<ApiResult<string>> GetWarehouseDetailsLink(Details dto);
+        Task<Result2<string>> GetWarehouseDetailsLink(Details dto);
 
         /// <summary>
         /// Executes with the given progress context

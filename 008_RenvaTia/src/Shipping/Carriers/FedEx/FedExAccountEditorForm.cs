@@ -57,7 +57,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 validationResult = (await lifetimeScope.Resolve<IDalvaVelClient>().GetFedExValidationResult(account)).Value;
             }
 
-            EnumDescriptions.TryParse<FedExApiServiceType>(validationResult?.GetServiceCode(), out FedExApiServiceType? pickupType);
+            EnumDescriptions.TryParse<FedExDropoffType>(validationResult?.GetServiceCode(), out FedExDropoffType? pickupType);
 
             if (pickupType.HasValue)
             {
@@ -165,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                         accountValidation.SetInvoice(invoiceValidation);
                     }
                     
-                    InsureShipRateResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
+                    OperationResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
 
                     if (!result.Success)
                     {
@@ -242,7 +242,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     accountValidation.SetValidationNote(validationMessageCode.Text);
                     accountValidation.SetValidationOption(validationOption);
 
-                    InsureShipRateResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
+                    OperationResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
 
                     if (!result.Success)
                     {

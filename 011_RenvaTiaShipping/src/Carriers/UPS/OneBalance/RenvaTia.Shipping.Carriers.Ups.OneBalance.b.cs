@@ -46,7 +46,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
         /// </summary>
         protected override void ValidateShipment(ShipmentEntity shipment)
         {
-            Guard.EnsureNotNull(shipment.Ups, "shipmentTypeCode");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.Ups, "shipmentTypeCode");
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
 
             if (shipment.Ups.CommercialPaperlessInvoice)
             {
-                string termsOfSale = EnumHelper.GetApiValue((UpsTermsOfSale) shipment.Ups.CommercialInvoiceTermsOfSale);
+                string termsOfSale = EnumDescriptions.GetApiValue((UpsTermsOfSale) shipment.Ups.CommercialInvoiceTermsOfSale);
 
                 if (!string.IsNullOrWhiteSpace(termsOfSale))
                 {

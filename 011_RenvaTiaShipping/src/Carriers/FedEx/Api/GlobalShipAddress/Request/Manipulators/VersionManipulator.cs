@@ -8,16 +8,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
     /// <summary>
     /// Configures the version id for FedEx GetGlobalShipAddress call
     /// </summary>
-    public class VersionManipulator : SearchRequestManipulator
+    public class VersionManipulator : IGlobalShipAddressRequestBuilder
     {
         /// <summary>
         /// Configures the version id for FedEx GetGlobalShipAddress call
         /// </summary>
-        public Result2<SearchLocationsRequest> ApplyVersion(IShipmentEntity shipment, SearchLocationsRequest request)
+        public Result2<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment, SearchLocationsRequest request)
         {
             request.Version = new VersionId
             {
-                ServiceId = EnumHelper.GetApiValue(FedExEndpoint.GetLocations),
+                ServiceId = EnumDescriptions.GetApiValue(FedExEndpoint.GetLocations),
                 Major = 2,
                 Intermediate = 0,
                 Minor = 0
