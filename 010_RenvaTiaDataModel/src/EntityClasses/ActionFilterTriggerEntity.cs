@@ -25,7 +25,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		{
 			get
 			{
-				return InternalComputerLimitedList.ParseDelimitedList<long>();
+				return System.Linq.Enumerable.ToArray(InternalComputerLimitedList.ParseDelimitedList<long>());
 			}
 			set
 			{
