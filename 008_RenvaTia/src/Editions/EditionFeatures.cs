@@ -3,7 +3,7 @@ namespace RenvaTia.Editions
     /// <summary>
     /// Capability flags for an edition
     /// </summary>
-    public class EditionFeatures
+    public partial class EditionFeatures
     {
         bool rules0;
         bool rules1;

@@ -187,7 +187,7 @@ namespace RenvaTia.Editions
                 UpsAccountEdition upsEdition = level as UpsAccountEdition;
                 if (upsEdition != null)
                 {
-                    xml.Add(new XElement("StoreType", upsEdition.AccountNumbers().Select(s => new XElement("Type", s))));
+                    xml.Add(new XElement("StoreType", upsEdition.AccountNumbers.Select(s => new XElement("Type", s))));
                 }
 
                 xml.Add(new XElement("TantalusBrownRestrictionMode", (int)((PostalEditionBase)level).GetMode()));
@@ -225,7 +225,7 @@ namespace RenvaTia.Editions
         {
             IEnumerable<string> types = xml.Single(x => x.Name == "StoreType").Elements().Select(e => (string) e);
 
-            var upgradeValue = xml.SingleOrDefault(e => e.Name == "GenesisUpgradeOptions");
+            var upgradeValue = xml.SingleOrDefault(e => e.Name == "TantalusBrownRestrictionMode");
             PostalEditionKind upgrade = PostalEditionKind.None;
             if (upgradeValue != null)
             {
@@ -241,7 +241,7 @@ namespace RenvaTia.Editions
         private static Edition DeserializeBrown(IEnumerable<XElement> xml, StoreEntity store)
         {
             PostalEditionKind mode = PostalEditionKind.None;
-            var mode2 = xml.SingleOrDefault(e => e.Name == "BrownUpgradeOptions");
+            var mode2 = xml.SingleOrDefault(e => e.Name == "TantalusBrownRestrictionMode");
             if (mode2 != null)
             {
                 mode = (PostalEditionKind) (int) mode2;
@@ -256,7 +256,7 @@ namespace RenvaTia.Editions
         private static Edition DeserializeInactive(IEnumerable<XElement> xml, StoreEntity store)
         {
             PostalEditionKind mode = PostalEditionKind.None;
-            var mode2 = xml.SingleOrDefault(e => e.Name == "TantalusBrownUpgradeMode");
+            var mode2 = xml.SingleOrDefault(e => e.Name == "TantalusBrownRestrictionMode");
             if (mode2 != null)
             {
                 mode = (PostalEditionKind) (int) mode2;
@@ -272,7 +272,7 @@ namespace RenvaTia.Editions
         {
             XElement element = xml.First();
 
-            return new FreemiumEdition2(store, (string) element, (EditionKind) (int) element.Attribute("StampsFreemiumRestrictionMode"));
+            return new FreemiumEdition2(store, (string) element, (EditionKind) (int) element.Attribute("StoreModeType"));
         }
     }
 }

@@ -30,13 +30,13 @@ namespace RenvaTia.Editions.Brown
 					{
 						if (PostalCarrierSupport.IsPostalShipmentType(value))
 						{
-							Add(EditionFeature.ShipmentType, value, EditionCheckResult.Hidden);
+							AddRestriction(EditionFeature.ShipmentType, value, EditionCheckResult.Hidden);
 						}
 					}
 					break;
 
 				case PostalEditionKind.Pobox:
-					Add(EditionFeature.PostalApoFpoPoboxOnly, EditionCheckResult.Forbidden);
+					AddRestriction(EditionFeature.PostalApoFpoPoboxOnly, EditionCheckResult.Forbidden);
 					break;
 			}
 		}

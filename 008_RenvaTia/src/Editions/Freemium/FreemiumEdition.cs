@@ -14,10 +14,10 @@ namespace RenvaTia.Editions.Freemium
 		{
 			// Endicia is the one shipment type this edition hides, so it drops out of the list of
 			// shipment types offered.
-			Add(EditionFeature.ShipmentType, ShipmentTypeCode.Endicia, EditionCheckResult.Hidden);
+			AddRestriction(EditionFeature.ShipmentType, ShipmentTypeCode.Endicia, EditionCheckResult.Hidden);
 			// The single-store restriction keys on StoreTypeCode.Invalid, so the limit applies no
 			// matter which store type is added.
-			Add(EditionFeature.SingleStore, StoreTypeCode.Invalid, EditionCheckResult.Forbidden);
+			AddRestriction(EditionFeature.SingleStore, StoreTypeCode.Invalid, EditionCheckResult.Forbidden);
 		}
 	}
 }

@@ -1,0 +1,9 @@
+namespace RenvaTia.Editions.Brown
+{
+    /// <summary>
+    /// Base of the editions a carrier partner's licence gives
+    /// </summary>
+    public abstract class BrownEditionBase : Edition
+    {
+    }
+}
