@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
 
             try
             {
-                if (AppContextAccessor.MagicKeysDown)
+                if (MagicKeys.AreDown())
                 {
                     string filePath = (string) ((Control) AppPaths.GetMainWindow())
                         .Invoke(new Func<string>(

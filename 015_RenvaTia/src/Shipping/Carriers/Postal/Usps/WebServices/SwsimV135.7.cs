@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
     public partial class SwsimV135 : System.Web.Services.Protocols.SoapHttpClientProtocol, IExtendedSwsimV135 {
         
         /// <summary>
-        /// When true, requests and responses are logged only while MagicKeysDown() is true. When
+        /// When true, requests and responses are logged only while MagicKeys.AreDown() is true. When
         /// false, every call is logged whenever a log entry is present.
         /// </summary>
         public bool OnlyLogOnMagicKeys {
@@ -338,14 +338,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         /// <summary>
         /// The request is logged only here, because the framework asks for the response after it
         /// has serialized the request body, so the captured request is complete. Logging needs a
-        /// log entry and a captured request, and then either MagicKeysDown() or OnlyLogOnMagicKeys
+        /// log entry and a captured request, and then either MagicKeys.AreDown() or OnlyLogOnMagicKeys
         /// being false.
         /// </summary>
         protected override System.Net.WebResponse GetWebResponse(System.Net.WebRequest request)
         {
             if (logEntry != null && rawSoap.GetRequestXml() != null)
             {
-                if (RenvaTia.ApplicationCore.SeltezaOnly.MagicKeysDown() || !OnlyLogOnMagicKeys)
+                if (RenvaTia.ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys)
                 {
                     logEntry.LogRequest(rawSoap.GetRequestXml());
                 }
@@ -374,7 +374,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
 
             if (logEntry != null && rawSoap.GetResponseXml() != null)
             {
-                if (RenvaTia.ApplicationCore.SeltezaOnly.MagicKeysDown() || !OnlyLogOnMagicKeys)
+                if (RenvaTia.ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys)
                 {
                     logEntry.LogResponse(rawSoap.GetResponseXml());
                 }

@@ -219,7 +219,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         {
             if (logEntry != null && rawSoap.GetRequestXml() != null)
             {
-                if (MagicKeys.IsActive() || !OnlyLogOnMagicKeys)
+                if (ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys)
                 {
                     logEntry.LogRequest(rawSoap.GetRequestXml());
                 }
@@ -245,7 +245,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
 
             if (logEntry != null && rawSoap.GetResponseXml() != null)
             {
-                if (MagicKeys.IsActive() || !OnlyLogOnMagicKeys)
+                if (ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys)
                 {
                     logEntry.LogResponse(rawSoap.GetResponseXml());
                 }

@@ -250,7 +250,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         {
             if (logEntry != null && rawSoap.RawSoapRequest != null)
             {
-                if (ApplicationCore.AppMode.IsDebug || !OnlyLogOnMagicKeys)
+                if (ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys)
                 {
                     logEntry.LogRequest(rawSoap.RawSoapRequest);
                 }
@@ -272,7 +272,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
 
             if (logEntry != null && rawSoap.RawSoapResponse != null)
             {
-                if (ApplicationCore.AppMode.IsDebug || !OnlyLogOnMagicKeys)
+                if (ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys)
                 {
                     logEntry.LogResponse(rawSoap.RawSoapResponse);
                 }

@@ -82,7 +82,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.WebServices.Inventory {
 
         protected override System.Net.WebResponse GetWebResponse(System.Net.WebRequest request) {
             if (logEntry != null && (rawSoap.RequestXml != null)) {
-                if (RenvaTia.ApplicationCore.SeltezaOnly.MagicKeysDown || !this.OnlyLogOnMagicKeys) {
+                if (RenvaTia.ApplicationCore.MagicKeys.AreDown() || !this.OnlyLogOnMagicKeys) {
                     this.logEntry.LogRequest(rawSoap.RequestXml);
                 }
             }
@@ -104,7 +104,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.WebServices.Inventory {
 
             if (!(logEntry == null)) {
                 if ((rawSoap.ResponseXml != null)) {
-                    if (RenvaTia.ApplicationCore.SeltezaOnly.MagicKeysDown || !OnlyLogOnMagicKeys) {
+                    if (RenvaTia.ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys) {
                         logEntry.LogResponse(rawSoap.ResponseXml);
                     }
                 }
