@@ -120,7 +120,7 @@ namespace RenvaTia.Stores
                     using (AuditScope scope = new AuditScope(AuditCategory.b, new AuditReason(AuditReasonType.Default), AuditState.Disabled))
                     using (DataConnection2 adapter = new DataConnection2(true))
                     {
-                        StoreLookup.v(store, adapter);
+                        StoreLookup.SaveStore(store, adapter);
 
                         foreach (KeyValuePair<string, string> pair in oldMostRecentStatusToNew)
                         {

@@ -73,7 +73,7 @@ namespace RenvaTia.Stores.Management
             UserSession2.Security.DemandPermission(PermissionType.ManageStores);
 
             strikeoutFont = new Font(storeList.Font, FontStyle.Strikeout);
-            lastDownloaded = StoreLookup.GetLastDownload();
+            lastDownloaded = StoreLookup.GetLastDownloadTimes();
 
             // Only allow adding one store in the lite plan
             editionControlHandler.Add(addButton, EditionFeature.SingleStore);

@@ -238,7 +238,7 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart
                 IsStoreAvailable(store);
 
                 panelMigrationLink.Visible = false;
-                StoreLookup.SaveStore(this, store);
+                StoreLookup.SaveStore(store);
             }
         }
 
