@@ -85,7 +85,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	/// <summary>Sends the model's fetches, saves and deletes to PostgreSQL.</summary>
-	public abstract class DataAccessAdapterBase : IDataAccessAdapter
+	public abstract partial class DataAccessAdapterBase : IDataAccessAdapter
 	{
 		/// <summary>The connection string used where none is given: the setting "Main.ConnectionString" (app config), else the local PostgreSQL.</summary>
 		public static string DefaultConnectionString
@@ -134,7 +134,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		// ---- connection and transactions ----
 		public DbConnection GetActiveConnection()
 		{
-			if (_connection == null) _connection = new NpgsqlConnection(ConnectionString);
+			if (_connection == null) _connection = new NpgsqlConnection(ToNpgsql(ConnectionString));
 			return _connection;
 		}
 
@@ -189,6 +189,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public void Dispose()
 		{
+			if (_borrowed) return; // the connection and transaction are the caller's (UseConnection)
 			if (_transaction != null) { try { _transaction.Rollback(); } catch (Exception) { } _transaction.Dispose(); _transaction = null; }
 			_connection?.Dispose();
 			_connection = null;
