@@ -274,7 +274,7 @@ namespace RenvaTia.Data.Connection
                                     con.Open();
 
                                     // See if the initial catalog database still exists
-                                    databaseExists = SqlLogWriter.DatabaseExists(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName());
+                                    databaseExists = DatabaseHelper.ExistsOnServer(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName());
                                 }
                             }
                             catch (Exception ex2)

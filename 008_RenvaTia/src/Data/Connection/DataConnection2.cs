@@ -43,6 +43,14 @@ namespace RenvaTia.Data.Connection
         }
 
         /// <summary>
+        /// An adapter working on the given open connection and its transaction (the caller commits and closes them).
+        /// </summary>
+        public DataConnection2(DbConnection connection, DbTransaction transaction)
+        {
+            UseConnection(connection, transaction);
+        }
+
+        /// <summary>
         /// A new adapter outside a transaction.
         /// </summary>
         public static DataConnection2 Default => new DataConnection2();
