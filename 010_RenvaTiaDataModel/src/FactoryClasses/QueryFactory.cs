@@ -13,6 +13,8 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		/// <summary>A dynamic query (its projection is given with Select).</summary>
 		public DynamicQuery Create() => new DynamicQuery();
 
+		public EntityQuery<ActionEntity> Action => Create<ActionEntity>();
+		public EntityQuery<ActionFilterTriggerEntity> ActionFilterTrigger => Create<ActionFilterTriggerEntity>();
 		public EntityQuery<ActionQueueEntity> ActionQueue => Create<ActionQueueEntity>();
 		public EntityQuery<ActionQueueStepEntity> ActionQueueStep => Create<ActionQueueStepEntity>();
 		public EntityQuery<ActionTaskEntity> ActionTask => Create<ActionTaskEntity>();
@@ -39,9 +41,12 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<DhlExpressAccountEntity> DhlExpressAccount => Create<DhlExpressAccountEntity>();
 		public EntityQuery<DhlExpressProfileEntity> DhlExpressProfile => Create<DhlExpressProfileEntity>();
 		public EntityQuery<DhlExpressShipmentEntity> DhlExpressShipment => Create<DhlExpressShipmentEntity>();
+		public EntityQuery<DownloadEntity> Download => Create<DownloadEntity>();
 		public EntityQuery<EbayOrderEntity> EbayOrder => Create<EbayOrderEntity>();
 		public EntityQuery<EmailOutboundEntity> EmailOutbound => Create<EmailOutboundEntity>();
 		public EntityQuery<EndiciaAccountEntity> EndiciaAccount => Create<EndiciaAccountEntity>();
+		public EntityQuery<EndiciaProfileEntity> EndiciaProfile => Create<EndiciaProfileEntity>();
+		public EntityQuery<EndiciaScanFormEntity> EndiciaScanForm => Create<EndiciaScanFormEntity>();
 		public EntityQuery<EndiciaShipmentEntity> EndiciaShipment => Create<EndiciaShipmentEntity>();
 		public EntityQuery<EtsyOrderEntity> EtsyOrder => Create<EtsyOrderEntity>();
 		public EntityQuery<ExcludedPackageTypeEntity> ExcludedPackageType => Create<ExcludedPackageTypeEntity>();
@@ -49,10 +54,12 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<FedExAccountEntity> FedExAccount => Create<FedExAccountEntity>();
 		public EntityQuery<FedExShipmentEntity> FedExShipment => Create<FedExShipmentEntity>();
 		public EntityQuery<FilterEntity> Filter => Create<FilterEntity>();
+		public EntityQuery<FilterLayoutEntity> FilterLayout => Create<FilterLayoutEntity>();
 		public EntityQuery<FilterNodeColumnSettingsEntity> FilterNodeColumnSettings => Create<FilterNodeColumnSettingsEntity>();
 		public EntityQuery<FilterNodeEntity> FilterNode => Create<FilterNodeEntity>();
 		public EntityQuery<FilterSequenceEntity> FilterSequence => Create<FilterSequenceEntity>();
 		public EntityQuery<GenericModuleStoreEntity> GenericModuleStore => Create<GenericModuleStoreEntity>();
+		public EntityQuery<GridColumnLayoutEntity> GridColumnLayout => Create<GridColumnLayoutEntity>();
 		public EntityQuery<GridColumnPositionEntity> GridColumnPosition => Create<GridColumnPositionEntity>();
 		public EntityQuery<GrouponOrderEntity> GrouponOrder => Create<GrouponOrderEntity>();
 		public EntityQuery<GrouponOrderItemEntity> GrouponOrderItem => Create<GrouponOrderItemEntity>();
@@ -68,6 +75,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<NetworkSolutionsOrderEntity> NetworkSolutionsOrder => Create<NetworkSolutionsOrderEntity>();
 		public EntityQuery<NetworkSolutionsOrderSearchEntity> NetworkSolutionsOrderSearch => Create<NetworkSolutionsOrderSearchEntity>();
 		public EntityQuery<NeweggStoreEntity> NeweggStore => Create<NeweggStoreEntity>();
+		public EntityQuery<NoteEntity> Note => Create<NoteEntity>();
 		public EntityQuery<OnTracAccountEntity> OnTracAccount => Create<OnTracAccountEntity>();
 		public EntityQuery<OnTracProfileEntity> OnTracProfile => Create<OnTracProfileEntity>();
 		public EntityQuery<OnTracShipmentEntity> OnTracShipment => Create<OnTracShipmentEntity>();
@@ -99,10 +107,13 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<TemplateFolderEntity> TemplateFolder => Create<TemplateFolderEntity>();
 		public EntityQuery<TemplateStoreSettingsEntity> TemplateStoreSettings => Create<TemplateStoreSettingsEntity>();
 		public EntityQuery<TemplateUserSettingsEntity> TemplateUserSettings => Create<TemplateUserSettingsEntity>();
+		public EntityQuery<ThreeDCartOrderEntity> ThreeDCartOrder => Create<ThreeDCartOrderEntity>();
 		public EntityQuery<ThreeDCartOrderSearchEntity> ThreeDCartOrderSearch => Create<ThreeDCartOrderSearchEntity>();
 		public EntityQuery<UpsAccountEntity> UpsAccount => Create<UpsAccountEntity>();
 		public EntityQuery<UpsLetterRateEntity> UpsLetterRate => Create<UpsLetterRateEntity>();
 		public EntityQuery<UpsLocalRatingZoneEntity> UpsLocalRatingZone => Create<UpsLocalRatingZoneEntity>();
+		public EntityQuery<UpsLocalRatingZoneFileEntity> UpsLocalRatingZoneFile => Create<UpsLocalRatingZoneFileEntity>();
+		public EntityQuery<UpsPackageEntity> UpsPackage => Create<UpsPackageEntity>();
 		public EntityQuery<UpsPackageRateEntity> UpsPackageRate => Create<UpsPackageRateEntity>();
 		public EntityQuery<UpsPricePerPoundEntity> UpsPricePerPound => Create<UpsPricePerPoundEntity>();
 		public EntityQuery<UpsProfilePackageEntity> UpsProfilePackage => Create<UpsProfilePackageEntity>();
@@ -117,8 +128,12 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<UspsShipmentEntity> UspsShipment => Create<UspsShipmentEntity>();
 		public EntityQuery<ValidatedAddressEntity> ValidatedAddress => Create<ValidatedAddressEntity>();
 		public EntityQuery<VersionSignoffEntity> VersionSignoff => Create<VersionSignoffEntity>();
+		public EntityQuery<WalmartOrderEntity> WalmartOrder => Create<WalmartOrderEntity>();
+		public EntityQuery<WorldShipGoodsEntity> WorldShipGoods => Create<WorldShipGoodsEntity>();
 		public EntityQuery<WorldShipShipmentEntity> WorldShipShipment => Create<WorldShipShipmentEntity>();
+		public EntityQuery<YahooOrderEntity> YahooOrder => Create<YahooOrderEntity>();
 		public EntityQuery<YahooOrderSearchEntity> YahooOrderSearch => Create<YahooOrderSearchEntity>();
 		public EntityQuery<YahooProductEntity> YahooProduct => Create<YahooProductEntity>();
+		public EntityQuery<YahooStoreEntity> YahooStore => Create<YahooStoreEntity>();
 	}
 }
