@@ -99,7 +99,7 @@ namespace RenvaTia.Shipping.Services.Telemetry
             telemetry.RecordText("FedEx CustomsRecipientIdentificationType", EnumDescriptions.GetDescription((RecipientIdentificationType) fedEx.CustomsRecipientIdentificationType));
             telemetry.RecordText("FedEx CustomsRecipientIdentificationValue", fedEx.CustomsRecipientIdentificationValue);
             telemetry.RecordText("FedEx CustomsRecipientTIN", fedEx.CustomsRecipientTIN);
-            telemetry.RecordText("FedEx DropoffType", EnumDescriptions.GetDescription((FedExDropoffTypeCode) fedEx.DropoffType));
+            telemetry.RecordText("FedEx DropoffType", EnumDescriptions.GetDescription((FedExDropoffType) fedEx.DropoffType));
             telemetry.RecordText("FedEx EmailNotifyBroker", fedEx.EmailNotifyBroker == 0 ? "N" : "Y");
             telemetry.RecordText("FedEx EmailNotifyMessage", fedEx.EmailNotifyMessage);
             telemetry.RecordText("FedEx EmailNotifyOther", fedEx.EmailNotifyOther == 0 ? "N" : "Y");

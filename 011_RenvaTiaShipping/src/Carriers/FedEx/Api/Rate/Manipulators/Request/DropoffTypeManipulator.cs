@@ -34,21 +34,21 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private FedExApi.DropoffType GetDropoffType(IFedExShipmentEntity fedExShipmentEntity)
         {
-            switch ((FedExDropoffTypeCode) fedExShipmentEntity.DropoffType)
+            switch ((FedExDropoffType) fedExShipmentEntity.DropoffType)
             {
-                case FedExDropoffTypeCode.BusinessServiceCenter:
+                case FedExDropoffType.BusinessServiceCenter:
                     return FedExApi.DropoffType.BUSINESSSERVICECENTER;
-                case FedExDropoffTypeCode.DropBox:
+                case FedExDropoffType.DropBox:
                     return FedExApi.DropoffType.DROPBOX;
-                case FedExDropoffTypeCode.RegularPickup:
+                case FedExDropoffType.RegularPickup:
                     return FedExApi.DropoffType.REGULARPICKUP;
-                case FedExDropoffTypeCode.RequestCourier:
+                case FedExDropoffType.RequestCourier:
                     return FedExApi.DropoffType.REQUESTCOURIER;
-                case FedExDropoffTypeCode.Station:
+                case FedExDropoffType.Station:
                     return FedExApi.DropoffType.STATION;
                 default:
                     // If we get here then we need to add a new dropoff type
-                    throw new InvalidOperationException("Unsupported drop off type " + (FedExDropoffTypeCode) fedExShipmentEntity.DropoffType);
+                    throw new InvalidOperationException("Unsupported drop off type " + (FedExDropoffType) fedExShipmentEntity.DropoffType);
             }
         }
 
