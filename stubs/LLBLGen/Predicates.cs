@@ -298,6 +298,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public EntityRelation() { }
 		public EntityRelation(RelationType type) { TypeOfRelation = type; }
+		public EntityRelation(RelationType type, bool startEntityIsPkSide) { TypeOfRelation = type; StartEntityIsPkSide = startEntityIsPkSide; }
 		public EntityRelation(RelationType type, string mappedFieldName, bool startEntityIsPkSide) { TypeOfRelation = type; MappedFieldName = mappedFieldName; StartEntityIsPkSide = startEntityIsPkSide; }
 		public EntityRelation(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField, RelationType type) { TypeOfRelation = type; AddEntityFieldPair(primaryKeyField, foreignKeyField); }
 
