@@ -59,6 +59,11 @@ namespace RenvaTia.Editions
         public static EditionInfo GetActiveEdition() => new EditionInfo(active, storeEditions);
 
         /// <summary>
+        /// The edition (all the restrictions together) the program runs under
+        /// </summary>
+        public static Edition GetActiveRestrictions() => active;
+
+        /// <summary>
         /// The restriction the active edition puts on the feature for the given data
         /// </summary>
         public EditionRestriction GetOrCreateRestriction(EditionFeature feature, object data) => active.CheckRestriction(feature, data);
