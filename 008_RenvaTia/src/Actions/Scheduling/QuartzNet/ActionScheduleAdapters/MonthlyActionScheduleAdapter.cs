@@ -21,7 +21,7 @@ namespace RenvaTia.Actions.Scheduling.QuartzNet.ActionScheduleAdapters
 
             if (actionSchedule.CalendarType != MonthlyCalendarType.Date && actionSchedule.CalendarType != MonthlyCalendarType.Day)
             {
-                throw new ArgumentException(EnumHelper.GetDescription(MonthlyCalendarType.Date) + " or " + EnumHelper.GetDescription(MonthlyCalendarType.Day) + " must be selected for the monthly schedule.", nameof(actionSchedule));
+                throw new ArgumentException(EnumDescriptions.GetDescription(MonthlyCalendarType.Date) + " or " + EnumDescriptions.GetDescription(MonthlyCalendarType.Day) + " must be selected for the monthly schedule.", nameof(actionSchedule));
             }
 
             string cron = string.Empty;
@@ -33,7 +33,7 @@ namespace RenvaTia.Actions.Scheduling.QuartzNet.ActionScheduleAdapters
             else if (actionSchedule.ExecuteOnAnyDay && actionSchedule.ExecuteOnWeek == WeekOfMonthType.Last)
             {
                 // This is not supported by CRON, so we move to day of week if that is the case
-                cron = $@"{timeOfDay.Seconds} {timeOfDay.Minutes} {timeOfDay.Hours} ? {string.Join(",", actionSchedule.ExecuteOnDayMonths.Select(m => (int) m + 1))} {DayOfWeek.Saturday.ToString()[0]}L";
+                cron = $@"{timeOfDay.Seconds} {timeOfDay.Minutes} {timeOfDay.Hours} ? {string.Join(",", actionSchedule.ExecuteOnDayMonths.Select(m => (int) m + 1))} {(int) DayOfWeek.Saturday + 1}L";
             }
             else if (actionSchedule.ExecuteOnAnyDay && actionSchedule.ExecuteOnWeek == WeekOfMonthType.First)
             {

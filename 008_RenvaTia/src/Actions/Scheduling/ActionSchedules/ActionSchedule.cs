@@ -1,0 +1,15 @@
+using System;
+
+namespace RenvaTia.Actions.Scheduling.ActionSchedules
+{
+    /// <summary>
+    /// When a scheduled action runs: the base of the schedule kinds
+    /// </summary>
+    public abstract class ActionSchedule
+    {
+        /// <summary>
+        /// When the schedule starts (its time of day is when the action runs)
+        /// </summary>
+        public DateTime StartDateTimeInUtc { get; set; }
+    }
+}
