@@ -72,7 +72,7 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         public async Task<OrderEntity> FetchOrderAsync(IPredicate orderPredicate, IEnumerable<IPrefetchPathElement2> prefetches)
         {
-            using (DataConnection adapter = connectionProvider.OpenConnection())
+            using (DataConnection adapter = connectionProvider.CreateAdapter())
             {
                 return await FetchOrderOnConnectionAsync(orderPredicate, adapter, prefetches).ConfigureAwait(false);
             }
@@ -179,7 +179,7 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         public async Task<ShipmentEntity> GetShipmentWithOptionsAsync(long orderID, bool prefetchOrder, bool includeReturn)
         {
-            using (DataConnection adapter = connectionProvider.OpenConnection())
+            using (DataConnection adapter = connectionProvider.CreateAdapter())
             {
                 var query = new QueryFactory().Shipment
                     .Where(ShipmentFields.OrderID == orderID)
@@ -216,7 +216,7 @@ namespace RenvaTia.Stores.Content
             var factory = new QueryFactory();
             EntityQuery<OrderItemEntity> query = factory.OrderItem.Where(OrderItemFields.OrderID == order.OrderID);
 
-            using (DataConnection adapter = connectionProvider.OpenConnection())
+            using (DataConnection adapter = connectionProvider.CreateAdapter())
             {
                 return adapter.Fetch<OrderItemEntity>(query).OfType<IOrderItemEntity>();
             }

@@ -24,7 +24,7 @@ namespace RenvaTia.Stores.Content
         public async Task<long> MapIdAsync(long currentVersion)
         {
             var param = new ParameterValue(ParameterDirection.InputOutput, null, null, null, null, DbType.Int64, false);
-            await connectionMonitor.GetConnection().ExecuteSQLAsync("", param, currentVersion).ConfigureAwait(false);
+            await connectionMonitor.CreateAdapter().ExecuteSQLAsync("", param, currentVersion).ConfigureAwait(false);
 
             return Convert.ToInt64(param.Value) + 1;
         }

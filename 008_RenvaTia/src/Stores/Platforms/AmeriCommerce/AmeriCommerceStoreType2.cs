@@ -179,7 +179,7 @@ namespace RenvaTia.Stores.Platforms.AmeriCommerce
         /// </summary>
         private async Task<IEnumerable<OrderEntity>> GetOrders(IEnumerable<long> orderIds)
         {
-            using (DataConnection connection = connectionManager.OpenConnection())
+            using (DataConnection connection = connectionManager.CreateAdapter())
             {
                 return await contentLoader.GetOrdersAsync(orderIds, connection).ConfigureAwait(false);
             }

@@ -64,7 +64,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
                 afterCommit();
             }, "").ConfigureAwait(false);
 
-            await ProcessOrderDetailsAsync(ebayOrderCopy, connectionFactory.Create(dbConnection)).ConfigureAwait(false);
+            await ProcessOrderDetailsAsync(ebayOrderCopy, connectionFactory.CreateAdapterForConnection(dbConnection)).ConfigureAwait(false);
         }
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
         {
             QueryFactory factory = new QueryFactory();
 
-            using (DataConnection dataAdapter = connectionFactory.Create())
+            using (DataConnection dataAdapter = connectionFactory.CreateAdapter())
             {
                 if (orderIdentifier.EbayOrderId == 0)
                 {

@@ -187,7 +187,7 @@ namespace RenvaTia.Stores.Platforms.Groupon
 
             GrouponOrderEntity siblingOrder;
 
-            using (DataConnection connection = connectionFactory.CreateConnection())
+            using (DataConnection connection = connectionFactory.CreateAdapter())
             {
                 EntityQuery<GrouponOrderEntity> query = new QueryFactory().GrouponOrder
                     .Where(GrouponOrderFields.ParentOrderID == order.ParentOrderID & GrouponOrderFields.OrderID != orderId);

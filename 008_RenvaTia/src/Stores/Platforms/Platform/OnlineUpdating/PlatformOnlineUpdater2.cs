@@ -106,7 +106,7 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
         /// </summary>
         private async Task<IEnumerable<OrderEntity>> GetOrderEntities(IEnumerable<long> orderIDs)
         {
-            using (DataConnection connectionReleaser = sqlAdapterRetry.CreateConnectionReleaser())
+            using (DataConnection connectionReleaser = sqlAdapterRetry.CreateAdapter())
             {
                 return await contentLoader.LoadOrdersAsync(orderIDs, connectionReleaser).ConfigureAwait(false);
             }
