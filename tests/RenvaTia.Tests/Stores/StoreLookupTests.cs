@@ -21,39 +21,47 @@ namespace RenvaTia.Tests.Stores
             StoreEntity disabled = NewStore(id + 1000, name + "d", true, false);
             StoreEntity unfinished = NewStore(id + 2000, name + "u", false, true);
 
-            StoreLookup.CheckForChanges();
-            foreach (StoreEntity store in new[] { active, disabled, unfinished })
+            DownloadEntity[] downloads = new DownloadEntity[0];
+            try
             {
-                StoreLookup.SaveStore(store);
+                StoreLookup.CheckForChanges();
+                foreach (StoreEntity store in new[] { active, disabled, unfinished })
+                {
+                    StoreLookup.SaveStore(store);
+                }
+
+                // kept until a change is signalled
+                Assert.Null(StoreLookup.GetStore(active.StoreID));
+                StoreLookup.CheckForChangesNeeded();
+
+                Assert.Equal(name + "a", StoreLookup.GetStore(active.StoreID).StoreName);
+                Assert.Contains(StoreLookup.GetStores(), s => s.StoreID == unfinished.StoreID);
+                Assert.DoesNotContain(StoreLookup.GetAllStores(), s => s.StoreID == unfinished.StoreID);
+                Assert.Contains(StoreLookup.GetAllStores(), s => s.StoreID == disabled.StoreID);
+                Assert.DoesNotContain(StoreLookup.GetEnabledStores(), s => s.StoreID == disabled.StoreID);
+                Assert.True(StoreLookup.CheckStoreName(name + "a", active, null));
+
+                // the end of each store's latest download
+                DateTime ended = new DateTime(2026, 3, 1, 10, 0, 0);
+                downloads = new[] { NewDownload(id + 21, active.StoreID, ended.AddDays(-1), ended.AddDays(-1)), NewDownload(id + 1021, active.StoreID, ended.AddHours(-1), ended) };
+                using (DataConnection2 adapter = new DataConnection2())
+                {
+                    Array.ForEach(downloads, d => adapter.SaveEntity(d));
+                }
+
+                var lastDownloads = StoreLookup.GetLastDownloadTimes();
+                Assert.Equal(ended, lastDownloads[active.StoreID]);
+                Assert.Null(lastDownloads[disabled.StoreID]);
             }
-
-            // kept until a change is signalled
-            Assert.Null(StoreLookup.GetStore(active.StoreID));
-            StoreLookup.CheckForChangesNeeded();
-
-            Assert.Equal(name + "a", StoreLookup.GetStore(active.StoreID).StoreName);
-            Assert.Contains(StoreLookup.GetStores(), s => s.StoreID == unfinished.StoreID);
-            Assert.DoesNotContain(StoreLookup.GetAllStores(), s => s.StoreID == unfinished.StoreID);
-            Assert.Contains(StoreLookup.GetAllStores(), s => s.StoreID == disabled.StoreID);
-            Assert.DoesNotContain(StoreLookup.GetEnabledStores(), s => s.StoreID == disabled.StoreID);
-            Assert.True(StoreLookup.CheckStoreName(name + "a", active, null));
-
-            // the end of each store's latest download
-            DateTime ended = new DateTime(2026, 3, 1, 10, 0, 0);
-            var downloads = new[] { NewDownload(id + 21, active.StoreID, ended.AddDays(-1), ended.AddDays(-1)), NewDownload(id + 1021, active.StoreID, ended.AddHours(-1), ended) };
-            using (DataConnection2 adapter = new DataConnection2())
+            finally
             {
-                Array.ForEach(downloads, d => adapter.SaveEntity(d));
-            }
-
-            var lastDownloads = StoreLookup.GetLastDownloadTimes();
-            Assert.Equal(ended, lastDownloads[active.StoreID]);
-            Assert.Null(lastDownloads[disabled.StoreID]);
-
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                Array.ForEach(downloads, d => adapter.DeleteEntity(d));
-                Array.ForEach(new[] { active, disabled, unfinished }, s => adapter.DeleteEntity(s));
+                using (DataConnection2 adapter = new DataConnection2())
+                {
+                    foreach (var entity in downloads.Cast<CommonEntityBase>().Concat(new[] { active, disabled, unfinished }).Where(e => !e.IsNew))
+                    {
+                        adapter.DeleteEntity(entity);
+                    }
+                }
             }
         }
 
