@@ -103,7 +103,7 @@ namespace RenvaTia.Tests.Core008
             var context = new SqlGenerationContext();
             string sql = new TextCondition { Operator = StringOperator.Contains, TargetValue = "50%_off", AddressOperator = BillShipAddressOperator.ShipOrBill }.GenerateSql(context);
 
-            Assert.Equal("([].[ShipCity] LIKE @filterParam0 OR [].[BillCity] LIKE @filterParam1)", sql);
+            Assert.Equal("(\"\".\"ShipCity\" LIKE @filterParam0 OR \"\".\"BillCity\" LIKE @filterParam1)", sql);
             Assert.Equal("%50[%][_]off%", context.Parameters["@filterParam0"]);
 
             context = new SqlGenerationContext();

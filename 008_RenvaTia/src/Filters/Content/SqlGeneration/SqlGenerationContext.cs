@@ -17,7 +17,7 @@ namespace RenvaTia.Filters.Content.SqlGeneration
         public IDictionary<string, object> Parameters => parameters;
 
         /// <summary>
-        /// The column of the given field, qualified by its table
+        /// The column of the given field, qualified by its table (standard double-quoted names, which both SQL Server and PostgreSQL read)
         /// </summary>
         public string Qualify(IEntityFieldCore field)
         {
@@ -27,7 +27,7 @@ namespace RenvaTia.Filters.Content.SqlGeneration
                 table = table.Substring(0, table.Length - 6);
             }
 
-            return "[" + table + "].[" + field.Name + "]";
+            return "\"" + table + "\".\"" + field.Name + "\"";
         }
 
         /// <summary>

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Npgsql;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Filters;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Content.Conditions;
+using RenvaTia.Filters.Content.Conditions.Orders;
+using RenvaTia.Filters.Content.Conditions.Orders.Address;
+using RenvaTia.Filters.Content.SqlGeneration;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace RenvaTia.Tests.Core008
+{
+    public class FilterSelectionTests
+    {
+        static OrderEntity Order(long number, string billCountry, string shipCountry, decimal total)
+        {
+            OrderEntity order = new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString(), BillCountryCode = billCountry, ShipCountryCode = shipCountry, OrderTotal = total };
+            foreach (IEntityField2 f in order.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
+            {
+                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
+                order.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
+            }
+            return order;
+        }
+
+        // A filter's conditions select the orders they describe: shipped abroad (not to the US) and over 50, or billed to Canada
+        [Fact]
+        public void ConditionsSelectTheRightOrders()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long number = DateTime.UtcNow.Ticks;
+            OrderEntity[] orders = { Order(number, "US", "CA", 80m), Order(number, "US", "US", 80m), Order(number, "US", "CA", 20m), Order(number, "CA", "US", 10m), Order(number, "US", null, 90m) };
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                foreach (OrderEntity order in orders)
+                {
+                    adapter.SaveEntity(order);
+                }
+                adapter.Commit();
+            }
+
+            FilterContent content = new FilterContent(FilterTarget.Orders);
+            content.RootContainer.FirstGroup.JoinType = GroupJoinType.All;
+            content.RootContainer.FirstGroup.Conditions.Add(new OrderAddressCountryCondition { AddressOperator = BillShipAddressOperator.Ship, Operator = StringOperator.NotEqual, TargetValue = "US" });
+            content.RootContainer.FirstGroup.Conditions.Add(new OrderTotalCondition { Operator = NumericOperator.GreaterThan, Value1 = 50m });
+            content.RootContainer.JoinType = ConditionJoinType.Or;
+            content.RootContainer.SecondGroup = new ConditionGroupContainer(new ConditionGroup { JoinType = GroupJoinType.Any });
+            content.RootContainer.SecondGroup.FirstGroup.Conditions.Add(new OrderAddressCountryCondition { AddressOperator = BillShipAddressOperator.Bill, Operator = StringOperator.Equals, TargetValue = "CA" });
+
+            SqlGenerationContext context = new SqlGenerationContext();
+            string where = new FilterContent(content.GetXml()).GenerateSql(context);
+
+            List<long> selected = new List<long>();
+            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
+            using (NpgsqlCommand cmd = new NpgsqlCommand("SELECT \"OrderID\" FROM \"Order\" WHERE \"OrderNumber\" = @number AND (" + where + ") ORDER BY \"OrderID\"", con))
+            {
+                con.Open();
+                cmd.Parameters.AddWithValue("number", number);
+                foreach (KeyValuePair<string, object> parameter in context.Parameters)
+                {
+                    cmd.Parameters.AddWithValue(parameter.Key.TrimStart('@'), parameter.Value);
+                }
+                using (NpgsqlDataReader reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        selected.Add(reader.GetInt64(0));
+                    }
+                }
+            }
+
+            Assert.Equal(new[] { orders[0].OrderID, orders[3].OrderID, orders[4].OrderID }, selected.ToArray());
+        }
+    }
+}
