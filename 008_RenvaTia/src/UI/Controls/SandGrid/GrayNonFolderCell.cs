@@ -19,7 +19,7 @@ namespace RenvaTia.UI.Controls.SandGrid
             var pageGrid = ((Divelements.SandGrid.GridElement) parent).Grid.SandGrid as SingleSelectGrid;
 
             // Visually indicate that non-folder rows cannot be selected in single-select mode
-            if (pageGrid != null && pageGrid.SingleSelectOnly() && !parent.IsFolder)
+            if (pageGrid != null && pageGrid.SingleSelectOnly && !parent.IsFolder)
             {
                 cellForeColor = System.Drawing.SystemColors.GrayText;
 

@@ -39,7 +39,7 @@ namespace RenvaTia.UI.Controls.SandGrid
             FocusableGridElement firstLoopElement = nextElement;
 
             // Exit here if the grid isn't in single-select mode.
-            if (!((SingleSelectGrid) base.Grid.SandGrid).SingleSelectOnly())
+            if (!((SingleSelectGrid) base.Grid.SandGrid).SingleSelectOnly)
             {
                 return nextElement;
             }
