@@ -95,6 +95,11 @@ namespace RenvaTia.Tests.Core008
             public override string GenerateSql(SqlGenerationContext context) => GenerateSql("[Order].[Count]", context);
         }
 
+        sealed class DayCondition : EnumCondition<DayOfWeek>
+        {
+            public override string GenerateSql(SqlGenerationContext context) => GenerateSql("\"Order\".\"Day\"", context);
+        }
+
         // Filter conditions: values go as parameters, LIKE wildcards in a value match themselves,
         // bill/ship operators combine or compare the two columns, and a range holds either way round
         [Fact]
@@ -117,6 +122,14 @@ namespace RenvaTia.Tests.Core008
             sql = new CountCondition { Operator = NumericOperator.NotBetween, Value1 = 9, Value2 = 3 }.GenerateSql(context);
             Assert.Equal("[Order].[Count] NOT BETWEEN @filterParam0 AND @filterParam1", sql);
             Assert.Equal(new object[] { 3, 9 }, context.Parameters.Values.ToArray());
+
+            // an enum goes as its number; a set compares with each value once, and an empty set selects all or nothing
+            context = new SqlGenerationContext();
+            sql = new DayCondition { Operator = EnumEqualityOperator.IsNoneOf, SelectedValues = new[] { DayOfWeek.Monday, DayOfWeek.Friday, DayOfWeek.Monday } }.GenerateSql(context);
+            Assert.Equal("\"Order\".\"Day\" NOT IN (@filterParam0, @filterParam1)", sql);
+            Assert.Equal(new object[] { 1, 5 }, context.Parameters.Values.ToArray());
+            Assert.Equal("1 = 0", new DayCondition { Operator = EnumEqualityOperator.IsAnyOf }.GenerateSql(new SqlGenerationContext()));
+            Assert.Equal("1 = 1", new DayCondition { Operator = EnumEqualityOperator.IsNoneOf, SelectedValues = new DayOfWeek[0] }.GenerateSql(new SqlGenerationContext()));
         }
     }
 }
