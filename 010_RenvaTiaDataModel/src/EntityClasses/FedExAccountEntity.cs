@@ -31,6 +31,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		/// <inheritdoc />
+		public long AccountId => FedExAccountID;
+
+		/// <inheritdoc />
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.FedEx;
+
+		/// <inheritdoc />
+		public Selteza.Shared.Business.AddressEntity Address => new Selteza.Shared.Business.AddressEntity(this, string.Empty);
+
+		/// <inheritdoc />
+		public string AccountDescription => Description;
+
+		/// <inheritdoc />
+		public string ShortAccountDescription => AccountNumber;
+
+		/// <summary>Applies the account to the specified shipment</summary>
+		public void ApplyTo(ShipmentEntity shipment) => shipment.FedEx.FedExAccountID = AccountId;
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.FedExAccountRelations Relations
 		{

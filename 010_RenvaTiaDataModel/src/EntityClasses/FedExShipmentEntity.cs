@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public FedExShipmentEntity() : base("FedExShipmentEntity") { InitClassEmpty(null, null); }
 		public FedExShipmentEntity(IEntityFields2 fields) : base("FedExShipmentEntity") { InitClassEmpty(null, fields); }
 		public FedExShipmentEntity(IValidator validator) : base("FedExShipmentEntity") { InitClassEmpty(validator, null); }
-		public FedExShipmentEntity(string shipmentID) : this(shipmentID, null) { }
-		public FedExShipmentEntity(string shipmentID, IValidator validator) : base("FedExShipmentEntity") { InitClassEmpty(validator, null); this.ShipmentID = shipmentID; }
+		public FedExShipmentEntity(long shipmentID) : this(shipmentID, null) { }
+		public FedExShipmentEntity(long shipmentID, IValidator validator) : base("FedExShipmentEntity") { InitClassEmpty(validator, null); this.ShipmentID = shipmentID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected FedExShipmentEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,15 +63,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShipmentID property of the entity FedExShipment.</summary>
-		public virtual string ShipmentID
+		public virtual long ShipmentID
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.ShipmentID, true); } set { SetValue((int)FedExShipmentFieldIndex.ShipmentID, value); }
+			get { return (long)GetValue((int)FedExShipmentFieldIndex.ShipmentID, true); } set { SetValue((int)FedExShipmentFieldIndex.ShipmentID, value); }
 		}
 
 		/// <summary>The FedExAccountID property of the entity FedExShipment.</summary>
-		public virtual string FedExAccountID
+		public virtual long FedExAccountID
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FedExAccountID, true); } set { SetValue((int)FedExShipmentFieldIndex.FedExAccountID, value); }
+			get { return (long)GetValue((int)FedExShipmentFieldIndex.FedExAccountID, true); } set { SetValue((int)FedExShipmentFieldIndex.FedExAccountID, value); }
 		}
 
 		/// <summary>The MasterFormID property of the entity FedExShipment.</summary>
@@ -81,27 +81,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Service property of the entity FedExShipment.</summary>
-		public virtual string Service
+		public virtual int Service
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.Service, true); } set { SetValue((int)FedExShipmentFieldIndex.Service, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.Service, true); } set { SetValue((int)FedExShipmentFieldIndex.Service, value); }
 		}
 
 		/// <summary>The Signature property of the entity FedExShipment.</summary>
-		public virtual string Signature
+		public virtual int Signature
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.Signature, true); } set { SetValue((int)FedExShipmentFieldIndex.Signature, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.Signature, true); } set { SetValue((int)FedExShipmentFieldIndex.Signature, value); }
 		}
 
 		/// <summary>The PackagingType property of the entity FedExShipment.</summary>
-		public virtual string PackagingType
+		public virtual int PackagingType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.PackagingType, true); } set { SetValue((int)FedExShipmentFieldIndex.PackagingType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.PackagingType, true); } set { SetValue((int)FedExShipmentFieldIndex.PackagingType, value); }
 		}
 
 		/// <summary>The NonStandardContainer property of the entity FedExShipment.</summary>
-		public virtual string NonStandardContainer
+		public virtual bool NonStandardContainer
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.NonStandardContainer, true); } set { SetValue((int)FedExShipmentFieldIndex.NonStandardContainer, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.NonStandardContainer, true); } set { SetValue((int)FedExShipmentFieldIndex.NonStandardContainer, value); }
 		}
 
 		/// <summary>The ReferenceCustomer property of the entity FedExShipment.</summary>
@@ -129,9 +129,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PayorTransportType property of the entity FedExShipment.</summary>
-		public virtual string PayorTransportType
+		public virtual int PayorTransportType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.PayorTransportType, true); } set { SetValue((int)FedExShipmentFieldIndex.PayorTransportType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.PayorTransportType, true); } set { SetValue((int)FedExShipmentFieldIndex.PayorTransportType, value); }
 		}
 
 		/// <summary>The PayorTransportName property of the entity FedExShipment.</summary>
@@ -147,9 +147,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PayorDutiesType property of the entity FedExShipment.</summary>
-		public virtual string PayorDutiesType
+		public virtual int PayorDutiesType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.PayorDutiesType, true); } set { SetValue((int)FedExShipmentFieldIndex.PayorDutiesType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.PayorDutiesType, true); } set { SetValue((int)FedExShipmentFieldIndex.PayorDutiesType, value); }
 		}
 
 		/// <summary>The PayorDutiesAccount property of the entity FedExShipment.</summary>
@@ -171,15 +171,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The SaturdayDelivery property of the entity FedExShipment.</summary>
-		public virtual string SaturdayDelivery
+		public virtual bool SaturdayDelivery
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.SaturdayDelivery, true); } set { SetValue((int)FedExShipmentFieldIndex.SaturdayDelivery, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.SaturdayDelivery, true); } set { SetValue((int)FedExShipmentFieldIndex.SaturdayDelivery, value); }
 		}
 
 		/// <summary>The HomeDeliveryType property of the entity FedExShipment.</summary>
-		public virtual string HomeDeliveryType
+		public virtual int HomeDeliveryType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.HomeDeliveryType, true); } set { SetValue((int)FedExShipmentFieldIndex.HomeDeliveryType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.HomeDeliveryType, true); } set { SetValue((int)FedExShipmentFieldIndex.HomeDeliveryType, value); }
 		}
 
 		/// <summary>The HomeDeliveryInstructions property of the entity FedExShipment.</summary>
@@ -189,9 +189,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The HomeDeliveryDate property of the entity FedExShipment.</summary>
-		public virtual string HomeDeliveryDate
+		public virtual DateTime HomeDeliveryDate
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.HomeDeliveryDate, true); } set { SetValue((int)FedExShipmentFieldIndex.HomeDeliveryDate, value); }
+			get { return (DateTime)GetValue((int)FedExShipmentFieldIndex.HomeDeliveryDate, true); } set { SetValue((int)FedExShipmentFieldIndex.HomeDeliveryDate, value); }
 		}
 
 		/// <summary>The HomeDeliveryPhone property of the entity FedExShipment.</summary>
@@ -201,15 +201,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FreightInsidePickup property of the entity FedExShipment.</summary>
-		public virtual string FreightInsidePickup
+		public virtual bool FreightInsidePickup
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightInsidePickup, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightInsidePickup, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.FreightInsidePickup, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightInsidePickup, value); }
 		}
 
 		/// <summary>The FreightInsideDelivery property of the entity FedExShipment.</summary>
-		public virtual string FreightInsideDelivery
+		public virtual bool FreightInsideDelivery
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightInsideDelivery, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightInsideDelivery, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.FreightInsideDelivery, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightInsideDelivery, value); }
 		}
 
 		/// <summary>The FreightBookingNumber property of the entity FedExShipment.</summary>
@@ -219,33 +219,33 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FreightLoadAndCount property of the entity FedExShipment.</summary>
-		public virtual string FreightLoadAndCount
+		public virtual int FreightLoadAndCount
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightLoadAndCount, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightLoadAndCount, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightLoadAndCount, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightLoadAndCount, value); }
 		}
 
 		/// <summary>The EmailNotifyBroker property of the entity FedExShipment.</summary>
-		public virtual string EmailNotifyBroker
+		public virtual int EmailNotifyBroker
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.EmailNotifyBroker, true); } set { SetValue((int)FedExShipmentFieldIndex.EmailNotifyBroker, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.EmailNotifyBroker, true); } set { SetValue((int)FedExShipmentFieldIndex.EmailNotifyBroker, value); }
 		}
 
 		/// <summary>The EmailNotifySender property of the entity FedExShipment.</summary>
-		public virtual string EmailNotifySender
+		public virtual int EmailNotifySender
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.EmailNotifySender, true); } set { SetValue((int)FedExShipmentFieldIndex.EmailNotifySender, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.EmailNotifySender, true); } set { SetValue((int)FedExShipmentFieldIndex.EmailNotifySender, value); }
 		}
 
 		/// <summary>The EmailNotifyRecipient property of the entity FedExShipment.</summary>
-		public virtual string EmailNotifyRecipient
+		public virtual int EmailNotifyRecipient
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.EmailNotifyRecipient, true); } set { SetValue((int)FedExShipmentFieldIndex.EmailNotifyRecipient, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.EmailNotifyRecipient, true); } set { SetValue((int)FedExShipmentFieldIndex.EmailNotifyRecipient, value); }
 		}
 
 		/// <summary>The EmailNotifyOther property of the entity FedExShipment.</summary>
-		public virtual string EmailNotifyOther
+		public virtual int EmailNotifyOther
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.EmailNotifyOther, true); } set { SetValue((int)FedExShipmentFieldIndex.EmailNotifyOther, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.EmailNotifyOther, true); } set { SetValue((int)FedExShipmentFieldIndex.EmailNotifyOther, value); }
 		}
 
 		/// <summary>The EmailNotifyOtherAddress property of the entity FedExShipment.</summary>
@@ -261,33 +261,33 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CodEnabled property of the entity FedExShipment.</summary>
-		public virtual string CodEnabled
+		public virtual bool CodEnabled
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CodEnabled, true); } set { SetValue((int)FedExShipmentFieldIndex.CodEnabled, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.CodEnabled, true); } set { SetValue((int)FedExShipmentFieldIndex.CodEnabled, value); }
 		}
 
 		/// <summary>The CodAmount property of the entity FedExShipment.</summary>
-		public virtual string CodAmount
+		public virtual decimal CodAmount
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CodAmount, true); } set { SetValue((int)FedExShipmentFieldIndex.CodAmount, value); }
+			get { return (decimal)GetValue((int)FedExShipmentFieldIndex.CodAmount, true); } set { SetValue((int)FedExShipmentFieldIndex.CodAmount, value); }
 		}
 
 		/// <summary>The CodPaymentType property of the entity FedExShipment.</summary>
-		public virtual string CodPaymentType
+		public virtual int CodPaymentType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CodPaymentType, true); } set { SetValue((int)FedExShipmentFieldIndex.CodPaymentType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CodPaymentType, true); } set { SetValue((int)FedExShipmentFieldIndex.CodPaymentType, value); }
 		}
 
 		/// <summary>The CodAddFreight property of the entity FedExShipment.</summary>
-		public virtual string CodAddFreight
+		public virtual bool CodAddFreight
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CodAddFreight, true); } set { SetValue((int)FedExShipmentFieldIndex.CodAddFreight, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.CodAddFreight, true); } set { SetValue((int)FedExShipmentFieldIndex.CodAddFreight, value); }
 		}
 
 		/// <summary>The CodOriginID property of the entity FedExShipment.</summary>
-		public virtual string CodOriginID
+		public virtual long CodOriginID
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CodOriginID, true); } set { SetValue((int)FedExShipmentFieldIndex.CodOriginID, value); }
+			get { return (long)GetValue((int)FedExShipmentFieldIndex.CodOriginID, true); } set { SetValue((int)FedExShipmentFieldIndex.CodOriginID, value); }
 		}
 
 		/// <summary>The CodFirstName property of the entity FedExShipment.</summary>
@@ -375,9 +375,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CodChargeBasis property of the entity FedExShipment.</summary>
-		public virtual string CodChargeBasis
+		public virtual int CodChargeBasis
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CodChargeBasis, true); } set { SetValue((int)FedExShipmentFieldIndex.CodChargeBasis, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CodChargeBasis, true); } set { SetValue((int)FedExShipmentFieldIndex.CodChargeBasis, value); }
 		}
 
 		/// <summary>The CodAccountNumber property of the entity FedExShipment.</summary>
@@ -387,9 +387,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The BrokerEnabled property of the entity FedExShipment.</summary>
-		public virtual string BrokerEnabled
+		public virtual bool BrokerEnabled
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.BrokerEnabled, true); } set { SetValue((int)FedExShipmentFieldIndex.BrokerEnabled, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.BrokerEnabled, true); } set { SetValue((int)FedExShipmentFieldIndex.BrokerEnabled, value); }
 		}
 
 		/// <summary>The BrokerAccount property of the entity FedExShipment.</summary>
@@ -477,9 +477,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomsAdmissibilityPackaging property of the entity FedExShipment.</summary>
-		public virtual string CustomsAdmissibilityPackaging
+		public virtual int CustomsAdmissibilityPackaging
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsAdmissibilityPackaging, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsAdmissibilityPackaging, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CustomsAdmissibilityPackaging, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsAdmissibilityPackaging, value); }
 		}
 
 		/// <summary>The CustomsRecipientTIN property of the entity FedExShipment.</summary>
@@ -489,9 +489,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomsDocumentsOnly property of the entity FedExShipment.</summary>
-		public virtual string CustomsDocumentsOnly
+		public virtual bool CustomsDocumentsOnly
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsDocumentsOnly, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsDocumentsOnly, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.CustomsDocumentsOnly, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsDocumentsOnly, value); }
 		}
 
 		/// <summary>The CustomsDocumentsDescription property of the entity FedExShipment.</summary>
@@ -501,9 +501,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomsExportFilingOption property of the entity FedExShipment.</summary>
-		public virtual string CustomsExportFilingOption
+		public virtual int CustomsExportFilingOption
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsExportFilingOption, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsExportFilingOption, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CustomsExportFilingOption, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsExportFilingOption, value); }
 		}
 
 		/// <summary>The CustomsAESEEI property of the entity FedExShipment.</summary>
@@ -513,9 +513,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomsRecipientIdentificationType property of the entity FedExShipment.</summary>
-		public virtual string CustomsRecipientIdentificationType
+		public virtual int CustomsRecipientIdentificationType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsRecipientIdentificationType, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsRecipientIdentificationType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CustomsRecipientIdentificationType, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsRecipientIdentificationType, value); }
 		}
 
 		/// <summary>The CustomsRecipientIdentificationValue property of the entity FedExShipment.</summary>
@@ -525,9 +525,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomsOptionsType property of the entity FedExShipment.</summary>
-		public virtual string CustomsOptionsType
+		public virtual int CustomsOptionsType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsOptionsType, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsOptionsType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CustomsOptionsType, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsOptionsType, value); }
 		}
 
 		/// <summary>The CustomsOptionsDesription property of the entity FedExShipment.</summary>
@@ -537,27 +537,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CommercialInvoice property of the entity FedExShipment.</summary>
-		public virtual string CommercialInvoice
+		public virtual bool CommercialInvoice
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CommercialInvoice, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoice, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.CommercialInvoice, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoice, value); }
 		}
 
 		/// <summary>The CommercialInvoiceFileElectronically property of the entity FedExShipment.</summary>
-		public virtual string CommercialInvoiceFileElectronically
+		public virtual bool CommercialInvoiceFileElectronically
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceFileElectronically, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceFileElectronically, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceFileElectronically, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceFileElectronically, value); }
 		}
 
 		/// <summary>The CommercialInvoiceTermsOfSale property of the entity FedExShipment.</summary>
-		public virtual string CommercialInvoiceTermsOfSale
+		public virtual int CommercialInvoiceTermsOfSale
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceTermsOfSale, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceTermsOfSale, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceTermsOfSale, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceTermsOfSale, value); }
 		}
 
 		/// <summary>The CommercialInvoicePurpose property of the entity FedExShipment.</summary>
-		public virtual string CommercialInvoicePurpose
+		public virtual int CommercialInvoicePurpose
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CommercialInvoicePurpose, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoicePurpose, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CommercialInvoicePurpose, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoicePurpose, value); }
 		}
 
 		/// <summary>The CommercialInvoiceComments property of the entity FedExShipment.</summary>
@@ -567,21 +567,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CommercialInvoiceFreight property of the entity FedExShipment.</summary>
-		public virtual string CommercialInvoiceFreight
+		public virtual decimal CommercialInvoiceFreight
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceFreight, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceFreight, value); }
+			get { return (decimal)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceFreight, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceFreight, value); }
 		}
 
 		/// <summary>The CommercialInvoiceInsurance property of the entity FedExShipment.</summary>
-		public virtual string CommercialInvoiceInsurance
+		public virtual decimal CommercialInvoiceInsurance
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceInsurance, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceInsurance, value); }
+			get { return (decimal)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceInsurance, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceInsurance, value); }
 		}
 
 		/// <summary>The CommercialInvoiceOther property of the entity FedExShipment.</summary>
-		public virtual string CommercialInvoiceOther
+		public virtual decimal CommercialInvoiceOther
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceOther, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceOther, value); }
+			get { return (decimal)GetValue((int)FedExShipmentFieldIndex.CommercialInvoiceOther, true); } set { SetValue((int)FedExShipmentFieldIndex.CommercialInvoiceOther, value); }
 		}
 
 		/// <summary>The CommercialInvoiceReference property of the entity FedExShipment.</summary>
@@ -591,9 +591,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ImporterOfRecord property of the entity FedExShipment.</summary>
-		public virtual string ImporterOfRecord
+		public virtual bool ImporterOfRecord
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.ImporterOfRecord, true); } set { SetValue((int)FedExShipmentFieldIndex.ImporterOfRecord, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.ImporterOfRecord, true); } set { SetValue((int)FedExShipmentFieldIndex.ImporterOfRecord, value); }
 		}
 
 		/// <summary>The ImporterAccount property of the entity FedExShipment.</summary>
@@ -675,21 +675,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The SmartPostIndicia property of the entity FedExShipment.</summary>
-		public virtual string SmartPostIndicia
+		public virtual int SmartPostIndicia
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.SmartPostIndicia, true); } set { SetValue((int)FedExShipmentFieldIndex.SmartPostIndicia, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.SmartPostIndicia, true); } set { SetValue((int)FedExShipmentFieldIndex.SmartPostIndicia, value); }
 		}
 
 		/// <summary>The SmartPostEndorsement property of the entity FedExShipment.</summary>
-		public virtual string SmartPostEndorsement
+		public virtual int SmartPostEndorsement
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.SmartPostEndorsement, true); } set { SetValue((int)FedExShipmentFieldIndex.SmartPostEndorsement, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.SmartPostEndorsement, true); } set { SetValue((int)FedExShipmentFieldIndex.SmartPostEndorsement, value); }
 		}
 
 		/// <summary>The SmartPostConfirmation property of the entity FedExShipment.</summary>
-		public virtual string SmartPostConfirmation
+		public virtual bool SmartPostConfirmation
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.SmartPostConfirmation, true); } set { SetValue((int)FedExShipmentFieldIndex.SmartPostConfirmation, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.SmartPostConfirmation, true); } set { SetValue((int)FedExShipmentFieldIndex.SmartPostConfirmation, value); }
 		}
 
 		/// <summary>The SmartPostCustomerManifest property of the entity FedExShipment.</summary>
@@ -711,21 +711,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DropoffType property of the entity FedExShipment.</summary>
-		public virtual string DropoffType
+		public virtual int DropoffType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.DropoffType, true); } set { SetValue((int)FedExShipmentFieldIndex.DropoffType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.DropoffType, true); } set { SetValue((int)FedExShipmentFieldIndex.DropoffType, value); }
 		}
 
 		/// <summary>The OriginResidentialDetermination property of the entity FedExShipment.</summary>
-		public virtual string OriginResidentialDetermination
+		public virtual int OriginResidentialDetermination
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.OriginResidentialDetermination, true); } set { SetValue((int)FedExShipmentFieldIndex.OriginResidentialDetermination, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.OriginResidentialDetermination, true); } set { SetValue((int)FedExShipmentFieldIndex.OriginResidentialDetermination, value); }
 		}
 
 		/// <summary>The FedExHoldAtLocationEnabled property of the entity FedExShipment.</summary>
-		public virtual string FedExHoldAtLocationEnabled
+		public virtual bool FedExHoldAtLocationEnabled
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FedExHoldAtLocationEnabled, true); } set { SetValue((int)FedExShipmentFieldIndex.FedExHoldAtLocationEnabled, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.FedExHoldAtLocationEnabled, true); } set { SetValue((int)FedExShipmentFieldIndex.FedExHoldAtLocationEnabled, value); }
 		}
 
 		/// <summary>The HoldLocationId property of the entity FedExShipment.</summary>
@@ -735,9 +735,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The HoldLocationType property of the entity FedExShipment.</summary>
-		public virtual string HoldLocationType
+		public virtual System.Nullable<int> HoldLocationType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.HoldLocationType, true); } set { SetValue((int)FedExShipmentFieldIndex.HoldLocationType, value); }
+			get { return (System.Nullable<int>)GetValue((int)FedExShipmentFieldIndex.HoldLocationType, true); } set { SetValue((int)FedExShipmentFieldIndex.HoldLocationType, value); }
 		}
 
 		/// <summary>The HoldContactId property of the entity FedExShipment.</summary>
@@ -843,27 +843,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The HoldResidential property of the entity FedExShipment.</summary>
-		public virtual string HoldResidential
+		public virtual System.Nullable<bool> HoldResidential
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.HoldResidential, true); } set { SetValue((int)FedExShipmentFieldIndex.HoldResidential, value); }
+			get { return (System.Nullable<bool>)GetValue((int)FedExShipmentFieldIndex.HoldResidential, true); } set { SetValue((int)FedExShipmentFieldIndex.HoldResidential, value); }
 		}
 
 		/// <summary>The CustomsNaftaEnabled property of the entity FedExShipment.</summary>
-		public virtual string CustomsNaftaEnabled
+		public virtual bool CustomsNaftaEnabled
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsNaftaEnabled, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsNaftaEnabled, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.CustomsNaftaEnabled, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsNaftaEnabled, value); }
 		}
 
 		/// <summary>The CustomsNaftaPreferenceType property of the entity FedExShipment.</summary>
-		public virtual string CustomsNaftaPreferenceType
+		public virtual int CustomsNaftaPreferenceType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsNaftaPreferenceType, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsNaftaPreferenceType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CustomsNaftaPreferenceType, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsNaftaPreferenceType, value); }
 		}
 
 		/// <summary>The CustomsNaftaDeterminationCode property of the entity FedExShipment.</summary>
-		public virtual string CustomsNaftaDeterminationCode
+		public virtual int CustomsNaftaDeterminationCode
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsNaftaDeterminationCode, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsNaftaDeterminationCode, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CustomsNaftaDeterminationCode, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsNaftaDeterminationCode, value); }
 		}
 
 		/// <summary>The CustomsNaftaProducerId property of the entity FedExShipment.</summary>
@@ -873,15 +873,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomsNaftaNetCostMethod property of the entity FedExShipment.</summary>
-		public virtual string CustomsNaftaNetCostMethod
+		public virtual int CustomsNaftaNetCostMethod
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsNaftaNetCostMethod, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsNaftaNetCostMethod, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.CustomsNaftaNetCostMethod, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsNaftaNetCostMethod, value); }
 		}
 
 		/// <summary>The ReturnType property of the entity FedExShipment.</summary>
-		public virtual string ReturnType
+		public virtual int ReturnType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.ReturnType, true); } set { SetValue((int)FedExShipmentFieldIndex.ReturnType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.ReturnType, true); } set { SetValue((int)FedExShipmentFieldIndex.ReturnType, value); }
 		}
 
 		/// <summary>The RmaNumber property of the entity FedExShipment.</summary>
@@ -897,9 +897,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ReturnSaturdayPickup property of the entity FedExShipment.</summary>
-		public virtual string ReturnSaturdayPickup
+		public virtual bool ReturnSaturdayPickup
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.ReturnSaturdayPickup, true); } set { SetValue((int)FedExShipmentFieldIndex.ReturnSaturdayPickup, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.ReturnSaturdayPickup, true); } set { SetValue((int)FedExShipmentFieldIndex.ReturnSaturdayPickup, value); }
 		}
 
 		/// <summary>The TrafficInArmsLicenseNumber property of the entity FedExShipment.</summary>
@@ -909,9 +909,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The IntlExportDetailType property of the entity FedExShipment.</summary>
-		public virtual string IntlExportDetailType
+		public virtual int IntlExportDetailType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.IntlExportDetailType, true); } set { SetValue((int)FedExShipmentFieldIndex.IntlExportDetailType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.IntlExportDetailType, true); } set { SetValue((int)FedExShipmentFieldIndex.IntlExportDetailType, value); }
 		}
 
 		/// <summary>The IntlExportDetailForeignTradeZoneCode property of the entity FedExShipment.</summary>
@@ -933,27 +933,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The IntlExportDetailLicenseOrPermitExpirationDate property of the entity FedExShipment.</summary>
-		public virtual string IntlExportDetailLicenseOrPermitExpirationDate
+		public virtual System.Nullable<DateTime> IntlExportDetailLicenseOrPermitExpirationDate
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.IntlExportDetailLicenseOrPermitExpirationDate, true); } set { SetValue((int)FedExShipmentFieldIndex.IntlExportDetailLicenseOrPermitExpirationDate, value); }
+			get { return (System.Nullable<DateTime>)GetValue((int)FedExShipmentFieldIndex.IntlExportDetailLicenseOrPermitExpirationDate, true); } set { SetValue((int)FedExShipmentFieldIndex.IntlExportDetailLicenseOrPermitExpirationDate, value); }
 		}
 
 		/// <summary>The WeightUnitType property of the entity FedExShipment.</summary>
-		public virtual string WeightUnitType
+		public virtual int WeightUnitType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.WeightUnitType, true); } set { SetValue((int)FedExShipmentFieldIndex.WeightUnitType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.WeightUnitType, true); } set { SetValue((int)FedExShipmentFieldIndex.WeightUnitType, value); }
 		}
 
 		/// <summary>The LinearUnitType property of the entity FedExShipment.</summary>
-		public virtual string LinearUnitType
+		public virtual int LinearUnitType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.LinearUnitType, true); } set { SetValue((int)FedExShipmentFieldIndex.LinearUnitType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.LinearUnitType, true); } set { SetValue((int)FedExShipmentFieldIndex.LinearUnitType, value); }
 		}
 
 		/// <summary>The RequestedLabelFormat property of the entity FedExShipment.</summary>
-		public virtual string RequestedLabelFormat
+		public virtual int RequestedLabelFormat
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.RequestedLabelFormat, true); } set { SetValue((int)FedExShipmentFieldIndex.RequestedLabelFormat, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.RequestedLabelFormat, true); } set { SetValue((int)FedExShipmentFieldIndex.RequestedLabelFormat, value); }
 		}
 
 		/// <summary>The FimsAirWaybill property of the entity FedExShipment.</summary>
@@ -963,15 +963,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ReturnsClearance property of the entity FedExShipment.</summary>
-		public virtual string ReturnsClearance
+		public virtual bool ReturnsClearance
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.ReturnsClearance, true); } set { SetValue((int)FedExShipmentFieldIndex.ReturnsClearance, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.ReturnsClearance, true); } set { SetValue((int)FedExShipmentFieldIndex.ReturnsClearance, value); }
 		}
 
 		/// <summary>The MaskedData property of the entity FedExShipment.</summary>
-		public virtual string MaskedData
+		public virtual System.Nullable<int> MaskedData
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.MaskedData, true); } set { SetValue((int)FedExShipmentFieldIndex.MaskedData, value); }
+			get { return (System.Nullable<int>)GetValue((int)FedExShipmentFieldIndex.MaskedData, true); } set { SetValue((int)FedExShipmentFieldIndex.MaskedData, value); }
 		}
 
 		/// <summary>The ReferenceFIMS property of the entity FedExShipment.</summary>
@@ -981,69 +981,69 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ThirdPartyConsignee property of the entity FedExShipment.</summary>
-		public virtual string ThirdPartyConsignee
+		public virtual bool ThirdPartyConsignee
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.ThirdPartyConsignee, true); } set { SetValue((int)FedExShipmentFieldIndex.ThirdPartyConsignee, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.ThirdPartyConsignee, true); } set { SetValue((int)FedExShipmentFieldIndex.ThirdPartyConsignee, value); }
 		}
 
 		/// <summary>The Currency property of the entity FedExShipment.</summary>
-		public virtual string Currency
+		public virtual System.Nullable<int> Currency
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.Currency, true); } set { SetValue((int)FedExShipmentFieldIndex.Currency, value); }
+			get { return (System.Nullable<int>)GetValue((int)FedExShipmentFieldIndex.Currency, true); } set { SetValue((int)FedExShipmentFieldIndex.Currency, value); }
 		}
 
 		/// <summary>The InternationalTrafficInArmsService property of the entity FedExShipment.</summary>
-		public virtual string InternationalTrafficInArmsService
+		public virtual System.Nullable<bool> InternationalTrafficInArmsService
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.InternationalTrafficInArmsService, true); } set { SetValue((int)FedExShipmentFieldIndex.InternationalTrafficInArmsService, value); }
+			get { return (System.Nullable<bool>)GetValue((int)FedExShipmentFieldIndex.InternationalTrafficInArmsService, true); } set { SetValue((int)FedExShipmentFieldIndex.InternationalTrafficInArmsService, value); }
 		}
 
 		/// <summary>The FreightRole property of the entity FedExShipment.</summary>
-		public virtual string FreightRole
+		public virtual int FreightRole
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightRole, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightRole, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightRole, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightRole, value); }
 		}
 
 		/// <summary>The FreightCollectTerms property of the entity FedExShipment.</summary>
-		public virtual string FreightCollectTerms
+		public virtual int FreightCollectTerms
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightCollectTerms, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightCollectTerms, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightCollectTerms, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightCollectTerms, value); }
 		}
 
 		/// <summary>The FreightTotalHandlinUnits property of the entity FedExShipment.</summary>
-		public virtual string FreightTotalHandlinUnits
+		public virtual int FreightTotalHandlinUnits
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightTotalHandlinUnits, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightTotalHandlinUnits, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightTotalHandlinUnits, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightTotalHandlinUnits, value); }
 		}
 
 		/// <summary>The FreightClass property of the entity FedExShipment.</summary>
-		public virtual string FreightClass
+		public virtual int FreightClass
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightClass, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightClass, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightClass, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightClass, value); }
 		}
 
 		/// <summary>The FreightSpecialServices property of the entity FedExShipment.</summary>
-		public virtual string FreightSpecialServices
+		public virtual int FreightSpecialServices
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightSpecialServices, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightSpecialServices, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightSpecialServices, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightSpecialServices, value); }
 		}
 
 		/// <summary>The FreightGuaranteeType property of the entity FedExShipment.</summary>
-		public virtual string FreightGuaranteeType
+		public virtual int FreightGuaranteeType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightGuaranteeType, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightGuaranteeType, value); }
+			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightGuaranteeType, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightGuaranteeType, value); }
 		}
 
 		/// <summary>The FreightGuaranteeDate property of the entity FedExShipment.</summary>
-		public virtual string FreightGuaranteeDate
+		public virtual DateTime FreightGuaranteeDate
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.FreightGuaranteeDate, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightGuaranteeDate, value); }
+			get { return (DateTime)GetValue((int)FedExShipmentFieldIndex.FreightGuaranteeDate, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightGuaranteeDate, value); }
 		}
 
 		/// <summary>The CustomsRecipientTINType property of the entity FedExShipment.</summary>
-		public virtual string CustomsRecipientTINType
+		public virtual System.Nullable<int> CustomsRecipientTINType
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.CustomsRecipientTINType, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsRecipientTINType, value); }
+			get { return (System.Nullable<int>)GetValue((int)FedExShipmentFieldIndex.CustomsRecipientTINType, true); } set { SetValue((int)FedExShipmentFieldIndex.CustomsRecipientTINType, value); }
 		}
 
 		/// <summary>The PayorCountryCode property of the entity FedExShipment.</summary>
@@ -1065,9 +1065,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DeliveredDutyPaid property of the entity FedExShipment.</summary>
-		public virtual string DeliveredDutyPaid
+		public virtual System.Nullable<bool> DeliveredDutyPaid
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.DeliveredDutyPaid, true); } set { SetValue((int)FedExShipmentFieldIndex.DeliveredDutyPaid, value); }
+			get { return (System.Nullable<bool>)GetValue((int)FedExShipmentFieldIndex.DeliveredDutyPaid, true); } set { SetValue((int)FedExShipmentFieldIndex.DeliveredDutyPaid, value); }
 		}
 
 		/// <summary>The CustomsTinIssuingAuthority property of the entity FedExShipment.</summary>
@@ -1077,9 +1077,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DeclarationStatement property of the entity FedExShipment.</summary>
-		public virtual string DeclarationStatement
+		public virtual bool DeclarationStatement
 		{
-			get { return (string)GetValue((int)FedExShipmentFieldIndex.DeclarationStatement, true); } set { SetValue((int)FedExShipmentFieldIndex.DeclarationStatement, value); }
+			get { return (bool)GetValue((int)FedExShipmentFieldIndex.DeclarationStatement, true); } set { SetValue((int)FedExShipmentFieldIndex.DeclarationStatement, value); }
 		}
 
 

@@ -128,6 +128,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (long)GetValue((int)ShipmentFieldIndex.OrderID, true); } set { SetValue((int)ShipmentFieldIndex.OrderID, value); }
 		}
 
+		/// <summary>Gets/Sets the ShipmentType field as a ShipmentTypeCode</summary>
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentTypeCode
+		{
+			get { return (RenvaTia.Shipping.ShipmentTypeCode)ShipmentType; }
+			set { ShipmentType = (int)value; }
+		}
+
 		/// <summary>The ShipmentType property of the entity Shipment.</summary>
 		public virtual int ShipmentType
 		{
@@ -709,6 +716,19 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public RenvaTia.Data.Model.Custom.EntityClasses.ShipmentStatus Status =>
 			Voided ? RenvaTia.Data.Model.Custom.EntityClasses.ShipmentStatus.Voided :
 			Processed ? RenvaTia.Data.Model.Custom.EntityClasses.ShipmentStatus.Processed : RenvaTia.Data.Model.Custom.EntityClasses.ShipmentStatus.NotProcessed;
+
+		/// <summary>The carrier entities of this shipment (one to one over ShipmentID), saved after the shipment with its key.</summary>
+		protected override List<IEntity2> GetDependingRelatedEntities()
+		{
+			List<IEntity2> toReturn = new List<IEntity2>();
+			foreach (IEntity2 carrier in new IEntity2[] { AmazonSFP, AmazonSWA, Asendia, BestRate, DhlEcommerce, DhlExpress, FedEx, IParcel, OnTrac, Other, Postal, Ups })
+			{
+				if (carrier == null) continue;
+				if (carrier.Fields["ShipmentID"] != null && !Equals(carrier.Fields["ShipmentID"].CurrentValue, ShipmentID)) carrier.SetNewFieldValue("ShipmentID", ShipmentID);
+				toReturn.Add(carrier);
+			}
+			return toReturn;
+		}
 
 		/// <summary>The related entity of type 'AmazonSFPShipmentEntity'.</summary>
 		public virtual AmazonSFPShipmentEntity AmazonSFP { get; set; }

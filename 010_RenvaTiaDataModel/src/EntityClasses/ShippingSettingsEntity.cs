@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Selteza.Shared.Collections;
 using System.Runtime.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model.FactoryClasses;
@@ -60,6 +62,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		protected override int LLBLGenProEntityTypeValue
 		{
 			get { return (int)EntityType.ShippingSettingsEntity; }
+		}
+
+		/// <summary>Gets/Sets the shipment types activated, from and to the InternalActivated field</summary>
+		public IEnumerable<RenvaTia.Shipping.ShipmentTypeCode> ActivatedTypes
+		{
+			get { return InternalActivated.ParseDelimitedList<int>().Select(x => (RenvaTia.Shipping.ShipmentTypeCode)x); }
+			set { InternalActivated = value.Select(x => (int)x).ToDelimitedString(); }
+		}
+
+		/// <summary>Gets/Sets the shipment types configured, from and to the InternalConfigured field</summary>
+		public IEnumerable<RenvaTia.Shipping.ShipmentTypeCode> ConfiguredTypes
+		{
+			get { return InternalConfigured.ParseDelimitedList<int>().Select(x => (RenvaTia.Shipping.ShipmentTypeCode)x); }
+			set { InternalConfigured = value.Select(x => (int)x).ToDelimitedString(); }
+		}
+
+		/// <summary>Gets/Sets the shipment types excluded, from and to the InternalExcluded field</summary>
+		public IEnumerable<RenvaTia.Shipping.ShipmentTypeCode> ExcludedTypes
+		{
+			get { return InternalExcluded.ParseDelimitedList<int>().Select(x => (RenvaTia.Shipping.ShipmentTypeCode)x); }
+			set { InternalExcluded = value.Select(x => (int)x).ToDelimitedString(); }
 		}
 
 		/// <summary>The ShippingSettingsID property of the entity ShippingSettings.</summary>

@@ -31,6 +31,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		/// <summary>The related entity of type 'UpsShipmentEntity'.</summary>
+		public virtual UpsShipmentEntity UpsShipment { get; set; }
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.UpsPackageRelations Relations
 		{

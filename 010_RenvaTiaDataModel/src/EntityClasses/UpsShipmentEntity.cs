@@ -31,6 +31,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		public static IPrefetchPathElement2 PrefetchPathPackages { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<UpsPackageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(UpsPackageEntityFactory))), UpsShipmentEntity.Relations.UpsPackageEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.UpsShipmentEntity, (int)RenvaTia.Data.Model.EntityType.UpsPackageEntity, 0, null, null, null, null, "Packages", RelationType.OneToMany); } }
+
+		/// <summary>The related entity of type 'ShipmentEntity'.</summary>
+		public virtual ShipmentEntity Shipment { get; set; }
+
+		/// <summary>The related entities of type 'UpsPackageEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<UpsPackageEntity> Packages { get; } = new HelperClasses.EntityCollection<UpsPackageEntity>();
+		IEnumerable<EntityInterfaces.IUpsPackageEntity> EntityInterfaces.IUpsShipmentEntity.Packages => Packages;
+
+		/// <summary>The collections of related entities, saved after the shipment when it is saved recursively.</summary>
+		protected override List<IEntityCollection2> GetMemberEntityCollections()
+		{
+			return new List<IEntityCollection2>() { this.Packages };
+		}
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.UpsShipmentRelations Relations
 		{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IFedExAccountEntity
+    public interface IFedExAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         long FedExAccountID {get;}
         byte[] RowVersion {get;}

@@ -5,44 +5,44 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IFedExShipmentEntity
     {
-        string ShipmentID {get;}
-        string FedExAccountID {get;}
+        long ShipmentID {get;}
+        long FedExAccountID {get;}
         string MasterFormID {get;}
-        string Service {get;}
-        string Signature {get;}
-        string PackagingType {get;}
-        string NonStandardContainer {get;}
+        int Service {get;}
+        int Signature {get;}
+        int PackagingType {get;}
+        bool NonStandardContainer {get;}
         string ReferenceCustomer {get;}
         string ReferenceInvoice {get;}
         string ReferencePO {get;}
         string ReferenceShipmentIntegrity {get;}
-        string PayorTransportType {get;}
+        int PayorTransportType {get;}
         string PayorTransportName {get;}
         string PayorTransportAccount {get;}
-        string PayorDutiesType {get;}
+        int PayorDutiesType {get;}
         string PayorDutiesAccount {get;}
         string PayorDutiesName {get;}
         string PayorDutiesCountryCode {get;}
-        string SaturdayDelivery {get;}
-        string HomeDeliveryType {get;}
+        bool SaturdayDelivery {get;}
+        int HomeDeliveryType {get;}
         string HomeDeliveryInstructions {get;}
-        string HomeDeliveryDate {get;}
+        DateTime HomeDeliveryDate {get;}
         string HomeDeliveryPhone {get;}
-        string FreightInsidePickup {get;}
-        string FreightInsideDelivery {get;}
+        bool FreightInsidePickup {get;}
+        bool FreightInsideDelivery {get;}
         string FreightBookingNumber {get;}
-        string FreightLoadAndCount {get;}
-        string EmailNotifyBroker {get;}
-        string EmailNotifySender {get;}
-        string EmailNotifyRecipient {get;}
-        string EmailNotifyOther {get;}
+        int FreightLoadAndCount {get;}
+        int EmailNotifyBroker {get;}
+        int EmailNotifySender {get;}
+        int EmailNotifyRecipient {get;}
+        int EmailNotifyOther {get;}
         string EmailNotifyOtherAddress {get;}
         string EmailNotifyMessage {get;}
-        string CodEnabled {get;}
-        string CodAmount {get;}
-        string CodPaymentType {get;}
-        string CodAddFreight {get;}
-        string CodOriginID {get;}
+        bool CodEnabled {get;}
+        decimal CodAmount {get;}
+        int CodPaymentType {get;}
+        bool CodAddFreight {get;}
+        long CodOriginID {get;}
         string CodFirstName {get;}
         string CodLastName {get;}
         string CodCompany {get;}
@@ -57,9 +57,9 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string CodTrackingNumber {get;}
         string CodTrackingFormID {get;}
         string CodTIN {get;}
-        string CodChargeBasis {get;}
+        int CodChargeBasis {get;}
         string CodAccountNumber {get;}
-        string BrokerEnabled {get;}
+        bool BrokerEnabled {get;}
         string BrokerAccount {get;}
         string BrokerFirstName {get;}
         string BrokerLastName {get;}
@@ -74,26 +74,26 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string BrokerPhone {get;}
         string BrokerPhoneExtension {get;}
         string BrokerEmail {get;}
-        string CustomsAdmissibilityPackaging {get;}
+        int CustomsAdmissibilityPackaging {get;}
         string CustomsRecipientTIN {get;}
-        string CustomsDocumentsOnly {get;}
+        bool CustomsDocumentsOnly {get;}
         string CustomsDocumentsDescription {get;}
-        string CustomsExportFilingOption {get;}
+        int CustomsExportFilingOption {get;}
         string CustomsAESEEI {get;}
-        string CustomsRecipientIdentificationType {get;}
+        int CustomsRecipientIdentificationType {get;}
         string CustomsRecipientIdentificationValue {get;}
-        string CustomsOptionsType {get;}
+        int CustomsOptionsType {get;}
         string CustomsOptionsDesription {get;}
-        string CommercialInvoice {get;}
-        string CommercialInvoiceFileElectronically {get;}
-        string CommercialInvoiceTermsOfSale {get;}
-        string CommercialInvoicePurpose {get;}
+        bool CommercialInvoice {get;}
+        bool CommercialInvoiceFileElectronically {get;}
+        int CommercialInvoiceTermsOfSale {get;}
+        int CommercialInvoicePurpose {get;}
         string CommercialInvoiceComments {get;}
-        string CommercialInvoiceFreight {get;}
-        string CommercialInvoiceInsurance {get;}
-        string CommercialInvoiceOther {get;}
+        decimal CommercialInvoiceFreight {get;}
+        decimal CommercialInvoiceInsurance {get;}
+        decimal CommercialInvoiceOther {get;}
         string CommercialInvoiceReference {get;}
-        string ImporterOfRecord {get;}
+        bool ImporterOfRecord {get;}
         string ImporterAccount {get;}
         string ImporterTIN {get;}
         string ImporterFirstName {get;}
@@ -107,17 +107,17 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string ImporterPostalCode {get;}
         string ImporterCountryCode {get;}
         string ImporterPhone {get;}
-        string SmartPostIndicia {get;}
-        string SmartPostEndorsement {get;}
-        string SmartPostConfirmation {get;}
+        int SmartPostIndicia {get;}
+        int SmartPostEndorsement {get;}
+        bool SmartPostConfirmation {get;}
         string SmartPostCustomerManifest {get;}
         string SmartPostHubID {get;}
         string SmartPostUspsApplicationId {get;}
-        string DropoffType {get;}
-        string OriginResidentialDetermination {get;}
-        string FedExHoldAtLocationEnabled {get;}
+        int DropoffType {get;}
+        int OriginResidentialDetermination {get;}
+        bool FedExHoldAtLocationEnabled {get;}
         string HoldLocationId {get;}
-        string HoldLocationType {get;}
+        System.Nullable<int> HoldLocationType {get;}
         string HoldContactId {get;}
         string HoldPersonName {get;}
         string HoldTitle {get;}
@@ -135,46 +135,46 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string HoldPostalCode {get;}
         string HoldUrbanizationCode {get;}
         string HoldCountryCode {get;}
-        string HoldResidential {get;}
-        string CustomsNaftaEnabled {get;}
-        string CustomsNaftaPreferenceType {get;}
-        string CustomsNaftaDeterminationCode {get;}
+        System.Nullable<bool> HoldResidential {get;}
+        bool CustomsNaftaEnabled {get;}
+        int CustomsNaftaPreferenceType {get;}
+        int CustomsNaftaDeterminationCode {get;}
         string CustomsNaftaProducerId {get;}
-        string CustomsNaftaNetCostMethod {get;}
-        string ReturnType {get;}
+        int CustomsNaftaNetCostMethod {get;}
+        int ReturnType {get;}
         string RmaNumber {get;}
         string RmaReason {get;}
-        string ReturnSaturdayPickup {get;}
+        bool ReturnSaturdayPickup {get;}
         string TrafficInArmsLicenseNumber {get;}
-        string IntlExportDetailType {get;}
+        int IntlExportDetailType {get;}
         string IntlExportDetailForeignTradeZoneCode {get;}
         string IntlExportDetailEntryNumber {get;}
         string IntlExportDetailLicenseOrPermitNumber {get;}
-        string IntlExportDetailLicenseOrPermitExpirationDate {get;}
-        string WeightUnitType {get;}
-        string LinearUnitType {get;}
-        string RequestedLabelFormat {get;}
+        System.Nullable<DateTime> IntlExportDetailLicenseOrPermitExpirationDate {get;}
+        int WeightUnitType {get;}
+        int LinearUnitType {get;}
+        int RequestedLabelFormat {get;}
         string FimsAirWaybill {get;}
-        string ReturnsClearance {get;}
-        string MaskedData {get;}
+        bool ReturnsClearance {get;}
+        System.Nullable<int> MaskedData {get;}
         string ReferenceFIMS {get;}
-        string ThirdPartyConsignee {get;}
-        string Currency {get;}
-        string InternationalTrafficInArmsService {get;}
-        string FreightRole {get;}
-        string FreightCollectTerms {get;}
-        string FreightTotalHandlinUnits {get;}
-        string FreightClass {get;}
-        string FreightSpecialServices {get;}
-        string FreightGuaranteeType {get;}
-        string FreightGuaranteeDate {get;}
-        string CustomsRecipientTINType {get;}
+        bool ThirdPartyConsignee {get;}
+        System.Nullable<int> Currency {get;}
+        System.Nullable<bool> InternationalTrafficInArmsService {get;}
+        int FreightRole {get;}
+        int FreightCollectTerms {get;}
+        int FreightTotalHandlinUnits {get;}
+        int FreightClass {get;}
+        int FreightSpecialServices {get;}
+        int FreightGuaranteeType {get;}
+        DateTime FreightGuaranteeDate {get;}
+        System.Nullable<int> CustomsRecipientTINType {get;}
         string PayorCountryCode {get;}
         string PayorPostalCode {get;}
         string DalvaVelLabelId {get;}
-        string DeliveredDutyPaid {get;}
+        System.Nullable<bool> DeliveredDutyPaid {get;}
         string CustomsTinIssuingAuthority {get;}
-        string DeclarationStatement {get;}
+        bool DeclarationStatement {get;}
 
         IFedExShipmentEntity AsReadOnly();
 

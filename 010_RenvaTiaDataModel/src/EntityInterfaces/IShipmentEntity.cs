@@ -9,6 +9,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         byte[] RowVersion {get;}
         long OrderID {get;}
         int ShipmentType {get;}
+        RenvaTia.Shipping.ShipmentTypeCode ShipmentTypeCode {get;}
         double ContentWeight {get;}
         double TotalWeight {get;}
         bool Processed {get;}

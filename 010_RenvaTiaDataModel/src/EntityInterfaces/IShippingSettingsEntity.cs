@@ -9,6 +9,9 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string InternalActivated {get;}
         string InternalConfigured {get;}
         string InternalExcluded {get;}
+        IEnumerable<RenvaTia.Shipping.ShipmentTypeCode> ActivatedTypes {get;}
+        IEnumerable<RenvaTia.Shipping.ShipmentTypeCode> ConfiguredTypes {get;}
+        IEnumerable<RenvaTia.Shipping.ShipmentTypeCode> ExcludedTypes {get;}
         int DefaultType {get;}
         int BlankPhoneOption {get;}
         string BlankPhoneNumber {get;}

@@ -61,6 +61,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string CustomsRecipientTINType {get;}
         string DeliveredDutyPaid {get;}
 
+        IEnumerable<IUpsPackageEntity> Packages {get;}
         IUpsShipmentEntity AsReadOnly();
 
         IUpsShipmentEntity AsReadOnly(IDictionary<object, object> objectMap);

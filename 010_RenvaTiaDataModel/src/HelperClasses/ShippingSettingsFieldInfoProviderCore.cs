@@ -11,6 +11,9 @@ namespace RenvaTia.Data.Model.HelperClasses
 	/// </summary>
 	internal partial class ShippingSettingsFieldInfoProviderCore : FieldInfoProviderBase
 	{
+		/// <summary>Registers the ShippingSettings field infos (its key ShippingSettingsID among them).</summary>
+		private void InitShippingSettingsEntityInfos() => Create6Elements();
+
 		private void Create6Elements()
 		{
 			int numberOfForeignKeysInPk = 10;

@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			FedExAccountID = source.FedExAccountID;
+			Address = source.Address.Clone();
 			RowVersion = source.RowVersion;
 			Description = source.Description;
 			AccountNumber = source.AccountNumber;
@@ -67,6 +68,14 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string DalvaVelCarrierID { get; }
 		public int SmartPostHub { get; }
 		public int PickupType { get; }
+
+		public long AccountId => FedExAccountID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.FedEx;
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => AccountNumber;
+		/// <summary>Applies the account to the specified shipment</summary>
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.FedEx.FedExAccountID = AccountId;
 
 		public IFedExAccountEntity AsReadOnly() => this;
 		public IFedExAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -183,44 +183,44 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			DeclarationStatement = source.DeclarationStatement;
 		}
 
-		public string ShipmentID { get; }
-		public string FedExAccountID { get; }
+		public long ShipmentID { get; }
+		public long FedExAccountID { get; }
 		public string MasterFormID { get; }
-		public string Service { get; }
-		public string Signature { get; }
-		public string PackagingType { get; }
-		public string NonStandardContainer { get; }
+		public int Service { get; }
+		public int Signature { get; }
+		public int PackagingType { get; }
+		public bool NonStandardContainer { get; }
 		public string ReferenceCustomer { get; }
 		public string ReferenceInvoice { get; }
 		public string ReferencePO { get; }
 		public string ReferenceShipmentIntegrity { get; }
-		public string PayorTransportType { get; }
+		public int PayorTransportType { get; }
 		public string PayorTransportName { get; }
 		public string PayorTransportAccount { get; }
-		public string PayorDutiesType { get; }
+		public int PayorDutiesType { get; }
 		public string PayorDutiesAccount { get; }
 		public string PayorDutiesName { get; }
 		public string PayorDutiesCountryCode { get; }
-		public string SaturdayDelivery { get; }
-		public string HomeDeliveryType { get; }
+		public bool SaturdayDelivery { get; }
+		public int HomeDeliveryType { get; }
 		public string HomeDeliveryInstructions { get; }
-		public string HomeDeliveryDate { get; }
+		public DateTime HomeDeliveryDate { get; }
 		public string HomeDeliveryPhone { get; }
-		public string FreightInsidePickup { get; }
-		public string FreightInsideDelivery { get; }
+		public bool FreightInsidePickup { get; }
+		public bool FreightInsideDelivery { get; }
 		public string FreightBookingNumber { get; }
-		public string FreightLoadAndCount { get; }
-		public string EmailNotifyBroker { get; }
-		public string EmailNotifySender { get; }
-		public string EmailNotifyRecipient { get; }
-		public string EmailNotifyOther { get; }
+		public int FreightLoadAndCount { get; }
+		public int EmailNotifyBroker { get; }
+		public int EmailNotifySender { get; }
+		public int EmailNotifyRecipient { get; }
+		public int EmailNotifyOther { get; }
 		public string EmailNotifyOtherAddress { get; }
 		public string EmailNotifyMessage { get; }
-		public string CodEnabled { get; }
-		public string CodAmount { get; }
-		public string CodPaymentType { get; }
-		public string CodAddFreight { get; }
-		public string CodOriginID { get; }
+		public bool CodEnabled { get; }
+		public decimal CodAmount { get; }
+		public int CodPaymentType { get; }
+		public bool CodAddFreight { get; }
+		public long CodOriginID { get; }
 		public string CodFirstName { get; }
 		public string CodLastName { get; }
 		public string CodCompany { get; }
@@ -235,9 +235,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string CodTrackingNumber { get; }
 		public string CodTrackingFormID { get; }
 		public string CodTIN { get; }
-		public string CodChargeBasis { get; }
+		public int CodChargeBasis { get; }
 		public string CodAccountNumber { get; }
-		public string BrokerEnabled { get; }
+		public bool BrokerEnabled { get; }
 		public string BrokerAccount { get; }
 		public string BrokerFirstName { get; }
 		public string BrokerLastName { get; }
@@ -252,26 +252,26 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string BrokerPhone { get; }
 		public string BrokerPhoneExtension { get; }
 		public string BrokerEmail { get; }
-		public string CustomsAdmissibilityPackaging { get; }
+		public int CustomsAdmissibilityPackaging { get; }
 		public string CustomsRecipientTIN { get; }
-		public string CustomsDocumentsOnly { get; }
+		public bool CustomsDocumentsOnly { get; }
 		public string CustomsDocumentsDescription { get; }
-		public string CustomsExportFilingOption { get; }
+		public int CustomsExportFilingOption { get; }
 		public string CustomsAESEEI { get; }
-		public string CustomsRecipientIdentificationType { get; }
+		public int CustomsRecipientIdentificationType { get; }
 		public string CustomsRecipientIdentificationValue { get; }
-		public string CustomsOptionsType { get; }
+		public int CustomsOptionsType { get; }
 		public string CustomsOptionsDesription { get; }
-		public string CommercialInvoice { get; }
-		public string CommercialInvoiceFileElectronically { get; }
-		public string CommercialInvoiceTermsOfSale { get; }
-		public string CommercialInvoicePurpose { get; }
+		public bool CommercialInvoice { get; }
+		public bool CommercialInvoiceFileElectronically { get; }
+		public int CommercialInvoiceTermsOfSale { get; }
+		public int CommercialInvoicePurpose { get; }
 		public string CommercialInvoiceComments { get; }
-		public string CommercialInvoiceFreight { get; }
-		public string CommercialInvoiceInsurance { get; }
-		public string CommercialInvoiceOther { get; }
+		public decimal CommercialInvoiceFreight { get; }
+		public decimal CommercialInvoiceInsurance { get; }
+		public decimal CommercialInvoiceOther { get; }
 		public string CommercialInvoiceReference { get; }
-		public string ImporterOfRecord { get; }
+		public bool ImporterOfRecord { get; }
 		public string ImporterAccount { get; }
 		public string ImporterTIN { get; }
 		public string ImporterFirstName { get; }
@@ -285,17 +285,17 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string ImporterPostalCode { get; }
 		public string ImporterCountryCode { get; }
 		public string ImporterPhone { get; }
-		public string SmartPostIndicia { get; }
-		public string SmartPostEndorsement { get; }
-		public string SmartPostConfirmation { get; }
+		public int SmartPostIndicia { get; }
+		public int SmartPostEndorsement { get; }
+		public bool SmartPostConfirmation { get; }
 		public string SmartPostCustomerManifest { get; }
 		public string SmartPostHubID { get; }
 		public string SmartPostUspsApplicationId { get; }
-		public string DropoffType { get; }
-		public string OriginResidentialDetermination { get; }
-		public string FedExHoldAtLocationEnabled { get; }
+		public int DropoffType { get; }
+		public int OriginResidentialDetermination { get; }
+		public bool FedExHoldAtLocationEnabled { get; }
 		public string HoldLocationId { get; }
-		public string HoldLocationType { get; }
+		public System.Nullable<int> HoldLocationType { get; }
 		public string HoldContactId { get; }
 		public string HoldPersonName { get; }
 		public string HoldTitle { get; }
@@ -313,46 +313,46 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string HoldPostalCode { get; }
 		public string HoldUrbanizationCode { get; }
 		public string HoldCountryCode { get; }
-		public string HoldResidential { get; }
-		public string CustomsNaftaEnabled { get; }
-		public string CustomsNaftaPreferenceType { get; }
-		public string CustomsNaftaDeterminationCode { get; }
+		public System.Nullable<bool> HoldResidential { get; }
+		public bool CustomsNaftaEnabled { get; }
+		public int CustomsNaftaPreferenceType { get; }
+		public int CustomsNaftaDeterminationCode { get; }
 		public string CustomsNaftaProducerId { get; }
-		public string CustomsNaftaNetCostMethod { get; }
-		public string ReturnType { get; }
+		public int CustomsNaftaNetCostMethod { get; }
+		public int ReturnType { get; }
 		public string RmaNumber { get; }
 		public string RmaReason { get; }
-		public string ReturnSaturdayPickup { get; }
+		public bool ReturnSaturdayPickup { get; }
 		public string TrafficInArmsLicenseNumber { get; }
-		public string IntlExportDetailType { get; }
+		public int IntlExportDetailType { get; }
 		public string IntlExportDetailForeignTradeZoneCode { get; }
 		public string IntlExportDetailEntryNumber { get; }
 		public string IntlExportDetailLicenseOrPermitNumber { get; }
-		public string IntlExportDetailLicenseOrPermitExpirationDate { get; }
-		public string WeightUnitType { get; }
-		public string LinearUnitType { get; }
-		public string RequestedLabelFormat { get; }
+		public System.Nullable<DateTime> IntlExportDetailLicenseOrPermitExpirationDate { get; }
+		public int WeightUnitType { get; }
+		public int LinearUnitType { get; }
+		public int RequestedLabelFormat { get; }
 		public string FimsAirWaybill { get; }
-		public string ReturnsClearance { get; }
-		public string MaskedData { get; }
+		public bool ReturnsClearance { get; }
+		public System.Nullable<int> MaskedData { get; }
 		public string ReferenceFIMS { get; }
-		public string ThirdPartyConsignee { get; }
-		public string Currency { get; }
-		public string InternationalTrafficInArmsService { get; }
-		public string FreightRole { get; }
-		public string FreightCollectTerms { get; }
-		public string FreightTotalHandlinUnits { get; }
-		public string FreightClass { get; }
-		public string FreightSpecialServices { get; }
-		public string FreightGuaranteeType { get; }
-		public string FreightGuaranteeDate { get; }
-		public string CustomsRecipientTINType { get; }
+		public bool ThirdPartyConsignee { get; }
+		public System.Nullable<int> Currency { get; }
+		public System.Nullable<bool> InternationalTrafficInArmsService { get; }
+		public int FreightRole { get; }
+		public int FreightCollectTerms { get; }
+		public int FreightTotalHandlinUnits { get; }
+		public int FreightClass { get; }
+		public int FreightSpecialServices { get; }
+		public int FreightGuaranteeType { get; }
+		public DateTime FreightGuaranteeDate { get; }
+		public System.Nullable<int> CustomsRecipientTINType { get; }
 		public string PayorCountryCode { get; }
 		public string PayorPostalCode { get; }
 		public string DalvaVelLabelId { get; }
-		public string DeliveredDutyPaid { get; }
+		public System.Nullable<bool> DeliveredDutyPaid { get; }
 		public string CustomsTinIssuingAuthority { get; }
-		public string DeclarationStatement { get; }
+		public bool DeclarationStatement { get; }
 
 		public IFedExShipmentEntity AsReadOnly() => this;
 		public IFedExShipmentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Selteza.Shared.Collections;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -77,6 +79,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string InternalActivated { get; }
 		public string InternalConfigured { get; }
 		public string InternalExcluded { get; }
+		public IEnumerable<RenvaTia.Shipping.ShipmentTypeCode> ActivatedTypes => InternalActivated.ParseDelimitedList<int>().Select(x => (RenvaTia.Shipping.ShipmentTypeCode)x);
+		public IEnumerable<RenvaTia.Shipping.ShipmentTypeCode> ConfiguredTypes => InternalConfigured.ParseDelimitedList<int>().Select(x => (RenvaTia.Shipping.ShipmentTypeCode)x);
+		public IEnumerable<RenvaTia.Shipping.ShipmentTypeCode> ExcludedTypes => InternalExcluded.ParseDelimitedList<int>().Select(x => (RenvaTia.Shipping.ShipmentTypeCode)x);
 		public int DefaultType { get; }
 		public int BlankPhoneOption { get; }
 		public string BlankPhoneNumber { get; }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -13,6 +14,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			objectMap[source] = this;
 			ShipmentID = source.ShipmentID;
 			UpsAccountID = source.UpsAccountID;
+			Packages = source.Packages?.Select(x => x.AsReadOnly(objectMap)).ToList() ?? new List<IUpsPackageEntity>();
 			Service = source.Service;
 			SaturdayDelivery = source.SaturdayDelivery;
 			CodEnabled = source.CodEnabled;
@@ -124,6 +126,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string CustomsRecipientTINType { get; }
 		public string DeliveredDutyPaid { get; }
 
+		public IEnumerable<IUpsPackageEntity> Packages { get; }
 		public IUpsShipmentEntity AsReadOnly() => this;
 		public IUpsShipmentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}

@@ -1,0 +1,26 @@
+using System;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace RenvaTia.Data.Model.HelperClasses
+{
+	/// <summary>
+	/// The key field infos of the carrier shipment entities whose full field infos are not in the build (their provider
+	/// files stand out, or under names the model does not register): each is keyed by the ShipmentID of its shipment at
+	/// index 0, as the model's field-info files give it (primary and foreign key, Int64). Their other fields come from
+	/// the FieldIndex enums.
+	/// </summary>
+	internal class ShippingKeyFieldInfoProvider : FieldInfoProviderBase
+	{
+		private void InitShippingKeyFieldInfos()
+		{
+			foreach (Enum key in new Enum[] { UpsShipmentFieldIndex.ShipmentID, FedExShipmentFieldIndex.ShipmentID, OnTracShipmentFieldIndex.ShipmentID,
+				DhlExpressShipmentFieldIndex.ShipmentID, BestRateShipmentFieldIndex.ShipmentID, OtherShipmentFieldIndex.ShipmentID, PostalShipmentFieldIndex.ShipmentID, AsendiaShipmentFieldIndex.ShipmentID,
+				DhlEcommerceShipmentFieldIndex.ShipmentID, AmazonSFPShipmentFieldIndex.ShipmentID, AmazonSWAShipmentFieldIndex.ShipmentID })
+			{
+				if (GetFieldInfo(key).DataType != typeof(object)) continue;
+				AddFieldIndexEnumForElementName(key.GetType(), null);
+				AddElementFieldInfo(null, key.ToString(), typeof(long), true, true, false, false, 0, 0, 0, 19);
+			}
+		}
+	}
+}
