@@ -302,7 +302,7 @@ namespace RenvaTia.ApplicationCore
             .As<ShipSenseBase>();
 
             // The active environment is requested on every resolve.
-            builder.Register<WebClientEnvironment>((c, parameters) => c.Resolve<WebClientEnvironmentProvider>().GetActive());
+            builder.Register<WebClientEnvironment>((c, parameters) => c.Resolve<WebClientEnvironmentProvider>().Get());
         }
 
         /// <summary>

@@ -755,7 +755,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                     WebClientEnvironmentProvider client = lifetimeScope.Resolve<WebClientEnvironmentProvider>();
                     response = new Activation.WebServices.Activation(new RenvaTia.ApplicationCore.Logging.ApiLogEntry(ApiLogSource.RenvaTia, "Activation"))
                     {
-                        Url = client.GetEnvironment().ActivationUrl
+                        Url = client.Get().ActivationUrl
                     }.GetCustomerLicenseInfo(emailAddress, password);
                 }
 

@@ -28,7 +28,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         public TangoSoapClient(ApiLogFactory apiLogFactory, WebClientEnvironmentProvider factory)
         {
             this.apiLogFactory = apiLogFactory;
-            webClientSettings = factory.GetSelectedEnvironment();
+            webClientSettings = factory.Get();
             heartbeatRateLimiter = webClientSettings.TangoSecurityValidator;
         }
 

@@ -104,7 +104,7 @@ namespace RenvaTia.ApplicationCore.Settings
             InitializeComponent();
 
             webClientEnvironment = ApplicationContainer.GetContainer().Resolve<WebClientEnvironmentProvider>();
-            selectedEnvironment = webClientEnvironment.GetCurrent();
+            selectedEnvironment = webClientEnvironment.Get();
         }
 
         /// <summary>
