@@ -5,7 +5,6 @@ using RenvaTia.Actions.Scheduling;
 using RenvaTia.Actions.Scheduling.ActionSchedules;
 using RenvaTia.Actions.Scheduling.ActionSchedules.Enums;
 using RenvaTia.Actions.Scheduling.QuartzNet;
-using RenvaTia.Actions.Scheduling.QuartzNet.ActionScheduleAdapters;
 using Xunit;
 
 namespace RenvaTia.Tests.Core2b
@@ -14,7 +13,7 @@ namespace RenvaTia.Tests.Core2b
     {
         static string Cron(MonthlyActionSchedule schedule)
         {
-            QuartzTrigger trigger = new MonthlyActionScheduleAdapter().ToQuartzSchedule(schedule);
+            QuartzTrigger trigger = new ActionScheduleDispatcher().CreateTrigger(schedule);
             object builder = typeof(Quartz.TriggerBuilder).GetProperty("Schedule", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(trigger);
             return ((Quartz.CronScheduleBuilder) builder).Expression.CronExpressionString;
         }
@@ -29,7 +28,7 @@ namespace RenvaTia.Tests.Core2b
             ExecuteOnDayMonths = new List<MonthType> { MonthType.March, MonthType.December }
         };
 
-        // Job: a scheduled action's monthly schedule becomes the Quartz trigger it runs on (at its start time of day)
+        // Job: a scheduled action's monthly schedule becomes, through the dispatcher, the Quartz trigger it runs on (at its start time of day)
         [Fact]
         public void MonthlyScheduleByDatesRunsOnThoseDatesOfThoseMonths()
         {

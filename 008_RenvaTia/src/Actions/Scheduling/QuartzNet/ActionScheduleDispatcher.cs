@@ -5,6 +5,7 @@ using System.Reflection;
 using Quartz;
 using Selteza.Shared.Threading;
 using RenvaTia.Actions.Scheduling.ActionSchedules;
+using RenvaTia.Actions.Scheduling.QuartzNet.ActionScheduleAdapters;
 using RenvaTia.Data.Model.EntityClasses;
 
 namespace RenvaTia.Actions.Scheduling.QuartzNet
@@ -22,7 +23,7 @@ namespace RenvaTia.Actions.Scheduling.QuartzNet
         /// </summary>
         /// <exception cref="ArgumentNullException">ActionSchedule is null.</exception>
         /// <exception cref="ArgumentException">Unable to find the handler associated with the ActionScheduleType.</exception>
-        public QuartzTrigger Dispatch(ActionSchedule actionSchedule)
+        public QuartzTrigger CreateTrigger(ActionSchedule actionSchedule)
         {
             if (actionSchedule == null)
             {
@@ -38,7 +39,7 @@ namespace RenvaTia.Actions.Scheduling.QuartzNet
             {
                 var jobType = Assembly.GetExecutingAssembly()
                     .GetTypes()
-                    .Where(x => x.IsSubclassOf(typeof(ScheduleHandler<>).MakeGenericType(propertyData.JobFactoryType)))
+                    .Where(x => x.IsSubclassOf(typeof(ActionScheduleAdapterBase<>).MakeGenericType(propertyData.JobFactoryType)))
                     .FirstOrDefault();
 
                 if (jobType != null)
@@ -55,7 +56,7 @@ namespace RenvaTia.Actions.Scheduling.QuartzNet
                 throw new ArgumentException($"Unable to find the EntityJob associated with the ActionScheduleType {propertyData.JobFactoryType}", nameof(actionSchedule));
             }
 
-            return jobFactory.Dispatch(actionSchedule);
+            return jobFactory.CreateTrigger(actionSchedule);
         }
     }
 }
