@@ -174,7 +174,7 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
             {
                 await ShipmentAdapterProvider.EnsureShipmentLoadedAsync(shipmentEntity).ConfigureAwait(false);
                 List<SalesOrderItem> allSalesOrderItems = null;
-                if (uploader.SupportsOnlineTrackingUpdate())
+                if (uploader.SupportsOnlineTrackingUpdate)
                 {
                     allSalesOrderItems = shipmentEntity.Order.OrderItems.Where(oi => !oi.OrderItemAttributes.Any(oia => oia.Name.Trim() == "Box")).Select(i => new SalesOrderItem
                     {
@@ -196,14 +196,14 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
                         shipmentEntity.TrackingNumber,
                         trackingUrl,
                         carrierName,
-                        uploader.SupportsOnlineShipmentUpdate(),
+                        uploader.SupportsOnlineShipmentUpdate,
                         allSalesOrderItems,
                         notifyCustomer)
                         .ConfigureAwait(false)
                     ).OnFailure(exception => throw new PlatformStoreException("Failed while uploading shipment details to RenvaTia: " + exception.Message, exception));
                 }
 
-                if (uploader.SupportsOnlineCompletionUpdate())
+                if (uploader.SupportsOnlineCompletionUpdate)
                 {
                     ManagedConnectionUnitOfWork2 unitOfWork = new ManagedConnectionUnitOfWork2();
                     uploader.MarkOrderCompleted(shipmentEntity.Order, unitOfWork);
