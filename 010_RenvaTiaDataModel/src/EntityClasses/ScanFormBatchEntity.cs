@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public ScanFormBatchEntity() : base("ScanFormBatchEntity") { InitClassEmpty(null, null); }
 		public ScanFormBatchEntity(IEntityFields2 fields) : base("ScanFormBatchEntity") { InitClassEmpty(null, fields); }
 		public ScanFormBatchEntity(IValidator validator) : base("ScanFormBatchEntity") { InitClassEmpty(validator, null); }
-		public ScanFormBatchEntity(string scanFormBatchID) : this(scanFormBatchID, null) { }
-		public ScanFormBatchEntity(string scanFormBatchID, IValidator validator) : base("ScanFormBatchEntity") { InitClassEmpty(validator, null); this.ScanFormBatchID = scanFormBatchID; }
+		public ScanFormBatchEntity(long scanFormBatchID) : this(scanFormBatchID, null) { }
+		public ScanFormBatchEntity(long scanFormBatchID, IValidator validator) : base("ScanFormBatchEntity") { InitClassEmpty(validator, null); this.ScanFormBatchID = scanFormBatchID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected ScanFormBatchEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,27 +63,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ScanFormBatchID property of the entity ScanFormBatch.</summary>
-		public virtual string ScanFormBatchID
+		public virtual long ScanFormBatchID
 		{
-			get { return (string)GetValue((int)ScanFormBatchFieldIndex.ScanFormBatchID, true); } set { SetValue((int)ScanFormBatchFieldIndex.ScanFormBatchID, value); }
+			get { return (long)GetValue((int)ScanFormBatchFieldIndex.ScanFormBatchID, true); } set { SetValue((int)ScanFormBatchFieldIndex.ScanFormBatchID, value); }
 		}
 
 		/// <summary>The ShipmentType property of the entity ScanFormBatch.</summary>
-		public virtual string ShipmentType
+		public virtual int ShipmentType
 		{
-			get { return (string)GetValue((int)ScanFormBatchFieldIndex.ShipmentType, true); } set { SetValue((int)ScanFormBatchFieldIndex.ShipmentType, value); }
+			get { return (int)GetValue((int)ScanFormBatchFieldIndex.ShipmentType, true); } set { SetValue((int)ScanFormBatchFieldIndex.ShipmentType, value); }
 		}
 
 		/// <summary>The CreatedDate property of the entity ScanFormBatch.</summary>
-		public virtual string CreatedDate
+		public virtual DateTime CreatedDate
 		{
-			get { return (string)GetValue((int)ScanFormBatchFieldIndex.CreatedDate, true); } set { SetValue((int)ScanFormBatchFieldIndex.CreatedDate, value); }
+			get { return (DateTime)GetValue((int)ScanFormBatchFieldIndex.CreatedDate, true); } set { SetValue((int)ScanFormBatchFieldIndex.CreatedDate, value); }
 		}
 
 		/// <summary>The ShipmentCount property of the entity ScanFormBatch.</summary>
-		public virtual string ShipmentCount
+		public virtual int ShipmentCount
 		{
-			get { return (string)GetValue((int)ScanFormBatchFieldIndex.ShipmentCount, true); } set { SetValue((int)ScanFormBatchFieldIndex.ShipmentCount, value); }
+			get { return (int)GetValue((int)ScanFormBatchFieldIndex.ShipmentCount, true); } set { SetValue((int)ScanFormBatchFieldIndex.ShipmentCount, value); }
 		}
 
 	}

@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model.HelperClasses;
+
+namespace RenvaTia.Data.Model.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: ShippingProfile.</summary>
+	public partial class ShippingProfileRelations
+	{
+		/// <summary>Gets all relations of the ShippingProfileEntity as a list of IEntityRelation objects.</summary>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			return new List<IEntityRelation>() { this.AsendiaProfileEntityUsingShippingProfileID, this.BestRateProfileEntityUsingShippingProfileID, this.DhlEcommerceProfileEntityUsingShippingProfileID, this.FedExProfileEntityUsingShippingProfileID, this.OnTracProfileEntityUsingShippingProfileID, this.OtherProfileEntityUsingShippingProfileID, this.PostalProfileEntityUsingShippingProfileID, this.UpsProfileEntityUsingShippingProfileID };
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and AsendiaProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation AsendiaProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "AsendiaProfile", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, AsendiaProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and BestRateProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation BestRateProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "BestRateProfile", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, BestRateProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and DhlEcommerceProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation DhlEcommerceProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "DhlEcommerceProfile", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, DhlEcommerceProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and FedExProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation FedExProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "FedExProfile", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, FedExProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and OnTracProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation OnTracProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "OnTracProfile", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, OnTracProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and OtherProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation OtherProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "OtherProfile", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, OtherProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and PostalProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation PostalProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "PostalProfile", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, PostalProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and UpsProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation UpsProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "UpsProfile", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, UpsProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+	}
+}
