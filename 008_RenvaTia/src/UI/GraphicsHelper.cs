@@ -42,7 +42,7 @@ namespace RenvaTia.UI
         {
             Form activeForm = Form.ActiveForm;
 
-            using (new EnumeratedFormSecurityHelper())
+            using (new NativeControlScope())
             {
                 foreach (Form form in Application.OpenForms)
                 {

@@ -1,4 +1,5 @@
 using System;
+using Selteza.Common;
 
 namespace RenvaTia.Common.Net
 {

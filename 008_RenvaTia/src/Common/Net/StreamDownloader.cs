@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Threading;
+using Selteza.Common;
 using Selteza.Shared.Threading;
 using log4net;
 using RenvaTia.Common.Threading;
@@ -125,7 +126,7 @@ namespace RenvaTia.Common.Net
                         if (IsCancelRequested())
                         {
                             log.Info(@"Download was aborted.");
-                            RaiseCompleted(totalRead, response.ContentLength, DownloadStatus.Aborted);
+                            RaiseCompleted(totalRead, response.ContentLength, DownloadStatus.Cancelled);
                             return;
                         }
 

@@ -13,7 +13,7 @@ namespace RenvaTia.UI.Controls
 
         public ShieldButton()
         {
-            if (PlatformInfo.j())
+            if (PlatformInfo.IsOSVistaOrHigher())
             {
                 FlatStyle = FlatStyle.System;
                 HandleCreated += this.OnHandleCreated;
@@ -49,7 +49,7 @@ namespace RenvaTia.UI.Controls
 
         private void ApplyShieldShown()
         {
-            if (PlatformInfo.j())
+            if (PlatformInfo.IsOSVistaOrHigher())
             {
                 NativeMethods.SendMessage(Handle, BCM_SETSHIELD, IntPtr.Zero, new IntPtr(IsShieldShown() ? 1 : 0));
             }

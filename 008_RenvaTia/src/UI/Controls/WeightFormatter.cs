@@ -30,7 +30,7 @@ namespace RenvaTia.UI.Controls
         private static readonly Regex poundsRegex = new Regex(numberExpression + @"\s*(?:lb[s]?.?)?", RegexOptions.IgnoreCase | RegexOptions.IgnorePatternWhitespace);
 
         private static readonly Lazy<IWeightFormatter> instance = new Lazy<IWeightFormatter>(() =>
-            DesignModeDetector.IsDesignerHosted() ?
+            DesignTimeCheck.HasNoRuntimeContext() ?
                 null :
                 ApplicationContainer.Current.Resolve<Owned<IWeightFormatter>>().Value);
 
