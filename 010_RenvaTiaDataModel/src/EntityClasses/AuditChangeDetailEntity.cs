@@ -112,15 +112,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The VariantOld property of the entity AuditChangeDetail.</summary>
-		public virtual System.Nullable<object> VariantOld
+		public virtual object VariantOld
 		{
-			get { return (System.Nullable<object>)GetValue((int)AuditChangeDetailFieldIndex.VariantOld, true); } set { SetValue((int)AuditChangeDetailFieldIndex.VariantOld, value); }
+			get { return (object)GetValue((int)AuditChangeDetailFieldIndex.VariantOld, true); } set { SetValue((int)AuditChangeDetailFieldIndex.VariantOld, value); }
 		}
 
 		/// <summary>The VariantNew property of the entity AuditChangeDetail.</summary>
-		public virtual System.Nullable<object> VariantNew
+		public virtual object VariantNew
 		{
-			get { return (System.Nullable<object>)GetValue((int)AuditChangeDetailFieldIndex.VariantNew, true); } set { SetValue((int)AuditChangeDetailFieldIndex.VariantNew, value); }
+			get { return (object)GetValue((int)AuditChangeDetailFieldIndex.VariantNew, true); } set { SetValue((int)AuditChangeDetailFieldIndex.VariantNew, value); }
 		}
 
 

@@ -137,5 +137,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>The related entity of type 'AuditEntity'.</summary>
 		public virtual AuditEntity Audit { get; set; }
 		EntityInterfaces.IAuditEntity EntityInterfaces.IAuditChangeEntity.Audit => Audit;
+
+		/// <summary>The related entities of type 'AuditChangeDetailEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<AuditChangeDetailEntity> AuditChangeDetails { get; } = new HelperClasses.EntityCollection<AuditChangeDetailEntity>();
+		IEnumerable<EntityInterfaces.IAuditChangeDetailEntity> EntityInterfaces.IAuditChangeEntity.AuditChangeDetails => AuditChangeDetails;
 	}
 }

@@ -8,31 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'BuyDotComOrderItem'.</summary>
 	[Serializable]
-	public partial class BuyDotComOrderItemEntity : CommonEntityBase, EntityInterfaces.IBuyDotComOrderItemEntity
+	public partial class BuyDotComOrderItemEntity : OrderItemEntity, EntityInterfaces.IBuyDotComOrderItemEntity
 	{
-		public BuyDotComOrderItemEntity() : base("BuyDotComOrderItemEntity") { InitClassEmpty(null, null); }
-		public BuyDotComOrderItemEntity(IEntityFields2 fields) : base("BuyDotComOrderItemEntity") { InitClassEmpty(null, fields); }
-		public BuyDotComOrderItemEntity(IValidator validator) : base("BuyDotComOrderItemEntity") { InitClassEmpty(validator, null); }
-		public BuyDotComOrderItemEntity(long orderItemID) : this(orderItemID, null) { }
-		public BuyDotComOrderItemEntity(long orderItemID, IValidator validator) : base("BuyDotComOrderItemEntity") { InitClassEmpty(validator, null); this.OrderItemID = orderItemID; }
+		public BuyDotComOrderItemEntity() : base() { SetName("BuyDotComOrderItemEntity"); }
+		public BuyDotComOrderItemEntity(IEntityFields2 fields) : base(fields) { SetName("BuyDotComOrderItemEntity"); }
+		public BuyDotComOrderItemEntity(IValidator validator) : base(validator) { SetName("BuyDotComOrderItemEntity"); }
+		public BuyDotComOrderItemEntity(long orderItemID) : base(orderItemID) { SetName("BuyDotComOrderItemEntity"); }
+		public BuyDotComOrderItemEntity(long orderItemID, IValidator validator) : base(orderItemID, validator) { SetName("BuyDotComOrderItemEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected BuyDotComOrderItemEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.BuyDotComOrderItemRelations Relations
+		public static new RelationClasses.BuyDotComOrderItemRelations Relations
 		{
 			get { return new RelationClasses.BuyDotComOrderItemRelations(); }
 		}
@@ -49,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -62,226 +52,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.BuyDotComOrderItemEntity; }
 		}
 
-		/// <summary>The OrderItemID property of the entity BuyDotComOrderItem.</summary>
-		public virtual long OrderItemID
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderItemID
 		{
 			get { return (long)GetValue((int)BuyDotComOrderItemFieldIndex.OrderItemID, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.OrderItemID, value); }
-		}
-
-		/// <summary>The RowVersion property of the entity BuyDotComOrderItem.</summary>
-		public virtual byte[] RowVersion
-		{
-			get { return (byte[])GetValue((int)BuyDotComOrderItemFieldIndex.RowVersion, true); }
-		}
-
-		/// <summary>The OrderID property of the entity BuyDotComOrderItem.</summary>
-		public virtual string OrderID
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.OrderID, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.OrderID, value); }
-		}
-
-		/// <summary>The Name property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Name
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Name, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Name, value); }
-		}
-
-		/// <summary>The Code property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Code
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Code, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Code, value); }
-		}
-
-		/// <summary>The SKU property of the entity BuyDotComOrderItem.</summary>
-		public virtual string SKU
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.SKU, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.SKU, value); }
-		}
-
-		/// <summary>The ISBN property of the entity BuyDotComOrderItem.</summary>
-		public virtual string ISBN
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.ISBN, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.ISBN, value); }
-		}
-
-		/// <summary>The UPC property of the entity BuyDotComOrderItem.</summary>
-		public virtual string UPC
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.UPC, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.UPC, value); }
-		}
-
-		/// <summary>The Description property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Description
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Description, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Description, value); }
-		}
-
-		/// <summary>The Location property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Location
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Location, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Location, value); }
-		}
-
-		/// <summary>The Image property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Image
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Image, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Image, value); }
-		}
-
-		/// <summary>The Thumbnail property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Thumbnail
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Thumbnail, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Thumbnail, value); }
-		}
-
-		/// <summary>The UnitPrice property of the entity BuyDotComOrderItem.</summary>
-		public virtual string UnitPrice
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.UnitPrice, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.UnitPrice, value); }
-		}
-
-		/// <summary>The UnitCost property of the entity BuyDotComOrderItem.</summary>
-		public virtual string UnitCost
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.UnitCost, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.UnitCost, value); }
-		}
-
-		/// <summary>The Weight property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Weight
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Weight, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Weight, value); }
-		}
-
-		/// <summary>The Quantity property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Quantity
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Quantity, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Quantity, value); }
-		}
-
-		/// <summary>The LocalStatus property of the entity BuyDotComOrderItem.</summary>
-		public virtual string LocalStatus
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.LocalStatus, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.LocalStatus, value); }
-		}
-
-		/// <summary>The IsManual property of the entity BuyDotComOrderItem.</summary>
-		public virtual string IsManual
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.IsManual, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.IsManual, value); }
-		}
-
-		/// <summary>The HarmonizedCode property of the entity BuyDotComOrderItem.</summary>
-		public virtual string HarmonizedCode
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.HarmonizedCode, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.HarmonizedCode, value); }
-		}
-
-		/// <summary>The OriginalOrderID property of the entity BuyDotComOrderItem.</summary>
-		public virtual string OriginalOrderID
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.OriginalOrderID, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.OriginalOrderID, value); }
-		}
-
-		/// <summary>The Length property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Length
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Length, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Length, value); }
-		}
-
-		/// <summary>The Width property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Width
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Width, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Width, value); }
-		}
-
-		/// <summary>The Brand property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Brand
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Brand, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Brand, value); }
-		}
-
-		/// <summary>The Height property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Height
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Height, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Height, value); }
-		}
-
-		/// <summary>The Custom1 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom1
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom1, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom1, value); }
-		}
-
-		/// <summary>The MPN property of the entity BuyDotComOrderItem.</summary>
-		public virtual string MPN
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.MPN, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.MPN, value); }
-		}
-
-		/// <summary>The Custom2 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom2
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom2, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom2, value); }
-		}
-
-		/// <summary>The Custom3 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom3
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom3, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom3, value); }
-		}
-
-		/// <summary>The Custom4 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom4
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom4, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom4, value); }
-		}
-
-		/// <summary>The Custom5 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom5
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom5, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom5, value); }
-		}
-
-		/// <summary>The Custom6 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom6
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom6, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom6, value); }
-		}
-
-		/// <summary>The HubItemID property of the entity BuyDotComOrderItem.</summary>
-		public virtual string HubItemID
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.HubItemID, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.HubItemID, value); }
-		}
-
-		/// <summary>The Custom7 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom7
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom7, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom7, value); }
-		}
-
-		/// <summary>The Custom8 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom8
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom8, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom8, value); }
-		}
-
-		/// <summary>The Custom9 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom9
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom9, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom9, value); }
-		}
-
-		/// <summary>The Custom10 property of the entity BuyDotComOrderItem.</summary>
-		public virtual string Custom10
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.Custom10, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.Custom10, value); }
-		}
-
-		/// <summary>The StoreOrderItemID property of the entity BuyDotComOrderItem.</summary>
-		public virtual string StoreOrderItemID
-		{
-			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.StoreOrderItemID, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.StoreOrderItemID, value); }
 		}
 
 		/// <summary>The ReceiptItemID property of the entity BuyDotComOrderItem.</summary>
@@ -327,38 +101,38 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The QuantityOrdered property of the entity BuyDotComOrderItem.</summary>
-		public virtual int QuantityOrdered
+		public virtual string QuantityOrdered
 		{
-			get { return (int)GetValue((int)BuyDotComOrderItemFieldIndex.QuantityOrdered, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.QuantityOrdered, value); }
+			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.QuantityOrdered, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.QuantityOrdered, value); }
 		}
 
 		/// <summary>The CommissionAppliedPerUnit property of the entity BuyDotComOrderItem.</summary>
-		public virtual decimal CommissionAppliedPerUnit
+		public virtual string CommissionAppliedPerUnit
 		{
-			get { return (decimal)GetValue((int)BuyDotComOrderItemFieldIndex.CommissionAppliedPerUnit, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.CommissionAppliedPerUnit, value); }
+			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.CommissionAppliedPerUnit, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.CommissionAppliedPerUnit, value); }
 		}
 
 		/// <summary>The ReferenceFeePerUnit property of the entity BuyDotComOrderItem.</summary>
-		public virtual decimal ReferenceFeePerUnit
+		public virtual string ReferenceFeePerUnit
 		{
-			get { return (decimal)GetValue((int)BuyDotComOrderItemFieldIndex.ReferenceFeePerUnit, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.ReferenceFeePerUnit, value); }
+			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.ReferenceFeePerUnit, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.ReferenceFeePerUnit, value); }
 		}
 
 		/// <summary>The MarketplaceFeePerUnit property of the entity BuyDotComOrderItem.</summary>
-		public virtual decimal MarketplaceFeePerUnit
+		public virtual string MarketplaceFeePerUnit
 		{
-			get { return (decimal)GetValue((int)BuyDotComOrderItemFieldIndex.MarketplaceFeePerUnit, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.MarketplaceFeePerUnit, value); }
+			get { return (string)GetValue((int)BuyDotComOrderItemFieldIndex.MarketplaceFeePerUnit, true); } set { SetValue((int)BuyDotComOrderItemFieldIndex.MarketplaceFeePerUnit, value); }
 		}
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public virtual EntityInterfaces.IBuyDotComOrderItemEntity AsReadOnly()
+		public virtual EntityInterfaces.IBuyDotComOrderItemEntity AsReadOnlyBuyDotComOrderItem()
 		{
-			return AsReadOnly(new Dictionary<object, object>());
+			return AsReadOnlyBuyDotComOrderItem(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public virtual EntityInterfaces.IBuyDotComOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public virtual EntityInterfaces.IBuyDotComOrderItemEntity AsReadOnlyBuyDotComOrderItem(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -367,5 +141,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyBuyDotComOrderItemEntity(this, objectMap);
 		}
+
 	}
 }

@@ -8,29 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'ClickCartProOrder'.</summary>
 	[Serializable]
-	public partial class ClickCartProOrderEntity : CommonEntityBase, EntityInterfaces.IClickCartProOrderEntity
+	public partial class ClickCartProOrderEntity : OrderEntity, EntityInterfaces.IClickCartProOrderEntity
 	{
-		public ClickCartProOrderEntity() : base("ClickCartProOrderEntity") { InitClassEmpty(null, null); }
-		public ClickCartProOrderEntity(IEntityFields2 fields) : base("ClickCartProOrderEntity") { InitClassEmpty(null, fields); }
-		public ClickCartProOrderEntity(IValidator validator) : base("ClickCartProOrderEntity") { InitClassEmpty(validator, null); }
+		public ClickCartProOrderEntity() : base() { SetName("ClickCartProOrderEntity"); }
+		public ClickCartProOrderEntity(IEntityFields2 fields) : base(fields) { SetName("ClickCartProOrderEntity"); }
+		public ClickCartProOrderEntity(IValidator validator) : base(validator) { SetName("ClickCartProOrderEntity"); }
+		public ClickCartProOrderEntity(long orderID) : base(orderID) { SetName("ClickCartProOrderEntity"); }
+		public ClickCartProOrderEntity(long orderID, IValidator validator) : base(orderID, validator) { SetName("ClickCartProOrderEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected ClickCartProOrderEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.ClickCartProOrderRelations Relations
+		public static new RelationClasses.ClickCartProOrderRelations Relations
 		{
 			get { return new RelationClasses.ClickCartProOrderRelations(); }
 		}
@@ -47,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -60,15 +52,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.ClickCartProOrderEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderID
+		{
+			get { return (long)GetValue((int)ClickCartProOrderFieldIndex.OrderID, true); } set { SetValue((int)ClickCartProOrderFieldIndex.OrderID, value); }
+		}
+
+		/// <summary>The ClickCartProOrderID property of the entity ClickCartProOrder.</summary>
+		public virtual string ClickCartProOrderID
+		{
+			get { return (string)GetValue((int)ClickCartProOrderFieldIndex.ClickCartProOrderID, true); } set { SetValue((int)ClickCartProOrderFieldIndex.ClickCartProOrderID, value); }
+		}
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public virtual EntityInterfaces.IClickCartProOrderEntity AsReadOnly()
+		public virtual EntityInterfaces.IClickCartProOrderEntity AsReadOnlyClickCartProOrder()
 		{
-			return AsReadOnly(new Dictionary<object, object>());
+			return AsReadOnlyClickCartProOrder(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public virtual EntityInterfaces.IClickCartProOrderEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public virtual EntityInterfaces.IClickCartProOrderEntity AsReadOnlyClickCartProOrder(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -78,8 +82,5 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyClickCartProOrderEntity(this, objectMap);
 		}
 
-		/// <summary>The related entities of type 'ClickCartProOrderSearchEntity'.</summary>
-		public virtual HelperClasses.EntityCollection<ClickCartProOrderSearchEntity> ClickCartProOrderSearch { get; } = new HelperClasses.EntityCollection<ClickCartProOrderSearchEntity>();
-		IEnumerable<EntityInterfaces.IClickCartProOrderSearchEntity> EntityInterfaces.IClickCartProOrderEntity.ClickCartProOrderSearch => ClickCartProOrderSearch;
 	}
 }

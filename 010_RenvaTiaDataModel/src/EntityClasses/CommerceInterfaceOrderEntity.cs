@@ -8,29 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'CommerceInterfaceOrder'.</summary>
 	[Serializable]
-	public partial class CommerceInterfaceOrderEntity : CommonEntityBase, EntityInterfaces.ICommerceInterfaceOrderEntity
+	public partial class CommerceInterfaceOrderEntity : OrderEntity, EntityInterfaces.ICommerceInterfaceOrderEntity
 	{
-		public CommerceInterfaceOrderEntity() : base("CommerceInterfaceOrderEntity") { InitClassEmpty(null, null); }
-		public CommerceInterfaceOrderEntity(IEntityFields2 fields) : base("CommerceInterfaceOrderEntity") { InitClassEmpty(null, fields); }
-		public CommerceInterfaceOrderEntity(IValidator validator) : base("CommerceInterfaceOrderEntity") { InitClassEmpty(validator, null); }
+		public CommerceInterfaceOrderEntity() : base() { SetName("CommerceInterfaceOrderEntity"); }
+		public CommerceInterfaceOrderEntity(IEntityFields2 fields) : base(fields) { SetName("CommerceInterfaceOrderEntity"); }
+		public CommerceInterfaceOrderEntity(IValidator validator) : base(validator) { SetName("CommerceInterfaceOrderEntity"); }
+		public CommerceInterfaceOrderEntity(long orderID) : base(orderID) { SetName("CommerceInterfaceOrderEntity"); }
+		public CommerceInterfaceOrderEntity(long orderID, IValidator validator) : base(orderID, validator) { SetName("CommerceInterfaceOrderEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected CommerceInterfaceOrderEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.CommerceInterfaceOrderRelations Relations
+		public static new RelationClasses.CommerceInterfaceOrderRelations Relations
 		{
 			get { return new RelationClasses.CommerceInterfaceOrderRelations(); }
 		}
@@ -47,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -60,15 +52,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.CommerceInterfaceOrderEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderID
+		{
+			get { return (long)GetValue((int)CommerceInterfaceOrderFieldIndex.OrderID, true); } set { SetValue((int)CommerceInterfaceOrderFieldIndex.OrderID, value); }
+		}
+
+		/// <summary>The CommerceInterfaceOrderNumber property of the entity CommerceInterfaceOrder.</summary>
+		public virtual string CommerceInterfaceOrderNumber
+		{
+			get { return (string)GetValue((int)CommerceInterfaceOrderFieldIndex.CommerceInterfaceOrderNumber, true); } set { SetValue((int)CommerceInterfaceOrderFieldIndex.CommerceInterfaceOrderNumber, value); }
+		}
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public virtual EntityInterfaces.ICommerceInterfaceOrderEntity AsReadOnly()
+		public virtual EntityInterfaces.ICommerceInterfaceOrderEntity AsReadOnlyCommerceInterfaceOrder()
 		{
-			return AsReadOnly(new Dictionary<object, object>());
+			return AsReadOnlyCommerceInterfaceOrder(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public virtual EntityInterfaces.ICommerceInterfaceOrderEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public virtual EntityInterfaces.ICommerceInterfaceOrderEntity AsReadOnlyCommerceInterfaceOrder(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -78,8 +82,5 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyCommerceInterfaceOrderEntity(this, objectMap);
 		}
 
-		/// <summary>The related entities of type 'CommerceInterfaceOrderSearchEntity'.</summary>
-		public virtual HelperClasses.EntityCollection<CommerceInterfaceOrderSearchEntity> CommerceInterfaceOrderSearch { get; } = new HelperClasses.EntityCollection<CommerceInterfaceOrderSearchEntity>();
-		IEnumerable<EntityInterfaces.ICommerceInterfaceOrderSearchEntity> EntityInterfaces.ICommerceInterfaceOrderEntity.CommerceInterfaceOrderSearch => CommerceInterfaceOrderSearch;
 	}
 }

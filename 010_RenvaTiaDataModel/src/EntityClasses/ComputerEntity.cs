@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public ComputerEntity() : base("ComputerEntity") { InitClassEmpty(null, null); }
 		public ComputerEntity(IEntityFields2 fields) : base("ComputerEntity") { InitClassEmpty(null, fields); }
 		public ComputerEntity(IValidator validator) : base("ComputerEntity") { InitClassEmpty(validator, null); }
-		public ComputerEntity(long name) : this(name, null) { }
-		public ComputerEntity(long name, IValidator validator) : base("ComputerEntity") { InitClassEmpty(validator, null); this.Name = name; }
+		public ComputerEntity(long computerID) : this(computerID, null) { }
+		public ComputerEntity(long computerID, IValidator validator) : base("ComputerEntity") { InitClassEmpty(validator, null); this.ComputerID = computerID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected ComputerEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -62,30 +62,41 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.ComputerEntity; }
 		}
 
-		/// <summary>The Name property of the entity Computer.</summary>
-		public virtual long Name
-		{
-			get { return (long)GetValue((int)ComputerFieldIndex.Name, true); } set { SetValue((int)ComputerFieldIndex.Name, value); }
-		}
-
 		/// <summary>The ComputerID property of the entity Computer.</summary>
-		public virtual byte[] ComputerID
+		public virtual long ComputerID
 		{
-			get { return (byte[])GetValue((int)ComputerFieldIndex.ComputerID, true); } set { SetValue((int)ComputerFieldIndex.ComputerID, value); }
+			get { return (long)GetValue((int)ComputerFieldIndex.ComputerID, true); } set { SetValue((int)ComputerFieldIndex.ComputerID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity Computer.</summary>
-		public virtual Guid RowVersion
+		public virtual byte[] RowVersion
 		{
-			get { return (Guid)GetValue((int)ComputerFieldIndex.RowVersion, true); } set { SetValue((int)ComputerFieldIndex.RowVersion, value); }
+			get { return (byte[])GetValue((int)ComputerFieldIndex.RowVersion, true); }
 		}
 
 		/// <summary>The Identifier property of the entity Computer.</summary>
-		public virtual string Identifier
+		public virtual Guid Identifier
 		{
-			get { return (string)GetValue((int)ComputerFieldIndex.Identifier, true); } set { SetValue((int)ComputerFieldIndex.Identifier, value); }
+			get { return (Guid)GetValue((int)ComputerFieldIndex.Identifier, true); } set { SetValue((int)ComputerFieldIndex.Identifier, value); }
 		}
 
+		/// <summary>The Name property of the entity Computer.</summary>
+		public virtual string Name
+		{
+			get { return (string)GetValue((int)ComputerFieldIndex.Name, true); } set { SetValue((int)ComputerFieldIndex.Name, value); }
+		}
+
+		/// <summary>The related entities of type 'AuditEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<AuditEntity> Audit { get; } = new HelperClasses.EntityCollection<AuditEntity>();
+		IEnumerable<EntityInterfaces.IAuditEntity> EntityInterfaces.IComputerEntity.Audit => Audit;
+
+		/// <summary>The related entities of type 'DeviceEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<DeviceEntity> Device { get; } = new HelperClasses.EntityCollection<DeviceEntity>();
+		IEnumerable<EntityInterfaces.IDeviceEntity> EntityInterfaces.IComputerEntity.Device => Device;
+
+		/// <summary>The related entities of type 'ServiceStatusEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ServiceStatusEntity> ServiceStatus { get; } = new HelperClasses.EntityCollection<ServiceStatusEntity>();
+		IEnumerable<EntityInterfaces.IServiceStatusEntity> EntityInterfaces.IComputerEntity.ServiceStatus => ServiceStatus;
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IComputerEntity AsReadOnly()

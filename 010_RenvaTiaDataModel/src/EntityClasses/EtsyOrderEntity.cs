@@ -8,31 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'EtsyOrder'.</summary>
 	[Serializable]
-	public partial class EtsyOrderEntity : CommonEntityBase
+	public partial class EtsyOrderEntity : OrderEntity, EntityInterfaces.IEtsyOrderEntity
 	{
-		public EtsyOrderEntity() : base("EtsyOrderEntity") { InitClassEmpty(null, null); }
-		public EtsyOrderEntity(IEntityFields2 fields) : base("EtsyOrderEntity") { InitClassEmpty(null, fields); }
-		public EtsyOrderEntity(IValidator validator) : base("EtsyOrderEntity") { InitClassEmpty(validator, null); }
-		public EtsyOrderEntity(long orderID) : this(orderID, null) { }
-		public EtsyOrderEntity(long orderID, IValidator validator) : base("EtsyOrderEntity") { InitClassEmpty(validator, null); this.OrderID = orderID; }
+		public EtsyOrderEntity() : base() { SetName("EtsyOrderEntity"); }
+		public EtsyOrderEntity(IEntityFields2 fields) : base(fields) { SetName("EtsyOrderEntity"); }
+		public EtsyOrderEntity(IValidator validator) : base(validator) { SetName("EtsyOrderEntity"); }
+		public EtsyOrderEntity(long orderID) : base(orderID) { SetName("EtsyOrderEntity"); }
+		public EtsyOrderEntity(long orderID, IValidator validator) : base(orderID, validator) { SetName("EtsyOrderEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected EtsyOrderEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.EtsyOrderRelations Relations
+		public static new RelationClasses.EtsyOrderRelations Relations
 		{
 			get { return new RelationClasses.EtsyOrderRelations(); }
 		}
@@ -49,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -62,8 +52,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.EtsyOrderEntity; }
 		}
 
-		/// <summary>The OrderID property of the entity EtsyOrder.</summary>
-		public virtual long OrderID
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderID
 		{
 			get { return (long)GetValue((int)EtsyOrderFieldIndex.OrderID, true); } set { SetValue((int)EtsyOrderFieldIndex.OrderID, value); }
 		}
@@ -78,6 +68,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual bool IsDigital
 		{
 			get { return (bool)GetValue((int)EtsyOrderFieldIndex.IsDigital, true); } set { SetValue((int)EtsyOrderFieldIndex.IsDigital, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public new virtual EntityInterfaces.IEtsyOrderEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public new virtual EntityInterfaces.IEtsyOrderEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IEtsyOrderEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyEtsyOrderEntity(this, objectMap);
 		}
 
 	}

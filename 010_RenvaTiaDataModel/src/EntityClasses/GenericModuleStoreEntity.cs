@@ -8,11 +8,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'GenericModuleStore'.</summary>
 	[Serializable]
-	public partial class GenericModuleStoreEntity : StoreEntity
+	public partial class GenericModuleStoreEntity : StoreEntity, EntityInterfaces.IGenericModuleStoreEntity
 	{
 		public GenericModuleStoreEntity() : base() { SetName("GenericModuleStoreEntity"); }
 		public GenericModuleStoreEntity(IEntityFields2 fields) : base(fields) { SetName("GenericModuleStoreEntity"); }
 		public GenericModuleStoreEntity(IValidator validator) : base(validator) { SetName("GenericModuleStoreEntity"); }
+		public GenericModuleStoreEntity(long storeID) : base(storeID) { SetName("GenericModuleStoreEntity"); }
+		public GenericModuleStoreEntity(long storeID, IValidator validator) : base(storeID, validator) { SetName("GenericModuleStoreEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected GenericModuleStoreEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -50,10 +52,16 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.GenericModuleStoreEntity; }
 		}
 
-		/// <summary>The ModuleUsername property of the entity GenericModuleStore.</summary>
-		public virtual long ModuleUsername
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long StoreID
 		{
-			get { return (long)GetValue((int)GenericModuleStoreFieldIndex.ModuleUsername, true); } set { SetValue((int)GenericModuleStoreFieldIndex.ModuleUsername, value); }
+			get { return (long)GetValue((int)GenericModuleStoreFieldIndex.StoreID, true); } set { SetValue((int)GenericModuleStoreFieldIndex.StoreID, value); }
+		}
+
+		/// <summary>The ModuleUsername property of the entity GenericModuleStore.</summary>
+		public virtual string ModuleUsername
+		{
+			get { return (string)GetValue((int)GenericModuleStoreFieldIndex.ModuleUsername, true); } set { SetValue((int)GenericModuleStoreFieldIndex.ModuleUsername, value); }
 		}
 
 		/// <summary>The ModulePassword property of the entity GenericModuleStore.</summary>
@@ -189,10 +197,11 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ModuleConfiguration property of the entity GenericModuleStore.</summary>
-		public virtual bool ModuleConfiguration
+		public virtual string ModuleConfiguration
 		{
-			get { return (bool)GetValue((int)GenericModuleStoreFieldIndex.ModuleConfiguration, true); } set { SetValue((int)GenericModuleStoreFieldIndex.ModuleConfiguration, value); }
+			get { return (string)GetValue((int)GenericModuleStoreFieldIndex.ModuleConfiguration, true); } set { SetValue((int)GenericModuleStoreFieldIndex.ModuleConfiguration, value); }
 		}
+
 
 	}
 }

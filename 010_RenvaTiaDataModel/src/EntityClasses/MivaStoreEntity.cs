@@ -8,31 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'MivaStore'.</summary>
 	[Serializable]
-	public partial class MivaStoreEntity : CommonEntityBase
+	public partial class MivaStoreEntity : StoreEntity, EntityInterfaces.IMivaStoreEntity
 	{
-		public MivaStoreEntity() : base("MivaStoreEntity") { InitClassEmpty(null, null); }
-		public MivaStoreEntity(IEntityFields2 fields) : base("MivaStoreEntity") { InitClassEmpty(null, fields); }
-		public MivaStoreEntity(IValidator validator) : base("MivaStoreEntity") { InitClassEmpty(validator, null); }
-		public MivaStoreEntity(long mivaStoreID) : this(mivaStoreID, null) { }
-		public MivaStoreEntity(long mivaStoreID, IValidator validator) : base("MivaStoreEntity") { InitClassEmpty(validator, null); this.MivaStoreID = mivaStoreID; }
+		public MivaStoreEntity() : base() { SetName("MivaStoreEntity"); }
+		public MivaStoreEntity(IEntityFields2 fields) : base(fields) { SetName("MivaStoreEntity"); }
+		public MivaStoreEntity(IValidator validator) : base(validator) { SetName("MivaStoreEntity"); }
+		public MivaStoreEntity(long storeID) : base(storeID) { SetName("MivaStoreEntity"); }
+		public MivaStoreEntity(long storeID, IValidator validator) : base(storeID, validator) { SetName("MivaStoreEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected MivaStoreEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.MivaStoreRelations Relations
+		public static new RelationClasses.MivaStoreRelations Relations
 		{
 			get { return new RelationClasses.MivaStoreRelations(); }
 		}
@@ -49,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -62,46 +52,34 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.MivaStoreEntity; }
 		}
 
-		/// <summary>The MivaStoreID property of the entity MivaStore.</summary>
-		public virtual long MivaStoreID
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long StoreID
 		{
-			get { return (long)GetValue((int)MivaStoreFieldIndex.MivaStoreID, true); } set { SetValue((int)MivaStoreFieldIndex.MivaStoreID, value); }
-		}
-
-		/// <summary>The StoreURL property of the entity MivaStore.</summary>
-		public virtual string StoreURL
-		{
-			get { return (string)GetValue((int)MivaStoreFieldIndex.StoreURL, true); } set { SetValue((int)MivaStoreFieldIndex.StoreURL, value); }
-		}
-
-		/// <summary>The UseHTTPS property of the entity MivaStore.</summary>
-		public virtual bool UseHTTPS
-		{
-			get { return (bool)GetValue((int)MivaStoreFieldIndex.UseHTTPS, true); } set { SetValue((int)MivaStoreFieldIndex.UseHTTPS, value); }
-		}
-
-		/// <summary>The RefreshAutomatically property of the entity MivaStore.</summary>
-		public virtual bool RefreshAutomatically
-		{
-			get { return (bool)GetValue((int)MivaStoreFieldIndex.RefreshAutomatically, true); } set { SetValue((int)MivaStoreFieldIndex.RefreshAutomatically, value); }
-		}
-
-		/// <summary>The RefreshMinutes property of the entity MivaStore.</summary>
-		public virtual int RefreshMinutes
-		{
-			get { return (int)GetValue((int)MivaStoreFieldIndex.RefreshMinutes, true); } set { SetValue((int)MivaStoreFieldIndex.RefreshMinutes, value); }
-		}
-
-		/// <summary>The MapCustomerGroups property of the entity MivaStore.</summary>
-		public virtual bool MapCustomerGroups
-		{
-			get { return (bool)GetValue((int)MivaStoreFieldIndex.MapCustomerGroups, true); } set { SetValue((int)MivaStoreFieldIndex.MapCustomerGroups, value); }
+			get { return (long)GetValue((int)MivaStoreFieldIndex.StoreID, true); } set { SetValue((int)MivaStoreFieldIndex.StoreID, value); }
 		}
 
 		/// <summary>The MapPaymentMethods property of the entity MivaStore.</summary>
-		public virtual bool MapPaymentMethods
+		public virtual string MapPaymentMethods
 		{
-			get { return (bool)GetValue((int)MivaStoreFieldIndex.MapPaymentMethods, true); } set { SetValue((int)MivaStoreFieldIndex.MapPaymentMethods, value); }
+			get { return (string)GetValue((int)MivaStoreFieldIndex.MapPaymentMethods, true); } set { SetValue((int)MivaStoreFieldIndex.MapPaymentMethods, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public new virtual EntityInterfaces.IMivaStoreEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public new virtual EntityInterfaces.IMivaStoreEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IMivaStoreEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyMivaStoreEntity(this, objectMap);
 		}
 
 	}

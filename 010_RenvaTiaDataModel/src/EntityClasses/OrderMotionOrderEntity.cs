@@ -8,29 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'OrderMotionOrder'.</summary>
 	[Serializable]
-	public partial class OrderMotionOrderEntity : CommonEntityBase, EntityInterfaces.IOrderMotionOrderEntity
+	public partial class OrderMotionOrderEntity : OrderEntity, EntityInterfaces.IOrderMotionOrderEntity
 	{
-		public OrderMotionOrderEntity() : base("OrderMotionOrderEntity") { InitClassEmpty(null, null); }
-		public OrderMotionOrderEntity(IEntityFields2 fields) : base("OrderMotionOrderEntity") { InitClassEmpty(null, fields); }
-		public OrderMotionOrderEntity(IValidator validator) : base("OrderMotionOrderEntity") { InitClassEmpty(validator, null); }
+		public OrderMotionOrderEntity() : base() { SetName("OrderMotionOrderEntity"); }
+		public OrderMotionOrderEntity(IEntityFields2 fields) : base(fields) { SetName("OrderMotionOrderEntity"); }
+		public OrderMotionOrderEntity(IValidator validator) : base(validator) { SetName("OrderMotionOrderEntity"); }
+		public OrderMotionOrderEntity(long orderID) : base(orderID) { SetName("OrderMotionOrderEntity"); }
+		public OrderMotionOrderEntity(long orderID, IValidator validator) : base(orderID, validator) { SetName("OrderMotionOrderEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected OrderMotionOrderEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.OrderMotionOrderRelations Relations
+		public static new RelationClasses.OrderMotionOrderRelations Relations
 		{
 			get { return new RelationClasses.OrderMotionOrderRelations(); }
 		}
@@ -47,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -60,15 +52,39 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.OrderMotionOrderEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderID
+		{
+			get { return (long)GetValue((int)OrderMotionOrderFieldIndex.OrderID, true); } set { SetValue((int)OrderMotionOrderFieldIndex.OrderID, value); }
+		}
+
+		/// <summary>The OrderMotionShipmentID property of the entity OrderMotionOrder.</summary>
+		public virtual int OrderMotionShipmentID
+		{
+			get { return (int)GetValue((int)OrderMotionOrderFieldIndex.OrderMotionShipmentID, true); } set { SetValue((int)OrderMotionOrderFieldIndex.OrderMotionShipmentID, value); }
+		}
+
+		/// <summary>The OrderMotionPromotion property of the entity OrderMotionOrder.</summary>
+		public virtual string OrderMotionPromotion
+		{
+			get { return (string)GetValue((int)OrderMotionOrderFieldIndex.OrderMotionPromotion, true); } set { SetValue((int)OrderMotionOrderFieldIndex.OrderMotionPromotion, value); }
+		}
+
+		/// <summary>The OrderMotionInvoiceNumber property of the entity OrderMotionOrder.</summary>
+		public virtual string OrderMotionInvoiceNumber
+		{
+			get { return (string)GetValue((int)OrderMotionOrderFieldIndex.OrderMotionInvoiceNumber, true); } set { SetValue((int)OrderMotionOrderFieldIndex.OrderMotionInvoiceNumber, value); }
+		}
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public virtual EntityInterfaces.IOrderMotionOrderEntity AsReadOnly()
+		public virtual EntityInterfaces.IOrderMotionOrderEntity AsReadOnlyOrderMotionOrder()
 		{
-			return AsReadOnly(new Dictionary<object, object>());
+			return AsReadOnlyOrderMotionOrder(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public virtual EntityInterfaces.IOrderMotionOrderEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public virtual EntityInterfaces.IOrderMotionOrderEntity AsReadOnlyOrderMotionOrder(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -78,8 +94,5 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyOrderMotionOrderEntity(this, objectMap);
 		}
 
-		/// <summary>The related entities of type 'OrderMotionOrderSearchEntity'.</summary>
-		public virtual HelperClasses.EntityCollection<OrderMotionOrderSearchEntity> OrderMotionOrderSearch { get; } = new HelperClasses.EntityCollection<OrderMotionOrderSearchEntity>();
-		IEnumerable<EntityInterfaces.IOrderMotionOrderSearchEntity> EntityInterfaces.IOrderMotionOrderEntity.OrderMotionOrderSearch => OrderMotionOrderSearch;
 	}
 }

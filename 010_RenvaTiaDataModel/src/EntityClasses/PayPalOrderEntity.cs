@@ -8,29 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'PayPalOrder'.</summary>
 	[Serializable]
-	public partial class PayPalOrderEntity : CommonEntityBase, EntityInterfaces.IPayPalOrderEntity
+	public partial class PayPalOrderEntity : OrderEntity, EntityInterfaces.IPayPalOrderEntity
 	{
-		public PayPalOrderEntity() : base("PayPalOrderEntity") { InitClassEmpty(null, null); }
-		public PayPalOrderEntity(IEntityFields2 fields) : base("PayPalOrderEntity") { InitClassEmpty(null, fields); }
-		public PayPalOrderEntity(IValidator validator) : base("PayPalOrderEntity") { InitClassEmpty(validator, null); }
+		public PayPalOrderEntity() : base() { SetName("PayPalOrderEntity"); }
+		public PayPalOrderEntity(IEntityFields2 fields) : base(fields) { SetName("PayPalOrderEntity"); }
+		public PayPalOrderEntity(IValidator validator) : base(validator) { SetName("PayPalOrderEntity"); }
+		public PayPalOrderEntity(long orderID) : base(orderID) { SetName("PayPalOrderEntity"); }
+		public PayPalOrderEntity(long orderID, IValidator validator) : base(orderID, validator) { SetName("PayPalOrderEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected PayPalOrderEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.PayPalOrderRelations Relations
+		public static new RelationClasses.PayPalOrderRelations Relations
 		{
 			get { return new RelationClasses.PayPalOrderRelations(); }
 		}
@@ -47,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -60,15 +52,45 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.PayPalOrderEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderID
+		{
+			get { return (long)GetValue((int)PayPalOrderFieldIndex.OrderID, true); } set { SetValue((int)PayPalOrderFieldIndex.OrderID, value); }
+		}
+
+		/// <summary>The TransactionID property of the entity PayPalOrder.</summary>
+		public virtual string TransactionID
+		{
+			get { return (string)GetValue((int)PayPalOrderFieldIndex.TransactionID, true); } set { SetValue((int)PayPalOrderFieldIndex.TransactionID, value); }
+		}
+
+		/// <summary>The AddressStatus property of the entity PayPalOrder.</summary>
+		public virtual int AddressStatus
+		{
+			get { return (int)GetValue((int)PayPalOrderFieldIndex.AddressStatus, true); } set { SetValue((int)PayPalOrderFieldIndex.AddressStatus, value); }
+		}
+
+		/// <summary>The PayPalFee property of the entity PayPalOrder.</summary>
+		public virtual decimal PayPalFee
+		{
+			get { return (decimal)GetValue((int)PayPalOrderFieldIndex.PayPalFee, true); } set { SetValue((int)PayPalOrderFieldIndex.PayPalFee, value); }
+		}
+
+		/// <summary>The PaymentStatus property of the entity PayPalOrder.</summary>
+		public virtual int PaymentStatus
+		{
+			get { return (int)GetValue((int)PayPalOrderFieldIndex.PaymentStatus, true); } set { SetValue((int)PayPalOrderFieldIndex.PaymentStatus, value); }
+		}
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public virtual EntityInterfaces.IPayPalOrderEntity AsReadOnly()
+		public virtual EntityInterfaces.IPayPalOrderEntity AsReadOnlyPayPalOrder()
 		{
-			return AsReadOnly(new Dictionary<object, object>());
+			return AsReadOnlyPayPalOrder(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public virtual EntityInterfaces.IPayPalOrderEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public virtual EntityInterfaces.IPayPalOrderEntity AsReadOnlyPayPalOrder(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -78,8 +100,5 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyPayPalOrderEntity(this, objectMap);
 		}
 
-		/// <summary>The related entities of type 'PayPalOrderSearchEntity'.</summary>
-		public virtual HelperClasses.EntityCollection<PayPalOrderSearchEntity> PayPalOrderSearch { get; } = new HelperClasses.EntityCollection<PayPalOrderSearchEntity>();
-		IEnumerable<EntityInterfaces.IPayPalOrderSearchEntity> EntityInterfaces.IPayPalOrderEntity.PayPalOrderSearch => PayPalOrderSearch;
 	}
 }

@@ -8,31 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'ProStoresStore'.</summary>
 	[Serializable]
-	public partial class ProStoresStoreEntity : CommonEntityBase
+	public partial class ProStoresStoreEntity : StoreEntity, EntityInterfaces.IProStoresStoreEntity
 	{
-		public ProStoresStoreEntity() : base("ProStoresStoreEntity") { InitClassEmpty(null, null); }
-		public ProStoresStoreEntity(IEntityFields2 fields) : base("ProStoresStoreEntity") { InitClassEmpty(null, fields); }
-		public ProStoresStoreEntity(IValidator validator) : base("ProStoresStoreEntity") { InitClassEmpty(validator, null); }
-		public ProStoresStoreEntity(string storeID) : this(storeID, null) { }
-		public ProStoresStoreEntity(string storeID, IValidator validator) : base("ProStoresStoreEntity") { InitClassEmpty(validator, null); this.StoreID = storeID; }
+		public ProStoresStoreEntity() : base() { SetName("ProStoresStoreEntity"); }
+		public ProStoresStoreEntity(IEntityFields2 fields) : base(fields) { SetName("ProStoresStoreEntity"); }
+		public ProStoresStoreEntity(IValidator validator) : base(validator) { SetName("ProStoresStoreEntity"); }
+		public ProStoresStoreEntity(long storeID) : base(storeID) { SetName("ProStoresStoreEntity"); }
+		public ProStoresStoreEntity(long storeID, IValidator validator) : base(storeID, validator) { SetName("ProStoresStoreEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected ProStoresStoreEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.ProStoresStoreRelations Relations
+		public static new RelationClasses.ProStoresStoreRelations Relations
 		{
 			get { return new RelationClasses.ProStoresStoreRelations(); }
 		}
@@ -49,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -62,238 +52,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.ProStoresStoreEntity; }
 		}
 
-		/// <summary>The StoreID property of the entity ProStoresStore.</summary>
-		public virtual string StoreID
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long StoreID
 		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.StoreID, true); } set { SetValue((int)ProStoresStoreFieldIndex.StoreID, value); }
-		}
-
-		/// <summary>The RowVersion property of the entity ProStoresStore.</summary>
-		public virtual byte[] RowVersion
-		{
-			get { return (byte[])GetValue((int)ProStoresStoreFieldIndex.RowVersion, true); }
-		}
-
-		/// <summary>The License property of the entity ProStoresStore.</summary>
-		public virtual string License
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.License, true); } set { SetValue((int)ProStoresStoreFieldIndex.License, value); }
-		}
-
-		/// <summary>The Edition property of the entity ProStoresStore.</summary>
-		public virtual string Edition
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Edition, true); } set { SetValue((int)ProStoresStoreFieldIndex.Edition, value); }
-		}
-
-		/// <summary>The TypeCode property of the entity ProStoresStore.</summary>
-		public virtual string TypeCode
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.TypeCode, true); } set { SetValue((int)ProStoresStoreFieldIndex.TypeCode, value); }
-		}
-
-		/// <summary>The Enabled property of the entity ProStoresStore.</summary>
-		public virtual string Enabled
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Enabled, true); } set { SetValue((int)ProStoresStoreFieldIndex.Enabled, value); }
-		}
-
-		/// <summary>The SetupComplete property of the entity ProStoresStore.</summary>
-		public virtual string SetupComplete
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.SetupComplete, true); } set { SetValue((int)ProStoresStoreFieldIndex.SetupComplete, value); }
-		}
-
-		/// <summary>The StoreName property of the entity ProStoresStore.</summary>
-		public virtual string StoreName
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.StoreName, true); } set { SetValue((int)ProStoresStoreFieldIndex.StoreName, value); }
-		}
-
-		/// <summary>The Company property of the entity ProStoresStore.</summary>
-		public virtual string Company
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Company, true); } set { SetValue((int)ProStoresStoreFieldIndex.Company, value); }
-		}
-
-		/// <summary>The Street1 property of the entity ProStoresStore.</summary>
-		public virtual string Street1
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Street1, true); } set { SetValue((int)ProStoresStoreFieldIndex.Street1, value); }
-		}
-
-		/// <summary>The Street2 property of the entity ProStoresStore.</summary>
-		public virtual string Street2
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Street2, true); } set { SetValue((int)ProStoresStoreFieldIndex.Street2, value); }
-		}
-
-		/// <summary>The Street3 property of the entity ProStoresStore.</summary>
-		public virtual string Street3
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Street3, true); } set { SetValue((int)ProStoresStoreFieldIndex.Street3, value); }
-		}
-
-		/// <summary>The City property of the entity ProStoresStore.</summary>
-		public virtual string City
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.City, true); } set { SetValue((int)ProStoresStoreFieldIndex.City, value); }
-		}
-
-		/// <summary>The StateProvCode property of the entity ProStoresStore.</summary>
-		public virtual string StateProvCode
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.StateProvCode, true); } set { SetValue((int)ProStoresStoreFieldIndex.StateProvCode, value); }
-		}
-
-		/// <summary>The PostalCode property of the entity ProStoresStore.</summary>
-		public virtual string PostalCode
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.PostalCode, true); } set { SetValue((int)ProStoresStoreFieldIndex.PostalCode, value); }
-		}
-
-		/// <summary>The CountryCode property of the entity ProStoresStore.</summary>
-		public virtual string CountryCode
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.CountryCode, true); } set { SetValue((int)ProStoresStoreFieldIndex.CountryCode, value); }
-		}
-
-		/// <summary>The Phone property of the entity ProStoresStore.</summary>
-		public virtual string Phone
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Phone, true); } set { SetValue((int)ProStoresStoreFieldIndex.Phone, value); }
-		}
-
-		/// <summary>The Fax property of the entity ProStoresStore.</summary>
-		public virtual string Fax
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Fax, true); } set { SetValue((int)ProStoresStoreFieldIndex.Fax, value); }
-		}
-
-		/// <summary>The Email property of the entity ProStoresStore.</summary>
-		public virtual string Email
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Email, true); } set { SetValue((int)ProStoresStoreFieldIndex.Email, value); }
-		}
-
-		/// <summary>The Website property of the entity ProStoresStore.</summary>
-		public virtual string Website
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.Website, true); } set { SetValue((int)ProStoresStoreFieldIndex.Website, value); }
-		}
-
-		/// <summary>The AutoDownload property of the entity ProStoresStore.</summary>
-		public virtual string AutoDownload
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.AutoDownload, true); } set { SetValue((int)ProStoresStoreFieldIndex.AutoDownload, value); }
-		}
-
-		/// <summary>The AutoDownloadMinutes property of the entity ProStoresStore.</summary>
-		public virtual string AutoDownloadMinutes
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.AutoDownloadMinutes, true); } set { SetValue((int)ProStoresStoreFieldIndex.AutoDownloadMinutes, value); }
-		}
-
-		/// <summary>The AutoDownloadOnlyAway property of the entity ProStoresStore.</summary>
-		public virtual string AutoDownloadOnlyAway
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.AutoDownloadOnlyAway, true); } set { SetValue((int)ProStoresStoreFieldIndex.AutoDownloadOnlyAway, value); }
-		}
-
-		/// <summary>The DomesticAddressValidationSetting property of the entity ProStoresStore.</summary>
-		public virtual string DomesticAddressValidationSetting
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.DomesticAddressValidationSetting, true); } set { SetValue((int)ProStoresStoreFieldIndex.DomesticAddressValidationSetting, value); }
-		}
-
-		/// <summary>The InternationalAddressValidationSetting property of the entity ProStoresStore.</summary>
-		public virtual string InternationalAddressValidationSetting
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.InternationalAddressValidationSetting, true); } set { SetValue((int)ProStoresStoreFieldIndex.InternationalAddressValidationSetting, value); }
-		}
-
-		/// <summary>The ComputerDownloadPolicy property of the entity ProStoresStore.</summary>
-		public virtual string ComputerDownloadPolicy
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.ComputerDownloadPolicy, true); } set { SetValue((int)ProStoresStoreFieldIndex.ComputerDownloadPolicy, value); }
-		}
-
-		/// <summary>The DefaultEmailAccountID property of the entity ProStoresStore.</summary>
-		public virtual string DefaultEmailAccountID
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.DefaultEmailAccountID, true); } set { SetValue((int)ProStoresStoreFieldIndex.DefaultEmailAccountID, value); }
-		}
-
-		/// <summary>The ManualOrderPrefix property of the entity ProStoresStore.</summary>
-		public virtual string ManualOrderPrefix
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.ManualOrderPrefix, true); } set { SetValue((int)ProStoresStoreFieldIndex.ManualOrderPrefix, value); }
-		}
-
-		/// <summary>The ManualOrderPostfix property of the entity ProStoresStore.</summary>
-		public virtual string ManualOrderPostfix
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.ManualOrderPostfix, true); } set { SetValue((int)ProStoresStoreFieldIndex.ManualOrderPostfix, value); }
-		}
-
-		/// <summary>The InitialDownloadDays property of the entity ProStoresStore.</summary>
-		public virtual string InitialDownloadDays
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.InitialDownloadDays, true); } set { SetValue((int)ProStoresStoreFieldIndex.InitialDownloadDays, value); }
-		}
-
-		/// <summary>The InitialDownloadOrder property of the entity ProStoresStore.</summary>
-		public virtual string InitialDownloadOrder
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.InitialDownloadOrder, true); } set { SetValue((int)ProStoresStoreFieldIndex.InitialDownloadOrder, value); }
-		}
-
-		/// <summary>The InsureShipClientID property of the entity ProStoresStore.</summary>
-		public virtual string InsureShipClientID
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.InsureShipClientID, true); } set { SetValue((int)ProStoresStoreFieldIndex.InsureShipClientID, value); }
-		}
-
-		/// <summary>The InsureShipApiKey property of the entity ProStoresStore.</summary>
-		public virtual string InsureShipApiKey
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.InsureShipApiKey, true); } set { SetValue((int)ProStoresStoreFieldIndex.InsureShipApiKey, value); }
-		}
-
-		/// <summary>The WarehouseStoreID property of the entity ProStoresStore.</summary>
-		public virtual string WarehouseStoreID
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.WarehouseStoreID, true); } set { SetValue((int)ProStoresStoreFieldIndex.WarehouseStoreID, value); }
-		}
-
-		/// <summary>The ManagedInHub property of the entity ProStoresStore.</summary>
-		public virtual string ManagedInHub
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.ManagedInHub, true); } set { SetValue((int)ProStoresStoreFieldIndex.ManagedInHub, value); }
-		}
-
-		/// <summary>The OrderSourceID property of the entity ProStoresStore.</summary>
-		public virtual string OrderSourceID
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.OrderSourceID, true); } set { SetValue((int)ProStoresStoreFieldIndex.OrderSourceID, value); }
-		}
-
-		/// <summary>The PlatformAmazonCarrierID property of the entity ProStoresStore.</summary>
-		public virtual string PlatformAmazonCarrierID
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.PlatformAmazonCarrierID, true); } set { SetValue((int)ProStoresStoreFieldIndex.PlatformAmazonCarrierID, value); }
-		}
-
-		/// <summary>The ContinuationToken property of the entity ProStoresStore.</summary>
-		public virtual string ContinuationToken
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.ContinuationToken, true); } set { SetValue((int)ProStoresStoreFieldIndex.ContinuationToken, value); }
-		}
-
-		/// <summary>The ShouldMigrate property of the entity ProStoresStore.</summary>
-		public virtual string ShouldMigrate
-		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.ShouldMigrate, true); } set { SetValue((int)ProStoresStoreFieldIndex.ShouldMigrate, value); }
+			get { return (long)GetValue((int)ProStoresStoreFieldIndex.StoreID, true); } set { SetValue((int)ProStoresStoreFieldIndex.StoreID, value); }
 		}
 
 		/// <summary>The ShortName property of the entity ProStoresStore.</summary>
@@ -390,6 +152,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual string LegacyCanUpgrade
 		{
 			get { return (string)GetValue((int)ProStoresStoreFieldIndex.LegacyCanUpgrade, true); } set { SetValue((int)ProStoresStoreFieldIndex.LegacyCanUpgrade, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public new virtual EntityInterfaces.IProStoresStoreEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public new virtual EntityInterfaces.IProStoresStoreEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IProStoresStoreEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyProStoresStoreEntity(this, objectMap);
 		}
 
 	}

@@ -8,31 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'SearsOrderItem'.</summary>
 	[Serializable]
-	public partial class SearsOrderItemEntity : CommonEntityBase, EntityInterfaces.ISearsOrderItemEntity
+	public partial class SearsOrderItemEntity : OrderItemEntity, EntityInterfaces.ISearsOrderItemEntity
 	{
-		public SearsOrderItemEntity() : base("SearsOrderItemEntity") { InitClassEmpty(null, null); }
-		public SearsOrderItemEntity(IEntityFields2 fields) : base("SearsOrderItemEntity") { InitClassEmpty(null, fields); }
-		public SearsOrderItemEntity(IValidator validator) : base("SearsOrderItemEntity") { InitClassEmpty(validator, null); }
-		public SearsOrderItemEntity(long itemCode) : this(itemCode, null) { }
-		public SearsOrderItemEntity(long itemCode, IValidator validator) : base("SearsOrderItemEntity") { InitClassEmpty(validator, null); this.ItemCode = itemCode; }
+		public SearsOrderItemEntity() : base() { SetName("SearsOrderItemEntity"); }
+		public SearsOrderItemEntity(IEntityFields2 fields) : base(fields) { SetName("SearsOrderItemEntity"); }
+		public SearsOrderItemEntity(IValidator validator) : base(validator) { SetName("SearsOrderItemEntity"); }
+		public SearsOrderItemEntity(long orderItemID) : base(orderItemID) { SetName("SearsOrderItemEntity"); }
+		public SearsOrderItemEntity(long orderItemID, IValidator validator) : base(orderItemID, validator) { SetName("SearsOrderItemEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected SearsOrderItemEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.SearsOrderItemRelations Relations
+		public static new RelationClasses.SearsOrderItemRelations Relations
 		{
 			get { return new RelationClasses.SearsOrderItemRelations(); }
 		}
@@ -49,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -62,34 +52,34 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.SearsOrderItemEntity; }
 		}
 
-		/// <summary>The ItemCode property of the entity SearsOrderItem.</summary>
-		public virtual long ItemCode
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderItemID
 		{
-			get { return (long)GetValue((int)SearsOrderItemFieldIndex.ItemCode, true); } set { SetValue((int)SearsOrderItemFieldIndex.ItemCode, value); }
+			get { return (long)GetValue((int)SearsOrderItemFieldIndex.OrderItemID, true); } set { SetValue((int)SearsOrderItemFieldIndex.OrderItemID, value); }
 		}
 
-		/// <summary>The LineNumber property of the entity SearsOrderItem.</summary>
-		public virtual int LineNumber
+		/// <summary>The ItemID property of the entity SearsOrderItem.</summary>
+		public virtual string ItemID
 		{
-			get { return (int)GetValue((int)SearsOrderItemFieldIndex.LineNumber, true); } set { SetValue((int)SearsOrderItemFieldIndex.LineNumber, value); }
+			get { return (string)GetValue((int)SearsOrderItemFieldIndex.ItemID, true); } set { SetValue((int)SearsOrderItemFieldIndex.ItemID, value); }
 		}
 
-		/// <summary>The MarketplaceName property of the entity SearsOrderItem.</summary>
-		public virtual string MarketplaceName
+		/// <summary>The Commission property of the entity SearsOrderItem.</summary>
+		public virtual decimal Commission
 		{
-			get { return (string)GetValue((int)SearsOrderItemFieldIndex.MarketplaceName, true); } set { SetValue((int)SearsOrderItemFieldIndex.MarketplaceName, value); }
+			get { return (decimal)GetValue((int)SearsOrderItemFieldIndex.Commission, true); } set { SetValue((int)SearsOrderItemFieldIndex.Commission, value); }
 		}
 
-		/// <summary>The PurchasePrice property of the entity SearsOrderItem.</summary>
-		public virtual decimal PurchasePrice
+		/// <summary>The Shipping property of the entity SearsOrderItem.</summary>
+		public virtual decimal Shipping
 		{
-			get { return (decimal)GetValue((int)SearsOrderItemFieldIndex.PurchasePrice, true); } set { SetValue((int)SearsOrderItemFieldIndex.PurchasePrice, value); }
+			get { return (decimal)GetValue((int)SearsOrderItemFieldIndex.Shipping, true); } set { SetValue((int)SearsOrderItemFieldIndex.Shipping, value); }
 		}
 
-		/// <summary>The Reductions property of the entity SearsOrderItem.</summary>
-		public virtual decimal Reductions
+		/// <summary>The OnlineStatus property of the entity SearsOrderItem.</summary>
+		public virtual string OnlineStatus
 		{
-			get { return (decimal)GetValue((int)SearsOrderItemFieldIndex.Reductions, true); } set { SetValue((int)SearsOrderItemFieldIndex.Reductions, value); }
+			get { return (string)GetValue((int)SearsOrderItemFieldIndex.OnlineStatus, true); } set { SetValue((int)SearsOrderItemFieldIndex.OnlineStatus, value); }
 		}
 
 		/// <summary>The WeightRange property of the entity SearsOrderItem.</summary>
@@ -100,13 +90,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public virtual EntityInterfaces.ISearsOrderItemEntity AsReadOnly()
+		public virtual EntityInterfaces.ISearsOrderItemEntity AsReadOnlySearsOrderItem()
 		{
-			return AsReadOnly(new Dictionary<object, object>());
+			return AsReadOnlySearsOrderItem(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public virtual EntityInterfaces.ISearsOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public virtual EntityInterfaces.ISearsOrderItemEntity AsReadOnlySearsOrderItem(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -115,5 +105,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlySearsOrderItemEntity(this, objectMap);
 		}
+
 	}
 }

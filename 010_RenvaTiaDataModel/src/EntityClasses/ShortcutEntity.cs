@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public ShortcutEntity() : base("ShortcutEntity") { InitClassEmpty(null, null); }
 		public ShortcutEntity(IEntityFields2 fields) : base("ShortcutEntity") { InitClassEmpty(null, fields); }
 		public ShortcutEntity(IValidator validator) : base("ShortcutEntity") { InitClassEmpty(validator, null); }
-		public ShortcutEntity(string shortcutID) : this(shortcutID, null) { }
-		public ShortcutEntity(string shortcutID, IValidator validator) : base("ShortcutEntity") { InitClassEmpty(validator, null); this.ShortcutID = shortcutID; }
+		public ShortcutEntity(long shortcutID) : this(shortcutID, null) { }
+		public ShortcutEntity(long shortcutID, IValidator validator) : base("ShortcutEntity") { InitClassEmpty(validator, null); this.ShortcutID = shortcutID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected ShortcutEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShortcutID property of the entity Shortcut.</summary>
-		public virtual string ShortcutID
+		public virtual long ShortcutID
 		{
-			get { return (string)GetValue((int)ShortcutFieldIndex.ShortcutID, true); } set { SetValue((int)ShortcutFieldIndex.ShortcutID, value); }
+			get { return (long)GetValue((int)ShortcutFieldIndex.ShortcutID, true); } set { SetValue((int)ShortcutFieldIndex.ShortcutID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity Shortcut.</summary>
@@ -81,9 +81,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The VirtualKey property of the entity Shortcut.</summary>
-		public virtual string VirtualKey
+		public virtual Selteza.Shared.Win32.Native.VirtualKeys? VirtualKey
 		{
-			get { return (string)GetValue((int)ShortcutFieldIndex.VirtualKey, true); } set { SetValue((int)ShortcutFieldIndex.VirtualKey, value); }
+			get { return (Selteza.Shared.Win32.Native.VirtualKeys?)GetValue((int)ShortcutFieldIndex.VirtualKey, true); } set { SetValue((int)ShortcutFieldIndex.VirtualKey, value); }
 		}
 
 		/// <summary>The Barcode property of the entity Shortcut.</summary>

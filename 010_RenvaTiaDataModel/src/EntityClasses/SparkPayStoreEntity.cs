@@ -52,6 +52,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.SparkPayStoreEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long StoreID
+		{
+			get { return (long)GetValue((int)SparkPayStoreFieldIndex.StoreID, true); } set { SetValue((int)SparkPayStoreFieldIndex.StoreID, value); }
+		}
+
 		/// <summary>The Token property of the entity SparkPayStore.</summary>
 		public virtual string Token
 		{
@@ -72,13 +78,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public new virtual EntityInterfaces.ISparkPayStoreEntity AsReadOnly()
+		public virtual EntityInterfaces.ISparkPayStoreEntity AsReadOnlySparkPayStore()
 		{
-			return AsReadOnly(new Dictionary<object, object>());
+			return AsReadOnlySparkPayStore(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public new virtual EntityInterfaces.ISparkPayStoreEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public virtual EntityInterfaces.ISparkPayStoreEntity AsReadOnlySparkPayStore(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -87,5 +93,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlySparkPayStoreEntity(this, objectMap);
 		}
+
 	}
 }

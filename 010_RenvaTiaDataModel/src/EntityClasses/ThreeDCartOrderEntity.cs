@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'ThreeDCartOrder'.</summary>
 	[Serializable]
-	public partial class ThreeDCartOrderEntity : OrderEntity
+	public partial class ThreeDCartOrderEntity : OrderEntity, EntityInterfaces.IThreeDCartOrderEntity
 	{
 		public ThreeDCartOrderEntity() : base() { SetName("ThreeDCartOrderEntity"); }
 		public ThreeDCartOrderEntity(IEntityFields2 fields) : base(fields) { SetName("ThreeDCartOrderEntity"); }
@@ -52,10 +52,34 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.ThreeDCartOrderEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderID
+		{
+			get { return (long)GetValue((int)ThreeDCartOrderFieldIndex.OrderID, true); } set { SetValue((int)ThreeDCartOrderFieldIndex.OrderID, value); }
+		}
+
 		/// <summary>The ThreeDCartOrderID property of the entity ThreeDCartOrder.</summary>
 		public virtual long ThreeDCartOrderID
 		{
 			get { return (long)GetValue((int)ThreeDCartOrderFieldIndex.ThreeDCartOrderID, true); } set { SetValue((int)ThreeDCartOrderFieldIndex.ThreeDCartOrderID, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public new virtual EntityInterfaces.IThreeDCartOrderEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public new virtual EntityInterfaces.IThreeDCartOrderEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IThreeDCartOrderEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyThreeDCartOrderEntity(this, objectMap);
 		}
 
 	}

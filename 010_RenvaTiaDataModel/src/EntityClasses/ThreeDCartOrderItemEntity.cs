@@ -52,6 +52,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.ThreeDCartOrderItemEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderItemID
+		{
+			get { return (long)GetValue((int)ThreeDCartOrderItemFieldIndex.OrderItemID, true); } set { SetValue((int)ThreeDCartOrderItemFieldIndex.OrderItemID, value); }
+		}
+
 		/// <summary>The ThreeDCartShipmentID property of the entity ThreeDCartOrderItem.</summary>
 		public virtual string ThreeDCartShipmentID
 		{
@@ -75,5 +81,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyThreeDCartOrderItemEntity(this, objectMap);
 		}
+
 	}
 }

@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'ThreeDCartStore'.</summary>
 	[Serializable]
-	public partial class ThreeDCartStoreEntity : StoreEntity
+	public partial class ThreeDCartStoreEntity : StoreEntity, EntityInterfaces.IThreeDCartStoreEntity
 	{
 		public ThreeDCartStoreEntity() : base() { SetName("ThreeDCartStoreEntity"); }
 		public ThreeDCartStoreEntity(IEntityFields2 fields) : base(fields) { SetName("ThreeDCartStoreEntity"); }
@@ -52,6 +52,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.ThreeDCartStoreEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long StoreID
+		{
+			get { return (long)GetValue((int)ThreeDCartStoreFieldIndex.StoreID, true); } set { SetValue((int)ThreeDCartStoreFieldIndex.StoreID, value); }
+		}
+
 		/// <summary>The StoreUrl property of the entity ThreeDCartStore.</summary>
 		public virtual string StoreUrl
 		{
@@ -92,6 +98,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual string OrderIDUpgradeFixDate
 		{
 			get { return (string)GetValue((int)ThreeDCartStoreFieldIndex.OrderIDUpgradeFixDate, true); } set { SetValue((int)ThreeDCartStoreFieldIndex.OrderIDUpgradeFixDate, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public new virtual EntityInterfaces.IThreeDCartStoreEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public new virtual EntityInterfaces.IThreeDCartStoreEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IThreeDCartStoreEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyThreeDCartStoreEntity(this, objectMap);
 		}
 
 	}

@@ -171,9 +171,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The UIMode property of the entity UserSettings.</summary>
-		public virtual string UIMode
+		public virtual RenvaTia.Settings.UIMode UIMode
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.UIMode, true); } set { SetValue((int)UserSettingsFieldIndex.UIMode, value); }
+			get { return (RenvaTia.Settings.UIMode)GetValue((int)UserSettingsFieldIndex.UIMode, true); } set { SetValue((int)UserSettingsFieldIndex.UIMode, value); }
 		}
 
 		/// <summary>The OrderLookupLayout property of the entity UserSettings.</summary>

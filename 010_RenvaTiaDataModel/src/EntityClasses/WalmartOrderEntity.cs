@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'WalmartOrder'.</summary>
 	[Serializable]
-	public partial class WalmartOrderEntity : OrderEntity
+	public partial class WalmartOrderEntity : OrderEntity, EntityInterfaces.IWalmartOrderEntity
 	{
 		public WalmartOrderEntity() : base() { SetName("WalmartOrderEntity"); }
 		public WalmartOrderEntity(IEntityFields2 fields) : base(fields) { SetName("WalmartOrderEntity"); }
@@ -52,6 +52,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.WalmartOrderEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderID
+		{
+			get { return (long)GetValue((int)WalmartOrderFieldIndex.OrderID, true); } set { SetValue((int)WalmartOrderFieldIndex.OrderID, value); }
+		}
+
 		/// <summary>The PurchaseOrderID property of the entity WalmartOrder.</summary>
 		public virtual string PurchaseOrderID
 		{
@@ -80,6 +86,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual string RequestedShippingMethodCode
 		{
 			get { return (string)GetValue((int)WalmartOrderFieldIndex.RequestedShippingMethodCode, true); } set { SetValue((int)WalmartOrderFieldIndex.RequestedShippingMethodCode, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public new virtual EntityInterfaces.IWalmartOrderEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public new virtual EntityInterfaces.IWalmartOrderEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IWalmartOrderEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyWalmartOrderEntity(this, objectMap);
 		}
 
 	}

@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'WalmartStore'.</summary>
 	[Serializable]
-	public partial class WalmartStoreEntity : StoreEntity
+	public partial class WalmartStoreEntity : StoreEntity, EntityInterfaces.IWalmartStoreEntity
 	{
 		public WalmartStoreEntity() : base() { SetName("WalmartStoreEntity"); }
 		public WalmartStoreEntity(IEntityFields2 fields) : base(fields) { SetName("WalmartStoreEntity"); }
@@ -50,6 +50,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 		protected override int LLBLGenProEntityTypeValue
 		{
 			get { return (int)EntityType.WalmartStoreEntity; }
+		}
+
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long StoreID
+		{
+			get { return (long)GetValue((int)WalmartStoreFieldIndex.StoreID, true); } set { SetValue((int)WalmartStoreFieldIndex.StoreID, value); }
 		}
 
 		/// <summary>The ConsumerID property of the entity WalmartStore.</summary>
@@ -104,6 +110,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual string WalmartSellerId
 		{
 			get { return (string)GetValue((int)WalmartStoreFieldIndex.WalmartSellerId, true); } set { SetValue((int)WalmartStoreFieldIndex.WalmartSellerId, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public new virtual EntityInterfaces.IWalmartStoreEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public new virtual EntityInterfaces.IWalmartStoreEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IWalmartStoreEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyWalmartStoreEntity(this, objectMap);
 		}
 
 	}

@@ -52,6 +52,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.YahooOrderEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderID
+		{
+			get { return (long)GetValue((int)YahooOrderFieldIndex.OrderID, true); } set { SetValue((int)YahooOrderFieldIndex.OrderID, value); }
+		}
+
 		/// <summary>The YahooOrderID property of the entity YahooOrder.</summary>
 		public virtual string YahooOrderID
 		{
@@ -75,5 +81,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyYahooOrderEntity(this, objectMap);
 		}
+
 	}
 }

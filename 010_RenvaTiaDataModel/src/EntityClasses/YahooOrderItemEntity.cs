@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'YahooOrderItem'.</summary>
 	[Serializable]
-	public partial class YahooOrderItemEntity : OrderItemEntity
+	public partial class YahooOrderItemEntity : OrderItemEntity, EntityInterfaces.IYahooOrderItemEntity
 	{
 		public YahooOrderItemEntity() : base() { SetName("YahooOrderItemEntity"); }
 		public YahooOrderItemEntity(IEntityFields2 fields) : base(fields) { SetName("YahooOrderItemEntity"); }
@@ -52,6 +52,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.YahooOrderItemEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long OrderItemID
+		{
+			get { return (long)GetValue((int)YahooOrderItemFieldIndex.OrderItemID, true); } set { SetValue((int)YahooOrderItemFieldIndex.OrderItemID, value); }
+		}
+
 		/// <summary>The YahooProductID property of the entity YahooOrderItem.</summary>
 		public virtual string YahooProductID
 		{
@@ -62,6 +68,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual string Url
 		{
 			get { return (string)GetValue((int)YahooOrderItemFieldIndex.Url, true); } set { SetValue((int)YahooOrderItemFieldIndex.Url, value); }
+		}
+
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public new virtual EntityInterfaces.IYahooOrderItemEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public new virtual EntityInterfaces.IYahooOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IYahooOrderItemEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyYahooOrderItemEntity(this, objectMap);
 		}
 
 	}

@@ -52,6 +52,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.YahooStoreEntity; }
 		}
 
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long StoreID
+		{
+			get { return (long)GetValue((int)YahooStoreFieldIndex.StoreID, true); } set { SetValue((int)YahooStoreFieldIndex.StoreID, value); }
+		}
+
 		/// <summary>The YahooEmailAccountID property of the entity YahooStore.</summary>
 		public virtual string YahooEmailAccountID
 		{
@@ -99,5 +105,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyYahooStoreEntity(this, objectMap);
 		}
+
 	}
 }

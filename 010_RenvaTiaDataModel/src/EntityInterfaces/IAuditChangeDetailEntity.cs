@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         byte DataType {get;}
         string TextOld {get;}
         string TextNew {get;}
-        System.Nullable<object> VariantOld {get;}
-        System.Nullable<object> VariantNew {get;}
+        object VariantOld {get;}
+        object VariantNew {get;}
 
         IAuditChangeDetailEntity AsReadOnly();
 

@@ -7,26 +7,22 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         string CustomOrderIdentifier {get;}
         string ResellerID {get;}
-        string OnlineShippingStatus {get;}
-        string OnlineCheckoutStatus {get;}
-        string OnlinePaymentStatus {get;}
+        int OnlineShippingStatus {get;}
+        int OnlineCheckoutStatus {get;}
+        int OnlinePaymentStatus {get;}
         string FlagStyle {get;}
         string FlagDescription {get;}
-        string FlagType {get;}
+        int FlagType {get;}
         string MarketplaceNames {get;}
-        string IsPrime {get;}
+        int IsPrime {get;}
         string ChannelProfileName {get;}
-        int ItemCount {get;}
-        int TotalWeightInOunces {get;}
-        int LargestItemLengthInInches {get;}
+        string ItemCount {get;}
+        string TotalWeightInOunces {get;}
+        string LargestItemLengthInInches {get;}
         string StorefrontCountry {get;}
         string PaymentStatus {get;}
-        int ProfileStoreID {get;}
+        string ProfileStoreID {get;}
         string CustomFieldsXml {get;}
-        int AllowPaymentProcessing {get;}
-
-        new IChannelAdvisorOrderEntity AsReadOnly();
-
-        new IChannelAdvisorOrderEntity AsReadOnly(IDictionary<object, object> objectMap);
+        string AllowPaymentProcessing {get;}
     }
 }

@@ -12,16 +12,12 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string Classification {get;}
         string DistributionCenter {get;}
         bool IsFBA {get;}
-        string DistributionCenterID {get;}
+        long DistributionCenterID {get;}
         string DistributionCenterName {get;}
         string MarketplaceItemID {get;}
         string Sku {get;}
         string DisablePaymentProcessing {get;}
-        long ClientOrderItemID {get;}
+        string ClientOrderItemID {get;}
         string CustomFieldsXml {get;}
-
-        new IChannelAdvisorOrderItemEntity AsReadOnly();
-
-        new IChannelAdvisorOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

@@ -3,47 +3,8 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IChannelAdvisorStoreEntity
+    public interface IChannelAdvisorStoreEntity : IStoreEntity
     {
-        string StoreID {get;}
-        byte[] RowVersion {get;}
-        string License {get;}
-        string Edition {get;}
-        string TypeCode {get;}
-        string Enabled {get;}
-        string SetupComplete {get;}
-        string StoreName {get;}
-        string Company {get;}
-        string Street1 {get;}
-        string Street2 {get;}
-        string Street3 {get;}
-        string City {get;}
-        string StateProvCode {get;}
-        string PostalCode {get;}
-        string CountryCode {get;}
-        string Phone {get;}
-        string Fax {get;}
-        string Email {get;}
-        string Website {get;}
-        string AutoDownload {get;}
-        string AutoDownloadMinutes {get;}
-        string AutoDownloadOnlyAway {get;}
-        string DomesticAddressValidationSetting {get;}
-        string InternationalAddressValidationSetting {get;}
-        string ComputerDownloadPolicy {get;}
-        string DefaultEmailAccountID {get;}
-        string ManualOrderPrefix {get;}
-        string ManualOrderPostfix {get;}
-        string InitialDownloadDays {get;}
-        string InitialDownloadOrder {get;}
-        string InsureShipClientID {get;}
-        string InsureShipApiKey {get;}
-        string WarehouseStoreID {get;}
-        string ManagedInHub {get;}
-        string OrderSourceID {get;}
-        string PlatformAmazonCarrierID {get;}
-        string ContinuationToken {get;}
-        string ShouldMigrate {get;}
         long AccountKey {get;}
         string ProfileID {get;}
         int AttributesToDownload {get;}
@@ -55,8 +16,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string DownloadDaysBack {get;}
         byte ExcludeFBA {get;}
 
-        IChannelAdvisorStoreEntity AsReadOnly();
+        new IChannelAdvisorStoreEntity AsReadOnly();
 
-        IChannelAdvisorStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
+        new IChannelAdvisorStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

@@ -5,23 +5,23 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IEbayOrderItemEntity : IOrderItemEntity
     {
-        string LocalEbayOrderID {get;}
-        string EbayItemID {get;}
-        string EbayTransactionID {get;}
-        string SellingManagerRecord {get;}
-        string EffectiveCheckoutStatus {get;}
-        string EffectivePaymentMethod {get;}
-        string PaymentStatus {get;}
-        string PaymentMethod {get;}
-        string CompleteStatus {get;}
-        string FeedbackLeftType {get;}
+        long LocalEbayOrderID {get;}
+        long EbayItemID {get;}
+        long EbayTransactionID {get;}
+        int SellingManagerRecord {get;}
+        int EffectiveCheckoutStatus {get;}
+        int EffectivePaymentMethod {get;}
+        int PaymentStatus {get;}
+        int PaymentMethod {get;}
+        int CompleteStatus {get;}
+        int FeedbackLeftType {get;}
         string FeedbackLeftComments {get;}
-        string FeedbackReceivedType {get;}
+        int FeedbackReceivedType {get;}
         string FeedbackReceivedComments {get;}
-        string MyEbayPaid {get;}
-        string MyEbayShipped {get;}
+        bool MyEbayPaid {get;}
+        bool MyEbayShipped {get;}
         string PayPalTransactionID {get;}
-        string PayPalAddressStatus {get;}
+        int PayPalAddressStatus {get;}
         string ExtendedOrderID {get;}
         long EbayOrderItemID {get;}
         long ItemID {get;}
@@ -41,9 +41,5 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string ListingDetailsAdFormatLeadTime {get;}
         int ListingDetailsSecondChanceOriginalItemID {get;}
         string ListingDetailsListingType {get;}
-
-        new IEbayOrderItemEntity AsReadOnly();
-
-        new IEbayOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

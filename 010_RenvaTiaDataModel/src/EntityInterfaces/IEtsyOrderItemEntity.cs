@@ -8,9 +8,5 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string ListingID {get;}
         string TransactionID {get;}
         string Note {get;}
-
-        new IEtsyOrderItemEntity AsReadOnly();
-
-        new IEtsyOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

@@ -5,19 +5,15 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IEtsyStoreEntity : IStoreEntity
     {
-        string EtsyShopID {get;}
+        long EtsyShopID {get;}
         string EtsyLoginName {get;}
         string EtsyStoreName {get;}
         string OAuthToken {get;}
         string OAuthTokenSecret {get;}
-        long EtsyStoreId {get;}
+        string EtsyStoreId {get;}
         string ShopName {get;}
         string ShopUrl {get;}
         string RequestToken {get;}
         string RequestTokenSecret {get;}
-
-        new IEtsyStoreEntity AsReadOnly();
-
-        new IEtsyStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

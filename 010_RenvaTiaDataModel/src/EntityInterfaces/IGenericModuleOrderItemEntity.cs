@@ -6,9 +6,5 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IGenericModuleOrderItemEntity : IOrderItemEntity
     {
         long AmazonOrderItemCode {get;}
-
-        new IGenericModuleOrderItemEntity AsReadOnly();
-
-        new IGenericModuleOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

@@ -9,9 +9,5 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string Token {get;}
         string MerchantToken {get;}
         string Warehouses {get;}
-
-        new IGrouponStoreEntity AsReadOnly();
-
-        new IGrouponStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

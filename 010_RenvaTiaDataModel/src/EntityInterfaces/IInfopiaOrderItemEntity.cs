@@ -11,9 +11,5 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string CustomerNumber {get;}
         string OrderReference {get;}
         string Sku {get;}
-
-        new IInfopiaOrderItemEntity AsReadOnly();
-
-        new IInfopiaOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

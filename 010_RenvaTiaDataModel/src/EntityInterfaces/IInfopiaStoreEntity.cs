@@ -7,9 +7,5 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         string ApiToken {get;}
         string AccountNumber {get;}
-
-        new IInfopiaStoreEntity AsReadOnly();
-
-        new IInfopiaStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

@@ -3,14 +3,10 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IMagentoStoreEntity
+    public interface IMagentoStoreEntity : IGenericModuleStoreEntity
     {
-        long MagentoTrackingEmails {get;}
-        bool MagentoVersion {get;}
-        int UpdateSplitOrderOnlineStatus {get;}
-
-        IMagentoStoreEntity AsReadOnly();
-
-        IMagentoStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
+        bool MagentoTrackingEmails {get;}
+        int MagentoVersion {get;}
+        bool UpdateSplitOrderOnlineStatus {get;}
     }
 }

@@ -7,8 +7,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long BuyerNumber {get;}
         long SellerOrderNumber {get;}
-        long InvoiceNumber {get;}
-        string ParcelID {get;}
+        string InvoiceNumber {get;}
+        long ParcelID {get;}
 
         new IMarketplaceAdvisorOrderEntity AsReadOnly();
 

@@ -5,15 +5,11 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface INeweggOrderEntity : IOrderEntity
     {
-        string InvoiceNumber {get;}
-        string RefundAmount {get;}
-        string IsAutoVoid {get;}
-        System.Nullable<long> InstructionsCodeID {get;}
-        System.Nullable<decimal> ReturnedPrepaidInFulFillment {get;}
-        System.Nullable<bool> UseCmBilling {get;}
-
-        new INeweggOrderEntity AsReadOnly();
-
-        new INeweggOrderEntity AsReadOnly(IDictionary<object, object> objectMap);
+        long? InvoiceNumber {get;}
+        decimal? RefundAmount {get;}
+        bool? IsAutoVoid {get;}
+        string InstructionsCodeID {get;}
+        string ReturnedPrepaidInFulFillment {get;}
+        string UseCmBilling {get;}
     }
 }

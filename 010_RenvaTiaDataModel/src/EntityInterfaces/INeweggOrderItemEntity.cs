@@ -8,17 +8,13 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string SellerPartNumber {get;}
         string NeweggItemNumber {get;}
         string ManufacturerPartNumber {get;}
-        string ShippingStatusID {get;}
+        int? ShippingStatusID {get;}
         string ShippingStatusDescription {get;}
-        string QuantityShipped {get;}
+        int? QuantityShipped {get;}
         string BuyerSKU {get;}
         string OriginalSKU {get;}
-        System.Nullable<int> RequestedQuantity {get;}
+        string RequestedQuantity {get;}
         string EstimatedDeliveryDate {get;}
-        System.Nullable<int> BuyerCost {get;}
-
-        new INeweggOrderItemEntity AsReadOnly();
-
-        new INeweggOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap);
+        string BuyerCost {get;}
     }
 }

@@ -7,19 +7,15 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         string ImportConnectionString {get;}
         string ImportMap {get;}
-        string ImportStrategy {get;}
-        string ImportColumnSourceType {get;}
+        int ImportStrategy {get;}
+        int ImportColumnSourceType {get;}
         string ImportColumnSource {get;}
-        string UploadStrategy {get;}
+        int UploadStrategy {get;}
         string UploadMap {get;}
-        string UploadColumnSourceType {get;}
+        int UploadColumnSourceType {get;}
         string UploadColumnSource {get;}
         string UploadConnectionString {get;}
-        string ImportOrderItemStrategy {get;}
-        int WarehouseLastModified {get;}
-
-        new IOdbcStoreEntity AsReadOnly();
-
-        new IOdbcStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
+        int ImportOrderItemStrategy {get;}
+        DateTime? WarehouseLastModified {get;}
     }
 }

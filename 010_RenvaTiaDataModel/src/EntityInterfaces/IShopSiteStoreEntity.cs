@@ -8,17 +8,13 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string Username {get;}
         string Password {get;}
         string ApiUrl {get;}
-        string RequireSSL {get;}
-        string DownloadPageSize {get;}
-        string RequestTimeout {get;}
-        string ShopSiteAuthentication {get;}
+        bool RequireSSL {get;}
+        int DownloadPageSize {get;}
+        int RequestTimeout {get;}
+        Selteza.Shared.Enums.ShopSiteAuthenticationType ShopSiteAuthentication {get;}
         string OauthClientID {get;}
         string OauthSecretKey {get;}
         string Identifier {get;}
         string OauthAuthorizationCode {get;}
-
-        new IShopSiteStoreEntity AsReadOnly();
-
-        new IShopSiteStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

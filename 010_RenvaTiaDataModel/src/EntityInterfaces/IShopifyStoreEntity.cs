@@ -8,14 +8,10 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string ShopifyShopUrlName {get;}
         string ShopifyShopDisplayName {get;}
         string ShopifyAccessToken {get;}
-        string ShopifyRequestedShippingOption {get;}
+        int ShopifyRequestedShippingOption {get;}
         string ApiKey {get;}
         string Password {get;}
-        string ShopifyNotifyCustomer {get;}
-        string ShopifyFulfillmentLocation {get;}
-
-        new IShopifyStoreEntity AsReadOnly();
-
-        new IShopifyStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
+        bool ShopifyNotifyCustomer {get;}
+        long ShopifyFulfillmentLocation {get;}
     }
 }

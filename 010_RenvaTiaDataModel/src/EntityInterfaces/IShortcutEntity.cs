@@ -5,10 +5,10 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IShortcutEntity
     {
-        string ShortcutID {get;}
+        long ShortcutID {get;}
         byte[] RowVersion {get;}
         string ModifierKeys {get;}
-        string VirtualKey {get;}
+        Selteza.Shared.Win32.Native.VirtualKeys? VirtualKey {get;}
         string Barcode {get;}
         string Action {get;}
         string RelatedObjectID {get;}

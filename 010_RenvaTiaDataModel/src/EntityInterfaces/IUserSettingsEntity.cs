@@ -23,7 +23,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string SingleScanSettings {get;}
         string AutoWeigh {get;}
         string DialogSettings {get;}
-        string UIMode {get;}
+        RenvaTia.Settings.UIMode UIMode {get;}
         string OrderLookupLayout {get;}
         string LastReleaseNotesSeen {get;}
         string RequireVerificationToShip {get;}

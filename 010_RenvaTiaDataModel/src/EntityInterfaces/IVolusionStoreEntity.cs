@@ -14,9 +14,5 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string DownloadOrderStatuses {get;}
         string ServerTimeZone {get;}
         bool ServerTimeZoneDST {get;}
-
-        new IVolusionStoreEntity AsReadOnly();
-
-        new IVolusionStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

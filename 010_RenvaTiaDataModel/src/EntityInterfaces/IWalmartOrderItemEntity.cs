@@ -7,9 +7,5 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         string LineNumber {get;}
         string OnlineStatus {get;}
-
-        new IWalmartOrderItemEntity AsReadOnly();
-
-        new IWalmartOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap);
     }
 }

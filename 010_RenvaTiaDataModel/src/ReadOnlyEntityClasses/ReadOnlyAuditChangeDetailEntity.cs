@@ -31,8 +31,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public byte DataType { get; }
 		public string TextOld { get; }
 		public string TextNew { get; }
-		public System.Nullable<object> VariantOld { get; }
-		public System.Nullable<object> VariantNew { get; }
+		public object VariantOld { get; }
+		public object VariantNew { get; }
 
 		public IAuditChangeDetailEntity AsReadOnly() => this;
 		public IAuditChangeDetailEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -15,22 +16,16 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			AuditID = source.AuditID;
 			ChangeType = source.ChangeType;
 			EntityID = source.EntityID;
-			EntityName = source.EntityName;
-			FieldName = source.FieldName;
-			OldValue = source.OldValue;
-			NewValue = source.NewValue;
-			ValueType = source.ValueType;
+			Audit = source.Audit?.AsReadOnly(objectMap);
+			AuditChangeDetails = source.AuditChangeDetails?.Select(d => d.AsReadOnly(objectMap)).ToList();
 		}
 
 		public long AuditChangeID { get; }
 		public long AuditID { get; }
 		public int ChangeType { get; }
 		public long EntityID { get; }
-		public string EntityName { get; }
-		public string FieldName { get; }
-		public string OldValue { get; }
-		public string NewValue { get; }
-		public string ValueType { get; }
+		public IAuditEntity Audit { get; }
+		public IEnumerable<IAuditChangeDetailEntity> AuditChangeDetails { get; }
 
 		public IAuditChangeEntity AsReadOnly() => this;
 		public IAuditChangeEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

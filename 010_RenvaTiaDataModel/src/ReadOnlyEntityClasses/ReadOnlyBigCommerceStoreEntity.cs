@@ -21,14 +21,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OauthClientId = source.OauthClientId;
 			OauthToken = source.OauthToken;
 			Identifier = source.Identifier;
-			StoreDownloaded = source.StoreDownloaded;
-			Username = source.Username;
-			ApiPath = source.ApiPath;
-			ApiPort = source.ApiPort;
-			ApiUseHttps = source.ApiUseHttps;
-			AuthenticationType = source.AuthenticationType;
-			OauthShopName = source.OauthShopName;
-			OauthScope = source.OauthScope;
 		}
 
 		public string ApiUrl { get; }
@@ -37,20 +29,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string StatusCodes { get; }
 		public int WeightUnitOfMeasure { get; }
 		public int DownloadModifiedNumberOfDaysBack { get; }
-		public Selteza.Shared.Enums.BigCommerceAuthenticationType BigCommerceAuthentication { get; }
+		public BigCommerceAuthenticationType BigCommerceAuthentication { get; }
 		public string OauthClientId { get; }
 		public string OauthToken { get; }
 		public string Identifier { get; }
-		public string StoreDownloaded { get; }
-		public string Username { get; }
-		public string ApiPath { get; }
-		public int ApiPort { get; }
-		public int ApiUseHttps { get; }
-		public Selteza.Shared.Enums.BigCommerceAuthenticationType AuthenticationType { get; }
-		public string OauthShopName { get; }
-		public string OauthScope { get; }
-
-		public new IBigCommerceStoreEntity AsReadOnly() => this;
-		public new IBigCommerceStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -13,16 +13,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			objectMap[source] = this;
 			FtpUsername = source.FtpUsername;
 			FtpPassword = source.FtpPassword;
-			SellerId = source.SellerId;
-			AccountKey = source.AccountKey;
 		}
 
 		public string FtpUsername { get; }
 		public string FtpPassword { get; }
-		public string SellerId { get; }
-		public string AccountKey { get; }
-
-		public new IBuyDotComStoreEntity AsReadOnly() => this;
-		public new IBuyDotComStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

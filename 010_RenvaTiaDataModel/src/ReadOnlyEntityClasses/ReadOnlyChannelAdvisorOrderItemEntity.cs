@@ -34,15 +34,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Classification { get; }
 		public string DistributionCenter { get; }
 		public bool IsFBA { get; }
-		public string DistributionCenterID { get; }
+		public long DistributionCenterID { get; }
 		public string DistributionCenterName { get; }
 		public string MarketplaceItemID { get; }
 		public string Sku { get; }
 		public string DisablePaymentProcessing { get; }
-		public long ClientOrderItemID { get; }
+		public string ClientOrderItemID { get; }
 		public string CustomFieldsXml { get; }
-
-		public new IChannelAdvisorOrderItemEntity AsReadOnly() => this;
-		public new IChannelAdvisorOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -6,15 +6,17 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
 	/// <summary>Read-only copy of a ClickCartProOrderEntity.</summary>
 	[Serializable]
-	public partial class ReadOnlyClickCartProOrderEntity : IClickCartProOrderEntity
+	public partial class ReadOnlyClickCartProOrderEntity : ReadOnlyOrderEntity, IClickCartProOrderEntity
 	{
-		internal protected ReadOnlyClickCartProOrderEntity(IClickCartProOrderEntity source, IDictionary<object, object> objectMap)
+		internal protected ReadOnlyClickCartProOrderEntity(IClickCartProOrderEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
 		{
 			objectMap[source] = this;
+			ClickCartProOrderID = source.ClickCartProOrderID;
 		}
 
+		public string ClickCartProOrderID { get; }
 
-		public IClickCartProOrderEntity AsReadOnly() => this;
-		public IClickCartProOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IClickCartProOrderEntity AsReadOnlyClickCartProOrder() => this;
+		public IClickCartProOrderEntity AsReadOnlyClickCartProOrder(IDictionary<object, object> objectMap) => this;
 	}
 }

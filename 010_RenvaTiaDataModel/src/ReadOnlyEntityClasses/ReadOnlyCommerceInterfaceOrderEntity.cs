@@ -6,15 +6,17 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
 	/// <summary>Read-only copy of a CommerceInterfaceOrderEntity.</summary>
 	[Serializable]
-	public partial class ReadOnlyCommerceInterfaceOrderEntity : ICommerceInterfaceOrderEntity
+	public partial class ReadOnlyCommerceInterfaceOrderEntity : ReadOnlyOrderEntity, ICommerceInterfaceOrderEntity
 	{
-		internal protected ReadOnlyCommerceInterfaceOrderEntity(ICommerceInterfaceOrderEntity source, IDictionary<object, object> objectMap)
+		internal protected ReadOnlyCommerceInterfaceOrderEntity(ICommerceInterfaceOrderEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
 		{
 			objectMap[source] = this;
+			CommerceInterfaceOrderNumber = source.CommerceInterfaceOrderNumber;
 		}
 
+		public string CommerceInterfaceOrderNumber { get; }
 
-		public ICommerceInterfaceOrderEntity AsReadOnly() => this;
-		public ICommerceInterfaceOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public ICommerceInterfaceOrderEntity AsReadOnlyCommerceInterfaceOrder() => this;
+		public ICommerceInterfaceOrderEntity AsReadOnlyCommerceInterfaceOrder(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -11,16 +11,22 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyComputerEntity(IComputerEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
-			Name = source.Name;
 			ComputerID = source.ComputerID;
 			RowVersion = source.RowVersion;
 			Identifier = source.Identifier;
+			Name = source.Name;
+			Audit = source.Audit;
+			Device = source.Device;
+			ServiceStatus = source.ServiceStatus;
 		}
 
-		public long Name { get; }
-		public byte[] ComputerID { get; }
-		public Guid RowVersion { get; }
-		public string Identifier { get; }
+		public long ComputerID { get; }
+		public byte[] RowVersion { get; }
+		public Guid Identifier { get; }
+		public string Name { get; }
+		public IEnumerable<IAuditEntity> Audit { get; }
+		public IEnumerable<IDeviceEntity> Device { get; }
+		public IEnumerable<IServiceStatusEntity> ServiceStatus { get; }
 
 		public IComputerEntity AsReadOnly() => this;
 		public IComputerEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

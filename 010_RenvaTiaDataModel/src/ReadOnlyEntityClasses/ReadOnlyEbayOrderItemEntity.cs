@@ -49,23 +49,23 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ListingDetailsListingType = source.ListingDetailsListingType;
 		}
 
-		public string LocalEbayOrderID { get; }
-		public string EbayItemID { get; }
-		public string EbayTransactionID { get; }
-		public string SellingManagerRecord { get; }
-		public string EffectiveCheckoutStatus { get; }
-		public string EffectivePaymentMethod { get; }
-		public string PaymentStatus { get; }
-		public string PaymentMethod { get; }
-		public string CompleteStatus { get; }
-		public string FeedbackLeftType { get; }
+		public long LocalEbayOrderID { get; }
+		public long EbayItemID { get; }
+		public long EbayTransactionID { get; }
+		public int SellingManagerRecord { get; }
+		public int EffectiveCheckoutStatus { get; }
+		public int EffectivePaymentMethod { get; }
+		public int PaymentStatus { get; }
+		public int PaymentMethod { get; }
+		public int CompleteStatus { get; }
+		public int FeedbackLeftType { get; }
 		public string FeedbackLeftComments { get; }
-		public string FeedbackReceivedType { get; }
+		public int FeedbackReceivedType { get; }
 		public string FeedbackReceivedComments { get; }
-		public string MyEbayPaid { get; }
-		public string MyEbayShipped { get; }
+		public bool MyEbayPaid { get; }
+		public bool MyEbayShipped { get; }
 		public string PayPalTransactionID { get; }
-		public string PayPalAddressStatus { get; }
+		public int PayPalAddressStatus { get; }
 		public string ExtendedOrderID { get; }
 		public long EbayOrderItemID { get; }
 		public long ItemID { get; }
@@ -85,8 +85,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string ListingDetailsAdFormatLeadTime { get; }
 		public int ListingDetailsSecondChanceOriginalItemID { get; }
 		public string ListingDetailsListingType { get; }
-
-		public new IEbayOrderItemEntity AsReadOnly() => this;
-		public new IEbayOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

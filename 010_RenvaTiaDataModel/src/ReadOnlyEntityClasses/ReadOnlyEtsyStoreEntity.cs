@@ -23,18 +23,15 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			RequestTokenSecret = source.RequestTokenSecret;
 		}
 
-		public string EtsyShopID { get; }
+		public long EtsyShopID { get; }
 		public string EtsyLoginName { get; }
 		public string EtsyStoreName { get; }
 		public string OAuthToken { get; }
 		public string OAuthTokenSecret { get; }
-		public long EtsyStoreId { get; }
+		public string EtsyStoreId { get; }
 		public string ShopName { get; }
 		public string ShopUrl { get; }
 		public string RequestToken { get; }
 		public string RequestTokenSecret { get; }
-
-		public new IEtsyStoreEntity AsReadOnly() => this;
-		public new IEtsyStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

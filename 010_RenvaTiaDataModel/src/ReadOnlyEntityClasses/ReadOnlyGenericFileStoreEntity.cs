@@ -32,27 +32,24 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			FlatImportMap = source.FlatImportMap;
 		}
 
-		public long FileFormat { get; }
+		public int FileFormat { get; }
 		public int FileSource { get; }
-		public int DiskFolder { get; }
-		public string FtpAccountID { get; }
-		public System.Nullable<long> FtpFolder { get; }
-		public string EmailAccountID { get; }
-		public System.Nullable<long> EmailIncomingFolder { get; }
-		public string EmailFolderValidityID { get; }
+		public string DiskFolder { get; }
+		public long? FtpAccountID { get; }
+		public string FtpFolder { get; }
+		public long? EmailAccountID { get; }
+		public string EmailIncomingFolder { get; }
+		public long EmailFolderValidityID { get; }
 		public long EmailFolderLastMessageID { get; }
-		public long EmailOnlyUnread { get; }
-		public bool NamePatternMatch { get; }
+		public bool EmailOnlyUnread { get; }
+		public string NamePatternMatch { get; }
 		public string NamePatternSkip { get; }
-		public string SuccessAction { get; }
-		public int SuccessMoveFolder { get; }
-		public string ErrorAction { get; }
-		public int ErrorMoveFolder { get; }
+		public int SuccessAction { get; }
+		public string SuccessMoveFolder { get; }
+		public int ErrorAction { get; }
+		public string ErrorMoveFolder { get; }
 		public string XmlXsltFileName { get; }
 		public string XmlXsltContent { get; }
 		public string FlatImportMap { get; }
-
-		public new IGenericFileStoreEntity AsReadOnly() => this;
-		public new IGenericFileStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -15,8 +15,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		}
 
 		public long AmazonOrderItemCode { get; }
-
-		public new IGenericModuleOrderItemEntity AsReadOnly() => this;
-		public new IGenericModuleOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

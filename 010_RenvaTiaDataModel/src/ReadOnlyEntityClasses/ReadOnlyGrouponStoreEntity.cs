@@ -21,8 +21,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Token { get; }
 		public string MerchantToken { get; }
 		public string Warehouses { get; }
-
-		public new IGrouponStoreEntity AsReadOnly() => this;
-		public new IGrouponStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

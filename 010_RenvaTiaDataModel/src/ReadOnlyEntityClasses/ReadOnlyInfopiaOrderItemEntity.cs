@@ -25,8 +25,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string CustomerNumber { get; }
 		public string OrderReference { get; }
 		public string Sku { get; }
-
-		public new IInfopiaOrderItemEntity AsReadOnly() => this;
-		public new IInfopiaOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -17,8 +17,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public string ApiToken { get; }
 		public string AccountNumber { get; }
-
-		public new IInfopiaStoreEntity AsReadOnly() => this;
-		public new IInfopiaStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

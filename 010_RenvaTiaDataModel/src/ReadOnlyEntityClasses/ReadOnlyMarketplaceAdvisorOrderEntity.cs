@@ -19,8 +19,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long BuyerNumber { get; }
 		public long SellerOrderNumber { get; }
-		public long InvoiceNumber { get; }
-		public string ParcelID { get; }
+		public string InvoiceNumber { get; }
+		public long ParcelID { get; }
 
 		public new IMarketplaceAdvisorOrderEntity AsReadOnly() => this;
 		public new IMarketplaceAdvisorOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -19,14 +19,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			UseCmBilling = source.UseCmBilling;
 		}
 
-		public string InvoiceNumber { get; }
-		public string RefundAmount { get; }
-		public string IsAutoVoid { get; }
-		public System.Nullable<long> InstructionsCodeID { get; }
-		public System.Nullable<decimal> ReturnedPrepaidInFulFillment { get; }
-		public System.Nullable<bool> UseCmBilling { get; }
-
-		public new INeweggOrderEntity AsReadOnly() => this;
-		public new INeweggOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public long? InvoiceNumber { get; }
+		public decimal? RefundAmount { get; }
+		public bool? IsAutoVoid { get; }
+		public string InstructionsCodeID { get; }
+		public string ReturnedPrepaidInFulFillment { get; }
+		public string UseCmBilling { get; }
 	}
 }

@@ -27,16 +27,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string SellerPartNumber { get; }
 		public string NeweggItemNumber { get; }
 		public string ManufacturerPartNumber { get; }
-		public string ShippingStatusID { get; }
+		public int? ShippingStatusID { get; }
 		public string ShippingStatusDescription { get; }
-		public string QuantityShipped { get; }
+		public int? QuantityShipped { get; }
 		public string BuyerSKU { get; }
 		public string OriginalSKU { get; }
-		public System.Nullable<int> RequestedQuantity { get; }
+		public string RequestedQuantity { get; }
 		public string EstimatedDeliveryDate { get; }
-		public System.Nullable<int> BuyerCost { get; }
-
-		public new INeweggOrderItemEntity AsReadOnly() => this;
-		public new INeweggOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public string BuyerCost { get; }
 	}
 }

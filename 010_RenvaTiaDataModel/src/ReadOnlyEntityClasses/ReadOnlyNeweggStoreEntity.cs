@@ -6,50 +6,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
 	/// <summary>Read-only copy of a NeweggStoreEntity.</summary>
 	[Serializable]
-	public partial class ReadOnlyNeweggStoreEntity : INeweggStoreEntity
+	public partial class ReadOnlyNeweggStoreEntity : ReadOnlyStoreEntity, INeweggStoreEntity
 	{
-		internal protected ReadOnlyNeweggStoreEntity(INeweggStoreEntity source, IDictionary<object, object> objectMap)
+		internal protected ReadOnlyNeweggStoreEntity(INeweggStoreEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
 		{
 			objectMap[source] = this;
-			StoreID = source.StoreID;
-			RowVersion = source.RowVersion;
-			License = source.License;
-			Edition = source.Edition;
-			TypeCode = source.TypeCode;
-			Enabled = source.Enabled;
-			SetupComplete = source.SetupComplete;
-			StoreName = source.StoreName;
-			Company = source.Company;
-			Street1 = source.Street1;
-			Street2 = source.Street2;
-			Street3 = source.Street3;
-			City = source.City;
-			StateProvCode = source.StateProvCode;
-			PostalCode = source.PostalCode;
-			CountryCode = source.CountryCode;
-			Phone = source.Phone;
-			Fax = source.Fax;
-			Email = source.Email;
-			Website = source.Website;
-			AutoDownload = source.AutoDownload;
-			AutoDownloadMinutes = source.AutoDownloadMinutes;
-			AutoDownloadOnlyAway = source.AutoDownloadOnlyAway;
-			DomesticAddressValidationSetting = source.DomesticAddressValidationSetting;
-			InternationalAddressValidationSetting = source.InternationalAddressValidationSetting;
-			ComputerDownloadPolicy = source.ComputerDownloadPolicy;
-			DefaultEmailAccountID = source.DefaultEmailAccountID;
-			ManualOrderPrefix = source.ManualOrderPrefix;
-			ManualOrderPostfix = source.ManualOrderPostfix;
-			InitialDownloadDays = source.InitialDownloadDays;
-			InitialDownloadOrder = source.InitialDownloadOrder;
-			InsureShipClientID = source.InsureShipClientID;
-			InsureShipApiKey = source.InsureShipApiKey;
-			WarehouseStoreID = source.WarehouseStoreID;
-			ManagedInHub = source.ManagedInHub;
-			OrderSourceID = source.OrderSourceID;
-			PlatformAmazonCarrierID = source.PlatformAmazonCarrierID;
-			ContinuationToken = source.ContinuationToken;
-			ShouldMigrate = source.ShouldMigrate;
 			SellerID = source.SellerID;
 			SecretKey = source.SecretKey;
 			ExcludeFulfilledByNewegg = source.ExcludeFulfilledByNewegg;
@@ -60,55 +21,16 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ManualDownloadDays = source.ManualDownloadDays;
 		}
 
-		public string StoreID { get; }
-		public byte[] RowVersion { get; }
-		public string License { get; }
-		public string Edition { get; }
-		public string TypeCode { get; }
-		public string Enabled { get; }
-		public string SetupComplete { get; }
-		public string StoreName { get; }
-		public string Company { get; }
-		public string Street1 { get; }
-		public string Street2 { get; }
-		public string Street3 { get; }
-		public string City { get; }
-		public string StateProvCode { get; }
-		public string PostalCode { get; }
-		public string CountryCode { get; }
-		public string Phone { get; }
-		public string Fax { get; }
-		public string Email { get; }
-		public string Website { get; }
-		public string AutoDownload { get; }
-		public string AutoDownloadMinutes { get; }
-		public string AutoDownloadOnlyAway { get; }
-		public string DomesticAddressValidationSetting { get; }
-		public string InternationalAddressValidationSetting { get; }
-		public string ComputerDownloadPolicy { get; }
-		public string DefaultEmailAccountID { get; }
-		public string ManualOrderPrefix { get; }
-		public string ManualOrderPostfix { get; }
-		public string InitialDownloadDays { get; }
-		public string InitialDownloadOrder { get; }
-		public string InsureShipClientID { get; }
-		public string InsureShipApiKey { get; }
-		public string WarehouseStoreID { get; }
-		public string ManagedInHub { get; }
-		public string OrderSourceID { get; }
-		public string PlatformAmazonCarrierID { get; }
-		public string ContinuationToken { get; }
-		public string ShouldMigrate { get; }
 		public string SellerID { get; }
 		public string SecretKey { get; }
 		public string ExcludeFulfilledByNewegg { get; }
 		public string Channel { get; }
-		public long NeweggStoreID { get; }
+		public string NeweggStoreID { get; }
 		public string Authorization { get; }
-		public bool IsMasquerading { get; }
-		public int ManualDownloadDays { get; }
+		public string IsMasquerading { get; }
+		public string ManualDownloadDays { get; }
 
-		public INeweggStoreEntity AsReadOnly() => this;
-		public INeweggStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public new INeweggStoreEntity AsReadOnly() => this;
+		public new INeweggStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

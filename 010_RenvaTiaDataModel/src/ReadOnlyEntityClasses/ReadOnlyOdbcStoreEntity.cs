@@ -27,18 +27,15 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public string ImportConnectionString { get; }
 		public string ImportMap { get; }
-		public string ImportStrategy { get; }
-		public string ImportColumnSourceType { get; }
+		public int ImportStrategy { get; }
+		public int ImportColumnSourceType { get; }
 		public string ImportColumnSource { get; }
-		public string UploadStrategy { get; }
+		public int UploadStrategy { get; }
 		public string UploadMap { get; }
-		public string UploadColumnSourceType { get; }
+		public int UploadColumnSourceType { get; }
 		public string UploadColumnSource { get; }
 		public string UploadConnectionString { get; }
-		public string ImportOrderItemStrategy { get; }
-		public int WarehouseLastModified { get; }
-
-		public new IOdbcStoreEntity AsReadOnly() => this;
-		public new IOdbcStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public int ImportOrderItemStrategy { get; }
+		public DateTime? WarehouseLastModified { get; }
 	}
 }

@@ -18,11 +18,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			Description = source.Description;
 			UnitPrice = source.UnitPrice;
 			IsManual = source.IsManual;
+			OrderItem = source.OrderItem?.AsReadOnly(objectMap);
 		}
 
 		public long OrderItemAttributeID { get; }
 		public byte[] RowVersion { get; }
 		public long OrderItemID { get; }
+		public IOrderItemEntity OrderItem { get; }
 		public string Name { get; }
 		public string Description { get; }
 		public decimal UnitPrice { get; }

@@ -6,15 +6,21 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
 	/// <summary>Read-only copy of a OrderMotionOrderEntity.</summary>
 	[Serializable]
-	public partial class ReadOnlyOrderMotionOrderEntity : IOrderMotionOrderEntity
+	public partial class ReadOnlyOrderMotionOrderEntity : ReadOnlyOrderEntity, IOrderMotionOrderEntity
 	{
-		internal protected ReadOnlyOrderMotionOrderEntity(IOrderMotionOrderEntity source, IDictionary<object, object> objectMap)
+		internal protected ReadOnlyOrderMotionOrderEntity(IOrderMotionOrderEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
 		{
 			objectMap[source] = this;
+			OrderMotionShipmentID = source.OrderMotionShipmentID;
+			OrderMotionPromotion = source.OrderMotionPromotion;
+			OrderMotionInvoiceNumber = source.OrderMotionInvoiceNumber;
 		}
 
+		public int OrderMotionShipmentID { get; }
+		public string OrderMotionPromotion { get; }
+		public string OrderMotionInvoiceNumber { get; }
 
-		public IOrderMotionOrderEntity AsReadOnly() => this;
-		public IOrderMotionOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IOrderMotionOrderEntity AsReadOnlyOrderMotionOrder() => this;
+		public IOrderMotionOrderEntity AsReadOnlyOrderMotionOrder(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -6,93 +6,17 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
 	/// <summary>Read-only copy of a OverstockOrderItemEntity.</summary>
 	[Serializable]
-	public partial class ReadOnlyOverstockOrderItemEntity : IOverstockOrderItemEntity
+	public partial class ReadOnlyOverstockOrderItemEntity : ReadOnlyOrderItemEntity, IOverstockOrderItemEntity
 	{
-		internal protected ReadOnlyOverstockOrderItemEntity(IOverstockOrderItemEntity source, IDictionary<object, object> objectMap)
+		internal protected ReadOnlyOverstockOrderItemEntity(IOverstockOrderItemEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
 		{
 			objectMap[source] = this;
-			OrderItemID = source.OrderItemID;
-			RowVersion = source.RowVersion;
-			OrderID = source.OrderID;
-			Name = source.Name;
-			Code = source.Code;
-			SKU = source.SKU;
-			ISBN = source.ISBN;
-			UPC = source.UPC;
-			Description = source.Description;
-			Location = source.Location;
-			Image = source.Image;
-			Thumbnail = source.Thumbnail;
-			UnitPrice = source.UnitPrice;
-			UnitCost = source.UnitCost;
-			Weight = source.Weight;
-			Quantity = source.Quantity;
-			LocalStatus = source.LocalStatus;
-			IsManual = source.IsManual;
-			HarmonizedCode = source.HarmonizedCode;
-			OriginalOrderID = source.OriginalOrderID;
-			Length = source.Length;
-			Width = source.Width;
-			Brand = source.Brand;
-			Height = source.Height;
-			Custom1 = source.Custom1;
-			MPN = source.MPN;
-			Custom2 = source.Custom2;
-			Custom3 = source.Custom3;
-			Custom4 = source.Custom4;
-			Custom5 = source.Custom5;
-			Custom6 = source.Custom6;
-			HubItemID = source.HubItemID;
-			Custom7 = source.Custom7;
-			Custom8 = source.Custom8;
-			Custom9 = source.Custom9;
-			Custom10 = source.Custom10;
-			StoreOrderItemID = source.StoreOrderItemID;
 			SalesChannelLineNumber = source.SalesChannelLineNumber;
-			OverstockItemId = source.OverstockItemId;
 		}
 
-		public long OrderItemID { get; }
-		public byte[] RowVersion { get; }
-		public string OrderID { get; }
-		public string Name { get; }
-		public string Code { get; }
-		public string SKU { get; }
-		public string ISBN { get; }
-		public string UPC { get; }
-		public string Description { get; }
-		public string Location { get; }
-		public string Image { get; }
-		public string Thumbnail { get; }
-		public string UnitPrice { get; }
-		public string UnitCost { get; }
-		public string Weight { get; }
-		public string Quantity { get; }
-		public string LocalStatus { get; }
-		public string IsManual { get; }
-		public string HarmonizedCode { get; }
-		public string OriginalOrderID { get; }
-		public string Length { get; }
-		public string Width { get; }
-		public string Brand { get; }
-		public string Height { get; }
-		public string Custom1 { get; }
-		public string MPN { get; }
-		public string Custom2 { get; }
-		public string Custom3 { get; }
-		public string Custom4 { get; }
-		public string Custom5 { get; }
-		public string Custom6 { get; }
-		public string HubItemID { get; }
-		public string Custom7 { get; }
-		public string Custom8 { get; }
-		public string Custom9 { get; }
-		public string Custom10 { get; }
-		public string StoreOrderItemID { get; }
 		public long SalesChannelLineNumber { get; }
-		public long OverstockItemId { get; }
 
-		public IOverstockOrderItemEntity AsReadOnly() => this;
-		public IOverstockOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IOverstockOrderItemEntity AsReadOnlyOverstockOrderItem() => this;
+		public IOverstockOrderItemEntity AsReadOnlyOverstockOrderItem(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -6,15 +6,23 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
 	/// <summary>Read-only copy of a PayPalOrderEntity.</summary>
 	[Serializable]
-	public partial class ReadOnlyPayPalOrderEntity : IPayPalOrderEntity
+	public partial class ReadOnlyPayPalOrderEntity : ReadOnlyOrderEntity, IPayPalOrderEntity
 	{
-		internal protected ReadOnlyPayPalOrderEntity(IPayPalOrderEntity source, IDictionary<object, object> objectMap)
+		internal protected ReadOnlyPayPalOrderEntity(IPayPalOrderEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
 		{
 			objectMap[source] = this;
+			TransactionID = source.TransactionID;
+			AddressStatus = source.AddressStatus;
+			PayPalFee = source.PayPalFee;
+			PaymentStatus = source.PaymentStatus;
 		}
 
+		public string TransactionID { get; }
+		public int AddressStatus { get; }
+		public decimal PayPalFee { get; }
+		public int PaymentStatus { get; }
 
-		public IPayPalOrderEntity AsReadOnly() => this;
-		public IPayPalOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IPayPalOrderEntity AsReadOnlyPayPalOrder() => this;
+		public IPayPalOrderEntity AsReadOnlyPayPalOrder(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -15,14 +15,14 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			UserID = source.UserID;
 			PermissionType = source.PermissionType;
 			EntityID = source.EntityID;
-			ObjectID = source.ObjectID;
+			User = source.User?.AsReadOnly(objectMap);
 		}
 
 		public long PermissionID { get; }
 		public long UserID { get; }
 		public int PermissionType { get; }
 		public System.Nullable<long> EntityID { get; }
-		public System.Nullable<long> ObjectID { get; }
+		public IUserEntity User { get; }
 
 		public IPermissionEntity AsReadOnly() => this;
 		public IPermissionEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

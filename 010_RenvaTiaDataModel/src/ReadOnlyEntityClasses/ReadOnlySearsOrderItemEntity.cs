@@ -6,27 +6,23 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
 	/// <summary>Read-only copy of a SearsOrderItemEntity.</summary>
 	[Serializable]
-	public partial class ReadOnlySearsOrderItemEntity : ISearsOrderItemEntity
+	public partial class ReadOnlySearsOrderItemEntity : ReadOnlyOrderItemEntity, ISearsOrderItemEntity
 	{
-		internal protected ReadOnlySearsOrderItemEntity(ISearsOrderItemEntity source, IDictionary<object, object> objectMap)
+		internal protected ReadOnlySearsOrderItemEntity(ISearsOrderItemEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
 		{
 			objectMap[source] = this;
-			ItemCode = source.ItemCode;
-			LineNumber = source.LineNumber;
-			MarketplaceName = source.MarketplaceName;
-			PurchasePrice = source.PurchasePrice;
-			Reductions = source.Reductions;
-			WeightRange = source.WeightRange;
+			ItemID = source.ItemID;
+			Commission = source.Commission;
+			Shipping = source.Shipping;
+			OnlineStatus = source.OnlineStatus;
 		}
 
-		public long ItemCode { get; }
-		public int LineNumber { get; }
-		public string MarketplaceName { get; }
-		public decimal PurchasePrice { get; }
-		public decimal Reductions { get; }
-		public string WeightRange { get; }
+		public string ItemID { get; }
+		public decimal Commission { get; }
+		public decimal Shipping { get; }
+		public string OnlineStatus { get; }
 
-		public ISearsOrderItemEntity AsReadOnly() => this;
-		public ISearsOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public ISearsOrderItemEntity AsReadOnlySearsOrderItem() => this;
+		public ISearsOrderItemEntity AsReadOnlySearsOrderItem(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -6,105 +6,23 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
 	/// <summary>Read-only copy of a SearsStoreEntity.</summary>
 	[Serializable]
-	public partial class ReadOnlySearsStoreEntity : ISearsStoreEntity
+	public partial class ReadOnlySearsStoreEntity : ReadOnlyStoreEntity, ISearsStoreEntity
 	{
-		internal protected ReadOnlySearsStoreEntity(ISearsStoreEntity source, IDictionary<object, object> objectMap)
+		internal protected ReadOnlySearsStoreEntity(ISearsStoreEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
 		{
 			objectMap[source] = this;
-			StoreID = source.StoreID;
-			RowVersion = source.RowVersion;
-			License = source.License;
-			Edition = source.Edition;
-			TypeCode = source.TypeCode;
-			Enabled = source.Enabled;
-			SetupComplete = source.SetupComplete;
-			StoreName = source.StoreName;
-			Company = source.Company;
-			Street1 = source.Street1;
-			Street2 = source.Street2;
-			Street3 = source.Street3;
-			City = source.City;
-			StateProvCode = source.StateProvCode;
-			PostalCode = source.PostalCode;
-			CountryCode = source.CountryCode;
-			Phone = source.Phone;
-			Fax = source.Fax;
-			Email = source.Email;
-			Website = source.Website;
-			AutoDownload = source.AutoDownload;
-			AutoDownloadMinutes = source.AutoDownloadMinutes;
-			AutoDownloadOnlyAway = source.AutoDownloadOnlyAway;
-			DomesticAddressValidationSetting = source.DomesticAddressValidationSetting;
-			InternationalAddressValidationSetting = source.InternationalAddressValidationSetting;
-			ComputerDownloadPolicy = source.ComputerDownloadPolicy;
-			DefaultEmailAccountID = source.DefaultEmailAccountID;
-			ManualOrderPrefix = source.ManualOrderPrefix;
-			ManualOrderPostfix = source.ManualOrderPostfix;
-			InitialDownloadDays = source.InitialDownloadDays;
-			InitialDownloadOrder = source.InitialDownloadOrder;
-			InsureShipClientID = source.InsureShipClientID;
-			InsureShipApiKey = source.InsureShipApiKey;
-			WarehouseStoreID = source.WarehouseStoreID;
-			ManagedInHub = source.ManagedInHub;
-			OrderSourceID = source.OrderSourceID;
-			PlatformAmazonCarrierID = source.PlatformAmazonCarrierID;
-			ContinuationToken = source.ContinuationToken;
-			ShouldMigrate = source.ShouldMigrate;
 			SearsEmail = source.SearsEmail;
 			Password = source.Password;
 			SecretKey = source.SecretKey;
 			SellerID = source.SellerID;
-			SellerName = source.SellerName;
-			EmailAddress = source.EmailAddress;
 		}
 
-		public string StoreID { get; }
-		public byte[] RowVersion { get; }
-		public string License { get; }
-		public string Edition { get; }
-		public string TypeCode { get; }
-		public string Enabled { get; }
-		public string SetupComplete { get; }
-		public string StoreName { get; }
-		public string Company { get; }
-		public string Street1 { get; }
-		public string Street2 { get; }
-		public string Street3 { get; }
-		public string City { get; }
-		public string StateProvCode { get; }
-		public string PostalCode { get; }
-		public string CountryCode { get; }
-		public string Phone { get; }
-		public string Fax { get; }
-		public string Email { get; }
-		public string Website { get; }
-		public string AutoDownload { get; }
-		public string AutoDownloadMinutes { get; }
-		public string AutoDownloadOnlyAway { get; }
-		public string DomesticAddressValidationSetting { get; }
-		public string InternationalAddressValidationSetting { get; }
-		public string ComputerDownloadPolicy { get; }
-		public string DefaultEmailAccountID { get; }
-		public string ManualOrderPrefix { get; }
-		public string ManualOrderPostfix { get; }
-		public string InitialDownloadDays { get; }
-		public string InitialDownloadOrder { get; }
-		public string InsureShipClientID { get; }
-		public string InsureShipApiKey { get; }
-		public string WarehouseStoreID { get; }
-		public string ManagedInHub { get; }
-		public string OrderSourceID { get; }
-		public string PlatformAmazonCarrierID { get; }
-		public string ContinuationToken { get; }
-		public string ShouldMigrate { get; }
 		public string SearsEmail { get; }
 		public string Password { get; }
 		public string SecretKey { get; }
-		public long SellerID { get; }
-		public string SellerName { get; }
-		public string EmailAddress { get; }
+		public string SellerID { get; }
 
-		public ISearsStoreEntity AsReadOnly() => this;
-		public ISearsStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public ISearsStoreEntity AsReadOnlySearsStore() => this;
+		public ISearsStoreEntity AsReadOnlySearsStore(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -27,16 +27,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Username { get; }
 		public string Password { get; }
 		public string ApiUrl { get; }
-		public string RequireSSL { get; }
-		public string DownloadPageSize { get; }
-		public string RequestTimeout { get; }
-		public string ShopSiteAuthentication { get; }
+		public bool RequireSSL { get; }
+		public int DownloadPageSize { get; }
+		public int RequestTimeout { get; }
+		public Selteza.Shared.Enums.ShopSiteAuthenticationType ShopSiteAuthentication { get; }
 		public string OauthClientID { get; }
 		public string OauthSecretKey { get; }
 		public string Identifier { get; }
 		public string OauthAuthorizationCode { get; }
-
-		public new IShopSiteStoreEntity AsReadOnly() => this;
-		public new IShopSiteStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -19,8 +19,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long ShopifyOrderID { get; }
 		public int FulfillmentStatusCode { get; }
 		public int PaymentStatusCode { get; }
-
-		public new IShopifyOrderEntity AsReadOnly() => this;
-		public new IShopifyOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

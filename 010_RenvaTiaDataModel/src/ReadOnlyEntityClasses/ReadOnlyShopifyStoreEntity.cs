@@ -24,13 +24,10 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string ShopifyShopUrlName { get; }
 		public string ShopifyShopDisplayName { get; }
 		public string ShopifyAccessToken { get; }
-		public string ShopifyRequestedShippingOption { get; }
+		public int ShopifyRequestedShippingOption { get; }
 		public string ApiKey { get; }
 		public string Password { get; }
-		public string ShopifyNotifyCustomer { get; }
-		public string ShopifyFulfillmentLocation { get; }
-
-		public new IShopifyStoreEntity AsReadOnly() => this;
-		public new IShopifyStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public bool ShopifyNotifyCustomer { get; }
+		public long ShopifyFulfillmentLocation { get; }
 	}
 }

@@ -20,10 +20,10 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			RelatedObjectID = source.RelatedObjectID;
 		}
 
-		public string ShortcutID { get; }
+		public long ShortcutID { get; }
 		public byte[] RowVersion { get; }
 		public string ModifierKeys { get; }
-		public string VirtualKey { get; }
+		public Selteza.Shared.Win32.Native.VirtualKeys? VirtualKey { get; }
 		public string Barcode { get; }
 		public string Action { get; }
 		public string RelatedObjectID { get; }

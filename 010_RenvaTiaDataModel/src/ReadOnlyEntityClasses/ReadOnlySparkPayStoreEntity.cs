@@ -20,7 +20,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string StoreUrl { get; }
 		public string StatusCodes { get; }
 
-		public new ISparkPayStoreEntity AsReadOnly() => this;
-		public new ISparkPayStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public ISparkPayStoreEntity AsReadOnlySparkPayStore() => this;
+		public ISparkPayStoreEntity AsReadOnlySparkPayStore(IDictionary<object, object> objectMap) => this;
 	}
 }

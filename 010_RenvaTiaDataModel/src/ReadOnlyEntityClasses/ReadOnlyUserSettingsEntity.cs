@@ -57,7 +57,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string SingleScanSettings { get; }
 		public string AutoWeigh { get; }
 		public string DialogSettings { get; }
-		public string UIMode { get; }
+		public RenvaTia.Settings.UIMode UIMode { get; }
 		public string OrderLookupLayout { get; }
 		public string LastReleaseNotesSeen { get; }
 		public string RequireVerificationToShip { get; }

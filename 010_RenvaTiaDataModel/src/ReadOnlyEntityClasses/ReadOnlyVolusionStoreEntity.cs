@@ -31,8 +31,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string DownloadOrderStatuses { get; }
 		public string ServerTimeZone { get; }
 		public bool ServerTimeZoneDST { get; }
-
-		public new IVolusionStoreEntity AsReadOnly() => this;
-		public new IVolusionStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -17,8 +17,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public string LineNumber { get; }
 		public string OnlineStatus { get; }
-
-		public new IWalmartOrderItemEntity AsReadOnly() => this;
-		public new IWalmartOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenvaTia.Data.Model.EntityInterfaces
+{
+    public interface IMarketplaceAdvisorStoreEntity : IStoreEntity
+    {
+        string AccountType {get;}
+        string Username {get;}
+        string Password {get;}
+        string DownloadFlags {get;}
+        long MarketplaceAdvisorStoreID {get;}
+        string AccountUsername {get;}
+        string AccountPassword {get;}
+        int ProductionMode {get;}
+        int UnshippedExpirationDays {get;}
+
+        new IMarketplaceAdvisorStoreEntity AsReadOnly();
+
+        new IMarketplaceAdvisorStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
+    }
+}
