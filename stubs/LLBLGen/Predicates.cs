@@ -287,6 +287,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
 		IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
 		void AddEntityFieldPair(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField);
+		void AddEntityFieldPair<TField>(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField) where TField : IEntityField2;
+		bool IsHierarchyRelation { get; set; }
 	}
 
 	/// <summary>A relation: pairs of primary-key and foreign-key fields and the kind of relation.</summary>
@@ -307,10 +309,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public bool StartEntityIsPkSide { get; set; }
 		public JoinHint HintForJoins { get; set; } = JoinHint.Inner;
 		public IPredicateExpression CustomFilter { get; set; }
+		/// <summary>Set on the relation between a sub-type and its super type.</summary>
+		public bool IsHierarchyRelation { get; set; }
 		public int AmountFields => _pk.Count;
 		public IEntityField2 GetPKEntityFieldCore(int index) => _pk[index];
 		public IEntityField2 GetFKEntityFieldCore(int index) => _fk[index];
 		public void AddEntityFieldPair(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField) { _pk.Add(primaryKeyField); _fk.Add(foreignKeyField); }
+		public void AddEntityFieldPair<TField>(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField) where TField : IEntityField2 => AddEntityFieldPair(primaryKeyField, foreignKeyField);
 		public string AliasStartEntity { get; set; }
 		public string AliasEndEntity { get; set; }
 		public void SetPKFieldCore(IEntityField2 field, int index) => _pk[index] = field;
