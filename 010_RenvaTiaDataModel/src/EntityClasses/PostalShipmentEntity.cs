@@ -31,6 +31,29 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		public static IPrefetchPathElement2 PrefetchPathUsps { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<UspsShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(UspsShipmentEntityFactory))), PostalShipmentEntity.Relations.UspsShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.PostalShipmentEntity, (int)RenvaTia.Data.Model.EntityType.UspsShipmentEntity, 0, null, null, null, null, "Usps", RelationType.OneToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathEndicia { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<EndiciaShipmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(EndiciaShipmentEntityFactory))), PostalShipmentEntity.Relations.EndiciaShipmentEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.PostalShipmentEntity, (int)RenvaTia.Data.Model.EntityType.EndiciaShipmentEntity, 0, null, null, null, null, "Endicia", RelationType.OneToOne); } }
+
+		/// <summary>The related entity of type 'UspsShipmentEntity'.</summary>
+		public virtual UspsShipmentEntity Usps { get; set; }
+		EntityInterfaces.IUspsShipmentEntity EntityInterfaces.IPostalShipmentEntity.Usps => Usps;
+
+		/// <summary>The related entity of type 'EndiciaShipmentEntity'.</summary>
+		public virtual EndiciaShipmentEntity Endicia { get; set; }
+
+		/// <summary>The postal carrier entities of this shipment (one to one over ShipmentID), saved after it with its key.</summary>
+		protected override List<IEntity2> GetDependingRelatedEntities()
+		{
+			List<IEntity2> toReturn = new List<IEntity2>();
+			foreach (IEntity2 carrier in new IEntity2[] { Usps, Endicia })
+			{
+				if (carrier == null) continue;
+				if (!Equals(carrier.Fields["ShipmentID"].CurrentValue, ShipmentID)) carrier.SetNewFieldValue("ShipmentID", ShipmentID);
+				toReturn.Add(carrier);
+			}
+			return toReturn;
+		}
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.PostalShipmentRelations Relations
 		{

@@ -57,6 +57,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string CustomsContentLicenseNumber {get;}
         bool CustomsContentEelPfc {get;}
 
+        IUspsShipmentEntity Usps {get;}
         IPostalShipmentEntity AsReadOnly();
 
         IPostalShipmentEntity AsReadOnly(IDictionary<object, object> objectMap);

@@ -15,7 +15,8 @@ namespace RenvaTia.Data.Model.HelperClasses
 		{
 			foreach (Enum key in new Enum[] { UpsShipmentFieldIndex.ShipmentID, FedExShipmentFieldIndex.ShipmentID, OnTracShipmentFieldIndex.ShipmentID,
 				DhlExpressShipmentFieldIndex.ShipmentID, BestRateShipmentFieldIndex.ShipmentID, OtherShipmentFieldIndex.ShipmentID, PostalShipmentFieldIndex.ShipmentID, AsendiaShipmentFieldIndex.ShipmentID,
-				DhlEcommerceShipmentFieldIndex.ShipmentID, AmazonSFPShipmentFieldIndex.ShipmentID, AmazonSWAShipmentFieldIndex.ShipmentID })
+				DhlEcommerceShipmentFieldIndex.ShipmentID, AmazonSFPShipmentFieldIndex.ShipmentID, AmazonSWAShipmentFieldIndex.ShipmentID,
+				UspsShipmentFieldIndex.ShipmentID, EndiciaShipmentFieldIndex.ShipmentID })
 			{
 				if (GetFieldInfo(key).DataType != typeof(object)) continue;
 				AddFieldIndexEnumForElementName(key.GetType(), null);

@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			ShipmentID = source.ShipmentID;
+			Usps = source.Usps?.AsReadOnly(objectMap);
 			Service = source.Service;
 			Confirmation = source.Confirmation;
 			PackagingType = source.PackagingType;
@@ -116,6 +117,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string CustomsContentLicenseNumber { get; }
 		public bool CustomsContentEelPfc { get; }
 
+		public IUspsShipmentEntity Usps { get; }
 		public IPostalShipmentEntity AsReadOnly() => this;
 		public IPostalShipmentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
