@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			ShippingProfileID = source.ShippingProfileID;
+			ShippingProfile = source.ShippingProfile?.AsReadOnly(objectMap);
 			DeliveryExperience = source.DeliveryExperience;
 			ShippingServiceID = source.ShippingServiceID;
 			Reference1 = source.Reference1;
@@ -21,6 +22,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<int> DeliveryExperience { get; }
 		public string ShippingServiceID { get; }
 		public string Reference1 { get; }
+
+		public IShippingProfileEntity ShippingProfile { get; }
 
 		public IAmazonSFPProfileEntity AsReadOnly() => this;
 		public IAmazonSFPProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			ShippingProfileID = source.ShippingProfileID;
+			ShippingProfile = source.ShippingProfile?.AsReadOnly(objectMap);
 			AmazonSWAAccountID = source.AmazonSWAAccountID;
 			Service = source.Service;
 			ProfileID = source.ProfileID;
@@ -25,6 +26,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long ProfileID { get; }
 		public System.Nullable<long> AmazonStoreID { get; }
 		public System.Nullable<int> ShippingPolicies { get; }
+
+		public IShippingProfileEntity ShippingProfile { get; }
 
 		public IAmazonSWAProfileEntity AsReadOnly() => this;
 		public IAmazonSWAProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

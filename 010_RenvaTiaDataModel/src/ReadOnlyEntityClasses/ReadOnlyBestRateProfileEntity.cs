@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			ShippingProfileID = source.ShippingProfileID;
+			ShippingProfile = source.ShippingProfile?.AsReadOnly(objectMap);
 			ServiceLevel = source.ServiceLevel;
 			InternalAllowedCarrierAccounts = source.InternalAllowedCarrierAccounts;
 		}
@@ -19,6 +20,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long ShippingProfileID { get; }
 		public System.Nullable<int> ServiceLevel { get; }
 		public string InternalAllowedCarrierAccounts { get; }
+
+		public IShippingProfileEntity ShippingProfile { get; }
 
 		public IBestRateProfileEntity AsReadOnly() => this;
 		public IBestRateProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			ShippingProfileID = source.ShippingProfileID;
+			ShippingProfile = source.ShippingProfile?.AsReadOnly(objectMap);
 			DhlEcommerceAccountID = source.DhlEcommerceAccountID;
 			Service = source.Service;
 			DeliveryDutyPaid = source.DeliveryDutyPaid;
@@ -71,6 +72,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<int> SignatureRequired { get; }
 		public string Reference { get; }
 		public System.Nullable<int> SortPlanCode { get; }
+
+		public IShippingProfileEntity ShippingProfile { get; }
 
 		public IDhlEcommerceProfileEntity AsReadOnly() => this;
 		public IDhlEcommerceProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

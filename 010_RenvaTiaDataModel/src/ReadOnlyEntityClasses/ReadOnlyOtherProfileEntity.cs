@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			ShippingProfileID = source.ShippingProfileID;
+			ShippingProfile = source.ShippingProfile?.AsReadOnly(objectMap);
 			Carrier = source.Carrier;
 			Service = source.Service;
 			ProfileID = source.ProfileID;
@@ -23,6 +24,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Service { get; }
 		public long ProfileID { get; }
 		public string DisplayCarrier { get; }
+
+		public IShippingProfileEntity ShippingProfile { get; }
 
 		public IOtherProfileEntity AsReadOnly() => this;
 		public IOtherProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
