@@ -14,7 +14,6 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public DynamicQuery Create() => new DynamicQuery();
 
 		public EntityQuery<ActionEntity> Action => Create<ActionEntity>();
-		public EntityQuery<ActionFilterTriggerEntity> ActionFilterTrigger => Create<ActionFilterTriggerEntity>();
 		public EntityQuery<ActionQueueEntity> ActionQueue => Create<ActionQueueEntity>();
 		public EntityQuery<ActionQueueStepEntity> ActionQueueStep => Create<ActionQueueStepEntity>();
 		public EntityQuery<ActionTaskEntity> ActionTask => Create<ActionTaskEntity>();
@@ -52,6 +51,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ExcludedPackageTypeEntity> ExcludedPackageType => Create<ExcludedPackageTypeEntity>();
 		public EntityQuery<ExcludedServiceTypeEntity> ExcludedServiceType => Create<ExcludedServiceTypeEntity>();
 		public EntityQuery<FedExAccountEntity> FedExAccount => Create<FedExAccountEntity>();
+		public EntityQuery<FedExEndOfDayCloseEntity> FedExEndOfDayClose => Create<FedExEndOfDayCloseEntity>();
 		public EntityQuery<FedExShipmentEntity> FedExShipment => Create<FedExShipmentEntity>();
 		public EntityQuery<FilterEntity> Filter => Create<FilterEntity>();
 		public EntityQuery<FilterLayoutEntity> FilterLayout => Create<FilterLayoutEntity>();
@@ -83,6 +83,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<OrderEntity> Order => Create<OrderEntity>();
 		public EntityQuery<OrderItemEntity> OrderItem => Create<OrderItemEntity>();
 		public EntityQuery<OtherShipmentEntity> OtherShipment => Create<OtherShipmentEntity>();
+		public EntityQuery<OverstockStoreEntity> OverstockStore => Create<OverstockStoreEntity>();
 		public EntityQuery<PackageProfileEntity> PackageProfile => Create<PackageProfileEntity>();
 		public EntityQuery<PostalProfileEntity> PostalProfile => Create<PostalProfileEntity>();
 		public EntityQuery<PostalShipmentEntity> PostalShipment => Create<PostalShipmentEntity>();
