@@ -5,12 +5,14 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Data.Model.RelationClasses
 {
 	/// <summary>Implements the relations factory for the entity: EtsyOrderItem.</summary>
-	public partial class EtsyOrderItemRelations
+	public partial class EtsyOrderItemRelations : OrderItemRelations
 	{
 		/// <summary>Gets all relations of the EtsyOrderItemEntity as a list of IEntityRelation objects.</summary>
-		public virtual List<IEntityRelation> GetAllRelations()
+		public override List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.OrderEntityUsingOrderID, this.OrderItemAttributeEntityUsingOrderItemID };
+			List<IEntityRelation> relations = base.GetAllRelations();
+			relations.AddRange(new List<IEntityRelation>() { this.OrderEntityUsingOrderID, this.OrderItemAttributeEntityUsingOrderItemID });
+			return relations;
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between EtsyOrderItemEntity and OrderEntity over OrderID.</summary>

@@ -5,12 +5,14 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Data.Model.RelationClasses
 {
 	/// <summary>Implements the relations factory for the entity: GenericModuleOrder.</summary>
-	public partial class GenericModuleOrderRelations
+	public partial class GenericModuleOrderRelations : OrderRelations
 	{
 		/// <summary>Gets all relations of the GenericModuleOrderEntity as a list of IEntityRelation objects.</summary>
-		public virtual List<IEntityRelation> GetAllRelations()
+		public override List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.CustomerEntityUsingCustomerID, this.StoreEntityUsingStoreID };
+			List<IEntityRelation> relations = base.GetAllRelations();
+			relations.AddRange(new List<IEntityRelation>() { this.CustomerEntityUsingCustomerID, this.StoreEntityUsingStoreID });
+			return relations;
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between GenericModuleOrderEntity and CustomerEntity over CustomerID.</summary>

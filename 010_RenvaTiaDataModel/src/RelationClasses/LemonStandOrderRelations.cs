@@ -5,12 +5,14 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Data.Model.RelationClasses
 {
 	/// <summary>Implements the relations factory for the entity: LemonStandOrder.</summary>
-	public partial class LemonStandOrderRelations
+	public partial class LemonStandOrderRelations : OrderRelations
 	{
 		/// <summary>Gets all relations of the LemonStandOrderEntity as a list of IEntityRelation objects.</summary>
-		public virtual List<IEntityRelation> GetAllRelations()
+		public override List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() {  };
+			List<IEntityRelation> relations = base.GetAllRelations();
+			relations.AddRange(new List<IEntityRelation>() {  });
+			return relations;
 		}
 
 	}

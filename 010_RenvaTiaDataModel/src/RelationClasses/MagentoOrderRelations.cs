@@ -5,12 +5,14 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Data.Model.RelationClasses
 {
 	/// <summary>Implements the relations factory for the entity: MagentoOrder.</summary>
-	public partial class MagentoOrderRelations
+	public partial class MagentoOrderRelations : GenericModuleOrderRelations
 	{
 		/// <summary>Gets all relations of the MagentoOrderEntity as a list of IEntityRelation objects.</summary>
-		public virtual List<IEntityRelation> GetAllRelations()
+		public override List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.CustomerEntityUsingCustomerID, this.StoreEntityUsingStoreID };
+			List<IEntityRelation> relations = base.GetAllRelations();
+			relations.AddRange(new List<IEntityRelation>() { this.CustomerEntityUsingCustomerID, this.StoreEntityUsingStoreID });
+			return relations;
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between MagentoOrderEntity and CustomerEntity over CustomerID.</summary>

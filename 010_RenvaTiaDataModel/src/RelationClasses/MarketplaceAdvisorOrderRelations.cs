@@ -5,12 +5,14 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Data.Model.RelationClasses
 {
 	/// <summary>Implements the relations factory for the entity: MarketplaceAdvisorOrder.</summary>
-	public partial class MarketplaceAdvisorOrderRelations
+	public partial class MarketplaceAdvisorOrderRelations : OrderRelations
 	{
 		/// <summary>Gets all relations of the MarketplaceAdvisorOrderEntity as a list of IEntityRelation objects.</summary>
-		public virtual List<IEntityRelation> GetAllRelations()
+		public override List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.CustomerEntityUsingCustomerID, this.MarketplaceAdvisorOrderSearchEntityUsingOrderID, this.OrderChargeEntityUsingOrderID, this.OrderItemEntityUsingOrderID, this.OrderPaymentDetailEntityUsingOrderID, this.OrderSearchEntityUsingOrderID, this.ShipmentEntityUsingOrderID, this.StoreEntityUsingStoreID };
+			List<IEntityRelation> relations = base.GetAllRelations();
+			relations.AddRange(new List<IEntityRelation>() { this.CustomerEntityUsingCustomerID, this.MarketplaceAdvisorOrderSearchEntityUsingOrderID, this.OrderChargeEntityUsingOrderID, this.OrderItemEntityUsingOrderID, this.OrderPaymentDetailEntityUsingOrderID, this.OrderSearchEntityUsingOrderID, this.ShipmentEntityUsingOrderID, this.StoreEntityUsingStoreID });
+			return relations;
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between MarketplaceAdvisorOrderEntity and CustomerEntity over CustomerID.</summary>

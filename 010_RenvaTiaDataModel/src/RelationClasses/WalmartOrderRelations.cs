@@ -5,12 +5,14 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Data.Model.RelationClasses
 {
 	/// <summary>Implements the relations factory for the entity: WalmartOrder.</summary>
-	public partial class WalmartOrderRelations
+	public partial class WalmartOrderRelations : OrderRelations
 	{
 		/// <summary>Gets all relations of the WalmartOrderEntity as a list of IEntityRelation objects.</summary>
-		public virtual List<IEntityRelation> GetAllRelations()
+		public override List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.WalmartOrderSearchEntityUsingOrderID };
+			List<IEntityRelation> relations = base.GetAllRelations();
+			relations.AddRange(new List<IEntityRelation>() { this.WalmartOrderSearchEntityUsingOrderID });
+			return relations;
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between WalmartOrderEntity and WalmartOrderSearchEntity over OrderID.</summary>

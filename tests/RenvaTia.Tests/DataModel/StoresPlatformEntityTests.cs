@@ -1,0 +1,60 @@
+using System;
+using System.Linq;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace RenvaTia.Tests.DataModel
+{
+    /// <summary>A store platform's sub-type entities against PostgreSQL on 127.0.0.1.</summary>
+    public class StoresPlatformEntityTests
+    {
+        static T Filled<T>(T entity) where T : EntityBase2
+        {
+            // the columns the model makes NOT NULL get plain values
+            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
+            {
+                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
+                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : t.IsValueType ? Activator.CreateInstance(t) : null);
+            }
+            return entity;
+        }
+
+        [Fact]
+        public void SavesAPlatformStoreAndItsOrderWithItemsAndFetchesThemBack()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            string key = "auth-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            WalmartStoreEntity store = Filled(new WalmartStoreEntity { StoreName = "Walmart shop", ConsumerID = key, ClientID = "client-1" });
+            Assert.True(DataConnection2.GetDefault().SaveEntity(store));
+            Assert.True(store.StoreID > 0);
+
+            long number = DateTime.UtcNow.Ticks;
+            WalmartOrderEntity order = Filled(new WalmartOrderEntity { StoreID = store.StoreID, OrderNumber = number, OrderNumberComplete = number.ToString(), PurchaseOrderID = "po-7" });
+            order.OrderItems.Add(Filled(new OrderItemEntity { Name = key + "-first", Quantity = 2 }));
+            order.OrderItems.Add(Filled(new OrderItemEntity { Name = key + "-second", Quantity = 1 }));
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.SaveEntity(order);
+                adapter.Commit();
+            }
+
+            WalmartStoreEntity fetchedStore = new WalmartStoreEntity(store.StoreID);
+            Assert.True(DataConnection2.GetDefault().FetchEntity(fetchedStore));
+            Assert.Equal(new[] { "Walmart shop", key, "client-1" }, new[] { fetchedStore.StoreName, fetchedStore.ConsumerID, fetchedStore.ClientID });
+
+            WalmartOrderEntity fetched = new WalmartOrderEntity(order.OrderID);
+            PrefetchPath2 path = new PrefetchPath2(EntityType.WalmartOrderEntity) { OrderEntity.PrefetchPathOrderItems };
+            Assert.True(DataConnection2.GetDefault().FetchEntity(fetched, path));
+            Assert.Equal("po-7", fetched.PurchaseOrderID);
+            Assert.Equal(store.StoreID, fetched.StoreID);
+            // the stand-in numbers a sub-type's table apart from its super type's, so other orders' items can share the key
+            OrderItemEntity[] items = fetched.OrderItems.Where(i => i.Name.StartsWith(key)).OrderBy(i => i.Name).ToArray();
+            Assert.Equal(new[] { key + "-first", key + "-second" }, items.Select(i => i.Name).ToArray());
+            Assert.All(items, i => Assert.Equal(order.OrderID, i.OrderID));
+        }
+    }
+}
