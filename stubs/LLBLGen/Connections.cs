@@ -13,7 +13,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool _borrowed;
 
 		/// <summary>A new, closed connection for the given connection string (SQL Server's keys are mapped to Npgsql's).</summary>
-		public static DbConnection CreateConnection(string connectionString) => new PgConnection(ToNpgsql(connectionString));
+		public static DbConnection CreateConnection(string connectionString) => new NpgsqlConnection(ToNpgsql(connectionString));
 
 		/// <summary>Npgsql's connection string for a SQL Server one: Data Source's host and port, Initial Catalog, the login
 		/// (the setting's login for Windows authentication), timeout and pooling. An Npgsql string is returned as given.</summary>
@@ -53,51 +53,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Runs this adapter's work on the caller's connection and transaction; the caller commits and closes them.</summary>
 		protected void UseConnection(DbConnection connection, DbTransaction transaction)
 		{
-			_connection = (NpgsqlConnection) (connection is PgConnection wrapped ? wrapped.Inner : connection);
+			_connection = (NpgsqlConnection) connection;
 			_transaction = (NpgsqlTransaction) transaction;
 			ConnectionString = _connection.ConnectionString;
 			KeepConnectionOpen = true;
 			_borrowed = true;
-		}
-	}
-
-	/// <summary>An Npgsql connection whose commands translate SQL Server's session-context statement (see PgCommand).</summary>
-	public class PgConnection : DbConnection
-	{
-		public PgConnection(string connectionString) { Inner = new NpgsqlConnection(connectionString); }
-
-		public NpgsqlConnection Inner { get; }
-		public override string ConnectionString { get => Inner.ConnectionString; set => Inner.ConnectionString = value; }
-		public override string Database => Inner.Database;
-		public override string DataSource => Inner.DataSource;
-		public override string ServerVersion => Inner.ServerVersion;
-		public override ConnectionState State => Inner.State;
-		public override int ConnectionTimeout => Inner.ConnectionTimeout;
-		public override void ChangeDatabase(string databaseName) => Inner.ChangeDatabase(databaseName);
-		public override void Open() => Inner.Open();
-		public override void Close() => Inner.Close();
-		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => Inner.BeginTransaction(isolationLevel);
-		protected override DbCommand CreateDbCommand() => new PgCommand { Connection = Inner };
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing) Inner.Dispose();
-			base.Dispose(disposing);
-		}
-	}
-
-	/// <summary>
-	/// The program marks each session with its user by SQL Server's "SET CONTEXT_INFO", which PostgreSQL refuses; that one
-	/// statement is sent as a session setting (application_name) holding the same @userName. All other SQL goes as written.
-	/// </summary>
-	public class PgCommand : NpgsqlCommand
-	{
-		public override string CommandText
-		{
-			get => base.CommandText;
-			set => base.CommandText = value != null && value.Contains("SET CONTEXT_INFO") && value.Contains("@userName")
-				? "SELECT set_config('application_name', left(@userName, 63), false)"
-				: value;
 		}
 	}
 }
