@@ -152,7 +152,7 @@ public class ChannelAdvisorStore : StoreTypeBase, IChannelAdvisorStore
 
         definition.RootContainer.FirstGroup.Conditions.Add(new ChannelAdvisorIsPrimeCondition
         {
-            Operator = EnumEqualityOperator.Equals,
+            Operator = EnumEqualityOperator.Equal,
             Value = ChannelAdvisorIsPrime.Prime
         });
 
@@ -199,7 +199,7 @@ public class ChannelAdvisorStore : StoreTypeBase, IChannelAdvisorStore
 
         groupContainer.FirstGroup.Conditions.Add(new ChannelAdvisorShippingStatusCondition
         {
-            Operator = EnumEqualityOperator.Equals,
+            Operator = EnumEqualityOperator.Equal,
             Value = ChannelAdvisorShippingStatus.Shipped
         });
 
@@ -240,7 +240,7 @@ public class ChannelAdvisorStore : StoreTypeBase, IChannelAdvisorStore
 
         definition.RootContainer.FirstGroup.Conditions.Add(new ChannelAdvisorShippingStatusCondition
         {
-            Operator = EnumEqualityOperator.Equals,
+            Operator = EnumEqualityOperator.Equal,
             Value = ChannelAdvisorShippingStatus.Unshipped
         });
 
@@ -255,7 +255,7 @@ public class ChannelAdvisorStore : StoreTypeBase, IChannelAdvisorStore
 
         definition.RootContainer.FirstGroup.Conditions.Add(new ChannelAdvisorPaymentStatusCondition
         {
-            Operator = EnumEqualityOperator.Equals,
+            Operator = EnumEqualityOperator.Equal,
             Value = ChannelAdvisorPaymentStatus.Cleared
         });
 

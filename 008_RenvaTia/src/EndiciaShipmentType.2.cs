@@ -284,10 +284,10 @@ public class EndiciaShipmentType : PostalShipmentTypeBase
     {
         using (ILifetimeScope lifetimeScope = ContainerProvider.BeginLifetimeScope())
         {
-            EditionRestrictionLevel restriction = lifetimeScope.Resolve<IEditionRestrictionChecker>().CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
+            EditionCheckResult restriction = lifetimeScope.Resolve<IEditionRestrictionChecker>().CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
 
             return shipment.ReturnShipment && shipment.Postal.Endicia.ScanBasedReturn && shipment.ShipmentType == (int) ShipmentTypeCode.Endicia
-                && restriction == EditionRestrictionLevel.None;
+                && restriction == EditionCheckResult.None;
         }
     }
 
@@ -496,7 +496,7 @@ public class EndiciaShipmentType : PostalShipmentTypeBase
     {
         using (ILifetimeScope lifetimeScope = ContainerProvider.BeginLifetimeScope())
         {
-            if (lifetimeScope.Resolve<IEditionRestrictionChecker>().CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null) != EditionRestrictionLevel.None)
+            if (lifetimeScope.Resolve<IEditionRestrictionChecker>().CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null) != EditionCheckResult.None)
             {
                 return base.CreateScanBasedReturnOptions();
             }

@@ -171,7 +171,7 @@ namespace RenvaTia.AutoInstall
             if (ConnectionManager3.HasActiveInstance())
             {
                 log.Info("Existing connection information copied from current database session.");
-                connectionInfo = new ConnectionInfo(ConnectionManager3.GetActiveInstance().AuthenticationMode());
+                connectionInfo = new ConnectionInfo(ConnectionManager3.GetActiveInstance().AuthenticationMode);
             }
             else
             {
@@ -286,11 +286,11 @@ namespace RenvaTia.AutoInstall
             log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.EnsuringDatabaseExists));
             if (restoreUsed)
             {
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode().Catalog);
+                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.Catalog);
                 return;
             }
 
-            sqlConnection.AuthenticationMode().Catalog = string.Empty;
+            sqlConnection.AuthenticationMode.Catalog = string.Empty;
             try
             {
                 using (DbConnection con = sqlConnection.CreateConnection())
@@ -303,7 +303,7 @@ namespace RenvaTia.AutoInstall
                 {
                     log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.CreatingSdDatabase));
                     DatabaseMaintenance.ApplyScriptWithDefaultPath(DatabaseMaintenance.GetRegisteredInstanceName(), con);
-                    sqlConnection.AuthenticationMode().Catalog = DatabaseMaintenance.GetRegisteredInstanceName();
+                    sqlConnection.AuthenticationMode.Catalog = DatabaseMaintenance.GetRegisteredInstanceName();
                     databaseExists = true;
                 }
 
@@ -350,7 +350,7 @@ namespace RenvaTia.AutoInstall
                 throw;
             }
 
-            sqlConnection.AuthenticationMode().Catalog = string.Empty;
+            sqlConnection.AuthenticationMode.Catalog = string.Empty;
             databaseExists = false;
         }
 
@@ -387,7 +387,7 @@ namespace RenvaTia.AutoInstall
             log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.CreatingAdministratorAccount));
             if (restoreUsed)
             {
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode().Catalog);
+                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.Catalog);
                 return;
             }
 

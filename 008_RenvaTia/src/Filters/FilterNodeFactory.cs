@@ -343,7 +343,7 @@ namespace RenvaTia.Filters
                 if (filter.Name == MyFilters)
                 {
                     // My Filters may be restricted by the edition
-                    if (EditionManager.GetActiveRestrictions().CheckRestriction(EditionFeature.MyFilters).Level != EditionRestrictionLevel.None)
+                    if (EditionManager.GetActiveRestrictions().CheckRestriction(EditionFeature.MyFilters).Level != EditionCheckResult.None)
                     {
                         return getNonTree(16);
                     }

@@ -259,7 +259,7 @@ namespace RenvaTia.Shipping.Services
         {
             if (shipmentList.Any(s => s.ShipmentTypeCode == ShipmentTypeCode.Tango))
             {
-                NudgeManager.ShowNudge(ownerInstance, NudgeManager.GetNudge(NudgeType.AllShipTango));
+                NudgeManager.ShowNudge(ownerInstance, NudgeManager.GetNudge(NudgeKind.AllShipTango));
             }
         }
 

@@ -45,7 +45,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                     return;
                 }
 
-                using (DbConnection connection = new SqlConnection(ConnectionManager3.GetActiveInstance().AuthenticationMode().GetConnectionString()))
+                using (DbConnection connection = new SqlConnection(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetConnectionString()))
                 {
                     await connection.OpenAsync().ConfigureAwait(false);
                     if (DataCommands.ExecuteScalar<int>(connection, GetSchemaCheckScript()) == 0)

@@ -269,7 +269,7 @@ namespace RenvaTia.ApplicationCore.Crashes
             if (ConnectionManager3.HasActiveInstance())
             {
                 sb.AppendLine();
-                sb.AppendLine(SqlLogWriter.Sanitize(ConnectionManager3.GetActiveInstance().AuthenticationMode().FormatConnectionDescription()));
+                sb.AppendLine(SqlLogWriter.Sanitize(ConnectionManager3.GetActiveInstance().AuthenticationMode.FormatConnectionDescription()));
                 sb.AppendLine();
             }
         }
@@ -547,9 +547,9 @@ namespace RenvaTia.ApplicationCore.Crashes
         {
             if (ConnectionManager3.HasActiveInstance())
             {
-                Try(() => text.AppendFormat("Server: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode().GetServerInstance()));
-                Try(() => text.AppendFormat("Database: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode().GetDatabaseName()));
-                Try(() => text.AppendFormat("SchemaVersion: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode().GetSchemaVersion()));
+                Try(() => text.AppendFormat("Server: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetServerInstance()));
+                Try(() => text.AppendFormat("Database: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName()));
+                Try(() => text.AppendFormat("SchemaVersion: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSchemaVersion()));
                 Try(() => text.AppendFormat("SQL Server Edition: {0}\r\n", ConnectionManager3.GetActiveInstance().GetServerEdition()));
                 Try(() => text.AppendFormat("SQL Server Version: {0}\r\n", ConnectionManager3.GetActiveInstance().GetServerVersion()));
                 Try(() => text.AppendFormat("Sysadmin Rights: {0}\r\n", ConnectionManager3.GetActiveInstance().HasSysadminRights()));

@@ -197,15 +197,15 @@ namespace RenvaTia.ApplicationCore.Services
             try
             {
                 ConnectionManager3 scope = new ConnectionManager3(ConnectionManager3.GetActiveInstance());
-                scope.AuthenticationMode().SetApplicationName("ShouldStopBasedOnConnectionPause");
+                scope.AuthenticationMode.SetApplicationName("ShouldStopBasedOnConnectionPause");
 
-                string connectionString = scope.AuthenticationMode().GetConnectionString();
+                string connectionString = scope.AuthenticationMode.GetConnectionString();
 
                 using (DbConnection con = DataAccessAdapter.CreateConnection(connectionString))
                 {
                     con.Open();
 
-                    return SqlLogWriter.IsDatabaseLocked(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode().GetDatabaseName());
+                    return SqlLogWriter.IsDatabaseLocked(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName());
                 }
             }
             catch (SqlException ex)
@@ -273,17 +273,17 @@ namespace RenvaTia.ApplicationCore.Services
                     }
 
                     ConnectionManager3 activeScope = new ConnectionManager3(ConnectionManager3.GetActiveInstance());
-                    activeScope.AuthenticationMode().SetApplicationName("Service.CheckConditions.2");
+                    activeScope.AuthenticationMode.SetApplicationName("Service.CheckConditions.2");
 
-                    string connectionString = activeScope.AuthenticationMode().GetConnectionString();
+                    string connectionString = activeScope.AuthenticationMode.GetConnectionString();
 
                     using (DbConnection con = DataAccessAdapter.CreateConnection(connectionString))
                     {
                         con.Open();
 
-                        if (SqlLogWriter.IsDatabaseLocked(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode().GetDatabaseName()))
+                        if (SqlLogWriter.IsDatabaseLocked(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName()))
                         {
-                            LogWarningReason(string.Format("The database '{0}' is locked.", ConnectionManager3.GetActiveInstance().AuthenticationMode().GetDatabaseName()));
+                            LogWarningReason(string.Format("The database '{0}' is locked.", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName()));
                             return schemaOutdated;
                         }
                     }
@@ -354,7 +354,7 @@ namespace RenvaTia.ApplicationCore.Services
         private bool CheckSchema(ConnectionInfo profileInfo)
         {
             ConnectionInfo current = ConnectionManager3.HasActiveInstance() ?
-                ConnectionManager3.GetActiveInstance().AuthenticationMode() :
+                ConnectionManager3.GetActiveInstance().AuthenticationMode :
                 new ConnectionInfo();
 
             if (profileInfo == null && current == null)

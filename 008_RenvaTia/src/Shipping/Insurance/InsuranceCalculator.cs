@@ -130,7 +130,7 @@ namespace RenvaTia.Shipping.Insurance
         [NDependIgnoreLongMethod]
         public static async Task EnsureInsurancePolicyAsync(ShipmentEntity shipment, IAsyncMessageHelper messageHelper)
         {
-            StoreEntity store = StoreLookup.r(shipment.Order.StoreID);
+            StoreEntity store = StoreLookup.GetStore(shipment.Order.StoreID);
 
             if (store == null)
             {
@@ -183,7 +183,7 @@ namespace RenvaTia.Shipping.Insurance
 
             if (string.IsNullOrWhiteSpace(settings.InsurancePolicy))
             {
-                if (await messageHelper.anv(() => new ShipmentCategory()).ConfigureAwait(true) != DialogResult.OK)
+                if (await messageHelper.ShowFormDialog(() => new ShipmentCategory()).ConfigureAwait(true) != DialogResult.OK)
                 {
                     throw new ShippingException("An error occurred while processing this request.");
                 }

@@ -74,7 +74,7 @@ namespace RenvaTia.Shipping.SchedulePickup
         public SchedulePickupForm2(List<ShipmentEntity> shipments, ICarrierAccount account)
         {
             InitializeComponent();
-            WindowStateSaver.m(this);
+            WindowStateSaver.Manage(this);
 
             PickupScheduleHistoryCache.ResetCache();
             List<PickupScheduleHistoryEntity> history = PickupScheduleHistoryCache.GetHistory();

@@ -48,7 +48,7 @@ namespace RenvaTia.Shipping.Settings
 
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                if (lifetimeScope.Resolve<LicenseService>().GetFeatureEdition(EditionFeature.ShipmentType, shipmentTypeManager.ShipmentTypeCode) == EditionRestrictionLevel.None)
+                if (lifetimeScope.Resolve<LicenseService>().GetFeatureEdition(EditionFeature.ShipmentType, shipmentTypeManager.ShipmentTypeCode) == EditionCheckResult.None)
                 {
                     shipmentDisabledLinkPanel.Visible = false;
                 }

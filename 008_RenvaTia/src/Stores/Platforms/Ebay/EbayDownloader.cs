@@ -312,7 +312,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
         public static async Task DeleteOrder(long targetOrderID, OrderEntity newOrder, DataConnection adapter)
         {
             var shipmentsForOrder = new QueryFactory()
-                .Shipment()
+                .Shipment
                 .Where(ShipmentFields.OrderID == targetOrderID)
                 .WithPath(Filters.Shipment.CarrierRelatedPrefetchPath(RenvaTia.Shipping.Carriers.Filters.ShipmentCarrierTypeFilter));
 
@@ -331,7 +331,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
                 await adapter.SaveEntityAsync(shipment, false).ConfigureAwait(false);
 
                 var customsItemShipmentsForOrder = new QueryFactory()
-                    .Shipment()
+                    .Shipment
                     .Where(ShipmentFields.OrderID == targetOrderID)
                     .WithPath(ShipmentEntity.PrefetchPathCustomsItems);
 

@@ -216,12 +216,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
                     LicenseService licenseService = lifetimeScope.Resolve<LicenseService>();
-                    if (licenseService.GetFeatureEdition(EditionFeature.EndiciaAccountNumber, endiciaAccount.AccountNumber) != EditionRestrictionLevel.None)
+                    if (licenseService.GetFeatureEdition(EditionFeature.EndiciaAccountNumber, endiciaAccount.AccountNumber) != EditionCheckResult.None)
                     {
                         throw new ShippingException(EnumDescriptions.GetDescription(EditionFeature.EndiciaAccountNumber));
                     }
 
-                    if (licenseService.GetFeatureEdition(EditionFeature.EndiciaAccountLimit, accountRepository.LookupAccounts().Count()) != EditionRestrictionLevel.None)
+                    if (licenseService.GetFeatureEdition(EditionFeature.EndiciaAccountLimit, accountRepository.LookupAccounts().Count()) != EditionCheckResult.None)
                     {
                         throw new ShippingException(EnumDescriptions.GetDescription(EditionFeature.EndiciaAccountLimit));
                     }

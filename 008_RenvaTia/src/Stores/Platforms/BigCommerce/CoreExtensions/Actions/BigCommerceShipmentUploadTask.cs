@@ -34,7 +34,7 @@ namespace RenvaTia.Stores.Platforms.BigCommerce.CoreExtensions.Actions
         /// <summary>
         /// Create a new editor instance
         /// </summary>
-        public override ActionTaskEditor CreateEditor()
+        public override TaskEditor CreateEditor()
         {
             return new BasicShipmentUploadTaskEditor();
         }
