@@ -380,7 +380,7 @@ namespace RenvaTia.Data.Administration
             ResidentialStatusCondition isResidential = new ResidentialStatusCondition()
             {
                 AddressOperator = BillShipAddressOperator.Ship,
-                Operator = EnumEqualityOperator.Equals,
+                Operator = EnumEqualityOperator.Equal,
                 Value = shippingResidential ? YesNoUnknown.Yes : YesNoUnknown.No
             };
             content.GetDefinition().FirstGroup.Conditions.Add(isResidential);
@@ -388,7 +388,7 @@ namespace RenvaTia.Data.Administration
             POBoxCondition isPoBox = new POBoxCondition()
             {
                 AddressOperator = BillShipAddressOperator.Ship,
-                Operator = EnumEqualityOperator.Equals,
+                Operator = EnumEqualityOperator.Equal,
                 Value = YesNoUnknown.No
             };
             content.GetDefinition().FirstGroup.Conditions.Add(isPoBox);
@@ -396,7 +396,7 @@ namespace RenvaTia.Data.Administration
             USTerritoryCondition isTerritory = new USTerritoryCondition()
             {
                 AddressOperator = BillShipAddressOperator.Ship,
-                Operator = EnumEqualityOperator.Equals,
+                Operator = EnumEqualityOperator.Equal,
                 Value = YesNoUnknown.No,
             };
             content.GetDefinition().FirstGroup.Conditions.Add(isTerritory);
@@ -404,7 +404,7 @@ namespace RenvaTia.Data.Administration
             MilitaryAddressCondition isMilitary = new MilitaryAddressCondition()
             {
                 AddressOperator = BillShipAddressOperator.Ship,
-                Operator = EnumEqualityOperator.Equals,
+                Operator = EnumEqualityOperator.Equal,
                 Value = YesNoUnknown.No,
             };
             content.GetDefinition().FirstGroup.Conditions.Add(isMilitary);
@@ -422,7 +422,7 @@ namespace RenvaTia.Data.Administration
             POBoxCondition isPoBox = new POBoxCondition()
             {
                 AddressOperator = BillShipAddressOperator.Ship,
-                Operator = EnumEqualityOperator.Equals,
+                Operator = EnumEqualityOperator.Equal,
                 Value = YesNoUnknown.Yes
             };
             content.GetDefinition().FirstGroup.Conditions.Add(isPoBox);
@@ -440,7 +440,7 @@ namespace RenvaTia.Data.Administration
             USTerritoryCondition isTerritory = new USTerritoryCondition()
             {
                 AddressOperator = BillShipAddressOperator.Ship,
-                Operator = EnumEqualityOperator.Equals,
+                Operator = EnumEqualityOperator.Equal,
                 Value = YesNoUnknown.Yes,
             };
             content.GetDefinition().FirstGroup.Conditions.Add(isTerritory);
@@ -458,7 +458,7 @@ namespace RenvaTia.Data.Administration
             MilitaryAddressCondition isMilitary = new MilitaryAddressCondition()
             {
                 AddressOperator = BillShipAddressOperator.Ship,
-                Operator = EnumEqualityOperator.Equals,
+                Operator = EnumEqualityOperator.Equal,
                 Value = YesNoUnknown.Yes,
             };
             content.GetDefinition().FirstGroup.Conditions.Add(isMilitary);

@@ -161,7 +161,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
             definition.RootContainer.FirstGroup.Conditions.Add(storeCondition);
 
             ChannelAdvisorIsPrimeCondition primeCondition = new ChannelAdvisorIsPrimeCondition();
-            primeCondition.Operator = EnumEqualityOperator.Equals;
+            primeCondition.Operator = EnumEqualityOperator.Equal;
             primeCondition.Value = ChannelAdvisorIsPrimeType.IsPrime;
             definition.RootContainer.FirstGroup.Conditions.Add(primeCondition);
 
@@ -206,7 +206,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
             secondGroup.FirstGroup.JoinType = GroupJoinType.Or;
 
             ChannelAdvisorShippingStatusCondition statusCondition = new ChannelAdvisorShippingStatusCondition();
-            statusCondition.Operator = EnumEqualityOperator.Equals;
+            statusCondition.Operator = EnumEqualityOperator.Equal;
             statusCondition.Value = ChannelAdvisorShippingStatus.Shipped;
             secondGroup.FirstGroup.Conditions.Add(statusCondition);
 
@@ -248,7 +248,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
             definition.RootContainer.FirstGroup.Conditions.Add(storeCondition);
 
             ChannelAdvisorShippingStatusCondition statusCondition = new ChannelAdvisorShippingStatusCondition();
-            statusCondition.Operator = EnumEqualityOperator.Equals;
+            statusCondition.Operator = EnumEqualityOperator.Equal;
             statusCondition.Value = ChannelAdvisorShippingStatus.Unshipped;
             definition.RootContainer.FirstGroup.Conditions.Add(statusCondition);
 
@@ -261,7 +261,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
             forAllItems.Container.FirstGroup.Conditions.Add(isFBACondition);
 
             ChannelAdvisorPaymentStatusCondition payCondition = new ChannelAdvisorPaymentStatusCondition();
-            payCondition.Operator = EnumEqualityOperator.Equals;
+            payCondition.Operator = EnumEqualityOperator.Equal;
             payCondition.Value = ChannelAdvisorPaymentStatus.Cleared;
             definition.RootContainer.FirstGroup.Conditions.Add(payCondition);
 
