@@ -8,23 +8,13 @@ using RenvaTia.Data.Model.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.QuerySpec;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.DataModel
 {
     /// <summary>QuerySpec queries, prefetch and UnitOfWork2 through the program's connection, against PostgreSQL on 127.0.0.1.</summary>
     public class QueryAndUnitOfWorkTests
     {
-        static T Filled<T>(T entity) where T : EntityBase2
-        {
-            // the columns the model makes NOT NULL get plain values
-            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
-            {
-                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
-                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : t.IsValueType ? Activator.CreateInstance(t) : null);
-            }
-            return entity;
-        }
-
         [Fact]
         public void FindsTheLatestProcessedShipmentOfAnOrderWithItsOrder()
         {
