@@ -250,7 +250,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		internal static string TableOf(IEntity2 entity) => EntityNames.Plain(entity.Fields[0].ContainingObjectName);
 		static IEnumerable<IEntityField2> Persisted(IEntityFields2 fields) => fields.GetAsEntityFieldCoreArray().Where(f => f != null && f.DataType != typeof(object));
 		static bool IsRowVersion(IEntityFieldCore f) => f.DataType == typeof(byte[]) && f.Name == "RowVersion";
-		static bool IsIdentity(IEntityFieldCore f) => f.IsPrimaryKey && f.IsReadOnly && (f.DataType == typeof(long) || f.DataType == typeof(int));
+		static bool IsIdentity(IEntityFieldCore f) => f.FieldInfo is FieldInfo info ? info.IsIdentity : f.IsPrimaryKey && f.IsReadOnly && (f.DataType == typeof(long) || f.DataType == typeof(int));
 		internal const string RowVersionNext = "int8send(nextval('\"RowVersionSequence\"'))";
 
 		internal static string SelectList(IEntityFields2 fields) => string.Join(", ", Persisted(fields).Select(f => QueryContext.Column(f)));
@@ -718,7 +718,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			else if (t == typeof(byte[])) type = "bytea";
 			else if (t == typeof(char)) type = "char(1)";
 			else type = "text";
-			if (f.IsPrimaryKey && f.IsReadOnly && (t == typeof(long) || t == typeof(int))) return type + " NOT NULL DEFAULT nextval('" + QueryContext.Quote(f.Name + "Sequence") + "')";
+			if (f.IsIdentity) return type + " NOT NULL DEFAULT nextval('" + QueryContext.Quote(f.Name + "Sequence") + "')";
 			if (f.Name == "RowVersion" && t == typeof(byte[])) return type + " NOT NULL DEFAULT " + RowVersionNext;
 			return type + (f.IsNullable || f.IsPrimaryKey ? "" : " NOT NULL");
 		}

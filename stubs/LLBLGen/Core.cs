@@ -55,8 +55,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public byte Scale { get; }
 		public byte Precision { get; }
 		public Type FieldIndexEnumType { get; internal set; }
-		/// <summary>An identity key: a read-only integer primary key that the database numbers.</summary>
-		internal bool IsIdentity => IsPrimaryKey && IsReadOnly && (DataType == typeof(long) || DataType == typeof(int));
+		/// <summary>An identity key: a read-only integer primary key that the database numbers; also a sub-type's own
+		/// integer key (its FieldIndex enum holds the super type's key beside it as Name_SuperType), since each sub-type's
+		/// table stands alone here and draws its key from the hierarchy's sequence.</summary>
+		internal bool IsIdentity => IsPrimaryKey && (DataType == typeof(long) || DataType == typeof(int))
+			&& (IsReadOnly || FieldIndexEnumType != null && Enum.GetNames(FieldIndexEnumType).Any(n => n.StartsWith(Name + "_", StringComparison.Ordinal)));
 		/// <summary>A row version: a read-only byte[] that the database sets on each write.</summary>
 		internal bool IsRowVersion => !IsPrimaryKey && IsReadOnly && DataType == typeof(byte[]);
 	}

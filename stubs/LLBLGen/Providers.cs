@@ -58,15 +58,34 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			lock (_lock)
 			{
 				if (!_loaded.Add(asm)) return;
-				foreach (Type t in asm.GetTypes().Where(t => typeof(FieldInfoProviderBase).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters))
+				// in a fixed order (provider, then method, by name), whatever the order of the files in the build
+				foreach (Type t in asm.GetTypes().Where(t => typeof(FieldInfoProviderBase).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters).OrderBy(t => t.FullName, StringComparer.Ordinal))
 				{
 					FieldInfoProviderBase provider = t == GetType() ? this : (FieldInfoProviderBase)Activator.CreateInstance(t, true);
-					foreach (System.Reflection.MethodInfo m in t.GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly)
-						.Where(m => m.GetParameters().Length == 0 && m.ReturnType == typeof(void) && IsRegistration(m.Name)))
+					List<System.Reflection.MethodInfo> registrations = t.GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly)
+						.Where(m => m.GetParameters().Length == 0 && m.ReturnType == typeof(void) && (IsRegistration(m.Name) || Callees(m).Any(c => c.Name == nameof(AddFieldIndexEnumForElementName) && c.DeclaringType == typeof(FieldInfoProviderBase)))).ToList();
+					// each once: not those that another registration method calls
+					HashSet<System.Reflection.MethodBase> called = new HashSet<System.Reflection.MethodBase>(registrations.SelectMany(Callees));
+					foreach (System.Reflection.MethodInfo m in registrations.Where(m => !called.Contains(m)).OrderBy(m => m.Name, StringComparer.Ordinal))
 					{
 						m.Invoke(provider, null);
 					}
 				}
+			}
+		}
+
+		/// <summary>The methods a method calls (from its IL): registration methods under other names are found by their calls.</summary>
+		static IEnumerable<System.Reflection.MethodBase> Callees(System.Reflection.MethodInfo m)
+		{
+			byte[] il = m.GetMethodBody()?.GetILAsByteArray();
+			if (il == null) yield break;
+			for (int i = 0; i + 4 < il.Length; i++)
+			{
+				if (il[i] != 0x28 && il[i] != 0x6F) continue; // call, callvirt
+				System.Reflection.MethodBase callee = null;
+				try { callee = m.Module.ResolveMethod(BitConverter.ToInt32(il, i + 1)); }
+				catch (ArgumentException) { }
+				if (callee != null) yield return callee;
 			}
 		}
 

@@ -32,6 +32,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new RelationClasses.GenericModuleStoreRelations().GetAllRelations();
 		}
 
+		/// <summary>Gets the relations of this entity with the field name specified: those of the super type.</summary>
+		internal static new RelationCollection GetRelationsForField(string fieldName)
+		{
+			return StoreEntity.GetRelationsForField(fieldName);
+		}
+
 		protected override IEntityFactory2 CreateEntityFactory()
 		{
 			return EntityFactoryCache2.GetEntityFactory(typeof(GenericModuleStoreEntityFactory));

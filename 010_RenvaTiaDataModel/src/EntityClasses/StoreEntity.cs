@@ -43,6 +43,16 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new RelationClasses.StoreRelations().GetAllRelations();
 		}
 
+		/// <summary>Gets the relations of this entity with the field name specified; the sub-types call it in their forms.</summary>
+		internal static RelationCollection GetRelationsForField(string fieldName)
+		{
+			return new RelationCollection();
+		}
+
+		internal static RelationCollection GetRelationsForFieldOfTypeStatic(string fieldName) => GetRelationsForField(fieldName);
+
+		internal static RelationCollection GetStaticRelationsForField(string fieldName) => GetRelationsForField(fieldName);
+
 		protected override IEntityFactory2 CreateEntityFactory()
 		{
 			return EntityFactoryCache2.GetEntityFactory(typeof(StoreEntityFactory));

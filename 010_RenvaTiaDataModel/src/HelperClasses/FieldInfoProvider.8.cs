@@ -25,7 +25,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		{
 			int id = 10;
 			this.AddFieldIndexEnumForElementName(typeof(StoreFieldIndex), NullEntity.b("", id));
-			this.AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(long), true, false, false, false, 0, 0, 0, 19);
+			this.AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(long), true, false, true, false, 0, 0, 0, 19);
 			this.AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(byte[]), false, false, true, false, 1, int.MaxValue, 0, 0);
 			this.AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(string), false, false, false, false, 2, 150, 0, 0);
 			this.AddElementFieldInfo(NullEntity.b("", id), NullEntity.b("", id), typeof(string), false, false, false, false, 3, int.MaxValue, 0, 0);

@@ -3,31 +3,32 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Data.Model.HelperClasses
 {
-	/// <summary>Field infos of the keys of the store platforms' sub-type entities: the key of the sub-type's own table
-	/// is its numbered primary key, the super type's key field beside it is a plain nullable reference.</summary>
+	/// <summary>Field infos of the keys of the store platforms' sub-type entities that the model's own field infos leave
+	/// out: the key of the sub-type's own table is its primary key (numbered by the data layer as a sub-type key), the
+	/// super type's key field beside it is a plain nullable reference. One registration per field.</summary>
 	internal class FieldInfoProviderStorePlatforms : FieldInfoProviderBase
 	{
 		private void InitStorePlatformKeyInfos()
 		{
-			AddKeys(typeof(GenericModuleStoreFieldIndex), "GenericModuleStoreEntity", (int)GenericModuleStoreFieldIndex.StoreID, (int)GenericModuleStoreFieldIndex.StoreID_Store);
-			AddKeys(typeof(GenericModuleOrderFieldIndex), "GenericModuleOrderEntity", (int)GenericModuleOrderFieldIndex.OrderID, (int)GenericModuleOrderFieldIndex.OrderID_Order);
-			AddKeys(typeof(AmazonOrderFieldIndex), "AmazonOrderEntity", (int)AmazonOrderFieldIndex.OrderID, (int)AmazonOrderFieldIndex.OrderID_Order);
-			AddKeys(typeof(AmazonOrderItemFieldIndex), "AmazonOrderItemEntity", (int)AmazonOrderItemFieldIndex.OrderItemID, (int)AmazonOrderItemFieldIndex.OrderItemID_OrderItem);
-			AddKeys(typeof(AmazonStoreFieldIndex), "AmazonStoreEntity", (int)AmazonStoreFieldIndex.StoreID, (int)AmazonStoreFieldIndex.StoreID_Store);
-			AddKeys(typeof(AmeriCommerceStoreFieldIndex), "AmeriCommerceStoreEntity", (int)AmeriCommerceStoreFieldIndex.StoreID, (int)AmeriCommerceStoreFieldIndex.StoreID_Store);
-			AddKeys(typeof(BigCommerceOrderItemFieldIndex), "BigCommerceOrderItemEntity", (int)BigCommerceOrderItemFieldIndex.OrderItemID, (int)BigCommerceOrderItemFieldIndex.OrderItemID_OrderItem);
-			AddKeys(typeof(BuyDotComOrderItemFieldIndex), "BuyDotComOrderItemEntity", (int)BuyDotComOrderItemFieldIndex.OrderItemID, (int)BuyDotComOrderItemFieldIndex.OrderItemID_OrderItem);
-			AddKeys(typeof(ChannelAdvisorStoreFieldIndex), "ChannelAdvisorStoreEntity", (int)ChannelAdvisorStoreFieldIndex.StoreID, (int)ChannelAdvisorStoreFieldIndex.StoreID_Store);
-			AddKeys(typeof(ClickCartProOrderFieldIndex), "ClickCartProOrderEntity", (int)ClickCartProOrderFieldIndex.OrderID, (int)ClickCartProOrderFieldIndex.OrderID_Order);
-			AddKeys(typeof(CommerceInterfaceOrderFieldIndex), "CommerceInterfaceOrderEntity", (int)CommerceInterfaceOrderFieldIndex.OrderID, (int)CommerceInterfaceOrderFieldIndex.OrderID_Order);
-			AddKeys(typeof(EbayOrderFieldIndex), "EbayOrderEntity", (int)EbayOrderFieldIndex.OrderID, (int)EbayOrderFieldIndex.OrderID_Order);
-			AddKeys(typeof(EbayStoreFieldIndex), "EbayStoreEntity", (int)EbayStoreFieldIndex.StoreID, (int)EbayStoreFieldIndex.StoreID_Store);
-			AddKeys(typeof(EtsyOrderFieldIndex), "EtsyOrderEntity", (int)EtsyOrderFieldIndex.OrderID, (int)EtsyOrderFieldIndex.OrderID_Order);
-			AddKeys(typeof(GrouponOrderFieldIndex), "GrouponOrderEntity", (int)GrouponOrderFieldIndex.OrderID, (int)GrouponOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(GenericModuleStoreFieldIndex), "GenericModuleStoreEntity", (int)GenericModuleStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(GenericModuleOrderFieldIndex), "GenericModuleOrderEntity", (int)GenericModuleOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(AmazonOrderFieldIndex), "AmazonOrderEntity", (int)AmazonOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(AmazonOrderItemFieldIndex), "AmazonOrderItemEntity", (int)AmazonOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddSuperKey(typeof(AmazonStoreFieldIndex), "AmazonStoreEntity", (int)AmazonStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(AmeriCommerceStoreFieldIndex), "AmeriCommerceStoreEntity", (int)AmeriCommerceStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(BigCommerceOrderItemFieldIndex), "BigCommerceOrderItemEntity", (int)BigCommerceOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddSuperKey(typeof(BuyDotComOrderItemFieldIndex), "BuyDotComOrderItemEntity", (int)BuyDotComOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddSuperKey(typeof(ChannelAdvisorStoreFieldIndex), "ChannelAdvisorStoreEntity", (int)ChannelAdvisorStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(ClickCartProOrderFieldIndex), "ClickCartProOrderEntity", (int)ClickCartProOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(CommerceInterfaceOrderFieldIndex), "CommerceInterfaceOrderEntity", (int)CommerceInterfaceOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(EbayOrderFieldIndex), "EbayOrderEntity", (int)EbayOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(EbayStoreFieldIndex), "EbayStoreEntity", (int)EbayStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(EtsyOrderFieldIndex), "EtsyOrderEntity", (int)EtsyOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(GrouponOrderFieldIndex), "GrouponOrderEntity", (int)GrouponOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(GrouponOrderItemFieldIndex), "GrouponOrderItemEntity", (int)GrouponOrderItemFieldIndex.OrderItemID, (int)GrouponOrderItemFieldIndex.OrderItemID_OrderItem);
-			AddKeys(typeof(JetOrderFieldIndex), "JetOrderEntity", (int)JetOrderFieldIndex.OrderID, (int)JetOrderFieldIndex.OrderID_Order);
-			AddKeys(typeof(JetOrderItemFieldIndex), "JetOrderItemEntity", (int)JetOrderItemFieldIndex.OrderItemID, (int)JetOrderItemFieldIndex.OrderItemID_OrderItem);
-			AddKeys(typeof(JetStoreFieldIndex), "JetStoreEntity", (int)JetStoreFieldIndex.StoreID, (int)JetStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(JetOrderFieldIndex), "JetOrderEntity", (int)JetOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(JetOrderItemFieldIndex), "JetOrderItemEntity", (int)JetOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddSuperKey(typeof(JetStoreFieldIndex), "JetStoreEntity", (int)JetStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(LemonStandOrderFieldIndex), "LemonStandOrderEntity", (int)LemonStandOrderFieldIndex.OrderID, (int)LemonStandOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(LemonStandOrderItemFieldIndex), "LemonStandOrderItemEntity", (int)LemonStandOrderItemFieldIndex.OrderItemID, (int)LemonStandOrderItemFieldIndex.OrderItemID_OrderItem);
 			AddKeys(typeof(LemonStandStoreFieldIndex), "LemonStandStoreEntity", (int)LemonStandStoreFieldIndex.StoreID, (int)LemonStandStoreFieldIndex.StoreID_Store);
@@ -37,14 +38,14 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddKeys(typeof(NetworkSolutionsOrderFieldIndex), "NetworkSolutionsOrderEntity", (int)NetworkSolutionsOrderFieldIndex.OrderID, (int)NetworkSolutionsOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(NetworkSolutionsStoreFieldIndex), "NetworkSolutionsStoreEntity", (int)NetworkSolutionsStoreFieldIndex.StoreID, (int)NetworkSolutionsStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(NeweggStoreFieldIndex), "NeweggStoreEntity", (int)NeweggStoreFieldIndex.StoreID, (int)NeweggStoreFieldIndex.StoreID_Store);
-			AddKeys(typeof(OrderMotionOrderFieldIndex), "OrderMotionOrderEntity", (int)OrderMotionOrderFieldIndex.OrderID, (int)OrderMotionOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(OrderMotionOrderFieldIndex), "OrderMotionOrderEntity", (int)OrderMotionOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(OrderMotionStoreFieldIndex), "OrderMotionStoreEntity", (int)OrderMotionStoreFieldIndex.StoreID, (int)OrderMotionStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(OverstockOrderFieldIndex), "OverstockOrderEntity", (int)OverstockOrderFieldIndex.OrderID, (int)OverstockOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(OverstockOrderItemFieldIndex), "OverstockOrderItemEntity", (int)OverstockOrderItemFieldIndex.OrderItemID, (int)OverstockOrderItemFieldIndex.OrderItemID_OrderItem);
 			AddKeys(typeof(OverstockStoreFieldIndex), "OverstockStoreEntity", (int)OverstockStoreFieldIndex.StoreID, (int)OverstockStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(PayPalOrderFieldIndex), "PayPalOrderEntity", (int)PayPalOrderFieldIndex.OrderID, (int)PayPalOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(PayPalStoreFieldIndex), "PayPalStoreEntity", (int)PayPalStoreFieldIndex.StoreID, (int)PayPalStoreFieldIndex.StoreID_Store);
-			AddKeys(typeof(ProStoresOrderFieldIndex), "ProStoresOrderEntity", (int)ProStoresOrderFieldIndex.OrderID, (int)ProStoresOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(ProStoresOrderFieldIndex), "ProStoresOrderEntity", (int)ProStoresOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(ProStoresStoreFieldIndex), "ProStoresStoreEntity", (int)ProStoresStoreFieldIndex.StoreID, (int)ProStoresStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(RakutenOrderFieldIndex), "RakutenOrderEntity", (int)RakutenOrderFieldIndex.OrderID, (int)RakutenOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(RakutenStoreFieldIndex), "RakutenStoreEntity", (int)RakutenStoreFieldIndex.StoreID, (int)RakutenStoreFieldIndex.StoreID_Store);
@@ -55,8 +56,8 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddKeys(typeof(ThreeDCartOrderFieldIndex), "ThreeDCartOrderEntity", (int)ThreeDCartOrderFieldIndex.OrderID, (int)ThreeDCartOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(ThreeDCartOrderItemFieldIndex), "ThreeDCartOrderItemEntity", (int)ThreeDCartOrderItemFieldIndex.OrderItemID, (int)ThreeDCartOrderItemFieldIndex.OrderItemID_OrderItem);
 			AddKeys(typeof(ThreeDCartStoreFieldIndex), "ThreeDCartStoreEntity", (int)ThreeDCartStoreFieldIndex.StoreID, (int)ThreeDCartStoreFieldIndex.StoreID_Store);
-			AddKeys(typeof(WalmartOrderFieldIndex), "WalmartOrderEntity", (int)WalmartOrderFieldIndex.OrderID, (int)WalmartOrderFieldIndex.OrderID_Order);
-			AddKeys(typeof(WalmartStoreFieldIndex), "WalmartStoreEntity", (int)WalmartStoreFieldIndex.StoreID, (int)WalmartStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(WalmartOrderFieldIndex), "WalmartOrderEntity", (int)WalmartOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(WalmartStoreFieldIndex), "WalmartStoreEntity", (int)WalmartStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(YahooOrderFieldIndex), "YahooOrderEntity", (int)YahooOrderFieldIndex.OrderID, (int)YahooOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(YahooOrderItemFieldIndex), "YahooOrderItemEntity", (int)YahooOrderItemFieldIndex.OrderItemID, (int)YahooOrderItemFieldIndex.OrderItemID_OrderItem);
 			AddKeys(typeof(YahooStoreFieldIndex), "YahooStoreEntity", (int)YahooStoreFieldIndex.StoreID, (int)YahooStoreFieldIndex.StoreID_Store);
@@ -64,8 +65,14 @@ namespace RenvaTia.Data.Model.HelperClasses
 
 		private void AddKeys(Type fieldIndexEnum, string entityName, int key, int superKey)
 		{
+			AddSuperKey(fieldIndexEnum, entityName, superKey);
+			AddElementFieldInfo(entityName, "", typeof(long), true, false, false, false, key, 0, 0, 19);
+		}
+
+		/// <summary>Only the super type's key field, where the model's own field infos register the sub-type's key.</summary>
+		private void AddSuperKey(Type fieldIndexEnum, string entityName, int superKey)
+		{
 			AddFieldIndexEnumForElementName(fieldIndexEnum, entityName);
-			AddElementFieldInfo(entityName, "", typeof(long), true, false, true, false, key, 0, 0, 19);
 			AddElementFieldInfo(entityName, "", typeof(Nullable<long>), false, false, false, true, superKey, 0, 0, 19);
 		}
 	}

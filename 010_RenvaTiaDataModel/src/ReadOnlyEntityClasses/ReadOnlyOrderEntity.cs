@@ -200,7 +200,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Custom10 { get; }
 		public System.Nullable<DateTime> DeliverByDate { get; }
 
-		public IOrderEntity AsReadOnly() => this;
-		public IOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public virtual IOrderEntity AsReadOnly() => this;
+		public virtual IOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -88,7 +88,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Custom10 { get; }
 		public string StoreOrderItemID { get; }
 
-		public IOrderItemEntity AsReadOnly() => this;
-		public IOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public virtual IOrderItemEntity AsReadOnly() => this;
+		public virtual IOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -92,7 +92,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string ContinuationToken { get; }
 		public bool ShouldMigrate { get; }
 
-		public IStoreEntity AsReadOnly() => this;
-		public IStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public virtual IStoreEntity AsReadOnly() => this;
+		public virtual IStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
 }
