@@ -86,3 +86,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public DependencyInjectionContextType ContextType { get; set; }
 	}
 }
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	/// <summary>Names the entity type that a collection property of an entity holds.</summary>
+	[AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+	public sealed class TypeContainedAttribute : Attribute
+	{
+		public TypeContainedAttribute(Type typeContainedInCollection) { TypeContainedInCollection = typeContainedInCollection; }
+
+		public Type TypeContainedInCollection { get; }
+	}
+}

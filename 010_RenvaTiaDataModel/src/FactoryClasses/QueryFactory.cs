@@ -35,6 +35,8 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<BestRateExcludedAccountEntity> BestRateExcludedAccount => Create<BestRateExcludedAccountEntity>();
 		public EntityQuery<BestRateProfileEntity> BestRateProfile => Create<BestRateProfileEntity>();
 		public EntityQuery<BestRateShipmentEntity> BestRateShipment => Create<BestRateShipmentEntity>();
+		public EntityQuery<BigCommerceOrderItemEntity> BigCommerceOrderItem => Create<BigCommerceOrderItemEntity>();
+		public EntityQuery<BuyDotComOrderItemEntity> BuyDotComOrderItem => Create<BuyDotComOrderItemEntity>();
 		public EntityQuery<CarrierAccountEntity> CarrierAccount => Create<CarrierAccountEntity>();
 		public EntityQuery<CarrierEntity> Carrier => Create<CarrierEntity>();
 		public EntityQuery<CarrierSettingsAdviserEntity> CarrierSettingsAdviser => Create<CarrierSettingsAdviserEntity>();
@@ -63,6 +65,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ExcludedServiceTypeEntity> ExcludedServiceType => Create<ExcludedServiceTypeEntity>();
 		public EntityQuery<FedExAccountEntity> FedExAccount => Create<FedExAccountEntity>();
 		public EntityQuery<FedExEndOfDayCloseEntity> FedExEndOfDayClose => Create<FedExEndOfDayCloseEntity>();
+		public EntityQuery<FedExProfileEntity> FedExProfile => Create<FedExProfileEntity>();
 		public EntityQuery<FedExShipmentEntity> FedExShipment => Create<FedExShipmentEntity>();
 		public EntityQuery<FilterEntity> Filter => Create<FilterEntity>();
 		public EntityQuery<FilterLayoutEntity> FilterLayout => Create<FilterLayoutEntity>();
@@ -81,6 +84,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<LemonStandOrderEntity> LemonStandOrder => Create<LemonStandOrderEntity>();
 		public EntityQuery<LemonStandOrderItemEntity> LemonStandOrderItem => Create<LemonStandOrderItemEntity>();
 		public EntityQuery<LemonStandOrderSearchEntity> LemonStandOrderSearch => Create<LemonStandOrderSearchEntity>();
+		public EntityQuery<LemonStandStoreEntity> LemonStandStore => Create<LemonStandStoreEntity>();
 		public EntityQuery<MagentoOrderEntity> MagentoOrder => Create<MagentoOrderEntity>();
 		public EntityQuery<MagentoOrderSearchEntity> MagentoOrderSearch => Create<MagentoOrderSearchEntity>();
 		public EntityQuery<MarketplaceAdvisorOrderSearchEntity> MarketplaceAdvisorOrderSearch => Create<MarketplaceAdvisorOrderSearchEntity>();
@@ -91,6 +95,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<NetworkSolutionsStoreEntity> NetworkSolutionsStore => Create<NetworkSolutionsStoreEntity>();
 		public EntityQuery<NeweggStoreEntity> NeweggStore => Create<NeweggStoreEntity>();
 		public EntityQuery<NoteEntity> Note => Create<NoteEntity>();
+		public EntityQuery<OdbcStoreEntity> OdbcStore => Create<OdbcStoreEntity>();
 		public EntityQuery<OnTracAccountEntity> OnTracAccount => Create<OnTracAccountEntity>();
 		public EntityQuery<OnTracProfileEntity> OnTracProfile => Create<OnTracProfileEntity>();
 		public EntityQuery<OnTracShipmentEntity> OnTracShipment => Create<OnTracShipmentEntity>();
@@ -99,6 +104,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<OrderItemAttributeEntity> OrderItemAttribute => Create<OrderItemAttributeEntity>();
 		public EntityQuery<OrderItemEntity> OrderItem => Create<OrderItemEntity>();
 		public EntityQuery<OtherShipmentEntity> OtherShipment => Create<OtherShipmentEntity>();
+		public EntityQuery<OverstockOrderItemEntity> OverstockOrderItem => Create<OverstockOrderItemEntity>();
 		public EntityQuery<OverstockStoreEntity> OverstockStore => Create<OverstockStoreEntity>();
 		public EntityQuery<PackageProfileEntity> PackageProfile => Create<PackageProfileEntity>();
 		public EntityQuery<PayPalStoreEntity> PayPalStore => Create<PayPalStoreEntity>();
@@ -122,6 +128,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ShippingOriginEntity> ShippingOrigin => Create<ShippingOriginEntity>();
 		public EntityQuery<ShippingProfileEntity> ShippingProfile => Create<ShippingProfileEntity>();
 		public EntityQuery<ShippingSettingsEntity> ShippingSettings => Create<ShippingSettingsEntity>();
+		public EntityQuery<ShopSiteStoreEntity> ShopSiteStore => Create<ShopSiteStoreEntity>();
 		public EntityQuery<ShopifyOrderItemEntity> ShopifyOrderItem => Create<ShopifyOrderItemEntity>();
 		public EntityQuery<ShortcutEntity> Shortcut => Create<ShortcutEntity>();
 		public EntityQuery<SparkPayStoreEntity> SparkPayStore => Create<SparkPayStoreEntity>();
@@ -154,11 +161,13 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<UspsShipmentEntity> UspsShipment => Create<UspsShipmentEntity>();
 		public EntityQuery<ValidatedAddressEntity> ValidatedAddress => Create<ValidatedAddressEntity>();
 		public EntityQuery<VersionSignoffEntity> VersionSignoff => Create<VersionSignoffEntity>();
+		public EntityQuery<VolusionStoreEntity> VolusionStore => Create<VolusionStoreEntity>();
 		public EntityQuery<WalmartOrderEntity> WalmartOrder => Create<WalmartOrderEntity>();
 		public EntityQuery<WalmartStoreEntity> WalmartStore => Create<WalmartStoreEntity>();
 		public EntityQuery<WorldShipGoodsEntity> WorldShipGoods => Create<WorldShipGoodsEntity>();
 		public EntityQuery<WorldShipShipmentEntity> WorldShipShipment => Create<WorldShipShipmentEntity>();
 		public EntityQuery<YahooOrderEntity> YahooOrder => Create<YahooOrderEntity>();
+		public EntityQuery<YahooOrderItemEntity> YahooOrderItem => Create<YahooOrderItemEntity>();
 		public EntityQuery<YahooOrderSearchEntity> YahooOrderSearch => Create<YahooOrderSearchEntity>();
 		public EntityQuery<YahooProductEntity> YahooProduct => Create<YahooProductEntity>();
 		public EntityQuery<YahooStoreEntity> YahooStore => Create<YahooStoreEntity>();

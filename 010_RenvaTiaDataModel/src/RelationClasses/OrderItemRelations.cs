@@ -24,5 +24,28 @@ namespace RenvaTia.Data.Model.RelationClasses
 			}
 		}
 
+		/// <summary>Returns a new IEntityRelation object, between OrderItemEntity and OrderEntity over OrderID.</summary>
+		public virtual IEntityRelation OrderEntityUsingOrderID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "Order", false);
+				relation.AddEntityFieldPair(OrderFields.OrderID, OrderItemFields.OrderID);
+				return relation;
+			}
+		}
+
+		/// <summary>The relation to a sub-type (none at this level).</summary>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>The relation to the super type (the order item has none).</summary>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+
 	}
 }

@@ -90,5 +90,39 @@ namespace RenvaTia.Data.Model.RelationClasses
 			}
 		}
 
+		/// <summary>Returns a new IEntityRelation object, between OrderEntity and NoteEntity over OrderID - EntityID.</summary>
+		public virtual IEntityRelation NoteEntityUsingEntityID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "Notes", true);
+				relation.AddEntityFieldPair(OrderFields.OrderID, NoteFields.EntityID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between OrderEntity and ValidatedAddressEntity over OrderID - ConsumerID.</summary>
+		public virtual IEntityRelation ValidatedAddressEntityUsingConsumerID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "ValidatedAddress", true);
+				relation.AddEntityFieldPair(OrderFields.OrderID, ValidatedAddressFields.ConsumerID);
+				return relation;
+			}
+		}
+
+		/// <summary>The relation to a sub-type (none at this level).</summary>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>The relation to the super type (the order has none).</summary>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+
 	}
 }
