@@ -26,6 +26,12 @@ namespace Selteza.Shared.Utility
         public static bool IsNullOrWhiteSpace(string value) => string.IsNullOrWhiteSpace(value);
 
         /// <summary>
+        /// Whether the text contains the value under the given comparison (false for a null text)
+        /// </summary>
+        public static bool Contains(string text, string value, System.StringComparison comparison) =>
+            text != null && text.IndexOf(value, comparison) >= 0;
+
+        /// <summary>
         /// A number of bytes in the largest unit that keeps it at least 1 (bytes, KB, MB, GB, TB)
         /// </summary>
         public static string FormatByteCount(long bytes)
