@@ -18,5 +18,11 @@ namespace RenvaTia.ApplicationCore
         /// Whether this process was started to reset the user interface mode. No path of this version relaunches for that.
         /// </summary>
         public static bool IsUiModeReset() => false;
+
+        /// <summary>
+        /// Whether this process was started to enter the database settings afresh, ignoring the saved ones. No path of this
+        /// version relaunches for that.
+        /// </summary>
+        public static bool UpdateDatabaseSettings => false;
     }
 }

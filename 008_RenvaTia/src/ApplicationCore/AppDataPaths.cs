@@ -172,12 +172,12 @@ namespace RenvaTia.ApplicationCore
 		{
 			get
 			{
-				if (UserSession2.h() == null)
+				if (UserSession2.User == null)
 				{
 					throw new InvalidOperationException("No user is currently logged in.");
 				}
 
-				return Path.Combine(UsersRootPath, UserSession2.h());
+				return Path.Combine(UsersRootPath, UserSession2.User.UserID.ToString());
 			}
 		}
 

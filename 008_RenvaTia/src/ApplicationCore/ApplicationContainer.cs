@@ -191,7 +191,7 @@ namespace RenvaTia.ApplicationCore
             builder.Register<MainForm>(_ => AppPaths.GetMainWindow()).As<Control>().As<IWin32Window>().As<IRenvaTiaWindow>().ExternallyOwned();
             // One existing instance is shared by every scope, and being externally owned it is not
             // disposed with the container.
-            builder.RegisterInstance<ConnectionProvider>(ServerClock.Instance()).AsImplementedInterfaces().ExternallyOwned();
+            builder.RegisterInstance<ConnectionProvider>(ServerClock.Instance).AsImplementedInterfaces().ExternallyOwned();
             // Falls back to UserPermissionChecker only when the session returns null, and is
             // evaluated on each resolve.
             builder.Register<SecurityContext>(_ => UserSession2.GetSecurityContext() ?? UserPermissionChecker.GetInstance()).As<SecurityContext>().ExternallyOwned();

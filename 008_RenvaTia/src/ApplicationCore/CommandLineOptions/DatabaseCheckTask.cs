@@ -45,10 +45,10 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                     return;
                 }
 
-                using (DbConnection connection = new SqlConnection(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetConnectionString()))
+                using (DbConnection connection = new SqlConnection(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString()))
                 {
                     await connection.OpenAsync().ConfigureAwait(false);
-                    if (DataCommands.ExecuteScalar<int>(connection, GetSchemaCheckScript()) == 0)
+                    if (DbCommandHelper.QueryScalar<int>(connection, GetSchemaCheckScript()) == 0)
                     {
                         Environment.ExitCode = 1;
                     }

@@ -547,8 +547,8 @@ namespace RenvaTia.ApplicationCore.Crashes
         {
             if (ConnectionManager3.HasActiveInstance())
             {
-                Try(() => text.AppendFormat("Server: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetServerInstance()));
-                Try(() => text.AppendFormat("Database: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName()));
+                Try(() => text.AppendFormat("Server: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.ServerInstance));
+                Try(() => text.AppendFormat("Database: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName));
                 Try(() => text.AppendFormat("SchemaVersion: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSchemaVersion()));
                 Try(() => text.AppendFormat("SQL Server Edition: {0}\r\n", ConnectionManager3.GetActiveInstance().GetServerEdition()));
                 Try(() => text.AppendFormat("SQL Server Version: {0}\r\n", ConnectionManager3.GetActiveInstance().GetServerVersion()));

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Selteza.Shared.Data;
 using log4net;
 using RenvaTia.ApplicationCore.Interaction;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 
 namespace RenvaTia.ApplicationCore.ExecutionMode
@@ -109,7 +110,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
 
                 if (ConnectionManager3.HasActiveInstance())
                 {
-                    log.Fatal(SqlLogWriter.FormatForLog(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetConnectionString()));
+                    log.Fatal(SqlLogWriter.FormatForLog(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString()));
                 }
             }
 

@@ -158,7 +158,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
 
                 if (ConnectionManager3.HasActiveInstance())
                 {
-                    log.Fatal(SqlLogWriter.FormatForLog(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetConnectionString()));
+                    log.Fatal(SqlLogWriter.FormatForLog(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString()));
                 }
 
                 if (CanRestart())

@@ -16,6 +16,7 @@ using RenvaTia.Data;
 using RenvaTia.Data.Administration;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.DatabaseSpecific;
 using RenvaTia.Stores;
 using RenvaTia.Users;
 using RenvaTia.Users.Audit;
@@ -199,13 +200,13 @@ namespace RenvaTia.ApplicationCore.Services
                 ConnectionManager3 scope = new ConnectionManager3(ConnectionManager3.GetActiveInstance());
                 scope.AuthenticationMode.SetApplicationName("ShouldStopBasedOnConnectionPause");
 
-                string connectionString = scope.AuthenticationMode.GetConnectionString();
+                string connectionString = scope.AuthenticationMode.GetSqlConnectionString();
 
                 using (DbConnection con = DataAccessAdapter.CreateConnection(connectionString))
                 {
                     con.Open();
 
-                    return SqlLogWriter.IsDatabaseLocked(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName());
+                    return SqlLogWriter.IsDatabaseLocked(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName);
                 }
             }
             catch (SqlException ex)
@@ -237,7 +238,7 @@ namespace RenvaTia.ApplicationCore.Services
                 }
 
                 ConnectionInfo profileInfo = new ConnectionInfo();
-                profileInfo.LoadCurrentProfile();
+                profileInfo.Load();
 
                 bool schemaOutdated = CheckSchema(profileInfo);
                 if (schemaOutdated)
@@ -275,15 +276,15 @@ namespace RenvaTia.ApplicationCore.Services
                     ConnectionManager3 activeScope = new ConnectionManager3(ConnectionManager3.GetActiveInstance());
                     activeScope.AuthenticationMode.SetApplicationName("Service.CheckConditions.2");
 
-                    string connectionString = activeScope.AuthenticationMode.GetConnectionString();
+                    string connectionString = activeScope.AuthenticationMode.GetSqlConnectionString();
 
                     using (DbConnection con = DataAccessAdapter.CreateConnection(connectionString))
                     {
                         con.Open();
 
-                        if (SqlLogWriter.IsDatabaseLocked(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName()))
+                        if (SqlLogWriter.IsDatabaseLocked(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName))
                         {
-                            LogWarningReason(string.Format("The database '{0}' is locked.", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName()));
+                            LogWarningReason(string.Format("The database '{0}' is locked.", ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName));
                             return schemaOutdated;
                         }
                     }
@@ -364,17 +365,17 @@ namespace RenvaTia.ApplicationCore.Services
 
             if (profileInfo != null && current != null)
             {
-                if (profileInfo.GetServerInstance() == current.GetServerInstance() &&
-                    profileInfo.GetDatabaseName() == current.GetDatabaseName())
+                if (profileInfo.ServerInstance == current.ServerInstance &&
+                    profileInfo.DatabaseName == current.DatabaseName)
                 {
-                    if (profileInfo.IsWindowsAuth() && current.IsWindowsAuth())
+                    if (profileInfo.WindowsAuth && current.WindowsAuth)
                     {
                         return false;
                     }
 
-                    if (!profileInfo.IsWindowsAuth() && !current.IsWindowsAuth() &&
-                        profileInfo.GetUsername() == current.GetUsername() &&
-                        profileInfo.GetPassword() == current.GetPassword())
+                    if (!profileInfo.WindowsAuth && !current.WindowsAuth &&
+                        profileInfo.Username == current.Username &&
+                        profileInfo.Password == current.Password)
                     {
                         return false;
                     }

@@ -92,7 +92,7 @@ namespace RenvaTia.Data.Administration
             {
                 if (IsExpressEdition)
                 {
-                    Version version = ConnectionManager3.Current.DetectMaxQueryCompatibility();
+                    Version version = ConnectionManager3.GetActiveInstance().GetServerVersion();
                     return (version >= new Version(10, 5) ? 10 : 4);
                 }
 
@@ -121,12 +121,12 @@ namespace RenvaTia.Data.Administration
         {
             get
             {
-                using (DbConnection connection = ConnectionManager3.Current.OpenConnection())
+                using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
                 {
-                    DbCommand command = DataCommands.Create(connection);
+                    DbCommand command = DbCommandHelper.CreateCommand(connection);
                     command.CommandText = "";
 
-                    return DataCommands.ExecuteScalar(command).ToString().Contains("");
+                    return DbCommandHelper.ExecuteScalarCommand(command).ToString().Contains("");
                 }
             }
         }
@@ -188,15 +188,15 @@ namespace RenvaTia.Data.Administration
         {
             if (StringUtility.IsNullOrWhiteSpace(tableName))
             {
-                tableName = ConnectionManager3.Current.Configuration.DatabaseName;
+                tableName = ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName;
             }
 
-            using (DbConnection connection = ConnectionManager3.Current.OpenConnection())
+            using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
                 string query = "SELECT reserved FROM sys.dm_db_partition_stats WHERE OBJECT_NAME(OBJECT_ID)= '";
                 query += tableName.Replace("'", "''") + "'";
 
-                return (long) DataCommands.ExecuteScalar(connection, query) * 1024L;
+                return (long) DbCommandHelper.ExecuteScalar(connection, query) * 1024L;
             }
         }
 
@@ -213,16 +213,16 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         private static async Task<long> GetTableSizeAsync(List<EntityType> types)
         {
-            using (DbConnection connection = ConnectionManager3.Current.OpenConnection())
+            using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
                 long total = 0;
 
                 foreach (string tableName in types.Select(DataConnection2.GetTableName))
                 {
-                    DbCommand command = DataCommands.Create(connection);
+                    DbCommand command = DbCommandHelper.CreateCommand(connection);
                     command.CommandText = string.Format("sp_spaceused'EntityType'", tableName);
 
-                    using (DbDataReader reader = await DataCommands.ExecuteReaderAsync(command))
+                    using (DbDataReader reader = await DbCommandHelper.ExecuteReaderAsync(command))
                     {
                         await reader.ReadAsync();
                         total += 1024L * Convert.ToInt64(reader[""].ToString().Split(' ')[0]);
@@ -238,12 +238,12 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         public static async Task<long> GetStatisticsSizeAsync()
         {
-            using (DbConnection connection = ConnectionManager3.Current.OpenConnection())
+            using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                DbCommand command = DataCommands.Create(connection);
+                DbCommand command = DbCommandHelper.CreateCommand(connection);
                 command.CommandText = "";
 
-                using (DbDataReader reader = await DataCommands.ExecuteReaderAsync(command))
+                using (DbDataReader reader = await DbCommandHelper.ExecuteReaderAsync(command))
                 {
                     await reader.ReadAsync();
 
@@ -263,12 +263,12 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         public static async Task<long> GetFileStreamSizeAsync()
         {
-            using (DbConnection connection = ConnectionManager3.Current.OpenConnection())
+            using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                DbCommand command = DataCommands.Create(connection);
+                DbCommand command = DbCommandHelper.CreateCommand(connection);
                 command.CommandText = "";
 
-                using (DbDataReader reader = await DataCommands.ExecuteReaderAsync(command))
+                using (DbDataReader reader = await DbCommandHelper.ExecuteReaderAsync(command))
                 {
                     await reader.ReadAsync();
 
@@ -290,7 +290,7 @@ namespace RenvaTia.Data.Administration
         {
             long total = 0;
 
-            using (DbConnection connection = ConnectionManager3.Current.OpenConnection())
+            using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
                 string query = "";
 
@@ -308,10 +308,10 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         private static async Task<long> GetSpaceUsedAsync(DbConnection connection, string query)
         {
-            DbCommand command = DataCommands.Create(connection);
+            DbCommand command = DbCommandHelper.CreateCommand(connection);
             command.CommandText = query;
 
-            using (DbDataReader reader = await DataCommands.ExecuteReaderAsync(command))
+            using (DbDataReader reader = await DbCommandHelper.ExecuteReaderAsync(command))
             {
                 await reader.ReadAsync();
                 if (!reader.IsDBNull(0))

@@ -41,7 +41,7 @@ namespace RenvaTia.Data.Connection
                 }
             }
 
-            operation.AddProperty(nameof(LogManager.GetLogger), ConnectionManager3.GetActiveInstance().AuthenticationMode.IsWindowsAuth().ToString());
+            operation.AddProperty(nameof(LogManager.GetLogger), ConnectionManager3.GetActiveInstance().AuthenticationMode.WindowsAuth.ToString());
             operation.AddProperty(nameof(LogManager.GetAllRepositories), ConnectionManager3.GetActiveInstance().HasSysadminRights().ToString());
         }
 

@@ -36,6 +36,7 @@ namespace RenvaTia.Data.Connection
         string username = string.Empty;
         string encryptedPassword = string.Empty;
         bool useWindowsCredentials = false;
+        string applicationName;
 
         /// <summary>
         /// Constructor
@@ -278,6 +279,14 @@ namespace RenvaTia.Data.Connection
         }
 
         /// <summary>
+        /// Sets the application name that connections made from these settings report to the server
+        /// </summary>
+        public void SetApplicationName(string name)
+        {
+            applicationName = name;
+        }
+
+        /// <summary>
         /// Checks if the server instance is the local server
         /// </summary>
         public bool IsLocalDb =>
@@ -295,7 +304,7 @@ namespace RenvaTia.Data.Connection
 
             // Build a connection string from the settings
             SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
-            builder.ApplicationName = AppPaths.GetActiveExecutionMode() is DesktopHost ? "RenvaTia" : "RenvaTia Unit Testing";
+            builder.ApplicationName = applicationName ?? (AppPaths.GetActiveExecutionMode() is DesktopHost ? "RenvaTia" : "RenvaTia Unit Testing");
             builder.DataSource = ServerInstance;
             builder.InitialCatalog = DatabaseName;
             builder.IntegratedSecurity = WindowsAuth;

@@ -12,6 +12,7 @@ using Selteza.Shared.UI;
 using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.DatabaseSpecific;
 using RenvaTia.Data.Model.EntityClasses;
 
 namespace RenvaTia.Data.Connection

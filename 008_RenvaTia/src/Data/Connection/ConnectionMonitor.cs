@@ -20,6 +20,7 @@ using RenvaTia.ApplicationCore.MessageBoxes;
 using RenvaTia.Common.Threading;
 using RenvaTia.Data.Administration;
 using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.DatabaseSpecific;
 using RenvaTia.UI;
 using RenvaTia.Users;
 
@@ -241,7 +242,7 @@ namespace RenvaTia.Data.Connection
                 {
                     log.WarnFormat("Got a SqlException with message [{0}] while attempting to open the connection.", ex.Message);
 
-                    if (!AppPaths.GetActiveExecutionMode().IsUISupported)
+                    if (!AppPaths.GetActiveExecutionMode().HasUserInterface())
                     {
                         log.Warn("Application is not running interactively - throwing ConnectionLostException");
 
@@ -265,16 +266,16 @@ namespace RenvaTia.Data.Connection
                                 ConnectionManager3 manager = new ConnectionManager3(ConnectionManager3.GetActiveInstance());
 
                                 // Open a master connection
-                                manager.AuthenticationMode.SetDatabaseName("master");
+                                manager.AuthenticationMode.DatabaseName = "master";
 
-                                string connectionString = manager.AuthenticationMode.GetConnectionString();
+                                string connectionString = manager.AuthenticationMode.GetSqlConnectionString();
 
                                 using (DbConnection con = DataAccessAdapter.CreateConnection(connectionString))
                                 {
                                     con.Open();
 
                                     // See if the initial catalog database still exists
-                                    databaseExists = DatabaseHelper.ExistsOnServer(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName());
+                                    databaseExists = DatabaseHelper.ExistsOnServer(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName);
                                 }
                             }
                             catch (Exception ex2)
@@ -369,9 +370,9 @@ namespace RenvaTia.Data.Connection
         {
             SetSessionUser(conToOpen);
 
-            if (ConnectionRequest.Current != null)
+            if (ConnectionRequest.GetCurrent() != null)
             {
-                DataCommands.SetApplicationName(conToOpen, string.Format("PROGRAM_NAME=ddc36f95-8371-4ec0-9864-45b26328c727;PID:{0}", ConnectionRequest.Current.PID));
+                DataCommands.SetApplicationName(conToOpen, string.Format("PROGRAM_NAME=ddc36f95-8371-4ec0-9864-45b26328c727;PID:{0}", ConnectionRequest.GetCurrent().ScopeId));
             }
         }
 
@@ -434,7 +435,7 @@ namespace RenvaTia.Data.Connection
                 // We lost the connection, this is a major catastrophic event.
                 isLost = true;
 
-                if (AppPaths.GetActiveExecutionMode().IsUISupported)
+                if (AppPaths.GetActiveExecutionMode().HasUserInterface())
                 {
                     AppPaths.GetMainWindow().Invoke(new MethodInvoker(delegate
                     {
@@ -489,7 +490,7 @@ namespace RenvaTia.Data.Connection
         public static bool IsConnectionLostError(Exception ex)
         {
             // Get all exceptions of the hierarchy
-            IEnumerable<Exception> exceptions = ex.SelfOrDescendants();
+            IEnumerable<Exception> exceptions = ex.EnumerateInnerExceptions();
 
             // Try to find a SqlException that is a connection lost related exception, as long as it exists
             IEnumerable<SqlException> sqlExceptions = exceptions.OfType<SqlException>();

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.Common;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.DatabaseSpecific;
 
 namespace RenvaTia.Data.Connection
@@ -79,5 +80,11 @@ namespace RenvaTia.Data.Connection
         /// A new adapter, in a transaction if asked (the name some callers use for Create).
         /// </summary>
         public static DataConnection2 CreateDefaultAdapter(bool inTransaction) => new DataConnection2(inTransaction);
+
+        /// <summary>
+        /// The table of the given entity type: the model names each entity for its table (OrderEntity is [Order])
+        /// </summary>
+        public static string GetTableName(EntityType entityType) =>
+            entityType.ToString().Substring(0, entityType.ToString().Length - "Entity".Length);
     }
 }

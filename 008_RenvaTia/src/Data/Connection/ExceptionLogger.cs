@@ -33,7 +33,7 @@ namespace RenvaTia.Data.Connection
             this.sb = sb;
 
             // Go through the list of exceptions and aggregate the information correctly
-            foreach (Exception exInner in ExceptionUtility.GetAllExceptions(ex))
+            foreach (Exception exInner in ex.EnumerateInnerExceptions())
             {
                 try
                 {

@@ -59,7 +59,11 @@ namespace RenvaTia.Data.Connection
         {
             if (refreshSyncronizationTime || ((timeSinceServerSync?.Elapsed ?? TimeSpan.Zero) > TimeSpan.FromMinutes(30)))
             {
-                ConnectionManager4.ExecuteNonQuery(FetchTimeAtServer);
+                using (DbConnection connection = ConnectionManager3.CreateActiveConnection())
+                using (DbCommand cmd = DbCommandHelper.CreateCommand(connection))
+                {
+                    FetchTimeAtServer(cmd);
+                }
             }
         }
 

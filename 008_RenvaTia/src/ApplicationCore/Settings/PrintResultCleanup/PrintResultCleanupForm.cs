@@ -119,7 +119,7 @@ namespace RenvaTia.ApplicationCore.Settings.PrintResultCleanup
                         command.ExecuteNonQuery();
                         shrinkItem.SetPercentComplete(50);
                         shrinkItem.SetDetail("");
-                        command.CommandText = string.Format("DBCC SHRINKDATABASE ({0}, TRUNCATEONLY)", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName());
+                        command.CommandText = string.Format("DBCC SHRINKDATABASE ({0}, TRUNCATEONLY)", ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName);
                         command.ExecuteNonQuery();
                     }
                 }
