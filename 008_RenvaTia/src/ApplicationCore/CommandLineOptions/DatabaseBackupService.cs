@@ -24,7 +24,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
 
         public DatabaseBackupService()
         {
-            existingDatabaseName = ConnectionManager3.GetActiveInstance().ServerInstance();
+            existingDatabaseName = ConnectionManager3.GetActiveInstance().ServerInstance;
 
             localDatabaseFilePath = string.Format(BackupFormat, existingDatabaseName);
         }

@@ -204,7 +204,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
 
                 if (ConnectionManager3.HasActiveInstance())
                 {
-                    log.Fatal(SqlLogWriter.ToConnectionInfo(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetServerVersion()));
+                    log.Fatal(SqlLogWriter.ToConnectionInfo(ConnectionManager3.GetActiveInstance().GetServerVersion()));
                 }
 
                 CrashDialog dlg = new CrashDialog(ex, canIgnore, versionCode, crashExceptionCount);
