@@ -8,6 +8,7 @@ using RenvaTia.ApplicationCore.ExecutionMode;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Settings;
+using RenvaTia.Users.Audit;
 using RenvaTia.Users.Security;
 
 namespace RenvaTia.Users
@@ -23,6 +24,7 @@ namespace RenvaTia.Users
         static ComputerEntity computer;
         static SecurityContext security;
         static string userBeingLoggedOn;
+        static AuditScope auditingDisabled;
 
         /// <summary>
         /// The logged on user, or null
@@ -196,6 +198,22 @@ namespace RenvaTia.Users
             user = null;
             security = null;
             computer = null;
+        }
+
+        /// <summary>
+        /// Turns auditing of this session's changes off (until turned on again) or back on
+        /// </summary>
+        public static void SetAuditingEnabled(bool enabled)
+        {
+            if (enabled)
+            {
+                auditingDisabled?.Dispose();
+                auditingDisabled = null;
+            }
+            else if (auditingDisabled == null)
+            {
+                auditingDisabled = new AuditScope(AuditState.Disabled);
+            }
         }
 
         /// <summary>

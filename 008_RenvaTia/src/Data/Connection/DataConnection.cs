@@ -1,3 +1,5 @@
+using System.Data;
+using System.Threading.Tasks;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Data.Connection
@@ -7,5 +9,9 @@ namespace RenvaTia.Data.Connection
     /// </summary>
     public interface DataConnection : IDataAccessAdapter
     {
+        /// <summary>
+        /// Starts a transaction with the given isolation level and name
+        /// </summary>
+        Task StartTransactionAsync(IsolationLevel isolationLevelToUse, string name);
     }
 }

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.Common;
+using System.Threading.Tasks;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.DatabaseSpecific;
 
@@ -86,5 +87,14 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         public static string GetTableName(EntityType entityType) =>
             entityType.ToString().Substring(0, entityType.ToString().Length - "Entity".Length);
+
+        /// <summary>
+        /// Starts a transaction with the given isolation level and name (opening the connection is the only wait)
+        /// </summary>
+        public Task StartTransactionAsync(IsolationLevel isolationLevelToUse, string name)
+        {
+            StartTransaction(isolationLevelToUse, name);
+            return Task.CompletedTask;
+        }
     }
 }
