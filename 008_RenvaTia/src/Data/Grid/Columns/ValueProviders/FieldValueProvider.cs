@@ -13,7 +13,7 @@ namespace RenvaTia.Data.Grid.Columns.ValueProviders
         /// </summary>
         public FieldValueProvider(EntityField2 entityField) : base(entityField)
         {
-            if (entityField == null)
+            if ((object) entityField == null)
             {
                 throw new ArgumentNullException(nameof(entityField));
             }

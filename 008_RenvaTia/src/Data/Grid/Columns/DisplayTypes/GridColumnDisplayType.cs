@@ -1,0 +1,65 @@
+using System.Drawing;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace RenvaTia.Data.Grid.Columns.DisplayTypes
+{
+    /// <summary>
+    /// What input a column's format preview takes
+    /// </summary>
+    public enum GridPreviewInputTypes
+    {
+        None,
+        Text
+    }
+
+    /// <summary>
+    /// How a grid column shows its values: the value taken from the entity, its text, colour and image
+    /// </summary>
+    public abstract class GridColumnDisplayType
+    {
+        /// <summary>
+        /// What input the column's format preview takes
+        /// </summary>
+        public GridPreviewInputTypes PreviewInputType { get; set; } = GridPreviewInputTypes.None;
+
+        /// <summary>
+        /// Width of a new column of this type
+        /// </summary>
+        public virtual int DefaultWidth
+        {
+            get { return 100; }
+        }
+
+        /// <summary>
+        /// The value to show, taken from the entity (the entity itself unless the type reads something from it)
+        /// </summary>
+        protected virtual object GetEntityValue(EntityBase2 entity)
+        {
+            return entity;
+        }
+
+        /// <summary>
+        /// The text shown for the value
+        /// </summary>
+        protected virtual string GetDisplayText(object value)
+        {
+            return value == null ? string.Empty : value.ToString();
+        }
+
+        /// <summary>
+        /// The text colour for the value; null for the grid's colour
+        /// </summary>
+        protected virtual Color? GetDisplayForeColor(object value)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// The image shown with the value; null for none
+        /// </summary>
+        protected virtual Image GetDisplayImage(object value)
+        {
+            return null;
+        }
+    }
+}
