@@ -52,7 +52,7 @@ namespace RenvaTia.Data.Grid.Paging
                 }
 
                 EntityField2 queryField = (EntityField2) sorting.SortExpression[0].FieldToSortCore;
-                if (EntityTypeProvider.GetEntityType(queryField.ContainingObjectName) == EntityCollectionHelper.GetEntityType(typeof(T)))
+                if (EntityTypeProvider.GetEntityType(queryField.ContainingObjectName) == EntityCollectionHelper.GetEntityTypeOf(typeof(T)))
                 {
                     sortField = queryField;
                     sortDirection = sorting.SortExpression[0].SortOperatorToUse == SortOperator.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending;

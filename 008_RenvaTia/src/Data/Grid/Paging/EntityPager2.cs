@@ -20,11 +20,11 @@ namespace RenvaTia.Data.Grid.Paging
 
         static readonly PageFactory pageFactory = new PageFactory(25);
 
-        private IEntityIdentifier entityIdentifier;
+        private EntitySource entityIdentifier;
 
         private readonly EntityField2 primaryKey;
 
-        private PageCursor pageCursor;
+        private LazyIdList pageCursor;
 
         private bool isCancelled;
 
@@ -37,14 +37,14 @@ namespace RenvaTia.Data.Grid.Paging
         /// Paging of the the given org entity
         /// </summary>
         protected EntityPager2(EntityType orgEntityType) :
-            this(new EntityIdentifier(orgEntityType)) 
+            this(new EntityTypeSource(orgEntityType)) 
         {
         }
 
         /// <summary>
         /// Paging of the given entity identified
         /// </summary>
-        protected EntityPager2(IEntityIdentifier orgEntityIdentifier)
+        protected EntityPager2(EntitySource orgEntityIdentifier)
         {
             if (orgEntityIdentifier == null)
             {
@@ -53,7 +53,7 @@ namespace RenvaTia.Data.Grid.Paging
 
             entityIdentifier = orgEntityIdentifier;
 
-            IEntityFactory2 orgEntityFactory = GeneralEntityFactory.Create(orgEntityIdentifier.GetEntityType()).GetEntityFactory();
+            IEntityFactory2 orgEntityFactory = GeneralEntityFactory.Create(orgEntityIdentifier.EntityType).GetEntityFactory();
 
             // Get the primary key of the entity
             primaryKey = orgEntityFactory.CreateFields().OfType<EntityField2>().FirstOrDefault(field => field.IsPrimaryKey);
@@ -98,7 +98,7 @@ namespace RenvaTia.Data.Grid.Paging
         /// <summary>
         /// Create the cursor that identifies the specific rows of interest
         /// </summary>
-        protected virtual PageCursor CreatePageCursor(EntitySortSpec sortSpec)
+        protected virtual LazyIdList CreatePageCursor(EntitySortSpec sortSpec)
         {
             RelationPredicateBucket predicateBucket = GetRelationPredicates();
 
@@ -113,7 +113,7 @@ namespace RenvaTia.Data.Grid.Paging
 
             predicateBucket.Relations.AddRange(sortSpec.Relations);
 
-            return new PageCursor(primaryKey, predicateBucket, sortSpec.Sorts);
+            return new LazyIdList(primaryKey, predicateBucket, sortSpec.SortExpression);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace RenvaTia.Data.Grid.Paging
         /// </summary>
         public long? GetKeyAt(int rowNumber)
         {
-            return pageCursor.GetKey(rowNumber);
+            return pageCursor.GetIdAt(rowNumber);
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace RenvaTia.Data.Grid.Paging
             Stopwatch timeElapsed = Stopwatch.StartNew();
 
             // Get the entity id
-            long entityID = pageCursor.GetKey(rowNumber, fetchAllTimeout) ?? -1;
+            long entityID = pageCursor.GetIdAtWithTimeout(rowNumber, fetchAllTimeout) ?? -1;
 
             if (entityID == -1)
             {
@@ -166,8 +166,8 @@ namespace RenvaTia.Data.Grid.Paging
             }
 
             // Otherwise... go ahead and fetch the entities of the whole page
-            List<long> cachingRows = pageFactory.CreatePage(rowNumber).GetRowIndexes()
-                .Select(index => pageCursor.GetKey(index, fetchAllTimeout.HasValue ? fetchAllTimeout - timeElapsed.Elapsed : null))
+            List<long> cachingRows = pageFactory.CreatePage(rowNumber).GetPageIndexes()
+                .Select(index => pageCursor.GetIdAtWithTimeout(index, fetchAllTimeout.HasValue ? fetchAllTimeout - timeElapsed.Elapsed : null))
                 .TakeWhile(x => x.HasValue)
                 .Select(x => x.Value)
                 .ToList();
@@ -188,7 +188,7 @@ namespace RenvaTia.Data.Grid.Paging
         /// </summary>
         public virtual CountResult GetPageInfo()
         {
-            return pageCursor.GetCountResult();
+            return pageCursor.GetStatus();
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace RenvaTia.Data.Grid.Paging
             RelationCollection relations = sortSpec.Relations;
 
             // Add that sorts
-            foreach (SortClause sort in sortSpec.Sorts)
+            foreach (SortClause sort in sortSpec.SortExpression)
             {
                 sorts.Add(sort);
             }
@@ -225,7 +225,7 @@ namespace RenvaTia.Data.Grid.Paging
             // Only include relations if none were explicitly specified
             if (relations == null)
             {
-                EntityType orgEntityType = entityIdentifier.GetEntityType();
+                EntityType orgEntityType = entityIdentifier.EntityType;
                 List<EntityType> entityTypes = new List<EntityType>();
 
                 // Add the relations needed to support the sorted fields
@@ -259,7 +259,7 @@ namespace RenvaTia.Data.Grid.Paging
             }
 
             // Get the primary key of the entity
-            IEntityFactory2 orgEntityFactory = GeneralEntityFactory.Create(entityIdentifier.GetEntityType()).GetEntityFactory();
+            IEntityFactory2 orgEntityFactory = GeneralEntityFactory.Create(entityIdentifier.EntityType).GetEntityFactory();
             EntityField2 primaryKey = orgEntityFactory.CreateFields().OfType<EntityField2>().FirstOrDefault(field => field.IsPrimaryKey);
 
             // Make sure the primary key is sorted on

@@ -177,7 +177,7 @@ namespace RenvaTia.Data.Grid.Paging
         /// </summary>
         private bool IsCountReady()
         {
-            return !CountResult.IsWithinBudget() || executed;
+            return !CountResult.IsWithinBudget || executed;
         }
 
         #region Queued Actions

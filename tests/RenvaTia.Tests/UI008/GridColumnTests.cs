@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using RenvaTia.Data.Grid.Columns;
+using RenvaTia.Data.Grid.Columns.DisplayTypes;
+using RenvaTia.Data.Grid.Columns.ValueProviders;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+using Xunit;
+
+namespace RenvaTia.Tests.UI008
+{
+    /// <summary>Grid column definitions: the value a column shows for a row and the fields it sorts on.</summary>
+    public class GridColumnTests
+    {
+        // A column over an order field shows that field of the row's order and sorts on it; a column can sort on another field
+        [Fact]
+        public void ColumnShowsItsFieldAndSortsOnIt()
+        {
+            OrderEntity order = new OrderEntity { OrderNumber = 1042 };
+
+            GridColumn2 number = new GridColumn2("155e999d-f80a-4dbb-b1ff-a7fe47ccee73", true, new GridTextDisplayType(), "Order #", 5, OrderFields.OrderNumber);
+            GridColumn2 complete = new GridColumn2("Complete", new GridTextDisplayType(), "Order #", "5", OrderFields.OrderNumberComplete, OrderFields.OrderNumber);
+            GridColumn2 computed = new GridColumn2("Computed", new GridTextDisplayType(), "Twice", 10, new FuncValueProvider(e => ((OrderEntity) e).OrderNumber * 2), null);
+
+            Assert.Equal(1042L, number.DisplayValueProvider.GetEntityValue(order));
+            Assert.Equal("OrderNumber", number.SortProvider.SortEntityFields().Single().Name);
+            Assert.Equal("OrderNumber", complete.SortProvider.SortEntityFields().Single().Name);
+            Assert.Equal(2084L, computed.DisplayValueProvider.GetEntityValue(order));
+            Assert.Null(number.DisplayValueProvider.GetEntityValue(null));
+        }
+
+        // A column's key is its guid; a key given as a name stands for the same guid each time, and differs by name
+        [Fact]
+        public void ColumnKeyIsItsGuidOrStandsForTheName()
+        {
+            Assert.Equal(new Guid("155e999d-f80a-4dbb-b1ff-a7fe47ccee73"), new GridColumn2("155e999d-f80a-4dbb-b1ff-a7fe47ccee73", new GridTextDisplayType(), "", "", OrderFields.OrderNumber).ColumnGuid);
+            Assert.Equal(new GridColumn2("Entity", new GridTextDisplayType(), "", "", OrderFields.OrderNumber).ColumnGuid, new GridColumn2("Entity", new GridTextDisplayType(), "", "", OrderFields.OrderID).ColumnGuid);
+            Assert.NotEqual(new GridColumn2("Entity", new GridTextDisplayType(), "", "", OrderFields.OrderNumber).ColumnGuid, new GridColumn2("EntityName", new GridTextDisplayType(), "", "", OrderFields.OrderNumber).ColumnGuid);
+        }
+    }
+}
