@@ -52,7 +52,7 @@ namespace RenvaTia.Actions
             // for our rules that are put into StrikeOut
             strikeOutFont = new Font(gridRules.Font, FontStyle.Strikeout);
 
-            limitedCollection.HandleLimitForControl(addButton, EditionFeature.ActionLimit, () => gridRules.Rows.Count);
+            limitedCollection.RegisterElement(addButton, EditionFeature.ActionLimit, () => gridRules.Rows.Count);
 
             LoadActions();
         }
@@ -66,7 +66,7 @@ namespace RenvaTia.Actions
             deleteActionButton.Enabled = (gridRules.SelectedElements.Count == 1);
             editActionButton.Enabled = (gridRules.SelectedElements.Count == 1);
 
-            limitedCollection.SetLimitDisplay();
+            limitedCollection.UpdateUI();
         }
 
         /// <summary>

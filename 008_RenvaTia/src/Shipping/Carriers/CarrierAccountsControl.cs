@@ -63,7 +63,7 @@ namespace RenvaTia.Shipping.Carriers
                     if (shipmentTypeCode == ShipmentTypeCode.UpsOnLineTools ||
                         shipmentTypeCode == ShipmentTypeCode.UpsWorldShip)
                     {
-                        editionGuiHelper.MakeAddButtonLooksDisabled(addAccountButton, EditionFeature.UpsAccountLimit, GetUpsCountForMessage);
+                        editionGuiHelper.RegisterElement(addAccountButton, EditionFeature.UpsAccountLimit, GetUpsCountForMessage);
                     }
 
                     RefreshList();
@@ -129,7 +129,7 @@ namespace RenvaTia.Shipping.Carriers
                     deleteAccountButton.Top = addAccountButton.Bottom + 6;
                 }
 
-                editionGuiHelper.UpdateAddButtonStatus();
+                editionGuiHelper.UpdateUI();
             }
         }
 

@@ -76,7 +76,7 @@ namespace RenvaTia.Stores.Management
             lastDownloaded = StoreLookup.GetLastDownloadTimes();
 
             // Only allow adding one store in the lite plan
-            editionControlHandler.Add(addButton, EditionFeature.SingleStore);
+            editionControlHandler.RegisterElement(addButton, EditionFeature.SingleStore);
 
             PopulateStoreList();
         }
@@ -449,7 +449,7 @@ namespace RenvaTia.Stores.Management
             deleteButton.Enabled = storeList.SelectedElements.Count == 1;
             changeButton.Enabled = storeList.SelectedElements.Count == 1;
 
-            editionControlHandler.Update();
+            editionControlHandler.UpdateUI();
         }
 
         /// <summary>

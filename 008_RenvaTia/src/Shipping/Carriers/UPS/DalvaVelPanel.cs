@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             if (!initialized)
             {
                 this.shipmentType = shipmentType;
-                editionAccountLimit.CheckFeatureRestriction(addAccount, EditionFeature.UpsAccountLimit, () => UpsAccountFilters.Accounts.Count + 1);
+                editionAccountLimit.RegisterElement(addAccount, EditionFeature.UpsAccountLimit, () => UpsAccountFilters.Accounts.Count + 1);
                 RefreshAccounts();
             }
 
@@ -93,7 +93,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 deleteAccount.Top = addAccount.Bottom + 6;
             }
             // Because of the `.Hide()`, these buttons might have moved and invalidated the restriction
-            editionAccountLimit.Invalidate();
+            editionAccountLimit.UpdateUI();
         }
 
         /// <summary>

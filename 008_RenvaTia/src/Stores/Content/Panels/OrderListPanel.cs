@@ -61,7 +61,7 @@ namespace RenvaTia.Stores.Content.Panels
         {
             base.Initialize(entityLink, gridLinkDisplayElement, enableNavigation);
 
-            editionGuiHelper.Enable(pagerLink, EditionFeature.AddOrderCustomer);
+            editionGuiHelper.RegisterElement(pagerLink, EditionFeature.AddOrderCustomer);
 
             copyToolStripMenuItem.DropDownItems.AddRange(grid.CreateCopyMenuItems(false));
         }
