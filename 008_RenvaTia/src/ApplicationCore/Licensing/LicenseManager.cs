@@ -45,7 +45,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         public LicenseManager(string key,
             CustomerIdProvider licenseService,
             ILabelWriter labelWriter,

@@ -4,7 +4,6 @@ using Selteza.Shared.Collections;
 using Selteza.Shared.Security;
 using Selteza.Shared.Threading;
 using Selteza.Shared.Utility;
-using Selteza.Shared.Win32.Util;
 using RenvaTia.ApplicationCore.Licensing.LicenseEnforcement;
 using RenvaTia.Data;
 using RenvaTia.Data.Model;

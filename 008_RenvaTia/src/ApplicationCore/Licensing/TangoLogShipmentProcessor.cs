@@ -54,7 +54,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         public TangoLogShipmentProcessor(ITangoWebClient tangoWebClient,
             ConnectionManager connectionManager,
             ShipmentService shipmentService,

@@ -41,7 +41,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         public ShipmentLicenseRequest(
             HttpRequestClient requestFactory,
             LicenseService2 tangoWebClient,

@@ -44,7 +44,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// Initializes a new instance of WarehouseStoreMigrator
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         public WarehouseStoreMigrator(OrderSaver storeManager,
             ShipmentLoaderService storeTypeManager,
             IMessageHelper messageHelper,
