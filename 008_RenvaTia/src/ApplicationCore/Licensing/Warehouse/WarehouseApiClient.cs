@@ -1,5 +1,6 @@
 using System.Threading;
 using System.Threading.Tasks;
+using Selteza.Shared.Net;
 using Selteza.Shared.Utility;
 using RestSharp;
 using RenvaTia.ApplicationCore.Logging;
