@@ -63,7 +63,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public LicenseInfo2(XmlDocument customer)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(customer, nameof(customer));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(customer, nameof(customer));
 
             editionsByShipmentType = new Dictionary<ShipmentTypeCode, IEnumerable<EditionCategory>>();
             policiesByShipmentType = new Dictionary<ShipmentTypeCode, Dictionary<ShippingPolicyType, string>>();
