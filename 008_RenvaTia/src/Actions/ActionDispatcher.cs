@@ -54,7 +54,7 @@ namespace RenvaTia.Actions
         /// </summary>
         public ActionDispatcher(ActionQueueSourceBase queueSelector)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(queueSelector, nameof(queueSelector));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(queueSelector, nameof(queueSelector));
 
             this.queueSelector = queueSelector;
         }

@@ -50,7 +50,7 @@ namespace RenvaTia.Actions
         /// </remarks>
         public ActionQueueRunner(long actionQueueID, ActionExecutionScope context)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(context, nameof(context));
+            ArgumentChecker.EnsureNotNull(context, nameof(context));
 
             // be sure to always check if we are locked when we call start.
             try
@@ -76,8 +76,8 @@ namespace RenvaTia.Actions
         /// </remarks>
         public ActionQueueRunner(ActionQueueEntity queue, ActionExecutionScope context)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(context, nameof(context));
-            ArgumentGuard.EnsureArgumentIsNotNull(queue, nameof(queue));
+            ArgumentChecker.EnsureNotNull(context, nameof(context));
+            ArgumentChecker.EnsureNotNull(queue, nameof(queue));
 
             if (!context.IsEmailSuppressed())
             {

@@ -39,7 +39,7 @@ namespace RenvaTia.Actions
             this.actionQueueStep = actionQueueStep;
             this.processContext = processContext;
 
-            identifier = string.Format(EnumHelper.GetDescription(ConfigurationAction.StandardActionCommonIdentifier), SqlLogWriter.ConvertVersion(actionQueue.ActionVersion), actionQueueStep.StepIndex);
+            identifier = string.Format(Selteza.Shared.Utility.EnumDescriptions.GetDescription(ConfigurationAction.StandardActionCommonIdentifier), SqlLogWriter.ConvertVersion(actionQueue.ActionVersion), actionQueueStep.StepIndex);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Sets the street lines of the person, moving overflow into the following line
         /// </summary>
-        public static void TruncateStreetLines(this AccountDataSource person, string street)
+        public static void TruncateStreetLines(this AddressEntity person, string street)
         {
             int street1Len = FieldLengthProvider.GetFieldLength(EntityFieldLengthSource.PersonStreet1);
             int street2Len = FieldLengthProvider.GetFieldLength(EntityFieldLengthSource.PersonStreet2);
@@ -49,7 +49,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Sets the name of the person, moving overflow into the following name part
         /// </summary>
-        public static void TruncatePersonName(this AccountDataSource person, string fullName)
+        public static void TruncatePersonName(this AddressEntity person, string fullName)
         {
             PersonName2 split = PersonName2.Parse(fullName);
 

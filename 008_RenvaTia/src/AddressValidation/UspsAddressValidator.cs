@@ -39,7 +39,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         public async Task<AddressValidationResult> ValidateAddress(EntityValidationContext actualAddress)
         {
-            AccountDataSource address = new AccountDataSource
+            AddressEntity address = new AddressEntity
             {
                 FirmName = string.Empty,
                 Company = string.Empty,

@@ -32,15 +32,15 @@ namespace RenvaTia.Email
         /// <summary>
         /// Gets the the account.
         /// </summary>
-        public override EmailAccountEntity GetAccount()
+        public override EmailAccountEntity Account
         {
-            return this.account;
+            get { return this.account; }
         }
 
         /// <summary>
         /// Gets all emails inside this work item.
         /// </summary>
-        public override ICollection<long> TakeIds()
+        public override ICollection<long> FetchPendingIds()
         {
             List<long> ids = this.emailIds;
             this.emailIds = new List<long>();
@@ -50,7 +50,7 @@ namespace RenvaTia.Email
         /// <summary>
         /// Gets the number of emails inside this work item.
         /// </summary>
-        public override int GetCount()
+        public override int PendingCount()
         {
             return this.count;
         }
@@ -58,9 +58,9 @@ namespace RenvaTia.Email
         /// <summary>
         /// Gets the display name for this work item.
         /// </summary>
-        public override string Describe()
+        public override string SourceName
         {
-            return String.Format("{0} emails", this.count);
+            get { return String.Format("{0} emails", this.count); }
         }
     }
 }

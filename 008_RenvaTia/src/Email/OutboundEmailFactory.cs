@@ -18,7 +18,7 @@ namespace RenvaTia.Email
         private string ccList = string.Empty;
         private string bccList = string.Empty;
         private string subject;
-        private EmailMessageVisibility visibility;
+        private EmailVisibility visibility;
 
 
         /// <summary>
@@ -29,14 +29,14 @@ namespace RenvaTia.Email
             // AccountId is kind of a big deal
             if (AccountId == -1)
             {
-                throw new EmailException(EnumHelper.GetDescription(ErrorCodes.IncompleteMessageMissingAccountID), ErrorCodes.IncompleteMessageMissingAccountID);
+                throw new EmailException(EnumDescriptions.GetDescription(ErrorCodes.IncompleteMessageMissingAccountID), ErrorCodes.IncompleteMessageMissingAccountID);
             }
 
             EmailAccountEntity account = EmailAccountManager.GetEmailAccount(AccountId);
             if (account == null)
             {
-                log.ErrorFormat(EnumHelper.GetDescription(ErrorCodes.IncompleteMessageMissingAccountMessage), AccountId);
-                throw new EmailException(EnumHelper.GetDescription(ErrorCodes.IncompleteMessageMissingAccountMessage), ErrorCodes.IncompleteMessageBadAccountID);
+                log.ErrorFormat(EnumDescriptions.GetDescription(ErrorCodes.IncompleteMessageMissingAccountMessage), AccountId);
+                throw new EmailException(EnumDescriptions.GetDescription(ErrorCodes.IncompleteMessageMissingAccountMessage), ErrorCodes.IncompleteMessageBadAccountID);
             }
 
             EmailOutboundEntity emailOutbound = new EmailOutboundEntity();
@@ -143,7 +143,7 @@ namespace RenvaTia.Email
         /// <summary>
         /// Visibility of the email
         /// </summary>
-        public EmailMessageVisibility Visibility
+        public EmailVisibility Visibility
         {
             get
             {

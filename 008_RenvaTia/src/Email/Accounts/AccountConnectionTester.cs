@@ -227,7 +227,7 @@ namespace RenvaTia.Email.Accounts
         {
             // The methods to test using
             List<Func<string, string, string, EmailAccount>> imapMethods = new List<Func<string, string, string, EmailAccount>>();
-            if (!protocol.HasValue || protocol == AccountKind.Imap2)
+            if (!protocol.HasValue || protocol == AccountKind.IMAP)
             {
                 imapMethods.Add(TestImapSsl);
                 imapMethods.Add(TestImapTls);
@@ -235,7 +235,7 @@ namespace RenvaTia.Email.Accounts
             }
 
             List<Func<string, string, string, EmailAccount>> popMethods = new List<Func<string, string, string, EmailAccount>>();
-            if (!protocol.HasValue || protocol == AccountKind.Pop32)
+            if (!protocol.HasValue || protocol == AccountKind.POP3)
             {
                 popMethods.Add(TestPop3Ssl);
                 popMethods.Add(TestPop3Tls);
@@ -425,7 +425,7 @@ namespace RenvaTia.Email.Accounts
             EmailAccount imapAccount = new EmailAccount();
 
             imapAccount.DisplayName = server;
-            imapAccount.Protocol = AccountKind.Imap2;
+            imapAccount.Protocol = AccountKind.IMAP;
             imapAccount.ServerHost = username;
             imapAccount.Username = password;
             imapAccount.Port = port;
@@ -482,7 +482,7 @@ namespace RenvaTia.Email.Accounts
             EmailAccount popAccount = new EmailAccount();
 
             popAccount.DisplayName = server;
-            popAccount.Protocol = AccountKind.Pop32;
+            popAccount.Protocol = AccountKind.POP3;
             popAccount.ServerHost = username;
             popAccount.Username = password;
             popAccount.Port = port;

@@ -117,7 +117,7 @@ namespace RenvaTia.Email.Accounts
             if (EmailAccountManager.h(account.EmailAccountID))
             {
                 // Outbound messages of this account that have not been sent
-                RelationPredicateBucket relations = new RelationPredicateBucket(EmailOutboundFields.SendStatus != (int)EmailSendStatus.Sent & EmailOutboundFields.AccountID == account.EmailAccountID);
+                RelationPredicateBucket relations = new RelationPredicateBucket(EmailOutboundFields.SendStatus != (int)EmailOutboundStatus.Sent & EmailOutboundFields.AccountID == account.EmailAccountID);
 
                 if (radioFromAddress.Checked)
                 {

@@ -130,7 +130,7 @@ namespace RenvaTia.Email.Accounts
         /// </summary>
         private void OnStepNextCheckingDetectServer(object sender, WizardCommitEventArgs e)
         {
-            bool showPage = textBoxEmailAddress.Text.Contains("@") && mode == AccountKind.Pop32;
+            bool showPage = textBoxEmailAddress.Text.Contains("@") && mode == AccountKind.POP3;
 
             e.SetCancelled(!showPage);
             e.SetHandled(true);

@@ -253,7 +253,7 @@ namespace RenvaTia.Templates.Printing
         {
             get
             {
-                return IsPortrait ? EnumHelper.GetDescription(PageOrientation.Portrait) : EnumHelper.GetDescription(PageOrientation.Landscape);
+                return IsPortrait ? EnumDescriptions.GetDescription(PageOrientation.Portrait) : EnumDescriptions.GetDescription(PageOrientation.Landscape);
             }
         }
     }

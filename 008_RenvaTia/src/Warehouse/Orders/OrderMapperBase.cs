@@ -150,7 +150,7 @@ namespace RenvaTia.Warehouse.Orders
         /// <summary>
         /// Load an address
         /// </summary>
-        private void LoadAddress(AccountDataSource address, WarehouseOrderAddress newAddress)
+        private void LoadAddress(AddressEntity address, WarehouseOrderAddress newAddress)
         {
             PersonName2 personName = string.IsNullOrWhiteSpace(newAddress.UnparsedName) ?
                 new PersonName2(newAddress.FirstName, newAddress.MiddleName, newAddress.LastName) :

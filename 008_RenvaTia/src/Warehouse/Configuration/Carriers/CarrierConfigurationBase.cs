@@ -58,13 +58,13 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
         /// <summary>
         /// Converts the configuration address to an RenvaTia address
         /// </summary>
-        protected AccountDataSource ToAddress(ConfigurationAddress configurationAddress)
+        protected AddressEntity ToAddress(ConfigurationAddress configurationAddress)
         {
             // Null MiddleName, Street2 and Street3 become empty strings. All other fields, nulls
             // included, are copied as given. For example, an address with only Street1 yields
             // Street2 = "" and Street3 = "". A null configurationAddress throws before anything is
             // copied.
-            AccountDataSource personAdapter = new AccountDataSource();
+            AddressEntity personAdapter = new AddressEntity();
 
             personAdapter.FirstName = configurationAddress.FirstName;
             personAdapter.MiddleName = configurationAddress.MiddleName ?? string.Empty;

@@ -225,7 +225,7 @@ namespace RenvaTia.Warehouse.Configuration.Stores
 
             property.Description = store.StoreName;
 
-            AccountDataSource addressAdapter = new AccountDataSource(store, string.Empty);
+            AddressEntity addressAdapter = new AddressEntity(store, string.Empty);
             addressAdapter.CopyTo(property, string.Empty);
 
             PersonName2 name = PersonName2.Parse(store.StoreName);

@@ -16,7 +16,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
     {
         string prefix;
         bool includeName;
-        AccountDataSource address;
+        AddressEntity address;
 
         /// <summary>
         /// ctor
@@ -76,7 +76,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         public override ElementOutline CreateForData(object element)
         {
             AddressOutline outline = new AddressOutline(GetProcessor, prefix, includeName);
-            outline.address = (AccountDataSource) element;
+            outline.address = (AddressEntity) element;
 
             return outline;
         }

@@ -19,7 +19,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
 
         public override ElementOutline CreateForData(object element)
         {
-            ArgumentGuard.IsNotNull(element, nameof(element));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(element, nameof(element));
             IProductVariantEditor product = (IProductVariantEditor) element;
 
             var fakeProduct = new ProductElementOutline(GetProcessor);

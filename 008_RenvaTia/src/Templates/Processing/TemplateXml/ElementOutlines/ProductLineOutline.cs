@@ -37,7 +37,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         /// </summary>
         public override ElementOutline CreateForData(object entity)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(entity, "entity");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(entity, "entity");
 
             var data = (Tuple<IProductVariantEditor, Func<ProductElementOutline>>) entity;
             ProductLineOutline outline = new ProductLineOutline(GetProcessor) { Source = data.Item1 };
