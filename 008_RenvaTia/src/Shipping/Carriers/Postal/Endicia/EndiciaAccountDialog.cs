@@ -77,7 +77,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // Update the amount in the text box
             try
             {
-                balance.Text = new PostalApiRequest(new EndiciaShipmentType(account)).Value.ToString("C2");
+                balance.Text = new PostalApiRequest(new EndiciaAccountBalance(account)).Value.ToString("C2");
             }
             catch (EndiciaException ex)
             {
@@ -98,7 +98,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             try
             {
-                new PostalApiRequest(new EndiciaShipmentType(account)).PurchasePostage(purchase.Amount);
+                new PostalApiRequest(new EndiciaAccountBalance(account)).PurchasePostage(purchase.Amount);
 
                 MessageHelper.ShowInformation(this, string.Format("Your purchased postage will be added to {0}.  You may click the refresh button on the Shipping window to see your new postage balance.", EndiciaAccountLoader.GetTypeLabel((EndiciaMode) account.EndiciaReseller)));
 

@@ -6,7 +6,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
     /// <summary>
     /// Endicia postal account
     /// </summary>
-    public class EndiciaShipmentType : PostalAccount
+    public class EndiciaAccountBalance : PostalAccount
     {
         /// <summary>
         /// Its reseller setting decides the shipment type.
@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Constructor
         /// </summary>
-        public EndiciaShipmentType(EndiciaAccountEntity endiciaAccount)
+        public EndiciaAccountBalance(EndiciaAccountEntity endiciaAccount)
         {
             this.endiciaAccount = endiciaAccount;
         }
