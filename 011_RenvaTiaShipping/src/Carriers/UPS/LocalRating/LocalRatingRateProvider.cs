@@ -329,7 +329,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
         {
             foreach (var rate in ratesToWorkWith)
             {
-                var result = ratesForAccount.SingleOrDefault(p => p.Type == rate.Type);
+                var result = ratesForAccount.SingleOrDefault(p => p.ServiceType == rate.ServiceType);
                 if (result != null)
                 {
                     result.AddMatchingRates(rate);
@@ -345,12 +345,12 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
         /// </summary>
         private IEnumerable<IRateDetailLine> FilterResultsBasedOnAvailableServices(ShipmentEntity upsShipmentEntity, List<IRateDetailLine> ratesForAccount)
         {
-            var servicesUnderSelectedServiceClass = ratesForAccount.Select(ratingResult => ratingResult.Type);
+            var servicesUnderSelectedServiceClass = ratesForAccount.Select(ratingResult => ratingResult.ServiceType);
 
             var filteredServiceTypes = upsServiceFilters.Aggregate(servicesUnderSelectedServiceClass, (current, upsServiceFilter)
                 => upsServiceFilter.FilterServices(upsShipmentEntity.Ups, current));
 
-            return ratesForAccount.Where(serviceTypeResult => filteredServiceTypes.Contains(serviceTypeResult.Type));
+            return ratesForAccount.Where(serviceTypeResult => filteredServiceTypes.Contains(serviceTypeResult.ServiceType));
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating
             var builder = new StringBuilder();
             builder.AppendLine($"OrderID: {shipment.Order.OrderID}");
             builder.AppendLine($"ShipmentID: {shipment.ShipmentID}{Environment.NewLine}");
-            CollectionExtensions.ForEach(rates, r => r.AppendToLog(builder));
+            EnumerableExtensions.ForEach(rates, r => r.AppendToLog(builder));
             apiLogEntry.LogRequest(builder.ToString(), "log");
         }
 

@@ -26,9 +26,9 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
         /// <summary>
         /// Apply the additional handling surcharge
         /// </summary>
-        public void ApplySurcharge(UpsShipmentEntity shipment, RatingContext ratedSurcharges)
+        public void ApplySurcharge(UpsShipmentEntity shipment, IRateDetailLine ratedSurcharges)
         {
-            CollectionExtensions.ForEach(shipment.Packages
+            EnumerableExtensions.ForEach(shipment.Packages
                 .Where(IsSurchargeEligibleShipment), (p) =>
                 {
                     ratedSurcharges.AddSurcharge((decimal) surchargeValues[ZoneKey.AdditionalHandling],

@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
         /// <summary>
         /// Apply the surcharge
         /// </summary>
-        public void ApplySurcharge(UpsShipmentEntity shipment, RatingContext ratedSurcharges)
+        public void ApplySurcharge(UpsShipmentEntity shipment, IRateDetailLine ratedSurcharges)
         {
             int numberOfCases = shipment.Packages.Count(IsSurchargeEligiblePackage);
 

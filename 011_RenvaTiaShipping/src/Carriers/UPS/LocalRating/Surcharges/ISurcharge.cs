@@ -10,5 +10,5 @@ public interface ISurcharge
     /// <summary>
     /// Apply the surcharge to the totals
     /// </summary>
-    void ApplySurcharge(UpsShipmentEntity shipment, SurchargeTotals totals);
+    void ApplySurcharge(UpsShipmentEntity shipment, IRateDetailLine totals);
 }

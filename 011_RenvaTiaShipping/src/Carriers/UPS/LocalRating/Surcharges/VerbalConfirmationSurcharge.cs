@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
         /// <summary>
         /// Apply the Verbal Confirmation surcharge
         /// </summary>
-        public void ApplySurcharge(UpsShipmentEntity shipment, RatingContext ratedSurcharges)
+        public void ApplySurcharge(UpsShipmentEntity shipment, IRateDetailLine ratedSurcharges)
         {
             int verbalConfirmationCount = shipment.Packages.Count(package => package.VerbalConfirmationEnabled);
 
