@@ -298,7 +298,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             profile.Ups.ReferenceNumber2 = "";
             profile.Ups.Service = (int) UpsServiceType.UpsGround;
             profile.Ups.SaturdayDelivery = false;
-            profile.Ups.PayorType = (int) UpsPayorType.Shipper;
+            profile.Ups.PayorType = (int) UpsPayorType.Sender;
             profile.Ups.PayorAccount = "";
             profile.Ups.PayorPostalCode = "";
             profile.Ups.PayorCountryCode = defaultCountryCode;

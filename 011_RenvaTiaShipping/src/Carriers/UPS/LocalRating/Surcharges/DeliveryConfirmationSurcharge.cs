@@ -49,7 +49,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
                 case UpsDeliveryConfirmation.Signature:
                     surchargeType = ZoneKey.SignatureRequired;
                     break;
-                case UpsDeliveryConfirmation.AdultSignature:
+                case UpsDeliveryConfirmation.Adult:
                     surchargeType = ZoneKey.AdultSignatureRequired;
                     break;
                 default:
