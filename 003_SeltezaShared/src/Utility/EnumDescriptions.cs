@@ -36,7 +36,7 @@ namespace Selteza.Shared.Utility
         /// <summary>
         /// The Description of the value; else its name (null for null)
         /// </summary>
-        public static string GetDescription(Enum value) =>
+        public static string GetDescription(this Enum value) =>
             value == null ? null : Field(value)?.GetCustomAttribute<DescriptionAttribute>()?.Description ?? value.ToString();
 
         /// <summary>
