@@ -5,6 +5,7 @@ using Selteza.Shared.Net;
 using Selteza.Shared.UI;
 using log4net;
 using RenvaTia.ApplicationCore.Interaction;
+using HyperlinkLabel = RenvaTia.UI.Controls.HyperlinkLabel;
 using RenvaTia.Data;
 
 namespace RenvaTia.Stores.Platforms.PayPal

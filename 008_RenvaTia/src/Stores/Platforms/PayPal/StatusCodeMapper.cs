@@ -19,13 +19,13 @@ namespace RenvaTia.Stores.Platforms.PayPal
             switch (pSCode)
             {
                 case PaymentStatusCodeType.None: return PaymentStatus2.None;
-                case PaymentStatusCodeType.Canceled_Reversal: return PaymentStatus2.Canceled_Reversal;
+                case PaymentStatusCodeType.CanceledReversal: return PaymentStatus2.Canceled_Reversal;
                 case PaymentStatusCodeType.Completed: return PaymentStatus2.Completed;
                 case PaymentStatusCodeType.Denied: return PaymentStatus2.Denied;
                 case PaymentStatusCodeType.Expired: return PaymentStatus2.Expired;
                 case PaymentStatusCodeType.Failed: return PaymentStatus2.Failed;
                 case PaymentStatusCodeType.InProgress: return PaymentStatus2.InProgress;
-                case PaymentStatusCodeType.Partially_Refunded: return PaymentStatus2.Partially_Refunded;
+                case PaymentStatusCodeType.PartiallyRefunded: return PaymentStatus2.Partially_Refunded;
                 case PaymentStatusCodeType.Pending: return PaymentStatus2.Pending;
                 case PaymentStatusCodeType.Processed: return PaymentStatus2.Processed;
                 case PaymentStatusCodeType.Refunded: return PaymentStatus2.Refunded;

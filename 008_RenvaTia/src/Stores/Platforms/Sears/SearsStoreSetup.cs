@@ -7,6 +7,7 @@ using Autofac;
 using Selteza.Shared.UI;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Interaction;
+using HyperlinkLabel = RenvaTia.UI.Controls.HyperlinkLabel;
 using RenvaTia.Stores.Management;
 
 namespace RenvaTia.Stores.Platforms.Sears
@@ -146,7 +147,7 @@ namespace RenvaTia.Stores.Platforms.Sears
             this.label3 = new System.Windows.Forms.Label();
             this.txtSellerID = new System.Windows.Forms.TextBox();
             this.txtPassword = new System.Windows.Forms.TextBox();
-            this.linkRegister = new RenvaTia.ApplicationCore.Interaction.HyperlinkLabel();
+            this.linkRegister = new HyperlinkLabel();
             this.SuspendLayout();
             // 
             // emailBox

@@ -6,6 +6,7 @@ using Autofac;
 using Selteza.Shared.UI;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Interaction;
+using HyperlinkLabel = RenvaTia.UI.Controls.HyperlinkLabel;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Management;
@@ -267,13 +268,13 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart
             this.labelInstructions = new System.Windows.Forms.Label();
             this.labelStoreUrlExample = new System.Windows.Forms.Label();
             this.labelChangeAPIAccessRights = new System.Windows.Forms.Label();
-            this.linkChangeAPIAccessRights = new RenvaTia.ApplicationCore.Interaction.HyperlinkLabel();
+            this.linkChangeAPIAccessRights = new HyperlinkLabel();
             this.buttonUpgrade = new System.Windows.Forms.Button();
             this.textAppKey = new System.Windows.Forms.TextBox();
             this.labelMigration = new System.Windows.Forms.Label();
             this.labelAppKey = new System.Windows.Forms.Label();
             this.panelMigrationLink = new System.Windows.Forms.Panel();
-            this.linkDefine3DCartRESTApplication = new RenvaTia.ApplicationCore.Interaction.HyperlinkLabel();
+            this.linkDefine3DCartRESTApplication = new HyperlinkLabel();
             this.panelMigrationLink.SuspendLayout();
             this.SuspendLayout();
             //

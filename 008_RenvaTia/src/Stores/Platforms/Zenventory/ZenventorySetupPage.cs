@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Selteza.Shared.UI;
 using RenvaTia.ApplicationCore.Interaction;
+using HyperlinkLabel = RenvaTia.UI.Controls.HyperlinkLabel;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Platforms.GenericModule;
 using RenvaTia.Stores.Management;

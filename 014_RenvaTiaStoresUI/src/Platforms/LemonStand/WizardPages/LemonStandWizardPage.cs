@@ -1,5 +1,6 @@
 using log4net;
 using RenvaTia.ApplicationCore.Interaction;
+using HyperlinkLabel = RenvaTia.UI.Controls.HyperlinkLabel;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.LemonStand;

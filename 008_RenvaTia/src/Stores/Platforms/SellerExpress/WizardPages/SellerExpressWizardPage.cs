@@ -8,6 +8,7 @@ using Selteza.Shared.Threading;
 using RenvaTia.Data.Model.EntityClasses;
 using System.ComponentModel;
 using RenvaTia.ApplicationCore.Interaction;
+using HyperlinkLabel = RenvaTia.UI.Controls.HyperlinkLabel;
 
 namespace RenvaTia.Stores.Platforms.SellerExpress.WizardPages
 {
@@ -104,7 +105,7 @@ namespace RenvaTia.Stores.Platforms.SellerExpress.WizardPages
 			int resourceKey = 8;
             this.accountControl = new RenvaTia.Stores.Platforms.SellerExpress.SellerExpressSetupControl();
             this.label1 = new System.Windows.Forms.Label();
-            this.webHelpLink = new RenvaTia.ApplicationCore.Interaction.HyperlinkLabel();
+            this.webHelpLink = new HyperlinkLabel();
             this.SuspendLayout();
             // 
             // accountControl

@@ -35,7 +35,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration.WizardPages
             this.trackingHelpLabel = new System.Windows.Forms.Label();
             this.passwordTextBox = new System.Windows.Forms.TextBox();
             this.passwordLabel = new System.Windows.Forms.Label();
-            this.viewIntructions = new RenvaTia.ApplicationCore.Interaction.HyperlinkLabel();
+            this.viewIntructions = new RenvaTia.UI.Controls.HyperlinkLabel();
             this.trackingPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -151,6 +151,6 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration.WizardPages
         private System.Windows.Forms.Label trackingHelpLabel;
         private System.Windows.Forms.TextBox passwordTextBox;
         private System.Windows.Forms.Label passwordLabel;
-        private ApplicationCore.Interaction.HyperlinkLabel viewIntructions;
+        private RenvaTia.UI.Controls.HyperlinkLabel viewIntructions;
     }
 }
