@@ -81,15 +81,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The StepStatus property of the entity ActionQueueStep.</summary>
-		public virtual string StepStatus
+		public virtual int StepStatus
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.StepStatus, true); } set { SetValue((int)ActionQueueStepFieldIndex.StepStatus, value); }
+			get { return (int)GetValue((int)ActionQueueStepFieldIndex.StepStatus, true); } set { SetValue((int)ActionQueueStepFieldIndex.StepStatus, value); }
 		}
 
 		/// <summary>The StepIndex property of the entity ActionQueueStep.</summary>
-		public virtual string StepIndex
+		public virtual int StepIndex
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.StepIndex, true); } set { SetValue((int)ActionQueueStepFieldIndex.StepIndex, value); }
+			get { return (int)GetValue((int)ActionQueueStepFieldIndex.StepIndex, true); } set { SetValue((int)ActionQueueStepFieldIndex.StepIndex, value); }
 		}
 
 		/// <summary>The StepName property of the entity ActionQueueStep.</summary>
@@ -111,51 +111,51 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The InputSource property of the entity ActionQueueStep.</summary>
-		public virtual string InputSource
+		public virtual int InputSource
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.InputSource, true); } set { SetValue((int)ActionQueueStepFieldIndex.InputSource, value); }
+			get { return (int)GetValue((int)ActionQueueStepFieldIndex.InputSource, true); } set { SetValue((int)ActionQueueStepFieldIndex.InputSource, value); }
 		}
 
 		/// <summary>The InputFilterNodeID property of the entity ActionQueueStep.</summary>
-		public virtual string InputFilterNodeID
+		public virtual long InputFilterNodeID
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.InputFilterNodeID, true); } set { SetValue((int)ActionQueueStepFieldIndex.InputFilterNodeID, value); }
+			get { return (long)GetValue((int)ActionQueueStepFieldIndex.InputFilterNodeID, true); } set { SetValue((int)ActionQueueStepFieldIndex.InputFilterNodeID, value); }
 		}
 
 		/// <summary>The FilterCondition property of the entity ActionQueueStep.</summary>
-		public virtual string FilterCondition
+		public virtual bool FilterCondition
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.FilterCondition, true); } set { SetValue((int)ActionQueueStepFieldIndex.FilterCondition, value); }
+			get { return (bool)GetValue((int)ActionQueueStepFieldIndex.FilterCondition, true); } set { SetValue((int)ActionQueueStepFieldIndex.FilterCondition, value); }
 		}
 
 		/// <summary>The FilterConditionNodeID property of the entity ActionQueueStep.</summary>
-		public virtual string FilterConditionNodeID
+		public virtual long FilterConditionNodeID
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.FilterConditionNodeID, true); } set { SetValue((int)ActionQueueStepFieldIndex.FilterConditionNodeID, value); }
+			get { return (long)GetValue((int)ActionQueueStepFieldIndex.FilterConditionNodeID, true); } set { SetValue((int)ActionQueueStepFieldIndex.FilterConditionNodeID, value); }
 		}
 
 		/// <summary>The FlowSuccess property of the entity ActionQueueStep.</summary>
-		public virtual string FlowSuccess
+		public virtual int FlowSuccess
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.FlowSuccess, true); } set { SetValue((int)ActionQueueStepFieldIndex.FlowSuccess, value); }
+			get { return (int)GetValue((int)ActionQueueStepFieldIndex.FlowSuccess, true); } set { SetValue((int)ActionQueueStepFieldIndex.FlowSuccess, value); }
 		}
 
 		/// <summary>The FlowSkipped property of the entity ActionQueueStep.</summary>
-		public virtual string FlowSkipped
+		public virtual int FlowSkipped
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.FlowSkipped, true); } set { SetValue((int)ActionQueueStepFieldIndex.FlowSkipped, value); }
+			get { return (int)GetValue((int)ActionQueueStepFieldIndex.FlowSkipped, true); } set { SetValue((int)ActionQueueStepFieldIndex.FlowSkipped, value); }
 		}
 
 		/// <summary>The FlowError property of the entity ActionQueueStep.</summary>
-		public virtual string FlowError
+		public virtual int FlowError
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.FlowError, true); } set { SetValue((int)ActionQueueStepFieldIndex.FlowError, value); }
+			get { return (int)GetValue((int)ActionQueueStepFieldIndex.FlowError, true); } set { SetValue((int)ActionQueueStepFieldIndex.FlowError, value); }
 		}
 
 		/// <summary>The AttemptDate property of the entity ActionQueueStep.</summary>
-		public virtual string AttemptDate
+		public virtual DateTime AttemptDate
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.AttemptDate, true); } set { SetValue((int)ActionQueueStepFieldIndex.AttemptDate, value); }
+			get { return (DateTime)GetValue((int)ActionQueueStepFieldIndex.AttemptDate, true); } set { SetValue((int)ActionQueueStepFieldIndex.AttemptDate, value); }
 		}
 
 		/// <summary>The AttemptError property of the entity ActionQueueStep.</summary>
@@ -165,9 +165,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The AttemptCount property of the entity ActionQueueStep.</summary>
-		public virtual string AttemptCount
+		public virtual int AttemptCount
 		{
-			get { return (string)GetValue((int)ActionQueueStepFieldIndex.AttemptCount, true); } set { SetValue((int)ActionQueueStepFieldIndex.AttemptCount, value); }
+			get { return (int)GetValue((int)ActionQueueStepFieldIndex.AttemptCount, true); } set { SetValue((int)ActionQueueStepFieldIndex.AttemptCount, value); }
 		}
 
 		/// <summary>The ActionData property of the entity ActionQueueStep.</summary>

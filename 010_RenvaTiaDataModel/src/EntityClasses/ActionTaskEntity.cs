@@ -69,9 +69,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ActionID property of the entity ActionTask.</summary>
-		public virtual string ActionID
+		public virtual long ActionID
 		{
-			get { return (string)GetValue((int)ActionTaskFieldIndex.ActionID, true); } set { SetValue((int)ActionTaskFieldIndex.ActionID, value); }
+			get { return (long)GetValue((int)ActionTaskFieldIndex.ActionID, true); } set { SetValue((int)ActionTaskFieldIndex.ActionID, value); }
 		}
 
 		/// <summary>The TaskIdentifier property of the entity ActionTask.</summary>
@@ -87,51 +87,51 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The StepIndex property of the entity ActionTask.</summary>
-		public virtual string StepIndex
+		public virtual int StepIndex
 		{
-			get { return (string)GetValue((int)ActionTaskFieldIndex.StepIndex, true); } set { SetValue((int)ActionTaskFieldIndex.StepIndex, value); }
+			get { return (int)GetValue((int)ActionTaskFieldIndex.StepIndex, true); } set { SetValue((int)ActionTaskFieldIndex.StepIndex, value); }
 		}
 
 		/// <summary>The InputSource property of the entity ActionTask.</summary>
-		public virtual string InputSource
+		public virtual int InputSource
 		{
-			get { return (string)GetValue((int)ActionTaskFieldIndex.InputSource, true); } set { SetValue((int)ActionTaskFieldIndex.InputSource, value); }
+			get { return (int)GetValue((int)ActionTaskFieldIndex.InputSource, true); } set { SetValue((int)ActionTaskFieldIndex.InputSource, value); }
 		}
 
 		/// <summary>The InputFilterNodeID property of the entity ActionTask.</summary>
-		public virtual string InputFilterNodeID
+		public virtual long InputFilterNodeID
 		{
-			get { return (string)GetValue((int)ActionTaskFieldIndex.InputFilterNodeID, true); } set { SetValue((int)ActionTaskFieldIndex.InputFilterNodeID, value); }
+			get { return (long)GetValue((int)ActionTaskFieldIndex.InputFilterNodeID, true); } set { SetValue((int)ActionTaskFieldIndex.InputFilterNodeID, value); }
 		}
 
 		/// <summary>The FilterCondition property of the entity ActionTask.</summary>
-		public virtual string FilterCondition
+		public virtual bool FilterCondition
 		{
-			get { return (string)GetValue((int)ActionTaskFieldIndex.FilterCondition, true); } set { SetValue((int)ActionTaskFieldIndex.FilterCondition, value); }
+			get { return (bool)GetValue((int)ActionTaskFieldIndex.FilterCondition, true); } set { SetValue((int)ActionTaskFieldIndex.FilterCondition, value); }
 		}
 
 		/// <summary>The FilterConditionNodeID property of the entity ActionTask.</summary>
-		public virtual string FilterConditionNodeID
+		public virtual long FilterConditionNodeID
 		{
-			get { return (string)GetValue((int)ActionTaskFieldIndex.FilterConditionNodeID, true); } set { SetValue((int)ActionTaskFieldIndex.FilterConditionNodeID, value); }
+			get { return (long)GetValue((int)ActionTaskFieldIndex.FilterConditionNodeID, true); } set { SetValue((int)ActionTaskFieldIndex.FilterConditionNodeID, value); }
 		}
 
 		/// <summary>The FlowSuccess property of the entity ActionTask.</summary>
-		public virtual string FlowSuccess
+		public virtual int FlowSuccess
 		{
-			get { return (string)GetValue((int)ActionTaskFieldIndex.FlowSuccess, true); } set { SetValue((int)ActionTaskFieldIndex.FlowSuccess, value); }
+			get { return (int)GetValue((int)ActionTaskFieldIndex.FlowSuccess, true); } set { SetValue((int)ActionTaskFieldIndex.FlowSuccess, value); }
 		}
 
 		/// <summary>The FlowSkipped property of the entity ActionTask.</summary>
-		public virtual string FlowSkipped
+		public virtual int FlowSkipped
 		{
-			get { return (string)GetValue((int)ActionTaskFieldIndex.FlowSkipped, true); } set { SetValue((int)ActionTaskFieldIndex.FlowSkipped, value); }
+			get { return (int)GetValue((int)ActionTaskFieldIndex.FlowSkipped, true); } set { SetValue((int)ActionTaskFieldIndex.FlowSkipped, value); }
 		}
 
 		/// <summary>The FlowError property of the entity ActionTask.</summary>
-		public virtual string FlowError
+		public virtual int FlowError
 		{
-			get { return (string)GetValue((int)ActionTaskFieldIndex.FlowError, true); } set { SetValue((int)ActionTaskFieldIndex.FlowError, value); }
+			get { return (int)GetValue((int)ActionTaskFieldIndex.FlowError, true); } set { SetValue((int)ActionTaskFieldIndex.FlowError, value); }
 		}
 
 		/// <summary>The ActionQueueStepID property of the entity ActionTask.</summary>
