@@ -113,6 +113,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<PostalShipmentEntity> PostalShipment => Create<PostalShipmentEntity>();
 		public EntityQuery<ProStoresStoreEntity> ProStoresStore => Create<ProStoresStoreEntity>();
 		public EntityQuery<ProcessedShipmentEntity> ProcessedShipment => Create<ProcessedShipmentEntity>();
+		public EntityQuery<ProductBundleEntity> ProductBundle => Create<ProductBundleEntity>();
 		public EntityQuery<ProductEntity> Product => Create<ProductEntity>();
 		public EntityQuery<ProductVariantEntity> ProductVariant => Create<ProductVariantEntity>();
 		public EntityQuery<RakutenStoreEntity> RakutenStore => Create<RakutenStoreEntity>();
@@ -135,6 +136,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<StatusPresetEntity> StatusPreset => Create<StatusPresetEntity>();
 		public EntityQuery<StoreEntity> Store => Create<StoreEntity>();
 		public EntityQuery<SystemDataEntity> SystemData => Create<SystemDataEntity>();
+		public EntityQuery<TemplateComputerSettingsEntity> TemplateComputerSettings => Create<TemplateComputerSettingsEntity>();
 		public EntityQuery<TemplateEntity> Template => Create<TemplateEntity>();
 		public EntityQuery<TemplateFolderEntity> TemplateFolder => Create<TemplateFolderEntity>();
 		public EntityQuery<TemplateStoreSettingsEntity> TemplateStoreSettings => Create<TemplateStoreSettingsEntity>();

@@ -14,6 +14,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ActionQueueSelectionID = source.ActionQueueSelectionID;
 			ActionQueueID = source.ActionQueueID;
 			EntityID = source.EntityID;
+			ActionQueue = source.ActionQueue?.AsReadOnly(objectMap);
 		}
 
 		public long ActionQueueSelectionID { get; }
@@ -22,5 +23,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IActionQueueSelectionEntity AsReadOnly() => this;
 		public IActionQueueSelectionEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IActionQueueEntity ActionQueue { get; }
 	}
 }

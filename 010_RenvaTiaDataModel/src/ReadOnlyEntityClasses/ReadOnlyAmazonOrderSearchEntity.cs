@@ -16,6 +16,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			AmazonOrderID = source.AmazonOrderID;
 			OriginalOrderID = source.OriginalOrderID;
 			MerchantOrderID = source.MerchantOrderID;
+			AmazonOrder = source.AmazonOrder?.AsReadOnly(objectMap);
 		}
 
 		public long AmazonOrderSearchID { get; }
@@ -26,5 +27,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IAmazonOrderSearchEntity AsReadOnly() => this;
 		public IAmazonOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IAmazonOrderEntity AmazonOrder { get; }
 	}
 }

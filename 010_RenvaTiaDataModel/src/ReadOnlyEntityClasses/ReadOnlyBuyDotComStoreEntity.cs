@@ -17,5 +17,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public string FtpUsername { get; }
 		public string FtpPassword { get; }
+		public IBuyDotComStoreEntity AsReadOnlyBuyDotComStore() => this;
+		public IBuyDotComStoreEntity AsReadOnlyBuyDotComStore(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -18,6 +18,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			LegacyStoreID = source.LegacyStoreID;
 			CustomerID = source.CustomerID;
 			LegacyConsumerID = source.LegacyConsumerID;
+			ChannelAdvisorOrder = source.ChannelAdvisorOrder?.AsReadOnly(objectMap);
 		}
 
 		public long ChannelAdvisorOrderSearchID { get; }
@@ -30,5 +31,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IChannelAdvisorOrderSearchEntity AsReadOnly() => this;
 		public IChannelAdvisorOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IChannelAdvisorOrderEntity ChannelAdvisorOrder { get; }
 	}
 }

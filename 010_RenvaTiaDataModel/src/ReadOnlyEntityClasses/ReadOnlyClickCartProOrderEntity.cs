@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -12,11 +13,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			ClickCartProOrderID = source.ClickCartProOrderID;
+			ClickCartProOrderSearch = source.ClickCartProOrderSearch?.Select(x => x.AsReadOnly(objectMap)).ToList();
 		}
 
 		public string ClickCartProOrderID { get; }
 
 		public IClickCartProOrderEntity AsReadOnlyClickCartProOrder() => this;
 		public IClickCartProOrderEntity AsReadOnlyClickCartProOrder(IDictionary<object, object> objectMap) => this;
+		public IEnumerable<IClickCartProOrderSearchEntity> ClickCartProOrderSearch { get; }
 	}
 }

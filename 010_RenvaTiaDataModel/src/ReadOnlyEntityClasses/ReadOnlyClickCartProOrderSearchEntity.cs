@@ -15,6 +15,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			ClickCartProOrderID = source.ClickCartProOrderID;
 			OriginalOrderID = source.OriginalOrderID;
+			ClickCartProOrder = source.ClickCartProOrder?.AsReadOnlyClickCartProOrder(objectMap);
 		}
 
 		public long ClickCartProOrderSearchID { get; }
@@ -24,5 +25,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IClickCartProOrderSearchEntity AsReadOnly() => this;
 		public IClickCartProOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IClickCartProOrderEntity ClickCartProOrder { get; }
 	}
 }

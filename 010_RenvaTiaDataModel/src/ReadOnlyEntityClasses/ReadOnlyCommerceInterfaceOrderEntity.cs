@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -12,11 +13,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			CommerceInterfaceOrderNumber = source.CommerceInterfaceOrderNumber;
+			CommerceInterfaceOrderSearch = source.CommerceInterfaceOrderSearch?.Select(x => x.AsReadOnly(objectMap)).ToList();
 		}
 
 		public string CommerceInterfaceOrderNumber { get; }
 
 		public ICommerceInterfaceOrderEntity AsReadOnlyCommerceInterfaceOrder() => this;
 		public ICommerceInterfaceOrderEntity AsReadOnlyCommerceInterfaceOrder(IDictionary<object, object> objectMap) => this;
+		public IEnumerable<ICommerceInterfaceOrderSearchEntity> CommerceInterfaceOrderSearch { get; }
 	}
 }

@@ -15,6 +15,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			CommerceInterfaceOrderNumber = source.CommerceInterfaceOrderNumber;
 			OriginalOrderID = source.OriginalOrderID;
+			CommerceInterfaceOrder = source.CommerceInterfaceOrder?.AsReadOnlyCommerceInterfaceOrder(objectMap);
 		}
 
 		public long CommerceInterfaceOrderSearchID { get; }
@@ -24,5 +25,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public ICommerceInterfaceOrderSearchEntity AsReadOnly() => this;
 		public ICommerceInterfaceOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public ICommerceInterfaceOrderEntity CommerceInterfaceOrder { get; }
 	}
 }

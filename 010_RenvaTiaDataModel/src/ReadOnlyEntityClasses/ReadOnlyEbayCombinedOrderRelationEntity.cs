@@ -15,6 +15,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			EbayOrderID = source.EbayOrderID;
 			StoreID = source.StoreID;
+			EbayOrder = source.EbayOrder?.AsReadOnly(objectMap);
+			EbayStore = source.EbayStore?.AsReadOnly(objectMap);
 		}
 
 		public long EbayCombinedOrderRelationID { get; }
@@ -24,5 +26,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IEbayCombinedOrderRelationEntity AsReadOnly() => this;
 		public IEbayCombinedOrderRelationEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IEbayOrderEntity EbayOrder { get; }
+		public IEbayStoreEntity EbayStore { get; }
 	}
 }

@@ -17,6 +17,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			RelationType = source.RelationType;
 			ObjectReferenceID = source.ObjectReferenceID;
 			ColumnDataType = source.ColumnDataType;
+			EmailOutbound = source.EmailOutbound?.AsReadOnly(objectMap);
 		}
 
 		public long EmailOutboundRelationID { get; }
@@ -28,5 +29,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IEmailOutboundRelationEntity AsReadOnly() => this;
 		public IEmailOutboundRelationEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IEmailOutboundEntity EmailOutbound { get; }
 	}
 }

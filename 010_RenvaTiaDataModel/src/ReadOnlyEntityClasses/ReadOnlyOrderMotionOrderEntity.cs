@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -14,6 +15,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderMotionShipmentID = source.OrderMotionShipmentID;
 			OrderMotionPromotion = source.OrderMotionPromotion;
 			OrderMotionInvoiceNumber = source.OrderMotionInvoiceNumber;
+			OrderMotionOrderSearch = source.OrderMotionOrderSearch?.Select(x => x.AsReadOnly(objectMap)).ToList();
 		}
 
 		public int OrderMotionShipmentID { get; }
@@ -22,5 +24,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IOrderMotionOrderEntity AsReadOnlyOrderMotionOrder() => this;
 		public IOrderMotionOrderEntity AsReadOnlyOrderMotionOrder(IDictionary<object, object> objectMap) => this;
+		public IEnumerable<IOrderMotionOrderSearchEntity> OrderMotionOrderSearch { get; }
 	}
 }

@@ -18,6 +18,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			WorkQueueID = source.WorkQueueID;
 			SearchType = source.SearchType;
 			StoreID = source.StoreID;
+			OrderMotionOrder = source.OrderMotionOrder?.AsReadOnlyOrderMotionOrder(objectMap);
 		}
 
 		public long OrderMotionOrderSearchID { get; }
@@ -30,5 +31,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IOrderMotionOrderSearchEntity AsReadOnly() => this;
 		public IOrderMotionOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IOrderMotionOrderEntity OrderMotionOrder { get; }
 	}
 }

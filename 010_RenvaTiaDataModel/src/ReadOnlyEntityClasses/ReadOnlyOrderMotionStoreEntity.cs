@@ -13,6 +13,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			objectMap[source] = this;
 			OrderMotionEmailAccountID = source.OrderMotionEmailAccountID;
 			OrderMotionBizID = source.OrderMotionBizID;
+			OrderMotionEmailAccount = source.OrderMotionEmailAccount?.AsReadOnly(objectMap);
 		}
 
 		public long OrderMotionEmailAccountID { get; }
@@ -20,5 +21,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IOrderMotionStoreEntity AsReadOnlyOrderMotionStore() => this;
 		public IOrderMotionStoreEntity AsReadOnlyOrderMotionStore(IDictionary<object, object> objectMap) => this;
+		public IEmailAccountEntity OrderMotionEmailAccount { get; }
 	}
 }

@@ -26,6 +26,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			FilterSearchResult = source.FilterSearchResult;
 			UploadBatchID = source.UploadBatchID;
 			UploadClass = source.UploadClass;
+			Order = source.Order?.AsReadOnly(objectMap);
+			Store = source.Store?.AsReadOnly(objectMap);
 		}
 
 		public long OrderSearchID { get; }
@@ -46,5 +48,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IOrderSearchEntity AsReadOnly() => this;
 		public IOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IOrderEntity Order { get; }
+		public IStoreEntity Store { get; }
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -14,6 +15,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			WarehouseCode = source.WarehouseCode;
 			SalesChannelName = source.SalesChannelName;
 			SofsCreatedDate = source.SofsCreatedDate;
+			OverstockOrderSearch = source.OverstockOrderSearch?.Select(x => x.AsReadOnly(objectMap)).ToList();
 		}
 
 		public string WarehouseCode { get; }
@@ -22,5 +24,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IOverstockOrderEntity AsReadOnlyOverstockOrder() => this;
 		public IOverstockOrderEntity AsReadOnlyOverstockOrder(IDictionary<object, object> objectMap) => this;
+		public IEnumerable<IOverstockOrderSearchEntity> OverstockOrderSearch { get; }
 	}
 }

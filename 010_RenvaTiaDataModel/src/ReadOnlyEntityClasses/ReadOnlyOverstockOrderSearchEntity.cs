@@ -20,6 +20,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderItemID = source.OrderItemID;
 			SearchType = source.SearchType;
 			UploadClass = source.UploadClass;
+			OverstockOrder = source.OverstockOrder?.AsReadOnlyOverstockOrder(objectMap);
 		}
 
 		public long OverstockOrderSearchID { get; }
@@ -34,5 +35,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IOverstockOrderSearchEntity AsReadOnly() => this;
 		public IOverstockOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IOverstockOrderEntity OverstockOrder { get; }
 	}
 }

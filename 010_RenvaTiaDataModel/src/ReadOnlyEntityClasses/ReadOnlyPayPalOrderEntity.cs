@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -15,6 +16,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			AddressStatus = source.AddressStatus;
 			PayPalFee = source.PayPalFee;
 			PaymentStatus = source.PaymentStatus;
+			PayPalOrderSearch = source.PayPalOrderSearch?.Select(x => x.AsReadOnly(objectMap)).ToList();
 		}
 
 		public string TransactionID { get; }
@@ -24,5 +26,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IPayPalOrderEntity AsReadOnlyPayPalOrder() => this;
 		public IPayPalOrderEntity AsReadOnlyPayPalOrder(IDictionary<object, object> objectMap) => this;
+		public IEnumerable<IPayPalOrderSearchEntity> PayPalOrderSearch { get; }
 	}
 }

@@ -16,6 +16,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			TransactionID = source.TransactionID;
 			OriginalOrderID = source.OriginalOrderID;
 			UploadDetailID = source.UploadDetailID;
+			PayPalOrder = source.PayPalOrder?.AsReadOnlyPayPalOrder(objectMap);
 		}
 
 		public long PayPalOrderSearchID { get; }
@@ -26,5 +27,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IPayPalOrderSearchEntity AsReadOnly() => this;
 		public IPayPalOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IPayPalOrderEntity PayPalOrder { get; }
 	}
 }

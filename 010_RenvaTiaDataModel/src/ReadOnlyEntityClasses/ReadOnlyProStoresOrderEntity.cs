@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -14,6 +15,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ConfirmationNumber = source.ConfirmationNumber;
 			AuthorizedDate = source.AuthorizedDate;
 			AuthorizedBy = source.AuthorizedBy;
+			ProStoresOrderSearch = source.ProStoresOrderSearch?.Select(x => x.AsReadOnly(objectMap)).ToList();
 		}
 
 		public string ConfirmationNumber { get; }
@@ -22,5 +24,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IProStoresOrderEntity AsReadOnlyProStoresOrder() => this;
 		public IProStoresOrderEntity AsReadOnlyProStoresOrder(IDictionary<object, object> objectMap) => this;
+		public IEnumerable<IProStoresOrderSearchEntity> ProStoresOrderSearch { get; }
 	}
 }

@@ -17,6 +17,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OriginalOrderID = source.OriginalOrderID;
 			OnlineStatus = source.OnlineStatus;
 			BillNameParseStatus = source.BillNameParseStatus;
+			ProStoresOrder = source.ProStoresOrder?.AsReadOnlyProStoresOrder(objectMap);
 		}
 
 		public long ProStoresOrderSearchID { get; }
@@ -28,5 +29,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IProStoresOrderSearchEntity AsReadOnly() => this;
 		public IProStoresOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IProStoresOrderEntity ProStoresOrder { get; }
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -14,6 +15,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ProductAttributeID = source.ProductAttributeID;
 			ProductID = source.ProductID;
 			AttributeName = source.AttributeName;
+			Product = source.Product?.AsReadOnly(objectMap);
+			ProductVariantAttributeValue = source.ProductVariantAttributeValue?.Select(x => x.AsReadOnly(objectMap)).ToList();
 		}
 
 		public long ProductAttributeID { get; }
@@ -22,5 +25,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IProductAttributeEntity AsReadOnly() => this;
 		public IProductAttributeEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IProductEntity Product { get; }
+		public IEnumerable<IProductVariantAttributeValueEntity> ProductVariantAttributeValue { get; }
 	}
 }

@@ -14,6 +14,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ProductID = source.ProductID;
 			ChildProductVariantID = source.ChildProductVariantID;
 			Quantity = source.Quantity;
+			Product = source.Product?.AsReadOnly(objectMap);
+			ChildVariant = source.ChildVariant?.AsReadOnly(objectMap);
 		}
 
 		public long ProductID { get; }
@@ -22,5 +24,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IProductBundleEntity AsReadOnly() => this;
 		public IProductBundleEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IProductEntity Product { get; }
+		public IProductVariantEntity ChildVariant { get; }
 	}
 }

@@ -30,6 +30,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			PictureUrl = source.PictureUrl;
 			WarehouseProductID = source.WarehouseProductID;
 			IsDiscontinued = source.IsDiscontinued;
+			Dimensions = source.Dimensions;
 		}
 
 		public long ProductVariantID { get; }
@@ -54,5 +55,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IProductListItemEntity AsReadOnly() => this;
 		public IProductListItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public string Dimensions { get; }
 	}
 }

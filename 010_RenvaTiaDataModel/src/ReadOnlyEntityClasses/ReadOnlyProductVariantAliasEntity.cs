@@ -19,6 +19,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ProductID = source.ProductID;
 			AliasValue = source.AliasValue;
 			OverrideModify = source.OverrideModify;
+			ProductVariant = source.ProductVariant?.AsReadOnly(objectMap);
 		}
 
 		public long ProductVariantAliasID { get; }
@@ -32,5 +33,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IProductVariantAliasEntity AsReadOnly() => this;
 		public IProductVariantAliasEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IProductVariantEntity ProductVariant { get; }
 	}
 }

@@ -17,6 +17,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ProductAttributeID = source.ProductAttributeID;
 			ProductOptionID = source.ProductOptionID;
 			Value = source.Value;
+			ProductAttribute = source.ProductAttribute?.AsReadOnly(objectMap);
+			ProductVariant = source.ProductVariant?.AsReadOnly(objectMap);
 		}
 
 		public long ProductVariantAttributeValueID { get; }
@@ -28,5 +30,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IProductVariantAttributeValueEntity AsReadOnly() => this;
 		public IProductVariantAttributeValueEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IProductAttributeEntity ProductAttribute { get; }
+		public IProductVariantEntity ProductVariant { get; }
 	}
 }

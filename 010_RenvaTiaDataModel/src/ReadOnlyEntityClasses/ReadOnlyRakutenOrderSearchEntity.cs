@@ -15,6 +15,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			OriginalOrderID = source.OriginalOrderID;
 			RakutenPackageID = source.RakutenPackageID;
+			RakutenOrder = source.RakutenOrder?.AsReadOnlyRakutenOrder(objectMap);
 		}
 
 		public long RakutenOrderSearchID { get; }
@@ -24,5 +25,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IRakutenOrderSearchEntity AsReadOnly() => this;
 		public IRakutenOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IRakutenOrderEntity RakutenOrder { get; }
 	}
 }

@@ -15,6 +15,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			Commission = source.Commission;
 			Shipping = source.Shipping;
 			OnlineStatus = source.OnlineStatus;
+			LineNumber = source.LineNumber;
 		}
 
 		public string ItemID { get; }
@@ -24,5 +25,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public ISearsOrderItemEntity AsReadOnlySearsOrderItem() => this;
 		public ISearsOrderItemEntity AsReadOnlySearsOrderItem(IDictionary<object, object> objectMap) => this;
+		public int LineNumber { get; }
 	}
 }

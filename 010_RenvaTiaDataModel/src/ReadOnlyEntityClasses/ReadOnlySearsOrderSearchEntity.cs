@@ -15,6 +15,10 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			StoreID = source.StoreID;
 			ShipmentCount = source.ShipmentCount;
+			SearsOrderSearchID = source.SearsOrderSearchID;
+			PoNumber = source.PoNumber;
+			OriginalOrderID = source.OriginalOrderID;
+			SearsOrder = source.SearsOrder?.AsReadOnlySearsOrder(objectMap);
 		}
 
 		public long SearsPoNumber { get; }
@@ -24,5 +28,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public ISearsOrderSearchEntity AsReadOnly() => this;
 		public ISearsOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public long SearsOrderSearchID { get; }
+		public string PoNumber { get; }
+		public long OriginalOrderID { get; }
+		public ISearsOrderEntity SearsOrder { get; }
 	}
 }

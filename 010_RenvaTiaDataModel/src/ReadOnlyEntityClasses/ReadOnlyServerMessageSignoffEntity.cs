@@ -22,6 +22,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			MessageID = source.MessageID;
 			ParentMessageSignoffID = source.ParentMessageSignoffID;
 			SignoffDateTime = source.SignoffDateTime;
+			ServerMessage = source.ServerMessage?.AsReadOnly(objectMap);
 		}
 
 		public long ServerMessageSignoffID { get; }
@@ -38,5 +39,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IServerMessageSignoffEntity AsReadOnly() => this;
 		public IServerMessageSignoffEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IServerMessageEntity ServerMessage { get; }
 	}
 }

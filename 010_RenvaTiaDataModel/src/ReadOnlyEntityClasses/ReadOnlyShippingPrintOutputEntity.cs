@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -15,6 +16,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			RowVersion = source.RowVersion;
 			ShipmentType = source.ShipmentType;
 			Name = source.Name;
+			Rules = source.Rules?.Select(x => x.AsReadOnly(objectMap)).ToList();
 		}
 
 		public long ShippingPrintOutputID { get; }
@@ -24,5 +26,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IShippingPrintOutputEntity AsReadOnly() => this;
 		public IShippingPrintOutputEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IEnumerable<IShippingPrintOutputRuleEntity> Rules { get; }
 	}
 }

@@ -19,6 +19,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ProviderRuleID = source.ProviderRuleID;
 			RefinedFilterTarget = source.RefinedFilterTarget;
 			Command = source.Command;
+			ShippingPrintOutput = source.ShippingPrintOutput?.AsReadOnly(objectMap);
 		}
 
 		public long ShippingPrintOutputRuleID { get; }
@@ -32,5 +33,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IShippingPrintOutputRuleEntity AsReadOnly() => this;
 		public IShippingPrintOutputRuleEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IShippingPrintOutputEntity ShippingPrintOutput { get; }
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -14,10 +15,14 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ShopifyOrderID = source.ShopifyOrderID;
 			FulfillmentStatusCode = source.FulfillmentStatusCode;
 			PaymentStatusCode = source.PaymentStatusCode;
+			ShopifyOrderSearch = source.ShopifyOrderSearch?.Select(x => x.AsReadOnly(objectMap)).ToList();
 		}
 
 		public long ShopifyOrderID { get; }
 		public int FulfillmentStatusCode { get; }
 		public int PaymentStatusCode { get; }
+		public IEnumerable<IShopifyOrderSearchEntity> ShopifyOrderSearch { get; }
+		public IShopifyOrderEntity AsReadOnlyShopifyOrder() => this;
+		public IShopifyOrderEntity AsReadOnlyShopifyOrder(IDictionary<object, object> objectMap) => this;
 	}
 }

@@ -15,6 +15,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			ShopifyOrderID = source.ShopifyOrderID;
 			OriginalOrderID = source.OriginalOrderID;
+			ShopifyOrder = source.ShopifyOrder?.AsReadOnlyShopifyOrder(objectMap);
 		}
 
 		public long ShopifyOrderSearchID { get; }
@@ -24,5 +25,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IShopifyOrderSearchEntity AsReadOnly() => this;
 		public IShopifyOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IShopifyOrderEntity ShopifyOrder { get; }
 	}
 }

@@ -16,6 +16,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ComputerID = source.ComputerID;
 			PrinterName = source.PrinterName;
 			PaperSource = source.PaperSource;
+			Template = source.Template?.AsReadOnly(objectMap);
 		}
 
 		public long TemplateComputerSettingsID { get; }
@@ -26,5 +27,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public ITemplateComputerSettingsEntity AsReadOnly() => this;
 		public ITemplateComputerSettingsEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public ITemplateEntity Template { get; }
 	}
 }

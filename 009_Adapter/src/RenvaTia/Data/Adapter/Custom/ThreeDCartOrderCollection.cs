@@ -11,7 +11,7 @@ namespace RenvaTia.Data.Adapter.Custom
     /// Typed collection of imported 3dcart orders with static helpers that count or load them
     /// through a caller-supplied adapter.
     /// </summary>
-    public class ThreeDCartOrderCollection : EntityCollection<ThreeDCartOrderEntity>
+    public partial class ThreeDCartOrderCollection : EntityCollection<ThreeDCartOrderEntity>
     {
         public static int GetCount(DataAccessAdapterBase adapter)
         {
