@@ -63,7 +63,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					FieldInfoProviderBase provider = t == GetType() ? this : (FieldInfoProviderBase)Activator.CreateInstance(t, true);
 					List<System.Reflection.MethodInfo> registrations = t.GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly)
-						.Where(m => m.GetParameters().Length == 0 && m.ReturnType == typeof(void) && (IsRegistration(m.Name) || Callees(m).Any(c => c.Name == nameof(AddFieldIndexEnumForElementName) && c.DeclaringType == typeof(FieldInfoProviderBase)))).ToList();
+						.Where(m => m.GetParameters().Length == 0 && m.ReturnType == typeof(void) && IsRegistration(m.Name)).ToList();
 					// each once: not those that another registration method calls
 					HashSet<System.Reflection.MethodBase> called = new HashSet<System.Reflection.MethodBase>(registrations.SelectMany(Callees));
 					foreach (System.Reflection.MethodInfo m in registrations.Where(m => !called.Contains(m)).OrderBy(m => m.Name, StringComparer.Ordinal))
@@ -74,7 +74,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		/// <summary>The methods a method calls (from its IL): registration methods under other names are found by their calls.</summary>
+		/// <summary>The methods a method calls (from its IL), so that a registration method that another one calls runs once.</summary>
 		static IEnumerable<System.Reflection.MethodBase> Callees(System.Reflection.MethodInfo m)
 		{
 			byte[] il = m.GetMethodBody()?.GetILAsByteArray();

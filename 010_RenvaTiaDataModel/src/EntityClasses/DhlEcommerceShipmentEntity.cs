@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShipmentID property of the entity DhlEcommerceShipment.</summary>
-		public virtual string ShipmentID
+		public virtual long ShipmentID
 		{
-			get { return (string)GetValue((int)DhlEcommerceShipmentFieldIndex.ShipmentID, true); } set { SetValue((int)DhlEcommerceShipmentFieldIndex.ShipmentID, value); }
+			get { return (long)GetValue((int)DhlEcommerceShipmentFieldIndex.ShipmentID, true); } set { SetValue((int)DhlEcommerceShipmentFieldIndex.ShipmentID, value); }
 		}
 
 		/// <summary>The DhlEcommerceAccountID property of the entity DhlEcommerceShipment.</summary>

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public FilterEntity() : base("FilterEntity") { InitClassEmpty(null, null); }
 		public FilterEntity(IEntityFields2 fields) : base("FilterEntity") { InitClassEmpty(null, fields); }
 		public FilterEntity(IValidator validator) : base("FilterEntity") { InitClassEmpty(validator, null); }
-		public FilterEntity(string filterID) : this(filterID, null) { }
-		public FilterEntity(string filterID, IValidator validator) : base("FilterEntity") { InitClassEmpty(validator, null); this.FilterID = filterID; }
+		public FilterEntity(long filterID) : this(filterID, null) { }
+		public FilterEntity(long filterID, IValidator validator) : base("FilterEntity") { InitClassEmpty(validator, null); this.FilterID = filterID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected FilterEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FilterID property of the entity Filter.</summary>
-		public virtual string FilterID
+		public virtual long FilterID
 		{
-			get { return (string)GetValue((int)FilterFieldIndex.FilterID, true); } set { SetValue((int)FilterFieldIndex.FilterID, value); }
+			get { return (long)GetValue((int)FilterFieldIndex.FilterID, true); } set { SetValue((int)FilterFieldIndex.FilterID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity Filter.</summary>
@@ -81,15 +81,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FilterTarget property of the entity Filter.</summary>
-		public virtual string FilterTarget
+		public virtual int FilterTarget
 		{
-			get { return (string)GetValue((int)FilterFieldIndex.FilterTarget, true); } set { SetValue((int)FilterFieldIndex.FilterTarget, value); }
+			get { return (int)GetValue((int)FilterFieldIndex.FilterTarget, true); } set { SetValue((int)FilterFieldIndex.FilterTarget, value); }
 		}
 
 		/// <summary>The IsFolder property of the entity Filter.</summary>
-		public virtual string IsFolder
+		public virtual bool IsFolder
 		{
-			get { return (string)GetValue((int)FilterFieldIndex.IsFolder, true); } set { SetValue((int)FilterFieldIndex.IsFolder, value); }
+			get { return (bool)GetValue((int)FilterFieldIndex.IsFolder, true); } set { SetValue((int)FilterFieldIndex.IsFolder, value); }
 		}
 
 		/// <summary>The Definition property of the entity Filter.</summary>
@@ -99,15 +99,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The State property of the entity Filter.</summary>
-		public virtual string State
+		public virtual byte State
 		{
-			get { return (string)GetValue((int)FilterFieldIndex.State, true); } set { SetValue((int)FilterFieldIndex.State, value); }
+			get { return (byte)GetValue((int)FilterFieldIndex.State, true); } set { SetValue((int)FilterFieldIndex.State, value); }
 		}
 
 		/// <summary>The IsSavedSearch property of the entity Filter.</summary>
-		public virtual string IsSavedSearch
+		public virtual bool IsSavedSearch
 		{
-			get { return (string)GetValue((int)FilterFieldIndex.IsSavedSearch, true); } set { SetValue((int)FilterFieldIndex.IsSavedSearch, value); }
+			get { return (bool)GetValue((int)FilterFieldIndex.IsSavedSearch, true); } set { SetValue((int)FilterFieldIndex.IsSavedSearch, value); }
 		}
 
 	}

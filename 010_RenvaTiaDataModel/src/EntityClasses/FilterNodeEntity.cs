@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public FilterNodeEntity() : base("FilterNodeEntity") { InitClassEmpty(null, null); }
 		public FilterNodeEntity(IEntityFields2 fields) : base("FilterNodeEntity") { InitClassEmpty(null, fields); }
 		public FilterNodeEntity(IValidator validator) : base("FilterNodeEntity") { InitClassEmpty(validator, null); }
-		public FilterNodeEntity(string filterNodeID) : this(filterNodeID, null) { }
-		public FilterNodeEntity(string filterNodeID, IValidator validator) : base("FilterNodeEntity") { InitClassEmpty(validator, null); this.FilterNodeID = filterNodeID; }
+		public FilterNodeEntity(long filterNodeID) : this(filterNodeID, null) { }
+		public FilterNodeEntity(long filterNodeID, IValidator validator) : base("FilterNodeEntity") { InitClassEmpty(validator, null); this.FilterNodeID = filterNodeID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected FilterNodeEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FilterNodeID property of the entity FilterNode.</summary>
-		public virtual string FilterNodeID
+		public virtual long FilterNodeID
 		{
-			get { return (string)GetValue((int)FilterNodeFieldIndex.FilterNodeID, true); } set { SetValue((int)FilterNodeFieldIndex.FilterNodeID, value); }
+			get { return (long)GetValue((int)FilterNodeFieldIndex.FilterNodeID, true); } set { SetValue((int)FilterNodeFieldIndex.FilterNodeID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity FilterNode.</summary>
@@ -75,33 +75,33 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ParentFilterNodeID property of the entity FilterNode.</summary>
-		public virtual string ParentFilterNodeID
+		public virtual long? ParentFilterNodeID
 		{
-			get { return (string)GetValue((int)FilterNodeFieldIndex.ParentFilterNodeID, true); } set { SetValue((int)FilterNodeFieldIndex.ParentFilterNodeID, value); }
+			get { return (long?)GetValue((int)FilterNodeFieldIndex.ParentFilterNodeID, true); } set { SetValue((int)FilterNodeFieldIndex.ParentFilterNodeID, value); }
 		}
 
 		/// <summary>The FilterSequenceID property of the entity FilterNode.</summary>
-		public virtual string FilterSequenceID
+		public virtual long FilterSequenceID
 		{
-			get { return (string)GetValue((int)FilterNodeFieldIndex.FilterSequenceID, true); } set { SetValue((int)FilterNodeFieldIndex.FilterSequenceID, value); }
+			get { return (long)GetValue((int)FilterNodeFieldIndex.FilterSequenceID, true); } set { SetValue((int)FilterNodeFieldIndex.FilterSequenceID, value); }
 		}
 
 		/// <summary>The FilterNodeContentID property of the entity FilterNode.</summary>
-		public virtual string FilterNodeContentID
+		public virtual long FilterNodeContentID
 		{
-			get { return (string)GetValue((int)FilterNodeFieldIndex.FilterNodeContentID, true); } set { SetValue((int)FilterNodeFieldIndex.FilterNodeContentID, value); }
+			get { return (long)GetValue((int)FilterNodeFieldIndex.FilterNodeContentID, true); } set { SetValue((int)FilterNodeFieldIndex.FilterNodeContentID, value); }
 		}
 
 		/// <summary>The Created property of the entity FilterNode.</summary>
-		public virtual string Created
+		public virtual DateTime Created
 		{
-			get { return (string)GetValue((int)FilterNodeFieldIndex.Created, true); } set { SetValue((int)FilterNodeFieldIndex.Created, value); }
+			get { return (DateTime)GetValue((int)FilterNodeFieldIndex.Created, true); } set { SetValue((int)FilterNodeFieldIndex.Created, value); }
 		}
 
 		/// <summary>The Purpose property of the entity FilterNode.</summary>
-		public virtual string Purpose
+		public virtual int Purpose
 		{
-			get { return (string)GetValue((int)FilterNodeFieldIndex.Purpose, true); } set { SetValue((int)FilterNodeFieldIndex.Purpose, value); }
+			get { return (int)GetValue((int)FilterNodeFieldIndex.Purpose, true); } set { SetValue((int)FilterNodeFieldIndex.Purpose, value); }
 		}
 
 	}

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public FilterSequenceEntity() : base("FilterSequenceEntity") { InitClassEmpty(null, null); }
 		public FilterSequenceEntity(IEntityFields2 fields) : base("FilterSequenceEntity") { InitClassEmpty(null, fields); }
 		public FilterSequenceEntity(IValidator validator) : base("FilterSequenceEntity") { InitClassEmpty(validator, null); }
-		public FilterSequenceEntity(string filterSequenceID) : this(filterSequenceID, null) { }
-		public FilterSequenceEntity(string filterSequenceID, IValidator validator) : base("FilterSequenceEntity") { InitClassEmpty(validator, null); this.FilterSequenceID = filterSequenceID; }
+		public FilterSequenceEntity(long filterSequenceID) : this(filterSequenceID, null) { }
+		public FilterSequenceEntity(long filterSequenceID, IValidator validator) : base("FilterSequenceEntity") { InitClassEmpty(validator, null); this.FilterSequenceID = filterSequenceID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected FilterSequenceEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FilterSequenceID property of the entity FilterSequence.</summary>
-		public virtual string FilterSequenceID
+		public virtual long FilterSequenceID
 		{
-			get { return (string)GetValue((int)FilterSequenceFieldIndex.FilterSequenceID, true); } set { SetValue((int)FilterSequenceFieldIndex.FilterSequenceID, value); }
+			get { return (long)GetValue((int)FilterSequenceFieldIndex.FilterSequenceID, true); } set { SetValue((int)FilterSequenceFieldIndex.FilterSequenceID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity FilterSequence.</summary>
@@ -75,21 +75,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ParentFilterID property of the entity FilterSequence.</summary>
-		public virtual string ParentFilterID
+		public virtual long? ParentFilterID
 		{
-			get { return (string)GetValue((int)FilterSequenceFieldIndex.ParentFilterID, true); } set { SetValue((int)FilterSequenceFieldIndex.ParentFilterID, value); }
+			get { return (long?)GetValue((int)FilterSequenceFieldIndex.ParentFilterID, true); } set { SetValue((int)FilterSequenceFieldIndex.ParentFilterID, value); }
 		}
 
 		/// <summary>The FilterID property of the entity FilterSequence.</summary>
-		public virtual string FilterID
+		public virtual long FilterID
 		{
-			get { return (string)GetValue((int)FilterSequenceFieldIndex.FilterID, true); } set { SetValue((int)FilterSequenceFieldIndex.FilterID, value); }
+			get { return (long)GetValue((int)FilterSequenceFieldIndex.FilterID, true); } set { SetValue((int)FilterSequenceFieldIndex.FilterID, value); }
 		}
 
 		/// <summary>The Position property of the entity FilterSequence.</summary>
-		public virtual string Position
+		public virtual int Position
 		{
-			get { return (string)GetValue((int)FilterSequenceFieldIndex.Position, true); } set { SetValue((int)FilterSequenceFieldIndex.Position, value); }
+			get { return (int)GetValue((int)FilterSequenceFieldIndex.Position, true); } set { SetValue((int)FilterSequenceFieldIndex.Position, value); }
 		}
 
 	}

@@ -86,9 +86,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShipmentID property of the entity PostalShipment.</summary>
-		public virtual string ShipmentID
+		public virtual long ShipmentID
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.ShipmentID, true); } set { SetValue((int)PostalShipmentFieldIndex.ShipmentID, value); }
+			get { return (long)GetValue((int)PostalShipmentFieldIndex.ShipmentID, true); } set { SetValue((int)PostalShipmentFieldIndex.ShipmentID, value); }
 		}
 
 		/// <summary>The Service property of the entity PostalShipment.</summary>

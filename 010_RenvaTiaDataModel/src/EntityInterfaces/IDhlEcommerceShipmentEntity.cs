@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IDhlEcommerceShipmentEntity
     {
-        string ShipmentID {get;}
+        long ShipmentID {get;}
         string DhlEcommerceAccountID {get;}
         int Service {get;}
         bool DeliveredDutyPaid {get;}

@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IPostalShipmentEntity
     {
-        string ShipmentID {get;}
+        long ShipmentID {get;}
         string Service {get;}
         string Confirmation {get;}
         string PackagingType {get;}

@@ -10,11 +10,11 @@ namespace RenvaTia.Data.Model.HelperClasses
 	{
 		private void InitStorePlatformKeyInfos()
 		{
-			AddSuperKey(typeof(GenericModuleStoreFieldIndex), "GenericModuleStoreEntity", (int)GenericModuleStoreFieldIndex.StoreID_Store);
-			AddSuperKey(typeof(GenericModuleOrderFieldIndex), "GenericModuleOrderEntity", (int)GenericModuleOrderFieldIndex.OrderID_Order);
+			AddKeys(typeof(GenericModuleStoreFieldIndex), "GenericModuleStoreEntity", (int)GenericModuleStoreFieldIndex.StoreID, (int)GenericModuleStoreFieldIndex.StoreID_Store);
+			AddKeys(typeof(GenericModuleOrderFieldIndex), "GenericModuleOrderEntity", (int)GenericModuleOrderFieldIndex.OrderID, (int)GenericModuleOrderFieldIndex.OrderID_Order);
 			AddSuperKey(typeof(AmazonOrderFieldIndex), "AmazonOrderEntity", (int)AmazonOrderFieldIndex.OrderID_Order);
 			AddSuperKey(typeof(AmazonOrderItemFieldIndex), "AmazonOrderItemEntity", (int)AmazonOrderItemFieldIndex.OrderItemID_OrderItem);
-			AddSuperKey(typeof(AmazonStoreFieldIndex), "AmazonStoreEntity", (int)AmazonStoreFieldIndex.StoreID_Store);
+			AddKeys(typeof(AmazonStoreFieldIndex), "AmazonStoreEntity", (int)AmazonStoreFieldIndex.StoreID, (int)AmazonStoreFieldIndex.StoreID_Store);
 			AddSuperKey(typeof(AmeriCommerceStoreFieldIndex), "AmeriCommerceStoreEntity", (int)AmeriCommerceStoreFieldIndex.StoreID_Store);
 			AddSuperKey(typeof(BigCommerceOrderItemFieldIndex), "BigCommerceOrderItemEntity", (int)BigCommerceOrderItemFieldIndex.OrderItemID_OrderItem);
 			AddSuperKey(typeof(BuyDotComOrderItemFieldIndex), "BuyDotComOrderItemEntity", (int)BuyDotComOrderItemFieldIndex.OrderItemID_OrderItem);
@@ -23,8 +23,8 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddSuperKey(typeof(CommerceInterfaceOrderFieldIndex), "CommerceInterfaceOrderEntity", (int)CommerceInterfaceOrderFieldIndex.OrderID_Order);
 			AddSuperKey(typeof(EbayOrderFieldIndex), "EbayOrderEntity", (int)EbayOrderFieldIndex.OrderID_Order);
 			AddSuperKey(typeof(EbayStoreFieldIndex), "EbayStoreEntity", (int)EbayStoreFieldIndex.StoreID_Store);
-			AddSuperKey(typeof(EtsyOrderFieldIndex), "EtsyOrderEntity", (int)EtsyOrderFieldIndex.OrderID_Order);
-			AddSuperKey(typeof(GrouponOrderFieldIndex), "GrouponOrderEntity", (int)GrouponOrderFieldIndex.OrderID_Order);
+			AddKeys(typeof(EtsyOrderFieldIndex), "EtsyOrderEntity", (int)EtsyOrderFieldIndex.OrderID, (int)EtsyOrderFieldIndex.OrderID_Order);
+			AddKeys(typeof(GrouponOrderFieldIndex), "GrouponOrderEntity", (int)GrouponOrderFieldIndex.OrderID, (int)GrouponOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(GrouponOrderItemFieldIndex), "GrouponOrderItemEntity", (int)GrouponOrderItemFieldIndex.OrderItemID, (int)GrouponOrderItemFieldIndex.OrderItemID_OrderItem);
 			AddSuperKey(typeof(JetOrderFieldIndex), "JetOrderEntity", (int)JetOrderFieldIndex.OrderID_Order);
 			AddSuperKey(typeof(JetOrderItemFieldIndex), "JetOrderItemEntity", (int)JetOrderItemFieldIndex.OrderItemID_OrderItem);

@@ -46,7 +46,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			InsuranceProvider = source.InsuranceProvider;
 		}
 
-		public string ShipmentID { get; }
+		public long ShipmentID { get; }
 		public string DhlEcommerceAccountID { get; }
 		public int Service { get; }
 		public bool DeliveredDutyPaid { get; }

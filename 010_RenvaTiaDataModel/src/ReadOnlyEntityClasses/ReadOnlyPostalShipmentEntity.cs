@@ -65,7 +65,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			CustomsContentEelPfc = source.CustomsContentEelPfc;
 		}
 
-		public string ShipmentID { get; }
+		public long ShipmentID { get; }
 		public string Service { get; }
 		public string Confirmation { get; }
 		public string PackagingType { get; }
