@@ -6,13 +6,13 @@ namespace RenvaTia.ApplicationCore.Services
     public interface HostedServiceBase
     {
         /// <summary>
-        /// Start the services
+        /// Register the services to start with the program
         /// </summary>
-        void StartServices();
+        void RegisterServices();
 
         /// <summary>
-        /// Stop the services
+        /// Remove the services from those that start with the program
         /// </summary>
-        void StopServices();
+        void UnregisterServices();
     }
 }

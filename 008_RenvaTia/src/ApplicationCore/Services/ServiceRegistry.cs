@@ -42,7 +42,7 @@ namespace RenvaTia.ApplicationCore.Services
         public static RenvaTiaServiceBase GetServiceByName(string serviceTypeName)
         {
             IEnumerable<ServiceStatusKind> descMatchingEnums = EnumDescriptions.GetEnumList<ServiceStatusKind>()
-                .Where(x => string.Compare(x.GetDescription(), serviceTypeName, true) == 0)
+                .Where(x => string.Compare(x.Description, serviceTypeName, true) == 0)
                 .Select(x=>x.Value);
 
             if (descMatchingEnums.Count() != 1)
@@ -82,7 +82,7 @@ namespace RenvaTia.ApplicationCore.Services
         /// </summary>
         public static string BuildServiceKey(ServiceStatusKind serviceType, Guid instance)
         {
-            return EnumDescriptions.GetKey(serviceType) + "$" + instance.ToString("N").ToUpper();
+            return EnumDescriptions.GetApiValue(serviceType) + "$" + instance.ToString("N").ToUpper();
         }
     }
 }

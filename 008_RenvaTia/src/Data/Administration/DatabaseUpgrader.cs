@@ -67,27 +67,27 @@ namespace RenvaTia.Data.Administration
             try
             {
                 bool result = false;
-                this.log.InfoFormat(Selteza.Shared.Threading.ResourceLookup.b("113227793B2802642228141826442C320D1D6974251874192535400E7E280C180E09271A2D692D670F763860383F7F6E7261203F38", key), RenvaTia.Data.Connection.ConnectionManager3.d().bid().j());
-                using (System.Data.Common.DbConnection connection = RenvaTia.Data.Connection.ConnectionManager3.d().bh0())
+                this.log.InfoFormat(Selteza.Shared.Threading.ResourceLookup.b("113227793B2802642228141826442C320D1D6974251874192535400E7E280C180E09271A2D692D670F763860383F7F6E7261203F38", key), RenvaTia.Data.Connection.ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName);
+                using (System.Data.Common.DbConnection connection = RenvaTia.Data.Connection.ConnectionManager3.GetActiveInstance().CreateConnection())
                 {
-                    using (System.Data.Common.DbCommand command = Selteza.Shared.Data.DataCommands.c(connection))
+                    using (System.Data.Common.DbCommand command = Selteza.Shared.Data.DbCommandHelper.CreateCommand(connection))
                     {
                         command.CommandText = string.Format(Selteza.Shared.Threading.ResourceLookup.b("6E1C1F1A56001C261A111F3562360F020500224D12157535252A392B4D26083F4365681E031F3E4E002F202C0B35043F573212006D683A694F513E1A3C5E3A5C16081F000E0A1C2267", key), command.Connection.Database);
                         result = (int)command.ExecuteScalar() == 0;
                     }
                 }
 
-                this.log.InfoFormat(Selteza.Shared.Threading.ResourceLookup.b("7A1F493E3E7363175B726A63536E1F345C731F67156E752E276C124E5159332E74771C0C1919102157202A2F161C4D255527170D4E0C4C50470B501D4E3E135F191F202F3A24181338760B780E4F0A24794F493E08650B3D274F2F2A65775F3540395D055E2216543F172841600A3C3960790E646E07704879", key), result ? Selteza.Shared.Threading.ResourceLookup.b("6820257451166266007A346807744553610A616F756E605A1D2B", key) : string.Empty, RenvaTia.Data.Connection.ConnectionManager3.d().bid().j());
+                this.log.InfoFormat(Selteza.Shared.Threading.ResourceLookup.b("7A1F493E3E7363175B726A63536E1F345C731F67156E752E276C124E5159332E74771C0C1919102157202A2F161C4D255527170D4E0C4C50470B501D4E3E135F191F202F3A24181338760B780E4F0A24794F493E08650B3D274F2F2A65775F3540395D055E2216543F172841600A3C3960790E646E07704879", key), result ? Selteza.Shared.Threading.ResourceLookup.b("6820257451166266007A346807744553610A616F756E605A1D2B", key) : string.Empty, RenvaTia.Data.Connection.ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName);
                 return result;
             }
             catch (System.InvalidOperationException ex)
             {
-                this.log.Error(string.Format(Selteza.Shared.Threading.ResourceLookup.b("113227793B2802642228141826442C320D1D6974251874192535400E7E280C180E09271A2D692D670F763860383F7F6E7261203F38", key), RenvaTia.Data.Connection.ConnectionManager3.d().bid().j()), ex);
+                this.log.Error(string.Format(Selteza.Shared.Threading.ResourceLookup.b("113227793B2802642228141826442C320D1D6974251874192535400E7E280C180E09271A2D692D670F763860383F7F6E7261203F38", key), RenvaTia.Data.Connection.ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName), ex);
                 return false;
             }
             catch (System.Data.SqlClient.SqlException ex)
             {
-                this.log.Error(string.Format(Selteza.Shared.Threading.ResourceLookup.b("113227793B2802642228141826442C320D1D6974251874192535400E7E280C180E09271A2D692D670F763860383F7F6E7261203F38", key), RenvaTia.Data.Connection.ConnectionManager3.d().bid().j()), ex);
+                this.log.Error(string.Format(Selteza.Shared.Threading.ResourceLookup.b("113227793B2802642228141826442C320D1D6974251874192535400E7E280C180E09271A2D692D670F763860383F7F6E7261203F38", key), RenvaTia.Data.Connection.ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName), ex);
                 return false;
             }
         }
@@ -97,10 +97,10 @@ namespace RenvaTia.Data.Administration
             int key = 3;
             try
             {
-                this.log.InfoFormat(Selteza.Shared.Threading.ResourceLookup.b("70150403473013480C344B2B6A644B342E4B64490B24332259165A4F0E301E35225E1A49502B7838132D38790A0E22361E752223370C", key), RenvaTia.Data.Connection.ConnectionManager3.d().bid().j());
-                using (System.Data.Common.DbConnection connection = RenvaTia.Data.Connection.ConnectionManager3.d().bh0())
+                this.log.InfoFormat(Selteza.Shared.Threading.ResourceLookup.b("70150403473013480C344B2B6A644B342E4B64490B24332259165A4F0E301E35225E1A49502B7838132D38790A0E22361E752223370C", key), RenvaTia.Data.Connection.ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName);
+                using (System.Data.Common.DbConnection connection = RenvaTia.Data.Connection.ConnectionManager3.GetActiveInstance().CreateConnection())
                 {
-                    using (System.Data.Common.DbCommand command = Selteza.Shared.Data.DataCommands.c(connection))
+                    using (System.Data.Common.DbCommand command = Selteza.Shared.Data.DbCommandHelper.CreateCommand(connection))
                     {
                         command.CommandText = string.Format(Selteza.Shared.Threading.ResourceLookup.b(">6P7R9I>P>[02H0[1V1T1Y1>:0U8V3[:q7W4W6\\:<6k:a:p:t804e6r494p5P2W6q7n2j7o3l7h5p3X9P7P9a3\\9k:Z0S30b3P60a28", key), command.Connection.Database);
                         command.ExecuteNonQuery();
@@ -110,7 +110,7 @@ namespace RenvaTia.Data.Administration
             }
             catch (System.Data.SqlClient.SqlException ex)
             {
-                this.log.Error(string.Format(Selteza.Shared.Threading.ResourceLookup.b("70150403473013480C344B2B6A644B342E4B64490B24332259165A4F0E301E35225E1A49502B7838132D38790A0E22361E752223370C", key), RenvaTia.Data.Connection.ConnectionManager3.d().bid().j()), ex);
+                this.log.Error(string.Format(Selteza.Shared.Threading.ResourceLookup.b("70150403473013480C344B2B6A644B342E4B64490B24332259165A4F0E301E35225E1A49502B7838132D38790A0E22361E752223370C", key), RenvaTia.Data.Connection.ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName), ex);
             }
         }
 
@@ -128,9 +128,9 @@ namespace RenvaTia.Data.Administration
             try
             {
                 this.log.InfoFormat(Selteza.Shared.Threading.ResourceLookup.b("2D686F431548", key), this.Statements.Count);
-                using (System.Data.Common.DbConnection connection = RenvaTia.Data.Connection.ConnectionManager3.d().bh0())
+                using (System.Data.Common.DbConnection connection = RenvaTia.Data.Connection.ConnectionManager3.GetActiveInstance().CreateConnection())
                 {
-                    using (System.Data.Common.DbCommand command = Selteza.Shared.Data.DataCommands.c(connection))
+                    using (System.Data.Common.DbCommand command = Selteza.Shared.Data.DbCommandHelper.CreateCommand(connection))
                     {
                         command.CommandText = batch.ToString();
                         command.ExecuteNonQuery();

@@ -54,7 +54,7 @@ namespace RenvaTia.Data.Connection
 			serverInstance.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode.ServerInstance;
 			database.Text = ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName;
 
-			if (ConnectionManager3.GetActiveInstance().AuthenticationMode.WindowsAuthentication)
+			if (ConnectionManager3.GetActiveInstance().AuthenticationMode.WindowsAuth)
 			{
 				useWindowsCredentials.Checked = true;
 			}
@@ -120,10 +120,10 @@ namespace RenvaTia.Data.Connection
 			settings.AuthenticationMode.ServerInstance = serverInstance.Text;
 			settings.AuthenticationMode.DatabaseName = database.Text;
 
-			settings.AuthenticationMode.WindowsAuthentication = useWindowsCredentials.Checked;
+			settings.AuthenticationMode.WindowsAuth = useWindowsCredentials.Checked;
 			if (useSqlServerCredentials.Checked)
 			{
-				settings.AuthenticationMode.Username = username.Text;
+				settings.AuthenticationMode.UserContext(username.Text);
 				settings.AuthenticationMode.Password = password.Text;
 			}
 
@@ -135,7 +135,7 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         private bool Validate(ConnectionManager3 settings)
         {
-            if (!settings.AuthenticationMode.WindowsAuthentication && string.IsNullOrEmpty(settings.AuthenticationMode.Username))
+            if (!settings.AuthenticationMode.WindowsAuth && string.IsNullOrEmpty(settings.AuthenticationMode.Username))
             {
                 MessageHelper.ShowError(this, ResourceLookup.CreateTimeout("", 0) + Environment.NewLine + Environment.NewLine + ResourceLookup.CreateTimeout("", 0));
                 return false;

@@ -60,9 +60,9 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
         /// </summary>
         public static void LaunchAllInstances()
         {
-            foreach (LabeledValue<ServiceStatusKind> instance in EnumDescriptions.GetValues<ServiceStatusKind>())
+            foreach (ServiceStatusKind instance in EnumDescriptions.GetValues<ServiceStatusKind>())
             {
-                Process.Start(AppPaths.GetEntryAssemblyLocation(), "-n" + instance.GetDescription()).Dispose();
+                Process.Start(AppPaths.GetEntryAssemblyLocation(), "-n" + EnumDescriptions.GetDescription(instance)).Dispose();
             }
         }
 
