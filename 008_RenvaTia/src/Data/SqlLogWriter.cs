@@ -55,5 +55,29 @@ namespace RenvaTia.Data
             cmd.AddParameterWithValue("@permission", permission);
             return Convert.ToInt32(DbCommandHelper.ExecuteScalarCommand(cmd)) == 1;
         }
+
+        /// <summary>
+        /// The connection string as it may be written to the log: its password left out
+        /// </summary>
+        public static string FormatForLog(string connectionString)
+        {
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(connectionString);
+            builder.Password = "";
+            return builder.ToString();
+        }
+
+        /// <summary>
+        /// True if the database is not open to every user (single or restricted user) or not online
+        /// </summary>
+        public static bool IsDatabaseLocked(string connectionString, string databaseName)
+        {
+            using (SqlConnection con = new SqlConnection(connectionString))
+            {
+                con.Open();
+                DbCommand cmd = DbCommandHelper.CreateCommandWithText(con, "SELECT COUNT(*) FROM sys.databases WHERE name = @name AND (user_access_desc <> 'MULTI_USER' OR state_desc <> 'ONLINE')");
+                cmd.AddParameterWithValue("@name", databaseName);
+                return Convert.ToInt32(DbCommandHelper.ExecuteScalarCommand(cmd)) > 0;
+            }
+        }
     }
 }

@@ -204,7 +204,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
 
                 if (ConnectionManager3.HasActiveInstance())
                 {
-                    log.Fatal(SqlLogWriter.ToConnectionInfo(ConnectionManager3.GetActiveInstance().GetServerVersion()));
+                    log.Fatal(SqlLogWriter.FormatForLog(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString()));
                 }
 
                 CrashDialog dlg = new CrashDialog(ex, canIgnore, versionCode, crashExceptionCount);
