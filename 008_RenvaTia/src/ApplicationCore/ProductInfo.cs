@@ -11,6 +11,6 @@ namespace RenvaTia.ApplicationCore
         /// <summary>
         /// Gets the title.
         /// </summary>
-        public string Title => AppDataPaths.GetChannel();
+        public string Title => AppDataPaths.GetApplicationFolder();
     }
 }

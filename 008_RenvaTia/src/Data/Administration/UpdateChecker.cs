@@ -43,7 +43,7 @@ namespace RenvaTia.Data.Administration
             this.tangoWebClient = tangoWebClient;
             this.autoUpdateClientFactory = autoUpdateClientFactory;
 
-            updateFilePath = Path.Combine(directory.Title(), "renvatiainstallall.txt");
+            updateFilePath = Path.Combine(directory.Title, "renvatiainstallall.txt");
         }
 
         /// <summary>
