@@ -60,9 +60,9 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
         /// </summary>
         public static void LaunchAllInstances()
         {
-            foreach (ServiceStatusKind instance in EnumDescriptions.GetValues<ServiceStatusKind>())
+            foreach (EnumEntry<ServiceStatusKind> instance in EnumDescriptions.GetEnumList<ServiceStatusKind>())
             {
-                Process.Start(AppPaths.GetEntryAssemblyLocation(), "-n" + EnumDescriptions.GetDescription(instance)).Dispose();
+                Process.Start(AppPaths.GetEntryAssemblyLocation(), "-n" + instance.Description).Dispose();
             }
         }
 
@@ -104,7 +104,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
         /// </summary>
         public static bool SignalAllServicesById(Guid instanceID)
         {
-            return EnumDescriptions.GetValues<ServiceStatusKind>()
+            return EnumDescriptions.GetEnumList<ServiceStatusKind>()
                 .Select(x => x.Value)
                 .Select(x => SignalServiceEvent(x, instanceID))
                 .Aggregate((x, y) => x & y);
