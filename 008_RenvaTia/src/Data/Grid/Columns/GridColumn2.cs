@@ -115,6 +115,11 @@ namespace RenvaTia.Data.Grid.Columns
         public Func<EntityBase2, EntityBase2> EntityTransform { get; set; }
 
         /// <summary>
+        /// Whether the column applies to a row, given the row's value (the column applies to all rows unless set)
+        /// </summary>
+        public Func<object, bool> ApplicableTest { get; set; }
+
+        /// <summary>
         /// Width of the column in a new layout; the display type's width unless set
         /// </summary>
         public int DefaultWidth

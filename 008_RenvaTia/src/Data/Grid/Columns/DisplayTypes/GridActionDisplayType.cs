@@ -1,0 +1,59 @@
+using System;
+
+namespace RenvaTia.Data.Grid.Columns.DisplayTypes
+{
+    /// <summary>
+    /// What a link in a grid cell does to the row's entity
+    /// </summary>
+    public enum GridLinkAction
+    {
+        Edit,
+        Delete,
+        View,
+        Open,
+        Start
+    }
+
+    /// <summary>
+    /// Display type for a link in each row that acts on the row's entity
+    /// </summary>
+    public class GridActionDisplayType : GridColumnDisplayType
+    {
+        readonly Func<object, string> linkText;
+
+        /// <summary>
+        /// A link with the same text in each row
+        /// </summary>
+        public GridActionDisplayType(string linkText, GridLinkAction action)
+            : this(value => linkText, action)
+        {
+        }
+
+        /// <summary>
+        /// A link whose text depends on the row's value
+        /// </summary>
+        public GridActionDisplayType(Func<object, string> linkText, GridLinkAction action)
+        {
+            this.linkText = linkText;
+            LinkAction = action;
+        }
+
+        /// <summary>
+        /// What the link does
+        /// </summary>
+        public GridLinkAction LinkAction { get; }
+
+        /// <summary>
+        /// What the grid runs when the link is clicked
+        /// </summary>
+        public object ActionData { get; set; }
+
+        /// <summary>
+        /// The link's text for the row's value
+        /// </summary>
+        protected override string GetDisplayText(object value)
+        {
+            return linkText(value);
+        }
+    }
+}
