@@ -478,7 +478,7 @@ namespace RenvaTia.Data.Grid
             foreach (ToolStripMenuItem item in from s in items.OfType<ToolStripMenuItem>()
                                                select s)
             {
-                item.Enabled = this.SelectionTracker().SelectedCount() > 0;
+                item.Enabled = this.SelectionTracker().GetCount() > 0;
                 if (item.Tag != null)
                 {
                     item.Enabled = item.Enabled && this.rightClickColumn != null;
@@ -494,11 +494,11 @@ namespace RenvaTia.Data.Grid
         {
             int num = 7;
             TemplateEntity template = e.GetTargetNode().f();
-            if (SelectionTracker().SelectedCount() == 0)
+            if (SelectionTracker().GetCount() == 0)
             {
                 return;
             }
-            List<long> list = SelectionTracker().SelectedEntityIdList().ToList<long>();
+            List<long> list = SelectionTracker().GetKeyEnumerable().ToList<long>();
             HtmlView htmlView = HtmlRendererFactory.b(null);
             using (Graphics graphics = base.CreateGraphics())
             {
@@ -644,7 +644,7 @@ namespace RenvaTia.Data.Grid
         private void CopyRowsAsText(List<EntityColumn> columns, bool includeHeaders)
         {
             int num = 9;
-            if (SelectionTracker().SelectedCount() == 0)
+            if (SelectionTracker().GetCount() == 0)
             {
                 return;
             }
@@ -678,7 +678,7 @@ namespace RenvaTia.Data.Grid
                     {
                         this.AppendEntityText(entityBase, columns, stringBuilder);
                     }
-                }, paging.SelectionTracker().SelectedEntityIdList(), stringBuilder);
+                }, paging.SelectionTracker().GetKeyEnumerable(), stringBuilder);
                 return;
             }
             BackgroundJob<EntityBase2> rowJob = new BackgroundJob<EntityBase2>(this, ResourceLookup.CreateTimeout("", num), ResourceLookup.CreateTimeout("", num), ResourceLookup.CreateTimeout("", num));
@@ -884,7 +884,7 @@ namespace RenvaTia.Data.Grid
             /// <summary>
             /// Gets the number of selected rows
             /// </summary>
-            public int SelectedCount()
+            public int GetCount()
             {
                 return this.grid.SelectedElements.Count;
             }
@@ -892,7 +892,7 @@ namespace RenvaTia.Data.Grid
             /// <summary>
             /// Gets all selected row keys
             /// </summary>
-            public IEnumerable<long> SelectedEntityIds()
+            public IEnumerable<long> GetKeys()
             {
                 return from row in this.grid.Rows.OfType<EntityRow>()
                        where row.Selected
@@ -900,9 +900,9 @@ namespace RenvaTia.Data.Grid
                        select row.EntityID.Value;
             }
 
-            public IEnumerable<long> SelectedEntityIdList()
+            public IEnumerable<long> GetKeyEnumerable()
             {
-                return this.SelectedEntityIds();
+                return this.GetKeys();
             }
         }
 

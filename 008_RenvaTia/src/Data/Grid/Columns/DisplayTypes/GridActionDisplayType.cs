@@ -35,18 +35,13 @@ namespace RenvaTia.Data.Grid.Columns.DisplayTypes
         public GridActionDisplayType(Func<object, string> linkText, GridLinkAction action)
         {
             this.linkText = linkText;
-            LinkAction = action;
+            ActionData = action;
         }
 
         /// <summary>
-        /// What the link does
+        /// What the link does: the GridLinkAction the grid's owner acts on when the link is clicked
         /// </summary>
-        public GridLinkAction LinkAction { get; }
-
-        /// <summary>
-        /// What the grid runs when the link is clicked
-        /// </summary>
-        public object ActionData { get; set; }
+        public object ActionData { get; }
 
         /// <summary>
         /// The link's text for the row's value
