@@ -23,7 +23,7 @@ namespace RenvaTia.ApplicationCore.Licensing.MessageBoxes
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             int key = 9;
-            NetworkErrorClassifier.b(ResourceLookup.CreateTimeout("", key), (IWin32Window) this);
+            NetworkErrorClassifier.OpenUrl(ResourceLookup.CreateTimeout("", key), (IWin32Window) this);
         }
 
         protected override void Dispose(bool disposing)
