@@ -70,7 +70,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
 
                 HubApiError hubError = JsonConvert.DeserializeObject<HubApiError>(parsableContent, jsonSerializerSettings);
 
-                string message = EnumHelper.GetDescription(HubErrorCode.Exception);
+                string message = EnumDescriptions.GetDescription(HubErrorCode.Exception);
                 HubErrorCode errorCode = HubErrorCode.Unknown;
 
                 if (hubError != null)
@@ -102,7 +102,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
             }
             catch (Exception)
             {
-                return new HubApiException(string.Format(EnumHelper.GetDescription(HubErrorCode.Exception), response.StatusCode), HubErrorCode.Unknown, response.StatusCode);
+                return new HubApiException(string.Format(EnumDescriptions.GetDescription(HubErrorCode.Exception), response.StatusCode), HubErrorCode.Unknown, response.StatusCode);
             }
         }
     }
