@@ -13,12 +13,12 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
     [ComponentRegistration(ComponentLifetime.SingleInstance)]
     public class WarehouseRequestFactory : WarehouseCarrierContext
     {
-        private readonly RestRequestFactory restClientFilterableFactory;
+        private readonly IRestRequestFactory restClientFilterableFactory;
 
         /// <summary>
         /// Ctor
         /// </summary>
-        public WarehouseRequestFactory(RestRequestFactory restClientFilterableFactory)
+        public WarehouseRequestFactory(IRestRequestFactory restClientFilterableFactory)
         {
             this.restClientFilterableFactory = restClientFilterableFactory;
         }
@@ -32,7 +32,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
             object requestBody)
         {
             IRestRequest request = restClientFilterableFactory
-                .Create(resource, method);
+                .CreateRequest(resource, method);
 
             request.JsonSerializer = new JsonNetSerializer();
             request.RequestFormat = DataFormat.Json;
