@@ -233,7 +233,7 @@ namespace RenvaTia.Actions
 
             executionThread.Start(new object[] { progressRunner, progressTracker, queueActionsGrid.Selection.Keys });
 
-            progressRunner.ShowAfter(this, TimeSpan.FromSeconds(0.4));
+            progressRunner.ShowDialog(this, TimeSpan.FromSeconds(0.4));
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace RenvaTia.Actions
         /// </summary>
         private void ProcessFinished(BackgroundTaskRunner progressRunner, int totalCount, int successCount, int warningCount, int skippedCount)
         {
-            progressRunner.Close();
+            progressRunner.Completed();
 
             ReloadGrid();
 

@@ -145,9 +145,9 @@ namespace RenvaTia.Email.Accounts
             progressProvider.GetItems().Add(progressItem);
 
             ProgressDialog progressDlg = new ProgressDialog(progressProvider);
-            progressDlg.SetTitle(EmailResources.ValidatingOutbound);
+            progressDlg.Title = EmailResources.ValidatingOutbound;
             progressDlg.Description = EmailResources.ValidatingOutboundDescription;
-            progressDlg.SetShowCancel(false);
+            progressDlg.ShowCancel = false;
 
             WaitCallback backgroundHandler = ValidateOutboundSend;
             backgroundHandler.BeginInvoke(progressItem, ValidateOutboundSendComplete, new object[2] { backgroundHandler, progressDlg });

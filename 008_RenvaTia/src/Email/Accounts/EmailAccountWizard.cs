@@ -167,9 +167,9 @@ namespace RenvaTia.Email.Accounts
             detectWorker.AddTestCompleted(new TestCompletedHandler(OnPerformAutoDetectComplete));
 
             ProgressDialog progressDlg = new ProgressDialog(detectWorker.Progress);
-            progressDlg.TitleText = "Detect Email Account Settings";
+            progressDlg.Title = "Detect Email Account Settings";
             progressDlg.Description = "RenvaTia is testing various configurations to detect the proper email settings.";
-            progressDlg.CanCancel = false;
+            progressDlg.ShowCancel = false;
             progressDlg.Show(this);
 
             detectWorker.BeginTestWithState(textBoxEmailAddress.Text.Trim(), textBoxPassword.Text, progressDlg);

@@ -1,0 +1,108 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Selteza.Shared.Threading;
+
+namespace RenvaTia.Common.Threading
+{
+    /// <summary>
+    /// Window showing the progress items of a piece of background work; Cancel cancels the work
+    /// </summary>
+    public class ProgressDialog : Form
+    {
+        readonly ProgressTracker tracker;
+        readonly Label descriptionLabel = new Label { Dock = DockStyle.Top, Height = 36 };
+        readonly Label detailLabel = new Label { Dock = DockStyle.Top, Height = 20 };
+        readonly ListBox itemList = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+        readonly Button cancelButton = new Button { Text = "Cancel", Dock = DockStyle.Bottom };
+        readonly Timer refreshTimer = new Timer { Interval = 250 };
+
+        /// <summary>
+        /// Show the progress of the given work
+        /// </summary>
+        public ProgressDialog(ProgressTracker tracker)
+        {
+            this.tracker = tracker;
+
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            StartPosition = FormStartPosition.CenterParent;
+            MinimizeBox = false;
+            MaximizeBox = false;
+            ShowInTaskbar = false;
+            ClientSize = new Size(420, 220);
+            Controls.Add(itemList);
+            Controls.Add(detailLabel);
+            Controls.Add(descriptionLabel);
+            Controls.Add(cancelButton);
+
+            cancelButton.Click += (s, e) => tracker.Cancel();
+            refreshTimer.Tick += (s, e) => RefreshItems();
+            Shown += (s, e) => { RefreshItems(); refreshTimer.Start(); };
+            FormClosed += (s, e) => refreshTimer.Stop();
+        }
+
+        /// <summary>
+        /// Show the progress of work known only by its name
+        /// </summary>
+        public ProgressDialog(string title) : this(new ProgressTracker())
+        {
+            Title = title;
+        }
+
+        /// <summary>
+        /// The work whose progress is shown
+        /// </summary>
+        public ProgressTracker GetProgress() => tracker;
+
+        /// <summary>
+        /// Title of the window
+        /// </summary>
+        public string Title
+        {
+            get => Text;
+            set => Text = value;
+        }
+
+        /// <summary>
+        /// What the work does
+        /// </summary>
+        public string Description
+        {
+            get => descriptionLabel.Text;
+            set => descriptionLabel.Text = value;
+        }
+
+        /// <summary>
+        /// Set the line under the description
+        /// </summary>
+        public void SetDetail(string detail) => detailLabel.Text = detail;
+
+        /// <summary>
+        /// Whether the Cancel button is shown
+        /// </summary>
+        public bool ShowCancel
+        {
+            get => cancelButton.Visible;
+            set => cancelButton.Visible = value;
+        }
+
+        /// <summary>
+        /// Show each item with its state and message
+        /// </summary>
+        private void RefreshItems()
+        {
+            string[] lines = tracker.GetItems().OfType<NamedLock>()
+                .Select(x => string.Format("{0}: {1} {2}", x.Name, x.GetState(), x.GetStatusMessage()))
+                .ToArray();
+
+            if (!lines.SequenceEqual(itemList.Items.Cast<string>()))
+            {
+                itemList.Items.Clear();
+                itemList.Items.AddRange(lines);
+            }
+
+            cancelButton.Enabled = !tracker.IsCancelled() && !tracker.AllItemsFinished();
+        }
+    }
+}
