@@ -50,7 +50,7 @@ namespace RenvaTia.Templates.Emailing
 
             foreach (ProcessingTemplate result in results)
             {
-                foreach (var store in result.XPathSource.Node.Stores)
+                foreach (var store in result.XPathSource.GetTemplateContext().EnumerateStores())
                 {
                     if (!storeChoices.Contains(store.StoreID))
                     {
@@ -69,11 +69,11 @@ namespace RenvaTia.Templates.Emailing
             CustomerEntity customer = null;
             if (template.Type == 0)
             {
-                if (EntityCollectionHelper.ResolveEntityType((long) results[0].XPathSource.Node.ContextKeys[0]) != EntityType.CustomerEntity)
+                if (EntityCollectionHelper.ResolveEntityType((long) results[0].XPathSource.GetTemplateContext().ContextKeys[0]) != EntityType.CustomerEntity)
                 {
                     throw new InvalidOperationException("Invalid state: can't fetch customer info for a template processed against non-customer data");
                 }
-                customer = (CustomerEntity) OrderLoader.GetEntity((long) results[0].XPathSource.Node.ContextKeys[0]);
+                customer = (CustomerEntity) OrderLoader.GetEntity((long) results[0].XPathSource.GetTemplateContext().ContextKeys[0]);
             }
 
             // check if they are all set to use default settings

@@ -299,7 +299,7 @@ namespace RenvaTia.Templates.Emailing
             // Raise pre-validation event
             if (ItemProgress != null)
             {
-                ProcessingItemsEventArgs validationArgs = new ProcessingItemsEventArgs(pageTemplateInputOuputs.Select(ip => ip.XPathSource.GetContext()).ToList());
+                ProcessingItemsEventArgs validationArgs = new ProcessingItemsEventArgs(pageTemplateInputOuputs.Select(ip => ip.XPathSource.GetTemplateContext()).ToList());
 
                 ItemProgress(this, validationArgs);
 

@@ -57,7 +57,7 @@ namespace RenvaTia.Templates.Emailing
             EmailOutboundEntity entity = base.CreateOutboundEmail();
 
             // Save the store id to the email outbound relation table
-            List<long> keys = results.SelectMany(x => x.XPathSource.Node.ContextKeys).Distinct().ToList();
+            List<long> keys = results.SelectMany(x => x.XPathSource.GetTemplateContext().ContextKeys).Distinct().ToList();
 
             List<long> savedKeys = new List<long>();
             foreach (long key in keys)
@@ -123,7 +123,7 @@ namespace RenvaTia.Templates.Emailing
             List<long> tokenKeys = new List<long>();
             foreach (ProcessingTemplate result in results)
             {
-                tokenKeys.AddRange(result.XPathSource.Node.ContextKeys);
+                tokenKeys.AddRange(result.XPathSource.GetTemplateContext().ContextKeys);
             }
 
             SetToList(TokenProcessor2.ProcessXPathTokens(settings.EmailTo, tokenKeys, true));

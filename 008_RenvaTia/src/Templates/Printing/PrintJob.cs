@@ -419,7 +419,7 @@ namespace RenvaTia.Templates.Printing
                                 // To help out anyone who might encounter this error, and to ensure a record
                                 // of what's happening so we can fix it, log the item that failed to print.
                                 log.WarnFormat("Printing error: Skipping printing a label because a file was not "
-                                    + "found.  The label file was: {0}", item.XPathSource.GetXPathContext().ContextKeys[0]);
+                                    + "found.  The label file was: {0}", item.XPathSource.GetTemplateContext().ContextKeys[0]);
                             }
                         }
                     }

@@ -43,7 +43,7 @@ namespace RenvaTia.Templates.Printing
         /// </summary>
         private static async Task PrintItem(ProcessingTemplate result, PrintJob2 printJob, Guid jobIdentifier)
         {
-            XPathContext collection = result.XPathSource?.Execute().Collection;
+            XPathContext collection = result.XPathSource?.GetTemplateContext();
 
             if (collection != null)
             {
@@ -71,7 +71,7 @@ namespace RenvaTia.Templates.Printing
         /// </summary>
         private static async Task PrintItem(ProcessingTemplate result, PrintJob2 printJob, long relatedObjectID, long contextObjectID, Guid jobIdentifier)
         {
-            TemplateEntity template = result.XPathSource.Template;
+            TemplateEntity template = result.XPathSource.GetTemplate();
 
             using (DataConnection2 adapter = new DataConnection2(false))
             {

@@ -28,7 +28,7 @@ namespace RenvaTia.Templates.Printing
             XDocument document;
             try
             {
-                document = XDocument.Parse(result.GetXml());
+                document = XDocument.Parse(result.ReadResult());
             }
             catch (XmlException ex)
             {

@@ -41,7 +41,7 @@ namespace RenvaTia.Templates.Processing
         {
             StringBuilder allContent = new StringBuilder();
 
-            TagAttributeParser html = new TagAttributeParser(populatorInputs[0].Html, TemplateProcessingStage.Queued);
+            TagAttributeParser html = new TagAttributeParser(populatorInputs[0].ReadResult(), TemplateProcessingStage.Queued);
 
             allContent.Append(html.HeaderText());
             allContent.Append(html.BodyText());
@@ -82,7 +82,7 @@ namespace RenvaTia.Templates.Processing
         {
             StringBuilder allContent = new StringBuilder();
 
-            TagAttributeParser html = new TagAttributeParser(populatorInputs[0].Html, outputFormat);
+            TagAttributeParser html = new TagAttributeParser(populatorInputs[0].ReadResult(), outputFormat);
 
             LabelSheetEntity labelSheet = processBuilder.GetSelectedLabelSheet();
             StringBuilder sb = new StringBuilder();
@@ -161,7 +161,7 @@ namespace RenvaTia.Templates.Processing
                 {
                     if (pageCount >= currentPosition && processBuilder.TotalItems < populatorInputs.Count)
                     {
-                        string input = populatorInputs[processBuilder.TotalItems].Html;
+                        string input = populatorInputs[processBuilder.TotalItems].ReadResult();
                         page[pageCount - 1] = ItemBuilder.ReplaceAll(input, processBuilder.HtmlLayout);
                         totalContentSize += page[pageCount - 1].Length;
                         processBuilder.TotalItems++;

@@ -7,7 +7,7 @@ namespace RenvaTia.Templates.Processing
     /// <summary>
     /// The state of processing one template: the template, the outline of the data its xml shows, and the names of the xml
     /// </summary>
-    public class ProcessingContext
+    public partial class ProcessingContext
     {
         readonly NameTable names = new NameTable();
 
