@@ -116,7 +116,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.DalvaVel
         /// </summary>
         public static string GetServiceCode(UpsServiceType value)
         {
-            string apiValue = value.ToApiValue();
+            string apiValue = EnumDescriptions.GetApiValue(value);
             if (string.IsNullOrEmpty(apiValue))
             {
                 throw new ShippingException($"Unknown UPS service type '{value.GetDescription()}'");
@@ -142,7 +142,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.DalvaVel
         /// </summary>
         public static string GetPackagingCode(UpsPackagingType value)
         {
-            string apiValue = value.ToApiValue();
+            string apiValue = EnumDescriptions.GetApiValue(value);
             if (apiValue == null)
             {
                 throw new ShippingException($"Unknown UPS package type '{value.GetDescription()}'");
