@@ -261,9 +261,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private void EnsureRequestStructure(RateRequest request)
         {
-            RequestedShipment requestedShipment = request.Ensure(r => r.RequestedShipment);
+            RequestedShipment requestedShipment = request.GetOrCreate(r => r.RequestedShipment);
             RequestedPackageLineItem packageLineItem = requestedShipment.EnsureAtLeastOne(s => s.RequestedPackageLineItems);
-            PackageSpecialServicesRequested specialServices = packageLineItem.Ensure(p => p.SpecialServicesRequested);
+            PackageSpecialServicesRequested specialServices = packageLineItem.GetOrCreate(p => p.SpecialServicesRequested);
             specialServices.EnsureArray(ss => ss.SpecialServiceTypes);
         }
     }

@@ -51,9 +51,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private void SetSpecialServices(RateRequest request)
         {
-            request.Ensure(r => r.RequestedShipment)
+            request.GetOrCreate(r => r.RequestedShipment)
                 .EnsureAtLeastOne(s => s.RequestedPackageLineItems)
-                .Ensure(p => p.SpecialServicesRequested)
+                .GetOrCreate(p => p.SpecialServicesRequested)
                 .EnsureNotNull(s => s.SpecialServiceTypes);
         }
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using Selteza.Shared.Collections;
 using Selteza.Shared.Extensions;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
@@ -90,13 +89,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private static void SetSpecialServices(RateRequest request)
         {
-            ShipmentSpecialServicesRequested specialServices = request.Ensure(r => r.RequestedShipment)
-                .Ensure(s => s.SpecialServicesRequested);
+            ShipmentSpecialServicesRequested specialServices = request.GetOrCreate(r => r.RequestedShipment)
+                .GetOrCreate(s => s.SpecialServicesRequested);
 
             specialServices.EnsureNotNull(s => s.SpecialServiceTypes);
 
-            specialServices.Ensure(s => s.HoldAtLocationDetail)
-                .Ensure(d => d.LocationContactAndAddress);
+            specialServices.GetOrCreate(s => s.HoldAtLocationDetail)
+                .GetOrCreate(d => d.LocationContactAndAddress);
         }
     }
 }

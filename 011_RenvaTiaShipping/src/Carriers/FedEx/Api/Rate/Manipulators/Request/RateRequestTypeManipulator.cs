@@ -41,7 +41,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private void EnsureRequestedShipment(FedExApi.RateRequest request)
         {
-            request.EnsurePropertyNotNull(rr => rr.RequestedShipment);
+            request.GetOrCreate(rr => rr.RequestedShipment);
         }
     }
 }

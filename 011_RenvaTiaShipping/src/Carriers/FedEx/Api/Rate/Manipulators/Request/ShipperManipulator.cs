@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         public void EnsureRequestedShipment(FedExApi.RateRequest request)
         {
-            request.EnsurePropertyNotNull(rr => rr.RequestedShipment);
+            request.GetOrCreate(rr => rr.RequestedShipment);
         }
 
         /// <summary>

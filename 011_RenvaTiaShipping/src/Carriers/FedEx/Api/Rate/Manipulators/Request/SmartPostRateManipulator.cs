@@ -89,10 +89,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private static void EnsureWebServiceObjectsAreInitialized(RateRequest rateRequest)
         {
-            RequestedShipment requestedShipment = rateRequest.Ensure(x => x.RequestedShipment);
+            RequestedShipment requestedShipment = rateRequest.GetOrCreate(x => x.RequestedShipment);
             requestedShipment.EnsureArray(x => x.RequestedPackageLineItems);
 
-            rateRequest.RequestedShipment.Ensure(x => x.TotalInsuredValue);
+            rateRequest.RequestedShipment.GetOrCreate(x => x.TotalInsuredValue);
         }
 
         /// <summary>

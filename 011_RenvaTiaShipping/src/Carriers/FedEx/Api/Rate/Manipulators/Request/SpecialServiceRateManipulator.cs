@@ -1,5 +1,4 @@
 using System.Linq;
-using Selteza.Shared.Collections;
 using Selteza.Shared.Extensions;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
@@ -35,8 +34,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private void SetSpecialServices(RateRequest request)
         {
-            request.Ensure(r => r.RequestedShipment)
-                .Ensure(s => s.SpecialServicesRequested)
+            request.GetOrCreate(r => r.RequestedShipment)
+                .GetOrCreate(s => s.SpecialServicesRequested)
                 .EnsureNotNull(s => s.SpecialServiceTypes);
         }
     }

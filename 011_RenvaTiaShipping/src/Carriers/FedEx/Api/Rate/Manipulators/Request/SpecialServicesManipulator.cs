@@ -85,8 +85,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private void EnsureSpecialServiceTypes(FedExApi.RateRequest request)
         {
-            request.EnsurePropertyNotNull(rr => rr.RequestedShipment);
-            request.RequestedShipment.EnsurePropertyNotNull(rs => rs.SpecialServicesRequested);
+            request.GetOrCreate(rr => rr.RequestedShipment);
+            request.RequestedShipment.GetOrCreate(rs => rs.SpecialServicesRequested);
             request.RequestedShipment.SpecialServicesRequested.EnsureArrayNotNull(ss => ss.SpecialServiceTypes);
         }
     }

@@ -141,7 +141,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private void SetCodDetailForFedExServices(ProcessShipmentRequest request, IShipmentEntity shipment, CodDetail codDetail, string currency)
         {
-            request.RequestedShipment.Ensure(r => r.SpecialServicesRequested)
+            request.RequestedShipment.GetOrCreate(r => r.SpecialServicesRequested)
                 .EnsureExists(s => s.SpecialServiceTypes);
 
             codDetail.CodCollectionAmount = new Money
@@ -200,7 +200,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private void EnsureRequestedShipmentExists(ProcessShipmentRequest request)
         {
-            request.Ensure(r => r.RequestedShipment)
+            request.GetOrCreate(r => r.RequestedShipment)
                 .EnsureAtLeastOne(s => s.RequestedPackageLineItems);
         }
 

@@ -60,7 +60,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             requestedShipment.ShippingDocumentSpecification.ShippingDocumentTypes = requestedShipment.ShippingDocumentSpecification.ShippingDocumentTypes
                 .Append(RequestedShippingDocumentType.FREIGHT_ADDRESS_LABEL)
                 .ToArray();
-            requestedShipment.ShippingDocumentSpecification.Ensure(x => x.FreightAddressLabelDetail).Format = new ShippingDocumentFormat
+            requestedShipment.ShippingDocumentSpecification.GetOrCreate(x => x.FreightAddressLabelDetail).Format = new ShippingDocumentFormat
             {
                 ImageType = ShippingDocumentImageType.PNG,
                 ImageTypeSpecified = true,
@@ -174,8 +174,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         private ProcessShipmentRequest FixClientDetail(ProcessShipmentRequest request, IFedExShipmentEntity shipment, IFedExAccountEntity account)
         {
             Payment payment = request.RequestedShipment.ShippingChargesPayment;
-            Party parentParty = payment.Ensure(x => x.Payor).Ensure(x => x.ResponsibleParty);
-            parentParty.Ensure(x => x.Contact).PersonName = string.Concat(account.FirstName, " ", account.LastName);
+            Party parentParty = payment.GetOrCreate(x => x.Payor).GetOrCreate(x => x.ResponsibleParty);
+            parentParty.GetOrCreate(x => x.Contact).PersonName = string.Concat(account.FirstName, " ", account.LastName);
             parentParty.AccountNumber = account.AccountNumber;
             parentParty.Address = new Address
             {
@@ -219,12 +219,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private ProcessShipmentRequest PrepareFreightRequest(ProcessShipmentRequest request)
         {
-            RequestedShipment requestedShipment = request.Ensure(x => x.RequestedShipment);
+            RequestedShipment requestedShipment = request.GetOrCreate(x => x.RequestedShipment);
 
-            requestedShipment.Ensure(x => x.FreightShipmentDetail);
-            requestedShipment.Ensure(x => x.ShippingChargesPayment);
-            requestedShipment.Ensure(x => x.ShippingDocumentSpecification).EnsureArray(x => x.ShippingDocumentTypes);
-            requestedShipment.Ensure(x => x.SpecialServicesRequested).EnsureArray(x => x.SpecialServiceTypes);
+            requestedShipment.GetOrCreate(x => x.FreightShipmentDetail);
+            requestedShipment.GetOrCreate(x => x.ShippingChargesPayment);
+            requestedShipment.GetOrCreate(x => x.ShippingDocumentSpecification).EnsureArray(x => x.ShippingDocumentTypes);
+            requestedShipment.GetOrCreate(x => x.SpecialServicesRequested).EnsureArray(x => x.SpecialServiceTypes);
 
             requestedShipment.RequestedPackageLineItems = null;
             requestedShipment.ExpressFreightDetail = null;

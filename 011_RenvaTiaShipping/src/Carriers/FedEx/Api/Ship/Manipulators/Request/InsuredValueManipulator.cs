@@ -68,6 +68,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// Ensures the requested shipment exists.
         /// </summary>
         private void EnsureRequestedShipmentExists(ProcessShipmentRequest request) =>
-            request.Ensure(x => x.RequestedShipment);
+            request.GetOrCreate(x => x.RequestedShipment);
     }
 }

@@ -64,7 +64,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private void ValidateRequestShipment(ProcessShipmentRequest request)
         {
-            ExpressionExtensions.Ensure(request, x => x.RequestedShipment);
+            ExpressionExtensions.GetOrCreate(request, x => x.RequestedShipment);
         }
 
         /// <summary>

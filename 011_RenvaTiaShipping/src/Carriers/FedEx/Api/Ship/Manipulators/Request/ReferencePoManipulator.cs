@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private void EnsureTransactionDetailExists(ProcessShipmentRequest request)
         {
-            request.Ensure(r => r.TransactionDetail);
+            request.GetOrCreate(r => r.TransactionDetail);
         }
     }
 }

@@ -109,7 +109,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private static RequestedShipment EnsureRequestedShipmentExists(ProcessShipmentRequest request)
         {
-            RequestedShipment requestedShipment = request.Ensure(x => x.RequestedShipment);
+            RequestedShipment requestedShipment = request.GetOrCreate(x => x.RequestedShipment);
             requestedShipment.EnsureAtLeastOne(x => x.RequestedPackageLineItems);
             return requestedShipment;
         }

@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// Ensures the requested shipment exists.
         /// </summary>
         private static void EnsureRequestedShipmentExists(ProcessShipmentRequest request) =>
-            request.Ensure(x => x.RequestedShipment);
+            request.GetOrCreate(x => x.RequestedShipment);
 
         /// <summary>
         /// Determine the weight type based on the shipment parameters.

@@ -1,5 +1,4 @@
 using System.Linq;
-using Selteza.Shared.Collections;
 using Selteza.Shared.Extensions;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
@@ -56,11 +55,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request.Interna
         /// </summary>
         private void EnsureWebServiceObjectsAreInitialized(RateRequest rateRequest)
         {
-            RequestedShipment requestedShipment = rateRequest.Ensure(x => x.RequestedShipment);
-            ShipmentSpecialServicesRequested specialServicesRequested = requestedShipment.Ensure(x => x.SpecialServicesRequested);
+            RequestedShipment requestedShipment = rateRequest.GetOrCreate(x => x.RequestedShipment);
+            ShipmentSpecialServicesRequested specialServicesRequested = requestedShipment.GetOrCreate(x => x.SpecialServicesRequested);
             specialServicesRequested.EnsureArray(x => x.SpecialServiceTypes);
 
-            rateRequest.RequestedShipment.Ensure(x => x.CustomsClearanceDetail);
+            rateRequest.RequestedShipment.GetOrCreate(x => x.CustomsClearanceDetail);
         }
     }
 }
