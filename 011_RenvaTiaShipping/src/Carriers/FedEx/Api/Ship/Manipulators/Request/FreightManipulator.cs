@@ -135,14 +135,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <param name="request">The request to manipulate.</param>
         private static void EnsureRequestIsInitialized(ProcessShipmentRequest request)
         {
-            RequestedShipment requestedShipment = request.EnsureNotNull(r => r.RequestedShipment);
+            RequestedShipment requestedShipment = request.GetOrCreate(r => r.RequestedShipment);
 
-            requestedShipment.EnsureNotNull(r => r.ExpressFreightDetail);
+            requestedShipment.GetOrCreate(r => r.ExpressFreightDetail);
 
-            requestedShipment.EnsureNotNull(r => r.SpecialServicesRequested)
+            requestedShipment.GetOrCreate(r => r.SpecialServicesRequested)
                 .EnsureArrayNotNull(s => s.SpecialServiceTypes);
 
-            requestedShipment.EnsureNotNull(r => r.ShippingDocumentSpecification)
+            requestedShipment.GetOrCreate(r => r.ShippingDocumentSpecification)
                 .EnsureArrayNotNull(s => s.ShippingDocumentTypes);
         }
     }

@@ -73,13 +73,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <param name="request">check this request</param>
         private static void EnsureRequestIsInitialized(ProcessShipmentRequest request)
         {
-            ShipmentSpecialServicesRequested specialServicesRequested = request.EnsureNotNull(r => r.RequestedShipment)
-                .EnsureNotNull(r => r.SpecialServicesRequested);
+            ShipmentSpecialServicesRequested specialServicesRequested = request.GetOrCreate(r => r.RequestedShipment)
+                .GetOrCreate(r => r.SpecialServicesRequested);
 
             specialServicesRequested.EnsureArrayNotNull(s => s.SpecialServiceTypes);
 
-            specialServicesRequested.EnsureNotNull(s => s.HoldAtLocationDetail)
-                .EnsureNotNull(d => d.LocationContactAndAddress);
+            specialServicesRequested.GetOrCreate(s => s.HoldAtLocationDetail)
+                .GetOrCreate(d => d.LocationContactAndAddress);
         }
 
         /// <summary>

@@ -553,13 +553,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// </summary>
         private void ValidateRequest(IShipmentEntity shipment, ProcessShipmentRequest request)
         {
-            RequestedShipment requestedShipment = request.EnsureNotNull(x => x.RequestedShipment);
-            requestedShipment.EnsureNotNull(x => x.Recipient);
+            RequestedShipment requestedShipment = request.GetOrCreate(x => x.RequestedShipment);
+            requestedShipment.GetOrCreate(x => x.Recipient);
 
-            request.RequestedShipment.EnsureNotNull(x => x.CustomsClearanceDetail);
-            request.RequestedShipment.EnsureNotNull(x => x.ShippingChargesPayment);
-            request.RequestedShipment.ShippingChargesPayment.EnsureNotNull(x => x.Payor);
-            request.RequestedShipment.ShippingChargesPayment.Payor.EnsureNotNull(x => x.ResponsibleParty);
+            request.RequestedShipment.GetOrCreate(x => x.CustomsClearanceDetail);
+            request.RequestedShipment.GetOrCreate(x => x.ShippingChargesPayment);
+            request.RequestedShipment.ShippingChargesPayment.GetOrCreate(x => x.Payor);
+            request.RequestedShipment.ShippingChargesPayment.Payor.GetOrCreate(x => x.ResponsibleParty);
         }
 
         /// <summary>
