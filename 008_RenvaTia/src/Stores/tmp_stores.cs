@@ -58,7 +58,7 @@ namespace RenvaTia.Stores
         /// <exception cref="InvalidOperationException">No default preset was found for the store and target</exception>
         public static StatusPresetEntity GetDefaultPreset(StoreEntity store, StatusPresetTarget target)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(store, "store");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(store, "store");
 
             lock (statusPresets)
             {

@@ -98,7 +98,7 @@ namespace RenvaTia.Stores.Communication
         /// </summary>
         private CommunicationBase(StoreEntity store, StoreRateResolver storeType, IConfigurationEntity configurationEntity, ConnectionManager2 connectionFactory, IOrderIdMapper orderIdMapper)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(store, nameof(store));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(store, nameof(store));
 
             this.store = store;
             this.storeAdapterFactory = storeType;
@@ -185,7 +185,7 @@ namespace RenvaTia.Stores.Communication
         /// </summary>
         public async Task ProcessDownloadAsync(ILockHandle progressReporter, IDownloadEntity download, DbConnection dbConnection)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(progressReporter, nameof(progressReporter));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(progressReporter, nameof(progressReporter));
 
             if (GetProgress() != null)
             {
@@ -310,7 +310,7 @@ namespace RenvaTia.Stores.Communication
             ContentSource orderIdentifier,
             IEnumerable<EntityType> entitiesToLoad)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(orderIdentifier, nameof(orderIdentifier));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(orderIdentifier, nameof(orderIdentifier));
 
             OrderEntity order = await LoadOrderAsync(orderIdentifier, entitiesToLoad).ConfigureAwait(false);
 
@@ -684,7 +684,7 @@ namespace RenvaTia.Stores.Communication
         [System.Diagnostics.CodeAnalysis.SuppressMessage("RenvaTia", "SW0002", Justification = "The parameter name is not used for binding.")]
         protected virtual async Task<Action> PrepareOrderAsync(OrderEntity order, DataConnection adapter)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(order, nameof(order));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(order, nameof(order));
 
             try
             {

@@ -143,7 +143,7 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         public IEnumerable<OrderEntity> GetOrdersWithPrefetch(IEnumerable<long> ids, IPrefetchPath2 path)
         {
-            ArgumentGuard.NotNull(path, nameof(path));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(path, nameof(path));
 
             OrderCollection orders = new OrderCollection();
 

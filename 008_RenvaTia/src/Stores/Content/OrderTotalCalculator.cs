@@ -63,7 +63,7 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         public static decimal CalculateOrderTotal(OrderEntity order, bool useChargesInTotal)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(order);
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(order, nameof(order));
             LoadOrderDetails(order);
 
             EntityCollection<OrderChargeEntity> orderCharges = useChargesInTotal ?

@@ -28,7 +28,7 @@ namespace RenvaTia.Stores.UI.Platforms.SparkPay
         {
             InitializeComponent();
 
-            ArgumentGuard.AssertArgumentNotNull(task, "task");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(task, "task");
 
             editing = task;
         }

@@ -204,8 +204,8 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void ClearPanel(OrderSelectionMessage message)
         {
-            ArgumentGuard.IsNotNull(pictureBox, nameof(pictureBox));
-            ArgumentGuard.IsNotNull(noAddressLabel, nameof(noAddressLabel));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(pictureBox, nameof(pictureBox));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(noAddressLabel, nameof(noAddressLabel));
 
             pictureBox.Tag = null;
             pictureBox.Visible = false;
@@ -341,7 +341,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         async Task<MapCacheEntry> GetMap(AccountDataSource address, Size size)
         {
-            ArgumentGuard.IsNotNull(address, nameof(address));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(address, nameof(address));
 
             pictureBox.Tag = address;
 
@@ -363,7 +363,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         static string CreateCacheKey(AccountDataSource address, Size imageSize)
         {
-            ArgumentGuard.IsNotNull(address, nameof(address));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(address, nameof(address));
 
             string stringToHash = string.Join("|",
                 address.Line1, address.Line2, address.City, imageSize.Width.ToString(), imageSize.Height.ToString());
@@ -394,7 +394,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         async Task<MapCacheEntry> MakeRequest(AccountDataSource address, Size imageSize)
         {
-            ArgumentGuard.IsNotNull(address, nameof(address));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(address, nameof(address));
 
             ApiLogEntry apiLogEntry = new ApiLogEntry(ApiLogSource.Cartographer, PanelType.ToString());
             byte[] imageBytes = null;

@@ -1,3 +1,4 @@
+using Selteza.Shared.Utility;
 using System;
 using System.Collections.Generic;
 using Selteza.Shared.Threading;
@@ -14,7 +15,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// <summary>
         /// Get the name of the schema
         /// </summary>
-        public override string GetSchemaName() => EnumHelper.GetEnumDescription(OrderSourceSchemaPlatform.BuyDotCom);
+        public override string GetSchemaName() => EnumDescriptions.GetDescription(OrderSourceSchemaPlatform.BuyDotCom);
 
         /// <summary>
         /// Get the version of the schema

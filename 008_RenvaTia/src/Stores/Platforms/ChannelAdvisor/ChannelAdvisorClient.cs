@@ -316,7 +316,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// <param name="skus">The skus.</param>
         public InventoryItemResponse[] GetInventoryItems(List<string> skus)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(skus, nameof(skus));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(skus, nameof(skus));
 
             var cachedItems = new List<InventoryItemResponse>();
             var uncachedSkus = new List<string>();
@@ -382,7 +382,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// </summary>
         public IEnumerable<AttributeInfo> GetAttributes(string productSKU)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(productSKU, nameof(productSKU));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(productSKU, nameof(productSKU));
             string key = CreateInventoryCacheKey(productSKU);
             if (!inventoryAttributeCache.ContainsKey(key))
             {

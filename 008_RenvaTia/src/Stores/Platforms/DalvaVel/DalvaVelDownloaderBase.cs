@@ -114,7 +114,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                 if (string.IsNullOrWhiteSpace(levelAndMessage.Message) == false || levelAndMessage.Fee > 0)
                 {
                     OrderItemAttributeEntity giftMessage = InstantiateOrderItemAttribute(orderItem);
-                    giftMessage.Name = string.Format(EnumHelper.GetDescription(PlatformGiftOptionsAttribute.GiftMessage)!, complete);
+                    giftMessage.Name = string.Format(EnumDescriptions.GetDescription(PlatformGiftOptionsAttribute.GiftMessage)!, complete);
                     giftMessage.Description = levelAndMessage.Message;
                     giftMessage.UnitPrice = levelAndMessage.Fee;
                     orderItem.OrderItemAttributes.Add(giftMessage);
@@ -123,7 +123,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                 if (string.IsNullOrWhiteSpace(levelAndMessage.GiftWrapLevel) == false)
                 {
                     OrderItemAttributeEntity wrapAttribute = InstantiateOrderItemAttribute(orderItem);
-                    wrapAttribute.Name = string.Format(EnumHelper.GetDescription(PlatformGiftOptionsAttribute.GiftWrapLevel)!, complete);
+                    wrapAttribute.Name = string.Format(EnumDescriptions.GetDescription(PlatformGiftOptionsAttribute.GiftWrapLevel)!, complete);
                     wrapAttribute.Description = levelAndMessage.GiftWrapLevel;
                     wrapAttribute.UnitPrice = 0m;
                     orderItem.OrderItemAttributes.Add(wrapAttribute);
@@ -137,7 +137,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                     foreach (var code in charge.Codes)
                     {
                         OrderItemAttributeEntity codes = InstantiateOrderItemAttribute(orderItem);
-                        codes.Name = string.Format(EnumHelper.GetDescription(PlatformGiftOptionsAttribute.PromotionalCoupons)!, complete);
+                        codes.Name = string.Format(EnumDescriptions.GetDescription(PlatformGiftOptionsAttribute.PromotionalCoupons)!, complete);
                         codes.Description = code;
                         codes.UnitPrice = 0m;
                         orderItem.OrderItemAttributes.Add(codes);
@@ -189,7 +189,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
 
             foreach (var charge in source.ShippingCharges)
             {
-                AddOrderCharge(order, string.Format(EnumHelper.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges), charge.Description.Replace(string.Format(EnumHelper.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges), string.Empty), charge.Amount);
+                AddOrderCharge(order, string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges), charge.Description.Replace(string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges), string.Empty), charge.Amount);
             }
         }
 
@@ -237,7 +237,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             order.ShipCompany = shippingAddress.Company;
 
             int othercharges = 4;
-            AccountDataSource shippingPersonAddress = new AccountDataSource(order, string.Format(EnumHelper.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges));
+            AccountDataSource shippingPersonAddress = new AccountDataSource(order, string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges));
             List<string> addressLines = new List<string>
             {
                 shippingAddress.AddressLine1 ?? string.Empty,
@@ -264,7 +264,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             order.BillCompany = apolloOrder.BillTo.Company;
 
             int otherPersonAddressEntityFieldIndex = 4;
-            AccountDataSource billingPersonAddress = new AccountDataSource(order, string.Format(EnumHelper.GetDescription(OtherChargeTitle.OtherCharge)!, otherPersonAddressEntityFieldIndex));
+            AccountDataSource billingPersonAddress = new AccountDataSource(order, string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, otherPersonAddressEntityFieldIndex));
             List<string> billingAddressLines = new List<string> { apolloOrder.BillTo.AddressLine1 ?? string.Empty, apolloOrder.BillTo.AddressLine2 ?? string.Empty, apolloOrder.BillTo.AddressLine3 ?? string.Empty };
             SetShipAddressLines(billingPersonAddress, billingAddressLines);
 
@@ -331,16 +331,16 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             switch (OrderSourceApiSalesOrder.Status)
             {
                 case OrderSourceSalesOrderStatus.AwaitingPayment:
-                    return string.Format(EnumHelper.GetDescription(ApolloOrderSourceStatus.AwaitingPayment)!, awaitingpayment);
+                    return string.Format(EnumDescriptions.GetDescription(ApolloOrderSourceStatus.AwaitingPayment)!, awaitingpayment);
 
                 case OrderSourceSalesOrderStatus.AwaitingShipment:
-                    return string.Format(EnumHelper.GetDescription(ApolloOrderSourceStatus.AwaitingShipment)!, awaitingpayment);
+                    return string.Format(EnumDescriptions.GetDescription(ApolloOrderSourceStatus.AwaitingShipment)!, awaitingpayment);
 
                 case OrderSourceSalesOrderStatus.PendingFulfillment:
-                    return string.Format(EnumHelper.GetDescription(ApolloOrderSourceStatus.PendingFulfillment)!, awaitingpayment);
+                    return string.Format(EnumDescriptions.GetDescription(ApolloOrderSourceStatus.PendingFulfillment)!, awaitingpayment);
 
                 case OrderSourceSalesOrderStatus.OnHold:
-                    return string.Format(EnumHelper.GetDescription(ApolloOrderSourceStatus.OnHold)!, awaitingpayment);
+                    return string.Format(EnumDescriptions.GetDescription(ApolloOrderSourceStatus.OnHold)!, awaitingpayment);
             }
 
             return OrderSourceApiSalesOrder.Status.ToString();
@@ -361,10 +361,10 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
         {
             try
             {
-                Progress.Detail = EnumHelper.GetDescription(ApolloDownloadStatus.Checking)!;
+                Progress.Detail = EnumDescriptions.GetDescription(ApolloDownloadStatus.Checking)!;
                 apolloClient.SetDispatcher(Progress);
 
-                Progress.Detail = EnumHelper.GetDescription(ApolloDownloadStatus.Downloading)!;
+                Progress.Detail = EnumDescriptions.GetDescription(ApolloDownloadStatus.Downloading)!;
                 GetOrdersDTO fetchOrders = await apolloClient.GetOrdersAsync(StoreEntity.OrderSourceID, StoreEntity.ContinuationToken, Progress.Cancellation).ConfigureAwait(false);
 
                 while (fetchOrders.Orders.Data.Any())
@@ -381,7 +381,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
 
                     if (Progress.IsCancelRequested)
                     {
-                        Log.Warn(EnumHelper.GetDescription(ApolloDownloadStatus.BafflingCancellation)!);
+                        Log.Warn(EnumDescriptions.GetDescription(ApolloDownloadStatus.BafflingCancellation)!);
                         return;
                     }
 
@@ -400,11 +400,11 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                 }
 
                 Progress.PercentComplete = 100;
-                Progress.Detail = EnumHelper.GetDescription(DalvaVelDownloadStatus.Complete)!;
+                Progress.Detail = EnumDescriptions.GetDescription(DalvaVelDownloadStatus.Complete)!;
 
                 if (fetchOrders.Error)
                 {
-                    throw new Exception($"{EnumHelper.GetDescription(DalvaVelDownloadStatus.DownloadError)}{StoreType.StoreTypeName}{EnumHelper.GetDescription(DalvaVelDownloadStatus.DownloadErrorEnding)}");
+                    throw new Exception($"{EnumDescriptions.GetDescription(DalvaVelDownloadStatus.DownloadError)}{StoreType.StoreTypeName}{EnumDescriptions.GetDescription(DalvaVelDownloadStatus.DownloadErrorEnding)}");
                 }
 
                 fetchOrders = null;
@@ -432,7 +432,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
 
             if (apolloOrder.Status == OrderSourceSalesOrderStatus.Cancelled && order.IsNew)
             {
-                Log.InfoFormat(EnumHelper.GetDescription(ApolloDownloadStatus.NotInterested)!, apolloOrder.OrderNumber);
+                Log.InfoFormat(EnumDescriptions.GetDescription(ApolloDownloadStatus.NotInterested)!, apolloOrder.OrderNumber);
                 return;
             }
 
@@ -469,7 +469,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                 OnOrderProcessed(apolloOrder, order);
             }
 
-            RetryHandler<SqlException> recovery = new RetryHandler<SqlException>(5, -5, string.Format(EnumHelper.GetDescription(PlatformDownloadAction.SaveDownloaded)!, msg));
+            RetryHandler<SqlException> recovery = new RetryHandler<SqlException>(5, -5, string.Format(EnumDescriptions.GetDescription(PlatformDownloadAction.SaveDownloaded)!, msg));
             await recovery.RethrowSqlException(() => SaveDownloadedOrder(order)).ConfigureAwait(false);
         }
 
@@ -559,7 +559,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
 
             foreach (OrderSourceCharge charge in orderSourceOrder.Payment.ShippingCharges)
             {
-                AddOrderCharge(order, string.Format(EnumHelper.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges), charge.Description.Replace(string.Format(EnumHelper.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges), string.Empty), charge.Amount);
+                AddOrderCharge(order, string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges), charge.Description.Replace(string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges), string.Empty), charge.Amount);
             }
         }
 
@@ -572,7 +572,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             decimal itemTaxes = orderSourceOrder.RequestedFulfillments?.SelectMany(x => x.Items)
                            .SelectMany(y => y.Taxes).Sum(x => x.Amount) ?? 0;
             decimal orderTaxes = orderSourceOrder.Payment.Taxes.Sum(x => x.Amount);
-            AddOrderCharge(order, string.Format(EnumHelper.GetDescription(OtherChargeTitle.ItemTax)!, itemcharges), string.Format(EnumHelper.GetDescription(OtherChargeTitle.ItemTax)!, itemcharges), itemTaxes + orderTaxes);
+            AddOrderCharge(order, string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.ItemTax)!, itemcharges), string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.ItemTax)!, itemcharges), itemTaxes + orderTaxes);
         }
     }
 }

@@ -89,7 +89,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         /// </summary>
         public override ContentSource CreateOrderIdentifier(IOrderEntity order)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(order, nameof(order));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(order, nameof(order));
 
             return new OrderNumberContent(order.OrderNumber);
         }

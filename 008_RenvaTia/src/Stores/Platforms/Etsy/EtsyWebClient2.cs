@@ -40,7 +40,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         public EtsyWebClient2(EtsyStoreEntity store, ApiLogFactory logger)
         {
             this.logger = logger;
-            ArgumentGuard.EnsureArgumentIsNotNull(store, nameof(store));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(store, nameof(store));
 
             this.store = store;
         }
@@ -50,7 +50,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         /// </summary>
         public Uri BuildAuthorizeUri(Uri callbackUri)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(callbackUri, nameof(callbackUri));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(callbackUri, nameof(callbackUri));
 
             OAuthWebClientRequest client = new OAuthWebClientRequest(EtsyConstants.RequestTokenUrl, EtsyConstants.AccessTokenUrl);
 

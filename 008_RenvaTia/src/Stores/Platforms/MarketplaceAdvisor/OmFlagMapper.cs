@@ -33,9 +33,9 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
         {
             if (includeSpecial)
             {
-                AddRow(dirtyFlagsGrid, loadFlags, EnumHelper.GetDescription(MarketplaceAdvisorDirtyFlags.PaymentCleared), ListingFieldFlags.ShippingTemplate);
-                AddRow(dirtyFlagsGrid, loadFlags, EnumHelper.GetDescription(MarketplaceAdvisorDirtyFlags.PaymentMethodChanged), ListingFieldFlags.ReturnPolicy);
-                AddRow(dirtyFlagsGrid, loadFlags, EnumHelper.GetDescription(MarketplaceAdvisorDirtyFlags.OrderPartiallyShipped), ListingFieldFlags.Variations);
+                AddRow(dirtyFlagsGrid, loadFlags, EnumDescriptions.GetDescription(MarketplaceAdvisorDirtyFlags.PaymentCleared), ListingFieldFlags.ShippingTemplate);
+                AddRow(dirtyFlagsGrid, loadFlags, EnumDescriptions.GetDescription(MarketplaceAdvisorDirtyFlags.PaymentMethodChanged), ListingFieldFlags.ReturnPolicy);
+                AddRow(dirtyFlagsGrid, loadFlags, EnumDescriptions.GetDescription(MarketplaceAdvisorDirtyFlags.OrderPartiallyShipped), ListingFieldFlags.Variations);
             }
 
             AddRow(dirtyFlagsGrid, loadFlags, flags.FlagName1, ListingFieldFlags.Title);

@@ -30,7 +30,7 @@ namespace RenvaTia.Stores.Platforms.NetworkSolutions
             NetworkSolutionsStoreEntity nsStore = store as NetworkSolutionsStoreEntity;
             if (nsStore == null)
             {
-                throw new InvalidOperationException(EnumHelper.GetDescription(StoreTypeCode.NetworkSolutions));
+                throw new InvalidOperationException(EnumDescriptions.GetDescription(StoreTypeCode.NetworkSolutions));
             }
 
             var statuses = nsStore.DownloadOrderStatuses.Split(',').ToList();
@@ -58,7 +58,7 @@ namespace RenvaTia.Stores.Platforms.NetworkSolutions
             NetworkSolutionsStoreEntity nsStore = store as NetworkSolutionsStoreEntity;
             if (nsStore == null)
             {
-                throw new InvalidOperationException(EnumHelper.GetDescription(StoreTypeCode.NetworkSolutions));
+                throw new InvalidOperationException(EnumDescriptions.GetDescription(StoreTypeCode.NetworkSolutions));
             }
 
             if (this.orderStatusListBox.CheckedItems.Count == 0)

@@ -1,3 +1,4 @@
+using Selteza.Shared.Utility;
 using System.Collections.Generic;
 using Selteza.Shared.Threading;
 using RenvaTia.Data.Model.EntityClasses;
@@ -47,17 +48,17 @@ namespace RenvaTia.Stores.Platforms.Newegg
             {
                 if (!IsNotBlank(store.SellerID))
                 {
-                    errors.Add(new StoreValidationResult(store, EnumHelper.GetDescription(NeweggStoreInstanceErrorTypes.RequiredSellerID)));
+                    errors.Add(new StoreValidationResult(store, EnumDescriptions.GetDescription(NeweggStoreInstanceErrorTypes.RequiredSellerID)));
                 }
 
                 if (!HasText(store.SecretKey))
                 {
-                    errors.Add(new StoreValidationResult(store, EnumHelper.GetDescription(NeweggStoreInstanceErrorTypes.RequiredSecretKey)));
+                    errors.Add(new StoreValidationResult(store, EnumDescriptions.GetDescription(NeweggStoreInstanceErrorTypes.RequiredSecretKey)));
                 }
             }
             else
             {
-                errors.Add(new StoreValidationResult(store, EnumHelper.GetDescription(NeweggStoreInstanceErrorTypes.NoStoreExist)));
+                errors.Add(new StoreValidationResult(store, EnumDescriptions.GetDescription(NeweggStoreInstanceErrorTypes.NoStoreExist)));
             }
             
             return errors;

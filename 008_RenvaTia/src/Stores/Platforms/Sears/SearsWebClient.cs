@@ -24,8 +24,8 @@ namespace RenvaTia.Stores.Platforms.Sears
         /// </summary>
         public SearsWebClient(TimeProviderBase dateTimeProvider, EncryptionService encryptionProvider)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(dateTimeProvider, nameof(dateTimeProvider));
-            ArgumentGuard.EnsureArgumentIsNotNull(encryptionProvider, nameof(encryptionProvider));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(dateTimeProvider, nameof(dateTimeProvider));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(encryptionProvider, nameof(encryptionProvider));
 
             this.dateTimeProvider = dateTimeProvider;
             this.encryptionProvider = encryptionProvider;

@@ -162,8 +162,8 @@ namespace RenvaTia.Stores.Platforms.Shopify
 
             var transformed = outline.AddElement("Shopify");
             transformed.AddElement("OrderID", () => order.Value.ShopifyOrderID);
-            transformed.AddElement("FulfillmentStatus", () => EnumHelper.GetDescription((ShopifyFulfillmentStatus) order.Value.FulfillmentStatusCode));
-            transformed.AddElement("PaymentStatus", () => EnumHelper.GetDescription((ShopifyPaymentStatus) order.Value.PaymentStatusCode));
+            transformed.AddElement("FulfillmentStatus", () => EnumDescriptions.GetDescription((ShopifyFulfillmentStatus) order.Value.FulfillmentStatusCode));
+            transformed.AddElement("PaymentStatus", () => EnumDescriptions.GetDescription((ShopifyPaymentStatus) order.Value.PaymentStatusCode));
         }
 
         /// <summary>

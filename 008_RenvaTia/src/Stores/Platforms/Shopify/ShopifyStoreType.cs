@@ -74,7 +74,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// </summary>
         public override ContentSource CreateOrderIdentifier(IOrderEntity order)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(order, nameof(order));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(order, nameof(order));
 
             IShopifyOrderEntity shopifyOrder = (IShopifyOrderEntity) order;
             return new ShopifyCustomerIdentifier(shopifyOrder.ShopifyOrderID);
@@ -140,7 +140,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// </summary>
         public override void AddOrderElements(ElementOutline order, Func<OrderEntity> orderSelector)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(order, nameof(order));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(order, nameof(order));
 
             Lazy<ShopifyOrderEntity> shopifyOrderSelector = new Lazy<ShopifyOrderEntity>(() => (ShopifyOrderEntity) orderSelector());
 
@@ -155,7 +155,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// </summary>
         public override void AddOrderItemElements(ElementOutline orderItem, Func<OrderItemEntity> orderItemSelector)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(orderItem, nameof(orderItem));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(orderItem, nameof(orderItem));
 
             Lazy<ShopifyOrderItemEntity> shopifyOrderItemSelector = new Lazy<ShopifyOrderItemEntity>(() => (ShopifyOrderItemEntity) orderItemSelector());
 

@@ -52,7 +52,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             VolusionStoreEntity store = genericStore as VolusionStoreEntity;
             if (store == null)
             {
-                throw new InvalidOperationException(EnumHelper.GetDescription(enumValue:SF));
+                throw new InvalidOperationException(EnumDescriptions.GetDescription(enumValue:SF));
             }
 
             storeUrl.Text = store.StoreUrl;
@@ -69,27 +69,27 @@ namespace RenvaTia.Stores.Platforms.Volusion
             VolusionStoreEntity store = genericStore as VolusionStoreEntity;
             if (store == null)
             {
-                throw new InvalidOperationException(EnumHelper.GetDescription(enumValue:SN));
+                throw new InvalidOperationException(EnumDescriptions.GetDescription(enumValue:SN));
             }
 
             // Store URL
             if (storeUrl.Text.Length == 0)
             {
-                MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:SO));
+                MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:SO));
                 return false;
             }
 
             // Web username
             if (webUsername.Text.Length == 0)
             {
-                MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:SP));
+                MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:SP));
                 return false;
             }
 
             // API password
             if (apiPassword.Text.Length == 0)
             {
-                MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:SQ));
+                MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:SQ));
                 return false;
             }
 
@@ -106,9 +106,9 @@ namespace RenvaTia.Stores.Platforms.Volusion
             string passwordText = webPassword.Text;
             store.WebPassword = PasswordEncryptor.Encrypt(passwordText, store.WebUserName);
 
-            if (!store.StoreUrl.StartsWith(EnumHelper.GetDescription(enumValue:SR), StringComparison.OrdinalIgnoreCase))
+            if (!store.StoreUrl.StartsWith(EnumDescriptions.GetDescription(enumValue:SR), StringComparison.OrdinalIgnoreCase))
             {
-                store.StoreUrl = EnumHelper.GetDescription(enumValue:SR) + store.StoreUrl;
+                store.StoreUrl = EnumDescriptions.GetDescription(enumValue:SR) + store.StoreUrl;
             }
 
             // Test the connection if anything changed
@@ -134,7 +134,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
                 {
                     if (!storeClient.CanConnect(store))
                     {
-                        MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:SS));
+                        MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:SS));
 
                         return false;
                     }
@@ -146,7 +146,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
 
                         if (!success)
                         {
-                            MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:ST));
+                            MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:ST));
                             return false;
                         }
                     }
@@ -163,19 +163,19 @@ namespace RenvaTia.Stores.Platforms.Volusion
         {
             if (storeUrl.Text.Length == 0)
             {
-                MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:SU));
+                MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:SU));
                 return;
             }
 
             if (webUsername.Text.Length == 0)
             {
-                MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:SV));
+                MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:SV));
                 return;
             }
 
             if (webPassword.Text.Length == 0)
             {
-                MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:SW));
+                MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:SW));
                 return;
             }
 
@@ -192,22 +192,22 @@ namespace RenvaTia.Stores.Platforms.Volusion
                     if (apiKey.Length > 0)
                     {
                         apiPassword.Text = apiKey;
-                        MessageHelper.ShowMessage(this, EnumHelper.GetDescription(enumValue:SX));
+                        MessageHelper.ShowMessage(this, EnumDescriptions.GetDescription(enumValue:SX));
                     }
                     else
                     {
-                        MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:SY));
+                        MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:SY));
                     }
                 }
                 else
                 {
-                    MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:SZ));
+                    MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:SZ));
                 }
             }
             catch (VolusionException ex)
             {
                 log.Error(ex);
-                MessageHelper.ShowError(this, EnumHelper.GetDescription(enumValue:TA));
+                MessageHelper.ShowError(this, EnumDescriptions.GetDescription(enumValue:TA));
             }
         }
 
@@ -250,7 +250,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             this.labelHeader.Name = "labelHeader";
             this.labelHeader.Size = new Size(202, 13);
             this.labelHeader.TabIndex = 0;
-            this.labelHeader.Text = EnumHelper.GetDescription(enumValue:TB);
+            this.labelHeader.Text = EnumDescriptions.GetDescription(enumValue:TB);
             //
             // labelStoreUrl
             //
@@ -259,7 +259,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             this.labelStoreUrl.Name = "labelStoreUrl";
             this.labelStoreUrl.Size = new Size(53, 13);
             this.labelStoreUrl.TabIndex = 1;
-            this.labelStoreUrl.Text = EnumHelper.GetDescription(enumValue:TC);
+            this.labelStoreUrl.Text = EnumDescriptions.GetDescription(enumValue:TC);
             //
             // storeUrl
             //
@@ -275,7 +275,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             this.labelWebUsername.Name = "labelWebUsername";
             this.labelWebUsername.Size = new Size(63, 13);
             this.labelWebUsername.TabIndex = 3;
-            this.labelWebUsername.Text = EnumHelper.GetDescription(enumValue:TD);
+            this.labelWebUsername.Text = EnumDescriptions.GetDescription(enumValue:TD);
             //
             // webUsername
             //
@@ -290,7 +290,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             this.labelWebPasswordInfo.Name = "labelWebPasswordInfo";
             this.labelWebPasswordInfo.Size = new Size(487, 35);
             this.labelWebPasswordInfo.TabIndex = 5;
-            this.labelWebPasswordInfo.Text = EnumHelper.GetDescription(enumValue:TE);
+            this.labelWebPasswordInfo.Text = EnumDescriptions.GetDescription(enumValue:TE);
             //
             // labelWebPassword
             //
@@ -299,7 +299,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             this.labelWebPassword.Name = "labelWebPassword";
             this.labelWebPassword.Size = new Size(82, 13);
             this.labelWebPassword.TabIndex = 6;
-            this.labelWebPassword.Text = EnumHelper.GetDescription(enumValue:TF);
+            this.labelWebPassword.Text = EnumDescriptions.GetDescription(enumValue:TF);
             //
             // webPassword
             //
@@ -315,7 +315,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             this.labelApiInfo.Name = "labelApiInfo";
             this.labelApiInfo.Size = new Size(487, 29);
             this.labelApiInfo.TabIndex = 9;
-            this.labelApiInfo.Text = EnumHelper.GetDescription(enumValue:TG);
+            this.labelApiInfo.Text = EnumDescriptions.GetDescription(enumValue:TG);
             //
             // labelApiPassword
             //
@@ -324,7 +324,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             this.labelApiPassword.Name = "labelApiPassword";
             this.labelApiPassword.Size = new Size(109, 13);
             this.labelApiPassword.TabIndex = 10;
-            this.labelApiPassword.Text = EnumHelper.GetDescription(enumValue:TH);
+            this.labelApiPassword.Text = EnumDescriptions.GetDescription(enumValue:TH);
             //
             // apiPassword
             //
@@ -339,7 +339,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             this.downloadPassword.Name = "downloadPassword";
             this.downloadPassword.Size = new Size(75, 23);
             this.downloadPassword.TabIndex = 12;
-            this.downloadPassword.Text = EnumHelper.GetDescription(enumValue:TI);
+            this.downloadPassword.Text = EnumDescriptions.GetDescription(enumValue:TI);
             this.downloadPassword.UseVisualStyleBackColor = true;
             this.downloadPassword.Click += new EventHandler(this.OnDownloadPassword);
             //

@@ -52,7 +52,7 @@ namespace RenvaTia.Stores.Platforms.Amazon.Mws
             Func<AmazonOrder, IAmazonMwsRequestBuilder> createRequestBuilder)
         {
             this.shipmentService = shipmentService;
-            ArgumentGuard.EnsureArgumentIsNotNull(store, nameof(store));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(store, nameof(store));
 
             this.store = store;
             requestBuilder = createRequestBuilder(store);
@@ -662,7 +662,7 @@ namespace RenvaTia.Stores.Platforms.Amazon.Mws
         /// </summary>
         async Task<ApiResponse> SubmitCall<T>(T submission) where T : ApiRequestBase
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(submission, nameof(submission));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(submission, nameof(submission));
 
             try
             {

@@ -54,12 +54,12 @@ using RenvaTia.Users;
 
             InitializeComponent();
 
-            ComboBoxInterop.ValueMember = EnumHelper.GetDescription(BooleanOption.Yes);
-            ComboBoxInterop.DisplayMember = EnumHelper.GetDescription(BooleanOption.No);
+            ComboBoxInterop.ValueMember = EnumDescriptions.GetDescription(BooleanOption.Yes);
+            ComboBoxInterop.DisplayMember = EnumDescriptions.GetDescription(BooleanOption.No);
             ComboBoxInterop.DataSource = new Dictionary<bool, string>
             {
-                { false, EnumHelper.GetDescription(BooleanOption.Yes) },
-                { true, EnumHelper.GetDescription(BooleanOption.No) }
+                { false, EnumDescriptions.GetDescription(BooleanOption.Yes) },
+                { true, EnumDescriptions.GetDescription(BooleanOption.No) }
             }.ToList();
 
 

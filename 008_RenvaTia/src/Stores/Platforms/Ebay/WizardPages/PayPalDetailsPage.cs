@@ -36,7 +36,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
         /// The wizard page is being shown
         /// </summary>
         private void OnSteppingIntoPage(object sender, WizardCommitEventArgs e) =>
-            payPAccountControl.LoadSettings(new PayPalCredentialWrapper(Store, EnumHelper.GetApiValue(StoreTypeCode.PayPal)));
+            payPAccountControl.LoadSettings(new PayPalCredentialWrapper(Store, EnumDescriptions.GetApiValue(StoreTypeCode.PayPal)));
 
         /// <summary>
         /// Stepping from the page to the next page
@@ -47,7 +47,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
 
             if (Store.DownloadPayPalDetails)
             {
-                if (!payPAccountControl.SaveSettings(new PayPalCredentialWrapper(Store, EnumHelper.GetApiValue(StoreTypeCode.PayPal))))
+                if (!payPAccountControl.SaveSettings(new PayPalCredentialWrapper(Store, EnumDescriptions.GetApiValue(StoreTypeCode.PayPal))))
                 {
                     e.SetPage(this);
                     return;

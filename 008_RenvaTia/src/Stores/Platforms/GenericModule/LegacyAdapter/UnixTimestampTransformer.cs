@@ -35,7 +35,7 @@ namespace RenvaTia.Stores.Platforms.GenericModule.LegacyAdapter
             }
             catch (FormatException ex)
             {
-                throw new InvalidOperationException(EnumHelper.GetDescription(formatElementField.Value) + " With Value: '" + (valueToConvert ?? "<NULL>") + "'. " + ex.Message, ex);
+                throw new InvalidOperationException(EnumDescriptions.GetDescription(formatElementField.Value) + " With Value: '" + (valueToConvert ?? "<NULL>") + "'. " + ex.Message, ex);
             }
         }
 

@@ -124,7 +124,7 @@ namespace RenvaTia.Stores.Platforms.GenericModule.OnlineUpdating
                     if (genericStoreModuleOnlineStatusSupport == DuplicateStrategy.Xml &&
                         statusActionProcessor.GetStatusCodes().Count > 0)
                     {
-                        ICommand2 updateToCustom = new InteractionCommand(EnumHelper.GetDescription(OnlineUpdateCommand.CustomStatus), k => RunActionAsync(k, genericStore))
+                        ICommand2 updateToCustom = new InteractionCommand(EnumDescriptions.GetDescription(OnlineUpdateCommand.CustomStatus), k => RunActionAsync(k, genericStore))
                         {
                             Tag = null,
                             BreakBefore = true
@@ -138,7 +138,7 @@ namespace RenvaTia.Stores.Platforms.GenericModule.OnlineUpdating
             // Check to see if we should include the shipment details action
             if (genericStore.ModuleOnlineShipmentDetails)
             {
-                ICommand2 statusAction = new InteractionCommand(EnumHelper.GetDescription(OnlineUpdateCommand.TrackingNumber), k => ProcessShipmentDetailsAsync(k, genericStore))
+                ICommand2 statusAction = new InteractionCommand(EnumDescriptions.GetDescription(OnlineUpdateCommand.TrackingNumber), k => ProcessShipmentDetailsAsync(k, genericStore))
                 {
                     BreakBefore = availableOnlineActions.Any()
                 };

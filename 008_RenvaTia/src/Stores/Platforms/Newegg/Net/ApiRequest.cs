@@ -21,7 +21,7 @@ namespace RenvaTia.Stores.Platforms.Newegg.Net
             _host = host;
         }
 
-        public string GetUrl() => string.Format(EnumHelper.GetDescription(NeweggStringValues.NeweggStringValues1), _host);
+        public string GetUrl() => string.Format(EnumDescriptions.GetDescription(NeweggStringValues.NeweggStringValues1), _host);
 
         public string Description { get { return _description; } set { _description = value; } }
 

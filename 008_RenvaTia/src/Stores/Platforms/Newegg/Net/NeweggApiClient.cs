@@ -33,7 +33,7 @@ namespace RenvaTia.Stores.Platforms.Newegg.Net
             }
             catch (WebException ex)
             {
-                throw new NeweggException(EnumHelper.GetDescription(NeweggException.NeweggException1.NeweggError), ex);
+                throw new NeweggException(EnumDescriptions.GetDescription(NeweggException.NeweggException1.NeweggError), ex);
             }
         }
 
@@ -50,8 +50,8 @@ namespace RenvaTia.Stores.Platforms.Newegg.Net
             requestSubmission.Headers.Add(string.Empty, apiRequest.GetBody());
             requestSubmission.ExpectedHttpStatusCodes = new System.Net.HttpStatusCode[] { System.Net.HttpStatusCode.BadRequest, System.Net.HttpStatusCode.Forbidden };
             requestSubmission.Variables.Clear();
-            requestSubmission.Variables.Add(EnumHelper.GetDescription(NeweggStringVars.NeweggStringVars1), request.GetSecretKey());
-            requestSubmission.Variables.Add(EnumHelper.GetDescription(NeweggStringVars.NeweggStringVars1), request.CurrentEndpoint());
+            requestSubmission.Variables.Add(EnumDescriptions.GetDescription(NeweggStringVars.NeweggStringVars1), request.GetSecretKey());
+            requestSubmission.Variables.Add(EnumDescriptions.GetDescription(NeweggStringVars.NeweggStringVars1), request.CurrentEndpoint());
             return requestSubmission;
         }
 

@@ -52,7 +52,7 @@ namespace RenvaTia.Stores.Platforms.Shopify.WizardPages
             if (!etsyApiRequestControl.IsAccessTokenSaved())
             {
                 e.SetPage(this);
-                MessageHelper.ShowMessage(this, EnumHelper.GetDescription(ShippingErrorMessage.StoreNotAccessible));
+                MessageHelper.ShowMessage(this, EnumDescriptions.GetDescription(ShippingErrorMessage.StoreNotAccessible));
                 return;
             }
 

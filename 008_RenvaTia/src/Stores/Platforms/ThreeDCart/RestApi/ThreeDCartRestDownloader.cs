@@ -254,7 +254,7 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart.RestApi
         public async Task<OrderEntity> MapOrder(OrderEntity order, ThreeDCartOrder onlineOrder, ThreeDCartShipment shipment)
         {
             // Make sure we've got the order from the online store's point of view
-            ArgumentGuard.ArgumentNotNull(onlineOrder, "InvoiceNumber");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(onlineOrder, "InvoiceNumber");
 
             if (order.IsNew && !onlineOrder.HasSubOrders)
             {

@@ -91,7 +91,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.ApiIntegration
         /// </summary>
         public async Task SendShipmentAsync(IYahooStoreEntity store, ShipmentEntity shipment)
         {
-            ArgumentGuard.AssertArgumentNotNull(shipment, nameof(shipment));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             IYahooOrderEntity order = shipment.Order as IYahooOrderEntity;
 

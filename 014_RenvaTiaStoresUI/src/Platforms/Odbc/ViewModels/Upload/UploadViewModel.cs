@@ -104,7 +104,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.ViewModels.Upload
         /// </summary>
         public void LoadFromStore(OdbcStoreEntity store)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(store, nameof(store));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(store, nameof(store));
 
             LoadDataSource(store);
             LoadFieldMap(store.UploadMap);
@@ -176,7 +176,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.ViewModels.Upload
         /// </summary>
         public void SaveToStore(OdbcStoreEntity store)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(store, nameof(store));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(store, nameof(store));
 
             MapDefinition map = CreateFieldMap();
 

@@ -1,3 +1,4 @@
+using Selteza.Shared.Utility;
 using RenvaTia.Core.Common.Threading;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Communication;
@@ -21,7 +22,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
         /// Gets the description.
         /// </summary>
         /// <value>The description.</value>
-        public override string Description => EnumHelper.GetDescription(GetSourceType());
+        public override string Description => EnumDescriptions.GetDescription(GetSourceType());
 
         /// <summary>
         /// Creates a FileSource that represents the passed in GenericFileStoreEntity

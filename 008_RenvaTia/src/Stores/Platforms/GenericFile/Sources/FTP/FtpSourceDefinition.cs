@@ -1,3 +1,4 @@
+using Selteza.Shared.Utility;
 using RenvaTia.Core.Common.Threading;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Communication;
@@ -18,7 +19,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
         /// Gets the description.
         /// </summary>
         /// <value>The description.</value>
-        public override string Description => EnumHelper.GetDescription(GetSourceType());
+        public override string Description => EnumDescriptions.GetDescription(GetSourceType());
 
         /// <summary>
         /// Creates the settings for configuring the source

@@ -44,10 +44,10 @@ namespace RenvaTia.Stores.Platforms.Newegg.Net.ReportStatus
 
             if (restClientResponse.Errors().Count() > 0)
             {
-                StringBuilder sbErrors = new StringBuilder(EnumHelper.GetDescription(NeweggStringVars.NeweggStringVars2));
+                StringBuilder sbErrors = new StringBuilder(EnumDescriptions.GetDescription(NeweggStringVars.NeweggStringVars2));
                 foreach (var error in restClientResponse.Errors())
                 {
-                    sbErrors.Append(error.ErrorCode + EnumHelper.GetDescription(NeweggStringVars.NeweggStringVars3) + error.Description + Environment.NewLine);
+                    sbErrors.Append(error.ErrorCode + EnumDescriptions.GetDescription(NeweggStringVars.NeweggStringVars3) + error.Description + Environment.NewLine);
                 }
 
                 throw new NeweggException(sbErrors.ToString(), restClientResponse);
@@ -68,17 +68,17 @@ namespace RenvaTia.Stores.Platforms.Newegg.Net.ReportStatus
             switch (_requestParameters.GetChannel())
             {
                 case NeweggMarketplace.BusinessMarketplace:
-                    actionType = EnumHelper.GetDescription(NeweggStringValues.NeweggStringValues2);
+                    actionType = EnumDescriptions.GetDescription(NeweggStringValues.NeweggStringValues2);
                     break;
                 case NeweggMarketplace.CanadaMarketplace:
-                    actionType = EnumHelper.GetDescription(NeweggStringValues.NeweggStringValues3);
+                    actionType = EnumDescriptions.GetDescription(NeweggStringValues.NeweggStringValues3);
                     break;
                 case NeweggMarketplace.Production:
                     break;
             }
 
-            string url = string.Format(EnumHelper.GetDescription(NeweggStringValues.NeweggStringValues4), actionType, _requestParameters.GetSellerId());
-            ApiRequest apiRequest = new ApiRequest(EnumHelper.GetDescription(NeweggStringValues.NeweggStringValues4), url);
+            string url = string.Format(EnumDescriptions.GetDescription(NeweggStringValues.NeweggStringValues4), actionType, _requestParameters.GetSellerId());
+            ApiRequest apiRequest = new ApiRequest(EnumDescriptions.GetDescription(NeweggStringValues.NeweggStringValues4), url);
             apiRequest.SetMethod(HttpVerb.Put);
             apiRequest.SetBody(BuildRequestBody());
             NeweggApiClient requestExecutor = new NeweggApiClient();
@@ -94,7 +94,7 @@ namespace RenvaTia.Stores.Platforms.Newegg.Net.ReportStatus
         /// </summary>
         public string BuildRequestBody()
         {
-            return string.Format(EnumHelper.GetDescription(NeweggStringValues.NeweggStringValues5), GetReportId());
+            return string.Format(EnumDescriptions.GetDescription(NeweggStringValues.NeweggStringValues5), GetReportId());
         }
     }
 }
