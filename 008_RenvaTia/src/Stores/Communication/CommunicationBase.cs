@@ -289,7 +289,7 @@ namespace RenvaTia.Stores.Communication
         /// <summary>
         /// Fetch an existing order with the given number
         /// </summary>
-        protected virtual async Task<ApiResult<OrderEntity>> LoadOrderByIdAsync(long orderNumber)
+        protected virtual async Task<Result2<OrderEntity>> LoadOrderByIdAsync(long orderNumber)
         {
             return await LoadOrderAsync(new OrderNumberContent(orderNumber));
         }
@@ -297,7 +297,7 @@ namespace RenvaTia.Stores.Communication
         /// <summary>
         /// Fetch an existing order using the order identifier
         /// </summary>
-        protected virtual async Task<ApiResult<OrderEntity>> LoadOrderAsync(ContentSource orderIdentifier)
+        protected virtual async Task<Result2<OrderEntity>> LoadOrderAsync(ContentSource orderIdentifier)
         {
             return await LoadOrderWithTypesAsync(orderIdentifier, Enumerable.Empty<EntityType>());
         }
@@ -306,7 +306,7 @@ namespace RenvaTia.Stores.Communication
         /// Fetch an existing order using the order identifier, or create a new one if it doesn't exist
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("RenvaTia", "SW0002")]
-        protected virtual async Task<ApiResult<OrderEntity>> LoadOrderWithTypesAsync(
+        protected virtual async Task<Result2<OrderEntity>> LoadOrderWithTypesAsync(
             ContentSource orderIdentifier,
             IEnumerable<EntityType> entitiesToLoad)
         {
@@ -328,7 +328,7 @@ namespace RenvaTia.Stores.Communication
 
                     SetNewOrderCount(GetNewOrderCount() + 1);
 
-                    return ApiResultFactory.FromError<OrderEntity>(combineSplitStatus);
+                    return ResultFactory.FromError<OrderEntity>(combineSplitStatus);
                 }
 
                 // Remember the addresses as they were loaded
@@ -337,7 +337,7 @@ namespace RenvaTia.Stores.Communication
                 SetBillAddressSnapshot(new EntityValidationContext());
                 EntityValidationContext.Copy(order, "Bill", GetBillAddressSnapshot());
 
-                return ApiResultFactory.FromValue(order);
+                return ResultFactory.FromSuccess(order);
             }
 
             if (await OrderNumberExistsAsync(orderIdentifier).ConfigureAwait(false))
@@ -349,12 +349,12 @@ namespace RenvaTia.Stores.Communication
 
                 SetNewOrderCount(GetNewOrderCount() + 1);
 
-                return ApiResultFactory.FromError<OrderEntity>("The order already exists.");
+                return ResultFactory.FromError<OrderEntity>("The order already exists.");
             }
 
             // If it didn't exist, create a new one
             order = CreateNewOrder(orderIdentifier);
-            return ApiResultFactory.FromValue(order);
+            return ResultFactory.FromSuccess(order);
         }
 
         /// <summary>
@@ -1395,7 +1395,7 @@ namespace RenvaTia.Stores.Communication
             }
         }
 
-        Task<ApiResult<OrderEntity>> ImportContext.LoadOrderAsync(ContentSource orderIdentifier) =>
+        Task<Result2<OrderEntity>> ImportContext.LoadOrderAsync(ContentSource orderIdentifier) =>
             LoadOrderAsync(orderIdentifier);
 
         OrderItemEntity ImportContext.CreateOrderItem(OrderEntity order) =>

@@ -86,7 +86,7 @@ namespace RenvaTia.Stores.Platforms.Amazon
             }
 
             string orderNumber = orderSourceApiSalesOrder.OrderNumber;
-            ApiResult<OrderEntity> instantiatedOrder =
+            Result2<OrderEntity> instantiatedOrder =
                 await InstantiateOrder(new AmazonOrderKey(orderNumber)).ConfigureAwait(false);
 
             if (instantiatedOrder.Failure)

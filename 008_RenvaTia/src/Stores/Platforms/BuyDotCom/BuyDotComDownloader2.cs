@@ -177,7 +177,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
                 {
                     Progress.Detail = string.Format("Downloading order {0}...", BadKeyCount + 1);
 
-                    ApiResult<OrderEntity> orderHolderResult = await LoadOrder(input).ConfigureAwait(false);
+                    Result2<OrderEntity> orderHolderResult = await LoadOrder(input).ConfigureAwait(false);
 
                     if (orderHolderResult.Failure)
                     {
@@ -205,7 +205,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// <summary>
         /// Loads or creates the order identified by the current CSV record
         /// </summary>
-        private Task<ApiResult<OrderEntity>> LoadOrder(CsvSpreadsheetSource input)
+        private Task<Result2<OrderEntity>> LoadOrder(CsvSpreadsheetSource input)
         {
             string orderNumber = input.ReadString("Order.Number", "");
             return InstantiateOrder(new OrderNumberIdentifier(orderNumber, false));

@@ -18,7 +18,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
         /// </summary>
         private async Task DownloadOrderAsync(OrderType orderType)
         {
-            ApiResult<OrderEntity> result = await LoadOrderAsync(new EbayOrderKey(orderType)).ConfigureAwait(false);
+            Result2<OrderEntity> result = await LoadOrderAsync(new EbayOrderKey(orderType)).ConfigureAwait(false);
 
             if (result.Failure)
             {

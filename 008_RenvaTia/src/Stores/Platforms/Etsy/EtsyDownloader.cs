@@ -272,7 +272,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         private async Task ProcessInnerReceipt(JToken receipt)
         {
             long orderNumber = (long)receipt["receipt_id"];
-            ApiResult<OrderEntity> result = await InstantiateOrder(new OrderNumberContent(orderNumber)).ConfigureAwait(false);
+            Result2<OrderEntity> result = await InstantiateOrder(new OrderNumberContent(orderNumber)).ConfigureAwait(false);
 
             if (result.Failure)
             {

@@ -124,7 +124,7 @@ namespace RenvaTia.Stores.Platforms.Groupon
         {
             string grouponId = order["OrderId"].ToString();
 
-            ApiResult<OrderEntity> result = await LoadOrderAsync(new GrouponOrderContent(grouponId)).ConfigureAwait(false);
+            Result2<OrderEntity> result = await LoadOrderAsync(new GrouponOrderContent(grouponId)).ConfigureAwait(false);
 
             if (result.Failure)
             {
@@ -176,13 +176,13 @@ namespace RenvaTia.Stores.Platforms.Groupon
         /// <summary>
         /// Combines the order with another order that has the same parent order
         /// </summary>
-        private async Task<ApiResult<long>> CombineWithSiblingOrder(long orderId)
+        private async Task<Result2<long>> CombineWithSiblingOrder(long orderId)
         {
             GrouponOrderEntity order = entityRepository.GetEntity(orderId, true) as GrouponOrderEntity;
 
             if (StringUtility.IsNullOrWhiteSpace(order.ParentOrderID))
             {
-                return ApiResultFactory.Failure<long>("The order has no parent order.");
+                return ResultFactory.Failure<long>("The order has no parent order.");
             }
 
             GrouponOrderEntity siblingOrder;
@@ -197,7 +197,7 @@ namespace RenvaTia.Stores.Platforms.Groupon
 
             if (siblingOrder == null)
             {
-                return ApiResultFactory.Failure<long>("No other order has the same parent order.");
+                return ResultFactory.Failure<long>("No other order has the same parent order.");
             }
 
             return await contentSyncService.SyncContentAsync(siblingOrder.OrderID,

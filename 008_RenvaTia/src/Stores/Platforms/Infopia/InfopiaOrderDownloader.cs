@@ -111,7 +111,7 @@ namespace RenvaTia.Stores.Platforms.Infopia
                 XPathNavigator orderInfo = nodesReturned.Current;
 
                 int orderNumber = XPathReader.Evaluate(orderInfo, "referenceCode", 0);
-                ApiResult<OrderEntity> result = await LoadOrderAsync(new OrderNumberContent(orderNumber)).ConfigureAwait(false);
+                Result2<OrderEntity> result = await LoadOrderAsync(new OrderNumberContent(orderNumber)).ConfigureAwait(false);
                 if (result.Failure)
                 {
                     log.InfoFormat("Skipping order {0}: {1}", orderNumber, result.Message);

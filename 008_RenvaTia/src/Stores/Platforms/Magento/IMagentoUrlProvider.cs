@@ -12,6 +12,6 @@ namespace RenvaTia.Stores.Platforms.Magento
         /// <summary>
         /// Gets the url of the given store
         /// </summary>
-        ApiResult<Uri> GetStoreUrl(MagentoStoreEntity store);
+        Result2<Uri> GetStoreUrl(MagentoStoreEntity store);
     }
 }

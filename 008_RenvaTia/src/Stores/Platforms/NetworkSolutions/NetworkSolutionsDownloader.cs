@@ -112,7 +112,7 @@ namespace RenvaTia.Stores.Platforms.NetworkSolutions
                 return;
             }
 
-            ApiResult<OrderEntity> result = await LoadOrderAsync(new NetworkSolutionsOrderIdentifier(webOrderID)).ConfigureAwait(false);
+            Result2<OrderEntity> result = await LoadOrderAsync(new NetworkSolutionsOrderIdentifier(webOrderID)).ConfigureAwait(false);
             if (result.Failure)
             {
                 log.InfoFormat("Skipping order {0}: {1}.", webOrderID, result.Message);

@@ -251,7 +251,7 @@ namespace RenvaTia.Stores.Platforms.Newegg
         {
             OrderNumberContent orderIdentifier = new OrderNumberContent(order.OrderNumber);
 
-            ApiResult<OrderEntity> neweggOrder = await LoadOrderAsync(orderIdentifier).ConfigureAwait(false);
+            Result2<OrderEntity> neweggOrder = await LoadOrderAsync(orderIdentifier).ConfigureAwait(false);
             if (neweggOrder.Failure)
             {
                 log.InfoFormat("Order '{0}' was skipped due to {1}.", order.OrderNumber, neweggOrder.Message);

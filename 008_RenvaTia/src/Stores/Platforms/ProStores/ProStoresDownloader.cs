@@ -139,7 +139,7 @@ namespace RenvaTia.Stores.Platforms.ProStores
             // Get the order number
             int orderNumber = XPathReader.GetInt(xpath, "OrderGroupId", 0, false);
 
-            ApiResult<OrderEntity> result = await LoadOrderByIdAsync(orderNumber).ConfigureAwait(false);
+            Result2<OrderEntity> result = await LoadOrderByIdAsync(orderNumber).ConfigureAwait(false);
             if (result.IsFailure())
             {
                 log.InfoFormat("Skipping order {0} because we got the following error retrieving payment components: {1}", orderNumber, result.GetMessage());

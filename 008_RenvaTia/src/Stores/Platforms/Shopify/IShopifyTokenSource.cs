@@ -10,11 +10,11 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// <summary>
         /// Get the credentials
         /// </summary>
-        ApiResult<(string, string)> GetCredentials();
+        Result2<(string, string)> GetCredentials();
 
         /// <summary>
         /// Get an access token for the given code
         /// </summary>
-        ApiResult<string> GetAccessToken(string code);
+        Result2<string> GetAccessToken(string code);
     }
 }

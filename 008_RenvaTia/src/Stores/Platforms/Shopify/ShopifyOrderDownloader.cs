@@ -47,7 +47,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
             long orderId = long.Parse(salesOrder.OrderId);
 
             // See if the order has already been downloaded
-            ApiResult<OrderEntity> maybeOrderEntity = await InstantiateOrder(new OrderNumberIdentifier(orderId));
+            Result2<OrderEntity> maybeOrderEntity = await InstantiateOrder(new OrderNumberIdentifier(orderId));
 
             if (maybeOrderEntity.Failure)
             {

@@ -227,7 +227,7 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart
         {
             OrderIdentifier orderIdentifier = await CreateOrderIdentifier(orders, number).ConfigureAwait(false);
 
-            ApiResult<OrderEntity> result = await LoadOrderAsync(orderIdentifier).ConfigureAwait(false);
+            Result2<OrderEntity> result = await LoadOrderAsync(orderIdentifier).ConfigureAwait(false);
             if (result.Failure)
             {
                 log.InfoFormat("Skipping order {0} because its status is {1}.", orderIdentifier.OrderNumber, result.Message);

@@ -125,7 +125,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
         {
             long orderid = XPathReader.Get(data, "OrderID", 0);
 
-            ApiResult<OrderEntity> loadResult = await LoadOrderByIdAsync(orderid).ConfigureAwait(false);
+            Result2<OrderEntity> loadResult = await LoadOrderByIdAsync(orderid).ConfigureAwait(false);
             if (loadResult.HasFailure)
             {
                 log.InfoFormat("Cannot download order(s) with OrderId ({0}) due to, {1}", orderid, loadResult.Message);

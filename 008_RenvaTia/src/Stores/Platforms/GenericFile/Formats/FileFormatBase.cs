@@ -45,7 +45,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats
         /// </summary>
         protected async Task ImportSpreadsheet(SpreadsheetValueReader reader)
         {
-            ApiResult<OrderEntity> result = await LoadOrder(reader).ConfigureAwait(false);
+            Result2<OrderEntity> result = await LoadOrder(reader).ConfigureAwait(false);
             if (result.Failure)
             {
                 log.InfoFormat("", result.Message);
@@ -64,7 +64,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats
         /// <summary>
         /// Find or create the order for the current row, ignoring leading zeros of the order number
         /// </summary>
-        private Task<ApiResult<OrderEntity>> LoadOrder(SpreadsheetValueReader reader)
+        private Task<Result2<OrderEntity>> LoadOrder(SpreadsheetValueReader reader)
         {
             string orderNumber = reader.GetString("", "");
             orderNumber = orderNumber.All(c => c == '0') ? "" : orderNumber.TrimStart('0');

@@ -14,11 +14,11 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Warehouse
         /// <summary>
         /// Gets all Generic File stores
         /// </summary>
-        Task<ApiResult<Dictionary<Guid, Store>>> GetStores();
+        Task<Result2<Dictionary<Guid, Store>>> GetStores();
 
         /// <summary>
         /// Updates the GenericFileStore that is connected to the server's Store entity that uses the passed storeId
         /// </summary>
-        Task<ApiResult<GenericFileStore>> UpdateStore(Guid storeId, Store serverStore);
+        Task<Result2<GenericFileStore>> UpdateStore(Guid storeId, Store serverStore);
     }
 }

@@ -37,52 +37,52 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Warehouse
         /// <summary>
         /// Gets the specified store
         /// </summary>
-        public async Task<ApiResult<GenericFileStore>> UpdateStore(Guid storeUniqueIdentifier, Store store)
+        public async Task<Result2<GenericFileStore>> UpdateStore(Guid storeUniqueIdentifier, Store store)
         {
             try
             {
                 if (licenseService.GetFeatureEdition(EditionFeature.Warehouse, null) == EditionRestrictionLevel.None)
                 {
                     IRestRequest restRequest = new RestRequest(WarehouseUrls.GetStoreUrl(storeUniqueIdentifier.ToString("B")), Method.GET);
-                    ApiResult<IRestResponse> getStoreResult = await warehouseRequestClient.ExecuteRequest(restRequest, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "Get Store"))
+                    Result2<IRestResponse> getStoreResult = await warehouseRequestClient.ExecuteRequest(restRequest, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "Get Store"))
                                                                                        .ConfigureAwait(true);
 
                     if (getStoreResult.Failure)
                     {
-                        return ApiResultFactory.FromError<GenericFileStore>(getStoreResult.Message);
+                        return ResultFactory.FromError<GenericFileStore>(getStoreResult.Message);
                     }
 
                     GenericFileStore fileStore = JsonConvert.DeserializeObject<GenericFileStore>(getStoreResult.Value.Content);
                     fileStore.Name = store.Name;
                     fileStore.StoreType = store.StoreType;
                     fileStore.UniqueIdentifier = store.UniqueIdentifier;
-                    return ApiResultFactory.FromSuccess(fileStore);
+                    return ResultFactory.FromSuccess(fileStore);
                 }
 
-                return ApiResultFactory.FromError<GenericFileStore>("Unable to access feature in warehouse");
+                return ResultFactory.FromError<GenericFileStore>("Unable to access feature in warehouse");
             }
             catch (Exception ex)
             {
-                return ApiResultFactory.FromError<GenericFileStore>(ex);
+                return ResultFactory.FromError<GenericFileStore>(ex);
             }
         }
 
         /// <summary>
         /// Gets all File warehouse stores
         /// </summary>
-        public async Task<ApiResult<Dictionary<Guid, Store>>> GetStores()
+        public async Task<Result2<Dictionary<Guid, Store>>> GetStores()
         {
             try
             {
                 if (licenseService.GetFeatureEdition(EditionFeature.Warehouse, null) == EditionRestrictionLevel.None)
                 {
                     IRestRequest restRequest = new RestRequest("/stores", Method.GET);
-                    ApiResult<IRestResponse> getAllStoresResult = await warehouseRequestClient.ExecuteRequest(restRequest, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "Get Stores"))
+                    Result2<IRestResponse> getAllStoresResult = await warehouseRequestClient.ExecuteRequest(restRequest, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "Get Stores"))
                                                                                            .ConfigureAwait(true);
 
                     if (getAllStoresResult.Failure)
                     {
-                        return ApiResultFactory.FromError<Dictionary<Guid, Store>>(getAllStoresResult.Message);
+                        return ResultFactory.FromError<Dictionary<Guid, Store>>(getAllStoresResult.Message);
                     }
 
                     Dictionary<Guid, Store> storesMap = new Dictionary<Guid, Store>();
@@ -107,14 +107,14 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Warehouse
                         }
                     }
 
-                    return ApiResult<Dictionary<Guid, Store>>.FromSuccess(storesMap);
+                    return Result2<Dictionary<Guid, Store>>.FromSuccess(storesMap);
                 }
 
-                return ApiResultFactory.FromError<Dictionary<Guid, Store>>("Unable to access feature in warehouse");
+                return ResultFactory.FromError<Dictionary<Guid, Store>>("Unable to access feature in warehouse");
             }
             catch (Exception ex)
             {
-                return ApiResultFactory.FromError<Dictionary<Guid, Store>>(ex);
+                return ResultFactory.FromError<Dictionary<Guid, Store>>(ex);
             }
         }
     }

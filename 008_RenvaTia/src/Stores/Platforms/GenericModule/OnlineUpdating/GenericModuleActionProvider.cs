@@ -236,28 +236,28 @@ namespace RenvaTia.Stores.Platforms.GenericModule.OnlineUpdating
         /// <summary>
         /// Update the online status for the selected shipments
         /// </summary>
-        private async Task<IEnumerable<ApiResult<long>>> UpdateOnlineStatusAsync(ICommandContext context, object status, string notes, GenericModuleStoreEntity store)
+        private async Task<IEnumerable<Result2<long>>> UpdateOnlineStatusAsync(ICommandContext context, object status, string notes, GenericModuleStoreEntity store)
         {
-            Func<long, Task<ApiResult<long>>> updateStatus = x => UpdateOnlineShipmentStatusAsync(x, status, notes, store);
+            Func<long, Task<Result2<long>>> updateStatus = x => UpdateOnlineShipmentStatusAsync(x, status, notes, store);
             return await context.SelectedKeys().ForEachAsync(messageHelper, "", "", "", updateStatus).ConfigureAwait(false);
         }
 
         /// <summary>
         /// Update the online status of an individual shipment
         /// </summary>
-        private async Task<ApiResult<long>> UpdateOnlineShipmentStatusAsync(long shipmentKey, object status, string notes, GenericModuleStoreEntity store)
+        private async Task<Result2<long>> UpdateOnlineShipmentStatusAsync(long shipmentKey, object status, string notes, GenericModuleStoreEntity store)
         {
             try
             {
                 await ((GenericStoreModule) storeTypeManager.GetStoreType(store)).CreateOnlineUpdater()
                     .UpdateOnlineStatusAsync(shipmentKey, status, notes).ConfigureAwait(false);
 
-                return ApiResultFactory.FromSuccess(shipmentKey);
+                return ResultFactory.FromSuccess(shipmentKey);
             }
             catch (GenericStoreException ex)
             {
                 log.ErrorFormat("ExecuteGridContextCommand for Generic shipment {0}. {1}", shipmentKey, ex.Message);
-                return ApiResultFactory.FromError(ex, shipmentKey);
+                return ResultFactory.FromError(ex, shipmentKey);
             }
         }
     }

@@ -176,7 +176,7 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart.RestApi
                     GetProgress().Detail = onlineOrder.OrderDate < downloadStartingDate ? $"Loading order {orderNumber}" :
                         $"Loading option order {++downloadedOptionOrderCount}";
 
-                    ApiResult<OrderEntity> existingOrderResult = await LoadOrderAsync(orderNumber).ConfigureAwait(false);
+                    Result2<OrderEntity> existingOrderResult = await LoadOrderAsync(orderNumber).ConfigureAwait(false);
 
                     if (existingOrderResult.Failure)
                     {

@@ -200,7 +200,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
             string yahooOrderID = orderElement.GetAttribute("PurchaseID", "");
             int orderNumber = Convert.ToInt32(yahooOrderID.Substring(yahooOrderID.LastIndexOf("-", StringComparison.Ordinal) + 1));
 
-            ApiResult<OrderEntity> downloadOrderResult = await LoadOrderAsync(new YahooOrderRequest(yahooOrderID)).ConfigureAwait(false);
+            Result2<OrderEntity> downloadOrderResult = await LoadOrderAsync(new YahooOrderRequest(yahooOrderID)).ConfigureAwait(false);
             if (downloadOrderResult.Failure)
             {
                 log.InfoFormat("Order {0} already downloaded", yahooOrderID, downloadOrderResult.Message);

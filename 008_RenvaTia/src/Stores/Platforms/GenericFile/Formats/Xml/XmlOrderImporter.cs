@@ -82,7 +82,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Xml
         /// </summary>
         private async Task ImportXpath(XPathNavigator xpath)
         {
-            ApiResult<OrderEntity> orderResult = await GetOrderAsync(xpath).ConfigureAwait(false);
+            Result2<OrderEntity> orderResult = await GetOrderAsync(xpath).ConfigureAwait(false);
 
             // Skip this one since we were unable to create an order
             if (!orderResult.Success)
@@ -104,7 +104,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Xml
         /// <summary>
         /// Find or create the order identified by the given Xpath navigator
         /// </summary>
-        private Task<ApiResult<OrderEntity>> GetOrderAsync(XPathNavigator xpath)
+        private Task<Result2<OrderEntity>> GetOrderAsync(XPathNavigator xpath)
         {
             string orderNumber = XPathReader.Evaluate(xpath, GenericFileXmlOrderIdentifier.ElementName, String.Empty);
             string prefix = XPathReader.Evaluate(xpath, GenericFileXmlOrderIdentifier.CodeElementName, "");
