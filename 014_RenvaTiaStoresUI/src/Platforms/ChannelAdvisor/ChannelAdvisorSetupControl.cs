@@ -203,7 +203,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
 
         private void OnClickAddProfile(object sender, EventArgs e)
         {
-            BrowserLauncher.OpenUrl("https://www.renvatia.com/help-checkouts", this);
+            NetworkErrorClassifier.OpenUrl("https://www.renvatia.com/help-checkouts", this);
         }
 
         private void OnClickStartVerification(object sender, EventArgs e)

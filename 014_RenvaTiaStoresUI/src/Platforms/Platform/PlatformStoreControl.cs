@@ -20,13 +20,13 @@ namespace RenvaTia.Stores.UI.Platforms.Platform
     [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.MarketplaceAdvisor, ExternallyOwned = true)]
     public partial class PlatformStoreControl : StoreSetupControlBase
     {
-        private readonly WebClientEnvironment webClientEnvironment;
+        private readonly IWebClientEnvironmentFactory webClientEnvironment;
         private StoreEntity store;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public PlatformStoreControl(WebClientEnvironment webClientEnvironment)
+        public PlatformStoreControl(IWebClientEnvironmentFactory webClientEnvironment)
         {
             InitializeComponent();
             this.webClientEnvironment = webClientEnvironment;
@@ -50,10 +50,10 @@ namespace RenvaTia.Stores.UI.Platforms.Platform
         /// </summary>
         private void OnClickHelp(object sender, EventArgs e)
         {
-            BrowserLauncher.OpenUrl(new UriBuilder(webClientEnvironment.GetSelectedEnvironment().WebsiteAppUri)
+            NetworkErrorClassifier.OpenUrl(new UriBuilder(webClientEnvironment.Get().WebsiteAppUri)
             {
                 Path = store.StoreTypeCode == StoreTypeCode.ChannelAdvisor ? "help/channeladvisor" : "help/platform"
-            }.Uri, this);
+            }.Uri.AbsoluteUri, this);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.Controls
         /// </summary>
         private void OnClickInstructionLink(object sender, EventArgs e)
         {
-            BrowserLauncher.OpenUrl("http://www.vendor.example/general/odbc/manual/", this);
+            NetworkErrorClassifier.OpenUrl("http://www.vendor.example/general/odbc/manual/", this);
         }
 
         /// <summary>
