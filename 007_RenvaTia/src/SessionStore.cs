@@ -1,3 +1,5 @@
+using RenvaTia.Users;
+
 /// <summary>
 /// Holds the current user session
 /// </summary>

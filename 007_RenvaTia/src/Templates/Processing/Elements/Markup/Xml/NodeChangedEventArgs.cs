@@ -1,4 +1,5 @@
 using System;
+using RenvaTia.Templates.Processing.TemplateXml;
 
 namespace RenvaTia.Templates.Processing.Elements.Markup.Xml
 {

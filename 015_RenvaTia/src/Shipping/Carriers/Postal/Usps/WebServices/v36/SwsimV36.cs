@@ -94,7 +94,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
 
         private bool onlyLogOnMagicKeys;
 
-        private WebServiceRawSoap rawSoap = new WebServiceRawSoap();
+        private RawSoap rawSoap = new RawSoap();
 
         public SwsimV36() {
             this.Url = "https://swsim.stamps.com/swsim/swsimv36.asmx";
@@ -1538,23 +1538,23 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
             get { return onlyLogOnMagicKeys; }
         }
 
-        public WebServiceRawSoap RawSoap => rawSoap;
+        public RawSoap RawSoap => rawSoap;
 
         public ApiLogEntry ApiLogEntry => logEntry;
 
         protected override System.Xml.XmlWriter GetWriterForMessage(SoapClientMessage message, int bufferSize)
         {
-            rawSoap.AddRequest(message);
+            rawSoap.SetRawSoapRequest(message);
             return base.GetWriterForMessage(message, bufferSize);
         }
 
         protected override WebResponse GetWebResponse(WebRequest request)
         {
-            if (logEntry != null && rawSoap.GetRequest() != null)
+            if (logEntry != null && rawSoap.RawSoapRequest != null)
             {
                 if ((ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys))
                 {
-                    logEntry.LogRequest(rawSoap.GetRequest());
+                    logEntry.LogRequest(rawSoap.RawSoapRequest);
                 }
             }
 
@@ -1570,12 +1570,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
 
         protected override System.Xml.XmlReader GetReaderForMessage(SoapClientMessage message, int bufferSize)
         {
-            rawSoap.AddResponse(message);
-            if (logEntry != null && rawSoap.GetResponse() != null)
+            rawSoap.SetRawSoapResponse(message);
+            if (logEntry != null && rawSoap.RawSoapResponse != null)
             {
                 if ((ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys))
                 {
-                    logEntry.LogResponse(rawSoap.GetResponse());
+                    logEntry.LogResponse(rawSoap.RawSoapResponse);
                 }
             }
 
@@ -1607,7 +1607,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
                         description = httpResponse.StatusDescription;
                     }
 
-                    throw new InvalidSoapException(statusCode, description, result);
+                    throw new InvalidSoapResponseException(statusCode, description, result);
                 }
             }
         }
