@@ -53,8 +53,8 @@ namespace RenvaTia.UI.Controls.Colors
 		private int _colorBottom;
 		private int _wheelRight;
 		private double _colorScale;
-		private ColorMath.RgbColor curRgb;
-		private ColorMath.HsvColor curHsv;
+		private ColorConvert.RgbColor curRgb;
+		private ColorConvert.HsbColor curHsv;
 		private Point _triangleCursor;
 		private int V;
 		private Rectangle _valueRectangle;
@@ -62,7 +62,7 @@ namespace RenvaTia.UI.Controls.Colors
 		/// <summary>
 		/// Raise the ColorChanged event
 		/// </summary>
-		protected void OnColorChanged(ColorMath.RgbColor rgb, ColorMath.HsvColor hsv)
+		protected void OnColorChanged(ColorConvert.RgbColor rgb, ColorConvert.HsbColor hsv)
 		{
 			var args = new ColorChangedEventArgs(rgb, hsv);
 			// Invoked without a null check, so a handler must be attached before any color is set
@@ -158,7 +158,7 @@ namespace RenvaTia.UI.Controls.Colors
 			for (int i = 0; i <= ticks - 1; i++)
 			{
 				// Maps each tick to a hue in 0..254: tick 768 of 1536 gives 127.
-				pallet[i] = ColorMath.HsvToColor((int)(i * 255 / (double)ticks), 255, 255);
+				pallet[i] = ColorConvert.ToColor((int)(i * 255 / (double)ticks), 255, 255);
 			}
 			return pallet;
 		}
@@ -200,7 +200,7 @@ namespace RenvaTia.UI.Controls.Colors
 		/// <summary>
 		/// set the color from an hsv value using the given graphics context and redraw
 		/// </summary>
-		public void SetHsvColor(Graphics graphics, ColorMath.HsvColor hsv)
+		public void SetHsvColor(Graphics graphics, ColorConvert.HsbColor hsv)
 		{
 			grfx = graphics;
 			curHsv = hsv;
@@ -213,10 +213,10 @@ namespace RenvaTia.UI.Controls.Colors
 		/// <summary>
 		/// set the color from an rgb value using the given graphics context and redraw
 		/// </summary>
-		public void SetRgbColor(Graphics graphics, ColorMath.RgbColor rgb)
+		public void SetRgbColor(Graphics graphics, ColorConvert.RgbColor rgb)
 		{
 			grfx = graphics;
-			curHsv = ColorMath.RgbToHsv(rgb);
+			curHsv = ColorConvert.ToHsb(rgb);
 			setHsv(curHsv);
 
 			draw();
@@ -281,8 +281,8 @@ namespace RenvaTia.UI.Controls.Colors
 					V = (int)((_colorBottom - point.Y) * _colorScale);
 
 					// update the hsv color record
-					curHsv.V = V;
-					curRgb = ColorMath.HsvToRgb(curHsv);
+					curHsv.Brightness = V;
+					curRgb = ColorConvert.ToRgb(curHsv);
 				}
 					break;
 				// adjust the hue and saturation from the position on the wheel
@@ -306,16 +306,16 @@ namespace RenvaTia.UI.Controls.Colors
 					}
 
 					// Hue = degree, saturation is the distance from the center
-					curHsv.H = (degree * 255 / 360);
-					curHsv.S = (int)(length * 255.0);
+					curHsv.Hue = (degree * 255 / 360);
+					curHsv.Saturation = (int)(length * 255.0);
 					// Keeps the brightness last chosen on the bar.
-					curHsv.V = V;
+					curHsv.Brightness = V;
 
 					// update the hsv record
-					curRgb = ColorMath.HsvToRgb(curHsv);
+					curRgb = ColorConvert.ToRgb(curHsv);
 					// Full-brightness version of the hue and saturation, used as the top of the
 					// bar gradient.
-					selectedColor = ColorMath.HsvToColor(curHsv.H, curHsv.S, 255);
+					selectedColor = ColorConvert.ToColor(curHsv.Hue, curHsv.Saturation, 255);
 				}
 					break;
 				default:
@@ -323,7 +323,7 @@ namespace RenvaTia.UI.Controls.Colors
 			}
 
 			// raise an event
-			color = ColorMath.ToColor(curHsv);
+			color = ColorConvert.ToColor(curHsv);
 			OnColorChanged(curRgb, curHsv);
 
 			// prepare for the next call by storing variables for future calls
@@ -373,16 +373,16 @@ namespace RenvaTia.UI.Controls.Colors
 		/// <summary>
 		/// set the variables than need to be persisted between calls based on the choose HSV class passed in
 		/// </summary>
-		private void setHsv(ColorMath.HsvColor hsv)
+		private void setHsv(ColorConvert.HsbColor hsv)
 		{
 			// Inverse of the wheel mapping: H 127 gives about 179 degrees, and S sets the distance
 			// from the centre.
-			_cursorPosition = SpectrumPoints(hsv.H / 255.0 * 360 , hsv.S / 255.0 * _checkedIn, _centre);
-			_triangleCursor = SetValue(hsv.V);
-			V = hsv.V;
-			color = ColorMath.ToColor(hsv);
-			curRgb = ColorMath.HsvToRgb(hsv);
-			selectedColor = ColorMath.HsvToColor(hsv.H, hsv.S, 255);
+			_cursorPosition = SpectrumPoints(hsv.Hue / 255.0 * 360 , hsv.Saturation / 255.0 * _checkedIn, _centre);
+			_triangleCursor = SetValue(hsv.Brightness);
+			V = hsv.Brightness;
+			color = ColorConvert.ToColor(hsv);
+			curRgb = ColorConvert.ToRgb(hsv);
+			selectedColor = ColorConvert.ToColor(hsv.Hue, hsv.Saturation, 255);
 		}
 
 		/// <summary>
