@@ -24,6 +24,7 @@ namespace Selteza.Shared.Utility
     public class ServiceResult<T>
     {
         private readonly List<KeyValuePair<string, long>> entries = new List<KeyValuePair<string, long>>();
+        private readonly Dictionary<string, string> properties = new Dictionary<string, string>();
 
         /// <summary>
         /// Constructor
@@ -79,6 +80,32 @@ namespace Selteza.Shared.Utility
                 AddEntry(eventType, stopwatch.ElapsedMilliseconds);
             }
         }
+
+        /// <summary>
+        /// Run the function and record its time under the given step name
+        /// </summary>
+        public TResult RunTimedEvent<TResult>(string name, Func<TResult> func)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            try
+            {
+                return func();
+            }
+            finally
+            {
+                entries.Add(new KeyValuePair<string, long>(name, stopwatch.ElapsedMilliseconds));
+            }
+        }
+
+        /// <summary>
+        /// Record a text property of the call (such as a step's outcome)
+        /// </summary>
+        public void AddProperty(string name, string value) => properties[name] = value;
+
+        /// <summary>
+        /// The text properties recorded
+        /// </summary>
+        public IReadOnlyDictionary<string, string> Properties => properties;
 
         /// <summary>
         /// Run the task and record its time
