@@ -13,7 +13,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Gets license capabilities based on a license and edition feature combination
         /// </summary>
-        ILicenseCapabilities CheckFeature(LicenseAccount license, StoreTypeCode storeTypeCode, EditionFeature feature, IWin32Window owner);
+        ILicenseSettings CheckFeature(LicenseAccount license, StoreTypeCode storeTypeCode, EditionFeature feature, IWin32Window owner);
     }
 
     /// <summary>
