@@ -94,7 +94,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
 
         private bool onlyLogOnMagicKeys;
 
-        private WebServiceRawSoap rawSoap = new WebServiceRawSoap();
+        private RawSoap rawSoap = new RawSoap();
 
         public SwsimV36() {
             this.Url = "https://swsim.stamps.com/swsim/swsimv36.asmx";
@@ -231,7 +231,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stamps.com/xml/namespace/2014/05/swsim/swsimv36/CreateIndicium", RequestNamespace="http://stamps.com/xml/namespace/2014/05/swsim/swsimv36", ResponseNamespace="http://stamps.com/xml/namespace/2014/05/swsim/swsimv36", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Authenticator")]
-        public string CreateIndicium([System.Xml.Serialization.XmlElementAttribute("Authenticator", typeof(string))] [System.Xml.Serialization.XmlElementAttribute("Credentials", typeof(Credentials))] object Item, ref string IntegratorTxID, [System.ComponentModel.DefaultValueAttribute("")] ref string TrackingNumber, ref RateV14 Rate, Address From, Address To, string CustomerID, CustomsV2 Customs, [System.ComponentModel.DefaultValueAttribute(false)] bool SampleOnly, [System.ComponentModel.DefaultValueAttribute(ImageType.Auto)] ImageType ImageType, [System.ComponentModel.DefaultValueAttribute(EltronPrinterDPIType.Default)] EltronPrinterDPIType EltronPrinterDPIType, [System.ComponentModel.DefaultValueAttribute("")] string memo, [System.ComponentModel.DefaultValueAttribute(0)] int cost_code_id, [System.ComponentModel.DefaultValueAttribute(false)] bool deliveryNotification, ShipmentNotification ShipmentNotification, [System.ComponentModel.DefaultValueAttribute(0)] int rotationDegrees, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> horizontalOffset, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool horizontalOffsetSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> verticalOffset, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool verticalOffsetSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> printDensity, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool printDensitySpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<bool> printMemo, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool printMemoSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<bool> printInstructions, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool printInstructionsSpecified, [System.ComponentModel.DefaultValueAttribute(false)] bool requestPostageHash, [System.ComponentModel.DefaultValueAttribute(NonDeliveryOption.Undefined)] NonDeliveryOption nonDeliveryOption, Address RedirectTo, [System.ComponentModel.DefaultValueAttribute("")] string OriginalPostageHash, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<bool> ReturnImageData, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool ReturnImageDataSpecified, string InternalTransactionNumber, [System.ComponentModel.DefaultValueAttribute(PaperSizeV1.Default)] PaperSizeV1 PaperSize, LabelRecipientInfo EmailLabelTo, out System.Guid StampsTxID, out string URL, out PostageBalance PostageBalance, out string Mac, out string PostageHash, out byte[][] ImageData) {
+        public string CreateIndicium([System.Xml.Serialization.XmlElementAttribute("Authenticator", typeof(string))] [System.Xml.Serialization.XmlElementAttribute("Credentials", typeof(Credentials))] object Item, ref string IntegratorTxID, [System.ComponentModel.DefaultValueAttribute("")] ref string TrackingNumber, ref RateV14 Rate, Address From, Address To, string CustomerID, CustomsV2 Customs, bool SampleOnly, [System.ComponentModel.DefaultValueAttribute(ImageType.Auto)] ImageType ImageType, [System.ComponentModel.DefaultValueAttribute(EltronPrinterDPIType.Default)] EltronPrinterDPIType EltronPrinterDPIType, [System.ComponentModel.DefaultValueAttribute("")] string memo, int cost_code_id, bool deliveryNotification, ShipmentNotification ShipmentNotification, int rotationDegrees, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> horizontalOffset, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool horizontalOffsetSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> verticalOffset, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool verticalOffsetSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> printDensity, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool printDensitySpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<bool> printMemo, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool printMemoSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<bool> printInstructions, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool printInstructionsSpecified, bool requestPostageHash, [System.ComponentModel.DefaultValueAttribute(NonDeliveryOption.Undefined)] NonDeliveryOption nonDeliveryOption, Address RedirectTo, [System.ComponentModel.DefaultValueAttribute("")] string OriginalPostageHash, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<bool> ReturnImageData, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool ReturnImageDataSpecified, string InternalTransactionNumber, [System.ComponentModel.DefaultValueAttribute(PaperSizeV1.Default)] PaperSizeV1 PaperSize, LabelRecipientInfo EmailLabelTo, out System.Guid StampsTxID, out string URL, out PostageBalance PostageBalance, out string Mac, out string PostageHash, out byte[][] ImageData) {
             object[] results = this.Invoke("CreateIndicium", new object[] {
                         Item,
                         IntegratorTxID,
@@ -406,7 +406,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stamps.com/xml/namespace/2014/05/swsim/swsimv36/CreateEnvelopeIndicium", RequestNamespace="http://stamps.com/xml/namespace/2014/05/swsim/swsimv36", ResponseNamespace="http://stamps.com/xml/namespace/2014/05/swsim/swsimv36", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Authenticator")]
-        public string CreateEnvelopeIndicium([System.Xml.Serialization.XmlElementAttribute("Authenticator", typeof(string))] [System.Xml.Serialization.XmlElementAttribute("Credentials", typeof(Credentials))] object Item, ref string IntegratorTxID, ref RateV14 Rate, Address From, Address To, string CustomerID, [System.ComponentModel.DefaultValueAttribute(CreateIndiciumModeV1.Normal)] CreateIndiciumModeV1 Mode, [System.ComponentModel.DefaultValueAttribute(ImageType.Auto)] ImageType ImageType, [System.ComponentModel.DefaultValueAttribute(0)] int CostCodeId, [System.ComponentModel.DefaultValueAttribute(false)] bool HideFIM, [System.ComponentModel.DefaultValueAttribute("")] out string TrackingNumber, out System.Guid StampsTxID, out string URL, out PostageBalance PostageBalance, out string Mac, out string PostageHash) {
+        public string CreateEnvelopeIndicium([System.Xml.Serialization.XmlElementAttribute("Authenticator", typeof(string))] [System.Xml.Serialization.XmlElementAttribute("Credentials", typeof(Credentials))] object Item, ref string IntegratorTxID, ref RateV14 Rate, Address From, Address To, string CustomerID, [System.ComponentModel.DefaultValueAttribute(CreateIndiciumModeV1.Normal)] CreateIndiciumModeV1 Mode, [System.ComponentModel.DefaultValueAttribute(ImageType.Auto)] ImageType ImageType, int CostCodeId, bool HideFIM, [System.ComponentModel.DefaultValueAttribute("")] out string TrackingNumber, out System.Guid StampsTxID, out string URL, out PostageBalance PostageBalance, out string Mac, out string PostageHash) {
             object[] results = this.Invoke("CreateEnvelopeIndicium", new object[] {
                         Item,
                         IntegratorTxID,
@@ -1538,23 +1538,23 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
             get { return onlyLogOnMagicKeys; }
         }
 
-        public WebServiceRawSoap RawSoap => rawSoap;
+        public RawSoap RawSoap => rawSoap;
 
         public ApiLogEntry ApiLogEntry => logEntry;
 
         protected override System.Xml.XmlWriter GetWriterForMessage(SoapClientMessage message, int bufferSize)
         {
-            rawSoap.AddRequest(message);
+            rawSoap.SetRawSoapRequest(message);
             return base.GetWriterForMessage(message, bufferSize);
         }
 
         protected override WebResponse GetWebResponse(WebRequest request)
         {
-            if (logEntry != null && rawSoap.GetRequest() != null)
+            if (logEntry != null && rawSoap.RawSoapRequest != null)
             {
                 if ((ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys))
                 {
-                    logEntry.LogRequest(rawSoap.GetRequest());
+                    logEntry.LogRequest(rawSoap.RawSoapRequest);
                 }
             }
 
@@ -1570,12 +1570,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
 
         protected override System.Xml.XmlReader GetReaderForMessage(SoapClientMessage message, int bufferSize)
         {
-            rawSoap.AddResponse(message);
-            if (logEntry != null && rawSoap.GetResponse() != null)
+            rawSoap.SetRawSoapResponse(message);
+            if (logEntry != null && rawSoap.RawSoapResponse != null)
             {
                 if ((ApplicationCore.MagicKeys.AreDown() || !OnlyLogOnMagicKeys))
                 {
-                    logEntry.LogResponse(rawSoap.GetResponse());
+                    logEntry.LogResponse(rawSoap.RawSoapResponse);
                 }
             }
 
@@ -1607,7 +1607,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36 {
                         description = httpResponse.StatusDescription;
                     }
 
-                    throw new InvalidSoapException(statusCode, description, result);
+                    throw new InvalidSoapResponseException(statusCode, description, result);
                 }
             }
         }
