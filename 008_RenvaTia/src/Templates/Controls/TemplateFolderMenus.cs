@@ -15,7 +15,7 @@ namespace RenvaTia.Templates.Controls
         /// <summary>
         /// Shows the template tree popup for the given menu item on the form.
         /// </summary>
-        public static void ShowFromMenuItem(Form form, ToolStripMenuItem toolStripMenuItem, TemplateNodeSelectedEventHandler updatedEvent)
+        public static void ShowFromMenuItem(Form form, ToolStripMenuItem toolStripMenuItem, ItemSelectedHandler updatedEvent)
         {
             // A null expansion state makes the popup load and later save the user's stored folder
             // state itself.
@@ -25,7 +25,7 @@ namespace RenvaTia.Templates.Controls
         /// <summary>
         /// Show the template tree popup in place of the ribbon popup
         /// </summary>
-        public static void HandleBeforePopup(Popup popup, BeforePopupEventArgs e, TemplateNodeSelectedEventHandler updatedEvent)
+        public static void HandleBeforePopup(Popup popup, BeforePopupEventArgs e, ItemSelectedHandler updatedEvent)
         {
             HandleBeforePopupWithAppearance(popup, e, updatedEvent, null);
         }
@@ -33,7 +33,7 @@ namespace RenvaTia.Templates.Controls
         /// <summary>
         /// Show the template tree popup in place of the ribbon popup
         /// </summary>
-        public static void HandleBeforePopupWithAppearance(Popup popup, BeforePopupEventArgs e, TemplateNodeSelectedEventHandler updatedEvent, TemplateFolderState folderExpansionState)
+        public static void HandleBeforePopupWithAppearance(Popup popup, BeforePopupEventArgs e, ItemSelectedHandler updatedEvent, TemplateFolderState folderExpansionState)
         {
             WidgetBase popupHost = popup.PopupHost;
 
@@ -48,7 +48,7 @@ namespace RenvaTia.Templates.Controls
         /// <summary>
         /// Created the popup form and wires up the given event handler
         /// </summary>
-        private static PopupWindow CreateComboBoxPopupForm(TemplateNodeSelectedEventHandler updatedEvent, TemplateFolderState folderExpansionState)
+        private static PopupWindow CreateComboBoxPopupForm(ItemSelectedHandler updatedEvent, TemplateFolderState folderExpansionState)
         {
             TemplateTreeControl templateTreeControl = new TemplateTreeControl();
             templateTreeControl.BorderStyle = BorderStyle.None;
