@@ -39,12 +39,12 @@ namespace RenvaTia.Actions.Scheduling
         /// <param name="action">action entity</param>
         /// <param name="scheduleSpecification">scheduling specification</param>
         /// <exception cref="SchedulingException"></exception>
-        public void SaveSchedule(ActionEntity action, ActionSchedule scheduleSpecification)
+        public void ScheduleAction(ActionEntity action, ActionSchedule scheduleSpecification)
         {
             scheduleSpecification.Validate();
             try
             {
-                scheduler.ScheduleAction(action, scheduleSpecification);
+                scheduler.UpdateSchedule(action, scheduleSpecification);
             }
             catch (Exception ex)
             {
@@ -57,13 +57,13 @@ namespace RenvaTia.Actions.Scheduling
         /// </summary>
         /// <param name="action">action to cancel</param>
         /// <exception cref="SchedulingException"/>
-        public void RunIfDue(ActionEntity action)
+        public void UnscheduleAction(ActionEntity action)
         {
             try
             {
-                if (scheduler.IsScheduled(action))
+                if (scheduler.IsDue(action))
                 {
-                    scheduler.UnscheduleAction(action);
+                    scheduler.MarkComplete(action);
                 }
             }
             catch (Exception ex)
@@ -75,6 +75,6 @@ namespace RenvaTia.Actions.Scheduling
         /// <summary>
         /// Starts up the scheduling backend
         /// </summary>
-        public Task RunPendingAsync(CancellationToken token) => scheduler.Initialize(token);
+        public Task RunScheduledActionsAsync(CancellationToken token) => scheduler.ProcessAsync(token);
     }
 }
