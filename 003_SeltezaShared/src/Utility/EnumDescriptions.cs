@@ -62,6 +62,12 @@ namespace Selteza.Shared.Utility
             typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static).Select(x => (T) x.GetValue(null));
 
         /// <summary>
+        /// The value whose API value is the text, else the value the text names (or numbers); ArgumentException when none
+        /// </summary>
+        public static T ToEnum<T>(this string value) where T : struct =>
+            GetValues<T>().Cast<T?>().FirstOrDefault(x => GetApiValue((Enum) (object) x.Value) == value) ?? (T) Enum.Parse(typeof(T), value);
+
+        /// <summary>
         /// The values of the enum with their descriptions
         /// </summary>
         public static List<EnumEntry<T>> GetEnumList<T>() where T : struct =>
