@@ -54,7 +54,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             request.GetOrCreate(r => r.RequestedShipment)
                 .EnsureAtLeastOne(s => s.RequestedPackageLineItems)
                 .GetOrCreate(p => p.SpecialServicesRequested)
-                .GetOrCreate(s => s.SpecialServiceTypes);
+                .GetOrCreateEmpty(s => s.SpecialServiceTypes);
         }
 
         /// <summary>

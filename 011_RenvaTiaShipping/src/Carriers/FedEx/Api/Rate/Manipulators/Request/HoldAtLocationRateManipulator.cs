@@ -92,7 +92,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             ShipmentSpecialServicesRequested specialServices = request.GetOrCreate(r => r.RequestedShipment)
                 .GetOrCreate(s => s.SpecialServicesRequested);
 
-            specialServices.GetOrCreate(s => s.SpecialServiceTypes);
+            specialServices.GetOrCreateEmpty(s => s.SpecialServiceTypes);
 
             specialServices.GetOrCreate(s => s.HoldAtLocationDetail)
                 .GetOrCreate(d => d.LocationContactAndAddress);

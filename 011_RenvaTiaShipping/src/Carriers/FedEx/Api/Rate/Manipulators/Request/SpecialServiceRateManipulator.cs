@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         {
             request.GetOrCreate(r => r.RequestedShipment)
                 .GetOrCreate(s => s.SpecialServicesRequested)
-                .GetOrCreate(s => s.SpecialServiceTypes);
+                .GetOrCreateEmpty(s => s.SpecialServiceTypes);
         }
     }
 }
