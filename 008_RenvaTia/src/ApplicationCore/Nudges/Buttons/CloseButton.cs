@@ -3,12 +3,12 @@ namespace RenvaTia.ApplicationCore.Nudges.Buttons
     /// <summary>
     /// Result button that represents cancelling an action
     /// </summary>
-    public class CloseButton : CloseFormButton
+    public class CloseButton : NudgeButton
     {
         /// <summary>
         /// Create CloseButton instance
         /// </summary>
-        public CloseButton(ButtonConfiguration buttonConfiguration) : base(buttonConfiguration)
+        public CloseButton(NudgeOption buttonConfiguration) : base(buttonConfiguration)
         {
             buttonConfiguration.Result = string.Format(NudgeManager.CancelResultName, buttonConfiguration.Text);
         }

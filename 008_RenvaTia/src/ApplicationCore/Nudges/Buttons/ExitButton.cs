@@ -5,9 +5,9 @@ namespace RenvaTia.ApplicationCore.Nudges.Buttons
     /// <summary>
     /// Result button for exiting application
     /// </summary>
-    public class ExitButton : CloseFormButton
+    public class ExitButton : NudgeButton
     {
-        public ExitButton(ButtonConfiguration buttonConfiguration) : base(buttonConfiguration)
+        public ExitButton(NudgeOption buttonConfiguration) : base(buttonConfiguration)
         {
         }
 

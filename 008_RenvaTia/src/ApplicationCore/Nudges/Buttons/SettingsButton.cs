@@ -11,7 +11,7 @@ namespace RenvaTia.ApplicationCore.Nudges.Buttons
     /// </summary>
     public class SettingsButton : CloseButton
     {
-        public SettingsButton(ButtonConfiguration buttonConfiguration) : base(buttonConfiguration)
+        public SettingsButton(NudgeOption buttonConfiguration) : base(buttonConfiguration)
         {
         }
 
