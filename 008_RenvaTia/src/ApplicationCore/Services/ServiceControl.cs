@@ -95,9 +95,9 @@ namespace RenvaTia.ApplicationCore.Services
         {
             lock (serviceStatuses)
             {
-                if (serviceStatuses.IsPopulated)
+                if (serviceStatuses.IsDirty)
                 {
-                    serviceStatuses.Value.Sort(8, ListSortDirection.Ascending);
+                    serviceStatuses.EntityCollection.Sort(8, ListSortDirection.Ascending);
                 }
 
                 needsSort = false;
@@ -158,7 +158,7 @@ namespace RenvaTia.ApplicationCore.Services
                         Sort();
                     }
 
-                    return EntityCollectionHelper.CloneList(serviceStatuses.Value);
+                    return EntityCollectionHelper.CloneList(serviceStatuses.EntityCollection);
                 }
             }
         }
