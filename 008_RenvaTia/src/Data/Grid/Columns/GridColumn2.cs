@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography;
 using System.Text;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using RenvaTia.Data.Grid.Columns.DisplayTypes;
 using RenvaTia.Data.Grid.Columns.SortProviders;
 using RenvaTia.Data.Grid.Columns.ValueProviders;
 

@@ -1,7 +1,8 @@
 using System.Drawing;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Grid.Columns.DisplayTypes.Editors;
 
-namespace RenvaTia.Data.Grid.Columns.DisplayTypes
+namespace RenvaTia.Data.Grid.Columns
 {
     /// <summary>
     /// What input a column's format preview takes
@@ -28,6 +29,14 @@ namespace RenvaTia.Data.Grid.Columns.DisplayTypes
         public virtual int DefaultWidth
         {
             get { return 100; }
+        }
+
+        /// <summary>
+        /// The panel where the user sets how the column shows its values; null for a type without settings
+        /// </summary>
+        public virtual GridColumnDisplayEditor CreateEditor()
+        {
+            return null;
         }
 
         /// <summary>
