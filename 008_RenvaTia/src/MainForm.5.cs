@@ -634,7 +634,7 @@ namespace RenvaTia
         /// </summary>
         private void ShowStoreCommunicationDialog()
         {
-            using (StoreDownloadLogDlg dlg = new StoreDownloadLogDlg())
+            using (DownloadLogForm dlg = new DownloadLogForm())
             {
                 dlg.ShowDialog(this);
             }

@@ -436,7 +436,7 @@ namespace RenvaTia
         {
             SwitchToStandardMode();
 
-            using (AppearanceSettingsDlg dlg = new AppearanceSettingsDlg(new AppearanceFileService(appearanceDefaults, appearanceSettings)))
+            using (AppearanceDialog dlg = new AppearanceDialog(new AppearanceFileService(appearanceDefaults, appearanceSettings)))
             {
                 dlg.ShowDialog(this);
             }
@@ -460,7 +460,7 @@ namespace RenvaTia
         /// </summary>
         private void ShowAppearanceOptions(object sender, EventArgs e)
         {
-            using (AppearanceOptionsDlg dlg = new AppearanceOptionsDlg(new AppearanceFileService(appearanceDefaults, appearanceSettings)))
+            using (AppearanceDialog dlg = new AppearanceDialog(new AppearanceFileService(appearanceDefaults, appearanceSettings)))
             {
                 dlg.ShowDialog(this);
             }
