@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography;
 using System.Text;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using RenvaTia.Data.Grid.Columns.DisplayTypes;
 using RenvaTia.Data.Grid.Columns.SortProviders;
 using RenvaTia.Data.Grid.Columns.ValueProviders;
 
@@ -113,6 +112,11 @@ namespace RenvaTia.Data.Grid.Columns
         /// The entity the column reads from, given the grid row's entity (the row's own entity if not set)
         /// </summary>
         public Func<EntityBase2, EntityBase2> EntityTransform { get; set; }
+
+        /// <summary>
+        /// Whether the column applies to a row, given the row's value (the column applies to all rows unless set)
+        /// </summary>
+        public Func<object, bool> ApplicableTest { get; set; }
 
         /// <summary>
         /// Width of the column in a new layout; the display type's width unless set
