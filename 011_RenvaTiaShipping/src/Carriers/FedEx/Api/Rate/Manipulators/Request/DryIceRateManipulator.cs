@@ -51,10 +51,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private void SetSpecialServices(RateRequest request)
         {
-            request.Ensure(r => r.RequestedShipment)
+            request.GetOrCreate(r => r.RequestedShipment)
                 .EnsureAtLeastOne(s => s.RequestedPackageLineItems)
-                .Ensure(p => p.SpecialServicesRequested)
-                .EnsureNotNull(s => s.SpecialServiceTypes);
+                .GetOrCreate(p => p.SpecialServicesRequested)
+                .GetOrCreateEmpty(s => s.SpecialServiceTypes);
         }
 
         /// <summary>
