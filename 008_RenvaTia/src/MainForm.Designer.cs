@@ -493,14 +493,14 @@ namespace RenvaTia
             }
 
             // Set up the grid column panels
-            orderGridColumns.InitializeContent(new Guid("155e999d-f80a-4dbb-b1ff-a7fe47ccee73"), GridColumnContext.Orders, ConfigureOrderColumns);
-            addressGridColumns.InitializeGrid(new Guid("00000000-0000-0000-0000-000000000001"), GridColumnContext.Addresses, ConfigureAddressColumns);
-            customerGridColumns.InitializeContent(new Guid("e5949906-cb9e-46f6-89ee-2b9e863ff815"), GridColumnContext.Customers, ConfigureCustomerColumns);
-            shipmentGridColumns.InitializeContent(new Guid("00000000-0000-0000-0000-000000000002"), GridColumnContext.Shipments, ConfigureShipmentColumns);
-            chargeGridColumns.InitializeContent(new Guid("00000000-0000-0000-0000-000000000003"), GridColumnContext.Charges, ConfigureChargeColumns);
-            productGridColumns.InitializeContent(new Guid("00000000-0000-0000-0000-000000000004"), GridColumnContext.Products, ConfigureProductColumns);
-            noteGridColumns.AddColumnMenuItems(new Guid("00000000-0000-0000-0000-000000000005"), GridColumnContext.Notes, ConfigureNoteColumns);
-            itemGridColumns.InitializeContent(new Guid("00000000-0000-0000-0000-000000000006"), GridColumnContext.Items, null);
+            orderGridColumns.Initialize(new Guid("155e999d-f80a-4dbb-b1ff-a7fe47ccee73"), GridColumnContext.Orders, ConfigureOrderColumns);
+            addressGridColumns.Initialize(new Guid("00000000-0000-0000-0000-000000000001"), GridColumnContext.Addresses, ConfigureAddressColumns);
+            customerGridColumns.Initialize(new Guid("e5949906-cb9e-46f6-89ee-2b9e863ff815"), GridColumnContext.Customers, ConfigureCustomerColumns);
+            shipmentGridColumns.Initialize(new Guid("00000000-0000-0000-0000-000000000002"), GridColumnContext.Shipments, ConfigureShipmentColumns);
+            chargeGridColumns.Initialize(new Guid("00000000-0000-0000-0000-000000000003"), GridColumnContext.Charges, ConfigureChargeColumns);
+            productGridColumns.Initialize(new Guid("00000000-0000-0000-0000-000000000004"), GridColumnContext.Products, ConfigureProductColumns);
+            noteGridColumns.Initialize(new Guid("00000000-0000-0000-0000-000000000005"), GridColumnContext.Notes, ConfigureNoteColumns);
+            itemGridColumns.Initialize(new Guid("00000000-0000-0000-0000-000000000006"), GridColumnContext.Items, null);
         }
 
         /// <summary>
