@@ -773,8 +773,8 @@ namespace RenvaTia
         /// </summary>
         private void WireProductEvents()
         {
-            addProductWidget.Activate += OnAddProductActivated;
-            importProductsWidget.Activate += OnImportProductsActivated;
+            addProductButton.Activate += OnAddProductActivated;
+            importProductsButton.Activate += OnImportProductsActivated;
             variantButton.Activate += OnCopyVariantActivated;
             editVariantsButton.Activate += OnEditVariantActivated;
             exportProductsButton.Activate += OnExportProductsActivated;

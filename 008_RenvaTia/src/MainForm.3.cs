@@ -60,8 +60,8 @@ namespace RenvaTia
 		{
 			addProductButton.Activate -= OnAddProductActivated;
 			importProductsButton.Activate -= OnImportProductsActivated;
-			copyVariantButton.Activate -= OnCopyVariantActivated;
-			editVariantButton.Activate -= OnEditVariantActivated;
+			variantButton.Activate -= OnCopyVariantActivated;
+			editVariantsButton.Activate -= OnEditVariantActivated;
 			exportProductsButton.Activate -= OnExportProductsActivated;
 		}
 

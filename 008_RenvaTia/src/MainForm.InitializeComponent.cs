@@ -1,6 +1,10 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using Autofac;
 using Divelements.SandRibbon;
+using log4net;
+using RenvaTia.Editions;
+using RenvaTia.UI.Controls;
 using RenvaTia.UI.Controls.SandRibbon;
 using DivRibbon = Divelements.SandRibbon;
 
@@ -15,6 +19,22 @@ namespace RenvaTia
         private void InitializeComponent()
         {
             components = new Container();
+            editionGuiHelper = new EditionChecker(components);
+            renderingManager = new RenderingManager();
+            productsTab = new RibbonTab();
+            productsChunk = new RibbonChunk();
+            addProductButton = new DivRibbon.Button();
+            importProductsButton = new DivRibbon.Button();
+            exportProductsButton = new DivRibbon.Button();
+            variantButton = new DivRibbon.Button();
+            editVariantsButton = new DivRibbon.Button();
+            storeSetupButton = new DivRibbon.Button();
+            enterTab = new RibbonTab();
+            insuranceTab = new RibbonTab();
+            packageTypeTab = new RibbonTab();
+            optionsTab = new RibbonTab();
+            setupTextMessageTab = new RibbonTab();
+            userInterfacePanel = new Panel();
             ribbon = new Ribbon();
             applicationMenu = new ApplicationMenu();
             quickAccessToolBar = new QuickAccessToolBar();
@@ -589,6 +609,31 @@ namespace RenvaTia
             trayIcon.ContextMenuStrip = trayMenu;
             trayIcon.DoubleClick += OnTrayIconDoubleClick;
 
+            addProductButton.Text = "Add Product";
+            importProductsButton.Text = "Import Products";
+            exportProductsButton.Text = "Export Products";
+            variantButton.Text = "Copy Variant";
+            editVariantsButton.Text = "Edit Variants";
+            productsChunk.Items.AddRange(new WidgetBase[] { addProductButton, importProductsButton, exportProductsButton, variantButton, editVariantsButton });
+            productsTab.Text = "Products";
+            productsTab.Chunks.Add(productsChunk);
+            ribbon.Tabs.Add(productsTab);
+            storeSetupButton.Text = "Add Store";
+            ribbonChunk4.Items.Add(storeSetupButton);
+            enterTab.Text = "Enter";
+            insuranceTab.Text = "Insurance";
+            packageTypeTab.Text = "Package Type";
+            optionsTab.Text = "Options";
+            setupTextMessageTab.Text = "Text Messages";
+            ribbon.Tabs.Add(enterTab);
+            ribbon.Tabs.Add(insuranceTab);
+            ribbon.Tabs.Add(packageTypeTab);
+            ribbon.Tabs.Add(optionsTab);
+            ribbon.Tabs.Add(setupTextMessageTab);
+            userInterfacePanel.Dock = DockStyle.Fill;
+            userInterfacePanel.Visible = false;
+            Controls.Add(userInterfacePanel);
+
             Text = "RenvaTia";
             Controls.Add(statusBar);
             Controls.Add(ribbon);
@@ -598,5 +643,27 @@ namespace RenvaTia
             Resize += OnResizeUpdateTray;
             HelpRequested += OnHelpRequested;
         }
+
+        private static readonly ILog log = LogManager.GetLogger(typeof(MainForm));
+
+        private EditionChecker editionGuiHelper;
+        private RenderingManager renderingManager;
+        private ILifetimeScope productsLifetimeScope;
+        private ProductsManager productControl;
+        private IOrderWorkspace orderLookupShipControl;
+        private RibbonTab productsTab;
+        private RibbonChunk productsChunk;
+        private DivRibbon.Button addProductButton;
+        private DivRibbon.Button importProductsButton;
+        private DivRibbon.Button exportProductsButton;
+        private DivRibbon.Button variantButton;
+        private DivRibbon.Button editVariantsButton;
+        private DivRibbon.Button storeSetupButton;
+        private RibbonTab enterTab;
+        private RibbonTab insuranceTab;
+        private RibbonTab packageTypeTab;
+        private RibbonTab optionsTab;
+        private RibbonTab setupTextMessageTab;
+        private Panel userInterfacePanel;
     }
 }
