@@ -34,7 +34,7 @@ namespace RenvaTia
                 return;
             }
 
-            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 ShipmentProcessor shipmentProcessor = scope.Resolve<ShipmentProcessor>();
                 ShipmentLoadResult loadResult = await shipmentProcessor.Load(keys, ProgressDisplayOptions.NeverShow, false, 10000)
@@ -66,7 +66,7 @@ namespace RenvaTia
         /// </summary>
         private async void CheckAsendiaAccessiblePage()
         {
-            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 IAsendiaApiClient asendiaApiClient = scope.Resolve<IAsendiaApiClient>();
                 OperationResult accessiblePageResult = await asendiaApiClient.GetAccessiblePage();
@@ -92,7 +92,7 @@ namespace RenvaTia
             {
                 log.Info("Retrieving hub messages");
 
-                using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+                using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
                     await scope.Resolve<HubMessageRetriever>().Retrieve(this);
                 }
@@ -108,7 +108,7 @@ namespace RenvaTia
         /// </summary>
         public async Task<IEnumerable<long>> UnsplitSelectedOrder()
         {
-            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 using (BeginBusyOperation())
                 {
