@@ -1,4 +1,5 @@
 using System.Xml;
+using System.Xml.XPath;
 using Selteza.Shared.Threading;
 using Selteza.Shared.Utility;
 
@@ -50,21 +51,21 @@ namespace RenvaTia.ApplicationCore.Licensing
         public LicenseRecord(XmlDocument xml)
         {
             int stringKey = 4;
-            XPathNavigatorEx document = new XPathNavigatorEx(xml);
-            string status = XPathReader.SelectText(document, ResourceLookup.CreateTimeout("", stringKey), string.Empty);
+            XPathNavigator document = xml.CreateNavigator();
+            string status = XPathReader.Evaluate(document, ResourceLookup.CreateTimeout("", stringKey), string.Empty);
 
             if (string.IsNullOrEmpty(status))
             {
                 SetKind(ValidationResult.Success);
             }
-            else if (status == EnumDescriptions.GetEnumText(ValidationResult.PoBoxNotAllowed))
+            else if (status == EnumDescriptions.GetApiValue(ValidationResult.PoBoxNotAllowed))
             {
                 SetKind(ValidationResult.PoBoxNotAllowed);
                 SetData(EnumDescriptions.GetDescription(GetKind()));
             }
             else
             {
-                string message = XPathReader.SelectText(document, ResourceLookup.CreateTimeout("", stringKey), string.Empty);
+                string message = XPathReader.Evaluate(document, ResourceLookup.CreateTimeout("", stringKey), string.Empty);
 
                 SetKind(ValidationResult.Unknown);
                 SetData(ResourceLookup.CreateTimeout("", stringKey) + message);

@@ -98,7 +98,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             isTrial = IsMaintenance && pattern.GetCompanyName()[0] == 'T';
 
             // figure out the store type for this license
-            foreach (StoreRateResolver typeEntry in StoreShipSettingsLookup.b())
+            foreach (StoreRateResolver typeEntry in StoreShipSettingsLookup.GetAllStoreTypes())
             {
                 if (pattern.GetCustomerName().StartsWith(typeEntry.LicenseSalt))
                 {
