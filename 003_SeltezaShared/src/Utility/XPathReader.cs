@@ -24,5 +24,18 @@ namespace Selteza.Shared.Utility
             Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
             return (T) (type.IsEnum ? Enum.Parse(type, node.Value) : Convert.ChangeType(node.Value, type, CultureInfo.InvariantCulture));
         }
+
+        /// <summary>
+        /// As above; with throwWhenMissing, a missing node is an InvalidOperationException instead of the default (the callers pass false)
+        /// </summary>
+        public static T Evaluate<T>(XPathNavigator navigator, string xpath, T defaultValue, bool throwWhenMissing)
+        {
+            if (throwWhenMissing && navigator.SelectSingleNode(xpath) == null)
+            {
+                throw new InvalidOperationException("No node at " + xpath);
+            }
+
+            return Evaluate(navigator, xpath, defaultValue);
+        }
     }
 }
