@@ -402,7 +402,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
                 if (!string.IsNullOrWhiteSpace(policyName))
                 {
-                    ShippingPolicyType policyType = EnumDescriptions.ParseApiValue<ShippingPolicyType>(policyName);
+                    ShippingPolicyType policyType = EnumDescriptions.ToEnum<ShippingPolicyType>(policyName);
                     policies.Add(policyType, policyNode.SelectSingleNode("")?.Value);
                 }
             }
@@ -422,7 +422,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
                 if (!string.IsNullOrWhiteSpace(categoryName))
                 {
-                    EditionCategory category = EnumDescriptions.ParseApiValue<EditionCategory>(categoryName);
+                    EditionCategory category = EnumDescriptions.ToEnum<EditionCategory>(categoryName);
                     categories.Add(category);
                 }
             }
