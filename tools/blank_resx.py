@@ -36,15 +36,15 @@ for part in PARTS:
     for path in sorted(glob.glob(os.path.join(ROOT, part, 'src', '**', '*.cs'), recursive=True)):
         if os.path.normpath(path) in removed:
             continue
-        text = open(path, encoding='utf-8-sig', errors='replace').read()
+        text = open(path, encoding='utf-8-sig', errors='replace').read().replace('string.Empty', '""')  # hidden names stay as written
         ns = re.search(r'^\s*namespace\s+([\w.]+)', text, re.M)
-        m = re.search(r'new\s+(?:global::)?(?:System\.Resources\.)?ResourceManager\("([^"]+)"', text)
+        m = re.search(r'new\s+(?:global::)?(?:System\.Resources\.)?ResourceManager\((?:[\w.]+\()?"([^"]*)"', text)
         if m:  # strongly typed resource class: one property per name
             base, keys = m.group(1), {}
-            for t, k in re.findall(r'static\s+([\w.:\[\]]+)\s+\w+\s*\{\s*get\s*\{[^}]*?GetObject\("([^"]+)"', text):
+            for t, k in re.findall(r'static\s+([\w.:\[\]]+)\s+\w+\s*\{\s*get\s*\{[^}]*?GetObject\((?:[\w.]+\()?"([^"]*)"', text):
                 if kind(t):
                     keys[k] = kind(t)
-            cls = base.split('.')[-1]
+            cls = re.search(r'\bclass\s+(\w+)\s*(?::|\{|$)', text, re.M).group(1)
         else:
             m = re.search(r'ComponentResourceManager\(typeof\(([\w.]+)\)\)', text)
             if not m or not ns:
@@ -52,8 +52,8 @@ for part in PARTS:
             cls = m.group(1).split('.')[-1]
             base = m.group(1) if '.' in m.group(1) else ns.group(1) + '.' + cls
             keys = {k: kind(t) for t, k in re.findall(
-                r'\(\s*([\w.:]+)\s*\)\s*\(?\s*resources\.GetObject\([^"]*"([^"]+)"', text) if kind(t)}
-        if not keys:
+                r'\(\s*([\w.:]+)\s*\)\s*\(?\s*resources\.GetObject\([^"]*"([^"]*)"', text) if kind(t)}
+        if not keys and not re.search(r'resources\.(GetObject|GetString|ApplyResources)\(', text):  # an empty set stops the missing-set fault
             continue
         resx = os.path.join(os.path.dirname(path), cls + '.resx')
         found.setdefault(base, (resx, {}))[1].update(keys)
