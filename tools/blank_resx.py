@@ -5,6 +5,7 @@ under the class's ResourceManager base name. Strings and fonts are not art: left
 import base64, glob, os, re, struct, zlib
 
 ROOT = os.getcwd()
+ALL = True  # also the classes not yet built, so they read their set once they come in
 PARTS = ['008_RenvaTia', '007_RenvaTia', '009_Adapter', '010_RenvaTiaDataModel', '011_RenvaTiaShipping',
          '013_RenvaTiaStoresPlatforms', '014_RenvaTiaStoresUI', '015_RenvaTia']
 
@@ -34,7 +35,7 @@ for props in glob.glob(os.path.join(ROOT, '*', 'unbuilt*.props')):
 found = {}  # base name -> (resx path, {key: kind})
 for part in PARTS:
     for path in sorted(glob.glob(os.path.join(ROOT, part, 'src', '**', '*.cs'), recursive=True)):
-        if os.path.normpath(path) in removed:
+        if os.path.normpath(path) in removed and not ALL:
             continue
         text = open(path, encoding='utf-8-sig', errors='replace').read().replace('string.Empty', '""')  # hidden names stay as written
         ns = re.search(r'^\s*namespace\s+([\w.]+)', text, re.M)
