@@ -169,8 +169,11 @@ namespace ComponentFactory.Krypton.Toolkit
     }
 
     /// <summary>A panel painted in a palette back style.</summary>
-    public class KryptonPanel : Panel
+    public class KryptonPanel : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { SuspendLayout(); }
+        public void EndInit() { ResumeLayout(); }
+
         private PaletteBackStyle backStyle = PaletteBackStyle.ControlClient;
 
         public KryptonPanel()
@@ -197,8 +200,11 @@ namespace ComponentFactory.Krypton.Toolkit
     }
 
     /// <summary>A bordered group whose content goes in <see cref="Panel"/>.</summary>
-    public class KryptonGroup : Control
+    public class KryptonGroup : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { SuspendLayout(); }
+        public void EndInit() { ResumeLayout(); }
+
         private readonly KryptonPanel panel = new KryptonPanel();
 
         public KryptonGroup()
