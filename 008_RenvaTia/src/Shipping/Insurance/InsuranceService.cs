@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Insurance
 
                 if (dialog.Agreed())
                 {
-                    ShippingSettingsEntity settings = settingsManager.Fetch();
+                    ShippingSettingsEntity settings = settingsManager.LoadSettings();
 
                     if (shipmentTypeCode == ShipmentTypeCode.FedEx)
                     {
@@ -59,7 +59,7 @@ namespace RenvaTia.Shipping.Insurance
                         throw new System.ArgumentOutOfRangeException(nameof(shipmentTypeCode), shipmentTypeCode, "Unhandled ShipmentTypeCode for penny one insurance.");
                     }
 
-                    settingsManager.Save(settings);
+                    settingsManager.SaveSettings(settings);
                 }
             }
         }
@@ -72,7 +72,7 @@ namespace RenvaTia.Shipping.Insurance
 
                 if (dialog.Accepted())
                 {
-                    ShippingSettingsEntity settings = settingsManager.Fetch();
+                    ShippingSettingsEntity settings = settingsManager.LoadSettings();
                     ShipmentTypeCode type = (ShipmentTypeCode) shipment.ShipmentType;
 
                     if (type == ShipmentTypeCode.FedEx)
@@ -104,7 +104,7 @@ namespace RenvaTia.Shipping.Insurance
                         throw new System.InvalidOperationException($"Unhandled shipment type code {shipment.ShipmentType}");
                     }
 
-                    settingsManager.Save(settings);
+                    settingsManager.SaveSettings(settings);
                 }
             }
         }

@@ -139,7 +139,7 @@ namespace RenvaTia.Shipping.SchedulePickup
                     {
                         UpsAccountEntity upsAccount = UpsAccountFilters.GetAccountByCarrierId(saveBatch.CarrierId);
                         string dalvaVelApiKey = upsAccount != null && !UpsAccountFilters.RequiresDalvaVelApiKey(upsAccount) ? null :
-                            scope.Resolve<ShippingSettingsManager2>().FetchReadOnly().DalvaVelApiKey;
+                            scope.Resolve<ShippingSettingsManager2>().LoadSettingsEntity().DalvaVelApiKey;
                         try
                         {
                             Result2<DeletePickup> response = scope.Resolve<IWarehouseCarrierRegistration>()

@@ -344,7 +344,7 @@ namespace RenvaTia.Shipping.SchedulePickup
                 }
                 else
                 {
-                    apiKey = lifetimeScope.Resolve<ShippingSettingsManager2>().a5a().DalvaVelApiKey;
+                    apiKey = lifetimeScope.Resolve<ShippingSettingsManager2>().LoadSettingsEntity().DalvaVelApiKey;
                 }
 
                 IWarehouseCarrierRegistration client;

@@ -37,14 +37,14 @@ namespace RenvaTia.ApplicationCore.Licensing.Activation
             bool setAsDefaultShipmentType = true,
             RenvaTia.Common.IO.Hardware.Printers.ThermalLanguage? thermalLanguage = null)
         {
-            var shipSettings = _shippingSettings.Fetch();
+            var shipSettings = _shippingSettings.LoadSettings();
 
             // A carrier becomes the default when requested, or when no default exists yet, so the
             // first carrier set up always ends up as the default even if the caller passes false.
             if (setAsDefaultShipmentType ||
                 shipSettings.DefaultShipmentTypeCode == RenvaTia.Shipping.ShipmentTypeCode.None)
             {
-                _shippingSettings.SetDefaultShipmentTypeCode(shipmentTypeCode);
+                _shippingSettings.EnableCarrier(shipmentTypeCode);
             }
 
             // Resolved by code from the indexed registrations; a code with no registered shipment

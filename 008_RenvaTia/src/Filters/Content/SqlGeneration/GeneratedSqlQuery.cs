@@ -206,7 +206,7 @@ namespace RenvaTia.Filters.Content.SqlGeneration
         {
             var nodeAggregates = GetExistingNodes(node);
 
-            if (CollectionCopier.t(nodeAggregates))
+            if (CollectionCopier.None(nodeAggregates))
             {
                 if (filterQueryType != FilterQueryType.Exists)
                 {

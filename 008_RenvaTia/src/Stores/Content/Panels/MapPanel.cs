@@ -219,7 +219,7 @@ namespace RenvaTia.Stores.Content.Panels
         private void SubscribeToShipmentSelectionChanged()
         {
             MessageBus2.GetMessageStream().OfType<ShipmentSelectionMessage>()
-                .Where(x => CollectionCopier.CompareCountTo(x.GetShipments(), 1) == ShipmentCountFlag.Equal)
+                .Where(x => CollectionCopier.CompareCountTo(x.GetShipments(), 1) == SizeComparison.Equal)
                 .Select(x => x.GetShipments().Single())
                 .OfType<ShipmentProcessedMessage>()
                 .Where(x => x.Order != null)
