@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading.Tasks;
+using Selteza.Shared.UI;
 
 namespace Selteza.Shared.Collections
 {
@@ -108,5 +110,12 @@ namespace Selteza.Shared.Collections
         /// The strings joined with the separator
         /// </summary>
         public static string Join(IEnumerable<string> source, string separator) => source.JoinStrings(separator);
+
+        /// <summary>
+        /// Select a result for each item in turn while showing progress, stopping when the user cancels
+        /// </summary>
+        public static Task<IEnumerable<TResult>> ProcessWithMaxAsync<T, TResult>(IEnumerable<T> source, IMessageHelper messageHelper,
+            string title, string message, string label, Func<T, Task<TResult>> selector) =>
+            source.SelectAsyncWithProgress(messageHelper, title, message, label, selector);
     }
 }
