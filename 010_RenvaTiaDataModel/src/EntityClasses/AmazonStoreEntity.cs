@@ -149,9 +149,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ExcludeFBA property of the entity AmazonStore.</summary>
-		public virtual string ExcludeFBA
+		public virtual bool ExcludeFBA
 		{
-			get { return (string)GetValue((int)AmazonStoreFieldIndex.ExcludeFBA, true); } set { SetValue((int)AmazonStoreFieldIndex.ExcludeFBA, value); }
+			get { return (bool)GetValue((int)AmazonStoreFieldIndex.ExcludeFBA, true); } set { SetValue((int)AmazonStoreFieldIndex.ExcludeFBA, value); }
 		}
 
 		/// <summary>The DomainName property of the entity AmazonStore.</summary>

@@ -113,9 +113,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ExcludeFBA property of the entity ChannelAdvisorStore.</summary>
-		public virtual byte ExcludeFBA
+		public virtual bool ExcludeFBA
 		{
-			get { return (byte)GetValue((int)ChannelAdvisorStoreFieldIndex.ExcludeFBA, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.ExcludeFBA, value); }
+			get { return (bool)GetValue((int)ChannelAdvisorStoreFieldIndex.ExcludeFBA, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.ExcludeFBA, value); }
 		}
 
 

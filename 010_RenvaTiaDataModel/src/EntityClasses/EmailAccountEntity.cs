@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The EmailAccountID property of the entity EmailAccount.</summary>
-		public virtual string EmailAccountID
+		public virtual long EmailAccountID
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.EmailAccountID, true); } set { SetValue((int)EmailAccountFieldIndex.EmailAccountID, value); }
+			get { return (long)GetValue((int)EmailAccountFieldIndex.EmailAccountID, true); } set { SetValue((int)EmailAccountFieldIndex.EmailAccountID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity EmailAccount.</summary>
@@ -99,9 +99,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The IncomingServerType property of the entity EmailAccount.</summary>
-		public virtual string IncomingServerType
+		public virtual int IncomingServerType
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.IncomingServerType, true); } set { SetValue((int)EmailAccountFieldIndex.IncomingServerType, value); }
+			get { return (int)GetValue((int)EmailAccountFieldIndex.IncomingServerType, true); } set { SetValue((int)EmailAccountFieldIndex.IncomingServerType, value); }
 		}
 
 		/// <summary>The IncomingPort property of the entity EmailAccount.</summary>
@@ -111,9 +111,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The IncomingSecurityType property of the entity EmailAccount.</summary>
-		public virtual string IncomingSecurityType
+		public virtual int IncomingSecurityType
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.IncomingSecurityType, true); } set { SetValue((int)EmailAccountFieldIndex.IncomingSecurityType, value); }
+			get { return (int)GetValue((int)EmailAccountFieldIndex.IncomingSecurityType, true); } set { SetValue((int)EmailAccountFieldIndex.IncomingSecurityType, value); }
 		}
 
 		/// <summary>The IncomingUsername property of the entity EmailAccount.</summary>
@@ -123,9 +123,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The IncomingPassword property of the entity EmailAccount.</summary>
-		public virtual int IncomingPassword
+		public virtual string IncomingPassword
 		{
-			get { return (int)GetValue((int)EmailAccountFieldIndex.IncomingPassword, true); } set { SetValue((int)EmailAccountFieldIndex.IncomingPassword, value); }
+			get { return (string)GetValue((int)EmailAccountFieldIndex.IncomingPassword, true); } set { SetValue((int)EmailAccountFieldIndex.IncomingPassword, value); }
 		}
 
 		/// <summary>The OutgoingServer property of the entity EmailAccount.</summary>
@@ -141,21 +141,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The OutgoingSecurityType property of the entity EmailAccount.</summary>
-		public virtual string OutgoingSecurityType
+		public virtual int OutgoingSecurityType
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.OutgoingSecurityType, true); } set { SetValue((int)EmailAccountFieldIndex.OutgoingSecurityType, value); }
+			get { return (int)GetValue((int)EmailAccountFieldIndex.OutgoingSecurityType, true); } set { SetValue((int)EmailAccountFieldIndex.OutgoingSecurityType, value); }
 		}
 
 		/// <summary>The OutgoingCredentialSource property of the entity EmailAccount.</summary>
-		public virtual string OutgoingCredentialSource
+		public virtual int OutgoingCredentialSource
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.OutgoingCredentialSource, true); } set { SetValue((int)EmailAccountFieldIndex.OutgoingCredentialSource, value); }
+			get { return (int)GetValue((int)EmailAccountFieldIndex.OutgoingCredentialSource, true); } set { SetValue((int)EmailAccountFieldIndex.OutgoingCredentialSource, value); }
 		}
 
 		/// <summary>The OutgoingUsername property of the entity EmailAccount.</summary>
-		public virtual int OutgoingUsername
+		public virtual string OutgoingUsername
 		{
-			get { return (int)GetValue((int)EmailAccountFieldIndex.OutgoingUsername, true); } set { SetValue((int)EmailAccountFieldIndex.OutgoingUsername, value); }
+			get { return (string)GetValue((int)EmailAccountFieldIndex.OutgoingUsername, true); } set { SetValue((int)EmailAccountFieldIndex.OutgoingUsername, value); }
 		}
 
 		/// <summary>The OutgoingPassword property of the entity EmailAccount.</summary>
@@ -165,63 +165,63 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The AutoSend property of the entity EmailAccount.</summary>
-		public virtual string AutoSend
+		public virtual bool AutoSend
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.AutoSend, true); } set { SetValue((int)EmailAccountFieldIndex.AutoSend, value); }
+			get { return (bool)GetValue((int)EmailAccountFieldIndex.AutoSend, true); } set { SetValue((int)EmailAccountFieldIndex.AutoSend, value); }
 		}
 
 		/// <summary>The AutoSendMinutes property of the entity EmailAccount.</summary>
-		public virtual string AutoSendMinutes
+		public virtual int AutoSendMinutes
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.AutoSendMinutes, true); } set { SetValue((int)EmailAccountFieldIndex.AutoSendMinutes, value); }
+			get { return (int)GetValue((int)EmailAccountFieldIndex.AutoSendMinutes, true); } set { SetValue((int)EmailAccountFieldIndex.AutoSendMinutes, value); }
 		}
 
 		/// <summary>The AutoSendLastTime property of the entity EmailAccount.</summary>
-		public virtual string AutoSendLastTime
+		public virtual DateTime AutoSendLastTime
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.AutoSendLastTime, true); } set { SetValue((int)EmailAccountFieldIndex.AutoSendLastTime, value); }
+			get { return (DateTime)GetValue((int)EmailAccountFieldIndex.AutoSendLastTime, true); } set { SetValue((int)EmailAccountFieldIndex.AutoSendLastTime, value); }
 		}
 
 		/// <summary>The LimitMessagesPerConnection property of the entity EmailAccount.</summary>
-		public virtual string LimitMessagesPerConnection
+		public virtual bool LimitMessagesPerConnection
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.LimitMessagesPerConnection, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessagesPerConnection, value); }
+			get { return (bool)GetValue((int)EmailAccountFieldIndex.LimitMessagesPerConnection, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessagesPerConnection, value); }
 		}
 
 		/// <summary>The LimitMessagesPerConnectionQuantity property of the entity EmailAccount.</summary>
-		public virtual string LimitMessagesPerConnectionQuantity
+		public virtual int LimitMessagesPerConnectionQuantity
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.LimitMessagesPerConnectionQuantity, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessagesPerConnectionQuantity, value); }
+			get { return (int)GetValue((int)EmailAccountFieldIndex.LimitMessagesPerConnectionQuantity, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessagesPerConnectionQuantity, value); }
 		}
 
 		/// <summary>The LimitMessagesPerHour property of the entity EmailAccount.</summary>
-		public virtual string LimitMessagesPerHour
+		public virtual bool LimitMessagesPerHour
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.LimitMessagesPerHour, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessagesPerHour, value); }
+			get { return (bool)GetValue((int)EmailAccountFieldIndex.LimitMessagesPerHour, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessagesPerHour, value); }
 		}
 
 		/// <summary>The LimitMessagesPerHourQuantity property of the entity EmailAccount.</summary>
-		public virtual string LimitMessagesPerHourQuantity
+		public virtual int LimitMessagesPerHourQuantity
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.LimitMessagesPerHourQuantity, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessagesPerHourQuantity, value); }
+			get { return (int)GetValue((int)EmailAccountFieldIndex.LimitMessagesPerHourQuantity, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessagesPerHourQuantity, value); }
 		}
 
 		/// <summary>The LimitMessageInterval property of the entity EmailAccount.</summary>
-		public virtual string LimitMessageInterval
+		public virtual bool LimitMessageInterval
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.LimitMessageInterval, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessageInterval, value); }
+			get { return (bool)GetValue((int)EmailAccountFieldIndex.LimitMessageInterval, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessageInterval, value); }
 		}
 
 		/// <summary>The LimitMessageIntervalSeconds property of the entity EmailAccount.</summary>
-		public virtual string LimitMessageIntervalSeconds
+		public virtual int LimitMessageIntervalSeconds
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.LimitMessageIntervalSeconds, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessageIntervalSeconds, value); }
+			get { return (int)GetValue((int)EmailAccountFieldIndex.LimitMessageIntervalSeconds, true); } set { SetValue((int)EmailAccountFieldIndex.LimitMessageIntervalSeconds, value); }
 		}
 
 		/// <summary>The InternalOwnerID property of the entity EmailAccount.</summary>
-		public virtual string InternalOwnerID
+		public virtual long? InternalOwnerID
 		{
-			get { return (string)GetValue((int)EmailAccountFieldIndex.InternalOwnerID, true); } set { SetValue((int)EmailAccountFieldIndex.InternalOwnerID, value); }
+			get { return (long?)GetValue((int)EmailAccountFieldIndex.InternalOwnerID, true); } set { SetValue((int)EmailAccountFieldIndex.InternalOwnerID, value); }
 		}
 
 		/// <summary>The Name property of the entity EmailAccount.</summary>

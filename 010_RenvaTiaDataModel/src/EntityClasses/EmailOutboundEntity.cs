@@ -75,33 +75,33 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ContextID property of the entity EmailOutbound.</summary>
-		public virtual string ContextID
+		public virtual long? ContextID
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.ContextID, true); } set { SetValue((int)EmailOutboundFieldIndex.ContextID, value); }
+			get { return (long?)GetValue((int)EmailOutboundFieldIndex.ContextID, true); } set { SetValue((int)EmailOutboundFieldIndex.ContextID, value); }
 		}
 
 		/// <summary>The ContextType property of the entity EmailOutbound.</summary>
-		public virtual string ContextType
+		public virtual int? ContextType
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.ContextType, true); } set { SetValue((int)EmailOutboundFieldIndex.ContextType, value); }
+			get { return (int?)GetValue((int)EmailOutboundFieldIndex.ContextType, true); } set { SetValue((int)EmailOutboundFieldIndex.ContextType, value); }
 		}
 
 		/// <summary>The TemplateID property of the entity EmailOutbound.</summary>
-		public virtual string TemplateID
+		public virtual long? TemplateID
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.TemplateID, true); } set { SetValue((int)EmailOutboundFieldIndex.TemplateID, value); }
+			get { return (long?)GetValue((int)EmailOutboundFieldIndex.TemplateID, true); } set { SetValue((int)EmailOutboundFieldIndex.TemplateID, value); }
 		}
 
 		/// <summary>The AccountID property of the entity EmailOutbound.</summary>
-		public virtual int AccountID
+		public virtual long AccountID
 		{
-			get { return (int)GetValue((int)EmailOutboundFieldIndex.AccountID, true); } set { SetValue((int)EmailOutboundFieldIndex.AccountID, value); }
+			get { return (long)GetValue((int)EmailOutboundFieldIndex.AccountID, true); } set { SetValue((int)EmailOutboundFieldIndex.AccountID, value); }
 		}
 
 		/// <summary>The Visibility property of the entity EmailOutbound.</summary>
-		public virtual string Visibility
+		public virtual int Visibility
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.Visibility, true); } set { SetValue((int)EmailOutboundFieldIndex.Visibility, value); }
+			get { return (int)GetValue((int)EmailOutboundFieldIndex.Visibility, true); } set { SetValue((int)EmailOutboundFieldIndex.Visibility, value); }
 		}
 
 		/// <summary>The FromAddress property of the entity EmailOutbound.</summary>
@@ -153,33 +153,33 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ComposedDate property of the entity EmailOutbound.</summary>
-		public virtual string ComposedDate
+		public virtual DateTime ComposedDate
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.ComposedDate, true); } set { SetValue((int)EmailOutboundFieldIndex.ComposedDate, value); }
+			get { return (DateTime)GetValue((int)EmailOutboundFieldIndex.ComposedDate, true); } set { SetValue((int)EmailOutboundFieldIndex.ComposedDate, value); }
 		}
 
 		/// <summary>The SentDate property of the entity EmailOutbound.</summary>
-		public virtual string SentDate
+		public virtual DateTime? SentDate
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.SentDate, true); } set { SetValue((int)EmailOutboundFieldIndex.SentDate, value); }
+			get { return (DateTime?)GetValue((int)EmailOutboundFieldIndex.SentDate, true); } set { SetValue((int)EmailOutboundFieldIndex.SentDate, value); }
 		}
 
 		/// <summary>The DontSendBefore property of the entity EmailOutbound.</summary>
-		public virtual string DontSendBefore
+		public virtual DateTime? DontSendBefore
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.DontSendBefore, true); } set { SetValue((int)EmailOutboundFieldIndex.DontSendBefore, value); }
+			get { return (DateTime?)GetValue((int)EmailOutboundFieldIndex.DontSendBefore, true); } set { SetValue((int)EmailOutboundFieldIndex.DontSendBefore, value); }
 		}
 
 		/// <summary>The SendStatus property of the entity EmailOutbound.</summary>
-		public virtual string SendStatus
+		public virtual int SendStatus
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.SendStatus, true); } set { SetValue((int)EmailOutboundFieldIndex.SendStatus, value); }
+			get { return (int)GetValue((int)EmailOutboundFieldIndex.SendStatus, true); } set { SetValue((int)EmailOutboundFieldIndex.SendStatus, value); }
 		}
 
 		/// <summary>The SendAttemptCount property of the entity EmailOutbound.</summary>
-		public virtual string SendAttemptCount
+		public virtual int SendAttemptCount
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.SendAttemptCount, true); } set { SetValue((int)EmailOutboundFieldIndex.SendAttemptCount, value); }
+			get { return (int)GetValue((int)EmailOutboundFieldIndex.SendAttemptCount, true); } set { SetValue((int)EmailOutboundFieldIndex.SendAttemptCount, value); }
 		}
 
 		/// <summary>The SendAttemptLastError property of the entity EmailOutbound.</summary>

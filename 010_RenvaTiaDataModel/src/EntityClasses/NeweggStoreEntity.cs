@@ -71,9 +71,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ExcludeFulfilledByNewegg property of the entity NeweggStore.</summary>
-		public virtual string ExcludeFulfilledByNewegg
+		public virtual bool ExcludeFulfilledByNewegg
 		{
-			get { return (string)GetValue((int)NeweggStoreFieldIndex.ExcludeFulfilledByNewegg, true); } set { SetValue((int)NeweggStoreFieldIndex.ExcludeFulfilledByNewegg, value); }
+			get { return (bool)GetValue((int)NeweggStoreFieldIndex.ExcludeFulfilledByNewegg, true); } set { SetValue((int)NeweggStoreFieldIndex.ExcludeFulfilledByNewegg, value); }
 		}
 
 		/// <summary>The Channel property of the entity NeweggStore.</summary>

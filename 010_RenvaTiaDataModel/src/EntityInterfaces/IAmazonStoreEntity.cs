@@ -20,7 +20,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         byte[] WeightDownloads {get;}
         string MerchantID {get;}
         string MarketplaceID {get;}
-        string ExcludeFBA {get;}
+        bool ExcludeFBA {get;}
         bool DomainName {get;}
         string AmazonVATS {get;}
 

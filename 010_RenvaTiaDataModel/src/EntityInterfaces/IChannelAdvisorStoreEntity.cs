@@ -14,7 +14,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string AmazonApiRegion {get;}
         string RefreshToken {get;}
         string DownloadDaysBack {get;}
-        byte ExcludeFBA {get;}
+        bool ExcludeFBA {get;}
 
         new IChannelAdvisorStoreEntity AsReadOnly();
 

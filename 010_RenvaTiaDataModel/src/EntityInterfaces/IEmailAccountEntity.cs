@@ -5,33 +5,33 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IEmailAccountEntity
     {
-        string EmailAccountID {get;}
+        long EmailAccountID {get;}
         byte[] RowVersion {get;}
         string AccountName {get;}
         string DisplayName {get;}
         string EmailAddress {get;}
         string IncomingServer {get;}
-        string IncomingServerType {get;}
+        int IncomingServerType {get;}
         int IncomingPort {get;}
-        string IncomingSecurityType {get;}
+        int IncomingSecurityType {get;}
         string IncomingUsername {get;}
-        int IncomingPassword {get;}
+        string IncomingPassword {get;}
         string OutgoingServer {get;}
         int OutgoingPort {get;}
-        string OutgoingSecurityType {get;}
-        string OutgoingCredentialSource {get;}
-        int OutgoingUsername {get;}
+        int OutgoingSecurityType {get;}
+        int OutgoingCredentialSource {get;}
+        string OutgoingUsername {get;}
         string OutgoingPassword {get;}
-        string AutoSend {get;}
-        string AutoSendMinutes {get;}
-        string AutoSendLastTime {get;}
-        string LimitMessagesPerConnection {get;}
-        string LimitMessagesPerConnectionQuantity {get;}
-        string LimitMessagesPerHour {get;}
-        string LimitMessagesPerHourQuantity {get;}
-        string LimitMessageInterval {get;}
-        string LimitMessageIntervalSeconds {get;}
-        string InternalOwnerID {get;}
+        bool AutoSend {get;}
+        int AutoSendMinutes {get;}
+        DateTime AutoSendLastTime {get;}
+        bool LimitMessagesPerConnection {get;}
+        int LimitMessagesPerConnectionQuantity {get;}
+        bool LimitMessagesPerHour {get;}
+        int LimitMessagesPerHourQuantity {get;}
+        bool LimitMessageInterval {get;}
+        int LimitMessageIntervalSeconds {get;}
+        long? InternalOwnerID {get;}
         string Name {get;}
         string SmtpPort {get;}
         string POP3MessagesToDownload {get;}

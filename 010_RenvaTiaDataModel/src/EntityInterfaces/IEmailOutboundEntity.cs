@@ -7,11 +7,11 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long EmailOutboundID {get;}
         byte[] RowVersion {get;}
-        string ContextID {get;}
-        string ContextType {get;}
-        string TemplateID {get;}
-        int AccountID {get;}
-        string Visibility {get;}
+        long? ContextID {get;}
+        int? ContextType {get;}
+        long? TemplateID {get;}
+        long AccountID {get;}
+        int Visibility {get;}
         string FromAddress {get;}
         string ToList {get;}
         string CcList {get;}
@@ -20,11 +20,11 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string HtmlPartResourceID {get;}
         string PlainPartResourceID {get;}
         string Encoding {get;}
-        string ComposedDate {get;}
-        string SentDate {get;}
-        string DontSendBefore {get;}
-        string SendStatus {get;}
-        string SendAttemptCount {get;}
+        DateTime ComposedDate {get;}
+        DateTime? SentDate {get;}
+        DateTime? DontSendBefore {get;}
+        int SendStatus {get;}
+        int SendAttemptCount {get;}
         string SendAttemptLastError {get;}
         string RelatedObjectID {get;}
         string RelationType {get;}

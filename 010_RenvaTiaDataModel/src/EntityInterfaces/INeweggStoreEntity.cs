@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         string SellerID {get;}
         string SecretKey {get;}
-        string ExcludeFulfilledByNewegg {get;}
+        bool ExcludeFulfilledByNewegg {get;}
         string Channel {get;}
         string NeweggStoreID {get;}
         string Authorization {get;}

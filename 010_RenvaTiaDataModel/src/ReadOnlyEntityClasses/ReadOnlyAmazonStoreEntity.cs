@@ -46,7 +46,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public byte[] WeightDownloads { get; }
 		public string MerchantID { get; }
 		public string MarketplaceID { get; }
-		public string ExcludeFBA { get; }
+		public bool ExcludeFBA { get; }
 		public bool DomainName { get; }
 		public string AmazonVATS { get; }
 

@@ -32,7 +32,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string AmazonApiRegion { get; }
 		public string RefreshToken { get; }
 		public string DownloadDaysBack { get; }
-		public byte ExcludeFBA { get; }
+		public bool ExcludeFBA { get; }
 
 		public new IChannelAdvisorStoreEntity AsReadOnly() => this;
 		public new IChannelAdvisorStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -59,33 +59,33 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			AsyncLogonTestSequence = source.AsyncLogonTestSequence;
 		}
 
-		public string EmailAccountID { get; }
+		public long EmailAccountID { get; }
 		public byte[] RowVersion { get; }
 		public string AccountName { get; }
 		public string DisplayName { get; }
 		public string EmailAddress { get; }
 		public string IncomingServer { get; }
-		public string IncomingServerType { get; }
+		public int IncomingServerType { get; }
 		public int IncomingPort { get; }
-		public string IncomingSecurityType { get; }
+		public int IncomingSecurityType { get; }
 		public string IncomingUsername { get; }
-		public int IncomingPassword { get; }
+		public string IncomingPassword { get; }
 		public string OutgoingServer { get; }
 		public int OutgoingPort { get; }
-		public string OutgoingSecurityType { get; }
-		public string OutgoingCredentialSource { get; }
-		public int OutgoingUsername { get; }
+		public int OutgoingSecurityType { get; }
+		public int OutgoingCredentialSource { get; }
+		public string OutgoingUsername { get; }
 		public string OutgoingPassword { get; }
-		public string AutoSend { get; }
-		public string AutoSendMinutes { get; }
-		public string AutoSendLastTime { get; }
-		public string LimitMessagesPerConnection { get; }
-		public string LimitMessagesPerConnectionQuantity { get; }
-		public string LimitMessagesPerHour { get; }
-		public string LimitMessagesPerHourQuantity { get; }
-		public string LimitMessageInterval { get; }
-		public string LimitMessageIntervalSeconds { get; }
-		public string InternalOwnerID { get; }
+		public bool AutoSend { get; }
+		public int AutoSendMinutes { get; }
+		public DateTime AutoSendLastTime { get; }
+		public bool LimitMessagesPerConnection { get; }
+		public int LimitMessagesPerConnectionQuantity { get; }
+		public bool LimitMessagesPerHour { get; }
+		public int LimitMessagesPerHourQuantity { get; }
+		public bool LimitMessageInterval { get; }
+		public int LimitMessageIntervalSeconds { get; }
+		public long? InternalOwnerID { get; }
 		public string Name { get; }
 		public string SmtpPort { get; }
 		public string POP3MessagesToDownload { get; }

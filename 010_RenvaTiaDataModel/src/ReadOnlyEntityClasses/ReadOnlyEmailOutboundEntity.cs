@@ -66,11 +66,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long EmailOutboundID { get; }
 		public byte[] RowVersion { get; }
-		public string ContextID { get; }
-		public string ContextType { get; }
-		public string TemplateID { get; }
-		public int AccountID { get; }
-		public string Visibility { get; }
+		public long? ContextID { get; }
+		public int? ContextType { get; }
+		public long? TemplateID { get; }
+		public long AccountID { get; }
+		public int Visibility { get; }
 		public string FromAddress { get; }
 		public string ToList { get; }
 		public string CcList { get; }
@@ -79,11 +79,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string HtmlPartResourceID { get; }
 		public string PlainPartResourceID { get; }
 		public string Encoding { get; }
-		public string ComposedDate { get; }
-		public string SentDate { get; }
-		public string DontSendBefore { get; }
-		public string SendStatus { get; }
-		public string SendAttemptCount { get; }
+		public DateTime ComposedDate { get; }
+		public DateTime? SentDate { get; }
+		public DateTime? DontSendBefore { get; }
+		public int SendStatus { get; }
+		public int SendAttemptCount { get; }
 		public string SendAttemptLastError { get; }
 		public string RelatedObjectID { get; }
 		public string RelationType { get; }

@@ -23,7 +23,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public string SellerID { get; }
 		public string SecretKey { get; }
-		public string ExcludeFulfilledByNewegg { get; }
+		public bool ExcludeFulfilledByNewegg { get; }
 		public string Channel { get; }
 		public string NeweggStoreID { get; }
 		public string Authorization { get; }

@@ -1,0 +1,39 @@
+using System;
+
+namespace RenvaTia.Data.Model.HelperClasses
+{
+	/// <summary>Registers the email outbound/account fields and the stores' fulfilment-exclusion flags that their callers read and write but the shipped registrations leave out.</summary>
+	internal partial class FieldInfoProviderCore
+	{
+		private void InitFieldsInUseInfos()
+		{
+			base.AddFieldIndexEnumForElementName(typeof(EmailOutboundFieldIndex), "EmailOutboundID");
+			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(long?), EmailOutboundFieldIndex.ContextID, EmailOutboundFieldIndex.TemplateID);
+			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(int?), EmailOutboundFieldIndex.ContextType);
+			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(int), EmailOutboundFieldIndex.Visibility, EmailOutboundFieldIndex.SendStatus, EmailOutboundFieldIndex.SendAttemptCount);
+			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(DateTime), EmailOutboundFieldIndex.ComposedDate);
+			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(DateTime?), EmailOutboundFieldIndex.SentDate, EmailOutboundFieldIndex.DontSendBefore);
+			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(string), EmailOutboundFieldIndex.ToList, EmailOutboundFieldIndex.CcList, EmailOutboundFieldIndex.BccList, EmailOutboundFieldIndex.SendAttemptLastError);
+			base.AddFieldIndexEnumForElementName(typeof(EmailAccountFieldIndex), "AccountID");
+			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(long), EmailAccountFieldIndex.EmailAccountID);
+			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(long?), EmailAccountFieldIndex.InternalOwnerID);
+			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(int), EmailAccountFieldIndex.IncomingServerType, EmailAccountFieldIndex.IncomingSecurityType, EmailAccountFieldIndex.OutgoingSecurityType, EmailAccountFieldIndex.OutgoingCredentialSource,
+				EmailAccountFieldIndex.AutoSendMinutes, EmailAccountFieldIndex.LimitMessagesPerConnectionQuantity, EmailAccountFieldIndex.LimitMessagesPerHourQuantity, EmailAccountFieldIndex.LimitMessageIntervalSeconds);
+			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(bool), EmailAccountFieldIndex.AutoSend, EmailAccountFieldIndex.LimitMessagesPerConnection, EmailAccountFieldIndex.LimitMessagesPerHour, EmailAccountFieldIndex.LimitMessageInterval);
+			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(DateTime), EmailAccountFieldIndex.AutoSendLastTime);
+			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(string), EmailAccountFieldIndex.AccountName);
+			base.AddFieldIndexEnumForElementName(typeof(AmazonStoreFieldIndex), "AmazonStoreEntity");
+			AddTyped(typeof(AmazonStoreFieldIndex), "AmazonStoreEntity", typeof(bool), AmazonStoreFieldIndex.ExcludeFBA);
+			base.AddFieldIndexEnumForElementName(typeof(ChannelAdvisorStoreFieldIndex), "ChannelAdvisorStoreEntity");
+			AddTyped(typeof(ChannelAdvisorStoreFieldIndex), "ChannelAdvisorStoreEntity", typeof(bool), ChannelAdvisorStoreFieldIndex.ExcludeFBA);
+			base.AddFieldIndexEnumForElementName(typeof(NeweggStoreFieldIndex), "NeweggStoreEntity");
+			AddTyped(typeof(NeweggStoreFieldIndex), "NeweggStoreEntity", typeof(bool), NeweggStoreFieldIndex.ExcludeFulfilledByNewegg);
+		}
+
+		void AddTyped(Type enumType, string elementName, Type dataType, params Enum[] fields)
+		{
+			foreach (Enum f in fields)
+				base.AddElementFieldInfo(elementName, f.ToString(), dataType, false, false, false, Nullable.GetUnderlyingType(dataType) != null || dataType == typeof(string), Convert.ToInt32(f), dataType == typeof(string) ? 2147483647 : 0, (byte)0, (byte)0);
+		}
+	}
+}
