@@ -65,7 +65,9 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ExcludedServiceTypeEntity> ExcludedServiceType => Create<ExcludedServiceTypeEntity>();
 		public EntityQuery<FedExAccountEntity> FedExAccount => Create<FedExAccountEntity>();
 		public EntityQuery<FedExEndOfDayCloseEntity> FedExEndOfDayClose => Create<FedExEndOfDayCloseEntity>();
+		public EntityQuery<FedExPackageEntity> FedExPackage => Create<FedExPackageEntity>();
 		public EntityQuery<FedExProfileEntity> FedExProfile => Create<FedExProfileEntity>();
+		public EntityQuery<FedExProfilePackageEntity> FedExProfilePackage => Create<FedExProfilePackageEntity>();
 		public EntityQuery<FedExShipmentEntity> FedExShipment => Create<FedExShipmentEntity>();
 		public EntityQuery<FilterEntity> Filter => Create<FilterEntity>();
 		public EntityQuery<FilterLayoutEntity> FilterLayout => Create<FilterLayoutEntity>();
@@ -146,12 +148,14 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ThreeDCartStoreEntity> ThreeDCartStore => Create<ThreeDCartStoreEntity>();
 		public EntityQuery<UpsAccountEntity> UpsAccount => Create<UpsAccountEntity>();
 		public EntityQuery<UpsLetterRateEntity> UpsLetterRate => Create<UpsLetterRateEntity>();
+		public EntityQuery<UpsLocalRatingDeliveryAreaSurchargeEntity> UpsLocalRatingDeliveryAreaSurcharge => Create<UpsLocalRatingDeliveryAreaSurchargeEntity>();
 		public EntityQuery<UpsLocalRatingZoneEntity> UpsLocalRatingZone => Create<UpsLocalRatingZoneEntity>();
 		public EntityQuery<UpsLocalRatingZoneFileEntity> UpsLocalRatingZoneFile => Create<UpsLocalRatingZoneFileEntity>();
 		public EntityQuery<UpsPackageEntity> UpsPackage => Create<UpsPackageEntity>();
 		public EntityQuery<UpsPackageRateEntity> UpsPackageRate => Create<UpsPackageRateEntity>();
 		public EntityQuery<UpsPricePerPoundEntity> UpsPricePerPound => Create<UpsPricePerPoundEntity>();
 		public EntityQuery<UpsProfilePackageEntity> UpsProfilePackage => Create<UpsProfilePackageEntity>();
+		public EntityQuery<UpsRateSurchargeEntity> UpsRateSurcharge => Create<UpsRateSurchargeEntity>();
 		public EntityQuery<UpsRateTableEntity> UpsRateTable => Create<UpsRateTableEntity>();
 		public EntityQuery<UpsShipmentEntity> UpsShipment => Create<UpsShipmentEntity>();
 		public EntityQuery<UserColumnSettingsEntity> UserColumnSettings => Create<UserColumnSettingsEntity>();
