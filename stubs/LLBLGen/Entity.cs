@@ -405,6 +405,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public List<IEntity2> DirtyEntities => this.Where(e => e.IsDirty || e.IsNew).Cast<IEntity2>().ToList();
 		public bool IsDirty => this.Any(e => e.IsDirty);
 		public List<TEntity> FindMatches(IPredicate filter) => this.Where(e => filter == null || filter.Matches(e)).ToList();
+
+		/// <summary>Orders the entities in place (stably) by the value of the field at the given index.</summary>
+		public void Sort(int fieldIndex, ListSortDirection direction)
+		{
+			List<TEntity> sorted = direction == ListSortDirection.Ascending
+				? this.OrderBy(e => e.Fields[fieldIndex].CurrentValue, Comparer<object>.Default).ToList()
+				: this.OrderByDescending(e => e.Fields[fieldIndex].CurrentValue, Comparer<object>.Default).ToList();
+			for (int i = 0; i < sorted.Count; i++) Items[i] = sorted[i];
+		}
 	}
 
 	/// <summary>A collection of entities of any type, made by the given factory.</summary>
