@@ -689,7 +689,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			try
 			{
 				Execute("SELECT pg_advisory_xact_lock(7411);\n" + sql, new QueryContext());
-				// tables made before a field was registered get its column (nullable, as rows may exist); text columns of a field now typed otherwise take its type
+				// tables made before a field was registered get its column (nullable, as rows may exist); columns of a field registered since under another type take that type where their values convert
 				Dictionary<string, string> have = Rows("SELECT table_name || '.' || column_name, data_type FROM information_schema.columns WHERE table_schema = current_schema()", new QueryContext()).ToDictionary(r => (string)r[0], r => (string)r[1]);
 				StringBuilder add = new StringBuilder();
 				foreach (KeyValuePair<string, IList<FieldInfo>> entity in provider.AllEntities())
@@ -698,8 +698,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						string type = SqlType(f).Replace(" NOT NULL", ""), table = QueryContext.Quote(entity.Key), column = QueryContext.Quote(f.Name);
 						if (!have.TryGetValue(entity.Key + "." + f.Name, out string dataType))
 							add.Append("ALTER TABLE ").Append(table).Append(" ADD COLUMN IF NOT EXISTS ").Append(column).Append(' ').Append(type).Append(";\n");
-						else if (dataType == "text" && !type.StartsWith("text") && !type.StartsWith("varchar") && !f.IsPrimaryKey && !type.Contains("DEFAULT"))
-							add.Append("ALTER TABLE ").Append(table).Append(" ALTER COLUMN ").Append(column).Append(" TYPE ").Append(type).Append(" USING NULLIF(").Append(column).Append(", '')::").Append(type).Append(";\n");
+						else if (dataType != SchemaTypeName(type) && dataType != "bytea" && !f.IsPrimaryKey && !type.Contains("DEFAULT"))
+							add.Append("DO $$ BEGIN ALTER TABLE ").Append(table).Append(" ALTER COLUMN ").Append(column).Append(" TYPE ").Append(type).Append(" USING NULLIF(").Append(column).Append("::text, '')::").Append(type).Append("; EXCEPTION WHEN others THEN NULL; END $$;\n");
 					}
 				if (add.Length > 0) Execute(add.ToString(), new QueryContext());
 				if (own) Commit();
@@ -709,6 +709,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (own && IsTransactionInProgress) Rollback();
 				throw;
 			}
+		}
+
+		/// <summary>The name information_schema gives a column made with the type SqlType returns.</summary>
+		static string SchemaTypeName(string sqlType)
+		{
+			string t = sqlType.Split(' ', '(')[0];
+			return t == "varchar" ? "character varying" : t == "timestamp" ? "timestamp without time zone" : t == "timestamptz" ? "timestamp with time zone" : t == "char" ? "character" : t == "double" ? "double precision" : t;
 		}
 
 		internal static string SqlType(FieldInfo f)

@@ -15,7 +15,6 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(DateTime?), EmailOutboundFieldIndex.SentDate, EmailOutboundFieldIndex.DontSendBefore);
 			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(string), EmailOutboundFieldIndex.ToList, EmailOutboundFieldIndex.CcList, EmailOutboundFieldIndex.BccList, EmailOutboundFieldIndex.SendAttemptLastError);
 			base.AddFieldIndexEnumForElementName(typeof(EmailAccountFieldIndex), "AccountID");
-			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(long), EmailAccountFieldIndex.EmailAccountID);
 			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(long?), EmailAccountFieldIndex.InternalOwnerID);
 			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(int), EmailAccountFieldIndex.IncomingServerType, EmailAccountFieldIndex.IncomingSecurityType, EmailAccountFieldIndex.OutgoingSecurityType, EmailAccountFieldIndex.OutgoingCredentialSource,
 				EmailAccountFieldIndex.AutoSendMinutes, EmailAccountFieldIndex.LimitMessagesPerConnectionQuantity, EmailAccountFieldIndex.LimitMessagesPerHourQuantity, EmailAccountFieldIndex.LimitMessageIntervalSeconds);

@@ -65,7 +65,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>The EmailAccountID property of the entity EmailAccount.</summary>
 		public virtual long EmailAccountID
 		{
-			get { return (long)GetValue((int)EmailAccountFieldIndex.EmailAccountID, true); } set { SetValue((int)EmailAccountFieldIndex.EmailAccountID, value); }
+			get { return (long)GetValue((int)EmailAccountFieldIndex.AccountID, true); } set { SetValue((int)EmailAccountFieldIndex.AccountID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity EmailAccount.</summary>

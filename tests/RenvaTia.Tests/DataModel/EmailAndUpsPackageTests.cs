@@ -17,7 +17,10 @@ namespace RenvaTia.Tests.DataModel
             using (DataAccessAdapter adapter = new DataAccessAdapter())
             {
                 adapter.CreateSchema();
-                long accountID = new Random().Next(1, int.MaxValue);
+                EmailAccountEntity account = Filled(new EmailAccountEntity { AccountName = "Sales", EmailAddress = "sales@example.com", LimitMessagesPerHour = true, LimitMessagesPerHourQuantity = 20 });
+                Assert.True(adapter.SaveEntity(account));
+                long accountID = account.EmailAccountID;
+                Assert.True(accountID > 0);
                 DateTime composed = new DateTime(2026, 3, 4, 5, 6, 7);
                 EmailOutboundEntity email = Filled(new EmailOutboundEntity { AccountID = accountID, Subject = "Your order", ComposedDate = composed, SendStatus = 0, Visibility = 1, DontSendBefore = null });
                 Assert.True(adapter.SaveEntity(email));
