@@ -36,5 +36,18 @@ namespace RenvaTia.Tests.P011
             Assert.Equal(40m + 32m + 1.0m, nextDay.TotalCharge);
             Assert.Equal(20m, ground.BaseTransportationQuote);
         }
+
+        [Fact]
+        public void LargePackageSurchargeCountsOnlyThePackagesOverLengthPlusGirth()
+        {
+            var shipment = new UpsShipmentEntity();
+            shipment.Packages.Add(new UpsPackageEntity { DimsLength = 60, DimsWidth = 20, DimsHeight = 20 });
+            shipment.Packages.Add(new UpsPackageEntity { DimsLength = 10, DimsWidth = 10, DimsHeight = 10 });
+            var ground = new UpsOltRateResult(UpsServiceType.UpsGround, 20m, null);
+
+            new LargePackageSurcharge(new Dictionary<ZoneKey, double> { [ZoneKey.LargePackage] = 70.0 }).ApplySurcharge(shipment, ground);
+
+            Assert.Equal(90m, ground.TotalCharge);
+        }
     }
 }
