@@ -353,7 +353,7 @@ namespace RenvaTia.Actions
         /// </summary>
         private void OnRibbonItemActivate(object sender, EventArgs e)
         {
-            ActionTask task = ((ActionTaskCreator) ((MenuItem) sender).Tag).CreateTask(lifetimeScope);
+            ActionTask task = ((ActionTaskCreator) ((MenuItem) sender).Tag).CreateActionTask(lifetimeScope);
 
             ActionTaskControl box = AddTask(task);
             tasksPanel.ScrollControlIntoView(box);
@@ -667,7 +667,7 @@ namespace RenvaTia.Actions
                 List<ActionTask> disallowedTasks = currentTasks.Where(t => !t.IsAllowedForTrigger(triggerType)).ToList();
                 if (disallowedTasks.Any())
                 {
-                    IEnumerable<string> taskNames = disallowedTasks.Select(t => ActionTaskRegistry.GetBinding(t.GetType()).BaseName).Distinct();
+                    IEnumerable<string> taskNames = disallowedTasks.Select(t => ActionTaskRegistry.GetDescriptorType(t.GetType()).BaseName).Distinct();
                     string joinedTaskNames = string.Join(string.Empty, taskNames);
                     MessageHelper.ShowError(this, string.Format(Resources.CreateLabelIssue, 
                         taskNames.Count() == 1 ? string.Empty : Resources.ThePluralized, joinedTaskNames, EnumDescriptions.GetDescription(triggerType)));

@@ -69,7 +69,7 @@ namespace RenvaTia.Actions.Tasks
             {
                 items.Add(new KeyValuePair<string, object>(EnumDescriptions.GetDescription(ActionTaskFlowOption.Suspend), ActionTaskFlowOption.Suspend));
             }
-            items.AddRange(from v in taskControls.Select((task, index) => new KeyValuePair<string, object>(string.Format("{0}. {1}", index + 1, ActionTaskRegistry.GetDescriptor(task.ActionTask).FullName), task))
+            items.AddRange(from v in taskControls.Select((task, index) => new KeyValuePair<string, object>(string.Format("{0}. {1}", index + 1, ActionTaskRegistry.GetCreator(task.ActionTask).FullName), task))
                          where v.Value != taskControls.SingleOrDefault(control => control.ActionTask == actionTask)
                          select v);
             combo.DisplayMember = "";
