@@ -331,11 +331,11 @@ namespace RenvaTia.Actions
             else if (queue.Status == (int) ActionQueueStatus.Failure)
             {
                 ActionQueueStepEntity step = queue.Steps[queue.NextStep];
-                bool flowError = step.FlowError == (int) ActionStepError.FlowStep;
+                bool flowError = step.FlowError == (int) ActionTaskFlowOption.Suspend;
 
                 // Error steps that do not repeat themselves
                 IEnumerable<ActionQueueStepEntity> flowSteps = queue.Steps
-                    .Where(s => s.StepStatus == (int) ActionQueueStepStatus.Error && !(s.FlowError == (int) ActionStepError.FlowStep));
+                    .Where(s => s.StepStatus == (int) ActionQueueStepStatus.Error && !(s.FlowError == (int) ActionTaskFlowOption.Suspend));
                 List<int> evaluationSteps = flowSteps.Select(s => s.StepIndex).ToList();
 
                 queue.Status = (int) ActionQueueStatus.Queued;
@@ -581,7 +581,7 @@ namespace RenvaTia.Actions
                             // The last error step ends the queue
                             if (i == errorSteps.Count - 1)
                             {
-                                errorStep.FlowSuccess = (int) ActionStepSuccess.EndQueue;
+                                errorStep.FlowSuccess = (int) ActionTaskFlowOption.Quit;
                             }
                             else
                             {
@@ -622,19 +622,19 @@ namespace RenvaTia.Actions
                     nextStepIndex = step.FlowError;
                     break;
                 case ActionQueueStepStatus.Postponed:
-                    nextStepIndex = (int) ActionStepSuccess.FlowStep;
+                    nextStepIndex = (int) ActionTaskFlowOption.Suspend;
                     break;
                 default:
                     throw new InvalidOperationException(string.Format("Invalid step state {0}", step.StepStatus));
             }
 
             // figure out the next step based on this current step's index
-            if (nextStepIndex == (int) ActionStepSuccess.FlowStep)
+            if (nextStepIndex == (int) ActionTaskFlowOption.Suspend)
             {
                 // This step
                 return step.StepIndex;
             }
-            else if (nextStepIndex == (int) ActionStepSuccess.EndQueue)
+            else if (nextStepIndex == (int) ActionTaskFlowOption.Quit)
             {
                 // Done with the queue
                 return -1;

@@ -155,13 +155,13 @@ namespace RenvaTia.Actions.Tasks
             taskEntity.TaskIdentifier = this.Identifier;
             taskEntity.TaskSettings = string.Empty;
             taskEntity.StepIndex = -1;
-            taskEntity.InputSource = (int) ActionQueueSource.Selection;
+            taskEntity.InputSource = (int) ActionTaskMode.Secondary;
             taskEntity.InputFilterNodeID = -1;
             taskEntity.FilterCondition = false;
             taskEntity.FilterConditionNodeID = -1;
-            taskEntity.FlowSuccess = (int) ActionTaskFlow.Continue;
-            taskEntity.FlowSkipped = (int) ActionTaskFlow.Continue;
-            taskEntity.FlowError = (int) ActionTaskFlow.Continue;
+            taskEntity.FlowSuccess = (int) ActionTaskFlowOption.Continue;
+            taskEntity.FlowSkipped = (int) ActionTaskFlowOption.Continue;
+            taskEntity.FlowError = (int) ActionTaskFlowOption.Continue;
 
             task.Initialize(taskEntity);
 

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using Divelements.SandRibbon;
 using Autofac;
 using RenvaTia.Actions.Tasks.Common;
 using RenvaTia.ApplicationCore;
@@ -72,6 +74,23 @@ namespace RenvaTia.Actions.Tasks
             }
 
             return creators;
+        }
+
+        /// <summary>
+        /// The menu of tasks that can be added: one item per category, holding one item per task (tagged with its creator)
+        /// </summary>
+        public static Popup CreateTasksMenu()
+        {
+            Popup popup = new Popup();
+
+            foreach (IGrouping<ActionTaskCategory, ActionTaskCreator> category in GetAll().GroupBy(x => x.Category))
+            {
+                MenuItem categoryItem = new MenuItem(category.Key.ToString());
+                categoryItem.Items.AddRange(category.Select(x => new MenuItem(x.FullName) { Tag = x }));
+                popup.Items.Add(categoryItem);
+            }
+
+            return popup;
         }
     }
 }
