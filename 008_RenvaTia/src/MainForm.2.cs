@@ -293,20 +293,20 @@ namespace RenvaTia
                 try
                 {
                     ConnectionManager3 connectionManager = new ConnectionManager3(ConnectionManager3.GetActiveInstance());
-                    connectionManager.AuthenticationMode.SetDatabaseName("SystemDatabase");
+                    connectionManager.AuthenticationMode.DatabaseName = "SystemDatabase";
 
-                    string connectionString = new SqlConnectionStringBuilder(connectionManager.AuthenticationMode.GetConnectionString()) { Pooling = false }.ToString();
+                    string connectionString = new SqlConnectionStringBuilder(connectionManager.AuthenticationMode.GetSqlConnectionString()) { Pooling = false }.ToString();
 
                     using (DbConnection connection = new SqlConnection(connectionString))
                     {
                         connection.Open();
 
-                        if (SqlLogWriter.TryBringOnline(connection, ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName()))
+                        if (SqlLogWriter.TryBringOnline(connection, ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName))
                         {
                             isConfigured = ConnectionManager3.GetActiveInstance().IsConfigured();
                         }
 
-                        if (!isConfigured && SqlLogWriter.RequiresConfiguration(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.GetDatabaseName()))
+                        if (!isConfigured && SqlLogWriter.RequiresConfiguration(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName))
                         {
                             using (DatabaseConfigDialog dlg = new DatabaseConfigDialog())
                             {

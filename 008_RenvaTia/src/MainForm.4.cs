@@ -73,7 +73,7 @@ namespace RenvaTia
 
                 selectionLabel.Visible = true;
                 selectionLabel.Text = string.Format(
-                    MainFormStrings.TitleLoggedInUnformattedFormat, filterCoordinator.GetSelection().GetSelectedCount());
+                    MainFormStrings.TitleLoggedInUnformattedFormat, filterCoordinator.GetSelection().GetCount());
                 return;
             }
 
@@ -129,7 +129,7 @@ namespace RenvaTia
         /// </summary>
         private void UpdateEditingContext()
         {
-            int currentCount = filterCoordinator.GetSelection().GetSelectedCount();
+            int currentCount = filterCoordinator.GetSelection().GetCount();
 
             actionBinder.Bind(filterCoordinator.GetSelection(), filterCoordinator.GetUIMode());
 
@@ -386,7 +386,7 @@ namespace RenvaTia
         private void ExecuteAction(long actionID)
         {
             Cursor.Current = Cursors.WaitCursor;
-            ActionExecutor.Execute(actionID, filterCoordinator.GetSelection().GetSelectedKeys());
+            ActionExecutor.Execute(actionID, filterCoordinator.GetSelection().GetKeys());
         }
 
         /// <summary>

@@ -117,7 +117,7 @@ namespace RenvaTia.HubTelemetry
         /// </summary>
         public static async Task SubmitPendingAsync(CancellationToken cancellationToken)
         {
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 List<TelemetryFileLog> senders = TelemetryFileLog.LoadPending();
 

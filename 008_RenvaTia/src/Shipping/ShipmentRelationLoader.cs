@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping
 
             if (relatedProperty.GetValue(relatedEntity, null) == null)
             {
-                using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+                using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
                     lifetimeScope.Resolve<ConnectionManager2>().WithReadOnlyConnection(connection =>
                     {

@@ -53,9 +53,9 @@ namespace RenvaTia.Users
         {
             lock (computers)
             {
-                if (computers.IsInitialized)
+                if (computers.EntityCollection != null)
                 {
-                    computers.Collection.Sort((int) ComputerFieldIndex.Name, ListSortDirection.Ascending);
+                    computers.EntityCollection.Sort((int) ComputerFieldIndex.Name, ListSortDirection.Ascending);
                 }
 
                 computersDirty = false;
@@ -76,7 +76,7 @@ namespace RenvaTia.Users
                     SortComputers();
                 }
 
-                return EntityCollectionHelper.CloneList<ComputerEntity>(computers.Collection);
+                return EntityCollectionHelper.CloneList<ComputerEntity>(computers.EntityCollection);
             }
         }
 

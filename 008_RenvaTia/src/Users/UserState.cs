@@ -49,9 +49,9 @@ namespace RenvaTia.Users
         {
             lock (users)
             {
-                if (users.IsInitialized)
+                if (users.EntityCollection != null)
                 {
-                    users.Collection.Sort((int) UserFieldIndex.Username, ListSortDirection.Ascending);
+                    users.EntityCollection.Sort((int) UserFieldIndex.Username, ListSortDirection.Ascending);
                 }
 
                 usersDirty = false;
@@ -72,7 +72,7 @@ namespace RenvaTia.Users
                 }
 
                 // Exclude the super user
-                return EntityCollectionHelper.CloneList<UserEntity>(users.Collection.Where(u => u.UserID != SuperUser.GetSuperUserId()));
+                return EntityCollectionHelper.CloneList<UserEntity>(users.EntityCollection.Where(u => u.UserID != SuperUser.GetSuperUserId()));
             }
         }
 

@@ -27,7 +27,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// </summary>
         public override Task ExecuteAsync(List<string> options)
         {
-            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 ApiSettings apiSettings = scope.Resolve<ApiSettingsProvider>().GetApiSettings();
                 // Override Port/UseHttps if provided

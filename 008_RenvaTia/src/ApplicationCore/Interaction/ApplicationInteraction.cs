@@ -103,17 +103,17 @@ namespace RenvaTia.ApplicationCore.Interaction
             {
                 errorMessage = "The grid must be " + GetTargetsEnglishString(content.FilterTargets()) + ".";
             }
-            else if (selection.Count() == 0)
+            else if (selection.GetCount() == 0)
             {
                 // Make sure there are entities
                 errorMessage = "Select one or more " + EnumDescriptions.GetDescription(target).ToLowerInvariant() + ".";
             }
-            else if (selection.Count() > 1 && !content.HasChanges())
+            else if (selection.GetCount() > 1 && !content.HasChanges())
             {
                 // Check the special case of multiple selection not being supported
                 errorMessage = "Select one " + EnumDescriptions.GetDescription(target).ToLowerInvariant() + ".";
             }
-            else if (selection.Count() > 50)
+            else if (selection.GetCount() > 50)
             {
                 // If there are too many it can perf badly, then tell the user they need to pick a more specific filter
                 errorMessage = string.Format("Select less than {0} {1}.", 50, EnumDescriptions.GetDescription(target).ToLowerInvariant());
@@ -165,13 +165,13 @@ namespace RenvaTia.ApplicationCore.Interaction
             }
 
             // check if the id's of the selection have changed
-            if (selection.Count() == lastSelectedKeys.Count &&
-                selection.SelectedKeys().SequenceEqual(lastSelectedKeys))
+            if (selection.GetCount() == lastSelectedKeys.Count &&
+                selection.GetKeys().SequenceEqual(lastSelectedKeys))
             {
                 return false;
             }
 
-            lastSelectedKeys = selection.SelectedKeys().ToList();
+            lastSelectedKeys = selection.GetKeys().ToList();
             return true;
         }
 

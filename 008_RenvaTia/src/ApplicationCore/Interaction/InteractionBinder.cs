@@ -102,11 +102,11 @@ namespace RenvaTia.ApplicationCore.Interaction
         /// </summary>
         public void UpdateEnabledStates(Data.Grid.GridSelection selection, FilterTarget target)
         {
-            bool singleOrder = target == FilterTarget.Orders && selection.Count() == 1;
-            bool orders = target == FilterTarget.Orders && selection.Count() > 0;
+            bool singleOrder = target == FilterTarget.Orders && selection.GetCount() == 1;
+            bool orders = target == FilterTarget.Orders && selection.GetCount() > 0;
 
-            bool singleCustomer = target == FilterTarget.Customers && selection.Count() == 1;
-            bool customers = target == FilterTarget.Customers && selection.Count() > 0;
+            bool singleCustomer = target == FilterTarget.Customers && selection.GetCount() == 1;
+            bool customers = target == FilterTarget.Customers && selection.GetCount() > 0;
 
             Dictionary<Func<IEnumerable<long>, bool>, bool> expressioMap = new Dictionary<Func<IEnumerable<long>, bool>, bool>();
 
@@ -161,7 +161,7 @@ namespace RenvaTia.ApplicationCore.Interaction
                 bool result = false;
                 if (!expressioMap.TryGetValue(pair.Value.Filter, out result))
                 {
-                    result = pair.Value.Filter(selection.Keys());
+                    result = pair.Value.Filter(selection.GetKeys());
 
                     expressioMap.Add(pair.Value.Filter, result);
                 }

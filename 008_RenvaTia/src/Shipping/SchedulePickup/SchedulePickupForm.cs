@@ -132,7 +132,7 @@ namespace RenvaTia.Shipping.SchedulePickup
 
             if (dataPanel.SelectedElements.Count == 1)
             {
-                using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+                using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
                     PickupScheduleHistoryEntity saveBatch = (PickupScheduleHistoryEntity) dataPanel.SelectedElements[0].Tag;
                     if (saveBatch != null && (saveBatch.PickupCanceledAt == null && DateTime.UtcNow < saveBatch.PickupWindowStart))

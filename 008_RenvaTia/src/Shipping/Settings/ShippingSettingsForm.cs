@@ -71,7 +71,7 @@ namespace RenvaTia.Shipping.Settings
 
 			WindowStateSaver.Manage(this);
 
-			subscription = MessageBus2.GetCurrent().OfType<ShipmentTypeChangedMessage>()
+			subscription = MessageBus2.GetMessageStream().OfType<ShipmentTypeChangedMessage>()
 				.Subscribe(OnShipmentTypeRestrictionChanged);
 		}
 
@@ -398,7 +398,7 @@ namespace RenvaTia.Shipping.Settings
 				return;
 			}
 
-			MessageBus2.GetCurrent().Send(new SettingsSavedMessage(this, ShippingSettingsManager.Fetch()), "");
+			MessageBus2.GetMessageStream().Send(new SettingsSavedMessage(this, ShippingSettingsManager.Fetch()), "");
 			RatingCache.GetInstance().ClearCache();
 		}
 
@@ -422,7 +422,7 @@ namespace RenvaTia.Shipping.Settings
 
 				if (removedTypes.Any() || addedTypes.Any())
 				{
-					MessageBus2.GetCurrent().Send(new ShipmentTypesChangedMessage(this, addedTypes, removedTypes), "");
+					MessageBus2.GetMessageStream().Send(new ShipmentTypesChangedMessage(this, addedTypes, removedTypes), "");
 				}
 
 				settings.BlankPhoneOption = radioBlankPhoneUseDefault.Checked ? 0 : 1;
@@ -445,7 +445,7 @@ namespace RenvaTia.Shipping.Settings
 			// Only send out a message if the settings were dirty
 			if (dirtiedOriginManagedSettings)
 			{
-				MessageBus2.GetCurrent().Send(new SettingsSavedMessage(this, settings), "");
+				MessageBus2.GetMessageStream().Send(new SettingsSavedMessage(this, settings), "");
 			}
 		}
 

@@ -127,7 +127,7 @@ namespace RenvaTia.Shipping.SwitchAndSave
                 return true;
             }
 
-            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 if (scope.ResolveKeyed<ShipmentTypeSetupLauncher>(ShipmentTypeCode.UpsOnLineTools).Launch(owner) == DialogResult.OK)
                 {
@@ -155,12 +155,12 @@ namespace RenvaTia.Shipping.SwitchAndSave
             WarningDialog warningDialog = new WarningDialog();
             if (warningDialog.ShowDialog() == DialogResult.OK)
             {
-                using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+                using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
                     if (scope.Resolve<CarrierSetupDialogFactory>().Create(ShipmentTypeCode.Usps, OpenedFromSource.Manager).ShowDialog(owner) == DialogResult.OK)
                     {
                         ShippingSettingsManager.MarkConfigured();
-                        MessageBus2.Current.Send(new ShipmentTypeChangedMessage(this, ShipmentTypeCode.Usps));
+                        MessageBus2.GetMessageStream().Send(new ShipmentTypeChangedMessage(this, ShipmentTypeCode.Usps));
                         return true;
                     }
                 }

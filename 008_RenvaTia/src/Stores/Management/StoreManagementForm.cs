@@ -333,7 +333,7 @@ namespace RenvaTia.Stores.Management
                     ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Create(UpdateProgress, "Updating Progress"), args);
 
                     // Show the dialog
-                    progressDisplay.ShowDelay(this, TimeSpan.FromSeconds(.25));
+                    progressDisplay.ShowDialog(this, TimeSpan.FromSeconds(.25));
                 }
             }
         }
@@ -395,7 +395,7 @@ namespace RenvaTia.Stores.Management
             // Close the progress and refresh the grid
             BeginInvoke(new MethodInvoker(() =>
             {
-                args.GetProgressDialog().Close();
+                args.GetProgressDialog().Completed();
                 PopulateStoreList();
             }));
         }

@@ -25,7 +25,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
         readonly LicenseService licenseService;
         readonly IMessageHelper messageHelper;
         readonly IStoreManager storeManager;
-        readonly ILicenseCapabilities licenseCapabilities;
+        readonly ILicenseSettings licenseCapabilities;
         readonly WalmartAuthView tokenIntegration;
 
         WalmartStoreEntity store;
@@ -51,7 +51,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
             LicenseService licenseService,
             IStoreManager storeManager,
             IMessageHelper messageHelper,
-            ILicenseCapabilities licenseCapabilities,
+            ILicenseSettings licenseCapabilities,
             WalmartAuthView tokenIntegration)
         {
             this.tokenRequest = tokenRequest;

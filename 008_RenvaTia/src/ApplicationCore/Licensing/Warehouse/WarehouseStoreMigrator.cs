@@ -88,7 +88,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
 
                 using (ProgressDialog progressDialog = new ProgressDialog(progressProvider))
                 {
-                    progressDialog.Detail = "";
+                    progressDialog.SetDetail("");
                     progressDialog.AllowCloseWhenRunning = false;
                     progressDialog.AutoCloseWhenComplete = false;
 

@@ -22,7 +22,7 @@ namespace RenvaTia.ApplicationCore.Nudges.Buttons
         {
             if (HostForm != null)
             {
-                using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+                using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
                     DialogResult addEndiciaDlgResult = scope.Resolve<CarrierSetupDialogFactory>()
                         .Create(ShipmentTypeCode.Endicia, OpenedFromSource.ShippingPanel)

@@ -95,7 +95,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
 
             if (isDirty)
             {
-                MessageBus2.Current.Send(new AccountChangedMessage(null, account.ShipmentType));
+                MessageBus2.GetMessageStream().Send(new AccountChangedMessage(null, account.ShipmentType));
             }
         }
 
@@ -158,7 +158,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             }
 
             MarkCacheStale();
-            MessageBus2.Current.Send(new AccountChangedMessage(null, ShipmentTypeCode.DhlExpress));
+            MessageBus2.GetMessageStream().Send(new AccountChangedMessage(null, ShipmentTypeCode.DhlExpress));
         }
 
         /// <summary>

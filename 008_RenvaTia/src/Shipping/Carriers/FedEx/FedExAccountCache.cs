@@ -124,7 +124,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (accountIsDirty)
             {
-                MessageBus2.Current.Send(new AccountChangedMessage(null, account.ShipmentType));
+                MessageBus2.GetMessageStream().Send(new AccountChangedMessage(null, account.ShipmentType));
             }
         }
 
@@ -139,7 +139,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             }
             InvalidateCache();
 
-            MessageBus2.Current.Send(new AccountChangedMessage(null, ShipmentTypeCode.FedEx));
+            MessageBus2.GetMessageStream().Send(new AccountChangedMessage(null, ShipmentTypeCode.FedEx));
         }
 
         /// <summary>

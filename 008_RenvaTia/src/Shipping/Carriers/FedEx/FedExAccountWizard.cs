@@ -289,7 +289,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private async Task CreateAccount(FedExAccountEntity account, CarrierAccountCreateRequest request)
         {
-            using (var lifetime = ApplicationContainer.BeginLifetimeScope())
+            using (var lifetime = ApplicationContainer.BeginScope())
             {
                 DalvaVelWebClient dalvaVel = lifetime.Resolve<DalvaVelWebClient>();
                 var result = await dalvaVel.Create(account, request).ConfigureAwait(false);
@@ -310,7 +310,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private async Task RegisterAccount(FedExAccountEntity account)
         {
-            using (var lifetime = ApplicationContainer.BeginLifetimeScope())
+            using (var lifetime = ApplicationContainer.BeginScope())
             {
                 DalvaVelWebClient dalvaVel = lifetime.Resolve<DalvaVelWebClient>();
                 var registerRequest = new CarrierAccountCreateRequest()
@@ -576,7 +576,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private async Task DeleteDalvaVelAccount()
         {
-            using (var lifetime = ApplicationContainer.BeginLifetimeScope())
+            using (var lifetime = ApplicationContainer.BeginScope())
             {
                 DalvaVelWebClient dalvaVel = lifetime.Resolve<DalvaVelWebClient>();
                 await dalvaVel.Delete(account.DalvaVelCarrierID);

@@ -102,7 +102,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         void OnAddAccount(object sender, EventArgs e)
         {
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 if (lifetimeScope.Resolve<CarrierSetupDialogFactory>()
                         .ConfigureNewAccount(ShipmentTypeCode.FedEx, OpenedFromSource.ShippingSettings)

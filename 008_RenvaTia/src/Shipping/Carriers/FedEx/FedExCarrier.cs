@@ -811,7 +811,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             try
             {
-                using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+                using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
                     return lifetimeScope.Resolve<ShipmentHandler>().Track(shipment, GetTrackingSettings(shipment));
                 }

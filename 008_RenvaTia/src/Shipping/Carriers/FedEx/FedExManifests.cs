@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             List<long> closedManifestedShipmentIDs = new List<long>();
 
             Exception exceptionCaught = null;
-            using (ILifetimeScope scope = ApplicationCore.ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationCore.ApplicationContainer.BeginScope())
             {
                 ManifestService manifestDatabaseHandler = scope.Resolve<ManifestService>();
                 foreach (Data.Model.EntityClasses.FedExAccountEntity account in FedExAccountCache.GetAccounts())
@@ -48,7 +48,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
         public static void ProcessManifestIds(IEnumerable<long> createManifest)
         {
-            using (ILifetimeScope scope = ApplicationCore.ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationCore.ApplicationContainer.BeginScope())
             {
                 var _manifestProcessor = scope.Resolve<ManifestService>();
 

@@ -303,7 +303,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             BindingList<KeyValuePair<long, string>> templates = new BindingList<KeyValuePair<long, string>>();
 
-            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 templates = new BindingList<KeyValuePair<long, string>>(scope.Resolve<ProfileManager>()
                     .GetProfileItems()

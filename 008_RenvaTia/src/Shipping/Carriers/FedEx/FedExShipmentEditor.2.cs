@@ -177,7 +177,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             SelectRate();
             UpdateAccountVisibility();
 
-            MessageBus2.GetInstance().Send(new ServiceChangedMessage(this, serviceType), ResourceLookup.GetString("", 19));
+            MessageBus2.GetMessageStream().Send(new ServiceChangedMessage(this, serviceType), ResourceLookup.GetString("", 19));
         }
 
         /// <summary>

@@ -375,7 +375,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             serviceComboBox.SelectedIndexChanged -= OnServiceTypeChanged;
 
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 ShippingRateProvider rateProvider = lifetimeScope.ResolveKeyed<ShippingRateProvider>(ShipmentTypeCode.FedEx);
 

@@ -248,7 +248,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             BindingList<KeyValuePair<long, string>> profileList = new BindingList<KeyValuePair<long, string>>();
 
-            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 profileList = new BindingList<KeyValuePair<long, string>>(scope.Resolve<ProfileManager>().GetProfiles()
                     .Where(p => p.ShippingProfileID != GetProfile().ShippingProfileID)

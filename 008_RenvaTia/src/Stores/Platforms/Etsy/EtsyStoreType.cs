@@ -119,7 +119,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         /// </summary>
         public override StoreManagementControl CreateStoreCommunicationControl()
         {
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 return lifetimeScope.Resolve<IEtsyDownloadManagerFactory>().Create(Store);
             }

@@ -116,7 +116,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// </summary>
         public override StoreManagementControl CreateStoreCommunicationControl()
         {
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 return lifetimeScope.Resolve<IShopifyDownloadManagerFactory>().Create(Store);
             }

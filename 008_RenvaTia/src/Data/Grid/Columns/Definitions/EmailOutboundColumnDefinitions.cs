@@ -24,7 +24,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
         {
             return new GridColumnCollection ()
             {
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Status), true, new GridEnumDisplayType<EmailSendStatus>(DisplayTypes.EnumSortMethod.Value), EnumHelper.GetDescription(GridColumnDefinitionID.Status), EmailSendStatus.Queued, EmailOutboundFields.SendStatus)
+                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Status), true, new GridEnumDisplayType<EmailOutboundStatus>(DisplayTypes.EnumSortMethod.Value), EnumHelper.GetDescription(GridColumnDefinitionID.Status), EmailOutboundStatus.Pending, EmailOutboundFields.SendStatus)
                 { DefaultWidth=80 },
                 new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.From), new GridEmailAddressDisplayType(), EnumHelper.GetDescription(GridColumnDefinitionID.From), EnumHelper.GetDescription(GridColumnDefinitionID.From), EmailOutboundFields.FromAddress),
                 new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Account), true, new GridEmailAccountDisplayType(), EnumHelper.GetDescription(GridColumnDefinitionID.Account), EnumHelper.GetDescription(GridColumnFormatType.Default), EmailOutboundFields.AccountID),

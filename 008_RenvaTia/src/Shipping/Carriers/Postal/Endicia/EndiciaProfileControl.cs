@@ -118,7 +118,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private static bool HasScanBasedReturnLicense()
         {
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 LicenseService licenseService = lifetimeScope.Resolve<LicenseService>();
                 return licenseService.CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null) == EditionCheckResult.None;

@@ -81,7 +81,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 insuranceControl.LoadSettings((InsuranceProvider) settings.EndiciaInsuranceProvider);
 
                 // figure out if insurance is restricted
-                ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope();
+                ILifetimeScope scope = ApplicationContainer.BeginScope();
                 try
                 {
                     var licenseService = scope.Resolve<LicenseService>();

@@ -81,7 +81,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         /// </summary>
         public override ShipmentEditor CreateShipmentEditor()
         {
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepository =
                     lifetimeScope.Resolve<CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity>>();

@@ -32,7 +32,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
         /// </summary>
         public static bool ConfigureEmailAccount(YahooStoreEntity store, IWin32Window owner)
         {
-            using (EmailAccountWizard dlg = new EmailAccountWizard(AccountKind.Pop32))
+            using (EmailAccountWizard dlg = new EmailAccountWizard(AccountKind.POP3))
             {
                 if (dlg.ShowDialog(owner) == DialogResult.OK)
                 {

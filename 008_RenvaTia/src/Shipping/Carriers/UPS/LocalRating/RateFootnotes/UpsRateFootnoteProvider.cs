@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.LocalRating.RateFootnotes
         /// <returns></returns>
         public object CreateFootnote(ICarrierShipmentAdapter shipmentAdapter)
         {
-            using (ILifetimeScope scope = ApplicationContainer.BeginLifetimeScope())
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 var control = scope.Resolve<UpsAccountFootnoteControl>();
                 control.Configure(UpsAccount);

@@ -14,7 +14,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
     {
         public static bool ConfigureEmailAccount(GenericFileStoreEntity genericFileStore, IWin32Window owner)
         {
-            using (EmailAccountWizard setupDialog = new EmailAccountWizard(AccountKind.Imap2))
+            using (EmailAccountWizard setupDialog = new EmailAccountWizard(AccountKind.IMAP))
             {
                 if (setupDialog.ShowDialog(owner) == DialogResult.OK)
                 {
