@@ -6,6 +6,7 @@ using log4net;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using log4net;
 using RenvaTia.Data;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Data.Utility;

@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Initialized the account cache
         /// </summary>
-        public void Startup()
+        public void Start()
         {
             InitializeCache();
         }
@@ -58,7 +58,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
                     LoadAccounts();
                 }
 
-                return EntityCollectionHelper.CloneEntityCollection(accounts.GetEntities());
+                return EntityCollectionHelper.CloneEntityCollection(accounts.EntityCollection);
             }
         }
 
@@ -102,7 +102,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Marks the cache stale
         /// </summary>
-        void IApplicationLifecycle.OnApplicationStart() => MarkCacheStale();
+        void IApplicationLifecycle.Initialize() => MarkCacheStale();
 
         /// <summary>
         /// Marks the cache stale so it is reloaded on next access
@@ -122,12 +122,12 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         {
             lock (accounts)
             {
-                if (accounts.CheckForChanges())
+                if (accounts.IsDirty)
                 {
-                    accounts.GetEntities().Sort((int) DhlExpressAccountFieldIndex.DhlExpressAccountID, ListSortDirection.Ascending);
+                    accounts.EntityCollection.Sort((int) DhlExpressAccountFieldIndex.DhlExpressAccountID, ListSortDirection.Ascending);
                 }
 
-                readOnlyAccounts = accounts.GetEntities()
+                readOnlyAccounts = accounts.EntityCollection
                     .Select(account => account.AsReadOnly())
                     .ToReadOnly();
 

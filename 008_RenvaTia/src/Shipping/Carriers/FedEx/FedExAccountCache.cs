@@ -50,12 +50,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             lock (accountCache)
             {
-                if (accountCache.IsLoaded)
+                if (accountCache.EntityCollection != null)
                 {
-                    accountCache.Items.Sort((int) FedExAccountFieldIndex.Description, ListSortDirection.Ascending);
+                    accountCache.EntityCollection.Sort((int) FedExAccountFieldIndex.Description, ListSortDirection.Ascending);
                 }
 
-                accounts = accountCache.Items.Select(a => a.AsReadOnly()).ToReadOnly();
+                accounts = accountCache.EntityCollection.Select(a => a.AsReadOnly()).ToReadOnly();
 
                 shouldReloadAccountCache = false;
             }
@@ -73,7 +73,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     EnsureCacheIsLoaded();
                 }
 
-                return accountCache.Items.ToList();
+                return accountCache.EntityCollection.ToList();
             }
         }
 
