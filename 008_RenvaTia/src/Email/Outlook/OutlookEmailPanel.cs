@@ -99,7 +99,7 @@ namespace RenvaTia.Email.Outlook
         /// Delete the selected emails
         /// </summary>
         void OnDeleteSelectedAccount(object sender, EventArgs e) =>
-            EmailAccountUtility.DeleteEntitiesWithConfirmation(EmailGrid.GetSelection().GetSelectedKeys(), this, new CompletedCallback<long>(OnDeleteCompleted));
+            EmailAccountUtility.DeleteEntitiesWithConfirmation(EmailGrid.GetSelection().GetKeys(), this, new CompletedCallback<long>(OnDeleteCompleted));
 
         /// <summary>
         /// The cached emails have changed
