@@ -6,6 +6,7 @@ using log4net;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -53,9 +54,9 @@ namespace RenvaTia.Users
         {
             lock (computers)
             {
-                if (computers.IsInitialized)
+                if (computers.EntityCollection != null)
                 {
-                    computers.Collection.Sort((int) ComputerFieldIndex.Name, ListSortDirection.Ascending);
+                    computers.EntityCollection.Sort((int) ComputerFieldIndex.Name, ListSortDirection.Ascending);
                 }
 
                 computersDirty = false;
@@ -76,7 +77,7 @@ namespace RenvaTia.Users
                     SortComputers();
                 }
 
-                return EntityCollectionHelper.CloneList<ComputerEntity>(computers.Collection);
+                return EntityCollectionHelper.CloneList<ComputerEntity>(computers.EntityCollection);
             }
         }
 

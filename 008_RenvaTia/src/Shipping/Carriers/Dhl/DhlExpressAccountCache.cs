@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Initialized the account cache
         /// </summary>
-        public void Startup()
+        public void Start()
         {
             InitializeCache();
         }
@@ -58,7 +58,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
                     LoadAccounts();
                 }
 
-                return EntityCollectionHelper.CloneEntityCollection(accounts.GetEntities());
+                return EntityCollectionHelper.CloneEntityCollection(accounts.EntityCollection);
             }
         }
 
@@ -95,14 +95,14 @@ namespace RenvaTia.Shipping.Carriers.Dhl
 
             if (isDirty)
             {
-                MessageBus2.Current.Send(new AccountChangedMessage(null, account.ShipmentType));
+                MessageBus2.GetMessageStream().Send(new AccountChangedMessage(null, account.ShipmentType));
             }
         }
 
         /// <summary>
         /// Marks the cache stale
         /// </summary>
-        void IApplicationLifecycle.OnApplicationStart() => MarkCacheStale();
+        void IApplicationLifecycle.Initialize() => MarkCacheStale();
 
         /// <summary>
         /// Marks the cache stale so it is reloaded on next access
@@ -122,12 +122,12 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         {
             lock (accounts)
             {
-                if (accounts.CheckForChanges())
+                if (accounts.IsDirty)
                 {
-                    accounts.GetEntities().Sort((int) DhlExpressAccountFieldIndex.DhlExpressAccountID, ListSortDirection.Ascending);
+                    accounts.EntityCollection.Sort((int) DhlExpressAccountFieldIndex.DhlExpressAccountID, ListSortDirection.Ascending);
                 }
 
-                readOnlyAccounts = accounts.GetEntities()
+                readOnlyAccounts = accounts.EntityCollection
                     .Select(account => account.AsReadOnly())
                     .ToReadOnly();
 
@@ -158,7 +158,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             }
 
             MarkCacheStale();
-            MessageBus2.Current.Send(new AccountChangedMessage(null, ShipmentTypeCode.DhlExpress));
+            MessageBus2.GetMessageStream().Send(new AccountChangedMessage(null, ShipmentTypeCode.DhlExpress));
         }
 
         /// <summary>
