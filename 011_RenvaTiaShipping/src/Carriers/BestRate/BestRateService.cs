@@ -114,7 +114,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         public RateResult CombineRates(ShipmentEntity shipment, IEnumerable<RateResult> brokerRateGroups)
         {
             RateResult cheapestBrokerRateGroup = new RateResult(brokerRateGroups.SelectMany(x => x.Rates));
-            brokerRateGroups.SelectMany(x => x.Footnotes).ToList().ForEach(x => cheapestBrokerRateGroup.AddFootnoteFactory(x));
+            brokerRateGroups.SelectMany(x => x.FootnoteFactories).ToList().ForEach(x => cheapestBrokerRateGroup.AddFootnoteFactory(x));
 
             cheapestBrokerRateGroup = filteringService.Filter(shipment).Aggregate(cheapestBrokerRateGroup,
                (i, filter) => filter.Filter(i));

@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
             catch (CounterRatesOriginAddressException)
             {
                 RateResult errorResult = new RateResult(Enumerable.Empty<RateItem>());
-                errorResult.AddFootnote(new OriginAddressFootnote(shipment.ShipmentTypeCode));
+                errorResult.AddFootnoteFactory(new OriginAddressFootnote(shipment.ShipmentTypeCode));
                 return errorResult;
             }
 

@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Editing.Rating
         public event EventHandler FootnoteClicked;
 
         // The request used when creating footnotes
-        RateRequest rateRequest;
+        RateContext rateRequest;
 
         // Holds the data being displayed in the control
         RateResult controlData;
@@ -88,7 +88,7 @@ namespace RenvaTia.Shipping.Editing.Rating
         /// <summary>
         /// Bind the control to the given rate request
         /// </summary>
-        public void BindContext(RateRequest request)
+        public void BindContext(RateContext request)
         {
             rateRequest = request;
             WindowUtility.Propagate(this);

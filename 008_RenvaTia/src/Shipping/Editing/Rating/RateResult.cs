@@ -21,6 +21,8 @@ namespace RenvaTia.Shipping.Editing.Rating
         /// </summary>
         public List<RateItem> Rates { get; }
 
+        private readonly List<FootnoteFactory> footnoteFactories = new List<FootnoteFactory>();
+
         /// <summary>
         /// The shipment type the group came from, where it has no rates to tell
         /// </summary>
@@ -29,6 +31,24 @@ namespace RenvaTia.Shipping.Editing.Rating
         /// <summary>
         /// A copy of the group holding the given rates instead of its own
         /// </summary>
-        public RateResult WithNewRates(IEnumerable<RateItem> rates) => new RateResult(rates) { Carrier = Carrier };
+        public RateResult WithNewRates(IEnumerable<RateItem> rates)
+        {
+            RateResult copy = new RateResult(rates) { Carrier = Carrier };
+            copy.footnoteFactories.AddRange(footnoteFactories);
+            return copy;
+        }
+
+        /// <summary>
+        /// The factories of the footnotes shown under the rates
+        /// </summary>
+        public IEnumerable<FootnoteFactory> FootnoteFactories => footnoteFactories;
+
+        /// <summary>
+        /// Add a footnote to show under the rates
+        /// </summary>
+        public void AddFootnoteFactory(FootnoteFactory footnoteFactory)
+        {
+            footnoteFactories.Add(footnoteFactory);
+        }
     }
 }

@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate.Footnote
         /// <summary>
         /// Create the display control for the footnote
         /// </summary>
-        public RatingEditorBase CreateNotice(RateContext rateContext)
+        public RatingEditorBase Create(RateContext rateContext)
         {
             return new BrokerExceptionNotice(brokerExceptions, GetSeverityLevel());
         }

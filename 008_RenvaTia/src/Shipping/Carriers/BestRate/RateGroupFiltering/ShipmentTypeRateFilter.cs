@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate.RateGroupFiltering
             ).ToList();
             
             RateResult newRateGroup = new RateResult(rates);
-            footnotes.ForEach(f => newRateGroup.AddFootnote(f));
+            footnotes.ForEach(f => newRateGroup.AddFootnoteFactory(f));
 
             return newRateGroup;
         }

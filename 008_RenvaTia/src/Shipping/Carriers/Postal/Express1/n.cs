@@ -31,10 +31,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// <summary>
         /// The code for the shipment type of this factory
         /// </summary>
-        public ShipmentTypeCode GetShipmentType()
-        {
-            return shipmentTypeCode;
-        }
+        public ShipmentTypeCode ShipmentTypeCode => shipmentTypeCode;
 
         /// <summary>
         /// Sets the code for the shipment type of this factory
@@ -47,15 +44,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// <summary>
         /// Whether a rate set is required
         /// </summary>
-        public bool IsRateSetRequired()
-        {
-            return false;
-        }
+        public bool AllowedForBestRate => false;
 
         /// <summary>
         /// Creates the panel showing the rate comparison
         /// </summary>
-        public RatingEditorBase CreateRatingResult(RateContext context)
+        public RatingEditorBase Create(RateContext context)
         {
             return new ComparisonLinkPanel(originalRates, discountedRates);
         }
@@ -95,10 +89,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// <summary>
         /// The code for the shipment type of this factory
         /// </summary>
-        public ShipmentTypeCode GetShipmentType()
-        {
-            return shipmentTypeCode;
-        }
+        public ShipmentTypeCode ShipmentTypeCode => shipmentTypeCode;
 
         /// <summary>
         /// Sets the code for the shipment type of this factory
@@ -111,15 +102,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// <summary>
         /// Whether a rate set is required
         /// </summary>
-        public bool IsRateSetRequired()
-        {
-            return false;
-        }
+        public bool AllowedForBestRate => false;
 
         /// <summary>
         /// Creates the notice panel
         /// </summary>
-        public RatingEditorBase CreateBasicRatingResult(RateContext context)
+        public RatingEditorBase Create(RateContext context)
         {
             return new InfoNoticePanel();
         }
@@ -153,10 +141,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// <summary>
         /// The code for the shipment type of this factory
         /// </summary>
-        public ShipmentTypeCode GetShipmentType()
-        {
-            return shipmentType;
-        }
+        public ShipmentTypeCode ShipmentTypeCode => shipmentType;
 
         /// <summary>
         /// Sets the code for the shipment type of this factory
@@ -169,15 +154,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// <summary>
         /// Whether a rate set is required
         /// </summary>
-        public bool IsRateSetRequired()
-        {
-            return false;
-        }
+        public bool AllowedForBestRate => false;
 
         /// <summary>
         /// Creates the panel linking to the settings
         /// </summary>
-        public RatingEditorBase CreateSettingsRatingResult(RateContext context)
+        public RatingEditorBase Create(RateContext context)
         {
             return new SettingsLinkPanel(settings);
         }

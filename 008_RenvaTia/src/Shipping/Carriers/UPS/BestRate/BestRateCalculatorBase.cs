@@ -213,7 +213,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
                 }
                 catch (UpsBestRateRatingException)
                 {
-                    rates.AddFootnote(new UpsRateFootnoteProvider(GetAccountRepository().LookupAccountForShipment(shipment)));
+                    rates.AddFootnoteFactory(new UpsRateFootnoteProvider(GetAccountRepository().LookupAccountForShipment(shipment)));
                 }
             }
 

@@ -26,14 +26,14 @@ namespace RenvaTia.Shipping.Carriers.UPS.LocalRating.RateFootnotes
         /// <summary>
         /// The ShipmentType for this Footnote
         /// </summary>
-        public ShipmentTypeCode ShipmentType => shipmentType;
+        public ShipmentTypeCode ShipmentTypeCode => shipmentType;
 
         /// <summary>
         /// Create the footnote for the current UPS account.
         /// </summary>
         /// <param name="rate"></param>
         /// <returns></returns>
-        public RatingEditorBase CreateRate(RateContext rate)
+        public RatingEditorBase Create(RateContext rate)
         {
             return new RateCardAccountFootnote(rate, UpsAccount);
         }
@@ -58,6 +58,6 @@ namespace RenvaTia.Shipping.Carriers.UPS.LocalRating.RateFootnotes
         /// <summary>
         /// Whether this footnote supports local rating
         /// </summary>
-        public bool SupportsLocalRating => true;
+        public bool AllowedForBestRate => true;
     }
 }

@@ -21,23 +21,23 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.RateFootnotes.Discounted
         {
             this.originalRates = originalRates;
             this.discountedRates = discountedRates;
-            GetShipmentType = shipmentTypeCode;
+            ShipmentTypeCode = shipmentTypeCode;
         }
 
         /// <summary>
         /// Indicates if the footnote is required
         /// </summary>
-        public bool IsFootnoteRequired => false;
+        public bool AllowedForBestRate => false;
 
         /// <summary>
         /// The shipment type the footnote is for
         /// </summary>
-        public ShipmentTypeCode GetShipmentType { get; private set; }
+        public ShipmentTypeCode ShipmentTypeCode { get; private set; }
 
         /// <summary>
         /// Creates the control for the footnote and assigns the control its required data
         /// </summary>
-        public RatingEditorBase CreateFootnote(RateContext rateContext)
+        public RatingEditorBase Create(RateContext rateContext)
         {
             return new DiscountedFootnoteControl(originalRates, discountedRates);
         }

@@ -13,18 +13,18 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.RateFootnotes.NotQualified
         /// </summary>
         public NotQualifiedFootnoteFactory(ShipmentTypeCode shipmentTypeCode)
         {
-            RateShipmentType = shipmentTypeCode;
+            ShipmentTypeCode = shipmentTypeCode;
         }
 
         /// <summary>
         /// The type of shipment the footnote is for
         /// </summary>
-        public ShipmentTypeCode RateShipmentType { get; }
+        public ShipmentTypeCode ShipmentTypeCode { get; }
 
         /// <summary>
         /// Indicates whether an account is required
         /// </summary>
-        public bool IsAccountRequired
+        public bool AllowedForBestRate
         {
             get { return false; }
         }
@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.RateFootnotes.NotQualified
         /// <summary>
         /// Create the footnote control
         /// </summary>
-        public RatingEditorBase CreateFootnote(RateContext rateContext)
+        public RatingEditorBase Create(RateContext rateContext)
         {
             return new NotQualifiedFootnote2();
         }

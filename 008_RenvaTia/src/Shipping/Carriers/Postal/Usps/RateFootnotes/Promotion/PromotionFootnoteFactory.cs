@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.RateFootnotes.Promotion
         /// <param name="shipmentTypeCode">The shipment type code.</param>
         public PromotionFootnoteFactory(ShipmentTypeCode shipmentTypeCode, ShipmentEntity shipment, bool multipleUspsAccountsEnabled)
         {
-            RateShipmentType = shipmentTypeCode;
+            ShipmentTypeCode = shipmentTypeCode;
             Shipment = shipment;
             ShowSingleAccount = multipleUspsAccountsEnabled;
         }
@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.RateFootnotes.Promotion
         /// <summary>
         /// The type of shipment the footnote is for
         /// </summary>
-        public ShipmentTypeCode RateShipmentType { get; }
+        public ShipmentTypeCode ShipmentTypeCode { get; }
 
         /// <summary>
         /// The shipment associated with the footnote.
@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.RateFootnotes.Promotion
         /// <summary>
         /// Indicates whether an account is required
         /// </summary>
-        public bool IsAccountRequired
+        public bool AllowedForBestRate
         {
             get { return false; }
         }
@@ -56,7 +56,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.RateFootnotes.Promotion
         /// <summary>
         /// Create the footnote control
         /// </summary>
-        public RatingEditorBase CreateFootnote(RateContext rateContext)
+        public RatingEditorBase Create(RateContext rateContext)
         {
             return new PromotionFootnote(Shipment, ShowSingleAccount);
         }
