@@ -15,13 +15,13 @@ namespace RenvaTia.Shipping.DalvaVel
     public abstract class ShipmentRequestBuilder : IDalvaVelRequestBuilder
     {
         private readonly IDalvaVelRequestFactory labelRequestFactory;
-        private readonly ShipmentTypeManager shippingManager;
+        private readonly ShipmentAdapterFactory shippingManager;
         protected bool isPurchasingLabel;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        protected ShipmentRequestBuilder(IDalvaVelRequestFactory labelRequestFactory, ShipmentTypeManager shippingManager)
+        protected ShipmentRequestBuilder(IDalvaVelRequestFactory labelRequestFactory, ShipmentAdapterFactory shippingManager)
         {
             this.labelRequestFactory = labelRequestFactory;
             this.shippingManager = shippingManager;
@@ -54,7 +54,7 @@ namespace RenvaTia.Shipping.DalvaVel
             purchaseLabelRequest.Shipment.AdvancedOptions = GetAdvancedOptions(shipment);
             purchaseLabelRequest.ValidateAddress = PurchaseLabelRequest.ValidateAddressEnum.NoValidation;
 
-            if (shippingManager.GetShipmentTypeManager(shipment.ShipmentTypeCode).IsCustomsRequired(shipment))
+            if (shippingManager.GetShipmentTypeDetailsByCode(shipment.ShipmentTypeCode).IsCustomsRequired(shipment))
             {
                 List<TaxIdentifier> taxIdentifiers = GetTaxIdentifiers(shipment);
                 if (taxIdentifiers != null && taxIdentifiers.Count > 0)
@@ -102,7 +102,7 @@ namespace RenvaTia.Shipping.DalvaVel
 
             ValidateShipment(shipment);
 
-            CarrierShipmentType shipmentTypeManager = shippingManager.GetShipmentTypeManager(shipment.ShipmentTypeCode);
+            CarrierShipmentType shipmentTypeManager = shippingManager.GetShipmentTypeDetailsByCode(shipment.ShipmentTypeCode);
 
             if (shipmentTypeManager.SupportsGetRates)
             {
@@ -204,7 +204,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Gets the package adapters.
         /// </summary>
-        private List<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment) => shippingManager.GetShipmentTypeManager(shipment.ShipmentTypeCode)
+        private List<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment) => shippingManager.GetShipmentTypeDetailsByCode(shipment.ShipmentTypeCode)
                                                                                             .GetPackageAdapters(shipment, 0)
                                                                                             .ToList();
     }

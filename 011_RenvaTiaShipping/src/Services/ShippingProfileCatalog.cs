@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Services
         private readonly IKeyboardShortcutsManager keyboardShortcutsManager;
         private readonly IShippingProfileManager shippingProfileService;
         private readonly IShortcutProfileRepository shortcutProfileRepository;
-        private readonly ShipmentTypeManager shipmentTypeManager;
+        private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly IProfileProvider shippingProfileLoader;
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Services
             IKeyboardShortcutsManager keyboardShortcutsManager,
             IShippingProfileManager shippingProfileService,
             IShortcutProfileRepository shortcutProfileRepository,
-            ShipmentTypeManager shipmentTypeManager,
+            ShipmentAdapterFactory shipmentTypeManager,
             IProfileProvider shippingProfileLoader)
         {
             this.keyboardShortcutsManager = keyboardShortcutsManager;

@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Tracking
         private readonly ITrackingWorkflow trackingWorkflow;
         private readonly ITrackingApiClient trackingApiClient;
         private readonly StoreManager storeManager;
-        private readonly ShipmentTypeManager shipmentTypeManager;
+        private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly ILog log;
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Tracking
         public TrackingSynchronizer(ITrackingWorkflow trackingWorkflow,
             ITrackingApiClient trackingApiClient,
             StoreManager storeManager,
-            ShipmentTypeManager shipmentTypeManager,
+            ShipmentAdapterFactory shipmentTypeManager,
             Func<Type, ILog> createLogger)
         {
             this.trackingWorkflow = trackingWorkflow;
@@ -93,13 +93,13 @@ namespace RenvaTia.Shipping.Tracking
         /// </summary>
         private string GetShippingApiCarrierName(ShipmentTypeCode shipmentTypeCode)
         {
-            bool isUps = shipmentTypeManager.SupportsUpsServices(shipmentTypeCode);
+            bool isUps = ShipmentTypeManager.IsUpsType(shipmentTypeCode);
             if (isUps)
             {
                 return "UPS";
             }
 
-            bool isFedEx = shipmentTypeManager.SupportsFedExServices(shipmentTypeCode);
+            bool isFedEx = ShipmentTypeManager.IsFedEx(shipmentTypeCode);
             if (isFedEx)
             {
                 return "FedEx";

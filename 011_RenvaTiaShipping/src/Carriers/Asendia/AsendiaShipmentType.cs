@@ -17,12 +17,12 @@ namespace RenvaTia.Shipping.Carriers.Asendia
     {
         private readonly IAsendiaAccountRepository accountRepository;
         private readonly IDalvaVelRequestFactory requestFactory;
-        private readonly ShipmentTypeManager shipmentTypeManager;
+        private readonly ShipmentAdapterFactory shipmentTypeManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public AsendiaShipmentType(IAsendiaAccountRepository accountRepository, IDalvaVelRequestFactory requestFactory, ShipmentTypeManager shipmentTypeManager)
+        public AsendiaShipmentType(IAsendiaAccountRepository accountRepository, IDalvaVelRequestFactory requestFactory, ShipmentAdapterFactory shipmentTypeManager)
             : base(requestFactory, shipmentTypeManager)
         {
             this.accountRepository = accountRepository;

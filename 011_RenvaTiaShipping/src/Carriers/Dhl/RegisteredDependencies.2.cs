@@ -58,7 +58,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Constructor
         /// </summary>
-        public DhlExpressProfileApplier(ShipmentTypeManager shipmentTypeManager, 
+        public DhlExpressProfileApplier(ShipmentAdapterFactory shipmentTypeManager, 
             AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository,
             ConnectionFactory connectionFactory) :
             base(shipmentTypeManager)
@@ -73,7 +73,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         public override void ApplyProfile(IShippingProfileEntity shippingProfile, ShipmentEntity shipment)
         {
             DhlExpressShipmentEntity dhlExpress = shipment.DhlExpress;
-            CarrierShipmentType shipmentType = shipmentTypeManager.GetShipmentType(shipment);
+            CarrierShipmentType shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(shipment);
 
             bool isDirty = SetPackageProperties(dhlExpress, shippingProfile);
 

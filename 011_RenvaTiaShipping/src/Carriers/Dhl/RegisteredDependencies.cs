@@ -102,13 +102,13 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             DalvaVelClient dalvaVelClient,
             IRateResponseConverter rateResponseConverter,
             DhlAccountService accountService,
-            ShipmentTypeManager shipmentTypeManager)
+            ShipmentAdapterFactory shipmentTypeManager)
         {
             requestBuilder = requestBuilders[ShipmentTypeCode.DhlExpress];
             this.dalvaVelClient = dalvaVelClient;
             this.rateResponseConverter = rateResponseConverter;
             this.accountService = accountService;
-            shipmentType = shipmentTypeManager.GetShipmentType(ShipmentTypeCode.DhlExpress);
+            shipmentType = shipmentTypeManager.GetShipmentTypeDetailsByCode(ShipmentTypeCode.DhlExpress);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Constructor
         /// </summary>
-        public FedExDalvaVel(IFedExAccountRepository fedExAccountRepository, IDalvaVelRequestFactory dalvaVelRequestFactory, ShipmentTypeManager shipmentTypeManager, FedExShippingApi fedExShippingApi) : base(dalvaVelRequestFactory, shipmentTypeManager)
+        public FedExDalvaVel(IFedExAccountRepository fedExAccountRepository, IDalvaVelRequestFactory dalvaVelRequestFactory, ShipmentAdapterFactory shipmentTypeManager, FedExShippingApi fedExShippingApi) : base(dalvaVelRequestFactory, shipmentTypeManager)
         {
             this.fedExAccountRepository = fedExAccountRepository;
             this.dalvaVelRequestFactory = dalvaVelRequestFactory;

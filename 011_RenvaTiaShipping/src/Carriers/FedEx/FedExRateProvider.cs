@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private readonly IDalvaVelRequestBuilder dalvaVel;
         private readonly DalvaVelClient restClient;
         private readonly CarrierShipmentType rateGroupDisplayTypeService;
-        private readonly ShipmentTypeManager shipmentAdapterFactory;
+        private readonly ShipmentAdapterFactory shipmentAdapterFactory;
         private readonly SwitchAndSaveRater switchAndSaveRouter;
 
         private static string[] orderOneRateApiCodes = { "", "", "", "" };
@@ -39,13 +39,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// Constructor
         /// </summary>
         public FedExRateProvider(IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> dalvaVels, DalvaVelClient restClient,
-            ShipmentTypeManager shipmentAdapterFactory,
+            ShipmentAdapterFactory shipmentAdapterFactory,
             SwitchAndSaveRater switchRouter)
         {
             dalvaVel = dalvaVels[ShipmentTypeCode.FedEx];
             this.restClient = restClient;
             this.shipmentAdapterFactory = shipmentAdapterFactory;
-            rateGroupDisplayTypeService = shipmentAdapterFactory.Get(ShipmentTypeCode.FedEx);
+            rateGroupDisplayTypeService = shipmentAdapterFactory.GetShipmentTypeDetailsByCode(ShipmentTypeCode.FedEx);
             switchAndSaveRouter = switchRouter;
         }
 
@@ -163,7 +163,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private List<CarrierServiceOption> GetRateServiceTypes(ShipmentEntity shipment)
         {
-            return shipmentAdapterFactory.Get(shipment.ShipmentTypeCode).GetServiceOptions(shipment, 0).ToList();
+            return shipmentAdapterFactory.GetShipmentTypeDetailsByCode(shipment.ShipmentTypeCode).GetServiceOptions(shipment, 0).ToList();
         }
 
         /// <summary>

@@ -25,10 +25,10 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// <summary>
         /// Constructor
         /// </summary>
-        public IParcelProfileApplier(ShipmentTypeManager shipmentTypeManager, AccountAdapter<IParcelAccountEntity, IIParcelAccountEntity> accountRepository, ConnectionFactory sqlAdapterFactory):
+        public IParcelProfileApplier(ShipmentAdapterFactory shipmentTypeManager, AccountAdapter<IParcelAccountEntity, IIParcelAccountEntity> accountRepository, ConnectionFactory sqlAdapterFactory):
             base(shipmentTypeManager)
         {
-            manager = shipmentTypeManager.GetType(ShipmentTypeCode.iParcel);
+            manager = shipmentTypeManager.GetShipmentTypeDetailsByCode(ShipmentTypeCode.iParcel);
             this.accountRepository = accountRepository;
             this.sqlAdapterFactory = sqlAdapterFactory;
         }

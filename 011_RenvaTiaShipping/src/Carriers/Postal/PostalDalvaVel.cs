@@ -19,14 +19,14 @@ namespace RenvaTia.Shipping.Carriers.Postal
     {
         private readonly AccountFactory<UspsAccountEntity, IUspsAccountEntity> postalAccountRepository;
         private readonly IDalvaVelRequestFactory requestFactory;
-        private readonly ShipmentTypeManager shipmentTypeManager;
+        private readonly ShipmentAdapterFactory shipmentTypeManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public PostalDalvaVel(AccountFactory<UspsAccountEntity, IUspsAccountEntity> postalAccountRepository,
             IDalvaVelRequestFactory requestFactory,
-            ShipmentTypeManager shipmentTypeManager) : base(requestFactory, shipmentTypeManager)
+            ShipmentAdapterFactory shipmentTypeManager) : base(requestFactory, shipmentTypeManager)
         {
             this.postalAccountRepository = postalAccountRepository;
             this.requestFactory = requestFactory;

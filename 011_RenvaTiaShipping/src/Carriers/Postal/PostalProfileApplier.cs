@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// <summary>
         /// Constructor
         /// </summary>
-        public PostalProfileApplier(ShipmentTypeManager shipmentTypeManager) : base(shipmentTypeManager)
+        public PostalProfileApplier(ShipmentAdapterFactory shipmentTypeManager) : base(shipmentTypeManager)
         { }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.Ups
         /// <summary>
         /// Constructor
         /// </summary>
-        public UpsProfileApplier(ShipmentTypeManager shipmentTypeManager,
+        public UpsProfileApplier(ShipmentAdapterFactory shipmentTypeManager,
             AccountAdapter<UpsAccountEntity, IUpsAccountEntity> accounts, ConnectionFactory sqlAdapterFactory,
             InsuranceSynchronizer insuranceCoverageCalculator) :
             base(shipmentTypeManager)
@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.Ups
 
             LoadProfileData(profile.Ups, shipment.Ups);
 
-            CarrierShipmentType shipmentType = shipmentTypeManager.Get(shipment);
+            CarrierShipmentType shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(shipment);
 
             if (weightSet)
             {

@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
     {
         private readonly ILog log;
         private readonly ShipmentDataService shipmentDataService;
-        private readonly ShipmentTypeManager shipmentTypeManager;
+        private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly CarrierAccountResolver carrierAccountResolver;
         private readonly ShipSenseUpdater shipSenseUpdater;
         private readonly ILicenseService licenseService;
@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// Constructor
         /// </summary>
         [ComponentConstructor]
-        public ShipmentProcessingService(ShipmentTypeManager shipmentTypeManager, CarrierAccountResolver carrierAccountResolver,
+        public ShipmentProcessingService(ShipmentAdapterFactory shipmentTypeManager, CarrierAccountResolver carrierAccountResolver,
             ShipmentDataService shipmentDataService, ShipSenseUpdater shipSenseUpdater, ILicenseService licenseService, Func<Type, ILog> logFactory)
         {
             this.shipSenseUpdater = shipSenseUpdater;
@@ -161,7 +161,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
             try
             {
-                CarrierShipmentType shipmentType = shipmentTypeManager.GetShipmentType(processedShipment);
+                CarrierShipmentType shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(processedShipment);
 
                 shipSenseUpdater.Update(shipmentType, processedShipment);
             }

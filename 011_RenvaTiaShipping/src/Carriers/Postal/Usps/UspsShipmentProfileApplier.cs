@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Constructor
         /// </summary>
-        public UspsShipmentProfileApplier(ShipmentTypeManager shipmentTypeManager) : base(shipmentTypeManager)
+        public UspsShipmentProfileApplier(ShipmentAdapterFactory shipmentTypeManager) : base(shipmentTypeManager)
         {
 
         }

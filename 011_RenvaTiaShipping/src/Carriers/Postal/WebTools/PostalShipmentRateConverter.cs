@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// <summary>
         /// Constructor
         /// </summary>
-        public PostalWebToolsRateCalculator(ShipmentTypeManager shipmentTypeManager) : base(shipmentTypeManager)
+        public PostalWebToolsRateCalculator(ShipmentAdapterFactory shipmentTypeManager) : base(shipmentTypeManager)
         {
 
         }
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// <summary>
         /// Constructor
         /// </summary>
-        public PostalWebToolsShipmentAdapter(ShipmentEntity shipment, ShipmentTypeManager shipmentTypeManager,
+        public PostalWebToolsShipmentAdapter(ShipmentEntity shipment, ShipmentAdapterFactory shipmentTypeManager,
             ShipmentAdapterContext adapterContext, StoreRepository storeRepository)
             : base(shipment, shipmentTypeManager, adapterContext, storeRepository)
         {

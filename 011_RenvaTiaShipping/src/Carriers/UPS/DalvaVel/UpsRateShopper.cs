@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         /// Constructor
         /// </summary>
         public UpsRateShopper(DalvaVelClient dalvaVelWebClient, IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> requestBuilders,
-            ShipmentTypeManager shipmentTypeManager, UpsRateProcessor rateProcessor, UpsValidatorFactory validatorFactory,
+            ShipmentAdapterFactory shipmentTypeManager, UpsRateProcessor rateProcessor, UpsValidatorFactory validatorFactory,
             DalvaVelAccountBase webClient, UpsDalvaVelSettings settings, RenvaTia.Shipping.Carriers.UPS.DalvaVel.UpsDalvaVelSettings warehouseRequestClient)
         {
             this.dalvaVelWebClient = dalvaVelWebClient;
@@ -51,7 +51,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
             this.settings = settings;
             this.warehouseRequestClient = warehouseRequestClient;
             accountRepository = new UpsAccountRepository();
-            shipmentType = shipmentTypeManager.Get(ShipmentTypeCode.UpsOnLineTools);
+            shipmentType = shipmentTypeManager.GetShipmentTypeDetailsByCode(ShipmentTypeCode.UpsOnLineTools);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
         /// Constructor
         /// </summary>
         public UpsOneBalanceDalvaVel(IDalvaVelRequestFactory factory,
-            ShipmentTypeManager shipmentTypeManager,
+            ShipmentAdapterFactory shipmentTypeManager,
             AccountFactory<UpsAccountEntity, IUpsAccountEntity> accountRepositoryFactory,
             TokenProcessor tokenProcessor)
             : base(factory, shipmentTypeManager)

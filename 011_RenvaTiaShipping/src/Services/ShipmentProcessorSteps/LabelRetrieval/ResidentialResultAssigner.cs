@@ -11,13 +11,13 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     [ComponentOrder(typeof(ShipmentStepBase), int.MaxValue)]
     public class ResidentialResultAssigner : ShipmentStepBase, IShipmentStep<ShipmentEntity>
     {
-        private readonly ShipmentTypeManager shipmentTypeManager;
+        private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly ResidentialDetector2 residentialDeterminationService;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ResidentialResultAssigner(ShipmentTypeManager shipmentTypeManager, ResidentialDetector2 residentialDeterminationService)
+        public ResidentialResultAssigner(ShipmentAdapterFactory shipmentTypeManager, ResidentialDetector2 residentialDeterminationService)
         {
             this.residentialDeterminationService = residentialDeterminationService;
             this.shipmentTypeManager = shipmentTypeManager;
@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// </summary>
         public ShipmentEntity Process(ShipmentEntity shipment)
         {
-            if (shipmentTypeManager.Get(shipment).IsResidentialStatusRequired(shipment))
+            if (shipmentTypeManager.GetShipmentTypeDetailsFor(shipment).IsResidentialStatusRequired(shipment))
             {
                 shipment.ResidentialResult = residentialDeterminationService.GetResidentialResult(shipment);
             }

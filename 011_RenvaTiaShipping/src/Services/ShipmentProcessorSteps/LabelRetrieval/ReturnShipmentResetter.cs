@@ -10,12 +10,12 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     [ComponentOrder(typeof(ShipmentStepBase), int.MaxValue)]
     public class ReturnShipmentResetter : ShipmentStepBase, IShipmentStep<ShipmentEntity>
     {
-        private readonly ShipmentTypeManager shipmentTypeManager;
+        private readonly ShipmentAdapterFactory shipmentTypeManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ReturnShipmentResetter(ShipmentTypeManager shipmentTypeManager)
+        public ReturnShipmentResetter(ShipmentAdapterFactory shipmentTypeManager)
         {
             this.shipmentTypeManager = shipmentTypeManager;
         }
@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// </summary>
         public ShipmentEntity Process(ShipmentEntity shipment)
         {
-            if (!shipmentTypeManager.Get(shipment).SupportsReturns)
+            if (!shipmentTypeManager.GetShipmentTypeDetailsFor(shipment).SupportsReturns)
             {
                 shipment.ReturnShipment = false;
             }

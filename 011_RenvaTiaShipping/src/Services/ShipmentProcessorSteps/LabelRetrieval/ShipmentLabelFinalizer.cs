@@ -13,13 +13,13 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     public class ShipmentLabelFinalizer : ShipmentStepBase, IShipmentStep<ShipmentEntity>
     {
         private readonly ILog log;
-        private readonly ShipmentTypeManager shipmentTypeManager;
+        private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly CarrierAccountResolver carrierAccountResolver;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipmentLabelFinalizer(ShipmentTypeManager shipmentTypeManager, CarrierAccountResolver carrierAccountResolver, Func<Type, ILog> logFactory)
+        public ShipmentLabelFinalizer(ShipmentAdapterFactory shipmentTypeManager, CarrierAccountResolver carrierAccountResolver, Func<Type, ILog> logFactory)
         {
             this.carrierAccountResolver = carrierAccountResolver;
             this.shipmentTypeManager = shipmentTypeManager;
@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         {
             log.InfoFormat("Preparing shipment {0} for label retrieval", shipment.ShipmentID);
             carrierAccountResolver.RefreshShipment(shipment);
-            shipmentTypeManager.Get(shipment).PrepareShipmentForLabel(shipment);
+            shipmentTypeManager.GetShipmentTypeDetailsFor(shipment).PrepareShipmentForLabel(shipment);
             return shipment;
         }
     }

@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Platform
         /// </summary>
         public AmazonSfpRequestBuilder(
             IDalvaVelRequestFactory requestFactory,
-            ShipmentTypeManager shipmentTypeManager,
+            ShipmentAdapterFactory shipmentTypeManager,
             ISfpConnector serviceTypeRepository,
             TokenProcessor tokenProcessor) : base(requestFactory, shipmentTypeManager)
         {
