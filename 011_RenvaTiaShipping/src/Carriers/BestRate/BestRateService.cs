@@ -61,7 +61,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
 
                 if (filteredBrokerExceptions.Any())
                 {
-                    bestRateGroup.AddFootnoteFactory(new BestRateFootnoteFactory(ShipmentTypeCode.BestRate, filteredBrokerExceptions));
+                    bestRateGroup.AddFootnoteFactory(new BrokerExceptionFootnote(ShipmentTypeCode.BestRate, filteredBrokerExceptions));
                 }
 
                 return bestRateGroup;

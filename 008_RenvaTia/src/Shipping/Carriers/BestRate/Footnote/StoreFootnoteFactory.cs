@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using IContainer = System.ComponentModel.IContainer;
 using System.Windows.Forms;
 using Autofac;
 using RenvaTia.ApplicationCore;
