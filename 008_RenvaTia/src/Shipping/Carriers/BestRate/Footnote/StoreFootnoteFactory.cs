@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using IContainer = System.ComponentModel.IContainer;
 using System.Windows.Forms;
 using Autofac;
 using RenvaTia.ApplicationCore;
@@ -41,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate.Footnote
         /// <summary>
         /// Create the display control for the footnote
         /// </summary>
-        public RatingEditorBase CreateNotice(RateContext rateContext)
+        public RatingEditorBase Create(RateContext rateContext)
         {
             return new ManageStoresNotice(rateContext);
         }
