@@ -190,8 +190,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					string name = Enum.GetName(enumType, i) ?? "Field" + i;
 					Type type = entityType?.GetProperty(name)?.PropertyType ?? typeof(string);
-					// Without a registered info, the entity's own "<Entity>ID" at index 0 is taken as its numbered key.
-					bool key = i == 0 && name == EntityNameOf(enumType) + "ID" && (type == typeof(long) || type == typeof(int));
+					// Without a registered info, the entity's own "<Entity>ID" at index 0 is taken as its numbered key (unless a registered field is the key).
+					bool key = i == 0 && name == EntityNameOf(enumType) + "ID" && (type == typeof(long) || type == typeof(int)) && (infos == null || !infos.Values.Any(x => x.IsPrimaryKey));
 					info = new FieldInfo(EntityNameOf(enumType), name, type, key, false, key, !key, i, 0, 0, 0) { FieldIndexEnumType = enumType };
 				}
 				fields[i] = new EntityField2(info);

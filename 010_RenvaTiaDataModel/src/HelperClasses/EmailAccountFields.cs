@@ -20,7 +20,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>EmailAccountID</summary>
 		public static EntityField2 EmailAccountID
 		{
-			get { return (EntityField2)EntityFieldFactory.Create(EmailAccountFieldIndex.EmailAccountID); }
+			get { return (EntityField2)EntityFieldFactory.Create(EmailAccountFieldIndex.AccountID); }
 		}
 				
 		/// <summary>RowVersion</summary>

@@ -21,6 +21,9 @@ namespace RenvaTia.Tests.DataModel
                 Assert.True(adapter.SaveEntity(account));
                 long accountID = account.EmailAccountID;
                 Assert.True(accountID > 0);
+                EmailAccountEntity fetched = new EmailAccountEntity(accountID);
+                Assert.True(adapter.FetchEntity(fetched));
+                Assert.Equal("sales@example.com", fetched.EmailAddress);
                 DateTime composed = new DateTime(2026, 3, 4, 5, 6, 7);
                 EmailOutboundEntity email = Filled(new EmailOutboundEntity { AccountID = accountID, Subject = "Your order", ComposedDate = composed, SendStatus = 0, Visibility = 1, DontSendBefore = null });
                 Assert.True(adapter.SaveEntity(email));
