@@ -221,7 +221,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>The ShipmentId property of the entity DhlEcommerceShipment.</summary>
 		public virtual long ShipmentId
 		{
-			get { return (long)GetValue((int)DhlEcommerceShipmentFieldIndex.ShipmentId, true); } set { SetValue((int)DhlEcommerceShipmentFieldIndex.ShipmentId, value); }
+			get { return (long)GetValue((int)DhlEcommerceShipmentFieldIndex.ShipmentID, true); } set { SetValue((int)DhlEcommerceShipmentFieldIndex.ShipmentID, value); }
 		}
 
 		/// <summary>The DhlEcommerceAccountId property of the entity DhlEcommerceShipment.</summary>

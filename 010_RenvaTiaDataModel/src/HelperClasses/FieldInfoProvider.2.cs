@@ -14,7 +14,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		{
 				#region DhlEcommerceShipmentFieldIndex
 				AddFieldIndexEnumForElementName(typeof(DhlEcommerceShipmentFieldIndex), "DhlEcommerceShipment");
-				AddElementFieldInfo("DhlEcommerceShipment", nameof(DhlEcommerceShipmentFieldIndex.ShipmentId), typeof(System.Int64), true, true, false, false, (int)DhlEcommerceShipmentFieldIndex.ShipmentId, 0, 0, 19);
+				AddElementFieldInfo("DhlEcommerceShipment", nameof(DhlEcommerceShipmentFieldIndex.ShipmentID), typeof(System.Int64), true, true, false, false, (int)DhlEcommerceShipmentFieldIndex.ShipmentID, 0, 0, 19);
 				AddElementFieldInfo("DhlEcommerceShipment", nameof(DhlEcommerceShipmentFieldIndex.DhlEcommerceAccountId), typeof(System.Int64), false, false, false, false, (int)DhlEcommerceShipmentFieldIndex.DhlEcommerceAccountId, 0, 0, 19);
 				AddElementFieldInfo("DhlEcommerceShipment", nameof(DhlEcommerceShipmentFieldIndex.Service), typeof(System.Int32), false, false, false, false, (int)DhlEcommerceShipmentFieldIndex.Service, 0, 0, 10);
 				AddElementFieldInfo("DhlEcommerceShipment", nameof(DhlEcommerceShipmentFieldIndex.DeliveredDutyPaid), typeof(System.Boolean), false, false, false, false, (int)DhlEcommerceShipmentFieldIndex.DeliveredDutyPaid, 0, 0, 0);

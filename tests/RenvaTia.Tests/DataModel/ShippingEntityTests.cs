@@ -69,5 +69,24 @@ namespace RenvaTia.Tests.DataModel
                 Assert.All(fetched.Ups.Packages, p => Assert.Equal(shipment.ShipmentID, p.ShipmentID));
             }
         }
+
+        [Fact]
+        public void DhlEcommerceShipmentSavedWithItsShipmentFetchesBackByItsKey()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long number = DateTime.UtcNow.Ticks;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                OrderEntity order = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString() });
+                adapter.SaveEntity(order);
+                ShipmentEntity shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentTypeCode = ShipmentTypeCode.DhlEcommerce });
+                shipment.DhlEcommerce = Filled(new DhlEcommerceShipmentEntity { Reference1 = "ref-" + number });
+                Assert.True(adapter.SaveEntity(shipment));
+
+                DhlEcommerceShipmentEntity fetched = new DhlEcommerceShipmentEntity(shipment.ShipmentID);
+                Assert.True(adapter.FetchEntity(fetched));
+                Assert.Equal("ref-" + number, fetched.Reference1);
+            }
+        }
     }
 }
