@@ -2,7 +2,7 @@ using System;
 
 namespace RenvaTia.Data.Model.HelperClasses
 {
-	/// <summary>Registers the email outbound/account fields and the stores' fulfilment-exclusion flags that their callers read and write but the shipped registrations leave out.</summary>
+	/// <summary>Registers the email outbound/account fields and the stores' fulfilment-exclusion flags and the keys of entities (Customer, CarrierAccount) that their callers read and write but the shipped registrations leave out.</summary>
 	internal partial class FieldInfoProviderCore
 	{
 		private void InitFieldsInUseInfos()
@@ -27,6 +27,16 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddTyped(typeof(ChannelAdvisorStoreFieldIndex), "ChannelAdvisorStoreEntity", typeof(bool), ChannelAdvisorStoreFieldIndex.ExcludeFBA);
 			base.AddFieldIndexEnumForElementName(typeof(NeweggStoreFieldIndex), "NeweggStoreEntity");
 			AddTyped(typeof(NeweggStoreFieldIndex), "NeweggStoreEntity", typeof(bool), NeweggStoreFieldIndex.ExcludeFulfilledByNewegg);
+			// Keys the shipped registrations leave out: numbered (identity) keys, as Order's and Store's.
+			AddIdentityKey(typeof(CustomerFieldIndex), "CustomerEntity", CustomerFieldIndex.CustomerID);
+			AddIdentityKey(typeof(CarrierAccountFieldIndex), "CarrierAccountEntity", CarrierAccountFieldIndex.CarrierAccountID);
+			AddTyped(typeof(CarrierAccountFieldIndex), "CarrierAccountEntity", typeof(int), CarrierAccountFieldIndex.CarrierTypeCode);
+		}
+
+		void AddIdentityKey(Type enumType, string elementName, Enum key)
+		{
+			base.AddFieldIndexEnumForElementName(enumType, elementName);
+			base.AddElementFieldInfo(elementName, key.ToString(), typeof(long), true, false, true, false, Convert.ToInt32(key), 0, (byte)0, (byte)19);
 		}
 
 		void AddTyped(Type enumType, string elementName, Type dataType, params Enum[] fields)

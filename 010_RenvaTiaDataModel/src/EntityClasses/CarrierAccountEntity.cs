@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public CarrierAccountEntity() : base("CarrierAccountEntity") { InitClassEmpty(null, null); }
 		public CarrierAccountEntity(IEntityFields2 fields) : base("CarrierAccountEntity") { InitClassEmpty(null, fields); }
 		public CarrierAccountEntity(IValidator validator) : base("CarrierAccountEntity") { InitClassEmpty(validator, null); }
-		public CarrierAccountEntity(string carrierAccountID) : this(carrierAccountID, null) { }
-		public CarrierAccountEntity(string carrierAccountID, IValidator validator) : base("CarrierAccountEntity") { InitClassEmpty(validator, null); this.CarrierAccountID = carrierAccountID; }
+		public CarrierAccountEntity(long carrierAccountID) : this(carrierAccountID, null) { }
+		public CarrierAccountEntity(long carrierAccountID, IValidator validator) : base("CarrierAccountEntity") { InitClassEmpty(validator, null); this.CarrierAccountID = carrierAccountID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected CarrierAccountEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,15 +63,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CarrierAccountID property of the entity CarrierAccount.</summary>
-		public virtual string CarrierAccountID
+		public virtual long CarrierAccountID
 		{
-			get { return (string)GetValue((int)CarrierAccountFieldIndex.CarrierAccountID, true); } set { SetValue((int)CarrierAccountFieldIndex.CarrierAccountID, value); }
+			get { return (long)GetValue((int)CarrierAccountFieldIndex.CarrierAccountID, true); } set { SetValue((int)CarrierAccountFieldIndex.CarrierAccountID, value); }
 		}
 
 		/// <summary>The CarrierTypeCode property of the entity CarrierAccount.</summary>
-		public virtual string CarrierTypeCode
+		public virtual int CarrierTypeCode
 		{
-			get { return (string)GetValue((int)CarrierAccountFieldIndex.CarrierTypeCode, true); } set { SetValue((int)CarrierAccountFieldIndex.CarrierTypeCode, value); }
+			get { return (int)GetValue((int)CarrierAccountFieldIndex.CarrierTypeCode, true); } set { SetValue((int)CarrierAccountFieldIndex.CarrierTypeCode, value); }
 		}
 
 		/// <summary>The NickName property of the entity CarrierAccount.</summary>

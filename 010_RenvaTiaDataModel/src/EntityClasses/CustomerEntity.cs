@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public CustomerEntity() : base("CustomerEntity") { InitClassEmpty(null, null); }
 		public CustomerEntity(IEntityFields2 fields) : base("CustomerEntity") { InitClassEmpty(null, fields); }
 		public CustomerEntity(IValidator validator) : base("CustomerEntity") { InitClassEmpty(validator, null); }
-		public CustomerEntity(string customerID) : this(customerID, null) { }
-		public CustomerEntity(string customerID, IValidator validator) : base("CustomerEntity") { InitClassEmpty(validator, null); this.CustomerID = customerID; }
+		public CustomerEntity(long customerID) : this(customerID, null) { }
+		public CustomerEntity(long customerID, IValidator validator) : base("CustomerEntity") { InitClassEmpty(validator, null); this.CustomerID = customerID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected CustomerEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -69,9 +69,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomerID property of the entity Customer.</summary>
-		public virtual string CustomerID
+		public virtual long CustomerID
 		{
-			get { return (string)GetValue((int)CustomerFieldIndex.CustomerID, true); } set { SetValue((int)CustomerFieldIndex.CustomerID, value); }
+			get { return (long)GetValue((int)CustomerFieldIndex.CustomerID, true); } set { SetValue((int)CustomerFieldIndex.CustomerID, value); }
 		}
 
 		/// <summary>The ShipAddressID property of the entity Customer.</summary>

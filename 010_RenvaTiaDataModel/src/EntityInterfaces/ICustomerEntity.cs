@@ -6,7 +6,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface ICustomerEntity
     {
         string RollupNoteCount {get;}
-        string CustomerID {get;}
+        long CustomerID {get;}
         string ShipAddressID {get;}
         string CreditHold {get;}
         string BillAddressID {get;}

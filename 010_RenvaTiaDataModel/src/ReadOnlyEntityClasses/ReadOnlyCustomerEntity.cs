@@ -52,7 +52,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		}
 
 		public string RollupNoteCount { get; }
-		public string CustomerID { get; }
+		public long CustomerID { get; }
 		public string ShipAddressID { get; }
 		public string CreditHold { get; }
 		public string BillAddressID { get; }

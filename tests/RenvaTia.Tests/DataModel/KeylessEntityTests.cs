@@ -1,0 +1,38 @@
+using System;
+using RenvaTia.Data.Model.DatabaseSpecific;
+using RenvaTia.Data.Model.EntityClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace RenvaTia.Tests.DataModel
+{
+    /// <summary>Entities whose keys the shipped registrations leave out, against PostgreSQL on 127.0.0.1 (.ci/postgres starts it).</summary>
+    public class KeylessEntityTests
+    {
+        [Fact]
+        public void ACustomerIsSavedFetchedByItsKeyChangedAndDeleted()
+        {
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+            {
+                adapter.CreateSchema();
+
+                CustomerEntity customer = EntityFill.Filled(new CustomerEntity { BillFirstName = "Ada", BillLastName = "Lang" });
+                Assert.True(adapter.SaveEntity(customer));
+                Assert.True(customer.CustomerID > 0);
+
+                CustomerEntity again = new CustomerEntity(customer.CustomerID);
+                Assert.True(adapter.FetchEntity(again));
+                Assert.Equal("Lang", again.BillLastName);
+
+                again.BillLastName = "Lange";
+                Assert.True(adapter.SaveEntity(again));
+                CustomerEntity changed = new CustomerEntity(customer.CustomerID);
+                Assert.True(adapter.FetchEntity(changed));
+                Assert.Equal("Lange", changed.BillLastName);
+
+                Assert.True(adapter.DeleteEntity(changed));
+                Assert.False(adapter.FetchEntity(new CustomerEntity(customer.CustomerID)));
+            }
+        }
+    }
+}
