@@ -2,7 +2,7 @@ using System;
 
 namespace RenvaTia.Data.Model.HelperClasses
 {
-	/// <summary>Registers the email outbound/account fields and the stores' fulfilment-exclusion flags and the keys of entities (Customer, CarrierAccount) that their callers read and write but the shipped registrations leave out.</summary>
+	/// <summary>Registers the email outbound/account fields and the stores' fulfilment-exclusion flags and the keys of entities (Customer, CarrierAccount, Carrier, ...) that their callers read and write but the shipped registrations leave out.</summary>
 	internal partial class FieldInfoProviderCore
 	{
 		private void InitFieldsInUseInfos()
@@ -31,6 +31,15 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddIdentityKey(typeof(CustomerFieldIndex), "CustomerEntity", CustomerFieldIndex.CustomerID);
 			AddIdentityKey(typeof(CarrierAccountFieldIndex), "CarrierAccountEntity", CarrierAccountFieldIndex.CarrierAccountID);
 			AddTyped(typeof(CarrierAccountFieldIndex), "CarrierAccountEntity", typeof(int), CarrierAccountFieldIndex.CarrierTypeCode);
+			AddIdentityKey(typeof(CarrierFieldIndex), "CarrierEntity", CarrierFieldIndex.CarrierID);
+			AddIdentityKey(typeof(CarrierSettingsAdviserFieldIndex), "CarrierSettingsAdviserEntity", CarrierSettingsAdviserFieldIndex.CarrierSettingsAdviserID);
+			AddIdentityKey(typeof(CarrierSettingsAdviserExclusionFieldIndex), "CarrierSettingsAdviserExclusionEntity", CarrierSettingsAdviserExclusionFieldIndex.CarrierSettingsAdviserExclusionID);
+			AddIdentityKey(typeof(CarrierSettingsAdviserHistoryFieldIndex), "CarrierSettingsAdviserHistoryEntity", CarrierSettingsAdviserHistoryFieldIndex.CarrierSettingsAdviserHistoryID);
+			AddIdentityKey(typeof(FilterLayoutFieldIndex), "FilterLayoutEntity", FilterLayoutFieldIndex.FilterLayoutID);
+			AddIdentityKey(typeof(FilterNodeColumnSettingsFieldIndex), "FilterNodeColumnSettingsEntity", FilterNodeColumnSettingsFieldIndex.FilterNodeColumnSettingsID);
+			// the one configuration row's key is a flag, as the configuration provider registers it (BaseEntityFieldInfoProvider: a bool key at index 0)
+			base.AddFieldIndexEnumForElementName(typeof(ConfigurationFieldIndex), "ConfigurationEntity");
+			base.AddElementFieldInfo("ConfigurationEntity", nameof(ConfigurationFieldIndex.ConfigurationID), typeof(bool), true, false, false, false, (int)ConfigurationFieldIndex.ConfigurationID, 0, (byte)0, (byte)0);
 		}
 
 		void AddIdentityKey(Type enumType, string elementName, Enum key)

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public CarrierEntity() : base("CarrierEntity") { InitClassEmpty(null, null); }
 		public CarrierEntity(IEntityFields2 fields) : base("CarrierEntity") { InitClassEmpty(null, fields); }
 		public CarrierEntity(IValidator validator) : base("CarrierEntity") { InitClassEmpty(validator, null); }
-		public CarrierEntity(string carrierID) : this(carrierID, null) { }
-		public CarrierEntity(string carrierID, IValidator validator) : base("CarrierEntity") { InitClassEmpty(validator, null); this.CarrierID = carrierID; }
+		public CarrierEntity(long carrierID) : this(carrierID, null) { }
+		public CarrierEntity(long carrierID, IValidator validator) : base("CarrierEntity") { InitClassEmpty(validator, null); this.CarrierID = carrierID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected CarrierEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CarrierID property of the entity Carrier.</summary>
-		public virtual string CarrierID
+		public virtual long CarrierID
 		{
-			get { return (string)GetValue((int)CarrierFieldIndex.CarrierID, true); } set { SetValue((int)CarrierFieldIndex.CarrierID, value); }
+			get { return (long)GetValue((int)CarrierFieldIndex.CarrierID, true); } set { SetValue((int)CarrierFieldIndex.CarrierID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity Carrier.</summary>

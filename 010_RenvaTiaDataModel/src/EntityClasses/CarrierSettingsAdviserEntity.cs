@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public CarrierSettingsAdviserEntity() : base("CarrierSettingsAdviserEntity") { InitClassEmpty(null, null); }
 		public CarrierSettingsAdviserEntity(IEntityFields2 fields) : base("CarrierSettingsAdviserEntity") { InitClassEmpty(null, fields); }
 		public CarrierSettingsAdviserEntity(IValidator validator) : base("CarrierSettingsAdviserEntity") { InitClassEmpty(validator, null); }
-		public CarrierSettingsAdviserEntity(string carrierSettingsAdviserID) : this(carrierSettingsAdviserID, null) { }
-		public CarrierSettingsAdviserEntity(string carrierSettingsAdviserID, IValidator validator) : base("CarrierSettingsAdviserEntity") { InitClassEmpty(validator, null); this.CarrierSettingsAdviserID = carrierSettingsAdviserID; }
+		public CarrierSettingsAdviserEntity(long carrierSettingsAdviserID) : this(carrierSettingsAdviserID, null) { }
+		public CarrierSettingsAdviserEntity(long carrierSettingsAdviserID, IValidator validator) : base("CarrierSettingsAdviserEntity") { InitClassEmpty(validator, null); this.CarrierSettingsAdviserID = carrierSettingsAdviserID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected CarrierSettingsAdviserEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CarrierSettingsAdviserID property of the entity CarrierSettingsAdviser.</summary>
-		public virtual string CarrierSettingsAdviserID
+		public virtual long CarrierSettingsAdviserID
 		{
-			get { return (string)GetValue((int)CarrierSettingsAdviserFieldIndex.CarrierSettingsAdviserID, true); } set { SetValue((int)CarrierSettingsAdviserFieldIndex.CarrierSettingsAdviserID, value); }
+			get { return (long)GetValue((int)CarrierSettingsAdviserFieldIndex.CarrierSettingsAdviserID, true); } set { SetValue((int)CarrierSettingsAdviserFieldIndex.CarrierSettingsAdviserID, value); }
 		}
 
 		/// <summary>The ShippingProfileID property of the entity CarrierSettingsAdviser.</summary>

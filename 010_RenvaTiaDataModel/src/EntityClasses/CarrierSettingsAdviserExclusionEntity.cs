@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public CarrierSettingsAdviserExclusionEntity() : base("CarrierSettingsAdviserExclusionEntity") { InitClassEmpty(null, null); }
 		public CarrierSettingsAdviserExclusionEntity(IEntityFields2 fields) : base("CarrierSettingsAdviserExclusionEntity") { InitClassEmpty(null, fields); }
 		public CarrierSettingsAdviserExclusionEntity(IValidator validator) : base("CarrierSettingsAdviserExclusionEntity") { InitClassEmpty(validator, null); }
-		public CarrierSettingsAdviserExclusionEntity(string carrierSettingsAdviserExclusionID) : this(carrierSettingsAdviserExclusionID, null) { }
-		public CarrierSettingsAdviserExclusionEntity(string carrierSettingsAdviserExclusionID, IValidator validator) : base("CarrierSettingsAdviserExclusionEntity") { InitClassEmpty(validator, null); this.CarrierSettingsAdviserExclusionID = carrierSettingsAdviserExclusionID; }
+		public CarrierSettingsAdviserExclusionEntity(long carrierSettingsAdviserExclusionID) : this(carrierSettingsAdviserExclusionID, null) { }
+		public CarrierSettingsAdviserExclusionEntity(long carrierSettingsAdviserExclusionID, IValidator validator) : base("CarrierSettingsAdviserExclusionEntity") { InitClassEmpty(validator, null); this.CarrierSettingsAdviserExclusionID = carrierSettingsAdviserExclusionID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected CarrierSettingsAdviserExclusionEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CarrierSettingsAdviserExclusionID property of the entity CarrierSettingsAdviserExclusion.</summary>
-		public virtual string CarrierSettingsAdviserExclusionID
+		public virtual long CarrierSettingsAdviserExclusionID
 		{
-			get { return (string)GetValue((int)CarrierSettingsAdviserExclusionFieldIndex.CarrierSettingsAdviserExclusionID, true); } set { SetValue((int)CarrierSettingsAdviserExclusionFieldIndex.CarrierSettingsAdviserExclusionID, value); }
+			get { return (long)GetValue((int)CarrierSettingsAdviserExclusionFieldIndex.CarrierSettingsAdviserExclusionID, true); } set { SetValue((int)CarrierSettingsAdviserExclusionFieldIndex.CarrierSettingsAdviserExclusionID, value); }
 		}
 
 		/// <summary>The CarrierSettingsAdviserID property of the entity CarrierSettingsAdviserExclusion.</summary>

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public CarrierSettingsAdviserHistoryEntity() : base("CarrierSettingsAdviserHistoryEntity") { InitClassEmpty(null, null); }
 		public CarrierSettingsAdviserHistoryEntity(IEntityFields2 fields) : base("CarrierSettingsAdviserHistoryEntity") { InitClassEmpty(null, fields); }
 		public CarrierSettingsAdviserHistoryEntity(IValidator validator) : base("CarrierSettingsAdviserHistoryEntity") { InitClassEmpty(validator, null); }
-		public CarrierSettingsAdviserHistoryEntity(string carrierSettingsAdviserHistoryID) : this(carrierSettingsAdviserHistoryID, null) { }
-		public CarrierSettingsAdviserHistoryEntity(string carrierSettingsAdviserHistoryID, IValidator validator) : base("CarrierSettingsAdviserHistoryEntity") { InitClassEmpty(validator, null); this.CarrierSettingsAdviserHistoryID = carrierSettingsAdviserHistoryID; }
+		public CarrierSettingsAdviserHistoryEntity(long carrierSettingsAdviserHistoryID) : this(carrierSettingsAdviserHistoryID, null) { }
+		public CarrierSettingsAdviserHistoryEntity(long carrierSettingsAdviserHistoryID, IValidator validator) : base("CarrierSettingsAdviserHistoryEntity") { InitClassEmpty(validator, null); this.CarrierSettingsAdviserHistoryID = carrierSettingsAdviserHistoryID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected CarrierSettingsAdviserHistoryEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CarrierSettingsAdviserHistoryID property of the entity CarrierSettingsAdviserHistory.</summary>
-		public virtual string CarrierSettingsAdviserHistoryID
+		public virtual long CarrierSettingsAdviserHistoryID
 		{
-			get { return (string)GetValue((int)CarrierSettingsAdviserHistoryFieldIndex.CarrierSettingsAdviserHistoryID, true); } set { SetValue((int)CarrierSettingsAdviserHistoryFieldIndex.CarrierSettingsAdviserHistoryID, value); }
+			get { return (long)GetValue((int)CarrierSettingsAdviserHistoryFieldIndex.CarrierSettingsAdviserHistoryID, true); } set { SetValue((int)CarrierSettingsAdviserHistoryFieldIndex.CarrierSettingsAdviserHistoryID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity CarrierSettingsAdviserHistory.</summary>

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public FilterLayoutEntity() : base("FilterLayoutEntity") { InitClassEmpty(null, null); }
 		public FilterLayoutEntity(IEntityFields2 fields) : base("FilterLayoutEntity") { InitClassEmpty(null, fields); }
 		public FilterLayoutEntity(IValidator validator) : base("FilterLayoutEntity") { InitClassEmpty(validator, null); }
-		public FilterLayoutEntity(string filterLayoutID) : this(filterLayoutID, null) { }
-		public FilterLayoutEntity(string filterLayoutID, IValidator validator) : base("FilterLayoutEntity") { InitClassEmpty(validator, null); this.FilterLayoutID = filterLayoutID; }
+		public FilterLayoutEntity(long filterLayoutID) : this(filterLayoutID, null) { }
+		public FilterLayoutEntity(long filterLayoutID, IValidator validator) : base("FilterLayoutEntity") { InitClassEmpty(validator, null); this.FilterLayoutID = filterLayoutID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected FilterLayoutEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FilterLayoutID property of the entity FilterLayout.</summary>
-		public virtual string FilterLayoutID
+		public virtual long FilterLayoutID
 		{
-			get { return (string)GetValue((int)FilterLayoutFieldIndex.FilterLayoutID, true); } set { SetValue((int)FilterLayoutFieldIndex.FilterLayoutID, value); }
+			get { return (long)GetValue((int)FilterLayoutFieldIndex.FilterLayoutID, true); } set { SetValue((int)FilterLayoutFieldIndex.FilterLayoutID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity FilterLayout.</summary>

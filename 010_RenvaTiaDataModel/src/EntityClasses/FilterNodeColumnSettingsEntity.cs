@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public FilterNodeColumnSettingsEntity() : base("FilterNodeColumnSettingsEntity") { InitClassEmpty(null, null); }
 		public FilterNodeColumnSettingsEntity(IEntityFields2 fields) : base("FilterNodeColumnSettingsEntity") { InitClassEmpty(null, fields); }
 		public FilterNodeColumnSettingsEntity(IValidator validator) : base("FilterNodeColumnSettingsEntity") { InitClassEmpty(validator, null); }
-		public FilterNodeColumnSettingsEntity(string filterNodeColumnSettingsID) : this(filterNodeColumnSettingsID, null) { }
-		public FilterNodeColumnSettingsEntity(string filterNodeColumnSettingsID, IValidator validator) : base("FilterNodeColumnSettingsEntity") { InitClassEmpty(validator, null); this.FilterNodeColumnSettingsID = filterNodeColumnSettingsID; }
+		public FilterNodeColumnSettingsEntity(long filterNodeColumnSettingsID) : this(filterNodeColumnSettingsID, null) { }
+		public FilterNodeColumnSettingsEntity(long filterNodeColumnSettingsID, IValidator validator) : base("FilterNodeColumnSettingsEntity") { InitClassEmpty(validator, null); this.FilterNodeColumnSettingsID = filterNodeColumnSettingsID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected FilterNodeColumnSettingsEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FilterNodeColumnSettingsID property of the entity FilterNodeColumnSettings.</summary>
-		public virtual string FilterNodeColumnSettingsID
+		public virtual long FilterNodeColumnSettingsID
 		{
-			get { return (string)GetValue((int)FilterNodeColumnSettingsFieldIndex.FilterNodeColumnSettingsID, true); } set { SetValue((int)FilterNodeColumnSettingsFieldIndex.FilterNodeColumnSettingsID, value); }
+			get { return (long)GetValue((int)FilterNodeColumnSettingsFieldIndex.FilterNodeColumnSettingsID, true); } set { SetValue((int)FilterNodeColumnSettingsFieldIndex.FilterNodeColumnSettingsID, value); }
 		}
 
 		/// <summary>The UserID property of the entity FilterNodeColumnSettings.</summary>
