@@ -37,6 +37,13 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddIdentityKey(typeof(CarrierSettingsAdviserHistoryFieldIndex), "CarrierSettingsAdviserHistoryEntity", CarrierSettingsAdviserHistoryFieldIndex.CarrierSettingsAdviserHistoryID);
 			AddIdentityKey(typeof(FilterLayoutFieldIndex), "FilterLayoutEntity", FilterLayoutFieldIndex.FilterLayoutID);
 			AddIdentityKey(typeof(FilterNodeColumnSettingsFieldIndex), "FilterNodeColumnSettingsEntity", FilterNodeColumnSettingsFieldIndex.FilterNodeColumnSettingsID);
+			AddIdentityKey(typeof(UpsLocalRatingZoneFileFieldIndex), "UpsLocalRatingZoneFileEntity", UpsLocalRatingZoneFileFieldIndex.ZoneFileID);
+			AddIdentityKey(typeof(UpsLocalRatingZoneFieldIndex), "UpsLocalRatingZoneEntity", UpsLocalRatingZoneFieldIndex.ZoneID);
+			AddIdentityKey(typeof(UpsLocalRatingDeliveryAreaSurchargeFieldIndex), "UpsLocalRatingDeliveryAreaSurchargeEntity", UpsLocalRatingDeliveryAreaSurchargeFieldIndex.DeliveryAreaSurchargeID);
+			// keys given by the row they extend (the shipping profile, the shipment), not numbered by their own table
+			AddKey(typeof(AmazonSFPProfileFieldIndex), "AmazonSFPProfileEntity", AmazonSFPProfileFieldIndex.ShippingProfileID);
+			AddKey(typeof(AsendiaProfileFieldIndex), "AsendiaProfileEntity", AsendiaProfileFieldIndex.ShippingProfileID);
+			AddKey(typeof(ProcessedShipmentFieldIndex), "ProcessedShipmentEntity", ProcessedShipmentFieldIndex.ShipmentID);
 			// the one configuration row's key is a flag, as the configuration provider registers it (BaseEntityFieldInfoProvider: a bool key at index 0)
 			base.AddFieldIndexEnumForElementName(typeof(ConfigurationFieldIndex), "ConfigurationEntity");
 			base.AddElementFieldInfo("ConfigurationEntity", nameof(ConfigurationFieldIndex.ConfigurationID), typeof(bool), true, false, false, false, (int)ConfigurationFieldIndex.ConfigurationID, 0, (byte)0, (byte)0);
@@ -46,6 +53,12 @@ namespace RenvaTia.Data.Model.HelperClasses
 		{
 			base.AddFieldIndexEnumForElementName(enumType, elementName);
 			base.AddElementFieldInfo(elementName, key.ToString(), typeof(long), true, false, true, false, Convert.ToInt32(key), 0, (byte)0, (byte)19);
+		}
+
+		void AddKey(Type enumType, string elementName, Enum key)
+		{
+			base.AddFieldIndexEnumForElementName(enumType, elementName);
+			base.AddElementFieldInfo(elementName, key.ToString(), typeof(long), true, false, false, false, Convert.ToInt32(key), 0, (byte)0, (byte)19);
 		}
 
 		void AddTyped(Type enumType, string elementName, Type dataType, params Enum[] fields)

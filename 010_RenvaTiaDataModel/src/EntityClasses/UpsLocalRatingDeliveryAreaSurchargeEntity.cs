@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public UpsLocalRatingDeliveryAreaSurchargeEntity() : base("UpsLocalRatingDeliveryAreaSurchargeEntity") { InitClassEmpty(null, null); }
 		public UpsLocalRatingDeliveryAreaSurchargeEntity(IEntityFields2 fields) : base("UpsLocalRatingDeliveryAreaSurchargeEntity") { InitClassEmpty(null, fields); }
 		public UpsLocalRatingDeliveryAreaSurchargeEntity(IValidator validator) : base("UpsLocalRatingDeliveryAreaSurchargeEntity") { InitClassEmpty(validator, null); }
-		public UpsLocalRatingDeliveryAreaSurchargeEntity(string deliveryAreaSurchargeID) : this(deliveryAreaSurchargeID, null) { }
-		public UpsLocalRatingDeliveryAreaSurchargeEntity(string deliveryAreaSurchargeID, IValidator validator) : base("UpsLocalRatingDeliveryAreaSurchargeEntity") { InitClassEmpty(validator, null); this.DeliveryAreaSurchargeID = deliveryAreaSurchargeID; }
+		public UpsLocalRatingDeliveryAreaSurchargeEntity(long deliveryAreaSurchargeID) : this(deliveryAreaSurchargeID, null) { }
+		public UpsLocalRatingDeliveryAreaSurchargeEntity(long deliveryAreaSurchargeID, IValidator validator) : base("UpsLocalRatingDeliveryAreaSurchargeEntity") { InitClassEmpty(validator, null); this.DeliveryAreaSurchargeID = deliveryAreaSurchargeID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected UpsLocalRatingDeliveryAreaSurchargeEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DeliveryAreaSurchargeID property of the entity UpsLocalRatingDeliveryAreaSurcharge.</summary>
-		public virtual string DeliveryAreaSurchargeID
+		public virtual long DeliveryAreaSurchargeID
 		{
-			get { return (string)GetValue((int)UpsLocalRatingDeliveryAreaSurchargeFieldIndex.DeliveryAreaSurchargeID, true); } set { SetValue((int)UpsLocalRatingDeliveryAreaSurchargeFieldIndex.DeliveryAreaSurchargeID, value); }
+			get { return (long)GetValue((int)UpsLocalRatingDeliveryAreaSurchargeFieldIndex.DeliveryAreaSurchargeID, true); } set { SetValue((int)UpsLocalRatingDeliveryAreaSurchargeFieldIndex.DeliveryAreaSurchargeID, value); }
 		}
 
 		/// <summary>The ZoneFileID property of the entity UpsLocalRatingDeliveryAreaSurcharge.</summary>
