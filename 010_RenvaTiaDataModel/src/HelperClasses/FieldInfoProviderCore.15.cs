@@ -10,34 +10,30 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>Inits SearsOrderItemEntity's FieldInfo objects</summary>
 		private void InitSearsOrderItemEntityInfos()
 		{
-			base.AddFieldIndexEnumForElementName(typeof(SearsOrderItemFieldIndex), nameof(SearsOrderItemEntity));
-			base.AddElementFieldInfo(nameof(SearsOrderItemEntity), SearsOrderItemFieldIndex.ItemCode.ToString(), typeof(System.Int64), true, false, true, false, (int)SearsOrderItemFieldIndex.ItemCode, 0, 0, 19);
-			base.AddElementFieldInfo(nameof(SearsOrderItemEntity), SearsOrderItemFieldIndex.LineNumber.ToString(), typeof(System.Int32), false, false, false, false, (int)SearsOrderItemFieldIndex.LineNumber, 0, 0, 10);
-			base.AddElementFieldInfo(nameof(SearsOrderItemEntity), SearsOrderItemFieldIndex.MarketplaceName.ToString(), typeof(System.String), false, false, false, false, (int)SearsOrderItemFieldIndex.MarketplaceName, 300, 0, 0);
-			base.AddElementFieldInfo(nameof(SearsOrderItemEntity), SearsOrderItemFieldIndex.PurchasePrice.ToString(), typeof(System.Decimal), false, false, false, false, (int)SearsOrderItemFieldIndex.PurchasePrice, 0, 4, 19);
-			base.AddElementFieldInfo(nameof(SearsOrderItemEntity), SearsOrderItemFieldIndex.Reductions.ToString(), typeof(System.Decimal), false, false, false, false, (int)SearsOrderItemFieldIndex.Reductions, 0, 4, 19);
-			base.AddElementFieldInfo(nameof(SearsOrderItemEntity), SearsOrderItemFieldIndex.WeightRange.ToString(), typeof(System.String), false, false, false, false, (int)SearsOrderItemFieldIndex.WeightRange, 20, 0, 0);
+			base.AddFieldIndexEnumForElementName(typeof(SearsOrderItemFieldIndex), "SearsOrderItemEntity");
+			base.AddElementFieldInfo("SearsOrderItemEntity", SearsOrderItemFieldIndex.LineNumber.ToString(), typeof(System.Int32), false, false, false, false, (int)SearsOrderItemFieldIndex.LineNumber, 0, 0, 10);
+			base.AddElementFieldInfo("SearsOrderItemEntity", SearsOrderItemFieldIndex.MarketplaceName.ToString(), typeof(System.String), false, false, false, false, (int)SearsOrderItemFieldIndex.MarketplaceName, 300, 0, 0);
+			base.AddElementFieldInfo("SearsOrderItemEntity", SearsOrderItemFieldIndex.PurchasePrice.ToString(), typeof(System.Decimal), false, false, false, false, (int)SearsOrderItemFieldIndex.PurchasePrice, 0, 4, 19);
+			base.AddElementFieldInfo("SearsOrderItemEntity", SearsOrderItemFieldIndex.Reductions.ToString(), typeof(System.Decimal), false, false, false, false, (int)SearsOrderItemFieldIndex.Reductions, 0, 4, 19);
+			base.AddElementFieldInfo("SearsOrderItemEntity", SearsOrderItemFieldIndex.WeightRange.ToString(), typeof(System.String), false, false, false, false, (int)SearsOrderItemFieldIndex.WeightRange, 20, 0, 0);
 		}
 
 		/// <summary>Inits SearsOrderSearchEntity's FieldInfo objects</summary>
 		private void InitSearsOrderSearchEntityInfos()
 		{
-			base.AddFieldIndexEnumForElementName(typeof(SearsOrderSearchFieldIndex), nameof(SearsOrderSearchEntity));
-			base.AddElementFieldInfo(nameof(SearsOrderSearchEntity), SearsOrderSearchFieldIndex.SearsPoNumber.ToString(), typeof(System.Int64), true, false, true, false, (int)SearsOrderSearchFieldIndex.SearsPoNumber, 0, 0, 19);
-			base.AddElementFieldInfo(nameof(SearsOrderSearchEntity), SearsOrderSearchFieldIndex.OrderID.ToString(), typeof(System.Int64), false, true, false, false, (int)SearsOrderSearchFieldIndex.OrderID, 0, 0, 19);
-			base.AddElementFieldInfo(nameof(SearsOrderSearchEntity), SearsOrderSearchFieldIndex.StoreID.ToString(), typeof(System.String), false, false, false, false, (int)SearsOrderSearchFieldIndex.StoreID, 30, 0, 0);
-			base.AddElementFieldInfo(nameof(SearsOrderSearchEntity), SearsOrderSearchFieldIndex.ShipmentCount.ToString(), typeof(System.Int64), false, false, false, false, (int)SearsOrderSearchFieldIndex.ShipmentCount, 0, 0, 19);
+			base.AddFieldIndexEnumForElementName(typeof(SearsOrderSearchFieldIndex), "SearsOrderSearchEntity");
+			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.SearsPoNumber.ToString(), typeof(System.Int64), true, false, true, false, (int)SearsOrderSearchFieldIndex.SearsPoNumber, 0, 0, 19);
+			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.OrderID.ToString(), typeof(System.Int64), false, true, false, false, (int)SearsOrderSearchFieldIndex.OrderID, 0, 0, 19);
+			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.StoreID.ToString(), typeof(System.String), false, false, false, false, (int)SearsOrderSearchFieldIndex.StoreID, 30, 0, 0);
+			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.ShipmentCount.ToString(), typeof(System.Int64), false, false, false, false, (int)SearsOrderSearchFieldIndex.ShipmentCount, 0, 0, 19);
 		}
 
 		/// <summary>Inits SearsStoreEntity's FieldInfo objects</summary>
 		private void InitSearsStoreEntityInfos()
 		{
 			base.AddFieldIndexEnumForElementName(typeof(SearsStoreFieldIndex), nameof(SearsStoreEntity));
-			base.AddElementFieldInfo(nameof(SearsStoreEntity), SearsStoreFieldIndex.SellerID.ToString(), typeof(System.Int64), true, false, false, false, (int)SearsStoreFieldIndex.SellerID, 0, 0, 19);
 			base.AddElementFieldInfo(nameof(SearsStoreEntity), SearsStoreFieldIndex.SellerName.ToString(), typeof(System.String), false, false, false, false, (int)SearsStoreFieldIndex.SellerName, 75, 0, 0);
 			base.AddElementFieldInfo(nameof(SearsStoreEntity), SearsStoreFieldIndex.EmailAddress.ToString(), typeof(System.String), false, false, false, false, (int)SearsStoreFieldIndex.EmailAddress, 75, 0, 0);
-			base.AddElementFieldInfo(nameof(SearsStoreEntity), SearsStoreFieldIndex.StoreID.ToString(), typeof(System.String), false, false, false, false, (int)SearsStoreFieldIndex.StoreID, 255, 0, 0);
-			base.AddElementFieldInfo(nameof(SearsStoreEntity), SearsStoreFieldIndex.StoreName.ToString(), typeof(System.String), false, false, false, false, (int)SearsStoreFieldIndex.StoreName, 15, 0, 0);
 		}
 
 		/// <summary>Inits ServerMessageEntity's FieldInfo objects</summary>
@@ -65,13 +61,13 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>Inits ServerMessageSignoffEntity's FieldInfo objects</summary>
 		private void InitServerMessageSignoffEntityInfos()
 		{
-			base.AddFieldIndexEnumForElementName(typeof(ServerMessageSignoffFieldIndex), nameof(ServerMessageSignoffEntity));
-			base.AddElementFieldInfo(nameof(ServerMessageSignoffEntity), ServerMessageSignoffFieldIndex.MessageSignoffID.ToString(), typeof(System.Int64), true, false, true, false, (int)ServerMessageSignoffFieldIndex.MessageSignoffID, 0, 0, 19);
-			base.AddElementFieldInfo(nameof(ServerMessageSignoffEntity), ServerMessageSignoffFieldIndex.MachineID.ToString(), typeof(System.Byte[]), false, false, true, false, (int)ServerMessageSignoffFieldIndex.MachineID, 2147483647, 0, 0);
-			base.AddElementFieldInfo(nameof(ServerMessageSignoffEntity), ServerMessageSignoffFieldIndex.MessageID.ToString(), typeof(System.Int64), false, true, false, false, (int)ServerMessageSignoffFieldIndex.MessageID, 0, 0, 19);
-			base.AddElementFieldInfo(nameof(ServerMessageSignoffEntity), ServerMessageSignoffFieldIndex.UserID.ToString(), typeof(System.Int64), false, false, false, false, (int)ServerMessageSignoffFieldIndex.UserID, 0, 0, 19);
-			base.AddElementFieldInfo(nameof(ServerMessageSignoffEntity), ServerMessageSignoffFieldIndex.ParentMessageSignoffID.ToString(), typeof(System.Int64), false, true, false, false, (int)ServerMessageSignoffFieldIndex.ParentMessageSignoffID, 0, 0, 19);
-			base.AddElementFieldInfo(nameof(ServerMessageSignoffEntity), ServerMessageSignoffFieldIndex.SignoffDateTime.ToString(), typeof(System.DateTime), false, false, false, false, (int)ServerMessageSignoffFieldIndex.SignoffDateTime, 0, 0, 0);
+			base.AddFieldIndexEnumForElementName(typeof(ServerMessageSignoffFieldIndex), "ServerMessageSignoffEntity");
+			base.AddElementFieldInfo("ServerMessageSignoffEntity", ServerMessageSignoffFieldIndex.MessageSignoffID.ToString(), typeof(System.Int64), true, false, true, false, (int)ServerMessageSignoffFieldIndex.MessageSignoffID, 0, 0, 19);
+			base.AddElementFieldInfo("ServerMessageSignoffEntity", ServerMessageSignoffFieldIndex.MachineID.ToString(), typeof(System.Byte[]), false, false, true, false, (int)ServerMessageSignoffFieldIndex.MachineID, 2147483647, 0, 0);
+			base.AddElementFieldInfo("ServerMessageSignoffEntity", ServerMessageSignoffFieldIndex.MessageID.ToString(), typeof(System.Int64), false, true, false, false, (int)ServerMessageSignoffFieldIndex.MessageID, 0, 0, 19);
+			base.AddElementFieldInfo("ServerMessageSignoffEntity", ServerMessageSignoffFieldIndex.UserID.ToString(), typeof(System.Int64), false, false, false, false, (int)ServerMessageSignoffFieldIndex.UserID, 0, 0, 19);
+			base.AddElementFieldInfo("ServerMessageSignoffEntity", ServerMessageSignoffFieldIndex.ParentMessageSignoffID.ToString(), typeof(System.Int64), false, true, false, false, (int)ServerMessageSignoffFieldIndex.ParentMessageSignoffID, 0, 0, 19);
+			base.AddElementFieldInfo("ServerMessageSignoffEntity", ServerMessageSignoffFieldIndex.SignoffDateTime.ToString(), typeof(System.DateTime), false, false, false, false, (int)ServerMessageSignoffFieldIndex.SignoffDateTime, 0, 0, 0);
 		}
 
 		/// <summary>Inits ServiceStatusEntity's FieldInfo objects</summary>
