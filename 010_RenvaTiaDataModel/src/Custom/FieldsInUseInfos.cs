@@ -44,6 +44,16 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddKey(typeof(AmazonSFPProfileFieldIndex), "AmazonSFPProfileEntity", AmazonSFPProfileFieldIndex.ShippingProfileID);
 			AddKey(typeof(AsendiaProfileFieldIndex), "AsendiaProfileEntity", AsendiaProfileFieldIndex.ShippingProfileID);
 			AddKey(typeof(ProcessedShipmentFieldIndex), "ProcessedShipmentEntity", ProcessedShipmentFieldIndex.ShipmentID);
+			// keys as the model's own (hidden-name) field infos give them: ActionFilterTrigger by its action, ProductBundle by product and child variant, OnTracProfile by its profile
+			AddKey(typeof(ActionFilterTriggerFieldIndex), "ActionFilterTriggerEntity", ActionFilterTriggerFieldIndex.ActionID);
+			AddTyped(typeof(ActionFilterTriggerFieldIndex), "ActionFilterTriggerEntity", typeof(long), ActionFilterTriggerFieldIndex.FilterNodeID);
+			AddKey(typeof(ProductBundleFieldIndex), "ProductBundleEntity", ProductBundleFieldIndex.ProductID);
+			AddKey(typeof(ProductBundleFieldIndex), "ProductBundleEntity", ProductBundleFieldIndex.ChildProductVariantID);
+			AddKey(typeof(OnTracProfileFieldIndex), "OnTracProfileEntity", OnTracProfileFieldIndex.ProfileID);
+			// sub-types keyed by their own key (as the store platforms' sub-types); ShopSite's super type key beside it a nullable reference
+			AddKey(typeof(ShopSiteStoreFieldIndex), "ShopSiteStoreEntity", ShopSiteStoreFieldIndex.StoreID);
+			AddTyped(typeof(ShopSiteStoreFieldIndex), "ShopSiteStoreEntity", typeof(long?), ShopSiteStoreFieldIndex.StoreID_Store);
+			AddKey(typeof(MivaOrderItemAttributeFieldIndex), "MivaOrderItemAttributeEntity", MivaOrderItemAttributeFieldIndex.OrderItemAttributeID);
 			// the one configuration row's key is a flag, as the configuration provider registers it (BaseEntityFieldInfoProvider: a bool key at index 0)
 			base.AddFieldIndexEnumForElementName(typeof(ConfigurationFieldIndex), "ConfigurationEntity");
 			base.AddElementFieldInfo("ConfigurationEntity", nameof(ConfigurationFieldIndex.ConfigurationID), typeof(bool), true, false, false, false, (int)ConfigurationFieldIndex.ConfigurationID, 0, (byte)0, (byte)0);

@@ -255,15 +255,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 			// Hashtables per field
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 0), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 0), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 0), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 0), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 0), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 0)] = fieldHashtable;
 		}
 
 		/// <summary>Returns a read-only version of this entity.</summary>

@@ -431,7 +431,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 		[Browsable(false), XmlIgnore]
 		protected override int LLBLGenProEntityTypeValue
 		{
-			get { return 196; }
+			get { return (int)EntityType.ShopSiteStoreEntity; }
+		}
+
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long StoreID
+		{
+			get { return (long)GetValue((int)ShopSiteStoreFieldIndex.StoreID, true); } set { SetValue((int)ShopSiteStoreFieldIndex.StoreID, value); }
 		}
 		#endregion
 

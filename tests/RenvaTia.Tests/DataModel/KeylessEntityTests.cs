@@ -34,5 +34,25 @@ namespace RenvaTia.Tests.DataModel
                 Assert.False(adapter.FetchEntity(new CustomerEntity(customer.CustomerID)));
             }
         }
+        [Fact]
+        public void AProductBundleLineIsFetchedAndDeletedByItsProductAndChildVariant()
+        {
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+            {
+                adapter.CreateSchema();
+                long product = DateTime.UtcNow.Ticks;
+
+                Assert.True(adapter.SaveEntity(new ProductBundleEntity { ProductID = product, ChildProductVariantID = 7, Quantity = 2 }));
+                Assert.True(adapter.SaveEntity(new ProductBundleEntity { ProductID = product, ChildProductVariantID = 8, Quantity = 5 }));
+
+                ProductBundleEntity line = new ProductBundleEntity { ProductID = product, ChildProductVariantID = 8 };
+                Assert.True(adapter.FetchEntity(line));
+                Assert.Equal(5, line.Quantity);
+
+                Assert.True(adapter.DeleteEntity(line));
+                Assert.False(adapter.FetchEntity(new ProductBundleEntity { ProductID = product, ChildProductVariantID = 8 }));
+                Assert.True(adapter.FetchEntity(new ProductBundleEntity { ProductID = product, ChildProductVariantID = 7 }));
+            }
+        }
     }
 }
