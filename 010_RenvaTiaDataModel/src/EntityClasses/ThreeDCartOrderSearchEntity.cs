@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public ThreeDCartOrderSearchEntity() : base("ThreeDCartOrderSearchEntity") { InitClassEmpty(null, null); }
 		public ThreeDCartOrderSearchEntity(IEntityFields2 fields) : base("ThreeDCartOrderSearchEntity") { InitClassEmpty(null, fields); }
 		public ThreeDCartOrderSearchEntity(IValidator validator) : base("ThreeDCartOrderSearchEntity") { InitClassEmpty(validator, null); }
-		public ThreeDCartOrderSearchEntity(string threeDCartOrderSearchID) : this(threeDCartOrderSearchID, null) { }
-		public ThreeDCartOrderSearchEntity(string threeDCartOrderSearchID, IValidator validator) : base("ThreeDCartOrderSearchEntity") { InitClassEmpty(validator, null); this.ThreeDCartOrderSearchID = threeDCartOrderSearchID; }
+		public ThreeDCartOrderSearchEntity(long threeDCartOrderSearchID) : this(threeDCartOrderSearchID, null) { }
+		public ThreeDCartOrderSearchEntity(long threeDCartOrderSearchID, IValidator validator) : base("ThreeDCartOrderSearchEntity") { InitClassEmpty(validator, null); this.ThreeDCartOrderSearchID = threeDCartOrderSearchID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected ThreeDCartOrderSearchEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ThreeDCartOrderSearchID property of the entity ThreeDCartOrderSearch.</summary>
-		public virtual string ThreeDCartOrderSearchID
+		public virtual long ThreeDCartOrderSearchID
 		{
-			get { return (string)GetValue((int)ThreeDCartOrderSearchFieldIndex.ThreeDCartOrderSearchID, true); } set { SetValue((int)ThreeDCartOrderSearchFieldIndex.ThreeDCartOrderSearchID, value); }
+			get { return (long)GetValue((int)ThreeDCartOrderSearchFieldIndex.ThreeDCartOrderSearchID, true); } set { SetValue((int)ThreeDCartOrderSearchFieldIndex.ThreeDCartOrderSearchID, value); }
 		}
 
 		/// <summary>The OrderID property of the entity ThreeDCartOrderSearch.</summary>

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public WorldShipShipmentEntity() : base("WorldShipShipmentEntity") { InitClassEmpty(null, null); }
 		public WorldShipShipmentEntity(IEntityFields2 fields) : base("WorldShipShipmentEntity") { InitClassEmpty(null, fields); }
 		public WorldShipShipmentEntity(IValidator validator) : base("WorldShipShipmentEntity") { InitClassEmpty(validator, null); }
-		public WorldShipShipmentEntity(string shipmentID) : this(shipmentID, null) { }
-		public WorldShipShipmentEntity(string shipmentID, IValidator validator) : base("WorldShipShipmentEntity") { InitClassEmpty(validator, null); this.ShipmentID = shipmentID; }
+		public WorldShipShipmentEntity(long shipmentID) : this(shipmentID, null) { }
+		public WorldShipShipmentEntity(long shipmentID, IValidator validator) : base("WorldShipShipmentEntity") { InitClassEmpty(validator, null); this.ShipmentID = shipmentID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected WorldShipShipmentEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShipmentID property of the entity WorldShipShipment.</summary>
-		public virtual string ShipmentID
+		public virtual long ShipmentID
 		{
-			get { return (string)GetValue((int)WorldShipShipmentFieldIndex.ShipmentID, true); } set { SetValue((int)WorldShipShipmentFieldIndex.ShipmentID, value); }
+			get { return (long)GetValue((int)WorldShipShipmentFieldIndex.ShipmentID, true); } set { SetValue((int)WorldShipShipmentFieldIndex.ShipmentID, value); }
 		}
 
 		/// <summary>The OrderNumber property of the entity WorldShipShipment.</summary>

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public YahooOrderSearchEntity() : base("YahooOrderSearchEntity") { InitClassEmpty(null, null); }
 		public YahooOrderSearchEntity(IEntityFields2 fields) : base("YahooOrderSearchEntity") { InitClassEmpty(null, fields); }
 		public YahooOrderSearchEntity(IValidator validator) : base("YahooOrderSearchEntity") { InitClassEmpty(validator, null); }
-		public YahooOrderSearchEntity(string yahooOrderSearchID) : this(yahooOrderSearchID, null) { }
-		public YahooOrderSearchEntity(string yahooOrderSearchID, IValidator validator) : base("YahooOrderSearchEntity") { InitClassEmpty(validator, null); this.YahooOrderSearchID = yahooOrderSearchID; }
+		public YahooOrderSearchEntity(long yahooOrderSearchID) : this(yahooOrderSearchID, null) { }
+		public YahooOrderSearchEntity(long yahooOrderSearchID, IValidator validator) : base("YahooOrderSearchEntity") { InitClassEmpty(validator, null); this.YahooOrderSearchID = yahooOrderSearchID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected YahooOrderSearchEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The YahooOrderSearchID property of the entity YahooOrderSearch.</summary>
-		public virtual string YahooOrderSearchID
+		public virtual long YahooOrderSearchID
 		{
-			get { return (string)GetValue((int)YahooOrderSearchFieldIndex.YahooOrderSearchID, true); } set { SetValue((int)YahooOrderSearchFieldIndex.YahooOrderSearchID, value); }
+			get { return (long)GetValue((int)YahooOrderSearchFieldIndex.YahooOrderSearchID, true); } set { SetValue((int)YahooOrderSearchFieldIndex.YahooOrderSearchID, value); }
 		}
 
 		/// <summary>The OrderID property of the entity YahooOrderSearch.</summary>
