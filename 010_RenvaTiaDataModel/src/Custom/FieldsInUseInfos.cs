@@ -44,12 +44,13 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddKey(typeof(AmazonSFPProfileFieldIndex), "AmazonSFPProfileEntity", AmazonSFPProfileFieldIndex.ShippingProfileID);
 			AddKey(typeof(AsendiaProfileFieldIndex), "AsendiaProfileEntity", AsendiaProfileFieldIndex.ShippingProfileID);
 			AddKey(typeof(ProcessedShipmentFieldIndex), "ProcessedShipmentEntity", ProcessedShipmentFieldIndex.ShipmentID);
-			// keys as the model's own (hidden-name) field infos give them: ActionFilterTrigger by its action, ProductBundle by product and child variant, OnTracProfile by its profile, WorldShipShipment by its shipment
+			// keys as the model's own (hidden-name) field infos give them: ActionFilterTrigger by its action, ProductBundle by product and child variant, OnTracProfile by its profile, WorldShipShipment by its shipment, UpsProfilePackage by its own numbered PackageProfileID (index 9, identity, as FedExProfilePackage's)
 			AddKey(typeof(ActionFilterTriggerFieldIndex), "ActionFilterTriggerEntity", ActionFilterTriggerFieldIndex.ActionID);
 			AddTyped(typeof(ActionFilterTriggerFieldIndex), "ActionFilterTriggerEntity", typeof(long), ActionFilterTriggerFieldIndex.FilterNodeID);
 			AddKey(typeof(ProductBundleFieldIndex), "ProductBundleEntity", ProductBundleFieldIndex.ProductID);
 			AddKey(typeof(ProductBundleFieldIndex), "ProductBundleEntity", ProductBundleFieldIndex.ChildProductVariantID);
 			AddKey(typeof(OnTracProfileFieldIndex), "OnTracProfileEntity", OnTracProfileFieldIndex.ProfileID);
+			AddIdentityKey(typeof(UpsProfilePackageFieldIndex), "UpsProfilePackageEntity", UpsProfilePackageFieldIndex.PackageProfileID);
 			AddKey(typeof(WorldShipShipmentFieldIndex), "WorldShipShipmentEntity", WorldShipShipmentFieldIndex.ShipmentID);
 			// the stores' order searches: numbered keys, the order they point at a reference (the model's own 3dcart and Yahoo field infos)
 			AddIdentityKey(typeof(ThreeDCartOrderSearchFieldIndex), "ThreeDCartOrderSearchEntity", ThreeDCartOrderSearchFieldIndex.ThreeDCartOrderSearchID);

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public UpsProfilePackageEntity() : base("UpsProfilePackageEntity") { InitClassEmpty(null, null); }
 		public UpsProfilePackageEntity(IEntityFields2 fields) : base("UpsProfilePackageEntity") { InitClassEmpty(null, fields); }
 		public UpsProfilePackageEntity(IValidator validator) : base("UpsProfilePackageEntity") { InitClassEmpty(validator, null); }
-		public UpsProfilePackageEntity(string packageProfileID_PackageProfile) : this(packageProfileID_PackageProfile, null) { }
-		public UpsProfilePackageEntity(string packageProfileID_PackageProfile, IValidator validator) : base("UpsProfilePackageEntity") { InitClassEmpty(validator, null); this.PackageProfileID_PackageProfile = packageProfileID_PackageProfile; }
+		public UpsProfilePackageEntity(long packageProfileID) : this(packageProfileID, null) { }
+		public UpsProfilePackageEntity(long packageProfileID, IValidator validator) : base("UpsProfilePackageEntity") { InitClassEmpty(validator, null); this.PackageProfileID = packageProfileID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected UpsProfilePackageEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -117,9 +117,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PackageProfileID property of the entity UpsProfilePackage.</summary>
-		public virtual string PackageProfileID
+		public virtual long PackageProfileID
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.PackageProfileID, true); } set { SetValue((int)UpsProfilePackageFieldIndex.PackageProfileID, value); }
+			get { return (long)GetValue((int)UpsProfilePackageFieldIndex.PackageProfileID, true); } set { SetValue((int)UpsProfilePackageFieldIndex.PackageProfileID, value); }
 		}
 
 		/// <summary>The PackagingType property of the entity UpsProfilePackage.</summary>

@@ -14,7 +14,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string DimsHeight {get;}
         string DimsWeight {get;}
         string DimsAddWeight {get;}
-        string PackageProfileID {get;}
+        long PackageProfileID {get;}
         string PackagingType {get;}
         string AdditionalHandlingEnabled {get;}
         string VerbalConfirmationEnabled {get;}

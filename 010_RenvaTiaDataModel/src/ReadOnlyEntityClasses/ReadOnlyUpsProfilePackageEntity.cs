@@ -42,7 +42,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string DimsHeight { get; }
 		public string DimsWeight { get; }
 		public string DimsAddWeight { get; }
-		public string PackageProfileID { get; }
+		public long PackageProfileID { get; }
 		public string PackagingType { get; }
 		public string AdditionalHandlingEnabled { get; }
 		public string VerbalConfirmationEnabled { get; }
