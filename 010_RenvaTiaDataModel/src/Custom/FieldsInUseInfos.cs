@@ -54,11 +54,12 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddKey(typeof(WorldShipShipmentFieldIndex), "WorldShipShipmentEntity", WorldShipShipmentFieldIndex.ShipmentID);
 			// the stores' order searches: numbered keys, the order they point at a reference (the model's own 3dcart and Yahoo field infos)
 			AddIdentityKey(typeof(ThreeDCartOrderSearchFieldIndex), "ThreeDCartOrderSearchEntity", ThreeDCartOrderSearchFieldIndex.ThreeDCartOrderSearchID);
+			AddIdentityKey(typeof(NetworkSolutionsOrderSearchFieldIndex), "NetworkSolutionsOrderSearchEntity", NetworkSolutionsOrderSearchFieldIndex.OrderID); // its own field infos number the search by OrderID
 			AddIdentityKey(typeof(YahooOrderSearchFieldIndex), "YahooOrderSearchEntity", YahooOrderSearchFieldIndex.YahooOrderSearchID);
-			// sub-types keyed by their own key (as the store platforms' sub-types); ShopSite's super type key beside it a nullable reference
+			// ShopSiteStore keyed by its own key (as the store platforms' sub-types), the super type's key beside it a nullable reference; MivaOrderItemAttribute by its own numbered key (its own field infos)
 			AddKey(typeof(ShopSiteStoreFieldIndex), "ShopSiteStoreEntity", ShopSiteStoreFieldIndex.StoreID);
 			AddTyped(typeof(ShopSiteStoreFieldIndex), "ShopSiteStoreEntity", typeof(long?), ShopSiteStoreFieldIndex.StoreID_Store);
-			AddKey(typeof(MivaOrderItemAttributeFieldIndex), "MivaOrderItemAttributeEntity", MivaOrderItemAttributeFieldIndex.OrderItemAttributeID);
+			AddIdentityKey(typeof(MivaOrderItemAttributeFieldIndex), "MivaOrderItemAttributeEntity", MivaOrderItemAttributeFieldIndex.OrderItemAttributeID);
 			// the one configuration row's key is a flag, as the configuration provider registers it (BaseEntityFieldInfoProvider: a bool key at index 0)
 			base.AddFieldIndexEnumForElementName(typeof(ConfigurationFieldIndex), "ConfigurationEntity");
 			base.AddElementFieldInfo("ConfigurationEntity", nameof(ConfigurationFieldIndex.ConfigurationID), typeof(bool), true, false, false, false, (int)ConfigurationFieldIndex.ConfigurationID, 0, (byte)0, (byte)0);
