@@ -62,8 +62,9 @@ namespace Selteza.Shared.Utility
         /// <summary>
         /// Record a step with its time (ms) or size
         /// </summary>
-        public void AddEntry(TelemetricEventType eventType, long value) =>
-            entries.Add(new KeyValuePair<string, long>(eventType.ToString(), value));
+        public void AddEntry(TelemetricEventType eventType, long value) => AddEntry(eventType.ToString(), value);
+
+        private void AddEntry(string name, long value) => entries.Add(new KeyValuePair<string, long>(name, value));
 
         /// <summary>
         /// Run the action and record its time
@@ -93,7 +94,7 @@ namespace Selteza.Shared.Utility
             }
             finally
             {
-                entries.Add(new KeyValuePair<string, long>(name, stopwatch.ElapsedMilliseconds));
+                AddEntry(name, stopwatch.ElapsedMilliseconds);
             }
         }
 
