@@ -132,7 +132,7 @@ namespace RenvaTia
         /// </summary>
         private void OnPeriodicSyncTick(object sender, EventArgs e)
         {
-            if (IsDisposed || coreState.GetState() == RefreshState.Stopped)
+            if (IsDisposed || coreState.GetState() == RefreshState.Suspended)
             {
                 return;
             }
@@ -154,7 +154,7 @@ namespace RenvaTia
         /// </summary>
         private void OnStartupSyncTick(object sender, EventArgs e)
         {
-            if (IsDisposed || coreState.GetState() == RefreshState.Stopped)
+            if (IsDisposed || coreState.GetState() == RefreshState.Suspended)
             {
                 return;
             }

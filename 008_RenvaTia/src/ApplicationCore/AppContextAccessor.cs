@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 
 namespace RenvaTia.ApplicationCore
@@ -24,5 +25,12 @@ namespace RenvaTia.ApplicationCore
         /// version relaunches for that.
         /// </summary>
         public static bool UpdateDatabaseSettings => false;
+
+        /// <summary>
+        /// Whether the program runs as a debug build (its assembly built with the JIT optimizer off)
+        /// </summary>
+        public static bool IsDebug =>
+            typeof(AppContextAccessor).Assembly.GetCustomAttributes(typeof(DebuggableAttribute), false)
+                .OfType<DebuggableAttribute>().Any(x => x.IsJITOptimizerDisabled);
     }
 }

@@ -231,7 +231,7 @@ namespace RenvaTia.ApplicationCore
                 return false;
             }
 
-            if (!UserSession2.IsLoggedIn())
+            if (!UserSession2.IsLoggedOn())
             {
                 return false;
             }
@@ -239,7 +239,7 @@ namespace RenvaTia.ApplicationCore
             ConnectionMonitor.WaitForChange();
 
             // If we've lost connectivity, then bail
-            if (ConnectionMonitor.Status != ConnectionMonitorStatus.Normal)
+            if (ConnectionMonitor.MonitorStatus != ConnectionMonitorStatus.Normal)
             {
                 return false;
             }
@@ -386,9 +386,9 @@ namespace RenvaTia.ApplicationCore
                 ShippingPrintOutputManager.CheckForChangesNeeded();
                 ServiceManager.CheckForChangesNeeded();
 
-                foreach (IApplicationLifecycle lifecycle in ApplicationContainer.Current.Resolve<IEnumerable<IApplicationLifecycle>>())
+                foreach (IApplicationLifecycle lifecycle in ApplicationContainer.GetContainer().Resolve<IEnumerable<IApplicationLifecycle>>())
                 {
-                    lifecycle.CheckForChangesNeeded();
+                    lifecycle.Initialize();
                 }
 
                 WorldShipImportMonitor.CheckForChangesNeeded();

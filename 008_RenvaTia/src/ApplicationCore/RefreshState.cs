@@ -12,5 +12,9 @@ namespace RenvaTia.ApplicationCore
         Normal = 1,
         High = 2,
         Critical = 3,
+        Suspended = 4,
+        Idle = 5,
+        Active = 6,
+        Pending = 7,
     }
 }
