@@ -433,7 +433,7 @@ namespace RenvaTia
 
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                if (lifetimeScope.Resolve<IDatabaseSetupDialog>().CanRetry())
+                if (lifetimeScope.Resolve<IDatabaseSetupDialog>().CanRetry)
                 {
                     PostUiAction(ShowAdministrationDialog);
                 }
@@ -538,7 +538,7 @@ namespace RenvaTia
 
                 try
                 {
-                    result = accountService.TryAutomaticLogon();
+                    result = accountService.LogonAutomatically();
                 }
                 catch (EncryptionException ex)
                 {
@@ -551,7 +551,7 @@ namespace RenvaTia
                     bool? dialogResult = dialog.ShowDialog();
                     if (dialogResult == true)
                     {
-                        result = accountService.TryAutomaticLogon();
+                        result = accountService.LogonAutomatically();
                     }
                     else
                     {
@@ -567,7 +567,7 @@ namespace RenvaTia
 
                 if (result.Value == LogonStatus.NotLoggedOn && preSelectUser != null)
                 {
-                    result = accountService.Logon(preSelectUser, true);
+                    result = accountService.LogonUser(preSelectUser, true);
                 }
 
                 if (result.Value == LogonStatus.NotLoggedOn)
@@ -717,18 +717,18 @@ namespace RenvaTia
         {
             try
             {
-                appearanceDefaults.LoadLayout(UserSession2.GetUser().Settings.WindowLayout);
+                appearanceDefaults.LoadFromBytes(UserSession2.GetUser().Settings.WindowLayout);
             }
             catch (AppearanceException)
             {
-                appearanceDefaults.LoadDefaultLayout();
+                appearanceDefaults.LoadDefaultAppearance();
 
                 MessageHelper.ShowWarning(this, "Your previous layout could not be applied to RenvaTia. The default view has been restored.");
 
                 SaveUserLayout();
             }
 
-            appearanceSettings.RestoreLayout(UserSession2.GetUser().Settings.GridMenuLayout);
+            appearanceSettings.LoadLayout(UserSession2.GetUser().Settings.GridMenuLayout);
 
             foreach (ApplicationInteraction interaction in GetInteractionPanels())
             {
@@ -851,7 +851,7 @@ namespace RenvaTia
 
             MessageBus2.GetMessageStream().Send(new OrderSelectionMessage(this, new long[0]), "ShowOrderLookupRibbon");
 
-            orderLookupLifetimeScope = ApplicationContainer.BeginScope<OrderLookupScope>();
+            orderLookupLifetimeScope = ApplicationContainer.InstallModules<OrderLookupScope>();
 
             foreach (IOrderLookupSession session in orderLookupLifetimeScope.Resolve<IEnumerable<IOrderLookupSession>>())
             {

@@ -168,7 +168,7 @@ namespace RenvaTia
 			{
 				ChangeUIMode(RenvaTia.Settings.UIMode.OrderLookup);
 				singleScanPanel?.Unload();
-				ShowContentControl(orderLookupState?.RibbonPanel());
+				ShowContentControl(orderLookupState?.RibbonPanel);
 				orderLookupState.ApplyButtonStates(orderLookupSaveButton, orderLookupPrintButton, orderLookupClearButton);
 				return;
 			}
@@ -184,7 +184,7 @@ namespace RenvaTia
 		/// </summary>
 		public bool IsMinimized()
 		{
-			return orderLookupState != null && contentPanel.Controls.Contains(orderLookupState.RibbonPanel());
+			return orderLookupState != null && contentPanel.Controls.Contains(orderLookupState.RibbonPanel);
 		}
 
 		/// <summary>
@@ -192,9 +192,9 @@ namespace RenvaTia
 		/// </summary>
 		private void ShowContentControl(Control control)
 		{
-			if (control != orderLookupState?.RibbonPanel())
+			if (control != orderLookupState?.RibbonPanel)
 			{
-				contentPanel.Controls.Remove(orderLookupState?.RibbonPanel());
+				contentPanel.Controls.Remove(orderLookupState?.RibbonPanel);
 			}
 
 			if (control != singleScanPanel?.GetControl())
@@ -531,24 +531,24 @@ namespace RenvaTia
 
 			try
 			{
-				appearanceDefaults.LoadLayout(settings.WindowLayout);
+				appearanceDefaults.LoadFromBytes(settings.WindowLayout);
 			}
 			catch (AppearanceException)
 			{
-				appearanceDefaults.ResetLayout();
+				appearanceDefaults.LoadDefaultAppearance();
 				MessageHelper.ShowInformation(this, ResourceLookup.CreateTimeout("", resourceIndex));
 				SaveUserLayout();
 			}
 
 			RestoreDockLayout(settings);
-			appearanceSettings.LoadMenuLayout(settings.GridMenuLayout);
+			appearanceSettings.LoadLayout(settings.GridMenuLayout);
 
 			foreach (ApplicationInteraction item in GetInteractionPanels())
 			{
 				item.LoadSettings();
 			}
 
-			if (UIMode() == RenvaTia.Settings.UIMode.Batch)
+			if (UIMode == RenvaTia.Settings.UIMode.Batch)
 			{
 				contentPanel.Visible = true;
 			}
@@ -661,10 +661,10 @@ namespace RenvaTia
 		/// </summary>
 		private void SaveUserSettings(UserSettingsEntity settings)
 		{
-			if (UIMode() == RenvaTia.Settings.UIMode.Batch)
+			if (UIMode == RenvaTia.Settings.UIMode.Batch)
 			{
-				settings.WindowLayout = appearanceDefaults.SaveLayout();
-				settings.GridMenuLayout = appearanceSettings.SaveMenuLayout();
+				settings.WindowLayout = appearanceDefaults.SaveToBytes();
+				settings.GridMenuLayout = appearanceSettings.SaveLayout();
 				settings.OrderFilterExpandedFolders = ordersFilterPanel.GetFolderState().Serialize();
 				settings.CustomerFilterExpandedFolders = customersFilterPanel.GetFolderState().Serialize();
 
@@ -781,9 +781,9 @@ namespace RenvaTia
 
 			storeSetupButton.Visible = ActionProvider.HasStores();
 
-			if (UIMode() != RenvaTia.Settings.UIMode.OrderLookup)
+			if (UIMode != RenvaTia.Settings.UIMode.OrderLookup)
 			{
-				appearanceSettings.UpdateMenu();
+				appearanceSettings.UpdateMenuVisibility();
 
 				FilterGridFactory.Initialize();
 

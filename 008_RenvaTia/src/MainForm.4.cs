@@ -63,7 +63,7 @@ namespace RenvaTia
         /// </summary>
         public void Show()
         {
-            if (UIMode() == Settings.UIMode.UI2010)
+            if (UIMode == Settings.UIMode.UI2010)
             {
                 statusLabel.Visible = true;
                 statusLabel.Text = string.Format(
@@ -80,7 +80,7 @@ namespace RenvaTia
             if (IsMinimized())
             {
                 statusLabel.Visible = true;
-                statusLabel.Text = string.Format(MainFormStrings.SearchTitleFormat, orderLookupState.SelectedOrderId());
+                statusLabel.Text = string.Format(MainFormStrings.SearchTitleFormat, orderLookupState.SelectedOrderId);
 
                 selectionLabel.Visible = false;
                 return;
@@ -103,7 +103,7 @@ namespace RenvaTia
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 OperationResult result = lifetimeScope.Resolve<IContentQuery>().GetContentResult(keys);
-                return result.IsSuccess();
+                return result.IsSuccess;
             }
         }
 
@@ -112,7 +112,7 @@ namespace RenvaTia
         /// </summary>
         private bool HasSelectedOrderChanges(IEnumerable<long> keys)
         {
-            if (!keys.HasAtMost(1))
+            if (keys.HasMoreThan(1))
             {
                 return false;
             }
@@ -120,7 +120,7 @@ namespace RenvaTia
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 OperationResult result = lifetimeScope.Resolve<IContentStatusQuery>().GetContentStatus(keys);
-                return result.IsSuccess();
+                return result.IsSuccess;
             }
         }
 
@@ -131,7 +131,7 @@ namespace RenvaTia
         {
             int currentCount = filterCoordinator.GetSelection().GetCount();
 
-            actionBinder.Bind(filterCoordinator.GetSelection(), filterCoordinator.GetUIMode());
+            actionBinder.UpdateEnabledStates(filterCoordinator.GetSelection(), filterCoordinator.GetUIMode());
 
             if (currentCount == 0 || filterCoordinator.GetUIMode() != Settings.UIMode.UI2010 || !IsActive())
             {
@@ -326,11 +326,11 @@ namespace RenvaTia
 
                     if (action.Trigger.SelectionRequirement != UserInitiatedSelectionRequirement.None )
                     {
-                        actionBinder.Add(button, action.Trigger.SelectionRequirement == UserInitiatedSelectionRequirement.Orders ? InteractionKind.Rejected : InteractionKind.Expired, null);
+                        actionBinder.SetEnabledWhen(button, action.Trigger.SelectionRequirement == UserInitiatedSelectionRequirement.Orders ? InteractionKind.Rejected : InteractionKind.Expired, null);
                     }
                     else
                     {
-                        actionBinder.Add(button, InteractionKind.Pending, null);
+                        actionBinder.SetEnabledWhen(button, InteractionKind.Pending, null);
                     }
                 }
 

@@ -143,7 +143,7 @@ namespace RenvaTia
             }
 
             // Only update counts if they are logged on
-            if (UserSession2.IsLoggedOn && UIMode == UIMode.Batch)
+            if (UserSession2.IsLoggedOn() && UIMode == UIMode.Batch)
             {
                 filterCoordinator.RefreshFilterCounts();
             }
@@ -165,7 +165,7 @@ namespace RenvaTia
             }
 
             // Only update counts if they are logged on
-            if (UserSession2.IsLoggedOn && UIMode == UIMode.Batch)
+            if (UserSession2.IsLoggedOn() && UIMode == UIMode.Batch)
             {
                 filterCoordinator.RefreshAllFilterCounts();
             }
@@ -294,7 +294,7 @@ namespace RenvaTia
 
             SyncOtherFilterPanel(sender);
 
-            if (UserSession2.IsLoggedOn)
+            if (UserSession2.IsLoggedOn())
             {
                 RefreshDashboardAndFeatures();
                 RefreshViewRibbon();
@@ -355,7 +355,7 @@ namespace RenvaTia
         /// </summary>
         private void OnSettingsLoaded(object sender, EventArgs e)
         {
-            if (!UserSession2.IsLoggedOn)
+            if (!UserSession2.IsLoggedOn())
             {
                 return;
             }

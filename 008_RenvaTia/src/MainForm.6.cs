@@ -272,7 +272,7 @@ namespace RenvaTia
                 return;
             }
 
-            if (e.Result() == PrintAction.Secondary && !e.Cancelled)
+            if (e.Result == PrintAction.Secondary && !e.Cancelled)
             {
                 PrintTo(printJob, PrintAction.Primary);
             }
@@ -383,24 +383,24 @@ namespace RenvaTia
                 }
             }
 
-            if (e.Emails().Count > 0)
+            if (e.Emails.Count > 0)
             {
-                EmailOutbox.SendEmails(e.Emails());
+                EmailOutbox.SendEmails(e.Emails);
             }
-            else if (!e.Cancelled && e.SkippedCount() == 0)
+            else if (!e.Cancelled && e.SkippedCount == 0)
             {
                 MessageHelper.ShowMessage(this, TemplateUtilities.GetBlankTemplateName());
             }
 
-            if (e.SkippedCount() > 0)
+            if (e.SkippedCount > 0)
             {
                 using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
                     string msg = scope.Resolve<SettingsProvider>().NeedsUpgrade()
                                      ? "The email was sent."
-                                     : string.Format("The email was saved in your email outbox to be sent.\n\nTo send {0} emails, go to Tools | Email Outbox \u2192 To Be Sent", e.SkippedCount());
+                                     : string.Format("The email was saved in your email outbox to be sent.\n\nTo send {0} emails, go to Tools | Email Outbox \u2192 To Be Sent", e.SkippedCount);
 
-                    scope.Resolve<IMessageHelper>().ShowInformation(this, msg);
+                    scope.Resolve<IMessageHelper>().ShowInformation(msg);
                 }
             }
         }

@@ -320,7 +320,7 @@ namespace RenvaTia
             {
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
-                    if (lifetimeScope.Resolve<LicenseService>().IsLoaded())
+                    if (lifetimeScope.Resolve<LicenseService>().IsLoaded)
                     {
                         lifetimeScope.Resolve<WarehouseStoreMigrator>().PromptAndMigrate(this);
                     }
@@ -341,7 +341,7 @@ namespace RenvaTia
             {
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
-                    if (lifetimeScope.Resolve<LicenseService>().IsLoaded())
+                    if (lifetimeScope.Resolve<LicenseService>().IsLoaded)
                     {
                         WarehouseStoreMigrator migrator = lifetimeScope.Resolve<WarehouseStoreMigrator>();
                         Task.Run(() => migrator.MigrateStoresAsync());

@@ -203,7 +203,7 @@ namespace RenvaTia
         private void OnDockControlClosing(object sender, DockControlClosingEventArgs e)
         {
             // Only save the filter state when someone is logged on
-            if (UserSession2.IsLoggedOn)
+            if (UserSession2.IsLoggedOn())
             {
                 if (e.DockControl.Guid == filterDockWindow.Guid && customersDockWindow.DockSituation != DockSituation.None)
                 {

@@ -464,10 +464,10 @@ namespace RenvaTia
         /// </summary>
         private void EnableInteractionHandlers()
         {
-            actionBinder.Register(bArchiveFound, InteractionKind.Completed, HasPendingOrderChanges);
-            actionBinder.Register(bArchiveFoundPrevious, InteractionKind.Completed, HasSelectedOrderChanges);
-            actionBinder.Register(bMutedArchiveFind, InteractionKind.Completed, HasPendingOrderChanges);
-            actionBinder.Register(bMutedArchiveFindPrevious, InteractionKind.Completed, HasSelectedOrderChanges);
+            actionBinder.SetEnabledWhen(bArchiveFound, InteractionKind.Completed, HasPendingOrderChanges);
+            actionBinder.SetEnabledWhen(bArchiveFoundPrevious, InteractionKind.Completed, HasSelectedOrderChanges);
+            actionBinder.SetEnabledWhen(bMutedArchiveFind, InteractionKind.Completed, HasPendingOrderChanges);
+            actionBinder.SetEnabledWhen(bMutedArchiveFindPrevious, InteractionKind.Completed, HasSelectedOrderChanges);
         }
 
         /// <summary>
@@ -475,10 +475,10 @@ namespace RenvaTia
         /// </summary>
         private IDisposable DisableInteractionHandlers()
         {
-            actionBinder.Register(bArchiveFound, InteractionKind.Pending, null);
-            actionBinder.Register(bArchiveFoundPrevious, InteractionKind.Pending, null);
-            actionBinder.Register(bMutedArchiveFind, InteractionKind.Pending, null);
-            actionBinder.Register(bMutedArchiveFindPrevious, InteractionKind.Pending, null);
+            actionBinder.SetEnabledWhen(bArchiveFound, InteractionKind.Pending, null);
+            actionBinder.SetEnabledWhen(bArchiveFoundPrevious, InteractionKind.Pending, null);
+            actionBinder.SetEnabledWhen(bMutedArchiveFind, InteractionKind.Pending, null);
+            actionBinder.SetEnabledWhen(bMutedArchiveFindPrevious, InteractionKind.Pending, null);
 
             return Disposable.Create(EnableInteractionHandlers);
         }

@@ -99,16 +99,16 @@ namespace RenvaTia.ApplicationCore.Interaction
             string errorMessage = null;
 
             // Make sure that the filter target matches the target the grid is currently set for
-            if (!content.FilterTargets().Contains(target))
+            if (!content.FilterTargets.Contains(target))
             {
-                errorMessage = "The grid must be " + GetTargetsEnglishString(content.FilterTargets()) + ".";
+                errorMessage = "The grid must be " + GetTargetsEnglishString(content.FilterTargets) + ".";
             }
             else if (selection.GetCount() == 0)
             {
                 // Make sure there are entities
                 errorMessage = "Select one or more " + EnumDescriptions.GetDescription(target).ToLowerInvariant() + ".";
             }
-            else if (selection.GetCount() > 1 && !content.HasChanges())
+            else if (selection.GetCount() > 1 && !content.HasChanges)
             {
                 // Check the special case of multiple selection not being supported
                 errorMessage = "Select one " + EnumDescriptions.GetDescription(target).ToLowerInvariant() + ".";
@@ -124,7 +124,7 @@ namespace RenvaTia.ApplicationCore.Interaction
             ((Control) content).Visible = errorMessage == null;
 
             // now take a look at what versions have changed
-            EntityTypeCache cache = OrderLoader.GetTypeCache(content.EntityType());
+            EntityTypeCache cache = OrderLoader.GetTypeCache(content.EntityType);
 
             Task task;
             if (ShouldRefreshContent(selection))
