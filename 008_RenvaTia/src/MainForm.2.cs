@@ -176,7 +176,7 @@ namespace RenvaTia
                     return;
                 }
 
-                coreState.Deactivate();
+                coreState.Suspend();
 
                 // Do the log off
                 if (UserSession2.IsLoggedOn())
@@ -486,19 +486,19 @@ namespace RenvaTia
             LoadUserLayout();
 
             selectedOrderID = null;
-            coreState?.Deactivate();
+            coreState?.Suspend();
 
             ApplyUIMode(UserSession2.PrefersOrderLookup() ? UIMode.OrderLookup : UIMode.Default);
 
             DashboardManager.Reload();
 
-            heartBeat.Start();
+            coreState.Reset();
 
             RefreshViewRibbon();
 
             ShowLowDiskSpaceWarning();
 
-            coreState.Activate();
+            coreState.Reset();
 
             DrainUiActions();
 
@@ -614,11 +614,11 @@ namespace RenvaTia
                     selectedOrder = OrderTotalCalculator.GetOrderWithRelatedData(filterCoordinator.GetActiveGrid().GetOrderedKeys().First());
                 }
 
-                coreState?.Deactivate();
+                coreState?.Suspend();
 
                 ApplyUIMode(uiMode);
 
-                coreState.Activate();
+                coreState.Reset();
 
                 // If we switched to OrderLookup mode, have to navigate to the previously selected order
                 if (UIMode == UIMode.OrderLookup && selectedOrder != null)

@@ -94,7 +94,7 @@ namespace RenvaTia
         /// </summary>
         private void OnInvokeRefresh(object sender, EventArgs e)
         {
-            BeginInvoke(new MethodInvoker(ProcessRefresh));
+            BeginInvoke(new MethodInvoker(RequestRefresh));
         }
 
         /// <summary>
