@@ -3,7 +3,7 @@ namespace Selteza.Shared.Metrics
     /// <summary>
     /// A timed telemetry event under the names the program's downloads and requests record through
     /// </summary>
-    public class DownloadMetrics : TimedEvent
+    public class DownloadMetrics : TimedEvent, IMetricsSession
     {
         /// <summary>
         /// Start timing the named event
