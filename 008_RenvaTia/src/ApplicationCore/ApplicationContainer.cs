@@ -9,6 +9,7 @@ using Selteza.Shared;
 using Selteza.Shared.Collections;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.ComponentRegistration.Ordering;
+using Selteza.Shared.IO.Hardware;
 using Selteza.Shared.IO.Hardware.Scales;
 using Selteza.Shared.Metrics;
 using Selteza.Shared.Net;
@@ -182,7 +183,7 @@ namespace RenvaTia.ApplicationCore
                 .AsImplementedInterfaces();
 
             builder.RegisterType<DownloadMetrics>().As<IMetricsClient>();
-            builder.RegisterType<MetricsRecorder>().As<IMetricsSession>();
+            builder.RegisterType<DownloadMetrics>().As<IMetricsSession>();
 
             builder.RegisterType<AddressValidationDialog>();
             // Because it is externally owned, disposing the container or a scope never disposes

@@ -181,7 +181,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             }
 
             // Report metrics
-            using (IMetricsSession scope = new MetricsRecorder("Install.Database.Task"))
+            using (IMetricsSession scope = new DownloadMetrics("Install.Database.Task"))
             {
                 scope.AddProperty("Install.Database.Status", "Attempted");
                 scope.AddProperty("Install.Database.User", Environment.MachineName);
