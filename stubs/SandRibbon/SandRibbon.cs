@@ -246,6 +246,9 @@ namespace Divelements.SandRibbon
 
         public void InvalidateDrawing() { combo.ComboBox.Refresh(); }
 
+        /// <summary>The Windows combo box that shows the list (for controls built on this one).</summary>
+        protected System.Windows.Forms.ComboBox HostedComboBox => combo.ComboBox;
+
         internal override ToolStripItem CreateItem() { return combo; }
     }
 
