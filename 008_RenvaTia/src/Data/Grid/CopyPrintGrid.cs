@@ -304,7 +304,7 @@ namespace RenvaTia.Data.Grid
             detailViewPopup = value;
             if (detailViewPopup != null)
             {
-                detailViewPopup.a(new EventHandler(this.OnDetailViewChanged));
+                detailViewPopup.Changed += new EventHandler(this.OnDetailViewChanged);
             }
             this.InvalidateGrid();
         }
@@ -323,7 +323,7 @@ namespace RenvaTia.Data.Grid
         {
             if (detailViewPopup != null)
             {
-                detailViewPopup.b(new EventHandler(this.OnDetailViewChanged));
+                detailViewPopup.Changed -= new EventHandler(this.OnDetailViewChanged);
             }
         }
 

@@ -1,0 +1,268 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.ApplicationCore.Appearance;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+
+namespace RenvaTia.Filters.Controls
+{
+    /// <summary>
+    /// The dockable tree of the filters and folders of one or more filter targets, from which the
+    /// user picks the filter whose content the main grid shows
+    /// </summary>
+    public class FilterPanel : UserControl
+    {
+        readonly TreeView tree;
+        FilterTarget[] targets = new FilterTarget[0];
+        FilterNodeEntity activeSearchNode;
+
+        // The filter of each loaded node (a node reaches its filter through its sequence)
+        readonly Dictionary<long, FilterEntity> nodeFilters = new Dictionary<long, FilterEntity>();
+
+        /// <summary>
+        /// Raised when the selected filter node changes
+        /// </summary>
+        public event EventHandler SelectedFilterNodeChanged;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public FilterPanel()
+        {
+            tree = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
+            tree.AfterSelect += (s, e) => SelectedFilterNodeChanged?.Invoke(this, EventArgs.Empty);
+            Controls.Add(tree);
+        }
+
+        /// <summary>
+        /// The selected filter node, null for none
+        /// </summary>
+        public FilterNodeEntity SelectedFilterNode
+        {
+            get { return tree.SelectedNode?.Tag as FilterNodeEntity; }
+            set { tree.SelectedNode = value == null ? null : FindTreeNode(value.FilterNodeID); }
+        }
+
+        /// <summary>
+        /// The ID of the selected filter node, 0 for none
+        /// </summary>
+        public long SelectedFilterNodeID
+        {
+            get { return SelectedFilterNode?.FilterNodeID ?? 0; }
+            set { tree.SelectedNode = FindTreeNode(value); }
+        }
+
+        /// <summary>
+        /// The search node the panel shows as selected while a search is active
+        /// </summary>
+        public FilterNodeEntity ActiveSearchNode
+        {
+            get { return activeSearchNode; }
+            set { activeSearchNode = value; }
+        }
+
+        /// <summary>
+        /// Indicates if a search is active in the panel
+        /// </summary>
+        public bool IsSearching => activeSearchNode != null;
+
+        /// <summary>
+        /// The filter targets the panel shows
+        /// </summary>
+        public FilterTarget[] GetFilterScope() => targets;
+
+        /// <summary>
+        /// The filter of a node the panel has loaded, null if it has not
+        /// </summary>
+        public FilterEntity GetFilter(FilterNodeEntity node)
+        {
+            FilterEntity filter;
+            return node != null && nodeFilters.TryGetValue(node.FilterNodeID, out filter) ? filter : null;
+        }
+
+        /// <summary>
+        /// Load the filter tree of the given targets from the database
+        /// </summary>
+        public void LoadTargets(FilterTarget[] filterTargets)
+        {
+            targets = filterTargets;
+            ReloadTree();
+        }
+
+        /// <summary>
+        /// Reload the tree from the database, keeping the selection and the expanded folders
+        /// </summary>
+        public void ReloadTree()
+        {
+            long selectedID = SelectedFilterNodeID;
+            TemplateFolderState folderState = GetFolderState();
+
+            EntityCollection<FilterEntity> filters = new EntityCollection<FilterEntity>();
+            EntityCollection<FilterSequenceEntity> sequences = new EntityCollection<FilterSequenceEntity>();
+            EntityCollection<FilterNodeEntity> nodes = new EntityCollection<FilterNodeEntity>();
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.FetchEntityCollection(filters, new RelationPredicateBucket(FilterFields.FilterTarget == targets.Cast<int>().Cast<object>().ToArray()));
+                adapter.FetchEntityCollection(sequences, null);
+                adapter.FetchEntityCollection(nodes, null);
+            }
+
+            Dictionary<long, FilterEntity> filterByID = filters.ToDictionary(f => f.FilterID);
+            Dictionary<long, FilterSequenceEntity> sequenceByID = sequences.ToDictionary(s => s.FilterSequenceID);
+
+            nodeFilters.Clear();
+            foreach (FilterNodeEntity node in nodes)
+            {
+                FilterSequenceEntity sequence;
+                FilterEntity filter;
+                if (sequenceByID.TryGetValue(node.FilterSequenceID, out sequence) && filterByID.TryGetValue(sequence.FilterID, out filter))
+                {
+                    nodeFilters[node.FilterNodeID] = filter;
+                }
+            }
+
+            List<FilterNodeEntity> shown = nodes.Where(n => nodeFilters.ContainsKey(n.FilterNodeID))
+                .OrderBy(n => sequenceByID[n.FilterSequenceID].Position).ToList();
+            ILookup<long?, FilterNodeEntity> children = shown.ToLookup(n => n.ParentFilterNodeID);
+
+            tree.BeginUpdate();
+            tree.Nodes.Clear();
+            AddNodes(tree.Nodes, children, shown.Where(n => n.ParentFilterNodeID == null || !nodeFilters.ContainsKey(n.ParentFilterNodeID.Value)));
+            tree.EndUpdate();
+
+            ApplyFolderState(folderState);
+            if (selectedID != 0)
+            {
+                SelectedFilterNodeID = selectedID;
+            }
+        }
+
+        /// <summary>
+        /// Add the tree nodes of the given filter nodes and their children
+        /// </summary>
+        void AddNodes(TreeNodeCollection into, ILookup<long?, FilterNodeEntity> children, IEnumerable<FilterNodeEntity> nodes)
+        {
+            foreach (FilterNodeEntity node in nodes)
+            {
+                TreeNode treeNode = into.Add(nodeFilters[node.FilterNodeID].Name);
+                treeNode.Tag = node;
+                AddNodes(treeNode.Nodes, children, children[node.FilterNodeID]);
+            }
+        }
+
+        /// <summary>
+        /// Remove all filters from the panel
+        /// </summary>
+        public void Clear()
+        {
+            tree.Nodes.Clear();
+            nodeFilters.Clear();
+            activeSearchNode = null;
+        }
+
+        /// <summary>
+        /// Clear the selection and the active search
+        /// </summary>
+        public void Reset()
+        {
+            activeSearchNode = null;
+            tree.SelectedNode = null;
+        }
+
+        /// <summary>
+        /// Select the first filter of the tree
+        /// </summary>
+        public void SelectInitialFilter()
+        {
+            tree.SelectedNode = AllTreeNodes(tree.Nodes).FirstOrDefault(n => !nodeFilters[((FilterNodeEntity) n.Tag).FilterNodeID].IsFolder);
+        }
+
+        /// <summary>
+        /// Select the first node showing the given filter
+        /// </summary>
+        public void ShowFilter(FilterEntity filter)
+        {
+            TreeNode treeNode = AllTreeNodes(tree.Nodes).FirstOrDefault(n => nodeFilters[((FilterNodeEntity) n.Tag).FilterNodeID].FilterID == filter.FilterID);
+            if (treeNode != null)
+            {
+                treeNode.EnsureVisible();
+                tree.SelectedNode = treeNode;
+            }
+        }
+
+        /// <summary>
+        /// Make the given search node the active one and select it without raising the given handler;
+        /// returns the ID of the node that was selected before
+        /// </summary>
+        public long SelectSearchNode(FilterNodeEntity searchNode, EventHandler selectionHandler)
+        {
+            long previous = SelectedFilterNodeID;
+
+            SelectedFilterNodeChanged -= selectionHandler;
+            ActiveSearchNode = searchNode;
+            SelectedFilterNode = searchNode;
+            SelectedFilterNodeChanged += selectionHandler;
+
+            return previous;
+        }
+
+        /// <summary>
+        /// Expand the folders that the given state marks expanded
+        /// </summary>
+        public void ApplyFolderState(TemplateFolderState state)
+        {
+            foreach (TreeNode treeNode in AllTreeNodes(tree.Nodes).Where(n => n.Nodes.Count > 0))
+            {
+                if (state.GetFlag((FilterNodeEntity) treeNode.Tag, false))
+                {
+                    treeNode.Expand();
+                }
+                else
+                {
+                    treeNode.Collapse(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The expanded state of the folders
+        /// </summary>
+        public TemplateFolderState GetFolderState()
+        {
+            TemplateFolderState state = new TemplateFolderState();
+            foreach (TreeNode treeNode in AllTreeNodes(tree.Nodes).Where(n => n.Nodes.Count > 0))
+            {
+                state.SetFlag((FilterNodeEntity) treeNode.Tag, treeNode.IsExpanded);
+            }
+
+            return state;
+        }
+
+        /// <summary>
+        /// The tree node of the given filter node ID
+        /// </summary>
+        TreeNode FindTreeNode(long filterNodeID)
+        {
+            return AllTreeNodes(tree.Nodes).FirstOrDefault(n => ((FilterNodeEntity) n.Tag).FilterNodeID == filterNodeID);
+        }
+
+        /// <summary>
+        /// All nodes of the tree, parents before their children
+        /// </summary>
+        static IEnumerable<TreeNode> AllTreeNodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (TreeNode child in AllTreeNodes(node.Nodes))
+                {
+                    yield return child;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
+using System.Windows.Forms;
+using Selteza.Shared.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Grid;
+using RenvaTia.Data.Grid.DetailView;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Filters;
+
+namespace RenvaTia
+{
+    /// <summary>
+    /// The main window's content: the filter node whose rows the main grid shows (the one picked in a
+    /// filter panel), the rows of its content, the selected rows that commands
+    /// work on, and the grid's detail view settings
+    /// </summary>
+    public class ApplicationSession : UserControl
+    {
+        FilterNodeEntity loadedNode;
+        FilterTarget activeFilterTarget = FilterTarget.Orders;
+        List<long> contentKeys = new List<long>();
+        List<long> selectedKeys = new List<long>();
+
+        /// <summary>
+        /// Raised when the selected rows change
+        /// </summary>
+        public event EventHandler SelectionChanged;
+
+        /// <summary>
+        /// The detail view settings of the grid
+        /// </summary>
+        public DetailViewMetrics DetailViewSettings { get; } = new DetailViewMetrics();
+
+        /// <summary>
+        /// The filter target of the rows shown
+        /// </summary>
+        public FilterTarget ActiveFilterTarget => activeFilterTarget;
+
+        /// <summary>
+        /// The keys of the rows shown, in their order
+        /// </summary>
+        public IReadOnlyList<long> ContentKeys => contentKeys;
+
+        /// <summary>
+        /// The selected rows
+        /// </summary>
+        public GridSelection GetSelection() => new RowKeyList(selectedKeys.ToList());
+
+        /// <summary>
+        /// The filter node whose rows are shown, null for none
+        /// </summary>
+        public FilterNodeEntity ActiveFilterNode => loadedNode;
+
+        /// <summary>
+        /// Show the rows of the given filter node
+        /// </summary>
+        public void LoadFilterNode(FilterNodeEntity filterNode)
+        {
+            loadedNode = filterNode;
+            if (filterNode != null)
+            {
+                activeFilterTarget = ReadTarget(filterNode);
+            }
+            LoadContent();
+        }
+
+        /// <summary>
+        /// The target of the filter a node shows (through the node's sequence)
+        /// </summary>
+        static FilterTarget ReadTarget(FilterNodeEntity filterNode)
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                FilterSequenceEntity sequence = new FilterSequenceEntity { FilterSequenceID = filterNode.FilterSequenceID };
+                adapter.FetchEntity(sequence);
+                FilterEntity filter = new FilterEntity { FilterID = sequence.FilterID };
+                adapter.FetchEntity(filter);
+                return (FilterTarget) filter.FilterTarget;
+            }
+        }
+
+        /// <summary>
+        /// Read the rows of the shown filter node again, keeping the selected rows that are still in it
+        /// </summary>
+        public void RefreshFilterCounts()
+        {
+            List<long> selected = selectedKeys;
+            ReadContent();
+            SetSelection(selected.Where(new HashSet<long>(contentKeys).Contains));
+        }
+
+        /// <summary>
+        /// Read the rows again for the user who has just logged on
+        /// </summary>
+        public void ReloadAfterLogon()
+        {
+            LoadContent();
+        }
+
+        /// <summary>
+        /// Stop showing any filter node
+        /// </summary>
+        public void CloseContent()
+        {
+            loadedNode = null;
+            LoadContent();
+        }
+
+        /// <summary>
+        /// Select the row of the given order, if the orders shown hold it
+        /// </summary>
+        public void SelectOrder(long orderID)
+        {
+            if (activeFilterTarget == FilterTarget.Orders && contentKeys.Contains(orderID))
+            {
+                SetSelection(new[] { orderID });
+            }
+        }
+
+        /// <summary>
+        /// Read the rows of the shown node, with nothing selected
+        /// </summary>
+        void LoadContent()
+        {
+            ReadContent();
+            SetSelection(Enumerable.Empty<long>());
+        }
+
+        /// <summary>
+        /// Read the keys of the shown node's content from the database (the rows of FilterNodeContentDetail;
+        /// its entity class is not in the model's build yet)
+        /// </summary>
+        void ReadContent()
+        {
+            contentKeys = new List<long>();
+            FilterNodeEntity node = ActiveFilterNode;
+            if (node == null)
+            {
+                return;
+            }
+
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.OpenConnection();
+                using (DbCommand command = DbCommandHelper.CreateCommandWithText(adapter.GetActiveConnection(),
+                    "SELECT \"EntityID\" FROM \"FilterNodeContentDetail\" WHERE \"FilterNodeContentID\" = @contentID ORDER BY \"EntityID\""))
+                {
+                    DbParameter parameter = command.CreateParameter();
+                    parameter.ParameterName = "@contentID";
+                    parameter.Value = node.FilterNodeContentID;
+                    command.Parameters.Add(parameter);
+
+                    using (DbDataReader reader = command.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            contentKeys.Add(reader.GetInt64(0));
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Change the selected rows
+        /// </summary>
+        void SetSelection(IEnumerable<long> keys)
+        {
+            selectedKeys = keys.ToList();
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using Npgsql;
+using RenvaTia.ApplicationCore.Appearance;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Filters;
+using RenvaTia.Filters.Controls;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace RenvaTia.Tests.UI008
+{
+    public class FilterPanelSessionTests
+    {
+        static T Filled<T>(T entity) where T : EntityBase2
+        {
+            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
+            {
+                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
+                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
+            }
+            return entity;
+        }
+
+        // A filter in the tree: its filter, its place in its parent's sequence, its node
+        static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID)
+        {
+            FilterEntity filter = Filled(new FilterEntity { Name = name, FilterTarget = (int) FilterTarget.Orders, IsFolder = isFolder });
+            adapter.SaveEntity(filter, true);
+            FilterSequenceEntity sequence = Filled(new FilterSequenceEntity { FilterID = filter.FilterID, Position = 0 });
+            adapter.SaveEntity(sequence, true);
+            FilterNodeEntity node = Filled(new FilterNodeEntity { FilterSequenceID = sequence.FilterSequenceID, ParentFilterNodeID = parent?.FilterNodeID, FilterNodeContentID = contentID });
+            adapter.SaveEntity(node, true);
+            return node;
+        }
+
+        // Picking a filter in the filter panel shows its rows in the main grid's session, and a chosen order is selected there
+        [Fact]
+        public void ChoosingAFilterShowsItsOrders()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long contentID = DateTime.UtcNow.Ticks;
+            string name = "Ready " + contentID;
+            FilterNodeEntity folder, node;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                folder = AddNode(adapter, "Folder " + contentID, true, null, contentID - 1);
+                node = AddNode(adapter, name, false, folder, contentID);
+                adapter.Commit();
+            }
+            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
+            // the table of the content rows (its entity is not in the model's build yet, so the schema has no table for it)
+            using (NpgsqlCommand cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS \"FilterNodeContentDetail\" (\"FilterNodeContentID\" bigint NOT NULL, \"EntityID\" bigint NOT NULL, PRIMARY KEY (\"FilterNodeContentID\", \"EntityID\"));INSERT INTO \"FilterNodeContentDetail\" (\"FilterNodeContentID\", \"EntityID\") VALUES (@c, 30), (@c, 10), (@c, 20)", con))
+            {
+                con.Open();
+                cmd.Parameters.AddWithValue("c", contentID);
+                cmd.ExecuteNonQuery();
+            }
+
+            using (FilterPanel panel = new FilterPanel())
+            using (ApplicationSession session = new ApplicationSession())
+            {
+                panel.LoadTargets(new[] { FilterTarget.Orders });
+                panel.SelectedFilterNodeChanged += (s, e) => session.LoadFilterNode(((FilterPanel) s).SelectedFilterNode);
+
+                panel.ShowFilter(new FilterEntity { FilterID = panel.GetFilter(node).FilterID });
+
+                Assert.Equal(node.FilterNodeID, panel.SelectedFilterNodeID);
+                Assert.Equal(name, panel.GetFilter(panel.SelectedFilterNode).Name);
+                Assert.Equal(FilterTarget.Orders, session.ActiveFilterTarget);
+                Assert.Equal(new long[] { 10, 20, 30 }, session.ContentKeys);
+
+                session.SelectOrder(20);
+                session.SelectOrder(99);
+                Assert.Equal(new long[] { 20 }, session.GetSelection().GetKeys());
+
+                // the expanded folders come back after the tree is read again
+                TemplateFolderState state = new TemplateFolderState();
+                state.SetFlag(folder, true);
+                panel.ApplyFolderState(state);
+                panel.ReloadTree();
+                Assert.True(panel.GetFolderState().GetFlag(folder, false));
+                Assert.Equal(node.FilterNodeID, panel.SelectedFilterNodeID);
+
+                session.CloseContent();
+                Assert.Empty(session.ContentKeys);
+                Assert.Equal(0, session.GetSelection().GetCount());
+            }
+        }
+    }
+}
