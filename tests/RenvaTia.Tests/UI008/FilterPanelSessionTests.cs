@@ -35,6 +35,19 @@ namespace RenvaTia.Tests.UI008
             return node;
         }
 
+        // The rows of a filter node's content (its entity is not in the model's build yet, so the schema has no table for it)
+        static void AddContent(long contentID, params long[] keys)
+        {
+            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
+            using (NpgsqlCommand cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS \"FilterNodeContentDetail\" (\"FilterNodeContentID\" bigint NOT NULL, \"EntityID\" bigint NOT NULL, PRIMARY KEY (\"FilterNodeContentID\", \"EntityID\"));" +
+                string.Concat(keys.Select(k => "INSERT INTO \"FilterNodeContentDetail\" VALUES (@c, " + k + ");")), con))
+            {
+                con.Open();
+                cmd.Parameters.AddWithValue("c", contentID);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         // Picking a filter in the filter panel shows its rows in the main grid's session, and a chosen order is selected there
         [Fact]
         public void ChoosingAFilterShowsItsOrders()
@@ -50,13 +63,7 @@ namespace RenvaTia.Tests.UI008
                 adapter.Commit();
             }
             using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
-            // the table of the content rows (its entity is not in the model's build yet, so the schema has no table for it)
-            using (NpgsqlCommand cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS \"FilterNodeContentDetail\" (\"FilterNodeContentID\" bigint NOT NULL, \"EntityID\" bigint NOT NULL, PRIMARY KEY (\"FilterNodeContentID\", \"EntityID\"));INSERT INTO \"FilterNodeContentDetail\" (\"FilterNodeContentID\", \"EntityID\") VALUES (@c, 30), (@c, 10), (@c, 20)", con))
-            {
-                con.Open();
-                cmd.Parameters.AddWithValue("c", contentID);
-                cmd.ExecuteNonQuery();
-            }
+            AddContent(contentID, 30, 10, 20);
 
             using (FilterPanel panel = new FilterPanel())
             using (ApplicationSession session = new ApplicationSession())
@@ -86,6 +93,34 @@ namespace RenvaTia.Tests.UI008
                 session.CloseContent();
                 Assert.Empty(session.ContentKeys);
                 Assert.Equal(0, session.GetSelection().GetCount());
+            }
+        }
+
+        // The stores of the selection are those of the selected orders only, none while nothing is selected
+        [Fact]
+        public void StoresOfTheSelectedOrders()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long contentID = DateTime.UtcNow.Ticks;
+            OrderEntity first = Filled(new OrderEntity { StoreID = contentID % 100000 + 1 });
+            OrderEntity second = Filled(new OrderEntity { StoreID = contentID % 100000 + 2 });
+            FilterNodeEntity node;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.SaveEntity(first, true);
+                adapter.SaveEntity(second, true);
+                node = AddNode(adapter, "Stores " + contentID, false, null, contentID);
+                adapter.Commit();
+            }
+            AddContent(contentID, first.OrderID, second.OrderID);
+
+            using (ApplicationSession session = new ApplicationSession())
+            {
+                session.LoadFilterNode(node);
+                Assert.Empty(session.GetCurrentStoreIDs());
+
+                session.SelectOrder(second.OrderID);
+                Assert.Equal(new[] { second.StoreID }, session.GetCurrentStoreIDs());
             }
         }
     }

@@ -3,11 +3,13 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Grid;
 using RenvaTia.Data.Grid.DetailView;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters;
 
 namespace RenvaTia
@@ -118,6 +120,26 @@ namespace RenvaTia
             {
                 SetSelection(new[] { orderID });
             }
+        }
+
+        /// <summary>
+        /// The stores of the selected rows: of the selected orders, or of the orders of the selected customers
+        /// </summary>
+        public List<long> GetCurrentStoreIDs()
+        {
+            if (selectedKeys.Count == 0)
+            {
+                return new List<long>();
+            }
+
+            EntityField2 keyField = activeFilterTarget == FilterTarget.Customers ? OrderFields.CustomerID : OrderFields.OrderID;
+            EntityCollection<OrderEntity> orders = new EntityCollection<OrderEntity>();
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.FetchEntityCollection(orders, new RelationPredicateBucket(keyField == selectedKeys.ToArray()));
+            }
+
+            return orders.Select(o => o.StoreID).Distinct().OrderBy(id => id).ToList();
         }
 
         /// <summary>
