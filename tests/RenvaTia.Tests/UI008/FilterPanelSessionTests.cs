@@ -62,7 +62,6 @@ namespace RenvaTia.Tests.UI008
                 node = AddNode(adapter, name, false, folder, contentID);
                 adapter.Commit();
             }
-            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
             AddContent(contentID, 30, 10, 20);
 
             using (FilterPanel panel = new FilterPanel())
