@@ -79,5 +79,46 @@ namespace RenvaTia.Data
                 return Convert.ToInt32(DbCommandHelper.ExecuteScalarCommand(cmd)) > 0;
             }
         }
+
+        /// <summary>
+        /// Bring the named database online if the server lists it as not online (the connection is open to the
+        /// server's system database). True if it was brought online.
+        /// </summary>
+        public static bool TryBringOnline(DbConnection connection, string databaseName)
+        {
+            DbCommand check = DbCommandHelper.CreateCommandWithText(connection, "SELECT COUNT(*) FROM sys.databases WHERE name = @name AND state_desc <> 'ONLINE'");
+            check.AddParameterWithValue("@name", databaseName);
+            if (Convert.ToInt32(DbCommandHelper.ExecuteScalarCommand(check)) == 0)
+            {
+                return false;
+            }
+
+            DbCommand cmd = DbCommandHelper.CreateCommandWithText(connection, "DECLARE @sql nvarchar(max) = N'ALTER DATABASE ' + QUOTENAME(@name) + N' SET ONLINE'; EXEC (@sql)");
+            cmd.AddParameterWithValue("@name", databaseName);
+            DbCommandHelper.ExecuteNonQueryCommand(cmd);
+            return true;
+        }
+
+        /// <summary>
+        /// True if the database is on the server but can't be used as it is (not online, or not open to every
+        /// user): the user has to configure it
+        /// </summary>
+        public static bool RequiresConfiguration(string connectionString, string databaseName) =>
+            IsDatabaseLocked(connectionString, databaseName);
+
+        /// <summary>
+        /// Prepare the server the connection points at for the program: its database code runs in the server's
+        /// CLR (RenvaTia.SqlServer), so CLR integration is turned on
+        /// </summary>
+        public static void Initialize(DbConnection connection)
+        {
+            if (connection.State != System.Data.ConnectionState.Open)
+            {
+                connection.Open();
+            }
+
+            DbCommand cmd = DbCommandHelper.CreateCommandWithText(connection, "EXEC sp_configure 'clr enabled', 1; RECONFIGURE;");
+            DbCommandHelper.ExecuteNonQueryCommand(cmd);
+        }
     }
 }

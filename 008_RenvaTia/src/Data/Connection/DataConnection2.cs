@@ -1,6 +1,7 @@
 using System.Data;
 using System.Data.Common;
 using System.Threading.Tasks;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.DatabaseSpecific;
 
@@ -96,5 +97,16 @@ namespace RenvaTia.Data.Connection
             StartTransaction(isolationLevelToUse, name);
             return Task.CompletedTask;
         }
+
+        /// <summary>
+        /// Set while saving rows that carry their own key (the built-in super user): the data layer inserts a key
+        /// that is set as given
+        /// </summary>
+        public bool TestConstraints { get; set; }
+
+        /// <summary>
+        /// Save the entity and read it back from the database
+        /// </summary>
+        public bool SaveAndRefetch(IEntity2 entity) => SaveEntity(entity, true);
     }
 }

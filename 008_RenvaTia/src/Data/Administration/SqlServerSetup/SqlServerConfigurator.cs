@@ -55,7 +55,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                 try
                 {
                     Process process = new Process();
-                    process.StartInfo = new ProcessStartInfo(Application.ExecutablePath, string.Format(@"{0} ""{1}""", new CommandLineHandler().GetCommandName(), string.IsNullOrEmpty(currentInstance) ? SqlInstance.GetDefaultInstanceName() : currentInstance))
+                    process.StartInfo = new ProcessStartInfo(Application.ExecutablePath, string.Format(@"{0} ""{1}""", new CommandLineHandler().CommandName, string.IsNullOrEmpty(currentInstance) ? SqlInstance.GetDefaultInstanceName() : currentInstance))
                     {
                         Verb = "runas",
                         WindowStyle = ProcessWindowStyle.Hidden
@@ -189,16 +189,13 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// </summary>
         private class CommandLineHandler : InteractionBase
         {
-            public string GetCommandName()
-            {
-                return "configsqlfw";
-            }
+            public override string CommandName => "configsqlfw";
 
-            public Task ProcessBatchAsync(List<string> args)
+            public override Task ExecuteAsync(List<string> args)
             {
                 if (args.Count != 1)
                 {
-                    throw new CommandLineCommandArgumentException(GetCommandName(), @"Invalid parameters", @"User had insufficient rights to configure the firewall.");
+                    throw new CommandLineCommandArgumentException(CommandName, @"Invalid parameters", @"User had insufficient rights to configure the firewall.");
                 }
 
                 try
