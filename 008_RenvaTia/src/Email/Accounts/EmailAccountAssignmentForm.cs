@@ -54,10 +54,10 @@ namespace RenvaTia.Email.Accounts
         /// </summary>
         private void OnFormLoad(object sender, EventArgs e)
         {
-            bool flag = EmailAccountManager.fct(account.EmailAccountID);
+            bool flag = EmailAccountManager.IsUsedByTemplates(account.EmailAccountID);
 
             // If the account is not a send account, then we don't give them the option to change the statandard email
-            if (!EmailAccountManager.h(account.EmailAccountID))
+            if (!EmailAccountManager.HasUnsentEmail(account.EmailAccountID))
             {
                 panelCanSaveToDifferentAccount.Visible = false;
                 
@@ -83,7 +83,7 @@ namespace RenvaTia.Email.Accounts
         /// </summary>
         private void LoadAlternateAccounts(RadioButton alternateRadio, ComboBox comboBox, RadioButton fallbackRadio)
         {
-            EmailAccountUtility.BindAccounts(comboBox, EmailAccountManager.a().Where(w => w.EmailAccountID != account.EmailAccountID));
+            EmailAccountUtility.BindAccounts(comboBox, EmailAccountManager.EmailAccounts.Where(w => w.EmailAccountID != account.EmailAccountID));
 
             // If there simply are no alternative accounts at all
             if (comboBox.Items.Count == 0)
@@ -114,7 +114,7 @@ namespace RenvaTia.Email.Accounts
             int specialSetting = 18;
 
             // If we are failing because it was an Outbound send account, check and see if they chose new accounts to fix it
-            if (EmailAccountManager.h(account.EmailAccountID))
+            if (EmailAccountManager.HasUnsentEmail(account.EmailAccountID))
             {
                 // Outbound messages of this account that have not been sent
                 RelationPredicateBucket relations = new RelationPredicateBucket(EmailOutboundFields.SendStatus != (int)EmailOutboundStatus.Sent & EmailOutboundFields.AccountID == account.EmailAccountID);
@@ -123,7 +123,7 @@ namespace RenvaTia.Email.Accounts
                 {
                     long actualAccountID = (long) fromComboBox.SelectedValue;
 
-                    EmailAccountEntity actualAccount = EmailAccountManager.g(actualAccountID);
+                    EmailAccountEntity actualAccount = EmailAccountManager.GetEmailAccount(actualAccountID);
 
                     EmailOutboundEntity update = new EmailOutboundEntity();
                     update.AccountID = actualAccount.EmailAccountID;
@@ -147,7 +147,7 @@ namespace RenvaTia.Email.Accounts
             }
 
             // if We are failing with a template store account, chech and see if they chose a new accoutn
-            if (EmailAccountManager.fct(account.EmailAccountID))
+            if (EmailAccountManager.IsUsedByTemplates(account.EmailAccountID))
             {
                 // Default to nothing chosen
                 long actualAccountID = -1;

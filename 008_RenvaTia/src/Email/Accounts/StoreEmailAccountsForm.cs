@@ -33,7 +33,7 @@ namespace RenvaTia.Email.Accounts
 
             foreach (StoreEntity store in StoreLookup.GetAllStores())
             {
-                EmailAccountEntity accountSettings = EmailAccountManager.GetEmailAccount(store.StoreID);
+                EmailAccountEntity accountSettings = EmailAccountManager.GetDefaultEmailAccount(store.StoreID);
 
                 string emailAccountName = accountSettings != null ? accountSettings.AccountName : "";
 

@@ -112,7 +112,7 @@ namespace RenvaTia.Templates.Emailing
             // If its still invalid, use the default of the store they were filtered on
             if (AccountId == -1)
             {
-                EmailAccountEntity defaultAccount = EmailAccountManager.GetStoreDefaultAccount(storeId);
+                EmailAccountEntity defaultAccount = EmailAccountManager.GetDefaultEmailAccount(storeId);
                 if (defaultAccount != null)
                 {
                     SetAccountId(defaultAccount.EmailAccountID);
