@@ -326,7 +326,7 @@ namespace RenvaTia.Templates
 
             template.OutputEncoding = "utf-8";
 
-            template.LabelSheetID = LabelSheetCatalog.b();
+            template.LabelSheetID = LabelSheetCatalog.DefaultLabelSheetId;
             template.PageMarginLeft = 0.5;
             template.PageMarginTop = 0.5;
             template.PageMarginRight = 0.5;

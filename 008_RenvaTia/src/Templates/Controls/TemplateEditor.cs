@@ -231,7 +231,7 @@ namespace RenvaTia.Templates.Controls
             template.LabelSheetID = labelSheetPicker.SelectedLabelSheetID;
 
             // Validate that label templates have a sheet
-            if (template.Type == (int) TemplateType.Label && LabelSheetCatalog.LookupLabelSheet(labelSheetPicker.SelectedLabelSheetID) == null)
+            if (template.Type == (int) TemplateType.Label && LabelSheetCatalog.GetLabelSheet(labelSheetPicker.SelectedLabelSheetID) == null)
             {
                 MessageHelper.ShowError(this, "Please select a label sheet.");
                 return false;

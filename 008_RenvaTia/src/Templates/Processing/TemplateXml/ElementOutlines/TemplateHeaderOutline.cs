@@ -37,7 +37,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
 
             if (template.Type == (int)TemplateType.Label)
             {
-                var sheet = LabelSheetCatalog.GetSheet(template.LabelSheetID);
+                var sheet = LabelSheetCatalog.GetLabelSheet(template.LabelSheetID);
                 if (sheet != null)
                 {
                     width = sheet.LabelWidth;
