@@ -44,7 +44,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             {
                 using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
                 {
-                    return DataCommands.ExecuteScalar<Guid>(con, "select cast(DatabaseID() as uniqueidentifier)");
+                    return DbCommandHelper.QueryScalar<Guid>(con, "select cast(DatabaseID() as uniqueidentifier)");
                 }
             }
             catch (Exception ex)

@@ -7,14 +7,14 @@ namespace RenvaTia.ApplicationCore.Security
     /// <summary>
     /// Class used such that if decryption fails, a simple empty string is returned
     /// </summary>
-    public class LegacyUserSecurity : SecureText
+    public class LegacyUserSecurity : AesCipher
     {
         private readonly IDatabaseUpgradeChecker databaseUpgradeChecker;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public LegacyUserSecurity(IEncryptionKeyProvider encryptionAlgorithm,
+        public LegacyUserSecurity(IKeyProvider2 encryptionAlgorithm,
             IDatabaseUpgradeChecker databaseUpgradeChecker)
             : base(encryptionAlgorithm)
         {

@@ -9,15 +9,15 @@ namespace RenvaTia.ApplicationCore.Security
     /// Factory for secure text encryption implementations
     /// </summary>
     [ComponentRegistration(ComponentLifetime.SingleInstance)]
-    public class SecurityProvider : EncryptionService
+    public class SecurityProvider : ICipherFactory
     {
-        private readonly IIndex<SecurityItem, IEncryptionKeyProvider> encryptionImpls;
+        private readonly IIndex<SecurityItem, IKeyProvider2> encryptionImpls;
         private readonly IDatabaseUpgradeChecker databaseUpgradeChecker;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public SecurityProvider(IIndex<SecurityItem, IEncryptionKeyProvider>
+        public SecurityProvider(IIndex<SecurityItem, IKeyProvider2>
             encryptionImpls, IDatabaseUpgradeChecker databaseUpgradeChecker)
         {
             this.encryptionImpls = encryptionImpls;
@@ -27,7 +27,7 @@ namespace RenvaTia.ApplicationCore.Security
         /// <summary>
         /// Create a text encryption implementation used to decrypt values encrypted with the legacy logic.
         /// </summary>
-        public ISecureTextEncryption CreateLegacyUserSecurity()
+        public ICipher CreateDefault()
         {
             return new LegacyUserSecurity(encryptionImpls[SecurityItem.Legacy], databaseUpgradeChecker);
         }
@@ -35,65 +35,65 @@ namespace RenvaTia.ApplicationCore.Security
         /// <summary>
         /// Create the default secure text implementation
         /// </summary>
-        public ISecureTextEncryption CreateDefaultSecurity()
+        public ICipher CreateAes()
         {
-            return new SecureText(encryptionImpls[SecurityItem.RFC2898]);
+            return new AesCipher(encryptionImpls[SecurityItem.RFC2898]);
         }
 
         /// <summary>
         /// Create the secure text implementation backed by the secure store
         /// </summary>
-        public ISecureTextEncryption CreateOrderSecurity()
+        public ICipher CreateRsa()
         {
-            return new SecureText(encryptionImpls[SecurityItem.RFC2898SecureStore]);
+            return new AesCipher(encryptionImpls[SecurityItem.RFC2898SecureStore]);
         }
 
         /// <summary>
         /// Create a secure text implementation from the given text
         /// </summary>
-        public ISecureTextEncryption CreateSecurityFromText(string text)
+        public ICipher CreateNamed(string text)
         {
-            return new KeyedSecureText(text);
+            return new KeyedStringCipher(text);
         }
 
         /// <summary>
         /// Create the secure text implementation for general encryption
         /// </summary>
-        public ISecureTextEncryption CreateTransformSecurity()
+        public ICipher CreateSigner()
         {
-            return new CompatibleSecureText(encryptionImpls[SecurityItem.General]);
+            return new RegisteredAesCipher(encryptionImpls[SecurityItem.General]);
         }
 
         /// <summary>
         /// Create the secure text implementation for account data
         /// </summary>
-        public ISecureTextEncryption CreateAccountSecurity()
+        public ICipher CreateVerifier()
         {
-            return new SecureText(encryptionImpls[SecurityItem.UspsUsbTracking]);
+            return new AesCipher(encryptionImpls[SecurityItem.UspsUsbTracking]);
         }
 
         /// <summary>
         /// Create the secure text implementation for shipping data
         /// </summary>
-        public ISecureTextEncryption CreateShippingSecurity()
+        public ICipher CreateHasher()
         {
-            return new SecureText(encryptionImpls[SecurityItem.TrackedEmailImages]);
+            return new AesCipher(encryptionImpls[SecurityItem.TrackedEmailImages]);
         }
 
         /// <summary>
         /// Create the secure text implementation for report data
         /// </summary>
-        public ISecureTextEncryption CreateReportSecurity()
+        public ICipher CreateKeyed()
         {
-            return new SecureText(encryptionImpls[SecurityItem.HubSpot]);
+            return new AesCipher(encryptionImpls[SecurityItem.HubSpot]);
         }
 
         /// <summary>
         /// Create the secure text implementation for administrative data
         /// </summary>
-        public ISecureTextEncryption CreateAdminSecurity()
+        public ICipher CreateStreamed()
         {
-            return new SecureText(encryptionImpls[SecurityItem.Admin]);
+            return new AesCipher(encryptionImpls[SecurityItem.Admin]);
         }
     }
 }
