@@ -9,12 +9,12 @@ namespace RenvaTia.ApplicationCore.Licensing
     /// </summary>
     public class CustomerKeyUpdater : ILabelWriter
     {
-        private readonly EncryptionService encryptionProviderFactory;
+        private readonly ICipherFactory encryptionProviderFactory;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public CustomerKeyUpdater(EncryptionService encryptionProviderFactory)
+        public CustomerKeyUpdater(ICipherFactory encryptionProviderFactory)
         {
             this.encryptionProviderFactory = encryptionProviderFactory;
         }
@@ -24,12 +24,12 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public void WriteLabel(string customerKey, LicenseSource mode)
         {
-            IEncryptionProvider encryptionProvider = encryptionProviderFactory.CreateLegacyProvider();
+            ICipher encryptionProvider = encryptionProviderFactory.CreateDefault();
 
             DataInitializer.Refresh();
             ConfigurationEntity configuration = DataInitializer.FetchConfiguration();
 
-            if (mode == LicenseSource.Standard)
+            if (mode == LicenseSource.WebRegistration)
             {
                 configuration.LegacyCustomerKey = encryptionProvider.Encrypt(string.Empty);
                 configuration.CustomerKey = encryptionProvider.Encrypt(customerKey);

@@ -13,7 +13,7 @@ namespace RenvaTia.ApplicationCore.Licensing
     {
         readonly SettingsProvider settingsProvider;
         readonly DatabaseIdentity databaseIdentity;
-        readonly IEncryptionProvider encryptionProvider;
+        readonly ICipher encryptionProvider;
         readonly ILog log;
         string encryptedLicenseCache = string.Empty;
         string decryptedLicenseCache = string.Empty;
@@ -23,14 +23,14 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Constructor
         /// </summary>
-        public LicenseKeyProvider2(EncryptionService encryptionProviderFactory,
+        public LicenseKeyProvider2(ICipherFactory encryptionProviderFactory,
             SettingsProvider settingsProvider,
             DatabaseIdentity databaseIdentity,
             Func<Type, ILog> logFactory)
         {
             this.settingsProvider = settingsProvider;
             this.databaseIdentity = databaseIdentity;
-            encryptionProvider = encryptionProviderFactory.CreateSecureTextEncryptionProvider();
+            encryptionProvider = encryptionProviderFactory.CreateAes();
             log = logFactory(typeof(LicenseKeyProvider2));
         }
         
