@@ -21,7 +21,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
         /// <param name="items">Items to display</param>
         public void AddWidget(string text, DashboardPlacement placement, params DashboardItem[] items)
         {
-            DashboardManager.AddMessage(text, placement, items);
+            DashboardManager.AddBar(text, placement, items);
         }
     }
 }

@@ -42,10 +42,10 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
         {
             base.AssignBar(bar);
 
-            bar.LogoUrl(this.ResolveImage(position));
-            bar.MessageTitle(this.logoUrl);
-            bar.MessageBody(this.MessageIcon(this.messageTitle));
-            bar.MessageButtons(messageButtons);
+            bar.Icon = this.ResolveImage(position);
+            bar.Title = this.logoUrl;
+            bar.Subtitle = this.MessageIcon(this.messageTitle);
+            bar.SetSegments(messageButtons);
         }
     }
 }

@@ -41,8 +41,8 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
         {
             base.AssignBar(bar);
 
-            bar.LogoUrl(Resources.box_software);
-            bar.MessageBody(string.Empty);
+            bar.Icon = Resources.box_software;
+            bar.Subtitle = string.Empty;
 
             UpdateUI();
         }
@@ -57,16 +57,16 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
 
             if (Math.Round(timeSpanOfCountermeasures.TotalDays) <= 1)
             {
-                DashboardBar.MessageTitle(counterMeasuresBegIn.ToString(EnglishLanguageManager.EnglishCulture) +
-                    " " + counterMeasuresBegIn.ToString(EnglishLanguageManager.EnglishCulture));
+                DashboardBar.Title = counterMeasuresBegIn.ToString(EnglishLanguageManager.EnglishCulture) +
+                    " " + counterMeasuresBegIn.ToString(EnglishLanguageManager.EnglishCulture);
             }
             else
             {
-                DashboardBar.MessageTitle(string.Format(
-                    Resources.RenvaTiaDownloadedContent_MessageTitle, Math.Round(timeSpanOfCountermeasures.TotalDays)));
+                DashboardBar.Title = string.Format(
+                    Resources.RenvaTiaDownloadedContent_MessageTitle, Math.Round(timeSpanOfCountermeasures.TotalDays));
             }
 
-            DashboardBar.MessageButtons(new List<DashboardItem>
+            DashboardBar.SetSegments(new List<DashboardItem>
             {
                 new DashboardLinkItem("What's New", Resources.RenvaTiaDownloadedContent_FindOutMoreTitle)
 

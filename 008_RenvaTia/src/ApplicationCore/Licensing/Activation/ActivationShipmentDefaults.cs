@@ -9,7 +9,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Activation
     /// Applies default shipping settings for a shipment type
     /// </summary>
     [ComponentRegistration(ComponentLifetime.SingleInstance)]
-    public class ActivationShipmentDefaults : IActivationShipmentDefaults
+    public class ActivationShipmentDefaults : ActivationChecker
     {
         private readonly Autofac.Features.Indexed.IIndex<RenvaTia.Shipping.ShipmentTypeCode, RenvaTia.Shipping.ShipmentType2> _shipmentProcessorFactories;
         private readonly RenvaTia.Shipping.Settings.ShippingSettingsManager2 _shippingSettings;
@@ -31,7 +31,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Activation
         /// <summary>
         /// Set the origin, label format and default shipment type for a particular shiptype
         /// </summary>
-        public void ApplyShipmentDefaults(
+        public void Activate(
             RenvaTia.Shipping.ShipmentTypeCode shipmentTypeCode,
             RenvaTia.Shipping.Settings.Origin.OriginType origin,
             bool setAsDefaultShipmentType = true,
