@@ -5098,6 +5098,33 @@ namespace RenvaTia.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string RenvaTiaDownloadedContent_FindOutMoreTitle {
+            get {
+                return ResourceManager.GetString("RenvaTiaDownloadedContent_FindOutMoreTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string RenvaTiaDownloadedContent_MessageTitle {
+            get {
+                return ResourceManager.GetString("RenvaTiaDownloadedContent_MessageTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string StoreDashboardItemIdentifierFormat {
+            get {
+                return ResourceManager.GetString("StoreDashboardItemIdentifierFormat", resourceCulture);
+            }
+        }
     }
 }
 
