@@ -3,7 +3,7 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
     using System.Drawing;
     using Data.Model.EntityClasses;
     using Dashboard;
-    using Resources;
+    using Properties;
 
     /// <summary>
     /// Item to show regarding a store that needs attention
