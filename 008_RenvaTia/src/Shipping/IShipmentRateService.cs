@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping
         /// <summary>
         /// Get the rates for the shipment
         /// </summary>
-        Task<TelemetryTracker<ShipmentContext2>> GetRatesAsync(ShipmentEntity shipment);
+        Task<ServiceResult<ShipmentContext2>> GetRatesAsync(ShipmentEntity shipment);
 
         /// <summary>
         /// Clear the rates of the shipment

@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.Api
         /// <summary>
         /// Get the available services for the given shipment
         /// </summary>
-        TelemetryTracker<Result2<IEnumerable<IFedExShipmentPackage>>> GetAvailableServices(ShipmentEntity shipment);
+        ServiceResult<Result2<IEnumerable<IFedExShipmentPackage>>> GetAvailableServices(ShipmentEntity shipment);
 
         /// <summary>
         /// Submit the given shipment

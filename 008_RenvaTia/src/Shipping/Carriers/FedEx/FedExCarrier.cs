@@ -124,7 +124,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override IEnumerable<int> GetAvailablePackagingTypes(PackagingSettingsContext settings)
         {
-            return Enum.GetValues(typeof(FedExPackageType)).Cast<int>().ToList().Except(GetExcludedPackagingTypes(settings));
+            return Enum.GetValues(typeof(FedExPackagingType)).Cast<int>().ToList().Except(GetExcludedPackagingTypes(settings));
         }
 
         /// <summary>
@@ -482,9 +482,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             profile.FedEx.ResidentialDetermination = (int) FedExResidentialDetermination.FromAddressValidation;
             profile.FedEx.Service = (int) FedExServiceType.PriorityOvernight;
-            profile.FedEx.Signature = (int) FedExSignatureType.None;
+            profile.FedEx.Signature = (int) FedExSignatureOption.None;
 
-            profile.FedEx.PackagingType = (int) FedExPackageType.Custom;
+            profile.FedEx.PackagingType = (int) FedExPackagingType.Custom;
             profile.FedEx.DropoffType = (int) FedExDropoffType.RegularPickup;
             profile.FedEx.NonStandardContainer = false;
 
@@ -881,7 +881,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 return parsedServiceType;
             }
 
-            if (EnumDescriptions.TryParseDescription<FedExSignatureType>(text, out FedExSignatureType? parsedSignatureType))
+            if (EnumDescriptions.TryParseDescription<FedExSignatureOption>(text, out FedExSignatureOption? parsedSignatureType))
             {
                 return FedExServiceType.FedExGround;
             }

@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Package Type
         /// </summary>
-        public string PackagingTypeName => EnumDescriptions.GetDescription((FedExPackageType)shipment.FedEx.PackagingType);
+        public string PackagingTypeName => EnumDescriptions.GetDescription((FedExPackagingType)shipment.FedEx.PackagingType);
 
         /// <summary>
         /// Package Dimensions

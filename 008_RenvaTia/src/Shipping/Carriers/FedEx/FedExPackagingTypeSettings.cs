@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// Packaging type settings for FedEx
     /// </summary>
     [CLSCompliant(false)]
-    public class FedExPackagingTypeSettings : PackagingTypeSettingsBase<FedExPackageType>
+    public class FedExPackagingTypeSettings : PackagingTypeSettingsBase<FedExPackagingType>
     {
         /// <summary>
         /// Constructor

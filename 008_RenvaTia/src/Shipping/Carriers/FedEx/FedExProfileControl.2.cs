@@ -77,22 +77,22 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void RefreshPackageTypes()
         {
-            List<FedExPackageType> availablePackageTypes = new List<FedExPackageType>();
+            List<FedExPackagingType> availablePackageTypes = new List<FedExPackagingType>();
 
             if (serviceCategoryComboBox.SelectedValue == null)
             {
-                availablePackageTypes.AddRange(EnumDescriptions.GetEnumList<FedExPackageType>().Select(i => i.Value));
+                availablePackageTypes.AddRange(EnumDescriptions.GetEnumList<FedExPackagingType>().Select(i => i.Value));
             }
             else
             {
                 availablePackageTypes.AddRange(FedExRules.GetSpecialServices((FedExServiceType) serviceCategoryComboBox.SelectedValue));
             }
 
-            FedExPackageType? currentValue = (FedExPackageType?) packageTypeComboBox.SelectedValue;
+            FedExPackagingType? currentValue = (FedExPackagingType?) packageTypeComboBox.SelectedValue;
 
             packageTypeComboBox.DisplayMember = "" + 19;
             packageTypeComboBox.ValueMember = "" + 19;
-            packageTypeComboBox.DataSource = availablePackageTypes.Select(d => new KeyValuePair<string, FedExPackageType>(EnumDescriptions.GetDescription(d), d)).ToList();
+            packageTypeComboBox.DataSource = availablePackageTypes.Select(d => new KeyValuePair<string, FedExPackagingType>(EnumDescriptions.GetDescription(d), d)).ToList();
 
             if (currentValue != null)
             {
@@ -150,8 +150,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 return;
             }
 
-            FedExPackageType packageType = (FedExPackageType) packageTypeComboBox.SelectedValue;
-            adultSignatureCheckBox.Visible = isEndorsementService && packageType == FedExPackageType.YourPackaging;
+            FedExPackagingType packageType = (FedExPackagingType) packageTypeComboBox.SelectedValue;
+            adultSignatureCheckBox.Visible = isEndorsementService && packageType == FedExPackagingType.YourPackaging;
         }
 
         /// <summary>

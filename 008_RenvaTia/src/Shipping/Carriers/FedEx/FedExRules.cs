@@ -14,7 +14,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Carriers.FedEx.Enums;
 using RenvaTia.Shipping.FedEx;
-using RenvaTia.Shipping.DalvaVel.DTOs.Shipment;
+using static RenvaTia.Shipping.DalvaVel.DTOs.AddressValidatingShipment;
 using RenvaTia.Shipping.Settings;
 
 namespace RenvaTia.Shipping.Carriers.FedEx
@@ -205,13 +205,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the package types that can be used with the given service
         /// </summary>
-        public static List<FedExPackageType> GetSpecialServices(FedExServiceType serviceType)
+        public static List<FedExPackagingType> GetSpecialServices(FedExServiceType serviceType)
         {
-            List<FedExPackageType> packageTypes = new();
+            List<FedExPackagingType> packageTypes = new();
 
             if (IsSpecialServiceType(serviceType))
             {
-                packageTypes.Add(FedExPackageType.YourPackaging);
+                packageTypes.Add(FedExPackagingType.YourPackaging);
                 return packageTypes;
             }
 
@@ -228,36 +228,36 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 case FedExServiceType.FedEx2DayAM:
                 case FedExServiceType.FedExSameDay:
                 case FedExServiceType.InternationalPriorityExpress:
-                    packageTypes.Add(FedExPackageType.FedExEnvelope);
-                    packageTypes.Add(FedExPackageType.FedExPak);
-                    packageTypes.Add(FedExPackageType.FedExBox);
-                    packageTypes.Add(FedExPackageType.FedExTube);
+                    packageTypes.Add(FedExPackagingType.Envelope);
+                    packageTypes.Add(FedExPackagingType.Pak);
+                    packageTypes.Add(FedExPackagingType.Box);
+                    packageTypes.Add(FedExPackagingType.Tube);
                     break;
             }
 
             if (serviceType == FedExServiceType.InternationalPriority || serviceType == FedExServiceType.InternationalPriorityExpress)
             {
-                packageTypes.Add(FedExPackageType.FedEx10KgBox);
-                packageTypes.Add(FedExPackageType.FedEx25KgBox);
+                packageTypes.Add(FedExPackagingType.Box10Kg);
+                packageTypes.Add(FedExPackagingType.Box25Kg);
             }
 
             if (RestrictedServiceTypes.Any(t => t == serviceType))
             {
-                packageTypes.Add(FedExPackageType.FedExEnvelope);
-                packageTypes.Add(FedExPackageType.FedExPak);
-                packageTypes.Add(FedExPackageType.FedExTube);
+                packageTypes.Add(FedExPackagingType.Envelope);
+                packageTypes.Add(FedExPackagingType.Pak);
+                packageTypes.Add(FedExPackagingType.Tube);
             }
 
             if (RestrictedServiceTypes.All(t => t != serviceType))
             {
-                packageTypes.Add(FedExPackageType.YourPackaging);
+                packageTypes.Add(FedExPackagingType.YourPackaging);
             }
 
-            packageTypes.Add(FedExPackageType.FedExSmallBox);
-            packageTypes.Add(FedExPackageType.FedExMediumBox);
-            packageTypes.Add(FedExPackageType.FedExLargeBox);
-            packageTypes.Add(FedExPackageType.FedExExtraLargeBox);
-            packageTypes.Add(FedExPackageType.FedExPaddedPak);
+            packageTypes.Add(FedExPackagingType.SmallBox);
+            packageTypes.Add(FedExPackagingType.MediumBox);
+            packageTypes.Add(FedExPackagingType.LargeBox);
+            packageTypes.Add(FedExPackagingType.ExtraLargeBox);
+            packageTypes.Add(FedExPackagingType.PaddedPak);
 
             return packageTypes;
         }
@@ -622,13 +622,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Logs the request and response 
         /// </summary>
-        public static void LogFedExRequestResponse(string loggingName, string uniqueId, IHttpResponseReader response)
+        public static void LogFedExRequestResponse(string loggingName, string uniqueId, RawSoap response)
         {
-            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Request", "xml", false), response.GetRequestText());
-            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Response", "xml", false), response.GetResponseText());
+            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Request", "xml", false), response.GetRequestXml());
+            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Response", "xml", false), response.GetResponseXml());
 
-            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Request", "xml", true), response.GetRequestText());
-            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Response", "xml", true), response.GetResponseText());
+            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Request", "xml", true), response.GetRequestXml());
+            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Response", "xml", true), response.GetResponseXml());
         }
 
         /// <summary>
@@ -739,7 +739,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public static bool AreDimensionsValid(FedExPackageEntity package)
         {
-            if (package.FedExShipment.PackagingType != (int) FedExPackageType.YourPackaging)
+            if (package.FedExShipment.PackagingType != (int) FedExPackagingType.YourPackaging)
             {
                 return true;
             }

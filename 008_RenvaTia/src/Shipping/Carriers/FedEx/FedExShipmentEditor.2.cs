@@ -161,7 +161,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             declaredValueBox.Visible = isExpressOnly;
             if (isExpressOnly)
             {
-                signatureOptionSelector.SelectedValue = EnumDescriptions.ParseApiValue<FedExSignatureType>(EnumDescriptions.GetApiValue(serviceType));
+                signatureOptionSelector.SelectedValue = EnumDescriptions.ParseApiValue<FedExSignatureOption>(EnumDescriptions.GetApiValue(serviceType));
             }
 
             dutiesPaymentBox.Visible = !isExpressOnly && !isFreight;
@@ -216,17 +216,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             SuspendRateCriteriaChangeEvent();
             SuspendShipSenseFieldChangeEvent();
 
-            IEnumerable<FedExPackageType> packagingTypes;
+            IEnumerable<FedExPackagingType> packagingTypes;
 
             if (serviceType == null)
             {
-                packagingTypes = new[] { FedExPackageType.Box10Kg };
+                packagingTypes = new[] { FedExPackagingType.Box10Kg };
             }
             else
             {
                 // Only show the packaging types for this category of service that are compatible with ALL the selected shipments
-                List<FedExPackageType> comparablePackagingTypes = FedExRules.GetSpecialServices(serviceType.Value);
-                IEnumerable<FedExPackageType> sharedPackagingTypes = comparablePackagingTypes.Intersect(GetSpecialServiceTypes(LoadedShipments));
+                List<FedExPackagingType> comparablePackagingTypes = FedExRules.GetSpecialServices(serviceType.Value);
+                IEnumerable<FedExPackagingType> sharedPackagingTypes = comparablePackagingTypes.Intersect(GetSpecialServiceTypes(LoadedShipments));
                 packagingTypes = sharedPackagingTypes.DefaultIfEmpty(comparablePackagingTypes.FirstOrDefault());
             }
 
@@ -546,10 +546,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             if (!signatureOptionSelector.MultiValued && signatureOptionSelector.SelectedValue != null)
             {
-                FedExSignatureType signature = (FedExSignatureType) signatureOptionSelector.SelectedValue;
+                FedExSignatureOption signature = (FedExSignatureOption) signatureOptionSelector.SelectedValue;
 
-                customsValueControl.Visible = signature == FedExSignatureType.ServiceDefault;
-                declaredValueCheck.Enabled = signature != FedExSignatureType.ServiceDefault;
+                customsValueControl.Visible = signature == FedExSignatureOption.ServiceDefault;
+                declaredValueCheck.Enabled = signature != FedExSignatureOption.ServiceDefault;
             }
             else
             {

@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             return true;
         }
 
-        private static IEnumerable<FedExPackageType> GetSpecialServiceTypes(IEnumerable<ShipmentEntity> shipments)
+        private static IEnumerable<FedExPackagingType> GetSpecialServiceTypes(IEnumerable<ShipmentEntity> shipments)
         {
             var profilesToKeep = new FedExCarrier().GetAvailablePackagingTypes();
             var shipmentPackageTypes = shipments
@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             // Union drops duplicates, so a packaging type both offered by the carrier and already
             // used by a shipment appears once.
-            return profilesToKeep.Union(shipmentPackageTypes).Cast<FedExPackageType>();
+            return profilesToKeep.Union(shipmentPackageTypes).Cast<FedExPackagingType>();
         }
 
         /// <summary>

@@ -227,7 +227,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             EnumDescriptions.BindComboBox<FedExPackagingType>(homeDeliveryTypeComboBox);
             EnumDescriptions.BindComboBox<FedExConfirmationType>(dutiesSelector);
             EnumDescriptions.BindComboBox<FedExPayorType>(originTypeComboBox);
-            EnumDescriptions.BindComboBox<FedExSignatureType>(signatureOptionSelector);
+            EnumDescriptions.BindComboBox<FedExSignatureOption>(signatureOptionSelector);
             EnumDescriptions.BindComboBox<SmartPostEndorsementType>(insuranceTypeSelector);
             EnumDescriptions.BindComboBox<FedExSpecialServiceType>(payorTransportTypeComboBox);
             EnumDescriptions.BindComboBox<FedExComboOption>(codSelector, DelegateCache.Instance.IsNotDefaultCarrier);
@@ -407,7 +407,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     BindingHelper.LoadCheckBox(autoPrintCheck, shipment.FedEx.ReturnsClearance);
                     BindingHelper.LoadCheckBox(signatureCheck, shipment.FedEx.ThirdPartyConsignee);
                     BindingHelper.LoadDate(shipDatePicker, shipment.ShipDate.ToLocalTime());
-                    BindingHelper.SelectComboValue(packagingComboBox, (FedExPackageType) shipment.FedEx.PackagingType);
+                    BindingHelper.SelectComboValue(packagingComboBox, (FedExPackagingType) shipment.FedEx.PackagingType);
                     BindingHelper.LoadCheckBox(nonStandardContainerCheckBox, shipment.FedEx.NonStandardContainer);
                     BindingHelper.SelectComboValue(codSelector, (FedExComboOption) shipment.FedEx.OriginResidentialDetermination);
                     BindingHelper.SelectComboValue(dutiesSelector, (FedExConfirmationType) shipment.FedEx.Signature);
@@ -439,7 +439,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
                     // SmartPost
                     BindingHelper.SelectComboValue(returnServiceSelector, shipment.FedEx.SmartPostHubID);
-                    BindingHelper.SelectComboValue(signatureOptionSelector, (FedExSignatureType) shipment.FedEx.SmartPostIndicia);
+                    BindingHelper.SelectComboValue(signatureOptionSelector, (FedExSignatureOption) shipment.FedEx.SmartPostIndicia);
                     BindingHelper.SelectComboValue(insuranceTypeSelector, (SmartPostEndorsementType) shipment.FedEx.SmartPostEndorsement);
                     BindingHelper.LoadCheckBox(declaredValueCheck, shipment.FedEx.SmartPostConfirmation);
                     BindingHelper.LoadTokenText(shipNoteTokenEditor, shipment.FedEx.SmartPostCustomerManifest);

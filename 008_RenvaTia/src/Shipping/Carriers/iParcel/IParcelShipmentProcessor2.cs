@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// <summary>
         /// Processes a shipment
         /// </summary>
-        public DataSet ProcessShipment(IParcelAccountSettings request, ShipmentEntity shipment, TelemetryTracker<ShipmentContext2> telemetry)
+        public DataSet ProcessShipment(IParcelAccountSettings request, ShipmentEntity shipment, ServiceResult<ShipmentContext2> telemetry)
         {
             DataSet result = null;
             AlternateUploadRequest shipRequest = new AlternateUploadRequest(request, shipment);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Selteza.Shared.Business;
 using Selteza.Shared.Utility;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Enums;
@@ -134,6 +135,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         }
 
         /// <summary>
+        /// Whether the code names a US territory, which FedEx takes as a country of its own
+        /// </summary>
+        public static bool IsTerritory(string code) =>
+            new[] { "PR", "VI", "GU", "AS", "MP", "UM", "FM", "MH", "PW" }.Contains(code ?? string.Empty, StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
         /// Extract the dropoff type
         /// </summary>
         public static WebServices.Ship.DropoffType ToDropoffType(FedExDropoffType dropOffType)
@@ -161,7 +168,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// </summary>
         public static WebServices.Ship.ServiceType ToServiceType(FedExServiceType serviceType)
         {
-            return EnumDescriptions.GetApiValue<WebServices.Ship.ServiceType>(serviceType).Value;
+            return EnumDescriptions.GetApiValue(serviceType).ToEnum<WebServices.Ship.ServiceType>();
         }
 
         /// <summary>

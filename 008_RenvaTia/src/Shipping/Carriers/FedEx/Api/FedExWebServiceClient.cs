@@ -18,7 +18,7 @@ using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Api;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Shipping.Carriers.Api;
-using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
+
 
 namespace RenvaTia.Shipping.Carriers.FedEx.Api
 {
@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Processes the shipment.
         /// </summary>
-        public virtual TelemetryTracker<Result2<ProcessShipmentReply>> ProcessShipment(ProcessShipmentRequest shipmentRequest)
+        public virtual ServiceResult<Result2<ProcessShipmentReply>> ProcessShipment(ProcessShipmentRequest shipmentRequest)
         {
             using (ShipService shipService = new ShipService(new ApiLogEntry(ApiLogSource.FedEx, string.Empty)))
             {
@@ -61,10 +61,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Process the shipment using the given ShipService instance
         /// </summary>
-        protected TelemetryTracker<Result2<ProcessShipmentReply>> ProcessShipmentCore(ProcessShipmentRequest shipmentRequest,
+        protected ServiceResult<Result2<ProcessShipmentReply>> ProcessShipmentCore(ProcessShipmentRequest shipmentRequest,
             ShipService shipService)
         {
-            TelemetryTracker<Result2<ProcessShipmentReply>> result = new TelemetryTracker<Result2<ProcessShipmentReply>>(string.Empty);
+            ServiceResult<Result2<ProcessShipmentReply>> result = new ServiceResult<Result2<ProcessShipmentReply>>(string.Empty);
 
             try
             {
@@ -83,11 +83,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
                 }
 
                 // Return the success
-                result.SetResult(ApiResultFactory.FromSuccess(reply));
+                result.SetValue(ResultFactory.FromSuccess(reply));
             }
             catch (SoapException soapException)
             {
-                result.SetResult(ApiResultFactory.FromError<ProcessShipmentReply>(new FedExSoapCarrierException(soapException)));
+                result.SetValue(ResultFactory.FromError<ProcessShipmentReply>(new FedExSoapCarrierException(soapException)));
             }
             catch (Exception ex)
             {
@@ -95,7 +95,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
 
                 if (wrappedException is FedExException)
                 {
-                    result.SetResult(ApiResultFactory.FromError<ProcessShipmentReply>(wrappedException));
+                    result.SetValue(ResultFactory.FromError<ProcessShipmentReply>(wrappedException));
                 }
                 else
                 {

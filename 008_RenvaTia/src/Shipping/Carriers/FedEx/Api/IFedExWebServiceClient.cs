@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Processes a ShipmentRequest.
         /// </summary>
-        TelemetryTracker<Result2<ProcessShipmentReply>> ProcessShipment(ProcessShipmentRequest request);
+        ServiceResult<Result2<ProcessShipmentReply>> ProcessShipment(ProcessShipmentRequest request);
 
         /// <summary>
         /// Get the version of services supported by the server

@@ -1199,7 +1199,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets a label for the specified shipment using an EwsLabelService
         /// </summary>
-        public LabelRequestResponse CreateLabel(ShipmentEntity shipment, ServiceRateContext rateContext, TelemetryTracker<ShipmentContext2> telemetry)
+        public LabelRequestResponse CreateLabel(ShipmentEntity shipment, ServiceRateContext rateContext, ServiceResult<ShipmentContext2> telemetry)
         {
             PostalShipmentEntity postal = shipment.Postal;
             EndiciaAccountEntity account = GetEndiciaAccount(postal);

@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// <summary>
         /// Process the shipment request
         /// </summary>
-        public static ResponseContext SubmitNoPostage(PostalShipmentEntity shipment, TelemetryTracker<ShipmentContext2> telemetry)
+        public static ResponseContext SubmitNoPostage(PostalShipmentEntity shipment, ServiceResult<ShipmentContext2> telemetry)
         {
             // Check for bad packaging types
             PostalPackagingType packagingType = (PostalPackagingType) shipment.PackagingType;
@@ -460,7 +460,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// <summary>
         /// Runs Process shipment
         /// </summary>
-        private static string ProcessShipmentRequest(PostalShipmentEntity shipment, string getRatesXml, TelemetryTracker<ShipmentContext2> telemetry)
+        private static string ProcessShipmentRequest(PostalShipmentEntity shipment, string getRatesXml, ServiceResult<ShipmentContext2> telemetry)
         {
             // Get the base url
             string requestUrl = PostalWebToolsSettings.GetWebToolsUrl();

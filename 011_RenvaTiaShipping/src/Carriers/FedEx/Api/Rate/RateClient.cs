@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Extensions;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
@@ -13,21 +14,21 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
     /// FedEx Web Tools Specific Rate Client.
     /// </summary>
     [ComponentRegistration(RegistrationScope.InstancePerDependency)]
-    public class RateClient : IFedExRateClient
+    public class RateClient : FedExRateClient
     {
-        private readonly FedExWebServiceClient webServiceClient;
+        private readonly IFedExWebServiceClient webServiceClient;
         private readonly FedExEnvironment environment;
         private readonly IEnumerable<Func<FedExEnvironment, IFedExRateRequestBuilder>> individualRateManipulatorFactories;
-        private readonly Func<RateReply, RateResult> resultFromRateCreator;
+        private readonly Func<RateReply, IFedExRateResult> resultFromRateCreator;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="RateClient"/> class.
         /// </summary>
         public RateClient(
-            FedExWebServiceClient webServiceClient,
+            IFedExWebServiceClient webServiceClient,
             FedExEnvironment environment,
             IEnumerable<Func<FedExEnvironment, IFedExRateRequestBuilder>> individualRateManipulatorFactories,
-            Func<RateReply, RateResult> resultFromRateCreator)
+            Func<RateReply, IFedExRateResult> resultFromRateCreator)
         {
             this.resultFromRateCreator = resultFromRateCreator;
             this.individualRateManipulatorFactories = individualRateManipulatorFactories;
@@ -44,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
         /// with a specific service type since the shipping manager uses the services type as a definateive list
         /// of results that will be returned for every shipment
         /// </returns>
-        public Result2<RateResult> GetRates(IShipmentEntity shipment)
+        public Result2<IFedExRateResult> GetRates(IShipmentEntity shipment)
         {
             return GetRatesWithOptions(shipment, FedExRateRequestOptions.None);
         }
@@ -60,7 +61,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
         /// with a specific service type since the shipping manager uses the services type as a definateive list
         /// of results that will be returned for every shipment
         /// </returns>
-        public Result2<RateResult> GetRatesWithOptions(IShipmentEntity shipment, FedExRateRequestOptions requestOptions)
+        public Result2<IFedExRateResult> GetRatesWithOptions(IShipmentEntity shipment, FedExRateRequestOptions requestOptions)
         {
             try
             {
@@ -71,14 +72,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
                         (currentRequest, manipulator) => manipulator.PrepareRateRequest(shipment, currentRequest));
 
                 RateReply response = webServiceClient
-                    .CreateRateSubmitter(environment)
-                    .Submit(request, shipment);
+                    .GetRates(request, shipment);
 
                 return resultFromRateCreator(response).ToResult();
             }
             catch (FedExException ex)
             {
-                return ResultFactory.FromError<RateResult>(ex);
+                return ResultFactory.FromError<IFedExRateResult>(ex);
             }
         }
     }

@@ -1,5 +1,6 @@
 using System.Linq;
 using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Extensions;
 using Selteza.Shared.Utility;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
 
@@ -9,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
     /// A ResponseInterpreter for interpreting RateReplies
     /// </summary>
     [ComponentRegistration(RegistrationScope.InstancePerDependency)]
-    public class ReplyRateResult : RateResult
+    public class ReplyRateResult : IFedExRateResult
     {
         private readonly RateReply response;
 
@@ -25,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate
         /// <summary>
         /// Main method for interpretation. Checks for error conditions
         /// </summary>
-        public Result2<RateReply> ValidateReply()
+        public Result2<RateReply> GetReply()
         {
             if (response.HighestSeverity == NotificationSeverityType.ERROR ||
                 response.HighestSeverity == NotificationSeverityType.FAILURE)

@@ -66,4 +66,18 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.UploadDocument
 
     [XmlType(Namespace = "http://fedex.com/ws/uploaddocument/v11")]
     public enum NotificationSeverityType { ERROR, FAILURE, NOTE, SUCCESS, WARNING }
+
+    [XmlType(Namespace = "http://fedex.com/ws/uploaddocument/v11")]
+    public class WebAuthenticationDetail
+    {
+        public WebAuthenticationCredential ParentCredential { get; set; }
+        public WebAuthenticationCredential UserCredential { get; set; }
+    }
+
+    [XmlType(Namespace = "http://fedex.com/ws/uploaddocument/v11")]
+    public class WebAuthenticationCredential
+    {
+        public string Key { get; set; }
+        public string Password { get; set; }
+    }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
 {
@@ -29,5 +30,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
 
         /// <summary>All the accounts</summary>
         IEnumerable<IEntity2> GetAllAccounts();
+
+        /// <summary>The account the shipment ships with</summary>
+        IFedExAccountEntity GetAccountForShipment(IShipmentEntity shipment);
     }
 }

@@ -75,6 +75,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Fims
         /// <summary>
         /// Requests the documents for the shipment
         /// </summary>
-        TelemetryTracker<IFimsDocument> RequestDocuments(IFimsShipmentInfo shipmentInfo);
+        ServiceResult<IFimsDocument> RequestDocuments(IFimsShipmentInfo shipmentInfo);
     }
 }

@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping
         /// <summary>
         /// Gets the packages of the specified shipment
         /// </summary>
-        TelemetryTracker<Result2<IFedExShipmentPackage>> GetPackages(ShipmentEntity shipmentEntity, int packageIndex);
+        ServiceResult<Result2<IFedExShipmentPackage>> GetPackages(ShipmentEntity shipmentEntity, int packageIndex);
     }
 
     /// <summary>

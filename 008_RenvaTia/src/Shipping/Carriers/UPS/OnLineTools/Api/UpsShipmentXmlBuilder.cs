@@ -32,14 +32,14 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         /// <summary>
         /// Ship the given shipment
         /// </summary>
-        public static TelemetryTracker<UpsRequestContext> ProcessShipment(ShipmentEntity shipment)
+        public static ServiceResult<UpsRequestContext> ProcessShipment(ShipmentEntity shipment)
         {
-            TelemetryTracker<XmlDocument> result = ShipInternal(shipment);
+            ServiceResult<XmlDocument> result = ShipInternal(shipment);
 
             XPathNavigator requestNode = result.GetValue().CreateNavigator();
-            TelemetryTracker<UpsRequestContext> registerResult = RegisterPackageTransaction(shipment, requestNode);
+            ServiceResult<UpsRequestContext> registerResult = RegisterPackageTransaction(shipment, requestNode);
 
-            result.CopyTo<UpsRequestContext>(registerResult);
+            result.CopyMessagesTo(registerResult);
 
             return registerResult;
         }
@@ -49,7 +49,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         /// </summary>
         [ActionTiming]
         [ResultCache]
-        private static TelemetryTracker<XmlDocument> ShipInternal(ShipmentEntity shipment)
+        private static ServiceResult<XmlDocument> ShipInternal(ShipmentEntity shipment)
         {
             UpsShipmentEntity ups = shipment.Ups;
             UpsAccountEntity account = UpsRequestWriter.GetValidatedAccount(shipment, new UpsAccountRepository());
@@ -283,7 +283,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
                 UpsRequestWriter.WritePackages(ups, writer, true, new PackageWeightElementWriter(writer), new ElementWriterBase(writer));
             }
 
-            TelemetryTracker<XmlDocument> xmlInitialRequest = new TelemetryTracker<XmlDocument>("");
+            ServiceResult<XmlDocument> xmlInitialRequest = new ServiceResult<XmlDocument>("");
 
             ApiResponse response = UpsXmlApi.SendRequestWithClient(writer, new WebClient2());
             xmlInitialRequest.SetValue(response.ResponseDocument);
@@ -877,7 +877,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         /// <summary>
         /// Register the UPS Packages
         /// </summary>
-        private static TelemetryTracker<UpsRequestContext> RegisterPackageTransaction(ShipmentEntity shipment, XPathNavigator requestNode)
+        private static ServiceResult<UpsRequestContext> RegisterPackageTransaction(ShipmentEntity shipment, XPathNavigator requestNode)
         {
             UpsAccountEntity account = UpsRequestWriter.GetValidatedAccount(shipment, new UpsAccountRepository());
 
@@ -888,7 +888,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
             writer.WriteElementString("ShipmentConfirmResponse", responseSoap);
 
             // Process the request
-            TelemetryTracker<UpsRequestContext> miResult = new TelemetryTracker<UpsRequestContext>("");
+            ServiceResult<UpsRequestContext> miResult = new ServiceResult<UpsRequestContext>("");
 
             ApiResponse response = UpsXmlApi.SendRequest(writer);
 

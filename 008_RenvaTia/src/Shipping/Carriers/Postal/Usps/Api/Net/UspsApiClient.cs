@@ -919,7 +919,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Create the label for the given shipment
         /// </summary>
-        public virtual async Task<TelemetryTracker<LabelResult>> CreateShipmentAsync(ShipmentEntity shipment)
+        public virtual async Task<ServiceResult<LabelResult>> CreateShipmentAsync(ShipmentEntity shipment)
         {
             UspsAccountEntity account = uspsAccountRepository.LookupAccountById(shipment.Postal.Usps.UspsAccountID);
 
@@ -985,10 +985,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Validate the addresses and create the label
         /// </summary>
-        protected async Task<TelemetryTracker<LabelResult>> CreateShipmentInternalAsync(ShipmentEntity shipment, UspsAccountEntity account,
+        protected async Task<ServiceResult<LabelResult>> CreateShipmentInternalAsync(ShipmentEntity shipment, UspsAccountEntity account,
             bool requireFullAddressValidation, Guid integratorTransactionID, bool useEnvelope = false)
         {
-            TelemetryTracker<LabelResult> telemetry = new TelemetryTracker<LabelResult>("Usps.CreateLabel");
+            ServiceResult<LabelResult> telemetry = new ServiceResult<LabelResult>("Usps.CreateLabel");
 
             (Address toAddress, Address fromAddress) = await ValidateAddressesAsync(account, shipment, telemetry, requireFullAddressValidation).ConfigureAwait(false);
 
@@ -1138,7 +1138,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// Cleanse the recipient (or, for returns, the origin) address and build the other one
         /// </summary>
         private async Task<(Address, Address)> ValidateAddressesAsync(UspsAccountEntity account, ShipmentEntity shipment,
-            TelemetryTracker<LabelResult> telemetry, bool requireFullAddressValidation)
+            ServiceResult<LabelResult> telemetry, bool requireFullAddressValidation)
         {
             Address cleansedAddress = null;
             Address otherAddress;

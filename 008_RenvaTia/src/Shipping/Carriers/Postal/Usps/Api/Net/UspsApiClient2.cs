@@ -59,7 +59,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Processes the shipment via the Usps web service
         /// </summary>
-        Task<TelemetryTracker<LabelResult>> ProcessShipmentAsync(ShipmentEntity shipment);
+        Task<ServiceResult<LabelResult>> ProcessShipmentAsync(ShipmentEntity shipment);
 
         /// <summary>
         /// Ensures the account is active

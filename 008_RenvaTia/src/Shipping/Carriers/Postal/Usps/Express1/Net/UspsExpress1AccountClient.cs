@@ -541,9 +541,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
 		/// <summary>
         /// Process/create the given shipment
 		/// </summary>
-        public Task<TelemetryTracker<ShipmentResult>> ProcessShipmentAsync(ShipmentEntity shipment)
+        public Task<ServiceResult<ShipmentResult>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
-            TelemetryTracker<ShipmentResult> result = null;
+            ServiceResult<ShipmentResult> result = null;
 
             UspsAccountEntity account = settingsRepository.LookupAccountById(shipment.Postal.Usps.UspsAccountID);
 
@@ -599,9 +599,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// Process/create the given shipment
         /// </summary>
         [ActionTiming]
-        private TelemetryTracker<ShipmentResult> ProcessShipmentImpl(ShipmentEntity shipment, UspsAccountEntity account)
+        private ServiceResult<ShipmentResult> ProcessShipmentImpl(ShipmentEntity shipment, UspsAccountEntity account)
         {
-            TelemetryTracker<ShipmentResult> createIndiciumResult = new TelemetryTracker<ShipmentResult>("Indicia");
+            ServiceResult<ShipmentResult> createIndiciumResult = new ServiceResult<ShipmentResult>("Indicia");
 
             Guid transactionID = Guid.Empty;
             string trackingNumber = string.Empty;

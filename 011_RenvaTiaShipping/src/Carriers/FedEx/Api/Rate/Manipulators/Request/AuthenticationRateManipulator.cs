@@ -10,14 +10,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
     /// </summary>
     public class AuthenticationRateManipulator : IFedExRateRequestBuilder
     {
-        readonly FedExCredentials environment;
+        readonly FedExEndpointUrl environment;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public AuthenticationRateManipulator(FedExEnvironment settingsRepository)
         {
-            environment = new FedExCredentials(settingsRepository);
+            environment = new FedExEndpointUrl(settingsRepository);
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
                 throw new ArgumentNullException(nameof(rateRequest));
             }
 
-            rateRequest.WebAuthenticationDetail = FedExAddressHelper.CreateWebAuthenticationDetail(environment);
+            rateRequest.WebAuthenticationDetail = FedExRequestFactory2.CreateRateAuthentication(environment);
 
             return rateRequest;
         }

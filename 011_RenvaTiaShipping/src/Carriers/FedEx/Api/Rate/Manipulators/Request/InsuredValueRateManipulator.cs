@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
 
             rateRequest.RequestedShipment.TotalInsuredValue = new Money
             {
-                Currency = FedExCredentials.GetCurrencyCode(shipment, () => settingsRepository.GetAccount(shipment)),
+                Currency = FedExEndpointUrl.GetCurrencyCode(shipment, () => settingsRepository.GetAccountForShipment(shipment)),
                 Amount = shipment.FedEx.Packages.Sum(package => package.DeclaredValue),
                 AmountSpecified = true
             };

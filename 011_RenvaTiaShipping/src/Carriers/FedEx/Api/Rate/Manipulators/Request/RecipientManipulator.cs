@@ -39,14 +39,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private static void ConvertRecipientToRequest(IShipmentEntity shipment, FedExApi.RateRequest request)
         {
-            FedExApi.Address address = FedExAddressHelper.CreateAddress<FedExApi.Address>(shipment.ShipPerson);
+            FedExApi.Address address = FedExRequestFactory2.CreateAddress<FedExApi.Address>(shipment.ShipPerson);
 
             if (address.CountryCode.Equals("CA", StringComparison.OrdinalIgnoreCase))
             {
                 address.StateOrProvinceCode = "CA";
             }
 
-            if (FedExAddressHelper.IsTerritory(address.CountryCode) || FedExAddressHelper.IsTerritory(address.StateOrProvinceCode))
+            if (FedExRequestFactory2.IsTerritory(address.CountryCode) || FedExRequestFactory2.IsTerritory(address.StateOrProvinceCode))
             {
                 address.StateOrProvinceCode = string.Empty;
                 address.CountryCode = "CA";

@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private static void ConvertShipperToRequest(IShipmentEntity shipment, FedExApi.RateRequest request)
         {
-            FedExApi.Address address = FedExAddressHelper.CreateAddress<FedExApi.Address>(shipment.OriginPerson);
+            FedExApi.Address address = FedExRequestFactory2.CreateAddress<FedExApi.Address>(shipment.OriginPerson);
 
             request.RequestedShipment.Shipper = new FedExApi.Party {Address = address};
 

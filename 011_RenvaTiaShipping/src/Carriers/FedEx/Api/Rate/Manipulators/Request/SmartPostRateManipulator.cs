@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// Does this manipulator apply to the shipment and options
         /// </summary>
         public bool IsRateRequestRequired(IShipmentEntity shipment, FedExRateRequestOptions options) =>
-            options.HasFlag(FedExRateRequestOptions.SmartPost) && FedExServiceRules.IsSmartPostEnabled(shipment);
+            options.HasFlag(FedExRateRequestOptions.SmartPost) && FedExRules.HasSmartPostHub(shipment);
 
         /// <summary>
         /// Run the manipulator
@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             IFedExShipmentEntity fedExShipment = shipment.FedEx;
 
             SmartPostShipmentDetail smartPostShipmentDetail = new SmartPostShipmentDetail();
-            smartPostShipmentDetail.HubId = FedExServiceRules.GetAccountNumberHubID(fedExShipment.SmartPostHubID, settingsRepository.GetAccount(shipment));
+            smartPostShipmentDetail.HubId = FedExRules.ResolveSmartPostHub(fedExShipment.SmartPostHubID, settingsRepository.GetAccountForShipment(shipment));
             smartPostShipmentDetail.Indicia = GetSmartPostIndiciaType((FedExSmartPostIndicia) fedExShipment.SmartPostIndicia);
             smartPostShipmentDetail.IndiciaSpecified = true;
 

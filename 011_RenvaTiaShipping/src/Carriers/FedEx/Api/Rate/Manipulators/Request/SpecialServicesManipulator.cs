@@ -62,7 +62,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             // Additional options
             var fedExShipment = shipment.FedEx;
             if (fedExShipment.SaturdayDelivery &&
-                FedExServiceRules.IsServiceTypeWeekendCapable((FedExServiceType) fedExShipment.Service, shipDate))
+                FedExRules.IsCutoffDayException((FedExServiceType) fedExShipment.Service, shipDate))
             {
                 specialServiceTypes.Add(FedExApi.ShipmentSpecialServiceType.SATURDAYDELIVERY);
             }

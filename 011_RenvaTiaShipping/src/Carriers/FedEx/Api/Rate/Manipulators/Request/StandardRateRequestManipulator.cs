@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         {
             lineItem.SequenceNumber = (index + 1).ToString();
             lineItem.GroupPackageCount = 1.ToString();
-            decimal packageWeight = FedExServiceRules.af(package);
+            decimal packageWeight = FedExRules.GetTotalPackageWeight(package);
             packageWeight = packageWeight > 0 ? packageWeight : 0.1M;
             lineItem.Weight = GetPackageWeight(shipment, packageWeight);
             lineItem.InsuredValue = GetPackageInsuranceValue(shipment, package);
@@ -67,7 +67,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             {
                 Amount = package.DeclaredValue,
                 AmountSpecified = true,
-                Currency = FedExCredentials.o(shipment, () => settingsRepository.a6(shipment))
+                Currency = FedExEndpointUrl.GetCurrencyCode(shipment, () => settingsRepository.GetAccountForShipment(shipment))
             };
 
         private Weight GetPackageWeight(IShipmentEntity shipment, decimal value) =>

@@ -37,8 +37,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request.Interna
                 Broker = new Party
                 {
                     AccountNumber = shipment.FedEx.BrokerAccount,
-                    Address = FedExAddressHelper.CreateAddress<Address>(shipment.FedEx.BrokerPerson),
-                    Contact = FedExAddressHelper.CreateContact<Contact>(shipment.FedEx.BrokerPerson)
+                    Address = FedExRequestFactory2.CreateAddress<Address>(shipment.FedEx.BrokerPerson),
+                    Contact = FedExRequestFactory2.CreateContact<Contact>(shipment.FedEx.BrokerPerson)
                 },
                 Type = BrokerType.IMPORT,
                 TypeSpecified = true
