@@ -3,5 +3,5 @@ namespace RenvaTia.Stores.Communication
     /// <summary>
     /// Handler for store events
     /// </summary>
-    public delegate void StoreEventHandler(object sender, StoreEventArgs e);
+    public delegate void StoreEventHandler(object sender, StoreCommunicationCompletedEventArgs e);
 }
