@@ -56,9 +56,9 @@ namespace RenvaTia.Stores.Management
 			addressControl.SetLine3(store.Street3);
 
 			cityTextBox.Text = store.City;
-			stateComboBox.Text = CountryCodeHelper.GetStateProvName(store.StateProvCode, store.CountryCode);
+			stateComboBox.Text = GeographyLookup.FindRegionKeyWithin(store.StateProvCode, store.CountryCode);
 			postalCodeTextBox.Text = store.PostalCode;
-			countryComboBox.Text = CountryCodeHelper.GetCountryName(store.CountryCode);
+			countryComboBox.Text = CountryCatalog.GetCountryName(store.CountryCode);
 		}
 
 		/// <summary>
@@ -74,9 +74,9 @@ namespace RenvaTia.Stores.Management
 			store.Street3 = addressControl.GetLine3();
 
 			store.City = cityTextBox.Text;
-			store.StateProvCode = CountryCodeHelper.GetStateProvCode(stateComboBox.Text);
+			store.StateProvCode = GeographyLookup.NormalizeRegion(stateComboBox.Text);
 			store.PostalCode = postalCodeTextBox.Text;
-			store.CountryCode = CountryCodeHelper.GetCountryCode(countryComboBox.Text);
+			store.CountryCode = CountryCatalog.FindCountryCode(countryComboBox.Text);
 		}
 
 		/// <summary>
@@ -89,7 +89,7 @@ namespace RenvaTia.Stores.Management
 
 			// Update the combo list of states
 			stateComboBox.DataSource = null;
-			switch (CountryCodeHelper.GetCountryCode(countryComboBox.Text))
+			switch (CountryCatalog.FindCountryCode(countryComboBox.Text))
 			{
 				case "US":
 					stateComboBox.DataSource = CountryCodeHelper.GetUSandTerritoryStateProvList();

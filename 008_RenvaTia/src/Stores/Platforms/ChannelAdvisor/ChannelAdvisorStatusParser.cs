@@ -135,7 +135,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
                 return string.Empty;
             }
 
-            return CountryCodeHelper.GetCountryName(countryCode);
+            return CountryCatalog.GetCountryName(countryCode);
         }
 
     }

@@ -248,8 +248,8 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
 
             order.ShipCity = shippingAddress.City ?? string.Empty;
             order.ShipPostalCode = shippingAddress.PostalCode ?? string.Empty;
-            order.ShipCountryCode = CountryCodeHelper.GetCountryCode(shippingAddress.CountryCode ?? string.Empty);
-            order.ShipStateProvCode = CountryCodeHelper.GetStateProvCode(shippingAddress.StateProvince ?? string.Empty, order.ShipCountryCode);
+            order.ShipCountryCode = CountryCatalog.FindCountryCode(shippingAddress.CountryCode ?? string.Empty);
+            order.ShipStateProvCode = GeographyLookup.NormalizeRegionWithin(shippingAddress.StateProvince ?? string.Empty, order.ShipCountryCode);
             order.ShipPhone = shippingAddress.Phone ?? string.Empty;
             order.ShipEmail = apolloOrder.Buyer.Email ?? string.Empty;
             order.BillEmail = order.ShipEmail;
@@ -270,8 +270,8 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
 
             order.BillCity = apolloOrder.BillTo.City ?? string.Empty;
             order.BillPostalCode = apolloOrder.BillTo.PostalCode ?? string.Empty;
-            order.BillCountryCode = CountryCodeHelper.GetCountryCode(apolloOrder.BillTo.CountryCode ?? string.Empty);
-            order.BillStateProvCode = CountryCodeHelper.GetStateProvCode(apolloOrder.BillTo.StateProvince ?? string.Empty, order.BillCountryCode);
+            order.BillCountryCode = CountryCatalog.FindCountryCode(apolloOrder.BillTo.CountryCode ?? string.Empty);
+            order.BillStateProvCode = GeographyLookup.NormalizeRegionWithin(apolloOrder.BillTo.StateProvince ?? string.Empty, order.BillCountryCode);
             order.BillPhone = apolloOrder.BillTo.Phone ?? apolloOrder.Buyer.Phone ?? string.Empty;
         }
 

@@ -372,7 +372,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
             order.GspStreet1 = streetLines[0].Trim();
             order.GspStreet2 = streetLines[1].Trim();
             order.GspCity = address.CityName ?? string.Empty;
-            order.GspStateProvince = CountryCodeHelper.GetStateProvinceCode(address.StateOrProvince) ?? string.Empty;
+            order.GspStateProvince = GeographyLookup.NormalizeRegion(address.StateOrProvince) ?? string.Empty;
             order.GspPostalCode = address.PostalCode ?? string.Empty;
             order.GspCountryCode = Enum.GetName(typeof(CountryCodeType), address.Country);
             order.GspReferenceID = address.ReferenceID;

@@ -446,7 +446,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
 
             ((OrderEntity) eBayOrder).ShipCity = shippingAddress.CityName ?? "";
 
-            eBayOrder.ShipStateProvCode = (shippingAddress.StateOrProvince != null) ? (CountryCodeHelper.GetStateProvCode(shippingAddress.StateOrProvince) ?? "") : string.Empty;
+            eBayOrder.ShipStateProvCode = (shippingAddress.StateOrProvince != null) ? (GeographyLookup.NormalizeRegion(shippingAddress.StateOrProvince) ?? "") : string.Empty;
 
             ((OrderEntity) eBayOrder).ShipPostalCode = shippingAddress.PostalCode ?? "";
 

@@ -398,7 +398,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
             order.ShipStreet1 = WebUtility.HtmlDecode(JTokenExtensions.GetValue<string>(receipt, "first_line", ""));
             order.ShipStreet2 = WebUtility.HtmlDecode(JTokenExtensions.GetValue<string>(receipt, "second_line", ""));
             order.ShipCity = WebUtility.HtmlDecode(JTokenExtensions.GetValue<string>(receipt, "city", ""));
-            order.ShipStateProvCode = WebUtility.HtmlDecode(CountryCodeHelper.GetStateProvCode(JTokenExtensions.GetValue<string>(receipt, "state", "")));
+            order.ShipStateProvCode = WebUtility.HtmlDecode(GeographyLookup.NormalizeRegion(JTokenExtensions.GetValue<string>(receipt, "state", "")));
             order.ShipPostalCode = WebUtility.HtmlDecode(JTokenExtensions.GetValue<string>(receipt, "zip", ""));
             order.ShipCountryCode = WebUtility.HtmlDecode(JTokenExtensions.GetValue<string>(receipt["Country"], "country_iso", string.Empty));
             order.ShipPhone = string.Empty;

@@ -283,9 +283,9 @@ namespace RenvaTia.Stores.Platforms.Groupon
             ship.Street1 = customer.Address1;
             ship.Street2 = customer.Address2;
             ship.City = customer.City;
-            ship.StateProvCode = CountryCodeHelper.GetStateProvCode(customer.State);
+            ship.StateProvCode = GeographyLookup.NormalizeRegion(customer.State);
             ship.PostalCode = customer.Zip;
-            ship.CountryCode = CountryCodeHelper.GetCountryCode(customer.Country);
+            ship.CountryCode = CountryCatalog.FindCountryCode(customer.Country);
             ship.Phone = customer.Phone;
 
             AccountDataSource.Copy(ship, bill);

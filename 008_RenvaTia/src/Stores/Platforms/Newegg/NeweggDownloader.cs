@@ -306,7 +306,7 @@ namespace RenvaTia.Stores.Platforms.Newegg
             instance.BillStreet2 = order.ShipToAddress2;
             instance.BillCity = order.ShipToCity;
             instance.BillCompany = order.ShipToCompany;
-            instance.BillStateProvCode = CountryCodeHelper.GetStateProvCode(order.ShipToState);
+            instance.BillStateProvCode = GeographyLookup.NormalizeRegion(order.ShipToState);
             instance.BillPostalCode = order.ShipToZipCode;
             instance.BillCountryCode = GetCountryCode(order.ShipToCountryCode);
 
@@ -317,7 +317,7 @@ namespace RenvaTia.Stores.Platforms.Newegg
             instance.ShipStreet1 = order.ShipToAddress1;
             instance.ShipStreet2 = order.ShipToAddress2;
             instance.ShipCity = order.ShipToCity;
-            instance.ShipStateProvCode = CountryCodeHelper.GetStateProvCode(order.ShipToState);
+            instance.ShipStateProvCode = GeographyLookup.NormalizeRegion(order.ShipToState);
             instance.ShipCountryCode = GetCountryCode(order.ShipToCountryCode);
             instance.ShipPostalCode = order.ShipToZipCode;
             instance.ShipPhone = order.CustomerPhoneNumber;
@@ -332,7 +332,7 @@ namespace RenvaTia.Stores.Platforms.Newegg
             {
                 return "US";
             }
-            return CountryCodeHelper.GetCountryCode(countryCode);
+            return CountryCatalog.FindCountryCode(countryCode);
         }
 
         /// <summary>

@@ -261,7 +261,7 @@ namespace RenvaTia.Stores.Platforms.ProStores
             order.ShipStreet1 = XPathReader.GetString(xpath, "ShipToAddress1", "");
             order.ShipStreet2 = XPathReader.GetString(xpath, "ShipToAddress2", "");
             order.ShipCity = XPathReader.GetString(xpath, "ShipToCity", "");
-            order.ShipStateProvCode = CountryCodeHelper.GetStateProvCode(XPathReader.GetString(xpath, "ShipToState", ""));
+            order.ShipStateProvCode = GeographyLookup.NormalizeRegion(XPathReader.GetString(xpath, "ShipToState", ""));
             order.ShipPostalCode = XPathReader.GetString(xpath, "ShipToZip", "");
             order.ShipCountryCode = XPathReader.GetString(xpath, "ShipToCountryCode", XPathReader.GetString(xpath, "ShipToCountry", ""));
             order.ShipPhone = XPathReader.GetString(xpath, "ShipToPhone", "");
@@ -274,7 +274,7 @@ namespace RenvaTia.Stores.Platforms.ProStores
             order.BillStreet1 = XPathReader.GetString(xpath, "BillToAddress1", "");
             order.BillStreet2 = XPathReader.GetString(xpath, "BillToAddress2", "");
             order.BillCity = XPathReader.GetString(xpath, "BillToCity", "");
-            order.BillStateProvCode = CountryCodeHelper.GetStateProvCode(XPathReader.GetString(xpath, "BillToState", ""));
+            order.BillStateProvCode = GeographyLookup.NormalizeRegion(XPathReader.GetString(xpath, "BillToState", ""));
             order.BillPostalCode = XPathReader.GetString(xpath, "BillToZip", "");
             order.BillCountryCode = XPathReader.GetString(xpath, "BillToCountryCode", XPathReader.GetString(xpath, "BillToCountry", ""));
             order.BillPhone = XPathReader.GetString(xpath, "BillToPhone", "");

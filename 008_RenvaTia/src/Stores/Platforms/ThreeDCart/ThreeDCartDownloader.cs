@@ -728,9 +728,9 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart
             address.Street1 = orderNode.GetValue($"{addressNodeKey}/AddressLine1", string.Empty);
             address.Street2 = orderNode.GetValue($"{addressNodeKey}/AddressLine2", string.Empty);
             address.City = orderNode.GetValue($"{addressNodeKey}/City", string.Empty);
-            address.StateProvCode = CountryCodeHelper.GetStateProvCode(orderNode.GetValue($"{addressNodeKey}/State", string.Empty));
+            address.StateProvCode = GeographyLookup.NormalizeRegion(orderNode.GetValue($"{addressNodeKey}/State", string.Empty));
             address.PostalCode = orderNode.GetValue($"{addressNodeKey}/PostalCode", string.Empty);
-            address.CountryCode = CountryCodeHelper.GetCountryCode(orderNode.GetValue($"{addressNodeKey}/Country", string.Empty));
+            address.CountryCode = CountryCatalog.FindCountryCode(orderNode.GetValue($"{addressNodeKey}/Country", string.Empty));
         }
     }
 }

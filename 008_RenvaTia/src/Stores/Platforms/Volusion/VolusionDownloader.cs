@@ -215,9 +215,9 @@ namespace RenvaTia.Stores.Platforms.Volusion
             person.Street1 = XPathReader.Get(order, $"{address}Address1", "");
             person.Street2 = XPathReader.Get(order, $"{address}Address2", "");
             person.City = XPathReader.Get(order, $"{address}City", "");
-            person.StateProvCode = CountryCodeHelper.ParseStateAbbreviation(XPathReader.Get(order, $"{address}State", ""));
+            person.StateProvCode = GeographyLookup.NormalizeRegion(XPathReader.Get(order, $"{address}State", ""));
             person.PostalCode = XPathReader.Get(order, $"{address}PostalCode", "");
-            person.CountryCode = CountryCodeHelper.ParseCountryCode(XPathReader.Get(order, $"{address}Country", ""));
+            person.CountryCode = CountryCatalog.FindCountryCode(XPathReader.Get(order, $"{address}Country", ""));
             person.Fax = XPathReader.Get(order, $"{address}Fax", "");
         }
 

@@ -149,7 +149,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
                         wizardStore.Street1 = registrationAddress.Street1 ?? "";
                         wizardStore.Street2 = registrationAddress.Street2 ?? "";
                         wizardStore.City = registrationAddress.CityName ?? "";
-                        wizardStore.StateProvCode = CountryCodeHelper.GetStateProvCode(registrationAddress.StateOrProvince) ?? "";
+                        wizardStore.StateProvCode = GeographyLookup.NormalizeRegion(registrationAddress.StateOrProvince) ?? "";
                         wizardStore.PostalCode = registrationAddress.PostalCode ?? "";
                         wizardStore.Phone = registrationAddress.Phone ?? "";
                     }

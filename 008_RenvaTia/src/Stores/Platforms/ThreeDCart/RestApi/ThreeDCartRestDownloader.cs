@@ -408,9 +408,9 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart.RestApi
             personBill.Street1 = onlineOrder.BillingAddress;
             personBill.Street2 = onlineOrder.BillingAddress2;
             personBill.City = onlineOrder.BillingCity;
-            personBill.StateProvCode = CountryCodeHelper.GetStateProvCode(onlineOrder.BillingState);
+            personBill.StateProvCode = GeographyLookup.NormalizeRegion(onlineOrder.BillingState);
             personBill.PostalCode = onlineOrder.BillingZipCode;
-            personBill.CountryCode = CountryCodeHelper.GetCountryCode(onlineOrder.BillingCountry);
+            personBill.CountryCode = CountryCatalog.FindCountryCode(onlineOrder.BillingCountry);
 
             AccountDataSource personShip = new AccountDataSource(order, "Ship");
 
@@ -422,9 +422,9 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart.RestApi
             personShip.Street1 = shipment.ShipmentAddress;
             personShip.Street2 = shipment.ShipmentAddress2;
             personShip.City = shipment.ShipmentCity;
-            personShip.StateProvCode = CountryCodeHelper.GetStateProvCode(shipment.ShipmentState);
+            personShip.StateProvCode = GeographyLookup.NormalizeRegion(shipment.ShipmentState);
             personShip.PostalCode = shipment.ShipmentZipCode;
-            personShip.CountryCode = CountryCodeHelper.GetCountryCode(shipment.ShipmentCountry);
+            personShip.CountryCode = CountryCatalog.FindCountryCode(shipment.ShipmentCountry);
         }
 
         /// <summary>
