@@ -58,6 +58,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddIdentityKey(typeof(YahooOrderSearchFieldIndex), "YahooOrderSearchEntity", YahooOrderSearchFieldIndex.YahooOrderSearchID);
 			// ShopSiteStore keyed by its own key (as the store platforms' sub-types), the super type's key beside it a nullable reference; MivaOrderItemAttribute by its own numbered key (its own field infos)
 			AddKey(typeof(ShopSiteStoreFieldIndex), "ShopSiteStoreEntity", ShopSiteStoreFieldIndex.StoreID);
+			AddKey(typeof(UserSettingsFieldIndex), "UserSettingsEntity", UserSettingsFieldIndex.UserID); // one settings row per user, keyed by the user's key
 			AddTyped(typeof(ShopSiteStoreFieldIndex), "ShopSiteStoreEntity", typeof(long?), ShopSiteStoreFieldIndex.StoreID_Store);
 			AddIdentityKey(typeof(MivaOrderItemAttributeFieldIndex), "MivaOrderItemAttributeEntity", MivaOrderItemAttributeFieldIndex.OrderItemAttributeID);
 			// the one configuration row's key is a flag, as the configuration provider registers it (BaseEntityFieldInfoProvider: a bool key at index 0)

@@ -87,9 +87,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Value property of the entity OrderPaymentDetail.</summary>
-		public virtual byte[] Value
+		public virtual string Value
 		{
-			get { return (byte[])GetValue((int)OrderPaymentDetailFieldIndex.Value, true); } set { SetValue((int)OrderPaymentDetailFieldIndex.Value, value); }
+			get { return (string)GetValue((int)OrderPaymentDetailFieldIndex.Value, true); } set { SetValue((int)OrderPaymentDetailFieldIndex.Value, value); }
 		}
 
 		/// <summary>The Name property of the entity OrderPaymentDetail.</summary>
@@ -104,6 +104,14 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (string)GetValue((int)OrderPaymentDetailFieldIndex.Description, true); } set { SetValue((int)OrderPaymentDetailFieldIndex.Description, value); }
 		}
 
+		/// <summary>The related entity of type 'OrderEntity'; setting it copies its key into OrderID on save.</summary>
+		public virtual OrderEntity Order
+		{
+			get { return _order; }
+			set { _order = value; PerformSetupSyncRelatedEntity(value, null, "Order", Relations.OrderEntityUsingOrderID, true, null); }
+		}
+		OrderEntity _order;
+		EntityInterfaces.IOrderEntity EntityInterfaces.IOrderPaymentDetailEntity.Order => Order;
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IOrderPaymentDetailEntity AsReadOnly()

@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'UpsAccount'.</summary>
 	[Serializable]
-	public partial class UpsAccountEntity : CommonEntityBase, EntityInterfaces.IUpsAccountEntity
+	public partial class UpsAccountEntity : CommonEntityBase, EntityInterfaces.IUpsAccountEntity, RenvaTia.Data.Model.Custom.ICarrierAccount
 	{
 		public UpsAccountEntity() : base("UpsAccountEntity") { InitClassEmpty(null, null); }
 		public UpsAccountEntity(IEntityFields2 fields) : base("UpsAccountEntity") { InitClassEmpty(null, fields); }
@@ -30,6 +30,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitClassMembersComplete();
 			OnInitialized();
 		}
+
+		/// <inheritdoc />
+		public long AccountId => UpsAccountID;
+
+		/// <inheritdoc />
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.UpsOnLineTools;
+
+		/// <inheritdoc />
+		public Selteza.Shared.Business.AddressEntity Address => new Selteza.Shared.Business.AddressEntity(this, string.Empty);
+
+		/// <inheritdoc />
+		public string AccountDescription => Description;
+
+		/// <inheritdoc />
+		public string ShortAccountDescription => AccountNumber;
+
+		/// <summary>Applies the account to the specified shipment</summary>
+		public void ApplyTo(ShipmentEntity shipment) => shipment.Ups.UpsAccountID = AccountId;
 
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.UpsAccountRelations Relations

@@ -105,6 +105,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entity of type 'UserSettingsEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathSettings { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<UserSettingsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(UserSettingsEntityFactory))), UserEntity.Relations.UserSettingsEntityUsingUserID, (int)RenvaTia.Data.Model.EntityType.UserEntity, (int)RenvaTia.Data.Model.EntityType.UserSettingsEntity, 0, null, null, null, null, "Settings", RelationType.OneToOne); } }
+
+		/// <summary>The related entity of type 'UserSettingsEntity'.</summary>
+		public virtual UserSettingsEntity Settings { get; set; }
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IUserEntity AsReadOnly()
 		{

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public UserSettingsEntity() : base("UserSettingsEntity") { InitClassEmpty(null, null); }
 		public UserSettingsEntity(IEntityFields2 fields) : base("UserSettingsEntity") { InitClassEmpty(null, fields); }
 		public UserSettingsEntity(IValidator validator) : base("UserSettingsEntity") { InitClassEmpty(validator, null); }
-		public UserSettingsEntity(string userID) : this(userID, null) { }
-		public UserSettingsEntity(string userID, IValidator validator) : base("UserSettingsEntity") { InitClassEmpty(validator, null); this.UserID = userID; }
+		public UserSettingsEntity(long userID) : this(userID, null) { }
+		public UserSettingsEntity(long userID, IValidator validator) : base("UserSettingsEntity") { InitClassEmpty(validator, null); this.UserID = userID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected UserSettingsEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,27 +63,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The UserID property of the entity UserSettings.</summary>
-		public virtual string UserID
+		public virtual long UserID
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.UserID, true); } set { SetValue((int)UserSettingsFieldIndex.UserID, value); }
+			get { return (long)GetValue((int)UserSettingsFieldIndex.UserID, true); } set { SetValue((int)UserSettingsFieldIndex.UserID, value); }
 		}
 
 		/// <summary>The DisplayColorScheme property of the entity UserSettings.</summary>
-		public virtual string DisplayColorScheme
+		public virtual int DisplayColorScheme
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.DisplayColorScheme, true); } set { SetValue((int)UserSettingsFieldIndex.DisplayColorScheme, value); }
+			get { return (int)GetValue((int)UserSettingsFieldIndex.DisplayColorScheme, true); } set { SetValue((int)UserSettingsFieldIndex.DisplayColorScheme, value); }
 		}
 
 		/// <summary>The DisplaySystemTray property of the entity UserSettings.</summary>
-		public virtual string DisplaySystemTray
+		public virtual bool DisplaySystemTray
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.DisplaySystemTray, true); } set { SetValue((int)UserSettingsFieldIndex.DisplaySystemTray, value); }
+			get { return (bool)GetValue((int)UserSettingsFieldIndex.DisplaySystemTray, true); } set { SetValue((int)UserSettingsFieldIndex.DisplaySystemTray, value); }
 		}
 
 		/// <summary>The WindowLayout property of the entity UserSettings.</summary>
-		public virtual string WindowLayout
+		public virtual byte[] WindowLayout
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.WindowLayout, true); } set { SetValue((int)UserSettingsFieldIndex.WindowLayout, value); }
+			get { return (byte[])GetValue((int)UserSettingsFieldIndex.WindowLayout, true); } set { SetValue((int)UserSettingsFieldIndex.WindowLayout, value); }
 		}
 
 		/// <summary>The GridMenuLayout property of the entity UserSettings.</summary>
@@ -93,27 +93,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FilterInitialUseLastActive property of the entity UserSettings.</summary>
-		public virtual string FilterInitialUseLastActive
+		public virtual bool FilterInitialUseLastActive
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.FilterInitialUseLastActive, true); } set { SetValue((int)UserSettingsFieldIndex.FilterInitialUseLastActive, value); }
+			get { return (bool)GetValue((int)UserSettingsFieldIndex.FilterInitialUseLastActive, true); } set { SetValue((int)UserSettingsFieldIndex.FilterInitialUseLastActive, value); }
 		}
 
 		/// <summary>The FilterInitialSpecified property of the entity UserSettings.</summary>
-		public virtual string FilterInitialSpecified
+		public virtual long FilterInitialSpecified
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.FilterInitialSpecified, true); } set { SetValue((int)UserSettingsFieldIndex.FilterInitialSpecified, value); }
+			get { return (long)GetValue((int)UserSettingsFieldIndex.FilterInitialSpecified, true); } set { SetValue((int)UserSettingsFieldIndex.FilterInitialSpecified, value); }
 		}
 
 		/// <summary>The FilterInitialSortType property of the entity UserSettings.</summary>
-		public virtual string FilterInitialSortType
+		public virtual int FilterInitialSortType
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.FilterInitialSortType, true); } set { SetValue((int)UserSettingsFieldIndex.FilterInitialSortType, value); }
+			get { return (int)GetValue((int)UserSettingsFieldIndex.FilterInitialSortType, true); } set { SetValue((int)UserSettingsFieldIndex.FilterInitialSortType, value); }
 		}
 
 		/// <summary>The OrderFilterLastActive property of the entity UserSettings.</summary>
-		public virtual string OrderFilterLastActive
+		public virtual long OrderFilterLastActive
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.OrderFilterLastActive, true); } set { SetValue((int)UserSettingsFieldIndex.OrderFilterLastActive, value); }
+			get { return (long)GetValue((int)UserSettingsFieldIndex.OrderFilterLastActive, true); } set { SetValue((int)UserSettingsFieldIndex.OrderFilterLastActive, value); }
 		}
 
 		/// <summary>The OrderFilterExpandedFolders property of the entity UserSettings.</summary>
@@ -123,9 +123,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShippingWeightFormat property of the entity UserSettings.</summary>
-		public virtual string ShippingWeightFormat
+		public virtual int ShippingWeightFormat
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.ShippingWeightFormat, true); } set { SetValue((int)UserSettingsFieldIndex.ShippingWeightFormat, value); }
+			get { return (int)GetValue((int)UserSettingsFieldIndex.ShippingWeightFormat, true); } set { SetValue((int)UserSettingsFieldIndex.ShippingWeightFormat, value); }
 		}
 
 		/// <summary>The TemplateExpandedFolders property of the entity UserSettings.</summary>
@@ -135,15 +135,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The TemplateLastSelected property of the entity UserSettings.</summary>
-		public virtual string TemplateLastSelected
+		public virtual long TemplateLastSelected
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.TemplateLastSelected, true); } set { SetValue((int)UserSettingsFieldIndex.TemplateLastSelected, value); }
+			get { return (long)GetValue((int)UserSettingsFieldIndex.TemplateLastSelected, true); } set { SetValue((int)UserSettingsFieldIndex.TemplateLastSelected, value); }
 		}
 
 		/// <summary>The CustomerFilterLastActive property of the entity UserSettings.</summary>
-		public virtual string CustomerFilterLastActive
+		public virtual long CustomerFilterLastActive
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.CustomerFilterLastActive, true); } set { SetValue((int)UserSettingsFieldIndex.CustomerFilterLastActive, value); }
+			get { return (long)GetValue((int)UserSettingsFieldIndex.CustomerFilterLastActive, true); } set { SetValue((int)UserSettingsFieldIndex.CustomerFilterLastActive, value); }
 		}
 
 		/// <summary>The CustomerFilterExpandedFolders property of the entity UserSettings.</summary>
@@ -153,15 +153,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The SingleScanSettings property of the entity UserSettings.</summary>
-		public virtual string SingleScanSettings
+		public virtual int SingleScanSettings
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.SingleScanSettings, true); } set { SetValue((int)UserSettingsFieldIndex.SingleScanSettings, value); }
+			get { return (int)GetValue((int)UserSettingsFieldIndex.SingleScanSettings, true); } set { SetValue((int)UserSettingsFieldIndex.SingleScanSettings, value); }
 		}
 
 		/// <summary>The AutoWeigh property of the entity UserSettings.</summary>
-		public virtual string AutoWeigh
+		public virtual bool AutoWeigh
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.AutoWeigh, true); } set { SetValue((int)UserSettingsFieldIndex.AutoWeigh, value); }
+			get { return (bool)GetValue((int)UserSettingsFieldIndex.AutoWeigh, true); } set { SetValue((int)UserSettingsFieldIndex.AutoWeigh, value); }
 		}
 
 		/// <summary>The DialogSettings property of the entity UserSettings.</summary>
@@ -189,35 +189,48 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RequireVerificationToShip property of the entity UserSettings.</summary>
-		public virtual string RequireVerificationToShip
+		public virtual bool RequireVerificationToShip
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.RequireVerificationToShip, true); } set { SetValue((int)UserSettingsFieldIndex.RequireVerificationToShip, value); }
+			get { return (bool)GetValue((int)UserSettingsFieldIndex.RequireVerificationToShip, true); } set { SetValue((int)UserSettingsFieldIndex.RequireVerificationToShip, value); }
 		}
 
 		/// <summary>The MinimizeRibbon property of the entity UserSettings.</summary>
-		public virtual string MinimizeRibbon
+		public virtual bool MinimizeRibbon
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.MinimizeRibbon, true); } set { SetValue((int)UserSettingsFieldIndex.MinimizeRibbon, value); }
+			get { return (bool)GetValue((int)UserSettingsFieldIndex.MinimizeRibbon, true); } set { SetValue((int)UserSettingsFieldIndex.MinimizeRibbon, value); }
 		}
 
 		/// <summary>The ShowQAToolbarBelowRibbon property of the entity UserSettings.</summary>
-		public virtual string ShowQAToolbarBelowRibbon
+		public virtual bool ShowQAToolbarBelowRibbon
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.ShowQAToolbarBelowRibbon, true); } set { SetValue((int)UserSettingsFieldIndex.ShowQAToolbarBelowRibbon, value); }
+			get { return (bool)GetValue((int)UserSettingsFieldIndex.ShowQAToolbarBelowRibbon, true); } set { SetValue((int)UserSettingsFieldIndex.ShowQAToolbarBelowRibbon, value); }
 		}
 
 		/// <summary>The SingleScanConfirmationMode property of the entity UserSettings.</summary>
-		public virtual string SingleScanConfirmationMode
+		public virtual int SingleScanConfirmationMode
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.SingleScanConfirmationMode, true); } set { SetValue((int)UserSettingsFieldIndex.SingleScanConfirmationMode, value); }
+			get { return (int)GetValue((int)UserSettingsFieldIndex.SingleScanConfirmationMode, true); } set { SetValue((int)UserSettingsFieldIndex.SingleScanConfirmationMode, value); }
 		}
 
 		/// <summary>The OrderDoubleClick property of the entity UserSettings.</summary>
-		public virtual string OrderDoubleClick
+		public virtual int OrderDoubleClick
 		{
-			get { return (string)GetValue((int)UserSettingsFieldIndex.OrderDoubleClick, true); } set { SetValue((int)UserSettingsFieldIndex.OrderDoubleClick, value); }
+			get { return (int)GetValue((int)UserSettingsFieldIndex.OrderDoubleClick, true); } set { SetValue((int)UserSettingsFieldIndex.OrderDoubleClick, value); }
 		}
 
+		/// <summary>The related entity of type 'UserEntity'; setting it copies its key into UserID on save.</summary>
+		public virtual UserEntity User
+		{
+			get { return _user; }
+			set { _user = value; PerformSetupSyncRelatedEntity(value, null, "User", Relations.UserEntityUsingUserID, true, null); }
+		}
+		UserEntity _user;
+
+		/// <summary>LastReleaseNotesSeen as a version.</summary>
+		public Version LastReleaseNotesSeenVersion
+		{
+			get { return Version.TryParse(LastReleaseNotesSeen, out Version version) ? version : new Version(0, 0); } set { LastReleaseNotesSeen = value?.ToString(); }
+		}
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IUserSettingsEntity AsReadOnly()

@@ -5,32 +5,33 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IUserSettingsEntity
     {
-        string UserID {get;}
-        string DisplayColorScheme {get;}
-        string DisplaySystemTray {get;}
-        string WindowLayout {get;}
+        long UserID {get;}
+        int DisplayColorScheme {get;}
+        bool DisplaySystemTray {get;}
+        byte[] WindowLayout {get;}
         string GridMenuLayout {get;}
-        string FilterInitialUseLastActive {get;}
-        string FilterInitialSpecified {get;}
-        string FilterInitialSortType {get;}
-        string OrderFilterLastActive {get;}
+        bool FilterInitialUseLastActive {get;}
+        long FilterInitialSpecified {get;}
+        int FilterInitialSortType {get;}
+        long OrderFilterLastActive {get;}
         string OrderFilterExpandedFolders {get;}
-        string ShippingWeightFormat {get;}
+        int ShippingWeightFormat {get;}
         string TemplateExpandedFolders {get;}
-        string TemplateLastSelected {get;}
-        string CustomerFilterLastActive {get;}
+        long TemplateLastSelected {get;}
+        long CustomerFilterLastActive {get;}
         string CustomerFilterExpandedFolders {get;}
-        string SingleScanSettings {get;}
-        string AutoWeigh {get;}
+        int SingleScanSettings {get;}
+        bool AutoWeigh {get;}
         string DialogSettings {get;}
         RenvaTia.Settings.UIMode UIMode {get;}
         string OrderLookupLayout {get;}
         string LastReleaseNotesSeen {get;}
-        string RequireVerificationToShip {get;}
-        string MinimizeRibbon {get;}
-        string ShowQAToolbarBelowRibbon {get;}
-        string SingleScanConfirmationMode {get;}
-        string OrderDoubleClick {get;}
+        bool RequireVerificationToShip {get;}
+        bool MinimizeRibbon {get;}
+        bool ShowQAToolbarBelowRibbon {get;}
+        int SingleScanConfirmationMode {get;}
+        int OrderDoubleClick {get;}
+        Version LastReleaseNotesSeenVersion {get;}
 
         IUserSettingsEntity AsReadOnly();
 

@@ -97,6 +97,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<NetworkSolutionsStoreEntity> NetworkSolutionsStore => Create<NetworkSolutionsStoreEntity>();
 		public EntityQuery<NeweggStoreEntity> NeweggStore => Create<NeweggStoreEntity>();
 		public EntityQuery<NoteEntity> Note => Create<NoteEntity>();
+		public EntityQuery<ObjectLabelEntity> ObjectLabel => Create<ObjectLabelEntity>();
 		public EntityQuery<OdbcStoreEntity> OdbcStore => Create<OdbcStoreEntity>();
 		public EntityQuery<OnTracAccountEntity> OnTracAccount => Create<OnTracAccountEntity>();
 		public EntityQuery<OnTracProfileEntity> OnTracProfile => Create<OnTracProfileEntity>();
@@ -105,6 +106,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<OrderEntity> Order => Create<OrderEntity>();
 		public EntityQuery<OrderItemAttributeEntity> OrderItemAttribute => Create<OrderItemAttributeEntity>();
 		public EntityQuery<OrderItemEntity> OrderItem => Create<OrderItemEntity>();
+		public EntityQuery<OrderPaymentDetailEntity> OrderPaymentDetail => Create<OrderPaymentDetailEntity>();
 		public EntityQuery<OtherShipmentEntity> OtherShipment => Create<OtherShipmentEntity>();
 		public EntityQuery<OverstockOrderItemEntity> OverstockOrderItem => Create<OverstockOrderItemEntity>();
 		public EntityQuery<OverstockStoreEntity> OverstockStore => Create<OverstockStoreEntity>();
@@ -113,6 +115,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<PermissionEntity> Permission => Create<PermissionEntity>();
 		public EntityQuery<PostalProfileEntity> PostalProfile => Create<PostalProfileEntity>();
 		public EntityQuery<PostalShipmentEntity> PostalShipment => Create<PostalShipmentEntity>();
+		public EntityQuery<PrintResultEntity> PrintResult => Create<PrintResultEntity>();
 		public EntityQuery<ProStoresStoreEntity> ProStoresStore => Create<ProStoresStoreEntity>();
 		public EntityQuery<ProcessedShipmentEntity> ProcessedShipment => Create<ProcessedShipmentEntity>();
 		public EntityQuery<ProductBundleEntity> ProductBundle => Create<ProductBundleEntity>();

@@ -16,19 +16,17 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			Label = source.Label;
 			Value = source.Value;
-			Name = source.Name;
-			Description = source.Description;
+			Order = source.Order?.AsReadOnly(objectMap);
 		}
 
 		public long OrderPaymentDetailID { get; }
 		public byte[] RowVersion { get; }
 		public long OrderID { get; }
 		public string Label { get; }
-		public byte[] Value { get; }
-		public string Name { get; }
-		public string Description { get; }
+		public string Value { get; }
 
 		public IOrderPaymentDetailEntity AsReadOnly() => this;
 		public IOrderPaymentDetailEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IOrderEntity Order { get; }
 	}
 }

@@ -37,34 +37,36 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ShowQAToolbarBelowRibbon = source.ShowQAToolbarBelowRibbon;
 			SingleScanConfirmationMode = source.SingleScanConfirmationMode;
 			OrderDoubleClick = source.OrderDoubleClick;
+			LastReleaseNotesSeenVersion = source.LastReleaseNotesSeenVersion;
 		}
 
-		public string UserID { get; }
-		public string DisplayColorScheme { get; }
-		public string DisplaySystemTray { get; }
-		public string WindowLayout { get; }
+		public long UserID { get; }
+		public int DisplayColorScheme { get; }
+		public bool DisplaySystemTray { get; }
+		public byte[] WindowLayout { get; }
 		public string GridMenuLayout { get; }
-		public string FilterInitialUseLastActive { get; }
-		public string FilterInitialSpecified { get; }
-		public string FilterInitialSortType { get; }
-		public string OrderFilterLastActive { get; }
+		public bool FilterInitialUseLastActive { get; }
+		public long FilterInitialSpecified { get; }
+		public int FilterInitialSortType { get; }
+		public long OrderFilterLastActive { get; }
 		public string OrderFilterExpandedFolders { get; }
-		public string ShippingWeightFormat { get; }
+		public int ShippingWeightFormat { get; }
 		public string TemplateExpandedFolders { get; }
-		public string TemplateLastSelected { get; }
-		public string CustomerFilterLastActive { get; }
+		public long TemplateLastSelected { get; }
+		public long CustomerFilterLastActive { get; }
 		public string CustomerFilterExpandedFolders { get; }
-		public string SingleScanSettings { get; }
-		public string AutoWeigh { get; }
+		public int SingleScanSettings { get; }
+		public bool AutoWeigh { get; }
 		public string DialogSettings { get; }
 		public RenvaTia.Settings.UIMode UIMode { get; }
 		public string OrderLookupLayout { get; }
 		public string LastReleaseNotesSeen { get; }
-		public string RequireVerificationToShip { get; }
-		public string MinimizeRibbon { get; }
-		public string ShowQAToolbarBelowRibbon { get; }
-		public string SingleScanConfirmationMode { get; }
-		public string OrderDoubleClick { get; }
+		public bool RequireVerificationToShip { get; }
+		public bool MinimizeRibbon { get; }
+		public bool ShowQAToolbarBelowRibbon { get; }
+		public int SingleScanConfirmationMode { get; }
+		public int OrderDoubleClick { get; }
+		public Version LastReleaseNotesSeenVersion { get; }
 
 		public IUserSettingsEntity AsReadOnly() => this;
 		public IUserSettingsEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -28,7 +28,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		{
 			get	
 			{
-				IEntityRelation r = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.Instance[(int)RenvaTia.Data.Model.EntityType.DownloadEntity], false);
+				IEntityRelation r = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.Instance((int)RenvaTia.Data.Model.EntityType.DownloadEntity), false);
 				r.AddEntityFieldPair(DownloadFields.DownloadID, DownloadDetailFields.DownloadID);
 				r.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DownloadEntity", false);
 				r.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DownloadDetailEntity", true);

@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the DownloadEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.DownloadDetailEntityUsingDownloadID, this.StoreEntityUsingStoreID, this.UserEntityUsingUserID };
+			return new List<IEntityRelation>() { this.ComputerEntityUsingComputerID, this.DownloadDetailEntityUsingDownloadID, this.StoreEntityUsingStoreID, this.UserEntityUsingUserID };
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between DownloadEntity and DownloadDetailEntity over DownloadID.</summary>
@@ -46,5 +46,15 @@ namespace RenvaTia.Data.Model.RelationClasses
 			}
 		}
 
+		/// <summary>Returns a new IEntityRelation object, between DownloadEntity and ComputerEntity over ComputerID.</summary>
+		public virtual IEntityRelation ComputerEntityUsingComputerID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "Computer", false);
+				relation.AddEntityFieldPair(ComputerFields.ComputerID, DownloadFields.ComputerID);
+				return relation;
+			}
+		}
 	}
 }

@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the NoteEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.UserEntityUsingUserID };
+			return new List<IEntityRelation>() { this.OrderEntityUsingEntityID, this.UserEntityUsingUserID };
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between NoteEntity and UserEntity over UserID.</summary>
@@ -24,5 +24,15 @@ namespace RenvaTia.Data.Model.RelationClasses
 			}
 		}
 
+		/// <summary>Returns a new IEntityRelation object, between NoteEntity and OrderEntity over EntityID.</summary>
+		public virtual IEntityRelation OrderEntityUsingEntityID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "Order", false);
+				relation.AddEntityFieldPair(OrderFields.OrderID, NoteFields.EntityID);
+				return relation;
+			}
+		}
 	}
 }

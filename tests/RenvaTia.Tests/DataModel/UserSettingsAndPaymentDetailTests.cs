@@ -1,0 +1,58 @@
+using System;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.DataModel
+{
+    /// <summary>A user's one settings row and an order's payment details, saved through their navigators against PostgreSQL.</summary>
+    public class UserSettingsAndPaymentDetailTests
+    {
+        [Fact]
+        public void SavesAUsersSettingsUnderItsKeyAndFetchesThemWithTheUser()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            string name = "settings-" + Guid.NewGuid().ToString("N").Substring(0, 20);
+            UserEntity user = new UserEntity { Username = name, Email = "", IsAdmin = false, IsDeleted = false, Password = new byte[] { 1 } };
+            UserSettingsEntity settings = Filled(new UserSettingsEntity { User = user, OrderFilterLastActive = 1005, MinimizeRibbon = true, WindowLayout = new byte[] { 7 } });
+            settings.LastReleaseNotesSeenVersion = new Version(5, 2, 1);
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.SaveEntity(settings);
+                adapter.Commit();
+            }
+            Assert.True(user.UserID > 0);
+            Assert.Equal(user.UserID, settings.UserID);
+
+            EntityCollection<UserEntity> users = new EntityCollection<UserEntity>();
+            PrefetchPath2 path = new PrefetchPath2(EntityType.UserEntity) { UserEntity.PrefetchPathSettings };
+            DataConnection2.GetDefault().FetchEntityCollection(users, new RelationPredicateBucket(UserFields.Username == name), 0, null, path);
+            UserSettingsEntity fetched = Assert.Single(users).Settings;
+            Assert.Equal(1005, fetched.OrderFilterLastActive);
+            Assert.True(fetched.MinimizeRibbon);
+            Assert.Equal(new Version(5, 2, 1), fetched.AsReadOnly().LastReleaseNotesSeenVersion);
+
+            // one row per user: a second row under the same key is refused
+            Assert.ThrowsAny<Exception>(() => DataConnection2.GetDefault().SaveEntity(Filled(new UserSettingsEntity { UserID = user.UserID })));
+        }
+
+        [Fact]
+        public void SavesAPaymentDetailWithItsNewOrder()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long number = DateTime.UtcNow.Ticks;
+            OrderEntity order = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString() });
+            OrderPaymentDetailEntity detail = Filled(new OrderPaymentDetailEntity { Order = order, Label = "Card", Value = "xxxx-1234" });
+            DataConnection2.GetDefault().SaveEntity(detail);
+
+            EntityCollection<OrderPaymentDetailEntity> found = new EntityCollection<OrderPaymentDetailEntity>();
+            DataConnection2.GetDefault().FetchEntityCollection(found, new RelationPredicateBucket(OrderPaymentDetailFields.OrderID == order.OrderID));
+            Assert.Equal("xxxx-1234", Assert.Single(found).Value);
+            Assert.Equal(order.OrderID, found[0].AsReadOnly().OrderID);
+        }
+    }
+}
