@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public FtpAccountEntity() : base("FtpAccountEntity") { InitClassEmpty(null, null); }
 		public FtpAccountEntity(IEntityFields2 fields) : base("FtpAccountEntity") { InitClassEmpty(null, fields); }
 		public FtpAccountEntity(IValidator validator) : base("FtpAccountEntity") { InitClassEmpty(validator, null); }
-		public FtpAccountEntity(string ftpAccountID) : this(ftpAccountID, null) { }
-		public FtpAccountEntity(string ftpAccountID, IValidator validator) : base("FtpAccountEntity") { InitClassEmpty(validator, null); this.FtpAccountID = ftpAccountID; }
+		public FtpAccountEntity(long ftpAccountID) : this(ftpAccountID, null) { }
+		public FtpAccountEntity(long ftpAccountID, IValidator validator) : base("FtpAccountEntity") { InitClassEmpty(validator, null); this.FtpAccountID = ftpAccountID; }
 	}
 }

@@ -5,15 +5,15 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IFtpAccountEntity
     {
-        string FtpAccountID {get;}
+        System.Int64 FtpAccountID {get;}
         string Host {get;}
         string Username {get;}
         string Password {get;}
-        string Port {get;}
-        string SecurityType {get;}
-        string Passive {get;}
-        string InternalOwnerID {get;}
-        string ReuseControlConnectionSession {get;}
+        System.Int32 Port {get;}
+        System.Int32 SecurityType {get;}
+        System.Boolean Passive {get;}
+        Nullable<System.Int64> InternalOwnerID {get;}
+        System.Boolean ReuseControlConnectionSession {get;}
 
         IFtpAccountEntity AsReadOnly();
 

@@ -2,7 +2,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 {
 	/// <summary>Factory to create new, empty FtpAccountEntity objects.</summary>
 	[global::System.Serializable]
-	public partial class FtpAccountEntityFactory : global::SD.LLBLGen.Pro.ORMSupportClasses.EntityFactoryBase2<global::RenvaTia.Data.Model.EntityClasses.FtpAccountEntity>
+	public partial class FtpAccountEntityFactory : EntityFactoryBase2<global::RenvaTia.Data.Model.EntityClasses.FtpAccountEntity>
 	{
 		/// <summary>Creates a new, empty FtpAccountEntity object.</summary>
 		/// <returns>A new, empty FtpAccountEntity object.</returns>

@@ -2,7 +2,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 {
 	/// <summary>Factory to create new, empty GenericFileStoreEntity objects.</summary>
 	[global::System.Serializable]
-	public partial class GenericFileStoreEntityFactory : global::SD.LLBLGen.Pro.ORMSupportClasses.EntityFactoryBase2<global::RenvaTia.Data.Model.EntityClasses.GenericFileStoreEntity>
+	public partial class GenericFileStoreEntityFactory : EntityFactoryBase2<global::RenvaTia.Data.Model.EntityClasses.GenericFileStoreEntity>
 	{
 		/// <summary>Creates a new, empty GenericFileStoreEntity object.</summary>
 		/// <returns>A new, empty GenericFileStoreEntity object.</returns>

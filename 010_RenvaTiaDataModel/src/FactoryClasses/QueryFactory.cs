@@ -52,6 +52,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<DhlExpressAccountEntity> DhlExpressAccount => Create<DhlExpressAccountEntity>();
 		public EntityQuery<DhlExpressProfileEntity> DhlExpressProfile => Create<DhlExpressProfileEntity>();
 		public EntityQuery<DhlExpressShipmentEntity> DhlExpressShipment => Create<DhlExpressShipmentEntity>();
+		public EntityQuery<DownloadDetailEntity> DownloadDetail => Create<DownloadDetailEntity>();
 		public EntityQuery<DownloadEntity> Download => Create<DownloadEntity>();
 		public EntityQuery<EbayOrderEntity> EbayOrder => Create<EbayOrderEntity>();
 		public EntityQuery<EmailAccountEntity> EmailAccount => Create<EmailAccountEntity>();
@@ -74,6 +75,8 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<FilterNodeColumnSettingsEntity> FilterNodeColumnSettings => Create<FilterNodeColumnSettingsEntity>();
 		public EntityQuery<FilterNodeEntity> FilterNode => Create<FilterNodeEntity>();
 		public EntityQuery<FilterSequenceEntity> FilterSequence => Create<FilterSequenceEntity>();
+		public EntityQuery<FtpAccountEntity> FtpAccount => Create<FtpAccountEntity>();
+		public EntityQuery<GenericFileStoreEntity> GenericFileStore => Create<GenericFileStoreEntity>();
 		public EntityQuery<GenericModuleOrderEntity> GenericModuleOrder => Create<GenericModuleOrderEntity>();
 		public EntityQuery<GenericModuleStoreEntity> GenericModuleStore => Create<GenericModuleStoreEntity>();
 		public EntityQuery<GridColumnLayoutEntity> GridColumnLayout => Create<GridColumnLayoutEntity>();
@@ -89,6 +92,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<LemonStandStoreEntity> LemonStandStore => Create<LemonStandStoreEntity>();
 		public EntityQuery<MagentoOrderEntity> MagentoOrder => Create<MagentoOrderEntity>();
 		public EntityQuery<MagentoOrderSearchEntity> MagentoOrderSearch => Create<MagentoOrderSearchEntity>();
+		public EntityQuery<MagentoStoreEntity> MagentoStore => Create<MagentoStoreEntity>();
 		public EntityQuery<MarketplaceAdvisorOrderSearchEntity> MarketplaceAdvisorOrderSearch => Create<MarketplaceAdvisorOrderSearchEntity>();
 		public EntityQuery<MarketplaceAdvisorStoreEntity> MarketplaceAdvisorStore => Create<MarketplaceAdvisorStoreEntity>();
 		public EntityQuery<MivaOrderItemAttributeEntity> MivaOrderItemAttribute => Create<MivaOrderItemAttributeEntity>();

@@ -22,15 +22,15 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ReuseControlConnectionSession = source.ReuseControlConnectionSession;
 		}
 
-		public string FtpAccountID { get; }
+		public System.Int64 FtpAccountID { get; }
 		public string Host { get; }
 		public string Username { get; }
 		public string Password { get; }
-		public string Port { get; }
-		public string SecurityType { get; }
-		public string Passive { get; }
-		public string InternalOwnerID { get; }
-		public string ReuseControlConnectionSession { get; }
+		public System.Int32 Port { get; }
+		public System.Int32 SecurityType { get; }
+		public System.Boolean Passive { get; }
+		public Nullable<System.Int64> InternalOwnerID { get; }
+		public System.Boolean ReuseControlConnectionSession { get; }
 
 		public IFtpAccountEntity AsReadOnly() => this;
 		public IFtpAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
