@@ -1,8 +1,8 @@
 // Stand-in for the Endicia label server (EwsLabelService, a host that can't be had): answers on loopback from the
 // accounts it was given and the requests it is sent. Each account has a pass phrase and a postage balance; a label
 // costs the stand-in's own tariff for its mail class and weight, is refused with status 12503 when the balance is
-// short, and otherwise takes its postage from the balance and gets the next tracking number; postage bought adds to
-// the balance; rates are the same tariff for every mail class it knows. The label image is a blank 1x1 PNG.
+// short, and otherwise takes its postage from the balance and gets the next tracking number; buying postage is
+// always refused (a billing stand-in); rates are the same tariff for every mail class it knows. The label image is a blank 1x1 PNG.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -90,11 +90,8 @@ namespace Stubs.EndiciaLabelServer
                 }
 
                 case "BuyPostage":
-                {
-                    decimal amount = decimal.Parse(Value(message, "RecreditAmount"), CultureInfo.InvariantCulture);
-                    accounts[accountId] = (account.PassPhrase, account.Balance + amount);
-                    return Result(operation, 0, null, Balances(accounts[accountId].Balance));
-                }
+                    // a billing stand-in: no purchase is ever made here; only a test's own AddAccount sets postage
+                    return Result(operation, 1, "Postage can't be bought from this stand-in.", Balances(account.Balance));
 
                 case "GetAccountStatus":
                     return Result(operation, 0, null, Balances(account.Balance));

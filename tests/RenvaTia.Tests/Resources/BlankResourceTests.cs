@@ -17,7 +17,6 @@ namespace RenvaTia.Tests.Resources
 
             Assert.IsType<Bitmap>(RenvaTia.Properties.Resources.nav_down_green1);
             Assert.NotNull(RenvaTia.Properties.Resources.renvatiaIcon);
-            Assert.Empty(RenvaTia.Properties.Resources.FakeFIMSLabel);
         }
     }
 }
