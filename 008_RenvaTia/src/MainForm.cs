@@ -548,8 +548,8 @@ namespace RenvaTia
             if (ConnectionManager3.HasActiveInstance())
             {
                 databaseSetup = ResolutionExtensions.Resolve<AdministrationService>(ApplicationContainer.GetContainer());
-                databaseSetup.StartLogin(this);
-                return databaseSetup.CurrentOperation.Cancelled;
+                databaseSetup.StartUpdateMonitor(this);
+                return databaseSetup.CheckForUpdates().IsSuccess;
             }
 
             return false;
