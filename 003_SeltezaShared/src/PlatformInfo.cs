@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Net.NetworkInformation;
+using System.Runtime.InteropServices;
 
 namespace Selteza.Shared
 {
@@ -58,5 +60,36 @@ namespace Selteza.Shared
         /// </summary>
         public static bool IsOSVistaOrHigher() =>
             Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6;
+
+        /// <summary>
+        /// The framework the process runs on (its name and version)
+        /// </summary>
+        public static string GetFrameworkVersion() => RuntimeInformation.FrameworkDescription;
+
+        /// <summary>
+        /// The version of the runtime the process runs on
+        /// </summary>
+        public static Version GetRuntimeVersion() => Environment.Version;
+
+        /// <summary>
+        /// The processor architecture of the operating system
+        /// </summary>
+        public static Architecture GetOSArchitecture() => RuntimeInformation.OSArchitecture;
+
+        /// <summary>
+        /// The processor architecture of the process
+        /// </summary>
+        public static Architecture GetProcessArchitecture() => RuntimeInformation.ProcessArchitecture;
+
+        /// <summary>
+        /// The dots per inch of the primary screen
+        /// </summary>
+        public static int GetSystemDpi()
+        {
+            using (Graphics graphics = Graphics.FromHwnd(IntPtr.Zero))
+            {
+                return (int) graphics.DpiX;
+            }
+        }
     }
 }

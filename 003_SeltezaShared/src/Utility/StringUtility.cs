@@ -34,7 +34,12 @@ namespace Selteza.Shared.Utility
         /// <summary>
         /// A number of bytes in the largest unit that keeps it at least 1 (bytes, KB, MB, GB, TB)
         /// </summary>
-        public static string FormatByteCount(long bytes)
+        public static string FormatByteCount(long bytes) => FormatByteCount(bytes, "0.##");
+
+        /// <summary>
+        /// A number of bytes in the largest unit that keeps it at least 1, the number in the given numeric format
+        /// </summary>
+        public static string FormatByteCount(long bytes, string format)
         {
             string[] units = { "bytes", "KB", "MB", "GB", "TB" };
             double value = bytes;
@@ -46,9 +51,7 @@ namespace Selteza.Shared.Utility
                 unit++;
             }
 
-            return unit == 0 ?
-                string.Format(CultureInfo.CurrentCulture, "{0} {1}", bytes, units[0]) :
-                string.Format(CultureInfo.CurrentCulture, "{0:0.##} {1}", value, units[unit]);
+            return string.Format(CultureInfo.CurrentCulture, "{0} {1}", value.ToString(format, CultureInfo.CurrentCulture), units[unit]);
         }
     }
 }
