@@ -10,6 +10,6 @@ namespace RenvaTia.ApplicationCore
         /// <summary>
         /// Gets the identifier.
         /// </summary>
-        public Guid Identifier => InstanceIdentity.GetMachineGuid();
+        public Guid Identifier => InstanceIdentity.GetInstanceId();
     }
 }

@@ -86,7 +86,7 @@ namespace RenvaTia.ApplicationCore.Crashes
                     Identifier = BuildErrorDetails(ex),
                     Version = version.ToString(),
                     Email = email,
-                    Background = AppPaths.GetActiveExecutionMode().IsBackgroundMode() ? "86-7" : "Renvatia",
+                    Background = !AppPaths.GetActiveExecutionMode().HasUserInterface() ? "86-7" : "Renvatia",
                     ExceptionTitle = GetExceptionTile(ex),
                     ExceptionSummary = GetExceptionSummary(ex),
                     Exception = GetExceptionDetails(ex),
@@ -522,8 +522,8 @@ namespace RenvaTia.ApplicationCore.Crashes
 
             Try(() => sb.AppendFormat("Stores: {0}\r\n", GetStoreLicenses()));
             Try(() => sb.AppendFormat("Execution Mode: {0}\r\n", AppPaths.GetActiveExecutionMode().Name));
-            Try(() => sb.AppendFormat("Application Build: {0}\r\n", AppPaths.GetActiveExecutionMode().GetApplicationBuild()));
-            Try(() => sb.AppendFormat("Background: {0}\r\n", AppPaths.GetActiveExecutionMode().IsBackgroundMode()));
+            Try(() => sb.AppendFormat("Application Build: {0}\r\n", AppPaths.GetActiveExecutionMode().Name));
+            Try(() => sb.AppendFormat("Background: {0}\r\n", !AppPaths.GetActiveExecutionMode().HasUserInterface()));
             Try(() => sb.AppendFormat("IP Address(es): {0}\r\n", new ClientIpResolver().GetLocalAddresses()));
             Try(() => sb.AppendFormat("Customer ID: {0:n}\r\n", TelemetryReporter.GetUserId()));
             Try(() => sb.AppendFormat("Instance ID: {0}\r\n", InstanceIdentity.GetInstanceId().ToString("N")));

@@ -18,7 +18,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
 						while (enumerator.MoveNext())
 						{
 							RenvaTia.ApplicationCore.Services.RenvaTiaServiceBase service = enumerator.Current;
-							key.SetValue(service.ServiceName, RenvaTia.AppPaths.GetExecutablePath() + Selteza.Shared.Threading.ResourceLookup.GetString("", resourceId) + Selteza.Shared.Utility.EnumDescriptions.GetDescription(service.ServiceType));
+							key.SetValue(service.ServiceName, RenvaTia.AppPaths.GetEntryAssemblyLocation() + Selteza.Shared.Threading.ResourceLookup.GetString("", resourceId) + Selteza.Shared.Utility.EnumDescriptions.GetDescription(service.ServiceType));
 						}
 					}
 				}
