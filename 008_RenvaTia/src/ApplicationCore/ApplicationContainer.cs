@@ -257,7 +257,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<HttpClientService>().As<HttpRequestClient>();
 
             builder.RegisterType<RestRequest>().As<IRestRequest>();
-            builder.RegisterType<RestSharpClient>().As<RestRequestFactory>();
+            builder.RegisterType<RestSharpClient>().As<IRestRequestFactory>();
 
             // Register the action task types.
             foreach (ActionTask2 taskItem in ActionTaskRegistry.GetTasks())

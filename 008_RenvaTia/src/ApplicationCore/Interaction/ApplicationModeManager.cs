@@ -85,7 +85,7 @@ namespace RenvaTia.ApplicationCore.Interaction
         /// </summary>
         public static void SaveTimestamp()
         {
-            XDocument doc = new XDocument(new XElement("LoginWebMessageBuffer", new XElement("MessageBuffer", SystemBootInfo.GetLastBootTime())));
+            XDocument doc = new XDocument(new XElement("LoginWebMessageBuffer", new XElement("MessageBuffer", WmiInvoker.GetLastBootTime)));
             doc.Save(ClientStatePath);
         }
 
@@ -104,7 +104,7 @@ namespace RenvaTia.ApplicationCore.Interaction
             bool isCurrent = false;
             try
             {
-                isCurrent = timestamp >= SystemBootInfo.GetLastBootTime();
+                isCurrent = timestamp >= WmiInvoker.GetLastBootTime;
             }
             catch (COMException)
             {
