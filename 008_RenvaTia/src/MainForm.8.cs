@@ -71,7 +71,7 @@ namespace RenvaTia
                 IAsendiaApiClient asendiaApiClient = scope.Resolve<IAsendiaApiClient>();
                 OperationResult accessiblePageResult = await asendiaApiClient.GetAccessiblePage();
 
-                if (accessiblePageResult.Success())
+                if (accessiblePageResult.IsSuccess)
                 {
                     MessageHelper.ShowMessage(this, AsendiaShipmentType.AsendiaUrlMessage);
                 }
