@@ -670,7 +670,7 @@ namespace RenvaTia
 
 				if (filterCoordinator.IsSearchActive())
 				{
-					if (filterCoordinator.GetActiveFilterTarget() == FilterTarget.Customers)
+					if (filterCoordinator.ActiveFilterTarget == FilterTarget.Customers)
 					{
 						settings.CustomerFilterLastActive = savedFilterNodeId;
 						settings.OrderFilterLastActive = 0L;

@@ -131,7 +131,7 @@ namespace RenvaTia
         {
             int currentCount = filterCoordinator.GetSelection().GetCount();
 
-            actionBinder.UpdateEnabledStates(filterCoordinator.GetSelection(), filterCoordinator.GetUIMode());
+            actionBinder.UpdateEnabledStates(filterCoordinator.GetSelection(), filterCoordinator.ActiveFilterTarget);
 
             if (currentCount == 0 || filterCoordinator.GetUIMode() != Settings.UIMode.UI2010 || !IsActive())
             {
@@ -166,7 +166,7 @@ namespace RenvaTia
                     return;
                 }
 
-                interaction.Update(filterCoordinator.GetUIMode(), filterCoordinator.GetSelection());
+                interaction.UpdateFilterView(filterCoordinator.ActiveFilterTarget, filterCoordinator.GetSelection());
             }
         }
 

@@ -167,7 +167,7 @@ namespace RenvaTia
             // Only update counts if they are logged on
             if (UserSession2.IsLoggedOn() && UIMode == UIMode.Batch)
             {
-                filterCoordinator.RefreshAllFilterCounts();
+                filterCoordinator.RefreshFilterCounts();
             }
         }
 
@@ -280,7 +280,7 @@ namespace RenvaTia
         /// </summary>
         private void OnFilterNodeSelected(object sender, FilterNodeEntity filterNode)
         {
-            filterCoordinator.SelectFilterNode(filterNode);
+            filterCoordinator.LoadFilterNode(filterNode);
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace RenvaTia
         {
             if (filterCoordinator.ActiveFilterTarget == FilterTarget.Orders)
             {
-                List<long> selectedIds = filterCoordinator.Selection.Keys.ToList();
+                List<long> selectedIds = filterCoordinator.GetSelection().GetKeys().ToList();
 
                 if (selectedIds.Any())
                 {
@@ -747,7 +747,7 @@ namespace RenvaTia
         /// </summary>
         private void OnShowOrderFilter(object sender, EventArgs e)
         {
-            OrderEntity order = (OrderEntity) OrderLoader.GetEntity(filterCoordinator.Selection.Keys.First());
+            OrderEntity order = (OrderEntity) OrderLoader.GetEntity(filterCoordinator.GetSelection().GetKeys().First());
             if (order == null)
             {
                 MessageHelper.ShowInformation(this, "This order has just now been deleted by another computer.");
@@ -763,7 +763,7 @@ namespace RenvaTia
         /// </summary>
         private void OnShowCustomerFilter(object sender, EventArgs e)
         {
-            CustomerEntity customer = (CustomerEntity) OrderLoader.GetEntity(filterCoordinator.Selection.Keys.First());
+            CustomerEntity customer = (CustomerEntity) OrderLoader.GetEntity(filterCoordinator.GetSelection().GetKeys().First());
             if (customer == null)
             {
                 MessageHelper.ShowInformation(this, "This customer has just now been deleted by another computer.");
@@ -783,12 +783,12 @@ namespace RenvaTia
         /// </summary>
         private void OnGridSelectionChanged(object sender, GridRowEventArgs e)
         {
-            if (filterCoordinator.Selection.Count != 1)
+            if (filterCoordinator.GetSelection().GetCount() != 1)
             {
                 return;
             }
 
-            long entityId = filterCoordinator.Selection.Keys.First();
+            long entityId = filterCoordinator.GetSelection().GetKeys().First();
             OpenSelectedEntity(entityId);
         }
 
@@ -839,7 +839,7 @@ namespace RenvaTia
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            OpenOrder(filterCoordinator.Selection.Keys.First());
+            OpenOrder(filterCoordinator.GetSelection().GetKeys().First());
         }
 
         /// <summary>
@@ -858,15 +858,15 @@ namespace RenvaTia
             long? customerId = null;
             long? storeId = null;
 
-            if (filterCoordinator.ActiveFilterTarget == FilterTarget.Customers && filterCoordinator.Selection.Count == 1)
+            if (filterCoordinator.ActiveFilterTarget == FilterTarget.Customers && filterCoordinator.GetSelection().GetCount() == 1)
             {
-                customerId = filterCoordinator.Selection.Keys.First();
+                customerId = filterCoordinator.GetSelection().GetKeys().First();
                 storeId = null;
             }
 
-            if (filterCoordinator.ActiveFilterTarget == FilterTarget.Orders && filterCoordinator.Selection.Count == 1)
+            if (filterCoordinator.ActiveFilterTarget == FilterTarget.Orders && filterCoordinator.GetSelection().GetCount() == 1)
             {
-                OrderEntity order = (OrderEntity) OrderLoader.GetEntity(filterCoordinator.Selection.Keys.First());
+                OrderEntity order = (OrderEntity) OrderLoader.GetEntity(filterCoordinator.GetSelection().GetKeys().First());
                 if (order != null)
                 {
                     customerId = order.CustomerID;

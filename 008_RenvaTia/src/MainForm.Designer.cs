@@ -134,18 +134,18 @@ namespace RenvaTia
                 return;
             }
 
-            if (filterCoordinator.FilterTarget == FilterTarget.Orders && !ordersRibbonButton.Visible)
+            if (filterCoordinator.ActiveFilterTarget == FilterTarget.Orders && !ordersRibbonButton.Visible)
             {
                 return;
             }
 
-            if (filterCoordinator.FilterTarget == FilterTarget.Customers && !customersRibbonButton.Visible)
+            if (filterCoordinator.ActiveFilterTarget == FilterTarget.Customers && !customersRibbonButton.Visible)
             {
                 return;
             }
 
             // Get a string naming the type of entities to delete
-            string noun = EnumDescriptions.GetDescription(filterCoordinator.FilterTarget);
+            string noun = EnumDescriptions.GetDescription(filterCoordinator.ActiveFilterTarget);
 
             if (MessageHelper.ShowQuestion(this, $"Are you sure you want to delete the selected {noun.ToLowerInvariant()}?") == DialogResult.OK)
             {
@@ -420,7 +420,7 @@ namespace RenvaTia
 
             if (selectedNode == null)
             {
-                selectedNode = FilterLayoutContext.Current.GetSearchNode(filterCoordinator.FilterTarget).FilterNode;
+                selectedNode = FilterLayoutContext.Current.GetSearchNode(filterCoordinator.ActiveFilterTarget).FilterNode;
             }
 
             using (FilterNodeEditDialog dlg = new FilterNodeEditDialog(selectedNode))
