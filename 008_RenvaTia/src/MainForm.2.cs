@@ -426,7 +426,7 @@ namespace RenvaTia
                 ribbon.Enabled = true;
             }
 
-            if (!initializationSucceeded)
+            if (!archiveSucceeded)
             {
                 return;
             }

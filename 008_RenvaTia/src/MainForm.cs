@@ -80,6 +80,15 @@ namespace RenvaTia
 
         bool initialDockingDone = false;
 
+        // Set by the archive worker when it ran through
+        private volatile bool archiveSucceeded;
+
+        // Set while the UI mode is being switched, so that no other switch starts meanwhile
+        private bool suppressUIModeSwitch;
+
+        // The scope of the commands shown in the interaction menus
+        private ILifetimeScope menuLifetimeScope;
+
         private UIMode uiMode;
 
         private System.ComponentModel.IContainer components;
