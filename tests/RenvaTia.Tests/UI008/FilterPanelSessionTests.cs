@@ -26,7 +26,13 @@ namespace RenvaTia.Tests.UI008
         // A filter in the tree: its filter, its place in its parent's sequence, its node
         static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID)
         {
-            FilterEntity filter = Filled(new FilterEntity { Name = name, FilterTarget = (int) FilterTarget.Orders, IsFolder = isFolder });
+            FilterEntity ignored;
+            return AddNode(adapter, name, isFolder, parent, contentID, out ignored);
+        }
+
+        static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID, out FilterEntity filter)
+        {
+            filter = Filled(new FilterEntity { Name = name, FilterTarget = (int) FilterTarget.Orders, IsFolder = isFolder });
             adapter.SaveEntity(filter, true);
             FilterSequenceEntity sequence = Filled(new FilterSequenceEntity { FilterID = filter.FilterID, Position = 0 });
             adapter.SaveEntity(sequence, true);
@@ -54,12 +60,12 @@ namespace RenvaTia.Tests.UI008
         {
             DataConnection2.GetDefault().CreateSchema();
             long contentID = DateTime.UtcNow.Ticks;
-            string name = "Ready " + contentID;
             FilterNodeEntity folder, node;
+            FilterEntity filter;
             using (DataConnection2 adapter = DataConnection2.Create(true))
             {
                 folder = AddNode(adapter, "Folder " + contentID, true, null, contentID - 1);
-                node = AddNode(adapter, name, false, folder, contentID);
+                node = AddNode(adapter, "Ready " + contentID, false, folder, contentID, out filter);
                 adapter.Commit();
             }
             AddContent(contentID, 30, 10, 20);
@@ -70,10 +76,9 @@ namespace RenvaTia.Tests.UI008
                 panel.LoadTargets(new[] { FilterTarget.Orders });
                 panel.SelectedFilterNodeChanged += (s, e) => session.LoadFilterNode(((FilterPanel) s).SelectedFilterNode);
 
-                panel.ShowFilter(new FilterEntity { FilterID = panel.GetFilter(node).FilterID });
+                panel.ShowFilter(filter);
 
                 Assert.Equal(node.FilterNodeID, panel.SelectedFilterNodeID);
-                Assert.Equal(name, panel.GetFilter(panel.SelectedFilterNode).Name);
                 Assert.Equal(FilterTarget.Orders, session.ActiveFilterTarget);
                 Assert.Equal(new long[] { 10, 20, 30 }, session.ContentKeys);
 

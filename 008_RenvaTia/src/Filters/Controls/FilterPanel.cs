@@ -76,15 +76,6 @@ namespace RenvaTia.Filters.Controls
         public FilterTarget[] GetFilterScope() => targets;
 
         /// <summary>
-        /// The filter of a node the panel has loaded, null if it has not
-        /// </summary>
-        public FilterEntity GetFilter(FilterNodeEntity node)
-        {
-            FilterEntity filter;
-            return node != null && nodeFilters.TryGetValue(node.FilterNodeID, out filter) ? filter : null;
-        }
-
-        /// <summary>
         /// Load the filter tree of the given targets from the database
         /// </summary>
         public void LoadTargets(FilterTarget[] filterTargets)
