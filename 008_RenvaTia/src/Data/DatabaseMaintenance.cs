@@ -77,7 +77,7 @@ namespace RenvaTia.Data
             systemData.SystemDataID = true;
             systemData.DatabaseID = Guid.NewGuid();
             systemData.DateFiltersLastUpdate = DateTime.Now.Date;
-            systemData.TemplateVersion = EnumHelper.GetApiValue(TemplateXmlMigrator.TemplateSchemaVersion.SchemaVersion4);
+            systemData.TemplateVersion = EnumDescriptions.GetApiValue(TemplateXmlMigrator.TemplateSchemaVersion.SchemaVersion4);
 
             sqlAdapter.SaveEntity(systemData);
         }

@@ -24,18 +24,18 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
         {
             return new GridColumnCollection ()
             {
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Trigger), true, new GridDateDisplayType { UseDescriptiveDates = true }, EnumHelper.GetDescription(GridColumnFormatType.Duration), DateTimeUtility.ParseDate(EnumHelper.GetDescription(GridColumnDefinitionID.DateTimeIsoSampleValue)).ToUniversalTime(), ActionQueueFields.TriggerDate),
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.LimitedTo), true, new GridComputerLimitedListDisplayType(), EnumHelper.GetDescription(GridColumnDefinitionID.LimitedTo), EnumHelper.GetDescription(GridColumnDefinitionID.LimitedTo),
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Trigger), true, new GridDateDisplayType { UseDescriptiveDates = true }, EnumDescriptions.GetDescription(GridColumnFormatType.Duration), DateTimeUtility.ParseDate(EnumDescriptions.GetDescription(GridColumnDefinitionID.DateTimeIsoSampleValue)).ToUniversalTime(), ActionQueueFields.TriggerDate),
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.LimitedTo), true, new GridComputerLimitedListDisplayType(), EnumDescriptions.GetDescription(GridColumnDefinitionID.LimitedTo), EnumDescriptions.GetDescription(GridColumnDefinitionID.LimitedTo),
                     new FuncValueProvider(entity => ((ActionQueueEntity) entity).ComputerLimitedList), new GridColumnSortProvider(ActionQueueFields.InternalComputerLimitedList)),
 
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Source), new GridComputerDisplayType(), EnumHelper.GetDescription(GridColumnDefinitionID.Source), EnumHelper.GetDescription(GridColumnDefinitionID.Source), new FieldValueProvider(ActionQueueFields.TriggerComputerID),
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Source), new GridComputerDisplayType(), EnumDescriptions.GetDescription(GridColumnDefinitionID.Source), EnumDescriptions.GetDescription(GridColumnDefinitionID.Source), new FieldValueProvider(ActionQueueFields.TriggerComputerID),
                     new JoinedFieldSortProvider(ComputerFields.Name, ComputerFields.ComputerID, ActionQueueFields.TriggerComputerID, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.Right)),
 
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Action), true, new GridTextDisplayType(), EnumHelper.GetDescription(GridColumnDefinitionID.Action), EnumHelper.GetDescription(GridColumnDefinitionID.Action), ActionQueueFields.ActionName)
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Action), true, new GridTextDisplayType(), EnumDescriptions.GetDescription(GridColumnDefinitionID.Action), EnumDescriptions.GetDescription(GridColumnDefinitionID.Action), ActionQueueFields.ActionName)
                 { DefaultWidth=150 },
 
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Entity), true, new GridEntityDisplayType(), EnumHelper.GetDescription(GridColumnDefinitionID.Entity),
-                    new GridEntityDisplayInfo(6L, EntityType.OrderEntity, EnumHelper.GetDescription(GridColumnDefinitionID.Entity)), new FieldValueProvider(ActionQueueFields.EntityID),
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Entity), true, new GridEntityDisplayType(), EnumDescriptions.GetDescription(GridColumnDefinitionID.Entity),
+                    new GridEntityDisplayInfo(6L, EntityType.OrderEntity, EnumDescriptions.GetDescription(GridColumnDefinitionID.Entity)), new FieldValueProvider(ActionQueueFields.EntityID),
                     new FieldSortProvider(ActionQueueFields.EntityID)) { DefaultWidth = 200},
             };
         }

@@ -22,34 +22,34 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
         {
             return new GridColumnCollection ()
             {
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Result), true, new GridEnumDisplayType<DownloadStatus>(DisplayTypes.EnumSortMethod.Value), EnumHelper.GetDescription(GridColumnDefinitionID.Result), DownloadStatus.Succeeded, DownloadFields.Result)
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Result), true, new GridEnumDisplayType<DownloadStatus>(DisplayTypes.EnumSortMethod.Value), EnumDescriptions.GetDescription(GridColumnDefinitionID.Result), DownloadStatus.Succeeded, DownloadFields.Result)
                 {
                     DefaultWidth=95
                 },
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Started), true,
-                    new GridDateDisplayType { UseDescriptiveDates = true }, EnumHelper.GetDescription(GridColumnFormatType.Duration),
-                    DateTimeUtility.ParseDate(EnumHelper.GetDescription(GridColumnDefinitionID.StartedSampleValue)).ToUniversalTime(), DownloadFields.Started),
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Started), true,
+                    new GridDateDisplayType { UseDescriptiveDates = true }, EnumDescriptions.GetDescription(GridColumnFormatType.Duration),
+                    DateTimeUtility.ParseDate(EnumDescriptions.GetDescription(GridColumnDefinitionID.StartedSampleValue)).ToUniversalTime(), DownloadFields.Started),
 
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Ended),
-                    new GridDateDisplayType { ShowDate = false }, EnumHelper.GetDescription(GridColumnFormatType.Duration),
-                    DateTimeUtility.ParseDate(EnumHelper.GetDescription(GridColumnDefinitionID.EndedSampleValue)).ToUniversalTime(), DownloadFields.Ended),
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Ended),
+                    new GridDateDisplayType { ShowDate = false }, EnumDescriptions.GetDescription(GridColumnFormatType.Duration),
+                    DateTimeUtility.ParseDate(EnumDescriptions.GetDescription(GridColumnDefinitionID.EndedSampleValue)).ToUniversalTime(), DownloadFields.Ended),
 
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Duration), true, new GridDurationDisplayType(), EnumHelper.GetDescription(GridColumnDefinitionID.Duration), TimeSpan.FromSeconds(65), DownloadFields.Duration),
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Total), true, new GridTextDisplayType(), EnumHelper.GetDescription(GridColumnDefinitionID.Total), 14, DownloadFields.QuantityTotal)
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Duration), true, new GridDurationDisplayType(), EnumDescriptions.GetDescription(GridColumnDefinitionID.Duration), TimeSpan.FromSeconds(65), DownloadFields.Duration),
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Total), true, new GridTextDisplayType(), EnumDescriptions.GetDescription(GridColumnDefinitionID.Total), 14, DownloadFields.QuantityTotal)
                 {
                     DefaultWidth=60
                 },
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.New), true, new GridTextDisplayType(), EnumHelper.GetDescription(GridColumnDefinitionID.New), 14, DownloadFields.QuantityNew)
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.New), true, new GridTextDisplayType(), EnumDescriptions.GetDescription(GridColumnDefinitionID.New), 14, DownloadFields.QuantityNew)
                 {
                     DefaultWidth=60
                 },
-                new GridColumn2(EnumHelper.GetDescription(RenvaTia.Data.Grid.Columns.GridColumnDefinitionID.Store), true,
+                new GridColumn2(EnumDescriptions.GetDescription(RenvaTia.Data.Grid.Columns.GridColumnDefinitionID.Store), true,
                     new GridStoreDisplayType(RenvaTia.Data.Grid.Columns.DisplayTypes.StoreProperty.StoreName),
-                    EnumHelper.GetDescription(RenvaTia.Data.Grid.Columns.GridColumnDefinitionID.Store),
-                    new GridStoreDisplayType.DisplayData() { StoreText = EnumHelper.GetDescription(GridColumnDefinitionID.StoreSampleValue), StoreIcon = StoreIcons.magento }, DownloadFields.StoreID, StoreFields.StoreName),
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.Computer), true, new GridComputerDisplayType(),
-                    EnumHelper.GetDescription(GridColumnFormatType.Default), EnumHelper.GetDescription(GridColumnFormatType.Default), DownloadFields.ComputerID, ComputerFields.Name),
-                new GridColumn2(EnumHelper.GetDescription(GridColumnDefinitionID.InitiatedBy), new GridEnumDisplayType<ActionInitiator>(DisplayTypes.EnumSortMethod.Value), EnumHelper.GetDescription(GridColumnDefinitionID.InitiatedBy), ActionInitiator.UserInitiated, DownloadFields.InitiatedBy),
+                    EnumDescriptions.GetDescription(RenvaTia.Data.Grid.Columns.GridColumnDefinitionID.Store),
+                    new GridStoreDisplayType.DisplayData() { StoreText = EnumDescriptions.GetDescription(GridColumnDefinitionID.StoreSampleValue), StoreIcon = StoreIcons.magento }, DownloadFields.StoreID, StoreFields.StoreName),
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.Computer), true, new GridComputerDisplayType(),
+                    EnumDescriptions.GetDescription(GridColumnFormatType.Default), EnumDescriptions.GetDescription(GridColumnFormatType.Default), DownloadFields.ComputerID, ComputerFields.Name),
+                new GridColumn2(EnumDescriptions.GetDescription(GridColumnDefinitionID.InitiatedBy), new GridEnumDisplayType<ActionInitiator>(DisplayTypes.EnumSortMethod.Value), EnumDescriptions.GetDescription(GridColumnDefinitionID.InitiatedBy), ActionInitiator.UserInitiated, DownloadFields.InitiatedBy),
             };
         }
     }
