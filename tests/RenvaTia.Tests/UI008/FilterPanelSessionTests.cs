@@ -5,6 +5,9 @@ using RenvaTia.ApplicationCore.Appearance;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Content.Conditions;
+using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Controls;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
@@ -125,6 +128,41 @@ namespace RenvaTia.Tests.UI008
 
                 session.SelectOrder(second.OrderID);
                 Assert.Equal(new[] { second.StoreID }, session.GetCurrentStoreIDs());
+            }
+        }
+
+        // A search shows the orders its conditions select, in place of the filter's, until it ends
+        [Fact]
+        public void SearchShowsMatchingOrdersUntilItEnds()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long contentID = DateTime.UtcNow.Ticks;
+            decimal total = 1000000m + contentID % 1000000 / 100m;
+            OrderEntity match = Filled(new OrderEntity { OrderTotal = total });
+            OrderEntity other = Filled(new OrderEntity { OrderTotal = total + 1 });
+            FilterNodeEntity node;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.SaveEntity(match, true);
+                adapter.SaveEntity(other, true);
+                node = AddNode(adapter, "Search " + contentID, false, null, contentID);
+                adapter.Commit();
+            }
+            AddContent(contentID, other.OrderID);
+
+            FilterContent search = new FilterContent(FilterTarget.Orders);
+            search.RootContainer.FirstGroup.Conditions.Add(new OrderTotalCondition { Operator = NumericOperator.Equal, Value1 = total });
+
+            using (ApplicationSession session = new ApplicationSession())
+            {
+                session.LoadFilterNode(node);
+                session.ApplySearch(search);
+                Assert.True(session.IsSearchActive);
+                Assert.Equal(new[] { match.OrderID }, session.ContentKeys);
+
+                session.EndSearch();
+                Assert.False(session.IsSearchActive);
+                Assert.Equal(new[] { other.OrderID }, session.ContentKeys);
             }
         }
     }

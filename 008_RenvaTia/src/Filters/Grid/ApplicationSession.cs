@@ -11,25 +11,23 @@ using RenvaTia.Data.Grid.DetailView;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Content.SqlGeneration;
 
 namespace RenvaTia
 {
     /// <summary>
     /// The main window's content: the filter node whose rows the main grid shows (the one picked in a
-    /// filter panel), the rows of its content, the selected rows that commands
+    /// filter panel) or the active search, the rows of its content, the selected rows that commands
     /// work on, and the grid's detail view settings
     /// </summary>
     public class ApplicationSession : UserControl
     {
         FilterNodeEntity loadedNode;
+        FilterContent activeSearch;
         FilterTarget activeFilterTarget = FilterTarget.Orders;
         List<long> contentKeys = new List<long>();
         List<long> selectedKeys = new List<long>();
-
-        /// <summary>
-        /// Raised when the selected rows change
-        /// </summary>
-        public event EventHandler SelectionChanged;
 
         /// <summary>
         /// The detail view settings of the grid
@@ -52,15 +50,11 @@ namespace RenvaTia
         public GridSelection GetSelection() => new RowKeyList(selectedKeys.ToList());
 
         /// <summary>
-        /// The filter node whose rows are shown, null for none
-        /// </summary>
-        public FilterNodeEntity ActiveFilterNode => loadedNode;
-
-        /// <summary>
-        /// Show the rows of the given filter node
+        /// Show the rows of the given filter node; this ends any active search
         /// </summary>
         public void LoadFilterNode(FilterNodeEntity filterNode)
         {
+            activeSearch = null;
             loadedNode = filterNode;
             if (filterNode != null)
             {
@@ -85,6 +79,39 @@ namespace RenvaTia
         }
 
         /// <summary>
+        /// Indicates if a search is active
+        /// </summary>
+        public bool IsSearchActive => activeSearch != null;
+
+        /// <summary>
+        /// Show the rows that the given search selects, in place of the filter node's, until the search ends
+        /// </summary>
+        public void ApplySearch(FilterContent search)
+        {
+            activeSearch = search;
+            activeFilterTarget = search.Target;
+            LoadContent();
+        }
+
+        /// <summary>
+        /// End the active search and show the rows of the filter node again
+        /// </summary>
+        public void EndSearch()
+        {
+            if (activeSearch == null)
+            {
+                return;
+            }
+
+            activeSearch = null;
+            if (loadedNode != null)
+            {
+                activeFilterTarget = ReadTarget(loadedNode);
+            }
+            LoadContent();
+        }
+
+        /// <summary>
         /// Read the rows of the shown filter node again, keeping the selected rows that are still in it
         /// </summary>
         public void RefreshFilterCounts()
@@ -103,11 +130,12 @@ namespace RenvaTia
         }
 
         /// <summary>
-        /// Stop showing any filter node
+        /// Stop showing any filter node or search
         /// </summary>
         public void CloseContent()
         {
             loadedNode = null;
+            activeSearch = null;
             LoadContent();
         }
 
@@ -158,7 +186,13 @@ namespace RenvaTia
         void ReadContent()
         {
             contentKeys = new List<long>();
-            FilterNodeEntity node = ActiveFilterNode;
+            if (activeSearch != null)
+            {
+                ReadSearchContent();
+                return;
+            }
+
+            FilterNodeEntity node = loadedNode;
             if (node == null)
             {
                 return;
@@ -187,12 +221,48 @@ namespace RenvaTia
         }
 
         /// <summary>
+        /// Read the keys of the rows the active search selects: the search's conditions over its target's table
+        /// </summary>
+        void ReadSearchContent()
+        {
+            EntityField2 keyField = activeSearch.Target == FilterTarget.Customers ? CustomerFields.CustomerID : OrderFields.OrderID;
+            string table = keyField.ContainingObjectName.EndsWith("Entity") ? keyField.ContainingObjectName.Substring(0, keyField.ContainingObjectName.Length - 6) : keyField.ContainingObjectName;
+
+            SqlGenerationContext context = new SqlGenerationContext();
+            string where = activeSearch.GenerateSql(context);
+            string key = context.Qualify(keyField);
+
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.OpenConnection();
+                using (DbCommand command = DbCommandHelper.CreateCommandWithText(adapter.GetActiveConnection(),
+                    "SELECT " + key + " FROM \"" + table + "\"" + (string.IsNullOrEmpty(where) ? "" : " WHERE " + where) + " ORDER BY " + key))
+                {
+                    foreach (KeyValuePair<string, object> value in context.Parameters)
+                    {
+                        DbParameter parameter = command.CreateParameter();
+                        parameter.ParameterName = value.Key;
+                        parameter.Value = value.Value;
+                        command.Parameters.Add(parameter);
+                    }
+
+                    using (DbDataReader reader = command.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            contentKeys.Add(reader.GetInt64(0));
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Change the selected rows
         /// </summary>
         void SetSelection(IEnumerable<long> keys)
         {
             selectedKeys = keys.ToList();
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }
