@@ -9,6 +9,7 @@ using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Controls;
+using RenvaTia.Filters.Search;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
@@ -163,6 +164,42 @@ namespace RenvaTia.Tests.UI008
                 session.EndSearch();
                 Assert.False(session.IsSearchActive);
                 Assert.Equal(new[] { other.OrderID }, session.ContentKeys);
+            }
+        }
+
+        // Opening a customer's orders searches the orders by their customer; a search for order IDs shows any of them
+        [Fact]
+        public void SearchesForACustomersOrdersAndForOrderIds()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            CustomerEntity customer = Filled(new CustomerEntity());
+            CustomerEntity otherCustomer = Filled(new CustomerEntity());
+            OrderEntity first, second, other;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.SaveEntity(customer, true);
+                adapter.SaveEntity(otherCustomer, true);
+                first = Filled(new OrderEntity { CustomerID = customer.CustomerID });
+                second = Filled(new OrderEntity { CustomerID = customer.CustomerID });
+                other = Filled(new OrderEntity { CustomerID = otherCustomer.CustomerID });
+                adapter.SaveEntity(first, true);
+                adapter.SaveEntity(second, true);
+                adapter.SaveEntity(other, true);
+                adapter.Commit();
+            }
+
+            using (ApplicationSession session = new ApplicationSession())
+            {
+                session.ApplySearch(FilterFactory.ForCustomer(customer));
+                Assert.Equal(FilterTarget.Orders, session.ActiveFilterTarget);
+                Assert.Equal(new[] { first.OrderID, second.OrderID }, session.ContentKeys);
+
+                session.ApplySearch(FilterFactory.ForOrderIds(new[] { other.OrderID, first.OrderID }));
+                Assert.Equal(new[] { first.OrderID, other.OrderID }, session.ContentKeys);
+
+                session.ApplySearch(FilterFactory.ForCustomerId(otherCustomer.CustomerID));
+                Assert.Equal(FilterTarget.Customers, session.ActiveFilterTarget);
+                Assert.Equal(new[] { otherCustomer.CustomerID }, session.ContentKeys);
             }
         }
     }

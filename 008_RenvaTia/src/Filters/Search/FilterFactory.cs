@@ -14,7 +14,7 @@ namespace RenvaTia.Filters.Search
             // Create a customer filter that searches by customer ID
             FilterContent filterContent = new FilterContent(FilterTarget.Customers);
 
-            filterContent.Container.FirstGroup.Conditions.Add(new CustomerIDCondition()
+            filterContent.RootContainer.FirstGroup.Conditions.Add(new CustomerIDCondition()
             {
                 Operator = NumericOperator.Equal,
                 Value1 = customerId
@@ -27,7 +27,7 @@ namespace RenvaTia.Filters.Search
         {
             // Create an order filter that searches based on the given customer
             FilterContent filterContent = new FilterContent(FilterTarget.Orders);
-            ConditionGroup orderFirstGroup = filterContent.Container.FirstGroup;
+            ConditionGroup orderFirstGroup = filterContent.RootContainer.FirstGroup;
 
             CustomerCondition customerCondition = new CustomerCondition();
             ConditionGroup customerFirstGroup = customerCondition.Container.FirstGroup;
@@ -44,7 +44,7 @@ namespace RenvaTia.Filters.Search
         public static FilterContent ForOrderId(long orderId)
         {
             FilterContent filterContent = new FilterContent(FilterTarget.Orders);
-            filterContent.Container.FirstGroup.Conditions.Add(new OrderIDCondition()
+            filterContent.RootContainer.FirstGroup.Conditions.Add(new OrderIDCondition()
             {
                 Operator = NumericOperator.Equal,
                 Value1 = orderId
@@ -56,7 +56,7 @@ namespace RenvaTia.Filters.Search
         public static FilterContent ForOrderIds(IEnumerable<long> orderIds)
         {
             FilterContent filterContent = new FilterContent(FilterTarget.Orders);
-            ConditionGroup orderFirstGroup = filterContent.Container.FirstGroup;
+            ConditionGroup orderFirstGroup = filterContent.RootContainer.FirstGroup;
             orderFirstGroup.JoinType = GroupJoinType.Any;
 
             foreach (long orderId in orderIds)

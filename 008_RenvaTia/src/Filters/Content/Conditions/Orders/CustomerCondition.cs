@@ -1,0 +1,27 @@
+using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Filters.Content.SqlGeneration;
+
+namespace RenvaTia.Filters.Content.Conditions.Orders
+{
+    /// <summary>
+    /// Condition on the order's customer: the order matches if its customer matches the contained conditions
+    /// </summary>
+    public class CustomerCondition : Condition
+    {
+        /// <summary>
+        /// The conditions on the customer
+        /// </summary>
+        public ConditionGroupContainer Container { get; } = new ConditionGroupContainer();
+
+        /// <summary>
+        /// Generate the SQL for the condition
+        /// </summary>
+        public override string GenerateSql(SqlGenerationContext context)
+        {
+            string customerSql = Container.GenerateSql(context);
+
+            return context.Qualify(OrderFields.CustomerID) + " IN (SELECT " + context.Qualify(CustomerFields.CustomerID) + " FROM \"Customer\"" +
+                (string.IsNullOrEmpty(customerSql) ? "" : " WHERE " + customerSql) + ")";
+        }
+    }
+}
