@@ -38,12 +38,12 @@ namespace RenvaTia.Users
         {
             using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                DbCommand cmd = DataCommands.Create(con);
+                DbCommand cmd = DbCommandHelper.CreateCommand(con);
                 cmd.CommandText = "";
 
                 DbParameterHelper.AddParameterWithValue(cmd, "", SuperUser.GetSuperUserId());
 
-                return (int) DataCommands.ExecuteScalar(cmd) > 0;
+                return (int) DbCommandHelper.ExecuteScalarCommand(cmd) > 0;
             }
         }
 
@@ -260,7 +260,7 @@ namespace RenvaTia.Users
         {
             using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                DbCommand cmd = DataCommands.Create(con);
+                DbCommand cmd = DbCommandHelper.CreateCommand(con);
                 cmd.CommandText = "SELECT MAX(UserID) " +
                                     "FROM  [User] " +
                                     "WHERE Username = @username AND Password = @password";
@@ -268,7 +268,7 @@ namespace RenvaTia.Users
                 DbParameterHelper.AddParameterWithValue(cmd, "@username", username);
                 DbParameterHelper.AddParameterWithValue(cmd, "@password", HashPassword(password));
 
-                object value = DataCommands.ExecuteScalar(cmd);
+                object value = DbCommandHelper.ExecuteScalarCommand(cmd);
 
                 return (value == null || value is DBNull) ?
                         -1 :

@@ -26,7 +26,7 @@ namespace RenvaTia.Users
         /// <summary>
         /// The logged in User
         /// </summary>
-        public UserEntity GetUser() => UserSession2.User;
+        public UserEntity User => UserSession2.User;
 
         /// <summary>
         /// This computer
@@ -79,7 +79,7 @@ namespace RenvaTia.Users
         /// <summary>
         /// Are we currently logged in
         /// </summary>
-        public bool CheckSessionActive() => UserSession2.IsLoggedOn();
+        public bool IsLoggedOn() => UserSession2.IsLoggedOn();
 
         /// <summary>
         /// Update the user settings.

@@ -13,27 +13,27 @@ namespace RenvaTia.Users
         /// <summary>
         /// The logged on user
         /// </summary>
-        UserEntity LoggedOnUser { get; }
+        UserEntity User { get; }
 
         /// <summary>
         /// The logged on computer
         /// </summary>
-        ComputerEntity LoggedOnComputer { get; }
+        ComputerEntity GetComputer();
 
         /// <summary>
         /// Settings of the logged on user
         /// </summary>
-        IUserSettingsEntity UserSettings { get; }
+        IUserSettingsEntity GetUserSettings();
 
         /// <summary>
         /// Validate the given logon credentials
         /// </summary>
-        bool ValidateLogon(LogonCredentials credentials);
+        bool Logon(LogonCredentials credentials);
 
         /// <summary>
         /// Can the given user log on
         /// </summary>
-        bool CanLogonUser(UserEntity user, bool flag);
+        bool SetUserEnabled(UserEntity user, bool flag);
 
         /// <summary>
         /// Is a user logged on
@@ -43,12 +43,12 @@ namespace RenvaTia.Users
         /// <summary>
         /// Validate the access of the session
         /// </summary>
-        bool ValidateAccess(bool flag);
+        bool UpdateSession(bool flag);
 
         /// <summary>
         /// Is this a remote session
         /// </summary>
-        bool IsRemoteSession { get; }
+        bool IsAuthenticated();
 
         /// <summary>
         /// Update the settings of the logged on user

@@ -23,7 +23,7 @@ namespace RenvaTia.Data.Administration
         private bool reset;
         private readonly ILifetimeScope lifetimeScope;
 
-        private IContainer components = null;
+        private System.ComponentModel.IContainer components = null;
         private Button close;
         private Label labelServer;
         private Label labelServerCaption;

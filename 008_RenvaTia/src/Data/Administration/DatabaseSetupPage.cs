@@ -56,7 +56,7 @@ namespace RenvaTia.Data.Administration
 
         private LicenseActivationService licenseService;
         private ILifetimeScope lifetimeScope;
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private WizardPage localInstallPage;
         private WizardPage attachPage;
         private Label instructionLabel;

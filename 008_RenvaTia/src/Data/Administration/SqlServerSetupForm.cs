@@ -814,7 +814,7 @@ namespace RenvaTia.Data.Administration
             ResumeLayout(false);
         }
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private WizardPage detectSqlStatus;
         private KryptonBorderEdge kryptonBorderEdge;
         private Label labelInstall;

@@ -13,5 +13,10 @@ namespace RenvaTia.Data.Connection
         /// Starts a transaction with the given isolation level and name
         /// </summary>
         Task StartTransactionAsync(IsolationLevel isolationLevelToUse, string name);
+
+        /// <summary>
+        /// The time in seconds a command may run
+        /// </summary>
+        int CommandTimeOut { get; set; }
     }
 }

@@ -21,7 +21,7 @@ namespace RenvaTia.Data.Utility
         /// <returns>An EntityCollection of the IEntity type</returns>
         public static EntityCollection<T> FetchEntitiesByAddressPredicate<T>(this DataConnection adapter, IPredicateFilter predicate) where T : EntityBase2
         {
-            int reBuildLogicalGroup = (predicate as IPredicateCounter)?.Count() ?? 0;
+            int reBuildLogicalGroup = (predicate as IPredicateCounter)?.Count ?? 0;
 
             return FetchEntitiesLimited<T>(adapter, predicate.ApplyTo, reBuildLogicalGroup);
         }

@@ -62,10 +62,10 @@ namespace RenvaTia.Data.Utility
         {
             List<DatabaseRecord> records = new List<DatabaseRecord>();
 
-            DbCommand command = DataCommands.Create(connection);
+            DbCommand command = DbCommandHelper.CreateCommand(connection);
             command.CommandText = "";
 
-            using (DbDataReader reader = DataCommands.ExecuteReader(command))
+            using (DbDataReader reader = DbCommandHelper.ExecuteReaderCommand(command))
             {
                 while (reader.Read())
                 {

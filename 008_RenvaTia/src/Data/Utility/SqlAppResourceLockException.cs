@@ -1,4 +1,5 @@
 using System;
+using Selteza.Shared.Utility;
 using Selteza.Shared;
 
 namespace RenvaTia.Data.Utility
@@ -26,6 +27,6 @@ namespace RenvaTia.Data.Utility
         /// <summary>
         /// Message that describes the error
         /// </summary>
-        public override string Message => string.Format(EnumHelper.GetDescription(ApplicationResourceLock.GetLockFailureMessageFormat), lockName);
+        public override string Message => string.Format(EnumDescriptions.GetDescription(ApplicationResourceLock.GetLockFailureMessageFormat), lockName);
     }
 }

@@ -46,7 +46,7 @@ namespace RenvaTia.Users.Security
         {
             if (!this.HasPermission(requiredPermission, permissionSetOverride))
             {
-                throw new PermissionException(UserSession2.GetSecurity(), requiredPermission);
+                throw new PermissionException(UserSession2.GetUser(), requiredPermission);
             }
         }
 

@@ -491,7 +491,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
 
             log.Info("Migrating database.");
 
-            DatabaseInfo databaseInfo = ReadDatabaseInfo(source);
+            DatabaseFileInfo databaseInfo = ReadDatabaseInfo(source);
             (string dataFile, string logFile) = MoveDatabaseFiles(target, databaseName, databaseInfo);
 
             log.InfoFormat("Moved the files of database {0}.", databaseInfo.Name);
@@ -518,7 +518,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// <summary>
         /// Read the file information of the source database
         /// </summary>
-        private DatabaseInfo ReadDatabaseInfo(ConnectionManager3 source)
+        private DatabaseFileInfo ReadDatabaseInfo(ConnectionManager3 source)
         {
             using (DbConnection connection = source.CreateConnection())
             {
@@ -529,7 +529,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// <summary>
         /// Move the database files into the data directory of the target instance
         /// </summary>
-        private (string DataFile, string LogFile) MoveDatabaseFiles(ConnectionManager3 target, string databaseName, DatabaseInfo databaseInfo)
+        private (string DataFile, string LogFile) MoveDatabaseFiles(ConnectionManager3 target, string databaseName, DatabaseFileInfo databaseInfo)
         {
             string directory;
 
@@ -542,8 +542,8 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             string dataFile = Path.Combine(directory, fileName + ".mdf");
             string logFile = Path.Combine(directory, fileName + "_log.ldf");
 
-            File.Move(databaseInfo.DataFilePath, dataFile);
-            File.Move(databaseInfo.LogFilePath, logFile);
+            File.Move(databaseInfo.DataFile, dataFile);
+            File.Move(databaseInfo.LogFile, logFile);
 
             return (dataFile, logFile);
         }
@@ -927,12 +927,12 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             /// <summary>
             /// Name of the support command
             /// </summary>
-            public string GetCommandName() => "setup_sqlDatabase";
+            public override string CommandName => "setup_sqlDatabase";
 
             /// <summary>
             /// Execute the command
             /// </summary>
-            public async Task ProcessBatchAsync(List<string> commandArguments)
+            public override async Task ExecuteAsync(List<string> commandArguments)
             {
                 string action = null;
                 string localInstanceName = null;
@@ -943,14 +943,14 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                     { "action=", x => action = x },
                     { "localInstanceName=", x => localInstanceName = x },
                     { "logPath=", x => logPath = x },
-                    { "<>", x => { throw new CommandLineCommandArgumentException(GetCommandName(), x, "Invalid argument"); } },
+                    { "<>", x => { throw new CommandLineCommandArgumentException(CommandName, x, "Invalid argument"); } },
                 };
 
                 options.Parse(commandArguments);
 
                 if (string.IsNullOrEmpty(action))
                 {
-                    throw new CommandLineCommandArgumentException(GetCommandName(), "action", "An action must be specified.");
+                    throw new CommandLineCommandArgumentException(CommandName, "action", "An action must be specified.");
                 }
 
                 using (ILifetimeScope scope = ApplicationContainer.BeginScope())
@@ -998,7 +998,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                     }
                     else
                     {
-                        throw new CommandLineCommandArgumentException(GetCommandName(), "action", string.Format("Unknown action '{0}'.", action));
+                        throw new CommandLineCommandArgumentException(CommandName, "action", string.Format("Unknown action '{0}'.", action));
                     }
                 }
                 catch (Win32Exception ex)
@@ -1017,30 +1017,30 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                 {
                     if (localInstanceName != null || logPath != null)
                     {
-                        throw new CommandLineCommandArgumentException(GetCommandName(), "action", "The upgrade action takes no other arguments.");
+                        throw new CommandLineCommandArgumentException(CommandName, "action", "The upgrade action takes no other arguments.");
                     }
                 }
                 else if (action == "install")
                 {
                     if (localInstanceName == null)
                     {
-                        throw new CommandLineCommandArgumentException(GetCommandName(), "localInstanceName", "An instance name is required.");
+                        throw new CommandLineCommandArgumentException(CommandName, "localInstanceName", "An instance name is required.");
                     }
                     if (logPath == null)
                     {
-                        throw new CommandLineCommandArgumentException(GetCommandName(), "logPath", "A log path is required.");
+                        throw new CommandLineCommandArgumentException(CommandName, "logPath", "A log path is required.");
                     }
                 }
                 else if (action == "migrate")
                 {
                     if (localInstanceName == null)
                     {
-                        throw new CommandLineCommandArgumentException(GetCommandName(), "localInstanceName", "An instance name is required.");
+                        throw new CommandLineCommandArgumentException(CommandName, "localInstanceName", "An instance name is required.");
                     }
                 }
                 else if (action != "installLocalDb" && action != "createDatabase")
                 {
-                    throw new CommandLineCommandArgumentException(GetCommandName(), "action", string.Format("Unknown action '{0}'.", action));
+                    throw new CommandLineCommandArgumentException(CommandName, "action", string.Format("Unknown action '{0}'.", action));
                 }
             }
         }

@@ -28,7 +28,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
 
         #region Designer Fields
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private Label labelStatus;
         private Button buttonCancel;
         private ProgressBar progressBar;
