@@ -52,6 +52,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<DhlExpressAccountEntity> DhlExpressAccount => Create<DhlExpressAccountEntity>();
 		public EntityQuery<DhlExpressProfileEntity> DhlExpressProfile => Create<DhlExpressProfileEntity>();
 		public EntityQuery<DhlExpressShipmentEntity> DhlExpressShipment => Create<DhlExpressShipmentEntity>();
+		public EntityQuery<DownloadDetailEntity> DownloadDetail => Create<DownloadDetailEntity>();
 		public EntityQuery<DownloadEntity> Download => Create<DownloadEntity>();
 		public EntityQuery<EbayOrderEntity> EbayOrder => Create<EbayOrderEntity>();
 		public EntityQuery<EmailAccountEntity> EmailAccount => Create<EmailAccountEntity>();
@@ -74,6 +75,8 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<FilterNodeColumnSettingsEntity> FilterNodeColumnSettings => Create<FilterNodeColumnSettingsEntity>();
 		public EntityQuery<FilterNodeEntity> FilterNode => Create<FilterNodeEntity>();
 		public EntityQuery<FilterSequenceEntity> FilterSequence => Create<FilterSequenceEntity>();
+		public EntityQuery<FtpAccountEntity> FtpAccount => Create<FtpAccountEntity>();
+		public EntityQuery<GenericFileStoreEntity> GenericFileStore => Create<GenericFileStoreEntity>();
 		public EntityQuery<GenericModuleOrderEntity> GenericModuleOrder => Create<GenericModuleOrderEntity>();
 		public EntityQuery<GenericModuleStoreEntity> GenericModuleStore => Create<GenericModuleStoreEntity>();
 		public EntityQuery<GridColumnLayoutEntity> GridColumnLayout => Create<GridColumnLayoutEntity>();
@@ -89,6 +92,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<LemonStandStoreEntity> LemonStandStore => Create<LemonStandStoreEntity>();
 		public EntityQuery<MagentoOrderEntity> MagentoOrder => Create<MagentoOrderEntity>();
 		public EntityQuery<MagentoOrderSearchEntity> MagentoOrderSearch => Create<MagentoOrderSearchEntity>();
+		public EntityQuery<MagentoStoreEntity> MagentoStore => Create<MagentoStoreEntity>();
 		public EntityQuery<MarketplaceAdvisorOrderSearchEntity> MarketplaceAdvisorOrderSearch => Create<MarketplaceAdvisorOrderSearchEntity>();
 		public EntityQuery<MarketplaceAdvisorStoreEntity> MarketplaceAdvisorStore => Create<MarketplaceAdvisorStoreEntity>();
 		public EntityQuery<MivaOrderItemAttributeEntity> MivaOrderItemAttribute => Create<MivaOrderItemAttributeEntity>();
@@ -97,6 +101,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<NetworkSolutionsStoreEntity> NetworkSolutionsStore => Create<NetworkSolutionsStoreEntity>();
 		public EntityQuery<NeweggStoreEntity> NeweggStore => Create<NeweggStoreEntity>();
 		public EntityQuery<NoteEntity> Note => Create<NoteEntity>();
+		public EntityQuery<ObjectLabelEntity> ObjectLabel => Create<ObjectLabelEntity>();
 		public EntityQuery<OdbcStoreEntity> OdbcStore => Create<OdbcStoreEntity>();
 		public EntityQuery<OnTracAccountEntity> OnTracAccount => Create<OnTracAccountEntity>();
 		public EntityQuery<OnTracProfileEntity> OnTracProfile => Create<OnTracProfileEntity>();
@@ -105,6 +110,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<OrderEntity> Order => Create<OrderEntity>();
 		public EntityQuery<OrderItemAttributeEntity> OrderItemAttribute => Create<OrderItemAttributeEntity>();
 		public EntityQuery<OrderItemEntity> OrderItem => Create<OrderItemEntity>();
+		public EntityQuery<OrderPaymentDetailEntity> OrderPaymentDetail => Create<OrderPaymentDetailEntity>();
 		public EntityQuery<OtherShipmentEntity> OtherShipment => Create<OtherShipmentEntity>();
 		public EntityQuery<OverstockOrderItemEntity> OverstockOrderItem => Create<OverstockOrderItemEntity>();
 		public EntityQuery<OverstockStoreEntity> OverstockStore => Create<OverstockStoreEntity>();
@@ -113,6 +119,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<PermissionEntity> Permission => Create<PermissionEntity>();
 		public EntityQuery<PostalProfileEntity> PostalProfile => Create<PostalProfileEntity>();
 		public EntityQuery<PostalShipmentEntity> PostalShipment => Create<PostalShipmentEntity>();
+		public EntityQuery<PrintResultEntity> PrintResult => Create<PrintResultEntity>();
 		public EntityQuery<ProStoresStoreEntity> ProStoresStore => Create<ProStoresStoreEntity>();
 		public EntityQuery<ProcessedShipmentEntity> ProcessedShipment => Create<ProcessedShipmentEntity>();
 		public EntityQuery<ProductBundleEntity> ProductBundle => Create<ProductBundleEntity>();
