@@ -142,7 +142,7 @@ namespace RenvaTia.Actions
                     return;
                 }
 
-                if (!BusyIndicator.GetProgress(Resources.CleaningUpScheduledItems, out progress))
+                if (!BusyIndicator.TryGetBusyToken(Resources.CleaningUpScheduledItems, out progress))
                 {
                     return;
                 }
@@ -185,7 +185,7 @@ namespace RenvaTia.Actions
             {
                 lock (progressLock)
                 {
-                    BusyIndicator.Dispose(progress);
+                    BusyIndicator.Release(progress);
                     progress = null;
                 }
             }

@@ -312,7 +312,7 @@ namespace RenvaTia.Templates.Printing
 
             if (request.GetCompletion() != null)
             {
-                BusyIndicator.Stop(request.GetCompletion());
+                BusyIndicator.Release(request.GetCompletion());
             }
 
             if (completeHandler != null)
