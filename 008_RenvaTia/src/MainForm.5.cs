@@ -94,7 +94,7 @@ namespace RenvaTia
         /// </summary>
         private void OnInvokeRefresh(object sender, EventArgs e)
         {
-            BeginInvoke(new MethodInvoker(ProcessRefresh));
+            BeginInvoke(new MethodInvoker(RequestRefresh));
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace RenvaTia
         /// </summary>
         private void OnPeriodicSyncTick(object sender, EventArgs e)
         {
-            if (IsDisposed || coreState.GetState() == RefreshState.Stopped)
+            if (IsDisposed || coreState.GetState() == RefreshState.Suspended)
             {
                 return;
             }
@@ -143,7 +143,7 @@ namespace RenvaTia
             }
 
             // Only update counts if they are logged on
-            if (UserSession2.IsLoggedOn && UIMode == UIMode.Batch)
+            if (UserSession2.IsLoggedOn() && UIMode == UIMode.Batch)
             {
                 filterCoordinator.RefreshFilterCounts();
             }
@@ -154,7 +154,7 @@ namespace RenvaTia
         /// </summary>
         private void OnStartupSyncTick(object sender, EventArgs e)
         {
-            if (IsDisposed || coreState.GetState() == RefreshState.Stopped)
+            if (IsDisposed || coreState.GetState() == RefreshState.Suspended)
             {
                 return;
             }
@@ -165,7 +165,7 @@ namespace RenvaTia
             }
 
             // Only update counts if they are logged on
-            if (UserSession2.IsLoggedOn && UIMode == UIMode.Batch)
+            if (UserSession2.IsLoggedOn() && UIMode == UIMode.Batch)
             {
                 filterCoordinator.RefreshAllFilterCounts();
             }
@@ -294,7 +294,7 @@ namespace RenvaTia
 
             SyncOtherFilterPanel(sender);
 
-            if (UserSession2.IsLoggedOn)
+            if (UserSession2.IsLoggedOn())
             {
                 RefreshDashboardAndFeatures();
                 RefreshViewRibbon();
@@ -355,7 +355,7 @@ namespace RenvaTia
         /// </summary>
         private void OnSettingsLoaded(object sender, EventArgs e)
         {
-            if (!UserSession2.IsLoggedOn)
+            if (!UserSession2.IsLoggedOn())
             {
                 return;
             }
