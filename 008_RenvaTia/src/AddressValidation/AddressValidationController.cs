@@ -228,7 +228,7 @@ namespace RenvaTia.AddressValidation
             {
                 if (entity is IEntity2 sourceEntity)
                 {
-                    businessObject = new EntityValidationContext(sourceEntity, addressPrefix);
+                    businessObject = new AddressEntity(sourceEntity, addressPrefix);
                 }
             }
 
@@ -238,7 +238,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Shows the popup menu if the status requires it
         /// </summary>
-        public void ShowAddressMenu(Control parent, EntityValidationContext entity, Point location, Func<List<ValidatedAddressEntity>> addresses, StoreEntity storeEntity)
+        public void ShowAddressMenu(Control parent, AddressEntity entity, Point location, Func<List<ValidatedAddressEntity>> addresses, StoreEntity storeEntity)
         {
             if (entity.AddressValidationStatus == (int) AddressCheckState.InternationalUnvalidated ||
                 entity.AddressValidationStatus == (int) AddressCheckState.BadAddress ||
@@ -260,7 +260,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Create the context menu for the popup
         /// </summary>
-        private ContextMenu CreateContextMenu(Control parent, EntityValidationContext entity, ValidatedAddressEntity originalAddress, List<ValidatedAddressEntity> candidates, StoreEntity storeEntity)
+        private ContextMenu CreateContextMenu(Control parent, AddressEntity entity, ValidatedAddressEntity originalAddress, List<ValidatedAddressEntity> candidates, StoreEntity storeEntity)
         {
             List<MenuItem> items = new List<MenuItem>();
 
@@ -312,7 +312,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Shows the address validation error dialog
         /// </summary>
-        private void ShowAddressValidationError(EntityValidationContext entity)
+        private void ShowAddressValidationError(AddressEntity entity)
         {
             if (PostalCarrierSupport.IsDomestic(entity))
             {
@@ -328,7 +328,7 @@ namespace RenvaTia.AddressValidation
         /// Creating the store level settings for clearing address validation
         /// </summary>
         private async Task ClearValidationSettingAndRequeueAddress(
-            Control parent, ValidatedAddressEntity validatedAddressEntity, EntityValidationContext businessObject, StoreEntity storeEntity)
+            Control parent, ValidatedAddressEntity validatedAddressEntity, AddressEntity businessObject, StoreEntity storeEntity)
         {
             if (MessageHelper.ShowQuestion(parent, ResourceLookup.CreateTimeout("", 13)) != DialogResult.OK)
             {
@@ -361,7 +361,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Create the menu item for the given address
         /// </summary>
-        private MenuItem CreateMenuItem(ValidatedAddressEntity address, EntityValidationContext entity, StoreEntity storeEntity)
+        private MenuItem CreateMenuItem(ValidatedAddressEntity address, AddressEntity entity, StoreEntity storeEntity)
         {
             return new MenuItem(GetAddressHash(address), async (o, e) => await ValidateAddressAsync(entity, address, storeEntity));
         }
@@ -369,7 +369,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Reset the validation so the address is requeued to be validated again
         /// </summary>
-        public async Task<EntityValidationContext> ValidateAddressAsync(EntityValidationContext originalBusinessObject, ValidatedAddressEntity entity, StoreEntity storeEntity)
+        public async Task<AddressEntity> ValidateAddressAsync(AddressEntity originalBusinessObject, ValidatedAddressEntity entity, StoreEntity storeEntity)
         {
             OnValidationStarted();
 
@@ -378,9 +378,9 @@ namespace RenvaTia.AddressValidation
                 await QueueRevalidation(lifetimeScope, entity, storeEntity);
             }
 
-            EntityValidationContext previous = new EntityValidationContext();
+            AddressEntity previous = new AddressEntity();
             originalBusinessObject.CopyTo(previous);
-            EntityValidationContext.CopyAddress(entity, string.Empty, originalBusinessObject);
+            AddressEntity.CopyFromEntity(entity, string.Empty, originalBusinessObject);
             originalBusinessObject.AddressValidationStatus = entity.IsOriginal
                                                                  ? (int) AddressCheckState.SuggestionIgnored
                                                                  : (int) AddressCheckState.SuggestionSelected;
@@ -439,7 +439,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Calls event indicating address validation has been changed
         /// </summary>
-        protected virtual void OnAddressValidated(EntityValidationContext validatedBusinessObject, EntityValidationContext previousBusinessObject)
+        protected virtual void OnAddressValidated(AddressEntity validatedBusinessObject, AddressEntity previousBusinessObject)
         {
             AddressValidated?.Invoke(this, new AddressValidationEventArgs(validatedBusinessObject));
         }

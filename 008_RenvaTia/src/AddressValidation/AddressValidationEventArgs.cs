@@ -7,12 +7,12 @@ namespace RenvaTia.AddressValidation
     /// </summary>
     public class AddressValidationEventArgs : System.EventArgs
     {
-        private EntityValidationContext address;
+        private AddressEntity address;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public AddressValidationEventArgs(EntityValidationContext address)
+        public AddressValidationEventArgs(AddressEntity address)
         {
             this.address = address;
         }
@@ -20,7 +20,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// The address carried by the event
         /// </summary>
-        public EntityValidationContext GetAddress()
+        public AddressEntity GetAddress()
         {
             return address;
         }

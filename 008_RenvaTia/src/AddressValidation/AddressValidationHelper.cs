@@ -16,7 +16,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Ensures the valid city, state, or postal.
         /// </summary>
-        private static bool EnsureValidCityStateOrPostal(EntityValidationContext address)
+        private static bool EnsureValidCityStateOrPostal(AddressEntity address)
         {
             if (string.IsNullOrEmpty(address.City))
             {
@@ -42,7 +42,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Reset the validation status and adjusted fields of the given address
         /// </summary>
-        public static void ClearValidationStatus(this EntityValidationContext address)
+        public static void ClearValidationStatus(this AddressEntity address)
         {
             if (EnsureValidCityStateOrPostal(address))
             {
@@ -54,7 +54,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Set the Address Validation status of the given address based upon the provided store
         /// </summary>
-        public static void ApplyStoreSettings(this EntityValidationContext address, StoreEntity store)
+        public static void ApplyStoreSettings(this AddressEntity address, StoreEntity store)
         {
             if (EnsureValidCityStateOrPostal(address))
             {

@@ -43,7 +43,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Can the address be validated at all
         /// </summary>
-        private static bool CanValidateAddress(StoreEntity store, EntityValidationContext address)
+        private static bool CanValidateAddress(StoreEntity store, AddressEntity address)
         {
             if (store == null || address == null)
             {
@@ -61,7 +61,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Should the address be validated based on the store's settings
         /// </summary>
-        public static bool ShouldValidateAddress(StoreEntity store, EntityValidationContext address)
+        public static bool ShouldValidateAddress(StoreEntity store, AddressEntity address)
         {
             if (CanValidateAddress(store, address))
             {
@@ -79,7 +79,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Does the store's setting for the address validate and apply
         /// </summary>
-        public static bool IsValidationNoneForAddress(StoreEntity store, EntityValidationContext address)
+        public static bool IsValidationNoneForAddress(StoreEntity store, AddressEntity address)
         {
             if (CanValidateAddress(store, address))
             {
@@ -97,7 +97,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Is the store's setting for the address anything other than disabled
         /// </summary>
-        public static bool IsNotDisabledForAddress(StoreEntity store, EntityValidationContext address)
+        public static bool IsNotDisabledForAddress(StoreEntity store, AddressEntity address)
         {
             if (CanValidateAddress(store, address))
             {

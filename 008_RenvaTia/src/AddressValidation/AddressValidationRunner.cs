@@ -238,8 +238,8 @@ namespace RenvaTia.AddressValidation
         {
             try
             {
-                var context = new EntityValidationContext();
-                EntityValidationContext.PopulateFromEntity(entity, "Ship", context);
+                var context = new AddressEntity();
+                AddressEntity.CopyFromEntity(entity, "Ship", context);
 
                 if (entity != null && statuses.Contains((int) entity.Fields["ShipAddressValidationStatus"].CurrentValue))
                 {
@@ -293,7 +293,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Gets the validation updater.
         /// </summary>
-        private static AddressValidationRequest2 GetValidationUpdater(IEntity2 entity, ValidatedAddressEntity validatedAddress, IEnumerable<ValidatedAddressEntity> addressResults, EntityValidationContext context)
+        private static AddressValidationRequest2 GetValidationUpdater(IEntity2 entity, ValidatedAddressEntity validatedAddress, IEnumerable<ValidatedAddressEntity> addressResults, AddressEntity context)
         {
             if (entity is OrderEntity order)
             {

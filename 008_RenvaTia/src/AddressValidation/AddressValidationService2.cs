@@ -21,21 +21,21 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Updates the addresses of the order's shipments that match the old address, and replaces their validated addresses.
         /// </summary>
-        public static void ApplyShipmentAddressChange(DataConnection adapter, long orderID, EntityValidationContext oldAddress, EntityValidationContext newAddress) =>
+        public static void ApplyShipmentAddressChange(DataConnection adapter, long orderID, AddressEntity oldAddress, AddressEntity newAddress) =>
             ApplyShipmentAddressChangeForOrder(new AddressValidationRepository(adapter), orderID, oldAddress, newAddress);
 
         /// <summary>
         /// Updates the order address if it matches the old address, and replaces its validated addresses.
         /// </summary>
-        private static void ApplyOrderAddressChange(AddressValidationBase adapter, OrderEntity order, EntityValidationContext oldAddress, EntityValidationContext newAddress, List<ValidatedAddressEntity> validatedAddresses)
+        private static void ApplyOrderAddressChange(AddressValidationBase adapter, OrderEntity order, AddressEntity oldAddress, AddressEntity newAddress, List<ValidatedAddressEntity> validatedAddresses)
         {
-            if (EntityValidationContext.g(oldAddress, newAddress) && oldAddress.ih() == newAddress.ih())
+            if (AddressEntity.Equals(oldAddress, newAddress) && oldAddress.ih() == newAddress.ih())
             {
                 return;
             }
 
-            EntityValidationContext orderAddress = new EntityValidationContext(order, ResourceLookup.CreateTimeout("", 12));
-            if (EntityValidationContext.g(oldAddress, orderAddress))
+            AddressEntity orderAddress = new AddressEntity(order, ResourceLookup.CreateTimeout("", 12));
+            if (AddressEntity.Equals(oldAddress, orderAddress))
             {
                 newAddress.j(orderAddress);
                 orderAddress.ii(newAddress.ih());
@@ -49,17 +49,17 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Updates the addresses of the order's shipments that match the old address, and replaces their validated addresses.
         /// </summary>
-        public static void ApplyShipmentAddressChangeForOrder(AddressValidationBase adapter, long orderID, EntityValidationContext oldAddress, EntityValidationContext newAddress) =>
+        public static void ApplyShipmentAddressChangeForOrder(AddressValidationBase adapter, long orderID, AddressEntity oldAddress, AddressEntity newAddress) =>
             ApplyShipmentAddressChangeCore(adapter, orderID, oldAddress, newAddress, null);
 
         /// <summary>
         /// Updates the addresses of the order's shipments that match the old address, and replaces their validated addresses.
         /// </summary>
-        private static void ApplyShipmentAddressChangeCore(AddressValidationBase adapter, long orderID, EntityValidationContext oldAddress, EntityValidationContext newAddress, List<ValidatedAddressEntity> validatedAddresses)
+        private static void ApplyShipmentAddressChangeCore(AddressValidationBase adapter, long orderID, AddressEntity oldAddress, AddressEntity newAddress, List<ValidatedAddressEntity> validatedAddresses)
         {
-            EntityValidationContext shipmentAddress;
+            AddressEntity shipmentAddress;
             int prefixIndex = 2;
-            if (EntityValidationContext.g(oldAddress, newAddress) && oldAddress.ih() == newAddress.ih())
+            if (AddressEntity.Equals(oldAddress, newAddress) && oldAddress.ih() == newAddress.ih())
             {
                 return;
             }
@@ -67,9 +67,9 @@ namespace RenvaTia.AddressValidation
             foreach (ShipmentEntity shipment in adapter.GetShipmentsForAddress(orderID))
             {
                 //Compare existing Destination address to old address
-                shipmentAddress = new EntityValidationContext(shipment, ResourceLookup.CreateTimeout("", prefixIndex));
+                shipmentAddress = new AddressEntity(shipment, ResourceLookup.CreateTimeout("", prefixIndex));
 
-                if (EntityValidationContext.g(oldAddress, shipmentAddress))
+                if (AddressEntity.Equals(oldAddress, shipmentAddress))
                 {
                     newAddress.j(shipmentAddress);
                     shipmentAddress.ii(newAddress.ih());
@@ -141,7 +141,7 @@ namespace RenvaTia.AddressValidation
             SaveValidationResults(adapter, unitOfWork);
 
             // Create the address from the updated entity
-            EntityValidationContext newAddress = new EntityValidationContext(
+            AddressEntity newAddress = new AddressEntity(
                 unitOfWork.GetEntity(),
                 unitOfWork.GetAddressPrefix());
 
@@ -221,7 +221,7 @@ namespace RenvaTia.AddressValidation
         [ActionTiming]
         private static async Task ValidateShipmentAddressCoreAsync(ShipmentEntity shipment, IAddressValidationWorkflow workflow, int retries)
         {
-            EntityValidationContext shipAddress = new EntityValidationContext(shipment, ResourceLookup.CreateTimeout("", 5));
+            AddressEntity shipAddress = new AddressEntity(shipment, ResourceLookup.CreateTimeout("", 5));
             if (shipAddress.ih() != 1)
             {
                 return;
@@ -246,14 +246,14 @@ namespace RenvaTia.AddressValidation
 
             try
             {
-                EntityValidationContext orderAddress = new EntityValidationContext(order, ResourceLookup.CreateTimeout("", 5));
-                if (EntityValidationContext.g(orderAddress, shipAddress) && orderAddress.ih() == shipAddress.ih())
+                AddressEntity orderAddress = new AddressEntity(order, ResourceLookup.CreateTimeout("", 5));
+                if (AddressEntity.Equals(orderAddress, shipAddress) && orderAddress.ih() == shipAddress.ih())
                 {
-                    EntityValidationContext originalOrderAddress = new EntityValidationContext();
+                    AddressEntity originalOrderAddress = new AddressEntity();
                     orderAddress.j(originalOrderAddress);
 
                     await workflow.ValidateAddressesAsync(
-                        order.ShipPerson.aj<EntityValidationContext>(),
+                        order.ShipPerson.aj<AddressEntity>(),
                         store,
                         canAdjustAddress,
                         (validatedAddress, suggestions) => SaveOrderValidationResult(order, originalOrderAddress, validatedAddress, suggestions));
@@ -269,7 +269,7 @@ namespace RenvaTia.AddressValidation
                     if (!shipment.Processed)
                     {
                         await workflow.ValidateAddressesAsync(
-                            shipment.ShipPerson.aj<EntityValidationContext>(),
+                            shipment.ShipPerson.aj<AddressEntity>(),
                             store,
                             canAdjustAddress,
                             (validatedAddress, suggestions) => SaveShipmentValidationResult(shipment, validatedAddress, suggestions));
@@ -379,7 +379,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Saves the validation result of an order address
         /// </summary>
-        private static void SaveOrderValidationResult(OrderEntity order, EntityValidationContext originalAddress, ValidatedAddressEntity validatedAddress, IEnumerable<ValidatedAddressEntity> suggestions)
+        private static void SaveOrderValidationResult(OrderEntity order, AddressEntity originalAddress, ValidatedAddressEntity validatedAddress, IEnumerable<ValidatedAddressEntity> suggestions)
         {
             using (new ConnectionRequest(-4))
             {

@@ -36,11 +36,11 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Validate the shipping address.
         /// </summary>
-        Task ValidateAddressesAsync(EntityValidationContext shippingPerson, StoreEntity store, bool applyProfiles, System.Action<ValidatedAddressEntity, IEnumerable<ValidatedAddressEntity>> addressValidated);
+        Task ValidateAddressesAsync(AddressEntity shippingPerson, StoreEntity store, bool applyProfiles, System.Action<ValidatedAddressEntity, IEnumerable<ValidatedAddressEntity>> addressValidated);
 
         /// <summary>
         /// Validate an address
         /// </summary>
-        Task<AddressValidationResult2> GetValidationResultAsync(EntityValidationContext person, StoreEntity store, bool applyProfiles);
+        Task<AddressValidationResult2> GetValidationResultAsync(AddressEntity person, StoreEntity store, bool applyProfiles);
     }
 }

@@ -12,7 +12,7 @@ namespace RenvaTia.AddressValidation
 		/// <summary>
 		/// Validate the given address
 		/// </summary>
-		Task<EntityValidationContext> ValidateAddressAsync(EntityValidationContext originalAddress, ValidatedAddressEntity validatedAddressEntity, StoreEntity store);
+		Task<AddressEntity> ValidateAddressAsync(AddressEntity originalAddress, ValidatedAddressEntity validatedAddressEntity, StoreEntity store);
 
 		/// <summary>
 		/// Get the hash of a validated address.

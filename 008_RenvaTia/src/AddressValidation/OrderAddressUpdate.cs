@@ -10,7 +10,7 @@ namespace RenvaTia.AddressValidation
     /// </summary>
     public class OrderAddressUpdate : AddressValidationRequest2
     {
-        private EntityValidationContext validationAddress;
+        private AddressEntity validationAddress;
 
         /// <summary>
         /// Constructor
@@ -22,7 +22,7 @@ namespace RenvaTia.AddressValidation
         public OrderAddressUpdate(OrderEntity order,
             ValidatedAddressEntity actualAddress,
             IEnumerable<ValidatedAddressEntity> alternateAddresses,
-            EntityValidationContext address)
+            AddressEntity address)
         {
             SetValidationAddress(address);
             SetEntity(order);
@@ -33,7 +33,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Address that was validated
         /// </summary>
-        public EntityValidationContext GetValidationAddress()
+        public AddressEntity GetValidationAddress()
         {
             return validationAddress;
         }
@@ -41,7 +41,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Sets the address that was validated
         /// </summary>
-        private void SetValidationAddress(EntityValidationContext value)
+        private void SetValidationAddress(AddressEntity value)
         {
             validationAddress = value;
         }

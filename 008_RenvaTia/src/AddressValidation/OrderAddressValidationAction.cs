@@ -42,7 +42,7 @@ namespace RenvaTia.AddressValidation
 
             selectedEntity = entity;
             sandGrid = sender as SandGrid;
-            ShowAddressMenu(sandGrid, new EntityValidationContext(entity, GetSourceKey()), new Point(e.Location.X - sandGrid.HScrollOffset, e.Location.Y - sandGrid.VScrollOffset),
+            ShowAddressMenu(sandGrid, new AddressEntity(entity, GetSourceKey()), new Point(e.Location.X - sandGrid.HScrollOffset, e.Location.Y - sandGrid.VScrollOffset),
                 () => GetAddressValidationData(entity),
                 StoreLookup.GetRelatedStore(EntityCollectionHelper.GetPrimaryKeyValue(selectedEntity)));
         }
@@ -61,7 +61,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Commits the changes back to the database
         /// </summary>
-        protected override void OnAddressValidated(EntityValidationContext originalAdapter, EntityValidationContext selectedAdapter)
+        protected override void OnAddressValidated(AddressEntity originalAdapter, AddressEntity selectedAdapter)
         {
             try
             {
@@ -89,7 +89,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Updates the order
         /// </summary>
-        private void UpdateOrder(EntityValidationContext originalAdapter, EntityValidationContext selectedAdapter, OrderEntity orderEntity, DataConnection2 adapter)
+        private void UpdateOrder(AddressEntity originalAdapter, AddressEntity selectedAdapter, OrderEntity orderEntity, DataConnection2 adapter)
         {
             bool saveValidationDetails = true;
             string addressType = GetSourceKey();
@@ -98,9 +98,9 @@ namespace RenvaTia.AddressValidation
                 ? "Shipping"
                 : "Original";
 
-            EntityValidationContext invertedAdapter = new EntityValidationContext(orderEntity, invertedAddressType);
+            AddressEntity invertedAdapter = new AddressEntity(orderEntity, invertedAddressType);
 
-            if (EntityValidationContext.AreEqual(invertedAdapter, selectedAdapter))
+            if (AddressEntity.Equals(invertedAdapter, selectedAdapter))
             {
                 originalAdapter.CopyTo(invertedAdapter);
                 originalAdapter.CopyValidationDataTo(invertedAdapter);

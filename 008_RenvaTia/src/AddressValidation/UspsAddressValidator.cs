@@ -37,7 +37,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Makes a request to the USPS address validation web service
         /// </summary>
-        public async Task<AddressValidationResult> ValidateAddress(EntityValidationContext actualAddress)
+        public async Task<AddressValidationResult> ValidateAddress(AddressEntity actualAddress)
         {
             AddressEntity address = new AddressEntity
             {
@@ -134,7 +134,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Gets the result status of the given response
         /// </summary>
-        private static AddressValidationStatus GetAddressResultStatus(UspsValidationResponse uspsResult, EntityValidationContext actualAddress)
+        private static AddressValidationStatus GetAddressResultStatus(UspsValidationResponse uspsResult, AddressEntity actualAddress)
         {
             if (!uspsResult.IsSuccessful)
             {
