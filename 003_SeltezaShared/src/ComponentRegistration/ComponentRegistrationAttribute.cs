@@ -31,7 +31,7 @@ namespace Selteza.Shared.ComponentRegistration
     /// <summary>
     /// Registers the class it marks in the container
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
     public class ComponentRegistrationAttribute : Attribute
     {
         public ComponentRegistrationAttribute() : this("Default") { }
