@@ -12,36 +12,36 @@ namespace RenvaTia.Shipping.Api
         /// <summary>
         /// Enable/disable ISP
         /// </summary>
-        bool IsEnabled { get; set; }
+        bool UseTestSettings { get; set; }
 
         /// <summary>
         /// Enable/disable Insurance
         /// </summary>
-        bool IsSyncEnabled { get; set; }
+        bool HasAccountSetupPending { get; set; }
 
         /// <summary>
         /// Get the ShippingSettingEntity singleton
         /// </summary>
-        ShippingSettingsEntity GetSettings();
+        ShippingSettingsEntity GetShippingSettings();
 
         /// <summary>
         /// Save a ShippingSettingsEntity to the single shared instance
         /// </summary>
-        void SetSettings(ShippingSettingsEntity settings);
+        void SaveShippingSettings(ShippingSettingsEntity settings);
 
         /// <summary>
         /// Get the order address information for the shipment
         /// </summary>
-        IEntity2 GetEntity(ShipmentEntity shipment);
+        IEntity2 GetShipmentAccount(ShipmentEntity shipment);
 
         /// <summary>
         /// Get the collection of available order addresses suitable to ship to.
         /// </summary>
-        IEnumerable<IEntity2> GetEntities();
+        IEnumerable<IEntity2> GetAllAccounts();
 
         /// <summary>
         /// Should we show the displays to collect the FedEx Url from the user
         /// </summary>
-        bool IsConnected { get; }
+        bool IsApplicationReady { get; }
     }
 }

@@ -3,6 +3,7 @@ using System.Configuration;
 using Selteza.Shared.Security;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Api;
 
 namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
 {
@@ -24,6 +25,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         {
             settings = environment.GetShippingSettings;
             useTestSettings = () => environment.UseTestSettings;
+        }
+
+        /// <summary>
+        /// Constructor, for a shipment type's API settings
+        /// </summary>
+        public FedExEndpointUrl(IShipmentTypeApi shipmentTypeApi)
+        {
+            settings = shipmentTypeApi.GetShippingSettings;
+            useTestSettings = () => shipmentTypeApi.UseTestSettings;
         }
 
         /// <summary>

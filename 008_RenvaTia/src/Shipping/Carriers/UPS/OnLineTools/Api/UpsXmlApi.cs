@@ -216,7 +216,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         {
             xmlWriter.WriteStartDocument();
             xmlWriter.WriteStartElement("");
-            xmlWriter.WriteElementString("", PasswordEncryptor.d(shipmentTypeApi.GetSettings().UpsAccessKey, ""));
+            xmlWriter.WriteElementString("", PasswordEncryptor.d(shipmentTypeApi.GetShippingSettings().UpsAccessKey, ""));
             xmlWriter.WriteElementString("", account.UserID);
             xmlWriter.WriteElementString("", account.Password);
             xmlWriter.WriteEndElement();

@@ -62,14 +62,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Response
             }
 
             // Retrieve the ShippingSettings object...
-            ShippingSettingsEntity shippingSettings = secureSettings.GetSettings();
+            ShippingSettingsEntity shippingSettings = secureSettings.GetShippingSettings();
 
             // Set the key and password...
             shippingSettings.FedExUsername = reply.UserCredential.Key;
             shippingSettings.FedExPassword = PasswordEncryptor.Encrypt(reply.UserCredential.Password, "FedExPassword");
 
             // And save them back...
-            secureSettings.SetSettings(shippingSettings);
+            secureSettings.SaveShippingSettings(shippingSettings);
         }
 
         /// <summary>
