@@ -65,6 +65,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The related entities of type 'ClickCartProOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ClickCartProOrderSearchEntity> ClickCartProOrderSearch { get; } = new HelperClasses.EntityCollection<ClickCartProOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IClickCartProOrderSearchEntity> EntityInterfaces.IClickCartProOrderEntity.ClickCartProOrderSearch => ClickCartProOrderSearch;
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IClickCartProOrderEntity AsReadOnlyClickCartProOrder()
 		{

@@ -65,6 +65,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The related entities of type 'CommerceInterfaceOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<CommerceInterfaceOrderSearchEntity> CommerceInterfaceOrderSearch { get; } = new HelperClasses.EntityCollection<CommerceInterfaceOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.ICommerceInterfaceOrderSearchEntity> EntityInterfaces.ICommerceInterfaceOrderEntity.CommerceInterfaceOrderSearch => CommerceInterfaceOrderSearch;
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.ICommerceInterfaceOrderEntity AsReadOnlyCommerceInterfaceOrder()
 		{

@@ -77,6 +77,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The related entities of type 'OrderMotionOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<OrderMotionOrderSearchEntity> OrderMotionOrderSearch { get; } = new HelperClasses.EntityCollection<OrderMotionOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IOrderMotionOrderSearchEntity> EntityInterfaces.IOrderMotionOrderEntity.OrderMotionOrderSearch => OrderMotionOrderSearch;
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IOrderMotionOrderEntity AsReadOnlyOrderMotionOrder()
 		{

@@ -101,6 +101,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The related entities of type 'OverstockOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<OverstockOrderSearchEntity> OverstockOrderSearch { get; } = new HelperClasses.EntityCollection<OverstockOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IOverstockOrderSearchEntity> EntityInterfaces.IOverstockOrderEntity.OverstockOrderSearch => OverstockOrderSearch;
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IOverstockOrderEntity AsReadOnlyOverstockOrder()
 		{

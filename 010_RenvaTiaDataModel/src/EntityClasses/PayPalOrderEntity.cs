@@ -83,6 +83,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The related entities of type 'PayPalOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<PayPalOrderSearchEntity> PayPalOrderSearch { get; } = new HelperClasses.EntityCollection<PayPalOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IPayPalOrderSearchEntity> EntityInterfaces.IPayPalOrderEntity.PayPalOrderSearch => PayPalOrderSearch;
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IPayPalOrderEntity AsReadOnlyPayPalOrder()
 		{

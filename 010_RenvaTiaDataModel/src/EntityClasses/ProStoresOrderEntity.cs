@@ -77,6 +77,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The related entities of type 'ProStoresOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<ProStoresOrderSearchEntity> ProStoresOrderSearch { get; } = new HelperClasses.EntityCollection<ProStoresOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IProStoresOrderSearchEntity> EntityInterfaces.IProStoresOrderEntity.ProStoresOrderSearch => ProStoresOrderSearch;
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IProStoresOrderEntity AsReadOnlyProStoresOrder()
 		{

@@ -65,6 +65,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The related entities of type 'RakutenOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<RakutenOrderSearchEntity> RakutenOrderSearch { get; } = new HelperClasses.EntityCollection<RakutenOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IRakutenOrderSearchEntity> EntityInterfaces.IRakutenOrderEntity.RakutenOrderSearch => RakutenOrderSearch;
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IRakutenOrderEntity AsReadOnlyRakutenOrder()
 		{

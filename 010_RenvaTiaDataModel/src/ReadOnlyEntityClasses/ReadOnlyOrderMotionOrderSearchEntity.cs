@@ -15,9 +15,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			OrderMotionShipmentID = source.OrderMotionShipmentID;
 			OriginalOrderID = source.OriginalOrderID;
-			WorkQueueID = source.WorkQueueID;
-			SearchType = source.SearchType;
-			StoreID = source.StoreID;
 			OrderMotionOrder = source.OrderMotionOrder?.AsReadOnlyOrderMotionOrder(objectMap);
 		}
 
@@ -25,9 +22,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long OrderID { get; }
 		public int OrderMotionShipmentID { get; }
 		public long OriginalOrderID { get; }
-		public long WorkQueueID { get; }
-		public int SearchType { get; }
-		public long StoreID { get; }
 
 		public IOrderMotionOrderSearchEntity AsReadOnly() => this;
 		public IOrderMotionOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -16,10 +16,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OriginalOrderID = source.OriginalOrderID;
 			SalesChannelName = source.SalesChannelName;
 			WarehouseCode = source.WarehouseCode;
-			WorkQueueID = source.WorkQueueID;
-			OrderItemID = source.OrderItemID;
-			SearchType = source.SearchType;
-			UploadClass = source.UploadClass;
 			OverstockOrder = source.OverstockOrder?.AsReadOnlyOverstockOrder(objectMap);
 		}
 
@@ -28,10 +24,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long OriginalOrderID { get; }
 		public string SalesChannelName { get; }
 		public string WarehouseCode { get; }
-		public long WorkQueueID { get; }
-		public long OrderItemID { get; }
-		public string SearchType { get; }
-		public string UploadClass { get; }
 
 		public IOverstockOrderSearchEntity AsReadOnly() => this;
 		public IOverstockOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -15,7 +15,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			TransactionID = source.TransactionID;
 			OriginalOrderID = source.OriginalOrderID;
-			UploadDetailID = source.UploadDetailID;
 			PayPalOrder = source.PayPalOrder?.AsReadOnlyPayPalOrder(objectMap);
 		}
 
@@ -23,7 +22,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long OrderID { get; }
 		public string TransactionID { get; }
 		public long OriginalOrderID { get; }
-		public long UploadDetailID { get; }
 
 		public IPayPalOrderSearchEntity AsReadOnly() => this;
 		public IPayPalOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

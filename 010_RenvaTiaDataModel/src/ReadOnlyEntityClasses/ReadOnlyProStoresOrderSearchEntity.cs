@@ -15,8 +15,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			ConfirmationNumber = source.ConfirmationNumber;
 			OriginalOrderID = source.OriginalOrderID;
-			OnlineStatus = source.OnlineStatus;
-			BillNameParseStatus = source.BillNameParseStatus;
 			ProStoresOrder = source.ProStoresOrder?.AsReadOnlyProStoresOrder(objectMap);
 		}
 
@@ -24,8 +22,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long OrderID { get; }
 		public string ConfirmationNumber { get; }
 		public long OriginalOrderID { get; }
-		public string OnlineStatus { get; }
-		public long BillNameParseStatus { get; }
 
 		public IProStoresOrderSearchEntity AsReadOnly() => this;
 		public IProStoresOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
