@@ -1083,6 +1083,18 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		public static IPrefetchPathElement2 PrefetchPathPackages { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<FedExPackageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(FedExPackageEntityFactory))), FedExShipmentEntity.Relations.FedExPackageEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.FedExShipmentEntity, (int)RenvaTia.Data.Model.EntityType.FedExPackageEntity, 0, null, null, null, null, "Packages", RelationType.OneToMany); } }
+
+		/// <summary>The related entities of type 'FedExPackageEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<FedExPackageEntity> Packages { get; } = new HelperClasses.EntityCollection<FedExPackageEntity>();
+		IEnumerable<EntityInterfaces.IFedExPackageEntity> EntityInterfaces.IFedExShipmentEntity.Packages => Packages;
+
+		/// <summary>The collections of related entities, saved after the shipment when it is saved recursively.</summary>
+		protected override List<IEntityCollection2> GetMemberEntityCollections()
+		{
+			return new List<IEntityCollection2>() { this.Packages };
+		}
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IFedExShipmentEntity AsReadOnly()
 		{

@@ -69,9 +69,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The OnTracAccountID property of the entity OnTracShipment.</summary>
-		public virtual string OnTracAccountID
+		public virtual long OnTracAccountID
 		{
-			get { return (string)GetValue((int)OnTracShipmentFieldIndex.OnTracAccountID, true); } set { SetValue((int)OnTracShipmentFieldIndex.OnTracAccountID, value); }
+			get { return (long)GetValue((int)OnTracShipmentFieldIndex.OnTracAccountID, true); } set { SetValue((int)OnTracShipmentFieldIndex.OnTracAccountID, value); }
 		}
 
 		/// <summary>The Service property of the entity OnTracShipment.</summary>

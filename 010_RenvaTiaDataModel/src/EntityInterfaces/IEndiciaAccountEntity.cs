@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IEndiciaAccountEntity
+    public interface IEndiciaAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         long EndiciaAccountID {get;}
         string EndiciaReseller {get;}

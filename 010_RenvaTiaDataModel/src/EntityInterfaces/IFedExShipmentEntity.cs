@@ -176,6 +176,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string CustomsTinIssuingAuthority {get;}
         bool DeclarationStatement {get;}
 
+        IEnumerable<IFedExPackageEntity> Packages {get;}
+
         IFedExShipmentEntity AsReadOnly();
 
         IFedExShipmentEntity AsReadOnly(IDictionary<object, object> objectMap);

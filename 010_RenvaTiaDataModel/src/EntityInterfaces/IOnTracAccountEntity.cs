@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IOnTracAccountEntity
+    public interface IOnTracAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         long OnTracAccountID {get;}
         byte[] RowVersion {get;}

@@ -6,7 +6,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IOnTracShipmentEntity
     {
         long ShipmentID {get;}
-        string OnTracAccountID {get;}
+        long OnTracAccountID {get;}
         string Service {get;}
         string IsCod {get;}
         string CodType {get;}

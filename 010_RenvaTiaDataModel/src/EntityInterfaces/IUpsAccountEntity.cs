@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IUpsAccountEntity
+    public interface IUpsAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         long UpsAccountID {get;}
         byte[] RowVersion {get;}

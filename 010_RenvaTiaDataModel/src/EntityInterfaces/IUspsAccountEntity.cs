@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IUspsAccountEntity
+    public interface IUspsAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         long UspsAccountID {get;}
         byte[] RowVersion {get;}

@@ -11,6 +11,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyEndiciaAccountEntity(IEndiciaAccountEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Address = source.Address.Clone();
 			EndiciaAccountID = source.EndiciaAccountID;
 			EndiciaReseller = source.EndiciaReseller;
 			AccountNumber = source.AccountNumber;
@@ -126,5 +127,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IEndiciaAccountEntity AsReadOnly() => this;
 		public IEndiciaAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public long AccountId => EndiciaAccountID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.Endicia;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => AccountNumber;
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.Postal.Endicia.EndiciaAccountID = AccountId;
 	}
 }

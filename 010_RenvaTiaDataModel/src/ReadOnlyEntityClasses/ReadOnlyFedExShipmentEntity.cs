@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -11,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyFedExShipmentEntity(IFedExShipmentEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Packages = source.Packages?.Select(x => x.AsReadOnly(objectMap)).ToList() ?? new List<IFedExPackageEntity>();
 			ShipmentID = source.ShipmentID;
 			FedExAccountID = source.FedExAccountID;
 			MasterFormID = source.MasterFormID;
@@ -353,6 +355,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<bool> DeliveredDutyPaid { get; }
 		public string CustomsTinIssuingAuthority { get; }
 		public bool DeclarationStatement { get; }
+
+		public IEnumerable<IFedExPackageEntity> Packages { get; }
 
 		public IFedExShipmentEntity AsReadOnly() => this;
 		public IFedExShipmentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -11,6 +11,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyOnTracAccountEntity(IOnTracAccountEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Address = source.Address.Clone();
 			OnTracAccountID = source.OnTracAccountID;
 			RowVersion = source.RowVersion;
 			AccountNumber = source.AccountNumber;
@@ -52,5 +53,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IOnTracAccountEntity AsReadOnly() => this;
 		public IOnTracAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public long AccountId => OnTracAccountID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.OnTrac;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => AccountNumber.ToString();
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.OnTrac.OnTracAccountID = AccountId;
 	}
 }

@@ -54,7 +54,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		}
 
 		public long ShipmentID { get; }
-		public string OnTracAccountID { get; }
+		public long OnTracAccountID { get; }
 		public string Service { get; }
 		public string IsCod { get; }
 		public string CodType { get; }

@@ -11,6 +11,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyUpsAccountEntity(IUpsAccountEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Address = source.Address.Clone();
 			UpsAccountID = source.UpsAccountID;
 			RowVersion = source.RowVersion;
 			Description = source.Description;
@@ -72,5 +73,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IUpsAccountEntity AsReadOnly() => this;
 		public IUpsAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public long AccountId => UpsAccountID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.UpsOnLineTools;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => AccountNumber;
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.Ups.UpsAccountID = AccountId;
 	}
 }

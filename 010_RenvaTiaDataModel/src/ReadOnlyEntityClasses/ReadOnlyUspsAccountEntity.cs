@@ -11,6 +11,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyUspsAccountEntity(IUspsAccountEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Address = source.Address.Clone();
 			UspsAccountID = source.UspsAccountID;
 			RowVersion = source.RowVersion;
 			Description = source.Description;
@@ -76,5 +77,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IUspsAccountEntity AsReadOnly() => this;
 		public IUspsAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public long AccountId => UspsAccountID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.Usps;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => Username;
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.Postal.Usps.UspsAccountID = AccountId;
 	}
 }
