@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using log4net;
+using RenvaTia.Actions;
 using RenvaTia.Stores;
 using RenvaTia.Users;
 using RenvaTia.Users.Security;
@@ -123,7 +124,7 @@ namespace RenvaTia.ApplicationCore.Appearance
             SetVisibilities(secondaryMenu, originalSecondaryItems);
 
             ToolStripItem copyToClipboard = originalPrimaryItems.Single(x => GetLayoutGuid(x) == copyToClipboardID);
-            SetVisibility(copyToClipboard, primaryMenu, originalPrimaryItems, ActionProvider.HasActions() && IsAvailable(copyToClipboard, false));
+            SetVisibility(copyToClipboard, primaryMenu, originalPrimaryItems, ActionProvider.HasStores() && IsAvailable(copyToClipboard, false));
 
             UpdateDropDownVisibility();
         }
