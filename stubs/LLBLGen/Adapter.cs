@@ -71,6 +71,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool DeleteEntity(IEntity2 entityToDelete);
 		bool FetchEntity(IEntity2 entityToFetch);
 		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket);
+		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn);
 		void Commit();
 		void Rollback();
 		void StartTransaction(IsolationLevel isolationLevelToUse, string name);
