@@ -41,7 +41,7 @@ namespace RenvaTia.Users
                 DbCommand cmd = DbCommandHelper.CreateCommand(con);
                 cmd.CommandText = "";
 
-                DbParameterHelper.AddParameterWithValue(cmd, "", SuperUser.GetSuperUserId());
+                DbCommandExtensions.AddParameterWithValue(cmd, "", SuperUser.GetSuperUserId());
 
                 return (int) DbCommandHelper.ExecuteScalarCommand(cmd) > 0;
             }
@@ -265,8 +265,8 @@ namespace RenvaTia.Users
                                     "FROM  [User] " +
                                     "WHERE Username = @username AND Password = @password";
 
-                DbParameterHelper.AddParameterWithValue(cmd, "@username", username);
-                DbParameterHelper.AddParameterWithValue(cmd, "@password", HashPassword(password));
+                DbCommandExtensions.AddParameterWithValue(cmd, "@username", username);
+                DbCommandExtensions.AddParameterWithValue(cmd, "@password", HashPassword(password));
 
                 object value = DbCommandHelper.ExecuteScalarCommand(cmd);
 
