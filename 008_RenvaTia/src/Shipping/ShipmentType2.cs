@@ -47,5 +47,16 @@ namespace RenvaTia.Shipping
         /// Whether this type has any carrier account set up
         /// </summary>
         public virtual bool HasAccounts => false;
+
+        /// <summary>
+        /// Whether the shipment needs a customs declaration: it goes to another country than it leaves from
+        /// </summary>
+        public virtual bool IsCustomsRequired(Data.Model.EntityClasses.ShipmentEntity shipment) =>
+            !string.Equals(shipment.OriginCountryCode, shipment.ShipCountryCode, System.StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// The packages of the shipment as the carrier rates and ships them (at least the given number, when above zero)
+        /// </summary>
+        public abstract System.Collections.Generic.IEnumerable<CarrierServiceOption> GetPackageAdapters(Data.Model.EntityClasses.ShipmentEntity shipment, int numberOfPackagesIfNoToBeSetFromInput = 0);
     }
 }

@@ -102,7 +102,7 @@ namespace RenvaTia.Shipping.DalvaVel
 
             ValidateShipment(shipment);
 
-            CarrierShipmentType shipmentTypeManager = shippingManager.GetShipmentTypeDetailsByCode(shipment.ShipmentTypeCode);
+            ShipmentType2 shipmentTypeManager = shippingManager.GetShipmentTypeDetailsByCode(shipment.ShipmentTypeCode);
 
             if (shipmentTypeManager.SupportsGetRates)
             {
