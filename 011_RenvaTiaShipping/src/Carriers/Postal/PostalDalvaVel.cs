@@ -17,14 +17,14 @@ namespace RenvaTia.Shipping.Carriers.Postal
     [ComponentRegistrationAttribute2(typeof(IDalvaVelRequestBuilder), ShipmentTypeCode.Usps)]
     public class PostalDalvaVel : ShipmentRequestBuilder
     {
-        private readonly AccountFactory<UspsAccountEntity, IUspsAccountEntity> postalAccountRepository;
+        private readonly CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> postalAccountRepository;
         private readonly IDalvaVelRequestFactory requestFactory;
         private readonly ShipmentAdapterFactory shipmentTypeManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public PostalDalvaVel(AccountFactory<UspsAccountEntity, IUspsAccountEntity> postalAccountRepository,
+        public PostalDalvaVel(CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> postalAccountRepository,
             IDalvaVelRequestFactory requestFactory,
             ShipmentAdapterFactory shipmentTypeManager) : base(requestFactory, shipmentTypeManager)
         {

@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
     [ComponentRegistrationAttribute2(typeof(IDalvaVelRequestBuilder), ShipmentTypeCode.UpsOnLineTools)]
     public class UpsOneBalanceDalvaVel : ShipmentRequestBuilder
     {
-        readonly AccountFactory<UpsAccountEntity, IUpsAccountEntity> accountRepositoryFactory;
+        readonly CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepositoryFactory;
         readonly TokenProcessor tokenProcessor;
         readonly IDalvaVelRequestFactory factory;
 
@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
         /// </summary>
         public UpsOneBalanceDalvaVel(IDalvaVelRequestFactory factory,
             ShipmentAdapterFactory shipmentTypeManager,
-            AccountFactory<UpsAccountEntity, IUpsAccountEntity> accountRepositoryFactory,
+            CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepositoryFactory,
             TokenProcessor tokenProcessor)
             : base(factory, shipmentTypeManager)
         {
@@ -59,7 +59,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
                 return null;
             }
 
-            IUpsAccountEntity account = accountRepositoryFactory.Get(shipment);
+            IUpsAccountEntity account = accountRepositoryFactory.GetAccountForShipment(shipment);
             if (account == null)
             {
                 throw new UpsException("No UPS account could be found for the shipment.");
