@@ -9,9 +9,9 @@ namespace RenvaTia.Core.Shipping.DalvaVel
     public static class DalvaVelRestService
     {
         /// <summary>
-        /// The host the calls go to; the application setting DalvaVelShippingUrl points it elsewhere (a stand-in on 127.0.0.1)
+        /// The host the calls go to: the application setting DalvaVelShippingUrl, else this machine (where a stand-in answers)
         /// </summary>
-        public static string BaseUrl { get; set; } = ConfigurationManager.AppSettings["DalvaVelShippingUrl"] ?? "https://api.dalvavel.com";
+        public static string BaseUrl { get; set; } = ConfigurationManager.AppSettings["DalvaVelShippingUrl"] ?? "https://127.0.0.1";
 
         /// <summary>
         /// The host of the API

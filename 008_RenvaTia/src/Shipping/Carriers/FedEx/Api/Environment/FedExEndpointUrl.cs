@@ -40,13 +40,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         /// The production endpoint of the FedEx web services
         /// </summary>
         public static string ProductionUrl { get; set; } =
-            ConfigurationManager.AppSettings["FedExEndpointUrl"] ?? "https://ws.fedex.com:443/web-services";
+            ConfigurationManager.AppSettings["FedExEndpointUrl"] ?? "https://127.0.0.1:443/web-services";
 
         /// <summary>
         /// The test endpoint of the FedEx web services
         /// </summary>
         public static string TestUrl { get; set; } =
-            ConfigurationManager.AppSettings["FedExTestEndpointUrl"] ?? "https://wsbeta.fedex.com:443/web-services";
+            ConfigurationManager.AppSettings["FedExTestEndpointUrl"] ?? "https://127.0.0.1:443/web-services";
 
         /// <summary>
         /// The parent credential's key
