@@ -86,7 +86,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         public bool IsAddressValid(object entity)
         {
-            IPerson businessObject = ToBusinessObject(entity);
+            AddressEntity businessObject = ToBusinessObject(entity);
 
             if (businessObject == null)
             {
@@ -126,7 +126,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         public string FormatAddressText(object entity, bool addLessThinSuffix)
         {
-            IPerson businessObject = ToBusinessObject(entity);
+            AddressEntity businessObject = ToBusinessObject(entity);
 
             if (businessObject == null)
             {
@@ -151,9 +151,9 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Determines if the indicator arrow should be shown
         /// </summary>
-        private static bool IncludeIndicatorArrow(IPerson entity)
+        private static bool IncludeIndicatorArrow(AddressEntity entity)
         {
-            if (entity.AddressType == 12 && StatusTypeIncludesArrow((AddressCheckState) entity.AddressValidationStatus))
+            if (entity.LineNumber == 12 && StatusTypeIncludesArrow((AddressCheckState) entity.AddressValidationStatus))
             {
                 return true;
             }
@@ -189,7 +189,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Gets the status text based on the validation status
         /// </summary>
-        private static string GetStatusText(IPerson entity)
+        private static string GetStatusText(AddressEntity entity)
         {
             switch ((AddressCheckState) entity.AddressValidationStatus)
             {
@@ -217,13 +217,13 @@ namespace RenvaTia.AddressValidation
         }
 
         /// <summary>
-        /// Convert the business object to an IPerson if possible
+        /// Convert the business object to an AddressEntity if possible
         /// </summary>
-        private IPerson ToBusinessObject(object entity)
+        private AddressEntity ToBusinessObject(object entity)
         {
-            IPerson businessObject = entity as IPerson;
+            AddressEntity businessObject = entity as AddressEntity;
 
-            // Try converting it from a IEntity to a IPerson
+            // Try converting it from a IEntity to a AddressEntity
             if (businessObject == null)
             {
                 if (entity is IEntity2 sourceEntity)
@@ -299,7 +299,7 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Determines if the store still has the address validation setting that applies to the entity turned on
         /// </summary>
-        private static bool CanClearSettingForStore(IPerson entity, IStoreEntity store)
+        private static bool CanClearSettingForStore(AddressEntity entity, IStoreEntity store)
         {
             if (PostalCarrierSupport.IsDomestic(entity))
             {

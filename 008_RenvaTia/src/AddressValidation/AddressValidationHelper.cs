@@ -78,13 +78,13 @@ namespace RenvaTia.AddressValidation
         /// <summary>
         /// Get the image that represents the Address Validation status
         /// </summary>
-        public static Image GetStatusImage(this IPerson addressAdapter) =>
+        public static Image GetStatusImage(this AddressEntity addressAdapter) =>
             EnumDescriptions.GetImage((AddressCheckState) addressAdapter.AddressValidationStatus);
 
         /// <summary>
         /// Get the string representation of the Address Validation status
         /// </summary>
-        public static string GetStatusText(this IPerson addressAdapter) =>
+        public static string GetStatusText(this AddressEntity addressAdapter) =>
             EnumDescriptions.GetDescription((AddressCheckState) addressAdapter.AddressValidationStatus);
     }
 }
