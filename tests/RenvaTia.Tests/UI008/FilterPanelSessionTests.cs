@@ -5,7 +5,11 @@ using RenvaTia.ApplicationCore.Appearance;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Content.Conditions;
+using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Controls;
+using RenvaTia.Filters.Search;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
@@ -26,7 +30,13 @@ namespace RenvaTia.Tests.UI008
         // A filter in the tree: its filter, its place in its parent's sequence, its node
         static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID)
         {
-            FilterEntity filter = Filled(new FilterEntity { Name = name, FilterTarget = (int) FilterTarget.Orders, IsFolder = isFolder });
+            FilterEntity ignored;
+            return AddNode(adapter, name, isFolder, parent, contentID, out ignored);
+        }
+
+        static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID, out FilterEntity filter)
+        {
+            filter = Filled(new FilterEntity { Name = name, FilterTarget = (int) FilterTarget.Orders, IsFolder = isFolder });
             adapter.SaveEntity(filter, true);
             FilterSequenceEntity sequence = Filled(new FilterSequenceEntity { FilterID = filter.FilterID, Position = 0 });
             adapter.SaveEntity(sequence, true);
@@ -54,12 +64,12 @@ namespace RenvaTia.Tests.UI008
         {
             DataConnection2.GetDefault().CreateSchema();
             long contentID = DateTime.UtcNow.Ticks;
-            string name = "Ready " + contentID;
             FilterNodeEntity folder, node;
+            FilterEntity filter;
             using (DataConnection2 adapter = DataConnection2.Create(true))
             {
                 folder = AddNode(adapter, "Folder " + contentID, true, null, contentID - 1);
-                node = AddNode(adapter, name, false, folder, contentID);
+                node = AddNode(adapter, "Ready " + contentID, false, folder, contentID, out filter);
                 adapter.Commit();
             }
             AddContent(contentID, 30, 10, 20);
@@ -70,10 +80,9 @@ namespace RenvaTia.Tests.UI008
                 panel.LoadTargets(new[] { FilterTarget.Orders });
                 panel.SelectedFilterNodeChanged += (s, e) => session.LoadFilterNode(((FilterPanel) s).SelectedFilterNode);
 
-                panel.ShowFilter(new FilterEntity { FilterID = panel.GetFilter(node).FilterID });
+                panel.ShowFilter(filter);
 
                 Assert.Equal(node.FilterNodeID, panel.SelectedFilterNodeID);
-                Assert.Equal(name, panel.GetFilter(panel.SelectedFilterNode).Name);
                 Assert.Equal(FilterTarget.Orders, session.ActiveFilterTarget);
                 Assert.Equal(new long[] { 10, 20, 30 }, session.ContentKeys);
 
@@ -120,6 +129,77 @@ namespace RenvaTia.Tests.UI008
 
                 session.SelectOrder(second.OrderID);
                 Assert.Equal(new[] { second.StoreID }, session.GetCurrentStoreIDs());
+            }
+        }
+
+        // A search shows the orders its conditions select, in place of the filter's, until it ends
+        [Fact]
+        public void SearchShowsMatchingOrdersUntilItEnds()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long contentID = DateTime.UtcNow.Ticks;
+            decimal total = 1000000m + contentID % 1000000 / 100m;
+            OrderEntity match = Filled(new OrderEntity { OrderTotal = total });
+            OrderEntity other = Filled(new OrderEntity { OrderTotal = total + 1 });
+            FilterNodeEntity node;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.SaveEntity(match, true);
+                adapter.SaveEntity(other, true);
+                node = AddNode(adapter, "Search " + contentID, false, null, contentID);
+                adapter.Commit();
+            }
+            AddContent(contentID, other.OrderID);
+
+            FilterContent search = new FilterContent(FilterTarget.Orders);
+            search.RootContainer.FirstGroup.Conditions.Add(new OrderTotalCondition { Operator = NumericOperator.Equal, Value1 = total });
+
+            using (ApplicationSession session = new ApplicationSession())
+            {
+                session.LoadFilterNode(node);
+                session.ApplySearch(search);
+                Assert.True(session.IsSearchActive);
+                Assert.Equal(new[] { match.OrderID }, session.ContentKeys);
+
+                session.EndSearch();
+                Assert.False(session.IsSearchActive);
+                Assert.Equal(new[] { other.OrderID }, session.ContentKeys);
+            }
+        }
+
+        // Opening a customer's orders searches the orders by their customer; a search for order IDs shows any of them
+        [Fact]
+        public void SearchesForACustomersOrdersAndForOrderIds()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            CustomerEntity customer = Filled(new CustomerEntity());
+            CustomerEntity otherCustomer = Filled(new CustomerEntity());
+            OrderEntity first, second, other;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.SaveEntity(customer, true);
+                adapter.SaveEntity(otherCustomer, true);
+                first = Filled(new OrderEntity { CustomerID = customer.CustomerID });
+                second = Filled(new OrderEntity { CustomerID = customer.CustomerID });
+                other = Filled(new OrderEntity { CustomerID = otherCustomer.CustomerID });
+                adapter.SaveEntity(first, true);
+                adapter.SaveEntity(second, true);
+                adapter.SaveEntity(other, true);
+                adapter.Commit();
+            }
+
+            using (ApplicationSession session = new ApplicationSession())
+            {
+                session.ApplySearch(FilterFactory.ForCustomer(customer));
+                Assert.Equal(FilterTarget.Orders, session.ActiveFilterTarget);
+                Assert.Equal(new[] { first.OrderID, second.OrderID }, session.ContentKeys);
+
+                session.ApplySearch(FilterFactory.ForOrderIds(new[] { other.OrderID, first.OrderID }));
+                Assert.Equal(new[] { first.OrderID, other.OrderID }, session.ContentKeys);
+
+                session.ApplySearch(FilterFactory.ForCustomerId(otherCustomer.CustomerID));
+                Assert.Equal(FilterTarget.Customers, session.ActiveFilterTarget);
+                Assert.Equal(new[] { otherCustomer.CustomerID }, session.ContentKeys);
             }
         }
     }
