@@ -374,8 +374,8 @@ namespace RenvaTia.Stores.Communication
             order.OnlineStatus = "";
             order.LocalStatus = "";
 
-            AccountDataSource.Initialize(order, "Ship");
-            AccountDataSource.Initialize(order, "Bill");
+            AddressEntity.FillSampleData(order, "Ship");
+            AddressEntity.FillSampleData(order, "Bill");
 
             // Make rollups and ShipSense info reset to default
             order.RollupNoteCount = 0;
@@ -695,8 +695,8 @@ namespace RenvaTia.Stores.Communication
                         ApplyAddressCasing(order);
                     }
 
-                    AccountDataSource shipPerson = new AccountDataSource(order, "Ship");
-                    AccountDataSource billPerson = new AccountDataSource(order, "Bill");
+                    AddressEntity shipPerson = new AddressEntity(order, "Ship");
+                    AddressEntity billPerson = new AddressEntity(order, "Bill");
 
                     if (shipPerson.NameParseStatus == AddressKind.Simple)
                     {
@@ -1143,8 +1143,8 @@ namespace RenvaTia.Stores.Communication
         public static void UpdateCustomerAddressBook(
             bool valueChanged,
             CustomerBillToModifiedBehaviorType behaviorSetting,
-            AccountDataSource orderPerson,
-            AccountDataSource customerPerson,
+            AddressEntity orderPerson,
+            AddressEntity customerPerson,
             EntityValidationContext originalAddress)
         {
             if (!valueChanged || AccountDataSource.IsEmpty(orderPerson))
@@ -1178,7 +1178,7 @@ namespace RenvaTia.Stores.Communication
         /// <summary>
         /// The customer is updated if it has no address, or its address matches the order's original address
         /// </summary>
-        private static bool ShouldUpdateCustomer(EntityValidationContext originalAddress, AccountDataSource customerPerson)
+        private static bool ShouldUpdateCustomer(EntityValidationContext originalAddress, AddressEntity customerPerson)
         {
             if (AccountDataSource.IsEmpty(customerPerson))
             {

@@ -371,8 +371,8 @@ namespace RenvaTia.Stores.Content
             {
                 initialCustomerID = customerEntity.CustomerID;
 
-                AccountDataSource.Copy(customerEntity, SelectedOrder, "Ship");
-                AccountDataSource.Copy(customerEntity, SelectedOrder, "Bill");
+                AddressEntity.CopyEntityFields(customerEntity, SelectedOrder, "Ship");
+                AddressEntity.CopyEntityFields(customerEntity, SelectedOrder, "Bill");
             }
             else
             {
@@ -385,8 +385,8 @@ namespace RenvaTia.Stores.Content
 
                 sourceOrder.InitializeNullsToDefault();
 
-                AccountDataSource.Copy(sourceOrder, SelectedOrder, "Ship");
-                AccountDataSource.Copy(sourceOrder, SelectedOrder, "Bill");
+                AddressEntity.CopyEntityFields(sourceOrder, SelectedOrder, "Ship");
+                AddressEntity.CopyEntityFields(sourceOrder, SelectedOrder, "Bill");
             }
 
             orderControl.RefreshEditors();

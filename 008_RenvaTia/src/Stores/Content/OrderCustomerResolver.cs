@@ -73,7 +73,7 @@ namespace RenvaTia.Stores.Content
         /// <summary>
         /// Copy the order's person onto the customer's person if updating is enabled and the order has an address
         /// </summary>
-        private static bool UpdateCustomerFromOrder(bool shouldUpdate, AccountDataSource orderPerson, AccountDataSource customerPerson)
+        private static bool UpdateCustomerFromOrder(bool shouldUpdate, AddressEntity orderPerson, AddressEntity customerPerson)
         {
             if (shouldUpdate && !AccountDataSource.IsAddressEmpty(orderPerson))
             {
@@ -138,7 +138,7 @@ namespace RenvaTia.Stores.Content
         /// <summary>
         /// Fetch a customer by email first, then billing info.
         /// </summary>
-        private static async Task<CustomerEntity> FindCustomerByPersonAsync(AccountDataSource billPerson, bool compareEmail, bool compareAddress, DataConnection connection)
+        private static async Task<CustomerEntity> FindCustomerByPersonAsync(AddressEntity billPerson, bool compareEmail, bool compareAddress, DataConnection connection)
         {
             CustomerEntity customer = null;
 
@@ -232,7 +232,7 @@ namespace RenvaTia.Stores.Content
         /// <summary>
         /// Construct a OrderEntity comparison based on an order's email
         /// </summary>
-        private static IPredicate BuildOrderEmailPredicate(AccountDataSource billPerson)
+        private static IPredicate BuildOrderEmailPredicate(AddressEntity billPerson)
         {
             if (billPerson.Email.Length == 0)
             {
@@ -245,7 +245,7 @@ namespace RenvaTia.Stores.Content
         /// <summary>
         /// Construct a OrderEntity comparison based on an order's address
         /// </summary>
-        private static IPredicate BuildOrderAddressPredicate(AccountDataSource billPerson)
+        private static IPredicate BuildOrderAddressPredicate(AddressEntity billPerson)
         {
             if (billPerson.Address01.Length == 0 && billPerson.Address02.Length == 0)
             {
@@ -263,7 +263,7 @@ namespace RenvaTia.Stores.Content
         /// <summary>
         /// Construct a CustomerEntity comparison based on an order's email
         /// </summary>
-        private static IPredicate BuildOrderCustomerEmailPredicate(AccountDataSource billPerson)
+        private static IPredicate BuildOrderCustomerEmailPredicate(AddressEntity billPerson)
         {
             if (billPerson.Email.Length == 0)
             {
@@ -276,7 +276,7 @@ namespace RenvaTia.Stores.Content
         /// <summary>
         /// Construct a CustomerEntity comparison based on an order's address
         /// </summary>
-        private static IPredicate BuildOrderCustomerAddressPredicate(AccountDataSource billPerson)
+        private static IPredicate BuildOrderCustomerAddressPredicate(AddressEntity billPerson)
         {
             if (billPerson.Address01.Length == 0 && billPerson.Address02.Length == 0)
             {
@@ -298,8 +298,8 @@ namespace RenvaTia.Stores.Content
         {
             CustomerEntity customer = new CustomerEntity();
 
-            AccountDataSource.Copy(order, customer, "Bill");
-            AccountDataSource.Copy(order, customer, "Ship");
+            AddressEntity.CopyEntityFields(order, customer, "Bill");
+            AddressEntity.CopyEntityFields(order, customer, "Ship");
 
             customer.RollupOrderCount = 0;
             customer.RollupOrderTotal = 0;

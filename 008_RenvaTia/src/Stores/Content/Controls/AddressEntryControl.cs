@@ -293,8 +293,8 @@ namespace RenvaTia.Stores.Content.Controls
         /// </summary>
         public void RefreshEditors()
         {
-            shipAddress.Bind(new AccountDataSource(Order, BindingPrefix.Ship));
-            billAddress.Bind(new AccountDataSource(Order, BindingPrefix.Bill));
+            shipAddress.Bind(new AddressEntity(Order, BindingPrefix.Ship));
+            billAddress.Bind(new AddressEntity(Order, BindingPrefix.Bill));
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace RenvaTia.Stores.Content.Controls
         private void UpdateBind()
         {
             billAddress.Store = SelectedStore;
-            billAddress.Bind(new AccountDataSource(Order, BindingPrefix.Bill));
+            billAddress.Bind(new AddressEntity(Order, BindingPrefix.Bill));
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace RenvaTia.Stores.Content.Controls
         private void UpdateShipBind()
         {
             shipAddress.Store = SelectedStore;
-            shipAddress.Bind(new AccountDataSource(Order, BindingPrefix.Ship));
+            shipAddress.Bind(new AddressEntity(Order, BindingPrefix.Ship));
         }
 
         /// <summary>
@@ -525,7 +525,7 @@ namespace RenvaTia.Stores.Content.Controls
         /// </summary>
         private void LoadRecognizedAddress(RecognizedAddress address, string fieldPrefixing)
         {
-            AccountDataSource person = new AccountDataSource(Order, fieldPrefixing);
+            AddressEntity person = new AddressEntity(Order, fieldPrefixing);
 
             person.City = address.Address.CityLocality;
             person.StateProvCode = CountryCodeHelper.GetStateCode(CountryCodeHelper.NormalizeState(address.Address.StateProvince));
@@ -658,10 +658,10 @@ namespace RenvaTia.Stores.Content.Controls
 
                 if (useCustomerAddress.Checked)
                 {
-                    AccountDataSource.Copy(customer, Order, BindingPrefix.Bill);
+                    AddressEntity.CopyEntityFields(customer, Order, BindingPrefix.Bill);
                 }
 
-                AccountDataSource.Copy(customer, Order, BindingPrefix.Ship);
+                AddressEntity.CopyEntityFields(customer, Order, BindingPrefix.Ship);
             }
             // cleanup
             else
@@ -676,10 +676,10 @@ namespace RenvaTia.Stores.Content.Controls
 
                 if (useCustomerAddress.Checked)
                 {
-                    AccountDataSource.Copy(tempOrder, Order, BindingPrefix.Bill);
+                    AddressEntity.CopyEntityFields(tempOrder, Order, BindingPrefix.Bill);
                 }
 
-                AccountDataSource.Copy(tempOrder, Order, BindingPrefix.Ship);
+                AddressEntity.CopyEntityFields(tempOrder, Order, BindingPrefix.Ship);
             }
 
             RefreshEditors();

@@ -34,7 +34,7 @@ namespace RenvaTia.Stores.Content.Panels
     {
         readonly static FilterTarget[] supportedFilterTargets = new[] { FilterTarget.Orders, FilterTarget.Customers };
 
-        IObserver<AccountDataSource> observer;
+        IObserver<AddressEntity> observer;
 
         readonly LruCache<string, MapCacheEntry> mapCache = new LruCache<string, MapCacheEntry>(100);
         bool windowGotFocus;
@@ -60,7 +60,7 @@ namespace RenvaTia.Stores.Content.Panels
                 .Where(x => IsDockControlVisible(x.GetDockControl()))
                 .Where(x => !windowGotFocus)
                 .Do(x => windowGotFocus = true)
-                .Subscribe(x => RefreshMap(pictureBox.Tag as AccountDataSource));
+                .Subscribe(x => RefreshMap(pictureBox.Tag as AddressEntity));
 
             // Reset the focus state when this panel is being docked
             MessageBus2.GetMessageStream().OfType<PanelDockMessage>()
@@ -85,7 +85,7 @@ namespace RenvaTia.Stores.Content.Panels
             noAddressLabel.Text = "No address selected.";
             windowGotFocus = true;
 
-            RefreshMap(pictureBox.Tag as AccountDataSource);
+            RefreshMap(pictureBox.Tag as AddressEntity);
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace RenvaTia.Stores.Content.Panels
                 .Select(x => x.GetShipments().Single())
                 .OfType<ShipmentProcessedMessage>()
                 .Where(x => x.Order != null)
-                .Select(x => new AccountDataSource(x.Order, "Ship").Copy())
+                .Select(x => new AddressEntity(x.Order, "Ship").Copy())
                 .Subscribe(RefreshMap);
         }
 
@@ -233,7 +233,7 @@ namespace RenvaTia.Stores.Content.Panels
         private void SubscribeToObserver()
         {
             // Whenever something changes to cause a refresh to need to happen
-            Observable.Create<AccountDataSource>(observer => SetObserver(observer))
+            Observable.Create<AddressEntity>(observer => SetObserver(observer))
                 // Where there is an address
                 .Where(x => x != null)
                 // Create a composite consisting of the address and the size so that map sizes are
@@ -257,7 +257,7 @@ namespace RenvaTia.Stores.Content.Panels
             pictureBox.Size = new Size(Size.Width, Size.Height);
             pictureBox.Location = new Point(0, 0);
 
-            RefreshMap(pictureBox.Tag as AccountDataSource);
+            RefreshMap(pictureBox.Tag as AddressEntity);
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace RenvaTia.Stores.Content.Panels
                 return;
             }
 
-            AccountDataSource address = pictureBox.Tag as AccountDataSource;
+            AddressEntity address = pictureBox.Tag as AddressEntity;
             if (address == null)
             {
                 return;
@@ -301,7 +301,7 @@ namespace RenvaTia.Stores.Content.Panels
             return parent as DockControl ?? FindParentDock(parent);
         }
 
-        private IDisposable SetObserver(IObserver<AccountDataSource> observer)
+        private IDisposable SetObserver(IObserver<AddressEntity> observer)
         {
             this.observer = observer;
 
@@ -339,7 +339,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// <summary>
         /// Gets the map image and the corresponding result
         /// </summary>
-        async Task<MapCacheEntry> GetMap(AccountDataSource address, Size size)
+        async Task<MapCacheEntry> GetMap(AddressEntity address, Size size)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(address, nameof(address));
 
@@ -361,7 +361,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// <summary>
         /// Create a cache key from the address and image size
         /// </summary>
-        static string CreateCacheKey(AccountDataSource address, Size imageSize)
+        static string CreateCacheKey(AddressEntity address, Size imageSize)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(address, nameof(address));
 
@@ -374,7 +374,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// <summary>
         /// Requests the map image and caches it when it was retrieved successfully
         /// </summary>
-        async Task<MapCacheEntry> CacheMap(AccountDataSource address, Size imageSize, string cacheKey)
+        async Task<MapCacheEntry> CacheMap(AddressEntity address, Size imageSize, string cacheKey)
         {
             MapCacheEntry mapCacheEntry = CanRequestMap() ?
                 await MakeRequest(address, imageSize) :
@@ -392,7 +392,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// <summary>
         /// Makes the request to the cartogrpher API for the map image
         /// </summary>
-        async Task<MapCacheEntry> MakeRequest(AccountDataSource address, Size imageSize)
+        async Task<MapCacheEntry> MakeRequest(AddressEntity address, Size imageSize)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(address, nameof(address));
 
@@ -442,7 +442,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// <summary>
         /// Pushes the address to be mapped
         /// </summary>
-        private void RefreshMap(AccountDataSource address)
+        private void RefreshMap(AddressEntity address)
         {
             observer?.OnNext(address);
         }
@@ -537,7 +537,7 @@ namespace RenvaTia.Stores.Content.Panels
         class MapCacheEntry
         {
             private Image image;
-            private AccountDataSource address;
+            private AddressEntity address;
             private bool error;
 
             /// <summary>
@@ -568,7 +568,7 @@ namespace RenvaTia.Stores.Content.Panels
             /// <summary>
             /// Address of the corresponding image
             /// </summary>
-            public AccountDataSource GetAddress()
+            public AddressEntity GetAddress()
             {
                 return address;
             }
@@ -576,7 +576,7 @@ namespace RenvaTia.Stores.Content.Panels
             /// <summary>
             /// Set the address of the corresponding image
             /// </summary>
-            public void SetAddress(AccountDataSource value)
+            public void SetAddress(AddressEntity value)
             {
                 address = value;
             }

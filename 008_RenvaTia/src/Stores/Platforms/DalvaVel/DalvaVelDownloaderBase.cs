@@ -237,7 +237,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             order.ShipCompany = shippingAddress.Company;
 
             int othercharges = 4;
-            AccountDataSource shippingPersonAddress = new AccountDataSource(order, string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges));
+            AddressEntity shippingPersonAddress = new AddressEntity(order, string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, othercharges));
             List<string> addressLines = new List<string>
             {
                 shippingAddress.AddressLine1 ?? string.Empty,
@@ -264,7 +264,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             order.BillCompany = apolloOrder.BillTo.Company;
 
             int otherPersonAddressEntityFieldIndex = 4;
-            AccountDataSource billingPersonAddress = new AccountDataSource(order, string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, otherPersonAddressEntityFieldIndex));
+            AddressEntity billingPersonAddress = new AddressEntity(order, string.Format(EnumDescriptions.GetDescription(OtherChargeTitle.OtherCharge)!, otherPersonAddressEntityFieldIndex));
             List<string> billingAddressLines = new List<string> { apolloOrder.BillTo.AddressLine1 ?? string.Empty, apolloOrder.BillTo.AddressLine2 ?? string.Empty, apolloOrder.BillTo.AddressLine3 ?? string.Empty };
             SetShipAddressLines(billingPersonAddress, billingAddressLines);
 
@@ -275,7 +275,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             order.BillPhone = apolloOrder.BillTo.Phone ?? apolloOrder.Buyer.Phone ?? string.Empty;
         }
 
-        private static void SetShipAddressLines(AccountDataSource addressWrapper, List<string> addressLines)
+        private static void SetShipAddressLines(AddressEntity addressWrapper, List<string> addressLines)
         {
             addressLines.RemoveAll(s => s.Length == 0);
 

@@ -405,9 +405,9 @@ namespace RenvaTia.Stores.Platforms.Etsy
             order.ShipEmail = WebUtility.HtmlDecode(JTokenExtensions.GetValue<string>(receipt, "seller_email", ""));
 
             // Use the shipping address as the billing address
-            AccountDataSource shipAddress = new AccountDataSource(order, "Ship");
-            AccountDataSource billAddress = new AccountDataSource(order, "Bill");
-            AccountDataSource.Copy(shipAddress, billAddress);
+            AddressEntity shipAddress = new AddressEntity(order, "Ship");
+            AddressEntity billAddress = new AddressEntity(order, "Bill");
+            AddressEntity.CopyTrimmedFields(shipAddress, billAddress);
         }
 
         /// <summary>

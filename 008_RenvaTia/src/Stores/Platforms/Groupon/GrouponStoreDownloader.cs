@@ -272,8 +272,8 @@ namespace RenvaTia.Stores.Platforms.Groupon
         /// </summary>
         private static void LoadGrouponCustomer(GrouponOrderEntity order, GrouponCustomer customer)
         {
-            AccountDataSource ship = new AccountDataSource(order, "Ship");
-            AccountDataSource bill = new AccountDataSource(order, "Bill");
+            AddressEntity ship = new AddressEntity(order, "Ship");
+            AddressEntity bill = new AddressEntity(order, "Bill");
             PersonName2 personName = PersonName2.Parse(customer.Name);
 
             ship.AddressKind = AddressKind.Simple;
@@ -288,7 +288,7 @@ namespace RenvaTia.Stores.Platforms.Groupon
             ship.CountryCode = CountryCatalog.FindCountryCode(customer.Country);
             ship.Phone = customer.Phone;
 
-            AccountDataSource.Copy(ship, bill);
+            AddressEntity.CopyTrimmedFields(ship, bill);
         }
 
         /// <summary>

@@ -157,8 +157,8 @@ namespace RenvaTia.Stores.Platforms.NetworkSolutions
         /// </summary>
         private void LoadAddress(NetworkSolutionsOrderEntity order, OrderType source)
         {
-            AccountDataSource shipping = new AccountDataSource(order, "Ship");
-            AccountDataSource billing = new AccountDataSource(order, "Bill");
+            AddressEntity shipping = new AddressEntity(order, "Ship");
+            AddressEntity billing = new AddressEntity(order, "Bill");
 
             LoadAddressSection(shipping, source.Customer.ShippingAddress);
             LoadAddressSection(billing, source.Customer.BillingAddress);
@@ -167,7 +167,7 @@ namespace RenvaTia.Stores.Platforms.NetworkSolutions
 
             if (shipping.FirstName.Length == 0 && shipping.LastName.Length == 0 && shipping.City.Length == 0)
             {
-                AccountDataSource.Copy(billing, shipping);
+                AddressEntity.CopyTrimmedFields(billing, shipping);
             }
             else
             {
@@ -185,7 +185,7 @@ namespace RenvaTia.Stores.Platforms.NetworkSolutions
         /// <summary>
         /// Loads the proper fields in the given person from the givenn section of the response
         /// </summary>
-        private void LoadAddressSection(AccountDataSource place, AddressType address)
+        private void LoadAddressSection(AddressEntity place, AddressType address)
         {
             place.AddressKind = AddressKind.Simple;
             place.FirstName = address.FirstName;

@@ -717,7 +717,7 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart
             string lastName = orderNode.GetValue($"{addressNodeKey}/LastName", string.Empty);
 
             PersonName2 personName = PersonName2.Parse(string.Format("{0} {1}", firstName, lastName));
-            AccountDataSource address = new AccountDataSource(order, prefix);
+            AddressEntity address = new AddressEntity(order, prefix);
             address.FullName = personName.FullName;
             address.AddressType = AddressKind.Residential;
             address.FirstName = firstName;

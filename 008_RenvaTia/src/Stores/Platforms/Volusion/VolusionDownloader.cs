@@ -181,8 +181,8 @@ namespace RenvaTia.Stores.Platforms.Volusion
         /// </summary>
         private void LoadAddresses(OrderEntity order, XPathNavigator data)
         {
-            AccountDataSource shipPerson = new AccountDataSource(order, "Ship");
-            AccountDataSource billPerson = new AccountDataSource(order, "Bill");
+            AddressEntity shipPerson = new AddressEntity(order, "Ship");
+            AddressEntity billPerson = new AddressEntity(order, "Bill");
 
             LoadAddress(shipPerson, data, "ShipTo");
             LoadAddress(billPerson, data, "BillTo");
@@ -190,7 +190,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
             billPerson.Email = GetOnlineCustomerEmail(order.OnlineCustomerID);
             if (shipPerson.FirstName.Length == 0 && shipPerson.LastName.Length == 0 && shipPerson.City.Length == 0)
             {
-                AccountDataSource.Copy(billPerson, shipPerson);
+                AddressEntity.CopyTrimmedFields(billPerson, shipPerson);
             }
             else
             {
@@ -205,7 +205,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
         /// <summary>
         /// Reads information from the XML node and loads the person
         /// </summary>
-        private void LoadAddress(AccountDataSource person, XPathNavigator order, string address)
+        private void LoadAddress(AddressEntity person, XPathNavigator order, string address)
         {
             person.Company = XPathReader.Get(order, $"{address}Company", "");
             person.NameParseStatus = AddressKind.Simple;

@@ -398,7 +398,7 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart.RestApi
         /// </summary>
         private void LoadAddresses(OrderEntity order, ThreeDCartOrder onlineOrder, ThreeDCartShipment shipment)
         {
-            AccountDataSource personBill = new AccountDataSource(order, "Bill");
+            AddressEntity personBill = new AddressEntity(order, "Bill");
 
             personBill.FirstName = onlineOrder.BillingFirstName;
             personBill.LastName = onlineOrder.BillingLastName;
@@ -412,7 +412,7 @@ namespace RenvaTia.Stores.Platforms.ThreeDCart.RestApi
             personBill.PostalCode = onlineOrder.BillingZipCode;
             personBill.CountryCode = CountryCatalog.FindCountryCode(onlineOrder.BillingCountry);
 
-            AccountDataSource personShip = new AccountDataSource(order, "Ship");
+            AddressEntity personShip = new AddressEntity(order, "Ship");
 
             personShip.FirstName = shipment.ShipmentFirstName;
             personShip.LastName = shipment.ShipmentLastName;

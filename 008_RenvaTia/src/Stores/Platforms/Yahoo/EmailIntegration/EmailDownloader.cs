@@ -214,8 +214,8 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
             order.OrderDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc) + TimeSpan.FromSeconds(orderDate);
             order.RequestedShipping = XPathReader.Evaluate(orderElement, "RequestedShipping", "");
 
-            LoadPerson(new AccountDataSource(order, "Bill"), orderElement.SelectSingleNode("BillingAddress"));
-            LoadPerson(new AccountDataSource(order, "Ship"), orderElement.SelectSingleNode("ShippingAddress"));
+            LoadPerson(new AddressEntity(order, "Bill"), orderElement.SelectSingleNode("BillingAddress"));
+            LoadPerson(new AddressEntity(order, "Ship"), orderElement.SelectSingleNode("ShippingAddress"));
 
             SetEmailInformation(order);
 
@@ -406,7 +406,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
         /// <summary>
         /// Load the billing/shipping info into the given person
         /// </summary>
-        private void LoadPerson(AccountDataSource person, XPathNavigator element)
+        private void LoadPerson(AddressEntity person, XPathNavigator element)
         {
             person.AddressKind = AddressKind.Residential;
             person.FirstName = XPathReader.Evaluate(element, "FirstName", "");
