@@ -39,13 +39,13 @@ namespace RenvaTia.Stores.Management
 		/// <summary>
 		/// Create the tasks for the store, if the option is checked
 		/// </summary>
-		public override List<ActionTask> CreateTasks(ILifetimeScope lifetimeScope, StoreEntity store)
+		public override List<ActionTask> CreateActionTasks(ILifetimeScope lifetimeScope, StoreEntity store)
 		{
 			if (checkRunEvery.Checked)
 			{
 				return new List<ActionTask>
 				{
-					new ActionTaskCreator(taskType, store, lifetimeScope).Validate(lifetimeScope)
+					new ActionTaskCreator(taskType, store, lifetimeScope).CreateActionTask(lifetimeScope)
                 };
 			}
 

@@ -80,7 +80,7 @@ namespace RenvaTia.Stores.Platforms.AmeriCommerce.WizardPages
         /// <summary>
         /// Creates the action tasks chosen in the UI
         /// </summary>
-        public override List<RenvaTia.Actions.Tasks.ActionTask> CreateTasks(ILifetimeScope lifetimeScope, StoreEntity store)
+        public override List<RenvaTia.Actions.Tasks.ActionTask> CreateActionTasks(ILifetimeScope lifetimeScope, StoreEntity store)
         {
             List<RenvaTia.Actions.Tasks.ActionTask> actions = new List<RenvaTia.Actions.Tasks.ActionTask>();
 

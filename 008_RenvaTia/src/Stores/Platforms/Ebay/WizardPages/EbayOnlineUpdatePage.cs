@@ -34,7 +34,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
         {
             if (onlineShippingParticipation.Checked || onlinePaymentParticipation.Checked)
             {
-                EbayOnlineUpdateTask onlineTask = (EbayOnlineUpdateTask) new ActionTaskCreator(typeof(EbayOnlineUpdateTask), selectedStore).Add(scope);
+                EbayOnlineUpdateTask onlineTask = (EbayOnlineUpdateTask) new ActionTaskCreator(typeof(EbayOnlineUpdateTask), selectedStore).CreateActionTask(scope);
                 onlineTask.MarkShipped = onlineShippingParticipation.Checked;
                 onlineTask.MarkPaid = onlinePaymentParticipation.Checked;
 

@@ -28,7 +28,7 @@ namespace RenvaTia.Stores.Platforms.OrderMotion.WizardPages
         {
             if (setUploadShipDatesCheck.Checked)
             {
-                var uploadTask = (OrderMotionShipmentUploadTask) new ActionTaskCreator(typeof(OrderMotionShipmentUploadTask), store).Create(lifetimeScope);
+                var uploadTask = (OrderMotionShipmentUploadTask) new ActionTaskCreator(typeof(OrderMotionShipmentUploadTask), store).CreateActionTask(lifetimeScope);
                 return new List<ActionTask> { uploadTask };
             }
 

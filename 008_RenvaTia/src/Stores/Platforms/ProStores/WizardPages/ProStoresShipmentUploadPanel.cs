@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Platforms.ProStores.WizardPages
         public override List<ActionTask> CreateActionTasks(ILifetimeScope scope, StoreEntity store)
         {
             // Create a shipment upload task
-            return chkUploadShipmentDetails.Checked ? new List<ActionTask> { new ActionTaskCreator(typeof(ProStoresShipmentUploadTask), store).CreateTask(scope) } : null;
+            return chkUploadShipmentDetails.Checked ? new List<ActionTask> { new ActionTaskCreator(typeof(ProStoresShipmentUploadTask), store).CreateActionTask(scope) } : null;
         }
 
         /// <summary>

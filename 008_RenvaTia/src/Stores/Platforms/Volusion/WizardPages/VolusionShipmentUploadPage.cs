@@ -35,7 +35,7 @@ namespace RenvaTia.Stores.Platforms.Volusion.WizardPages
             if (uploadShipmentCheckbox.Checked)
             {
                 VolusionShipmentUploadTask uploadTask =
-                    (VolusionShipmentUploadTask) new ActionTaskCreator(typeof(VolusionShipmentUploadTask), store).CreateTask(scope);
+                    (VolusionShipmentUploadTask) new ActionTaskCreator(typeof(VolusionShipmentUploadTask), store).CreateActionTask(scope);
                 uploadTask.SendEmail = emailCustomerCheckbox.Checked;
 
                 return new List<ActionTask>() {uploadTask};

@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration.WizardPages
         {
             if (updateOnlineCheckBox.Checked)
             {
-                ActionTask task = new ActionTaskCreator(typeof(YahooShipmentUploadTask), store).UsingContext(lifetimeScope);
+                ActionTask task = new ActionTaskCreator(typeof(YahooShipmentUploadTask), store).CreateActionTask(lifetimeScope);
                 return new List<ActionTask> { task };
             }
 
