@@ -50,10 +50,11 @@ namespace RenvaTia.Tests.UI008
         {
             using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
             using (NpgsqlCommand cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS \"FilterNodeContentDetail\" (\"FilterNodeContentID\" bigint NOT NULL, \"EntityID\" bigint NOT NULL, PRIMARY KEY (\"FilterNodeContentID\", \"EntityID\"));" +
-                string.Concat(keys.Select(k => "INSERT INTO \"FilterNodeContentDetail\" VALUES (@c, " + k + ");")), con))
+                string.Concat(keys.Select((k, i) => "INSERT INTO \"FilterNodeContentDetail\" VALUES (@c, @k" + i + ");")), con))
             {
                 con.Open();
                 cmd.Parameters.AddWithValue("c", contentID);
+                for (int i = 0; i < keys.Length; i++) cmd.Parameters.AddWithValue("k" + i, keys[i]);
                 cmd.ExecuteNonQuery();
             }
         }
