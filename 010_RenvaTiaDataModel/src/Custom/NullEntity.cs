@@ -41,6 +41,7 @@ namespace RenvaTia.Data.Model.Custom.EntityClasses
 		public static string ResolveStringByLanguageFile(string value, object key) => value;
 		public static string ReturnGlobalAlias(string value, object key) => value;
 		public static string S(string value, object key) => value;
+		public static string @string(string value, object key) => value;
 		public static string b(string value, object key) => value;
 		public static string lp(string value) => value;
 		public static string lq(string value) => value;

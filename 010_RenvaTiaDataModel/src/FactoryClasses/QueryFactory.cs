@@ -56,6 +56,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<DhlExpressAccountEntity> DhlExpressAccount => Create<DhlExpressAccountEntity>();
 		public EntityQuery<DhlExpressProfileEntity> DhlExpressProfile => Create<DhlExpressProfileEntity>();
 		public EntityQuery<DhlExpressShipmentEntity> DhlExpressShipment => Create<DhlExpressShipmentEntity>();
+		public EntityQuery<DimensionsProfileEntity> DimensionsProfile => Create<DimensionsProfileEntity>();
 		public EntityQuery<DownloadDetailEntity> DownloadDetail => Create<DownloadDetailEntity>();
 		public EntityQuery<DownloadEntity> Download => Create<DownloadEntity>();
 		public EntityQuery<EbayOrderEntity> EbayOrder => Create<EbayOrderEntity>();
@@ -125,6 +126,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<PayPalOrderSearchEntity> PayPalOrderSearch => Create<PayPalOrderSearchEntity>();
 		public EntityQuery<PayPalStoreEntity> PayPalStore => Create<PayPalStoreEntity>();
 		public EntityQuery<PermissionEntity> Permission => Create<PermissionEntity>();
+		public EntityQuery<PickupScheduleHistoryEntity> PickupScheduleHistory => Create<PickupScheduleHistoryEntity>();
 		public EntityQuery<PostalProfileEntity> PostalProfile => Create<PostalProfileEntity>();
 		public EntityQuery<PostalShipmentEntity> PostalShipment => Create<PostalShipmentEntity>();
 		public EntityQuery<PrintResultEntity> PrintResult => Create<PrintResultEntity>();
@@ -145,8 +147,10 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ShipmentCustomsItemEntity> ShipmentCustomsItem => Create<ShipmentCustomsItemEntity>();
 		public EntityQuery<ShipmentEntity> Shipment => Create<ShipmentEntity>();
 		public EntityQuery<ShipmentReturnItemEntity> ShipmentReturnItem => Create<ShipmentReturnItemEntity>();
+		public EntityQuery<ShippingDefaultsRuleEntity> ShippingDefaultsRule => Create<ShippingDefaultsRuleEntity>();
 		public EntityQuery<ShippingOriginEntity> ShippingOrigin => Create<ShippingOriginEntity>();
 		public EntityQuery<ShippingProfileEntity> ShippingProfile => Create<ShippingProfileEntity>();
+		public EntityQuery<ShippingProviderRuleEntity> ShippingProviderRule => Create<ShippingProviderRuleEntity>();
 		public EntityQuery<ShippingSettingsEntity> ShippingSettings => Create<ShippingSettingsEntity>();
 		public EntityQuery<ShopSiteStoreEntity> ShopSiteStore => Create<ShopSiteStoreEntity>();
 		public EntityQuery<ShopifyOrderItemEntity> ShopifyOrderItem => Create<ShopifyOrderItemEntity>();

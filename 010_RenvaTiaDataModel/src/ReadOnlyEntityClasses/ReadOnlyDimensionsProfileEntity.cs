@@ -17,7 +17,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			Width = source.Width;
 			Height = source.Height;
 			Weight = source.Weight;
-			AdditionalWeight = source.AdditionalWeight;
 		}
 
 		public long DimensionsProfileID { get; }
@@ -26,7 +25,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public double Width { get; }
 		public double Height { get; }
 		public double Weight { get; }
-		public string AdditionalWeight { get; }
 
 		public IDimensionsProfileEntity AsReadOnly() => this;
 		public IDimensionsProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

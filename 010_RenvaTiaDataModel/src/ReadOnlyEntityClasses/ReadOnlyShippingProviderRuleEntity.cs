@@ -15,20 +15,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			RowVersion = source.RowVersion;
 			FilterNodeID = source.FilterNodeID;
 			ShipmentType = source.ShipmentType;
-			ProviderRuleID = source.ProviderRuleID;
-			Settings = source.Settings;
-			ProviderType = source.ProviderType;
-			ShippingProviderType = source.ShippingProviderType;
 		}
 
 		public long ShippingProviderRuleID { get; }
 		public byte[] RowVersion { get; }
 		public long FilterNodeID { get; }
 		public int ShipmentType { get; }
-		public long ProviderRuleID { get; }
-		public byte[] Settings { get; }
-		public long ProviderType { get; }
-		public int ShippingProviderType { get; }
 
 		public IShippingProviderRuleEntity AsReadOnly() => this;
 		public IShippingProviderRuleEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

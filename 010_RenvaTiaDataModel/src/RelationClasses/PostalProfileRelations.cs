@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the PostalProfileEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.ShippingProfileEntityUsingShippingProfileID, this.UspsProfileEntityUsingShippingProfileID };
+			return new List<IEntityRelation>() { this.EndiciaProfileEntityUsingShippingProfileID, this.ShippingProfileEntityUsingShippingProfileID, this.UspsProfileEntityUsingShippingProfileID };
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between PostalProfileEntity and ShippingProfileEntity over ShippingProfileID.</summary>
@@ -35,5 +35,15 @@ namespace RenvaTia.Data.Model.RelationClasses
 			}
 		}
 
+		/// <summary>Returns a new IEntityRelation object, between PostalProfileEntity and EndiciaProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation EndiciaProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "EndiciaProfile", false);
+				relation.AddEntityFieldPair(EndiciaProfileFields.ShippingProfileID, PostalProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
 	}
 }
