@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public FilterNodeContentDetailEntity() : base("FilterNodeContentDetailEntity") { InitClassEmpty(null, null); }
 		public FilterNodeContentDetailEntity(IEntityFields2 fields) : base("FilterNodeContentDetailEntity") { InitClassEmpty(null, fields); }
 		public FilterNodeContentDetailEntity(IValidator validator) : base("FilterNodeContentDetailEntity") { InitClassEmpty(validator, null); }
-		public FilterNodeContentDetailEntity(string filterNodeContentID) : this(filterNodeContentID, null) { }
-		public FilterNodeContentDetailEntity(string filterNodeContentID, IValidator validator) : base("FilterNodeContentDetailEntity") { InitClassEmpty(validator, null); this.FilterNodeContentID = filterNodeContentID; }
+		public FilterNodeContentDetailEntity(long filterNodeContentID) : this(filterNodeContentID, null) { }
+		public FilterNodeContentDetailEntity(long filterNodeContentID, IValidator validator) : base("FilterNodeContentDetailEntity") { InitClassEmpty(validator, null); this.FilterNodeContentID = filterNodeContentID; }
 	}
 }

@@ -5,8 +5,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IFilterNodeContentDetailEntity
     {
-        string FilterNodeContentID {get;}
-        string EntityID {get;}
+        global::System.Int64 FilterNodeContentID {get;}
+        global::System.Int64 EntityID {get;}
 
         IFilterNodeContentDetailEntity AsReadOnly();
 

@@ -5,17 +5,17 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IFilterNodeContentEntity
     {
-        string FilterNodeContentID {get;}
+        global::System.Int64 FilterNodeContentID {get;}
         byte[] RowVersion {get;}
-        string CountVersion {get;}
-        string Status {get;}
-        string InitialCalculation {get;}
-        string UpdateCalculation {get;}
-        string ColumnMask {get;}
-        string JoinMask {get;}
-        string Cost {get;}
-        string Count {get;}
-        string EntityExistsQuery {get;}
+        global::System.Int64 CountVersion {get;}
+        global::System.Int16 Status {get;}
+        global::System.String InitialCalculation {get;}
+        global::System.String UpdateCalculation {get;}
+        global::System.Byte[] ColumnMask {get;}
+        global::System.Int32 JoinMask {get;}
+        global::System.Int32 Cost {get;}
+        global::System.Int32 Count {get;}
+        global::System.String EntityExistsQuery {get;}
 
         IFilterNodeContentEntity AsReadOnly();
 

@@ -78,6 +78,8 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<FilterEntity> Filter => Create<FilterEntity>();
 		public EntityQuery<FilterLayoutEntity> FilterLayout => Create<FilterLayoutEntity>();
 		public EntityQuery<FilterNodeColumnSettingsEntity> FilterNodeColumnSettings => Create<FilterNodeColumnSettingsEntity>();
+		public EntityQuery<FilterNodeContentDetailEntity> FilterNodeContentDetail => Create<FilterNodeContentDetailEntity>();
+		public EntityQuery<FilterNodeContentEntity> FilterNodeContent => Create<FilterNodeContentEntity>();
 		public EntityQuery<FilterNodeEntity> FilterNode => Create<FilterNodeEntity>();
 		public EntityQuery<FilterSequenceEntity> FilterSequence => Create<FilterSequenceEntity>();
 		public EntityQuery<FtpAccountEntity> FtpAccount => Create<FtpAccountEntity>();

@@ -15,8 +15,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			EntityID = source.EntityID;
 		}
 
-		public string FilterNodeContentID { get; }
-		public string EntityID { get; }
+		public global::System.Int64 FilterNodeContentID { get; }
+		public global::System.Int64 EntityID { get; }
 
 		public IFilterNodeContentDetailEntity AsReadOnly() => this;
 		public IFilterNodeContentDetailEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -24,17 +24,17 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			EntityExistsQuery = source.EntityExistsQuery;
 		}
 
-		public string FilterNodeContentID { get; }
+		public global::System.Int64 FilterNodeContentID { get; }
 		public byte[] RowVersion { get; }
-		public string CountVersion { get; }
-		public string Status { get; }
-		public string InitialCalculation { get; }
-		public string UpdateCalculation { get; }
-		public string ColumnMask { get; }
-		public string JoinMask { get; }
-		public string Cost { get; }
-		public string Count { get; }
-		public string EntityExistsQuery { get; }
+		public global::System.Int64 CountVersion { get; }
+		public global::System.Int16 Status { get; }
+		public global::System.String InitialCalculation { get; }
+		public global::System.String UpdateCalculation { get; }
+		public global::System.Byte[] ColumnMask { get; }
+		public global::System.Int32 JoinMask { get; }
+		public global::System.Int32 Cost { get; }
+		public global::System.Int32 Count { get; }
+		public global::System.String EntityExistsQuery { get; }
 
 		public IFilterNodeContentEntity AsReadOnly() => this;
 		public IFilterNodeContentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
