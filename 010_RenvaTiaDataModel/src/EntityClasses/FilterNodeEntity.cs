@@ -31,6 +31,25 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entity of type 'FilterSequenceEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathFilterSequence { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<FilterSequenceEntity>(EntityFactoryCache2.GetEntityFactory(typeof(FilterSequenceEntityFactory))), FilterNodeEntity.Relations.FilterSequenceEntityUsingFilterSequenceID, (int)RenvaTia.Data.Model.EntityType.FilterNodeEntity, (int)RenvaTia.Data.Model.EntityType.FilterSequenceEntity, 0, null, null, null, null, "FilterSequence", RelationType.ManyToOne); } }
+
+		/// <summary>The related entity of type 'FilterSequenceEntity'; setting it copies its key into FilterSequenceID on save.</summary>
+		public virtual FilterSequenceEntity FilterSequence
+		{
+			get { return _filterSequence; }
+			set { _filterSequence = value; PerformSetupSyncRelatedEntity(value, null, "FilterSequence", Relations.FilterSequenceEntityUsingFilterSequenceID, true, null); }
+		}
+		FilterSequenceEntity _filterSequence;
+
+		/// <summary>The related entity of type 'FilterNodeContentEntity'; setting it copies its key into FilterNodeContentID on save.</summary>
+		public virtual FilterNodeContentEntity FilterNodeContent
+		{
+			get { return _filterNodeContent; }
+			set { _filterNodeContent = value; PerformSetupSyncRelatedEntity(value, null, "FilterNodeContent", Relations.FilterNodeContentEntityUsingFilterNodeContentID, true, null); }
+		}
+		FilterNodeContentEntity _filterNodeContent;
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.FilterNodeRelations Relations
 		{

@@ -9,8 +9,8 @@ using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.DataModel
 {
-    /// <summary>A user's one settings row and an order's payment details, saved through their navigators against PostgreSQL.</summary>
-    public class UserSettingsAndPaymentDetailTests
+    /// <summary>Entities saved through their navigators (a user's one settings row, an order's payment details, a filter node's sequence and content) against PostgreSQL.</summary>
+    public class NavigatorSaveTests
     {
         [Fact]
         public void SavesAUsersSettingsUnderItsKeyAndFetchesThemWithTheUser()
@@ -53,6 +53,23 @@ namespace RenvaTia.Tests.DataModel
             DataConnection2.GetDefault().FetchEntityCollection(found, new RelationPredicateBucket(OrderPaymentDetailFields.OrderID == order.OrderID));
             Assert.Equal("xxxx-1234", Assert.Single(found).Value);
             Assert.Equal(order.OrderID, found[0].AsReadOnly().OrderID);
+        }
+
+        [Fact]
+        public void SavesAFilterNodeWithItsNewSequenceAndContentAndFetchesTheSequenceWithIt()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long filterID = DateTime.UtcNow.Ticks;
+            FilterSequenceEntity sequence = Filled(new FilterSequenceEntity { FilterID = filterID, Position = 3 });
+            FilterNodeEntity node = Filled(new FilterNodeEntity { FilterSequence = sequence, FilterNodeContent = Filled(new FilterNodeContentEntity()) });
+            DataConnection2.GetDefault().SaveEntity(node);
+            Assert.Equal(sequence.FilterSequenceID, node.FilterSequenceID);
+            Assert.True(node.FilterNodeContentID > 0);
+
+            EntityCollection<FilterNodeEntity> nodes = new EntityCollection<FilterNodeEntity>();
+            PrefetchPath2 path = new PrefetchPath2(EntityType.FilterNodeEntity) { FilterNodeEntity.PrefetchPathFilterSequence };
+            DataConnection2.GetDefault().FetchEntityCollection(nodes, new RelationPredicateBucket(FilterNodeFields.FilterNodeID == node.FilterNodeID), 0, null, path);
+            Assert.Equal(filterID, Assert.Single(nodes).FilterSequence.FilterID);
         }
     }
 }
