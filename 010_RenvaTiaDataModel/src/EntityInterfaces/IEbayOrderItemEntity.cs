@@ -23,23 +23,5 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string PayPalTransactionID {get;}
         int PayPalAddressStatus {get;}
         string ExtendedOrderID {get;}
-        long EbayOrderItemID {get;}
-        long ItemID {get;}
-        long TransactionID {get;}
-        int DepositTime {get;}
-        int EffectiveDepositTime {get;}
-        int AdjustedUnitPrice {get;}
-        int EffectiveAdjustedUnitPrice {get;}
-        int SellingManagerID {get;}
-        int SellingManagerSoldID {get;}
-        int SalesTaxRate {get;}
-        string ConditionType {get;}
-        int ConditionTypeID {get;}
-        string ConditionDescription {get;}
-        bool ExcludeFromFeedback {get;}
-        bool AutoPaid {get;}
-        string ListingDetailsAdFormatLeadTime {get;}
-        int ListingDetailsSecondChanceOriginalItemID {get;}
-        string ListingDetailsListingType {get;}
     }
 }

@@ -60,6 +60,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<DownloadDetailEntity> DownloadDetail => Create<DownloadDetailEntity>();
 		public EntityQuery<DownloadEntity> Download => Create<DownloadEntity>();
 		public EntityQuery<EbayOrderEntity> EbayOrder => Create<EbayOrderEntity>();
+		public EntityQuery<EbayOrderItemEntity> EbayOrderItem => Create<EbayOrderItemEntity>();
 		public EntityQuery<EmailAccountEntity> EmailAccount => Create<EmailAccountEntity>();
 		public EntityQuery<EmailOutboundEntity> EmailOutbound => Create<EmailOutboundEntity>();
 		public EntityQuery<EndiciaAccountEntity> EndiciaAccount => Create<EndiciaAccountEntity>();

@@ -29,24 +29,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			PayPalTransactionID = source.PayPalTransactionID;
 			PayPalAddressStatus = source.PayPalAddressStatus;
 			ExtendedOrderID = source.ExtendedOrderID;
-			EbayOrderItemID = source.EbayOrderItemID;
-			ItemID = source.ItemID;
-			TransactionID = source.TransactionID;
-			DepositTime = source.DepositTime;
-			EffectiveDepositTime = source.EffectiveDepositTime;
-			AdjustedUnitPrice = source.AdjustedUnitPrice;
-			EffectiveAdjustedUnitPrice = source.EffectiveAdjustedUnitPrice;
-			SellingManagerID = source.SellingManagerID;
-			SellingManagerSoldID = source.SellingManagerSoldID;
-			SalesTaxRate = source.SalesTaxRate;
-			ConditionType = source.ConditionType;
-			ConditionTypeID = source.ConditionTypeID;
-			ConditionDescription = source.ConditionDescription;
-			ExcludeFromFeedback = source.ExcludeFromFeedback;
-			AutoPaid = source.AutoPaid;
-			ListingDetailsAdFormatLeadTime = source.ListingDetailsAdFormatLeadTime;
-			ListingDetailsSecondChanceOriginalItemID = source.ListingDetailsSecondChanceOriginalItemID;
-			ListingDetailsListingType = source.ListingDetailsListingType;
 		}
 
 		public long LocalEbayOrderID { get; }
@@ -67,23 +49,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string PayPalTransactionID { get; }
 		public int PayPalAddressStatus { get; }
 		public string ExtendedOrderID { get; }
-		public long EbayOrderItemID { get; }
-		public long ItemID { get; }
-		public long TransactionID { get; }
-		public int DepositTime { get; }
-		public int EffectiveDepositTime { get; }
-		public int AdjustedUnitPrice { get; }
-		public int EffectiveAdjustedUnitPrice { get; }
-		public int SellingManagerID { get; }
-		public int SellingManagerSoldID { get; }
-		public int SalesTaxRate { get; }
-		public string ConditionType { get; }
-		public int ConditionTypeID { get; }
-		public string ConditionDescription { get; }
-		public bool ExcludeFromFeedback { get; }
-		public bool AutoPaid { get; }
-		public string ListingDetailsAdFormatLeadTime { get; }
-		public int ListingDetailsSecondChanceOriginalItemID { get; }
-		public string ListingDetailsListingType { get; }
 	}
 }
