@@ -31,6 +31,14 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		/// <summary>The related entity of type 'ActionQueueEntity'; setting it copies its key into ActionQueueID on save.</summary>
+		public virtual ActionQueueEntity ActionQueue
+		{
+			get { return _actionQueue; }
+			set { _actionQueue = value; PerformSetupSyncRelatedEntity(value, null, "ActionQueue", Relations.ActionQueueEntityUsingActionQueueID, true, null); }
+		}
+		ActionQueueEntity _actionQueue;
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.ActionQueueStepRelations Relations
 		{
