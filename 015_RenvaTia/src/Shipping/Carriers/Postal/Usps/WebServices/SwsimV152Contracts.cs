@@ -128,7 +128,7 @@ namespace RenvaTia.Properties {
     internal sealed partial class Settings {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://swsim.stamps.com/swsim/swsimv152.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://127.0.0.1/swsim/swsimv152.asmx")]
         public string RenvaTia_ThirdPartyApi_Shipping_Carriers_Postal_Usps_WebServices_SwsimV152 {
             get {
                 return ((string)(this["RenvaTia_ThirdPartyApi_Shipping_Carriers_Postal_Usps_WebServices_SwsimV152"]));
