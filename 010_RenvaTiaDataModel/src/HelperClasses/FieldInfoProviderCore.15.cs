@@ -34,6 +34,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 			base.AddFieldIndexEnumForElementName(typeof(SearsStoreFieldIndex), nameof(SearsStoreEntity));
 			base.AddElementFieldInfo(nameof(SearsStoreEntity), SearsStoreFieldIndex.SellerName.ToString(), typeof(System.String), false, false, false, false, (int)SearsStoreFieldIndex.SellerName, 75, 0, 0);
 			base.AddElementFieldInfo(nameof(SearsStoreEntity), SearsStoreFieldIndex.EmailAddress.ToString(), typeof(System.String), false, false, false, false, (int)SearsStoreFieldIndex.EmailAddress, 75, 0, 0);
+			base.AddElementFieldInfo(nameof(SearsStoreEntity), SearsStoreFieldIndex.StoreName.ToString(), typeof(System.String), false, false, false, false, (int)SearsStoreFieldIndex.StoreName, 15, 0, 0);
 		}
 
 		/// <summary>Inits ServerMessageEntity's FieldInfo objects</summary>
