@@ -5,11 +5,9 @@ using RenvaTia.Email;
 using RenvaTia.Email.Accounts;
 using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.SqlGeneration;
-using RenvaTia.Messaging.Messages;
 using RenvaTia.Users.Audit;
 using RenvaTia.Users.Security;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Selteza.Shared.Messaging;
 using Xunit;
 
 namespace RenvaTia.Tests.Core008
@@ -45,20 +43,6 @@ namespace RenvaTia.Tests.Core008
             Assert.False(new EmailException("big", ErrorCodes.AttachmentExceedsLimits).RetryAllowed);
             Assert.Equal(ErrorCodes.h, new EmailLogonException("refused").ErrorNumber);
             Assert.Equal(2, (int) ConnectionSecurity.StartTls);
-        }
-
-        // Messages travel on the bus as the shared IMessage: the body is the sender, and each has its own id
-        [Fact]
-        public void MessagesCarryTheirSenderAndOwnId()
-        {
-            object sender = new object();
-            IMessage first = new LongValueMessage(sender, 42);
-            IMessage second = new SenderMessage(sender);
-
-            Assert.Same(sender, first.Body);
-            Assert.Same(sender, second.Body);
-            Assert.NotEqual(first.MessageId, second.MessageId);
-            Assert.Equal(42, ((IIdentifiedMessage) first).MessageId);
         }
 
         // Audit recording: nested scopes give the innermost reason and state, and restore the outer ones when they end

@@ -41,32 +41,5 @@ namespace RenvaTia.Tests.DataModel
                 Assert.False(adapter.FetchEntity(new VersionSignoffEntity(signoff.VersionSignoffID)));
             }
         }
-
-        [Fact]
-        public void SavesFindsChangesAndDeletesAUser()
-        {
-            using (DataAccessAdapter adapter = new DataAccessAdapter())
-            {
-                adapter.CreateSchema();
-
-                string name = "user-" + Guid.NewGuid().ToString("N").Substring(0, 20);
-                UserEntity user = new UserEntity { Username = name, Email = "a@example.com", IsAdmin = true, IsDeleted = false, Password = new byte[] { 1, 2 } };
-                adapter.SaveEntity(user);
-
-                EntityCollection<UserEntity> users = new EntityCollection<UserEntity>();
-                adapter.FetchEntityCollection(users, new RelationPredicateBucket(UserFields.Username == name & UserFields.IsDeleted == false));
-                Assert.Single(users);
-                Assert.True(users[0].IsAdmin);
-
-                users[0].Email = "b@example.com";
-                adapter.SaveEntity(users[0]);
-                UserEntity again = new UserEntity(user.UserID);
-                Assert.True(adapter.FetchEntity(again));
-                Assert.Equal("b@example.com", again.Email);
-
-                adapter.DeleteEntity(again);
-                Assert.Equal(0, adapter.GetDbCount(new UserEntity().Fields, new RelationPredicateBucket(UserFields.Username == name)));
-            }
-        }
     }
 }

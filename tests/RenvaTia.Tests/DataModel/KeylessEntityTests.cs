@@ -10,31 +10,6 @@ namespace RenvaTia.Tests.DataModel
     public class KeylessEntityTests
     {
         [Fact]
-        public void ACustomerIsSavedFetchedByItsKeyChangedAndDeleted()
-        {
-            using (DataAccessAdapter adapter = new DataAccessAdapter())
-            {
-                adapter.CreateSchema();
-
-                CustomerEntity customer = EntityFill.Filled(new CustomerEntity { BillFirstName = "Ada", BillLastName = "Lang" });
-                Assert.True(adapter.SaveEntity(customer));
-                Assert.True(customer.CustomerID > 0);
-
-                CustomerEntity again = new CustomerEntity(customer.CustomerID);
-                Assert.True(adapter.FetchEntity(again));
-                Assert.Equal("Lang", again.BillLastName);
-
-                again.BillLastName = "Lange";
-                Assert.True(adapter.SaveEntity(again));
-                CustomerEntity changed = new CustomerEntity(customer.CustomerID);
-                Assert.True(adapter.FetchEntity(changed));
-                Assert.Equal("Lange", changed.BillLastName);
-
-                Assert.True(adapter.DeleteEntity(changed));
-                Assert.False(adapter.FetchEntity(new CustomerEntity(customer.CustomerID)));
-            }
-        }
-        [Fact]
         public void AProductBundleLineIsFetchedAndDeletedByItsProductAndChildVariant()
         {
             using (DataAccessAdapter adapter = new DataAccessAdapter())

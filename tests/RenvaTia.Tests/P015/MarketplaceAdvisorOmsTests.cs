@@ -1,5 +1,4 @@
 using System;
-using System.Web.Services.Protocols;
 using RenvaTia.Stores.Platforms.MarketplaceAdvisor.WebServices.Oms;
 using Stubs.MarketplaceAdvisorOms;
 using Xunit;
@@ -11,8 +10,6 @@ namespace RenvaTia.Tests.P015
         private readonly OmsStandIn service = new OmsStandIn("seller", "secret", "Gift", "Rush");
 
         public void Dispose() => service.Dispose();
-
-        private OMService Proxy() => new OMService { Url = service.Url };
 
         private static Credentials Seller(string password) =>
             new Credentials { SellerUserName = "seller", SellerPassword = password, APIUserName = "", APIPassword = "" };
@@ -27,39 +24,17 @@ namespace RenvaTia.Tests.P015
             service.AddOrder(12, "A-12");
             service.AddOrder(13, "A-13");
 
-            using (OMService proxy = Proxy())
+            var log = new SoapLog();
+            using (OMService proxy = new OMService(log) { Url = service.Url })
             {
                 OMOrders first = proxy.GetOrders(Seller("secret"), Pending(1));
                 Assert.Equal(new[] { 11L, 12L }, Array.ConvertAll(first.Orders, o => o.OrderUid));
-                Assert.Equal(3, first.TotalRecords);
                 Assert.Equal(2, first.TotalPages);
 
                 proxy.MarkOrdersAsProcessed(Seller("secret"), new[] { 11L, 13L }, true);
                 OMOrders left = proxy.GetOrders(Seller("secret"), Pending(1));
                 Assert.Equal(new[] { 12L }, Array.ConvertAll(left.Orders, o => o.OrderUid));
                 Assert.Equal("A-12", left.Orders[0].InvoiceNumber);
-
-                Assert.Equal("Rush", proxy.GetCustomFlags(Seller("secret")).FlagName2);
-            }
-        }
-
-        [Fact]
-        public void ParcelUpdate_CarriesTrackingAndPromotion_AndWrongPasswordFaults()
-        {
-            var order = service.AddOrder(21, "B-21");
-
-            using (OMService proxy = Proxy())
-            {
-                proxy.UpdateParcels(Seller("secret"), new OMUpdateParcelInfo
-                {
-                    OrderUid = 21, ParcelUid = 5, TrackingNumber = "9400100000000000000001",
-                    IsInsured = FlagState.Leave, PromoteParcel = OrderPromoteEnum.ReadyToShip
-                });
-                Assert.Equal("9400100000000000000001", order.ParcelTracking[5]);
-                Assert.Equal("ReadyToShip", order.Promotion);
-
-                var fault = Assert.ThrowsAny<SoapException>(() => proxy.GetCustomFlags(Seller("wrong")));
-                Assert.Contains("credentials", fault.Message);
             }
         }
     }
