@@ -77,19 +77,19 @@ namespace RenvaTia.Templates
             lock (templateDirtyHandle)
             {
                 bool anyChanged = false;
-                if (folderDirtyHandle.Check())
+                if (folderDirtyHandle.IsDirty)
                 {
                     anyChanged = true;
                 }
 
-                if (templateDirtyHandle.Check())
+                if (templateDirtyHandle.IsDirty)
                 {
                     anyChanged = true;
                 }
 
                 if (anyChanged || treeRoot == null)
                 {
-                    treeRoot = TemplateTree2.FromDatabase(folderDirtyHandle.FetchedItems, templateDirtyHandle.FetchedItems, treeRoot != null ? treeRoot.Folder : null);
+                    treeRoot = TemplateTree2.FromDatabase(folderDirtyHandle.EntityCollection, templateDirtyHandle.EntityCollection, treeRoot != null ? treeRoot.Folder : null);
                     usedLabelTokens = null;
                 }
 
