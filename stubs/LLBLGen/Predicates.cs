@@ -291,6 +291,14 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool IsHierarchyRelation { get; set; }
 	}
 
+	/// <summary>An entity's relations class: all its relations and those to its sub and super types.</summary>
+	public interface IRelationFactory
+	{
+		List<IEntityRelation> GetAllRelations();
+		IEntityRelation GetSubTypeRelation(string subTypeEntityName);
+		IEntityRelation GetSuperTypeRelation();
+	}
+
 	/// <summary>A relation: pairs of primary-key and foreign-key fields and the kind of relation.</summary>
 	[Serializable]
 	public class EntityRelation : IEntityRelation
