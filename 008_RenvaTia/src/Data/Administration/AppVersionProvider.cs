@@ -12,7 +12,7 @@ namespace RenvaTia.Data.Administration
         /// <summary>
         /// Get the current version of RenvaTia
         /// </summary>
-        public Version GetCurrentVersion()
+        public Version GetRequiredVersion()
         {
             return VersionInfo.InstalledVersion;
         }
@@ -20,7 +20,7 @@ namespace RenvaTia.Data.Administration
         /// <summary>
         /// Get the latest version of RenvaTia
         /// </summary>
-        public Version GetLatestVersion()
+        public Version GetInstalledVersion()
         {
             return VersionInfo.OriginalInstalledVersion;
         }

@@ -23,6 +23,11 @@ namespace RenvaTia.Data.Administration
         public static Version InstalledVersion => typeof(VersionInfo).Assembly.GetName().Version;
 
         /// <summary>
+        /// The version of the newest program that used the database, as the database records it
+        /// </summary>
+        public static Version OriginalInstalledVersion => GetInstalledAssemblyVersion();
+
+        /// <summary>
         /// The version of this program
         /// </summary>
         public static Version GetCurrentVersion() => InstalledVersion;

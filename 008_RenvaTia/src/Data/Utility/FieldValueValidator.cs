@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model;
+using RenvaTia.Data.Model.DatabaseSpecific;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Data.Utility
