@@ -1,5 +1,6 @@
 using System;
 using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Data;
 
 namespace RenvaTia.Data.Utility
 {
