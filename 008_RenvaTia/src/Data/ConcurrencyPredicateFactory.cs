@@ -35,7 +35,7 @@ namespace RenvaTia.Data
                 // Only the one field is checked against its value in the database
                 EntityField2 field = (EntityField2) entity.Fields[ResourceLookup.CreateTimeout("", 1)];
 
-                if (field != null)
+                if ((object) field != null)
                 {
                     predicate.Add(field == field.DbValue);
                 }

@@ -32,7 +32,7 @@ namespace RenvaTia.Data
                 // The field at index 6 is the one used as the processed guard, so reordering the
                 // entity's fields would change which column is checked.
                 EntityField2 unProcessedfield = (EntityField2)entity.Fields[6];
-                if (unProcessedfield != null)
+                if ((object) unProcessedfield != null)
                 {
                     // The update matches only if the stored value still equals the value last read
                     // from the database, so a shipment processed elsewhere after it was fetched is
