@@ -55,7 +55,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Gets the label data for the shipment
         /// </summary>
-        public virtual async Task<ServiceResult<ShipmentLabel>> CreateLabelAsync(ShipmentEntity shipment)
+        public virtual async Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 

@@ -41,7 +41,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Gets the rates
         /// </summary>
-        public RateResult GetBestRates(ShipmentEntity shipment)
+        public RateResult GetRates(ShipmentEntity shipment)
         {
             try
             {

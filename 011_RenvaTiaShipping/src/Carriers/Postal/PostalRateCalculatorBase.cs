@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// <summary>
         /// Calculate the rates for the given shipment
         /// </summary>
-        public abstract RateResult CalculateRates(ShipmentEntity shipment);
+        public abstract RateResult GetRates(ShipmentEntity shipment);
 
         /// <summary>
         /// Get the counter rates for the shipment
@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
 
             if (!capabilitiesByType[shipment.ShipmentTypeCode].IsCounterRatingDisabled())
             {
-                rates = ratingServices[ShipmentTypeCode.PostalWebTools].CalculateRates(shipment);
+                rates = ratingServices[ShipmentTypeCode.PostalWebTools].GetRates(shipment);
 
                 foreach (RateItem rate in rates.Rates.Where(r => r.Details != null))
                 {

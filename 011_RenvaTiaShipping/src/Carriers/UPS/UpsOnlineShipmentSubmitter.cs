@@ -34,11 +34,11 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Validate the shipment and create its label
         /// </summary>
-        public override Task<ServiceResult<ShipmentLabel>> ValidateShipmentAsync(ShipmentEntity shipment)
+        public override Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
             try
             {
-                base.ValidateShipmentAsync(shipment);
+                base.ProcessShipmentAsync(shipment);
 
                 OperationResult validationResult = validatorFactory.Create(shipment).Validate(shipment);
                 if (validationResult.IsFailure())

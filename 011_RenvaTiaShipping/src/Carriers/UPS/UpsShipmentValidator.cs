@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Validate the shipment and adjust values the service doesn't support
         /// </summary>
-        public virtual Task<ServiceResult<ShipmentLabel>> ValidateShipmentAsync(ShipmentEntity shipment)
+        public virtual Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
             UpsShipmentEntity ups = shipment.Ups;
             UpsServiceType upsService = (UpsServiceType) ups.Service;

@@ -24,14 +24,14 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
     /// <summary>
     /// Step that retrieves a label for the shipment
     /// </summary>
-    [KeyedComponent("LabelRetrievalStep", typeof(IShipmentStepRunner))]
+    [KeyedComponent(typeof(IShipmentStepRunner), "LabelRetrievalStep")]
     public class LabelRetrievalStep : IShipmentStepRunner
     {
         private readonly IStoreManager storeManager;
         private readonly IShipmentTypeFactory shipmentTypeFactory;
         private readonly ILog log;
-        private readonly IShipmentPreparer<ShipmentStepBase, ShipmentEntity> shipmentPreparer;
-        private readonly IShipmentValidator<LabelRetrievalRule, ShipmentEntity> shipmentValidator;
+        private readonly ITransformer<ShipmentStepBase, ShipmentEntity> shipmentPreparer;
+        private readonly IMapper<LabelRetrievalRule, ShipmentEntity> shipmentValidator;
         private readonly IShipmentProcessor shipmentProcessor;
         private readonly IAmazonSfpService amazonSfpService;
 
@@ -41,8 +41,8 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         [ComponentConstructor]
         public LabelRetrievalStep(IStoreManager storeManager,
             IShipmentTypeFactory shipmentTypeFactory,
-            IShipmentPreparer<ShipmentStepBase, ShipmentEntity> shipmentPreparer,
-            IShipmentValidator<LabelRetrievalRule, ShipmentEntity> shipmentValidator,
+            ITransformer<ShipmentStepBase, ShipmentEntity> shipmentPreparer,
+            IMapper<LabelRetrievalRule, ShipmentEntity> shipmentValidator,
             IShipmentProcessor shipmentProcessor,
             Func<Type, ILog> logFactory,
             IAmazonSfpService amazonSfpService)
@@ -170,12 +170,12 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// </summary>
         private async Task<LabelRetrievalResult> ProcessShipment(IShipmentBatchContext context, ShipmentEntity shipment)
         {
-            ShipmentEntity preparedShipment = shipmentPreparer.Prepare(shipment);
-            IValidationResult validationResult = shipmentValidator.Validate(preparedShipment);
+            ShipmentEntity preparedShipment = shipmentPreparer.Transform(shipment);
+            IStringListFilter validationResult = shipmentValidator.Map2(preparedShipment);
 
-            if (validationResult.HasErrors)
+            if (validationResult.IsEnabled())
             {
-                throw new ShippingException(validationResult.Errors.First());
+                throw new ShippingException(validationResult.GetSupportedNames().First());
             }
 
             if (shipment.ShipmentTypeCode == ShipmentTypeCode.AmazonSFP)
@@ -184,7 +184,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
                 if (!amazonSfpService.IsInitialized())
                 {
-                    throw new ShippingException(validationResult.Errors.First());
+                    throw new ShippingException(validationResult.GetSupportedNames().First());
                 }
             }
 
@@ -195,7 +195,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
             log.InfoFormat(LogMessages.ShippingAttempt, preparedShipment.ShipmentID);
 
             ServiceResult<ShipmentLabel> labelResult = await shipmentTypeFactory.Get(preparedShipment.ShipmentTypeCode)
-                .Ship(preparedShipment)
+                .ProcessShipmentAsync(preparedShipment)
                 .ConfigureAwait(false);
 
             return new LabelRetrievalResult(context, labelResult, preparedShipment, clonedShipment, fieldIndexes);

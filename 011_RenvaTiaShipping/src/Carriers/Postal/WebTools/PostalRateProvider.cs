@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// <summary>
         /// Calculate the rates for the given shipment
         /// </summary>
-        public override RateResult CalculateRates(ShipmentEntity shipment)
+        public override RateResult GetRates(ShipmentEntity shipment)
         {
             List<RateItem> rates = PostalWebClient.CalculateRates(shipment, new NullLogSink());
             return new RateResult(FilterSupportedRates(shipment, rates));

@@ -59,13 +59,13 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         /// </summary>
         public Task<ServiceResult<ShipmentLabel>> CreateLabelAsync2(ShipmentEntity rootShipment)
         {
-            return CreateLabelAsync(rootShipment);
+            return ProcessShipmentAsync(rootShipment);
         }
 
         /// <summary>
         /// Purchases a label and returns the configured UPS shipment
         /// </summary>
-        public override async Task<ServiceResult<ShipmentLabel>> CreateLabelAsync(ShipmentEntity shipment)
+        public override async Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
             ServiceResult<ShipmentLabel> result = new ServiceResult<ShipmentLabel>(string.Empty);

@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// <summary>
     /// Ensures the insurance of the shipment is set up before processing
     /// </summary>
-    public class InsuranceSetupRule : LabelRetrievalRule, IShipmentValidator2<ShipmentEntity>
+    public class InsuranceSetupRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
         private readonly InsuranceSynchronizer insuranceSynchronizer;
 
@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Wait for the insurance of the shipment to be set up
         /// </summary>
-        public OperationResult Validate(ShipmentEntity shipment)
+        public OperationResult CreateResult(ShipmentEntity shipment)
         {
             insuranceSynchronizer.Synchronize(shipment).Wait();
 

@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// requires it.  This guarantees it is determined before processing continues.
     /// </summary>
     [ComponentOrder(typeof(ShipmentStepBase), int.MaxValue)]
-    public class ResidentialResultAssigner : ShipmentStepBase, IShipmentStep<ShipmentEntity>
+    public class ResidentialResultAssigner : ShipmentStepBase, IValueProcessor<ShipmentEntity>
     {
         private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly ResidentialDetector2 residentialDeterminationService;
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Get the residential determination result for the shipment
         /// </summary>
-        public ShipmentEntity Process(ShipmentEntity shipment)
+        public ShipmentEntity ProcessValue(ShipmentEntity shipment)
         {
             if (shipmentTypeManager.GetShipmentTypeDetailsFor(shipment).IsResidentialStatusRequired(shipment))
             {

@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// Clears the return flag when the shipment type does not support returns
     /// </summary>
     [ComponentOrder(typeof(ShipmentStepBase), int.MaxValue)]
-    public class ReturnShipmentResetter : ShipmentStepBase, IShipmentStep<ShipmentEntity>
+    public class ReturnShipmentResetter : ShipmentStepBase, IValueProcessor<ShipmentEntity>
     {
         private readonly ShipmentAdapterFactory shipmentTypeManager;
 
@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Reset the return flag of the shipment if returns are not supported
         /// </summary>
-        public ShipmentEntity Process(ShipmentEntity shipment)
+        public ShipmentEntity ProcessValue(ShipmentEntity shipment)
         {
             if (!shipmentTypeManager.GetShipmentTypeDetailsFor(shipment).SupportsReturns)
             {

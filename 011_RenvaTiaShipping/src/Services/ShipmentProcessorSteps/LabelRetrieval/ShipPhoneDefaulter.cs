@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// Sets Ship Phone according to Blank Phone settings
     /// </summary>
     [ComponentOrder(typeof(ShipmentStepBase), int.MaxValue)]
-    public class ShipPhoneDefaulter : ShipmentStepBase, IShipmentStep<ShipmentEntity>
+    public class ShipPhoneDefaulter : ShipmentStepBase, IValueProcessor<ShipmentEntity>
     {
         private readonly ILog log;
         private readonly ShippingSettings2 shippingSettings;
@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Fill in the ship phone when it is blank
         /// </summary>
-        public ShipmentEntity Process(ShipmentEntity shipment)
+        public ShipmentEntity ProcessValue(ShipmentEntity shipment)
         {
             if (string.IsNullOrWhiteSpace(shipment.ShipPhone))
             {

@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// <summary>
     /// Validates that the edition allows processing the shipment
     /// </summary>
-    public class ShipmentEditionRule : LabelRetrievalRule, IShipmentValidator2<ShipmentEntity>
+    public class ShipmentEditionRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
         private readonly LicenseManager licenseManager;
 
@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Check the edition restriction for the shipment
         /// </summary>
-        public OperationResult Validate(ShipmentEntity shipment)
+        public OperationResult CreateResult(ShipmentEntity shipment)
         {
             if (licenseManager.CheckRestriction(EditionFeature.ProcessShipment, shipment) != EditionStatus.None)
             {

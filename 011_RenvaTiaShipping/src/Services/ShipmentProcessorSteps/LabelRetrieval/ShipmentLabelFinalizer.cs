@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// Prepares the shipment before its label is retrieved
     /// </summary>
     [ComponentOrder(typeof(ShipmentStepBase), 1)]
-    public class ShipmentLabelFinalizer : ShipmentStepBase, IShipmentStep<ShipmentEntity>
+    public class ShipmentLabelFinalizer : ShipmentStepBase, IValueProcessor<ShipmentEntity>
     {
         private readonly ILog log;
         private readonly ShipmentAdapterFactory shipmentTypeManager;
@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Refresh the shipment and let its shipment type prepare it
         /// </summary>
-        public ShipmentEntity Process(ShipmentEntity shipment)
+        public ShipmentEntity ProcessValue(ShipmentEntity shipment)
         {
             log.InfoFormat("Preparing shipment {0} for label retrieval", shipment.ShipmentID);
             carrierAccountResolver.RefreshShipment(shipment);

@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// <summary>
     /// Validates that the edition allows the shipment type
     /// </summary>
-    public class ShipmentTypeEditionRule : LabelRetrievalRule, IShipmentValidator2<ShipmentEntity>
+    public class ShipmentTypeEditionRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
         private readonly LicenseManager licenseManager;
 
@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Check the edition restriction for the shipment type
         /// </summary>
-        public OperationResult Validate(ShipmentEntity shipment)
+        public OperationResult CreateResult(ShipmentEntity shipment)
         {
             if (licenseManager.CheckRestriction(EditionFeature.ShipmentType, shipment.ShipmentTypeCode) != EditionStatus.None)
             {

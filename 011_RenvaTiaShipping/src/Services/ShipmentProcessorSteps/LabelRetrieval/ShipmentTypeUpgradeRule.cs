@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// <summary>
     /// Validates that the shipment type does not require an upgrade
     /// </summary>
-    public class ShipmentTypeUpgradeRule : LabelRetrievalRule, IShipmentValidator2<ShipmentEntity>
+    public class ShipmentTypeUpgradeRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
         private readonly LicenseManager licenseManager;
 
@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Check whether the shipment type requires an upgrade
         /// </summary>
-        public OperationResult Validate(ShipmentEntity shipment)
+        public OperationResult CreateResult(ShipmentEntity shipment)
         {
             if (licenseManager.CheckRestriction(EditionFeature.ShipmentTypeUpgrade, shipment.ShipmentTypeCode) != EditionStatus.RequiresUpgrade)
             {

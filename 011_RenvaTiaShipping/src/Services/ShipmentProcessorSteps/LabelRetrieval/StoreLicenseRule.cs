@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// <summary>
     /// Validates that the store's license allows shipping with Amazon
     /// </summary>
-    public class StoreLicenseRule : LabelRetrievalRule, IShipmentValidator2<ShipmentEntity>
+    public class StoreLicenseRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
         private readonly LicenseManager licenseManager;
 
@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// <summary>
         /// Check the license of the shipment's store
         /// </summary>
-        public OperationResult Validate(ShipmentEntity shipment)
+        public OperationResult CreateResult(ShipmentEntity shipment)
         {
             if (shipment.ShipmentTypeCode != ShipmentTypeCode.Amazon)
             {

@@ -48,7 +48,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Platform
         /// <summary>
         /// Create and return the label
         /// </summary>
-        public override async Task<ServiceResult<ShipmentLabel>> CreateLabelAsync(ShipmentEntity shipment)
+        public override async Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 

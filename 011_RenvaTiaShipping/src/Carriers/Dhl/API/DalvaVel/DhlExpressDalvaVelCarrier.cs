@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.DalvaVel
         /// <summary>
         /// Creates the label for the given shipment
         /// </summary>
-        public override Task<ServiceResult<ShipmentLabel>> CreateLabelAsync(ShipmentEntity shipment)
+        public override Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
             if (shipment?.DhlExpress?.Service == (int) DhlExpressServiceType.GroundServices)
             {
@@ -49,7 +49,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.DalvaVel
                 throw new ShippingException($"{DhlShippingClerk.CarrierNotAvailableMessage} {DhlUtility.NotAvailableOnUpgradeMessage}");
             }
 
-            return base.CreateLabelAsync(shipment);
+            return base.ProcessShipmentAsync(shipment);
         }
 
         /// <summary>

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace RenvaTia.Common
+{
+    /// <summary>
+    /// Passes a value through every processor registered under TProcessor, in their registered order
+    /// </summary>
+    public class OrderedAggregator<TProcessor, TValue> : ITransformer<TProcessor, TValue> where TProcessor : IValueProcessor<TValue>
+    {
+        private readonly IOrderedEnumerable<TProcessor> processors;
+
+        public OrderedAggregator(IOrderedEnumerable<TProcessor> processors)
+        {
+            this.processors = processors;
+        }
+
+        public TValue Transform(TValue value) =>
+            processors.Aggregate(value, (current, processor) => processor.ProcessValue(current));
+    }
+
+    /// <summary>
+    /// Checks a value against every rule registered under TFactory; the result is enabled when any rule failed, naming their messages
+    /// </summary>
+    public class RuleValidator<TFactory, TValue> : IMapper<TFactory, TValue> where TFactory : IResultFactory<TValue>
+    {
+        private readonly IEnumerable<TFactory> rules;
+
+        public RuleValidator(IEnumerable<TFactory> rules)
+        {
+            this.rules = rules;
+        }
+
+        public IStringListFilter Map2(TValue value) =>
+            new Errors(rules.Select(x => x.CreateResult(value)).Where(x => x.Failure).Select(x => x.Message).ToList());
+
+        private class Errors : IStringListFilter
+        {
+            private readonly List<string> messages;
+
+            public Errors(List<string> messages)
+            {
+                this.messages = messages;
+            }
+
+            public bool IsSupported() => messages.Count == 0;
+
+            public bool IsEnabled() => messages.Count > 0;
+
+            public IEnumerable<string> GetSupportedNames() => messages;
+        }
+    }
+}
