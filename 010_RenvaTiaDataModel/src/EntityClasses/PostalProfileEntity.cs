@@ -69,9 +69,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Service property of the entity PostalProfile.</summary>
-		public virtual string Service
+		public virtual System.Nullable<int> Service
 		{
-			get { return (string)GetValue((int)PostalProfileFieldIndex.Service, true); } set { SetValue((int)PostalProfileFieldIndex.Service, value); }
+			get { return (System.Nullable<int>)GetValue((int)PostalProfileFieldIndex.Service, true); } set { SetValue((int)PostalProfileFieldIndex.Service, value); }
 		}
 
 		/// <summary>The Confirmation property of the entity PostalProfile.</summary>

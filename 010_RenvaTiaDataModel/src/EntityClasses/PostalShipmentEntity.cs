@@ -92,9 +92,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Service property of the entity PostalShipment.</summary>
-		public virtual string Service
+		public virtual int Service
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.Service, true); } set { SetValue((int)PostalShipmentFieldIndex.Service, value); }
+			get { return (int)GetValue((int)PostalShipmentFieldIndex.Service, true); } set { SetValue((int)PostalShipmentFieldIndex.Service, value); }
 		}
 
 		/// <summary>The Confirmation property of the entity PostalShipment.</summary>

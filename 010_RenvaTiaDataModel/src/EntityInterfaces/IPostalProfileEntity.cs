@@ -6,7 +6,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IPostalProfileEntity
     {
         string ShippingProfileID {get;}
-        string Service {get;}
+        System.Nullable<int> Service {get;}
         string Confirmation {get;}
         System.Nullable<int> PackagingType {get;}
         string NonRectangular {get;}

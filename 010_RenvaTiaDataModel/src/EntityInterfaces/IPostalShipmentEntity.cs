@@ -6,7 +6,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IPostalShipmentEntity
     {
         long ShipmentID {get;}
-        string Service {get;}
+        int Service {get;}
         string Confirmation {get;}
         string PackagingType {get;}
         string DimsProfileID {get;}

@@ -49,7 +49,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		}
 
 		public string ShippingProfileID { get; }
-		public string Service { get; }
+		public System.Nullable<int> Service { get; }
 		public string Confirmation { get; }
 		public System.Nullable<int> PackagingType { get; }
 		public string NonRectangular { get; }

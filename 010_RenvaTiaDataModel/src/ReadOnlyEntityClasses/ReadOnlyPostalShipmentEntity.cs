@@ -66,7 +66,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		}
 
 		public long ShipmentID { get; }
-		public string Service { get; }
+		public int Service { get; }
 		public string Confirmation { get; }
 		public string PackagingType { get; }
 		public string DimsProfileID { get; }
