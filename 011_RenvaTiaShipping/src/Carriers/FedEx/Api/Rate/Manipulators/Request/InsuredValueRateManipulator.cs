@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             rateRequest.RequestedShipment.TotalInsuredValue = new Money
             {
                 Currency = FedExEndpointUrl.GetCurrencyCode(shipment, () => settingsRepository.GetAccountForShipment(shipment)),
-                Amount = shipment.FedEx.Packages.Sum(package => package.DeclaredValue),
+                Amount = (decimal) shipment.FedEx.Packages.Sum(package => package.DeclaredValue),
                 AmountSpecified = true
             };
 
