@@ -26,6 +26,8 @@ namespace RenvaTia.Shipping.DalvaVel.DTOs
             [EnumMember(Value = "adult_signature")] AdultSignature = 4,
             [EnumMember(Value = "direct_signature")] DirectSignature = 5,
             AdultSignatureRequired = AdultSignature,
+            Adultsignature = AdultSignature,
+            Directsignature = DirectSignature,
         }
 
         /// <summary>

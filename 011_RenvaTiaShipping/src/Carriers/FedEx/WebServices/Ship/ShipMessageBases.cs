@@ -36,3 +36,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Ship
         private PropertyInfo Property(string name) => GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
     }
 }
+
+namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Ship
+{
+    /// <summary>
+    /// The request of the validateShipment operation: a shipment checked without being processed (the request factory reads its RequestedShipment)
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/ship/v15")]
+    public class ValidateShipmentRequest : ShipRequestBase
+    {
+        public RequestedShipment RequestedShipment { get; set; }
+    }
+}
