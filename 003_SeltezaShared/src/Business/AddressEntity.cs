@@ -103,6 +103,15 @@ namespace Selteza.Shared.Business
             target.Weight = source.Weight;
             target.Phone = source.Phone;
         }
+
+        /// <summary>
+        /// True if the address has no street, city, state, postal code, country or phone
+        /// </summary>
+        public static bool IsEmpty(AddressEntity address)
+        {
+            return new[] { address.Street1, address.Street2, address.Street3, address.City, address.StateProvCode,
+                address.PostalCode, address.CountryCode, address.Phone }.All(string.IsNullOrWhiteSpace);
+        }
         #endregion
 
         #region Instance Methods
@@ -455,6 +464,33 @@ namespace Selteza.Shared.Business
         {
             get { return GetFieldValue<int>("CustomsBroker"); }
             set { SetFieldValue("CustomsBroker", value); }
+        }
+
+        /// <summary>
+        /// Residential status found by the last address validation
+        /// </summary>
+        public int ResidentialStatus
+        {
+            get { return GetFieldValue<int>("ResidentialStatus"); }
+            set { SetFieldValue("ResidentialStatus", value); }
+        }
+
+        /// <summary>
+        /// Whether the last address validation found a PO box
+        /// </summary>
+        public int POBox
+        {
+            get { return GetFieldValue<int>("POBox"); }
+            set { SetFieldValue("POBox", value); }
+        }
+
+        /// <summary>
+        /// Whether the last address validation found a military address
+        /// </summary>
+        public int MilitaryAddress
+        {
+            get { return GetFieldValue<int>("MilitaryAddress"); }
+            set { SetFieldValue("MilitaryAddress", value); }
         }
 
         /// <summary>
