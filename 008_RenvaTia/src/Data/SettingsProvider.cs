@@ -35,7 +35,7 @@ namespace RenvaTia.Data
         /// <summary>
         /// Gets the action runtime
         /// </summary>
-        IActionRuntime GetActionRuntime();
+        ActionQueueType GetActionRuntime();
 
         /// <summary>
         /// Gets whether the settings are initialized
