@@ -59,8 +59,8 @@ namespace RenvaTia.Stores.Communication
         private string orderItemStatus = string.Empty;
         private bool hasOrderStatusTokens;
         private bool hasOrderItemStatusTokens;
-        private EntityValidationContext shipAddressSnapshot;
-        private EntityValidationContext billAddressSnapshot;
+        private AddressEntity shipAddressSnapshot;
+        private AddressEntity billAddressSnapshot;
         private readonly StoreEntity store;
         private readonly StoreRateResolver storeAdapterFactory;
         private ILockHandle progress;
@@ -115,22 +115,22 @@ namespace RenvaTia.Stores.Communication
         /// <summary>
         /// The ship address of the order as it was when loaded
         /// </summary>
-        protected EntityValidationContext GetShipAddressSnapshot() => shipAddressSnapshot;
+        protected AddressEntity GetShipAddressSnapshot() => shipAddressSnapshot;
 
         /// <summary>
         /// Set the ship address of the order as it was when loaded
         /// </summary>
-        private void SetShipAddressSnapshot(EntityValidationContext value) => shipAddressSnapshot = value;
+        private void SetShipAddressSnapshot(AddressEntity value) => shipAddressSnapshot = value;
 
         /// <summary>
         /// The bill address of the order as it was when loaded
         /// </summary>
-        protected EntityValidationContext GetBillAddressSnapshot() => billAddressSnapshot;
+        protected AddressEntity GetBillAddressSnapshot() => billAddressSnapshot;
 
         /// <summary>
         /// Set the bill address of the order as it was when loaded
         /// </summary>
-        private void SetBillAddressSnapshot(EntityValidationContext value) => billAddressSnapshot = value;
+        private void SetBillAddressSnapshot(AddressEntity value) => billAddressSnapshot = value;
 
         /// <summary>
         /// The store instance being downloaded
@@ -204,7 +204,7 @@ namespace RenvaTia.Stores.Communication
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                if (scope.Resolve<LicenseService>().IsLoaded() &&
+                if (scope.Resolve<LicenseService>().IsLoaded &&
                     GetStore().WarehouseStoreID.HasValue)
                 {
                     await GetWarehouseOrderCountAsync(download.BatchID).ConfigureAwait(false);
@@ -332,10 +332,10 @@ namespace RenvaTia.Stores.Communication
                 }
 
                 // Remember the addresses as they were loaded
-                SetShipAddressSnapshot(new EntityValidationContext());
-                EntityValidationContext.Copy(order, "Ship", GetShipAddressSnapshot());
-                SetBillAddressSnapshot(new EntityValidationContext());
-                EntityValidationContext.Copy(order, "Bill", GetBillAddressSnapshot());
+                SetShipAddressSnapshot(new AddressEntity());
+                AddressEntity.CopyFromEntity(order, "Ship", GetShipAddressSnapshot());
+                SetBillAddressSnapshot(new AddressEntity());
+                AddressEntity.CopyFromEntity(order, "Bill", GetBillAddressSnapshot());
 
                 return ResultFactory.FromSuccess(order);
             }
@@ -984,7 +984,7 @@ namespace RenvaTia.Stores.Communication
         private async Task<CustomerEntity> UpdateChangedAddressesAsync(OrderEntity order, DataConnection adapter)
         {
             // Check if ship address changed
-            EntityValidationContext shipAddress = new EntityValidationContext(order, "Ship");
+            AddressEntity shipAddress = new AddressEntity(order, "Ship");
             bool shippingChanged = GetShipAddressSnapshot() != shipAddress;
 
             if (shippingChanged)
@@ -995,7 +995,7 @@ namespace RenvaTia.Stores.Communication
             }
 
             // Check if bill address changed
-            EntityValidationContext billAddress = new EntityValidationContext(order, "Bill");
+            AddressEntity billAddress = new AddressEntity(order, "Bill");
             bool billingChanged = GetBillAddressSnapshot() != billAddress;
 
             if (billingChanged)
@@ -1084,7 +1084,7 @@ namespace RenvaTia.Stores.Communication
         /// Returns true if the address changed to the original address of a validated address, in which case
         /// the validation data of the loaded address is kept.
         /// </summary>
-        private bool RestoreValidatedAddress(OrderEntity order, string prefix, EntityValidationContext originalAddress)
+        private bool RestoreValidatedAddress(OrderEntity order, string prefix, AddressEntity originalAddress)
         {
             if (originalAddress == null)
             {
@@ -1092,7 +1092,7 @@ namespace RenvaTia.Stores.Communication
             }
 
             bool restored = false;
-            EntityValidationContext currentAddress = new EntityValidationContext(order, prefix);
+            AddressEntity currentAddress = new AddressEntity(order, prefix);
 
             if (originalAddress != currentAddress)
             {
@@ -1100,9 +1100,9 @@ namespace RenvaTia.Stores.Communication
                 {
                     ValidatedAddressEntity validatedAddress = AddressValidationService2.FindOriginalValidatedAddress(connection, order.OrderID, prefix);
 
-                    if (validatedAddress != null && new EntityValidationContext(validatedAddress, string.Empty) == currentAddress)
+                    if (validatedAddress != null && new AddressEntity(validatedAddress, string.Empty) == currentAddress)
                     {
-                        EntityValidationContext.CopyValidationData(originalAddress, currentAddress);
+                        AddressEntity.CopyValidationFields(originalAddress, currentAddress);
                         restored = true;
                     }
                 }
@@ -1116,13 +1116,13 @@ namespace RenvaTia.Stores.Communication
         /// </summary>
         private void ResetAddressValidation(OrderEntity order, bool isNew, string prefix, DataConnection adapter)
         {
-            EntityValidationContext address = new EntityValidationContext(order, prefix);
-            address.ValidationStatus = 0;
-            address.SuggestionCount = 0;
+            AddressEntity address = new AddressEntity(order, prefix);
+            address.AddressValidationStatus = 0;
+            address.AddressValidationSuggestionCount = 0;
             address.ResidentialStatus = 0;
             address.POBox = 0;
-            address.AddressType = 0;
-            address.ValidationError = string.Empty;
+            address.LineNumber = 0;
+            address.AddressValidationError = string.Empty;
             address.MilitaryAddress = 0;
 
             if (!isNew)
@@ -1145,9 +1145,9 @@ namespace RenvaTia.Stores.Communication
             CustomerBillToModifiedBehaviorType behaviorSetting,
             AddressEntity orderPerson,
             AddressEntity customerPerson,
-            EntityValidationContext originalAddress)
+            AddressEntity originalAddress)
         {
-            if (!valueChanged || AccountDataSource.IsEmpty(orderPerson))
+            if (!valueChanged || AddressEntity.IsEmpty(orderPerson))
             {
                 return;
             }
@@ -1171,16 +1171,16 @@ namespace RenvaTia.Stores.Communication
 
             if (updateCustomer)
             {
-                orderPerson.CopyTo(customerPerson);
+                orderPerson.CopyFrom(customerPerson);
             }
         }
 
         /// <summary>
         /// The customer is updated if it has no address, or its address matches the order's original address
         /// </summary>
-        private static bool ShouldUpdateCustomer(EntityValidationContext originalAddress, AddressEntity customerPerson)
+        private static bool ShouldUpdateCustomer(AddressEntity originalAddress, AddressEntity customerPerson)
         {
-            if (AccountDataSource.IsEmpty(customerPerson))
+            if (AddressEntity.IsEmpty(customerPerson))
             {
                 return true;
             }

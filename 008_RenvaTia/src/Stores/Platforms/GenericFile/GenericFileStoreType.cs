@@ -60,7 +60,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
                     return $"{FtpAccountRepository.GetAccount(store.FtpAccountID.Value).Host}{store.FtpFolder}";
 
                 case FileSource2.EmailAttachment:
-                    return EmailAccountManager.GetAccount(store.EmailAccountID.Value).EmailAddress;
+                    return EmailAccountManager.GetEmailAccount(store.EmailAccountID.Value).EmailAddress;
 
                 case FileSource2.Email2:
                     return store.WarehouseStoreID.Value.ToString("D");

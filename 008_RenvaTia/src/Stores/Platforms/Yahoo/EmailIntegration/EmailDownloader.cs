@@ -60,7 +60,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
         {
             try
             {
-                EmailAccountEntity account = EmailAccountManager.GetAccount(((YahooStoreEntity) GetStore()).YahooEmailAccountID);
+                EmailAccountEntity account = EmailAccountManager.GetEmailAccount(((YahooStoreEntity) GetStore()).YahooEmailAccountID);
                 if (account == null)
                 {
                     throw new DownloadException("No email account is selected for the Yahoo store.");

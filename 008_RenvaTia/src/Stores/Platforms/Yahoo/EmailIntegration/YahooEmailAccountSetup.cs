@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
                         adapter.Commit();
                     }
 
-                    EmailAccountManager.RefreshEmailAccounts();
+                    EmailAccountManager.CheckForChangesNeeded();
 
                     return true;
                 }

@@ -118,7 +118,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
         {
             if (EmailAccountSetup.ConfigureEmailAccount(store, this))
             {
-                EmailAccountManager.InvalidateCache();
+                EmailAccountManager.CheckForChangesNeeded();
                 emailAccount = EmailAccountManager.GetEmailAccount(store.EmailAccountID.Value);
 
                 LoadEmailAccount();

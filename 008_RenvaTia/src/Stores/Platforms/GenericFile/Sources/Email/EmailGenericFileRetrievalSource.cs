@@ -147,7 +147,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
 
             try
             {
-                EmailAccountEntity account = EmailAccountManager.GetAccount(genericFileStore.EmailAccountID.Value);
+                EmailAccountEntity account = EmailAccountManager.GetEmailAccount(genericFileStore.EmailAccountID.Value);
 
                 imap = EmailAccountUtility.ConnectImap(account);
 
