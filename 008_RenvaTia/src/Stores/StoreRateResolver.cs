@@ -93,6 +93,11 @@ namespace RenvaTia.Stores
         public virtual OrderItemEntity CreateOrderItemEntity() => new OrderItemEntity();
 
         /// <summary>
+        /// Create a new order item attribute of the store's type
+        /// </summary>
+        public virtual OrderItemAttributeEntity CreateOrderItemAttribute() => new OrderItemAttributeEntity();
+
+        /// <summary>
         /// The pages the add-store wizard shows for this store type
         /// </summary>
         public virtual List<WizardPage> CreateWizardPages(ILifetimeScope scope) => new List<WizardPage>();

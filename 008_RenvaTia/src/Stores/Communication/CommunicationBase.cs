@@ -342,7 +342,7 @@ namespace RenvaTia.Stores.Communication
 
             if (await OrderNumberExistsAsync(orderIdentifier).ConfigureAwait(false))
             {
-                OrderEntity existingOrder = GetStoreContext().CreateOrderInstance();
+                OrderEntity existingOrder = GetStoreContext().CreateOrderEntity();
                 orderIdentifier.ApplyToOrder(existingOrder);
 
                 log.InfoFormat("Skipping existing order {0}", existingOrder.OrderNumberComplete);
@@ -365,7 +365,7 @@ namespace RenvaTia.Stores.Communication
         {
             log.Debug(string.Format("Creating order {0}", orderIdentifier));
 
-            OrderEntity order = GetStoreContext().CreateOrderInstance();
+            OrderEntity order = GetStoreContext().CreateOrderEntity();
             order.StoreID = GetStore().StoreID;
             orderIdentifier.ApplyToOrder(order);
 
@@ -423,7 +423,7 @@ namespace RenvaTia.Stores.Communication
         protected virtual async Task<OrderEntity> LoadOrderAsync(
             ContentSource orderIdentifier, IEnumerable<EntityType> entitiesToLoad)
         {
-            OrderEntity prototype = GetStoreContext().CreateOrderInstance();
+            OrderEntity prototype = GetStoreContext().CreateOrderEntity();
             prototype.IsNew = false;
             prototype.RollbackChanges();
             orderIdentifier.ApplyToOrder(prototype);
@@ -530,7 +530,7 @@ namespace RenvaTia.Stores.Communication
         /// </summary>
         protected OrderItemEntity CreateOrderItem(OrderEntity order)
         {
-            OrderItemEntity orderItem = GetStoreContext().CreateOrderItem();
+            OrderItemEntity orderItem = GetStoreContext().CreateOrderItemEntity();
             orderItem.Order = order;
             orderItem.IsManual = false;
             orderItem.InitializeNullsToDefault();
