@@ -1330,7 +1330,7 @@ namespace RenvaTia.Stores.Communication
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 OrderManager orderManager = scope.Resolve<OrderManager>();
-                IWarehouseOrderLoader orderLoader = scope.ResolveKeyed<IWarehouseOrderLoader>(
+                IWarehouseOrderImporter orderLoader = scope.ResolveKeyed<IWarehouseOrderImporter>(
                     GetStoreContext().TypeCode,
                     TypedParameter.From<ImportContext>(this));
 
@@ -1359,7 +1359,7 @@ namespace RenvaTia.Stores.Communication
                         orderIndex++;
                         GetProgress().SetStatusMessage("Importing order " + orderIndex.ToString("N0"));
 
-                        OrderEntity order = await orderLoader.LoadOrderAsync(GetStore(), GetStoreContext(), warehouseOrder).ConfigureAwait(false);
+                        OrderEntity order = await orderLoader.DownloadOrder(GetStore(), GetStoreContext(), warehouseOrder).ConfigureAwait(false);
 
                         if (order == null)
                         {
