@@ -417,7 +417,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
                 return;
             }
 
-            OrderPaymentDetailEntity detail = state.AddPaymentDetail(order);
+            OrderPaymentDetailEntity detail = state.CreatePaymentDetail(order);
             detail.Label = field.DisplayName;
             detail.Value = value;
         }
@@ -452,7 +452,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         /// </summary>
         protected void CreateCharge(OrderEntity order, string key, decimal amount)
         {
-            OrderChargeEntity storeCharge = state.AddCharge(order);
+            OrderChargeEntity storeCharge = state.CreateCharge(order);
             storeCharge.Type = key.ToUpperInvariant();
             storeCharge.Description = key;
             storeCharge.Amount = amount;
@@ -515,11 +515,11 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
 
             if (!string.IsNullOrWhiteSpace(noteFromCustomer))
             {
-                state.AddNote(order, noteFromCustomer, order.OrderDate, NoteVisibility.Public);
+                state.AddNoteAsync(order, noteFromCustomer, order.OrderDate, NoteVisibility.Public);
             }
             if (!string.IsNullOrWhiteSpace(noteFromSeller))
             {
-                state.AddNote(order, noteFromSeller, order.OrderDate, NoteVisibility.Internal);
+                state.AddNoteAsync(order, noteFromSeller, order.OrderDate, NoteVisibility.Internal);
             }
         }
     }
