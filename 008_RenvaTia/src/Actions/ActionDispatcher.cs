@@ -227,7 +227,7 @@ namespace RenvaTia.Actions
         /// </summary>
         public async Task ProcessActionQueuesAsync()
         {
-            ActionCatalog.DiscardFinishedActionQueues();
+            ActionManager.DiscardFinishedActionQueues();
 
             using (ActionExecutionScope executionScope = new ActionExecutionScope())
             {

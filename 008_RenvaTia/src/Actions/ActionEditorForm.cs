@@ -81,7 +81,7 @@ namespace RenvaTia.Actions
             triggerTypeCombo.SelectedValue = (ActionTriggerType) action.TriggerType;
 
             // Create the correct trigger from the current settings
-            originalTrigger = ActionCatalog.LoadTrigger(action);
+            originalTrigger = ActionManager.LoadTrigger(action);
             trigger = originalTrigger;
 
             // we need to know when the entity type changes whether or not the description changes, so if the check box is checked whenever the trigger changes, it syncs the description
@@ -97,7 +97,7 @@ namespace RenvaTia.Actions
             ApplyEnabledFiltersToSelectableTasks();
 
             // Load our current tasks
-            initialTasks = ActionCatalog.LoadTasks(lifetimeScope, action);
+            initialTasks = ActionManager.LoadTasks(lifetimeScope, action);
 
             foreach (ActionTask task in initialTasks)
             {
@@ -722,7 +722,7 @@ namespace RenvaTia.Actions
 
                     action.Name = nameBox.Text.Trim();
                     action.TriggerType = (int) triggerTypeCombo.SelectedValue;
-                    action.TaskSummary = ActionCatalog.GetTaskSummary(currentTasks);
+                    action.TaskSummary = ActionManager.GetTaskSummary(currentTasks);
                     action.Enabled = checkEnabled.Checked;
                     action.StoreLimited = limitToStoresCheckBox.Checked;
                     action.StoreLimitedList = GetSelectedStoreIDs();
@@ -769,7 +769,7 @@ namespace RenvaTia.Actions
                     ((ActionEntity) action).Fields[3].IsChanged = true;
                     ((ActionEntity) action).IsDirty = true;
 
-                    ActionCatalog.UpdateScheduledActionNextExecutionTime(action, adapter);
+                    ActionManager.UpdateScheduledActionNextExecutionTime(action, adapter);
                     
                     adapter.Commit();
                 }

@@ -187,7 +187,7 @@ namespace RenvaTia.Actions
         private bool ProcessPendingQueue(ActionQueueEntity queue)
         {
             // See if our action still exists
-            ActionEntity action = ActionCatalog.GetAction(queue.ActionID);
+            ActionEntity action = ActionManager.GetAction(queue.ActionID);
 
             // Doesn't exist anymore
             if (action == null)
@@ -223,7 +223,7 @@ namespace RenvaTia.Actions
         {
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                List<ActionTask> tasks = ActionCatalog.LoadTasks(scope, action);
+                List<ActionTask> tasks = ActionManager.LoadTasks(scope, action);
                 if (tasks.Count == 0)
                 {
                     log.InfoFormat("{0} has no tasks.", action.Name);
@@ -416,7 +416,7 @@ namespace RenvaTia.Actions
 
             bool skip = !CheckUpdateFilter(stepEntity, queue.EntityID, out bool shouldRun);
 
-            ActionTask actionTask = ActionCatalog.InstantiateTask(scope, stepEntity.TaskIdentifier, stepEntity.TaskSettings);
+            ActionTask actionTask = ActionManager.InstantiateTask(scope, stepEntity.TaskIdentifier, stepEntity.TaskSettings);
 
             using (AuditScope auditScope = new AuditScope(AuditCategory.Action, GetAuditReason(stepEntity)))
             {

@@ -28,6 +28,11 @@ namespace RenvaTia.Actions
         }
 
         /// <summary>
+        /// Start the actions when the process starts (as Initialize)
+        /// </summary>
+        public void Start() => Initialize();
+
+        /// <summary>
         /// Unload actions when the application shuts down
         /// </summary>
         public void Shutdown()
@@ -68,7 +73,7 @@ namespace RenvaTia.Actions
         /// </summary>
         public void ProcessAction(ActionEntity action, DataConnection connection)
         {
-            ActionManager.ProcessAction(action, connection);
+            ActionManager.SaveAction(action, connection);
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace RenvaTia.Actions
             gridRules.Rows.Clear();
 
             // iterate over each action we have
-            foreach (ActionEntity action in ActionCatalog.Actions)
+            foreach (ActionEntity action in ActionManager.Actions)
             {
                 // we don't want to load child-actions, but parents only
                 if (action.InternalOwner == null)
@@ -173,7 +173,7 @@ namespace RenvaTia.Actions
         private void LoadAndSelectAction(long actionID)
         {
             // refresh the list
-            ActionCatalog.CheckForChangesNeeded();
+            ActionManager.CheckForChangesNeeded();
             LoadActions();
 
             // now, because we have no good way of propagating the "new" rule Entity back
@@ -270,7 +270,7 @@ namespace RenvaTia.Actions
                 using (DataConnection2 adapter = new DataConnection2())
                 {
                     action.Name = newName;
-                    ActionCatalog.SaveAction(action, adapter);
+                    ActionManager.SaveAction(action, adapter);
                 }
             }
             catch (ActionConcurrencyException ex)
@@ -304,9 +304,9 @@ namespace RenvaTia.Actions
                     action.Enabled = e.Row.Checked;
 
                     // Allow the derived trigger a chance to cancel, etc before saving
-                    ActionCatalog.LoadTrigger(action).SaveExtraState(action, adapter);
+                    ActionManager.LoadTrigger(action).SaveExtraState(action, adapter);
 
-                    ActionCatalog.SaveAction(action, adapter);
+                    ActionManager.SaveAction(action, adapter);
                     adapter.Commit();
                 }
 
@@ -394,7 +394,7 @@ namespace RenvaTia.Actions
 
             Cursor.Current = Cursors.WaitCursor;
 
-            ActionCatalog.DeleteAction(entity);
+            ActionManager.DeleteAction(entity);
 
             // we can't select the action since it's no longer in the list
             LoadAndSelectAction(-1);
