@@ -1,0 +1,21 @@
+using Autofac;
+using RenvaTia.Actions;
+using Xunit;
+
+namespace RenvaTia.Tests.Core2c
+{
+    /// <summary>Loading an action's tasks from their stored steps (ActionManager; ActionEntity itself throws on first use: README).</summary>
+    public class ActionManagerTests
+    {
+        // A queued step names its task by identifier; a step whose task type no longer exists is refused, not run as something else
+        [Fact]
+        public void AStepOfAnUnknownTaskTypeIsRefused()
+        {
+            using (IContainer container = new ContainerBuilder().Build())
+            {
+                ActionException ex = Assert.Throws<ActionException>(() => ActionManager.InstantiateTask(container, "NoSuchTask", "<Settings />"));
+                Assert.Contains("NoSuchTask", ex.Message);
+            }
+        }
+    }
+}
