@@ -639,7 +639,7 @@ namespace RenvaTia
         {
             try
             {
-                userSession.ToggleUiMode(uiMode);
+                userSession.SetUIMode(uiMode);
 
                 DisposeOrderLookup();
                 ClearProductsContext();

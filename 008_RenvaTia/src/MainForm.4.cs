@@ -497,7 +497,7 @@ namespace RenvaTia
                     return;
                 }
 
-                using (UserAdministrationDialog dlg = new UserAdministrationDialog(UserSession2.GetUser(), new ServiceResult<Unit>(ResourceLookup.CreateTimeout("", 9))))
+                using (UserListForm dlg = new UserListForm())
                 {
                     dlg.ShowDialog(this);
                 }
@@ -529,7 +529,7 @@ namespace RenvaTia
                     SaveUserLayout();
                 }
 
-                using (UserImportDialog dlg = new UserImportDialog(UserSession2.GetUser()))
+                using (UserListForm dlg = new UserListForm())
                 {
                     if (dlg.ShowDialog(this) == DialogResult.OK || busyForm.WasChanged())
                     {

@@ -295,7 +295,7 @@ namespace RenvaTia
             {
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
-                    return lifetimeScope.Resolve<EncryptionService>().GetEncryptionProvider().Decrypt(encryptedPassword);
+                    return lifetimeScope.Resolve<ICipherFactory>().CreateAes().Decrypt(encryptedPassword);
                 }
             }
             catch (Exception)

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Security.Principal;
 
 namespace RenvaTia.ApplicationCore
 {
@@ -32,5 +33,22 @@ namespace RenvaTia.ApplicationCore
         public static bool IsDebug =>
             typeof(AppContextAccessor).Assembly.GetCustomAttributes(typeof(DebuggableAttribute), false)
                 .OfType<DebuggableAttribute>().Any(x => x.IsJITOptimizerDisabled);
+
+        /// <summary>
+        /// Whether the user is one of the maker's own staff (the internal-only permission). How the maker told its staff
+        /// apart is not shipped, so no user of this build is one.
+        /// </summary>
+        public static bool CheckForSeltezaUser() => false;
+
+        /// <summary>
+        /// Whether the process runs with administrator rights
+        /// </summary>
+        public static bool IsElevated()
+        {
+            using (WindowsIdentity identity = WindowsIdentity.GetCurrent())
+            {
+                return new WindowsPrincipal(identity).IsInRole(WindowsBuiltInRole.Administrator);
+            }
+        }
     }
 }

@@ -337,9 +337,9 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<LicenseActivationService>().AsImplementedInterfaces();
             builder.RegisterType<LicenseValidator>().AsImplementedInterfaces();
             builder.RegisterType<ActivationShipmentDefaults>().AsImplementedInterfaces();
-            // Because this is keyed, IEncryptionKeyProvider finds this type only when resolved
+            // Because this is keyed, IKeyProvider2 finds this type only when resolved
             // with the SecurityItem.RenvaTia key.
-            builder.RegisterType<SecurityEncryptor>().Keyed<IEncryptionKeyProvider>(SecurityItem.RenvaTia);
+            builder.RegisterType<DefaultKeyMaterial>().Keyed<IKeyProvider2>(SecurityItem.RenvaTia);
         }
 
         /// <summary>

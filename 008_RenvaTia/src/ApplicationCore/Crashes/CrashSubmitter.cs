@@ -325,8 +325,8 @@ namespace RenvaTia.ApplicationCore.Crashes
             using (FileStream output = new FileStream(newFile, FileMode.OpenOrCreate))
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                EncryptionService crypto = scope.Resolve<EncryptionService>();
-                crypto.CreateFileEncryptor().Encrypt(input, output);
+                ICipherFactory crypto = scope.Resolve<ICipherFactory>();
+                crypto.CreateStreamed().EncryptStream(input, output);
             }
         }
 

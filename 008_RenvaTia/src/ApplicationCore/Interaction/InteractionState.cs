@@ -53,6 +53,27 @@ namespace RenvaTia.ApplicationCore.Interaction
         }
 
         /// <summary>
+        /// Register an action to run every interval under a new key, returned for releasing it
+        /// </summary>
+        public static Guid AcquireResource(string name, Action action, string description, TimeSpan interval)
+        {
+            Guid key = Guid.NewGuid();
+            RegisterTimer(name + "/" + key, action, description, interval);
+            return key;
+        }
+
+        /// <summary>
+        /// Stop running the action registered under the given key
+        /// </summary>
+        public static void ReleaseResource(Guid key)
+        {
+            lock (syncLock)
+            {
+                actions.RemoveAll(x => x.Name.EndsWith("/" + key, StringComparison.Ordinal));
+            }
+        }
+
+        /// <summary>
         /// Start running the registered actions (service mode)
         /// </summary>
         public static void Initialize()
