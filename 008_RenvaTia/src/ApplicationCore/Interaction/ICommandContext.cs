@@ -3,6 +3,7 @@ using System;
 using System.Windows.Forms;
 using RenvaTia.Common.Threading;
 using System.Collections.Generic;
+using Selteza.Shared.Utility;
 
 namespace RenvaTia.ApplicationCore.Interaction
 {
@@ -14,17 +15,17 @@ namespace RenvaTia.ApplicationCore.Interaction
         /// <summary>
         /// The command that is currently in context
         /// </summary>
-        ICommand2 Command { get; }
+        ICommand2 Command();
 
         /// <summary>
         /// Control the interaction is taking place.
         /// </summary>
-        Control Owner { get; }
+        Control Owner();
 
         /// <summary>
         /// The list of selected item keys.
         /// </summary>
-        IEnumerable<long> SelectedKeys { get; }
+        IEnumerable<long> SelectedKeys();
 
         /// <summary>
         /// Refresh once it's time for the 'command context' to wrap up.

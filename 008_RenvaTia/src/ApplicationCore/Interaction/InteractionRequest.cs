@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Selteza.Shared.Utility;
 using System.Linq;
 using System.Windows.Forms;
 using Selteza.Shared.Collections;
