@@ -44,12 +44,12 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// <summary>
         /// Name of the command
         /// </summary>
-        public string DisplayName => "";
+        public override string CommandName => "";
 
         /// <summary>
         /// Backs up and updates the database when an update is required
         /// </summary>
-        public Task ProcessBatchAsync(List<string> args)
+        public override Task ExecuteAsync(List<string> args)
         {
             log.Info("");
 
