@@ -77,7 +77,7 @@ namespace RenvaTia
         {
             this.Refresh();
 
-            if (ApplicationModeManager.GetCurrentMode() == InteractionMode.Modeless)
+            if (ApplicationModeManager.State() == InteractionMode.Modeless)
             {
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {

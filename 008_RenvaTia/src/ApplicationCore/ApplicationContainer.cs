@@ -173,7 +173,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<SystemClock>().AsImplementedInterfaces().SingleInstance();
             builder.RegisterType<UtilityHelper>().AsImplementedInterfaces();
             // One instance per closed generic type, shared by all scopes.
-            builder.RegisterGeneric(typeof(EntityCache<>)).AsSelf().SingleInstance();
+            builder.RegisterGeneric(typeof(RenvaTia.Data.Utility.EntityCache<>)).AsSelf().SingleInstance();
             builder.RegisterType<SqlServerInstaller>().AsSelf();
             // One cache per lifetime scope, so each new scope starts with a fresh cache.
             builder.RegisterType<ValidatedAddressCache>().AsImplementedInterfaces().InstancePerLifetimeScope();
