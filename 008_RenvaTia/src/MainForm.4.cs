@@ -171,6 +171,21 @@ namespace RenvaTia
         }
 
         /// <summary>
+        /// Whether the dock window is open and hosts a single control (as GetInteractionPanels takes them)
+        /// </summary>
+        private static bool IsOpenWithSingleControl(DockControl dockControl) => dockControl.IsOpen && dockControl.Controls.Count == 1;
+
+        /// <summary>
+        /// The interaction control the dock window hosts, or null
+        /// </summary>
+        private static ApplicationInteraction GetInteractionControl(DockControl dockControl) => dockControl.Controls[0] as ApplicationInteraction;
+
+        /// <summary>
+        /// Whether there is an interaction control
+        /// </summary>
+        private static bool HasInteractionControl(ApplicationInteraction interaction) => interaction != null;
+
+        /// <summary>
         /// Check the dock menu items of the docked windows
         /// </summary>
         private void SyncDockMenuChecks(object sender, BeforePopupEventArgs e)
