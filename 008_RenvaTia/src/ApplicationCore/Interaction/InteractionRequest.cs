@@ -81,7 +81,7 @@ namespace RenvaTia.ApplicationCore.Interaction
         /// </summary>
         public void Report<T>(List<Result2<T>> errors, InteractionResult state)
         {
-            IEnumerable<System.Exception> exceptions = errors.Select(d => d.Detail).Cast<System.Exception>();
+            IEnumerable<System.Exception> exceptions = errors.Select(d => d.Exception).Cast<System.Exception>();
 
             ReportErrors(exceptions, state);
         }
