@@ -173,7 +173,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<SystemClock>().AsImplementedInterfaces().SingleInstance();
             builder.RegisterType<UtilityHelper>().AsImplementedInterfaces();
             // One instance per closed generic type, shared by all scopes.
-            builder.RegisterGeneric(typeof(EntityCache<>)).AsSelf().SingleInstance();
+            builder.RegisterGeneric(typeof(RenvaTia.Data.Utility.EntityCache<>)).AsSelf().SingleInstance();
             builder.RegisterType<SqlServerInstaller>().AsSelf();
             // One cache per lifetime scope, so each new scope starts with a fresh cache.
             builder.RegisterType<ValidatedAddressCache>().AsImplementedInterfaces().InstancePerLifetimeScope();
@@ -337,9 +337,9 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<LicenseActivationService>().AsImplementedInterfaces();
             builder.RegisterType<LicenseValidator>().AsImplementedInterfaces();
             builder.RegisterType<ActivationShipmentDefaults>().AsImplementedInterfaces();
-            // Because this is keyed, IEncryptionKeyProvider finds this type only when resolved
+            // Because this is keyed, IKeyProvider2 finds this type only when resolved
             // with the SecurityItem.RenvaTia key.
-            builder.RegisterType<SecurityEncryptor>().Keyed<IEncryptionKeyProvider>(SecurityItem.RenvaTia);
+            builder.RegisterType<DefaultKeyMaterial>().Keyed<IKeyProvider2>(SecurityItem.RenvaTia);
         }
 
         /// <summary>
