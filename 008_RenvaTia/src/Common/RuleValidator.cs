@@ -4,22 +4,6 @@ using System.Linq;
 namespace RenvaTia.Common
 {
     /// <summary>
-    /// Passes a value through every processor registered under TProcessor, in their registered order
-    /// </summary>
-    public class OrderedAggregator<TProcessor, TValue> : ITransformer<TProcessor, TValue> where TProcessor : IValueProcessor<TValue>
-    {
-        private readonly IOrderedEnumerable<TProcessor> processors;
-
-        public OrderedAggregator(IOrderedEnumerable<TProcessor> processors)
-        {
-            this.processors = processors;
-        }
-
-        public TValue Transform(TValue value) =>
-            processors.Aggregate(value, (current, processor) => processor.ProcessValue(current));
-    }
-
-    /// <summary>
     /// Checks a value against every rule registered under TFactory; the result is enabled when any rule failed, naming their messages
     /// </summary>
     public class RuleValidator<TFactory, TValue> : IMapper<TFactory, TValue> where TFactory : IResultFactory<TValue>
