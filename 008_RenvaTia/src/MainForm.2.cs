@@ -77,7 +77,7 @@ namespace RenvaTia
         {
             this.Refresh();
 
-            if (ApplicationModeManager.GetCurrentMode() == InteractionMode.Modeless)
+            if (ApplicationModeManager.State() == InteractionMode.Modeless)
             {
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
@@ -639,7 +639,7 @@ namespace RenvaTia
         {
             try
             {
-                userSession.ToggleUiMode(uiMode);
+                userSession.SetUIMode(uiMode);
 
                 DisposeOrderLookup();
                 ClearProductsContext();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Selteza.Shared.Utility;
 using System.Linq;
 using System.Windows.Forms;
 using Selteza.Shared.Collections;
@@ -80,7 +81,7 @@ namespace RenvaTia.ApplicationCore.Interaction
         /// </summary>
         public void Report<T>(List<Result2<T>> errors, InteractionResult state)
         {
-            IEnumerable<System.Exception> exceptions = errors.Select(d => d.Detail).Cast<System.Exception>();
+            IEnumerable<System.Exception> exceptions = errors.Select(d => d.Exception).Cast<System.Exception>();
 
             ReportErrors(exceptions, state);
         }
