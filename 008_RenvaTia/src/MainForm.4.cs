@@ -171,6 +171,21 @@ namespace RenvaTia
         }
 
         /// <summary>
+        /// Whether the dock window is open and hosts a single control (as GetInteractionPanels takes them)
+        /// </summary>
+        private static bool IsOpenWithSingleControl(DockControl dockControl) => dockControl.IsOpen && dockControl.Controls.Count == 1;
+
+        /// <summary>
+        /// The interaction control the dock window hosts, or null
+        /// </summary>
+        private static ApplicationInteraction GetInteractionControl(DockControl dockControl) => dockControl.Controls[0] as ApplicationInteraction;
+
+        /// <summary>
+        /// Whether there is an interaction control
+        /// </summary>
+        private static bool HasInteractionControl(ApplicationInteraction interaction) => interaction != null;
+
+        /// <summary>
         /// Check the dock menu items of the docked windows
         /// </summary>
         private void SyncDockMenuChecks(object sender, BeforePopupEventArgs e)
@@ -497,7 +512,7 @@ namespace RenvaTia
                     return;
                 }
 
-                using (UserAdministrationDialog dlg = new UserAdministrationDialog(UserSession2.GetUser(), new ServiceResult<Unit>(ResourceLookup.CreateTimeout("", 9))))
+                using (UserListForm dlg = new UserListForm())
                 {
                     dlg.ShowDialog(this);
                 }
@@ -529,7 +544,7 @@ namespace RenvaTia
                     SaveUserLayout();
                 }
 
-                using (UserImportDialog dlg = new UserImportDialog(UserSession2.GetUser()))
+                using (UserListForm dlg = new UserListForm())
                 {
                     if (dlg.ShowDialog(this) == DialogResult.OK || busyForm.WasChanged())
                     {
