@@ -17,7 +17,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 	/// Entity class which represents the entity 'ChannelAdvisorOrder'.
 	/// </summary>
 	[Serializable]
-	public class ChannelAdvisorOrderEntity : OrderEntity, RenvaTia.Stores.Platforms.Amazon.IAmazonOrderEntity, RenvaTia.Data.Model.EntityInterfaces.IChannelAdvisorOrderEntity
+	public partial class ChannelAdvisorOrderEntity : OrderEntity, RenvaTia.Stores.Platforms.Amazon.IAmazonOrderEntity, RenvaTia.Data.Model.EntityInterfaces.IChannelAdvisorOrderEntity
 	{
 		string RenvaTia.Stores.Platforms.Amazon.IAmazonOrderEntity.AmazonOrderID => CustomOrderIdentifier;
 

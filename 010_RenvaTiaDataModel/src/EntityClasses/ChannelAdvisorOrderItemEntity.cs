@@ -21,7 +21,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'ChannelAdvisorOrderItem'.<br/><br/></summary>
 	[Serializable]
-	public class ChannelAdvisorOrderItemEntity : OrderItemEntity, IAmazonOrderItem, IChannelAdvisorOrderItemEntity, IOrderItemEntity
+	public partial class ChannelAdvisorOrderItemEntity : OrderItemEntity, IAmazonOrderItem, IChannelAdvisorOrderItemEntity, IOrderItemEntity
 	{
 		#region Class Member Declarations
 		private static Dictionary<string, string> _customProperties;

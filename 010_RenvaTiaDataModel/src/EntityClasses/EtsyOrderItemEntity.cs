@@ -20,7 +20,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'EtsyOrderItem'.<br/><br/></summary>
 	[Serializable]
-	public class EtsyOrderItemEntity : OrderItemEntity, IEtsyOrderItemEntity, IOrderItemEntity
+	public partial class EtsyOrderItemEntity : OrderItemEntity, IEtsyOrderItemEntity, IOrderItemEntity
 	{
 		private static Dictionary<string, string> _customProperties;
 		private static Dictionary<string, Dictionary<string, string>> _fieldsCustomProperties;

@@ -20,7 +20,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'EtsyStore'.<br/><br/></summary>
 	[Serializable]
-	public class EtsyStoreEntity : StoreEntity, IEtsyStoreEntity, IStoreEntity
+	public partial class EtsyStoreEntity : StoreEntity, IEtsyStoreEntity, IStoreEntity
 	{
 		private static Dictionary<string, string> _customProperties;
 		private static Dictionary<string, Dictionary<string, string>> _fieldsCustomProperties;

@@ -15,7 +15,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 	/// <summary>Entity class which represents the entity 'GrouponOrderSearch'.<br /><br /></summary>
 	[Serializable()]	
-	public class GrouponOrderSearchEntity : CommonEntityBase, RenvaTia.Data.Model.EntityInterfaces.IGrouponOrderSearchEntity
+	public partial class GrouponOrderSearchEntity : CommonEntityBase, RenvaTia.Data.Model.EntityInterfaces.IGrouponOrderSearchEntity
 		
 	{
 

@@ -13,7 +13,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 	/// 
 	/// </summary>
 	[Serializable]
-	public class GrouponStoreEntity : StoreEntity, RenvaTia.Data.Model.EntityInterfaces.IGrouponStoreEntity
+	public partial class GrouponStoreEntity : StoreEntity, RenvaTia.Data.Model.EntityInterfaces.IGrouponStoreEntity
 	{
 		private static Dictionary<string, string> _customProperties;
 		private static Dictionary<string, Dictionary<string, string>> _fieldsCustomProperties;

@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'InfopiaOrderItem'.<br/><br/></summary>
 	[Serializable]
-	public class InfopiaOrderItemEntity : OrderItemEntity, RenvaTia.Data.Model.EntityInterfaces.IInfopiaOrderItemEntity
+	public partial class InfopiaOrderItemEntity : OrderItemEntity, RenvaTia.Data.Model.EntityInterfaces.IInfopiaOrderItemEntity
 	{
 		private static Dictionary<string, string> _customProperties;
 		private static Dictionary<string, Dictionary<string, string>> _fieldsCustomProperties;

@@ -12,7 +12,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 	/// Entity class which represents the entity 'NeweggOrder'.<br/><br/>
 	/// </summary>
 	[global::System.Serializable]
-	public class NeweggOrderEntity : OrderEntity, RenvaTia.Data.Model.EntityInterfaces.INeweggOrderEntity
+	public partial class NeweggOrderEntity : OrderEntity, RenvaTia.Data.Model.EntityInterfaces.INeweggOrderEntity
 	{
 		// __LLBLGENPRO_USER_CODE_REGION_START PrivateMembers
 		// __LLBLGENPRO_USER_CODE_REGION_END

@@ -4,7 +4,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 	// __LLBLGENPRO_USER_CODE_REGION_END
 	/// <summary>Entity class which represents the entity 'NeweggOrderItem'.<br/><br/></summary>
 	[System.Serializable]
-	public class NeweggOrderItemEntity : OrderItemEntity, RenvaTia.Data.Model.EntityInterfaces.INeweggOrderItemEntity, RenvaTia.Data.Model.EntityInterfaces.IOrderItemEntity
+	public partial class NeweggOrderItemEntity : OrderItemEntity, RenvaTia.Data.Model.EntityInterfaces.INeweggOrderItemEntity, RenvaTia.Data.Model.EntityInterfaces.IOrderItemEntity
 	{
 		// __LLBLGENPRO_USER_CODE_REGION_START PrivateMembers
 		// __LLBLGENPRO_USER_CODE_REGION_END

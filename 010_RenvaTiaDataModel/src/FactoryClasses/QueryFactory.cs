@@ -68,6 +68,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<EndiciaScanFormEntity> EndiciaScanForm => Create<EndiciaScanFormEntity>();
 		public EntityQuery<EndiciaShipmentEntity> EndiciaShipment => Create<EndiciaShipmentEntity>();
 		public EntityQuery<EtsyOrderEntity> EtsyOrder => Create<EtsyOrderEntity>();
+		public EntityQuery<EtsyStoreEntity> EtsyStore => Create<EtsyStoreEntity>();
 		public EntityQuery<ExcludedPackageTypeEntity> ExcludedPackageType => Create<ExcludedPackageTypeEntity>();
 		public EntityQuery<ExcludedServiceTypeEntity> ExcludedServiceType => Create<ExcludedServiceTypeEntity>();
 		public EntityQuery<FedExAccountEntity> FedExAccount => Create<FedExAccountEntity>();
@@ -91,6 +92,8 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<GridColumnPositionEntity> GridColumnPosition => Create<GridColumnPositionEntity>();
 		public EntityQuery<GrouponOrderEntity> GrouponOrder => Create<GrouponOrderEntity>();
 		public EntityQuery<GrouponOrderItemEntity> GrouponOrderItem => Create<GrouponOrderItemEntity>();
+		public EntityQuery<InfopiaOrderItemEntity> InfopiaOrderItem => Create<InfopiaOrderItemEntity>();
+		public EntityQuery<InfopiaStoreEntity> InfopiaStore => Create<InfopiaStoreEntity>();
 		public EntityQuery<InsurancePolicyEntity> InsurancePolicy => Create<InsurancePolicyEntity>();
 		public EntityQuery<JetOrderSearchEntity> JetOrderSearch => Create<JetOrderSearchEntity>();
 		public EntityQuery<LabelSheetEntity> LabelSheet => Create<LabelSheetEntity>();
@@ -107,6 +110,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<NetworkSolutionsOrderEntity> NetworkSolutionsOrder => Create<NetworkSolutionsOrderEntity>();
 		public EntityQuery<NetworkSolutionsOrderSearchEntity> NetworkSolutionsOrderSearch => Create<NetworkSolutionsOrderSearchEntity>();
 		public EntityQuery<NetworkSolutionsStoreEntity> NetworkSolutionsStore => Create<NetworkSolutionsStoreEntity>();
+		public EntityQuery<NeweggOrderItemEntity> NeweggOrderItem => Create<NeweggOrderItemEntity>();
 		public EntityQuery<NeweggStoreEntity> NeweggStore => Create<NeweggStoreEntity>();
 		public EntityQuery<NoteEntity> Note => Create<NoteEntity>();
 		public EntityQuery<ObjectLabelEntity> ObjectLabel => Create<ObjectLabelEntity>();
