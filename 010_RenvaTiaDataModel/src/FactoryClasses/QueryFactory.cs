@@ -37,6 +37,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<BestRateShipmentEntity> BestRateShipment => Create<BestRateShipmentEntity>();
 		public EntityQuery<BigCommerceOrderItemEntity> BigCommerceOrderItem => Create<BigCommerceOrderItemEntity>();
 		public EntityQuery<BuyDotComOrderItemEntity> BuyDotComOrderItem => Create<BuyDotComOrderItemEntity>();
+		public EntityQuery<BuyDotComStoreEntity> BuyDotComStore => Create<BuyDotComStoreEntity>();
 		public EntityQuery<CarrierAccountEntity> CarrierAccount => Create<CarrierAccountEntity>();
 		public EntityQuery<CarrierEntity> Carrier => Create<CarrierEntity>();
 		public EntityQuery<CarrierSettingsAdviserEntity> CarrierSettingsAdviser => Create<CarrierSettingsAdviserEntity>();
@@ -68,6 +69,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<EndiciaScanFormEntity> EndiciaScanForm => Create<EndiciaScanFormEntity>();
 		public EntityQuery<EndiciaShipmentEntity> EndiciaShipment => Create<EndiciaShipmentEntity>();
 		public EntityQuery<EtsyOrderEntity> EtsyOrder => Create<EtsyOrderEntity>();
+		public EntityQuery<EtsyOrderItemEntity> EtsyOrderItem => Create<EtsyOrderItemEntity>();
 		public EntityQuery<EtsyStoreEntity> EtsyStore => Create<EtsyStoreEntity>();
 		public EntityQuery<ExcludedPackageTypeEntity> ExcludedPackageType => Create<ExcludedPackageTypeEntity>();
 		public EntityQuery<ExcludedServiceTypeEntity> ExcludedServiceType => Create<ExcludedServiceTypeEntity>();
@@ -110,6 +112,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<NetworkSolutionsOrderEntity> NetworkSolutionsOrder => Create<NetworkSolutionsOrderEntity>();
 		public EntityQuery<NetworkSolutionsOrderSearchEntity> NetworkSolutionsOrderSearch => Create<NetworkSolutionsOrderSearchEntity>();
 		public EntityQuery<NetworkSolutionsStoreEntity> NetworkSolutionsStore => Create<NetworkSolutionsStoreEntity>();
+		public EntityQuery<NeweggOrderEntity> NeweggOrder => Create<NeweggOrderEntity>();
 		public EntityQuery<NeweggOrderItemEntity> NeweggOrderItem => Create<NeweggOrderItemEntity>();
 		public EntityQuery<NeweggStoreEntity> NeweggStore => Create<NeweggStoreEntity>();
 		public EntityQuery<NoteEntity> Note => Create<NoteEntity>();

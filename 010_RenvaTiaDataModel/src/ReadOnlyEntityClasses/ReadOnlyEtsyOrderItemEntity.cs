@@ -22,8 +22,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
         internal ReadOnlyEtsyOrderItemEntity(IEtsyOrderItemEntity model, IDictionary<object, object> objectMap) :
             base(model, objectMap)
         {
-            ArgumentValidation.EnsureArgumentIsNotNull(model, nameof(model));
-            ArgumentValidation.EnsureArgumentIsNotNull(objectMap, nameof(objectMap));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(model, nameof(model));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(objectMap, nameof(objectMap));
 
             // If the object map doesn't have a matching entity, put this in it.
             if (objectMap.ContainsKey(model) && objectMap[model] == null)
@@ -34,6 +34,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
             // Scalar members
             listingID = model.ListingID;
             transactionID = model.TransactionID;
+            Note = model.Note;
         }
 
         /// <summary>
@@ -45,6 +46,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
         /// The TransactionID property of the related <see cref="EtsyOrderItemEntity"/> object.
         /// </summary>
         public string TransactionID => this.transactionID;
+
+        /// <summary>
+        /// The Note property of the related <see cref="EtsyOrderItemEntity"/> object.
+        /// </summary>
+        public string Note { get; }
 
         /// <summary> Gets a read-only version of this instance.</summary>
         /// <returns> This instance.</returns>

@@ -22,8 +22,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
         internal ReadOnlyJetStoreEntity(IJetStoreEntity model, IDictionary<object, object> objectMap) :
             base(model, objectMap)
         {
-            ArgumentValidation.EnsureArgumentIsNotNull(model, nameof(model));
-            ArgumentValidation.EnsureArgumentIsNotNull(objectMap, nameof(objectMap));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(model, nameof(model));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(objectMap, nameof(objectMap));
 
             // If the object map doesn't have a matching entity, put this in it.
             if (objectMap.ContainsKey(model) && objectMap[model] == null)
