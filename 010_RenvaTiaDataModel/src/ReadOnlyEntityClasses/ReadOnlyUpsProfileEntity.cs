@@ -61,8 +61,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
         internal ReadOnlyUpsProfileEntity(IUpsProfileEntity nonReadOnlyEntity, IDictionary<object, object> objectMap)
         {
-            ArgumentValidation.EnsureNotNull(nonReadOnlyEntity, "nonReadOnlyEntity");
-            ArgumentValidation.EnsureNotNull(objectMap, "objectMap");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(nonReadOnlyEntity, "nonReadOnlyEntity");
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(objectMap, "objectMap");
             if(objectMap.ContainsKey(nonReadOnlyEntity) && objectMap[nonReadOnlyEntity] == null)
             {
                 // This object is not mapped yet. Add a reference now. This is required because certain references are circular. 
