@@ -7,6 +7,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Data.Model;

@@ -164,6 +164,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ShippingSettingsEntity> ShippingSettings => Create<ShippingSettingsEntity>();
 		public EntityQuery<ShopSiteStoreEntity> ShopSiteStore => Create<ShopSiteStoreEntity>();
 		public EntityQuery<ShopifyOrderItemEntity> ShopifyOrderItem => Create<ShopifyOrderItemEntity>();
+		public EntityQuery<ShopifyStoreEntity> ShopifyStore => Create<ShopifyStoreEntity>();
 		public EntityQuery<ShortcutEntity> Shortcut => Create<ShortcutEntity>();
 		public EntityQuery<SparkPayStoreEntity> SparkPayStore => Create<SparkPayStoreEntity>();
 		public EntityQuery<StatusPresetEntity> StatusPreset => Create<StatusPresetEntity>();
