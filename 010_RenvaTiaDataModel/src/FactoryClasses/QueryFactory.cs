@@ -37,6 +37,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<BestRateShipmentEntity> BestRateShipment => Create<BestRateShipmentEntity>();
 		public EntityQuery<BigCommerceOrderItemEntity> BigCommerceOrderItem => Create<BigCommerceOrderItemEntity>();
 		public EntityQuery<BuyDotComOrderItemEntity> BuyDotComOrderItem => Create<BuyDotComOrderItemEntity>();
+		public EntityQuery<BuyDotComStoreEntity> BuyDotComStore => Create<BuyDotComStoreEntity>();
 		public EntityQuery<CarrierAccountEntity> CarrierAccount => Create<CarrierAccountEntity>();
 		public EntityQuery<CarrierEntity> Carrier => Create<CarrierEntity>();
 		public EntityQuery<CarrierSettingsAdviserEntity> CarrierSettingsAdviser => Create<CarrierSettingsAdviserEntity>();
@@ -68,6 +69,8 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<EndiciaScanFormEntity> EndiciaScanForm => Create<EndiciaScanFormEntity>();
 		public EntityQuery<EndiciaShipmentEntity> EndiciaShipment => Create<EndiciaShipmentEntity>();
 		public EntityQuery<EtsyOrderEntity> EtsyOrder => Create<EtsyOrderEntity>();
+		public EntityQuery<EtsyOrderItemEntity> EtsyOrderItem => Create<EtsyOrderItemEntity>();
+		public EntityQuery<EtsyStoreEntity> EtsyStore => Create<EtsyStoreEntity>();
 		public EntityQuery<ExcludedPackageTypeEntity> ExcludedPackageType => Create<ExcludedPackageTypeEntity>();
 		public EntityQuery<ExcludedServiceTypeEntity> ExcludedServiceType => Create<ExcludedServiceTypeEntity>();
 		public EntityQuery<FedExAccountEntity> FedExAccount => Create<FedExAccountEntity>();
@@ -91,6 +94,8 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<GridColumnPositionEntity> GridColumnPosition => Create<GridColumnPositionEntity>();
 		public EntityQuery<GrouponOrderEntity> GrouponOrder => Create<GrouponOrderEntity>();
 		public EntityQuery<GrouponOrderItemEntity> GrouponOrderItem => Create<GrouponOrderItemEntity>();
+		public EntityQuery<InfopiaOrderItemEntity> InfopiaOrderItem => Create<InfopiaOrderItemEntity>();
+		public EntityQuery<InfopiaStoreEntity> InfopiaStore => Create<InfopiaStoreEntity>();
 		public EntityQuery<InsurancePolicyEntity> InsurancePolicy => Create<InsurancePolicyEntity>();
 		public EntityQuery<JetOrderSearchEntity> JetOrderSearch => Create<JetOrderSearchEntity>();
 		public EntityQuery<LabelSheetEntity> LabelSheet => Create<LabelSheetEntity>();
@@ -107,6 +112,8 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<NetworkSolutionsOrderEntity> NetworkSolutionsOrder => Create<NetworkSolutionsOrderEntity>();
 		public EntityQuery<NetworkSolutionsOrderSearchEntity> NetworkSolutionsOrderSearch => Create<NetworkSolutionsOrderSearchEntity>();
 		public EntityQuery<NetworkSolutionsStoreEntity> NetworkSolutionsStore => Create<NetworkSolutionsStoreEntity>();
+		public EntityQuery<NeweggOrderEntity> NeweggOrder => Create<NeweggOrderEntity>();
+		public EntityQuery<NeweggOrderItemEntity> NeweggOrderItem => Create<NeweggOrderItemEntity>();
 		public EntityQuery<NeweggStoreEntity> NeweggStore => Create<NeweggStoreEntity>();
 		public EntityQuery<NoteEntity> Note => Create<NoteEntity>();
 		public EntityQuery<ObjectLabelEntity> ObjectLabel => Create<ObjectLabelEntity>();
@@ -157,6 +164,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ShippingSettingsEntity> ShippingSettings => Create<ShippingSettingsEntity>();
 		public EntityQuery<ShopSiteStoreEntity> ShopSiteStore => Create<ShopSiteStoreEntity>();
 		public EntityQuery<ShopifyOrderItemEntity> ShopifyOrderItem => Create<ShopifyOrderItemEntity>();
+		public EntityQuery<ShopifyStoreEntity> ShopifyStore => Create<ShopifyStoreEntity>();
 		public EntityQuery<ShortcutEntity> Shortcut => Create<ShortcutEntity>();
 		public EntityQuery<SparkPayStoreEntity> SparkPayStore => Create<SparkPayStoreEntity>();
 		public EntityQuery<StatusPresetEntity> StatusPreset => Create<StatusPresetEntity>();
