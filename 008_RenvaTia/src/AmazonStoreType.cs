@@ -304,9 +304,9 @@ public class AmazonStoreType : StoreTypeBase
 
 	private void CreateWeightDownloadResource(ActionContext2 commandContext)
 	{
-		ActionProgress<IEnumerable<long>> asyncProgressHandler = new ActionProgress<IEnumerable<long>>(commandContext.GetOwner(), "Load weight", "Loading weight...", $"Downloading weight for {commandContext.GetSelectedKeys().Count<long>()} orders.");
+		ActionProgress<IEnumerable<long>> asyncProgressHandler = new ActionProgress<IEnumerable<long>>(commandContext.Owner(), "Load weight", "Loading weight...", $"Downloading weight for {commandContext.SelectedKeys().Count<long>()} orders.");
 		asyncProgressHandler.AddCompletedHandler(new ActionStartHandler<IEnumerable<long>>((sender, args) => commandContext.Complete<IEnumerable<long>>(args.GetResult(), ActionResult.Success)));
-		asyncProgressHandler.Run(new ActionRunner<IEnumerable<long>>(LoadWeight), new IEnumerable<long>[] { commandContext.GetSelectedKeys() }, null);
+		asyncProgressHandler.Run(new ActionRunner<IEnumerable<long>>(LoadWeight), new IEnumerable<long>[] { commandContext.SelectedKeys() }, null);
 	}
 
 	private void LoadWeight(IEnumerable<long> keys, object sender, ActionCompletionCallback<IEnumerable<long>> args)

@@ -268,7 +268,7 @@ namespace RenvaTia
         [ActionTiming]
         private void RebuildActionsRibbon()
         {
-            IEnumerable<ActionTriggerPair<ActionEntity, UserInitiatedTrigger>> userActions = ActionCatalog.GetActions()
+            IEnumerable<ActionTriggerPair<ActionEntity, UserInitiatedTrigger>> userActions = ActionManager.GetActions()
                 .Where(IsEnabledUserTrigger)
                 .Select(CreateUserTrigger);
 

@@ -209,9 +209,9 @@ public class MarketplaceAdvisorStore : StoreTypeBase
     /// </summary>
     private void SendInvoices(ActionContext2 context)
     {
-        ActionProgress<long> progress = new ActionProgress<long>(context.GetOwner(), "", "Preparing to send shipments...", "");
+        ActionProgress<long> progress = new ActionProgress<long>(context.Owner(), "", "Preparing to send shipments...", "");
         progress.OnCompleted((sender, e) => context.Complete(e.GetIssues(), ActionResult.Error));
-        progress.Run(SendInvoices_DoWork, context.GetSelectedKeys());
+        progress.Run(SendInvoices_DoWork, context.SelectedKeys());
     }
 
     /// <summary>
@@ -243,9 +243,9 @@ public class MarketplaceAdvisorStore : StoreTypeBase
     /// </summary>
     private void UpdateOrders(ActionContext2 context)
     {
-        ActionProgress<long> progress = new ActionProgress<long>(context.GetOwner(), "", "Preparing to open orders...", "");
+        ActionProgress<long> progress = new ActionProgress<long>(context.Owner(), "", "Preparing to open orders...", "");
         progress.OnCompleted((sender, e) => context.Complete(e.GetIssues(), ActionResult.Error));
-        progress.Run(UpdateOrders_DoWork, context.GetSelectedKeys());
+        progress.Run(UpdateOrders_DoWork, context.SelectedKeys());
     }
 
     /// <summary>
@@ -288,7 +288,7 @@ public class MarketplaceAdvisorStore : StoreTypeBase
         DialogResultKind filterState = DialogResultKind.None;
         using (MarketplaceDialog exportDialog = new MarketplaceDialog((MarketplaceAdvisorStoreEntity)this.Store))
         {
-            if (exportDialog.ShowDialog(context.GetOwner()) == System.Windows.Forms.DialogResult.OK)
+            if (exportDialog.ShowDialog(context.Owner()) == System.Windows.Forms.DialogResult.OK)
             {
                 exportState = exportDialog.GetExportState();
                 filterState = exportDialog.GetFilterState();
@@ -303,9 +303,9 @@ public class MarketplaceAdvisorStore : StoreTypeBase
         }
 
         // Start the long-running operation to actually export
-        ActionProgress<long> progress = new ActionProgress<long>(context.GetOwner(), "", "Exporting orders...", "");
+        ActionProgress<long> progress = new ActionProgress<long>(context.Owner(), "", "Exporting orders...", "");
         progress.OnCompleted((sender, e) => context.Complete(e.GetIssues(), ActionResult.Error));
-        progress.Run(ExportOrders_DoWork, context.GetSelectedKeys(), new DialogResultKind[] { exportState, filterState });
+        progress.Run(ExportOrders_DoWork, context.SelectedKeys(), new DialogResultKind[] { exportState, filterState });
     }
 
     /// <summary>

@@ -190,7 +190,7 @@ namespace RenvaTia.ApplicationCore
                 bool changesFound = changeMonitor.CheckForChanges();
                 log.InfoFormat("IdleManager: Changes found: {0}", changesFound);
 
-                DownloadManager.StartAutoDownloadIfNeeded(false);
+                StoreCommunication.StartAutoDownload(false);
                 EmailCommunicator.StartAutoEmailingIfNeeded();
 
                 if (changesFound)

@@ -256,7 +256,7 @@ namespace RenvaTia.Data
             StoreShipSettingsLookup.GetSettings(store).DeleteStoreData(adapter);
 
             // Clear out anything tracked for the store by the actions
-            ActionCatalog.RemoveStore(store.StoreID);
+            ActionManager.RemoveStore(store.StoreID);
 
             StoreEntity emptyStore = (StoreEntity) GeneralEntityFactory.Create(EntityCollectionHelper.GetEntityTypeOf(store.GetType()));
 

@@ -23,7 +23,7 @@ namespace RenvaTia.HubTelemetry
             {
                 if (cachedInstanceId == null)
                 {
-                    cachedInstanceId = new LicenseInfo().InstallationId.ToString("d");
+                    cachedInstanceId = new LicenseInfo().GetDatabaseId().ToString("d");
                 }
 
                 return cachedInstanceId;

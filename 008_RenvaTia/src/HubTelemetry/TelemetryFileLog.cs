@@ -29,7 +29,7 @@ namespace RenvaTia.HubTelemetry
 
         private static int filenameCounter = 0;
         private static string TelemetryPath = Path.Combine(AppDataPaths.GetDataPath(), "");
-        private static bool isDebugLog = AppContextAccessor.IsDebugMode() || AppContextAccessor.IsDevelopmentMode();
+        private static bool isDebugLog = AppContextAccessor.IsDebug || AppContextAccessor.IsDevelopmentMode();
 
         /// <summary>
         ///  Gets the number of events added to this log

@@ -292,7 +292,7 @@ namespace RenvaTia.Stores
         {
             using (StoreEditorForm dlg = new StoreEditorForm((StoreEntity) context.GetCommand().Tag, StoreEditorForm.StartPanel.StatusPresets))
             {
-                dlg.ShowDialog(context.GetOwner());
+                dlg.ShowDialog(context.Owner());
             }
         }
 
@@ -314,7 +314,7 @@ namespace RenvaTia.Stores
 
         private static void SaveStatus(ItemCallback<long> saver, InteractionRequest context)
         {
-            BackgroundJob<long> progressJob = new BackgroundJob<long>(context.GetOwner(), "Change Status", "Status is being applied.  Please wait...", "Change Status");
+            BackgroundJob<long> progressJob = new BackgroundJob<long>(context.Owner(), "Change Status", "Status is being applied.  Please wait...", "Change Status");
 
             progressJob.ResultReady += (sender, e) =>
             {
@@ -327,7 +327,7 @@ namespace RenvaTia.Stores
                 context.Complete(InteractionResult.Confirmed, GetCompletionMessage());
             };
 
-            progressJob.ProcessItemsAsync(saver, context.GetSelectedKeys(), context);
+            progressJob.ProcessItemsAsync(saver, context.SelectedKeys(), context);
         }
 
         /// <summary>

@@ -259,7 +259,7 @@ namespace RenvaTia.ApplicationCore.Services
         /// </summary>
         public static List<ServiceStatusEntity> GetRequiredServiceStatuses()
         {
-            List<ActionEntity> autoProcessActions = ActionCatalog.Actions.Where(x => x.TriggerType == (int)ActionTriggerType.ShipmentsImported).ToList();
+            List<ActionEntity> autoProcessActions = ActionManager.Actions.Where(x => x.TriggerType == (int)ActionTriggerType.ShipmentsImported).ToList();
             List<ServiceStatusEntity> serviceEntities = new List<ServiceStatusEntity>(GetServiceStatuses);
 
             // Computers whose services are required

@@ -244,9 +244,9 @@ namespace RenvaTia.Data.Administration
             databaseGrid.Rows.Clear();
             LoadServerList();
 
-            if (ApplicationModeManager.GetMode() == InteractionMode.Modeless)
+            if (ApplicationModeManager.State() == InteractionMode.Modeless)
             {
-                XElement skipElement = ApplicationModeManager.GetArguments().Element("");
+                XElement skipElement = ApplicationModeManager.Document().Element("");
                 if (skipElement != null && (bool) skipElement)
                 {
                     Pages.Remove(skipPage);
@@ -262,7 +262,7 @@ namespace RenvaTia.Data.Administration
                     Pages.Remove(configPage);
                     ShowPage(0);
 
-                    if ((bool) ApplicationModeManager.GetArguments().Element(""))
+                    if ((bool) ApplicationModeManager.Document().Element(""))
                     {
                         localDbRadio.Checked = true;
                         MoveNext();
@@ -277,9 +277,9 @@ namespace RenvaTia.Data.Administration
                     }
 
                     customInstanceRadio.Checked = true;
-                    databaseNameTextBox.Text = (string) ApplicationModeManager.GetArguments().Element("");
+                    databaseNameTextBox.Text = (string) ApplicationModeManager.Document().Element("");
 
-                    XElement existingElement = ApplicationModeManager.GetArguments().Element("");
+                    XElement existingElement = ApplicationModeManager.Document().Element("");
                     if (existingElement != null && (bool) existingElement)
                     {
                         logger.InfoFormat("");
@@ -300,7 +300,7 @@ namespace RenvaTia.Data.Administration
                     }
                 }
 
-                ApplicationModeManager.Complete();
+                ApplicationModeManager.ResetState();
                 return;
             }
 

@@ -64,7 +64,7 @@ namespace RenvaTia.Data.Administration
             everything.AddRange(GetEnums<UpsPackagingType>(1));
             everything.AddRange(GetEnums<PostalPackagingType>(2));
             everything.AddRange(GetEnums<PostalPackagingType>(4));
-            everything.AddRange(GetEnums<FedExPackageType>(6));
+            everything.AddRange(GetEnums<FedExPackagingType>(6));
             everything.AddRange(GetEnums<PostalPackagingType>(9));
             everything.AddRange(GetEnums<OnTracPackagingType>(11));
             everything.AddRange(GetEnums<PostalPackagingType>(13));

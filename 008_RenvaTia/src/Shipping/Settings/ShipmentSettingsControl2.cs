@@ -55,7 +55,7 @@ namespace RenvaTia.Shipping.Settings
                 afterVoidSetStatusCheckBox.Checked = completedStatusAction.Enabled;
 
                 // Templates
-                emailTask = (EmailTask) ActionCatalog.GetTasks(lifetimeScope, labelAction)[0];
+                emailTask = (EmailTask) ActionManager.LoadTasks(lifetimeScope, labelAction)[0];
 
                 templateComboBox.SetSelectedTemplateId(emailTask.TemplateID);
 
@@ -66,12 +66,12 @@ namespace RenvaTia.Shipping.Settings
                 UpdateEmailAccountPanels();
 
                 // Status
-                statusTask = (SetOrderStatusTask) ActionCatalog.GetTasks(lifetimeScope, statusAction)[0];
+                statusTask = (SetOrderStatusTask) ActionManager.LoadTasks(lifetimeScope, statusAction)[0];
 
                 afterLabelGeneratedSetStatusText.Text = statusTask.Status;
 
                 // Completed
-                completedStatusTask = (SetOrderStatusTask) ActionCatalog.GetTasks(lifetimeScope, completedStatusAction)[0];
+                completedStatusTask = (SetOrderStatusTask) ActionManager.LoadTasks(lifetimeScope, completedStatusAction)[0];
 
                 afterVoidSetStatusText.Text = completedStatusTask.Status;
             }
@@ -110,7 +110,7 @@ namespace RenvaTia.Shipping.Settings
 
                 adapter.Commit();
             }
-            ActionCatalog.CheckForChangesNeeded();
+            ActionManager.CheckForChangesNeeded();
         }
 
         /// <summary>

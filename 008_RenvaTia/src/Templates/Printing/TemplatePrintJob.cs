@@ -128,7 +128,7 @@ namespace RenvaTia.Templates.Printing
                 int barcodeSortCount = requests.Sum(r => r.Barcodes.Count(d => !string.IsNullOrWhiteSpace(d.Barcode)));
                 int hButtonSortCount = requests.Sum(r => r.Barcodes.Count(b => !string.IsNullOrWhiteSpace(b.KeyboardHotkey)));
 
-                using (IMetricsSession telemetry = new MetricsRecorder("Template.Printed"))
+                using (IMetricsSession telemetry = new DownloadMetrics("Template.Printed"))
                 {
                     telemetry.AddProperty("Template.Result", result);
                     telemetry.AddProperty("Template.Sorts", barcodeSortCount.ToString());

@@ -20,7 +20,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
     public class WalmartAuthViewModel : ViewModelBase, IWalmartOAuthPageViewModel, INotifyPropertyChanged
     {
         readonly WalmartClient tokenRequest;
-        readonly EncryptionService storeEncryptionProvider;
+        readonly ICipher storeEncryptionProvider;
         readonly WalmartAuthService authorizationUrlProviver;
         readonly LicenseService licenseService;
         readonly IMessageHelper messageHelper;

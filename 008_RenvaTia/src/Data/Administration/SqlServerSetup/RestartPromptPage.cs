@@ -49,8 +49,8 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            ApplicationModeManager.ClearCurrentMode();
-            ApplicationModeManager.SetCurrentMode(interactionMode, getSignInStrategy());
+            ApplicationModeManager.ResetState();
+            ApplicationModeManager.SaveState(interactionMode, getSignInStrategy());
 
             Wizard.DialogResult = DialogResult.Cancel;
 

@@ -135,7 +135,7 @@ namespace RenvaTia.Data.Administration.VersionSpecificUpdates
                         }
                     }
 
-                    ActionManager.Save(action, adapter);
+                    ActionManager.SaveAction(action, adapter);
                 }
 
                 adapter.Commit();
@@ -192,7 +192,7 @@ namespace RenvaTia.Data.Administration.VersionSpecificUpdates
                             trigger.SaveExtraState(action, adapter);
                         }
                     }
-                    ActionManager.Save(action, adapter);
+                    ActionManager.SaveAction(action, adapter);
                 }
                 adapter.Commit();
             }

@@ -17,7 +17,7 @@ namespace RenvaTia.Stores.Platforms.Sears
     /// </summary>
     public class SearsStoreSetup : StoreManagementControl
     {
-        readonly Selteza.Shared.Security.IEncryptionProvider encryptionProvider;
+        readonly Selteza.Shared.Security.ICipher encryptionProvider;
 
         System.ComponentModel.IContainer components = null;
         System.Windows.Forms.TextBox emailBox;
@@ -39,7 +39,7 @@ namespace RenvaTia.Stores.Platforms.Sears
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                encryptionProvider = scope.Resolve<Selteza.Shared.Security.EncryptionService>().GetPassphraseEncryptionProvider();
+                encryptionProvider = scope.Resolve<Selteza.Shared.Security.ICipherFactory>().GetPassphraseEncryptionProvider();
             }
         }
 

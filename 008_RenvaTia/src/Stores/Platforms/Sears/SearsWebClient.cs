@@ -17,12 +17,12 @@ namespace RenvaTia.Stores.Platforms.Sears
     public class SearsWebClient : SearsCredentialProvider
     {
         readonly TimeProviderBase dateTimeProvider;
-        readonly EncryptionService encryptionProvider;
+        readonly ICipherFactory encryptionProvider;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public SearsWebClient(TimeProviderBase dateTimeProvider, EncryptionService encryptionProvider)
+        public SearsWebClient(TimeProviderBase dateTimeProvider, ICipherFactory encryptionProvider)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(dateTimeProvider, nameof(dateTimeProvider));
             Selteza.Shared.ArgumentChecker.EnsureNotNull(encryptionProvider, nameof(encryptionProvider));
@@ -87,7 +87,7 @@ namespace RenvaTia.Stores.Platforms.Sears
             HttpVariableCollection variables = new HttpVariableCollection();
             if (string.IsNullOrEmpty(store.SellerID))
             {
-                IEncryptionProvider seperateEncryptionProvider = encryptionProvider.GetSeperateEncryptionProvider(store.SearsEmail);
+                ICipher seperateEncryptionProvider = encryptionProvider.CreateNamed(store.SearsEmail);
                 variables.Add("email", store.SearsEmail);
                 variables.Add("password", seperateEncryptionProvider.Decrypt(store.Password));
             }

@@ -18,7 +18,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart.WizardPages
     public class WalmartAuthorizationPage : WizardPageViewModelBase, INotifyPropertyChanged
     {
         readonly WalmartClient walmartWebClient;
-        readonly EncryptionService securityData;
+        readonly ICipher securityData;
         readonly PropertyChangeNotifier handler;
         private readonly WalmartAuthService walmartUtility;
         private WalmartStoreEntity store;

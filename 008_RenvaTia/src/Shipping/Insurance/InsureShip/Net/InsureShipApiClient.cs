@@ -190,7 +190,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net
         /// </summary>
         private void TrackMetrics(HttpWebResponse response, InsureShipNewPolicyResponse policyResponse)
         {
-            using (IMetricsSession trackedDurationEvent = new MetricsRecorder(InsureShipConstants.InsureShipApiMetricName))
+            using (IMetricsSession trackedDurationEvent = new DownloadMetrics(InsureShipConstants.InsureShipApiMetricName))
             {
                 trackedDurationEvent.AddProperty(InsureShipConstants.InsureShipPolicyStatusIdMetricFilterName, policyResponse.Status);
                 trackedDurationEvent.AddMetric(InsureShipConstants.InsureShipPolicyResponseCodeMetricFilterName, (int) response.StatusCode);
