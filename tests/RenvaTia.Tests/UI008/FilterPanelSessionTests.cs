@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Npgsql;
 using RenvaTia.ApplicationCore.Appearance;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
@@ -45,17 +44,15 @@ namespace RenvaTia.Tests.UI008
             return node;
         }
 
-        // The rows of a filter node's content (its entity is not in the model's build yet, so the schema has no table for it)
+        // The rows of a filter node's content
         static void AddContent(long contentID, params long[] keys)
         {
-            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS \"FilterNodeContentDetail\" (\"FilterNodeContentID\" bigint NOT NULL, \"EntityID\" bigint NOT NULL, PRIMARY KEY (\"FilterNodeContentID\", \"EntityID\"));" +
-                string.Concat(keys.Select((k, i) => "INSERT INTO \"FilterNodeContentDetail\" VALUES (@c, @k" + i + ");")), con))
+            using (DataConnection2 adapter = new DataConnection2())
             {
-                con.Open();
-                cmd.Parameters.AddWithValue("c", contentID);
-                for (int i = 0; i < keys.Length; i++) cmd.Parameters.AddWithValue("k" + i, keys[i]);
-                cmd.ExecuteNonQuery();
+                foreach (long key in keys)
+                {
+                    adapter.SaveEntity(new FilterNodeContentDetailEntity { FilterNodeContentID = contentID, EntityID = key });
+                }
             }
         }
 

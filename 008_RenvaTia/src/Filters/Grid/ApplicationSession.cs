@@ -198,26 +198,14 @@ namespace RenvaTia
                 return;
             }
 
+            EntityCollection<FilterNodeContentDetailEntity> details = new EntityCollection<FilterNodeContentDetailEntity>();
             using (DataConnection2 adapter = new DataConnection2())
             {
-                adapter.OpenConnection();
-                using (DbCommand command = DbCommandHelper.CreateCommandWithText(adapter.GetActiveConnection(),
-                    "SELECT \"EntityID\" FROM \"FilterNodeContentDetail\" WHERE \"FilterNodeContentID\" = @contentID ORDER BY \"EntityID\""))
-                {
-                    DbParameter parameter = command.CreateParameter();
-                    parameter.ParameterName = "@contentID";
-                    parameter.Value = node.FilterNodeContentID;
-                    command.Parameters.Add(parameter);
-
-                    using (DbDataReader reader = command.ExecuteReader())
-                    {
-                        while (reader.Read())
-                        {
-                            contentKeys.Add(reader.GetInt64(0));
-                        }
-                    }
-                }
+                adapter.FetchEntityCollection(details, new RelationPredicateBucket(FilterNodeContentDetailFields.FilterNodeContentID == node.FilterNodeContentID),
+                    0, new SortExpression(FilterNodeContentDetailFields.EntityID | SortOperator.Ascending));
             }
+
+            contentKeys.AddRange(details.Select(x => x.EntityID));
         }
 
         /// <summary>
