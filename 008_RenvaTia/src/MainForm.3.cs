@@ -180,6 +180,14 @@ namespace RenvaTia
 		}
 
 		/// <summary>
+		/// Whether the dock container holds the filter dock window
+		/// </summary>
+		private bool IsFilterContainer(DockContainer container)
+		{
+			return container.LayoutSystem.Controls.Contains(filterDockWindow);
+		}
+
+		/// <summary>
 		/// Is the order lookup panel currently shown
 		/// </summary>
 		public bool IsMinimized()

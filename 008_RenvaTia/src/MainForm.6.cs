@@ -6,6 +6,8 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
 using Autofac;
 using Divelements.SandRibbon;
 using Selteza.Shared.Metrics;
@@ -73,6 +75,21 @@ namespace RenvaTia
             catch (FedExException fedexex)
             {
                 MessageHelper.ShowError(this, fedexex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Whether the FedEx account has SmartPost hubs (its hub list holds a HubID, as FedExRules reads it)
+        /// </summary>
+        private static bool HasSmartPostHubList(FedExAccountEntity account)
+        {
+            try
+            {
+                return XElement.Parse(account.SmartPostHubList).Descendants("HubID").Any();
+            }
+            catch (XmlException)
+            {
+                return false;
             }
         }
 

@@ -712,7 +712,7 @@ namespace RenvaTia
                 PopulateManifestMenus(menuItem, menu, shipmentType, lifetimeScope);
             }
 
-            menuItem.Visible = FedExAccountCache.GetAccounts().Any(UsesSmartPostHub);
+            menuItem.Visible = FedExAccountCache.GetAccounts().Any(HasSmartPostHubList);
         }
 
         /// <summary>

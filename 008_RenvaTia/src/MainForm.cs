@@ -74,6 +74,8 @@ namespace RenvaTia
         private IOrderWorkspace orderLookupControl;
         private string currentFanSheet;
         private IOrderLookupRibbon orderLookupState;
+        // Key of the order shown in the order lookup, selected again in the grid when the batch mode comes back
+        private string selectedOrderID;
         private AdministrationService databaseSetup;
         private ProductsManager productsManager;
         private OneBalanceBrowserPanel oneBalanceControl;
