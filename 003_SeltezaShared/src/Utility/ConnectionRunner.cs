@@ -22,6 +22,17 @@ namespace Selteza.Shared.Utility
         }
 
         /// <summary>
+        /// Run the asynchronous function on the resource (which may be null), then dispose it once the function's task is done
+        /// </summary>
+        public static async System.Threading.Tasks.Task<TResult> UsingAsync<T, TResult>(T disposable, Func<T, System.Threading.Tasks.Task<TResult>> func) where T : IDisposable
+        {
+            using (disposable)
+            {
+                return await func(disposable).ConfigureAwait(false);
+            }
+        }
+
+        /// <summary>
         /// Run the action on the resource (which may be null), then dispose it
         /// </summary>
         public static void Using<T>(T disposable, Action<T> action) where T : IDisposable
