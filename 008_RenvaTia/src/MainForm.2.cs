@@ -503,7 +503,7 @@ namespace RenvaTia
             DrainUiActions();
 
             ConnectionRunner.UsingAsync<ILifetimeScope, Unit>(ApplicationContainer.BeginScope(), DelegateCache.Instance.RunAmazonSfpAsync)
-                .Do(DelegateCache.Instance.HandleUnitResult, DelegateCache.Instance.LogError)
+                .TapOrFault(DelegateCache.Instance.HandleUnitResult, DelegateCache.Instance.LogError)
                 .Forget();
 
             NudgeManager.Initialize(StoreLookup.GetAllStores());
@@ -522,7 +522,7 @@ namespace RenvaTia
             PublishPanelMessages();
 
             ConnectionRunner.UsingAsync<ILifetimeScope, Unit>(ApplicationContainer.BeginScope(), RunPostLogonTasksAsync)
-                .Do(DelegateCache.Instance.HandleUnitSignal, DelegateCache.Instance.LogAsyncError)
+                .TapOrFault(DelegateCache.Instance.HandleUnitSignal, DelegateCache.Instance.LogAsyncError)
                 .Forget();
         }
 
