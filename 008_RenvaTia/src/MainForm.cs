@@ -32,6 +32,7 @@ using RenvaTia.Filters.Controls;
 using RenvaTia.OrderLookup;
 using RenvaTia.Products;
 using RenvaTia.Settings;
+using RenvaTia.Shipping.Carriers.FedEx;
 using RenvaTia.Shipping.Carriers.UPS.OneBalance;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Communication;
@@ -659,6 +660,14 @@ namespace RenvaTia
         public string WindowTitle
         {
             get { return oneBalanceControl.GetScriptResult(); }
+        }
+
+        /// <summary>
+        /// Whether any FedEx accounts are set up
+        /// </summary>
+        private static bool HasFedExAccounts()
+        {
+            return FedExAccountCache.GetAccounts().Any();
         }
 
         /// <summary>
