@@ -485,7 +485,7 @@ namespace RenvaTia
                     {
                         ApplicationInteraction filterContentManager = new ApplicationInteraction();
 
-                        filterContentManager.SetFilterProvider(treeDockControl);
+                        filterContentManager.HostContent(treeDockControl);
                         filterContentManager.Dock = DockStyle.Fill;
                         dockWindow.Controls.Add(filterContentManager);
                     }
