@@ -241,7 +241,7 @@ namespace RenvaTia.ApplicationCore.Appearance
 
                 // Tied to stores, available if the user has it for any of them
                 case PermissionLevel.Store2:
-                    AccessResult access = UserSession2.Security.CheckPermission(permissionType);
+                    AccessResult access = UserSession2.Security.GetPermissionDetails(permissionType);
 
                     if (access == AccessResult.Granted)
                     {
