@@ -11,7 +11,7 @@ namespace RenvaTia.ApplicationCore.Logging
         /// <summary>
         /// Creates the specified request type.
         /// </summary>
-        public Selteza.Shared.Net.ApiLogEntry CreateLogger(ApiLogSource requestType, string comComponentProgId, ApiLogAction logSetting)
+        public Selteza.Shared.Net.ApiLogEntry CreateApiLogger(ApiLogSource requestType, string comComponentProgId, ApiLogAction logSetting)
         {
             Selteza.Shared.Net.ApiLogEntry log;
             if (logSetting.IsEnabled())
