@@ -30,6 +30,7 @@ using RenvaTia.ApplicationCore.Settings;
 using RenvaTia.Common.Threading;
 using RenvaTia.Core.Common.Threading;
 using RenvaTia.Core.Messaging;
+using RenvaTia.Data;
 using RenvaTia.Data.Administration;
 using RenvaTia.Data.Administration.SqlServerSetup;
 using RenvaTia.Data.Connection;

@@ -20,6 +20,7 @@ using Selteza.Shared.Metrics;
 using Selteza.Shared.Net;
 using Selteza.Shared.StackTraceHelper;
 using Selteza.Shared.Utility;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Stores;
 using Selteza.Shared.IO.Zip;
@@ -269,7 +270,7 @@ namespace RenvaTia.ApplicationCore.Crashes
             if (ConnectionManager3.HasActiveInstance())
             {
                 sb.AppendLine();
-                sb.AppendLine(SqlLogWriter.Sanitize(ConnectionManager3.GetActiveInstance().AuthenticationMode.FormatConnectionDescription()));
+                sb.AppendLine(SqlLogWriter.FormatForLog(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString()));
                 sb.AppendLine();
             }
         }
