@@ -21,6 +21,7 @@ using Selteza.Shared.Net;
 using Selteza.Shared.StackTraceHelper;
 using Selteza.Shared.Utility;
 using RenvaTia.Data;
+using RenvaTia.Data.Administration;
 using RenvaTia.Data.Connection;
 using RenvaTia.Stores;
 using Selteza.Shared.IO.Zip;
@@ -550,7 +551,7 @@ namespace RenvaTia.ApplicationCore.Crashes
             {
                 Try(() => text.AppendFormat("Server: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.ServerInstance));
                 Try(() => text.AppendFormat("Database: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName));
-                Try(() => text.AppendFormat("SchemaVersion: {0}\r\n", ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSchemaVersion()));
+                Try(() => text.AppendFormat("SchemaVersion: {0}\r\n", VersionInfo.GetInstalledSchemaVersion()));
                 Try(() => text.AppendFormat("SQL Server Edition: {0}\r\n", ConnectionManager3.GetActiveInstance().GetServerEdition()));
                 Try(() => text.AppendFormat("SQL Server Version: {0}\r\n", ConnectionManager3.GetActiveInstance().GetServerVersion()));
                 Try(() => text.AppendFormat("Sysadmin Rights: {0}\r\n", ConnectionManager3.GetActiveInstance().HasSysadminRights()));
