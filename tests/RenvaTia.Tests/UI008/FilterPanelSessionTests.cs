@@ -200,5 +200,47 @@ namespace RenvaTia.Tests.UI008
                 Assert.Equal(new[] { otherCustomer.CustomerID }, session.ContentKeys);
             }
         }
+
+        // The filter and open folders a user left are kept in the user's settings and come back in the next window
+        [Fact]
+        public void UserSettingsKeepTheLastActiveFilter()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long contentID = DateTime.UtcNow.Ticks;
+            FilterNodeEntity folder, node;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                folder = AddNode(adapter, "Kept " + contentID, true, null, contentID - 1);
+                node = AddNode(adapter, "Last " + contentID, false, folder, contentID);
+                adapter.Commit();
+            }
+
+            UserSettingsEntity settings = new UserSettingsEntity { FilterInitialUseLastActive = true };
+            using (FilterPanel panel = new FilterPanel())
+            {
+                panel.LoadTargets(new[] { FilterTarget.Orders });
+                panel.SelectedFilterNodeID = node.FilterNodeID;
+                TemplateFolderState state = new TemplateFolderState();
+                state.SetFlag(folder, true);
+                panel.ApplyFolderState(state);
+                panel.SaveContextState(settings, FilterTarget.Orders);
+            }
+            Assert.Equal(node.FilterNodeID, settings.OrderFilterLastActive);
+            Assert.Equal(0, settings.CustomerFilterLastActive);
+
+            using (FilterPanel panel = new FilterPanel())
+            {
+                panel.LoadTargets(new[] { FilterTarget.Orders });
+                panel.ApplyUserSettings(settings, FilterTarget.Orders);
+                Assert.Equal(node.FilterNodeID, panel.SelectedFilterNodeID);
+                Assert.True(panel.GetFolderState().GetFlag(folder, false));
+
+                // a specified filter that no longer stands falls back to the first filter of the tree
+                settings.FilterInitialUseLastActive = false;
+                settings.FilterInitialSpecified = -5;
+                panel.ApplyUserSettings(settings, FilterTarget.Orders);
+                Assert.NotEqual(0, panel.SelectedFilterNodeID);
+            }
+        }
     }
 }

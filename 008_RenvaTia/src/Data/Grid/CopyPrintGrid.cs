@@ -559,7 +559,7 @@ namespace RenvaTia.Data.Grid
             };
             RenderResult result = new RenderResult();
             result.SetPanel(htmlView);
-            job.StartFromSourceWithState(func, callback, result);
+            job.ProcessItemsAsync(func, callback, result);
         }
 
         /// <summary>
@@ -568,10 +568,10 @@ namespace RenvaTia.Data.Grid
         private void OnTemplateRenderCompleted(object sender, JobEventArgs<IList<ProcessingTemplate>> e)
         {
             int num = 17;
-            RenderResult result = (RenderResult)e.d();
+            RenderResult result = (RenderResult)e.GetUserState();
             try
             {
-                if (e.a())
+                if (e.IsCanceled())
                 {
                     // Canceled
                     return;
@@ -713,7 +713,7 @@ namespace RenvaTia.Data.Grid
         private void OnCopyTextCompleted<T>(object sender, JobEventArgs<T> e)
         {
             int num = 17;
-            if (e.a())
+            if (e.IsCanceled())
             {
                 return;
             }
@@ -722,7 +722,7 @@ namespace RenvaTia.Data.Grid
             {
                 Clipboard.Clear();
 
-                StringBuilder stringBuilder = (StringBuilder)e.d();
+                StringBuilder stringBuilder = (StringBuilder)e.GetUserState();
                 if (stringBuilder.Length != 0)
                 {
                     Clipboard.SetText(stringBuilder.ToString());

@@ -6,6 +6,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.ApplicationCore.Appearance;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
 
 namespace RenvaTia.Filters.Controls
@@ -216,6 +217,42 @@ namespace RenvaTia.Filters.Controls
                 {
                     treeNode.Collapse(true);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Open the folders and select the filter the user's settings name for the target: the last active one, or the one specified
+        /// </summary>
+        public void ApplyUserSettings(IUserSettingsEntity settings, FilterTarget target)
+        {
+            bool orders = target == FilterTarget.Orders;
+            ApplyFolderState(new TemplateFolderState(orders ? settings.OrderFilterExpandedFolders : settings.CustomerFilterExpandedFolders));
+
+            long filterNodeID = settings.FilterInitialUseLastActive ? (orders ? settings.OrderFilterLastActive : settings.CustomerFilterLastActive) : settings.FilterInitialSpecified;
+            if (FindTreeNode(filterNodeID) != null)
+            {
+                SelectedFilterNodeID = filterNodeID;
+            }
+            else
+            {
+                SelectInitialFilter();
+            }
+        }
+
+        /// <summary>
+        /// Keep the selected filter and the expanded folders of the target in the user's settings
+        /// </summary>
+        public void SaveContextState(UserSettingsEntity settings, FilterTarget target)
+        {
+            if (target == FilterTarget.Orders)
+            {
+                settings.OrderFilterLastActive = SelectedFilterNodeID;
+                settings.OrderFilterExpandedFolders = GetFolderState().Serialize();
+            }
+            else
+            {
+                settings.CustomerFilterLastActive = SelectedFilterNodeID;
+                settings.CustomerFilterExpandedFolders = GetFolderState().Serialize();
             }
         }
 
