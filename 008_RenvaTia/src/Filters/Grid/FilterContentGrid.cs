@@ -124,7 +124,7 @@ namespace RenvaTia.Filters.Grid
         private bool UpdateFromFilterNode(bool forceContentUpdate)
         {
             FilterCounts newestCount = filterNode == null ? null :
-                FilterCache.GetCount(filterNode.FilterNodeID);
+                FilterCache.GetCounts(filterNode.FilterNodeID);
 
             bool newContentIDArrived = false;
             bool newRecordColumnsAvailable = false;
