@@ -17,7 +17,7 @@ namespace RenvaTia.UI.Controls.SandGrid
         {
             if (focused)
             {
-                using (RibbonRenderer renderer = GridAppearance.GetRibbonRenderer())
+                using (RibbonRenderer renderer = GridAppearance.CreateRibbonRenderer())
                 {
                     return renderer.ColorTable.InformationBackground;
                 }
