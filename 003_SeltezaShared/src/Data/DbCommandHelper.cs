@@ -128,6 +128,17 @@ namespace Selteza.Shared.Data
         }
 
         /// <summary>
+        /// Names the session of the open connection for the server (the name its sessions list shows), the name as a
+        /// parameter
+        /// </summary>
+        public static void SetApplicationName(DbConnection connection, string name)
+        {
+            DbCommand cmd = CreateCommandWithText(connection, "SELECT set_config('application_name', @name, false)");
+            DbCommandExtensions.AddParameterWithValue(cmd, "@name", name);
+            cmd.ExecuteScalar();
+        }
+
+        /// <summary>
         /// Execute non query using the connection and the command text returning the number of rows affected.
         /// </summary>
         public static int ExecuteNonQuery(DbConnection connection, string commandText)
