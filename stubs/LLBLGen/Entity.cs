@@ -404,7 +404,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public void AddRange(IEnumerable<TEntity> entities) { foreach (TEntity e in entities) Add(e); }
 		public List<IEntity2> DirtyEntities => this.Where(e => e.IsDirty || e.IsNew).Cast<IEntity2>().ToList();
 		public bool IsDirty => this.Any(e => e.IsDirty);
-		public List<TEntity> FindMatches(IPredicate filter) => this.Where(e => filter == null || filter.Matches(e)).ToList();
+		/// <summary>The indexes of the entities that match the filter (all for none), in order.</summary>
+		public List<int> FindMatches(IPredicate filter) => Enumerable.Range(0, Count).Where(i => filter == null || filter.Matches(this[i])).ToList();
 
 		/// <summary>Orders the entities in place (stably) by the value of the field at the given index.</summary>
 		public void Sort(int fieldIndex, ListSortDirection direction)
