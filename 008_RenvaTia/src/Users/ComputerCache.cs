@@ -93,7 +93,7 @@ namespace RenvaTia.Users
         /// Gets the computer whose identifier matches this instance
         /// </summary>
         public static ComputerEntity FindCurrent() =>
-            GetComputers().SingleOrDefault(x => x.Identifier == InstanceIdentity.InstanceID);
+            GetComputers().SingleOrDefault(x => x.Identifier == InstanceIdentity.GetInstanceId());
 
         /// <summary>
         /// Gets the computer whose name matches the value reported by the active database instance
@@ -107,20 +107,20 @@ namespace RenvaTia.Users
         public static ComputerEntity GetOrCreateCurrent()
         {
             // Make sure the instance has been identified.
-            if (InstanceIdentity.InstanceID == Guid.Empty)
+            if (InstanceIdentity.GetInstanceId() == Guid.Empty)
             {
                 throw new InvalidOperationException(SeltezaOnly.ResourceLookup.CreateTimeout("", 9));
             }
 
             // Get the matching computer from the database
-            ComputerCollection localComputer = ComputerCollection.Fetch(DataConnection2.Default, ComputerFields.Identifier == InstanceIdentity.InstanceID);
+            ComputerCollection localComputer = ComputerCollection.Fetch(DataConnection2.Default, ComputerFields.Identifier == InstanceIdentity.GetInstanceId());
 
             // If there's not one found - create a new one
             if (localComputer.Count == 0)
             {
                 // Save the computer
                 ComputerEntity computer = new ComputerEntity();
-                computer.Identifier = InstanceIdentity.InstanceID;
+                computer.Identifier = InstanceIdentity.GetInstanceId();
                 computer.Name = Environment.MachineName;
                 log.InfoFormat(SeltezaOnly.ResourceLookup.CreateTimeout("", 9), computer.Name);
                 DataConnection2.Default.SaveEntity(computer);

@@ -279,7 +279,7 @@ namespace RenvaTia.Users
         /// <summary>
         /// Hashes the given password
         /// </summary>
-        public static string HashPassword(string password)
+        public static byte[] HashPassword(string password)
         {
             byte[] input = Encoding.UTF8.GetBytes(password);
 
@@ -287,7 +287,7 @@ namespace RenvaTia.Users
             string base64 = Convert.ToBase64String(md5.ComputeHash(input));
 
             // Don't go over 32 chars; otherwise we'll get a "FailIfTruncated" error.
-            return base64.Substring(0, Math.Min(32, base64.Length));
+            return Encoding.UTF8.GetBytes(base64.Substring(0, Math.Min(32, base64.Length)));
         }
     }
 }

@@ -347,6 +347,21 @@ namespace RenvaTia.Data.Connection
         }
 
         /// <summary>
+        /// The connection these settings make, as its connection string without the password
+        /// </summary>
+        public string FormatConnectionDescription()
+        {
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(GetSqlConnectionString());
+            builder.Password = "";
+            return builder.ToString();
+        }
+
+        /// <summary>
+        /// The schema version of the connected database
+        /// </summary>
+        public Version GetSchemaVersion() => RenvaTia.Data.Administration.VersionInfo.GetInstalledSchemaVersion();
+
+        /// <summary>
         /// Load the settings from the config file
         /// </summary>
         public void Load()

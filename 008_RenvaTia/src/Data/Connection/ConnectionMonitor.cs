@@ -77,6 +77,21 @@ namespace RenvaTia.Data.Connection
         public static long ReconnectCount => Interlocked.Read(ref connectionReadCounter);
 
         /// <summary>
+        /// The number of connections opened so far (each query opens one)
+        /// </summary>
+        public static long GetTotalQueryCount() => Interlocked.Read(ref connectionReadCounter);
+
+        /// <summary>
+        /// Waits until a change of the connection status in progress (a reconnect) has finished
+        /// </summary>
+        public static void WaitForChange()
+        {
+            lock (activeStatusLock)
+            {
+            }
+        }
+
+        /// <summary>
         /// Gets the connection status
         /// </summary>
         public static ConnectionMonitorStatus MonitorStatus
@@ -372,7 +387,7 @@ namespace RenvaTia.Data.Connection
 
             if (ConnectionRequest.GetCurrent() != null)
             {
-                DataCommands.SetApplicationName(conToOpen, string.Format("PROGRAM_NAME=ddc36f95-8371-4ec0-9864-45b26328c727;PID:{0}", ConnectionRequest.GetCurrent().ScopeId));
+                DbCommandHelper.SetApplicationName(conToOpen, string.Format("PROGRAM_NAME=ddc36f95-8371-4ec0-9864-45b26328c727;PID:{0}", ConnectionRequest.GetCurrent().ScopeId));
             }
         }
 
@@ -441,7 +456,7 @@ namespace RenvaTia.Data.Connection
                     {
                         if (ex is SingleUserModeException)
                         {
-                            using (DatabaseConfigDialog dlg = new DatabaseConfigDialog())
+                            using (DatabaseConnectionForm dlg = new DatabaseConnectionForm())
                             {
                                 dlg.ShowDialog(GraphicsHelper.GetActiveForm());
                             }

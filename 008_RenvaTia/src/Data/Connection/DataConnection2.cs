@@ -1,6 +1,7 @@
 using System.Data;
 using System.Data.Common;
 using System.Threading.Tasks;
+using System.Transactions;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.DatabaseSpecific;
@@ -12,6 +13,8 @@ namespace RenvaTia.Data.Connection
     /// </summary>
     public class DataConnection2 : DataAccessAdapter, DataConnection
     {
+        CommittableTransaction systemTransaction;
+
         /// <summary>
         /// An adapter that opens and closes its connection per call, outside a transaction.
         /// </summary>
@@ -22,14 +25,14 @@ namespace RenvaTia.Data.Connection
         /// <summary>
         /// An adapter that, if asked, starts a read-committed transaction (kept until Commit; rolled back on Dispose).
         /// </summary>
-        public DataConnection2(bool inTransaction) : this(inTransaction, IsolationLevel.ReadCommitted)
+        public DataConnection2(bool inTransaction) : this(inTransaction, System.Data.IsolationLevel.ReadCommitted)
         {
         }
 
         /// <summary>
         /// An adapter that, if asked, starts a transaction of the given isolation level.
         /// </summary>
-        public DataConnection2(bool inTransaction, IsolationLevel isolationLevel)
+        public DataConnection2(bool inTransaction, System.Data.IsolationLevel isolationLevel)
         {
             if (inTransaction)
             {
@@ -92,7 +95,7 @@ namespace RenvaTia.Data.Connection
         /// <summary>
         /// Starts a transaction with the given isolation level and name (opening the connection is the only wait)
         /// </summary>
-        public Task StartTransactionAsync(IsolationLevel isolationLevelToUse, string name)
+        public Task StartTransactionAsync(System.Data.IsolationLevel isolationLevelToUse, string name)
         {
             StartTransaction(isolationLevelToUse, name);
             return Task.CompletedTask;
@@ -108,5 +111,60 @@ namespace RenvaTia.Data.Connection
         /// Save the entity and read it back from the database
         /// </summary>
         public bool SaveAndRefetch(IEntity2 entity) => SaveEntity(entity, true);
+    
+        /// <summary>
+        /// Is the adapter in a transaction (callers that save several things together require one)
+        /// </summary>
+        public bool InSystemTransaction => IsTransactionInProgress;
+
+        /// <summary>
+        /// Raised once the adapter's transaction ends: its status says whether it was committed or aborted
+        /// </summary>
+        public event TransactionCompletedEventHandler TransactionCompleted;
+
+        /// <summary>
+        /// Starts the transaction, with the System.Transactions transaction that reports its outcome
+        /// </summary>
+        public override void StartTransaction(System.Data.IsolationLevel isolationLevelToUse, string name)
+        {
+            base.StartTransaction(isolationLevelToUse, name);
+            systemTransaction = new CommittableTransaction();
+            systemTransaction.TransactionCompleted += (sender, e) => TransactionCompleted?.Invoke(this, e);
+        }
+
+        /// <summary>
+        /// Commits the transaction and reports it committed
+        /// </summary>
+        public override void Commit()
+        {
+            base.Commit();
+            EndSystemTransaction(true);
+        }
+
+        /// <summary>
+        /// Rolls the transaction back and reports it aborted
+        /// </summary>
+        public override void Rollback()
+        {
+            base.Rollback();
+            EndSystemTransaction(false);
+        }
+
+        void EndSystemTransaction(bool committed)
+        {
+            CommittableTransaction transaction = systemTransaction;
+            systemTransaction = null;
+
+            if (committed)
+            {
+                transaction?.Commit();
+            }
+            else
+            {
+                transaction?.Rollback();
+            }
+
+            transaction?.Dispose();
+        }
     }
 }

@@ -19,6 +19,7 @@ namespace RenvaTia.Data.Utility
         DbConnection sqlAdapterConnection;
         readonly bool createdConnection;
         readonly string appResourceName;
+        static int heldCount;
 
         /// <summary>
         /// Create a lifecycle lock with a new connection
@@ -60,7 +61,14 @@ namespace RenvaTia.Data.Utility
                 sqlAdapterConnection = null;
                 throw new SqlAppResourceLockException(appResourceName);
             }
+
+            System.Threading.Interlocked.Increment(ref heldCount);
         }
+
+        /// <summary>
+        /// Is a database lock held by this program right now
+        /// </summary>
+        public static bool IsHeld() => System.Threading.Volatile.Read(ref heldCount) > 0;
 
         /// <summary>
         /// Release the lock
@@ -70,6 +78,7 @@ namespace RenvaTia.Data.Utility
             if (sqlAdapterConnection != null)
             {
                 SqlAppLockManager.Release(sqlAdapterConnection, appResourceName);
+                System.Threading.Interlocked.Decrement(ref heldCount);
 
                 if (createdConnection)
                 {
