@@ -36,5 +36,28 @@ namespace RenvaTia.Tests.Data
                 adapter.DeleteEntity(again);
             }
         }
+
+        [Fact]
+        public void TransactionReportsCommittedOnlyWhenCommitted()
+        {
+            // UserPermissions clears its removed rows only once the adapter reports the transaction committed.
+            System.Transactions.TransactionStatus? committed = null, rolledBack = null;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                Assert.True(adapter.InSystemTransaction);
+                adapter.TransactionCompleted += (sender, e) => { Assert.Same(adapter, sender); committed = e.Transaction.TransactionInformation.Status; };
+                adapter.Commit();
+                Assert.False(adapter.InSystemTransaction);
+            }
+
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.TransactionCompleted += (sender, e) => rolledBack = e.Transaction.TransactionInformation.Status;
+                adapter.Rollback();
+            }
+
+            Assert.Equal(System.Transactions.TransactionStatus.Committed, committed);
+            Assert.Equal(System.Transactions.TransactionStatus.Aborted, rolledBack);
+        }
     }
 }

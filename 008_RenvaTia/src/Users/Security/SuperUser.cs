@@ -55,13 +55,13 @@ namespace RenvaTia.Users.Security
 
             using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                long defaultUserID = (long) DataCommands.CreateCommand(con, string.Format("SELECT TOP 1 {0} FROM [User] ORDER BY [{0}] ASC",
+                long defaultUserID = (long) DbCommandHelper.CreateCommandWithText(con, string.Format("SELECT TOP 1 {0} FROM [User] ORDER BY [{0}] ASC",
                     EntityCollectionHelper.GetEntityId(EntityType.UserEntity), UserEntity.SuperUserID)).ExecuteScalar();
 
-                DbCommand cmd = DataCommands.CreateCommand(con);
+                DbCommand cmd = DbCommandHelper.CreateCommand(con);
                 cmd.CommandText = string.Format("UPDATE {0} SET RootUserID = {2} WHERE {1} = {2}",
                     DataConnection2.GetTableName(EntityType.UserEntity), defaultUserID);
-                DataCommands.ExecuteNonQuery(cmd);
+                DbCommandHelper.ExecuteNonQueryCommand(cmd);
             }
         }
 
