@@ -113,7 +113,7 @@ namespace RenvaTia.Templates.Media
                 IsValid = true,
             }).ToList();
 
-            if (!string.IsNullOrWhiteSpace(printerName) && !printerList.Contains(printerName) && (options & TemplateMediaType.First2) != 0)
+            if (!string.IsNullOrWhiteSpace(printerName) && !printerList.Contains(printerName) && (options & TemplateMediaType.First) != 0)
             {
                 printerItems.Insert(0, new PrinterItem
                 {
@@ -146,7 +146,7 @@ namespace RenvaTia.Templates.Media
                 }
                 else if (printerList.Count > 0)
                 {
-                    printer.SelectedValue = PrintTemplateFactory.GetDefaultPrintTemplate().PrinterName;
+                    printer.SelectedValue = PrintTemplateFactory.GetDefaultPrinter().PrinterName;
                 }
             }
             else
@@ -171,7 +171,7 @@ namespace RenvaTia.Templates.Media
             // Ensure PrintSettings is initialized
             if (printerItem.IsValid)
             {
-                PrintTemplate utility = PrintTemplateFactory.GetPrintUtility(printerItem.Name);
+                PrintTemplate utility = PrintTemplateFactory.GetPrinter(printerItem.Name);
                 if (!utility.IsDuplex)
                 {
                     MessageHelper.ShowError(TopLevelControl, string.Format("Unable to initiallize printer '{0}'.", printerItem.Name));
@@ -301,7 +301,7 @@ namespace RenvaTia.Templates.Media
                 return;
             }
 
-            PrintTemplate utility = PrintTemplateFactory.GetPrintUtility(printerItem.Name);
+            PrintTemplate utility = PrintTemplateFactory.GetPrinter(printerItem.Name);
             if (!utility.IsDuplex)
             {
                 MessageHelper.ShowError(TopLevelControl, string.Format("Unable to initiallize printer '{0}'.", printerItem.Name));

@@ -67,7 +67,7 @@ namespace RenvaTia.Templates.Media
         {
             try
             {
-                if (!InstalledPrinters.Get().Contains(this.SelectedPrinter))
+                if (!InstalledPrinters.GetPrinterList().Contains(this.SelectedPrinter))
                 {
                     MessageHelper.ShowInformation(this, "The printer '" + this.SelectedPrinter + "' could not be found.");
                     return;

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Drawing;
 using System.Windows.Forms;
 using Selteza.Shared.UI;
@@ -75,24 +76,24 @@ namespace RenvaTia.Templates.Printing
 
         private void OnLoad(object sender, EventArgs e)
         {
-            pageLayoutPreviewControl.Initialize(source.Name(), source.Revision(), PageSizeUnitType.Inches);
-            printOptions.Copies = source.Copies();
-            printOptions.Collate = source.IsEnabled();
+            pageLayoutPreviewControl.Populate(source.Name, source.Revision, TemplateMediaType.Third);
+            printOptions.Copies = source.Copies;
+            printOptions.Collate = source.IsEnabled;
 
-            if (source.TemplateDefinition() != null)
+            if (source.TemplateDefinition != null)
             {
                 pageNavigator.Pages.Remove(labelSheetPanel);
                 labelSheetGroupBox.Visible = false;
-                pageLayoutPreviewControl.ShowLabelSheetOptions = false;
+                pageLayoutPreviewControl.ShowPaperSize = false;
 
                 int previousHeight = labelSheetGroup.Height;
                 labelSheetGroup.Height = pageLayoutPreviewControl.Bottom + 3;
                 resolutionGroup.Top = labelSheetGroup.Bottom + 6;
                 Height -= labelSheetGroupBox.Height + (previousHeight - labelSheetGroup.Height);
 
-                if (!source.IsDraft())
+                if (!source.IsDraft)
                 {
-                    LoadPageSettings(source.TemplateDefinition());
+                    LoadPageSettings(source.TemplateDefinition);
                 }
                 else
                 {
@@ -104,43 +105,43 @@ namespace RenvaTia.Templates.Printing
             else
             {
                 pageNavigator.Pages.Remove(marginsPanel);
-                LoadLabelSheet(source.TemplateReference());
+                LoadLabelSheet(source.TemplateReference);
             }
         }
 
         private void LoadPageSettings(PageSettings2 settings)
         {
-            marginsEditor.PageWidth = settings.PageWidth;
-            marginsEditor.PageHeight = settings.PageHeight;
-            marginsEditor.MarginLeft = settings.MarginLeft;
-            marginsEditor.MarginRight = settings.MarginRight;
-            marginsEditor.MarginTop = settings.MarginTop;
-            marginsEditor.MarginBottom = settings.MarginBottom;
+            marginsEditor.SetPreviewFirstValue(settings.PageWidth);
+            marginsEditor.SetPreviewSecondValue(settings.PageHeight);
+            marginsEditor.SetTopLeftMargin(settings.MarginLeft);
+            marginsEditor.SetTopRightMargin(settings.MarginRight);
+            marginsEditor.SetBottomLeftMargin(settings.MarginTop);
+            marginsEditor.SetBottomRightMargin(settings.MarginBottom);
         }
 
         private void SavePageSettings(PageSettings2 settings)
         {
-            settings.PageWidth = marginsEditor.PageWidth;
-            settings.PageHeight = marginsEditor.PageHeight;
-            settings.MarginLeft = marginsEditor.MarginLeft;
-            settings.MarginRight = marginsEditor.MarginRight;
-            settings.MarginTop = marginsEditor.MarginTop;
-            settings.MarginBottom = marginsEditor.MarginBottom;
+            settings.PageWidth = marginsEditor.GetPreviewFirstValue();
+            settings.PageHeight = marginsEditor.GetPreviewSecondValue();
+            settings.MarginLeft = marginsEditor.GetTopLeftMargin();
+            settings.MarginRight = marginsEditor.GetTopRightMargin();
+            settings.MarginTop = marginsEditor.GetBottomLeftMargin();
+            settings.MarginBottom = marginsEditor.GetBottomRightMargin();
         }
 
         private void LoadLabelSheet(LabelSheetSource labelSheetSource)
         {
-            labelSheetSelector.LabelSheetID = labelSheetSource.LabelSheetID;
-            labelSheetLayoutSelector.Current = labelSheetSource.StartCell;
+            labelSheetSelector.LabelSheetID = labelSheetSource.GetRecordId();
+            labelSheetLayoutSelector.Selection = labelSheetSource.GetSheet();
 
-            LabelSheetEntity entity = LabelSheetCatalog.GetLabelSheet(labelSheetSource.LabelSheetID);
+            LabelSheetEntity entity = LabelSheetCatalog.GetLabelSheet(labelSheetSource.GetRecordId());
 
             if (entity != null)
             {
                 initialLabelSheet = new LabelSheetEntity((IEntityFields2) entity.Fields.Clone());
             }
 
-            LabelSheetLayout info = LabelSheetLayout.Create(pageLayoutPreviewControl.PrintCenterOffsetX, pageLayoutPreviewControl.PrintCenterOffsetY);
+            LabelSheetLayout info = LabelSheetLayout.Create(pageLayoutPreviewControl.GetSelectedPrinter(), pageLayoutPreviewControl.GetSelectedPaperKind());
             horizontalSpacing = info.OffsetX;
             verticalSpacing = info.OffsetY;
         }
@@ -172,13 +173,13 @@ namespace RenvaTia.Templates.Printing
                 sheetPropertiesChanged = true;
             }
 
-            if (((labelSheetLayoutSelector.Current.Row != labelSheetSource.StartCell.Row) ||
-                (labelSheetLayoutSelector.Current.Column != labelSheetSource.StartCell.Column)))
+            if (((labelSheetLayoutSelector.Selection.Row != labelSheetSource.GetSheet().Row) ||
+                (labelSheetLayoutSelector.Selection.Column != labelSheetSource.GetSheet().Column)))
             {
                 sheetPropertiesChanged = true;
             }
 
-            LabelSheetLayout info = LabelSheetLayout.Create(pageLayoutPreviewControl.PrintCenterOffsetX, pageLayoutPreviewControl.PrintCenterOffsetY);
+            LabelSheetLayout info = LabelSheetLayout.Create(pageLayoutPreviewControl.GetSelectedPrinter(), pageLayoutPreviewControl.GetSelectedPaperKind());
 
             if ((info.OffsetY != verticalSpacing) ||
                 (info.OffsetX != horizontalSpacing))
@@ -186,8 +187,8 @@ namespace RenvaTia.Templates.Printing
                 sheetPropertiesChanged = true;
             }
 
-            labelSheetSource.LabelSheetID = labelSheetSelector.LabelSheetID;
-            labelSheetSource.StartCell = labelSheetLayoutSelector.Current;
+            labelSheetSource.SetRecordId(labelSheetSelector.LabelSheetID);
+            labelSheetSource.SetSheet(labelSheetLayoutSelector.Selection);
           
             return true;
         }
@@ -215,8 +216,8 @@ namespace RenvaTia.Templates.Printing
             }
 
             isMarginChanging = true;
-            rowNumeric.Value = labelSheetLayoutSelector.Current.Row;
-            columnNumeric.Value = labelSheetLayoutSelector.Current.Column;
+            rowNumeric.Value = labelSheetLayoutSelector.Selection.Row;
+            columnNumeric.Value = labelSheetLayoutSelector.Selection.Column;
             isMarginChanging = false;
         }
 
@@ -228,24 +229,24 @@ namespace RenvaTia.Templates.Printing
             }
 
             isRowAndColumnChanging = true;
-            labelSheetLayoutSelector.Current = new GridSize((int) columnNumeric.Value, (int) rowNumeric.Value);
+            labelSheetLayoutSelector.Selection = new GridSize((int) columnNumeric.Value, (int) rowNumeric.Value);
             isRowAndColumnChanging = false;
         }
 
         private void OnSave(object sender, EventArgs e)
         {
-            source.FileNameFormatter(pageLayoutPreviewControl.PrintCenterOffsetX);
-            source.Revision(pageLayoutPreviewControl.PrintCenterOffsetY);
-            source.Copies(printOptions.Copies);
-            source.IsEnabled(printOptions.Collate);
+            source.FileNameFormatter = pageLayoutPreviewControl.GetSelectedPrinter();
+            source.Revision = pageLayoutPreviewControl.GetSelectedPaperKind();
+            source.Copies = printOptions.Copies;
+            source.IsEnabled = printOptions.Collate;
 
-            if (!source.IsDraft())
+            if (!source.IsDraft)
             {
-                if (source.TemplateDefinition() != null)
+                if (source.TemplateDefinition != null)
                 {
-                    SavePageSettings(source.TemplateDefinition());
+                    SavePageSettings(source.TemplateDefinition);
                 }
-                else if (!SaveLabelSheet(source.TemplateReference()))
+                else if (!SaveLabelSheet(source.TemplateReference))
                 {
                     MessageHelper.ShowInformation(this, "Select another length/width for the label.");
                     return;
@@ -387,7 +388,7 @@ namespace RenvaTia.Templates.Printing
             this.labelSheetLayoutSelector.Name = "labelSheetLayoutSelector";
             this.labelSheetLayoutSelector.Size = new Size(170, 200);
             this.labelSheetLayoutSelector.TabIndex = 0;
-            this.labelSheetLayoutSelector.CellSelected += new EventHandler(this.OnLabelLayoutSheetLayoutSelectorCellSelected);
+            this.labelSheetLayoutSelector.SelectionChanged += new EventHandler(this.OnLabelLayoutSheetLayoutSelectorCellSelected);
 
             this.resolutionGroup.Controls.Add(this.printOptions);
             this.resolutionGroup.Location = new Point(6, 112);
@@ -415,7 +416,7 @@ namespace RenvaTia.Templates.Printing
             this.pageLayoutPreviewControl.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
             this.pageLayoutPreviewControl.Location = new Point(6, 20);
             this.pageLayoutPreviewControl.Name = "pageLayoutPreviewControl";
-            this.pageLayoutPreviewControl.ShowLabelSheetOptions = true;
+            this.pageLayoutPreviewControl.ShowPaperSize = true;
             this.pageLayoutPreviewControl.Size = new Size(293, 88);
             this.pageLayoutPreviewControl.TabIndex = 0;
 
@@ -429,13 +430,13 @@ namespace RenvaTia.Templates.Printing
 
             this.marginsEditor.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
             this.marginsEditor.Location = new Point(3, -6);
-            this.marginsEditor.MarginBottom = 0.75;
-            this.marginsEditor.MarginLeft = 0.65;
-            this.marginsEditor.MarginRight = 0.75;
-            this.marginsEditor.MarginTop = 0.65;
+            this.marginsEditor.SetBottomRightMargin(0.75);
+            this.marginsEditor.SetTopLeftMargin(0.65);
+            this.marginsEditor.SetTopRightMargin(0.75);
+            this.marginsEditor.SetBottomLeftMargin(0.65);
             this.marginsEditor.Name = "marginsEditor";
-            this.marginsEditor.PageHeight = 11D;
-            this.marginsEditor.PageWidth = 8.5;
+            this.marginsEditor.SetPreviewSecondValue(11D);
+            this.marginsEditor.SetPreviewFirstValue(8.5);
             this.marginsEditor.Size = new Size(333, 192);
             this.marginsEditor.TabIndex = 0;
 
@@ -533,12 +534,12 @@ namespace RenvaTia.Templates.Printing
         /// </summary>
         public PageSettings2(IPrintResultEntity printResult)
         {
-            pageHeight = printResult.PageHeight;
-            pageWidth = printResult.PageWidth;
-            pageMarginTop = printResult.PageMarginTop;
-            pageMarginBottom = printResult.PageMarginBottom;
-            pageMarginLeft = printResult.PageMarginLeft;
-            pageMarginRight = printResult.PageMarginRight;
+            pageHeight = Convert.ToDouble(printResult.PageHeight, CultureInfo.InvariantCulture);
+            pageWidth = Convert.ToDouble(printResult.PageWidth, CultureInfo.InvariantCulture);
+            pageMarginTop = Convert.ToDouble(printResult.PageMarginTop, CultureInfo.InvariantCulture);
+            pageMarginBottom = Convert.ToDouble(printResult.PageMarginBottom, CultureInfo.InvariantCulture);
+            pageMarginLeft = Convert.ToDouble(printResult.PageMarginLeft, CultureInfo.InvariantCulture);
+            pageMarginRight = Convert.ToDouble(printResult.PageMarginRight, CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -74,8 +74,8 @@ namespace RenvaTia.Templates.Printing
             {
                 if (resolvedName == null)
                 {
-                    PrintTemplate template = PrintTemplateFactory.b(fileName);
-                    resolvedName = template.ath();
+                    PrintTemplate template = PrintTemplateFactory.GetPrinter(fileName);
+                    resolvedName = template.PrinterDisplayName;
                 }
 
                 return resolvedName;

@@ -25,7 +25,7 @@ namespace RenvaTia.Templates.Printing
             {
                 // get from cache
                 string cacheKey = printerName.ToUpperInvariant();
-                PrintTemplate hardwareSettings = hardwarePrinterCache.Get(cacheKey);
+                PrintTemplate hardwareSettings = hardwarePrinterCache[cacheKey];
                 if (hardwareSettings != null)
                 {
                     return hardwareSettings;
@@ -33,7 +33,7 @@ namespace RenvaTia.Templates.Printing
 
                 // make instance
                 hardwareSettings = new PrinterSettingsAdapter(new PrinterSettings { PrinterName = printerName });
-                hardwarePrinterCache.Set(cacheKey, hardwareSettings);
+                hardwarePrinterCache[cacheKey] = hardwareSettings;
 
                 return hardwareSettings;
             }
@@ -47,7 +47,7 @@ namespace RenvaTia.Templates.Printing
             using (ElapsedTimeLogger logEntry = new ElapsedTimeLogger(log, "PrinterSettings.CreateDefaultPrinterSettings"))
             {
                 // get from cache
-                PrintTemplate hardwareSettings = hardwarePrinterCache.Get(UnqualifiedDefaultPrinterNameAlias);
+                PrintTemplate hardwareSettings = hardwarePrinterCache[UnqualifiedDefaultPrinterNameAlias];
                 if (hardwareSettings != null)
                 {
                     return hardwareSettings;
@@ -55,7 +55,7 @@ namespace RenvaTia.Templates.Printing
 
                 // make instance
                 hardwareSettings = new PrinterSettingsAdapter(new PrinterSettings());
-                hardwarePrinterCache.Set(UnqualifiedDefaultPrinterNameAlias, hardwareSettings);
+                hardwarePrinterCache[UnqualifiedDefaultPrinterNameAlias] = hardwareSettings;
 
                 return hardwareSettings;
             }
@@ -70,7 +70,7 @@ namespace RenvaTia.Templates.Printing
             {
                 // get from cache
                 string cacheKey = printerName.ToUpperInvariant();
-                PageSizeCalculator.PrinterAdapter adapter = printerAdapterCache.Get(cacheKey);
+                PageSizeCalculator.PrinterAdapter adapter = printerAdapterCache[cacheKey];
                 if (adapter != null && adapter.PrintDocument != null)
                 {
                     return adapter;
@@ -78,7 +78,7 @@ namespace RenvaTia.Templates.Printing
 
                 // make instance
                 adapter = new PageSizeCalculator.PrinterAdapter(GetPrinter(printerName));
-                printerAdapterCache.Set(cacheKey, adapter);
+                printerAdapterCache[cacheKey] = adapter;
 
                 return adapter;
             }
@@ -86,8 +86,8 @@ namespace RenvaTia.Templates.Printing
 
         static readonly ILog log = LogManager.GetLogger(typeof(PrintTemplateFactory));
 
-        static readonly LruCache<string, PrintTemplate> hardwarePrinterCache = new LruCache<string, PrintTemplate>(100, TimeSpan.FromMinutes(20d));
+        static readonly ExpiringLruCache<string, PrintTemplate> hardwarePrinterCache = new ExpiringLruCache<string, PrintTemplate>(100, TimeSpan.FromMinutes(20d));
 
-        static readonly LruCache<string, PageSizeCalculator.PrinterAdapter> printerAdapterCache = new LruCache<string, PageSizeCalculator.PrinterAdapter>(100, TimeSpan.FromMinutes(20d));
+        static readonly ExpiringLruCache<string, PageSizeCalculator.PrinterAdapter> printerAdapterCache = new ExpiringLruCache<string, PageSizeCalculator.PrinterAdapter>(100, TimeSpan.FromMinutes(20d));
     }
 }

@@ -14,12 +14,10 @@ using Selteza.Shared.Threading;
 using RenvaTia.Shipping;
 using Selteza.Shared.Printing;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Shipping.Printing;
 using RenvaTia.Common.Threading;
 using RenvaTia.Templates.Printing;
 using RenvaTia.Templates.Media;
 using System.Windows.Media.Animation;
-using RenvaTia.Templates.Media.Rendering;
 
 namespace RenvaTia.Templates.Printing
 {
@@ -135,13 +133,13 @@ namespace RenvaTia.Templates.Printing
                 // When the sheet is taller than it is wide, the margins are swapped
                 if (pageHeight > pageWidth)
                 {
-                    marginLeft = (double) (margins.Top / 10m);
-                    marginTop = (double) (-margins.Left / 10m);
+                    marginLeft = (double) (margins.OffsetY / 10m);
+                    marginTop = (double) (-margins.OffsetX / 10m);
                 }
                 else
                 {
-                    marginTop = (double) (-margins.Top / 10m);
-                    marginLeft = (double) (-margins.Left / 10m);
+                    marginTop = (double) (-margins.OffsetY / 10m);
+                    marginLeft = (double) (-margins.OffsetX / 10m);
                 }
             }
         }
