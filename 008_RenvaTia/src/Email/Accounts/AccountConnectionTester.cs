@@ -54,7 +54,7 @@ namespace RenvaTia.Email.Accounts
         {
             progressItem.GetItems().Clear();
 
-            WaitCallback callback = CallbackWrapperFactory.WrapWaitCallback(ThreadInitializer, null);
+            WaitCallback callback = CallbackWrapperFactory.Wrap(ThreadInitializer, null);
 
             TestRequest request = new TestRequest();
             request.Email = account;
