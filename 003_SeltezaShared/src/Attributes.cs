@@ -5,7 +5,7 @@ namespace Selteza.Shared
     /// <summary>
     /// Marks a member whose result may be cached, as it depends only on its arguments
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Constructor)]
     public sealed class CacheableAttribute : Attribute { }
 
     /// <summary>
