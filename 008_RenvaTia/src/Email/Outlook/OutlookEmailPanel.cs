@@ -68,7 +68,7 @@ namespace RenvaTia.Email.Outlook
             EmailGrid.ChangeSource(new PredicatePagingSource(entityCache, new RelationPredicateBucket(CreateRelationPredicate())));
             UpdateButtonState();
 
-            EmailOutbox.AddSendStateChangedHandler(new SendStateChangedHandler(OnSendStateChanged));
+            EmailOutbox.AddSendStateChangedHandler(new SendStateEventHandler(OnSendStateChanged));
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace RenvaTia.Email.Outlook
                     components.Dispose();
                 }
 
-                EmailOutbox.RemoveSendStateChangedHandler(new SendStateChangedHandler(OnSendStateChanged));
+                EmailOutbox.RemoveSendStateChangedHandler(new SendStateEventHandler(OnSendStateChanged));
 
                 if (entityCache != null)
                 {
