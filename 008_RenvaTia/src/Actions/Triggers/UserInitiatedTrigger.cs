@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Xml.Linq;
 using RenvaTia.Data.Model;
 
@@ -36,6 +37,19 @@ namespace RenvaTia.Actions.Triggers
         /// The type of the selected entities the action runs on (none: it needs no selection)
         /// </summary>
         public override EntityType? SelectionEntityType => selectionEntityType;
+
+        /// <summary>
+        /// What must be selected for the action's button to be enabled (from the selection type)
+        /// </summary>
+        public UserInitiatedSelectionRequirement SelectionRequirement =>
+            selectionEntityType == EntityType.OrderEntity ? UserInitiatedSelectionRequirement.Orders :
+            selectionEntityType == EntityType.CustomerEntity ? UserInitiatedSelectionRequirement.Customers :
+            UserInitiatedSelectionRequirement.None;
+
+        /// <summary>
+        /// The image of the action's button (the art was not shipped: a blank placeholder)
+        /// </summary>
+        public Image LoadImage() => new Bitmap(32, 32);
 
         /// <summary>
         /// Reads the button's Guid and the selection type
