@@ -23,7 +23,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		bool RenvaTia.Stores.Platforms.Amazon.IAmazonOrderEntity.IsPrime => IsPrime == 1;
 		
-		public IEnumerable<RenvaTia.Stores.Platforms.Amazon.IAmazonOrderItemEntity> AmazonOrderItems => OrderItems.Select(x => x as RenvaTia.Stores.Platforms.Amazon.IAmazonOrderItemEntity);
+		public IEnumerable<RenvaTia.Stores.Platforms.Amazon.IAmazonOrderItem> AmazonOrderItems => OrderItems.Select(x => x as RenvaTia.Stores.Platforms.Amazon.IAmazonOrderItem);
 
 		public bool IsSameDay()
 		{

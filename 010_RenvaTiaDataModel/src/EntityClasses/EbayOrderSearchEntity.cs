@@ -145,5 +145,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyEbayOrderSearchEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'EbayOrderEntity'.</summary>
+		public virtual EbayOrderEntity EbayOrder { get; set; }
+		EntityInterfaces.IEbayOrderEntity EntityInterfaces.IEbayOrderSearchEntity.EbayOrder => EbayOrder;
+		string EntityInterfaces.IEbayOrderSearchEntity.EbayBuyerID => EbayBuyerID.ToString();
 	}
 }

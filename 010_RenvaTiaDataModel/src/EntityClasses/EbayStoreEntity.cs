@@ -71,9 +71,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The EBayTokenExpire property of the entity EbayStore.</summary>
-		public virtual string EBayTokenExpire
+		public virtual DateTime EBayTokenExpire
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.EBayTokenExpire, true); } set { SetValue((int)EbayStoreFieldIndex.EBayTokenExpire, value); }
+			get { return (DateTime)GetValue((int)EbayStoreFieldIndex.EBayTokenExpire, true); } set { SetValue((int)EbayStoreFieldIndex.EBayTokenExpire, value); }
 		}
 
 		/// <summary>The AcceptedPaymentList property of the entity EbayStore.</summary>
@@ -83,27 +83,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DownloadItemDetails property of the entity EbayStore.</summary>
-		public virtual string DownloadItemDetails
+		public virtual bool DownloadItemDetails
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.DownloadItemDetails, true); } set { SetValue((int)EbayStoreFieldIndex.DownloadItemDetails, value); }
+			get { return (bool)GetValue((int)EbayStoreFieldIndex.DownloadItemDetails, true); } set { SetValue((int)EbayStoreFieldIndex.DownloadItemDetails, value); }
 		}
 
 		/// <summary>The DownloadOlderOrders property of the entity EbayStore.</summary>
-		public virtual string DownloadOlderOrders
+		public virtual bool DownloadOlderOrders
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.DownloadOlderOrders, true); } set { SetValue((int)EbayStoreFieldIndex.DownloadOlderOrders, value); }
+			get { return (bool)GetValue((int)EbayStoreFieldIndex.DownloadOlderOrders, true); } set { SetValue((int)EbayStoreFieldIndex.DownloadOlderOrders, value); }
 		}
 
 		/// <summary>The DownloadPayPalDetails property of the entity EbayStore.</summary>
-		public virtual string DownloadPayPalDetails
+		public virtual bool DownloadPayPalDetails
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.DownloadPayPalDetails, true); } set { SetValue((int)EbayStoreFieldIndex.DownloadPayPalDetails, value); }
+			get { return (bool)GetValue((int)EbayStoreFieldIndex.DownloadPayPalDetails, true); } set { SetValue((int)EbayStoreFieldIndex.DownloadPayPalDetails, value); }
 		}
 
 		/// <summary>The PayPalApiCredentialType property of the entity EbayStore.</summary>
-		public virtual string PayPalApiCredentialType
+		public virtual short PayPalApiCredentialType
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.PayPalApiCredentialType, true); } set { SetValue((int)EbayStoreFieldIndex.PayPalApiCredentialType, value); }
+			get { return (short)GetValue((int)EbayStoreFieldIndex.PayPalApiCredentialType, true); } set { SetValue((int)EbayStoreFieldIndex.PayPalApiCredentialType, value); }
 		}
 
 		/// <summary>The PayPalApiUserName property of the entity EbayStore.</summary>
@@ -125,9 +125,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PayPalApiCertificate property of the entity EbayStore.</summary>
-		public virtual string PayPalApiCertificate
+		public virtual byte[] PayPalApiCertificate
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.PayPalApiCertificate, true); } set { SetValue((int)EbayStoreFieldIndex.PayPalApiCertificate, value); }
+			get { return (byte[])GetValue((int)EbayStoreFieldIndex.PayPalApiCertificate, true); } set { SetValue((int)EbayStoreFieldIndex.PayPalApiCertificate, value); }
 		}
 
 		/// <summary>The DomesticShippingService property of the entity EbayStore.</summary>
@@ -143,9 +143,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FeedbackUpdatedThrough property of the entity EbayStore.</summary>
-		public virtual string FeedbackUpdatedThrough
+		public virtual DateTime? FeedbackUpdatedThrough
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.FeedbackUpdatedThrough, true); } set { SetValue((int)EbayStoreFieldIndex.FeedbackUpdatedThrough, value); }
+			get { return (DateTime?)GetValue((int)EbayStoreFieldIndex.FeedbackUpdatedThrough, true); } set { SetValue((int)EbayStoreFieldIndex.FeedbackUpdatedThrough, value); }
 		}
 
 		/// <summary>The EIASToken property of the entity EbayStore.</summary>
@@ -161,9 +161,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The TokenExpirationDate property of the entity EbayStore.</summary>
-		public virtual string TokenExpirationDate
+		public virtual DateTime TokenExpirationDate
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.TokenExpirationDate, true); } set { SetValue((int)EbayStoreFieldIndex.TokenExpirationDate, value); }
+			get { return (DateTime)GetValue((int)EbayStoreFieldIndex.TokenExpirationDate, true); } set { SetValue((int)EbayStoreFieldIndex.TokenExpirationDate, value); }
 		}
 
 		/// <summary>The DepositAccountType property of the entity EbayStore.</summary>
@@ -173,27 +173,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The AffectsInventory property of the entity EbayStore.</summary>
-		public virtual string AffectsInventory
+		public virtual bool AffectsInventory
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.AffectsInventory, true); } set { SetValue((int)EbayStoreFieldIndex.AffectsInventory, value); }
+			get { return (bool)GetValue((int)EbayStoreFieldIndex.AffectsInventory, true); } set { SetValue((int)EbayStoreFieldIndex.AffectsInventory, value); }
 		}
 
 		/// <summary>The EnableInstantFeedback property of the entity EbayStore.</summary>
-		public virtual string EnableInstantFeedback
+		public virtual bool EnableInstantFeedback
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.EnableInstantFeedback, true); } set { SetValue((int)EbayStoreFieldIndex.EnableInstantFeedback, value); }
+			get { return (bool)GetValue((int)EbayStoreFieldIndex.EnableInstantFeedback, true); } set { SetValue((int)EbayStoreFieldIndex.EnableInstantFeedback, value); }
 		}
 
 		/// <summary>The AllowPaymentEdits property of the entity EbayStore.</summary>
-		public virtual string AllowPaymentEdits
+		public virtual bool AllowPaymentEdits
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.AllowPaymentEdits, true); } set { SetValue((int)EbayStoreFieldIndex.AllowPaymentEdits, value); }
+			get { return (bool)GetValue((int)EbayStoreFieldIndex.AllowPaymentEdits, true); } set { SetValue((int)EbayStoreFieldIndex.AllowPaymentEdits, value); }
 		}
 
 		/// <summary>The InstantFeedbackCommentCount property of the entity EbayStore.</summary>
-		public virtual string InstantFeedbackCommentCount
+		public virtual short InstantFeedbackCommentCount
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.InstantFeedbackCommentCount, true); } set { SetValue((int)EbayStoreFieldIndex.InstantFeedbackCommentCount, value); }
+			get { return (short)GetValue((int)EbayStoreFieldIndex.InstantFeedbackCommentCount, true); } set { SetValue((int)EbayStoreFieldIndex.InstantFeedbackCommentCount, value); }
 		}
 
 		/// <summary>The InstantFeedbackComment property of the entity EbayStore.</summary>
@@ -215,9 +215,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The LastPreferenceUpdateStartTime property of the entity EbayStore.</summary>
-		public virtual string LastPreferenceUpdateStartTime
+		public virtual byte[] LastPreferenceUpdateStartTime
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.LastPreferenceUpdateStartTime, true); } set { SetValue((int)EbayStoreFieldIndex.LastPreferenceUpdateStartTime, value); }
+			get { return (byte[])GetValue((int)EbayStoreFieldIndex.LastPreferenceUpdateStartTime, true); } set { SetValue((int)EbayStoreFieldIndex.LastPreferenceUpdateStartTime, value); }
 		}
 
 		/// <summary>The PayPalEmailAddress property of the entity EbayStore.</summary>
@@ -227,20 +227,20 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The LastSellingManagerSalesRecordNumber property of the entity EbayStore.</summary>
-		public virtual string LastSellingManagerSalesRecordNumber
+		public virtual DateTime? LastSellingManagerSalesRecordNumber
 		{
-			get { return (string)GetValue((int)EbayStoreFieldIndex.LastSellingManagerSalesRecordNumber, true); } set { SetValue((int)EbayStoreFieldIndex.LastSellingManagerSalesRecordNumber, value); }
+			get { return (DateTime?)GetValue((int)EbayStoreFieldIndex.LastSellingManagerSalesRecordNumber, true); } set { SetValue((int)EbayStoreFieldIndex.LastSellingManagerSalesRecordNumber, value); }
 		}
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public new virtual EntityInterfaces.IEbayStoreEntity AsReadOnly()
+		public override EntityInterfaces.IStoreEntity AsReadOnly()
 		{
 			return AsReadOnly(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public new virtual EntityInterfaces.IEbayStoreEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public override EntityInterfaces.IStoreEntity AsReadOnly(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -250,5 +250,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyEbayStoreEntity(this, objectMap);
 		}
 
+
+		/// <summary>Creates a read-only copy of this entity as a IEbayStoreEntity.</summary>
+		public virtual EntityInterfaces.IEbayStoreEntity AsReadOnlyEbayStore() => (EntityInterfaces.IEbayStoreEntity)AsReadOnly();
+
+		/// <summary>Creates a read-only copy of this entity as a IEbayStoreEntity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IEbayStoreEntity AsReadOnlyEbayStore(IDictionary<object, object> objectMap) => (EntityInterfaces.IEbayStoreEntity)AsReadOnly(objectMap);
+
+		/// <summary>The related entities of type 'EbayCombinedOrderRelationEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<EbayCombinedOrderRelationEntity> EbayCombinedOrderRelation { get; } = new HelperClasses.EntityCollection<EbayCombinedOrderRelationEntity>();
+		IEnumerable<EntityInterfaces.IEbayCombinedOrderRelationEntity> EntityInterfaces.IEbayStoreEntity.EbayCombinedOrderRelation => EbayCombinedOrderRelation;
 	}
 }

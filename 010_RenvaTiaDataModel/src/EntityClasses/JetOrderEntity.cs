@@ -72,13 +72,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public new virtual EntityInterfaces.IJetOrderEntity AsReadOnly()
+		public override EntityInterfaces.IOrderEntity AsReadOnly()
 		{
 			return AsReadOnly(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public new virtual EntityInterfaces.IJetOrderEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public override EntityInterfaces.IOrderEntity AsReadOnly(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -88,5 +88,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyJetOrderEntity(this, objectMap);
 		}
 
+
+		/// <summary>Creates a read-only copy of this entity as a IJetOrderEntity.</summary>
+		public virtual EntityInterfaces.IJetOrderEntity AsReadOnlyJetOrder() => (EntityInterfaces.IJetOrderEntity)AsReadOnly();
+
+		/// <summary>Creates a read-only copy of this entity as a IJetOrderEntity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IJetOrderEntity AsReadOnlyJetOrder(IDictionary<object, object> objectMap) => (EntityInterfaces.IJetOrderEntity)AsReadOnly(objectMap);
+
+		/// <summary>The related entities of type 'JetOrderSearchEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<JetOrderSearchEntity> JetOrderSearch { get; } = new HelperClasses.EntityCollection<JetOrderSearchEntity>();
+		IEnumerable<EntityInterfaces.IJetOrderSearchEntity> EntityInterfaces.IJetOrderEntity.JetOrderSearch => JetOrderSearch;
 	}
 }

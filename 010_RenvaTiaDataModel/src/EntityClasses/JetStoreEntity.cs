@@ -84,13 +84,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public new virtual EntityInterfaces.IJetStoreEntity AsReadOnly()
+		public override EntityInterfaces.IStoreEntity AsReadOnly()
 		{
 			return AsReadOnly(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public new virtual EntityInterfaces.IJetStoreEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public override EntityInterfaces.IStoreEntity AsReadOnly(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -100,5 +100,11 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyJetStoreEntity(this, objectMap);
 		}
 
+
+		/// <summary>Creates a read-only copy of this entity as a IJetStoreEntity.</summary>
+		public virtual EntityInterfaces.IJetStoreEntity AsReadOnlyJetStore() => (EntityInterfaces.IJetStoreEntity)AsReadOnly();
+
+		/// <summary>Creates a read-only copy of this entity as a IJetStoreEntity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IJetStoreEntity AsReadOnlyJetStore(IDictionary<object, object> objectMap) => (EntityInterfaces.IJetStoreEntity)AsReadOnly(objectMap);
 	}
 }

@@ -100,5 +100,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyOrderMotionStoreEntity(this, objectMap);
 		}
 
+
+		/// <summary>The related entity of type 'EmailAccountEntity'.</summary>
+		public virtual EmailAccountEntity OrderMotionEmailAccount { get; set; }
+		EntityInterfaces.IEmailAccountEntity EntityInterfaces.IOrderMotionStoreEntity.OrderMotionEmailAccount => OrderMotionEmailAccount;
 	}
 }

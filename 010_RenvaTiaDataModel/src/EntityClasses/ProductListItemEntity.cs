@@ -177,6 +177,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The dimensions as one text, which the interface names beside Length, Width and Height; not among the FieldIndex enum's fields, so it is not stored.</summary>
+		public virtual string Dimensions { get; set; }
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IProductListItemEntity AsReadOnly()
 		{

@@ -9,7 +9,6 @@ using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.RelationClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
-using SD.LLBLGen.Pro.ORMSupportClasses.Validation;
 using RenvaTia.Data.Model.ReadOnlyEntityClasses;
 
 namespace RenvaTia.Data.Model.EntityClasses

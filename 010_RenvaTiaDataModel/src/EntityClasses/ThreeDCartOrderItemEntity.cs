@@ -59,20 +59,20 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ThreeDCartShipmentID property of the entity ThreeDCartOrderItem.</summary>
-		public virtual string ThreeDCartShipmentID
+		public virtual long ThreeDCartShipmentID
 		{
-			get { return (string)GetValue((int)ThreeDCartOrderItemFieldIndex.ThreeDCartShipmentID, true); } set { SetValue((int)ThreeDCartOrderItemFieldIndex.ThreeDCartShipmentID, value); }
+			get { return (long)GetValue((int)ThreeDCartOrderItemFieldIndex.ThreeDCartShipmentID, true); } set { SetValue((int)ThreeDCartOrderItemFieldIndex.ThreeDCartShipmentID, value); }
 		}
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public new virtual EntityInterfaces.IThreeDCartOrderItemEntity AsReadOnly()
+		public override EntityInterfaces.IOrderItemEntity AsReadOnly()
 		{
 			return AsReadOnly(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public new virtual EntityInterfaces.IThreeDCartOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public override EntityInterfaces.IOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{
@@ -82,5 +82,11 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyThreeDCartOrderItemEntity(this, objectMap);
 		}
 
+
+		/// <summary>Creates a read-only copy of this entity as a IThreeDCartOrderItemEntity.</summary>
+		public virtual EntityInterfaces.IThreeDCartOrderItemEntity AsReadOnlyThreeDCartOrderItem() => (EntityInterfaces.IThreeDCartOrderItemEntity)AsReadOnly();
+
+		/// <summary>Creates a read-only copy of this entity as a IThreeDCartOrderItemEntity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IThreeDCartOrderItemEntity AsReadOnlyThreeDCartOrderItem(IDictionary<object, object> objectMap) => (EntityInterfaces.IThreeDCartOrderItemEntity)AsReadOnly(objectMap);
 	}
 }

@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IAmazonSWAAccountEntity
     {
-        string AmazonSWAAccountID {get;}
+        long AmazonSWAAccountID {get;}
         byte[] RowVersion {get;}
         string DalvaVelCarrierId {get;}
         string Description {get;}

@@ -15,14 +15,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         int FlagType {get;}
         string MarketplaceNames {get;}
         int IsPrime {get;}
-        string ChannelProfileName {get;}
-        string ItemCount {get;}
-        string TotalWeightInOunces {get;}
-        string LargestItemLengthInInches {get;}
-        string StorefrontCountry {get;}
-        string PaymentStatus {get;}
-        string ProfileStoreID {get;}
-        string CustomFieldsXml {get;}
-        string AllowPaymentProcessing {get;}
+        IEnumerable<IChannelAdvisorOrderSearchEntity> ChannelAdvisorOrderSearch {get;}
+        IChannelAdvisorOrderEntity AsReadOnlyChannelAdvisorOrder();
+        IChannelAdvisorOrderEntity AsReadOnlyChannelAdvisorOrder(IDictionary<object, object> objectMap);
     }
 }

@@ -5,38 +5,25 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IEbayStoreEntity : IStoreEntity
     {
-        string EBayUserID {get;}
-        string EBayToken {get;}
-        string EBayTokenExpire {get;}
-        string AcceptedPaymentList {get;}
-        string DownloadItemDetails {get;}
-        string DownloadOlderOrders {get;}
-        string DownloadPayPalDetails {get;}
-        string PayPalApiCredentialType {get;}
-        string PayPalApiUserName {get;}
-        string PayPalApiPassword {get;}
-        string PayPalApiSignature {get;}
-        string PayPalApiCertificate {get;}
-        string DomesticShippingService {get;}
-        string InternationalShippingService {get;}
-        string FeedbackUpdatedThrough {get;}
-        string EIASToken {get;}
-        string UserToken {get;}
-        string TokenExpirationDate {get;}
-        string DepositAccountType {get;}
-        string AffectsInventory {get;}
-        string EnableInstantFeedback {get;}
-        string AllowPaymentEdits {get;}
-        string InstantFeedbackCommentCount {get;}
-        string InstantFeedbackComment {get;}
-        string InstantFeedbackType {get;}
-        string RecommendedItemType {get;}
-        string LastPreferenceUpdateStartTime {get;}
-        string PayPalEmailAddress {get;}
-        string LastSellingManagerSalesRecordNumber {get;}
+        System.String EBayUserID {get;}
+        System.String EBayToken {get;}
+        System.DateTime EBayTokenExpire {get;}
+        System.String AcceptedPaymentList {get;}
+        System.Boolean DownloadItemDetails {get;}
+        System.Boolean DownloadOlderOrders {get;}
+        System.Boolean DownloadPayPalDetails {get;}
+        System.Int16 PayPalApiCredentialType {get;}
+        System.String PayPalApiUserName {get;}
+        System.String PayPalApiPassword {get;}
+        System.String PayPalApiSignature {get;}
+        System.Byte[] PayPalApiCertificate {get;}
+        System.String DomesticShippingService {get;}
+        System.String InternationalShippingService {get;}
+        System.Nullable<System.DateTime> FeedbackUpdatedThrough {get;}
+        IEnumerable<IEbayCombinedOrderRelationEntity> EbayCombinedOrderRelation {get;}
 
-        new IEbayStoreEntity AsReadOnly();
+        IEbayStoreEntity AsReadOnlyEbayStore();
 
-        new IEbayStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
+        IEbayStoreEntity AsReadOnlyEbayStore(IDictionary<object, object> objectMap);
     }
 }

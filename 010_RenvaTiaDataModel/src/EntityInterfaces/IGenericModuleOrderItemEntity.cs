@@ -5,6 +5,6 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IGenericModuleOrderItemEntity : IOrderItemEntity
     {
-        long AmazonOrderItemCode {get;}
+        string AmazonOrderItemCode {get;}
     }
 }

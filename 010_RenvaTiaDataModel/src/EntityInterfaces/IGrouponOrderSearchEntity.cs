@@ -5,16 +5,17 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IGrouponOrderSearchEntity
     {
-        string GrouponOrderSearchID {get;}
-        string OrderID {get;}
+        long GrouponOrderSearchID {get;}
+        long OrderID {get;}
         string GrouponOrderID {get;}
         string ParentOrderID {get;}
-        string OriginalOrderID {get;}
+        long OriginalOrderID {get;}
         long OrderItemID {get;}
         long OrderNumber {get;}
         string DealId {get;}
         string VoucherCode {get;}
         long StoreID {get;}
+        IGrouponOrderEntity GrouponOrder {get;}
 
         IGrouponOrderSearchEntity AsReadOnly();
 

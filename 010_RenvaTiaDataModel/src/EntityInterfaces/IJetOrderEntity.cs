@@ -6,10 +6,10 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IJetOrderEntity : IOrderEntity
     {
         string MerchantOrderId {get;}
-        string TwoDayGroup {get;}
+        IEnumerable<IJetOrderSearchEntity> JetOrderSearch {get;}
 
-        new IJetOrderEntity AsReadOnly();
+        IJetOrderEntity AsReadOnlyJetOrder();
 
-        new IJetOrderEntity AsReadOnly(IDictionary<object, object> objectMap);
+        IJetOrderEntity AsReadOnlyJetOrder(IDictionary<object, object> objectMap);
     }
 }

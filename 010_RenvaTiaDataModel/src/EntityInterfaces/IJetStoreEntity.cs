@@ -7,11 +7,9 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         string ApiUser {get;}
         string Secret {get;}
-        string MerchantID {get;}
-        string PrimaryFulfillmentNode {get;}
 
-        new IJetStoreEntity AsReadOnly();
+        IJetStoreEntity AsReadOnlyJetStore();
 
-        new IJetStoreEntity AsReadOnly(IDictionary<object, object> objectMap);
+        IJetStoreEntity AsReadOnlyJetStore(IDictionary<object, object> objectMap);
     }
 }

@@ -9,9 +9,10 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         long SellerOrderNumber {get;}
         string InvoiceNumber {get;}
         long ParcelID {get;}
+        IEnumerable<IMarketplaceAdvisorOrderSearchEntity> MarketplaceAdvisorOrderSearch {get;}
 
-        new IMarketplaceAdvisorOrderEntity AsReadOnly();
+        IMarketplaceAdvisorOrderEntity AsReadOnlyMarketplaceAdvisorOrder();
 
-        new IMarketplaceAdvisorOrderEntity AsReadOnly(IDictionary<object, object> objectMap);
+        IMarketplaceAdvisorOrderEntity AsReadOnlyMarketplaceAdvisorOrder(IDictionary<object, object> objectMap);
     }
 }

@@ -5,10 +5,10 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IThreeDCartOrderItemEntity : IOrderItemEntity
     {
-        string ThreeDCartShipmentID {get;}
+        long ThreeDCartShipmentID {get;}
 
-        new IThreeDCartOrderItemEntity AsReadOnly();
+        IThreeDCartOrderItemEntity AsReadOnlyThreeDCartOrderItem();
 
-        new IThreeDCartOrderItemEntity AsReadOnly(IDictionary<object, object> objectMap);
+        IThreeDCartOrderItemEntity AsReadOnlyThreeDCartOrderItem(IDictionary<object, object> objectMap);
     }
 }

@@ -51,6 +51,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ComputerEntity> Computer => Create<ComputerEntity>();
 		public EntityQuery<ConfigurationEntity> Configuration => Create<ConfigurationEntity>();
 		public EntityQuery<CustomerEntity> Customer => Create<CustomerEntity>();
+		public EntityQuery<DalvaVelManifestEntity> DalvaVelManifest => Create<DalvaVelManifestEntity>();
 		public EntityQuery<DeviceEntity> Device => Create<DeviceEntity>();
 		public EntityQuery<DhlEcommerceAccountEntity> DhlEcommerceAccount => Create<DhlEcommerceAccountEntity>();
 		public EntityQuery<DhlEcommerceShipmentEntity> DhlEcommerceShipment => Create<DhlEcommerceShipmentEntity>();
@@ -62,6 +63,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<DownloadEntity> Download => Create<DownloadEntity>();
 		public EntityQuery<EbayOrderEntity> EbayOrder => Create<EbayOrderEntity>();
 		public EntityQuery<EbayOrderItemEntity> EbayOrderItem => Create<EbayOrderItemEntity>();
+		public EntityQuery<EbayOrderSearchEntity> EbayOrderSearch => Create<EbayOrderSearchEntity>();
 		public EntityQuery<EmailAccountEntity> EmailAccount => Create<EmailAccountEntity>();
 		public EntityQuery<EmailOutboundEntity> EmailOutbound => Create<EmailOutboundEntity>();
 		public EntityQuery<EndiciaAccountEntity> EndiciaAccount => Create<EndiciaAccountEntity>();
@@ -97,6 +99,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<InfopiaOrderItemEntity> InfopiaOrderItem => Create<InfopiaOrderItemEntity>();
 		public EntityQuery<InfopiaStoreEntity> InfopiaStore => Create<InfopiaStoreEntity>();
 		public EntityQuery<InsurancePolicyEntity> InsurancePolicy => Create<InsurancePolicyEntity>();
+		public EntityQuery<JetOrderEntity> JetOrder => Create<JetOrderEntity>();
 		public EntityQuery<JetOrderSearchEntity> JetOrderSearch => Create<JetOrderSearchEntity>();
 		public EntityQuery<LabelSheetEntity> LabelSheet => Create<LabelSheetEntity>();
 		public EntityQuery<LemonStandOrderEntity> LemonStandOrder => Create<LemonStandOrderEntity>();
@@ -127,6 +130,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<OrderItemEntity> OrderItem => Create<OrderItemEntity>();
 		public EntityQuery<OrderMotionOrderEntity> OrderMotionOrder => Create<OrderMotionOrderEntity>();
 		public EntityQuery<OrderMotionOrderSearchEntity> OrderMotionOrderSearch => Create<OrderMotionOrderSearchEntity>();
+		public EntityQuery<OrderMotionStoreEntity> OrderMotionStore => Create<OrderMotionStoreEntity>();
 		public EntityQuery<OrderPaymentDetailEntity> OrderPaymentDetail => Create<OrderPaymentDetailEntity>();
 		public EntityQuery<OtherShipmentEntity> OtherShipment => Create<OtherShipmentEntity>();
 		public EntityQuery<OverstockOrderItemEntity> OverstockOrderItem => Create<OverstockOrderItemEntity>();

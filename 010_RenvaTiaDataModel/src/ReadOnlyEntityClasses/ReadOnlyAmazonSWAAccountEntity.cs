@@ -43,7 +43,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ShippingServiceOptionsID = source.ShippingServiceOptionsID;
 		}
 
-		public string AmazonSWAAccountID { get; }
+		public long AmazonSWAAccountID { get; }
 		public byte[] RowVersion { get; }
 		public string DalvaVelCarrierId { get; }
 		public string Description { get; }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using RenvaTia.Data.Model.EntityInterfaces;
+using Selteza.Shared.Enums;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
@@ -33,5 +34,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string OauthClientId { get; }
 		public string OauthToken { get; }
 		public string Identifier { get; }
+
+		public IBigCommerceStoreEntity AsReadOnlyBigCommerceStore() => this;
+		public IBigCommerceStoreEntity AsReadOnlyBigCommerceStore(IDictionary<object, object> objectMap) => this;
 	}
 }

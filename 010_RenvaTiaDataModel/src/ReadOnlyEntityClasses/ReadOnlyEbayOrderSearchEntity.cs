@@ -13,24 +13,17 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			objectMap[source] = this;
 			EbayOrderSearchID = source.EbayOrderSearchID;
 			OrderID = source.OrderID;
-			OrderItemID = source.OrderItemID;
-			EbayItemID = source.EbayItemID;
-			EbaySellerID = source.EbaySellerID;
 			EbayBuyerID = source.EbayBuyerID;
-			ShipToName = source.ShipToName;
 			EbayOrderID = source.EbayOrderID;
 			SellingManagerRecord = source.SellingManagerRecord;
 			OriginalOrderID = source.OriginalOrderID;
 			ExtendedOrderID = source.ExtendedOrderID;
+			EbayOrder = source.EbayOrder?.AsReadOnly(objectMap);
 		}
 
 		public long EbayOrderSearchID { get; }
 		public long OrderID { get; }
-		public long OrderItemID { get; }
-		public string EbayItemID { get; }
-		public System.Nullable<int> EbaySellerID { get; }
-		public long EbayBuyerID { get; }
-		public string ShipToName { get; }
+		public string EbayBuyerID { get; }
 		public long EbayOrderID { get; }
 		public System.Nullable<int> SellingManagerRecord { get; }
 		public long OriginalOrderID { get; }
@@ -38,5 +31,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IEbayOrderSearchEntity AsReadOnly() => this;
 		public IEbayOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IEbayOrderEntity EbayOrder { get; }
 	}
 }

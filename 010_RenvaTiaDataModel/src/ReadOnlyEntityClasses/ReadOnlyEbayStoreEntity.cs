@@ -11,7 +11,6 @@ using RenvaTia.Data.Model.RelationClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Data.Model.DatabaseSpecific;
 using RenvaTia.Data.Model.EntityInterfaces;
-using RenvaTia.Data.Model.InheritanceHierarchyInfo;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
@@ -39,6 +38,27 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		private readonly System.Nullable<System.DateTime>	_feedbackUpdatedThrough;
 
 		private readonly IEnumerable<IEbayCombinedOrderRelationEntity> _ebayCombinedOrderRelation;
+
+		internal protected ReadOnlyEbayStoreEntity(IEbayStoreEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
+		{
+			objectMap[source] = this;
+			_ebayUserID = source.EBayUserID;
+			_ebayToken = source.EBayToken;
+			_ebayTokenExpire = source.EBayTokenExpire;
+			_acceptedPaymentList = source.AcceptedPaymentList;
+			_downloadItemDetails = source.DownloadItemDetails;
+			_downloadOlderOrders = source.DownloadOlderOrders;
+			_downloadPayPalDetails = source.DownloadPayPalDetails;
+			_payPalApiCredentialType = source.PayPalApiCredentialType;
+			_payPalApiUserName = source.PayPalApiUserName;
+			_payPalApiPassword = source.PayPalApiPassword;
+			_payPalApiSignature = source.PayPalApiSignature;
+			_payPalApiCertificate = source.PayPalApiCertificate;
+			_domesticShippingService = source.DomesticShippingService;
+			_internationalShippingService = source.InternationalShippingService;
+			_feedbackUpdatedThrough = source.FeedbackUpdatedThrough;
+			_ebayCombinedOrderRelation = new List<IEbayCombinedOrderRelationEntity>(System.Linq.Enumerable.Select(source.EbayCombinedOrderRelation, x => x.AsReadOnly(objectMap)));
+		}
 		/// <summary>The EBayUserID property of the Entity EbayStore<br/><br/>
 		/// </summary>
 		/// <remarks>Mapped on  table field: "EbayStore.EBayUserID"<br/>

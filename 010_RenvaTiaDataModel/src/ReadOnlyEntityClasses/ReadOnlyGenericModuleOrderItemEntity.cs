@@ -14,6 +14,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			AmazonOrderItemCode = source.AmazonOrderItemCode;
 		}
 
-		public long AmazonOrderItemCode { get; }
+		public string AmazonOrderItemCode { get; }
 	}
 }

@@ -21,18 +21,20 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			DealId = source.DealId;
 			VoucherCode = source.VoucherCode;
 			StoreID = source.StoreID;
+			GrouponOrder = source.GrouponOrder?.AsReadOnly(objectMap);
 		}
 
-		public string GrouponOrderSearchID { get; }
-		public string OrderID { get; }
+		public long GrouponOrderSearchID { get; }
+		public long OrderID { get; }
 		public string GrouponOrderID { get; }
 		public string ParentOrderID { get; }
-		public string OriginalOrderID { get; }
+		public long OriginalOrderID { get; }
 		public long OrderItemID { get; }
 		public long OrderNumber { get; }
 		public string DealId { get; }
 		public string VoucherCode { get; }
 		public long StoreID { get; }
+		public IGrouponOrderEntity GrouponOrder { get; }
 
 		public IGrouponOrderSearchEntity AsReadOnly() => this;
 		public IGrouponOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -16,6 +16,22 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
         private readonly string merchantOrderId;
         private readonly IEnumerable<IJetOrderSearchEntity> jetOrderSearch;
 
+        internal ReadOnlyJetOrderEntity(IJetOrderEntity model, IDictionary<object, object> objectMap) :
+            base(model, objectMap)
+        {
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(model, nameof(model));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(objectMap, nameof(objectMap));
+
+            // If the object map doesn't have a matching entity, put this in it.
+            if (objectMap.ContainsKey(model) && objectMap[model] == null)
+            {
+                objectMap[model] = this;
+            }
+
+            merchantOrderId = model.MerchantOrderId;
+            jetOrderSearch = new List<IJetOrderSearchEntity>(System.Linq.Enumerable.Select(model.JetOrderSearch, x => x.AsReadOnly(objectMap)));
+        }
+
         /// <summary>
         /// The MerchantOrderId property of the related <see cref="JetOrderEntity"/> object.
         /// </summary>

@@ -15,14 +15,16 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			SellerOrderNumber = source.SellerOrderNumber;
 			InvoiceNumber = source.InvoiceNumber;
 			ParcelID = source.ParcelID;
+			MarketplaceAdvisorOrderSearch = new List<IMarketplaceAdvisorOrderSearchEntity>(System.Linq.Enumerable.Select(source.MarketplaceAdvisorOrderSearch, x => x.AsReadOnly(objectMap)));
 		}
 
 		public long BuyerNumber { get; }
 		public long SellerOrderNumber { get; }
 		public string InvoiceNumber { get; }
 		public long ParcelID { get; }
+		public IEnumerable<IMarketplaceAdvisorOrderSearchEntity> MarketplaceAdvisorOrderSearch { get; }
 
-		public new IMarketplaceAdvisorOrderEntity AsReadOnly() => this;
-		public new IMarketplaceAdvisorOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+		public IMarketplaceAdvisorOrderEntity AsReadOnlyMarketplaceAdvisorOrder() => this;
+		public IMarketplaceAdvisorOrderEntity AsReadOnlyMarketplaceAdvisorOrder(IDictionary<object, object> objectMap) => this;
 	}
 }
