@@ -501,6 +501,15 @@ namespace Selteza.Shared.Business
             get { return GetFieldValue<string>("Fax"); }
             set { SetFieldValue("Fax", value); }
         }
+
+        /// <summary>
+        /// The recipient company
+        /// </summary>
+        public string Company
+        {
+            get { return GetFieldValue<string>("Company"); }
+            set { SetFieldValue("Company", value); }
+        }
         #endregion
     }
 }
