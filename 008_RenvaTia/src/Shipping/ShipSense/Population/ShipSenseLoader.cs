@@ -169,7 +169,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
         void ProcessOrdersReadyForRecognition()
         {
             // Get a count of everything ahead of processing so we can keep track of the progress
-            int totalOrders = databaseHandler.TotalCount();
+            int totalOrders = databaseHandler.TotalCount;
             int processed = 0;
 
             using (ElapsedTimeLogger activity = new ElapsedTimeLogger(log, "ShipSenseLoader.ProcessOrdersReadyForRecognition"))
@@ -199,7 +199,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
         void PopulateShipSenseData()
         {
             int processed = 0;
-            int totalShipments = databaseHandler.ProcessedCount();
+            int totalShipments = databaseHandler.ProcessedCount;
 
             using (ElapsedTimeLogger activity = new ElapsedTimeLogger(log, "ShipSenseLoader.PopulateShipSenseData"))
             {
