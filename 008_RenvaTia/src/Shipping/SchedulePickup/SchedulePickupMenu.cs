@@ -72,7 +72,7 @@ namespace RenvaTia.Shipping.SchedulePickup
 
             List<ShipmentEntity> shipments = new List<ShipmentEntity>();
 
-            job.OnCompleted(
+            job.ResultReady +=
                 (completedSender, args) =>
                 {
                     if (shipments.Count > 0)
@@ -86,9 +86,9 @@ namespace RenvaTia.Shipping.SchedulePickup
                     {
                         MessageHelper.ShowMessage(control, "");
                     }
-                });
+                };
 
-            job.ExecuteAsync(
+            job.ProcessItemsAsync(
                 x => PickupShipmentLookup.GetUpcomingShipmentIds(upsCarrierAccount).ToList(),
                 (id, state, context) =>
                 {
@@ -110,7 +110,7 @@ namespace RenvaTia.Shipping.SchedulePickup
                             // Just skip this
                         }
                     }
-                });
+                }, null);
         }
     }
 }
