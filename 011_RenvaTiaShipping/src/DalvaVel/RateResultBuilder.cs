@@ -85,7 +85,7 @@ namespace RenvaTia.Shipping.DalvaVel
             var option = new RateItem(rate.ServiceType, deliveryDaysString, (decimal) totalAmount, uniqueness)
             {
                 ServiceDescription = rate.CarrierNickname,
-                DeliveryDate = rate.EstimatedDeliveryDate,
+                ExpectedDeliveryDate = rate.EstimatedDeliveryDate,
                 ShipmentType = shipmentTypeCode,
                 ShipmentTypeName = EnumDescriptions.GetApiValue(shipmentTypeCode),
                 DeliveryDays = rate.DeliveryDays,
@@ -124,7 +124,7 @@ namespace RenvaTia.Shipping.DalvaVel
 
             if (sb.Length > 0)
             {
-                rateResult.Errors.Add(new RateErrorFailure(shipmentTypeCode, sb.ToString()));
+                rateResult.AddFootnoteFactory(new RateErrorFailure(shipmentTypeCode, sb.ToString()));
             }
         }
     }

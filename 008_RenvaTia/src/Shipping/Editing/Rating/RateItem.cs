@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using RenvaTia.Shipping.Editing.Enums;
 
@@ -85,6 +86,21 @@ namespace RenvaTia.Shipping.Editing.Rating
         /// When the carrier expects to deliver
         /// </summary>
         public DateTime? ExpectedDeliveryDate { get; set; }
+
+        /// <summary>
+        /// The service as the carrier's account names it
+        /// </summary>
+        public string ServiceDescription { get; set; }
+
+        /// <summary>
+        /// The shipment type that quoted the rate, by its API name
+        /// </summary>
+        public string ShipmentTypeName { get; set; }
+
+        /// <summary>
+        /// Labels the rate carries (e.g. cheapest, fastest)
+        /// </summary>
+        public List<string> Tags { get; set; }
 
         /// <summary>
         /// The carrier, as Best Rate names it in front of the service
