@@ -7,7 +7,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.Tokens.Writers
     /// <summary>
     /// Token writer that encrypts the passed in tokens
     /// </summary>
-    public class EncryptedTokenWriter : FileTokenWriterBase, IEbayTokenFileWriter
+    public class EncryptedTokenWriter : StreamTokenWriter
     {
         private readonly string secret;
 
@@ -21,10 +21,10 @@ namespace RenvaTia.Stores.Platforms.Ebay.Tokens.Writers
         /// </summary>
         public override void WriteToken(EbayAccessToken tokens)
         {
-            string encryptedToken = SecureText.Encrypt(Serialize(tokens), secret);
+            string encryptedToken = PasswordEncryptor.Encrypt(FormatToken(tokens), secret);
             byte[] protectedBytes = Encoding.UTF8.GetBytes(encryptedToken);
 
-            WriteStream().Write(protectedBytes, 0, protectedBytes.Length);
+            GetStream().Write(protectedBytes, 0, protectedBytes.Length);
         }
     }
 }

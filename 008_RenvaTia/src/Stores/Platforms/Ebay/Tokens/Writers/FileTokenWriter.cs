@@ -7,7 +7,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.Tokens.Writers
     /// <summary>
     /// Write token data to the file system
     /// </summary>
-    public class FileTokenWriter : IEbayTokenFileWriter
+    public class FileTokenWriter : ITokenWriter
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(FileTokenWriter));
         private readonly FileInfo file;
@@ -27,7 +27,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.Tokens.Writers
         {
             try
             {
-                using (FileTokenWriterBase writer = new FileTokenWriterBase(file.OpenWrite()))
+                using (StreamTokenWriter writer = new StreamTokenWriter(file.OpenWrite()))
                 {
                     writer.WriteToken(tokens);
                 }
