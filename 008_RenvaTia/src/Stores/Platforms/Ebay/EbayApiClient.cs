@@ -60,7 +60,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
         /// <summary>
         /// Lists an item on eBay
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         long ListItem(
             EbayAccessToken tokenProvider,
             IEnumerable<TransactionType> transactions,

@@ -19,7 +19,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
         /// <summary>
         /// Send a message to the buyer of the given eBay order
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         Task SendBuyerMessage(IEbayStoreEntity ebayStore, long orderNumberComplete, ConfigurationSource configurationSource, string feedbackComment, string carrier, bool isIOR);
 
         /// <summary>

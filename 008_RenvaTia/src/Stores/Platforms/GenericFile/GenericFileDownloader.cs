@@ -36,7 +36,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         protected GenericFileDownloader(GenericFileStoreEntity store,
             Func<StoreEntity, GenericFileStoreType> createStoreType,
             SettingsProvider settingsProvider,

@@ -42,7 +42,7 @@ namespace RenvaTia.Stores.Platforms.Groupon
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         public GrouponStoreDownloader(StoreEntity store,
             ShipmentLoaderService storeTypeManager,
             IGrouponClient grouponClient,

@@ -30,7 +30,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         protected FileFormatBase(GenericFileStoreEntity store,
             Func<StoreEntity, GenericFileStoreType> instantiateStoreType,
             SettingsProvider settingsProvider,

@@ -35,7 +35,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Csv
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         public CsvFileFormat(GenericFileStoreEntity store,
                                      Func<StoreEntity, GenericFileStoreType> createGenericFileStoreType,
                                      SettingsProvider sqlAdapterFactory,

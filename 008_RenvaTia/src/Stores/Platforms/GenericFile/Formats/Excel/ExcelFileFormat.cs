@@ -33,7 +33,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Excel
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         public ExcelFileFormat(GenericFileStoreEntity store,
                                      Func<StoreEntity, GenericFileStoreType> createGenericFileStoreType,
                                      SettingsProvider sqlAdapterFactory,

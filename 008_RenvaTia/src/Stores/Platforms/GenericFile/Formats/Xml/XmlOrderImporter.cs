@@ -33,7 +33,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Xml
         /// <summary>
         /// Constructor
         /// </summary>
-        [DependencyConstructor]
+        [Selteza.Shared.ComponentRegistration.ComponentConstructor]
         public XmlOrderImporter(GenericFileStoreEntity store,
             Func<StoreEntity, GenericFileStoreType> getFileType,
             SettingsProvider settingsProvider,
