@@ -750,7 +750,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
         /// </summary>
         private static void UpdateServiceChecking()
         {
-            bool enabled = ServiceControl.GetServiceStatuses().Any();
+            bool enabled = ServiceControl.GetServiceStatuses.Any();
 
             List<ServiceStatusBar> existingServiceStatus = items.OfType<ServiceStatusBar>().ToList();
 

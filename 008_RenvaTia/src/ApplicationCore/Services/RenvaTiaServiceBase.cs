@@ -161,7 +161,7 @@ namespace RenvaTia.ApplicationCore.Services
 
                         // Start out service check-in timer
                         serviceCheckInTimer = new Timer(OnCheckIn, null,
-                            ServiceControl.CheckInInterval(), ServiceControl.CheckInInterval());
+                            ServiceControl.RetryDelay, ServiceControl.RetryDelay);
                         return;
                     }
 
@@ -399,7 +399,7 @@ namespace RenvaTia.ApplicationCore.Services
         /// </summary>
         protected virtual void OnServiceStarting()
         {
-            ServiceControl.ChangeStatus(ServiceType, ServiceName);
+            ServiceControl.SetServiceRunning(ServiceType, ServiceName);
         }
 
         /// <summary>
@@ -412,7 +412,7 @@ namespace RenvaTia.ApplicationCore.Services
                 return;
             }
 
-            ServiceControl.DoCheckIn();
+            ServiceControl.RecordServiceCheckIn();
         }
 
         /// <summary>
@@ -458,7 +458,7 @@ namespace RenvaTia.ApplicationCore.Services
 
             if (isRunning)
             {
-                ServiceControl.LogOff();
+                ServiceControl.RecordServiceStop();
             }
         }
 

@@ -32,7 +32,7 @@ namespace RenvaTia.ApplicationCore.Services
             }
 
             // If we haven't recieved an update in a while, then the service is not responding
-            if (serviceStatus.LastCheckInDateTime == null || serviceStatus.LastCheckInDateTime.Value <= DateTime.UtcNow.Add(-ServiceControl.CheckInThreshold()))
+            if (serviceStatus.LastCheckInDateTime == null || serviceStatus.LastCheckInDateTime.Value <= DateTime.UtcNow.Add(-ServiceControl.StaleTimeout))
             {
                 return ServiceStatus.NotResponding;
             }

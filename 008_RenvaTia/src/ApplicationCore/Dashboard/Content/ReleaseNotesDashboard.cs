@@ -61,7 +61,7 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
                 }
                 else if (persistedVersion > userSettingVersion)
                 {
-                    userSession.UpdateSettings(s => s.LastReleaseNotesSeenVersion = persistedVersion);
+                    userSession.UpdateUserSettings(s => s.LastReleaseNotesSeenVersion = persistedVersion);
                     synchronizer.Invoke(new Action(ShowWelcomeMessage), null);
                 }
 
