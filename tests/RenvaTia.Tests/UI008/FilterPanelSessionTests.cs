@@ -78,6 +78,9 @@ namespace RenvaTia.Tests.UI008
                 panel.LoadTargets(new[] { FilterTarget.Orders });
                 panel.SelectedFilterNodeChanged += (s, e) => session.LoadFilterNode(((FilterPanel) s).SelectedFilterNode);
 
+                // as when shown: Mono's tree raises its selection events only once the window handles stand
+                Assert.NotEqual(IntPtr.Zero, panel.Handle);
+                Assert.NotEqual(IntPtr.Zero, panel.Controls[0].Handle);
                 panel.ShowFilter(filter);
 
                 Assert.Equal(node.FilterNodeID, panel.SelectedFilterNodeID);
@@ -157,10 +160,12 @@ namespace RenvaTia.Tests.UI008
                 session.LoadFilterNode(node);
                 session.ApplySearch(search);
                 Assert.True(session.IsSearchActive);
+                Assert.Equal(node.FilterNodeID, session.ActiveSearchNode.FilterNodeID);
                 Assert.Equal(new[] { match.OrderID }, session.ContentKeys);
 
                 session.EndSearch();
                 Assert.False(session.IsSearchActive);
+                Assert.Null(session.ActiveSearchNode);
                 Assert.Equal(new[] { other.OrderID }, session.ContentKeys);
             }
         }

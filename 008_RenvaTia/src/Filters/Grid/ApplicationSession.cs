@@ -84,6 +84,11 @@ namespace RenvaTia
         public bool IsSearchActive => activeSearch != null;
 
         /// <summary>
+        /// The filter node the active search was applied on (the target's search node), or null while no search is active
+        /// </summary>
+        public FilterNodeEntity ActiveSearchNode => activeSearch != null ? loadedNode : null;
+
+        /// <summary>
         /// Show the rows that the given search selects, in place of the filter node's, until the search ends
         /// </summary>
         public void ApplySearch(FilterContent search)
