@@ -19,6 +19,7 @@ namespace RenvaTia.Data.Connection
         static event EventHandler ConnectionChanged;
 
         bool isOwner;
+        BusyToken busyToken;
         bool databaseChanged;
         ConnectionInfo originalSettings;
 
@@ -48,10 +49,11 @@ namespace RenvaTia.Data.Connection
                 ConnectionChanged?.Invoke(null, EventArgs.Empty);
             }
 
-            isOwner = BusyIndicator.TryShow(owner, description, Register);
+            isOwner = BusyIndicator.TryGetBusyToken(description, out busyToken);
 
             if (isOwner)
             {
+                Register();
                 AdministrationEvents.AddDatabaseChangedHandler(OnDatabaseChanged);
 
                 originalSettings = ConnectionManager3.HasActiveInstance() ? ConnectionManager3.GetActiveInstance().AuthenticationMode : null;
@@ -117,6 +119,12 @@ namespace RenvaTia.Data.Connection
             AdministrationEvents.RemoveDatabaseChangedHandler(OnDatabaseChanged);
 
             activeInstances.Remove(this);
+
+            if (busyToken != null)
+            {
+                BusyIndicator.Release(busyToken);
+                busyToken = null;
+            }
 
             GC.SuppressFinalize(this);
         }
