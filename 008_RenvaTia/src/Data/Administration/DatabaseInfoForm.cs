@@ -83,7 +83,7 @@ namespace RenvaTia.Data.Administration
             {
                 ConnectionInfo connection = ConnectionManager3.GetActiveInstance().AuthenticationMode;
 
-                if (connection.IsLocalDb())
+                if (connection.IsLocalDb)
                 {
                     labelServer.Text = "(LocalDb)";
                     labelDatabaseName.Text = "RenvaTia";
