@@ -114,6 +114,30 @@ namespace RenvaTia.Templates.Printing
             previewFinished -= handler;
         }
 
+        event PrintCompletedHandler PrintJobBase.PrintStarted
+        {
+            add => AddFinished(value);
+            remove => RemoveFinished(value);
+        }
+
+        event PrintCompletedHandler PrintJobBase.PrintFinished
+        {
+            add => AddCompleted(value);
+            remove => RemoveCompleted(value);
+        }
+
+        event PrintStatusHandler PrintJobBase.PageRendered
+        {
+            add => AddPrintStatus(value);
+            remove => RemovePrintStatus(value);
+        }
+
+        void PrintJobBase.ShowPreview(Form owner) => PrintToForm(owner);
+
+        void PrintJobBase.ShowPreviewWithState(Form owner, object state) => PrintToFormWithState(owner, state);
+
+        void PrintJobBase.SetPrintState(object state) => PrintWithState(state);
+
         /// <summary>
         /// Factory method for entity template
         /// </summary>
@@ -179,10 +203,10 @@ namespace RenvaTia.Templates.Printing
             TemplateComputerSettingsEntity computerSettings = TemplateUtility.GetTemplateComputerSettings(template);
 
             // Initialize the defaults with what they are in the template currently
-            job.Settings.FileNameFormatter(computerSettings.PrinterName);
-            job.Settings.Revision(computerSettings.PaperSource);
-            job.Settings.Copies(template.PrintCopies);
-            job.Settings.IsEnabled(template.PrintCollate);
+            job.Settings.FileNameFormatter = computerSettings.PrinterName;
+            job.Settings.Revision = computerSettings.PaperSource;
+            job.Settings.Copies = template.PrintCopies;
+            job.Settings.IsEnabled = template.PrintCollate;
         }
 
         /// <summary>
@@ -198,7 +222,7 @@ namespace RenvaTia.Templates.Printing
         /// </summary>
         public void Run()
         {
-            PrintRequest request = new PrintRequest { Action = PrintAction.Print };
+            PrintRequest request = new PrintRequest { Action = PrintAction.Primary };
 
             try
             {
@@ -239,7 +263,7 @@ namespace RenvaTia.Templates.Printing
         /// </summary>
         public void PrintWithState(object state)
         {
-            PrintAnonymous(PrintAction.Print, new Control(), state);
+            PrintAnonymous(PrintAction.Primary, new Control(), state);
         }
 
         /// <summary>
@@ -247,7 +271,7 @@ namespace RenvaTia.Templates.Printing
         /// </summary>
         public void PrintToFormWithState(Form owner, object state)
         {
-            PrintAnonymous(PrintAction.PrintPreview, owner, state);
+            PrintAnonymous(PrintAction.Secondary, owner, state);
         }
 
         /// <summary>
@@ -277,11 +301,11 @@ namespace RenvaTia.Templates.Printing
             PrintRequest request = (PrintRequest) state;
 
             // What will the outcome of the operation be
-            Func<PrintRequest, bool> printMethod = request.Action == PrintAction.Print ?
+            Func<PrintRequest, bool> printMethod = request.Action == PrintAction.Primary ?
                 new Func<PrintRequest, bool>(PrintInternal) : new Func<PrintRequest, bool>(ShowPrintPreviewAsync);
 
             // This is the callback that can optionally be attached to print
-            PrintCompletedHandler completeHandler = (request.Action == PrintAction.Print) ?
+            PrintCompletedHandler completeHandler = (request.Action == PrintAction.Primary) ?
                 printCompleted : previewFinished;
 
             PrintCompletedEventArgs eventArgs;
@@ -338,7 +362,7 @@ namespace RenvaTia.Templates.Printing
                 progressTask.SetDetail("Preparing...");
 
                 PageSettingsInfo pageSettings = EffectivePageSettings;
-                using (PageSizeCalculator pageSize = PageSizeCalculator.Create(PageSizeKind.Default, Settings.Name(), Settings.Revision(), (decimal) pageSettings.PageWidth, (decimal) pageSettings.PageHeight))
+                using (PageSizeCalculator pageSize = PageSizeCalculator.Create(PageSizeKind.Print, Settings.Name, Settings.Revision, (decimal) pageSettings.PageWidth, (decimal) pageSettings.PageHeight))
                 {
                     PrintPreviewDialog printDocument = CreatePrintDocument();
                     HtmlView htmlView = TemplateHtmlViewFactory.Create(request.GetOwner());
@@ -406,11 +430,11 @@ namespace RenvaTia.Templates.Printing
 
                 try
                 {
-                    for (int copy = 1; copy <= Settings.Copies(); copy++)
+                    for (int copy = 1; copy <= Settings.Copies; copy++)
                     {
                         foreach (ProcessingTemplate item in outputItems)
                         {
-                            if (XmlLabelPrinter.PrintXmlLabels(item, Settings.Name(), template.Name))
+                            if (XmlLabelPrinter.PrintXmlLabels(item, Settings.Name, template.Name))
                             {
                                 printedTemplates.Add(item);
                             }
@@ -555,7 +579,7 @@ namespace RenvaTia.Templates.Printing
         /// </summary>
         private PrintPreviewDialog CreatePrintDocument()
         {
-            PrintPreviewDialog printDocument = new PrintPreviewDialog(new PreviewDocumentSource(template.Name, Settings.Copies(), Settings.IsEnabled()), EffectivePageSettings);
+            PrintPreviewDialog printDocument = new PrintPreviewDialog(new PreviewDocumentSource(template.Name, Settings.Copies, Settings.IsEnabled), EffectivePageSettings);
             printDocument.AddPrintFinished(new EventHandler(OnPrintFinished));
             printDocument.AddShown(new EventHandler(OnPreviewShown));
             printDocument.AddBeforePrint(new CancelEventHandler(OnBeforePrint));
@@ -587,10 +611,10 @@ namespace RenvaTia.Templates.Printing
         {
             TemplateOutputState outputState = TemplateOutputState.Create(template);
 
-            if (Settings.TemplateReference() != null)
+            if (Settings.TemplateReference != null)
             {
-                outputState.SetLabelSheet(LabelSheetCatalog.GetLabelSheet(Settings.TemplateReference().GetLabelSheetID()));
-                outputState.SetStartPosition(Settings.TemplateReference().GetStartPosition());
+                outputState.SetLabelSheet(LabelSheetCatalog.GetLabelSheet(Settings.TemplateReference.GetRecordId()));
+                outputState.SetStartPosition(Settings.TemplateReference.GetSheet());
             }
 
             return outputState;
@@ -631,7 +655,7 @@ namespace RenvaTia.Templates.Printing
             try
             {
                 // See if this printer can be found.
-                if (!PrinterUtility.GetSystemPrinters().Contains(Settings.Name()))
+                if (!InstalledPrinters.GetPrinterList().Contains(Settings.Name))
                 {
                     showSettings = true;
                 }
@@ -724,8 +748,8 @@ namespace RenvaTia.Templates.Printing
         {
             PrintResult result = (PrintResult) ((PrintPreviewDialog) sender).GetTag();
             result.SetHasError(true);
-            result.SetErrorMessage(e.GetMessage());
-            result.SetDetails(e.GetDetails());
+            result.SetErrorMessage(e.GetKey());
+            result.SetDetails(e.GetValue());
             result.GetResetEvent().Set();
         }
 
@@ -788,10 +812,10 @@ namespace RenvaTia.Templates.Printing
             {
                 if (template.Type != (int) TemplateType.Label)
                 {
-                    return new PageSettingsInfo(Settings.TemplateDefinition());
+                    return new PageSettingsInfo(Settings.TemplateDefinition);
                 }
 
-                return new PageSettingsInfo(Settings.TemplateReference(), LabelSheetLayout.Create(Settings.Name(), Settings.Revision()));
+                return new PageSettingsInfo(Settings.TemplateReference, LabelSheetLayout.Create(Settings.Name, Settings.Revision));
             }
         }
 
