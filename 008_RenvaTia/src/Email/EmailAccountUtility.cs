@@ -373,7 +373,7 @@ namespace RenvaTia.Email
                 "An error occurred deleting the email.",
                 "Deleting Email {0} of {1}");
             executor.ResultReady += result;
-            executor.Start((key, state, context) =>
+            executor.ProcessItemsAsync((key, state, context) =>
             {
                 using (DataConnection2 adapter = new DataConnection2(true))
                 {
@@ -381,7 +381,7 @@ namespace RenvaTia.Email
                     adapter.Commit();
                 }
             },
-            emailOutboundKeys);
+            emailOutboundKeys, null);
         }
 
         /// <summary>
