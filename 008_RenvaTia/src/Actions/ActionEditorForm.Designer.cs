@@ -110,7 +110,7 @@ namespace RenvaTia.Actions
             this.pageNavigator.Controls.Add(this.containerBox);
             this.pageNavigator.Controls.Add(this.computerLimitContainer);
             this.pageNavigator.Location = new System.Drawing.Point(12, 55);
-            this.pageNavigator.ListWidth = 100;
+            this.pageNavigator.NavigatorWidth = 100;
             this.pageNavigator.Name = "pageNavigator";
             this.pageNavigator.SelectedIndex = 0;
             this.pageNavigator.Size = new System.Drawing.Size(640, 431);

@@ -190,14 +190,14 @@ namespace RenvaTia.Actions
 
             BackgroundJob<long> executor = new BackgroundJob<long>(this, title, description, message);
             executor.ResultReady += OnDeleteCompleted;
-            executor.Start((actionQueueID, state, context) =>
+            executor.ProcessItemsAsync((actionQueueID, state, context) =>
             {
                 using (DataConnection2 adapter = new DataConnection2(true))
                 {
                     adapter.DeleteEntity(new ActionQueueEntity(actionQueueID));
                     adapter.Commit();
                 }
-            }, queueActionsGrid.Selection.Keys);
+            }, queueActionsGrid.Selection.Keys, null);
         }
 
         /// <summary>
