@@ -272,6 +272,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			collection?.Remove((IEntity2)entity);
 		}
 
+		protected void PerformRelatedEntityRemoval(IEntityCollection2 collection, IEntityCore entity, bool signalRelatedEntityManyToOne)
+		{
+			collection?.Remove((IEntity2)entity);
+		}
+
 		/// <summary>Copies the primary-key values of each linked related entity into this entity's foreign-key fields.</summary>
 		internal void SyncFKFields()
 		{

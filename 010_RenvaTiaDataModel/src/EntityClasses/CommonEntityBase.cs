@@ -11,6 +11,14 @@ namespace RenvaTia.Data.Model.EntityClasses
 	{
 		protected CommonEntityBase() { }
 		protected CommonEntityBase(string name) : base(name) { }
+		/// <summary>For the generated constructors that set the fields and validator themselves afterwards.</summary>
+		protected CommonEntityBase(IEntityFields2 fields) { }
+		protected CommonEntityBase(IValidator validator) { }
+		protected CommonEntityBase(IEntityFields2 fields, IValidator validator, System.Collections.Generic.Dictionary<string, IEntityFactory2> relatedEntityFactoryToUseForNavigationOperations)
+		{
+			Fields = fields;
+			Validator = validator;
+		}
 		protected CommonEntityBase(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		/// <summary>When set, saves and deletes of this entity skip the concurrency check.</summary>
@@ -25,6 +33,18 @@ namespace RenvaTia.Data.Model.EntityClasses
 		protected override IInheritanceInfoProvider GetInheritanceInfoProvider()
 		{
 			return InheritanceInfoProviderSingleton.GetInstance();
+		}
+
+		/// <summary>The collection held in the given member, made (empty, with the related type's factory) on first use.</summary>
+		protected HelperClasses.EntityCollection<TElement> GetOrCreateEntityCollection<TElement, TFactory>(string oppositeNavigatorName, bool setRelatedEntityProperty, bool forMany, ref HelperClasses.EntityCollection<TElement> collection)
+			where TElement : EntityBase2, IEntity2
+			where TFactory : IEntityFactory2, new()
+		{
+			if (collection == null)
+			{
+				collection = new HelperClasses.EntityCollection<TElement>(EntityFactoryCache2.GetEntityFactory(typeof(TFactory)));
+			}
+			return collection;
 		}
 	}
 }

@@ -64,7 +64,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>The collections of related entities, saved after the order when it is saved recursively.</summary>
 		protected override List<IEntityCollection2> GetMemberEntityCollections()
 		{
-			return new List<IEntityCollection2>() { this.OrderItems, this.OrderCharges, this.Shipments };
+			return new List<IEntityCollection2>() { this.OrderItems, this.OrderCharges, this.Shipments, this.Notes, this.OrderPaymentDetails };
 		}
 
 		/// <summary>The relations of this entity with other entities.</summary>

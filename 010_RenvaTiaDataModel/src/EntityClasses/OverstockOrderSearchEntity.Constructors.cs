@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public OverstockOrderSearchEntity() : base("OverstockOrderSearchEntity") { InitClassEmpty(null, null); }
 		public OverstockOrderSearchEntity(IEntityFields2 fields) : base("OverstockOrderSearchEntity") { InitClassEmpty(null, fields); }
 		public OverstockOrderSearchEntity(IValidator validator) : base("OverstockOrderSearchEntity") { InitClassEmpty(validator, null); }
-		public OverstockOrderSearchEntity(long workQueueID) : this(workQueueID, null) { }
-		public OverstockOrderSearchEntity(long workQueueID, IValidator validator) : base("OverstockOrderSearchEntity") { InitClassEmpty(validator, null); this.WorkQueueID = workQueueID; }
+		public OverstockOrderSearchEntity(long overstockOrderSearchID) : this(overstockOrderSearchID, null) { }
+		public OverstockOrderSearchEntity(long overstockOrderSearchID, IValidator validator) : base("OverstockOrderSearchEntity") { InitClassEmpty(validator, null); this.OverstockOrderSearchID = overstockOrderSearchID; }
 	}
 }

@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public ServerMessageSignoffEntity() : base("ServerMessageSignoffEntity") { Initialize(null, null); }
 		public ServerMessageSignoffEntity(IEntityFields2 fields) : base("ServerMessageSignoffEntity") { Initialize(null, fields); }
 		public ServerMessageSignoffEntity(IValidator validator) : base("ServerMessageSignoffEntity") { Initialize(validator, null); }
-		public ServerMessageSignoffEntity(long messageSignoffID) : this(messageSignoffID, null) { }
-		public ServerMessageSignoffEntity(long messageSignoffID, IValidator validator) : base("ServerMessageSignoffEntity") { Initialize(validator, null); this.MessageSignoffID = messageSignoffID; }
+		public ServerMessageSignoffEntity(long serverMessageSignoffID) : this(serverMessageSignoffID, null) { }
+		public ServerMessageSignoffEntity(long serverMessageSignoffID, IValidator validator) : base("ServerMessageSignoffEntity") { Initialize(validator, null); this.ServerMessageSignoffID = serverMessageSignoffID; }
 	}
 }

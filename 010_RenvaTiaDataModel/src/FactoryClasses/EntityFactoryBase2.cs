@@ -22,6 +22,11 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		{
 		}
 
+		/// <summary>CTor for the factory of the given entity type.</summary>
+		public EntityFactoryBase2(EntityType typeOfEntity) : this(typeOfEntity.ToString(), typeOfEntity, false)
+		{
+		}
+
 		public EntityFactoryBase2(string entityName, EntityType typeOfEntity, bool isInHierarchy ) : base(entityName)
 		{
 			_concreteTypeOfEntity = typeOfEntity;

@@ -14,17 +14,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			StoreID = source.StoreID;
 			SKU = source.SKU;
 			AmazonASIN = source.AmazonASIN;
-			AmazonASINID = source.AmazonASINID;
-			Marketplace = source.Marketplace;
-			ASIN = source.ASIN;
 		}
 
 		public long StoreID { get; }
 		public string SKU { get; }
 		public string AmazonASIN { get; }
-		public long AmazonASINID { get; }
-		public string Marketplace { get; }
-		public string ASIN { get; }
 
 		public IAmazonASINEntity AsReadOnly() => this;
 		public IAmazonASINEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -15,7 +15,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			AmazonOrderID = source.AmazonOrderID;
 			OriginalOrderID = source.OriginalOrderID;
-			MerchantOrderID = source.MerchantOrderID;
 			AmazonOrder = source.AmazonOrder?.AsReadOnly(objectMap);
 		}
 
@@ -23,7 +22,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long OrderID { get; }
 		public string AmazonOrderID { get; }
 		public long OriginalOrderID { get; }
-		public long MerchantOrderID { get; }
 
 		public IAmazonOrderSearchEntity AsReadOnly() => this;
 		public IAmazonOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -15,17 +15,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ShippingProfile = source.ShippingProfile?.AsReadOnly(objectMap);
 			AmazonSWAAccountID = source.AmazonSWAAccountID;
 			Service = source.Service;
-			ProfileID = source.ProfileID;
-			AmazonStoreID = source.AmazonStoreID;
-			ShippingPolicies = source.ShippingPolicies;
 		}
 
 		public long ShippingProfileID { get; }
 		public System.Nullable<long> AmazonSWAAccountID { get; }
 		public System.Nullable<int> Service { get; }
-		public long ProfileID { get; }
-		public System.Nullable<long> AmazonStoreID { get; }
-		public System.Nullable<int> ShippingPolicies { get; }
 
 		public IShippingProfileEntity ShippingProfile { get; }
 

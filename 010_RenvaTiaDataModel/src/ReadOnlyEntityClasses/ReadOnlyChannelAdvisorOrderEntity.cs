@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
     /// <summary>
@@ -21,6 +22,22 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
         private readonly string _marketplaceNames;
         private readonly int _isPrime;
         private readonly global::System.Collections.Generic.IEnumerable<global::RenvaTia.Data.Model.EntityInterfaces.IChannelAdvisorOrderSearchEntity> _channelAdvisorOrderSearch;
+
+		internal protected ReadOnlyChannelAdvisorOrderEntity(global::RenvaTia.Data.Model.EntityInterfaces.IChannelAdvisorOrderEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
+		{
+			objectMap[source] = this;
+			_customOrderIdentifier = source.CustomOrderIdentifier;
+			_resellerID = source.ResellerID;
+			_onlineShippingStatus = source.OnlineShippingStatus;
+			_onlineCheckoutStatus = source.OnlineCheckoutStatus;
+			_onlinePaymentStatus = source.OnlinePaymentStatus;
+			_flagStyle = source.FlagStyle;
+			_flagDescription = source.FlagDescription;
+			_flagType = source.FlagType;
+			_marketplaceNames = source.MarketplaceNames;
+			_isPrime = source.IsPrime;
+			_channelAdvisorOrderSearch = new List<global::RenvaTia.Data.Model.EntityInterfaces.IChannelAdvisorOrderSearchEntity>(System.Linq.Enumerable.Select(source.ChannelAdvisorOrderSearch, x => x.AsReadOnly(objectMap)));
+		}
         #region Custom Read-Only Properties and Methods
 
         // __LLBLGENPRO_USER_CODE_REGION_START CustomCode

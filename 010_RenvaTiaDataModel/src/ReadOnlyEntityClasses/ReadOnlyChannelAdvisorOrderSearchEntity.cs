@@ -15,19 +15,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			OrderID = source.OrderID;
 			CustomOrderIdentifier = source.CustomOrderIdentifier;
 			OriginalOrderID = source.OriginalOrderID;
-			LegacyStoreID = source.LegacyStoreID;
-			CustomerID = source.CustomerID;
-			LegacyConsumerID = source.LegacyConsumerID;
-			ChannelAdvisorOrder = source.ChannelAdvisorOrder?.AsReadOnly(objectMap);
+			ChannelAdvisorOrder = source.ChannelAdvisorOrder?.AsReadOnlyChannelAdvisorOrder(objectMap);
 		}
 
 		public long ChannelAdvisorOrderSearchID { get; }
 		public long OrderID { get; }
 		public string CustomOrderIdentifier { get; }
 		public long OriginalOrderID { get; }
-		public long LegacyStoreID { get; }
-		public string CustomerID { get; }
-		public long LegacyConsumerID { get; }
 
 		public IChannelAdvisorOrderSearchEntity AsReadOnly() => this;
 		public IChannelAdvisorOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

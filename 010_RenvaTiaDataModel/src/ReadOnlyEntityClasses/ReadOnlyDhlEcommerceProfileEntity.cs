@@ -27,20 +27,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			PackagingType = source.PackagingType;
 			Reference1 = source.Reference1;
 			AncillaryEndorsement = source.AncillaryEndorsement;
-			EntityID = source.EntityID;
-			ContentType = source.ContentType;
-			ContentTypeCode = source.ContentTypeCode;
-			CustomsDescription = source.CustomsDescription;
-			DimsAlwaysUseDefaults = source.DimsAlwaysUseDefaults;
-			DryIceEnabled = source.DryIceEnabled;
-			DryIceWeight = source.DryIceWeight;
-			PrintCustomerReturn = source.PrintCustomerReturn;
-			PackageContentDescription = source.PackageContentDescription;
-			PackageTypeCode = source.PackageTypeCode;
-			SortCode = source.SortCode;
-			SignatureRequired = source.SignatureRequired;
-			Reference = source.Reference;
-			SortPlanCode = source.SortPlanCode;
 		}
 
 		public long ShippingProfileID { get; }
@@ -58,20 +44,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<int> PackagingType { get; }
 		public string Reference1 { get; }
 		public System.Nullable<int> AncillaryEndorsement { get; }
-		public long EntityID { get; }
-		public System.Nullable<long> ContentType { get; }
-		public System.Nullable<int> ContentTypeCode { get; }
-		public System.Nullable<bool> CustomsDescription { get; }
-		public System.Nullable<bool> DimsAlwaysUseDefaults { get; }
-		public System.Nullable<bool> DryIceEnabled { get; }
-		public System.Nullable<int> DryIceWeight { get; }
-		public System.Nullable<bool> PrintCustomerReturn { get; }
-		public string PackageContentDescription { get; }
-		public System.Nullable<int> PackageTypeCode { get; }
-		public string SortCode { get; }
-		public System.Nullable<int> SignatureRequired { get; }
-		public string Reference { get; }
-		public System.Nullable<int> SortPlanCode { get; }
 
 		public IShippingProfileEntity ShippingProfile { get; }
 

@@ -16,7 +16,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			EbayOrderID = source.EbayOrderID;
 			StoreID = source.StoreID;
 			EbayOrder = source.EbayOrder?.AsReadOnly(objectMap);
-			EbayStore = source.EbayStore?.AsReadOnly(objectMap);
+			EbayStore = source.EbayStore?.AsReadOnlyEbayStore(objectMap);
 		}
 
 		public long EbayCombinedOrderRelationID { get; }

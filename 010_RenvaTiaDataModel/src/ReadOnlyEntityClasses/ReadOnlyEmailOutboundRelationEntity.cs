@@ -15,8 +15,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			EmailOutboundID = source.EmailOutboundID;
 			EntityID = source.EntityID;
 			RelationType = source.RelationType;
-			ObjectReferenceID = source.ObjectReferenceID;
-			ColumnDataType = source.ColumnDataType;
 			EmailOutbound = source.EmailOutbound?.AsReadOnly(objectMap);
 		}
 
@@ -24,8 +22,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long EmailOutboundID { get; }
 		public long EntityID { get; }
 		public int RelationType { get; }
-		public long ObjectReferenceID { get; }
-		public int ColumnDataType { get; }
 
 		public IEmailOutboundRelationEntity AsReadOnly() => this;
 		public IEmailOutboundRelationEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -19,13 +19,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			IsManual = source.IsManual;
 			OriginalOrderID = source.OriginalOrderID;
 			OriginalChannelOrderID = source.OriginalChannelOrderID;
-			WorkQueueID = source.WorkQueueID;
-			ItemID = source.ItemID;
-			Quantity = source.Quantity;
-			SearchType = source.SearchType;
-			FilterSearchResult = source.FilterSearchResult;
-			UploadBatchID = source.UploadBatchID;
-			UploadClass = source.UploadClass;
 			Order = source.Order?.AsReadOnly(objectMap);
 			Store = source.Store?.AsReadOnly(objectMap);
 		}
@@ -38,13 +31,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public bool IsManual { get; }
 		public long OriginalOrderID { get; }
 		public string OriginalChannelOrderID { get; }
-		public long WorkQueueID { get; }
-		public long ItemID { get; }
-		public long Quantity { get; }
-		public string SearchType { get; }
-		public bool FilterSearchResult { get; }
-		public long UploadBatchID { get; }
-		public string UploadClass { get; }
 
 		public IOrderSearchEntity AsReadOnly() => this;
 		public IOrderSearchEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -15,15 +15,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ShippingProfile = source.ShippingProfile?.AsReadOnly(objectMap);
 			Carrier = source.Carrier;
 			Service = source.Service;
-			ProfileID = source.ProfileID;
-			DisplayCarrier = source.DisplayCarrier;
 		}
 
 		public long ShippingProfileID { get; }
 		public string Carrier { get; }
 		public string Service { get; }
-		public long ProfileID { get; }
-		public string DisplayCarrier { get; }
 
 		public IShippingProfileEntity ShippingProfile { get; }
 

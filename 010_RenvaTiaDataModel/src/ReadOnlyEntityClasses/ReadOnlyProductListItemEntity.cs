@@ -21,15 +21,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			BinLocation = source.BinLocation;
 			ImageUrl = source.ImageUrl;
 			IsActive = source.IsActive;
-			ProductListItemID = source.ProductListItemID;
-			Description = source.Description;
-			Cost = source.Cost;
-			Price = source.Price;
-			SalePrice = source.SalePrice;
-			PreviousListPrice = source.PreviousListPrice;
-			PictureUrl = source.PictureUrl;
-			WarehouseProductID = source.WarehouseProductID;
-			IsDiscontinued = source.IsDiscontinued;
 			Dimensions = source.Dimensions;
 		}
 
@@ -43,15 +34,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string BinLocation { get; }
 		public string ImageUrl { get; }
 		public bool IsActive { get; }
-		public long ProductListItemID { get; }
-		public string Description { get; }
-		public System.Nullable<decimal> Cost { get; }
-		public System.Nullable<decimal> Price { get; }
-		public System.Nullable<decimal> SalePrice { get; }
-		public System.Nullable<decimal> PreviousListPrice { get; }
-		public string PictureUrl { get; }
-		public string WarehouseProductID { get; }
-		public bool IsDiscontinued { get; }
 
 		public IProductListItemEntity AsReadOnly() => this;
 		public IProductListItemEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

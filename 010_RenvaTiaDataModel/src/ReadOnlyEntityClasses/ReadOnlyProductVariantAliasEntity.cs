@@ -16,9 +16,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			AliasName = source.AliasName;
 			Sku = source.Sku;
 			IsDefault = source.IsDefault;
-			ProductID = source.ProductID;
-			AliasValue = source.AliasValue;
-			OverrideModify = source.OverrideModify;
 			ProductVariant = source.ProductVariant?.AsReadOnly(objectMap);
 		}
 
@@ -27,9 +24,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string AliasName { get; }
 		public string Sku { get; }
 		public bool IsDefault { get; }
-		public long ProductID { get; }
-		public string AliasValue { get; }
-		public bool OverrideModify { get; }
 
 		public IProductVariantAliasEntity AsReadOnly() => this;
 		public IProductVariantAliasEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

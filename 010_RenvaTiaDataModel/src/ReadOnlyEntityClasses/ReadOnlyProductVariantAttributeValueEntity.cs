@@ -15,8 +15,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ProductVariantID = source.ProductVariantID;
 			AttributeValue = source.AttributeValue;
 			ProductAttributeID = source.ProductAttributeID;
-			ProductOptionID = source.ProductOptionID;
-			Value = source.Value;
 			ProductAttribute = source.ProductAttribute?.AsReadOnly(objectMap);
 			ProductVariant = source.ProductVariant?.AsReadOnly(objectMap);
 		}
@@ -25,8 +23,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long ProductVariantID { get; }
 		public string AttributeValue { get; }
 		public long ProductAttributeID { get; }
-		public long ProductOptionID { get; }
-		public string Value { get; }
 
 		public IProductVariantAttributeValueEntity AsReadOnly() => this;
 		public IProductVariantAttributeValueEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -13,6 +13,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
         private readonly System.String _packageID;
         private readonly IEnumerable<IRakutenOrderSearchEntity> _rakutenOrderSearch;
 
+		internal protected ReadOnlyRakutenOrderEntity(IRakutenOrderEntity source, IDictionary<object, object> objectMap) : base(source, objectMap)
+		{
+			objectMap[source] = this;
+			_packageID = source.RakutenPackageID;
+			_rakutenOrderSearch = new List<IRakutenOrderSearchEntity>(System.Linq.Enumerable.Select(source.RakutenOrderSearch, x => x.AsReadOnly(objectMap)));
+		}
+
         /// <summary>Gets the PackageID field. Will throw an exception if the object isn't a new object and the field wasn't included in the actual query and the field was mandatory.</summary>
         public System.String RakutenPackageID { get { return _packageID; } }
 

@@ -17,11 +17,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			UserID = source.UserID;
 			ComputerID = source.ComputerID;
 			Dismissed = source.Dismissed;
-			MessageSignoffID = source.MessageSignoffID;
-			MachineID = source.MachineID;
-			MessageID = source.MessageID;
-			ParentMessageSignoffID = source.ParentMessageSignoffID;
-			SignoffDateTime = source.SignoffDateTime;
 			ServerMessage = source.ServerMessage?.AsReadOnly(objectMap);
 		}
 
@@ -31,11 +26,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long UserID { get; }
 		public long ComputerID { get; }
 		public DateTime Dismissed { get; }
-		public long MessageSignoffID { get; }
-		public byte[] MachineID { get; }
-		public long MessageID { get; }
-		public long ParentMessageSignoffID { get; }
-		public DateTime SignoffDateTime { get; }
 
 		public IServerMessageSignoffEntity AsReadOnly() => this;
 		public IServerMessageSignoffEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -15,10 +15,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ShippingPrintOutputID = source.ShippingPrintOutputID;
 			FilterNodeID = source.FilterNodeID;
 			TemplateID = source.TemplateID;
-			PrintOutputRuleID = source.PrintOutputRuleID;
-			ProviderRuleID = source.ProviderRuleID;
-			RefinedFilterTarget = source.RefinedFilterTarget;
-			Command = source.Command;
 			ShippingPrintOutput = source.ShippingPrintOutput?.AsReadOnly(objectMap);
 		}
 
@@ -26,10 +22,6 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long ShippingPrintOutputID { get; }
 		public long FilterNodeID { get; }
 		public long TemplateID { get; }
-		public long PrintOutputRuleID { get; }
-		public long ProviderRuleID { get; }
-		public long RefinedFilterTarget { get; }
-		public long Command { get; }
 
 		public IShippingPrintOutputRuleEntity AsReadOnly() => this;
 		public IShippingPrintOutputRuleEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -21,8 +21,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal ReadOnlyThreeDCartOrderItemEntity(IThreeDCartOrderItemEntity toCopy, IDictionary<object, object> objectMap) : 
 				base(toCopy, objectMap)
 		{
-			ArgumentValidation.EnsureNotNull(toCopy, EntityConstants.ErrorMessageCannotCopyFromNull);
-			ArgumentValidation.EnsureNotNull(objectMap, EntityConstants.ErrorMessageObjectMapCannotBeNull);
+			Selteza.Shared.ArgumentChecker.EnsureNotNull(toCopy, nameof(toCopy));
+			Selteza.Shared.ArgumentChecker.EnsureNotNull(objectMap, nameof(objectMap));
 
 			// Add this to the objectMap
 			if (objectMap.ContainsKey(toCopy) && objectMap[toCopy] == null)

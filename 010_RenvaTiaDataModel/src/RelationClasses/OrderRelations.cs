@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the OrderEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.CustomerEntityUsingCustomerID, this.OrderChargeEntityUsingOrderID, this.OrderItemEntityUsingOrderID, this.OrderPaymentDetailEntityUsingOrderID, this.OrderSearchEntityUsingOrderID, this.ShipmentEntityUsingOrderID, this.StoreEntityUsingStoreID };
+			return new List<IEntityRelation>() { this.CustomerEntityUsingCustomerID, this.OrderChargeEntityUsingOrderID, this.OrderItemEntityUsingOrderID, this.OrderPaymentDetailEntityUsingOrderID, this.OrderSearchEntityUsingOrderID, this.ShipmentEntityUsingOrderID, this.StoreEntityUsingStoreID, this.NoteEntityUsingEntityID };
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between OrderEntity and CustomerEntity over CustomerID.</summary>

@@ -1,0 +1,16 @@
+using System;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace RenvaTia.Data.Model.FactoryClasses
+{
+	/// <summary>Factory class for the creation of new entity instances found in the entity hierarchy which uses entity 'BigCommerceStore'.</summary>
+	[Serializable]
+	public class BigCommerceStoreEntityFactory : EntityFactoryBase2<RenvaTia.Data.Model.EntityClasses.BigCommerceStoreEntity>
+	{
+		/// <summary>Creates a new BigCommerceStoreEntity instance using the fields passed in.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			return new RenvaTia.Data.Model.EntityClasses.BigCommerceStoreEntity(fields);
+		}
+	}
+}
