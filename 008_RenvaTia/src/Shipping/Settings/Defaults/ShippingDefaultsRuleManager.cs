@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using System.Linq;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+
+namespace RenvaTia.Shipping.Settings.Defaults
+{
+    /// <summary>
+    /// The rules that pick a shipment type's default profile by filter, read once and kept until a change is signalled
+    /// </summary>
+    public static class ShippingDefaultsRuleManager
+    {
+        static readonly object syncLock = new object();
+
+        // The rules as last read; null until read, or after a change was signalled
+        static List<ShippingDefaultsRuleEntity> rules;
+
+        /// <summary>
+        /// The rules changed: read them again when next asked for
+        /// </summary>
+        public static void CheckForChangesNeeded()
+        {
+            lock (syncLock)
+            {
+                rules = null;
+            }
+        }
+
+        /// <summary>
+        /// The rules of the given shipment type, in their order
+        /// </summary>
+        public static List<ShippingDefaultsRuleEntity> GetRules(ShipmentTypeCode shipmentType)
+        {
+            lock (syncLock)
+            {
+                if (rules == null)
+                {
+                    EntityCollection<ShippingDefaultsRuleEntity> loaded = new EntityCollection<ShippingDefaultsRuleEntity>();
+
+                    using (DataConnection2 adapter = new DataConnection2())
+                    {
+                        adapter.FetchEntityCollection(loaded, null);
+                    }
+
+                    rules = loaded.OrderBy(r => r.Position).ToList();
+                }
+
+                return rules.Where(r => r.ShipmentType == (int) shipmentType).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Save the rule and read the rules again
+        /// </summary>
+        public static void SaveRule(ShippingDefaultsRuleEntity rule)
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.SaveAndRefetch(rule);
+            }
+
+            CheckForChangesNeeded();
+        }
+
+        /// <summary>
+        /// Delete the rule and read the rules again
+        /// </summary>
+        public static void DeleteRule(ShippingDefaultsRuleEntity rule)
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.DeleteEntity(rule);
+            }
+
+            CheckForChangesNeeded();
+        }
+    }
+}
