@@ -160,7 +160,7 @@ namespace RenvaTia.Data.Utility
             RenvaTia.Templates.Tokens.TokenTextBox token = control as RenvaTia.Templates.Tokens.TokenTextBox;
             if (token != null)
             {
-                token.SetMaxLength(0);
+                token.MaxLength = maxLength;
             }
         }
 

@@ -10,6 +10,6 @@ namespace RenvaTia.Users.Security
         /// <summary>
         /// Get a Security context for the given User Entity
         /// </summary>
-        SecurityContext GetPermissions(UserEntity user);
+        SecurityContext GetSecurityContext(UserEntity user);
     }
 }

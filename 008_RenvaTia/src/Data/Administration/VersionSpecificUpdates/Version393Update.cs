@@ -26,7 +26,7 @@ namespace RenvaTia.Data.Administration.VersionSpecificUpdates
         /// <summary>
         /// Perform all custom update operations.
         /// </summary>
-        public void RunUpdateScripts()
+        public void Apply()
         {
             CreateInstructionsTable();
             CreateItemsTable();
