@@ -27,45 +27,45 @@ namespace RenvaTia.Users
         /// <summary>
         /// Create a user, using the username as the email as well
         /// </summary>
-        public UserEntity CreateUser(string username, string password, bool isAdmin) =>
+        public UserEntity AuthenticateUser(string username, string password, bool isAdmin) =>
             UserManager.CreateUser(username, username, password, isAdmin);
 
         /// <summary>
         /// Log on through the user session
         /// </summary>
-        public Result<LogonStatus> Logon() =>
-            PerformLogon(() => userSession.Logon());
+        public Result2<LogonStatus> LogonAutomatically() =>
+            PerformLogon(() => userSession.IsAuthenticated());
 
         /// <summary>
         /// Log on with the given credentials
         /// </summary>
-        public Result<LogonStatus> LogonWithCredentials(LogonCredentials credentials) =>
+        public Result2<LogonStatus> Logon(LogonCredentials credentials) =>
             PerformLogon(() => userSession.Logon(credentials));
 
         /// <summary>
         /// Log on as the given user
         /// </summary>
-        public Result<LogonStatus> ApplyUserChange(UserEntity user, bool enabled) =>
-            PerformLogon(() => userSession.Logon(user, enabled));
+        public Result2<LogonStatus> LogonUser(UserEntity user, bool enabled) =>
+            PerformLogon(() => userSession.SetUserEnabled(user, enabled));
 
         /// <summary>
         /// Check the license, then run the logon action
         /// </summary>
-        private Result<LogonStatus> PerformLogon(Func<bool> logonAction)
+        private Result2<LogonStatus> PerformLogon(Func<bool> logonAction)
         {
-            Result<LicenseLevel> licenseStatus = licenseService.GetLicenseStatus();
+            Result2<LicenseLevel> licenseStatus = licenseService.GetLicenseStatus();
 
             if (licenseStatus.Value == LicenseLevel.Full)
             {
-                return new Result<LogonStatus>(LogonStatus.LicenseRestricted, licenseStatus.Message);
+                return Result2<LogonStatus>.FromError(licenseStatus.Message, LogonStatus.LicenseRestricted);
             }
 
             if (!logonAction())
             {
-                return new Result<LogonStatus>(LogonStatus.Failed, SeltezaOnly.ResourceLookup.CreateTimeout("", 16));
+                return Result2<LogonStatus>.FromError(SeltezaOnly.ResourceLookup.CreateTimeout("", 16), LogonStatus.Failed);
             }
 
-            return new Result<LogonStatus>(LogonStatus.Success);
+            return Result2<LogonStatus>.FromSuccess(LogonStatus.Success);
         }
     }
 }

@@ -330,11 +330,11 @@ namespace RenvaTia.Data.Administration
 
             if (isDirty)
             {
-                Result<LogonStatus> loginResult = lifetimeScope.Resolve<UserAccountService>().AttemptLogon(new LogonCredentials(licenseService.AccountWizard().Email, licenseService.AccountWizard().GetKey(), true));
+                Result2<LogonStatus> loginResult = lifetimeScope.Resolve<UserAccountService>().Logon(new LogonCredentials(licenseService.AccountWizard().Email, licenseService.AccountWizard().GetKey(), true));
 
-                if (loginResult.GetValue() != LogonStatus.Success)
+                if (loginResult.Value != LogonStatus.Success)
                 {
-                    MessageHelper.ShowError(this, loginResult.GetMessage());
+                    MessageHelper.ShowError(this, loginResult.Message);
                 }
             }
         }
