@@ -160,7 +160,7 @@ namespace RenvaTia.Data.Utility
             RenvaTia.Templates.Tokens.TokenTextBox token = control as RenvaTia.Templates.Tokens.TokenTextBox;
             if (token != null)
             {
-                token.MaxLength = maxLength;
+                token.MaxLength = 0;
             }
         }
 
