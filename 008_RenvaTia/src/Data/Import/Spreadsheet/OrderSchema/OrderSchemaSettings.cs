@@ -81,7 +81,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         /// <summary>
         /// Save the settings to xml
         /// </summary>
-        public override void ReadXml(XElement parent)
+        public override void WriteXml(XElement parent)
         {
             parent.Add(
                 new XElement("SheetType", (int) schemaType),
@@ -94,7 +94,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         /// <summary>
         /// Read the settings from xml
         /// </summary>
-        public override void WriteXml(XElement parametersElement)
+        public override void ReadXml(XElement parametersElement)
         {
             if (parametersElement == null)
             {
