@@ -882,7 +882,7 @@ namespace RenvaTia
                 selectedOrderID = order != null ? orderLookupLifetimeScope.Resolve<IFilterSearchHelper>().GetOrderKey(order) : null;
 
                 userInterfacePanel.Controls.Remove((Control) orderLookupShipControl?.DisplayControl);
-                userInterfacePanel.Controls.Remove(orderLookupState?.GetControl());
+                userInterfacePanel.Controls.Remove(orderLookupState?.RibbonPanel);
 
                 orderLookupShipControl.Reload();
 

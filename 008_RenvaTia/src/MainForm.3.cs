@@ -777,7 +777,7 @@ namespace RenvaTia
 		{
 			if (UserSession2.GetSecurity() != null)
 			{
-				UserSession2.GetSecurity().ClearPermissionCache();
+				UserSession2.GetSecurity().Refresh();
 			}
 
 			BuildStoreMenu();

@@ -63,7 +63,7 @@ namespace RenvaTia
         /// </summary>
         public void Show()
         {
-            if (UIMode == Settings.UIMode.UI2010)
+            if (UIMode == Settings.UIMode.Batch)
             {
                 statusLabel.Visible = true;
                 statusLabel.Text = string.Format(
@@ -133,7 +133,7 @@ namespace RenvaTia
 
             actionBinder.UpdateEnabledStates(filterCoordinator.GetSelection(), filterCoordinator.ActiveFilterTarget);
 
-            if (currentCount == 0 || filterCoordinator.GetUIMode() != Settings.UIMode.UI2010 || !IsActive())
+            if (currentCount == 0 || filterCoordinator.GetUIMode() != Settings.UIMode.Batch || !IsActive())
             {
                 ribbon.SetEditingContext(null);
                 return;
