@@ -308,7 +308,7 @@ namespace RenvaTia
                 return;
             }
 
-            if (EmailAccountManager.GetAccounts().Count == 0)
+            if (EmailAccountManager.EmailAccounts.Count == 0)
             {
                 if (UserSession2.GetSecurity().HasPermission(PermissionType.ManageEmailAccounts))
                 {
