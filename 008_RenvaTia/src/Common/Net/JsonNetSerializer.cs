@@ -55,7 +55,7 @@ namespace RenvaTia.Common.Net
             contentType = "application/json";
             this.jsonSerializerSettings = jsonSerializerSettings;
 
-            if (ApplicationCore.AppContextAccessor.IsDebug())
+            if (ApplicationCore.AppContextAccessor.IsDebug)
             {
                 GetSettings().Formatting = Formatting.Indented;
             }
