@@ -355,5 +355,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlyUpsProfileEntity(this, objectMap);
 		}
+
+		/// <summary>The related entity of type 'ShippingProfileEntity'.</summary>
+		public virtual ShippingProfileEntity ShippingProfile { get; set; }
+		EntityInterfaces.IShippingProfileEntity EntityInterfaces.IUpsProfileEntity.ShippingProfile => ShippingProfile;
 	}
 }

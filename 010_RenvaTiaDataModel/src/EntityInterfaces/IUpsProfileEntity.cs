@@ -51,6 +51,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<decimal> CommercialInvoiceFreight {get;}
         System.Nullable<decimal> CommercialInvoiceInsurance {get;}
         System.Nullable<decimal> CommercialInvoiceOther {get;}
+        IShippingProfileEntity ShippingProfile {get;}
 
         IUpsProfileEntity AsReadOnly();
 

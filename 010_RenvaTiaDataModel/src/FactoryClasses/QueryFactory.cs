@@ -65,6 +65,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<DhlEcommerceProfileEntity> DhlEcommerceProfile => Create<DhlEcommerceProfileEntity>();
 		public EntityQuery<DhlEcommerceShipmentEntity> DhlEcommerceShipment => Create<DhlEcommerceShipmentEntity>();
 		public EntityQuery<DhlExpressAccountEntity> DhlExpressAccount => Create<DhlExpressAccountEntity>();
+		public EntityQuery<DhlExpressPackageEntity> DhlExpressPackage => Create<DhlExpressPackageEntity>();
 		public EntityQuery<DhlExpressProfileEntity> DhlExpressProfile => Create<DhlExpressProfileEntity>();
 		public EntityQuery<DhlExpressShipmentEntity> DhlExpressShipment => Create<DhlExpressShipmentEntity>();
 		public EntityQuery<DimensionsProfileEntity> DimensionsProfile => Create<DimensionsProfileEntity>();
@@ -114,7 +115,9 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<InfopiaStoreEntity> InfopiaStore => Create<InfopiaStoreEntity>();
 		public EntityQuery<InsurancePolicyEntity> InsurancePolicy => Create<InsurancePolicyEntity>();
 		public EntityQuery<JetOrderEntity> JetOrder => Create<JetOrderEntity>();
+		public EntityQuery<JetOrderItemEntity> JetOrderItem => Create<JetOrderItemEntity>();
 		public EntityQuery<JetOrderSearchEntity> JetOrderSearch => Create<JetOrderSearchEntity>();
+		public EntityQuery<JetStoreEntity> JetStore => Create<JetStoreEntity>();
 		public EntityQuery<LabelSheetEntity> LabelSheet => Create<LabelSheetEntity>();
 		public EntityQuery<LemonStandOrderEntity> LemonStandOrder => Create<LemonStandOrderEntity>();
 		public EntityQuery<LemonStandOrderItemEntity> LemonStandOrderItem => Create<LemonStandOrderItemEntity>();
@@ -127,6 +130,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<MarketplaceAdvisorOrderSearchEntity> MarketplaceAdvisorOrderSearch => Create<MarketplaceAdvisorOrderSearchEntity>();
 		public EntityQuery<MarketplaceAdvisorStoreEntity> MarketplaceAdvisorStore => Create<MarketplaceAdvisorStoreEntity>();
 		public EntityQuery<MivaOrderItemAttributeEntity> MivaOrderItemAttribute => Create<MivaOrderItemAttributeEntity>();
+		public EntityQuery<MivaStoreEntity> MivaStore => Create<MivaStoreEntity>();
 		public EntityQuery<NetworkSolutionsOrderEntity> NetworkSolutionsOrder => Create<NetworkSolutionsOrderEntity>();
 		public EntityQuery<NetworkSolutionsOrderSearchEntity> NetworkSolutionsOrderSearch => Create<NetworkSolutionsOrderSearchEntity>();
 		public EntityQuery<NetworkSolutionsStoreEntity> NetworkSolutionsStore => Create<NetworkSolutionsStoreEntity>();
@@ -223,6 +227,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<UpsPackageEntity> UpsPackage => Create<UpsPackageEntity>();
 		public EntityQuery<UpsPackageRateEntity> UpsPackageRate => Create<UpsPackageRateEntity>();
 		public EntityQuery<UpsPricePerPoundEntity> UpsPricePerPound => Create<UpsPricePerPoundEntity>();
+		public EntityQuery<UpsProfileEntity> UpsProfile => Create<UpsProfileEntity>();
 		public EntityQuery<UpsProfilePackageEntity> UpsProfilePackage => Create<UpsProfilePackageEntity>();
 		public EntityQuery<UpsRateSurchargeEntity> UpsRateSurcharge => Create<UpsRateSurchargeEntity>();
 		public EntityQuery<UpsRateTableEntity> UpsRateTable => Create<UpsRateTableEntity>();
@@ -239,8 +244,10 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<VolusionStoreEntity> VolusionStore => Create<VolusionStoreEntity>();
 		public EntityQuery<WalmartOrderEntity> WalmartOrder => Create<WalmartOrderEntity>();
 		public EntityQuery<WalmartOrderItemEntity> WalmartOrderItem => Create<WalmartOrderItemEntity>();
+		public EntityQuery<WalmartOrderSearchEntity> WalmartOrderSearch => Create<WalmartOrderSearchEntity>();
 		public EntityQuery<WalmartStoreEntity> WalmartStore => Create<WalmartStoreEntity>();
 		public EntityQuery<WorldShipGoodsEntity> WorldShipGoods => Create<WorldShipGoodsEntity>();
+		public EntityQuery<WorldShipPackageEntity> WorldShipPackage => Create<WorldShipPackageEntity>();
 		public EntityQuery<WorldShipShipmentEntity> WorldShipShipment => Create<WorldShipShipmentEntity>();
 		public EntityQuery<YahooOrderEntity> YahooOrder => Create<YahooOrderEntity>();
 		public EntityQuery<YahooOrderItemEntity> YahooOrderItem => Create<YahooOrderItemEntity>();

@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+// The relations factories of entities whose shipped relation classes (RelationClasses/<Entity>Relations.cs, another
+// version's, on hidden names) stay out of the build: the same classes in the plain form of the model's other ones.
+namespace RenvaTia.Data.Model.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: JetStore.</summary>
+	public partial class JetStoreRelations : StoreRelations
+	{
+		/// <summary>Gets all relations of the JetStoreEntity as a list of IEntityRelation objects.</summary>
+		public override List<IEntityRelation> GetAllRelations()
+		{
+			return base.GetAllRelations();
+		}
+	}
+
+	/// <summary>Implements the relations factory for the entity: JetOrderItem.</summary>
+	public partial class JetOrderItemRelations : OrderItemRelations
+	{
+		/// <summary>Gets all relations of the JetOrderItemEntity as a list of IEntityRelation objects.</summary>
+		public override List<IEntityRelation> GetAllRelations()
+		{
+			return base.GetAllRelations();
+		}
+	}
+
+	/// <summary>Implements the relations factory for the entity: MivaStore.</summary>
+	public partial class MivaStoreRelations : StoreRelations
+	{
+		/// <summary>Gets all relations of the MivaStoreEntity as a list of IEntityRelation objects.</summary>
+		public override List<IEntityRelation> GetAllRelations()
+		{
+			return base.GetAllRelations();
+		}
+	}
+
+	/// <summary>Implements the relations factory for the entity: DhlExpressPackage.</summary>
+	public partial class DhlExpressPackageRelations
+	{
+		/// <summary>Gets all relations of the DhlExpressPackageEntity as a list of IEntityRelation objects.</summary>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			return new List<IEntityRelation>() {  };
+		}
+	}
+
+	/// <summary>Implements the relations factory for the entity: WalmartOrderSearch.</summary>
+	public partial class WalmartOrderSearchRelations
+	{
+		/// <summary>Gets all relations of the WalmartOrderSearchEntity as a list of IEntityRelation objects.</summary>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			return new List<IEntityRelation>() {  };
+		}
+	}
+
+	/// <summary>Implements the relations factory for the entity: WorldShipPackage.</summary>
+	public partial class WorldShipPackageRelations
+	{
+		/// <summary>Gets all relations of the WorldShipPackageEntity as a list of IEntityRelation objects.</summary>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			return new List<IEntityRelation>() {  };
+		}
+	}
+
+	/// <summary>Implements the relations factory for the entity: IParcelProfile.</summary>
+	public partial class IParcelProfileRelations
+	{
+		/// <summary>Gets all relations of the IParcelProfileEntity as a list of IEntityRelation objects.</summary>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			return new List<IEntityRelation>() {  };
+		}
+	}
+}
