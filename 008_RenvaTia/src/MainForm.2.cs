@@ -30,6 +30,7 @@ using RenvaTia.ApplicationCore.Settings;
 using RenvaTia.Common.Threading;
 using RenvaTia.Core.Common.Threading;
 using RenvaTia.Core.Messaging;
+using RenvaTia.Data;
 using RenvaTia.Data.Administration;
 using RenvaTia.Data.Administration.SqlServerSetup;
 using RenvaTia.Data.Connection;
@@ -503,7 +504,7 @@ namespace RenvaTia
             DrainUiActions();
 
             ConnectionRunner.UsingAsync<ILifetimeScope, Unit>(ApplicationContainer.BeginScope(), DelegateCache.Instance.RunAmazonSfpAsync)
-                .Do(DelegateCache.Instance.HandleUnitResult, DelegateCache.Instance.LogError)
+                .TapOrFault(DelegateCache.Instance.HandleUnitResult, DelegateCache.Instance.LogError)
                 .Forget();
 
             NudgeManager.Initialize(StoreLookup.GetAllStores());
@@ -522,7 +523,7 @@ namespace RenvaTia
             PublishPanelMessages();
 
             ConnectionRunner.UsingAsync<ILifetimeScope, Unit>(ApplicationContainer.BeginScope(), RunPostLogonTasksAsync)
-                .Do(DelegateCache.Instance.HandleUnitSignal, DelegateCache.Instance.LogAsyncError)
+                .TapOrFault(DelegateCache.Instance.HandleUnitSignal, DelegateCache.Instance.LogAsyncError)
                 .Forget();
         }
 

@@ -485,7 +485,7 @@ namespace RenvaTia
                     {
                         ApplicationInteraction filterContentManager = new ApplicationInteraction();
 
-                        filterContentManager.SetFilterProvider(treeDockControl);
+                        filterContentManager.HostContent(treeDockControl);
                         filterContentManager.Dock = DockStyle.Fill;
                         dockWindow.Controls.Add(filterContentManager);
                     }
@@ -712,7 +712,7 @@ namespace RenvaTia
                 PopulateManifestMenus(menuItem, menu, shipmentType, lifetimeScope);
             }
 
-            menuItem.Visible = FedExAccountCache.GetAccounts().Any(UsesSmartPostHub);
+            menuItem.Visible = FedExAccountCache.GetAccounts().Any(HasSmartPostHubList);
         }
 
         /// <summary>
