@@ -498,8 +498,8 @@ namespace Selteza.Shared.Business
         /// </summary>
         public string Phone
         {
-            get { return GetFieldValue<string>("Fax"); }
-            set { SetFieldValue("Fax", value); }
+            get { return GetFieldValue<string>("Phone"); }
+            set { SetFieldValue("Phone", value); }
         }
 
         /// <summary>

@@ -75,5 +75,13 @@ namespace RenvaTia.Tests.Shared
             Assert.True(target == new AddressEntity { Street1 = "1 MAIN ST", City = "austin", StateProvCode = "tx", PostalCode = "78701", CountryCode = "us", Phone = "555-0100" });
             Assert.True(target.IsDomesticAddress());
         }
+
+        [Fact]
+        public void AddressOverAnEntityReadsItsPhoneNotItsFax()
+        {
+            var order = new RenvaTia.Data.Model.EntityClasses.OrderEntity { ShipPhone = "555-0100", ShipFax = "555-0199" };
+
+            Assert.Equal("555-0100", new AddressEntity(order, "Ship").Phone);
+        }
     }
 }
