@@ -29,7 +29,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		{
 			if(global::SD.LLBLGen.Pro.ORMSupportClasses.SerializationHelper.Optimization != global::SD.LLBLGen.Pro.ORMSupportClasses.SerializationOptimization.Fast)
 			{
-				base.FixupDeserialization(global::RenvaTia.Data.Model.HelperClasses.DeserializationHelper.a());
+				base.FixupDeserialization(global::RenvaTia.Data.Model.HelperClasses.DeserializationHelper.GetInstance());
 			}
 		}
 		#endregion

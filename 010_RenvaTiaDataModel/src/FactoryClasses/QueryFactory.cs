@@ -105,6 +105,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<GenericModuleOrderEntity> GenericModuleOrder => Create<GenericModuleOrderEntity>();
 		public EntityQuery<GenericModuleOrderItemEntity> GenericModuleOrderItem => Create<GenericModuleOrderItemEntity>();
 		public EntityQuery<GenericModuleStoreEntity> GenericModuleStore => Create<GenericModuleStoreEntity>();
+		public EntityQuery<GridColumnFormatEntity> GridColumnFormat => Create<GridColumnFormatEntity>();
 		public EntityQuery<GridColumnLayoutEntity> GridColumnLayout => Create<GridColumnLayoutEntity>();
 		public EntityQuery<GridColumnPositionEntity> GridColumnPosition => Create<GridColumnPositionEntity>();
 		public EntityQuery<GrouponOrderEntity> GrouponOrder => Create<GrouponOrderEntity>();
