@@ -30,7 +30,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Csv.Editing
         private ColumnSampleGrid csvLayout;
         private Panel panelSample;
         private CsvOptionsPanel layoutEditor;
-        private List<CsvColumn> fields = new List<CsvColumn>();
+        private List<SpreadsheetField> fields = new List<SpreadsheetField>();
 
         /// <summary>
         /// Constructor
@@ -90,7 +90,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Csv.Editing
                         var bestCsvAttempt = combinations.Select(combo =>
                         {
                             Exception exception = null;
-                            List<CsvColumn> fields = new List<CsvColumn>();
+                            List<SpreadsheetField> fields = new List<SpreadsheetField>();
 
                             try
                             {
@@ -187,13 +187,13 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Csv.Editing
         /// Load the data from the selected file using the given CSV parsing information
         /// </summary>
         [Selteza.Shared.ComponentRegistration.ComponentConstructor]
-        private static List<CsvColumn> LoadFields(string fileName, char delimiter, char quote, char escape, string encoding, int sampleCount)
+        private static List<SpreadsheetField> LoadFields(string fileName, char delimiter, char quote, char escape, string encoding, int sampleCount)
         {
             const int csvFileTitle = 16;
 
             try
             {
-                List<CsvColumn> fields = new List<CsvColumn>();
+                List<SpreadsheetField> fields = new List<SpreadsheetField>();
 
                 Encoding fileEncoding = CsvCharacterDescriptions.GetEncoding(encoding);
                 using (StreamReader reader = new StreamReader(File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), fileEncoding ?? Encoding.UTF8, fileEncoding == null))
@@ -203,7 +203,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Csv.Editing
                     {
                         foreach (string fieldName in csvReader.ReadFields())
                         {
-                            fields.Add(new CsvColumn(fieldName));
+                            fields.Add(new SpreadsheetField(fieldName));
                         }
                     }
                     catch (ArgumentException ex)
@@ -215,7 +215,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Csv.Editing
                     int sampleCounter = 0;
                     while (csvReader.NextRecord())
                     {
-                        foreach (CsvColumn field in fields)
+                        foreach (SpreadsheetField field in fields)
                         {
                             // Read the field
                             string fieldValue = csvReader.ReadField(field.Name);
@@ -250,12 +250,12 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Csv.Editing
         /// <summary>
         /// Count the samples that are not wrapped in quotes or ticks
         /// </summary>
-        private static int CountCleanFields(List<CsvColumn> fields)
+        private static int CountCleanFields(List<SpreadsheetField> fields)
         {
             int cleanFields = 0;
 
             char[] quotesAndTicks = { '\"', '\'' };
-            foreach (CsvColumn field in fields)
+            foreach (SpreadsheetField field in fields)
             {
                 foreach (string sample in field.Samples)
                 {
