@@ -171,7 +171,7 @@ namespace RenvaTia
 
             using (BusyForm busyForm = new BusyForm("Exiting...", this))
             {
-                if (!busyForm.CanClose())
+                if (!busyForm.IsOwner)
                 {
                     e.Cancel = true;
                     return;
@@ -261,9 +261,9 @@ namespace RenvaTia
 
             DisposeOrderLookup();
 
-            using (BusyForm busyForm = BusyForm.IsOpen() ? null : new BusyForm("Exiting...", this))
+            using (BusyForm busyForm = BusyForm.HasActiveLocks ? null : new BusyForm("Exiting...", this))
             {
-                if (busyForm != null && !busyForm.CanClose())
+                if (busyForm != null && !busyForm.IsOwner)
                 {
                     return false;
                 }
@@ -309,7 +309,7 @@ namespace RenvaTia
 
                         if (!isConfigured && SqlLogWriter.RequiresConfiguration(connectionString, ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName))
                         {
-                            using (DatabaseConfigDialog dlg = new DatabaseConfigDialog())
+                            using (DatabaseConnectionForm dlg = new DatabaseConnectionForm())
                             {
                                 dlg.ShowDialog(this);
                             }
@@ -610,9 +610,9 @@ namespace RenvaTia
 
                 // Needed for navigating to the other mode
                 OrderEntity selectedOrder = null;
-                if (CollectionCopier.HasCount(filterCoordinator.GetActiveGrid().GetOrderedKeys(), 1))
+                if (CollectionCopier.HasCount(filterCoordinator.GetSelection().GetKeys(), 1))
                 {
-                    selectedOrder = OrderTotalCalculator.GetOrderWithRelatedData(filterCoordinator.GetActiveGrid().GetOrderedKeys().First());
+                    selectedOrder = OrderTotalCalculator.GetOrderWithRelatedData(filterCoordinator.GetSelection().GetKeys().First());
                 }
 
                 coreState?.Suspend();

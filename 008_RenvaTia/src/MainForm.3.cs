@@ -414,7 +414,7 @@ namespace RenvaTia
 			{
 				using (BusyForm busyForm = new BusyForm(ResourceLookup.CreateTimeout("", resourceIndex), this))
 				{
-					if (!busyForm.Run())
+					if (!busyForm.IsOwner)
 					{
 						return false;
 					}
@@ -676,7 +676,7 @@ namespace RenvaTia
 				settings.OrderFilterExpandedFolders = ordersFilterPanel.GetFolderState().Serialize();
 				settings.CustomerFilterExpandedFolders = customersFilterPanel.GetFolderState().Serialize();
 
-				if (filterCoordinator.IsSearchActive())
+				if (filterCoordinator.IsSearchActive)
 				{
 					if (filterCoordinator.ActiveFilterTarget == FilterTarget.Customers)
 					{

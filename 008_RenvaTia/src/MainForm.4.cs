@@ -238,7 +238,7 @@ namespace RenvaTia
         {
             ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope();
 
-            IEnumerable<ICommand2> commands = actionProvider.GetCommands(filterCoordinator.GetSelection().GetSelectionContext(), lifetimeScope);
+            IEnumerable<ICommand2> commands = actionProvider.GetCommands(filterCoordinator.GetSelection(), lifetimeScope);
 
             ConfigureInteractionMenu(commands, secondaryMenuItem, secondaryPopup, OnSecondaryActionsRequestedAsync, lifetimeScope);
         }
@@ -258,7 +258,7 @@ namespace RenvaTia
 
         private void RebuildStatusPresetMenu()
         {
-            ConfigureInteractionMenu(StatusPresetMenus.BuildMenu(StatusPresetTarget.Order, filterCoordinator.GetSelectedStores(), true), statusMenuItem, statusPopup, new EventHandler(OnStatusPresetsRequestedAsync), null);
+            ConfigureInteractionMenu(StatusPresetMenus.BuildMenu(StatusPresetTarget.Order, filterCoordinator.GetCurrentStoreIDs(), true), statusMenuItem, statusPopup, new EventHandler(OnStatusPresetsRequestedAsync), null);
         }
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace RenvaTia
 
             using (BusyForm busyForm = new BusyForm(ResourceLookup.CreateTimeout("", 16), this))
             {
-                if (!busyForm.Start())
+                if (!busyForm.IsOwner)
                 {
                     return;
                 }
@@ -473,7 +473,7 @@ namespace RenvaTia
                 }
 
                 databaseChanged = RunDatabaseSetup();
-                connectionChanged = busyForm.WasChanged();
+                connectionChanged = busyForm.HasChanged;
 
                 if (databaseChanged || connectionChanged)
                 {
@@ -507,7 +507,7 @@ namespace RenvaTia
 
             using (BusyForm busyForm = new BusyForm(ResourceLookup.CreateTimeout("", 9), this))
             {
-                if (!busyForm.Start())
+                if (!busyForm.IsOwner)
                 {
                     return;
                 }
@@ -534,7 +534,7 @@ namespace RenvaTia
 
             using (BusyForm busyForm = new BusyForm(ResourceLookup.CreateTimeout("", 0), this))
             {
-                if (!busyForm.Start())
+                if (!busyForm.IsOwner)
                 {
                     return;
                 }
@@ -546,7 +546,7 @@ namespace RenvaTia
 
                 using (UserListForm dlg = new UserListForm())
                 {
-                    if (dlg.ShowDialog(this) == DialogResult.OK || busyForm.WasChanged())
+                    if (dlg.ShowDialog(this) == DialogResult.OK || busyForm.HasChanged)
                     {
                         changed = true;
                     }

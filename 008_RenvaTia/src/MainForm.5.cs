@@ -332,7 +332,7 @@ namespace RenvaTia
 
                 if (selectedIds.Any())
                 {
-                    List<long> orderIds = selectedIds.Where(id => EntityUtility.GetEntityType(id) == EntityType.OrderEntity).ToList();
+                    List<long> orderIds = selectedIds.Where(id => EntityCollectionHelper.ResolveEntityType(id) == EntityType.OrderEntity).ToList();
 
                     if (orderIds.Count != selectedIds.Count)
                     {

@@ -151,7 +151,7 @@ namespace RenvaTia
             // Doing print preview soon
             Cursor.Current = Cursors.WaitCursor;
 
-            PrintJob job = PrintJob.CreateFromIds(e.GetTargetNode().GetTemplate(), filterCoordinator.GetSelection().GetOrderedKeys());
+            PrintJob job = PrintJob.CreateFromIds(e.GetTargetNode().GetTemplate(), filterCoordinator.GetSelection().GetKeyEnumerable());
 
             PrintTo(job, PrintAction.Primary);
         }
@@ -164,7 +164,7 @@ namespace RenvaTia
             // Doing print preview soon
             Cursor.Current = Cursors.WaitCursor;
 
-            PrintJob job = PrintJob.CreateFromIds(e.GetTargetNode().GetTemplate(), filterCoordinator.GetSelection().GetOrderedKeys());
+            PrintJob job = PrintJob.CreateFromIds(e.GetTargetNode().GetTemplate(), filterCoordinator.GetSelection().GetKeyEnumerable());
 
             // Let them modify the settings first
             using (LabelSheetDialog dlg = new LabelSheetDialog(job.Settings))
@@ -189,13 +189,13 @@ namespace RenvaTia
             Cursor.Current = Cursors.WaitCursor;
 
             // Can't preview shipping labels
-            if (e.GetTargetNode().GetTemplate().Type == (int)TemplateType.Shipping)
+            if (e.GetTargetNode().GetTemplate().Type == (int)TemplateType.Thermal)
             {
                 MessageHelper.ShowError(this, "Templates for Shipping Labels are previewed automatically when printing.");
                 return;
             }
 
-            PrintJob job = PrintJob.CreateFromIds(e.GetTargetNode().GetTemplate(), filterCoordinator.GetSelection().GetOrderedKeys());
+            PrintJob job = PrintJob.CreateFromIds(e.GetTargetNode().GetTemplate(), filterCoordinator.GetSelection().GetKeyEnumerable());
 
             PrintTo(job, PrintAction.Secondary);
         }
@@ -302,7 +302,7 @@ namespace RenvaTia
         {
             TemplateEntity template = e.GetTargetNode().GetTemplate();
 
-            if (template.Type == (int)TemplateType.Shipping)
+            if (template.Type == (int)TemplateType.Thermal)
             {
                 MessageHelper.ShowError(this, "Shipping templates cannot be sent at this time.");
                 return;
@@ -331,7 +331,7 @@ namespace RenvaTia
             // Doing print preview soon
             Cursor.Current = Cursors.WaitCursor;
 
-            TemplateEmailJob sendEmailJob = TemplateEmailJob.CreateForIds(template, filterCoordinator.GetSelection().GetOrderedKeys());
+            TemplateEmailJob sendEmailJob = TemplateEmailJob.CreateForIds(template, filterCoordinator.GetSelection().GetKeyEnumerable());
 
             ProgressDialog progressItem = new ProgressDialog(sendEmailJob.GetTracker());
 
@@ -430,7 +430,7 @@ namespace RenvaTia
             // Doing print preview soon
             Cursor.Current = Cursors.WaitCursor;
 
-            using (EmailComposeDialog emailEditor = new EmailComposeDialog(e.GetTargetNode().GetTemplate(), filterCoordinator.GetSelection().GetOrderedKeys()))
+            using (EmailComposeDialog emailEditor = new EmailComposeDialog(e.GetTargetNode().GetTemplate(), filterCoordinator.GetSelection().GetKeyEnumerable()))
             {
                 emailEditor.ShowDialog(this);
 
@@ -463,7 +463,7 @@ namespace RenvaTia
         private void RunTemplateSave(TemplateEntity template, bool shouldOpen)
         {
             // Can't save shipping labels at this time
-            if (template.Type == (int)TemplateType.Shipping)
+            if (template.Type == (int)TemplateType.Thermal)
             {
                 MessageHelper.ShowError(this, "Shipping templates cannot be saved at this time.");
                 return;
@@ -472,7 +472,7 @@ namespace RenvaTia
             // Doing print preview soon
             Cursor.Current = Cursors.WaitCursor;
 
-            TemplateSaveJob job = TemplateSaveJob.Load(template, filterCoordinator.GetSelection().GetOrderedKeys());
+            TemplateSaveJob job = TemplateSaveJob.Load(template, filterCoordinator.GetSelection().GetKeyEnumerable());
 
             ProgressDialog progressItem = new ProgressDialog(job.GetTemplateName());
 
@@ -624,7 +624,7 @@ namespace RenvaTia
         /// </summary>
         private void LoadDefaultPickListTemplates(object sender, EventArgs e)
         {
-            IEnumerable<long> selectedKeys = filterCoordinator.GetSelection().GetOrderedKeys();
+            IEnumerable<long> selectedKeys = filterCoordinator.GetSelection().GetKeyEnumerable();
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {

@@ -59,8 +59,8 @@ namespace RenvaTia
         {
             filterDockWindow.Open(WindowOpenMethod.OnScreenSelect);
             ordersFilterPanel.SelectedFilterNode = FilterLayoutContext.Current.GetSearchNode(FilterTarget.Orders).FilterNode;
-            filterCoordinator.SelectFilter(ordersFilterPanel.SelectedFilterNode);
-            filterCoordinator.SetSearchText(FilterFactory.ForOrderId(orderKey));
+            filterCoordinator.LoadFilterNode(ordersFilterPanel.SelectedFilterNode);
+            filterCoordinator.ApplySearch(FilterFactory.ForOrderId(orderKey));
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace RenvaTia
         {
             filterDockWindow.Open(WindowOpenMethod.OnScreenSelect);
             ordersFilterPanel.SelectedFilterNode = FilterLayoutContext.Current.GetSearchNode(FilterTarget.Orders).FilterNode;
-            filterCoordinator.SelectFilter(ordersFilterPanel.SelectedFilterNode);
-            filterCoordinator.SetSearchText(FilterFactory.ForOrderIds(orderKey));
+            filterCoordinator.LoadFilterNode(ordersFilterPanel.SelectedFilterNode);
+            filterCoordinator.ApplySearch(FilterFactory.ForOrderIds(orderKey));
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace RenvaTia
                     customersDockWindow.Open(WindowOpenMethod.OnScreenSelect);
 
                     customersFilterPanel.SelectedFilterNode = FilterLayoutContext.Current.GetSearchNode(FilterTarget.Customers).FilterNode;
-                    filterCoordinator.SetSearchText(FilterFactory.ForCustomerId(dlg.GetCustomerId()));
+                    filterCoordinator.ApplySearch(FilterFactory.ForCustomerId(dlg.GetCustomerId()));
                 }
             }
         }
@@ -99,7 +99,7 @@ namespace RenvaTia
             // View the order under the caret
             Cursor.Current = Cursors.WaitCursor;
 
-            OpenOrderDetails(filterCoordinator.ActiveGrid.CurrentKeys.First());
+            OpenOrderDetails(filterCoordinator.GetSelection().GetKeys().First());
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace RenvaTia
             // View the customer under the caret
             Cursor.Current = Cursors.WaitCursor;
 
-            OrderEntity currentEntity = (OrderEntity) OrderLoader.GetEntity(filterCoordinator.ActiveGrid.CurrentKeys.First());
+            OrderEntity currentEntity = (OrderEntity) OrderLoader.GetEntity(filterCoordinator.GetSelection().GetKeys().First());
             OpenOrderDetails(currentEntity.CustomerID);
         }
 
@@ -127,7 +127,7 @@ namespace RenvaTia
         /// </summary>
         private void ConfirmDeleteSelectedOrders(object sender, EventArgs e)
         {
-            List<long> keys = filterCoordinator.ActiveGrid.SelectedKeys.ToList();
+            List<long> keys = filterCoordinator.GetSelection().GetKeys().ToList();
 
             if (keys.Count == 0)
             {
@@ -208,13 +208,13 @@ namespace RenvaTia
                 if (e.DockControl.Guid == filterDockWindow.Guid && customersDockWindow.DockSituation != DockSituation.None)
                 {
                     customersFilterPanel.SaveContextState(UserSession2.User.Settings, FilterTarget.Customers);
-                    filterCoordinator.SelectFilter(customersFilterPanel.SelectedFilterNode);
+                    filterCoordinator.LoadFilterNode(customersFilterPanel.SelectedFilterNode);
                 }
 
                 if (e.DockControl.Guid == customersDockWindow.Guid && filterDockWindow.DockSituation != DockSituation.None)
                 {
                     ordersFilterPanel.SaveContextState(UserSession2.User.Settings, FilterTarget.Orders);
-                    filterCoordinator.SelectFilter(ordersFilterPanel.SelectedFilterNode);
+                    filterCoordinator.LoadFilterNode(ordersFilterPanel.SelectedFilterNode);
                 }
             }
 
@@ -411,7 +411,7 @@ namespace RenvaTia
             FilterNodeEntity selectedNode;
             if (filterCoordinator.IsSearchActive)
             {
-                selectedNode = filterCoordinator.SearchFilterNode;
+                selectedNode = filterCoordinator.ActiveSearchNode;
             }
             else
             {
@@ -658,7 +658,7 @@ namespace RenvaTia
         /// </summary>
         private void ShowShipmentDialogA(object sender, EventArgs e)
         {
-            MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.ActiveGrid.SelectedKeys, DialogMode.Shipping), "MainForm");
+            MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.GetSelection().GetKeys(), DialogMode.Shipping), "MainForm");
         }
 
         /// <summary>
@@ -666,7 +666,7 @@ namespace RenvaTia
         /// </summary>
         private void ShowShipmentDialogB()
         {
-            MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.ActiveGrid.SelectedKeys, DialogMode.Shipping), "MainForm");
+            MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.GetSelection().GetKeys(), DialogMode.Shipping), "MainForm");
         }
 
         /// <summary>
@@ -674,7 +674,7 @@ namespace RenvaTia
         /// </summary>
         private void ShowShipmentDialogC(object sender, EventArgs e)
         {
-            MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.ActiveGrid.SelectedKeys, DialogMode.Tracking), "MainForm");
+            MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.GetSelection().GetKeys(), DialogMode.Tracking), "MainForm");
         }
 
         /// <summary>
@@ -682,7 +682,7 @@ namespace RenvaTia
         /// </summary>
         private void ShowShipmentDialogD(object sender, EventArgs e)
         {
-            MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.ActiveGrid.SelectedKeys, DialogMode.Insurance), "MainForm");
+            MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.GetSelection().GetKeys(), DialogMode.Insurance), "MainForm");
         }
 
         /// <summary>

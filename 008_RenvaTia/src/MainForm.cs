@@ -583,7 +583,7 @@ namespace RenvaTia
             Application.EnterThreadModal += this.OnPeriodicSyncTick;
             Application.LeaveThreadModal += this.OnStartupSyncTick;
 
-            BusyForm.AddStatusChanged(OnClearSearch);
+            BusyForm.AddConnectionChangedHandler(OnClearSearch);
 
             ActionQueueRunner.StepCompleted += this.OnRefreshCompleted;
 

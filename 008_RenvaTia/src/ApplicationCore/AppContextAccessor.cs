@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Security.Principal;
+using Selteza.Shared.Win32;
 
 namespace RenvaTia.ApplicationCore
 {
@@ -39,6 +40,11 @@ namespace RenvaTia.ApplicationCore
         /// apart is not shipped, so no user of this build is one.
         /// </summary>
         public static bool CheckForSeltezaUser() => false;
+
+        /// <summary>
+        /// The program's own settings of this Windows user (its key under the user's registry)
+        /// </summary>
+        public static RegistryStore GetSettings() => new RegistryStore(@"Software\Selteza\RenvaTia");
 
         /// <summary>
         /// Whether the process runs with administrator rights

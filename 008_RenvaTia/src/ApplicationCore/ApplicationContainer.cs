@@ -240,7 +240,7 @@ namespace RenvaTia.ApplicationCore
             ComponentRegistrarB.Register(builder, existingGeneric, assembliesToScan);
 
             // The execution mode is checked on each resolve, not once at registration.
-            builder.Register<UserService2>((c, parameters) =>
+            builder.Register<IUserProvider>((c, parameters) =>
             {
                 if (AppPaths.GetActiveExecutionMode().HasUserInterface())
                 {
@@ -251,7 +251,7 @@ namespace RenvaTia.ApplicationCore
                     return c.Resolve<ContainerUserAccess>();
                 }
             })
-            .As<UserService2>();
+            .As<IUserProvider>();
 
             builder.RegisterType<TokenProcessor>().As<ITokenReplacer>().SingleInstance();
             builder.RegisterType<HttpClientService>().As<HttpRequestClient>();

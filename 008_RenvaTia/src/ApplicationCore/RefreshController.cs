@@ -366,25 +366,25 @@ namespace RenvaTia.ApplicationCore
                     storeCountChanged = true;
                 }
 
-                TemplateManager.CheckForChangesNeeded();
+                TemplateManager.MarkStale();
                 DataInitializer.CheckForChangesNeeded();
                 LabelSheetCatalog.CheckForChangesNeeded();
                 EmailAccountManager.CheckForChangesNeeded();
-                FtpAccountRepository.CheckForChangesNeeded();
+                FtpAccountRepository.MarkStale();
                 UserManager.CheckForChangesNeeded();
-                UserState.CheckForChangesNeeded();
-                ShippingOriginManager.CheckForChangesNeeded();
+                UserState.Invalidate();
+                ShippingOriginCache.MarkStale();
                 UspsAccountRepository.CheckForChangesNeeded();
-                EndiciaAccountLoader.CheckForChangesNeeded();
+                EndiciaAccountLoader.Invalidate();
                 ShipmentEditingCache.CheckForChangesNeeded();
-                ShippingProfileManager2.CheckForChangesNeeded();
+                ShippingProfileManager2.InvalidateCache();
                 FedExAccountCache.InvalidateCache();
                 UpsAccountFilters.CheckForChangesNeeded();
-                OnTracAccountRepository.CheckForChangesNeeded();
+                OnTracAccountRepository.InvalidateCache();
                 iParcelAccountManager.CheckForChangesNeeded();
                 ShippingDefaultsRuleManager.CheckForChangesNeeded();
                 ShippingPrintOutputManager.CheckForChangesNeeded();
-                ServiceManager.CheckForChangesNeeded();
+                ServiceControl.MarkStale();
 
                 foreach (IApplicationLifecycle lifecycle in ApplicationContainer.GetContainer().Resolve<IEnumerable<IApplicationLifecycle>>())
                 {
