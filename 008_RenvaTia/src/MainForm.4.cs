@@ -203,7 +203,7 @@ namespace RenvaTia
         private void HandleInteractionRequested(object sender, InteractionEventArgs e)
         {
             DispatchRefresh(OptionFlags.Primary | OptionFlags.Secondary);
-            e.Complete(this);
+            e.ShowMessage(this);
         }
 
         /// <summary>

@@ -263,7 +263,7 @@ namespace RenvaTia
                 filterCoordinator.EndSearch();
             }
 
-            if (dockControl.Visible && dockControl.IsOpen && filterPanel.ActiveSearchNode == null && UserSession2.IsLoggedOn)
+            if (dockControl.Visible && dockControl.IsOpen && filterPanel.ActiveSearchNode == null && UserSession2.IsLoggedOn())
             {
                 if (filterPanel.SelectedFilterNodeID == 0)
                 {

@@ -78,7 +78,7 @@ namespace RenvaTia
                 else
                 {
                     MessageHelper.ShowError(this, AsendiaShipmentType.AsendiaErrorMessage);
-                    log.Error(accessiblePageResult.Message.Message);
+                    log.Error(accessiblePageResult.Message);
                 }
             }
         }

@@ -622,7 +622,7 @@ namespace RenvaTia
 
             using (BusyForm busy = new BusyForm("Checking connection", this))
             {
-                if (!busy.TryStart())
+                if (!busy.IsOwner)
                 {
                     return;
                 }
