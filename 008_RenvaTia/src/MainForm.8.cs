@@ -37,10 +37,10 @@ namespace RenvaTia
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 ShipmentProcessor shipmentProcessor = scope.Resolve<ShipmentProcessor>();
-                ShipmentLoadResult loadResult = await shipmentProcessor.Load(keys, ProgressDisplayOptions.NeverShow, false, 10000)
+                ShipmentLoadResult loadResult = await shipmentProcessor.RunWithTimeoutSecondsAsync(keys, ProgressDisplayOptions.NeverShow, false, 10000)
                     .ConfigureAwait(false);
 
-                ShipmentEntity selectedShipment = loadResult.Shipments.FirstOrDefault();
+                ShipmentEntity selectedShipment = loadResult.GetShipments().FirstOrDefault();
 
                 if (selectedShipment != null)
                 {
