@@ -37,10 +37,10 @@ namespace RenvaTia
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 ShipmentProcessor shipmentProcessor = scope.Resolve<ShipmentProcessor>();
-                ShipmentLoadResult loadResult = await shipmentProcessor.Load(keys, ProgressDisplayOptions.NeverShow, false, 10000)
+                ShipmentLoadResult loadResult = await shipmentProcessor.RunWithTimeoutSecondsAsync(keys, ProgressDisplayOptions.NeverShow, false, 10000)
                     .ConfigureAwait(false);
 
-                ShipmentEntity selectedShipment = loadResult.Shipments.FirstOrDefault();
+                ShipmentEntity selectedShipment = loadResult.GetShipments().FirstOrDefault();
 
                 if (selectedShipment != null)
                 {
@@ -78,7 +78,7 @@ namespace RenvaTia
                 else
                 {
                     MessageHelper.ShowError(this, AsendiaShipmentType.AsendiaErrorMessage);
-                    log.Error(accessiblePageResult.Message.Message);
+                    log.Error(accessiblePageResult.Message);
                 }
             }
         }
