@@ -122,7 +122,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         
         private bool useDefaultCredentialsSetExplicitly;
 
-        private ApiLogEntry logEntry;
+        private Selteza.Shared.Net.ApiLogEntry logEntry;
 
         private bool onlyLogOnMagicKeys;
 

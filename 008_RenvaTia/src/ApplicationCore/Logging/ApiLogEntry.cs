@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Selteza.Shared.Net;
+
+namespace RenvaTia.ApplicationCore.Logging
+{
+    /// <summary>
+    /// The log of one call to an outside service: its request and its response, each written as a file of the
+    /// given extension into the session's log folder. Request and response of one entry share its number.
+    /// </summary>
+    public class ApiLogEntry : Selteza.Shared.Net.ApiLogEntry
+    {
+        static int lastNumber;
+
+        readonly ApiLogSource source;
+        readonly string name;
+        readonly int number;
+
+        /// <summary>
+        /// The folder API calls are logged to (the session's log folder, set by LoggingManager); null when logging is off
+        /// </summary>
+        public static string LogFolder { get; set; }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ApiLogEntry(ApiLogSource source, string name)
+        {
+            this.source = source;
+            this.name = name ?? string.Empty;
+            number = Interlocked.Increment(ref lastNumber);
+        }
+
+        /// <summary>
+        /// Log the raw request (xml)
+        /// </summary>
+        public void LogRequest(string request) => LogRequest(request, "xml");
+
+        /// <summary>
+        /// Log the request text as a file of the given extension
+        /// </summary>
+        public void LogRequest(string request, string extension) => Write("Request", request, extension);
+
+        /// <summary>
+        /// Log an http request: its method, address and variables
+        /// </summary>
+        public void LogRequest(HttpRequest2 request) =>
+            LogRequest($"{request.Verb} {request.Uri}{Environment.NewLine}{Environment.NewLine}" +
+                string.Join(Environment.NewLine, request.Variables.AllKeys.Select(key => key + "=" + request.Variables[key])), "txt");
+
+        /// <summary>
+        /// Log the raw response (xml)
+        /// </summary>
+        public void LogResponse(string response) => LogResponse(response, "xml");
+
+        /// <summary>
+        /// Log the response text as a file of the given extension
+        /// </summary>
+        public void LogResponse(string response, string extension) => Write("Response", response, extension);
+
+        /// <summary>
+        /// Log the error the call ended in, in place of a response
+        /// </summary>
+        public void LogResponse(Exception ex) => LogResponse(ex.ToString(), "txt");
+
+        /// <summary>
+        /// Write one part of the call into the log folder
+        /// </summary>
+        void Write(string part, string text, string extension)
+        {
+            string folder = LogFolder;
+            if (folder == null)
+            {
+                return;
+            }
+
+            string fileName = $"{number:000000} - {source} - {name} - {part}.{extension}";
+            fileName = string.Concat(fileName.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c));
+
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, fileName), text ?? string.Empty);
+        }
+    }
+}
