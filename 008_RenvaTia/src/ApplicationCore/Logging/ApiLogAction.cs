@@ -18,4 +18,15 @@ namespace RenvaTia.ApplicationCore.Logging
         Rest,
         c
     }
+
+    /// <summary>
+    /// Whether calls of an API log action are logged
+    /// </summary>
+    public static class ApiLogActionExtensions
+    {
+        /// <summary>
+        /// API calls are logged while the program writes its session log (LoggingManager sets the folder)
+        /// </summary>
+        public static bool IsEnabled(this ApiLogAction action) => ApiLogEntry.LogFolder != null;
+    }
 }

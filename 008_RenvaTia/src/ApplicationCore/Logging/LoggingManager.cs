@@ -48,12 +48,14 @@ namespace RenvaTia.ApplicationCore.Logging
             Hierarchy hierarchy = (Hierarchy) LogManager.GetRepository();
             hierarchy.Root.RemoveAllAppenders();
             hierarchy.Root.Level = settings.Verbose ? Level.Debug : Level.Info;
+            ApiLogEntry.LogFolder = null;
 
             if (settings.Enabled && !settings.FileLoggingDisabled)
             {
                 string folder = Path.Combine(GetLogFolder(), InstanceIdentity.GetSessionId().ToString("D"));
                 Directory.CreateDirectory(folder);
                 LogFileName = Path.Combine(folder, (logName.Length == 0 ? "RenvaTia" : logName) + ".log");
+                ApiLogEntry.LogFolder = folder;
 
                 PatternLayout layout = new PatternLayout("%date [%thread] %-5level %logger - %message%newline");
                 layout.ActivateOptions();
