@@ -76,7 +76,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         internal static LicenseRecord CreateLicenseRegistration(UspsLicenseRegistrationRequest registration)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.RegisterUspsLicense);
             request.Variables.Add(AccountVersion.TransactionId, registration.TransactionId);
             request.Variables.Add(AccountVersion.CardNumber, registration.CardNumber);
@@ -122,7 +122,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             LicenseValidator license = new LicenseValidator(licenseKey);
 
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.UpgradeLicense);
 
             LicenseResponse response = ProcessLicenseRequest(request, store, license, attemptRecovery);
@@ -191,7 +191,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             LicenseValidator storeLicense = new LicenseValidator(tangoEntity.License);
 
             // create a new request
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.EffectiveNudges);
             request.Variables.Add(AccountVersion.Key, storeLicense.Key);
 
@@ -220,7 +220,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static void SaveNudgeResult(NudgeOption nudgeOption)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.LogNudgePresented);
             request.Variables.Add(AccountVersion.NudgeID, nudgeOption.Owner.NudgeID.ToString(CultureInfo.InvariantCulture));
             request.Variables.Add(AccountVersion.NudgeOptionID, nudgeOption.NudgeOptionID.ToString(CultureInfo.InvariantCulture));
@@ -245,7 +245,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             LicenseValidator license = new LicenseValidator(store.License);
 
             // Create a new request
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, action);
             request.Variables.Add(AccountVersion.Key, license.Key);
 
@@ -287,7 +287,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             StoreShipSettingsLookup.GetStoreType(store);
 
             // Create a new request
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, action);
             request.Variables.Add(AccountVersion.Key, license.Key);
 
@@ -359,7 +359,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static void ReportLicenseEvent(string statusCode, string operation)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.SetStoreStatusCode);
             request.Variables.Add(AccountVersion.EventType, AccountVersion.LicenseEventValue);
             request.Variables.Add(AccountVersion.StatusCode, statusCode);
@@ -373,7 +373,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static void ReportLicenseIssue(string statusCode, string operation)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.SetStoreStatusCode);
             request.Variables.Add(AccountVersion.EventType, AccountVersion.LicenseIssueValue);
             request.Variables.Add(AccountVersion.StatusCode, statusCode);
@@ -415,7 +415,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                 throw new InsureShipException(string.Format(AccountVersion.InsuranceClaimIncompleteFormat, shipment.ShipmentID));
             }
 
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.LinkStoreStatusCodes);
             request.Variables.Add(AccountVersion.InsureShipStoreName, info.InsureShipStoreName);
             request.Variables.Add(AccountVersion.IsCreatedWithApi, info.CreatedWithApi.ToString());
@@ -437,7 +437,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <param name="contractType">The contract type.</param>
         public static void ValidateUspsAccount(ILicenseOption license, ShipmentTypeCode shipmentType, string accountNumber, UspsContractType contractType)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.SetAccountRepresentative);
             request.Variables.Add(AccountVersion.Key, license.Key);
             request.Variables.Add(AccountVersion.AccountNumber, accountNumber);
@@ -479,7 +479,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                 }
             }
 
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.LinkOnlineIdToRenvaTiaShipmentId);
             request.Variables.Add(AccountVersion.RenvaTiaShipmentId, shipment.ShipmentID.ToString());
 
@@ -511,7 +511,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                 }
             }
 
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.GetEmailAddress);
             request.Variables.Add(AccountVersion.CustomerIdentifier, StoreShipSettingsLookup.GetStoreType(tangoEntity).LicenseIdentifier);
             request.Variables.Add(AccountVersion.License, tangoEntity.License);
@@ -532,7 +532,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static LicenseResponse ActivateEbayStore(EbayStoreEntity storeEntity)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.EbayApplicationRequest);
             request.Variables.Add(AccountVersion.EbayUserID, storeEntity.EBayUserID);
 
@@ -545,14 +545,14 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// Publishes the registration for activation
         /// </summary>
         [ActionTiming]
-        public static void ActivateEndicia(StoreEntity tangoEntity, AccountDataSource person, PaymentMethod2 payment, string username, bool createUser)
+        public static void ActivateEndicia(StoreEntity tangoEntity, AddressEntity person, PaymentMethod2 payment, string username, bool createUser)
         {
             if (!(tangoEntity is EbayStoreEntity eBayStore))
             {
                 throw new InvalidOperationException("Attempt to publish registration for non ebay store.");
             }
 
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.PublishRegistration);
             request.Variables.Add(AccountVersion.EbayUserID, eBayStore.EBayUserID);
             request.Variables.Add(AccountVersion.Username, username);
@@ -573,7 +573,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
             // payment
             request.Variables.Add(AccountVersion.CardNumber, payment.CardNumber);
-            request.Variables.Add(AccountVersion.CardType, GetCreditCardTypeCode(payment.CardType).ToString());
+            request.Variables.Add(AccountVersion.CardType, GetCreditCardTypeCode(payment.CardKind).ToString());
             request.Variables.Add(AccountVersion.ExpirationMonth, payment.ExpirationMonth.ToString());
             request.Variables.Add(AccountVersion.ExpirationYear, payment.ExpirationYear.ToString());
             request.Variables.Add(AccountVersion.CardholderName, new PersonName2(person).FullName);
@@ -613,7 +613,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static void UpdateStoreLicense(StoreEntity store, string value)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.UpdateStoreLicense);
             request.Variables.Add(AccountVersion.StoreLicenseValue, value);
 
@@ -626,7 +626,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static void UpdateGenericModuleLicense(GenericModuleStoreEntity store, string moduleVersion, string modulePlatform, string moduleDeveloper)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.ModuleVersion, moduleVersion);
             request.Variables.Add(AccountVersion.ModulePlatform, modulePlatform);
             request.Variables.Add(AccountVersion.ModuleDeveloper, moduleDeveloper);
@@ -663,7 +663,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static void UpdateStoreSetting(StoreEntity store, int value)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.UpdateStoreSetting);
             request.Variables.Add(AccountVersion.StoreSettingValue, value.ToString());
 
@@ -674,7 +674,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Adds the store's license details to the request and posts it
         /// </summary>
-        private static LicenseResponse ProcessLicenseRequest(ApiRequest request, StoreEntity tangoEntity, LicenseValidator license, bool attemptRecovery)
+        private static LicenseResponse ProcessLicenseRequest(HttpRequest2 request, StoreEntity tangoEntity, LicenseValidator license, bool attemptRecovery)
         {
             if (tangoEntity == null)
             {
@@ -759,12 +759,12 @@ namespace RenvaTia.ApplicationCore.Licensing
                     }.GetCustomerLicenseInfo(emailAddress, password);
                 }
 
-                return ApiResultFactory.Success<LicenseBase>(new CustomerLicense(response));
+                return ResultFactory.Success<LicenseBase>(new CustomerLicense(response));
             }
             catch (SoapException ex)
             {
                 // If there was a fault, it'll be a SoapException.  We just want to present its message to the user.
-                return ApiResultFactory.Failure<LicenseBase>(ex.Message);
+                return ResultFactory.Failure<LicenseBase>(ex.Message);
             }
         }
 
@@ -775,7 +775,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <param name="passwordHash">Hashed representation of the password</param>
         public static (string customerID, string encryptedStoreKey) GetLicenseInfo(string username, string passwordHash)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.Authenticate);
             request.Variables.Add(AccountVersion.Password, passwordHash);
             request.Variables.Add(AccountVersion.Username, username);
@@ -813,7 +813,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         private static XmlDocument GetAccountInfo(LicenseAccount storeLicense)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.GetAccountInfo);
             request.Variables.Add(AccountVersion.Key, storeLicense.Key);
             request.Variables.Add(AccountVersion.Version, GetVersionString());
@@ -828,7 +828,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <param name="store">The store.</param>
         public static XmlLicenseBase GetStoreLicense(string licenseIdentifier, StoreEntity store)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             StoreRateResolver storeData = StoreShipSettingsLookup.GetStoreType(store);
 
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.GetStoreInfo);
@@ -855,7 +855,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static IEnumerable<StoreTypeDetails> GetLicenseEntries(LicenseAccount storeLicense)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.GetStoreApps);
             request.Variables.Add(AccountVersion.Key, storeLicense.Key);
             request.Variables.Add(AccountVersion.Version, GetVersionString());
@@ -872,7 +872,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static void SendLicenseUpdate(LicenseAccount storeLicense, string value)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.UpdateStoreStatusCode);
             request.Variables.Add(AccountVersion.Key, storeLicense.Key);
             request.Variables.Add(AccountVersion.ChangedStatusCodeValue, value);
@@ -897,7 +897,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             string joinedValues = string.Join(AccountVersion.ListSeparator, values);
 
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.UpdateLicenseList);
             request.Variables.Add(AccountVersion.Key, storeLicense.Key);
             request.Variables.Add(AccountVersion.LicenseList, joinedValues);
@@ -920,7 +920,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public static void SendLicenseDetails(string license, string detailName, string detailValue)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.SendLicenseDetails);
             request.Variables.Add(AccountVersion.License, license);
             request.Variables.Add(AccountVersion.Version, GetVersionString());
@@ -943,7 +943,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <param name="emailAddress">Email address to check for</param>
         public static void SendLicenseCheck(string emailAddress)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.CheckEmailAddress);
             request.Variables.Add(AccountVersion.Email, emailAddress);
             request.Variables.Add(AccountVersion.Version, GetVersionString());
@@ -967,7 +967,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <returns>The value from the response, or string.Empty if there was an error</returns>
         public static string GetLicenseValue(string emailAddress)
         {
-            ApiRequest request = new ApiRequest();
+            HttpRequest2 request = new HttpRequest2();
             request.Variables.Add(AccountVersion.RequestAction, TangoWebMethods.GetCustomersByEmail);
             request.Variables.Add(AccountVersion.Email, emailAddress);
             request.Variables.Add(AccountVersion.Version, GetVersionString());

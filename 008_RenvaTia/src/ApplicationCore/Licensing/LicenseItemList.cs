@@ -20,17 +20,17 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             int stringKey = 5;
             items = new List<StoreTypeDetails>();
-            XPathNavigatorEx document = new XPathNavigatorEx(xml);
+            XPathNavigator document = xml.CreateNavigator();
 
             foreach (XPathNavigator navigator in document.Select(ResourceLookup.CreateTimeout("", stringKey)))
             {
-                XPathNavigatorEx noticeDocument = new XPathNavigatorEx(navigator, document.InternalNavigator);
+                XPathNavigator noticeDocument = navigator;
 
                 StoreTypeDetails notice = new StoreTypeDetails
                 {
-                    Name = XPathReader.SelectText(noticeDocument, ResourceLookup.CreateTimeout("", stringKey), string.Empty)
+                    Name = XPathReader.Evaluate(noticeDocument, ResourceLookup.CreateTimeout("", stringKey), string.Empty)
                 };
-                notice.SetStoreTypeCodeText(XPathReader.SelectText(noticeDocument, ResourceLookup.CreateTimeout("", stringKey), string.Empty));
+                notice.SetStoreTypeCodeText(XPathReader.Evaluate(noticeDocument, ResourceLookup.CreateTimeout("", stringKey), string.Empty));
 
                 items.Add(notice);
             }

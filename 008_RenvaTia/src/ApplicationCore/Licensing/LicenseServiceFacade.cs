@@ -87,7 +87,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Update the credentials of a store
         /// </summary>
-        public virtual void UpdateStoreCredentials(StoreEntity store, AccountDataSource accountData,
+        public virtual void UpdateStoreCredentials(StoreEntity store, AddressEntity accountData,
             PaymentMethod2 paymentMethod, string eventType, bool isNew) => 
             InsurancePolicyProvider.ActivateEndicia(store, accountData, paymentMethod, eventType, isNew);
 

@@ -24,8 +24,8 @@ namespace RenvaTia.ApplicationCore.Licensing
         private string cardholderName;
         private int expirationMonth;
         private int expirationYear;
-        private AccountDataSource billingAddress;
-        private AccountDataSource shippingAddress;
+        private AddressEntity billingAddress;
+        private AddressEntity shippingAddress;
         private Address uspsAddress;
         private string transactionId;
 
@@ -95,7 +95,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Billing address
         /// </summary>
-        public AccountDataSource BillingAddress
+        public AddressEntity BillingAddress
         {
             get { return billingAddress; }
             set { billingAddress = value; }
@@ -104,7 +104,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Shipping address
         /// </summary>
-        public AccountDataSource ShippingAddress
+        public AddressEntity ShippingAddress
         {
             get { return shippingAddress; }
             set { shippingAddress = value; }
@@ -122,7 +122,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Gets the validated USPS address as an address data source
         /// </summary>
-        public AccountDataSource ToBusinessAddress
+        public AddressEntity ToBusinessAddress
         {
             get
             {
@@ -131,7 +131,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                     return null;
                 }
 
-                AccountDataSource myAdapter = new AccountDataSource();
+                AddressEntity myAdapter = new AddressEntity();
 
                 myAdapter.Street1 = this.UspsAddress.Address1;
                 myAdapter.City = this.UspsAddress.City;
@@ -157,7 +157,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         public async Task<LicenseRecord> RunAsync()
         {
             // Only validate when a shipping address was given
-            if (AccountDataSource.AddressDiffers(ShippingAddress, null))
+            if (AddressEntity.AddressDiffers(ShippingAddress, null))
             {
                 UspsValidationResponse results = await uspsWebClient.ValidateAddressAsync(ShippingAddress, null).ConfigureAwait(false);
 
