@@ -1,7 +1,7 @@
 namespace RenvaTia.UI.Controls.Html
 {
     /// <summary>
-    /// Attribute parsing states in the order they are passed, ending at Complete.
+    /// Attribute parsing states in the order they are passed, ending at Complete; Complete and the values after it are also the HTML document ready states HtmlView reports.
     /// </summary>
     public enum HtmlElementKind
     {
@@ -9,6 +9,10 @@ namespace RenvaTia.UI.Controls.Html
         ParsingName,
         ParsingValueAssignmentOperator,
         ParsingValue,
-        Complete
+        Complete,
+        Uninitialized,
+        Loading,
+        Loaded,
+        Interactive
     }
 }

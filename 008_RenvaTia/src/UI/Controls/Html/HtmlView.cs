@@ -1835,7 +1835,7 @@ namespace RenvaTia.UI.Controls.Html
 
 		public void WaitForDocument(TimeSpan timeout)
 		{
-			if (AppPaths.GetActiveExecutionMode().IsUISupported() && !InvokeRequired)
+			if (AppPaths.GetActiveExecutionMode().HasUserInterface() && !InvokeRequired)
 			{
 				throw new InvalidOperationException("");
 			}
@@ -1844,7 +1844,7 @@ namespace RenvaTia.UI.Controls.Html
 
 			while (GetDocumentReadyState() != HtmlElementKind.Complete && elapsed < timeout.TotalMilliseconds)
 			{
-				if (!AppPaths.GetActiveExecutionMode().IsUISupported())
+				if (!AppPaths.GetActiveExecutionMode().HasUserInterface())
 				{
 					Application.DoEvents();
 				}

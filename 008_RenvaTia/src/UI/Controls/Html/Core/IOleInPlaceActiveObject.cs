@@ -18,33 +18,33 @@ namespace RenvaTia.UI.Controls.Html.Core
         /// Member order must match the native vtable, including the two window members inherited
         /// from the base interface, which are declared again here.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int GetWindow(out nint phwnd);
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int ContextSensitiveHelp([In, MarshalAs(UnmanagedType.Bool)] bool fEnterMode);
 
         /// <summary>
         /// A zero return means the message was consumed; any other value lets the host process it
         /// normally.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int TranslateAccelerator([In, MarshalAs(UnmanagedType.LPStruct)] NativeMethods.NativeMessage lpmsg);
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int OnFrameWindowActivate([In, MarshalAs(UnmanagedType.Bool)] bool fActivate);
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int OnDocWindowActivate([In, MarshalAs(UnmanagedType.Bool)] bool fActivate);
 
         /// <summary>
         /// The UI window is passed as a raw pointer, not a managed interface, so no wrapper is
         /// created for it.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int ResizeBorder([In] NativeMethods.NativeRect prcBorder, [In, MarshalAs(UnmanagedType.Interface)] nint pUIWindow, [In, MarshalAs(UnmanagedType.Bool)] bool fFrameWindow);
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int EnableModeless([In, MarshalAs(UnmanagedType.Bool)] bool fEnable);
     }
 }

@@ -16,20 +16,20 @@ namespace RenvaTia.UI.Controls.Html.Core
         /// No InterfaceType is set, so this declaration takes the dual default rather than
         /// IUnknown-only; slot order still has to match the native table.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int GetWindow(out nint phwnd);
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int ContextSensitiveHelp([In, MarshalAs(UnmanagedType.Bool)] bool fEnterMode);
         /// <summary>
         /// Without PreserveSig, a failing HRESULT here is raised as an exception, so callers need a
         /// try block.
         /// </summary>
         void InPlaceDeactivate();
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int UIDeactivate();
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int SetObjectRects([In] NativeMethods.NativeRect lprcPosRect, [In] NativeMethods.NativeRect lprcClipRect);
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int ReactivateAndUndo(); 
     }
 }

@@ -18,49 +18,49 @@ namespace RenvaTia.UI.Controls.Html.Core
         /// The slot order follows the native interface exactly; implementers must not reorder these
         /// members.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int GetWindow(out nint phwnd);
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int ContextSensitiveHelp([In, MarshalAs(UnmanagedType.Bool)] bool fEnterMode);
 
         /// <summary>
         /// Only a zero result lets the document go ahead with in-place activation.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int CanInPlaceActivate();
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int OnInPlaceActivate();
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int OnUIActivate();
 
         /// <summary>
         /// The frame info is a class passed in and out, so the caller has to allocate it and set
         /// its size field before the call.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int GetWindowContext([MarshalAs(UnmanagedType.Interface)] out IOleInPlaceFrame ppFrame, [MarshalAs(UnmanagedType.Interface)] out IOleInPlaceUIWindow ppDoc, [MarshalAs(UnmanagedType.Struct)] out NativeMethods.NativeRect lprcPosRect, [MarshalAs(UnmanagedType.Struct)] out NativeMethods.NativeRect lprcClipRect, [In, Out] OleApi.OIFI lpFrameInfo);
 
         /// <summary>
         /// The scroll extent is marshalled as a 32-bit unsigned value.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int Scroll([In, MarshalAs(UnmanagedType.U4)] NativeMethods.ScrollExtent scrollExtent);
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int OnUIDeactivate([In, MarshalAs(UnmanagedType.Bool)] bool fUndoable);
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int OnInPlaceDeactivate();
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int DiscardUndoState();
 
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int DeactivateAndUndo();
-        [return: MarshalAs(UnmanagedType.I4), PreserveSig]
+        [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int OnPosRectChange([In] NativeMethods.NativeRect lprcPosRect);
     }
 }
