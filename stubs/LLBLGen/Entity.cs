@@ -239,7 +239,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		internal List<IEntityRelation> AllRelations() => GetAllRelations();
 
 		/// <summary>Links a related entity (the primary-key side) and copies its key into this entity's foreign-key fields.</summary>
-		protected void PerformSetupSyncRelatedEntity(IEntityCore relatedEntity, PropertyChangedEventHandler handler, string fieldName, IEntityRelation relation, bool forceNotifyChanged, string[] forfKeyFields)
+		protected void PerformSetupSyncRelatedEntity(IEntityCore relatedEntity, PropertyChangedEventHandler handler, string fieldName, IEntityRelation relation, bool forceNotifyChanged, string[] forfKeyFields = null)
 		{
 			if (relatedEntity == null) return;
 			_syncs[fieldName] = new RelatedSync { Related = (IEntity2)relatedEntity, Relation = relation, PropertyName = fieldName };

@@ -16,7 +16,7 @@ namespace RenvaTia.Data.Model.EntityClasses {
                 if ((object)this._emailOutbound != null) {
                     this._emailOutbound.AfterSave += new System.EventHandler(base.OnEntityAfterSave);
                 }
-                base.FixupDeserialization(RenvaTia.Data.Model.HelperClasses.b.a());
+                base.FixupDeserialization(RenvaTia.Data.Model.HelperClasses.DeserializationHelper.GetInstance());
             }
         }
         protected override void PerformDesyncSetupFKFieldChange(int fieldIndex) {
@@ -237,7 +237,7 @@ namespace RenvaTia.Data.Model.EntityClasses {
         }
         private void DesetupSyncEmailOutbound(bool signalRelatedEntity, bool resetFKFields) {
             int key = 1;
-            base.PerformDesetupSyncRelatedEntity((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore)(this._emailOutbound), new System.ComponentModel.PropertyChangedEventHandler(this.OnEmailOutboundPropertyChanged), RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), RenvaTia.Data.Model.RelationClasses.ay.a, true, signalRelatedEntity, RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), resetFKFields, new int[] { (int)EmailOutboundRelationFieldIndex.EmailOutboundID });
+            base.PerformDesetupSyncRelatedEntity((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore)(this._emailOutbound), new System.ComponentModel.PropertyChangedEventHandler(this.OnEmailOutboundPropertyChanged), RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), RenvaTia.Data.Model.RelationClasses.EmailOutboundRelationCache.EmailOutboundRelation, true, signalRelatedEntity, RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), resetFKFields, new int[] { (int)EmailOutboundRelationFieldIndex.EmailOutboundID });
             this._emailOutbound = null;
         }
         private void SetupSyncEmailOutbound(SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore relatedEntity) {
@@ -245,7 +245,7 @@ namespace RenvaTia.Data.Model.EntityClasses {
             if ((object)this._emailOutbound != (object)relatedEntity) {
                 this.DesetupSyncEmailOutbound(true, true);
                 this._emailOutbound = (EmailOutboundEntity)(relatedEntity);
-                base.PerformSetupSyncRelatedEntity((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore)(this._emailOutbound), new System.ComponentModel.PropertyChangedEventHandler(this.OnEmailOutboundPropertyChanged), RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), RenvaTia.Data.Model.RelationClasses.ay.a, true);
+                base.PerformSetupSyncRelatedEntity((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore)(this._emailOutbound), new System.ComponentModel.PropertyChangedEventHandler(this.OnEmailOutboundPropertyChanged), RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), RenvaTia.Data.Model.RelationClasses.EmailOutboundRelationCache.EmailOutboundRelation, true);
             }
         }
         private void OnEmailOutboundPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) {

@@ -68,100 +68,100 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (long)GetValue((int)WorldShipProcessedFieldIndex.WorldShipProcessedID, true); } set { SetValue((int)WorldShipProcessedFieldIndex.WorldShipProcessedID, value); }
 		}
 
-		/// <summary>The FormType property of the entity WorldShipProcessed.</summary>
-		public virtual string FormType
+		/// <summary>The ShipmentID property of the entity WorldShipProcessed.</summary>
+		public virtual string ShipmentID
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.FormType, true); } set { SetValue((int)WorldShipProcessedFieldIndex.FormType, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.ShipmentID, true); } set { SetValue((int)WorldShipProcessedFieldIndex.ShipmentID, value); }
 		}
 
-		/// <summary>The FormGroupId property of the entity WorldShipProcessed.</summary>
-		public virtual byte[] FormGroupId
+		/// <summary>The RowVersion property of the entity WorldShipProcessed.</summary>
+		public virtual byte[] RowVersion
 		{
-			get { return (byte[])GetValue((int)WorldShipProcessedFieldIndex.FormGroupId, true); } set { SetValue((int)WorldShipProcessedFieldIndex.FormGroupId, value); }
+			get { return (byte[])GetValue((int)WorldShipProcessedFieldIndex.RowVersion, true); } set { SetValue((int)WorldShipProcessedFieldIndex.RowVersion, value); }
 		}
 
-		/// <summary>The FormVersion property of the entity WorldShipProcessed.</summary>
-		public virtual double FormVersion
+		/// <summary>The PublishedCharges property of the entity WorldShipProcessed.</summary>
+		public virtual double PublishedCharges
 		{
-			get { return (double)GetValue((int)WorldShipProcessedFieldIndex.FormVersion, true); } set { SetValue((int)WorldShipProcessedFieldIndex.FormVersion, value); }
+			get { return (double)GetValue((int)WorldShipProcessedFieldIndex.PublishedCharges, true); } set { SetValue((int)WorldShipProcessedFieldIndex.PublishedCharges, value); }
 		}
 
-		/// <summary>The FormDisplayed property of the entity WorldShipProcessed.</summary>
-		public virtual double FormDisplayed
+		/// <summary>The NegotiatedCharges property of the entity WorldShipProcessed.</summary>
+		public virtual double NegotiatedCharges
 		{
-			get { return (double)GetValue((int)WorldShipProcessedFieldIndex.FormDisplayed, true); } set { SetValue((int)WorldShipProcessedFieldIndex.FormDisplayed, value); }
+			get { return (double)GetValue((int)WorldShipProcessedFieldIndex.NegotiatedCharges, true); } set { SetValue((int)WorldShipProcessedFieldIndex.NegotiatedCharges, value); }
 		}
 
-		/// <summary>The FormPrinted property of the entity WorldShipProcessed.</summary>
-		public virtual string FormPrinted
+		/// <summary>The TrackingNumber property of the entity WorldShipProcessed.</summary>
+		public virtual string TrackingNumber
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.FormPrinted, true); } set { SetValue((int)WorldShipProcessedFieldIndex.FormPrinted, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.TrackingNumber, true); } set { SetValue((int)WorldShipProcessedFieldIndex.TrackingNumber, value); }
 		}
 
-		/// <summary>The PromptForFormCompletion property of the entity WorldShipProcessed.</summary>
-		public virtual string PromptForFormCompletion
+		/// <summary>The UspsTrackingNumber property of the entity WorldShipProcessed.</summary>
+		public virtual string UspsTrackingNumber
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.PromptForFormCompletion, true); } set { SetValue((int)WorldShipProcessedFieldIndex.PromptForFormCompletion, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.UspsTrackingNumber, true); } set { SetValue((int)WorldShipProcessedFieldIndex.UspsTrackingNumber, value); }
 		}
 
-		/// <summary>The EmailFormToShipper property of the entity WorldShipProcessed.</summary>
-		public virtual string EmailFormToShipper
+		/// <summary>The ServiceType property of the entity WorldShipProcessed.</summary>
+		public virtual string ServiceType
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.EmailFormToShipper, true); } set { SetValue((int)WorldShipProcessedFieldIndex.EmailFormToShipper, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.ServiceType, true); } set { SetValue((int)WorldShipProcessedFieldIndex.ServiceType, value); }
 		}
 
-		/// <summary>The EmailFormToUPS property of the entity WorldShipProcessed.</summary>
-		public virtual string EmailFormToUPS
+		/// <summary>The PackageType property of the entity WorldShipProcessed.</summary>
+		public virtual string PackageType
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.EmailFormToUPS, true); } set { SetValue((int)WorldShipProcessedFieldIndex.EmailFormToUPS, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.PackageType, true); } set { SetValue((int)WorldShipProcessedFieldIndex.PackageType, value); }
 		}
 
-		/// <summary>The FaxFormToShipper property of the entity WorldShipProcessed.</summary>
-		public virtual string FaxFormToShipper
+		/// <summary>The UpsPackageID property of the entity WorldShipProcessed.</summary>
+		public virtual string UpsPackageID
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.FaxFormToShipper, true); } set { SetValue((int)WorldShipProcessedFieldIndex.FaxFormToShipper, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.UpsPackageID, true); } set { SetValue((int)WorldShipProcessedFieldIndex.UpsPackageID, value); }
 		}
 
-		/// <summary>The FaxFormToUPS property of the entity WorldShipProcessed.</summary>
-		public virtual System.Nullable<double> FaxFormToUPS
+		/// <summary>The DeclaredValueAmount property of the entity WorldShipProcessed.</summary>
+		public virtual System.Nullable<double> DeclaredValueAmount
 		{
-			get { return (System.Nullable<double>)GetValue((int)WorldShipProcessedFieldIndex.FaxFormToUPS, true); } set { SetValue((int)WorldShipProcessedFieldIndex.FaxFormToUPS, value); }
+			get { return (System.Nullable<double>)GetValue((int)WorldShipProcessedFieldIndex.DeclaredValueAmount, true); } set { SetValue((int)WorldShipProcessedFieldIndex.DeclaredValueAmount, value); }
 		}
 
-		/// <summary>The PostDataFormToUPS property of the entity WorldShipProcessed.</summary>
-		public virtual string PostDataFormToUPS
+		/// <summary>The DeclaredValueOption property of the entity WorldShipProcessed.</summary>
+		public virtual string DeclaredValueOption
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.PostDataFormToUPS, true); } set { SetValue((int)WorldShipProcessedFieldIndex.PostDataFormToUPS, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.DeclaredValueOption, true); } set { SetValue((int)WorldShipProcessedFieldIndex.DeclaredValueOption, value); }
 		}
 
-		/// <summary>The ActualWeight property of the entity WorldShipProcessed.</summary>
-		public virtual string ActualWeight
+		/// <summary>The WorldShipShipmentID property of the entity WorldShipProcessed.</summary>
+		public virtual string WorldShipShipmentID
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.ActualWeight, true); } set { SetValue((int)WorldShipProcessedFieldIndex.ActualWeight, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.WorldShipShipmentID, true); } set { SetValue((int)WorldShipProcessedFieldIndex.WorldShipShipmentID, value); }
 		}
 
-		/// <summary>The BilledWeight property of the entity WorldShipProcessed.</summary>
-		public virtual string BilledWeight
+		/// <summary>The VoidIndicator property of the entity WorldShipProcessed.</summary>
+		public virtual string VoidIndicator
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.BilledWeight, true); } set { SetValue((int)WorldShipProcessedFieldIndex.BilledWeight, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.VoidIndicator, true); } set { SetValue((int)WorldShipProcessedFieldIndex.VoidIndicator, value); }
 		}
 
-		/// <summary>The TransactionId property of the entity WorldShipProcessed.</summary>
-		public virtual string TransactionId
+		/// <summary>The NumberOfPackages property of the entity WorldShipProcessed.</summary>
+		public virtual string NumberOfPackages
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.TransactionId, true); } set { SetValue((int)WorldShipProcessedFieldIndex.TransactionId, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.NumberOfPackages, true); } set { SetValue((int)WorldShipProcessedFieldIndex.NumberOfPackages, value); }
 		}
 
-		/// <summary>The ShipmentId property of the entity WorldShipProcessed.</summary>
-		public virtual string ShipmentId
+		/// <summary>The LeadTrackingNumber property of the entity WorldShipProcessed.</summary>
+		public virtual string LeadTrackingNumber
 		{
-			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.ShipmentId, true); } set { SetValue((int)WorldShipProcessedFieldIndex.ShipmentId, value); }
+			get { return (string)GetValue((int)WorldShipProcessedFieldIndex.LeadTrackingNumber, true); } set { SetValue((int)WorldShipProcessedFieldIndex.LeadTrackingNumber, value); }
 		}
 
-		/// <summary>The StatusMessage property of the entity WorldShipProcessed.</summary>
-		public virtual System.Nullable<long> StatusMessage
+		/// <summary>The ShipmentIdCalculated property of the entity WorldShipProcessed.</summary>
+		public virtual System.Nullable<long> ShipmentIdCalculated
 		{
-			get { return (System.Nullable<long>)GetValue((int)WorldShipProcessedFieldIndex.StatusMessage, true); } set { SetValue((int)WorldShipProcessedFieldIndex.StatusMessage, value); }
+			get { return (System.Nullable<long>)GetValue((int)WorldShipProcessedFieldIndex.ShipmentIdCalculated, true); } set { SetValue((int)WorldShipProcessedFieldIndex.ShipmentIdCalculated, value); }
 		}
 
 

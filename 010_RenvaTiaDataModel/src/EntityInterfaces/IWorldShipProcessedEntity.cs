@@ -6,22 +6,22 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IWorldShipProcessedEntity
     {
         long WorldShipProcessedID {get;}
-        string FormType {get;}
-        byte[] FormGroupId {get;}
-        double FormVersion {get;}
-        double FormDisplayed {get;}
-        string FormPrinted {get;}
-        string PromptForFormCompletion {get;}
-        string EmailFormToShipper {get;}
-        string EmailFormToUPS {get;}
-        string FaxFormToShipper {get;}
-        System.Nullable<double> FaxFormToUPS {get;}
-        string PostDataFormToUPS {get;}
-        string ActualWeight {get;}
-        string BilledWeight {get;}
-        string TransactionId {get;}
-        string ShipmentId {get;}
-        System.Nullable<long> StatusMessage {get;}
+        string ShipmentID {get;}
+        byte[] RowVersion {get;}
+        double PublishedCharges {get;}
+        double NegotiatedCharges {get;}
+        string TrackingNumber {get;}
+        string UspsTrackingNumber {get;}
+        string ServiceType {get;}
+        string PackageType {get;}
+        string UpsPackageID {get;}
+        System.Nullable<double> DeclaredValueAmount {get;}
+        string DeclaredValueOption {get;}
+        string WorldShipShipmentID {get;}
+        string VoidIndicator {get;}
+        string NumberOfPackages {get;}
+        string LeadTrackingNumber {get;}
+        System.Nullable<long> ShipmentIdCalculated {get;}
 
         IWorldShipProcessedEntity AsReadOnly();
 

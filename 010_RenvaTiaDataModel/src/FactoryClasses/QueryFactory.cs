@@ -50,6 +50,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<CarrierSettingsAdviserExclusionEntity> CarrierSettingsAdviserExclusion => Create<CarrierSettingsAdviserExclusionEntity>();
 		public EntityQuery<CarrierSettingsAdviserHistoryEntity> CarrierSettingsAdviserHistory => Create<CarrierSettingsAdviserHistoryEntity>();
 		public EntityQuery<ChannelAdvisorOrderEntity> ChannelAdvisorOrder => Create<ChannelAdvisorOrderEntity>();
+		public EntityQuery<ChannelAdvisorOrderItemEntity> ChannelAdvisorOrderItem => Create<ChannelAdvisorOrderItemEntity>();
 		public EntityQuery<ChannelAdvisorOrderSearchEntity> ChannelAdvisorOrderSearch => Create<ChannelAdvisorOrderSearchEntity>();
 		public EntityQuery<ChannelAdvisorStoreEntity> ChannelAdvisorStore => Create<ChannelAdvisorStoreEntity>();
 		public EntityQuery<ClickCartProOrderEntity> ClickCartProOrder => Create<ClickCartProOrderEntity>();
@@ -78,6 +79,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<EbayStoreEntity> EbayStore => Create<EbayStoreEntity>();
 		public EntityQuery<EmailAccountEntity> EmailAccount => Create<EmailAccountEntity>();
 		public EntityQuery<EmailOutboundEntity> EmailOutbound => Create<EmailOutboundEntity>();
+		public EntityQuery<EmailOutboundRelationEntity> EmailOutboundRelation => Create<EmailOutboundRelationEntity>();
 		public EntityQuery<EndiciaAccountEntity> EndiciaAccount => Create<EndiciaAccountEntity>();
 		public EntityQuery<EndiciaProfileEntity> EndiciaProfile => Create<EndiciaProfileEntity>();
 		public EntityQuery<EndiciaScanFormEntity> EndiciaScanForm => Create<EndiciaScanFormEntity>();
@@ -249,6 +251,7 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<WalmartStoreEntity> WalmartStore => Create<WalmartStoreEntity>();
 		public EntityQuery<WorldShipGoodsEntity> WorldShipGoods => Create<WorldShipGoodsEntity>();
 		public EntityQuery<WorldShipPackageEntity> WorldShipPackage => Create<WorldShipPackageEntity>();
+		public EntityQuery<WorldShipProcessedEntity> WorldShipProcessed => Create<WorldShipProcessedEntity>();
 		public EntityQuery<WorldShipShipmentEntity> WorldShipShipment => Create<WorldShipShipmentEntity>();
 		public EntityQuery<YahooOrderEntity> YahooOrder => Create<YahooOrderEntity>();
 		public EntityQuery<YahooOrderItemEntity> YahooOrderItem => Create<YahooOrderItemEntity>();

@@ -48,7 +48,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 	{
 		private void InitWorldShipProcessedEntityInfos()
 		{
-			this.AddFieldIndexEnumForElementName(typeof(WorldShipProcessedFieldIndex), "WorldShipProcessed");
+			this.AddFieldIndexEnumForElementName(typeof(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex), "WorldShipProcessed");
 			this.AddElementFieldInfo("WorldShipProcessedEntity", "WorldShipProcessedID", typeof(System.Int64), true, false, true, false,  0, 0, 0, 19);
 			this.AddElementFieldInfo("WorldShipProcessedEntity", "FormType", typeof(System.String), false, false, false, true,  1, 50, 0, 0);
 			this.AddElementFieldInfo("WorldShipProcessedEntity", "FormGroupId", typeof(System.Byte[]), false, false, true, false,  2, 2147483647, 0, 0);

@@ -7,55 +7,55 @@ namespace RenvaTia.Data.Model.HelperClasses
 	public partial class WorldShipProcessedFields
 	{
 		/// <summary>Creates a new WorldShipProcessedFields.WorldShipProcessedID for use in a predicate or sort.</summary>
-		public static EntityField2 WorldShipProcessedID { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.WorldShipProcessedID); } }
+		public static EntityField2 WorldShipProcessedID { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.WorldShipProcessedID); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.FormType for use in a predicate or sort.</summary>
-		public static EntityField2 FormType { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.FormType); } }
+		/// <summary>Creates a new WorldShipProcessedFields.ShipmentID for use in a predicate or sort.</summary>
+		public static EntityField2 ShipmentID { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.ShipmentID); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.FormGroupId for use in a predicate or sort.</summary>
-		public static EntityField2 FormGroupId { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.FormGroupId); } }
+		/// <summary>Creates a new WorldShipProcessedFields.RowVersion for use in a predicate or sort.</summary>
+		public static EntityField2 RowVersion { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.RowVersion); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.FormVersion for use in a predicate or sort.</summary>
-		public static EntityField2 FormVersion { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.FormVersion); } }
+		/// <summary>Creates a new WorldShipProcessedFields.PublishedCharges for use in a predicate or sort.</summary>
+		public static EntityField2 PublishedCharges { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.PublishedCharges); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.FormDisplayed for use in a predicate or sort.</summary>
-		public static EntityField2 FormDisplayed { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.FormDisplayed); } }
+		/// <summary>Creates a new WorldShipProcessedFields.NegotiatedCharges for use in a predicate or sort.</summary>
+		public static EntityField2 NegotiatedCharges { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.NegotiatedCharges); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.FormPrinted for use in a predicate or sort.</summary>
-		public static EntityField2 FormPrinted { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.FormPrinted); } }
+		/// <summary>Creates a new WorldShipProcessedFields.TrackingNumber for use in a predicate or sort.</summary>
+		public static EntityField2 TrackingNumber { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.TrackingNumber); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.PromptForFormCompletion for use in a predicate or sort.</summary>
-		public static EntityField2 PromptForFormCompletion { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.PromptForFormCompletion); } }
+		/// <summary>Creates a new WorldShipProcessedFields.UspsTrackingNumber for use in a predicate or sort.</summary>
+		public static EntityField2 UspsTrackingNumber { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.UspsTrackingNumber); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.EmailFormToShipper for use in a predicate or sort.</summary>
-		public static EntityField2 EmailFormToShipper { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.EmailFormToShipper); } }
+		/// <summary>Creates a new WorldShipProcessedFields.ServiceType for use in a predicate or sort.</summary>
+		public static EntityField2 ServiceType { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.ServiceType); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.EmailFormToUPS for use in a predicate or sort.</summary>
-		public static EntityField2 EmailFormToUPS { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.EmailFormToUPS); } }
+		/// <summary>Creates a new WorldShipProcessedFields.PackageType for use in a predicate or sort.</summary>
+		public static EntityField2 PackageType { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.PackageType); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.FaxFormToShipper for use in a predicate or sort.</summary>
-		public static EntityField2 FaxFormToShipper { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.FaxFormToShipper); } }
+		/// <summary>Creates a new WorldShipProcessedFields.UpsPackageID for use in a predicate or sort.</summary>
+		public static EntityField2 UpsPackageID { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.UpsPackageID); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.FaxFormToUPS for use in a predicate or sort.</summary>
-		public static EntityField2 FaxFormToUPS { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.FaxFormToUPS); } }
+		/// <summary>Creates a new WorldShipProcessedFields.DeclaredValueAmount for use in a predicate or sort.</summary>
+		public static EntityField2 DeclaredValueAmount { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.DeclaredValueAmount); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.PostDataFormToUPS for use in a predicate or sort.</summary>
-		public static EntityField2 PostDataFormToUPS { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.PostDataFormToUPS); } }
+		/// <summary>Creates a new WorldShipProcessedFields.DeclaredValueOption for use in a predicate or sort.</summary>
+		public static EntityField2 DeclaredValueOption { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.DeclaredValueOption); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.ActualWeight for use in a predicate or sort.</summary>
-		public static EntityField2 ActualWeight { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.ActualWeight); } }
+		/// <summary>Creates a new WorldShipProcessedFields.WorldShipShipmentID for use in a predicate or sort.</summary>
+		public static EntityField2 WorldShipShipmentID { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.WorldShipShipmentID); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.BilledWeight for use in a predicate or sort.</summary>
-		public static EntityField2 BilledWeight { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.BilledWeight); } }
+		/// <summary>Creates a new WorldShipProcessedFields.VoidIndicator for use in a predicate or sort.</summary>
+		public static EntityField2 VoidIndicator { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.VoidIndicator); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.TransactionId for use in a predicate or sort.</summary>
-		public static EntityField2 TransactionId { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.TransactionId); } }
+		/// <summary>Creates a new WorldShipProcessedFields.NumberOfPackages for use in a predicate or sort.</summary>
+		public static EntityField2 NumberOfPackages { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.NumberOfPackages); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.ShipmentId for use in a predicate or sort.</summary>
-		public static EntityField2 ShipmentId { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.ShipmentId); } }
+		/// <summary>Creates a new WorldShipProcessedFields.LeadTrackingNumber for use in a predicate or sort.</summary>
+		public static EntityField2 LeadTrackingNumber { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.LeadTrackingNumber); } }
 
-		/// <summary>Creates a new WorldShipProcessedFields.StatusMessage for use in a predicate or sort.</summary>
-		public static EntityField2 StatusMessage { get { return (EntityField2)EntityFieldFactory.Create(WorldShipProcessedFieldIndex.StatusMessage); } }
+		/// <summary>Creates a new WorldShipProcessedFields.ShipmentIdCalculated for use in a predicate or sort.</summary>
+		public static EntityField2 ShipmentIdCalculated { get { return (EntityField2)EntityFieldFactory.Create(global::RenvaTia.Data.Model.WorldShipProcessedFieldIndex.ShipmentIdCalculated); } }
 
 	}
 }

@@ -12,41 +12,41 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			WorldShipProcessedID = source.WorldShipProcessedID;
-			FormType = source.FormType;
-			FormGroupId = source.FormGroupId;
-			FormVersion = source.FormVersion;
-			FormDisplayed = source.FormDisplayed;
-			FormPrinted = source.FormPrinted;
-			PromptForFormCompletion = source.PromptForFormCompletion;
-			EmailFormToShipper = source.EmailFormToShipper;
-			EmailFormToUPS = source.EmailFormToUPS;
-			FaxFormToShipper = source.FaxFormToShipper;
-			FaxFormToUPS = source.FaxFormToUPS;
-			PostDataFormToUPS = source.PostDataFormToUPS;
-			ActualWeight = source.ActualWeight;
-			BilledWeight = source.BilledWeight;
-			TransactionId = source.TransactionId;
-			ShipmentId = source.ShipmentId;
-			StatusMessage = source.StatusMessage;
+			ShipmentID = source.ShipmentID;
+			RowVersion = source.RowVersion;
+			PublishedCharges = source.PublishedCharges;
+			NegotiatedCharges = source.NegotiatedCharges;
+			TrackingNumber = source.TrackingNumber;
+			UspsTrackingNumber = source.UspsTrackingNumber;
+			ServiceType = source.ServiceType;
+			PackageType = source.PackageType;
+			UpsPackageID = source.UpsPackageID;
+			DeclaredValueAmount = source.DeclaredValueAmount;
+			DeclaredValueOption = source.DeclaredValueOption;
+			WorldShipShipmentID = source.WorldShipShipmentID;
+			VoidIndicator = source.VoidIndicator;
+			NumberOfPackages = source.NumberOfPackages;
+			LeadTrackingNumber = source.LeadTrackingNumber;
+			ShipmentIdCalculated = source.ShipmentIdCalculated;
 		}
 
 		public long WorldShipProcessedID { get; }
-		public string FormType { get; }
-		public byte[] FormGroupId { get; }
-		public double FormVersion { get; }
-		public double FormDisplayed { get; }
-		public string FormPrinted { get; }
-		public string PromptForFormCompletion { get; }
-		public string EmailFormToShipper { get; }
-		public string EmailFormToUPS { get; }
-		public string FaxFormToShipper { get; }
-		public System.Nullable<double> FaxFormToUPS { get; }
-		public string PostDataFormToUPS { get; }
-		public string ActualWeight { get; }
-		public string BilledWeight { get; }
-		public string TransactionId { get; }
-		public string ShipmentId { get; }
-		public System.Nullable<long> StatusMessage { get; }
+		public string ShipmentID { get; }
+		public byte[] RowVersion { get; }
+		public double PublishedCharges { get; }
+		public double NegotiatedCharges { get; }
+		public string TrackingNumber { get; }
+		public string UspsTrackingNumber { get; }
+		public string ServiceType { get; }
+		public string PackageType { get; }
+		public string UpsPackageID { get; }
+		public System.Nullable<double> DeclaredValueAmount { get; }
+		public string DeclaredValueOption { get; }
+		public string WorldShipShipmentID { get; }
+		public string VoidIndicator { get; }
+		public string NumberOfPackages { get; }
+		public string LeadTrackingNumber { get; }
+		public System.Nullable<long> ShipmentIdCalculated { get; }
 
 		public IWorldShipProcessedEntity AsReadOnly() => this;
 		public IWorldShipProcessedEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
