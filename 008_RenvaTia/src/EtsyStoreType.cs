@@ -140,7 +140,7 @@ public class EtsyStoreType : StoreTypeBase
     /// Indicates whether the given item field links to the Etsy item page
     /// </summary>
     public override bool CanEditItemField(IStoreEntity store, EntityBase2 entity, EntityField2 field) =>
-        EntityUtility.IsSameField(field, OrderItemFields.Code) || EntityUtility.IsSameField(field, OrderItemFields.Name);
+        RenvaTia.Data.EntityCollectionHelper.AreFieldsEqual(field, OrderItemFields.Code) || RenvaTia.Data.EntityCollectionHelper.AreFieldsEqual(field, OrderItemFields.Name);
 
     /// <summary>
     /// Opens the Etsy page of the item. If the item is not available an error

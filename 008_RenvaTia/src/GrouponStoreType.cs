@@ -148,7 +148,7 @@ public class GrouponStoreType : StoreTypeBase
     /// Indicates whether the given item field links to the item permalink
     /// </summary>
     public override bool CanEditItemField(IStoreEntity store, EntityBase2 entity, EntityField2 field) =>
-        EntityUtility.IsSameField(field, OrderItemFields.Name);
+        RenvaTia.Data.EntityCollectionHelper.AreFieldsEqual(field, OrderItemFields.Name);
 
     /// <summary>
     /// Opens the Groupon permalink of the item
