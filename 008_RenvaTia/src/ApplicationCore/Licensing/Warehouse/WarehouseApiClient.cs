@@ -5,6 +5,7 @@ using Selteza.Shared.Utility;
 using RestSharp;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Shipping.DalvaVel.DTOs;
+using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
 
 namespace RenvaTia.ApplicationCore.Licensing.Warehouse
 {

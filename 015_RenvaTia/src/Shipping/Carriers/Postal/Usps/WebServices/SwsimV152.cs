@@ -122,7 +122,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         
         private bool useDefaultCredentialsSetExplicitly;
 
-        private Selteza.Shared.Net.ApiLogEntry logEntry;
+        private ApiLogEntry logEntry;
 
         private bool onlyLogOnMagicKeys;
 
