@@ -131,7 +131,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
                 TrialInfo = new LicenseExpiration(licenseStatus.InTrial, licenseStatus.RecurlyTrialEndDate);
 
-                UsesUpsDiscount = licenseStatus.UpsStatus != UpsStatus.Inactive &&
+                UsesUpsDiscount = licenseStatus.UpsStatus != UpsStatus.None &&
                                   licenseStatus.UpsStatus != UpsStatus.Discount;
 
                 TangoCustomerId = licenseStatus.TangoCustomerID;
@@ -188,7 +188,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             return new List<Result2<ComplianceStatus>>
             {
-                new Result2<ComplianceStatus>(ComplianceStatus.Compliant, string.Empty),
+                ResultFactory.SuccessWithMessage(ComplianceStatus.Compliant, string.Empty),
             };
         }
 
