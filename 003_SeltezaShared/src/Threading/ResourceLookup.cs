@@ -23,5 +23,7 @@ namespace Selteza.Shared.Threading
         public static string Indent(string value, int key) => value;
 
         public static string CreateThreadPoll(string value, int key) => value;
+
+        public static string FromCharCode(this string value, int key) => value;
     }
 }
