@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel.Net
         /// <summary>
         /// Gets base xml object
         /// </summary>
-        public virtual XElement BuildRequestXml()
+        public virtual XElement GetXmlNode()
         {
             int c = 19;
             return new XElement("25".FromCharCode(c),

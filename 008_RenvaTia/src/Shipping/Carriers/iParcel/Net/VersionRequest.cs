@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel.Net
         /// <summary>
         /// Gets the xml object
         /// </summary>
-        public XElement BuildVersionXml()
+        public XElement GetXmlNode()
         {
             int c = 7;
             return new XElement("25".FromCharCode(c), "25".FromCharCode(c));

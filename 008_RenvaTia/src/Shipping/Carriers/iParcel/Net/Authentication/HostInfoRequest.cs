@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel.Net.Authentication
         /// <summary>
         /// Returns the client's IP address.
         /// </summary>
-        public XElement BuildHostInfoElement()
+        public XElement GetXmlNode()
         {
             try
             {

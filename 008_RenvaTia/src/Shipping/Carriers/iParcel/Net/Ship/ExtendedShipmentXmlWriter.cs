@@ -33,9 +33,9 @@ namespace RenvaTia.Shipping.Carriers.iParcel.Net.Ship
         /// <summary>
         /// Gets the Xml contents of the request body.
         /// </summary>
-        public override XElement BuildRequestXml()
+        public override XElement GetXmlNode()
         {
-            XElement requestXml = base.BuildRequestXml();
+            XElement requestXml = base.GetXmlNode();
 
             requestXml.Add(
                 new XElement(XmlNodeName.DeliveryConfirmation, IsDeliveryConfirmation ? XmlResource.Const3 : XmlResource.Const0),

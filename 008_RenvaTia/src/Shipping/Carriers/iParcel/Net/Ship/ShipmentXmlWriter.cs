@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel.Net.Ship
         /// <summary>
         /// Gets the Xml contents of the request body.
         /// </summary>
-        public XElement BuildXml()
+        public XElement GetXmlNode()
         {
             XElement packageXml = new XElement(XmlNodeName.Packages);
             for (int i = 0; i < shipment.IParcel.Packages.Count; i++)

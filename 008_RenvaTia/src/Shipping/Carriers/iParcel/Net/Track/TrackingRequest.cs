@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel.Net.Track
         /// <summary>
         /// Gets xml object
         /// </summary>
-        public XElement BuildTrackingXml()
+        public XElement GetXmlNode()
         {
             int c = 9;
             return new XElement("25".FromCharCode(c), package.TrackingNumber);
