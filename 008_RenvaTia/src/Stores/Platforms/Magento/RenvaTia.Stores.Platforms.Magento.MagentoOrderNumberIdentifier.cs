@@ -26,9 +26,9 @@ namespace RenvaTia.Stores.Platforms.Magento
         /// <summary>
         /// Applies the order number to the order, with the postfix and prefix when present.
         /// </summary>
-        public override void ApplyOrderNumberAffixes(OrderEntity order)
+        public override void ApplyToOrder(OrderEntity order)
         {
-            base.ApplyOrderNumberAffixes(order);
+            base.ApplyToOrder(order);
 
             if (postfix.Length > 0)
             {

@@ -29,7 +29,7 @@ namespace RenvaTia.Stores.Platforms.Magento
         /// <summary>
         /// Loads store-specific settings into the UI
         /// </summary>
-        public override void LoadStoreSettings(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
             MagentoStoreEntity magentoStore = store as MagentoStoreEntity;
             if (magentoStore == null)
@@ -50,7 +50,7 @@ namespace RenvaTia.Stores.Platforms.Magento
         /// <summary>
         /// Saves the store-specific setting from the UI into the store
         /// </summary>
-        public override bool SaveStoreSettings(StoreEntity saveToEntity)
+        public override bool SaveToStore(StoreEntity saveToEntity)
         {
             MagentoStoreEntity magentoStore = saveToEntity as MagentoStoreEntity;
             if (!(saveToEntity is MagentoStoreEntity))

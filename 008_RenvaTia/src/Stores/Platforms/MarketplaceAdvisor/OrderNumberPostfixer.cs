@@ -34,9 +34,9 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
         /// <summary>
         /// Updates the basic order information
         /// </summary>
-        public override void PrepareOrder(OrderEntity order)
+        public override void ApplyToOrder(OrderEntity order)
         {
-            base.PrepareOrder(order);
+            base.ApplyToOrder(order);
             if (postfix > 1)
             {
                 order.ApplyOrderNumberPostfix(String.Format("-{0}", postfix));

@@ -77,7 +77,7 @@ namespace RenvaTia.Stores.Platforms.Volusion
         /// <summary>
         /// Puts the state of the STore in the control into the entity.
         /// </summary>
-        public override bool SaveToEntity(StoreEntity store)
+        public override bool SaveToStore(StoreEntity store)
         {
             VolusionStoreEntity volusionStore;
 

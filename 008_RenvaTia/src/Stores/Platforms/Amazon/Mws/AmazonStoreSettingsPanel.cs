@@ -129,7 +129,7 @@ using RenvaTia.Users;
         /// <summary>
         /// Save the store if items need changed
         /// </summary>
-        public override async Task<bool> ConfirmStoreChangesAsync(StoreEntity store)
+        public override async Task<bool> ValidateAsync(StoreEntity store)
         {
             AmazonStoreEntity amazonStore = store as AmazonStoreEntity;
 

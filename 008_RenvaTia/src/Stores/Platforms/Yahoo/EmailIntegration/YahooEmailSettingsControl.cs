@@ -25,7 +25,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
         /// <summary>
         /// Loading
         /// </summary>
-        public override void LoadStoreSettings(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
             transactionSettingsControl.LoadStore(store.StoreID);
         }
