@@ -7128,10 +7128,10 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: SearsOrderSearch.</summary>
 	public enum SearsOrderSearchFieldIndex
 	{
-		SearsPoNumber = 0,
+		SearsOrderSearchID = 0,
 		OrderID = 1,
-		StoreID = 2,
-		ShipmentCount = 3,
+		PoNumber = 2,
+		OriginalOrderID = 3,
 		AmountOfFields = 4
 	}
 

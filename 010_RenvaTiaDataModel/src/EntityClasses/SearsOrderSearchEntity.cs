@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public SearsOrderSearchEntity() : base("SearsOrderSearchEntity") { InitClassEmpty(null, null); }
 		public SearsOrderSearchEntity(IEntityFields2 fields) : base("SearsOrderSearchEntity") { InitClassEmpty(null, fields); }
 		public SearsOrderSearchEntity(IValidator validator) : base("SearsOrderSearchEntity") { InitClassEmpty(validator, null); }
-		public SearsOrderSearchEntity(long searsPoNumber) : this(searsPoNumber, null) { }
-		public SearsOrderSearchEntity(long searsPoNumber, IValidator validator) : base("SearsOrderSearchEntity") { InitClassEmpty(validator, null); this.SearsPoNumber = searsPoNumber; }
+		public SearsOrderSearchEntity(long searsOrderSearchID) : this(searsOrderSearchID, null) { }
+		public SearsOrderSearchEntity(long searsOrderSearchID, IValidator validator) : base("SearsOrderSearchEntity") { InitClassEmpty(validator, null); this.SearsOrderSearchID = searsOrderSearchID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected SearsOrderSearchEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -62,10 +62,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.SearsOrderSearchEntity; }
 		}
 
-		/// <summary>The SearsPoNumber property of the entity SearsOrderSearch.</summary>
-		public virtual long SearsPoNumber
+		/// <summary>The SearsOrderSearchID property of the entity SearsOrderSearch.</summary>
+		public virtual long SearsOrderSearchID
 		{
-			get { return (long)GetValue((int)SearsOrderSearchFieldIndex.SearsPoNumber, true); } set { SetValue((int)SearsOrderSearchFieldIndex.SearsPoNumber, value); }
+			get { return (long)GetValue((int)SearsOrderSearchFieldIndex.SearsOrderSearchID, true); } set { SetValue((int)SearsOrderSearchFieldIndex.SearsOrderSearchID, value); }
 		}
 
 		/// <summary>The OrderID property of the entity SearsOrderSearch.</summary>
@@ -74,16 +74,16 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (long)GetValue((int)SearsOrderSearchFieldIndex.OrderID, true); } set { SetValue((int)SearsOrderSearchFieldIndex.OrderID, value); }
 		}
 
-		/// <summary>The StoreID property of the entity SearsOrderSearch.</summary>
-		public virtual string StoreID
+		/// <summary>The PoNumber property of the entity SearsOrderSearch.</summary>
+		public virtual string PoNumber
 		{
-			get { return (string)GetValue((int)SearsOrderSearchFieldIndex.StoreID, true); } set { SetValue((int)SearsOrderSearchFieldIndex.StoreID, value); }
+			get { return (string)GetValue((int)SearsOrderSearchFieldIndex.PoNumber, true); } set { SetValue((int)SearsOrderSearchFieldIndex.PoNumber, value); }
 		}
 
-		/// <summary>The ShipmentCount property of the entity SearsOrderSearch.</summary>
-		public virtual long ShipmentCount
+		/// <summary>The OriginalOrderID property of the entity SearsOrderSearch.</summary>
+		public virtual long OriginalOrderID
 		{
-			get { return (long)GetValue((int)SearsOrderSearchFieldIndex.ShipmentCount, true); } set { SetValue((int)SearsOrderSearchFieldIndex.ShipmentCount, value); }
+			get { return (long)GetValue((int)SearsOrderSearchFieldIndex.OriginalOrderID, true); } set { SetValue((int)SearsOrderSearchFieldIndex.OriginalOrderID, value); }
 		}
 
 
@@ -103,5 +103,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			objectMap.Add(this, null);
 			return new ReadOnlyEntityClasses.ReadOnlySearsOrderSearchEntity(this, objectMap);
 		}
-	}
+	
+		/// <summary>The related entity of type 'SearsOrderEntity'.</summary>
+		public virtual SearsOrderEntity SearsOrder { get; set; }
+		EntityInterfaces.ISearsOrderEntity EntityInterfaces.ISearsOrderSearchEntity.SearsOrder => SearsOrder;
+}
 }

@@ -188,6 +188,9 @@ namespace RenvaTia.Data.Model.FactoryClasses
 		public EntityQuery<ResourceEntity> Resource => Create<ResourceEntity>();
 		public EntityQuery<ScanFormBatchEntity> ScanFormBatch => Create<ScanFormBatchEntity>();
 		public EntityQuery<SearchEntity> Search => Create<SearchEntity>();
+		public EntityQuery<SearsOrderEntity> SearsOrder => Create<SearsOrderEntity>();
+		public EntityQuery<SearsOrderItemEntity> SearsOrderItem => Create<SearsOrderItemEntity>();
+		public EntityQuery<SearsOrderSearchEntity> SearsOrderSearch => Create<SearsOrderSearchEntity>();
 		public EntityQuery<SearsStoreEntity> SearsStore => Create<SearsStoreEntity>();
 		public EntityQuery<ServerMessageEntity> ServerMessage => Create<ServerMessageEntity>();
 		public EntityQuery<ServerMessageSignoffEntity> ServerMessageSignoff => Create<ServerMessageSignoffEntity>();

@@ -22,10 +22,10 @@ namespace RenvaTia.Data.Model.HelperClasses
 		private void InitSearsOrderSearchEntityInfos()
 		{
 			base.AddFieldIndexEnumForElementName(typeof(SearsOrderSearchFieldIndex), "SearsOrderSearchEntity");
-			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.SearsPoNumber.ToString(), typeof(System.Int64), true, false, true, false, (int)SearsOrderSearchFieldIndex.SearsPoNumber, 0, 0, 19);
+			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.SearsOrderSearchID.ToString(), typeof(System.Int64), true, false, true, false, (int)SearsOrderSearchFieldIndex.SearsOrderSearchID, 0, 0, 19);
 			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.OrderID.ToString(), typeof(System.Int64), false, true, false, false, (int)SearsOrderSearchFieldIndex.OrderID, 0, 0, 19);
-			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.StoreID.ToString(), typeof(System.String), false, false, false, false, (int)SearsOrderSearchFieldIndex.StoreID, 30, 0, 0);
-			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.ShipmentCount.ToString(), typeof(System.Int64), false, false, false, false, (int)SearsOrderSearchFieldIndex.ShipmentCount, 0, 0, 19);
+			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.PoNumber.ToString(), typeof(System.String), false, false, false, false, (int)SearsOrderSearchFieldIndex.PoNumber, 30, 0, 0);
+			base.AddElementFieldInfo("SearsOrderSearchEntity", SearsOrderSearchFieldIndex.OriginalOrderID.ToString(), typeof(System.Int64), false, false, false, false, (int)SearsOrderSearchFieldIndex.OriginalOrderID, 0, 0, 19);
 		}
 
 		/// <summary>Inits SearsStoreEntity's FieldInfo objects</summary>

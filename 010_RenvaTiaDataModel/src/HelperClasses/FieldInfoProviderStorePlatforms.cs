@@ -49,6 +49,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddKeys(typeof(ProStoresStoreFieldIndex), "ProStoresStoreEntity", (int)ProStoresStoreFieldIndex.StoreID, (int)ProStoresStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(RakutenOrderFieldIndex), "RakutenOrderEntity", (int)RakutenOrderFieldIndex.OrderID, (int)RakutenOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(RakutenStoreFieldIndex), "RakutenStoreEntity", (int)RakutenStoreFieldIndex.StoreID, (int)RakutenStoreFieldIndex.StoreID_Store);
+			AddKeys(typeof(SearsOrderFieldIndex), "SearsOrderEntity", (int)SearsOrderFieldIndex.OrderID, (int)SearsOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(SearsOrderItemFieldIndex), "SearsOrderItemEntity", (int)SearsOrderItemFieldIndex.OrderItemID, (int)SearsOrderItemFieldIndex.OrderItemID_OrderItem);
 			AddKeys(typeof(SearsStoreFieldIndex), "SearsStoreEntity", (int)SearsStoreFieldIndex.StoreID, (int)SearsStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(ShopifyOrderItemFieldIndex), "ShopifyOrderItemEntity", (int)ShopifyOrderItemFieldIndex.OrderItemID, (int)ShopifyOrderItemFieldIndex.OrderItemID_OrderItem);

@@ -6,6 +6,12 @@ namespace RenvaTia.Data.Model.HelperClasses
 	/// <summary>Field Creation Class for entity SearsOrderItemEntity</summary>
 	public partial class SearsOrderItemFields
 	{
+		/// <summary>Creates a new SearsOrderItemFields.OrderItemID for use in a predicate or sort.</summary>
+		public static EntityField2 OrderItemID { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.OrderItemID); } }
+
+		/// <summary>Creates a new SearsOrderItemFields.OrderID for use in a predicate or sort.</summary>
+		public static EntityField2 OrderID { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.OrderID); } }
+
 		/// <summary>Creates a new SearsOrderItemFields.ItemCode for use in a predicate or sort.</summary>
 		public static EntityField2 ItemCode { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.ItemCode); } }
 

@@ -74,4 +74,48 @@ namespace RenvaTia.Data.Model.RelationClasses
 			return new List<IEntityRelation>() {  };
 		}
 	}
+
+	/// <summary>Implements the relations factory for the entity: SearsOrder.</summary>
+	public partial class SearsOrderRelations : OrderRelations
+	{
+		/// <summary>Gets all relations of the SearsOrderEntity as a list of IEntityRelation objects.</summary>
+		public override List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = base.GetAllRelations();
+			toReturn.Add(this.SearsOrderSearchEntityUsingOrderID);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between SearsOrderEntity and SearsOrderSearchEntity over the 1:n relation they have, using the relation between the fields: SearsOrder.OrderID - SearsOrderSearch.OrderID</summary>
+		public virtual IEntityRelation SearsOrderSearchEntityUsingOrderID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "SearsOrderSearch", true);
+				relation.AddEntityFieldPair(HelperClasses.SearsOrderFields.OrderID, HelperClasses.SearsOrderSearchFields.OrderID);
+				return relation;
+			}
+		}
+	}
+
+	/// <summary>Implements the relations factory for the entity: SearsOrderSearch.</summary>
+	public partial class SearsOrderSearchRelations
+	{
+		/// <summary>Gets all relations of the SearsOrderSearchEntity as a list of IEntityRelation objects.</summary>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			return new List<IEntityRelation>() { this.SearsOrderEntityUsingOrderID };
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between SearsOrderSearchEntity and SearsOrderEntity over the m:1 relation they have, using the relation between the fields: SearsOrderSearch.OrderID - SearsOrder.OrderID</summary>
+		public virtual IEntityRelation SearsOrderEntityUsingOrderID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "SearsOrder", false);
+				relation.AddEntityFieldPair(HelperClasses.SearsOrderFields.OrderID, HelperClasses.SearsOrderSearchFields.OrderID);
+				return relation;
+			}
+		}
+	}
 }
