@@ -263,7 +263,7 @@ namespace RenvaTia
                 filterCoordinator.EndSearch();
             }
 
-            if (dockControl.Visible && dockControl.IsOpen && filterPanel.ActiveSearchNode == null && UserSession2.IsLoggedOn)
+            if (dockControl.Visible && dockControl.IsOpen && filterPanel.ActiveSearchNode == null && UserSession2.IsLoggedOn())
             {
                 if (filterPanel.SelectedFilterNodeID == 0)
                 {
@@ -332,7 +332,7 @@ namespace RenvaTia
 
                 if (selectedIds.Any())
                 {
-                    List<long> orderIds = selectedIds.Where(id => EntityUtility.GetEntityType(id) == EntityType.OrderEntity).ToList();
+                    List<long> orderIds = selectedIds.Where(id => EntityCollectionHelper.ResolveEntityType(id) == EntityType.OrderEntity).ToList();
 
                     if (orderIds.Count != selectedIds.Count)
                     {
