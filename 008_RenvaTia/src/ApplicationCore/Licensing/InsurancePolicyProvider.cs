@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Linq;
+using System.Xml.XPath;
 using Autofac;
 using Selteza.Shared;
 using Selteza.Shared.Business;
@@ -63,13 +64,13 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// Gets the stored features flag
         /// </summary>
         public static bool IsTangoEnabled() =>
-            AppContextAccessor.GetInstance().GetValue("RenvaTia.RenvatiaFeatures.Disabled", false);
+            AppContextAccessor.GetSettings().GetValue("RenvaTia.RenvatiaFeatures.Disabled", false);
 
         /// <summary>
         /// Sets the stored features flag
         /// </summary>
         public static void SetTangoEnabled(bool value) =>
-            AppContextAccessor.GetInstance().SetValue("RenvaTia.RenvatiaFeatures.Disabled", value);
+            AppContextAccessor.GetSettings().SetValue("RenvaTia.RenvatiaFeatures.Disabled", value);
 
         /// <summary>
         /// Sends the USPS license registration to Tango
@@ -251,7 +252,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
             XmlDocument xml = PostRequest(request, AccountVersion.RequestAction, false);
 
-            string path = string.Format(AccountVersion.FedExPathFormat, FedExVersion.MajorVersion());
+            string path = string.Format(AccountVersion.FedExPathFormat, FedExVersion.MajorVersion);
 
             GetStoreStatusCodeValue(xml, TangoWebMethods.LastSeenAdvancedSignatureRequestStatus, $"{path}/{TangoWebMethods.LastSeenAdvancedSignatureRequestStatus}", statusCodes);
             GetStoreStatusCodeValue(xml, TangoWebMethods.LastSeenDisplayAdvancedSignatureRequestStatusDialog, $"{path}/{TangoWebMethods.LastSeenDisplayAdvancedSignatureRequestStatusDialog}", statusCodes);
@@ -784,7 +785,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             XmlDocument xmlResponse = PostRequest(request, TangoWebMethods.Authenticate, false);
             EnsureNoErrorNode(xmlResponse);
 
-            XmlNodeNavigator navigator = new XmlNodeNavigator(xmlResponse);
+            XPathNavigator navigator = xmlResponse.CreateNavigator();
             string customerId = XPathReader.Evaluate(navigator, AccountVersion.TangoCustomerIdXPath, string.Empty);
             string encryptedStoreLicense = XPathReader.Evaluate(navigator, AccountVersion.TangoResponseStoresXPath, string.Empty);
 
@@ -992,7 +993,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         private static void EnsureNoErrorNode(XmlDocument xmlResponse)
         {
-            string errorMessage = XPathReader.Evaluate(new XmlNodeNavigator(xmlResponse), AccountVersion.ErrorMessageXPath, string.Empty);
+            string errorMessage = XPathReader.Evaluate(xmlResponse.CreateNavigator(), AccountVersion.ErrorMessageXPath, string.Empty);
 
             if (!string.IsNullOrEmpty(errorMessage))
             {
