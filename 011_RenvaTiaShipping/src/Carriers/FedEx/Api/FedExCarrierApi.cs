@@ -100,7 +100,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
                 shipmentProcessor.GetProcessor(shipment).Prepare(shipment);
 
                 FedExShipmentBuilder builder = requestFactory.CreateShipmentBuilder();
-                int packageCount = FedExServiceRules.IsFreightService(shipment.FedEx.Service) ? 1 : shipment.FedEx.Packages.Count;
+                int packageCount = FedExRules.IsFreightServiceValue(shipment.FedEx.Service) ? 1 : shipment.FedEx.Packages.Count;
 
                 ServiceResult<Result2<IEnumerable<FedExShipmentResult>>> result = new ServiceResult<Result2<IEnumerable<FedExShipmentResult>>>("");
                 IEnumerable<FedExShipmentResult> seed = Enumerable.Empty<FedExShipmentResult>();
@@ -328,7 +328,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// </summary>
         public void SubmitShipment(ShipmentEntity shipment)
         {
-            if (FedExServiceRules.IsFreightService(shipment.FedEx.Service))
+            if (FedExRules.IsFreightServiceValue(shipment.FedEx.Service))
             {
                 throw new FedExException(EnumDescriptions.GetDescription((FedExServiceType) shipment.FedEx.Service) + "");
             }

@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <returns>A boolean value, true if manipulation is required, otherwise false.</returns>
         public bool CanProcessPackage(IShipmentEntity shipment, int sequenceNumber)
         {
-            return FedExServiceRules.IsFedExFreightService((FedExServiceType) shipment.FedEx.Service);
+            return FedExRules.IsFreightServiceType((FedExServiceType) shipment.FedEx.Service);
         }
 
         /// <summary>

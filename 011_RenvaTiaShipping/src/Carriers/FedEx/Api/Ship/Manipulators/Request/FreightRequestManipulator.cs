@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         public bool CanProcessPackage(IShipmentEntity shipment, int uspsAccountId)
         {
-            return FedExServiceRules.IsFreightService(shipment.FedEx.Service);
+            return FedExRules.IsFreightServiceValue(shipment.FedEx.Service);
         }
 
         /// <summary>

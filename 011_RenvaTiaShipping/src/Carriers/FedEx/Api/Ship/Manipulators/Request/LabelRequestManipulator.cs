@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex)
         {
-            return !FedExServiceRules.IsFreightLtlService(shipment.FedEx.Service);
+            return !FedExRules.IsFreightServiceValue(shipment.FedEx.Service);
         }
 
         /// <summary>

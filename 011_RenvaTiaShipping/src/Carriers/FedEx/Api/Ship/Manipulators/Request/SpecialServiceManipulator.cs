@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// Do we need to process this shipment/package?
         /// </summary>
         public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex) =>
-            FedExServiceRules.GetOneRateServices().Contains((FedExServiceType) shipment.FedEx.Service);
+            FedExRules.RestrictedServiceTypes.Contains((FedExServiceType) shipment.FedEx.Service);
 
         /// <summary>
         /// Adds the One Rate special service type to the requested shipment
