@@ -64,7 +64,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private void ValidateRequestShipment(ProcessShipmentRequest request)
         {
-            ExpressionExtensions.GetOrCreate(request, x => x.RequestedShipment);
+            ObjectExtensions.GetOrCreate(request, x => x.RequestedShipment);
         }
 
         /// <summary>

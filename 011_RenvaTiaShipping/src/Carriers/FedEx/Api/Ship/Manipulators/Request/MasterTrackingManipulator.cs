@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
         {
-            ExpressionExtensions.GetOrCreate(request, x => x.RequestedShipment).MasterTrackingId = new TrackingId
+            ObjectExtensions.GetOrCreate(request, x => x.RequestedShipment).MasterTrackingId = new TrackingId
             {
                 FormId = shipment.FedEx.MasterFormID,
                 TrackingNumber = FedExServiceRules.ApplyDash(shipment.TrackingNumber, shipment.FedEx)

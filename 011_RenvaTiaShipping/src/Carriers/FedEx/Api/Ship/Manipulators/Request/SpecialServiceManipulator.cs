@@ -25,8 +25,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
         {
-            RequestedShipment requestedShipment = ExpressionExtensions.GetOrCreate(request, x => x.RequestedShipment);
-            ShipmentSpecialServicesRequested specialServices = ExpressionExtensions.GetOrCreate(requestedShipment, x => x.SpecialServicesRequested);
+            RequestedShipment requestedShipment = ObjectExtensions.GetOrCreate(request, x => x.RequestedShipment);
+            ShipmentSpecialServicesRequested specialServices = ObjectExtensions.GetOrCreate(requestedShipment, x => x.SpecialServicesRequested);
 
             specialServices.SpecialServiceTypes = CollectionExtensions.Append(
                     ExpressionExtensions.EnsureArray(specialServices, x => x.SpecialServiceTypes),
