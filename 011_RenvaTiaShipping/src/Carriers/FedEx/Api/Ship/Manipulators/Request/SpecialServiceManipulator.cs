@@ -18,15 +18,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// Do we need to process this shipment/package?
         /// </summary>
         public bool CanProcessPackage(IShipmentEntity shipment, int packageIndex) =>
-            FedExServiceRules.GetOneRateServices().Contains((FedExServiceType) shipment.FedEx.Service);
+            FedExRules.RestrictedServiceTypes.Contains((FedExServiceType) shipment.FedEx.Service);
 
         /// <summary>
         /// Adds the One Rate special service type to the requested shipment
         /// </summary>
         public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int packageIndex)
         {
-            RequestedShipment requestedShipment = ExpressionExtensions.GetOrCreate(request, x => x.RequestedShipment);
-            ShipmentSpecialServicesRequested specialServices = ExpressionExtensions.GetOrCreate(requestedShipment, x => x.SpecialServicesRequested);
+            RequestedShipment requestedShipment = ObjectExtensions.GetOrCreate(request, x => x.RequestedShipment);
+            ShipmentSpecialServicesRequested specialServices = ObjectExtensions.GetOrCreate(requestedShipment, x => x.SpecialServicesRequested);
 
             specialServices.SpecialServiceTypes = CollectionExtensions.Append(
                     ExpressionExtensions.EnsureArray(specialServices, x => x.SpecialServiceTypes),
