@@ -247,6 +247,18 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return queryToExecute.Command.ExecuteReader(readerBehavior);
 		}
 
+		/// <summary>A reader over the given fields of the rows matching the filter (distinct unless duplicates are allowed), at most maxNumberOfItemsToReturn (0: all).</summary>
+		public virtual IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, bool allowDuplicates)
+			=> FetchDataReader(fieldsToFetch, filter, readerBehavior, maxNumberOfItemsToReturn, null, allowDuplicates);
+
+		public virtual IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates)
+		{
+			QueryContext context = new QueryContext();
+			string sql = SelectSql(fieldsToFetch, filter, sortClauses, maxNumberOfItemsToReturn, context);
+			if (!allowDuplicates && !sql.StartsWith("SELECT DISTINCT ", StringComparison.Ordinal)) sql = "SELECT DISTINCT " + sql.Substring("SELECT ".Length);
+			return FetchDataReader(new RetrievalQuery(CreateCommand(sql, context)), readerBehavior);
+		}
+
 		// ---- SQL pieces ----
 		internal static string TableOf(IEntity2 entity) => EntityNames.Plain(entity.Fields[0].ContainingObjectName);
 		static IEnumerable<IEntityField2> Persisted(IEntityFields2 fields) => fields.GetAsEntityFieldCoreArray().Where(f => f != null && f.DataType != typeof(object));

@@ -91,6 +91,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IEntityField2 : IEntityFieldCore
 	{
 		IEntityField2 Clone();
+		/// <summary>An expression to select in place of the column (the stand-in renders none: a query over such a field is refused).</summary>
+		IExpression ExpressionToApply { get; set; }
 	}
 
 	public enum AggregateFunction { None, Count, CountDistinct, CountRow, Sum, Avg, Min, Max }
@@ -128,6 +130,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public string ObjectAlias { get; set; } = string.Empty;
 		public string Alias { get; set; }
 		public AggregateFunction AggregateFunctionToApply { get; set; }
+		public IExpression ExpressionToApply { get; set; }
 
 		/// <summary>Sets the value read from the database: current and database value agree, nothing changed.</summary>
 		internal void ForcedValueWrite(object value) { CurrentValue = value; DbValue = value; IsChanged = false; }
@@ -215,6 +218,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		public void DefineField(IEntityField2 field, int index) { _fields[index] = field; }
+		public void DefineField(IEntityField2 field, int index, string alias) => DefineField(field, index, alias, string.Empty);
+
+		/// <summary>Puts a copy of the field at the index (a projection's column), under the alias and the entity alias.</summary>
+		public void DefineField(IEntityField2 field, int index, string alias, string entityAlias)
+		{
+			IEntityField2 copy = field.Clone();
+			copy.Alias = alias;
+			copy.ObjectAlias = entityAlias ?? string.Empty;
+			_fields[index] = copy;
+		}
 
 		public IEntityFields2 Clone()
 		{

@@ -28,6 +28,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		static string Substitute(string table) => TableSubstitutes != null && TableSubstitutes.TryGetValue(table, out string t) ? t : table;
 		public static string Column(IEntityFieldCore field)
 		{
+			if (field is IEntityField2 f2 && f2.ExpressionToApply != null) throw new ORMException("The stand-in writes no SQL for a field's expression (" + field.Name + ").");
 			string col = Table(field) + "." + Quote(field.Name);
 			switch (field.AggregateFunctionToApply)
 			{

@@ -46,5 +46,33 @@ namespace RenvaTia.Data.Model.EntityClasses
 			}
 			return collection;
 		}
-	}
+	
+		/// <summary>Undoes the edits not yet saved: each changed field gets back its value from the database.</summary>
+		public void RollbackChanges()
+		{
+			foreach (IEntityField2 field in Fields.GetAsEntityFieldCoreArray())
+			{
+				if (field == null || !field.IsChanged) continue;
+				object edited = field.CurrentValue;
+				field.CurrentValue = field.DbValue;
+				field.IsChanged = false;
+				OnFieldValueChanged(edited, field.FieldIndex);
+				OnPropertyChanged(field.Name);
+			}
+			Fields.IsDirty = false;
+		}
+
+		/// <summary>Gives each field that can't be null and is null (and that the code may set) its type's default: "" for text, no bytes for binary, zero or false otherwise.</summary>
+		public void InitializeNullsToDefault()
+		{
+			for (int i = 0; i < Fields.Count; i++)
+			{
+				IEntityField2 field = Fields[i];
+				if (field == null || field.IsNullable || field.IsReadOnly || field.CurrentValue != null) continue;
+				Type type = field.DataType;
+				object value = type == typeof(string) ? string.Empty : type == typeof(byte[]) ? new byte[0] : type.IsValueType ? Activator.CreateInstance(type) : null;
+				if (value != null) SetValue(i, value);
+			}
+		}
+}
 }
