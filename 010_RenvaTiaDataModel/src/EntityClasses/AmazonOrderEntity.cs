@@ -77,9 +77,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The IsPrime property of the entity AmazonOrder.</summary>
-		public virtual string IsPrime
+		public virtual int IsPrime
 		{
-			get { return (string)GetValue((int)AmazonOrderFieldIndex.IsPrime, true); } set { SetValue((int)AmazonOrderFieldIndex.IsPrime, value); }
+			get { return (int)GetValue((int)AmazonOrderFieldIndex.IsPrime, true); } set { SetValue((int)AmazonOrderFieldIndex.IsPrime, value); }
 		}
 
 		/// <summary>The EarliestExpectedDeliveryDate property of the entity AmazonOrder.</summary>

@@ -75,33 +75,33 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ComputerID property of the entity ServiceStatus.</summary>
-		public virtual string ComputerID
+		public virtual long ComputerID
 		{
-			get { return (string)GetValue((int)ServiceStatusFieldIndex.ComputerID, true); } set { SetValue((int)ServiceStatusFieldIndex.ComputerID, value); }
+			get { return (long)GetValue((int)ServiceStatusFieldIndex.ComputerID, true); } set { SetValue((int)ServiceStatusFieldIndex.ComputerID, value); }
 		}
 
 		/// <summary>The ServiceType property of the entity ServiceStatus.</summary>
-		public virtual string ServiceType
+		public virtual int ServiceType
 		{
-			get { return (string)GetValue((int)ServiceStatusFieldIndex.ServiceType, true); } set { SetValue((int)ServiceStatusFieldIndex.ServiceType, value); }
+			get { return (int)GetValue((int)ServiceStatusFieldIndex.ServiceType, true); } set { SetValue((int)ServiceStatusFieldIndex.ServiceType, value); }
 		}
 
 		/// <summary>The LastStartDateTime property of the entity ServiceStatus.</summary>
-		public virtual string LastStartDateTime
+		public virtual System.Nullable<DateTime> LastStartDateTime
 		{
-			get { return (string)GetValue((int)ServiceStatusFieldIndex.LastStartDateTime, true); } set { SetValue((int)ServiceStatusFieldIndex.LastStartDateTime, value); }
+			get { return (System.Nullable<DateTime>)GetValue((int)ServiceStatusFieldIndex.LastStartDateTime, true); } set { SetValue((int)ServiceStatusFieldIndex.LastStartDateTime, value); }
 		}
 
 		/// <summary>The LastStopDateTime property of the entity ServiceStatus.</summary>
-		public virtual string LastStopDateTime
+		public virtual System.Nullable<DateTime> LastStopDateTime
 		{
-			get { return (string)GetValue((int)ServiceStatusFieldIndex.LastStopDateTime, true); } set { SetValue((int)ServiceStatusFieldIndex.LastStopDateTime, value); }
+			get { return (System.Nullable<DateTime>)GetValue((int)ServiceStatusFieldIndex.LastStopDateTime, true); } set { SetValue((int)ServiceStatusFieldIndex.LastStopDateTime, value); }
 		}
 
 		/// <summary>The LastCheckInDateTime property of the entity ServiceStatus.</summary>
-		public virtual string LastCheckInDateTime
+		public virtual System.Nullable<DateTime> LastCheckInDateTime
 		{
-			get { return (string)GetValue((int)ServiceStatusFieldIndex.LastCheckInDateTime, true); } set { SetValue((int)ServiceStatusFieldIndex.LastCheckInDateTime, value); }
+			get { return (System.Nullable<DateTime>)GetValue((int)ServiceStatusFieldIndex.LastCheckInDateTime, true); } set { SetValue((int)ServiceStatusFieldIndex.LastCheckInDateTime, value); }
 		}
 
 		/// <summary>The ServiceFullName property of the entity ServiceStatus.</summary>
@@ -164,6 +164,14 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (string)GetValue((int)ServiceStatusFieldIndex.MearsureVersion, true); } set { SetValue((int)ServiceStatusFieldIndex.MearsureVersion, value); }
 		}
 
+
+		/// <summary>The related entity of type 'ComputerEntity'; setting it copies its key into ComputerID on save.</summary>
+		public virtual ComputerEntity Computer
+		{
+			get { return _computer; }
+			set { _computer = value; PerformSetupSyncRelatedEntity(value, null, "Computer", Relations.ComputerEntityUsingComputerID, true, null); }
+		}
+		ComputerEntity _computer;
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IServiceStatusEntity AsReadOnly()

@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string AmazonOrderID {get;}
         string AmazonCommission {get;}
         int FulfillmentChannel {get;}
-        string IsPrime {get;}
+        int IsPrime {get;}
         string EarliestExpectedDeliveryDate {get;}
         string LatestExpectedDeliveryDate {get;}
         string PurchaseOrderNumber {get;}

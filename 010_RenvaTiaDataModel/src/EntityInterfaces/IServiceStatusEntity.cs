@@ -7,11 +7,11 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long ServiceStatusID {get;}
         byte[] RowVersion {get;}
-        string ComputerID {get;}
-        string ServiceType {get;}
-        string LastStartDateTime {get;}
-        string LastStopDateTime {get;}
-        string LastCheckInDateTime {get;}
+        long ComputerID {get;}
+        int ServiceType {get;}
+        System.Nullable<DateTime> LastStartDateTime {get;}
+        System.Nullable<DateTime> LastStopDateTime {get;}
+        System.Nullable<DateTime> LastCheckInDateTime {get;}
         string ServiceFullName {get;}
         string ServiceDisplayName {get;}
         byte[] ServerID {get;}

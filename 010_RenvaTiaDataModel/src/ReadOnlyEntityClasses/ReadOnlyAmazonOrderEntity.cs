@@ -27,7 +27,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string AmazonOrderID { get; }
 		public string AmazonCommission { get; }
 		public int FulfillmentChannel { get; }
-		public string IsPrime { get; }
+		public int IsPrime { get; }
 		public string EarliestExpectedDeliveryDate { get; }
 		public string LatestExpectedDeliveryDate { get; }
 		public string PurchaseOrderNumber { get; }

@@ -32,11 +32,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long ServiceStatusID { get; }
 		public byte[] RowVersion { get; }
-		public string ComputerID { get; }
-		public string ServiceType { get; }
-		public string LastStartDateTime { get; }
-		public string LastStopDateTime { get; }
-		public string LastCheckInDateTime { get; }
+		public long ComputerID { get; }
+		public int ServiceType { get; }
+		public System.Nullable<DateTime> LastStartDateTime { get; }
+		public System.Nullable<DateTime> LastStopDateTime { get; }
+		public System.Nullable<DateTime> LastCheckInDateTime { get; }
 		public string ServiceFullName { get; }
 		public string ServiceDisplayName { get; }
 		public byte[] ServerID { get; }
