@@ -517,7 +517,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		static bool IsPkSideOf(RelatedSync sync, EntityBase2 entity)
+		internal static bool IsPkSideOf(RelatedSync sync, EntityBase2 entity)
 		{
 			IEntityRelation rel = sync.Relation;
 			if (rel == null || rel.AmountFields == 0) return false;
@@ -787,4 +787,35 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses.StaticDQEFunctionality
 {
 	/// <summary>The namespace the model's adapter imports; nothing of it is used.</summary>
 	internal static class NamespaceMarker { }
+}
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	/// <summary>Walks an entity graph as a recursive save does.</summary>
+	public class ObjectGraphUtils
+	{
+		/// <summary>The entity and every entity reachable from it (related entities and member collections), each once, in
+		/// the order a recursive save writes them: an entity after those whose keys it takes.</summary>
+		public List<T> ProduceTopologyOrderedList<T>(T entity) where T : IEntityCore
+		{
+			List<T> ordered = new List<T>();
+			Visit(entity as EntityBase2, new HashSet<IEntity2>(), e => { if (e is T t) ordered.Add(t); });
+			return ordered;
+		}
+
+		static void Visit(EntityBase2 e, HashSet<IEntity2> visited, Action<IEntity2> add)
+		{
+			if (e == null || !visited.Add(e)) return;
+			foreach (RelatedSync s in e.Syncs.ToList())
+			{
+				if (DataAccessAdapterBase.IsPkSideOf(s, e)) Visit(s.Related as EntityBase2, visited, add);
+			}
+			add(e);
+			foreach (IEntityCollection2 c in e.MemberCollections())
+			{
+				foreach (IEntity2 child in c.Cast<IEntity2>().ToList()) Visit(child as EntityBase2, visited, add);
+			}
+			foreach (IEntity2 other in e.DependingRelated().Concat(e.DependentRelated())) Visit(other as EntityBase2, visited, add);
+		}
+	}
 }

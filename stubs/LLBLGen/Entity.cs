@@ -20,6 +20,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool SetNewFieldValue(int fieldIndex, object value);
 		bool SetNewFieldValue(string fieldName, object value);
 		bool IsChanged(int fieldIndex);
+		/// <summary>All relations of the entity with other entities.</summary>
+		List<IEntityRelation> GetAllRelations();
+		/// <summary>The entity's place in its inheritance hierarchy (its super type), or null when it has none.</summary>
+		IInheritanceInfo GetInheritanceInfo();
 	}
 
 	public interface IEntity2 : IEntityCore
@@ -237,6 +241,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		internal List<IEntity2> DependentRelated() => GetDependentRelatedEntities();
 		internal List<IEntityCollection2> MemberCollections() => GetMemberEntityCollections();
 		internal List<IEntityRelation> AllRelations() => GetAllRelations();
+		List<IEntityRelation> IEntityCore.GetAllRelations() => GetAllRelations();
+		IInheritanceInfo IEntityCore.GetInheritanceInfo() => GetInheritanceInfoProvider()?.GetInheritanceInfo(LLBLGenProEntityName, false);
 
 		/// <summary>Links a related entity (the primary-key side) and copies its key into this entity's foreign-key fields.</summary>
 		protected void PerformSetupSyncRelatedEntity(IEntityCore relatedEntity, PropertyChangedEventHandler handler, string fieldName, IEntityRelation relation, bool forceNotifyChanged, string[] forfKeyFields = null)
