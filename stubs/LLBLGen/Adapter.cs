@@ -259,6 +259,36 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return FetchDataReader(new RetrievalQuery(CreateCommand(sql, context)), readerBehavior);
 		}
 
+		/// <summary>Runs a plain SQL statement with positional parameters @p0, @p1, ...; a ParameterValue gives its direction, and
+		/// after the statement holds the output value. Gives the number of rows affected.</summary>
+		public int ExecuteSQL(string sqlQuery, params object[] parameterValues)
+		{
+			return Run(sqlQuery, new QueryContext(), cmd =>
+			{
+				for (int i = 0; i < parameterValues.Length; i++)
+				{
+					NpgsqlParameter p = cmd.CreateParameter();
+					p.ParameterName = "p" + i;
+					if (parameterValues[i] is ParameterValue pv)
+					{
+						p.Direction = pv.Direction;
+						if (pv.DbType.HasValue) p.DbType = pv.DbType.Value;
+						p.Value = pv.Value ?? DBNull.Value;
+					}
+					else p.Value = parameterValues[i] ?? DBNull.Value;
+					cmd.Parameters.Add(p);
+				}
+				int affected = cmd.ExecuteNonQuery();
+				for (int i = 0; i < parameterValues.Length; i++)
+				{
+					if (parameterValues[i] is ParameterValue pv && pv.Direction != ParameterDirection.Input) pv.Value = cmd.Parameters[i].Value is DBNull ? null : cmd.Parameters[i].Value;
+				}
+				return affected;
+			});
+		}
+
+		public Task<int> ExecuteSQLAsync(string sqlQuery, params object[] parameterValues) => Task.FromResult(ExecuteSQL(sqlQuery, parameterValues));
+
 		// ---- SQL pieces ----
 		internal static string TableOf(IEntity2 entity) => EntityNames.Plain(entity.Fields[0].ContainingObjectName);
 		static IEnumerable<IEntityField2> Persisted(IEntityFields2 fields) => fields.GetAsEntityFieldCoreArray().Where(f => f != null && f.DataType != typeof(object));
@@ -817,5 +847,23 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			foreach (IEntity2 other in e.DependingRelated().Concat(e.DependentRelated())) Visit(other as EntityBase2, visited, add);
 		}
+	}
+}
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	/// <summary>A parameter of a plain SQL statement with its direction and type; Value holds the output after the statement ran.</summary>
+	public class ParameterValue
+	{
+		public ParameterValue(ParameterDirection direction, object value, int? size, byte? precision, byte? scale, DbType? dbType, bool isNullable)
+		{
+			Direction = direction;
+			Value = value;
+			DbType = dbType;
+		}
+
+		public ParameterDirection Direction { get; }
+		public DbType? DbType { get; }
+		public object Value { get; set; }
 	}
 }
