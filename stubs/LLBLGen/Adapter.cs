@@ -247,6 +247,48 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return queryToExecute.Command.ExecuteReader(readerBehavior);
 		}
 
+		/// <summary>A reader over the given fields of the rows matching the filter (distinct unless duplicates are allowed), at most maxNumberOfItemsToReturn (0: all).</summary>
+		public virtual IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, bool allowDuplicates)
+			=> FetchDataReader(fieldsToFetch, filter, readerBehavior, maxNumberOfItemsToReturn, null, allowDuplicates);
+
+		public virtual IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates)
+		{
+			QueryContext context = new QueryContext();
+			string sql = SelectSql(fieldsToFetch, filter, sortClauses, maxNumberOfItemsToReturn, context);
+			if (!allowDuplicates && !sql.StartsWith("SELECT DISTINCT ", StringComparison.Ordinal)) sql = "SELECT DISTINCT " + sql.Substring("SELECT ".Length);
+			return FetchDataReader(new RetrievalQuery(CreateCommand(sql, context)), readerBehavior);
+		}
+
+		/// <summary>Runs a plain SQL statement with positional parameters @p0, @p1, ...; a ParameterValue gives its direction, and
+		/// after the statement holds the output value. Gives the number of rows affected.</summary>
+		public int ExecuteSQL(string sqlQuery, params object[] parameterValues)
+		{
+			return Run(sqlQuery, new QueryContext(), cmd =>
+			{
+				for (int i = 0; i < parameterValues.Length; i++)
+				{
+					NpgsqlParameter p = cmd.CreateParameter();
+					p.ParameterName = "p" + i;
+					if (parameterValues[i] is ParameterValue pv)
+					{
+						p.Direction = pv.Direction;
+						if (pv.DbType.HasValue) p.DbType = pv.DbType.Value;
+						p.Value = pv.Value ?? DBNull.Value;
+					}
+					else p.Value = parameterValues[i] ?? DBNull.Value;
+					cmd.Parameters.Add(p);
+				}
+				int affected = cmd.ExecuteNonQuery();
+				for (int i = 0; i < parameterValues.Length; i++)
+				{
+					if (parameterValues[i] is ParameterValue pv && pv.Direction != ParameterDirection.Input) pv.Value = cmd.Parameters[i].Value is DBNull ? null : cmd.Parameters[i].Value;
+				}
+				return affected;
+			});
+		}
+
+		public Task<int> ExecuteSQLAsync(string sqlQuery, params object[] parameterValues) => Task.FromResult(ExecuteSQL(sqlQuery, parameterValues));
+
 		// ---- SQL pieces ----
 		internal static string TableOf(IEntity2 entity) => EntityNames.Plain(entity.Fields[0].ContainingObjectName);
 		static IEnumerable<IEntityField2> Persisted(IEntityFields2 fields) => fields.GetAsEntityFieldCoreArray().Where(f => f != null && f.DataType != typeof(object));
@@ -505,7 +547,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		static bool IsPkSideOf(RelatedSync sync, EntityBase2 entity)
+		internal static bool IsPkSideOf(RelatedSync sync, EntityBase2 entity)
 		{
 			IEntityRelation rel = sync.Relation;
 			if (rel == null || rel.AmountFields == 0) return false;
@@ -775,4 +817,53 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses.StaticDQEFunctionality
 {
 	/// <summary>The namespace the model's adapter imports; nothing of it is used.</summary>
 	internal static class NamespaceMarker { }
+}
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	/// <summary>Walks an entity graph as a recursive save does.</summary>
+	public class ObjectGraphUtils
+	{
+		/// <summary>The entity and every entity reachable from it (related entities and member collections), each once, in
+		/// the order a recursive save writes them: an entity after those whose keys it takes.</summary>
+		public List<T> ProduceTopologyOrderedList<T>(T entity) where T : IEntityCore
+		{
+			List<T> ordered = new List<T>();
+			Visit(entity as EntityBase2, new HashSet<IEntity2>(), e => { if (e is T t) ordered.Add(t); });
+			return ordered;
+		}
+
+		static void Visit(EntityBase2 e, HashSet<IEntity2> visited, Action<IEntity2> add)
+		{
+			if (e == null || !visited.Add(e)) return;
+			foreach (RelatedSync s in e.Syncs.ToList())
+			{
+				if (DataAccessAdapterBase.IsPkSideOf(s, e)) Visit(s.Related as EntityBase2, visited, add);
+			}
+			add(e);
+			foreach (IEntityCollection2 c in e.MemberCollections())
+			{
+				foreach (IEntity2 child in c.Cast<IEntity2>().ToList()) Visit(child as EntityBase2, visited, add);
+			}
+			foreach (IEntity2 other in e.DependingRelated().Concat(e.DependentRelated())) Visit(other as EntityBase2, visited, add);
+		}
+	}
+}
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	/// <summary>A parameter of a plain SQL statement with its direction and type; Value holds the output after the statement ran.</summary>
+	public class ParameterValue
+	{
+		public ParameterValue(ParameterDirection direction, object value, int? size, byte? precision, byte? scale, DbType? dbType, bool isNullable)
+		{
+			Direction = direction;
+			Value = value;
+			DbType = dbType;
+		}
+
+		public ParameterDirection Direction { get; }
+		public DbType? DbType { get; }
+		public object Value { get; set; }
+	}
 }
