@@ -47,14 +47,14 @@ namespace RenvaTia.AutoInstall
         /// </summary>
         public async Task InstallAsync(List<string> args)
         {
-            log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.InstallationStarted));
+            log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.InstallationStarted));
             SetExitCode(AutoInstallerExitCodes.Success);
 
             try
             {
                 if (args.Count < 1)
                 {
-                    SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumHelper.GetDescription(AutoInstallerExitCodes.MissingFileName));
+                    SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumDescriptions.GetDescription(AutoInstallerExitCodes.MissingFileName));
                     return;
                 }
 
@@ -63,7 +63,7 @@ namespace RenvaTia.AutoInstall
                 // If the AutoInstallRenvaTia file does not exist, return an error
                 if (!File.Exists(configFile))
                 {
-                    SetExitCode(AutoInstallerExitCodes.InstallFailed, configFile + EnumHelper.GetDescription(AutoInstallerExitCodes.FileNotFound));
+                    SetExitCode(AutoInstallerExitCodes.InstallFailed, configFile + EnumDescriptions.GetDescription(AutoInstallerExitCodes.FileNotFound));
                     return;
                 }
 
@@ -76,7 +76,7 @@ namespace RenvaTia.AutoInstall
 
                     if (sqlInstallationResult != AutoInstallerExitCodes.Success)
                     {
-                        SetExitCode(sqlInstallationResult, EnumHelper.GetDescription(AutoInstallerExitCodes.SqlInstallationFailed));
+                        SetExitCode(sqlInstallationResult, EnumDescriptions.GetDescription(AutoInstallerExitCodes.SqlInstallationFailed));
                         return;
                     }
                 }
@@ -85,7 +85,7 @@ namespace RenvaTia.AutoInstall
 
                 if (sqlConnection == null)
                 {
-                    SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumHelper.GetDescription(AutoInstallerExitCodes.SqlInstallationFailed));
+                    SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumDescriptions.GetDescription(AutoInstallerExitCodes.SqlInstallationFailed));
                     return;
                 }
 
@@ -121,14 +121,14 @@ namespace RenvaTia.AutoInstall
             }
             catch (Exception ex)
             {
-                log.Error(EnumHelper.GetDescription(AutoInstallerExitCodes.GettingConfigurationValuesFailed), ex);
+                log.Error(EnumDescriptions.GetDescription(AutoInstallerExitCodes.GettingConfigurationValuesFailed), ex);
                 throw;
             }
 
             if (inputDto == null)
             {
-                string message = configFile + EnumHelper.GetDescription(AutoInstallerExitCodes.CreateRenvaTiaDatabaseFailed);
-                log.Error(EnumHelper.GetDescription(AutoInstallerExitCodes.CreateRenvaTiaDatabaseFailed) + message);
+                string message = configFile + EnumDescriptions.GetDescription(AutoInstallerExitCodes.CreateRenvaTiaDatabaseFailed);
+                log.Error(EnumDescriptions.GetDescription(AutoInstallerExitCodes.CreateRenvaTiaDatabaseFailed) + message);
                 SetExitCode(AutoInstallerExitCodes.InstallFailed, message);
 
                 throw new ArgumentException(message);
@@ -149,7 +149,7 @@ namespace RenvaTia.AutoInstall
 
             if (string.IsNullOrWhiteSpace(inputDto.ConnectionString))
             {
-                server = EnumHelper.GetDescription(DatabaseConnectDialogMode.ExpressLocal);
+                server = EnumDescriptions.GetDescription(DatabaseConnectDialogMode.ExpressLocal);
                 isIntegratedSecurity = true;
                 restoreUsed = false;
             }
@@ -189,7 +189,7 @@ namespace RenvaTia.AutoInstall
             ConnectionManager3 sqlConnection = new ConnectionManager3(connectionInfo);
             if (!sqlConnection.IsOpen())
             {
-                SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumHelper.GetDescription(AutoInstallerExitCodes.ConnectingToDatabaseFailed) + server + EnumHelper.GetDescription(AutoInstallerExitCodes.SqlCatalog) + database + EnumHelper.GetDescription(AutoInstallerExitCodes.SetSqlInstanceFailed));
+                SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumDescriptions.GetDescription(AutoInstallerExitCodes.ConnectingToDatabaseFailed) + server + EnumDescriptions.GetDescription(AutoInstallerExitCodes.SqlCatalog) + database + EnumDescriptions.GetDescription(AutoInstallerExitCodes.SetSqlInstanceFailed));
                 return null;
             }
 
@@ -253,7 +253,7 @@ namespace RenvaTia.AutoInstall
             }
             catch (Exception ex)
             {
-                SetExitCode(AutoInstallerExitCodes.Unknown, EnumHelper.GetDescription(AutoInstallerExitCodes.SettingValuesInConfigurationFileFailed) + ex.Message);
+                SetExitCode(AutoInstallerExitCodes.Unknown, EnumDescriptions.GetDescription(AutoInstallerExitCodes.SettingValuesInConfigurationFileFailed) + ex.Message);
                 log.Error(ex);
             }
         }
@@ -263,7 +263,7 @@ namespace RenvaTia.AutoInstall
         /// </summary>
         private static AutoInstallerExitCodes InstallSqlExpress()
         {
-            log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.InstallingSqlExpress));
+            log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.InstallingSqlExpress));
 
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
@@ -273,7 +273,7 @@ namespace RenvaTia.AutoInstall
                 SqlServerInstaller sqlInstaller = new SqlServerInstaller(sqlInstallationFilesBuilder, ui);
 
                 sqlInstaller.RelaunchElevated(true);
-                log.Info($"{EnumHelper.GetDescription(AutoInstallerExitCodes.InstalledSqlExpress)}{sqlInstaller.GetExitCode()}");
+                log.Info($"{EnumDescriptions.GetDescription(AutoInstallerExitCodes.InstalledSqlExpress)}{sqlInstaller.GetExitCode()}");
                 return sqlInstaller.GetExitCode() == 0 ? AutoInstallerExitCodes.Success : AutoInstallerExitCodes.InstallFailed;
             } // End lifetime scope
         }
@@ -283,10 +283,10 @@ namespace RenvaTia.AutoInstall
         /// </summary>
         private void CreateDatabaseIfNecessary(ConnectionManager3 sqlConnection)
         {
-            log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.EnsuringDatabaseExists));
+            log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.EnsuringDatabaseExists));
             if (restoreUsed)
             {
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.Catalog);
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.Catalog);
                 return;
             }
 
@@ -295,24 +295,24 @@ namespace RenvaTia.AutoInstall
             {
                 using (DbConnection con = sqlConnection.CreateConnection())
                 {
-                    log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.RemovingDatabase));
+                    log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.RemovingDatabase));
                     SqlLogWriter.RemoveDatabase(con);
                 }
 
                 using (DbConnection con = sqlConnection.CreateConnection())
                 {
-                    log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.CreatingSdDatabase));
+                    log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.CreatingSdDatabase));
                     DatabaseMaintenance.ApplyScriptWithDefaultPath(DatabaseMaintenance.GetRegisteredInstanceName(), con);
                     sqlConnection.AuthenticationMode.Catalog = DatabaseMaintenance.GetRegisteredInstanceName();
                     databaseExists = true;
                 }
 
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.ClearingSqlPools));
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.ClearingSqlPools));
                 SqlConnection.ClearAllPools();
 
                 using (ConnectionScope scope = new ConnectionScope(sqlConnection))
                 {
-                    log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.InitializingSchema));
+                    log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.InitializingSchema));
                     DatabaseMaintenance.InstallDatabase();
                 }
             }
@@ -330,22 +330,22 @@ namespace RenvaTia.AutoInstall
         /// </summary>
         private void RemoveDatabaseIfCreated(ConnectionManager3 sqlConnection)
         {
-            log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.RemovingDatabaseClause) + databaseExists);
+            log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.RemovingDatabaseClause) + databaseExists);
             if (!databaseExists)
             {
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.DatabaseDoesNotExist));
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.DatabaseDoesNotExist));
                 return;
             }
 
             // Remove the database since it was created.
             try
             {
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.RemovingDatabase));
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.RemovingDatabase));
                 DatabaseMaintenance.ChangeDatabaseName(sqlConnection, DatabaseMaintenance.GetRegisteredInstanceName());
             }
             catch (SqlException ex)
             {
-                SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumHelper.GetDescription(AutoInstallerExitCodes.RemovingDatabase) + ex.Message);
+                SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumDescriptions.GetDescription(AutoInstallerExitCodes.RemovingDatabase) + ex.Message);
                 ProcessFailure(ex);
                 throw;
             }
@@ -384,10 +384,10 @@ namespace RenvaTia.AutoInstall
         /// </summary>
         private async Task CreateAndSetEnterpriseAccount(ConnectionManager3 sqlConnection, string tangoEmail, string password)
         {
-            log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.CreatingAdministratorAccount));
+            log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.CreatingAdministratorAccount));
             if (restoreUsed)
             {
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.Catalog);
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.Catalog);
                 return;
             }
 
@@ -404,13 +404,13 @@ namespace RenvaTia.AutoInstall
                 uspsAccountSetup.DisableEndiciaScanFormSummaryReporting();
                 shippingSettings.ResetSettings();
 
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.AcceptingEula));
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.AcceptingEula));
                 licenseFactory.CreateLicense(tangoEmail, password);
 
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.CreatingAdministratorAccount));
-                userAccountService.AttemptCreateAndLogin(tangoEmail, password, true);
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.CreatingAdministratorAccount));
+                userAccountService.AuthenticateUser(tangoEmail, password, true);
 
-                log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.ActivatingPortal));
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.ActivatingPortal));
                 UserSession2.AttemptActivateAndLogin(tangoEmail, password, true);
 
                 // Only link the warehouse when one was given and this installation
@@ -419,15 +419,15 @@ namespace RenvaTia.AutoInstall
                     string.IsNullOrWhiteSpace(inputDto.Warehouse.Details?.RenvaTiaDatabaseId) &&
                     string.IsNullOrWhiteSpace(settings.GetConfiguration().WarehouseID))
                 {
-                    log.Info(EnumHelper.GetDescription(AutoInstallerExitCodes.ActivatingWarehouse));
+                    log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.ActivatingWarehouse));
                     WarehouseAccountService warehouseService = lifetimeScope.Resolve<WarehouseAccountService>();
-                    InsureShipRateResult result = await warehouseService.GetWarehouseAccount(inputDto.Warehouse.ID).ConfigureAwait(false);
+                    OperationResult result = await warehouseService.GetWarehouseAccount(inputDto.Warehouse.ID).ConfigureAwait(false);
 
                     if (result.Failure)
                     {
                         // We'll only fail the installation if the warehouse call fails. The eula/admin account/portal
                         // account are required to be able to connect.
-                        SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumHelper.GetDescription(AutoInstallerExitCodes.ActivatingWarehouseFailed) + result.Message);
+                        SetExitCode(AutoInstallerExitCodes.InstallFailed, EnumDescriptions.GetDescription(AutoInstallerExitCodes.ActivatingWarehouseFailed) + result.Message);
                         return;
                     }
 
