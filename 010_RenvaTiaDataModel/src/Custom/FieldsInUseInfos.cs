@@ -14,6 +14,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(DateTime), EmailOutboundFieldIndex.ComposedDate);
 			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(DateTime?), EmailOutboundFieldIndex.SentDate, EmailOutboundFieldIndex.DontSendBefore);
 			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(string), EmailOutboundFieldIndex.ToList, EmailOutboundFieldIndex.CcList, EmailOutboundFieldIndex.BccList, EmailOutboundFieldIndex.SendAttemptLastError);
+			AddTyped(typeof(EmailOutboundFieldIndex), "EmailOutboundID", typeof(long), EmailOutboundFieldIndex.PlainPartResourceID); // a resource's ReferenceID, -1 for none
 			base.AddFieldIndexEnumForElementName(typeof(EmailAccountFieldIndex), "AccountID");
 			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(long?), EmailAccountFieldIndex.InternalOwnerID);
 			AddTyped(typeof(EmailAccountFieldIndex), "AccountID", typeof(int), EmailAccountFieldIndex.IncomingServerType, EmailAccountFieldIndex.IncomingSecurityType, EmailAccountFieldIndex.OutgoingSecurityType, EmailAccountFieldIndex.OutgoingCredentialSource,
@@ -27,6 +28,11 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddTyped(typeof(ChannelAdvisorStoreFieldIndex), "ChannelAdvisorStoreEntity", typeof(bool), ChannelAdvisorStoreFieldIndex.ExcludeFBA);
 			base.AddFieldIndexEnumForElementName(typeof(NeweggStoreFieldIndex), "NeweggStoreEntity");
 			AddTyped(typeof(NeweggStoreFieldIndex), "NeweggStoreEntity", typeof(bool), NeweggStoreFieldIndex.ExcludeFulfilledByNewegg);
+			// typed as their callers take them (the model's own field infos leave them out)
+			base.AddFieldIndexEnumForElementName(typeof(MarketplaceAdvisorStoreFieldIndex), "MarketplaceAdvisorStoreEntity");
+			AddTyped(typeof(MarketplaceAdvisorStoreFieldIndex), "MarketplaceAdvisorStoreEntity", typeof(int), MarketplaceAdvisorStoreFieldIndex.DownloadFlags);
+			base.AddFieldIndexEnumForElementName(typeof(EndiciaAccountFieldIndex), "EndiciaAccountEntity");
+			AddTyped(typeof(EndiciaAccountFieldIndex), "EndiciaAccountEntity", typeof(bool), EndiciaAccountFieldIndex.IsNewPasswordEncrypted);
 			// Keys the shipped registrations leave out: numbered (identity) keys, as Order's and Store's.
 			AddIdentityKey(typeof(CustomerFieldIndex), "CustomerEntity", CustomerFieldIndex.CustomerID);
 			AddIdentityKey(typeof(CarrierAccountFieldIndex), "CarrierAccountEntity", CarrierAccountFieldIndex.CarrierAccountID);

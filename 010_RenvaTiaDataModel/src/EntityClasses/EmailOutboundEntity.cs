@@ -141,9 +141,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PlainPartResourceID property of the entity EmailOutbound.</summary>
-		public virtual string PlainPartResourceID
+		public virtual long PlainPartResourceID
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.PlainPartResourceID, true); } set { SetValue((int)EmailOutboundFieldIndex.PlainPartResourceID, value); }
+			get { return (long)GetValue((int)EmailOutboundFieldIndex.PlainPartResourceID, true); } set { SetValue((int)EmailOutboundFieldIndex.PlainPartResourceID, value); }
 		}
 
 		/// <summary>The Encoding property of the entity EmailOutbound.</summary>

@@ -255,9 +255,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The IsNewPasswordEncrypted property of the entity EndiciaAccount.</summary>
-		public virtual string IsNewPasswordEncrypted
+		public virtual bool IsNewPasswordEncrypted
 		{
-			get { return (string)GetValue((int)EndiciaAccountFieldIndex.IsNewPasswordEncrypted, true); } set { SetValue((int)EndiciaAccountFieldIndex.IsNewPasswordEncrypted, value); }
+			get { return (bool)GetValue((int)EndiciaAccountFieldIndex.IsNewPasswordEncrypted, true); } set { SetValue((int)EndiciaAccountFieldIndex.IsNewPasswordEncrypted, value); }
 		}
 
 		/// <summary>The ContractType property of the entity EndiciaAccount.</summary>

@@ -77,9 +77,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DownloadFlags property of the entity MarketplaceAdvisorStore.</summary>
-		public virtual string DownloadFlags
+		public virtual int DownloadFlags
 		{
-			get { return (string)GetValue((int)MarketplaceAdvisorStoreFieldIndex.DownloadFlags, true); } set { SetValue((int)MarketplaceAdvisorStoreFieldIndex.DownloadFlags, value); }
+			get { return (int)GetValue((int)MarketplaceAdvisorStoreFieldIndex.DownloadFlags, true); } set { SetValue((int)MarketplaceAdvisorStoreFieldIndex.DownloadFlags, value); }
 		}
 
 		/// <summary>The MarketplaceAdvisorStoreID property of the entity MarketplaceAdvisorStore.</summary>

@@ -18,7 +18,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string BccList {get;}
         string Subject {get;}
         string HtmlPartResourceID {get;}
-        string PlainPartResourceID {get;}
+        long PlainPartResourceID {get;}
         string Encoding {get;}
         DateTime ComposedDate {get;}
         DateTime? SentDate {get;}

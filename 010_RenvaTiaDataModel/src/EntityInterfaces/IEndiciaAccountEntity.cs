@@ -34,7 +34,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string AcceptedFCMILetterWarning {get;}
         string HubVersion {get;}
         string HubCarrierId {get;}
-        string IsNewPasswordEncrypted {get;}
+        bool IsNewPasswordEncrypted {get;}
         int ContractType {get;}
         string MiddleName {get;}
         string Suffix {get;}

@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string AccountType {get;}
         string Username {get;}
         string Password {get;}
-        string DownloadFlags {get;}
+        int DownloadFlags {get;}
         long MarketplaceAdvisorStoreID {get;}
         string AccountUsername {get;}
         string AccountPassword {get;}

@@ -77,7 +77,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string BccList { get; }
 		public string Subject { get; }
 		public string HtmlPartResourceID { get; }
-		public string PlainPartResourceID { get; }
+		public long PlainPartResourceID { get; }
 		public string Encoding { get; }
 		public DateTime ComposedDate { get; }
 		public DateTime? SentDate { get; }

@@ -98,7 +98,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string AcceptedFCMILetterWarning { get; }
 		public string HubVersion { get; }
 		public string HubCarrierId { get; }
-		public string IsNewPasswordEncrypted { get; }
+		public bool IsNewPasswordEncrypted { get; }
 		public int ContractType { get; }
 		public string MiddleName { get; }
 		public string Suffix { get; }

@@ -25,7 +25,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string AccountType { get; }
 		public string Username { get; }
 		public string Password { get; }
-		public string DownloadFlags { get; }
+		public int DownloadFlags { get; }
 		public long MarketplaceAdvisorStoreID { get; }
 		public string AccountUsername { get; }
 		public string AccountPassword { get; }
