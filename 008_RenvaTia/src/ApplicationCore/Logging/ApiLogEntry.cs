@@ -13,6 +13,7 @@ namespace RenvaTia.ApplicationCore.Logging
     public class ApiLogEntry : Selteza.Shared.Net.ApiLogEntry
     {
         static int lastNumber;
+        static readonly char[] invalidFileNameChars = Path.GetInvalidFileNameChars();
 
         readonly ApiLogSource source;
         readonly string name;
@@ -77,7 +78,7 @@ namespace RenvaTia.ApplicationCore.Logging
             }
 
             string fileName = $"{number:000000} - {source} - {name} - {part}.{extension}";
-            fileName = string.Concat(fileName.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c));
+            fileName = string.Concat(fileName.Select(c => invalidFileNameChars.Contains(c) ? '_' : c));
 
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, fileName), text ?? string.Empty);
