@@ -5,6 +5,7 @@ using Autofac;
 using RenvaTia.Actions.Tasks;
 using RenvaTia.Actions.Triggers;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -16,10 +17,8 @@ namespace RenvaTia.Actions
     /// </summary>
     public static class ActionManager
     {
-        static readonly object syncLock = new object();
-
-        // The actions as last read; null until read, or after a change was signalled
-        static List<ActionEntity> actions;
+        // The actions as last read, by name, until a change is signalled
+        static readonly CachedEntityList<ActionEntity> actions = new CachedEntityList<ActionEntity>(() => new SortExpression(ActionFields.Name | SortOperator.Ascending));
 
         /// <summary>
         /// Start the actions of the session: they are read again when next asked for
@@ -41,10 +40,7 @@ namespace RenvaTia.Actions
         /// </summary>
         public static void CheckForChangesNeeded()
         {
-            lock (syncLock)
-            {
-                actions = null;
-            }
+            actions.Invalidate();
         }
 
         /// <summary>
@@ -54,22 +50,7 @@ namespace RenvaTia.Actions
         {
             get
             {
-                lock (syncLock)
-                {
-                    if (actions == null)
-                    {
-                        EntityCollection<ActionEntity> loaded = new EntityCollection<ActionEntity>();
-
-                        using (DataConnection2 adapter = new DataConnection2())
-                        {
-                            adapter.FetchEntityCollection(loaded, null, 0, new SortExpression(ActionFields.Name | SortOperator.Ascending));
-                        }
-
-                        actions = loaded.ToList();
-                    }
-
-                    return actions.ToList();
-                }
+                return actions.GetAll();
             }
         }
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Stores;
@@ -13,20 +14,15 @@ namespace RenvaTia.Email.Accounts
     /// </summary>
     public static class EmailAccountManager
     {
-        static readonly object syncLock = new object();
-
-        // The accounts as last read; null until read, or after a change was signalled
-        static List<EmailAccountEntity> accounts;
+        // The accounts as last read, until a change is signalled
+        static readonly CachedEntityList<EmailAccountEntity> accounts = new CachedEntityList<EmailAccountEntity>(() => new SortExpression(EmailAccountFields.AccountName | SortOperator.Ascending));
 
         /// <summary>
         /// The accounts changed: read them again when next asked for
         /// </summary>
         public static void CheckForChangesNeeded()
         {
-            lock (syncLock)
-            {
-                accounts = null;
-            }
+            accounts.Invalidate();
         }
 
         /// <summary>
@@ -36,22 +32,7 @@ namespace RenvaTia.Email.Accounts
         {
             get
             {
-                lock (syncLock)
-                {
-                    if (accounts == null)
-                    {
-                        EntityCollection<EmailAccountEntity> loaded = new EntityCollection<EmailAccountEntity>();
-
-                        using (DataConnection2 adapter = new DataConnection2())
-                        {
-                            adapter.FetchEntityCollection(loaded, null, 0, new SortExpression(EmailAccountFields.AccountName | SortOperator.Ascending));
-                        }
-
-                        accounts = loaded.ToList();
-                    }
-
-                    return accounts.ToList();
-                }
+                return accounts.GetAll();
             }
         }
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -12,20 +13,15 @@ namespace RenvaTia.Templates.Media
     /// </summary>
     public static class LabelSheetCatalog
     {
-        static readonly object syncLock = new object();
-
-        // The sheets as last read, by id; null until read, or after a change was signalled
-        static List<LabelSheetEntity> labelSheets;
+        // The sheets as last read, by id, until a change is signalled
+        static readonly CachedEntityList<LabelSheetEntity> labelSheets = new CachedEntityList<LabelSheetEntity>(() => new SortExpression(LabelSheetFields.LabelSheetID | SortOperator.Ascending));
 
         /// <summary>
         /// The label sheets changed: read them again when next asked for
         /// </summary>
         public static void CheckForChangesNeeded()
         {
-            lock (syncLock)
-            {
-                labelSheets = null;
-            }
+            labelSheets.Invalidate();
         }
 
         /// <summary>
@@ -35,22 +31,7 @@ namespace RenvaTia.Templates.Media
         {
             get
             {
-                lock (syncLock)
-                {
-                    if (labelSheets == null)
-                    {
-                        EntityCollection<LabelSheetEntity> loaded = new EntityCollection<LabelSheetEntity>();
-
-                        using (DataConnection2 adapter = new DataConnection2())
-                        {
-                            adapter.FetchEntityCollection(loaded, null, 0, new SortExpression(LabelSheetFields.LabelSheetID | SortOperator.Ascending));
-                        }
-
-                        labelSheets = loaded.ToList();
-                    }
-
-                    return labelSheets.ToList();
-                }
+                return labelSheets.GetAll();
             }
         }
 

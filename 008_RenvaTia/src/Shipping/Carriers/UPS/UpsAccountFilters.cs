@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
@@ -14,10 +15,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
     /// </summary>
     public static class UpsAccountFilters
     {
-        static readonly object syncLock = new object();
-
-        // The accounts as last read, by description; null until read, or after a change was signalled
-        static List<UpsAccountEntity> accounts;
+        // The accounts as last read, by description, until a change is signalled
+        static readonly CachedEntityList<UpsAccountEntity> accounts = new CachedEntityList<UpsAccountEntity>(order: all => all.OrderBy(a => a.Description));
 
         /// <summary>
         /// Read the accounts again when next asked for
@@ -39,10 +38,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         public static void CheckForChangesNeeded()
         {
-            lock (syncLock)
-            {
-                accounts = null;
-            }
+            accounts.Invalidate();
         }
 
         /// <summary>
@@ -50,22 +46,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         public static List<UpsAccountEntity> GetAccounts()
         {
-            lock (syncLock)
-            {
-                if (accounts == null)
-                {
-                    EntityCollection<UpsAccountEntity> loaded = new EntityCollection<UpsAccountEntity>();
-
-                    using (DataConnection2 adapter = new DataConnection2())
-                    {
-                        adapter.FetchEntityCollection(loaded, null);
-                    }
-
-                    accounts = loaded.OrderBy(a => a.Description).ToList();
-                }
-
-                return accounts.ToList();
-            }
+            return accounts.GetAll();
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 
@@ -11,20 +12,15 @@ namespace RenvaTia.Shipping.Settings.Defaults
     /// </summary>
     public static class ShippingDefaultsRuleManager
     {
-        static readonly object syncLock = new object();
-
-        // The rules as last read; null until read, or after a change was signalled
-        static List<ShippingDefaultsRuleEntity> rules;
+        // The rules as last read, by position, until a change is signalled
+        static readonly CachedEntityList<ShippingDefaultsRuleEntity> rules = new CachedEntityList<ShippingDefaultsRuleEntity>(order: all => all.OrderBy(r => r.Position));
 
         /// <summary>
         /// The rules changed: read them again when next asked for
         /// </summary>
         public static void CheckForChangesNeeded()
         {
-            lock (syncLock)
-            {
-                rules = null;
-            }
+            rules.Invalidate();
         }
 
         /// <summary>
@@ -32,22 +28,7 @@ namespace RenvaTia.Shipping.Settings.Defaults
         /// </summary>
         public static List<ShippingDefaultsRuleEntity> GetRules(ShipmentTypeCode shipmentType)
         {
-            lock (syncLock)
-            {
-                if (rules == null)
-                {
-                    EntityCollection<ShippingDefaultsRuleEntity> loaded = new EntityCollection<ShippingDefaultsRuleEntity>();
-
-                    using (DataConnection2 adapter = new DataConnection2())
-                    {
-                        adapter.FetchEntityCollection(loaded, null);
-                    }
-
-                    rules = loaded.OrderBy(r => r.Position).ToList();
-                }
-
-                return rules.Where(r => r.ShipmentType == (int) shipmentType).ToList();
-            }
+            return rules.GetAll().Where(r => r.ShipmentType == (int) shipmentType).ToList();
         }
 
         /// <summary>
