@@ -77,6 +77,45 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		void StartTransaction(IsolationLevel isolationLevelToUse, string name);
 		bool IsTransactionInProgress { get; }
 		bool KeepConnectionOpen { get; set; }
+		IDataReader FetchDataReader(IRetrievalQuery queryToExecute, CommandBehavior readerBehavior);
+		IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, bool allowDuplicates);
+		IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates);
+		int ExecuteSQL(string sqlQuery, params object[] parameterValues);
+		Task<int> ExecuteSQLAsync(string sqlQuery, params object[] parameterValues);
+		bool FetchEntity(IEntity2 entityToFetch, IPrefetchPath2 prefetchPath);
+		bool FetchEntityUsingUniqueConstraint(IEntity2 entityToFetch, IPredicateExpression uniqueConstraintFilter);
+		IEntity2 FetchNewEntity(IEntityFactory2 entityFactoryToUse, IRelationPredicateBucket filterBucket);
+		IEntity2 FetchNewEntity(IEntityFactory2 entityFactoryToUse, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath);
+		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath);
+		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses);
+		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses, IPrefetchPath2 prefetchPath);
+		int GetDbCount(IEntityCollection2 collection, IRelationPredicateBucket filter);
+		int GetDbCount(IEntityFields2 fields, IRelationPredicateBucket filter);
+		int GetDbCount(IEntityFields2 fields, IRelationPredicateBucket filter, IGroupByCollection groupBy);
+		object GetScalar(IEntityField2 field, IExpression expressionToExecute, AggregateFunction aggregateToApply, IPredicate filter, IGroupByCollection groupByClause, IRelationCollection relations);
+		object GetScalar(IEntityField2 field, AggregateFunction aggregateToApply);
+		object GetScalar(IEntityField2 field, IExpression expressionToExecute, AggregateFunction aggregateToApply, IPredicate filter);
+		bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, IPredicateExpression updateRestriction);
+		bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, IPredicateExpression updateRestriction, bool recurse);
+		int SaveEntityCollection(IEntityCollection2 collectionToSave);
+		int SaveEntityCollection(IEntityCollection2 collectionToSave, bool refetchSavedEntitiesAfterSave, bool recurse);
+		bool DeleteEntity(IEntity2 entityToDelete, IPredicateExpression deleteRestriction);
+		int DeleteEntityCollection(IEntityCollection2 collectionToDelete);
+		int DeleteEntitiesDirectly(string entityName, IRelationPredicateBucket filterBucket);
+		int DeleteEntitiesDirectly(Type typeOfEntity, IRelationPredicateBucket filterBucket);
+		int UpdateEntitiesDirectly(IEntity2 entityWithNewValues, IRelationPredicateBucket filterBucket);
+		Task<bool> SaveEntityAsync(IEntity2 entityToSave);
+		Task<bool> SaveEntityAsync(IEntity2 entityToSave, bool refetchAfterSave);
+		Task<bool> SaveEntityAsync(IEntity2 entityToSave, bool refetchAfterSave, bool recurse);
+		Task<bool> SaveEntityAsync(IEntity2 entityToSave, bool refetchAfterSave, bool recurse, CancellationToken cancellationToken);
+		Task<bool> FetchEntityAsync(IEntity2 entityToFetch);
+		Task<bool> FetchEntityAsync(IEntity2 entityToFetch, IPrefetchPath2 prefetchPath);
+		Task<bool> DeleteEntityAsync(IEntity2 entityToDelete);
+		Task FetchEntityCollectionAsync(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket);
+		Task FetchEntityCollectionAsync(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath);
+		Task<int> SaveEntityCollectionAsync(IEntityCollection2 collectionToSave);
+		Task<int> UpdateEntitiesDirectlyAsync(IEntity2 entityWithNewValues, IRelationPredicateBucket filterBucket);
+		Task<int> DeleteEntitiesDirectlyAsync(Type typeOfEntity, IRelationPredicateBucket filterBucket);
 	}
 
 	/// <summary>The query engine handed to an adapter; the adapter writes PostgreSQL text itself.</summary>
@@ -583,6 +622,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			List<object[]> rows = Rows(sql, context);
 			Load(entity.Fields, rows[0]);
 			((EntityBase2)entity).OnSaved();
+			((EntityBase2)entity).Audited(true);
 			return true;
 		}
 
@@ -608,6 +648,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			Load(entity.Fields, rows[0]);
 			((EntityBase2)entity).OnSaved();
+			((EntityBase2)entity).Audited(false);
 			return true;
 		}
 
@@ -651,6 +692,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if (n == 0 && (concurrency != null || deleteRestriction != null))
 				throw new ORMConcurrencyException("During a delete action an entity's delete action failed. The entity which failed is enclosed.", entityToDelete);
 			entityToDelete.Fields.State = EntityState.Deleted;
+			if (n > 0) ((EntityBase2)entityToDelete).AuditedDelete();
 			return n > 0;
 		}
 

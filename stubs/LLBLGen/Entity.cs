@@ -233,6 +233,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		protected void OnEntityAfterSave(object sender, EventArgs e) { }
 
 		internal void BeforeSave() => OnBeforeEntitySave();
+
+		/// <summary>Called by the adapter after the entity's row was inserted, updated or deleted.</summary>
+		protected virtual void OnAuditInsertOfNewEntity() { }
+		protected virtual void OnAuditUpdateOfExistingEntity() { }
+		protected virtual void OnAuditDeleteOfEntity() { }
+		internal void Audited(bool inserted) { if (inserted) OnAuditInsertOfNewEntity(); else OnAuditUpdateOfExistingEntity(); }
+		internal void AuditedDelete() => OnAuditDeleteOfEntity();
 		internal void SetRelatedProperty(string propertyName, IEntityCore entity) => SetRelatedEntityProperty(propertyName, entity);
 
 		// ---- related entities ----

@@ -393,7 +393,7 @@ namespace RenvaTia.Data
             }
 
             // Listeners are notified on the UI thread when the UI is displayed
-            if (executionMode.IsUIDisplayed())
+            if (executionMode.HasUserInterface())
             {
                 AppPaths.GetMainWindow().BeginInvoke(new MethodInvoker(() => NotifyListeners(changeSet)));
                 return;

@@ -11,17 +11,17 @@ namespace RenvaTia.Data.Model.Custom
         /// <summary>
         /// Entity to be inserted
         /// </summary>
-        Insert,
+        Created,
 
         /// <summary>
         /// Entity to be updated
         /// </summary>
-        Update,
+        Updated,
 
         /// <summary>
         /// Entity to be deleted
         /// </summary>
-        Delete
+        Deleted
     }
 
     /// <summary>

@@ -24,6 +24,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>When set, saves and deletes of this entity skip the concurrency check.</summary>
 		public bool IgnoreConcurrency { get; set; }
 
+		/// <summary>Raised after any entity's row was inserted, updated or deleted (the entity is the sender).</summary>
+		public static event Custom.EntityPersistedEventHandler EntityPersisted;
+
+		protected override void OnAuditInsertOfNewEntity() => EntityPersisted?.Invoke(this, new Custom.EntityPersistedEventArgs(Custom.EntityPersistedAction.Created));
+		protected override void OnAuditUpdateOfExistingEntity() => EntityPersisted?.Invoke(this, new Custom.EntityPersistedEventArgs(Custom.EntityPersistedAction.Updated));
+		protected override void OnAuditDeleteOfEntity() => EntityPersisted?.Invoke(this, new Custom.EntityPersistedEventArgs(Custom.EntityPersistedAction.Deleted));
+
 		/// <summary>The fields of this entity's type, from the model's field infos.</summary>
 		protected override IEntityFields2 CreateFields()
 		{

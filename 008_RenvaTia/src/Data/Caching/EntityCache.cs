@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.Caching;
 using System.Threading;
 using System.Threading.Tasks;
+using Selteza.Shared;
 using Selteza.Shared.Threading;
 using Selteza.Shared.Utility;
 using log4net;
@@ -60,7 +61,7 @@ namespace RenvaTia.Data.Caching
 
             if (cachedPrefetches != null && cachedPrefetches.Any())
             {
-                prefetches = cachedPrefetches.ToDictionary(x => (EntityType) x.RootEntityType);
+                prefetches = cachedPrefetches.ToDictionary(x => (EntityType) x.EntityType);
             }
         }
 
@@ -178,7 +179,7 @@ namespace RenvaTia.Data.Caching
         /// </summary>
         public List<EntityBase2> GetEntities(List<long> keys, DataConnection2 adapter)
         {
-            keys.CheckForNull("keys");
+            ArgumentChecker.EnsureNotNull(keys, "keys");
             List<EntityBase2> entities = new List<EntityBase2>(keys.Count);
 
             if (keys.Count == 0)
