@@ -169,6 +169,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		protected string GetStoredProcedureName(string name) => name;
 		protected virtual DbDataAdapter CreateNewPhysicalDataAdapter() => new NpgsqlDataAdapter();
 		protected virtual void InsertPersistenceInfoObjects(IPredicateExpression expression) { }
+		protected virtual void InsertPersistenceInfoObjects(IRelationCollection relationsToWalk) { }
 		protected IFieldPersistenceInfo GetFieldPersistenceInfo(IEntityField2 field) => PersistenceInfoProvider?.GetFieldPersistenceInfo(field.ContainingObjectName, field.Name);
 
 		// ---- connection and transactions ----

@@ -271,17 +271,45 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		string SuperTypeEntityName { get; }
 		InheritanceHierarchyType HierarchyType { get; }
+		/// <summary>The relations from the entity up to the root of its hierarchy, each from a sub type to its super type.</summary>
+		RelationCollection RelationsToHierarchyRoot { get; }
+		/// <summary>The names of the entity's sub types.</summary>
+		List<string> EntityNamesOfPathsToLeafs { get; }
 	}
 
 	/// <summary>Base of the generated inheritance info provider: the super type of each entity in a hierarchy.</summary>
 	public abstract class InheritanceInfoProviderBase : IInheritanceInfoProvider
 	{
-		class Info : IInheritanceInfo { public string SuperTypeEntityName { get; set; } public InheritanceHierarchyType HierarchyType { get; set; } }
+		class Info : IInheritanceInfo
+		{
+			public InheritanceInfoProviderBase Provider;
+			public string EntityName;
+			public string SuperTypeEntityName { get; set; }
+			public InheritanceHierarchyType HierarchyType { get; set; }
+			public List<string> EntityNamesOfPathsToLeafs => Provider._infos.Keys.Where(n => n != EntityName && Provider.CheckIfIsSubTypeOf(n, EntityName)).ToList();
+
+			public RelationCollection RelationsToHierarchyRoot
+			{
+				get
+				{
+					RelationCollection relations = new RelationCollection();
+					for (Info i = this; i?.SuperTypeEntityName != null; i = Provider.GetInheritanceInfo(i.SuperTypeEntityName, false) as Info)
+					{
+						IEntityField2 superKey = FieldInfoProviderBase.CreateFieldsFor(i.SuperTypeEntityName)?.PrimaryKeyFields.FirstOrDefault();
+						List<IEntityField2> subKeys = FieldInfoProviderBase.CreateFieldsFor(i.EntityName)?.PrimaryKeyFields ?? new List<IEntityField2>();
+						IEntityField2 subKey = subKeys.FirstOrDefault(f => EntityNames.Plain(f.ContainingObjectName) == EntityNames.Plain(i.EntityName)) ?? subKeys.FirstOrDefault();
+						if (superKey == null || subKey == null) break;
+						relations.Add(new EntityRelation(superKey, subKey, RelationType.OneToOne, false, string.Empty) { IsHierarchyRelation = true });
+					}
+					return relations;
+				}
+			}
+		}
 		readonly Dictionary<string, Info> _infos = new Dictionary<string, Info>();
 
 		public void AddEntityInfo(string entityName, string superTypeEntityName, IPredicateExpression discriminator, InheritanceHierarchyType hierarchyType)
 		{
-			_infos[entityName] = new Info { SuperTypeEntityName = superTypeEntityName, HierarchyType = hierarchyType };
+			_infos[entityName] = new Info { Provider = this, EntityName = entityName, SuperTypeEntityName = superTypeEntityName, HierarchyType = hierarchyType };
 		}
 		public void AddEntityInfo(string entityName, string superTypeEntityName, IPredicateExpression discriminator, string[] hierarchyNames, InheritanceHierarchyType hierarchyType)
 		{

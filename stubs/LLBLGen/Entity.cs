@@ -24,16 +24,26 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		List<IEntityRelation> GetAllRelations();
 		/// <summary>The entity's place in its inheritance hierarchy (its super type), or null when it has none.</summary>
 		IInheritanceInfo GetInheritanceInfo();
+		IEntityFields2 Fields { get; }
+		IEntityFactory2 GetEntityFactory();
+		/// <summary>The related entities this entity depends on (those its foreign keys point at).</summary>
+		List<IEntity2> GetDependingRelatedEntities();
+		/// <summary>The related entities that depend on this entity.</summary>
+		List<IEntity2> GetDependentRelatedEntities();
+		/// <summary>The collections of related entities the entity holds.</summary>
+		List<IEntityCollection2> GetMemberEntityCollections();
 	}
+
+	/// <summary>A collection of entities.</summary>
+	public interface IEntityCollectionCore : IList { }
 
 	public interface IEntity2 : IEntityCore
 	{
-		IEntityFields2 Fields { get; set; }
+		new IEntityFields2 Fields { get; set; }
 		List<IEntityField2> PrimaryKeyFields { get; }
 		IValidator Validator { get; set; }
 		IConcurrencyPredicateFactory ConcurrencyPredicateFactoryToUse { get; set; }
 		bool MarkedForDeletion { get; set; }
-		IEntityFactory2 GetEntityFactory();
 		void AcceptChanges();
 		IEntity2 GetSuperTypeEntity();
 		RemovedEntitiesTrackerHolder Trackers { get; }
@@ -65,6 +75,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public static class SerializationHelper
 	{
 		public static SerializationOptimization Optimization { get; set; } = SerializationOptimization.None;
+		/// <summary>Whether a serialized graph keeps its objects' identities (the stand-in's clones always keep the graph's shape).</summary>
+		public static bool PreserveObjectIDs { get; set; } = true;
 	}
 
 	/// <summary>The related entity an entity is synced with, through which relation.</summary>
@@ -205,7 +217,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return true;
 		}
 
-		protected void OnPropertyChanged(string name) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+		protected virtual void OnPropertyChanged(string name) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
 
 		public object GetCurrentFieldValue(int fieldIndex) => GetValue(fieldIndex, false);
 		public bool SetNewFieldValue(int fieldIndex, object value) => SetValue(fieldIndex, value, true);
@@ -249,6 +261,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		internal List<IEntityCollection2> MemberCollections() => GetMemberEntityCollections();
 		internal List<IEntityRelation> AllRelations() => GetAllRelations();
 		List<IEntityRelation> IEntityCore.GetAllRelations() => GetAllRelations();
+		List<IEntity2> IEntityCore.GetDependingRelatedEntities() => GetDependingRelatedEntities();
+		List<IEntity2> IEntityCore.GetDependentRelatedEntities() => GetDependentRelatedEntities();
+		List<IEntityCollection2> IEntityCore.GetMemberEntityCollections() => GetMemberEntityCollections();
 		IInheritanceInfo IEntityCore.GetInheritanceInfo() => GetInheritanceInfoProvider()?.GetInheritanceInfo(LLBLGenProEntityName, false);
 
 		/// <summary>Links a related entity (the primary-key side) and copies its key into this entity's foreign-key fields.</summary>
@@ -370,7 +385,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 	}
 
-	public interface IEntityCollection2 : IList
+	public interface IEntityCollection2 : IEntityCollectionCore
 	{
 		IEntityFactory2 EntityFactoryToUse { get; set; }
 		IEntityCollection2 RemovedEntitiesTracker { get; set; }

@@ -312,6 +312,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public EntityRelation(RelationType type, bool startEntityIsPkSide) { TypeOfRelation = type; StartEntityIsPkSide = startEntityIsPkSide; }
 		public EntityRelation(RelationType type, string mappedFieldName, bool startEntityIsPkSide) { TypeOfRelation = type; MappedFieldName = mappedFieldName; StartEntityIsPkSide = startEntityIsPkSide; }
 		public EntityRelation(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField, RelationType type) { TypeOfRelation = type; AddEntityFieldPair(primaryKeyField, foreignKeyField); }
+		public EntityRelation(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField, RelationType type, bool startEntityIsPkSide, string mappedFieldName) : this(primaryKeyField, foreignKeyField, type) { StartEntityIsPkSide = startEntityIsPkSide; MappedFieldName = mappedFieldName; }
 
 		public RelationType TypeOfRelation { get; set; }
 		public string MappedFieldName { get; set; }
@@ -349,6 +350,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		IEntityRelation Add(IEntityRelation relation);
 		IEntityRelation Add(IEntityRelation relation, JoinHint hint);
+		bool ObeyWeakRelations { get; set; }
 	}
 
 	[Serializable]
@@ -361,6 +363,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IEntityRelation Add(IEntityRelation relation, JoinHint hint) { base.Add(relation); _hints[relation] = hint; return relation; }
 		public IEntityRelation Add(IEntityRelation relation, string aliasStart, string aliasEnd, JoinHint hint) { base.Add(relation); _hints[relation] = hint; return relation; }
 		public bool ObeyWeakRelations { get; set; }
+		public void Insert(IEntityRelation relation, int index) => base.Insert(index, relation);
 		public IPredicateExpression SelectListAlias { get; set; }
 
 		/// <summary>The FROM clause: the first entity's table and a join for each relation, each new table joined once.</summary>
@@ -387,6 +390,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		IPredicateExpression PredicateExpression { get; }
 		IRelationCollection Relations { get; }
+		string SelectListAlias { get; set; }
 	}
 
 	/// <summary>A filter with the relations its predicates need.</summary>
@@ -398,6 +402,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IPredicateExpression PredicateExpression { get; } = new PredicateExpression();
 		public RelationCollection Relations { get; } = new RelationCollection();
 		IRelationCollection IRelationPredicateBucket.Relations => Relations;
+		/// <summary>The alias of the entity the select list is on.</summary>
+		public string SelectListAlias { get; set; }
 	}
 
 	public interface ISortClause

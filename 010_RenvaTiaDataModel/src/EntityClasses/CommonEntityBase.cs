@@ -31,6 +31,42 @@ namespace RenvaTia.Data.Model.EntityClasses
 		protected override void OnAuditUpdateOfExistingEntity() => EntityPersisted?.Invoke(this, new Custom.EntityPersistedEventArgs(Custom.EntityPersistedAction.Updated));
 		protected override void OnAuditDeleteOfEntity() => EntityPersisted?.Invoke(this, new Custom.EntityPersistedEventArgs(Custom.EntityPersistedAction.Deleted));
 
+		[NonSerialized] int suppressedNotifications;
+		[NonSerialized] int batchedNotifications;
+		[NonSerialized] System.Collections.Generic.List<string> batchedNames;
+
+		/// <summary>No property-changed notifications are raised until the returned scope is disposed.</summary>
+		public IDisposable SurpressPropertyChangeNotifications()
+		{
+			suppressedNotifications++;
+			return System.Reactive.Disposables.Disposable.Create(() => suppressedNotifications--);
+		}
+
+		/// <summary>Property-changed notifications are held until the returned scope is disposed, then raised once per property.</summary>
+		public IDisposable BatchPropertyChangeNotifications()
+		{
+			batchedNotifications++;
+			return System.Reactive.Disposables.Disposable.Create(() =>
+			{
+				if (--batchedNotifications > 0 || batchedNames == null) return;
+				System.Collections.Generic.List<string> names = batchedNames;
+				batchedNames = null;
+				names.ForEach(base.OnPropertyChanged);
+			});
+		}
+
+		protected override void OnPropertyChanged(string name)
+		{
+			if (suppressedNotifications > 0) return;
+			if (batchedNotifications > 0)
+			{
+				batchedNames = batchedNames ?? new System.Collections.Generic.List<string>();
+				if (!batchedNames.Contains(name)) batchedNames.Add(name);
+				return;
+			}
+			base.OnPropertyChanged(name);
+		}
+
 		/// <summary>The fields of this entity's type, from the model's field infos.</summary>
 		protected override IEntityFields2 CreateFields()
 		{
