@@ -31,6 +31,17 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entity of type 'FilterEntity' for this entity.</summary>
+		public static IPrefetchPathElement2 PrefetchPathFilter { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<FilterEntity>(EntityFactoryCache2.GetEntityFactory(typeof(FilterEntityFactory))), FilterSequenceEntity.Relations.FilterEntityUsingFilterID, (int)RenvaTia.Data.Model.EntityType.FilterSequenceEntity, (int)RenvaTia.Data.Model.EntityType.FilterEntity, 0, null, null, null, null, "Filter", RelationType.ManyToOne); } }
+
+		/// <summary>The related entity of type 'FilterEntity'; setting it copies its key into FilterID on save.</summary>
+		public virtual FilterEntity Filter
+		{
+			get { return _filter; }
+			set { _filter = value; PerformSetupSyncRelatedEntity(value, null, "Filter", Relations.FilterEntityUsingFilterID, true, null); }
+		}
+		FilterEntity _filter;
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.FilterSequenceRelations Relations
 		{

@@ -10,8 +10,18 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the FilterSequenceEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() {  };
+			return new List<IEntityRelation>() { this.FilterEntityUsingFilterID };
 		}
 
+		/// <summary>Returns a new IEntityRelation object, between FilterSequenceEntity and FilterEntity over FilterID.</summary>
+		public virtual IEntityRelation FilterEntityUsingFilterID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "Filter", false);
+				relation.AddEntityFieldPair(FilterFields.FilterID, FilterSequenceFields.FilterID);
+				return relation;
+			}
+		}
 	}
 }

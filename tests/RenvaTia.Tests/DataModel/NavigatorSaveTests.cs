@@ -56,20 +56,23 @@ namespace RenvaTia.Tests.DataModel
         }
 
         [Fact]
-        public void SavesAFilterNodeWithItsNewSequenceAndContentAndFetchesTheSequenceWithIt()
+        public void SavesAFilterNodeWithItsNewSequenceAndContentAndFetchesTheSequenceAndItsFilterWithIt()
         {
             DataConnection2.GetDefault().CreateSchema();
-            long filterID = DateTime.UtcNow.Ticks;
-            FilterSequenceEntity sequence = Filled(new FilterSequenceEntity { FilterID = filterID, Position = 3 });
+            FilterEntity filter = Filled(new FilterEntity { Name = "Shipped today", IsFolder = false });
+            FilterSequenceEntity sequence = Filled(new FilterSequenceEntity { Filter = filter, Position = 3 });
             FilterNodeEntity node = Filled(new FilterNodeEntity { FilterSequence = sequence, FilterNodeContent = Filled(new FilterNodeContentEntity()) });
             DataConnection2.GetDefault().SaveEntity(node);
             Assert.Equal(sequence.FilterSequenceID, node.FilterSequenceID);
             Assert.True(node.FilterNodeContentID > 0);
 
             EntityCollection<FilterNodeEntity> nodes = new EntityCollection<FilterNodeEntity>();
-            PrefetchPath2 path = new PrefetchPath2(EntityType.FilterNodeEntity) { FilterNodeEntity.PrefetchPathFilterSequence };
+            PrefetchPath2 path = new PrefetchPath2(EntityType.FilterNodeEntity);
+            path.Add(FilterNodeEntity.PrefetchPathFilterSequence).SubPath.Add(FilterSequenceEntity.PrefetchPathFilter);
             DataConnection2.GetDefault().FetchEntityCollection(nodes, new RelationPredicateBucket(FilterNodeFields.FilterNodeID == node.FilterNodeID), 0, null, path);
-            Assert.Equal(filterID, Assert.Single(nodes).FilterSequence.FilterID);
+            Assert.True(filter.FilterID > 0);
+            Assert.Equal(filter.FilterID, Assert.Single(nodes).FilterSequence.FilterID);
+            Assert.Equal("Shipped today", nodes[0].Filter.Name);
         }
     }
 }
