@@ -139,7 +139,7 @@ namespace RenvaTia
                 {
                     dlg.ShowDialog(this);
 
-                    return dlg.HasChanged();
+                    return dlg.HasChanged;
                 }
             }
         }

@@ -299,12 +299,12 @@ namespace RenvaTia
 			double thresholdGb = 2.0;
 
 			// -1 means it is not set.
-			long availableSpace = DatabaseSizes.AvailableDatabaseSpace();
+			long availableSpace = DatabaseSizes.AvailableDatabaseSpace;
 			if (availableSpace != -1 && availableSpace < thresholdGb * 1024.0 * 1024.0 * 1024.0)
 			{
 				ErrorMessageClosure closure = new ErrorMessageClosure();
 				closure.Owner = this;
-				closure.ErrorCount = DatabaseSizes.DatabaseSizeLimitGb();
+				closure.ErrorCount = DatabaseSizes.DatabaseSizeLimitGb;
 
 				DashboardManager.AddBarWithOptions(ResourceLookup.CreateTimeout("", resourceIndex), DashboardTileKind.Alerts, ResourceLookup.CreateTimeout("", resourceIndex),
 					string.Format(ResourceLookup.CreateTimeout("", resourceIndex), StringUtility.FormatByteCount(DatabaseSizes.GetTableSizeBytes("")), closure.ErrorCount),

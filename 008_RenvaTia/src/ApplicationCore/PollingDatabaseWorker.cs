@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Selteza.Shared.Data;
 using log4net;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Utility;
 
 namespace RenvaTia.ApplicationCore
 {

@@ -381,7 +381,7 @@ namespace RenvaTia.ApplicationCore
                 FedExAccountCache.InvalidateCache();
                 UpsAccountFilters.CheckForChangesNeeded();
                 OnTracAccountRepository.InvalidateCache();
-                iParcelAccountManager.CheckForChangesNeeded();
+                iParcelAccountRepository.CheckForChangesNeeded();
                 ShippingDefaultsRuleManager.CheckForChangesNeeded();
                 ShippingPrintOutputManager.CheckForChangesNeeded();
                 ServiceControl.MarkStale();

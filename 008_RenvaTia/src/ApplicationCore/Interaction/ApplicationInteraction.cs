@@ -184,6 +184,16 @@ namespace RenvaTia.ApplicationCore.Interaction
         }
 
         /// <summary>
+        /// Loads the hosted content's saved settings (a grid panel's column settings)
+        /// </summary>
+        public Task LoadSettings() => content.LoadAsync();
+
+        /// <summary>
+        /// Saves the hosted content's settings
+        /// </summary>
+        public Task SaveSettings() => content.SaveAsync();
+
+        /// <summary>
         /// Get a friendly English string for the given targets.
         /// </summary>
         private string GetTargetsEnglishString(FilterTarget[] targets)
