@@ -96,6 +96,7 @@ namespace RenvaTia.Tests.Core2c
             public int GetCount() => count;
             public IEnumerable<long> GetKeys() => Enumerable.Range(1, count).Select(i => (long) i);
             public IEnumerable<long> GetKeyEnumerable() => GetKeys();
+            public int ChangeCount() => 0;
         }
     }
 }

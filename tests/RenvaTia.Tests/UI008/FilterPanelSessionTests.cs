@@ -87,8 +87,8 @@ namespace RenvaTia.Tests.UI008
                 Assert.Equal(FilterTarget.Orders, session.ActiveFilterTarget);
                 Assert.Equal(new long[] { 10, 20, 30 }, session.ContentKeys);
 
-                session.SelectOrder(20);
-                session.SelectOrder(99);
+                session.SelectOrder("20");
+                session.SelectOrder("99");
                 Assert.Equal(new long[] { 20 }, session.GetSelection().GetKeys());
 
                 // the expanded folders come back after the tree is read again
@@ -128,8 +128,42 @@ namespace RenvaTia.Tests.UI008
                 session.LoadFilterNode(node);
                 Assert.Empty(session.GetCurrentStoreIDs());
 
-                session.SelectOrder(second.OrderID);
+                session.SelectOrder(second.OrderID.ToString());
                 Assert.Equal(new[] { second.StoreID }, session.GetCurrentStoreIDs());
+            }
+        }
+
+        // The batch mode's rows: the selection kept at logoff is selected again when the rows are read after logon,
+        // each change of the selection gives a new state ID, and closing the content leaves the batch mode
+        [Fact]
+        public void SelectionKeptOverLogon()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long contentID = DateTime.UtcNow.Ticks;
+            FilterNodeEntity node;
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                node = AddNode(adapter, "Kept " + contentID, false, null, contentID);
+                adapter.Commit();
+            }
+            AddContent(contentID, 5, 6);
+
+            using (ApplicationSession session = new ApplicationSession())
+            {
+                session.Setup(FilterTarget.Orders, null, null);
+                Assert.Equal(RenvaTia.Settings.UIMode.Batch, session.GetUIMode());
+                session.LoadFilterNode(node);
+                int before = session.GetSelection().ChangeCount();
+                session.SelectOrder("6");
+                Assert.NotEqual(before, session.GetSelection().ChangeCount());
+                session.UpdateSavedState();
+
+                session.SelectOrder("5");
+                session.ReloadAfterLogon();
+                Assert.Equal(new long[] { 6 }, session.GetSelection().GetKeys());
+
+                session.CloseContent();
+                Assert.Equal(RenvaTia.Settings.UIMode.Invalid, session.GetUIMode());
             }
         }
 

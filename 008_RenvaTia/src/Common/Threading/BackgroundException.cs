@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using Selteza.Shared.StackTraceHelper;
 
 namespace RenvaTia.Common.Threading
 {
@@ -13,11 +15,23 @@ namespace RenvaTia.Common.Threading
         public BackgroundException(Exception actualException) : base(actualException.Message, actualException)
         {
             ActualException = actualException;
+            InvokingThreadTrace = new StackTrace(1, true);
+            CausalityChain = FlowReservoir.ExtendedStack;
         }
 
         /// <summary>
         /// The exception thrown on the background thread
         /// </summary>
         public Exception ActualException { get; }
+
+        /// <summary>
+        /// The stack of the thread the exception was carried to, where it was wrapped
+        /// </summary>
+        public StackTrace InvokingThreadTrace { get; }
+
+        /// <summary>
+        /// The stacks of the flow that led here (FlowReservoir's extended stack) when the exception was wrapped
+        /// </summary>
+        public string CausalityChain { get; }
     }
 }

@@ -21,5 +21,10 @@ namespace RenvaTia.Data.Grid
         /// The keys, read as they are needed
         /// </summary>
         IEnumerable<long> GetKeyEnumerable();
+
+        /// <summary>
+        /// The state ID of the selection: changes each time the rows or their selection change
+        /// </summary>
+        int ChangeCount();
     }
 }

@@ -8,6 +8,7 @@ namespace RenvaTia.Data.Grid
     public class RowKeyList : GridSelection
     {
         List<long> keys;
+        int changeCount;
 
         /// <summary>
         /// Constructor
@@ -25,6 +26,22 @@ namespace RenvaTia.Data.Grid
             // The given list is held by reference, so later changes by the caller show through
             // this selection.
             keys = inKeys;
+        }
+
+        /// <summary>
+        /// Constructor, for the selection of the given state ID
+        /// </summary>
+        public RowKeyList(List<long> inKeys, int changeCount) : this(inKeys)
+        {
+            this.changeCount = changeCount;
+        }
+
+        /// <summary>
+        /// The state ID of the selection the keys were taken from
+        /// </summary>
+        public int ChangeCount()
+        {
+            return changeCount;
         }
 
         /// <summary>

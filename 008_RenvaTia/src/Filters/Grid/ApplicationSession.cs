@@ -13,6 +13,7 @@ using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters;
 using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.SqlGeneration;
+using RenvaTia.Settings;
 
 namespace RenvaTia
 {
@@ -28,6 +29,10 @@ namespace RenvaTia
         FilterTarget activeFilterTarget = FilterTarget.Orders;
         List<long> contentKeys = new List<long>();
         List<long> selectedKeys = new List<long>();
+        List<long> savedSelection = new List<long>();
+        int selectionVersion;
+        UIMode uiMode = UIMode.Invalid;
+        readonly Dictionary<FilterTarget, Control[]> ribbonControls = new Dictionary<FilterTarget, Control[]>();
 
         /// <summary>
         /// The detail view settings of the grid
@@ -47,7 +52,59 @@ namespace RenvaTia
         /// <summary>
         /// The selected rows
         /// </summary>
-        public GridSelection GetSelection() => new RowKeyList(selectedKeys.ToList());
+        public GridSelection GetSelection() => new RowKeyList(selectedKeys.ToList(), selectionVersion);
+
+        /// <summary>
+        /// Take on the ribbon's search and filter tree controls of a target: the rows are shown in the batch mode from now on
+        /// </summary>
+        public void Setup(FilterTarget target, Control searchControl, Control filterTreeControl)
+        {
+            ribbonControls[target] = new[] { searchControl, filterTreeControl };
+            uiMode = UIMode.Batch;
+        }
+
+        /// <summary>
+        /// The main window's mode the rows are shown in: batch once set up, Invalid before and after the content is closed
+        /// </summary>
+        public UIMode GetUIMode() => uiMode;
+
+        /// <summary>
+        /// The database the rows are read from, as its name and server
+        /// </summary>
+        public string GetDatabaseDescription()
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.OpenConnection();
+                DbConnection connection = adapter.GetActiveConnection();
+                return connection.Database + " on " + connection.DataSource;
+            }
+        }
+
+        /// <summary>
+        /// Whether choosing a filter in one panel leaves the other panel's choice alone: so while no filter node is shown
+        /// </summary>
+        public bool IsSelectionSyncDisabled => loadedNode == null;
+
+        /// <summary>
+        /// Keep the selected rows, to select them again when the rows are read after the next logon
+        /// </summary>
+        public void UpdateSavedState()
+        {
+            savedSelection = selectedKeys.ToList();
+        }
+
+        /// <summary>
+        /// Draw the rows and the ribbon controls again in the display colors just changed
+        /// </summary>
+        public void UpdateAppearance()
+        {
+            Invalidate(true);
+            foreach (Control control in ribbonControls.Values.SelectMany(x => x).Where(x => x != null))
+            {
+                control.Invalidate(true);
+            }
+        }
 
         /// <summary>
         /// Show the rows of the given filter node; this ends any active search
@@ -131,7 +188,8 @@ namespace RenvaTia
         /// </summary>
         public void ReloadAfterLogon()
         {
-            LoadContent();
+            ReadContent();
+            SetSelection(savedSelection.Where(new HashSet<long>(contentKeys).Contains));
         }
 
         /// <summary>
@@ -141,15 +199,16 @@ namespace RenvaTia
         {
             loadedNode = null;
             activeSearch = null;
+            uiMode = UIMode.Invalid;
             LoadContent();
         }
 
         /// <summary>
-        /// Select the row of the given order, if the orders shown hold it
+        /// Select the row of the given order, by its key text (the order's ID, IFilterSearchHelper.GetOrderKey), if the orders shown hold it
         /// </summary>
-        public void SelectOrder(long orderID)
+        public void SelectOrder(string orderKey)
         {
-            if (activeFilterTarget == FilterTarget.Orders && contentKeys.Contains(orderID))
+            if (activeFilterTarget == FilterTarget.Orders && long.TryParse(orderKey, out long orderID) && contentKeys.Contains(orderID))
             {
                 SetSelection(new[] { orderID });
             }
@@ -256,6 +315,7 @@ namespace RenvaTia
         void SetSelection(IEnumerable<long> keys)
         {
             selectedKeys = keys.ToList();
+            selectionVersion++;
         }
     }
 }
