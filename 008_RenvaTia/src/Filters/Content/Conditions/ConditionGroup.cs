@@ -30,7 +30,7 @@ namespace RenvaTia.Filters.Content.Conditions
     /// <summary>
     /// A list of conditions joined in one way
     /// </summary>
-    public class ConditionGroup
+    public class ConditionGroup : ConditionElement
     {
         /// <summary>
         /// How the conditions combine
@@ -41,6 +41,11 @@ namespace RenvaTia.Filters.Content.Conditions
         /// The conditions of the group
         /// </summary>
         public List<Condition> Conditions { get; } = new List<Condition>();
+
+        /// <summary>
+        /// The container this group is the first group of, or null
+        /// </summary>
+        public ConditionGroupContainer ParentContainer { get; internal set; }
 
         /// <summary>
         /// The SQL of the group's conditions joined by its join type; empty when it has no conditions
@@ -66,9 +71,10 @@ namespace RenvaTia.Filters.Content.Conditions
     /// <summary>
     /// A group of conditions, joined (And / Or) to an optional second container: the tree a filter's definition is made of
     /// </summary>
-    public class ConditionGroupContainer
+    public class ConditionGroupContainer : ConditionElement
     {
         ConditionGroupContainer secondGroup;
+        ConditionGroup firstGroup;
 
         /// <summary>
         /// A container with an empty first group
@@ -88,7 +94,19 @@ namespace RenvaTia.Filters.Content.Conditions
         /// <summary>
         /// The first group
         /// </summary>
-        public ConditionGroup FirstGroup { get; set; }
+        public ConditionGroup FirstGroup
+        {
+            get => firstGroup;
+            set
+            {
+                firstGroup = value;
+
+                if (value != null)
+                {
+                    value.ParentContainer = this;
+                }
+            }
+        }
 
         /// <summary>
         /// How the first group joins the second container
