@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Selteza.Shared.Net;
+using RestSharp;
 
 namespace RenvaTia.ApplicationCore.Logging
 {
@@ -52,6 +53,22 @@ namespace RenvaTia.ApplicationCore.Logging
                 string.Join(Environment.NewLine, request.Variables.AllKeys.Select(key => key + "=" + request.Variables[key])), "txt");
 
         /// <summary>
+        /// Log a REST request: its method, full address and body
+        /// </summary>
+        public void LogRequest(IRestRequest request, IRestClient client, string extension = "txt") =>
+            LogRequest($"{request.Method} {client.BuildUri(request)}{Environment.NewLine}{Environment.NewLine}" +
+                BodyText(request), extension);
+
+        /// <summary>
+        /// The body a REST request sends: text as it stands, an object as the request serializes it
+        /// </summary>
+        static string BodyText(IRestRequest request)
+        {
+            object body = request.Parameters.FirstOrDefault(p => p.Type == ParameterType.RequestBody)?.Value;
+            return body == null || body is string ? (string) body : request.JsonSerializer.Serialize(body);
+        }
+
+        /// <summary>
         /// Log the raw response (xml)
         /// </summary>
         public void LogResponse(string response) => LogResponse(response, "xml");
@@ -65,6 +82,12 @@ namespace RenvaTia.ApplicationCore.Logging
         /// Log the error the call ended in, in place of a response
         /// </summary>
         public void LogResponse(Exception ex) => LogResponse(ex.ToString(), "txt");
+
+        /// <summary>
+        /// Log a REST response: its status and content
+        /// </summary>
+        public void LogResponse(IRestResponse response, string extension = "txt") =>
+            LogResponse($"{(int) response.StatusCode} {response.StatusDescription}{Environment.NewLine}{Environment.NewLine}{response.Content}", extension);
 
         /// <summary>
         /// Write one part of the call into the log folder

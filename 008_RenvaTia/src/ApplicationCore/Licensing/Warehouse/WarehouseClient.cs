@@ -15,6 +15,7 @@ using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data;
 using RenvaTia.Shipping.DalvaVel.DTOs;
+using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
 
 namespace RenvaTia.ApplicationCore.Licensing.Warehouse
 {
@@ -75,7 +76,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
 
                 if (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.NoContent)
                 {
-                    return ApiResultFactory.FromSuccess(response);
+                    return ResultFactory.FromSuccess(response);
                 }
 
                 if (response.StatusCode == HttpStatusCode.Forbidden)
@@ -91,10 +92,10 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
 
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    return ApiResultFactory.FromError<IRestResponse>(HubApiException.FromResponse(response));
+                    return ResultFactory.FromError<IRestResponse>(HubApiException.FromResponse(response));
                 }
 
-                return ApiResultFactory.FromSuccess(response);
+                return ResultFactory.FromSuccess(response);
             }
             catch (Exception ex)
             {
@@ -103,7 +104,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                     logEntry.LogResponse(response);
                 }
 
-                return ApiResultFactory.FromError<IRestResponse>(ex.Message);
+                return ResultFactory.FromError<IRestResponse>(ex.Message);
             }
         }
 
@@ -333,15 +334,15 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                 var jsonResponse = JsonConvert.DeserializeObject<T>(response.Content);
                 if (response.IsSuccessful)
                 {
-                    return ApiResultFactory.FromSuccess(jsonResponse);
+                    return ResultFactory.FromSuccess(jsonResponse);
                 }
 
                 var errorMesage = jsonResponse?.Errors?.FirstOrDefault()?.Message ?? response.ErrorMessage ?? "A known error occurred";
-                return ApiResultFactory.FromError<T>(errorMesage, jsonResponse);
+                return ResultFactory.FromError<T>(errorMesage, jsonResponse);
             }
             catch (Exception ex)
             {
-                return ApiResultFactory.FromError<T>("A known error occurred", ex);
+                return ResultFactory.FromError<T>("A known error occurred", ex);
             }
         }
 
