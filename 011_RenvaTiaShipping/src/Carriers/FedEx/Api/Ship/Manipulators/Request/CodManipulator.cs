@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private Result2<CodDetail> GetCodDetail(IShipmentEntity shipment, int packageIndex)
         {
-            return GetCodPaymentType((CodPaymentType2) shipment.FedEx.CodPaymentType)
+            return GetCodPaymentType((FedExCodPaymentType) shipment.FedEx.CodPaymentType)
                 .Map(t => new CodDetail { CollectionType = t })
                 .Map(c => AddChargeDetails(shipment, packageIndex, c));
         }
@@ -207,15 +207,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Convert the RenvaTia cod type to FedEx type
         /// </summary>
-        private Result2<CodCollectionType> GetCodPaymentType(CodPaymentType2 codPaymentType)
+        private Result2<CodCollectionType> GetCodPaymentType(FedExCodPaymentType codPaymentType)
         {
             switch (codPaymentType)
             {
-                case CodPaymentType2.Any:
+                case FedExCodPaymentType.Any:
                     return Result2<CodCollectionType>.FromSuccess(CodCollectionType.ANY);
-                case CodPaymentType2.Check:
+                case FedExCodPaymentType.Check:
                     return Result2<CodCollectionType>.FromSuccess(CodCollectionType.GUARANTEED_FUNDS);
-                case CodPaymentType2.Cash:
+                case FedExCodPaymentType.Cash:
                     return Result2<CodCollectionType>.FromSuccess(CodCollectionType.CASH);
             }
 

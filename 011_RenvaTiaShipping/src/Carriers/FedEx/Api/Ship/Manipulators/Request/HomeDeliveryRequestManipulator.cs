@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         public bool CanProcessPackage(IShipmentEntity shipment, int packageCount)
         {
             return shipment.FedEx.Service == (int) FedExServiceType.GroundHomeDelivery &&
-                   shipment.FedEx.HomeDeliveryType != (int) HomeDeliveryKind.None;
+                   shipment.FedEx.HomeDeliveryType != (int) FedExHomeDeliveryType.None;
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             InitializeRequest(request);
             RequireHomeDeliveryTypeSpecified(request);
 
-            CreateHomeDeliveryRequest(request, (HomeDeliveryKind) shipment.FedEx.HomeDeliveryType, shipment.FedEx);
+            CreateHomeDeliveryRequest(request, (FedExHomeDeliveryType) shipment.FedEx.HomeDeliveryType, shipment.FedEx);
 
             request.RequestedShipment.DeliveryInstructions = shipment.FedEx.HomeDeliveryInstructions;
 
@@ -42,16 +42,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Create the home delivery premium request
         /// </summary>
-        private void CreateHomeDeliveryRequest(IFedExNativeShipmentRequest request, HomeDeliveryKind homeDeliveryType, IFedExShipmentEntity shipment)
+        private void CreateHomeDeliveryRequest(IFedExNativeShipmentRequest request, FedExHomeDeliveryType homeDeliveryType, IFedExShipmentEntity shipment)
         {
             HomeDeliveryPremiumType fedExPremiumType;
 
             switch (homeDeliveryType)
             {
-                case HomeDeliveryKind.Evening:
+                case FedExHomeDeliveryType.Evening:
                     fedExPremiumType = HomeDeliveryPremiumType.EVENING;
                     break;
-                case HomeDeliveryKind.Date:
+                case FedExHomeDeliveryType.Date:
                     fedExPremiumType = HomeDeliveryPremiumType.DATE_CERTAIN;
                     break;
                 default:
@@ -63,7 +63,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             fedExHomeDeliveryPremiumDetail.HomeDeliveryPremiumType = fedExPremiumType;
             fedExHomeDeliveryPremiumDetail.PhoneNumber = shipment.HomeDeliveryPhone;
 
-            if (homeDeliveryType == HomeDeliveryKind.Date)
+            if (homeDeliveryType == FedExHomeDeliveryType.Date)
             {
                 fedExHomeDeliveryPremiumDetail.Date = shipment.HomeDeliveryDate;
                 fedExHomeDeliveryPremiumDetail.DateSpecified = true;

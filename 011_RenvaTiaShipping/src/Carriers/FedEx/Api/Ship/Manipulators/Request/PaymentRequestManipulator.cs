@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private OperationResult SetPaymentType(Payment payment, IFedExShipmentEntity fedExShipment, IFedExAccountEntity account) =>
             // Translate the payor type
-            ToPaymentType((PayorDutiesType) fedExShipment.PayorTransportType)
+            ToPaymentType((FedExPayorType) fedExShipment.PayorTransportType)
                 .Do(paymentType =>
                 {
                     // Set the payment type
@@ -102,17 +102,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// <summary>
         /// Translate RenvaTia payor type to FedEx payor type
         /// </summary>
-        private Result2<PaymentType> ToPaymentType(PayorDutiesType value)
+        private Result2<PaymentType> ToPaymentType(FedExPayorType value)
         {
             switch (value)
             {
-                case PayorDutiesType.Sender:
+                case FedExPayorType.Sender:
                     return PaymentType.SENDER;
-                case PayorDutiesType.Recipient:
+                case FedExPayorType.Recipient:
                     return PaymentType.RECIPIENT;
-                case PayorDutiesType.ThirdParty:
+                case FedExPayorType.ThirdParty:
                     return PaymentType.THIRD_PARTY;
-                case PayorDutiesType.Collect:
+                case FedExPayorType.Collect:
                     return PaymentType.COLLECT;
                 default:
                     return new InvalidOperationException($"Invalid FedExPayorType: {value}");

@@ -267,24 +267,24 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// </summary>
         private static OperationResult SetPaymentDetail(IShipmentEntity shipment, CustomsClearanceDetail clearanceDetail, IFedExAccountEntity account)
         {
-            return ReadFedExEnum((PayorDutiesType) shipment.FedEx.PayorDutiesType)
+            return ReadFedExEnum((FedExPayorType) shipment.FedEx.PayorDutiesType)
                 .Do(p => SetPaymentDetail(shipment, clearanceDetail, account, p));
         }
 
         /// <summary>
         /// Map RenvaTia payment type to FedEx payment type
         /// </summary>
-        private static Result2<PaymentType> ReadFedExEnum(PayorDutiesType paymentType)
+        private static Result2<PaymentType> ReadFedExEnum(FedExPayorType paymentType)
         {
             switch (paymentType)
             {
-                case PayorDutiesType.Me:
+                case FedExPayorType.Sender:
                     return Result2<PaymentType>.FromSuccess(PaymentType.SENDER);
-                case PayorDutiesType.Recipient:
+                case FedExPayorType.Recipient:
                     return Result2<PaymentType>.FromSuccess(PaymentType.RECIPIENT);
-                case PayorDutiesType.ThirdParty:
+                case FedExPayorType.ThirdParty:
                     return Result2<PaymentType>.FromSuccess(PaymentType.THIRD_PARTY);
-                case PayorDutiesType.CollectElectronically:
+                case FedExPayorType.Collect:
                     return Result2<PaymentType>.FromSuccess(PaymentType.COLLECT);
 
                 default:
