@@ -37,4 +37,16 @@ namespace Selteza.Shared
     /// </summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public sealed class NDependIgnoreLongMethodAttribute : Attribute { }
+
+    /// <summary>
+    /// Marks a constructor or method whose many parameters are its dependencies, which the code analysis should not report
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public sealed class DependencyConstructorAttribute : Attribute
+    {
+        /// <summary>
+        /// Why the parameters are needed
+        /// </summary>
+        public string Justification { get; set; }
+    }
 }
