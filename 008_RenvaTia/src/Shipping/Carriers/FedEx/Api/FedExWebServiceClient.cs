@@ -18,6 +18,7 @@ using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Api;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Shipping.Carriers.Api;
+using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
 
 
 namespace RenvaTia.Shipping.Carriers.FedEx.Api

@@ -16,12 +16,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
     /// A request for looking up local locations
     /// </summary>
     [ComponentRegistration(RegistrationScope.Self)]
-    public class LocationSearchRequest : BaseLocationSearch
+    public class LocationSearchRequest : GlobalShipAddressClient
     {
         private readonly FedExWebServiceClient webClient;
         private readonly FedExEnvironment environment;
         private readonly IEnumerable<Func<FedExEnvironment, IGlobalShipAddressRequestBuilder>> requestConfigManipulators;
-        readonly Func<SearchLocationsReply, ILocationSearchResponse> handleResultFunc;
+        readonly Func<SearchLocationsReply, ILocationSearchResult> handleResultFunc;
 
         /// <summary>
         /// Constructor
@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
         public LocationSearchRequest(FedExWebServiceClient webClient,
             FedExEnvironment environment,
             IEnumerable<Func<FedExEnvironment, IGlobalShipAddressRequestBuilder>> requestConfigManipulators,
-            Func<SearchLocationsReply, ILocationSearchResponse> handleResultFunc)
+            Func<SearchLocationsReply, ILocationSearchResult> handleResultFunc)
         {
             this.webClient = webClient;
             this.handleResultFunc = handleResultFunc;
@@ -40,13 +40,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
         /// <summary>
         /// Submit a FedEx get bestlocations request.
         /// </summary>
-        public Result2<ILocationSearchResponse> SendSearchRequest(IShipmentEntity shipmentEntity)
+        public Result2<ILocationSearchResult> LookupLocations(IShipmentEntity shipmentEntity)
         {
             SearchLocationsRequest request = new SearchLocationsRequest();
             return requestConfigManipulators
                 .Select(x => x(environment))
                 .AggregateResult(request, (current, manipulator) => manipulator.PrepareSearchRequest(shipmentEntity, current))
-                .Bind(r => webClient.GetBestLocations((ShippingApiBase) environment).Send(r))
+                .Bind(webClient.SearchLocations)
                 .Map(handleResultFunc);
         }
     }

@@ -11,7 +11,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Response
     /// Response for FedEx location searches
     /// </summary>
     [ComponentRegistration(RegistrationScope.Self)]
-    public class LocationSearchResponse : ILocationSearchResponse
+    public class LocationSearchResponse : ILocationSearchResult
     {
         private readonly SearchLocationsReply reply;
 
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Response
         /// <summary>
         /// Handle and validate result
         /// </summary>
-        public Result2<DistanceAndLocationDetail[]> GetLocationDistances()
+        public Result2<DistanceAndLocationDetail[]> GetLocations()
         {
             return ValidateResult(reply)
                 .Map(DistanceAndLocations);
