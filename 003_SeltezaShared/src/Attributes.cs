@@ -39,6 +39,12 @@ namespace Selteza.Shared
     public sealed class NDependIgnoreLongMethodAttribute : Attribute { }
 
     /// <summary>
+    /// Marks a complex method that the code analysis should not report
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public sealed class NDependIgnoreComplexMethodAttribute : Attribute { }
+
+    /// <summary>
     /// Marks a constructor or method whose many parameters are its dependencies, which the code analysis should not report
     /// </summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
