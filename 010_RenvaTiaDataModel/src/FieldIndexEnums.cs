@@ -3814,7 +3814,12 @@ namespace RenvaTia.Data.Model
 		InternalPackagingType = 14,
 		InternalProcessingMemo = 15,
 		InternalComponents = 16,
-		AmountOfFields = 17
+		DimsWeight = 17,
+		Insurance = 18,
+		TrackingNumber = 19,
+		ParcelNumber = 20,
+		SkuAndQuantities = 21,
+		AmountOfFields = 22
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: IParcelProfile.</summary>

@@ -164,6 +164,36 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (string)GetValue((int)IParcelPackageFieldIndex.InternalComponents, true); } set { SetValue((int)IParcelPackageFieldIndex.InternalComponents, value); }
 		}
 
+		/// <summary>The DimsWeight property of the entity IParcelPackage.</summary>
+		public virtual double DimsWeight
+		{
+			get { return (double)GetValue((int)IParcelPackageFieldIndex.DimsWeight, true); } set { SetValue((int)IParcelPackageFieldIndex.DimsWeight, value); }
+		}
+
+		/// <summary>The Insurance property of the entity IParcelPackage.</summary>
+		public virtual bool Insurance
+		{
+			get { return (bool)GetValue((int)IParcelPackageFieldIndex.Insurance, true); } set { SetValue((int)IParcelPackageFieldIndex.Insurance, value); }
+		}
+
+		/// <summary>The TrackingNumber property of the entity IParcelPackage.</summary>
+		public virtual string TrackingNumber
+		{
+			get { return (string)GetValue((int)IParcelPackageFieldIndex.TrackingNumber, true); } set { SetValue((int)IParcelPackageFieldIndex.TrackingNumber, value); }
+		}
+
+		/// <summary>The ParcelNumber property of the entity IParcelPackage.</summary>
+		public virtual string ParcelNumber
+		{
+			get { return (string)GetValue((int)IParcelPackageFieldIndex.ParcelNumber, true); } set { SetValue((int)IParcelPackageFieldIndex.ParcelNumber, value); }
+		}
+
+		/// <summary>The SkuAndQuantities property of the entity IParcelPackage.</summary>
+		public virtual string SkuAndQuantities
+		{
+			get { return (string)GetValue((int)IParcelPackageFieldIndex.SkuAndQuantities, true); } set { SetValue((int)IParcelPackageFieldIndex.SkuAndQuantities, value); }
+		}
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IIParcelPackageEntity AsReadOnly()

@@ -22,6 +22,11 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string InternalPackagingType {get;}
         string InternalProcessingMemo {get;}
         string InternalComponents {get;}
+        double DimsWeight {get;}
+        bool Insurance {get;}
+        string TrackingNumber {get;}
+        string ParcelNumber {get;}
+        string SkuAndQuantities {get;}
 
         IIParcelPackageEntity AsReadOnly();
 

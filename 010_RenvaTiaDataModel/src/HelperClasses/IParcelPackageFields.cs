@@ -56,6 +56,16 @@ namespace RenvaTia.Data.Model.HelperClasses
 
 		/// <summary>Creates a new IParcelPackageFields.InternalComponents for use in a predicate or sort.</summary>
 		public static EntityField2 InternalComponents { get { return (EntityField2)EntityFieldFactory.Create(IParcelPackageFieldIndex.InternalComponents); } }
+		/// <summary>Creates a new IParcelPackageFields.DimsWeight for use in a predicate or sort.</summary>
+		public static EntityField2 DimsWeight { get { return (EntityField2)EntityFieldFactory.Create(IParcelPackageFieldIndex.DimsWeight); } }
+		/// <summary>Creates a new IParcelPackageFields.Insurance for use in a predicate or sort.</summary>
+		public static EntityField2 Insurance { get { return (EntityField2)EntityFieldFactory.Create(IParcelPackageFieldIndex.Insurance); } }
+		/// <summary>Creates a new IParcelPackageFields.TrackingNumber for use in a predicate or sort.</summary>
+		public static EntityField2 TrackingNumber { get { return (EntityField2)EntityFieldFactory.Create(IParcelPackageFieldIndex.TrackingNumber); } }
+		/// <summary>Creates a new IParcelPackageFields.ParcelNumber for use in a predicate or sort.</summary>
+		public static EntityField2 ParcelNumber { get { return (EntityField2)EntityFieldFactory.Create(IParcelPackageFieldIndex.ParcelNumber); } }
+		/// <summary>Creates a new IParcelPackageFields.SkuAndQuantities for use in a predicate or sort.</summary>
+		public static EntityField2 SkuAndQuantities { get { return (EntityField2)EntityFieldFactory.Create(IParcelPackageFieldIndex.SkuAndQuantities); } }
 
 	}
 }

@@ -28,6 +28,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			InternalPackagingType = source.InternalPackagingType;
 			InternalProcessingMemo = source.InternalProcessingMemo;
 			InternalComponents = source.InternalComponents;
+			DimsWeight = source.DimsWeight;
+			Insurance = source.Insurance;
+			TrackingNumber = source.TrackingNumber;
+			ParcelNumber = source.ParcelNumber;
+			SkuAndQuantities = source.SkuAndQuantities;
 		}
 
 		public string IParcelPackageID { get; }
@@ -47,6 +52,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string InternalPackagingType { get; }
 		public string InternalProcessingMemo { get; }
 		public string InternalComponents { get; }
+		public double DimsWeight { get; }
+		public bool Insurance { get; }
+		public string TrackingNumber { get; }
+		public string ParcelNumber { get; }
+		public string SkuAndQuantities { get; }
 
 		public IIParcelPackageEntity AsReadOnly() => this;
 		public IIParcelPackageEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
