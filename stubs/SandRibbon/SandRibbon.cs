@@ -242,7 +242,7 @@ namespace Divelements.SandRibbon
 
         public ComboBoxItemCollection Items { get; }
         public object SelectedItem { get { return combo.SelectedItem; } set { combo.SelectedItem = value; } }
-        public int DisplaySize { get { return combo.Width; } set { combo.Width = value; } }
+        public Size DisplaySize { get { return combo.Size; } set { combo.Size = value; } }
 
         public void InvalidateDrawing() { combo.ComboBox.Refresh(); }
 
