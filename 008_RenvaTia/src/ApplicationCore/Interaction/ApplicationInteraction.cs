@@ -21,9 +21,9 @@ namespace RenvaTia.ApplicationCore.Interaction
     public partial class ApplicationInteraction : UserControl
     {
         int lastQueryFilterLayoutID = -1;
-        int lastQueryUpdateVersion = -1;
-        int lastInsertVersion = -1;
-        int lastDeleteVersion = -1;
+        long lastQueryUpdateVersion = -1;
+        long lastInsertVersion = -1;
+        long lastDeleteVersion = -1;
 
         List<long> lastSelectedKeys = new List<long>();
 
@@ -144,7 +144,7 @@ namespace RenvaTia.ApplicationCore.Interaction
                 task = RenvaTia.Core.Common.Threading.TaskExtensions.CompletedFalseTask;
             }
 
-            lastQueryFilterLayoutID = selection.FilteredCount();
+            lastQueryFilterLayoutID = selection.ChangeCount();
             lastQueryUpdateVersion = cache.UpdateVersion;
             lastInsertVersion = cache.InsertVersion;
             lastDeleteVersion = cache.DeleteVersion;
@@ -159,7 +159,7 @@ namespace RenvaTia.ApplicationCore.Interaction
         private bool ShouldRefreshContent(GridSelection selection)
         {
             // check if the filter layout has changed
-            if (selection.FilteredCount() == lastQueryFilterLayoutID)
+            if (selection.ChangeCount() == lastQueryFilterLayoutID)
             {
                 return false;
             }
