@@ -4,6 +4,11 @@ using System.Drawing;
 namespace RenvaTia.UI.Controls.SandGrid
 {
     /// <summary>
+    /// Handles a request made at a point of a grid (ContextMenuHook's context menu over the column headers)
+    /// </summary>
+    public delegate void GridEventHandler(object sender, GridEventArgs e);
+
+    /// <summary>
     /// EventArgs carrying the point of the grid that was clicked
     /// </summary>
     public class GridEventArgs : EventArgs
