@@ -31,7 +31,7 @@ namespace RenvaTia.Users
         {
             // Passes false for the second argument, so this variant differs from StaticUserAccess,
             // which calls TryLogon on the global instance without it.
-            userSession.Logon(user, false);
+            userSession.SetUserEnabled(user, false);
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace RenvaTia.Users
         public bool ApplyUserState(bool revertToAutoLogon)
         {
             // The result from the session is returned unchanged, so callers see the same true or
-            // false that UserSession.ForceLogon gives.
-            return userSession.ForceLogon(revertToAutoLogon);
+            // false that UserSession.UpdateSession gives.
+            return userSession.UpdateSession(revertToAutoLogon);
         }
     }
 }

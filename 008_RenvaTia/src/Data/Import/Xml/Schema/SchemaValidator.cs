@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml;
 using log4net;
 using System.IO;
-using RenvaTia.Common.IO.KeyboardShortcuts.Messages;
 using System.Reflection;
 using System.Xml.Schema;
 using Selteza.Shared;
