@@ -144,6 +144,9 @@ namespace Selteza.Shared.Utility
         /// <summary>On success the task of func, else a task faulted with this failure</summary>
         public Task<T> Map<T>(Func<Task<T>> func) => failed ? Task.FromException<T>(GetException()) : func();
 
+        /// <summary>On success the value of func as a success, else this failure</summary>
+        public Result2<T> Map<T>(Func<T> func) => Bind<T>(() => Result2<T>.FromSuccess(func()));
+
         /// <summary>Run the action on success</summary>
         public OperationResult Do(Action action)
         {

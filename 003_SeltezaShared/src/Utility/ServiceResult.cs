@@ -99,6 +99,11 @@ namespace Selteza.Shared.Utility
         }
 
         /// <summary>
+        /// Run the action and record its time under the given step name
+        /// </summary>
+        public void RunTimedAction(string name, Action action) => RunTimedEvent<object>(name, () => { action(); return null; });
+
+        /// <summary>
         /// Record a text property of the call (such as a step's outcome)
         /// </summary>
         public void AddProperty(string name, string value) => properties[name] = value;
@@ -121,6 +126,22 @@ namespace Selteza.Shared.Utility
             finally
             {
                 AddEntry(eventType, stopwatch.ElapsedMilliseconds);
+            }
+        }
+
+        /// <summary>
+        /// Write the recorded steps (as metrics) and text properties into the metrics of an event
+        /// </summary>
+        public void WriteTo(Metrics.DownloadMetrics metrics)
+        {
+            foreach (KeyValuePair<string, long> entry in entries)
+            {
+                metrics.AddMetric(entry.Key, entry.Value);
+            }
+
+            foreach (KeyValuePair<string, string> property in properties)
+            {
+                metrics.AddProperty(property.Key, property.Value);
             }
         }
 
