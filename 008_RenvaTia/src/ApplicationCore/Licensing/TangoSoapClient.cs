@@ -8,6 +8,7 @@ using Selteza.Shared.Net;
 using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
 using RenvaTia.ApplicationCore.Logging;
+using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
 
 namespace RenvaTia.ApplicationCore.Licensing
 {
