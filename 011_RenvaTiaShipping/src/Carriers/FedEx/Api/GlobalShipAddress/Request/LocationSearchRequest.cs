@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
     [ComponentRegistration(RegistrationScope.Self)]
     public class LocationSearchRequest : GlobalShipAddressClient
     {
-        private readonly FedExWebServiceClient webClient;
+        private readonly IFedExWebServiceClient webClient;
         private readonly FedExEnvironment environment;
         private readonly IEnumerable<Func<FedExEnvironment, IGlobalShipAddressRequestBuilder>> requestConfigManipulators;
         readonly Func<SearchLocationsReply, ILocationSearchResult> handleResultFunc;
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
         /// <summary>
         /// Constructor
         /// </summary>
-        public LocationSearchRequest(FedExWebServiceClient webClient,
+        public LocationSearchRequest(IFedExWebServiceClient webClient,
             FedExEnvironment environment,
             IEnumerable<Func<FedExEnvironment, IGlobalShipAddressRequestBuilder>> requestConfigManipulators,
             Func<SearchLocationsReply, ILocationSearchResult> handleResultFunc)
@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
             SearchLocationsRequest request = new SearchLocationsRequest();
             return requestConfigManipulators
                 .Select(x => x(environment))
-                .AggregateResult(request, (current, manipulator) => manipulator.PrepareSearchRequest(shipmentEntity, current))
+                .AggregateResults(request, (current, manipulator) => manipulator.PrepareSearchRequest(shipmentEntity, current))
                 .Bind(webClient.SearchLocations)
                 .Map(handleResultFunc);
         }
