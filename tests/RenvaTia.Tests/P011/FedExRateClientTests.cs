@@ -70,7 +70,7 @@ namespace RenvaTia.Tests.P011
             Assert.Null(ErrorOf(NotificationSeverityType.NOTE, "1", new RateReplyDetail[0]));
         }
 
-        private class RecordingWebClient : IFedExWebServiceClient
+        internal class RecordingWebClient : IFedExWebServiceClient
         {
             private readonly RateReply reply;
 
@@ -93,7 +93,15 @@ namespace RenvaTia.Tests.P011
             public ServiceResult<Result2<RenvaTia.Shipping.Carriers.FedEx.WebServices.Ship.ProcessShipmentReply>> ProcessShipment(RenvaTia.Shipping.Carriers.FedEx.WebServices.Ship.ProcessShipmentRequest request) => throw new NotSupportedException();
             public RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration.VersionCaptureReply VersionCapture(RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration.VersionCaptureRequest request) => throw new NotSupportedException();
             public RenvaTia.Shipping.Carriers.FedEx.WebServices.PackageMovement.PostalCodeInquiryReply PostalCodeInquiry(RenvaTia.Shipping.Carriers.FedEx.WebServices.PackageMovement.PostalCodeInquiryRequest request) => throw new NotSupportedException();
-            public Result2<RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress.SearchLocationsReply> SearchLocations(RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress.SearchLocationsRequest request) => throw new NotSupportedException();
+            public RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress.SearchLocationsReply LocationsReply { get; set; }
+
+            public RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress.SearchLocationsRequest LocationsRequest { get; private set; }
+
+            public Result2<RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress.SearchLocationsReply> SearchLocations(RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress.SearchLocationsRequest request)
+            {
+                LocationsRequest = request;
+                return Result2<RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress.SearchLocationsReply>.FromSuccess(LocationsReply);
+            }
             public RenvaTia.Shipping.Carriers.FedEx.WebServices.Close.GroundCloseReply GroundClose(RenvaTia.Shipping.Carriers.FedEx.WebServices.Close.GroundCloseRequest request) => throw new NotSupportedException();
             public RenvaTia.Shipping.Carriers.FedEx.WebServices.Close.SmartPostCloseReply SmartPostClose(RenvaTia.Shipping.Carriers.FedEx.WebServices.Close.SmartPostCloseRequest request) => throw new NotSupportedException();
             public RenvaTia.Shipping.Carriers.FedEx.WebServices.Track.TrackReply Track(RenvaTia.Shipping.Carriers.FedEx.WebServices.Track.TrackRequest request) => throw new NotSupportedException();
