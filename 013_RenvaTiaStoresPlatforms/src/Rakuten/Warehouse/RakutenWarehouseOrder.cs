@@ -65,7 +65,7 @@ namespace RenvaTia.Stores.Platforms.Rakuten.Warehouse
             RakutenOrderEntity order = ((RakutenOrderEntity) existingOrder);
             RakutenWarehouseOrder rakutenWarehouseOrder = warehouseOrder.AdditionalData[RakutenKey].ToObject<RakutenWarehouseOrder>();
 
-            order.ChangeOrderNumber(warehouseOrder.OrderNumber);
+            order.ChangeOrderNumber(warehouseOrder.OrderNumber.ToString(), number: warehouseOrder.OrderNumber);
             order.RakutenPackageID = rakutenWarehouseOrder.PackageID;
         }
     }
