@@ -38,7 +38,7 @@ namespace RenvaTia.Stores.Platforms.ProStores.WizardPages
         /// </summary>
         private void OnWizardPageInitializing(object sender, WizardCommitEventArgs e)
         {
-            if (e.GetAction() == WizardNavigation.Next)
+            if (e.GetAction() == WizardStepReason.StepForward)
             {
                 e.SetCancelled(GetStore<ProStoresStoreEntity>().LoginMethod == 1);
             }
