@@ -147,7 +147,7 @@ namespace RenvaTia.Templates
                                                   where t.ParentFolder.Name == PickListsFolderName
                                                   select t;
 
-            if (reports.None())
+            if (CollectionCopier.None(reports))
             {
                 reports = from t in Tree.FindAllTemplates()
                           where t.ParentFolder.Name == ReportsFolderName

@@ -48,7 +48,7 @@ namespace RenvaTia.Templates
         /// </summary>
         public static Image GetTemplateImage(TemplateEntity template)
         {
-            return ImageLoader.a(GetTemplateTypeLabel(template));
+            return ImageLoader.Load(GetTemplateTypeLabel(template));
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace RenvaTia.Templates
         /// </summary>
         public static Image GetTemplateTypeImage(TemplateType templateType)
         {
-            return ImageLoader.a(GetTemplateTypeDisplayName(templateType));
+            return ImageLoader.Load(GetTemplateTypeDisplayName(templateType));
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ namespace RenvaTia.Templates.Controls
 {
     using System;
     using Selteza.Shared.Threading;
+    using Divelements.SandGrid;
     using RenvaTia.UI.Controls.SandGrid;
 
     /// <summary>

@@ -24,15 +24,15 @@ namespace RenvaTia.Templates.Management.Skeletons
         static TemplateSkeletons()
         {
             const int Key = 13;
-            html = ResourceLoader.ReadString(ResourceLookup.CreateTimeout("", Key));
-            text = ResourceLoader.ReadString(ResourceLookup.CreateTimeout("", Key));
-            xml = ResourceLoader.ReadString(ResourceLookup.CreateTimeout("", Key));
+            html = ResourceLoader.GetString(ResourceLookup.CreateTimeout("", Key));
+            text = ResourceLoader.GetString(ResourceLookup.CreateTimeout("", Key));
+            xml = ResourceLoader.GetString(ResourceLookup.CreateTimeout("", Key));
 
-            label = ResourceLoader.ReadString(ResourceLookup.CreateTimeout("", Key));
-            labelText = ResourceLoader.ReadString(ResourceLookup.CreateTimeout("", Key));
-            labelXml = ResourceLoader.ReadString(ResourceLookup.CreateTimeout("", Key));
+            label = ResourceLoader.GetString(ResourceLookup.CreateTimeout("", Key));
+            labelText = ResourceLoader.GetString(ResourceLookup.CreateTimeout("", Key));
+            labelXml = ResourceLoader.GetString(ResourceLookup.CreateTimeout("", Key));
 
-            wrapper = ResourceLoader.ReadString(ResourceLookup.CreateTimeout("", Key));
+            wrapper = ResourceLoader.GetString(ResourceLookup.CreateTimeout("", Key));
         }
 
         /// <summary>

@@ -1,0 +1,26 @@
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+
+namespace RenvaTia.Data
+{
+    /// <summary>
+    /// The program-wide configuration: the one Configuration row of the database
+    /// </summary>
+    public static partial class DataInitializer
+    {
+        /// <summary>
+        /// The configuration as it stands in the database now
+        /// </summary>
+        public static ConfigurationEntity GetSettings()
+        {
+            ConfigurationEntity configuration = new ConfigurationEntity(true);
+
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.FetchEntity(configuration);
+            }
+
+            return configuration;
+        }
+    }
+}
