@@ -295,7 +295,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			QueryContext context = new QueryContext();
 			string sql = SelectSql(fieldsToFetch, filter, sortClauses, maxNumberOfItemsToReturn, context);
-			if (!allowDuplicates && !sql.StartsWith("SELECT DISTINCT ", StringComparison.Ordinal)) sql = "SELECT DISTINCT " + sql.Substring("SELECT ".Length);
+			// as LLBLGen does, no DISTINCT when a sort field is not among the fetched fields (the database would refuse it)
+			bool sortsOnFetched = sortClauses == null || sortClauses.All(c => Persisted(fieldsToFetch).Any(f => QueryContext.Column(f) == QueryContext.Column(c.FieldToSortCore)));
+			if (!allowDuplicates && sortsOnFetched && !sql.StartsWith("SELECT DISTINCT ", StringComparison.Ordinal)) sql = "SELECT DISTINCT " + sql.Substring("SELECT ".Length);
 			return FetchDataReader(new RetrievalQuery(CreateCommand(sql, context)), readerBehavior);
 		}
 

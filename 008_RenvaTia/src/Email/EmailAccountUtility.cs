@@ -35,7 +35,7 @@ namespace RenvaTia.Email
                 return false;
             }
 
-            return address.Contains("ftp://") && address.Contains("\"");
+            return address.Contains("@") && address.Contains(".");
         }
 
         #region Email Addresses
