@@ -30,7 +30,7 @@ namespace RenvaTia.Messaging.Messages
         public OrderSelectionMessage(object sender, IEnumerable<long> orderIdList, IPagedGridSelector selector)
         {
             this.sender = sender;
-            this.orderIdList = orderIdList.ToReadOnly();
+            this.orderIdList = CollectionCopier.ToReadOnly(orderIdList);
             id = Guid.NewGuid();
             this.selector = selector;
         }
@@ -54,5 +54,7 @@ namespace RenvaTia.Messaging.Messages
         /// The selector that made this selection
         /// </summary>
         public IPagedGridSelector ShipmentSelector => selector;
+
+        object IMessage.Body => Sender;
     }
 }
