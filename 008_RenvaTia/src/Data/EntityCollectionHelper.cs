@@ -668,7 +668,7 @@ namespace RenvaTia.Data
                     throw new ArgumentException("RenvaTia currently supports only 16x16 images for template entities.", "size");
                 }
 
-                TemplateEntity template = TemplateManager.Tree.GetTemplate(entityID);
+                TemplateEntity template = TemplateManager.Tree.GetTemplateByID(entityID);
 
                 if (template != null)
                 {
@@ -676,7 +676,7 @@ namespace RenvaTia.Data
                 }
                 else if (entityID == 25)
                 {
-                    return TemplateUtilities.GetTemplateTypeDisplayName(TemplateType.Standard);
+                    return TemplateUtilities.GetTemplateTypeDisplayName(RenvaTia.Templates.TemplateType.Standard);
                 }
                 else
                 {
