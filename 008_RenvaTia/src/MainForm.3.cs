@@ -803,7 +803,7 @@ namespace RenvaTia
 				}
 			}
 
-			shippingSettingsManager.Refresh();
+			shippingSettingsManager.ApplyPermissions();
 		}
 
 		/// <summary>
@@ -846,7 +846,7 @@ namespace RenvaTia
 			Show();
 			UpdateEditingContext();
 			RunDockInteractions();
-			shippingSettingsManager.Refresh();
+			shippingSettingsManager.ApplyPermissions();
 		}
 	}
 }
