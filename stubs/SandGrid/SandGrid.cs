@@ -409,6 +409,19 @@ namespace Divelements.SandGrid
         /// <summary>Position among all rows the grid shows.</summary>
         public int IndexInGrid => Owner == null ? -1 : Owner.FlatRows.ToList().IndexOf(this);
 
+        /// <summary>The row shown below this one, or null.</summary>
+        public GridRow NextVisibleRow => ShownNeighbour(1);
+
+        /// <summary>The row shown above this one, or null.</summary>
+        public GridRow PreviousVisibleRow => ShownNeighbour(-1);
+
+        private GridRow ShownNeighbour(int step)
+        {
+            List<GridRow> rows = Owner == null ? new List<GridRow>() : Owner.FlatRows.ToList();
+            int index = rows.IndexOf(this);
+            return index < 0 || index + step < 0 || index + step >= rows.Count ? null : rows[index + step];
+        }
+
         internal int Depth => ParentRow == null ? 0 : ParentRow.Depth + 1;
 
         internal void SetGrid(InnerGrid grid)
