@@ -65,6 +65,11 @@ namespace RenvaTia.UI.Controls.SandGrid
         public bool RespondsToDrop(BaseGridElement element, GridRegion region) => element != this && CanDrop(element, region);
 
         /// <summary>
+        /// Where a dragged row would drop on this row: its grid's drop position while it is the drop target, else Header (none)
+        /// </summary>
+        public GridRegion DragDropState => Grid?.SandGrid is DragDropGrid grid && grid.DropTargetRow == this ? grid.DropPosition : GridRegion.Header;
+
+        /// <summary>
         /// Repaint the row as a drop target changes
         /// </summary>
         public void RefreshForDragAndDrop() => Grid?.SandGrid?.Invalidate();

@@ -1,7 +1,13 @@
 using System;
+using Divelements.SandGrid;
 
 namespace RenvaTia.UI.Controls.SandGrid
 {
+    /// <summary>
+    /// Handles a row dropped onto another row of a DragDropGrid
+    /// </summary>
+    public delegate void GridRowEventHandler(object sender, GridRowEventArgs2 e);
+
     /// <summary>
     /// Arguments about the row drop that is occurring
     /// </summary>
