@@ -75,7 +75,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors.UI
                     new CheckBox
                     {
                         // The Blank entry is really just serving as a spacer
-                        Text = item.Value == AddressCheckState.Blank ? new string(' ', nextPosition) : item.Key,
+                        Text = item.Value == AddressCheckState.Blank ? new string(' ', nextPosition) : item.Description,
                         Location = new Point(3, top),
                         AutoSize = true
                     }, item.Value);
