@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -40,7 +41,7 @@ namespace RenvaTia.Stores.Management
 		{
 			InitializeComponent();
 
-			countryComboBox.DataSource = CountryCodeHelper.GetCountries();
+			countryComboBox.DataSource = CountryCatalog.Countries.Select(c => c.Value).ToList();
 		}
 
 		/// <summary>
@@ -92,10 +93,10 @@ namespace RenvaTia.Stores.Management
 			switch (CountryCatalog.FindCountryCode(countryComboBox.Text))
 			{
 				case "US":
-					stateComboBox.DataSource = CountryCodeHelper.GetUSandTerritoryStateProvList();
+					stateComboBox.DataSource = GeographyLookup.StateNames;
 					break;
 				case "CA":
-					stateComboBox.DataSource = CountryCodeHelper.GetCanadaStateProvList();
+					stateComboBox.DataSource = GeographyLookup.CountryNames;
 					break;
 			}
 

@@ -50,7 +50,7 @@ namespace RenvaTia.Stores.Platforms.Amazon
             {
                 throw new ArgumentException("Invalid store loaded for editor.", "store");
             }
-            amazonMwsRegionComboBox.SelectedItem = CountryCodeHelper.GetName(amazonStore.AmazonApiRegion);
+            amazonMwsRegionComboBox.SelectedItem = CountryCatalog.GetCountryName(amazonStore.AmazonApiRegion);
 
             base.OnStoreSelected(store);
         }
@@ -66,7 +66,7 @@ namespace RenvaTia.Stores.Platforms.Amazon
                 throw new ArgumentException("Invalid store posted for save.", "store");
             }
 
-            amazonStore.AmazonApiRegion = CountryCodeHelper.GetCode((string) amazonMwsRegionComboBox.SelectedItem);
+            amazonStore.AmazonApiRegion = CountryCatalog.FindCountryCode((string) amazonMwsRegionComboBox.SelectedItem);
 
             return true;
         }
