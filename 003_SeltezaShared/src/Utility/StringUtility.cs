@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace Selteza.Shared.Utility
 {
@@ -53,5 +54,12 @@ namespace Selteza.Shared.Utility
 
             return string.Format(CultureInfo.CurrentCulture, "{0} {1}", value.ToString(format, CultureInfo.CurrentCulture), units[unit]);
         }
+
+        /// <summary>
+        /// Whether the text matches the wildcard pattern (* any run of characters, ? one character), ignoring case
+        /// </summary>
+        public static bool StringLikePatternMatch(string value, string pattern) =>
+            Regex.IsMatch(value ?? "", "^" + Regex.Escape(pattern ?? "").Replace(@"\*", ".*").Replace(@"\?", ".") + "$",
+                RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
     }
 }
