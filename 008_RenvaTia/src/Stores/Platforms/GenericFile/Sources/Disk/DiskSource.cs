@@ -141,7 +141,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Disk
         /// </summary>
         private static void MoveToFolder(DiskFileSource diskFile, string folder, string reason)
         {
-            FileInfo file = diskFile.SourceFile();
+            FileInfo file = diskFile.SourceFile;
             log.InfoFormat("Moving {0} to folder {1}.", file.FullName, folder);
 
             try
@@ -166,11 +166,11 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Disk
         /// </summary>
         private static void DeleteFile(DiskFileSource diskFile, string reason)
         {
-            log.InfoFormat("Deleting {0}.", diskFile.SourceFile().FullName);
+            log.InfoFormat("Deleting {0}.", diskFile.SourceFile.FullName);
 
             try
             {
-                diskFile.SourceFile().Delete();
+                diskFile.SourceFile.Delete();
             }
             catch (IOException ex)
             {
