@@ -130,7 +130,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
             {
                 case BuyerPaymentMethodCodeType.MOCC: return PaymentMethod2.MoneyOrderCashiersCheck;
                 case BuyerPaymentMethodCodeType.PersonalCheck: return PaymentMethod2.PersonalCheck;
-                case BuyerPaymentMethodCodeType.COD: return PaymentMethod2.CashOnDelivery;
+                case BuyerPaymentMethodCodeType.COD: return PaymentMethod2.COD;
                 case BuyerPaymentMethodCodeType.Other: return PaymentMethod2.Other;
                 case BuyerPaymentMethodCodeType.PayPal: return PaymentMethod2.PayPal;
                 case BuyerPaymentMethodCodeType.None: return PaymentMethod2.NotSpecified;
