@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip
         /// </summary>
         public void SetIsEnabled(bool value)
         {
-            AppContextAccessor.GetSettings().Put(ResourceLookup.GetString("", 3), value);
+            AppContextAccessor.GetSettings().SetValue(ResourceLookup.GetString("", 3), value);
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                 SoapException soap = InnerException as SoapException;
                 if (soap == null)
                 {
-                    return Message;
+                    return base.Message;
                 }
 
                 string fault = soap.Detail.InnerText;

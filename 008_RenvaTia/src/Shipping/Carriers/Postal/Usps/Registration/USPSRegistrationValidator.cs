@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
         /// <summary>
         /// Check if the information is valid to create a USPS account
         /// </summary>
-        public IEnumerable<StatusMessage> Validate(UspsRegistrationRequest data)
+        public IEnumerable<StatusMessage> GetRegistrationItems(UspsRegistrationRequest data)
         {
             List<StatusMessage> registrationErrors = new List<StatusMessage>();
 

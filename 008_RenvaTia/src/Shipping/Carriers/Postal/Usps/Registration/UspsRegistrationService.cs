@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
         /// <returns>
         /// The registration result
         /// </returns>
-        public UspsRegistrationResult Register(UspsRegistrationRequest request)
+        public UspsRegistrationResult CreateRegistration(UspsRegistrationRequest request)
         {
             UspsRegistrationResult registerAccountResponse;
             string message;

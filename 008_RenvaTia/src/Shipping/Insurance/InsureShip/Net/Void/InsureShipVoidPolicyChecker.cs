@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net.Void
         /// <summary>
         /// Given the shipment, it determines whether or not the void should be submitted.
         /// </summary>
-        public Result2<bool> EvaluateVoidEligibility(IShipmentEntity shipment)
+        public Result2<bool> CanVoid(IShipmentEntity shipment)
         {
             if (!shipment.Processed || shipment.InsurancePolicy == null || !shipment.InsurancePolicy.CreatedWithApi)
             {
