@@ -16,8 +16,8 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         public IEnumerable<IDimensionsProfileEntity> FindDimensionsProfiles(CarrierServiceOption shipment)
         {
-            return CollectionExtensions.Concat<IDimensionsProfileEntity>(
-                DimensionsProfileManager.GetProfiles(),
+            return CollectionCopier.Concat<IDimensionsProfileEntity>(
+                DimensionsProfileCache.ReadOnlyProfiles,
                 CreateDimensionsProfileEntity(shipment).AsReadOnly());
         }
 
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         public IDimensionsProfileEntity GetDimensionsProfile(long dimensionsProfileID)
         {
-            return DimensionsProfileManager.GetDimensionsProfile(dimensionsProfileID);
+            return DimensionsProfileCache.FindReadOnlyById(dimensionsProfileID);
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace RenvaTia.Shipping.Editing
     /// <summary>
     /// Data container for holding dimensions profile settings
     /// </summary>
-    public class DimensionsValues : SeltezaDataMembers
+    public class DimensionsValues : EntityBase
     {
         /// <summary>
         /// Constructor
@@ -37,8 +37,8 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         public long ProfileID
         {
-            get { return GetCustomFieldValue<long>("ProfileID"); }
-            set { SetCustomFieldValue("ProfileID", value); }
+            get { return GetFieldValue<long>("ProfileID"); }
+            set { SetFieldValue("ProfileID", value); }
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         public double Length
         {
-            get { return GetCustomFieldValue<double>("Length"); }
-            set { SetCustomFieldValue("Length", value); }
+            get { return GetFieldValue<double>("Length"); }
+            set { SetFieldValue("Length", value); }
         }
 
         /// <summary>
@@ -55,8 +55,8 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         public double Width
         {
-            get { return GetCustomFieldValue<double>("Width"); }
-            set { SetCustomFieldValue("Width", value); }
+            get { return GetFieldValue<double>("Width"); }
+            set { SetFieldValue("Width", value); }
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         public double Height
         {
-            get { return GetCustomFieldValue<double>("Height"); }
-            set { SetCustomFieldValue("Height", value); }
+            get { return GetFieldValue<double>("Height"); }
+            set { SetFieldValue("Height", value); }
         }
 
         /// <summary>
@@ -79,8 +79,8 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         public double Weight
         {
-            get { return GetCustomFieldValue<double>("Weight"); }
-            set { SetCustomFieldValue("Weight", value); }
+            get { return GetFieldValue<double>("Weight"); }
+            set { SetFieldValue("Weight", value); }
         }
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         public bool AddWeight
         {
-            get { return GetCustomFieldValue<bool>("AddWeight"); }
-            set { SetCustomFieldValue("AddWeight", value); }
+            get { return GetFieldValue<bool>("AddWeight"); }
+            set { SetFieldValue("AddWeight", value); }
         }
     }
 }
