@@ -100,8 +100,8 @@ namespace RenvaTia.ApplicationCore.Dashboard
             DashboardManager.dashboardPanel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
 
             // Schedule the periodic dashboard refresh and version check
-            InteractionState.Schedule("Dashboard refresh", new MethodInvoker(DashboardOperationHandler), activityOperation, TimeSpan.FromHours(2));
-            checkVersionOperationId = InteractionState.Schedule("Dashboard version check", new MethodInvoker(CheckVersionOperationHandler), activityOperation, TimeSpan.FromHours(2));
+            InteractionState.AcquireResource("Dashboard refresh", new Action(DashboardOperationHandler), activityOperation, TimeSpan.FromHours(2));
+            checkVersionOperationId = InteractionState.AcquireResource("Dashboard version check", new Action(CheckVersionOperationHandler), activityOperation, TimeSpan.FromHours(2));
 
             UpdateDashboardVisibility();
 
@@ -244,7 +244,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
             {
                 LicenseService licenseService = scope.Resolve<LicenseService>();
 
-                if (licenseService.IsSynced())
+                if (licenseService.IsSynced)
                 {
                     ShowTangoStatusMessage(licenseService);
                     return;
@@ -268,7 +268,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
                 // Add the legacy status bar
                 if (store.TrialDetails.IsActive())
                 {
-                    ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Create(new WaitCallback(UpdateTrialStatusMessage), null),
+                    ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(new WaitCallback(UpdateTrialStatusMessage), null),
                         new object[] { store.TrialDetails, BusyIndicator.Start(activityOperation) });
                 }
             }
@@ -305,7 +305,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
             }
             finally
             {
-                activity.Dispose();
+                BusyIndicator.Release(activity);
             }
         }
 
@@ -347,7 +347,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
 
                     if (existing == null)
                     {
-                        ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Create(new WaitCallback(UpdateStoreTrialStatusMessage), null),
+                        ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(new WaitCallback(UpdateStoreTrialStatusMessage), null),
                             new object[] { store, storeLicense.TrialDetails, BusyIndicator.Start(activityOperation) });
                     }
                     else
@@ -400,7 +400,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
             }
             finally
             {
-                activity.Dispose();
+                BusyIndicator.Release(activity);
             }
         }
 
@@ -488,7 +488,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
             }
             catch (Exception ex)
             {
-                if (ex.IsNetworkingException())
+                if (NetworkErrorClassifier.IsNetworkError(ex))
                 {
                     log.Error("Error checking for a new version.", ex);
                 }
@@ -549,7 +549,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                bool showChecklist = scope.Resolve<IDatabaseSetupDialog>().CanRetry();
+                bool showChecklist = scope.Resolve<IDatabaseSetupDialog>().CanRetry;
 
                 if (existing == null && showChecklist)
                 {

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+
 namespace RenvaTia.ApplicationCore.Nudges
 {
     /// <summary>
@@ -23,5 +26,15 @@ namespace RenvaTia.ApplicationCore.Nudges
         /// Where the nudge is shown
         /// </summary>
         public NudgeKind NudgeKind { get; }
+
+        /// <summary>
+        /// The page the nudge shows
+        /// </summary>
+        public Uri ContentUri { get; set; }
+
+        /// <summary>
+        /// The choices offered, one button each
+        /// </summary>
+        public List<NudgeOption> NudgeOptions { get; } = new List<NudgeOption>();
     }
 }

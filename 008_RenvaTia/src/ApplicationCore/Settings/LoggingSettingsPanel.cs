@@ -41,7 +41,7 @@ namespace RenvaTia.ApplicationCore.Settings
             excludedColumnsCheckBox.Checked = logConfig.ShowExcluded;
             SelectArchiveInterval(logConfig.DeleteOlderThanDays);
 
-            enableFileLoggingLink.Visible = AppContextAccessor.IsFileLoggingDisabled();
+            enableFileLoggingLink.Visible = logConfig.FileLoggingDisabled;
 
             optionPanel.Height = optionPanel.Controls.Cast<Control>().Where(c => c.Visible).Max(c => c.Bottom);
 
@@ -50,7 +50,7 @@ namespace RenvaTia.ApplicationCore.Settings
             buttonPanel.Height = buttonPanel.Controls.Cast<Control>().Where(c => c.Visible).Max(c => c.Bottom);
         
             // Only people with database permissions can see the logging options
-            buttonPanel.Visible = !UserSession2.IsLoggedOn || UserSession2.Security.HasPermission(PermissionType.DatabaseSetup);
+            buttonPanel.Visible = !UserSession2.IsLoggedOn() || UserSession2.Security.HasPermission(PermissionType.DatabaseSetup);
         }
 
         /// <summary>
