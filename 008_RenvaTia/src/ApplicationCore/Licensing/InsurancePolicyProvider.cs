@@ -646,7 +646,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             bool wasDirty = store.IsDirty;
 
             store.License = license.Key;
-            store.Edition = license.Edition.Serialize();
+            store.Edition = Editions.StoreEditionFactory.SerializeEdition(license.Edition);
 
             if (!wasDirty)
             {
