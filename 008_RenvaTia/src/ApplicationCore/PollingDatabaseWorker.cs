@@ -5,8 +5,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using Selteza.Shared.Data;
 using log4net;
+using RenvaTia.Data.Administration;
 using RenvaTia.Data.Connection;
-using RenvaTia.Data.Utility;
 
 namespace RenvaTia.ApplicationCore
 {
@@ -98,12 +98,12 @@ namespace RenvaTia.ApplicationCore
         /// </summary>
         private async Task BeatAsync()
         {
-            if (sqlSession == null || !SqlSchemaUpdatingConditionBase.DoesSchemaMatchAssembly())
+            if (sqlSession == null || !VersionInfo.IsSchemaCurrent())
             {
                 return;
             }
 
-            using (DbConnection connection = sqlSession.OpenConnection())
+            using (DbConnection connection = sqlSession.CreateConnection())
             using (IDisposable applicationLock = sqlLock.GetLock(connection, GetLockName, TimeSpan.FromMilliseconds(10)))
             {
                 if (!sqlLock.IsLockHeld())
