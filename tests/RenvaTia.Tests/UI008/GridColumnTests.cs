@@ -29,6 +29,22 @@ namespace RenvaTia.Tests.UI008
             Assert.Null(number.DisplayValueProvider.GetEntityValue(null));
         }
 
+        // A column shows a row's entity through its display type: the value its field gives, in the type's text
+        [Fact]
+        public void ColumnFormatsTheRowsValueByItsDisplayType()
+        {
+            OrderEntity order = new OrderEntity { OrderNumber = 1042, IsManual = true };
+
+            GridColumn2 manual = new GridColumn2("Manual", true, new GridBooleanDisplayType { TrueText = "Yes", FalseText = "No" }, "Manual", true, OrderFields.IsManual);
+            GridColumn2 number = new GridColumn2("Number", true, new GridTextDisplayType(), "Order #", 5, OrderFields.OrderNumber);
+
+            Assert.Equal("Yes", manual.DisplayType.FormatValue(order).Text);
+            Assert.Equal("1042", number.DisplayType.FormatValue(order).Text);
+            order.IsManual = false;
+            Assert.Equal("No", manual.DisplayType.FormatValue(order).Text);
+            Assert.Null(manual.DisplayType.FormatValue(order).Image);
+        }
+
         // A column's key is its guid; a key given as a name stands for the same guid each time, and differs by name
         [Fact]
         public void ColumnKeyIsItsGuidOrStandsForTheName()

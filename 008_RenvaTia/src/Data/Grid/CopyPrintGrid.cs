@@ -673,7 +673,7 @@ namespace RenvaTia.Data.Grid
                 pagedJob.ResultReady += new CompletedCallback<long>(this.OnCopyTextCompleted<long>);
                 pagedJob.ProcessItemsAsync(delegate (long entityID, object userState, JobContext<long> context)
                 {
-                    EntityBase2 entityBase = paging.g().bgc(entityID);
+                    EntityBase2 entityBase = paging.GetPager().GetEntity(entityID);
                     if (entityBase != null)
                     {
                         this.AppendEntityText(entityBase, columns, stringBuilder);

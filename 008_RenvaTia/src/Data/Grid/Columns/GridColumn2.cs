@@ -71,6 +71,7 @@ namespace RenvaTia.Data.Grid.Columns
             SampleValue = sampleValue;
             DisplayValueProvider = valueProvider;
             SortProvider = sortProvider;
+            displayType.ValueProvider = valueProvider;
         }
 
         /// <summary>

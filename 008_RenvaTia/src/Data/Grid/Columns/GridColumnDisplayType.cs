@@ -1,6 +1,7 @@
 using System.Drawing;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Grid.Columns.DisplayTypes.Editors;
+using RenvaTia.Data.Grid.Columns.ValueProviders;
 
 namespace RenvaTia.Data.Grid.Columns
 {
@@ -40,11 +41,25 @@ namespace RenvaTia.Data.Grid.Columns
         }
 
         /// <summary>
-        /// The value to show, taken from the entity (the entity itself unless the type reads something from it)
+        /// Where the column of this type reads its value from the entity; set by the column's definition
+        /// </summary>
+        internal ValueProviderBase ValueProvider { get; set; }
+
+        /// <summary>
+        /// The value to show, taken from the entity (the entity itself unless the type or its column reads something from it)
         /// </summary>
         protected virtual object GetEntityValue(EntityBase2 entity)
         {
-            return entity;
+            return ValueProvider == null ? entity : ValueProvider.GetEntityValue(entity);
+        }
+
+        /// <summary>
+        /// The entity's value as the column shows it: its text, colour and image
+        /// </summary>
+        public FormattedCell FormatValue(EntityBase2 entity)
+        {
+            object value = GetEntityValue(entity);
+            return new FormattedCell(GetDisplayText(value), GetDisplayForeColor(value), GetDisplayImage(value));
         }
 
         /// <summary>

@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using Divelements.SandGrid;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Utility;
+
+namespace RenvaTia.Data.Grid.Paging
+{
+    /// <summary>
+    /// Grid whose rows are the entities of a paging source: one row per key, each row's entity fetched page by page
+    /// as the row is shown; sorting on a column queries the source again in that order
+    /// </summary>
+    public class IPagedGrid : CopyPrintGrid
+    {
+        // The source the grid was opened on, and the pager made from it for the current sort
+        private GridPage pagingSource;
+        private EntityPager2 pager;
+
+        private readonly PagedSelection selection;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public IPagedGrid()
+        {
+            selection = new PagedSelection(this);
+        }
+
+        /// <summary>
+        /// Show the entities of the given paging source
+        /// </summary>
+        public void OpenPagingSource(GridPage source)
+        {
+            pagingSource = source;
+            Reload();
+        }
+
+        /// <summary>
+        /// The pager the rows are read from, null until a source is opened
+        /// </summary>
+        public EntityPager2 GetPager()
+        {
+            return pager;
+        }
+
+        /// <summary>
+        /// Query the source again and rebuild the rows
+        /// </summary>
+        public void Reload()
+        {
+            pager?.Close();
+            pager = null;
+            Rows.Clear();
+
+            if (pagingSource != null)
+            {
+                pager = (EntityPager2) pagingSource.CreatePager();
+                pager.Initialize(CreateSortClauses());
+
+                int count = pager.GetPageInfo().Count;
+                Rows.AddRange(Enumerable.Range(0, count).Select(i => new PagedGridRow()).ToList());
+            }
+
+            selection.Changed();
+            OnRowsUpdated(Rows.Count, Rows.Cast<GridRow>().Any(row => row.Selected));
+        }
+
+        /// <summary>
+        /// Update the grid from its source
+        /// </summary>
+        public virtual void ForceRefresh()
+        {
+            Reload();
+        }
+
+        /// <summary>
+        /// Forget the entities the rows have loaded, so they are fetched again when shown
+        /// </summary>
+        public void ClearPagingCache()
+        {
+            foreach (PagedGridRow row in Rows.OfType<PagedGridRow>())
+            {
+                row.Entity = null;
+            }
+        }
+
+        /// <summary>
+        /// Fetch again the entities of the rows shown that have none loaded
+        /// </summary>
+        public void ReloadVisibleItemsIfNeeded()
+        {
+            Invalidate();
+        }
+
+        /// <summary>
+        /// The entity of the row at the given position, fetched with the rest of its page if not already at hand
+        /// </summary>
+        public EntityBase2 GetEntityFromIndex(int index, TimeSpan? timeout)
+        {
+            return pager?.FetchEntity(index, timeout);
+        }
+
+        /// <summary>
+        /// Called once the rows are rebuilt, with their number and whether any is selected
+        /// </summary>
+        protected virtual void OnRowsUpdated(int row, bool isInSelection)
+        {
+        }
+
+        /// <summary>
+        /// The sort of the query: the sorted column's sort fields in the grid's sort direction
+        /// </summary>
+        protected virtual EntitySortSpec CreateSortClauses()
+        {
+            List<SortClause> sorts = new List<SortClause>();
+
+            EntityColumn column = SortColumn as EntityColumn;
+            if (column?.Definition.SortProvider != null)
+            {
+                SortOperator direction = SortDirection == ListSortDirection.Ascending ? SortOperator.Ascending : SortOperator.Descending;
+                sorts.AddRange(column.Definition.SortProvider.SortEntityFields().Select(field => new SortClause(field, null, direction)));
+            }
+
+            return new EntitySortSpec(sorts, null);
+        }
+
+        /// <summary>
+        /// The sort changed: query the rows again in the new order
+        /// </summary>
+        protected override void OnSortChanged(Divelements.SandGrid.GridEventArgs e)
+        {
+            if (IsSortSuppressed())
+            {
+                return;
+            }
+
+            base.OnSortChanged(e);
+            Reload();
+        }
+
+        /// <summary>
+        /// The selected rows, by the keys of their entities
+        /// </summary>
+        public override GridSelection SelectionTracker()
+        {
+            return selection;
+        }
+
+        /// <summary>
+        /// Close the pager with the grid
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                pager?.Close();
+            }
+
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// The selection of a paged grid: the keys of the selected rows are read from the pager by row position
+        /// </summary>
+        private class PagedSelection : GridSelection
+        {
+            private readonly IPagedGrid grid;
+            private int changeCount;
+
+            public PagedSelection(IPagedGrid grid)
+            {
+                this.grid = grid;
+                grid.SelectionChanged += (sender, e) => changeCount++;
+            }
+
+            public void Changed()
+            {
+                changeCount++;
+            }
+
+            public int ChangeCount()
+            {
+                return changeCount;
+            }
+
+            public int GetCount()
+            {
+                return grid.SelectedElements.OfType<PagedGridRow>().Count();
+            }
+
+            public IEnumerable<long> GetKeys()
+            {
+                return grid.Rows.OfType<PagedGridRow>()
+                    .Where(row => row.Selected)
+                    .Select(row => row.EntityID ?? grid.pager?.GetKeyAt(row.Index))
+                    .Where(key => key != null)
+                    .Select(key => key.Value)
+                    .ToList();
+            }
+
+            public IEnumerable<long> GetKeyEnumerable()
+            {
+                return GetKeys();
+            }
+        }
+    }
+}

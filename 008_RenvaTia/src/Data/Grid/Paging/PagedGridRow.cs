@@ -1,0 +1,37 @@
+using Divelements.SandGrid;
+using RenvaTia.Data.Grid.Columns;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace RenvaTia.Data.Grid.Paging
+{
+    /// <summary>
+    /// A row of a paged grid: its entity is fetched from the grid's pager when the row is first shown
+    /// </summary>
+    public class PagedGridRow : EntityRow, PageCursor
+    {
+        /// <summary>
+        /// The paged grid the row belongs to
+        /// </summary>
+        public IPagedGrid EntityGrid => Grid?.SandGrid as IPagedGrid;
+
+        /// <summary>
+        /// The value of a column: the row's entity's value as the column's display type shows it
+        /// </summary>
+        public override object GetCellValue(GridColumn column)
+        {
+            EntityColumn entityColumn = column as EntityColumn;
+            if (entityColumn == null)
+            {
+                return base.GetCellValue(column);
+            }
+
+            if (Entity == null && EntityGrid != null)
+            {
+                Entity = EntityGrid.GetEntityFromIndex(Index, null);
+                EntityID = Entity == null ? (long?) null : (long) Entity.Fields.PrimaryKeyFields[0].CurrentValue;
+            }
+
+            return Entity == null ? null : entityColumn.Definition.DisplayType.FormatValue(Entity).Text;
+        }
+    }
+}
