@@ -178,10 +178,10 @@ namespace RenvaTia.Data.Grid
 
             // Show it in a popup window
             PopupWindow popup = new PopupWindow(userControl);
-            popup.hfu(userControl.Size);
+            popup.SetDropDownSize(userControl.Size);
 
             Point point = e.GetPoint();
-            popup.p(new Rectangle(point.X, point.Y, 10, 1), this);
+            popup.ShowPopup(new Rectangle(point.X, point.Y, 10, 1), this);
 
             userControl.Dispose();
             if (base.SortColumn == null || !base.SortColumn.Visible)
@@ -493,7 +493,7 @@ namespace RenvaTia.Data.Grid
         private void OnTemplateSelected(object sender, TemplateSelectedEventArgs e)
         {
             int num = 7;
-            TemplateEntity template = e.GetTargetNode().f();
+            TemplateEntity template = e.GetTargetNode().GetTemplate();
             if (SelectionTracker().GetCount() == 0)
             {
                 return;
@@ -578,7 +578,7 @@ namespace RenvaTia.Data.Grid
                 }
                 if (result.Error() != null)
                 {
-                    MessageHelper.g(this, result.Error().Message);
+                    MessageHelper.ShowError(this, result.Error().Message);
                     return;
                 }
                 Cursor.Current = Cursors.WaitCursor;
@@ -613,7 +613,7 @@ namespace RenvaTia.Data.Grid
                         }
                         if (result.HasWarning())
                         {
-                            MessageHelper.e(this, ResourceLookup.CreateTimeout("", num));
+                            MessageHelper.ShowWarning(this, ResourceLookup.CreateTimeout("", num));
                         }
                     }
                     finally
@@ -628,7 +628,7 @@ namespace RenvaTia.Data.Grid
                 catch (ExternalException ex)
                 {
                     log.Error(ResourceLookup.CreateTimeout("", num), ex);
-                    MessageHelper.g(this, ResourceLookup.CreateTimeout("", num));
+                    MessageHelper.ShowError(this, ResourceLookup.CreateTimeout("", num));
                     return;
                 }
             }
@@ -731,7 +731,7 @@ namespace RenvaTia.Data.Grid
             catch (ExternalException ex)
             {
                 log.Error(ResourceLookup.CreateTimeout("", num), ex);
-                MessageHelper.g(this, ResourceLookup.CreateTimeout("", num));
+                MessageHelper.ShowError(this, ResourceLookup.CreateTimeout("", num));
             }
         }
 

@@ -15,7 +15,7 @@ namespace RenvaTia.Data.Grid.Paging
     public class IPagedGrid : CopyPrintGrid
     {
         // The source the grid was opened on, and the pager made from it for the current sort
-        private GridPage pagingSource;
+        private EntityPager2 pagingSource;
         private EntityPager2 pager;
 
         private readonly PagedSelection selection;
@@ -31,7 +31,7 @@ namespace RenvaTia.Data.Grid.Paging
         /// <summary>
         /// Show the entities of the given paging source
         /// </summary>
-        public void OpenPagingSource(GridPage source)
+        public void OpenPagingSource(EntityPager2 source)
         {
             pagingSource = source;
             Reload();
