@@ -42,9 +42,9 @@ namespace RenvaTia.Stores
         {
             lock (statusPresets)
             {
-                if (statusPresets.IsStale())
+                if (statusPresets.IsDirty)
                 {
-                    statusPresets.GetItems().Sort(4, ListSortDirection.Ascending);
+                    statusPresets.EntityCollection.Sort(4, ListSortDirection.Ascending);
                     return true;
                 }
 
@@ -62,7 +62,7 @@ namespace RenvaTia.Stores
 
             lock (statusPresets)
             {
-                foreach (StatusPresetEntity preset in (CollectionCore<StatusPresetEntity>) statusPresets.GetItems())
+                foreach (StatusPresetEntity preset in statusPresets.EntityCollection)
                 {
                     if (preset.Fields.State != EntityState.Deleted && (preset.StoreID == store.StoreID) && (preset.StatusTarget == (int) target) && preset.IsDefault)
                     {
@@ -126,7 +126,7 @@ namespace RenvaTia.Stores
                 List<StatusPresetEntity> list = new List<StatusPresetEntity>();
                 long? filterStoreID = store?.StoreID;
 
-                foreach (StatusPresetEntity preset in (CollectionCore<StatusPresetEntity>) statusPresets.GetItems())
+                foreach (StatusPresetEntity preset in statusPresets.EntityCollection)
                 {
                     if ((preset.StoreID == filterStoreID) && (preset.StatusTarget == (int) target) && !preset.IsDefault)
                     {
@@ -290,7 +290,7 @@ namespace RenvaTia.Stores
         /// <param name="context"></param>
         private static void ConfigureStoreOnclick(InteractionRequest context)
         {
-            using (StoreEditorForm dlg = new StoreEditorForm((StoreEntity) context.GetCommand().Tag, StoreEditorForm.StartPanel.StatusPresets))
+            using (StoreEditorForm dlg = new StoreEditorForm((StoreEntity) context.Command().Tag, StoreEditorForm.StartPanel.StatusPresets))
             {
                 dlg.ShowDialog(context.Owner());
             }
@@ -318,13 +318,13 @@ namespace RenvaTia.Stores
 
             progressJob.ResultReady += (sender, e) =>
             {
-                if (e.GetFailedKeys().Count == 0)
+                if (e.GetIssues().Count == 0)
                 {
-                    context.Complete();
+                    context.Refresh();
                     return;
                 }
 
-                context.Complete(InteractionResult.Confirmed, GetCompletionMessage());
+                context.ShowError(InteractionResult.Confirmed, GetCompletionMessage());
             };
 
             progressJob.ProcessItemsAsync(saver, context.SelectedKeys(), context);
@@ -352,11 +352,11 @@ namespace RenvaTia.Stores
 
             if (!UserSession2.GetSecurity().HasPermission(PermissionType.OrdersEditStatus, key))
             {
-                progressReporter.Failed(key);
+                progressReporter.AddIssue(key);
                 return;
             }
 
-            StatusPresetEntity preset = (StatusPresetEntity)context.GetCommand().Tag;
+            StatusPresetEntity preset = (StatusPresetEntity)context.Command().Tag;
 
             OrderEntity order = new OrderEntity(key) { IsNew = false };
             order.LocalStatus = TokenProcessor2.ProcessTokens(preset.StatusText, key, true);
@@ -376,11 +376,11 @@ namespace RenvaTia.Stores
 
             if (!UserSession2.GetSecurity().HasPermission(PermissionType.OrdersEditStatus, key))
             {
-                progressReporter.Failed(key);
+                progressReporter.AddIssue(key);
                 return;
             }
 
-            StatusPresetEntity preset = (StatusPresetEntity)context.GetCommand().Tag;
+            StatusPresetEntity preset = (StatusPresetEntity)context.Command().Tag;
 
             OrderItemEntity orderItem = new OrderItemEntity(key) { IsNew = false };
             orderItem.LocalStatus = TokenProcessor2.ProcessTokens(preset.StatusText, key, true);

@@ -18,5 +18,15 @@ namespace RenvaTia.Data.Connection
         /// The time in seconds a command may run
         /// </summary>
         int CommandTimeOut { get; set; }
+
+        /// <summary>
+        /// Save the entity and read it back from the database
+        /// </summary>
+        bool SaveAndRefetch(IEntity2 entity);
+
+        /// <summary>
+        /// Save the entity and read it back from the database
+        /// </summary>
+        Task<bool> SaveAndRefetchAsync(IEntity2 entity);
     }
 }

@@ -111,6 +111,11 @@ namespace RenvaTia.Data.Connection
         /// Save the entity and read it back from the database
         /// </summary>
         public bool SaveAndRefetch(IEntity2 entity) => SaveEntity(entity, true);
+
+        /// <summary>
+        /// Save the entity and read it back from the database
+        /// </summary>
+        public Task<bool> SaveAndRefetchAsync(IEntity2 entity) => SaveEntityAsync(entity, true);
     
         /// <summary>
         /// Is the adapter in a transaction (callers that save several things together require one)

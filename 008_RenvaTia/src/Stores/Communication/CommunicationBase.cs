@@ -816,7 +816,7 @@ namespace RenvaTia.Stores.Communication
 
                 foreach (OrderItemEntity orderItem in order.OrderItems)
                 {
-                    repository.CreateEditor(adapter, orderItem.SKU).Apply(orderItem);
+                    repository.CreateEditor(adapter, orderItem.SKU).SyncOrderItem(orderItem);
                 }
             }
         }
@@ -1342,7 +1342,7 @@ namespace RenvaTia.Stores.Communication
                 {
                     long lastSequence = await GetChargeCountAsync().ConfigureAwait(false);
 
-                    WarehouseGetOrdersResponse response = await orderManager.GetOrdersAsync(
+                    WarehouseGetOrdersResponse response = await orderManager.GetWarehouseOrders(
                         configurationEntity.WarehouseID,
                         GetStore().WarehouseStoreID.ToString(),
                         lastSequence,
