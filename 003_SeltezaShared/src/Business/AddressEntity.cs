@@ -510,6 +510,60 @@ namespace Selteza.Shared.Business
             get { return GetFieldValue<string>("Company"); }
             set { SetFieldValue("Company", value); }
         }
+
+        /// <summary>
+        /// The recipient first name
+        /// </summary>
+        public string FirstName
+        {
+            get { return GetFieldValue<string>("FirstName"); }
+            set { SetFieldValue("FirstName", value); }
+        }
+
+        /// <summary>
+        /// The recipient middle name
+        /// </summary>
+        public string MiddleName
+        {
+            get { return GetFieldValue<string>("MiddleName"); }
+            set { SetFieldValue("MiddleName", value); }
+        }
+
+        /// <summary>
+        /// The recipient last name
+        /// </summary>
+        public string LastName
+        {
+            get { return GetFieldValue<string>("LastName"); }
+            set { SetFieldValue("LastName", value); }
+        }
+
+        /// <summary>
+        /// The recipient name as one text
+        /// </summary>
+        public string UnparsedName
+        {
+            get { return GetFieldValue<string>("UnparsedName"); }
+            set { SetFieldValue("UnparsedName", value); }
+        }
+
+        /// <summary>
+        /// How the recipient name was split into its parts
+        /// </summary>
+        public AddressKind NameParseStatus
+        {
+            get { return (AddressKind) GetFieldValue<int>("NameParseStatus"); }
+            set { SetFieldValue("NameParseStatus", (int) value); }
+        }
+
+        /// <summary>
+        /// The recipient email address
+        /// </summary>
+        public string Email
+        {
+            get { return GetFieldValue<string>("Email"); }
+            set { SetFieldValue("Email", value); }
+        }
         #endregion
     }
 }

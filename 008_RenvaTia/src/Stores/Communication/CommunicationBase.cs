@@ -1215,7 +1215,7 @@ namespace RenvaTia.Stores.Communication
             {
                 if (order.Fields[index].IsChanged)
                 {
-                    order.SetNewFieldValue(index, AddressCasing.Apply((string) order.GetCurrentFieldValue(index)));
+                    order.SetNewFieldValue(index, TextFormatter.ToTitleCase((string) order.GetCurrentFieldValue(index)));
                 }
             }
         }

@@ -75,9 +75,9 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         private static bool UpdateCustomerFromOrder(bool shouldUpdate, AddressEntity orderPerson, AddressEntity customerPerson)
         {
-            if (shouldUpdate && !AccountDataSource.IsAddressEmpty(orderPerson))
+            if (shouldUpdate && !AddressEntity.IsEmpty(orderPerson))
             {
-                orderPerson.CopyTo(customerPerson);
+                orderPerson.CopyFrom(customerPerson);
                 return true;
             }
 
@@ -247,7 +247,7 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         private static IPredicate BuildOrderAddressPredicate(AddressEntity billPerson)
         {
-            if (billPerson.Address01.Length == 0 && billPerson.Address02.Length == 0)
+            if (billPerson.Street1.Length == 0 && billPerson.Street2.Length == 0)
             {
                 return null;
             }
@@ -255,8 +255,8 @@ namespace RenvaTia.Stores.Content
             return
                 OrderFields.BillFirstName == billPerson.FirstName &
                 OrderFields.BillLastName == billPerson.LastName &
-                OrderFields.BillStreet1 == billPerson.Address01 &
-                OrderFields.BillStreet2 == billPerson.Address02 &
+                OrderFields.BillStreet1 == billPerson.Street1 &
+                OrderFields.BillStreet2 == billPerson.Street2 &
                 OrderFields.BillPostalCode == billPerson.PostalCode;
         }
 
@@ -278,7 +278,7 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         private static IPredicate BuildOrderCustomerAddressPredicate(AddressEntity billPerson)
         {
-            if (billPerson.Address01.Length == 0 && billPerson.Address02.Length == 0)
+            if (billPerson.Street1.Length == 0 && billPerson.Street2.Length == 0)
             {
                 return null;
             }
@@ -286,8 +286,8 @@ namespace RenvaTia.Stores.Content
             return
                 CustomerFields.BillFirstName == billPerson.FirstName &
                 CustomerFields.BillLastName == billPerson.LastName &
-                CustomerFields.BillStreet1 == billPerson.Address01 &
-                CustomerFields.BillStreet2 == billPerson.Address02 &
+                CustomerFields.BillStreet1 == billPerson.Street1 &
+                CustomerFields.BillStreet2 == billPerson.Street2 &
                 CustomerFields.BillPostalCode == billPerson.PostalCode;
         }
 

@@ -97,7 +97,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         /// <summary>
         /// The fields used to identify an online customer
         /// </summary>
-        public override IEntityField2[] GetOnlineCustomerFields(out bool repeatLast)
+        public override IEntityField2[] GetCustomerMatchFields(out bool repeatLast)
         {
             repeatLast = false;
 

@@ -114,7 +114,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// a relationship.  If this returns false, then the fields specified should be able to give the user an idea
         /// about what other entities are tied to the customer being deleted
         /// </summary>
-        public override IEntityField2[] GetRequiredEntityFields(out bool isField)
+        public override IEntityField2[] GetCustomerMatchFields(out bool isField)
         {
             isField = true;
             return new IEntityField2[] { OrderFields.OnlineCustomerID };

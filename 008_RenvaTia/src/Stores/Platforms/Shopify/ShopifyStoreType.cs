@@ -98,7 +98,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// <summary>
         /// The fields used to identify an online customer
         /// </summary>
-        public override IEntityField2[] GetOnlineCustomerFields(out bool repeatLast)
+        public override IEntityField2[] GetCustomerMatchFields(out bool repeatLast)
         {
             repeatLast = true;
 
