@@ -54,7 +54,7 @@ namespace RenvaTia.Data.Import.Spreadsheet
         /// <summary>
         /// Get the spreadsheet editor.  Theres none by default, so override this in subclasses that need one.
         /// </summary>
-        public virtual SpreadsheetEditorBase CreateEditor(MapSource map)
+        public virtual SpreadsheetEditorBase CreateEditor(SpreadsheetTypeBase map)
         {
             return null;
         }

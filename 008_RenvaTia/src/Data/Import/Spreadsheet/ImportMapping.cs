@@ -13,17 +13,17 @@ namespace RenvaTia.Data.Import.Spreadsheet
         /// <summary>
         /// Human readable name of the map
         /// </summary>
-        public abstract string Name { get; }
+        public abstract string GetName();
 
         /// <summary>
         /// Current version of the format.  System version format.  1.0.0.0, 2.1.0.0, etc...
         /// </summary>
-        public abstract System.Version Version { get; }
+        public abstract System.Version GetVersion();
 
         /// <summary>
         /// Gets the groups of fields
         /// </summary>
-        public abstract IEnumerable<FieldGroup> Groups { get; }
+        public abstract IEnumerable<FieldGroup> GetGroups();
 
         /// <summary>
         /// Gets a serializer instance for the mapping
@@ -35,7 +35,7 @@ namespace RenvaTia.Data.Import.Spreadsheet
         /// </summary>
         public SpreadsheetColumn FindField(string identifier, XmlSerializerBase serializer)
         {
-            return Groups.
+            return GetGroups().
                 SelectMany(s => s.GetFields(serializer)).
                 FirstOrDefault(f => f.Identifier == identifier);
         }

@@ -72,6 +72,11 @@ namespace RenvaTia.Data.Import.Spreadsheet
         }
 
         /// <summary>
+        /// Add a mapping
+        /// </summary>
+        public void Add(ColumnMapping mapping) => entries.Add(mapping);
+
+        /// <summary>
         /// Provides a list of all the source column names in the map
         /// </summary>
         public IEnumerable<string> SourceColumnNames

@@ -12,14 +12,14 @@ namespace RenvaTia.Data.Import.Spreadsheet
     {
         // Logger
         private static readonly ILog log = LogManager.GetLogger(typeof(SpreadsheetValueReader));
-        MapSource sourceMap;
+        SpreadsheetTypeBase sourceMap;
 
         string emptyValue = "";
 
         /// <summary>
         /// Constructor
         /// </summary>
-        protected SpreadsheetValueReader(MapSource sourceMap)
+        protected SpreadsheetValueReader(SpreadsheetTypeBase sourceMap)
         {
             if (sourceMap == null)
             {
@@ -57,7 +57,7 @@ namespace RenvaTia.Data.Import.Spreadsheet
         /// <summary>
         /// Source map of the reader
         /// </summary>
-        public MapSource SourceRow
+        public SpreadsheetTypeBase SourceRow
         {
             get { return sourceMap; }
         }

@@ -1,13 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using PaymentField = RenvaTia.Data.Import.Spreadsheet.SpreadsheetColumn;
 
 namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
 {
     /// <summary>
     /// Standard order schema used to import orders from spreadsheets
     /// </summary>
-    public class OrderSchemaBase : BaseOrderSchemaDefinition
+    public class OrderSchemaBase : ImportMapping
     {
         private readonly List<FieldGroup> standardClassifications = new List<FieldGroup>();
 
@@ -144,7 +145,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         /// <summary>
         /// Create item classifications
         /// </summary>
-        private FieldGroup CreateItemClassifications() => new OrderChargeElementClassify("Item", CreateItemColumns());
+        private FieldGroup CreateItemClassifications() => new FieldGroup("Item", CreateItemColumns());
 
         /// <summary>
         /// Creates item classification columns.

@@ -10,7 +10,6 @@ using RenvaTia.Data.Import.Spreadsheet.Types;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Content;
 using Selteza.Shared.Utility;
-using RenvaTia.Data.Import.Spreadsheet.Metadata;
 using RenvaTia.Stores;
 using RenvaTia.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -37,25 +36,25 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         [ActionTiming]
         public void MapOrder(OrderEntity order, SpreadsheetValueReader reader, ImportContext state)
         {
-            MethodConditions.EnsureArgumentIsNotNull(order, nameof(order));
-            MethodConditions.EnsureArgumentIsNotNull(state, nameof(state));
-            MethodConditions.EnsureArgumentIsNotNull(reader, nameof(reader));
+            ArgumentChecker.EnsureNotNull(order, nameof(order));
+            ArgumentChecker.EnsureNotNull(state, nameof(state));
+            ArgumentChecker.EnsureNotNull(reader, nameof(reader));
 
             this.order = order;
             this.reader = reader;
             this.state = state;
 
-            schemaDefinition = (OrderSchemaSettings) reader.GetSourceRow().GetSchema();
+            schemaDefinition = (OrderSchemaSettings) reader.SourceRow.GetSchema();
 
             // ORDER INFO
             //
             // The date may be in a single column, or split into a date and a time that get combined.
-            DateTime? importedDate = reader.GetNullableDateTime(OrderElements.OrderDate, null, null, reader.GetSourceRow().GetDateSettings().GetDateTimeFormat(), false);
+            DateTime? importedDate = reader.GetNullableDateTime(OrderElements.OrderDate, null, null, reader.SourceRow.GetDateSettings().Description, false);
 
             if (importedDate == null)
             {
-                DateTime? datePart = reader.GetNullableDateTime(OrderElements.OrderDate, null, null, reader.GetSourceRow().GetDateSettings().GetDateFormat(), false);
-                DateTime? timePart = reader.GetNullableDateTime(OrderElements.OrderTime, null, null, reader.GetSourceRow().GetDateSettings().GetTimeFormat(), false);
+                DateTime? datePart = reader.GetNullableDateTime(OrderElements.OrderDate, null, null, reader.SourceRow.GetDateSettings().Name, false);
+                DateTime? timePart = reader.GetNullableDateTime(OrderElements.OrderTime, null, null, reader.SourceRow.GetDateSettings().DisplayName, false);
 
                 if (datePart == null)
                 {
@@ -72,7 +71,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
                 }
             }
 
-            order.OrderDate = ReadTimeZoneAdjustedTime(importedDate.Value, reader.GetSourceRow().GetDateSettings().GetDateStorageMode());
+            order.OrderDate = ReadTimeZoneAdjustedTime(importedDate.Value, reader.SourceRow.GetDateSettings().Format);
 
             // Optional
             string onlineCustomerId = reader.GetString(OrderElements.OnlineCustomerID, "");
@@ -88,10 +87,10 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
             order.OnlineStatus = reader.GetString(OrderElements.OnlineStatus, order.OnlineStatus ?? "");
 
             // Optional
-            order.ShipByDate = reader.GetNullableDateTime(OrderElements.ShipByDate, null, null, reader.GetSourceRow().GetDateSettings().GetDateFormat(), true);
+            order.ShipByDate = reader.GetNullableDateTime(OrderElements.ShipByDate, null, null, reader.SourceRow.GetDateSettings().Name, true);
             if (order.ShipByDate != null)
             {
-                order.ShipByDate = ReadTimeZoneAdjustedTime(order.ShipByDate.Value, reader.GetSourceRow().GetDateSettings().GetDateStorageMode());
+                order.ShipByDate = ReadTimeZoneAdjustedTime(order.ShipByDate.Value, reader.SourceRow.GetDateSettings().Format);
             }
 
             // Optional
@@ -195,7 +194,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         private void ImportItems()
         {
             // All items are on the same row - import each of them
-            if (schemaDefinition.GetSchemaType() == OrderSchemaType.SingleLine)
+            if (schemaDefinition.GetSchemaType() == OrderSchemaMode.SingleSheet)
             {
                 for (int i = 1; i <= schemaDefinition.GetHeaderRow(); i++)
                 {
@@ -261,7 +260,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
             item.Quantity = 1;
             OrderItemEntity dummyItem = EntityCollectionHelper.Clone<OrderItemEntity>(item);
 
-            reader.SetEmptyValue(string.Format("Item{0}", itemRepeatIndex));
+            reader.EmptyValue = string.Format("Item{0}", itemRepeatIndex);
 
             try
             {
@@ -326,7 +325,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
             }
             finally
             {
-                reader.SetEmptyValue("");
+                reader.EmptyValue = "";
             }
 
             // Check to see if they were empty.  An Item with no values won't be imported
@@ -359,16 +358,16 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         /// </summary>
         private void ImportItemAttributes(OrderItemEntity item, SpreadsheetValueReader reader, ImportContext state)
         {
-            string itemIndex = reader.GetEmptyValue();
+            string itemIndex = reader.EmptyValue;
 
             try
             {
                 // Loop over the attribute fields
                 for (int i = 1; i <= schemaDefinition.GetFooterIndex(); i++)
                 {
-                    reader.SetEmptyValue(string.Format("ItemAttribute{0}", i));
+                    reader.EmptyValue = string.Format("ItemAttribute{0}", i);
 
-                    AttributeMapping fieldDescription = reader.GetSourceRow().GetMappings()
+                    ColumnMapping fieldDescription = reader.SourceRow.GetMappings()
                         .FirstOrDefault(x => x.TargetField.Identifier == $"{itemIndex}.{i}");
 
                     if (fieldDescription != null)
@@ -383,7 +382,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
             }
             finally
             {
-                reader.SetEmptyValue(itemIndex);
+                reader.EmptyValue = itemIndex;
             }
         }
 
@@ -392,18 +391,18 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         /// </summary>
         private void ImportPayment()
         {
-            ImportPayment(reader.GetSourceRow().GetTargetFields().GetPaymentField(OrderElements.PaymentDetailName(0, 0), reader.GetSourceRow().GetSchema()));
-            ImportPayment(reader.GetSourceRow().GetTargetFields().GetPaymentField(OrderElements.PaymentDetailName(0, 1), reader.GetSourceRow().GetSchema()));
-            ImportPayment(reader.GetSourceRow().GetTargetFields().GetPaymentField(OrderElements.PaymentDetailName(0, 2), reader.GetSourceRow().GetSchema()));
-            ImportPayment(reader.GetSourceRow().GetTargetFields().GetPaymentField(OrderElements.PaymentDetailName(1, 0), reader.GetSourceRow().GetSchema()));
-            ImportPayment(reader.GetSourceRow().GetTargetFields().GetPaymentField(OrderElements.PaymentDetailName(1, 1), reader.GetSourceRow().GetSchema()));
-            ImportPayment(reader.GetSourceRow().GetTargetFields().GetPaymentField(OrderElements.PaymentDetailName(1, 2), reader.GetSourceRow().GetSchema()));
+            ImportPayment(reader.SourceRow.GetTargetFields().FindField(OrderElements.PaymentDetailName(0, 0), reader.SourceRow.GetSchema()));
+            ImportPayment(reader.SourceRow.GetTargetFields().FindField(OrderElements.PaymentDetailName(0, 1), reader.SourceRow.GetSchema()));
+            ImportPayment(reader.SourceRow.GetTargetFields().FindField(OrderElements.PaymentDetailName(0, 2), reader.SourceRow.GetSchema()));
+            ImportPayment(reader.SourceRow.GetTargetFields().FindField(OrderElements.PaymentDetailName(1, 0), reader.SourceRow.GetSchema()));
+            ImportPayment(reader.SourceRow.GetTargetFields().FindField(OrderElements.PaymentDetailName(1, 1), reader.SourceRow.GetSchema()));
+            ImportPayment(reader.SourceRow.GetTargetFields().FindField(OrderElements.PaymentDetailName(1, 2), reader.SourceRow.GetSchema()));
         }
 
         /// <summary>
         /// Import a single payment detail
         /// </summary>
-        private void ImportPayment(PaymentField field)
+        private void ImportPayment(SpreadsheetColumn field)
         {
             string value = reader.GetString(field.Identifier, null);
 
@@ -484,11 +483,11 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
             else
             {
                 PersonName2 name = PersonName2.Parse(fullName);
-                order.SetNewFieldValue(prefix + "NameParseStatus", (int) name.GetParseStatus());
-                order.SetNewFieldValue(prefix + "FirstName", name.GetFirst());
-                order.SetNewFieldValue(prefix + "MiddleName", name.GetMiddle());
-                order.SetNewFieldValue(prefix + "LastName", name.GetLast());
-                order.SetNewFieldValue(prefix + "UnparsedName", name.GetUnparsedName());
+                order.SetNewFieldValue(prefix + "NameParseStatus", (int) name.ParseStatus);
+                order.SetNewFieldValue(prefix + "FirstName", name.First);
+                order.SetNewFieldValue(prefix + "MiddleName", name.Middle);
+                order.SetNewFieldValue(prefix + "LastName", name.Last);
+                order.SetNewFieldValue(prefix + "UnparsedName", name.UnparsedName);
             }
 
             order.SetNewFieldValue(prefix + "Company", reader.GetString("Order." + prefix + ".Company", ""));
@@ -496,9 +495,9 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
             order.SetNewFieldValue(prefix + "Street2", reader.GetString("Order." + prefix + ".Street2", ""));
             order.SetNewFieldValue(prefix + "Street3", reader.GetString("Order." + prefix + ".Street3", ""));
             order.SetNewFieldValue(prefix + "City", reader.GetString("Order." + prefix + ".City", ""));
-            order.SetNewFieldValue(prefix + "StateProvCode", CountryCodeHelper.GetStateProvCode(reader.GetString("Order." + prefix + ".StateProvince", "")));
+            order.SetNewFieldValue(prefix + "StateProvCode", GeographyLookup.NormalizeRegion(reader.GetString("Order." + prefix + ".StateProvince", "")));
             order.SetNewFieldValue(prefix + "PostalCode", reader.GetString("Order." + prefix + ".PostalCode", ""));
-            order.SetNewFieldValue(prefix + "CountryCode", CountryCodeHelper.GetCountryCode(reader.GetStringOrDefault("Order." + prefix + ".Country", "US", "US")));
+            order.SetNewFieldValue(prefix + "CountryCode", GeographyLookup.ResolveCountry(reader.GetStringOrDefault("Order." + prefix + ".Country", "US", "US")));
             order.SetNewFieldValue(prefix + "Phone", reader.GetString("Order." + prefix + ".Phone", ""));
             order.SetNewFieldValue(prefix + "Fax", reader.GetString("Order." + prefix + ".Fax", ""));
             order.SetNewFieldValue(prefix + "Email", reader.GetString("Order." + prefix + ".Email", ""));

@@ -8,16 +8,16 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Csv
     /// <summary>
     /// Settings specifically for csv files
     /// </summary>
-    public class CsvFormat : h
+    public class CsvFormat : SpreadsheetTypeSettings
     {
         char separator = ',';
         char quoteCharacter = '"';
         char escapeCharacter = '"';
         string nullValue = "";
-        public CsvFormat() : base(new l[0]) {
+        public CsvFormat() : base(new SpreadsheetField[0]) {
         }
 
-        public CsvFormat(IEnumerable<l> columns, char separator, char quoteCharacter, char escapeCharacter, string nullValue) : base(columns)
+        public CsvFormat(IEnumerable<SpreadsheetField> columns, char separator, char quoteCharacter, char escapeCharacter, string nullValue) : base(columns)
         {
             this.separator = separator;
             this.quoteCharacter = quoteCharacter;
