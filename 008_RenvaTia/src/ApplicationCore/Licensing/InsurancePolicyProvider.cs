@@ -506,7 +506,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                if (scope.Resolve<LicenseService>().GetStoreLicense(tangoEntity).TrialDetails.IsTrialing)
+                if (scope.Resolve<LicenseService>().GetStoreLicense(tangoEntity).TrialDetails.IsActive())
                 {
                     throw new InvalidOperationException("Attempt to retrieve email address for trialing customer store.");
                 }

@@ -17,6 +17,11 @@ namespace RenvaTia.ApplicationCore.Licensing
     {
         string Key { get; }
 
+        /// <summary>
+        /// Whether the licence is in its trial, and when the trial ends
+        /// </summary>
+        LicenseExpiration TrialDetails { get; }
+
         void Activate();
 
         void Deactivate();

@@ -74,7 +74,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Object containing information about the trial state of the license
         /// </summary>
-        public LicenseExpiration TrialInfo { get; private set; } = new LicenseExpiration();
+        public LicenseExpiration TrialDetails { get; private set; } = new LicenseExpiration();
 
         /// <summary>
         /// Whether the UPS discount applies for this store
@@ -129,7 +129,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
                 LastError = string.Empty;
 
-                TrialInfo = new LicenseExpiration(licenseStatus.InTrial, licenseStatus.RecurlyTrialEndDate);
+                TrialDetails = new LicenseExpiration(licenseStatus.InTrial, licenseStatus.RecurlyTrialEndDate);
 
                 UsesUpsDiscount = licenseStatus.UpsStatus != UpsStatus.None &&
                                   licenseStatus.UpsStatus != UpsStatus.Discount;

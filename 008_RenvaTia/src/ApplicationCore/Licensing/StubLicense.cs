@@ -57,6 +57,8 @@ namespace RenvaTia.ApplicationCore.Licensing
 
         public LicenseExpiration CreateLicenseInfo() => new LicenseExpiration();
 
+        public LicenseExpiration TrialDetails => CreateLicenseInfo();
+
         public Result2<CustomerAccountStatus> GetStoreLicense(StoreEntity store)
         {
             int num = 12;
