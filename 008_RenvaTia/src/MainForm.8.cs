@@ -27,7 +27,7 @@ namespace RenvaTia
         /// </summary>
         public async void OpenShipAddressInGoogleMaps()
         {
-            List<long> keys = gridControl.Selection.Keys.ToList();
+            List<long> keys = filterCoordinator.GetSelection().GetKeys().ToList();
 
             if (keys.Count != 1)
             {
@@ -113,7 +113,7 @@ namespace RenvaTia
                 using (BeginBusyOperation())
                 {
                     OrderSplitService orderSplitService = scope.Resolve<OrderSplitService>();
-                    return await orderSplitService.UnsplitOrder(gridControl.Selection.OrderKeys.FirstOrDefault())
+                    return await orderSplitService.UnsplitOrder(filterCoordinator.GetSelection().GetKeys().FirstOrDefault())
                         .ConfigureAwait(false);
                 }
             }
