@@ -262,6 +262,24 @@ namespace RenvaTia
         }
 
         /// <summary>
+        /// A secondary action was clicked: run its command against the selection
+        /// </summary>
+        private async void OnSecondaryActionsRequestedAsync(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            await InteractionContextFactory.GetMenuItem(sender).ExecuteAsync(this, filterCoordinator.GetSelection().GetKeys(), HandleInteractionRequested);
+        }
+
+        /// <summary>
+        /// A status preset was clicked: apply it to the selection
+        /// </summary>
+        private async void OnStatusPresetsRequestedAsync(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            await InteractionContextFactory.GetMenuItem(sender).ExecuteAsync(this, filterCoordinator.GetSelection().GetKeys(), HandleInteractionRequested);
+        }
+
+        /// <summary>
         /// Update the Actions menu
         /// </summary>
         [ResultCache]
