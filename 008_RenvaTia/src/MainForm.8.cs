@@ -2,6 +2,7 @@ using Autofac;
 using Divelements.SandRibbon;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Licensing.Warehouse.Messages;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.Asendia;
@@ -118,5 +119,10 @@ namespace RenvaTia
                 }
             }
         }
+
+        /// <summary>
+        /// Mark the program busy (the window's busy form) while an operation on the selection runs
+        /// </summary>
+        private BusyForm BeginBusyOperation() => new BusyForm("Unsplitting order", this);
     }
 }
