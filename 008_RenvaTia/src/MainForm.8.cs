@@ -2,6 +2,7 @@ using Autofac;
 using Divelements.SandRibbon;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Licensing.Warehouse.Messages;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.Asendia;
@@ -27,7 +28,7 @@ namespace RenvaTia
         /// </summary>
         public async void OpenShipAddressInGoogleMaps()
         {
-            List<long> keys = gridControl.Selection.Keys.ToList();
+            List<long> keys = filterCoordinator.GetSelection().GetKeys().ToList();
 
             if (keys.Count != 1)
             {
@@ -113,10 +114,15 @@ namespace RenvaTia
                 using (BeginBusyOperation())
                 {
                     OrderSplitService orderSplitService = scope.Resolve<OrderSplitService>();
-                    return await orderSplitService.UnsplitOrder(gridControl.Selection.OrderKeys.FirstOrDefault())
+                    return await orderSplitService.UnsplitOrder(filterCoordinator.GetSelection().GetKeys().FirstOrDefault())
                         .ConfigureAwait(false);
                 }
             }
         }
+
+        /// <summary>
+        /// Mark the program busy (the window's busy form) while an operation on the selection runs
+        /// </summary>
+        private BusyForm BeginBusyOperation() => new BusyForm("Unsplitting order", this);
     }
 }
