@@ -45,6 +45,23 @@ namespace RenvaTia.Tests.UI008
             Assert.Null(manual.DisplayType.FormatValue(order).Image);
         }
 
+        // A grid's column definitions find the column over an entity field: the one showing it, else the one sorting on it
+        [Fact]
+        public void ColumnsAreFoundByTheirField()
+        {
+            GridColumn2 number = new GridColumn2("Number", true, new GridTextDisplayType(), "Order #", 5, OrderFields.OrderNumberComplete, OrderFields.OrderNumber);
+            GridColumn2 total = new GridColumn2("Total", true, new GridMoneyDisplayType(), "Total", 5m, OrderFields.OrderTotal);
+            GridColumn2 customer = new GridColumn2("Customer", true, new GridTextDisplayType(), "Customer", 5L, OrderFields.CustomerID);
+            GridColumnCollection columns = new GridColumnCollection { number, total, customer };
+
+            Assert.Same(total, columns[OrderFields.OrderTotal]);
+            Assert.Same(number, columns[OrderFields.OrderNumberComplete]);
+            Assert.Same(number, columns[OrderFields.OrderNumber]);
+            Assert.Null(columns[OrderFields.OrderID]);
+            Assert.Same(customer, columns[OrderFields.CustomerID]);
+            Assert.Null(columns[CustomerFields.CustomerID]);
+        }
+
         // A column's key is its guid; a key given as a name stands for the same guid each time, and differs by name
         [Fact]
         public void ColumnKeyIsItsGuidOrStandsForTheName()

@@ -1,4 +1,6 @@
 using System.Collections.ObjectModel;
+using System.Linq;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Data.Grid.Columns
 {
@@ -7,5 +9,24 @@ namespace RenvaTia.Data.Grid.Columns
     /// </summary>
     public class GridColumnCollection : Collection<GridColumn2>
     {
+        /// <summary>
+        /// The column that shows the given entity field, or else sorts on it; null if none
+        /// </summary>
+        public GridColumn2 this[EntityField2 entityField]
+        {
+            get
+            {
+                return this.FirstOrDefault(column => IsField(column.DisplayValueProvider?.FirstEntityField(), entityField) ||
+                    IsField(column.SortProvider?.SortEntityFields().FirstOrDefault(), entityField));
+            }
+        }
+
+        /// <summary>
+        /// Whether the two are the same field of the same entity
+        /// </summary>
+        private static bool IsField(EntityField2 field, EntityField2 other)
+        {
+            return !ReferenceEquals(field, null) && !ReferenceEquals(other, null) && field.Name == other.Name && field.ContainingObjectName == other.ContainingObjectName;
+        }
     }
 }
