@@ -61,7 +61,7 @@ namespace RenvaTia.Filters.Grid
             PrepareGridColumns();
             SetPopulator(new RecordGridPopulator());
             Disposed += OnDisposed;
-            SetActionHandler(new GridActionHandler(OnCellContentClick));
+            AddCellMouse(new GridActionHandler(OnCellContentClick));
 
             WindowHandle settings = new WindowHandle("");
             showAlternateSelectionHighlight = settings.GetValue("", false);
@@ -240,7 +240,7 @@ namespace RenvaTia.Filters.Grid
         /// </summary>
         private void OnFrameChanged(object sender, EventArgs e)
         {
-            if (IsDisposing())
+            if (Disposing)
             {
                 return;
             }
