@@ -137,8 +137,8 @@ namespace RenvaTia.Data.Grid
                 sandGridDataViewLinker.AddContextMenuHandler(new RenvaTia.UI.Controls.SandGrid.GridEventHandler(this.OnRowDetailClicked));
             }
             this.detailView = definition;
-            definition.bdr(this);
-            definition.bdt(this);
+            definition.ApplyColumns(this);
+            definition.ApplySort(this);
         }
 
         public void AttachToForm(Form form)
@@ -165,10 +165,10 @@ namespace RenvaTia.Data.Grid
                 throw new InvalidOperationException(ResourceLookup.CreateTimeout("", num));
             }
             Cursor.Current = Cursors.WaitCursor;
-            this.Host().bds(this);
+            this.Host().SaveLayout(this);
 
             // Create the editor control
-            UserControl userControl = this.Host().bdu(this, new MethodInvoker(this.OnLayoutChanged));
+            UserControl userControl = this.Host().CreateEditor(this, new MethodInvoker(this.OnLayoutChanged));
             if (userControl == null)
             {
                 return;
@@ -186,7 +186,7 @@ namespace RenvaTia.Data.Grid
             userControl.Dispose();
             if (base.SortColumn == null || !base.SortColumn.Visible)
             {
-                this.Host().bdt(this);
+                this.Host().ApplySort(this);
             }
         }
 
@@ -204,8 +204,8 @@ namespace RenvaTia.Data.Grid
                 throw new InvalidOperationException(ResourceLookup.CreateTimeout("", num));
             }
             Cursor.Current = Cursors.WaitCursor;
-            this.Host().bds(this);
-            using (Form form = this.Host().bdv())
+            this.Host().SaveLayout(this);
+            using (Form form = this.Host().CreateSettingsDialog())
             {
                 form.ShowDialog(this);
             }
@@ -215,13 +215,13 @@ namespace RenvaTia.Data.Grid
 
             if (base.SortColumn == null || !base.SortColumn.Visible)
             {
-                this.Host().bdt(this);
+                this.Host().ApplySort(this);
             }
         }
 
         public void NotifyHostChanged()
         {
-            this.Host()?.bds(this);
+            this.Host()?.SaveLayout(this);
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace RenvaTia.Data.Grid
             this.SetSortSuppressed(true);
             using (new SortColumnRestorer(this))
             {
-                this.Host().bdr(this);
+                this.Host().ApplyColumns(this);
             }
             this.SetSortSuppressed(false);
         }
@@ -845,7 +845,7 @@ namespace RenvaTia.Data.Grid
         /// </summary>
         private void OnFormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Host().bds(this);
+            this.Host().SaveLayout(this);
         }
 
         /// <summary>
