@@ -342,8 +342,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			List<IEntityField2> pk = entity.PrimaryKeyFields;
 			if (pk.Count == 0) throw new ORMException("Entity " + entity.LLBLGenProEntityName + " has no primary key fields.");
-			return string.Join(" AND ", pk.Select(f => QueryContext.Column(f) + " = " + context.AddParameter(f.DbValue ?? f.CurrentValue)));
+			return string.Join(" AND ", pk.Select(f => QueryContext.Column(f) + " = " + context.AddParameter(f.DbValue ?? f.CurrentValue ?? SuperKeys(entity.Fields, f).Select(s => s.CurrentValue).FirstOrDefault(v => v != null))));
 		}
+
+		/// <summary>A sub-type's fields for its super types' keys (Key_SuperType): they hold the sub-type's own key, as the
+		/// super type's key property reads them.</summary>
+		static IEnumerable<IEntityField2> SuperKeys(IEntityFields2 fields, IEntityField2 key) => Persisted(fields).Where(s => s.Name.StartsWith(key.Name + "_", StringComparison.Ordinal));
 
 		/// <summary>Puts values read from the database into an entity's fields, converted to each field's type.</summary>
 		static void Load(IEntityFields2 fields, object[] row)
@@ -605,6 +609,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool Insert(IEntity2 entity)
 		{
 			QueryContext context = new QueryContext();
+			// a new sub-type row draws its key from the hierarchy's sequence first, so that its super-type key fields get it too
+			foreach (IEntityField2 key in Persisted(entity.Fields).Where(k => IsIdentity(k) && k.CurrentValue == null && SuperKeys(entity.Fields, k).Any(x => x.CurrentValue == null)).ToList())
+			{
+				object next = Rows("SELECT nextval('" + QueryContext.Quote(key.Name + "Sequence") + "')", new QueryContext())[0][0];
+				foreach (IEntityField2 f in SuperKeys(entity.Fields, key).Where(x => x.CurrentValue == null).Concat(new[] { key }))
+				{
+					f.CurrentValue = ToFieldType(next, f.DataType);
+					f.IsChanged = true;
+				}
+			}
 			List<string> cols = new List<string>(), vals = new List<string>();
 			foreach (IEntityField2 f in Persisted(entity.Fields))
 			{

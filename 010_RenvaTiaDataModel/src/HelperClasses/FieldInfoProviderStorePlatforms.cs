@@ -62,6 +62,15 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddKeys(typeof(YahooOrderFieldIndex), "YahooOrderEntity", (int)YahooOrderFieldIndex.OrderID, (int)YahooOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(YahooOrderItemFieldIndex), "YahooOrderItemEntity", (int)YahooOrderItemFieldIndex.OrderItemID, (int)YahooOrderItemFieldIndex.OrderItemID_OrderItem);
 			AddKeys(typeof(YahooStoreFieldIndex), "YahooStoreEntity", (int)YahooStoreFieldIndex.StoreID, (int)YahooStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(BigCommerceStoreFieldIndex), "BigCommerceStoreEntity", (int)BigCommerceStoreFieldIndex.StoreID_Store);
+			AddKeys(typeof(EtsyStoreFieldIndex), "EtsyStoreEntity", (int)EtsyStoreFieldIndex.StoreID, (int)EtsyStoreFieldIndex.StoreID_Store);
+			AddKeys(typeof(GenericFileStoreFieldIndex), "GenericFileStoreEntity", (int)GenericFileStoreFieldIndex.StoreID, (int)GenericFileStoreFieldIndex.StoreID_Store);
+			AddKeys(typeof(GrouponStoreFieldIndex), "GrouponStoreEntity", (int)GrouponStoreFieldIndex.StoreID, (int)GrouponStoreFieldIndex.StoreID_Store);
+			AddKeys(typeof(InfopiaStoreFieldIndex), "InfopiaStoreEntity", (int)InfopiaStoreFieldIndex.StoreID, (int)InfopiaStoreFieldIndex.StoreID_Store);
+			AddKeys(typeof(MagentoStoreFieldIndex), "MagentoStoreEntity", (int)MagentoStoreFieldIndex.StoreID, (int)MagentoStoreFieldIndex.StoreID_GenericModuleStore);
+			AddSuperKey(typeof(MagentoStoreFieldIndex), "MagentoStoreEntity", (int)MagentoStoreFieldIndex.StoreID_Store);
+			AddKeys(typeof(ShopifyStoreFieldIndex), "ShopifyStoreEntity", (int)ShopifyStoreFieldIndex.StoreID, (int)ShopifyStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(VolusionStoreFieldIndex), "VolusionStoreEntity", (int)VolusionStoreFieldIndex.StoreID_Store);
 		}
 
 		private void AddKeys(Type fieldIndexEnum, string entityName, int key, int superKey)

@@ -11,7 +11,7 @@ namespace RenvaTia.Tests.Stores
     /// <summary>A generic-file store reading its order files from a folder (DiskSource, the store's disk file source).</summary>
     public class GenericFileDiskSourceTests
     {
-        [Fact(Skip = "the model: GenericFileStoreEntity's own fields (DiskFolder ...) are not in its field set yet, setting one throws IndexOutOfRange")]
+        [Fact]
         public void TakesTheOldestMatchingFileNotSkippedAndMovesItAwayOnceImported()
         {
             string folder = Path.Combine(Path.GetTempPath(), "rt-disk-" + Guid.NewGuid().ToString("N"));
