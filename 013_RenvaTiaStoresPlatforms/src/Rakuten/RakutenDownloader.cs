@@ -60,7 +60,7 @@ namespace RenvaTia.Stores.Platforms.Rakuten
         /// <summary>
         /// Download orders from Rakuten
         /// </summary>
-        protected override async Task DownloadOrdersAsync(TrackedDurationEvent trackedDurationEvent)
+        protected override async Task DownloadOrdersAsync(DownloadMetrics trackedDurationEvent)
         {
             Progress.Detail = "Checking for new orders...";
 

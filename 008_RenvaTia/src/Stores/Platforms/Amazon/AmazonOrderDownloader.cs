@@ -30,7 +30,7 @@ namespace RenvaTia.Stores.Platforms.Amazon
             ShipmentLoaderService clientFactory,
             OrderSaver retryAdapterFactory,
             DalvaVelApi webClient) :
-            base(store, clientFactory.Create(store), retryAdapterFactory, webClient)
+            base(store, clientFactory.GetStoreType(store), retryAdapterFactory, webClient)
         {
         }
 

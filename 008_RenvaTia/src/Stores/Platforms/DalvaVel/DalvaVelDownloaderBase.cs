@@ -357,7 +357,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
         /// <summary>
         /// Downloads new orders
         /// </summary>
-        protected override async Task DownloadOrdersAsync(TrackedDurationEvent trackedDurationEvent)
+        protected override async Task DownloadOrdersAsync(DownloadMetrics trackedDurationEvent)
         {
             try
             {

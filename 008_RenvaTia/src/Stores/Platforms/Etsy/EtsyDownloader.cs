@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         /// <summary>
         /// Main download method.
         /// </summary>
-        protected override async Task DownloadOrders(TrackedDurationEvent trackedDurationEvent)
+        protected override async Task DownloadOrdersAsync(DownloadMetrics trackedDurationEvent)
         {
             try
             {
