@@ -17,6 +17,20 @@ namespace RenvaTia.Data.Import.Spreadsheet
         SpreadsheetTypeSettings configuration;
 
         /// <summary>
+        /// Constructor of an empty map
+        /// </summary>
+        protected SpreadsheetTypeBase(ImportMapping targetFields) : this(targetFields, null)
+        {
+        }
+
+        /// <summary>
+        /// Constructor of a copy of the given map (through its xml)
+        /// </summary>
+        protected SpreadsheetTypeBase(SpreadsheetTypeBase source) : this(source.targetFields, source.GetXmlSchema())
+        {
+        }
+
+        /// <summary>
         /// Constructor
         /// </summary>
         protected SpreadsheetTypeBase(ImportMapping targetFields, string mapXml)
@@ -32,6 +46,11 @@ namespace RenvaTia.Data.Import.Spreadsheet
                 ReadXml(XElement.Parse(mapXml));
             }
         }
+
+        /// <summary>
+        /// Create a copy of the map
+        /// </summary>
+        public abstract SpreadsheetTypeBase Clone();
 
         /// <summary>
         /// Creates the settings of the source type

@@ -14,6 +14,22 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Csv
         }
 
         /// <summary>
+        /// Constructor of a copy of the given map
+        /// </summary>
+        public CsvSpreadsheetReader(CsvSpreadsheetReader source)
+            : base(source)
+        {
+        }
+
+        /// <summary>
+        /// Create a copy of the map
+        /// </summary>
+        public override SpreadsheetTypeBase Clone()
+        {
+            return new CsvSpreadsheetReader(this);
+        }
+
+        /// <summary>
         /// Creates the csv settings
         /// </summary>
         protected override SpreadsheetTypeSettings OnCreateSourceConfigurationData()

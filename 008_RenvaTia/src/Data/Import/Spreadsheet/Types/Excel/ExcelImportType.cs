@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Excel
 		/// <summary>
 		/// Initializes a new instance of the ExcelImportType class.
 		/// </summary>
-		public ExcelImportType(SpreadsheetSource source)
+		public ExcelImportType(ImportMapping source)
 			: base(source)
 		{
 
@@ -17,7 +17,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.Types.Excel
 		/// <summary>
 		/// Initializes a new instance of the ExcelImportType class.
 		/// </summary>
-		public ExcelImportType(SpreadsheetSource source, string name)
+		public ExcelImportType(ImportMapping source, string name)
 			: base(source, name)
 		{
 
