@@ -16,7 +16,8 @@ namespace RenvaTia.Tests.Import
             "<Mapping target='Order Number' source='Order #' />" +
             "<Mapping target='Order Date' source='Placed' />" +
             "<Mapping target='ShipName' source='Ship To' />" +
-            "<Mapping target='ItemQuantity' source='Qty' />" +
+            "<Mapping target='Item1.ItemQuantity' source='Qty' />" +
+            "<Mapping target='Item2.ItemQuantity' source='Qty 2' />" +
             "<Mapping target='Tax' source='Tax' />" +
             "</Mappings>" +
             "</ImportMap>";
@@ -27,9 +28,9 @@ namespace RenvaTia.Tests.Import
         public void OrdersOfCsvFileAreReadThroughTheMap()
         {
             CsvSpreadsheetReader map = new CsvSpreadsheetReader(new OrderSchemaBase(), Map);
-            string csv = "Order #,Placed,Ship To,Qty,Tax,Unmapped\r\n" +
-                         "1001,2024-03-05 14:30,\"Smith, Jane\",2,1.50,x\r\n" +
-                         "1002,2024-03-06 09:00,Bob Jones,1,,y\r\n";
+            string csv = "Order #,Placed,Ship To,Qty,Qty 2,Tax,Unmapped\r\n" +
+                         "1001,2024-03-05 14:30,\"Smith, Jane\",2,3,1.50,x\r\n" +
+                         "1002,2024-03-06 09:00,Bob Jones,1,,,y\r\n";
 
             using (CsvSpreadsheetSource reader = new CsvSpreadsheetSource(map, csv))
             {
@@ -40,7 +41,13 @@ namespace RenvaTia.Tests.Import
                 Assert.Equal(1001, reader.GetInt64("Order Number", 0));
                 Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), reader.GetDateTime("Order Date", DateTime.MinValue, dateTimeFormat));
                 Assert.Equal("Smith, Jane", reader.GetString("ShipName", ""));
+
+                // The row's items: each has its own columns, read while the reader is within that item
+                reader.EmptyValue = "Item1";
                 Assert.Equal(2.0, reader.GetDouble("ItemQuantity", 1));
+                reader.EmptyValue = "Item2";
+                Assert.Equal(3.0, reader.GetDouble("ItemQuantity", 1));
+                reader.EmptyValue = "";
                 Assert.Equal(1.50m, reader.GetDecimal("Tax", 0));
 
                 Assert.True(reader.MoveNextRow());
@@ -58,13 +65,14 @@ namespace RenvaTia.Tests.Import
         [Fact]
         public void BadValuesAndMapsAreRefusedAsSpreadsheetErrors()
         {
-            using (CsvSpreadsheetSource reader = Open("Order #,Placed,Ship To,Qty,Tax\r\nA12,someday,x,maybe,1\r\n"))
+            using (CsvSpreadsheetSource reader = Open("Order #,Placed,Ship To,Qty,Qty 2,Tax\r\nA12,someday,x,maybe,1,1\r\n"))
             {
                 reader.MoveNextRow();
 
                 GenericSpreadsheetException number = Assert.Throws<GenericSpreadsheetException>(() => reader.GetInt64("Order Number", 0));
                 Assert.Contains("'Order #'", number.Message);
                 Assert.Throws<GenericSpreadsheetException>(() => reader.GetDateTime("Order Date", DateTime.MinValue, "yyyy-MM-dd HH:mm"));
+                reader.EmptyValue = "Item1";
                 Assert.Throws<GenericSpreadsheetException>(() => reader.GetDouble("ItemQuantity", 1));
             }
 

@@ -145,7 +145,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         /// <summary>
         /// Create item classifications
         /// </summary>
-        private FieldGroup CreateItemClassifications() => new FieldGroup("Item", CreateItemColumns());
+        private FieldGroup CreateItemClassifications() => new OrderChargeElementClassify("Item", CreateItemColumns());
 
         /// <summary>
         /// Creates item classification columns.
