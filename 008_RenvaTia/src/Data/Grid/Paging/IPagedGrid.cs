@@ -87,10 +87,17 @@ namespace RenvaTia.Data.Grid.Paging
         }
 
         /// <summary>
-        /// Fetch again the entities of the rows shown that have none loaded
+        /// Add the rows of keys the pager has counted since the rows were built, and show the rows again (rows with no
+        /// entity loaded fetch theirs as they are drawn)
         /// </summary>
         public void ReloadVisibleItemsIfNeeded()
         {
+            int count = pager == null ? 0 : pager.GetPageInfo().Count;
+            if (count > Rows.Count)
+            {
+                Rows.AddRange(Enumerable.Range(Rows.Count, count - Rows.Count).Select(i => new PagedGridRow()).ToList());
+            }
+
             Invalidate();
         }
 
