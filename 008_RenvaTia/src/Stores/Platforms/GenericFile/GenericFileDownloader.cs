@@ -239,7 +239,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// </summary>
         private bool NeedsWarehouseUpload()
         {
-            if (licenseService.GetFeatureEdition(EditionFeature.Warehouse, null) == EditionRestrictionLevel.None)
+            if (licenseService.GetFeatureEdition(EditionFeature.Warehouse, null) == EditionCheckResult.None)
             {
                 return GetGenericFileStore().WarehouseStoreID.HasValue;
             }

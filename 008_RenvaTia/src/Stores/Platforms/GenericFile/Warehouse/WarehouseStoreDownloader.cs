@@ -41,7 +41,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Warehouse
         {
             try
             {
-                if (licenseService.GetFeatureEdition(EditionFeature.Warehouse, null) == EditionRestrictionLevel.None)
+                if (licenseService.GetFeatureEdition(EditionFeature.Warehouse, null) == EditionCheckResult.None)
                 {
                     IRestRequest restRequest = new RestRequest(WarehouseUrls.GetStoreUrl(storeUniqueIdentifier.ToString("B")), Method.GET);
                     Result2<IRestResponse> getStoreResult = await warehouseRequestClient.ExecuteRequest(restRequest, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "Get Store"))
@@ -74,7 +74,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Warehouse
         {
             try
             {
-                if (licenseService.GetFeatureEdition(EditionFeature.Warehouse, null) == EditionRestrictionLevel.None)
+                if (licenseService.GetFeatureEdition(EditionFeature.Warehouse, null) == EditionCheckResult.None)
                 {
                     IRestRequest restRequest = new RestRequest("/stores", Method.GET);
                     Result2<IRestResponse> getAllStoresResult = await warehouseRequestClient.ExecuteRequest(restRequest, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "Get Stores"))
