@@ -26,8 +26,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             ICipher encryptionProvider = encryptionProviderFactory.CreateDefault();
 
-            DataInitializer.Refresh();
-            ConfigurationEntity configuration = DataInitializer.FetchConfiguration();
+            ConfigurationEntity configuration = DataInitializer.GetSettings();
 
             if (mode == LicenseSource.WebRegistration)
             {
