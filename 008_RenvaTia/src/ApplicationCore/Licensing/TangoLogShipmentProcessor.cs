@@ -128,9 +128,9 @@ namespace RenvaTia.ApplicationCore.Licensing
 
             using (DbConnection conn = connectionManager.CreateConnection())
             {
-                using (IDisposable mutex = databaseLock.Acquire(conn, Resources.GlobalTangoLogShipmentProcessorMutex, TimeSpan.FromMilliseconds(10)))
+                using (IDisposable mutex = databaseLock.GetLock(conn, Resources.GlobalTangoLogShipmentProcessorMutex, TimeSpan.FromMilliseconds(10)))
                 {
-                    if (!databaseLock.IsAcquired())
+                    if (!databaseLock.IsLockHeld())
                     {
                         return;
                     }
