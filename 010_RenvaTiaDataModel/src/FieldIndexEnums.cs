@@ -3797,29 +3797,29 @@ namespace RenvaTia.Data.Model
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: IParcelPackage.</summary>
 	public enum IParcelPackageFieldIndex
 	{
-		IParcelPackageID = 0,
-		ParcelPackageID = 1,
-		ShipmentID = 2,
-		Weight = 3,
-		DimsProfileID = 4,
-		DimsLength = 5,
-		DimsWidth = 6,
-		DimsHeight = 7,
-		DimsAddWeight = 8,
-		InsuranceValue = 9,
-		InsurancePennyOne = 10,
-		DeclaredValue = 11,
-		TotalWeight = 12,
-		ConsolidatorDeclaredValue = 13,
-		InternalPackagingType = 14,
-		InternalProcessingMemo = 15,
-		InternalComponents = 16,
-		DimsWeight = 17,
-		Insurance = 18,
-		TrackingNumber = 19,
-		ParcelNumber = 20,
-		SkuAndQuantities = 21,
-		AmountOfFields = 22
+		ParcelPackageID = 0,
+		IParcelPackageID = ParcelPackageID, // the key, under the name its 008 callers use
+		ShipmentID = 1,
+		Weight = 2,
+		DimsProfileID = 3,
+		DimsLength = 4,
+		DimsWidth = 5,
+		DimsHeight = 6,
+		DimsAddWeight = 7,
+		InsuranceValue = 8,
+		InsurancePennyOne = 9,
+		DeclaredValue = 10,
+		TotalWeight = 11,
+		ConsolidatorDeclaredValue = 12,
+		InternalPackagingType = 13,
+		InternalProcessingMemo = 14,
+		InternalComponents = 15,
+		DimsWeight = 16,
+		Insurance = 17,
+		TrackingNumber = 18,
+		ParcelNumber = 19,
+		SkuAndQuantities = 20,
+		AmountOfFields = 21
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: IParcelProfile.</summary>

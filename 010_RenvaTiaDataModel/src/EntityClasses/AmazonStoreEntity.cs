@@ -65,9 +65,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The AmazonApiRegion property of the entity AmazonStore.</summary>
-		public virtual int AmazonApiRegion
+		public virtual string AmazonApiRegion
 		{
-			get { return (int)GetValue((int)AmazonStoreFieldIndex.AmazonApiRegion, true); } set { SetValue((int)AmazonStoreFieldIndex.AmazonApiRegion, value); }
+			get { return (string)GetValue((int)AmazonStoreFieldIndex.AmazonApiRegion, true); } set { SetValue((int)AmazonStoreFieldIndex.AmazonApiRegion, value); }
 		}
 
 		/// <summary>The SellerCentralUsername property of the entity AmazonStore.</summary>
@@ -131,9 +131,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The WeightDownloads property of the entity AmazonStore.</summary>
-		public virtual byte[] WeightDownloads
+		public virtual string WeightDownloads
 		{
-			get { return (byte[])GetValue((int)AmazonStoreFieldIndex.WeightDownloads, true); } set { SetValue((int)AmazonStoreFieldIndex.WeightDownloads, value); }
+			get { return (string)GetValue((int)AmazonStoreFieldIndex.WeightDownloads, true); } set { SetValue((int)AmazonStoreFieldIndex.WeightDownloads, value); }
 		}
 
 		/// <summary>The MerchantID property of the entity AmazonStore.</summary>

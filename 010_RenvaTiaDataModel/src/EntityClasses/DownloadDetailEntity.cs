@@ -81,9 +81,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The InitialDownload property of the entity DownloadDetail.</summary>
-		public virtual string InitialDownload
+		public virtual bool InitialDownload
 		{
-			get { return (string)GetValue((int)DownloadDetailFieldIndex.InitialDownload, true); } set { SetValue((int)DownloadDetailFieldIndex.InitialDownload, value); }
+			get { return (bool)GetValue((int)DownloadDetailFieldIndex.InitialDownload, true); } set { SetValue((int)DownloadDetailFieldIndex.InitialDownload, value); }
 		}
 
 		/// <summary>The OrderNumber property of the entity DownloadDetail.</summary>
@@ -93,21 +93,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ExtraBigIntData1 property of the entity DownloadDetail.</summary>
-		public virtual string ExtraBigIntData1
+		public virtual long? ExtraBigIntData1
 		{
-			get { return (string)GetValue((int)DownloadDetailFieldIndex.ExtraBigIntData1, true); } set { SetValue((int)DownloadDetailFieldIndex.ExtraBigIntData1, value); }
+			get { return (long?)GetValue((int)DownloadDetailFieldIndex.ExtraBigIntData1, true); } set { SetValue((int)DownloadDetailFieldIndex.ExtraBigIntData1, value); }
 		}
 
 		/// <summary>The ExtraBigIntData2 property of the entity DownloadDetail.</summary>
-		public virtual string ExtraBigIntData2
+		public virtual long? ExtraBigIntData2
 		{
-			get { return (string)GetValue((int)DownloadDetailFieldIndex.ExtraBigIntData2, true); } set { SetValue((int)DownloadDetailFieldIndex.ExtraBigIntData2, value); }
+			get { return (long?)GetValue((int)DownloadDetailFieldIndex.ExtraBigIntData2, true); } set { SetValue((int)DownloadDetailFieldIndex.ExtraBigIntData2, value); }
 		}
 
 		/// <summary>The ExtraBigIntData3 property of the entity DownloadDetail.</summary>
-		public virtual string ExtraBigIntData3
+		public virtual long? ExtraBigIntData3
 		{
-			get { return (string)GetValue((int)DownloadDetailFieldIndex.ExtraBigIntData3, true); } set { SetValue((int)DownloadDetailFieldIndex.ExtraBigIntData3, value); }
+			get { return (long?)GetValue((int)DownloadDetailFieldIndex.ExtraBigIntData3, true); } set { SetValue((int)DownloadDetailFieldIndex.ExtraBigIntData3, value); }
 		}
 
 		/// <summary>The ExtraStringData1 property of the entity DownloadDetail.</summary>

@@ -141,9 +141,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The BatchID property of the entity Download.</summary>
-		public virtual string BatchID
+		public virtual Guid BatchID
 		{
-			get { return (string)GetValue((int)DownloadFieldIndex.BatchID, true); } set { SetValue((int)DownloadFieldIndex.BatchID, value); }
+			get { return (Guid)GetValue((int)DownloadFieldIndex.BatchID, true); } set { SetValue((int)DownloadFieldIndex.BatchID, value); }
 		}
 
 		/// <summary>The Initiation property of the entity Download.</summary>

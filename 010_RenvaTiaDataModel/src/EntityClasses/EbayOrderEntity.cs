@@ -77,9 +77,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The SelectedShippingMethod property of the entity EbayOrder.</summary>
-		public virtual string SelectedShippingMethod
+		public virtual int SelectedShippingMethod
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.SelectedShippingMethod, true); } set { SetValue((int)EbayOrderFieldIndex.SelectedShippingMethod, value); }
+			get { return (int)GetValue((int)EbayOrderFieldIndex.SelectedShippingMethod, true); } set { SetValue((int)EbayOrderFieldIndex.SelectedShippingMethod, value); }
 		}
 
 		/// <summary>The SellingManagerRecord property of the entity EbayOrder.</summary>
@@ -89,9 +89,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The GspEligible property of the entity EbayOrder.</summary>
-		public virtual string GspEligible
+		public virtual bool GspEligible
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.GspEligible, true); } set { SetValue((int)EbayOrderFieldIndex.GspEligible, value); }
+			get { return (bool)GetValue((int)EbayOrderFieldIndex.GspEligible, true); } set { SetValue((int)EbayOrderFieldIndex.GspEligible, value); }
 		}
 
 		/// <summary>The GspFirstName property of the entity EbayOrder.</summary>

@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The IParcelPackageID property of the entity IParcelPackage.</summary>
-		public virtual string IParcelPackageID
+		public virtual long IParcelPackageID
 		{
-			get { return (string)GetValue((int)IParcelPackageFieldIndex.IParcelPackageID, true); } set { SetValue((int)IParcelPackageFieldIndex.IParcelPackageID, value); }
+			get { return (long)GetValue((int)IParcelPackageFieldIndex.IParcelPackageID, true); } set { SetValue((int)IParcelPackageFieldIndex.IParcelPackageID, value); }
 		}
 
 		/// <summary>The ParcelPackageID property of the entity IParcelPackage.</summary>

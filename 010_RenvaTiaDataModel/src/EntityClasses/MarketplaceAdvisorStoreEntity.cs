@@ -59,9 +59,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The AccountType property of the entity MarketplaceAdvisorStore.</summary>
-		public virtual string AccountType
+		public virtual int AccountType
 		{
-			get { return (string)GetValue((int)MarketplaceAdvisorStoreFieldIndex.AccountType, true); } set { SetValue((int)MarketplaceAdvisorStoreFieldIndex.AccountType, value); }
+			get { return (int)GetValue((int)MarketplaceAdvisorStoreFieldIndex.AccountType, true); } set { SetValue((int)MarketplaceAdvisorStoreFieldIndex.AccountType, value); }
 		}
 
 		/// <summary>The Username property of the entity MarketplaceAdvisorStore.</summary>

@@ -71,9 +71,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The LoginMethod property of the entity ProStoresStore.</summary>
-		public virtual string LoginMethod
+		public virtual int LoginMethod
 		{
-			get { return (string)GetValue((int)ProStoresStoreFieldIndex.LoginMethod, true); } set { SetValue((int)ProStoresStoreFieldIndex.LoginMethod, value); }
+			get { return (int)GetValue((int)ProStoresStoreFieldIndex.LoginMethod, true); } set { SetValue((int)ProStoresStoreFieldIndex.LoginMethod, value); }
 		}
 
 		/// <summary>The ApiEntryPoint property of the entity ProStoresStore.</summary>

@@ -6,7 +6,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IAmazonStoreEntity : IStoreEntity
     {
         long AmazonApi {get;}
-        int AmazonApiRegion {get;}
+        string AmazonApiRegion {get;}
         string SellerCentralUsername {get;}
         string SellerCentralPassword {get;}
         string MerchantName {get;}
@@ -17,7 +17,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string CookieExpires {get;}
         DateTime CookieWaitUntil {get;}
         DateTime Certificate {get;}
-        byte[] WeightDownloads {get;}
+        string WeightDownloads {get;}
         string MerchantID {get;}
         string MarketplaceID {get;}
         bool ExcludeFBA {get;}

@@ -18,7 +18,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string QuantityNew {get;}
         int Result {get;}
         string ErrorMessage {get;}
-        string BatchID {get;}
+        Guid BatchID {get;}
         string Initiation {get;}
         string DownloadDetailCount {get;}
         byte[] Log {get;}

@@ -8,9 +8,9 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         int EbayOrderID {get;}
         int EbayBuyerID {get;}
         string CombinedLocally {get;}
-        string SelectedShippingMethod {get;}
+        int SelectedShippingMethod {get;}
         string SellingManagerRecord {get;}
-        string GspEligible {get;}
+        bool GspEligible {get;}
         string GspFirstName {get;}
         string GspLastName {get;}
         string GspStreet1 {get;}

@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IIParcelPackageEntity
     {
-        string IParcelPackageID {get;}
+        long IParcelPackageID {get;}
         long ParcelPackageID {get;}
         long ShipmentID {get;}
         double Weight {get;}

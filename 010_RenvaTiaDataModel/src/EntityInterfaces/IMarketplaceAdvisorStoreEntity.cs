@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IMarketplaceAdvisorStoreEntity : IStoreEntity
     {
-        string AccountType {get;}
+        int AccountType {get;}
         string Username {get;}
         string Password {get;}
         int DownloadFlags {get;}

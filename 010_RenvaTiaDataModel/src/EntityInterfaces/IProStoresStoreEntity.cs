@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         string ShortName {get;}
         string Username {get;}
-        string LoginMethod {get;}
+        int LoginMethod {get;}
         string ApiEntryPoint {get;}
         string ApiToken {get;}
         string ApiStorefrontUrl {get;}

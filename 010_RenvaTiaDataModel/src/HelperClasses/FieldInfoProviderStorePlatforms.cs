@@ -3,7 +3,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Data.Model.HelperClasses
 {
-	/// <summary>Field infos of the keys of the store platforms' sub-type entities that the model's own field infos leave
+	/// <summary>Field infos of the keys of the store platforms' sub-type entities (stores, orders, items) that the model's own field infos leave
 	/// out: the key of the sub-type's own table is its primary key (numbered by the data layer as a sub-type key), the
 	/// super type's key field beside it is a plain nullable reference. One registration per field.</summary>
 	internal class FieldInfoProviderStorePlatforms : FieldInfoProviderBase
@@ -71,6 +71,18 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddSuperKey(typeof(MagentoStoreFieldIndex), "MagentoStoreEntity", (int)MagentoStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(ShopifyStoreFieldIndex), "ShopifyStoreEntity", (int)ShopifyStoreFieldIndex.StoreID, (int)ShopifyStoreFieldIndex.StoreID_Store);
 			AddSuperKey(typeof(VolusionStoreFieldIndex), "VolusionStoreEntity", (int)VolusionStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(ChannelAdvisorOrderFieldIndex), "ChannelAdvisorOrderEntity", (int)ChannelAdvisorOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(ChannelAdvisorOrderItemFieldIndex), "ChannelAdvisorOrderItemEntity", (int)ChannelAdvisorOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddSuperKey(typeof(EbayOrderItemFieldIndex), "EbayOrderItemEntity", (int)EbayOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddKeys(typeof(EtsyOrderItemFieldIndex), "EtsyOrderItemEntity", (int)EtsyOrderItemFieldIndex.OrderItemID, (int)EtsyOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddKeys(typeof(GenericModuleOrderItemFieldIndex), "GenericModuleOrderItemEntity", (int)GenericModuleOrderItemFieldIndex.OrderItemID, (int)GenericModuleOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddKeys(typeof(InfopiaOrderItemFieldIndex), "InfopiaOrderItemEntity", (int)InfopiaOrderItemFieldIndex.OrderItemID, (int)InfopiaOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddSuperKey(typeof(MagentoOrderFieldIndex), "MagentoOrderEntity", (int)MagentoOrderFieldIndex.OrderID_Order);
+			AddKeys(typeof(MarketplaceAdvisorOrderFieldIndex), "MarketplaceAdvisorOrderEntity", (int)MarketplaceAdvisorOrderFieldIndex.OrderID, (int)MarketplaceAdvisorOrderFieldIndex.OrderID_Order);
+			AddKeys(typeof(NeweggOrderFieldIndex), "NeweggOrderEntity", (int)NeweggOrderFieldIndex.OrderID, (int)NeweggOrderFieldIndex.OrderID_Order);
+			AddKeys(typeof(NeweggOrderItemFieldIndex), "NeweggOrderItemEntity", (int)NeweggOrderItemFieldIndex.OrderItemID, (int)NeweggOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddKeys(typeof(ShopifyOrderFieldIndex), "ShopifyOrderEntity", (int)ShopifyOrderFieldIndex.OrderID, (int)ShopifyOrderFieldIndex.OrderID_Order);
+			AddSuperKey(typeof(WalmartOrderItemFieldIndex), "WalmartOrderItemEntity", (int)WalmartOrderItemFieldIndex.OrderItemID_OrderItem);
 		}
 
 		private void AddKeys(Type fieldIndexEnum, string entityName, int key, int superKey)

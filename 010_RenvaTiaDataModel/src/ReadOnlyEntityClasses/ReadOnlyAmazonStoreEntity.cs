@@ -32,7 +32,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		}
 
 		public long AmazonApi { get; }
-		public int AmazonApiRegion { get; }
+		public string AmazonApiRegion { get; }
 		public string SellerCentralUsername { get; }
 		public string SellerCentralPassword { get; }
 		public string MerchantName { get; }
@@ -43,7 +43,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string CookieExpires { get; }
 		public DateTime CookieWaitUntil { get; }
 		public DateTime Certificate { get; }
-		public byte[] WeightDownloads { get; }
+		public string WeightDownloads { get; }
 		public string MerchantID { get; }
 		public string MarketplaceID { get; }
 		public bool ExcludeFBA { get; }

@@ -49,7 +49,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string QuantityNew { get; }
 		public int Result { get; }
 		public string ErrorMessage { get; }
-		public string BatchID { get; }
+		public Guid BatchID { get; }
 		public string Initiation { get; }
 		public string DownloadDetailCount { get; }
 		public byte[] Log { get; }

@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public int EbayOrderID { get; }
 		public int EbayBuyerID { get; }
 		public string CombinedLocally { get; }
-		public string SelectedShippingMethod { get; }
+		public int SelectedShippingMethod { get; }
 		public string SellingManagerRecord { get; }
-		public string GspEligible { get; }
+		public bool GspEligible { get; }
 		public string GspFirstName { get; }
 		public string GspLastName { get; }
 		public string GspStreet1 { get; }

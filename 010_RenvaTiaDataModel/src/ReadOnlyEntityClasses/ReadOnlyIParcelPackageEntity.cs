@@ -35,7 +35,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			SkuAndQuantities = source.SkuAndQuantities;
 		}
 
-		public string IParcelPackageID { get; }
+		public long IParcelPackageID { get; }
 		public long ParcelPackageID { get; }
 		public long ShipmentID { get; }
 		public double Weight { get; }

@@ -22,7 +22,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			UnshippedExpirationDays = source.UnshippedExpirationDays;
 		}
 
-		public string AccountType { get; }
+		public int AccountType { get; }
 		public string Username { get; }
 		public string Password { get; }
 		public int DownloadFlags { get; }

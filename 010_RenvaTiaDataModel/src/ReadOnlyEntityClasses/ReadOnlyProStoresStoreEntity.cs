@@ -31,7 +31,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public string ShortName { get; }
 		public string Username { get; }
-		public string LoginMethod { get; }
+		public int LoginMethod { get; }
 		public string ApiEntryPoint { get; }
 		public string ApiToken { get; }
 		public string ApiStorefrontUrl { get; }
