@@ -71,7 +71,7 @@ namespace RenvaTia.Stores.Communication
         /// Constructs a store downloader
         /// </summary>
         protected CommunicationBase(StoreEntity store, StoreRateResolver storeType) :
-            this(store, storeType, DataInitializer.FetchReadOnly(), new SqlAdapterFactory())
+            this(store, storeType, DataInitializer.GetSettings(), new SqlAdapterFactory())
         {
 
         }

@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Content
                 }
                 else
                 {
-                    IConfigurationEntity config = DataInitializer.GetConfiguration();
+                    IConfigurationEntity config = DataInitializer.GetSettings();
 
                     if (UpdateCustomerFromOrder(config.CustomerUpdateBilling, order.BillPerson, customer.BillPerson) |
                         UpdateCustomerFromOrder(config.CustomerUpdateShipping, order.ShipPerson, customer.ShipPerson) ||
@@ -97,7 +97,7 @@ namespace RenvaTia.Stores.Content
                 return customer;
             }
 
-            IConfigurationEntity config = DataInitializer.GetConfiguration();
+            IConfigurationEntity config = DataInitializer.GetSettings();
 
             return await FindCustomerByPersonAsync(order.BillPerson, config.CustomerCompareEmail, config.CustomerCompareAddress, connection).ConfigureAwait(false);
         }
