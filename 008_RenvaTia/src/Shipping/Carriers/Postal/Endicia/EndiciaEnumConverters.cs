@@ -43,18 +43,18 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Get the apiValue for the specified category
         /// </summary>
-        public static string GetCategoryText(PostalCategoryKind confirmationType)
+        public static string GetCategoryText(PostalCategory confirmationType)
         {
             switch (confirmationType)
             {
-                case PostalCategoryKind.None: return "None";
-                case PostalCategoryKind.Delivery: return "Delivery";
-                case PostalCategoryKind.Signature: return "Signature";
-                case PostalCategoryKind.AdultSignature: return "AdultSignature";
-                case PostalCategoryKind.Carrier: return "Standard";
-                case PostalCategoryKind.AdultSignatureRestricted: return "AdultSignatureRestricted";
-                case PostalCategoryKind.SignatureRestricted: return "SignatureRestricted";
-                case PostalCategoryKind.Certified: return "Certified";
+                case PostalCategory.None: return "None";
+                case PostalCategory.Delivery: return "Delivery";
+                case PostalCategory.Signature: return "Signature";
+                case PostalCategory.AdultSignature: return "AdultSignature";
+                case PostalCategory.Carrier: return "Standard";
+                case PostalCategory.AdultSignatureRestricted: return "AdultSignatureRestricted";
+                case PostalCategory.SignatureRestricted: return "SignatureRestricted";
+                case PostalCategory.Certified: return "Certified";
             }
 
             throw new InvalidOperationException("Unhandled UspsConfirmationType value: " + confirmationType);

@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
     [ComponentRegistration(ComponentLifetime.SingleInstance)]
     public class EndiciaWebServiceFactory : PostalServiceBase
     {
-        private readonly Lazy<int> endiciaTimeout = new Lazy<int>(() => new WindowHandle("EndiciaTimeout").Get("EndiciaTimeout", -1));
+        private readonly Lazy<int> endiciaTimeout = new Lazy<int>(() => new RegistryStore("EndiciaTimeout").GetValue("EndiciaTimeout", -1));
         private readonly ApiLogFactory logEntryFactory;
 
         /// <summary>

@@ -173,7 +173,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Gets the account infomation for the provided account
         /// </summary>
-        public object LoadAccountInfo(IUspsAccountEntity account)
+        public object GetCredentials(IUspsAccountEntity account)
         {
             return ExecuteWithErrorHandling(() => GetAccountInfo(account), account);
         }
@@ -219,7 +219,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Gets the tracking details for a shipment
         /// </summary>
-        public DetailSection TrackShipment(ShipmentEntity shipment)
+        public DetailSection GetTrackingResult(ShipmentEntity shipment)
         {
             // Get the account
             UspsAccountEntity account = uspsAccountRepository.LookupAccountById(shipment.Postal.Usps.UspsAccountID);
@@ -298,7 +298,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Updates the account information from the web site
         /// </summary>
-        public void UpdateAccount(UspsAccountEntity account)
+        public void EnsureAccountActive(UspsAccountEntity account)
         {
             ExecuteWithErrorHandling(() => UpdateAccountFromService(account), account);
         }
@@ -391,7 +391,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Gets the URL for the specific URL type requested
         /// </summary>
-        public string GetUrl(IUspsAccountEntity account, UrlType urlType)
+        public string GetServiceUrl(IUspsAccountEntity account, UrlType urlType)
         {
             return ExecuteWithErrorHandling(() => RequestUrl(account, urlType), account);
         }
@@ -412,7 +412,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Purchase funds on the account
         /// </summary>
-        public void PurchasePostageForAccount(UspsAccountEntity account, decimal amountToPurchase, decimal controlTotal)
+        public void SetPostageBalance(UspsAccountEntity account, decimal amountToPurchase, decimal controlTotal)
         {
             ExecuteWithErrorHandling(() =>
             {
@@ -443,7 +443,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// for this method, meaning that all the database values should be saved by the time that this
         /// is called call this method
         /// </summary>
-        public virtual (IEnumerable<RateItem> Rates, IEnumerable<Exception> Errors) GetRatesWithErrors(ShipmentEntity shipment)
+        public virtual (IEnumerable<RateItem> Rates, IEnumerable<Exception> Errors) GetRates(ShipmentEntity shipment)
         {
             UspsAccountEntity account = uspsAccountRepository.LookupAccountById(shipment.Postal.Usps.UspsAccountID);
 
@@ -804,7 +804,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Create an end of day manifest for the given shipments
         /// </summary>
-        public XDocument CreateEndOfDayManifest(IEnumerable<UspsShipmentEntity> shipments, UspsAccountEntity account)
+        public XDocument BuildManifestRequest(IEnumerable<UspsShipmentEntity> shipments, UspsAccountEntity account)
         {
             if (account == null)
             {
@@ -889,7 +889,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Cancel the label of the given shipment
         /// </summary>
-        public virtual void CancelShipment(ShipmentEntity shipment)
+        public virtual void VoidShipment(ShipmentEntity shipment)
         {
             UspsAccountEntity account = uspsAccountRepository.LookupAccountById(shipment.Postal.Usps.UspsAccountID);
 
@@ -919,7 +919,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Create the label for the given shipment
         /// </summary>
-        public virtual async Task<ServiceResult<LabelResult>> CreateShipmentAsync(ShipmentEntity shipment)
+        public virtual async Task<ServiceResult<LabelResult>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
             UspsAccountEntity account = uspsAccountRepository.LookupAccountById(shipment.Postal.Usps.UspsAccountID);
 
@@ -1548,7 +1548,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Change the plan of the account
         /// </summary>
-        public void ChangePlanForAccount(UspsAccountEntity account, string planId)
+        public void UpdateCredentials(UspsAccountEntity account, string planId)
         {
             ExecuteWithErrorHandling(() =>
             {
@@ -1594,7 +1594,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Gets the contract type of the account
         /// </summary>
-        public UspsContractType GetAccountContractType(UspsAccountEntity account)
+        public UspsContractType BuildAccountRequest(UspsAccountEntity account)
         {
             return ExecuteWithErrorHandling(() => GetContractType(account), account);
         }
@@ -1845,7 +1845,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Return the authorization URL for the account
         /// </summary>
-        public string GetAccountAuthorizationUrl(IUspsAccountEntity account)
+        public string GetAccountNumber(IUspsAccountEntity account)
         {
             return ExecuteWithErrorHandling(() => AddCarrierAccount(account), account);
         }
@@ -1865,7 +1865,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Return the AutoBuy URL for the account
         /// </summary>
-        public string SetAutoBuyForAccount(IUspsAccountEntity account, AutoBuySettings settings)
+        public string GetAutoBuyEnrollmentUrl(IUspsAccountEntity account, AutoBuySettings settings)
         {
             return ExecuteWithErrorHandling(() => SetAutoBuy(account, settings), account);
         }

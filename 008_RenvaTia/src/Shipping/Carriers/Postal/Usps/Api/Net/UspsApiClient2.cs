@@ -32,9 +32,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         Contracts.UspsContractType BuildAccountRequest(UspsAccountEntity account);
 
         /// <summary>
-        /// Registers an account with the Usps web service
+        /// Cleanses the address through the Usps web service
         /// </summary>
-        Task<UspsValidationResponse> RegisterAccountAsync(AddressEntity accountData, UspsAccountEntity account);
+        Task<UspsValidationResponse> CleanseAddressAsync(AddressEntity accountData, UspsAccountEntity account);
 
         /// <summary>
         /// Sets the postage balance of the account
@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Gets the rates for the given shipment
         /// </summary>
-        ValueTuple<IEnumerable<RateItem>, IEnumerable<Exception>> GetRates(ShipmentEntity shipment);
+        (IEnumerable<RateItem> Rates, IEnumerable<Exception> Errors) GetRates(ShipmentEntity shipment);
 
         /// <summary>
         /// Builds the manifest request for the given shipments

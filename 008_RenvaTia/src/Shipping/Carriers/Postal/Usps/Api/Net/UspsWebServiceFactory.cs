@@ -11,9 +11,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
     /// Factory for creating SwsimV152 instances
     /// </summary>
     [ComponentRegistration(ComponentLifetime.PerDependency)]
-    public class UspsWebServiceFactory : ISwsimFactory
+    public class UspsWebServiceFactory : IUspsWebServiceFactory
     {
-        private readonly Lazy<int> timeout = new Lazy<int>(() => new WindowHandle("").GetValue("", -1));
+        private readonly Lazy<int> timeout = new Lazy<int>(() => new RegistryStore("").GetValue("", -1));
         private readonly ApiLogFactory apiLogFactory;
 
         /// <summary>
