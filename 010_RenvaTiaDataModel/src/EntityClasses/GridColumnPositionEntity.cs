@@ -98,5 +98,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)GetValue((int)GridColumnPositionFieldIndex.Position, true); } set { SetValue((int)GridColumnPositionFieldIndex.Position, value); }
 		}
 
+		/// <summary>The related entity of type 'GridColumnLayoutEntity'; setting it copies its key into GridColumnLayoutID on save.</summary>
+		public virtual GridColumnLayoutEntity GridColumnLayout
+		{
+			get { return _gridColumnLayout; }
+			set { _gridColumnLayout = value; PerformSetupSyncRelatedEntity(value, null, "GridColumnLayout", Relations.GridColumnLayoutEntityUsingGridColumnLayoutID, true, null); }
+		}
+		GridColumnLayoutEntity _gridColumnLayout;
+
 	}
 }
