@@ -17,13 +17,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// Retrieves a collection of UspsAccount entities.
         /// </summary>
         public override IEnumerable<UspsAccountEntity> LookupAccounts =>
-            UspsAccountRepository.DirectAccounts.Where(a => a.PendingInitialAccount == 0);
+            UspsAccountRepository.DirectAccounts().Where(a => a.PendingInitialAccount == 0);
 
         /// <summary>
         /// Retrieves a read only collection of UspsAccount entities.
         /// </summary>
         public override IEnumerable<IUspsAccountEntity> AllAccounts =>
-            UspsAccountRepository.DirectReadOnlyAccounts.Where(a => a.PendingInitialAccount == 0);
+            UspsAccountRepository.DirectReadOnlyAccounts().Where(a => a.PendingInitialAccount == 0);
 
         /// <summary>
         /// Refresh the UspsAccounts collection.
