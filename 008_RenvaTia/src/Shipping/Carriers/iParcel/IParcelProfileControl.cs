@@ -102,9 +102,9 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             iParcelAccount.DisplayMember = "Key";
             iParcelAccount.ValueMember = "Value";
 
-            if (IParcelAccountCache.GetAccounts().Count > 0)
+            if (iParcelAccountRepository.GetActiveAccounts().Count > 0)
             {
-                iParcelAccount.DataSource = IParcelAccountCache.GetAccounts().Select(c => new KeyValuePair<string, long>(c.Description, c.IParcelAccountID)).ToList();
+                iParcelAccount.DataSource = iParcelAccountRepository.GetActiveAccounts().Select(c => new KeyValuePair<string, long>(c.Description, c.IParcelAccountID)).ToList();
                 iParcelAccount.Enabled = true;
             }
             else

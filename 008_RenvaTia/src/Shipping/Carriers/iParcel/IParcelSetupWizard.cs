@@ -125,8 +125,8 @@ namespace RenvaTia.Shipping.Carriers.iParcel
                 AddressEntity dataSource = new AddressEntity(account, string.Empty);
                 accountControl.ClearFilter(dataSource);
 
-                account.Description = IParcelAccountCache.GetAccountDisplayName(account);
-                IParcelAccountCache.SaveAccount(account);
+                account.Description = iParcelAccountRepository.GetAccountDisplayName(account);
+                iParcelAccountRepository.UpdateAccount(account);
             }
             else
             {
@@ -143,7 +143,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             settingsControl.SaveSettings();
             ShippingSettingsManager.Save(settings);
 
-            IParcelAccountCache.SaveAccount(account);
+            iParcelAccountRepository.UpdateAccount(account);
         }
 
         /// <summary>
@@ -153,14 +153,14 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         {
             if (DialogResult != DialogResult.OK && account != null && !account.IsNew)
             {
-                IParcelAccountCache.DeleteAccount(account);
+                iParcelAccountRepository.ArchiveAccount(account);
             }
 
             if (DialogResult == DialogResult.OK)
             {
                 RatingCache.Instance.DeleteRateCache();
                 // If this is the only iParcel account then transfer the existing profiles to the new account
-                if (IParcelAccountCache.GetAccounts().Count == 1)
+                if (iParcelAccountRepository.GetActiveAccounts().Count == 1)
                 {
                     foreach (ShippingProfileEntity profile in ShippingProfileManager2.GetProfileList().Where(x => x.ShipmentType == ShipmentTypeCode.iParcel))
                     {

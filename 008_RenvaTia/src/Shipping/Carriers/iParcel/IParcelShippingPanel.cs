@@ -70,9 +70,9 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             accountBox.DisplayMember = EnumDescriptions.GetDescription(IParcelAccountKey.Nickname);
             accountBox.ValueMember = EnumDescriptions.GetDescription(IParcelAccountKey.AccountID);
 
-            if (IParcelAccountCache.GetAccounts().Count > 0)
+            if (iParcelAccountRepository.GetActiveAccounts().Count > 0)
             {
-                accountBox.DataSource = IParcelAccountCache.GetAccounts().Select(a => new KeyValuePair<string, long>(a.Description, a.IParcelAccountID)).ToList();
+                accountBox.DataSource = iParcelAccountRepository.GetActiveAccounts().Select(a => new KeyValuePair<string, long>(a.Description, a.IParcelAccountID)).ToList();
                 accountBox.Enabled = true;
             }
             else
@@ -246,7 +246,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             }
             else
             {
-                IParcelAccountEntity account = (accountBox.SelectedIndex >= 0) ? IParcelAccountCache.GetAccountById((long) accountBox.SelectedValue) : null;
+                IParcelAccountEntity account = (accountBox.SelectedIndex >= 0) ? iParcelAccountRepository.GetAccount((long) accountBox.SelectedValue) : null;
                 if (account != null)
                 {
                     name += account.Description;
