@@ -7,9 +7,9 @@ namespace RenvaTia.Shipping.Services
     /// <summary>
     /// Carrier-specific components indexed by shipment type
     /// </summary>
-    public class CarrierShipmentTypeRegistry : IndexedRegistryBase<ShipmentTypeCode, CarrierAccountSource>, ICarrierShipmentTypeRegistry
+    public class CarrierShipmentTypeRegistry : IndexedRegistryBase<ShipmentTypeCode, CarrierShipmentType>, ICarrierShipmentTypeRegistry
     {
-        public CarrierShipmentTypeRegistry(IIndex<ShipmentTypeCode, CarrierAccountSource> initializers) : base(initializers)
+        public CarrierShipmentTypeRegistry(IIndex<ShipmentTypeCode, CarrierShipmentType> initializers) : base(initializers)
         {
         }
     }

@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
 	/// Manager for Asendia accounts.
 	/// </summary>
 	[ComponentRegistration(RegistrationScope.SingleInstance)]
-	[ComponentRegistrationAttribute2(typeof(CarrierAccountSource), ShipmentTypeCode.Asendia)]
+	[ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.Asendia)]
 	public class AsendiaCarrier : AccountRepositoryBase<AsendiaAccountEntity, IAsendiaAccountEntity>, IAsendiaAccountManager,
 		AccountFactory<AsendiaAccountEntity, IAsendiaAccountEntity>,
 		AccountAdapter<AsendiaAccountEntity, IAsendiaAccountEntity>,

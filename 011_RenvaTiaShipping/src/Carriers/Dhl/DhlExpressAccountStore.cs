@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     /// Store for interacting with DHL Express accounts.
     /// </summary>
     /// <seealso cref="DhlExpressAccountEntity" />
-    [ComponentRegistration2(typeof(CarrierAccountSource), ShipmentTypeCode.Dhl)]
+    [ComponentRegistration2(typeof(CarrierShipmentType), ShipmentTypeCode.Dhl)]
     [ComponentRegistration(RegistrationScope.SingleInstance)]
     public class DhlExpressAccountStore : AccountRepositoryBase<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
         DhlAccountService,

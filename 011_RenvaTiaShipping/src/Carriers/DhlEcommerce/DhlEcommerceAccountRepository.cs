@@ -11,7 +11,7 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
     /// <summary>
     /// Repository for DHL eCommerce Accounts
     /// </summary>
-    [ComponentRegistrationAttribute(RegistrationScope.SingleInstance), ComponentRegistrationAttribute2(typeof(CarrierAccountSource), ShipmentTypeCode.DhlEcommerce)]
+    [ComponentRegistrationAttribute(RegistrationScope.SingleInstance), ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.DhlEcommerce)]
     public class DhlEcommerceAccountRepository : AccountRepositoryBase<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,
         ShipmentProcessorBase,
         AccountFactory<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,

@@ -47,12 +47,12 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         /// <summary>
         /// Creates a menu item for manifest generation.
         /// </summary>
-        public void ConfigureCarrierMenuItem(MenuItem menuItem, CarrierAccountSource accountManager)
+        public void ConfigureCarrierMenuItem(MenuItem menuItem, CarrierShipmentType accountManager)
         {
             menuItem.Items.Cast<WidgetBase>().ToList().ForEach(c => menuItem.Items.Remove(c));
             menuItem.Activate -= ManifestMenu_Activate;
 
-            IEnumerable<ICarrierAccount> accounts = accountManager.GetAccounts();
+            IEnumerable<ICarrierAccount> accounts = accountManager.ActiveAccounts;
 
             if (accounts.Count() == 1)
             {
@@ -93,11 +93,11 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         /// <summary>
         /// Create the view manifests menu
         /// </summary>
-        public void PopulateCarrierMenu(Menu menu, CarrierAccountSource accountManager)
+        public void PopulateCarrierMenu(Menu menu, CarrierShipmentType accountManager)
         {
             menu.Items.Clear();
 
-            IEnumerable<ICarrierAccount> accounts = accountManager.GetAccounts();
+            IEnumerable<ICarrierAccount> accounts = accountManager.ActiveAccounts;
 
             if (accounts.Count() == 1)
             {
