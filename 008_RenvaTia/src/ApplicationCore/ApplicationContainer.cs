@@ -311,7 +311,7 @@ namespace RenvaTia.ApplicationCore
         /// </summary>
         private static void ConfigureDialogs(ContainerBuilder builder)
         {
-            builder.RegisterType<EndiciaAccount>();
+            builder.RegisterType<EndiciaAccountDialog>();
             builder.RegisterType<UspsAccountControl>();
             builder.RegisterType<RenvaTiaOpenFileDialog>().AsImplementedInterfaces();
             builder.RegisterType<RenvaTiaSaveFileDialog>().AsImplementedInterfaces();
