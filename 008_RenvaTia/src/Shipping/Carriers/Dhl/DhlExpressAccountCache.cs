@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     [ComponentOrder(typeof(IStartupComponent), 1)]
     public class DhlExpressAccountCache : IStartupComponent, IApplicationLifecycle
     {
-        static EntityCache<DhlExpressAccountEntity> accounts;
+        static RenvaTia.Data.Utility.EntityCache<DhlExpressAccountEntity> accounts;
         static IEnumerable<IDhlExpressAccountEntity> readOnlyAccounts;
 
         static bool isStale;
@@ -41,7 +41,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         public static void InitializeCache()
         {
-            accounts = new EntityCache<DhlExpressAccountEntity>();
+            accounts = new RenvaTia.Data.Utility.EntityCache<DhlExpressAccountEntity>();
             LoadAccounts();
         }
 

@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// </summary>
     public static class FedExAccountCache
     {
-        static EntityCache<FedExAccountEntity> accountCache;
+        static RenvaTia.Data.Utility.EntityCache<FedExAccountEntity> accountCache;
         static bool shouldReloadAccountCache;
         static IEnumerable<IFedExAccountEntity> accounts;
 
@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public static void Initialize()
         {
-            accountCache = new EntityCache<FedExAccountEntity>();
+            accountCache = new RenvaTia.Data.Utility.EntityCache<FedExAccountEntity>();
             EnsureCacheIsLoaded();
         }
 

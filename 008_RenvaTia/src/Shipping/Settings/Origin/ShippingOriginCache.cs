@@ -52,11 +52,11 @@ namespace RenvaTia.Shipping.Settings.Origin
                 if (shippingOriginCache.IsDirty)
                 {
                     // ReadAll doesn't preserve sort order
-                    shippingOriginCache.SourceCollection.Sort((int) ShippingOriginFieldIndex.Description,
+                    shippingOriginCache.EntityCollection.Sort((int) ShippingOriginFieldIndex.Description,
                         System.ComponentModel.ListSortDirection.Ascending);
                 }
 
-                shippingOrigins = CollectionCopier.ToReadOnly(shippingOriginCache.SourceCollection.Select(e => e.AsReadOnly()));
+                shippingOrigins = CollectionCopier.ToReadOnly(shippingOriginCache.EntityCollection.Select(e => e.AsReadOnly()));
                 needCheckForChanges = false;
             }
         }
@@ -73,7 +73,7 @@ namespace RenvaTia.Shipping.Settings.Origin
                     EnsureInitialized();
                 }
 
-                return EntityCollectionHelper.CloneList<ShippingOriginEntity>(shippingOriginCache.SourceCollection);
+                return EntityCollectionHelper.CloneList<ShippingOriginEntity>(shippingOriginCache.EntityCollection);
             }
         }
 

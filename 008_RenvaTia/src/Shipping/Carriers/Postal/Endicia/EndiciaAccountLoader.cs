@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
     public static class EndiciaAccountLoader
     {
         // Cached list of EndiciaAccountEntity's
-        static EntityCache<EndiciaAccountEntity> endiciaAccounts;
+        static RenvaTia.Data.Utility.EntityCache<EndiciaAccountEntity> endiciaAccounts;
 
         // Cached read-only copies of the accounts
         static IEnumerable<IEndiciaAccountEntity> cachedAccounts;
@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public static void Initialize()
         {
-            endiciaAccounts = new EntityCache<EndiciaAccountEntity>();
+            endiciaAccounts = new RenvaTia.Data.Utility.EntityCache<EndiciaAccountEntity>();
             EnsureAccountCacheLoaded();
         }
 
