@@ -44,6 +44,7 @@ namespace RenvaTia
     using Label = Divelements.SandRibbon.Label;
     using Menu = Divelements.SandRibbon.Menu;
     using MenuItem = Divelements.SandRibbon.MenuItem;
+    using EntityDeleter = RenvaTia.Users.Security.EntityDeleter;
 
     /// <summary>
     /// Main window of the application
@@ -153,9 +154,17 @@ namespace RenvaTia
 
                 // Need the elevated security
                 EntityDeleter confirmDelete = new EntityDeleter(this, PermissionType.OrdersModify);
-                confirmDelete.AddCompleted(OnForceDeleteOrder);
+                confirmDelete.Completed += OnForceDeleteOrder;
                 confirmDelete.DeleteEntities(keys);
             }
+        }
+
+        /// <summary>
+        /// The deletion has finished: refresh the rows and counts
+        /// </summary>
+        private void OnForceDeleteOrder(object sender, EventArgs e)
+        {
+            DispatchRefresh(OptionFlags.Primary);
         }
 
         /// <summary>
