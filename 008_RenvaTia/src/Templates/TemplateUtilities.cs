@@ -118,7 +118,7 @@ namespace RenvaTia.Templates
                 {
                     adapter.FetchEntityCollection(template.UserSettings,
                             new RelationPredicateBucket(TemplateUserSettingsFields.TemplateID == template.TemplateID &
-                                                        TemplateUserSettingsFields.UserID == UserSession2.l().UserID));
+                                                        TemplateUserSettingsFields.UserID == UserSession2.User.UserID));
                 }
             }
 
@@ -129,13 +129,13 @@ namespace RenvaTia.Templates
                 {
                     TemplateUserSettingsEntity newSettings = new TemplateUserSettingsEntity();
                     newSettings.TemplateID = template.TemplateID;
-                    newSettings.UserID = UserSession2.l().UserID;
+                    newSettings.UserID = UserSession2.User.UserID;
                     newSettings.PreviewSource = (int) TemplateUserSettingsSourceType.NamedFilter;
                     newSettings.PreviewCount = 1;
                     newSettings.PreviewFilterNodeID = FilterIdGenerator.b(FilterTarget.Orders);
                     newSettings.PreviewZoom = template.OutputFormat == (int) TemplateOutputFormat.Html ? TemplatePreviewDefaults.o() : string.Empty;
 
-                    adapter.bgq(newSettings);
+                    adapter.SaveAndRefetch(newSettings);
 
                     template.UserSettings.Add(newSettings);
                 }
@@ -161,7 +161,7 @@ namespace RenvaTia.Templates
                 {
                     adapter.FetchEntityCollection(template.ComputerSettings,
                             new RelationPredicateBucket(TemplateComputerSettingsFields.TemplateID == template.TemplateID &
-                                                        TemplateComputerSettingsFields.ComputerID == UserSession2.m().ComputerID));
+                                                        TemplateComputerSettingsFields.ComputerID == UserSession2.Computer.ComputerID));
                 }
             }
 
@@ -171,11 +171,11 @@ namespace RenvaTia.Templates
                 {
                     TemplateComputerSettingsEntity newSettings = new TemplateComputerSettingsEntity();
                     newSettings.TemplateID = template.TemplateID;
-                    newSettings.ComputerID = UserSession2.m().ComputerID;
+                    newSettings.ComputerID = UserSession2.Computer.ComputerID;
                     newSettings.PrinterName = "";
                     newSettings.PaperSource = (int) PrinterPaperSource.AutomaticallySelect;
 
-                    adapter.bgq(newSettings);
+                    adapter.SaveAndRefetch(newSettings);
 
                     template.ComputerSettings.Add(newSettings);
                 }
@@ -208,7 +208,7 @@ namespace RenvaTia.Templates
 
                 if (settings == null)
                 {
-                    TemplateStoreSettingsCollection templateStoreSettings = TemplateStoreSettingsCollection.Fetch(DataConnection2.c(),
+                    TemplateStoreSettingsCollection templateStoreSettings = TemplateStoreSettingsCollection.Fetch(DataConnection2.GetDefault(),
                         TemplateStoreSettingsFields.TemplateID == template.TemplateID &
                         TemplateStoreSettingsFields.StoreID == storeID);
 
@@ -248,7 +248,7 @@ namespace RenvaTia.Templates
                 {
                     using (DataConnection2 adapter = new DataConnection2())
                     {
-                        adapter.bgq(settings);
+                        adapter.SaveAndRefetch(settings);
                     }
                 }
 
@@ -322,7 +322,7 @@ namespace RenvaTia.Templates
             template.Type = (int) templateType;
             template.OutputFormat = (int) outputFormat;
 
-            template.Context = (int) TemplateContext.Unspecified;
+            template.Context = (int) TemplateInputContext.Auto;
 
             template.OutputEncoding = "utf-8";
 
