@@ -331,8 +331,8 @@ namespace RenvaTia.Templates
             template.PageMarginTop = 0.5;
             template.PageMarginRight = 0.5;
             template.PageMarginBottom = 0.5;
-            template.PageHeight = PageSizeProvider.a().d();
-            template.PageWidth = PageSizeProvider.a().c();
+            template.PageHeight = PageSizeProvider.PaperSizeLetter.Height;
+            template.PageWidth = PageSizeProvider.PaperSizeLetter.Width;
 
             template.PrintCopies = 1;
             template.PrintCollate = false;
