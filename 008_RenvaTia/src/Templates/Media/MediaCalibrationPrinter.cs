@@ -24,7 +24,7 @@ namespace RenvaTia.Templates.Media
         /// </summary>
         public void StartPrint(string templateName, int copies, double width, double height, object state)
         {
-            WaitCallback asyncWorker = CallbackWrapperFactory.Guard(new WaitCallback(AsyncPrinter), null);
+            WaitCallback asyncWorker = CallbackWrapperFactory.Wrap(new WaitCallback(AsyncPrinter), null);
             PrintRequest parameters = new PrintRequest();
             parameters.TemplateName = templateName;
             parameters.Copies = copies;
