@@ -196,7 +196,7 @@ public class AmazonStoreType : StoreTypeBase
 		return new OrderIdentifier(((AmazonOrderEntity)order).AmazonOrderID);
 	}
 
-	public override IEntityField2[] GetOrderSearchFields(out bool orderNumberComplete)
+	public override IEntityField2[] GetCustomerMatchFields(out bool orderNumberComplete)
 	{
 		orderNumberComplete = false;
 		return new EntityField2[]

@@ -93,7 +93,7 @@ public class EtsyStoreType : StoreTypeBase
     /// Specifies the fields that need to be fetched for an order. This is useful if the store type has order lookup fields that are not persistent
     /// and must be retrieved from the database.
     /// </summary>
-    public override IEntityField2[] GetIdentifyingFields(out bool all)
+    public override IEntityField2[] GetCustomerMatchFields(out bool all)
     {
         all = false;
         return new IEntityField2[]

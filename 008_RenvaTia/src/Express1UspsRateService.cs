@@ -7,7 +7,7 @@ using RenvaTia.Shipping.Carriers.Postal.Usps.Express1;
 public partial class Express1UspsRateService : UspsRateBrokerBase
 {
     public Express1UspsRateService()
-        : this(new Express1UspsShipmentType(), new UspsAccountRepository(), ShippingSettingsProvider.Fetch())
+        : this(new Express1UspsShipmentType(), new Express1UspsAccountRepository(), ShippingSettingsProvider.Fetch())
     {
         
     }

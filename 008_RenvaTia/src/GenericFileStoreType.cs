@@ -117,7 +117,7 @@ public class GenericFileStoreType : StoreTypeBase
     /// <summary>
     /// Just OnlineCustomerID is required
     /// </summary>
-    public override IEntityField2[] GetRequiredFields(out bool anyFields)
+    public override IEntityField2[] GetCustomerMatchFields(out bool anyFields)
     {
         anyFields = true;
 

@@ -253,7 +253,7 @@ public class MarketplaceAdvisorStore : StoreTypeBase
     /// </summary>
     private void UpdateOrders_DoWork(long orderID, object userInput, ActionCompletionCallback<long> workerProgression)
     {
-        MarketplaceAdvisorOrderEntity order = OrderLoader.Load(orderID, true) as MarketplaceAdvisorOrderEntity;
+        MarketplaceAdvisorOrderEntity order = OrderLoader.GetEntity(orderID, true) as MarketplaceAdvisorOrderEntity;
         if (order == null)
         {
             Log.WarnFormat("OrderID '{0}' is not a MarketplaceAdvisor order.", orderID);
@@ -315,7 +315,7 @@ public class MarketplaceAdvisorStore : StoreTypeBase
     {
         DialogResultKind[] states = (DialogResultKind[])userInput;
 
-        MarketplaceAdvisorOrderEntity order = OrderLoader.Load(orderID, true) as MarketplaceAdvisorOrderEntity;
+        MarketplaceAdvisorOrderEntity order = OrderLoader.GetEntity(orderID, true) as MarketplaceAdvisorOrderEntity;
         if (order == null)
         {
             Log.WarnFormat("OrderID '{0}' is not a MarketplaceAdvisor order.", orderID);

@@ -104,7 +104,7 @@ public class ProStoresStoreType : StoreTypeBase
     /// <summary>
     /// Gets the key fields by which orders are uniquely identified in this store
     /// </summary>
-    public override IEntityField2[] GetRequiredOrderFields(out bool indexMatch)
+    public override IEntityField2[] GetCustomerMatchFields(out bool indexMatch)
     {
         indexMatch = true;
         return new EntityField2[] { OrderFields.OnlineCustomerID };

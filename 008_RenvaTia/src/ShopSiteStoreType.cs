@@ -48,7 +48,7 @@ internal class ShopSiteStoreType : StoreTypeBase
     /// <summary>
     /// Gets the key fields by which orders are uniquely identified in this store
     /// </summary>
-    public override IEntityField2[] GetRequiredOrderFields(out bool indexMatch)
+    public override IEntityField2[] GetCustomerMatchFields(out bool indexMatch)
     {
         indexMatch = true;
         return new IEntityField2[] { OrderFields.OnlineCustomerID };

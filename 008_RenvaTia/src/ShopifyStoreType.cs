@@ -100,7 +100,7 @@ public class ShopifyStoreType : StoreTypeBase
     /// <summary>
     /// Just OnlineCustomerID is included since different shops may have different names.
     /// </summary>
-    public override IEntityField2[] GetRequiredFields(out bool anyFields)
+    public override IEntityField2[] GetCustomerMatchFields(out bool anyFields)
     {
         anyFields = true;
 

@@ -253,7 +253,7 @@ public class ThreeDCartStoreType : StoreTypeBase
     {
         try
         {
-            OrderEntity order = (OrderEntity) OrderLoader.LoadOrder(orderID, true);
+            OrderEntity order = (OrderEntity) OrderLoader.GetEntity(orderID, true);
             if (order == null)
             {
                 logger.WarnFormat("Unable to upload shipment details for order {0}; it has been deleted.", orderID);

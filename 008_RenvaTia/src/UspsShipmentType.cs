@@ -99,7 +99,7 @@ public class UspsShipmentType : PostalShipmentType2, IUspsShipmentType
     /// </summary>
     public virtual void ActivatePendingAccounts()
     {
-        Task.WaitAll(UspsAccountRepository.c()
+        Task.WaitAll(UspsAccountRepository.GetAllAccounts()
             .Where(a => a.PendingInitialAccount != 1)
             .Select(a => RefreshAccount(a))
             .ToArray());
@@ -121,7 +121,7 @@ public class UspsShipmentType : PostalShipmentType2, IUspsShipmentType
             return null;
         }
 
-        return UspsAccountRepository.b(settings.UspsAutomaticExpress1Account);
+        return UspsAccountRepository.GetAccountById(settings.UspsAutomaticExpress1Account);
     }
 
     /// <summary>
@@ -169,7 +169,7 @@ public class UspsShipmentType : PostalShipmentType2, IUspsShipmentType
     /// </summary>
     public override RatingRequest CreateRequest(ShipmentEntity shipment)
     {
-        UspsAccountEntity account = UspsAccountRepository.b(shipment.Postal.Usps.UspsAccountID);
+        UspsAccountEntity account = UspsAccountRepository.GetAccountById(shipment.Postal.Usps.UspsAccountID);
 
         RatingRequest request = base.CreateRequest(shipment);
         request.a(account == null ? "" : account.Username);

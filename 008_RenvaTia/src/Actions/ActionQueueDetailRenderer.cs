@@ -15,7 +15,7 @@ namespace RenvaTia.Actions
 	/// <summary>
 	/// Details view for displaying specifics about an action queue
 	/// </summary>
-	public class ActionQueueDetailRenderer : IPagedGrid.PagedGridRow
+	public class ActionQueueDetailRenderer : PagedGridRow
 	{
 		private static bool showSteps;
 
@@ -45,7 +45,7 @@ namespace RenvaTia.Actions
 		/// <summary>
 		/// Render the details in the band
 		/// </summary>
-		protected override int CalculateRowHeight(RenderingContext context, Rectangle drawingBounds, GridColumn[] columns,
+		protected override int RenderGroupHeader(RenderingContext context, Rectangle drawingBounds, GridColumn[] columns,
 			TextFormattingInformation[] textFormattingInformation)
 		{
 			if (!ActionQueueDetailRenderer.showSteps)

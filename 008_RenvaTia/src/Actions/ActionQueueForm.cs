@@ -90,8 +90,8 @@ namespace RenvaTia.Actions
             pagingLoader.AddChangedHandler(new CacheChangedHandler(OnPagingLifetimeExpired));
 
             queueActionsGrid.InitializeGrid();
-            queueActionsGrid.AddColumn(new ColumnDefinition(actionQueueDataColumnKey, GridColumnContext.ActionQueue, OnFormatColumn));
-            queueActionsGrid.Manage(this);
+            queueActionsGrid.AttachHost(new ColumnDefinition(actionQueueDataColumnKey, GridColumnContext.ActionQueue, OnFormatColumn));
+            queueActionsGrid.AttachToForm(this);
 
             queueActionsGrid.Renderer = GridAppearance.CreateRenderer();
 
@@ -158,8 +158,8 @@ namespace RenvaTia.Actions
         /// </summary>
         private void UpdateUIForSelection()
         {
-            deletePermissionButton.Enabled = queueActionsGrid.Selection.Count > 0;
-            retryPermissionButton.Enabled = queueActionsGrid.Selection.Count > 0;
+            deletePermissionButton.Enabled = queueActionsGrid.SelectionTracker().GetCount() > 0;
+            retryPermissionButton.Enabled = queueActionsGrid.SelectionTracker().GetCount() > 0;
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace RenvaTia.Actions
                     adapter.DeleteEntity(new ActionQueueEntity(actionQueueID));
                     adapter.Commit();
                 }
-            }, queueActionsGrid.Selection.Keys, null);
+            }, queueActionsGrid.SelectionTracker().GetKeys(), null);
         }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace RenvaTia.Actions
                 Name = threadName
             };
 
-            executionThread.Start(new object[] { progressRunner, progressTracker, queueActionsGrid.Selection.Keys });
+            executionThread.Start(new object[] { progressRunner, progressTracker, queueActionsGrid.SelectionTracker().GetKeys() });
 
             progressRunner.ShowDialog(this, TimeSpan.FromSeconds(0.4));
         }
@@ -450,7 +450,7 @@ namespace RenvaTia.Actions
             this.queueActionsGrid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.queueActionsGrid.Columns.AddRange(new Divelements.SandGrid.GridColumn[] {
             this.gridColumn});
-            this.queueActionsGrid.DetailViewSettings = null;
+            this.queueActionsGrid.SetDetailView(null);
             this.queueActionsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.queueActionsGrid.EnableSearching = false;
             this.queueActionsGrid.GridLines = Divelements.SandGrid.GridLinesDisplayType.Both;

@@ -392,7 +392,7 @@ namespace RenvaTia.ApplicationCore
                 }
 
                 WorldShipImportMonitor.CheckForChangesNeeded();
-                DashboardManager.CheckForChangesNeeded();
+                DashboardManager.RefreshAll();
             }
 
             OnRefreshed(settingsUpdated, forced, storeCountChanged);

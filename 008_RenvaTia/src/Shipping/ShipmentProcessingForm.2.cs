@@ -512,7 +512,7 @@ namespace RenvaTia.Shipping
 
             foreach (IShipmentEntity shipment in shipmentEntities)
             {
-                IOrderEntity order = shipment.Order ?? OrderLoader.GetOrder(shipment.OrderID) as IOrderEntity;
+                IOrderEntity order = shipment.Order ?? OrderLoader.GetEntity(shipment.OrderID) as IOrderEntity;
 
                 if (commonValue == null)
                 {

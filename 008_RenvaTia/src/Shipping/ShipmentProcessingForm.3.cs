@@ -252,7 +252,7 @@ namespace RenvaTia.Shipping
             }
 
             ShipmentEntity shipment = Shipments[0];
-            StoreEntity store = StoreLookup.GetStore((OrderLoader.FetchOrder(shipment.OrderID) as OrderEntity).StoreID);
+            StoreEntity store = StoreLookup.GetStore((OrderLoader.GetEntity(shipment.OrderID) as OrderEntity).StoreID);
             shipment.Order.Store = store;
 
             return store;

@@ -37,7 +37,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                 try
                 {
                     ConnectionManager3.VerifyLockedOrExit();
-                    OrderLoader.Initialize();
+                    OrderLoader.InitializeCaching();
                     UserSession2.InitializeForCurrentSession();
                     UserState.Initialize();
                     UserSession2.RefreshUser(AppPaths.GetCurrentUser());

@@ -119,7 +119,7 @@ namespace RenvaTia.Email.Accounts
         /// </summary>
         private void OnSteppingIntoDetectServer(object sender, WizardCommitEventArgs e)
         {
-            if (e.GetAction() == WizardNavigation.Back)
+            if (e.GetAction() == WizardStepReason.StepBack)
             {
                 this.result = null;
             }
@@ -136,7 +136,7 @@ namespace RenvaTia.Email.Accounts
             e.SetHandled(true);
 
             // if we are going back, we need to wipe out our last connection result
-            if (e.GetAction() == WizardNavigation.Back)
+            if (e.GetAction() == WizardStepReason.StepBack)
             {
                 this.result = null;
             }
@@ -244,7 +244,7 @@ namespace RenvaTia.Email.Accounts
                 throw new InvalidOperationException("OnStepNextCheckingManual: account configure result is null.");
             }
 
-            e.SetCancelled(result.Succeeded || e.GetAction() == WizardNavigation.Back);
+            e.SetCancelled(result.Succeeded || e.GetAction() == WizardStepReason.StepBack);
         }
 
         /// <summary>

@@ -45,9 +45,9 @@ namespace RenvaTia.Email.Outlook
             PredicatePagingSource source = new PredicatePagingSource(EntityType.EmailOutboundRelationEntity, bucket);
 
             pagedGrid.Initialize();
-            pagedGrid.ApplyColumnLayout(new ColumnDefinition(emailAccountColumnID, GridColumnContext.Standard, null));
+            pagedGrid.AttachHost(new ColumnDefinition(emailAccountColumnID, GridColumnContext.Standard, null));
             pagedGrid.AttachToForm(this);
-            pagedGrid.ChangeSource(source);
+            pagedGrid.OpenPagingSource(source);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace RenvaTia.Email.Outlook
             pagedGrid.Columns.AddRange(new GridColumn[] {
                 imageColumn,
                 nameColumn});
-            pagedGrid.SetDetailViewSettings(null);
+            pagedGrid.SetDetailView(null);
             pagedGrid.EnableSearching = false;
             pagedGrid.GridLines = (GridLinesDisplayType) 3;
             pagedGrid.LiveResize = false;

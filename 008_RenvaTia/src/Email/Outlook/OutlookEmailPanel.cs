@@ -61,11 +61,11 @@ namespace RenvaTia.Email.Outlook
             entityCache.AddChangedHandler(new CacheChangedHandler(OnCacheChanged));
 
             EmailGrid.Initialize();
-            EmailGrid.ApplyColumnLayout(CreateGridLayout());
+            EmailGrid.AttachHost(CreateGridLayout());
             EmailGrid.AttachToForm(parentForm);
 
             // Load the grid
-            EmailGrid.ChangeSource(new PredicatePagingSource(entityCache, new RelationPredicateBucket(CreateRelationPredicate())));
+            EmailGrid.OpenPagingSource(new PredicatePagingSource(entityCache, new RelationPredicateBucket(CreateRelationPredicate())));
             UpdateButtonState();
 
             EmailOutbox.AddSendStateChangedHandler(new SendStateEventHandler(OnSendStateChanged));
@@ -106,7 +106,7 @@ namespace RenvaTia.Email.Outlook
         /// </summary>
         void OnCacheChanged(object sender, CacheChangeSet changes)
         {
-            EmailGrid.ReloadGridRows();
+            EmailGrid.Reload();
             UpdateButtonState();
         }
 
@@ -115,7 +115,7 @@ namespace RenvaTia.Email.Outlook
         /// </summary>
         protected void RefreshGrid()
         {
-            EmailGrid.ReloadGridRows();
+            EmailGrid.Reload();
             UpdateButtonState();
         }
 

@@ -60,7 +60,7 @@ namespace RenvaTia.Email.Outlook
         /// </summary>
         private void LinkToOptions(object sender, EventArgs e)
         {
-            EmailGrid.ShowGridOptions();
+            EmailGrid.ShowSettingsDialog();
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace RenvaTia.Email.Outlook
                 dlg.ShowDialog(this);
             }
 
-            EmailGrid.ReloadGridRows();
+            EmailGrid.Reload();
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace RenvaTia.Email.Outlook
             // EmailGrid
             //
             EmailGrid.BorderStyle = BorderStyle.None;
-            EmailGrid.SetDetailViewSettings(null);
+            EmailGrid.SetDetailView(null);
             EmailGrid.Dock = DockStyle.Fill;
             EmailGrid.EnableSearching = false;
             EmailGrid.GridLines = (Divelements.SandGrid.GridLinesDisplayType) 3;

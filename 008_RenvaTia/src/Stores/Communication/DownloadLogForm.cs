@@ -66,8 +66,8 @@ namespace RenvaTia.Stores.Communication
             queryReference.AddChangedHandler(new CacheChangedHandler(HandleCachStatus));
 
             grid.InitializeGrid();
-            grid.InitializeColumns(new ColumnDefinition(gridColumnLayoutID, GridColumnContext.Downloads, new Action<ColumnLayout>(OnInitializeDownloadGridColumn)));
-            grid.LoadState(this);
+            grid.AttachHost(new ColumnDefinition(gridColumnLayoutID, GridColumnContext.Downloads, new Action<ColumnLayout>(OnInitializeDownloadGridColumn)));
+            grid.AttachToForm(this);
 
             FixLayout();
 
@@ -76,8 +76,8 @@ namespace RenvaTia.Stores.Communication
 
         void OnInitializeDownloadGridColumn(ColumnLayout layout)
         {
-            layout.SetDefaultSortColumn(DownloadColumnDefinitions.CreateColumns()[DownloadFields.Started].ColumnGuid);
-            layout.SetDefaultSortOrder(ListSortDirection.Descending);
+            layout.DefaultSortColumnGuid = DownloadColumnDefinitions.CreateColumns()[DownloadFields.Started].ColumnGuid;
+            layout.DefaultSortDirection = ListSortDirection.Descending;
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace RenvaTia.Stores.Communication
                 bucket.PredicateExpression.AddWithAnd(DownloadFields.InitiatedBy == (int)filterInitiatedBy.Value);
             }
 
-            grid.FilterQuery(new PredicatePagingSource(queryReference, bucket));
+            grid.OpenPagingSource(new PredicatePagingSource(queryReference, bucket));
         }
 
         /// <summary>

@@ -207,7 +207,7 @@ namespace RenvaTia.Users.Audit
                     return (endiciaAccount == null) ? "(Deleted)" : endiciaAccount.Description;
 
                 case EntityType.IParcelAccountEntity:
-                    IParcelAccountEntity iParcelAccount = IParcelAccountCache.GetAccountById(number);
+                    IParcelAccountEntity iParcelAccount = iParcelAccountRepository.GetAccount(number);
                     return (iParcelAccount == null) ? "(Deleted)" : iParcelAccount.Description;
 
                 default:

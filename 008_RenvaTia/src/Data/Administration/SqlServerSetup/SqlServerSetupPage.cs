@@ -66,7 +66,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                 {
                     e.SetCancelled(true);
 
-                    if (e.GetAction() == WizardNavigation.Next)
+                    if (e.GetAction() == WizardStepReason.StepForward)
                     {
                         e.SetTargetPage(prerequisitePage);
                     }

@@ -55,7 +55,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             }
             labels = new List<PackageDefinition>();
             shipmentResources = ImageStore.r(shipment.Invoke().ShipmentID);
-            foreach (long packageId in OrderLoader.x(shipment.Invoke().ShipmentID, EntityType.FedExPackageEntity))
+            foreach (long packageId in OrderLoader.GetRelatedKeys(shipment.Invoke().ShipmentID, EntityType.FedExPackageEntity))
             {
                 PackageLabelFactory factory = new PackageLabelFactory();
                 factory.shipmentId = packageId;

@@ -116,7 +116,7 @@ namespace RenvaTia.Stores.Content.Panels
             ColumnDefinition definition = new ColumnDefinition(settingsKey, columnContext, saveLayout);
             definition.SetIncludeHidden(includeHidden);
 
-            grid.ApplyColumnDefinition(definition);
+            grid.AttachHost(definition);
         }
 
         /// <summary>
@@ -241,12 +241,12 @@ namespace RenvaTia.Stores.Content.Panels
             int minimumHeight = grid.Columns.DisplayColumns.Length != 0 ? grid.Columns.DisplayColumns[0].Bounds.Height : 20;
             int reservedHeight = (IsPagerVisible ? 10 + pagerLink.Height : 0) + GetExtraHeight();
 
-            int gridHeight = Math.Max(minimumHeight, Math.Min(grid.GetContentSize().Height, Height - reservedHeight));
+            int gridHeight = Math.Max(minimumHeight, Math.Min(grid.AutoSizeExtent().Height, Height - reservedHeight));
             grid.Height = gridHeight;
 
             pagerLink.Top = grid.Bottom + 5;
 
-            int contentWidth = Math.Min(grid.Width, grid.GetContentSize().Width);
+            int contentWidth = Math.Min(grid.Width, grid.AutoSizeExtent().Width);
             pagerLink.Left = Math.Max(4, contentWidth - 4 - pagerLink.Width);
 
             UpdateSize();
@@ -257,8 +257,8 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         protected virtual void UpdateSize()
         {
-            int height = grid.GetContentSize().Height + pagerLink.Height + GetExtraHeight() + 10;
-            int width = grid.GetContentSize().Width + 10;
+            int height = grid.AutoSizeExtent().Height + pagerLink.Height + GetExtraHeight() + 10;
+            int width = grid.AutoSizeExtent().Width + 10;
 
             if (cachedSize.Width != width || cachedSize.Height != height)
             {
@@ -276,7 +276,7 @@ namespace RenvaTia.Stores.Content.Panels
         {
             if (pagerLink.Visible)
             {
-                if (grid.Height < grid.GetContentSize().Height)
+                if (grid.Height < grid.AutoSizeExtent().Height)
                 {
                     using (Pen pen = grid.Renderer.CreateGridLinePen())
                     {
@@ -344,7 +344,7 @@ namespace RenvaTia.Stores.Content.Panels
             this.grid.ShadeAlternateRows = true;
             this.grid.Size = new Size(262, 43);
             this.grid.TabIndex = 2;
-            this.grid.ContentSizeChanged += new EventHandler(this.OnGridContentSizeChanged);
+            this.grid.AddContentSizeChanged(new EventHandler(this.OnGridContentSizeChanged));
             this.grid.RowActivated += new GridRowEventHandler(this.OnGridRowActivated);
             // 
             // iconColumn

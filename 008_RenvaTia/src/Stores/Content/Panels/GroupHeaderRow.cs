@@ -25,7 +25,7 @@ namespace RenvaTia.Stores.Content.Panels
                     GroupHeaderRow prevRow = (GroupHeaderRow)Grid.Rows[IndexInGrid - 1];
                     // The previous row may not have its entity loaded yet, so it is fetched from
                     // the grid by index.
-                    var prevEntity = prevRow.Entity ?? EntityGrid.EntityGridControl.GetEntityFromIndex(IndexInGrid - 1, null);
+                    var prevEntity = prevRow.Entity ?? EntityGrid.GetEntityFromIndex(IndexInGrid - 1, null);
 
                     if (prevEntity != null)
                     {

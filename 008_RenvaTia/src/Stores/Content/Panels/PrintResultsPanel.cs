@@ -88,7 +88,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         void OnGridColumnClicked(object sender, GridActionEventArgs e)
         {
-            EntityRow clickRow = e.GridRow;
+            EntityRow clickRow = e.Row;
             if (!clickRow.EntityID.HasValue)
             {
                 MessageHelper.ShowError(this, "A problem occurred retrieving data for this row.");

@@ -242,7 +242,7 @@ namespace RenvaTia.Stores.Platforms.Miva
         /// </summary>
         public override void AddOrderNoteElements(ElementOutline orderElement, Func<OrderEntity> getOrderFunction)
         {
-            Lazy<List<NoteEntity>> notes = new Lazy<List<NoteEntity>>(() => OrderLoader.GetRelatedData(getOrderFunction().OrderID, EntityType.NoteEntity).Cast<NoteEntity>().ToList());
+            Lazy<List<NoteEntity>> notes = new Lazy<List<NoteEntity>>(() => OrderLoader.GetRelatedEntities(getOrderFunction().OrderID, EntityType.NoteEntity).Cast<NoteEntity>().ToList());
 
             ElementOutline outline = orderElement.AddElement("Miva").AddElement("MerchantNotes");
 

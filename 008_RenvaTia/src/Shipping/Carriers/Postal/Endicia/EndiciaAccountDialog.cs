@@ -142,10 +142,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private void ShowNudge()
         {
-            Nudge nudge = NudgeManager.GetDefinition(NudgeKind.PurchasePostageDialog);
+            Nudge nudge = NudgeManager.GetNudge(NudgeKind.PurchasePostageDialog);
             if (nudge != null)
             {
-                NudgeManager.Show(this, nudge);
+                NudgeManager.ShowNudge(this, nudge);
                 return;
             }
 

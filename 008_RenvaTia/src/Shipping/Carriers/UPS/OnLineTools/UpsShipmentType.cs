@@ -141,7 +141,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                 return ShipmentBuilder.BuildShipments(shipment().ShipmentID, packageIDs);
             }
 
-            foreach (long shipmentLabelDataID in OrderLoader.GetResourceIDs(shipment().ShipmentID, EntityType.ShipmentEntity))
+            foreach (long shipmentLabelDataID in OrderLoader.GetRelatedKeys(shipment().ShipmentID, EntityType.ShipmentEntity))
             {
                 List<PackageResource> shipmentLabelResources = ImageStore.GetResources(shipmentLabelDataID);
 

@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Api
         /// <summary>
         /// Creates a new shipment request
         /// </summary>
-        public ShipmentCreateRequest BuildShipmentRequest(ShipmentEntity shipment, AmazonOrder amazonOrder)
+        public ShipmentCreateRequest BuildShipmentRequest(ShipmentEntity shipment, IAmazonOrderEntity amazonOrder)
         {
             ShipmentCreateRequest request = new ShipmentCreateRequest();
             request.AmazonOrderId = amazonOrder.AmazonOrderID;
@@ -91,7 +91,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Api
         /// <summary>
         /// Create a list of OrderItems to represent the shipped items in an Amazon Order
         /// </summary>
-        private static List<OrderItemRequest> CreateDeliverySegmentList(AmazonOrder amazonOrder) =>
+        private static List<OrderItemRequest> CreateDeliverySegmentList(IAmazonOrderEntity amazonOrder) =>
              amazonOrder.AmazonOrderItems.Select(i => new OrderItemRequest()
             {
                 OrderItemId = i.AmazonOrderItemCode,

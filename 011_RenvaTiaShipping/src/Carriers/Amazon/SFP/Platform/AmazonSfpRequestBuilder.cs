@@ -77,7 +77,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Platform
         private static List<ShipmentItem> GetItems(ShipmentEntity shipment)
         {
             List<ShipmentItem> items = new List<ShipmentItem>();
-            AmazonOrder amazonOrder = shipment.Order as AmazonOrder;
+            IAmazonOrderEntity amazonOrder = shipment.Order as IAmazonOrderEntity;
             foreach (OrderItemEntity orderItem in shipment.Order.OrderItems)
             {
                 AmazonOrderItem amazonOrderItem = orderItem as AmazonOrderItem;
@@ -107,7 +107,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Platform
         /// </summary>
         public override PurchaseLabelRequest BuildPurchaseRequest(ShipmentEntity shipment)
         {
-            AmazonOrder amazonOrder = (AmazonOrder) shipment.Order;
+            IAmazonOrderEntity amazonOrder = (IAmazonOrderEntity) shipment.Order;
 
             PurchaseLabelRequest purchaseLabelRequest = base.BuildPurchaseRequest(shipment);
             DeliveryExperienceType deliveryExperience =
@@ -246,7 +246,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP.Platform
         /// </summary>
         protected override List<ShipmentItem> GetShipmentItems(ShipmentEntity shipment)
         {
-            AmazonOrder amazonOrder = (AmazonOrder)shipment.Order;
+            IAmazonOrderEntity amazonOrder = (IAmazonOrderEntity)shipment.Order;
             return amazonOrder.AmazonOrderItems
                 .Select(x => new ShipmentItem()
                 {

@@ -279,7 +279,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// <summary>
         /// Get the rate of the given shipment
         /// </summary>
-        public (IEnumerable<RateItem> Result, IEnumerable<Exception> Errors) GetRates(ShipmentEntity shipment)
+        public (IEnumerable<RateItem> Rates, IEnumerable<Exception> Errors) GetRates(ShipmentEntity shipment)
         {
             UspsAccountEntity account = settingsRepository.LookupAccountById(shipment.Postal.Usps.UspsAccountID);
 
