@@ -59,7 +59,7 @@ namespace RenvaTia.Actions
 			if (queue != null)
 			{
 				// Add the steps
-				num += queue.Steps.Count * DetailViewMetrics.e();
+				num += queue.Steps.Count * DetailViewMetrics.RowHeight;
 
 				int top = drawingBounds.Top - 1;
 
@@ -69,7 +69,7 @@ namespace RenvaTia.Actions
 
 				foreach (ActionQueueStepEntity aqStep in queue.Steps.ToList())
 				{
-					Rectangle rectangle = new Rectangle(drawingBounds.Left, top, drawingBounds.Width - 1, DetailViewMetrics.e());
+					Rectangle rectangle = new Rectangle(drawingBounds.Left, top, drawingBounds.Width - 1, DetailViewMetrics.RowHeight);
 
 					// If its not actually drawn, the height is 0
 					int num2 = 0;
@@ -80,7 +80,7 @@ namespace RenvaTia.Actions
 					}
 
 					num += num2;
-					top += DetailViewMetrics.e() + num2;
+					top += DetailViewMetrics.RowHeight + num2;
 				}
 			}
 
