@@ -252,7 +252,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
                 orderRepository.LoadOrderStore(shipment);
             }
 
-            AmazonOrder amazonOrder = shipment.Order as AmazonOrder;
+            IAmazonOrderEntity amazonOrder = shipment.Order as IAmazonOrderEntity;
 
             ShipmentPolicy policy = new ShipmentPolicy()
             {
