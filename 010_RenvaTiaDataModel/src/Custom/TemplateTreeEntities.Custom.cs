@@ -34,6 +34,11 @@ namespace RenvaTia.Data.Model.EntityClasses
         /// The folder path and name, separated by backslashes
         /// </summary>
         public string FullName => parentFolder == null || parentFolder.FullName.Length == 0 ? Name : parentFolder.FullName + "\\" + Name;
+
+        /// <summary>
+        /// Whether the template is a snippet: it stands in the Snippets folder or one below it
+        /// </summary>
+        public bool IsSnippet => parentFolder != null && parentFolder.IsSnippetsOrDescendantFolder;
     }
 
     /// <summary>
@@ -78,6 +83,16 @@ namespace RenvaTia.Data.Model.EntityClasses
         /// The folder path, separated by backslashes
         /// </summary>
         public string FullName => parentFolder == null ? (Name ?? string.Empty) : parentFolder.FullName + "\\" + Name;
+
+        /// <summary>
+        /// Whether this is the Snippets folder at the root of the tree
+        /// </summary>
+        public bool IsSnippetsFolder => parentFolder == null && Name == RenvaTia.Templates.TemplateTree2.Snippets;
+
+        /// <summary>
+        /// Whether this is the Snippets folder or a folder below it
+        /// </summary>
+        public bool IsSnippetsOrDescendantFolder => IsSnippetsFolder || (parentFolder != null && parentFolder.IsSnippetsOrDescendantFolder);
 
         /// <summary>
         /// Puts a template in this folder

@@ -31,6 +31,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		/// <summary>The related entities of type 'TemplateUserSettingsEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<TemplateUserSettingsEntity> UserSettings { get; } = new HelperClasses.EntityCollection<TemplateUserSettingsEntity>();
+
+		/// <summary>The related entities of type 'TemplateComputerSettingsEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<TemplateComputerSettingsEntity> ComputerSettings { get; } = new HelperClasses.EntityCollection<TemplateComputerSettingsEntity>();
+
+		/// <summary>The related entities of type 'TemplateStoreSettingsEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<TemplateStoreSettingsEntity> StoreSettings { get; } = new HelperClasses.EntityCollection<TemplateStoreSettingsEntity>();
+
+		/// <summary>The collections of related entities, saved after the template when it is saved recursively.</summary>
+		protected override List<IEntityCollection2> GetMemberEntityCollections()
+		{
+			return new List<IEntityCollection2>() { this.UserSettings, this.ComputerSettings, this.StoreSettings };
+		}
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.TemplateRelations Relations
 		{
