@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RollupNoteCount property of the entity Customer.</summary>
-		public virtual string RollupNoteCount
+		public virtual int RollupNoteCount
 		{
-			get { return (string)GetValue((int)CustomerFieldIndex.RollupNoteCount, true); } set { SetValue((int)CustomerFieldIndex.RollupNoteCount, value); }
+			get { return (int)GetValue((int)CustomerFieldIndex.RollupNoteCount, true); } set { SetValue((int)CustomerFieldIndex.RollupNoteCount, value); }
 		}
 
 		/// <summary>The CustomerID property of the entity Customer.</summary>
@@ -279,15 +279,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RollupOrderCount property of the entity Customer.</summary>
-		public virtual string RollupOrderCount
+		public virtual int RollupOrderCount
 		{
-			get { return (string)GetValue((int)CustomerFieldIndex.RollupOrderCount, true); } set { SetValue((int)CustomerFieldIndex.RollupOrderCount, value); }
+			get { return (int)GetValue((int)CustomerFieldIndex.RollupOrderCount, true); } set { SetValue((int)CustomerFieldIndex.RollupOrderCount, value); }
 		}
 
 		/// <summary>The RollupOrderTotal property of the entity Customer.</summary>
-		public virtual string RollupOrderTotal
+		public virtual decimal RollupOrderTotal
 		{
-			get { return (string)GetValue((int)CustomerFieldIndex.RollupOrderTotal, true); } set { SetValue((int)CustomerFieldIndex.RollupOrderTotal, value); }
+			get { return (decimal)GetValue((int)CustomerFieldIndex.RollupOrderTotal, true); } set { SetValue((int)CustomerFieldIndex.RollupOrderTotal, value); }
 		}
 
 

@@ -87,9 +87,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The EndiciaReseller property of the entity EndiciaAccount.</summary>
-		public virtual string EndiciaReseller
+		public virtual int EndiciaReseller
 		{
-			get { return (string)GetValue((int)EndiciaAccountFieldIndex.EndiciaReseller, true); } set { SetValue((int)EndiciaAccountFieldIndex.EndiciaReseller, value); }
+			get { return (int)GetValue((int)EndiciaAccountFieldIndex.EndiciaReseller, true); } set { SetValue((int)EndiciaAccountFieldIndex.EndiciaReseller, value); }
 		}
 
 		/// <summary>The AccountNumber property of the entity EndiciaAccount.</summary>

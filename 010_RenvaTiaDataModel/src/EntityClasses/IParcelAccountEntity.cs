@@ -62,10 +62,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.IParcelAccountEntity; }
 		}
 
-		/// <summary>The IParcelAccountID property of the entity IParcelAccount.</summary>
-		public virtual string IParcelAccountID
+		/// <summary>The IParcelAccountID property of the entity IParcelAccount: the account's key (AccountID), the name callers and the shipment's IParcelAccountID know it by.</summary>
+		public virtual long IParcelAccountID
 		{
-			get { return (string)GetValue((int)IParcelAccountFieldIndex.IParcelAccountID, true); } set { SetValue((int)IParcelAccountFieldIndex.IParcelAccountID, value); }
+			get { return AccountID; } set { AccountID = value; }
 		}
 
 		/// <summary>The RowVersion property of the entity IParcelAccount.</summary>

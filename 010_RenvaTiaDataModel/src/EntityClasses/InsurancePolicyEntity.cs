@@ -75,9 +75,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CreatedWithApi property of the entity InsurancePolicy.</summary>
-		public virtual string CreatedWithApi
+		public virtual bool CreatedWithApi
 		{
-			get { return (string)GetValue((int)InsurancePolicyFieldIndex.CreatedWithApi, true); } set { SetValue((int)InsurancePolicyFieldIndex.CreatedWithApi, value); }
+			get { return (bool)GetValue((int)InsurancePolicyFieldIndex.CreatedWithApi, true); } set { SetValue((int)InsurancePolicyFieldIndex.CreatedWithApi, value); }
 		}
 
 		/// <summary>The ItemName property of the entity InsurancePolicy.</summary>

@@ -57,6 +57,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		/// <summary>The related entities of type 'OrderChargeEntity'.</summary>
 		public virtual HelperClasses.EntityCollection<OrderChargeEntity> OrderCharges { get; } = new HelperClasses.EntityCollection<OrderChargeEntity>();
+		IEnumerable<EntityInterfaces.IOrderItemEntity> EntityInterfaces.IOrderEntity.OrderItems => OrderItems;
+		IEnumerable<EntityInterfaces.IOrderChargeEntity> EntityInterfaces.IOrderEntity.OrderCharges => OrderCharges;
 
 		/// <summary>The related entities of type 'ShipmentEntity'.</summary>
 		public virtual HelperClasses.EntityCollection<ShipmentEntity> Shipments { get; } = new HelperClasses.EntityCollection<ShipmentEntity>();

@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface ICustomerEntity
     {
-        string RollupNoteCount {get;}
+        int RollupNoteCount {get;}
         long CustomerID {get;}
         string ShipAddressID {get;}
         string CreditHold {get;}
@@ -41,8 +41,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string ShipFax {get;}
         string ShipEmail {get;}
         string ShipWebsite {get;}
-        string RollupOrderCount {get;}
-        string RollupOrderTotal {get;}
+        int RollupOrderCount {get;}
+        decimal RollupOrderTotal {get;}
 
         ICustomerEntity AsReadOnly();
 

@@ -6,7 +6,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IEndiciaAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         long EndiciaAccountID {get;}
-        string EndiciaReseller {get;}
+        int EndiciaReseller {get;}
         string AccountNumber {get;}
         string SignupConfirmation {get;}
         string WebPassword {get;}

@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IIParcelAccountEntity
     {
-        string IParcelAccountID {get;}
+        long IParcelAccountID {get;}
         byte[] RowVersion {get;}
         string Username {get;}
         string Password {get;}

@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         string ShipmentID {get;}
         string InsureShipStoreName {get;}
-        string CreatedWithApi {get;}
+        bool CreatedWithApi {get;}
         string ItemName {get;}
         string Description {get;}
         string ClaimType {get;}

@@ -11,6 +11,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         long CustomerID {get;}
         long OrderNumber {get;}
         string OrderNumberComplete {get;}
+        IEnumerable<IOrderItemEntity> OrderItems {get;}
+        IEnumerable<IOrderChargeEntity> OrderCharges {get;}
         DateTime OrderDate {get;}
         decimal OrderTotal {get;}
         string LocalStatus {get;}

@@ -51,7 +51,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			RollupOrderTotal = source.RollupOrderTotal;
 		}
 
-		public string RollupNoteCount { get; }
+		public int RollupNoteCount { get; }
 		public long CustomerID { get; }
 		public string ShipAddressID { get; }
 		public string CreditHold { get; }
@@ -87,8 +87,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string ShipFax { get; }
 		public string ShipEmail { get; }
 		public string ShipWebsite { get; }
-		public string RollupOrderCount { get; }
-		public string RollupOrderTotal { get; }
+		public int RollupOrderCount { get; }
+		public decimal RollupOrderTotal { get; }
 
 		public ICustomerEntity AsReadOnly() => this;
 		public ICustomerEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

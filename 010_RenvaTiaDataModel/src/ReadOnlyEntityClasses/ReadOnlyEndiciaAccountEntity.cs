@@ -70,7 +70,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		}
 
 		public long EndiciaAccountID { get; }
-		public string EndiciaReseller { get; }
+		public int EndiciaReseller { get; }
 		public string AccountNumber { get; }
 		public string SignupConfirmation { get; }
 		public string WebPassword { get; }

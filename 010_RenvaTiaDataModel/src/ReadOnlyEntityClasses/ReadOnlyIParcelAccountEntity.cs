@@ -41,7 +41,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			AuthKey = source.AuthKey;
 		}
 
-		public string IParcelAccountID { get; }
+		public long IParcelAccountID { get; }
 		public byte[] RowVersion { get; }
 		public string Username { get; }
 		public string Password { get; }

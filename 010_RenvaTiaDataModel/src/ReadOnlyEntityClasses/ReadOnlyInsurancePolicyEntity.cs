@@ -41,7 +41,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public string ShipmentID { get; }
 		public string InsureShipStoreName { get; }
-		public string CreatedWithApi { get; }
+		public bool CreatedWithApi { get; }
 		public string ItemName { get; }
 		public string Description { get; }
 		public string ClaimType { get; }

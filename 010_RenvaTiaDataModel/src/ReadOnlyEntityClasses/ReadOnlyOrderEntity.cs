@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -17,6 +18,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			CustomerID = source.CustomerID;
 			OrderNumber = source.OrderNumber;
 			OrderNumberComplete = source.OrderNumberComplete;
+			OrderItems = source.OrderItems?.Select(x => x.AsReadOnly(objectMap)).ToList();
+			OrderCharges = source.OrderCharges?.Select(x => x.AsReadOnly(objectMap)).ToList();
 			OrderDate = source.OrderDate;
 			OrderTotal = source.OrderTotal;
 			LocalStatus = source.LocalStatus;
@@ -112,6 +115,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long CustomerID { get; }
 		public long OrderNumber { get; }
 		public string OrderNumberComplete { get; }
+		public IEnumerable<IOrderItemEntity> OrderItems { get; }
+		public IEnumerable<IOrderChargeEntity> OrderCharges { get; }
 		public DateTime OrderDate { get; }
 		public decimal OrderTotal { get; }
 		public string LocalStatus { get; }
