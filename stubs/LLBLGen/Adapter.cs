@@ -113,6 +113,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		Task<bool> DeleteEntityAsync(IEntity2 entityToDelete);
 		Task FetchEntityCollectionAsync(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket);
 		Task FetchEntityCollectionAsync(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath);
+		Task FetchEntityCollectionAsync(QueryParameters parameters, CancellationToken cancellationToken);
 		Task<int> SaveEntityCollectionAsync(IEntityCollection2 collectionToSave);
 		Task<int> UpdateEntitiesDirectlyAsync(IEntity2 entityWithNewValues, IRelationPredicateBucket filterBucket);
 		Task<int> DeleteEntitiesDirectlyAsync(Type typeOfEntity, IRelationPredicateBucket filterBucket);
@@ -646,8 +647,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool Update(IEntity2 entity, IPredicateExpression restriction)
 		{
 			QueryContext context = new QueryContext();
-			List<string> sets = Persisted(entity.Fields).Where(f => f.IsChanged && !f.IsReadOnly)
-				.Select(f => QueryContext.Quote(f.Name) + " = " + context.AddParameter(f.CurrentValue)).ToList();
+			List<string> sets = Persisted(entity.Fields).Where(f => (f.IsChanged || f.ExpressionToApply is Expression) && !f.IsReadOnly)
+				.Select(f => QueryContext.Quote(f.Name) + " = " + (f.ExpressionToApply is Expression e ? e.ToSetText(context) : context.AddParameter(f.CurrentValue))).ToList();
 			if (sets.Count == 0) { entity.Fields.IsDirty = false; return true; }
 			IEntityField2 rv = Persisted(entity.Fields).FirstOrDefault(IsRowVersion);
 			if (rv != null) sets.Add(QueryContext.Quote(rv.Name) + " = " + RowVersionNext);
@@ -766,6 +767,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public Task<bool> DeleteEntityAsync(IEntity2 entityToDelete) => Task.FromResult(DeleteEntity(entityToDelete));
 		public Task FetchEntityCollectionAsync(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket) { FetchEntityCollection(collectionToFill, filterBucket); return Task.CompletedTask; }
 		public Task FetchEntityCollectionAsync(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath) { FetchEntityCollection(collectionToFill, filterBucket, prefetchPath); return Task.CompletedTask; }
+		/// <summary>Fills the parameters' collection with the entities matching its filter, sorted, with its prefetch path.</summary>
+		public Task FetchEntityCollectionAsync(QueryParameters parameters, CancellationToken cancellationToken)
+		{
+			cancellationToken.ThrowIfCancellationRequested();
+			FetchEntityCollection(parameters.CollectionToFetch, parameters.FilterToUse == null ? new RelationPredicateBucket() : new RelationPredicateBucket(parameters.FilterToUse), 0, parameters.SorterToUse, parameters.PrefetchPathToUse);
+			return Task.CompletedTask;
+		}
 		public Task<int> SaveEntityCollectionAsync(IEntityCollection2 collectionToSave) => Task.FromResult(SaveEntityCollection(collectionToSave));
 		public Task<int> UpdateEntitiesDirectlyAsync(IEntity2 entityWithNewValues, IRelationPredicateBucket filterBucket) => Task.FromResult(UpdateEntitiesDirectly(entityWithNewValues, filterBucket));
 		public Task<int> DeleteEntitiesDirectlyAsync(Type typeOfEntity, IRelationPredicateBucket filterBucket) => Task.FromResult(DeleteEntitiesDirectly(typeOfEntity, filterBucket));
@@ -847,6 +855,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	public interface IExpression { }
+
+	/// <summary>What to fetch in one call: the collection to fill, its filter, sort and prefetch path.</summary>
+	public class QueryParameters
+	{
+		public IEntityCollection2 CollectionToFetch { get; set; }
+		public IPredicate FilterToUse { get; set; }
+		public ISortExpression SorterToUse { get; set; }
+		public IPrefetchPath2 PrefetchPathToUse { get; set; }
+	}
 }
 
 namespace SD.LLBLGen.Pro.DQE.SqlServer

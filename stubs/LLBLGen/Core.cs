@@ -91,8 +91,21 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IEntityField2 : IEntityFieldCore
 	{
 		IEntityField2 Clone();
-		/// <summary>An expression to select in place of the column (the stand-in renders none: a query over such a field is refused).</summary>
+		/// <summary>An expression in place of the column: the stand-in writes a DbFunctionCall over fields in a query, and an Expression (field + value) where an update sets the field; a query over any other is refused.</summary>
 		IExpression ExpressionToApply { get; set; }
+	}
+
+	/// <summary>A field combined with a value (field + 1); the stand-in writes it where an update sets a field to it.</summary>
+	[Serializable]
+	public class Expression : IExpression
+	{
+		public Expression(IEntityFieldCore leftOperand, string op, object rightOperand) { LeftOperand = leftOperand; Operator = op; RightOperand = rightOperand; }
+		public IEntityFieldCore LeftOperand { get; }
+		public string Operator { get; }
+		public object RightOperand { get; }
+
+		/// <summary>The expression over the field's own column (as an UPDATE's SET reads it), the value as a parameter.</summary>
+		internal string ToSetText(QueryContext context) => QueryContext.Quote(LeftOperand.Name) + " " + Operator + " " + context.AddParameter(RightOperand);
 	}
 
 	public enum AggregateFunction { None, Count, CountDistinct, CountRow, Sum, Avg, Min, Max }
@@ -152,6 +165,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public static Predicate operator <=(EntityField2 field, object value) => Compare(field, ComparisonOperator.LessEqual, value);
 		public static SortClause operator |(EntityField2 field, SortOperator op) => new SortClause(field, null, op);
 		public static Predicate operator %(EntityField2 field, object pattern) => new FieldLikePredicate(field, null, (string)pattern);
+		// Arithmetic builds an expression for ExpressionToApply (OrderFields.RollupNoteCount + noteCount), written into an UPDATE.
+		public static Expression operator +(EntityField2 field, object value) => new Expression(field, "+", value);
+		public static Expression operator -(EntityField2 field, object value) => new Expression(field, "-", value);
 
 		static Predicate Compare(EntityField2 field, ComparisonOperator op, object value)
 		{
@@ -176,7 +192,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool IsDirty { get; set; }
 	}
 
-	public interface IEntityFields2 : IEntityFieldsCore
+	public interface IEntityFields2 : IEntityFieldsCore, IEnumerable<IEntityField2>
 	{
 		IEntityField2 this[int index] { get; set; }
 		IEntityField2 this[string name] { get; }

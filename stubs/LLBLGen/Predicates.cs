@@ -8,6 +8,20 @@ using System.Text;
 
 namespace SD.LLBLGen.Pro.ORMSupportClasses
 {
+	/// <summary>A database function over fields, as a field's ExpressionToApply: its text with {0}, {1}... standing for the
+	/// operands' columns. The text is the code's own SQL and goes as written.</summary>
+	[Serializable]
+	public class DbFunctionCall : IExpression
+	{
+		public DbFunctionCall(string functionName, object[] parameters) { FunctionName = functionName; Parameters = parameters ?? new object[0]; }
+		public string FunctionName { get; }
+		public object[] Parameters { get; }
+
+		/// <summary>The call's SQL; operands other than fields are refused (the stand-in has no parameters here).</summary>
+		internal string ToQueryText() => string.Format(FunctionName, Parameters.Select(p => p is IEntityFieldCore f ? (object)QueryContext.Column(f)
+			: throw new ORMException("The stand-in writes no SQL for a function call's value operand.")).ToArray());
+	}
+
 	/// <summary>Collects the parameters of one statement and quotes names.</summary>
 	public class QueryContext
 	{
@@ -28,7 +42,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		static string Substitute(string table) => TableSubstitutes != null && TableSubstitutes.TryGetValue(table, out string t) ? t : table;
 		public static string Column(IEntityFieldCore field)
 		{
-			if (field is IEntityField2 f2 && f2.ExpressionToApply != null) throw new ORMException("The stand-in writes no SQL for a field's expression (" + field.Name + ").");
+			if (field is IEntityField2 c && c.ExpressionToApply is DbFunctionCall call) return call.ToQueryText();
+			// an Expression (field + value) acts only where an update sets the field; elsewhere the field reads its column
+			if (field is IEntityField2 f2 && f2.ExpressionToApply != null && !(f2.ExpressionToApply is Expression)) throw new ORMException("The stand-in writes no SQL for a field's expression (" + field.Name + ").");
 			string col = Table(field) + "." + Quote(field.Name);
 			switch (field.AggregateFunctionToApply)
 			{

@@ -295,6 +295,9 @@ namespace SD.LLBLGen.Pro.QuerySpec
 		public static InnerOuterJoin InnerJoin(this IJoinOperand left, IEntityRelation relation) => new InnerOuterJoin(left, relation, JoinHint.Inner);
 		public static InnerOuterJoin LeftJoin(this IJoinOperand left, IEntityRelation relation) => new InnerOuterJoin(left, relation, JoinHint.Left);
 
+		/// <summary>count(field) in a projection.</summary>
+		public static EntityField2 Count(this EntityField2 field) => ((EntityField2)field.Clone()).SetAggregateFunction(AggregateFunction.Count);
+
 		public static SortClause Ascending(this IEntityFieldCore field) => new SortClause(field, null, SortOperator.Ascending);
 		public static SortClause Descending(this IEntityFieldCore field) => new SortClause(field, null, SortOperator.Descending);
 		public static Predicate IsNull(this IEntityFieldCore field) => new FieldCompareNullPredicate(field, null);
