@@ -7,6 +7,7 @@ using Selteza.Shared.Collections;
 using RenvaTia.Core.Messaging;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Utility;

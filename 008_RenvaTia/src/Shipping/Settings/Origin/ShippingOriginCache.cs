@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Selteza.Shared.Collections;
 using RenvaTia.Data;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
