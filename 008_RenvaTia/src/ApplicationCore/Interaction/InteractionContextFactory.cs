@@ -18,18 +18,9 @@ namespace RenvaTia.ApplicationCore.Interaction
         /// Drop-down menu entries for the commands; clicking an entry without children calls the handler
         /// with the entry as sender
         /// </summary>
-        public static ToolStripItem[] CreateMenuItems(IEnumerable<ICommand2> commands, EventHandler handler)
-        {
-            List<ToolStripItem> items = new List<ToolStripItem>();
-            bool pendingBreak = false;
-
-            foreach (ICommand2 command in commands)
+        public static ToolStripItem[] CreateMenuItems(IEnumerable<ICommand2> commands, EventHandler handler) =>
+            CreateItems<ToolStripItem>(commands, () => new ToolStripSeparator(), command =>
             {
-                if ((pendingBreak || command.BreakBefore) && items.Count > 0)
-                {
-                    items.Add(new ToolStripSeparator());
-                }
-
                 ToolStripMenuItem item = new ToolStripMenuItem(command.Text) { Tag = command, Enabled = command.Enabled };
 
                 if (command.ChildCommands.Count > 0)
@@ -41,12 +32,8 @@ namespace RenvaTia.ApplicationCore.Interaction
                     item.Click += handler;
                 }
 
-                items.Add(item);
-                pendingBreak = command.BreakAfter;
-            }
-
-            return items.ToArray();
-        }
+                return item;
+            }).ToArray();
 
         /// <summary>
         /// A ribbon popup's group of entries for the commands, built the same way
@@ -68,18 +55,9 @@ namespace RenvaTia.ApplicationCore.Interaction
         /// <summary>
         /// Ribbon menu items for the commands
         /// </summary>
-        private static List<WidgetBase> CreateRibbonItems(IEnumerable<ICommand2> commands, EventHandler handler)
-        {
-            List<WidgetBase> items = new List<WidgetBase>();
-            bool pendingBreak = false;
-
-            foreach (ICommand2 command in commands)
+        private static List<WidgetBase> CreateRibbonItems(IEnumerable<ICommand2> commands, EventHandler handler) =>
+            CreateItems<WidgetBase>(commands, () => new RibbonSeparator(), command =>
             {
-                if ((pendingBreak || command.BreakBefore) && items.Count > 0)
-                {
-                    items.Add(new RibbonSeparator());
-                }
-
                 RibbonMenuItem item = new RibbonMenuItem(command.Text) { Tag = command, Enabled = command.Enabled };
 
                 if (command.ChildCommands.Count > 0)
@@ -91,7 +69,25 @@ namespace RenvaTia.ApplicationCore.Interaction
                     item.Activate += handler;
                 }
 
-                items.Add(item);
+                return item;
+            });
+
+        /// <summary>
+        /// An entry for each command, with a separator wherever a command asks for a break before or after it
+        /// </summary>
+        private static List<T> CreateItems<T>(IEnumerable<ICommand2> commands, Func<T> createSeparator, Func<ICommand2, T> createItem)
+        {
+            List<T> items = new List<T>();
+            bool pendingBreak = false;
+
+            foreach (ICommand2 command in commands)
+            {
+                if ((pendingBreak || command.BreakBefore) && items.Count > 0)
+                {
+                    items.Add(createSeparator());
+                }
+
+                items.Add(createItem(command));
                 pendingBreak = command.BreakAfter;
             }
 
