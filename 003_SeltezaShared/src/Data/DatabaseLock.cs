@@ -7,8 +7,8 @@ namespace Selteza.Shared.Data
 {
     /// <summary>
     /// Takes a named application lock on a connection, waiting up to a timeout, so that only one computer runs a job at
-    /// a time. The database is PostgreSQL: the lock is a session advisory lock on the hash of its name (as
-    /// RenvaTia.SqlServer's SqlAppLockManager takes it), held until the returned handle is disposed.
+    /// a time. The database is PostgreSQL: the lock is a session advisory lock on the hash of its name,
+    /// held until the returned handle is disposed.
     /// </summary>
     public class DatabaseLock
     {
@@ -37,8 +37,17 @@ namespace Selteza.Shared.Data
         /// </summary>
         public bool IsLockHeld() => held;
 
-        static bool TryAcquire(DbConnection connection, string name) =>
+        /// <summary>
+        /// Takes the named lock on the connection without waiting; false when another connection holds it
+        /// </summary>
+        public static bool TryAcquire(DbConnection connection, string name) =>
             Convert.ToBoolean(Execute(connection, "SELECT pg_try_advisory_lock(hashtext(@name))", name));
+
+        /// <summary>
+        /// Releases the named lock (PostgreSQL only warns when this connection does not hold it)
+        /// </summary>
+        public static void Release(DbConnection connection, string name) =>
+            Execute(connection, "SELECT pg_advisory_unlock(hashtext(@name))", name);
 
         static object Execute(DbConnection connection, string sql, string name)
         {
@@ -69,7 +78,7 @@ namespace Selteza.Shared.Data
             {
                 if (connection != null)
                 {
-                    Execute(connection, "SELECT pg_advisory_unlock(hashtext(@name))", name);
+                    Release(connection, name);
                     connection = null;
                     owner.held = false;
                 }

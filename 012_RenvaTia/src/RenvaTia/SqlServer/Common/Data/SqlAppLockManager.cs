@@ -1,5 +1,5 @@
-using System;
 using System.Data.Common;
+using Selteza.Shared.Data;
 
 namespace RenvaTia.SqlServer.Common.Data
 {
@@ -13,14 +13,12 @@ namespace RenvaTia.SqlServer.Common.Data
         /// <summary>
         /// Takes the named lock without waiting; false when another connection holds it
         /// </summary>
-        public static bool TryAcquire(DbConnection connection, string name) =>
-            Convert.ToBoolean(Execute(connection, "SELECT pg_try_advisory_lock(hashtext(@name))", name));
+        public static bool TryAcquire(DbConnection connection, string name) => DatabaseLock.TryAcquire(connection, name);
 
         /// <summary>
         /// Releases the named lock (PostgreSQL only warns when this connection does not hold it)
         /// </summary>
-        public static void Release(DbConnection connection, string name) =>
-            Execute(connection, "SELECT pg_advisory_unlock(hashtext(@name))", name);
+        public static void Release(DbConnection connection, string name) => DatabaseLock.Release(connection, name);
 
         /// <summary>
         /// Does any other connection hold the named lock (the one a computer holds while it upgrades the schema)
@@ -34,19 +32,6 @@ namespace RenvaTia.SqlServer.Common.Data
 
             Release(connection, name);
             return false;
-        }
-
-        private static object Execute(DbConnection connection, string sql, string name)
-        {
-            using (DbCommand command = connection.CreateCommand())
-            {
-                command.CommandText = sql;
-                DbParameter parameter = command.CreateParameter();
-                parameter.ParameterName = "@name";
-                parameter.Value = name;
-                command.Parameters.Add(parameter);
-                return command.ExecuteScalar();
-            }
         }
     }
 }
