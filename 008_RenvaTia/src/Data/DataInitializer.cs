@@ -9,7 +9,7 @@ namespace RenvaTia.Data
     public static partial class DataInitializer
     {
         /// <summary>
-        /// The configuration as it stands in the database now
+        /// The configuration as it stands in the database now, editable (a new row if the database holds none)
         /// </summary>
         public static ConfigurationEntity GetSettings()
         {
@@ -17,10 +17,8 @@ namespace RenvaTia.Data
 
             using (DataConnection2 adapter = new DataConnection2())
             {
-                adapter.FetchEntity(configuration);
+                return adapter.FetchEntity(configuration) ? configuration : new ConfigurationEntity(true);
             }
-
-            return configuration;
         }
     }
 }

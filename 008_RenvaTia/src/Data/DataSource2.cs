@@ -23,7 +23,7 @@ namespace RenvaTia.Data
         /// </summary>
         public void UpdateConfiguration(Action<ConfigurationEntity> update)
         {
-            ConfigurationEntity entity = Fetch();
+            ConfigurationEntity entity = DataInitializer.GetSettings();
             update(entity);
 
             using (DataConnection2 adapter = new DataConnection2())
@@ -69,7 +69,7 @@ namespace RenvaTia.Data
         /// </summary>
         public void Initialize()
         {
-            IConfigurationEntity settings = Fetch().AsReadOnly();
+            IConfigurationEntity settings = DataInitializer.GetSettings().AsReadOnly();
 
             lock (syncLock)
             {
@@ -115,18 +115,5 @@ namespace RenvaTia.Data
         /// A local time as the database keeps its times (UTC)
         /// </summary>
         public DateTime ConvertTimestamp(DateTime dateTime) => dateTime.ToUniversalTime();
-
-        /// <summary>
-        /// An editable copy of the configuration row as the database holds it (a new row if it holds none)
-        /// </summary>
-        static ConfigurationEntity Fetch()
-        {
-            ConfigurationEntity entity = new ConfigurationEntity(true);
-
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                return adapter.FetchEntity(entity) ? entity : new ConfigurationEntity(true);
-            }
-        }
     }
 }
