@@ -682,7 +682,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
             int failedEmailCount = 0;
 
             RetryHandler<SqlException> retryHandler = new RetryHandler<SqlException>(5, -6, "Counting outbound email");
-            retryHandler.Execute(delegate
+            retryHandler.ExecuteWithRetry(delegate
             {
                 pendingEmailCount = EmailOutboundCollection.GetCount(DataConnection2.CreateAdapter(), EmailOutboundFields.SendStatus != (int) EmailOutboundStatus.Sent &
                                                                      (EmailOutboundFields.DontSendBefore == DBNull.Value | EmailOutboundFields.DontSendBefore <= DateTime.UtcNow) &
@@ -722,7 +722,7 @@ namespace RenvaTia.ApplicationCore.Dashboard
             int actionQueueErrorCount = 0;
 
             RetryHandler<SqlException> retryHandler = new RetryHandler<SqlException>(5, -5, "Counting action queue errors");
-            retryHandler.Execute(delegate
+            retryHandler.ExecuteWithRetry(delegate
             {
                 actionQueueErrorCount = ActionQueueCollection.GetCount(DataConnection2.CreateAdapter(), ActionQueueFields.Status == (int) ActionQueueStatus.Error);
             });

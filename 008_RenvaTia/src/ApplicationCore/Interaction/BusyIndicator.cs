@@ -47,6 +47,19 @@ namespace RenvaTia.ApplicationCore.Interaction
         }
 
         /// <summary>
+        /// Mark an operation as running alongside any others of the same name, and hand back its token
+        /// </summary>
+        public static BusyToken Start(string name)
+        {
+            lock (sync)
+            {
+                BusyToken token = new BusyToken(name);
+                operations.Add(token);
+                return token;
+            }
+        }
+
+        /// <summary>
         /// The operation of the token has finished
         /// </summary>
         public static void Release(BusyToken token)

@@ -74,6 +74,19 @@ namespace RenvaTia.ApplicationCore.Interaction
         }
 
         /// <summary>
+        /// Run the action registered under the given key now (on a background thread), then again every interval
+        /// </summary>
+        public static void RunNow(Guid key)
+        {
+            lock (syncLock)
+            {
+                actions.FindAll(x => x.Name.EndsWith("/" + key, StringComparison.Ordinal)).ForEach(x => x.NextRun = DateTime.UtcNow);
+            }
+
+            ThreadPool.QueueUserWorkItem(OnTimer);
+        }
+
+        /// <summary>
         /// Start running the registered actions (service mode)
         /// </summary>
         public static void Initialize()

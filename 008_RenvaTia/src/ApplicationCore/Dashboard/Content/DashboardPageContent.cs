@@ -5,7 +5,7 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
     /// <summary>
     /// Dashboard content for a bulletin
     /// </summary>
-    internal class DashboardPageContent : DashboardContent
+    internal class DashboardPageContent : StoreStatusBar
     {
         private readonly string identifier;       
         private readonly DashboardTileKind position;
@@ -42,9 +42,9 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
         {
             base.AssignBar(bar);
 
-            bar.Icon = this.ResolveImage(position);
+            bar.Icon = this.GetBuiltInImage(position);
             bar.Title = this.logoUrl;
-            bar.Subtitle = this.MessageIcon(this.messageTitle);
+            bar.Subtitle = this.GetHtml(this.messageTitle);
             bar.SetSegments(messageButtons);
         }
     }
