@@ -70,7 +70,7 @@ namespace RenvaTia.Templates
                 throw new ArgumentNullException(nameof(template));
             }
 
-            if (!TemplateProcessor.gjo(template).e())
+            if (!TemplateProcessor.ValidateTemplate(template).Success)
             {
                 return string.Empty;
             }
@@ -132,8 +132,8 @@ namespace RenvaTia.Templates
                     newSettings.UserID = UserSession2.User.UserID;
                     newSettings.PreviewSource = (int) TemplateUserSettingsSourceType.NamedFilter;
                     newSettings.PreviewCount = 1;
-                    newSettings.PreviewFilterNodeID = FilterIdGenerator.b(FilterTarget.Orders);
-                    newSettings.PreviewZoom = template.OutputFormat == (int) TemplateOutputFormat.Html ? TemplatePreviewDefaults.o() : string.Empty;
+                    newSettings.PreviewFilterNodeID = FilterIdGenerator.GetBuiltInNodeId(FilterTarget.Orders);
+                    newSettings.PreviewZoom = template.OutputFormat == (int) TemplateOutputFormat.Html ? TemplatePreviewDefaults.GetDefaultZoom() : string.Empty;
 
                     adapter.SaveAndRefetch(newSettings);
 
@@ -173,7 +173,7 @@ namespace RenvaTia.Templates
                     newSettings.TemplateID = template.TemplateID;
                     newSettings.ComputerID = UserSession2.Computer.ComputerID;
                     newSettings.PrinterName = "";
-                    newSettings.PaperSource = (int) PrinterPaperSource.AutomaticallySelect;
+                    newSettings.PaperSource = (int) System.Drawing.Printing.PaperSourceKind.AutomaticFeed;
 
                     adapter.SaveAndRefetch(newSettings);
 
