@@ -164,7 +164,7 @@ namespace RenvaTia.Actions
 			/// </summary>
 			public bool CanUserView()
 			{
-				return new w(computerLimitedList).c(UserSession2.m());
+				return new ComputerLimitedCollection(computerLimitedList).IsComputerAuthorized(UserSession2.ComputerID);
 			}
 		}
 	}
