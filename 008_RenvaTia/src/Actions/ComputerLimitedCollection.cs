@@ -5,7 +5,7 @@ using Selteza.Shared.Collections;
 namespace RenvaTia.Actions
 {
     /// <summary>
-    /// The computers an action queue is limited to, from its comma delimited list; an empty list limits it to none
+    /// The computers an action queue is limited to, from its comma delimited list; an empty list sets no limit
     /// </summary>
     public class ComputerLimitedCollection
     {
