@@ -19,14 +19,14 @@ namespace RenvaTia.Shipping.Carriers
     [ComponentRegistration2(typeof(ShipmentProcessorBase), ShipmentTypeCode.DhlExpress)]
     public class ShipDateAdjuster : ShipmentProcessorBase
     {
-        private readonly ShippingSettings2 shippingSettings;
+        private readonly ShippingSettingsManager2 shippingSettings;
         private readonly FallbackShipmentProcessor fallbackProcessor;
         private readonly TimeProviderBase dateTimeProvider;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipDateAdjuster(ShippingSettings2 shippingSettings, TimeProviderBase dateTimeProvider, FallbackShipmentProcessor fallbackProcessor)
+        public ShipDateAdjuster(ShippingSettingsManager2 shippingSettings, TimeProviderBase dateTimeProvider, FallbackShipmentProcessor fallbackProcessor)
         {
             this.fallbackProcessor = fallbackProcessor;
             this.dateTimeProvider = dateTimeProvider;
@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers
                 return;
             }
 
-            ShipmentDateCutoff cutOffSettings = shippingSettings.GetSettings().GetShipmentDateCutoff(shipment.ShipmentTypeCode);
+            ShipmentDateCutoff cutOffSettings = shippingSettings.LoadSettings().GetShipmentDateCutoff(shipment.ShipmentTypeCode);
 
             // no cutoff configured, so the fallback processor handles the ShipDate
             if (!cutOffSettings.Enabled)

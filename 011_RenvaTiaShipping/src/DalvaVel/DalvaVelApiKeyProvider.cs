@@ -15,14 +15,14 @@ namespace RenvaTia.Shipping.DalvaVel
     [ComponentOrder(typeof(IApplicationComponent), int.MaxValue), ComponentRegistration(RegistrationScope.Self, SingleInstance = true)]
     public class DalvaVelApiKeyProvider : DalvaVelComponentBase, IApplicationComponent
     {
-        private readonly ShippingSettings2 shippingSettings;
+        private readonly ShippingSettingsManager2 shippingSettings;
         private readonly IDalvaVelKeyProvider dalvaVelKeys;
         private string apiKeyHolder;
 
         /// <summary>
         /// Contructor
         /// </summary>
-        public DalvaVelApiKeyProvider(ShippingSettings2 shippingSettings, EncryptorFactory encryptorFactory, IDalvaVelKeyProvider dalvaVelKeys)
+        public DalvaVelApiKeyProvider(ShippingSettingsManager2 shippingSettings, EncryptorFactory encryptorFactory, IDalvaVelKeyProvider dalvaVelKeys)
         {
             this.shippingSettings = shippingSettings;
             this.dalvaVelKeys = dalvaVelKeys;
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// </summary>
         public async Task LoadApiKeyAsync()
         {
-            ShippingSettingsEntity settings = shippingSettings.Fetch();
+            ShippingSettingsEntity settings = shippingSettings.LoadSettings();
             string apiKey = settings.DalvaVelApiKey;
 
             try
@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.DalvaVel
                     apiKey = await dalvaVelKeys.GetApiKey().ConfigureAwait(false);
 
                     settings.DalvaVelApiKey = apiKey;
-                    shippingSettings.Save(settings);
+                    shippingSettings.SaveSettings(settings);
                 }
             }
             catch (DalvaVelException)

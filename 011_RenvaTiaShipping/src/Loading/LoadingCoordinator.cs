@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Loading
         private readonly IShipmentLoader shippingOrdersLoadingStrategy;
         private readonly IShipmentBatchLoader unprocessedShipmentsLoadingStrategy;
         private readonly ILog log;
-        private readonly ShippingSettings2 shippingSettings;
+        private readonly ShippingSettingsManager2 shippingSettings;
 
         /// <summary>
         /// Constructor
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Loading
         public LoadingCoordinator(IMessageHelper messageHelper,
             IShipmentLoader shippingOrdersLoadingStrategy,
             IShipmentBatchLoader unprocessedShipmentsLoadingStrategy,
-            Func<Type, ILog> logFactory, ShippingSettings2 shippingSettings)
+            Func<Type, ILog> logFactory, ShippingSettingsManager2 shippingSettings)
         {
             this.messageHelper = messageHelper;
             this.shippingOrdersLoadingStrategy = shippingOrdersLoadingStrategy;

@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Services
         private IDisposable subscriptions;
         private readonly ILog log;
         private readonly OrderRepository orderLookup;
-        private readonly ShippingSettings2 shippingSettings;
+        private readonly ShippingSettingsManager2 shippingSettings;
 
         /// <summary>
         /// Constructor
@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Services
             IStoreManager storeManager,
             Func<Type, ILog> logFactory,
             OrderRepository orderLookup,
-            ShippingSettings2 shippingSettings)
+            ShippingSettingsManager2 shippingSettings)
         {
             this.createOrderSelectionLoader = createOrderSelectionLoader;
             this.messenger = messenger;
@@ -104,7 +104,7 @@ namespace RenvaTia.Shipping.Services
                 .BufferUntil(messenger.OfType<AutoCreateCompletedMessage>(), schedulerProvider.WindowsFormsEventLoop())
                 .Select(x => x.Last())
                 .SelectMany(filterChangeMessage => Observable.Select(
-                    CreateShipmentsAsync(filterChangeMessage.KeysSelector(), shippingSettings.Fetch().AutoCreateShipments).ToObservable(),
+                    CreateShipmentsAsync(filterChangeMessage.KeysSelector(), shippingSettings.LoadSettings().AutoCreateShipments).ToObservable(),
                     result => new
                     {
                         Result = result,

@@ -44,8 +44,8 @@ namespace RenvaTia.Shipping.Services
         readonly LicenseManager licenseService;
         readonly WorkflowFactory processShipmentsWorkflowFactory;
         readonly IAsyncMessageHelper asyncMessageHelper;
-        readonly ShippingSettings2 shippingSettings;
-        readonly ConnectionFactory sqlAdapterFactory;
+        readonly ShippingSettingsManager2 shippingSettings;
+        readonly ConnectionManager2 sqlAdapterFactory;
         readonly ActionDispatcher actionManager;
         Control ownerInstance;
         readonly UpsLocalRatingValidator localRatingValidator;
@@ -61,8 +61,8 @@ namespace RenvaTia.Shipping.Services
             LicenseManager licenseService,
             IAsyncMessageHelper asyncMessageHelper,
             WorkflowFactory processShipmentsWorkflowFactory,
-            ShippingSettings2 shippingSettings,
-            ConnectionFactory sqlAdapterFactory,
+            ShippingSettingsManager2 shippingSettings,
+            ConnectionManager2 sqlAdapterFactory,
             ActionDispatcher actionManager,
             UpsLocalRatingValidator localRatingValidator,
             Messenger messenger)
@@ -155,7 +155,7 @@ namespace RenvaTia.Shipping.Services
             results.OverrideShipments(localRatingValidator.ValidateShipments(unprocessedShipmentsList));
             await ShowProcessingResults(results).ConfigureAwait(false);
 
-            if (results.AnyWorldShipShipments && shippingSettings.FetchReadOnly().WorldShipLaunch)
+            if (results.AnyWorldShipShipments && shippingSettings.LoadSettingsEntity().WorldShipLaunch)
             {
                 await WorldShipLauncher.PromptForWorldShipLaunch(asyncMessageHelper);
             }
@@ -163,7 +163,7 @@ namespace RenvaTia.Shipping.Services
             UpdateShipSenseData(sharedData, shipmentList, results.ProcessedShipmentIds);
             sharedData.PersistShipSenseData();
 
-            using (DataConnection adapter = sqlAdapterFactory.Create())
+            using (DataConnection adapter = sqlAdapterFactory.CreateAdapter())
             {
                 actionManager.RunActionTask(adapter, FinishProcessingBatchTask.CreateExtraData(startTime, unprocessedShipmentsCount, shippingManager.GetDataHash(),
                     workflow.SuccessCount, workflow.FailedCount));
@@ -204,7 +204,7 @@ namespace RenvaTia.Shipping.Services
         private void UpdateShipSenseData(ShipmentBatch shared, IEnumerable<ShipmentEntity> allShipments, IEnumerable<string> processedShipmentIds)
         {
             // If ShipSense isn't enabled then we don't need to worry about it
-            if (!shippingSettings.FetchReadOnly().ShipSenseEnabled)
+            if (!shippingSettings.LoadSettingsEntity().ShipSenseEnabled)
             {
                 return;
             }

@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Services
         private readonly EntityRepository shippingManager;
         private readonly ShipmentReturnHandler shippingSettings;
         private readonly ILog log;
-        private readonly ConnectionFactory sqlAdapterFactory;
+        private readonly ConnectionManager2 sqlAdapterFactory;
         protected readonly RegistryReader winHandle;
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Services
             EntityRepository shippingManager,
             ShipmentReturnHandler shippingSettings,
             Func<Type, ILog> createLogger,
-            ConnectionFactory sqlAdapterFactory)
+            ConnectionManager2 sqlAdapterFactory)
         {
             winHandle = new RegistryReader(ShippingStrings.Resolve2("", 18));
 
@@ -283,7 +283,7 @@ namespace RenvaTia.Shipping.Services
                     }
                     ShipmentOperations.PersistShipment(shipment);
 
-                    using (DataConnection transaction = sqlAdapterFactory.CreateTransaction())
+                    using (DataConnection transaction = sqlAdapterFactory.CreateTransactionalAdapter())
                     {
                         addressValidationProcessingResultFactory?.SaveValidatedAddresses(transaction, shipment.ShipmentID, ShippingStrings.Resolve2("", 11));
 
@@ -414,7 +414,7 @@ namespace RenvaTia.Shipping.Services
             }
             else
             {
-                using (DataConnection adapter = sqlAdapterFactory.Create())
+                using (DataConnection adapter = sqlAdapterFactory.CreateAdapter())
                 {
                     adapter.FetchEntityCollection(order.OrderItems, order.GetRelationInfoOrderItems());
                 }

@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Services
     {
         private readonly IShippingProfileStore shippingProfileManager;
         private readonly IKeyboardShortcutsManager keyboardShortcutsManager;
-        private readonly ConnectionFactory sqlAdapterFactory;
+        private readonly ConnectionManager2 sqlAdapterFactory;
         private readonly IProfileProvider shippingProfileLoader;
         private readonly ILog log;
 
@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         public ShippingProfileManager(IShippingProfileStore shippingProfileManager,
             IKeyboardShortcutsManager keyboardShortcutsManager,
-            ConnectionFactory sqlAdapterFactory,
+            ConnectionManager2 sqlAdapterFactory,
             IProfileProvider shippingProfileLoader,
             Func<Type, ILog> logFactory)
         {
@@ -84,7 +84,7 @@ namespace RenvaTia.Shipping.Services
             {
                 try
                 {
-                    using (DataConnection adapter = sqlAdapterFactory.CreateTransacted())
+                    using (DataConnection adapter = sqlAdapterFactory.CreateTransactionalAdapter())
                     {
                         shippingProfileManager.SaveProfile(profile.ShippingProfileEntity, adapter);
                         profile.Shortcut.RelatedObjectID = profile.ShippingProfileEntity.ShippingProfileID;
@@ -132,7 +132,7 @@ namespace RenvaTia.Shipping.Services
             OperationResult result;
             try
             {
-                using (DataConnection adapter = sqlAdapterFactory.CreateTransacted())
+                using (DataConnection adapter = sqlAdapterFactory.CreateTransactionalAdapter())
                 {
                     shippingProfileManager.DeleteProfile(profile.ShippingProfileEntity, adapter);
                     keyboardShortcutsManager.Delete(profile.Shortcut, adapter);

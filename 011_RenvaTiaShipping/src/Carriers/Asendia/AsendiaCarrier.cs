@@ -12,9 +12,9 @@ namespace RenvaTia.Shipping.Carriers.Asendia
 	[ComponentRegistration(RegistrationScope.SingleInstance)]
 	[ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.Asendia)]
 	public class AsendiaCarrier : AccountRepositoryBase<AsendiaAccountEntity, IAsendiaAccountEntity>, IAsendiaAccountManager,
-		AccountFactory<AsendiaAccountEntity, IAsendiaAccountEntity>,
-		AccountAdapter<AsendiaAccountEntity, IAsendiaAccountEntity>,
-		CarrierAccountLookup<IAsendiaAccountEntity>
+		CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity>,
+		CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity>,
+		IAccountRepository<IAsendiaAccountEntity>
 	{
 		/// <summary>
 		/// Gets the accounts

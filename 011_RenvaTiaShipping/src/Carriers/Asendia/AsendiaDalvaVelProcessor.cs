@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// Get the Registered account Id for this carrier code
         /// </summary>
         protected override string GetOperationName(ShipmentEntity shipment) =>
-            ((AccountAdapter<AsendiaAccountEntity, IAsendiaAccountEntity>) accountManager).GetAccountReadOnly(shipment)?.DalvaVelCarrierId ?? string.Empty;
+            ((CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity>) accountManager).GetAccountReadOnly(shipment)?.DalvaVelCarrierId ?? string.Empty;
 
         /// <summary>
         /// Get the label Id from the shipment

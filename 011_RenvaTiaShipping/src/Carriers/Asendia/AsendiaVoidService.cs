@@ -21,12 +21,12 @@ namespace RenvaTia.Shipping.Carriers.Asendia
     {
         private readonly TimeProviderBase clock;
         private readonly DalvaVelClient dalvaVelClient;
-        private readonly ConnectionFactory connectionFactory;
+        private readonly ConnectionManager2 connectionFactory;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public AsendiaVoidService(TimeProviderBase clock, DalvaVelClient dalvaVelClient, ConnectionFactory connectionFactory)
+        public AsendiaVoidService(TimeProviderBase clock, DalvaVelClient dalvaVelClient, ConnectionManager2 connectionFactory)
         {
             this.clock = clock;
             this.dalvaVelClient = dalvaVelClient;
@@ -55,7 +55,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
 
             Dictionary<long, List<string>> lookup = new Dictionary<long, List<string>>();
 
-            using (IDataReader reader = connectionFactory.Create().FetchDataReader(resultsFields, bucket, CommandBehavior.CloseConnection, 0, false))
+            using (IDataReader reader = connectionFactory.CreateAdapter().FetchDataReader(resultsFields, bucket, CommandBehavior.CloseConnection, 0, false))
             {
                 while (reader.Read())
                 {

@@ -13,9 +13,9 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     [ComponentRegistration(RegistrationScope.SingleInstance)]
     public class DhlExpressAccountStore : AccountRepositoryBase<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
         DhlAccountService,
-        AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
-        AccountAdapter<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
-        CarrierAccountLookup<IDhlExpressAccountEntity>
+        CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
+        CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
+        IAccountRepository<IDhlExpressAccountEntity>
     {
         #region IAccountRepository members
 

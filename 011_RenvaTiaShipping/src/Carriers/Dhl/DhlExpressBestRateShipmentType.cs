@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Constructor
         /// </summary>
-        public DhlExpressBestRateShipmentType(CarrierShipmentType shipmentType, AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository, IBestRateExcludedServiceTypeRepository excludedServiceTypeRepository) :
+        public DhlExpressBestRateShipmentType(CarrierShipmentType shipmentType, CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository, IBestRateExcludedServiceTypeRepository excludedServiceTypeRepository) :
             base(shipmentType, accountRepository, "", excludedServiceTypeRepository)
         {
         }

@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     [ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.DhlExpress, SingleInstance = true)]
     public class DhlExpressShipmentType : CarrierShipmentType
     {
-        private readonly AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository;
+        private readonly CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository;
         private readonly DalvaVelClient webClient;
         private readonly ITrackingResultConverter trackingResultConverter;
 
@@ -46,7 +46,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// Constructor
         /// </summary>
         public DhlExpressShipmentType(
-            AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository,
+            CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository,
             DalvaVelClient webClient,
             ITrackingResultConverter trackingResultConverter)
         {
@@ -364,7 +364,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         {
             base.ApplyProfileDefaults(profile);
 
-            long dhlExpressAccountID = accountRepository.GetAllAccountInterfaces().Select(a => a.DhlExpressAccountID).FirstOrDefault();
+            long dhlExpressAccountID = accountRepository.AllAccounts.Select(a => a.DhlExpressAccountID).FirstOrDefault();
 
             profile.DhlExpress.DhlExpressAccountID = dhlExpressAccountID;
 
@@ -464,7 +464,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Get all DHL Express service types except those excluded by the given settings
         /// </summary>
-        public override IEnumerable<int> GetExcludedServiceTypes(CarrierSettings settings)
+        public override IEnumerable<int> GetExcludedServiceTypes(ShippingSettingsManager2 settings)
         {
             return EnumDescriptions.GetEnumList<DhlExpressServiceType>().Select(t => t.Value).Cast<int>().Except(GetExcludedServices(settings));
         }

@@ -18,12 +18,12 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     public class DhlExpressServiceCatalog : ShipmentBuilder
     {
         private readonly DhlExpressShipmentType shipmentType;
-        private readonly CarrierSettings carrierSettings;
+        private readonly ShippingSettingsManager2 carrierSettings;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public DhlExpressServiceCatalog(DhlExpressShipmentType shipmentType, CarrierSettings carrierSettings)
+        public DhlExpressServiceCatalog(DhlExpressShipmentType shipmentType, ShippingSettingsManager2 carrierSettings)
         {
             this.shipmentType = shipmentType;
             this.carrierSettings = carrierSettings;
@@ -52,15 +52,15 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.DhlExpress)]
     public class DhlExpressProfileApplier : CarrierProfileBase
     {
-        private readonly AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository;
-        private readonly ConnectionFactory connectionFactory;
+        private readonly CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository;
+        private readonly ConnectionManager2 connectionFactory;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public DhlExpressProfileApplier(ShipmentAdapterFactory shipmentTypeManager, 
-            AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository,
-            ConnectionFactory connectionFactory) :
+            CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository,
+            ConnectionManager2 connectionFactory) :
             base(shipmentTypeManager)
         {
             this.accountRepository = accountRepository;
@@ -175,7 +175,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         {
             IDhlExpressProfileEntity dhl = profile.DhlExpress;
 
-            Set((dhl.DhlExpressAccountID == 0 && accountRepository.GetAllAccounts().Any()) ? accountRepository.GetAllAccounts().First().DhlExpressAccountID : dhl.DhlExpressAccountID, dhlExpress, DhlExpressShipmentFields.DhlExpressAccountID);
+            Set((dhl.DhlExpressAccountID == 0 && accountRepository.LookupAccounts.Any()) ? accountRepository.LookupAccounts.First().DhlExpressAccountID : dhl.DhlExpressAccountID, dhlExpress, DhlExpressShipmentFields.DhlExpressAccountID);
             Set(dhl.Service, dhlExpress, DhlExpressShipmentFields.Service);
             Set(dhl.DeliveryDutyPaid, dhlExpress, DhlExpressShipmentFields.DeliveredDutyPaid);
             Set(dhl.NonMachinable, dhlExpress, DhlExpressShipmentFields.NonMachinable);

@@ -14,9 +14,9 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
     [ComponentRegistrationAttribute(RegistrationScope.SingleInstance), ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.DhlEcommerce)]
     public class DhlEcommerceAccountRepository : AccountRepositoryBase<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,
         ShipmentProcessorBase,
-        AccountFactory<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,
-        AccountAdapter<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,
-        CarrierAccountLookup<IDhlEcommerceAccountEntity>
+        CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,
+        CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,
+        IAccountRepository<IDhlEcommerceAccountEntity>
     {
         /// <summary>
         /// Get all the Active Accounts
@@ -107,7 +107,7 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
         /// <summary>
         /// Constructor
         /// </summary>
-        public DhlEcommerceBestRateBroker(CarrierShipmentType brokerFactory, AccountFactory<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity> carrierAccountRepository, IInsuranceAccountRepository insuranceAccountRepository)
+        public DhlEcommerceBestRateBroker(CarrierShipmentType brokerFactory, CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity> carrierAccountRepository, IInsuranceAccountRepository insuranceAccountRepository)
             : base(brokerFactory, carrierAccountRepository, "", insuranceAccountRepository)
         {
         }

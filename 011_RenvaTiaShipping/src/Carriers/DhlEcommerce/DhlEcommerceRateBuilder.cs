@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
         /// <summary>
         /// Constructor
         /// </summary>
-        public DhlEcommerceRateBuilder(ShipDateAdjuster defaultProfileManager, ShippingSettings settingsRepository)
+        public DhlEcommerceRateBuilder(ShipDateAdjuster defaultProfileManager, ShippingSettingsManager2 settingsRepository)
         {
             this.defaultProfileManager = defaultProfileManager;
             this.settingsRepository = settingsRepository;

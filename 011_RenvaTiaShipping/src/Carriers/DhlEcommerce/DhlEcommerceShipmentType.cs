@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
     public class DhlEcommerceShipmentType : ShipmentBuilder
     {
         private readonly ShipDateAdjuster shipDateAdjuster;
-        private readonly CarrierSettings settingsRepository;
+        private readonly ShippingSettingsManager2 settingsRepository;
         private readonly CarrierAccountResolver accountRepository;
 
         /// <summary>
@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
         /// </summary>
         public DhlEcommerceShipmentType(
             ShipDateAdjuster shipDateAdjuster,
-            CarrierSettings settingsRepository,
+            ShippingSettingsManager2 settingsRepository,
             CarrierAccountResolver accountRepository)
         {
             this.shipDateAdjuster = shipDateAdjuster;

@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     [ComponentRegistration(RegistrationScope.Self)]
     public class FedExSmartPostHubUpdater : CarrierServiceBase
     {
-        private readonly AccountFactory<FedExAccountEntity, IFedExAccountEntity> fedExAccountRepository;
+        private readonly CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity> fedExAccountRepository;
         private readonly DalvaVelClient dalvaVel;
         private readonly ILog log;
 
@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// Constructor
         /// </summary>
         public FedExSmartPostHubUpdater(
-        AccountFactory<FedExAccountEntity, IFedExAccountEntity> fedExAccountRepository,
+        CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity> fedExAccountRepository,
         DalvaVelClient dalvaVel,
         Func<Type, ILog> logFactory)
         {
@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         public void ShowHubUpdateDialog(IWin32Window owner)
         {
             log.Info("Save FedEx account data.");
-            IEnumerable<FedExAccountEntity> accounts = fedExAccountRepository.Accounts.Where(a => string.IsNullOrWhiteSpace(a.DalvaVelCarrierID));
+            IEnumerable<FedExAccountEntity> accounts = fedExAccountRepository.LookupAccounts.Where(a => string.IsNullOrWhiteSpace(a.DalvaVelCarrierID));
 
             if (accounts.Any())
             {
@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                         else
                         {
                             await SetDalvaVelCarrierId(account);
-                            fedExAccountRepository.Save(account);
+                            fedExAccountRepository.AddAccount(account);
                         }
                     }
                     catch (Exception ex)
@@ -144,7 +144,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 parent.SmartPostHub = hubs.First();
                 await SetDalvaVelCarrierId(parent);
                 await UpdateDalvaVelAccount(parent);
-                fedExAccountRepository.Save(parent);
+                fedExAccountRepository.AddAccount(parent);
             }
             catch (Exception ex)
             {
@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     account.SmartPostHubList = string.Format("<int>{0}</int>", hub);
                     await SetDalvaVelCarrierId(account);
                     await UpdateDalvaVelAccount(account);
-                    fedExAccountRepository.Save(account);
+                    fedExAccountRepository.AddAccount(account);
                 }
                 catch (Exception ex)
                 {

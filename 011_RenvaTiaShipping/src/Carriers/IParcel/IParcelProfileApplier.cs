@@ -17,15 +17,15 @@ namespace RenvaTia.Shipping.Carriers.iParcel
     [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.iParcel)]
     public class IParcelProfileApplier : CarrierProfileBase
     {
-        private readonly AccountAdapter<IParcelAccountEntity, IIParcelAccountEntity> accountRepository;
-        private readonly ConnectionFactory sqlAdapterFactory;
+        private readonly CarrierAccountRepository<IParcelAccountEntity, IIParcelAccountEntity> accountRepository;
+        private readonly ConnectionManager2 sqlAdapterFactory;
         private bool isTotalWeightSpecified = false;
         private readonly CarrierShipmentType manager;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public IParcelProfileApplier(ShipmentAdapterFactory shipmentTypeManager, AccountAdapter<IParcelAccountEntity, IIParcelAccountEntity> accountRepository, ConnectionFactory sqlAdapterFactory):
+        public IParcelProfileApplier(ShipmentAdapterFactory shipmentTypeManager, CarrierAccountRepository<IParcelAccountEntity, IIParcelAccountEntity> accountRepository, ConnectionManager2 sqlAdapterFactory):
             base(shipmentTypeManager)
         {
             manager = shipmentTypeManager.GetShipmentTypeDetailsByCode(ShipmentTypeCode.iParcel);
@@ -77,7 +77,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
 
             base.ApplyProfile(profile, shipment);
             // Use the first account if the profile's account is zero
-            ApplyProfileValue(iParcelProfile.IParcelAccountID == 0 && accountRepository.Accounts.Any() ? accountRepository.Accounts.First().IParcelAccountID : iParcelProfile.IParcelAccountID, iParcelShipment, IParcelShipmentFields.IParcelAccountID);
+            ApplyProfileValue(iParcelProfile.IParcelAccountID == 0 && accountRepository.LookupAccounts.Any() ? accountRepository.LookupAccounts.First().IParcelAccountID : iParcelProfile.IParcelAccountID, iParcelShipment, IParcelShipmentFields.IParcelAccountID);
             ApplyProfileValue(iParcelProfile.Service, iParcelShipment, IParcelShipmentFields.Service);
             ApplyProfileValue(iParcelProfile.Reference, iParcelShipment, IParcelShipmentFields.Reference);
             ApplyProfileValue(iParcelProfile.TrackByEmail, iParcelShipment, IParcelShipmentFields.TrackByEmail);
@@ -144,7 +144,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
                     // The package was actually loaded from the DB, we have to delete it if we want the change to take effect
                     if (!package.IsNew)
                     {
-                        using (DataConnection adapter = sqlAdapterFactory.OpenConnection())
+                        using (DataConnection adapter = sqlAdapterFactory.CreateAdapter())
                         {
                             adapter.DeleteEntity(package);
                         }

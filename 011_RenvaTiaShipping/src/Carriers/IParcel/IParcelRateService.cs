@@ -17,20 +17,20 @@ namespace RenvaTia.Shipping.Carriers.iParcel
     /// </summary>
     public partial class IParcelRateService : CarrierRatingBase
     {
-        private readonly AccountFactory<IParcelAccountEntity, IIParcelAccountEntity> accountRetriever;
+        private readonly CarrierAccountRepository<IParcelAccountEntity, IIParcelAccountEntity> accountRetriever;
         private readonly IParcelWebClient webclient;
         private readonly IParcelShipmentType shipmentType;
-        private readonly CarrierSettings shippingSettings;
+        private readonly ShippingSettingsManager2 shippingSettings;
         private readonly OrderRepository orderRepository;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public IParcelRateService(
-            AccountFactory<IParcelAccountEntity, IIParcelAccountEntity> accountRetriever,
+            CarrierAccountRepository<IParcelAccountEntity, IIParcelAccountEntity> accountRetriever,
             IParcelWebClient webclient,
             IParcelShipmentType shipmentType,
-            CarrierSettings shippingSettings,
+            ShippingSettingsManager2 shippingSettings,
             OrderRepository orderRepository)
         {
             this.accountRetriever = accountRetriever;
@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// </summary>
         public RateResult GetRates(ShipmentEntity shipment)
         {
-            IParcelAccountEntity account = accountRetriever.GetAccount(shipment.IParcel.IParcelAccountID);
+            IParcelAccountEntity account = accountRetriever.LookupAccountById(shipment.IParcel.IParcelAccountID);
             if (account == null)
             {
                 throw new ShippingException(Resources.BadSignatureMessage);

@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
     [ComponentRegistrationAttribute2(typeof(ShipmentServiceBase), ShipmentTypeCode.iParcel)]
     public partial class IParcelShipmentProcessor : ShipmentServiceBase
     {
-        private readonly AccountFactory<IParcelAccountEntity, IIParcelAccountEntity> accountRetriever;
+        private readonly CarrierAccountRepository<IParcelAccountEntity, IIParcelAccountEntity> accountRetriever;
         private readonly Func<ShipmentEntity, DataSet, IParcelShipmentResult> createResult;
         private readonly OrderRepository orderRepository;
         private readonly IParcelWebClient webClient;
@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// <summary>
         /// Constructor
         /// </summary>
-        public IParcelShipmentProcessor(AccountFactory<IParcelAccountEntity, IIParcelAccountEntity> accountRetriever,
+        public IParcelShipmentProcessor(CarrierAccountRepository<IParcelAccountEntity, IIParcelAccountEntity> accountRetriever,
             IParcelWebClient webClient, OrderRepository orderRepository, Func<ShipmentEntity, DataSet, IParcelShipmentResult> createResult)
         {
             this.accountRetriever = accountRetriever;
@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             {
                 shipment.ActualLabelFormat = shipment.RequestedLabelFormat == -1 ? (int?) null : shipment.RequestedLabelFormat;
 
-                IIParcelAccountEntity account = accountRetriever.GetAccountReadOnly(shipment.IParcel.IParcelAccountID);
+                IIParcelAccountEntity account = accountRetriever.GetAccountById(shipment.IParcel.IParcelAccountID);
                 IParcelSession session = new IParcelSession(account.Username, account.Password, true, webClient);
 
                 orderRepository.PopulateOrderDetails(shipment);

@@ -13,12 +13,12 @@ namespace RenvaTia.Shipping.Carriers.Postal
     public class PostalServiceLookup : ShipmentBuilder
     {
         private readonly ShipmentRateSource postalShipmentType;
-        private readonly CarrierSettings carrierSettings;
+        private readonly ShippingSettingsManager2 carrierSettings;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        protected PostalServiceLookup(ShipmentRateSource postalShipmentType, CarrierSettings carrierSettings)
+        protected PostalServiceLookup(ShipmentRateSource postalShipmentType, ShippingSettingsManager2 carrierSettings)
         {
             this.postalShipmentType = postalShipmentType;
             this.carrierSettings = carrierSettings;

@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// <summary>
         /// Constructor
         /// </summary>
-        protected PostalShipmentMapBuilder(ShipmentRateSource shipmentRateSource, ShippingSettings shippingSettings)
+        protected PostalShipmentMapBuilder(ShipmentRateSource shipmentRateSource, ShippingSettingsManager2 shippingSettings)
         {
             this.shipmentRateSource = shipmentRateSource;
             this.shippingSettings = shippingSettings;

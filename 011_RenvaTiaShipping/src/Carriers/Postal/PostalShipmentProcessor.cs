@@ -19,16 +19,16 @@ namespace RenvaTia.Shipping.Carriers.Postal
     {
         private readonly IGlobalPostLabelNotification globalPostLabelNotification;
         private readonly TimeProviderBase dateTimeProvider;
-        private readonly CarrierAccountLookup<IEndiciaAccountEntity> endiciaAccountLookup;
-        private readonly CarrierAccountLookup<IUspsAccountEntity> uspsAccountLookup;
+        private readonly IAccountRepository<IEndiciaAccountEntity> endiciaAccountLookup;
+        private readonly IAccountRepository<IUspsAccountEntity> uspsAccountLookup;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public PostalShipmentProcessor(IGlobalPostLabelNotification globalPostLabelNotification,
             TimeProviderBase dateTimeProvider,
-            CarrierAccountLookup<IEndiciaAccountEntity> endiciaAccountLookup,
-            CarrierAccountLookup<IUspsAccountEntity> uspsAccountLookup)
+            IAccountRepository<IEndiciaAccountEntity> endiciaAccountLookup,
+            IAccountRepository<IUspsAccountEntity> uspsAccountLookup)
         {
             this.globalPostLabelNotification = globalPostLabelNotification;
             this.dateTimeProvider = dateTimeProvider;

@@ -17,16 +17,16 @@ namespace RenvaTia.Shipping.Carriers.Postal
     [ComponentRegistration(RegistrationScope.ForwardingBase)]
     public class PostalShipmentType : PostalShipmentTypeBase
     {
-        readonly AccountFactory<UspsAccountEntity, IUspsAccountEntity> uspsFcmiLetterCheck;
-        readonly AccountFactory<EndiciaAccountEntity, IEndiciaAccountEntity> endiciaFcmiLetterCheck;
+        readonly CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> uspsFcmiLetterCheck;
+        readonly CarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity> endiciaFcmiLetterCheck;
         readonly Func<UspsFcmiWarningDialog> createPostalFcmiLetterDialog;
         readonly IMessageHelper messageHelper;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public PostalShipmentType(AccountFactory<UspsAccountEntity, IUspsAccountEntity> uspsFcmiLetterCheck,
-            AccountFactory<EndiciaAccountEntity, IEndiciaAccountEntity> endiciaFcmiLetterCheck,
+        public PostalShipmentType(CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> uspsFcmiLetterCheck,
+            CarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity> endiciaFcmiLetterCheck,
             Func<UspsFcmiWarningDialog> createPostalFcmiLetterDialog,
             IMessageHelper messageHelper)
         {
@@ -67,18 +67,18 @@ namespace RenvaTia.Shipping.Carriers.Postal
             {
                 if (shipment.Postal.Usps.RateShop)
                 {
-                    uspsFcmiLetterCheck.Accounts.ForEach(SetAcceptedFcmiLetterWarning);
+                    uspsFcmiLetterCheck.LookupAccounts.ForEach(SetAcceptedFcmiLetterWarning);
                 }
                 else
                 {
-                    UspsAccountEntity account = uspsFcmiLetterCheck.GetAccount(shipment);
+                    UspsAccountEntity account = uspsFcmiLetterCheck.LookupAccountForShipment(shipment);
                     SetAcceptedFcmiLetterWarning(account);
                 }
             }
 
             if (shipment.ShipmentTypeCode == ShipmentTypeCode.Express1Endicia)
             {
-                EndiciaAccountEntity account = endiciaFcmiLetterCheck.GetAccount(shipment);
+                EndiciaAccountEntity account = endiciaFcmiLetterCheck.LookupAccountForShipment(shipment);
                 SetAcceptedFcmiLetterWarning(account);
             }
         }
@@ -91,7 +91,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         {
             uspsAccount.AcceptedFCMILetterWarning = true;
 
-            uspsFcmiLetterCheck.SaveAccounts(uspsAccount);
+            uspsFcmiLetterCheck.AddAccount(uspsAccount);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         {
             endiciaAccount.AcceptedFCMILetterWarning = true;
 
-            endiciaFcmiLetterCheck.SaveAccounts(endiciaAccount);
+            endiciaFcmiLetterCheck.AddAccount(endiciaAccount);
         }
 
         /// <summary>
@@ -123,13 +123,13 @@ namespace RenvaTia.Shipping.Carriers.Postal
             {
                 if (shipment.Postal.Usps.RateShop)
                 {
-                    if (uspsFcmiLetterCheck.AccountsReadOnly.Any(a => !a.AcceptedFCMILetterWarning))
+                    if (uspsFcmiLetterCheck.AllAccounts.Any(a => !a.AcceptedFCMILetterWarning))
                     {
                         return true;
                     }
                 }
 
-                if (!uspsFcmiLetterCheck.GetAccountReadOnly(shipment).AcceptedFCMILetterWarning)
+                if (!uspsFcmiLetterCheck.GetAccountForShipment(shipment).AcceptedFCMILetterWarning)
                 {
                     return true;
                 }
@@ -137,7 +137,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
 
             if (shipment.ShipmentTypeCode == ShipmentTypeCode.Express1Endicia)
             {
-                IEndiciaAccountEntity account = endiciaFcmiLetterCheck.GetAccountReadOnly(shipment);
+                IEndiciaAccountEntity account = endiciaFcmiLetterCheck.GetAccountForShipment(shipment);
                 if (!account.AcceptedFCMILetterWarning && account.EndiciaReseller == (int) EndiciaReseller.None)
                 {
                     return true;

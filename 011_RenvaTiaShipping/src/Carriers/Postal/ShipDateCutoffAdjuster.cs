@@ -17,14 +17,14 @@ namespace RenvaTia.Shipping.Carriers.Postal
     [ComponentRegistrationAttribute2(typeof(ShipmentProcessorBase), ShipmentTypeCode.Usps)]
     public class ShipDateCutoffAdjuster : ShipmentProcessorBase
     {
-        private readonly ShippingSettings2 shippingSettings;
+        private readonly ShippingSettingsManager2 shippingSettings;
         private readonly FallbackShipmentProcessor fallbackProcessor;
         private readonly TimeProviderBase dateTimeProvider;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipDateCutoffAdjuster(ShippingSettings2 shippingSettings, TimeProviderBase dateTimeProvider, FallbackShipmentProcessor fallbackProcessor)
+        public ShipDateCutoffAdjuster(ShippingSettingsManager2 shippingSettings, TimeProviderBase dateTimeProvider, FallbackShipmentProcessor fallbackProcessor)
         {
             this.fallbackProcessor = fallbackProcessor;
             this.dateTimeProvider = dateTimeProvider;
@@ -41,7 +41,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
                 return;
             }
 
-            ShipmentDateCutoff cutoff = shippingSettings.Fetch().GetShipmentDateCutoff(shipment.ShipmentTypeCode);
+            ShipmentDateCutoff cutoff = shippingSettings.LoadSettings().GetShipmentDateCutoff(shipment.ShipmentTypeCode);
 
             if (!cutoff.Enabled)
             {

@@ -17,9 +17,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
     /// </summary>
     public class UpsAvailableServiceProvider : ShipmentBuilder
     {
-        private readonly CarrierSettings carrierSettings;
+        private readonly ShippingSettingsManager2 carrierSettings;
         private readonly Func<ShipmentEntity, UpsServiceManagerFactory> serviceManagerFactory;
-        private readonly AccountFactory<UpsAccountEntity, IUpsAccountEntity> accountRepository;
+        private readonly CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepository;
         private readonly OnlineToolsClient shipmentType;
 
         /// <summary>
@@ -27,9 +27,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         public UpsAvailableServiceProvider(
             OnlineToolsClient shipmentType,
-            CarrierSettings carrierSettings,
+            ShippingSettingsManager2 carrierSettings,
             Func<ShipmentEntity, UpsServiceManagerFactory> serviceManagerFactory,
-            AccountFactory<UpsAccountEntity, IUpsAccountEntity> accountRepository)
+            CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepository)
         {
             this.shipmentType = shipmentType;
             this.carrierSettings = carrierSettings;
@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 List<UpsServiceType> serviceTypes = ((CarrierShipmentType) shipmentType).GetAvailableServiceTypes(carrierSettings)
                     .Select(s => (UpsServiceType) s).ToList();
 
-                List<IUpsAccountEntity> accounts = ((CarrierAccountLookup<IUpsAccountEntity>) accountRepository).GetAccounts().ToList();
+                List<IUpsAccountEntity> accounts = ((IAccountRepository<IUpsAccountEntity>) accountRepository).AllAccounts.ToList();
 
                 if (accounts.Any())
                 {

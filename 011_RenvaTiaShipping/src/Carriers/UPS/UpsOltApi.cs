@@ -107,9 +107,9 @@ namespace RenvaTia.Shipping.Carriers.Ups
     [ComponentRegistration(RegistrationScope.ImplementedInterfaces)]
     public class UpsApiClientSelector : UpsValidatorFactory
     {
-        private readonly AccountFactory<UpsAccountEntity, IUpsAccountEntity> upsAccounts;
+        private readonly CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> upsAccounts;
 
-        public UpsApiClientSelector(AccountFactory<UpsAccountEntity, IUpsAccountEntity> upsAccounts)
+        public UpsApiClientSelector(CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> upsAccounts)
         {
             this.upsAccounts = upsAccounts;
         }
@@ -119,7 +119,7 @@ namespace RenvaTia.Shipping.Carriers.Ups
         /// </summary>
         public UpsOnLineToolBase CreateApiClient(IShipmentEntity shipment)
         {
-            IUpsAccountEntity account = upsAccounts.GetAccount(shipment);
+            IUpsAccountEntity account = upsAccounts.LookupAccountForShipment(shipment);
 
             if (!UpsAccountRules.IsDalvaVelAccount(account))
             {

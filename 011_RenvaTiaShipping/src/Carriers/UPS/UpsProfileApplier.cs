@@ -17,15 +17,15 @@ namespace RenvaTia.Shipping.Carriers.Ups
     [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.UpsOnLine)]
     public class UpsProfileApplier : CarrierProfileBase
     {
-        private readonly AccountAdapter<UpsAccountEntity, IUpsAccountEntity> accounts;
-        private readonly ConnectionFactory sqlAdapterFactory;
+        private readonly CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accounts;
+        private readonly ConnectionManager2 sqlAdapterFactory;
         private readonly InsuranceSynchronizer insuranceCoverageCalculator;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public UpsProfileApplier(ShipmentAdapterFactory shipmentTypeManager,
-            AccountAdapter<UpsAccountEntity, IUpsAccountEntity> accounts, ConnectionFactory sqlAdapterFactory,
+            CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accounts, ConnectionManager2 sqlAdapterFactory,
             InsuranceSynchronizer insuranceCoverageCalculator) :
             base(shipmentTypeManager)
         {
@@ -261,7 +261,7 @@ namespace RenvaTia.Shipping.Carriers.Ups
 
                     if (!extraPackage.IsNew)
                     {
-                        using (DataConnection adapter = sqlAdapterFactory.Create())
+                        using (DataConnection adapter = sqlAdapterFactory.CreateAdapter())
                         {
                             adapter.DeleteEntity(extraPackage);
                         }
@@ -279,9 +279,9 @@ namespace RenvaTia.Shipping.Carriers.Ups
         private long? GetAccountIdFromProfile(IUpsProfileEntity upsProfile)
         {
             if (upsProfile.UpsAccountID == 0 &&
-                accounts.Accounts.Any())
+                accounts.LookupAccounts.Any())
             {
-                return accounts.Accounts.First().UpsAccountID;
+                return accounts.LookupAccounts.First().UpsAccountID;
             }
 
             return upsProfile.UpsAccountID;

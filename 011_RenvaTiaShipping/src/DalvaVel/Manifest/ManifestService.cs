@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
     [ComponentRegistration(RegistrationScope.ImplementedInterfaces)]
     public class ManifestService : ManifestRepository
     {
-        private readonly ConnectionFactory sqlAdapterFactory;
+        private readonly ConnectionManager2 sqlAdapterFactory;
         private readonly DataContext configurationData;
         private readonly IPdfDocumentGenerator documentRepository;
 
@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         /// Constructor
         /// </summary>
         public ManifestService(
-            ConnectionFactory sqlAdapterFactory,
+            ConnectionManager2 sqlAdapterFactory,
             DataContext configurationData,
             IPdfDocumentGenerator documentRepository)
         {
@@ -74,7 +74,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
                         SubmissionID = manifest.SubmissionId ?? "Unknown"
                     };
 
-                    using (DataConnection adapter = sqlAdapterFactory.CreatePersistent())
+                    using (DataConnection adapter = sqlAdapterFactory.CreateAdapter())
                     {
                         await adapter.SaveEntityAsync(entity);
                         SaveManifest(entity.DalvaVelManifestID, entity.ManifestUrl);
@@ -118,7 +118,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         /// </summary>
         public async Task<List<DalvaVelManifestEntity>> FetchManifestsAsync(ICarrierAccount account, int count)
         {
-            using (DataConnection adapter = sqlAdapterFactory.CreatePersistent())
+            using (DataConnection adapter = sqlAdapterFactory.CreateAdapter())
             {
                 DalvaVelManifestCollection entities = new DalvaVelManifestCollection();
                 await adapter.FetchEntityCollectionAsync(new QueryParameters

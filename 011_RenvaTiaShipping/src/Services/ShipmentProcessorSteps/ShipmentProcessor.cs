@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
     public partial class ShipmentProcessor
     {
         private readonly ILog log;
-        private readonly ConnectionFactory connectionFactory;
+        private readonly ConnectionManager2 connectionFactory;
         private readonly TimeProviderBase clock;
         private readonly ActionDispatcher actionDispatcher;
         private readonly UserSession userSession;
@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// Constructor
         /// </summary>
         [ComponentConstructor]
-        public ShipmentProcessor(ConnectionFactory connectionFactory, TimeProviderBase clock, ActionDispatcher actionDispatcher, UserSession userSession,
+        public ShipmentProcessor(ConnectionManager2 connectionFactory, TimeProviderBase clock, ActionDispatcher actionDispatcher, UserSession userSession,
             InsuranceProcessor insuranceProcessor, Func<Type, ILog> logFactory)
         {
             this.insuranceProcessor = insuranceProcessor;
@@ -142,7 +142,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// </summary>
         private void SaveCopaEntities(IShipmentStepContext settings, ShipmentEntity shipment)
         {
-            using (DataConnection adapter = connectionFactory.CreateTransactedAdapter())
+            using (DataConnection adapter = connectionFactory.CreateTransactionalAdapter())
             {
                 using (ShipmentChangeScope changeScope = new ShipmentChangeScope(shipment))
                 {
@@ -153,7 +153,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                 adapter.Commit();
             }
 
-            using (DataConnection adapter = connectionFactory.CreateTransactedAdapter())
+            using (DataConnection adapter = connectionFactory.CreateTransactionalAdapter())
             {
                 DispatchShipmentActions(shipment, adapter);
 

@@ -12,13 +12,13 @@ namespace RenvaTia.Shipping.UI.ShippingPanel
     /// </summary>
     public class ShipmentPermissionChecker : IOrderShippingPolicy
     {
-        private readonly ShippingSettings2 shippingSettings;
+        private readonly ShippingSettingsManager2 shippingSettings;
         private readonly Func<CurrentUserAccessor> userAccessorFactory;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipmentPermissionChecker(Func<CurrentUserAccessor> userAccessorFactory, ShippingSettings2 shippingSettings)
+        public ShipmentPermissionChecker(Func<CurrentUserAccessor> userAccessorFactory, ShippingSettingsManager2 shippingSettings)
         {
             this.userAccessorFactory = userAccessorFactory;
             this.shippingSettings = shippingSettings;

@@ -13,13 +13,13 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
     public class AmazonSFPServiceTypeLookup : ShipmentBuilder
     {
         private readonly AmazonSFPShipmentType settings;
-        private readonly CarrierSettings settingsEntity;
+        private readonly ShippingSettingsManager2 settingsEntity;
         private readonly ISfpConnector carrierSettingsRepository;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public AmazonSFPServiceTypeLookup(AmazonSFPShipmentType settings, CarrierSettings settingsEntity, ISfpConnector carrierSettingsRepository)
+        public AmazonSFPServiceTypeLookup(AmazonSFPShipmentType settings, ShippingSettingsManager2 settingsEntity, ISfpConnector carrierSettingsRepository)
         {
             this.settings = settings;
             this.settingsEntity = settingsEntity;

@@ -382,7 +382,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Get the valid service types that can be shown in the service control for the given shipment
         /// </summary>
-        public override IEnumerable<int> GetAvailableServiceTypeIds(CarrierSettings shippingSettings)
+        public override IEnumerable<int> GetAvailableServiceTypeIds(ShippingSettingsManager2 shippingSettings)
         {
             return sfpConnector.ServiceTypes.Select(x => x.AmazonSFPServiceTypeID).Except(GetRestrictedServiceTypes(shippingSettings));
         }

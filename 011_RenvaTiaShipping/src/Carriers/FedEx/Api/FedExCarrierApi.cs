@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         private readonly FedExShipmentProcessor shipmentProcessor;
         private readonly IFedExRequestFactory requestFactory;
         private readonly FedExEnvironment settingsRepository;
-        private readonly CarrierSettings carrierSettings;
+        private readonly ShippingSettingsManager2 carrierSettings;
         private readonly ILog log;
         private bool forceMovementUpdate;
 
@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
             FedExShipmentProcessor shipmentProcessor,
             IFedExRequestFactory requestFactory,
             FedExEnvironment settingsRepository,
-            CarrierSettings carrierSettings,
+            ShippingSettingsManager2 carrierSettings,
             Func<Type, ILog> createLogger)
         {
             this.settingsRepository = settingsRepository;

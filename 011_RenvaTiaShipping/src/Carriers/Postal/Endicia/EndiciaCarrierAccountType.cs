@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Constructor
         /// </summary>
-        public EndiciaCarrierAccountType(EndiciaAccountRepository accountRepository, CarrierSettings carrierSettings) :
+        public EndiciaCarrierAccountType(EndiciaAccountRepository accountRepository, ShippingSettingsManager2 carrierSettings) :
             base(accountRepository, carrierSettings)
         { }
     }

@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Constructor
         /// </summary>
-        public EndiciaCarrierShipmentType(EndiciaAccountRepository accountRepository, ShippingSettings shippingSettings)
+        public EndiciaCarrierShipmentType(EndiciaAccountRepository accountRepository, ShippingSettingsManager2 shippingSettings)
             : base(accountRepository, shippingSettings) { }
     }
 }

@@ -11,7 +11,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// <summary>
         /// Initializes a new instance of the <see cref="Express1EndiciaPostalCarrier"/> class.
         /// </summary>
-        public Express1EndiciaPostalCarrier(Express1EndiciaShipmentType shipmentType, ShippingSettings shippingSettings) :
+        public Express1EndiciaPostalCarrier(Express1EndiciaShipmentType shipmentType, ShippingSettingsManager2 shippingSettings) :
             base(shipmentType, shippingSettings)
         {
             //Empty on purpose

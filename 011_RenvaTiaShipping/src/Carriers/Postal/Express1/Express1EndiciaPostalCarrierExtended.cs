@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// The narrower parameter type ties the shared lookup to the Express1 Endicia shipment
         /// type; all behavior comes from PostalServiceLookup.
         /// </summary>
-        public Express1EndiciaPostalCarrierExtended(Express1EndiciaShipmentType shipmentType, CarrierSettings carrierSettings) :
+        public Express1EndiciaPostalCarrierExtended(Express1EndiciaShipmentType shipmentType, ShippingSettingsManager2 carrierSettings) :
             base(shipmentType, carrierSettings)
         {
             //Empty on purpose

@@ -11,7 +11,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// <summary>
         /// Constructor
         /// </summary>
-        public Express1UspsPostalCarrier(Express1UspsShipmentType shipmentType, ShippingSettings shippingSettings) :
+        public Express1UspsPostalCarrier(Express1UspsShipmentType shipmentType, ShippingSettingsManager2 shippingSettings) :
             base(shipmentType, shippingSettings)
         {
             //Empty on purpose

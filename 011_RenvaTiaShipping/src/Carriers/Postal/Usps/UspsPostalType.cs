@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Constructor
         /// </summary>
-        public UspsPostalType(ShipmentRateSource rateSource, ShippingSettings settings)
+        public UspsPostalType(ShipmentRateSource rateSource, ShippingSettingsManager2 settings)
             : base(rateSource, settings)
         { }
     }

@@ -7,7 +7,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Forwards both arguments unchanged; this type adds no setup of its own.
         /// </summary>
-        public UspsShipmentType(ShipmentRateSource store, CarrierSettings shippingSettings) : base(store, shippingSettings)
+        public UspsShipmentType(ShipmentRateSource store, ShippingSettingsManager2 shippingSettings) : base(store, shippingSettings)
         {
 
         }

@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
     [ComponentRegistration(RegistrationScope.SelfAndImplementedInterfaces, SingleInstance = true)]
     public class UspsTermsAndConditionsService : IUspsTermsAndConditions
     {
-        private readonly AccountAdapter<UspsAccountEntity, IUspsAccountEntity> accountRepository;
+        private readonly CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> accountRepository;
         private readonly IIndex<ShipmentTypeCode, ICarrierShipmentAdapter> adapterFactory;
         private readonly IMessageHelper messageHelper;
 
@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Constructor
         /// </summary>
-        public UspsTermsAndConditionsService(AccountAdapter<UspsAccountEntity, IUspsAccountEntity> accountRepository, IIndex<ShipmentTypeCode, ICarrierShipmentAdapter> adapterFactory, IMessageHelper messageHelper)
+        public UspsTermsAndConditionsService(CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> accountRepository, IIndex<ShipmentTypeCode, ICarrierShipmentAdapter> adapterFactory, IMessageHelper messageHelper)
         {
             termsValidated = new Dictionary<long, bool>();
             this.accountRepository = accountRepository;
@@ -48,7 +48,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             long accountId = shipment.Postal.Usps.UspsAccountID;
             lock (applyTermsLock)
             {
-                IUspsAccountEntity account = accountRepository.GetAccountReadOnly(shipment);
+                IUspsAccountEntity account = accountRepository.GetAccountForShipment(shipment);
 
                 bool validated;
                 if (!termsValidated.TryGetValue(accountId, out validated))
@@ -80,7 +80,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             // First, locate an account that does not have the terms
             IUspsAccountEntity account = termsValidated.Where(x => !x.Value)?.Take(1)
                 .Select(x => x.Key)
-                .Select(accountRepository.GetAccountReadOnlyById)
+                .Select(accountRepository.GetAccountById)
                 .SingleOrDefault();
             if (account == null)
             {

@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// <summary>
         /// Constructor
         /// </summary>
-        public WebToolsAccountType(PostalRateSource rateSource, CarrierSettings settings)
+        public WebToolsAccountType(PostalRateSource rateSource, ShippingSettingsManager2 settings)
             : base(rateSource, settings)
         { }
     }
@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// <summary>
         /// Constructor
         /// </summary>
-        public WebToolsPostalType(PostalRateSource rateSource, ShippingSettings settings)
+        public WebToolsPostalType(PostalRateSource rateSource, ShippingSettingsManager2 settings)
             : base(rateSource, settings)
         { }
     }

@@ -23,8 +23,8 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
     public class UpsDalvaVelCarrier : DalvaVelShipmentTypeBase, IUpsShippingClerk
     {
         private readonly Func<ShipmentEntity, Label, ShipmentLabel> createArtifact;
-        private readonly AccountFactory<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepository;
-        private readonly AccountFactory<UpsAccountEntity, IUpsAccountEntity> upsAccountRepository;
+        private readonly CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepository;
+        private readonly CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> upsAccountRepository;
         private readonly RenvaTia.Shipping.Carriers.UPS.DalvaVel.UpsDalvaVelSettings settings;
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         public UpsDalvaVelCarrier(RenvaTia.Shipping.DalvaVel.DalvaVelClient dalvaVelWebClient,
             IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> dalvaVelShippingClerkFactory,
             Func<ShipmentEntity, Label, UpsShipper> createArtifact,
-            AccountFactory<UpsAccountEntity, IUpsAccountEntity> upsAccountRepository,
-            AccountFactory<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepository,
+            CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> upsAccountRepository,
+            CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepository,
             Func<Type, ILog> createLogger,
             RenvaTia.Shipping.Carriers.UPS.DalvaVel.UpsDalvaVelSettings settings) : base(dalvaVelWebClient, dalvaVelShippingClerkFactory, createArtifact, createLogger)
         {
@@ -81,7 +81,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
             {
                 if (ex.Message.Contains(InsufficientFundsMessage))
                 {
-                    throw new ShippingException(new UspsInsufficientFundsException(uspsAccountRepository.Accounts.FirstOrDefault(), TranslateErrorMessage(ex.GetBaseException(), GetOperationName(shipment))));
+                    throw new ShippingException(new UspsInsufficientFundsException(uspsAccountRepository.LookupAccounts.FirstOrDefault(), TranslateErrorMessage(ex.GetBaseException(), GetOperationName(shipment))));
                 }
 
                 throw new ShippingException(TranslateErrorMessage(ex.GetBaseException(), GetOperationName(shipment)));
@@ -97,7 +97,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         /// </summary>
         private async Task<Label> PurchaseLabelRequest(PurchaseLabelRequest request, ShipmentEntity shipment, ServiceResult<ShipmentLabel> result)
         {
-            if (UpsAccountRules.ShouldProcessThroughUniversalApi(upsAccountRepository.GetAccountReadOnly(shipment)))
+            if (UpsAccountRules.ShouldProcessThroughUniversalApi(upsAccountRepository.GetAccountForShipment(shipment)))
             {
                 return await WebClient.GetLabelForRate(request, LogSource, result).ConfigureAwait(false);
             }
@@ -111,7 +111,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         /// </summary>
         public void VoidShipmentIfSupported(ShipmentEntity shipment)
         {
-            if (UpsAccountRules.ShouldProcessThroughUniversalApi(upsAccountRepository.GetAccountReadOnly(shipment)))
+            if (UpsAccountRules.ShouldProcessThroughUniversalApi(upsAccountRepository.GetAccountForShipment(shipment)))
             {
                 base.VoidLabel(shipment);
                 return;
@@ -130,7 +130,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         /// </summary>
         protected override string GetOperationName(ShipmentEntity shipment)
         {
-            return upsAccountRepository.GetAccountReadOnly(shipment).DalvaVelCarrierId;
+            return upsAccountRepository.GetAccountForShipment(shipment).DalvaVelCarrierId;
         }
 
         /// <summary>

@@ -15,12 +15,12 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     public class ShipPhoneDefaulter : ShipmentStepBase, IValueProcessor<ShipmentEntity>
     {
         private readonly ILog log;
-        private readonly ShippingSettings2 shippingSettings;
+        private readonly ShippingSettingsManager2 shippingSettings;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipPhoneDefaulter(ShippingSettings2 shippingSettings,
+        public ShipPhoneDefaulter(ShippingSettingsManager2 shippingSettings,
             Func<Type, ILog> logFactory)
         {
             this.shippingSettings = shippingSettings;
@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         {
             if (string.IsNullOrWhiteSpace(shipment.ShipPhone))
             {
-                IShippingSettingsEntity settings = shippingSettings.Fetch();
+                IShippingSettingsEntity settings = shippingSettings.LoadSettings();
                 if (settings.BlankPhoneOption == 1)
                 {
                     shipment.ShipPhone = settings.BlankPhoneNumber;

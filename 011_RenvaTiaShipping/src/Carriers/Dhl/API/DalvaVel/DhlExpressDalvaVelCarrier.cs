@@ -67,7 +67,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.DalvaVel
         /// </summary>
         protected override string GetOperationName(ShipmentEntity shipment)
         {
-            return ((AccountAdapter<DhlExpressAccountEntity, IDhlExpressAccountEntity>) dhlExpressRepository).GetAccountReadOnly(shipment)?.DalvaVelCarrierId ?? string.Empty;
+            return ((CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity>) dhlExpressRepository).GetAccountReadOnly(shipment)?.DalvaVelCarrierId ?? string.Empty;
         }
 
         /// <summary>

@@ -28,16 +28,16 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.Stamps
     [ComponentRegistration(RegistrationScope.Self)]
     public class DhlStampsCarrier : UspsApiClientBase, IDhlStampsService
     {
-        private readonly AccountFactory<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepo;
-        private readonly AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> dhlAccountRepo;
+        private readonly CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepo;
+        private readonly CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> dhlAccountRepo;
         private readonly ILog log;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public DhlStampsCarrier(ILifetimeScope lifetimeScope,
-            AccountFactory<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepo,
-            AccountFactory<DhlExpressAccountEntity, IDhlExpressAccountEntity> dhlAccountRepo) :
+            CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepo,
+            CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> dhlAccountRepo) :
                 base(lifetimeScope, UspsResellerType.None)
         {
             this.uspsAccountRepo = uspsAccountRepo;
@@ -164,14 +164,14 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.Stamps
         /// </summary>
         private UspsAccountEntity GetUspsAccount(ShipmentEntity shipment)
         {
-            IDhlExpressAccountEntity account = dhlAccountRepo.GetAccount(shipment);
+            IDhlExpressAccountEntity account = dhlAccountRepo.LookupAccountForShipment(shipment);
 
             if (account == null)
             {
                 throw new ShippingException(Resources.PleaseSelectDhlExpressAccount);
             }
 
-            UspsAccountEntity uspsAccount = uspsAccountRepo.GetAllAccounts().FirstOrDefault(x => x.AccountId == account.UspsAccountId);
+            UspsAccountEntity uspsAccount = uspsAccountRepo.LookupAccounts.FirstOrDefault(x => x.AccountId == account.UspsAccountId);
             if (uspsAccount == null)
             {
                 throw new ShippingException(Resources.PleaseSelectDhlExpressAccount);

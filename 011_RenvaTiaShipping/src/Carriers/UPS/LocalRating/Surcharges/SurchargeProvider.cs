@@ -13,12 +13,12 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
     public class SurchargeProvider : ISurchargeProvider
     {
         private readonly ResidentialDetector2 residentialDetector;
-        private readonly ConnectionFactory connectionFactory;
+        private readonly ConnectionManager2 connectionFactory;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public SurchargeProvider(ResidentialDetector2 residentialDetector, ConnectionFactory connectionFactory)
+        public SurchargeProvider(ResidentialDetector2 residentialDetector, ConnectionManager2 connectionFactory)
         {
             this.residentialDetector = residentialDetector;
             this.connectionFactory = connectionFactory;

@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
         /// </summary>
         public Result2<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment, SearchLocationsRequest request)
         {
-            IFedExAccountEntity account = ((CarrierAccountLookup<IFedExAccountEntity>) environment).GetAccount(shipment);
+            IFedExAccountEntity account = ((IAccountRepository<IFedExAccountEntity>) environment).GetAccountForShipment(shipment);
 
             if (account == null)
             {

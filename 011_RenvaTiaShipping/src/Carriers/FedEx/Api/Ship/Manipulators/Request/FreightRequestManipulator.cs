@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int uspsAccountId)
         {
-            IFedExAccountEntity account = ((CarrierAccountLookup<IFedExAccountEntity>) settingsRepository).GetAccount(shipment);
+            IFedExAccountEntity account = ((IAccountRepository<IFedExAccountEntity>) settingsRepository).GetAccountForShipment(shipment);
 
             return AddFedExFreightService(request, shipment.FedEx)
                 .Map(x => PrepareFreightRequest(x))

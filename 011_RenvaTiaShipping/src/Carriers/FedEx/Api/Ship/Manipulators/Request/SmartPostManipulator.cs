@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int carrierSpecificProcessingIndex)
         {
             IFedExShipmentEntity shipmentEntity = shipment.FedEx;
-            IFedExAccountEntity accountEntity = ((CarrierAccountLookup<IFedExAccountEntity>) settings).GetAccount(shipment);
+            IFedExAccountEntity accountEntity = ((IAccountRepository<IFedExAccountEntity>) settings).GetAccountForShipment(shipment);
             RequestedShipment requestedShipment = EnsureRequestedShipmentExists(request);
 
             return ResultFactory.FromSuccess(new SmartPostShipmentDetail())
