@@ -210,7 +210,7 @@ namespace RenvaTia.Shipping.DalvaVel
 		/// <summary>
 		/// Call to webuser to update/register for Ups.com accounts
 		/// </summary>
-		public async Task<Result2<string>> RegisterUpsAccount(BusinessInfo account, string authCode)
+		public async Task<Result2<string>> RegisterUpsAccount(AddressEntity account, string authCode)
 		{
 			try
 			{

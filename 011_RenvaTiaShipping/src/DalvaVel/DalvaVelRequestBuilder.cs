@@ -130,7 +130,7 @@ namespace RenvaTia.Shipping.DalvaVel
             }
         }
 
-        private Address CreateAddress(BusinessInfo person, Address.AddressResidentialIndicatorEnum residentialIndicatorEnum)
+        private Address CreateAddress(AddressEntity person, Address.AddressResidentialIndicatorEnum residentialIndicatorEnum)
         {
             string countryCode = person.CountryCode == "" ? CountryCodeUnitedStates : person.CountryCode;
 

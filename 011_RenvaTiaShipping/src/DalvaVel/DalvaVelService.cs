@@ -521,7 +521,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Resolves the account for the given business information
         /// </summary>
-        public async Task<Result2<string>> ResolveAccount(BusinessInfo businessInfo, string accountNumber)
+        public async Task<Result2<string>> ResolveAccount(AddressEntity businessInfo, string accountNumber)
         {
             return await accountService.RegisterUpsAccount(businessInfo, accountNumber);
         }

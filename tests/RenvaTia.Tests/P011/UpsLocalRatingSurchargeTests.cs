@@ -49,5 +49,21 @@ namespace RenvaTia.Tests.P011
 
             Assert.Equal(90m, ground.TotalCharge);
         }
+
+        [Fact]
+        public void ReturnSurchargeChargesEachPackageByItsReturnServiceAndRefusesOneWithoutARate()
+        {
+            var values = new Dictionary<ZoneKey, double> { [ZoneKey.PrintAndMail] = 2.5, [ZoneKey.Electronic] = 1.0 };
+            var shipment = new UpsShipmentEntity { Shipment = new ShipmentEntity { ReturnShipment = true }, ReturnService = (int) UpsReturnServiceType.PrintAndMail };
+            shipment.Packages.Add(new UpsPackageEntity());
+            shipment.Packages.Add(new UpsPackageEntity());
+            var ground = new UpsOltRateResult(UpsServiceType.UpsGround, 20m, null);
+
+            new ReturnSurcharge(values).ApplySurcharge(shipment, ground);
+            Assert.Equal(25m, ground.TotalCharge);
+
+            shipment.ReturnService = (int) UpsReturnServiceType.ReturnPlus1;
+            Assert.Throws<UpsLocalRatingException>(() => new ReturnSurcharge(values).ApplySurcharge(shipment, ground));
+        }
     }
 }

@@ -49,7 +49,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     /// <summary>
     /// Profile applier for DhlExpress
     /// </summary>
-    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.DhlExpress)]
+    [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.DhlExpress)]
     public class DhlExpressProfileApplier : CarrierProfileBase
     {
         private readonly CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository;

@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
     /// <summary>
     /// Applies profile information to an iParcel shipment loaded from the database
     /// </summary>
-    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.iParcel)]
+    [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.iParcel)]
     public class IParcelProfileApplier : CarrierProfileBase
     {
         private readonly CarrierAccountRepository<IParcelAccountEntity, IIParcelAccountEntity> accountRepository;

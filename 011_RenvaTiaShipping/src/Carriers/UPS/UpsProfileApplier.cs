@@ -13,8 +13,8 @@ namespace RenvaTia.Shipping.Carriers.Ups
     /// <summary>
     /// Applies UPS shipping profiles to shipments
     /// </summary>
-    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.UpsOltEmail)]
-    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.UpsOnLine)]
+    [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.UpsOltEmail)]
+    [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.UpsOnLine)]
     public class UpsProfileApplier : CarrierProfileBase
     {
         private readonly CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accounts;

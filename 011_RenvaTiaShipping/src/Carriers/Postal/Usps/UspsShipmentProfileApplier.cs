@@ -12,8 +12,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
     /// <summary>
     /// USPS implementation of the profile applier
     /// </summary>
-    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.Usps)]
-    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.Express1Usps)]
+    [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.Usps)]
+    [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.Express1Usps)]
     public class UspsShipmentProfileApplier : PostalProfileApplier
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
     /// <summary>
     /// Postal web tools implementation of the profile applier
     /// </summary>
-    [ComponentRegistrationAttribute2(typeof(ShipmentProfileKind), ShipmentTypeCode.PostalWebTools)]
+    [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.PostalWebTools)]
     class PostalWebToolsRateCalculator : PostalProfileApplier
     {
         /// <summary>

@@ -10,5 +10,5 @@ public interface IRegistrationRequestBuilder
     /// <summary>
     /// Creates a request for a DalvaVel registration
     /// </summary>
-    UpsRegistrationRequest BuildRegistrationRequest(BusinessInfo personAdapter, string oneTimePickupEmailAddress);
+    UpsRegistrationRequest BuildRegistrationRequest(AddressEntity personAdapter, string oneTimePickupEmailAddress);
 }

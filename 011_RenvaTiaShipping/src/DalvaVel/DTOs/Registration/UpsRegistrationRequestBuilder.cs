@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.DalvaVel.DTOs.Registration
         /// <summary>
         /// Create the UPS Registration Request
         /// </summary>
-        public UpsRegistrationRequest BuildRegistrationRequest(BusinessInfo person, string deviceIdentity)
+        public UpsRegistrationRequest BuildRegistrationRequest(AddressEntity person, string deviceIdentity)
         {
             return new UpsRegistrationRequest
             {

@@ -235,7 +235,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             if (shipment.FedEx.Service == (int)FedExServiceType.GroundHomeDelivery &&
                 !shipment.ReturnShipment)
             {
-                BusinessInfo originPerson = shipment.OriginPerson;
+                AddressEntity originPerson = shipment.OriginPerson;
                 labelSpecification.PrintedLabelOrigin = new ContactAndAddress
                 {
                     Contact = new Contact

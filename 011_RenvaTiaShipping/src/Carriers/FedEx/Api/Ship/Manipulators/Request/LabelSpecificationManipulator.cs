@@ -112,7 +112,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private static void UpdateLabelForSmartPost(IShipmentEntity shipment, LabelSpecification labelSpecification)
         {
-            BusinessInfo originPerson = shipment.OriginPerson;
+            AddressEntity originPerson = shipment.OriginPerson;
 
             labelSpecification.PrintedLabelOrigin = new ContactAndAddress
             {

@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
 
 				CustomsClearanceDetail clearanceDetails = GetCustomsClearanceDetails(request);
 
-				BusinessInfo brokerAddress = shipment.FedEx.BrokerPerson;
+				AddressEntity brokerAddress = shipment.FedEx.BrokerPerson;
 
 				BrokerDetail broker = new BrokerDetail
 				{
