@@ -9,7 +9,7 @@ using RenvaTia.Data.Model.Custom.EntityClasses;
 namespace RenvaTia.Data.Model
 {
 	/// <summary>FactoryClass for the persistence information</summary>
-	internal class EntityPersistenceInfo : PersistenceInfoProviderBase
+	internal partial class EntityPersistenceInfo : PersistenceInfoProviderBase
 	{
 		#region Class Member Declarations
 		private void DefineEntityMappings()

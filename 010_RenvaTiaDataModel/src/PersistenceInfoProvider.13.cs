@@ -4,7 +4,7 @@ using RenvaTia.Data.Model.Custom.EntityClasses;
 
 namespace RenvaTia.Data.Model
 {
-    internal class PersistenceInfoProvider : PersistenceInfoProviderBase
+    internal partial class PersistenceInfoProvider : PersistenceInfoProviderBase
     {
         /// <summary>
         /// Initializes the hashtables for the entity type and entity field lookups

@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model
 {
 	/// <summary>
 	/// Class which is used for providing model information. </summary>
-	internal partial class PersistenceInfoProviderBase : SD.LLBLGen.Pro.ORMSupportClasses.PersistenceInfoProviderBase
+	internal partial class PersistenceInfoProviderCore : SD.LLBLGen.Pro.ORMSupportClasses.PersistenceInfoProviderBase
 	{
 		/// <summary>Inits OrderIdentifierEntity's mappings</summary>
 		private void InitOrderIdentifierEntityMappings()

@@ -3,7 +3,7 @@ using RenvaTia.Data.Model.Custom.EntityClasses;
 namespace RenvaTia.Data.Model
 {
 	/// <summary>InfoProvider implementation which holds the mapping of the datamodel</summary>
-	internal partial class PersistenceInfoProviderBase : SD.LLBLGen.Pro.ORMSupportClasses.PersistenceInfoProviderBase
+	internal partial class PersistenceInfoProviderCore : SD.LLBLGen.Pro.ORMSupportClasses.PersistenceInfoProviderBase
 	{
 		/// <summary>Fills the mapping tables with the objectfield mappings for one entity.</summary>
 		private void InitShipCodeMappings()

@@ -2,7 +2,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Data.Model {
     /// <summary> Class which holds the persistence meta data for the entities and elements in the calling assembly</summary>
-    internal partial class PersistenceInfoProviderBase : SD.LLBLGen.Pro.ORMSupportClasses.PersistenceInfoProviderBase {
+    internal partial class PersistenceInfoProviderCore : SD.LLBLGen.Pro.ORMSupportClasses.PersistenceInfoProviderBase {
         private void InitSixteenFieldElementMapping() {
             int id = 5;
             AddElementMapping(RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", id), RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", id), RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", id), RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", id), 16, 0);

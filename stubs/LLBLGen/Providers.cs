@@ -255,3 +255,27 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 	}
 }
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	/// <summary>The type converter a field mapping names for a decimal column held as a double in the entity:
+	/// the column's decimal value becomes the field's double and back.</summary>
+	public class DoubleDecimalConverter : System.ComponentModel.TypeConverter
+	{
+		public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, Type sourceType) =>
+			sourceType == typeof(decimal) || sourceType == typeof(double);
+
+		public override bool CanConvertTo(System.ComponentModel.ITypeDescriptorContext context, Type destinationType) =>
+			destinationType == typeof(decimal) || destinationType == typeof(double);
+
+		public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value) =>
+			value == null || value is DBNull ? null : (object)Convert.ToDouble(value, culture ?? System.Globalization.CultureInfo.InvariantCulture);
+
+		public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destinationType) =>
+			value == null ? null : destinationType == typeof(double)
+				? Convert.ToDouble(value, culture ?? System.Globalization.CultureInfo.InvariantCulture)
+				: (object)Convert.ToDecimal(value, culture ?? System.Globalization.CultureInfo.InvariantCulture);
+
+		public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues) => 0.0;
+	}
+}
