@@ -3847,7 +3847,8 @@ namespace RenvaTia.Data.Model
 		UpsVerbalConfirmation = 5,
 		UpsAdditionalHandling = 6,
 		UpsM141Authorization = 7,
-		AmountOfFields = 8
+		IParcelAccountID = 8,
+		AmountOfFields = 9
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: InfopiaOrderItem.</summary>

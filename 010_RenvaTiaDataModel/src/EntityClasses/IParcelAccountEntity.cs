@@ -31,6 +31,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+
+		/// <inheritdoc />
+		public Selteza.Shared.Business.AddressEntity Address => new Selteza.Shared.Business.AddressEntity(this, string.Empty);
+
+		/// <inheritdoc />
+		public long AccountId => IParcelAccountID;
+
+		/// <inheritdoc />
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.iParcel;
+
+		/// <inheritdoc />
+		public string AccountDescription => Description;
+
+		/// <inheritdoc />
+		public string ShortAccountDescription => Username;
+
+		/// <inheritdoc />
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.IParcel.IParcelAccountID = AccountId;
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.IParcelAccountRelations Relations
 		{

@@ -110,6 +110,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)GetValue((int)IParcelShipmentFieldIndex.UpsM141Authorization, true); } set { SetValue((int)IParcelShipmentFieldIndex.UpsM141Authorization, value); }
 		}
 
+		/// <summary>The IParcelAccountID property of the entity IParcelShipment.</summary>
+		public virtual long IParcelAccountID
+		{
+			get { return (long)GetValue((int)IParcelShipmentFieldIndex.IParcelAccountID, true); } set { SetValue((int)IParcelShipmentFieldIndex.IParcelAccountID, value); }
+		}
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IIParcelShipmentEntity AsReadOnly()

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IIParcelAccountEntity
+    public interface IIParcelAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         long IParcelAccountID {get;}
         byte[] RowVersion {get;}

@@ -13,6 +13,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         bool UpsVerbalConfirmation {get;}
         bool UpsAdditionalHandling {get;}
         int UpsM141Authorization {get;}
+        long IParcelAccountID {get;}
 
         IIParcelShipmentEntity AsReadOnly();
 

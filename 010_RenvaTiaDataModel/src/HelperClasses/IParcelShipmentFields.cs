@@ -29,6 +29,8 @@ namespace RenvaTia.Data.Model.HelperClasses
 
 		/// <summary>Creates a new IParcelShipmentFields.UpsM141Authorization for use in a predicate or sort.</summary>
 		public static EntityField2 UpsM141Authorization { get { return (EntityField2)EntityFieldFactory.Create(IParcelShipmentFieldIndex.UpsM141Authorization); } }
+		/// <summary>Creates a new IParcelShipmentFields.IParcelAccountID for use in a predicate or sort.</summary>
+		public static EntityField2 IParcelAccountID { get { return (EntityField2)EntityFieldFactory.Create(IParcelShipmentFieldIndex.IParcelAccountID); } }
 
 	}
 }

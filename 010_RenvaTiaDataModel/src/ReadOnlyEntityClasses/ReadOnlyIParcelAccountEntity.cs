@@ -10,6 +10,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 	{
 		internal protected ReadOnlyIParcelAccountEntity(IIParcelAccountEntity source, IDictionary<object, object> objectMap)
 		{
+			Address = source.Address.Clone();
 			objectMap[source] = this;
 			IParcelAccountID = source.IParcelAccountID;
 			RowVersion = source.RowVersion;
@@ -72,5 +73,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IIParcelAccountEntity AsReadOnly() => this;
 		public IIParcelAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public long AccountId => IParcelAccountID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.iParcel;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => Username;
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.IParcel.IParcelAccountID = AccountId;
 	}
 }

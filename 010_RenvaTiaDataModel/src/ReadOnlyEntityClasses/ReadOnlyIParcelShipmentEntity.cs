@@ -19,6 +19,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			UpsVerbalConfirmation = source.UpsVerbalConfirmation;
 			UpsAdditionalHandling = source.UpsAdditionalHandling;
 			UpsM141Authorization = source.UpsM141Authorization;
+			IParcelAccountID = source.IParcelAccountID;
 		}
 
 		public long ParcelShipmentID { get; }
@@ -29,6 +30,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public bool UpsVerbalConfirmation { get; }
 		public bool UpsAdditionalHandling { get; }
 		public int UpsM141Authorization { get; }
+		public long IParcelAccountID { get; }
 
 		public IIParcelShipmentEntity AsReadOnly() => this;
 		public IIParcelShipmentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
