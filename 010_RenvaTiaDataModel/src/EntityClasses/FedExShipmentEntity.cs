@@ -1095,6 +1095,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new List<IEntityCollection2>() { this.Packages };
 		}
 
+		/// <summary>The customs broker's name and address (the Broker* fields).</summary>
+		public Selteza.Shared.Business.AddressEntity BrokerPerson => new Selteza.Shared.Business.AddressEntity(this, "Broker");
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IFedExShipmentEntity AsReadOnly()
 		{

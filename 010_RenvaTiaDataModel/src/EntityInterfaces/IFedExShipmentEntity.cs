@@ -178,6 +178,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 
         IEnumerable<IFedExPackageEntity> Packages {get;}
 
+        Selteza.Shared.Business.AddressEntity BrokerPerson {get;}
+
         IFedExShipmentEntity AsReadOnly();
 
         IFedExShipmentEntity AsReadOnly(IDictionary<object, object> objectMap);

@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyFedExShipmentEntity(IFedExShipmentEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			brokerPerson = source.BrokerPerson.Clone();
 			Packages = source.Packages?.Select(x => x.AsReadOnly(objectMap)).ToList() ?? new List<IFedExPackageEntity>();
 			ShipmentID = source.ShipmentID;
 			FedExAccountID = source.FedExAccountID;
@@ -357,6 +358,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public bool DeclarationStatement { get; }
 
 		public IEnumerable<IFedExPackageEntity> Packages { get; }
+
+		private readonly Selteza.Shared.Business.AddressEntity brokerPerson;
+		public Selteza.Shared.Business.AddressEntity BrokerPerson => brokerPerson.Clone();
 
 		public IFedExShipmentEntity AsReadOnly() => this;
 		public IFedExShipmentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
