@@ -799,7 +799,7 @@ namespace RenvaTia
 
 				foreach (ApplicationInteraction item in GetInteractionPanels())
 				{
-					item.UpdateForLogon();
+					item.RefreshContent();
 				}
 			}
 

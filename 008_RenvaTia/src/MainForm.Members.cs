@@ -5,11 +5,14 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Autofac;
 using Selteza.Shared.Messaging;
+using RenvaTia.Actions;
+using RenvaTia.Actions.Triggers;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Dashboard.Content;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.Data;
 using RenvaTia.Data.Grid.Columns;
+using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters.Controls;
 using RenvaTia.Messaging.Messages;
 using RenvaTia.Settings;
@@ -202,6 +205,46 @@ namespace RenvaTia
         /// A new column layout of the notes grid: its default columns and sort
         /// </summary>
         private void ConfigureNoteColumns(ColumnLayout layout) => layout.ResetLayout();
+
+        /// <summary>
+        /// An enabled action that the user starts (a user-initiated trigger)
+        /// </summary>
+        private static bool IsEnabledUserTrigger(ActionEntity action)
+        {
+            return action.Enabled && action.TriggerType == (int) ActionTriggerType.UserInitiated;
+        }
+
+        /// <summary>
+        /// The action with its user-initiated trigger read from the action's trigger settings
+        /// </summary>
+        private static ActionTriggerPair<ActionEntity, UserInitiatedTrigger> CreateUserTrigger(ActionEntity action)
+        {
+            return new ActionTriggerPair<ActionEntity, UserInitiatedTrigger>(action, new UserInitiatedTrigger(action.TriggerSettings));
+        }
+
+        /// <summary>
+        /// Every user-initiated action has its ribbon button (the trigger's Guid names it; its settings hold no other place)
+        /// </summary>
+        private static bool ShowsOnRibbon(ActionTriggerPair<ActionEntity, UserInitiatedTrigger> pair)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// An action run on selected orders goes on the orders' menu
+        /// </summary>
+        private static bool ShowsOnOrdersMenu(ActionTriggerPair<ActionEntity, UserInitiatedTrigger> pair)
+        {
+            return pair.Trigger.SelectionRequirement == UserInitiatedSelectionRequirement.Orders;
+        }
+
+        /// <summary>
+        /// An action run on selected customers goes on the customers' menu
+        /// </summary>
+        private static bool ShowsOnCustomersMenu(ActionTriggerPair<ActionEntity, UserInitiatedTrigger> pair)
+        {
+            return pair.Trigger.SelectionRequirement == UserInitiatedSelectionRequirement.Customers;
+        }
 
         /// <summary>
         /// The single scan content of the order lookup mode

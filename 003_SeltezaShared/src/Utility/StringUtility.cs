@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace Selteza.Shared.Utility
@@ -61,5 +64,38 @@ namespace Selteza.Shared.Utility
         public static bool StringLikePatternMatch(string value, string pattern) =>
             Regex.IsMatch(value ?? "", "^" + Regex.Escape(pattern ?? "").Replace(@"\*", ".*").Replace(@"\?", ".") + "$",
                 RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
+
+        /// <summary>
+        /// The text broken at spaces into lines of at most the width, at most the given number of lines; a text that
+        /// does not fit ends its last line in "..."
+        /// </summary>
+        public static IEnumerable<string> WrapAndElipseText(string value, int width, int maxLines)
+        {
+            List<string> lines = new List<string>();
+            string line = "";
+
+            foreach (string word in (value ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string joined = line.Length == 0 ? word : line + " " + word;
+                if (joined.Length <= width || line.Length == 0)
+                {
+                    line = joined;
+                    continue;
+                }
+
+                lines.Add(line);
+                line = word;
+            }
+
+            lines.Add(line);
+
+            if (lines.Count > maxLines)
+            {
+                lines = lines.Take(maxLines).ToList();
+                lines[maxLines - 1] = TruncateWithEllipsis(lines[maxLines - 1] + " ...", width);
+            }
+
+            return lines.Select(l => TruncateWithEllipsis(l, width)).ToList();
+        }
     }
 }
