@@ -664,6 +664,8 @@ namespace RenvaTia
             userInterfacePanel.Visible = false;
             Controls.Add(userInterfacePanel);
 
+            InitializePanels();
+
             Text = "RenvaTia";
             Controls.Add(statusBar);
             Controls.Add(ribbon);
