@@ -1,5 +1,6 @@
 using Autofac;
 using Selteza.Shared.Threading;
+using Selteza.Shared.Utility;
 using log4net;
 using RenvaTia.ApplicationCore.Interaction;
 using RenvaTia.Api;
@@ -29,7 +30,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         {
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                ApiSettings apiSettings = scope.Resolve<ApiSettingsProvider>().GetApiSettings();
+                ApiSettings apiSettings = scope.Resolve<ApiSettingsProvider>().Load();
                 // Override Port/UseHttps if provided
                 if (options.Count == 2)
                 {
@@ -51,14 +52,14 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                 }
                 catch (Exception ex)
                 {
-                    log.Error(EnumHelper.GetDescription(ErrorMessage.ApiStartError), ex);
+                    log.Error(EnumDescriptions.GetDescription(ErrorMessage.ApiStartError), ex);
                     started = false;
                 }
 
                 if (!started)
                 {
                     string https = (apiSettings.UseHttps) ? "s" : string.Empty;
-                    string error = $"{EnumHelper.GetDescription(ErrorMessage.ApiStartErrorGeneric)} http{https}://localhost => port {apiSettings.Port}";
+                    string error = $"{EnumDescriptions.GetDescription(ErrorMessage.ApiStartErrorGeneric)} http{https}://localhost => port {apiSettings.Port}";
                     log.Error(error);
 
                     Environment.ExitCode = -1;

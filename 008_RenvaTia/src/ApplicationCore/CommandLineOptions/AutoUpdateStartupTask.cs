@@ -53,7 +53,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
 
                 DataInitializer.CheckDatabaseUpgrade();
                 log.Info("Has valid sql session");
-                ConfigurationEntity configuration = DataInitializer.Fetch();
+                ConfigurationEntity configuration = DataInitializer.GetSettings();
 
                 EnsureAdministratorLoaded();
                 log.Info("EnsureAdministratorLoaded done");
@@ -69,7 +69,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                 {
                     string argumentsJson = JsonConvert.SerializeObject(updateWindowData);
                     log.InfoFormat("Passing arguments {0} to Updater", argumentsJson);
-                    lifetimeScope.Resolve<AutoUpdateService>(new TypedParameter(typeof(string), InstanceIdentity.GetInstanceID().ToString()))
+                    lifetimeScope.Resolve<AutoUpdateService>(new TypedParameter(typeof(string), InstanceIdentity.GetInstanceId().ToString()))
                         .ScheduleUpdateOnExit(argumentsJson);
                     log.Info("Updater Scheduled");
                 }

@@ -35,7 +35,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         public ServiceResult<OperationResult> CreateRestoreTask(Action<string> progressUpdate)
         {
             ServiceResult<OperationResult> telemetry = new ServiceResult<OperationResult>("ApplicationFinder");
-            telemetry.RunTimedEvent("CreateBackup", () => CreateUsingBackup(existingDatabaseName, localDatabaseFilePath, progressUpdate));
+            telemetry.RunTimedAction("CreateBackup", () => CreateUsingBackup(existingDatabaseName, localDatabaseFilePath, progressUpdate));
             telemetry.SetValue(VerifyBackup(localDatabaseFilePath));
             return telemetry;
         }
@@ -50,8 +50,8 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             {
                 command.CommandTimeout = (int) TimeSpan.FromHours(1).TotalSeconds;
                 command.CommandText = "RESTORE VERIFYONLY FROM DISK = @backupFilePath";
-                DbParameterHelper.AddParameterValue(command, nameof(backupFilePath), backupFilePath);
-                DataCommands.ExecuteNonQuery(command);
+                command.AddParameterWithValue(nameof(backupFilePath), backupFilePath);
+                DbCommandHelper.ExecuteNonQueryCommand(command);
                 return OperationResult.FromSuccess();
             }
         }
@@ -68,7 +68,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                                  "' WITH NOFORMAT, INIT, SKIP, NOREWIND, NOUNLOAD, STATS = 1, CHECKSUM";
 
             command.CommandText = SqlLogWriter.Append(commandText, existingDatabaseName);
-            DbParameterHelper.AddParameterValue(command, "fileName", localDatabaseFilePath);
+            command.AddParameterWithValue("fileName", localDatabaseFilePath);
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             {
                 Regex regex = new Regex(@"^(\d+) percent processed");
 
-                SqlConnection sqlConnection = DbConnectionExtensions.AsSqlConnection(connection);
+                SqlConnection sqlConnection = connection.AsSqlConnection();
                 if (sqlConnection != null)
                 {
                     sqlConnection.InfoMessage += (sender, e) =>
@@ -136,10 +136,10 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
 
                 command.CommandTimeout = (int)TimeSpan.FromHours(2).TotalSeconds;
                 command.CommandText = "BACKUP DATABASE @databaseName TO DISK = @backupPath WITH SKIP, STATS = 1";
-                DbParameterHelper.AddParameterValue(command, nameof(databaseName), databaseName);
-                DbParameterHelper.AddParameterValue(command, nameof(backupPath), backupPath);
+                command.AddParameterWithValue(nameof(databaseName), databaseName);
+                command.AddParameterWithValue(nameof(backupPath), backupPath);
 
-                SqlConnection sqlConnection = DbConnectionExtensions.AsSqlConnection(connection);
+                SqlConnection sqlConnection = connection.AsSqlConnection();
                 if (sqlConnection != null)
                 {
                     sqlConnection.InfoMessage += (sender, e) =>

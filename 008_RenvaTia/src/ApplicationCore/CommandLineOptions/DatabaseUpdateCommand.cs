@@ -57,7 +57,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             {
                 ConnectionManager3.Initialize();
 
-                if (!ConnectionManager3.GetActiveInstance().IsConfigured)
+                if (!ConnectionManager3.GetActiveInstance().IsConfigured())
                 {
                     throw new Exception("");
                 }
@@ -79,7 +79,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                     DatabaseBackupService backupService = new DatabaseBackupService();
                     backupProgress = BackupDatabase(backupService);
 
-                    if (backupProgress.Value.Success)
+                    if (backupProgress.Value.IsSuccess)
                     {
                         autoUpdater.SetStatus("");
                         OrderLoader.InitializeCaching();
@@ -121,7 +121,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// </summary>
         private static void PostExecute()
         {
-            if (!ConnectionManager3.GetActiveInstance().IsConfigured)
+            if (!ConnectionManager3.GetActiveInstance().IsConfigured())
             {
                 log.Info("Configuring SQL Server Agent");
                 SqlLogWriter.ConfigureSqlAgent(ConnectionManager3.GetActiveInstance().AuthenticationMode.UserAccount, ConnectionManager3.GetActiveInstance().AuthenticationMode.InstanceName);
@@ -175,7 +175,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// </summary>
         private void ReportMetrics(ServiceResult<Unit> updatingDatabase, ServiceResult<OperationResult> backupTelemetry)
         {
-            if (ConnectionManager3.GetActiveInstance().IsConfigured)
+            if (ConnectionManager3.GetActiveInstance().IsConfigured())
             {
                 ConnectionErrors.ExecuteWithRetry(updatingDatabase);
             }

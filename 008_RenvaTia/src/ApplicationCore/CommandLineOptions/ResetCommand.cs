@@ -58,7 +58,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             }
 
             // Recursively delete all files in the AppData folder.
-            foreach (string file in Directory.EnumerateFiles(AppDataPaths.AppData, "*", SearchOption.AllDirectories))
+            foreach (string file in Directory.EnumerateFiles(AppDataPaths.GetCommonDataRoot(), "*", SearchOption.AllDirectories))
             {
                 try
                 {
@@ -71,7 +71,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             }
 
             // Delete all folders in the AppData folder, and the folder itself.
-            foreach (string directory in Directory.EnumerateDirectories(AppDataPaths.AppData, "*", SearchOption.AllDirectories).Union(new[] { AppDataPaths.AppData }))
+            foreach (string directory in Directory.EnumerateDirectories(AppDataPaths.GetCommonDataRoot(), "*", SearchOption.AllDirectories).Union(new[] { AppDataPaths.GetCommonDataRoot() }))
             {
                 try
                 {
