@@ -15,23 +15,10 @@ namespace RenvaTia.Common
             this.rules = rules;
         }
 
-        public IStringListFilter Map2(TValue value) =>
-            new Errors(rules.Select(x => x.CreateResult(value)).Where(x => x.Failure).Select(x => x.Message).ToList());
-
-        private class Errors : IStringListFilter
+        public IStringListFilter Map2(TValue value)
         {
-            private readonly List<string> messages;
-
-            public Errors(List<string> messages)
-            {
-                this.messages = messages;
-            }
-
-            public bool IsSupported() => messages.Count == 0;
-
-            public bool IsEnabled() => messages.Count > 0;
-
-            public IEnumerable<string> GetSupportedNames() => messages;
+            List<string> messages = rules.Select(x => x.CreateResult(value)).Where(x => x.Failure).Select(x => x.Message).ToList();
+            return new StringListSetting(messages.Count > 0, messages);
         }
     }
 }

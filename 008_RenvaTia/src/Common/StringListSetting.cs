@@ -18,7 +18,7 @@ namespace RenvaTia.Common
         {
             // Set items
             this.isEnabled = isEnabled;
-            this.items = items.ToReadOnly();
+            this.items = items.ToReadOnlyList();
         }
 
         /// <summary>
@@ -35,5 +35,11 @@ namespace RenvaTia.Common
         /// The items of the list
         /// </summary>
         public IEnumerable<string> Items => items;
+
+        bool IStringListFilter.IsSupported() => IsDisabled;
+
+        bool IStringListFilter.IsEnabled() => IsEnabled;
+
+        IEnumerable<string> IStringListFilter.GetSupportedNames() => Items;
     }
 }
