@@ -22,7 +22,7 @@ namespace RenvaTia.Filters.Content
         public FilterContent(FilterTarget target)
         {
             Target = target;
-            RootContainer = new ConditionGroupContainer();
+            RootContainer = new ConditionGroupContainer { EntityTarget = GetEntityTarget(target) };
         }
 
         /// <summary>
@@ -33,6 +33,21 @@ namespace RenvaTia.Filters.Content
             XElement root = XElement.Parse(xml);
             Target = (FilterTarget) Enum.Parse(typeof(FilterTarget), (string) root.Attribute("target"));
             RootContainer = ReadContainer(root.Element("Container"));
+            RootContainer.EntityTarget = GetEntityTarget(Target);
+        }
+
+        /// <summary>
+        /// The entity the root conditions of a filter of the given target are on
+        /// </summary>
+        public static ConditionEntityTarget GetEntityTarget(FilterTarget target)
+        {
+            switch (target)
+            {
+                case FilterTarget.Customers: return ConditionEntityTarget.Customer;
+                case FilterTarget.Items: return ConditionEntityTarget.OrderItem;
+                case FilterTarget.Shipments: return ConditionEntityTarget.Shipment;
+                default: return ConditionEntityTarget.Order;
+            }
         }
 
         /// <summary>
@@ -61,6 +76,7 @@ namespace RenvaTia.Filters.Content
         public void SetRootContainer(ConditionGroupContainer container)
         {
             RootContainer = container ?? throw new ArgumentNullException(nameof(container));
+            RootContainer.EntityTarget = GetEntityTarget(Target);
         }
 
         /// <summary>

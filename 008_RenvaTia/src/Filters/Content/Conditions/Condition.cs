@@ -26,6 +26,16 @@ namespace RenvaTia.Filters.Content.Conditions
     public abstract class Condition : ConditionElement
     {
         /// <summary>
+        /// The group the condition is in, or null
+        /// </summary>
+        public ConditionGroup ParentGroup { get; set; }
+
+        /// <summary>
+        /// The entity the condition is on: that of its group
+        /// </summary>
+        public override ConditionEntityTarget GetScopedEntityTarget() => ParentGroup?.GetScopedEntityTarget() ?? ConditionEntityTarget.Order;
+
+        /// <summary>
         /// Generate the SQL for the condition
         /// </summary>
         public abstract string GenerateSql(SqlGenerationContext context);

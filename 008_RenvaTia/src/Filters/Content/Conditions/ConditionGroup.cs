@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using RenvaTia.Filters.Content.SqlGeneration;
 
@@ -40,12 +41,25 @@ namespace RenvaTia.Filters.Content.Conditions
         /// <summary>
         /// The conditions of the group
         /// </summary>
-        public List<Condition> Conditions { get; } = new List<Condition>();
+        public ConditionCollection Conditions { get; }
+
+        /// <summary>
+        /// An empty group
+        /// </summary>
+        public ConditionGroup()
+        {
+            Conditions = new ConditionCollection(this);
+        }
 
         /// <summary>
         /// The container this group is the first group of, or null
         /// </summary>
         public ConditionGroupContainer ParentContainer { get; internal set; }
+
+        /// <summary>
+        /// The entity the group's conditions are on: that of its container
+        /// </summary>
+        public override ConditionEntityTarget GetScopedEntityTarget() => ParentContainer?.GetScopedEntityTarget() ?? ConditionEntityTarget.Order;
 
         /// <summary>
         /// The SQL of the group's conditions joined by its join type; empty when it has no conditions
@@ -65,6 +79,42 @@ namespace RenvaTia.Filters.Content.Conditions
                 case GroupJoinType.None: return "NOT (" + string.Join(" OR ", parts) + ")";
                 default: return string.Join(" AND ", parts);
             }
+        }
+    }
+
+    /// <summary>
+    /// The conditions of a group: a condition put in it has the group as its ParentGroup
+    /// </summary>
+    public class ConditionCollection : Collection<Condition>
+    {
+        readonly ConditionGroup owner;
+
+        internal ConditionCollection(ConditionGroup owner)
+        {
+            this.owner = owner;
+        }
+
+        /// <summary>
+        /// Add the given conditions
+        /// </summary>
+        public void AddRange(IEnumerable<Condition> conditions)
+        {
+            foreach (Condition condition in conditions)
+            {
+                Add(condition);
+            }
+        }
+
+        protected override void InsertItem(int index, Condition item)
+        {
+            base.InsertItem(index, item);
+            item.ParentGroup = owner;
+        }
+
+        protected override void SetItem(int index, Condition item)
+        {
+            base.SetItem(index, item);
+            item.ParentGroup = owner;
         }
     }
 
@@ -117,6 +167,16 @@ namespace RenvaTia.Filters.Content.Conditions
         /// The container this one is the second container of, or null
         /// </summary>
         public ConditionGroupContainer ParentContainer { get; private set; }
+
+        /// <summary>
+        /// The entity the container's conditions are on, when it is the root of a filter or of a container condition
+        /// </summary>
+        public ConditionEntityTarget? EntityTarget { get; set; }
+
+        /// <summary>
+        /// The entity the container's conditions are on: its own, else that of the container it is the second container of
+        /// </summary>
+        public override ConditionEntityTarget GetScopedEntityTarget() => EntityTarget ?? ParentContainer?.GetScopedEntityTarget() ?? ConditionEntityTarget.Order;
 
         /// <summary>
         /// The second container, or null

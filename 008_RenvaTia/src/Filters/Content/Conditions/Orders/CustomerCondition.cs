@@ -6,12 +6,12 @@ namespace RenvaTia.Filters.Content.Conditions.Orders
     /// <summary>
     /// Condition on the order's customer: the order matches if its customer matches the contained conditions
     /// </summary>
-    public class CustomerCondition : Condition
+    public class CustomerCondition : ContainerCondition
     {
         /// <summary>
-        /// The conditions on the customer
+        /// The contained conditions are on the customer
         /// </summary>
-        public ConditionGroupContainer Container { get; } = new ConditionGroupContainer();
+        public override ConditionEntityTarget GetChildEntityTarget() => ConditionEntityTarget.Customer;
 
         /// <summary>
         /// Generate the SQL for the condition
