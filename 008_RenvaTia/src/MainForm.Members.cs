@@ -11,6 +11,7 @@ using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Dashboard.Content;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.Data;
+using RenvaTia.Data.Administration;
 using RenvaTia.Data.Grid.Columns;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters.Controls;
@@ -244,6 +245,35 @@ namespace RenvaTia
         private static bool ShowsOnCustomersMenu(ActionTriggerPair<ActionEntity, UserInitiatedTrigger> pair)
         {
             return pair.Trigger.SelectionRequirement == UserInitiatedSelectionRequirement.Customers;
+        }
+
+        /// <summary>
+        /// The low disk space bar's option (the shipped closure of ShowLowDiskSpaceWarning): shows the database's size and
+        /// its limit in the database information window
+        /// </summary>
+        private sealed class ErrorMessageClosure
+        {
+            /// <summary>
+            /// The window that owns the database information window
+            /// </summary>
+            public IWin32Window Owner { get; set; }
+
+            /// <summary>
+            /// The database size limit in GB shown on the bar
+            /// </summary>
+            public int ErrorCount { get; set; }
+
+            /// <summary>
+            /// Open the database information window
+            /// </summary>
+            public void ShowErrorMessage()
+            {
+                using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
+                using (DatabaseInfoForm dlg = new DatabaseInfoForm(lifetimeScope))
+                {
+                    dlg.ShowDialog(Owner);
+                }
+            }
         }
 
         /// <summary>
