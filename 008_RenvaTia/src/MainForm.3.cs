@@ -17,6 +17,7 @@ using Selteza.Shared.Threading;
 using Selteza.Shared.UI;
 using Selteza.Shared.Utility;
 using Selteza.Shared.Win32;
+using RenvaTia.Actions;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Appearance;
 using RenvaTia.ApplicationCore.Dashboard;
