@@ -41,7 +41,7 @@ namespace RenvaTia.Shipping.Services.Telemetry
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceFreight.ToString());
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceInsurance.ToString());
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceOther.ToString());
-            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsCommercialInvoicePurpose) upsShipment.CommercialInvoicePurpose));
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((CommercialInvoicePurpose2) upsShipment.CommercialInvoicePurpose));
             recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsTermsOfSale) upsShipment.CommercialInvoiceTermsOfSale));
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialPaperlessInvoice.ToString());
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CostCenter);

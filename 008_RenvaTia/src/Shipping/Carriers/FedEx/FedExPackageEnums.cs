@@ -82,4 +82,56 @@ namespace RenvaTia.Shipping.FedEx
         [Description("Shipper")]
         SHIPPER = 0
     }
+
+    /// <summary>
+    /// Special services of a FedEx freight shipment, stored together as flags in its FreightSpecialServices
+    /// </summary>
+    [System.Flags]
+    public enum FedExFreightSpecialServicesType
+    {
+        [Description("Hold at Location")]
+        HoldAtLocation = 0x1,
+
+        [Description("Home Delivery")]
+        HomeDelivery = 0x2,
+
+        [Description("Liftgate Delivery")]
+        LiftgateDelivery = 0x4,
+
+        [Description("Notify Recipient")]
+        NotifyRecipient = 0x8,
+
+        [Description("Pre-Delivery Notification")]
+        PreDeliveryNotification = 0x10,
+
+        [Description("Custom Delivery")]
+        CustomDelivery = 0x20,
+
+        [Description("Shipper Load and Count")]
+        ShipperLoadAndCount = 0x40,
+
+        [Description("Appointment Delivery")]
+        AppointmentDelivery = 0x80,
+
+        [Description("Call Before")]
+        CallBefore = 0x100,
+
+        [Description("Destination Sort")]
+        DestinationSort = 0x200,
+
+        [Description("Existing Customer Compliant Data")]
+        ExistingCustomerCompliantData = 0x400,
+
+        [Description("Existing Customer Compliant on File Databases")]
+        ExistingCustomerCompliantOnFileDatabases = 0x800,
+
+        [Description("Freight Guarantee")]
+        FreightGuarantee = 0x1000,
+
+        [Description("Non-Standard Container")]
+        NonStandardContainer = 0x2000,
+
+        [Description("Sort and Segregate")]
+        SortAndSegregate = 0x4000
+    }
 }

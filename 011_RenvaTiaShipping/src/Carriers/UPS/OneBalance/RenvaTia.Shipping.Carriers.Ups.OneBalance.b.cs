@@ -313,23 +313,23 @@ namespace RenvaTia.Shipping.Carriers.Ups.OneBalance
         {
             InternationalOptions.ContentsEnum contents;
 
-            switch ((UpsCommercialInvoicePurpose) shipment.Ups.CommercialInvoicePurpose)
+            switch ((CommercialInvoicePurpose2) shipment.Ups.CommercialInvoicePurpose)
             {
-                case UpsCommercialInvoicePurpose.Sale:
+                case CommercialInvoicePurpose2.Sale:
                     contents = InternationalOptions.ContentsEnum.Sale_of_Goods;
                     break;
-                case UpsCommercialInvoicePurpose.Repair:
+                case CommercialInvoicePurpose2.Repair:
                     contents = InternationalOptions.ContentsEnum.Repair_and_Return;
                     break;
-                case UpsCommercialInvoicePurpose.PersonalUse:
+                case CommercialInvoicePurpose2.PersonalUse:
                     contents = InternationalOptions.ContentsEnum.Personal_Effects;
                     break;
-                case UpsCommercialInvoicePurpose.Other:
+                case CommercialInvoicePurpose2.Other:
                     contents = shipment.Ups.CustomsDocumentsOnly ? InternationalOptions.ContentsEnum.Documents : InternationalOptions.ContentsEnum.Merchandise;
                     break;
-                case UpsCommercialInvoicePurpose.Gift:
+                case CommercialInvoicePurpose2.Gift:
                     throw new ShippingException("UPS does not currently support gift shipments");
-                case UpsCommercialInvoicePurpose.Sample:
+                case CommercialInvoicePurpose2.Sample:
                     throw new ShippingException("UPS does not currently support sample shipments");
                 default:
                     throw new ShippingException("Undefined international purpose type");
