@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Npgsql;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Filters;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Content.Conditions;
+using RenvaTia.Filters.Content.Conditions.Orders;
+using RenvaTia.Filters.Content.Conditions.Shipments;
+using RenvaTia.Filters.Content.SqlGeneration;
+using RenvaTia.Shipping;
+using RenvaTia.Stores;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace RenvaTia.Tests.Filters
+{
+    public class OrderConditionsTests
+    {
+        static T Filled<T>(T entity) where T : EntityBase2
+        {
+            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
+            {
+                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
+                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
+            }
+            return entity;
+        }
+
+        static List<long> Select(long number, FilterContent content)
+        {
+            SqlGenerationContext context = new SqlGenerationContext();
+            string where = new FilterContent(content.GetXml()).GenerateSql(context);
+            List<long> selected = new List<long>();
+            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
+            using (NpgsqlCommand cmd = new NpgsqlCommand("SELECT \"OrderID\" FROM \"Order\" WHERE \"OrderNumber\" = @number AND (" + where + ") ORDER BY \"OrderID\"", con))
+            {
+                con.Open();
+                cmd.Parameters.AddWithValue("number", number);
+                foreach (KeyValuePair<string, object> parameter in context.Parameters)
+                {
+                    cmd.Parameters.AddWithValue(parameter.Key.TrimStart('@'), parameter.Value);
+                }
+                using (NpgsqlDataReader reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        selected.Add(reader.GetInt64(0));
+                    }
+                }
+            }
+            return selected;
+        }
+
+        // "Ordered within the last 7 days, for any shipment the provider is FedEx": recent orders with a FedEx shipment
+        [Fact]
+        public void RecentOrdersShippedWithACarrierAreSelected()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long number = DateTime.UtcNow.Ticks;
+            DateTime today = DateTime.Now.Date;
+            OrderEntity recentFedEx = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = "a", OrderDate = today.AddDays(-3).ToUniversalTime() });
+            OrderEntity recentUps = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = "b", OrderDate = today.AddDays(-1).ToUniversalTime() });
+            OrderEntity oldFedEx = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = "c", OrderDate = today.AddDays(-8).ToUniversalTime() });
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                foreach (OrderEntity order in new[] { recentFedEx, recentUps, oldFedEx })
+                {
+                    adapter.SaveEntity(order);
+                }
+                adapter.SaveEntity(Filled(new ShipmentEntity { OrderID = recentFedEx.OrderID, ShipmentType = (int) ShipmentTypeCode.FedEx }));
+                adapter.SaveEntity(Filled(new ShipmentEntity { OrderID = recentUps.OrderID, ShipmentType = (int) ShipmentTypeCode.UpsOnLineTools }));
+                adapter.SaveEntity(Filled(new ShipmentEntity { OrderID = oldFedEx.OrderID, ShipmentType = (int) ShipmentTypeCode.FedEx }));
+                adapter.Commit();
+            }
+
+            FilterContent content = new FilterContent(FilterTarget.Orders);
+            content.RootContainer.FirstGroup.Conditions.Add(new OrderDateCondition { Operator = DateOperator.WithinLast, WithinAmount = 7, WithinUnit = DateWithinUnit.Days });
+            ForAnyShipmentCondition anyShipment = new ForAnyShipmentCondition();
+            anyShipment.Container.FirstGroup.Conditions.Add(new CarrierCondition { Operator = EnumEqualityOperator.Equal, Value = ShipmentTypeCode.FedEx });
+            content.RootContainer.FirstGroup.Conditions.Add(anyShipment);
+
+            Assert.Equal(new[] { recentFedEx.OrderID }, Select(number, content).ToArray());
+
+            // a date range takes whole local days at both ends; outside the range is the rest
+            content = new FilterContent(FilterTarget.Orders);
+            content.RootContainer.FirstGroup.Conditions.Add(new OrderDateCondition { Operator = DateOperator.Between, FirstDate = today.AddDays(-8), SecondDate = today.AddDays(-3) });
+            Assert.Equal(new[] { recentFedEx.OrderID, oldFedEx.OrderID }, Select(number, content).ToArray());
+            ((DateCondition) content.RootContainer.FirstGroup.Conditions[0]).Operator = DateOperator.NotBetween;
+            Assert.Equal(new[] { recentUps.OrderID }, Select(number, content).ToArray());
+            ((DateCondition) content.RootContainer.FirstGroup.Conditions[0]).Operator = DateOperator.Yesterday;
+            Assert.Equal(new[] { recentUps.OrderID }, Select(number, content).ToArray());
+
+            // "in the last 3 whole days, without today" reaches back to the 3rd day before today
+            content = new FilterContent(FilterTarget.Orders);
+            content.RootContainer.FirstGroup.Conditions.Add(new OrderDateCondition { Operator = DateOperator.InLast, InLastMode = DateInLastMode.ExcludeCurrent, WithinAmount = 3, WithinUnit = DateWithinUnit.Days });
+            Assert.Equal(new[] { recentFedEx.OrderID, recentUps.OrderID }, Select(number, content).ToArray());
+        }
+
+        // The editor's registry: it makes the condition kept under an identifier and finds the identifier of a condition
+        [Fact]
+        public void RegistryCreatesTheConditionTheEditorPicks()
+        {
+            FilterDefinition carrier = FilterRegistry.Find("Shipment.Carrier");
+            Assert.IsType<CarrierCondition>(carrier.CreateCondition());
+            Assert.Same(carrier, FilterRegistry.GetTypedConditionKey(typeof(CarrierCondition)));
+            Assert.Null(FilterRegistry.Find("No.Such"));
+
+            Assert.True(FilterRegistry.Find("Order.Date").FieldHasStores(new StoreTypeCode[0]));
+        }
+    }
+}
