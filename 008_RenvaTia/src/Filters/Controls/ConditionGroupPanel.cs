@@ -184,7 +184,7 @@ namespace RenvaTia.Filters.Controls
             conditionsPanel.Width = Width;
             conditionsPanel.Height = Height;
             conditionsPanel.Dock = DockStyle.Fill;
-            AddContainerToPanel(containerToLoad.GetRootContainer(), 0);
+            AddContainerToPanel(containerToLoad.GetDefinition(), 0);
 
             conditionsPanel.AutoScroll = true;
 

@@ -23,7 +23,7 @@ namespace RenvaTia.Filters.Content.Conditions
     /// <summary>
     /// A condition of a filter: it generates the SQL that selects what matches it
     /// </summary>
-    public abstract class Condition : ConditionElement
+    public abstract partial class Condition : ConditionElement
     {
         /// <summary>
         /// The group the condition is in, or null

@@ -166,7 +166,7 @@ namespace RenvaTia.Filters.Content.Conditions
         /// <summary>
         /// The container this one is the second container of, or null
         /// </summary>
-        public ConditionGroupContainer ParentContainer { get; private set; }
+        public ConditionGroupContainer ParentContainer { get; internal set; }
 
         /// <summary>
         /// The entity the container's conditions are on, when it is the root of a filter or of a container condition

@@ -3,14 +3,14 @@ namespace RenvaTia.Filters.Content.Conditions
     /// <summary>
     /// Base of the conditions that compare a country code
     /// </summary>
-    public abstract class CountryCondition : StringCondition
+    public abstract partial class CountryCondition : StringCondition
     {
     }
 
     /// <summary>
     /// Base of the conditions that compare a state or province code
     /// </summary>
-    public abstract class StateProvinceCondition : StringCondition
+    public abstract partial class StateProvinceCondition : StringCondition
     {
     }
 

@@ -20,7 +20,7 @@ namespace RenvaTia.Filters.Content.Conditions
     /// <summary>
     /// Base of the conditions on a column holding an enum's values
     /// </summary>
-    public abstract class EnumCondition<T> : Condition where T : struct, Enum
+    public abstract partial class EnumCondition<T> : Condition where T : struct
     {
         /// <summary>
         /// The comparison
@@ -41,7 +41,7 @@ namespace RenvaTia.Filters.Content.Conditions
         /// The values it can be set to, with their descriptions
         /// </summary>
         public virtual ICollection<ValueChoice<T>> ValueChoices =>
-            Enum.GetValues(typeof(T)).Cast<T>().Select(x => new ValueChoice<T>(EnumDescriptions.GetDescription(x), x)).ToList();
+            Enum.GetValues(typeof(T)).Cast<T>().Select(x => new ValueChoice<T>(EnumDescriptions.GetDescription((Enum) (object) x), x)).ToList();
 
         /// <summary>
         /// Generate the SQL comparing the given column (holding the enum's numbers)

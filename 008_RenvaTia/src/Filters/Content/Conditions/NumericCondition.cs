@@ -21,7 +21,7 @@ namespace RenvaTia.Filters.Content.Conditions
     /// <summary>
     /// Base of the conditions that compare a numeric column
     /// </summary>
-    public abstract class NumericCondition<T> : Condition where T : struct, IComparable
+    public abstract partial class NumericCondition<T> : Condition where T : struct, IComparable
     {
         public NumericOperator Operator { get; set; } = NumericOperator.Equal;
 

@@ -98,7 +98,7 @@ namespace RenvaTia.Filters.Content.Conditions
     /// <summary>
     /// Base of the string conditions on a column that both the billing and the shipping address have
     /// </summary>
-    public abstract class BillShipAddressStringCondition : StringCondition
+    public abstract partial class BillShipAddressStringCondition : StringCondition
     {
         /// <summary>
         /// The address(es) checked

@@ -32,7 +32,7 @@ namespace RenvaTia.Filters.Content.Conditions
     /// <summary>
     /// Base of the conditions whose value is one of a fixed set of choices
     /// </summary>
-    public abstract class ValueChoiceCondition<T> : Condition
+    public abstract partial class ValueChoiceCondition<T> : Condition
     {
         public EqualityOperator Operator { get; set; } = EqualityOperator.Equals;
 

@@ -18,7 +18,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors {
         // Condition being edited
         BillShipAddressStringCondition condition;
 
-        private IContainer components = null;
+        private System.ComponentModel.IContainer components = null;
         private TextBox stringValueText;
         private EnumSelectorLabel addressOperatorClick;
         private EnumSelectorLabel stringOperatorClick;

@@ -49,7 +49,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
                 ConditionGroupPanel groupPanel = control as ConditionGroupPanel;
                 if (groupPanel != null)
                 {
-                    errorProvider = groupPanel.ErrorIndicator();
+                    errorProvider = groupPanel.ErrorIndicator;
                     return errorProvider;
                 }
             }

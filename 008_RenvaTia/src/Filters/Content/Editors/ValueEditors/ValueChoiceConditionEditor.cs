@@ -27,7 +27,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
             this.condition = condition;
 
             // Configure the equals box
-            typeQuantityBeginLink.LoadEnumType(typeof(EqualityOperator));
+            typeQuantityBeginLink.LoadEnumType(typeof(Conditions.EqualityOperator));
             typeQuantityBeginLink.SetSelectedValue(condition.Operator);
 
             // Configure the value combo box
@@ -87,7 +87,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
         /// </summary>
         private void OnChangeOperator(object sender, EventArgs e)
         {
-            EqualityOperator op = (EqualityOperator)typeQuantityBeginLink.GetSelectedValue();
+            Conditions.EqualityOperator op = (Conditions.EqualityOperator)typeQuantityBeginLink.GetSelectedValue();
             condition.Operator = op;
 
             UpdateLayout();
