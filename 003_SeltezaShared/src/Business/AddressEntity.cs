@@ -440,6 +440,16 @@ namespace Selteza.Shared.Business
         }
 
         /// <summary>
+        /// Flags of the fields the last address validation found wrong (1 city, 4 postal code); the data model
+        /// holds no such field, so on an entity it reads 0 and is not stored
+        /// </summary>
+        public int AdjustedFields
+        {
+            get { return GetFieldValue<int>("AdjustedFields"); }
+            set { SetFieldValue("AdjustedFields", value); }
+        }
+
+        /// <summary>
         /// Priority
         /// </summary>
         public int Priority

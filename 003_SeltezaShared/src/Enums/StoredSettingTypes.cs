@@ -18,6 +18,14 @@ namespace Selteza.Shared.Enums
     /// <summary>How a BigCommerce store authenticates</summary>
     public enum BigCommerceAuthenticationType { }
 
-    /// <summary>How a store's addresses are validated</summary>
-    public enum AddressValidationStoreSettingType { }
+    /// <summary>How a store's addresses are validated (0 adjusts the address: AddressValidationService2 reads it so)</summary>
+    public enum AddressValidationStoreSettingType
+    {
+        ValidateAndApply = 0,
+        ValidateAndNotify = 1,
+        ManualOnly = 2,
+        Disabled = 3,
+        ValidationDisabled = Disabled,
+        None = Disabled
+    }
 }
