@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Autofac;
 using Selteza.Shared.Business;
+using Selteza.Shared.Business.Geography;
 using Selteza.Shared.Enums;
 using Selteza.Shared.Net;
 using Selteza.Shared.Threading;
@@ -21,6 +22,8 @@ using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Stores;
 using RenvaTia.Users;
 using RenvaTia.Users.Security;
+
+using AddressValidationSetting = Selteza.Shared.Enums.AddressValidationStoreSettingType;
 
 namespace RenvaTia.AddressValidation
 {
@@ -158,7 +161,7 @@ namespace RenvaTia.AddressValidation
                 return true;
             }
 
-            if (!string.IsNullOrWhiteSpace(entity.AddressValidationError) && StatusTypeIncludesArrow((AddressCheckState) entity.AddressValidationStatus) && !PostalCarrierSupport.IsDomestic(entity))
+            if (!string.IsNullOrWhiteSpace(entity.AddressValidationError) && StatusTypeIncludesArrow((AddressCheckState) entity.AddressValidationStatus) && !CountryCatalog.IsDomesticAddress(entity))
             {
                 return true;
             }
@@ -301,7 +304,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         private static bool CanClearSettingForStore(AddressEntity entity, IStoreEntity store)
         {
-            if (PostalCarrierSupport.IsDomestic(entity))
+            if (CountryCatalog.IsDomesticAddress(entity))
             {
                 return store.DomesticAddressValidationSetting != AddressValidationSetting.None;
             }
@@ -314,7 +317,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         private void ShowAddressValidationError(AddressEntity entity)
         {
-            if (PostalCarrierSupport.IsDomestic(entity))
+            if (CountryCatalog.IsDomesticAddress(entity))
             {
                 NetworkErrorClassifier.OpenUrl(ResourceLookup.CreateTimeout("", 16), null);
             }
@@ -342,7 +345,7 @@ namespace RenvaTia.AddressValidation
                 StoreLookup.GetAllStores().ForEach(
                     store =>
                     {
-                        if (PostalCarrierSupport.IsDomestic(businessObject))
+                        if (CountryCatalog.IsDomesticAddress(businessObject))
                         {
                             store.DomesticAddressValidationSetting = AddressValidationSetting.None;
                         }

@@ -30,43 +30,43 @@ namespace RenvaTia.AddressValidation
         {
             // Each fetch opens its own connection and disposes it when the method returns, so
             // callers should not expect it to remain open.
-            using (DataConnection2 connection = DataConnection2.c())
+            using (DataConnection2 connection = DataConnection2.Create())
             {
                 // Only addresses matching both the shipment and the given address type are
                 // returned.
-                return EntityFetcher.a<ValidatedAddressEntity>(connection, new ValidatedAddressPredicate(shipmentID, addressType));
+                return EntityFetcher.FetchEntitiesByAddressPredicate<ValidatedAddressEntity>(connection, new ValidatedAddressPredicate(shipmentID, addressType));
             }
         }
 
         /// <summary>
         /// Get shipments for the given shipmentID
         /// </summary>
-        public IEnumerable<ShipmentEntity> FetchShipments(long shipmentID)
+        public IEnumerable<ShipmentEntity> GetShipmentsForAddress(long shipmentID)
         {
-            using (DataConnection2 connection = DataConnection2.c())
+            using (DataConnection2 connection = DataConnection2.Create())
             {
-                return EntityFetcher.a<ShipmentEntity>(connection, new ShipmentByIdPredicate(shipmentID));
+                return EntityFetcher.FetchEntitiesByAddressPredicate<ShipmentEntity>(connection, new ShipmentByIdPredicate(shipmentID));
             }
         }
 
         /// <summary>
         /// Delete the specified entity
         /// </summary>
-        public void DeleteEntity(IEntity2 entity)
+        public void AddEntity(IEntity2 entity)
         {
             // Nothing is deleted here; the entity is only queued in the action context's unit of
             // work, so the delete takes effect only when that work is committed.
-            actionContext.btt().AddForDelete(entity);
+            actionContext.UnitOfWork.AddForDelete(entity);
         }
 
         /// <summary>
         /// Save the specified entity
         /// </summary>
-        public void SaveEntity(IEntity2 entity)
+        public void DeleteEntity(IEntity2 entity)
         {
             // Like DeleteEntity, this only queues the save in the action context's unit of work
             // and writes nothing directly.
-            actionContext.btt().AddForSave(entity);
+            actionContext.UnitOfWork.AddForSave(entity);
         }
     }
 }

@@ -1,10 +1,13 @@
 using System.Drawing;
 using Selteza.Shared.Business;
+using Selteza.Shared.Business.Geography;
 using Selteza.Shared.Enums;
 using Selteza.Shared.Utility;
 using RenvaTia.AddressValidation.Enums;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Postal;
+
+using AddressValidationSetting = Selteza.Shared.Enums.AddressValidationStoreSettingType;
 
 namespace RenvaTia.AddressValidation
 {
@@ -58,13 +61,13 @@ namespace RenvaTia.AddressValidation
         {
             if (EnsureValidCityStateOrPostal(address))
             {
-                AddressValidationSetting validationSetting = PostalCarrierSupport.IsDomesticAddress(address) ?
+                AddressValidationSetting validationSetting = CountryCatalog.IsDomesticAddress(address) ?
                     store.DomesticAddressValidationSetting :
                     store.InternationalAddressValidationSetting;
 
                 switch (validationSetting)
                 {
-                    case AddressValidationSetting.DoNotRequireValidation:
+                    case AddressValidationSetting.ValidateAndApply:
                     case AddressValidationSetting.ValidateAndNotify:
                         address.AddressValidationStatus = 1;
                         break;

@@ -1,10 +1,13 @@
 using Selteza.Shared.Business;
+using Selteza.Shared.Business.Geography;
 using Selteza.Shared.Enums;
 using RenvaTia.AddressValidation.Enums;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Shipping.Services;
+
+using AddressValidationSetting = Selteza.Shared.Enums.AddressValidationStoreSettingType;
 
 namespace RenvaTia.AddressValidation
 {
@@ -65,7 +68,7 @@ namespace RenvaTia.AddressValidation
         {
             if (CanValidateAddress(store, address))
             {
-                if (!PostalCarrierSupport.IsDomestic(address))
+                if (!CountryCatalog.IsDomesticAddress(address))
                 {
                     return IsValidationEnabled(store.InternationalAddressValidationSetting);
                 }
@@ -83,7 +86,7 @@ namespace RenvaTia.AddressValidation
         {
             if (CanValidateAddress(store, address))
             {
-                if (!PostalCarrierSupport.IsDomestic(address))
+                if (!CountryCatalog.IsDomesticAddress(address))
                 {
                     return IsValidationNone(store.InternationalAddressValidationSetting);
                 }
@@ -101,7 +104,7 @@ namespace RenvaTia.AddressValidation
         {
             if (CanValidateAddress(store, address))
             {
-                if (!PostalCarrierSupport.IsDomestic(address))
+                if (!CountryCatalog.IsDomesticAddress(address))
                 {
                     return IsNotDisabled(store.InternationalAddressValidationSetting);
                 }

@@ -1,5 +1,6 @@
 using Selteza.Shared;
 using Selteza.Shared.Business;
+using Selteza.Shared.Business.Geography;
 using Selteza.Shared.Threading;
 using RenvaTia.Actions;
 using RenvaTia.Data;
@@ -29,7 +30,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         private static void ApplyOrderAddressChange(AddressValidationBase adapter, OrderEntity order, AddressEntity oldAddress, AddressEntity newAddress, List<ValidatedAddressEntity> validatedAddresses)
         {
-            if (AddressEntity.Equals(oldAddress, newAddress) && oldAddress.ih() == newAddress.ih())
+            if (AddressEntity.Equals(oldAddress, newAddress) && oldAddress.AddressValidationStatus == newAddress.AddressValidationStatus)
             {
                 return;
             }
@@ -37,10 +38,10 @@ namespace RenvaTia.AddressValidation
             AddressEntity orderAddress = new AddressEntity(order, ResourceLookup.CreateTimeout("", 12));
             if (AddressEntity.Equals(oldAddress, orderAddress))
             {
-                newAddress.j(orderAddress);
-                orderAddress.ii(newAddress.ih());
-                orderAddress.ik(newAddress.ij());
-                orderAddress.im(newAddress.il());
+                newAddress.CopyFrom(orderAddress);
+                orderAddress.AddressValidationStatus = newAddress.AddressValidationStatus;
+                orderAddress.AddressValidationSuggestionCount = newAddress.AddressValidationSuggestionCount;
+                orderAddress.AddressValidationError = newAddress.AddressValidationError;
                 CopyValidatedAddresses(adapter, validatedAddresses, order.OrderID, ResourceLookup.CreateTimeout("", 12));
                 adapter.DeleteEntity(order);
             }
@@ -59,7 +60,7 @@ namespace RenvaTia.AddressValidation
         {
             AddressEntity shipmentAddress;
             int prefixIndex = 2;
-            if (AddressEntity.Equals(oldAddress, newAddress) && oldAddress.ih() == newAddress.ih())
+            if (AddressEntity.Equals(oldAddress, newAddress) && oldAddress.AddressValidationStatus == newAddress.AddressValidationStatus)
             {
                 return;
             }
@@ -71,10 +72,10 @@ namespace RenvaTia.AddressValidation
 
                 if (AddressEntity.Equals(oldAddress, shipmentAddress))
                 {
-                    newAddress.j(shipmentAddress);
-                    shipmentAddress.ii(newAddress.ih());
-                    shipmentAddress.ik(newAddress.ij());
-                    shipmentAddress.im(newAddress.il());
+                    newAddress.CopyFrom(shipmentAddress);
+                    shipmentAddress.AddressValidationStatus = newAddress.AddressValidationStatus;
+                    shipmentAddress.AddressValidationSuggestionCount = newAddress.AddressValidationSuggestionCount;
+                    shipmentAddress.AddressValidationError = newAddress.AddressValidationError;
                     if (validatedAddresses == null)
                     {
                         ReplaceValidatedAddressesCore(adapter, orderID, ResourceLookup.CreateTimeout("", prefixIndex), shipment.ShipmentID, ResourceLookup.CreateTimeout("", prefixIndex));
@@ -222,7 +223,7 @@ namespace RenvaTia.AddressValidation
         private static async Task ValidateShipmentAddressCoreAsync(ShipmentEntity shipment, IAddressValidationWorkflow workflow, int retries)
         {
             AddressEntity shipAddress = new AddressEntity(shipment, ResourceLookup.CreateTimeout("", 5));
-            if (shipAddress.ih() != 1)
+            if (shipAddress.AddressValidationStatus != 1)
             {
                 return;
             }
@@ -234,26 +235,26 @@ namespace RenvaTia.AddressValidation
             }
 
             StoreEntity store = OrderLoader.GetEntity(order.StoreID) as StoreEntity;
-            if (store == null || !AddressValidationRules.g(store, shipAddress))
+            if (store == null || !AddressValidationRules.ShouldValidateAddress(store, shipAddress))
             {
                 return;
             }
 
             bool shouldRetry = false;
-            bool canAdjustAddress = PostalCarrierSupport.h(shipAddress) ?
+            bool canAdjustAddress = CountryCatalog.IsDomesticAddress(shipAddress) ?
                 store.DomesticAddressValidationSetting == 0 :
                 store.InternationalAddressValidationSetting == 0;
 
             try
             {
                 AddressEntity orderAddress = new AddressEntity(order, ResourceLookup.CreateTimeout("", 5));
-                if (AddressEntity.Equals(orderAddress, shipAddress) && orderAddress.ih() == shipAddress.ih())
+                if (AddressEntity.Equals(orderAddress, shipAddress) && orderAddress.AddressValidationStatus == shipAddress.AddressValidationStatus)
                 {
                     AddressEntity originalOrderAddress = new AddressEntity();
-                    orderAddress.j(originalOrderAddress);
+                    orderAddress.CopyFrom(originalOrderAddress);
 
                     await workflow.ValidateAddressesAsync(
-                        order.ShipPerson.aj<AddressEntity>(),
+                        order.ShipPerson.CloneAs<AddressEntity>(),
                         store,
                         canAdjustAddress,
                         (validatedAddress, suggestions) => SaveOrderValidationResult(order, originalOrderAddress, validatedAddress, suggestions));
@@ -269,7 +270,7 @@ namespace RenvaTia.AddressValidation
                     if (!shipment.Processed)
                     {
                         await workflow.ValidateAddressesAsync(
-                            shipment.ShipPerson.aj<AddressEntity>(),
+                            shipment.ShipPerson.CloneAs<AddressEntity>(),
                             store,
                             canAdjustAddress,
                             (validatedAddress, suggestions) => SaveShipmentValidationResult(shipment, validatedAddress, suggestions));

@@ -8,28 +8,28 @@ namespace RenvaTia.AddressValidation
     /// <summary>
     /// Validated address retry data
     /// </summary>
-    public class ShipmentAddressValidation : SaveValidatedAddressRetryData
+    public class ShipmentAddressValidation : AddressValidationRequest2
     {
         /// <summary>
         /// Constructor
         /// </summary>
         public ShipmentAddressValidation(ShipmentEntity shipment, ValidatedAddressEntity originalAddress, IEnumerable<ValidatedAddressEntity> candidates)
         {
-            Shipment = shipment;
-            OriginalAddress = originalAddress;
+            SetEntity(shipment);
+            SetValidatedAddress(originalAddress);
             // The candidates are copied into a list here, so later changes to the source sequence
             // do not alter this retry record and it is enumerated only once.
-            Candidates = candidates.ToList();
+            SetValidatedAddresses(candidates.ToList());
         }
 
         /// <summary>
         /// Save the retry data using the given connection
         /// </summary>
-        public override void Persist(DataConnection2 adapter)
+        public override void SaveToDatabase(DataConnection2 adapter)
         {
-            // Saving is handed to the manager together with this whole record, so the shipment,
+            // Saving is handed to the service together with this whole record, so the shipment,
             // original address and candidates are written with the caller's connection.
-            ValidatedAddressManager.SaveValidatedAddressRetryData(adapter, this);
+            AddressValidationService2.SaveShipmentAddressUpdate(adapter, this);
         }
     }
 }
