@@ -29,27 +29,27 @@ namespace RenvaTia.Warehouse.Orders
         /// <summary>
         /// Updates order statuses in the warehouse
         /// </summary>
-        Task<InsureShipRateResult> UpdateOnlineOrderItems(string warehouseID, string storeID, string orderNumber, string storeType, bool isCancelEvent, List<SalesOrderItem> orderItems, bool? omitAdditionalCharges);
+        Task<OperationResult> UpdateOnlineOrderItems(string warehouseID, string storeID, string orderNumber, string storeType, bool isCancelEvent, List<SalesOrderItem> orderItems, bool? omitAdditionalCharges);
 
         /// <summary>
         /// Updates order shipment information in the warehouse
         /// </summary>
-        Task<InsureShipRateResult> UploadShipment(ShipmentEntity shipment, System.Guid requestID, string warehouseID);
+        Task<OperationResult> UploadShipment(ShipmentEntity shipment, System.Guid requestID, string warehouseID);
 
         /// <summary>
         /// Update the shipment status of a warehouse order by its warehouse Order Id
         /// </summary>
-        Task<InsureShipRateResult> UpdateShipmentStatus(long order_id, System.Guid requestID, string warehouseID);
+        Task<OperationResult> UpdateShipmentStatus(long order_id, System.Guid requestID, string warehouseID);
 
         /// <summary>
         /// Reroute items of a warehouse order
         /// </summary>
-        Task<InsureShipRateResult> RerouteItems(System.Guid warehouse_order_id, ItemsToReroute orderItems);
+        Task<OperationResult> RerouteItems(System.Guid warehouse_order_id, ItemsToReroute orderItems);
 
         /// <summary>
         /// Send bulk actions to hub for amazon
         /// </summary>
-        Task<InsureShipRateResult> UploadAmazonShipments(AmazonBulkUploadShipmentsRequest amazonBulkUploadShipmentsRequest);
+        Task<OperationResult> UploadAmazonShipments(AmazonBulkUploadShipmentsRequest amazonBulkUploadShipmentsRequest);
 
     }
 }
