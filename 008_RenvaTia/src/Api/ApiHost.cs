@@ -16,5 +16,10 @@ namespace RenvaTia.Api
         /// Save the API settings
         /// </summary>
         bool SaveSettings(ApiSettings settings);
+
+        /// <summary>
+        /// Start the API with the settings; false if it could not be started
+        /// </summary>
+        bool Start(ApiSettings settings);
     }
 }

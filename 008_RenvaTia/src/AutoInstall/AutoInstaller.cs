@@ -23,6 +23,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Users;
+using DatabaseMaintenance = RenvaTia.Data.Administration.DatabaseMaintenance;
 
 namespace RenvaTia.AutoInstall
 {
@@ -180,11 +181,11 @@ namespace RenvaTia.AutoInstall
             }
 
             connectionInfo.ServerInstance = server;
-            connectionInfo.Username = username;
+            connectionInfo.UserContext(username);
             connectionInfo.Password = password;
-            connectionInfo.IsIntegratedSecurity = isIntegratedSecurity;
+            connectionInfo.WindowsAuth = isIntegratedSecurity;
 
-            connectionInfo.Catalog = string.IsNullOrWhiteSpace(database) ? "RenvaTia" : database;
+            connectionInfo.DatabaseName = string.IsNullOrWhiteSpace(database) ? "RenvaTia" : database;
 
             ConnectionManager3 sqlConnection = new ConnectionManager3(connectionInfo);
             if (!sqlConnection.IsOpen())
@@ -286,11 +287,11 @@ namespace RenvaTia.AutoInstall
             log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.EnsuringDatabaseExists));
             if (restoreUsed)
             {
-                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.Catalog);
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.DatabaseName);
                 return;
             }
 
-            sqlConnection.AuthenticationMode.Catalog = string.Empty;
+            sqlConnection.AuthenticationMode.DatabaseName = string.Empty;
             try
             {
                 using (DbConnection con = sqlConnection.CreateConnection())
@@ -303,7 +304,7 @@ namespace RenvaTia.AutoInstall
                 {
                     log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.CreatingSdDatabase));
                     DatabaseMaintenance.ApplyScriptWithDefaultPath(DatabaseMaintenance.GetRegisteredInstanceName(), con);
-                    sqlConnection.AuthenticationMode.Catalog = DatabaseMaintenance.GetRegisteredInstanceName();
+                    sqlConnection.AuthenticationMode.DatabaseName = DatabaseMaintenance.GetRegisteredInstanceName();
                     databaseExists = true;
                 }
 
@@ -350,7 +351,7 @@ namespace RenvaTia.AutoInstall
                 throw;
             }
 
-            sqlConnection.AuthenticationMode.Catalog = string.Empty;
+            sqlConnection.AuthenticationMode.DatabaseName = string.Empty;
             databaseExists = false;
         }
 
@@ -387,7 +388,7 @@ namespace RenvaTia.AutoInstall
             log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.CreatingAdministratorAccount));
             if (restoreUsed)
             {
-                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.Catalog);
+                log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.RestoringExistingDatabase) + sqlConnection.AuthenticationMode.DatabaseName);
                 return;
             }
 

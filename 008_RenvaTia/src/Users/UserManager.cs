@@ -32,6 +32,14 @@ namespace RenvaTia.Users
         static readonly ILog log = LogManager.GetLogger(typeof(UserManager));
 
         /// <summary>
+        /// The settings changed (the refresh controller's signal, as the caches get it). Nothing to drop: the users are
+        /// read from the database on each call (UserState keeps the current user's state and is invalidated beside this).
+        /// </summary>
+        public static void CheckForChangesNeeded()
+        {
+        }
+
+        /// <summary>
         /// Determines if any users exist in the database
         /// </summary>
         public static bool HasUsers()

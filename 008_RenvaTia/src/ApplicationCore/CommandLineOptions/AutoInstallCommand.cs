@@ -25,7 +25,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// </summary>
         public override async Task ExecuteAsync(List<string> options)
         {
-            await new AutoInstaller().InstallWorkOrder(options).ConfigureAwait(false);
+            await new AutoInstaller().InstallAsync(options).ConfigureAwait(false);
         }
     }
 }

@@ -6,6 +6,7 @@ using Selteza.Shared.Data;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data;
+using RenvaTia.Data.Administration.Recovery;
 using System.Text.RegularExpressions;
 
 namespace RenvaTia.ApplicationCore.CommandLineOptions
@@ -114,7 +115,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                 using (DbCommand command = connection.CreateCommand())
                 {
                     ConfigureBackupCommand(connection, command);
-                    command.ExecuteWithRetry();
+                    new RetryHandler<SqlException>(5, -5, "DatabaseBackupService.RunBackupAndClearPools").ExecuteWithRetry(() => command.ExecuteNonQuery());
                     SqlConnection.ClearAllPools();
                 }
 
