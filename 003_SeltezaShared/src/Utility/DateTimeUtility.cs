@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Selteza.Shared.Utility
 {
@@ -19,5 +20,10 @@ namespace Selteza.Shared.Utility
         /// </summary>
         public static DateTime ToUserTime(this DateTime utcTime, TimeZoneInfo timeZone) =>
             TimeZoneInfo.ConvertTime(utcTime.Kind == DateTimeKind.Local ? utcTime : DateTime.SpecifyKind(utcTime, DateTimeKind.Utc), timeZone);
+
+        /// <summary>
+        /// The date and time written as in the US (month/day/year)
+        /// </summary>
+        public static DateTime ParseDate(string text) => DateTime.Parse(text, CultureInfo.GetCultureInfo("en-US"));
     }
 }

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Drawing;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Grid.Columns.DisplayTypes.Decorators;
 using RenvaTia.Data.Grid.Columns.DisplayTypes.Editors;
 using RenvaTia.Data.Grid.Columns.ValueProviders;
 
@@ -19,6 +21,8 @@ namespace RenvaTia.Data.Grid.Columns
     /// </summary>
     public abstract class GridColumnDisplayType
     {
+        readonly List<GridColumnDecorator> decorators = new List<GridColumnDecorator>();
+
         /// <summary>
         /// What input the column's format preview takes
         /// </summary>
@@ -59,7 +63,23 @@ namespace RenvaTia.Data.Grid.Columns
         public FormattedCell FormatValue(EntityBase2 entity)
         {
             object value = GetEntityValue(entity);
-            return new FormattedCell(GetDisplayText(value), GetDisplayForeColor(value), GetDisplayImage(value));
+            FormattedCell cell = new FormattedCell(GetDisplayText(value), GetDisplayForeColor(value), GetDisplayImage(value));
+
+            foreach (GridColumnDecorator decorator in decorators)
+            {
+                cell = decorator.Decorate(entity, value, cell);
+            }
+
+            return cell;
+        }
+
+        /// <summary>
+        /// Adds a decorator that changes how the values are shown, after the type and the decorators added before; returns this type
+        /// </summary>
+        public GridColumnDisplayType Decorate(GridColumnDecorator decorator)
+        {
+            decorators.Add(decorator);
+            return this;
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
             GridColumnCollection columns = new GridColumnCollection();
 
             columns.Add(new GridColumn2("", true, new GridDateDisplayType { UseDescriptiveDates = true }, "",
-                DateTimeUtility.Parse("").ToUniversalTime(),
+                DateTimeUtility.ParseDate("").ToUniversalTime(),
                 PrintResultFields.PrintDate));
 
             columns.Add(new GridColumn2("", true, new GridEntityDisplayType(),

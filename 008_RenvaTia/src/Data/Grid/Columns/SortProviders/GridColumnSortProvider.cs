@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-namespace RenvaTia.Data.Grid.Columns.SortProviders
+namespace RenvaTia.Data.Grid.Columns
 {
     /// <summary>
     /// How a grid sorts on a column: by entity fields in the query, or by a value computed from each entity
