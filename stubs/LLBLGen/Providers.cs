@@ -40,13 +40,38 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					// No entity was made yet: create the model's provider from the loaded assemblies.
 					Type t = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
-						.SelectMany(a => { try { return a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } })
+						.SelectMany(LoadableTypes)
 						.FirstOrDefault(x => typeof(FieldInfoProviderBase).IsAssignableFrom(x) && !x.IsAbstract && !x.ContainsGenericParameters);
 					if (t != null) Activator.CreateInstance(t, true);
 				}
 				_current?.EnsureLoaded();
 				return _current;
 			}
+		}
+
+		static readonly Dictionary<System.Reflection.Assembly, Type[]> _typesByAssembly = new Dictionary<System.Reflection.Assembly, Type[]>();
+
+		/// <summary>The assembly's types that load: a program assembly can hold types whose fields name an assembly
+		/// the runtime lacks (WPF under Mono), and GetTypes then throws for all of them.</summary>
+		static Type[] LoadableTypes(System.Reflection.Assembly asm)
+		{
+			lock (_typesByAssembly)
+			{
+				if (!_typesByAssembly.TryGetValue(asm, out Type[] types))
+				{
+					try { types = asm.GetTypes(); }
+					catch (System.Reflection.ReflectionTypeLoadException e) { types = e.Types.Where(x => x != null).ToArray(); }
+					// Mono hands such types back too, and throws again when one is compared: those are dropped
+					_typesByAssembly[asm] = types = types.Where(Loads).ToArray();
+				}
+				return types;
+			}
+		}
+
+		static bool Loads(Type t)
+		{
+			try { return typeof(EntityBase2).IsAssignableFrom(t) || true; }
+			catch (TypeLoadException) { return false; }
 		}
 
 		protected void InitClass(int numberOfElements) { }
@@ -59,7 +84,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				if (!_loaded.Add(asm)) return;
 				// in a fixed order (provider, then method, by name), whatever the order of the files in the build
-				foreach (Type t in asm.GetTypes().Where(t => typeof(FieldInfoProviderBase).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters).OrderBy(t => t.FullName, StringComparer.Ordinal))
+				foreach (Type t in LoadableTypes(asm).Where(t => typeof(FieldInfoProviderBase).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters).OrderBy(t => t.FullName, StringComparer.Ordinal))
 				{
 					FieldInfoProviderBase provider = t == GetType() ? this : (FieldInfoProviderBase)Activator.CreateInstance(t, true);
 					List<System.Reflection.MethodInfo> registrations = t.GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly)
@@ -144,7 +169,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if (_enumByElement.TryGetValue(elementName, out Type t)) return t;
 			if (_enumByEntity.TryGetValue(EntityNames.Plain(elementName), out t)) return t;
 			// No field infos registered: the model's FieldIndex enum of that entity still gives its fields.
-			t = GetType().Assembly.GetTypes().FirstOrDefault(x => x.IsEnum && x.Name == EntityNames.Plain(elementName) + "FieldIndex");
+			t = LoadableTypes(GetType().Assembly).FirstOrDefault(x => x.IsEnum && x.Name == EntityNames.Plain(elementName) + "FieldIndex");
 			if (t != null) _enumByEntity[EntityNames.Plain(elementName)] = t;
 			return t;
 		}
@@ -154,7 +179,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		Type EntityTypeNamed(string entityName)
 		{
 			Type enumType = EnumFor(entityName);
-			return enumType?.Assembly.GetTypes().FirstOrDefault(t => t.Name == entityName && typeof(EntityBase2).IsAssignableFrom(t));
+			return enumType == null ? null : LoadableTypes(enumType.Assembly).FirstOrDefault(t => t.Name == entityName && typeof(EntityBase2).IsAssignableFrom(t));
 		}
 		public IEntityFieldCore[] GetEntityFieldsArray(string elementName) => CreateFields(elementName, null)?.GetAsEntityFieldCoreArray();
 		public Dictionary<string, int> GetFieldIndexes(int elementIndex) => new Dictionary<string, int>();
@@ -164,7 +189,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			EnsureLoaded();
 			// Every entity class of the model with a FieldIndex enum, its fields as CreateFields makes them.
-			foreach (Type entityType in GetType().Assembly.GetTypes().Where(t => typeof(EntityBase2).IsAssignableFrom(t) && !t.IsAbstract && t.Name.EndsWith("Entity")))
+			foreach (Type entityType in LoadableTypes(GetType().Assembly).Where(t => typeof(EntityBase2).IsAssignableFrom(t) && !t.IsAbstract && t.Name.EndsWith("Entity")))
 			{
 				IEntityFields2 fields = EnumFor(entityType.Name) == null ? null : CreateFields(entityType.Name, entityType);
 				if (fields == null || fields.Count == 0) continue;
