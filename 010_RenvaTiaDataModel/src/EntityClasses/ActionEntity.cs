@@ -271,29 +271,29 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 			// Hashtables per field
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(NullEntity.Get("", 12), fieldHashtable);
+			_fieldsCustomProperties[NullEntity.Get("", 12)] = fieldHashtable;
 		}
 
 		/// <summary>Returns a read-only version of this entity.</summary>

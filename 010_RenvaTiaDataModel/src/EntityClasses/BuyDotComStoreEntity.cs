@@ -290,9 +290,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			_fieldsCustomProperties = new global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Dictionary<string, string>>();
 			global::System.Collections.Generic.Dictionary<string, string> fieldHashtable;
 			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add(RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 2), fieldHashtable);
+			_fieldsCustomProperties[RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 2)] = fieldHashtable;
 			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add(RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 2), fieldHashtable);
+			_fieldsCustomProperties[RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 2)] = fieldHashtable;
 		}
 	
 		#region Included Code

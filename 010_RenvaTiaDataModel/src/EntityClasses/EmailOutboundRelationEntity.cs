@@ -125,13 +125,13 @@ namespace RenvaTia.Data.Model.EntityClasses {
             _customProperties = new System.Collections.Generic.Dictionary<string, string>();
             _fieldsCustomProperties = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
             System.Collections.Generic.Dictionary<string, string> fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-            _fieldsCustomProperties.Add(RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), fieldHashtable);
+            _fieldsCustomProperties[RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key)] = fieldHashtable;
             fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-            _fieldsCustomProperties.Add(RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), fieldHashtable);
+            _fieldsCustomProperties[RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key)] = fieldHashtable;
             fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-            _fieldsCustomProperties.Add(RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), fieldHashtable);
+            _fieldsCustomProperties[RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key)] = fieldHashtable;
             fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-            _fieldsCustomProperties.Add(RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key), fieldHashtable);
+            _fieldsCustomProperties[RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", key)] = fieldHashtable;
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
         public virtual long EmailOutboundRelationID {

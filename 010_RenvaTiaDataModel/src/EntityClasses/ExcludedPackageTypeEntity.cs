@@ -32,10 +32,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 			global::System.Collections.Generic.Dictionary<string, string> fieldHashtable = null;
 			int index = (int)ExcludedPackageTypeFieldIndex.ShipmentType;
 			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Model.Custom.EntityClasses.NullEntity.GetCustomPropertyKey(string.Empty, index), fieldHashtable);
+			_fieldsCustomProperties[Model.Custom.EntityClasses.NullEntity.GetCustomPropertyKey(string.Empty, index)] = fieldHashtable;
 			index = (int)ExcludedPackageTypeFieldIndex.PackageType;
 			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Model.Custom.EntityClasses.NullEntity.GetCustomPropertyKey(string.Empty, index), fieldHashtable);
+			_fieldsCustomProperties[Model.Custom.EntityClasses.NullEntity.GetCustomPropertyKey(string.Empty, index)] = fieldHashtable;
 		}
 		#endregion
 

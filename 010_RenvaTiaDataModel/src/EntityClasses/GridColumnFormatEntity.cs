@@ -243,13 +243,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 			_customProperties = new global::System.Collections.Generic.Dictionary<string, string>();
 			_fieldsCustomProperties = new global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Dictionary<string, string>>();
 			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add(global::RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 14), fieldHashtable);
+			_fieldsCustomProperties[global::RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 14)] = fieldHashtable;
 			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add(global::RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 14), fieldHashtable);
+			_fieldsCustomProperties[global::RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 14)] = fieldHashtable;
 			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add(global::RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 14), fieldHashtable);
+			_fieldsCustomProperties[global::RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 14)] = fieldHashtable;
 			fieldHashtable = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add(global::RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 14), fieldHashtable);
+			_fieldsCustomProperties[global::RenvaTia.Data.Model.Custom.EntityClasses.NullEntity.b("", 14)] = fieldHashtable;
 		}
 
 		/// <summary>Initializes the class with empty data, as if it is a new Entity.</summary>

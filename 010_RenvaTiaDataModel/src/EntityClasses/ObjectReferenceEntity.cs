@@ -237,15 +237,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 			_fieldsCustomProperties = new Dictionary<string, Dictionary<string, string>>();
 			Dictionary<string, string> fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 17), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 17)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 17), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 17)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 17), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 17)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 17), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 17)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 17), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 17)] = fieldHashtable;
 		}
 
 		/// <summary>Initializes the class with empty data, as if it is a new Entity.</summary>

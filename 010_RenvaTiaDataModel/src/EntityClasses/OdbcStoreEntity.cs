@@ -325,29 +325,29 @@ namespace RenvaTia.Data.Model.EntityClasses
 			_fieldsCustomProperties = new Dictionary<string, Dictionary<string, string>>();
 			Dictionary<string, string> fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add(Custom.EntityClasses.NullEntity.b("", 0), fieldHashtable);
+			_fieldsCustomProperties[Custom.EntityClasses.NullEntity.b("", 0)] = fieldHashtable;
 		}
 
 		/// <summary>Initializes the class with empty data, as if it is a new Entity.</summary>
