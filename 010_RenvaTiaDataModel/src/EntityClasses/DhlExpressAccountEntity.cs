@@ -62,10 +62,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.DhlExpressAccountEntity; }
 		}
 
-		/// <summary>The DhlExpressAccountID property of the entity DhlExpressAccount.</summary>
-		public virtual string DhlExpressAccountID
+		/// <summary>The DhlExpressAccountID property of the entity DhlExpressAccount: the account's key (AccountId), the name callers and the shipment's DhlExpressAccountID know it by.</summary>
+		public virtual long DhlExpressAccountID
 		{
-			get { return (string)GetValue((int)DhlExpressAccountFieldIndex.DhlExpressAccountID, true); } set { SetValue((int)DhlExpressAccountFieldIndex.DhlExpressAccountID, value); }
+			get { return AccountId; } set { AccountId = value; }
 		}
 
 		/// <summary>The RowVersion property of the entity DhlExpressAccount.</summary>
@@ -117,9 +117,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Street1 property of the entity DhlExpressAccount.</summary>
-		public virtual System.Nullable<Guid> Street1
+		public virtual string Street1
 		{
-			get { return (System.Nullable<Guid>)GetValue((int)DhlExpressAccountFieldIndex.Street1, true); } set { SetValue((int)DhlExpressAccountFieldIndex.Street1, value); }
+			get { return (string)GetValue((int)DhlExpressAccountFieldIndex.Street1, true); } set { SetValue((int)DhlExpressAccountFieldIndex.Street1, value); }
 		}
 
 		/// <summary>The City property of the entity DhlExpressAccount.</summary>
@@ -248,6 +248,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (System.Nullable<int>)GetValue((int)DhlExpressAccountFieldIndex.State, true); } set { SetValue((int)DhlExpressAccountFieldIndex.State, value); }
 		}
 
+
+		/// <inheritdoc />
+		public Selteza.Shared.Business.AddressEntity Address => new Selteza.Shared.Business.AddressEntity(this, string.Empty);
+
+		/// <inheritdoc />
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.DhlExpress;
+
+		/// <inheritdoc />
+		public string AccountDescription => Description;
+
+		/// <inheritdoc />
+		public string ShortAccountDescription => AccountNumber;
+
+		/// <inheritdoc />
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.DhlExpress.DhlExpressAccountID = AccountId;
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IDhlExpressAccountEntity AsReadOnly()

@@ -89,7 +89,17 @@ namespace RenvaTia.Data.Model.EntityClasses
 	/// <summary>The order a note belongs to.</summary>
 	public partial class NoteEntity
 	{
-		/// <summary>The related entity of type 'OrderEntity'.</summary>
-		public virtual OrderEntity Order { get; set; }
+		/// <summary>The related entity of type 'OrderEntity'; setting it copies its key into EntityID and puts the note in the order's notes.</summary>
+		public virtual OrderEntity Order
+		{
+			get { return _order; }
+			set
+			{
+				_order = value;
+				PerformSetupSyncRelatedEntity(value, null, "Order", Relations.OrderEntityUsingEntityID, true, null);
+				if (value != null && !value.Notes.Contains(this)) value.Notes.Add(this);
+			}
+		}
+		OrderEntity _order;
 	}
 }

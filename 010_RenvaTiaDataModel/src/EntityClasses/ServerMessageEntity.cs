@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ServerMessageID property of the entity ServerMessage.</summary>
-		public virtual string ServerMessageID
+		public virtual long ServerMessageID
 		{
-			get { return (string)GetValue((int)ServerMessageFieldIndex.ServerMessageID, true); } set { SetValue((int)ServerMessageFieldIndex.ServerMessageID, value); }
+			get { return (long)GetValue((int)ServerMessageFieldIndex.ServerMessageID, true); } set { SetValue((int)ServerMessageFieldIndex.ServerMessageID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity ServerMessage.</summary>
@@ -81,9 +81,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Published property of the entity ServerMessage.</summary>
-		public virtual string Published
+		public virtual DateTime Published
 		{
-			get { return (string)GetValue((int)ServerMessageFieldIndex.Published, true); } set { SetValue((int)ServerMessageFieldIndex.Published, value); }
+			get { return (DateTime)GetValue((int)ServerMessageFieldIndex.Published, true); } set { SetValue((int)ServerMessageFieldIndex.Published, value); }
 		}
 
 		/// <summary>The Active property of the entity ServerMessage.</summary>
@@ -93,9 +93,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Dismissable property of the entity ServerMessage.</summary>
-		public virtual string Dismissable
+		public virtual bool Dismissable
 		{
-			get { return (string)GetValue((int)ServerMessageFieldIndex.Dismissable, true); } set { SetValue((int)ServerMessageFieldIndex.Dismissable, value); }
+			get { return (bool)GetValue((int)ServerMessageFieldIndex.Dismissable, true); } set { SetValue((int)ServerMessageFieldIndex.Dismissable, value); }
 		}
 
 		/// <summary>The Expires property of the entity ServerMessage.</summary>

@@ -75,9 +75,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ModifierKeys property of the entity Shortcut.</summary>
-		public virtual string ModifierKeys
+		public virtual RenvaTia.IO.KeyboardShortcuts.KeyboardShortcutModifiers? ModifierKeys
 		{
-			get { return (string)GetValue((int)ShortcutFieldIndex.ModifierKeys, true); } set { SetValue((int)ShortcutFieldIndex.ModifierKeys, value); }
+			get { return (RenvaTia.IO.KeyboardShortcuts.KeyboardShortcutModifiers?)GetValue((int)ShortcutFieldIndex.ModifierKeys, true); } set { SetValue((int)ShortcutFieldIndex.ModifierKeys, value); }
 		}
 
 		/// <summary>The VirtualKey property of the entity Shortcut.</summary>
@@ -93,15 +93,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Action property of the entity Shortcut.</summary>
-		public virtual string Action
+		public virtual RenvaTia.IO.KeyboardShortcuts.KeyboardShortcutCommand Action
 		{
-			get { return (string)GetValue((int)ShortcutFieldIndex.Action, true); } set { SetValue((int)ShortcutFieldIndex.Action, value); }
+			get { return (RenvaTia.IO.KeyboardShortcuts.KeyboardShortcutCommand)GetValue((int)ShortcutFieldIndex.Action, true); } set { SetValue((int)ShortcutFieldIndex.Action, value); }
 		}
 
 		/// <summary>The RelatedObjectID property of the entity Shortcut.</summary>
-		public virtual string RelatedObjectID
+		public virtual long? RelatedObjectID
 		{
-			get { return (string)GetValue((int)ShortcutFieldIndex.RelatedObjectID, true); } set { SetValue((int)ShortcutFieldIndex.RelatedObjectID, value); }
+			get { return (long?)GetValue((int)ShortcutFieldIndex.RelatedObjectID, true); } set { SetValue((int)ShortcutFieldIndex.RelatedObjectID, value); }
 		}
 
 

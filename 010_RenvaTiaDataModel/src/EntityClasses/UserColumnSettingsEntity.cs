@@ -87,9 +87,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The GridColumnLayoutID property of the entity UserColumnSettings.</summary>
-		public virtual string GridColumnLayoutID
+		public virtual long GridColumnLayoutID
 		{
-			get { return (string)GetValue((int)UserColumnSettingsFieldIndex.GridColumnLayoutID, true); } set { SetValue((int)UserColumnSettingsFieldIndex.GridColumnLayoutID, value); }
+			get { return (long)GetValue((int)UserColumnSettingsFieldIndex.GridColumnLayoutID, true); } set { SetValue((int)UserColumnSettingsFieldIndex.GridColumnLayoutID, value); }
 		}
 
 	}

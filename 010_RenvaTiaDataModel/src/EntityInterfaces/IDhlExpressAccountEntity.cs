@@ -3,9 +3,9 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IDhlExpressAccountEntity
+    public interface IDhlExpressAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
-        string DhlExpressAccountID {get;}
+        long DhlExpressAccountID {get;}
         byte[] RowVersion {get;}
         string AccountNumber {get;}
         string DalvaVelCarrierId {get;}
@@ -14,7 +14,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string MiddleName {get;}
         string LastName {get;}
         string Company {get;}
-        System.Nullable<Guid> Street1 {get;}
+        string Street1 {get;}
         string City {get;}
         string StateProvCode {get;}
         string PostalCode {get;}

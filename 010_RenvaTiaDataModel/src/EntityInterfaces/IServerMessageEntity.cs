@@ -5,12 +5,12 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IServerMessageEntity
     {
-        string ServerMessageID {get;}
+        long ServerMessageID {get;}
         byte[] RowVersion {get;}
         int Number {get;}
-        string Published {get;}
+        System.DateTime Published {get;}
         string Active {get;}
-        string Dismissable {get;}
+        bool Dismissable {get;}
         string Expires {get;}
         string ResponseTo {get;}
         string ResponseAction {get;}

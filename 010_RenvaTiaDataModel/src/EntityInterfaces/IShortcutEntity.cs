@@ -7,11 +7,11 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long ShortcutID {get;}
         byte[] RowVersion {get;}
-        string ModifierKeys {get;}
+        RenvaTia.IO.KeyboardShortcuts.KeyboardShortcutModifiers? ModifierKeys {get;}
         Selteza.Shared.Win32.Native.VirtualKeys? VirtualKey {get;}
         string Barcode {get;}
-        string Action {get;}
-        string RelatedObjectID {get;}
+        RenvaTia.IO.KeyboardShortcuts.KeyboardShortcutCommand Action {get;}
+        long? RelatedObjectID {get;}
 
         IShortcutEntity AsReadOnly();
 

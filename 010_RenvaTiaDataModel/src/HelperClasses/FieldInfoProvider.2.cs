@@ -68,7 +68,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 				AddElementFieldInfo("DhlExpressAccount", "Rate", typeof(System.String), false, false, false, false, (int)DhlExpressAccountFieldIndex.Rate, 15, 0, 0);
 				AddElementFieldInfo("DhlExpressAccount", "ShipperId", typeof(System.Nullable<System.Int64>), false, false, false, true, (int)DhlExpressAccountFieldIndex.ShipperId, 0, 0, 19);
 				AddElementFieldInfo("DhlExpressAccount", "State", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)DhlExpressAccountFieldIndex.State, 0, 0, 10);
-				AddElementFieldInfo("DhlExpressAccount", "Street1", typeof(System.Nullable<System.Guid>), false, false, false, true, (int)DhlExpressAccountFieldIndex.Street1, 0, 0, 0);
+				AddElementFieldInfo("DhlExpressAccount", "Street1", typeof(System.String), false, false, false, true, (int)DhlExpressAccountFieldIndex.Street1, 60, 0, 0);
 				#endregion
 		}
 	}

@@ -42,9 +42,15 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			Rate = source.Rate;
 			ShipperId = source.ShipperId;
 			State = source.State;
+			Address = source.Address.Clone();
 		}
 
-		public string DhlExpressAccountID { get; }
+		public long DhlExpressAccountID { get; }
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.DhlExpress;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => AccountNumber;
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.DhlExpress.DhlExpressAccountID = AccountId;
 		public byte[] RowVersion { get; }
 		public string AccountNumber { get; }
 		public string DalvaVelCarrierId { get; }
@@ -53,7 +59,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string MiddleName { get; }
 		public string LastName { get; }
 		public string Company { get; }
-		public System.Nullable<Guid> Street1 { get; }
+		public string Street1 { get; }
 		public string City { get; }
 		public string StateProvCode { get; }
 		public string PostalCode { get; }

@@ -44,12 +44,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			PrintableImageBase64 = source.PrintableImageBase64;
 		}
 
-		public string ServerMessageID { get; }
+		public long ServerMessageID { get; }
 		public byte[] RowVersion { get; }
 		public int Number { get; }
-		public string Published { get; }
+		public System.DateTime Published { get; }
 		public string Active { get; }
-		public string Dismissable { get; }
+		public bool Dismissable { get; }
 		public string Expires { get; }
 		public string ResponseTo { get; }
 		public string ResponseAction { get; }

@@ -22,11 +22,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long ShortcutID { get; }
 		public byte[] RowVersion { get; }
-		public string ModifierKeys { get; }
+		public RenvaTia.IO.KeyboardShortcuts.KeyboardShortcutModifiers? ModifierKeys { get; }
 		public Selteza.Shared.Win32.Native.VirtualKeys? VirtualKey { get; }
 		public string Barcode { get; }
-		public string Action { get; }
-		public string RelatedObjectID { get; }
+		public RenvaTia.IO.KeyboardShortcuts.KeyboardShortcutCommand Action { get; }
+		public long? RelatedObjectID { get; }
 
 		public IShortcutEntity AsReadOnly() => this;
 		public IShortcutEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

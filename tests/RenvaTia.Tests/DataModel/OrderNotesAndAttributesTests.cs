@@ -45,5 +45,28 @@ namespace RenvaTia.Tests.DataModel
             Assert.Equal("Blue", Assert.Single(Assert.Single(items).OrderItemAttributes).Description);
             Assert.Equal("Colour", items.Single().OrderItemAttributes[0].Name);
         }
+
+        [Fact]
+        public void ANoteMovedOntoAnOrderTakesItsIDAndIsSavedWithIt()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long number = DateTime.UtcNow.Ticks;
+            OrderEntity order = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString() });
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                adapter.SaveEntity(order);
+                NoteEntity note = Filled(new NoteEntity { Text = "Gift wrap", Edited = DateTime.UtcNow });
+                note.Order = order;
+                Assert.Equal(order.OrderID, note.EntityID);
+                Assert.Same(note, Assert.Single(order.Notes));
+
+                adapter.SaveEntity(order, true, true);
+                adapter.Commit();
+            }
+
+            EntityCollection<NoteEntity> notes = new EntityCollection<NoteEntity>();
+            DataConnection2.GetDefault().FetchEntityCollection(notes, order.GetRelationInfoNotes());
+            Assert.Equal("Gift wrap", Assert.Single(notes).Text);
+        }
     }
 }
