@@ -153,7 +153,7 @@ namespace RenvaTia.Shipping.Editing
                 using (new ControlUpdateScope())
                 {
                     // Switch to custom dimensions and use the ones read from the scale
-                    profileDropDown.SetMultiValued(0);
+                    profileDropDown.ApplyMultiValue(0);
                     lengthField.SetMultiValued(e.Scale.Length.ToString());
                     widthField.SetMultiValued(e.Scale.Width.ToString());
                     heightField.SetMultiValued(e.Scale.Height.ToString());
@@ -191,7 +191,7 @@ namespace RenvaTia.Shipping.Editing
                         anyNotUsingProfile = false;
                     }
 
-                    profileDropDown.SetMultiValued(dimension.ProfileID);
+                    profileDropDown.ApplyMultiValue(dimension.ProfileID);
 
                     if (dimension.Length != 0)
                     {

@@ -476,7 +476,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Get the rates for the shipment
         /// </summary>
-        public RateResult GetRates(ShipmentEntity shipment, ICertificateInspector certificateInspector)
+        public RateResult GetRates(ShipmentEntity shipment, IWebClient certificateInspector)
         {
             try
             {
@@ -484,7 +484,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
 
                 ValidateAliasedEmailAddresses(shipment);
 
-                if (requestFactory.CreateCertificateRequest(certificateInspector).Submit(false) != CertificateSecurityLevel.Trusted)
+                if (requestFactory.CreateTokenClient(certificateInspector).Verify(false) != EndpointVerification.Trusted)
                 {
                     log.Warn("User logged into an account that does not have FedEx rates promotion.");
                     throw new FedExException("Logged in account does not support FedEx rates");

@@ -60,7 +60,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// <summary>
         /// Request to communicate with FedEx web services.
         /// </summary>
-        Selteza.Shared.Net.aa CreateTokenClient(Selteza.Shared.Net.IWebClient log);
+        Selteza.Shared.Net.EndpointVerifier CreateTokenClient(Selteza.Shared.Net.IWebClient log);
 
         /// <summary>
         /// Get the GlobalShip Address for the user's account

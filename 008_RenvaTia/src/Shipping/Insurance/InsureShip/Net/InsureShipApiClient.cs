@@ -135,9 +135,9 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net
         private bool IsAccountAuthorized()
         {
             IWebClient webClient = new BestRateWebClient(CarrierFactoryProvider.AuthorizeCarrierSchedule().Description);
-            AccountStatusChecker checker = new AccountStatusChecker(insureShipSettings.BuildApiUri(), webClient);
+            EndpointVerifier checker = new EndpointVerifier(insureShipSettings.BuildApiUri(), webClient);
 
-            return checker.GetCarrierAccountStatus(false) == CarrierAccountStatus.Authorized;
+            return checker.Verify(false) == EndpointVerification.Trusted;
         }
 
         /// <summary>

@@ -135,7 +135,7 @@ using Selteza.Shared.Threading;
 
             foreach (ShipmentEntity shipment in LoadedShipments)
             {
-                uspsAccount.Value((x) => shipment.Postal.Usps.UspsAccountID = (long) x);
+                uspsAccount.ReadMultiValue((x) => shipment.Postal.Usps.UspsAccountID = (long) x);
                 requireFullAddressValidation.Value((x) => shipment.Postal.Usps.RequireFullAddressValidation = x);
                 textMemo1.Value((x) => shipment.Postal.Memo1 = x);
                 textMemo2.Value((x) => shipment.Postal.Memo2 = x);

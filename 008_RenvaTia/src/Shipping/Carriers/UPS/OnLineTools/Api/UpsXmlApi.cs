@@ -113,7 +113,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
             string uriString = SkipsAccessRequest(config.ServiceType()) ? "" : (IsTestEnvironment() ? "" : "");
             string str = "" + config.UrlPath();
             Uri uri = new Uri(uriString + str, UriKind.Absolute);
-            if (new Selteza.Shared.Net.k(uri, webClient).fd(false) != Selteza.Shared.Net.l.Trusted)
+            if (new Selteza.Shared.Net.EndpointVerifier(uri, webClient).Verify(false) != Selteza.Shared.Net.EndpointVerification.Trusted)
             {
                 throw new UpsException("");
             }

@@ -178,14 +178,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// </summary>
         private void VerifyEndPoint(string url)
         {
-            UrlStatus status = new UrlStatusChecker(new Uri(url), webClient).Check(false);
+            EndpointVerification status = new EndpointVerifier(new Uri(url), webClient).Verify(false);
 
-            if (UspsExpress1WebClient.IsTestServer() && status == UrlStatus.None)
+            if (UspsExpress1WebClient.IsTestServer() && status == EndpointVerification.None)
             {
                 return;
             }
 
-            if (status != UrlStatus.Trusted)
+            if (status != EndpointVerification.Trusted)
             {
                 string description = EnumDescriptions.GetDescription(ShipmentTypeCode.Express1Usps);
                 throw new UspsException(string.Format("The connection to {0} could not be verified.", description));
