@@ -30,9 +30,9 @@ namespace RenvaTia.Users
         /// </summary>
         public void SaveUser(UserEntity user)
         {
-            // Logon goes through the global AppPaths instance, not the injected session, yet User
+            // Logon goes through the global UserSession2, not the injected session, yet User
             // still reads from the session, so the two can disagree if they hold different state.
-            RenvaTia.AppPaths.Instance().TryLogon(user);
+            UserSession2.EnsureFullyAuthorized(user, true);
         }
         /// <summary>
         /// Forces a logon dialog even if the logon authenticated automatically.
@@ -42,8 +42,9 @@ namespace RenvaTia.Users
         public bool ApplyUserState(bool revertToAutoLogon)
         {
             // Forcing the logon also bypasses the session; revertToAutoLogon is handed through as
-            // given and the result returned unchanged.
-            return RenvaTia.AppPaths.Instance().ForceLogon(revertToAutoLogon);
+            // given; the result says whether a user is logged on afterwards.
+            UserSession2.EnsureSessionToken(revertToAutoLogon);
+            return UserSession2.TryEnsureSessionToken();
         }
     }
 }

@@ -32,6 +32,14 @@ namespace RenvaTia.Users
         static readonly ILog log = LogManager.GetLogger(typeof(UserManager));
 
         /// <summary>
+        /// The refresh pass asks every cache to pick up database changes: the users are read afresh on each request
+        /// here (UserState holds the cached list and is invalidated on its own), so nothing is held to refresh
+        /// </summary>
+        public static void CheckForChangesNeeded()
+        {
+        }
+
+        /// <summary>
         /// Determines if any users exist in the database
         /// </summary>
         public static bool HasUsers()

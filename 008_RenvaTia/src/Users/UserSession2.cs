@@ -3,6 +3,7 @@ using System.IO;
 using System.Xml.Linq;
 using log4net;
 using Selteza.Shared.Security;
+using Selteza.Shared.UI;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.ExecutionMode;
 using RenvaTia.Data.Connection;
@@ -163,6 +164,51 @@ namespace RenvaTia.Users
             finally
             {
                 userBeingLoggedOn = null;
+            }
+        }
+
+        /// <summary>
+        /// Logs on as the given user without a password (the program acting for a user it already holds); a deleted
+        /// user is refused, with a message when asked
+        /// </summary>
+        public static bool EnsureFullyAuthorized(UserEntity account, bool showMessageIfErrors)
+        {
+            if (account == null || account.IsDeleted)
+            {
+                log.InfoFormat("Logon refused for '{0}'.", account?.Username);
+                if (showMessageIfErrors)
+                {
+                    MessageHelper.ShowError(null, "The user can not log on.");
+                }
+
+                return false;
+            }
+
+            user = account;
+            security = new UserPermissionChecker(account);
+            return true;
+        }
+
+        /// <summary>
+        /// True if a user is logged on
+        /// </summary>
+        public static bool TryEnsureSessionToken() => user != null;
+
+        /// <summary>
+        /// When no user is logged on, logs on again with the logon remembered on this computer; a failure is
+        /// shown when asked
+        /// </summary>
+        public static void EnsureSessionToken(bool showMessageIfErrors)
+        {
+            if (user != null)
+            {
+                return;
+            }
+
+            (bool remembered, string username, string password) = GetRememberedLogon();
+            if (remembered && !TryLogon(username, password, true) && showMessageIfErrors)
+            {
+                MessageHelper.ShowError(null, "The remembered logon failed.");
             }
         }
 

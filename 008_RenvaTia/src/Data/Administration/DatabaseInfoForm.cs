@@ -88,7 +88,7 @@ namespace RenvaTia.Data.Administration
                     labelServer.Text = "(LocalDb)";
                     labelDatabaseName.Text = "RenvaTia";
                     labelLoggedInAs.Text = "";
-                    changeSqlServer.Visible = !lifetimeScope.Resolve<SettingsProvider>().NeedsUpgrade;
+                    changeSqlServer.Visible = !lifetimeScope.Resolve<SettingsProvider>().NeedsUpgrade();
                 }
                 else
                 {

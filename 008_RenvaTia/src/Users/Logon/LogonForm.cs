@@ -44,7 +44,7 @@ namespace RenvaTia.Users.Logon
         /// </summary>
         private void OnLoad(object sender, EventArgs e)
         {
-            if (DataInitializer.GetConfiguration().LogOnMethod == 1)
+            if (DataInitializer.GetSettings().LogOnMethod == 1)
             {
                 usernameText.Visible = false;
 

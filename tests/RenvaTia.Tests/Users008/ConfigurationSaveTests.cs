@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace RenvaTia.Tests.Users008
+{
+    /// <summary>The program-wide configuration row saved and read back (PostgreSQL on 127.0.0.1).</summary>
+    public class ConfigurationSaveTests
+    {
+        static T Filled<T>(T entity) where T : EntityBase2
+        {
+            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
+            {
+                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
+                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
+            }
+            return entity;
+        }
+
+        // A saved change is what the next read (fresh, or through a caller's adapter) gives
+        [Fact]
+        public void SavedConfigurationIsReadBack()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            ConfigurationEntity configuration = DataInitializer.GetSettings();
+            if (configuration.IsNew)
+            {
+                Filled(configuration);
+            }
+
+            int method = configuration.LogOnMethod == 1 ? 0 : 1;
+            configuration.LogOnMethod = method;
+            DataInitializer.SaveConfiguration(configuration);
+
+            Assert.Equal(method, DataInitializer.GetSettings().LogOnMethod);
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                Assert.Equal(method, DataInitializer.FetchSettings(() => adapter).LogOnMethod);
+            }
+        }
+    }
+}
