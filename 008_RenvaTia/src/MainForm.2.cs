@@ -357,7 +357,7 @@ namespace RenvaTia
 
             if (!ConnectionManager3.GetActiveInstance().IsServerReachable())
             {
-                using (ConnectionSettingsDialog dlg = new ConnectionSettingsDialog(ConnectionManager3.GetActiveInstance()))
+                using (DatabaseConnectionForm dlg = new DatabaseConnectionForm())
                 {
                     if (dlg.ShowDialog(this) != DialogResult.OK)
                     {
