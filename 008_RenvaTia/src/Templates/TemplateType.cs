@@ -1,7 +1,7 @@
 namespace RenvaTia.Templates
 {
     /// <summary>
-    /// Standard is 0 and the default. Members number 0 to 3 in declaration order.
+    /// Standard is 0 and the default. Members number 0 to 5 in declaration order.
     /// </summary>
     [global::System.Reflection.Obfuscation(Feature = "PreserveLiteralValues", Exclude = false, StripAfterObfuscation = false)]
     public enum TemplateType
@@ -13,6 +13,10 @@ namespace RenvaTia.Templates
         [global::System.ComponentModel.Description("Report")]
         Report,
         [global::System.ComponentModel.Description("Thermal")]
-        Thermal
+        Thermal,
+        [global::System.ComponentModel.Description("Email")]
+        Email,
+        [global::System.ComponentModel.Description("Envelope")]
+        Envelope
     }
 }

@@ -339,7 +339,7 @@ namespace RenvaTia.Templates
 
             template.SaveFileName = "[Orders.ID]" + GetOutputFormatName(GetOutputFormat(template));
             template.SaveFileFolder = GetDefaultSaveFolder();
-            template.SaveFilePrompt = (int) TemplateSaveFilePromptResult.No;
+            template.SaveFilePrompt = (int) Saving.TemplateSaveMode.Create;
             template.SaveFileBOM = false;
             template.SaveFileOnlineResources = false;
         }

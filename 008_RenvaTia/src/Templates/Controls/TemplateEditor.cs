@@ -256,7 +256,7 @@ namespace RenvaTia.Templates.Controls
                 case TemplateSaveMode.Update:
                     radioAsk.Checked = true;
                     break;
-                case TemplateSaveMode.Copy2:
+                case TemplateSaveMode.Copy:
                 default:
                     radioPromptNoDownload.Checked = true;
                     break;
@@ -299,7 +299,7 @@ namespace RenvaTia.Templates.Controls
 
             if (radioPromptNoDownload.Checked)
             {
-                template.SaveFilePrompt = (int) TemplateSaveMode.Copy2;
+                template.SaveFilePrompt = (int) TemplateSaveMode.Copy;
             }
 
             template.SaveFileBOM = checkIncludeBOM.Checked;
