@@ -23,7 +23,33 @@ namespace Rebex.Mail
             AlternateViews = parts.Where(p => !IsAttachment(p)).Select(p => new AlternateView(p)).ToList();
         }
 
-        public string Subject => message.Subject ?? string.Empty;
+        /// <summary>A new message to send (Smtp.Send(MailMessage)).</summary>
+        public MailMessage() : this(new MimeMessage())
+        {
+        }
+
+        public string From { get => message.From.ToString(); set => SetAddresses(message.From, value); }
+
+        public string To { get => message.To.ToString(); set => SetAddresses(message.To, value); }
+
+        public string CC { get => message.Cc.ToString(); set => SetAddresses(message.Cc, value); }
+
+        public string Bcc { get => message.Bcc.ToString(); set => SetAddresses(message.Bcc, value); }
+
+        public string Subject { get => message.Subject ?? string.Empty; set => message.Subject = value; }
+
+        public string BodyText { get => (message.Body as TextPart)?.Text; set => message.Body = new TextPart("plain") { Text = value }; }
+
+        internal MimeMessage Mime => message;
+
+        private static void SetAddresses(InternetAddressList list, string value)
+        {
+            list.Clear();
+            if (!string.IsNullOrWhiteSpace(value))
+            {
+                list.AddRange(InternetAddressList.Parse(value));
+            }
+        }
 
         public IList<Attachment> Attachments { get; }
 

@@ -57,6 +57,8 @@ namespace Rebex.Net
                 client.Send(message);
             }, Fail);
 
+        public void Send(Rebex.Mail.MailMessage mail) => Session.Call(() => client.Send(mail.Mime), Fail);
+
         public SmtpConnectionState GetConnectionState() => new SmtpConnectionState(client.IsConnected, nativeErrorCode);
 
         public void Disconnect() => Session.Call(() => client.Disconnect(true), Fail);

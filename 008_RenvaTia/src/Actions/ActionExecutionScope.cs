@@ -123,7 +123,7 @@ namespace RenvaTia.Actions
 					return;
 				}
 
-				EmailOutbox.eym(GetPendingEmails());
+				EmailOutbox.SendEmails(GetPendingEmails());
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace RenvaTia.Actions
 		{
 			if (GetPendingEmails().Count > 0)
 			{
-				EmailOutbox.eym(GetPendingEmails());
+				EmailOutbox.SendEmails(GetPendingEmails());
 			}
 		}
 	}
