@@ -484,7 +484,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
 
                 ValidateAliasedEmailAddresses(shipment);
 
-                if (requestFactory.CreateTokenClient(certificateInspector).Verify(false) != EndpointVerification.Trusted)
+                if (requestFactory.CreateCertificateRequest(certificateInspector).Verify(false) != EndpointVerification.Trusted)
                 {
                     log.Warn("User logged into an account that does not have FedEx rates promotion.");
                     throw new FedExException("Logged in account does not support FedEx rates");
