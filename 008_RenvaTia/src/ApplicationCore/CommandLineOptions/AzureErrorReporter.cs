@@ -85,7 +85,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             try
             {
                 using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
-                using (DbDataReader reader = connection.FetchReader($"SELECT LicenseKey,LicenseDecoded FROM Store"))
+                using (DbDataReader reader = DbCommandHelper.ExecuteReader(connection, $"SELECT LicenseKey,LicenseDecoded FROM Store"))
                 {
                     while (reader.Read())
                     {
