@@ -42,6 +42,14 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 		FilterEntity _filter;
 
+		/// <summary>The parent filter (the folder the sequence stands in); setting it copies its key into ParentFilterID on save.</summary>
+		public virtual FilterEntity Parent
+		{
+			get { return _parent; }
+			set { _parent = value; PerformSetupSyncRelatedEntity(value, null, "Parent", Relations.FilterEntityUsingParentFilterID, true, null); }
+		}
+		FilterEntity _parent;
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.FilterSequenceRelations Relations
 		{

@@ -23,5 +23,16 @@ namespace RenvaTia.Data.Model.RelationClasses
 				return relation;
 			}
 		}
+
+		/// <summary>Returns a new IEntityRelation object, between FilterSequenceEntity and its parent FilterEntity (the folder it stands in) over ParentFilterID.</summary>
+		public virtual IEntityRelation FilterEntityUsingParentFilterID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "Parent", false);
+				relation.AddEntityFieldPair(FilterFields.FilterID, FilterSequenceFields.ParentFilterID);
+				return relation;
+			}
+		}
 	}
 }
