@@ -287,6 +287,12 @@ namespace RenvaTia.Email
         /// </summary>
         private static string ReadPlainPart(EmailOutboundEntity email)
         {
+            // -1 until the content is saved (OutboundEmailFactory)
+            if (email.PlainPartResourceID <= 0)
+            {
+                return string.Empty;
+            }
+
             EntityCollection<ObjectReferenceEntity> references = new EntityCollection<ObjectReferenceEntity>();
 
             using (DataConnection2 adapter = new DataConnection2())

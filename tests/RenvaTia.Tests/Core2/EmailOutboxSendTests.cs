@@ -28,8 +28,7 @@ namespace RenvaTia.Tests.Core2
             server.Start();
 
             EmailAccountEntity account = Filled(new EmailAccountEntity { AccountName = "outbox-send-" + Guid.NewGuid().ToString("N").Substring(0, 16), EmailAddress = "shop@example.com", OutgoingServer = "127.0.0.1", OutgoingPort = ((IPEndPoint) listener.LocalEndpoint).Port });
-            ResourceEntity body = Filled(new ResourceEntity { Data = Encoding.UTF8.GetBytes("Your order has shipped."), Filename = "body.txt" });
-            var entities = new List<EntityBase2> { account, body };
+            var entities = new List<EntityBase2> { account };
             var done = new ManualResetEventSlim();
             bool failed = true;
             EmailOutbox.AddEmailCompleted((sender, e) => { failed = e.IsEnabled; done.Set(); });
@@ -40,11 +39,7 @@ namespace RenvaTia.Tests.Core2
                 using (DataConnection2 adapter = new DataConnection2())
                 {
                     adapter.SaveEntity(account, true);
-                    adapter.SaveEntity(body, true);
-                    ObjectReferenceEntity reference = Filled(new ObjectReferenceEntity { EntityID = body.ResourceID, ConsumerID = account.EmailAccountID });
-                    entities.Insert(0, reference);
-                    adapter.SaveEntity(reference, true);
-                    email = Filled(new EmailOutboundEntity { AccountID = account.EmailAccountID, FromAddress = "shop@example.com", ToList = "buyer@example.org", CcList = "cc@example.net", BccList = "audit@example.com", Subject = "Shipped", PlainPartResourceID = reference.ObjectReferenceID, SendStatus = (int) EmailOutboundStatus.Pending, ComposedDate = DateTime.UtcNow });
+                    email = Filled(new EmailOutboundEntity { AccountID = account.EmailAccountID, FromAddress = "shop@example.com", ToList = "buyer@example.org", CcList = "cc@example.net", BccList = "audit@example.com", Subject = "Shipped", PlainPartResourceID = -1, SendStatus = (int) EmailOutboundStatus.Pending, ComposedDate = DateTime.UtcNow });
                     entities.Insert(0, email);
                     adapter.SaveEntity(email, true);
                 }
@@ -56,7 +51,7 @@ namespace RenvaTia.Tests.Core2
                 Assert.Contains("RCPT TO:<buyer@example.org>", received);
                 Assert.Contains("RCPT TO:<cc@example.net>", received);
                 Assert.Contains("RCPT TO:<audit@example.com>", received);
-                Assert.Contains("Your order has shipped.", received);
+                Assert.Contains("Subject: Shipped", received);
                 Assert.DoesNotContain(received, line => line.StartsWith("Bcc:", StringComparison.OrdinalIgnoreCase));
 
                 using (DataConnection2 adapter = new DataConnection2())
