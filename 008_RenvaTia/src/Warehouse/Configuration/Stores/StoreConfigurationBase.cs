@@ -20,11 +20,11 @@ namespace RenvaTia.Warehouse.Configuration.Stores
         /// <summary>
         /// Send the store links to a warehouse
         /// </summary>
-        Task<InsureShipRateResult> DownloadStoreConfiguration(StoreEntity storeEntity);
+        Task<OperationResult> DownloadStoreConfiguration(StoreEntity storeEntity);
 
         /// <summary>
         /// Send the configuration of one store to a warehouse
         /// </summary>
-        Task<InsureShipRateResult> UploadActionConfiguration(StoreEntity storeEntity, ActionConfiguration actionConfiguration);
+        Task<OperationResult> UploadActionConfiguration(StoreEntity storeEntity, ActionConfiguration actionConfiguration);
     }
 }
