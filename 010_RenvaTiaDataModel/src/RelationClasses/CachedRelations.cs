@@ -4,7 +4,8 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Data.Model.RelationClasses
 {
 	// The relations the static relation caches (FilterNodeRelationSet, FilterSequenceRelationSet, ActionQueueRelationSet,
-	// IParcelPackageRelationCache, IParcelShipmentRelationCache, AmazonAsinRelationCache, ProductVariantRelationLinks) name
+	// IParcelPackageRelationCache, IParcelShipmentRelationCache, AmazonAsinRelationCache, ProductVariantRelationLinks,
+	// WorldShipProcessedRelationCache) name
 	// and the generated relation classes lack, in their plain generated form.
 
 	public partial class FilterRelations
@@ -111,6 +112,20 @@ namespace RenvaTia.Data.Model.RelationClasses
 			{
 				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "IncludedInBundles", true);
 				relation.AddEntityFieldPair(ProductVariantFields.ProductVariantID, ProductBundleFields.ChildProductVariantID);
+				return relation;
+			}
+		}
+	}
+
+	public partial class WorldShipProcessedRelations
+	{
+		/// <summary>Returns a new IEntityRelation object, between WorldShipProcessedEntity and WorldShipShipmentEntity over ShipmentIdCalculated - ShipmentID.</summary>
+		public virtual IEntityRelation WorldShipShipmentEntityUsingShipmentIdCalculated
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "WorldShipShipment", false);
+				relation.AddEntityFieldPair(WorldShipShipmentFields.ShipmentID, WorldShipProcessedFields.ShipmentIdCalculated);
 				return relation;
 			}
 		}
