@@ -68,7 +68,7 @@ namespace RenvaTia.Common.IO.KeyboardShortcuts
             string keyString = actionKey.ToString();
             if (actionKey >= VirtualKeys.Number0 && actionKey <= VirtualKeys.Number9)
             {
-                keyString = keyString.Substring(1);
+                keyString = keyString.Substring(6);
             }
 
             return keyString;

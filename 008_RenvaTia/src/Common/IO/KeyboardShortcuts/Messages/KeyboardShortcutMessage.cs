@@ -43,8 +43,7 @@ namespace RenvaTia.Common.IO.KeyboardShortcuts.Messages
         /// <summary>
         /// Whether the shortcut used does the given command
         /// </summary>
-        public bool Matches(KeyboardShortcutCommand command) =>
-            string.Equals(Convert.ToString(shortcut?.Action), command.ToString(), StringComparison.Ordinal);
+        public bool Matches(KeyboardShortcutCommand command) => shortcut != null && shortcut.Action == command;
 
         Guid IMessage.MessageId => id;
 
