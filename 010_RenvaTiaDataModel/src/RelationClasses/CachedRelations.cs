@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 {
 	// The relations the static relation caches (FilterNodeRelationSet, FilterSequenceRelationSet, ActionQueueRelationSet,
 	// IParcelPackageRelationCache, IParcelShipmentRelationCache, AmazonAsinRelationCache, ProductVariantRelationLinks,
-	// WorldShipProcessedRelationCache) name
+	// WorldShipProcessedRelationCache, MagentoOrderRelationCache, CommerceOrderRelationCache) name
 	// and the generated relation classes lack, in their plain generated form.
 
 	public partial class FilterRelations
@@ -126,6 +126,34 @@ namespace RenvaTia.Data.Model.RelationClasses
 			{
 				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "WorldShipShipment", false);
 				relation.AddEntityFieldPair(WorldShipShipmentFields.ShipmentID, WorldShipProcessedFields.ShipmentIdCalculated);
+				return relation;
+			}
+		}
+	}
+
+	public partial class MagentoOrderRelations
+	{
+		/// <summary>Returns a new IEntityRelation object, between MagentoOrderEntity and MagentoOrderSearchEntity over OrderID.</summary>
+		public virtual IEntityRelation MagentoOrderSearchEntityUsingOrderID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "MagentoOrderSearch", true);
+				relation.AddEntityFieldPair(MagentoOrderFields.OrderID, MagentoOrderSearchFields.OrderID);
+				return relation;
+			}
+		}
+	}
+
+	public partial class CommerceInterfaceOrderRelations
+	{
+		/// <summary>Returns a new IEntityRelation object, between CommerceInterfaceOrderEntity and CommerceInterfaceOrderSearchEntity over OrderID.</summary>
+		public virtual IEntityRelation CommerceInterfaceOrderSearchEntityUsingOrderID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "CommerceInterfaceOrderSearch", true);
+				relation.AddEntityFieldPair(OrderFields.OrderID, CommerceInterfaceOrderSearchFields.OrderID);
 				return relation;
 			}
 		}
