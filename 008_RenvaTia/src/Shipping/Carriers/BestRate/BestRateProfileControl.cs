@@ -67,20 +67,20 @@ namespace RenvaTia.Shipping.Carriers.BestRate
 
             EnumDescriptions.BindComboBox<TransitTime>(serviceLevelControl);
 
-            LoadCheckBox(shippingProfile, ShippingProfileFields.OriginID, originCheckBox, originComboBox, originLabel);
-            LoadCheckBox(bestRateProfile, BestRateProfileFields.ServiceLevel, serviceLevelCheckBox, serviceLevelControl, serviceLevelLabel);
-            LoadCheckBox(package, PackageProfileFields.Weight, weightCheckBox, weightControl, weightLabel);
-            LoadCheckBox(package, PackageProfileFields.DimsProfileID, dimsCheckBox, dimsControl, dimsLabel);
-            LoadCheckBox(shippingProfile, ShippingProfileFields.Insurance, insuranceCheckBox, insuranceControl);
+            BindControl(shippingProfile, ShippingProfileFields.OriginID, originCheckBox, originComboBox, originLabel);
+            BindControl(bestRateProfile, BestRateProfileFields.ServiceLevel, serviceLevelCheckBox, serviceLevelControl, serviceLevelLabel);
+            BindControl(package, PackageProfileFields.Weight, weightCheckBox, weightControl, weightLabel);
+            BindControl(package, PackageProfileFields.DimsProfileID, dimsCheckBox, dimsControl, dimsLabel);
+            BindControl(shippingProfile, ShippingProfileFields.Insurance, insuranceCheckBox, insuranceControl);
         }
 
         /// <summary>
         /// The profile is being saved
         /// </summary>
-        public override void SaveProfile()
+        public override void SaveToProfile()
         {
             bestRateProfile.AllowedCarrierAccounts = allowedAccounts;
-            base.SaveProfile();
+            base.SaveToProfile();
             if (dimsControl.Enabled)
             {
                 dimsControl.ReapplyProfiles();

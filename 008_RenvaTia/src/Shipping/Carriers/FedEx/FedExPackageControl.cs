@@ -63,69 +63,69 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public void BindProfileFields(FedExProfilePackageEntity package)
         {
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.Weight,
+            BindControl(package, FedExProfilePackageFields.Weight,
                 checkWeight, weight, new[] { labelWeight });
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DimsProfileID,
+            BindControl(package, FedExProfilePackageFields.DimsProfileID,
                 checkDimensions, dimensionsProfile, new[] { labelDimensions });
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DryIceWeight,
+            BindControl(package, FedExProfilePackageFields.DryIceWeight,
                 checkBoxDryIceWeight, dryIceWeight, new[] { this.labelDryIceWeight });
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.ContainsAlcohol,
+            BindControl(package, FedExProfilePackageFields.ContainsAlcohol,
                 checkContainsAlcohol, checkBoxContainsAlcohol, new[] { this.labelAlcohol });
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.PriorityAlert,
+            BindControl(package, FedExProfilePackageFields.PriorityAlert,
                 checkPriorityAlert, priorityAlert);
 
             // Dangerous Goods
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DangerousGoodsEnabled, checkDangerousGoodsEnabled,
+            BindControl(package, FedExProfilePackageFields.DangerousGoodsEnabled, checkDangerousGoodsEnabled,
                 dangerousGoodsEnabled);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DangerousGoodsType, checkType, comboType);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DangerousGoodsAccessibilityType,
+            BindControl(package, FedExProfilePackageFields.DangerousGoodsType, checkType, comboType);
+            BindControl(package, FedExProfilePackageFields.DangerousGoodsAccessibilityType,
                 checkAccessibilityType, comboAccessibilityType);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DangerousGoodsCargoAircraftOnly,
+            BindControl(package, FedExProfilePackageFields.DangerousGoodsCargoAircraftOnly,
                 checkDangerousGoodsCargoAircraftOnly, dangerousGoodsCargoAircraftOnly);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DangerousGoodsEmergencyContactPhone,
+            BindControl(package, FedExProfilePackageFields.DangerousGoodsEmergencyContactPhone,
                 checkDangerousGoodsEmergencyPhone, textDangerousGoodsEmergencyPhone);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DangerousGoodsOfferor,
+            BindControl(package, FedExProfilePackageFields.DangerousGoodsOfferor,
                 checkDangerousGoodsOfferor, textDangerousGoodsOfferor);
 
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.ContainerType,
+            BindControl(package, FedExProfilePackageFields.ContainerType,
                 checkPackageType, textContainerType);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.NumberOfContainers,
+            BindControl(package, FedExProfilePackageFields.NumberOfContainers,
                 checkNumberOfContainers, numberOfContainers);
 
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.SignatoryContactName,
+            BindControl(package, FedExProfilePackageFields.SignatoryContactName,
                 checkSignatureContact, textSignatoryContact);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.SignatoryTitle,
+            BindControl(package, FedExProfilePackageFields.SignatoryTitle,
                 checkSignatureTitle, textSignatoryTitle);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.SignatoryPlace,
+            BindControl(package, FedExProfilePackageFields.SignatoryPlace,
                 checkSignatoryPlace, textSignatoryPlace);
 
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.HazardousMaterialNumber,
+            BindControl(package, FedExProfilePackageFields.HazardousMaterialNumber,
                 checkHazardousMaterialNumber, textHazardousNumber);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.HazardousMaterialClass,
+            BindControl(package, FedExProfilePackageFields.HazardousMaterialClass,
                 checkHazardousMaterialClass, textHazardousClass);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.HazardousMaterialProperName,
+            BindControl(package, FedExProfilePackageFields.HazardousMaterialProperName,
                 checkHazardousMaterialProperName, textHazardousDescription);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.HazardousMaterialPackingGroup,
+            BindControl(package, FedExProfilePackageFields.HazardousMaterialPackingGroup,
                 checkHazardousMaterialPackingGroup, comboHazardousPackingGroup);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.PackingDetailsCargoAircraftOnly,
+            BindControl(package, FedExProfilePackageFields.PackingDetailsCargoAircraftOnly,
                 checkPackingDetailsCargoAircraftOnly, checkCargoAircraftOnly);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.PackingDetailsPackingInstructions,
+            BindControl(package, FedExProfilePackageFields.PackingDetailsPackingInstructions,
                 checkHazardousMaterialPackingInstructions, textHazardousPacking);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DangerousGoodsAuthorization,
+            BindControl(package, FedExProfilePackageFields.DangerousGoodsAuthorization,
                 checkAuthorization, textAuthorization);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.DangerousGoodsPackagingCount,
+            BindControl(package, FedExProfilePackageFields.DangerousGoodsPackagingCount,
                 checkPackagingCount, packagingCount);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.HazardousMaterialQuantityValue,
+            BindControl(package, FedExProfilePackageFields.HazardousMaterialQuantityValue,
                 checkHazardousQuantity, hazardousQuantity);
 
             // Battery Details
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.BatteryMaterial,
+            BindControl(package, FedExProfilePackageFields.BatteryMaterial,
                 checkBatteryDetailsMaterial,
                 comboBatteryDetailsMaterial);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.BatteryPacking,
+            BindControl(package, FedExProfilePackageFields.BatteryPacking,
                 checkBatteryDetailsPacking,
                 comboBatteryDetailsPacking);
-            AddLoadedFieldEditor(package, FedExProfilePackageFields.BatteryRegulatorySubtype,
+            BindControl(package, FedExProfilePackageFields.BatteryRegulatorySubtype,
                 checkBatteryDetailsSubtype,
                 comboBatteryDetailsSubtype);
         }

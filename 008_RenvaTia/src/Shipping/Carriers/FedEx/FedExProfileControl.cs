@@ -296,64 +296,64 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 insuranceOptionsControl.InsuranceDescription = "";
             }
 
-            LoadCheckLogic(fedex, FedExProfileFields.FedExAccountID, accountCheckBox, accountComboBox, accountLabel);
-            LoadCheckLogic(profile, ShippingProfileFields.OriginID, originCheckBox, originComboBox, originLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.ResidentialDetermination, residentialCheckBox, residentialComboBox, residentialLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.OriginResidentialDetermination, originResidentialCheckBox, originResidentialComboBox, originResidentialLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.Service, serviceCheckBox, serviceCategoryComboBox, serviceLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.PackagingType, packagingCheckBox, packageTypeComboBox, packagingLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.NonStandardContainer, packagingCheckBox, adultSignatureCheckBox);
-            LoadCheckLogic(fedex, FedExProfileFields.DropoffType, dropoffCheckBox, apiServiceComboBox, dropoffLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.Signature, signatureCheckBox, hazmatComboBox, signatureLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.ReferenceFIMS, referenceFimsCheckBox, referenceFimsTokens, referenceFimsLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.ReferenceCustomer, referenceCustomerCheckBox, referenceCustomerTokens, referenceCustomerLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.ReferenceInvoice, referenceInvoiceCheckBox, referenceInvoiceTokens, referenceInvoiceLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.ReferencePO, emailNotifyCheckBox, referencePOTokens, referencePOLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.ReferenceShipmentIntegrity, shipmentIntegrityCheckBox, shipmentIntegrityTokens, shipmentIntegrityLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.SmartPostHubID, smartPostHubCheckBox, smartPostHubComboBox, smartPostHubLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.SmartPostEndorsement, smartPostEndorsementCheckBox, smartPostEndorsementComboBox, smartPostEndorsementLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.SmartPostConfirmation, smartPostConfirmationCheckBox, smartPostConfirmationOptionCheckBox, smartPostConfirmationLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.SmartPostCustomerManifest, smartPostManifestCheckBox, smartPostManifestTokens, smartPostManifestLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.PayorTransportType, payorTransportTypeCheckBox, payorTransportTypeComboBox, payorTransportTypeLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.PayorTransportAccount, payorTransportAccountCheckBox, payorTransportAccountTokens, payorTransportAccountLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.PayorDutiesAccount, payorDutiesCheckBox, payorDutiesAccountBox, payorDutiesAccountLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.PayorCountryCode, payorCountryCheckBox, payorCountryBox, payorCountryLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.PayorPostalCode, payorPostalCheckBox, payorPostalTokens, payorPostalLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.DeliveredDutyPaid, deliveredDutyPaidCheckBox, deliveredDutyPaidOptionCheckBox, deliveredDutyPaidLabel);
-            LoadCheckLogic(profile, ShippingProfileFields.ReturnShipment, returnShipmentCheckBox, residentialCheckBox2);
-            LoadCheckLogic(fedex, FedExProfileFields.ReturnType, returnTypeCheckBox, returnTypeComboBox, returnTypeLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.RmaNumber, rmaNumberCheckBox, rmaNumberBox, rmaNumberLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.RmaReason, rmaReasonCheckBox, rmaReasonBox, rmaReasonLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.ReturnSaturdayPickup, returnSaturdayPickupCheckBox, returnSaturdayPickupOptionCheckBox);
-            LoadCheckLogic(fedex, FedExProfileFields.SaturdayDelivery, saturdayDeliveryOptionCheckBox, saturdayDeliveryCheckBox, saturdayDeliveryLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.ReturnsClearance, returnsClearanceCheckBox, returnsClearanceOptionCheckBox, returnsClearanceLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.ThirdPartyConsignee, thirdPartyConsigneeCheckBox, thirdPartyConsigneeOptionCheckBox, thirdPartyConsigneeLabel);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifySender, emailSenderCheckBox, emailSenderOptionCheckBox, emailSenderLabel);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifySender, emailSenderCheckBox, emailSenderThirdCheckBox);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifySender, emailSenderCheckBox, emailSenderSecondCheckBox);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifySender, emailSenderCheckBox, emailSenderFourthCheckBox);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyRecipient, emailRecipientCheckBox, emailRecipientOptionCheckBox, emailRecipientLabel);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyRecipient, emailRecipientCheckBox, emailRecipientThirdCheckBox, emailRecipientLabel);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyRecipient, emailRecipientCheckBox, emailRecipientSecondCheckBox, emailRecipientLabel);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyRecipient, emailRecipientCheckBox, emailRecipientFourthCheckBox, emailRecipientLabel);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyOther, emailOtherCheckBox, emailOtherNotifyCheckBox);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyOther, emailOtherCheckBox, emailOtherSecondCheckBox);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyOther, emailOtherCheckBox, emailOtherOptionCheckBox);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyOther, emailOtherCheckBox, emailOtherFourthCheckBox);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyBroker, emailBrokerCheckBox, emailBrokerOptionCheckBox, emailBrokerLabel);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyBroker, emailBrokerCheckBox, emailBrokerThirdCheckBox, emailBrokerLabel);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyBroker, emailBrokerCheckBox, emailBrokerSecondCheckBox, emailBrokerLabel);
-            LoadNotificationCheckLogic(fedex, FedExProfileFields.EmailNotifyBroker, emailBrokerCheckBox, emailBrokerFourthCheckBox, emailBrokerLabel);
+            BindControl(fedex, FedExProfileFields.FedExAccountID, accountCheckBox, accountComboBox, accountLabel);
+            BindControl(profile, ShippingProfileFields.OriginID, originCheckBox, originComboBox, originLabel);
+            BindControl(fedex, FedExProfileFields.ResidentialDetermination, residentialCheckBox, residentialComboBox, residentialLabel);
+            BindControl(fedex, FedExProfileFields.OriginResidentialDetermination, originResidentialCheckBox, originResidentialComboBox, originResidentialLabel);
+            BindControl(fedex, FedExProfileFields.Service, serviceCheckBox, serviceCategoryComboBox, serviceLabel);
+            BindControl(fedex, FedExProfileFields.PackagingType, packagingCheckBox, packageTypeComboBox, packagingLabel);
+            BindControl(fedex, FedExProfileFields.NonStandardContainer, packagingCheckBox, adultSignatureCheckBox);
+            BindControl(fedex, FedExProfileFields.DropoffType, dropoffCheckBox, apiServiceComboBox, dropoffLabel);
+            BindControl(fedex, FedExProfileFields.Signature, signatureCheckBox, hazmatComboBox, signatureLabel);
+            BindControl(fedex, FedExProfileFields.ReferenceFIMS, referenceFimsCheckBox, referenceFimsTokens, referenceFimsLabel);
+            BindControl(fedex, FedExProfileFields.ReferenceCustomer, referenceCustomerCheckBox, referenceCustomerTokens, referenceCustomerLabel);
+            BindControl(fedex, FedExProfileFields.ReferenceInvoice, referenceInvoiceCheckBox, referenceInvoiceTokens, referenceInvoiceLabel);
+            BindControl(fedex, FedExProfileFields.ReferencePO, emailNotifyCheckBox, referencePOTokens, referencePOLabel);
+            BindControl(fedex, FedExProfileFields.ReferenceShipmentIntegrity, shipmentIntegrityCheckBox, shipmentIntegrityTokens, shipmentIntegrityLabel);
+            BindControl(fedex, FedExProfileFields.SmartPostHubID, smartPostHubCheckBox, smartPostHubComboBox, smartPostHubLabel);
+            BindControl(fedex, FedExProfileFields.SmartPostEndorsement, smartPostEndorsementCheckBox, smartPostEndorsementComboBox, smartPostEndorsementLabel);
+            BindControl(fedex, FedExProfileFields.SmartPostConfirmation, smartPostConfirmationCheckBox, smartPostConfirmationOptionCheckBox, smartPostConfirmationLabel);
+            BindControl(fedex, FedExProfileFields.SmartPostCustomerManifest, smartPostManifestCheckBox, smartPostManifestTokens, smartPostManifestLabel);
+            BindControl(fedex, FedExProfileFields.PayorTransportType, payorTransportTypeCheckBox, payorTransportTypeComboBox, payorTransportTypeLabel);
+            BindControl(fedex, FedExProfileFields.PayorTransportAccount, payorTransportAccountCheckBox, payorTransportAccountTokens, payorTransportAccountLabel);
+            BindControl(fedex, FedExProfileFields.PayorDutiesAccount, payorDutiesCheckBox, payorDutiesAccountBox, payorDutiesAccountLabel);
+            BindControl(fedex, FedExProfileFields.PayorCountryCode, payorCountryCheckBox, payorCountryBox, payorCountryLabel);
+            BindControl(fedex, FedExProfileFields.PayorPostalCode, payorPostalCheckBox, payorPostalTokens, payorPostalLabel);
+            BindControl(fedex, FedExProfileFields.DeliveredDutyPaid, deliveredDutyPaidCheckBox, deliveredDutyPaidOptionCheckBox, deliveredDutyPaidLabel);
+            BindControl(profile, ShippingProfileFields.ReturnShipment, returnShipmentCheckBox, residentialCheckBox2);
+            BindControl(fedex, FedExProfileFields.ReturnType, returnTypeCheckBox, returnTypeComboBox, returnTypeLabel);
+            BindControl(fedex, FedExProfileFields.RmaNumber, rmaNumberCheckBox, rmaNumberBox, rmaNumberLabel);
+            BindControl(fedex, FedExProfileFields.RmaReason, rmaReasonCheckBox, rmaReasonBox, rmaReasonLabel);
+            BindControl(fedex, FedExProfileFields.ReturnSaturdayPickup, returnSaturdayPickupCheckBox, returnSaturdayPickupOptionCheckBox);
+            BindControl(fedex, FedExProfileFields.SaturdayDelivery, saturdayDeliveryOptionCheckBox, saturdayDeliveryCheckBox, saturdayDeliveryLabel);
+            BindControl(fedex, FedExProfileFields.ReturnsClearance, returnsClearanceCheckBox, returnsClearanceOptionCheckBox, returnsClearanceLabel);
+            BindControl(fedex, FedExProfileFields.ThirdPartyConsignee, thirdPartyConsigneeCheckBox, thirdPartyConsigneeOptionCheckBox, thirdPartyConsigneeLabel);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifySender, emailSenderCheckBox, emailSenderOptionCheckBox, emailSenderLabel);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifySender, emailSenderCheckBox, emailSenderThirdCheckBox);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifySender, emailSenderCheckBox, emailSenderSecondCheckBox);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifySender, emailSenderCheckBox, emailSenderFourthCheckBox);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyRecipient, emailRecipientCheckBox, emailRecipientOptionCheckBox, emailRecipientLabel);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyRecipient, emailRecipientCheckBox, emailRecipientThirdCheckBox, emailRecipientLabel);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyRecipient, emailRecipientCheckBox, emailRecipientSecondCheckBox, emailRecipientLabel);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyRecipient, emailRecipientCheckBox, emailRecipientFourthCheckBox, emailRecipientLabel);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyOther, emailOtherCheckBox, emailOtherNotifyCheckBox);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyOther, emailOtherCheckBox, emailOtherSecondCheckBox);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyOther, emailOtherCheckBox, emailOtherOptionCheckBox);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyOther, emailOtherCheckBox, emailOtherFourthCheckBox);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyBroker, emailBrokerCheckBox, emailBrokerOptionCheckBox, emailBrokerLabel);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyBroker, emailBrokerCheckBox, emailBrokerThirdCheckBox, emailBrokerLabel);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyBroker, emailBrokerCheckBox, emailBrokerSecondCheckBox, emailBrokerLabel);
+            BindNotificationField(fedex, FedExProfileFields.EmailNotifyBroker, emailBrokerCheckBox, emailBrokerFourthCheckBox, emailBrokerLabel);
 
             SetEmailNotificationFlags(fedex.EmailNotifySender, emailSenderOptionCheckBox, emailSenderThirdCheckBox, emailSenderSecondCheckBox, emailSenderFourthCheckBox);
             SetEmailNotificationFlags(fedex.EmailNotifyRecipient, emailRecipientOptionCheckBox, emailRecipientThirdCheckBox, emailRecipientSecondCheckBox, emailRecipientFourthCheckBox);
             SetEmailNotificationFlags(fedex.EmailNotifyOther, emailOtherNotifyCheckBox, emailOtherSecondCheckBox, emailOtherOptionCheckBox, emailOtherFourthCheckBox);
             SetEmailNotificationFlags(fedex.EmailNotifyBroker, emailBrokerOptionCheckBox, emailBrokerThirdCheckBox, emailBrokerSecondCheckBox, emailBrokerFourthCheckBox);
 
-            LoadCheckLogic(fedex, FedExProfileFields.EmailNotifyOtherAddress, emailOtherCheckBox, emailOtherAddressBox, emailOtherAddressLabel);
-            LoadCheckLogic(fedex, FedExProfileFields.EmailNotifyMessage, emailMessageCheckBox, emailMessageBox, emailMessageLabel);
-            LoadCheckLogic(profile, ShippingProfileFields.RequestedLabelFormat, requestedLabelFormatCheckBox, thermalLanguageSelector);
-            LoadCheckLogic(profile, ShippingProfileFields.Insurance, insuranceCheckBox, insuranceOptionsControl);
+            BindControl(fedex, FedExProfileFields.EmailNotifyOtherAddress, emailOtherCheckBox, emailOtherAddressBox, emailOtherAddressLabel);
+            BindControl(fedex, FedExProfileFields.EmailNotifyMessage, emailMessageCheckBox, emailMessageBox, emailMessageLabel);
+            BindControl(profile, ShippingProfileFields.RequestedLabelFormat, requestedLabelFormatCheckBox, thermalLanguageSelector);
+            BindControl(profile, ShippingProfileFields.Insurance, insuranceCheckBox, insuranceOptionsControl);
 
             LoadProfiles(profile.ShipmentType);
 
@@ -361,10 +361,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             profileComboBox.ValueMember = "";
             profileComboBox.SelectedIndex = -1;
 
-            LoadCheckLogic(profile, ShippingProfileFields.ReturnShipment, returnShipmentCheckBox, residentialCheckBox2);
-            LoadCheckLogic(profile, ShippingProfileFields.IncludeReturn, includeReturnOptionCheckBox, businessCheckBox);
-            LoadCheckLogic(profile, ShippingProfileFields.ReturnProfileID, returnProfileCheckBox, profileComboBox);
-            LoadCheckLogic(profile, ShippingProfileFields.ApplyReturnProfile, applyReturnProfileCheckBox, returnProfileCheckBox);
+            BindControl(profile, ShippingProfileFields.ReturnShipment, returnShipmentCheckBox, residentialCheckBox2);
+            BindControl(profile, ShippingProfileFields.IncludeReturn, includeReturnOptionCheckBox, businessCheckBox);
+            BindControl(profile, ShippingProfileFields.ReturnProfileID, returnProfileCheckBox, profileComboBox);
+            BindControl(profile, ShippingProfileFields.ApplyReturnProfile, applyReturnProfileCheckBox, returnProfileCheckBox);
 
             movementIndicatorComboBox.DisplayMember = "";
             movementIndicatorComboBox.ValueMember = "";
@@ -372,26 +372,26 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 .Select(kvp => new KeyValuePair<string, string>(kvp.Description, kvp.Value.ToString()))
                 .ToList();
             
-            LoadCheckLogic(profile, ShippingProfileFields.MovementIndicator, movementIndicatorCheckBox, movementIndicatorComboBox, movementIndicatorLabel);
+            BindControl(profile, ShippingProfileFields.MovementIndicator, movementIndicatorCheckBox, movementIndicatorComboBox, movementIndicatorLabel);
 
-            LoadCheckLogic(fedex, FedExProfileFields.CreateCommercialInvoice, createCommercialInvoiceCheckBox, createCommercialInvoiceOptionCheckBox);
-            LoadCheckLogic(fedex, FedExProfileFields.FileElectronically, fileElectronicallyCheckBox, fileElectronicallyOptionCheckBox);
-            LoadCheckLogic(fedex, FedExProfileFields.CustomsRecipientTIN, customsRecipientTinCheckBox, customsRecipientTinBox);
-            LoadCheckLogic(fedex, FedExProfileFields.CustomsRecipientTINType, customsRecipientTinTypeCheckBox, customsRecipientTinTypeComboBox);
-            LoadCheckLogic(fedex, FedExProfileFields.CustomsTinIssuingAuthority, customsIssuingAuthorityCheckBox, customsIssuingAuthorityComboBox);
+            BindControl(fedex, FedExProfileFields.CreateCommercialInvoice, createCommercialInvoiceCheckBox, createCommercialInvoiceOptionCheckBox);
+            BindControl(fedex, FedExProfileFields.FileElectronically, fileElectronicallyCheckBox, fileElectronicallyOptionCheckBox);
+            BindControl(fedex, FedExProfileFields.CustomsRecipientTIN, customsRecipientTinCheckBox, customsRecipientTinBox);
+            BindControl(fedex, FedExProfileFields.CustomsRecipientTINType, customsRecipientTinTypeCheckBox, customsRecipientTinTypeComboBox);
+            BindControl(fedex, FedExProfileFields.CustomsTinIssuingAuthority, customsIssuingAuthorityCheckBox, customsIssuingAuthorityComboBox);
 
-            LinkDependentControls(includeReturnOptionCheckBox, businessCheckBox, applyReturnProfileCheckBox, returnProfileCheckBox);
-            LinkDependentControls(applyReturnProfileCheckBox, returnProfileCheckBox, applyReturnProfileCheckBox, profileComboBox);
-            LinkDependentControls(applyReturnProfileCheckBox, returnProfileCheckBox, applyReturnProfileCheckBox, returnProfileLabel);
-            LinkDependentControls(returnShipmentCheckBox, residentialCheckBox2, returnSaturdayPickupCheckBox, returnSaturdayPickupOptionCheckBox);
-            LinkDependentControls(returnShipmentCheckBox, residentialCheckBox2, returnTypeCheckBox, returnTypeComboBox);
-            LinkDependentControls(returnShipmentCheckBox, residentialCheckBox2, returnTypeCheckBox, returnTypeLabel);
-            LinkDependentControls(returnShipmentCheckBox, residentialCheckBox2, rmaReasonCheckBox, rmaReasonBox);
-            LinkDependentControls(returnShipmentCheckBox, residentialCheckBox2, rmaReasonCheckBox, rmaReasonLabel);
-            LinkDependentControls(returnShipmentCheckBox, residentialCheckBox2, rmaNumberCheckBox, rmaNumberBox);
-            LinkDependentControls(returnShipmentCheckBox, residentialCheckBox2, rmaNumberCheckBox, rmaNumberLabel);
+            LinkCheckboxEnablement(includeReturnOptionCheckBox, businessCheckBox, applyReturnProfileCheckBox, returnProfileCheckBox);
+            LinkCheckboxEnablement(applyReturnProfileCheckBox, returnProfileCheckBox, applyReturnProfileCheckBox, profileComboBox);
+            LinkCheckboxEnablement(applyReturnProfileCheckBox, returnProfileCheckBox, applyReturnProfileCheckBox, returnProfileLabel);
+            LinkCheckboxEnablement(returnShipmentCheckBox, residentialCheckBox2, returnSaturdayPickupCheckBox, returnSaturdayPickupOptionCheckBox);
+            LinkCheckboxEnablement(returnShipmentCheckBox, residentialCheckBox2, returnTypeCheckBox, returnTypeComboBox);
+            LinkCheckboxEnablement(returnShipmentCheckBox, residentialCheckBox2, returnTypeCheckBox, returnTypeLabel);
+            LinkCheckboxEnablement(returnShipmentCheckBox, residentialCheckBox2, rmaReasonCheckBox, rmaReasonBox);
+            LinkCheckboxEnablement(returnShipmentCheckBox, residentialCheckBox2, rmaReasonCheckBox, rmaReasonLabel);
+            LinkCheckboxEnablement(returnShipmentCheckBox, residentialCheckBox2, rmaNumberCheckBox, rmaNumberBox);
+            LinkCheckboxEnablement(returnShipmentCheckBox, residentialCheckBox2, rmaNumberCheckBox, rmaNumberLabel);
 
-            LinkDependentControls(createCommercialInvoiceCheckBox, createCommercialInvoiceOptionCheckBox, fileElectronicallyCheckBox, fileElectronicallyOptionCheckBox);
+            LinkCheckboxEnablement(createCommercialInvoiceCheckBox, createCommercialInvoiceOptionCheckBox, fileElectronicallyCheckBox, fileElectronicallyOptionCheckBox);
 
             packagesCheckBox.Checked = profile.Packages.Count > 0;
             packageComboBox.SelectedIndex = packagesCheckBox.Checked ? (profile.Packages.Count - 1) : -1;
@@ -471,9 +471,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Drop packages that were added but not saved, and restore packages that were marked as deleted
         /// </summary>
-        public override void DiscardUnsavedPackages()
+        public override void CleanupPackages()
         {
-            base.DiscardUnsavedPackages();
+            base.CleanupPackages();
 
             foreach (PackageProfileEntity package in GetProfile().Packages.ToList())
             {

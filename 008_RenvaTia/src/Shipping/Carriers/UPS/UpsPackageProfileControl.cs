@@ -61,12 +61,12 @@ namespace RenvaTia.Shipping.Carriers.UPS
             dimensionsControl.Initialize();
 
             // Hook each value up to its override checkbox on the package
-            LoadOverride(package, UpsProfilePackageFields.PackagingType, checkBoxType, comboBoxPackageType, labelPackageType);
-            LoadOverride(package, UpsProfilePackageFields.Weight, checkBoxWeight, weightControl, labelWeight);
-            LoadOverride(package, UpsProfilePackageFields.DimsProfileID, checkBoxDims, dimensionsControl, labelDims);
-            LoadOverride(package, UpsProfilePackageFields.AdditionalHandlingEnabled, checkBoxAdditionalHandling, checkBoxAdditionalHandlingState, labelAdditionalHandling);
-            LoadOverride(package, UpsProfilePackageFields.DryIceEnabled, checkBoxDryIce, dryIceControl);
-            LoadOverride(package, UpsProfilePackageFields.VerbalConfirmationEnabled, checkBoxVerbalConfirmation, verbalConfirmationControl);
+            BindControl(package, UpsProfilePackageFields.PackagingType, checkBoxType, comboBoxPackageType, labelPackageType);
+            BindControl(package, UpsProfilePackageFields.Weight, checkBoxWeight, weightControl, labelWeight);
+            BindControl(package, UpsProfilePackageFields.DimsProfileID, checkBoxDims, dimensionsControl, labelDims);
+            BindControl(package, UpsProfilePackageFields.AdditionalHandlingEnabled, checkBoxAdditionalHandling, checkBoxAdditionalHandlingState, labelAdditionalHandling);
+            BindControl(package, UpsProfilePackageFields.DryIceEnabled, checkBoxDryIce, dryIceControl);
+            BindControl(package, UpsProfilePackageFields.VerbalConfirmationEnabled, checkBoxVerbalConfirmation, verbalConfirmationControl);
         }
 
         /// <summary>

@@ -19,9 +19,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Resets the state of the profile's packages
         /// </summary>
-        public override void ResetPackageStates()
+        public override void CleanupPackages()
         {
-            base.ResetPackageStates();
+            base.CleanupPackages();
 
             foreach (UpsProfilePackageEntity package in GetProfile().Packages.ToList())
             {

@@ -483,9 +483,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             base.SaveToProfile();
 
-            Profile.Ups.EmailNotifySender = BuildNotificationFlags(emailSenderShip, emailSenderDelivery, emailSenderException);
-            Profile.Ups.EmailNotifyRecipient = BuildNotificationFlags(emailRecipientShip, emailRecipientDelivery, emailRecipientException);
-            Profile.Ups.EmailNotifyOther = BuildNotificationFlags(emailOtherShip, emailOtherDelivery, emailOtherException);
+            GetProfile().Ups.EmailNotifySender = BuildNotificationFlags(emailSenderShip, emailSenderDelivery, emailSenderException);
+            GetProfile().Ups.EmailNotifyRecipient = BuildNotificationFlags(emailRecipientShip, emailRecipientDelivery, emailRecipientException);
+            GetProfile().Ups.EmailNotifyOther = BuildNotificationFlags(emailOtherShip, emailOtherDelivery, emailOtherException);
 
             // Save all packages
             foreach (UpsPackageProfileControl control in packagesPanel.Controls)

@@ -35,8 +35,8 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         {
             InitializeComponent();
 
-            ResizeGroupBoxes(tabPageShipment);
-            ResizeGroupBoxes(tabPagePackages);
+            PrepareTabPage(tabPageShipment);
+            PrepareTabPage(tabPagePackages);
 
             // Populate the package selection
             spinnerCount.Items.Clear();
@@ -71,17 +71,17 @@ namespace RenvaTia.Shipping.Carriers.iParcel
 
             EnumDescriptions.BindComboBox<IParcelServiceLevel>(shippingServiceSelector);
 
-            AddValueMapping(iparcel, IParcelProfileFields.IParcelAccountID, iParcelAccountCheckBox, iParcelAccount, labelIParcelAccount);
-            AddValueMapping(iparcel, IParcelProfileFields.Service, requestedService, shippingServiceSelector, labelShippingService);
-            AddValueMapping(profile, ShippingProfileFields.RequestedLabelFormat, labelFormatEnabled, labelFormatEditor, labelPrintFormat);
+            BindControl(iparcel, IParcelProfileFields.IParcelAccountID, iParcelAccountCheckBox, iParcelAccount, labelIParcelAccount);
+            BindControl(iparcel, IParcelProfileFields.Service, requestedService, shippingServiceSelector, labelShippingService);
+            BindControl(profile, ShippingProfileFields.RequestedLabelFormat, labelFormatEnabled, labelFormatEditor, labelPrintFormat);
 
-            AddValueMapping(profile, ShippingProfileFields.Insurance, insuranceEnabled, insurance);
+            BindControl(profile, ShippingProfileFields.Insurance, insuranceEnabled, insurance);
 
-            AddValueMapping( iparcel, IParcelProfileFields.Reference,  checkOrderNumber, orderReference, labelOrderNumber);
-            AddValueMapping(iparcel, IParcelProfileFields.TrackByEmail, checkTrackByEmail, trackByEmailCheckBox, labelTrackByEmail);
-            AddValueMapping(iparcel, IParcelProfileFields.IsDeliveryDutyPaid, checkIsDeliveryDutyPaid, isDeliveryDutyPaidCheckBox, labelIsDeliveryDutyPaid);
+            BindControl( iparcel, IParcelProfileFields.Reference,  checkOrderNumber, orderReference, labelOrderNumber);
+            BindControl(iparcel, IParcelProfileFields.TrackByEmail, checkTrackByEmail, trackByEmailCheckBox, labelTrackByEmail);
+            BindControl(iparcel, IParcelProfileFields.IsDeliveryDutyPaid, checkIsDeliveryDutyPaid, isDeliveryDutyPaidCheckBox, labelIsDeliveryDutyPaid);
 
-            AddValueMapping(iparcel, IParcelProfileFields.SkuAndQuantities, editSkuAndQuantitiesCheckBox, skuAndQuantities, skuAndQuantitiesLabel);
+            BindControl(iparcel, IParcelProfileFields.SkuAndQuantities, editSkuAndQuantitiesCheckBox, skuAndQuantities, skuAndQuantitiesLabel);
 
             // Package Details
             packagesEnabled.Checked = profile.Packages.Count > 0;
@@ -117,9 +117,9 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// <summary>
         /// Saves the current UI values to the profile
         /// </summary>
-        public override void SaveControls()
+        public override void SaveToProfile()
         {
-            base.SaveControls();
+            base.SaveToProfile();
 
             // Save each visible package control
             foreach (PackageProfileControl control in packagesPanel.Controls)
