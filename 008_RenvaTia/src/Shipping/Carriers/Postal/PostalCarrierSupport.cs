@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using Selteza.Shared.Business;
+using Selteza.Shared.Business.Geography;
 
 namespace RenvaTia.Shipping.Carriers.Postal
 {
@@ -39,5 +42,24 @@ namespace RenvaTia.Shipping.Carriers.Postal
 
             return types;
         }
+
+        /// <summary>
+        /// Whether the address is within the USPS domestic network (the US, its territories and its military posts)
+        /// </summary>
+        public static bool IsDomesticCountry(IAddress address) => address.IsDomesticAddress();
+
+        /// <summary>
+        /// Whether the state code is one of the military "states" (Armed Forces Americas, Europe, Pacific)
+        /// </summary>
+        public static bool IsMilitaryState(string stateCode) =>
+            string.Equals(stateCode, "AA", StringComparison.OrdinalIgnoreCase) ||
+            string.Equals(stateCode, "AE", StringComparison.OrdinalIgnoreCase) ||
+            string.Equals(stateCode, "AP", StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// The state USPS expects: a US territory shipped to as its own country is sent with the territory as its state
+        /// </summary>
+        public static string GetStateCode(string countryCode, string stateProvCode) =>
+            !string.Equals(countryCode, "US", StringComparison.OrdinalIgnoreCase) && CountryCatalog.IsCountryGroup(countryCode) ? countryCode : stateProvCode;
     }
 }
