@@ -11,6 +11,7 @@ using Selteza.Shared.Utility;
 using log4net;
 using RenvaTia.AddressValidation;
 using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Core.Common.Threading;
@@ -344,7 +345,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                 account.UspsReseller = (int) UspsResellerType.None;
                 account.ContractType = (int) TranslateRatesetType(accountInfo.RatesetType);
                 account.CreatedDate = DateTime.UtcNow;
-                account.PendingInitialAccount = (int) PendingInitialAccountType.Old;
+                account.PendingInitialAccount = (int) AccountSetupMode.Existing;
                 account.GlobalPostAvailability = (int) GetGlobalPostAvailability(accountInfo.Capabilities);
             }
 
@@ -761,22 +762,22 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
 
                 using (ISwsimV152 webService = GetWebService("Swsim"))
                 {
-                    object paymentMethod = (object) registration.CreditCard ?? registration.AchAccount;
+                    object paymentMethod = (object) registration.CreditCardInfo ?? registration.AchAccountInfo;
 
                     status = webService.RegisterAccount(
                         integrationId,
-                        registration.UserName,
+                        registration.Username,
                         registration.Password,
-                        registration.Codeword1Type,
+                        registration.PrimaryCodewordType,
                         true,
-                        registration.Codeword1,
-                        registration.Codeword2Type,
+                        registration.Codeword,
+                        registration.SecondaryCodewordType,
                         true,
-                        registration.Codeword2,
-                        registration.PhysicalAddress,
+                        registration.SecretAnswer,
+                        registration.ContactAddress,
                         null,
-                        registration.MachineInfo,
-                        registration.Email,
+                        registration.MachineDetails,
+                        registration.ContactAddress.EmailAddress,
                         registration.AccountType,
                         registration.PromoCode,
                         paymentMethod,
