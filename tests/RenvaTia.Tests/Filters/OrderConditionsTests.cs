@@ -8,6 +8,7 @@ using RenvaTia.Filters;
 using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Conditions.Orders;
+using RenvaTia.Filters.Content.Conditions.Orders.PersonName;
 using RenvaTia.Filters.Content.Conditions.Shipments;
 using RenvaTia.Filters.Content.SqlGeneration;
 using RenvaTia.Shipping;
@@ -97,6 +98,35 @@ namespace RenvaTia.Tests.Filters
             content = new FilterContent(FilterTarget.Orders);
             content.RootContainer.FirstGroup.Conditions.Add(new OrderDateCondition { Operator = DateOperator.InLast, InLastMode = DateInLastMode.ExcludeCurrent, WithinAmount = 3, WithinUnit = DateWithinUnit.Days });
             Assert.Equal(new[] { recentFedEx.OrderID, recentUps.OrderID }, Select(number, content).ToArray());
+        }
+
+        // "Ship last name is in the list" (the list editor's lines): orders shipped to one of the names; "not in" the rest
+        [Fact]
+        public void OrdersShippedToNamesOfAListAreSelected()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            long number = DateTime.UtcNow.Ticks;
+            OrderEntity smith = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = "a", ShipLastName = "Smith" });
+            OrderEntity brown = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = "b", ShipLastName = "Brown" });
+            OrderEntity jones = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = "c", ShipLastName = "Jones" });
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                foreach (OrderEntity order in new[] { smith, brown, jones })
+                {
+                    adapter.SaveEntity(order);
+                }
+                adapter.Commit();
+            }
+
+            string value = StringCondition.ItemsAsValue(new[] { "Smith", "Jones" });
+            Assert.Equal(new[] { "Smith", "Jones" }, StringCondition.ValueAsItems(value + Environment.NewLine).ToArray());
+
+            FilterContent content = new FilterContent(FilterTarget.Orders);
+            OrderLastNameCondition lastName = new OrderLastNameCondition { Operator = StringOperator.IsInList, TargetValue = value, AddressOperator = BillShipAddressOperator.Ship };
+            content.RootContainer.FirstGroup.Conditions.Add(lastName);
+            Assert.Equal(new[] { smith.OrderID, jones.OrderID }, Select(number, content).ToArray());
+            lastName.Operator = StringOperator.NotIsInList;
+            Assert.Equal(new[] { brown.OrderID }, Select(number, content).ToArray());
         }
 
         // The editor's registry: it makes the condition kept under an identifier and finds the identifier of a condition

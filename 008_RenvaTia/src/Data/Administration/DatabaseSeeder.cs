@@ -360,7 +360,7 @@ namespace RenvaTia.Data.Administration
             FilterContent content = new FilterContent(FilterTarget.Orders);
 
             OrderDateCondition dateCondition = new OrderDateCondition();
-            dateCondition.Operator = DateOperator.WithinTheLast;
+            dateCondition.Operator = DateOperator.WithinLast;
             dateCondition.WithinUnit = DateWithinUnit.Days;
             dateCondition.WithinAmount = days;
 

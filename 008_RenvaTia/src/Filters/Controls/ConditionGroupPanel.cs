@@ -732,7 +732,7 @@ namespace RenvaTia.Filters.Controls
             Color backColor;
             Color alternateColor;
 
-            if (IsInTabPage() && DisplayUtility.IsThemeActive())
+            if (IsInTabPage() && Selteza.Shared.Utility.DisplayUtility.IsThemed)
             {
                 backColor = Color.White;
                 alternateColor = Color.FromArgb(249, 249, 252);

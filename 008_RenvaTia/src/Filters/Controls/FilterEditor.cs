@@ -163,7 +163,7 @@ namespace RenvaTia.Filters.Controls
             this.checkForNewUpdatesBagde.Name = "checkForNewUpdatesBagde";
             this.checkForNewUpdatesBagde.Size = new System.Drawing.Size(12, 12);
             this.checkForNewUpdatesBagde.TabIndex = 21;
-            this.checkForNewUpdatesBagde.ToolTipText = "If selected, items in this search will be organized according to filters you des" +
+            this.checkForNewUpdatesBagde.Caption = "If selected, items in this search will be organized according to filters you des" +
     "ign.\r\nWithout this selected, items can only be organized manually.";
             // 
             // FilterContentControl

@@ -63,7 +63,7 @@ namespace RenvaTia.Filters.Content.Conditions
                 case StringOperator.NotEmpty: return "(" + column + " IS NOT NULL AND " + column + " <> '')";
                 case StringOperator.IsInList:
                 case StringOperator.NotIsInList:
-                    string[] items = value.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] items = ValueAsItems(value).ToArray();
                     if (items.Length == 0)
                     {
                         return Operator == StringOperator.IsInList ? "1 = 0" : "1 = 1";
@@ -75,6 +75,17 @@ namespace RenvaTia.Filters.Content.Conditions
 
             throw new InvalidOperationException("Unhandled string operator " + Operator);
         }
+
+        /// <summary>
+        /// The items of a list operator's value, one per line
+        /// </summary>
+        public static IEnumerable<string> ValueAsItems(string value) =>
+            (value ?? string.Empty).Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+
+        /// <summary>
+        /// A list operator's value holding the given items, one per line
+        /// </summary>
+        public static string ItemsAsValue(IEnumerable<string> items) => string.Join(Environment.NewLine, items);
 
         /// <summary>
         /// Make the LIKE wildcards of a value match themselves
