@@ -120,7 +120,7 @@ namespace RenvaTia.Users.Audit
 
                 case FormatAmount:
                 {
-                    return WeightFormatter.Instance().FormatWeight(Convert.ToDouble(auditActionData));
+                    return WeightFormatter.Instance.FormatWeight(Convert.ToDouble(auditActionData));
                 }
 
                 case FormatAccount:
