@@ -109,9 +109,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         {
             AddOnTypeConversionDictionary = new Dictionary<PostalCategory, AddOnTypeV21>
             {
-                { PostalCategory.Signature, AddOnTypeV21.SCAADCSUC },
-                { PostalCategory.AdultSignature, AddOnTypeV21.SCAADCRC },
-                { PostalCategory.AdultSignatureRestricted, AddOnTypeV21.SCAADCRRD }
+                { PostalCategory.Signature, AddOnTypeV21.USASC },
+                { PostalCategory.AdultSignature, AddOnTypeV21.USAASR },
+                { PostalCategory.AdultSignatureRestricted, AddOnTypeV21.USAASRD }
             };
 
             integrationId = new Guid("00000000-0000-0000-0000-000000000000");
@@ -123,7 +123,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// </summary>
         public static bool ReadApiEnabledSetting()
         {
-            return AppContextAccessor.GetConfiguration().GetFlag("UspsApiEnabled", false);
+            return AppContextAccessor.GetSettings().GetBool("UspsApiEnabled", false);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// </summary>
         public static void WriteApiEnabledSetting(bool value)
         {
-            AppContextAccessor.GetConfiguration().SetValue("UspsApiEnabled", value);
+            AppContextAccessor.GetSettings().SetValue("UspsApiEnabled", value);
         }
 
         /// <summary>
@@ -497,12 +497,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
 
             if (shipment?.Postal?.NonStandard == true)
             {
-                addOnFilters.Add(AddOnTypeV21.SCAFCPP);
+                addOnFilters.Add(AddOnTypeV21.USANSPKG);
             }
 
             if (shipment?.Postal?.HazMat == true)
             {
-                addOnFilters.Add(AddOnTypeV21.SCAHARDCHRGAIR);
+                addOnFilters.Add(AddOnTypeV21.USAHM);
             }
 
             // AddOns are USPS's non-base rate charges
@@ -576,11 +576,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
             {
                 if (selectableRate != null && selectableRate.AddOns != null)
                 {
-                    selectableRate.AddOns = selectableRate.AddOns.Where(e => e.AddOnType != AddOnTypeV21.SCAADCSUC && e.AddOnType != AddOnTypeV21.SCAADC).ToArray();
+                    selectableRate.AddOns = selectableRate.AddOns.Where(e => e.AddOnType != AddOnTypeV21.USASC && e.AddOnType != AddOnTypeV21.USADC).ToArray();
                 }
             }
 
-            return rates.Where(r => r.ServiceType != ServiceType.none);
+            return rates.Where(r => r.ServiceType != ServiceType.Unknown);
         }
 
         /// <summary>
@@ -1304,7 +1304,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                 {
                     new AddOnV21
                     {
-                        AddOnType = AddOnTypeV21.SCAFCPP
+                        AddOnType = AddOnTypeV21.USANSPKG
                     }
                 };
             }
@@ -1378,28 +1378,28 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
             // If express is selected and the signature is not waived, require a signature
             if (serviceType == PostalServiceType.ExpressMail && !shipment.Postal.ExpressSignatureWaiver)
             {
-                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCAESIGNR });
+                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USASR });
             }
 
             if (shipment.Postal.Usps.HidePostage && shipment.Postal.PackagingType != (int) PostalPackagingType.Envelope)
             {
-                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCANOPOSTAGE });
+                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCAHP });
             }
 
             if (shipment.Insurance && shipment.InsuranceProvider == (int) InsuranceProvider.Carrier)
             {
                 rate.InsuredValue = shipment.Postal.InsuranceValue;
-                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCACSR });
+                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USAINS });
             }
 
             if (shipment.Postal.HazMat)
             {
-                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCAHARDCHRGAIR });
+                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USAHM });
             }
 
             if (shipment.Postal.NonStandard == true)
             {
-                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCAFCPP });
+                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USANSPKG });
             }
 
             // Add add-ons if any
@@ -1439,22 +1439,22 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                 switch ((PostalCategory) shipment.Postal.Confirmation)
                 {
                     case PostalCategory.Delivery:
-                        addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCAADC });
+                        addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USADC });
                         break;
                     case PostalCategory.Signature:
-                        addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCAADCSUC });
+                        addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USASC });
                         break;
                     case PostalCategory.AdultSignature:
-                        addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCAADCRC });
+                        addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USAASR });
                         break;
                     case PostalCategory.AdultSignatureRestricted:
-                        addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCAADCRRD });
+                        addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USAASRD });
                         break;
                 }
             }
             else if (((UspsAccountSaver) ShipmentTypeManager.CreateForShipment(shipment)).SupportsDeliveryConfirmation(shipment.ShipCountryCode, serviceType, packageType))
             {
-                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.SCAADC });
+                addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USADC });
             }
 
             return addOns;
