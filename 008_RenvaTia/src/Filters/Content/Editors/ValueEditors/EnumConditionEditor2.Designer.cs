@@ -74,7 +74,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
             // listEditor
             // 
             this.listEditor.DropDownHeight = 293;
-            this.listEditor.MinDropDownHeight(293);
+            this.listEditor.MinDropDownHeight = 293;
             this.listEditor.FormattingEnabled = true;
             this.listEditor.IntegralHeight = false;
             this.listEditor.Location = new System.Drawing.Point(200, 3);
