@@ -567,15 +567,15 @@ namespace RenvaTia.Filters
             {
                 using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
                 {
-                    using (DbCommand cmd = DataCommands.CreateCommand(con))
+                    using (DbCommand cmd = DbCommandHelper.CreateCommand(con))
                     {
                         cmd.CommandText = "spCheckObjectInFilterNodeContent";
                         cmd.CommandType = CommandType.StoredProcedure;
 
-                        DbParameterHelper.AddParameterWithValue(cmd, "FilterNodeContentID", filterNodeContentId);
-                        DbParameterHelper.AddParameterWithValue(cmd, "ObjectID", objectId);
+                        DbCommandExtensions.AddParameterWithValue(cmd, "FilterNodeContentID", filterNodeContentId);
+                        DbCommandExtensions.AddParameterWithValue(cmd, "ObjectID", objectId);
 
-                        using (DbDataReader reader = DataCommands.ExecuteReader(cmd))
+                        using (DbDataReader reader = DbCommandHelper.ExecuteReaderCommand(cmd))
                         {
                             while (reader.Read())
                             {
@@ -619,7 +619,7 @@ namespace RenvaTia.Filters
         {
             FilterContent filterContent = new FilterContent(FilterTarget.Orders);
 
-            filterContent.GetMainExpression().FirstGroup.JoinType = GroupJoinType.Any;
+            filterContent.GetDefinition().FirstGroup.JoinType = GroupJoinType.Any;
 
             AddressValidationStatusCondition addressValidationStatusCondition = new OrderAddressValidationStatusCondition()
             {
@@ -628,7 +628,7 @@ namespace RenvaTia.Filters
                 AddressOperator = BillShipAddressOperator.Ship
             };
 
-            filterContent.GetMainExpression().FirstGroup.Conditions.Add(addressValidationStatusCondition);
+            filterContent.GetDefinition().FirstGroup.Conditions.Add(addressValidationStatusCondition);
 
             return filterContent;
         }
@@ -652,7 +652,7 @@ namespace RenvaTia.Filters
                 Name = name,
                 FilterTarget = (int)filterContent.GetTarget(),
                 IsFolder = false,
-                Definition = filterContent.GetDefinition(),
+                Definition = filterContent.GetXml(),
                 State = (byte)FilterState.Enabled
             };
 
