@@ -28,6 +28,7 @@ using RenvaTia.UI.Controls;
 using RenvaTia.Users;
 using RenvaTia.Users.Security;
 using RenvaTia.Warehouse.Configuration.Stores;
+using AddressValidationSetting = Selteza.Shared.Enums.AddressValidationStoreSettingType;
 
 namespace RenvaTia.Stores.Management
 {

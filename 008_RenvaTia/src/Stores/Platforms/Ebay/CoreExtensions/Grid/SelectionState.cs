@@ -1,5 +1,4 @@
 using Selteza.Shared.Utility;
-using RenvaTia.Data.Grid.Enums;
 
 namespace RenvaTia.Stores.Platforms.Ebay.CoreExtensions.Grid
 {

@@ -97,10 +97,10 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Disk
         /// </summary>
         private void OnSelectSuccessOptionFolder(object sender, FolderSelectedEventArgs e)
         {
-            folderBrowser.SelectedPath = e.Folder;
+            folderBrowser.SelectedPath = e.CurrentServiceSetting;
             if (folderBrowser.ShowDialog(this) == DialogResult.OK)
             {
-                e.Folder = folderBrowser.SelectedPath;
+                e.NewServiceSetting = folderBrowser.SelectedPath;
             }
         }
 
@@ -109,10 +109,10 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Disk
         /// </summary>
         private void OnSelectErrorOptionFolder(object sender, FolderSelectedEventArgs e)
         {
-            folderBrowser.SelectedPath = e.Folder;
+            folderBrowser.SelectedPath = e.CurrentServiceSetting;
             if (folderBrowser.ShowDialog(this) == DialogResult.OK)
             {
-                e.Folder = folderBrowser.SelectedPath;
+                e.NewServiceSetting = folderBrowser.SelectedPath;
             }
         }
 

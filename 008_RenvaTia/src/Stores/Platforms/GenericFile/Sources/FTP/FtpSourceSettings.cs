@@ -197,11 +197,11 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
         /// </summary>
         private void OnBrowseArchiveFolder(object sender, FolderSelectedEventArgs e)
         {
-            using (FtpBrowseDialog dlg = new FtpBrowseDialog(account, e.a()))
+            using (FtpBrowseDialog dlg = new FtpBrowseDialog(account, e.CurrentServiceSetting))
             {
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    e.b(dlg.SelectedPath());
+                    e.NewServiceSetting = dlg.SelectedPath();
                 }
             }
         }
