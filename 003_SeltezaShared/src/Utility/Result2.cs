@@ -94,6 +94,17 @@ namespace Selteza.Shared.Utility
             return this;
         }
 
+        /// <summary>Run the action with the exception on failure</summary>
+        public Result2<T> OnFailure(Action<Exception> action)
+        {
+            if (!Successful)
+            {
+                action(GetException());
+            }
+
+            return this;
+        }
+
         /// <summary>This result without its value</summary>
         public OperationResult ToVoidResult() =>
             Successful ? OperationResult.Success() : OperationResult.FromError(GetException());

@@ -14,7 +14,7 @@ namespace Selteza.Shared.Utility
         /// <summary>
         /// The text cut to at most the length (null stays null)
         /// </summary>
-        public static string Truncate(string value, int maxLength) =>
+        public static string Truncate(this string value, int maxLength) =>
             value == null || value.Length <= maxLength ? value : value.Substring(0, maxLength);
 
         /// <summary>
