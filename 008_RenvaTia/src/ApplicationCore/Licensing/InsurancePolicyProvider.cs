@@ -468,9 +468,9 @@ namespace RenvaTia.ApplicationCore.Licensing
                 {
                     ConnectionManager connectionManager = scope.Resolve<ConnectionManager>();
 
-                    OperationResult linkResult = Result2<string>.ToResult(scope
-                        .Resolve<IPlaceholderShipmentRequest>()
-                        .LinkToPlaceholderShipment(connectionManager.CreateConnection(), tangoEntity, shipment));
+                    OperationResult linkResult = scope
+                        .Resolve<ITangoWebClient>()
+                        .RequestLicense(connectionManager.CreateConnection(), tangoEntity, shipment).ToVoidResult();
 
                     if (linkResult.Failure)
                     {

@@ -199,23 +199,23 @@ namespace RenvaTia.ApplicationCore.Licensing
 
                 ShipmentEntity shipment = storeAndShipmentToProcess.shipment;
 
-                Result2<string> result = tangoWebClient.LogShipment(connection, storeAndShipmentToProcess.store, shipment)
+                Result2<string> result = tangoWebClient.RequestLicense(connection, storeAndShipmentToProcess.store, shipment)
                     .Do(x => log.InfoFormat("Processed shipment with if of {0}", shipment.ShipmentID))
                     .OnFailure(ex => LogTrackingError(ex, shipment.ShipmentID));
 
-                if (result.IsFailure())
+                if (result.Failure)
                 {
                     return;
                 }
 
-                using (DataConnection adapter = dataConnectionFactory.Create(connection))
+                using (DataConnection adapter = dataConnectionFactory.CreateAdapterForConnection(connection))
                 {
                     if (cancellationToken.IsCancellationRequested)
                     {
                         return;
                     }
 
-                    await warehouseSync.UploadShipment(shipment, result.GetValue(), adapter).ConfigureAwait(false);
+                    await warehouseSync.UploadShipment(shipment, result.Value, adapter).ConfigureAwait(false);
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         private async Task AddMissedShipments(DbConnection connection)
         {
-            using (DataConnection adapter = dataConnectionFactory.Create(connection))
+            using (DataConnection adapter = dataConnectionFactory.CreateAdapterForConnection(connection))
             {
                 var query = new QueryFactory()
                     .Shipment

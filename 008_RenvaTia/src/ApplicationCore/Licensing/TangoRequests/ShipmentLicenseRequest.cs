@@ -4,6 +4,7 @@ using System.Data.Common;
 using System.Linq;
 using System.Xml;
 using Selteza.Shared;
+using Selteza.Shared.Business.Geography;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Net;
 using Selteza.Shared.Utility;
@@ -28,7 +29,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
     /// Update shipment details through tango
     /// </summary>
     [ComponentRegistration(ComponentLifetime.Self)]
-    public class ShipmentLicenseRequest : TangoLogShipmentProcessor
+    public class ShipmentLicenseRequest : ITangoWebClient
     {
         private readonly HttpRequestClient requestFactory;
         private readonly ILog log;
@@ -66,14 +67,14 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         /// </summary>
         public Result2<string> RequestLicense(DbConnection connection, StoreEntity store, ShipmentEntity shipment)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(store, nameof(store));
+            ArgumentChecker.EnsureNotNull(store, nameof(store));
 
             LicenseValidator tangoFilter = new LicenseValidator(store.License);
             HttpRequest2 secureRequest = requestFactory.CreateUpdateShipmentRequest();
             ShipmentType2 tangoShippingManager = shippingManager.GetShipmentTypeDetailsFor(shipment);
 
             secureRequest.Variables.Add(Variables.AccountFilterKeyName, tangoFilter.Key);
-            secureRequest.IsEmpty = true;
+            secureRequest.ForcePreCallCertificateValidation = true;
 
             return Submit(shipment, secureRequest, tangoShippingManager)
                 .Do(t => ApplyRequestResult(connection, shipment, t));
@@ -123,7 +124,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         {
             string originalTrackingNumber = shipment.TrackingNumber;
 
-            if (PostalCarrierSupport.IsPostalShipment(shippingManager.ShipmentTypeCode) && !PostalCarrierSupport.IsInternationalAddress(shipment.ShipPerson))
+            if (PostalCarrierSupport.IsPostalShipmentType(shippingManager.ShipmentTypeCode) && shipment.ShipPerson.IsDomesticAddress())
             {
                 originalTrackingNumber = string.Empty;
             }
@@ -317,7 +318,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
         {
             log.InfoFormat("Order Update completed for {0} t: {1} ", shipment.ShipmentID);
 
-            using (DataConnection adapter = db.GetNewAdapter(connection))
+            using (DataConnection adapter = db.CreateAdapterForConnection(connection))
             {
                 ShipmentEntity updateShipment = new ShipmentEntity()
                 {

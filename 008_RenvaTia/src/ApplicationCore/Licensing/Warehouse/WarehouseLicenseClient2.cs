@@ -51,12 +51,12 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                 }
                 else
                 {
-                    return ApiResultFactory.FromError<string>(response.Failure);
+                    return ResultFactory.FromError<string>(response.Exception);
                 }
             }
             catch(Exception ex)
             {
-                return ApiResultFactory.FromError<string>(ex);
+                return ResultFactory.FromError<string>(ex);
             }
         }
     }

@@ -39,12 +39,12 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
             try
             {
                 Result2<bool> needsRegistration = await NeedsRegistration().ConfigureAwait(false);
-                if (!needsRegistration.Value())
+                if (!needsRegistration.Value)
                 {
-                    return Result2<bool>.ToConditionResult(needsRegistration);
+                    return needsRegistration.ToVoidResult();
                 }
 
-                var address = store.Address;
+                var address = store;
 
                 var details = new Details
                 {
@@ -55,22 +55,22 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                     Zip = address.PostalCode
                 };
 
-                Result2<string> warehouseResult = await this.warehouseSettings.CreateWarehouse(details).ConfigureAwait(false);
+                Result2<string> warehouseResult = await this.warehouseSettings.GetWarehouseDetailsLink(details).ConfigureAwait(false);
                 if (warehouseResult.Failure)
                 {
                     return OperationResult.FromError(DefaultWarehouseName);
                 }
 
-                OperationResult warehouseUpdateResult = await this.warehouseSettings.UpdateWarehouse(warehouseResult.Value()).ConfigureAwait(false);
+                OperationResult warehouseUpdateResult = await this.warehouseSettings.GetWarehouseAccount(warehouseResult.Value).ConfigureAwait(false);
 
                 if (warehouseUpdateResult.Failure)
                 {
                     return OperationResult.FromError(DefaultWarehouseName);
                 }
 
-                this.settingsProvider.PerformAdd(config =>
+                this.settingsProvider.UpdateConfiguration(config =>
                 {
-                    config.WarehouseID = warehouseResult.Value();
+                    config.WarehouseID = warehouseResult.Value;
                     config.WarehouseName = DefaultWarehouseName;
                 });
 
@@ -92,28 +92,28 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
             {
                 if (!licenseService.CheckHubAccess())
                 {
-                    return ApiResultFactory.CreateFailure<bool>("Hub access is not available for this account.", false);
+                    return ResultFactory.FromError<bool>("Hub access is not available for this account.", false);
                 }
 
-                if (!string.IsNullOrWhiteSpace(settingsProvider.Configuration.WarehouseID))
+                if (!string.IsNullOrWhiteSpace(settingsProvider.GetConfiguration().WarehouseID))
                 {
-                    return ApiResultFactory.CreateFailure<bool>("A warehouse is already assigned to this database", false);
+                    return ResultFactory.FromError<bool>("A warehouse is already assigned to this database", false);
                 }
 
-                Result2<WarehouseListDto> warehouseList = await warehouseSettings.GetWarehouses().ConfigureAwait(false);
+                Result2<WarehouseListDto> warehouseList = await warehouseSettings.GetWarehouseList().ConfigureAwait(false);
 
                 if (warehouseList.Failure)
                 {
-                    return ApiResultFactory.CreateFailure<bool>("Unable to check for existing warehouses in Hub.", false);
+                    return ResultFactory.FromError<bool>("Unable to check for existing warehouses in Hub.", false);
                 }
 
-                return warehouseList.Value().count != 0 ?
-                    ApiResultFactory.CreateFailure<bool>("There are already Warehouses created in Hub", false) :
-                    ApiResultFactory.CreateSuccess<bool>(true);
+                return warehouseList.Value.count != 0 ?
+                    ResultFactory.FromError<bool>("There are already Warehouses created in Hub", false) :
+                    ResultFactory.FromSuccess<bool>(true);
             }
             catch (Exception)
             {
-                return ApiResultFactory.CreateFailure<bool>("Unable to check for existing warehouses in Hub.", false);
+                return ResultFactory.FromError<bool>("Unable to check for existing warehouses in Hub.", false);
             }
         }
     }

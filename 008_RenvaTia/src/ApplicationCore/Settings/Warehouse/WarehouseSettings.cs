@@ -48,42 +48,42 @@ namespace RenvaTia.ApplicationCore.Settings.Warehouse
         {
             // The service's task is returned without awaiting, so a fault surfaces only when the
             // caller awaits it, and results are not cached.
-            return webClient.GetWarehouseFromSyncAndStoreList();
+            return webClient.GetWarehouseList();
         }
 
         /// <summary>
         /// Validates the given warehouse account.
         /// </summary>
-        public Task<OperationResult> ValidateWarehouseAccount(string id)
+        public Task<OperationResult> GetWarehouseAccount(string id)
         {
             // Validation is delegated to Claim, so it is passed the account id unchanged.
-            return ownership.Claim(id);
+            return ownership.GetWarehouseAccount(id);
         }
 
         /// <summary>
         /// Update the warehouse name (or add a name if the warehouse does not have one)
         /// </summary>
-        public Task<Result2<string>> RegisterWarehouse(Details details)
+        public Task<Result2<string>> GetWarehouseDetailsLink(Details details)
         {
-            return warehouseProvider.PatchName(details);
+            return warehouseProvider.RegisterAsync(details);
         }
 
         /// <summary>
         /// Export products to warehouse
         /// </summary>
-        public Task ExportProducts(LockContextBase reporter)
+        public Task ExecuteWithProgress(LockContextBase reporter)
         {
             // The reporter is passed through untouched; this class never reads it.
-            return productCatalog.Export(reporter);
+            return productCatalog.ExportAsync(reporter);
         }
 
         /// <summary>
         /// Gets the number of products exported to Warehouse
         /// </summary>
-        public Task<int> GetProductExportCount()
+        public Task<int> GetWarehouseCount()
         {
             // The count is fetched from the catalog on each call, not kept from the last export.
-            return productCatalog.GetProductCountInCatalog();
+            return productCatalog.GetExportCountAsync();
         }
     }
 }
