@@ -40,5 +40,10 @@ namespace RenvaTia.Data.Grid
         /// The mouse click
         /// </summary>
         public MouseEventArgs MouseArgs { get; }
+
+        /// <summary>
+        /// Where in the grid the click was
+        /// </summary>
+        public System.Drawing.Point Location => MouseArgs.Location;
     }
 }

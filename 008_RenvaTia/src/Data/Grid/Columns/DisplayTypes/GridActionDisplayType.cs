@@ -39,6 +39,21 @@ namespace RenvaTia.Data.Grid.Columns.DisplayTypes
         }
 
         /// <summary>
+        /// A link that runs the given handler when clicked; whether the row's value has a link is told by isLinkEnabled
+        /// </summary>
+        public GridActionDisplayType(Func<object, string> linkText, Action<object, GridActionEventArgs> action, Func<object, bool> isLinkEnabled)
+        {
+            this.linkText = linkText;
+            ActionData = action;
+            IsLinkEnabled = isLinkEnabled;
+        }
+
+        /// <summary>
+        /// Whether the row's value has a link; null when every row has one
+        /// </summary>
+        public Func<object, bool> IsLinkEnabled { get; }
+
+        /// <summary>
         /// What the link does: the GridLinkAction the grid's owner acts on when the link is clicked
         /// </summary>
         public object ActionData { get; }
