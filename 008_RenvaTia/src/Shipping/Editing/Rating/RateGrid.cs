@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Editing.Rating
             // size the control to 5 rates
             MaxVisibleRates = 5;
 
-            ratingResultsGrid.Renderer = GridAppearance.CreateStandardGridRenderer();
+            ratingResultsGrid.Renderer = GridAppearance.CreateRenderer();
 
             // Show all rates has not been requested
             loaded = false;
