@@ -4,6 +4,7 @@ using Autofac;
 using Divelements.SandRibbon;
 using log4net;
 using RenvaTia.Editions;
+using RenvaTia.Products;
 using RenvaTia.UI.Controls;
 using RenvaTia.UI.Controls.SandRibbon;
 using DivRibbon = Divelements.SandRibbon;

@@ -294,9 +294,9 @@ namespace RenvaTia
         private ToolStripMenuItem toolStripMenuItem39;
         private ToolStripSeparator toolStripSeparator14;
         private OrderChargesPanel shipmentGridColumns;
-        private ItemGridPanel itemGridColumns;
+        private ItemsPanel itemGridColumns;
         private ItemsPanel customerGridColumns;
-        private ChargeGridPanel chargeGridColumns;
+        private OrderChargesPanel chargeGridColumns;
         private MapPanel mapPanel1;
         private MapPanel mapPanel2;
         private DockableWindow dockableWindow8;

@@ -10,6 +10,7 @@ using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Products.Export;
 using RenvaTia.Products.Import;
+using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.UI;
 using Selteza.Shared.Utility;
 
@@ -19,6 +20,7 @@ namespace RenvaTia.Products
     /// The products mode of the main window: the grid of the product catalog, and the commands of the products ribbon
     /// (add, import, copy as variant, edit, export) working on it
     /// </summary>
+    [ComponentRegistration(ComponentLifetime.Self)]
     public class ProductsManager : IDisposable
     {
         readonly IProductVariantRepository repository;

@@ -137,9 +137,9 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnEdit(object sender, EventArgs e)
         {
-            if (grid.Selection.Count == 1)
+            if (grid.SelectionTracker().GetCount() == 1)
             {
-                EditFromContext(grid.Selection.Keys.First());
+                EditFromContext(grid.SelectionTracker().GetKeys().First());
             }
         }
 
@@ -148,9 +148,9 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnDelete(object sender, EventArgs e)
         {
-            if (grid.Selection.Count == 1)
+            if (grid.SelectionTracker().GetCount() == 1)
             {
-                DeleteEmail(grid.Selection.Keys.First());
+                DeleteEmail(grid.SelectionTracker().GetKeys().First());
             }
         }
 
@@ -228,15 +228,15 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnContextOpening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            editToolStripMenuItem.Enabled = (grid.Selection.Count == 1);
-            deleteToolStripMenuItem.Enabled = (grid.Selection.Count == 1);
-            copyToolStripMenuItem.Enabled = (grid.Selection.Count >= 1);
+            editToolStripMenuItem.Enabled = (grid.SelectionTracker().GetCount() == 1);
+            deleteToolStripMenuItem.Enabled = (grid.SelectionTracker().GetCount() == 1);
+            copyToolStripMenuItem.Enabled = (grid.SelectionTracker().GetCount() >= 1);
 
             bool editAvailable = true;
 
-            if (grid.Selection.Count == 1)
+            if (grid.SelectionTracker().GetCount() == 1)
             {
-                EmailOutboundEntity outbound = (EmailOutboundEntity) OrderLoader.GetEntity(grid.Selection.Keys.First());
+                EmailOutboundEntity outbound = (EmailOutboundEntity) OrderLoader.GetEntity(grid.SelectionTracker().GetKeys().First());
 
                 if (outbound != null)
                 {

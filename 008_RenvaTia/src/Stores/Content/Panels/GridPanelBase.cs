@@ -345,7 +345,7 @@ namespace RenvaTia.Stores.Content.Panels
             this.grid.Size = new Size(262, 43);
             this.grid.TabIndex = 2;
             this.grid.AddContentSizeChanged(new EventHandler(this.OnGridContentSizeChanged));
-            this.grid.RowActivated += new GridRowEventHandler(this.OnGridRowActivated);
+            this.grid.RowActivated += new Divelements.SandGrid.GridRowEventHandler(this.OnGridRowActivated);
             // 
             // iconColumn
             // 

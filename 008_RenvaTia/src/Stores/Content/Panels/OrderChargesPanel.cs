@@ -140,9 +140,9 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnEdit(object sender, EventArgs e)
         {
-            if (grid.Selection.Count == 1)
+            if (grid.SelectionTracker().GetCount() == 1)
             {
-                EditEntityInContext(grid.Selection.Keys.First());
+                EditEntityInContext(grid.SelectionTracker().GetKeys().First());
             }
         }
 
@@ -151,9 +151,9 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnDelete(object sender, EventArgs e)
         {
-            if (grid.Selection.Count == 1)
+            if (grid.SelectionTracker().GetCount() == 1)
             {
-                DeleteItem(grid.Selection.Keys.First());
+                DeleteItem(grid.SelectionTracker().GetKeys().First());
             }
         }
 
@@ -240,9 +240,9 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnContextOpening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            editToolStripMenuItem.Enabled = (grid.Selection.Count == 1);
-            deleteToolStripMenuItem.Enabled = (grid.Selection.Count == 1);
-            copyToolStripMenuItem.Enabled = (grid.Selection.Count >= 1);
+            editToolStripMenuItem.Enabled = (grid.SelectionTracker().GetCount() == 1);
+            deleteToolStripMenuItem.Enabled = (grid.SelectionTracker().GetCount() == 1);
+            copyToolStripMenuItem.Enabled = (grid.SelectionTracker().GetCount() >= 1);
 
             long? relationshipID = GetSelectedKey();
 

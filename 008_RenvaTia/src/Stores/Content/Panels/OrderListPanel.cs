@@ -18,6 +18,7 @@ using RenvaTia.Filters;
 using RenvaTia.Stores.Content;
 using RenvaTia.Users;
 using RenvaTia.Users.Security;
+using EntityDeleter = RenvaTia.Users.Security.EntityDeleter;
 
 namespace RenvaTia.Stores.Content.Panels
 {
@@ -72,7 +73,7 @@ namespace RenvaTia.Stores.Content.Panels
         private void UpdateStatusMenu()
         {
             // Determine the distinct stores of the orders
-            List<long> stores = grid.Selection.Keys.Select(orderID => OrderLoader.GetShipmentInfo(orderID).StoreID).Distinct().ToList();
+            List<long> stores = grid.SelectionTracker().GetKeys().Select(orderID => OrderLoader.GetShipmentInfo(orderID).StoreID).Distinct().ToList();
 
             // Build up the whole menu again
             statusToolStripMenuItem.DropDownItems.Clear();
@@ -85,7 +86,7 @@ namespace RenvaTia.Stores.Content.Panels
         private async void ChangeOrderStatusAsync(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            await InteractionContextFactory.Create(sender).ApplyStatusPresetAsync(this, grid.Selection.OrderedKeys, ChangeOrderStatusCompleted).ConfigureAwait(false);
+            await InteractionContextFactory.Create(sender).ApplyStatusPresetAsync(this, grid.SelectionTracker().GetKeyEnumerable(), ChangeOrderStatusCompleted).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -149,9 +150,9 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnEditOrder(object sender, EventArgs e)
         {
-            if (grid.Selection.Count == 1)
+            if (grid.SelectionTracker().GetCount() == 1)
             {
-                long orderID = grid.Selection.Keys.First();
+                long orderID = grid.SelectionTracker().GetKeys().First();
 
                 EditOrder(orderID);
             }
@@ -162,7 +163,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnDeleteOrder(object sender, EventArgs e)
         {
-            DeleteOrder(grid.Selection.OrderedKeys);
+            DeleteOrder(grid.SelectionTracker().GetKeyEnumerable());
         }
 
         /// <summary>
@@ -222,14 +223,14 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnContextMenuOpening(object sender, CancelEventArgs e)
         {
-            editToolStripMenuItem.Enabled = grid.Selection.Count == 1;
-            deleteToolStripMenuItem.Enabled = grid.Selection.Count >= 1;
-            copyToolStripMenuItem.Enabled = grid.Selection.Count >= 1;
-            statusToolStripMenuItem.Enabled = grid.Selection.Count >= 1;
+            editToolStripMenuItem.Enabled = grid.SelectionTracker().GetCount() == 1;
+            deleteToolStripMenuItem.Enabled = grid.SelectionTracker().GetCount() >= 1;
+            copyToolStripMenuItem.Enabled = grid.SelectionTracker().GetCount() >= 1;
+            statusToolStripMenuItem.Enabled = grid.SelectionTracker().GetCount() >= 1;
 
-            bool canEdit = grid.Selection.Keys.Any(o => UserSession2.Security.HasPermission(PermissionType.OrdersModify, o));
+            bool canEdit = grid.SelectionTracker().GetKeys().Any(o => UserSession2.Security.HasPermission(PermissionType.OrdersModify, o));
 
-            bool canEditStatus = grid.Selection.Keys.Any(o => UserSession2.Security.HasPermission(PermissionType.OrdersEditStatus, o));
+            bool canEditStatus = grid.SelectionTracker().GetKeys().Any(o => UserSession2.Security.HasPermission(PermissionType.OrdersEditStatus, o));
 
             // Show delete option if has any rights to modify
             deleteToolStripMenuItem.Available = canEdit;

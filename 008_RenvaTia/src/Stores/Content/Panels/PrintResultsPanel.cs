@@ -116,9 +116,9 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnViewDetails(object sender, EventArgs e)
         {
-            if (grid.Selection.Count == 1)
+            if (grid.SelectionTracker().GetCount() == 1)
             {
-                ShowPrintResultDetails(grid.Selection.Keys.First());
+                ShowPrintResultDetails(grid.SelectionTracker().GetKeys().First());
             }
         }
 
@@ -138,8 +138,8 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void OnOpenActionsMenu(object sender, CancelEventArgs e)
         {
-            this.viewStripMenuItem.Enabled = grid.Selection.Count == 1;
-            this.copyActionStripMenuItem.Enabled = grid.Selection.Count >= 1;
+            this.viewStripMenuItem.Enabled = grid.SelectionTracker().GetCount() == 1;
+            this.copyActionStripMenuItem.Enabled = grid.SelectionTracker().GetCount() >= 1;
         }
 
         /// <summary>

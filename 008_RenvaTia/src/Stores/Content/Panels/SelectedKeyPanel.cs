@@ -10,7 +10,7 @@ namespace RenvaTia.Stores.Content.Panels
     /// <summary>
     /// Panel that loads grid data for the single selected key
     /// </summary>
-    public partial class SelectedKeyPanel : GridFilterBase
+    public abstract partial class SelectedKeyPanel : GridPanelBase
     {
         /// <summary>
         /// Holds a value only while exactly one item is selected; null otherwise.
@@ -34,40 +34,40 @@ namespace RenvaTia.Stores.Content.Panels
         /// <summary>
         /// This panel does not support selecting more than one item
         /// </summary>
-        public override bool SupportsMultiSelect => false;
+        public override bool HasChanges => false;
 
         /// <summary>
         /// Initialize the panel
         /// </summary>
-        public override void Initialize()
+        public override void Reset()
         {
-            base.Initialize();
+            base.Reset();
 
             // The state provider reads the current key through this callback, so it always sees
             // the latest selection.
-            GridControl.StateProvider.CurrentChanged(() => GetSelectedKey());
+            grid.StateProvider.CurrentChanged(() => GetSelectedKey());
         }
 
         /// <summary>
         /// Load the selection from the given data
         /// </summary>
-        public override Task HandleSelectionChangedAsync(GridSelection selection)
+        public override Task LoadForGridAsync(GridSelection selection)
         {
             // Any count other than one, including an empty selection, clears the key so the grid
             // shows nothing rather than guessing among several items.
-            if (selection.Count != 1)
+            if (selection.GetCount() != 1)
             {
                 entityID = null;
             }
             else
             {
-                entityID = selection.Keys.First();
+                entityID = selection.GetKeys().First();
             }
 
             // The data-change notice and scroll reset come before the load so the new page starts
             // at the top instead of keeping the previous item's position.
-            GridControl.NotifyDataChange();
-            GridControl.ResetScrollPosition();
+            grid.NotifyDataChange();
+            grid.ResetScrollPosition();
 
             // A null page is passed on when no single key is selected, which loads the grid with
             // no rows.
@@ -78,11 +78,16 @@ namespace RenvaTia.Stores.Content.Panels
             }
 
             // Reload the grid as well
-            GridControl.LoadBookmarkedData(page);
+            grid.LoadBookmarkedData(page);
 
             // The work here is synchronous, so an already completed task is returned.
-            return TaskExtensions.CompletedFalseTask;
+            return RenvaTia.Core.Common.Threading.TaskExtensions.CompletedFalseTask;
         }
+
+        /// <summary>
+        /// The page holding the rows for the given selected key
+        /// </summary>
+        protected abstract GridPage CreatePage(long key);
 
         /// <summary>
         /// Releases the unmanaged resources used by the control and its child controls and optionally releases the managed resources.
