@@ -19,55 +19,55 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.Enums
         /// <summary>
         /// Exclamation Point
         /// </summary>
-        [Description("Exclamation Point"), IconResource("cancel16")]
+        [Description("Exclamation Point"), Resource("cancel16")]
         ExclamationPoint = 1,
 
         /// <summary>
         /// Question Mark
         /// </summary>
-        [Description("Question Mark"), IconResource("help2_16")]
+        [Description("Question Mark"), Resource("help2_16")]
         QuestionMark = 2,
 
         /// <summary>
         /// Not Available
         /// </summary>
-        [Description("Not Availalble"), IconResource("not_available")]
+        [Description("Not Availalble"), Resource("not_available")]
         NotAvailable = 3,
 
         /// <summary>
         /// Price
         /// </summary>
-        [Description("Price"), IconResource("currency_dollar_green16")]
+        [Description("Price"), Resource("currency_dollar_green16")]
         Price = 4,
 
         /// <summary>
         /// Blue
         /// </summary>
-        [Description("Blue"), IconResource("flag_blue")]
+        [Description("Blue"), Resource("flag_blue")]
         BlueFlag = 5,
 
         /// <summary>
         /// Green
         /// </summary>
-        [Description("Green"), IconResource("flag_green")]
+        [Description("Green"), Resource("flag_green")]
         GreenFlag = 6,
 
         /// <summary>
         /// Red
         /// </summary>
-        [Description("Red"), IconResource("flag_red")]
+        [Description("Red"), Resource("flag_red")]
         RedFlag = 7,
 
         /// <summary>
         /// Yellow
         /// </summary>
-        [Description("Yellow"), IconResource("flag_yellow")]
+        [Description("Yellow"), Resource("flag_yellow")]
         YellowFlag = 8,
 
         /// <summary>
         /// Item Copied
         /// </summary>
-        [Description("Item Copied"), IconResource("copy")]
+        [Description("Item Copied"), Resource("copy")]
         ItemCopied = 9
     }
 }
