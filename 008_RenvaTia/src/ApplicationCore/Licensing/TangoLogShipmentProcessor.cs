@@ -121,7 +121,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public async Task ProcessShipmentsAsync()
         {
-            if (connectionManager == null || BusyForm.IsBusy())
+            if (connectionManager == null || BusyForm.HasActiveLocks)
             {
                 return;
             }
