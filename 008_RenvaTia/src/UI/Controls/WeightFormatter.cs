@@ -32,7 +32,7 @@ namespace RenvaTia.UI.Controls
         private static readonly Lazy<IWeightFormatter> instance = new Lazy<IWeightFormatter>(() =>
             DesignTimeCheck.HasNoRuntimeContext() ?
                 null :
-                ApplicationContainer.Current.Resolve<Owned<IWeightFormatter>>().Value);
+                ApplicationContainer.GetContainer().Resolve<Owned<IWeightFormatter>>().Value);
 
         // Current user session
         private readonly UserSession userSession;
