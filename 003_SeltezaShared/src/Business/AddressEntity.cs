@@ -513,6 +513,42 @@ namespace Selteza.Shared.Business
         }
 
         /// <summary>
+        /// The phone number as its digits only, without a leading US country code 1
+        /// </summary>
+        public string Phone10Digits
+        {
+            get
+            {
+                string digits = new string((Phone ?? "").Where(char.IsDigit).ToArray());
+                return digits.Length == 11 && digits[0] == '1' ? digits.Substring(1) : digits;
+            }
+        }
+
+        /// <summary>
+        /// The first five digits of the postal code (the US ZIP)
+        /// </summary>
+        public string PostalCode5
+        {
+            get
+            {
+                string digits = new string((PostalCode ?? "").Where(char.IsDigit).ToArray());
+                return digits.Length > 5 ? digits.Substring(0, 5) : digits;
+            }
+        }
+
+        /// <summary>
+        /// The four digits of the ZIP+4 extension, or empty when the postal code has none
+        /// </summary>
+        public string PostalCode4
+        {
+            get
+            {
+                string digits = new string((PostalCode ?? "").Where(char.IsDigit).ToArray());
+                return digits.Length >= 9 ? digits.Substring(5, 4) : "";
+            }
+        }
+
+        /// <summary>
         /// The recipient company
         /// </summary>
         public string Company

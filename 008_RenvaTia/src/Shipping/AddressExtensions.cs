@@ -12,11 +12,11 @@ namespace RenvaTia.Shipping
         /// <summary>
         /// Convert a USPS Address to a RenvaTia PersonAdapter
         /// </summary>
-        public static IPersonAdapter ToBusinessAddress(this Address address)
+        public static AddressEntity ToBusinessAddress(this Address address)
         {
             if (address != null)
             {
-                PersonAdapter adapter = new PersonAdapter();
+                AddressEntity adapter = new AddressEntity();
 
                 adapter.Street1 = address.Address1;
                 adapter.Street2 = address.Address2;
@@ -38,11 +38,11 @@ namespace RenvaTia.Shipping
         /// <summary>
         /// Convert a USPS Address to a RenvaTia PersonAdapter
         /// </summary>
-        public static IPersonAdapter ToBusinessAddressV36(this AddressV36 address)
+        public static AddressEntity ToBusinessAddressV36(this AddressV36 address)
         {
             if (address != null)
             {
-                PersonAdapter adapter = new PersonAdapter();
+                AddressEntity adapter = new AddressEntity();
 
                 adapter.Street1 = address.Address1;
                 adapter.Street2 = address.Address2;

@@ -40,6 +40,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net {
         public string Mac { get; set; }
         public string PostageHash { get; set; }
         public byte[][] ImageData { get; set; }
+        public decimal ShipmentCost => Rate?.Amount ?? 0;
     }
 
     public class CreateEnvelopeIndiciumParameters {
@@ -108,6 +109,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
 
     public interface ISwsimV152 : IDisposable {
         AccountInfoResult GetAccountInfo(Credentials credentials);
+        string Url { get; set; }
+        string ChangePlan(object Item, int PlanId, string PromoCode, System.Nullable<bool> SendEmail, bool SendEmailSpecified, out PurchaseStatus PurchaseStatus, out int TransactionID, out string RejectionReason, out System.DateTime? PlanEffectiveDate, out bool PlanEffectiveDateSpecified);
+        string SetAutoBuy(object Item, AutoBuySettings AutoBuySettings);
+        string TrackShipment(object Item, object Item1, Carrier Carrier, out TrackingEvent[] TrackingEvents, out System.DateTime? GuaranteedDeliveryDate, out System.DateTime? ExpectedDeliveryDate, out string ServiceDescription, out string Carrier1, out DestinationInfo DestinationInfo);
         RateV50[] GetRates(Credentials account, RateV50 rate, Carrier carrier);
         void StartAccountVerificationForStampsByoa(Credentials credentials, string PhoneNumber, string Extension, string Email, AccountVerificationOption AccountVerificationOption);
         void FinishAccountVerificationForStampsByoa(Credentials credentials, string value);

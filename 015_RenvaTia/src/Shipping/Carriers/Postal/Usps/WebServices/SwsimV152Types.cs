@@ -111,6 +111,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         public double WeightOz { get; set; }
         public string HSTariffNumber { get; set; }
         public string CountryOfOrigin { get; set; }
+        public string sku { get; set; }
     }
 
     /// <remarks/>

@@ -598,5 +598,39 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices
 				this.DeleteCarrierCompleted(this, new DeleteCarrierCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
+
+		/// <summary>
+		/// Item is sent as Credentials or Authenticator by its runtime type.
+		/// </summary>
+		[SoapDocumentMethod("http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152/SetAutoBuy", RequestNamespace = "http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152", ResponseNamespace = "http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		[return: XmlElement("Authenticator")]
+		public string SetAutoBuy([XmlElement("Credentials", typeof(Credentials))] [XmlElement("Authenticator", typeof(string))] object Item, AutoBuySettings AutoBuySettings)
+		{
+			object[] results = Invoke("SetAutoBuy", new object[]{
+				Item,
+				AutoBuySettings});
+			return (string)results[0];
+		}
+
+		/// <summary>
+		/// Item1 is a tracking number string or a Guid sent as StampsTxID, by its runtime type.
+		/// Index 0 of the response is the Authenticator; indexes 1 to 6 follow the out parameters.
+		/// </summary>
+		[SoapDocumentMethod("http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152/TrackShipment", RequestNamespace = "http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152", ResponseNamespace = "http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		[return: XmlElement("Authenticator")]
+		public string TrackShipment([XmlElement("Authenticator", typeof(string))] [XmlElement("Credentials", typeof(Credentials))] object Item, [XmlElement("TrackingNumber", typeof(string))] [XmlElement("StampsTxID", typeof(Guid))] object Item1, [DefaultValue(Carrier.All)] Carrier Carrier, out TrackingEvent[] TrackingEvents, [XmlElement(IsNullable = true)] out DateTime? GuaranteedDeliveryDate, [XmlElement(IsNullable = true)] out DateTime? ExpectedDeliveryDate, out string ServiceDescription, [XmlElement("Carrier")] out string Carrier1, out DestinationInfo DestinationInfo)
+		{
+			object[] results = Invoke("TrackShipment", new object[]{
+				Item,
+				Item1,
+				Carrier});
+			TrackingEvents = (TrackingEvent[])results[1];
+			GuaranteedDeliveryDate = (DateTime?)results[2];
+			ExpectedDeliveryDate = (DateTime?)results[3];
+			ServiceDescription = (string)results[4];
+			Carrier1 = (string)results[5];
+			DestinationInfo = (DestinationInfo)results[6];
+			return (string)results[0];
+		}
 	}
 }

@@ -1010,5 +1010,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         void CancelAsync(object userState);
 
         void CleanseAddressAsync(object Item, Address Address, string FromZIPCode, object userState);
+
+        event CleanseAddressCompletedEventHandler CleanseAddressCompleted;
     }
 }

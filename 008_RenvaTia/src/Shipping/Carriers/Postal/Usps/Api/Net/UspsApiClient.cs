@@ -290,7 +290,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
             {
                 AddressFormatter.Format(trackingEvent.City),
                 trackingEvent.State,
-                CountryCodeHelper.GetCountryName(trackingEvent.Country)
+                CountryCatalog.GetCountryName(trackingEvent.Country)
             };
 
             return string.Join(" ", lines.Where(s => !string.IsNullOrEmpty(s)));
@@ -334,11 +334,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                 account.Street2 = addr.Address2 ?? string.Empty;
                 account.Street3 = addr.Address3 ?? string.Empty;
                 account.City = addr.City ?? string.Empty;
-                account.StateProvCode = CountryCodeHelper.GetStateProvCode(addr.State) ?? string.Empty;
+                account.StateProvCode = GeographyLookup.NormalizeRegion(addr.State) ?? string.Empty;
                 account.PostalCode = addr.ZIPCode ?? addr.PostalCode ?? string.Empty;
                 account.MailingPostalCode = addr.ZIPCode ?? addr.PostalCode ?? string.Empty;
                 account.Description = UspsAccountRepository.GetAccountAddressSummary(account) ?? string.Empty;
-                account.CountryCode = CountryCodeHelper.GetCountryCode(addr.Country) ?? string.Empty;
+                account.CountryCode = CountryCatalog.FindCountryCode(addr.Country) ?? string.Empty;
                 account.Phone = addr.PhoneNumber ?? string.Empty;
                 account.Email = email ?? string.Empty;
                 account.Website = string.Empty;
@@ -647,7 +647,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
 
             try
             {
-                response = await FunctionRetrier.RetryAsync<InvalidOperationException, CleanseAddressCompletedEventArgs>(2, () => CleanseAddressCall(account, address)).ConfigureAwait(false);
+                response = await CoreHelpers.RetryAsyncWithFilter(() => CleanseAddressCall(account, address), 2, ex => ex is InvalidOperationException).ConfigureAwait(false);
             }
             catch (AggregateException ex)
             {
@@ -701,7 +701,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// </summary>
         private Task<CleanseAddressCompletedEventArgs> CleanseAddressCall(UspsAccountEntity account, Address address)
         {
-            return ConnectionRunner.UseAsync<IExtendedSwsimV152, CleanseAddressCompletedEventArgs>(
+            return ConnectionRunner.UsingAsync<IExtendedSwsimV152, CleanseAddressCompletedEventArgs>(
                 GetWebService("Swsim", ApiLogAction.AddressValidation),
                 webService =>
                 {
@@ -1014,7 +1014,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                     thermalType = null;
                     rate.PrintLayout = "Envelope10";
 
-                    telemetry.Run(TelemetricEventType.GetLabel, () => result = webService.CreateEnvelopeIndicium(new CreateEnvelopeIndiciumParameters
+                    telemetry.RunTimedEvent(TelemetricEventType.GetLabel, () => result = webService.CreateEnvelopeIndicium(new CreateEnvelopeIndiciumParameters
                     {
                         Item = GetCredential(account),
                         IntegratorTxID = integratorTransactionID.ToString(),
@@ -1035,7 +1035,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                         shipment.Postal.InternalTransactionNumber :
                         null;
 
-                    telemetry.Run(TelemetricEventType.GetLabel, () => result = webService.CreateIndicium(new CreateIndiciumParameters
+                    telemetry.RunTimedEvent(TelemetricEventType.GetLabel, () => result = webService.CreateIndicium(new CreateIndiciumParameters
                     {
                         Item = GetCredential(account),
                         IntegratorTxID = integratorTransactionID.ToString(),
@@ -1131,7 +1131,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
             shipment.ShipmentCost = createIndiciumResult.ShipmentCost;
             shipment.Postal.Usps.UspsTransactionID = createIndiciumResult.StampsTxID;
             shipment.BilledWeight = createIndiciumResult.Rate.EffectiveWeightInOunces / 16D;
-            shipment.TrackingStatus = TrackingState.LabelCreated;
+            shipment.TrackingStatus = TrackingStatus.Pending;
             shipment.ActualLabelFormat = (int?) thermalType;
         }
 
@@ -1146,14 +1146,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
 
             if (shipment.ReturnShipment)
             {
-                cleansedAddress = await telemetry.RunAsync(TelemetricEventType.CleanseAddress,
+                cleansedAddress = await telemetry.RunTimedEvent(TelemetricEventType.CleanseAddress,
                     () => CleanseAddress(account, shipment.OriginPerson, false)).ConfigureAwait(false);
                 otherAddress = CreateToPerson(shipment.ShipPerson);
             }
             else
             {
                 otherAddress = CreateToPerson(shipment.OriginPerson);
-                cleansedAddress = await telemetry.RunAsync(TelemetricEventType.CleanseAddress,
+                cleansedAddress = await telemetry.RunTimedEvent(TelemetricEventType.CleanseAddress,
                     () => CleanseAddress(account, shipment.ShipPerson, requireFullAddressValidation)).ConfigureAwait(false);
             }
 
