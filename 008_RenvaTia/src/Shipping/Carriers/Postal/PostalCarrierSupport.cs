@@ -61,5 +61,10 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// </summary>
         public static string GetStateCode(string countryCode, string stateProvCode) =>
             !string.Equals(countryCode, "US", StringComparison.OrdinalIgnoreCase) && CountryCatalog.IsCountryGroup(countryCode) ? countryCode : stateProvCode;
+
+        /// <summary>
+        /// The text a rate shows for the postal service
+        /// </summary>
+        public static string GetServiceDescription(PostalServiceType serviceType) => Selteza.Shared.Utility.EnumDescriptions.GetDescription(serviceType);
     }
 }
