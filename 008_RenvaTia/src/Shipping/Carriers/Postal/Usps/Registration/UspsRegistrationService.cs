@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
             UspsRegistrationResult registerAccountResponse;
             string message;
 
-            registerAccountResponse = new UspsApiClient(ApplicationContainer.Current, resellerType).RegisterAccount(request);
+            registerAccountResponse = new UspsApiClient(ApplicationContainer.GetContainer(), resellerType).RegisterAccount(request);
 
             if (!registerAccountResponse.IsSuccessful)
             {
