@@ -91,7 +91,7 @@ namespace RenvaTia.Shipping.Editing.Rating
         public void BindContext(RateContext request)
         {
             rateRequest = request;
-            WindowUtility.Propagate(this);
+            WindowUtility.Attach(this);
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace RenvaTia.Shipping.Editing.Rating
                         selectedRate = selectedRows.Select(row => row.Tag as RateItem).ToList().FirstOrDefault(rate => rate.Selectable);
 
                         // Rows that are not real rates can't be selected
-                        if (selectedRate != null && selectedRate.Tag is BestRateState && !((BestRateState) selectedRate.Tag).IsRealRate)
+                        if (selectedRate != null && selectedRate.Tag is BestRateState && !((BestRateState) selectedRate.Tag).IsEnabled())
                         {
                             selectedRate = null;
                         }
@@ -379,18 +379,18 @@ namespace RenvaTia.Shipping.Editing.Rating
         {
             if (!HideMoreRow && !ShowAllRates && Result.Rates.Count > MaxVisibleRates)
             {
-                RateResult allRates = Result.CopyWithRates(Result.Rates);
+                RateResult allRates = Result.WithNewRates(Result.Rates);
 
                 RateItem moreRates = new RateItem(string.Format("{0} more rates...", allRates.Rates.Count - MaxVisibleRates), "", 0, allRates);
 
                 BestRateState moreRatesState = new BestRateState();
-                moreRatesState.IsRealRate = false;
-                moreRatesState.ResultSelected = shipment =>
+                moreRatesState.SetEnabled(false);
+                moreRatesState.SetOnApply(shipment =>
                 {
                     ShowAllRates = true;
                     loaded = true;
                     PopulateRows(allRates);
-                };
+                });
                 moreRates.Tag = moreRatesState;
 
                 GridRow row = new GridRow(new GridCell[]
@@ -422,7 +422,7 @@ namespace RenvaTia.Shipping.Editing.Rating
             {
                 ConfigureFootnotePanel(data.FootnoteFactories);
 
-                if (data.showReturnFootnote)
+                if (data.ShowReturnFootnote)
                 {
                     ReturnFootnote footnote = new ReturnFootnote(noRatesMessage);
                     ConfigureFootnotePanel(new[] { footnote });

@@ -111,5 +111,35 @@ namespace RenvaTia.Shipping.Editing.Rating
         /// Whether the rate was quoted with a counter account (one the user has not set up)
         /// </summary>
         public bool IsCounterRate { get; set; }
+
+        /// <summary>
+        /// The shipping part of the amount, if the carrier gives it apart
+        /// </summary>
+        public decimal? Shipping { get; set; }
+
+        /// <summary>
+        /// The taxes part of the amount, if the carrier gives it apart
+        /// </summary>
+        public decimal? Taxes { get; set; }
+
+        /// <summary>
+        /// The duties part of the amount, if the carrier gives it apart
+        /// </summary>
+        public decimal? Duties { get; set; }
+
+        /// <summary>
+        /// The amount as shown to the user
+        /// </summary>
+        public string FormattedAmount => Amount.ToString("C");
+
+        /// <summary>
+        /// The footnote image shown beside the amount
+        /// </summary>
+        public Image AmountFootnote { get; set; }
+
+        /// <summary>
+        /// The rate this one stands in for, if it is an alternate rate
+        /// </summary>
+        public RateItem AlternateRate { get; set; }
     }
 }

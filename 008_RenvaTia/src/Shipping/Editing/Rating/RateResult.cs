@@ -50,5 +50,26 @@ namespace RenvaTia.Shipping.Editing.Rating
         {
             footnoteFactories.Add(footnoteFactory);
         }
+
+        /// <summary>
+        /// Whether the footnote about return shipments is shown
+        /// </summary>
+        public bool ShowReturnFootnote { get; set; }
+
+        /// <summary>
+        /// Whether a footnote factory of the given kind is present
+        /// </summary>
+        public bool ContainsFactory<T>() => footnoteFactories.OfType<T>().Any();
+
+        /// <summary>
+        /// Point the alternate rate footnotes at the given original rate
+        /// </summary>
+        public void UpdateOriginalRate(AlternateRateEntry entry)
+        {
+            foreach (AlternateRateKind factory in footnoteFactories.OfType<AlternateRateKind>())
+            {
+                factory.OriginalRate = entry;
+            }
+        }
     }
 }
