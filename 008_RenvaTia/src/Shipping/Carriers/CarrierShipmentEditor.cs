@@ -46,12 +46,12 @@ namespace RenvaTia.Shipping.Carriers
         /// <summary>
         /// Save state to the currently loaded shipment.
         /// </summary>
-        public override void ApplyChanges()
+        public override void SaveToShipments()
         {
             PersistPackageState();
             PersistServicesState();
 
-            base.ApplyChanges();
+            base.SaveToShipments();
 
             insuranceControl.ApplyInsuredValues();
 

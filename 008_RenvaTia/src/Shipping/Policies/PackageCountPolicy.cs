@@ -54,9 +54,9 @@ namespace RenvaTia.Shipping.Policies
             RenvaTia.Shipping.Editing.Rating.RateGrid rateGrid = context as RenvaTia.Shipping.Editing.Rating.RateGrid;
             if (rateGrid != null)
             {
-                rateGrid.SetMaxVisibleRates(GetCount());
+                rateGrid.MaxVisibleRates = GetCount();
                 rateGrid.ApplyShowAllState();
-                rateGrid.SetHideMoreRow(GetCount() == 1);
+                rateGrid.HideMoreRow = GetCount() == 1;
             }
         }
 
