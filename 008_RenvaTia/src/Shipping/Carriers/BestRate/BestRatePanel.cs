@@ -211,7 +211,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// A rate has been selected
         /// </summary>
-        public override void HandleRateSelected(object sender, RateEventArgs e)
+        public override void OnRateSelected(object sender, RateEventArgs e)
         {
             BestRateShipmentType.MarkRateSelected(LoadedShipments[0], e.Rate);
 

@@ -339,12 +339,12 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         [ActionTiming]
         [ResultCache]
-        public override void SaveShipments()
+        public override void SaveToShipments()
         {
             SuspendRateCriteriaChangeEvent();
             SuspendShipSenseFieldChangeEvent();
 
-            base.SaveShipments();
+            base.SaveToShipments();
 
             originControl.ApplyOriginChanges();
             packageControl.SavePackageDetails();
@@ -855,7 +855,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Select the service of the chosen rate
         /// </summary>
-        public override void SetServiceFromRate(object sender, RateEventArgs e)
+        public override void OnRateSelected(object sender, RateEventArgs e)
         {
             int startIndex = ddlServiceType.SelectedIndex;
 

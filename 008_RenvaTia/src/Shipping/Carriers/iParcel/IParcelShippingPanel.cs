@@ -53,9 +53,9 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// <summary>
         /// Loads the settings of the control
         /// </summary>
-        protected override void LoadSettings()
+        protected override void InitializeControls()
         {
-            base.LoadSettings();
+            base.InitializeControls();
 
             originControl.LoadOriginOptions(ShipmentTypeCode.IParcel);
             PopulateAccounts();
@@ -267,7 +267,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// <summary>
         /// Select the service that matches the chosen rate
         /// </summary>
-        public override void SelectRateService(object sender, RateEventArgs e)
+        public override void OnRateSelected(object sender, RateEventArgs e)
         {
             // Save the index of the currently selected rate
             int selectionIndex = serviceCombo.SelectedIndex;
