@@ -200,6 +200,32 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public override string ToQueryText(QueryContext context) => Wrap(QueryContext.Column(FieldCore) + FieldCompareValuePredicate.OperatorText(Operator) + QueryContext.Column(Other));
 	}
 
+	public enum SetOperator { In }
+
+	/// <summary>Compares a field with the values a sub-query selects: field IN (SELECT setField FROM ... WHERE filter).</summary>
+	[Serializable]
+	public class FieldCompareSetPredicate : Predicate
+	{
+		public FieldCompareSetPredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, IEntityFieldCore setField, IFieldPersistenceInfo setFieldPersistenceInfo, SetOperator op, IPredicate filter)
+			: this(field, persistenceInfo, setField, setFieldPersistenceInfo, op, filter, null, false) { }
+		public FieldCompareSetPredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, IEntityFieldCore setField, IFieldPersistenceInfo setFieldPersistenceInfo, SetOperator op, IPredicate filter, IRelationCollection relations, bool negate)
+		{
+			FieldCore = field; PersistenceInfo = persistenceInfo; SetField = setField; Operator = op; Filter = filter; Relations = relations; Negate = negate;
+		}
+		public IEntityFieldCore SetField { get; }
+		public SetOperator Operator { get; }
+		public IPredicate Filter { get; }
+		public IRelationCollection Relations { get; }
+		public override int InstanceType => (int)PredicateType.FieldCompareSetPredicate;
+		public override string ToQueryText(QueryContext context)
+		{
+			string table = EntityNames.Plain(SetField.ContainingObjectName);
+			string sub = "SELECT " + QueryContext.Column(SetField) + " FROM " + (Relations is RelationCollection r && r.Count > 0 ? r.FromText(table) : QueryContext.Quote(table));
+			if (Filter != null) sub += " WHERE " + Filter.ToQueryText(context);
+			return QueryContext.Column(FieldCore) + (Negate ? " NOT IN (" : " IN (") + sub + ")";
+		}
+	}
+
 	public interface IPredicateExpressionElement
 	{
 		PredicateExpressionElementType Type { get; }
