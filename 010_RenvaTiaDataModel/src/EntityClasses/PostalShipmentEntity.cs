@@ -98,45 +98,45 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Confirmation property of the entity PostalShipment.</summary>
-		public virtual string Confirmation
+		public virtual int Confirmation
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.Confirmation, true); } set { SetValue((int)PostalShipmentFieldIndex.Confirmation, value); }
+			get { return (int)GetValue((int)PostalShipmentFieldIndex.Confirmation, true); } set { SetValue((int)PostalShipmentFieldIndex.Confirmation, value); }
 		}
 
 		/// <summary>The PackagingType property of the entity PostalShipment.</summary>
-		public virtual string PackagingType
+		public virtual int PackagingType
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.PackagingType, true); } set { SetValue((int)PostalShipmentFieldIndex.PackagingType, value); }
+			get { return (int)GetValue((int)PostalShipmentFieldIndex.PackagingType, true); } set { SetValue((int)PostalShipmentFieldIndex.PackagingType, value); }
 		}
 
 		/// <summary>The DimsProfileID property of the entity PostalShipment.</summary>
-		public virtual string DimsProfileID
+		public virtual long DimsProfileID
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.DimsProfileID, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsProfileID, value); }
+			get { return (long)GetValue((int)PostalShipmentFieldIndex.DimsProfileID, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsProfileID, value); }
 		}
 
 		/// <summary>The DimsLength property of the entity PostalShipment.</summary>
-		public virtual string DimsLength
+		public virtual double DimsLength
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.DimsLength, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsLength, value); }
+			get { return (double)GetValue((int)PostalShipmentFieldIndex.DimsLength, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsLength, value); }
 		}
 
 		/// <summary>The DimsWidth property of the entity PostalShipment.</summary>
-		public virtual string DimsWidth
+		public virtual double DimsWidth
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.DimsWidth, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsWidth, value); }
+			get { return (double)GetValue((int)PostalShipmentFieldIndex.DimsWidth, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsWidth, value); }
 		}
 
 		/// <summary>The DimsHeight property of the entity PostalShipment.</summary>
-		public virtual string DimsHeight
+		public virtual double DimsHeight
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.DimsHeight, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsHeight, value); }
+			get { return (double)GetValue((int)PostalShipmentFieldIndex.DimsHeight, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsHeight, value); }
 		}
 
 		/// <summary>The DimsWeight property of the entity PostalShipment.</summary>
-		public virtual string DimsWeight
+		public virtual double DimsWeight
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.DimsWeight, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsWeight, value); }
+			get { return (double)GetValue((int)PostalShipmentFieldIndex.DimsWeight, true); } set { SetValue((int)PostalShipmentFieldIndex.DimsWeight, value); }
 		}
 
 		/// <summary>The DimsAddWeight property of the entity PostalShipment.</summary>
@@ -146,9 +146,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The NonRectangular property of the entity PostalShipment.</summary>
-		public virtual string NonRectangular
+		public virtual bool NonRectangular
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.NonRectangular, true); } set { SetValue((int)PostalShipmentFieldIndex.NonRectangular, value); }
+			get { return (bool)GetValue((int)PostalShipmentFieldIndex.NonRectangular, true); } set { SetValue((int)PostalShipmentFieldIndex.NonRectangular, value); }
 		}
 
 		/// <summary>The NonMachinable property of the entity PostalShipment.</summary>
@@ -158,9 +158,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomsContentType property of the entity PostalShipment.</summary>
-		public virtual string CustomsContentType
+		public virtual int CustomsContentType
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.CustomsContentType, true); } set { SetValue((int)PostalShipmentFieldIndex.CustomsContentType, value); }
+			get { return (int)GetValue((int)PostalShipmentFieldIndex.CustomsContentType, true); } set { SetValue((int)PostalShipmentFieldIndex.CustomsContentType, value); }
 		}
 
 		/// <summary>The CustomsContentDescription property of the entity PostalShipment.</summary>
@@ -170,15 +170,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The InsuranceValue property of the entity PostalShipment.</summary>
-		public virtual string InsuranceValue
+		public virtual decimal InsuranceValue
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.InsuranceValue, true); } set { SetValue((int)PostalShipmentFieldIndex.InsuranceValue, value); }
+			get { return (decimal)GetValue((int)PostalShipmentFieldIndex.InsuranceValue, true); } set { SetValue((int)PostalShipmentFieldIndex.InsuranceValue, value); }
 		}
 
 		/// <summary>The ExpressSignatureWaiver property of the entity PostalShipment.</summary>
-		public virtual string ExpressSignatureWaiver
+		public virtual bool ExpressSignatureWaiver
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.ExpressSignatureWaiver, true); } set { SetValue((int)PostalShipmentFieldIndex.ExpressSignatureWaiver, value); }
+			get { return (bool)GetValue((int)PostalShipmentFieldIndex.ExpressSignatureWaiver, true); } set { SetValue((int)PostalShipmentFieldIndex.ExpressSignatureWaiver, value); }
 		}
 
 		/// <summary>The SortType property of the entity PostalShipment.</summary>
@@ -236,15 +236,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The HazMat property of the entity PostalShipment.</summary>
-		public virtual string HazMat
+		public virtual bool HazMat
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.HazMat, true); } set { SetValue((int)PostalShipmentFieldIndex.HazMat, value); }
+			get { return (bool)GetValue((int)PostalShipmentFieldIndex.HazMat, true); } set { SetValue((int)PostalShipmentFieldIndex.HazMat, value); }
 		}
 
 		/// <summary>The NonStandard property of the entity PostalShipment.</summary>
-		public virtual string NonStandard
+		public virtual bool NonStandard
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.NonStandard, true); } set { SetValue((int)PostalShipmentFieldIndex.NonStandard, value); }
+			get { return (bool)GetValue((int)PostalShipmentFieldIndex.NonStandard, true); } set { SetValue((int)PostalShipmentFieldIndex.NonStandard, value); }
 		}
 
 		/// <summary>The ParentPostalPackage property of the entity PostalShipment.</summary>

@@ -7,20 +7,20 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long ShipmentID {get;}
         int Service {get;}
-        string Confirmation {get;}
-        string PackagingType {get;}
-        string DimsProfileID {get;}
-        string DimsLength {get;}
-        string DimsWidth {get;}
-        string DimsHeight {get;}
-        string DimsWeight {get;}
+        int Confirmation {get;}
+        int PackagingType {get;}
+        long DimsProfileID {get;}
+        double DimsLength {get;}
+        double DimsWidth {get;}
+        double DimsHeight {get;}
+        double DimsWeight {get;}
         System.Nullable<bool> DimsAddWeight {get;}
-        string NonRectangular {get;}
+        bool NonRectangular {get;}
         bool NonMachinable {get;}
-        string CustomsContentType {get;}
+        int CustomsContentType {get;}
         string CustomsContentDescription {get;}
-        string InsuranceValue {get;}
-        string ExpressSignatureWaiver {get;}
+        decimal InsuranceValue {get;}
+        bool ExpressSignatureWaiver {get;}
         string SortType {get;}
         string EntryFacility {get;}
         string Memo1 {get;}
@@ -30,8 +30,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string Insurance {get;}
         string CustomsRecipientTin {get;}
         string InternalTransactionNumber {get;}
-        string HazMat {get;}
-        string NonStandard {get;}
+        bool HazMat {get;}
+        bool NonStandard {get;}
         long ParentPostalPackage {get;}
         int PostalWindowType {get;}
         int Resi {get;}

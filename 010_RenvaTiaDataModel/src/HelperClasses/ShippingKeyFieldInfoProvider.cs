@@ -22,6 +22,16 @@ namespace RenvaTia.Data.Model.HelperClasses
 				AddFieldIndexEnumForElementName(key.GetType(), null);
 				AddElementFieldInfo(null, key.ToString(), typeof(long), true, true, false, false, 0, 0, 0, 19);
 			}
+
+			// PostalShipment's other fields (its provider file stands out) under the types its entity gives them, so that
+			// PostalShipmentFields can be compared and applied from profiles
+			AddFieldIndexEnumForElementName(typeof(PostalShipmentFieldIndex), null);
+			foreach (PostalShipmentFieldIndex field in Enum.GetValues(typeof(PostalShipmentFieldIndex)))
+			{
+				System.Reflection.PropertyInfo property = typeof(EntityClasses.PostalShipmentEntity).GetProperty(field.ToString());
+				if (field == PostalShipmentFieldIndex.ShipmentID || property == null) continue;
+				AddElementFieldInfo(null, field.ToString(), property.PropertyType, false, false, false, true, (int)field, 0, property.PropertyType == typeof(decimal) ? 4 : 0, property.PropertyType == typeof(decimal) ? 19 : 0);
+			}
 		}
 	}
 }

@@ -67,20 +67,20 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long ShipmentID { get; }
 		public int Service { get; }
-		public string Confirmation { get; }
-		public string PackagingType { get; }
-		public string DimsProfileID { get; }
-		public string DimsLength { get; }
-		public string DimsWidth { get; }
-		public string DimsHeight { get; }
-		public string DimsWeight { get; }
+		public int Confirmation { get; }
+		public int PackagingType { get; }
+		public long DimsProfileID { get; }
+		public double DimsLength { get; }
+		public double DimsWidth { get; }
+		public double DimsHeight { get; }
+		public double DimsWeight { get; }
 		public System.Nullable<bool> DimsAddWeight { get; }
-		public string NonRectangular { get; }
+		public bool NonRectangular { get; }
 		public bool NonMachinable { get; }
-		public string CustomsContentType { get; }
+		public int CustomsContentType { get; }
 		public string CustomsContentDescription { get; }
-		public string InsuranceValue { get; }
-		public string ExpressSignatureWaiver { get; }
+		public decimal InsuranceValue { get; }
+		public bool ExpressSignatureWaiver { get; }
 		public string SortType { get; }
 		public string EntryFacility { get; }
 		public string Memo1 { get; }
@@ -90,8 +90,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Insurance { get; }
 		public string CustomsRecipientTin { get; }
 		public string InternalTransactionNumber { get; }
-		public string HazMat { get; }
-		public string NonStandard { get; }
+		public bool HazMat { get; }
+		public bool NonStandard { get; }
 		public long ParentPostalPackage { get; }
 		public int PostalWindowType { get; }
 		public int Resi { get; }
