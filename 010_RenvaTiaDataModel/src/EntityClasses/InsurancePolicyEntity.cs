@@ -93,27 +93,27 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ClaimType property of the entity InsurancePolicy.</summary>
-		public virtual string ClaimType
+		public virtual System.Nullable<int> ClaimType
 		{
-			get { return (string)GetValue((int)InsurancePolicyFieldIndex.ClaimType, true); } set { SetValue((int)InsurancePolicyFieldIndex.ClaimType, value); }
+			get { return (System.Nullable<int>)GetValue((int)InsurancePolicyFieldIndex.ClaimType, true); } set { SetValue((int)InsurancePolicyFieldIndex.ClaimType, value); }
 		}
 
 		/// <summary>The DamageValue property of the entity InsurancePolicy.</summary>
-		public virtual string DamageValue
+		public virtual System.Nullable<decimal> DamageValue
 		{
-			get { return (string)GetValue((int)InsurancePolicyFieldIndex.DamageValue, true); } set { SetValue((int)InsurancePolicyFieldIndex.DamageValue, value); }
+			get { return (System.Nullable<decimal>)GetValue((int)InsurancePolicyFieldIndex.DamageValue, true); } set { SetValue((int)InsurancePolicyFieldIndex.DamageValue, value); }
 		}
 
 		/// <summary>The SubmissionDate property of the entity InsurancePolicy.</summary>
-		public virtual string SubmissionDate
+		public virtual System.Nullable<DateTime> SubmissionDate
 		{
-			get { return (string)GetValue((int)InsurancePolicyFieldIndex.SubmissionDate, true); } set { SetValue((int)InsurancePolicyFieldIndex.SubmissionDate, value); }
+			get { return (System.Nullable<DateTime>)GetValue((int)InsurancePolicyFieldIndex.SubmissionDate, true); } set { SetValue((int)InsurancePolicyFieldIndex.SubmissionDate, value); }
 		}
 
 		/// <summary>The ClaimID property of the entity InsurancePolicy.</summary>
-		public virtual string ClaimID
+		public virtual System.Nullable<long> ClaimID
 		{
-			get { return (string)GetValue((int)InsurancePolicyFieldIndex.ClaimID, true); } set { SetValue((int)InsurancePolicyFieldIndex.ClaimID, value); }
+			get { return (System.Nullable<long>)GetValue((int)InsurancePolicyFieldIndex.ClaimID, true); } set { SetValue((int)InsurancePolicyFieldIndex.ClaimID, value); }
 		}
 
 		/// <summary>The EmailAddress property of the entity InsurancePolicy.</summary>
@@ -123,15 +123,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The InsureShipPolicyID property of the entity InsurancePolicy.</summary>
-		public virtual string InsureShipPolicyID
+		public virtual System.Nullable<long> InsureShipPolicyID
 		{
-			get { return (string)GetValue((int)InsurancePolicyFieldIndex.InsureShipPolicyID, true); } set { SetValue((int)InsurancePolicyFieldIndex.InsureShipPolicyID, value); }
+			get { return (System.Nullable<long>)GetValue((int)InsurancePolicyFieldIndex.InsureShipPolicyID, true); } set { SetValue((int)InsurancePolicyFieldIndex.InsureShipPolicyID, value); }
 		}
 
 		/// <summary>The DateOfIssue property of the entity InsurancePolicy.</summary>
-		public virtual string DateOfIssue
+		public virtual System.Nullable<DateTime> DateOfIssue
 		{
-			get { return (string)GetValue((int)InsurancePolicyFieldIndex.DateOfIssue, true); } set { SetValue((int)InsurancePolicyFieldIndex.DateOfIssue, value); }
+			get { return (System.Nullable<DateTime>)GetValue((int)InsurancePolicyFieldIndex.DateOfIssue, true); } set { SetValue((int)InsurancePolicyFieldIndex.DateOfIssue, value); }
 		}
 
 		/// <summary>The InsureShipStatus property of the entity InsurancePolicy.</summary>

@@ -10,13 +10,13 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         bool CreatedWithApi {get;}
         string ItemName {get;}
         string Description {get;}
-        string ClaimType {get;}
-        string DamageValue {get;}
-        string SubmissionDate {get;}
-        string ClaimID {get;}
+        System.Nullable<int> ClaimType {get;}
+        System.Nullable<decimal> DamageValue {get;}
+        System.Nullable<DateTime> SubmissionDate {get;}
+        System.Nullable<long> ClaimID {get;}
         string EmailAddress {get;}
-        string InsureShipPolicyID {get;}
-        string DateOfIssue {get;}
+        System.Nullable<long> InsureShipPolicyID {get;}
+        System.Nullable<DateTime> DateOfIssue {get;}
         string InsureShipStatus {get;}
         long InsurancePolicyID {get;}
         string Value {get;}

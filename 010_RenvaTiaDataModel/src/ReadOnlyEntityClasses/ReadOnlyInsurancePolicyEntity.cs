@@ -44,13 +44,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public bool CreatedWithApi { get; }
 		public string ItemName { get; }
 		public string Description { get; }
-		public string ClaimType { get; }
-		public string DamageValue { get; }
-		public string SubmissionDate { get; }
-		public string ClaimID { get; }
+		public System.Nullable<int> ClaimType { get; }
+		public System.Nullable<decimal> DamageValue { get; }
+		public System.Nullable<DateTime> SubmissionDate { get; }
+		public System.Nullable<long> ClaimID { get; }
 		public string EmailAddress { get; }
-		public string InsureShipPolicyID { get; }
-		public string DateOfIssue { get; }
+		public System.Nullable<long> InsureShipPolicyID { get; }
+		public System.Nullable<DateTime> DateOfIssue { get; }
 		public string InsureShipStatus { get; }
 		public long InsurancePolicyID { get; }
 		public string Value { get; }
