@@ -31,6 +31,22 @@ namespace RenvaTia.Data.Model.EntityClasses
 			OnInitialized();
 		}
 
+		/// <summary>The user the layout belongs to; setting it copies its key into UserID on save.</summary>
+		public virtual UserEntity User
+		{
+			get { return _user; }
+			set { _user = value; PerformSetupSyncRelatedEntity(value, null, "User", Relations.UserEntityUsingUserID, true, null); }
+		}
+		UserEntity _user;
+
+		/// <summary>The layout's top filter node; setting it copies its key into FilterNodeID on save.</summary>
+		public virtual FilterNodeEntity FilterNode
+		{
+			get { return _filterNode; }
+			set { _filterNode = value; PerformSetupSyncRelatedEntity(value, null, "FilterNode", Relations.FilterNodeEntityUsingFilterNodeID, true, null); }
+		}
+		FilterNodeEntity _filterNode;
+
 		/// <summary>The relations of this entity with other entities.</summary>
 		public static RelationClasses.FilterLayoutRelations Relations
 		{
@@ -75,21 +91,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The UserID property of the entity FilterLayout.</summary>
-		public virtual string UserID
+		public virtual System.Nullable<long> UserID
 		{
-			get { return (string)GetValue((int)FilterLayoutFieldIndex.UserID, true); } set { SetValue((int)FilterLayoutFieldIndex.UserID, value); }
+			get { return (System.Nullable<long>)GetValue((int)FilterLayoutFieldIndex.UserID, true); } set { SetValue((int)FilterLayoutFieldIndex.UserID, value); }
 		}
 
 		/// <summary>The FilterTarget property of the entity FilterLayout.</summary>
-		public virtual string FilterTarget
+		public virtual int FilterTarget
 		{
-			get { return (string)GetValue((int)FilterLayoutFieldIndex.FilterTarget, true); } set { SetValue((int)FilterLayoutFieldIndex.FilterTarget, value); }
+			get { return (int)GetValue((int)FilterLayoutFieldIndex.FilterTarget, true); } set { SetValue((int)FilterLayoutFieldIndex.FilterTarget, value); }
 		}
 
 		/// <summary>The FilterNodeID property of the entity FilterLayout.</summary>
-		public virtual string FilterNodeID
+		public virtual long FilterNodeID
 		{
-			get { return (string)GetValue((int)FilterLayoutFieldIndex.FilterNodeID, true); } set { SetValue((int)FilterLayoutFieldIndex.FilterNodeID, value); }
+			get { return (long)GetValue((int)FilterLayoutFieldIndex.FilterNodeID, true); } set { SetValue((int)FilterLayoutFieldIndex.FilterNodeID, value); }
 		}
 
 	}
