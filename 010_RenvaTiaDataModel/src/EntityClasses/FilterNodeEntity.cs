@@ -42,6 +42,14 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 		FilterSequenceEntity _filterSequence;
 
+		/// <summary>The parent node; setting it copies its key into ParentFilterNodeID on save.</summary>
+		public virtual FilterNodeEntity ParentNode
+		{
+			get { return _parentNode; }
+			set { _parentNode = value; PerformSetupSyncRelatedEntity(value, null, "ParentNode", Relations.FilterNodeEntityUsingFilterNodeIDParentFilterNodeID, true, null); }
+		}
+		FilterNodeEntity _parentNode;
+
 		/// <summary>The related entity of type 'FilterNodeContentEntity'; setting it copies its key into FilterNodeContentID on save.</summary>
 		public virtual FilterNodeContentEntity FilterNodeContent
 		{

@@ -9,7 +9,7 @@ using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.DataModel
 {
-    /// <summary>A user's filter layout, as FilterNodeFactory.CreateDefaultLayout builds it, against PostgreSQL on 127.0.0.1.</summary>
+    /// <summary>A user's filter layout and its nodes, as FilterNodeFactory.CreateDefaultLayout builds them, against PostgreSQL on 127.0.0.1.</summary>
     public class FilterLayoutTests
     {
         [Fact]
@@ -26,6 +26,22 @@ namespace RenvaTia.Tests.DataModel
 
                 FilterLayoutEntity fetched = (FilterLayoutEntity)adapter.FetchNewEntity(new FilterLayoutEntityFactory(), new RelationPredicateBucket(FilterLayoutFields.UserID == user.UserID));
                 Assert.Equal(new object[] { user.UserID, 2, 5L }, new object[] { fetched.UserID, fetched.FilterTarget, fetched.FilterNodeID });
+            }
+        }
+
+        [Fact]
+        public void AChildNodeSavedAfterItsParentKeepsTheParentsKey()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                FilterNodeEntity parent = Filled(new FilterNodeEntity { Created = DateTime.UtcNow });
+                adapter.SaveEntity(parent);
+                FilterNodeEntity child = Filled(new FilterNodeEntity { ParentNode = parent, Created = DateTime.UtcNow });
+                adapter.SaveEntity(child);
+
+                FilterNodeEntity fetched = (FilterNodeEntity)adapter.FetchNewEntity(new FilterNodeEntityFactory(), new RelationPredicateBucket(FilterNodeFields.FilterNodeID == child.FilterNodeID));
+                Assert.Equal(parent.FilterNodeID, fetched.ParentFilterNodeID);
             }
         }
     }
