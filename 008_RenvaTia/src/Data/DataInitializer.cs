@@ -13,11 +13,9 @@ namespace RenvaTia.Data
         /// </summary>
         public static ConfigurationEntity GetSettings()
         {
-            ConfigurationEntity configuration = new ConfigurationEntity(true);
-
             using (DataConnection2 adapter = new DataConnection2())
             {
-                return adapter.FetchEntity(configuration) ? configuration : new ConfigurationEntity(true);
+                return FetchSettings(() => adapter);
             }
         }
     }
