@@ -29,6 +29,10 @@ namespace Selteza.Shared.Threading
         void Complete();
 
         bool IsCancelRequested();
+
+        void SetEnabled(bool value);
+
+        void Fail(System.Exception ex);
     }
 
     /// <summary>
