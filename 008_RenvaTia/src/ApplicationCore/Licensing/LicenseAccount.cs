@@ -32,5 +32,15 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// available.
         /// </summary>
         bool IsPermitted(EditionFeature feature, object data, IWin32Window owner);
+
+        /// <summary>
+        /// The message of the last failed capability refresh
+        /// </summary>
+        string LastError { get; set; }
+
+        /// <summary>
+        /// Did the last capability refresh fail
+        /// </summary>
+        bool HasLastError { get; }
     }
 }

@@ -163,7 +163,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Delete the given store
         /// </summary>
-        public void BindStore(StoreEntity store, SecurityContext securityContext) => EntityDeleter.DeleteStore(store, securityContext);
+        public void BindStore(StoreEntity store, SecurityContext securityContext) => Data.EntityDeleter.DeleteStore(store, securityContext);
 
         /// <summary>
         /// Verify that the user has permission to execute the requested edition feature.

@@ -146,8 +146,8 @@ namespace RenvaTia.ApplicationCore.Licensing
 
             foreach (ILicenseOption store in stores)
             {
-                InsurancePolicyProvider.ValidateUspsAccount(store, PostalCarrierSupport.GetShipmentType(account.UspsReseller.CastEx<UspsResellerType>()).ShipmentTypeCode,
-                    account.Username, account.ContractType.CastEx<UspsContractType>());
+                InsurancePolicyProvider.ValidateUspsAccount(store, (UspsResellerType) account.UspsReseller == UspsResellerType.Express1 ? ShipmentTypeCode.Express1Usps : ShipmentTypeCode.Usps,
+                    account.Username, (UspsContractType) account.ContractType);
             }
         }
 

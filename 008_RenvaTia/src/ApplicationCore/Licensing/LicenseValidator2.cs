@@ -138,9 +138,9 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public Result2<EditionCheckResult> GetFeatureEditionAsync(EditionFeature feature, object restrictionData)
         {
-            if (ConnectionManager3.GetActiveInstance() == null || !userSession.Invoke().Value.IsRemoteSession)
+            if (ConnectionManager3.GetActiveInstance() == null || !userSession.Invoke().Value.IsAuthenticated())
             {
-                return ResultFactory.Failure<EditionCheckResult>(EditionCheckResult.None, ResourceLookup.CreateTimeout("", 3));
+                return ResultFactory.FailureWithValue<EditionCheckResult>(ResourceLookup.CreateTimeout("", 3), EditionCheckResult.None);
             }
 
             if (!IsSynced)
@@ -156,7 +156,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public bool CheckFeatureAccess(EditionFeature feature, object restrictionData, IWin32Window parentControl)
         {
-            if (ConnectionManager3.GetActiveInstance() == null || !userSession.Invoke().Value.IsRemoteSession)
+            if (ConnectionManager3.GetActiveInstance() == null || !userSession.Invoke().Value.IsAuthenticated())
             {
                 return false;
             }
@@ -201,7 +201,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public Result2<LicenseLevel> GetLicenseStatus()
         {
-            LicenseEnforcementHandler license = null;
+            LicenseAccount license = null;
 
             try
             {
@@ -215,13 +215,13 @@ namespace RenvaTia.ApplicationCore.Licensing
                     license.Deactivate();
                 }
 
-                return license == null || !license.IsDisabled ?
-                    new Result2<LicenseLevel>(LicenseLevel.Basic) :
-                    new Result2<LicenseLevel>(LicenseLevel.Full, license.DisabledReason);
+                return license == null || !license.HasLastError ?
+                    ResultFactory.Success(LicenseLevel.Basic) :
+                    ResultFactory.SuccessWithMessage(LicenseLevel.Full, license.LastError);
             }
             catch (RenvaTiaLicenseException ex)
             {
-                return new Result2<LicenseLevel>(LicenseLevel.Full, ex.Message);
+                return ResultFactory.SuccessWithMessage(LicenseLevel.Full, ex.Message);
             }
         }
 

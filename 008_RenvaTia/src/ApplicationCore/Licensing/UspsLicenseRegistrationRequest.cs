@@ -157,19 +157,19 @@ namespace RenvaTia.ApplicationCore.Licensing
         public async Task<LicenseRecord> RunAsync()
         {
             // Only validate when a shipping address was given
-            if (AddressEntity.AddressDiffers(ShippingAddress, null))
+            if (ShippingAddress != null)
             {
-                UspsValidationResponse results = await uspsWebClient.ValidateAddressAsync(ShippingAddress, null).ConfigureAwait(false);
+                UspsValidationResponse results = await uspsWebClient.CleanseAddressAsync(ShippingAddress, null).ConfigureAwait(false);
 
-                if (results.Success == false)
+                if (results.AddressMatch == false)
                 {
-                    string suggestions = FormatSuggestions(results.Suggestions);
+                    string suggestions = FormatSuggestions(results.CandidateAddresses);
                     string resultMessage = string.Concat(EnumDescriptions.GetDescription(ValidationResult.AddressNotValidated), suggestions);
 
                     return new LicenseRecord(ValidationResult.AddressNotValidated, resultMessage);
                 }
 
-                bool? isPoBox = results.IsPoBox;
+                bool? isPoBox = results.IsPOBox;
 
                 if (isPoBox.HasValue && isPoBox.GetValueOrDefault())
                 {

@@ -231,7 +231,7 @@ namespace RenvaTia.ApplicationCore.Services
 
             using (BusyForm scope = new BusyForm("Service.CheckConditions", null))
             {
-                if (!scope.IsPlatformSupported())
+                if (!scope.IsOwner)
                 {
                     LogWarningReason("Pausing service: " + string.Join(", ", BusyIndicator.GetConflictingBitness()));
                     return false;

@@ -27,7 +27,7 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
         /// Gets the latest bulletin.
         /// </summary>
         /// <returns></returns>
-        public static RefreshState GetLatestVersion()
+        public static VersionBulletin GetLatestVersion()
         {
             string url = "https://updates.example/renvatia/bulletin.xml";
 
@@ -54,7 +54,7 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
                     var bulletinXml = XDocument.Parse(responseString);
 
                     // gets the 0th element of the list of whatchaMacallit
-                    RefreshState bulletin = new RefreshState(
+                    VersionBulletin bulletin = new VersionBulletin(
                         new Version(bulletinXml.Descendants("version").First().Value),
                         bulletinXml.Descendants("message").First().Value,
                         bulletinXml.Descendants("url").First().Value);

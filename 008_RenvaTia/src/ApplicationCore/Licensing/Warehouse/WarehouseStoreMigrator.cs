@@ -84,12 +84,12 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
             {
                 ProgressTracker progressProvider = new ProgressTracker();
                 ILockHandle progressReporter = progressProvider.AddItem("");
-                progressReporter.CanCancel = false;
+                progressReporter.SetEnabled(false);
 
                 using (ProgressDialog progressDialog = new ProgressDialog(progressProvider))
                 {
                     progressDialog.SetDetail("");
-                    progressDialog.AllowCloseWhenRunning = false;
+                    progressDialog.ShowCancel = false;
                     progressDialog.AutoCloseWhenComplete = false;
 
                     MigrateStores(storesToMigrate, progressReporter);
@@ -109,16 +109,16 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                 List<string> failedStoreNames = new List<string>();
                 int number = 1;
                 int total = storesToMigrate.Count();
-                progressReporter.Starting();
-                progressReporter.PercentComplete = 0;
+                progressReporter.Start();
+                progressReporter.SetPercentComplete(0);
 
                 foreach (StoreEntity store in storesToMigrate)
                 {
-                    progressReporter.Detail = $"{store.StoreName} ({number}/{total}";
+                    progressReporter.SetStatusMessage($"{store.StoreName} ({number}/{total}");
 
                     OperationResult result = await storeMigrator.SynchronizeStoreResultAsync(store, false).ConfigureAwait(false);
 
-                    if (result.Success)
+                    if (result.IsSuccess)
                     {
                         storeManager.DeleteStore(store);
                     }
@@ -128,21 +128,21 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                         failedStoreNames.Add(store.StoreName);
                     }
 
-                    progressReporter.PercentComplete = 100 * number / total;
+                    progressReporter.SetPercentComplete(100 * number / total);
 
                     number++;
                 }
 
-                progressReporter.Detail = "";
+                progressReporter.SetStatusMessage("");
 
                 if (failedStoreNames.Any())
                 {
                     string failedStoreText = GetFailedStoreList(failedStoreNames);
-                    progressReporter.Failed(new Exception(failedStoreText));
+                    progressReporter.Fail(new Exception(failedStoreText));
                 }
                 else
                 {
-                    progressReporter.Finish();
+                    progressReporter.Complete();
                 }
             });
         }
