@@ -25,7 +25,7 @@ namespace RenvaTia.ApplicationCore.Nudges.Buttons
                 using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
                     DialogResult addEndiciaDlgResult = scope.Resolve<CarrierSetupDialogFactory>()
-                        .Create(ShipmentTypeCode.Endicia, OpenedFromSource.Nudge)
+                        .CreateSettingsForm(ShipmentTypeCode.Endicia, OpenedFromSource.Nudge)
                         .ShowDialog(HostForm);
 
                     HostForm.DialogResult = addEndiciaDlgResult;
