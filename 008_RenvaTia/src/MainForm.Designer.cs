@@ -392,7 +392,7 @@ namespace RenvaTia
             // Set the template name
             TemplateEntity selected = TemplateManager.Tree.GetTemplateByID(settings.TemplateID);
             string name = selected != null ? selected.FullName : "";
-            viewTemplateComboBox.Items[0].Text = name.Ellipsis(viewTemplateComboBox.DisplaySize.Width - 30);
+            viewTemplateComboBox.Items[0].Text = name.Ellipsize(viewTemplateComboBox.DisplaySize.Width - 30);
             viewTemplateComboBox.InvalidateDrawing();
 
             // Enable or disable as a whole

@@ -59,7 +59,7 @@ namespace RenvaTia.UI.Controls
         /// </summary>
         public string FormatWeight(double weight)
         {
-            return FormatWeightInUnit(weight, WeightUnit.PoundsOnly);
+            return FormatWeightInUnit(weight, WeightUnit.FractionalPounds);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace RenvaTia.UI.Controls
 
             WeightUnit? format = (WeightUnit?) userSession?.User?.Settings?.ShippingWeightFormat;
 
-            if ((format ?? overrideFormat) == WeightUnit.PoundsOnly)
+            if ((format ?? overrideFormat) == WeightUnit.FractionalPounds)
             {
                 text = string.Format("{0:n2}", weight);
             }

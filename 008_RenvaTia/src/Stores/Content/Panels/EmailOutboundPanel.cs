@@ -49,7 +49,7 @@ namespace RenvaTia.Stores.Content.Panels
         {
             base.Initialize(key, columnDefinition, columnClickCallback);
 
-            copyToolStripMenuItem.DropDownItems.AddRange(grid.CreateAvailablePrintLayoutActions(false));
+            copyToolStripMenuItem.DropDownItems.AddRange(grid.CreateContextMenuItems(false));
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace RenvaTia.Stores.Content.Panels
 
             EmailOutboundEntity outbound = row.Entity as EmailOutboundEntity;
 
-            GridLinkAction action = (GridLinkAction) ((GridActionDisplayType) e.Column.DisplayType).ActionData;
+            GridLinkAction action = (GridLinkAction) ((GridActionDisplayType) e.GetColumn().DisplayType).ActionData;
 
             if (action == GridLinkAction.Delete)
             {

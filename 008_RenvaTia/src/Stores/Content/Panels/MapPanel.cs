@@ -16,7 +16,7 @@ using log4net;
 using RenvaTia.ApplicationCore.Interaction;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Core.Messaging;
-using RenvaTia.Core.Messaging.Messages.Shipping;
+using RenvaTia.Messaging.Messages.Shipping;
 using RenvaTia.Data.Grid;
 using RenvaTia.Data.Model;
 using RenvaTia.Filters;

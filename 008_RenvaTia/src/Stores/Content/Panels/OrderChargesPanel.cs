@@ -60,7 +60,7 @@ namespace RenvaTia.Stores.Content.Panels
             base.Initialize(key, columnDefinition, columnClickCallback);
 
             // Add all the layout actions to export from
-            copyToolStripMenuItem.DropDownItems.AddRange(grid.CreateAvailablePrintLayoutActions(false));
+            copyToolStripMenuItem.DropDownItems.AddRange(grid.CreateContextMenuItems(false));
 
             if (mode == PanelLayout.Alternate)
             {
@@ -122,7 +122,7 @@ namespace RenvaTia.Stores.Content.Panels
             long index = row.EntityID.Value;
 
             // Action column selected 
-            GridLinkAction action = (GridLinkAction) ((GridActionDisplayType) e.Column.DisplayType).ActionData;
+            GridLinkAction action = (GridLinkAction) ((GridActionDisplayType) e.GetColumn().DisplayType).ActionData;
 
             if (action == GridLinkAction.Delete)
             {

@@ -64,7 +64,7 @@ namespace RenvaTia.Stores.Content.Panels
 
             editionGuiHelper.RegisterElement(pagerLink, EditionFeature.AddOrderCustomer);
 
-            copyToolStripMenuItem.DropDownItems.AddRange(grid.CreateCopyMenuItems(false));
+            copyToolStripMenuItem.DropDownItems.AddRange(grid.CreateContextMenuItems(false));
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace RenvaTia.Stores.Content.Panels
 
             long orderID = row.EntityID.Value;
 
-            GridLinkAction linkAction = (GridLinkAction) ((GridActionDisplayType) e.Column.DisplayType).ActionData;
+            GridLinkAction linkAction = (GridLinkAction) ((GridActionDisplayType) e.GetColumn().DisplayType).ActionData;
             if (linkAction == GridLinkAction.Delete)
             {
                 DeleteOrder(new long[] { orderID });

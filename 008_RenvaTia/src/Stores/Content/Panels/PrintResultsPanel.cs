@@ -62,7 +62,7 @@ namespace RenvaTia.Stores.Content.Panels
         public override void Initialize(Guid columnID, GridColumnContext column, Action<ColumnLayout> clickHandler)
         {
             base.Initialize(columnID, column, clickHandler);
-            copyActionStripMenuItem.DropDownItems.AddRange(grid.CreateCopyMenuItems(false));
+            copyActionStripMenuItem.DropDownItems.AddRange(grid.CreateContextMenuItems(false));
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace RenvaTia.Stores.Content.Panels
 
             long printResultID = clickRow.EntityID.Value;
 
-            if ((GridLinkAction) ((GridActionDisplayType) e.GridColumn.DisplayType).ActionData == GridLinkAction.Open)
+            if ((GridLinkAction) ((GridActionDisplayType) e.GetColumn().DisplayType).ActionData == GridLinkAction.Open)
             {
                 ShowPrintResultDetails(printResultID);
             }
