@@ -219,8 +219,8 @@ namespace RenvaTia.Stores.Content.Panels
         private void SubscribeToShipmentSelectionChanged()
         {
             MessageBus2.GetMessageStream().OfType<ShipmentSelectionMessage>()
-                .Where(x => CollectionCopier.CompareCountTo(x.GetShipments(), 1) == SizeComparison.Equal)
-                .Select(x => x.GetShipments().Single())
+                .Where(x => CollectionCopier.CompareCountTo(x.GetShipments, 1) == SizeComparison.Equal)
+                .Select(x => x.GetShipments.Single())
                 .OfType<ShipmentProcessedMessage>()
                 .Where(x => x.Order != null)
                 .Select(x => new AddressEntity(x.Order, "Ship").Copy())
@@ -277,7 +277,7 @@ namespace RenvaTia.Stores.Content.Panels
             }
 
             Process.Start(string.Format("http://maps.google.com/?q={0}+{1}+{2}+{3}+{4}",
-                EscapeForUrl(address.Line1), EscapeForUrl(address.Line2), EscapeForUrl(address.City),
+                EscapeForUrl(address.Street1), EscapeForUrl(address.Street2), EscapeForUrl(address.City),
                 EscapeForUrl(address.StateProvCode), EscapeForUrl(address.PostalCode)));
         }
 
@@ -366,7 +366,7 @@ namespace RenvaTia.Stores.Content.Panels
             Selteza.Shared.ArgumentChecker.EnsureNotNull(address, nameof(address));
 
             string stringToHash = string.Join("|",
-                address.Line1, address.Line2, address.City, imageSize.Width.ToString(), imageSize.Height.ToString());
+                address.Street1, address.Street2, address.City, imageSize.Width.ToString(), imageSize.Height.ToString());
 
             return new TextFormatter().Hash(stringToHash, "MD5");
         }
@@ -404,7 +404,7 @@ namespace RenvaTia.Stores.Content.Panels
                 using (WebClient webClient = new WebClient())
                 {
                     string uri = string.Format(GetPanelTypeString(),
-                        address.Line1, address.Line2, address.City, imageSize.Width, imageSize.Height);
+                        address.Street1, address.Street2, address.City, imageSize.Width, imageSize.Height);
 
                     apiLogEntry.LogRequest(uri, "txt");
 
