@@ -177,7 +177,7 @@ namespace RenvaTia.Users
             {
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    user.Password = UserManager.HashPassword(dlg.NewPassword());
+                    user.Password = UserManager.HashPassword(dlg.NewPassword);
                 }
             }
         }

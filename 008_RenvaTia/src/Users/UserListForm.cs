@@ -283,7 +283,7 @@ namespace RenvaTia.Users
                     LoadUsers();
                     LoadGrid();
 
-                    SelectUser(dlg.CurrentUser());
+                    SelectUser(dlg.CurrentUser);
                 }
             }
         }
@@ -603,7 +603,7 @@ namespace RenvaTia.Users
             this.infoTipShowDeleted.Name = "";
             this.infoTipShowDeleted.Size = new System.Drawing.Size(12, 12);
             this.infoTipShowDeleted.TabIndex = 38;
-            this.infoTipShowDeleted.SetTitle("");
+            this.infoTipShowDeleted.Title = "";
             //
             // UserListForm
             //

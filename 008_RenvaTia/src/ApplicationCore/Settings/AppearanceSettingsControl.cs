@@ -41,7 +41,7 @@ namespace RenvaTia.ApplicationCore.Settings
         /// </summary>
         void OnLoad(object sender, EventArgs e)
         {
-            if (userSession.IsLoggedOn)
+            if (userSession.IsLoggedOn())
             {
                 UserSettingsEntity settings = userSession.User.Settings;
 
@@ -86,7 +86,7 @@ namespace RenvaTia.ApplicationCore.Settings
         /// </summary>
         public override void OnInitialize()
         {
-            if (userSession.IsLoggedOn)
+            if (userSession.IsLoggedOn())
             {
                 UserSettingsEntity settings = userSession.User.Settings;
 

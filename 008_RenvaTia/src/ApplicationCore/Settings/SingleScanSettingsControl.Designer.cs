@@ -59,7 +59,7 @@ namespace RenvaTia.ApplicationCore.Settings
             // 
             // continuousShippingHelpLink
             // 
-            this.continuousShippingHelpLink.SetHelpText("Ships the order after it is scanned.");
+            this.continuousShippingHelpLink.HelpText = "Ships the order after it is scanned.";
             this.continuousShippingHelpLink.Location = new System.Drawing.Point(165, 48);
             this.continuousShippingHelpLink.Name = "continuousShippingHelpLink";
             this.continuousShippingHelpLink.Size = new System.Drawing.Size(12, 12);
@@ -68,7 +68,7 @@ namespace RenvaTia.ApplicationCore.Settings
             // 
             // measureShortcutLabel
             // 
-            this.measureShortcutLabel.SetHelpText("The keyboard shortcut for this option.");
+            this.measureShortcutLabel.HelpText = "The keyboard shortcut for this option.";
             this.measureShortcutLabel.Location = new System.Drawing.Point(225, 96);
             this.measureShortcutLabel.Name = "measureShortcutLabel";
             this.measureShortcutLabel.Size = new System.Drawing.Size(12, 12);
@@ -77,7 +77,7 @@ namespace RenvaTia.ApplicationCore.Settings
             // 
             // autoWeighHelpLink
             // 
-            this.autoWeighHelpLink.SetHelpText("Records the scale weight when the order is scanned.");
+            this.autoWeighHelpLink.HelpText = "Records the scale weight when the order is scanned.";
             this.autoWeighHelpLink.Location = new System.Drawing.Point(257, 73);
             this.autoWeighHelpLink.Name = "autoWeighHelpLink";
             this.autoWeighHelpLink.Size = new System.Drawing.Size(13, 12);
@@ -189,7 +189,7 @@ namespace RenvaTia.ApplicationCore.Settings
             // 
             // upgradeHelpLink
             // 
-            this.upgradeHelpLink.SetHelpText("This option requires an upgraded edition.");
+            this.upgradeHelpLink.HelpText = "This option requires an upgraded edition.";
             this.upgradeHelpLink.Location = new System.Drawing.Point(308, 244);
             this.upgradeHelpLink.Name = "upgradeHelpLink";
             this.upgradeHelpLink.Size = new System.Drawing.Size(12, 12);

@@ -44,7 +44,7 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         public static void ApplyScript(string newDatabaseName, string directory, DbConnection connection)
         {
-            using (DbCommand nameCheck = DataCommands.CreateCommand(connection))
+            using (DbCommand nameCheck = DbCommandHelper.CreateCommand(connection))
             {
                 nameCheck.CommandText = "SELECT name FROM sysdatabases WHERE name = @name";
 
@@ -173,7 +173,7 @@ namespace RenvaTia.Data.Administration
             {
                 connection.ChangeDatabase("");
                 SqlConnection.ClearAllPools();
-                DataCommands.ExecuteNonQuery(connection, "" + databaseName);
+                DbCommandHelper.ExecuteNonQuery(connection, "" + databaseName);
             }
         }
 
@@ -296,12 +296,12 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         public static async Task<List<string>> GetAppliedScriptNamesAsync(DbConnection connection)
         {
-            DbCommand command = DataCommands.CreateCommand(connection);
+            DbCommand command = DbCommandHelper.CreateCommand(connection);
             command.CommandText = "SELECT name FROM sysdatabases WHERE name LIKE 'renvatia' or name LIKE 'renvatia_%'";
 
             List<string> names = new List<string>();
 
-            using (DbDataReader reader = await DataCommands.ExecuteReaderAsync(command).ConfigureAwait(false))
+            using (DbDataReader reader = await DbCommandHelper.ExecuteReaderAsync(command).ConfigureAwait(false))
             {
                 while (reader.Read())
                 {
@@ -358,12 +358,12 @@ namespace RenvaTia.Data.Administration
         {
             connection.ChangeDatabase(databaseName);
 
-            DbCommand command = DataCommands.CreateCommand(connection);
+            DbCommand command = DbCommandHelper.CreateCommand(connection);
             command.CommandText = "";
 
             DatabaseFileInfo fileInfo = new DatabaseFileInfo { Name = databaseName };
 
-            using (DbDataReader reader = DataCommands.ExecuteReader(command))
+            using (DbDataReader reader = DbCommandHelper.ExecuteReaderCommand(command))
             {
                 while (reader.Read())
                 {
@@ -390,7 +390,7 @@ namespace RenvaTia.Data.Administration
 
             SqlLogWriter.DropConnections(connection, connection.Database);
             connection.ChangeDatabase("");
-            DataCommands.ExecuteNonQuery(connection, string.Format("", databaseName));
+            DbCommandHelper.ExecuteNonQuery(connection, string.Format("", databaseName));
 
             return fileInfo;
         }

@@ -478,7 +478,7 @@ namespace RenvaTia.Data.Administration
 
             if (primaryInstaller.GetExitCode() == 0 && SqlInstance.IsInstanceInstalled(this.databaseNameTextBox.Text))
             {
-                connectionInfo.AuthenticationMode.Username = "";
+                connectionInfo.AuthenticationMode.UserContext("");
                 connectionInfo.AuthenticationMode.Password = SqlInstance.GetLocalDbInstanceName();
                 connectionInfo.AuthenticationMode.WindowsAuth = false;
                 connectionInfo.AuthenticationMode.ServerInstance = Environment.MachineName + "" + this.databaseNameTextBox.Text;

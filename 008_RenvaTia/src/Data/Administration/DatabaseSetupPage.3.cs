@@ -319,7 +319,7 @@ namespace RenvaTia.Data.Administration
 
             if (GetSelectedSetupOption() == ServerEdition.Custom11)
             {
-                StoreSetupLauncher.CreateStoreWithWizard(this, licenseService.AccountWizard().Email, licenseService.AccountWizard().GetKey());
+                StoreSetupLauncher.CreateStoreWithWizard(this, licenseService.AccountWizard.Email, licenseService.AccountWizard.GetKey());
                 return;
             }
 
@@ -330,7 +330,7 @@ namespace RenvaTia.Data.Administration
 
             if (isDirty)
             {
-                Result2<LogonStatus> loginResult = lifetimeScope.Resolve<UserAccountService>().Logon(new LogonCredentials(licenseService.AccountWizard().Email, licenseService.AccountWizard().GetKey(), true));
+                Result2<LogonStatus> loginResult = lifetimeScope.Resolve<UserAccountService>().Logon(new LogonCredentials(licenseService.AccountWizard.Email, licenseService.AccountWizard.GetKey(), true));
 
                 if (loginResult.Value != LogonStatus.Success)
                 {

@@ -40,7 +40,7 @@ namespace RenvaTia.Data.Administration
         object eventLock = new object();
 
         private ConnectionManager3 sqlConnectionInfo;
-        private SqlSetupStep setupStep;
+        private SqlServerInstallPage setupStep;
         private SqlServerInstaller primaryInstaller;
         private SqlServerInstaller installer;
         private string selectedInstance;
@@ -218,7 +218,7 @@ namespace RenvaTia.Data.Administration
             SqlServerSetupPage sqlServerSetupPage = new SqlServerSetupPage(alreadyExistsPage, InteractionMode.Modeless, BuildServerXml);
             Pages.Insert(installPageIndex, sqlServerSetupPage);
 
-            SqlSetupStep sqlSetupStep = new SqlSetupStep(sqlServerSetupPage, InteractionMode.Modeless, BuildDatabaseXml);
+            SqlServerInstallPage sqlSetupStep = new SqlServerInstallPage(sqlServerSetupPage, InteractionMode.Modeless, BuildDatabaseXml);
             Pages.Insert(installPageIndex, sqlSetupStep);
             setupStep = sqlSetupStep;
 
@@ -231,8 +231,8 @@ namespace RenvaTia.Data.Administration
             licenseService.PageChanged += ValidateConnection;
             Pages.Insert(Pages.Count - 1, (WizardPage) licenseService);
 
-            existingPage.NextPageHandler = OnNextPageAsync;
-            attachSelectionPage.PageChangingHandler = OnDatabaseSteppingAsync;
+            existingPage.StepNextAsync = OnNextPageAsync;
+            attachSelectionPage.StepIntoAsync = OnDatabaseSteppingAsync;
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace RenvaTia.Data.Administration
                         installedInstances.Add(databaseNameTextBox.Text);
 
                         connectionInfo.AuthenticationMode.ServerInstance = Environment.MachineName + "" + databaseNameTextBox.Text;
-                        connectionInfo.AuthenticationMode.Username = "";
+                        connectionInfo.AuthenticationMode.UserContext("");
                         connectionInfo.AuthenticationMode.Password = SqlInstance.GetLocalDbInstanceName();
                         connectionInfo.AuthenticationMode.WindowsAuth = false;
 
@@ -556,7 +556,7 @@ namespace RenvaTia.Data.Administration
 
             if (installer.GetExitCode() == 0 && SqlInstance.IsInstanceInstalled(lastDatabaseName))
             {
-                connectionInfo.AuthenticationMode.Username = "";
+                connectionInfo.AuthenticationMode.UserContext("");
                 connectionInfo.AuthenticationMode.Password = SqlInstance.GetLocalDbInstanceName();
                 connectionInfo.AuthenticationMode.WindowsAuth = false;
                 connectionInfo.AuthenticationMode.ServerInstance = Environment.MachineName + "" + lastDatabaseName;
@@ -606,8 +606,8 @@ namespace RenvaTia.Data.Administration
         private void InitializeAttachPage(object sender, WizardCommitEventArgs e)
         {
             bool canAttach = ConnectionManager3.HasActiveInstance() &&
-                ConnectionManager3.GetActiveInstance().IsConfigured &&
-                ConnectionManager3.GetActiveInstance().HasCreateDatabaseRights;
+                ConnectionManager3.GetActiveInstance().IsConfigured() &&
+                ConnectionManager3.GetActiveInstance().HasCreateDatabaseRights();
 
             attachRadio.Enabled = canAttach;
 
@@ -688,7 +688,7 @@ namespace RenvaTia.Data.Administration
                 databaseNameTextBox.Text = databaseNameTextBox.Text.Trim();
 
                 connectionInfo.AuthenticationMode.ServerInstance = Environment.MachineName + "" + databaseNameTextBox.Text;
-                connectionInfo.AuthenticationMode.Username = "";
+                connectionInfo.AuthenticationMode.UserContext("");
                 connectionInfo.AuthenticationMode.Password = SqlInstance.GetLocalDbInstanceName();
                 connectionInfo.AuthenticationMode.WindowsAuth = false;
 
@@ -740,7 +740,7 @@ namespace RenvaTia.Data.Administration
                 }
 
                 connectionInfo.AuthenticationMode.ServerInstance = foundConnection.ServerInstance;
-                connectionInfo.AuthenticationMode.Username = foundConnection.Username;
+                connectionInfo.AuthenticationMode.UserContext(foundConnection.Username);
                 connectionInfo.AuthenticationMode.Password = foundConnection.Password;
                 connectionInfo.AuthenticationMode.WindowsAuth = foundConnection.WindowsAuth;
 

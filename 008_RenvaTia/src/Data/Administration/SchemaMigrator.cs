@@ -181,12 +181,12 @@ namespace RenvaTia.Data.Administration
                 builder.AppendFormat("{0:X2}", b);
             }
 
-            using (DbCommand cmd = DataCommands.CreateDbCommand(con))
+            using (DbCommand cmd = DbCommandHelper.CreateCommand(con))
             {
                 cmd.Transaction = transaction;
                 cmd.CommandText = string.Format("CREATE ASSEMBLY [{0}] AUTHORIZATION [dbo] WITH PERMISSION_SET=UNSAFE FROM 0x{1};", assembly.GetName().Name, builder.ToString());
 
-                DataCommands.ExecuteGuardedCommand(cmd);
+                DbCommandHelper.ExecuteNonQueryCommand(cmd);
             }
         }
 
@@ -230,7 +230,7 @@ namespace RenvaTia.Data.Administration
             builder.AppendFormat(" AS EXTERNAL NAME [{0}].[{1}].[{2}]", method.DeclaringType.Assembly.GetName().Name, method.DeclaringType.FullName, method.Name);
 
             // Run the import
-            DataCommands.ExecuteScript(con, builder.ToString(), transaction);
+            DbCommandHelper.ExecuteNonQueryInTransaction(con, builder.ToString(), transaction);
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace RenvaTia.Data.Administration
             builder.AppendFormat("AS EXTERNAL NAME [{0}].[{1}].[{2}]", method.DeclaringType.Assembly.GetName().Name, method.DeclaringType.FullName, method.Name);
 
             // Run the import
-            DataCommands.ExecuteScript(con, builder.ToString(), transaction);
+            DbCommandHelper.ExecuteNonQueryInTransaction(con, builder.ToString(), transaction);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace RenvaTia.Data.Administration
             builder.AppendFormat(" AS EXTERNAL NAME [{0}].[{1}].[{2}]", method.DeclaringType.Assembly.GetName().Name, method.DeclaringType.FullName, method.Name);
 
             // Run the import
-            DataCommands.ExecuteScript(con, builder.ToString(), transaction);
+            DbCommandHelper.ExecuteNonQueryInTransaction(con, builder.ToString(), transaction);
         }
 
         /// <summary>

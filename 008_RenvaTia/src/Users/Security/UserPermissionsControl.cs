@@ -325,43 +325,43 @@ namespace RenvaTia.Users.Security
             // 
             // sendExampleClear
             // 
-            this.sendExampleClear.SetTitle("");
+            this.sendExampleClear.Title = "";
             this.sendExampleClear.Location = new Point(172, 74);
             this.sendExampleClear.Margin = new Padding(4);
             this.sendExampleClear.Name = "";
             this.sendExampleClear.Size = new Size(12, 12);
             this.sendExampleClear.TabIndex = 48;
-            this.sendExampleClear.SetHelpText("");
+            this.sendExampleClear.HelpText = "";
             // 
             // notesExampleClear
             // 
-            this.notesExampleClear.SetTitle("");
+            this.notesExampleClear.Title = "";
             this.notesExampleClear.Location = new Point(153, 56);
             this.notesExampleClear.Margin = new Padding(4);
             this.notesExampleClear.Name = "";
             this.notesExampleClear.Size = new Size(12, 12);
             this.notesExampleClear.TabIndex = 47;
-            this.notesExampleClear.SetHelpText("");
+            this.notesExampleClear.HelpText = "";
             // 
             // deleteExampleClear
             // 
-            this.deleteExampleClear.SetTitle("");
+            this.deleteExampleClear.Title = "";
             this.deleteExampleClear.Location = new Point(139, 37);
             this.deleteExampleClear.Margin = new Padding(4);
             this.deleteExampleClear.Name = "";
             this.deleteExampleClear.Size = new Size(12, 12);
             this.deleteExampleClear.TabIndex = 46;
-            this.deleteExampleClear.SetHelpText("");
+            this.deleteExampleClear.HelpText = "";
             // 
             // editExampleClear
             // 
-            this.editExampleClear.SetTitle("");
+            this.editExampleClear.Title = "";
             this.editExampleClear.Location = new Point(182, 20);
             this.editExampleClear.Margin = new Padding(4);
             this.editExampleClear.Name = "";
             this.editExampleClear.Size = new Size(12, 12);
             this.editExampleClear.TabIndex = 45;
-            this.editExampleClear.SetHelpText("");
+            this.editExampleClear.HelpText = "";
             // 
             // exampleDescription
             // 

@@ -235,7 +235,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             }
 
             ConnectionInfo sqlLogin = new ConnectionInfo();
-            sqlLogin.Username = "sa";
+            sqlLogin.UserContext("sa");
             sqlLogin.Password = GetLocalDbInstanceName();
             sqlLogin.WindowsAuth = false;
             candidates.Add(sqlLogin);

@@ -562,7 +562,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
 
                 log.Info("Attaching database: " + sql);
 
-                DataCommands.ExecuteNonQuery(connection, sql);
+                DbCommandHelper.ExecuteNonQuery(connection, sql);
                 SqlLogWriter.SetDatabaseOwner(connection, databaseName, userName);
             }
         }
@@ -736,7 +736,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                         try
                         {
                             log.InfoFormat("Granting {0} Windows Sysdamin rights.", WindowsIdentity.GetCurrent().Name);
-                            DataCommands.ExecuteNonQuery(localDbConnection, string.Format("exec sp_addsrvrolemember '{0}', 'sysadmin'", userName));
+                            DbCommandHelper.ExecuteNonQuery(localDbConnection, string.Format("exec sp_addsrvrolemember '{0}', 'sysadmin'", userName));
                         }
                         catch (SqlException ex)
                         {
@@ -744,7 +744,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                         }
 
                         log.Info("Granting sysadmin rights.");
-                        DataCommands.ExecuteNonQuery(localDbConnection, string.Format("exec sp_addsrvrolemember '{0}', 'sysadmin'", userName));
+                        DbCommandHelper.ExecuteNonQuery(localDbConnection, string.Format("exec sp_addsrvrolemember '{0}', 'sysadmin'", userName));
                     }
                 }
                 catch (SqlException ex)

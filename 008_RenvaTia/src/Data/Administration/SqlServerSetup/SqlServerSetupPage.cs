@@ -77,7 +77,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// <summary>
         /// The page is being displayed
         /// </summary>
-        private void OnDisplayed(object sender, WizardFinishEventArgs e)
+        private void OnDisplayed(object sender, WizardSteppedEventArgs e)
         {
             buttonCancel.Enabled = true;
             progressBar.Value = 0;
@@ -176,7 +176,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             this.Size = new System.Drawing.Size(536, 138);
             this.Title = "Installing SQL Server";
             this.AddPageChanging(new System.EventHandler<RenvaTia.UI.Wizard.WizardCommitEventArgs>(this.OnSteppingIntoInstall));
-            this.AddDisplayed(new System.EventHandler<RenvaTia.UI.Wizard.WizardFinishEventArgs>(this.OnDisplayed));
+            this.SteppedInto += new System.EventHandler<RenvaTia.UI.Wizard.WizardSteppedEventArgs>(this.OnDisplayed);
             this.AddCancelling(new System.ComponentModel.CancelEventHandler(this.OnWizardCancelling));
             this.ResumeLayout(false);
 
