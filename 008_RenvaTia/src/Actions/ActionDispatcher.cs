@@ -196,14 +196,14 @@ namespace RenvaTia.Actions
         /// </summary>
         private static Task WrapWorkItemAsync(Func<Task> work)
         {
-            if (AppPaths.GetActiveExecutionMode().IsUISupported())
+            if (AppPaths.GetActiveExecutionMode().HasUserInterface())
             {
                 return Task.Run(work);
             }
 
             TaskCompletionSource<Unit> completion = new TaskCompletionSource<Unit>();
 
-            Thread thread = new Thread(CallbackWrapperFactory.WrapThread(() =>
+            Thread thread = new Thread(CallbackWrapperFactory.WrapThreadStart(() =>
             {
                 try
                 {

@@ -83,6 +83,14 @@ namespace RenvaTia.Actions
 		}
 
 		/// <summary>
+		/// Indicates if the scope has ended, so its actions are being canceled
+		/// </summary>
+		public bool IsCanceling()
+		{
+			return disposed;
+		}
+
+		/// <summary>
 		/// Indicates if email is suppressed
 		/// </summary>
 		public bool IsEmailSuppressed()
@@ -117,7 +125,7 @@ namespace RenvaTia.Actions
 
 			if (GetPendingEmails().Count > 0)
 			{
-				if (AppPaths.GetActiveExecutionMode().bm2())
+				if (AppPaths.GetActiveExecutionMode().HasUserInterface())
 				{
 					((Control) AppPaths.GetMainWindow()).BeginInvoke(new MethodInvoker(SendPendingEmails));
 					return;

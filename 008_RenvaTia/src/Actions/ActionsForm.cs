@@ -224,7 +224,7 @@ namespace RenvaTia.Actions
 
             action.Name = "";
             action.Enabled = true;
-            action.ComputerLimitedType = (int) ActionLimitMachineType.OnlyFor;
+            action.ComputerLimitedType = (int) ActionComputerLimitedType.OnlyList;
             action.InternalComputerLimitedList = string.Empty;
             action.StoreLimited = false;
             action.StoreLimitedList = new long[0];

@@ -3,6 +3,7 @@ using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Actions.Tasks;
 using RenvaTia.Data;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Templates;
@@ -25,21 +26,21 @@ namespace RenvaTia.Actions
 
         readonly ManagedConnectionUnitOfWork2 unitOfWork = new ManagedConnectionUnitOfWork2();
 
-        readonly ActionProcessContext processContext;
+        readonly ActionExecutionScope processContext;
 
         readonly string identifier;
-        AddAttributes addAttributes;
+        ActionTaskState addAttributes;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public QueuedActionTask(ActionQueueEntity actionQueue, ActionQueueStepEntity actionQueueStep, ActionProcessContext processContext)
+        public QueuedActionTask(ActionQueueEntity actionQueue, ActionQueueStepEntity actionQueueStep, ActionExecutionScope processContext)
         {
             this.actionQueue = actionQueue;
             this.actionQueueStep = actionQueueStep;
             this.processContext = processContext;
 
-            identifier = string.Format(Selteza.Shared.Utility.EnumDescriptions.GetDescription(ConfigurationAction.StandardActionCommonIdentifier), SqlLogWriter.ConvertVersion(actionQueue.ActionVersion), actionQueueStep.StepIndex);
+            identifier = string.Format(Selteza.Shared.Utility.EnumDescriptions.GetDescription(ConfigurationAction.StandardActionCommonIdentifier), DatabaseHelper.BytesToInt64(actionQueue.ActionVersion), actionQueueStep.StepIndex);
         }
 
         /// <summary>
@@ -68,7 +69,7 @@ namespace RenvaTia.Actions
         /// <summary>
         /// The state of the data added through this common
         /// </summary>
-        public AddAttributes GetActionState() => addAttributes;
+        public ActionTaskState GetActionState() => addAttributes;
 
         /// <summary>
         /// The identifier of the action step this common belongs to
@@ -78,7 +79,7 @@ namespace RenvaTia.Actions
         /// <summary>
         /// Get all file resources available
         /// </summary>
-        public IEnumerable<object> GetPendingData() => processContext.ResourceStorage.Where(IsMyFileResource).Select(x => x.Data);
+        public IEnumerable<object> GetPendingData() => processContext.GetActionContexts().Where(IsMyFileResource).Select(x => x.Data);
 
         /// <summary>
         /// Adds a file resource that wasn't loaded during the main execution of the action.  The file resource will only be available
@@ -91,14 +92,14 @@ namespace RenvaTia.Actions
                 throw new InvalidOperationException(StandardActionCommonMessages.CommonCanNotBeAccessedWhenActionIsCanceling);
             }
 
-            if (addAttributes != AddAttributes.None)
+            if (addAttributes != ActionTaskState.None)
             {
                 throw new InvalidOperationException(StandardActionCommonMessages.InvalidOperationForTaskInAnCheckoutOrNewOrder);
             }
 
-            addAttributes = AddAttributes.AddFileResource;
+            addAttributes = ActionTaskState.Postponed;
 
-            processContext.ResourceStorage.Add(new SharedResourceStorageData(identifier, actionQueueStep, value));
+            processContext.GetActionContexts().Add(new ActionStepContext(identifier, actionQueueStep, value));
             log.InfoFormat(StandardActionCommonMessages.ResourceForActionAdded, identifier);
         }
 
@@ -107,7 +108,7 @@ namespace RenvaTia.Actions
         /// </summary>
         public void Complete()
         {
-            if (addAttributes != AddAttributes.None)
+            if (addAttributes != ActionTaskState.None)
             {
                 throw new InvalidOperationException(StandardActionCommonMessages.InvalidOperationForTaskInAnCheckoutOrNewOrder);
             }
@@ -117,7 +118,7 @@ namespace RenvaTia.Actions
                 return;
             }
 
-            addAttributes = AddAttributes.Completed;
+            addAttributes = ActionTaskState.Halted;
             log.InfoFormat(StandardActionCommonMessages.ActionHasBeginningForAddingAttributes, identifier);
         }
 
@@ -127,15 +128,15 @@ namespace RenvaTia.Actions
         /// </summary>
         public TemplateEntity LoadTemplate(long templateID)
         {
-            if (!processContext.TemplateMapping.TryGetValue(templateID, out TemplateEntity template))
+            if (!processContext.GetTemplateCache().TryGetValue(templateID, out TemplateEntity template))
             {
-                template = TemplateManager.Tree.GetTemplate(templateID);
+                template = TemplateManager.Tree.GetTemplateByID(templateID);
                 if (template == null)
                 {
-                    EntityDescriptor templateNode = EntityLookup.GetDescriptor(templateID, true);
+                    EntityDescriptor templateNode = EntityLookup.LoadEntityLabel(templateID, true);
                     if (templateNode != null)
                     {
-                        throw new ActionTaskRunException(string.Format(StandardActionCommonMessages.SharedTemplateMissingBecauseNotLoaded, templateNode.Name));
+                        throw new ActionTaskRunException(string.Format(StandardActionCommonMessages.SharedTemplateMissingBecauseNotLoaded, templateNode.GetLabel()));
                     }
                     else
                     {
@@ -143,7 +144,7 @@ namespace RenvaTia.Actions
                     }
                 }
 
-                processContext.TemplateMapping[templateID] = template;
+                processContext.GetTemplateCache()[templateID] = template;
 
                 // If it's a label template, also load the label sheet
                 if (template.Type == (int) TemplateType.Label)
@@ -161,7 +162,7 @@ namespace RenvaTia.Actions
         /// </summary>
         public LabelSheetEntity LoadLabelSheet(long labelSheetID)
         {
-            if (!processContext.LabelMapping.TryGetValue(labelSheetID, out LabelSheetEntity labelSheet))
+            if (!processContext.GetLabelSheetCache().TryGetValue(labelSheetID, out LabelSheetEntity labelSheet))
             {
                 labelSheet = LabelSheetCatalog.GetLabelSheet(labelSheetID);
                 if (labelSheet == null)
@@ -173,7 +174,7 @@ namespace RenvaTia.Actions
                 labelSheet = new LabelSheetEntity((IEntityFields2) labelSheet.Fields.Clone());
                 labelSheet.IsNew = false;
 
-                processContext.LabelMapping[labelSheetID] = labelSheet;
+                processContext.GetLabelSheetCache()[labelSheetID] = labelSheet;
             }
 
             return labelSheet;
@@ -199,12 +200,26 @@ namespace RenvaTia.Actions
                 throw new ArgumentNullException(StandardActionCommonMessages.ActionCommonEmailsMustNotBeNull);
             }
 
-            processContext.EmailCompletions.AddRange(emails);
+            processContext.GetPendingEmails().AddRange(emails);
         }
 
         /// <summary>
         /// Is the SharedResource for the current scope on this common
         /// </summary>
-        bool IsMyFileResource(SharedResourceStorageData fileResourceCarrier) => fileResourceCarrier.Identifier == identifier;
+        bool IsMyFileResource(ActionStepContext fileResourceCarrier) => fileResourceCarrier.Identifier == identifier;
+
+        bool ActionContext.IsRunning => CanStart();
+        UnitOfWork2 ActionContext.UnitOfWork => GetUnitOfWork();
+        IActionArgumentManager ActionContext.Scheduler => null;
+        string ActionContext.QueueName => GetIdentifier();
+        ActionQueueEntity ActionContext.ActionQueue => GetActionQueue();
+        ActionQueueStepEntity ActionContext.ActionQueueStep => GetActionQueueStep();
+        void ActionContext.QueueEmail(EmailOutboundEntity email) => AddEmailOutbound(email);
+        void ActionContext.QueueEmails(IEnumerable<EmailOutboundEntity> emails) => AddEmailOutboundRange(emails);
+        void ActionContext.ProcessQueue() => Complete();
+        LabelSheetEntity ActionContext.GetLabelSheet(long labelSheetID) => LoadLabelSheet(labelSheetID);
+        IEnumerable<object> ActionContext.GetPendingItems() => GetPendingData();
+        TemplateEntity ActionContext.GetTemplate(long templateID) => LoadTemplate(templateID);
+        void ActionContext.Attach(object field) => SubmitData(field);
     }
 }

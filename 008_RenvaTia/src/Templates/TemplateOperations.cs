@@ -36,7 +36,7 @@ namespace RenvaTia.Templates
                 throw new ArgumentNullException("sourceTreeNode");
             }
 
-            if (!selection.IsFolder() && parentFolder == null)
+            if (!selection.IsFolder && parentFolder == null)
             {
                 throw new TemplateInvalidLocationException("parentFolder cannot be null if source isn't a folder");
             }
@@ -45,7 +45,7 @@ namespace RenvaTia.Templates
             {
                 FolderSelectionModel copy;
 
-                if (selection.IsFolder())
+                if (selection.IsFolder)
                 {
                     copy = new FolderSelectionModel(CopyFolder(selection.GetFolder(), parentFolder, connection));
                 }
@@ -137,7 +137,7 @@ namespace RenvaTia.Templates
                 throw new InvalidOperationException("The tree node cannot be in inline edit mode while being saved.");
             }
 
-            if (selection.IsFolder())
+            if (selection.IsFolder)
             {
                 SaveFolder(selection.GetFolder());
             }
@@ -314,7 +314,7 @@ namespace RenvaTia.Templates
 
         private static void ValidateLocation(FolderSelectionModel selection, TemplateFolderEntity newFolder)
         {
-            if (selection.IsFolder() && newFolder == null)
+            if (selection.IsFolder && newFolder == null)
             {
                 return;
             }
@@ -324,27 +324,27 @@ namespace RenvaTia.Templates
                 throw new TemplateInvalidLocationException("newFolder cannot be null for templates.");
             }
 
-            if (selection.IsFolder() && selection.GetFolder() == newFolder)
+            if (selection.IsFolder && selection.GetFolder() == newFolder)
             {
                 throw new TemplateInvalidLocationException("Cannot copy a folder within itself.");
             }
 
-            if (selection.IsFolder() && newFolder.ChildFolders.Contains(selection.GetFolder()))
+            if (selection.IsFolder && newFolder.ChildFolders.Contains(selection.GetFolder()))
             {
                 throw new TemplateInvalidLocationException("Cannot copy a folder within it's current parent.");
             }
 
-            if (!selection.IsFolder() && newFolder.Templates.Contains(selection.GetTemplate()))
+            if (!selection.IsFolder && newFolder.Templates.Contains(selection.GetTemplate()))
             {
                 throw new TemplateInvalidLocationException("Cannot copy a template within it's current parent.");
             }
 
-            if (selection.IsFolder() && IsDescendant(newFolder, selection.GetFolder()))
+            if (selection.IsFolder && IsDescendant(newFolder, selection.GetFolder()))
             {
                 throw new TemplateInvalidLocationException("Cannot copy a folder inside a child folder.");
             }
 
-            if (!selection.IsFolder() && selection.Name == "Snippets" && newFolder.IsSystemFolder)
+            if (!selection.IsFolder && selection.Name == "Snippets" && newFolder.IsSystemFolder)
             {
                 throw new TemplateInvalidLocationException(TemplateUtilities.GetDefaultTemplateName());
             }

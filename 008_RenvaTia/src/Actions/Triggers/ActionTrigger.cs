@@ -38,6 +38,11 @@ namespace RenvaTia.Actions.Triggers
         public virtual EntityType? TriggeringEntityType => null;
 
         /// <summary>
+        /// Creates the editor of the trigger's settings
+        /// </summary>
+        public virtual Editors.ActionTriggerEditor CreateEditor() => new Editors.ActionTriggerEditor();
+
+        /// <summary>
         /// The type of the selected entities the trigger hands to the tasks, if any
         /// </summary>
         public virtual EntityType? SelectionEntityType => null;

@@ -20,9 +20,9 @@ namespace RenvaTia.Email.Outlook
     /// <summary>
     /// Panel that shows outbound emails in a grid, with a delete button and a context menu
     /// </summary>
-    public partial class OutlookEmailPanel : OutlookPanelBase
+    public abstract partial class OutlookEmailPanel : OutlookPanelBase
     {
-        EntityCache entityCache;
+        Data.Grid.Paging.EntityCache entityCache;
         IContainer components;
 
         protected Button DeleteButton;
@@ -57,8 +57,8 @@ namespace RenvaTia.Email.Outlook
             EmailGrid.AddRowHighlighter(new GridRowHighlighter(EmailOutboundFields.SendAttemptLastError));
 
             // Cache of the outbound emails
-            entityCache = new EntityCache(EntityType.EmailOutboundEntity, null, true);
-            entityCache.AddChangedHandler(new CacheChangedHandler(OnCacheChanged));
+            entityCache = new Data.Grid.Paging.EntityCache(EntityType.EmailOutboundEntity, null, true);
+            entityCache.Changed += new CacheChangedHandler(OnCacheChanged);
 
             EmailGrid.Initialize();
             EmailGrid.AttachHost(CreateGridLayout());
@@ -70,6 +70,16 @@ namespace RenvaTia.Email.Outlook
 
             EmailOutbox.AddSendStateChangedHandler(new SendStateEventHandler(OnSendStateChanged));
         }
+
+        /// <summary>
+        /// The predicate of the emails the grid shows
+        /// </summary>
+        protected abstract IPredicate CreateRelationPredicate();
+
+        /// <summary>
+        /// The columns of the grid
+        /// </summary>
+        protected abstract Data.Grid.Columns.GridColumnDefinition CreateGridLayout();
 
         /// <summary>
         /// Clean up resources

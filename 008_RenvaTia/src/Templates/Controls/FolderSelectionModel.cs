@@ -57,6 +57,31 @@ namespace RenvaTia.Templates.Controls
         public TemplateEntity GetTemplate() => template;
 
         /// <summary>
+        /// The selected folder, if a folder is selected (GetFolder)
+        /// </summary>
+        public TemplateFolderEntity Folder => folder;
+
+        /// <summary>
+        /// The selected template, if a template is selected (GetTemplate)
+        /// </summary>
+        public TemplateEntity Template => template;
+
+        /// <summary>
+        /// Sets the folder the selected folder or template is in
+        /// </summary>
+        public void SetParentFolderID(long? parentFolderID)
+        {
+            if (folder != null)
+            {
+                folder.ParentFolderID = parentFolderID;
+            }
+            else
+            {
+                template.ParentFolderID = parentFolderID.Value;
+            }
+        }
+
+        /// <summary>
         /// The selected folder or template
         /// </summary>
         public EntityBase2 GetEntity() => (EntityBase2) folder ?? template;
@@ -64,7 +89,21 @@ namespace RenvaTia.Templates.Controls
         /// <summary>
         /// The name of the folder or template
         /// </summary>
-        public string Name => folder?.Name ?? template?.Name ?? string.Empty;
+        public string Name
+        {
+            get => folder?.Name ?? template?.Name ?? string.Empty;
+            set
+            {
+                if (folder != null)
+                {
+                    folder.Name = value;
+                }
+                else if (template != null)
+                {
+                    template.Name = value;
+                }
+            }
+        }
 
         /// <summary>
         /// The key of the folder or template, zero for the root
@@ -75,5 +114,10 @@ namespace RenvaTia.Templates.Controls
         /// The key of the template
         /// </summary>
         public long TemplateID => TemplateNodeID;
+
+        /// <summary>
+        /// The key of the selected folder or template (TemplateNodeID)
+        /// </summary>
+        public long ID => TemplateNodeID;
     }
 }
