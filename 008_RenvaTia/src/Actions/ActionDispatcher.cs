@@ -99,12 +99,12 @@ namespace RenvaTia.Actions
         /// </summary>
         private static void MarkFailedAsPending(DbConnection con)
         {
-            using (DbCommand cmd = DataCommands.CreateCommand(con))
+            using (DbCommand cmd = DbCommandHelper.CreateCommand(con))
             {
                 cmd.CommandText = "UPDATE	ActionQueueStep SET StepStatus = @PendingValue WHERE ActionQueueID IN " +
                                     "(SELECT ActionQueueID FROM ActionQueue WHERE Status = @FailedValue)";
 
-                int rows = DataCommands.ExecuteNonQuery(cmd);
+                int rows = DbCommandHelper.ExecuteNonQueryCommand(cmd);
 
                 if (rows > 0)
                 {
@@ -112,14 +112,14 @@ namespace RenvaTia.Actions
                 }
             }
 
-            using (DbCommand cmd = DataCommands.CreateCommand(con))
+            using (DbCommand cmd = DbCommandHelper.CreateCommand(con))
             {
                 cmd.CommandText = "UPDATE	ActionQueue SET Status = @PendingValue WHERE Status = @FailedValue";
 
-                DbParameterHelper.AddParameterWithValue(cmd, "@PendingValue", 1);
-                DbParameterHelper.AddParameterWithValue(cmd, "@FailedValue", 4);
+                DbCommandExtensions.AddParameterWithValue(cmd, "@PendingValue", 1);
+                DbCommandExtensions.AddParameterWithValue(cmd, "@FailedValue", 4);
 
-                int rows = DataCommands.ExecuteNonQuery(cmd);
+                int rows = DbCommandHelper.ExecuteNonQueryCommand(cmd);
 
                 if (rows > 0)
                 {

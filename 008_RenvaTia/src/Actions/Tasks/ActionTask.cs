@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using RenvaTia.Actions.Triggers;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 
@@ -49,6 +51,35 @@ namespace RenvaTia.Actions.Tasks
         /// The editor of the task's settings
         /// </summary>
         public abstract TaskEditor CreateEditor();
+
+        /// <summary>
+        /// Whether the task may run for the given kind of trigger
+        /// </summary>
+        public virtual bool IsAllowedForTrigger(ActionTriggerType triggerType) => true;
+
+        /// <summary>
+        /// Save the task's row as a step of the given action
+        /// </summary>
+        public void Save(ActionEntity action, DataConnection2 adapter)
+        {
+            Entity.ActionID = action.ActionID;
+            adapter.SaveAndRefetch(Entity);
+        }
+
+        /// <summary>
+        /// Delete the task's row
+        /// </summary>
+        public void Delete(DataConnection2 adapter)
+        {
+            adapter.DeleteEntity(Entity);
+        }
+
+        /// <summary>
+        /// Save what the run produced, in the step's transaction; a task that saves nothing does nothing
+        /// </summary>
+        public virtual void Commit(List<long> inputKeys, ActionContext context, DataConnection2 adapter)
+        {
+        }
 
         /// <summary>
         /// Run the task on the input keys, within the given action context

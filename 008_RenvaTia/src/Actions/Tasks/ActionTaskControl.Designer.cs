@@ -325,7 +325,7 @@ namespace RenvaTia.Actions.Tasks
         private System.Windows.Forms.ToolStripButton buttonDelete;
         private System.Windows.Forms.ToolStripButton editConditionsButton;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private UI.Controls.SectionContentPanel comboTemplateList;
+        private RenvaTia.UI.Controls.SectionContentPanel comboTemplateList;
         private System.Windows.Forms.ToolStrip stateInputToolbars;
         private System.Windows.Forms.ToolStripButton toolStripButton3;
         private System.Windows.Forms.ToolStripButton toolStripButton4;

@@ -284,7 +284,7 @@ namespace RenvaTia.Actions.Tasks
             // Reuse the task already created for this type, so that what was configured is kept
             if (!createdTasks.TryGetValue(creator, out actionTask))
             {
-                actionTask = creator.CreateInstance(lifetimeScope);
+                actionTask = creator.CreateActionTask(lifetimeScope);
                 createdTasks[creator] = actionTask;
             }
 

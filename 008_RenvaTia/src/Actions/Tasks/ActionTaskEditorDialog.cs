@@ -206,7 +206,7 @@ namespace RenvaTia.Actions.Tasks
         private void OnSave(object sender, EventArgs e)
         {
             var task = actionTask.Entity;
-            if (filterCondition.Checked && task.FilterConditionNodeID != filterCombo.SelectedFilterNodeId && filterCombo.SelectedFilterNode != null && filterCombo.SelectedFilterNode.Filter.State != Filters.FilterState.Enabled)
+            if (filterCondition.Checked && task.FilterConditionNodeID != filterCombo.SelectedFilterNodeId && filterCombo.SelectedFilterNode != null && filterCombo.SelectedFilterNode.Filter.State != (int) Filters.FilterState.Enabled)
             {
                 if (MessageHelper.ShowQuestion(this, MessageBoxIcon.Exclamation, MessageBoxButtons.YesNo, "You have unsaved changes to this filter.\n\nDo you want to save them?") == DialogResult.No)
                 {

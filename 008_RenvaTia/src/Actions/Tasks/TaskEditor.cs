@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace RenvaTia.Actions.Tasks
@@ -7,5 +8,11 @@ namespace RenvaTia.Actions.Tasks
     /// </summary>
     public class TaskEditor : UserControl
     {
+        /// <summary>
+        /// Add what is missing or wrong in the task's settings to the errors; an editor without checks adds none
+        /// </summary>
+        public virtual void ValidateTask(ICollection<MessageWithDetails> errors)
+        {
+        }
     }
 }

@@ -81,7 +81,7 @@ namespace RenvaTia.Templates.Emailing
             foreach (long key in savedKeys.Distinct())
             {
                 // Validate that on the template, the user has permission to send email to the entity its working with
-                UserSession2.Security.DemandPermission(PermissionType.EntityTypeSendEmail, key);
+                UserSession2.Security.DemandPermissionForEntity(PermissionType.EntityTypeSendEmail, key);
 
                 entity.RelatedObjects.Add(new EmailOutboundRelationEntity { EntityID = key, RelationType = (int)EmailOutboundRelationType.Recipient });
             }
@@ -107,7 +107,7 @@ namespace RenvaTia.Templates.Emailing
             }
 
             // Account
-            SetAccountId(settings.EmailAccountID);
+            AccountId = settings.EmailAccountID;
 
             // If its still invalid, use the default of the store they were filtered on
             if (AccountId == -1)
@@ -115,7 +115,7 @@ namespace RenvaTia.Templates.Emailing
                 EmailAccountEntity defaultAccount = EmailAccountManager.GetDefaultEmailAccount(storeId);
                 if (defaultAccount != null)
                 {
-                    SetAccountId(defaultAccount.EmailAccountID);
+                    AccountId = defaultAccount.EmailAccountID;
                 }
             }
 
@@ -126,11 +126,11 @@ namespace RenvaTia.Templates.Emailing
                 tokenKeys.AddRange(result.XPathSource.GetTemplateContext().ContextKeys);
             }
 
-            SetToList(TokenProcessor2.ProcessXPathTokens(settings.EmailTo, tokenKeys, true));
-            SetCcList(TokenProcessor2.ProcessXPathTokens(settings.EmailCc, tokenKeys, true));
-            SetBccList(TokenProcessor2.ProcessXPathTokens(settings.EmailBcc, tokenKeys, true));
+            ToList = TokenProcessor2.ProcessXPathTokens(settings.EmailTo, tokenKeys, true);
+            CcList = TokenProcessor2.ProcessXPathTokens(settings.EmailCc, tokenKeys, true);
+            BccList = TokenProcessor2.ProcessXPathTokens(settings.EmailBcc, tokenKeys, true);
 
-            SetSubject(TokenProcessor2.ProcessXPathTokens(settings.EmailSubject, tokenKeys, true));
+            Subject = TokenProcessor2.ProcessXPathTokens(settings.EmailSubject, tokenKeys, true);
         }
     }
 }
