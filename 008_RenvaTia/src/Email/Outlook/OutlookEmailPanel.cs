@@ -109,7 +109,7 @@ namespace RenvaTia.Email.Outlook
         /// Delete the selected emails
         /// </summary>
         void OnDeleteSelectedAccount(object sender, EventArgs e) =>
-            EmailAccountUtility.DeleteEntitiesWithConfirmation(EmailGrid.GetSelection().GetKeys(), this, new CompletedCallback<long>(OnDeleteCompleted));
+            EmailAccountUtility.DeleteEntitiesWithConfirmation(EmailGrid.SelectionTracker().GetKeys(), this, new CompletedCallback<long>(OnDeleteCompleted));
 
         /// <summary>
         /// The cached emails have changed
@@ -140,7 +140,7 @@ namespace RenvaTia.Email.Outlook
         /// </summary>
         protected virtual void UpdateButtonState()
         {
-            DeleteButton.Enabled = EmailGrid.GetSelection().GetCount() > 0;
+            DeleteButton.Enabled = EmailGrid.SelectionTracker().GetCount() > 0;
         }
 
         /// <summary>
@@ -156,9 +156,9 @@ namespace RenvaTia.Email.Outlook
         /// </summary>
         private void OnEmailAccountContextMenuOpening(object sender, CancelEventArgs e)
         {
-            EditMenuItem.Enabled = EmailGrid.GetSelection().GetCount() == 1;
-            deleteToolStripMenuItem.Enabled = EmailGrid.GetSelection().GetCount() >= 1;
-            copyToClipboardToolStripMenuItem.Enabled = EmailGrid.GetSelection().GetCount() >= 1;
+            EditMenuItem.Enabled = EmailGrid.SelectionTracker().GetCount() == 1;
+            deleteToolStripMenuItem.Enabled = EmailGrid.SelectionTracker().GetCount() >= 1;
+            copyToClipboardToolStripMenuItem.Enabled = EmailGrid.SelectionTracker().GetCount() >= 1;
 
             // Only show the edit item if the user may send email for the selection
             PermissionType permissionType = PermissionType.RelatedObjectSendEmail;
@@ -172,9 +172,9 @@ namespace RenvaTia.Email.Outlook
             {
                 hasMissingPermission = false;
             }
-            else if (EmailGrid.GetSelection().GetCount() == 1)
+            else if (EmailGrid.SelectionTracker().GetCount() == 1)
             {
-                hasMissingPermission = UserSession2.GetSecurity().CheckPermission(permissionType, EmailGrid.GetSelection().GetKeys().First());
+                hasMissingPermission = UserSession2.GetSecurity().CheckPermission(permissionType, EmailGrid.SelectionTracker().GetKeys().First());
             }
             else
             {

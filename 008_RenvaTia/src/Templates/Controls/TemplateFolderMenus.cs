@@ -53,13 +53,13 @@ namespace RenvaTia.Templates.Controls
             TemplateTreeControl templateTreeControl = new TemplateTreeControl();
             templateTreeControl.BorderStyle = BorderStyle.None;
             templateTreeControl.ShowReports = true;
-            templateTreeControl.LoadTemplates();
+            templateTreeControl.LoadDefaultHierarchy();
 
             // With no state passed in, the tree starts from the user's saved expanded folders, and
             // closing will write them back.
             if (folderExpansionState == null)
             {
-                templateTreeControl.SetExpansionState(
+                templateTreeControl.ApplyExpansionState(
                     new TemplateFolderState(UserSession2.User.Settings.TemplateExpandedFolders)
                 );
             }
@@ -67,7 +67,7 @@ namespace RenvaTia.Templates.Controls
             {
                 // A caller-supplied state is applied and owned by that caller, and it is not
                 // persisted on close.
-                templateTreeControl.SetExpansionState(folderExpansionState, false);
+                templateTreeControl.ApplyExpansionStateTo(folderExpansionState, false);
             }
 
             // The Tag records whether this popup owns saving the folder state, and the close
@@ -77,11 +77,11 @@ namespace RenvaTia.Templates.Controls
 
             // DialogResult is set before the caller's handler runs, so the window already counts
             // as accepted when that handler acts on the choice.
-            templateTreeControl.NodeSelected += (o, e) =>
+            templateTreeControl.AddTemplateSelectionChanged((o, e) =>
             {
                 popupForm.DialogResult = DialogResult.OK;
                 updatedEvent(o, e);
-            };
+            });
 
             // A static handler is used so the popup can be unsubscribed and the tree disposed
             // without keeping a closure alive.
@@ -102,9 +102,9 @@ namespace RenvaTia.Templates.Controls
 
             // We always save the foldr expansion state if this is the only way to save its state. If it
             // came in from buttons below then it has the folder expansion state and shouldn't be saved this way
-            if ((bool)templateTreeControl.Tag && UserSession2.IsLoggedOn)
+            if ((bool)templateTreeControl.Tag && UserSession2.IsLoggedOn())
             {
-                UserSession2.User.Settings.TemplateExpandedFolders = templateTreeControl.GetExpansionState().Encode();
+                UserSession2.User.Settings.TemplateExpandedFolders = templateTreeControl.CaptureExpansionState().Encode();
             }
 
             // The tree is created fresh per popup, so it is disposed here on every close.
