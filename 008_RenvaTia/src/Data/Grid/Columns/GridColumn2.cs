@@ -1,9 +1,11 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
+using Divelements.SandGrid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Grid.Columns.SortProviders;
 using RenvaTia.Data.Grid.Columns.ValueProviders;
+using RenvaTia.Stores;
 
 namespace RenvaTia.Data.Grid.Columns
 {
@@ -126,6 +128,42 @@ namespace RenvaTia.Data.Grid.Columns
         {
             get { return defaultWidth ?? DisplayType.DefaultWidth; }
             set { defaultWidth = value; }
+        }
+
+        /// <summary>
+        /// The store type whose orders the column belongs to; null for a column of every store
+        /// </summary>
+        public StoreTypeCode? StoreTypeCode { get; set; }
+
+        /// <summary>
+        /// Whether long values wrap onto more lines
+        /// </summary>
+        public bool AutoWrap { get; set; }
+
+        /// <summary>
+        /// How the grid sizes the column
+        /// </summary>
+        public ColumnAutoSizeMode AutoSizeMode { get; set; }
+
+        /// <summary>
+        /// Whether the column's values can be edited in the grid
+        /// </summary>
+        public bool AllowEditing { get; private set; } = true;
+
+        /// <summary>
+        /// Makes the column's values read-only in the grid
+        /// </summary>
+        public void DisableEditing()
+        {
+            AllowEditing = false;
+        }
+
+        /// <summary>
+        /// Widens the column in a new layout by half its default width
+        /// </summary>
+        public void IncreaseDefaultWidth()
+        {
+            DefaultWidth += DefaultWidth / 2;
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -18,6 +19,17 @@ namespace RenvaTia.Data.Grid.Columns
             {
                 return this.FirstOrDefault(column => IsField(column.DisplayValueProvider?.FirstEntityField(), entityField) ||
                     IsField(column.SortProvider?.SortEntityFields().FirstOrDefault(), entityField));
+            }
+        }
+
+        /// <summary>
+        /// Adds the columns at the end
+        /// </summary>
+        public void AddRange(IEnumerable<GridColumn2> columns)
+        {
+            foreach (GridColumn2 column in columns)
+            {
+                Add(column);
             }
         }
 

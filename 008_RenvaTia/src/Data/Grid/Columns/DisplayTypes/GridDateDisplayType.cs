@@ -32,6 +32,11 @@ namespace RenvaTia.Data.Grid.Columns.DisplayTypes
         public bool UseDescriptiveDates { get; set; }
 
         /// <summary>
+        /// Format of the date; the short date format unless set
+        /// </summary>
+        public string DateFormat { get; set; }
+
+        /// <summary>
         /// The local date and/or time of the UTC value; empty for no value
         /// </summary>
         protected override string GetDisplayText(object value)
@@ -56,7 +61,7 @@ namespace RenvaTia.Data.Grid.Columns.DisplayTypes
                 }
                 else
                 {
-                    date = local.ToShortDateString();
+                    date = string.IsNullOrEmpty(DateFormat) ? local.ToShortDateString() : local.ToString(DateFormat);
                 }
             }
 
