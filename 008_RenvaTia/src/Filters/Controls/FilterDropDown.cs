@@ -82,10 +82,10 @@ namespace RenvaTia.Filters.Controls
             // Just in case we are re-using.  We don't want to generate change notifications yet as
             // we are still configuring our state
             searchTree.SelectedFilterNodeChanged -= OnSelectedFilterNodeChanged;
-            searchTree.SetTargets(targets);
+            searchTree.LoadTargets(targets);
             searchTree.SelectedFilterNodeChanged += OnSelectedFilterNodeChanged;
 
-            searchTree.ApplyExpandState(new TemplateFolderState(UserSession2.User.Settings.OrderFilterExpandedFolders));
+            searchTree.ApplyFolderState(new TemplateFolderState(UserSession2.User.Settings.OrderFilterExpandedFolders));
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace RenvaTia.Filters.Controls
         /// </summary>
         public void RebuildTree()
         {
-            searchTree.RebuildTree();
+            searchTree.ReloadTree();
         }
 
         /// <summary>
@@ -503,9 +503,9 @@ namespace RenvaTia.Filters.Controls
         private void OnPopupWindowClosed(object sender, EventArgs e)
         {
             // Save the expanded/collapsed state of the folders to persisted settings
-            if (UserSession2.IsLoggedOn)
+            if (UserSession2.IsLoggedOn())
             {
-                UserSession2.User.Settings.OrderFilterExpandedFolders = searchTree.SaveExpandState().Serialize();
+                UserSession2.User.Settings.OrderFilterExpandedFolders = searchTree.GetFolderState().Serialize();
 
                 // Ensure counts are updated
                 if (filterNode != null && !searchTree.EnsureFilterNodeUpdated(filterNode.FilterNodeID))

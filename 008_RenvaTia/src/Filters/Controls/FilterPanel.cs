@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -20,6 +21,7 @@ namespace RenvaTia.Filters.Controls
         readonly TreeView tree;
         FilterTarget[] targets = new FilterTarget[0];
         FilterNodeEntity activeSearchNode;
+        FilterNodeEntity hotTrackNode;
 
         // The filter of each loaded node (a node reaches its filter through its sequence)
         readonly Dictionary<long, FilterEntity> nodeFilters = new Dictionary<long, FilterEntity>();
@@ -37,6 +39,101 @@ namespace RenvaTia.Filters.Controls
             tree = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
             tree.AfterSelect += (s, e) => SelectedFilterNodeChanged?.Invoke(this, EventArgs.Empty);
             Controls.Add(tree);
+        }
+
+        /// <summary>
+        /// Whether the tree hides the saved searches
+        /// </summary>
+        public bool HideOnSavedSearches { get; set; }
+
+        /// <summary>
+        /// Whether the node under the mouse is highlighted
+        /// </summary>
+        public bool HotTracking
+        {
+            get { return tree.HotTracking; }
+            set { tree.HotTracking = value; }
+        }
+
+        /// <summary>
+        /// Whether counts still being calculated are refreshed when they are done
+        /// </summary>
+        public bool AutoRefreshCalculatingCounts { get; set; }
+
+        /// <summary>
+        /// Whether quick filters are offered
+        /// </summary>
+        public bool AllowQuickFilter { get; set; }
+
+        /// <summary>
+        /// Whether the user can create filters of their own
+        /// </summary>
+        public bool AllowMyFilters { get; set; }
+
+        /// <summary>
+        /// The node shown as the one under the mouse, null for none
+        /// </summary>
+        public FilterNodeEntity HotTrackNode
+        {
+            get { return hotTrackNode; }
+            set
+            {
+                foreach (TreeNode treeNode in AllTreeNodes(tree.Nodes))
+                {
+                    treeNode.BackColor = value != null && ((FilterNodeEntity) treeNode.Tag).FilterNodeID == value.FilterNodeID ? SystemColors.Highlight : Color.Empty;
+                }
+
+                hotTrackNode = value;
+            }
+        }
+
+        /// <summary>
+        /// The size that shows the expanded tree without scrolling
+        /// </summary>
+        public Size IdealSize
+        {
+            get
+            {
+                Rectangle bounds = AllTreeNodes(tree.Nodes).Aggregate(Rectangle.Empty, (all, n) => Rectangle.Union(all, n.Bounds));
+                return new Size(bounds.Width + SystemInformation.VerticalScrollBarWidth + tree.Indent, bounds.Height + tree.ItemHeight);
+            }
+        }
+
+        /// <summary>
+        /// Reread the filters and their names from the database
+        /// </summary>
+        public void RefreshCounts()
+        {
+            ReloadTree();
+        }
+
+        /// <summary>
+        /// Expand the folders down to the given node and scroll it into view
+        /// </summary>
+        public void ExpandToFilterNode(FilterNodeEntity filterNode)
+        {
+            FindTreeNode(filterNode.FilterNodeID)?.EnsureVisible();
+        }
+
+        /// <summary>
+        /// Reread the filter of the given node into its tree node; false if the node is not in the tree
+        /// </summary>
+        public bool EnsureFilterNodeUpdated(long filterNodeID)
+        {
+            TreeNode treeNode = FindTreeNode(filterNodeID);
+            if (treeNode == null)
+            {
+                return false;
+            }
+
+            FilterEntity filter = nodeFilters[filterNodeID];
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.FetchEntity(filter);
+            }
+
+            treeNode.Text = filter.Name;
+            return true;
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace RenvaTia.Filters.Controls
 
             // Register for the stuck column events so we can refresh our conditions when things
             // are changing
-            displayColumns.AddChangedHandler(new EventHandler(OnStuckColumnChanged));
+            displayColumns.Changed += new EventHandler(OnStuckColumnChanged);
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Grid.Columns.DisplayTypes.Decorators;
 using RenvaTia.Data.Grid.Columns.DisplayTypes.Editors;
 using RenvaTia.Data.Grid.Columns.ValueProviders;
+using RenvaTia.Data.Model.EntityClasses;
 
 namespace RenvaTia.Data.Grid.Columns
 {
@@ -48,6 +49,20 @@ namespace RenvaTia.Data.Grid.Columns
         /// Where the column of this type reads its value from the entity; set by the column's definition
         /// </summary>
         internal ValueProviderBase ValueProvider { get; set; }
+
+        /// <summary>
+        /// The user's saved format of the column; null until initialized
+        /// </summary>
+        public GridColumnFormatEntity Format { get; private set; }
+
+        /// <summary>
+        /// Takes the user's saved format of the column and the provider of its values
+        /// </summary>
+        public void Initialize(GridColumnFormatEntity format, ValueProviderBase valueProvider)
+        {
+            Format = format;
+            ValueProvider = valueProvider;
+        }
 
         /// <summary>
         /// The value to show, taken from the entity (the entity itself unless the type or its column reads something from it)

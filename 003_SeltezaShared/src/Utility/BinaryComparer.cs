@@ -1,0 +1,23 @@
+using System.Linq;
+
+namespace Selteza.Shared.Utility
+{
+    /// <summary>
+    /// Compares byte arrays such as row versions
+    /// </summary>
+    public static class BinaryComparer
+    {
+        /// <summary>
+        /// Whether both are null, or hold the same bytes
+        /// </summary>
+        public static bool AreEqual(byte[] first, byte[] second)
+        {
+            if (first == null || second == null)
+            {
+                return first == second;
+            }
+
+            return first.SequenceEqual(second);
+        }
+    }
+}
