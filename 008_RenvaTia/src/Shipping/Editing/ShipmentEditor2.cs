@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Autofac;
+using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.UI.Controls;
@@ -158,6 +159,48 @@ namespace RenvaTia.Shipping.Editing
                 editor.Refresh();
             }
         }
+
+        /// <summary>
+        /// Load the accounts of the shipment type into the account drop down
+        /// </summary>
+        public virtual void LoadAccounts()
+        {
+
+        }
+
+        /// <summary>
+        /// Select the rate that matches the selected service
+        /// </summary>
+        public virtual void SelectRate()
+        {
+
+        }
+
+        /// <summary>
+        /// Save the edits of the controls to the loaded shipments
+        /// </summary>
+        public virtual void ApplyEdits()
+        {
+
+        }
+
+        /// <summary>
+        /// The origin of the shipments changed: the rates must be fetched again
+        /// </summary>
+        protected virtual void OnLoadCore(object sender, EventArgs e) => RaiseRateCriteriaChanged();
+
+        /// <summary>
+        /// Release the resources held by the editor
+        /// </summary>
+        public virtual void ReleaseResources()
+        {
+
+        }
+
+        /// <summary>
+        /// Whether the loaded shipments can be printed in the given thermal language
+        /// </summary>
+        protected virtual bool SupportsThermalLanguage(ThermalLanguage language) => true;
 
         /// <summary>
         /// Reset the state of the editor's controls

@@ -27,12 +27,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         [NDependIgnoreLongMethod]
         [NDependIgnoreComplexMethod]
-        public override void LoadShipments()
+        public override void SaveToShipments()
         {
             SuspendRateCriteriaChangeEvent();
             SuspendShipSenseFieldChangeEvent();
 
-            base.LoadShipments();
+            base.SaveToShipments();
 
             originControl.SaveToShipments();
             rateSection.SaveToShipments();
@@ -258,7 +258,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void OnShipmentsRefreshed(object sender, EventArgs e)
         {
-            LoadShipments();
+            SaveToShipments();
             LoadShipmentDetails();
         }
 
@@ -267,7 +267,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         protected override void OnLoadCore(object sender, EventArgs e)
         {
-            LoadShipments();
+            SaveToShipments();
             LoadShipmentDetails();
 
             base.OnLoadCore(sender, e);
@@ -379,14 +379,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void OnRefreshRequested(object sender, EventArgs e)
         {
-            LoadShipments();
+            SaveToShipments();
             UpdateSectionDescription();
         }
 
         /// <summary>
         /// Bind the rate received from the carrier api to the UI
         /// </summary>
-        public override void RestoreServiceSelection(object sender, RateEventArgs e)
+        public override void OnRateSelected(object sender, RateEventArgs e)
         {
             int oldIndex = serviceComboBox.SelectedIndex;
             FedExServiceType? type = FedExCarrier.ParseServiceType(e.GetRate().OriginalTag);

@@ -16,7 +16,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Allows prints to test thermal capabilities of this control
         /// </summary>
-        protected override bool CanUseThermalLanguage(ThermalLanguage thermalLanguage)
+        protected override bool SupportsThermalLanguage(ThermalLanguage thermalLanguage)
         {
             // Shipments of other carriers are left out, so they never block a thermal format.
             List<FedExShipmentEntity> fedExShipments = LoadedShipments

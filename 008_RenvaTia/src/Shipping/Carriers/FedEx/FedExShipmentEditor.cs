@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private ImmutableList<FedExNotificationBinding> otherNotificationFlags;
         private ImmutableList<FedExNotificationBinding> brokerNotificationFlags;
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private CollapsiblePanel primaryAddressBox;
         private CollapsiblePanel accountPanel;
         private OriginAddressControl originControl;
@@ -174,7 +174,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private Label insuranceLabel2;
         private ShipmentTypeComboBox carrierAccountSelector;
         private CollapsiblePanel dimensionsSectionPanel;
-        private FedExPackageSummaryControl packageSummaryControl;
+        private PackageSummaryControl packageSummaryControl;
         private CheckBox autoPrintCheck;
         private Label returnsClearanceLabel;
         private CheckBox signatureCheck;
@@ -201,11 +201,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Initialize the controls
         /// </summary>
-        protected override void LoadControls()
+        protected override void InitializeControls()
         {
             const int resourceKey = 16;
 
-            base.LoadControls();
+            base.InitializeControls();
 
             senderNotificationFlags = CreateNotificationList(senderEmailCheckBox, senderNotifyCheckBox, senderCopyCheckBox, holdAtLocationCheck);
             recipientNotificationFlags = CreateNotificationList(recipientEmailCheckBox, recipientCopyCheckBox, recipientShipmentCheckBox, recipientNotifyCheckBox);
@@ -554,7 +554,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Reset the controls
         /// </summary>
-        public override void ResetControls()
+        public override void OnReset()
         {
             rateSection.Reset();
         }
