@@ -12,7 +12,7 @@ namespace RenvaTia.Stores.Communication
         /// </summary>
         private void InitializeComponent()
         {
-            RenvaTia.UI.Controls.SandGrid.CustomWindowsXpRenderer windowsXPRenderer = new RenvaTia.UI.Controls.SandGrid.CustomWindowsXpRenderer();
+            RenvaTia.UI.Controls.SandGrid.SelectionRenderer windowsXPRenderer = new RenvaTia.UI.Controls.SandGrid.SelectionRenderer();
             this.close = new System.Windows.Forms.Button();
             this.gridPanel = new System.Windows.Forms.Panel();
             this.grid = new RenvaTia.Data.Grid.Paging.IPagedGrid();
@@ -63,7 +63,7 @@ namespace RenvaTia.Stores.Communication
             this.grid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.grid.Columns.AddRange(new Divelements.SandGrid.GridColumn[] {
             this.gridColumn});
-            this.grid.DetailViewSettings = null;
+            this.grid.SetDetailView(null);
             this.grid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid.EnableSearching = false;
             this.grid.GridLines = Divelements.SandGrid.GridLinesDisplayType.Both;

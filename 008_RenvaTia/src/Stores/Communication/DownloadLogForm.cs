@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -17,6 +17,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Stores;
 using RenvaTia.UI.Utility;
+using EntityCache = RenvaTia.Data.Grid.Paging.EntityCache;
 
 namespace RenvaTia.Stores.Communication
 {
@@ -63,7 +64,7 @@ namespace RenvaTia.Stores.Communication
             grid.SetDetailColumn(new GridFieldColumn(DownloadFields.ErrorMessage));
 
             queryReference = new EntityCache(EntityType.DownloadEntity, null, true);
-            queryReference.AddChangedHandler(new CacheChangedHandler(HandleCachStatus));
+            queryReference.Changed += new CacheChangedHandler(HandleCachStatus);
 
             grid.InitializeGrid();
             grid.AttachHost(new ColumnDefinition(gridColumnLayoutID, GridColumnContext.Downloads, new Action<ColumnLayout>(OnInitializeDownloadGridColumn)));

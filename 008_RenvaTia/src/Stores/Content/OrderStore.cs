@@ -218,7 +218,7 @@ namespace RenvaTia.Stores.Content
 
             using (DataConnection adapter = connectionProvider.CreateAdapter())
             {
-                return adapter.Fetch<OrderItemEntity>(query).OfType<IOrderItemEntity>();
+                return adapter.FetchQuery(query).OfType<IOrderItemEntity>();
             }
         }
     }

@@ -260,7 +260,7 @@ namespace RenvaTia.Stores.Content
 
             foreach (ShipmentEntity shipment in shipments)
             {
-                ShipmentTypeManager2.InitializeNullsToDefault(shipment);
+                shipment.InitializeNullsToDefault();
                 EntityCollectionHelper.MarkAsNew(shipment);
                 shipment.Order = orderEntity;
                 foreach (var relatedEntity in ((IEntityCore) shipment).GetDependingRelatedEntities())

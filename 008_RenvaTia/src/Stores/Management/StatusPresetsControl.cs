@@ -140,13 +140,13 @@ namespace RenvaTia.Stores.Management
         {
             using (XslEditorDialog dlg = new XslEditorDialog())
             {
-                dlg.SetXslText(ResourceLookup.CreateTimeout("", 15));
+                dlg.XslText = ResourceLookup.CreateTimeout("", 15);
 
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     ListView listView = GetListViewFromSender(sender);
 
-                    listView.Items.Add(dlg.XslText()).Selected = true;
+                    listView.Items.Add(dlg.XslText).Selected = true;
                     RepopulateStatusPicker();
                 }
             }
@@ -163,11 +163,11 @@ namespace RenvaTia.Stores.Management
 
             using (XslEditorDialog dlg = new XslEditorDialog())
             {
-                dlg.SetXslText(text);
+                dlg.XslText = text;
 
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    listView.SelectedItems[0].Text = dlg.XslText();
+                    listView.SelectedItems[0].Text = dlg.XslText;
                     listView.Sort();
 
                     RepopulateStatusPicker();

@@ -96,8 +96,8 @@ namespace RenvaTia.Stores.Management
         protected Label TwitterLabel;
         protected Label FacebookLabel;
         protected Label LogoLabel;
-        private RenvaTia.UI.Controls.PromptTextBox facebookTextBox;
-        private RenvaTia.UI.Controls.PromptTextBox twitterTextBox;
+        private PromptTextBox facebookTextBox;
+        private PromptTextBox twitterTextBox;
         private RenvaTia.UI.Controls.HyperlinkLabel linkChange;
         private PictureBox twitterImage;
         private PictureBox facebookImage;
@@ -131,8 +131,8 @@ namespace RenvaTia.Stores.Management
             this.FacebookLabel = new System.Windows.Forms.Label();
             this.LogoLabel = new System.Windows.Forms.Label();
             this.linkChange = new RenvaTia.UI.Controls.HyperlinkLabel();
-            this.twitterTextBox = new RenvaTia.UI.Controls.PromptTextBox();
-            this.facebookTextBox = new RenvaTia.UI.Controls.PromptTextBox();
+            this.twitterTextBox = new PromptTextBox();
+            this.facebookTextBox = new PromptTextBox();
             this.WebsiteTextBox = new System.Windows.Forms.TextBox();
             this.PhoneTextBox = new System.Windows.Forms.TextBox();
             this.EmailTextBox = new System.Windows.Forms.TextBox();
