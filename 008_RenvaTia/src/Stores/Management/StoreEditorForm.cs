@@ -426,7 +426,7 @@ namespace RenvaTia.Stores.Management
                 {
                     using (scope.Resolve<IMessageHelper>().ShowProgressDialog("Saving Store Information", "Saving store information..."))
                     {
-                        InsureShipRateResult configurationResult = await scope.Resolve<StoreConfigurationBase>().SaveAsync(store).ConfigureAwait(true);
+                        OperationResult configurationResult = await scope.Resolve<StoreConfigurationBase>().SaveAsync(store).ConfigureAwait(true);
                         if (configurationResult.Failure)
                         {
                             scope.Resolve<Func<Type, ILog>>()(typeof(StoreEditorForm)).Error("", configurationResult.Exception);
@@ -434,7 +434,7 @@ namespace RenvaTia.Stores.Management
 
                         if (store?.WarehouseStoreID.HasValue == true && storeType.UsesOrderNumberIdentifier(store))
                         {
-                            InsureShipRateResult connectResult = await scope.Resolve<IStoreSyncService>().ConnectStoreAsync(store).ConfigureAwait(true);
+                            OperationResult connectResult = await scope.Resolve<IStoreSyncService>().ConnectStoreAsync(store).ConfigureAwait(true);
                             if (connectResult.Failure)
                             {
                                 MessageHelper.ShowError(this, "We were unable to save your API message set.  Please reconfigure this store and try again." + Environment.NewLine + Environment.NewLine + connectResult.Message);
@@ -600,7 +600,7 @@ namespace RenvaTia.Stores.Management
         /// </summary>
         private async Task<bool> ValidateConnectionSettings()
         {
-            if (storeCommunicationControl.IsBusy())
+            if (storeCommunicationControl.IsBusy)
             {
                 return await storeCommunicationControl.IsStoreAvailableAsync(store).ConfigureAwait(false);
             }
@@ -778,7 +778,7 @@ namespace RenvaTia.Stores.Management
             this.pageNavigator.Cursor = Cursors.Default;
             this.pageNavigator.Location = new Point(14, 47);
             this.pageNavigator.Name = "";
-            this.pageNavigator.SetSelectedIndex(0);
+            this.pageNavigator.SelectedIndex = 0;
             this.pageNavigator.Size = new Size(753, 466);
             this.pageNavigator.TabIndex = 10;
             this.pageNavigator.SelectedPageChanged += new ValueChangedHandler(this.OnPageChanged);

@@ -327,10 +327,10 @@ namespace RenvaTia.Stores.Management
                     }
 
                     // Start the deletion work on a background thread
-                    ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Create(DeleteStore, "Deleting Store"), args);
+                    ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(DeleteStore, "Deleting Store"), args);
 
                     // Monitor the progress of the deletion
-                    ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Create(UpdateProgress, "Updating Progress"), args);
+                    ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(UpdateProgress, "Updating Progress"), args);
 
                     // Show the dialog
                     progressDisplay.ShowDialog(this, TimeSpan.FromSeconds(.25));
@@ -344,7 +344,7 @@ namespace RenvaTia.Stores.Management
         private int GetOrderRecordCount(long storeID)
         {
             int count = 0;
-            using (DataConnection2 adapter = new DataConnection2(true, System.Transactions.IsolationLevel.ReadUncommitted))
+            using (DataConnection2 adapter = new DataConnection2(true, System.Data.IsolationLevel.ReadUncommitted))
             {
                 count += OrderCollection.GetCount(adapter, OrderFields.StoreID == storeID);
 
@@ -423,7 +423,7 @@ namespace RenvaTia.Stores.Management
         /// </summary>
         private void OnAddStore(object sender, EventArgs e)
         {
-            StoreSetupLauncher.ShowWizard(this, OpenedFromSource.StoreDialog);
+            StoreSetupLauncher.ShowWizard(this, OpenedFromSource.Manager);
 
             PopulateStoreList();
 
