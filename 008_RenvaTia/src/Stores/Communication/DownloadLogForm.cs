@@ -117,10 +117,10 @@ namespace RenvaTia.Stores.Communication
 
             resultMenu.Items.Add(anyCode);
 
-            foreach (LabeledValue<DownloadStatus> availableCode in EnumDescriptions.GetEnumList<DownloadStatus>()
+            foreach (EnumEntry<DownloadStatus> availableCode in EnumDescriptions.GetEnumList<DownloadStatus>()
                 .Where(e => e.Value != DownloadStatus.InProgress))
             {
-                ToolStripMenuItem item = new ToolStripMenuItem(availableCode.Description, availableCode.Image, new EventHandler(OnChangeResult));
+                ToolStripMenuItem item = new ToolStripMenuItem(availableCode.Description, EnumDescriptions.GetImage(availableCode.Value), new EventHandler(OnChangeResult));
                 item.Tag = availableCode.Value;
 
                 resultMenu.Items.Add(item);
@@ -138,7 +138,7 @@ namespace RenvaTia.Stores.Communication
 
             directionMenu.Items.Add(anyDirection);
 
-            foreach (LabeledValue<ActionInitiator> direction in EnumDescriptions.GetEnumList<ActionInitiator>())
+            foreach (EnumEntry<ActionInitiator> direction in EnumDescriptions.GetEnumList<ActionInitiator>())
             {
                 ToolStripMenuItem item = new ToolStripMenuItem(direction.Description, null, new EventHandler(OnChangeDirection));
                 item.Tag = direction.Value;
@@ -316,7 +316,7 @@ namespace RenvaTia.Stores.Communication
         /// </summary>
         private void OnRefreshClick(object sender, EventArgs e)
         {
-            grid.Reset();
+            grid.Reload();
         }
 
         /// <summary>

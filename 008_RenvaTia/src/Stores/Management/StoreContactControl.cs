@@ -244,8 +244,8 @@ namespace RenvaTia.Stores.Management
             // 
             this.twitterTextBox.Location = new System.Drawing.Point(100, 161);
             this.twitterTextBox.Name = "linkTwitter";
-            this.twitterTextBox.PromptColor = System.Drawing.Color.DarkGray;
-            this.twitterTextBox.PromptText = "";
+            this.twitterTextBox.SetInactiveColor(System.Drawing.Color.DarkGray);
+            this.twitterTextBox.SetPlaceholderText("");
             this.twitterTextBox.Size = new System.Drawing.Size(247, 21);
             this.twitterTextBox.TabIndex = 5;
             this.twitterTextBox.Visible = false;
@@ -254,8 +254,8 @@ namespace RenvaTia.Stores.Management
             // 
             this.facebookTextBox.Location = new System.Drawing.Point(100, 134);
             this.facebookTextBox.Name = "linkFacebook";
-            this.facebookTextBox.PromptColor = System.Drawing.Color.DarkGray;
-            this.facebookTextBox.PromptText = "";
+            this.facebookTextBox.SetInactiveColor(System.Drawing.Color.DarkGray);
+            this.facebookTextBox.SetPlaceholderText("");
             this.facebookTextBox.Size = new System.Drawing.Size(247, 21);
             this.facebookTextBox.TabIndex = 4;
             this.facebookTextBox.Visible = false;
