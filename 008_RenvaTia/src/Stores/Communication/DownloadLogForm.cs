@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -17,6 +17,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Stores;
 using RenvaTia.UI.Utility;
+using EntityCache = RenvaTia.Data.Grid.Paging.EntityCache;
 
 namespace RenvaTia.Stores.Communication
 {
@@ -63,7 +64,7 @@ namespace RenvaTia.Stores.Communication
             grid.SetDetailColumn(new GridFieldColumn(DownloadFields.ErrorMessage));
 
             queryReference = new EntityCache(EntityType.DownloadEntity, null, true);
-            queryReference.AddChangedHandler(new CacheChangedHandler(HandleCachStatus));
+            queryReference.Changed += new CacheChangedHandler(HandleCachStatus);
 
             grid.InitializeGrid();
             grid.AttachHost(new ColumnDefinition(gridColumnLayoutID, GridColumnContext.Downloads, new Action<ColumnLayout>(OnInitializeDownloadGridColumn)));
@@ -116,10 +117,10 @@ namespace RenvaTia.Stores.Communication
 
             resultMenu.Items.Add(anyCode);
 
-            foreach (LabeledValue<DownloadStatus> availableCode in EnumDescriptions.GetEnumList<DownloadStatus>()
+            foreach (EnumEntry<DownloadStatus> availableCode in EnumDescriptions.GetEnumList<DownloadStatus>()
                 .Where(e => e.Value != DownloadStatus.InProgress))
             {
-                ToolStripMenuItem item = new ToolStripMenuItem(availableCode.Description, availableCode.Image, new EventHandler(OnChangeResult));
+                ToolStripMenuItem item = new ToolStripMenuItem(availableCode.Description, EnumDescriptions.GetImage(availableCode.Value), new EventHandler(OnChangeResult));
                 item.Tag = availableCode.Value;
 
                 resultMenu.Items.Add(item);
@@ -137,7 +138,7 @@ namespace RenvaTia.Stores.Communication
 
             directionMenu.Items.Add(anyDirection);
 
-            foreach (LabeledValue<ActionInitiator> direction in EnumDescriptions.GetEnumList<ActionInitiator>())
+            foreach (EnumEntry<ActionInitiator> direction in EnumDescriptions.GetEnumList<ActionInitiator>())
             {
                 ToolStripMenuItem item = new ToolStripMenuItem(direction.Description, null, new EventHandler(OnChangeDirection));
                 item.Tag = direction.Value;
@@ -315,7 +316,7 @@ namespace RenvaTia.Stores.Communication
         /// </summary>
         private void OnRefreshClick(object sender, EventArgs e)
         {
-            grid.Reset();
+            grid.Reload();
         }
 
         /// <summary>
