@@ -188,7 +188,8 @@ namespace RenvaTia.Data.Model
 		SaveFilePrompt = 20,
 		SaveFileBOM = 21,
 		SaveFileOnlineResources = 22,
-		AmountOfFields = 23
+		UpdatedBy = 23,
+		AmountOfFields = 24
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: TemplateFolder.</summary>

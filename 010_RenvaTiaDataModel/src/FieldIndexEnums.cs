@@ -2586,7 +2586,9 @@ namespace RenvaTia.Data.Model
 		OrderID = 93,
 		GiftMessageEmpty = 94,
 		IsDigital = 95,
-		AmountOfFields = 96
+		WasPaid = 96,
+		WasShipped = 97,
+		AmountOfFields = 98
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EtsyOrderItem.</summary>
@@ -3848,7 +3850,8 @@ namespace RenvaTia.Data.Model
 		UpsAdditionalHandling = 6,
 		UpsM141Authorization = 7,
 		IParcelAccountID = 8,
-		AmountOfFields = 9
+		Service = 9,
+		AmountOfFields = 10
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: InfopiaOrderItem.</summary>
@@ -4355,7 +4358,10 @@ namespace RenvaTia.Data.Model
 		Custom10 = 35,
 		StoreOrderItemID = 36,
 		OrderItemID = 37,
-		AmountOfFields = 38
+		UrlName = 38,
+		ShortDescription = 39,
+		Category = 40,
+		AmountOfFields = 41
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: LemonStandOrderSearch.</summary>

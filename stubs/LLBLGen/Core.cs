@@ -145,6 +145,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public AggregateFunction AggregateFunctionToApply { get; set; }
 		public IExpression ExpressionToApply { get; set; }
 
+		/// <summary>Sets the expression to apply in place of the column and returns the field.</summary>
+		public EntityField2 SetExpression(IExpression expression) { ExpressionToApply = expression; return this; }
+
 		/// <summary>Sets the value read from the database: current and database value agree, nothing changed.</summary>
 		internal void ForcedValueWrite(object value) { CurrentValue = value; DbValue = value; IsChanged = false; }
 		internal void AcceptChange() { DbValue = _currentValue; IsChanged = false; }

@@ -33,6 +33,8 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddTyped(typeof(MarketplaceAdvisorStoreFieldIndex), "MarketplaceAdvisorStoreEntity", typeof(int), MarketplaceAdvisorStoreFieldIndex.DownloadFlags);
 			base.AddFieldIndexEnumForElementName(typeof(EndiciaAccountFieldIndex), "EndiciaAccountEntity");
 			AddTyped(typeof(EndiciaAccountFieldIndex), "EndiciaAccountEntity", typeof(bool), EndiciaAccountFieldIndex.IsNewPasswordEncrypted);
+			base.AddFieldIndexEnumForElementName(typeof(TemplateFieldIndex), "TemplateEntity");
+			AddTyped(typeof(TemplateFieldIndex), "TemplateEntity", typeof(long?), TemplateFieldIndex.UpdatedBy); // the user who last saved it
 			// Keys the shipped registrations leave out: numbered (identity) keys, as Order's and Store's.
 			AddIdentityKey(typeof(CustomerFieldIndex), "CustomerEntity", CustomerFieldIndex.CustomerID);
 			AddIdentityKey(typeof(CarrierAccountFieldIndex), "CarrierAccountEntity", CarrierAccountFieldIndex.CarrierAccountID);

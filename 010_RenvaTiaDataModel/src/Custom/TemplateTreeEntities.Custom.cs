@@ -95,6 +95,16 @@ namespace RenvaTia.Data.Model.EntityClasses
         public bool IsSnippetsOrDescendantFolder => IsSnippetsFolder || (parentFolder != null && parentFolder.IsSnippetsOrDescendantFolder);
 
         /// <summary>
+        /// Whether this is the folder that stands for the tree's root (it has no row of its own)
+        /// </summary>
+        public bool IsSystemFolder => TemplateTree is RenvaTia.Templates.TemplateTree2 tree && tree.Folder == this;
+
+        /// <summary>
+        /// Whether this folder comes with the program (the root and the Snippets folder), so it can't be changed
+        /// </summary>
+        public bool IsBuiltin => IsSystemFolder || IsSnippetsFolder;
+
+        /// <summary>
         /// Puts a template in this folder
         /// </summary>
         public void AddTemplate(TemplateEntity template)

@@ -135,9 +135,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The HtmlPartResourceID property of the entity EmailOutbound.</summary>
-		public virtual string HtmlPartResourceID
+		public virtual System.Nullable<long> HtmlPartResourceID
 		{
-			get { return (string)GetValue((int)EmailOutboundFieldIndex.HtmlPartResourceID, true); } set { SetValue((int)EmailOutboundFieldIndex.HtmlPartResourceID, value); }
+			get { return (System.Nullable<long>)GetValue((int)EmailOutboundFieldIndex.HtmlPartResourceID, true); } set { SetValue((int)EmailOutboundFieldIndex.HtmlPartResourceID, value); }
 		}
 
 		/// <summary>The PlainPartResourceID property of the entity EmailOutbound.</summary>

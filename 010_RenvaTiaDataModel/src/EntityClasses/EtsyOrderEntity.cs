@@ -70,6 +70,18 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (bool)GetValue((int)EtsyOrderFieldIndex.IsDigital, true); } set { SetValue((int)EtsyOrderFieldIndex.IsDigital, value); }
 		}
 
+		/// <summary>The WasPaid property of the entity EtsyOrder.</summary>
+		public virtual bool WasPaid
+		{
+			get { return (bool)GetValue((int)EtsyOrderFieldIndex.WasPaid, true); } set { SetValue((int)EtsyOrderFieldIndex.WasPaid, value); }
+		}
+
+		/// <summary>The WasShipped property of the entity EtsyOrder.</summary>
+		public virtual bool WasShipped
+		{
+			get { return (bool)GetValue((int)EtsyOrderFieldIndex.WasShipped, true); } set { SetValue((int)EtsyOrderFieldIndex.WasShipped, value); }
+		}
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public new virtual EntityInterfaces.IEtsyOrderEntity AsReadOnly()

@@ -75,9 +75,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Weight property of the entity FedExPackage.</summary>
-		public virtual string Weight
+		public virtual double Weight
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.Weight, true); } set { SetValue((int)FedExPackageFieldIndex.Weight, value); }
+			get { return (double)GetValue((int)FedExPackageFieldIndex.Weight, true); } set { SetValue((int)FedExPackageFieldIndex.Weight, value); }
 		}
 
 		/// <summary>The DimsProfileID property of the entity FedExPackage.</summary>
@@ -87,15 +87,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DimsLength property of the entity FedExPackage.</summary>
-		public virtual string DimsLength
+		public virtual double DimsLength
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DimsLength, true); } set { SetValue((int)FedExPackageFieldIndex.DimsLength, value); }
+			get { return (double)GetValue((int)FedExPackageFieldIndex.DimsLength, true); } set { SetValue((int)FedExPackageFieldIndex.DimsLength, value); }
 		}
 
 		/// <summary>The DimsWidth property of the entity FedExPackage.</summary>
-		public virtual string DimsWidth
+		public virtual double DimsWidth
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DimsWidth, true); } set { SetValue((int)FedExPackageFieldIndex.DimsWidth, value); }
+			get { return (double)GetValue((int)FedExPackageFieldIndex.DimsWidth, true); } set { SetValue((int)FedExPackageFieldIndex.DimsWidth, value); }
 		}
 
 		/// <summary>The DimsHeight property of the entity FedExPackage.</summary>
@@ -117,15 +117,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The SkidPieces property of the entity FedExPackage.</summary>
-		public virtual string SkidPieces
+		public virtual int SkidPieces
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.SkidPieces, true); } set { SetValue((int)FedExPackageFieldIndex.SkidPieces, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.SkidPieces, true); } set { SetValue((int)FedExPackageFieldIndex.SkidPieces, value); }
 		}
 
 		/// <summary>The Insurance property of the entity FedExPackage.</summary>
-		public virtual string Insurance
+		public virtual bool Insurance
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.Insurance, true); } set { SetValue((int)FedExPackageFieldIndex.Insurance, value); }
+			get { return (bool)GetValue((int)FedExPackageFieldIndex.Insurance, true); } set { SetValue((int)FedExPackageFieldIndex.Insurance, value); }
 		}
 
 		/// <summary>The InsuranceValue property of the entity FedExPackage.</summary>
@@ -153,15 +153,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PriorityAlert property of the entity FedExPackage.</summary>
-		public virtual string PriorityAlert
+		public virtual bool PriorityAlert
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.PriorityAlert, true); } set { SetValue((int)FedExPackageFieldIndex.PriorityAlert, value); }
+			get { return (bool)GetValue((int)FedExPackageFieldIndex.PriorityAlert, true); } set { SetValue((int)FedExPackageFieldIndex.PriorityAlert, value); }
 		}
 
 		/// <summary>The PriorityAlertEnhancementType property of the entity FedExPackage.</summary>
-		public virtual string PriorityAlertEnhancementType
+		public virtual int PriorityAlertEnhancementType
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.PriorityAlertEnhancementType, true); } set { SetValue((int)FedExPackageFieldIndex.PriorityAlertEnhancementType, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.PriorityAlertEnhancementType, true); } set { SetValue((int)FedExPackageFieldIndex.PriorityAlertEnhancementType, value); }
 		}
 
 		/// <summary>The PriorityAlertDetailContent property of the entity FedExPackage.</summary>
@@ -177,33 +177,33 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ContainsAlcohol property of the entity FedExPackage.</summary>
-		public virtual string ContainsAlcohol
+		public virtual bool ContainsAlcohol
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.ContainsAlcohol, true); } set { SetValue((int)FedExPackageFieldIndex.ContainsAlcohol, value); }
+			get { return (bool)GetValue((int)FedExPackageFieldIndex.ContainsAlcohol, true); } set { SetValue((int)FedExPackageFieldIndex.ContainsAlcohol, value); }
 		}
 
 		/// <summary>The DangerousGoodsEnabled property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsEnabled
+		public virtual bool DangerousGoodsEnabled
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsEnabled, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsEnabled, value); }
+			get { return (bool)GetValue((int)FedExPackageFieldIndex.DangerousGoodsEnabled, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsEnabled, value); }
 		}
 
 		/// <summary>The DangerousGoodsType property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsType
+		public virtual int DangerousGoodsType
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsType, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsType, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.DangerousGoodsType, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsType, value); }
 		}
 
 		/// <summary>The DangerousGoodsAccessibilityType property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsAccessibilityType
+		public virtual int DangerousGoodsAccessibilityType
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsAccessibilityType, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsAccessibilityType, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.DangerousGoodsAccessibilityType, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsAccessibilityType, value); }
 		}
 
 		/// <summary>The DangerousGoodsCargoAircraftOnly property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsCargoAircraftOnly
+		public virtual bool DangerousGoodsCargoAircraftOnly
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsCargoAircraftOnly, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsCargoAircraftOnly, value); }
+			get { return (bool)GetValue((int)FedExPackageFieldIndex.DangerousGoodsCargoAircraftOnly, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsCargoAircraftOnly, value); }
 		}
 
 		/// <summary>The DangerousGoodsEmergencyContactPhone property of the entity FedExPackage.</summary>
@@ -219,9 +219,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DangerousGoodsPackagingCount property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsPackagingCount
+		public virtual int DangerousGoodsPackagingCount
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsPackagingCount, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsPackagingCount, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.DangerousGoodsPackagingCount, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsPackagingCount, value); }
 		}
 
 		/// <summary>The HazardousMaterialNumber property of the entity FedExPackage.</summary>
@@ -243,21 +243,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The HazardousMaterialPackingGroup property of the entity FedExPackage.</summary>
-		public virtual string HazardousMaterialPackingGroup
+		public virtual int HazardousMaterialPackingGroup
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.HazardousMaterialPackingGroup, true); } set { SetValue((int)FedExPackageFieldIndex.HazardousMaterialPackingGroup, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.HazardousMaterialPackingGroup, true); } set { SetValue((int)FedExPackageFieldIndex.HazardousMaterialPackingGroup, value); }
 		}
 
 		/// <summary>The HazardousMaterialQuantityValue property of the entity FedExPackage.</summary>
-		public virtual string HazardousMaterialQuantityValue
+		public virtual double HazardousMaterialQuantityValue
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.HazardousMaterialQuantityValue, true); } set { SetValue((int)FedExPackageFieldIndex.HazardousMaterialQuantityValue, value); }
+			get { return (double)GetValue((int)FedExPackageFieldIndex.HazardousMaterialQuantityValue, true); } set { SetValue((int)FedExPackageFieldIndex.HazardousMaterialQuantityValue, value); }
 		}
 
 		/// <summary>The HazardousMaterialQuanityUnits property of the entity FedExPackage.</summary>
-		public virtual string HazardousMaterialQuanityUnits
+		public virtual int HazardousMaterialQuanityUnits
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.HazardousMaterialQuanityUnits, true); } set { SetValue((int)FedExPackageFieldIndex.HazardousMaterialQuanityUnits, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.HazardousMaterialQuanityUnits, true); } set { SetValue((int)FedExPackageFieldIndex.HazardousMaterialQuanityUnits, value); }
 		}
 
 		/// <summary>The HazardousMaterialTechnicalName property of the entity FedExPackage.</summary>
@@ -285,9 +285,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The AlcoholRecipientType property of the entity FedExPackage.</summary>
-		public virtual string AlcoholRecipientType
+		public virtual int AlcoholRecipientType
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.AlcoholRecipientType, true); } set { SetValue((int)FedExPackageFieldIndex.AlcoholRecipientType, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.AlcoholRecipientType, true); } set { SetValue((int)FedExPackageFieldIndex.AlcoholRecipientType, value); }
 		}
 
 		/// <summary>The ContainerType property of the entity FedExPackage.</summary>
@@ -297,15 +297,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The NumberOfContainers property of the entity FedExPackage.</summary>
-		public virtual string NumberOfContainers
+		public virtual int NumberOfContainers
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.NumberOfContainers, true); } set { SetValue((int)FedExPackageFieldIndex.NumberOfContainers, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.NumberOfContainers, true); } set { SetValue((int)FedExPackageFieldIndex.NumberOfContainers, value); }
 		}
 
 		/// <summary>The PackingDetailsCargoAircraftOnly property of the entity FedExPackage.</summary>
-		public virtual string PackingDetailsCargoAircraftOnly
+		public virtual bool PackingDetailsCargoAircraftOnly
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.PackingDetailsCargoAircraftOnly, true); } set { SetValue((int)FedExPackageFieldIndex.PackingDetailsCargoAircraftOnly, value); }
+			get { return (bool)GetValue((int)FedExPackageFieldIndex.PackingDetailsCargoAircraftOnly, true); } set { SetValue((int)FedExPackageFieldIndex.PackingDetailsCargoAircraftOnly, value); }
 		}
 
 		/// <summary>The PackingDetailsPackingInstructions property of the entity FedExPackage.</summary>
@@ -321,9 +321,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The BatteryPacking property of the entity FedExPackage.</summary>
-		public virtual string BatteryPacking
+		public virtual RenvaTia.Shipping.FedEx.FedExBatteryPackingType BatteryPacking
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.BatteryPacking, true); } set { SetValue((int)FedExPackageFieldIndex.BatteryPacking, value); }
+			get { return (RenvaTia.Shipping.FedEx.FedExBatteryPackingType)GetValue((int)FedExPackageFieldIndex.BatteryPacking, true); } set { SetValue((int)FedExPackageFieldIndex.BatteryPacking, value); }
 		}
 
 		/// <summary>The BatteryRegulatorySubtype property of the entity FedExPackage.</summary>
@@ -333,15 +333,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FreightPackaging property of the entity FedExPackage.</summary>
-		public virtual string FreightPackaging
+		public virtual RenvaTia.Shipping.FedEx.FedExFreightPhysicalPackagingType FreightPackaging
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.FreightPackaging, true); } set { SetValue((int)FedExPackageFieldIndex.FreightPackaging, value); }
+			get { return (RenvaTia.Shipping.FedEx.FedExFreightPhysicalPackagingType)GetValue((int)FedExPackageFieldIndex.FreightPackaging, true); } set { SetValue((int)FedExPackageFieldIndex.FreightPackaging, value); }
 		}
 
 		/// <summary>The FreightPieces property of the entity FedExPackage.</summary>
-		public virtual string FreightPieces
+		public virtual int FreightPieces
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.FreightPieces, true); } set { SetValue((int)FedExPackageFieldIndex.FreightPieces, value); }
+			get { return (int)GetValue((int)FedExPackageFieldIndex.FreightPieces, true); } set { SetValue((int)FedExPackageFieldIndex.FreightPieces, value); }
 		}
 
 		/// <summary>The DangerousGoodsAuthorization property of the entity FedExPackage.</summary>

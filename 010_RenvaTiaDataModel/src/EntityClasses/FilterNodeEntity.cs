@@ -38,7 +38,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual FilterSequenceEntity FilterSequence
 		{
 			get { return _filterSequence; }
-			set { _filterSequence = value; PerformSetupSyncRelatedEntity(value, null, "FilterSequence", Relations.FilterSequenceEntityUsingFilterSequenceID, true, null); }
+			set { _filterSequence = value; PerformSetupSyncRelatedEntity(value, null, "FilterSequence", Relations.FilterSequenceEntityUsingFilterSequenceID, true, null); value?.NodesUsingSequence.Add(this); }
 		}
 		FilterSequenceEntity _filterSequence;
 
@@ -46,7 +46,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual FilterNodeEntity ParentNode
 		{
 			get { return _parentNode; }
-			set { _parentNode = value; PerformSetupSyncRelatedEntity(value, null, "ParentNode", Relations.FilterNodeEntityUsingFilterNodeIDParentFilterNodeID, true, null); }
+			set { _parentNode = value; PerformSetupSyncRelatedEntity(value, null, "ParentNode", Relations.FilterNodeEntityUsingFilterNodeIDParentFilterNodeID, true, null); value?.ChildNodes.Add(this); }
 		}
 		FilterNodeEntity _parentNode;
 

@@ -38,7 +38,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual FilterEntity Filter
 		{
 			get { return _filter; }
-			set { _filter = value; PerformSetupSyncRelatedEntity(value, null, "Filter", Relations.FilterEntityUsingFilterID, true, null); }
+			set { _filter = value; PerformSetupSyncRelatedEntity(value, null, "Filter", Relations.FilterEntityUsingFilterID, true, null); value?.UsedBySequences.Add(this); }
 		}
 		FilterEntity _filter;
 

@@ -116,6 +116,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (long)GetValue((int)IParcelShipmentFieldIndex.IParcelAccountID, true); } set { SetValue((int)IParcelShipmentFieldIndex.IParcelAccountID, value); }
 		}
 
+		/// <summary>The Service property of the entity IParcelShipment.</summary>
+		public virtual int Service
+		{
+			get { return (int)GetValue((int)IParcelShipmentFieldIndex.Service, true); } set { SetValue((int)IParcelShipmentFieldIndex.Service, value); }
+		}
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IIParcelShipmentEntity AsReadOnly()

@@ -117,9 +117,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShippingProfileID property of the entity PackageProfile.</summary>
-		public virtual string ShippingProfileID
+		public virtual long ShippingProfileID
 		{
-			get { return (string)GetValue((int)PackageProfileFieldIndex.ShippingProfileID, true); } set { SetValue((int)PackageProfileFieldIndex.ShippingProfileID, value); }
+			get { return (long)GetValue((int)PackageProfileFieldIndex.ShippingProfileID, true); } set { SetValue((int)PackageProfileFieldIndex.ShippingProfileID, value); }
 		}
 
 		/// <summary>The Weight property of the entity PackageProfile.</summary>

@@ -75,63 +75,63 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The JobIdentifier property of the entity PrintResult.</summary>
-		public virtual string JobIdentifier
+		public virtual Guid JobIdentifier
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.JobIdentifier, true); } set { SetValue((int)PrintResultFieldIndex.JobIdentifier, value); }
+			get { return (Guid)GetValue((int)PrintResultFieldIndex.JobIdentifier, true); } set { SetValue((int)PrintResultFieldIndex.JobIdentifier, value); }
 		}
 
 		/// <summary>The RelatedObjectID property of the entity PrintResult.</summary>
-		public virtual string RelatedObjectID
+		public virtual long RelatedObjectID
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.RelatedObjectID, true); } set { SetValue((int)PrintResultFieldIndex.RelatedObjectID, value); }
+			get { return (long)GetValue((int)PrintResultFieldIndex.RelatedObjectID, true); } set { SetValue((int)PrintResultFieldIndex.RelatedObjectID, value); }
 		}
 
 		/// <summary>The ContextObjectID property of the entity PrintResult.</summary>
-		public virtual string ContextObjectID
+		public virtual long ContextObjectID
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.ContextObjectID, true); } set { SetValue((int)PrintResultFieldIndex.ContextObjectID, value); }
+			get { return (long)GetValue((int)PrintResultFieldIndex.ContextObjectID, true); } set { SetValue((int)PrintResultFieldIndex.ContextObjectID, value); }
 		}
 
 		/// <summary>The TemplateID property of the entity PrintResult.</summary>
-		public virtual string TemplateID
+		public virtual long TemplateID
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.TemplateID, true); } set { SetValue((int)PrintResultFieldIndex.TemplateID, value); }
+			get { return (long)GetValue((int)PrintResultFieldIndex.TemplateID, true); } set { SetValue((int)PrintResultFieldIndex.TemplateID, value); }
 		}
 
 		/// <summary>The TemplateType property of the entity PrintResult.</summary>
-		public virtual string TemplateType
+		public virtual int TemplateType
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.TemplateType, true); } set { SetValue((int)PrintResultFieldIndex.TemplateType, value); }
+			get { return (int)GetValue((int)PrintResultFieldIndex.TemplateType, true); } set { SetValue((int)PrintResultFieldIndex.TemplateType, value); }
 		}
 
 		/// <summary>The OutputFormat property of the entity PrintResult.</summary>
-		public virtual string OutputFormat
+		public virtual int OutputFormat
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.OutputFormat, true); } set { SetValue((int)PrintResultFieldIndex.OutputFormat, value); }
+			get { return (int)GetValue((int)PrintResultFieldIndex.OutputFormat, true); } set { SetValue((int)PrintResultFieldIndex.OutputFormat, value); }
 		}
 
 		/// <summary>The LabelSheetID property of the entity PrintResult.</summary>
-		public virtual string LabelSheetID
+		public virtual System.Nullable<long> LabelSheetID
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.LabelSheetID, true); } set { SetValue((int)PrintResultFieldIndex.LabelSheetID, value); }
+			get { return (System.Nullable<long>)GetValue((int)PrintResultFieldIndex.LabelSheetID, true); } set { SetValue((int)PrintResultFieldIndex.LabelSheetID, value); }
 		}
 
 		/// <summary>The ComputerID property of the entity PrintResult.</summary>
-		public virtual string ComputerID
+		public virtual long ComputerID
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.ComputerID, true); } set { SetValue((int)PrintResultFieldIndex.ComputerID, value); }
+			get { return (long)GetValue((int)PrintResultFieldIndex.ComputerID, true); } set { SetValue((int)PrintResultFieldIndex.ComputerID, value); }
 		}
 
 		/// <summary>The ContentResourceID property of the entity PrintResult.</summary>
-		public virtual string ContentResourceID
+		public virtual long ContentResourceID
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.ContentResourceID, true); } set { SetValue((int)PrintResultFieldIndex.ContentResourceID, value); }
+			get { return (long)GetValue((int)PrintResultFieldIndex.ContentResourceID, true); } set { SetValue((int)PrintResultFieldIndex.ContentResourceID, value); }
 		}
 
 		/// <summary>The PrintDate property of the entity PrintResult.</summary>
-		public virtual string PrintDate
+		public virtual DateTime PrintDate
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.PrintDate, true); } set { SetValue((int)PrintResultFieldIndex.PrintDate, value); }
+			get { return (DateTime)GetValue((int)PrintResultFieldIndex.PrintDate, true); } set { SetValue((int)PrintResultFieldIndex.PrintDate, value); }
 		}
 
 		/// <summary>The PrinterName property of the entity PrintResult.</summary>
@@ -141,9 +141,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PaperSource property of the entity PrintResult.</summary>
-		public virtual string PaperSource
+		public virtual int PaperSource
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.PaperSource, true); } set { SetValue((int)PrintResultFieldIndex.PaperSource, value); }
+			get { return (int)GetValue((int)PrintResultFieldIndex.PaperSource, true); } set { SetValue((int)PrintResultFieldIndex.PaperSource, value); }
 		}
 
 		/// <summary>The PaperSourceName property of the entity PrintResult.</summary>
@@ -153,51 +153,51 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Copies property of the entity PrintResult.</summary>
-		public virtual string Copies
+		public virtual int Copies
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.Copies, true); } set { SetValue((int)PrintResultFieldIndex.Copies, value); }
+			get { return (int)GetValue((int)PrintResultFieldIndex.Copies, true); } set { SetValue((int)PrintResultFieldIndex.Copies, value); }
 		}
 
 		/// <summary>The Collated property of the entity PrintResult.</summary>
-		public virtual string Collated
+		public virtual bool Collated
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.Collated, true); } set { SetValue((int)PrintResultFieldIndex.Collated, value); }
+			get { return (bool)GetValue((int)PrintResultFieldIndex.Collated, true); } set { SetValue((int)PrintResultFieldIndex.Collated, value); }
 		}
 
 		/// <summary>The PageMarginLeft property of the entity PrintResult.</summary>
-		public virtual string PageMarginLeft
+		public virtual double PageMarginLeft
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.PageMarginLeft, true); } set { SetValue((int)PrintResultFieldIndex.PageMarginLeft, value); }
+			get { return (double)GetValue((int)PrintResultFieldIndex.PageMarginLeft, true); } set { SetValue((int)PrintResultFieldIndex.PageMarginLeft, value); }
 		}
 
 		/// <summary>The PageMarginRight property of the entity PrintResult.</summary>
-		public virtual string PageMarginRight
+		public virtual double PageMarginRight
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.PageMarginRight, true); } set { SetValue((int)PrintResultFieldIndex.PageMarginRight, value); }
+			get { return (double)GetValue((int)PrintResultFieldIndex.PageMarginRight, true); } set { SetValue((int)PrintResultFieldIndex.PageMarginRight, value); }
 		}
 
 		/// <summary>The PageMarginBottom property of the entity PrintResult.</summary>
-		public virtual string PageMarginBottom
+		public virtual double PageMarginBottom
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.PageMarginBottom, true); } set { SetValue((int)PrintResultFieldIndex.PageMarginBottom, value); }
+			get { return (double)GetValue((int)PrintResultFieldIndex.PageMarginBottom, true); } set { SetValue((int)PrintResultFieldIndex.PageMarginBottom, value); }
 		}
 
 		/// <summary>The PageMarginTop property of the entity PrintResult.</summary>
-		public virtual string PageMarginTop
+		public virtual double PageMarginTop
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.PageMarginTop, true); } set { SetValue((int)PrintResultFieldIndex.PageMarginTop, value); }
+			get { return (double)GetValue((int)PrintResultFieldIndex.PageMarginTop, true); } set { SetValue((int)PrintResultFieldIndex.PageMarginTop, value); }
 		}
 
 		/// <summary>The PageWidth property of the entity PrintResult.</summary>
-		public virtual string PageWidth
+		public virtual double PageWidth
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.PageWidth, true); } set { SetValue((int)PrintResultFieldIndex.PageWidth, value); }
+			get { return (double)GetValue((int)PrintResultFieldIndex.PageWidth, true); } set { SetValue((int)PrintResultFieldIndex.PageWidth, value); }
 		}
 
 		/// <summary>The PageHeight property of the entity PrintResult.</summary>
-		public virtual string PageHeight
+		public virtual double PageHeight
 		{
-			get { return (string)GetValue((int)PrintResultFieldIndex.PageHeight, true); } set { SetValue((int)PrintResultFieldIndex.PageHeight, value); }
+			get { return (double)GetValue((int)PrintResultFieldIndex.PageHeight, true); } set { SetValue((int)PrintResultFieldIndex.PageHeight, value); }
 		}
 
 		/// <summary>The Data property of the entity PrintResult.</summary>

@@ -207,11 +207,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (System.Nullable<long>)GetValue((int)ShippingProfileFieldIndex.PrintOutputRuleID, true); } set { SetValue((int)ShippingProfileFieldIndex.PrintOutputRuleID, value); }
 		}
 
-		/// <summary>The Postal property of the entity ShippingProfile.</summary>
-		public virtual string Postal
-		{
-			get { return (string)GetValue((int)ShippingProfileFieldIndex.Postal, true); } set { SetValue((int)ShippingProfileFieldIndex.Postal, value); }
-		}
+		/// <summary>The related entity of type 'PostalProfileEntity'.</summary>
+		public virtual PostalProfileEntity Postal { get; set; }
+		EntityInterfaces.IPostalProfileEntity EntityInterfaces.IShippingProfileEntity.Postal => Postal;
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>

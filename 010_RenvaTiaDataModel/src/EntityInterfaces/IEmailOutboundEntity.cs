@@ -17,7 +17,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string CcList {get;}
         string BccList {get;}
         string Subject {get;}
-        string HtmlPartResourceID {get;}
+        System.Nullable<long> HtmlPartResourceID {get;}
         long PlainPartResourceID {get;}
         string Encoding {get;}
         DateTime ComposedDate {get;}

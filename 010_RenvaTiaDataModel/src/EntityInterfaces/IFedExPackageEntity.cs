@@ -7,51 +7,51 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long FedExPackageID {get;}
         long ShipmentID {get;}
-        string Weight {get;}
+        double Weight {get;}
         int DimsProfileID {get;}
-        string DimsLength {get;}
-        string DimsWidth {get;}
+        double DimsLength {get;}
+        double DimsWidth {get;}
         double DimsHeight {get;}
         bool DimsWeight {get;}
         bool DimsAddWeight {get;}
-        string SkidPieces {get;}
-        string Insurance {get;}
+        int SkidPieces {get;}
+        bool Insurance {get;}
         double InsuranceValue {get;}
         double InsurancePennyOne {get;}
         double DeclaredValue {get;}
         string TrackingNumber {get;}
-        string PriorityAlert {get;}
-        string PriorityAlertEnhancementType {get;}
+        bool PriorityAlert {get;}
+        int PriorityAlertEnhancementType {get;}
         string PriorityAlertDetailContent {get;}
         long DryIceWeight {get;}
-        string ContainsAlcohol {get;}
-        string DangerousGoodsEnabled {get;}
-        string DangerousGoodsType {get;}
-        string DangerousGoodsAccessibilityType {get;}
-        string DangerousGoodsCargoAircraftOnly {get;}
+        bool ContainsAlcohol {get;}
+        bool DangerousGoodsEnabled {get;}
+        int DangerousGoodsType {get;}
+        int DangerousGoodsAccessibilityType {get;}
+        bool DangerousGoodsCargoAircraftOnly {get;}
         string DangerousGoodsEmergencyContactPhone {get;}
         string DangerousGoodsOfferor {get;}
-        string DangerousGoodsPackagingCount {get;}
+        int DangerousGoodsPackagingCount {get;}
         string HazardousMaterialNumber {get;}
         string HazardousMaterialClass {get;}
         string HazardousMaterialProperName {get;}
-        string HazardousMaterialPackingGroup {get;}
-        string HazardousMaterialQuantityValue {get;}
-        string HazardousMaterialQuanityUnits {get;}
+        int HazardousMaterialPackingGroup {get;}
+        double HazardousMaterialQuantityValue {get;}
+        int HazardousMaterialQuanityUnits {get;}
         string HazardousMaterialTechnicalName {get;}
         string SignatoryContactName {get;}
         string SignatoryTitle {get;}
         string SignatoryPlace {get;}
-        string AlcoholRecipientType {get;}
+        int AlcoholRecipientType {get;}
         string ContainerType {get;}
-        string NumberOfContainers {get;}
-        string PackingDetailsCargoAircraftOnly {get;}
+        int NumberOfContainers {get;}
+        bool PackingDetailsCargoAircraftOnly {get;}
         string PackingDetailsPackingInstructions {get;}
         string BatteryMaterial {get;}
-        string BatteryPacking {get;}
+        RenvaTia.Shipping.FedEx.FedExBatteryPackingType BatteryPacking {get;}
         string BatteryRegulatorySubtype {get;}
-        string FreightPackaging {get;}
-        string FreightPieces {get;}
+        RenvaTia.Shipping.FedEx.FedExFreightPhysicalPackagingType FreightPackaging {get;}
+        int FreightPieces {get;}
         string DangerousGoodsAuthorization {get;}
         double AdjustedCodAmount {get;}
         double CustomsValue {get;}

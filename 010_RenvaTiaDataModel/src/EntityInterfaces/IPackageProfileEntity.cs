@@ -14,7 +14,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<double> DimsHeight {get;}
         System.Nullable<double> DimsAddWeight {get;}
         System.Nullable<bool> IsDomestic {get;}
-        string ShippingProfileID {get;}
+        long ShippingProfileID {get;}
         string Weight {get;}
 
         IPackageProfileEntity AsReadOnly();

@@ -7,27 +7,27 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long PrintResultID {get;}
         byte[] RowVersion {get;}
-        string JobIdentifier {get;}
-        string RelatedObjectID {get;}
-        string ContextObjectID {get;}
-        string TemplateID {get;}
-        string TemplateType {get;}
-        string OutputFormat {get;}
-        string LabelSheetID {get;}
-        string ComputerID {get;}
-        string ContentResourceID {get;}
-        string PrintDate {get;}
+        Guid JobIdentifier {get;}
+        long RelatedObjectID {get;}
+        long ContextObjectID {get;}
+        long TemplateID {get;}
+        int TemplateType {get;}
+        int OutputFormat {get;}
+        System.Nullable<long> LabelSheetID {get;}
+        long ComputerID {get;}
+        long ContentResourceID {get;}
+        DateTime PrintDate {get;}
         string PrinterName {get;}
-        string PaperSource {get;}
+        int PaperSource {get;}
         string PaperSourceName {get;}
-        string Copies {get;}
-        string Collated {get;}
-        string PageMarginLeft {get;}
-        string PageMarginRight {get;}
-        string PageMarginBottom {get;}
-        string PageMarginTop {get;}
-        string PageWidth {get;}
-        string PageHeight {get;}
+        int Copies {get;}
+        bool Collated {get;}
+        double PageMarginLeft {get;}
+        double PageMarginRight {get;}
+        double PageMarginBottom {get;}
+        double PageMarginTop {get;}
+        double PageWidth {get;}
+        double PageHeight {get;}
         byte[] Data {get;}
         Guid UniqueIdentifier {get;}
         long ShipmentID {get;}

@@ -29,7 +29,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<bool> ShipBillLastName {get;}
         System.Nullable<bool> ShipBillCompany {get;}
         System.Nullable<long> PrintOutputRuleID {get;}
-        string Postal {get;}
+        IPostalProfileEntity Postal {get;}
 
         IShippingProfileEntity AsReadOnly();
 

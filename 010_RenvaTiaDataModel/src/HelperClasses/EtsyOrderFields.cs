@@ -15,5 +15,11 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>Creates a new EtsyOrderFields.IsDigital for use in a predicate or sort.</summary>
 		public static EntityField2 IsDigital { get { return (EntityField2)EntityFieldFactory.Create(EtsyOrderFieldIndex.IsDigital); } }
 
+		/// <summary>Creates a new EtsyOrderFields.WasPaid for use in a predicate or sort.</summary>
+		public static EntityField2 WasPaid { get { return (EntityField2)EntityFieldFactory.Create(EtsyOrderFieldIndex.WasPaid); } }
+
+		/// <summary>Creates a new EtsyOrderFields.WasShipped for use in a predicate or sort.</summary>
+		public static EntityField2 WasShipped { get { return (EntityField2)EntityFieldFactory.Create(EtsyOrderFieldIndex.WasShipped); } }
+
 	}
 }

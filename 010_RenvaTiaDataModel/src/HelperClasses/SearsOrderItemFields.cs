@@ -30,5 +30,14 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>Creates a new SearsOrderItemFields.WeightRange for use in a predicate or sort.</summary>
 		public static EntityField2 WeightRange { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.WeightRange); } }
 
+		/// <summary>Creates a new SearsOrderItemFields.Commission for use in a predicate or sort.</summary>
+		public static EntityField2 Commission { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.Commission); } }
+
+		/// <summary>Creates a new SearsOrderItemFields.Shipping for use in a predicate or sort.</summary>
+		public static EntityField2 Shipping { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.Shipping); } }
+
+		/// <summary>Creates a new SearsOrderItemFields.OnlineStatus for use in a predicate or sort.</summary>
+		public static EntityField2 OnlineStatus { get { return (EntityField2)EntityFieldFactory.Create(SearsOrderItemFieldIndex.OnlineStatus); } }
+
 	}
 }

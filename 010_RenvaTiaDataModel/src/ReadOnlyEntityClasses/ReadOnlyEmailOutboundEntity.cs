@@ -76,7 +76,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string CcList { get; }
 		public string BccList { get; }
 		public string Subject { get; }
-		public string HtmlPartResourceID { get; }
+		public System.Nullable<long> HtmlPartResourceID { get; }
 		public long PlainPartResourceID { get; }
 		public string Encoding { get; }
 		public DateTime ComposedDate { get; }

@@ -100,51 +100,51 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long FedExPackageID { get; }
 		public long ShipmentID { get; }
-		public string Weight { get; }
+		public double Weight { get; }
 		public int DimsProfileID { get; }
-		public string DimsLength { get; }
-		public string DimsWidth { get; }
+		public double DimsLength { get; }
+		public double DimsWidth { get; }
 		public double DimsHeight { get; }
 		public bool DimsWeight { get; }
 		public bool DimsAddWeight { get; }
-		public string SkidPieces { get; }
-		public string Insurance { get; }
+		public int SkidPieces { get; }
+		public bool Insurance { get; }
 		public double InsuranceValue { get; }
 		public double InsurancePennyOne { get; }
 		public double DeclaredValue { get; }
 		public string TrackingNumber { get; }
-		public string PriorityAlert { get; }
-		public string PriorityAlertEnhancementType { get; }
+		public bool PriorityAlert { get; }
+		public int PriorityAlertEnhancementType { get; }
 		public string PriorityAlertDetailContent { get; }
 		public long DryIceWeight { get; }
-		public string ContainsAlcohol { get; }
-		public string DangerousGoodsEnabled { get; }
-		public string DangerousGoodsType { get; }
-		public string DangerousGoodsAccessibilityType { get; }
-		public string DangerousGoodsCargoAircraftOnly { get; }
+		public bool ContainsAlcohol { get; }
+		public bool DangerousGoodsEnabled { get; }
+		public int DangerousGoodsType { get; }
+		public int DangerousGoodsAccessibilityType { get; }
+		public bool DangerousGoodsCargoAircraftOnly { get; }
 		public string DangerousGoodsEmergencyContactPhone { get; }
 		public string DangerousGoodsOfferor { get; }
-		public string DangerousGoodsPackagingCount { get; }
+		public int DangerousGoodsPackagingCount { get; }
 		public string HazardousMaterialNumber { get; }
 		public string HazardousMaterialClass { get; }
 		public string HazardousMaterialProperName { get; }
-		public string HazardousMaterialPackingGroup { get; }
-		public string HazardousMaterialQuantityValue { get; }
-		public string HazardousMaterialQuanityUnits { get; }
+		public int HazardousMaterialPackingGroup { get; }
+		public double HazardousMaterialQuantityValue { get; }
+		public int HazardousMaterialQuanityUnits { get; }
 		public string HazardousMaterialTechnicalName { get; }
 		public string SignatoryContactName { get; }
 		public string SignatoryTitle { get; }
 		public string SignatoryPlace { get; }
-		public string AlcoholRecipientType { get; }
+		public int AlcoholRecipientType { get; }
 		public string ContainerType { get; }
-		public string NumberOfContainers { get; }
-		public string PackingDetailsCargoAircraftOnly { get; }
+		public int NumberOfContainers { get; }
+		public bool PackingDetailsCargoAircraftOnly { get; }
 		public string PackingDetailsPackingInstructions { get; }
 		public string BatteryMaterial { get; }
-		public string BatteryPacking { get; }
+		public RenvaTia.Shipping.FedEx.FedExBatteryPackingType BatteryPacking { get; }
 		public string BatteryRegulatorySubtype { get; }
-		public string FreightPackaging { get; }
-		public string FreightPieces { get; }
+		public RenvaTia.Shipping.FedEx.FedExFreightPhysicalPackagingType FreightPackaging { get; }
+		public int FreightPieces { get; }
 		public string DangerousGoodsAuthorization { get; }
 		public double AdjustedCodAmount { get; }
 		public double CustomsValue { get; }

@@ -33,7 +33,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<double> DimsHeight { get; }
 		public System.Nullable<double> DimsAddWeight { get; }
 		public System.Nullable<bool> IsDomestic { get; }
-		public string ShippingProfileID { get; }
+		public long ShippingProfileID { get; }
 		public string Weight { get; }
 
 		public IPackageProfileEntity AsReadOnly() => this;

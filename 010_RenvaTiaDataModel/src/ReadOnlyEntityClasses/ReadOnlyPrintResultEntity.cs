@@ -59,27 +59,27 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long PrintResultID { get; }
 		public byte[] RowVersion { get; }
-		public string JobIdentifier { get; }
-		public string RelatedObjectID { get; }
-		public string ContextObjectID { get; }
-		public string TemplateID { get; }
-		public string TemplateType { get; }
-		public string OutputFormat { get; }
-		public string LabelSheetID { get; }
-		public string ComputerID { get; }
-		public string ContentResourceID { get; }
-		public string PrintDate { get; }
+		public Guid JobIdentifier { get; }
+		public long RelatedObjectID { get; }
+		public long ContextObjectID { get; }
+		public long TemplateID { get; }
+		public int TemplateType { get; }
+		public int OutputFormat { get; }
+		public System.Nullable<long> LabelSheetID { get; }
+		public long ComputerID { get; }
+		public long ContentResourceID { get; }
+		public DateTime PrintDate { get; }
 		public string PrinterName { get; }
-		public string PaperSource { get; }
+		public int PaperSource { get; }
 		public string PaperSourceName { get; }
-		public string Copies { get; }
-		public string Collated { get; }
-		public string PageMarginLeft { get; }
-		public string PageMarginRight { get; }
-		public string PageMarginBottom { get; }
-		public string PageMarginTop { get; }
-		public string PageWidth { get; }
-		public string PageHeight { get; }
+		public int Copies { get; }
+		public bool Collated { get; }
+		public double PageMarginLeft { get; }
+		public double PageMarginRight { get; }
+		public double PageMarginBottom { get; }
+		public double PageMarginTop { get; }
+		public double PageWidth { get; }
+		public double PageHeight { get; }
 		public byte[] Data { get; }
 		public Guid UniqueIdentifier { get; }
 		public long ShipmentID { get; }

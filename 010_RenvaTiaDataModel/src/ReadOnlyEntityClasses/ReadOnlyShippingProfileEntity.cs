@@ -35,7 +35,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ShipBillLastName = source.ShipBillLastName;
 			ShipBillCompany = source.ShipBillCompany;
 			PrintOutputRuleID = source.PrintOutputRuleID;
-			Postal = source.Postal;
+			Postal = source.Postal?.AsReadOnly(objectMap);
 		}
 
 		public long ShippingProfileID { get; }
@@ -62,7 +62,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<bool> ShipBillLastName { get; }
 		public System.Nullable<bool> ShipBillCompany { get; }
 		public System.Nullable<long> PrintOutputRuleID { get; }
-		public string Postal { get; }
+		public IPostalProfileEntity Postal { get; }
 
 		public IShippingProfileEntity AsReadOnly() => this;
 		public IShippingProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
