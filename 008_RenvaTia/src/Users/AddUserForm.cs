@@ -233,9 +233,9 @@ namespace RenvaTia.Users
             label8 = new System.Windows.Forms.Label();
             pictureBox1 = new System.Windows.Forms.PictureBox();
             fieldLengthProvider = new RenvaTia.Data.Utility.FieldLengthProvider(components);
-            WizardPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)banner).BeginInit();
-            bannerLayout.SuspendLayout();
+            mainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)topPanelImage).BeginInit();
+            topPanel.SuspendLayout();
             wizardPageAccount.SuspendLayout();
             panel2.SuspendLayout();
             allowedComputersPage.SuspendLayout();
@@ -247,36 +247,36 @@ namespace RenvaTia.Users
             ((System.ComponentModel.ISupportInitialize)fieldLengthProvider).BeginInit();
             SuspendLayout();
             // 
-            // finishWizardButton
-            // 
-            finishWizardButton.Location = new System.Drawing.Point(313, 411);
-            // 
-            // previousButton
-            // 
-            previousButton.Location = new System.Drawing.Point(394, 411);
-            // 
             // nextButton
             // 
-            nextButton.Location = new System.Drawing.Point(232, 411);
+            nextButton.Location = new System.Drawing.Point(313, 411);
             // 
-            // WizardPanel
+            // cancelButton
             // 
-            WizardPanel.Controls.Add(wizardPageAccount);
-            WizardPanel.Size = new System.Drawing.Size(481, 339);
+            cancelButton.Location = new System.Drawing.Point(394, 411);
             // 
-            // footerBorder
+            // backButton
             // 
-            footerBorder.Location = new System.Drawing.Point(0, 401);
-            footerBorder.Size = new System.Drawing.Size(485, 2);
+            backButton.Location = new System.Drawing.Point(232, 411);
             // 
-            // banner
+            // mainPanel
             // 
-            banner.Image = global::RenvaTia.Properties.Resources.dude33;
-            banner.Location = new System.Drawing.Point(428, 3);
+            mainPanel.Controls.Add(wizardPageAccount);
+            mainPanel.Size = new System.Drawing.Size(481, 339);
             // 
-            // bannerLayout
+            // etchedLine
             // 
-            bannerLayout.Size = new System.Drawing.Size(481, 56);
+            etchedLine.Location = new System.Drawing.Point(0, 401);
+            etchedLine.Size = new System.Drawing.Size(485, 2);
+            // 
+            // topPanelImage
+            // 
+            topPanelImage.Image = global::RenvaTia.Properties.Resources.dude33;
+            topPanelImage.Location = new System.Drawing.Point(428, 3);
+            // 
+            // topPanel
+            // 
+            topPanel.Size = new System.Drawing.Size(481, 56);
             // 
             // wizardPageAccount
             // 
@@ -593,16 +593,16 @@ namespace RenvaTia.Users
             Pages.AddRange(new WizardPage[] { wizardPageAccount, allowedComputersPage, wizardPageDone });
             Text = "User Account Wizard";
             Load += OnLoad;
-            Controls.SetChildIndex(finishWizardButton, 0);
-            Controls.SetChildIndex(previousButton, 0);
-            Controls.SetChildIndex(bannerLayout, 0);
             Controls.SetChildIndex(nextButton, 0);
-            Controls.SetChildIndex(WizardPanel, 0);
-            Controls.SetChildIndex(footerBorder, 0);
-            WizardPanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)banner).EndInit();
-            bannerLayout.ResumeLayout(false);
-            bannerLayout.PerformLayout();
+            Controls.SetChildIndex(cancelButton, 0);
+            Controls.SetChildIndex(topPanel, 0);
+            Controls.SetChildIndex(backButton, 0);
+            Controls.SetChildIndex(mainPanel, 0);
+            Controls.SetChildIndex(etchedLine, 0);
+            mainPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)topPanelImage).EndInit();
+            topPanel.ResumeLayout(false);
+            topPanel.PerformLayout();
             wizardPageAccount.ResumeLayout(false);
             wizardPageAccount.PerformLayout();
             panel2.ResumeLayout(false);

@@ -34,7 +34,7 @@ namespace RenvaTia.Data.Administration
             linkPanel.Visible = true;
             advancedPanel.Visible = false;
 
-            using (DbConnection con = connectionInfo.OpenConnection())
+            using (DbConnection con = connectionInfo.CreateConnection())
             {
                 dbNameLabel.Text = await DatabaseMaintenance.GetDatabaseName(con, "SELECT SUSER_SNAME()").ConfigureAwait(true);
                 databaseNameTextBox2.Text = dbNameLabel.Text;

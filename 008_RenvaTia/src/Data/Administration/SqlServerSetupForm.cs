@@ -251,12 +251,12 @@ namespace RenvaTia.Data.Administration
             {
                 Invoke(new MethodInvoker(PositionToIndeterminateProgress));
 
-                using (DbConnection con = scope.CreateOpenConnection())
+                using (DbConnection con = scope.CreateConnection())
                 {
                     SqlLogWriter.UpgradeRenvaTiaDatabase(con);
                 }
 
-                using (DbConnection con = scope.CreateOpenConnection())
+                using (DbConnection con = scope.CreateConnection())
                 {
                     DatabaseMaintenance.RegisterCurrentCatalogInfo(DatabaseMaintenance.GetCatalogName(), con);
 
@@ -529,7 +529,7 @@ namespace RenvaTia.Data.Administration
             pictureBoxComplete = new PictureBox();
             uninstallDatabaseTimer = new System.Windows.Forms.Timer(components);
             mainPanel.SuspendLayout();
-            ((ISupportInitialize) barImage).BeginInit();
+            ((ISupportInitialize) topPanelImage).BeginInit();
             topPanel.SuspendLayout();
             detectSqlStatus.SuspendLayout();
             ((ISupportInitialize) pictureBoxExisting).BeginInit();
@@ -543,33 +543,33 @@ namespace RenvaTia.Data.Administration
             //
             // next
             //
-            next.Location = new Point(380, 379);
-            next.SetShieldShown(true);
+            nextButton.Location = new Point(380, 379);
+            nextButton.SetShieldShown(true);
             //
             // cancel
             //
-            cancel.Location = new Point(461, 379);
+            cancelButton.Location = new Point(461, 379);
             //
             // back
             //
-            back.Location = new Point(299, 379);
+            backButton.Location = new Point(299, 379);
             //
             // mainPanel
             //
             mainPanel.Controls.Add(detectSqlStatus);
             mainPanel.Size = new Size(548, 307);
             //
-            // etchedLine1
+            // etchedLine
             //
-            etchedLine1.Location = new Point(0, 369);
-            etchedLine1.Size = new Size(552, 2);
+            etchedLine.Location = new Point(0, 369);
+            etchedLine.Size = new Size(552, 2);
             //
-            // barImage
+            // topPanelImage
             //
-            barImage.Image = Resources.sw_cubes_big;
-            barImage.Location = new Point(486, 3);
-            barImage.Size = new Size(54, 50);
-            barImage.SizeMode = PictureBoxSizeMode.AutoSize;
+            topPanelImage.Image = Resources.sw_cubes_big;
+            topPanelImage.Location = new Point(486, 3);
+            topPanelImage.Size = new Size(54, 50);
+            topPanelImage.SizeMode = PictureBoxSizeMode.AutoSize;
             //
             // topPanel
             //
@@ -593,8 +593,8 @@ namespace RenvaTia.Data.Administration
             detectSqlStatus.Size = new Size(548, 307);
             detectSqlStatus.TabIndex = 0;
             detectSqlStatus.Title = ResourceLookup.Translate("", designerText);
-            detectSqlStatus.StepNext += new EventHandler<WizardMovingEventArgs>(OnUninstallInstalled);
-            detectSqlStatus.SteppingInto += new EventHandler<WizardCommitEventArgs>(OnSteppingIntoDetectSqlStatus);
+            detectSqlStatus.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(OnUninstallInstalled));
+            detectSqlStatus.AddPageChanging(new EventHandler<WizardCommitEventArgs>(OnSteppingIntoDetectSqlStatus));
             //
             // handshake
             //
@@ -682,8 +682,8 @@ namespace RenvaTia.Data.Administration
             installSqlServer.Size = new Size(548, 307);
             installSqlServer.TabIndex = 0;
             installSqlServer.Title = ResourceLookup.Translate("", designerText);
-            installSqlServer.StepNext += new EventHandler<WizardMovingEventArgs>(OnSteppingNextConnectionResult);
-            installSqlServer.SteppingInto += new EventHandler<WizardCommitEventArgs>(OnSteppingIntoInstallSqlServer);
+            installSqlServer.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(OnSteppingNextConnectionResult));
+            installSqlServer.AddPageChanging(new EventHandler<WizardCommitEventArgs>(OnSteppingIntoInstallSqlServer));
             installSqlServer.Cancelling += new CancelEventHandler(OnFormClosing);
             //
             // installProgressBar
@@ -797,7 +797,7 @@ namespace RenvaTia.Data.Administration
             Text = ResourceLookup.Translate("", designerText);
             FormClosed += new FormClosedEventHandler(OnFormClosed);
             mainPanel.ResumeLayout(false);
-            ((ISupportInitialize) barImage).EndInit();
+            ((ISupportInitialize) topPanelImage).EndInit();
             topPanel.ResumeLayout(false);
             topPanel.PerformLayout();
             detectSqlStatus.ResumeLayout(false);

@@ -117,7 +117,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             this.Title = "Install .Net 3.5 sp1";
             this.AddNextPageCommitted(new System.EventHandler<RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnStepNext));
             this.AddPageChanging(new System.EventHandler<RenvaTia.UI.Wizard.WizardCommitEventArgs>(this.OnSteppingIntoInstallPage));
-            this.AddCancelling(new System.ComponentModel.CancelEventHandler(this.OnStepCancel));
+            this.Cancelling += new System.ComponentModel.CancelEventHandler(this.OnStepCancel);
             this.panelDownloadDotNet.ResumeLayout(false);
             this.panelInstallDotNet.ResumeLayout(false);
             this.panelInstallDotNet.PerformLayout();

@@ -118,7 +118,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             this.Title = "";
             this.AddNextPageCommitted(new System.EventHandler<RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnSteppingNextHandler));
             this.AddPageChanging(new System.EventHandler<RenvaTia.UI.Wizard.WizardCommitEventArgs>(this.OnSteppingIntoAtRightPage));
-            this.AddCancelling(new System.ComponentModel.CancelEventHandler(this.OnClosing));
+            this.Cancelling += new System.ComponentModel.CancelEventHandler(this.OnClosing);
             errorPanel.ResumeLayout(false);
             this.installPanel.ResumeLayout(false);
             this.installPanel.PerformLayout();

@@ -496,7 +496,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
 
             log.InfoFormat("Moved the files of database {0}.", databaseInfo.Name);
 
-            AttachDatabase(target, databaseName, dataFile, logFile, targetInfo.UserName);
+            AttachDatabase(target, databaseName, dataFile, logFile, targetInfo.Username);
         }
 
         /// <summary>

@@ -177,7 +177,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             this.Title = "Installing SQL Server";
             this.AddPageChanging(new System.EventHandler<RenvaTia.UI.Wizard.WizardCommitEventArgs>(this.OnSteppingIntoInstall));
             this.SteppedInto += new System.EventHandler<RenvaTia.UI.Wizard.WizardSteppedEventArgs>(this.OnDisplayed);
-            this.AddCancelling(new System.ComponentModel.CancelEventHandler(this.OnWizardCancelling));
+            this.Cancelling += new System.ComponentModel.CancelEventHandler(this.OnWizardCancelling);
             this.ResumeLayout(false);
 
         }
