@@ -47,11 +47,11 @@ namespace RenvaTia.Users
             switch (startPage)
             {
                 case FormStartTab.Details:
-                    panel1.SelectedPage = page1;
+                    panel1.SelectPage(page1);
                     break;
 
                 case FormStartTab.Audit:
-                    panel1.SelectedPage = page3;
+                    panel1.SelectPage(page3);
                     break;
             }
         }

@@ -65,7 +65,7 @@ namespace RenvaTia.ApplicationCore.Settings
                 this.filterInitialSortSelector.SelectedValue = (FilterGridSortType) settings.FilterInitialSortType;
                 this.weight.SelectedValue = (WeightUnit) settings.ShippingWeightFormat;
                 this.orderDoubleClickAction.SelectedValue = (WorkspaceMode) settings.OrderDoubleClick;
-                this.conditionalNotificationCheck.Checked = userConditionalNotifications.IsNotificationEnabled(UserConditionalNotificationType.AppearanceHints);
+                this.conditionalNotificationCheck.Checked = !userConditionalNotifications.IsNotificationSuppressed(UserConditionalNotificationType.AppearanceHints);
             }
             else
             {
@@ -102,16 +102,16 @@ namespace RenvaTia.ApplicationCore.Settings
 
                 if (conditionalNotificationCheck.Checked)
                 {
-                    userConditionalNotifications.EnableNotification(UserConditionalNotificationType.AppearanceHints);
+                    userConditionalNotifications.ResetNotification(UserConditionalNotificationType.AppearanceHints);
                 }
                 else
                 {
-                    userConditionalNotifications.DisableNotification(UserConditionalNotificationType.AppearanceHints);
+                    userConditionalNotifications.SuppressNotification(UserConditionalNotificationType.AppearanceHints);
                 }
 
                 using (DataConnection2 sqlAdapter = new DataConnection2())
                 {
-                    sqlAdapter.Save(settings);
+                    sqlAdapter.SaveEntity(settings);
                 }
             }
         }

@@ -55,7 +55,7 @@ namespace RenvaTia.ApplicationCore.Settings
             userSession = lifetimeScope.Resolve<UserSession>();
             messageBus = lifetimeScope.Resolve<MessageBus>();
             printJobFactory = lifetimeScope.Resolve<IPrintJobFactory>();
-            settings = userSession?.GetUser()?.Settings;
+            settings = userSession?.User?.Settings;
             this.owner = owner;
             this.lifetimeScope = lifetimeScope;
             motoWeightPLUSIsEnabled = lifetimeScope.Resolve<LicenseService>().GetFeatureEdition(EditionFeature.Warehouse, null) ==
@@ -192,7 +192,7 @@ namespace RenvaTia.ApplicationCore.Settings
             userSession = lifetimeScope.Resolve<UserSession>();
             if (userSession.IsLoggedOn())
             {
-                settings = userSession.GetUser().Settings;
+                settings = userSession.User.Settings;
                 singleScanCustomizationCheckbox.Checked = settings.SingleScanSettings == 2;
             }
         }
@@ -213,7 +213,7 @@ namespace RenvaTia.ApplicationCore.Settings
             }
 
             singleScanCustomizationCheckbox.Enabled = true;
-            hardwareScannerNoteLabel.Visible = string.IsNullOrWhiteSpace(scannerInputSource.ReadPendingScan().GetName());
+            hardwareScannerNoteLabel.Visible = string.IsNullOrWhiteSpace(scannerInputSource.ReadPendingScan().Value);
             groupBox1.Enabled = true;
         }
 

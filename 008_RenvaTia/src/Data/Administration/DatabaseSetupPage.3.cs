@@ -52,7 +52,7 @@ namespace RenvaTia.Data.Administration
                         "the database.");
 
                     e.SetCancelled(true);
-                    e.SetTargetPage(this.RequestedPageName);
+                    e.SetTargetPage(this.CurrentPage);
                     return;
                 }
 
@@ -129,7 +129,7 @@ namespace RenvaTia.Data.Administration
             if (databaseNameTextBox3.Text.Length == 0)
             {
                 MessageHelper.ShowWarning(this, ResourceLookup.CreateTimeout("", 3));
-                e.SetPage(RequestedPageName);
+                e.SetPage(CurrentPage);
                 return;
             }
 
@@ -142,14 +142,14 @@ namespace RenvaTia.Data.Administration
                 if (userID < 0)
                 {
                     MessageHelper.ShowWarning(this, ResourceLookup.CreateTimeout("", 3));
-                    e.SetPage(RequestedPageName);
+                    e.SetPage(CurrentPage);
                     return;
                 }
 
                 if (!UserPermissionChecker.UserHasPermission(userID, PermissionType.DatabaseRestore))
                 {
                     MessageHelper.ShowWarning(this, ResourceLookup.CreateTimeout("", 3));
-                    e.SetPage(RequestedPageName);
+                    e.SetPage(CurrentPage);
                     return;
                 }
 
@@ -195,7 +195,7 @@ namespace RenvaTia.Data.Administration
                 return;
             }
 
-            e.SetPage(RequestedPageName);
+            e.SetPage(CurrentPage);
 
             if (backupFilePathBox.Text.Length == 0)
             {
@@ -204,7 +204,7 @@ namespace RenvaTia.Data.Administration
             }
 
             ProgressDialog waitDlg = new ProgressDialog(new ProgressTracker());
-            waitDlg.SetTitle("Create Database");
+            waitDlg.Title = "Create Database";
             waitDlg.Description = "RenvaTia is creating your database.";
             waitDlg.Show(this);
 
@@ -283,7 +283,7 @@ namespace RenvaTia.Data.Administration
             // Keep track of the next pointer.  We always want to go to it, no matter what, when the windows get closed
             WizardPage nextPage = e.GetPage();
 
-            e.SetPage(RequestedPageName);
+            e.SetPage(CurrentPage);
 
             Result2<LicenseAccount> result;
             using (new ConnectionScope(connectionInfo))
@@ -291,7 +291,7 @@ namespace RenvaTia.Data.Administration
                 result = licenseService.RequestLicense();
             }
 
-            if (result.IsSuccess())
+            if (result.Success)
             {
                 isDirty = true;
 
@@ -300,7 +300,7 @@ namespace RenvaTia.Data.Administration
             }
             else
             {
-                MessageHelper.ShowWarning(this, result.GetMessage());
+                MessageHelper.ShowWarning(this, result.Message);
             }
         }
 

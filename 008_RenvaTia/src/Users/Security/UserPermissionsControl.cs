@@ -104,7 +104,7 @@ namespace RenvaTia.Users.Security
                 DetailsPanel storePermission = new DetailsPanel();
 
                 storePanel.Controls.Add(storePermission);
-                storePermission.LoadForStore(stores[0].StoreID, uiHelper);
+                storePermission.BindPermissions(stores[0].StoreID, uiHelper);
 
                 storePanel.Height = storePermission.Bottom;
             }
@@ -122,7 +122,7 @@ namespace RenvaTia.Users.Security
                 foreach (StoreEntity store in stores)
                 {
                     DetailsPanel storeContainer = new DetailsPanel();
-                    storeContainer.LoadForStore(store.StoreID, uiHelper);
+                    storeContainer.BindPermissions(store.StoreID, uiHelper);
                     storeContainer.Location = new Point(2, 4);
 
                     // Create a permission section to host the permissions for the store 
@@ -146,7 +146,7 @@ namespace RenvaTia.Users.Security
             // SET UP THE EXAMPLE LABELS
 
             // Dependent on the uiHandler being finished
-            uiHelper.AddChanged(new EventHandler(OnPermissionCheckChanged));
+            uiHelper.Changed += new EventHandler(OnPermissionCheckChanged);
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace RenvaTia.Users.Security
         /// </summary>
         private void UpdateExampleText()
         {
-            UserPermissionChecker permissions = new UserPermissionChecker(uiHelper.GetPermissionSet(), false);
+            UserPermissionChecker permissions = new UserPermissionChecker(uiHelper.PermissionSet, false);
 
             bool canSendEmail = permissions.IsPermitted(PermissionType.CustomersSendEmail);
             send.Text = string.Format(sendEmailText, canSendEmail ? "won't" : "can");
