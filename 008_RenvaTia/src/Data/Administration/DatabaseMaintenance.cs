@@ -61,7 +61,7 @@ namespace RenvaTia.Data.Administration
             }
 
             // Get the script
-            string scriptText = script.LoadTemplate("RenameDatabase").GetText();
+            string scriptText = script.LoadTemplate("RenameDatabase").GetScript();
 
             // Add the appropriate trailing character, if not supplied
             if (!directory.EndsWith(@"\"))
@@ -111,7 +111,7 @@ namespace RenvaTia.Data.Administration
         {
             using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                script.LoadScript("").Execute(connection);
+                script.LoadScript("").ExecuteWithConnection(connection);
 
                 using (DbTransaction transaction = connection.BeginTransaction())
                 {
@@ -135,7 +135,7 @@ namespace RenvaTia.Data.Administration
             {
                 foreach (string scriptName in upgradeScripts.GetScriptNames())
                 {
-                    upgradeScripts.LoadScript(scriptName).Execute(connection);
+                    upgradeScripts.LoadScript(scriptName).ExecuteWithConnection(connection);
                 }
             }
             catch (Exception ex)
@@ -150,7 +150,7 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         public static void ApplyCoreScripts(DbConnection connection)
         {
-            script.LoadScript("").Execute(connection);
+            script.LoadScript("").ExecuteWithConnection(connection);
             VersionInfo.UpdateSchemaVersion(connection);
         }
 

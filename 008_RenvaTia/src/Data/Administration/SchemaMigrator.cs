@@ -199,7 +199,7 @@ namespace RenvaTia.Data.Administration
             string scriptName = "CreateFunctions.sql";
 
             // Get the string and change the exec library to the assembly name
-            StringBuilder builder = new StringBuilder(new TemplateReader("RenvaTia.Data.Administration.SqlServerSetup").LoadScript(scriptName).GetScriptText());
+            StringBuilder builder = new StringBuilder(new TemplateReader("RenvaTia.Data.Administration.SqlServerSetup").LoadScript(scriptName).GetScript());
             builder.Replace("@EXECLIBRARY", assembly.GetName().Name);
 
             log.Info("Create methods");
