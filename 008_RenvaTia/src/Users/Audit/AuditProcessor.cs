@@ -205,7 +205,7 @@ namespace RenvaTia.Users.Audit
 
                         UpdateRollupForAudit(audit, rollup, parameters);
 
-                        using (DataConnection2 sqlAdapter = new DataConnection2(true, IsolationLevel.Serializable))
+                        using (DataConnection2 sqlAdapter = new DataConnection2(true, System.Data.IsolationLevel.Serializable))
                         {
                             sqlAdapter.SaveAndRefetch(audit);
 

@@ -84,7 +84,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// </summary>
         public static string GetFirstPathSegment(string instance)
         {
-            ArgumentGuard.VerifyIsNotNull(instance, "instance");
+            ArgumentChecker.EnsureNotNull(instance, "instance");
             string[] parsed = instance.Split('\\');
             if(parsed.Length < 1)
             {
@@ -99,7 +99,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// </summary>
         public static string GetSecondPathSegment(string instance)
         {
-            ArgumentGuard.VerifyIsNotNull(instance, "instance");
+            ArgumentChecker.EnsureNotNull(instance, "instance");
 
             // Format is "servername\instancename"
             string[] parsed = instance.Split('\\');
