@@ -68,7 +68,7 @@ namespace RenvaTia.Stores.Content.Panels
         {
             InitializeComponent();
 
-            grid.Renderer = new CustomWindowsXpRenderer();
+            grid.Renderer = new SelectionRenderer();
             WindowUtility.Attach(this);
         }
 
