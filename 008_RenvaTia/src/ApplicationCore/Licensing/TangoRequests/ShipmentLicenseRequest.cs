@@ -28,7 +28,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
     /// <summary>
     /// Update shipment details through tango
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Self)]
+    [ComponentRegistration(ComponentLifetime.SelfAndServices)]
     public class ShipmentLicenseRequest : ITangoWebClient
     {
         private readonly HttpRequestClient requestFactory;
