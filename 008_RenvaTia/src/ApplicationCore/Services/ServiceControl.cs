@@ -269,7 +269,7 @@ namespace RenvaTia.ApplicationCore.Services
             if (autoProcessActions.Any())
             {
                 // Check for computer limited actions
-                foreach (ActionEntity action in autoProcessActions.Where(x => x.Enabled && x.ComputerLimitedType == (int) ActionComputerLimitedType.WhenStarted))
+                foreach (ActionEntity action in autoProcessActions.Where(x => x.Enabled && x.ComputerLimitedType == (int) ActionComputerLimitedType.OnlyList))
                 {
                     if (serviceEntities.Where(x => action.ComputerLimitedList.Contains(x.ComputerID)).All(x => ServiceStatusExtensions.GetServiceStatus(x) != ServiceStatus.NeverStarted))
                     {
@@ -277,7 +277,7 @@ namespace RenvaTia.ApplicationCore.Services
                     }
                 }
                 // Check for actions that run on any computer
-                if (autoProcessActions.Any(x => x.Enabled && x.ComputerLimitedType == (int) ActionComputerLimitedType.WhenAny))
+                if (autoProcessActions.Any(x => x.Enabled && x.ComputerLimitedType == (int) ActionComputerLimitedType.AllComputers))
                 {
                     if (serviceEntities.All(x => ServiceStatusExtensions.GetServiceStatus(x) != ServiceStatus.NeverStarted))
                     {
