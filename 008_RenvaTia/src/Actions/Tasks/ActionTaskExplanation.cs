@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RenvaTia.Actions.Triggers;
@@ -17,7 +18,13 @@ namespace RenvaTia.Actions.Tasks
         public ActionTaskExplanation()
         {
             Controls.Add(label);
+            label.Click += (sender, e) => EditClicked?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>
+        /// The user clicked the explanation to edit the task's conditions
+        /// </summary>
+        public event EventHandler EditClicked;
 
         /// <summary>
         /// Show the input of the given task; hidden when the task names none

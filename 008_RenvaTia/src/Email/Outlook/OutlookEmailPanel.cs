@@ -174,7 +174,7 @@ namespace RenvaTia.Email.Outlook
             }
             else if (EmailGrid.SelectionTracker().GetCount() == 1)
             {
-                hasMissingPermission = UserSession2.GetSecurity().CheckPermission(permissionType, EmailGrid.SelectionTracker().GetKeys().First());
+                hasMissingPermission = UserSession2.GetSecurity().CheckPermission(permissionType, EmailGrid.SelectionTracker().GetKeys().First()).IsSuccess;
             }
             else
             {

@@ -104,7 +104,7 @@ namespace RenvaTia.Templates.Controls
             // came in from buttons below then it has the folder expansion state and shouldn't be saved this way
             if ((bool)templateTreeControl.Tag && UserSession2.IsLoggedOn())
             {
-                UserSession2.User.Settings.TemplateExpandedFolders = templateTreeControl.CaptureExpansionState().Encode();
+                UserSession2.User.Settings.TemplateExpandedFolders = templateTreeControl.CaptureExpansionState().Serialize();
             }
 
             // The tree is created fresh per popup, so it is disposed here on every close.
