@@ -97,7 +97,7 @@ namespace RenvaTia.Templates
 
             PersistTemplate(copy, true, connection);
 
-            foreach (var settings in RenvaTia.Data.Model.Custom.TemplateStoreSettingsCollection.Fetch(connection, RenvaTia.Data.Model.HelperClasses.TemplateStoreSettingsFields.TemplateID == source.TemplateID))
+            foreach (var settings in RenvaTia.Data.Model.HelperClasses.TemplateStoreSettingsCollection.Fetch(connection, RenvaTia.Data.Model.HelperClasses.TemplateStoreSettingsFields.TemplateID == source.TemplateID))
             {
                 TemplateStoreSettingsEntity clonedSettings = new TemplateStoreSettingsEntity((IEntityFields2) settings.Fields.CloneAsDirty())
                 {
@@ -107,7 +107,7 @@ namespace RenvaTia.Templates
                 connection.SaveAndRefetch(clonedSettings);
             }
 
-            foreach (var settings in RenvaTia.Data.Model.Custom.TemplateComputerSettingsCollection.Fetch(connection, RenvaTia.Data.Model.HelperClasses.TemplateComputerSettingsFields.TemplateID == source.TemplateID))
+            foreach (var settings in RenvaTia.Data.Model.HelperClasses.TemplateComputerSettingsCollection.Fetch(connection, RenvaTia.Data.Model.HelperClasses.TemplateComputerSettingsFields.TemplateID == source.TemplateID))
             {
                 TemplateComputerSettingsEntity clonedSettings = new TemplateComputerSettingsEntity((IEntityFields2) settings.Fields.CloneAsDirty())
                 {
@@ -117,7 +117,7 @@ namespace RenvaTia.Templates
                 connection.SaveAndRefetch(clonedSettings);
             }
 
-            foreach (var settings in RenvaTia.Data.Model.Custom.TemplateUserSettingsCollection.Fetch(connection, RenvaTia.Data.Model.HelperClasses.TemplateUserSettingsFields.TemplateID == source.TemplateID))
+            foreach (var settings in RenvaTia.Data.Model.HelperClasses.TemplateUserSettingsCollection.Fetch(connection, RenvaTia.Data.Model.HelperClasses.TemplateUserSettingsFields.TemplateID == source.TemplateID))
             {
                 TemplateUserSettingsEntity clonedSettings = new TemplateUserSettingsEntity((IEntityFields2) settings.Fields.CloneAsDirty())
                 {
