@@ -10,7 +10,12 @@ namespace RenvaTia.Shipping.Profiles
         /// <summary>
         /// Is tracking suspended
         /// </summary>
-        bool IsSuspended { get; set; }
+        bool IsSuspended();
+
+        /// <summary>
+        /// Suspend or resume tracking
+        /// </summary>
+        void SetSuspended(bool value);
 
         /// <summary>
         /// Add an entity

@@ -410,7 +410,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipment.FedEx.WeightUnitType = (int)FedExWeightUnitType.LB;
             shipment.FedEx.LinearUnitType = (int)FedExLinearUnitType.IN;
 
-            shipment.FedEx.OriginResidentialDetermination = (int) FedExResidentialDetermination.FromAddressValidation;
+            shipment.FedEx.OriginResidentialDetermination = (int) FedExOriginResidentialDetermination.FromAddressValidation;
             shipment.FedEx.SmartPostUspsApplicationId = string.Empty;
 
             shipment.FedEx.ThirdPartyConsignee = false;
@@ -480,7 +480,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             profile.FedEx.FedExAccountID = accountid;
             profile.OriginID = (long) FedExOriginID.Shipper;
 
-            profile.FedEx.ResidentialDetermination = (int) FedExResidentialDetermination.FromAddressValidation;
+            profile.FedEx.ResidentialDetermination = (int) FedExOriginResidentialDetermination.FromAddressValidation;
             profile.FedEx.Service = (int) FedExServiceType.PriorityOvernight;
             profile.FedEx.Signature = (int) FedExSignatureOption.None;
 
@@ -494,7 +494,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             profile.FedEx.ReferencePO = "";
             profile.FedEx.ReferenceShipmentIntegrity = string.Empty;
 
-            profile.FedEx.OriginResidentialDetermination = (int) FedExResidentialDetermination.FromAddressValidation;
+            profile.FedEx.OriginResidentialDetermination = (int) FedExOriginResidentialDetermination.FromAddressValidation;
 
             profile.FedEx.PayorTransportType = (int) FedExPayorType.Sender;
             profile.FedEx.PayorTransportAccount = "";
@@ -515,7 +515,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             profile.FedEx.EmailNotifyMessage = "";
 
             profile.FedEx.SmartPostIndicia = (int) FedExSmartPostIndiciaType.ParcelSelect;
-            profile.FedEx.SmartPostEndorsement = (int) FedExSmartPostEndorsementType.ReturnService;
+            profile.FedEx.SmartPostEndorsement = (int) FedExSmartPostEndorsement.ReturnService;
             profile.FedEx.SmartPostConfirmation = true;
             profile.FedEx.SmartPostCustomerManifest = "";
             profile.FedEx.SmartPostHubID = "5445";

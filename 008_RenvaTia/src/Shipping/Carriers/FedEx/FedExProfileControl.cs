@@ -280,7 +280,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             EnumDescriptions.BindComboBox<ResidentialDeterminationType>(residentialComboBox);
             EnumDescriptions.BindComboBox<ResidentialDeterminationType>(originResidentialComboBox);
             EnumDescriptions.FilterComboBox<ResidentialDeterminationType>(originResidentialComboBox, type => type != ResidentialDeterminationType.FedExAddressLookup);
-            EnumDescriptions.BindComboBox<SmartPostEndorsementType>(smartPostEndorsementComboBox);
+            EnumDescriptions.BindComboBox<FedExSmartPostEndorsement>(smartPostEndorsementComboBox);
             EnumDescriptions.BindComboBox<FedExReturnType>(returnTypeComboBox);
             EnumDescriptions.BindComboBox<FedexTINType>(customsRecipientTinTypeComboBox);
             FedExRules.PopulateSmartPostHubComboBox(smartPostHubComboBox);

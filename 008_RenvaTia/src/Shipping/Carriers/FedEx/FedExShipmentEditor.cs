@@ -186,6 +186,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private CheckBox deliveredDutyPaidCheckBoxEx;
         private Label deliveredDutyPaidLabel;
         private CheckBox declarationStatementCheckBoxEx;
+        private Label columnHeaderLabel;
+        private Label firstColumnLabel;
+        private Label secondColumnLabel;
+        private Label thirdColumnLabel;
+        private Label senderRowLabel;
+        private Label recipientRowLabel;
+        private Label otherRowLabel;
+        private KryptonBorderEdge notificationBorderEdge;
+
+        private CollapsiblePanel shipmentSection => sectionShipment;
+        private CollapsiblePanel recipientSection => sectionRecipient;
+        private CollapsiblePanel labelOptionsSection => sectionLabelOptions;
+        private CollapsiblePanel returnsSection => sectionReturns;
 
         /// <summary>
         /// Constructor
@@ -228,9 +241,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             EnumDescriptions.BindComboBox<FedExConfirmationType>(dutiesSelector);
             EnumDescriptions.BindComboBox<FedExPayorType>(originTypeComboBox);
             EnumDescriptions.BindComboBox<FedExSignatureOption>(signatureOptionSelector);
-            EnumDescriptions.BindComboBox<SmartPostEndorsementType>(insuranceTypeSelector);
+            EnumDescriptions.BindComboBox<FedExSmartPostEndorsement>(insuranceTypeSelector);
             EnumDescriptions.BindComboBox<FedExSpecialServiceType>(payorTransportTypeComboBox);
-            EnumDescriptions.BindComboBox<FedExComboOption>(codSelector, DelegateCache.Instance.IsNotDefaultCarrier);
+            EnumDescriptions.BindComboBox<FedExOriginResidentialDetermination>(codSelector, DelegateCache.Instance.IsNotDefaultCarrier);
 
             rateSection.Initialize();
 
@@ -409,7 +422,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     BindingHelper.LoadDate(shipDatePicker, shipment.ShipDate.ToLocalTime());
                     BindingHelper.SelectComboValue(packagingComboBox, (FedExPackagingType) shipment.FedEx.PackagingType);
                     BindingHelper.LoadCheckBox(nonStandardContainerCheckBox, shipment.FedEx.NonStandardContainer);
-                    BindingHelper.SelectComboValue(codSelector, (FedExComboOption) shipment.FedEx.OriginResidentialDetermination);
+                    BindingHelper.SelectComboValue(codSelector, (FedExOriginResidentialDetermination) shipment.FedEx.OriginResidentialDetermination);
                     BindingHelper.SelectComboValue(dutiesSelector, (FedExConfirmationType) shipment.FedEx.Signature);
 
                     // Package references
@@ -440,7 +453,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     // SmartPost
                     BindingHelper.SelectComboValue(returnServiceSelector, shipment.FedEx.SmartPostHubID);
                     BindingHelper.SelectComboValue(signatureOptionSelector, (FedExSignatureOption) shipment.FedEx.SmartPostIndicia);
-                    BindingHelper.SelectComboValue(insuranceTypeSelector, (SmartPostEndorsementType) shipment.FedEx.SmartPostEndorsement);
+                    BindingHelper.SelectComboValue(insuranceTypeSelector, (FedExSmartPostEndorsement) shipment.FedEx.SmartPostEndorsement);
                     BindingHelper.LoadCheckBox(declaredValueCheck, shipment.FedEx.SmartPostConfirmation);
                     BindingHelper.LoadTokenText(shipNoteTokenEditor, shipment.FedEx.SmartPostCustomerManifest);
 
