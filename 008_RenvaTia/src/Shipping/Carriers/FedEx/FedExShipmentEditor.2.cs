@@ -34,8 +34,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             base.SaveToShipments();
 
-            originControl.SaveToShipments();
-            rateSection.SaveToShipments();
+            originControl.ApplyOriginChanges();
+            rateSection.CommitPendingEdits();
             insuranceControl.SaveEdits();
             accountRateProvider.UpdateForShipments(LoadedShipments);
 
@@ -99,7 +99,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     shipment.FedEx.FedExAccountID = accountID;
                 }
 
-                originControl.UpdateAccount();
+                originControl.ReapplyOriginSelection();
             }
         }
 
@@ -119,7 +119,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 ClearServiceSelection();
             }
 
-            rateSection.RefreshPackages(RefreshAfterChange);
+            rateSection.SetSelectionCallback(RefreshAfterChange);
             UpdateSectionDescription();
 
             ResumeLayout();
@@ -278,7 +278,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override void ApplyEdits()
         {
-            rateSection.SaveToShipments();
+            rateSection.CommitPendingEdits();
 
             bool weightChanged = false;
             foreach (ShipmentEntity shipment in LoadedShipments)
@@ -351,7 +351,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 }
             }
 
-            accountPanel.ExtraText = text + ResourceLookup.GetString("", 1) + originControl.GetDescription();
+            accountPanel.ExtraText = text + ResourceLookup.GetString("", 1) + originControl.SelectedDescription;
 
             HandleSelectionChanged(sender, e);
         }
@@ -361,7 +361,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void OnOriginChanged(object sender, EventArgs e)
         {
-            bool enabled = insuranceCheck.Checked && originSettings.GetOriginType() == OriginType.Other;
+            bool enabled = insuranceCheck.Checked && originSettings.SelectedKind == OriginType.Other;
 
             SetDutiesControlsEnabled(enabled);
         }

@@ -225,7 +225,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             otherNotificationFlags = CreateNotificationList(otherEmailCheckBox, otherNotifyCheckBox, otherCopyCheckBox, otherShipmentCheckBox);
             brokerNotificationFlags = CreateNotificationList(deliveredDutyPaidCheckBox, declarationStatementCheckBox, returnsClearanceCheckBox, thirdPartyConsigneeCheckBox);
 
-            originControl.Initialize(ShipmentTypeCode.FedEx);
+            originControl.LoadOriginOptions(ShipmentTypeCode.FedEx);
 
             LoadAccounts();
 
@@ -245,7 +245,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             EnumDescriptions.BindComboBox<FedExSpecialServiceType>(payorTransportTypeComboBox);
             EnumDescriptions.BindComboBox<FedExOriginResidentialDetermination>(codSelector, DelegateCache.Instance.IsNotDefaultCarrier);
 
-            rateSection.Initialize();
+            rateSection.PopulatePackageCountChoices();
 
             shipmentEditor.Initialize(ShipmentTypeCode);
 
@@ -301,12 +301,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             SuspendShipSenseFieldChangeEvent();
 
             RecipientDestinationChanged -= OnShipmentsRefreshed;
-            originControl.OriginChanged -= OnLoadCore;
+            originControl.SettingsChanged -= OnLoadCore;
 
             base.LoadShipments(shipments, enableEditing, displayFields);
 
             RecipientDestinationChanged += OnShipmentsRefreshed;
-            originControl.OriginChanged += OnLoadCore;
+            originControl.SettingsChanged += OnLoadCore;
 
             sectionShipment.ContentPanel.Enabled = true;
             foreach (Control control in sectionShipment.ContentPanel.Controls)
@@ -320,7 +320,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             FedExRules.PopulateSmartPostHubComboBox(returnServiceSelector);
 
             // Load all the origins into the control
-            originControl.LoadShipments(shipments);
+            originControl.SetShipments(shipments);
 
             // Disconnect the account changed event while the account is loaded
             accountComboBox.SelectedIndexChanged -= OnAccountSelected;
@@ -621,7 +621,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             SetPayorControlsEnabled(insuranceCheck.Checked);
 
-            bool dutiesEnabled = insuranceCheck.Checked && originSettings.GetSelectedOriginType() == OriginType.Other;
+            bool dutiesEnabled = insuranceCheck.Checked && originSettings.SelectedKind == OriginType.Other;
             SetDutiesControlsEnabled(dutiesEnabled);
         }
 
