@@ -250,7 +250,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 					checkBoxContainsAlcohol.UpdateCheckedValue(x => package.ContainsAlcohol = x);
 				}
 
-				packageTracker.UpdatePackages(packages);
+				packageTracker.BindPackages(packages);
 				packageEditor.UpdatePackages(packages);
 			}
 		}
