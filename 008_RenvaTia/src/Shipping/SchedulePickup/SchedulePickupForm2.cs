@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.SchedulePickup
         private readonly List<ShipmentEntity> shipments;
         private readonly ICarrierAccount account;
         private PickupScheduleHistoryEntity lastPickup;
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private Button schedulePickup;
         private Button cancel;
         private SandGrid sandGrid;

@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private readonly ShipmentEntity shipment;
         private List<RadioButton> radioButtons;
         private ServicePoint[] servicePoints;
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private Button buttonChoose;
         private Label lblLocation;
         private Panel pnlLocation;

@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         EndiciaMode accountType;
         Express1Settings express1Settings;
 
-        IContainer components;
+        System.ComponentModel.IContainer components;
         private EndiciaAccountPanel therest;
         private EndiciaOptionsPanel optionsPanel;
         private Label signupNotice;
