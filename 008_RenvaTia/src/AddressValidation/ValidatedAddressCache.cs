@@ -82,7 +82,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         public void InvalidateWithConnection(DataConnection connection, long shipmentId, string prefix)
         {
-            Invalidate(new DataConnectionAddressValidation(connection), shipmentId, prefix);
+            Invalidate(new AddressValidationRepository(connection), shipmentId, prefix);
         }
 
         /// <summary>
@@ -114,6 +114,22 @@ namespace RenvaTia.AddressValidation
             if (!state[shipmentId].Any())
             {
                 state.Remove(shipmentId);
+            }
+        }
+
+        IEnumerable<ValidatedAddressEntity> ValidationResult.GetValidatedAddresses(long shipmentID, string shippingAddressSuffix) => Get(shipmentID, shippingAddressSuffix);
+
+        void ValidationResult.SaveValidatedAddresses(long shipmentID, IEnumerable<ValidatedAddressEntity> validatedAddressEntities, string addressSuffix) => Store(shipmentID, validatedAddressEntities, addressSuffix);
+
+        void ValidationResult.DeleteAddresses(DataConnection adapter, long shipmentID, string addressSuffix) => InvalidateWithConnection(adapter, shipmentID, addressSuffix);
+
+        void ValidationResult.CopyAddresses(AddressValidationBase source, long shipmentID, string addressSuffix) => Store(shipmentID, source.FetchValidatedAddresses(shipmentID, addressSuffix), addressSuffix);
+
+        void ValidationResult.DeleteValidatedAddress(long shipmentID, string addressSuffix)
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                InvalidateWithConnection(adapter, shipmentID, addressSuffix);
             }
         }
 
