@@ -62,7 +62,7 @@ namespace RenvaTia.Data.Grid.Columns
 
                 if (!settings.IsNew)
                 {
-                    layoutEntity = new GridColumnLayoutEntity(long.Parse(settings.GridColumnLayoutID));
+                    layoutEntity = new GridColumnLayoutEntity(settings.GridColumnLayoutID);
                     adapter.FetchEntity(layoutEntity);
                     layout = new ColumnLayout(layoutEntity, ColumnFormatManager.GetColumnDefinitions(context));
                     return;
@@ -77,7 +77,7 @@ namespace RenvaTia.Data.Grid.Columns
 
                 settings.SettingsKey = settingsKey.ToString();
                 settings.UserID = userID;
-                settings.GridColumnLayoutID = layoutEntity.GridColumnLayoutID.ToString();
+                settings.GridColumnLayoutID = layoutEntity.GridColumnLayoutID;
                 adapter.SaveAndRefetch(settings);
             }
         }

@@ -193,7 +193,7 @@ namespace RenvaTia.Data.Grid.Columns
             this.columnGrid.WhitespaceClickBehavior = Divelements.SandGrid.WhitespaceClickBehavior.None;
             this.columnGrid.AfterCheck += new Divelements.SandGrid.GridRowCheckEventHandler(this.ColumnCheckedStatusChanged);
             this.columnGrid.SelectionChanged += new Divelements.SandGrid.SelectionChangedEventHandler(this.OnSelectionChanged);
-            this.columnGrid.RowDrop += new RenvaTia.UI.Controls.SandGrid.GridRowEventHandler(this.OnColumnDropped);
+            this.columnGrid.AddRowDrop(new RenvaTia.UI.Controls.SandGrid.GridRowEventHandler(this.OnColumnDropped));
             // 
             // nameColumn
             // 

@@ -51,7 +51,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 },
                 
                 // Delete
-                new GridColumn2("", true, new GridActionDisplayType((v) => UserSession2.Security().HasPermission(PermissionType.OrdersModify, (long) v) ? "" : "", GridLinkAction.Delete), "", "", OrderFields.OrderID)
+                new GridColumn2("", true, new GridActionDisplayType((v) => UserSession2.Security.HasPermission(PermissionType.OrdersModify, (long) v) ? "" : "", GridLinkAction.Delete), "", "", OrderFields.OrderID)
                 {
                     DefaultWidth = 45,
                     ApplicableTest = (v) => (v == null) ? true : HasPermissions((long) v)
@@ -67,13 +67,13 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
         private static bool HasPermissions(long orderID)
         {
             // Or, if the user has permission to go in and do something with some order in the store
-            if (StoreLookup.GetAllStores().All(x => UserSession2.Security().HasPermission(PermissionType.OrdersModify, x.StoreID)))
+            if (StoreLookup.GetAllStores().All(x => UserSession2.Security.HasPermission(PermissionType.OrdersModify, x.StoreID)))
             {
                 return true;
             }
 
             return OrderLoader.GetRelatedKeys(orderID, EntityType.StoreEntity)
-                               .Any(storeID => UserSession2.Security().HasPermission(PermissionType.OrdersModify, storeID));
+                               .Any(storeID => UserSession2.Security.HasPermission(PermissionType.OrdersModify, storeID));
         }
     }
 }

@@ -31,14 +31,14 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 new GridColumn2("", true, new GridActionDisplayType("", GridLinkAction.Edit), "", "",  OrderPaymentDetailFields.OrderPaymentDetailID)
                 {
                     DefaultWidth = 31,
-                    ApplicableTest = (v) => (v == null) ? true : UserSession2.Security().HasPermission(PermissionType.OrdersModify, (long) v)
+                    ApplicableTest = (v) => (v == null) ? true : UserSession2.Security.HasPermission(PermissionType.OrdersModify, (long) v)
                 },
                 
                 // Delete
                 new GridColumn2("", true, new GridActionDisplayType("", GridLinkAction.Delete), "", "", OrderPaymentDetailFields.OrderPaymentDetailID)
                 {
                     DefaultWidth = 45,
-                    ApplicableTest = (v) => (v == null) ? true : UserSession2.Security().HasPermission(PermissionType.OrdersModify, (long) v)
+                    ApplicableTest = (v) => (v == null) ? true : UserSession2.Security.HasPermission(PermissionType.OrdersModify, (long) v)
                 }
             };
         }
