@@ -43,7 +43,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                     ShowDate = false,
                     TimeDisplayFormat = TimeDisplayFormat.Standard,
                 }, ResourceLookup.CreateTimeout("", lookupKey),
-                DateTimeUtility.ParseDateTime(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
+                DateTimeUtility.ParseDate(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
                 ProcessedShipmentFields.ProcessedDate));
 
             columns.Add(new GridColumn2(ResourceLookup.CreateTimeout("", lookupKey), true, new GridProviderDisplayType(EnumSortMethod.Value), ResourceLookup.CreateTimeout("", lookupKey), ShipmentTypeCode.Endicia,
@@ -88,7 +88,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 UseDescriptiveDates = true,
                 TimeDisplayFormat = TimeDisplayFormat.None,
             }, ResourceLookup.CreateTimeout("", lookupKey),
-                DateTimeUtility.ParseDateTime(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
+                DateTimeUtility.ParseDate(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
                 ProcessedShipmentFields.ShipDate));
 
             columns.Add(new GridColumn2(ResourceLookup.CreateTimeout("", lookupKey), new GridDateDisplayType
@@ -96,7 +96,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 UseDescriptiveDates = true,
                 TimeDisplayFormat = TimeDisplayFormat.None,
             }, ResourceLookup.CreateTimeout("", lookupKey),
-                DateTimeUtility.ParseDateTime(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
+                DateTimeUtility.ParseDate(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
                 ProcessedShipmentFields.VoidedDate));
 
             columns.Add(new GridColumn2(ResourceLookup.CreateTimeout("", lookupKey), new GridUserDisplayType(), ResourceLookup.CreateTimeout("", lookupKey),

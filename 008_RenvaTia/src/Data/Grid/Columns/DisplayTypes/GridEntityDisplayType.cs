@@ -14,6 +14,11 @@ namespace RenvaTia.Data.Grid.Columns.DisplayTypes
         public bool IncludeTypePrefix { get; set; } = true;
 
         /// <summary>
+        /// Whether the label may be shown as a link to the entity
+        /// </summary>
+        public bool AllowHyperlink { get; set; } = true;
+
+        /// <summary>
         /// The entity of the key the column reads, with its label; null for no key
         /// </summary>
         protected override object GetEntityValue(EntityBase2 entity)
