@@ -176,7 +176,7 @@ namespace RenvaTia.Data
 
                     // Retry the delete when it runs into a deadlock
                     RetryHandler<SqlDeadlockException> storeDeleteRecovery = new RetryHandler<SqlDeadlockException>(5, -5, "delete " + store.StoreName);
-                    storeDeleteRecovery.PerformRecovery(() => CleanupStore(store, deleteAdapter));
+                    storeDeleteRecovery.ExecuteWithRetry(() => CleanupStore(store, deleteAdapter));
                 }
             }
             catch (SqlAppResourceLockException ex)

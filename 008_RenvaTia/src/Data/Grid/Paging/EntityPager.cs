@@ -66,7 +66,7 @@ namespace RenvaTia.Data.Grid.Paging
             chunk = new EntityCollection<T>();
             chunk.AddRange(keyValues);
 
-            if (sortField != null)
+            if ((object) sortField != null)
             {
                 chunk.Sort(sortField.FieldIndex, sortDirection);
             }

@@ -108,7 +108,7 @@ namespace RenvaTia.Data.Grid.Paging
             }
             else
             {
-                predicateBucket = EntityCollectionHelper.CloneBucket(predicateBucket);
+                predicateBucket = EntityCollectionHelper.CopyPredicateBucket(predicateBucket);
             }
 
             predicateBucket.Relations.AddRange(sortSpec.Relations);
@@ -279,7 +279,7 @@ namespace RenvaTia.Data.Grid.Paging
         /// </summary>
         private void AddOrderByRelations(EntityType orgEntityType, EntityType orderByType, RelationCollection relations)
         {
-            RelationCollection adjacentRelations = EntityCollectionHelper.GetRelations(orgEntityType, orderByType, false);
+            RelationCollection adjacentRelations = EntityCollectionHelper.GetCachedRelations(orgEntityType, orderByType, false);
 
             if (adjacentRelations == null)
             {
