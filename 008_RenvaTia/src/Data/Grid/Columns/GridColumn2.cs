@@ -119,7 +119,7 @@ namespace RenvaTia.Data.Grid.Columns
         /// <summary>
         /// Whether the column applies to a row, given the row's value (the column applies to all rows unless set)
         /// </summary>
-        public Func<object, bool> ApplicableTest { get; set; }
+        public ApplicabilityTest ApplicableTest { get; set; }
 
         /// <summary>
         /// Width of the column in a new layout; the display type's width unless set

@@ -2,6 +2,7 @@ using System;
 using RenvaTia.Shipping;
 using RenvaTia.Data.Grid.Columns.DisplayTypes;
 using RenvaTia.Properties;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Common.IO.Hardware.Printers;
