@@ -91,7 +91,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IEntityField2 : IEntityFieldCore
 	{
 		IEntityField2 Clone();
-		/// <summary>An expression in place of the column: the stand-in writes a DbFunctionCall over fields in a query, and an Expression (field + value) where an update sets the field; a query over any other is refused.</summary>
+		/// <summary>An expression in place of the column: the stand-in writes a DbFunctionCall over fields or a ScalarQueryExpression in a query, and an Expression (field + value) where an update sets the field; a query over any other is refused.</summary>
 		IExpression ExpressionToApply { get; set; }
 	}
 

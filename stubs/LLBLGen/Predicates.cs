@@ -22,9 +22,25 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			: throw new ORMException("The stand-in writes no SQL for a function call's value operand.")).ToArray());
 	}
 
+	/// <summary>A scalar sub-query as a field's ExpressionToApply: (SELECT selectField FROM its table WHERE filter); the
+	/// filter may name the outer query's columns.</summary>
+	[Serializable]
+	public class ScalarQueryExpression : IExpression
+	{
+		public ScalarQueryExpression(IEntityFieldCore selectField, IPredicate filter) { SelectField = selectField; Filter = filter; }
+		public IEntityFieldCore SelectField { get; }
+		public IPredicate Filter { get; }
+
+		internal string ToQueryText(QueryContext context) => "(SELECT " + QueryContext.Column(SelectField) + " FROM " + QueryContext.Table(SelectField)
+			+ (Filter == null ? "" : " WHERE " + Filter.ToQueryText(context)) + ")";
+	}
+
 	/// <summary>Collects the parameters of one statement and quotes names.</summary>
 	public class QueryContext
 	{
+		/// <summary>The statement being written on this thread (a scalar sub-query adds its values to it).</summary>
+		[ThreadStatic] static QueryContext current;
+		public QueryContext() { current = this; }
 		public readonly List<KeyValuePair<string, object>> Parameters = new List<KeyValuePair<string, object>>();
 		public string AddParameter(object value)
 		{
@@ -43,6 +59,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public static string Column(IEntityFieldCore field)
 		{
 			if (field is IEntityField2 c && c.ExpressionToApply is DbFunctionCall call) return call.ToQueryText();
+			if (field is IEntityField2 q && q.ExpressionToApply is ScalarQueryExpression scalar) return scalar.ToQueryText(current);
 			// an Expression (field + value) acts only where an update sets the field; elsewhere the field reads its column
 			if (field is IEntityField2 f2 && f2.ExpressionToApply != null && !(f2.ExpressionToApply is Expression)) throw new ORMException("The stand-in writes no SQL for a field's expression (" + field.Name + ").");
 			string col = Table(field) + "." + Quote(field.Name);

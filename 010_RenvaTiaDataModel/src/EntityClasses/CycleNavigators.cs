@@ -104,6 +104,14 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 	}
 
+	/// <summary>The USPS profile a postal profile extends.</summary>
+	public partial class PostalProfileEntity
+	{
+		/// <summary>The related entity of type 'UspsProfileEntity'.</summary>
+		public virtual UspsProfileEntity Usps { get; set; }
+		EntityInterfaces.IUspsProfileEntity EntityInterfaces.IPostalProfileEntity.Usps => Usps;
+	}
+
 	/// <summary>The objects an outbound email relates to.</summary>
 	public partial class EmailOutboundEntity
 	{

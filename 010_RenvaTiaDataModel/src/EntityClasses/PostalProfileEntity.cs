@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShippingProfileID property of the entity PostalProfile.</summary>
-		public virtual string ShippingProfileID
+		public virtual long ShippingProfileID
 		{
-			get { return (string)GetValue((int)PostalProfileFieldIndex.ShippingProfileID, true); } set { SetValue((int)PostalProfileFieldIndex.ShippingProfileID, value); }
+			get { return (long)GetValue((int)PostalProfileFieldIndex.ShippingProfileID, true); } set { SetValue((int)PostalProfileFieldIndex.ShippingProfileID, value); }
 		}
 
 		/// <summary>The Service property of the entity PostalProfile.</summary>

@@ -5,7 +5,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IPostalProfileEntity
     {
-        string ShippingProfileID {get;}
+        long ShippingProfileID {get;}
+        IUspsProfileEntity Usps {get;}
         System.Nullable<int> Service {get;}
         string Confirmation {get;}
         System.Nullable<int> PackagingType {get;}

@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			ShippingProfileID = source.ShippingProfileID;
+			Usps = source.Usps?.AsReadOnly(objectMap);
 			Service = source.Service;
 			Confirmation = source.Confirmation;
 			PackagingType = source.PackagingType;
@@ -48,7 +49,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			EndiciaRequireFullAddressValidation = source.EndiciaRequireFullAddressValidation;
 		}
 
-		public string ShippingProfileID { get; }
+		public long ShippingProfileID { get; }
+		public IUspsProfileEntity Usps { get; }
 		public System.Nullable<int> Service { get; }
 		public string Confirmation { get; }
 		public System.Nullable<int> PackagingType { get; }
