@@ -103,6 +103,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public static PredicateExpression operator &(Predicate a, IPredicate b) => new PredicateExpression(a).AddWithAnd(b);
 		public static PredicateExpression operator |(Predicate a, IPredicate b) => new PredicateExpression(a).AddWithOr(b);
 		public static Predicate operator !(Predicate a) { a.Negate = !a.Negate; return a; }
+		/// <summary>A field variable tested against null in code (if (sortField != null)) yields a null-compare predicate; as a
+		/// condition it tells whether the field object itself is (not) null. Any other predicate is no condition.</summary>
+		public static implicit operator bool(Predicate a) => a is FieldCompareNullPredicate n ? (n.FieldCore == null) != n.Negate
+			: throw new InvalidOperationException("A predicate other than a field's null test is no condition.");
 	}
 
 	[Serializable]
