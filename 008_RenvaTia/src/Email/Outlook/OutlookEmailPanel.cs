@@ -20,9 +20,9 @@ namespace RenvaTia.Email.Outlook
     /// <summary>
     /// Panel that shows outbound emails in a grid, with a delete button and a context menu
     /// </summary>
-    public partial class OutlookEmailPanel : OutlookPanelBase
+    public abstract partial class OutlookEmailPanel : OutlookPanelBase
     {
-        EntityCache entityCache;
+        Data.Grid.Paging.EntityCache entityCache;
         IContainer components;
 
         protected Button DeleteButton;
@@ -57,8 +57,8 @@ namespace RenvaTia.Email.Outlook
             EmailGrid.AddRowHighlighter(new GridRowHighlighter(EmailOutboundFields.SendAttemptLastError));
 
             // Cache of the outbound emails
-            entityCache = new EntityCache(EntityType.EmailOutboundEntity, null, true);
-            entityCache.AddChangedHandler(new CacheChangedHandler(OnCacheChanged));
+            entityCache = new Data.Grid.Paging.EntityCache(EntityType.EmailOutboundEntity, null, true);
+            entityCache.Changed += new CacheChangedHandler(OnCacheChanged);
 
             EmailGrid.Initialize();
             EmailGrid.AttachHost(CreateGridLayout());
@@ -70,6 +70,16 @@ namespace RenvaTia.Email.Outlook
 
             EmailOutbox.AddSendStateChangedHandler(new SendStateEventHandler(OnSendStateChanged));
         }
+
+        /// <summary>
+        /// The predicate of the emails the grid shows
+        /// </summary>
+        protected abstract IPredicate CreateRelationPredicate();
+
+        /// <summary>
+        /// The columns of the grid
+        /// </summary>
+        protected abstract Data.Grid.Columns.GridColumnDefinition CreateGridLayout();
 
         /// <summary>
         /// Clean up resources
@@ -99,7 +109,7 @@ namespace RenvaTia.Email.Outlook
         /// Delete the selected emails
         /// </summary>
         void OnDeleteSelectedAccount(object sender, EventArgs e) =>
-            EmailAccountUtility.DeleteEntitiesWithConfirmation(EmailGrid.GetSelection().GetKeys(), this, new CompletedCallback<long>(OnDeleteCompleted));
+            EmailAccountUtility.DeleteEntitiesWithConfirmation(EmailGrid.SelectionTracker().GetKeys(), this, new CompletedCallback<long>(OnDeleteCompleted));
 
         /// <summary>
         /// The cached emails have changed
@@ -130,7 +140,7 @@ namespace RenvaTia.Email.Outlook
         /// </summary>
         protected virtual void UpdateButtonState()
         {
-            DeleteButton.Enabled = EmailGrid.GetSelection().GetCount() > 0;
+            DeleteButton.Enabled = EmailGrid.SelectionTracker().GetCount() > 0;
         }
 
         /// <summary>
@@ -146,9 +156,9 @@ namespace RenvaTia.Email.Outlook
         /// </summary>
         private void OnEmailAccountContextMenuOpening(object sender, CancelEventArgs e)
         {
-            EditMenuItem.Enabled = EmailGrid.GetSelection().GetCount() == 1;
-            deleteToolStripMenuItem.Enabled = EmailGrid.GetSelection().GetCount() >= 1;
-            copyToClipboardToolStripMenuItem.Enabled = EmailGrid.GetSelection().GetCount() >= 1;
+            EditMenuItem.Enabled = EmailGrid.SelectionTracker().GetCount() == 1;
+            deleteToolStripMenuItem.Enabled = EmailGrid.SelectionTracker().GetCount() >= 1;
+            copyToClipboardToolStripMenuItem.Enabled = EmailGrid.SelectionTracker().GetCount() >= 1;
 
             // Only show the edit item if the user may send email for the selection
             PermissionType permissionType = PermissionType.RelatedObjectSendEmail;
@@ -162,9 +172,9 @@ namespace RenvaTia.Email.Outlook
             {
                 hasMissingPermission = false;
             }
-            else if (EmailGrid.GetSelection().GetCount() == 1)
+            else if (EmailGrid.SelectionTracker().GetCount() == 1)
             {
-                hasMissingPermission = UserSession2.GetSecurity().CheckPermission(permissionType, EmailGrid.GetSelection().GetKeys().First());
+                hasMissingPermission = UserSession2.GetSecurity().CheckPermission(permissionType, EmailGrid.SelectionTracker().GetKeys().First()).IsSuccess;
             }
             else
             {

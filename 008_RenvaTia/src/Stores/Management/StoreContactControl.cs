@@ -96,8 +96,8 @@ namespace RenvaTia.Stores.Management
         protected Label TwitterLabel;
         protected Label FacebookLabel;
         protected Label LogoLabel;
-        private RenvaTia.UI.Controls.PromptTextBox facebookTextBox;
-        private RenvaTia.UI.Controls.PromptTextBox twitterTextBox;
+        private PromptTextBox facebookTextBox;
+        private PromptTextBox twitterTextBox;
         private RenvaTia.UI.Controls.HyperlinkLabel linkChange;
         private PictureBox twitterImage;
         private PictureBox facebookImage;
@@ -131,8 +131,8 @@ namespace RenvaTia.Stores.Management
             this.FacebookLabel = new System.Windows.Forms.Label();
             this.LogoLabel = new System.Windows.Forms.Label();
             this.linkChange = new RenvaTia.UI.Controls.HyperlinkLabel();
-            this.twitterTextBox = new RenvaTia.UI.Controls.PromptTextBox();
-            this.facebookTextBox = new RenvaTia.UI.Controls.PromptTextBox();
+            this.twitterTextBox = new PromptTextBox();
+            this.facebookTextBox = new PromptTextBox();
             this.WebsiteTextBox = new System.Windows.Forms.TextBox();
             this.PhoneTextBox = new System.Windows.Forms.TextBox();
             this.EmailTextBox = new System.Windows.Forms.TextBox();
@@ -244,8 +244,8 @@ namespace RenvaTia.Stores.Management
             // 
             this.twitterTextBox.Location = new System.Drawing.Point(100, 161);
             this.twitterTextBox.Name = "linkTwitter";
-            this.twitterTextBox.PromptColor = System.Drawing.Color.DarkGray;
-            this.twitterTextBox.PromptText = "";
+            this.twitterTextBox.SetInactiveColor(System.Drawing.Color.DarkGray);
+            this.twitterTextBox.SetPlaceholderText("");
             this.twitterTextBox.Size = new System.Drawing.Size(247, 21);
             this.twitterTextBox.TabIndex = 5;
             this.twitterTextBox.Visible = false;
@@ -254,8 +254,8 @@ namespace RenvaTia.Stores.Management
             // 
             this.facebookTextBox.Location = new System.Drawing.Point(100, 134);
             this.facebookTextBox.Name = "linkFacebook";
-            this.facebookTextBox.PromptColor = System.Drawing.Color.DarkGray;
-            this.facebookTextBox.PromptText = "";
+            this.facebookTextBox.SetInactiveColor(System.Drawing.Color.DarkGray);
+            this.facebookTextBox.SetPlaceholderText("");
             this.facebookTextBox.Size = new System.Drawing.Size(247, 21);
             this.facebookTextBox.TabIndex = 4;
             this.facebookTextBox.Visible = false;
