@@ -14,6 +14,9 @@ namespace RenvaTia.Data
     {
         static ExpiringLruCache<long, EntityDescriptor> labelMap;
 
+        // The label of an entity that no longer exists
+        const string GenericDeletedLabel = "(Deleted)";
+
         /// <summary>
         /// Initializes the cache of labels.
         /// </summary>

@@ -88,6 +88,11 @@ namespace RenvaTia.Common.Threading
         }
 
         /// <summary>
+        /// Whether the window closes itself once all its items are finished
+        /// </summary>
+        public bool AutoCloseWhenComplete { get; set; } = true;
+
+        /// <summary>
         /// Show each item with its state and message
         /// </summary>
         private void RefreshItems()
@@ -103,6 +108,11 @@ namespace RenvaTia.Common.Threading
             }
 
             cancelButton.Enabled = !tracker.IsCancelled() && !tracker.AllItemsFinished();
+
+            if (AutoCloseWhenComplete && lines.Length > 0 && tracker.AllItemsFinished())
+            {
+                Close();
+            }
         }
     }
 }

@@ -22,6 +22,7 @@ namespace RenvaTia.Data.Grid.Columns
         readonly Action<ColumnLayout> defaults;
         ColumnLayout layout;
         GridColumnLayoutEntity layoutEntity;
+        bool includeHidden = true;
 
         /// <summary>
         /// Constructor: the defaults callback sets up a layout the user has not saved yet
@@ -83,13 +84,21 @@ namespace RenvaTia.Data.Grid.Columns
         }
 
         /// <summary>
+        /// Set whether the columns the layout hides are added to the grid (hidden) too
+        /// </summary>
+        public void SetIncludeHidden(bool includeHidden)
+        {
+            this.includeHidden = includeHidden;
+        }
+
+        /// <summary>
         /// Lay out the grid's columns as the layout holds them
         /// </summary>
         public override void ApplyColumns(CopyPrintGrid grid)
         {
             grid.Columns.Clear();
 
-            foreach (ColumnPosition position in Layout.Columns.OrderBy(p => p.Position))
+            foreach (ColumnPosition position in Layout.Columns.Where(p => includeHidden || p.Visible).OrderBy(p => p.Position))
             {
                 grid.Columns.Add(new EntityColumn(position.Definition) { Width = position.Width, Visible = position.Visible, DisplayIndex = position.Position });
             }

@@ -46,7 +46,7 @@ namespace RenvaTia.Data.Grid.Paging
             // Only add the sorting if it is on the current entity
             if (sorting.SortExpression.Count >= 1)
             {
-                if (sorting.FullSort != null)
+                if (sorting.Relations != null)
                 {
                     log.InfoFormat("HasFullSort is currently set to false, but we'll try to use the requested sorting of '{0}' with '{1}' anyway.");
                 }
