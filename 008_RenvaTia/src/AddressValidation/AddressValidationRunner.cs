@@ -98,7 +98,7 @@ namespace RenvaTia.AddressValidation
                 }
 
                 log.InfoFormat("Obtaining address validation lock");
-                if (!SqlAppLockManager.TakeLock(con, "AddressValidation"))
+                if (!SqlAppLockManager.TryAcquire(con, "AddressValidation"))
                 {
                     log.InfoFormat("Unable to get lock, aborting run.");
                     return;
@@ -122,7 +122,7 @@ namespace RenvaTia.AddressValidation
                 }
                 finally
                 {
-                    SqlAppLockManager.ReleaseLock(con, "AddressValidation");
+                    SqlAppLockManager.Release(con, "AddressValidation");
                 }
             }
         }

@@ -23,7 +23,7 @@ namespace RenvaTia.Filters
         /// <summary>
         /// The filter node of the given ID with its sequence and filter; null if there is none
         /// </summary>
-        public FilterNodeEntity FindNode(long filterNodeID)
+        public FilterNodeEntity GetNode(long filterNodeID)
         {
             FilterNodeEntity node = new FilterNodeEntity(filterNodeID);
 
@@ -80,7 +80,7 @@ namespace RenvaTia.Filters
             FilterLayoutEntity found = layouts.FirstOrDefault(layout => userID != null && layout.UserID == userID) ?? layouts.FirstOrDefault(layout => layout.UserID == null);
             if (found != null)
             {
-                found.FilterNode = FindNode(found.FilterNodeID);
+                found.FilterNode = GetNode(found.FilterNodeID);
             }
 
             return found;
@@ -91,7 +91,7 @@ namespace RenvaTia.Filters
         /// </summary>
         public bool IsUserFilter(long filterNodeID)
         {
-            FilterNodeEntity node = FindNode(filterNodeID);
+            FilterNodeEntity node = GetNode(filterNodeID);
             FilterLayoutEntity layout = node == null ? null : FindLayout(node);
 
             return layout != null && layout.UserID != null && layout.UserID == UserSession2.GetLoggedInUser()?.UserID;

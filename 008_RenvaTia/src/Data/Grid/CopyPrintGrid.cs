@@ -14,6 +14,7 @@ using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Common.Threading;
 using RenvaTia.Data.Grid.Columns;
+using RenvaTia.Data.Grid.Columns.DisplayTypes;
 using RenvaTia.Data.Grid.DetailView;
 using RenvaTia.Data.Grid.Paging;
 using RenvaTia.Data.Model.EntityClasses;
@@ -251,6 +252,34 @@ namespace RenvaTia.Data.Grid
             if (this.cellMouse != null)
             {
                 this.cellMouse(this, new GridActionEventArgs(row, column, e));
+            }
+        }
+
+        /// <summary>
+        /// Raised when the link of a cell (a cell of an action column) is clicked
+        /// </summary>
+        public event GridActionHandler GridCellLinkClicked;
+
+        /// <summary>
+        /// A mouse button was released over a row: tell the cell's handlers, and the link handlers when the cell is a link
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+
+            Point point = PointToGrid(e.Location);
+            EntityRow row = GetElementAt(point) as EntityRow;
+            EntityColumn column = Columns.OfType<EntityColumn>().FirstOrDefault(c => c.Visible && point.X >= c.Bounds.Left && point.X < c.Bounds.Right);
+            if (row == null || column == null)
+            {
+                return;
+            }
+
+            RaiseCellMouse(row, column, e);
+
+            if (e.Button == MouseButtons.Left && column.Definition.DisplayType is GridActionDisplayType)
+            {
+                GridCellLinkClicked?.Invoke(this, new GridActionEventArgs(row, column, e));
             }
         }
 

@@ -183,7 +183,7 @@ namespace RenvaTia.Data.Grid.Paging
         #region Queued Actions
         private void GetKeys(EntityField2 keyField, RelationPredicateBucket bucket, SortExpression exSort)
         {
-            ConnectionRunner.Using(SemaphoreSlimExtensions.WaitDisposable(numberOfQueriesSemaphore),
+            ConnectionRunner.Using(numberOfQueriesSemaphore.Lock(),
                 semaphore => RecoveryRetryRunner.Run("EntityQuerySpecification.EnumerateFetchKeys",
                     new RetryPolicy(1, 5, -5, log),
                     () => GetKeysWork(keyField, bucket, exSort),
@@ -239,9 +239,9 @@ namespace RenvaTia.Data.Grid.Paging
 
         private static bool ExceptionIndicatesTimeout(Exception toTest)
         {
-            return toTest.SecondsAsEnumerable().OfType<SqlException>()
+            return toTest.EnumerateInnerExceptions().OfType<SqlException>()
                 .Any() ||
-                toTest.SecondsAsEnumerable().OfType<System.InvalidOperationException>()
+                toTest.EnumerateInnerExceptions().OfType<System.InvalidOperationException>()
                     .Any(ioex => ioex.Message.IndexOf("timeout", StringComparison.OrdinalIgnoreCase) >= 0);
         }
         #endregion

@@ -10,6 +10,7 @@ using RenvaTia.Data.Model;
 using RenvaTia.Shipping.CoreExtensions.Grid;
 using Selteza.Shared.Utility;
 using Selteza.Shared.Enums;
+using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.ShipSense;
 using Selteza.Shared.Threading;
 using RenvaTia.AddressValidation.Enums;

@@ -6,6 +6,7 @@ using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Common.IO.Hardware.Printers;
+using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.ShipSense;
 using RenvaTia.Users.Security;
 using Selteza.Shared.Enums;
