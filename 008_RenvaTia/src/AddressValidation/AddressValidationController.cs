@@ -382,7 +382,7 @@ namespace RenvaTia.AddressValidation
             }
 
             AddressEntity previous = new AddressEntity();
-            originalBusinessObject.CopyTo(previous);
+            originalBusinessObject.CopyFrom(previous);
             AddressEntity.CopyFromEntity(entity, string.Empty, originalBusinessObject);
             originalBusinessObject.AddressValidationStatus = entity.IsOriginal
                                                                  ? (int) AddressCheckState.SuggestionIgnored
@@ -428,7 +428,7 @@ namespace RenvaTia.AddressValidation
                             return;
                         }
 
-                        using (DataConnection adapter = adapterFactory.CreateTransacted())
+                        using (DataConnection adapter = adapterFactory.CreateTransactionalAdapter())
                         {
                             adapter.SaveAndRefetch(entity);
                             adapter.Commit();

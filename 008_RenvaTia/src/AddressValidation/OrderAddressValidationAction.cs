@@ -102,8 +102,8 @@ namespace RenvaTia.AddressValidation
 
             if (AddressEntity.Equals(invertedAdapter, selectedAdapter))
             {
-                originalAdapter.CopyTo(invertedAdapter);
-                originalAdapter.CopyValidationDataTo(invertedAdapter);
+                originalAdapter.CopyFrom(invertedAdapter);
+                originalAdapter.CopyValidationTo(invertedAdapter);
                 AddressValidationService2.ReplaceValidatedAddresses(
                     adapter,
                     orderEntity.OrderID,

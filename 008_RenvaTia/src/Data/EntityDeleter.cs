@@ -96,7 +96,7 @@ namespace RenvaTia.Data
         {
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                scope.Resolve<SecurityContext>().DemandPermission(PermissionType.OrdersModify, entityID);
+                scope.Resolve<SecurityContext>().DemandPermissionForEntity(PermissionType.OrdersModify, entityID);
             }
 
             AuditScope auditScope = (DataInitializer.FetchSettings(() => adapter).AuditDeletedOrders ?
@@ -122,7 +122,7 @@ namespace RenvaTia.Data
         {
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                scope.Resolve<SecurityContext>().DemandPermission(PermissionType.CustomersDelete, entityID);
+                scope.Resolve<SecurityContext>().DemandPermissionForEntity(PermissionType.CustomersDelete, entityID);
             }
 
             AuditScope auditScope = (DataInitializer.FetchSettings(() => adapter).AuditDeletedOrders ?
@@ -152,7 +152,7 @@ namespace RenvaTia.Data
             }
 
             // Make sure they can do it
-            securityContext.DemandPermission(PermissionType.ManageStores, store.StoreID);
+            securityContext.DemandPermissionForEntity(PermissionType.ManageStores, store.StoreID);
 
             deletingStore = true;
 

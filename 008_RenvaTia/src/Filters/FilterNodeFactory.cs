@@ -623,7 +623,7 @@ namespace RenvaTia.Filters
 
             AddressValidationStatusCondition addressValidationStatusCondition = new OrderAddressValidationStatusCondition()
             {
-                Operator = EqualityOperator.Equals,
+                Operator = Content.Conditions.EqualityOperator.Equals,
                 StatusTypes = validationStatusType.ToList(),
                 AddressOperator = BillShipAddressOperator.Ship
             };

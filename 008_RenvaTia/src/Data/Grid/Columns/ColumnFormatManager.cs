@@ -30,7 +30,7 @@ namespace RenvaTia.Data.Grid.Columns
         public static void ReloadColumnFormats()
         {
             // If this is not a good time to initialize the definitions, just return
-            if (!AppPaths.GetActiveExecutionMode().IsUserInterfaceAvailable())
+            if (!AppPaths.GetActiveExecutionMode().HasUserInterface())
             {
                 return;
             }
