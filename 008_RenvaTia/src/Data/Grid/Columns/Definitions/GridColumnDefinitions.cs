@@ -179,8 +179,8 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 ResourceLookup.CreateTimeout("", lookupKey), ProcessedShipmentFields.Verified));
 
             columns.Add(new GridColumn2(ResourceLookup.CreateTimeout("", lookupKey),
-                new GridEnumDisplayType<TrackingState>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", lookupKey),
-                TrackingState.Delivered,
+                new GridEnumDisplayType<TrackingStatus>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", lookupKey),
+                TrackingStatus.Delivered,
                 ProcessedShipmentFields.TrackingStatus)
             {
                 DefaultWidth = 100

@@ -288,9 +288,9 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
 
             columns.Add(new GridColumn2(
                 "Tracking Status",
-                new GridEnumDisplayType<TrackingState>(EnumSortMethod.Description),
+                new GridEnumDisplayType<TrackingStatus>(EnumSortMethod.Description),
                 "Tracking Status",
-                TrackingState.Delivered,
+                TrackingStatus.Delivered,
                 ShipmentFields.TrackingStatus)
             {
                 DefaultWidth = 100
