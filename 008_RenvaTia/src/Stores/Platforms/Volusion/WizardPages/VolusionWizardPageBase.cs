@@ -16,11 +16,11 @@ namespace RenvaTia.Stores.Platforms.Volusion.WizardPages
         /// </summary>
         protected ImportState GetImportState()
         {
-            ImportState state = ((StoreSetupLauncher) Wizard).GetPageData(StoreManager.CodeBasedIdentifier<StoreTypeCode>((int) StoreTypeCode.Volusion)) as ImportState;
+            ImportState state = ((StoreSetupLauncher) Wizard).GetPageData(StoreTypeCode.Volusion) as ImportState;
             if (state == null)
             {
                 state = new ImportState();
-                ((StoreSetupLauncher) Wizard).SetPageData(StoreManager.CodeBasedIdentifier<StoreTypeCode>((int) StoreTypeCode.Volusion), state);
+                ((StoreSetupLauncher) Wizard).SetPageData(StoreTypeCode.Volusion, state);
             }
 
             return state;

@@ -1,0 +1,179 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Autofac;
+using Selteza.Shared.Metrics;
+using Selteza.Shared.UI;
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.UI.Wizard;
+
+namespace RenvaTia.Stores.Management
+{
+    /// <summary>
+    /// The add-store wizard: the platform is chosen on its first page, that store type's own setup pages follow, and
+    /// finishing gets the store its licence and saves it
+    /// </summary>
+    public class StoreSetupLauncher : WizardForm, IStoreSetupWizard
+    {
+        readonly Dictionary<object, object> pageData = new Dictionary<object, object>();
+        readonly List<WizardPage> typePages = new List<WizardPage>();
+        readonly WizardPage storeTypePage = new WizardPage { Title = "Add Store", Description = "Choose the platform your store runs on." };
+        readonly ListBox storeTypeList = new ListBox { Dock = DockStyle.Fill, DisplayMember = nameof(StoreRateResolver.StoreTypeName) };
+        readonly ILifetimeScope scope = ApplicationContainer.BeginScope();
+        string accountEmail;
+        string accountKey;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public StoreSetupLauncher()
+        {
+            Text = "Add Store";
+            Size = new Size(560, 460);
+            storeTypeList.Items.AddRange(StoreShipSettingsLookup.GetAllStoreTypes().Cast<object>().ToArray());
+            storeTypePage.Controls.Add(storeTypeList);
+            storeTypePage.StepNext += OnStoreTypeStepNext;
+            Pages.Add(storeTypePage);
+        }
+
+        /// <summary>
+        /// The store being set up (none until a platform is chosen)
+        /// </summary>
+        public StoreEntity StoreBeingConfigured { get; private set; }
+
+        /// <summary>
+        /// The store being set up
+        /// </summary>
+        public StoreEntity GetEditedStore() => StoreBeingConfigured;
+
+        /// <summary>
+        /// What the pages kept under the key for the store being set up
+        /// </summary>
+        public object GetPageData(object key) => pageData.TryGetValue(key, out object value) ? value : null;
+
+        /// <summary>
+        /// Keep the value under the key for the store being set up
+        /// </summary>
+        public void SetPageData(object key, object value) => pageData[key] = value;
+
+        /// <summary>
+        /// Run the wizard; true when a store was added
+        /// </summary>
+        public static bool ShowDialog(IWin32Window owner, OpenedFromSource openedFrom) => CreateStoreWithWizard(owner, null, null);
+
+        /// <summary>
+        /// Run the wizard; true when a store was added
+        /// </summary>
+        public static bool RunWizard(IWin32Window owner, OpenedFromSource openedFrom) => ShowDialog(owner, openedFrom);
+
+        /// <summary>
+        /// Run the wizard
+        /// </summary>
+        public static void ShowWizard(IWin32Window owner, OpenedFromSource openedFrom) => ShowDialog(owner, openedFrom);
+
+        /// <summary>
+        /// Run the wizard for the account just signed into
+        /// </summary>
+        public static void Launch(IWin32Window owner, string email, string password) => CreateStoreWithWizard(owner, email, password);
+
+        /// <summary>
+        /// Run the wizard, licensing the store under the given account when one is given; true when a store was added
+        /// </summary>
+        public static bool CreateStoreWithWizard(IWin32Window owner, string email, string key)
+        {
+            using (StoreSetupLauncher wizard = new StoreSetupLauncher { accountEmail = email, accountKey = key })
+            {
+                return wizard.ShowDialog(owner) == DialogResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// A platform is chosen: set up a new store of its type, followed by the type's own pages
+        /// </summary>
+        private void OnStoreTypeStepNext(object sender, WizardSteppingEventArgs e)
+        {
+            StoreRateResolver storeType = storeTypeList.SelectedItem as StoreRateResolver;
+            if (storeType == null)
+            {
+                MessageHelper.ShowError(this, "Select the platform your store runs on.");
+                e.NextPage = storeTypePage;
+                return;
+            }
+
+            if (StoreBeingConfigured == null || StoreBeingConfigured.TypeCode != (int) storeType.TypeCode)
+            {
+                StoreBeingConfigured = storeType.CreateStoreEntity();
+                pageData.Clear();
+                typePages.ForEach(page => Pages.Remove(page));
+                typePages.Clear();
+                typePages.AddRange(storeType.CreateWizardPages(scope));
+                typePages.ForEach(Pages.Add);
+            }
+
+            e.NextPage = typePages.FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Finishing: the wizard stays open unless the store gets its licence and is saved
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (DialogResult == DialogResult.OK && !e.Cancel && !SaveStore())
+            {
+                e.Cancel = true;
+                DialogResult = DialogResult.None;
+            }
+
+            base.OnFormClosing(e);
+        }
+
+        /// <summary>
+        /// Name check, licence, then save the store as set up
+        /// </summary>
+        private bool SaveStore()
+        {
+            StoreEntity store = StoreBeingConfigured;
+            if (store == null || !StoreLookup.CheckStoreName(store.StoreName, store, this))
+            {
+                return false;
+            }
+
+            LicenseEnforcementHandler license = scope.Resolve<LicenseService>().GetStoreLicense(store);
+            if (!string.IsNullOrEmpty(accountEmail) && license is LicenseAccount account)
+            {
+                account.UserName = accountEmail;
+                account.ApiKey = accountKey;
+            }
+
+            Result2<CustomerAccountStatus> status = license.GetStoreLicense(store);
+            if (status.Failure)
+            {
+                MessageHelper.ShowError(this, status.Message);
+                return false;
+            }
+
+            store.SetupComplete = true;
+            StoreLookup.SaveStore(store);
+            StoreLookup.CheckForChanges();
+
+            return true;
+        }
+
+        /// <summary>
+        /// Clean up
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                scope.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
+    }
+}
