@@ -5,8 +5,13 @@ using System.Reflection;
 using Autofac;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using SD.LLBLGen.Pro.QuerySpec;
 using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.FactoryClasses;
+using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Stores.Management;
 using RenvaTia.UI.Wizard;
 
@@ -96,6 +101,21 @@ namespace RenvaTia.Stores
         /// Create a new order item attribute of the store's type
         /// </summary>
         public virtual OrderItemAttributeEntity CreateOrderItemAttribute() => new OrderItemAttributeEntity();
+
+        /// <summary>
+        /// Give a manually created order the store's next order number, one past its highest
+        /// </summary>
+        public virtual void AssignOrderNumber(OrderEntity order)
+        {
+            DynamicQuery query = new QueryFactory().Create()
+                .Select(OrderFields.OrderNumber.SetAggregateFunction(AggregateFunction.Max))
+                .Where(OrderFields.StoreID == Store.StoreID);
+
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                order.OrderNumber = (adapter.FetchScalar<long?>(query) ?? 0) + 1;
+            }
+        }
 
         /// <summary>
         /// The pages the add-store wizard shows for this store type

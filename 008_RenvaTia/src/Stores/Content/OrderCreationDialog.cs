@@ -72,7 +72,7 @@ namespace RenvaTia.Stores.Content
             this.initialCustomerID = initialCustomerID;
             this.initialStoreID = initialStoreID;
 
-            orderControl.SetInitialStore(initialStoreID);
+            orderControl.SelectedCustomerId = initialStoreID;
             UpdateStatusDisplay();
         }
 
@@ -123,7 +123,7 @@ namespace RenvaTia.Stores.Content
         [ActionTiming]
         private void OnLoad(object sender, EventArgs e)
         {
-            if (StoreLookup.GetAllStores().Where(s => s.Enabled && UserSession2.Security.HasPermission(PermissionType.OrdersModify, s.StoreID)).Select(s => new KeyValueEntry<string, StoreEntity>(s.StoreName, s)).ToList().Count == 0)
+            if (StoreLookup.GetAllStores().Where(s => s.Enabled && UserSession2.Security.HasPermission(PermissionType.OrdersModify, s.StoreID)).Select(s => new KeyValuePair<string, StoreEntity>(s.StoreName, s)).ToList().Count == 0)
             {
                 MessageHelper.ShowError(this, "RenvaTia is not configured to create orders manually. No stores are available that allow order creation. Additional configuration is necessary to create orders in RenvaTia.");
                 Close();
@@ -141,10 +141,10 @@ namespace RenvaTia.Stores.Content
             orderItemsControl.DisplayOrderTotal(SelectedOrder.OrderID);
             orderItemsControl.SelectedItemId = orderControl.SelectedStore.StoreID;
 
-            if (!orderControl.HasOrderNumber)
+            if (!orderControl.HasOrderNumber())
             {
                 StoreRateResolver manager = StoreShipSettingsLookup.GetStoreType(orderControl.SelectedStore);
-                manager.GenerateOrderNumber(SelectedOrder);
+                manager.AssignOrderNumber(SelectedOrder);
 
                 orderControl.SetOrderNumberParts(manager.Store.ManualOrderPrefix, SelectedOrder.OrderNumber.ToString(), manager.Store.ManualOrderPostfix);
             }
@@ -208,13 +208,13 @@ namespace RenvaTia.Stores.Content
             orderControl.CommitEditors();
             SelectedOrder.RequestedShipping = textBoxDate.Text;
 
-            if (!orderControl.HasOrderNumber)
+            if (!orderControl.HasOrderNumber())
             {
                 try
                 {
                     // Get the next number.  This could throw a NotSupportedException if the orders for the given customer do not support
                     // automatic incremental generation of ordernumbers.
-                    manager.GenerateOrderNumber(SelectedOrder);
+                    manager.AssignOrderNumber(SelectedOrder);
 
                     if (!string.IsNullOrWhiteSpace(orderControl.PrefixText) ||
                         !string.IsNullOrWhiteSpace(orderControl.PostfixText))

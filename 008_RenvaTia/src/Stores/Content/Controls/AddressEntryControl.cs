@@ -124,8 +124,8 @@ namespace RenvaTia.Stores.Content.Controls
             }
 
             // Store
-            List<KeyValueEntry<string, StoreEntity>> viewableStores = ((IEnumerable<StoreEntity>) StoreLookup.GetAllStores()).Where(s => s.Enabled && UserSession2.Security.DoesUserHavePermission(PermissionType.OrdersModify, s.StoreID))
-                .Select(s => new KeyValueEntry<string, StoreEntity>(s.StoreName, s)).ToList();
+            List<KeyValuePair<string, StoreEntity>> viewableStores = ((IEnumerable<StoreEntity>) StoreLookup.GetAllStores()).Where(s => s.Enabled && UserSession2.Security.HasPermission(PermissionType.OrdersModify, s.StoreID))
+                .Select(s => new KeyValuePair<string, StoreEntity>(s.StoreName, s)).ToList();
 
             if (storeType != null)
             {
@@ -138,18 +138,18 @@ namespace RenvaTia.Stores.Content.Controls
                     throw new PermissionException(UserSession2.User, PermissionType.OrdersModify);
                 }
 
-                long? manualStoreID = DataInitializer.Fetch().StoreForManualOrders;
+                long? manualStoreID = DataInitializer.GetSettings().StoreForManualOrders;
 
                 if (!manualStoreID.HasValue && storeType.Items.Count > 0)
                 {
                     // Make sure the config object is set
                     DataInitializer.CheckForChangesNeeded();
-                    ConfigurationEntity config = DataInitializer.Fetch();
+                    ConfigurationEntity config = DataInitializer.GetSettings();
 
                     storeType.SelectedIndex = 0;
 
                     manualStoreID = config.StoreForManualOrders = SelectedStore.StoreID;
-                    DataInitializer.Save(config);
+                    DataInitializer.SaveConfiguration(config);
                 }
 
                 if (manualStoreID != null)
