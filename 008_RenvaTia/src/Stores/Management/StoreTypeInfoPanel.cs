@@ -42,7 +42,7 @@ namespace RenvaTia.Stores.Management
                 websitePanelDivider.Location = new Point(sellerPanel.Location.X, sellerPanel.Location.Y + sellerPanel.Size.Height);
                 panelDivider1.Location = new Point(websitePanelDivider.Location.X, websitePanelDivider.Location.Y + websitePanelDivider.Size.Height);
 
-                panelDivider1.Visible = scope.Resolve<LicenseService>().IsLoaded();
+                panelDivider1.Visible = scope.Resolve<LicenseService>().IsLoaded;
             }
         }
 
