@@ -110,7 +110,7 @@ namespace RenvaTia.UI.Controls
                 return;
             }
 
-            actionToPerform(numericInput.Value);
+            actionToPerform(numericInput.Amount);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace RenvaTia.UI.Controls
     /// the multi-value controls take the first value of the scope and turn multi-valued on a differing one; the
     /// BindingHelper Apply* calls set a control's value directly through the scope, leaving its multi-value state as it is
     /// </summary>
-    public sealed class ControlUpdateScope : IDisposable
+    public sealed partial class ControlUpdateScope : IDisposable
     {
         [ThreadStatic]
         private static ControlUpdateScope executor;
@@ -51,6 +51,28 @@ namespace RenvaTia.UI.Controls
         public void SafeSetValue(ComboBox comboBox, object value)
         {
             comboBox.SelectedValue = value;
+        }
+
+        /// <summary>
+        /// Set the date (a selector standing for several dates keeps doing so)
+        /// </summary>
+        public void SafeSetValue(DateSelector dateSelector, DateTime value)
+        {
+            bool multiValued = dateSelector.MultiValued;
+
+            dateSelector.Value = value;
+            dateSelector.MultiValued = multiValued;
+        }
+
+        /// <summary>
+        /// Set the amount (a box standing for several amounts keeps doing so)
+        /// </summary>
+        public void SafeSetValue(NumericInput numericInput, decimal value)
+        {
+            bool multiValued = numericInput.IsMultiValued;
+
+            numericInput.Amount = value;
+            numericInput.IsMultiValued = multiValued;
         }
 
         /// <summary>

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
 
@@ -66,9 +68,65 @@ namespace RenvaTia.UI.Controls
     }
 
     /// <summary>
-    /// The help link under its other name
+    /// A button with a drop-down menu: with SplitButton the menu opens from the arrow at its right edge and the rest of
+    /// the button clicks as usual; without it the whole button opens the menu
     /// </summary>
-    public class HelpLink : HelpLink2
+    public class HelpLink : Button
     {
+        const int ArrowWidth = 16;
+
+        bool menuPressed;
+
+        /// <summary>
+        /// Whether only the arrow at the right edge opens the menu
+        /// </summary>
+        [DefaultValue(true)]
+        public bool SplitButton { get; set; } = true;
+
+        /// <summary>
+        /// The menu the button opens
+        /// </summary>
+        [DefaultValue(null)]
+        public ContextMenuStrip SplitMenuStrip { get; set; }
+
+        /// <summary>
+        /// Note whether the press opens the menu
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            menuPressed = e.Button == MouseButtons.Left && e.X >= Width - ArrowWidth;
+            base.OnMouseDown(e);
+        }
+
+        /// <summary>
+        /// Open the menu under the button, or click as usual
+        /// </summary>
+        protected override void OnClick(EventArgs e)
+        {
+            bool openMenu = SplitMenuStrip != null && (menuPressed || !SplitButton);
+            menuPressed = false;
+
+            if (openMenu)
+            {
+                SplitMenuStrip.Show(this, new Point(0, Height));
+                return;
+            }
+
+            base.OnClick(e);
+        }
+
+        /// <summary>
+        /// Draw the drop-down arrow
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs pevent)
+        {
+            base.OnPaint(pevent);
+
+            if (SplitMenuStrip != null)
+            {
+                int x = Width - ArrowWidth / 2, y = Height / 2;
+                pevent.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(x - 3, y - 1), new Point(x + 4, y - 1), new Point(x, y + 3) });
+            }
+        }
     }
 }

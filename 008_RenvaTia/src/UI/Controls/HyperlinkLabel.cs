@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -16,6 +18,24 @@ namespace RenvaTia.UI.Controls
             ForeColor = Color.Blue;
             Font = new Font("Tahoma", Font.Size, FontStyle.Underline);
             Cursor = Cursors.Hand;
+        }
+
+        /// <summary>
+        /// Address opened when the link is clicked
+        /// </summary>
+        public string Url { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Open the address, if any
+        /// </summary>
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+
+            if (!string.IsNullOrEmpty(Url))
+            {
+                Process.Start(Url);
+            }
         }
     }
 }

@@ -153,7 +153,7 @@ namespace RenvaTia.UI.Controls
 
                 // The placeholder is replaced only when the list holds another entry. Setting
                 // SelectedIndex raises this handler again with the first entry's value.
-                if (EnumDescriptions.IsBindingSourceValue((Enum) SelectedValue) && Items.Count > 1)
+                if (!EnumDescriptions.IsDefined((Enum) SelectedValue) && Items.Count > 1)
                 {
                     SelectedIndex = 0;
                     // The filter is cleared after the selection has moved off the placeholder.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 
 namespace RenvaTia.UI.Controls
@@ -48,6 +49,16 @@ namespace RenvaTia.UI.Controls
         /// Set the text shown while the list is empty
         /// </summary>
         public void SetPromptText(string value) => PromptText = value;
+
+        /// <summary>
+        /// Fill the list with the pairs, each shown by its key and chosen as its value
+        /// </summary>
+        public void BindDataSource<T>(List<KeyValuePair<string, T>> items)
+        {
+            DisplayMember = "Key";
+            ValueMember = "Value";
+            DataSource = items;
+        }
 
         /// <summary>
         /// The multi-value text while several values stand in the box, else the prompt

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using RenvaTia.UI.Controls;
 
 namespace RenvaTia.UI.Wizard
 {
@@ -16,7 +17,6 @@ namespace RenvaTia.UI.Wizard
     {
         readonly Label titleLabel = new Label { Location = new Point(12, 8), AutoSize = true, Font = new Font("Tahoma", 9.75F, FontStyle.Bold) };
         readonly Label descriptionLabel = new Label { Location = new Point(24, 30), AutoSize = true };
-        readonly Panel buttonPanel = new Panel { Dock = DockStyle.Bottom, Height = 44 };
 
         /// <summary>The header that shows the page's title and description</summary>
         protected Panel topPanel = new Panel { Dock = DockStyle.Top, Height = 58, BackColor = Color.White };
@@ -31,13 +31,13 @@ namespace RenvaTia.UI.Wizard
         protected Panel mainPanel = new Panel { Dock = DockStyle.Fill };
 
         /// <summary>The Back button</summary>
-        protected Button backButton = new Button { Text = "< Back", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+        protected Button backButton = new Button { Text = "< Back", Size = new Size(75, 23), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
 
         /// <summary>The Next (Finish) button</summary>
-        protected Button nextButton = new Button { Text = "Next >", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+        protected ShieldButton nextButton = new ShieldButton { Text = "Next >", Size = new Size(75, 23), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
 
         /// <summary>The Cancel button</summary>
-        protected Button cancelButton = new Button { Text = "Cancel", Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+        protected Button cancelButton = new Button { Text = "Cancel", Size = new Size(75, 23), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
 
         readonly Stack<WizardPage> history = new Stack<WizardPage>();
 
@@ -51,13 +51,14 @@ namespace RenvaTia.UI.Wizard
             topPanel.Controls.Add(titleLabel);
             topPanel.Controls.Add(descriptionLabel);
             topPanel.Controls.Add(topPanelImage);
-            buttonPanel.Controls.AddRange(new Control[] { backButton, nextButton, cancelButton });
+            nextButton.SetShieldShown(false);
+            Padding = new Padding(0, 0, 0, 44);
             Controls.Add(mainPanel);
             Controls.Add(etchedLine);
-            Controls.Add(buttonPanel);
+            Controls.AddRange(new Control[] { backButton, nextButton, cancelButton });
             Controls.Add(topPanel);
             LayoutButtons();
-            buttonPanel.Resize += (sender, e) => LayoutButtons();
+            Resize += (sender, e) => LayoutButtons();
 
             backButton.Click += (sender, e) => MoveBack();
             nextButton.Click += (sender, e) => MoveNext();
@@ -142,7 +143,7 @@ namespace RenvaTia.UI.Wizard
         /// <summary>
         /// Show or hide the Back, Next and Cancel buttons
         /// </summary>
-        public void ShowWizardButtons(bool show) => buttonPanel.Visible = show;
+        public void ShowWizardButtons(bool show) => backButton.Visible = nextButton.Visible = cancelButton.Visible = show;
 
         /// <summary>
         /// The first page of the given type
@@ -167,6 +168,30 @@ namespace RenvaTia.UI.Wizard
         /// Press Next (Finish)
         /// </summary>
         public void AdvanceNext() => MoveNext();
+
+        /// <summary>
+        /// Press Next (Finish) for the page, as when its work is done and the wizard moves on past it
+        /// </summary>
+        public void SkipNextMoveForward() => MoveNext();
+
+        /// <summary>
+        /// Whether the wizard may be closed now: Cancel is enabled, or the wizard is finishing
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool CanCancel => IsFinishingOrDone || cancelButton.Enabled;
+
+        /// <summary>
+        /// Whether the wizard has finished (Finish was pressed on the last page)
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool IsFinishingOrDone { get; private set; }
+
+        /// <summary>
+        /// Show the page at the index (entering it as when going forward)
+        /// </summary>
+        public void ShowPage(int index) => Run(EnterAsync(Pages[index], WizardStepReason.StepForward));
 
         /// <summary>
         /// Show the first page
@@ -346,6 +371,7 @@ namespace RenvaTia.UI.Wizard
             backButton.Visible = !(last && HideNavigationOnLastPage);
             cancelButton.Enabled = !last || LastPageCancelable;
             nextButton.Text = last ? "Finish" : "Next >";
+            nextButton.SetShieldShown(page.NextRequiresElevation);
 
             page.RaiseSteppedInto(args);
         }
@@ -365,8 +391,9 @@ namespace RenvaTia.UI.Wizard
         /// <summary>
         /// The wizard is done
         /// </summary>
-        private void Finish()
+        protected void Finish()
         {
+            IsFinishingOrDone = true;
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -385,10 +412,11 @@ namespace RenvaTia.UI.Wizard
         /// </summary>
         private void LayoutButtons()
         {
-            int right = buttonPanel.ClientSize.Width - 12;
-            cancelButton.Location = new Point(right - cancelButton.Width, 10);
-            nextButton.Location = new Point(cancelButton.Left - 12 - nextButton.Width, 10);
-            backButton.Location = new Point(nextButton.Left - 2 - backButton.Width, 10);
+            int right = ClientSize.Width - 12;
+            int top = ClientSize.Height - 34;
+            cancelButton.Location = new Point(right - cancelButton.Width, top);
+            nextButton.Location = new Point(cancelButton.Left - 12 - nextButton.Width, top);
+            backButton.Location = new Point(nextButton.Left - 2 - backButton.Width, top);
             topPanelImage.Location = new Point(topPanel.ClientSize.Width - topPanelImage.Width - 4, 4);
         }
     }

@@ -88,6 +88,12 @@ namespace RenvaTia.UI.Wizard
         }
 
         /// <summary>
+        /// Whether pressing Next on this page needs administrator rights (the Next button shows the shield)
+        /// </summary>
+        [DefaultValue(false)]
+        public bool NextRequiresElevation { get; set; }
+
+        /// <summary>
         /// The wizard that holds the page
         /// </summary>
         [Browsable(false)]

@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel;
+using System.Globalization;
+
+namespace RenvaTia.UI.Controls
+{
+    /// <summary>
+    /// Box for a money amount, shown as currency; typed text that is no amount brings back the amount shown before
+    /// </summary>
+    public class NumericInput : EnhancedTextBox
+    {
+        decimal amount;
+
+        /// <summary>
+        /// The amount
+        /// </summary>
+        [DefaultValue(typeof(decimal), "0")]
+        public decimal Amount
+        {
+            get => !IsMultiValued && decimal.TryParse(Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out decimal typed) ? (AllowNegative ? typed : Math.Max(0, typed)) : amount;
+            set
+            {
+                amount = AllowNegative ? value : Math.Max(0, value);
+                Text = amount.ToString("C");
+            }
+        }
+
+        /// <summary>
+        /// Whether a negative amount can be typed (else it is taken as 0)
+        /// </summary>
+        [DefaultValue(true)]
+        public bool AllowNegative { get; set; } = true;
+
+        /// <summary>
+        /// Take the typed text as the amount when leaving the box (text that is no amount brings back the amount before)
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (!IsMultiValued)
+            {
+                Amount = Amount;
+            }
+
+            base.OnLeave(e);
+        }
+    }
+}
