@@ -719,6 +719,8 @@ namespace Divelements.SandGrid
         public MouseEditMode MouseEditMode { get; set; } = MouseEditMode.DoubleClick;
         public RowEditMode RowEditMode { get; set; }
         public GridLinesDisplayType GridLines { get; set; }
+        /// <summary>Whether columns resize while their edge is dragged (this stand-in resizes no columns by dragging: it keeps the setting).</summary>
+        public bool LiveResize { get; set; } = true;
         public RowHighlightType RowHighlightType { get { return PrimaryGrid.RowHighlightType; } set { PrimaryGrid.RowHighlightType = value; Invalidate(); } }
         public RowDragBehavior RowDragBehavior { get; set; }
         public WhitespaceClickBehavior WhitespaceClickBehavior { get; set; } = WhitespaceClickBehavior.ClearSelection;
@@ -1176,6 +1178,7 @@ namespace Divelements.SandGrid.Rendering
         int AlternateRowOpacity { get; }
         Color GetSelectedTextColor(bool focused);
         void DrawSelectionRectangle(Graphics graphics, Rectangle bounds, bool selected, bool focused, bool focusRectangle);
+        Pen CreateGridLinePen();
     }
 
     /// <summary>Colours and selection drawing of a grid.</summary>
@@ -1187,6 +1190,12 @@ namespace Divelements.SandGrid.Rendering
         public Color SelectionFocusedForegroundColor { get; set; } = SystemColors.HighlightText;
         public Color SelectionUnfocusedBackgroundColor { get; set; } = SystemColors.ControlLight;
         public Color SelectionUnfocusedForegroundColor { get; set; } = SystemColors.ControlText;
+
+        /// <summary>A pen in the colour of the grid lines.</summary>
+        public virtual Pen CreateGridLinePen()
+        {
+            return new Pen(SystemColors.ControlLight);
+        }
 
         public virtual Color GetSelectedTextColor(bool focused)
         {

@@ -271,8 +271,8 @@ namespace Divelements.SandRibbon
         internal void RefreshItems() { OnItemsChanged(); }
     }
 
-    /// <summary>The entries of a ribbon combo box: widgets (their text is shown) or plain values.</summary>
-    public class ComboBoxItemCollection : Collection<object>
+    /// <summary>The entries of a ribbon combo box: widgets, shown by their text.</summary>
+    public class ComboBoxItemCollection : Collection<WidgetBase>
     {
         private readonly ComboBox owner;
         private readonly ToolStripComboBox combo;
@@ -283,18 +283,16 @@ namespace Divelements.SandRibbon
             this.combo = combo;
         }
 
-        protected override void InsertItem(int index, object item)
+        protected override void InsertItem(int index, WidgetBase item)
         {
             base.InsertItem(index, item);
-            WidgetBase widget = item as WidgetBase;
-            if (widget != null) widget.ParentItem = owner;
+            item.ParentItem = owner;
             combo.Items.Insert(index, item);
         }
 
         protected override void RemoveItem(int index)
         {
-            WidgetBase widget = this[index] as WidgetBase;
-            if (widget != null && widget.ParentItem == owner) widget.ParentItem = null;
+            if (this[index].ParentItem == owner) this[index].ParentItem = null;
             base.RemoveItem(index);
             combo.Items.RemoveAt(index);
         }
@@ -305,7 +303,7 @@ namespace Divelements.SandRibbon
             combo.Items.Clear();
         }
 
-        protected override void SetItem(int index, object item)
+        protected override void SetItem(int index, WidgetBase item)
         {
             base.SetItem(index, item);
             combo.Items[index] = item;

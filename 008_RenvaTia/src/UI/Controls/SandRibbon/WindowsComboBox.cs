@@ -12,6 +12,11 @@ namespace RenvaTia.UI.Controls.SandRibbon
         public System.Windows.Forms.ComboBox ComboBox => HostedComboBox;
 
         /// <summary>
+        /// The entries of the list: plain values, shown as text
+        /// </summary>
+        public new System.Windows.Forms.ComboBox.ObjectCollection Items => HostedComboBox.Items;
+
+        /// <summary>
         /// The index of the selected entry, -1 for none
         /// </summary>
         public int SelectedIndex
