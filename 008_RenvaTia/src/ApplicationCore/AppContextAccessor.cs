@@ -29,6 +29,17 @@ namespace RenvaTia.ApplicationCore
         public static bool UpdateDatabaseSettings => false;
 
         /// <summary>
+        /// Whether store licences are in force (the store editor shows the licence page). Licensing is always on.
+        /// </summary>
+        public static bool IsLicensingEnabled() => true;
+
+        /// <summary>
+        /// Whether integrations managed in the Hub can be changed from this program. This version hands them to the Hub:
+        /// stores managed there are renamed and deleted there.
+        /// </summary>
+        public static bool HubManagedIntegrationsAdded => false;
+
+        /// <summary>
         /// Whether the program runs as a debug build (its assembly built with the JIT optimizer off)
         /// </summary>
         public static bool IsDebug =>

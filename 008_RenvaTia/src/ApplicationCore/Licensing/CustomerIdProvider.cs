@@ -1,14 +1,21 @@
+using RenvaTia.Data.Model.EntityClasses;
+
 namespace RenvaTia.ApplicationCore.Licensing
 {
     /// <summary>
     /// The licence server's account services as the program resolves them (ILicenseProvider.Connection gives the
     /// LicenseServiceFacade): here the customer's id at the licence server
     /// </summary>
-    public interface CustomerIdProvider
+    public partial interface CustomerIdProvider
     {
         /// <summary>
         /// The customer's id at the licence server
         /// </summary>
         string GetTangoCustomerId();
+
+        /// <summary>
+        /// Get the status of the given license
+        /// </summary>
+        ILicenseOption GetLicenseStatus(string licenseKey, StoreEntity store);
     }
 }

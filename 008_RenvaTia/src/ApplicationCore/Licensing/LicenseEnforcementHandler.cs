@@ -33,9 +33,14 @@ namespace RenvaTia.ApplicationCore.Licensing
         Result2<CustomerAccountStatus> GetStoreLicense(StoreEntity store);
 
         /// <summary>
-        /// Binding needs a security context, as LicenseAccount.Activate does.
+        /// Deleting needs a security context, as LicenseAccount.Activate does.
         /// </summary>
-        void BindStore(StoreEntity store, SecurityContext securityContext);
+        void Delete(StoreEntity store, SecurityContext securityContext);
+
+        /// <summary>
+        /// Whether the licence has a UPS status that is neither none nor discounted
+        /// </summary>
+        bool IsCtp { get; }
 
         void Enforce(LicenseEnforcementKind kind);
 

@@ -117,7 +117,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Does the license have a UPS status that is neither none nor discounted
         /// </summary>
-        public bool HasPaidPlan => LicenseCapabilities != null &&
+        public bool IsCtp => LicenseCapabilities != null &&
                                    LicenseCapabilities.UpsAccountStatus != UpsStatus.None &&
                                    LicenseCapabilities.UpsAccountStatus != UpsStatus.Discount;
 
@@ -201,7 +201,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Deactivates the given store and removes it from the license
         /// </summary>
-        public void BindStore(StoreEntity storeEntity, SecurityContext user)
+        public void Delete(StoreEntity storeEntity, SecurityContext user)
         {
             if (storeEntity == null)
             {

@@ -79,7 +79,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Whether the UPS discount applies for this store
         /// </summary>
-        public bool UsesUpsDiscount { get; private set; }
+        public bool IsCtp { get; private set; }
 
         /// <summary>
         /// Whether the trial has expired
@@ -131,7 +131,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
                 TrialDetails = new LicenseExpiration(licenseStatus.InTrial, licenseStatus.RecurlyTrialEndDate);
 
-                UsesUpsDiscount = licenseStatus.UpsStatus != UpsStatus.None &&
+                IsCtp = licenseStatus.UpsStatus != UpsStatus.None &&
                                   licenseStatus.UpsStatus != UpsStatus.Discount;
 
                 TangoCustomerId = licenseStatus.TangoCustomerID;
@@ -163,7 +163,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Delete the given store
         /// </summary>
-        public void BindStore(StoreEntity store, SecurityContext securityContext) => Data.EntityDeleter.DeleteStore(store, securityContext);
+        public void Delete(StoreEntity store, SecurityContext securityContext) => Data.EntityDeleter.DeleteStore(store, securityContext);
 
         /// <summary>
         /// Verify that the user has permission to execute the requested edition feature.

@@ -59,6 +59,8 @@ namespace RenvaTia.ApplicationCore.Licensing
 
         public LicenseExpiration TrialDetails => CreateLicenseInfo();
 
+        public bool IsCtp => false;
+
         public Result2<CustomerAccountStatus> GetStoreLicense(StoreEntity store)
         {
             int num = 12;
@@ -66,7 +68,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             throw new RenvaTiaLicenseException(resourceString);
         }
 
-        public void BindStore(StoreEntity store, SecurityContext context)
+        public void Delete(StoreEntity store, SecurityContext context)
         {
             int num = 3;
             string resourceString = ResourceLookup.CreateTimeout("", num);

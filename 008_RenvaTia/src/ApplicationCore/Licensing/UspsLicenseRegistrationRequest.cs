@@ -179,7 +179,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                 UspsAddress = results.Address;
             }
 
-            return thirdPartyServices.Signup(this);
+            return thirdPartyServices.GetLicenseDetails(this);
         }
 
         /// <summary>

@@ -21,6 +21,7 @@ using System.Xml;
 using Newtonsoft.Json;
 using RenvaTia.ApplicationCore.Licensing.Warehouse.DTO;
 using RenvaTia.Data.Connection;
+using RenvaTia.Warehouse.Configuration.Stores;
 using Selteza.Shared.Threading;
 
 namespace RenvaTia.ApplicationCore.Licensing.Warehouse
@@ -158,7 +159,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
                 ConnectionManager3.GetActiveInstance().IsConfigured())
             {
                 XmlDocument doc = new XmlDocument { XmlResolver = null };
-                doc.Load(ConnectionInfo.GetConfigFilePath());
+                doc.Load(ConnectionInfo.SettingsFilePath);
                 string sqlConfig = JsonConvert.SerializeXmlNode(doc);
                 SqlConfigChangedDto dto = new SqlConfigChangedDto()
                 {

@@ -26,5 +26,10 @@ namespace RenvaTia.Warehouse.Configuration.Stores
         /// Send the configuration of one store to a warehouse
         /// </summary>
         Task<OperationResult> UploadActionConfiguration(StoreEntity storeEntity, ActionConfiguration actionConfiguration);
+
+        /// <summary>
+        /// Save the store's configuration to the warehouse (the store editor, after the store is saved)
+        /// </summary>
+        Task<OperationResult> SaveAsync(StoreEntity storeEntity);
     }
 }
