@@ -56,6 +56,16 @@ namespace Selteza.Shared
         public static bool IsOS64Bit() => Environment.Is64BitOperatingSystem;
 
         /// <summary>
+        /// Whether the process is a 32-bit one on a 64-bit operating system
+        /// </summary>
+        public static bool IsWoW64() => Environment.Is64BitOperatingSystem && !Environment.Is64BitProcess;
+
+        /// <summary>
+        /// Whether a debugger is attached to the process
+        /// </summary>
+        public static bool IsRunningUnderDebugger() => System.Diagnostics.Debugger.IsAttached;
+
+        /// <summary>
         /// Whether the operating system is Windows Vista (NT 6.0) or later
         /// </summary>
         public static bool IsOSVistaOrHigher() =>

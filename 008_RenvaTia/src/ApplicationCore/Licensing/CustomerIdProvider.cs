@@ -17,5 +17,15 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// Get the status of the given license
         /// </summary>
         ILicenseOption GetLicenseStatus(string licenseKey, StoreEntity store);
+
+        /// <summary>
+        /// Check to see if the store can be added from a tango perspective
+        /// </summary>
+        XmlLicenseBase AddStore(string customerLicenseKey, StoreEntity store);
+
+        /// <summary>
+        /// Get the license capabilities
+        /// </summary>
+        ILicenseSettings GetLicenseCapabilities(LicenseAccount license);
     }
 }

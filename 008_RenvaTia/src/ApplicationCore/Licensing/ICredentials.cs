@@ -13,6 +13,11 @@ namespace RenvaTia.ApplicationCore.Licensing
         string Email { get; set; }
 
         /// <summary>
+        /// The password as text (what the logon and the store setup take)
+        /// </summary>
+        string GetKey();
+
+        /// <summary>
         /// Username is read-only, while Email and Password are settable.
         /// </summary>
         string Username { get; }

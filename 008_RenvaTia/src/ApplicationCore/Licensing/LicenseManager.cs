@@ -102,7 +102,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Gets the capabilities of this license
         /// </summary>
-        public LicenseExpiration PlanCapabilities => LicenseCapabilities?.LicenseTier ?? new LicenseExpiration();
+        public LicenseExpiration TrialDetails => LicenseCapabilities?.LicenseTier ?? new LicenseExpiration();
 
         /// <summary>
         /// Gets or sets the api key of the account associated with the current license.
@@ -147,7 +147,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             XmlLicenseBase storeLicense = licenseService.AddStore(Key, store);
             store.License = storeLicense.Key;
 
-            return new Result2<CustomerAccountStatus>(storeLicense.GetLicenseState(), EnumDescriptions.GetDescription(storeLicense.GetLicenseState()));
+            return ResultFactory.SuccessWithMessage(storeLicense.GetLicenseState(), EnumDescriptions.GetDescription(storeLicense.GetLicenseState()));
         }
 
         /// <summary>
@@ -243,14 +243,14 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             Activate();
 
-            Result2<ComplianceStatus> outcome = licenseEnforcementPolicy
+            Result2<ComplianceStatus>? outcome = licenseEnforcementPolicy
                 .Where(x => x.IsEnforced(LicenseCapabilities))
-                .Select(x => x.EnforceAsync(LicenseCapabilities, feature))
-                .FirstOrDefault(x => x.Value == ComplianceStatus.NotCompliant);
+                .Select(x => (Result2<ComplianceStatus>?) x.EnforceAsync(LicenseCapabilities, feature))
+                .FirstOrDefault(x => x.Value.Value == ComplianceStatus.NotCompliant);
 
             if (outcome != null)
             {
-                throw new RenvaTiaLicenseException(outcome.Message);
+                throw new RenvaTiaLicenseException(outcome.Value.Message);
             }
         }
 
@@ -259,7 +259,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public void EnforceWithDialog(LicenseEnforcementKind licensePolicy, IWin32Window owner)
         {
-            if (!AppPaths.GetActiveExecutionMode().IsUISupported())
+            if (!AppPaths.GetActiveExecutionMode().HasUserInterface())
             {
                 Enforce(licensePolicy);
             }

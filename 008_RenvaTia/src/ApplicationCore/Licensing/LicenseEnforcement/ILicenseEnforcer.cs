@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Selteza.Shared.Utility;
+using RenvaTia.Editions;
 
 namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
 {
@@ -8,6 +9,16 @@ namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
     /// </summary>
     public interface ILicenseEnforcer
     {
+        /// <summary>
+        /// The order the enforcers are applied in (highest first)
+        /// </summary>
+        int Priority { get; }
+
+        /// <summary>
+        /// The edition feature the enforcer applies to
+        /// </summary>
+        EditionFeature EditionFeature { get; }
+
         /// <summary>
         /// Gets whether the given settings are enforced.
         /// </summary>
