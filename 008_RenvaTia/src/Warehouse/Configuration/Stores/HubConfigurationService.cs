@@ -14,14 +14,14 @@ namespace RenvaTia.Warehouse.Configuration.Stores
     public class HubConfigurationService
     {
         private readonly IStoreConfigurationImportService importService;
-        private readonly IWarehouseStoreConfigurationService configurationService;
+        private readonly IHubConfigurationProvider configurationService;
         private readonly SettingsProvider settingsProvider;
         private HubConfiguration configuration;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public HubConfigurationService(IStoreConfigurationImportService importService, IWarehouseStoreConfigurationService configurationService, SettingsProvider settingsProvider)
+        public HubConfigurationService(IStoreConfigurationImportService importService, IHubConfigurationProvider configurationService, SettingsProvider settingsProvider)
         {
             this.importService = importService;
             this.configurationService = configurationService;
@@ -36,7 +36,7 @@ namespace RenvaTia.Warehouse.Configuration.Stores
             ProgressTracker progressTracker = new ProgressTracker();
             var progressItem = progressTracker.AddItem("Getting store settings");
 
-            progressItem.CanCancel = false;
+            progressItem.SetEnabled(false);
 
             using (ProgressDialog progressDialog = new ProgressDialog(progressTracker))
             {
@@ -46,19 +46,19 @@ namespace RenvaTia.Warehouse.Configuration.Stores
 
                 Task.Run(async () =>
                 {
-                    progressItem.Detail = "Getting store settings";
-                    progressItem.Starting();
-                    progressItem.PercentComplete = 0;
+                    progressItem.SetStatusMessage("Getting store settings");
+                    progressItem.Start();
+                    progressItem.SetPercentComplete(0);
 
                     try
                     {
-                        configuration = await configurationService.Import(uniqueidentifier).ConfigureAwait(false);
+                        configuration = await configurationService.DownloadHubConfiguration(uniqueidentifier).ConfigureAwait(false);
                         importService.SynchronizeStores(configuration.StoreConfigurations, progressItem);
                     }
                     catch (System.Exception ex)
                     {
-                        progressItem.Detail = "Get Store Settings";
-                        progressItem.Failed(ex);
+                        progressItem.SetStatusMessage("Get Store Settings");
+                        progressItem.Fail(ex);
                     }
                 });
 
