@@ -120,5 +120,44 @@ namespace RenvaTia.Data
             DbCommand cmd = DbCommandHelper.CreateCommandWithText(connection, "EXEC sp_configure 'clr enabled', 1; RECONFIGURE;");
             DbCommandHelper.ExecuteNonQueryCommand(cmd);
         }
+
+        /// <summary>
+        /// The folder the server puts new database files in by default
+        /// </summary>
+        public static string DescribeConnection(DbConnection connection) =>
+            Convert.ToString(DbCommandHelper.ExecuteScalarCommand(DbCommandHelper.CreateCommandWithText(connection, "SELECT CONVERT(nvarchar(4000), SERVERPROPERTY('InstanceDefaultDataPath'))")));
+
+        /// <summary>
+        /// Run the named script batch by batch (split on its GO lines), in the transaction if one is given
+        /// </summary>
+        public static void ExecuteScript(string scriptName, string scriptText, DbConnection connection, DbTransaction transaction = null)
+        {
+            using (DbCommand command = DbCommandHelper.CreateCommand(connection))
+            {
+                command.Transaction = transaction;
+                new SqlScript(scriptName, scriptText).ExecuteBatches(command);
+            }
+        }
+
+        /// <summary>
+        /// End every other connection to the database: it is left open to one user, the given connection
+        /// </summary>
+        public static void DropConnections(DbConnection connection, string databaseName)
+        {
+            DbCommand cmd = DbCommandHelper.CreateCommandWithText(connection, "DECLARE @sql nvarchar(max) = N'ALTER DATABASE ' + QUOTENAME(@name) + N' SET SINGLE_USER WITH ROLLBACK IMMEDIATE'; EXEC (@sql)");
+            cmd.AddParameterWithValue("@name", databaseName);
+            DbCommandHelper.ExecuteNonQueryCommand(cmd);
+        }
+
+        /// <summary>
+        /// Make the login the owner of the database
+        /// </summary>
+        public static void SetDatabaseOwner(DbConnection connection, string databaseName, string userName)
+        {
+            DbCommand cmd = DbCommandHelper.CreateCommandWithText(connection, "DECLARE @sql nvarchar(max) = N'ALTER AUTHORIZATION ON DATABASE::' + QUOTENAME(@name) + N' TO ' + QUOTENAME(@owner); EXEC (@sql)");
+            cmd.AddParameterWithValue("@name", databaseName);
+            cmd.AddParameterWithValue("@owner", userName);
+            DbCommandHelper.ExecuteNonQueryCommand(cmd);
+        }
     }
 }

@@ -5125,6 +5125,15 @@ namespace RenvaTia.Properties {
                 return ResourceManager.GetString("StoreDashboardItemIdentifierFormat", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Delete the user '{0}'?.
+        /// </summary>
+        public static string UserManagementDlg_DeleteConfirmationMessage {
+            get {
+                return ResourceManager.GetString("UserManagementDlg_DeleteConfirmationMessage", resourceCulture);
+            }
+        }
     }
 }
 

@@ -321,6 +321,15 @@ namespace RenvaTia.Data.Administration
         }
 
         /// <summary>
+        /// Runs the query, which returns one name (a login or database name), on the connection
+        /// </summary>
+        public static async Task<string> GetDatabaseName(DbConnection connection, string query)
+        {
+            DbCommand command = DbCommandHelper.CreateCommandWithText(connection, query);
+            return Convert.ToString(await command.ExecuteScalarAsync().ConfigureAwait(false));
+        }
+
+        /// <summary>
         /// Gets a new database name to use
         /// </summary>
         public static async Task<string> GenerateUniqueNameAsync(DbConnection connection, string newDatabaseNamePrefix = "RenvaTia")

@@ -487,7 +487,7 @@ namespace RenvaTia.Data.Administration
 
                 using (DbConnection con = connectionInfo.CreateConnection())
                 {
-                    SqlLogWriter.LogConnection(con);
+                    SqlLogWriter.Initialize(con);
                 }
 
                 MoveNext();
@@ -513,7 +513,7 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         private void ValidateOnClosing(object sender, CancelEventArgs e)
         {
-            if (!CanClose())
+            if (!CanCancel)
             {
                 MessageHelper.ShowWarning(this, "Please wait for the database installation to finish.");
                 e.Cancel = true;
@@ -547,7 +547,7 @@ namespace RenvaTia.Data.Administration
                 databaseChanged = true;
                 instanceNameText = connectionInfo.AuthenticationMode.DatabaseName;
 
-                if (GetSelectedSetupOption() == ServerEdition.Finish)
+                if (GetSelectedSetupOption() == ServerEdition.Default2)
                 {
                     e.SetPage(attachFilePage);
                 }
@@ -566,7 +566,7 @@ namespace RenvaTia.Data.Administration
                         throw;
                     }
 
-                    e.SetPage(licenseService);
+                    e.SetPage((WizardPage) licenseService);
                 }
             }
             catch (SqlException ex)

@@ -162,7 +162,7 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         private void OnLocalOptionChanged(object sender, EventArgs e)
         {
-            bool userManagementRequired = connectionInfo.IsUserManagementRequired();
+            bool userManagementRequired = connectionInfo.HasSysadminRights();
 
             localWarningLabel.Visible = !userManagementRequired;
             logonGroupBox.Visible = userManagementRequired;

@@ -21,38 +21,7 @@ namespace RenvaTia.Data.Administration
     /// </summary>
     public partial class DatabaseSetupPage : WizardForm
     {
-        private static readonly ILog logger = LogManager.GetLogger(typeof(DatabaseSetupPage));
-
-        /// <summary>
-        /// Serialize the server settings
-        /// </summary>
-        private XElement BuildServerXml()
-        {
-            return new XElement("Settings",
-                new XElement("Server", databaseNameTextBox.Text),
-                new XElement("SkipSqlCheck", GetServerEdition() == ServerEdition.LocalDb));
-        }
-
-        private XElement BuildDatabaseXml()
-        {
-            return new XElement("Settings2",
-                new XElement("Server", databaseNameTextBox.Text),
-                new XElement("SkipSqlCheck", GetServerEdition() == ServerEdition.LocalDb));
-        }
-
-        private XElement BuildPasswordXml() =>
-            new XElement("Settings3",
-                new XElement("Server", lastDatabaseName),
-                new XElement("SkipSqlCheck", true)
-            );
-
-        private XElement BuildFullXml()
-        {
-            return new XElement("Settings4",
-                new XElement("Server", databaseNameTextBox.Text),
-                new XElement("SkipSqlCheck", GetServerEdition() == ServerEdition.LocalDb),
-                new XElement("Confirm", true));
-        }
+        // logger and the Build*Xml methods stand in DatabaseSetupPage.5.cs
 
         #region Events
 

@@ -1,4 +1,6 @@
 using System.Data.Common;
+using System.Xml.Linq;
+using log4net;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Selteza.Shared.Data;
@@ -11,6 +13,39 @@ namespace RenvaTia.Data.Administration
     /// </summary>
     public partial class DatabaseSetupPage : WizardForm
     {
+        private static readonly ILog logger = LogManager.GetLogger(typeof(DatabaseSetupPage));
+
+        /// <summary>
+        /// Serialize the server settings
+        /// </summary>
+        private XElement BuildServerXml()
+        {
+            return new XElement("Settings",
+                new XElement("Server", databaseNameTextBox.Text),
+                new XElement("SkipSqlCheck", localDbRadio.Checked));
+        }
+
+        private XElement BuildDatabaseXml()
+        {
+            return new XElement("Settings2",
+                new XElement("Server", databaseNameTextBox.Text),
+                new XElement("SkipSqlCheck", localDbRadio.Checked));
+        }
+
+        private XElement BuildPasswordXml() =>
+            new XElement("Settings3",
+                new XElement("Server", lastDatabaseName),
+                new XElement("SkipSqlCheck", true)
+            );
+
+        private XElement BuildFullXml()
+        {
+            return new XElement("Settings4",
+                new XElement("Server", databaseNameTextBox.Text),
+                new XElement("SkipSqlCheck", localDbRadio.Checked),
+                new XElement("Confirm", true));
+        }
+
         /// <summary>
         /// Refresh state for the database name and connection
         /// </summary>
@@ -21,7 +56,7 @@ namespace RenvaTia.Data.Administration
                 RollbackDatabaseChanges();
             }
 
-            if (selectedInstance == connectionInfo.GetSettings().ModifyCount)
+            if (selectedInstance == connectionInfo.AuthenticationMode.GetSqlConnectionString())
             {
                 return;
             }
@@ -43,7 +78,7 @@ namespace RenvaTia.Data.Administration
                 databaseFolderBox.Text = SqlLogWriter.DescribeConnection(con);
             }
 
-            selectedInstance = connectionInfo.GetSettings().ModifyCount;
+            selectedInstance = connectionInfo.AuthenticationMode.GetSqlConnectionString();
         }
 
         /// <summary>

@@ -487,6 +487,15 @@ namespace RenvaTia.Data.Connection
         }
 
         /// <summary>
+        /// Save these settings as the program's connection and make it the active one
+        /// </summary>
+        public void ApplyConnectionSettings()
+        {
+            AuthenticationMode.Save();
+            Initialize();
+        }
+
+        /// <summary>
         /// Indicates if we can hit SQL through ADO on this thread.
         /// </summary>
         public static bool HasActiveInstance()
