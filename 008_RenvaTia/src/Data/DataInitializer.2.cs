@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 
@@ -37,6 +38,22 @@ namespace RenvaTia.Data
             {
                 adapter.SaveEntity(configuration);
             }
+        }
+
+        /// <summary>
+        /// The program-wide settings the telemetry tells of
+        /// </summary>
+        public static IDictionary<string, string> GetTelemetryProperties()
+        {
+            ConfigurationEntity configuration = GetSettings();
+
+            return new Dictionary<string, string>
+            {
+                { "Configuration.LogOnMethod", configuration.LogOnMethod.ToString() },
+                { "Configuration.AuditEnabled", configuration.AuditEnabled.ToString() },
+                { "Configuration.AddressCasing", configuration.AddressCasing.ToString() },
+                { "Configuration.UseParallelActionQueue", configuration.UseParallelActionQueue.ToString() }
+            };
         }
     }
 }

@@ -127,6 +127,24 @@ namespace RenvaTia.Data.Administration
         }
 
         /// <summary>
+        /// Brings the active database's schema and scripts up to the ones this program needs, its data staying as it is
+        /// </summary>
+        public static void UpgradeDatabase()
+        {
+            using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
+            {
+                using (DbTransaction transaction = connection.BeginTransaction())
+                {
+                    SchemaMigrator.Deploy(connection, transaction);
+                    transaction.Commit();
+                }
+
+                ApplyCoreScripts(connection);
+                ApplyUpgradeScripts(connection);
+            }
+        }
+
+        /// <summary>
         /// Runs each of the upgrade scripts against the given connection
         /// </summary>
         private static void ApplyUpgradeScripts(DbConnection connection)
