@@ -42,5 +42,22 @@ namespace RenvaTia.Tests.Users008
                 Assert.Equal(method, DataInitializer.FetchSettings(() => adapter).LogOnMethod);
             }
         }
+
+        // The telemetry tells of the settings as they are saved
+        [Fact]
+        public void TelemetryReportsSavedSettings()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            ConfigurationEntity configuration = DataInitializer.GetSettings();
+            if (configuration.IsNew)
+            {
+                Filled(configuration);
+            }
+
+            configuration.AuditEnabled = !configuration.AuditEnabled;
+            DataInitializer.SaveConfiguration(configuration);
+
+            Assert.Equal(configuration.AuditEnabled.ToString(), DataInitializer.GetTelemetryProperties()["Configuration.AuditEnabled"]);
+        }
     }
 }
