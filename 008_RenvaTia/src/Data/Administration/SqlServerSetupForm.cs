@@ -55,11 +55,11 @@ namespace RenvaTia.Data.Administration
             InitializeComponent();
 
             serverInstaller = lifetimeScope.Resolve<SqlServerInstaller>();
-            serverInstaller.ProcessExited += OnDatabaseUninstallComplete;
+            serverInstaller.Exited += OnDatabaseUninstallComplete;
 
             this.lifetimeScope = lifetimeScope;
             licenseActivation = lifetimeScope.Resolve<LicenseActivationService>();
-            licenseActivation.StepNext += On_ShowLicenseActivationPanel;
+            licenseActivation.StepChanged += On_ShowLicenseActivationPanel;
 
             Pages.Insert(Pages.Count - 1, (WizardPage) licenseActivation);
         }
@@ -142,9 +142,9 @@ namespace RenvaTia.Data.Administration
 
                 if (RenvaTiaDatabaseExists())
                 {
-                    scope.ConnectionSettings.SetInstanceName(SqlInstance.GetLocalDatabaseInstanceName());
-                    scope.ConnectionSettings.CatalogName = DatabaseMaintenance.GetCatalogName();
-                    scope.SaveSettings();
+                    scope.SetServerInstance(SqlInstance.FindInstalledInstance());
+                    scope.AuthenticationMode.DatabaseName = DatabaseMaintenance.GetRegisteredInstanceName();
+                    scope.ApplyConnectionSettings();
 
                     e.NextPage = connectionResult;
                 }
@@ -190,11 +190,11 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         private void OnSwTimerTick(object sender, EventArgs e)
         {
-            SqlServerSetup.SqlInstallationFiles.InstallationFile installerFile = serverInstaller.GetSqlServerInstallerDetails(SqlInstallerFile.Sql2017);
+            SqlServerSetup.SqlInstallationFiles.InstallationFile installerFile = serverInstaller.GetInstallationFile(SqlInstallerFile.Sql2017);
 
             long size = installerFile.FileSize;
 
-            FileInfo fileInfo = new FileInfo(serverInstaller.GetLocalPathForSqlServerExe(installerFile));
+            FileInfo fileInfo = new FileInfo(serverInstaller.GetLocalFilePath(installerFile));
 
             if (!fileInfo.Exists)
             {
@@ -222,30 +222,30 @@ namespace RenvaTia.Data.Administration
 
             uninstallDatabaseTimer.Stop();
 
-            if (serverInstaller.DetectUninstallExitCode() == 0)
+            if (serverInstaller.GetExitCode() == 0)
             {
                 MethodInvoker method = new MethodInvoker(CreateSqlDatabase);
                 method.BeginInvoke(new AsyncCallback(OnDatabaseCreateComplete), method);
                 return;
             }
 
-            MessageHelper.ShowError(this, string.Format("Failed to uninstall Microsoft SQL Server. {0}", SqlServerInstaller.GetExitCodeDescription(serverInstaller.DetectUninstallExitCode())));
+            MessageHelper.ShowError(this, string.Format("Failed to uninstall Microsoft SQL Server. {0}", SqlServerInstaller.GetErrorMessage(serverInstaller.GetExitCode())));
             MoveBack();
         }
 
         private void CreateSqlDatabase()
         {
-            string instanceName = SqlInstance.GetLocalDatabaseInstanceName();
+            string instanceName = SqlInstance.FindInstalledInstance();
 
-            ConnectionInfo installConnectionString = SqlInstance.GetInstallationConnectionString(instanceName, null);
+            ConnectionInfo installConnectionString = SqlInstance.FindWorkingConnection(instanceName, null);
 
             if (installConnectionString == null)
             {
                 throw new SqlScriptException(String.Format("An instance of the SQL Server database engine named '{0}' already exists, but RenvaTia cannot connect to it with integrated security.", instanceName));
             }
 
-            scope.ConnectionSettings.DatabaseConnectionString = installConnectionString;
-            scope.ConnectionSettings.CatalogName = "";
+            scope.AuthenticationMode.CopyFrom(installConnectionString);
+            scope.AuthenticationMode.DatabaseName = "";
 
             try
             {
@@ -258,10 +258,10 @@ namespace RenvaTia.Data.Administration
 
                 using (DbConnection con = scope.CreateConnection())
                 {
-                    DatabaseMaintenance.RegisterCurrentCatalogInfo(DatabaseMaintenance.GetCatalogName(), con);
+                    DatabaseMaintenance.RegisterCurrentCatalogInfo(DatabaseMaintenance.GetRegisteredInstanceName(), con);
 
                     // The server itself has changed, so update our global registry
-                    scope.ConnectionSettings.CatalogName = DatabaseMaintenance.GetCatalogName();
+                    scope.AuthenticationMode.DatabaseName = DatabaseMaintenance.GetRegisteredInstanceName();
                     databasePotentiallyAltered = true;
                 }
 
@@ -336,7 +336,7 @@ namespace RenvaTia.Data.Administration
         {
             const int renvaTiaCatalogName = 16;
 
-            if (SqlInstance.GetLocalDatabaseInstanceName() == SqlInstance.Instance2017)
+            if (SqlInstance.FindInstalledInstance() == SqlInstance.Instance2017)
             {
                 if (!TryConnectToInstance(ResourceLookup.Translate("", renvaTiaCatalogName)))
                 {
@@ -346,7 +346,7 @@ namespace RenvaTia.Data.Administration
                 return SetupState.Available;
             }
 
-            if (DatabaseMaintenance.GetCatalogName() != null)
+            if (DatabaseMaintenance.GetRegisteredInstanceName() != null)
             {
                 return SetupState.Available;
             }
@@ -359,7 +359,7 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         private bool RenvaTiaDatabaseExists()
         {
-            ConnectionInfo connectionInfo = SqlInstance.GetInstallationConnectionString(SqlInstance.GetLocalDatabaseInstanceName(), null);
+            ConnectionInfo connectionInfo = SqlInstance.FindWorkingConnection(SqlInstance.FindInstalledInstance(), null);
 
             if (connectionInfo == null)
             {
@@ -367,7 +367,7 @@ namespace RenvaTia.Data.Administration
             }
 
             ConnectionManager3 manager = new ConnectionManager3(connectionInfo);
-            manager.ConnectionSettings.CatalogName = DatabaseMaintenance.GetCatalogName();
+            manager.AuthenticationMode.DatabaseName = DatabaseMaintenance.GetRegisteredInstanceName();
 
             return manager.IsRenvaTiaDatabase();
         }
@@ -380,9 +380,9 @@ namespace RenvaTia.Data.Administration
             if (SqlInstance.IsSqlServerInstalled())
             {
                 ConnectionManager3 manager = new ConnectionManager3();
-                manager.ConnectionSettings.SetInstanceName(SqlInstance.Instance2017);
+                manager.SetServerInstance(SqlInstance.Instance2017);
 
-                manager.ConnectionSettings.CatalogName = catalogName;
+                manager.AuthenticationMode.DatabaseName = catalogName;
 
                 return manager.IsRenvaTiaDatabase();
             }
@@ -404,13 +404,13 @@ namespace RenvaTia.Data.Administration
             try
             {
                 // Clean up the SW database for the local instance as well as removed the SW guid from the registry
-                DatabaseMaintenance.CleanUpLocalCatalogInformation(scope, DatabaseMaintenance.GetCatalogName());
+                DatabaseMaintenance.CleanUpLocalCatalogInformation(scope, DatabaseMaintenance.GetRegisteredInstanceName());
             }
             catch (SqlException ex)
             {
                 MessageHelper.ShowError(this, ResourceLookup.Translate("", connectionDatabaseFail) + ex.Message);
             }
-            scope.ConnectionSettings.CatalogName = "";
+            scope.AuthenticationMode.DatabaseName = "";
 
             databasePotentiallyAltered = false;
         }
@@ -458,7 +458,7 @@ namespace RenvaTia.Data.Administration
 
             using (new ConnectionScope(scope))
             {
-                processLicense = licenseActivation.ProcessActivation();
+                processLicense = licenseActivation.RequestLicense();
             }
 
             if (!processLicense.Success)
@@ -472,9 +472,9 @@ namespace RenvaTia.Data.Administration
 
             databasePotentiallyAltered = false;
 
-            scope.SaveSettings();
+            scope.ApplyConnectionSettings();
 
-            StoreSetupLauncher.Launch(this, licenseActivation.Credentials.Email, licenseActivation.Credentials.Password);
+            StoreSetupLauncher.Launch(this, licenseActivation.AccountWizard.Email, licenseActivation.AccountWizard.Password);
         }
 
         /// <summary>

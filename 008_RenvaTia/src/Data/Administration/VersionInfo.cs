@@ -125,6 +125,26 @@ namespace RenvaTia.Data.Administration
         }
 
         /// <summary>
+        /// Drop the database's CLR stored procedures (the ones the program's assembly registered), through the command
+        /// </summary>
+        public static void DeleteCLRProcedures(DbCommand cmd) => DropObjects(cmd, "PROCEDURE", "'PC'");
+
+        /// <summary>
+        /// Drop the database's CLR scalar and table functions, through the command
+        /// </summary>
+        public static void DeleteCLRFunctions(DbCommand cmd) => DropObjects(cmd, "FUNCTION", "'FS', 'FT'");
+
+        /// <summary>
+        /// Drop every object of the given sys.objects types
+        /// </summary>
+        static void DropObjects(DbCommand cmd, string kind, string types)
+        {
+            cmd.CommandText = "DECLARE @sql nvarchar(max) = N''; SELECT @sql = @sql + N'DROP " + kind +
+                " ' + QUOTENAME(SCHEMA_NAME(schema_id)) + N'.' + QUOTENAME(name) + N'; ' FROM sys.objects WHERE type IN (" + types + "); EXEC (@sql)";
+            DbCommandHelper.ExecuteNonQueryCommand(cmd);
+        }
+
+        /// <summary>
         /// The version of the newest program that used the database (0.0.0.0 if none is recorded)
         /// </summary>
         public static Version GetInstalledAssemblyVersion()

@@ -487,6 +487,25 @@ namespace RenvaTia.Data.Connection
         }
 
         /// <summary>
+        /// True if the connection reaches its database and the database is a RenvaTia database (it has the schema version table)
+        /// </summary>
+        public bool IsRenvaTiaDatabase()
+        {
+            try
+            {
+                using (DbConnection conn = CreateConnection())
+                {
+                    return Convert.ToInt32(DbCommandHelper.ExecuteScalar(conn, "SELECT COUNT(*) FROM information_schema.tables WHERE table_name = 'SchemaVersion'")) > 0;
+                }
+            }
+            catch (SqlException ex)
+            {
+                log.Info(ex.Message, ex);
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Save these settings as the program's connection and make it the active one
         /// </summary>
         public void ApplyConnectionSettings()

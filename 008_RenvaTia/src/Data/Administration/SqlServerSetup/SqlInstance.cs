@@ -21,6 +21,16 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         private const string LocalDbRegistryKey = "SOFTWARE\\Microsoft\\Microsoft SQL Server Local DB\\Installed Versions";
 
         /// <summary>
+        /// The local SQL Server instance the program installs (SQL Server 2017 Express and later)
+        /// </summary>
+        public const string Instance2017 = @"(local)\SQLEXPRESS";
+
+        /// <summary>
+        /// Whether that instance is installed on this computer
+        /// </summary>
+        public static bool IsSqlServerInstalled() => IsInstanceInstalled(GetDefaultInstanceName());
+
+        /// <summary>
         /// Gets the name of the default database instance
         /// </summary>
         public static string GetDefaultInstanceName()
