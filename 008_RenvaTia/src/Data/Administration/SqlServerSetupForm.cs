@@ -110,11 +110,11 @@ namespace RenvaTia.Data.Administration
                 {
                     if (setupResult == SetupState.Unavailable)
                     {
-                        serverInstaller.AttachDatabase(false);
+                        serverInstaller.RelaunchElevated(false);
                     }
                     else
                     {
-                        serverInstaller.Uninstall();
+                        serverInstaller.RelaunchWithRepair();
                     }
                 }
                 catch (Win32Exception win32Ex)
@@ -253,12 +253,12 @@ namespace RenvaTia.Data.Administration
 
                 using (DbConnection con = scope.CreateConnection())
                 {
-                    SqlLogWriter.UpgradeRenvaTiaDatabase(con);
+                    SqlLogWriter.Initialize(con);
                 }
 
                 using (DbConnection con = scope.CreateConnection())
                 {
-                    DatabaseMaintenance.RegisterCurrentCatalogInfo(DatabaseMaintenance.GetRegisteredInstanceName(), con);
+                    DatabaseMaintenance.ApplyScriptWithDefaultPath(DatabaseMaintenance.GetRegisteredInstanceName(), con);
 
                     // The server itself has changed, so update our global registry
                     scope.AuthenticationMode.DatabaseName = DatabaseMaintenance.GetRegisteredInstanceName();
@@ -273,7 +273,7 @@ namespace RenvaTia.Data.Administration
 
                 using (ConnectionScope con = new ConnectionScope(scope))
                 {
-                    DatabaseMaintenance.SaveSqlInstanceGuidToRegistry();
+                    DatabaseMaintenance.InstallDatabase();
                 }
 
                 Invoke(new MethodInvoker(ShiftToCompletedProgress));
@@ -404,7 +404,7 @@ namespace RenvaTia.Data.Administration
             try
             {
                 // Clean up the SW database for the local instance as well as removed the SW guid from the registry
-                DatabaseMaintenance.CleanUpLocalCatalogInformation(scope, DatabaseMaintenance.GetRegisteredInstanceName());
+                DatabaseMaintenance.ChangeDatabaseName(scope, DatabaseMaintenance.GetRegisteredInstanceName());
             }
             catch (SqlException ex)
             {
