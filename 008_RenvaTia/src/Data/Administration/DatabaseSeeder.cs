@@ -33,7 +33,7 @@ namespace RenvaTia.Data.Administration
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
                 DataInitializer.CreateShippingAccountFilters(adapter);
-                DatabaseMaintenance.Create(adapter);
+                Data.DatabaseMaintenance.CreateSystemData(adapter);
                 ShippingSettingsManager.EnsureDhlGlobalMailIsShippingSettingEnabled(adapter);
             }
 
