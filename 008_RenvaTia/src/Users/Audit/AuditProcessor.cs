@@ -436,7 +436,7 @@ namespace RenvaTia.Users.Audit
                     {
                         foreach (var personChange in personBucket.Select(a => a.Key))
                         {
-                            var orderID = EntityLookup.GetEntityLabel(personChange).GetOrderID();
+                            var orderID = EntityLookup.GetEntityLabel(personChange).GetParentId();
                             if (!orderID.HasValue)
                             {
                                 throw new AuditMissingObjectLabelException(string.Format("Person change {0} from audit label was marked as a person entity type, but no OrderID was present.", personChange), audit.AuditID);
@@ -500,7 +500,7 @@ namespace RenvaTia.Users.Audit
             }
             foreach (var key in changes.Select(a => a.Key))
             {
-                var orderID = EntityLookup.GetEntityLabel(key).GetOrderID();
+                var orderID = EntityLookup.GetEntityLabel(key).GetParentId();
                 if (!orderID.HasValue)
                 {
                     throw new AuditMissingObjectLabelException(string.Format("Unable to find orderID from {0}", key), auditID);

@@ -130,12 +130,12 @@ namespace RenvaTia.Users.Audit
 
                 case FormatCountryName:
                 {
-                    return CountryCodeHelper.GetStateName(auditActionData.ToString());
+                    return GeographyLookup.ResolveState(auditActionData.ToString());
                 }
 
                 case FormatCountryCode:
                 {
-                    return CountryCodeHelper.GetCountryName(auditActionData.ToString());
+                    return CountryCatalog.GetCountryName(auditActionData.ToString());
                 }
 
                 case FormatShortDate:
@@ -199,7 +199,7 @@ namespace RenvaTia.Users.Audit
                     return (fedexAccount == null) ? "(Deleted)" : fedexAccount.Description;
 
                 case EntityType.UpsAccountEntity:
-                    UpsAccountEntity upsAccount = UpsAccountFilters.GetAccountById(number);
+                    UpsAccountEntity upsAccount = UpsAccountFilters.GetAccount(number);
                     return (upsAccount == null) ? "(Deleted)" : upsAccount.Description;
 
                 case EntityType.EndiciaAccountEntity:

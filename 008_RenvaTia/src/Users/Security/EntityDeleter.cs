@@ -75,7 +75,7 @@ namespace RenvaTia.Users.Security
             BackgroundJob<long> job = new BackgroundJob<long>(owner, title, description, "{0} of {1} checked.");
 
             job.ResultReady += (sender, e) => OnCompleted(e, entityName, connection);
-            job.Start((entityID, state, context) => DeleteItem(entityID, context, connection), entityIDs);
+            job.ProcessItemsAsync((entityID, state, context) => DeleteItem(entityID, context, connection), entityIDs, null);
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace RenvaTia.Users.Security
         /// </summary>
         private void OnCompleted(JobEventArgs<long> e, string entityName, DataConnection connection)
         {
-            if (e.Issues.Count > 0)
+            if (e.GetIssues().Count > 0)
             {
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {

@@ -95,7 +95,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// </summary>
         public static bool IsFrameworkBelow45()
         {
-            Version version = PlatformInfo.GetInstalledRuntime();
+            Version version = PlatformInfo.GetRuntimeVersion();
 
             if (version.Major > 4)
             {
@@ -244,7 +244,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             process.EnableRaisingEvents = true;
             process.Exited += new EventHandler(OnProcessExited);
-            if (PlatformInfo.IsOSVistaOrLater())
+            if (PlatformInfo.IsOSVistaOrHigher())
             {
                 process.StartInfo.Verb = "runas";
             }
@@ -349,7 +349,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             process.EnableRaisingEvents = true;
             process.Exited += new EventHandler(OnProcessExited);
-            if (PlatformInfo.IsOSVistaOrLater())
+            if (PlatformInfo.IsOSVistaOrHigher())
             {
                 process.StartInfo.Verb = "runas";
             }
@@ -417,7 +417,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             process.EnableRaisingEvents = true;
             process.Exited += new EventHandler(OnProcessExited);
-            if (PlatformInfo.IsOSVistaOrLater())
+            if (PlatformInfo.IsOSVistaOrHigher())
             {
                 process.StartInfo.Verb = "runas";
             }
@@ -604,7 +604,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             process.EnableRaisingEvents = true;
             process.Exited += new EventHandler(OnProcessExited);
-            if (PlatformInfo.IsOSVistaOrLater())
+            if (PlatformInfo.IsOSVistaOrHigher())
             {
                 process.StartInfo.Verb = "runas";
             }
@@ -634,7 +634,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
 
                     using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\RenvaTia\Databases"))
                     {
-                        key.SetValue(InstanceIdentity.GetId().ToString("B"), uniqueName);
+                        key.SetValue(InstanceIdentity.GetInstanceId().ToString("B"), uniqueName);
                     }
 
                     return uniqueName;
@@ -669,7 +669,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             process.EnableRaisingEvents = true;
             process.Exited += new EventHandler(OnProcessExited);
-            if (PlatformInfo.IsOSVistaOrLater())
+            if (PlatformInfo.IsOSVistaOrHigher())
             {
                 process.StartInfo.Verb = "runas";
             }
