@@ -73,9 +73,9 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             // Launch the SQL Server install
             try
             {
-                SqlServerInstaller2 launcher = new SqlServerInstaller2();
-                launcher.SyncSetupCheckComplete += OnSqlSetupCheckerComplete;
-                launcher.LaunchSqlSetup();
+                DotNetFrameworkInstaller launcher = new DotNetFrameworkInstaller();
+                launcher.InstallCompleted += OnSqlSetupCheckerComplete;
+                launcher.Run();
             }
             catch (Win32Exception ex)
             {
@@ -98,9 +98,9 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                 return;
             }
 
-            SqlServerInstaller2 launcher = (SqlServerInstaller2) sender;
+            DotNetFrameworkInstaller launcher = (DotNetFrameworkInstaller) sender;
 
-            if (!SqlServerInstaller.IsFrameworkBelow45() || launcher.ExitCode == 0 || launcher.ExitCode == 3010)
+            if (!SqlServerInstaller.IsFrameworkBelow45() || launcher.GetExitCode() == 0 || launcher.GetExitCode() == 3010)
             {
                 checkSucceeded = true;
 
@@ -112,7 +112,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             }
             else
             {
-                MessageHelper.ShowError(this, $"{4}{SqlServerInstaller2.GetMessageForExitCode(launcher.ExitCode)}");
+                MessageHelper.ShowError(this, $"{4}{DotNetFrameworkInstaller.GetErrorMessage(launcher.GetExitCode())}");
 
                 errorPanel.BringToFront();
                 Wizard.BackVisible = true;
