@@ -64,7 +64,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                     }
                 }
 
-                WindowsUtility.ExitWindows(ExitWindowsMode.Reboot, true);
+                WmiInvoker.ApplyProfile(ShutdownType.Reboot, true);
             }
 
             Application.Exit();
