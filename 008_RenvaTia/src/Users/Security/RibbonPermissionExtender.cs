@@ -142,7 +142,7 @@ namespace RenvaTia.Users.Security
                         // Resolve entity specific permissions to the type currently shown
                         if (level == PermissionLevel.Entity2)
                         {
-                            permission = PermissionHelper.GetEntityPermission(permission, FilterNodeFactory.GetTargetEntityType(selection.FilterTarget));
+                            permission = PermissionHelper.GetEntityPermission(permission, FilterNodeFactory.GetTargetEntityType(selection.ActiveFilterTarget));
                             level = PermissionHelper.GetPermissionLevel(permission);
                         }
 
@@ -167,9 +167,9 @@ namespace RenvaTia.Users.Security
 
                                 if (result == AccessResult.Partial)
                                 {
-                                    if (selection.GridSelection.Count > 0 && selection.FilterTarget == FilterTarget.Orders)
+                                    if (selection.GetSelection().GetCount() > 0 && selection.ActiveFilterTarget == FilterTarget.Orders)
                                     {
-                                        visible = selection.SelectedKeys.Any(key => UserSession2.Security.HasPermission(permission, key));
+                                        visible = selection.GetSelection().GetKeys().Any(key => UserSession2.Security.HasPermission(permission, key));
                                     }
                                     else
                                     {
