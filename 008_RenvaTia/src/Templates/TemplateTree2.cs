@@ -7,7 +7,7 @@ namespace RenvaTia.Templates
     /// <summary>
     /// The template folders and templates as one tree: each entity knows its parent folder, child folders and templates
     /// </summary>
-    public class TemplateTree2
+    public partial class TemplateTree2
     {
         /// <summary>
         /// The name of the root folder that holds snippets

@@ -119,5 +119,30 @@ namespace RenvaTia.Templates.Controls
         /// The key of the selected folder or template (TemplateNodeID)
         /// </summary>
         public long ID => TemplateNodeID;
+
+        /// <summary>
+        /// The folder the selected folder or template is in, null at the root
+        /// </summary>
+        public TemplateFolderEntity ParentFolder => folder?.ParentFolder ?? template?.ParentFolder;
+
+        /// <summary>
+        /// The folder the selected folder or template is in (ParentFolder)
+        /// </summary>
+        public TemplateFolderEntity GetParentFolder() => ParentFolder;
+
+        /// <summary>
+        /// Whether the folder or template stands in the Snippets folder or below it
+        /// </summary>
+        public bool IsInSnippetsFolder => folder?.IsSnippetsOrDescendantFolder ?? template?.IsSnippet ?? false;
+
+        /// <summary>
+        /// Set by the tree while the row's name is being edited in place
+        /// </summary>
+        public bool InlineEditing { get; set; }
+
+        /// <summary>
+        /// Whether the row's name is being edited in place
+        /// </summary>
+        public bool IsInlineEditing() => InlineEditing;
     }
 }

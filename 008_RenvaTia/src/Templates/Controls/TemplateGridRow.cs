@@ -1,6 +1,8 @@
 namespace RenvaTia.Templates.Controls
 {
     using System;
+    using System.Drawing;
+    using RenvaTia.Properties;
     using Selteza.Shared.Threading;
     using Divelements.SandGrid;
     using RenvaTia.UI.Controls.SandGrid;
@@ -23,9 +25,27 @@ namespace RenvaTia.Templates.Controls
         /// <summary>
         /// Constructor.
         /// </summary>
-        public TemplateGridRow(FolderSelectionModel node) : base(node.Name, node.j())
+        public TemplateGridRow(FolderSelectionModel node) : base(node.Name, GetImage(node))
         {
             this.node = node;
+        }
+
+        /// <summary>
+        /// The image of the row: the root, the Snippets folder, a folder, or the template's type
+        /// </summary>
+        static Image GetImage(FolderSelectionModel node)
+        {
+            if (node.IsRoot || (node.Folder != null && node.Folder.IsSystemFolder))
+            {
+                return Resources.template_system_folder;
+            }
+
+            if (node.Folder != null)
+            {
+                return node.Folder.IsSnippetsFolder ? Resources.template_snippet_folder : Resources.folderclosed;
+            }
+
+            return TemplateUtilities.GetTemplateImage(node.Template);
         }
 
         /// <summary>
@@ -33,7 +53,7 @@ namespace RenvaTia.Templates.Controls
         /// </summary>
         public override bool CanRename()
         {
-            return node.b();
+            return node.IsFolder;
         }
 
         /// <summary>
@@ -41,7 +61,7 @@ namespace RenvaTia.Templates.Controls
         /// </summary>
         public override bool CanDelete()
         {
-            return !node.b() || !node.e().IsBuiltin;
+            return !node.IsFolder || !node.Folder.IsBuiltin;
         }
 
         /// <summary>
@@ -55,15 +75,15 @@ namespace RenvaTia.Templates.Controls
                 throw new ArgumentNullException(ResourceLookup.CreateTimeout("", num));
             }
             var other = ((TemplateGridRow) element).GetTemplateNode();
-            if (other.h() == node.h())
+            if (other.GetEntity() == node.GetEntity())
             {
                 return false;
             }
             if (region == GridRegion.Body || region == GridRegion.Summary)
             {
-                if (IsFolder && node.k() == null && other.b())
+                if (IsFolder && node.ParentFolder == null && other.IsFolder)
                 {
-                    if (other.e().Templates.Count == 0 || !other.d())
+                    if (other.Folder.Templates.Count == 0 || !other.IsInSnippetsFolder)
                     {
                         return true;
                     }
@@ -71,15 +91,15 @@ namespace RenvaTia.Templates.Controls
             }
             if (region == GridRegion.Footer)
             {
-                if (other.b() && other.e().Templates.Count == 0)
+                if (other.IsFolder && other.Folder.Templates.Count == 0)
                 {
                     return true;
                 }
-                if (other.d() && !GetTemplateNode().d())
+                if (other.IsInSnippetsFolder && !GetTemplateNode().IsInSnippetsFolder)
                 {
                     return false;
                 }
-                if (!other.d() && GetTemplateNode().d())
+                if (!other.IsInSnippetsFolder && GetTemplateNode().IsInSnippetsFolder)
                 {
                     return false;
                 }

@@ -630,6 +630,8 @@ namespace RenvaTia.Templates.Controls
             {
                 e.Cancel = true;
             }
+
+            row.GetTemplateNode().InlineEditing = !e.Cancel;
         }
 
         /// <summary>
@@ -638,6 +640,7 @@ namespace RenvaTia.Templates.Controls
         private void OnAfterEdit(object sender, GridAfterEditEventArgs e)
         {
             TemplateGridRow row = (TemplateGridRow) e.Row;
+            row.GetTemplateNode().InlineEditing = false;
             string newName = e.Value.ToString().Trim();
 
             // The name didn't change

@@ -1093,7 +1093,7 @@ namespace RenvaTia.Templates.Management
             this.templateTree.Size = new Size(197, 422);
             this.templateTree.TabIndex = 1;
             this.templateTree.AddTemplateDeleteRequested(new EventHandler(this.OnDeleteSelected));
-            this.templateTree.AddTemplateDragDropped(new ItemChangedHandler(this.OnTemplateDropped));
+            this.templateTree.AddTemplateDragDropped(new Controls.ItemChangedHandler(this.OnTemplateDropped));
             this.templateTree.AddTemplateRenamed(new ItemSavedHandler(this.OnTemplateRenamed));
             this.templateTree.AddTemplateSelectionChanged(new ItemSelectedHandler(this.OnTemplateSelectionChanged));
             // 
