@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using System.Threading.Tasks;
 using log4net;
 
 namespace RenvaTia.Common.Threading
@@ -23,6 +24,12 @@ namespace RenvaTia.Common.Threading
         /// </summary>
         public static ThreadStart WrapThreadStart(ThreadStart start) =>
             () => Run(() => start(), start.Method.Name);
+
+        /// <summary>
+        /// Wrap an asynchronous work item for the thread pool: the thread waits for it, and its failure is logged under the given name (or its method's)
+        /// </summary>
+        public static WaitCallback WrapWorkItemAsync(Func<object, Task> callback, string name) =>
+            state => Run(() => callback(state).GetAwaiter().GetResult(), name ?? callback.Method.Name);
 
         /// <summary>
         /// Run the code, logging an exception it throws before passing it on

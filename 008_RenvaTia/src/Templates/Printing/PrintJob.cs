@@ -49,7 +49,7 @@ namespace RenvaTia.Templates.Printing
         IList<ProcessingTemplate> outputItems;
 
         // Progress object for the printing job
-        ProgressMonitor progressMonitor = new ProgressMonitor();
+        ProgressTracker progressMonitor = new ProgressTracker();
 
         // Identifies this job when saving the print results
         Guid jobID = Guid.NewGuid();
@@ -212,7 +212,7 @@ namespace RenvaTia.Templates.Printing
         /// <summary>
         /// The Progress provider for initial setup of the printing job.
         /// </summary>
-        public ProgressMonitor ProgressProvider
+        public ProgressTracker ProgressProvider
         {
             get { return progressMonitor; }
         }
@@ -357,9 +357,9 @@ namespace RenvaTia.Templates.Printing
 
             if (template.Type != (int) TemplateType.Thermal)
             {
-                progressTask.SetCanCancel(false);
-                progressTask.Starting();
-                progressTask.SetDetail("Preparing...");
+                progressTask.SetEnabled(false);
+                progressTask.Start();
+                progressTask.SetStatusMessage("Preparing...");
 
                 PageSettingsInfo pageSettings = EffectivePageSettings;
                 using (PageSizeCalculator pageSize = PageSizeCalculator.Create(PageSizeKind.Print, Settings.Name, Settings.Revision, (decimal) pageSettings.PageWidth, (decimal) pageSettings.PageHeight))
@@ -372,7 +372,7 @@ namespace RenvaTia.Templates.Printing
 
                     try
                     {
-                        progressTask.SetDetail("Printing...");
+                        progressTask.SetStatusMessage("Printing...");
 
                         TemplateOutputState outputState = CreateOutputState();
 
@@ -403,14 +403,14 @@ namespace RenvaTia.Templates.Printing
                     }
                     catch (Exception ex)
                     {
-                        progressTask.Failed(ex);
+                        progressTask.Fail(ex);
                         throw;
                     }
                     finally
                     {
-                        if (progressTask.GetStatus() != ProgressItemStatus.Failed)
+                        if (progressTask.GetState() != ItemStatus.Failed)
                         {
-                            progressTask.Completed();
+                            progressTask.Complete();
                         }
 
                         Task.Factory.StartNew(() => PrintResultManager.SavePrintResultsAsync(jobID, outputItems.Take(lastPageIndex + 1).ToList(), Settings));
@@ -423,8 +423,8 @@ namespace RenvaTia.Templates.Printing
             }
             else
             {
-                progressTask.Starting();
-                progressTask.SetDetail("Printing labels...");
+                progressTask.Start();
+                progressTask.SetStatusMessage("Printing labels...");
 
                 List<ProcessingTemplate> printedTemplates = new List<ProcessingTemplate>();
 
@@ -450,21 +450,21 @@ namespace RenvaTia.Templates.Printing
                 }
                 catch (Exception ex)
                 {
-                    progressTask.Failed(ex);
+                    progressTask.Fail(ex);
                     throw;
                 }
                 finally
                 {
-                    if (progressTask.GetStatus() != ProgressItemStatus.Failed)
+                    if (progressTask.GetState() != ItemStatus.Failed)
                     {
-                        progressTask.Completed();
+                        progressTask.Complete();
                     }
 
                     Task.Factory.StartNew(() => PrintResultManager.SavePrintResultsAsync(jobID, printedTemplates, Settings));
                 }
             }
 
-            return progressTask.GetStatus() != ProgressItemStatus.Canceled;
+            return progressTask.GetState() != ItemStatus.Canceled;
         }
 
         /// <summary>
@@ -475,9 +475,9 @@ namespace RenvaTia.Templates.Printing
             // Our task for setup and initialization
             NamedLock progressTask = new NamedLock("Prepare Preview");
             progressMonitor.GetItems().Add(progressTask);
-            progressTask.SetCanCancel(false);
-            progressTask.Starting();
-            progressTask.SetDetail("Preparing...");
+            progressTask.SetEnabled(false);
+            progressTask.Start();
+            progressTask.SetStatusMessage("Preparing...");
 
             PrintPreviewDialog printDocument = CreatePrintDocument();
             printDocument.WindowPosition.SetBounds(((Form) request.GetOwner()).DesktopBounds);
@@ -496,7 +496,7 @@ namespace RenvaTia.Templates.Printing
                 result.SetResetEvent(new ManualResetEvent(false));
                 printDocument.SetTag(result);
 
-                progressTask.SetDetail("Loading preview...");
+                progressTask.SetStatusMessage("Loading preview...");
                 htmlView.ShowPreview(TemplateHtmlViewFactory.GetRenderOptions());
 
                 // We need to wait for the preview to be closed before continuing
@@ -544,7 +544,7 @@ namespace RenvaTia.Templates.Printing
                 int columns = outputState.GetLabelSheet().Columns;
                 int rows = outputState.GetLabelSheet().Rows;
 
-                int sheetsRequired = (int) Math.Ceiling((double) ((startPosition.GetRow() - 1) * columns + (startPosition.GetColumn() - 1) + resultsDisplayed) / (columns * rows));
+                int sheetsRequired = (int) Math.Ceiling((double) ((startPosition.Row - 1) * columns + (startPosition.Column - 1) + resultsDisplayed) / (columns * rows));
                 printDocument.DocumentContent.LabelSheetsRequired = sheetsRequired;
             }
         }

@@ -107,7 +107,7 @@ namespace RenvaTia.Templates.Saving
 			int num = 15;
 			_cancelTracker.GetItems().Clear();
 			_state = state;
-			ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Create(new WaitCallback(ThreadedGenerate), ResourceLookup.CreateTimeout("\u6a89\u3653\u5c8c\uea2d\uea03\ue9a0\ueaa4\uea8a\uea9f\uea95\uea9f\uea95", num)));
+			ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(new WaitCallback(ThreadedGenerate), ResourceLookup.CreateTimeout("\u6a89\u3653\u5c8c\uea2d\uea03\ue9a0\ueaa4\uea8a\uea9f\uea95\uea9f\uea95", num)));
 		}
 
 		private void ThreadedGenerate(object state)

@@ -1,0 +1,61 @@
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Templates.Media;
+
+namespace RenvaTia.Templates.Processing
+{
+    /// <summary>
+    /// How far the output of a template's results has got: the results already put out, and for labels the sheet and the first label's place on it
+    /// </summary>
+    public class TemplateOutputState
+    {
+        readonly TemplateType templateType;
+        LabelSheetEntity labelSheet;
+        GridSize startPosition = new GridSize();
+        int processedCount;
+
+        TemplateOutputState(TemplateType templateType, LabelSheetEntity labelSheet)
+        {
+            this.templateType = templateType;
+            this.labelSheet = labelSheet;
+        }
+
+        /// <summary>
+        /// The state at the start of the template's output: nothing put out yet; labels start at the first place of the template's sheet
+        /// </summary>
+        public static TemplateOutputState Create(TemplateEntity template)
+        {
+            TemplateType type = (TemplateType) template.Type;
+            return new TemplateOutputState(type, type == TemplateType.Label ? LabelSheetCatalog.GetLabelSheet(template.LabelSheetID) : null);
+        }
+
+        /// <summary>
+        /// The type of the template
+        /// </summary>
+        public TemplateType GetTemplateType() => templateType;
+
+        /// <summary>
+        /// The label sheet the labels go on
+        /// </summary>
+        public LabelSheetEntity GetLabelSheet() => labelSheet;
+
+        /// <summary>
+        /// Sets the label sheet the labels go on
+        /// </summary>
+        public void SetLabelSheet(LabelSheetEntity value) => labelSheet = value;
+
+        /// <summary>
+        /// The place on the sheet of the next label
+        /// </summary>
+        public GridSize GetStartPosition() => startPosition;
+
+        /// <summary>
+        /// Sets the place on the sheet of the next label
+        /// </summary>
+        public void SetStartPosition(GridSize value) => startPosition = new GridSize(value);
+
+        /// <summary>
+        /// How many of the results have been put out
+        /// </summary>
+        public int GetProcessedCount() => processedCount;
+    }
+}
