@@ -230,6 +230,103 @@ namespace RenvaTia.UI.Controls
             ControlUpdateScope.Executor.SafeSetText(tokenTextBox, value);
         }
 
+        /// <summary>
+        /// Apply one item's text within a ControlUpdateScope: the first text is shown, a differing one makes the box multi-valued
+        /// </summary>
+        public static void ApplyMultiText(EnhancedTextBox textBox, string value) =>
+            ApplyMulti(textBox, value, () => textBox.Text = value, () => textBox.Text = string.Empty, multiValued => textBox.IsMultiValued = multiValued);
+
+        /// <summary>
+        /// Apply one item's token text within a ControlUpdateScope (a differing one shows the multi-value cue)
+        /// </summary>
+        public static void ApplyMultiToken(TokenTextBox tokenTextBox, string value) =>
+            ApplyMulti(tokenTextBox, value, () => tokenTextBox.Text = value, () => { }, multiValued => tokenTextBox.IsCueShown = multiValued);
+
+        /// <summary>
+        /// Apply one item's value to the drop-down within a ControlUpdateScope
+        /// </summary>
+        public static void ApplyMultiValue(ShipmentTypeComboBox comboBox, object value) => comboBox.ApplyMultiValue(value);
+
+        /// <summary>
+        /// Apply one item's checked state within a ControlUpdateScope: a differing one makes the check box indeterminate
+        /// </summary>
+        public static void ApplyMultiCheck(CheckBox checkBox, bool value) =>
+            ApplyMulti(checkBox, value, () => checkBox.Checked = value, () => checkBox.CheckState = CheckState.Indeterminate, multiValued => { });
+
+        /// <summary>
+        /// Apply one item's date within a ControlUpdateScope
+        /// </summary>
+        public static void ApplyMultiDate(DateSelector dateSelector, DateTime value) =>
+            ApplyMulti(dateSelector, value, () => dateSelector.Value = value, () => { }, multiValued => dateSelector.MultiValued = multiValued);
+
+        /// <summary>
+        /// Apply one item's weight within a ControlUpdateScope
+        /// </summary>
+        public static void ApplyMultiWeight(WeightInput weightInput, double value) => weightInput.SetMultiValued(value);
+
+        /// <summary>
+        /// Apply one item's amount within a ControlUpdateScope
+        /// </summary>
+        public static void ApplyMultiAmount(NumericInput numericInput, decimal value) =>
+            ApplyMulti(numericInput, value, () => numericInput.Amount = value, () => numericInput.Text = string.Empty, multiValued => numericInput.IsMultiValued = multiValued);
+
+        /// <summary>
+        /// Hand the text to the action, unless the box stands for several texts
+        /// </summary>
+        public static void ReadMultiText(EnhancedTextBox textBox, Action<string> actionToPerform) => textBox.WhenNotEmpty(actionToPerform);
+
+        /// <summary>
+        /// Hand the token text to the action, unless the box stands for several texts
+        /// </summary>
+        public static void ReadMultiToken(TokenTextBox tokenTextBox, Action<string> actionToPerform) => tokenTextBox.WhenSingleTokenText(actionToPerform);
+
+        /// <summary>
+        /// Hand the chosen value to the action, unless the drop-down stands for several values or nothing is chosen
+        /// </summary>
+        public static void ReadMultiValue(ShipmentTypeComboBox comboBox, Action<object> actionToPerform) => comboBox.ReadMultiValue(actionToPerform);
+
+        /// <summary>
+        /// Hand the checked state to the action, unless the check box is indeterminate
+        /// </summary>
+        public static void ReadMultiCheck(CheckBox checkBox, Action<bool> actionToPerform) => checkBox.WhenNotIndeterminate(actionToPerform);
+
+        /// <summary>
+        /// Hand the date to the action, unless the selector stands for several dates
+        /// </summary>
+        public static void ReadMultiDate(DateSelector dateSelector, Action<DateTime> actionToPerform) => dateSelector.WhenSingleDate(actionToPerform);
+
+        /// <summary>
+        /// Hand the weight to the action, unless the box stands for several weights
+        /// </summary>
+        public static void ReadMultiWeight(WeightInput weightInput, Action<double> actionToPerform) => weightInput.ReadMultiValue(actionToPerform);
+
+        /// <summary>
+        /// Hand the amount to the action, unless the box stands for several amounts
+        /// </summary>
+        public static void ReadMultiAmount(NumericInput numericInput, Action<decimal> actionToPerform) => numericInput.WhenSingleAmount(actionToPerform);
+
+        /// <summary>
+        /// The first value of the scope is set and the control is single-valued; a differing value later clears it and makes it multi-valued
+        /// </summary>
+        private static void ApplyMulti(Control control, object value, Action setValue, Action clearValue, Action<bool> setMultiValued)
+        {
+            if (ControlUpdateScope.Executor == null)
+            {
+                throw new InvalidOperationException(Error);
+            }
+
+            if (ControlUpdateScope.Executor.IsFirstValue(control, value, out bool sameAsFirst))
+            {
+                setValue();
+                setMultiValued(false);
+            }
+            else if (!sameAsFirst)
+            {
+                clearValue();
+                setMultiValued(true);
+            }
+        }
+
         private const string MultiValueText = "(Multiple Values)";
 
         private const string Error = "SetupForm(TemplateAction) was not created when attempting to perform a safe templating operation.";

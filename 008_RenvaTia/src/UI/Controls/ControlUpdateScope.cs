@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace RenvaTia.UI.Controls
@@ -15,6 +16,8 @@ namespace RenvaTia.UI.Controls
 
         private readonly ControlUpdateScope outer;
 
+        private readonly Dictionary<Control, object> firstValues = new Dictionary<Control, object>();
+
         /// <summary>
         /// Open the scope on this thread (scopes nest: disposing restores the outer one)
         /// </summary>
@@ -28,6 +31,23 @@ namespace RenvaTia.UI.Controls
         /// The innermost open scope of this thread, or null outside any scope
         /// </summary>
         public static ControlUpdateScope Executor => executor;
+
+        /// <summary>
+        /// Note the value applied to the control: true when it is the control's first value in the scope, else false
+        /// with whether it equals that first value
+        /// </summary>
+        public bool IsFirstValue(Control control, object value, out bool sameAsFirst)
+        {
+            if (firstValues.TryGetValue(control, out object first))
+            {
+                sameAsFirst = Equals(first, value);
+                return false;
+            }
+
+            firstValues.Add(control, value);
+            sameAsFirst = true;
+            return true;
+        }
 
         /// <summary>
         /// Set the text of the control; a text box standing for several values keeps doing so
