@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using RenvaTia.Data.Model.EntityClasses;
 
 namespace RenvaTia.ApplicationCore.Licensing
@@ -27,5 +28,15 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// Get the license capabilities
         /// </summary>
         ILicenseSettings GetLicenseCapabilities(LicenseAccount license);
+
+        /// <summary>
+        /// Remove the store with the given licence key from the license
+        /// </summary>
+        void DeleteStore(LicenseAccount license, string storeLicenseKey);
+
+        /// <summary>
+        /// Remove the stores with the given licence keys from the license
+        /// </summary>
+        void DeleteStores(LicenseAccount license, IEnumerable<string> storeLicenseKeys);
     }
 }

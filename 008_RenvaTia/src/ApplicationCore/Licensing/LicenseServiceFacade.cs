@@ -164,12 +164,12 @@ namespace RenvaTia.ApplicationCore.Licensing
             InsurancePolicyProvider.GetLicenseEntries(license);
 
         /// <summary>
-        /// Assign a customer to the license
+        /// Remove the store with the given licence key from the license
         /// </summary>
-        public void AssignLicenseCustomer(LicenseAccount license, string permissionToken) => 
+        public void DeleteStore(LicenseAccount license, string permissionToken) => 
             InsurancePolicyProvider.SendLicenseUpdate(license, permissionToken);
 
-        public void AssignLicenseStores(LicenseAccount license, IEnumerable<string> permissionTokens) =>
+        public void DeleteStores(LicenseAccount license, IEnumerable<string> permissionTokens) =>
             InsurancePolicyProvider.SendLicenseList(license, permissionTokens);
 
         /// <summary>
