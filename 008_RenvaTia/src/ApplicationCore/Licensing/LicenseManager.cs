@@ -102,7 +102,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Gets the capabilities of this license
         /// </summary>
-        public LicenseExpiration PlanCapabilities => LicenseCapabilities?.LicenseTier ?? new LicenseExpiration();
+        public LicenseExpiration TrialDetails => LicenseCapabilities?.LicenseTier ?? new LicenseExpiration();
 
         /// <summary>
         /// Gets or sets the api key of the account associated with the current license.
@@ -117,7 +117,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Does the license have a UPS status that is neither none nor discounted
         /// </summary>
-        public bool HasPaidPlan => LicenseCapabilities != null &&
+        public bool IsCtp => LicenseCapabilities != null &&
                                    LicenseCapabilities.UpsAccountStatus != UpsStatus.None &&
                                    LicenseCapabilities.UpsAccountStatus != UpsStatus.Discount;
 
@@ -147,7 +147,7 @@ namespace RenvaTia.ApplicationCore.Licensing
             XmlLicenseBase storeLicense = licenseService.AddStore(Key, store);
             store.License = storeLicense.Key;
 
-            return new Result2<CustomerAccountStatus>(storeLicense.GetLicenseState(), EnumDescriptions.GetDescription(storeLicense.GetLicenseState()));
+            return ResultFactory.SuccessWithMessage(storeLicense.GetLicenseState(), EnumDescriptions.GetDescription(storeLicense.GetLicenseState()));
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Deactivates the given store and removes it from the license
         /// </summary>
-        public void BindStore(StoreEntity storeEntity, SecurityContext user)
+        public void Delete(StoreEntity storeEntity, SecurityContext user)
         {
             if (storeEntity == null)
             {
@@ -243,14 +243,14 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             Activate();
 
-            Result2<ComplianceStatus> outcome = licenseEnforcementPolicy
+            Result2<ComplianceStatus>? outcome = licenseEnforcementPolicy
                 .Where(x => x.IsEnforced(LicenseCapabilities))
-                .Select(x => x.EnforceAsync(LicenseCapabilities, feature))
-                .FirstOrDefault(x => x.Value == ComplianceStatus.NotCompliant);
+                .Select(x => (Result2<ComplianceStatus>?) x.EnforceAsync(LicenseCapabilities, feature))
+                .FirstOrDefault(x => x.Value.Value == ComplianceStatus.NotCompliant);
 
             if (outcome != null)
             {
-                throw new RenvaTiaLicenseException(outcome.Message);
+                throw new RenvaTiaLicenseException(outcome.Value.Message);
             }
         }
 
@@ -259,7 +259,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         public void EnforceWithDialog(LicenseEnforcementKind licensePolicy, IWin32Window owner)
         {
-            if (!AppPaths.GetActiveExecutionMode().IsUISupported())
+            if (!AppPaths.GetActiveExecutionMode().HasUserInterface())
             {
                 Enforce(licensePolicy);
             }

@@ -127,6 +127,24 @@ namespace RenvaTia.Data.Administration
         }
 
         /// <summary>
+        /// Brings the active database's schema and scripts up to the ones this program needs, its data staying as it is
+        /// </summary>
+        public static void UpgradeDatabase()
+        {
+            using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
+            {
+                using (DbTransaction transaction = connection.BeginTransaction())
+                {
+                    SchemaMigrator.Deploy(connection, transaction);
+                    transaction.Commit();
+                }
+
+                ApplyCoreScripts(connection);
+                ApplyUpgradeScripts(connection);
+            }
+        }
+
+        /// <summary>
         /// Runs each of the upgrade scripts against the given connection
         /// </summary>
         private static void ApplyUpgradeScripts(DbConnection connection)
@@ -318,6 +336,15 @@ namespace RenvaTia.Data.Administration
         public static Task<RecordItem> LoadScriptAsync(string databaseName, DbConnection connection)
         {
             return DatabaseSummary.Create(databaseName, connection);
+        }
+
+        /// <summary>
+        /// Runs the query, which returns one name (a login or database name), on the connection
+        /// </summary>
+        public static async Task<string> GetDatabaseName(DbConnection connection, string query)
+        {
+            DbCommand command = DbCommandHelper.CreateCommandWithText(connection, query);
+            return Convert.ToString(await command.ExecuteScalarAsync().ConfigureAwait(false));
         }
 
         /// <summary>
