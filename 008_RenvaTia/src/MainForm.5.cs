@@ -453,7 +453,7 @@ namespace RenvaTia
         {
             long filterNodeId = settings.FilterInitialUseLastActive ? settings.CustomerFilterLastActive : settings.FilterInitialSpecified;
 
-            FilterNodeEntity filterNode = FilterLayoutContext.Current.FindNode(filterNodeId);
+            FilterNodeEntity filterNode = FilterLayoutContext.Current.GetNode(filterNodeId);
             FilterTarget target = filterNode != null ? (FilterTarget) filterNode.Filter.FilterTarget : FilterTarget.Orders;
 
             FilterPanel filterPanel = target == FilterTarget.Orders ? ordersFilterPanel : customersFilterPanel;

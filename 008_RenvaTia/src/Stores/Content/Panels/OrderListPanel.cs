@@ -305,7 +305,7 @@ namespace RenvaTia.Stores.Content.Panels
             this.grid.EmptyText = "New Order";
             this.grid.EmptyTextForeColor = System.Drawing.SystemColors.GrayText;
             this.grid.Size = new System.Drawing.Size(262, 41);
-            this.grid.GridLinkClicked += new RenvaTia.Data.Grid.GridActionHandler(this.ActionClicked);
+            this.grid.GridCellLinkClicked += new RenvaTia.Data.Grid.GridActionHandler(this.ActionClicked);
             // 
             // contextMenu
             // 
