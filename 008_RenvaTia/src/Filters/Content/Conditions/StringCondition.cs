@@ -121,17 +121,7 @@ namespace RenvaTia.Filters.Content.Conditions
         /// </summary>
         protected string GenerateSql(string billColumn, string shipColumn, SqlGenerationContext context)
         {
-            switch (AddressOperator)
-            {
-                case BillShipAddressOperator.Ship: return GenerateSql(shipColumn, context);
-                case BillShipAddressOperator.Bill: return GenerateSql(billColumn, context);
-                case BillShipAddressOperator.ShipOrBill: return "(" + GenerateSql(shipColumn, context) + " OR " + GenerateSql(billColumn, context) + ")";
-                case BillShipAddressOperator.ShipAndBill: return "(" + GenerateSql(shipColumn, context) + " AND " + GenerateSql(billColumn, context) + ")";
-                case BillShipAddressOperator.ShipBillEqual: return "(" + billColumn + " = " + shipColumn + ")";
-                case BillShipAddressOperator.ShipBillNotEqual: return "(" + billColumn + " <> " + shipColumn + ")";
-            }
-
-            throw new InvalidOperationException("Unhandled address operator " + AddressOperator);
+            return BillShipAddressConditionUtility.GenerateSqlInternal(context, AddressOperator, billColumn, shipColumn, GenerateSql);
         }
     }
 }
