@@ -1,4 +1,5 @@
 using System;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.Conditions;
@@ -20,22 +21,20 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor.CoreExtensions.Filters
         {
             string marketplaceAdvisorOrderQuery = string.Empty;
             string marketplaceAdvisorOrderSearchQuery = string.Empty;
-            using (SqlGenerationScope subQuery = context.ForSubquery(OrderFields.OrderID,
-                                                                     MarketplaceAdvisorOrderFields.OrderID,
-                                                                     SqlJoinType.AnyChild, null))
+            using (SqlGenerationScope subQuery = context.CreateScope(EntityType.MarketplaceAdvisorOrderEntity,
+                                                                     SqlJoinType.Inner, null))
             {
                 marketplaceAdvisorOrderQuery =
-                    subQuery.Sql(GenerateSql(context.AsField(MarketplaceAdvisorOrderFields.InvoiceNumber), context));
+                    subQuery.Exists(GenerateSql(context.Qualify(MarketplaceAdvisorOrderFields.InvoiceNumber), context));
             }
 
-            using (SqlGenerationScope subQuery = context.ForSubquery(OrderFields.OrderID,
-                                                                     MarketplaceAdvisorOrderSearchFields.OrderID,
-                                                                     SqlJoinType.AnyChild, null))
+            using (SqlGenerationScope subQuery = context.CreateScope(EntityType.MarketplaceAdvisorOrderSearchEntity,
+                                                                     SqlJoinType.Inner, null))
             {
                 marketplaceAdvisorOrderSearchQuery =
-                    subQuery.Sql(GenerateSql(context.AsField(MarketplaceAdvisorOrderSearchFields.InvoiceNumber), context));
+                    subQuery.Exists(GenerateSql(context.Qualify(MarketplaceAdvisorOrderSearchFields.InvoiceNumber), context));
             }
-            return marketplaceAdvisorOrderQuery + Environment.NewLine + "UNION" + Environment.NewLine + marketplaceAdvisorOrderSearchQuery;
+            return "(" + marketplaceAdvisorOrderQuery + Environment.NewLine + "OR" + Environment.NewLine + marketplaceAdvisorOrderSearchQuery + ")";
         }
     }
 }

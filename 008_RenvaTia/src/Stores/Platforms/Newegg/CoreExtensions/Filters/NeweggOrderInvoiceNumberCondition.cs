@@ -1,3 +1,4 @@
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters.Content;
@@ -20,11 +21,11 @@ namespace RenvaTia.Stores.Platforms.Newegg.CoreExtensions.Filters
         {
             // The invoice number is stored in the NeweggOrder table, so the filter has to join it
             // to the order on OrderID before the string comparison can see that column.
-            using (SqlGenerationScope scope = context.EnterJoin(OrderFields.OrderID, NeweggOrderFields.OrderID, SqlJoinType.None, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.NeweggOrderEntity, SqlJoinType.Inner, null))
             {
                 // This matches only when a joined NeweggOrder row exists, so orders with no such
                 // row never match.
-                return scope.Exists(GenerateSql(context.DataField(NeweggOrderFields.InvoiceNumber), context));
+                return scope.Exists(GenerateSql(context.Qualify(NeweggOrderFields.InvoiceNumber), context));
             }
         }
     }

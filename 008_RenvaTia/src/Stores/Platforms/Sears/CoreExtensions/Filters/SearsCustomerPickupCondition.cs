@@ -18,9 +18,9 @@ namespace RenvaTia.Stores.Platforms.Sears.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope hint = context.CreateJoin(OrderFields.OrderID, SearsOrderFields.OrderID))
+            using (SqlGenerationScope hint = context.CreateScope(EntityType.SearsOrderEntity, SqlJoinType.Inner, null))
             {
-                return hint.ApplyTo(base.GenerateSql(context.EntityName(SearsOrderFields.CustomerPickup), context));
+                return hint.Exists(base.GenerateSql(context.Qualify(SearsOrderFields.CustomerPickup), context));
             }
         }
     }

@@ -1,3 +1,4 @@
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -22,17 +23,17 @@ namespace RenvaTia.Stores.Platforms.Sears.CoreExtensions.Filters
             string coreOrder = string.Empty;
             string orderSearch = string.Empty;
 
-            using (SqlGenerationScope subquery = context.CreateSubquery(OrderFields.OrderID, SearsOrderFields.OrderID, SqlJoinType.Inner, null))
+            using (SqlGenerationScope subquery = context.CreateScope(EntityType.SearsOrderEntity, SqlJoinType.Inner, null))
             {
-                coreOrder = subquery.DetermineTableSql(GenerateSql(context.GetField(SearsOrderFields.PoNumber), context));
+                coreOrder = subquery.Exists(GenerateSql(context.Qualify(SearsOrderFields.PoNumber), context));
             }
 
-            using (SqlGenerationScope subquery = context.CreateSubquery(OrderFields.OrderID, SearsOrderSearchFields.OrderID, SqlJoinType.Inner, null))
+            using (SqlGenerationScope subquery = context.CreateScope(EntityType.SearsOrderSearchEntity, SqlJoinType.Inner, null))
             {
-                orderSearch = subquery.DetermineTableSql(GenerateSql(context.GetField(SearsOrderSearchFields.PoNumber), context));
+                orderSearch = subquery.Exists(GenerateSql(context.Qualify(SearsOrderSearchFields.PoNumber), context));
             }
 
-            return coreOrder + " UNION " + orderSearch;
+            return "(" + coreOrder + " OR " + orderSearch + ")";
         }
     }
 }
