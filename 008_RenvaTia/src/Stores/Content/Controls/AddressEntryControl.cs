@@ -528,7 +528,7 @@ namespace RenvaTia.Stores.Content.Controls
             AddressEntity person = new AddressEntity(Order, fieldPrefixing);
 
             person.City = address.Address.CityLocality;
-            person.StateProvCode = CountryCodeHelper.GetStateCode(CountryCodeHelper.NormalizeState(address.Address.StateProvince));
+            person.StateProvCode = GeographyLookup.NormalizeRegion(address.Address.StateProvince);
             person.PostalCode = address.Address.PostalCode;
             person.Street1 = address.Address.AddressLine1;
             person.Street2 = address.Address.AddressLine2;
@@ -567,7 +567,7 @@ namespace RenvaTia.Stores.Content.Controls
         {
             bool allFieldsPresent = !string.IsNullOrEmpty(address.Address.CityLocality) &&
                     !string.IsNullOrEmpty(address.Address.StateProvince) &&
-                    !string.IsNullOrEmpty(CountryCodeHelper.GetStateCode(CountryCodeHelper.NormalizeState(address.Address.StateProvince))) &&
+                    !string.IsNullOrEmpty(GeographyLookup.NormalizeRegion(address.Address.StateProvince)) &&
                     !string.IsNullOrEmpty(address.Address.PostalCode) &&
                     !string.IsNullOrEmpty(address.Address.AddressLine1);
 
@@ -692,11 +692,11 @@ namespace RenvaTia.Stores.Content.Controls
         /// </summary>
         private void OnCreateNewManualOrder(object sender, EventArgs e)
         {
-            ManualOrderHandler utility = StoreShipSettingsLookup.Create(SelectedStore);
+            StoreRateResolver utility = StoreShipSettingsLookup.GetStoreType(SelectedStore);
 
             try
             {
-                utility.SetupPrefixPostfix(Order);
+                utility.AssignOrderNumber(Order);
 
                 string prefix = utility.Store.ManualOrderPrefix;
                 long orderNumber = Order.OrderNumber;
