@@ -51,8 +51,8 @@ namespace RenvaTia.Stores.Content.Controls
             this.orderChargesControl.Name = "orderChargesControl";
             this.orderChargesControl.Size = new System.Drawing.Size(413, 63);
             this.orderChargesControl.TabIndex = 1;
-            this.orderChargesControl.ControlsChanged += new System.EventHandler(this.OnControlsChanged);            
-            this.orderChargesControl.AddDataChanged(new System.EventHandler(this.OnChargesChanged));
+            this.orderChargesControl.AddLayoutChanged(new System.EventHandler(this.OnControlsChanged));            
+            this.orderChargesControl.DataChanged += new System.EventHandler(this.OnChargesChanged);
             // 
             // orderItemIconsAndTotal
             // 
@@ -64,7 +64,7 @@ namespace RenvaTia.Stores.Content.Controls
             this.orderItemIconsAndTotal.Size = new System.Drawing.Size(626, 63);
             this.orderItemIconsAndTotal.TabIndex = 0;
             this.orderItemIconsAndTotal.AddDataChanged(new System.EventHandler(this.OnItemsChanged));
-            this.orderItemIconsAndTotal.ControlsChanged += new System.EventHandler(this.OnControlsChanged);
+            this.orderItemIconsAndTotal.AddLayoutChanged(new System.EventHandler(this.OnControlsChanged));
             // 
             // panelTotal
             // 

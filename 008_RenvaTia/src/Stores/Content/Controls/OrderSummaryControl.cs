@@ -42,8 +42,24 @@ namespace RenvaTia.Stores.Content.Controls
             orderItemIconsAndTotal.Initialize(gridColumnLayoutIdOrderItems, GridColumnContext.OrderItems, panelLayout, ConfigureStoreTypeColumns);
             orderChargesControl.Initialize(gridColumnLayoutIdOrderCharges, GridColumnContext.OrderCharges, panelLayout, null);
 
-            orderItemIconsAndTotal.Initialize();
-            orderChargesControl.Initialize();
+            orderItemIconsAndTotal.Reset();
+            orderChargesControl.Reset();
+        }
+
+        /// <summary>
+        /// The items' default columns: those of the definitions, but none tied to a store type
+        /// </summary>
+        private static void ConfigureStoreTypeColumns(ColumnLayout layout)
+        {
+            layout.ResetLayout();
+
+            foreach (ColumnPosition column in layout.Columns)
+            {
+                if (HasStoreTypeCode(column))
+                {
+                    column.Visible = false;
+                }
+            }
         }
 
         /// <summary>
@@ -82,8 +98,8 @@ namespace RenvaTia.Stores.Content.Controls
         {
             _orderId = orderId;
 
-            orderItemIconsAndTotal.LoadOrder(orderId);
-            orderChargesControl.LoadOrder(orderId);
+            orderItemIconsAndTotal.LoadEntity(orderId);
+            orderChargesControl.LoadEntity(orderId);
 
             decimal total = 0.0m;
 
@@ -113,8 +129,8 @@ namespace RenvaTia.Stores.Content.Controls
         /// </summary>
         public void ClearPanels()
         {
-            orderItemIconsAndTotal.Clear();
-            orderChargesControl.Clear();
+            orderItemIconsAndTotal.Release();
+            orderChargesControl.Release();
         }
 
         /// <summary>
@@ -139,10 +155,10 @@ namespace RenvaTia.Stores.Content.Controls
         private void ResizePanels()
         {
             // If both can't get what they want, resize them so they fit
-            if (orderItemIconsAndTotal.GetRequiredSize().Height + orderChargesControl.GetRequiredSize().Height + panelTotal.Height < Height)
+            if (orderItemIconsAndTotal.GetCachedSize().Height + orderChargesControl.GetCachedSize().Height + panelTotal.Height < Height)
             {
-                orderItemIconsAndTotal.Height = orderItemIconsAndTotal.GetRequiredSize().Height;
-                orderChargesControl.Height = orderChargesControl.GetRequiredSize().Height;
+                orderItemIconsAndTotal.Height = orderItemIconsAndTotal.GetCachedSize().Height;
+                orderChargesControl.Height = orderChargesControl.GetCachedSize().Height;
             }
             else
             {
@@ -151,15 +167,15 @@ namespace RenvaTia.Stores.Content.Controls
                 int chargesHeight = itemsHeight;
 
                 // But not if they need less
-                if (orderItemIconsAndTotal.GetRequiredSize().Height < itemsHeight)
+                if (orderItemIconsAndTotal.GetCachedSize().Height < itemsHeight)
                 {
-                    chargesHeight = chargesHeight + (itemsHeight - orderItemIconsAndTotal.GetRequiredSize().Height);
-                    itemsHeight = orderItemIconsAndTotal.GetRequiredSize().Height;
+                    chargesHeight = chargesHeight + (itemsHeight - orderItemIconsAndTotal.GetCachedSize().Height);
+                    itemsHeight = orderItemIconsAndTotal.GetCachedSize().Height;
                 }
-                else if (orderChargesControl.GetRequiredSize().Height < chargesHeight)
+                else if (orderChargesControl.GetCachedSize().Height < chargesHeight)
                 {
-                    itemsHeight = itemsHeight + (chargesHeight - orderChargesControl.GetRequiredSize().Height);
-                    chargesHeight = orderChargesControl.GetRequiredSize().Height;
+                    itemsHeight = itemsHeight + (chargesHeight - orderChargesControl.GetCachedSize().Height);
+                    chargesHeight = orderChargesControl.GetCachedSize().Height;
                 }
 
                 orderItemIconsAndTotal.Height = itemsHeight;
@@ -173,10 +189,10 @@ namespace RenvaTia.Stores.Content.Controls
             panelTotal.Top = orderChargesControl.Bottom + 1;
 
             // Widths, but we start with the width the items panel needs, limited to our width
-            int minimumWidth = Math.Min(Width, orderItemIconsAndTotal.GetRequiredSize().Width);
+            int minimumWidth = Math.Min(Width, orderItemIconsAndTotal.GetCachedSize().Width);
 
             // Stretch the charges control to fill our width, but not too wide
-            orderChargesControl.Width = Math.Min(Width, orderChargesControl.GetRequiredSize().Width);
+            orderChargesControl.Width = Math.Min(Width, orderChargesControl.GetCachedSize().Width);
 
             // Anchor the charges to the right of the items width
             orderChargesControl.Left = Math.Max(0, minimumWidth - orderChargesControl.Width);
