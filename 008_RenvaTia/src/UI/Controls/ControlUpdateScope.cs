@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace RenvaTia.UI.Controls
@@ -8,12 +9,14 @@ namespace RenvaTia.UI.Controls
     /// the multi-value controls take the first value of the scope and turn multi-valued on a differing one; the
     /// BindingHelper Apply* calls set a control's value directly through the scope, leaving its multi-value state as it is
     /// </summary>
-    public sealed class ControlUpdateScope : IDisposable
+    public sealed partial class ControlUpdateScope : IDisposable
     {
         [ThreadStatic]
         private static ControlUpdateScope executor;
 
         private readonly ControlUpdateScope outer;
+
+        private readonly Dictionary<Control, object> firstValues = new Dictionary<Control, object>();
 
         /// <summary>
         /// Open the scope on this thread (scopes nest: disposing restores the outer one)
@@ -28,6 +31,23 @@ namespace RenvaTia.UI.Controls
         /// The innermost open scope of this thread, or null outside any scope
         /// </summary>
         public static ControlUpdateScope Executor => executor;
+
+        /// <summary>
+        /// Note the value applied to the control: true when it is the control's first value in the scope, else false
+        /// with whether it equals that first value
+        /// </summary>
+        public bool IsFirstValue(Control control, object value, out bool sameAsFirst)
+        {
+            if (firstValues.TryGetValue(control, out object first))
+            {
+                sameAsFirst = Equals(first, value);
+                return false;
+            }
+
+            firstValues.Add(control, value);
+            sameAsFirst = true;
+            return true;
+        }
 
         /// <summary>
         /// Set the text of the control; a text box standing for several values keeps doing so
@@ -51,6 +71,28 @@ namespace RenvaTia.UI.Controls
         public void SafeSetValue(ComboBox comboBox, object value)
         {
             comboBox.SelectedValue = value;
+        }
+
+        /// <summary>
+        /// Set the date (a selector standing for several dates keeps doing so)
+        /// </summary>
+        public void SafeSetValue(DateSelector dateSelector, DateTime value)
+        {
+            bool multiValued = dateSelector.MultiValued;
+
+            dateSelector.Value = value;
+            dateSelector.MultiValued = multiValued;
+        }
+
+        /// <summary>
+        /// Set the amount (a box standing for several amounts keeps doing so)
+        /// </summary>
+        public void SafeSetValue(NumericInput numericInput, decimal value)
+        {
+            bool multiValued = numericInput.IsMultiValued;
+
+            numericInput.Amount = value;
+            numericInput.IsMultiValued = multiValued;
         }
 
         /// <summary>
