@@ -242,7 +242,7 @@ namespace RenvaTia.Stores.Content
                     OrderFields.OrderNumberComplete == SelectedOrder.OrderNumberComplete &
                     OrderFields.StoreID == SelectedOrder.StoreID);
 
-                if (existsCount > 0 && MessageHelper.ShowCancelOK(this, MessageBoxIcon.Warning,
+                if (existsCount > 0 && MessageHelper.ShowQuestion(this,
                         string.Format("An order has already been created with order number '{0}' in store '{1}'.\nDo you want to create an order with this duplicate number?",
                         SelectedOrder.OrderNumberComplete, orderStore.StoreName)) != DialogResult.OK)
                 {
@@ -534,8 +534,8 @@ namespace RenvaTia.Stores.Content
             this.notesControl = new RenvaTia.Stores.Content.Panels.OrderItemsPanel();
             this.textBoxDateEditor = new RenvaTia.Data.Utility.FieldLengthProvider(this.components);
             this.button1 = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxIcon)).BeginInit();
-            panelCommand.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).BeginInit();
+            topPanel.SuspendLayout();
             this.currentOrderPage.SuspendLayout();
             this.manualPage.SuspendLayout();
             this.panelDateAndStatus.SuspendLayout();
@@ -550,35 +550,35 @@ namespace RenvaTia.Stores.Content
             // 
             // buttonNext
             // 
-            this.buttonNext.Location = new System.Drawing.Point(445, 634);
+            this.nextButton.Location = new System.Drawing.Point(445, 634);
             // 
             // buttonCancel
             // 
-            this.buttonCancel.Location = new System.Drawing.Point(526, 634);
-            this.buttonCancel.TabIndex = 2;
+            this.cancelButton.Location = new System.Drawing.Point(526, 634);
+            this.cancelButton.TabIndex = 2;
             // 
             // buttonBack
             // 
-            this.buttonBack.Location = new System.Drawing.Point(364, 634);
-            this.buttonBack.TabIndex = 0;
+            this.backButton.Location = new System.Drawing.Point(364, 634);
+            this.backButton.TabIndex = 0;
             // 
             // wizardNewOrder
             // 
-            this.wizardNewOrder.Size = new System.Drawing.Size(613, 562);
+            this.mainPanel.Size = new System.Drawing.Size(613, 562);
             // 
             // blackSeparator
             // 
-            this.blackSeparator.Location = new System.Drawing.Point(0, 624);
-            this.blackSeparator.Size = new System.Drawing.Size(617, 2);
+            this.etchedLine.Location = new System.Drawing.Point(0, 624);
+            this.etchedLine.Size = new System.Drawing.Size(617, 2);
             // 
             // pictureBoxIcon
             // 
-            this.pictureBoxIcon.Image = global::RenvaTia.Properties.Resources.form_blue_add;
-            this.pictureBoxIcon.Location = new System.Drawing.Point(560, 3);
+            this.topPanelImage.Image = global::RenvaTia.Properties.Resources.form_blue_add;
+            this.topPanelImage.Location = new System.Drawing.Point(560, 3);
             // 
             // panelCommand
             // 
-            this.panelCommand.Size = new System.Drawing.Size(613, 56);
+            this.topPanel.Size = new System.Drawing.Size(613, 56);
             // 
             // currentOrderPage
             // 
@@ -800,16 +800,16 @@ namespace RenvaTia.Stores.Content
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.Text = "Create Order";
             this.Load += new System.EventHandler(this.OnLoad);
-            this.Controls.SetChildIndex(this.buttonNext, 0);
-            this.Controls.SetChildIndex(this.buttonCancel, 0);
-            this.Controls.SetChildIndex(this.panelCommand, 0);
-            this.Controls.SetChildIndex(this.buttonBack, 0);
-            this.Controls.SetChildIndex(this.wizardNewOrder, 0);
-            this.Controls.SetChildIndex(this.blackSeparator, 0);
+            this.Controls.SetChildIndex(this.nextButton, 0);
+            this.Controls.SetChildIndex(this.cancelButton, 0);
+            this.Controls.SetChildIndex(this.topPanel, 0);
+            this.Controls.SetChildIndex(this.backButton, 0);
+            this.Controls.SetChildIndex(this.mainPanel, 0);
+            this.Controls.SetChildIndex(this.etchedLine, 0);
             this.Controls.SetChildIndex(this.button1, 0);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxIcon)).EndInit();
-            panelCommand.ResumeLayout(false);
-            panelCommand.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).EndInit();
+            topPanel.ResumeLayout(false);
+            topPanel.PerformLayout();
             this.currentOrderPage.ResumeLayout(false);
             this.manualPage.ResumeLayout(false);
             this.panelDateAndStatus.ResumeLayout(false);
@@ -856,7 +856,7 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         private void OnCurrentOrderPageChanging(object sender, WizardCommitEventArgs e)
         {
-            buttonNext.Visible = true;
+            nextButton.Visible = true;
         }
 
         /// <summary>
@@ -864,7 +864,7 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         private void OnManualPageChanging(object sender, WizardCommitEventArgs e)
         {
-            buttonNext.Visible = false;
+            nextButton.Visible = false;
         }
     }
 }
