@@ -108,6 +108,14 @@ namespace RenvaTia.Data.Connection
         public bool TestConstraints { get; set; }
 
         /// <summary>
+        /// Allow the saves that follow to insert the key values the entities carry (the seeding's fixed IDs). The
+        /// database this adapter writes takes a key value an entity carries as it is, so it is always allowed here.
+        /// </summary>
+        public void SetIdentityInsert(bool allow)
+        {
+        }
+
+        /// <summary>
         /// Save the entity and read it back from the database
         /// </summary>
         public bool SaveAndRefetch(IEntity2 entity) => SaveEntity(entity, true);
