@@ -55,10 +55,10 @@ namespace RenvaTia.ApplicationCore.Settings
                 filterSelector.SetFilterTargets(new[] { FilterTarget.Orders, FilterTarget.Customers });
 
                 // Set the specified initial filter
-                FilterNodeEntity selectedNode = FilterLayoutContext.Current.GetNode(settings.FilterInitialSpecified);
+                FilterNodeEntity selectedNode = FilterLayoutContext.Current.FindNode(settings.FilterInitialSpecified);
                 if (selectedNode == null || selectedNode.Filter.IsSavedSearch)
                 {
-                    selectedNode = FilterLayoutContext.Current.GetFirstFilter(FilterTarget.Orders).FilterNode;
+                    selectedNode = FilterLayoutContext.Current.FindTopLevelLayout(FilterTarget.Orders).FilterNode;
                 }
                 this.filterSelector.SelectedFilterNode = selectedNode;
 

@@ -226,7 +226,7 @@ namespace RenvaTia.ApplicationCore.Settings
             // 
             this.singleScanConfirmationModeComboBox.DataSource = System.Enum.GetValues(typeof(SingleScanConfirmationMode))
                 .Cast<SingleScanConfirmationMode>()
-                .Select(mode => new KeyValuePair<SingleScanConfirmationMode, string>(mode, EnumDescriptions.GetDisplayName(mode)))
+                .Select(mode => new KeyValuePair<SingleScanConfirmationMode, string>(mode, EnumDescriptions.GetDescription(mode)))
                 .ToList();
             this.singleScanConfirmationModeComboBox.DisplayMember = "Value";
             this.singleScanConfirmationModeComboBox.ValueMember = "Key";

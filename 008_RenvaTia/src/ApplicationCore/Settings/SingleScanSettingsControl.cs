@@ -86,7 +86,7 @@ namespace RenvaTia.ApplicationCore.Settings
                 settings.RequireVerificationToShip = requireVerificationCheckbox.Checked;
                 settings.SingleScanConfirmationMode = (SingleScanConfirmationMode) singleScanConfirmationModeComboBox.SelectedValue;
 
-                using (DataConnection adapter = connectionManager.Create())
+                using (DataConnection adapter = connectionManager.CreateAdapter())
                 {
                     adapter.SaveAndRefetch(settings);
                 }
@@ -104,7 +104,7 @@ namespace RenvaTia.ApplicationCore.Settings
             {
                 subscription?.Dispose();
                 subscription = messageBus.OfType<KeyboardShortcutMessage>()
-                    .Where(message => message.Has(KeyboardShortcutCommand.Measure))
+                    .Where(message => message.Matches(KeyboardShortcutCommand.Measure))
                     .Delay(TimeSpan.FromMilliseconds(250))
                     .ObserveOn(this)
                     .Subscribe(OnShortcutChange);

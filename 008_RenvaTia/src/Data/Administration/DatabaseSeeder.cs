@@ -41,8 +41,8 @@ namespace RenvaTia.Data.Administration
             InstantiateTemplate(FilterTarget.Customers);
 
             // Make sure the search index is up-to-date
-            FilterSearchManager.RecalculateCounts(FilterTarget.Orders);
-            FilterSearchManager.RecalculateCounts(FilterTarget.Customers);
+            FilterSearchManager.CreateDefaultFilter(FilterTarget.Orders);
+            FilterSearchManager.CreateDefaultFilter(FilterTarget.Customers);
 
             // Create the template folders
             SetupQuickSearchTemplates();
@@ -61,10 +61,10 @@ namespace RenvaTia.Data.Administration
                 {
                     FilterLayoutContext.PushScope();
 
-                    FilterNodeEntity orderRoot = FilterLayoutContext.Current.GetNode(FilterIdGenerator.GetFilterNodeID(FilterTarget.Orders));
+                    FilterNodeEntity orderRoot = FilterLayoutContext.Current.FindNode(FilterIdGenerator.GetFilterNodeID(FilterTarget.Orders));
                     CreateOrderConfigFilters(orderRoot);
 
-                    FilterNodeEntity customerRoot = FilterLayoutContext.Current.GetNode(FilterIdGenerator.GetFilterNodeID(FilterTarget.Customers));
+                    FilterNodeEntity customerRoot = FilterLayoutContext.Current.FindNode(FilterIdGenerator.GetFilterNodeID(FilterTarget.Customers));
                     CreateCustomerConfigFilters(customerRoot);
                 }
                 finally
@@ -82,7 +82,7 @@ namespace RenvaTia.Data.Administration
             const int ConfigurationOrderNodeName = 15;
             const int ConfigurationOrderFolderName = 15;
 
-            FilterNodeEntity orderFolderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(Enums.GetDescription(FilterTarget.Orders), FilterTarget.Orders), rootNode, 0)[0];
+            FilterNodeEntity orderFolderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(EnumDescriptions.GetDescription(FilterTarget.Orders), FilterTarget.Orders), rootNode, 0)[0];
 
             FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetForDomesticCountry()), orderFolderFilter, 0);
             FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetForResidentialStatus(true)), orderFolderFilter, 1);
@@ -94,7 +94,7 @@ namespace RenvaTia.Data.Administration
             FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetAnyValidated(AddressCheckState.HasSuggestions)), orderFolderFilter, 7);
             FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetAnyValidated(AddressCheckState.BadAddress)), orderFolderFilter, 8);
 
-            FilterNodeEntity dateFolderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(Enums.GetDescription(FilterTarget.Orders), FilterTarget.Orders), rootNode, 1)[0];
+            FilterNodeEntity dateFolderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(EnumDescriptions.GetDescription(FilterTarget.Orders), FilterTarget.Orders), rootNode, 1)[0];
             FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderFolderName.ToString(), GetForOrderDateToday()), dateFolderFilter, 0);
             FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderFolderName.ToString(), GetForOrderDateLastDays(7)), dateFolderFilter, 1);
             FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderFolderName.ToString(), GetForOrderDateLastDays(30)), dateFolderFilter, 2);
@@ -108,7 +108,7 @@ namespace RenvaTia.Data.Administration
         {
             const int ConfigurationCustomerFolderName = 7;
 
-            FilterNodeEntity folderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(Enums.GetDescription(FilterTarget.Customers), FilterTarget.Customers), rootNode, 0)[0];
+            FilterNodeEntity folderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(EnumDescriptions.GetDescription(FilterTarget.Customers), FilterTarget.Customers), rootNode, 0)[0];
             FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationCustomerFolderName.ToString(), GetForAtLeast100Spent()), folderFilter, 0);
             FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationCustomerFolderName.ToString(), GetForAtLeast2Orders()), folderFilter, 1);
         }
