@@ -197,7 +197,7 @@ namespace RenvaTia.FileTransfer
             this.downloadTest.TabIndex = 0;
             this.downloadTest.Title = "Test FTP Account";
             this.downloadTest.AddNextPageCommitted(new System.EventHandler<WizardMovingEventArgs>(this.OnNextDownloadTest));
-            this.downloadTest.AddDisplayed(new System.EventHandler<WizardFinishEventArgs>(this.OnSteppingIntoDownloadTest));
+            this.downloadTest.SteppedInto += new System.EventHandler<WizardSteppedEventArgs>(this.OnSteppingIntoDownloadTest);
             // 
             // label10
             // 

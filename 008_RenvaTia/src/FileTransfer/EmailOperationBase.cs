@@ -89,7 +89,7 @@ namespace RenvaTia.FileTransfer
         /// <summary>
         /// The download test page is being displayed
         /// </summary>
-        private void OnSteppingIntoDownloadTest(object sender, WizardFinishEventArgs e)
+        private void OnSteppingIntoDownloadTest(object sender, WizardSteppedEventArgs e)
         {
             if (requireDownloadTestCompleted)
             {
