@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using RenvaTia.Data.Administration.SqlServerSetup;
+using RenvaTia.UI.Wizard;
+using Xunit;
+
+namespace RenvaTia.Tests.Data
+{
+    /// <summary>The SQL Server setup's installer download (FileDownloader), from a local file URI.</summary>
+    public class InstallerDownloadTests
+    {
+        static void Download(Uri source, string target, Button button, Label status)
+        {
+            using (WizardForm wizard = new WizardForm())
+            {
+                new FileDownloader(wizard, target, source).DownloadFile(button, new ProgressBar(), status);
+                for (int i = 0; i < 200 && !button.Enabled; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+            }
+        }
+
+        // The installer lands where the page expects it
+        [Fact]
+        public void TheInstallerIsDownloadedToItsPlace()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string source = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".exe");
+            File.WriteAllBytes(source, new byte[] { 1, 2, 3, 4 });
+            Button button = new Button { Enabled = false };
+
+            Download(new Uri(source), Path.Combine(folder, "setup.exe"), button, new Label());
+
+            Assert.True(button.Enabled);
+            Assert.Equal(new byte[] { 1, 2, 3, 4 }, File.ReadAllBytes(Path.Combine(folder, "setup.exe")));
+        }
+
+        // A download that fails leaves no partial file and says why
+        [Fact]
+        public void AFailedDownloadLeavesNoFile()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Button button = new Button { Enabled = false };
+            Label status = new Label();
+
+            Download(new Uri(Path.Combine(folder, "missing.exe")), Path.Combine(folder, "setup.exe"), button, status);
+
+            Assert.True(button.Enabled);
+            Assert.False(File.Exists(Path.Combine(folder, "setup.exe")));
+            Assert.StartsWith("Download failed", status.Text);
+        }
+    }
+}
