@@ -186,6 +186,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private CheckBox deliveredDutyPaidCheckBoxEx;
         private Label deliveredDutyPaidLabel;
         private CheckBox declarationStatementCheckBoxEx;
+        private Label columnHeaderLabel;
+        private Label firstColumnLabel;
+        private Label secondColumnLabel;
+        private Label thirdColumnLabel;
+        private Label senderRowLabel;
+        private Label recipientRowLabel;
+        private Label otherRowLabel;
+        private KryptonBorderEdge notificationBorderEdge;
+
+        private CollapsiblePanel shipmentSection => sectionShipment;
+        private CollapsiblePanel recipientSection => sectionRecipient;
+        private CollapsiblePanel labelOptionsSection => sectionLabelOptions;
+        private CollapsiblePanel returnsSection => sectionReturns;
 
         /// <summary>
         /// Constructor
@@ -212,7 +225,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             otherNotificationFlags = CreateNotificationList(otherEmailCheckBox, otherNotifyCheckBox, otherCopyCheckBox, otherShipmentCheckBox);
             brokerNotificationFlags = CreateNotificationList(deliveredDutyPaidCheckBox, declarationStatementCheckBox, returnsClearanceCheckBox, thirdPartyConsigneeCheckBox);
 
-            originControl.Initialize(ShipmentTypeCode.FedEx);
+            originControl.LoadOriginOptions(ShipmentTypeCode.FedEx);
 
             LoadAccounts();
 
@@ -228,11 +241,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             EnumDescriptions.BindComboBox<FedExConfirmationType>(dutiesSelector);
             EnumDescriptions.BindComboBox<FedExPayorType>(originTypeComboBox);
             EnumDescriptions.BindComboBox<FedExSignatureOption>(signatureOptionSelector);
-            EnumDescriptions.BindComboBox<SmartPostEndorsementType>(insuranceTypeSelector);
+            EnumDescriptions.BindComboBox<FedExSmartPostEndorsement>(insuranceTypeSelector);
             EnumDescriptions.BindComboBox<FedExSpecialServiceType>(payorTransportTypeComboBox);
-            EnumDescriptions.BindComboBox<FedExComboOption>(codSelector, DelegateCache.Instance.IsNotDefaultCarrier);
+            EnumDescriptions.BindComboBox<FedExOriginResidentialDetermination>(codSelector, DelegateCache.Instance.IsNotDefaultCarrier);
 
-            rateSection.Initialize();
+            rateSection.PopulatePackageCountChoices();
 
             shipmentEditor.Initialize(ShipmentTypeCode);
 
@@ -288,12 +301,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             SuspendShipSenseFieldChangeEvent();
 
             RecipientDestinationChanged -= OnShipmentsRefreshed;
-            originControl.OriginChanged -= OnLoadCore;
+            originControl.SettingsChanged -= OnLoadCore;
 
             base.LoadShipments(shipments, enableEditing, displayFields);
 
             RecipientDestinationChanged += OnShipmentsRefreshed;
-            originControl.OriginChanged += OnLoadCore;
+            originControl.SettingsChanged += OnLoadCore;
 
             sectionShipment.ContentPanel.Enabled = true;
             foreach (Control control in sectionShipment.ContentPanel.Controls)
@@ -307,7 +320,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             FedExRules.PopulateSmartPostHubComboBox(returnServiceSelector);
 
             // Load all the origins into the control
-            originControl.LoadShipments(shipments);
+            originControl.SetShipments(shipments);
 
             // Disconnect the account changed event while the account is loaded
             accountComboBox.SelectedIndexChanged -= OnAccountSelected;
@@ -409,7 +422,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     BindingHelper.LoadDate(shipDatePicker, shipment.ShipDate.ToLocalTime());
                     BindingHelper.SelectComboValue(packagingComboBox, (FedExPackagingType) shipment.FedEx.PackagingType);
                     BindingHelper.LoadCheckBox(nonStandardContainerCheckBox, shipment.FedEx.NonStandardContainer);
-                    BindingHelper.SelectComboValue(codSelector, (FedExComboOption) shipment.FedEx.OriginResidentialDetermination);
+                    BindingHelper.SelectComboValue(codSelector, (FedExOriginResidentialDetermination) shipment.FedEx.OriginResidentialDetermination);
                     BindingHelper.SelectComboValue(dutiesSelector, (FedExConfirmationType) shipment.FedEx.Signature);
 
                     // Package references
@@ -440,7 +453,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     // SmartPost
                     BindingHelper.SelectComboValue(returnServiceSelector, shipment.FedEx.SmartPostHubID);
                     BindingHelper.SelectComboValue(signatureOptionSelector, (FedExSignatureOption) shipment.FedEx.SmartPostIndicia);
-                    BindingHelper.SelectComboValue(insuranceTypeSelector, (SmartPostEndorsementType) shipment.FedEx.SmartPostEndorsement);
+                    BindingHelper.SelectComboValue(insuranceTypeSelector, (FedExSmartPostEndorsement) shipment.FedEx.SmartPostEndorsement);
                     BindingHelper.LoadCheckBox(declaredValueCheck, shipment.FedEx.SmartPostConfirmation);
                     BindingHelper.LoadTokenText(shipNoteTokenEditor, shipment.FedEx.SmartPostCustomerManifest);
 
@@ -608,7 +621,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             SetPayorControlsEnabled(insuranceCheck.Checked);
 
-            bool dutiesEnabled = insuranceCheck.Checked && originSettings.GetSelectedOriginType() == OriginType.Other;
+            bool dutiesEnabled = insuranceCheck.Checked && originSettings.SelectedKind == OriginType.Other;
             SetDutiesControlsEnabled(dutiesEnabled);
         }
 
