@@ -20,6 +20,7 @@ using Selteza.Shared.Utility;
 using RenvaTia.UI.Controls;
 using RenvaTia.UI.Wizard;
 using RenvaTia.Stores.Management;
+using RenvaTia.Users.Logon;
 
 namespace RenvaTia.Data.Administration
 {
@@ -474,7 +475,7 @@ namespace RenvaTia.Data.Administration
 
             scope.ApplyConnectionSettings();
 
-            StoreSetupLauncher.Launch(this, licenseActivation.AccountWizard.Email, licenseActivation.AccountWizard.Password);
+            StoreSetupLauncher.Launch(this, licenseActivation.AccountWizard.Email, licenseActivation.AccountWizard.GetKey());
         }
 
         /// <summary>

@@ -125,7 +125,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// </summary>
         private void OnClosing(object sender, CancelEventArgs e)
         {
-            if (!Wizard.IsWizardClosable)
+            if (!Wizard.CanCancel)
             {
                 MessageHelper.ShowMessage(this, $"{4}");
                 e.Cancel = true;
