@@ -471,7 +471,7 @@ namespace RenvaTia.Users
             copyFromButton.Name = "";
             copyFromButton.Size = new System.Drawing.Size(148, 23);
             copyFromButton.SplitButton = false;
-            copyFromButton.SplitContextMenu = securityMenu;
+            copyFromButton.SplitMenuStrip = securityMenu;
             copyFromButton.TabIndex = 4;
             copyFromButton.Text = "";
             copyFromButton.UseVisualStyleBackColor = true;
@@ -589,7 +589,7 @@ namespace RenvaTia.Users
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(481, 446);
             Name = "UserAccountDlg";
-            ShowHelpButton = true;
+            HelpButton = true;
             Pages.AddRange(new WizardPage[] { wizardPageAccount, allowedComputersPage, wizardPageDone });
             Text = "User Account Wizard";
             Load += OnLoad;

@@ -576,8 +576,8 @@ namespace RenvaTia.Users
             this.buttonSetupScanPermissions.Location = new System.Drawing.Point(405, 86);
             this.buttonSetupScanPermissions.Name = "";
             this.buttonSetupScanPermissions.Size = new System.Drawing.Size(148, 23);
-            this.buttonSetupScanPermissions.SetSplitButton(false);
-            this.buttonSetupScanPermissions.SetSplitContextMenu(this.contextMenuScanPermissions);
+            this.buttonSetupScanPermissions.SplitButton = false;
+            this.buttonSetupScanPermissions.SplitMenuStrip = this.contextMenuScanPermissions;
             this.buttonSetupScanPermissions.TabIndex = 4;
             this.buttonSetupScanPermissions.Text = "";
             this.buttonSetupScanPermissions.UseVisualStyleBackColor = true;
