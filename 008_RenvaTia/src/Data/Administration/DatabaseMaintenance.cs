@@ -200,7 +200,7 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         public static string GetOrCreateInstanceName()
         {
-            WindowHandle registry = new WindowHandle("");
+            RegistryStore registry = new RegistryStore("");
 
             string instanceName = registry.GetValue(InstanceIdentity.GetInstanceId().ToString(""), "");
             if (!string.IsNullOrEmpty(instanceName))
@@ -253,7 +253,7 @@ namespace RenvaTia.Data.Administration
         {
             List<string> instanceNames = new List<string>();
 
-            using (RegistryKey key = new WindowHandle("").OpenKey(null))
+            using (RegistryKey key = new RegistryStore("").OpenKey(null))
             {
                 if (key != null)
                 {

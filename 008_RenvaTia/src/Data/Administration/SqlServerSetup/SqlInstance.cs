@@ -55,9 +55,9 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// </summary>
         public static string GetFallbackInstanceName()
         {
-            if (WindowHandle.RegistryKeyExists(Registry.LocalMachine, @"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL\2022") ||
-                WindowHandle.RegistryKeyExists(Registry.LocalMachine, @"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL\2019") ||
-                WindowHandle.RegistryKeyExists(Registry.LocalMachine, @"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL\2017"))
+            if (RegistryStore.HasSubKey(Registry.LocalMachine, @"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL\2022") ||
+                RegistryStore.HasSubKey(Registry.LocalMachine, @"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL\2019") ||
+                RegistryStore.HasSubKey(Registry.LocalMachine, @"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL\2017"))
             {
                 return @"(local)\SQLEXPRESS";
             }
