@@ -213,7 +213,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                 catch (WindowsFirewallException ex)
                 {
                     log.Error(@"Error opening firewall", ex);
-                    Environment.ExitCode = ex.GetExitCode();
+                    Environment.ExitCode = ex.ErrorCode;
                 }
 
                 return Task.CompletedTask;
