@@ -635,7 +635,7 @@ namespace RenvaTia.Actions
 
                 if (messages.Any())
                 {
-                    MessageHelper.ShowError(this, messages.Select(m => m.ToString()).Join(Environment.NewLine + Environment.NewLine));
+                    MessageHelper.ShowError(this, messages.Select(m => m.ToString()).JoinStrings(Environment.NewLine + Environment.NewLine));
                     return;
                 }
 

@@ -285,7 +285,7 @@ namespace RenvaTia.Email
         /// <summary>
         /// The plain text part of the email, from the resource its reference names
         /// </summary>
-        private static string ReadPlainPart(EmailOutboundEntity email)
+        internal static string ReadPlainPart(EmailOutboundEntity email)
         {
             // -1 until the content is saved (OutboundEmailFactory)
             if (email.PlainPartResourceID <= 0)
