@@ -77,7 +77,7 @@ namespace RenvaTia.Actions
             nameBox.Text = action.Name;
 
             // read in the trigger type
-            EnumDescriptions.Bind<ActionTriggerType>(triggerTypeCombo);
+            EnumDescriptions.BindComboBox<ActionTriggerType>(triggerTypeCombo);
             triggerTypeCombo.SelectedValue = (ActionTriggerType) action.TriggerType;
 
             // Create the correct trigger from the current settings

@@ -338,11 +338,11 @@ namespace RenvaTia.Templates.Controls
 
             if (TemplateUtilities.GetOrCreateStoreSettings(template, store.StoreID).EmailUseDefault)
             {
-                emailSettingsControl.ApplySettings(template, null);
+                emailSettingsControl.Initialize(template, null);
             }
             else
             {
-                emailSettingsControl.ApplySettings(template, store.StoreID);
+                emailSettingsControl.Initialize(template, store.StoreID);
             }
 
             emailSettingsControl.Location = lblEmailSettings.Location;
@@ -487,7 +487,7 @@ namespace RenvaTia.Templates.Controls
         private bool SaveEmailSettings()
         {
             // If the single store layout is visible, validate it
-            if (emailSettingsControl.Visible && !emailSettingsControl.ValidateSettings())
+            if (emailSettingsControl.Visible && !emailSettingsControl.ValidateAndSaveChanges())
             {
                 return false;
             }
