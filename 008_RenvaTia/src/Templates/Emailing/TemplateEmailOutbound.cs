@@ -126,11 +126,11 @@ namespace RenvaTia.Templates.Emailing
                 tokenKeys.AddRange(result.XPathSource.GetTemplateContext().ContextKeys);
             }
 
-            ToList = TokenProcessor2.ProcessXPathTokens(settings.EmailTo, tokenKeys, true);
-            CcList = TokenProcessor2.ProcessXPathTokens(settings.EmailCc, tokenKeys, true);
-            BccList = TokenProcessor2.ProcessXPathTokens(settings.EmailBcc, tokenKeys, true);
+            ToList = TokenProcessor2.ProcessTokens(settings.EmailTo, tokenKeys, true);
+            CcList = TokenProcessor2.ProcessTokens(settings.EmailCc, tokenKeys, true);
+            BccList = TokenProcessor2.ProcessTokens(settings.EmailBcc, tokenKeys, true);
 
-            Subject = TokenProcessor2.ProcessXPathTokens(settings.EmailSubject, tokenKeys, true);
+            Subject = TokenProcessor2.ProcessTokens(settings.EmailSubject, tokenKeys, true);
         }
     }
 }

@@ -52,7 +52,7 @@ namespace RenvaTia.Templates.Printing
                 {
                     long relatedObjectID = contextObjectID;
 
-                    if (EntityCollectionHelper.GetEntityType(contextObjectID) != EntityType.CustomerEntity)
+                    if (EntityCollectionHelper.ResolveEntityType(contextObjectID) != EntityType.CustomerEntity)
                     {
                         List<long> keys = OrderLoader.GetRelatedKeys(contextObjectID, EntityType.OrderEntity);
                         if (keys.Count > 0)
@@ -199,7 +199,7 @@ namespace RenvaTia.Templates.Printing
 
             // If this is a customer ID, we still need to do the relationship deletion through the orders in case any of those print results aren't
             // related to the customer
-            if (EntityCollectionHelper.GetEntityType(relatedObjectID) == EntityType.CustomerEntity)
+            if (EntityCollectionHelper.ResolveEntityType(relatedObjectID) == EntityType.CustomerEntity)
             {
                 RelationPredicateBucket orderResultsBucket = new RelationPredicateBucket();
                 orderResultsBucket.PredicateExpression.Add(new FieldCompareSetPredicate(PrintResultFields.RelatedObjectID, null, OrderFields.OrderID, null, SetOperator.In, OrderFields.CustomerID == relatedObjectID));

@@ -56,18 +56,18 @@ namespace RenvaTia.Templates.Printing
                         RawPrinter printer = new RawPrinter(printerName);
                         byte[] data = Convert.FromBase64String(base64Data);
 
-                        var formatType = PrintFormat.GetFormatType(data);
+                        var formatType = PrintFormatDetector.DetectFormat(data);
                         switch (formatType)
                         {
-                            case PrintFormat.FormatType.Pdf:
+                            case PrintFormatDetector.DetectedFormat.Pdf:
                                 printer.RawDataToPrinter(jobName, data);
                                 break;
 
-                            case PrintFormat.FormatType.Png:
+                            case PrintFormatDetector.DetectedFormat.Png:
                                 printer.RawDataToPrinter(jobName, PrinterLabelSheet.CreatePdfFromPng(new MemoryStream(data)));
                                 break;
 
-                            case PrintFormat.FormatType.Thermal:
+                            case PrintFormatDetector.DetectedFormat.Zpl:
                                 foreach (var kvp in PrinterLabelSheet.SplitZplLabelsIntoPages(data))
                                 {
                                     printer.RawDataToPrinter($"{jobName} - Page {kvp.PageNo}", kvp.LabelData);

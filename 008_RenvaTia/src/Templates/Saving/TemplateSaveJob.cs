@@ -241,8 +241,8 @@ namespace RenvaTia.Templates.Saving
 			{
 				list.AddRange(current.XPathSource.GetTemplateContext().ContextKeys);
 			}
-			string fileName = TokenProcessor2.ReplaceTokensForOrders(this._template.SaveFileName, list, true);
-			string folder = TokenProcessor2.ReplaceTokensForOrders(this._template.SaveFileFolder, list, true);
+			string fileName = TokenProcessor2.ProcessTokens(this._template.SaveFileName, list, true);
+			string folder = TokenProcessor2.ProcessTokens(this._template.SaveFileFolder, list, true);
 			fileName = fileName.Trim();
 			folder = folder.Trim();
 			if (fileName.Length == 0)

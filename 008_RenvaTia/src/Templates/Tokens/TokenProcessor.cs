@@ -15,7 +15,7 @@ namespace RenvaTia.Templates.Tokens
         /// </summary>
         public string ReplaceTokensForOrder(string text, long key, bool escape = true)
         {
-            return TokenProcessor2.ReplaceTokensForOrder(text, key, escape);
+            return TokenProcessor2.ProcessTokens(text, key, escape);
         }
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace RenvaTia.Templates.Tokens
         /// </summary>
         public string ReplaceTokensForOrders(string text, List<long> keys, bool escape = true)
         {
-            return TokenProcessor2.ReplaceTokensForOrders(text, keys, escape);
+            return TokenProcessor2.ProcessTokens(text, keys, escape);
         }
 
         /// <summary>
