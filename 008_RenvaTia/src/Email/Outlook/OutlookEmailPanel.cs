@@ -52,7 +52,7 @@ namespace RenvaTia.Email.Outlook
 
             deleteToolStripMenuItem.Available = UserSession2.GetSecurity().HasPermission(PermissionType.ManageEmailAccounts);
 
-            copyToClipboardToolStripMenuItem.DropDownItems.AddRange(EmailGrid.CreateCopyMenuItems(false));
+            copyToClipboardToolStripMenuItem.DropDownItems.AddRange(EmailGrid.CreateContextMenuItems(false));
 
             EmailGrid.AddRowHighlighter(new GridRowHighlighter(EmailOutboundFields.SendAttemptLastError));
 
@@ -80,6 +80,15 @@ namespace RenvaTia.Email.Outlook
         /// The columns of the grid
         /// </summary>
         protected abstract Data.Grid.Columns.GridColumnDefinition CreateGridLayout();
+
+        /// <summary>
+        /// The layout the grid starts with: the newest email first
+        /// </summary>
+        protected void ApplyDefaultLayout(Data.Grid.Columns.ColumnLayout layout)
+        {
+            layout.DefaultSortColumnGuid = Data.Grid.Columns.Definitions.EmailOutboundColumnDefinitions.CreateColumns()[EmailOutboundFields.ComposedDate].ColumnGuid;
+            layout.DefaultSortDirection = ListSortDirection.Descending;
+        }
 
         /// <summary>
         /// Clean up resources
@@ -162,7 +171,7 @@ namespace RenvaTia.Email.Outlook
 
             // Only show the edit item if the user may send email for the selection
             PermissionType permissionType = PermissionType.RelatedObjectSendEmail;
-            AccessResult permissions = UserSession2.GetSecurity().GetAccess(permissionType);
+            AccessResult permissions = UserSession2.GetSecurity().GetPermissionResult(permissionType);
             bool hasMissingPermission;
             if (permissions == AccessResult.Allowed)
             {

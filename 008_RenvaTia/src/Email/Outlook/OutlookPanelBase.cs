@@ -49,7 +49,7 @@ namespace RenvaTia.Email.Outlook
             accountsLabel.Visible = UserSession2.GetSecurity().HasPermission(PermissionType.ManageEmailAccounts);
             editEmailAccountButton.Visible = UserSession2.GetSecurity().HasPermission(PermissionType.ManageEmailAccounts);
 
-            if (UserSession2.GetSecurity().GetAccess(PermissionType.RelatedObjectSendEmail) == AccessResult.Denied)
+            if (UserSession2.GetSecurity().GetPermissionResult(PermissionType.RelatedObjectSendEmail) == AccessResult.Denied)
             {
                 multiselectPanel.Visible = false;
             }

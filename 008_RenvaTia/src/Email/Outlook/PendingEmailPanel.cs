@@ -71,10 +71,10 @@ namespace RenvaTia.Email.Outlook
             base.UpdateButtonState();
 
             editButton.Enabled = editButton.Visible &&
-                                 EmailGrid.CurrentSelection.Count == 1 &&
-                                 UserSession2.Security.HasPermission(PermissionType.RelatedObjectSendEmail, EmailGrid.CurrentSelection.Keys.First());
+                                 EmailGrid.SelectionTracker().GetCount() == 1 &&
+                                 UserSession2.Security.HasPermission(PermissionType.RelatedObjectSendEmail, EmailGrid.SelectionTracker().GetKeys().First());
 
-            sendReceiveButton.Enabled = EmailGrid.CurrentSelection.Count > 0;
+            sendReceiveButton.Enabled = EmailGrid.SelectionTracker().GetCount() > 0;
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace RenvaTia.Email.Outlook
         /// </summary>
         void OnEdit(object sender, EventArgs e)
         {
-            OpenEmail(EmailGrid.CurrentSelection.Keys.First());
+            OpenEmail(EmailGrid.SelectionTracker().GetKeys().First());
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace RenvaTia.Email.Outlook
         /// </summary>
         void OnActivatedRow(object sender, GridRowEventArgs e)
         {
-            long key = EmailGrid.CurrentSelection.Keys.First();
+            long key = EmailGrid.SelectionTracker().GetKeys().First();
 
             if (UserSession2.Security.HasPermission(PermissionType.RelatedObjectSendEmail, key))
             {
@@ -130,8 +130,8 @@ namespace RenvaTia.Email.Outlook
         private List<EmailOutboundEntity> GetSelectedEmails(bool selectedOnly)
         {
             List<EmailOutboundEntity> emails = selectedOnly
-                ? EmailGrid.CurrentSelection.OrderedKeys.Select(id => (EmailOutboundEntity) EmailGrid.EntityGateway.GetEntity(id)).ToList()
-                : EmailGrid.EntityGateway.Keys.Select(id => (EmailOutboundEntity) EmailGrid.EntityGateway.GetEntity(id)).ToList();
+                ? EmailGrid.SelectionTracker().GetKeys().Select(id => (EmailOutboundEntity) EmailGrid.GetPager().GetEntity(id)).ToList()
+                : EmailGrid.GetPager().GetKeys().Select(id => (EmailOutboundEntity) EmailGrid.GetPager().GetEntity(id)).ToList();
 
             if (emails.Count(email => email.DontSendBefore.HasValue && email.DontSendBefore > DateTime.UtcNow) > 0)
             {

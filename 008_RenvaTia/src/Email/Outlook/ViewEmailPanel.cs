@@ -65,8 +65,8 @@ namespace RenvaTia.Email.Outlook
             base.UpdateButtonState();
 
             editButton.Enabled = editButton.Visible &&
-                                 EmailGrid.CurrentSelection.Count == 1 &&
-                                 UserSession2.Security.HasPermission(PermissionType.RelatedObjectSendEmail, EmailGrid.CurrentSelection.Keys.First());
+                                 EmailGrid.SelectionTracker().GetCount() == 1 &&
+                                 UserSession2.Security.HasPermission(PermissionType.RelatedObjectSendEmail, EmailGrid.SelectionTracker().GetKeys().First());
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace RenvaTia.Email.Outlook
         void OnEdit(object sender, EventArgs e)
         {
             // Should only be one selected
-            EditEmail(EmailGrid.CurrentSelection.Keys.First());
+            EditEmail(EmailGrid.SelectionTracker().GetKeys().First());
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace RenvaTia.Email.Outlook
         void OnActivatedRow(object sender, GridRowEventArgs e)
         {
             // Should only be one selected
-            long key = EmailGrid.CurrentSelection.Keys.First();
+            long key = EmailGrid.SelectionTracker().GetKeys().First();
 
             if (UserSession2.Security.HasPermission(PermissionType.RelatedObjectSendEmail, key))
             {
