@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Divelements.SandGrid;
 using ComponentFactory.Krypton.Toolkit;
@@ -202,6 +203,11 @@ namespace RenvaTia.Templates.Controls
         {
             displayMode = value;
         }
+
+        /// <summary>
+        /// Whether report templates are listed (they are unless turned off)
+        /// </summary>
+        public bool ShowReports { get; set; } = true;
 
         /// <summary>
         /// Indicates if rows are hot tracked
@@ -492,7 +498,7 @@ namespace RenvaTia.Templates.Controls
                 AddTemplateFolder(child, row.NestedRows);
             }
 
-            foreach (TemplateEntity template in folder.Templates)
+            foreach (TemplateEntity template in folder.Templates.Where(t => ShowReports || t.Type != (int) TemplateType.Report))
             {
                 TemplateGridRow templateNode = new TemplateGridRow(new FolderSelectionModel(template));
                 row.NestedRows.Add(templateNode);

@@ -246,9 +246,9 @@ namespace RenvaTia.Templates.Management
             radioHtml = new RadioButton();
             labelOutput = new System.Windows.Forms.Label();
             lengthProvider = new FieldLengthProvider(components);
-            pageHeader.SuspendLayout();
-            ((ISupportInitialize) picturePageIcon).BeginInit();
-            pageTitlePanel.SuspendLayout();
+            mainPanel.SuspendLayout();
+            ((ISupportInitialize) topPanelImage).BeginInit();
+            topPanel.SuspendLayout();
             welcomePage.SuspendLayout();
             typePage.SuspendLayout();
             ((ISupportInitialize) picture1).BeginInit();
@@ -261,13 +261,13 @@ namespace RenvaTia.Templates.Management
             ((ISupportInitialize) lengthProvider).BeginInit();
             SuspendLayout();
             // 
-            // pageHeader
+            // mainPanel
             // 
-            pageHeader.Controls.Add(welcomePage);
+            mainPanel.Controls.Add(welcomePage);
             // 
-            // picturePageIcon
+            // topPanelImage
             // 
-            picturePageIcon.Image = Resources.text_code_add;
+            topPanelImage.Image = Resources.text_code_add;
             // 
             // welcomePage
             // 
@@ -582,10 +582,10 @@ namespace RenvaTia.Templates.Management
             Pages.AddRange(new[] { welcomePage, typePage, outputPage });
             Text = "Template Wizard";
             Load += OnLoad;
-            pageHeader.ResumeLayout(false);
-            ((ISupportInitialize) picturePageIcon).EndInit();
-            pageTitlePanel.ResumeLayout(false);
-            pageTitlePanel.PerformLayout();
+            mainPanel.ResumeLayout(false);
+            ((ISupportInitialize) topPanelImage).EndInit();
+            topPanel.ResumeLayout(false);
+            topPanel.PerformLayout();
             welcomePage.ResumeLayout(false);
             welcomePage.PerformLayout();
             typePage.ResumeLayout(false);
