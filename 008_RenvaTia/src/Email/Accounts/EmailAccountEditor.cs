@@ -199,7 +199,7 @@ namespace RenvaTia.Email.Accounts
             {
                 backgroundProc.EndInvoke(ar);
 
-                if (dlg.GetProgressTracker().IsCancelled())
+                if (dlg.GetProgress().IsCancelled())
                 {
                     dlg.CloseDialog();
                 }
@@ -207,12 +207,12 @@ namespace RenvaTia.Email.Accounts
             catch (EmailException ex)
             {
                 log.Error("Email Error", ex);
-                dlg.GetProgressTracker().Fail(ex);
+                dlg.GetProgress().Fail(ex);
             }
             catch (Rebex.Net.SmtpException ex)
             {
                 log.Error("Smtp Error", ex);
-                dlg.GetProgressTracker().Fail(ex);
+                dlg.GetProgress().Fail(ex);
             }
         }
 
@@ -412,14 +412,14 @@ namespace RenvaTia.Email.Accounts
             // helpIcon1
             // 
             this.helpIcon1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.helpIcon1.SetHelpText("Depending on the \"Email Provider Type\" your username can be the display name, \r\nt" +
+            this.helpIcon1.HelpText = "Depending on the \"Email Provider Type\" your username can be the display name, \r\nt" +
     "he part of the address up until the domain name (@domainname.com), or your comp" +
-    "lete email \r\naddress.");
+    "lete email \r\naddress.";
             this.helpIcon1.Location = new System.Drawing.Point(315, 60);
             this.helpIcon1.Name = "helpIcon1";
             this.helpIcon1.Size = new System.Drawing.Size(12, 12);
             this.helpIcon1.TabIndex = 231;
-            this.helpIcon1.SetTitle("Help");
+            this.helpIcon1.Title = "Help";
             // 
             // accountName
             // 

@@ -53,8 +53,8 @@ namespace RenvaTia.Email.Accounts
             this.textAccountName = new System.Windows.Forms.TextBox();
             this.labelAccountName = new System.Windows.Forms.Label();
             this.entityFieldLengthProvider = new RenvaTia.Data.Utility.FieldLengthProvider(this.components);
-            this.panelWizardPages.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.topImage)).BeginInit();
+            this.mainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).BeginInit();
             this.topPanel.SuspendLayout();
             this.wizardPageDetectServer.SuspendLayout();
             this.panelCredentials.SuspendLayout();
@@ -73,21 +73,21 @@ namespace RenvaTia.Email.Accounts
             // 
             // buttonNext
             // 
-            this.buttonNext.Location = new System.Drawing.Point(325, 435);
-            this.buttonNext.Text = resources.GetString("buttonNext.Text");
+            this.nextButton.Location = new System.Drawing.Point(325, 435);
+            this.nextButton.Text = resources.GetString("buttonNext.Text");
             // 
             // buttonCancel
             // 
-            this.buttonCancel.Location = new System.Drawing.Point(406, 435);
+            this.cancelButton.Location = new System.Drawing.Point(406, 435);
             // 
             // buttonBack
             // 
-            this.buttonBack.Location = new System.Drawing.Point(244, 435);
+            this.backButton.Location = new System.Drawing.Point(244, 435);
             // 
             // panelWizardPages
             // 
-            this.panelWizardPages.Controls.Add(this.wizardPageConfigureSuccess);
-            this.panelWizardPages.Size = new System.Drawing.Size(493, 363);
+            this.mainPanel.Controls.Add(this.wizardPageConfigureSuccess);
+            this.mainPanel.Size = new System.Drawing.Size(493, 363);
             // 
             // etchedLine
             // 
@@ -96,10 +96,10 @@ namespace RenvaTia.Email.Accounts
             // 
             // topImage
             // 
-            this.topImage.Image = RenvaTia.Properties.Resources.mailbox_empty_add;
-            this.topImage.Location = new System.Drawing.Point(440, 3);
-            this.topImage.Size = new System.Drawing.Size(48, 48);
-            this.topImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.topPanelImage.Image = RenvaTia.Properties.Resources.mailbox_empty_add;
+            this.topPanelImage.Location = new System.Drawing.Point(440, 3);
+            this.topPanelImage.Size = new System.Drawing.Size(48, 48);
+            this.topPanelImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             // 
             // topPanel
             // 
@@ -482,8 +482,8 @@ namespace RenvaTia.Email.Accounts
             this.wizardPageConfigureSuccess});
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.Text = resources.GetString("$this.Text");
-            this.panelWizardPages.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.topImage)).EndInit();
+            this.mainPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).EndInit();
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.wizardPageDetectServer.ResumeLayout(false);

@@ -230,7 +230,7 @@ namespace RenvaTia.Email.Accounts
                     }
                 }
 
-                AdvanceToNextPage();
+                AdvanceNext();
             }
         }
 

@@ -407,8 +407,8 @@ namespace RenvaTia.Templates.Controls
             // 
             // printing
             // 
-            this.printing.PrintCollate(false);
-            this.printing.PrintCopies(1);
+            this.printing.Collate = false;
+            this.printing.Copies = 1;
             this.printing.Location = new System.Drawing.Point(6, 20);
             this.printing.Name = "printing";
             this.printing.Size = new System.Drawing.Size(177, 78);
@@ -492,12 +492,12 @@ namespace RenvaTia.Templates.Controls
             // fileFolder
             // 
             this.fileFolder.Location = new System.Drawing.Point(60, 47);
-            this.fileFolder.SetMaxLength(32767);
+            this.fileFolder.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.fileFolder, RenvaTia.Data.Utility.EntityFieldLengthSource.TemplateSaveFolder);
             this.fileFolder.Name = "fileFolder";
             this.fileFolder.Size = new System.Drawing.Size(317, 21);
             this.fileFolder.TabIndex = 221;
-            this.fileFolder.SetTokenSet(RenvaTia.Templates.Tokens.TokenContext.Date);
+            this.fileFolder.TokenSet = RenvaTia.Templates.Tokens.TokenContext.Date;
             // 
             // radioAsk
             // 
@@ -514,12 +514,12 @@ namespace RenvaTia.Templates.Controls
             // fileName
             // 
             this.fileName.Location = new System.Drawing.Point(60, 20);
-            this.fileName.SetMaxLength(32767);
+            this.fileName.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.fileName, RenvaTia.Data.Utility.EntityFieldLengthSource.TemplateSaveFile);
             this.fileName.Name = "fileName";
             this.fileName.Size = new System.Drawing.Size(317, 21);
             this.fileName.TabIndex = 220;
-            this.fileName.SetTokenSet(RenvaTia.Templates.Tokens.TokenContext.Date);
+            this.fileName.TokenSet = RenvaTia.Templates.Tokens.TokenContext.Date;
             // 
             // labelPromptAsk
             // 

@@ -134,13 +134,13 @@ namespace RenvaTia.Templates.Controls
             pageSize.SetBottomLeftMargin(template.PageMarginTop);
             pageSize.SetBottomRightMargin(template.PageMarginBottom);
 
-            labelSheetPicker.SelectedLabelSheetID = template.LabelSheetID;
+            labelSheetPicker.LabelSheetID = template.LabelSheetID;
 
             TemplateComputerSettingsEntity computerSetting = TemplateUtilities.GetOrCreateComputerSettings(template);
             printerSettings.Populate(computerSetting.PrinterName, computerSetting.PaperSource, TemplateMediaType.Third);
 
-            printing.PrintCopies(template.PrintCopies);
-            printing.PrintCollate(template.PrintCollate);
+            printing.Copies = template.PrintCopies;
+            printing.Collate = template.PrintCollate;
 
             PopulateSaving();
             PopulateStoreLayout();
@@ -175,8 +175,8 @@ namespace RenvaTia.Templates.Controls
             computerSetting.PrinterName = printerSettings.GetSelectedPrinter();
             computerSetting.PaperSource = printerSettings.GetSelectedPaperKind();
 
-            template.PrintCopies = printing.PrintCopies();
-            template.PrintCollate = printing.PrintCollate();
+            template.PrintCopies = printing.Copies;
+            template.PrintCollate = printing.Collate;
 
             // Save the saving step
             if (!SaveSaveSettings())
@@ -228,10 +228,10 @@ namespace RenvaTia.Templates.Controls
         [SuppressMessage("SonarQube", "S2583:Conditionally executed code should be reachable", Justification = "We need this return")]
         private bool SavePrintSettingsInput()
         {
-            template.LabelSheetID = labelSheetPicker.SelectedLabelSheetID;
+            template.LabelSheetID = labelSheetPicker.LabelSheetID;
 
             // Validate that label templates have a sheet
-            if (template.Type == (int) TemplateType.Label && LabelSheetCatalog.GetLabelSheet(labelSheetPicker.SelectedLabelSheetID) == null)
+            if (template.Type == (int) TemplateType.Label && LabelSheetCatalog.GetLabelSheet(labelSheetPicker.LabelSheetID) == null)
             {
                 MessageHelper.ShowError(this, "Please select a label sheet.");
                 return false;
@@ -614,8 +614,8 @@ namespace RenvaTia.Templates.Controls
                 comboOutputEncoding.SelectedValue = "us-ascii";
 
                 // Remove the display of labels
-                printing.SetShowMediaNames(false);
-                printing.PrintCollate(true);
+                printing.ShowCollate = false;
+                printing.Collate = true;
             }
             else
             {
@@ -624,7 +624,7 @@ namespace RenvaTia.Templates.Controls
                 upgradeTip.Visible = !comboOutputFormat.Enabled;
 
                 comboOutputEncoding.Enabled = true;
-                printing.SetShowMediaNames(true);
+                printing.ShowCollate = true;
             }
 
             printerSettings.ShowButton = type == TemplateType.Label;

@@ -51,8 +51,8 @@ namespace RenvaTia.Templates.Controls
             selectedStoreSettings = TemplateUtilities.GetOrCreateStoreSettings(templateToEdit, selectedStore.StoreID);
 
             // Update our caches
-            defaultStoreSettingsCache = defaultStoreSettings.Fields.Clone();
-            selectedStoreSettingsCache = selectedStoreSettings.Fields.Clone();
+            defaultStoreSettingsCache = (SD.LLBLGen.Pro.ORMSupportClasses.EntityFields2) defaultStoreSettings.Fields.Clone();
+            selectedStoreSettingsCache = (SD.LLBLGen.Pro.ORMSupportClasses.EntityFields2) selectedStoreSettings.Fields.Clone();
 
             defaultRadio.Checked = selectedStoreSettings.EmailUseDefault;
             accountRadio.Checked = !selectedStoreSettings.EmailUseDefault;
