@@ -164,7 +164,7 @@ namespace RenvaTia.Email.Accounts
             e.SetPage(CurrentPage);
 
             AccountConnectionTester detectWorker = new AccountConnectionTester(mode);
-            detectWorker.AddTestCompleted(new TestCompletedHandler(OnPerformAutoDetectComplete));
+            detectWorker.TestCompleted += new TestCompletedHandler(OnPerformAutoDetectComplete);
 
             ProgressDialog progressDlg = new ProgressDialog(detectWorker.Progress);
             progressDlg.Title = "Detect Email Account Settings";
@@ -187,7 +187,7 @@ namespace RenvaTia.Email.Accounts
             }
 
             ((ProgressDialog) e.UserState).Completed();
-            ((AccountConnectionTester) sender).RemoveTestCompleted(new TestCompletedHandler(OnPerformAutoDetectComplete));
+            ((AccountConnectionTester) sender).TestCompleted -= new TestCompletedHandler(OnPerformAutoDetectComplete);
 
             // See if there was an error
             if (e.Error != null)
