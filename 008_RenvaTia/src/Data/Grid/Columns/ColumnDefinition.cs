@@ -22,6 +22,7 @@ namespace RenvaTia.Data.Grid.Columns
         readonly Action<ColumnLayout> defaults;
         ColumnLayout layout;
         GridColumnLayoutEntity layoutEntity;
+        bool includeHidden = true;
 
         /// <summary>
         /// Constructor: the defaults callback sets up a layout the user has not saved yet
@@ -62,7 +63,7 @@ namespace RenvaTia.Data.Grid.Columns
 
                 if (!settings.IsNew)
                 {
-                    layoutEntity = new GridColumnLayoutEntity(long.Parse(settings.GridColumnLayoutID));
+                    layoutEntity = new GridColumnLayoutEntity(settings.GridColumnLayoutID);
                     adapter.FetchEntity(layoutEntity);
                     layout = new ColumnLayout(layoutEntity, ColumnFormatManager.GetColumnDefinitions(context));
                     return;
@@ -77,9 +78,17 @@ namespace RenvaTia.Data.Grid.Columns
 
                 settings.SettingsKey = settingsKey.ToString();
                 settings.UserID = userID;
-                settings.GridColumnLayoutID = layoutEntity.GridColumnLayoutID.ToString();
+                settings.GridColumnLayoutID = layoutEntity.GridColumnLayoutID;
                 adapter.SaveAndRefetch(settings);
             }
+        }
+
+        /// <summary>
+        /// Set whether the columns the layout hides are added to the grid (hidden) too
+        /// </summary>
+        public void SetIncludeHidden(bool includeHidden)
+        {
+            this.includeHidden = includeHidden;
         }
 
         /// <summary>
@@ -89,7 +98,7 @@ namespace RenvaTia.Data.Grid.Columns
         {
             grid.Columns.Clear();
 
-            foreach (ColumnPosition position in Layout.Columns.OrderBy(p => p.Position))
+            foreach (ColumnPosition position in Layout.Columns.Where(p => includeHidden || p.Visible).OrderBy(p => p.Position))
             {
                 grid.Columns.Add(new EntityColumn(position.Definition) { Width = position.Width, Visible = position.Visible, DisplayIndex = position.Position });
             }

@@ -46,7 +46,7 @@ namespace RenvaTia.Data.Grid.Paging
             // Only add the sorting if it is on the current entity
             if (sorting.SortExpression.Count >= 1)
             {
-                if (sorting.FullSort != null)
+                if (sorting.Relations != null)
                 {
                     log.InfoFormat("HasFullSort is currently set to false, but we'll try to use the requested sorting of '{0}' with '{1}' anyway.");
                 }
@@ -66,7 +66,7 @@ namespace RenvaTia.Data.Grid.Paging
             chunk = new EntityCollection<T>();
             chunk.AddRange(keyValues);
 
-            if (sortField != null)
+            if ((object) sortField != null)
             {
                 chunk.Sort(sortField.FieldIndex, sortDirection);
             }

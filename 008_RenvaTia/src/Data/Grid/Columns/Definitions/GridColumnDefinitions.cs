@@ -10,6 +10,7 @@ using RenvaTia.Data.Model;
 using RenvaTia.Shipping.CoreExtensions.Grid;
 using Selteza.Shared.Utility;
 using Selteza.Shared.Enums;
+using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.ShipSense;
 using Selteza.Shared.Threading;
 using RenvaTia.AddressValidation.Enums;
@@ -43,7 +44,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                     ShowDate = false,
                     TimeDisplayFormat = TimeDisplayFormat.Standard,
                 }, ResourceLookup.CreateTimeout("", lookupKey),
-                DateTimeUtility.ParseDateTime(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
+                DateTimeUtility.ParseDate(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
                 ProcessedShipmentFields.ProcessedDate));
 
             columns.Add(new GridColumn2(ResourceLookup.CreateTimeout("", lookupKey), true, new GridProviderDisplayType(EnumSortMethod.Value), ResourceLookup.CreateTimeout("", lookupKey), ShipmentTypeCode.Endicia,
@@ -88,7 +89,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 UseDescriptiveDates = true,
                 TimeDisplayFormat = TimeDisplayFormat.None,
             }, ResourceLookup.CreateTimeout("", lookupKey),
-                DateTimeUtility.ParseDateTime(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
+                DateTimeUtility.ParseDate(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
                 ProcessedShipmentFields.ShipDate));
 
             columns.Add(new GridColumn2(ResourceLookup.CreateTimeout("", lookupKey), new GridDateDisplayType
@@ -96,7 +97,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 UseDescriptiveDates = true,
                 TimeDisplayFormat = TimeDisplayFormat.None,
             }, ResourceLookup.CreateTimeout("", lookupKey),
-                DateTimeUtility.ParseDateTime(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
+                DateTimeUtility.ParseDate(ResourceLookup.CreateTimeout("", lookupKey)).ToUniversalTime(),
                 ProcessedShipmentFields.VoidedDate));
 
             columns.Add(new GridColumn2(ResourceLookup.CreateTimeout("", lookupKey), new GridUserDisplayType(), ResourceLookup.CreateTimeout("", lookupKey),
@@ -178,8 +179,8 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 ResourceLookup.CreateTimeout("", lookupKey), ProcessedShipmentFields.Verified));
 
             columns.Add(new GridColumn2(ResourceLookup.CreateTimeout("", lookupKey),
-                new GridEnumDisplayType<TrackingState>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", lookupKey),
-                TrackingState.Delivered,
+                new GridEnumDisplayType<TrackingStatus>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", lookupKey),
+                TrackingStatus.Delivered,
                 ProcessedShipmentFields.TrackingStatus)
             {
                 DefaultWidth = 100

@@ -2,9 +2,11 @@ using System;
 using RenvaTia.Shipping;
 using RenvaTia.Data.Grid.Columns.DisplayTypes;
 using RenvaTia.Properties;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Common.IO.Hardware.Printers;
+using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.ShipSense;
 using RenvaTia.Users.Security;
 using Selteza.Shared.Enums;
@@ -286,9 +288,9 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
 
             columns.Add(new GridColumn2(
                 "Tracking Status",
-                new GridEnumDisplayType<TrackingState>(EnumSortMethod.Description),
+                new GridEnumDisplayType<TrackingStatus>(EnumSortMethod.Description),
                 "Tracking Status",
-                TrackingState.Delivered,
+                TrackingStatus.Delivered,
                 ShipmentFields.TrackingStatus)
             {
                 DefaultWidth = 100
