@@ -58,5 +58,15 @@ namespace RenvaTia.Shipping
         /// The packages of the shipment as the carrier rates and ships them (at least the given number, when above zero)
         /// </summary>
         public abstract System.Collections.Generic.IEnumerable<CarrierServiceOption> GetPackageAdapters(Data.Model.EntityClasses.ShipmentEntity shipment, int numberOfPackagesIfNoToBeSetFromInput = 0);
+
+        /// <summary>
+        /// The description of the service the shipment uses
+        /// </summary>
+        public abstract string GetServiceDescription(Data.Model.EntityClasses.ShipmentEntity shipment);
+
+        /// <summary>
+        /// The description of the service stored as the given text (a processed shipment's service)
+        /// </summary>
+        public abstract string ParseServiceName(string service);
     }
 }

@@ -7,7 +7,7 @@ namespace RenvaTia.Shipping
     /// <summary>
     /// The state of each shipment type in the shipping settings: configured (set up) and enabled (not excluded by the user)
     /// </summary>
-    public static class ShipmentTypeManager2
+    public static partial class ShipmentTypeManager2
     {
         /// <summary>
         /// Has the shipment type been set up?

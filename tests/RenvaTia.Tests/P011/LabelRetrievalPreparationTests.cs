@@ -53,6 +53,10 @@ namespace RenvaTia.Tests.P011
 
             public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int numberOfPackagesIfNoToBeSetFromInput = 0) =>
                 throw new NotSupportedException();
+
+            public override string GetServiceDescription(ShipmentEntity shipment) => throw new NotSupportedException();
+
+            public override string ParseServiceName(string service) => throw new NotSupportedException();
         }
 
         private class Carriers : ShipmentAdapterFactory

@@ -2,6 +2,7 @@ using System;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.CoreExtensions.Grid;
+using RenvaTia.Shipping.Insurance;
 using Xunit;
 
 namespace RenvaTia.Tests.Shipping008
@@ -34,6 +35,16 @@ namespace RenvaTia.Tests.Shipping008
             {
                 ShipmentProcessingForm.SetActiveHost(null);
             }
+        }
+
+        [Fact]
+        public void InsuredColumnNamesWhoInsuresTheShipment()
+        {
+            var insured = new ShipmentInsuredDisplayType();
+
+            Assert.Equal("None", insured.FormatValue(new ShipmentEntity { Insurance = false, InsuranceProvider = (int) InsuranceProvider.Carrier }).Text);
+            Assert.Equal("Carrier", insured.FormatValue(new ShipmentEntity { Insurance = true, InsuranceProvider = (int) InsuranceProvider.Carrier }).Text);
+            Assert.Equal("RenvaTia", insured.FormatValue(new ShipmentEntity { Insurance = true, InsuranceProvider = (int) InsuranceProvider.RenvaTia }).Text);
         }
     }
 }

@@ -298,7 +298,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Gets the description of the service type
         /// </summary>
-        public override string GetServiceDescriptionFromText(string typeCode)
+        public override string ParseServiceName(string typeCode)
         {
             Result2<int> serviceCode = ResultParser.ParseInt(typeCode);
 

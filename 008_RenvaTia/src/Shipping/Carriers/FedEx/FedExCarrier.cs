@@ -696,7 +696,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Get the service description for the given service description text
         /// </summary>
-        public override string ParseServiceDescription(string serviceDescription)
+        public override string ParseServiceName(string serviceDescription)
         {
             Result2<int> result = ConnectionRunner.ParseDescription(serviceDescription);
             return result.Match(GetServiceTypeDescription, ex => "Your");

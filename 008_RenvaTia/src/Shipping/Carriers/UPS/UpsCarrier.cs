@@ -442,7 +442,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the description of the service the shipment is configured to use
         /// </summary>
-        public override string GetServiceName(ShipmentEntity shipment)
+        public override string GetServiceDescription(ShipmentEntity shipment)
         {
             return GetServiceDescription((UpsServiceType) shipment.Ups.Service);
         }

@@ -34,12 +34,12 @@ namespace RenvaTia.Shipping.CoreExtensions.Grid
 
             if (!shipment.Insurance)
             {
-                return ShipmentInsuredType.None.GetDescription();
+                return InsuranceProvider.Invalid.GetDescription();
             }
 
             return shipment.InsuranceProvider == (int) InsuranceProvider.Carrier ?
-                    ShipmentInsuredType.Carrier.GetDescription() :
-                    ShipmentInsuredType.RenvaTia.GetDescription();
+                    InsuranceProvider.Carrier.GetDescription() :
+                    InsuranceProvider.RenvaTia.GetDescription();
         }
     }
 }

@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.CoreExtensions.Grid
         protected override string GetDisplayText(object value)
         {
             IntegerPair display = (IntegerPair)value;
-            return string.Format("{0}.{1}", display.First(), display.Second());
+            return string.Format("{0}.{1}", display.First, display.Second);
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.CoreExtensions.Grid
         /// </summary>
         protected override Color? GetDisplayForeColor(object value)
         {
-            if (((IntegerPair)value).Second() == 1)
+            if (((IntegerPair)value).Second == 1)
             {
                 return SystemColors.GrayText;
             }

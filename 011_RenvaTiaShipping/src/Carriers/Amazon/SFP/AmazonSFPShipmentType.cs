@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Gets the name of the given service
         /// </summary>
-        public override string FormatServiceName(string serviceName)
+        public override string ParseServiceName(string serviceName)
         {
             return serviceName;
         }

@@ -104,7 +104,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Returns the Service Description based on the serviceType passed in
         /// </summary>
-        public override string GetServiceDescription(string serviceType) =>
+        public override string ParseServiceName(string serviceType) =>
             Functional.ParseInt(serviceType).Match(GetServiceDescription, ex => "Unknown");
 
         /// <summary>
