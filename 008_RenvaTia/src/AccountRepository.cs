@@ -9,6 +9,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.OnTrac;
+using RenvaTia.Shipping.Settings.Origin;
 
 /// <summary>
 /// ShipmentTyoe implementation for OnTrac
@@ -211,7 +212,7 @@ public class AccountRepository : CarrierShipmentTypeBase
     {
         base.ApplyProfileDefaults(profile);
 
-        profile.OriginID = (long) ShipmentOriginSource.Account;
+        profile.OriginID = (long) OriginType.Account;
 
         // Set OnTrad properties
         OnTracProfileEntity onTrac = profile.OnTrac;

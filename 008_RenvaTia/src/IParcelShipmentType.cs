@@ -164,7 +164,7 @@ public class IParcelShipmentType : CarrierShipmentTypeBase
         long accountId = shipmentTypeAccountRepository.GetAccounts().Select(x => x.IParcelAccountID).FirstOrDefault();
 
         profile.IParcel.IParcelAccountID = accountId;
-        profile.OriginID = (int) ShipmentOriginSource.Account;
+        profile.OriginID = (int) OriginType.Account;
         profile.IParcel.Service = (int) ServiceType.Preferred;
         profile.IParcel.IsDeliveryDutyPaid = false;
         profile.IParcel.TrackByEmail = false;
@@ -441,7 +441,7 @@ public class IParcelShipmentType : CarrierShipmentTypeBase
     /// <summary>
     /// Gets the tracking number of each package in the shipment
     /// </summary>
-    public override List<string> GetPackageTrackingNumbers(ShipmentEntity shipment)
+    public override List<string> GetTrackingNumbers(ShipmentEntity shipment)
     {
         if (!shipment.Processed)
         {
@@ -452,7 +452,7 @@ public class IParcelShipmentType : CarrierShipmentTypeBase
 
         if (iParcelShipment.Packages.Count == 1)
         {
-            return base.GetPackageTrackingNumbers(shipment);
+            return base.GetTrackingNumbers(shipment);
         }
 
         List<string> trackingNumbers = new List<string>();
@@ -604,7 +604,7 @@ public class IParcelShipmentType : CarrierShipmentTypeBase
         IEnumerable<IIParcelAccountEntity> accounts = shipmentTypeAccountRepository.GetAccounts()
             .Where(x => !excludedAccountIds.Contains(((ICarrierAccount) x).AccountId));
 
-        string originCountryCode = shipment.OriginOriginID == (int) ShipmentOriginSource.Account ?
+        string originCountryCode = shipment.OriginOriginID == (int) OriginType.Account ?
             "US" :
             ShipmentLabelHelper.GetOriginCountryCode(shipment);
 

@@ -68,5 +68,21 @@ namespace RenvaTia.Shipping
         /// The description of the service stored as the given text (a processed shipment's service)
         /// </summary>
         public abstract string ParseServiceName(string service);
+
+        /// <summary>
+        /// The numbers the shipment can be tracked by: its tracking number once processed
+        /// </summary>
+        public virtual System.Collections.Generic.List<string> GetTrackingNumbers(Data.Model.EntityClasses.ShipmentEntity shipment) =>
+            shipment.Processed ? new System.Collections.Generic.List<string> { shipment.TrackingNumber } : new System.Collections.Generic.List<string>();
+
+        /// <summary>
+        /// Set the label format the carrier is asked for on the shipment
+        /// </summary>
+        public abstract void SetLabelFormat(Common.IO.Hardware.Printers.ThermalLanguage labelFormat, Data.Model.EntityClasses.ShipmentEntity shipment);
+
+        /// <summary>
+        /// Create the editor of the shipment's rates
+        /// </summary>
+        protected abstract Editing.ShipmentEditor2 CreateRatingEditor(Editing.Rating.RateGrid rateGrid);
     }
 }

@@ -57,6 +57,10 @@ namespace RenvaTia.Tests.P011
             public override string GetServiceDescription(ShipmentEntity shipment) => throw new NotSupportedException();
 
             public override string ParseServiceName(string service) => throw new NotSupportedException();
+
+            public override void SetLabelFormat(RenvaTia.Common.IO.Hardware.Printers.ThermalLanguage labelFormat, ShipmentEntity shipment) => throw new NotSupportedException();
+
+            protected override RenvaTia.Shipping.Editing.ShipmentEditor2 CreateRatingEditor(RenvaTia.Shipping.Editing.Rating.RateGrid rateGrid) => throw new NotSupportedException();
         }
 
         private class Carriers : ShipmentAdapterFactory

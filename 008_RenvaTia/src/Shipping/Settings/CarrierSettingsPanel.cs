@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Settings
     {
         public event EventHandler SettingsChanged;
 
-        ShipmentTypeInfo shipmentTypeManager;
+        ShipmentType2 shipmentTypeManager;
         readonly OpenedFromSource openedFrom;
 
         private System.Windows.Forms.Panel shipmentDisabledLinkPanel;
@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Settings
         /// <summary>
         /// Constructor
         /// </summary>
-        public CarrierSettingsPanel(ShipmentTypeInfo shipmentTypeManager, OpenedFromSource openedFrom)
+        public CarrierSettingsPanel(ShipmentType2 shipmentTypeManager, OpenedFromSource openedFrom)
         {
             InitializeComponent();
             

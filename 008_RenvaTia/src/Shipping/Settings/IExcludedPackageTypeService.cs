@@ -16,6 +16,6 @@ namespace RenvaTia.Shipping.Settings
         /// <summary>
         /// Get the excluded package types
         /// </summary>
-        List<ExcludedPackageTypeEntity> GetExcludedPackageTypes(ShipmentTypeInfo shipmentType);
+        List<ExcludedPackageTypeEntity> GetExcludedPackageTypes(ShipmentType2 shipmentType);
     }
 }

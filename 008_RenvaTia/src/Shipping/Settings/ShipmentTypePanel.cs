@@ -12,13 +12,13 @@ namespace RenvaTia.Shipping.Settings
     /// </summary>
     public class ShipmentTypePanel : Panel
     {
-        List<ShipmentTypeInfo> loadedOptions;
+        List<ShipmentType2> loadedOptions;
         EventHandler optionsChanged;
 
         /// <summary>
         /// Loads the options into a list of check boxes
         /// </summary>
-        public void LoadShipmentTypes(IEnumerable<ShipmentTypeInfo> shipmentTypes, Func<ShipmentTypeCode, bool> isSelected)
+        public void LoadShipmentTypes(IEnumerable<ShipmentType2> shipmentTypes, Func<ShipmentTypeCode, bool> isSelected)
         {
             if (shipmentTypes == null)
             {
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Settings
             Controls.Clear();
 
             HashSet<ShipmentTypeCode> stCodesAdded = new HashSet<ShipmentTypeCode> { ShipmentTypeCode.Amazon, ShipmentTypeCode.AmazonSFP, ShipmentTypeCode.OnTrac, ShipmentTypeCode.Other};
-            foreach (ShipmentTypeInfo option in loadedOptions)
+            foreach (ShipmentType2 option in loadedOptions)
             {
                 if (!(stCodesAdded.Contains(option.ShipmentTypeCode)))
                 {
@@ -85,11 +85,11 @@ namespace RenvaTia.Shipping.Settings
         /// <summary>
         /// Gets the shipment types that are enabled in this control
         /// </summary>
-        public List<ShipmentTypeInfo> GetSelectedShipmentTypes() => loadedOptions.Where(s => Controls.OfType<CheckBox>().Any(c => c.Checked && (ShipmentTypeCode) c.Tag == s.ShipmentTypeCode)).ToList();
+        public List<ShipmentType2> GetSelectedShipmentTypes() => loadedOptions.Where(s => Controls.OfType<CheckBox>().Any(c => c.Checked && (ShipmentTypeCode) c.Tag == s.ShipmentTypeCode)).ToList();
 
         /// <summary>
         /// Gets the shipment types that are not enabled in this control
         /// </summary>
-        public List<ShipmentTypeInfo> GetUnselectedShipmentTypes() => loadedOptions.Except(GetSelectedShipmentTypes()).ToList();
+        public List<ShipmentType2> GetUnselectedShipmentTypes() => loadedOptions.Except(GetSelectedShipmentTypes()).ToList();
     }
 }

@@ -405,7 +405,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Store the selected label format on the shipment.
         /// </summary>
-        public override void SetRequestedLabelFormat(ThermalLanguage format, ShipmentEntity shipment)
+        public override void SetLabelFormat(ThermalLanguage format, ShipmentEntity shipment)
         {
             if (shipment.DhlExpress != null)
             {

@@ -918,7 +918,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Set the label format for FedEx
         /// </summary>
-        public override void SetRequestedLabelFormat(ThermalLanguage thermalLanguage, ShipmentEntity shipment)
+        public override void SetLabelFormat(ThermalLanguage thermalLanguage, ShipmentEntity shipment)
         {
             if (shipment.FedEx != null)
             {

@@ -23,6 +23,7 @@ using RenvaTia.Shipping.Carriers.UPS.ServiceManager;
 using RenvaTia.Shipping.Carriers.UPS.BestRate;
 using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Settings;
+using RenvaTia.Shipping.Settings.Origin;
 using RenvaTia.UI;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Shipping.Carriers.BestRate;
@@ -110,7 +111,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the shipment editor to use for this shipment type
         /// </summary>
-        protected override ShipmentEditor2 CreateRateEditor(RateGrid rateGrid)
+        protected override ShipmentEditor2 CreateRatingEditor(RateGrid rateGrid)
         {
             return new UpsShipmentControl(ShipmentTypeCode, rateGrid);
         }
@@ -291,7 +292,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // enter some default values
             long globalAccountID = UpsAccountFilters.Accounts.Count > 0 ? UpsAccountFilters.Accounts[0].UpsAccountID : 0;
             profile.Ups.UpsAccountID = globalAccountID;
-            profile.OriginID = (int) ShipmentOriginSource.Account;
+            profile.OriginID = (int) OriginType.Account;
             profile.Ups.ResidentialDetermination = (int) UpsResidentialDetermination.Validate;
             profile.Ups.DeliveryConfirmation = (int) UpsDeliveryConfirmationType.None;
             profile.Ups.ReferenceNumber = "";

@@ -390,7 +390,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Set the label format for the given shipment
         /// </summary>
-        public override void SetThermalLabelFormat(ThermalLanguage thermalLanguage, ShipmentEntity shipment)
+        public override void SetLabelFormat(ThermalLanguage thermalLanguage, ShipmentEntity shipment)
         {
             if (shipment.AmazonSFP != null)
             {

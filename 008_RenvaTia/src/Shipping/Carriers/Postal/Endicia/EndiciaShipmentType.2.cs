@@ -465,7 +465,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Saves the requested label format to the child shipment
         /// </summary>
-        public override void SaveRequestedLabelFormat(ThermalLanguage requestedLabelFormat, ShipmentEntity shipment)
+        public override void SetLabelFormat(ThermalLanguage requestedLabelFormat, ShipmentEntity shipment)
         {
             if (shipment.Postal != null && shipment.Postal.Endicia != null)
             {
