@@ -96,7 +96,7 @@ public class AccountRepository : CarrierShipmentTypeBase
     /// <summary>
     /// Load the OnTrac specific data of the shipment
     /// </summary>
-    protected override void LoadShipmentEntity(ShipmentEntity shipment, bool refreshIfPresent)
+    public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
     {
         ShipmentFetcher.LoadChildEntity(this, shipment, shipment, ResourceStrings.GetString("", 15), typeof(OnTracShipmentEntity), refreshIfPresent);
     }

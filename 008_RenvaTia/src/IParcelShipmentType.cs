@@ -288,7 +288,7 @@ public class IParcelShipmentType : CarrierShipmentTypeBase
     /// <summary>
     /// Loads the iParcel specific data and the packages for the shipment.
     /// </summary>
-    protected override void LoadPackages(ShipmentEntity shipment, bool refreshIfPresent)
+    public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
     {
         ShipmentFetcher.LoadShipmentTypeData(this, shipment, shipment, "IParcel", typeof(IParcelShipmentEntity), refreshIfPresent);
 

@@ -84,5 +84,15 @@ namespace RenvaTia.Shipping
         /// Create the editor of the shipment's rates
         /// </summary>
         protected abstract Editing.ShipmentEditor2 CreateRatingEditor(Editing.Rating.RateGrid rateGrid);
+
+        /// <summary>
+        /// Load the carrier's data of the shipment (its carrier entity and packages), refreshing what is already loaded if asked
+        /// </summary>
+        public abstract void LoadShipmentData(Data.Model.EntityClasses.ShipmentEntity shipment, bool refreshIfPresent);
+
+        /// <summary>
+        /// The number of packages of the shipment: one, unless the carrier ships several
+        /// </summary>
+        public virtual int GetPackageCount(Data.Model.EntityClasses.ShipmentEntity shipment) => 1;
     }
 }

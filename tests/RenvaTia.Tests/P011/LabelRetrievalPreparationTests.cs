@@ -61,6 +61,8 @@ namespace RenvaTia.Tests.P011
             public override void SetLabelFormat(RenvaTia.Common.IO.Hardware.Printers.ThermalLanguage labelFormat, ShipmentEntity shipment) => throw new NotSupportedException();
 
             protected override RenvaTia.Shipping.Editing.ShipmentEditor2 CreateRatingEditor(RenvaTia.Shipping.Editing.Rating.RateGrid rateGrid) => throw new NotSupportedException();
+
+            public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent) => throw new NotSupportedException();
         }
 
         private class Carriers : ShipmentAdapterFactory

@@ -255,7 +255,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Load the DhlExpress data from the DB
         /// </summary>
-        protected override void LoadShipment(ShipmentEntity shipment, bool refreshIfPresent)
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
         {
             this.EnsureShipmentLoaded(
                 shipment,

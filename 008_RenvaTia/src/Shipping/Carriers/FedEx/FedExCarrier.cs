@@ -220,7 +220,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Loads the carrier specific data for the shipment
         /// </summary>
-        protected override void LoadShipmentDetails(ShipmentEntity shipment, bool refreshIfPresent)
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
         {
             ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, nameof(shipment), typeof(FedExShipmentEntity), refreshIfPresent);
 

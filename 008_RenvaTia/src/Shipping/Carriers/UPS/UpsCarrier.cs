@@ -127,7 +127,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Loads the UPS data and packages for a given shipment
         /// </summary>
-        protected override void LoadPackages(ShipmentEntity shipment, bool refreshIfPossible)
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPossible)
         {
             ShipmentRelationLoader.LoadRelatedEntity
                 (this, shipment, shipment, "", typeof(UpsShipmentEntity), refreshIfPossible);

@@ -77,7 +77,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Loads the Amazon shipment details
         /// </summary>
-        protected override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
         {
             this.LoadData(shipment, shipment, ShipmentType.ToString().ToLower(), typeof(AmazonSFPShipmentEntity), refreshIfPresent);
 
