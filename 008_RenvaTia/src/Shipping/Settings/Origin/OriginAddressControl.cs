@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Settings.Origin
             shipmentType = ShipmentTypeManager.ResolveShipmentType(shipmentTypeCode);
 
             // Setup the origin selector
-            List<KeyValuePair<string, long>> originChocies = shipmentType.LoadOptions();
+            List<KeyValuePair<string, long>> originChocies = shipmentType.GetOrigins();
             originSelector.DisplayMember = "".PadRight(groupMemberIndent);
             originSelector.ValueMember = "".PadRight(groupMemberIndent);
             originSelector.DataSource = originChocies;

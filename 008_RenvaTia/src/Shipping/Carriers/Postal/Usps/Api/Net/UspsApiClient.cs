@@ -1411,7 +1411,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
             rate.RectangularShaped = !shipment.Postal.NonRectangular;
 
             // Military and territory destinations need a layout with a customs form
-            if (PostalCarrierSupport.IsMilitaryState(shipment.ShipStateProvCode) || ShipmentTypeManager.CreateForShipment(shipment).RequiresCustomsForm(shipment))
+            if (PostalCarrierSupport.IsMilitaryState(shipment.ShipStateProvCode) || ShipmentTypeManager.CreateForShipment(shipment).IsCustomsRequired(shipment))
             {
                 rate.PrintLayout = PostalCarrierSupport.GetCustomsForm(shipment) == PostalCustomsForm.Cp72 ? "Normal4X6CP72" : "Normal4X6CN22";
             }

@@ -1,0 +1,16 @@
+using RenvaTia.Data.Model.EntityClasses;
+
+namespace RenvaTia.Shipping
+{
+    /// <summary>
+    /// Questions asked of a shipment that its shipment type answers
+    /// </summary>
+    public static class ShipmentFilters
+    {
+        /// <summary>
+        /// Does the shipment need a customs declaration?
+        /// </summary>
+        public static bool IsCustomsRequired(ShipmentEntity shipment) =>
+            ShipmentTypeManager.CreateForShipment(shipment).IsCustomsRequired(shipment);
+    }
+}
