@@ -94,5 +94,19 @@ namespace RenvaTia.Shipping
         /// The number of packages of the shipment: one, unless the carrier ships several
         /// </summary>
         public virtual int GetPackageCount(Data.Model.EntityClasses.ShipmentEntity shipment) => 1;
+
+        /// <summary>
+        /// Clear the carrier's tracking data of the shipment (its labels' numbers); the base type holds none
+        /// </summary>
+        public virtual void ResetTracking(Data.Model.EntityClasses.ShipmentEntity shipment)
+        {
+        }
+
+        /// <summary>
+        /// Clear the carrier's data that must not carry over to a copy of the shipment; the base type holds none
+        /// </summary>
+        public virtual void ClearData(Data.Model.EntityClasses.ShipmentEntity shipment)
+        {
+        }
     }
 }

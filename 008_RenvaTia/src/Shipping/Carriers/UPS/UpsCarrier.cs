@@ -637,7 +637,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Clean up the ups shipment
         /// </summary>
-        public override void ClearTrackingData(ShipmentEntity shipment)
+        public override void ResetTracking(ShipmentEntity shipment)
         {
             // It's possible the shipment is being cleared out before it has any data (if it failed before any was applied).
             if (shipment.Ups != null && shipment.Ups.Packages != null)

@@ -452,7 +452,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Clears carrier specific data of a copied shipment
         /// </summary>
-        public override void ClearDataForCopiedShipment(ShipmentEntity shipment)
+        public override void ClearData(ShipmentEntity shipment)
         {
             if (shipment.Postal != null && shipment.Postal.Endicia != null)
             {
