@@ -58,5 +58,55 @@ namespace RenvaTia.Shipping
         /// The packages of the shipment as the carrier rates and ships them (at least the given number, when above zero)
         /// </summary>
         public abstract System.Collections.Generic.IEnumerable<CarrierServiceOption> GetPackageAdapters(Data.Model.EntityClasses.ShipmentEntity shipment, int numberOfPackagesIfNoToBeSetFromInput = 0);
+
+        /// <summary>
+        /// The description of the service the shipment uses
+        /// </summary>
+        public abstract string GetServiceDescription(Data.Model.EntityClasses.ShipmentEntity shipment);
+
+        /// <summary>
+        /// The description of the service stored as the given text (a processed shipment's service)
+        /// </summary>
+        public abstract string ParseServiceName(string service);
+
+        /// <summary>
+        /// The numbers the shipment can be tracked by: its tracking number once processed
+        /// </summary>
+        public virtual System.Collections.Generic.List<string> GetTrackingNumbers(Data.Model.EntityClasses.ShipmentEntity shipment) =>
+            shipment.Processed ? new System.Collections.Generic.List<string> { shipment.TrackingNumber } : new System.Collections.Generic.List<string>();
+
+        /// <summary>
+        /// Set the label format the carrier is asked for on the shipment
+        /// </summary>
+        public abstract void SetLabelFormat(Common.IO.Hardware.Printers.ThermalLanguage labelFormat, Data.Model.EntityClasses.ShipmentEntity shipment);
+
+        /// <summary>
+        /// Create the editor of the shipment's rates
+        /// </summary>
+        protected abstract Editing.ShipmentEditor2 CreateRatingEditor(Editing.Rating.RateGrid rateGrid);
+
+        /// <summary>
+        /// Load the carrier's data of the shipment (its carrier entity and packages), refreshing what is already loaded if asked
+        /// </summary>
+        public abstract void LoadShipmentData(Data.Model.EntityClasses.ShipmentEntity shipment, bool refreshIfPresent);
+
+        /// <summary>
+        /// The number of packages of the shipment: one, unless the carrier ships several
+        /// </summary>
+        public virtual int GetPackageCount(Data.Model.EntityClasses.ShipmentEntity shipment) => 1;
+
+        /// <summary>
+        /// Clear the carrier's tracking data of the shipment (its labels' numbers); the base type holds none
+        /// </summary>
+        public virtual void ResetTracking(Data.Model.EntityClasses.ShipmentEntity shipment)
+        {
+        }
+
+        /// <summary>
+        /// Clear the carrier's data that must not carry over to a copy of the shipment; the base type holds none
+        /// </summary>
+        public virtual void ClearData(Data.Model.EntityClasses.ShipmentEntity shipment)
+        {
+        }
     }
 }

@@ -53,6 +53,16 @@ namespace RenvaTia.Tests.P011
 
             public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int numberOfPackagesIfNoToBeSetFromInput = 0) =>
                 throw new NotSupportedException();
+
+            public override string GetServiceDescription(ShipmentEntity shipment) => throw new NotSupportedException();
+
+            public override string ParseServiceName(string service) => throw new NotSupportedException();
+
+            public override void SetLabelFormat(RenvaTia.Common.IO.Hardware.Printers.ThermalLanguage labelFormat, ShipmentEntity shipment) => throw new NotSupportedException();
+
+            protected override RenvaTia.Shipping.Editing.ShipmentEditor2 CreateRatingEditor(RenvaTia.Shipping.Editing.Rating.RateGrid rateGrid) => throw new NotSupportedException();
+
+            public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent) => throw new NotSupportedException();
         }
 
         private class Carriers : ShipmentAdapterFactory

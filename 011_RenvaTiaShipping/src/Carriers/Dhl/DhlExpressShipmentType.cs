@@ -255,7 +255,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Load the DhlExpress data from the DB
         /// </summary>
-        protected override void LoadShipment(ShipmentEntity shipment, bool refreshIfPresent)
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
         {
             this.EnsureShipmentLoaded(
                 shipment,
@@ -298,7 +298,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Gets the description of the service type
         /// </summary>
-        public override string GetServiceDescriptionFromText(string typeCode)
+        public override string ParseServiceName(string typeCode)
         {
             Result2<int> serviceCode = ResultParser.ParseInt(typeCode);
 
@@ -405,7 +405,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Store the selected label format on the shipment.
         /// </summary>
-        public override void SetRequestedLabelFormat(ThermalLanguage format, ShipmentEntity shipment)
+        public override void SetLabelFormat(ThermalLanguage format, ShipmentEntity shipment)
         {
             if (shipment.DhlExpress != null)
             {

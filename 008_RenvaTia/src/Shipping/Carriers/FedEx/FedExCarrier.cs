@@ -220,7 +220,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Loads the carrier specific data for the shipment
         /// </summary>
-        protected override void LoadShipmentDetails(ShipmentEntity shipment, bool refreshIfPresent)
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
         {
             ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, nameof(shipment), typeof(FedExShipmentEntity), refreshIfPresent);
 
@@ -696,7 +696,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Get the service description for the given service description text
         /// </summary>
-        public override string ParseServiceDescription(string serviceDescription)
+        public override string ParseServiceName(string serviceDescription)
         {
             Result2<int> result = ConnectionRunner.ParseDescription(serviceDescription);
             return result.Match(GetServiceTypeDescription, ex => "Your");
@@ -918,7 +918,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Set the label format for FedEx
         /// </summary>
-        public override void SetRequestedLabelFormat(ThermalLanguage thermalLanguage, ShipmentEntity shipment)
+        public override void SetLabelFormat(ThermalLanguage thermalLanguage, ShipmentEntity shipment)
         {
             if (shipment.FedEx != null)
             {

@@ -23,6 +23,7 @@ using RenvaTia.Shipping.Carriers.UPS.ServiceManager;
 using RenvaTia.Shipping.Carriers.UPS.BestRate;
 using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Settings;
+using RenvaTia.Shipping.Settings.Origin;
 using RenvaTia.UI;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Shipping.Carriers.BestRate;
@@ -110,7 +111,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the shipment editor to use for this shipment type
         /// </summary>
-        protected override ShipmentEditor2 CreateRateEditor(RateGrid rateGrid)
+        protected override ShipmentEditor2 CreateRatingEditor(RateGrid rateGrid)
         {
             return new UpsShipmentControl(ShipmentTypeCode, rateGrid);
         }
@@ -126,7 +127,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Loads the UPS data and packages for a given shipment
         /// </summary>
-        protected override void LoadPackages(ShipmentEntity shipment, bool refreshIfPossible)
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPossible)
         {
             ShipmentRelationLoader.LoadRelatedEntity
                 (this, shipment, shipment, "", typeof(UpsShipmentEntity), refreshIfPossible);
@@ -291,7 +292,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // enter some default values
             long globalAccountID = UpsAccountFilters.Accounts.Count > 0 ? UpsAccountFilters.Accounts[0].UpsAccountID : 0;
             profile.Ups.UpsAccountID = globalAccountID;
-            profile.OriginID = (int) ShipmentOriginSource.Account;
+            profile.OriginID = (int) OriginType.Account;
             profile.Ups.ResidentialDetermination = (int) UpsResidentialDetermination.Validate;
             profile.Ups.DeliveryConfirmation = (int) UpsDeliveryConfirmationType.None;
             profile.Ups.ReferenceNumber = "";
@@ -442,7 +443,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the description of the service the shipment is configured to use
         /// </summary>
-        public override string GetServiceName(ShipmentEntity shipment)
+        public override string GetServiceDescription(ShipmentEntity shipment)
         {
             return GetServiceDescription((UpsServiceType) shipment.Ups.Service);
         }
@@ -636,7 +637,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Clean up the ups shipment
         /// </summary>
-        public override void ClearTrackingData(ShipmentEntity shipment)
+        public override void ResetTracking(ShipmentEntity shipment)
         {
             // It's possible the shipment is being cleared out before it has any data (if it failed before any was applied).
             if (shipment.Ups != null && shipment.Ups.Packages != null)

@@ -77,7 +77,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Loads the Amazon shipment details
         /// </summary>
-        protected override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
         {
             this.LoadData(shipment, shipment, ShipmentType.ToString().ToLower(), typeof(AmazonSFPShipmentEntity), refreshIfPresent);
 
@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Gets the name of the given service
         /// </summary>
-        public override string FormatServiceName(string serviceName)
+        public override string ParseServiceName(string serviceName)
         {
             return serviceName;
         }
@@ -390,7 +390,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Set the label format for the given shipment
         /// </summary>
-        public override void SetThermalLabelFormat(ThermalLanguage thermalLanguage, ShipmentEntity shipment)
+        public override void SetLabelFormat(ThermalLanguage thermalLanguage, ShipmentEntity shipment)
         {
             if (shipment.AmazonSFP != null)
             {

@@ -104,7 +104,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Returns the Service Description based on the serviceType passed in
         /// </summary>
-        public override string GetServiceDescription(string serviceType) =>
+        public override string ParseServiceName(string serviceType) =>
             Functional.ParseInt(serviceType).Match(GetServiceDescription, ex => "Unknown");
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Clears carrier specific data of a copied shipment
         /// </summary>
-        public override void ClearDataForCopiedShipment(ShipmentEntity shipment)
+        public override void ClearData(ShipmentEntity shipment)
         {
             if (shipment.Postal != null && shipment.Postal.Endicia != null)
             {
@@ -465,7 +465,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Saves the requested label format to the child shipment
         /// </summary>
-        public override void SaveRequestedLabelFormat(ThermalLanguage requestedLabelFormat, ShipmentEntity shipment)
+        public override void SetLabelFormat(ThermalLanguage requestedLabelFormat, ShipmentEntity shipment)
         {
             if (shipment.Postal != null && shipment.Postal.Endicia != null)
             {
