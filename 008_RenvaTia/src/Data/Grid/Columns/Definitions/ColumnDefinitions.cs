@@ -27,7 +27,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 {
                     ShipmentEntity shipment = (ShipmentEntity) entity;
 
-                    if (ShipmentProcessingForm.GetActiveHost()?.iz(shipment.ShipmentID) ?? false)
+                    if (ShipmentProcessingForm.GetActiveHost()?.HasMissingItems(shipment.ShipmentID) ?? false)
                     {
                         return 3;
                     }
