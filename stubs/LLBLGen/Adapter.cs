@@ -811,6 +811,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						else if (dataType != SchemaTypeName(type) && dataType != "bytea" && !f.IsPrimaryKey && !type.Contains("DEFAULT"))
 							add.Append("DO $$ BEGIN ALTER TABLE ").Append(table).Append(" ALTER COLUMN ").Append(column).Append(" TYPE ").Append(type).Append(" USING NULLIF(").Append(column).Append("::text, '')::").Append(type).Append("; EXCEPTION WHEN others THEN NULL; END $$;\n");
 					}
+				// columns of fields the model no longer registers are left to rows that name them: an insert leaves them null
+				HashSet<string> notNull = new HashSet<string>(Rows("SELECT table_name || '.' || column_name FROM information_schema.columns WHERE table_schema = current_schema() AND is_nullable = 'NO'", new QueryContext()).Select(r => (string)r[0]));
+				foreach (KeyValuePair<string, IList<FieldInfo>> entity in provider.AllEntities())
+					foreach (string gone in notNull.Where(k => k.StartsWith(entity.Key + ".") && entity.Value.All(f => entity.Key + "." + f.Name != k)))
+						add.Append("ALTER TABLE ").Append(QueryContext.Quote(entity.Key)).Append(" ALTER COLUMN ").Append(QueryContext.Quote(gone.Substring(entity.Key.Length + 1))).Append(" DROP NOT NULL;\n");
 				if (add.Length > 0) Execute(add.ToString(), new QueryContext());
 				if (own) Commit();
 			}

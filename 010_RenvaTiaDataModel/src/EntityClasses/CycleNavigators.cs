@@ -36,19 +36,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 	}
 
-	/// <summary>The editor boxes a task's flows point at while the action is edited (not saved).</summary>
-	public partial class ActionTaskEntity
-	{
-		/// <summary>The task box the success flow goes to, if any.</summary>
-		public object FlowSuccessBubble { get; set; }
-
-		/// <summary>The task box the skipped flow goes to, if any.</summary>
-		public object FlowSkippedBubble { get; set; }
-
-		/// <summary>The task box the error flow goes to, if any.</summary>
-		public object FlowErrorBubble { get; set; }
-	}
-
 	/// <summary>The sequences that use a filter.</summary>
 	public partial class FilterEntity
 	{

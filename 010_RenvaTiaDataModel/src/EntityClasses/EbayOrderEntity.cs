@@ -167,9 +167,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RollupFeedbackLeftType property of the entity EbayOrder.</summary>
-		public virtual string RollupFeedbackLeftType
+		public virtual int? RollupFeedbackLeftType
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.RollupFeedbackLeftType, true); } set { SetValue((int)EbayOrderFieldIndex.RollupFeedbackLeftType, value); }
+			get { return (int?)GetValue((int)EbayOrderFieldIndex.RollupFeedbackLeftType, true); } set { SetValue((int)EbayOrderFieldIndex.RollupFeedbackLeftType, value); }
 		}
 
 		/// <summary>The RollupFeedbackLeftComments property of the entity EbayOrder.</summary>
@@ -179,9 +179,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RollupFeedbackReceivedType property of the entity EbayOrder.</summary>
-		public virtual string RollupFeedbackReceivedType
+		public virtual int? RollupFeedbackReceivedType
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.RollupFeedbackReceivedType, true); } set { SetValue((int)EbayOrderFieldIndex.RollupFeedbackReceivedType, value); }
+			get { return (int?)GetValue((int)EbayOrderFieldIndex.RollupFeedbackReceivedType, true); } set { SetValue((int)EbayOrderFieldIndex.RollupFeedbackReceivedType, value); }
 		}
 
 		/// <summary>The RollupFeedbackReceivedComments property of the entity EbayOrder.</summary>

@@ -81,9 +81,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DimsProfileID property of the entity FedExPackage.</summary>
-		public virtual int DimsProfileID
+		public virtual long DimsProfileID
 		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.DimsProfileID, true); } set { SetValue((int)FedExPackageFieldIndex.DimsProfileID, value); }
+			get { return (long)GetValue((int)FedExPackageFieldIndex.DimsProfileID, true); } set { SetValue((int)FedExPackageFieldIndex.DimsProfileID, value); }
 		}
 
 		/// <summary>The DimsLength property of the entity FedExPackage.</summary>
@@ -105,9 +105,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DimsWeight property of the entity FedExPackage.</summary>
-		public virtual bool DimsWeight
+		public virtual double DimsWeight
 		{
-			get { return (bool)GetValue((int)FedExPackageFieldIndex.DimsWeight, true); } set { SetValue((int)FedExPackageFieldIndex.DimsWeight, value); }
+			get { return (double)GetValue((int)FedExPackageFieldIndex.DimsWeight, true); } set { SetValue((int)FedExPackageFieldIndex.DimsWeight, value); }
 		}
 
 		/// <summary>The DimsAddWeight property of the entity FedExPackage.</summary>
@@ -129,21 +129,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The InsuranceValue property of the entity FedExPackage.</summary>
-		public virtual double InsuranceValue
+		public virtual decimal InsuranceValue
 		{
-			get { return (double)GetValue((int)FedExPackageFieldIndex.InsuranceValue, true); } set { SetValue((int)FedExPackageFieldIndex.InsuranceValue, value); }
+			get { return (decimal)GetValue((int)FedExPackageFieldIndex.InsuranceValue, true); } set { SetValue((int)FedExPackageFieldIndex.InsuranceValue, value); }
 		}
 
 		/// <summary>The InsurancePennyOne property of the entity FedExPackage.</summary>
-		public virtual double InsurancePennyOne
+		public virtual bool InsurancePennyOne
 		{
-			get { return (double)GetValue((int)FedExPackageFieldIndex.InsurancePennyOne, true); } set { SetValue((int)FedExPackageFieldIndex.InsurancePennyOne, value); }
+			get { return (bool)GetValue((int)FedExPackageFieldIndex.InsurancePennyOne, true); } set { SetValue((int)FedExPackageFieldIndex.InsurancePennyOne, value); }
 		}
 
 		/// <summary>The DeclaredValue property of the entity FedExPackage.</summary>
-		public virtual double DeclaredValue
+		public virtual decimal DeclaredValue
 		{
-			get { return (double)GetValue((int)FedExPackageFieldIndex.DeclaredValue, true); } set { SetValue((int)FedExPackageFieldIndex.DeclaredValue, value); }
+			get { return (decimal)GetValue((int)FedExPackageFieldIndex.DeclaredValue, true); } set { SetValue((int)FedExPackageFieldIndex.DeclaredValue, value); }
 		}
 
 		/// <summary>The TrackingNumber property of the entity FedExPackage.</summary>
@@ -171,9 +171,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DryIceWeight property of the entity FedExPackage.</summary>
-		public virtual long DryIceWeight
+		public virtual double DryIceWeight
 		{
-			get { return (long)GetValue((int)FedExPackageFieldIndex.DryIceWeight, true); } set { SetValue((int)FedExPackageFieldIndex.DryIceWeight, value); }
+			get { return (double)GetValue((int)FedExPackageFieldIndex.DryIceWeight, true); } set { SetValue((int)FedExPackageFieldIndex.DryIceWeight, value); }
 		}
 
 		/// <summary>The ContainsAlcohol property of the entity FedExPackage.</summary>
@@ -315,9 +315,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The BatteryMaterial property of the entity FedExPackage.</summary>
-		public virtual string BatteryMaterial
+		public virtual RenvaTia.Shipping.FedEx.FedExBatteryMaterialType BatteryMaterial
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.BatteryMaterial, true); } set { SetValue((int)FedExPackageFieldIndex.BatteryMaterial, value); }
+			get { return (RenvaTia.Shipping.FedEx.FedExBatteryMaterialType)GetValue((int)FedExPackageFieldIndex.BatteryMaterial, true); } set { SetValue((int)FedExPackageFieldIndex.BatteryMaterial, value); }
 		}
 
 		/// <summary>The BatteryPacking property of the entity FedExPackage.</summary>
@@ -327,9 +327,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The BatteryRegulatorySubtype property of the entity FedExPackage.</summary>
-		public virtual string BatteryRegulatorySubtype
+		public virtual RenvaTia.Shipping.FedEx.FedExBatteryRegulatorySubType BatteryRegulatorySubtype
 		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.BatteryRegulatorySubtype, true); } set { SetValue((int)FedExPackageFieldIndex.BatteryRegulatorySubtype, value); }
+			get { return (RenvaTia.Shipping.FedEx.FedExBatteryRegulatorySubType)GetValue((int)FedExPackageFieldIndex.BatteryRegulatorySubtype, true); } set { SetValue((int)FedExPackageFieldIndex.BatteryRegulatorySubtype, value); }
 		}
 
 		/// <summary>The FreightPackaging property of the entity FedExPackage.</summary>
@@ -348,228 +348,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual string DangerousGoodsAuthorization
 		{
 			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsAuthorization, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsAuthorization, value); }
-		}
-
-		/// <summary>The AdjustedCodAmount property of the entity FedExPackage.</summary>
-		public virtual double AdjustedCodAmount
-		{
-			get { return (double)GetValue((int)FedExPackageFieldIndex.AdjustedCodAmount, true); } set { SetValue((int)FedExPackageFieldIndex.AdjustedCodAmount, value); }
-		}
-
-		/// <summary>The CustomsValue property of the entity FedExPackage.</summary>
-		public virtual double CustomsValue
-		{
-			get { return (double)GetValue((int)FedExPackageFieldIndex.CustomsValue, true); } set { SetValue((int)FedExPackageFieldIndex.CustomsValue, value); }
-		}
-
-		/// <summary>The Length property of the entity FedExPackage.</summary>
-		public virtual decimal Length
-		{
-			get { return (decimal)GetValue((int)FedExPackageFieldIndex.Length, true); } set { SetValue((int)FedExPackageFieldIndex.Length, value); }
-		}
-
-		/// <summary>The HasAdditionalHandling property of the entity FedExPackage.</summary>
-		public virtual bool HasAdditionalHandling
-		{
-			get { return (bool)GetValue((int)FedExPackageFieldIndex.HasAdditionalHandling, true); } set { SetValue((int)FedExPackageFieldIndex.HasAdditionalHandling, value); }
-		}
-
-		/// <summary>The Width property of the entity FedExPackage.</summary>
-		public virtual decimal Width
-		{
-			get { return (decimal)GetValue((int)FedExPackageFieldIndex.Width, true); } set { SetValue((int)FedExPackageFieldIndex.Width, value); }
-		}
-
-		/// <summary>The IsOversizePackage property of the entity FedExPackage.</summary>
-		public virtual bool IsOversizePackage
-		{
-			get { return (bool)GetValue((int)FedExPackageFieldIndex.IsOversizePackage, true); } set { SetValue((int)FedExPackageFieldIndex.IsOversizePackage, value); }
-		}
-
-		/// <summary>The InsuranceCarrier property of the entity FedExPackage.</summary>
-		public virtual int InsuranceCarrier
-		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.InsuranceCarrier, true); } set { SetValue((int)FedExPackageFieldIndex.InsuranceCarrier, value); }
-		}
-
-		/// <summary>The InsuranceNotes property of the entity FedExPackage.</summary>
-		public virtual string InsuranceNotes
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.InsuranceNotes, true); } set { SetValue((int)FedExPackageFieldIndex.InsuranceNotes, value); }
-		}
-
-		/// <summary>The DhlMinimumQuote property of the entity FedExPackage.</summary>
-		public virtual bool DhlMinimumQuote
-		{
-			get { return (bool)GetValue((int)FedExPackageFieldIndex.DhlMinimumQuote, true); } set { SetValue((int)FedExPackageFieldIndex.DhlMinimumQuote, value); }
-		}
-
-		/// <summary>The DhlExtraServiceNone property of the entity FedExPackage.</summary>
-		public virtual bool DhlExtraServiceNone
-		{
-			get { return (bool)GetValue((int)FedExPackageFieldIndex.DhlExtraServiceNone, true); } set { SetValue((int)FedExPackageFieldIndex.DhlExtraServiceNone, value); }
-		}
-
-		/// <summary>The OriginalEndingBalance property of the entity FedExPackage.</summary>
-		public virtual int OriginalEndingBalance
-		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.OriginalEndingBalance, true); } set { SetValue((int)FedExPackageFieldIndex.OriginalEndingBalance, value); }
-		}
-
-		/// <summary>The FedExSelectionType property of the entity FedExPackage.</summary>
-		public virtual int FedExSelectionType
-		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.FedExSelectionType, true); } set { SetValue((int)FedExPackageFieldIndex.FedExSelectionType, value); }
-		}
-
-		/// <summary>The BarcodeReturn property of the entity FedExPackage.</summary>
-		public virtual bool BarcodeReturn
-		{
-			get { return (bool)GetValue((int)FedExPackageFieldIndex.BarcodeReturn, true); } set { SetValue((int)FedExPackageFieldIndex.BarcodeReturn, value); }
-		}
-
-		/// <summary>The StartingNumber property of the entity FedExPackage.</summary>
-		public virtual string StartingNumber
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.StartingNumber, true); } set { SetValue((int)FedExPackageFieldIndex.StartingNumber, value); }
-		}
-
-		/// <summary>The SdrLine1 property of the entity FedExPackage.</summary>
-		public virtual string SdrLine1
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.SdrLine1, true); } set { SetValue((int)FedExPackageFieldIndex.SdrLine1, value); }
-		}
-
-		/// <summary>The SdrDeliveryPreference property of the entity FedExPackage.</summary>
-		public virtual int SdrDeliveryPreference
-		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.SdrDeliveryPreference, true); } set { SetValue((int)FedExPackageFieldIndex.SdrDeliveryPreference, value); }
-		}
-
-		/// <summary>The ExportFilingSedIDNumber property of the entity FedExPackage.</summary>
-		public virtual string ExportFilingSedIDNumber
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.ExportFilingSedIDNumber, true); } set { SetValue((int)FedExPackageFieldIndex.ExportFilingSedIDNumber, value); }
-		}
-
-		/// <summary>The ExportFilingSedIDType property of the entity FedExPackage.</summary>
-		public virtual string ExportFilingSedIDType
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.ExportFilingSedIDType, true); } set { SetValue((int)FedExPackageFieldIndex.ExportFilingSedIDType, value); }
-		}
-
-		/// <summary>The ExportFilingGovernmentAuthority property of the entity FedExPackage.</summary>
-		public virtual string ExportFilingGovernmentAuthority
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.ExportFilingGovernmentAuthority, true); } set { SetValue((int)FedExPackageFieldIndex.ExportFilingGovernmentAuthority, value); }
-		}
-
-		/// <summary>The ExportFilingTypeOfResidence property of the entity FedExPackage.</summary>
-		public virtual int ExportFilingTypeOfResidence
-		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.ExportFilingTypeOfResidence, true); } set { SetValue((int)FedExPackageFieldIndex.ExportFilingTypeOfResidence, value); }
-		}
-
-		/// <summary>The DangerousGoodsAccessibilityExpectedWeightValue property of the entity FedExPackage.</summary>
-		public virtual double DangerousGoodsAccessibilityExpectedWeightValue
-		{
-			get { return (double)GetValue((int)FedExPackageFieldIndex.DangerousGoodsAccessibilityExpectedWeightValue, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsAccessibilityExpectedWeightValue, value); }
-		}
-
-		/// <summary>The DangerousGoodsPackingGroupType property of the entity FedExPackage.</summary>
-		public virtual int DangerousGoodsPackingGroupType
-		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.DangerousGoodsPackingGroupType, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsPackingGroupType, value); }
-		}
-
-		/// <summary>The DangerousGoodsPackingDescription property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsPackingDescription
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsPackingDescription, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsPackingDescription, value); }
-		}
-
-		/// <summary>The DangerousGoodsTechnicalName property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsTechnicalName
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsTechnicalName, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsTechnicalName, value); }
-		}
-
-		/// <summary>The DangerousGoodsHazardLabelText property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsHazardLabelText
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsHazardLabelText, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsHazardLabelText, value); }
-		}
-
-		/// <summary>The DangerousGoodsReportableQuantityText property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsReportableQuantityText
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsReportableQuantityText, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsReportableQuantityText, value); }
-		}
-
-		/// <summary>The DangerousGoodsVariation property of the entity FedExPackage.</summary>
-		public virtual int DangerousGoodsVariation
-		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.DangerousGoodsVariation, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsVariation, value); }
-		}
-
-		/// <summary>The DangerousGoodsEmergencyContactName property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsEmergencyContactName
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsEmergencyContactName, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsEmergencyContactName, value); }
-		}
-
-		/// <summary>The DangerousGoodsPackagingCounts property of the entity FedExPackage.</summary>
-		public virtual int DangerousGoodsPackagingCounts
-		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.DangerousGoodsPackagingCounts, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsPackagingCounts, value); }
-		}
-
-		/// <summary>The DangerousGoodsShippingDocumentsRequired property of the entity FedExPackage.</summary>
-		public virtual bool DangerousGoodsShippingDocumentsRequired
-		{
-			get { return (bool)GetValue((int)FedExPackageFieldIndex.DangerousGoodsShippingDocumentsRequired, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsShippingDocumentsRequired, value); }
-		}
-
-		/// <summary>The DangerousGoodsShippingDocumentsIssuedBy property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsShippingDocumentsIssuedBy
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsShippingDocumentsIssuedBy, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsShippingDocumentsIssuedBy, value); }
-		}
-
-		/// <summary>The BatteryMaterialType property of the entity FedExPackage.</summary>
-		public virtual RenvaTia.Shipping.FedEx.FedExBatteryMaterialType BatteryMaterialType
-		{
-			get { return (RenvaTia.Shipping.FedEx.FedExBatteryMaterialType)GetValue((int)FedExPackageFieldIndex.BatteryMaterialType, true); } set { SetValue((int)FedExPackageFieldIndex.BatteryMaterialType, value); }
-		}
-
-		/// <summary>The BatteryPackingType property of the entity FedExPackage.</summary>
-		public virtual RenvaTia.Shipping.FedEx.FedExBatteryPackingType BatteryPackingType
-		{
-			get { return (RenvaTia.Shipping.FedEx.FedExBatteryPackingType)GetValue((int)FedExPackageFieldIndex.BatteryPackingType, true); } set { SetValue((int)FedExPackageFieldIndex.BatteryPackingType, value); }
-		}
-
-		/// <summary>The BatteryRegulatorySubType property of the entity FedExPackage.</summary>
-		public virtual RenvaTia.Shipping.FedEx.FedExBatteryRegulatorySubType BatteryRegulatorySubType
-		{
-			get { return (RenvaTia.Shipping.FedEx.FedExBatteryRegulatorySubType)GetValue((int)FedExPackageFieldIndex.BatteryRegulatorySubType, true); } set { SetValue((int)FedExPackageFieldIndex.BatteryRegulatorySubType, value); }
-		}
-
-		/// <summary>The FreightPhysicalPackaging property of the entity FedExPackage.</summary>
-		public virtual RenvaTia.Shipping.FedEx.FedExFreightPhysicalPackagingType FreightPhysicalPackaging
-		{
-			get { return (RenvaTia.Shipping.FedEx.FedExFreightPhysicalPackagingType)GetValue((int)FedExPackageFieldIndex.FreightPhysicalPackaging, true); } set { SetValue((int)FedExPackageFieldIndex.FreightPhysicalPackaging, value); }
-		}
-
-		/// <summary>The DangerousGoodsExportDanglingAccessibilityIndividualPackageCount property of the entity FedExPackage.</summary>
-		public virtual int DangerousGoodsExportDanglingAccessibilityIndividualPackageCount
-		{
-			get { return (int)GetValue((int)FedExPackageFieldIndex.DangerousGoodsExportDanglingAccessibilityIndividualPackageCount, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsExportDanglingAccessibilityIndividualPackageCount, value); }
-		}
-
-		/// <summary>The DangerousGoodsCargoAircraftEmergencyContactPhone property of the entity FedExPackage.</summary>
-		public virtual string DangerousGoodsCargoAircraftEmergencyContactPhone
-		{
-			get { return (string)GetValue((int)FedExPackageFieldIndex.DangerousGoodsCargoAircraftEmergencyContactPhone, true); } set { SetValue((int)FedExPackageFieldIndex.DangerousGoodsCargoAircraftEmergencyContactPhone, value); }
 		}
 
 

@@ -88,9 +88,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShipmentTypePrimary property of the entity ShippingProfile.</summary>
-		public virtual string ShipmentTypePrimary
+		public virtual bool ShipmentTypePrimary
 		{
-			get { return (string)GetValue((int)ShippingProfileFieldIndex.ShipmentTypePrimary, true); } set { SetValue((int)ShippingProfileFieldIndex.ShipmentTypePrimary, value); }
+			get { return (bool)GetValue((int)ShippingProfileFieldIndex.ShipmentTypePrimary, true); } set { SetValue((int)ShippingProfileFieldIndex.ShipmentTypePrimary, value); }
 		}
 
 		/// <summary>The OriginID property of the entity ShippingProfile.</summary>

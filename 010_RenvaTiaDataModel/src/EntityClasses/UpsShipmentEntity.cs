@@ -90,9 +90,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Service property of the entity UpsShipment.</summary>
-		public virtual string Service
+		public virtual int Service
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.Service, true); } set { SetValue((int)UpsShipmentFieldIndex.Service, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.Service, true); } set { SetValue((int)UpsShipmentFieldIndex.Service, value); }
 		}
 
 		/// <summary>The SaturdayDelivery property of the entity UpsShipment.</summary>

@@ -23,9 +23,9 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string RollupEbayItemCount {get;}
         string RollupEffectiveCheckoutStatus {get;}
         string RollupEffectivePaymentMethod {get;}
-        string RollupFeedbackLeftType {get;}
+        int? RollupFeedbackLeftType {get;}
         string RollupFeedbackLeftComments {get;}
-        string RollupFeedbackReceivedType {get;}
+        int? RollupFeedbackReceivedType {get;}
         string RollupFeedbackReceivedComments {get;}
         string RollupPayPalAddressStatus {get;}
         string GuaranteedDelivery {get;}

@@ -8,22 +8,22 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         long FedExPackageID {get;}
         long ShipmentID {get;}
         double Weight {get;}
-        int DimsProfileID {get;}
+        long DimsProfileID {get;}
         double DimsLength {get;}
         double DimsWidth {get;}
         double DimsHeight {get;}
-        bool DimsWeight {get;}
+        double DimsWeight {get;}
         bool DimsAddWeight {get;}
         int SkidPieces {get;}
         bool Insurance {get;}
-        double InsuranceValue {get;}
-        double InsurancePennyOne {get;}
-        double DeclaredValue {get;}
+        decimal InsuranceValue {get;}
+        bool InsurancePennyOne {get;}
+        decimal DeclaredValue {get;}
         string TrackingNumber {get;}
         bool PriorityAlert {get;}
         int PriorityAlertEnhancementType {get;}
         string PriorityAlertDetailContent {get;}
-        long DryIceWeight {get;}
+        double DryIceWeight {get;}
         bool ContainsAlcohol {get;}
         bool DangerousGoodsEnabled {get;}
         int DangerousGoodsType {get;}
@@ -47,49 +47,12 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         int NumberOfContainers {get;}
         bool PackingDetailsCargoAircraftOnly {get;}
         string PackingDetailsPackingInstructions {get;}
-        string BatteryMaterial {get;}
+        RenvaTia.Shipping.FedEx.FedExBatteryMaterialType BatteryMaterial {get;}
         RenvaTia.Shipping.FedEx.FedExBatteryPackingType BatteryPacking {get;}
-        string BatteryRegulatorySubtype {get;}
+        RenvaTia.Shipping.FedEx.FedExBatteryRegulatorySubType BatteryRegulatorySubtype {get;}
         RenvaTia.Shipping.FedEx.FedExFreightPhysicalPackagingType FreightPackaging {get;}
         int FreightPieces {get;}
         string DangerousGoodsAuthorization {get;}
-        double AdjustedCodAmount {get;}
-        double CustomsValue {get;}
-        decimal Length {get;}
-        bool HasAdditionalHandling {get;}
-        decimal Width {get;}
-        bool IsOversizePackage {get;}
-        int InsuranceCarrier {get;}
-        string InsuranceNotes {get;}
-        bool DhlMinimumQuote {get;}
-        bool DhlExtraServiceNone {get;}
-        int OriginalEndingBalance {get;}
-        int FedExSelectionType {get;}
-        bool BarcodeReturn {get;}
-        string StartingNumber {get;}
-        string SdrLine1 {get;}
-        int SdrDeliveryPreference {get;}
-        string ExportFilingSedIDNumber {get;}
-        string ExportFilingSedIDType {get;}
-        string ExportFilingGovernmentAuthority {get;}
-        int ExportFilingTypeOfResidence {get;}
-        double DangerousGoodsAccessibilityExpectedWeightValue {get;}
-        int DangerousGoodsPackingGroupType {get;}
-        string DangerousGoodsPackingDescription {get;}
-        string DangerousGoodsTechnicalName {get;}
-        string DangerousGoodsHazardLabelText {get;}
-        string DangerousGoodsReportableQuantityText {get;}
-        int DangerousGoodsVariation {get;}
-        string DangerousGoodsEmergencyContactName {get;}
-        int DangerousGoodsPackagingCounts {get;}
-        bool DangerousGoodsShippingDocumentsRequired {get;}
-        string DangerousGoodsShippingDocumentsIssuedBy {get;}
-        RenvaTia.Shipping.FedEx.FedExBatteryMaterialType BatteryMaterialType {get;}
-        RenvaTia.Shipping.FedEx.FedExBatteryPackingType BatteryPackingType {get;}
-        RenvaTia.Shipping.FedEx.FedExBatteryRegulatorySubType BatteryRegulatorySubType {get;}
-        RenvaTia.Shipping.FedEx.FedExFreightPhysicalPackagingType FreightPhysicalPackaging {get;}
-        int DangerousGoodsExportDanglingAccessibilityIndividualPackageCount {get;}
-        string DangerousGoodsCargoAircraftEmergencyContactPhone {get;}
 
         IFedExPackageEntity AsReadOnly();
 

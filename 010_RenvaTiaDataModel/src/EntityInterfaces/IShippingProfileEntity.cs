@@ -9,7 +9,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         byte[] RowVersion {get;}
         string Name {get;}
         System.Nullable<RenvaTia.Shipping.ShipmentTypeCode> ShipmentType {get;}
-        string ShipmentTypePrimary {get;}
+        bool ShipmentTypePrimary {get;}
         string OriginID {get;}
         string Insurance {get;}
         string InsuranceInitialValueSource {get;}

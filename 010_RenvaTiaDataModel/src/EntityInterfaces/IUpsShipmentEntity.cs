@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long ShipmentID {get;}
         long UpsAccountID {get;}
-        string Service {get;}
+        int Service {get;}
         bool SaturdayDelivery {get;}
         bool CodEnabled {get;}
         decimal CodAmount {get;}

@@ -78,9 +78,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string RollupEbayItemCount { get; }
 		public string RollupEffectiveCheckoutStatus { get; }
 		public string RollupEffectivePaymentMethod { get; }
-		public string RollupFeedbackLeftType { get; }
+		public int? RollupFeedbackLeftType { get; }
 		public string RollupFeedbackLeftComments { get; }
-		public string RollupFeedbackReceivedType { get; }
+		public int? RollupFeedbackReceivedType { get; }
 		public string RollupFeedbackReceivedComments { get; }
 		public string RollupPayPalAddressStatus { get; }
 		public string GuaranteedDelivery { get; }

@@ -42,7 +42,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public byte[] RowVersion { get; }
 		public string Name { get; }
 		public System.Nullable<RenvaTia.Shipping.ShipmentTypeCode> ShipmentType { get; }
-		public string ShipmentTypePrimary { get; }
+		public bool ShipmentTypePrimary { get; }
 		public string OriginID { get; }
 		public string Insurance { get; }
 		public string InsuranceInitialValueSource { get; }

@@ -72,7 +72,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long ShipmentID { get; }
 		public long UpsAccountID { get; }
-		public string Service { get; }
+		public int Service { get; }
 		public bool SaturdayDelivery { get; }
 		public bool CodEnabled { get; }
 		public decimal CodAmount { get; }
