@@ -2033,29 +2033,7 @@ namespace RenvaTia.Data.Model
 		RollupPayPalAddressStatus = 116,
 		GuaranteedDelivery = 117,
 		ExtendedOrderID = 118,
-		OrderItemID = 119,
-		ItemID = 120,
-		InternalAdUnques = 121,
-		OrderFee = 122,
-		Global = 123,
-		eBayEmail = 124,
-		BuyerFeedback = 125,
-		LeaveFeedbackUrl = 126,
-		EnableCombinedPaypal = 127,
-		AmazonOrderID = 128,
-		SalesRecordNumber = 129,
-		OrderCurrency = 130,
-		PaymentCheckoutStatus = 131,
-		CombinedLocalOrderID = 132,
-		IsCombinedLocalOrderMaster = 133,
-		MotorsDealerFees = 134,
-		SellerOrderRefID = 135,
-		CheckoutStatus = 136,
-		SellerOrderRefKey = 137,
-		ShippingStatus = 138,
-		IsMultiLegShipping = 139,
-		MsgSummaryType = 140,
-		AmountOfFields = 141
+		AmountOfFields = 119
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: EbayOrderItem.</summary>

@@ -59,21 +59,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The EbayOrderID property of the entity EbayOrder.</summary>
-		public virtual int EbayOrderID
+		public virtual long EbayOrderID
 		{
-			get { return (int)GetValue((int)EbayOrderFieldIndex.EbayOrderID, true); } set { SetValue((int)EbayOrderFieldIndex.EbayOrderID, value); }
+			get { return (long)GetValue((int)EbayOrderFieldIndex.EbayOrderID, true); } set { SetValue((int)EbayOrderFieldIndex.EbayOrderID, value); }
 		}
 
 		/// <summary>The EbayBuyerID property of the entity EbayOrder.</summary>
-		public virtual int EbayBuyerID
+		public virtual string EbayBuyerID
 		{
-			get { return (int)GetValue((int)EbayOrderFieldIndex.EbayBuyerID, true); } set { SetValue((int)EbayOrderFieldIndex.EbayBuyerID, value); }
+			get { return (string)GetValue((int)EbayOrderFieldIndex.EbayBuyerID, true); } set { SetValue((int)EbayOrderFieldIndex.EbayBuyerID, value); }
 		}
 
 		/// <summary>The CombinedLocally property of the entity EbayOrder.</summary>
-		public virtual string CombinedLocally
+		public virtual bool CombinedLocally
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.CombinedLocally, true); } set { SetValue((int)EbayOrderFieldIndex.CombinedLocally, value); }
+			get { return (bool)GetValue((int)EbayOrderFieldIndex.CombinedLocally, true); } set { SetValue((int)EbayOrderFieldIndex.CombinedLocally, value); }
 		}
 
 		/// <summary>The SelectedShippingMethod property of the entity EbayOrder.</summary>
@@ -83,9 +83,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The SellingManagerRecord property of the entity EbayOrder.</summary>
-		public virtual string SellingManagerRecord
+		public virtual int? SellingManagerRecord
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.SellingManagerRecord, true); } set { SetValue((int)EbayOrderFieldIndex.SellingManagerRecord, value); }
+			get { return (int?)GetValue((int)EbayOrderFieldIndex.SellingManagerRecord, true); } set { SetValue((int)EbayOrderFieldIndex.SellingManagerRecord, value); }
 		}
 
 		/// <summary>The GspEligible property of the entity EbayOrder.</summary>
@@ -149,21 +149,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RollupEbayItemCount property of the entity EbayOrder.</summary>
-		public virtual string RollupEbayItemCount
+		public virtual int RollupEbayItemCount
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.RollupEbayItemCount, true); } set { SetValue((int)EbayOrderFieldIndex.RollupEbayItemCount, value); }
+			get { return (int)GetValue((int)EbayOrderFieldIndex.RollupEbayItemCount, true); } set { SetValue((int)EbayOrderFieldIndex.RollupEbayItemCount, value); }
 		}
 
 		/// <summary>The RollupEffectiveCheckoutStatus property of the entity EbayOrder.</summary>
-		public virtual string RollupEffectiveCheckoutStatus
+		public virtual int? RollupEffectiveCheckoutStatus
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.RollupEffectiveCheckoutStatus, true); } set { SetValue((int)EbayOrderFieldIndex.RollupEffectiveCheckoutStatus, value); }
+			get { return (int?)GetValue((int)EbayOrderFieldIndex.RollupEffectiveCheckoutStatus, true); } set { SetValue((int)EbayOrderFieldIndex.RollupEffectiveCheckoutStatus, value); }
 		}
 
 		/// <summary>The RollupEffectivePaymentMethod property of the entity EbayOrder.</summary>
-		public virtual string RollupEffectivePaymentMethod
+		public virtual int? RollupEffectivePaymentMethod
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.RollupEffectivePaymentMethod, true); } set { SetValue((int)EbayOrderFieldIndex.RollupEffectivePaymentMethod, value); }
+			get { return (int?)GetValue((int)EbayOrderFieldIndex.RollupEffectivePaymentMethod, true); } set { SetValue((int)EbayOrderFieldIndex.RollupEffectivePaymentMethod, value); }
 		}
 
 		/// <summary>The RollupFeedbackLeftType property of the entity EbayOrder.</summary>
@@ -191,153 +191,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RollupPayPalAddressStatus property of the entity EbayOrder.</summary>
-		public virtual string RollupPayPalAddressStatus
+		public virtual int? RollupPayPalAddressStatus
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.RollupPayPalAddressStatus, true); } set { SetValue((int)EbayOrderFieldIndex.RollupPayPalAddressStatus, value); }
+			get { return (int?)GetValue((int)EbayOrderFieldIndex.RollupPayPalAddressStatus, true); } set { SetValue((int)EbayOrderFieldIndex.RollupPayPalAddressStatus, value); }
 		}
 
 		/// <summary>The GuaranteedDelivery property of the entity EbayOrder.</summary>
-		public virtual string GuaranteedDelivery
+		public virtual bool GuaranteedDelivery
 		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.GuaranteedDelivery, true); } set { SetValue((int)EbayOrderFieldIndex.GuaranteedDelivery, value); }
+			get { return (bool)GetValue((int)EbayOrderFieldIndex.GuaranteedDelivery, true); } set { SetValue((int)EbayOrderFieldIndex.GuaranteedDelivery, value); }
 		}
 
 		/// <summary>The ExtendedOrderID property of the entity EbayOrder.</summary>
 		public virtual string ExtendedOrderID
 		{
 			get { return (string)GetValue((int)EbayOrderFieldIndex.ExtendedOrderID, true); } set { SetValue((int)EbayOrderFieldIndex.ExtendedOrderID, value); }
-		}
-
-		/// <summary>The OrderItemID property of the entity EbayOrder.</summary>
-		public virtual string OrderItemID
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.OrderItemID, true); } set { SetValue((int)EbayOrderFieldIndex.OrderItemID, value); }
-		}
-
-		/// <summary>The ItemID property of the entity EbayOrder.</summary>
-		public virtual string ItemID
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.ItemID, true); } set { SetValue((int)EbayOrderFieldIndex.ItemID, value); }
-		}
-
-		/// <summary>The InternalAdUnques property of the entity EbayOrder.</summary>
-		public virtual string InternalAdUnques
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.InternalAdUnques, true); } set { SetValue((int)EbayOrderFieldIndex.InternalAdUnques, value); }
-		}
-
-		/// <summary>The OrderFee property of the entity EbayOrder.</summary>
-		public virtual string OrderFee
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.OrderFee, true); } set { SetValue((int)EbayOrderFieldIndex.OrderFee, value); }
-		}
-
-		/// <summary>The Global property of the entity EbayOrder.</summary>
-		public virtual string Global
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.Global, true); } set { SetValue((int)EbayOrderFieldIndex.Global, value); }
-		}
-
-		/// <summary>The eBayEmail property of the entity EbayOrder.</summary>
-		public virtual string eBayEmail
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.eBayEmail, true); } set { SetValue((int)EbayOrderFieldIndex.eBayEmail, value); }
-		}
-
-		/// <summary>The BuyerFeedback property of the entity EbayOrder.</summary>
-		public virtual string BuyerFeedback
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.BuyerFeedback, true); } set { SetValue((int)EbayOrderFieldIndex.BuyerFeedback, value); }
-		}
-
-		/// <summary>The LeaveFeedbackUrl property of the entity EbayOrder.</summary>
-		public virtual string LeaveFeedbackUrl
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.LeaveFeedbackUrl, true); } set { SetValue((int)EbayOrderFieldIndex.LeaveFeedbackUrl, value); }
-		}
-
-		/// <summary>The EnableCombinedPaypal property of the entity EbayOrder.</summary>
-		public virtual string EnableCombinedPaypal
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.EnableCombinedPaypal, true); } set { SetValue((int)EbayOrderFieldIndex.EnableCombinedPaypal, value); }
-		}
-
-		/// <summary>The AmazonOrderID property of the entity EbayOrder.</summary>
-		public virtual string AmazonOrderID
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.AmazonOrderID, true); } set { SetValue((int)EbayOrderFieldIndex.AmazonOrderID, value); }
-		}
-
-		/// <summary>The SalesRecordNumber property of the entity EbayOrder.</summary>
-		public virtual string SalesRecordNumber
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.SalesRecordNumber, true); } set { SetValue((int)EbayOrderFieldIndex.SalesRecordNumber, value); }
-		}
-
-		/// <summary>The OrderCurrency property of the entity EbayOrder.</summary>
-		public virtual string OrderCurrency
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.OrderCurrency, true); } set { SetValue((int)EbayOrderFieldIndex.OrderCurrency, value); }
-		}
-
-		/// <summary>The PaymentCheckoutStatus property of the entity EbayOrder.</summary>
-		public virtual string PaymentCheckoutStatus
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.PaymentCheckoutStatus, true); } set { SetValue((int)EbayOrderFieldIndex.PaymentCheckoutStatus, value); }
-		}
-
-		/// <summary>The CombinedLocalOrderID property of the entity EbayOrder.</summary>
-		public virtual string CombinedLocalOrderID
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.CombinedLocalOrderID, true); } set { SetValue((int)EbayOrderFieldIndex.CombinedLocalOrderID, value); }
-		}
-
-		/// <summary>The IsCombinedLocalOrderMaster property of the entity EbayOrder.</summary>
-		public virtual string IsCombinedLocalOrderMaster
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.IsCombinedLocalOrderMaster, true); } set { SetValue((int)EbayOrderFieldIndex.IsCombinedLocalOrderMaster, value); }
-		}
-
-		/// <summary>The MotorsDealerFees property of the entity EbayOrder.</summary>
-		public virtual string MotorsDealerFees
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.MotorsDealerFees, true); } set { SetValue((int)EbayOrderFieldIndex.MotorsDealerFees, value); }
-		}
-
-		/// <summary>The SellerOrderRefID property of the entity EbayOrder.</summary>
-		public virtual string SellerOrderRefID
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.SellerOrderRefID, true); } set { SetValue((int)EbayOrderFieldIndex.SellerOrderRefID, value); }
-		}
-
-		/// <summary>The CheckoutStatus property of the entity EbayOrder.</summary>
-		public virtual string CheckoutStatus
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.CheckoutStatus, true); } set { SetValue((int)EbayOrderFieldIndex.CheckoutStatus, value); }
-		}
-
-		/// <summary>The SellerOrderRefKey property of the entity EbayOrder.</summary>
-		public virtual string SellerOrderRefKey
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.SellerOrderRefKey, true); } set { SetValue((int)EbayOrderFieldIndex.SellerOrderRefKey, value); }
-		}
-
-		/// <summary>The ShippingStatus property of the entity EbayOrder.</summary>
-		public virtual string ShippingStatus
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.ShippingStatus, true); } set { SetValue((int)EbayOrderFieldIndex.ShippingStatus, value); }
-		}
-
-		/// <summary>The IsMultiLegShipping property of the entity EbayOrder.</summary>
-		public virtual string IsMultiLegShipping
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.IsMultiLegShipping, true); } set { SetValue((int)EbayOrderFieldIndex.IsMultiLegShipping, value); }
-		}
-
-		/// <summary>The MsgSummaryType property of the entity EbayOrder.</summary>
-		public virtual string MsgSummaryType
-		{
-			get { return (string)GetValue((int)EbayOrderFieldIndex.MsgSummaryType, true); } set { SetValue((int)EbayOrderFieldIndex.MsgSummaryType, value); }
 		}
 
 

@@ -52,31 +52,31 @@ namespace RenvaTia.Data.Model.HelperClasses
 		{
             this.AddFieldIndexEnumForElementName(typeof(EbayOrderFieldIndex), ((int)Data.Model.EntityType.EbayOrderEntity).ToString());
 			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "OrderID", typeof(System.Int64), true, false, true, false, (int)EbayOrderFieldIndex.OrderID, 0, 0, 19);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "OrderItemID", typeof(System.Int64), false, false, false, false, (int)EbayOrderFieldIndex.OrderItemID, 0, 0, 19);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "ItemID", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.ItemID, 50, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "InternalAdUnques", typeof(System.Boolean), false, false, false, false, (int)EbayOrderFieldIndex.InternalAdUnques, 0, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "EbayBuyerID", typeof(System.Int32), false, false, false, false, (int)EbayOrderFieldIndex.EbayBuyerID, 0, 0, 10);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "OrderFee", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.OrderFee, 0, 0, 10);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "Global", typeof(System.Boolean), false, false, false, false, (int)EbayOrderFieldIndex.Global, 0, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "eBayEmail", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.eBayEmail, 128, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "BuyerFeedback", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.BuyerFeedback, 128, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "LeaveFeedbackUrl", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.LeaveFeedbackUrl, 512, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "EnableCombinedPaypal", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.EnableCombinedPaypal, 512, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "AmazonOrderID", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.AmazonOrderID, 128, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "SalesRecordNumber", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.SalesRecordNumber, 128, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "OrderCurrency", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.OrderCurrency, 9, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "PaymentCheckoutStatus", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.PaymentCheckoutStatus, 2, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "SellingManagerRecord", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.SellingManagerRecord, 128, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "EbayOrderID", typeof(System.Int32), false, false, false, false, (int)EbayOrderFieldIndex.EbayOrderID, 0, 0, 10);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "CombinedLocalOrderID", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.CombinedLocalOrderID, 0, 0, 10);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "IsCombinedLocalOrderMaster", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.IsCombinedLocalOrderMaster, 0, 0, 10);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "MotorsDealerFees", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.MotorsDealerFees, 0, 0, 10);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "SellerOrderRefID", typeof(System.String), false, false, false, true, (int)EbayOrderFieldIndex.SellerOrderRefID, 80, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "CheckoutStatus", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.CheckoutStatus, 0, 0, 10);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "SellerOrderRefKey", typeof(System.String), false, false, false, true, (int)EbayOrderFieldIndex.SellerOrderRefKey, 80, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "ShippingStatus", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.ShippingStatus, 0, 0, 10);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "IsMultiLegShipping", typeof(System.Boolean), false, false, false, false, (int)EbayOrderFieldIndex.IsMultiLegShipping, 0, 0, 0);
-			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "MsgSummaryType", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.MsgSummaryType, 25, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "EbayOrderID", typeof(System.Int64), false, false, false, false, (int)EbayOrderFieldIndex.EbayOrderID, 0, 0, 19);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "EbayBuyerID", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.EbayBuyerID, 50, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "CombinedLocally", typeof(System.Boolean), false, false, false, false, (int)EbayOrderFieldIndex.CombinedLocally, 0, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "SelectedShippingMethod", typeof(System.Int32), false, false, false, false, (int)EbayOrderFieldIndex.SelectedShippingMethod, 0, 0, 10);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "SellingManagerRecord", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.SellingManagerRecord, 0, 0, 10);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspEligible", typeof(System.Boolean), false, false, false, false, (int)EbayOrderFieldIndex.GspEligible, 0, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspFirstName", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.GspFirstName, 128, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspLastName", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.GspLastName, 128, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspStreet1", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.GspStreet1, 512, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspStreet2", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.GspStreet2, 512, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspCity", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.GspCity, 128, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspStateProvince", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.GspStateProvince, 128, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspPostalCode", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.GspPostalCode, 9, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspCountryCode", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.GspCountryCode, 2, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GspReferenceID", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.GspReferenceID, 128, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "RollupEbayItemCount", typeof(System.Int32), false, false, false, false, (int)EbayOrderFieldIndex.RollupEbayItemCount, 0, 0, 10);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "RollupEffectiveCheckoutStatus", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.RollupEffectiveCheckoutStatus, 0, 0, 10);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "RollupEffectivePaymentMethod", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.RollupEffectivePaymentMethod, 0, 0, 10);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "RollupFeedbackLeftType", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.RollupFeedbackLeftType, 0, 0, 10);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "RollupFeedbackLeftComments", typeof(System.String), false, false, false, true, (int)EbayOrderFieldIndex.RollupFeedbackLeftComments, 80, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "RollupFeedbackReceivedType", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.RollupFeedbackReceivedType, 0, 0, 10);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "RollupFeedbackReceivedComments", typeof(System.String), false, false, false, true, (int)EbayOrderFieldIndex.RollupFeedbackReceivedComments, 80, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "RollupPayPalAddressStatus", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)EbayOrderFieldIndex.RollupPayPalAddressStatus, 0, 0, 10);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "GuaranteedDelivery", typeof(System.Boolean), false, false, false, false, (int)EbayOrderFieldIndex.GuaranteedDelivery, 0, 0, 0);
+			this.AddElementFieldInfo(((int)Data.Model.EntityType.EbayOrderEntity).ToString(), "ExtendedOrderID", typeof(System.String), false, false, false, false, (int)EbayOrderFieldIndex.ExtendedOrderID, 25, 0, 0);
 		}
 	}
 }

@@ -36,35 +36,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			RollupPayPalAddressStatus = source.RollupPayPalAddressStatus;
 			GuaranteedDelivery = source.GuaranteedDelivery;
 			ExtendedOrderID = source.ExtendedOrderID;
-			OrderItemID = source.OrderItemID;
-			ItemID = source.ItemID;
-			InternalAdUnques = source.InternalAdUnques;
-			OrderFee = source.OrderFee;
-			Global = source.Global;
-			eBayEmail = source.eBayEmail;
-			BuyerFeedback = source.BuyerFeedback;
-			LeaveFeedbackUrl = source.LeaveFeedbackUrl;
-			EnableCombinedPaypal = source.EnableCombinedPaypal;
-			AmazonOrderID = source.AmazonOrderID;
-			SalesRecordNumber = source.SalesRecordNumber;
-			OrderCurrency = source.OrderCurrency;
-			PaymentCheckoutStatus = source.PaymentCheckoutStatus;
-			CombinedLocalOrderID = source.CombinedLocalOrderID;
-			IsCombinedLocalOrderMaster = source.IsCombinedLocalOrderMaster;
-			MotorsDealerFees = source.MotorsDealerFees;
-			SellerOrderRefID = source.SellerOrderRefID;
-			CheckoutStatus = source.CheckoutStatus;
-			SellerOrderRefKey = source.SellerOrderRefKey;
-			ShippingStatus = source.ShippingStatus;
-			IsMultiLegShipping = source.IsMultiLegShipping;
-			MsgSummaryType = source.MsgSummaryType;
 		}
 
-		public int EbayOrderID { get; }
-		public int EbayBuyerID { get; }
-		public string CombinedLocally { get; }
+		public long EbayOrderID { get; }
+		public string EbayBuyerID { get; }
+		public bool CombinedLocally { get; }
 		public int SelectedShippingMethod { get; }
-		public string SellingManagerRecord { get; }
+		public int? SellingManagerRecord { get; }
 		public bool GspEligible { get; }
 		public string GspFirstName { get; }
 		public string GspLastName { get; }
@@ -75,38 +53,16 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string GspPostalCode { get; }
 		public string GspCountryCode { get; }
 		public string GspReferenceID { get; }
-		public string RollupEbayItemCount { get; }
-		public string RollupEffectiveCheckoutStatus { get; }
-		public string RollupEffectivePaymentMethod { get; }
+		public int RollupEbayItemCount { get; }
+		public int? RollupEffectiveCheckoutStatus { get; }
+		public int? RollupEffectivePaymentMethod { get; }
 		public int? RollupFeedbackLeftType { get; }
 		public string RollupFeedbackLeftComments { get; }
 		public int? RollupFeedbackReceivedType { get; }
 		public string RollupFeedbackReceivedComments { get; }
-		public string RollupPayPalAddressStatus { get; }
-		public string GuaranteedDelivery { get; }
+		public int? RollupPayPalAddressStatus { get; }
+		public bool GuaranteedDelivery { get; }
 		public string ExtendedOrderID { get; }
-		public string OrderItemID { get; }
-		public string ItemID { get; }
-		public string InternalAdUnques { get; }
-		public string OrderFee { get; }
-		public string Global { get; }
-		public string eBayEmail { get; }
-		public string BuyerFeedback { get; }
-		public string LeaveFeedbackUrl { get; }
-		public string EnableCombinedPaypal { get; }
-		public string AmazonOrderID { get; }
-		public string SalesRecordNumber { get; }
-		public string OrderCurrency { get; }
-		public string PaymentCheckoutStatus { get; }
-		public string CombinedLocalOrderID { get; }
-		public string IsCombinedLocalOrderMaster { get; }
-		public string MotorsDealerFees { get; }
-		public string SellerOrderRefID { get; }
-		public string CheckoutStatus { get; }
-		public string SellerOrderRefKey { get; }
-		public string ShippingStatus { get; }
-		public string IsMultiLegShipping { get; }
-		public string MsgSummaryType { get; }
 
 		public new IEbayOrderEntity AsReadOnly() => this;
 		public new IEbayOrderEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -10,8 +10,8 @@ using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.DataModel
 {
-    /// <summary>The shipped FedEx package field infos, registered by position, against PostgreSQL on 127.0.0.1.</summary>
-    public class FedExPackageFieldInfoTests
+    /// <summary>Shipped field infos whose names were given wrong, registered by position, against PostgreSQL on 127.0.0.1.</summary>
+    public class PositionalFieldInfoTests
     {
         [Fact]
         public void AFedExPackageKeepsItsWeightsInsuranceAndBattery()
@@ -43,6 +43,9 @@ namespace RenvaTia.Tests.DataModel
             Assert.Equal(typeof(decimal), FedExPackageFields.DeclaredValue.DataType);
             Assert.Equal(1024, FedExPackageFields.PriorityAlertDetailContent.MaxLength);
             Assert.Equal(50, FedExPackageFields.TrackingNumber.MaxLength);
+            Assert.Equal(typeof(string), EbayOrderFields.EbayBuyerID.DataType);
+            Assert.Equal(typeof(int?), EbayOrderFields.RollupFeedbackLeftType.DataType);
+            Assert.Equal(2, EbayOrderFields.GspCountryCode.MaxLength);
         }
 
         [Fact]
