@@ -610,6 +610,45 @@ namespace Selteza.Shared.Business
             get { return GetFieldValue<string>("Email"); }
             set { SetFieldValue("Email", value); }
         }
+
+        /// <summary>
+        /// The recipient fax number
+        /// </summary>
+        public string Fax
+        {
+            get { return GetFieldValue<string>("Fax"); }
+            set { SetFieldValue("Fax", value); }
+        }
+
+        /// <summary>
+        /// The recipient title (no entity holds one: reads empty on an entity)
+        /// </summary>
+        public string Title
+        {
+            get { return GetFieldValue<string>("Title"); }
+            set { SetFieldValue("Title", value); }
+        }
+
+        /// <summary>
+        /// The origin (store, profile or other address) a ship-from address was taken from
+        /// </summary>
+        public long OriginID
+        {
+            get { return GetFieldValue<long>("OriginID"); }
+            set { SetFieldValue("OriginID", value); }
+        }
+
+        /// <summary>
+        /// The recipient's full name, from its first, middle and last names
+        /// </summary>
+        public string Name => new PersonName2(FirstName, MiddleName, LastName).FullName;
+
+        /// <summary>
+        /// The country code, with a US address in a US territory (or military region) taken as that territory's code
+        /// </summary>
+        public string AdjustedCountryCode =>
+            string.Equals(CountryCode, "US", StringComparison.OrdinalIgnoreCase) && !string.Equals(StateProvCode, "US", StringComparison.OrdinalIgnoreCase) && Geography.CountryCatalog.IsCountryGroup((StateProvCode ?? "").ToUpperInvariant())
+                ? StateProvCode.ToUpperInvariant() : CountryCode;
         #endregion
     }
 }
