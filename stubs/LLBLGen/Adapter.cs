@@ -292,6 +292,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public virtual IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, bool allowDuplicates)
 			=> FetchDataReader(fieldsToFetch, filter, readerBehavior, maxNumberOfItemsToReturn, null, allowDuplicates);
 
+		/// <summary>Fills the table with the given fields of the rows matching the filter, as FetchDataReader reads them.</summary>
+		public void FetchTypedList(IEntityFields2 fieldCollectionToFetch, DataTable dataTableToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, bool allowDuplicates)
+		{
+			using (IDataReader reader = FetchDataReader(fieldCollectionToFetch, filterBucket, CommandBehavior.Default, maxNumberOfItemsToReturn, allowDuplicates))
+			{
+				dataTableToFill.Load(reader);
+			}
+		}
+
 		public virtual IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates)
 		{
 			QueryContext context = new QueryContext();

@@ -28,6 +28,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		static readonly HashSet<System.Reflection.Assembly> _loaded = new HashSet<System.Reflection.Assembly>();
 		static readonly object _lock = new object();
 		Type _currentEnum;
+		static readonly Dictionary<Type, IEntityFields2> _made = new Dictionary<Type, IEntityFields2>();
 
 		protected FieldInfoProviderBase() { if (_current == null) _current = this; }
 
@@ -152,6 +153,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			Type enumType = fieldIndex.GetType();
 			int index = Convert.ToInt32(fieldIndex);
 			if (_byEnum.TryGetValue(enumType, out SortedDictionary<int, FieldInfo> infos) && infos.TryGetValue(index, out FieldInfo info)) return info;
+			// no info registered: the field as the entity's own fields make it (typed from the entity's property)
+			lock (_made)
+			{
+				if (!_made.TryGetValue(enumType, out IEntityFields2 made)) _made[enumType] = made = CreateFields(EntityNameOf(enumType), EntityTypeNamed(EntityNameOf(enumType)));
+				if (made != null && index < made.Count && made[index]?.FieldInfo is FieldInfo madeInfo) return madeInfo;
+			}
 			return new FieldInfo(EntityNameOf(enumType), fieldIndex.ToString(), typeof(object), false, false, false, true, index, 0, 0, 0) { FieldIndexEnumType = enumType };
 		}
 

@@ -108,6 +108,44 @@ namespace RenvaTia.Data.Connection
         public bool TestConstraints { get; set; }
 
         /// <summary>
+        /// Turns the saving of rows with their own key (TestConstraints) on or off
+        /// </summary>
+        public void SetIdentityInsert(bool enabled) => TestConstraints = enabled;
+
+        /// <summary>
+        /// Runs the action with a command on this adapter's connection, in a transaction of its own: committed when the
+        /// action returns, rolled back when it throws
+        /// </summary>
+        public void InTransactionDo(System.Action<DbCommand> action)
+        {
+            StartTransaction(System.Data.IsolationLevel.ReadCommitted, "InTransactionDo");
+            try
+            {
+                using (DbCommand command = GetActiveConnection().CreateCommand())
+                {
+                    command.Transaction = PhysicalTransaction;
+                    action(command);
+                }
+
+                Commit();
+            }
+            catch
+            {
+                Rollback();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Insert the entity as a new row under the key it carries; the entities it refers to are not saved with it
+        /// </summary>
+        public bool SaveNewEntity(IEntity2 entity)
+        {
+            entity.IsNew = true;
+            return SaveEntity(entity, false, false);
+        }
+
+        /// <summary>
         /// Save the entity and read it back from the database
         /// </summary>
         public bool SaveAndRefetch(IEntity2 entity) => SaveEntity(entity, true);
