@@ -108,11 +108,41 @@ namespace RenvaTia.Data.Connection
         public bool TestConstraints { get; set; }
 
         /// <summary>
-        /// Allow the saves that follow to insert the key values the entities carry (the seeding's fixed IDs). The
-        /// database this adapter writes takes a key value an entity carries as it is, so it is always allowed here.
+        /// Turns the saving of rows with their own key (TestConstraints) on or off
         /// </summary>
-        public void SetIdentityInsert(bool allow)
+        public void SetIdentityInsert(bool enabled) => TestConstraints = enabled;
+
+        /// <summary>
+        /// Runs the action with a command on this adapter's connection, in a transaction of its own: committed when the
+        /// action returns, rolled back when it throws
+        /// </summary>
+        public void InTransactionDo(System.Action<DbCommand> action)
         {
+            StartTransaction(System.Data.IsolationLevel.ReadCommitted, "InTransactionDo");
+            try
+            {
+                using (DbCommand command = GetActiveConnection().CreateCommand())
+                {
+                    command.Transaction = PhysicalTransaction;
+                    action(command);
+                }
+
+                Commit();
+            }
+            catch
+            {
+                Rollback();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Insert the entity as a new row under the key it carries; the entities it refers to are not saved with it
+        /// </summary>
+        public bool SaveNewEntity(IEntity2 entity)
+        {
+            entity.IsNew = true;
+            return SaveEntity(entity, false, false);
         }
 
         /// <summary>
