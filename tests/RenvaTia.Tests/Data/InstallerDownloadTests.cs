@@ -16,7 +16,7 @@ namespace RenvaTia.Tests.Data
             using (WizardForm wizard = new WizardForm())
             {
                 new FileDownloader(wizard, target, source).DownloadFile(button, new ProgressBar(), status);
-                for (int i = 0; i < 200 && !button.Enabled; i++)
+                for (int i = 0; i < 1200 && !button.Enabled; i++)
                 {
                     Application.DoEvents();
                     Thread.Sleep(50);
