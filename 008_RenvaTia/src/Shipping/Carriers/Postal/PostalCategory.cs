@@ -19,6 +19,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         DeliveryConfirmation = Delivery,
         SignatureConfirmation = Signature,
         Adult21 = AdultSignature,
-        Adult18 = AdultSignatureRestricted
+        Adult18 = AdultSignatureRestricted,
+        AdultSignatureRequired = AdultSignature
     }
 }

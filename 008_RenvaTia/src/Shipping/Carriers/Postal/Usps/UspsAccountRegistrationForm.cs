@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Show the dialog for the account with the given id
         /// </summary>
-        public DialogResult ShowForAccount(IWin32Window owner, long accountId)
+        public DialogResult PromptForRegistration(IWin32Window owner, long accountId)
         {
             account = UspsAccountRepository.GetAccountById(accountId);
             if (account == null)
@@ -110,7 +110,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             try
             {
                 accountContract.ChangePlanPaypal(account);
-                webTools.AddMoney(addValue.Value);
+                webTools.PurchasePostage(addValue.Amount);
 
                 string message = string.Format("The {0} account has been changed and the new balance will be available shortly.", resellerType);
                 MessageHelper.ShowInformation(this, message);

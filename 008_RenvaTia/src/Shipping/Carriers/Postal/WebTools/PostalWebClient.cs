@@ -14,6 +14,7 @@ using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
+using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
 
 namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 {
@@ -75,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                 XmlTextWriter xmlWriter = new XmlTextWriter(stringWriter);
                 xmlWriter.Formatting = Formatting.Indented;
 
-                if (ShipPersonRules.IsDomesticCountry(shipment.Shipment.ShipPerson))
+                if (PostalCarrierSupport.IsDomesticCountry(shipment.Shipment.ShipPerson))
                 {
                     // Express mail is special
                     if (shipment.Service == (int) PostalServiceType.ExpressMail)
@@ -121,7 +122,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             writer.WriteElementString("FromAddress1", fromPerson.Street1 + (fromPerson.Street2.Length > 0 ? "\r\n" + fromPerson.Street2 : ""));
             writer.WriteElementString("FromCity", fromPerson.City);
             writer.WriteElementString("FromState", fromPerson.StateProvCode);
-            writer.WriteElementString("FromCountry", CountryCodeHelper.GetCountryName(fromPerson.CountryCode));
+            writer.WriteElementString("FromCountry", CountryCatalog.GetCountryName(fromPerson.CountryCode));
             writer.WriteElementString("FromZip5", fromPerson.PostalCode);
             writer.WriteElementString("FromPhone", fromPerson.Phone);
             writer.WriteElementString("FromEmail", fromPerson.Email);
@@ -131,7 +132,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             writer.WriteElementString("ToAddress1", toPerson.Street1 + (toPerson.Street2.Length > 0 ? "\r\n" + toPerson.Street2 : ""));
             writer.WriteElementString("ToCity", toPerson.City);
             writer.WriteElementString("ToState", toPerson.StateProvCode);
-            writer.WriteElementString("ToCountry", CountryCodeHelper.GetCountryName(toPerson.CountryCode));
+            writer.WriteElementString("ToCountry", CountryCatalog.GetCountryName(toPerson.CountryCode));
             writer.WriteElementString("ToZip5", toPerson.PostalCode);
             writer.WriteElementString("ToPhone", toPerson.Phone);
             if(toPerson.Email.Length == 10)
@@ -192,7 +193,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             AddressEntity toPerson = new AddressEntity(sourceShipment, "Ship");
 
             // Make sure to set the first string in the start element
-            if (shipment.Confirmation == (int) PostalConfirmationType.Delivery)
+            if (shipment.Confirmation == (int) PostalCategory.Delivery)
             {
                 writer.WriteStartElement("USPSTNewRequestNet");
             }
@@ -210,7 +211,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             writer.WriteElementString("FromAddress1", fromPerson.Street1 + (fromPerson.Street2.Length > 0 ? "\r\n" + fromPerson.Street2 : ""));
             writer.WriteElementString("FromCity", fromPerson.City);
             writer.WriteElementString("FromState", fromPerson.StateProvCode);
-            writer.WriteElementString("FromCountry", CountryCodeHelper.GetCountryName(fromPerson.CountryCode));
+            writer.WriteElementString("FromCountry", CountryCatalog.GetCountryName(fromPerson.CountryCode));
             writer.WriteElementString("FromZip5", fromPerson.PostalCode);
             writer.WriteElementString("FromPhone", fromPerson.Phone);
             writer.WriteElementString("ToName", new PersonName2(toPerson).FullName);
@@ -218,7 +219,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             writer.WriteElementString("ToAddress1", toPerson.Street1 + (toPerson.Street2.Length > 0 ? "\r\n" + toPerson.Street2 : ""));
             writer.WriteElementString("ToCity", toPerson.City);
             writer.WriteElementString("ToState", toPerson.StateProvCode);
-            writer.WriteElementString("ToCountry", CountryCodeHelper.GetCountryName(toPerson.CountryCode));
+            writer.WriteElementString("ToCountry", CountryCatalog.GetCountryName(toPerson.CountryCode));
 
             writer.WriteElementString("ToZip5", toPerson.PostalCode);
             writer.WriteElementString("ToPhone", toPerson.Phone);
@@ -266,7 +267,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                 writer.WriteElementString("FromAddress2", fromPerson.Street2);
             }
             writer.WriteElementString("FromState", fromPerson.StateProvCode);
-            writer.WriteElementString("FromCountry", CountryCodeHelper.GetCountryName(fromPerson.CountryCode));
+            writer.WriteElementString("FromCountry", CountryCatalog.GetCountryName(fromPerson.CountryCode));
             writer.WriteElementString("FromZip5", fromPerson.PostalCode);
             writer.WriteElementString("FromPhone", fromPerson.Phone);
             writer.WriteElementString("FromEmail", fromPerson.Email);
@@ -278,7 +279,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             writer.WriteElementString("ToAddress1", toPerson.Street1);
             writer.WriteElementString("ToAddress2", toPerson.Street2);
             writer.WriteElementString("ToProvince", toPerson.StateProvCode);
-            writer.WriteElementString("ToCountry", CountryCodeHelper.GetCountryName(toPerson.CountryCode));
+            writer.WriteElementString("ToCountry", CountryCatalog.GetCountryName(toPerson.CountryCode));
             writer.WriteElementString("ToCountryCode", PostalWebToolsSettings.GetCountryCode(toPerson.AdjustedCountryCode));
             writer.WriteElementString("ToAddress3", toPerson.Street3);
             writer.WriteElementString("ToPOBoxFlag", "N");
@@ -466,13 +467,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             string requestUrl = PostalWebToolsSettings.GetWebToolsUrl();
 
             // append onto the url based on the type of shipment
-            if (ShipPersonRules.IsDomesticCountry(shipment.Shipment.ShipPerson))
+            if (PostalCarrierSupport.IsDomesticCountry(shipment.Shipment.ShipPerson))
             {
                 if (shipment.Service == (int) PostalServiceType.ExpressMail)
                 {
                     requestUrl += "OnlineLabel_Telex2V2";
                 }
-                else if (shipment.Confirmation == (int) PostalConfirmationType.Delivery)
+                else if (shipment.Confirmation == (int) PostalCategory.Delivery)
                 {
                     requestUrl += "OnlineLabel_USPSTDC";
                 }

@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             List<KeyValuePair<CardBrand, string>> ccTypeOptions = new List<KeyValuePair<CardBrand, string>>
             {
                 new KeyValuePair<CardBrand, string>(CardBrand.Visa, "Visa"),
-                new KeyValuePair<CardBrand, string>(CardBrand.Mastercard, "MasterCard"),
+                new KeyValuePair<CardBrand, string>(CardBrand.MasterCard, "MasterCard"),
                 new KeyValuePair<CardBrand, string>(CardBrand.AmericanExpress, "American Express"),
                 new KeyValuePair<CardBrand, string>(CardBrand.Discover, "Discover")
            };
@@ -195,7 +195,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
 
             Pages.Remove(stepResults);                      // Remove the finish page
             Pages.Add(stepResults);                         // Add the finish page
-            Pages[Pages.Count - 1].PageChanging += new EventHandler<WizardCommitEventArgs>(OnSteppingIntoResults);
+            Pages[Pages.Count - 1].SteppingInto += OnSteppingIntoResults;
 
             if (Pages.Contains(pageUseExisting))
             {
@@ -381,7 +381,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
                     IRegistrationView view = originController;
                     Express1RegistrationWizard owner = this;
                     accountId = registration.AccountId;
-                    view.ShowAccountSettings(owner, accountId.Value);
+                    view.PromptForRegistration(owner, accountId.Value);
                 }
                 else
                 {

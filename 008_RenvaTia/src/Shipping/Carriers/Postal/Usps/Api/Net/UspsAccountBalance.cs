@@ -65,7 +65,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Record that funds were added to the account
         /// </summary>
-        public void AdjustPostageBalance(decimal amount)
+        public void SetPostageBalance(decimal amount)
         {
             if (controlTotal == decimal.MinValue)
             {
