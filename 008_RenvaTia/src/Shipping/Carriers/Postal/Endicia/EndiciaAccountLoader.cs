@@ -64,7 +64,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             lock (endiciaAccounts)
             {
-                if (endiciaAccounts.Synchronize())
+                if (endiciaAccounts.IsDirty)
                 {
                     endiciaAccounts.EntityCollection.Sort(10, ListSortDirection.Ascending);
                 }

@@ -16,56 +16,59 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets all available endicia accounts
         /// </summary>        
-        public override IEnumerable<EndiciaAccountEntity> GetAccountList() => EndiciaAccountLoader.AccountsReadOnly.ToList();
+        public override IEnumerable<EndiciaAccountEntity> LookupAccounts => EndiciaAccountLoader.StandardAccounts;
             
         /// <summary>
         /// Gets all available endicia accounts as read only interfaces
         /// </summary>        
-        public override IEnumerable<IEndiciaAccountEntity> GetAccountInterfaceList() => EndiciaAccountLoader.GenericModuleAccounts;
+        public override IEnumerable<IEndiciaAccountEntity> AllAccounts => EndiciaAccountLoader.StandardReadOnlyAccounts;
         
         /// <summary>
         /// Force arrival of the accounts
         /// </summary>
-        public override void RefreshAccounts()
+        public override void Save()
         {
-            EndiciaAccountLoader.InitializeForProcessShipmentsCurrentThread();
+            EndiciaAccountLoader.Initialize();
         }
 
         /// <summary>
         /// Initialize for the current session
         /// </summary>
-        public override void ReloadAccounts()
+        public override void Reload()
         {
-            EndiciaAccountLoader.InitializeForCurrentSession();
+            EndiciaAccountLoader.Invalidate();
         }
 
         /// <summary>
         /// Gets the account by id
         /// </summary>        
-        public override EndiciaAccountEntity FindAccountById(long id)
+        public override EndiciaAccountEntity LookupAccountById(long id)
         {
-            EndiciaAccountEntity account = EndiciaAccountLoader.GetAccount(id);
+            EndiciaAccountEntity account = EndiciaAccountLoader.FindAccount(id);
 
-            return (account == null || account.EndiciaReseller != (int) EndiciaReseller.None) ? null : account;
+            return (account == null || account.EndiciaReseller != (int) EndiciaMode.None) ? null : account;
         }
 
         /// <summary>
         /// Gets the account by id
         /// </summary>        
-        public override IEndiciaAccountEntity FindAccountInterfaceById(long id)
+        public override IEndiciaAccountEntity GetAccountById(long id)
         {
-            IEndiciaAccountEntity account = EndiciaAccountLoader.GetGenericModuleAccount(id);
+            IEndiciaAccountEntity account = EndiciaAccountLoader.FindReadOnlyAccount(id);
 
-            return (account == null || account.EndiciaReseller != (int) EndiciaReseller.None) ? null : account;
+            return (account == null || account.EndiciaReseller != (int) EndiciaMode.None) ? null : account;
         }
 
         /// <summary>
         /// Gets the default account
         /// </summary>
-        public override EndiciaAccountEntity GetDefaultAccount()
+        public override EndiciaAccountEntity CurrentAccount
         {
-            long? defaultAccountId = GetPrimaryProfile(ShipmentTypeCode.Endicia).Postal.Endicia.EndiciaAccountID;
-            return GetProfileAccount(ShipmentTypeCode.Endicia, defaultAccountId);
+            get
+            {
+            long? defaultAccountId = GetShippingProfile(ShipmentTypeCode.Endicia).Postal.Endicia.EndiciaAccountID;
+            return RequireAccount(ShipmentTypeCode.Endicia, defaultAccountId);
+            }
         }
 
         /// <summary>
@@ -73,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public override void AddAccount(EndiciaAccountEntity account)
         {
-            EndiciaAccountLoader.AddAccount(account);
+            EndiciaAccountLoader.SaveAccount(account);
         }
 
         /// <summary>
@@ -87,22 +90,22 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Add the account
         /// </summary>
-        public override void AddAccountObject<T>(T account)
+        public override void AttachAccount<T>(T account)
         {
-            AddAccount(account as EndiciaAccountEntity);
+            AddAccount((object) account as EndiciaAccountEntity);
         }
 
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void RemoveAccountObject<T>(T account)
+        public override void DetachAccount<T>(T account)
         {
-            RemoveAccount(account as EndiciaAccountEntity);
+            RemoveAccount((object) account as EndiciaAccountEntity);
         }
 
         /// <summary>
         /// Gets the account from the postal shipment
         /// </summary>
-        protected override long? GetAccountIdFromShipment(IShipmentEntity shipment) => shipment?.Postal?.Endicia?.EndiciaAccountID;
+        protected override long? GetAccountIdForShipment(IShipmentEntity shipment) => shipment?.Postal?.Endicia?.EndiciaAccountID;
     }
 }

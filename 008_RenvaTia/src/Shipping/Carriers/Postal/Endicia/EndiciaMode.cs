@@ -2,7 +2,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 {
     /// <summary>
     /// Who resells an Endicia account's postage (what EndiciaAccountEntity.EndiciaReseller stores): Endicia itself
-    /// (Standard2), or Express1 (Express12; the Express1 registration names it Express1), as UspsResellerType does
+    /// (Standard2; None where the account code calls the type EndiciaReseller), or Express1 (Express12; the Express1
+    /// registration names it Express1, the account code Express), as UspsResellerType does
     /// for USPS accounts
     /// </summary>
     public enum EndiciaMode
@@ -10,6 +11,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         Standard2 = 0,
         Express12 = 1,
 
-        Express1 = Express12
+        Express1 = Express12,
+        None = Standard2,
+        Express = Express12
     }
 }

@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                 try
                 {
                     balance = new PostalApiRequest(new UspsAccountBalance(uspsAccount)).Value;
-                    labelBalance.Text = StringUtility.FormatCurrency(balance.Value);
+                    labelBalance.Text = StringUtility.FormatFriendlyCurrency(balance.Value);
                     buttonAdd.Left = labelBalance.Right;
                     
                     panelDetails.Enabled = true;
@@ -172,7 +172,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             try
             {
                 UspsApiClient apiClient = new UspsApiClient(ApplicationContainer.GetContainer(), (UspsResellerType) uspsAccount.UspsReseller);
-                NetworkErrorClassifier.OpenUrl(apiClient.GetUrl(uspsAccount, type), this);
+                NetworkErrorClassifier.OpenUrl(apiClient.GetServiceUrl(uspsAccount, type), this);
             }
             catch (UspsException ex)
             {

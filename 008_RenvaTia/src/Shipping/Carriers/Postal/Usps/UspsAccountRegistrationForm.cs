@@ -56,10 +56,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             {
                 webTools = new PostalApiRequest(new UspsAccountBalance(account));
 
-                webTools.BalanceTask.ContinueWith(t => BeginInvoke(new Action(() => currentBalance.Text = StringUtility.FormatValue(t.Result))));
+                webTools.BalanceTask.ContinueWith(t => BeginInvoke(new Action(() => currentBalance.Text = StringUtility.FormatFriendlyCurrency(t.Result))));
 
                 // Load the current amount
-                currentBalance.Text = (StringUtility.FormatValue(GetCurrentBalance(account)));
+                currentBalance.Text = (StringUtility.FormatFriendlyCurrency(GetCurrentBalance(account)));
             }
         }
 
@@ -145,7 +145,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             try
             {
-                currentBalance.Text = (StringUtility.FormatValue(webTools.Value));
+                currentBalance.Text = (StringUtility.FormatFriendlyCurrency(webTools.Value));
             }
             catch (UspsException ex)
             {

@@ -69,9 +69,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         {
             if (CarrierSpecificAdapters.ContainsKey(serviceType))
             {
-                return Selteza.Shared.Utility.Result2<PostalServiceType>.m(CarrierSpecificAdapters[serviceType]);
+                return Selteza.Shared.Utility.Result2<PostalServiceType>.FromSuccess(CarrierSpecificAdapters[serviceType]);
             }
-            return Selteza.Shared.Utility.Result2<PostalServiceType>.n(new InvalidOperationException($"Unhandled ServiceType value: {serviceType}"));
+            return Selteza.Shared.Utility.Result2<PostalServiceType>.FromError(new InvalidOperationException($"Unhandled ServiceType value: {serviceType}"));
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         {
             var serviceType = CarrierSpecificAdapters.Where(mapping => mapping.Value == postalServiceType).Select(mapping => (ServiceType?)mapping.Key).FirstOrDefault()
                 ?? throw new ShippingException($"RenvaTia does not support creating labels for USPS " +
-                    $"{Selteza.Shared.Utility.EnumDescriptions.r(postalServiceType)} services.");
+                    $"{Selteza.Shared.Utility.EnumDescriptions.GetDescription(postalServiceType)} services.");
             return serviceType.Value;
         }
 
@@ -118,10 +118,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         public static string BuildMemos(PostalShipmentEntity shipment)
         {
-            string memo1 = Selteza.Shared.Utility.StringUtility.j(RenvaTia.Templates.Tokens.TokenProcessor2.c(shipment.Memo1, shipment.ShipmentID, true), 200);
-            string memo2 = Selteza.Shared.Utility.StringUtility.j(RenvaTia.Templates.Tokens.TokenProcessor2.c(shipment.Memo2, shipment.ShipmentID, true), 200);
-            string memo3 = Selteza.Shared.Utility.StringUtility.j(RenvaTia.Templates.Tokens.TokenProcessor2.c(shipment.Memo3, shipment.ShipmentID, true), 200);
-            return Selteza.Shared.Utility.StringUtility.j($"{memo1} {memo2} {memo3}", 200);
+            string memo1 = Selteza.Shared.Utility.StringUtility.Truncate(RenvaTia.Templates.Tokens.TokenProcessor2.ProcessTokens(shipment.Memo1, shipment.ShipmentID, true), 200);
+            string memo2 = Selteza.Shared.Utility.StringUtility.Truncate(RenvaTia.Templates.Tokens.TokenProcessor2.ProcessTokens(shipment.Memo2, shipment.ShipmentID, true), 200);
+            string memo3 = Selteza.Shared.Utility.StringUtility.Truncate(RenvaTia.Templates.Tokens.TokenProcessor2.ProcessTokens(shipment.Memo3, shipment.ShipmentID, true), 200);
+            return Selteza.Shared.Utility.StringUtility.Truncate($"{memo1} {memo2} {memo3}", 200);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         public static bool IsStampsInsuranceProvider()
         {
-            return HasStampsInsurance() && ShippingSettingsManager.c().UspsInsuranceProvider == 2;
+            return HasStampsInsurance() && ShippingSettingsManager.Fetch().UspsInsuranceProvider == 2;
         }
 
         /// <summary>

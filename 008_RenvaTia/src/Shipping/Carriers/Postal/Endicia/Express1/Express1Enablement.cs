@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
         /// </summary>
         public static bool IsTestMode
         {
-            get { return AppContextAccessor.Current.GetValue("UseEndiciaExpress1DevTestServer", false); }
+            get { return AppContextAccessor.GetSettings().GetValue("UseEndiciaExpress1DevTestServer", false); }
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
         /// </summary>
         public static void SetTestMode(bool useTestServer)
         {
-            AppContextAccessor.Current.SetValue("UseEndiciaExpress1DevTestServer", useTestServer);
+            AppContextAccessor.GetSettings().SetValue("UseEndiciaExpress1DevTestServer", useTestServer);
         }
     }
 }

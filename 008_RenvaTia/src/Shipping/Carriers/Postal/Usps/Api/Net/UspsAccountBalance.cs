@@ -46,14 +46,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
 
             if (account.UspsReseller != 1)
             {
-                AccountInfoV76 info = (AccountInfoV76) api.GetAccountInfo(account);
+                AccountInfoV76 info = (AccountInfoV76) api.GetCredentials(account);
 
                 controlTotal = info.PostageBalance.ControlTotal;
                 balance = info.PostageBalance.AvailablePostage;
             }
             else
             {
-                WebServices.v36.AccountInfo info = (WebServices.v36.AccountInfo) api.GetAccountInfo(account);
+                WebServices.v36.AccountInfo info = (WebServices.v36.AccountInfo) api.GetCredentials(account);
 
                 controlTotal = info.PostageBalance.ControlTotal;
                 balance = info.PostageBalance.AvailablePostage;
@@ -72,7 +72,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                 GetPostageBalance();
             }
 
-            GetWebClient().AddToBalance(account, amount, controlTotal);
+            GetWebClient().SetPostageBalance(account, amount, controlTotal);
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// </summary>
         public static bool GetTestMode()
         {
-            return AppContextAccessor.Current().GetValue("Express1UseRenvaTia", false);
+            return AppContextAccessor.GetSettings().GetValue("Express1UseRenvaTia", false);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// </summary>
         public static void Express1UspsClient(bool value)
         {
-            AppContextAccessor.Current().SetValue("Express1UseRenvaTia", value);
+            AppContextAccessor.GetSettings().SetValue("Express1UseRenvaTia", value);
         }
 
         /// <summary>
