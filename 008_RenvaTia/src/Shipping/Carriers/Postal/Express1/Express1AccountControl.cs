@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// </summary>
         public void LoadSettings(Express1Settings returnAccount)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(returnAccount, nameof(returnAccount));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(returnAccount, nameof(returnAccount));
 
             this.returnAccount = returnAccount;
 
@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         {
             bool canceled = false;
 
-            ShippingSettingsManager.UpdateFromDatabase();
+            ShippingSettingsManager.FetchFromDatabase();
 
             ShipmentContext account = returnAccount.GetAccount();
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())

@@ -209,7 +209,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             // 
             // addValue
             // 
-            this.addValue.Value = new decimal(new int[] {
+            this.addValue.Amount = new decimal(new int[] {
             0,
             0,
             0,

@@ -82,7 +82,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             var serviceType = CarrierSpecificAdapters.Where(mapping => mapping.Value == postalServiceType).Select(mapping => (ServiceType?)mapping.Key).FirstOrDefault()
                 ?? throw new ShippingException($"RenvaTia does not support creating labels for USPS " +
                     $"{Selteza.Shared.Utility.EnumDescriptions.GetDescription(postalServiceType)} services.");
-            return serviceType.Value;
+            return serviceType;
         }
 
         /// <summary>

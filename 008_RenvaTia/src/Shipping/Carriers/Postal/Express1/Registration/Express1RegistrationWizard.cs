@@ -243,7 +243,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
                 return;
             }
 
-            if (!chkBilling.HasSelection)
+            if (!chkBilling.HasSelection())
             {
                 e.SetPage(CurrentPage);
                 return;
@@ -310,7 +310,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             PaymentDetails2 payment = new PaymentDetails2(Express1Settings2.CreditCard);
             payment.CardholderName = registration.Name;
             payment.Address = address;
-            payment.CardType = (CardBrand) cboType.SelectedValue;
+            payment.CardBrand = (CardBrand) cboType.SelectedValue;
             payment.CardNumber = txtAccountNumber.Text.Trim();
             payment.ExpirationDate = new DateTime(cboExpireYear.SelectedIndex + startYear, cboExpireMonth.SelectedIndex + 1, 1);
             payment.CardSecurityCode = string.Empty;

@@ -72,7 +72,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.panelOriginWrapper = new global::System.Windows.Forms.Panel();
             this.labelOrigin = new global::System.Windows.Forms.Label();
             this.mainPanel.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.headerImage)).BeginInit();
+            ((global::System.ComponentModel.ISupportInitialize)(this.topPanelImage)).BeginInit();
             this.topPanel.SuspendLayout();
             this.StepSignUpOrSubmit.SuspendLayout();
             this.stepBilling.SuspendLayout();
@@ -91,15 +91,15 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             // 
             // next
             // 
-            this.next.Location = new global::System.Drawing.Point(451, 532);
+            this.nextButton.Location = new global::System.Drawing.Point(451, 532);
             // 
             // cancel
             // 
-            this.cancel.Location = new global::System.Drawing.Point(532, 532);
+            this.cancelButton.Location = new global::System.Drawing.Point(532, 532);
             // 
             // back
             // 
-            this.back.Location = new global::System.Drawing.Point(370, 532);
+            this.backButton.Location = new global::System.Drawing.Point(370, 532);
             // 
             // mainPanel
             // 
@@ -113,9 +113,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             // 
             // headerImage
             // 
-            this.headerImage.Image = ((global::System.Drawing.Image)(resources.GetObject("headerImage.Image")));
-            this.headerImage.Location = new global::System.Drawing.Point(514, 3);
-            this.headerImage.Size = new global::System.Drawing.Size(102, 50);
+            this.topPanelImage.Image = ((global::System.Drawing.Image)(resources.GetObject("headerImage.Image")));
+            this.topPanelImage.Location = new global::System.Drawing.Point(514, 3);
+            this.topPanelImage.Size = new global::System.Drawing.Size(102, 50);
             // 
             // topPanel
             // 
@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.stepBilling.Size = new global::System.Drawing.Size(625, 460);
             this.stepBilling.TabIndex = 0;
             this.stepBilling.Title = "ShippingSetting";
-            this.stepBilling.NextPageCommitted += new global::System.EventHandler<global::RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnBillingAddressNext);
+            this.stepBilling.StepNext += this.OnBillingAddressNext;
             // 
             // chkBilling
             // 
@@ -215,7 +215,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.stepCreditCardMessage.Size = new global::System.Drawing.Size(625, 460);
             this.stepCreditCardMessage.TabIndex = 0;
             this.stepCreditCardMessage.Title = "ShippingSetting";
-            this.stepCreditCardMessage.NextPageCommitted += new global::System.EventHandler<global::RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnCreateCreditCardNext);
+            this.stepCreditCardMessage.StepNext += this.OnCreateCreditCardNext;
             // 
             // chkCreditCard
             // 
@@ -254,7 +254,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.stepPayment.Size = new global::System.Drawing.Size(625, 460);
             this.stepPayment.TabIndex = 0;
             this.stepPayment.Title = "ShippingSetting";
-            this.stepPayment.NextPageCommitted += new global::System.EventHandler<global::RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnPaymentNext);
+            this.stepPayment.StepNext += this.OnPaymentNext;
             // 
             // labelPaymentInfo
             // 
@@ -385,7 +385,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.stepResults.Size = new global::System.Drawing.Size(545, 460);
             this.stepResults.TabIndex = 0;
             this.stepResults.Title = "ShippingSetting";
-            this.stepResults.PageChanging += new global::System.EventHandler<global::RenvaTia.UI.Wizard.WizardCommitEventArgs>(this.OnSteppingIntoResults);
+            this.stepResults.SteppingInto += this.OnSteppingIntoResults;
             // 
             // panelEntireWeb
             // 
@@ -482,8 +482,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.pageWebTool.Size = new global::System.Drawing.Size(625, 460);
             this.pageWebTool.TabIndex = 0;
             this.pageWebTool.Title = "ShippingSetting";
-            this.pageWebTool.NextPageCommitted += new global::System.EventHandler<global::RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnSettingsNext);
-            this.pageWebTool.PageChanging += new global::System.EventHandler<global::RenvaTia.UI.Wizard.WizardCommitEventArgs>(this.OnSteppingIntoSettings);
+            this.pageWebTool.StepNext += this.OnSettingsNext;
+            this.pageWebTool.SteppingInto += this.OnSteppingIntoSettings;
             // 
             // panelExpress1Wrapper
             // 
@@ -508,8 +508,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.stepChangePassword.Size = new global::System.Drawing.Size(625, 460);
             this.stepChangePassword.TabIndex = 0;
             this.stepChangePassword.Title = "ShippingSetting";
-            this.stepChangePassword.NextPageCommitted += new global::System.EventHandler<global::RenvaTia.UI.Wizard.WizardMovingEventArgs>(this.OnStepNextSignUp);
-            this.stepChangePassword.PageChanging += new global::System.EventHandler<global::RenvaTia.UI.Wizard.WizardCommitEventArgs>(this.OnSteppingIntoChangePassword);
+            this.stepChangePassword.StepNext += this.OnStepNextSignUp;
+            this.stepChangePassword.SteppingInto += this.OnSteppingIntoChangePassword;
             // 
             // lblHumanInteractionCheckMessage
             // 
@@ -593,7 +593,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MinimumSize = new global::System.Drawing.Size(635, 605);
             this.Name = "Express1RegistrationWizard";
-            this.ShowLogoPanel = true;
+            this.topPanel.Visible = true;
             this.Pages.AddRange(new global::RenvaTia.UI.Wizard.WizardPage[] {
             this.pageUseExisting,
             this.StepSignUpOrSubmit,
@@ -608,7 +608,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.OnClosingWindow);
             this.Load += new global::System.EventHandler(this.OnLoadWizard);
             this.mainPanel.ResumeLayout(false);
-            ((global::System.ComponentModel.ISupportInitialize)(this.headerImage)).EndInit();
+            ((global::System.ComponentModel.ISupportInitialize)(this.topPanelImage)).EndInit();
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.StepSignUpOrSubmit.ResumeLayout(false);
