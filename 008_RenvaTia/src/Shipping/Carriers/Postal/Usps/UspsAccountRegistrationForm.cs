@@ -56,10 +56,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             {
                 webTools = new PostalApiRequest(new UspsAccountBalance(account));
 
-                webTools.BalanceTask.ContinueWith(t => BeginInvoke(new Action(() => currentBalance.Text = StringUtility.FormatValue(t.Result))));
+                webTools.BalanceTask.ContinueWith(t => BeginInvoke(new Action(() => currentBalance.Text = StringUtility.FormatFriendlyCurrency(t.Result))));
 
                 // Load the current amount
-                currentBalance.Text = (StringUtility.FormatValue(GetCurrentBalance(account)));
+                currentBalance.Text = (StringUtility.FormatFriendlyCurrency(GetCurrentBalance(account)));
             }
         }
 
@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Show the dialog for the account with the given id
         /// </summary>
-        public DialogResult ShowForAccount(IWin32Window owner, long accountId)
+        public DialogResult PromptForRegistration(IWin32Window owner, long accountId)
         {
             account = UspsAccountRepository.GetAccountById(accountId);
             if (account == null)
@@ -110,7 +110,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             try
             {
                 accountContract.ChangePlanPaypal(account);
-                webTools.AddMoney(addValue.Value);
+                webTools.PurchasePostage(addValue.Amount);
 
                 string message = string.Format("The {0} account has been changed and the new balance will be available shortly.", resellerType);
                 MessageHelper.ShowInformation(this, message);
@@ -145,7 +145,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             try
             {
-                currentBalance.Text = (StringUtility.FormatValue(webTools.Value));
+                currentBalance.Text = (StringUtility.FormatFriendlyCurrency(webTools.Value));
             }
             catch (UspsException ex)
             {
@@ -209,7 +209,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             // 
             // addValue
             // 
-            this.addValue.Value = new decimal(new int[] {
+            this.addValue.Amount = new decimal(new int[] {
             0,
             0,
             0,

@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             List<KeyValuePair<CardBrand, string>> ccTypeOptions = new List<KeyValuePair<CardBrand, string>>
             {
                 new KeyValuePair<CardBrand, string>(CardBrand.Visa, "Visa"),
-                new KeyValuePair<CardBrand, string>(CardBrand.Mastercard, "MasterCard"),
+                new KeyValuePair<CardBrand, string>(CardBrand.MasterCard, "MasterCard"),
                 new KeyValuePair<CardBrand, string>(CardBrand.AmericanExpress, "American Express"),
                 new KeyValuePair<CardBrand, string>(CardBrand.Discover, "Discover")
            };
@@ -195,7 +195,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
 
             Pages.Remove(stepResults);                      // Remove the finish page
             Pages.Add(stepResults);                         // Add the finish page
-            Pages[Pages.Count - 1].PageChanging += new EventHandler<WizardCommitEventArgs>(OnSteppingIntoResults);
+            Pages[Pages.Count - 1].SteppingInto += OnSteppingIntoResults;
 
             if (Pages.Contains(pageUseExisting))
             {
@@ -243,7 +243,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
                 return;
             }
 
-            if (!chkBilling.HasSelection)
+            if (!chkBilling.HasSelection())
             {
                 e.SetPage(CurrentPage);
                 return;
@@ -310,7 +310,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             PaymentDetails2 payment = new PaymentDetails2(Express1Settings2.CreditCard);
             payment.CardholderName = registration.Name;
             payment.Address = address;
-            payment.CardType = (CardBrand) cboType.SelectedValue;
+            payment.CardBrand = (CardBrand) cboType.SelectedValue;
             payment.CardNumber = txtAccountNumber.Text.Trim();
             payment.ExpirationDate = new DateTime(cboExpireYear.SelectedIndex + startYear, cboExpireMonth.SelectedIndex + 1, 1);
             payment.CardSecurityCode = string.Empty;
@@ -381,7 +381,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
                     IRegistrationView view = originController;
                     Express1RegistrationWizard owner = this;
                     accountId = registration.AccountId;
-                    view.ShowAccountSettings(owner, accountId.Value);
+                    view.PromptForRegistration(owner, accountId.Value);
                 }
                 else
                 {
