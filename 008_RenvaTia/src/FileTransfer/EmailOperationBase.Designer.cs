@@ -50,28 +50,28 @@ namespace RenvaTia.FileTransfer
             this.label10 = new Label();
             this.fileTestBox = new FtpDirectoryTree();
 
-            ((System.ComponentModel.ISupportInitialize)(this.wizardHeader)).BeginInit();
-            this.wizardMainControls.SuspendLayout();
-            this.wizardControlPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).BeginInit();
+            this.mainPanel.SuspendLayout();
+            this.topPanel.SuspendLayout();
             this.accountProperties.SuspendLayout();
             this.confirmPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkPicture)).BeginInit();
             this.downloadTest.SuspendLayout();
             this.SuspendLayout();
 
-            this.finishButton.Location = new System.Drawing.Point(317, 404);
+            this.cancelButton.Location = new System.Drawing.Point(317, 404);
             this.nextButton.Location = new System.Drawing.Point(398, 404);
             this.backButton.Location = new System.Drawing.Point(236, 404);
 
-            this.wizardMainControls.Controls.Add(accountProperties);
-            this.wizardMainControls.Size = new System.Drawing.Size(485, 332);
-            this.lowerWizardDivider.Location = new System.Drawing.Point(0, 394);
-            this.lowerWizardDivider.Size = new System.Drawing.Size(489, 2);
+            this.mainPanel.Controls.Add(accountProperties);
+            this.mainPanel.Size = new System.Drawing.Size(485, 332);
+            this.etchedLine.Location = new System.Drawing.Point(0, 394);
+            this.etchedLine.Size = new System.Drawing.Size(489, 2);
 
-            this.wizardHeader.Image = global::RenvaTia.Properties.Resources.server_client1;
-            this.wizardHeader.Location = new System.Drawing.Point(432, 3);
+            this.topPanelImage.Image = global::RenvaTia.Properties.Resources.server_client1;
+            this.topPanelImage.Location = new System.Drawing.Point(432, 3);
 
-            this.wizardControlPanel.Size = new System.Drawing.Size(485, 56);
+            this.topPanel.Size = new System.Drawing.Size(485, 56);
 
             // accountProperties
             this.accountProperties.Controls.Add(this.accountHost);
@@ -197,7 +197,7 @@ namespace RenvaTia.FileTransfer
             this.downloadTest.TabIndex = 0;
             this.downloadTest.Title = "Test FTP Account";
             this.downloadTest.AddNextPageCommitted(new System.EventHandler<WizardMovingEventArgs>(this.OnNextDownloadTest));
-            this.downloadTest.AddDisplayed(new System.EventHandler<WizardFinishEventArgs>(this.OnSteppingIntoDownloadTest));
+            this.downloadTest.SteppedInto += new System.EventHandler<WizardSteppedEventArgs>(this.OnSteppingIntoDownloadTest);
             // 
             // label10
             // 
@@ -225,7 +225,7 @@ namespace RenvaTia.FileTransfer
             Name = "CreateAccount";
             InitializeWizard(true);
 
-            this.WizardPages.AddRange(
+            this.Pages.AddRange(
                 new UI.Wizard.WizardPage[]
                 {
                 this.accountProperties,
@@ -234,10 +234,10 @@ namespace RenvaTia.FileTransfer
 
             this.Text = "Create FTP Account";
 
-            ((System.ComponentModel.ISupportInitialize)(this.wizardHeader)).EndInit();
-            this.wizardMainControls.ResumeLayout(false);
-            this.wizardControlPanel.ResumeLayout(false);
-            this.wizardControlPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).EndInit();
+            this.mainPanel.ResumeLayout(false);
+            this.topPanel.ResumeLayout(false);
+            this.topPanel.PerformLayout();
             this.accountProperties.ResumeLayout(false);
             this.accountProperties.PerformLayout();
             this.confirmPage.ResumeLayout(false);
@@ -254,8 +254,8 @@ namespace RenvaTia.FileTransfer
         {
             this.Cursor = System.Windows.Forms.Cursors.Default;
 
-            EnableBackButton(true);
-            EnableCancelButton(true);
+            BackEnabled = true;
+            CancelEnabled = true;
 
             if (task.Exception != null)
             {
@@ -264,7 +264,7 @@ namespace RenvaTia.FileTransfer
                 return;
             }
 
-            EnableNextButton(true);
+            EnableNext(true);
         }
 
         private RenvaTia.UI.Wizard.WizardPage accountProperties;

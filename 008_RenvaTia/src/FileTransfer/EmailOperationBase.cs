@@ -89,7 +89,7 @@ namespace RenvaTia.FileTransfer
         /// <summary>
         /// The download test page is being displayed
         /// </summary>
-        private void OnSteppingIntoDownloadTest(object sender, WizardFinishEventArgs e)
+        private void OnSteppingIntoDownloadTest(object sender, WizardSteppedEventArgs e)
         {
             if (requireDownloadTestCompleted)
             {
@@ -98,9 +98,9 @@ namespace RenvaTia.FileTransfer
                 Cursor = Cursors.WaitCursor;
 
                 // Disable the buttons while we are doing the test
-                EnableNextButton(false);
-                EnableBackButton(false);
-                EnableCancelButton(false);
+                EnableNext(false);
+                BackEnabled = false;
+                CancelEnabled = false;
 
                 fileTestBox.LoadFolderTree(resultAccount, null, HandleDownloadTestCompleted);
             }

@@ -49,9 +49,9 @@ namespace RenvaTia.FileTransfer
         {
             lock (ftpAccountList)
             {
-                if (ftpAccountList.IsLoaded)
+                if (ftpAccountList.EntityCollection != null)
                 {
-                    ftpAccountList.Value.Sort(1, ListSortDirection.Ascending);
+                    ftpAccountList.EntityCollection.Sort(1, ListSortDirection.Ascending);
                 }
 
                 resortNeeded = false;
@@ -70,7 +70,7 @@ namespace RenvaTia.FileTransfer
                     LoadCache();
                 }
 
-                return EntityCollectionHelper.CloneList(ftpAccountList.Value.Where((a) => includeInternalAccounts ? true : (!a.InternalOwnerID.HasValue)));
+                return EntityCollectionHelper.CloneList(ftpAccountList.EntityCollection.Where((a) => includeInternalAccounts ? true : (!a.InternalOwnerID.HasValue)));
             }
         }
 

@@ -28,7 +28,7 @@ namespace RenvaTia.HubTelemetry
         private int eventsCount;
 
         private static int filenameCounter = 0;
-        private static string TelemetryPath = Path.Combine(AppDataPaths.GetDataPath(), "");
+        private static string TelemetryPath = Path.Combine(AppDataPaths.GetCommonDataRoot(), "");
         private static bool isDebugLog = AppContextAccessor.IsDebug || AppContextAccessor.IsDevelopmentMode();
 
         /// <summary>
@@ -117,8 +117,8 @@ namespace RenvaTia.HubTelemetry
 
             if (EventsCount == 0)
             {
-                container.InstanceId = InstanceIdentity.GetGuid().ToString("D");
-                container.DatabaseId = HubTelemetryService.GetInstanceId();
+                container.InstanceId = InstanceIdentity.GetInstanceId().ToString("D");
+                container.DatabaseId = HubTelemetryService.GetInstanceId;
             }
             
             string eventString = JsonConvert.SerializeObject(container, s_jsonSerializerSettings);

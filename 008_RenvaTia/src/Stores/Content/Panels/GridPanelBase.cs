@@ -101,7 +101,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         public virtual void Initialize(Guid settingsKey, GridColumnContext columnContext, Action<ColumnLayout> saveLayout)
         {
-            grid.ResetColumns();
+            grid.Columns.Clear();
 
             this.settingsKey = settingsKey;
             this.columnContext = columnContext;
@@ -124,7 +124,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         public void Release()
         {
-            grid.Clear();
+            grid.OpenPagingSource(null);
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         public virtual Task SaveAsync()
         {
-            grid.SaveSettings();
+            grid.NotifyHostChanged();
             return RenvaTia.Core.Common.Threading.TaskExtensions.CompletedFalseTask;
         }
 
@@ -161,7 +161,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         public virtual Task LoadAsync()
         {
-            grid.LoadSettings();
+            grid.RefreshGrid();
             return RenvaTia.Core.Common.Threading.TaskExtensions.CompletedFalseTask;
         }
 
@@ -331,7 +331,7 @@ namespace RenvaTia.Stores.Content.Panels
             this.grid.Columns.AddRange(new GridColumn[] {
             this.iconColumn,
             this.labelColumn});
-            this.grid.SetColumnStrategy(null);
+            this.grid.SetDetailView(null);
             this.grid.EnableSearching = false;
             this.grid.GridLines = GridLinesDisplayType.Both;
             this.grid.LiveResize = false;
