@@ -341,8 +341,8 @@ namespace RenvaTia
             BackgroundTaskRunner executor = new BackgroundTaskRunner(progressItem);
 
             // Hook up events
-            sendEmailJob.AddError(OnEmailSendCompleted);
-            sendEmailJob.AddCompleted(OnEmailSendProgress);
+            sendEmailJob.Error += OnEmailSendCompleted;
+            sendEmailJob.Completed += OnEmailSendProgress;
 
             sendEmailJob.StartGenerating(executor);
 
@@ -383,8 +383,8 @@ namespace RenvaTia
             ((BackgroundTaskRunner)e.UserState).Completed();
 
             TemplateEmailJob job = (TemplateEmailJob)sender;
-            job.RemoveCompleted(OnEmailSendProgress);
-            job.RemoveError(OnEmailSendCompleted);
+            job.Completed -= OnEmailSendProgress;
+            job.Error -= OnEmailSendCompleted;
 
             if (e.Error != null)
             {
@@ -472,9 +472,9 @@ namespace RenvaTia
             // Doing print preview soon
             Cursor.Current = Cursors.WaitCursor;
 
-            TemplateSaveJob job = TemplateSaveJob.Load(template, filterCoordinator.GetSelection().GetKeyEnumerable());
+            TemplateSaveJob job = TemplateSaveJob.CreateFromKeys(template, filterCoordinator.GetSelection().GetKeyEnumerable());
 
-            ProgressDialog progressItem = new ProgressDialog(job.GetTemplateName());
+            ProgressDialog progressItem = new ProgressDialog(job.Progress);
 
             progressItem.SetDetail("Save");
             progressItem.Description = "Generating templates...";
@@ -483,9 +483,9 @@ namespace RenvaTia
 
             // Hook up events
             job.SaveCompleted += OnTemplateSaveCompleted;
-            job.SelectFile += ShowSaveTemplateDialog;
+            job.SaveFileRequested += ShowSaveTemplateDialog;
 
-            job.Start(new object[] { executor, shouldOpen });
+            job.SaveAsync(new object[] { executor, shouldOpen });
 
             executor.ShowDialog(this, TimeSpan.FromSeconds(.5));
         }
@@ -570,7 +570,7 @@ namespace RenvaTia
 
             TemplateSaveJob job = (TemplateSaveJob)sender;
             job.SaveCompleted -= OnTemplateSaveCompleted;
-            job.SelectFile -= ShowSaveTemplateDialog;
+            job.SaveFileRequested -= ShowSaveTemplateDialog;
 
             if (e.Error != null)
             {
