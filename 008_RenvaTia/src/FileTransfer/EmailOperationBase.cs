@@ -98,9 +98,9 @@ namespace RenvaTia.FileTransfer
                 Cursor = Cursors.WaitCursor;
 
                 // Disable the buttons while we are doing the test
-                EnableNextButton(false);
-                EnableBackButton(false);
-                EnableCancelButton(false);
+                EnableNext(false);
+                BackEnabled = false;
+                CancelEnabled = false;
 
                 fileTestBox.LoadFolderTree(resultAccount, null, HandleDownloadTestCompleted);
             }
