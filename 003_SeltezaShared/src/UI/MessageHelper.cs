@@ -37,6 +37,18 @@ namespace Selteza.Shared.UI
         public static DialogResult ShowQuestion(IWin32Window owner, string question) =>
             Show(owner, question, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
 
+        /// <summary>
+        /// Ask the question with the given icon; OK or Cancel
+        /// </summary>
+        public static DialogResult ShowQuestion(IWin32Window owner, MessageBoxIcon icon, string question) =>
+            Show(owner, question, MessageBoxButtons.OKCancel, icon);
+
+        /// <summary>
+        /// Ask the question with the given icon and buttons
+        /// </summary>
+        public static DialogResult ShowQuestion(IWin32Window owner, MessageBoxIcon icon, MessageBoxButtons buttons, string question) =>
+            Show(owner, question, buttons, icon);
+
         static DialogResult Show(IWin32Window owner, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             // A control of another thread is asked to show the box on its own thread

@@ -93,6 +93,26 @@ namespace RenvaTia.Common.Threading
         public bool AutoCloseWhenComplete { get; set; } = true;
 
         /// <summary>
+        /// The work has completed: the window closes and is released
+        /// </summary>
+        public void Completed()
+        {
+            CloseDialog();
+            Dispose();
+        }
+
+        /// <summary>
+        /// Close the window if it shows
+        /// </summary>
+        public void CloseDialog()
+        {
+            if (Visible)
+            {
+                Close();
+            }
+        }
+
+        /// <summary>
         /// Show each item with its state and message
         /// </summary>
         private void RefreshItems()

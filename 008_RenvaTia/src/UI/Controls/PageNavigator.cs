@@ -81,6 +81,11 @@ namespace RenvaTia.UI.Controls
         public void SelectPage(PagePanel page) => SelectedIndex = pages.IndexOf(page);
 
         /// <summary>
+        /// Bring the given page into view
+        /// </summary>
+        public void ScrollTo(PagePanel page) => SelectPage(page);
+
+        /// <summary>
         /// Leave the current page for the one at the index, unless a handler keeps the current page
         /// </summary>
         private async void ChangePageAsync(int index)
