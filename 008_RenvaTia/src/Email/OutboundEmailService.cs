@@ -61,11 +61,11 @@ namespace RenvaTia.Email
             // Release all old resources
             if (email.PlainPartResourceID > 0)
             {
-                ImageStore.ReleaseResource(email.PlainPartResourceID);
+                ImageStore.DeleteReference(email.PlainPartResourceID);
             }
             if (email.HtmlPartResourceID.HasValue)
             {
-                ImageStore.ReleaseResource(email.HtmlPartResourceID.Value);
+                ImageStore.DeleteReference(email.HtmlPartResourceID.Value);
             }
             
             // See if they want to use the HTML as the plain text
@@ -102,7 +102,7 @@ namespace RenvaTia.Email
             {
                 try
                 {
-                    PackageResource resource = ImageStore.CreateResourceFromUri(imageUri.LocalPath, email.EmailOutboundID, false);
+                    PackageResource resource = ImageStore.Create(imageUri.LocalPath, email.EmailOutboundID, false);
                     imageNode.Value = resource.Filename;
 
                     imageNode.OwnerNode.Attributes.Append("cid", newValue);

@@ -17,8 +17,8 @@ namespace RenvaTia.Shipping
         {
             List<PackageDefinition> baseList = new List<PackageDefinition>();
 
-            List<PackageResource> customFormShipments = ImageStore.GetRelatedEntities(shipmentId).Where(y => y.Label.StartsWith("Custom")).ToList();
-            List<PackageResource> newPaperworkShipments = ImageStore.GetRelatedEntities(shipmentId).Where(y => y.Label.StartsWith("NewPaperwork")).ToList();
+            List<PackageResource> customFormShipments = ImageStore.GetResources(shipmentId).Where(y => y.Label.StartsWith("Custom")).ToList();
+            List<PackageResource> newPaperworkShipments = ImageStore.GetResources(shipmentId).Where(y => y.Label.StartsWith("NewPaperwork")).ToList();
 
             // Only one order
             if (orderIds.Count == 1)

@@ -372,7 +372,7 @@ namespace RenvaTia.Templates
         private static void UpdateResourceReferences(TemplateEntity template)
         {
             XDocument xdocument = XDocument.Parse(template.Xsl, LoadOptions.PreserveWhitespace);
-            List<long> existingReferenceIds = ImageStore.GetReferenceIDs(template.TemplateID);
+            List<long> existingReferenceIds = ImageStore.GetReferenceIds(template.TemplateID);
             List<long> usedReferenceIds = new List<long>();
             List<long> keptReferenceIds = new List<long>();
             bool changed = false;
@@ -451,7 +451,7 @@ namespace RenvaTia.Templates
 
             foreach (long referenceId in existingReferenceIds.Except(usedReferenceIds.Concat(keptReferenceIds)))
             {
-                ImageStore.Delete(referenceId);
+                ImageStore.DeleteReference(referenceId);
             }
         }
     }

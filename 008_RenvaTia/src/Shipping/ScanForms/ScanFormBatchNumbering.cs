@@ -59,7 +59,7 @@ namespace RenvaTia.Shipping.ScanForms
         /// </summary>
         private static List<PackageResource> GetScanFormPrintoutEntities(ScanFormSummary scanForm)
         {
-            List<PackageResource> printOutputs = printOutputs = ImageStore.GetScanFormPrintOutputs(scanForm.ScanFormId);
+            List<PackageResource> printOutputs = printOutputs = ImageStore.GetResources(scanForm.ScanFormId);
             if (printOutputs == null || printOutputs.IsCountZero())
             {
                 throw new ShippingException("No printed output is associated with the generated Cost Center/SCAN form: " + scanForm.ScanFormId);

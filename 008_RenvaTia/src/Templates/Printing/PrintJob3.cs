@@ -88,7 +88,7 @@ namespace RenvaTia.Templates.Printing
         [ActionTiming]
         private void PrintThumbnail()
         {
-            ImageStore.LoadConsumer(sampleJob.PrintResultID);
+            ImageStore.GetResources(sampleJob.PrintResultID);
             PackageResource resource = ImageStore.GetResource(sampleJob.ContentResourceID);
 
             editorParams = new ProcessingTemplate((TemplateNavigator) null, resource.ReadText());

@@ -95,7 +95,7 @@ namespace RenvaTia.Templates.Printing
                             (attribute, uri, existing) => ReplaceImageUrl(uri, printResult, attribute, existing));
                     }
 
-                    PackageResource contentResource = ImageStore.CreateResourceForContent(content, printResult.PrintResultID, false);
+                    PackageResource contentResource = ImageStore.CreateResourceFromString(content, printResult.PrintResultID, false);
                     printResult.ContentResourceID = contentResource.ReferenceID;
 
                     using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, TransactionScopeAsyncFlowOption.Enabled))
@@ -125,7 +125,7 @@ namespace RenvaTia.Templates.Printing
         {
             try
             {
-                PackageResource resourceEntity = ImageStore.CreateResourceForFile(uri.LocalPath, printResult.PrintResultID, false);
+                PackageResource resourceEntity = ImageStore.Create(uri.LocalPath, printResult.PrintResultID, false);
 
                 htmlAttribute.Value = resourceEntity.Filename;
                 htmlAttribute.OwnerNode.Attributes.Append("data-originalurl", existing);
