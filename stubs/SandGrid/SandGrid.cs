@@ -20,6 +20,7 @@ namespace Divelements.SandGrid
     public enum GridLinesDisplayType { None, Horizontal, Vertical, Both }
     public enum RowHighlightType { None, NoHighlight, Cell, Cells, Full, EntireRow, HighlightFullRow, Office2007, WindowsXP }
     public enum RowEditMode { SelectedRow, AllRows }
+    public enum RowScope { All }
     public enum MouseEditMode { None, SingleClick, DoubleClick }
     public enum KeyboardEditMode { None, EditOnKeystrokeOrF2 }
     public enum CellDragBehavior { None }
@@ -166,6 +167,40 @@ namespace Divelements.SandGrid
         {
             return row.GetCellValue(this);
         }
+
+        /// <summary>Draws a cell of the column: its image and text in its bounds (SandGrid draws cells through their column).</summary>
+        protected internal virtual void DrawCell(RenderingContext context, GridRow row, object value, Font cellFont, Image image, Rectangle bounds, bool selected, TextFormattingInformation textFormat, Color cellForeColor)
+        {
+            Rectangle textBounds = bounds;
+            if (image != null)
+            {
+                context.Graphics.DrawImage(image, bounds.Left + 2, bounds.Top + Math.Max(0, (bounds.Height - image.Height) / 2), image.Width, image.Height);
+                int shift = image.Width + 2 + (row.Owner?.ImageTextSeparation ?? 2);
+                textBounds = new Rectangle(bounds.Left + shift, bounds.Top, Math.Max(0, bounds.Width - shift), bounds.Height);
+            }
+            string text = value is string ? (string) value : value == null ? row.Owner?.NullRepresentation ?? string.Empty : Convert.ToString(value);
+            IndependentText.DrawText(context.Graphics, text, cellFont, textBounds, textFormat, cellForeColor);
+        }
+
+        /// <summary>Width of the column's widest cell (image and text, with padding) over the rows of the scope (All: every row and nested row, shown or not), and of the header if asked.</summary>
+        public int GetMaximumCellWidth(RowScope scope, bool includeHeader)
+        {
+            Font font = Font ?? Owner?.Font ?? Control.DefaultFont;
+            int width = includeHeader ? TextRenderer.MeasureText(HeaderText ?? string.Empty, font).Width + 8 : 0;
+            Stack<GridRow> rows = new Stack<GridRow>(Grid?.Rows ?? Enumerable.Empty<GridRow>());
+            while (rows.Count > 0)
+            {
+                GridRow row = rows.Pop();
+                foreach (GridRow nested in row.NestedRows) rows.Push(nested);
+                GridCell cell = Index >= 0 && Index < row.Cells.Count ? row.Cells[Index] : null;
+                object value = GetValue(row);
+                Image image = value as Image ?? cell?.Image;
+                string text = value is Image ? string.Empty : value is string ? (string) value : value == null ? Owner?.NullRepresentation ?? string.Empty : FormatValue(value);
+                int cellWidth = TextRenderer.MeasureText(text, cell?.Font ?? row.Font ?? font).Width + 8 + (image == null ? 0 : image.Width + 2 + (Owner?.ImageTextSeparation ?? 2));
+                width = Math.Max(width, cellWidth);
+            }
+            return width;
+        }
     }
 
     public class GridColumnCollection : Collection<GridColumn>
@@ -224,23 +259,6 @@ namespace Divelements.SandGrid
         public Color BackColor { get; set; } = Color.Empty;
         public CellForeColorSource ForeColorSource { get; set; }
 
-        /// <summary>Draws the cell's image and text in its bounds.</summary>
-        protected virtual void DrawCell(RenderingContext context, GridRow row, object value, Font cellFont, Image image, Rectangle bounds, bool selected, TextFormattingInformation textFormat, Color cellForeColor)
-        {
-            Rectangle textBounds = bounds;
-            if (image != null)
-            {
-                context.Graphics.DrawImage(image, bounds.Left + 2, bounds.Top + Math.Max(0, (bounds.Height - image.Height) / 2), image.Width, image.Height);
-                int shift = image.Width + 2 + (row.Owner?.ImageTextSeparation ?? 2);
-                textBounds = new Rectangle(bounds.Left + shift, bounds.Top, Math.Max(0, bounds.Width - shift), bounds.Height);
-            }
-            if (!BackColor.IsEmpty && !selected)
-                using (SolidBrush brush = new SolidBrush(BackColor))
-                    context.Graphics.FillRectangle(brush, bounds);
-            string text = value is string ? (string) value : value == null ? row.Owner?.NullRepresentation ?? string.Empty : Convert.ToString(value);
-            IndependentText.DrawText(context.Graphics, text, cellFont, textBounds, textFormat, cellForeColor);
-        }
-
         internal void Paint(RenderingContext context, GridRow row, GridColumn column, Rectangle bounds, bool selected)
         {
             object cellValue = column.GetValue(row);
@@ -257,7 +275,10 @@ namespace Divelements.SandGrid
                 !ForeColor.IsEmpty && ForeColorSource != CellForeColorSource.UseElementStyle ? ForeColor :
                 !column.ForeColor.IsEmpty ? column.ForeColor : row.Owner.ForeColor;
             TextFormattingInformation format = TextFormattingInformation.CreateFormattingInformation(column.CellHorizontalAlignment, column.CellVerticalAlignment, column.AllowWrap);
-            DrawCell(context, row, cellValue, font, image, bounds, selected, format, fore);
+            if (!BackColor.IsEmpty && !selected)
+                using (SolidBrush brush = new SolidBrush(BackColor))
+                    context.Graphics.FillRectangle(brush, bounds);
+            column.DrawCell(context, row, cellValue, font, image, bounds, selected, format, fore);
         }
     }
 

@@ -38,5 +38,19 @@ namespace RenvaTia.Tests.GridCommon
             Assert.False(StaysOpen(true));
             Assert.True(StaysOpen(false));
         }
+
+        // When the work reports completion the shown window closes and is released
+        [Fact]
+        public void CompletedClosesAndReleasesTheShownDialog()
+        {
+            ProgressDialog dialog = new ProgressDialog("Detect") { AutoCloseWhenComplete = false };
+            dialog.Show();
+            Application.DoEvents();
+
+            dialog.Completed();
+
+            Assert.False(dialog.Visible);
+            Assert.True(dialog.IsDisposed);
+        }
     }
 }

@@ -100,9 +100,9 @@ namespace RenvaTia.UI.Controls.SandGrid
     }
 
     /// <summary>
-    /// A grid cell whose subclasses draw it in their own style
+    /// A grid column whose subclasses draw its cells in their own style (SandGrid draws cells through their column)
     /// </summary>
-    public class StyledGridCell : GridCell
+    public class StyledGridCell : GridColumn
     {
     }
 }
