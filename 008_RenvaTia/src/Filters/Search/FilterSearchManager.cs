@@ -97,7 +97,7 @@ namespace RenvaTia.Filters.Search
                     filter.IsFolder = false;
                     filter.Definition = null;
                     filter.State = (byte) FilterState.Disabled;
-                    adapter.SaveNewEntity(filter);
+                    adapter.SaveEntity(filter);
 
                     // Save the filter sequence
                     FilterSequenceEntity seq = new FilterSequenceEntity();
@@ -105,7 +105,7 @@ namespace RenvaTia.Filters.Search
                     seq.Parent = null;
                     seq.Filter = filter;
                     seq.Position = 0;
-                    adapter.SaveNewEntity(seq);
+                    adapter.SaveEntity(seq);
 
                     // Save the content
                     FilterNodeContentEntity content = new FilterNodeContentEntity();
@@ -119,7 +119,7 @@ namespace RenvaTia.Filters.Search
                     content.EntityExistsQuery = "";
                     content.ColumnMask = new byte[0];
                     content.JoinMask = 0;
-                    adapter.SaveNewEntity(content);
+                    adapter.SaveEntity(content);
 
                     // Save the filter node
                     FilterNodeEntity node = new FilterNodeEntity();
@@ -129,7 +129,7 @@ namespace RenvaTia.Filters.Search
                     node.FilterNodeContent = content;
                     node.Created = DateTime.UtcNow;
                     node.Purpose = (int) FilterNodePurpose.Search;
-                    adapter.SaveNewEntity(node);
+                    adapter.SaveEntity(node);
                 }
                 finally
                 {

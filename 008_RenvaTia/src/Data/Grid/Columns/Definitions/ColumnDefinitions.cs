@@ -84,7 +84,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
 
                 new GridColumn2("", false, new GridEnumDisplayType<ThermalLanguage>(EnumSortMethod.Description), "", ThermalLanguage.None, ShipmentFields.RequestedLabelFormat){DefaultWidth=60},
                 new GridColumn2("", false, new GridActualLabelFormatDisplayType(), "",ThermalLanguage.None, ShipmentFields.ActualLabelFormat){DefaultWidth=60},
-                new GridColumn2("",new GridEnumDisplayType<TrackingState>(EnumSortMethod.Description), "",TrackingState.Available, ShipmentFields.TrackingStatus){DefaultWidth=100},
+                new GridColumn2("",new GridEnumDisplayType<TrackingStatus>(EnumSortMethod.Description), "",TrackingStatus.Delivered, ShipmentFields.TrackingStatus){DefaultWidth=100},
             };
         }
 
