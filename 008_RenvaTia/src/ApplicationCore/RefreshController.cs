@@ -250,7 +250,7 @@ namespace RenvaTia.ApplicationCore
                 return false;
             }
 
-            if (DatabaseUpgradeMonitor.ShouldStop())
+            if (Setup.DatabaseSetup2.ValidateDatabase())
             {
                 return false;
             }
@@ -376,7 +376,7 @@ namespace RenvaTia.ApplicationCore
                 ShippingOriginCache.MarkStale();
                 UspsAccountRepository.CheckForChangesNeeded();
                 EndiciaAccountLoader.Invalidate();
-                ShipmentEditingCache.CheckForChangesNeeded();
+                DimensionsProfileCache.Invalidate();
                 ShippingProfileManager2.InvalidateCache();
                 FedExAccountCache.InvalidateCache();
                 UpsAccountFilters.CheckForChangesNeeded();
