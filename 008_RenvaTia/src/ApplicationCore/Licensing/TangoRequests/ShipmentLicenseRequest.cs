@@ -266,8 +266,8 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
             request.Variables.Add(Variables.RateShipmentType, rateShipmentType.HasValue ? ((int) rateShipmentType.Value).ToString() : string.Empty);
             request.Variables.Add(Variables.RatePackageCount, shippingManagerShipmentDetail.GetPackageCount().ToString());
 
-            request.Variables.Add(Variables.Carrier, ShipmentTypeManager2.GetCarrierName(shippingManager.ShipmentTypeCode));
-            request.Variables.Add(Variables.Service, ShipmentTypeManager2.GetServiceDescription(shipment));
+            request.Variables.Add(Variables.Carrier, shippingManager.ShipmentTypeName);
+            request.Variables.Add(Variables.Service, ShipmentTypeManager2.GetServiceUsed(shipment));
             request.Variables.Add(Variables.TrackingNumber, originalTrackingNumber);
             request.Variables.Add(Variables.RateServiceName, shippingManagerShipmentDetail.GetServiceName());
         }
