@@ -453,7 +453,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // 
             // invoiceOther
             // 
-            this.invoiceOther.SetAmount(new decimal(new int[] {
+            this.invoiceOther.Amount = (new decimal(new int[] {
             0,
             0,
             0,
@@ -467,7 +467,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // 
             // invoiceInsurance
             // 
-            this.invoiceInsurance.SetAmount(new decimal(new int[] {
+            this.invoiceInsurance.Amount = (new decimal(new int[] {
             0,
             0,
             0,
@@ -481,7 +481,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // 
             // invoiceFreight
             // 
-            this.invoiceFreight.SetAmount(new decimal(new int[] {
+            this.invoiceFreight.Amount = (new decimal(new int[] {
             0,
             0,
             0,
@@ -731,7 +731,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // 
             // unitPrice
             // 
-            this.unitPrice.SetAmount(new decimal(new int[] {
+            this.unitPrice.Amount = (new decimal(new int[] {
             0,
             0,
             0,

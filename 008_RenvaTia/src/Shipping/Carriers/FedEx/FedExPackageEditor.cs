@@ -89,19 +89,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     FedExShipmentEntity fedex = shipment.FedEx;
 
                     // Load Freight Shipment data
-                    BindingHelper.LoadControlValue(handlinUnitsTotal, fedex.FreightTotalHandlinUnits.ToString());
-                    BindingHelper.LoadControlValue(roleComboBox, fedex.FreightRole);
-                    BindingHelper.LoadControlValue(paymenTypComboBox, fedex.FreightCollectTerms);
-                    BindingHelper.LoadControlValue(classComboBox, fedex.FreightClass);
-                    BindingHelper.LoadControlValue(guaranteeComboBox, fedex.FreightGuaranteeType);
-                    BindingHelper.LoadControlValue(guaranteeReadyDateTimePicker, fedex.FreightGuaranteeDate);
+                    BindingHelper.ApplyMultiText(handlinUnitsTotal, fedex.FreightTotalHandlinUnits.ToString());
+                    BindingHelper.ApplyMultiValue(roleComboBox, (FedExFreightShipmentRoleType) fedex.FreightRole);
+                    BindingHelper.ApplyMultiValue(paymenTypComboBox, (FedExFreightCollectTermsType) fedex.FreightCollectTerms);
+                    BindingHelper.ApplyMultiValue(classComboBox, (FedExFreightClassType) fedex.FreightClass);
+                    BindingHelper.ApplyMultiValue(guaranteeComboBox, (FedExFreightGuaranteeType) fedex.FreightGuaranteeType);
+                    BindingHelper.ApplyMultiDate(guaranteeReadyDateTimePicker, fedex.FreightGuaranteeDate);
 
                     FedExFreightSpecialServicesType specialServicesType = (FedExFreightSpecialServicesType) fedex.FreightSpecialServices;
 
                     foreach (FreightSpecialServiceEntry item in specialServicesMap)
                     {
                         // for each check box update with helper method LoadControlValue to check the appropraite boxes
-                        BindingHelper.LoadControlValue(item.Control, specialServicesType.HasFlag(item.SpecialServicesType));
+                        BindingHelper.ApplyMultiCheck(item.Control, specialServicesType.HasFlag(item.SpecialServicesType));
                     }
                 }
 
@@ -119,7 +119,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 FedExShipmentEntity fedex = shipment.FedEx;
 
                 // Save Freight Shipment data
-                BindingHelper.SaveDataToEntity(handlinUnitsTotal, x => {
+                BindingHelper.ReadMultiText(handlinUnitsTotal, x => {
                     int value;
                     if (int.TryParse(x, out value))
                     {
@@ -127,11 +127,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     }
                 });
 
-                BindingHelper.SaveDataToEntity(roleComboBox, x => fedex.FreightRole = (FedExFreightShipmentRoleType) x);
-                BindingHelper.SaveDataToEntity(paymenTypComboBox, x => fedex.FreightCollectTerms = (FedExFreightCollectTermsType) x);
-                BindingHelper.SaveDataToEntity(classComboBox, x => fedex.FreightClass = (FedExFreightClassType) x);
-                BindingHelper.SaveDataToEntity(guaranteeComboBox, x => fedex.FreightGuaranteeType = (FedExFreightGuaranteeType) x);
-                BindingHelper.SaveDataToEntity(guaranteeReadyDateTimePicker, x => fedex.FreightGuaranteeDate = x);
+                BindingHelper.ReadMultiValue(roleComboBox, x => fedex.FreightRole = (int) (FedExFreightShipmentRoleType) x);
+                BindingHelper.ReadMultiValue(paymenTypComboBox, x => fedex.FreightCollectTerms = (int) (FedExFreightCollectTermsType) x);
+                BindingHelper.ReadMultiValue(classComboBox, x => fedex.FreightClass = (int) (FedExFreightClassType) x);
+                BindingHelper.ReadMultiValue(guaranteeComboBox, x => fedex.FreightGuaranteeType = (int) (FedExFreightGuaranteeType) x);
+                BindingHelper.ReadMultiDate(guaranteeReadyDateTimePicker, x => fedex.FreightGuaranteeDate = x);
 
                 fedex.FreightSpecialServices = CombineSpecialServices(fedex.FreightSpecialServices, specialServicesMap);
             }
@@ -148,7 +148,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private int AggregateSpecialServices(int specialServicesTypeVal, FreightSpecialServiceEntry value)
         {
-            BindingHelper.SaveDataToEntity(value.Control, x =>
+            BindingHelper.ReadMultiCheck(value.Control, x =>
                 specialServicesTypeVal = CalculateSpecialServicesFlag(x, specialServicesTypeVal, value.SpecialServicesType));
 
             return specialServicesTypeVal;
@@ -470,7 +470,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.guaranteeComboBox.FormattingEnabled = true;
             this.guaranteeComboBox.Location = new System.Drawing.Point(94, 3);
             this.guaranteeComboBox.Name = "guaranteeComboBox";
-            this.guaranteeComboBox.SetToolTip(null);
+            this.guaranteeComboBox.SetPromptText(null);
             this.guaranteeComboBox.Size = new System.Drawing.Size(106, 21);
             this.guaranteeComboBox.TabIndex = 46;
             // 
@@ -488,7 +488,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.classComboBox.FormattingEnabled = true;
             this.classComboBox.Location = new System.Drawing.Point(113, 61);
             this.classComboBox.Name = "classComboBox";
-            this.classComboBox.SetToolTip(null);
+            this.classComboBox.SetPromptText(null);
             this.classComboBox.Size = new System.Drawing.Size(106, 21);
             this.classComboBox.TabIndex = 3;
             // 
@@ -498,7 +498,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.paymenTypComboBox.FormattingEnabled = true;
             this.paymenTypComboBox.Location = new System.Drawing.Point(113, 32);
             this.paymenTypComboBox.Name = "paymenTypComboBox";
-            this.paymenTypComboBox.SetToolTip(null);
+            this.paymenTypComboBox.SetPromptText(null);
             this.paymenTypComboBox.Size = new System.Drawing.Size(106, 21);
             this.paymenTypComboBox.TabIndex = 2;
             // 
@@ -508,7 +508,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.roleComboBox.FormattingEnabled = true;
             this.roleComboBox.Location = new System.Drawing.Point(113, 3);
             this.roleComboBox.Name = "roleComboBox";
-            this.roleComboBox.SetToolTip(null);
+            this.roleComboBox.SetPromptText(null);
             this.roleComboBox.Size = new System.Drawing.Size(106, 21);
             this.roleComboBox.TabIndex = 1;
             // 

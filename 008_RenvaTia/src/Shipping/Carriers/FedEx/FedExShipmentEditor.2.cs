@@ -14,6 +14,7 @@ using RenvaTia.Shipping.Carriers.FedEx.Enums;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.Shipping.Settings.Origin;
+using RenvaTia.UI.Controls;
 
 namespace RenvaTia.Shipping.Carriers.FedEx
 {

@@ -1866,8 +1866,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.insuranceControl.Name = "insuranceControl";
 			this.insuranceControl.Size = new System.Drawing.Size(345, 148);
 			this.insuranceControl.TabIndex = 0;
-			this.insuranceControl.AddChanged(new System.EventHandler(this.HandleSelectionChanged));
-			this.insuranceControl.AddEdited(new System.EventHandler(this.OnRefreshRequested));
+			this.insuranceControl.Changed += new System.EventHandler(this.HandleSelectionChanged);
+			this.insuranceControl.Edited += new System.EventHandler(this.OnRefreshRequested);
 			this.insuranceControl.Resize += new System.EventHandler(this.OnPanelSizeChanged);
 			// 
 			// insuranceValueBox

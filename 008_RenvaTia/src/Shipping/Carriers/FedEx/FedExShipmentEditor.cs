@@ -208,7 +208,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             InitializeComponent();
 
-            accountRateProvider.SelectionChanged += HandleSelectionChanged;
+            accountRateProvider.AddSelectionChanged(HandleSelectionChanged);
         }
 
         /// <summary>
@@ -414,54 +414,54 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 foreach (ShipmentEntity shipment in LoadedShipments)
                 {
-                    BindingHelper.SelectComboValue(accountComboBox, shipment.FedEx.FedExAccountID);
-                    BindingHelper.SelectComboValue(serviceComboBox, (FedExServiceType) shipment.FedEx.Service);
-                    BindingHelper.SelectComboValue(carrierAccountSelector, (FedExDropoffType) shipment.FedEx.DropoffType);
-                    BindingHelper.LoadCheckBox(autoPrintCheck, shipment.FedEx.ReturnsClearance);
-                    BindingHelper.LoadCheckBox(signatureCheck, shipment.FedEx.ThirdPartyConsignee);
-                    BindingHelper.LoadDate(shipDatePicker, shipment.ShipDate.ToLocalTime());
-                    BindingHelper.SelectComboValue(packagingComboBox, (FedExPackagingType) shipment.FedEx.PackagingType);
-                    BindingHelper.LoadCheckBox(nonStandardContainerCheckBox, shipment.FedEx.NonStandardContainer);
-                    BindingHelper.SelectComboValue(codSelector, (FedExOriginResidentialDetermination) shipment.FedEx.OriginResidentialDetermination);
-                    BindingHelper.SelectComboValue(dutiesSelector, (FedExConfirmationType) shipment.FedEx.Signature);
+                    BindingHelper.ApplyMultiValue(accountComboBox, shipment.FedEx.FedExAccountID);
+                    BindingHelper.ApplyMultiValue(serviceComboBox, (FedExServiceType) shipment.FedEx.Service);
+                    BindingHelper.ApplyMultiValue(carrierAccountSelector, (FedExDropoffType) shipment.FedEx.DropoffType);
+                    BindingHelper.ApplyMultiCheck(autoPrintCheck, shipment.FedEx.ReturnsClearance);
+                    BindingHelper.ApplyMultiCheck(signatureCheck, shipment.FedEx.ThirdPartyConsignee);
+                    BindingHelper.ApplyMultiDate(shipDatePicker, shipment.ShipDate.ToLocalTime());
+                    BindingHelper.ApplyMultiValue(packagingComboBox, (FedExPackagingType) shipment.FedEx.PackagingType);
+                    BindingHelper.ApplyMultiCheck(nonStandardContainerCheckBox, shipment.FedEx.NonStandardContainer);
+                    BindingHelper.ApplyMultiValue(codSelector, (FedExOriginResidentialDetermination) shipment.FedEx.OriginResidentialDetermination);
+                    BindingHelper.ApplyMultiValue(dutiesSelector, (FedExConfirmationType) shipment.FedEx.Signature);
 
                     // Package references
-                    BindingHelper.LoadTokenText(departmentTokenEditor, shipment.FedEx.ReferenceCustomer);
-                    BindingHelper.LoadTokenText(poNumberTokenEditor, shipment.FedEx.ReferenceInvoice);
-                    BindingHelper.LoadTokenText(descriptionTokenEditor, shipment.FedEx.ReferencePO);
-                    BindingHelper.LoadTokenText(commentsTokenEditor, shipment.FedEx.ReferenceShipmentIntegrity);
+                    BindingHelper.ApplyMultiToken(departmentTokenEditor, shipment.FedEx.ReferenceCustomer);
+                    BindingHelper.ApplyMultiToken(poNumberTokenEditor, shipment.FedEx.ReferenceInvoice);
+                    BindingHelper.ApplyMultiToken(descriptionTokenEditor, shipment.FedEx.ReferencePO);
+                    BindingHelper.ApplyMultiToken(commentsTokenEditor, shipment.FedEx.ReferenceShipmentIntegrity);
 
                     // Payor
-                    BindingHelper.SelectComboValue(payorTransportTypeComboBox, (FedExSpecialServiceType) shipment.FedEx.PayorTransportType);
-                    BindingHelper.LoadTokenText(dropoffTokenEditor, shipment.FedEx.PayorTransportAccount);
-                    BindingHelper.LoadText(codNoteBox, shipment.FedEx.PayorTransportName);
+                    BindingHelper.ApplyMultiValue(payorTransportTypeComboBox, (FedExSpecialServiceType) shipment.FedEx.PayorTransportType);
+                    BindingHelper.ApplyMultiToken(dropoffTokenEditor, shipment.FedEx.PayorTransportAccount);
+                    BindingHelper.ApplyMultiText(codNoteBox, shipment.FedEx.PayorTransportName);
 
-                    BindingHelper.SelectComboValue(payorCountryComboBox, CountryCodeHelper.GetCountryCode(shipment.FedEx.PayorCountryCode ?? string.Empty));
-                    BindingHelper.LoadTokenText(payorPostalCodeTextBox, shipment.FedEx.PayorPostalCode ?? string.Empty);
+                    BindingHelper.ApplyMultiValue(payorCountryComboBox, CountryCodeHelper.GetCountryCode(shipment.FedEx.PayorCountryCode ?? string.Empty));
+                    BindingHelper.ApplyMultiToken(payorPostalCodeTextBox, shipment.FedEx.PayorPostalCode ?? string.Empty);
 
-                    BindingHelper.SelectComboValue(dropoffSelector, (FedExSpecialServiceType) shipment.FedEx.PayorDutiesType);
-                    BindingHelper.LoadText(extraServiceNoteBox, shipment.FedEx.PayorDutiesAccount);
+                    BindingHelper.ApplyMultiValue(dropoffSelector, (FedExSpecialServiceType) shipment.FedEx.PayorDutiesType);
+                    BindingHelper.ApplyMultiText(extraServiceNoteBox, shipment.FedEx.PayorDutiesAccount);
 
-                    BindingHelper.LoadCheckBox(includeShipNotesCheck, shipment.FedEx.SaturdayDelivery);
+                    BindingHelper.ApplyMultiCheck(includeShipNotesCheck, shipment.FedEx.SaturdayDelivery);
 
                     // Home delivery
-                    BindingHelper.LoadText(homeDeliveryInstructionsBox, shipment.FedEx.HomeDeliveryInstructions);
-                    BindingHelper.SelectComboValue(homeDeliveryTypeComboBox, (FedExPackagingType) shipment.FedEx.HomeDeliveryType);
-                    BindingHelper.LoadDate(deliveryDatePicker, shipment.FedEx.HomeDeliveryDate);
-                    BindingHelper.LoadText(homeDeliveryPhoneBox, shipment.FedEx.HomeDeliveryPhone);
+                    BindingHelper.ApplyMultiText(homeDeliveryInstructionsBox, shipment.FedEx.HomeDeliveryInstructions);
+                    BindingHelper.ApplyMultiValue(homeDeliveryTypeComboBox, (FedExPackagingType) shipment.FedEx.HomeDeliveryType);
+                    BindingHelper.ApplyMultiDate(deliveryDatePicker, shipment.FedEx.HomeDeliveryDate);
+                    BindingHelper.ApplyMultiText(homeDeliveryPhoneBox, shipment.FedEx.HomeDeliveryPhone);
 
                     // SmartPost
-                    BindingHelper.SelectComboValue(returnServiceSelector, shipment.FedEx.SmartPostHubID);
-                    BindingHelper.SelectComboValue(signatureOptionSelector, (FedExSignatureOption) shipment.FedEx.SmartPostIndicia);
-                    BindingHelper.SelectComboValue(insuranceTypeSelector, (FedExSmartPostEndorsement) shipment.FedEx.SmartPostEndorsement);
-                    BindingHelper.LoadCheckBox(declaredValueCheck, shipment.FedEx.SmartPostConfirmation);
-                    BindingHelper.LoadTokenText(shipNoteTokenEditor, shipment.FedEx.SmartPostCustomerManifest);
+                    BindingHelper.ApplyMultiValue(returnServiceSelector, shipment.FedEx.SmartPostHubID);
+                    BindingHelper.ApplyMultiValue(signatureOptionSelector, (FedExSignatureOption) shipment.FedEx.SmartPostIndicia);
+                    BindingHelper.ApplyMultiValue(insuranceTypeSelector, (FedExSmartPostEndorsement) shipment.FedEx.SmartPostEndorsement);
+                    BindingHelper.ApplyMultiCheck(declaredValueCheck, shipment.FedEx.SmartPostConfirmation);
+                    BindingHelper.ApplyMultiToken(shipNoteTokenEditor, shipment.FedEx.SmartPostCustomerManifest);
 
                     // Delivered Duty Paid?
-                    BindingHelper.LoadCheckBox(deliveredDutyPaidCheckBoxEx, shipment.FedEx.DeliveredDutyPaid ?? false);
+                    BindingHelper.ApplyMultiCheck(deliveredDutyPaidCheckBoxEx, shipment.FedEx.DeliveredDutyPaid ?? false);
 
                     // Declaration statement flag
-                    BindingHelper.LoadCheckBox(declarationStatementCheckBoxEx, shipment.FedEx.DeclarationStatement);
+                    BindingHelper.ApplyMultiCheck(declarationStatementCheckBoxEx, shipment.FedEx.DeclarationStatement);
 
                     LoadEmailNotifications(shipment.FedEx);
                 }
@@ -505,8 +505,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             LoadNotificationCheckBoxes(fedex.EmailNotifyOther, otherNotificationFlags);
             LoadNotificationCheckBoxes(fedex.EmailNotifyBroker, brokerNotificationFlags);
 
-            BindingHelper.LoadText(otherEmailAddressBox, fedex.EmailNotifyOtherAddress);
-            BindingHelper.LoadText(emailMessageBox, fedex.EmailNotifyMessage);
+            BindingHelper.ApplyMultiText(otherEmailAddressBox, fedex.EmailNotifyOtherAddress);
+            BindingHelper.ApplyMultiText(emailMessageBox, fedex.EmailNotifyMessage);
         }
 
         /// <summary>
@@ -518,7 +518,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             foreach (FedExNotificationBinding notificationControl in notificationControls)
             {
-                BindingHelper.LoadCheckBox(notificationControl.Control, notificationTypes.HasFlag(notificationControl.NotificationType));
+                BindingHelper.ApplyMultiCheck(notificationControl.Control, notificationTypes.HasFlag(notificationControl.NotificationType));
             }
         }
 
@@ -532,8 +532,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             fedex.EmailNotifyOther = ApplyNotificationFlags(fedex.EmailNotifyOther, otherNotificationFlags);
             fedex.EmailNotifyBroker = ApplyNotificationFlags(fedex.EmailNotifyBroker, brokerNotificationFlags);
 
-            BindingHelper.SaveText(otherEmailAddressBox, value => fedex.EmailNotifyOtherAddress = value);
-            BindingHelper.SaveText(emailMessageBox, value => fedex.EmailNotifyMessage = value);
+            BindingHelper.ReadMultiText(otherEmailAddressBox, value => fedex.EmailNotifyOtherAddress = value);
+            BindingHelper.ReadMultiText(emailMessageBox, value => fedex.EmailNotifyMessage = value);
         }
 
         /// <summary>
@@ -549,7 +549,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private int ApplyNotificationFlag(int fedexEmailNotificationEntityValue, FedExNotificationBinding notificationControl)
         {
-            BindingHelper.SaveCheckBox(notificationControl.Control, f => fedexEmailNotificationEntityValue = SetNotificationFlag(f, fedexEmailNotificationEntityValue, notificationControl.NotificationType));
+            BindingHelper.ReadMultiCheck(notificationControl.Control, f => fedexEmailNotificationEntityValue = SetNotificationFlag(f, fedexEmailNotificationEntityValue, notificationControl.NotificationType));
 
             return fedexEmailNotificationEntityValue;
         }

@@ -46,8 +46,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             InitializeComponent();
             AutoSize = false;
 
-            freightProfile.Saved += OnSaved;
-            logisticsProfile.Saved += OnSaved;
+            freightProfile.AddChangedHandler(OnSaved);
+            logisticsProfile.AddSettingsChanged(OnSaved);
         }
 
         /// <summary>
@@ -74,8 +74,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             }
             if (shipments.All(s => FedExRules.IsNullableSpecialService((FedExServiceType) s.FedEx.Service)))
             {
-                freightProfile.LoadFreightProfile();
-                logisticsProfile.LoadProfile(shipments);
+                freightProfile.LoadShipments(shipments, true);
+                logisticsProfile.LoadShipments(shipments);
             }
         }
 
@@ -86,7 +86,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             if (freightProfile.Visible)
             {
-                freightProfile.setFreightProfile(saveDescription);
+                freightProfile.ReloadPackages(saveDescription);
                 RefreshLayout();
             }
         }
@@ -123,8 +123,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             if (disposing)
             {
                 components?.Dispose();
-                freightProfile.Saved -= OnSaved;
-                logisticsProfile.Saved -= OnSaved;
+                freightProfile.RemoveChangedHandler(OnSaved);
+                logisticsProfile.RemoveSettingsChanged(OnSaved);
             }
 
             base.Dispose(disposing);

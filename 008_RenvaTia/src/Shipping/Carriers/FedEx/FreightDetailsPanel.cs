@@ -39,10 +39,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 foreach (ShipmentEntity shipment in shipments)
                 {
-                    BindingHelper.LoadValue(textBoxBookingNumber, shipment.FedEx.FreightBookingNumber);
-                    BindingHelper.LoadValue(checkBoxInsidePickup, shipment.FedEx.FreightInsidePickup);
-                    BindingHelper.LoadValue(checkBoxInsideDelivery, shipment.FedEx.FreightInsideDelivery);
-                    BindingHelper.LoadValue(textBoxLoadAndCount, shipment.FedEx.FreightLoadAndCount.ToString());
+                    BindingHelper.ApplyMultiText(textBoxBookingNumber, shipment.FedEx.FreightBookingNumber);
+                    BindingHelper.ApplyMultiCheck(checkBoxInsidePickup, shipment.FedEx.FreightInsidePickup);
+                    BindingHelper.ApplyMultiCheck(checkBoxInsideDelivery, shipment.FedEx.FreightInsideDelivery);
+                    BindingHelper.ApplyMultiText(textBoxLoadAndCount, shipment.FedEx.FreightLoadAndCount.ToString());
                 }
             }
         }
@@ -72,10 +72,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             foreach (ShipmentEntity shipment in shipments)
             {
-                BindingHelper.SaveValue(textBoxBookingNumber, text => shipment.FedEx.FreightBookingNumber = text);
-                BindingHelper.SaveValue(checkBoxInsideDelivery, value => shipment.FedEx.FreightInsideDelivery = value);
-                BindingHelper.SaveValue(checkBoxInsidePickup, value => shipment.FedEx.FreightInsidePickup = value);
-                BindingHelper.SaveValue(textBoxLoadAndCount, text =>
+                BindingHelper.ReadMultiText(textBoxBookingNumber, text => shipment.FedEx.FreightBookingNumber = text);
+                BindingHelper.ReadMultiCheck(checkBoxInsideDelivery, value => shipment.FedEx.FreightInsideDelivery = value);
+                BindingHelper.ReadMultiCheck(checkBoxInsidePickup, value => shipment.FedEx.FreightInsidePickup = value);
+                BindingHelper.ReadMultiText(textBoxLoadAndCount, text =>
                 {
                     int loadAndCount;
                     if (int.TryParse(text, out loadAndCount))

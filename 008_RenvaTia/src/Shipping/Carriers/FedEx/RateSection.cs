@@ -547,13 +547,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.weightControl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.weightControl.Location = new System.Drawing.Point(115, 7);
             this.weightControl.Name = "weightControl";
-            this.weightControl.MaximumWeight = 19999;
-            this.weightControl.MinimumWeight = 0;
+            this.weightControl.RangeMax = 19999;
+            this.weightControl.RangeMin = 0;
             this.weightControl.Size = new System.Drawing.Size(269, 21);
             this.weightControl.TabIndex = 2;
             this.weightControl.Weight = 0;
-            this.weightControl.AddWeightChanged(new System.EventHandler<ValueChangedEventArgs>(this.OnWeightChanged));
-            this.weightControl.AddWeightChanged(new System.EventHandler<ValueChangedEventArgs>(this.OnContentChanged));
+            this.weightControl.WeightChanged += new System.EventHandler<ValueChangedEventArgs>(this.OnWeightChanged);
+            this.weightControl.WeightChanged += new System.EventHandler<ValueChangedEventArgs>(this.OnContentChanged);
             this.weightControl.ShowShortcutInfo = true;
             // 
             // packageControl
@@ -565,8 +565,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.packageControl.Name = "packageControl";
             this.packageControl.Size = new System.Drawing.Size(210, 74);
             this.packageControl.TabIndex = 4;
-            this.packageControl.AddValueChanged(new System.EventHandler(this.OnWeightChanged));
-            this.packageControl.AddValueChanged(new System.EventHandler(this.OnContentChanged));
+            this.packageControl.ValueChanged += new System.EventHandler(this.OnWeightChanged);
+            this.packageControl.ValueChanged += new System.EventHandler(this.OnContentChanged);
             // 
             // packageCount
             // 
