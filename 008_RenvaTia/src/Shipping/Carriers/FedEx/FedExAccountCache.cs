@@ -51,12 +51,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             lock (accountCache)
             {
-                if (accountCache.EntityCollection != null)
+                if (accountCache.IsDirty || accountCache.EntityCollection != null)
                 {
                     accountCache.EntityCollection.Sort((int) FedExAccountFieldIndex.Description, ListSortDirection.Ascending);
                 }
 
-                accounts = accountCache.EntityCollection.Select(a => a.AsReadOnly()).ToReadOnly();
+                accounts = accountCache.EntityCollection.Select(a => a.AsReadOnly()).ToReadOnlyList();
 
                 shouldReloadAccountCache = false;
             }

@@ -359,9 +359,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private static void SetBatteryDefaults(FedExPackageEntity package)
         {
-            package.BatteryMaterial = FedExBatteryMaterialType.Lithium;
+            package.BatteryMaterial = FedExBatteryMaterialType.LithiumIon;
             package.BatteryPacking = FedExBatteryPackingType.ContainedInEquipment;
-            package.BatteryRegulatorySubtype = FedExBatteryRegulatorySubType.Section_II;
+            package.BatteryRegulatorySubtype = FedExBatteryRegulatorySubType.IataSectionII;
         }
 
         /// <summary>

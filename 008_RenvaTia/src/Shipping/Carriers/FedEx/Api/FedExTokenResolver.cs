@@ -1,3 +1,4 @@
+using Selteza.Shared;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityInterfaces;
@@ -16,7 +17,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         /// </summary>
         public string GetCustomerReference(string referenceTemplate, IShipmentEntity shipment)
         {
-            ArgumentGuard.NotNull(shipment, nameof(shipment));
+            ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             return TokenProcessor2.ProcessTokens(referenceTemplate, shipment.ShipmentID, true);
         }

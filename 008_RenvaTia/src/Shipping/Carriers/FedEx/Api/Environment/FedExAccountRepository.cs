@@ -28,11 +28,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         {
             get
             {
-                return FedExSettingsState.UseTestSettings;
+                return FedExEnvironmentFlags.IsTestEnvironment();
             }
             set
             {
-                FedExSettingsState.UseTestSettings = value;
+                FedExEnvironmentFlags.SetTestEnvironment(value);
             }
         }
 

@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         /// </summary>
         public static bool IsTestEnvironment()
         {
-            return AppContextAccessor.Current().Read("UseTestServer", false);
+            return AppContextAccessor.GetSettings().GetValue("UseTestServer", false);
         }
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         /// </summary>
         public static void SetTestEnvironment(bool value)
         {
-            AppContextAccessor.Current().Write("UseTestServer", value);
+            AppContextAccessor.GetSettings().SetValue("UseTestServer", value);
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         /// </summary>
         public static bool IsProductionEnabled()
         {
-            return AppContextAccessor.Current().Read("ConnectionCompleted", false);
+            return AppContextAccessor.GetSettings().GetValue("ConnectionCompleted", false);
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         /// </summary>
         public static void SetProductionEnabled(bool value)
         {
-            AppContextAccessor.Current().Write("ConnectionCompleted", value);
+            AppContextAccessor.GetSettings().SetValue("ConnectionCompleted", value);
         }
     }
 }
