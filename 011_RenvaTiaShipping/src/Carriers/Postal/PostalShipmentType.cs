@@ -6,6 +6,7 @@ using Selteza.Shared.UI;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.Postal.Endicia;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.UI.Carriers.Postal.Usps;
 
@@ -138,7 +139,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
             if (shipment.ShipmentTypeCode == ShipmentTypeCode.Express1Endicia)
             {
                 IEndiciaAccountEntity account = endiciaFcmiLetterCheck.GetAccountForShipment(shipment);
-                if (!account.AcceptedFCMILetterWarning && account.EndiciaReseller == (int) EndiciaReseller.None)
+                if (!account.AcceptedFCMILetterWarning && account.EndiciaReseller == (int) EndiciaMode.None)
                 {
                     return true;
                 }

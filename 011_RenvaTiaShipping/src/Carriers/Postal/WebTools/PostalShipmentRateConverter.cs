@@ -193,7 +193,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         public Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
             if (PostalUtility.RequiresConfirmation(shipment.ShipPerson) &&
-                shipment.Postal.Confirmation == (int) PostalConfirmationType.None)
+                shipment.Postal.Confirmation == (int) PostalCategory.None)
             {
                 PostalPackagingType packagingType = (PostalPackagingType) shipment.Postal.PackagingType;
 
@@ -206,7 +206,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             }
 
             if (shipment.Postal.Service == (int) PostalServiceType.FirstClass &&
-                IsConfirmationUnsupported((PostalConfirmationType) shipment.Postal.Confirmation))
+                IsConfirmationUnsupported((PostalCategory) shipment.Postal.Confirmation))
             {
                 throw new ShippingException("The selected confirmation type is not supported for this service.");
             }
@@ -229,16 +229,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// <summary>
         /// Is the confirmation type not supported
         /// </summary>
-        private static bool IsConfirmationUnsupported(PostalConfirmationType confirmation)
+        private static bool IsConfirmationUnsupported(PostalCategory confirmation)
         {
             switch (confirmation)
             {
-                case PostalConfirmationType.None:
-                case PostalConfirmationType.AdultSignatureRestricted:
+                case PostalCategory.None:
+                case PostalCategory.AdultSignatureRestricted:
                     return false;
             }
 
-            return confirmation != PostalConfirmationType.AdultSignatureRequired;
+            return confirmation != PostalCategory.AdultSignatureRequired;
         }
     }
 }
