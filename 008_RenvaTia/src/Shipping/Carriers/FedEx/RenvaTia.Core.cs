@@ -54,12 +54,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 return ShipmentBuilder.BuildShipments(shipment.Invoke().ShipmentID, packageIds);
             }
             labels = new List<PackageDefinition>();
-            shipmentResources = ImageStore.r(shipment.Invoke().ShipmentID);
+            shipmentResources = ImageStore.GetResources(shipment.Invoke().ShipmentID);
             foreach (long packageId in OrderLoader.GetRelatedKeys(shipment.Invoke().ShipmentID, EntityType.FedExPackageEntity))
             {
                 PackageLabelFactory factory = new PackageLabelFactory();
                 factory.shipmentId = packageId;
-                List<PackageResource> packageResources = ImageStore.r(factory.shipmentId);
+                List<PackageResource> packageResources = ImageStore.GetResources(factory.shipmentId);
                 if (packageResources.Count > 0)
                 {
                     IEnumerable<PackageDefinition> packageLabels = packageResources.Where(DelegateCache.isShortLabel ?? (DelegateCache.isShortLabel = DelegateCache.Instance.IsShortLabel)).Select(factory.CreateLabel);

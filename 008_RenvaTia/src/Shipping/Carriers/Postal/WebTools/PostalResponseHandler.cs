@@ -259,7 +259,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                         {
                             // Save as a PNG
                             image.Save(memoryStream, ImageFormat.Png);
-                            ImageStore.SaveShipmentLabelData(memoryStream.ToArray(), shipment.ShipmentID, label, true);
+                            ImageStore.CreateFromBytes(memoryStream.ToArray(), shipment.ShipmentID, label, true);
                         }
                     }
                 }

@@ -162,7 +162,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
 
                     foreach (var imageData in scanForm.Images)
                     {
-                        ImageStore.SaveImageData(imageData, entityToAdd.UspsScanFormID, ResourceLookup.CreateTimeout("", messageResourceId), false);
+                        ImageStore.CreateFromBytes(imageData, entityToAdd.UspsScanFormID, ResourceLookup.CreateTimeout("", messageResourceId), false);
                     }
 
                     foreach (var shipment in scanForm.Shipments)

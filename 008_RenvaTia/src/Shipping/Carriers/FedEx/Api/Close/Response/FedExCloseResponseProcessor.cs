@@ -22,19 +22,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Close.Response {
                 adapter.SaveAndRefetch(endOfDayClose);
 
                 if (closeResponse.CodReport != null) {
-                    ImageStore.CreateResource(closeResponse.CodReport, endOfDayClose.FedExEndOfDayCloseID, "CODReport", false);
+                    ImageStore.CreateFromBytes(closeResponse.CodReport, endOfDayClose.FedExEndOfDayCloseID, "CODReport", false);
                 }
 
                 if (closeResponse.HazMatCertificate != null) {
-                    ImageStore.CreateResource(closeResponse.HazMatCertificate, endOfDayClose.FedExEndOfDayCloseID, "Dangerous_Goods_Certificate", false);
+                    ImageStore.CreateFromBytes(closeResponse.HazMatCertificate, endOfDayClose.FedExEndOfDayCloseID, "Dangerous_Goods_Certificate", false);
                 }
 
                 if (closeResponse.MultiweightReport != null) {
-                    ImageStore.CreateResource(closeResponse.MultiweightReport, endOfDayClose.FedExEndOfDayCloseID, "MultiWeightReport", false);
+                    ImageStore.CreateFromBytes(closeResponse.MultiweightReport, endOfDayClose.FedExEndOfDayCloseID, "MultiWeightReport", false);
                 }
 
                 if (closeResponse.Manifest != null) {
-                    ImageStore.CreateResource(closeResponse.Manifest.File, endOfDayClose.FedExEndOfDayCloseID, closeResponse.Manifest.FileName, false);
+                    ImageStore.CreateFromBytes(closeResponse.Manifest.File, endOfDayClose.FedExEndOfDayCloseID, closeResponse.Manifest.FileName, false);
                 }
 
                 adapter.Commit();

@@ -1,0 +1,20 @@
+using RenvaTia.Data.Model.EntityClasses;
+
+namespace RenvaTia.Shipping
+{
+    /// <summary>
+    /// The countries a shipment goes between, as the carriers compare them (domestic when both are the same)
+    /// </summary>
+    public static class ShipmentPersonExtensions
+    {
+        /// <summary>
+        /// The country code the shipment is going to
+        /// </summary>
+        public static string FormatShipPerson(this ShipmentEntity shipment) => shipment.ShipCountryCode;
+
+        /// <summary>
+        /// The country code the shipment is coming from
+        /// </summary>
+        public static string FormatOriginPerson(this ShipmentEntity shipment) => shipment.OriginCountryCode;
+    }
+}
