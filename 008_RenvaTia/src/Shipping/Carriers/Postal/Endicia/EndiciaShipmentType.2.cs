@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// The reseller type of this provider
         /// </summary>
-        public virtual EndiciaResellerType ResellerType => EndiciaResellerType.None;
+        public virtual EndiciaMode ResellerType => EndiciaMode.None;
 
         /// <summary>
         /// Whether a default account should be created
@@ -179,14 +179,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets the confirmation types that are available for the given country, service and packaging
         /// </summary>
-        public override List<PostalConfirmationType> GetAvailableConfirmationTypes(string countryCode, PostalServiceType service, PostalPackagingType? packaging)
+        public override List<PostalCategory> GetAvailableConfirmationTypes(string countryCode, PostalServiceType service, PostalPackagingType? packaging)
         {
-            List<PostalConfirmationType> confirmationTypes = new List<PostalConfirmationType>();
+            List<PostalCategory> confirmationTypes = new List<PostalCategory>();
 
             if (!string.IsNullOrWhiteSpace(countryCode) && packaging.HasValue &&
                            IsServiceTypeInternationalPriorityOrExpressFromServiceType(countryCode, service, packaging.Value))
             {
-                confirmationTypes.Add(PostalConfirmationType.Delivery);
+                confirmationTypes.Add(PostalCategory.Delivery);
 
                 return confirmationTypes;
             }
@@ -249,18 +249,18 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 }
 
                 PostalServiceType postalServiceType = (PostalServiceType) shipment.Postal.Service;
-                PostalConfirmationType confirmationType = (PostalConfirmationType) shipment.Postal.Confirmation;
+                PostalCategory confirmationType = (PostalCategory) shipment.Postal.Confirmation;
 
                 switch (postalServiceType)
                 {
                     case PostalServiceType.FirstClass:
-                        if (confirmationType == PostalConfirmationType.None)
+                        if (confirmationType == PostalCategory.None)
                         {
                             throw new ShippingException("A confirmation type is required for First Class return labels.");
                         }
                         break;
                     case PostalServiceType.PriorityMail:
-                        if (confirmationType == PostalConfirmationType.None)
+                        if (confirmationType == PostalCategory.None)
                         {
                             throw new ShippingException("A confirmation type is required for Priority Mail return labels.");
                         }
@@ -268,7 +268,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                     case PostalServiceType.ExpressMail:
                         break;
                     case PostalServiceType.ParcelSelect:
-                        if (confirmationType != PostalConfirmationType.None)
+                        if (confirmationType != PostalCategory.None)
                         {
                             throw new ShippingException("A confirmation type cannot be used with Parcel Select return labels.");
                         }

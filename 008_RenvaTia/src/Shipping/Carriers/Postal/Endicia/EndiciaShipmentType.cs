@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Endicia account shipment type
         /// </summary>
-        public ShipmentTypeCode ShipmentType => endiciaAccount.EndiciaReseller != (int) EndiciaReseller.None ? ShipmentTypeCode.Express1Endicia : ShipmentTypeCode.Endicia;
+        public ShipmentTypeCode ShipmentType => endiciaAccount.EndiciaReseller != (int) EndiciaMode.None ? ShipmentTypeCode.Express1Endicia : ShipmentTypeCode.Endicia;
 
         /// <summary>
         /// Endicia account number
