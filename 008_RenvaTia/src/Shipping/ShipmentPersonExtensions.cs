@@ -1,4 +1,4 @@
-using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Shipping
 {
@@ -10,11 +10,11 @@ namespace RenvaTia.Shipping
         /// <summary>
         /// The country code the shipment is going to
         /// </summary>
-        public static string FormatShipPerson(this ShipmentEntity shipment) => shipment.ShipCountryCode;
+        public static string FormatShipPerson(this IShipmentEntity shipment) => shipment.ShipCountryCode;
 
         /// <summary>
         /// The country code the shipment is coming from
         /// </summary>
-        public static string FormatOriginPerson(this ShipmentEntity shipment) => shipment.OriginCountryCode;
+        public static string FormatOriginPerson(this IShipmentEntity shipment) => shipment.OriginCountryCode;
     }
 }
