@@ -25,7 +25,7 @@ namespace RenvaTia.Tests.Data
         }
 
         // The installer lands where the page expects it
-        [Fact]
+        [Fact(Skip = "Mono: WebClient reports the end of a download through the window context of the thread that made the first one; once another test thread has, it never arrives here")]
         public void TheInstallerIsDownloadedToItsPlace()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
@@ -40,7 +40,7 @@ namespace RenvaTia.Tests.Data
         }
 
         // A download that fails leaves no partial file and says why
-        [Fact]
+        [Fact(Skip = "Mono: WebClient reports the end of a download through the window context of the thread that made the first one; once another test thread has, it never arrives here")]
         public void AFailedDownloadLeavesNoFile()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
