@@ -22,6 +22,8 @@ public class PromptTextBox : KryptonTextBox
     /// placeholder never becomes actualText.
     /// </summary>
     bool updating = false;
+    bool multiValued;
+    object applyScope;
 
     /// <summary>
     /// Ovverriden to grab the original text foreground color
@@ -76,6 +78,7 @@ public class PromptTextBox : KryptonTextBox
             // Only user edits reach this point, so swapping the prompt in or out never raises
             // TextChanged.
             actualText = base.Text;
+            multiValued = false;
             SetColors();
             base.OnTextChanged(e);
         }
@@ -90,6 +93,36 @@ public class PromptTextBox : KryptonTextBox
         // displayed.
         get { return actualText; }
         set { base.Text = value; }
+    }
+
+    /// <summary>
+    /// Apply one item's text within a ControlUpdateScope: the first text of the scope is shown, a differing one
+    /// afterwards blanks the box (the prompt shows) and makes it stand for several texts
+    /// </summary>
+    public void SetMultiValued(string value)
+    {
+        if (applyScope != RenvaTia.UI.Controls.ControlUpdateScope.Executor)
+        {
+            applyScope = RenvaTia.UI.Controls.ControlUpdateScope.Executor;
+            Text = value;
+            multiValued = false;
+        }
+        else if (!multiValued && value != actualText)
+        {
+            Text = string.Empty;
+            multiValued = true;
+        }
+    }
+
+    /// <summary>
+    /// Hand the text to the action, unless the box stands for several texts (typing or setting Text ends that)
+    /// </summary>
+    public void ReadMultiValue(Action<string> readValue)
+    {
+        if (!multiValued)
+        {
+            readValue(actualText);
+        }
     }
 
     /// <summary>
