@@ -116,7 +116,7 @@ namespace RenvaTia.Shipping.Editing
 
                 isBlank = value;
 
-                weight.IsBlank = isBlank;
+                weight.MultiValued = isBlank;
 
                 // Supress events
                 if (isBlank)
@@ -158,7 +158,7 @@ namespace RenvaTia.Shipping.Editing
                     widthField.SetMultiValued(e.Scale.Width.ToString());
                     heightField.SetMultiValued(e.Scale.Height.ToString());
 
-                    addWeightCheckBox.SetMultiValued(false);
+                    BindingHelper.ApplyMultiCheck(addWeightCheckBox, false);
                 }
 
                 profileDropDown.SelectedIndexChanged += OnChangeProfile;
@@ -220,7 +220,7 @@ namespace RenvaTia.Shipping.Editing
                         heightField.SetMultiValued(string.Empty);
                     }
 
-                    addWeightCheckBox.SetMultiValued(dimension.AddWeight);
+                    BindingHelper.ApplyMultiCheck(addWeightCheckBox, dimension.AddWeight);
                     weight.SetMultiValued(dimension.Weight);
                 }
             }
@@ -237,7 +237,7 @@ namespace RenvaTia.Shipping.Editing
             lengthField.ReadOnly = !custom;
             widthField.ReadOnly = !custom;
             heightField.ReadOnly = !custom;
-            weight.SetReadOnly(!custom);
+            weight.ReadOnly = !custom;
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace RenvaTia.Shipping.Editing
 
                 this.heightField.ReadMultiValue(text => dimension.Height = ReadDouble(dimension.Height, text));
 
-                addWeightCheckBox.ReadMultiValue(value => dimension.AddWeight = value);
+                BindingHelper.ReadMultiCheck(addWeightCheckBox, value => dimension.AddWeight = value);
                 weight.ReadMultiValue(value => dimension.Weight = value);
             }
         }
@@ -397,7 +397,7 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         public void RefreshWeight()
         {
-            weight.OnBestRateWeightRequested();
+            weight.FlushChanges();
         }
 
         /// <summary>
@@ -461,8 +461,8 @@ namespace RenvaTia.Shipping.Editing
             weight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             weight.Location = new System.Drawing.Point(96, 50);
             weight.Name = "weight";
-            weight.MaximumWeight = 3000;
-            weight.MinimumWeight = 0;
+            weight.RangeMax = 3000;
+            weight.RangeMin = 0;
             weight.ReadOnly = false;
             weight.Size = new System.Drawing.Size(87, 24);
             weight.TabIndex = 7;
@@ -499,8 +499,8 @@ namespace RenvaTia.Shipping.Editing
             //
             heightField.Location = new System.Drawing.Point(85, 27);
             heightField.Name = "heightField";
-            heightField.PromptText = "Height";
-            heightField.PromptForeColor = SystemColors.GrayText;
+            heightField.SetPlaceholderText("Height");
+            heightField.SetInactiveColor(SystemColors.GrayText);
             heightField.Size = new System.Drawing.Size(35, 21);
             heightField.TabIndex = 4;
             heightField.TextChanged += new EventHandler(this.OnChangeConfiguration);
@@ -509,8 +509,8 @@ namespace RenvaTia.Shipping.Editing
             //
             widthField.Location = new System.Drawing.Point(44, 27);
             widthField.Name = "widthField";
-            widthField.PromptText = "Width";
-            widthField.PromptForeColor = SystemColors.GrayText;
+            widthField.SetPlaceholderText("Width");
+            widthField.SetInactiveColor(SystemColors.GrayText);
             widthField.Size = new System.Drawing.Size(35, 21);
             widthField.TabIndex = 3;
             widthField.TextChanged += new EventHandler(this.OnChangeConfiguration);
@@ -519,8 +519,8 @@ namespace RenvaTia.Shipping.Editing
             //
             lengthField.Location = new System.Drawing.Point(3, 27);
             lengthField.Name = "lengthField";
-            lengthField.PromptText = "Length";
-            lengthField.PromptForeColor = SystemColors.GrayText;
+            lengthField.SetPlaceholderText("Length");
+            lengthField.SetInactiveColor(SystemColors.GrayText);
             lengthField.Size = new System.Drawing.Size(35, 21);
             lengthField.TabIndex = 2;
             lengthField.TextChanged += new EventHandler(this.OnChangeConfiguration);

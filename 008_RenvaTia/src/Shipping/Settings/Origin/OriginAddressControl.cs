@@ -112,7 +112,7 @@ namespace RenvaTia.Shipping.Settings.Origin
             {
                 foreach (AddressEntity person in personAdapters.Values)
                 {
-                    BindingHelper.ValueMemberSet(originSelector, person.OriginID);
+                    BindingHelper.ApplyMultiValue(originSelector, person.OriginID);
                 }
             }
 
@@ -133,7 +133,7 @@ namespace RenvaTia.Shipping.Settings.Origin
         {
             foreach (AddressEntity person in personAdapters.Values)
             {
-                BindingHelper.ValueMemberGet(originSelector, value => person.OriginID = (long) value);
+                BindingHelper.ReadMultiValue(originSelector, value => person.OriginID = (long) value);
             }
 
             personEditor.SaveToPerson(personAdapters.Values);
@@ -160,7 +160,7 @@ namespace RenvaTia.Shipping.Settings.Origin
                 AddressEntity person = kvp.Value;
 
                 AddressEntity tempAdapter = new AddressEntity();
-                AddressEntity.Copy(person, tempAdapter);
+                AddressEntity.CopyTrimmedFields(person, tempAdapter);
 
                 personEditor.SaveToPerson(tempAdapter);
                 long unsafeOriginId = person.OriginID;

@@ -54,7 +54,7 @@ namespace RenvaTia.Shipping.Settings.Origin
                 originDescriptionEdit.Text = origin.Description;
             }
 
-            originDescriptionEdit.PromptText = DefaultDescription(origin);
+            originDescriptionEdit.SetPlaceholderText(DefaultDescription(origin));
 
             addressEditor.LoadPerson(new AddressEntity(origin, ""));
         }
@@ -98,7 +98,7 @@ namespace RenvaTia.Shipping.Settings.Origin
         private void OnPersonChanged(object sender, EventArgs e)
         {
             addressEditor.SaveToEntity();
-            originDescriptionEdit.PromptText = DefaultDescription(origin);
+            originDescriptionEdit.SetPlaceholderText(DefaultDescription(origin));
         }
 
         /// <summary>
@@ -267,8 +267,8 @@ namespace RenvaTia.Shipping.Settings.Origin
             this.originDescriptionEdit.Location = new Point(83, 27);
             this.fieldLengthProvider.SetMaxLengthSource(this.originDescriptionEdit, EntityFieldLengthSource.ShipmentOriginDescription);
             this.originDescriptionEdit.Name = "originDescriptionEdit";
-            this.originDescriptionEdit.PromptColor = SystemColors.GrayText;
-            this.originDescriptionEdit.PromptText = null;
+            this.originDescriptionEdit.SetInactiveColor(SystemColors.GrayText);
+            this.originDescriptionEdit.SetPlaceholderText(null);
             this.originDescriptionEdit.Size = new Size(211, 21);
             this.originDescriptionEdit.TabIndex = 2;
             //
