@@ -4,6 +4,7 @@ using Selteza.Shared;
 using Selteza.Shared.Utility;
 using RenvaTia.AddressValidation.Enums;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.Custom.EntityClasses;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
 using RenvaTia.Filters.Content;
@@ -14,6 +15,7 @@ using RenvaTia.Filters.Content.Conditions.Orders.Address;
 using RenvaTia.Filters.Content.Conditions.Shipments;
 using RenvaTia.Filters.Search;
 using RenvaTia.Shipping.Settings;
+using RenvaTia.Stores;
 using RenvaTia.Templates;
 using RenvaTia.Users.Audit;
 
@@ -61,10 +63,10 @@ namespace RenvaTia.Data.Administration
                 {
                     FilterLayoutContext.PushScope();
 
-                    FilterNodeEntity orderRoot = FilterLayoutContext.Current.FindNode(FilterIdGenerator.GetFilterNodeID(FilterTarget.Orders));
+                    FilterNodeEntity orderRoot = FilterLayoutContext.Current.GetNode(FilterIdGenerator.GetFilterNodeID(FilterTarget.Orders));
                     CreateOrderConfigFilters(orderRoot);
 
-                    FilterNodeEntity customerRoot = FilterLayoutContext.Current.FindNode(FilterIdGenerator.GetFilterNodeID(FilterTarget.Customers));
+                    FilterNodeEntity customerRoot = FilterLayoutContext.Current.GetNode(FilterIdGenerator.GetFilterNodeID(FilterTarget.Customers));
                     CreateCustomerConfigFilters(customerRoot);
                 }
                 finally
@@ -300,8 +302,8 @@ namespace RenvaTia.Data.Administration
             ForAnyShipmentCondition shipmentCondition = new ForAnyShipmentCondition();
             ShipmentStatusCondition shipmentStatusCondition = new ShipmentStatusCondition();
 
-            shipmentStatusCondition.Operator = EqualityOperator.Equals;
-            shipmentStatusCondition.Value = ShipmentStatusType.Processed;
+            shipmentStatusCondition.Operator = Filters.Content.Conditions.EqualityOperator.Equals;
+            shipmentStatusCondition.Value = ShipmentStatus.Processed;
 
             shipmentCondition.Container.FirstGroup.Conditions.Add(shipmentStatusCondition);
             content.GetDefinition().SecondGroup.FirstGroup.Conditions.Add(shipmentCondition);
@@ -328,8 +330,8 @@ namespace RenvaTia.Data.Administration
             ForAnyShipmentCondition shipmentCondition = new ForAnyShipmentCondition();
             ShipmentStatusCondition shipmentStatusCondition = new ShipmentStatusCondition();
 
-            shipmentStatusCondition.Operator = EqualityOperator.Equals;
-            shipmentStatusCondition.Value = ShipmentStatusType.Processed;
+            shipmentStatusCondition.Operator = Filters.Content.Conditions.EqualityOperator.Equals;
+            shipmentStatusCondition.Value = ShipmentStatus.Processed;
 
             shipmentCondition.Container.FirstGroup.Conditions.Add(shipmentStatusCondition);
             content.GetDefinition().SecondGroup.FirstGroup.Conditions.Add(shipmentCondition);
@@ -507,7 +509,7 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         private static FilterContent GetAnyValidated(AddressCheckState validatedStatus)
         {
-            return FilterNodeFactory.GetAnyValidated(new List<AddressCheckState> { validatedStatus });
+            return FilterNodeFactory.CreateAddressValidationFilter(new List<AddressCheckState> { validatedStatus });
         }
 
         #region CustomerFilter

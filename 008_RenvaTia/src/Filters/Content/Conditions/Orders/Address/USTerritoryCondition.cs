@@ -1,0 +1,24 @@
+using RenvaTia.AddressValidation.Enums;
+using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Filters.Content.SqlGeneration;
+
+namespace RenvaTia.Filters.Content.Conditions.Orders.Address
+{
+    /// <summary>
+    /// Condition on whether the order's address is in a US territory
+    /// </summary>
+    [ContentFilter("US Territory", "Order.Address.USTerritory")]
+    public class USTerritoryCondition : EnumCondition<YesNoUnknown>
+    {
+        /// <summary>
+        /// Address to be used by the condition
+        /// </summary>
+        public BillShipAddressOperator AddressOperator { get; set; } = BillShipAddressOperator.Ship;
+
+        /// <summary>
+        /// Generate the SQL for the condition
+        /// </summary>
+        public override string GenerateSql(SqlGenerationContext context) =>
+            BillShipAddressConditionUtility.GenerateSqlInternal(context, AddressOperator, context.Qualify(OrderFields.BillUSTerritory), context.Qualify(OrderFields.ShipUSTerritory), GenerateSql);
+    }
+}
