@@ -36,10 +36,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
 
             this.returnAccount = returnAccount;
 
-            settleCheckbox.Checked = returnAccount.SettleSaturdayDelivery;
+            settleCheckbox.Checked = returnAccount.GetAutomaticExpress1();
             SettleSaturdayDelivery_CheckedChanged(settleCheckbox, EventArgs.Empty);
 
-            SelectStore(returnAccount.ReturnsStoreID);
+            SelectStore(returnAccount.GetAutomaticExpress1AccountId());
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// </summary>
         private void SelectStore(long selectedStoreID)
         {
-            ICollection<KeyValuePair<string, long>> storedIDs = returnAccount.GetStoreIDAndNameList();
+            ICollection<KeyValuePair<string, long>> storedIDs = returnAccount.GetExpress1AccountChoices();
 
             storeDropDown.Left = nullLabel.Left;
             storeDropDown.Width = 250;
@@ -81,14 +81,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
 
             ShippingSettingsManager.FetchFromDatabase();
 
-            ShipmentContext account = returnAccount.GetAccount();
+            ShipmentType2 account = returnAccount.CreateShipmentType();
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 ISettingsForm dlg = scope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(account.ShipmentTypeCode, OpenedFromSource.Manager);
                 Express1RegistrationWizard wizard = dlg.CreateSnapshot() as Express1RegistrationWizard;
-                wizard.SetCurrentAddress(returnAccount.CurrentAddress);
+                wizard.SetCurrentAddress(returnAccount.GetSingleExpress1Account());
 
-                if (ShipmentTypeHelper.IsEndiciaShipmentType(account.ShipmentTypeCode))
+                if (ShipmentTypeManager.IsEndiciaType(account.ShipmentTypeCode))
                 {
                     wizard.SetApplied(true);
                     canceled = dlg.ShowDialog(this) != DialogResult.OK;
@@ -102,7 +102,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
 
             if (!canceled)
             {
-                SelectStore(returnAccount.GetStoreIDAndNameList().Max(k => k.Value));
+                SelectStore(returnAccount.GetExpress1AccountChoices().Max(k => k.Value));
             }
         }
 
@@ -111,7 +111,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// </summary>
         private void SettleSaturdayDelivery_CheckedChanged(object sender, EventArgs e)
         {
-            returnAccount.SettleSaturdayDelivery = settleCheckbox.Checked;
+            returnAccount.SetAutomaticExpress1(settleCheckbox.Checked);
             storeControlPanel.Enabled = settleCheckbox.Checked;
         }
 
@@ -120,7 +120,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// </summary>
         private void OnStoreChanged(object sender, EventArgs e)
         {
-            returnAccount.ReturnsStoreID = storeDropDown.SelectedIndex >= 0 ? (long) storeDropDown.SelectedValue : 0;
+            returnAccount.SetAutomaticExpress1AccountId(storeDropDown.SelectedIndex >= 0 ? (long) storeDropDown.SelectedValue : 0);
         }
 
         /// <summary>

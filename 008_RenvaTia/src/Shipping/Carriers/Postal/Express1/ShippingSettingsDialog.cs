@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// </summary>
         private void OnFormClosing(object sender, FormClosingEventArgs e)
         {
-            if (settings.IsExpress1Enabled && settings.Express1AccountId <= 0L)
+            if (settings.GetAutomaticExpress1() && settings.GetAutomaticExpress1AccountId() <= 0L)
             {
                 MessageHelper.ShowError(this, "");
                 e.Cancel = true;
@@ -56,7 +56,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
 
             RatingCache.Instance.Clear();
 
-            DialogResult = settings.IsExpress1Enabled ? DialogResult.OK : DialogResult.Cancel;
+            DialogResult = settings.GetAutomaticExpress1() ? DialogResult.OK : DialogResult.Cancel;
         }
 
         /// <summary>

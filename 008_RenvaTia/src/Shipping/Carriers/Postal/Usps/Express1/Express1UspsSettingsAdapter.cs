@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
 	using System.Collections.Generic;
 	using System.Linq;
 	
-	public class Express1UspsSettingsAdapter : BypassSwsSettings
+	public class Express1UspsSettingsAdapter : Express1Settings
 	{
 		static readonly ILog log = LogManager.GetLogger(typeof(Express1UspsSettingsAdapter));
 		private bool automaticExpress1;
