@@ -161,7 +161,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         {
             get
             {
-                return GetContact() != null ? new PersonName2(GetContact().First, GetContact().Middle, GetContact().Last).FullName : string.Empty;
+                return GetContact() != null ? new PersonName2(GetContact().FirstName, GetContact().MiddleName, GetContact().LastName).FullName : string.Empty;
             }
         }
 
@@ -202,7 +202,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// </summary>
         public string GetStreetAddress()
         {
-            return GetContact() != null ? GetContact().LongLines2 : string.Empty;
+            return GetContact() != null ? GetContact().FormatStreetLines : string.Empty;
         }
 
         /// <summary>

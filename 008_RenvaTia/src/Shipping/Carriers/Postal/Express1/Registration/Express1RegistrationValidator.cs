@@ -61,9 +61,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
 
             // validate contact info
             messages.AddRange(TestString(account.GetContact().Phone10Digits, "Phone"));
-            messages.AddRange(TestString(account.GetContact().FaxPhone10Digits, "Fax"));
-            messages.AddRange(TestString(account.GetContact().OriginAddress1, "Origin Address 1"));
-            messages.AddRange(TestString(account.GetContact().OriginCity, "Origin City"));
+            messages.AddRange(TestString(account.GetContact().Fax, "Fax"));
+            messages.AddRange(TestString(account.GetContact().Street1, "Origin Address 1"));
+            messages.AddRange(TestString(account.GetContact().City, "Origin City"));
 
             return messages;
         }

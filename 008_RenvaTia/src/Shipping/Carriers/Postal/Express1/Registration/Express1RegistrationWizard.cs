@@ -277,7 +277,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         {
             registration.Payment = CreateCreditCardInfo();
 
-            IEnumerable<RegistrationError> errors = registration.Validate();
+            IEnumerable<ValidationMessage> errors = registration.Validate();
 
             if (errors.Any())
             {
@@ -307,7 +307,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             AddressEntity address = new AddressEntity();
             cardAddress.ClearFilter(address);
 
-            PaymentDetails2 payment = new PaymentDetails2(Express1Settings2.CreditCard);
+            PaymentDetails2 payment = new PaymentDetails2(PaymentMethodType.CreditCard);
             payment.CardholderName = registration.Name;
             payment.Address = address;
             payment.CardBrand = (CardBrand) cboType.SelectedValue;

@@ -11,6 +11,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// <summary>
         /// Gets the payments for the given payment details
         /// </summary>
-        IEnumerable<RegistrationError> GetPayments(PaymentDetails2 payment);
+        IEnumerable<ValidationMessage> GetPayments(PaymentDetails2 payment);
     }
 }

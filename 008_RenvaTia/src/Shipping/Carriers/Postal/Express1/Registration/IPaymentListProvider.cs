@@ -10,16 +10,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// <summary>
         /// Gets the pending payments
         /// </summary>
-        List<RegistrationError> GetPendingPayments(Express1AccountCredentials credentials);
+        List<ValidationMessage> GetPendingPayments(Express1AccountCredentials credentials);
 
         /// <summary>
         /// Gets the completed payments
         /// </summary>
-        List<RegistrationError> GetCompletedPayments(Express1AccountCredentials credentials);
+        List<ValidationMessage> GetCompletedPayments(Express1AccountCredentials credentials);
 
         /// <summary>
         /// Gets the failed payments
         /// </summary>
-        List<RegistrationError> GetFailedPayments(Express1AccountCredentials credentials);
+        List<ValidationMessage> GetFailedPayments(Express1AccountCredentials credentials);
     }
 }
