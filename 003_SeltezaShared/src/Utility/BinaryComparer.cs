@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace Selteza.Shared.Utility
 {
     /// <summary>
@@ -10,14 +8,6 @@ namespace Selteza.Shared.Utility
         /// <summary>
         /// Whether both are null, or hold the same bytes
         /// </summary>
-        public static bool AreEqual(byte[] first, byte[] second)
-        {
-            if (first == null || second == null)
-            {
-                return first == second;
-            }
-
-            return first.SequenceEqual(second);
-        }
+        public static bool AreEqual(byte[] first, byte[] second) => ByteArrayExtensions.BytesEqual(first, second);
     }
 }
