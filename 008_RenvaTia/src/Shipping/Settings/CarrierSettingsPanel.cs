@@ -66,7 +66,7 @@ namespace RenvaTia.Shipping.Settings
         /// </summary>
         private void OnConfigureShipmentClick(object sender, EventArgs e)
         {
-            ShippingSettingsManager.CheckForChangesNeeded();
+            ShippingSettingsManager.FetchFromDatabase();
 
             // We should never be here if the selected type isn't valid
             if (ShipmentTypeRules.IsShipmentTypeDisabled(shipmentTypeManager.ShipmentTypeCode))

@@ -875,7 +875,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             // accountNumber
             // 
             accountNumber.Location = new Point(23, 77);
-            fieldLengthProvider.SetEntityFieldLength(accountNumber, EntityFieldLengthSource.FedExAccountNumber);
+            fieldLengthProvider.SetMaxLengthSource(accountNumber, EntityFieldLengthSource.FedExAccountNumber);
             accountNumber.Name = "";
             accountNumber.Size = new Size(217, 21);
             accountNumber.TabIndex = 0;

@@ -147,7 +147,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // brokerAccount
             // 
             this.brokerAccount.Location = new System.Drawing.Point(102, 49);
-            this.fieldLengthProvider.SetEntityFieldLength(this.brokerAccount, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExAccountNumber);
+            this.fieldLengthProvider.SetMaxLengthSource(this.brokerAccount, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExAccountNumber);
             this.brokerAccount.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.brokerAccount.Size = new System.Drawing.Size(250, 20);
             this.brokerAccount.TabIndex = 2;
@@ -263,7 +263,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // recipientTin
             // 
             this.recipientTin.Location = new System.Drawing.Point(128, 57);
-            this.fieldLengthProvider.SetEntityFieldLength(this.recipientTin, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsTin);
+            this.fieldLengthProvider.SetMaxLengthSource(this.recipientTin, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsTin);
             this.recipientTin.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.recipientTin.Size = new System.Drawing.Size(145, 21);
             this.recipientTin.TabIndex = 7;
@@ -283,7 +283,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             this.recipientTinType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.recipientTinType.FormattingEnabled = true;
             this.recipientTinType.Location = new System.Drawing.Point(128, 84);
-            this.fieldLengthProvider.SetEntityFieldLength(this.recipientTinType, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsTin);
+            this.fieldLengthProvider.SetMaxLengthSource(this.recipientTinType, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsTin);
             this.recipientTinType.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.recipientTinType.SetPromptText(Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex));
             this.recipientTinType.Size = new System.Drawing.Size(145, 21);
@@ -333,7 +333,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // invoiceReference
             // 
             this.invoiceReference.Location = new System.Drawing.Point(115, 220);
-            this.fieldLengthProvider.SetEntityFieldLength(this.invoiceReference, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCommercialInvoiceReference);
+            this.fieldLengthProvider.SetMaxLengthSource(this.invoiceReference, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCommercialInvoiceReference);
             this.invoiceReference.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.invoiceReference.Size = new System.Drawing.Size(161, 20);
             this.invoiceReference.TabIndex = 13;
@@ -352,7 +352,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // importerAccount
             // 
             this.importerAccount.Location = new System.Drawing.Point(129, 326);
-            this.fieldLengthProvider.SetEntityFieldLength(this.importerAccount, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExAccountNumber);
+            this.fieldLengthProvider.SetMaxLengthSource(this.importerAccount, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExAccountNumber);
             this.importerAccount.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.importerAccount.Size = new System.Drawing.Size(161, 20);
             this.importerAccount.TabIndex = 19;
@@ -370,7 +370,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // importerTin
             // 
             this.importerTin.Location = new System.Drawing.Point(129, 298);
-            this.fieldLengthProvider.SetEntityFieldLength(this.importerTin, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsTin);
+            this.fieldLengthProvider.SetMaxLengthSource(this.importerTin, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsTin);
             this.importerTin.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.importerTin.Size = new System.Drawing.Size(161, 20);
             this.importerTin.TabIndex = 17;
@@ -526,7 +526,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // invoiceComments
             // 
             this.invoiceComments.Location = new System.Drawing.Point(115, 115);
-            this.fieldLengthProvider.SetEntityFieldLength(this.invoiceComments, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCommercialInvoiceComments);
+            this.fieldLengthProvider.SetMaxLengthSource(this.invoiceComments, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCommercialInvoiceComments);
             this.invoiceComments.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.invoiceComments.Size = new System.Drawing.Size(161, 20);
             this.invoiceComments.TabIndex = 6;
@@ -610,7 +610,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // naftaProducerId
             // 
             this.naftaProducerId.Location = new System.Drawing.Point(156, 85);
-            this.fieldLengthProvider.SetEntityFieldLength(this.naftaProducerId, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsTin);
+            this.fieldLengthProvider.SetMaxLengthSource(this.naftaProducerId, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsTin);
             this.naftaProducerId.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.naftaProducerId.Size = new System.Drawing.Size(145, 20);
             this.naftaProducerId.TabIndex = 6;
@@ -708,7 +708,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // aesEei
             // 
             this.aesEei.Location = new System.Drawing.Point(128, 140);
-            this.fieldLengthProvider.SetEntityFieldLength(this.aesEei, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsAESEEI);
+            this.fieldLengthProvider.SetMaxLengthSource(this.aesEei, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExCustomsAESEEI);
             this.aesEei.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.aesEei.Size = new System.Drawing.Size(145, 20);
             this.aesEei.TabIndex = 13;

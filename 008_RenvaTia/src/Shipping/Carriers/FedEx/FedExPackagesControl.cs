@@ -193,7 +193,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			}
 
 			// Only show 5 boxes in the list at a time
-			int height = (Math.Min(rows, 5) + 1) * DetailViewMetrics.DetailViewRowHeight + 6;
+			int height = (Math.Min(rows, 5) + 1) * DetailViewMetrics.RowHeight + 6;
 			packageRows.Visible = true;
 			packageRows.Height = height;
 			panelPackages.Visible = true;
@@ -217,9 +217,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 					// Load packages 
 					foreach (FedExPackageEntity package in (List<FedExPackageEntity>)row.Tag)
 					{
-						textBoxSkids.LoadValue(package.SkidPieces.ToString());
-						doubleTextBoxDryIceWt.LoadValue(package.DryIceWeight);
-						checkBoxContainsAlcohol.LoadValue(package.ContainsAlcohol);
+						BindingHelper.ApplyMultiText(textBoxSkids, package.SkidPieces.ToString());
+						BindingHelper.ApplyMultiWeight(doubleTextBoxDryIceWt, package.DryIceWeight);
+						BindingHelper.ApplyMultiCheck(checkBoxContainsAlcohol, package.ContainsAlcohol);
 						packageTracker.LoadPackage(package);
 						packageEditor.LoadPackage(package);
 					}
@@ -238,7 +238,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
 				foreach (FedExPackageEntity package in packages)
 				{
-					textBoxSkids.UpdateTextBoxValue(x =>
+					BindingHelper.ReadMultiText(textBoxSkids, x =>
 					{
 						if (int.TryParse(textBoxSkids.Text, out int skids))
 						{
@@ -246,8 +246,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 						}
 					});
 
-					doubleTextBoxDryIceWt.UpdateTextBoxValue(x => package.DryIceWeight = x);
-					checkBoxContainsAlcohol.UpdateCheckedValue(x => package.ContainsAlcohol = x);
+					BindingHelper.ReadMultiWeight(doubleTextBoxDryIceWt, x => package.DryIceWeight = x);
+					BindingHelper.ReadMultiCheck(checkBoxContainsAlcohol, x => package.ContainsAlcohol = x);
 				}
 
 				packageTracker.BindPackages(packages);

@@ -170,7 +170,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (ShippingSettingsManager.Fetch().FedExFimsEnabled)
             {
-                inlineShipmentList.AddRange(EnumDescriptions.GetLabeledValues<FedExServiceType>()
+                inlineShipmentList.AddRange(EnumDescriptions.GetEnumList<FedExServiceType>()
                     .Where(t => IsFreightServiceType(t.Value))
                     .Select(t => t.Value));
             }

@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 BindingHelper.ReadMultiCheck(declarationStatementCheckBoxEx, v => shipment.FedEx.DeclarationStatement = v);
 
                 SaveEmailNotifications(shipment.FedEx);
-                accountRatesControl.Add(shipment);
+                accountRatesControl.LoadShipment(shipment);
                 packageSummaryControl.Add(shipment);
             }
 
@@ -140,7 +140,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             SetSpecialVisibility(true);
 
             UpdateAccountVisibility();
-            RateControl.ClearRate();
+            RateControl.ClearSelection();
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             declaredValueBox.Visible = isExpressOnly;
             if (isExpressOnly)
             {
-                signatureOptionSelector.SelectedValue = EnumDescriptions.ParseApiValue<FedExSignatureOption>(EnumDescriptions.GetApiValue(serviceType));
+                signatureOptionSelector.SelectedValue = EnumDescriptions.ToEnum<FedExSignatureOption>(EnumDescriptions.GetApiValue(serviceType));
             }
 
             dutiesPaymentBox.Visible = !isExpressOnly && !isFreight;
@@ -200,12 +200,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             if (!serviceComboBox.MultiValued && serviceComboBox.SelectedValue != null)
             {
                 FedExServiceType serviceType = (FedExServiceType) serviceComboBox.SelectedValue;
-                RateItem rate = RateControl.GetRateGroup().Rates.FirstOrDefault(r => FedExCarrier.ParseServiceType(r.OriginalTag) == serviceType);
+                RateItem rate = RateControl.Result.Rates.FirstOrDefault(r => FedExCarrier.ParseServiceType(r.OriginalTag) == serviceType);
                 RateControl.SelectRate(rate);
                 return;
             }
 
-            RateControl.ClearRate();
+            RateControl.ClearSelection();
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void OnRateSectionResized(object sender, EventArgs e)
         {
-            ratesPanel.Height = ratesPanel.Height - ratesPanel.ContentPanel.Height + rateSection.Bottom + 4;
+            sectionShipment.Height = sectionShipment.Height - sectionShipment.ContentPanel.Height + rateSection.Bottom + 4;
         }
 
         /// <summary>
@@ -511,9 +511,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (!homeDeliveryTypeComboBox.MultiValued && homeDeliveryTypeComboBox.SelectedValue != null)
             {
-                FedExPackagingType type = (FedExPackagingType) homeDeliveryTypeComboBox.SelectedValue;
+                FedExHomeDeliveryType type = (FedExHomeDeliveryType) homeDeliveryTypeComboBox.SelectedValue;
 
-                if (type == FedExPackagingType.None)
+                if (type == FedExHomeDeliveryType.None)
                 {
                     homeDeliveryAddressBox.ExtraText = "";
                 }
@@ -522,8 +522,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     homeDeliveryAddressBox.ExtraText = EnumDescriptions.GetDescription(type);
                 }
 
-                showDate = type == FedExPackagingType.DateCertain;
-                showDetails = type != FedExPackagingType.None;
+                showDate = type == FedExHomeDeliveryType.Date;
+                showDetails = type != FedExHomeDeliveryType.None;
             }
             else
             {

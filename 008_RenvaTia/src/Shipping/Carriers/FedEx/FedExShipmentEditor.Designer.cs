@@ -292,7 +292,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.shipmentEditor.Location = new System.Drawing.Point(247, 41);
 			this.shipmentEditor.Margin = new System.Windows.Forms.Padding(4);
 			this.shipmentEditor.Name = "shipmentEditor";
-			this.shipmentEditor.ShipmentTypeCode = ShipmentTypeCode.FedEx;
+			this.shipmentEditor.SetShipmentType(ShipmentTypeCode.FedEx);
 			this.shipmentEditor.Size = new System.Drawing.Size(113, 16);
 			this.shipmentEditor.TabIndex = 6;
 			this.shipmentEditor.Title = "";
@@ -384,7 +384,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.dropoffTokenEditor.Location = new System.Drawing.Point(123, 6);
 			this.dropoffTokenEditor.Margin = new System.Windows.Forms.Padding(4);
 			this.dropoffTokenEditor.MaxLength = 32767;
-			this.weightUnitsControl.SetEntityFieldLength(this.dropoffTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExAccountNumber);
+			this.weightUnitsControl.SetMaxLengthSource(this.dropoffTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExAccountNumber);
 			this.dropoffTokenEditor.Name = "dropoffTokenEditor";
 			this.dropoffTokenEditor.Size = new System.Drawing.Size(173, 21);
 			this.dropoffTokenEditor.TabIndex = 3;
@@ -424,7 +424,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.payorPostalCodeTextBox.Location = new System.Drawing.Point(123, 93);
 			this.payorPostalCodeTextBox.Margin = new System.Windows.Forms.Padding(4);
 			this.payorPostalCodeTextBox.MaxLength = 32767;
-			this.weightUnitsControl.SetEntityFieldLength(this.payorPostalCodeTextBox, RenvaTia.Data.Utility.EntityFieldLengthSource.PersonPostal);
+			this.weightUnitsControl.SetMaxLengthSource(this.payorPostalCodeTextBox, RenvaTia.Data.Utility.EntityFieldLengthSource.PersonPostal);
 			this.payorPostalCodeTextBox.Name = "payorPostalCodeTextBox";
 			this.payorPostalCodeTextBox.Size = new System.Drawing.Size(173, 21);
 			this.payorPostalCodeTextBox.TabIndex = 7;
@@ -519,7 +519,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			// extraServiceNoteBox
 			// 
 			this.extraServiceNoteBox.Location = new System.Drawing.Point(123, 36);
-			this.weightUnitsControl.SetEntityFieldLength(this.extraServiceNoteBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExAccountNumber);
+			this.weightUnitsControl.SetMaxLengthSource(this.extraServiceNoteBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExAccountNumber);
 			this.extraServiceNoteBox.Name = "extraServiceNoteBox";
 			this.extraServiceNoteBox.Size = new System.Drawing.Size(173, 20);
 			this.extraServiceNoteBox.TabIndex = 6;
@@ -589,7 +589,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.originControl.Name = "originControl";
 			this.originControl.Size = new System.Drawing.Size(482, 454);
 			this.originControl.TabIndex = 1;
-			this.originControl.OriginChanged += new System.EventHandler(this.OnAccountTextChanged);
+			this.originControl.SettingsChanged += new System.EventHandler(this.OnAccountTextChanged);
 			// 
 			// servicePanel
 			// 
@@ -801,7 +801,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			// homeDeliveryPhoneBox
 			// 
 			this.homeDeliveryPhoneBox.Location = new System.Drawing.Point(109, 38);
-			this.weightUnitsControl.SetEntityFieldLength(this.homeDeliveryPhoneBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExHomeDeliveryPhone);
+			this.weightUnitsControl.SetMaxLengthSource(this.homeDeliveryPhoneBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExHomeDeliveryPhone);
 			this.homeDeliveryPhoneBox.Name = "homeDeliveryPhoneBox";
 			this.homeDeliveryPhoneBox.Size = new System.Drawing.Size(129, 21);
 			this.homeDeliveryPhoneBox.TabIndex = 2;
@@ -819,7 +819,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			// homeDeliveryInstructionsBox
 			// 
 			this.homeDeliveryInstructionsBox.Location = new System.Drawing.Point(109, 66);
-			this.weightUnitsControl.SetEntityFieldLength(this.homeDeliveryInstructionsBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExHomeDeliveryInstructions);
+			this.weightUnitsControl.SetMaxLengthSource(this.homeDeliveryInstructionsBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExHomeDeliveryInstructions);
 			this.homeDeliveryInstructionsBox.Multiline = true;
 			this.homeDeliveryInstructionsBox.Name = "homeDeliveryInstructionsBox";
 			this.homeDeliveryInstructionsBox.ScrollBars = System.Windows.Forms.ScrollBars.Both;
@@ -922,7 +922,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.descriptionTokenEditor.Location = new System.Drawing.Point(211, 101);
 			this.descriptionTokenEditor.Margin = new System.Windows.Forms.Padding(4);
 			this.descriptionTokenEditor.MaxLength = 32767;
-			this.weightUnitsControl.SetEntityFieldLength(this.descriptionTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExReferencePO);
+			this.weightUnitsControl.SetMaxLengthSource(this.descriptionTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExReferencePO);
 			this.descriptionTokenEditor.Name = "descriptionTokenEditor";
 			this.descriptionTokenEditor.Size = new System.Drawing.Size(210, 23);
 			this.descriptionTokenEditor.TabIndex = 7;
@@ -942,7 +942,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.poNumberTokenEditor.Location = new System.Drawing.Point(211, 70);
 			this.poNumberTokenEditor.Margin = new System.Windows.Forms.Padding(4);
 			this.poNumberTokenEditor.MaxLength = 32767;
-			this.weightUnitsControl.SetEntityFieldLength(this.poNumberTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExReferenceInvoice);
+			this.weightUnitsControl.SetMaxLengthSource(this.poNumberTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExReferenceInvoice);
 			this.poNumberTokenEditor.Name = "poNumberTokenEditor";
 			this.poNumberTokenEditor.Size = new System.Drawing.Size(210, 23);
 			this.poNumberTokenEditor.TabIndex = 5;
@@ -962,7 +962,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.departmentTokenEditor.Location = new System.Drawing.Point(211, 39);
 			this.departmentTokenEditor.Margin = new System.Windows.Forms.Padding(4);
 			this.departmentTokenEditor.MaxLength = 32767;
-			this.weightUnitsControl.SetEntityFieldLength(this.departmentTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExReferenceCustomer);
+			this.weightUnitsControl.SetMaxLengthSource(this.departmentTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExReferenceCustomer);
 			this.departmentTokenEditor.Name = "departmentTokenEditor";
 			this.departmentTokenEditor.Size = new System.Drawing.Size(210, 23);
 			this.departmentTokenEditor.TabIndex = 3;
@@ -1003,7 +1003,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.commentsTokenEditor.Location = new System.Drawing.Point(86, 116);
 			this.commentsTokenEditor.Margin = new System.Windows.Forms.Padding(4);
 			this.commentsTokenEditor.MaxLength = 32767;
-			this.weightUnitsControl.SetEntityFieldLength(this.commentsTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExReferenceShipmentIntegrity);
+			this.weightUnitsControl.SetMaxLengthSource(this.commentsTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExReferenceShipmentIntegrity);
 			this.commentsTokenEditor.Name = "commentsTokenEditor";
 			this.commentsTokenEditor.Size = new System.Drawing.Size(210, 21);
 			this.commentsTokenEditor.TabIndex = 9;
@@ -1134,7 +1134,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			// 
 			this.emailMessageBox.Location = new System.Drawing.Point(17, 178);
 			this.emailMessageBox.MaxLength = 120;
-			this.weightUnitsControl.SetEntityFieldLength(this.emailMessageBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExEmailNotifyMessage);
+			this.weightUnitsControl.SetMaxLengthSource(this.emailMessageBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExEmailNotifyMessage);
 			this.emailMessageBox.Multiline = true;
 			this.emailMessageBox.Name = "emailMessageBox";
 			this.emailMessageBox.ScrollBars = System.Windows.Forms.ScrollBars.Both;
@@ -1245,7 +1245,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			// otherEmailAddressBox
 			// 
 			this.otherEmailAddressBox.Location = new System.Drawing.Point(49, 128);
-			this.weightUnitsControl.SetEntityFieldLength(this.otherEmailAddressBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExEmailNotifyOtherAddress);
+			this.weightUnitsControl.SetMaxLengthSource(this.otherEmailAddressBox, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExEmailNotifyOtherAddress);
 			this.otherEmailAddressBox.Name = "otherEmailAddressBox";
 			this.otherEmailAddressBox.Size = new System.Drawing.Size(154, 20);
 			this.otherEmailAddressBox.TabIndex = 11;
@@ -1649,7 +1649,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			// 
 			this.originSettings.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-			this.originSettings.Capabilities = ((RenvaTia.Data.Controls.ValidationFlags)((((((((RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company) 
+			this.originSettings.Entry = ((RenvaTia.Data.Controls.ValidationFlags)((((((((RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company) 
             | RenvaTia.Data.Controls.ValidationFlags.Street) 
             | RenvaTia.Data.Controls.ValidationFlags.City) 
             | RenvaTia.Data.Controls.ValidationFlags.State) 
@@ -1661,10 +1661,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.originSettings.Location = new System.Drawing.Point(28, 86);
 			this.originSettings.Margin = new System.Windows.Forms.Padding(3, 5, 3, 3);
 			this.originSettings.Name = "originSettings";
-			this.originSettings.Caption = "";
+			this.originSettings.Title = "";
 			this.originSettings.Size = new System.Drawing.Size(372, 323);
 			this.originSettings.TabIndex = 4;
-			this.originSettings.OriginChanged += new System.EventHandler(this.OnOriginChanged);
+			this.originSettings.SettingsChanged += new System.EventHandler(this.OnOriginChanged);
 			// 
 			// originPanel
 			// 
@@ -1693,7 +1693,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.shipNoteTokenEditor.Location = new System.Drawing.Point(87, 119);
 			this.shipNoteTokenEditor.Margin = new System.Windows.Forms.Padding(4);
 			this.shipNoteTokenEditor.MaxLength = 32767;
-			this.weightUnitsControl.SetEntityFieldLength(this.shipNoteTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExSmartPostCustomerManifest);
+			this.weightUnitsControl.SetMaxLengthSource(this.shipNoteTokenEditor, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExSmartPostCustomerManifest);
 			this.shipNoteTokenEditor.Name = "shipNoteTokenEditor";
 			this.shipNoteTokenEditor.Size = new System.Drawing.Size(222, 21);
 			this.shipNoteTokenEditor.TabIndex = 9;

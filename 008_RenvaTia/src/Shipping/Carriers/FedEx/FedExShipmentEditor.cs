@@ -237,7 +237,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             EnumDescriptions.BindComboBox<FedExDropoffType>(carrierAccountSelector);
             EnumDescriptions.BindComboBox<FedExSpecialServiceType>(dropoffSelector, DelegateCache.Instance.IsNotDefaultService);
-            EnumDescriptions.BindComboBox<FedExPackagingType>(homeDeliveryTypeComboBox);
+            EnumDescriptions.BindComboBox<FedExHomeDeliveryType>(homeDeliveryTypeComboBox);
             EnumDescriptions.BindComboBox<FedExConfirmationType>(dutiesSelector);
             EnumDescriptions.BindComboBox<FedExPayorType>(originTypeComboBox);
             EnumDescriptions.BindComboBox<FedExSignatureOption>(signatureOptionSelector);
@@ -247,7 +247,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             rateSection.PopulatePackageCountChoices();
 
-            shipmentEditor.Initialize(ShipmentTypeCode);
+            shipmentEditor.SetShipmentType(ShipmentTypeCode);
 
             LoadCountries();
         }
@@ -393,7 +393,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 ShippingRateProvider rateProvider = lifetimeScope.ResolveKeyed<ShippingRateProvider>(ShipmentTypeCode.FedEx);
 
                 // Load the services in the drop down
-                serviceComboBox.DataSource = rateProvider.GetServiceTypes(LoadedShipments)
+                serviceComboBox.DataSource = rateProvider.GetDescriptions(LoadedShipments)
                     .Select(DelegateCache.Instance.CreatePackageTypeKeyValue)
                     .ToList();
             }
@@ -446,7 +446,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
                     // Home delivery
                     BindingHelper.ApplyMultiText(homeDeliveryInstructionsBox, shipment.FedEx.HomeDeliveryInstructions);
-                    BindingHelper.ApplyMultiValue(homeDeliveryTypeComboBox, (FedExPackagingType) shipment.FedEx.HomeDeliveryType);
+                    BindingHelper.ApplyMultiValue(homeDeliveryTypeComboBox, (FedExHomeDeliveryType) shipment.FedEx.HomeDeliveryType);
                     BindingHelper.ApplyMultiDate(deliveryDatePicker, shipment.FedEx.HomeDeliveryDate);
                     BindingHelper.ApplyMultiText(homeDeliveryPhoneBox, shipment.FedEx.HomeDeliveryPhone);
 

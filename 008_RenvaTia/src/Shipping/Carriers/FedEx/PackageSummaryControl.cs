@@ -29,5 +29,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipments.Add(shipment);
             summaryLabel.Text = $"{shipments.Sum(s => s.FedEx.Packages.Count)} packages, {shipments.Sum(s => s.TotalWeight):0.##} lbs";
         }
+
+        /// <summary>
+        /// Show the summary of the given shipments only
+        /// </summary>
+        public void LoadShipments(IEnumerable<ShipmentEntity> loaded)
+        {
+            shipments.Clear();
+            summaryLabel.Text = "";
+
+            foreach (ShipmentEntity shipment in loaded)
+            {
+                Add(shipment);
+            }
+        }
     }
 }

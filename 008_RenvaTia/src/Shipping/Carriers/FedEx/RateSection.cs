@@ -15,6 +15,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Grid.DetailView;
 using Selteza.Shared.Metrics;
+using Resources = RenvaTia.Shipping.Carriers.FedEx.RateSectionResources;
 
 namespace RenvaTia.Shipping.Carriers.FedEx
 {
@@ -221,7 +222,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             }
             else
             {
-                int height = (Math.Min(rowCount, 5) + 1) * DetailViewMetrics.GetRowHeight() + 6;
+                int height = (Math.Min(rowCount, 5) + 1) * DetailViewMetrics.RowHeight + 6;
                 grid.Visible = true;
                 grid.Height = height;
 

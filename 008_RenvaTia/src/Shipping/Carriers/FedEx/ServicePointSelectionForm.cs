@@ -12,6 +12,7 @@ using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 using System.Collections.Generic;
 using System.Linq;
+using Label = System.Windows.Forms.Label;
 
 namespace RenvaTia.Shipping.Carriers.FedEx
 {

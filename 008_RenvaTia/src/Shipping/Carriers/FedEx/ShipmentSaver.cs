@@ -11,6 +11,7 @@ using RenvaTia.Shipping.Carriers.Api;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.UI.Controls;
+using Label = System.Windows.Forms.Label;
 
 namespace RenvaTia.Shipping.Carriers.FedEx
 {
