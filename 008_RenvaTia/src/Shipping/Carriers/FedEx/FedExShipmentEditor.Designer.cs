@@ -1653,7 +1653,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             | RenvaTia.Data.Controls.ValidationFlags.Street) 
             | RenvaTia.Data.Controls.ValidationFlags.City) 
             | RenvaTia.Data.Controls.ValidationFlags.State) 
-            | RenvaTia.Data.Controls.ValidationFlags.Postal) 
+            | RenvaTia.Data.Controls.ValidationFlags.PostalCode) 
             | RenvaTia.Data.Controls.ValidationFlags.Country) 
             | RenvaTia.Data.Controls.ValidationFlags.Phone)));
 			this.originSettings.BackColor = System.Drawing.Color.Transparent;

@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         [ActionTiming]
         public void LoadShipment(ShipmentEntity shipment)
         {
-            checkboxHoldAtLocation.ReadCheckedValue(value => shipment.FedEx.FedExHoldAtLocationEnabled = value);
+            BindingHelper.ReadMultiCheck(checkboxHoldAtLocation, value => shipment.FedEx.FedExHoldAtLocationEnabled = value);
             if (!shipment.FedEx.FedExHoldAtLocationEnabled)
             {
                 shipment.FedEx.HoldLocationType = null;
@@ -70,7 +70,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             }
 
             // Only save the service point if there is one.
-            if (shipment.FedEx.FedExHoldAtLocationEnabled && !locationTextBox.IsEmpty() && !String.IsNullOrEmpty(servicePoint.ServicePointId))
+            if (shipment.FedEx.FedExHoldAtLocationEnabled && locationTextBox.TextLength > 0 && !String.IsNullOrEmpty(servicePoint.ServicePointId))
             {
                 var fexShipment = shipment.FedEx;
 
@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
                 LoadFedExShipment(fedexShipment);
 
-                locationTextBox.SetLabelText(GetLocationText());
+                locationTextBox.Text = GetLocationText();
             }
 
             // Only allow changing the location when a single shipment is selected
@@ -123,7 +123,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private void LoadFedExShipment(FedExShipmentEntity fedexShipment)
         {
 
-            checkboxHoldAtLocation.SetupStateAtStartup(fedexShipment.FedExHoldAtLocationEnabled);
+            BindingHelper.ApplyMultiCheck(checkboxHoldAtLocation, fedexShipment.FedExHoldAtLocationEnabled);
 
             // Update the service point only when hold at location is enabled
             if (fedexShipment.FedExHoldAtLocationEnabled)

@@ -77,8 +77,8 @@ namespace RenvaTia.Shipping.Settings.Origin
         /// </summary>
         public ValidationFlags Entry
         {
-            get { return personEditor.PersonControl; }
-            set { personEditor.PersonControl = value; }
+            get { return personEditor.AvailableFields; }
+            set { personEditor.AvailableFields = value; }
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace RenvaTia.Shipping.Settings.Origin
         {
             // Loading shipment, so don't propagate fields back to the shipment until we're done
             originSelector.SelectedIndexChanged -= new EventHandler(OnChangeOriginType);
-            personEditor.PersonChanged -= new EventHandler(OnPersonControlChanged);
+            personEditor.AddressChanged -= new EventHandler(OnPersonControlChanged);
             personEditor.FieldChanged -= new EventHandler(OnPersonControlFieldChanged);
 
             personAdapters.Clear();
@@ -106,7 +106,7 @@ namespace RenvaTia.Shipping.Settings.Origin
                 personAdapters[shipment] = adapterFactory(shipment);
             }
 
-            personEditor.LoadPerson(personAdapters.Values.ToList());
+            personEditor.LoadEntities(personAdapters.Values.ToList());
 
             using (new ControlUpdateScope())
             {
@@ -120,7 +120,7 @@ namespace RenvaTia.Shipping.Settings.Origin
 
             // Now let updates propagate
             originSelector.SelectedIndexChanged += new EventHandler(OnChangeOriginType);
-            personEditor.PersonChanged += new EventHandler(OnPersonControlChanged);
+            personEditor.AddressChanged += new EventHandler(OnPersonControlChanged);
             personEditor.FieldChanged += new EventHandler(OnPersonControlFieldChanged);
 
             OnSettingsChanged();
@@ -136,7 +136,7 @@ namespace RenvaTia.Shipping.Settings.Origin
                 BindingHelper.ReadMultiValue(originSelector, value => person.OriginID = (long) value);
             }
 
-            personEditor.SaveToPerson(personAdapters.Values);
+            personEditor.SaveToEntity(personAdapters.Values);
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace RenvaTia.Shipping.Settings.Origin
                 AddressEntity tempAdapter = new AddressEntity();
                 AddressEntity.CopyTrimmedFields(person, tempAdapter);
 
-                personEditor.SaveToPerson(tempAdapter);
+                personEditor.SaveToEntity(tempAdapter);
                 long unsafeOriginId = person.OriginID;
 
                 if (!originSelector.MultiValued)
@@ -174,7 +174,7 @@ namespace RenvaTia.Shipping.Settings.Origin
                 people.Add(tempAdapter);
             }
 
-            personEditor.LoadPerson(people);
+            personEditor.LoadEntities(people);
 
             UpdateUI();
 
@@ -345,7 +345,7 @@ namespace RenvaTia.Shipping.Settings.Origin
             this.personEditor.Size = new Size(338, 414);
             this.personEditor.TabIndex = 3;
             this.personEditor.ShowBorder = false;
-            this.personEditor.PersonChanged += new EventHandler(this.OnPersonControlChanged);
+            this.personEditor.AddressChanged += new EventHandler(this.OnPersonControlChanged);
             this.personEditor.FieldChanged += new EventHandler(this.OnPersonControlFieldChanged);
             //
             // promptLabel

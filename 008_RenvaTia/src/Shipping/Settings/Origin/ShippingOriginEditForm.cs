@@ -56,7 +56,7 @@ namespace RenvaTia.Shipping.Settings.Origin
 
             originDescriptionEdit.SetPlaceholderText(DefaultDescription(origin));
 
-            addressEditor.LoadPerson(new AddressEntity(origin, ""));
+            addressEditor.LoadEntity(new AddressEntity(origin, ""));
         }
 
         /// <summary>
@@ -279,7 +279,7 @@ namespace RenvaTia.Shipping.Settings.Origin
             this.addressEditor.Name = "addressEditor";
             this.addressEditor.Size = new Size(358, 391);
             this.addressEditor.TabIndex = 4;
-            this.addressEditor.PersonChanged += new EventHandler(this.OnPersonChanged);
+            this.addressEditor.AddressChanged += new EventHandler(this.OnPersonChanged);
             //
             // ShippingOriginEditForm
             //

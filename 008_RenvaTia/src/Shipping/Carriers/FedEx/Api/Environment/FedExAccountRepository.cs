@@ -95,7 +95,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         {
             get
             {
-                return AppContextAccessor.IsReady;
+                return !AppContextAccessor.IsMaintenanceAndRelaunchInProgress();
             }
         }
 
