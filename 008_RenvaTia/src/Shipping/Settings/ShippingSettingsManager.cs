@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
@@ -81,6 +83,50 @@ namespace RenvaTia.Shipping.Settings
             {
                 readOnlySettings = settings.AsReadOnly();
             }
+        }
+
+        /// <summary>
+        /// Record that the shipment type has been set up
+        /// </summary>
+        public static void MarkAsConfigured(ShipmentTypeCode shipmentTypeCode)
+        {
+            ShippingSettingsEntity settings = Fetch();
+
+            if (!settings.ConfiguredTypes.Contains(shipmentTypeCode))
+            {
+                settings.ConfiguredTypes = settings.ConfiguredTypes.Concat(new[] { shipmentTypeCode }).ToList();
+                Save(settings);
+            }
+        }
+
+        /// <summary>
+        /// Record that the shipment type has been activated
+        /// </summary>
+        public static void MarkAsActivated(ShipmentTypeCode shipmentTypeCode)
+        {
+            ShippingSettingsEntity settings = Fetch();
+
+            if (!settings.ActivatedTypes.Contains(shipmentTypeCode))
+            {
+                settings.ActivatedTypes = settings.ActivatedTypes.Concat(new[] { shipmentTypeCode }).ToList();
+                Save(settings);
+            }
+        }
+
+        /// <summary>
+        /// The shipping settings the telemetry tells of
+        /// </summary>
+        public static IDictionary<string, string> GetTelemetryProperties()
+        {
+            IShippingSettingsEntity settings = FetchReadOnly();
+
+            return new Dictionary<string, string>
+            {
+                { "Shipping.ConfiguredTypes", settings.InternalConfigured ?? string.Empty },
+                { "Shipping.ActivatedTypes", settings.InternalActivated ?? string.Empty },
+                { "Shipping.ExcludedTypes", settings.InternalExcluded ?? string.Empty },
+                { "Shipping.DefaultType", ((ShipmentTypeCode) settings.DefaultType).ToString() }
+            };
         }
     }
 }
