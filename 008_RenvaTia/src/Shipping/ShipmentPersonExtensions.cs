@@ -1,4 +1,8 @@
+using System;
+using Selteza.Shared.Business;
+using Selteza.Shared.Business.Geography;
 using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.Postal;
 
 namespace RenvaTia.Shipping
 {
@@ -16,5 +20,14 @@ namespace RenvaTia.Shipping
         /// The country code the shipment is coming from
         /// </summary>
         public static string FormatOriginPerson(this IShipmentEntity shipment) => shipment.OriginCountryCode;
+
+        /// <summary>
+        /// The country code of the address as the carrier takes it: the postal service counts the US territories as
+        /// the US; the other carriers take a US address in a territory as that territory
+        /// </summary>
+        public static string FormatPersonAddress(IAddress person, ShipmentTypeCode shipmentType) =>
+            PostalCarrierSupport.IsPostalShipmentType(shipmentType)
+                ? (CountryCatalog.IsCountryGroup(person.CountryCode) ? "US" : person.CountryCode)
+                : (string.Equals(person.CountryCode, "US", StringComparison.OrdinalIgnoreCase) && CountryCatalog.IsCountryGroup(person.StateProvCode) ? person.StateProvCode : person.CountryCode);
     }
 }

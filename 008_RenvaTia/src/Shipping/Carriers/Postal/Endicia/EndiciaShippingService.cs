@@ -707,7 +707,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private static void ApplyPackageDetails(ShipmentEntity shipment, PostalPackagingType packagingType, PostalShipmentEntity postal, PostageRatesRequest request)
         {
-            request.WeightOz = shipment.TotalWeight > 0 ? CalculateEndiciaWeight(shipment) : BestRateOptions.AreProcessingConstraintsEnabled() ? 14D : 0.1;
+            request.WeightOz = shipment.TotalWeight > 0 ? CalculateEndiciaWeight(shipment) : BestRateOptions.IsActive() ? 14D : 0.1;
             request.MailpieceShape = EndiciaEnumConverters.GetPackagingTypeText(packagingType);
 
             if (packagingType == PostalPackagingType.Package)
@@ -836,7 +836,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         private static void ApplyPackageDetails(ShipmentEntity shipment, PostageRateRequest request, PostalPackagingType packagingType, PostalShipmentEntity postal)
         {
             // Ensure we're at least 0.1, which is what we are reporting in GetRates();
-            request.WeightOz = shipment.TotalWeight > 0 ? CalculateEndiciaWeight(shipment) : BestRateOptions.AreProcessingConstraintsEnabled() ? 14D : 0.1;
+            request.WeightOz = shipment.TotalWeight > 0 ? CalculateEndiciaWeight(shipment) : BestRateOptions.IsActive() ? 14D : 0.1;
             request.MailpieceShape = EndiciaEnumConverters.GetPackagingTypeText(packagingType);
 
             if (packagingType == PostalPackagingType.Package)
@@ -1725,7 +1725,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             }
             catch (Exception ex) when (ex is EndiciaException || ex is ShippingException)
             {
-                return new UspsWebTools().GetTrackingInfo(shipment);
+                return TrackingLookup.GetTrackingResult(shipment.TrackingNumber);
             }
 
             PackageStatusRequest endiciaRequest = new PackageStatusRequest();

@@ -14,6 +14,7 @@ using Selteza.Shared.Net;
 using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
 
@@ -60,7 +61,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                 {
                     weight = shipment.TotalWeight;
                 }
-                else if (BestRateOptions.IsOneRate())
+                else if (BestRateOptions.IsActive())
                 {
                     weight = 0.88;
                 }

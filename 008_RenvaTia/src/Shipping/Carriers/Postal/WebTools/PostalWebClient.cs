@@ -498,7 +498,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                 HttpWebResponse webResponse = (HttpWebResponse) request.GetResponse();
 
                 stopwatch.Stop();
-                telemetry.RecordMeasurement(TelemetricEventType.ShippingWebCallRoundtrip, stopwatch.ElapsedMilliseconds);
+                telemetry.AddEntry(TelemetricEventType.ShippingWebCallRoundtrip, stopwatch.ElapsedMilliseconds);
 
                 if (webResponse.StatusCode != HttpStatusCode.OK)
                 {

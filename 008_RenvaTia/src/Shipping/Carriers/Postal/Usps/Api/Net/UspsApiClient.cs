@@ -25,6 +25,7 @@ using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
 using RenvaTia.Shipping.Carriers.Postal.WebTools;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
+using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Tracking;
 using System;
 using System.Collections.Generic;
@@ -227,7 +228,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
 
             if (account == null)
             {
-                return new PostalWebClient().GetTrackingInfo(shipment);
+                return TrackingLookup.GetTrackingResult(shipment.TrackingNumber);
             }
 
             try
@@ -567,7 +568,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                 PostalPackagingType packagingType = (PostalPackagingType) shipment.Postal.PackagingType;
                 if (packagingType == PostalPackagingType.Envelope || packagingType == PostalPackagingType.LargeEnvelope)
                 {
-                    selectableRates.AddRange(rates.Where(r => r.ServiceType == ServiceType.flatrateenvelope));
+                    selectableRates.AddRange(rates.Where(r => r.PackageType == PackageTypeV11.FlatRateEnvelope));
                 }
             }
 

@@ -862,7 +862,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
 
             const double minWeightFoUspsExpress1 = .88;
             const double minWeightForOtherCarrier = .1;
-            double minWeightForAccount = BestRateOptions.IsEnabled() ? minWeightFoUspsExpress1 : minWeightForOtherCarrier;
+            double minWeightForAccount = BestRateOptions.IsActive() ? minWeightFoUspsExpress1 : minWeightForOtherCarrier;
             WeightValue weight = new WeightValue(shipment.TotalWeight > 0 ? shipment.TotalWeight : minWeightForAccount);
 
             uspsRate.WeightLb = (double) weight.PoundsOnly();
