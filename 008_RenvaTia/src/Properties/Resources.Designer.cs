@@ -920,6 +920,51 @@ namespace RenvaTia.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string ConfigureCustomerSettings {
+            get {
+                return ResourceManager.GetString("ConfigureCustomerSettings", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string CreateUspsAccount {
+            get {
+                return ResourceManager.GetString("CreateUspsAccount", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string LoadCustomerSettings {
+            get {
+                return ResourceManager.GetString("LoadCustomerSettings", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string LoadCustomerSettingsInstructions {
+            get {
+                return ResourceManager.GetString("LoadCustomerSettingsInstructions", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string ProfileControlViewAdditionalInformation {
+            get {
+                return ResourceManager.GetString("ProfileControlViewAdditionalInformation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap creditcards {

@@ -58,7 +58,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
                     LoadAccounts();
                 }
 
-                return EntityCollectionHelper.CloneEntityCollection(accounts.EntityCollection);
+                return EntityCollectionHelper.CloneList(accounts.EntityCollection);
             }
         }
 
@@ -129,7 +129,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
 
                 readOnlyAccounts = accounts.EntityCollection
                     .Select(account => account.AsReadOnly())
-                    .ToReadOnly();
+                    .ToReadOnlyList();
 
                 isStale = false;
             }

@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.OnTrac
                     LoadAccounts();
                 }
 
-                return EntityCollectionHelper.CloneList<OnTracAccountEntity>(accounts.GetEntities());
+                return EntityCollectionHelper.CloneList<OnTracAccountEntity>(accounts.EntityCollection);
             }
         }
 
@@ -102,13 +102,13 @@ namespace RenvaTia.Shipping.Carriers.OnTrac
         {
             lock (accounts)
             {
-                if (accounts.HasEntities())
+                if (accounts.IsDirty)
                 {
-                    accounts.GetEntities().Sort(0, ListSortDirection.Ascending);
+                    accounts.EntityCollection.Sort(0, ListSortDirection.Ascending);
                 }
 
                 // Create a read-only copy
-                readOnlyAccounts = CollectionCopier.ToReadOnly(accounts.GetEntities().Select(a => a.AsReadOnly()));
+                readOnlyAccounts = CollectionCopier.ToReadOnly(accounts.EntityCollection.Select(a => a.AsReadOnly()));
 
                 cacheInvalidated = false;
             }

@@ -597,7 +597,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 account.Description = UpsAccountFilters.GetAccountDescription(account);
                 UpsAccountFilters.SaveAccount(account);
 
-                ShippingSettingsManager.MarkAsConfigured(shipmentType.ShipmentTypeCode);
+                ShipmentTypeManager2.MarkAsConfigured(shipmentType.ShipmentTypeCode);
 
                 // Use the only account for all of the profiles of this shipment type
                 if (UpsAccountFilters.GetAccounts().Count == 1)

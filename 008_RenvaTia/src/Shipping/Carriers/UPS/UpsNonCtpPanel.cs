@@ -6,6 +6,7 @@ using Selteza.Shared.Collections;
 using Selteza.Shared.Threading;
 using Selteza.Shared.UI;
 using RenvaTia.ApplicationCore;
+using RenvaTia.Properties;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Settings;
@@ -67,7 +68,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 var accountRepository = lifetimeScope.Resolve<CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity>>();
-                if (CollectionCopier.IsCountZero(accountRepository.AllAccounts()))
+                if (CollectionCopier.IsCountZero(accountRepository.AllAccounts))
                 {
                     MessageHelper.ShowError(ParentForm, Resources.CreateUspsAccount);
                     return;
@@ -77,7 +78,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 settingsLauncher.ShowSettings(this);
             }
 
-            KeyValueEntry.MarkAsConfigured();
+            ShipmentTypeManager2.MarkAsConfigured(ShipmentTypeCode.Ups);
 
             OnLoadChanged();
         }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Autofac;
 using Selteza.Shared.Threading;
 using RenvaTia.ApplicationCore;
+using RenvaTia.Properties;
 using RenvaTia.Shipping.Settings;
 
 namespace RenvaTia.Shipping.Carriers.UPS
@@ -66,7 +67,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 settingsForm.ShowDialog(this);
             }
 
-            KeyValueEntry.MarkAsConfigured();
+            ShipmentTypeManager2.MarkAsConfigured(ShipmentTypeCode.Ups);
 
             OnLoadChanged();
         }

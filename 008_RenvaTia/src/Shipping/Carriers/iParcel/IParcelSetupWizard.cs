@@ -171,7 +171,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
                         }
                     }
 
-                    ShippingSettingsManager.MarkAsConfigured(ShipmentTypeCode.iParcel);
+                    ShipmentTypeManager2.MarkAsConfigured(ShipmentTypeCode.iParcel);
                     ShippingSettingsManager.InitializeShipmentType(ShipmentTypeCode.iParcel);
                 }
             }

@@ -62,7 +62,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
 
             if (storedIDs.Count > 0)
             {
-                storeDropDown.DataSource = storedIDs.Select(k => new DisplayValue<string, long>(k.Key, k.Value)).ToList();
+                storeDropDown.DataSource = storedIDs.Select(k => new KeyValuePair<string, long>(k.Key, k.Value)).ToList();
                 storeDropDown.SelectedValue = selectedStoreID;
 
                 if (storeDropDown.SelectedIndex < 0)

@@ -51,7 +51,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Saves the settings to the given settings
         /// </summary>
-        public override void ApplySettings(ShippingSettingsEntity settings)
+        public override void SaveSettings(ShippingSettingsEntity settings)
         {
             log.Info("Loading usps settings");
             languageEditor.SaveSelectedLanguage();

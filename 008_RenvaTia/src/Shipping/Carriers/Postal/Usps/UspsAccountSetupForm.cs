@@ -1028,7 +1028,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         private void OnStepNextSettings(object sender, WizardMovingEventArgs e)
         {
             ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
-            settingsControl.ApplySettings(settings);
+            settingsControl.SaveSettings(settings);
             ShippingSettingsManager.Save(settings);
         }
 

@@ -212,7 +212,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             }
 
             log.Info("Updating settings for reseller");
-            reseller.ApplySettings(settings);
+            reseller.SaveSettings(settings);
 
             log.Info("Updating settings for Express1");
 

@@ -150,9 +150,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         [ActionTiming]
         private void OnLoadWizard(object sender, EventArgs e)
         {
-            ShipmentContext shipmentContext = ShipmentTypeManager.ResolveShipmentType(registration.ShipmentTypeCode);
+            ShipmentContext shipmentContext = ShipmentTypeManager.ResolveShipmentType(registration.GetShipmentType());
 
-            bool hasExistingAccounts = ShipmentTypeHelper.IsConfigured(registration.ShipmentTypeCode) || GetApplied();
+            bool hasExistingAccounts = ShipmentTypeManager2.IsConfigured(registration.GetShipmentType()) || GetApplied();
 
             if (currentAddress != null)
             {
@@ -218,13 +218,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
                 return;
             }
 
-            registration.Save();
+            registration.Register();
 
             panelEntireWeb.Visible = rbCreateNew.Checked;
 
             if (rbCreateNew.Checked)
             {
-                originAddress.Text = string.Format(CultureInfo.CurrentCulture, "Express1 for {0} {1}", registration.FirstName, registration.LastName);
+                originAddress.Text = string.Format(CultureInfo.CurrentCulture, "Express1 for {0} {1}", registration.GetContact().FirstName, registration.GetContact().LastName);
             }
         }
 
@@ -233,10 +233,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// </summary>
         private void OnBillingAddressNext(object sender, WizardMovingEventArgs e)
         {
-            registration.BillingAddress = new AddressEntity();
-            chkBilling.ClearFilter(registration.BillingAddress);
+            registration.SetContact(new AddressEntity());
+            chkBilling.ClearFilter(registration.GetContact());
 
-            if (registration.BillingAddress.CountryCode != "US")
+            if (registration.GetContact().CountryCode != "US")
             {
                 MessageHelper.ShowInformation(this, "The billing address must be in the United States.");
                 e.SetPage(CurrentPage);
@@ -249,7 +249,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
                 return;
             }
 
-            cardAddress.ApplyFilter(registration.BillingAddress);
+            cardAddress.ApplyFilter(registration.GetContact());
 
             if (rbUseExisting.Checked)
             {
@@ -275,9 +275,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// </summary>
         private void OnPaymentNext(object sender, WizardMovingEventArgs e)
         {
-            registration.Payment = CreateCreditCardInfo();
+            registration.SetPayment(CreateCreditCardInfo());
 
-            IEnumerable<ValidationMessage> errors = registration.Validate();
+            IEnumerable<ValidationMessage> errors = registration.GetPaymentErrors();
 
             if (errors.Any())
             {
@@ -289,7 +289,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                registration.SendAccountInformation();
+                registration.Validate();
                 Cursor.Current = Cursors.Arrow;
             }
             catch (Express1RegistrationException expressExceptionRef)
@@ -313,7 +313,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             payment.CardBrand = (CardBrand) cboType.SelectedValue;
             payment.CardNumber = txtAccountNumber.Text.Trim();
             payment.ExpirationDate = new DateTime(cboExpireYear.SelectedIndex + startYear, cboExpireMonth.SelectedIndex + 1, 1);
-            payment.CardSecurityCode = string.Empty;
+            payment.CardSecurityCode = 0;
             payment.Memo = string.Empty;
 
             return payment;
@@ -349,14 +349,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
                 return;
             }
 
-            registration.UserName = txtPasswordNew.Text.Trim();
-            registration.Password = txtPasswordVerify.Text;
+            registration.SetAccountNumber(txtPasswordNew.Text.Trim());
+            registration.SetApiKey(txtPasswordVerify.Text);
 
             Cursor.Current = Cursors.WaitCursor;
 
             try
             {
-                registration.SendSignupRequest();
+                registration.RecordTrackingId();
             }
             catch (Express1RegistrationException ex)
             {
@@ -374,13 +374,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         {
             try
             {
-                long? accountId = registration.AccountId;
+                long? accountId = registration.GetTrackingId();
 
                 if (accountId.HasValue)
                 {
                     IRegistrationView view = originController;
                     Express1RegistrationWizard owner = this;
-                    accountId = registration.AccountId;
+                    accountId = registration.GetTrackingId();
                     view.PromptForRegistration(owner, accountId.Value);
                 }
                 else
@@ -412,7 +412,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         {
             if (DialogResult != DialogResult.OK)
             {
-                registration.Cancel();
+                registration.ReleaseTracking();
                 return;
             }
 
