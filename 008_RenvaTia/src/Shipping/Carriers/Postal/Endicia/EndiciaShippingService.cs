@@ -30,6 +30,7 @@ using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Shipping.Tracking;
 using RenvaTia.Templates.Tokens;
+using CreditCard = RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService.CreditCard;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 {

@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             case PostalCategoryKind.Merchandise:
                 return ContentTypeV2.Merchandise;
             case PostalCategoryKind.None2:
-                return ContentTypeV2.None;
+                return ContentTypeV2.Other;
             case PostalCategoryKind.Sample:
                 return ContentTypeV2.CommercialSample;
             case PostalCategoryKind.HazardousMaterial:

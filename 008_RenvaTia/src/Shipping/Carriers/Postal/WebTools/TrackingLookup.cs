@@ -12,6 +12,7 @@ using Selteza.Shared.Business;
 using Selteza.Shared.Utility;
 using System.Text.RegularExpressions;
 using Selteza.Shared.Net;
+using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
 
 namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 {

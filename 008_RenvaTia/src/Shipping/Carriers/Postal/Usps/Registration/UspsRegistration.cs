@@ -44,9 +44,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
             Password = string.Empty;
             Pin = string.Empty;
             AccountType = AccountType.PersonalCheckingAccount;
-            PrimaryCodewordType = CodewordType.MMDDYYYY;
+            PrimaryCodewordType = CodewordType.Undefined;
             Codeword = string.Empty;
-            SecondaryCodewordType = CodewordType.MMDDYYYY;
+            SecondaryCodewordType = CodewordType.Undefined;
             SecretAnswer = string.Empty;
             ContactAddress = new Address();
             FirmAddress = new Address();
@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
         /// <summary>
         /// Account identifier
         /// </summary>
-        public string AccountIdentifier => postalCarrier.GetExistingAddressLine1();
+        public string AccountIdentifier => postalCarrier.GetLabel();
 
         /// <summary>
         /// Credit card billing information

@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// Constructor
         /// </summary>
         public UspsApiClient(ILifetimeScope lifetimeScope, UspsResellerType uspsResellerType, IWebClient uspsStatusPageRequestSubmitter) :
-            this(new PostalCarrierAccountRetriever(), lifetimeScope.Resolve<Owned<IUspsWebServiceFactory>>().Value, uspsStatusPageRequestSubmitter, uspsResellerType)
+            this(new UspsShipmentType(), lifetimeScope.Resolve<Owned<IUspsWebServiceFactory>>().Value, uspsStatusPageRequestSubmitter, uspsResellerType)
         {
 
         }
@@ -289,7 +289,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         {
             string[] lines =
             {
-                AddressFormatter.Format(trackingEvent.City),
+                TextFormatter.ToTitleCase(trackingEvent.City),
                 trackingEvent.State,
                 CountryCatalog.GetCountryName(trackingEvent.Country)
             };
@@ -780,7 +780,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                         registration.MachineDetails,
                         registration.ContactAddress.EmailAddress,
                         registration.AccountType,
-                        registration.PromoCode,
+                        registration.AccountIdentifier,
                         paymentMethod,
                         null,
                         false,

@@ -290,13 +290,22 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
         public string CreditCardType { get; set; }
         public string CreditCardNumber { get; set; }
         public string CreditCardCVV { get; set; }
-        public string CreditCardMonth { get; set; }
+        public CreditCardMonth CreditCardMonth { get; set; }
         public string CreditCardYear { get; set; }
         public string CreditCardAddress { get; set; }
         public string CreditCardCity { get; set; }
         public string CreditCardState { get; set; }
         public string CreditCardZip5 { get; set; }
         public string CreditCardCountryCode { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="www.envmgr.com/LabelService")]
+    public enum CreditCardMonth {
+        [XmlEnum("01")] Item01, [XmlEnum("02")] Item02, [XmlEnum("03")] Item03, [XmlEnum("04")] Item04,
+        [XmlEnum("05")] Item05, [XmlEnum("06")] Item06, [XmlEnum("07")] Item07, [XmlEnum("08")] Item08,
+        [XmlEnum("09")] Item09, [XmlEnum("10")] Item10, [XmlEnum("11")] Item11, [XmlEnum("12")] Item12,
     }
 
     /// <remarks/>
