@@ -70,7 +70,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 }
 
                 // Updates the cache
-                cachedAccounts = endiciaAccounts.EntityCollection.Select(x => x.AsReadOnly()).EmptyIfNull();
+                cachedAccounts = endiciaAccounts.EntityCollection.Select(x => x.AsReadOnly()).NullToEmpty();
                 acctReCacheNeeded = false;
             }
         }
@@ -268,7 +268,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             {
                 return scope.Resolve<CarrierSetupDialogFactory>()
                     .CreateSettingsForm(reseller == EndiciaMode.Express12 ? ShipmentTypeCode.Express1Endicia : ShipmentTypeCode.Endicia,
-                        OpenedFromSource.Shipping)
+                        OpenedFromSource.Manager)
                     .ShowDialog(owner) == DialogResult.OK;
             }
         }

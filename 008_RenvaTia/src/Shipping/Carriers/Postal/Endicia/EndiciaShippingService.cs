@@ -160,9 +160,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets the partner id for the given account type
         /// </summary>
-        public static string GetPartnerId(AccountType2 accountType)
+        public static string GetPartnerId(EndiciaAccountType accountType)
         {
-            if (accountType == AccountType2.CFP)
+            if (accountType == EndiciaAccountType.CFP)
             {
                 return "ASRT";
             }
@@ -1815,7 +1815,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Sign up a new Endicia account
         /// </summary>
-        public void SignUpAccount(EndiciaAccountEntity account, AccountType2 accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
+        public void SignUpAccount(EndiciaAccountEntity account, EndiciaAccountType accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
         {
             try
             {
@@ -1843,7 +1843,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Save the newly signed up account
         /// </summary>
-        private void SaveSignedUpAccount(EndiciaAccountEntity account, AccountType2 accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, UserSignUpResponse response)
+        private void SaveSignedUpAccount(EndiciaAccountEntity account, EndiciaAccountType accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, UserSignUpResponse response)
         {
             long confirmationNumber = response.ConfirmationNumber;
             ValidateEndiciaInformation(response, confirmationNumber);
@@ -1890,7 +1890,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Create the information needed for Endicia account signup
         /// </summary>
-        private UserSignUpRequest CreateUserSignupRequest(AccountType2 accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
+        private UserSignUpRequest CreateUserSignupRequest(EndiciaAccountType accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
         {
             UserSignUpRequest request = new UserSignUpRequest()
             {
@@ -2019,14 +2019,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Convert the local account type to the Endicia web service billing type
         /// </summary>
-        private string AsBillingType(AccountType2 accountType)
+        private string AsBillingType(EndiciaAccountType accountType)
         {
             switch (accountType)
             {
-                case AccountType2.Standard:
+                case EndiciaAccountType.Standard:
                     return "Endicia";
 
-                case AccountType2.Premium:
+                case EndiciaAccountType.Premium:
                     return "Premium";
             }
 

@@ -281,7 +281,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
     /// <remarks/>
     [Serializable()]
     [XmlType(Namespace="www.envmgr.com/LabelService")]
-    public class AccountCredentials : DataValidator { }
+    public class AccountCredentials : DataValidator {
+        public string WebPassword { get; set; }
+        public string TemporaryPassPhrase { get; set; }
+    }
 
     /// <remarks/>
     [Serializable()]
