@@ -36,6 +36,11 @@ namespace Selteza.Shared.Utility
             text != null && text.IndexOf(value, comparison) >= 0;
 
         /// <summary>
+        /// An amount of money as the current culture writes currency
+        /// </summary>
+        public static string FormatFriendlyCurrency(decimal value) => value.ToString("C");
+
+        /// <summary>
         /// A number of bytes in the largest unit that keeps it at least 1 (bytes, KB, MB, GB, TB)
         /// </summary>
         public static string FormatByteCount(long bytes) => FormatByteCount(bytes, "0.##");
