@@ -88,8 +88,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public static bool TestMode
         {
-            get { return AppContextAccessor.Registry.GetValue("Endicia_UseTestServer", false); }
-            set { AppContextAccessor.Registry.SetValue("Endicia_UseTestServer", value); }
+            get { return AppContextAccessor.GetSettings().GetValue("Endicia_UseTestServer", false); }
+            set { AppContextAccessor.GetSettings().SetValue("Endicia_UseTestServer", value); }
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             get
             {
-                int value = AppContextAccessor.Registry.GetValue("Endicia_GetDefaultTestServer", 0);
+                int value = AppContextAccessor.GetSettings().GetValue("Endicia_GetDefaultTestServer", 0);
                 if (!Enum.IsDefined(typeof(EndiciaTestServer), value))
                 {
                     value = 0;
@@ -130,7 +130,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             }
             set
             {
-                AppContextAccessor.Registry.SetValue("Endicia_GetDefaultTestServer", (int) value);
+                AppContextAccessor.GetSettings().SetValue("Endicia_GetDefaultTestServer", (int) value);
             }
         }
 
@@ -189,7 +189,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             if (endiciaMode == EndiciaMode.Express12)
             {
                 labelServer = new Express1_EwsLabelService(logEntryFactory.CreateApiLogger(ApiLogSource.UspsExpress1Endicia, logName, logAction));
-                labelServer.Url = Express1Enablement.IsTestServer ? LabelServerUrlTestServerExpress1 : LabelServerUrlProduction;
+                labelServer.Url = Express1Enablement.IsTestMode ? LabelServerUrlTestServerExpress1 : LabelServerUrlProduction;
             }
             else
             {
@@ -222,7 +222,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                         throw new ShippingException(EnumDescriptions.GetDescription(EditionFeature.EndiciaAccountNumber));
                     }
 
-                    if (licenseService.GetFeatureEdition(EditionFeature.EndiciaAccountLimit, accountRepository.LookupAccounts().Count()) != EditionCheckResult.None)
+                    if (licenseService.GetFeatureEdition(EditionFeature.EndiciaAccountLimit, accountRepository.LookupAccounts.Count()) != EditionCheckResult.None)
                     {
                         throw new ShippingException(EnumDescriptions.GetDescription(EditionFeature.EndiciaAccountLimit));
                     }
@@ -471,7 +471,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 .Where(x => x == confirmation && EndiciaConfirmationCosts.ContainsKey(x))
                 .Select(x => EndiciaConfirmationCosts[x])
                 .Select(cost => (" (" + EnumDescriptions.GetDescription(confirmation) + ")", cost))
-                .DefaultIfEmpty(noCost)
+                .Concat(new[] { noCost })
                 .First();
         }
 
@@ -1498,9 +1498,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             request.ToCity = PostalCarrierSupport.FormatCity(shipPerson.City);
             request.ToState = PostalCarrierSupport.GetStateProvCode(shipPerson.CountryCode, shipPerson.StateProvCode);
             request.ToPostalCode = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.PostalCode5 : shipPerson.PostalCode;
-            request.ToZIP4 = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.PostalCodePlus4 : "";
+            request.ToZIP4 = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.PostalCode4 : "";
             request.ToCountryCode = ShipmentPersonExtensions.FormatPersonAddress(shipPerson, (ShipmentTypeCode) shipment.ShipmentType);
-            request.ToPhone = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.Phone10Digits : shipPerson.PhoneFormatted;
+            request.ToPhone = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.Phone10Digits : shipPerson.Phone;
             request.ToEMail = shipPerson.Email;
 
             if (string.IsNullOrWhiteSpace(request.ToState) && PostalCarrierSupport.IsDomesticCountry(shipPerson))
@@ -1692,7 +1692,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             if (shipment.ShipmentType == (int) ShipmentTypeCode.Express1Endicia)
             {
-                request.Test = Express1Enablement.IsTestServer || account.TestAccount ? "YES" : "NO";
+                request.Test = Express1Enablement.IsTestMode || account.TestAccount ? "YES" : "NO";
 
                 if (settings.Express1EndiciaSingleSource && ExpressServiceRules.IsExpressServiceType(serviceType) && !ExpressServiceRules.IsPackagingAllowed(serviceType, packagingType))
                 {
@@ -1848,7 +1848,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             long confirmationNumber = response.ConfirmationNumber;
             ValidateEndiciaInformation(response, confirmationNumber);
 
-            AddressEntity.Copy(personAdapter, new AddressEntity(account, ""));
+            AddressEntity.CopyTrimmedFields(personAdapter, new AddressEntity(account, ""));
             account.MailingPostalCode = account.PostalCode;
 
             accountSignup.ApplyTo(account);
@@ -1905,19 +1905,19 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 CompanyName = personAdapter.Company,
                 FirstName = personAdapter.FirstName,
                 LastName = personAdapter.LastName,
-                Phone = personAdapter.PhoneDigits,
-                Address = personAdapter.StreetAll,
+                Phone = personAdapter.Phone10Digits,
+                Address = personAdapter.FormatStreetLines,
                 City = personAdapter.City,
                 State = personAdapter.StateProvCode,
                 Zip5 = personAdapter.PostalCode5,
-                Zip4 = personAdapter.PostalCodePlus4
+                Zip4 = personAdapter.PostalCode4
             };
 
             request.FirstName = personAdapter.FirstName;
             request.MiddleName = personAdapter.MiddleName;
             request.LastName = personAdapter.LastName;
             request.EmailAddress = personAdapter.Email;
-            request.PhoneNumber = personAdapter.PhoneDigits;
+            request.PhoneNumber = personAdapter.Phone10Digits;
             request.ICertify = true;
             request.FaxNumber = personAdapter.Fax;
             request.BillingType = AsBillingType(accountType);
@@ -1955,7 +1955,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         private CreditCard CreateCreditCard(PaymentMethod2 paymentMethod) => new CreditCard
         {
             CreditCardNumber = paymentMethod.CardNumber,
-            CreditCardAddress = paymentMethod.BillingAddress.StreetAll,
+            CreditCardAddress = paymentMethod.BillingAddress.FormatStreetLines,
             CreditCardCity = paymentMethod.BillingAddress.City,
             CreditCardState = paymentMethod.BillingAddress.StateProvCode,
             CreditCardZip5 = paymentMethod.BillingAddress.PostalCode5,

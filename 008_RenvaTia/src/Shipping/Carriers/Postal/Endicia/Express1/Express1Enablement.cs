@@ -1,3 +1,4 @@
+using System.Configuration;
 using RenvaTia.ApplicationCore;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
@@ -16,6 +17,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
         /// Express1 Endicia Web Service URL - Test Server
         /// </summary>
         public const string TestUrl = "https://www.express1dev.com/Services/EwsLabelService.svc";
+
+        /// <summary>
+        /// The requester ID of Express1's label server calls (application setting Express1EndiciaRequesterId)
+        /// </summary>
+        public static string RequesterId => ConfigurationManager.AppSettings["Express1EndiciaRequesterId"] ?? string.Empty;
 
         /// <summary>
         /// Which URL to use for making SOAP calls.
