@@ -30,6 +30,7 @@ using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Shipping.Tracking;
 using RenvaTia.Templates.Tokens;
+using CreditCard = RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService.CreditCard;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 {
@@ -87,8 +88,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public static bool TestMode
         {
-            get { return AppContextAccessor.Registry.GetValue("Endicia_UseTestServer", false); }
-            set { AppContextAccessor.Registry.SetValue("Endicia_UseTestServer", value); }
+            get { return AppContextAccessor.GetSettings().GetValue("Endicia_UseTestServer", false); }
+            set { AppContextAccessor.GetSettings().SetValue("Endicia_UseTestServer", value); }
         }
 
         /// <summary>
@@ -119,7 +120,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             get
             {
-                int value = AppContextAccessor.Registry.GetValue("Endicia_GetDefaultTestServer", 0);
+                int value = AppContextAccessor.GetSettings().GetValue("Endicia_GetDefaultTestServer", 0);
                 if (!Enum.IsDefined(typeof(EndiciaTestServer), value))
                 {
                     value = 0;
@@ -129,7 +130,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             }
             set
             {
-                AppContextAccessor.Registry.SetValue("Endicia_GetDefaultTestServer", (int) value);
+                AppContextAccessor.GetSettings().SetValue("Endicia_GetDefaultTestServer", (int) value);
             }
         }
 
@@ -159,9 +160,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets the partner id for the given account type
         /// </summary>
-        public static string GetPartnerId(AccountType2 accountType)
+        public static string GetPartnerId(EndiciaAccountType accountType)
         {
-            if (accountType == AccountType2.CFP)
+            if (accountType == EndiciaAccountType.CFP)
             {
                 return "ASRT";
             }
@@ -188,7 +189,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             if (endiciaMode == EndiciaMode.Express12)
             {
                 labelServer = new Express1_EwsLabelService(logEntryFactory.CreateApiLogger(ApiLogSource.UspsExpress1Endicia, logName, logAction));
-                labelServer.Url = Express1Enablement.IsTestServer ? LabelServerUrlTestServerExpress1 : LabelServerUrlProduction;
+                labelServer.Url = Express1Enablement.IsTestMode ? LabelServerUrlTestServerExpress1 : LabelServerUrlProduction;
             }
             else
             {
@@ -221,7 +222,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                         throw new ShippingException(EnumDescriptions.GetDescription(EditionFeature.EndiciaAccountNumber));
                     }
 
-                    if (licenseService.GetFeatureEdition(EditionFeature.EndiciaAccountLimit, accountRepository.LookupAccounts().Count()) != EditionCheckResult.None)
+                    if (licenseService.GetFeatureEdition(EditionFeature.EndiciaAccountLimit, accountRepository.LookupAccounts.Count()) != EditionCheckResult.None)
                     {
                         throw new ShippingException(EnumDescriptions.GetDescription(EditionFeature.EndiciaAccountLimit));
                     }
@@ -470,7 +471,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 .Where(x => x == confirmation && EndiciaConfirmationCosts.ContainsKey(x))
                 .Select(x => EndiciaConfirmationCosts[x])
                 .Select(cost => (" (" + EnumDescriptions.GetDescription(confirmation) + ")", cost))
-                .DefaultIfEmpty(noCost)
+                .Concat(new[] { noCost })
                 .First();
         }
 
@@ -707,7 +708,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private static void ApplyPackageDetails(ShipmentEntity shipment, PostalPackagingType packagingType, PostalShipmentEntity postal, PostageRatesRequest request)
         {
-            request.WeightOz = shipment.TotalWeight > 0 ? CalculateEndiciaWeight(shipment) : BestRateOptions.AreProcessingConstraintsEnabled() ? 14D : 0.1;
+            request.WeightOz = shipment.TotalWeight > 0 ? CalculateEndiciaWeight(shipment) : BestRateOptions.IsActive() ? 14D : 0.1;
             request.MailpieceShape = EndiciaEnumConverters.GetPackagingTypeText(packagingType);
 
             if (packagingType == PostalPackagingType.Package)
@@ -836,7 +837,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         private static void ApplyPackageDetails(ShipmentEntity shipment, PostageRateRequest request, PostalPackagingType packagingType, PostalShipmentEntity postal)
         {
             // Ensure we're at least 0.1, which is what we are reporting in GetRates();
-            request.WeightOz = shipment.TotalWeight > 0 ? CalculateEndiciaWeight(shipment) : BestRateOptions.AreProcessingConstraintsEnabled() ? 14D : 0.1;
+            request.WeightOz = shipment.TotalWeight > 0 ? CalculateEndiciaWeight(shipment) : BestRateOptions.IsActive() ? 14D : 0.1;
             request.MailpieceShape = EndiciaEnumConverters.GetPackagingTypeText(packagingType);
 
             if (packagingType == PostalPackagingType.Package)
@@ -1497,9 +1498,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             request.ToCity = PostalCarrierSupport.FormatCity(shipPerson.City);
             request.ToState = PostalCarrierSupport.GetStateProvCode(shipPerson.CountryCode, shipPerson.StateProvCode);
             request.ToPostalCode = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.PostalCode5 : shipPerson.PostalCode;
-            request.ToZIP4 = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.PostalCodePlus4 : "";
+            request.ToZIP4 = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.PostalCode4 : "";
             request.ToCountryCode = ShipmentPersonExtensions.FormatPersonAddress(shipPerson, (ShipmentTypeCode) shipment.ShipmentType);
-            request.ToPhone = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.Phone10Digits : shipPerson.PhoneFormatted;
+            request.ToPhone = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.Phone10Digits : shipPerson.Phone;
             request.ToEMail = shipPerson.Email;
 
             if (string.IsNullOrWhiteSpace(request.ToState) && PostalCarrierSupport.IsDomesticCountry(shipPerson))
@@ -1691,7 +1692,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             if (shipment.ShipmentType == (int) ShipmentTypeCode.Express1Endicia)
             {
-                request.Test = Express1Enablement.IsTestServer || account.TestAccount ? "YES" : "NO";
+                request.Test = Express1Enablement.IsTestMode || account.TestAccount ? "YES" : "NO";
 
                 if (settings.Express1EndiciaSingleSource && ExpressServiceRules.IsExpressServiceType(serviceType) && !ExpressServiceRules.IsPackagingAllowed(serviceType, packagingType))
                 {
@@ -1725,7 +1726,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             }
             catch (Exception ex) when (ex is EndiciaException || ex is ShippingException)
             {
-                return new UspsWebTools().GetTrackingInfo(shipment);
+                return TrackingLookup.GetTrackingResult(shipment.TrackingNumber);
             }
 
             PackageStatusRequest endiciaRequest = new PackageStatusRequest();
@@ -1814,7 +1815,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Sign up a new Endicia account
         /// </summary>
-        public void SignUpAccount(EndiciaAccountEntity account, AccountType2 accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
+        public void SignUpAccount(EndiciaAccountEntity account, EndiciaAccountType accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
         {
             try
             {
@@ -1842,12 +1843,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Save the newly signed up account
         /// </summary>
-        private void SaveSignedUpAccount(EndiciaAccountEntity account, AccountType2 accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, UserSignUpResponse response)
+        private void SaveSignedUpAccount(EndiciaAccountEntity account, EndiciaAccountType accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, UserSignUpResponse response)
         {
             long confirmationNumber = response.ConfirmationNumber;
             ValidateEndiciaInformation(response, confirmationNumber);
 
-            AddressEntity.Copy(personAdapter, new AddressEntity(account, ""));
+            AddressEntity.CopyTrimmedFields(personAdapter, new AddressEntity(account, ""));
             account.MailingPostalCode = account.PostalCode;
 
             accountSignup.ApplyTo(account);
@@ -1889,7 +1890,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Create the information needed for Endicia account signup
         /// </summary>
-        private UserSignUpRequest CreateUserSignupRequest(AccountType2 accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
+        private UserSignUpRequest CreateUserSignupRequest(EndiciaAccountType accountType, AddressEntity personAdapter, AccountSignUpSource accountSignup, PaymentMethod2 paymentMethod)
         {
             UserSignUpRequest request = new UserSignUpRequest()
             {
@@ -1904,19 +1905,19 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 CompanyName = personAdapter.Company,
                 FirstName = personAdapter.FirstName,
                 LastName = personAdapter.LastName,
-                Phone = personAdapter.PhoneDigits,
-                Address = personAdapter.StreetAll,
+                Phone = personAdapter.Phone10Digits,
+                Address = personAdapter.FormatStreetLines,
                 City = personAdapter.City,
                 State = personAdapter.StateProvCode,
                 Zip5 = personAdapter.PostalCode5,
-                Zip4 = personAdapter.PostalCodePlus4
+                Zip4 = personAdapter.PostalCode4
             };
 
             request.FirstName = personAdapter.FirstName;
             request.MiddleName = personAdapter.MiddleName;
             request.LastName = personAdapter.LastName;
             request.EmailAddress = personAdapter.Email;
-            request.PhoneNumber = personAdapter.PhoneDigits;
+            request.PhoneNumber = personAdapter.Phone10Digits;
             request.ICertify = true;
             request.FaxNumber = personAdapter.Fax;
             request.BillingType = AsBillingType(accountType);
@@ -1954,7 +1955,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         private CreditCard CreateCreditCard(PaymentMethod2 paymentMethod) => new CreditCard
         {
             CreditCardNumber = paymentMethod.CardNumber,
-            CreditCardAddress = paymentMethod.BillingAddress.StreetAll,
+            CreditCardAddress = paymentMethod.BillingAddress.FormatStreetLines,
             CreditCardCity = paymentMethod.BillingAddress.City,
             CreditCardState = paymentMethod.BillingAddress.StateProvCode,
             CreditCardZip5 = paymentMethod.BillingAddress.PostalCode5,
@@ -2018,14 +2019,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Convert the local account type to the Endicia web service billing type
         /// </summary>
-        private string AsBillingType(AccountType2 accountType)
+        private string AsBillingType(EndiciaAccountType accountType)
         {
             switch (accountType)
             {
-                case AccountType2.Standard:
+                case EndiciaAccountType.Standard:
                     return "Endicia";
 
-                case AccountType2.Premium:
+                case EndiciaAccountType.Premium:
                     return "Premium";
             }
 
