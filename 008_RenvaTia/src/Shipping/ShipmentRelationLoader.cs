@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping
             {
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
-                    lifetimeScope.Resolve<ConnectionManager2>().WithReadOnlyConnection(connection =>
+                    lifetimeScope.Resolve<ConnectionManager2>().Execute(connection =>
                     {
                         EntityBase2 value;
 
@@ -74,7 +74,7 @@ namespace RenvaTia.Shipping
                         }
 
                         connection.Commit();
-                    }, ConnectionManager.OpenConnectionTimeout);
+                    });
                 }
             }
         }
@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping
         public static void LoadInsurancePolicy(ShipmentEntity shipment)
         {
             InsurancePolicyEntity policy = new InsurancePolicyEntity(shipment.ShipmentID);
-            DataConnection2.Default().FetchEntity(policy);
+            DataConnection2.Default.FetchEntity(policy);
 
             if (policy.Fields.State == EntityState.Fetched)
             {

@@ -211,7 +211,7 @@ namespace RenvaTia.Shipping
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                if (lifetimeScope.Resolve<LicenseService>().CheckRestriction(EditionFeature.ShipmentType, shipmentTypeCode) == EditionCheckResult.Hidden)
+                if (lifetimeScope.Resolve<LicenseService>().GetFeatureEdition(EditionFeature.ShipmentType, shipmentTypeCode) == EditionCheckResult.Hidden)
                 {
                     return false;
                 }

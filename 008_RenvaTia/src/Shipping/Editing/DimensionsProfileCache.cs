@@ -47,10 +47,10 @@ namespace RenvaTia.Shipping.Editing
         {
             lock (profiles)
             {
-                if (profiles.IsLoaded)
+                if (profiles.IsDirty || profiles.EntityCollection != null)
                 {
-                    profiles.Data.Sort(1, ListSortDirection.Ascending);
-                    readonlyProfiles = profiles.Data.Select(d => d.AsReadOnly()).ToImmutableList();
+                    profiles.EntityCollection.Sort(1, ListSortDirection.Ascending);
+                    readonlyProfiles = profiles.EntityCollection.Select(d => d.AsReadOnly()).ToImmutableList();
                 }
 
                 // Clean the dirty flag
@@ -63,7 +63,7 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         public static List<DimensionsProfileEntity> Profiles
         {
-            get { return GetThreadSafeResponse(() => EntityCollectionHelper.CloneList<DimensionsProfileEntity>(profiles.Data)); }
+            get { return GetThreadSafeResponse(() => EntityCollectionHelper.CloneList<DimensionsProfileEntity>(profiles.EntityCollection)); }
         }
 
         /// <summary>

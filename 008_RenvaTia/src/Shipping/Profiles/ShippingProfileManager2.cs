@@ -64,23 +64,23 @@ namespace RenvaTia.Shipping.Profiles
                 List<ShippingProfileEntity> toDelete = new List<ShippingProfileEntity>();
 
                 // Gets the changes (in hte form of combining the unchanged entities that were already in the cache with newly loaded instances of the changed ones)
-                bool profilesChanged = profileCache.GetUpdatedEntityCache(toKeep, toDelete);
+                bool profilesChanged = profileCache.IsDirty || readOnlyProfiles == null;
 
                 if (profilesChanged)
                 {
                     // Sort the profiles
-                    profileCache.Cache.Sort(2, System.ComponentModel.ListSortDirection.Ascending);
+                    profileCache.EntityCollection.Sort(2, System.ComponentModel.ListSortDirection.Ascending);
 
                     using (DataConnection sqlAdapter = new DataConnection2(false))
                     {
-                        foreach (ShippingProfileEntity profile in toKeep.Concat(toDelete))
+                        foreach (ShippingProfileEntity profile in profileCache.EntityCollection)
                         {
                             // Load all its details
                             PrepareProfile(profile, true, sqlAdapter);
                         }
                     }
 
-                    readOnlyProfiles = profileCache.Cache.Select(p => p.AsReadOnly()).AsReadOnlyList();
+                    readOnlyProfiles = profileCache.EntityCollection.Select(p => p.AsReadOnly()).AsReadOnlyList();
                 }
 
                 ShippingProfileManager2.profilesChanged = false;
@@ -99,7 +99,7 @@ namespace RenvaTia.Shipping.Profiles
                     LoadCache();
                 }
 
-                return EntityCollectionHelper.CloneList(profileCache.Cache);
+                return EntityCollectionHelper.CloneList(profileCache.EntityCollection);
             }
         }
 
@@ -180,7 +180,6 @@ namespace RenvaTia.Shipping.Profiles
             // Update the cache with the saved profile and reload the list on next access
             lock (profileCache)
             {
-                profileCache.ReloadCacheItem(profile);
                 InvalidateCache();
             }
         }
@@ -227,7 +226,7 @@ namespace RenvaTia.Shipping.Profiles
                 return false;
             }
 
-            return ShippingProfileCollection.GetCount(DataConnection2.GetConnection(), ShippingProfileFields.ShippingProfileID != profile.ShippingProfileID & ShippingProfileFields.Name == profile.Name) > 0;
+            return ShippingProfileCollection.GetCount(DataConnection2.GetDefault(), ShippingProfileFields.ShippingProfileID != profile.ShippingProfileID & ShippingProfileFields.Name == profile.Name) > 0;
         }
 
         /// <summary>
@@ -298,7 +297,7 @@ namespace RenvaTia.Shipping.Profiles
 
                     SetTypedProfile(profile, member, type, refetch, dataProvider);
 
-                    if (PostalCarrierSupport.IsPostalType(code) && code != ShipmentTypeCode.PostalWebTools)
+                    if (PostalCarrierSupport.IsPostalShipmentType(code) && code != ShipmentTypeCode.PostalWebTools)
                     {
                         var (postalMember, postalType) = GetPostalMemberType(code);
 

@@ -174,7 +174,7 @@ namespace RenvaTia.Shipping.ScanForms
                 }
             };
 
-            job.StartFromSource(lockHandle => scanForm.GetEntityIds().ToList(), (shipmentId, state, context) =>
+            job.ProcessItemsAsync(lockHandle => scanForm.GetEntityIds().ToList(), (shipmentId, state, context) =>
             {
                 ShipmentEntity shipment = ShipmentTypeManager2.GetShipment(shipmentId);
                 if (shipment != null)
@@ -199,7 +199,7 @@ namespace RenvaTia.Shipping.ScanForms
                     {
                     }
                 }
-            });
+            }, null);
         }
 
         /// <summary>

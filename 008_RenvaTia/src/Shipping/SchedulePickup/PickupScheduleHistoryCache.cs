@@ -47,9 +47,9 @@ namespace RenvaTia.Shipping.SchedulePickup
             lock (inventory)
             {
                 // Only sort if the cache has been loaded
-                if (inventory.IsValueCreated)
+                if (inventory.IsDirty || inventory.EntityCollection != null)
                 {
-                    inventory.Value.Sort(0, ListSortDirection.Ascending);
+                    inventory.EntityCollection.Sort(0, ListSortDirection.Ascending);
                 }
 
                 sort = false;
@@ -69,7 +69,7 @@ namespace RenvaTia.Shipping.SchedulePickup
                     EnsureSorted();
                 }
 
-                return EntityCollectionHelper.CloneEntityCollection(inventory.Value);
+                return EntityCollectionHelper.CloneList(inventory.EntityCollection);
             }
         }
 

@@ -93,12 +93,12 @@ namespace RenvaTia.Shipping.SchedulePickup
                 (id, state, context) =>
                 {
                     // Because the dialog plans to work with some of the members of the passed in parameter we need to load those members here
-                    ShipmentEntity loaded = ShipmentTypeHelper.GetShipment(id);
+                    ShipmentEntity loaded = ShipmentTypeManager2.GetShipment(id);
                     if (loaded != null)
                     {
                         try
                         {
-                            ShipmentTypeHelper.LoadShipmentData(loaded);
+                            ShipmentTypeManager2.EnsureShipmentLoaded(loaded);
                             shipments.Add(loaded);
                         }
                         catch (ObjectDeletedException)

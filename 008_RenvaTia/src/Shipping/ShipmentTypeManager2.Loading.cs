@@ -1,0 +1,33 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+
+namespace RenvaTia.Shipping
+{
+    /// <summary>
+    /// Reading a shipment and its carrier data
+    /// </summary>
+    public static partial class ShipmentTypeManager2
+    {
+        /// <summary>
+        /// The shipment with the given ID as the database holds it; null when there is none
+        /// </summary>
+        public static ShipmentEntity GetShipment(long shipmentID)
+        {
+            ShipmentEntity shipment = new ShipmentEntity(shipmentID);
+
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.FetchEntity(shipment);
+            }
+
+            return shipment.Fields.State == EntityState.Fetched ? shipment : null;
+        }
+
+        /// <summary>
+        /// Loads the carrier data of the shipment through its shipment type, where not loaded yet
+        /// </summary>
+        public static void EnsureShipmentLoaded(ShipmentEntity shipment) =>
+            ShipmentTypeManager.CreateForShipment(shipment).LoadShipmentData(shipment, false);
+    }
+}
