@@ -12,6 +12,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.Custom;
+using RenvaTia.Data.Model.DatabaseSpecific;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
@@ -80,13 +81,13 @@ namespace RenvaTia.Shipping.ShipSense.Population
 
                     using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
                     {
-                        using (DbCommand cmd = DataCommands.Create(con))
+                        using (DbCommand cmd = DbCommandHelper.CreateCommand(con))
                         {
                             cmd.CommandText = sql;
                             cmd.Parameters.Add(new SqlParameter("@ProcessedShipmentID", shippingSettings.ShipSenseProcessedShipmentID));
                             cmd.Parameters.Add(new SqlParameter("@EndingShipmentID", shippingSettings.ShipSenseEndShipmentID));
 
-                            using (IDataReader reader = DataCommands.ExecuteReader(cmd))
+                            using (IDataReader reader = DbCommandHelper.ExecuteReaderCommand(cmd))
                             {
                                 if (reader.Read())
                                 {
@@ -121,11 +122,11 @@ namespace RenvaTia.Shipping.ShipSense.Population
 
                     using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
                     {
-                        using (DbCommand cmd = DataCommands.Create(con))
+                        using (DbCommand cmd = DbCommandHelper.CreateCommand(con))
                         {
                             cmd.CommandText = sql;
 
-                            using (IDataReader reader = DataCommands.ExecuteReader(cmd))
+                            using (IDataReader reader = DbCommandHelper.ExecuteReaderCommand(cmd))
                             {
                                 if (reader.Read())
                                 {
@@ -159,10 +160,10 @@ namespace RenvaTia.Shipping.ShipSense.Population
 
                     using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
                     {
-                        using (DbCommand cmd = DataCommands.Create(con))
+                        using (DbCommand cmd = DbCommandHelper.CreateCommand(con))
                         {
                             cmd.CommandText = deleteHashKeysQuery;
-                            DataCommands.ExecuteNonQuery(cmd);
+                            DbCommandHelper.ExecuteNonQueryCommand(cmd);
                         }
                     }
                 }
@@ -197,11 +198,11 @@ namespace RenvaTia.Shipping.ShipSense.Population
 
             using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                using (DbCommand cmd = DataCommands.Create(con))
+                using (DbCommand cmd = DbCommandHelper.CreateCommand(con))
                 {
                     cmd.CommandText = sql;
 
-                    using (IDataReader reader = DataCommands.ExecuteReader(cmd))
+                    using (IDataReader reader = DbCommandHelper.ExecuteReaderCommand(cmd))
                     {
                         if (reader.Read() && !reader.IsDBNull(0))
                         {
@@ -225,11 +226,11 @@ namespace RenvaTia.Shipping.ShipSense.Population
 
             using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                using (DbCommand cmd = DataCommands.Create(con))
+                using (DbCommand cmd = DbCommandHelper.CreateCommand(con))
                 {
                     cmd.CommandText = sql;
 
-                    using (IDataReader reader = DataCommands.ExecuteReader(cmd))
+                    using (IDataReader reader = DbCommandHelper.ExecuteReaderCommand(cmd))
                     {
                         if (reader.Read() && !reader.IsDBNull(0))
                         {
@@ -391,7 +392,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
         public bool HasKey(string tableName)
         {
             EnsureSchemaConnectionIsOpened();
-            return SqlAppLockManager.DoesTableExist(sqlSchemaConnection, tableName);
+            return DatabaseHelper.TableExists(sqlSchemaConnection, tableName);
         }
 
         /// <summary>
