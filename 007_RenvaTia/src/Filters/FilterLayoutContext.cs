@@ -7,6 +7,7 @@ using log4net;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Users;
+using Selteza.Shared.Data;
 
 namespace RenvaTia.Filters
 {
@@ -42,7 +43,7 @@ namespace RenvaTia.Filters
                 PopScope();
             }
 
-            contextStack.Add(new FilterLayoutContext(UserSession.User));
+            contextStack.Add(new FilterLayoutContext(UserSession2.User));
             contextStack[0].Activate();
         }
 
@@ -51,7 +52,7 @@ namespace RenvaTia.Filters
         /// </summary>
         public static void PushScope()
         {
-            contextStack.Insert(0, new FilterLayoutContext(UserSession.User));
+            contextStack.Insert(0, new FilterLayoutContext(UserSession2.User));
             contextStack[0].Activate();
         }
 
@@ -91,11 +92,11 @@ namespace RenvaTia.Filters
             return ExistingConnectionScope.ExecuteWithCommand<int>(cmd =>
             {
                 cmd.CommandText = StringDecoder.Decode("ᒼᒮᒵᒮᒬᒽᒉᓍᓋᓘᒗᒰᓎᓝᒯᓒᓕᓝᓎᓛᒷᓘᓍᓎᒵᓎᓟᓎᓕᓜᒑᒩᒯᓒᓕᓝᓎᓛᒵᓊᓢᓘᓞᓝᒲᒭᒒ");
-                cmd.Parameters.AddWithValue(StringDecoder.Decode("ᒩᒯᓒᓕᓝᓎᓛᒵᓊᓢᓘᓞᓝᒲᒭ"), layoutID);
+                cmd.AddParameterWithValue(StringDecoder.Decode("ᒩᒯᓒᓕᓝᓎᓛᒵᓊᓢᓘᓞᓝᒲᒭ"), layoutID);
 
                 // The cast expects the scalar to be an int; a null or differently typed result
                 // throws.
-                return (int) SqlCommandProvider.ExecuteScalar(cmd);
+                return (int) DbCommandHelper.ExecuteScalarCommand(cmd);
             });
         }
 
@@ -105,7 +106,7 @@ namespace RenvaTia.Filters
         private string GetUniqueCopyName(FilterEntity filter)
         {
             string name = filter.Name + StringDecoder.Decode("ᒉᒑᒬᓘᓙᓢᒒ");
-            if (FilterHelper.IsNameUnique(filter, name))
+            if (FilterNodeFactory.IsNameAvailable(filter, name))
             {
                 return name;
             }
@@ -118,7 +119,7 @@ namespace RenvaTia.Filters
             while (true)
             {
                 name = string.Format(nameFormat, copyNumber);
-                if (FilterHelper.IsNameUnique(filter, name))
+                if (FilterNodeFactory.IsNameAvailable(filter, name))
                 {
                     return name;
                 }

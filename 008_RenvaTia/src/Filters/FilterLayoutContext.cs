@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Connection;
@@ -9,16 +11,30 @@ using RenvaTia.Users;
 namespace RenvaTia.Filters
 {
     /// <summary>
-    /// The filter layouts as the logged in user sees them: the shared layout of each filter target and the user's own, read from the database
+    /// The filter layouts as a user (the logged in one, unless a scope pushed another) sees them: the shared layout of each filter target and the user's own, read from the database
     /// </summary>
-    public class FilterLayoutContext
+    public partial class FilterLayoutContext
     {
-        static readonly FilterLayoutContext current = new FilterLayoutContext();
+        readonly UserEntity user;
+        bool active;
 
         /// <summary>
-        /// The context of the logged in user
+        /// A context for the layouts of the given user (null: the shared layouts only)
         /// </summary>
-        public static FilterLayoutContext Current => current;
+        FilterLayoutContext(UserEntity user)
+        {
+            this.user = user;
+        }
+
+        /// <summary>
+        /// Make this the context in use
+        /// </summary>
+        void Activate() => active = true;
+
+        /// <summary>
+        /// This context is no longer in use
+        /// </summary>
+        void Deactivate() => active = false;
 
         /// <summary>
         /// The filter node of the given ID with its sequence and filter; null if there is none
@@ -65,11 +81,11 @@ namespace RenvaTia.Filters
         }
 
         /// <summary>
-        /// The layout of the given target that the logged in user sees: the user's own, else the shared one; its root node with its sequence and filter
+        /// The layout of the given target that the context's user sees: the user's own, else the shared one; its root node with its sequence and filter
         /// </summary>
         public FilterLayoutEntity FindTopLevelLayout(FilterTarget target)
         {
-            long? userID = UserSession2.GetLoggedInUser()?.UserID;
+            long? userID = user?.UserID;
 
             EntityCollection<FilterLayoutEntity> layouts = new EntityCollection<FilterLayoutEntity>();
             using (DataConnection2 adapter = new DataConnection2())
@@ -87,14 +103,83 @@ namespace RenvaTia.Filters
         }
 
         /// <summary>
-        /// Whether the node of the given ID is in the logged in user's own layout
+        /// Whether the node of the given ID is in the context's user's own layout
         /// </summary>
         public bool IsUserFilter(long filterNodeID)
         {
             FilterNodeEntity node = GetNode(filterNodeID);
             FilterLayoutEntity layout = node == null ? null : FindLayout(node);
 
-            return layout != null && layout.UserID != null && layout.UserID == UserSession2.GetLoggedInUser()?.UserID;
+            return layout != null && layout.UserID != null && layout.UserID == user?.UserID;
+        }
+
+        /// <summary>
+        /// Save the new filter as a child of the parent node's filter at the given position (later children move down one),
+        /// with a node under each node that shows the parent's filter; the new nodes, the one under the given parent node first
+        /// </summary>
+        public List<FilterNodeEntity> AppendTemplates(FilterEntity filter, FilterNodeEntity parentNode, int position)
+        {
+            long parentFilterID = parentNode.FilterSequence.FilterID;
+            List<FilterNodeEntity> created = new List<FilterNodeEntity>();
+
+            using (DataConnection2 adapter = DataConnection2.Create(true))
+            {
+                EntityCollection<FilterSequenceEntity> laterSiblings = new EntityCollection<FilterSequenceEntity>();
+                adapter.FetchEntityCollection(laterSiblings, new RelationPredicateBucket(FilterSequenceFields.ParentFilterID == parentFilterID & FilterSequenceFields.Position >= position));
+                foreach (FilterSequenceEntity sibling in laterSiblings)
+                {
+                    sibling.Position = sibling.Position + 1;
+                    adapter.SaveEntity(sibling);
+                }
+
+                adapter.SaveAndRefetch(filter);
+
+                FilterSequenceEntity sequence = new FilterSequenceEntity();
+                sequence.ParentFilterID = parentFilterID;
+                sequence.Filter = filter;
+                sequence.Position = position;
+                adapter.SaveAndRefetch(sequence);
+
+                EntityCollection<FilterSequenceEntity> parentSequences = new EntityCollection<FilterSequenceEntity>();
+                adapter.FetchEntityCollection(parentSequences, new RelationPredicateBucket(FilterSequenceFields.FilterID == parentFilterID));
+
+                List<long> parentNodeIDs = new List<long> { parentNode.FilterNodeID };
+                foreach (FilterSequenceEntity parentSequence in parentSequences)
+                {
+                    EntityCollection<FilterNodeEntity> nodes = new EntityCollection<FilterNodeEntity>();
+                    adapter.FetchEntityCollection(nodes, new RelationPredicateBucket(FilterNodeFields.FilterSequenceID == parentSequence.FilterSequenceID));
+                    parentNodeIDs.AddRange(nodes.Select(node => node.FilterNodeID).Where(id => !parentNodeIDs.Contains(id)));
+                }
+
+                foreach (long parentNodeID in parentNodeIDs)
+                {
+                    FilterNodeContentEntity content = new FilterNodeContentEntity();
+                    content.Count = 0;
+                    content.CountVersion = 0;
+                    content.Cost = 0;
+                    content.Status = (short) FilterNodeStatus.Loading;
+                    content.InitialCalculation = "";
+                    content.UpdateCalculation = "";
+                    content.EntityExistsQuery = "";
+                    content.ColumnMask = new byte[0];
+                    content.JoinMask = 0;
+                    adapter.SaveAndRefetch(content);
+
+                    FilterNodeEntity node = new FilterNodeEntity();
+                    node.ParentFilterNodeID = parentNodeID;
+                    node.FilterSequence = sequence;
+                    node.FilterNodeContent = content;
+                    node.Created = DateTime.UtcNow;
+                    node.Purpose = (int) FilterNodePurpose.Normal;
+                    adapter.SaveAndRefetch(node);
+
+                    created.Add(node);
+                }
+
+                adapter.Commit();
+            }
+
+            return created;
         }
     }
 }

@@ -13,6 +13,11 @@ namespace RenvaTia.Stores
         /// <summary>
         /// The value is based on the preset of an order item.
         /// </summary>
-        OrderItem
+        OrderItem,
+
+        /// <summary>
+        /// The value is from the preset of a shipment.
+        /// </summary>
+        Shipment
     }
 }

@@ -84,23 +84,23 @@ namespace RenvaTia.Data.Administration
             const int ConfigurationOrderNodeName = 15;
             const int ConfigurationOrderFolderName = 15;
 
-            FilterNodeEntity orderFolderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(EnumDescriptions.GetDescription(FilterTarget.Orders), FilterTarget.Orders), rootNode, 0)[0];
+            FilterNodeEntity orderFolderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFolderEntity(EnumDescriptions.GetDescription(FilterTarget.Orders), FilterTarget.Orders), rootNode, 0)[0];
 
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetForDomesticCountry()), orderFolderFilter, 0);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetForResidentialStatus(true)), orderFolderFilter, 1);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetForResidentialStatus(false)), orderFolderFilter, 2);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetForPoBox()), orderFolderFilter, 3);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetForUSTerritory()), orderFolderFilter, 4);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetForMilitaryState()), orderFolderFilter, 5);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetForNonUSCanada()), orderFolderFilter, 6);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetAnyValidated(AddressCheckState.HasSuggestions)), orderFolderFilter, 7);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderNodeName.ToString(), GetAnyValidated(AddressCheckState.BadAddress)), orderFolderFilter, 8);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderNodeName.ToString(), GetForDomesticCountry()), orderFolderFilter, 0);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderNodeName.ToString(), GetForResidentialStatus(true)), orderFolderFilter, 1);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderNodeName.ToString(), GetForResidentialStatus(false)), orderFolderFilter, 2);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderNodeName.ToString(), GetForPoBox()), orderFolderFilter, 3);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderNodeName.ToString(), GetForUSTerritory()), orderFolderFilter, 4);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderNodeName.ToString(), GetForMilitaryState()), orderFolderFilter, 5);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderNodeName.ToString(), GetForNonUSCanada()), orderFolderFilter, 6);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderNodeName.ToString(), GetAnyValidated(AddressCheckState.HasSuggestions)), orderFolderFilter, 7);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderNodeName.ToString(), GetAnyValidated(AddressCheckState.BadAddress)), orderFolderFilter, 8);
 
-            FilterNodeEntity dateFolderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(EnumDescriptions.GetDescription(FilterTarget.Orders), FilterTarget.Orders), rootNode, 1)[0];
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderFolderName.ToString(), GetForOrderDateToday()), dateFolderFilter, 0);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderFolderName.ToString(), GetForOrderDateLastDays(7)), dateFolderFilter, 1);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderFolderName.ToString(), GetForOrderDateLastDays(30)), dateFolderFilter, 2);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationOrderFolderName.ToString(), GetForOrderDateLastDays(90)), dateFolderFilter, 3);
+            FilterNodeEntity dateFolderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFolderEntity(EnumDescriptions.GetDescription(FilterTarget.Orders), FilterTarget.Orders), rootNode, 1)[0];
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderFolderName.ToString(), GetForOrderDateToday()), dateFolderFilter, 0);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderFolderName.ToString(), GetForOrderDateLastDays(7)), dateFolderFilter, 1);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderFolderName.ToString(), GetForOrderDateLastDays(30)), dateFolderFilter, 2);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationOrderFolderName.ToString(), GetForOrderDateLastDays(90)), dateFolderFilter, 3);
         }
 
         /// <summary>
@@ -110,9 +110,9 @@ namespace RenvaTia.Data.Administration
         {
             const int ConfigurationCustomerFolderName = 7;
 
-            FilterNodeEntity folderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(EnumDescriptions.GetDescription(FilterTarget.Customers), FilterTarget.Customers), rootNode, 0)[0];
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationCustomerFolderName.ToString(), GetForAtLeast100Spent()), folderFilter, 0);
-            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.GetForTemplate(ConfigurationCustomerFolderName.ToString(), GetForAtLeast2Orders()), folderFilter, 1);
+            FilterNodeEntity folderFilter = FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFolderEntity(EnumDescriptions.GetDescription(FilterTarget.Customers), FilterTarget.Customers), rootNode, 0)[0];
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationCustomerFolderName.ToString(), GetForAtLeast100Spent()), folderFilter, 0);
+            FilterLayoutContext.Current.AppendTemplates(FilterNodeFactory.CreateFilterEntity(ConfigurationCustomerFolderName.ToString(), GetForAtLeast2Orders()), folderFilter, 1);
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace RenvaTia.Filters.Search
                     content.Count = 0;
                     content.CountVersion = 0;
                     content.Cost = 0;
-                    content.Status = (short) FilterCountCalculationStatus.NotCalculated;
+                    content.Status = (short) FilterNodeStatus.Loading;
                     content.InitialCalculation = "";
                     content.UpdateCalculation = "";
                     content.EntityExistsQuery = "";
