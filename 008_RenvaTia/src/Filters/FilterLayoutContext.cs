@@ -6,6 +6,7 @@ using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Filters.Search;
 using RenvaTia.Users;
 
 namespace RenvaTia.Filters
@@ -100,6 +101,18 @@ namespace RenvaTia.Filters
             }
 
             return found;
+        }
+
+        /// <summary>
+        /// The search node of the given target (FilterSearchManager's), in a layout of its own as FindTopLevelLayout gives the top level one
+        /// </summary>
+        public FilterLayoutEntity GetSearchNode(FilterTarget target)
+        {
+            FilterLayoutEntity layout = new FilterLayoutEntity();
+            layout.FilterTarget = (int) target;
+            layout.FilterNode = FilterSearchManager.GetNode(target);
+
+            return layout;
         }
 
         /// <summary>
