@@ -65,11 +65,11 @@ namespace RenvaTia.Data.Controls
         {
             get
             {
-                return shippingAddress.Style;
+                return shippingAddress.AvailableFields;
             }
             set
             {
-                shippingAddress.Style = value;
+                shippingAddress.AvailableFields = value;
             }
         }
 
@@ -80,11 +80,11 @@ namespace RenvaTia.Data.Controls
         {
             get
             {
-                return shippingAddress.Lines;
+                return shippingAddress.MaxStreetLines;
             }
             set
             {
-                shippingAddress.Lines = value;
+                shippingAddress.MaxStreetLines = value;
             }
         }
 
@@ -95,11 +95,11 @@ namespace RenvaTia.Data.Controls
         {
             get
             {
-                return shippingAddress.Label;
+                return shippingAddress.RequiredFields;
             }
             set
             {
-                shippingAddress.Label = value;
+                shippingAddress.RequiredFields = value;
             }
         }
 
@@ -114,17 +114,17 @@ namespace RenvaTia.Data.Controls
         /// <summary>
         /// Set the address to display
         /// </summary>
-        public void ApplyFilter(AccountDataSource person)
+        public void ApplyFilter(AddressEntity person)
         {
-            shippingAddress.SetAddress(person);
+            shippingAddress.LoadEntity(person);
         }
 
         /// <summary>
         /// Set the addres to display
         /// </summary>
-        public void ClearFilter(AccountDataSource person)
+        public void ClearFilter(AddressEntity person)
         {
-            shippingAddress.SetAddressFromStore(person);
+            shippingAddress.SaveToEntity(person);
         }
 
         /// <summary>
@@ -159,15 +159,15 @@ namespace RenvaTia.Data.Controls
         /// </summary>
         void SetAddressFromStore(StoreEntity store)
         {
-            string session = shippingAddress.GetEditingSession();
+            string session = shippingAddress.FullName;
 
-            AccountDataSource personAdapter = new AccountDataSource();
-            AccountDataSource.Copy(new AccountDataSource(store, string.Empty), personAdapter);
+            AddressEntity personAdapter = new AddressEntity();
+            AddressEntity.CopyTrimmedFields(new AddressEntity(store, string.Empty), personAdapter);
 
             ApplyFilter(personAdapter);
 
-            shippingAddress.SetSession(session);
-            shippingAddress.ApplyMultiTarget();
+            shippingAddress.FullName = session;
+            shippingAddress.SaveToEntity();
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace RenvaTia.Data.Controls
             this.shippingAddress.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.shippingAddress.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.shippingAddress.SetSession("");
+            this.shippingAddress.FullName = "";
             this.shippingAddress.Location = new System.Drawing.Point(0, 22);
             this.shippingAddress.Name = "shippingAddress";
             this.shippingAddress.Size = new System.Drawing.Size(346, 385);

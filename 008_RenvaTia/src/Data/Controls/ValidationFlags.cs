@@ -1,0 +1,25 @@
+using System;
+
+namespace RenvaTia.Data.Controls
+{
+    /// <summary>
+    /// The fields of an address the AddressEditor shows (AvailableFields) or asks for (RequiredFields)
+    /// </summary>
+    [Flags]
+    public enum ValidationFlags
+    {
+        None = 0,
+        Name = 1,
+        Company = 2,
+        Street = 4,
+        City = 8,
+        State = 16,
+        PostalCode = 32,
+        Country = 64,
+        Residential = 128,
+        Email = 256,
+        Phone = 512,
+        Fax = 1024,
+        Website = 2048
+    }
+}
