@@ -49,6 +49,11 @@ namespace RenvaTia.Stores
         public static StoreTypeCode GetStoreTypeCode(StoreEntity store) => (StoreTypeCode) store.TypeCode;
 
         /// <summary>
+        /// Whether an enabled store is of the type
+        /// </summary>
+        public static bool IsStoreTypeEnabled(StoreTypeCode typeCode) => StoreLookup.GetEnabledStores().Any(s => GetStoreTypeCode(s) == typeCode);
+
+        /// <summary>
         /// Resolve the store type registered under the code
         /// </summary>
         private static StoreRateResolver Resolve(StoreTypeCode typeCode, StoreEntity store) =>
