@@ -185,7 +185,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 },
 
                 // EffectiveCheckoutStatus - CheckoutStatus
-                new GridColumn2(ResourceLookup.CreateTimeout("", key), new GridEnumDisplayType<CheckoutStatus>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", key), CheckoutStatus.Complete, EbayOrderItemFields.EffectiveCheckoutStatus) { StoreTypeCode = StoreTypeCode.Ebay },
+                new GridColumn2(ResourceLookup.CreateTimeout("", key), new GridEnumDisplayType<CheckoutStatus>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", key), CheckoutStatus.Paid, EbayOrderItemFields.EffectiveCheckoutStatus) { StoreTypeCode = StoreTypeCode.Ebay },
 
                 // MyEbayShipped - eBayShipped
                 new GridColumn2(ResourceLookup.CreateTimeout("", key), new GridBooleanDisplayType() { TrueText = ResourceLookup.CreateTimeout("", key), FalseText = ResourceLookup.CreateTimeout("", key) }, ResourceLookup.CreateTimeout("", key), ResourceLookup.CreateTimeout("", key), EbayOrderItemFields.MyEbayShipped) { StoreTypeCode = StoreTypeCode.Ebay },
@@ -198,7 +198,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                     ResourceLookup.CreateTimeout("", key),
                     new GridEbayFeedbackDisplayType(),
                     ResourceLookup.CreateTimeout("", key),
-                    new EbayFeedbackInfo(SelectionState.Left2, FeedbackRating.Positive, ResourceLookup.CreateTimeout("", key)),
+                    new EbayFeedbackInfo(SelectionState.Selected, FeedbackRating.Positive, ResourceLookup.CreateTimeout("", key)),
                     new FuncValueProvider(new Func<EntityBase2, object>(GetFeedbackLeft)),
                     new GridColumnSortProvider(EbayOrderItemFields.FeedbackLeftType))
                 {
@@ -210,7 +210,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                     ResourceLookup.CreateTimeout("", key),
                     new GridEbayFeedbackDisplayType(),
                     ResourceLookup.CreateTimeout("", key),
-                    new EbayFeedbackInfo(SelectionState.Right2, FeedbackRating.Positive, ResourceLookup.CreateTimeout("", key)),
+                    new EbayFeedbackInfo(SelectionState.Unselected, FeedbackRating.Positive, ResourceLookup.CreateTimeout("", key)),
                     new FuncValueProvider(new Func<EntityBase2, object>(GetFeedbackReceived)),
                     new GridColumnSortProvider(EbayOrderItemFields.FeedbackReceivedComments))
                 {
@@ -341,7 +341,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
         /// </summary>
         private static object GetFeedbackLeft(EntityBase2 value)
         {
-            return GetFeedbackValue(value, SelectionState.Left2);
+            return GetFeedbackValue(value, SelectionState.Selected);
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
         /// </summary>
         private static object GetFeedbackReceived(EntityBase2 value)
         {
-            return GetFeedbackValue(value, SelectionState.Right2);
+            return GetFeedbackValue(value, SelectionState.Unselected);
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
             EbayOrderItemEntity orderItem = value as EbayOrderItemEntity;
             if (orderItem != null)
             {
-                if (type == SelectionState.Left2)
+                if (type == SelectionState.Selected)
                 {
                     return new EbayFeedbackInfo(type, (FeedbackRating) orderItem.FeedbackLeftType, orderItem.FeedbackLeftComments);
                 }

@@ -95,7 +95,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 new GridColumn2(ResourceLookup.CreateTimeout("", 3), true, new GridTextDisplayType(), ResourceLookup.CreateTimeout("", 3), ResourceLookup.CreateTimeout("", 3), OrderFields.OnlineStatus)
                 {
                     DefaultWidth = 80,
-                    ApplicableTest = value => StoreLookup.GetStoreTypes().Any(storeType => storeType.SupportsFeature(FeatureToggle.Enabled))
+                    ApplicableTest = value => StoreLookup.GetStoreTypes().Any(storeType => storeType.SupportsFeature(StoreFeature.OnlineStatus))
                 },
                 new GridColumn2(ResourceLookup.CreateTimeout("", 3), true, new GridMoneyDisplayType(), ResourceLookup.CreateTimeout("", 3), 1024.18m, OrderFields.OrderTotal),
                 new GridColumn2(ResourceLookup.CreateTimeout("", 3), true, new NeweggInvoiceNumberDisplayType(), ResourceLookup.CreateTimeout("", 3), ResourceLookup.CreateTimeout("", 3), NeweggOrderFields.InvoiceNumber)
@@ -183,14 +183,14 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 },
                 new GridColumn2(ResourceLookup.CreateTimeout("", 3), new GridDateDisplayType(), ResourceLookup.CreateTimeout("", 3), DateTimeUtility.ParseDate(ResourceLookup.CreateTimeout("", 3)).ToUniversalTime(), OrderFields.OnlineLastModified)
                 {
-                    ApplicableTest = value => StoreLookup.GetStoreTypes().Any(storeType => storeType.SupportsFeature(FeatureToggle.Disabled))
+                    ApplicableTest = value => StoreLookup.GetStoreTypes().Any(storeType => storeType.SupportsFeature(StoreFeature.LastModified))
                 },
                 new GridColumn2(ResourceLookup.CreateTimeout("", 3), new GridEnumDisplayType<ShipSenseApplyState>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", 3), ShipSenseApplyState.Applied, OrderFields.ShipSenseRecognitionStatus),
                 new GridColumn2(ResourceLookup.CreateTimeout("", 3), false, new GridTextDisplayType(), ResourceLookup.CreateTimeout("", 3), ResourceLookup.CreateTimeout("", 3), GenericModuleOrderFields.Marketplace)
                 {
                     StoreTypeCode = StoreTypeCode.GenericModule
                 },
-                new GridColumn2(ResourceLookup.CreateTimeout("", 3), new GridEnumDisplayType<ChannelAdvisorCheckoutStatus>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", 3), ChannelAdvisorCheckoutStatus.Completed, ChannelAdvisorOrderFields.OnlineCheckoutStatus)
+                new GridColumn2(ResourceLookup.CreateTimeout("", 3), new GridEnumDisplayType<ChannelAdvisorCheckoutStatus>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", 3), ChannelAdvisorCheckoutStatus.Paidd, ChannelAdvisorOrderFields.OnlineCheckoutStatus)
                 {
                     StoreTypeCode = StoreTypeCode.ChannelAdvisor
                 },
@@ -389,7 +389,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                     StoreTypeCode = StoreTypeCode.Ebay
                 },
                 new GridColumn2(ResourceLookup.CreateTimeout("", 3), true, new GridEnumDisplayType<CheckoutStatus>(EnumSortMethod.Description).Decorate(new GridRollupDecorator(EbayOrderFields.RollupEbayItemCount,
-                    GridRollupStrategy.SameValueOrNull)), ResourceLookup.CreateTimeout("", 3), CheckoutStatus.Complete, EbayOrderFields.RollupEffectiveCheckoutStatus)
+                    GridRollupStrategy.SameValueOrNull)), ResourceLookup.CreateTimeout("", 3), CheckoutStatus.Paid, EbayOrderFields.RollupEffectiveCheckoutStatus)
                 {
                     StoreTypeCode = StoreTypeCode.Ebay
                 },
@@ -399,8 +399,8 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                     StoreTypeCode = StoreTypeCode.Ebay
                 },
                 new GridColumn2(ResourceLookup.CreateTimeout("", 3), true, new GridEbayFeedbackDisplayType().Decorate(new GridRollupDecorator(EbayOrderFields.RollupEbayItemCount,
-                    GridRollupStrategy.SameValueOrNull) { ShowMultiImage = true }), ResourceLookup.CreateTimeout("", 3), new EbayFeedbackInfo(SelectionState.Left2, FeedbackRating.Positive,
-                    ResourceLookup.CreateTimeout("", 3)), new FuncValueProvider(entity => GetFeedbackInfo(entity, SelectionState.Left2)),
+                    GridRollupStrategy.SameValueOrNull) { ShowMultiImage = true }), ResourceLookup.CreateTimeout("", 3), new EbayFeedbackInfo(SelectionState.Selected, FeedbackRating.Positive,
+                    ResourceLookup.CreateTimeout("", 3)), new FuncValueProvider(entity => GetFeedbackInfo(entity, SelectionState.Selected)),
                     new GridColumnSortProvider(EbayOrderFields.RollupFeedbackLeftType))
                 {
                     StoreTypeCode = StoreTypeCode.Ebay
@@ -417,7 +417,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                     StoreTypeCode = StoreTypeCode.Ebay,
                     DefaultWidth = 80
                 },
-                new GridColumn2(ResourceLookup.CreateTimeout("", 3), new GridEnumDisplayType<ShippingProgram>(EnumSortMethod.Value), ResourceLookup.CreateTimeout("", 3), ShippingProgram.Standard, EbayOrderFields.SelectedShippingMethod)
+                new GridColumn2(ResourceLookup.CreateTimeout("", 3), new GridEnumDisplayType<ShippingProgram>(EnumSortMethod.Value), ResourceLookup.CreateTimeout("", 3), ShippingProgram.DirectToBuyer, EbayOrderFields.SelectedShippingMethod)
                 {
                     StoreTypeCode = StoreTypeCode.Ebay,
                     DefaultWidth = 135
@@ -574,7 +574,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
             EbayOrderEntity order = entity as EbayOrderEntity;
             if (order != null)
             {
-                if (feedbackType == SelectionState.Left2)
+                if (feedbackType == SelectionState.Selected)
                 {
                     return new EbayFeedbackInfo(feedbackType, (FeedbackRating?) order.RollupFeedbackLeftType, order.RollupFeedbackLeftComments);
                 }
