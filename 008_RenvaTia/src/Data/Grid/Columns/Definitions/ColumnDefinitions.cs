@@ -101,7 +101,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
         /// </summary>
         public static object GetShipmentDetailValue(EntityBase2 entity)
         {
-            return ShipmentTypeManager2.o((ShipmentEntity)entity).b();
+            return ShipmentTypeManager2.GetNumberForDisplay((ShipmentEntity)entity);
         }
     }
 }

@@ -190,7 +190,7 @@ namespace RenvaTia.Data.Grid.Columns.Definitions
                 {
                     StoreTypeCode = StoreTypeCode.GenericModule
                 },
-                new GridColumn2(ResourceLookup.CreateTimeout("", 3), new GridEnumDisplayType<ChannelAdvisorCheckoutStatus>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", 3), ChannelAdvisorCheckoutStatus.Paidd, ChannelAdvisorOrderFields.OnlineCheckoutStatus)
+                new GridColumn2(ResourceLookup.CreateTimeout("", 3), new GridEnumDisplayType<ChannelAdvisorCheckoutStatus>(EnumSortMethod.Description), ResourceLookup.CreateTimeout("", 3), ChannelAdvisorCheckoutStatus.Completed, ChannelAdvisorOrderFields.OnlineCheckoutStatus)
                 {
                     StoreTypeCode = StoreTypeCode.ChannelAdvisor
                 },
