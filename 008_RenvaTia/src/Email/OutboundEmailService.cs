@@ -95,10 +95,10 @@ namespace RenvaTia.Email
         private static void FixImageReferences(EmailOutboundEntity email, string htmlIn)
         {
             HtmlTemplateProcessor processor = new HtmlTemplateProcessor();
-            processor.WebAbsoluteUri = true;
-            processor.DataCid = false;
+            processor.ProcessLocalResources = true;
+            processor.ProcessOnlineResources = false;
 
-            htmlIn = processor.FixImages(htmlIn, (imageNode, imageUri, newValue) =>
+            htmlIn = processor.ProcessResources(htmlIn, (imageNode, imageUri, newValue) =>
             {
                 try
                 {

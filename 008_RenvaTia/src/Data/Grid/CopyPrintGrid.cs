@@ -528,7 +528,7 @@ namespace RenvaTia.Data.Grid
                 return;
             }
             List<long> list = SelectionTracker().GetKeyEnumerable().ToList<long>();
-            HtmlView htmlView = HtmlRendererFactory.b(null);
+            HtmlView htmlView = HtmlRendererFactory.Create(null);
             using (Graphics graphics = base.CreateGraphics())
             {
                 htmlView.Width = (int)Math.Ceiling(graphics.DpiX * template.PageWidth);
@@ -540,7 +540,7 @@ namespace RenvaTia.Data.Grid
             {
                 try
                 {
-                    IList<ProcessingTemplate> outputs = TemplateItemFactory.b(template, list, progress);
+                    IList<ProcessingTemplate> outputs = TemplateItemFactory.CreateItems(template, list, progress);
 
                     // Need to wrap it in a List so the generic Progress UI will work
                     return new List<IList<ProcessingTemplate>> { outputs };
@@ -557,11 +557,11 @@ namespace RenvaTia.Data.Grid
                 // Where to return the info to
                 RenderResult renderResult = (RenderResult)userState;
 
-                LabelSheetCursor cursor = LabelSheetCursor.a(template);
+                LabelSheetCursor cursor = LabelSheetCursor.Create(template);
 
                 try
                 {
-                    htmlView.SetHtml(ItemBuilder.b(outputs, TemplateProcessingStage.Failed, cursor));
+                    htmlView.SetHtml(ItemBuilder.Build(outputs, TemplateProcessingStage.Failed, cursor));
                 }
                 catch (TemplateException ex)
                 {

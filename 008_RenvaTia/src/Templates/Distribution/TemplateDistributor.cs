@@ -220,7 +220,7 @@ namespace RenvaTia.Templates.Distribution
 
             using (Stream inStream = Assembly.Load("RenvaTia").GetManifestResourceStream("Templates.zip"))
             {
-                StreamToFile.CopyToFile(inStream, blobFilename);
+                StreamToFile.Save(inStream, blobFilename);
             }
 
             List<string> templateDescriptions = new List<string>();

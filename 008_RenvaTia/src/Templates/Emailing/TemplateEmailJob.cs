@@ -208,9 +208,9 @@ namespace RenvaTia.Templates.Emailing
                 LabelSheetCursor cursor = LabelSheetCursor.Create(template);
 
                 // loop through the document "pages"
-                while (cursor.Position < inputOutputs.Count && !itemProgress.IsCancelled())
+                while (cursor.TotalItems < inputOutputs.Count && !itemProgress.IsCancelled())
                 {
-                    int startPage = cursor.Position;
+                    int startPage = cursor.TotalItems;
                     string htmlText = null;
                     string content = null;
                     int endPage;
@@ -218,7 +218,7 @@ namespace RenvaTia.Templates.Emailing
                     if (isHtmlTemplate && htmlComponent != null)
                     {
                         // load a range into the component
-                        htmlComponent.SetHtml(ItemBuilder.BuildHtml(inputOutputs, TemplateProcessingStage.Completed2, cursor));
+                        htmlComponent.SetHtml(ItemBuilder.Build(inputOutputs, TemplateProcessingStage.Completed, cursor));
 
                         // make sure the document is finished loading
                         htmlComponent.WaitForDocument(TimeSpan.FromSeconds(5));
@@ -232,7 +232,7 @@ namespace RenvaTia.Templates.Emailing
                             htmlText = htmlComponent.GetHtml();
 
                             // get the final ending position
-                            endPage = cursor.Position;
+                            endPage = cursor.TotalItems;
                         }
                         catch (InvalidCastException ex)
                         {
@@ -242,7 +242,7 @@ namespace RenvaTia.Templates.Emailing
                     else
                     {
                         // capture the output text directly
-                        content = inputOutputs[cursor.Position++].Output;
+                        content = inputOutputs[cursor.TotalItems++].Output;
 
                         endPage = startPage + 1;
                     }
@@ -252,7 +252,7 @@ namespace RenvaTia.Templates.Emailing
                     if (SaveEmailFromPage(outputPage, htmlText, content))
                     {
                         // increment the progress
-                        preparer.SetPercentComplete(100 * cursor.Position / inputOutputs.Count);
+                        preparer.SetPercentComplete(100 * cursor.TotalItems / inputOutputs.Count);
                     }
                     else
                     {

@@ -74,7 +74,7 @@ namespace RenvaTia.Templates.Media
                     new PreviewDocumentSource("", 1, false),
                     new PageSettingsInfo(parameters.Width, parameters.Height));
 
-                HtmlView renderer = HtmlRendererFactory.CreateRenderer(null);
+                HtmlView renderer = HtmlRendererFactory.Create(null);
                 renderer.SetUserTag(document);
 
                 // Want to know when its done
@@ -92,7 +92,7 @@ namespace RenvaTia.Templates.Media
                 {
                     renderer.SetHtml(CreateGridProcess(parameters.Width, parameters.Height));
                     renderer.WaitForDocument(TimeSpan.FromSeconds(5));
-                    renderer.ApplyStyle(HtmlRendererFactory.GetRootPath());
+                    renderer.ApplyStyle(HtmlRendererFactory.GetPrintStyle());
 
                     // No timeout... we've set a timeout on the browser processing, so wait until its done, because otherwise we could
                     // be disposing resources being accessed in a background thread

@@ -365,7 +365,7 @@ namespace RenvaTia.Templates.Printing
                 using (PageSizeCalculator pageSize = PageSizeCalculator.Create(PageSizeKind.Print, Settings.Name, Settings.Revision, (decimal) pageSettings.PageWidth, (decimal) pageSettings.PageHeight))
                 {
                     PrintPreviewDialog printDocument = CreatePrintDocument();
-                    HtmlView htmlView = TemplateHtmlViewFactory.Create(request.GetOwner());
+                    HtmlView htmlView = HtmlRendererFactory.Create(request.GetOwner());
                     htmlView.SetPrintDocument(printDocument);
 
                     int lastPageIndex = 0;
@@ -374,9 +374,9 @@ namespace RenvaTia.Templates.Printing
                     {
                         progressTask.SetStatusMessage("Printing...");
 
-                        TemplateOutputState outputState = CreateOutputState();
+                        LabelSheetCursor outputState = CreateOutputState();
 
-                        while (outputState.GetProcessedCount() < outputItems.Count)
+                        while (outputState.TotalItems < outputItems.Count)
                         {
                             LoadContent(printDocument, htmlView, TemplateOutputMode.Print, outputState);
 
@@ -395,10 +395,10 @@ namespace RenvaTia.Templates.Printing
                                 throw new PrintingException(string.Format("An error occurred while printing: {0}\n\n{1}", result.GetErrorMessage(), result.GetDetails()));
                             }
 
-                            lastPageIndex = outputState.GetProcessedCount() - 1;
+                            lastPageIndex = outputState.TotalItems - 1;
 
                             // Update the progress
-                            progressTask.SetPercentComplete(100 * outputState.GetProcessedCount() / outputItems.Count);
+                            progressTask.SetPercentComplete(100 * outputState.TotalItems / outputItems.Count);
                         }
                     }
                     catch (Exception ex)
@@ -482,7 +482,7 @@ namespace RenvaTia.Templates.Printing
             PrintPreviewDialog printDocument = CreatePrintDocument();
             printDocument.WindowPosition.SetBounds(((Form) request.GetOwner()).DesktopBounds);
 
-            HtmlView htmlView = TemplateHtmlViewFactory.Create(request.GetOwner());
+            HtmlView htmlView = HtmlRendererFactory.Create(request.GetOwner());
             htmlView.SetPrintDocument(printDocument);
 
             bool previousEnabled = PageSizeCalculator.SetEnabled(true);
@@ -524,13 +524,13 @@ namespace RenvaTia.Templates.Printing
         /// <summary>
         /// Load the next set of template output into the html view and update the document content
         /// </summary>
-        private void LoadContent(PrintPreviewDialog printDocument, HtmlView htmlView, TemplateOutputMode mode, TemplateOutputState outputState)
+        private void LoadContent(PrintPreviewDialog printDocument, HtmlView htmlView, TemplateOutputMode mode, LabelSheetCursor outputState)
         {
-            GridSize startPosition = outputState.GetTemplateType() == TemplateType.Label ? new GridSize(outputState.GetStartPosition()) : null;
+            GridSize startPosition = outputState.GetTemplateType() == TemplateType.Label ? new GridSize(outputState.StartCoordinate) : null;
 
-            int processedBefore = outputState.GetProcessedCount();
-            htmlView.LoadHtml(TemplateHtmlBuilder.Build(outputItems, mode, outputState));
-            int resultsDisplayed = outputState.GetProcessedCount() - processedBefore;
+            int processedBefore = outputState.TotalItems;
+            htmlView.LoadHtml(ItemBuilder.Build(outputItems, mode, outputState));
+            int resultsDisplayed = outputState.TotalItems - processedBefore;
 
             htmlView.WaitForLoad(TimeSpan.FromSeconds(5));
             TemplateHtmlPostProcessor.Process(htmlView);
@@ -541,8 +541,8 @@ namespace RenvaTia.Templates.Printing
 
             if (printDocument.DocumentContent.IsLabelSheet && startPosition != null)
             {
-                int columns = outputState.GetLabelSheet().Columns;
-                int rows = outputState.GetLabelSheet().Rows;
+                int columns = outputState.GetSelectedLabelSheet().Columns;
+                int rows = outputState.GetSelectedLabelSheet().Rows;
 
                 int sheetsRequired = (int) Math.Ceiling((double) ((startPosition.Row - 1) * columns + (startPosition.Column - 1) + resultsDisplayed) / (columns * rows));
                 printDocument.DocumentContent.LabelSheetsRequired = sheetsRequired;
@@ -565,7 +565,7 @@ namespace RenvaTia.Templates.Printing
             progressMonitor.GetItems().Add(progressTask);
 
             // Generate the output
-            outputItems = TemplateOutputUtility.Outputting(template, keys, progressTask);
+            outputItems = TemplateItemFactory.CreateItems(template, keys, progressTask);
 
             if (outputItems.Count == 0)
             {
@@ -607,14 +607,14 @@ namespace RenvaTia.Templates.Printing
         /// <summary>
         /// Create the state that tracks the progress of the template output
         /// </summary>
-        private TemplateOutputState CreateOutputState()
+        private LabelSheetCursor CreateOutputState()
         {
-            TemplateOutputState outputState = TemplateOutputState.Create(template);
+            LabelSheetCursor outputState = LabelSheetCursor.Create(template);
 
             if (Settings.TemplateReference != null)
             {
                 outputState.SetLabelSheet(LabelSheetCatalog.GetLabelSheet(Settings.TemplateReference.GetRecordId()));
-                outputState.SetStartPosition(Settings.TemplateReference.GetSheet());
+                outputState.StartCoordinate = Settings.TemplateReference.GetSheet();
             }
 
             return outputState;
@@ -716,7 +716,7 @@ namespace RenvaTia.Templates.Printing
                     // The label layout may have changed, so the content has to be regenerated
                     if (template.Type == (int) TemplateType.Label && dialog.HasChanges)
                     {
-                        HtmlView htmlView = TemplateHtmlViewFactory.Create(owner);
+                        HtmlView htmlView = HtmlRendererFactory.Create(owner);
 
                         try
                         {

@@ -103,7 +103,7 @@ namespace RenvaTia.Templates.Printing
                         new PreviewDocumentSource(xml, request.Copies, request.IsEnabled),
                         pageSettings);
 
-                    HtmlView htmlControl = HtmlRendererFactory.CreateHtmlView(null);
+                    HtmlView htmlControl = HtmlRendererFactory.Create(null);
                     htmlControl.SetUserTag(printDocument);
 
                     printDocument.PrintFailed += OnPrintFailed;
@@ -158,12 +158,12 @@ namespace RenvaTia.Templates.Printing
         {
             LabelSheetCursor context = LabelSheetCursor.Create(sampleJob);
 
-            if (context.Type == TemplateType.Label)
+            if (context.GetTemplateType() == TemplateType.Label)
             {
                 context.SetLabelSheet(request.TemplateReference.LabelSheet);
             }
 
-            return ItemBuilder.ProcessTemplates(new[] { editorParams }, TemplateProcessingStage.Rendering, context);
+            return ItemBuilder.Build(new[] { editorParams }, TemplateProcessingStage.Rendering, context);
         }
 
         /// <summary>

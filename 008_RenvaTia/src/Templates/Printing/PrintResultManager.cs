@@ -87,10 +87,10 @@ namespace RenvaTia.Templates.Printing
                     if (template.OutputFormat == (int) TemplateOutputFormat.Html)
                     {
                         HtmlTemplateProcessor utility = new HtmlTemplateProcessor();
-                        utility.ConvertAbsoluteUrisToCid = true;
-                        utility.RegenerateEmbeddedContentIds = false;
+                        utility.ProcessLocalResources = true;
+                        utility.ProcessOnlineResources = false;
 
-                        content = utility.ParseUrlsFromHtml(
+                        content = utility.ProcessResources(
                             content,
                             (attribute, uri, existing) => ReplaceImageUrl(uri, printResult, attribute, existing));
                     }

@@ -139,8 +139,8 @@ namespace RenvaTia.Templates.Processing
 
             LabelSheetEntity labelSheet = processBuilder.GetSelectedLabelSheet();
 
-            int labelRow = Math.Min(Math.Max(processBuilder.StartCoordinate.Row(), 1), labelSheet.Rows);
-            int labelColumn = Math.Min(Math.Max(processBuilder.StartCoordinate.Column(), 1), labelSheet.Columns);
+            int labelRow = Math.Min(Math.Max(processBuilder.StartCoordinate.Row, 1), labelSheet.Rows);
+            int labelColumn = Math.Min(Math.Max(processBuilder.StartCoordinate.Column, 1), labelSheet.Columns);
 
             int currentPosition = (labelRow - 1) * labelSheet.Columns + labelColumn;
 
@@ -245,7 +245,7 @@ namespace RenvaTia.Templates.Processing
                         stringBuilder.Append(string.Concat(ContentInjector.DataPlaceholderBegin, left, ContentInjector.DataPlaceholderMiddle, top, ContentInjector.DataPlaceholderEnd));
                         stringBuilder.Append(ContentInjector.LineBreak);
                         stringBuilder.Append(html);
-                        stringBuilder.Append(ContentInjector.LineBreak);
+                        stringBuilder.Append(ContentInjector.DataPlaceholderClose);
                         stringBuilder.Append(ContentInjector.LineBreak);
                     }
                 }

@@ -158,7 +158,7 @@ namespace RenvaTia.Templates.Saving
 			}
 			NamedLock progress = new NamedLock(ResourceLookup.CreateTimeout("\ua4d0\ua7f7\ua197", 2));
 			_cancelTracker.GetItems().Add(progress);
-			_results = TemplateItemFactory.Instantiate(_template, _keys, progress);
+			_results = TemplateItemFactory.CreateItems(_template, _keys, progress);
 			if (_results.Count == 0)
 			{
 				throw new SavingNoTemplateOutputException(TemplateUtilities.GetBlankTemplateName());
@@ -175,15 +175,15 @@ namespace RenvaTia.Templates.Saving
 			bool isHtml = TemplateUtilities.GetOutputFormat(this._template) == TemplateOutputFormat.Html;
 			if (isHtml)
 			{
-				control = HtmlRendererFactory.CreateHtmlView(null);
+				control = HtmlRendererFactory.Create(null);
 			}
 			try
 			{
 				progress.SetStatusMessage(ResourceLookup.CreateTimeout("\ua4d0\ua7f7\ua197\ua776\ua6c6\ua78a\ua79e\ua6cf", 15));
 				LabelSheetCursor cursor = LabelSheetCursor.Create(_template);
-				while (cursor.GetPosition() < _results.Count && !_cancelTracker.IsCancelled())
+				while (cursor.TotalItems < _results.Count && !_cancelTracker.IsCancelled())
 				{
-					int start = cursor.GetPosition();
+					int start = cursor.TotalItems;
 					string content;
 					int end;
 					if (isHtml && control != null)
@@ -193,15 +193,15 @@ namespace RenvaTia.Templates.Saving
 						HtmlZoomFitter.FitDocumentZoom(control);
 						HtmlUtility.ApplyImageSizes(control);
 						content = control.GetHtml();
-						end = cursor.GetPosition();
+						end = cursor.TotalItems;
 					}
 					else
 					{
 						IList<ProcessingTemplate> results = _results;
 						LabelSheetCursor current = cursor;
-						int index = current.GetPosition();
-						current.SetPosition(index + 1);
-						content = results[index].GetOutput();
+						int index = current.TotalItems;
+						current.TotalItems = index + 1;
+						content = results[index].ReadResult();
 						end = start + 1;
 					}
 					string fileName = GetSaveFileName(_results.Skip(start).Take(end - start), _results.Count);
@@ -213,7 +213,7 @@ namespace RenvaTia.Templates.Saving
 					{
 						WriteOutputFile(content, fileName);
 						_saveFileNames.Add(fileName);
-						progress.SetPercentComplete(100 * cursor.GetPosition() / _results.Count);
+						progress.SetPercentComplete(100 * cursor.TotalItems / _results.Count);
 					}
 				}
 			}
@@ -469,8 +469,8 @@ namespace RenvaTia.Templates.Saving
 			context.RelativePath = Path.GetFileNameWithoutExtension(path) + ResourceLookup.CreateTimeout("\ua4d0\ua7f7\ua18f\ua1ad\ua1be", 4);
 			context.TargetFolder = Path.Combine(Path.GetDirectoryName(path), context.RelativePath);
 			HtmlTemplateProcessor processor = new HtmlTemplateProcessor();
-			processor.SetProcessLocalResources(true);
-			processor.SetProcessOnlineResources(this._template.SaveFileOnlineResources);
+			processor.ProcessLocalResources = true;
+			processor.ProcessOnlineResources = this._template.SaveFileOnlineResources;
 			content = processor.ProcessResources(content, new Action<HtmlAttribute, Uri, string>(context.DownloadResource));
 			using (StreamWriter streamWriter2 = new StreamWriter(path, false, this.GetOutputEncoding()))
 			{

@@ -38,7 +38,7 @@ namespace RenvaTia.Templates.Tokens
         /// <summary>
         /// The template input the keys' entity type stands for
         /// </summary>
-        static TemplateInputContext GetInputContext(EntityType entityType)
+        internal static TemplateInputContext GetInputContext(EntityType entityType)
         {
             switch (entityType)
             {

@@ -6,14 +6,13 @@ namespace RenvaTia.Templates.Processing
     /// <summary>
     /// How far the output of a template's results has got: the results already put out, and for labels the sheet and the first label's place on it
     /// </summary>
-    public class TemplateOutputState
+    public class LabelSheetCursor
     {
         readonly TemplateType templateType;
         LabelSheetEntity labelSheet;
         GridSize startPosition = new GridSize();
-        int processedCount;
 
-        TemplateOutputState(TemplateType templateType, LabelSheetEntity labelSheet)
+        LabelSheetCursor(TemplateType templateType, LabelSheetEntity labelSheet)
         {
             this.templateType = templateType;
             this.labelSheet = labelSheet;
@@ -22,10 +21,10 @@ namespace RenvaTia.Templates.Processing
         /// <summary>
         /// The state at the start of the template's output: nothing put out yet; labels start at the first place of the template's sheet
         /// </summary>
-        public static TemplateOutputState Create(TemplateEntity template)
+        public static LabelSheetCursor Create(TemplateEntity template)
         {
             TemplateType type = (TemplateType) template.Type;
-            return new TemplateOutputState(type, type == TemplateType.Label ? LabelSheetCatalog.GetLabelSheet(template.LabelSheetID) : null);
+            return new LabelSheetCursor(type, type == TemplateType.Label ? LabelSheetCatalog.GetLabelSheet(template.LabelSheetID) : null);
         }
 
         /// <summary>
@@ -36,7 +35,7 @@ namespace RenvaTia.Templates.Processing
         /// <summary>
         /// The label sheet the labels go on
         /// </summary>
-        public LabelSheetEntity GetLabelSheet() => labelSheet;
+        public LabelSheetEntity GetSelectedLabelSheet() => labelSheet;
 
         /// <summary>
         /// Sets the label sheet the labels go on
@@ -46,16 +45,20 @@ namespace RenvaTia.Templates.Processing
         /// <summary>
         /// The place on the sheet of the next label
         /// </summary>
-        public GridSize GetStartPosition() => startPosition;
-
-        /// <summary>
-        /// Sets the place on the sheet of the next label
-        /// </summary>
-        public void SetStartPosition(GridSize value) => startPosition = new GridSize(value);
+        public GridSize StartCoordinate
+        {
+            get { return startPosition; }
+            set { startPosition = new GridSize(value); }
+        }
 
         /// <summary>
         /// How many of the results have been put out
         /// </summary>
-        public int GetProcessedCount() => processedCount;
+        public int TotalItems { get; set; }
+
+        /// <summary>
+        /// The stage the results' html is put out for (each label's html is laid into the sheet for it)
+        /// </summary>
+        public TemplateProcessingStage HtmlLayout { get; set; }
     }
 }
