@@ -25,6 +25,7 @@ using RenvaTia.Data;
 using RenvaTia.Data.Administration.Recovery;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Properties;
 
 namespace RenvaTia.Actions
 {

@@ -769,7 +769,7 @@ namespace RenvaTia.Actions
                     ((ActionEntity) action).Fields[3].IsChanged = true;
                     ((ActionEntity) action).IsDirty = true;
 
-                    ActionManager.UpdateScheduledActionNextExecutionTime(action, adapter);
+                    ActionManager.SaveAction(action, adapter);
                     
                     adapter.Commit();
                 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Autofac;
 using RenvaTia.Actions.Tasks;
+using RenvaTia.Actions.Tasks.Common;
 using RenvaTia.Actions.Triggers;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Utility;
@@ -115,10 +116,30 @@ namespace RenvaTia.Actions
             CreateTask(lifetimeScope, new ActionTaskEntity { TaskIdentifier = taskIdentifier, TaskSettings = taskSettings });
 
         /// <summary>
-        /// The short description of a list of tasks: their names in order
+        /// The task summary of a list of tasks, in order
         /// </summary>
         public static string GetTaskSummary(List<ActionTask> tasks) =>
-            string.Join(", ", tasks.Select(t => ActionTaskRegistry.GetDescriptorType(t.GetType())?.BaseName ?? t.GetType().Name));
+            string.Join(", ", tasks.Select(GetTaskReference));
+
+        /// <summary>
+        /// A task as the actions list reads it back (RegexHelper.GetGuidsFromParameters): its identifier, and the store type code or store ID of a store task in parentheses
+        /// </summary>
+        static string GetTaskReference(ActionTask task)
+        {
+            string identifier = ActionTaskRegistry.GetDescriptorType(task.GetType())?.Identifier ?? task.GetType().Name;
+
+            if (task is StoreTypeTaskBase storeTypeTask)
+            {
+                return identifier + "(" + (int) storeTypeTask.StoreTypeCode + ")";
+            }
+
+            if (task is StoreInstanceTaskBase storeTask)
+            {
+                return identifier + "(" + storeTask.StoreID + ")";
+            }
+
+            return identifier;
+        }
 
         /// <summary>
         /// The short description of a list of tasks
@@ -163,6 +184,17 @@ namespace RenvaTia.Actions
             }
 
             CheckForChangesNeeded();
+        }
+
+        /// <summary>
+        /// Delete the queues left behind after all their steps succeeded
+        /// </summary>
+        public static void DiscardFinishedActionQueues()
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.DeleteEntitiesDirectly(typeof(ActionQueueEntity), new RelationPredicateBucket(ActionQueueFields.Status == (int) ActionQueueStatus.Success));
+            }
         }
 
         /// <summary>

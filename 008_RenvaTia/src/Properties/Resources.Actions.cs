@@ -1,6 +1,6 @@
 namespace RenvaTia.Properties {
     /// <summary>
-    ///   Accessors for the strings the action editor reads; the strings are not shipped and stay absent from the resource set
+    ///   Accessors for the strings the action editor and dispatcher read; the strings are not shipped and stay absent from the resource set
     /// </summary>
     public partial class Resources {
         
@@ -118,6 +118,15 @@ namespace RenvaTia.Properties {
         public static string TrueDeleteError {
             get {
                 return ResourceManager.GetString("TrueDeleteError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string CleaningUpScheduledItems {
+            get {
+                return ResourceManager.GetString("CleaningUpScheduledItems", resourceCulture);
             }
         }
     }

@@ -90,6 +90,12 @@ namespace RenvaTia.UI.Controls
         public ContextMenuStrip SplitMenuStrip { get; set; }
 
         /// <summary>
+        /// The ribbon popup the button opens when it has no SplitMenuStrip
+        /// </summary>
+        [DefaultValue(null)]
+        public Divelements.SandRibbon.Popup DropDownMenu { get; set; }
+
+        /// <summary>
         /// Note whether the press opens the menu
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
@@ -103,12 +109,19 @@ namespace RenvaTia.UI.Controls
         /// </summary>
         protected override void OnClick(EventArgs e)
         {
-            bool openMenu = SplitMenuStrip != null && (menuPressed || !SplitButton);
+            bool openMenu = (SplitMenuStrip != null || DropDownMenu != null) && (menuPressed || !SplitButton);
             menuPressed = false;
 
             if (openMenu)
             {
-                SplitMenuStrip.Show(this, new Point(0, Height));
+                if (SplitMenuStrip != null)
+                {
+                    SplitMenuStrip.Show(this, new Point(0, Height));
+                }
+                else
+                {
+                    DropDownMenu.ShowStandalone(this, new Point(0, Height), false);
+                }
                 return;
             }
 
