@@ -574,17 +574,17 @@ namespace RenvaTia.Data.Grid
 
                 HtmlZoomFitter.FitDocumentZoom(htmlView);
 
-                if (cursor.gjy() != 0)
+                if ((int) TemplateUtilities.GetOutputFormat(template) != 0)
                 {
-                    renderResult.SetText(string.Join(ResourceLookup.CreateTimeout("", 17), (from output in outputs.Take(cursor.g())
-                                                                                            select output.a()).ToArray<string>()));
+                    renderResult.SetText(string.Join(ResourceLookup.CreateTimeout("", 17), (from output in outputs.Take(cursor.TotalItems)
+                                                                                            select output.ReadResult()).ToArray<string>()));
                 }
                 else
                 {
                     renderResult.SetText(HtmlUtility.SanitizeHtml(htmlView.GetHtml()));
                 }
 
-                renderResult.SetHasWarning(cursor.g() < outputs.Count);
+                renderResult.SetHasWarning(cursor.TotalItems < outputs.Count);
             };
             RenderResult result = new RenderResult();
             result.SetPanel(htmlView);

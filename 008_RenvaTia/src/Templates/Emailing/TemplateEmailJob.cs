@@ -242,7 +242,7 @@ namespace RenvaTia.Templates.Emailing
                     else
                     {
                         // capture the output text directly
-                        content = inputOutputs[cursor.TotalItems++].Output;
+                        content = inputOutputs[cursor.TotalItems++].ReadResult();
 
                         endPage = startPage + 1;
                     }

@@ -156,7 +156,7 @@ namespace RenvaTia.Templates.Printing
 
             if (job.TemplateReference != null)
             {
-                printResult.LabelSheetID = job.TemplateReference.SheetID;
+                printResult.LabelSheetID = job.TemplateReference.GetRecordId();
             }
 
             printResult.PrinterName = job.Name;
@@ -167,12 +167,12 @@ namespace RenvaTia.Templates.Printing
 
             if (job.TemplateDefinition != null)
             {
-                printResult.PageWidth = job.TemplateDefinition.Width;
-                printResult.PageHeight = job.TemplateDefinition.Height;
-                printResult.PageMarginLeft = job.TemplateDefinition.Left;
-                printResult.PageMarginRight = job.TemplateDefinition.Right;
-                printResult.PageMarginTop = job.TemplateDefinition.Top;
-                printResult.PageMarginBottom = job.TemplateDefinition.Bottom;
+                printResult.PageWidth = job.TemplateDefinition.PageWidth;
+                printResult.PageHeight = job.TemplateDefinition.PageHeight;
+                printResult.PageMarginLeft = job.TemplateDefinition.MarginLeft;
+                printResult.PageMarginRight = job.TemplateDefinition.MarginRight;
+                printResult.PageMarginTop = job.TemplateDefinition.MarginTop;
+                printResult.PageMarginBottom = job.TemplateDefinition.MarginBottom;
             }
             else
             {

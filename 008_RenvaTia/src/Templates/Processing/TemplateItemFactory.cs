@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Xsl;
-using RenvaTia.Common.Threading;
+using Selteza.Shared.Threading;
 using RenvaTia.Data;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Templates.Processing.TemplateXml;
@@ -18,7 +18,7 @@ namespace RenvaTia.Templates.Processing
         /// <summary>
         /// The template's outputs for the keys; the progress item follows the keys done and stops when cancelled
         /// </summary>
-        public static IList<ProcessingTemplate> CreateItems(TemplateEntity template, IEnumerable<long> keys, NamedLock progress)
+        public static IList<ProcessingTemplate> CreateItems(TemplateEntity template, IEnumerable<long> keys, ILockHandle progress)
         {
             List<long> allKeys = keys.ToList();
             List<ProcessingTemplate> items = new List<ProcessingTemplate>();

@@ -30,6 +30,7 @@ namespace RenvaTia.UI.Controls.Html.Core.HtmlApi
         object QueryCommandValue(string cmdID);
         bool ExecCommand(string cmdID, bool showUI, object value);
         IHTMLElement getElementById(string v);
+        IHTMLElementCollection getElementsByTagName(string v);
         object Open(string url, object name, object features, object replace);
         void Write([MarshalAs(UnmanagedType.BStr)] string psarray);
         void Close();
@@ -55,6 +56,7 @@ namespace RenvaTia.UI.Controls.Html.Core.HtmlApi
         string OuterHTML { get; }
         IHTMLElementCollection Children { get; }
         void InsertAdjacentHTML(string where, string html);
+        string ID { get; }
     }
 
     [ComImport, Guid("3050F21F-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -62,6 +64,9 @@ namespace RenvaTia.UI.Controls.Html.Core.HtmlApi
     {
         int Length { get; }
         object Item(object index);
+
+        [DispId(-4)]
+        System.Collections.IEnumerator GetEnumerator();
     }
 
     [ComImport, Guid("3050F434-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -85,6 +90,12 @@ namespace RenvaTia.UI.Controls.Html.Core.HtmlApi
     {
         [DispId(-2147413102)]
         void SetOverflow(string overflow);
+
+        [DispId(-2147418107)]
+        void SetWidth(object width);
+
+        [DispId(-2147418106)]
+        void SetHeight(object height);
     }
 
     [ComImport, Guid("3050F656-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
