@@ -5,7 +5,7 @@ namespace RenvaTia.Templates.Printing
     /// <summary>
     /// Page sizing for template printing
     /// </summary>
-    public class PageSizeCalculator
+    public partial class PageSizeCalculator
     {
         /// <summary>
         /// A printer together with the document that prints to it
