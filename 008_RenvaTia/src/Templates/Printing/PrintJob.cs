@@ -200,7 +200,7 @@ namespace RenvaTia.Templates.Printing
                 job.settings = new PrintJob2(new PageSettings2(template), template.Type == (int) TemplateType.Thermal);
             }
 
-            TemplateComputerSettingsEntity computerSettings = TemplateUtility.GetTemplateComputerSettings(template);
+            TemplateComputerSettingsEntity computerSettings = TemplateUtilities.GetOrCreateComputerSettings(template);
 
             // Initialize the defaults with what they are in the template currently
             job.Settings.FileNameFormatter = computerSettings.PrinterName;
@@ -281,7 +281,7 @@ namespace RenvaTia.Templates.Printing
         {
             progressMonitor.GetItems().Clear();
 
-            WaitCallback callback = ThreadUtility.InvokeOnThreadPoolThread(new WaitCallback(PrintAnonymousCallback), null);
+            WaitCallback callback = CallbackWrapperFactory.Wrap(new WaitCallback(PrintAnonymousCallback), null);
 
             // Package everything we need to perform this operation
             PrintRequest request = new PrintRequest { Action = action };
@@ -384,7 +384,7 @@ namespace RenvaTia.Templates.Printing
                             result.SetResetEvent(new ManualResetEvent(false));
                             printDocument.SetTag(result);
 
-                            htmlView.Print(TemplateHtmlViewFactory.GetRenderOptions());
+                            htmlView.Print(HtmlRendererFactory.GetPrintStyle());
 
                             // We need to wait for printing to be completed before continuing with this loop
                             result.GetResetEvent().WaitOne();
@@ -497,7 +497,7 @@ namespace RenvaTia.Templates.Printing
                 printDocument.SetTag(result);
 
                 progressTask.SetStatusMessage("Loading preview...");
-                htmlView.ShowPreview(TemplateHtmlViewFactory.GetRenderOptions());
+                htmlView.ShowPreview(HtmlRendererFactory.GetPrintStyle());
 
                 // We need to wait for the preview to be closed before continuing
                 result.GetResetEvent().WaitOne();
@@ -532,8 +532,8 @@ namespace RenvaTia.Templates.Printing
             htmlView.LoadHtml(ItemBuilder.Build(outputItems, mode, outputState));
             int resultsDisplayed = outputState.TotalItems - processedBefore;
 
-            htmlView.WaitForLoad(TimeSpan.FromSeconds(5));
-            TemplateHtmlPostProcessor.Process(htmlView);
+            htmlView.WaitForDocument(TimeSpan.FromSeconds(5));
+            HtmlZoomFitter.FitDocumentZoom(htmlView);
 
             printDocument.DocumentContent.TemplateResultsDisplayed = resultsDisplayed;
             printDocument.DocumentContent.TemplateResultsTotal = outputItems.Count;
@@ -570,7 +570,7 @@ namespace RenvaTia.Templates.Printing
             if (outputItems.Count == 0)
             {
                 // Nothing to print
-                throw new PrintingNoTemplateOutputException(TemplateUtility.GetAllValidDescriptionText());
+                throw new PrintingNoTemplateOutputException(TemplateUtilities.GetBlankTemplateName());
             }
         }
 
@@ -724,7 +724,7 @@ namespace RenvaTia.Templates.Printing
 
                             LoadContent(printDocument, htmlView, TemplateOutputMode.Preview, CreateOutputState());
 
-                            string folder = AppDataPaths.GetTempFolder();
+                            string folder = AppDataPaths.CreateTempFolder();
                             string contentFile = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".html");
                             File.WriteAllText(contentFile, htmlView.GetHtml());
 

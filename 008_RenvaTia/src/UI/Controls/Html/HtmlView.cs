@@ -30,7 +30,7 @@ namespace RenvaTia.UI.Controls.Html
 	[System.ComponentModel.Designer( typeof( HtmlView.HtmlEditorDesigner ) )]
 	[ComVisible(true)]
   [ClassMetadata]
-	public class HtmlView : Control, IDisposable
+	public partial class HtmlView : Control, IDisposable
 	{
 		const int WM_SETFOCUS = 0x0007;
 		const int WM_KILLFOCUS = 0x0008;
