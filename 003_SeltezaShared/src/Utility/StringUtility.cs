@@ -97,5 +97,14 @@ namespace Selteza.Shared.Utility
 
             return lines.Select(l => TruncateWithEllipsis(l, width)).ToList();
         }
+
+        /// <summary>
+        /// A UTC date and time shown in the local time, in the short date and short time patterns
+        /// </summary>
+        public static string FormatShortDateTime(DateTime utcValue)
+        {
+            DateTime local = utcValue.ToLocalTime();
+            return local.ToShortDateString() + " " + local.ToShortTimeString();
+        }
     }
 }
