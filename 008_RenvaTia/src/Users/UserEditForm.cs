@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Users.Security;
 using Selteza.Shared.UI;
 using RenvaTia.Data.Grid.Columns;
@@ -96,7 +97,7 @@ namespace RenvaTia.Users
 
             standardPermissionControl.SetUser(permissionSet);
 
-            auditActivityControl.Initialize(historyGridLayoutID, c => c.DesktopColumnState.IsHidden = true);
+            auditActivityControl.Initialize(historyGridLayoutID, c => c.Columns[AuditFields.UserID].Visible = false);
             auditActivityControl.LoadHistory(user.UserID);
         }
 

@@ -66,7 +66,7 @@ namespace RenvaTia.Stores.Management
 				StoreSelectionComboBox restrictionCombo = new StoreSelectionComboBox();
 				restrictionCombo.DropDownStyle = ComboBoxStyle.DropDownList;
 				restrictionCombo.Location = new Point(202, 4);
-				restrictionCombo.SetDefaultRestriction(computerManager.GetDownloadRestrictionDefault());
+				restrictionCombo.PopulateStoreTypes(computerManager.GetDownloadRestrictionDefault());
 				restrictionCombo.Width = 100;
 
 				panel.Controls.Add(restrictionCombo);
@@ -88,7 +88,7 @@ namespace RenvaTia.Stores.Management
 			// Update each combo
 			foreach (Panel panel in panelComputers.Controls)
 			{
-				((StoreSelectionComboBox)panel.Controls[1]).SetDefaultRestriction(checkDefaultOverride.Checked);
+				((StoreSelectionComboBox)panel.Controls[1]).PopulateStoreTypes(checkDefaultOverride.Checked);
 			}
 		}
 

@@ -29,7 +29,7 @@ namespace RenvaTia.Stores.Management
             this.store = store;
             storeDownloadManager = StoreComputerManager.Create(store);
 
-            comboDownloadPolicy.PopulateStoreTypes(storeDownloadManager.ShouldDefinePolicyForComputer());
+            comboDownloadPolicy.PopulateStoreTypes(storeDownloadManager.GetDownloadRestrictionDefault());
 
             comboDownloadPolicy.SelectedIndex = -1;
             comboDownloadPolicy.SelectedIndexChanged += OnChangeDownloadPolicy;
@@ -37,7 +37,7 @@ namespace RenvaTia.Stores.Management
             addressControl.LoadFromStore(store);
 
             // Select the policy of this computer
-            comboDownloadPolicy.SelectedValue = storeDownloadManager.GetPolicy(UserSession2.Computer.ComputerID);
+            comboDownloadPolicy.SelectedValue = storeDownloadManager.GetDownloadRestriction(UserSession2.Computer.ComputerID);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace RenvaTia.Stores.Management
         /// </summary>
         private void OnChangeDownloadPolicy(object sender, System.EventArgs e)
         {
-            storeDownloadManager.SavePolicy(UserSession2.Computer.ComputerID, (StoreStatus)comboDownloadPolicy.SelectedValue);
+            storeDownloadManager.SetDownloadRestriction(UserSession2.Computer.ComputerID, (StoreStatus)comboDownloadPolicy.SelectedValue);
             addressControl.Enabled = storeDownloadManager.ShouldAddressBySelected;
         }
 
@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Management
         /// </summary>
         public void Reload()
         {
-            store.ComputerDownloadPolicy = storeDownloadManager.GloballyBoundActionAsStoreComputerDownloadPolicy;
+            store.ComputerDownloadPolicy = storeDownloadManager.Serialize();
 
             addressControl.SaveToStore(store);
         }
@@ -81,10 +81,10 @@ namespace RenvaTia.Stores.Management
             {
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    comboDownloadPolicy.PopulateStoreTypes(storeDownloadManager.ShouldDefinePolicyForComputer());
+                    comboDownloadPolicy.PopulateStoreTypes(storeDownloadManager.GetDownloadRestrictionDefault());
 
                     // Update what the combox displays as selected
-                    comboDownloadPolicy.SelectedValue = storeDownloadManager.GetPolicy(UserSession2.Computer.ComputerID);
+                    comboDownloadPolicy.SelectedValue = storeDownloadManager.GetDownloadRestriction(UserSession2.Computer.ComputerID);
 
                     // Force the addressControl.Enabled to be applied based upon the new policy
                     OnChangeDownloadPolicy(null, System.EventArgs.Empty);

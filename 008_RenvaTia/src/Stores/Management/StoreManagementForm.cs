@@ -320,7 +320,7 @@ namespace RenvaTia.Stores.Management
                     // Perform an integrity check before deleting the store.
                     using (BusyForm scope = new BusyForm("Checking integrity before deleting store.", this))
                     {
-                        if (!scope.CheckIntegrity())
+                        if (!scope.IsOwner)
                         {
                             return;
                         }

@@ -66,9 +66,9 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
                 StoreComputerManager policy = StoreComputerManager.Create(store);
 
                 // By default turn "use while renvatia is running" off
-                policy.UseWhenRenvaTiaIsRunning = false;
+                policy.SetDownloadRestrictionDefault(false);
 
-                policy.AddCredentialRights(UserSession2.Computer.ComputerID, StoreStatus.Active);
+                policy.SetDownloadRestriction(UserSession2.Computer.ComputerID, StoreStatus.Active);
 
                 store.ComputerDownloadPolicy = policy.Serialize();
             }
