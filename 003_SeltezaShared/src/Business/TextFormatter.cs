@@ -1,4 +1,6 @@
 using System;
+using System.Security.Cryptography;
+using System.Text;
 using System.Text.RegularExpressions;
 
 namespace Selteza.Shared.Business
@@ -21,6 +23,17 @@ namespace Selteza.Shared.Business
             }
 
             return TitleCaseRegex.Replace(value, TitleCaseConverter);
+        }
+
+        /// <summary>
+        /// The hex digest of the text's UTF-8 bytes under the named hash algorithm (MD5, SHA256 ...)
+        /// </summary>
+        public static string Hash(string value, string algorithmName)
+        {
+            using (HashAlgorithm algorithm = HashAlgorithm.Create(algorithmName))
+            {
+                return BitConverter.ToString(algorithm.ComputeHash(Encoding.UTF8.GetBytes(value))).Replace("-", "");
+            }
         }
 
         /// <summary>
