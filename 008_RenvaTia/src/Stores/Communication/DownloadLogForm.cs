@@ -51,7 +51,7 @@ namespace RenvaTia.Stores.Communication
 
             new WindowUtility(gridPanel);
 
-            downloadFilterPanel.StateNormal.Draw = DisplayUtility.UseDrawControl ? InheritBool.True : InheritBool.False;
+            downloadFilterPanel.StateNormal.Draw = DisplayUtility.IsThemed ? InheritBool.True : InheritBool.False;
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace RenvaTia.Stores.Communication
         /// </summary>
         void HandleCachStatus(object sender, CacheChangeSet changes)
         {
-            if (changes.FetchedEntities.Count + changes.UnpersistedEntities.Count > 0)
+            if (changes.GetChanged().Count + changes.GetRemoved().Count > 0)
             {
                 grid.ShowPrimaryGrid();
             }

@@ -72,7 +72,7 @@ namespace RenvaTia.Stores.Content.Panels
 
             RelationPredicateBucket bucket = new RelationPredicateBucket(
                 EmailOutboundRelationFields.RelationType == EmailOutboundRelationType.Object &
-                EmailOutboundFields.Visibility == EmailOutboundVisibility.Visible);
+                EmailOutboundFields.Visibility == (int) EmailVisibility.Default);
             bucket.Relations.Add(EmailOutboundEntity.Relations.EmailOutboundRelationEntityUsingEmailOutboundID);
 
             PredicateExpression parentIdPredicate = new PredicateExpression(EmailOutboundRelationFields.EntityID == relationValue);

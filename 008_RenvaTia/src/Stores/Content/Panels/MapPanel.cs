@@ -222,8 +222,8 @@ namespace RenvaTia.Stores.Content.Panels
                 .Where(x => CollectionCopier.CompareCountTo(x.GetShipments, 1) == SizeComparison.Equal)
                 .Select(x => x.GetShipments.Single())
                 .OfType<ShipmentProcessedMessage>()
-                .Where(x => x.Order != null)
-                .Select(x => new AddressEntity(x.Order, "Ship").Copy())
+                .Where(x => x.GetShipment().Order != null)
+                .Select(x => new AddressEntity(x.GetShipment().Order, "Ship").Copy())
                 .Subscribe(RefreshMap);
         }
 
@@ -245,7 +245,7 @@ namespace RenvaTia.Stores.Content.Panels
                 .SelectMany(x => Observable.FromAsync(() => GetMap(x.Address, x.Size)))
                 // Avoid deadlock - aka able to do async/await, while still having it run on the
                 // main thread.
-                .ObserveOn(new ResourceLookup(() => AppPaths.GetMainWindow()).GetScheduler())
+                .ObserveOn(MessageBus2.GetMessageStream().GetObservationScheduler().WindowsFormsEventLoop())
                 .Subscribe(DisplayResult);
         }
 
@@ -368,7 +368,7 @@ namespace RenvaTia.Stores.Content.Panels
             string stringToHash = string.Join("|",
                 address.Street1, address.Street2, address.City, imageSize.Width.ToString(), imageSize.Height.ToString());
 
-            return new TextFormatter().Hash(stringToHash, "MD5");
+            return TextFormatter.Hash(stringToHash, "MD5");
         }
 
         /// <summary>
@@ -388,6 +388,11 @@ namespace RenvaTia.Stores.Content.Panels
             mapCacheEntry.SetAddress(address);
             return mapCacheEntry;
         }
+
+        /// <summary>
+        /// A map is requested only while the panel is in view (docked and shown, or focused)
+        /// </summary>
+        bool CanRequestMap() => windowGotFocus;
 
         /// <summary>
         /// Makes the request to the cartogrpher API for the map image
@@ -426,7 +431,7 @@ namespace RenvaTia.Stores.Content.Panels
             {
                 if (imageBytes != null)
                 {
-                    apiLogEntry.LogResponse(imageBytes, PanelType == MapPanelType.Shipping ? "png" : "jpg");
+                    apiLogEntry.LogResponse(imageBytes, PanelType == MapPanelType.Satellite ? "png" : "jpg");
                 }
 
                 apiLogEntry.LogResponse(ex);
@@ -460,7 +465,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         string GetPanelTypeString()
         {
-            if (PanelType == MapPanelType.Shipping)
+            if (PanelType == MapPanelType.Satellite)
             {
                 return "Shipping";
             }

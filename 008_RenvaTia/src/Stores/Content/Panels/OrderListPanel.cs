@@ -86,7 +86,7 @@ namespace RenvaTia.Stores.Content.Panels
         private async void ChangeOrderStatusAsync(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            await InteractionContextFactory.Create(sender).ApplyStatusPresetAsync(this, grid.SelectionTracker().GetKeyEnumerable(), ChangeOrderStatusCompleted).ConfigureAwait(false);
+            await InteractionContextFactory.GetMenuItem(sender).ExecuteAsync(this, grid.SelectionTracker().GetKeyEnumerable(), ChangeOrderStatusCompleted).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace RenvaTia.Stores.Content.Panels
         private void ChangeOrderStatusCompleted(object sender, InteractionEventArgs e)
         {
             SaveAsync();
-            e.InvokeCompleted(this);
+            e.ShowMessage(this);
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace RenvaTia.Stores.Content.Panels
         /// </summary>
         private void EditOrder(long orderID)
         {
-            ContentNavigator.EditOrder(orderID, this);
+            ContentNavigator.OpenOrder(orderID, this);
 
             SaveAsync();
         }
