@@ -99,6 +99,11 @@ namespace Selteza.Shared.Utility
         }
 
         /// <summary>
+        /// Whether the text holds Arabic script
+        /// </summary>
+        public static bool IsArabic(string value) => Regex.IsMatch(value, @"\p{IsArabic}");
+
+        /// <summary>
         /// A UTC date and time shown in the local time, in the short date and short time patterns
         /// </summary>
         public static string FormatShortDateTime(DateTime utcValue)
