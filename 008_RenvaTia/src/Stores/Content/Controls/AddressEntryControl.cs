@@ -12,7 +12,6 @@ using Selteza.Shared.Enums;
 using Selteza.Shared.UI;
 using Selteza.Shared.Utility;
 using System.Text.RegularExpressions;
-using RenvaTia.Shipping.DalvaVel.DTO.AddressRecognition;
 using RenvaTia.Properties;
 using System.Threading.Tasks;
 using Selteza.Shared.Business.Geography;
@@ -533,12 +532,12 @@ namespace RenvaTia.Stores.Content.Controls
             person.Street1 = address.Address.AddressLine1;
             person.Street2 = address.Address.AddressLine2;
             person.UnparsedName = address.Address.Name;
-            person.ParsedPhone = ExtractPhone(this.address.Text);
+            person.Phone = ExtractPhone(this.address.Text);
 
             // set country
-            if (!string.IsNullOrEmpty(address.Address.Country))
+            if (!string.IsNullOrEmpty(address.Address.CountryCode))
             {
-                person.CountryCode = address.Address.Country;
+                person.CountryCode = address.Address.CountryCode;
             }
 
             // set phone
