@@ -20,6 +20,15 @@ namespace RenvaTia.Stores.Content.Panels
         PanelLayout mode;
         List<OrderItemEntity> items;
         long? loadedOrderID;
+        EventHandler dataChanged;
+
+        /// <summary>
+        /// Add a handler for when the items in memory (the alternate layout) are loaded again
+        /// </summary>
+        public void AddDataChanged(EventHandler handler)
+        {
+            dataChanged += handler;
+        }
 
         /// <summary>
         /// Initialize
@@ -92,6 +101,7 @@ namespace RenvaTia.Stores.Content.Panels
                 loadedOrderID = relationValue;
                 items.Clear();
                 items.AddRange(OrderLoader.GetRelatedEntities(relationValue, EntityType.OrderItemEntity).Cast<OrderItemEntity>());
+                dataChanged?.Invoke(this, EventArgs.Empty);
             }
 
             return new EntityPager<OrderItemEntity>(items);
