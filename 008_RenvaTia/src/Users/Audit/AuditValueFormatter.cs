@@ -67,7 +67,7 @@ namespace RenvaTia.Users.Audit
             enumTypes[114] = typeof(FedExConfirmationType);
             enumTypes[115] = typeof(UpsServiceType);
             enumTypes[116] = typeof(DeliveryConfirmationType);
-            enumTypes[117] = typeof(PayorType2);
+            enumTypes[117] = typeof(UpsPayorType);
             enumTypes[121] = typeof(PaymentStatus2);
             enumTypes[122] = typeof(FulfillmentStatus);
             enumTypes[123] = typeof(FedExApiServiceType);
