@@ -102,5 +102,19 @@ namespace Selteza.Shared.Utility
 
             return lines.Select(l => TruncateWithEllipsis(l, width)).ToList();
         }
+
+        /// <summary>
+        /// Whether the text holds Arabic script
+        /// </summary>
+        public static bool IsArabic(string value) => Regex.IsMatch(value, @"\p{IsArabic}");
+
+        /// <summary>
+        /// A UTC date and time shown in the local time, in the short date and short time patterns
+        /// </summary>
+        public static string FormatShortDateTime(DateTime utcValue)
+        {
+            DateTime local = utcValue.ToLocalTime();
+            return local.ToShortDateString() + " " + local.ToShortTimeString();
+        }
     }
 }
