@@ -369,7 +369,7 @@ namespace RenvaTia
                         HubConfiguration configuration = lifetimeScope
                             .Resolve<RenvaTia.Warehouse.Configuration.Stores.HubConfigurationService>()
                             .FetchHubConfiguration(this, configurationEntity.WarehouseID);
-                        lifetimeScope.Resolve<RenvaTia.Warehouse.Configuration.HubConfigurationService>().Save(configuration);
+                        lifetimeScope.Resolve<RenvaTia.Warehouse.Configuration.Customer.DalvaVelAccountApplier>().ApplyHubConfiguration(configuration);
                     }
                 }
             }

@@ -198,7 +198,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         private static int GetValueFromRegistry(string key, int defaultValue, int maxValue)
         {
-            WindowHandle winRegistry = new WindowHandle(ConcurrencyKey);
+            RegistryStore winRegistry = new RegistryStore(ConcurrencyKey);
 
             int value = defaultValue;
             if (!int.TryParse(winRegistry.GetValue(key, defaultValue.ToString()), out value))

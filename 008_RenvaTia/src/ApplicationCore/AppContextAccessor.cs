@@ -47,6 +47,17 @@ namespace RenvaTia.ApplicationCore
                 .OfType<DebuggableAttribute>().Any(x => x.IsJITOptimizerDisabled);
 
         /// <summary>
+        /// Whether the program runs in a developer's hands (under a debugger): its telemetry is then logged in full
+        /// </summary>
+        public static bool IsDevelopmentMode() => Debugger.IsAttached;
+
+        /// <summary>
+        /// Whether store editions may still be held under the key names of an earlier version rather than as encrypted XML.
+        /// No path of this version writes them so.
+        /// </summary>
+        public static bool IsUpgraded => false;
+
+        /// <summary>
         /// Whether the user is one of the maker's own staff (the internal-only permission). How the maker told its staff
         /// apart is not shipped, so no user of this build is one.
         /// </summary>

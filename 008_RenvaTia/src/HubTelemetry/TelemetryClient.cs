@@ -151,7 +151,7 @@ namespace RenvaTia.HubTelemetry
         /// </summary>
         internal static void ReportMetrics(IDictionary<string, string> connection)
         {
-            Editions.AddMetricsInfo(connection);
+            TelemetryReporter.TrackEventWithProperties(connection);
             AddData(TelemetryEventType.StartRenvaTia, connection);
         }
 
@@ -160,7 +160,7 @@ namespace RenvaTia.HubTelemetry
         /// </summary>
         internal static void ReportException(Exception ex, Dictionary<string, string> connection)
         {
-            Editions.AddHandledException(ex, connection);
+            TelemetryReporter.TrackExceptionWithProperties(ex, connection);
             AddData(TelemetryEventType.Exception, new ExceptionDetails
             {
                 Exception = ex,

@@ -57,7 +57,7 @@ namespace RenvaTia.HubTelemetry
                         Service = GetEnumString((UpsServiceType) shipment.Ups.Service);
 
                         var upsAccount = UpsAccountFilters.GetAccount(shipment.Ups.UpsAccountID);
-                        if (upsAccount != null && UpsAccountFilters.IsWalletAccount(upsAccount))
+                        if (upsAccount != null && UpsAccountFilters.HasDalvaVelCarrierId(upsAccount))
                         {
                             IsWallet = true;
                         }
