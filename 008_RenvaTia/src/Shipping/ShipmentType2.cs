@@ -96,6 +96,11 @@ namespace RenvaTia.Shipping
         public virtual int GetPackageCount(Data.Model.EntityClasses.ShipmentEntity shipment) => 1;
 
         /// <summary>
+        /// The carrier's summary of the shipment for the licence server's shipment log; the base type's is empty
+        /// </summary>
+        public virtual RateQuoteOptions GetTangoSettingsForShipment(Data.Model.EntityClasses.ShipmentEntity shipment) => new RateQuoteOptions();
+
+        /// <summary>
         /// Clear the carrier's tracking data of the shipment (its labels' numbers); the base type holds none
         /// </summary>
         public virtual void ResetTracking(Data.Model.EntityClasses.ShipmentEntity shipment)

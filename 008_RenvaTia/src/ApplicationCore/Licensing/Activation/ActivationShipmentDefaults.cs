@@ -42,7 +42,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Activation
             // A carrier becomes the default when requested, or when no default exists yet, so the
             // first carrier set up always ends up as the default even if the caller passes false.
             if (setAsDefaultShipmentType ||
-                shipSettings.DefaultShipmentTypeCode == RenvaTia.Shipping.ShipmentTypeCode.None)
+                (RenvaTia.Shipping.ShipmentTypeCode) shipSettings.DefaultType == RenvaTia.Shipping.ShipmentTypeCode.None)
             {
                 _shippingSettings.EnableCarrier(shipmentTypeCode);
             }
@@ -51,7 +51,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Activation
             // type throws here before the profile is touched, though the default may already have
             // been changed above.
             var shipmentProcessor = _shipmentProcessorFactories[shipmentTypeCode];
-            var defaultProfile = _shippingProfileManager.GetPrimaryProfile(shipmentProcessor);
+            var defaultProfile = RenvaTia.Shipping.Profiles.ShippingProfileManager2.GetPrimaryProfile(shipmentProcessor.ShipmentTypeCode);
 
             // The origin is stored on the profile as the integer value of the enum.
             defaultProfile.OriginID = (int) origin;
@@ -63,7 +63,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Activation
             }
 
             // The origin and label format changes take effect only once the profile is saved here.
-            _shippingProfileManager.SaveProfile(defaultProfile);
+            RenvaTia.Shipping.Profiles.ShippingProfileManager2.SaveProfile(defaultProfile);
         }
     }
 }

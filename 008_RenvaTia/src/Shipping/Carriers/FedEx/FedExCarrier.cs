@@ -713,7 +713,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Creates a summary of the account, service, packaging and dimensions of the shipment
         /// </summary>
-        public override RateQuoteOptions CreateShipmentSummary(ShipmentEntity shipment)
+        public override RateQuoteOptions GetTangoSettingsForShipment(ShipmentEntity shipment)
         {
             RateQuoteOptions summary = new RateQuoteOptions();
 

@@ -467,7 +467,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Create the summary of the shipment's account, service and first package
         /// </summary>
-        public override RateQuoteOptions CreatePackageSummary(ShipmentEntity shipment)
+        public override RateQuoteOptions GetTangoSettingsForShipment(ShipmentEntity shipment)
         {
             RateQuoteOptions shipData = new RateQuoteOptions();
             UpsShipmentEntity upsShipment = shipment.Ups;
