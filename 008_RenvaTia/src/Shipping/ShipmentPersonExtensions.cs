@@ -16,5 +16,12 @@ namespace RenvaTia.Shipping
         /// The country code the shipment is coming from
         /// </summary>
         public static string FormatOriginPerson(this IShipmentEntity shipment) => shipment.OriginCountryCode;
+
+        /// <summary>
+        /// The country code a carrier is sent for the person: a US address in a US territory goes as the territory's code
+        /// (the same for every carrier)
+        /// </summary>
+        public static string FormatPersonAddress(Selteza.Shared.Business.AddressEntity person, ShipmentTypeCode shipmentType) =>
+            person.AdjustedCountryCode;
     }
 }
