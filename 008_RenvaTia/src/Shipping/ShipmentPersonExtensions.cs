@@ -1,8 +1,4 @@
-using System;
-using Selteza.Shared.Business;
-using Selteza.Shared.Business.Geography;
 using RenvaTia.Data.Model.EntityInterfaces;
-using RenvaTia.Shipping.Carriers.Postal;
 
 namespace RenvaTia.Shipping
 {
@@ -22,12 +18,10 @@ namespace RenvaTia.Shipping
         public static string FormatOriginPerson(this IShipmentEntity shipment) => shipment.OriginCountryCode;
 
         /// <summary>
-        /// The country code of the address as the carrier takes it: the postal service counts the US territories as
-        /// the US; the other carriers take a US address in a territory as that territory
+        /// The country code a carrier is sent for the person: a US address in a US territory goes as the territory's code
+        /// (the same for every carrier)
         /// </summary>
-        public static string FormatPersonAddress(IAddress person, ShipmentTypeCode shipmentType) =>
-            PostalCarrierSupport.IsPostalShipmentType(shipmentType)
-                ? (CountryCatalog.IsCountryGroup(person.CountryCode) ? "US" : person.CountryCode)
-                : (string.Equals(person.CountryCode, "US", StringComparison.OrdinalIgnoreCase) && CountryCatalog.IsCountryGroup(person.StateProvCode) ? person.StateProvCode : person.CountryCode);
+        public static string FormatPersonAddress(Selteza.Shared.Business.AddressEntity person, ShipmentTypeCode shipmentType) =>
+            person.AdjustedCountryCode;
     }
 }
