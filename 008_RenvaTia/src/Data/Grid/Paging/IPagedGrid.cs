@@ -102,6 +102,17 @@ namespace RenvaTia.Data.Grid.Paging
         }
 
         /// <summary>
+        /// Scroll back to the first row
+        /// </summary>
+        public void ResetScrollPosition()
+        {
+            if (Rows.Count > 0)
+            {
+                ScrollElementIntoView(Rows[0]);
+            }
+        }
+
+        /// <summary>
         /// The entity of the row at the given position, fetched with the rest of its page if not already at hand
         /// </summary>
         public EntityBase2 GetEntityFromIndex(int index, TimeSpan? timeout)
