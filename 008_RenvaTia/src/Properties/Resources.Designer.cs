@@ -11,7 +11,7 @@ namespace RenvaTia.Properties {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Resources {
+    public partial class Resources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
@@ -916,6 +916,51 @@ namespace RenvaTia.Properties {
             get {
                 object obj = ResourceManager.GetObject("CopyHS", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string ConfigureCustomerSettings {
+            get {
+                return ResourceManager.GetString("ConfigureCustomerSettings", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string CreateUspsAccount {
+            get {
+                return ResourceManager.GetString("CreateUspsAccount", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string LoadCustomerSettings {
+            get {
+                return ResourceManager.GetString("LoadCustomerSettings", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string LoadCustomerSettingsInstructions {
+            get {
+                return ResourceManager.GetString("LoadCustomerSettingsInstructions", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string ProfileControlViewAdditionalInformation {
+            get {
+                return ResourceManager.GetString("ProfileControlViewAdditionalInformation", resourceCulture);
             }
         }
         

@@ -200,7 +200,7 @@ namespace RenvaTia.Templates.Printing
                 job.settings = new PrintJob2(new PageSettings2(template), template.Type == (int) TemplateType.Thermal);
             }
 
-            TemplateComputerSettingsEntity computerSettings = TemplateUtility.GetTemplateComputerSettings(template);
+            TemplateComputerSettingsEntity computerSettings = TemplateUtilities.GetOrCreateComputerSettings(template);
 
             // Initialize the defaults with what they are in the template currently
             job.Settings.FileNameFormatter = computerSettings.PrinterName;
@@ -281,7 +281,7 @@ namespace RenvaTia.Templates.Printing
         {
             progressMonitor.GetItems().Clear();
 
-            WaitCallback callback = ThreadUtility.InvokeOnThreadPoolThread(new WaitCallback(PrintAnonymousCallback), null);
+            WaitCallback callback = CallbackWrapperFactory.Wrap(new WaitCallback(PrintAnonymousCallback), null);
 
             // Package everything we need to perform this operation
             PrintRequest request = new PrintRequest { Action = action };
@@ -365,7 +365,7 @@ namespace RenvaTia.Templates.Printing
                 using (PageSizeCalculator pageSize = PageSizeCalculator.Create(PageSizeKind.Print, Settings.Name, Settings.Revision, (decimal) pageSettings.PageWidth, (decimal) pageSettings.PageHeight))
                 {
                     PrintPreviewDialog printDocument = CreatePrintDocument();
-                    HtmlView htmlView = TemplateHtmlViewFactory.Create(request.GetOwner());
+                    HtmlView htmlView = HtmlRendererFactory.Create(request.GetOwner());
                     htmlView.SetPrintDocument(printDocument);
 
                     int lastPageIndex = 0;
@@ -374,9 +374,9 @@ namespace RenvaTia.Templates.Printing
                     {
                         progressTask.SetStatusMessage("Printing...");
 
-                        TemplateOutputState outputState = CreateOutputState();
+                        LabelSheetCursor outputState = CreateOutputState();
 
-                        while (outputState.GetProcessedCount() < outputItems.Count)
+                        while (outputState.TotalItems < outputItems.Count)
                         {
                             LoadContent(printDocument, htmlView, TemplateOutputMode.Print, outputState);
 
@@ -384,7 +384,7 @@ namespace RenvaTia.Templates.Printing
                             result.SetResetEvent(new ManualResetEvent(false));
                             printDocument.SetTag(result);
 
-                            htmlView.Print(TemplateHtmlViewFactory.GetRenderOptions());
+                            htmlView.Print(HtmlRendererFactory.GetPrintStyle());
 
                             // We need to wait for printing to be completed before continuing with this loop
                             result.GetResetEvent().WaitOne();
@@ -395,10 +395,10 @@ namespace RenvaTia.Templates.Printing
                                 throw new PrintingException(string.Format("An error occurred while printing: {0}\n\n{1}", result.GetErrorMessage(), result.GetDetails()));
                             }
 
-                            lastPageIndex = outputState.GetProcessedCount() - 1;
+                            lastPageIndex = outputState.TotalItems - 1;
 
                             // Update the progress
-                            progressTask.SetPercentComplete(100 * outputState.GetProcessedCount() / outputItems.Count);
+                            progressTask.SetPercentComplete(100 * outputState.TotalItems / outputItems.Count);
                         }
                     }
                     catch (Exception ex)
@@ -482,7 +482,7 @@ namespace RenvaTia.Templates.Printing
             PrintPreviewDialog printDocument = CreatePrintDocument();
             printDocument.WindowPosition.SetBounds(((Form) request.GetOwner()).DesktopBounds);
 
-            HtmlView htmlView = TemplateHtmlViewFactory.Create(request.GetOwner());
+            HtmlView htmlView = HtmlRendererFactory.Create(request.GetOwner());
             htmlView.SetPrintDocument(printDocument);
 
             bool previousEnabled = PageSizeCalculator.SetEnabled(true);
@@ -497,7 +497,7 @@ namespace RenvaTia.Templates.Printing
                 printDocument.SetTag(result);
 
                 progressTask.SetStatusMessage("Loading preview...");
-                htmlView.ShowPreview(TemplateHtmlViewFactory.GetRenderOptions());
+                htmlView.ShowPreview(HtmlRendererFactory.GetPrintStyle());
 
                 // We need to wait for the preview to be closed before continuing
                 result.GetResetEvent().WaitOne();
@@ -524,16 +524,16 @@ namespace RenvaTia.Templates.Printing
         /// <summary>
         /// Load the next set of template output into the html view and update the document content
         /// </summary>
-        private void LoadContent(PrintPreviewDialog printDocument, HtmlView htmlView, TemplateOutputMode mode, TemplateOutputState outputState)
+        private void LoadContent(PrintPreviewDialog printDocument, HtmlView htmlView, TemplateOutputMode mode, LabelSheetCursor outputState)
         {
-            GridSize startPosition = outputState.GetTemplateType() == TemplateType.Label ? new GridSize(outputState.GetStartPosition()) : null;
+            GridSize startPosition = outputState.GetTemplateType() == TemplateType.Label ? new GridSize(outputState.StartCoordinate) : null;
 
-            int processedBefore = outputState.GetProcessedCount();
-            htmlView.LoadHtml(TemplateHtmlBuilder.Build(outputItems, mode, outputState));
-            int resultsDisplayed = outputState.GetProcessedCount() - processedBefore;
+            int processedBefore = outputState.TotalItems;
+            htmlView.LoadHtml(ItemBuilder.Build(outputItems, mode, outputState));
+            int resultsDisplayed = outputState.TotalItems - processedBefore;
 
-            htmlView.WaitForLoad(TimeSpan.FromSeconds(5));
-            TemplateHtmlPostProcessor.Process(htmlView);
+            htmlView.WaitForDocument(TimeSpan.FromSeconds(5));
+            HtmlZoomFitter.FitDocumentZoom(htmlView);
 
             printDocument.DocumentContent.TemplateResultsDisplayed = resultsDisplayed;
             printDocument.DocumentContent.TemplateResultsTotal = outputItems.Count;
@@ -541,8 +541,8 @@ namespace RenvaTia.Templates.Printing
 
             if (printDocument.DocumentContent.IsLabelSheet && startPosition != null)
             {
-                int columns = outputState.GetLabelSheet().Columns;
-                int rows = outputState.GetLabelSheet().Rows;
+                int columns = outputState.GetSelectedLabelSheet().Columns;
+                int rows = outputState.GetSelectedLabelSheet().Rows;
 
                 int sheetsRequired = (int) Math.Ceiling((double) ((startPosition.Row - 1) * columns + (startPosition.Column - 1) + resultsDisplayed) / (columns * rows));
                 printDocument.DocumentContent.LabelSheetsRequired = sheetsRequired;
@@ -565,12 +565,12 @@ namespace RenvaTia.Templates.Printing
             progressMonitor.GetItems().Add(progressTask);
 
             // Generate the output
-            outputItems = TemplateOutputUtility.Outputting(template, keys, progressTask);
+            outputItems = TemplateItemFactory.CreateItems(template, keys, progressTask);
 
             if (outputItems.Count == 0)
             {
                 // Nothing to print
-                throw new PrintingNoTemplateOutputException(TemplateUtility.GetAllValidDescriptionText());
+                throw new PrintingNoTemplateOutputException(TemplateUtilities.GetBlankTemplateName());
             }
         }
 
@@ -607,14 +607,14 @@ namespace RenvaTia.Templates.Printing
         /// <summary>
         /// Create the state that tracks the progress of the template output
         /// </summary>
-        private TemplateOutputState CreateOutputState()
+        private LabelSheetCursor CreateOutputState()
         {
-            TemplateOutputState outputState = TemplateOutputState.Create(template);
+            LabelSheetCursor outputState = LabelSheetCursor.Create(template);
 
             if (Settings.TemplateReference != null)
             {
                 outputState.SetLabelSheet(LabelSheetCatalog.GetLabelSheet(Settings.TemplateReference.GetRecordId()));
-                outputState.SetStartPosition(Settings.TemplateReference.GetSheet());
+                outputState.StartCoordinate = Settings.TemplateReference.GetSheet();
             }
 
             return outputState;
@@ -716,7 +716,7 @@ namespace RenvaTia.Templates.Printing
                     // The label layout may have changed, so the content has to be regenerated
                     if (template.Type == (int) TemplateType.Label && dialog.HasChanges)
                     {
-                        HtmlView htmlView = TemplateHtmlViewFactory.Create(owner);
+                        HtmlView htmlView = HtmlRendererFactory.Create(owner);
 
                         try
                         {
@@ -724,7 +724,7 @@ namespace RenvaTia.Templates.Printing
 
                             LoadContent(printDocument, htmlView, TemplateOutputMode.Preview, CreateOutputState());
 
-                            string folder = AppDataPaths.GetTempFolder();
+                            string folder = AppDataPaths.CreateTempFolder();
                             string contentFile = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".html");
                             File.WriteAllText(contentFile, htmlView.GetHtml());
 
