@@ -22,8 +22,8 @@ namespace RenvaTia.Tests.FedEx
             settings.ConfiguredTypes = new[] { ShipmentTypeCode.Other };
             ShippingSettingsManager.Save(settings);
 
-            ShippingSettingsManager.MarkAsConfigured(ShipmentTypeCode.FedEx);
-            ShippingSettingsManager.MarkAsConfigured(ShipmentTypeCode.FedEx);
+            ShipmentTypeManager2.MarkAsConfigured(ShipmentTypeCode.FedEx);
+            ShipmentTypeManager2.MarkAsConfigured(ShipmentTypeCode.FedEx);
             ShippingSettingsManager.MarkAsActivated(ShipmentTypeCode.FedEx);
 
             Assert.True(ShipmentTypeManager2.IsConfigured(ShipmentTypeCode.FedEx));

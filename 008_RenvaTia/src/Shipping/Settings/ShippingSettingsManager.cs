@@ -86,20 +86,6 @@ namespace RenvaTia.Shipping.Settings
         }
 
         /// <summary>
-        /// Record that the shipment type has been set up
-        /// </summary>
-        public static void MarkAsConfigured(ShipmentTypeCode shipmentTypeCode)
-        {
-            ShippingSettingsEntity settings = Fetch();
-
-            if (!settings.ConfiguredTypes.Contains(shipmentTypeCode))
-            {
-                settings.ConfiguredTypes = settings.ConfiguredTypes.Concat(new[] { shipmentTypeCode }).ToList();
-                Save(settings);
-            }
-        }
-
-        /// <summary>
         /// Record that the shipment type has been activated
         /// </summary>
         public static void MarkAsActivated(ShipmentTypeCode shipmentTypeCode)

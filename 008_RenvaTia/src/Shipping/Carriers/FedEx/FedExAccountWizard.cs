@@ -421,7 +421,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     }
                 }
 
-                ShippingSettingsManager.MarkAsConfigured(ShipmentTypeCode.FedEx);
+                ShipmentTypeManager2.MarkAsConfigured(ShipmentTypeCode.FedEx);
                 ShippingSettingsManager.MarkAsActivated(ShipmentTypeCode.FedEx);
             }
         }
