@@ -29,7 +29,7 @@ namespace RenvaTia.Data.Administration
                 return defaultEdition;
             }
 
-            var possibleMatches = Selteza.Shared.Utility.EnumDescriptions.d<SqlServerEditionIdType>().Where(value => intVal == (int)value.Value);
+            var possibleMatches = Selteza.Shared.Utility.EnumDescriptions.GetEnumList<SqlServerEditionIdType>().Where(value => intVal == (int)value.Value);
 
             if (!possibleMatches.Any())
             {
