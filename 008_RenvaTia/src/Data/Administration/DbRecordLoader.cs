@@ -16,7 +16,7 @@ namespace RenvaTia.Data.Administration
         /// </summary>
         public Task<IEnumerable<RecordItem>> LoadRecordsAsync(DbConnection connection)
         {
-            return DatabaseMaintenance.LoadRecordsAsync(connection);
+            return DatabaseMaintenance.LoadScriptsAsync(connection);
         }
     }
 }
