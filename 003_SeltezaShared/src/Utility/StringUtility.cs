@@ -36,6 +36,11 @@ namespace Selteza.Shared.Utility
             text != null && text.IndexOf(value, comparison) >= 0;
 
         /// <summary>
+        /// An amount of money as the current culture writes currency
+        /// </summary>
+        public static string FormatFriendlyCurrency(decimal value) => value.ToString("C");
+
+        /// <summary>
         /// A number of bytes in the largest unit that keeps it at least 1 (bytes, KB, MB, GB, TB)
         /// </summary>
         public static string FormatByteCount(long bytes) => FormatByteCount(bytes, "0.##");
@@ -96,6 +101,20 @@ namespace Selteza.Shared.Utility
             }
 
             return lines.Select(l => TruncateWithEllipsis(l, width)).ToList();
+        }
+
+        /// <summary>
+        /// Whether the text holds Arabic script
+        /// </summary>
+        public static bool IsArabic(string value) => Regex.IsMatch(value, @"\p{IsArabic}");
+
+        /// <summary>
+        /// A UTC date and time shown in the local time, in the short date and short time patterns
+        /// </summary>
+        public static string FormatShortDateTime(DateTime utcValue)
+        {
+            DateTime local = utcValue.ToLocalTime();
+            return local.ToShortDateString() + " " + local.ToShortTimeString();
         }
     }
 }

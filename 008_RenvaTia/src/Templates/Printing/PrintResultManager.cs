@@ -87,10 +87,10 @@ namespace RenvaTia.Templates.Printing
                     if (template.OutputFormat == (int) TemplateOutputFormat.Html)
                     {
                         HtmlTemplateProcessor utility = new HtmlTemplateProcessor();
-                        utility.ConvertAbsoluteUrisToCid = true;
-                        utility.RegenerateEmbeddedContentIds = false;
+                        utility.ProcessLocalResources = true;
+                        utility.ProcessOnlineResources = false;
 
-                        content = utility.ParseUrlsFromHtml(
+                        content = utility.ProcessResources(
                             content,
                             (attribute, uri, existing) => ReplaceImageUrl(uri, printResult, attribute, existing));
                     }
@@ -156,7 +156,7 @@ namespace RenvaTia.Templates.Printing
 
             if (job.TemplateReference != null)
             {
-                printResult.LabelSheetID = job.TemplateReference.SheetID;
+                printResult.LabelSheetID = job.TemplateReference.GetRecordId();
             }
 
             printResult.PrinterName = job.Name;
@@ -167,12 +167,12 @@ namespace RenvaTia.Templates.Printing
 
             if (job.TemplateDefinition != null)
             {
-                printResult.PageWidth = job.TemplateDefinition.Width;
-                printResult.PageHeight = job.TemplateDefinition.Height;
-                printResult.PageMarginLeft = job.TemplateDefinition.Left;
-                printResult.PageMarginRight = job.TemplateDefinition.Right;
-                printResult.PageMarginTop = job.TemplateDefinition.Top;
-                printResult.PageMarginBottom = job.TemplateDefinition.Bottom;
+                printResult.PageWidth = job.TemplateDefinition.PageWidth;
+                printResult.PageHeight = job.TemplateDefinition.PageHeight;
+                printResult.PageMarginLeft = job.TemplateDefinition.MarginLeft;
+                printResult.PageMarginRight = job.TemplateDefinition.MarginRight;
+                printResult.PageMarginTop = job.TemplateDefinition.MarginTop;
+                printResult.PageMarginBottom = job.TemplateDefinition.MarginBottom;
             }
             else
             {

@@ -25,6 +25,7 @@ using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
 using RenvaTia.Shipping.Carriers.Postal.WebTools;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
+using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Tracking;
 using System;
 using System.Collections.Generic;
@@ -75,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// Constructor
         /// </summary>
         public UspsApiClient(ILifetimeScope lifetimeScope, UspsResellerType uspsResellerType, IWebClient uspsStatusPageRequestSubmitter) :
-            this(new PostalCarrierAccountRetriever(), lifetimeScope.Resolve<Owned<IUspsWebServiceFactory>>().Value, uspsStatusPageRequestSubmitter, uspsResellerType)
+            this(new UspsShipmentType(), lifetimeScope.Resolve<Owned<IUspsWebServiceFactory>>().Value, uspsStatusPageRequestSubmitter, uspsResellerType)
         {
 
         }
@@ -227,7 +228,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
 
             if (account == null)
             {
-                return new PostalWebClient().GetTrackingInfo(shipment);
+                return TrackingLookup.GetTrackingResult(shipment.TrackingNumber);
             }
 
             try
@@ -288,7 +289,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         {
             string[] lines =
             {
-                AddressFormatter.Format(trackingEvent.City),
+                TextFormatter.ToTitleCase(trackingEvent.City),
                 trackingEvent.State,
                 CountryCatalog.GetCountryName(trackingEvent.Country)
             };
@@ -567,7 +568,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                 PostalPackagingType packagingType = (PostalPackagingType) shipment.Postal.PackagingType;
                 if (packagingType == PostalPackagingType.Envelope || packagingType == PostalPackagingType.LargeEnvelope)
                 {
-                    selectableRates.AddRange(rates.Where(r => r.ServiceType == ServiceType.flatrateenvelope));
+                    selectableRates.AddRange(rates.Where(r => r.PackageType == PackageTypeV11.FlatRateEnvelope));
                 }
             }
 
@@ -779,7 +780,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                         registration.MachineDetails,
                         registration.ContactAddress.EmailAddress,
                         registration.AccountType,
-                        registration.PromoCode,
+                        registration.AccountIdentifier,
                         paymentMethod,
                         null,
                         false,
