@@ -199,8 +199,8 @@ namespace RenvaTia.Shipping.ShipSense
         /// </summary>
         private HashResult ComputeHashKey(ShipmentEntity shipment)
         {
-            IEnumerable<HashedItem> items = hashKeyCalculator.Normalizer.Normalize(shipment.Order.OrderItems, retriever.ParseXmlValues(uniquenessXml), retriever.ParseUpperXmlValues(uniquenessXml));
-            return hashKeyCalculator.Hasher.ComputeHash(items);
+            IEnumerable<HashedItem> items = hashKeyCalculator.Normalizer.CreateHashedItems(shipment.Order.OrderItems, retriever.ParseXmlValues(uniquenessXml), retriever.ParseUpperXmlValues(uniquenessXml));
+            return hashKeyCalculator.Hasher.Summarize(items);
         }
 
         /// <summary>

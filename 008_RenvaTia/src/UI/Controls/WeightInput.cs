@@ -188,7 +188,7 @@ namespace RenvaTia.UI.Controls
 
             multiValued = false;
             Weight = result.Weight;
-            WeightChanged?.Invoke(this, new ValueChangedEventArgs(new ScaleDevice(result.ScaleType.ToString(), result.ScaleType, null)));
+            WeightChanged?.Invoke(this, new ValueChangedEventArgs(new ScaleDevice(result.ScaleType.ToString(), result.ScaleType, null) { Length = result.Length, Width = result.Width, Height = result.Height }));
         }
 
         /// <summary>

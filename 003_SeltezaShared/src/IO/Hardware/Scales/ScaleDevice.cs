@@ -23,6 +23,20 @@ namespace Selteza.Shared.IO.Hardware.Scales
 
         public ScaleEndpoint Endpoint { get; }
 
+        /// <summary>
+        /// The dimensions the scale read with its weight (zero where it reads none)
+        /// </summary>
+        public double Length { get; set; }
+
+        public double Width { get; set; }
+
+        public double Height { get; set; }
+
+        /// <summary>
+        /// Whether the scale read all three dimensions
+        /// </summary>
+        public bool HasDimensions => Length > 0 && Width > 0 && Height > 0;
+
         public override string ToString() => Name;
     }
 

@@ -37,20 +37,20 @@ namespace RenvaTia.Shipping.ShipSense.Hashing
                     if (item.Fields[field] == null ||
                         item.Fields[field] == null)
                     {
-                        normalizedItem.Add(field, string.Empty);
+                        normalizedItem.SetValue(field, string.Empty);
                     }
                     else if (item.Fields[field].DataType == typeof(decimal))
                     {
                         var itemKey = (decimal) item.Fields[field].CurrentValue;
 
                         // convert decimal fields to formatted strings so precision doesn't cause keys not to match
-                        normalizedItem.Add(field, itemKey.ToString(ThreadSafeNumberFormatInfo.Default));
+                        normalizedItem.SetValue(field, itemKey.ToString(ThreadSafeNumberFormatInfo.Default));
                     }
                     else
                     {
                         // all other fields just get converted to strings
                         object itemKey = item.Fields[field].CurrentValue;
-                        normalizedItem.Add(field, itemKey == null ? string.Empty : itemKey.ToString());
+                        normalizedItem.SetValue(field, itemKey == null ? string.Empty : itemKey.ToString());
                     }
                 }
 
@@ -67,7 +67,7 @@ namespace RenvaTia.Shipping.ShipSense.Hashing
                 {
                     if (!string.IsNullOrWhiteSpace(orderItemAttributeEntity.Description))
                     {
-                        normalizedItem.Add(orderItemAttributeEntity.Name.ToUpperInvariant(), orderItemAttributeEntity.Description.ToUpperInvariant());
+                        normalizedItem.SetValue(orderItemAttributeEntity.Name.ToUpperInvariant(), orderItemAttributeEntity.Description.ToUpperInvariant());
                     }
                 }
 
