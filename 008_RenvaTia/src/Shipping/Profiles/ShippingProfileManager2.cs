@@ -80,7 +80,7 @@ namespace RenvaTia.Shipping.Profiles
                         }
                     }
 
-                    readOnlyProfiles = profileCache.EntityCollection.Select(p => p.AsReadOnly()).AsReadOnlyList();
+                    readOnlyProfiles = profileCache.EntityCollection.Select(p => p.AsReadOnly()).ToReadOnlyList();
                 }
 
                 ShippingProfileManager2.profilesChanged = false;

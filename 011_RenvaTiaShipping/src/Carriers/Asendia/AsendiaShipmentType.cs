@@ -66,9 +66,10 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// </summary>
         protected override AdvancedOptions GetAdvancedOptions(ShipmentEntity shipment)
         {
-            AdvancedOptions advancedOptions = new AdvancedOptions(
-                containsAlcohol: null,
-                nonMachinable: shipment.Asendia.NonMachinable);
+            AdvancedOptions advancedOptions = new AdvancedOptions
+            {
+                NonMachinable = shipment.Asendia.NonMachinable
+            };
 
             if (!string.IsNullOrEmpty(shipment.MovementIndicator) && CountryHelper.IsInternational(shipment.ShipCountryCode))
             {
