@@ -59,7 +59,7 @@ namespace RenvaTia
         private void OpenOrderSearch(long orderKey)
         {
             filterDockWindow.Open(WindowOpenMethod.OnScreenSelect);
-            ordersFilterPanel.SelectedFilterNode = FilterLayoutContext.Current.GetSearchNode(FilterTarget.Orders).FilterNode;
+            ordersFilterPanel.SelectedFilterNode = FilterSearchManager.GetNode(FilterTarget.Orders);
             filterCoordinator.LoadFilterNode(ordersFilterPanel.SelectedFilterNode);
             filterCoordinator.ApplySearch(FilterFactory.ForOrderId(orderKey));
         }
@@ -70,7 +70,7 @@ namespace RenvaTia
         private void OpenOrderSearchForKeys(IEnumerable<long> orderKey)
         {
             filterDockWindow.Open(WindowOpenMethod.OnScreenSelect);
-            ordersFilterPanel.SelectedFilterNode = FilterLayoutContext.Current.GetSearchNode(FilterTarget.Orders).FilterNode;
+            ordersFilterPanel.SelectedFilterNode = FilterSearchManager.GetNode(FilterTarget.Orders);
             filterCoordinator.LoadFilterNode(ordersFilterPanel.SelectedFilterNode);
             filterCoordinator.ApplySearch(FilterFactory.ForOrderIds(orderKey));
         }
@@ -86,7 +86,7 @@ namespace RenvaTia
                 {
                     customersDockWindow.Open(WindowOpenMethod.OnScreenSelect);
 
-                    customersFilterPanel.SelectedFilterNode = FilterLayoutContext.Current.GetSearchNode(FilterTarget.Customers).FilterNode;
+                    customersFilterPanel.SelectedFilterNode = FilterSearchManager.GetNode(FilterTarget.Customers);
                     filterCoordinator.ApplySearch(FilterFactory.ForCustomerId(dlg.GetCustomerId()));
                 }
             }
@@ -429,7 +429,7 @@ namespace RenvaTia
 
             if (selectedNode == null)
             {
-                selectedNode = FilterLayoutContext.Current.GetSearchNode(filterCoordinator.ActiveFilterTarget).FilterNode;
+                selectedNode = FilterSearchManager.GetNode(filterCoordinator.ActiveFilterTarget);
             }
 
             using (FilterNodeEditDialog dlg = new FilterNodeEditDialog(selectedNode))

@@ -55,7 +55,7 @@ namespace RenvaTia.ApplicationCore.Settings
                 filterSelector.SetFilterTargets(new[] { FilterTarget.Orders, FilterTarget.Customers });
 
                 // Set the specified initial filter
-                FilterNodeEntity selectedNode = FilterLayoutContext.Current.FindNode(settings.FilterInitialSpecified);
+                FilterNodeEntity selectedNode = FilterLayoutContext.Current.GetNode(settings.FilterInitialSpecified);
                 if (selectedNode == null || selectedNode.Filter.IsSavedSearch)
                 {
                     selectedNode = FilterLayoutContext.Current.FindTopLevelLayout(FilterTarget.Orders).FilterNode;
