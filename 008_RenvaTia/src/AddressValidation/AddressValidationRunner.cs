@@ -244,7 +244,7 @@ namespace RenvaTia.AddressValidation
                 if (entity != null && statuses.Contains((int) entity.Fields["ShipAddressValidationStatus"].CurrentValue))
                 {
                     var store = StoreLookup.GetStore((long) entity.Fields["StoreID"].CurrentValue);
-                    bool isDomestic = AddressValidationRules.IsDomestic(store, context);
+                    bool isDomestic = Selteza.Shared.Business.Geography.CountryCatalog.IsDomesticAddress(context);
 
                     LazyAddressValidator.Value.ValidateEntityAsync(entity, store, "Ship", isDomestic, (validatedAddress, addressResults) =>
                     {
