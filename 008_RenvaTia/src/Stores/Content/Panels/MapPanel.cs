@@ -223,7 +223,7 @@ namespace RenvaTia.Stores.Content.Panels
                 .Select(x => x.GetShipments.Single())
                 .OfType<ShipmentProcessedMessage>()
                 .Where(x => x.GetShipment().Order != null)
-                .Select(x => new AddressEntity(x.GetShipment().Order, "Ship").Copy())
+                .Select(x => new AddressEntity(x.GetShipment().Order, "Ship").Clone())
                 .Subscribe(RefreshMap);
         }
 
