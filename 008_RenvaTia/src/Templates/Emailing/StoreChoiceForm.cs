@@ -60,7 +60,7 @@ namespace RenvaTia.Templates.Emailing
             storeSelectComboBox.DisplayMember = "Key";
             storeSelectComboBox.ValueMember = "Value";
             storeSelectComboBox.DataSource = entities
-                .Select(store => new BestRateContext<string, long>(store.StoreName, store.StoreID))
+                .Select(store => new KeyValuePair<string, long>(store.StoreName, store.StoreID))
                 .ToList();
 
             // The default index is the first item

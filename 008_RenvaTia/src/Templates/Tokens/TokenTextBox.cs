@@ -478,7 +478,7 @@ namespace RenvaTia.Templates.Tokens
             protected static void DrawCueBanner(Graphics graphics, Font font, Rectangle bounds)
             {
                 TextFormatFlags flags = TextFormatFlags.EndEllipsis | TextFormatFlags.NoPadding;
-                TextRenderer.DrawText(graphics, BindingHelper.GetCueText(), font, bounds, BindingHelper.GetCueColor(), Color.Transparent, flags);
+                TextRenderer.DrawText(graphics, BindingHelper.PlaceholderText, font, bounds, BindingHelper.DisabledTextColor, Color.Transparent, flags);
             }
         }
     }
