@@ -275,7 +275,7 @@ namespace RenvaTia.ApplicationCore.Settings
         /// </summary>
         private void OnMotoWeightUpgradeButtonClick(object sender, EventArgs e)
         {
-            printJobFactory.CreateDefaultJob().ShowDialog((Form) owner);
+            printJobFactory.CreateDefaultJob().ShowPreview((Form) owner);
         }
     }
 }

@@ -820,6 +820,11 @@ namespace RenvaTia.Templates.Printing
         }
 
         /// <summary>
+        /// The name the job is shown under while it runs: its template's
+        /// </summary>
+        public string GetDisplayName() => template.Name;
+
+        /// <summary>
         /// The TemplateID for the print job
         /// </summary>
         public long TemplateID

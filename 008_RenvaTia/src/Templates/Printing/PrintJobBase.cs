@@ -41,5 +41,10 @@ namespace RenvaTia.Templates.Printing
         /// Sets the print state
         /// </summary>
         void SetPrintState(object state);
+
+        /// <summary>
+        /// The name the job is shown under while it runs
+        /// </summary>
+        string GetDisplayName();
     }
 }

@@ -98,7 +98,7 @@ namespace RenvaTia.UI.Controls.Html
 
 					document.BeginPrint += (sender, e) =>
 					{
-						if (e.PrintAction == PrintAction.PrintToPrinter)
+						if (e.PrintAction == System.Drawing.Printing.PrintAction.PrintToPrinter)
 						{
 							e.Cancel = !host.RaiseBeforePrint();
 						}
@@ -106,7 +106,7 @@ namespace RenvaTia.UI.Controls.Html
 
 					document.EndPrint += (sender, e) =>
 					{
-						if (e.PrintAction == PrintAction.PrintToPrinter && !e.Cancel)
+						if (e.PrintAction == System.Drawing.Printing.PrintAction.PrintToPrinter && !e.Cancel)
 						{
 							printed = true;
 							host.RaisePrintFinished();
