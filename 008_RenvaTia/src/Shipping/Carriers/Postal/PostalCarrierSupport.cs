@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Selteza.Shared.Business;
 using Selteza.Shared.Business.Geography;
 
@@ -42,6 +43,12 @@ namespace RenvaTia.Shipping.Carriers.Postal
 
             return types;
         }
+
+        /// <summary>
+        /// The postal services that stay within the country: every postal service that does not go abroad
+        /// </summary>
+        public static List<PostalServiceType> GetDomesticServiceTypes() =>
+            Enum.GetValues(typeof(PostalServiceType)).Cast<PostalServiceType>().Except(GetInternationalServiceTypes()).ToList();
 
         /// <summary>
         /// Whether the address is within the USPS domestic network (the US, its territories and its military posts)

@@ -451,7 +451,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 }
             }
 
-            return new RateItem(PostalCarrierSupport.GetServiceName(serviceType) + confirmation.Item1,
+            return new RateItem(PostalCarrierSupport.GetServiceDescription(serviceType) + confirmation.Item1,
                 PostalCarrierSupport.GetServiceDays(serviceType),
                 rate.Price.Postage.TotalAmount + confirmation.Item2(rate.Price) + rate.Price.Surcharge.TotalAmount + hazmatFee,
                 new PostalService(serviceType))
@@ -887,7 +887,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                     }
 
                     string days = "";
-                    if (PostalCarrierSupport.GetDomesticServices(ShipmentTypeCode.Endicia).Contains(serviceType))
+                    if (PostalCarrierSupport.GetDomesticServiceTypes().Contains(serviceType))
                     {
                         days = PostalCarrierSupport.GetServiceDays(serviceType);
                     }
@@ -900,7 +900,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                         }
                     }
 
-                    return new RateItem(PostalCarrierSupport.GetServiceName(serviceType), days, postageRateResponse.PostagePrice[0].TotalAmount, new PostalService(serviceType))
+                    return new RateItem(PostalCarrierSupport.GetServiceDescription(serviceType), days, postageRateResponse.PostagePrice[0].TotalAmount, new PostalService(serviceType))
                     {
                         ProviderLogo = EnumDescriptions.GetImage(ShipmentTypeCode.Endicia)
                     };
@@ -1496,7 +1496,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             request.ToAddress2 = shipPerson.Street2;
             request.ToAddress3 = shipPerson.Street3;
             request.ToCity = PostalCarrierSupport.FormatCity(shipPerson.City);
-            request.ToState = PostalCarrierSupport.GetStateProvCode(shipPerson.CountryCode, shipPerson.StateProvCode);
+            request.ToState = PostalCarrierSupport.GetStateCode(shipPerson.CountryCode, shipPerson.StateProvCode);
             request.ToPostalCode = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.PostalCode5 : shipPerson.PostalCode;
             request.ToZIP4 = PostalCarrierSupport.IsDomesticCountry(shipPerson) ? shipPerson.PostalCode4 : "";
             request.ToCountryCode = ShipmentPersonExtensions.FormatPersonAddress(shipPerson, (ShipmentTypeCode) shipment.ShipmentType);
@@ -1565,7 +1565,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             }
 
             // Specifying the image type
-            if (PostalCarrierSupport.GetInternationalServices(ShipmentTypeCode.Endicia).Contains(serviceType))
+            if (PostalCarrierSupport.GetInternationalServiceTypes().Contains(serviceType))
             {
                 labelFormat = ProcessLabelSizeAndFormatForServiceTypeIntegrated(shipment, request, labelFormat);
             }
