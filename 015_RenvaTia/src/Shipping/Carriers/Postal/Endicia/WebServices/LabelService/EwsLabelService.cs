@@ -145,13 +145,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
         public string RequesterID { get; set; }
         public CertifiedIntermediary CertifiedIntermediary { get; set; }
         public string ShipDate { get; set; }
-        public string DateAdvance { get; set; }
         public string Machinable { get; set; }
         public string SortType { get; set; }
         public string EntryFacility { get; set; }
         public string SpecialContents { get; set; }
         public SpecialServices Services { get; set; }
         public ResponseOptions ResponseOptions { get; set; }
+        public string InsuredValue { get; set; }
+        public string FromPostalCode { get; set; }
+        public string ToPostalCode { get; set; }
+        public string ToCountryCode { get; set; }
     }
 
     /// <remarks/>
@@ -165,11 +168,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
         public string MailpieceShape { get; set; }
         public Dimensions MailpieceDimensions { get; set; }
         public string Machinable { get; set; }
-        public string DateAdvance { get; set; }
+        public int DateAdvance { get; set; }
         public string FromPostalCode { get; set; }
         public string ToPostalCode { get; set; }
         public string ToCountryCode { get; set; }
-        public string InsuredValue { get; set; }
+        public double InsuredValue { get; set; }
         public string ContentsType { get; set; }
         public SpecialServices Services { get; set; }
         public ResponseOptions ResponseOptions { get; set; }
@@ -246,6 +249,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
     [Serializable()]
     [XmlType(Namespace="www.envmgr.com/LabelService")]
     public class UserSignUpRequest : DataValidator {
+        public string RequesterID { get; set; }
         public string RequestID { get; set; }
         public string PartnerID { get; set; }
         public string FirstName { get; set; }
@@ -384,6 +388,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
         public decimal SignatureConfirmation { get; set; }
         public decimal AdultSignature { get; set; }
         public decimal AdultSignatureRestrictedDelivery { get; set; }
+        public decimal HazmatHandlingFee { get; set; }
     }
 
     /// <remarks/>
