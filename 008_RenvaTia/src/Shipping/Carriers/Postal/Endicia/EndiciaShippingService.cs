@@ -31,6 +31,7 @@ using RenvaTia.Shipping.Settings;
 using RenvaTia.Shipping.Tracking;
 using RenvaTia.Templates.Tokens;
 using CreditCard = RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService.CreditCard;
+using CreditCardType = RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService.CreditCardType;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 {

@@ -294,7 +294,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
     [Serializable()]
     [XmlType(Namespace="www.envmgr.com/LabelService")]
     public class CreditCard : DataValidator {
-        public string CreditCardType { get; set; }
+        public CreditCardType CreditCardType { get; set; }
         public string CreditCardNumber { get; set; }
         public string CreditCardCVV { get; set; }
         public CreditCardMonth CreditCardMonth { get; set; }
@@ -304,6 +304,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
         public string CreditCardState { get; set; }
         public string CreditCardZip5 { get; set; }
         public string CreditCardCountryCode { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="www.envmgr.com/LabelService")]
+    public enum CreditCardType {
+        AmericanExpress, MasterCard, Visa, Discover, JCB, DinersClub,
     }
 
     /// <remarks/>
