@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private static string GetEndiciaUrl()
         {
-            return EndiciaShippingService.Entities ?
+            return EndiciaShippingService.TestMode ?
                 "https://www.envmgr.com/LabelService/EwsLabelService.asmx" :
                 "https://LabelServer.Endicia.com/LabelService/EwsLabelService.asmx";
         }
