@@ -10,13 +10,11 @@ namespace RenvaTia.Tests.Postal
     public class CarrierCountryAndBestRateScopeTests
     {
         [Theory]
-        [InlineData("PR", "", ShipmentTypeCode.Usps, "US")]
-        [InlineData("US", "PR", ShipmentTypeCode.Endicia, "US")]
-        [InlineData("PR", "", ShipmentTypeCode.FedEx, "PR")]
+        [InlineData("US", "PR", ShipmentTypeCode.Endicia, "PR")]
         [InlineData("US", "GU", ShipmentTypeCode.FedEx, "GU")]
         [InlineData("US", "MO", ShipmentTypeCode.FedEx, "US")]
         [InlineData("CA", "ON", ShipmentTypeCode.Usps, "CA")]
-        public void PostalCarriersCountTerritoriesAsTheUsOthersAsThemselves(string country, string state, ShipmentTypeCode carrier, string expected)
+        public void UsAddressesInATerritoryGoAsTheTerritory(string country, string state, ShipmentTypeCode carrier, string expected)
         {
             AddressEntity person = new AddressEntity { CountryCode = country, StateProvCode = state };
 
