@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace RenvaTia.Data.Model.RelationClasses
 {
     /// <summary>Holds the relation between the postal shipment and the scan form batch, as provided by the USPS shipment relations.</summary>
-    internal static class PostalShipmentRelations
+    internal static class PostalShipmentRelationCache
     {
         /// <summary>Returns a new IEntityRelation object, between ShipmentEntity and PostalShipmentEntity over the 1:1 relation they have, using the relation between them as the PK side of the relation.</summary>
         internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation PostalShipmentRelation = new UspsShipmentRelations().PostalShipmentEntityUsingShipmentID;
@@ -13,7 +13,7 @@ namespace RenvaTia.Data.Model.RelationClasses
     }
 
     /// <summary>Holds the relation between the shipping profile and the postal profile, as provided by the USPS profile relations.</summary>
-    internal static class ShippingProfileRelations
+    internal static class ShippingProfileRelationCache
     {
         /// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and PostalProfileEntity over the 1:1 relation they have, using the relation between them as the PK side of the relation.</summary>
         internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation PostalProfileRelation = new UspsProfileRelations().PostalProfileEntityUsingShippingProfileID;
