@@ -957,3 +957,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public object Value { get; set; }
 	}
 }
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses.Collections
+{
+	/// <summary>The namespace the model's persistence info files import; nothing of it is used.</summary>
+	internal static class NamespaceMarker { }
+}
+
+namespace SD.LLBLGen.Pro.QuerySpec.PredicateExpressionSupport
+{
+	/// <summary>The namespace the model's persistence info files import; nothing of it is used.</summary>
+	internal static class NamespaceMarker { }
+}

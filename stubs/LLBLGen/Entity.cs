@@ -52,6 +52,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>Keeps the RemovedEntitiesTracker a caller sets on a collection.</summary>
 	public class RemovedEntitiesTrackerHolder { }
 
+	/// <summary>Hands out the default value of a field type (the model's TypeDefaultValue).</summary>
+	public interface ITypeDefaultValue
+	{
+		object DefaultValue(Type defaultValueType);
+	}
+
 	public interface IValidator
 	{
 		bool ValidateFieldValue(IEntityCore involvedEntity, int fieldIndex, object value);
