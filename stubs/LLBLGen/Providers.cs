@@ -147,6 +147,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		protected void AddElementFieldInfo(string elementName, string elementFieldName, Type dataType, bool isPrimaryKey, bool isForeignKey, bool isReadOnly, bool isNullable, int fieldIndex, int maxLength, int scale, int precision)
 			=> AddElementFieldInfo(elementName, elementFieldName, dataType, isPrimaryKey, isForeignKey, isReadOnly, isNullable, fieldIndex, maxLength, (byte)scale, (byte)precision);
 
+		/// <summary>The form generated with an int scale and a byte precision (as "0, ((byte)(19))").</summary>
+		protected void AddElementFieldInfo(string elementName, string elementFieldName, Type dataType, bool isPrimaryKey, bool isForeignKey, bool isReadOnly, bool isNullable, int fieldIndex, int maxLength, int scale, byte precision)
+			=> AddElementFieldInfo(elementName, elementFieldName, dataType, isPrimaryKey, isForeignKey, isReadOnly, isNullable, fieldIndex, maxLength, (byte)scale, precision);
+
 		public IFieldInfo GetFieldInfo(Enum fieldIndex)
 		{
 			EnsureLoaded();

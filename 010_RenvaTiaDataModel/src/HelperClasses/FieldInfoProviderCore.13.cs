@@ -1,3 +1,4 @@
+using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model.Custom.EntityClasses;
 using RenvaTia.Data.Model.FactoryClasses;
