@@ -9,7 +9,6 @@ namespace RenvaTia.Data.Model.Custom.EntityClasses
 		public static string Create(string value, object key) => value;
 		public static string Create(EntityType value) => value.ToString();
 		public static string Instance(int value) => ((EntityType)value).ToString();
-		public static string ToClassIdentifierString(EntityType value, object key) => value.ToString();
 		public static string DecodeName(string value, object key) => value;
 		public static string DecodeString(string value, object key) => value;
 		public static string DecryptString(string value, object key) => value;
