@@ -34,6 +34,7 @@ using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Editions;
 using RenvaTia.Filters;
 using RenvaTia.Filters.Grid;
+using RenvaTia.Filters.Search;
 using RenvaTia.HubTelemetry;
 using RenvaTia.Messaging.Messages.Panels;
 using RenvaTia.OrderLookup;
@@ -794,6 +795,8 @@ namespace RenvaTia
 			{
 				appearanceSettings.UpdateMenuVisibility();
 
+				FilterLayoutContext.Initialize();
+				FilterSearchManager.Initialize();
 				FilterGridFactory.Initialize();
 
 				filterCoordinator.ReloadAfterLogon();

@@ -30,10 +30,10 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         public void EnsureFilters(DataConnection2 sqlAdapter)
         {
-            FilterLayoutContext.f();
+            FilterLayoutContext.Initialize();
 
             // check if the filters were added at a previous run
-            FilterNodeEntity ordersNode = FilterLayoutContext.Current.p(FilterIdGenerator.b(FilterTarget.Orders));
+            FilterNodeEntity ordersNode = FilterLayoutContext.Current.GetNode(FilterIdGenerator.GetFilterNodeID(FilterTarget.Orders));
 
             if (AreFiltersApplied(ordersNode))
             {
@@ -42,30 +42,26 @@ namespace RenvaTia.AddressValidation
 
             // add the folder to the orders node or re-use it if the folder is already there
             FilterNodeEntity parentToAddTo = ordersNode.ChildNodes.FirstOrDefault(n => n.Filter.Name == AddressValidationLabel) ??
-                FilterLayoutContext.Current.ap(
+                FilterLayoutContext.Current.AppendTemplates(
                     FilterNodeFactory.CreateFolderEntity(AddressValidationLabel, FilterTarget.Orders),
                     ordersNode,
-                    ordersNode.ChildNodes.Count,
-                    sqlAdapter)[0];
+                    ordersNode.ChildNodes.Count)[0];
 
-            FilterNodeEntity examplesFilter = FilterLayoutContext.Current.ap(
+            FilterNodeEntity examplesFilter = FilterLayoutContext.Current.AppendTemplates(
                 FilterNodeFactory.CreateFolderEntity(ExamplesLabel, FilterTarget.Orders),
                 parentToAddTo,
-                parentToAddTo.ChildNodes.Count,
-                sqlAdapter)[0];
+                parentToAddTo.ChildNodes.Count)[0];
 
             // add filters for not validated and ready to go to the examples
-            FilterLayoutContext.Current.ap(
+            FilterLayoutContext.Current.AppendTemplates(
                 FilterNodeFactory.CreateFilterEntity(NotValidatedLabel, FilterNodeFactory.CreateAddressValidationFilter(AddressValidationController.GetSecondaryStatuses())),
                 examplesFilter,
-                0,
-                sqlAdapter);
+                0);
 
-            FilterLayoutContext.Current.ap(
+            FilterLayoutContext.Current.AppendTemplates(
                 FilterNodeFactory.CreateFilterEntity(ReadyToGoLabel, FilterNodeFactory.CreateAddressValidationFilter(AddressValidationController.GetPrimaryStatuses())),
                 examplesFilter,
-                0,
-                sqlAdapter);
+                0);
         }
 
         /// <summary>

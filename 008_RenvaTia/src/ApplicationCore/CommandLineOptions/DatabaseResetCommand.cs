@@ -45,7 +45,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                     FilterLayoutContext.PushScope();
 
                     // Initialize the current layout
-                    FilterLayoutContext.InitializeCurrent();
+                    FilterLayoutContext.Initialize();
                     FilterLayoutContext.Current.SetUserContext(DataConnection2.GetUserName());
 
                     // Ensure each filter is up-to-date
