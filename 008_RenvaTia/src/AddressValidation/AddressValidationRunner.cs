@@ -12,6 +12,7 @@ using Selteza.Shared.Utility;
 using Selteza.Shared.Win32;
 using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.AddressValidation.Enums;
 using RenvaTia.AddressValidation.Predicates;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
@@ -33,7 +34,7 @@ namespace RenvaTia.AddressValidation
 
         public const string ValidateAddressesKey = "ValidateAddresses";
 
-        private static readonly List<int> statuses = new List<int> { (int)AddressValidationStepStatusType.Pending, (int)AddressValidationStepStatusType.Failed };
+        private static readonly List<int> statuses = new List<int> { (int)AddressCheckState.Blank, (int)AddressCheckState.Error };
 
         // The lazy handler for the address validator.
         private static readonly Lazy<AddressValidator> LazyAddressValidator = new Lazy<AddressValidator>(() => new AddressValidator(ApplicationContainer.GetContainer().Resolve<IAddressValidationClient>()));
@@ -111,7 +112,7 @@ namespace RenvaTia.AddressValidation
                     try
                     {
                         await ProcessEntities<OrderEntity>(new OrderUnvalidatedPredicate(), x => x.Any());
-                        await ProcessEntities<OrderEntity>(new OrderPendingPredicate(), x => x.Any() && x.Any(y => y.ShipAddressValidationStatus != (int) AddressValidationStepStatusType.Failed));
+                        await ProcessEntities<OrderEntity>(new OrderPendingPredicate(), x => x.Any() && x.Any(y => y.ShipAddressValidationStatus != (int) AddressCheckState.Error));
                         await ProcessUnvalidatedShipments();
                         await ProcessPendingShipments();
                     }
@@ -140,7 +141,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         private static Task ProcessPendingShipments()
         {
-            return ProcessEntities<ShipmentEntity>(new ShipmentPendingPredicate(), x => x.Any() && x.Any(y => y.ShipAddressValidationStatus != (int)AddressValidationStepStatusType.Failed));
+            return ProcessEntities<ShipmentEntity>(new ShipmentPendingPredicate(), x => x.Any() && x.Any(y => y.ShipAddressValidationStatus != (int)AddressCheckState.Error));
         }
 
         /// <summary>

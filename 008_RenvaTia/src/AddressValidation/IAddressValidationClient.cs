@@ -11,6 +11,6 @@ namespace RenvaTia.AddressValidation
 		/// <summary>
 		/// Validates a shipping address.
 		/// </summary>
-		Task<IAddressValidationResults> ValidateAddress(AddressEntity shippingAddress);
+		Task<AddressValidationResult> ValidateAddress(AddressEntity shippingAddress);
 	}
 }

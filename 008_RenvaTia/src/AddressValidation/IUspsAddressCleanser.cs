@@ -1,5 +1,6 @@
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 
 namespace RenvaTia.AddressValidation
 {
@@ -16,7 +17,7 @@ namespace RenvaTia.AddressValidation
         /// <param name="customMessages">Validation response used for formatting errors</param>
         /// <param name="displayOrder">Order to display the message in</param>
         /// <param name="markReviewed">Are the addresses reviewed</param>
-	    IAddressValidationMatch CleanseAddress(Address address, bool perfectMatch, UspsValidationResponse customMessages,
+	    AddressModel CleanseAddress(Address address, bool perfectMatch, UspsValidationResponse customMessages,
 	                                   int displayOrder, bool markReviewed);
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using Selteza.Shared.ComponentRegistration;
 using RenvaTia.AddressValidation.Enums;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
 
 namespace RenvaTia.AddressValidation
