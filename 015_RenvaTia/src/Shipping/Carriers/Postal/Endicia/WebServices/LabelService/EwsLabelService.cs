@@ -145,13 +145,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
         public string RequesterID { get; set; }
         public CertifiedIntermediary CertifiedIntermediary { get; set; }
         public string ShipDate { get; set; }
-        public string DateAdvance { get; set; }
         public string Machinable { get; set; }
         public string SortType { get; set; }
         public string EntryFacility { get; set; }
         public string SpecialContents { get; set; }
         public SpecialServices Services { get; set; }
         public ResponseOptions ResponseOptions { get; set; }
+        public string InsuredValue { get; set; }
+        public string FromPostalCode { get; set; }
+        public string ToPostalCode { get; set; }
+        public string ToCountryCode { get; set; }
     }
 
     /// <remarks/>
@@ -165,11 +168,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
         public string MailpieceShape { get; set; }
         public Dimensions MailpieceDimensions { get; set; }
         public string Machinable { get; set; }
-        public string DateAdvance { get; set; }
+        public int DateAdvance { get; set; }
         public string FromPostalCode { get; set; }
         public string ToPostalCode { get; set; }
         public string ToCountryCode { get; set; }
-        public string InsuredValue { get; set; }
+        public double InsuredValue { get; set; }
         public string ContentsType { get; set; }
         public SpecialServices Services { get; set; }
         public ResponseOptions ResponseOptions { get; set; }
@@ -246,6 +249,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
     [Serializable()]
     [XmlType(Namespace="www.envmgr.com/LabelService")]
     public class UserSignUpRequest : DataValidator {
+        public string RequesterID { get; set; }
         public string RequestID { get; set; }
         public string PartnerID { get; set; }
         public string FirstName { get; set; }
@@ -290,7 +294,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
     [Serializable()]
     [XmlType(Namespace="www.envmgr.com/LabelService")]
     public class CreditCard : DataValidator {
-        public string CreditCardType { get; set; }
+        public CreditCardType CreditCardType { get; set; }
         public string CreditCardNumber { get; set; }
         public string CreditCardCVV { get; set; }
         public CreditCardMonth CreditCardMonth { get; set; }
@@ -300,6 +304,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
         public string CreditCardState { get; set; }
         public string CreditCardZip5 { get; set; }
         public string CreditCardCountryCode { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="www.envmgr.com/LabelService")]
+    public enum CreditCardType {
+        AmericanExpress, MasterCard, Visa, Discover, JCB, DinersClub,
     }
 
     /// <remarks/>
@@ -384,6 +395,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
         public decimal SignatureConfirmation { get; set; }
         public decimal AdultSignature { get; set; }
         public decimal AdultSignatureRestrictedDelivery { get; set; }
+        public decimal HazmatHandlingFee { get; set; }
     }
 
     /// <remarks/>
