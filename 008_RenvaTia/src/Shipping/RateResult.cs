@@ -7,7 +7,7 @@ namespace RenvaTia.Shipping
     /// <summary>
     /// A shipment with its insurance, dimensions, declared value and reference number
     /// </summary>
-    public class RateResult
+    public class ShipmentParcel
     {
         /// <summary>
         /// These four are set only by the constructors and never change afterwards.
@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping
         /// <summary>
         /// Constructor
         /// </summary>
-        public RateResult(ShipmentEntity shipment, long? shipmentId, IInsuranceSettings insuranceProvider, DimensionsValues editSession)
+        public ShipmentParcel(ShipmentEntity shipment, long? shipmentId, IInsuranceSettings insuranceProvider, DimensionsValues editSession)
         {
             this.shipment = shipment;
             this.shipmentId = shipmentId;
@@ -42,12 +42,40 @@ namespace RenvaTia.Shipping
         /// <summary>
         /// Constructor
         /// </summary>
-        public RateResult(ShipmentEntity shipment, long? shipmentId, string referenceNumber, IInsuranceSettings insuranceProvider, DimensionsValues editSession) :
+        public ShipmentParcel(ShipmentEntity shipment, long? shipmentId, string referenceNumber, IInsuranceSettings insuranceProvider, DimensionsValues editSession) :
             this(shipment, shipmentId, insuranceProvider, editSession)
         {
             // The chained constructor has already assigned the other fields by this point.
             SetReferenceNumber(referenceNumber);
         }
+
+        /// <summary>
+        /// The weight of the package
+        /// </summary>
+        public double Weight { get; set; }
+
+        /// <summary>
+        /// The weight of the whole shipment the package belongs to
+        /// </summary>
+        public double TotalWeight { get; set; }
+
+        /// <summary>
+        /// The package's dimensions as its dimensions values hold them
+        /// </summary>
+        public long DimsProfileID => editSession.ProfileID;
+        public double DimsLength => editSession.Length;
+        public double DimsWidth => editSession.Width;
+        public double DimsHeight => editSession.Height;
+
+        /// <summary>
+        /// The insurance settings (as the package editors read them)
+        /// </summary>
+        public IInsuranceSettings Insurance => insuranceProvider;
+
+        /// <summary>
+        /// The insurance settings (as the licence request reads them)
+        /// </summary>
+        public IInsuranceSettings GetInsuranceChoice() => insuranceProvider;
 
         /// <summary>
         /// The shipment

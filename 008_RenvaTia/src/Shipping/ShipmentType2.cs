@@ -6,7 +6,7 @@ namespace RenvaTia.Shipping
     /// The base of every shipment type (carrier): ShipmentTypeManager resolves one by its ShipmentTypeCode,
     /// and the container holds each keyed by its code.
     /// </summary>
-    public abstract class ShipmentType2
+    public abstract partial class ShipmentType2
     {
         /// <summary>
         /// The code of this shipment type
@@ -53,6 +53,25 @@ namespace RenvaTia.Shipping
         /// </summary>
         public virtual bool IsCustomsRequired(Data.Model.EntityClasses.ShipmentEntity shipment) =>
             !string.Equals(shipment.OriginCountryCode, shipment.ShipCountryCode, System.StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// Whether the shipment stays in the country it leaves from
+        /// </summary>
+        public virtual bool IsDomesticAddress(Data.Model.EntityInterfaces.IShipmentEntity shipment) =>
+            string.Equals(shipment.OriginCountryCode, shipment.ShipCountryCode, System.StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// Point the carrier's own address copies of the shipment at its addresses; the base type keeps none
+        /// </summary>
+        public virtual void RemapShippingAddresses(Data.Model.EntityClasses.ShipmentEntity shipment)
+        {
+        }
+
+        /// <summary>
+        /// The package of the shipment at the given index, with its insurance and dimensions; only carriers that ship packages have them
+        /// </summary>
+        public virtual ShipmentParcel GetParcelDetail(Data.Model.EntityClasses.ShipmentEntity shipment, int parcelIndex) =>
+            throw new System.NotSupportedException(ShipmentTypeName);
 
         /// <summary>
         /// The packages of the shipment as the carrier rates and ships them (at least the given number, when above zero)

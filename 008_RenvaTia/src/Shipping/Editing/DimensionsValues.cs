@@ -18,9 +18,16 @@ namespace RenvaTia.Shipping.Editing
         }
 
         /// <summary>
+        /// The dimensions fields (DimsProfileID, DimsLength ...) of a package or shipment entity, read and written in place
+        /// </summary>
+        public DimensionsValues(SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entity) : base(entity, "Dims")
+        {
+        }
+
+        /// <summary>
         /// Create from shipment data
         /// </summary>
-        public static DimensionsValues FromShipmentData(RateResult shipment)
+        public static DimensionsValues FromShipmentData(ShipmentParcel shipment)
         {
             return new DimensionsValues
                    {

@@ -502,7 +502,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Gets the shipment package represented by the specified package index in the entity.
         /// </summary>
-        public override RateResult CreatePackage(ShipmentEntity shipment, int packageIndex)
+        public override ShipmentParcel CreatePackage(ShipmentEntity shipment, int packageIndex)
         {
             if (shipment == null)
             {
@@ -515,7 +515,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             }
 
             UpsPackageEntity package = shipment.Ups.Packages[packageIndex];
-            RateResult adapter = new RateResult(shipment, package.UpsPackageID, package.TrackingNumber,
+            ShipmentParcel adapter = new ShipmentParcel(shipment, package.UpsPackageID, package.TrackingNumber,
                 new PackageInsurance(shipment, package, package, package),
                 new DimensionsValues(package));
 
