@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Editing
     /// <summary>
     /// Base control for editing the shipments of one shipment type, in collapsible sections
     /// </summary>
-    public class ShipmentEditor2 : UserControl
+    public partial class ShipmentEditor2 : UserControl
     {
         readonly ShipmentTypeCode shipmentTypeCode;
         readonly RateGrid rateControl;
@@ -137,6 +137,7 @@ namespace RenvaTia.Shipping.Editing
             }
 
             sectionReturns.Visible = loadedShipments.Any(s => s.ReturnShipment);
+            LoadRecipients();
 
             foreach (ShipmentEditor editor in SectionEditors)
             {
@@ -153,6 +154,8 @@ namespace RenvaTia.Shipping.Editing
             {
                 return;
             }
+
+            SaveRecipients();
 
             foreach (ShipmentEditor editor in SectionEditors)
             {
@@ -367,6 +370,7 @@ namespace RenvaTia.Shipping.Editing
             shipmentControl = new Panel { Name = "shipmentControl", BackColor = System.Drawing.Color.Transparent, Location = new System.Drawing.Point(3, 3) };
             shipmentControl.ControlAdded += OnSectionControlAdded;
             sectionShipment.ContentPanel.Controls.Add(shipmentControl);
+            InitializeRecipientControls();
 
             AutoScroll = true;
             Name = "ShipmentEditor2";
