@@ -69,7 +69,7 @@ namespace RenvaTia.Shipping.Settings
             ShippingSettingsManager.FetchFromDatabase();
 
             // We should never be here if the selected type isn't valid
-            if (ShipmentTypeRules.IsShipmentTypeDisabled(shipmentTypeManager.ShipmentTypeCode))
+            if (!ShipmentTypeManager2.IsEnabled(shipmentTypeManager.ShipmentTypeCode))
             {
                 MessageHelper.ShowError(this, "string.Empty");
                 OnDisplayShippingMethodPage();

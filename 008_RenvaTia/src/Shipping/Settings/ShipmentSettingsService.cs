@@ -48,11 +48,11 @@ namespace RenvaTia.Shipping.Settings
         }
 
         /// <summary>
-        /// Set the last ShipmentType code
+        /// Record that the shipment type has been set up
         /// </summary>
         public void DisableCarrier(ShipmentTypeCode shipmentType)
         {
-            ShippingSettingsManager.SetLastShipmentType(shipmentType);
+            ShipmentTypeManager2.MarkAsConfigured(shipmentType);
         }
 
         /// <summary>

@@ -150,7 +150,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         [ActionTiming]
         private void OnLoadWizard(object sender, EventArgs e)
         {
-            ShipmentContext shipmentContext = ShipmentTypeManager.ResolveShipmentType(registration.GetShipmentType());
+            ShipmentType2 shipmentContext = ShipmentTypeManager.ResolveShipmentType(registration.GetShipmentType());
 
             bool hasExistingAccounts = ShipmentTypeManager2.IsConfigured(registration.GetShipmentType()) || GetApplied();
 
