@@ -162,7 +162,7 @@ namespace RenvaTia.Shipping.Profiles
 
             if (ShippingProfileEntity.ShipmentType != null)
             {
-                ShipmentTypeKey shipmentValidator = shipmentAdapterFactory.GetShipmentTypeDetailsByCode(ShippingProfileEntity.ShipmentType.Value);
+                ShipmentType2 shipmentValidator = shipmentAdapterFactory.GetShipmentTypeDetailsByCode(ShippingProfileEntity.ShipmentType.Value);
                 compatible = validShipments.All(shipment => shipmentValidator.IsAllowedFor(shipment));
             }
 

@@ -33,12 +33,12 @@ namespace RenvaTia.Shipping.Profiles
         /// <summary>
         /// Find the profile for the specified key
         /// </summary>
-        ShippingProfileEntity FindProfile(ShipmentTypeKey key);
+        ShippingProfileEntity FindProfile(ShipmentType2 key);
 
         /// <summary>
         /// Find the profile for the specified key
         /// </summary>
-        IShippingProfileEntity FindProfileInterface(ShipmentTypeKey key);
+        IShippingProfileEntity FindProfileInterface(ShipmentType2 key);
 
         /// <summary>
         /// Find a profile by its id
