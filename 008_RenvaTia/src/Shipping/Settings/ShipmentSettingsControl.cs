@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using RenvaTia.Shipping.Carriers.Postal;
-using RenvaTia.Shipping.Carriers.Postal.PostalWebTools;
+using RenvaTia.Shipping.Carriers.Postal.WebTools;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Shipping.Services;
 using RenvaTia.Data.Model.EntityClasses;
