@@ -60,14 +60,6 @@ namespace RenvaTia.Shipping
         public double TotalWeight { get; set; }
 
         /// <summary>
-        /// The package's dimensions as its dimensions values hold them
-        /// </summary>
-        public long DimsProfileID => editSession.ProfileID;
-        public double DimsLength => editSession.Length;
-        public double DimsWidth => editSession.Width;
-        public double DimsHeight => editSession.Height;
-
-        /// <summary>
         /// The insurance settings (as the package editors read them)
         /// </summary>
         public IInsuranceSettings Insurance => insuranceProvider;

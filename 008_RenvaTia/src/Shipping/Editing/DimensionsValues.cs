@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Editing
         /// <summary>
         /// Create from shipment data
         /// </summary>
-        public static DimensionsValues FromShipmentData(ShipmentParcel shipment)
+        public static DimensionsValues FromShipmentData(CarrierServiceOption shipment)
         {
             return new DimensionsValues
                    {
