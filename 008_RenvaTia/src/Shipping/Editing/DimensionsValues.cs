@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Editing
         /// <summary>
         /// Create from shipment data
         /// </summary>
-        public static DimensionsValues FromShipmentData(RateResult shipment)
+        public static DimensionsValues FromShipmentData(CarrierServiceOption shipment)
         {
             return new DimensionsValues
                    {

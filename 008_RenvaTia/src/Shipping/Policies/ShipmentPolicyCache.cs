@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Policies
         /// </summary>
         public void Add(long storeId, IEnumerable<KeyValuePair<ShipmentTypeCode, IEnumerable<XElement>>> policies)
         {
-            AddOrReplace(storeId, policies, new PolicyFactory());
+            AddOrReplace(storeId, policies, new ShipmentPolicyFactory());
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Policies
         /// <param name="storeId">The store identifier.</param>
         public void Remove(long storeId)
         {
-            RemoveWithRefresh(storeId, new PolicyFactory());
+            RemoveWithRefresh(storeId, new ShipmentPolicyFactory());
         }
 
         /// <summary>

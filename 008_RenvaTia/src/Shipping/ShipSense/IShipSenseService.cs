@@ -41,6 +41,6 @@ namespace RenvaTia.Shipping.ShipSense
         /// <summary>
         /// Record the shipment
         /// </summary>
-        void RecordShipment(ShipSenseRules rules, ShipmentEntity shipment);
+        void RecordShipment(ShipmentType2 rules, ShipmentEntity shipment);
     }
 }

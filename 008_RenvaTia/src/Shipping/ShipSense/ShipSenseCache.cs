@@ -149,24 +149,24 @@ namespace RenvaTia.Shipping.ShipSense
         {
             if (enabled && shipmentCache.ContainsKey(hashKey.GetHashValue()))
             {
-                ShipSenseRules shipmentRules = ShipSenseHashing.GetRules(shipment);
+                ShipmentType2 shipmentRules = ShipmentTypeManager.CreateForShipment(shipment);
                 KnowledgebaseEntry entry = new KnowledgebaseEntry();
-                entry.ApplyFrom(shipmentRules.GetPackages(shipment, 0), shipment.CustomsItems);
+                entry.ApplyFrom(shipmentRules.GetPackageAdapters(shipment, 0), shipment.CustomsItems);
 
                 foreach (ShipmentEntity otherShipment in shipmentCache[hashKey.GetHashValue()].Where(x => x.ShipmentID != shipment.ShipmentID))
                 {
-                    ShipSenseRules otherRules = ShipSenseHashing.GetRules(otherShipment);
-                    IEnumerable<RateResult> packages = otherRules.GetPackages(otherShipment, 0);
+                    ShipmentType2 otherRules = ShipmentTypeManager.CreateForShipment(otherShipment);
+                    IEnumerable<CarrierServiceOption> packages = otherRules.GetPackageAdapters(otherShipment, 0);
 
                     if (entry.Packages.Count() == packages.Count())
                     {
-                        if (otherRules.IncludesCustoms(otherShipment))
+                        if (otherRules.IsCustomsRequired(otherShipment))
                         {
-                            entry.ApplyTo(otherRules.GetPackages(otherShipment, 0), otherShipment.CustomsItems);
+                            entry.ApplyTo(otherRules.GetPackageAdapters(otherShipment, 0), otherShipment.CustomsItems);
                         }
                         else
                         {
-                            entry.ApplyTo(otherRules.GetPackages(otherShipment, 0));
+                            entry.ApplyTo(otherRules.GetPackageAdapters(otherShipment, 0));
                         }
 
                         if (IsShipSenseApplied(otherShipment))

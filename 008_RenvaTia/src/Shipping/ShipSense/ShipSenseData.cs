@@ -32,24 +32,18 @@ namespace RenvaTia.Shipping.ShipSense
         /// <summary>
         /// The collection of shipments
         /// </summary>
-        public IEnumerable<ShipmentEntity> GetShipments()
-        {
-            return this.shipments;
-        }
+        public IEnumerable<ShipmentEntity> Shipments => this.shipments;
 
         /// <summary>
         /// The collection of knowledgebase entries
         /// </summary>
-        public IEnumerable<KnowledgebaseEntry> GetKnowledgebaseEntries()
-        {
-            return this.knowledgebaseEntries;
-        }
+        public IEnumerable<KnowledgebaseEntry> Entries => this.knowledgebaseEntries;
 
         /// <summary>
-        /// This leaves both collections unchanged, so GetShipments keeps returning an empty
+        /// This leaves both collections unchanged, so Shipments keeps returning an empty
         /// sequence after any call here.
         /// </summary>
-        public void SetShipments(IEnumerable<ShipmentEntity> shipments)
+        public void LoadShipments(IEnumerable<ShipmentEntity> shipments)
         {
         }
 
@@ -60,7 +54,7 @@ namespace RenvaTia.Shipping.ShipSense
         /// <summary>
         /// Nothing is reloaded; the knowledgebase entries stay empty.
         /// </summary>
-        public void Refresh()
+        public void Clear()
         {
         }
 
@@ -68,7 +62,7 @@ namespace RenvaTia.Shipping.ShipSense
         {
         }
 
-        public void SelectShipment(ShipmentEntity shipment)
+        public void UpdateShipment(ShipmentEntity shipment)
         {
         }
     }

@@ -60,7 +60,7 @@ namespace RenvaTia.Shipping.ShipSense
         /// <summary>
         /// Does not record the shipment
         /// </summary>
-        public void RecordShipment(ShipSenseRules rules, ShipmentEntity shipment)
+        public void RecordShipment(ShipmentType2 rules, ShipmentEntity shipment)
         {
         }
 

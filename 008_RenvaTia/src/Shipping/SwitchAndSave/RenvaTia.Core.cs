@@ -129,7 +129,7 @@ namespace RenvaTia.Shipping.SwitchAndSave
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                if (scope.ResolveKeyed<ShipmentTypeSetupLauncher>(ShipmentTypeCode.UpsOnLineTools).Launch(owner) == DialogResult.OK)
+                if (scope.ResolveKeyed<ISettingsDialogLauncher>(ShipmentTypeCode.UpsOnLineTools).ShowSettings(owner) == DialogResult.OK)
                 {
                     UpsAccountFilters.CheckForChangesNeeded();
                     return true;
@@ -157,9 +157,9 @@ namespace RenvaTia.Shipping.SwitchAndSave
             {
                 using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
-                    if (scope.Resolve<CarrierSetupDialogFactory>().Create(ShipmentTypeCode.Usps, OpenedFromSource.Manager).ShowDialog(owner) == DialogResult.OK)
+                    if (scope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(ShipmentTypeCode.Usps, OpenedFromSource.Manager).ShowDialog(owner) == DialogResult.OK)
                     {
-                        ShippingSettingsManager.MarkConfigured();
+                        ShipmentTypeManager2.MarkAsConfigured(ShipmentTypeCode.Usps);
                         MessageBus2.GetMessageStream().Send(new ShipmentTypeChangedMessage(this, ShipmentTypeCode.Usps));
                         return true;
                     }
@@ -172,7 +172,7 @@ namespace RenvaTia.Shipping.SwitchAndSave
         /// <summary>
         /// Set up ups and get a carrier shipment adapter
         /// </summary>
-        public ICarrierShipmentAdapter CreateSwitchAdapter(IWin32Window owner, ShipmentService shipmentService)
+        public ICarrierShipmentAdapter CreateSwitchAdapter(IWin32Window owner, Services.ShipmentService shipmentService)
         {
             TelemetryClient.ReportSwitchAndSave(TelemetryEventType.SwitchAndSaveClick, shipment, this);
 
@@ -188,15 +188,15 @@ namespace RenvaTia.Shipping.SwitchAndSave
                     ShippingSettingsManager.Save(settings);
                 }
 
-                ShipmentType2 shipmentType = carrierShipmentAdapterFactory.Get(shipment);
+                ShipmentType2 shipmentType = carrierShipmentAdapterFactory.GetShipmentTypeDetails(shipment);
                 shipmentType.ResetTracking(shipment);
                 shipmentType.ClearData(shipment);
-                shipmentService.Refresh(shipment, false);
-                shipmentService.Save(shipment);
-                ICarrierShipmentAdapter carrierShipmentAdapter = shipmentService.ChangeShipmentType(ShipmentTypeCode.UpsOnLineTools, shipment);
+                shipmentService.RefreshShipment(shipment);
+                shipmentService.UpdateShipmentState(shipment);
+                ICarrierShipmentAdapter carrierShipmentAdapter = shipmentService.ApplyProfileAndCreateAdapter(ShipmentTypeCode.UpsOnLineTools, shipment);
 
                 shipment.Ups.Service = (int) service.Value;
-                shipmentService.Refresh(shipment, true);
+                shipmentService.RefreshShipment(shipment);
                 return carrierShipmentAdapter;
             }
 

@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
     /// <summary>
     /// Adapter exposing the package values of a best rate shipment
     /// </summary>
-    public class BestRateShipmentAdapter : RateResult, IDataErrorInfo
+    public class BestRateShipmentAdapter : CarrierServiceOption, IDataErrorInfo
     {
         // The parent shipment
         private readonly ShipmentEntity parent;

@@ -63,14 +63,14 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Get the services for the shipment
         /// </summary>
-        public override IEnumerable<RenvaTia.Shipping.Services.RateResult> GetServices(ShipmentEntity shipmentEntity, int originAddressID = 0)
+        public override IEnumerable<CarrierServiceOption> GetServices(ShipmentEntity shipmentEntity, int originAddressID = 0)
         {
             if (shipmentEntity.BestRate == null)
             {
                 ShipmentTypeHelper.EnsureShipmentLoaded(shipmentEntity);
             }
 
-            return new List<RenvaTia.Shipping.Services.RateResult> { new BestRateShipmentAdapter(shipmentEntity) };
+            return new List<CarrierServiceOption> { new BestRateShipmentAdapter(shipmentEntity) };
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// <summary>
     /// List view model for a FedEx package
     /// </summary>
-    public class FedExPackageViewModel : RateResult, IDataErrorInfo
+    public class FedExPackageViewModel : CarrierServiceOption, IDataErrorInfo
     {
         ShipmentEntity shipment;
         FedExPackageEntity package;

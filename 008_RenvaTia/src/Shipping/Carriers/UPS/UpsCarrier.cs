@@ -663,7 +663,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get a rate result for each package of the shipment, adding packages up to the given count
         /// </summary>
-        public override IEnumerable<Services.RateResult> GetShipmentServices(ShipmentEntity shipment, int packageCount = 0)
+        public override IEnumerable<CarrierServiceOption> GetShipmentServices(ShipmentEntity shipment, int packageCount = 0)
         {
             if (shipment.Ups == null)
             {
@@ -686,7 +686,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 }
             }
 
-            List<Services.RateResult> results = new List<Services.RateResult>();
+            List<CarrierServiceOption> results = new List<CarrierServiceOption>();
             for (int i = 0; i < shipment.Ups.Packages.Count; i++)
             {
                 UpsPackageEntity package = shipment.Ups.Packages[i];

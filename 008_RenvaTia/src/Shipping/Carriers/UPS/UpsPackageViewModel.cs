@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
     /// <summary>
     /// ViewModel for the UPS package 
     /// </summary>
-    public class UpsPackageViewModel : RateResult, IDataErrorInfo
+    public class UpsPackageViewModel : CarrierServiceOption, IDataErrorInfo
     {
         readonly ShipmentEntity shipment;
         readonly UpsPackageEntity package;

@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
     /// <summary>
     /// Adapter for IParcelPackageEntity
     /// </summary>
-    public class IParcelPackageViewModel : RateResult, IDataErrorInfo
+    public class IParcelPackageViewModel : CarrierServiceOption, IDataErrorInfo
     {
         private readonly ShipmentEntity shipment;
         private readonly IParcelPackageEntity iParcelPackage;

@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.ShipSense.Packaging
         /// <summary>
         /// Constructor
         /// </summary>
-        public KnowledgebasePackage(RateResult packageAdapter)
+        public KnowledgebasePackage(CarrierServiceOption packageAdapter)
         {
             Length = packageAdapter.DimsLength;
             Width = packageAdapter.DimsWidth;

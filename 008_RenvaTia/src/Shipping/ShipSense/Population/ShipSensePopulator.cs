@@ -319,12 +319,12 @@ namespace RenvaTia.Shipping.ShipSense.Population
                 using (new AuditScope(AuditState.Disabled))
                 {
                     //Get the combined rates
-                    IEnumerable<RateResult> shipmentRates = ShipmentTypeManager.CreateForShipment(shipment).GetRates(shipment, 0);
+                    IEnumerable<CarrierServiceOption> shipmentRates = ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment, 0);
 
                     OrderTotalCalculator.EnsureShipmentOrderLoaded(shipment);
 
                     KnowledgebaseEntry knowledgebaseEntry = new KnowledgebaseEntry();
-                    knowledgebaseEntry.AssignKnowledgebaseEntryDetails(shipmentRates, shipment.CustomsItems);
+                    knowledgebaseEntry.ApplyFrom(shipmentRates, shipment.CustomsItems);
                     shipSenseService.ApplyEntry(knowledgebaseEntry, shipment.Order);
 
                     // Update processed
