@@ -1361,6 +1361,11 @@ namespace Divelements.SandGrid.Specialized
         }
     }
 
+    /// <summary>The editor a date/time column names (EditorType) for its cells: a date/time picker.</summary>
+    public class GridDateTimeEditor : DateTimePicker
+    {
+    }
+
     /// <summary>A row with one cell spanning the grid.</summary>
     public class SingleCellRow : GridRow
     {

@@ -22,6 +22,12 @@ namespace Selteza.Shared.UI
         public static void ShowError(IWin32Window owner, string message) =>
             Show(owner, message, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
+        /// <summary>
+        /// Show the error message of a failure (the exception is the caller's record of it; the message says what failed)
+        /// </summary>
+        public static void ShowError(IWin32Window owner, string message, Exception ex) =>
+            ShowError(owner, message);
+
         public static void ShowInformation(IWin32Window owner, string message) =>
             Show(owner, message, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
