@@ -143,7 +143,7 @@ namespace RenvaTia.Shipping.SchedulePickup
                         try
                         {
                             Result2<DeletePickup> response = scope.Resolve<IWarehouseCarrierRegistration>()
-                                .DeletePickup(saveBatch.PickupId, dalvaVelApiKey).Result;
+                                .DeletePickupAsync(saveBatch.PickupId, dalvaVelApiKey).Result;
                             if (response.Success && response.Value.PickupId == saveBatch.PickupId)
                             {
 

@@ -125,7 +125,7 @@ namespace RenvaTia.Shipping.SchedulePickup
                     new GridCell(shipment.Order.OrderNumberComplete),
                     new GridCell(GetShipToText(shipment)),
                     new GridDateTimeCell(shipment.ShipDate.ToLocalTime()),
-                    new GridCell(ShipmentTypeHelper.n(shipment)),
+                    new GridCell(ShipmentTypeManager.CreateForShipment(shipment).GetServiceDescription(shipment)),
                     new GridDecimalCell(shipment.ShipmentCost),
                     new GridCell(shipment.TrackingNumber)
                 });
@@ -156,7 +156,7 @@ namespace RenvaTia.Shipping.SchedulePickup
             }
             else
             {
-                text.AppendFormat("", CountryCodeHelper.j(shipment.ShipCountryCode));
+                text.AppendFormat("", CountryCodeHelper.GetCountryName(shipment.ShipCountryCode));
             }
 
             return text.ToString();
@@ -211,7 +211,7 @@ namespace RenvaTia.Shipping.SchedulePickup
             }
             else
             {
-                address.AppendFormat("", account.Address.h9(), account.Address.ib());
+                address.AppendFormat("", account.Address.City, account.Address.StateProvCode);
             }
 
             pickupAddress.Text = address.ToString();
@@ -230,29 +230,29 @@ namespace RenvaTia.Shipping.SchedulePickup
 
             StringBuilder name = new StringBuilder();
 
-            if (!string.IsNullOrEmpty(account.Address.q()))
+            if (!string.IsNullOrEmpty(account.Address.FirstName))
             {
-                name.Append(account.Address.q());
+                name.Append(account.Address.FirstName);
             }
 
-            if (!string.IsNullOrEmpty(account.Address.r()))
+            if (!string.IsNullOrEmpty(account.Address.MiddleName))
             {
                 if (name.Length > 0)
                 {
                     name.Append("");
                 }
 
-                name.Append(account.Address.r());
+                name.Append(account.Address.MiddleName);
             }
 
-            if (!string.IsNullOrEmpty(account.Address.s()))
+            if (!string.IsNullOrEmpty(account.Address.LastName))
             {
                 if (name.Length > 0)
                 {
                     name.Append("");
                 }
 
-                name.Append(account.Address.s());
+                name.Append(account.Address.LastName);
             }
 
             if (name.Length == 0)
@@ -276,9 +276,9 @@ namespace RenvaTia.Shipping.SchedulePickup
 
             StringBuilder email = new StringBuilder();
 
-            if (!string.IsNullOrEmpty(account.Address.ab()))
+            if (!string.IsNullOrEmpty(account.Address.Email))
             {
-                email.Append(account.Address.ab());
+                email.Append(account.Address.Email);
             }
 
             contactEmail.Text = email.ToString();
@@ -297,9 +297,9 @@ namespace RenvaTia.Shipping.SchedulePickup
 
             StringBuilder phone = new StringBuilder();
 
-            if (!string.IsNullOrEmpty(account.Address.x()))
+            if (!string.IsNullOrEmpty(account.Address.Phone))
             {
-                phone.Append(account.Address.x());
+                phone.Append(account.Address.Phone);
             }
 
             contactPhone.Text = phone.ToString();
@@ -333,12 +333,12 @@ namespace RenvaTia.Shipping.SchedulePickup
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            UpsAccountEntity upsAccount = UpsAccountFilters.UpsAccounts(account.AccountId);
+            UpsAccountEntity upsAccount = UpsAccountFilters.GetAccount(account.AccountId);
 
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.b())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 string apiKey;
-                if (upsAccount != null && !UpsAccountFilters.n(upsAccount))
+                if (upsAccount != null && !UpsAccountFilters.RequiresDalvaVelApiKey(upsAccount))
                 {
                     apiKey = null;
                 }
@@ -385,7 +385,7 @@ namespace RenvaTia.Shipping.SchedulePickup
 
                 if (selectedShipments.Count == 0)
                 {
-                    MessageHelper.e(this, "");
+                    MessageHelper.ShowMessage(this, "");
                     return;
                 }
 
@@ -413,10 +413,10 @@ namespace RenvaTia.Shipping.SchedulePickup
 
                 try
                 {
-                    Result2<Pickup> result = client.cv(request, apiKey).Result;
-                    if (result.d5())
+                    Result2<Pickup> result = client.SchedulePickupAsync(request, apiKey).Result;
+                    if (result.Success)
                     {
-                        Pickup pickup = result.a();
+                        Pickup pickup = result.Value;
 
                         PickupScheduleHistoryCache.SaveHistory(new PickupScheduleHistoryEntity
                         {
@@ -444,17 +444,17 @@ namespace RenvaTia.Shipping.SchedulePickup
                             LabelIds = JsonConvert.SerializeObject(pickup.LabelIds)
                         });
 
-                        MessageHelper.e(this, "");
+                        MessageHelper.ShowMessage(this, "");
                         DialogResult = DialogResult.OK;
                     }
                     else
                     {
-                        MessageHelper.g(this, "" + result.d3());
+                        MessageHelper.ShowError(this, "" + result.Message);
                     }
                 }
                 catch (Exception ex)
                 {
-                    MessageHelper.h(this, "" + ex.Message, ex);
+                    MessageHelper.ShowError(this, "" + ex.Message, ex);
                 }
             }
         }
@@ -675,7 +675,7 @@ namespace RenvaTia.Shipping.SchedulePickup
             // 
             this.contactName.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.contactName.Location = new Point(127, 29);
-            this.fieldLengthProvider.c(this.contactName, EntityFieldLengthSource.PersonNameFull);
+            this.fieldLengthProvider.SetMaxLengthSource(this.contactName, EntityFieldLengthSource.PersonNameFull);
             this.contactName.Name = "";
             this.contactName.Size = new Size(266, 21);
             this.contactName.TabIndex = 0;
@@ -693,7 +693,7 @@ namespace RenvaTia.Shipping.SchedulePickup
             // 
             this.contactEmail.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.contactEmail.Location = new Point(127, 58);
-            this.fieldLengthProvider.c(this.contactEmail, EntityFieldLengthSource.PersonEmail);
+            this.fieldLengthProvider.SetMaxLengthSource(this.contactEmail, EntityFieldLengthSource.PersonEmail);
             this.contactEmail.Name = "";
             this.contactEmail.Size = new Size(266, 21);
             this.contactEmail.TabIndex = 27;
@@ -702,7 +702,7 @@ namespace RenvaTia.Shipping.SchedulePickup
             // 
             this.contactPhone.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.contactPhone.Location = new Point(127, 85);
-            this.fieldLengthProvider.c(this.contactPhone, EntityFieldLengthSource.PersonPhone);
+            this.fieldLengthProvider.SetMaxLengthSource(this.contactPhone, EntityFieldLengthSource.PersonPhone);
             this.contactPhone.Name = "";
             this.contactPhone.Size = new Size(266, 21);
             this.contactPhone.TabIndex = 29;

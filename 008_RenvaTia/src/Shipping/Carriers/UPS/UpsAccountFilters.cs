@@ -91,6 +91,11 @@ namespace RenvaTia.Shipping.Carriers.UPS
         public static bool IsPickupAccount(IUpsAccountEntity account) => HasDalvaVelCarrierId(account);
 
         /// <summary>
+        /// Whether the account's DalvaVel requests need the DalvaVel API key of the shipping settings: all but the accounts the Hub registered
+        /// </summary>
+        public static bool RequiresDalvaVelApiKey(IUpsAccountEntity account) => string.IsNullOrEmpty(account.HubCarrierId);
+
+        /// <summary>
         /// Save the account and read the accounts again
         /// </summary>
         public static void SaveAccount(UpsAccountEntity account)

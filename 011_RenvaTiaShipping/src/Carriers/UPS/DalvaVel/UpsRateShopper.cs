@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
     [ComponentRegistration(RegistrationScope.Self)]
     internal class UpsRateShopper : IDalvaVelRateClient
     {
-        private readonly DalvaVelClient dalvaVelWebClient;
+        private readonly RenvaTia.Shipping.DalvaVel.DalvaVelClient dalvaVelWebClient;
         private readonly UpsRateProcessor rateProcessor;
         private readonly UpsValidatorFactory validatorFactory;
         private readonly UpsAccountRepository accountRepository;
@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         /// <summary>
         /// Constructor
         /// </summary>
-        public UpsRateShopper(DalvaVelClient dalvaVelWebClient, IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> requestBuilders,
+        public UpsRateShopper(RenvaTia.Shipping.DalvaVel.DalvaVelClient dalvaVelWebClient, IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> requestBuilders,
             ShipmentAdapterFactory shipmentTypeManager, UpsRateProcessor rateProcessor, UpsValidatorFactory validatorFactory,
             DalvaVelAccountBase webClient, UpsDalvaVelSettings settings, RenvaTia.Shipping.Carriers.UPS.DalvaVel.UpsDalvaVelSettings warehouseRequestClient)
         {
