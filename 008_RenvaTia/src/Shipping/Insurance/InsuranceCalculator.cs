@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Insurance
     public static class InsuranceCalculator
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(InsuranceCalculator));
-        private static readonly string filePath = Path.Combine(AppDataPaths.r(), "renvatia.insurance.xml");
+        private static readonly string filePath = Path.Combine(AppDataPaths.GetCommonSharedFolder(), "renvatia.insurance.xml");
         private static readonly List<string> insuranceRuleList = new List<string>();
         private const int renvaTiaInsuredSource = 1;
         private const int renvaTiaPennyOneSource = 1;
@@ -100,9 +100,9 @@ namespace RenvaTia.Shipping.Insurance
             switch (insuredSource)
             {
                 case InsuranceValueSource.OrderTotal:
-                    return OrderTotalCalculator.b(shipment.Order, true);
+                    return OrderTotalCalculator.CalculateOrderTotal(shipment.Order, true);
                 case InsuranceValueSource.ItemSubtotal:
-                    return OrderTotalCalculator.b(shipment.Order, false);
+                    return OrderTotalCalculator.CalculateOrderTotal(shipment.Order, false);
                 case InsuranceValueSource.OtherAmount:
                 default:
                     return defaultValue == null ? 0 : defaultValue.GetValueOrDefault();
@@ -114,10 +114,10 @@ namespace RenvaTia.Shipping.Insurance
         /// </summary>
         public static decimal CalculateInsuranceTotal(ShipmentEntity shipment)
         {
-            InsuranceLookupService service = InsuranceServiceFactory.e(shipment);
+            ShipmentType2 service = ShipmentTypeManager.CreateForShipment(shipment);
 
-            return Enumerable.Range(0, service.sr(shipment))
-                .Select(index => service.so(shipment, index).c())
+            return Enumerable.Range(0, service.GetPackageCount(shipment))
+                .Select(index => service.GetPackageAdapters(shipment).ElementAt(index).InsuranceChoice)
                 .Where(insuranceInfo => insuranceInfo.Insured && insuranceInfo.InsuranceProvider == InsuranceProvider.RenvaTia && insuranceInfo.InsuranceValue > 0)
                 .Select(insuranceInfo => insuranceInfo.InsuranceValue)
                 .DefaultIfEmpty(0).Sum();
@@ -137,35 +137,35 @@ namespace RenvaTia.Shipping.Insurance
                 throw new ShippingException("An error occurred while processing this request.");
             }
 
-            InsuranceLookupService service = InsuranceServiceFactory.e(shipment);
+            ShipmentType2 service = ShipmentTypeManager.CreateForShipment(shipment);
 
             if (!shipment.Insurance || shipment.InsuranceProvider != (int) InsuranceProvider.RenvaTia)
             {
                 return;
             }
 
-            List<IInsuranceSettings> insuredPackages = Enumerable.Range(0, service.sr(shipment))
-                .Select(index => service.so(shipment, index).c())
+            List<IInsuranceSettings> insuredPackages = Enumerable.Range(0, service.GetPackageCount(shipment))
+                .Select(index => service.GetPackageAdapters(shipment).ElementAt(index).InsuranceChoice)
                 .Where(x => x.Insured)
                 .ToList();
 
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.b())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                if (lifetimeScope.Resolve<LicenseService>().bqb(store).TrialDetails.a())
+                if (lifetimeScope.Resolve<LicenseService>().GetStoreLicense(store).TrialDetails.IsActive())
                 {
                     throw new ShippingException("An error occurred while processing this request.");
                 }
             }
 
             LicenseValidator validator = new LicenseValidator(store.License);
-            if (!validator.d())
+            if (!validator.HasStoreType)
             {
                 throw new InvalidOperationException("An error occurred while processing this request.");
             }
 
             if (IsUninsurable(shipment.ShipCountryCode))
             {
-                throw new ShippingException("An error occurred while processing this request." + CountryCodeHelper.j(shipment.ShipCountryCode));
+                throw new ShippingException("An error occurred while processing this request." + CountryCodeHelper.GetCountryName(shipment.ShipCountryCode));
             }
 
             if (insuredPackages.Count(x => x.InsuranceValue > 0) > 1)
@@ -179,19 +179,19 @@ namespace RenvaTia.Shipping.Insurance
             }
 
             // If the user hasnt agreed to insurance terms, prompt them to do that.
-            ShippingSettingsEntity settings = ShippingSettingsManager.d();
+            ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
 
             if (string.IsNullOrWhiteSpace(settings.InsurancePolicy))
             {
-                if (await messageHelper.ShowFormDialog(() => new ShipmentCategory()).ConfigureAwait(true) != DialogResult.OK)
+                if (await messageHelper.ShowFormDialog(() => new InsuranceAgreementForm()).ConfigureAwait(true) != DialogResult.OK)
                 {
                     throw new ShippingException("An error occurred while processing this request.");
                 }
 
-                settings.InsurancePolicy = InsurancePolicyProvider.f(store);
+                settings.InsurancePolicy = InsurancePolicyProvider.GetLicenseXml(store);
                 settings.InsuranceLastAgreed = DateTime.UtcNow;
 
-                ShippingSettingsManager.g(settings);
+                ShippingSettingsManager.Save(settings);
             }
         }
 
@@ -205,17 +205,17 @@ namespace RenvaTia.Shipping.Insurance
 
             try
             {
-                using (ILifetimeScope scope = ApplicationContainer.b())
+                using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
                     WarehouseApiClient client = scope.Resolve<WarehouseApiClient>();
                     RestRequest request = new RestRequest("insurance-rules", Method.GET);
 
-                    Result2<IRestResponse> response = await client.br0(request, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "insureShip"))
+                    Result2<IRestResponse> response = await client.ExecuteRequest(request, new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "insureShip"))
                         .ConfigureAwait(false);
 
-                    if (response.d5() && response.a()?.Content != null && !StringUtility.o(response.a().Content))
+                    if (response.Success && response.Value?.Content != null && !StringUtility.IsNullOrWhiteSpace(response.Value.Content))
                     {
-                        Rates = OrderSourceNoteHelper.DeserializeJson<InsuranceRates>(response.a().Content);
+                        Rates = OrderSourceNoteHelper.DeserializeJson<InsuranceRates>(response.Value.Content);
                         firstInsuranceCosting = false;
                         log.Info("LoadInsuranceRules called.");
                     }
@@ -248,7 +248,7 @@ namespace RenvaTia.Shipping.Insurance
 
             if (insuranceValue > 5000)
             {
-                insuranceCost.j(InsuranceMessages.WillNotInsureOver5000);
+                insuranceCost.InfoMessage = InsuranceMessages.WillNotInsureOver5000;
                 return insuranceCost;
             }
 
@@ -258,7 +258,7 @@ namespace RenvaTia.Shipping.Insurance
             {
                 if (IsUninsurable(shipmentEntity.ShipCountryCode))
                 {
-                    insuranceCost.j(InsuranceMessages.InsureNonDomesticCurrency + CountryCodeHelper.j(shipmentEntity.ShipCountryCode));
+                    insuranceCost.InfoMessage = InsuranceMessages.InsureNonDomesticCurrency + CountryCodeHelper.GetCountryName(shipmentEntity.ShipCountryCode);
                     return insuranceCost;
                 }
             }
@@ -277,12 +277,12 @@ namespace RenvaTia.Shipping.Insurance
                 }
                 else
                 {
-                    insuranceCost.j(InsuranceMessages.PennyOneNotEnabled);
+                    insuranceCost.InfoMessage = InsuranceMessages.PennyOneNotEnabled;
                 }
             }
             else
             {
-                insuranceCost.j(InsuranceMessages.NotInsuredByRenvaTia);
+                insuranceCost.InfoMessage = InsuranceMessages.NotInsuredByRenvaTia;
             }
 
             return insuranceCost;
@@ -293,11 +293,11 @@ namespace RenvaTia.Shipping.Insurance
         /// </summary>
         private static ShipmentEntity GetFreshestDataForAddressCheck(ShipmentEntity shipment)
         {
-            using (ILifetimeScope scope = ApplicationContainer.b())
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                StoreRateResolver resolver = scope.Resolve<ShipmentLoaderService>().zt(shipment);
-                ShipmentEntity shipmentEntity = resolver.aza(shipment) ? EntityCollectionHelper.n<ShipmentEntity>(shipment) : shipment;
-                resolver.azb(shipmentEntity);
+                StoreRateResolver resolver = scope.Resolve<ShipmentLoaderService>().GetStoreType(StoreLookup.GetStore(shipment.Order.StoreID));
+                ShipmentEntity shipmentEntity = resolver.ShouldOverrideShipmentDetails(shipment) ? EntityCollectionHelper.Clone<ShipmentEntity>(shipment) : shipment;
+                resolver.OverrideShipmentDetails(shipmentEntity);
 
                 return shipmentEntity;
             }
@@ -317,7 +317,7 @@ namespace RenvaTia.Shipping.Insurance
                     throw new ShippingException(InsuranceMessages.UnableToDetermineInsuranceDestinationCoverage);
                 }
 
-                return insuranceRuleList.Any(s => CountryCodeHelper.k(s) == CountryCodeHelper.k(countryCode));
+                return insuranceRuleList.Any(s => CountryCodeHelper.GetCountryCode(s) == CountryCodeHelper.GetCountryCode(countryCode));
             }
         }
 
@@ -343,17 +343,17 @@ namespace RenvaTia.Shipping.Insurance
                 case ShipmentTypeCode.OnTrac:
                 case ShipmentTypeCode.iParcel:
                 case ShipmentTypeCode.DhlExpress:
-                    bool? enablePennyOne = InsuranceServiceFactory.e(shipment).so(shipment, 0).c().InsurancePennyOne;
+                    bool? enablePennyOne = ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment).First().InsuranceChoice.InsurancePennyOne;
                     if (!enablePennyOne.Value)
                     {
-                        insuranceCost.i(true);
+                        insuranceCost.CarrierCoversFirst100 = true;
 
-                        string carrierName = ShipmentTypeNames.af(shipmentType);
-                        insuranceCost.j(string.Format(InsuranceMessages.RenvaTiaInsuranceChargeMininum, carrierName));
+                        string carrierName = EnumDescriptions.GetDescription(shipmentType);
+                        insuranceCost.InfoMessage = string.Format(InsuranceMessages.RenvaTiaInsuranceChargeMininum, carrierName);
 
                         if (insuranceValue > 0 && insuranceValue <= 100)
                         {
-                            insuranceCost.j(string.Format(InsuranceMessages.RenvaTiaInsuranceChargeMininum, carrierName));
+                            insuranceCost.InfoMessage = string.Format(InsuranceMessages.RenvaTiaInsuranceChargeMininum, carrierName);
 
                             return;
                         }
@@ -379,16 +379,16 @@ namespace RenvaTia.Shipping.Insurance
 
             if (costableValue <= decimal.Zero)
             {
-                insuranceCost.f(null);
-                insuranceCost.j(InsuranceMessages.PennyOneNotProcessed);
+                insuranceCost.RenvaTiaCost = null;
+                insuranceCost.InfoMessage = InsuranceMessages.PennyOneNotProcessed;
 
                 return;
             }
 
             int insuredBuckets = (int) Math.Ceiling(costableValue / 100);
 
-            insuranceCost.f(insuredBuckets * perInsuredCost);
-            insuranceCost.g(perInsuredCost);
+            insuranceCost.RenvaTiaCost = insuredBuckets * perInsuredCost;
+            insuranceCost.RenvaTiaRatePer100 = perInsuredCost;
         }
 
         /// <summary>
@@ -410,7 +410,7 @@ namespace RenvaTia.Shipping.Insurance
                 return;
             }
 
-            insuranceCost.i(false);
+            insuranceCost.CarrierCoversFirst100 = false;
 
             if (shipment.AmazonSFP.CarrierName == InsuranceMessages.USPS || shipment.AmazonSFP.CarrierName == InsuranceMessages.OtherAbbrev)
             {
@@ -420,7 +420,7 @@ namespace RenvaTia.Shipping.Insurance
             {
                 if (insuranceValue > 0 && insuranceValue <= 100)
                 {
-                    insuranceCost.j(InsuranceMessages.RenvaTiaInsuranceApproximateCostTypical);
+                    insuranceCost.InfoMessage = InsuranceMessages.RenvaTiaInsuranceApproximateCostTypical;
 
                     return;
                 }
@@ -431,15 +431,15 @@ namespace RenvaTia.Shipping.Insurance
 
             if (costableValue <= decimal.Zero)
             {
-                insuranceCost.f(null);
-                insuranceCost.j(InsuranceMessages.PennyOneNotApplication);
+                insuranceCost.RenvaTiaCost = null;
+                insuranceCost.InfoMessage = InsuranceMessages.PennyOneNotApplication;
 
                 return;
             }
 
             int insuredBuckets = (int) Math.Ceiling(costableValue / 100);
 
-            insuranceCost.f(insuredBuckets * perInsuredCost);
+            insuranceCost.RenvaTiaCost = insuredBuckets * perInsuredCost;
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace RenvaTia.Shipping.Insurance
         /// </summary>
         private static decimal GetUspsCost(ShipmentEntity shipment)
         {
-            if (PostalCarrierSupport.h(shipment.ShipPerson))
+            if (PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson))
             {
                 return Rates.RenvatiaRates.UspsDomesticCost;
             }
@@ -460,7 +460,7 @@ namespace RenvaTia.Shipping.Insurance
         /// </summary>
         private static decimal GetFedExUpsCost(ShipmentEntity shipment)
         {
-            if (PostalCarrierSupport.h(shipment.ShipPerson))
+            if (PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson))
             {
                 return Rates.RenvatiaRates.FedExUpsDomesticCost;
             }
@@ -473,7 +473,7 @@ namespace RenvaTia.Shipping.Insurance
         /// </summary>
         private static decimal GetDirectCost(ShipmentEntity shipment)
         {
-            if (PostalCarrierSupport.h(shipment.ShipPerson))
+            if (PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson))
             {
                 return Rates.RenvatiaRates.OtherDomesticCost;
             }
@@ -493,31 +493,31 @@ namespace RenvaTia.Shipping.Insurance
                 case ShipmentTypeCode.UpsOnLineTools:
                 case ShipmentTypeCode.UpsWorldShip:
                 case ShipmentTypeCode.FedEx:
-                    insuranceCost.h(CalculatePennyOneInsurance(insuranceValue));
+                    insuranceCost.CarrierCost = CalculatePennyOneInsurance(insuranceValue);
                     break;
                 case ShipmentTypeCode.OnTrac:
-                    insuranceCost.h(CalculateOnTracPennyOneCost(insuranceValue));
+                    insuranceCost.CarrierCost = CalculateOnTracPennyOneCost(insuranceValue);
                     break;
                 case ShipmentTypeCode.PostalWebTools:
                 case ShipmentTypeCode.Express1Endicia:
                 case ShipmentTypeCode.Express1Usps:
-                    insuranceCost.h(CalculateUspsPennyOneCost(insuranceValue, PostalCarrierSupport.h(shipment.ShipPerson), (PostalServiceType) shipment.Postal.Service));
+                    insuranceCost.CarrierCost = CalculateUspsPennyOneCost(insuranceValue, PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson), (PostalServiceType) shipment.Postal.Service);
                     break;
                 case ShipmentTypeCode.Endicia:
-                    if (EndiciaInsuranceCheck.a())
+                    if (EndiciaInsuranceCheck.IsInsuranceActive())
                     {
-                        insuranceCost.h(null);
+                        insuranceCost.CarrierCost = null;
                         break;
                     }
 
-                    insuranceCost.h(CalculateUspsPennyOneCost(insuranceValue, PostalCarrierSupport.h(shipment.ShipPerson), (PostalServiceType) shipment.Postal.Service));
+                    insuranceCost.CarrierCost = CalculateUspsPennyOneCost(insuranceValue, PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson), (PostalServiceType) shipment.Postal.Service);
                     break;
                 case ShipmentTypeCode.Usps:
-                    insuranceCost.h(UspsInsuranceCheck.i() ? (decimal?) null : CalculateUspsPennyOneCost(insuranceValue, PostalCarrierSupport.h(shipment.ShipPerson), (PostalServiceType) shipment.Postal.Service));
+                    insuranceCost.CarrierCost = UspsInsuranceCheck.IsStampsInsuranceProvider() ? (decimal?) null : CalculateUspsPennyOneCost(insuranceValue, PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson), (PostalServiceType) shipment.Postal.Service);
                     break;
                 case ShipmentTypeCode.Amazon:
                 default:
-                    insuranceCost.h(null);
+                    insuranceCost.CarrierCost = null;
                     break;
             }
         }
@@ -669,7 +669,7 @@ namespace RenvaTia.Shipping.Insurance
                 }
                 catch (Exception ex)
                 {
-                    if (NetworkErrorClassifier.e(ex))
+                    if (NetworkErrorClassifier.IsNetworkError(ex))
                     {
                         log.Error("Failed in loading Insurance rules", ex);
                     }

@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using Selteza.Shared.UI;
+using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Settings;
 
@@ -30,7 +31,7 @@ namespace RenvaTia.Shipping.Insurance
         /// </summary>
         public void EnablePennyOneInsurance(ShipmentTypeCode shipmentTypeCode)
         {
-            using (InsurancePennyOneDlg dialog = new InsurancePennyOneDlg(ShipmentTypeNames.GetName(shipmentTypeCode), true))
+            using (InsurancePennyOneDlg dialog = new InsurancePennyOneDlg(EnumDescriptions.GetDescription(shipmentTypeCode), true))
             {
                 dialog.ShowDialog();
 
