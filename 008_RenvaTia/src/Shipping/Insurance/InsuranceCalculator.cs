@@ -31,6 +31,7 @@ using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Content;
 using RenvaTia.Stores.Platforms.DalvaVel;
+using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
 
 namespace RenvaTia.Shipping.Insurance
 {

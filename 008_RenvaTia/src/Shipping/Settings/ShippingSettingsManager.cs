@@ -86,6 +86,21 @@ namespace RenvaTia.Shipping.Settings
         }
 
         /// <summary>
+        /// Make sure DHL eCommerce (formerly DHL GlobalMail) is not excluded from the shipment types, through the given connection (the seeding of a new database)
+        /// </summary>
+        public static void EnsureDhlGlobalMailIsShippingSettingEnabled(DataConnection2 adapter)
+        {
+            ShippingSettingsEntity settings = new ShippingSettingsEntity(true);
+            adapter.FetchEntity(settings);
+
+            if (settings.ExcludedTypes.Contains(ShipmentTypeCode.DhlEcommerce))
+            {
+                settings.ExcludedTypes = settings.ExcludedTypes.Where(x => x != ShipmentTypeCode.DhlEcommerce).ToList();
+                adapter.SaveEntity(settings, true);
+            }
+        }
+
+        /// <summary>
         /// Record that the shipment type has been activated
         /// </summary>
         public static void MarkAsActivated(ShipmentTypeCode shipmentTypeCode)
