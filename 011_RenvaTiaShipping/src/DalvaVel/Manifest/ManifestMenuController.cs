@@ -182,7 +182,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
             {
                 if (result.Success)
                 {
-                    Result2<List<long>> createManifestResult = await manifestFinder.CreateManifestFromResponse(result.Value, carrierAccount).ConfigureAwait(true);
+                    Result2<List<long>> createManifestResult = await manifestFinder.SaveManifestsAsync(result.Value, carrierAccount).ConfigureAwait(true);
 
                     if (createManifestResult.Success)
                     {
@@ -234,7 +234,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         /// </summary>
         private async Task CreateViewManifestsMenu(Menu menu, ICarrierAccount carrierAccount)
         {
-            List<DalvaVelManifestEntity> manifests = await manifestFinder.GetOutboundManifestsForReprinting(carrierAccount, outboundManifestShipmentDays).ConfigureAwait(true);
+            List<DalvaVelManifestEntity> manifests = await manifestFinder.FetchManifestsAsync(carrierAccount, outboundManifestShipmentDays).ConfigureAwait(true);
             foreach (DalvaVelManifestEntity manifest in manifests)
             {
                 try

@@ -104,8 +104,8 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
             using (WebClient client = new WebClient())
             using (MemoryStream stream = new MemoryStream(client.DownloadData(new Uri(manifestUrl))))
             {
-                documentRepository.Save(
-                    PdfDocumentType.Form,
+                documentRepository.GenerateDocuments(
+                    PdfDocumentType.BlackAndWhite,
                     stream,
                     manifestID,
                     DocumentItemConstants.ItemTypes.DalvaVelManifest,
