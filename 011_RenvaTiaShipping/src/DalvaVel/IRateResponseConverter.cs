@@ -12,5 +12,5 @@ public interface IRateResponseConverter
     /// <summary>
     /// Convert the RateResponse object to a rate result
     /// </summary>
-    RateResult ConvertRates(RateResponse rateResponse, ShipmentTypeCode shipmentType, IEnumerable<string> uspsAccountIds);
+    Editing.Rating.RateResult ConvertRates(RateResponse rateResponse, ShipmentTypeCode shipmentType, IEnumerable<string> uspsAccountIds);
 }

@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <param name="response">Raw rates result from DalvaVel.</param>
         /// <param name="shipmentTypeCode">Shipment type that the given shipment is using.</param>
         /// <param name="enabledServiceTypes">Only rates that are for these services types will be included in the results.</param>
-        public virtual RateResult ConvertRates(RateResponse response,
+        public virtual Editing.Rating.RateResult ConvertRates(RateResponse response,
             ShipmentTypeCode shipmentTypeCode,
             IEnumerable<string> enabledServiceTypes)
         {
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.DalvaVel
                 }
             }
 
-            RateResult rateResult = new RateResult(options);
+            Editing.Rating.RateResult rateResult = new Editing.Rating.RateResult(options);
             UpdateRateErrors(rateResult, response, shipmentTypeCode);
 
             return rateResult;
@@ -100,7 +100,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// information. If there were errors anywhere, then add that information to the rate
         /// result to be displayed to the user.
         /// </summary>
-        private static void UpdateRateErrors(RateResult rateResult,
+        private static void UpdateRateErrors(Editing.Rating.RateResult rateResult,
             RateResponse rateResponse,
             ShipmentTypeCode shipmentTypeCode)
         {
