@@ -175,13 +175,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override RatingPanel CreateRatingPanel()
         {
-            return new FedExRatingPanel();
+            return new FedExCustomsControl();
         }
 
         /// <summary>
         /// Gets a list of package adapters for the given shipment
         /// </summary>
-        public override IEnumerable<RateResult> CreatePackages(ShipmentEntity shipment, int startingPackageCount = 0)
+        public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int startingPackageCount = 0)
         {
             if (shipment.FedEx == null)
             {
@@ -206,12 +206,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 }
             }
 
-            List<RateResult> packageAdapters = new List<RateResult>();
+            List<CarrierServiceOption> packageAdapters = new List<CarrierServiceOption>();
 
             for (int i = 0; i < shipment.FedEx.Packages.Count; i++)
             {
                 FedExPackageEntity package = shipment.FedEx.Packages[i];
-                packageAdapters.Add(new FedExPackageAdapter(shipment, package, i + 1));
+                packageAdapters.Add(new FedExPackageViewModel(shipment, package, i + 1));
             }
 
             return packageAdapters;
@@ -750,7 +750,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the package detail.
         /// </summary>
-        public override PackageDetail GetPackageAdapter(ShipmentEntity shipment, int index)
+        public override ShipmentParcel GetParcelDetail(ShipmentEntity shipment, int index)
         {
             if (shipment == null)
             {
@@ -761,10 +761,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 FedExPackageEntity package = shipment.FedEx.Packages[index];
 
-                PackageDetail detail = new PackageDetail(shipment, package.FedExPackageID, package.TrackingNumber,
-                    new PackageInsuranceSettings(shipment, package, package, package), new PackageEntityAdapter(package));
+                ShipmentParcel detail = new ShipmentParcel(shipment, package.FedExPackageID, package.TrackingNumber,
+                    new PackageInsurance(shipment, package, package, package), new DimensionsValues(package));
 
-                detail.SetWeight(package.Weight + (package.DimsAddWeight ? package.DimsWeight : 0));
+                detail.Weight = package.Weight + (package.DimsAddWeight ? package.DimsWeight : 0);
 
                 return detail;
             }
@@ -827,7 +827,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override ShipmentEditor CreateShipmentEditor()
         {
-            return new FedExServiceControl();
+            return new RmaNumberEditor();
         }
 
         /// <summary>

@@ -421,7 +421,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 (FedExSpecialServiceType) payorTransportTypeComboBox.SelectedValue == FedExSpecialServiceType.ThirdParty &&
                 string.IsNullOrEmpty(codNoteBox.Text))
             {
-                List<Control> controls = contentPanel.Controls.Find("drugs", true).ToList();
+                List<Control> controls = Controls.Find("drugs", true).ToList();
                 if (controls.Count > 0)
                 {
                     AddressEditor addressEditor = controls[0] as AddressEditor;

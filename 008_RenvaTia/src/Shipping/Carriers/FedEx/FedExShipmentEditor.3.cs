@@ -60,10 +60,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// ListChanged handler
         /// </summary>
         private void HandleListChanged(object sender, EventArgs e) =>
-            UpdateSelectionDisplay();
+            RaiseRateCriteriaChanged();
 
         private void HandleSelectionChanged(object sender, EventArgs e) =>
-            UpdateSelectionDisplay();
+            RaiseRateCriteriaChanged();
 
         /// <summary>
         /// Clean up any resources being used.

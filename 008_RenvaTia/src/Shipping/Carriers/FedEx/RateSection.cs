@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// <summary>
     /// User control for inputting the package settings
     /// </summary>
-    public class RateSection : UserControl
+    public partial class RateSection : UserControl
     {
         // Raised when the weight of the packages changes
         private EventHandler packagesChanged;
@@ -268,7 +268,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 FedExShipmentEntity fedEx = shipment.FedEx;
 
                 // Make sure removed packages are tracked so they get deleted on save
-                fedEx.Packages.InitializeIfNull(packages => packages.RemovedEntitiesTracker, () => new FedExPackageCollection());
+                fedEx.Packages.GetOrCreateWith(packages => packages.RemovedEntitiesTracker, () => new FedExPackageCollection());
 
                 while (fedEx.Packages.Count < count)
                 {
