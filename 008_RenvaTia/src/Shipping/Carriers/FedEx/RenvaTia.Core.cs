@@ -373,15 +373,18 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// The accounts currently in the database
         /// </summary>
-        public override IEnumerable<FedExAccountEntity> GetAllAccounts()
+        public override IEnumerable<FedExAccountEntity> LookupAccounts
         {
-            return FedExAccountCache.GetAccounts();
+            get
+            {
+                return FedExAccountCache.GetAccounts();
+            }
         }
 
         /// <summary>
         /// Clear the cached accounts
         /// </summary>
-        public override void ClearAccounts()
+        public override void Reload()
         {
             FedExAccountCache.InvalidateCache();
         }
@@ -389,7 +392,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Reload the accounts from the database
         /// </summary>
-        public override void ReloadAccounts()
+        public override void Save()
         {
             FedExAccountCache.Initialize();
         }
@@ -397,7 +400,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Load the account with the given id
         /// </summary>
-        public override FedExAccountEntity FindAccount(long accountId)
+        public override FedExAccountEntity LookupAccountById(long accountId)
         {
             return FedExAccountCache.GetAccountById(accountId);
         }
@@ -405,24 +408,30 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Load the default account
         /// </summary>
-        public override FedExAccountEntity GetDefaultAccount()
+        public override FedExAccountEntity CurrentAccount
         {
-            Nullable<long> accountId = base.e(ShipmentTypeCode.FedEx).FedEx.FedExAccountID;
-            return this.d(ShipmentTypeCode.FedEx, accountId);
+            get
+            {
+                Nullable<long> accountId = base.GetShippingProfile(ShipmentTypeCode.FedEx).FedEx.FedExAccountID;
+                return this.RequireAccount(ShipmentTypeCode.FedEx, accountId);
+            }
         }
 
         /// <summary>
         /// All the accounts available from the store
         /// </summary>
-        public override IEnumerable<IFedExAccountEntity> GetAccountInterfaces()
+        public override IEnumerable<IFedExAccountEntity> AllAccounts
         {
-            return FedExAccountCache.GetReadOnlyAccounts();
+            get
+            {
+                return FedExAccountCache.GetReadOnlyAccounts();
+            }
         }
 
         /// <summary>
         /// Save the given account
         /// </summary>
-        public override void SaveAccount(FedExAccountEntity account)
+        public override void AddAccount(FedExAccountEntity account)
         {
             FedExAccountCache.SaveAccount(account);
         }
@@ -430,7 +439,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void DeleteAccount(FedExAccountEntity account)
+        public override void RemoveAccount(FedExAccountEntity account)
         {
             FedExAccountCache.DeleteAccount(account);
         }
@@ -438,23 +447,23 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Save an existing shipping account
         /// </summary>
-        public override void SaveAccountObject<T>(T account)
+        public override void AttachAccount<T>(T account)
         {
-            this.SaveAccount(account as FedExAccountEntity);
+            this.AddAccount(account as FedExAccountEntity);
         }
 
         /// <summary>
         /// Delete the given account
         /// </summary>
-        public override void DeleteAccountObject<T>(T account)
+        public override void DetachAccount<T>(T account)
         {
-            this.DeleteAccount(account as FedExAccountEntity);
+            this.RemoveAccount(account as FedExAccountEntity);
         }
 
         /// <summary>
         /// Gets the account for the given accountID
         /// </summary>
-        public override IFedExAccountEntity FindAccountInterface(long accountId)
+        public override IFedExAccountEntity GetAccountById(long accountId)
         {
             return FedExAccountCache.GetReadOnlyAccountById(accountId);
         }
@@ -462,7 +471,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the account ID from the shipment
         /// </summary>
-        protected override Nullable<long> GetAccountId(IShipmentEntity shipment)
+        protected override Nullable<long> GetAccountIdForShipment(IShipmentEntity shipment)
         {
             if (shipment == null) {
                 return new Nullable<long>();
