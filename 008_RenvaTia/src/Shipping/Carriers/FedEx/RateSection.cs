@@ -12,6 +12,7 @@ using RenvaTia.UI;
 using System.ComponentModel;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Grid.DetailView;
 using Selteza.Shared.Metrics;

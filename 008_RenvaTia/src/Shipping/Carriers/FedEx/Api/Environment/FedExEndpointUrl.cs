@@ -49,6 +49,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
             ConfigurationManager.AppSettings["FedExTestEndpointUrl"] ?? "https://127.0.0.1:443/web-services";
 
         /// <summary>
+        /// The page that tracks a package, with {0} for its tracking number
+        /// </summary>
+        public string TrackUrl => ConfigurationManager.AppSettings["FedExTrackUrl"] ?? "https://127.0.0.1:443/track?trackingnumber={0}";
+
+        /// <summary>
+        /// The page that tracks a freight shipment, with {0} for its tracking number
+        /// </summary>
+        public string FreightTrackUrl => ConfigurationManager.AppSettings["FedExFreightTrackUrl"] ?? "https://127.0.0.1:443/freight/track?trackingnumber={0}";
+
+        /// <summary>
         /// The parent credential's key
         /// </summary>
         public string Key => ConfigurationManager.AppSettings["FedExParentKey"] ?? string.Empty;
