@@ -21,6 +21,7 @@ using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Shipping.Api;
 using RenvaTia.Shipping.Carriers.BestRate;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Enums;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
 using RenvaTia.Shipping.Carriers.FedEx.BestRate;
 using RenvaTia.Shipping.Carriers.FedEx.Enums;
@@ -418,7 +419,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipment.FedEx.FreightClass = FedExFreightClassType.None;
             shipment.FedEx.FreightCollectTerms = FedExFreightCollectTermsType.PREPAID;
             shipment.FedEx.FreightRole = FedExFreightShipmentRoleType.SHIPPER;
-            shipment.FedEx.FreightSpecialServices = (int) FedExFreightSpecialService.None;
+            shipment.FedEx.FreightSpecialServices = (int) FedExFreightSpecialServicesType.None;
 
             shipment.FedEx.FreightTotalHandlinUnits = 0;
             shipment.FedEx.FreightGuaranteeType = FedExFreightGuaranteeType.None;
@@ -506,15 +507,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             profile.FedEx.SaturdayDelivery = false;
 
-            profile.FedEx.EmailNotifySender = (int) FedExEmailNotifyRecipientType.None;
-            profile.FedEx.EmailNotifyRecipient = (int) FedExEmailNotifyRecipientType.None;
-            profile.FedEx.EmailNotifyBroker = (int) FedExEmailNotifyRecipientType.None;
-            profile.FedEx.EmailNotifyOther = (int) FedExEmailNotifyRecipientType.None;
+            profile.FedEx.EmailNotifySender = (int) FedExNotificationType.None;
+            profile.FedEx.EmailNotifyRecipient = (int) FedExNotificationType.None;
+            profile.FedEx.EmailNotifyBroker = (int) FedExNotificationType.None;
+            profile.FedEx.EmailNotifyOther = (int) FedExNotificationType.None;
 
             profile.FedEx.EmailNotifyOtherAddress = "";
             profile.FedEx.EmailNotifyMessage = "";
 
-            profile.FedEx.SmartPostIndicia = (int) FedExSmartPostIndiciaType.ParcelSelect;
+            profile.FedEx.SmartPostIndicia = (int) FedExSmartPostIndicia.ParcelSelect;
             profile.FedEx.SmartPostEndorsement = (int) FedExSmartPostEndorsement.ReturnService;
             profile.FedEx.SmartPostConfirmation = true;
             profile.FedEx.SmartPostCustomerManifest = "";

@@ -89,6 +89,9 @@ namespace RenvaTia.Shipping.FedEx
     [System.Flags]
     public enum FedExFreightSpecialServicesType
     {
+        [Description("None")]
+        None = 0,
+
         [Description("Hold at Location")]
         HoldAtLocation = 0x1,
 

@@ -30,14 +30,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             closure.secondShipmentSource = labelShipment;
             closure.shipmentSource = shipment;
             closure.lazyLabels = new Lazy<List<PackageDefinition>>(closure.LoadLabels);
-            container.ax(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetTin);
-            container.a3(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), new PackageImageOutline(container.goj(), closure.shipmentSource, closure.lazyLabels, DelegateCache.pngFormat ?? (DelegateCache.pngFormat = DelegateCache.Instance.GetPngFormat)), ElementOutline.ba(closure.IsProcessed));
+            container.AddFunc(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetTin);
+            container.AddSubOutlineWithCondition(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), new PackageImageOutline(container.GetProcessor, closure.shipmentSource, closure.lazyLabels, DelegateCache.pngFormat ?? (DelegateCache.pngFormat = DelegateCache.Instance.GetPngFormat)), ElementOutline.CreateCondition(closure.IsProcessed));
             closure.lazyFirstLabel = new Lazy<PackageDefinition>(closure.FindFirstLabel);
-            ElementOutline labelOutline = container.a1(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), ElementOutline.ba(closure.IsShipmentProcessed));
-            labelOutline.aj();
-            labelOutline.ax(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetVoided);
-            labelOutline.a0(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetLabelImage, ElementOutline.ba(closure.HasUnformattedLabel));
-            labelOutline.a7(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), new PackageLabelElement(container.goj()), closure.GetCategoryLabels, ElementOutline.ba(closure.HasNoLabelFormat));
+            ElementOutline labelOutline = container.AddChildWithCondition(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), ElementOutline.CreateCondition(closure.IsShipmentProcessed));
+            labelOutline.AddDefaults();
+            labelOutline.AddFunc(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetVoided);
+            labelOutline.AddFuncWithCondition(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetLabelImage, ElementOutline.CreateCondition(closure.HasUnformattedLabel));
+            labelOutline.AddChildCollectionWithCondition(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), new PackageLabelElement(container.GetProcessor), closure.GetCategoryLabels, ElementOutline.CreateCondition(closure.HasNoLabelFormat));
         }
 
         /// <summary>
@@ -130,16 +130,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 RotatedImageHolder holder = new RotatedImageHolder();
                 holder.lazyResource = new Lazy<string>(this.GetImageData);
-                this.aw(ResourceLookup.b("隡脥胉聟灕癃干\ue9d6墈\ud9ed郩\ud8db酵玢件", 13), this.GetPackageId);
-                this.ax(ResourceLookup.b("隡脥胉聟灕癃干\ue9d6墈\ud9ed郩\ud8db酵玢件", 13), holder.GetRotatedImage);
+                this.AddProperty(ResourceLookup.b("隡脥胉聟灕癃干\ue9d6墈\ud9ed郩\ud8db酵玢件", 13), this.GetPackageId);
+                this.AddFunc(ResourceLookup.b("隡脥胉聟灕癃干\ue9d6墈\ud9ed郩\ud8db酵玢件", 13), holder.GetRotatedImage);
             }
 
             /// <summary>
             /// Create a copy of this element
             /// </summary>
-            public override ElementOutline CloneWithLabel(object data)
+            public override ElementOutline CreateForData(object data)
             {
-                return new PackageLabelElement(this.goj()) { label = (PackageDefinition) data };
+                return new PackageLabelElement(this.GetProcessor) { label = (PackageDefinition) data };
             }
 
             /// <summary>
@@ -147,7 +147,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             /// </summary>
             private string GetImageData()
             {
-                return this.label.Resource.l(ImageFileHelper.GetImageFormatName(ImageFormat.Png));
+                return this.label.Resource.CopyToNamed(ImageFileHelper.GetImageFormatName(ImageFormat.Png));
             }
 
             /// <summary>
@@ -234,7 +234,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             internal object GetLabelImage()
             {
-                return ImageFileHelper.RotateImageFile(RotateFlipType.Rotate90FlipNone, this.lazyFirstLabel.Value.Resource.l(ImageFileHelper.GetImageFormatName(ImageFormat.Png)));
+                return ImageFileHelper.RotateImageFile(RotateFlipType.Rotate90FlipNone, this.lazyFirstLabel.Value.Resource.CopyToNamed(ImageFileHelper.GetImageFormatName(ImageFormat.Png)));
             }
 
             internal bool HasUnformattedLabel()
