@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             PackageResource resource = resources.SingleOrDefault(DelegateCache.isExactLabel ?? (DelegateCache.isExactLabel = DelegateCache.Instance.IsExactLabel));
             if (resource != null)
             {
-                labels.Add(new PackageDefinition(new Nullable<long>(packageId), ResourceLookup.b("輸螩魮螬粳畛\ud8a1踒赺鸧蚈踸丨抆鄿\u36cf\ud8b1敐\ud87b畄胘聂㠕鱮㧻伟螑", 15), LabelSource.b, resource));
+                labels.Add(new PackageDefinition(new Nullable<long>(packageId), ResourceLookup.b("輸螩魮螬粳畛\ud8a1踒赺鸧蚈踸丨抆鄿\u36cf\ud8b1敐\ud87b畄胘聂㠕鱮㧻伟螑", 15), LabelSource.Image, resource));
             }
         }
 
@@ -112,7 +112,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             foreach (PackageResource resource in resources.Where(DelegateCache.startsWithLabel ?? (DelegateCache.startsWithLabel = DelegateCache.Instance.StartsWithLabel)))
             {
-                labels.Add(new PackageDefinition(new Nullable<long>(packageId), resource.Label.Replace(ResourceLookup.b("輸螩魮", 2), ""), LabelSource.b, resource, resource.Label != ResourceLookup.b("輸螩魮", 2)));
+                labels.Add(new PackageDefinition(new Nullable<long>(packageId), resource.Label.Replace(ResourceLookup.b("輸螩魮", 2), ""), LabelSource.Image, resource, resource.Label != ResourceLookup.b("輸螩魮", 2)));
             }
         }
 
@@ -299,7 +299,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             internal bool IsCategoryLabel(PackageDefinition label)
             {
-                return label.Category == LabelSource.a;
+                return label.Category == LabelSource.Thermal;
             }
 
             internal long GetPackageIdValue(FedExPackageEntity package)
@@ -341,7 +341,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             internal PackageDefinition CreateLabel(PackageResource resource)
             {
-                return new PackageDefinition(new Nullable<long>(this.shipmentId), ResourceLookup.b("輸螩魮螬粳畛\ud8a1踗趫鹀跤鱶鑆踀跆踀", 6), LabelSource.a, resource);
+                return new PackageDefinition(new Nullable<long>(this.shipmentId), ResourceLookup.b("輸螩魮螬粳畛\ud8a1踗趫鹀跤鱶鑆踀跆踀", 6), LabelSource.Thermal, resource);
             }
         }
 
@@ -358,7 +358,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             internal PackageDefinition CreateLabel(PackageResource resource)
             {
-                return new PackageDefinition(new Nullable<long>(this.shipmentId), resource.Label, LabelSource.b, resource);
+                return new PackageDefinition(new Nullable<long>(this.shipmentId), resource.Label, LabelSource.Image, resource);
             }
         }
     }
