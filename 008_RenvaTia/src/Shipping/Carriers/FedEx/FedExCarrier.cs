@@ -21,6 +21,7 @@ using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Shipping.Api;
 using RenvaTia.Shipping.Carriers.BestRate;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Enums;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
 using RenvaTia.Shipping.Carriers.FedEx.BestRate;
 using RenvaTia.Shipping.Carriers.FedEx.Enums;
@@ -175,13 +176,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override RatingPanel CreateRatingPanel()
         {
-            return new FedExRatingPanel();
+            return new FedExCustomsControl();
         }
 
         /// <summary>
         /// Gets a list of package adapters for the given shipment
         /// </summary>
-        public override IEnumerable<RateResult> CreatePackages(ShipmentEntity shipment, int startingPackageCount = 0)
+        public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int startingPackageCount = 0)
         {
             if (shipment.FedEx == null)
             {
@@ -206,12 +207,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 }
             }
 
-            List<RateResult> packageAdapters = new List<RateResult>();
+            List<CarrierServiceOption> packageAdapters = new List<CarrierServiceOption>();
 
             for (int i = 0; i < shipment.FedEx.Packages.Count; i++)
             {
                 FedExPackageEntity package = shipment.FedEx.Packages[i];
-                packageAdapters.Add(new FedExPackageAdapter(shipment, package, i + 1));
+                packageAdapters.Add(new FedExPackageViewModel(shipment, package, i + 1));
             }
 
             return packageAdapters;
@@ -418,7 +419,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipment.FedEx.FreightClass = FedExFreightClassType.None;
             shipment.FedEx.FreightCollectTerms = FedExFreightCollectTermsType.PREPAID;
             shipment.FedEx.FreightRole = FedExFreightShipmentRoleType.SHIPPER;
-            shipment.FedEx.FreightSpecialServices = (int) FedExFreightSpecialService.None;
+            shipment.FedEx.FreightSpecialServices = (int) FedExFreightSpecialServicesType.None;
 
             shipment.FedEx.FreightTotalHandlinUnits = 0;
             shipment.FedEx.FreightGuaranteeType = FedExFreightGuaranteeType.None;
@@ -506,15 +507,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             profile.FedEx.SaturdayDelivery = false;
 
-            profile.FedEx.EmailNotifySender = (int) FedExEmailNotifyRecipientType.None;
-            profile.FedEx.EmailNotifyRecipient = (int) FedExEmailNotifyRecipientType.None;
-            profile.FedEx.EmailNotifyBroker = (int) FedExEmailNotifyRecipientType.None;
-            profile.FedEx.EmailNotifyOther = (int) FedExEmailNotifyRecipientType.None;
+            profile.FedEx.EmailNotifySender = (int) FedExNotificationType.None;
+            profile.FedEx.EmailNotifyRecipient = (int) FedExNotificationType.None;
+            profile.FedEx.EmailNotifyBroker = (int) FedExNotificationType.None;
+            profile.FedEx.EmailNotifyOther = (int) FedExNotificationType.None;
 
             profile.FedEx.EmailNotifyOtherAddress = "";
             profile.FedEx.EmailNotifyMessage = "";
 
-            profile.FedEx.SmartPostIndicia = (int) FedExSmartPostIndiciaType.ParcelSelect;
+            profile.FedEx.SmartPostIndicia = (int) FedExSmartPostIndicia.ParcelSelect;
             profile.FedEx.SmartPostEndorsement = (int) FedExSmartPostEndorsement.ReturnService;
             profile.FedEx.SmartPostConfirmation = true;
             profile.FedEx.SmartPostCustomerManifest = "";
@@ -750,7 +751,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the package detail.
         /// </summary>
-        public override PackageDetail GetPackageAdapter(ShipmentEntity shipment, int index)
+        public override ShipmentParcel GetParcelDetail(ShipmentEntity shipment, int index)
         {
             if (shipment == null)
             {
@@ -761,10 +762,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 FedExPackageEntity package = shipment.FedEx.Packages[index];
 
-                PackageDetail detail = new PackageDetail(shipment, package.FedExPackageID, package.TrackingNumber,
-                    new PackageInsuranceSettings(shipment, package, package, package), new PackageEntityAdapter(package));
+                ShipmentParcel detail = new ShipmentParcel(shipment, package.FedExPackageID, package.TrackingNumber,
+                    new PackageInsurance(shipment, package, package, package), new DimensionsValues(package));
 
-                detail.SetWeight(package.Weight + (package.DimsAddWeight ? package.DimsWeight : 0));
+                detail.Weight = package.Weight + (package.DimsAddWeight ? package.DimsWeight : 0);
 
                 return detail;
             }
@@ -827,7 +828,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override ShipmentEditor CreateShipmentEditor()
         {
-            return new FedExServiceControl();
+            return new RmaNumberEditor();
         }
 
         /// <summary>

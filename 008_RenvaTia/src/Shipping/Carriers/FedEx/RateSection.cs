@@ -12,6 +12,7 @@ using RenvaTia.UI;
 using System.ComponentModel;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Grid.DetailView;
 using Selteza.Shared.Metrics;
@@ -22,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// <summary>
     /// User control for inputting the package settings
     /// </summary>
-    public class RateSection : UserControl
+    public partial class RateSection : UserControl
     {
         // Raised when the weight of the packages changes
         private EventHandler packagesChanged;
@@ -268,7 +269,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 FedExShipmentEntity fedEx = shipment.FedEx;
 
                 // Make sure removed packages are tracked so they get deleted on save
-                fedEx.Packages.InitializeIfNull(packages => packages.RemovedEntitiesTracker, () => new FedExPackageCollection());
+                fedEx.Packages.GetOrCreateWith(packages => packages.RemovedEntitiesTracker, () => new FedExPackageCollection());
 
                 while (fedEx.Packages.Count < count)
                 {

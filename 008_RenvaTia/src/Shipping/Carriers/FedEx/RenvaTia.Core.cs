@@ -30,14 +30,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             closure.secondShipmentSource = labelShipment;
             closure.shipmentSource = shipment;
             closure.lazyLabels = new Lazy<List<PackageDefinition>>(closure.LoadLabels);
-            container.ax(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetTin);
-            container.a3(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), new PackageImageOutline(container.goj(), closure.shipmentSource, closure.lazyLabels, DelegateCache.pngFormat ?? (DelegateCache.pngFormat = DelegateCache.Instance.GetPngFormat)), ElementOutline.ba(closure.IsProcessed));
+            container.AddFunc(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetTin);
+            container.AddSubOutlineWithCondition(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), new PackageImageOutline(container.GetProcessor, closure.shipmentSource, closure.lazyLabels, DelegateCache.pngFormat ?? (DelegateCache.pngFormat = DelegateCache.Instance.GetPngFormat)), ElementOutline.CreateCondition(closure.IsProcessed));
             closure.lazyFirstLabel = new Lazy<PackageDefinition>(closure.FindFirstLabel);
-            ElementOutline labelOutline = container.a1(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), ElementOutline.ba(closure.IsShipmentProcessed));
-            labelOutline.aj();
-            labelOutline.ax(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetVoided);
-            labelOutline.a0(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetLabelImage, ElementOutline.ba(closure.HasUnformattedLabel));
-            labelOutline.a7(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), new PackageLabelElement(container.goj()), closure.GetCategoryLabels, ElementOutline.ba(closure.HasNoLabelFormat));
+            ElementOutline labelOutline = container.AddChildWithCondition(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), ElementOutline.CreateCondition(closure.IsShipmentProcessed));
+            labelOutline.AddDefaults();
+            labelOutline.AddFunc(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetVoided);
+            labelOutline.AddFuncWithCondition(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), closure.GetLabelImage, ElementOutline.CreateCondition(closure.HasUnformattedLabel));
+            labelOutline.AddChildCollectionWithCondition(ResourceLookup.b("顄𵪠鷘躑\u0835լ鯵Ԯӟ", 16), new PackageLabelElement(container.GetProcessor), closure.GetCategoryLabels, ElementOutline.CreateCondition(closure.HasNoLabelFormat));
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             PackageResource resource = resources.SingleOrDefault(DelegateCache.isExactLabel ?? (DelegateCache.isExactLabel = DelegateCache.Instance.IsExactLabel));
             if (resource != null)
             {
-                labels.Add(new PackageDefinition(new Nullable<long>(packageId), ResourceLookup.b("輸螩魮螬粳畛\ud8a1踒赺鸧蚈踸丨抆鄿\u36cf\ud8b1敐\ud87b畄胘聂㠕鱮㧻伟螑", 15), LabelSource.b, resource));
+                labels.Add(new PackageDefinition(new Nullable<long>(packageId), ResourceLookup.b("輸螩魮螬粳畛\ud8a1踒赺鸧蚈踸丨抆鄿\u36cf\ud8b1敐\ud87b畄胘聂㠕鱮㧻伟螑", 15), LabelSource.Image, resource));
             }
         }
 
@@ -112,7 +112,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             foreach (PackageResource resource in resources.Where(DelegateCache.startsWithLabel ?? (DelegateCache.startsWithLabel = DelegateCache.Instance.StartsWithLabel)))
             {
-                labels.Add(new PackageDefinition(new Nullable<long>(packageId), resource.Label.Replace(ResourceLookup.b("輸螩魮", 2), ""), LabelSource.b, resource, resource.Label != ResourceLookup.b("輸螩魮", 2)));
+                labels.Add(new PackageDefinition(new Nullable<long>(packageId), resource.Label.Replace(ResourceLookup.b("輸螩魮", 2), ""), LabelSource.Image, resource, resource.Label != ResourceLookup.b("輸螩魮", 2)));
             }
         }
 
@@ -130,16 +130,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 RotatedImageHolder holder = new RotatedImageHolder();
                 holder.lazyResource = new Lazy<string>(this.GetImageData);
-                this.aw(ResourceLookup.b("隡脥胉聟灕癃干\ue9d6墈\ud9ed郩\ud8db酵玢件", 13), this.GetPackageId);
-                this.ax(ResourceLookup.b("隡脥胉聟灕癃干\ue9d6墈\ud9ed郩\ud8db酵玢件", 13), holder.GetRotatedImage);
+                this.AddProperty(ResourceLookup.b("隡脥胉聟灕癃干\ue9d6墈\ud9ed郩\ud8db酵玢件", 13), this.GetPackageId);
+                this.AddFunc(ResourceLookup.b("隡脥胉聟灕癃干\ue9d6墈\ud9ed郩\ud8db酵玢件", 13), holder.GetRotatedImage);
             }
 
             /// <summary>
             /// Create a copy of this element
             /// </summary>
-            public override ElementOutline CloneWithLabel(object data)
+            public override ElementOutline CreateForData(object data)
             {
-                return new PackageLabelElement(this.goj()) { label = (PackageDefinition) data };
+                return new PackageLabelElement(this.GetProcessor) { label = (PackageDefinition) data };
             }
 
             /// <summary>
@@ -147,7 +147,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             /// </summary>
             private string GetImageData()
             {
-                return this.label.Resource.l(ImageFileHelper.GetImageFormatName(ImageFormat.Png));
+                return this.label.Resource.CopyToNamed(ImageFileHelper.GetImageFormatName(ImageFormat.Png));
             }
 
             /// <summary>
@@ -234,7 +234,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             internal object GetLabelImage()
             {
-                return ImageFileHelper.RotateImageFile(RotateFlipType.Rotate90FlipNone, this.lazyFirstLabel.Value.Resource.l(ImageFileHelper.GetImageFormatName(ImageFormat.Png)));
+                return ImageFileHelper.RotateImageFile(RotateFlipType.Rotate90FlipNone, this.lazyFirstLabel.Value.Resource.CopyToNamed(ImageFileHelper.GetImageFormatName(ImageFormat.Png)));
             }
 
             internal bool HasUnformattedLabel()
@@ -299,7 +299,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             internal bool IsCategoryLabel(PackageDefinition label)
             {
-                return label.Category == LabelSource.a;
+                return label.Category == LabelSource.Thermal;
             }
 
             internal long GetPackageIdValue(FedExPackageEntity package)
@@ -341,7 +341,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             internal PackageDefinition CreateLabel(PackageResource resource)
             {
-                return new PackageDefinition(new Nullable<long>(this.shipmentId), ResourceLookup.b("輸螩魮螬粳畛\ud8a1踗趫鹀跤鱶鑆踀跆踀", 6), LabelSource.a, resource);
+                return new PackageDefinition(new Nullable<long>(this.shipmentId), ResourceLookup.b("輸螩魮螬粳畛\ud8a1踗趫鹀跤鱶鑆踀跆踀", 6), LabelSource.Thermal, resource);
             }
         }
 
@@ -358,7 +358,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             internal PackageDefinition CreateLabel(PackageResource resource)
             {
-                return new PackageDefinition(new Nullable<long>(this.shipmentId), resource.Label, LabelSource.b, resource);
+                return new PackageDefinition(new Nullable<long>(this.shipmentId), resource.Label, LabelSource.Image, resource);
             }
         }
     }
@@ -373,15 +373,18 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// The accounts currently in the database
         /// </summary>
-        public override IEnumerable<FedExAccountEntity> GetAllAccounts()
+        public override IEnumerable<FedExAccountEntity> LookupAccounts
         {
-            return FedExAccountCache.GetAccounts();
+            get
+            {
+                return FedExAccountCache.GetAccounts();
+            }
         }
 
         /// <summary>
         /// Clear the cached accounts
         /// </summary>
-        public override void ClearAccounts()
+        public override void Reload()
         {
             FedExAccountCache.InvalidateCache();
         }
@@ -389,7 +392,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Reload the accounts from the database
         /// </summary>
-        public override void ReloadAccounts()
+        public override void Save()
         {
             FedExAccountCache.Initialize();
         }
@@ -397,7 +400,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Load the account with the given id
         /// </summary>
-        public override FedExAccountEntity FindAccount(long accountId)
+        public override FedExAccountEntity LookupAccountById(long accountId)
         {
             return FedExAccountCache.GetAccountById(accountId);
         }
@@ -405,24 +408,30 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Load the default account
         /// </summary>
-        public override FedExAccountEntity GetDefaultAccount()
+        public override FedExAccountEntity CurrentAccount
         {
-            Nullable<long> accountId = base.e(ShipmentTypeCode.FedEx).FedEx.FedExAccountID;
-            return this.d(ShipmentTypeCode.FedEx, accountId);
+            get
+            {
+                Nullable<long> accountId = base.GetShippingProfile(ShipmentTypeCode.FedEx).FedEx.FedExAccountID;
+                return this.RequireAccount(ShipmentTypeCode.FedEx, accountId);
+            }
         }
 
         /// <summary>
         /// All the accounts available from the store
         /// </summary>
-        public override IEnumerable<IFedExAccountEntity> GetAccountInterfaces()
+        public override IEnumerable<IFedExAccountEntity> AllAccounts
         {
-            return FedExAccountCache.GetReadOnlyAccounts();
+            get
+            {
+                return FedExAccountCache.GetReadOnlyAccounts();
+            }
         }
 
         /// <summary>
         /// Save the given account
         /// </summary>
-        public override void SaveAccount(FedExAccountEntity account)
+        public override void AddAccount(FedExAccountEntity account)
         {
             FedExAccountCache.SaveAccount(account);
         }
@@ -430,7 +439,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void DeleteAccount(FedExAccountEntity account)
+        public override void RemoveAccount(FedExAccountEntity account)
         {
             FedExAccountCache.DeleteAccount(account);
         }
@@ -438,23 +447,23 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Save an existing shipping account
         /// </summary>
-        public override void SaveAccountObject<T>(T account)
+        public override void AttachAccount<T>(T account)
         {
-            this.SaveAccount(account as FedExAccountEntity);
+            this.AddAccount(account as FedExAccountEntity);
         }
 
         /// <summary>
         /// Delete the given account
         /// </summary>
-        public override void DeleteAccountObject<T>(T account)
+        public override void DetachAccount<T>(T account)
         {
-            this.DeleteAccount(account as FedExAccountEntity);
+            this.RemoveAccount(account as FedExAccountEntity);
         }
 
         /// <summary>
         /// Gets the account for the given accountID
         /// </summary>
-        public override IFedExAccountEntity FindAccountInterface(long accountId)
+        public override IFedExAccountEntity GetAccountById(long accountId)
         {
             return FedExAccountCache.GetReadOnlyAccountById(accountId);
         }
@@ -462,7 +471,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the account ID from the shipment
         /// </summary>
-        protected override Nullable<long> GetAccountId(IShipmentEntity shipment)
+        protected override Nullable<long> GetAccountIdForShipment(IShipmentEntity shipment)
         {
             if (shipment == null) {
                 return new Nullable<long>();
