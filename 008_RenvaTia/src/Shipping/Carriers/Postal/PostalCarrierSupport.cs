@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Selteza.Shared.Business;
 using Selteza.Shared.Business.Geography;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Editing.Enums;
+using RenvaTia.Shipping.Editing.Rating;
 
 namespace RenvaTia.Shipping.Carriers.Postal
 {
@@ -73,5 +76,74 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// The text a rate shows for the postal service
         /// </summary>
         public static string GetServiceDescription(PostalServiceType serviceType) => Selteza.Shared.Utility.EnumDescriptions.GetDescription(serviceType);
+
+        /// <summary>
+        /// Whether the service is entered at a postal facility, so the request names the entry facility, sort type and post office ZIP (Parcel Select)
+        /// </summary>
+        public static bool RequiresEntryFacility(PostalServiceType serviceType) => serviceType == PostalServiceType.ParcelSelect;
+
+        /// <summary>
+        /// USPS's published delivery days of a domestic service ("" where it publishes none)
+        /// </summary>
+        public static string GetServiceDays(PostalServiceType serviceType)
+        {
+            switch (serviceType)
+            {
+                case PostalServiceType.ExpressMail: return "1-2";
+                case PostalServiceType.PriorityMail:
+                case PostalServiceType.CriticalMail: return "1-3";
+                case PostalServiceType.FirstClass: return "1-5";
+                case PostalServiceType.GroundAdvantage: return "2-5";
+                case PostalServiceType.StandardPost:
+                case PostalServiceType.ParcelSelect:
+                case PostalServiceType.MediaMail:
+                case PostalServiceType.LibraryMail:
+                case PostalServiceType.BoundPrintedMatter: return "2-8";
+                default: return string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// The city as the label server takes it (no surrounding blanks)
+        /// </summary>
+        public static string FormatCity(string city) => (city ?? string.Empty).Trim();
+
+        /// <summary>
+        /// The days a rate shows: the service's days, with the expected delivery date where the carrier gave one
+        /// </summary>
+        public static string FormatDeliveryDays(string deliverDays, DateTime deliveryDate) =>
+            string.IsNullOrWhiteSpace(deliverDays) || deliveryDate == DateTime.MinValue ? (deliverDays ?? string.Empty) : deliverDays + " (" + deliveryDate.ToString("ddd, MMM d") + ")";
+
+        /// <summary>
+        /// Fill a postal rate's transit details from its days ("2" or "1-3": the longer bound counts)
+        /// </summary>
+        public static void ApplyRateDetails(RateItem rate) => ApplyTransit(rate, rate.Days);
+
+        /// <summary>
+        /// Mark the rate as the carrier's rate of the service, with its transit details from the carrier's delivery days
+        /// </summary>
+        public static RateItem ApplyPostalDetails(RateItem rate, PostalServiceType serviceType, string deliverDays, ShipmentTypeCode shipmentType)
+        {
+            rate.ShipmentType = shipmentType;
+            rate.ServiceDescription = GetServiceDescription(serviceType);
+            ApplyTransit(rate, deliverDays);
+
+            return rate;
+        }
+
+        /// <summary>
+        /// The customs form of the shipment: the small one below $400 and 4 lbs, the dispatch note above
+        /// </summary>
+        public static PostalCustomsForm GetCustomsForm(ShipmentEntity shipment) =>
+            shipment.CustomsValue >= 400m || shipment.TotalWeight >= 4 ? PostalCustomsForm.Cp72 : PostalCustomsForm.Cn22;
+
+        static void ApplyTransit(RateItem rate, string days)
+        {
+            if (int.TryParse((days ?? string.Empty).Split(' ')[0].Split('-').Last(), out int maxDays))
+            {
+                rate.DeliveryDays = maxDays;
+                rate.ServiceLevel = maxDays <= 3 ? (TransitTime) Math.Max(maxDays, 1) : maxDays <= 7 ? TransitTime.FourToSevenDays : TransitTime.Anytime;
+            }
+        }
     }
 }

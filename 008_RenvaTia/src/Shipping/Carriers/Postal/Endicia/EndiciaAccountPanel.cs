@@ -117,7 +117,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
                 default:
                 {
-                    shippingSystem1.LoadShipment(new ServiceRateContext());
+                    shippingSystem1.LoadShipment(new EndiciaShipmentType());
                     customsCertify.Checked = settings.EndiciaCustomsCertify;
                     customsSigner.Text = settings.EndiciaCustomsSigner;
                     if (IsCutoffVisible())

@@ -326,7 +326,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Returns the rates available for the given shipment
         /// </summary>
-        public List<RateItem> GetRates(ShipmentEntity shipment, ServiceRateContext rateContext)
+        public List<RateItem> GetRates(ShipmentEntity shipment, PostalShipmentTypeBase rateContext)
         {
             PostalShipmentEntity postalShipmentEntity = shipment.Postal;
             EndiciaAccountEntity account = GetEndiciaAccount(postalShipmentEntity);
@@ -437,7 +437,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Create a rate from the given price
         /// </summary>
-        private static RateItem CreateRate((PostalServiceType? Service, PostagePrice Price) rate, ShipmentEntity shipment, ServiceRateContext rateContext, EndiciaAccountEntity account)
+        private static RateItem CreateRate((PostalServiceType? Service, PostagePrice Price) rate, ShipmentEntity shipment, PostalShipmentTypeBase rateContext, EndiciaAccountEntity account)
         {
             PostalServiceType serviceType = rate.Service.Value;
             (string, Func<PostagePrice, decimal>) confirmation = GetConfirmationCost((PostalCategory) shipment.Postal.Confirmation,
@@ -488,7 +488,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Get the First Class rate for envelopes when it is missing
         /// </summary>
-        private RateItem GetFirstClassEnvelopeRate(ShipmentEntity shipment, ServiceRateContext rateContext, PostalPackagingType packagingType, IEnumerable<PostalService> services)
+        private RateItem GetFirstClassEnvelopeRate(ShipmentEntity shipment, PostalShipmentTypeBase rateContext, PostalPackagingType packagingType, IEnumerable<PostalService> services)
         {
             if (packagingType == PostalPackagingType.Envelope || packagingType == PostalPackagingType.LargeEnvelope)
             {
@@ -511,7 +511,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Get the Ground Advantage rate when it is missing
         /// </summary>
-        private RateItem GetGroundAdvantageRate(ShipmentEntity shipment, ServiceRateContext rateContext, EndiciaAccountEntity account, IEnumerable<PostalService> services)
+        private RateItem GetGroundAdvantageRate(ShipmentEntity shipment, PostalShipmentTypeBase rateContext, EndiciaAccountEntity account, IEnumerable<PostalService> services)
         {
             if (account.EndiciaReseller == (int) EndiciaMode.Standard2)
             {
@@ -534,7 +534,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Get the Priority Mail rate
         /// </summary>
-        private RateItem GetPriorityMailRate(ShipmentEntity shipment, ServiceRateContext rateContext, EndiciaAccountEntity account)
+        private RateItem GetPriorityMailRate(ShipmentEntity shipment, PostalShipmentTypeBase rateContext, EndiciaAccountEntity account)
         {
             if (account.EndiciaReseller == (int) EndiciaMode.Standard2)
             {
@@ -555,7 +555,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Get the Express Mail rate
         /// </summary>
-        private RateItem GetExpressMailRate(ShipmentEntity shipment, ServiceRateContext rateContext, EndiciaAccountEntity account)
+        private RateItem GetExpressMailRate(ShipmentEntity shipment, PostalShipmentTypeBase rateContext, EndiciaAccountEntity account)
         {
             if (account.EndiciaReseller == (int) EndiciaMode.Standard2)
             {
@@ -741,7 +741,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets the postage rate information for the specified service
         /// </summary>
-        private RateItem GetRate(ShipmentEntity shipment, ServiceRateContext rateContext, PostalServiceType serviceType)
+        private RateItem GetRate(ShipmentEntity shipment, PostalShipmentTypeBase rateContext, PostalServiceType serviceType)
         {
             return GetRate(shipment, rateContext, serviceType, PostalCategory.None);
         }
@@ -749,7 +749,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets the postage rate information for the specified service and confirmation
         /// </summary>
-        private RateItem GetRate(ShipmentEntity shipment, ServiceRateContext rateContext, PostalServiceType serviceType, PostalCategory confirmation)
+        private RateItem GetRate(ShipmentEntity shipment, PostalShipmentTypeBase rateContext, PostalServiceType serviceType, PostalCategory confirmation)
         {
             PostalShipmentEntity postal = shipment.Postal;
 
@@ -873,7 +873,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Send the rate request and create the rate from the response
         /// </summary>
-        private RateItem QueryPostageRate(ShipmentEntity shipment, PostalServiceType serviceType, EndiciaAccountEntity account, PostageRateRequest request, ServiceRateContext rateContext = null)
+        private RateItem QueryPostageRate(ShipmentEntity shipment, PostalServiceType serviceType, EndiciaAccountEntity account, PostageRateRequest request, PostalShipmentTypeBase rateContext = null)
         {
             try
             {
@@ -1201,7 +1201,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets a label for the specified shipment using an EwsLabelService
         /// </summary>
-        public LabelRequestResponse CreateLabel(ShipmentEntity shipment, ServiceRateContext rateContext, ServiceResult<ShipmentContext2> telemetry)
+        public LabelRequestResponse CreateLabel(ShipmentEntity shipment, PostalShipmentTypeBase rateContext, ServiceResult<ShipmentContext2> telemetry)
         {
             PostalShipmentEntity postal = shipment.Postal;
             EndiciaAccountEntity account = GetEndiciaAccount(postal);
@@ -1261,7 +1261,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Build the label request
         /// </summary>
-        private LabelRequest GetBasicLabelRequest(ShipmentEntity shipment, ServiceRateContext rateContext, EndiciaAccountEntity account, PostalServiceType serviceType)
+        private LabelRequest GetBasicLabelRequest(ShipmentEntity shipment, PostalShipmentTypeBase rateContext, EndiciaAccountEntity account, PostalServiceType serviceType)
         {
             PostalShipmentEntity postal = shipment.Postal;
             PostalPackagingType packageType = (PostalPackagingType) postal.PackagingType;
@@ -1342,7 +1342,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Apply the mail class, shape and special services
         /// </summary>
-        private static void ApplyServiceOptions(ShipmentEntity shipment, LabelRequest request, PostalShipmentEntity postal, ServiceRateContext rateContext)
+        private static void ApplyServiceOptions(ShipmentEntity shipment, LabelRequest request, PostalShipmentEntity postal, PostalShipmentTypeBase rateContext)
         {
             PostalServiceType serviceType = (PostalServiceType) postal.Service;
             PostalPackagingType packagingType = (PostalPackagingType) postal.PackagingType;
@@ -1422,7 +1422,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             request.ReplyPostage = "TRUE";
 
-            if (ServiceRateContext.IsScanBasedReturn(shipment))
+            if (EndiciaShipmentType.IsScanBasedReturnEnabled(shipment))
             {
                 request.ReplyPostage = "FALSE";
                 request.PrintScanBasedPaymentLabel = "TRUE";

@@ -1453,7 +1453,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                         break;
                 }
             }
-            else if (((UspsAccountSaver) ShipmentTypeManager.CreateForShipment(shipment)).SupportsDeliveryConfirmation(shipment.ShipCountryCode, serviceType, packageType))
+            else if (((PostalShipmentTypeBase) ShipmentTypeManager.CreateForShipment(shipment)).IsDeliveryConfirmationIncluded(shipment.ShipCountryCode, serviceType, packageType))
             {
                 addOns.Add(new AddOnV21 { AddOnType = AddOnTypeV21.USADC });
             }
