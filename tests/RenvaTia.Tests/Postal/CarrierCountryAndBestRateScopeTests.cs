@@ -6,17 +6,17 @@ using Xunit;
 
 namespace RenvaTia.Tests.Postal
 {
-    /// <summary>The country a carrier is sent for an address, and the best-rate scope rates are got in.</summary>
+    /// <summary>The country a carrier is sent for an address (the same for every carrier), and the best-rate scope rates are got in.</summary>
     public class CarrierCountryAndBestRateScopeTests
     {
         [Theory]
-        [InlineData("PR", "", ShipmentTypeCode.Usps, "US")]
-        [InlineData("US", "PR", ShipmentTypeCode.Endicia, "US")]
+        [InlineData("PR", "", ShipmentTypeCode.Usps, "PR")]
+        [InlineData("US", "PR", ShipmentTypeCode.Endicia, "PR")]
         [InlineData("PR", "", ShipmentTypeCode.FedEx, "PR")]
         [InlineData("US", "GU", ShipmentTypeCode.FedEx, "GU")]
         [InlineData("US", "MO", ShipmentTypeCode.FedEx, "US")]
         [InlineData("CA", "ON", ShipmentTypeCode.Usps, "CA")]
-        public void PostalCarriersCountTerritoriesAsTheUsOthersAsThemselves(string country, string state, ShipmentTypeCode carrier, string expected)
+        public void UsAddressInATerritoryGoesAsTheTerritoryForEveryCarrier(string country, string state, ShipmentTypeCode carrier, string expected)
         {
             AddressEntity person = new AddressEntity { CountryCode = country, StateProvCode = state };
 

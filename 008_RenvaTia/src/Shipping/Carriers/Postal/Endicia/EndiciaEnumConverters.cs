@@ -61,6 +61,26 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         }
 
         /// <summary>
+        /// Get the apiValue of the customs contents type
+        /// </summary>
+        public static string GetCategoryText(PostalCategoryKind contentType)
+        {
+            switch (contentType)
+            {
+                case PostalCategoryKind.Gift: return "Gift";
+                case PostalCategoryKind.Documents: return "Documents";
+                case PostalCategoryKind.ReturnedGoods: return "ReturnedGoods";
+                case PostalCategoryKind.Merchandise: return "Merchandise";
+                case PostalCategoryKind.Sample: return "Sample";
+                case PostalCategoryKind.HazardousMaterial: return "DangerousGoods";
+                case PostalCategoryKind.Other:
+                case PostalCategoryKind.None: return "Other";
+            }
+
+            throw new InvalidOperationException("Unhandled customs contents type value: " + contentType);
+        }
+
+        /// <summary>
         /// Get the apiValue for the specified attribute
         /// </summary>
         public static string GetAttributeText(PostalAttributeKind pickupOption)

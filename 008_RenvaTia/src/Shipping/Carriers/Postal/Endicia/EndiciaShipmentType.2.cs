@@ -12,6 +12,7 @@ using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Editions;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers;
+using RenvaTia.Shipping.Carriers.Api;
 using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Carriers.Endicia;
 using RenvaTia.Shipping.Carriers.Postal;

@@ -464,7 +464,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
     [XmlType(Namespace="www.envmgr.com/LabelService")]
     public class LabelResponse {
         public string PicNumber { get; set; }
-        public string RefundStatus { get; set; }
+        public RefundStatusCode RefundStatus { get; set; }
         public string RefundStatusMessage { get; set; }
     }
 
@@ -474,6 +474,32 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
     public class PackageStatusResponse {
         public int Status { get; set; }
         public string ErrorMessage { get; set; }
+        [XmlElement("PackageStatus")] public PackageStatus[] PackageStatus { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="www.envmgr.com/LabelService")]
+    public class PackageStatus {
+        public string PicNumber { get; set; }
+        [XmlElement("PackageStatusEventList")] public StatusEventList[] PackageStatusEventList { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="www.envmgr.com/LabelService")]
+    public class StatusEventList {
+        public string StatusDescription { get; set; }
+        public string EventDateTime { get; set; }
+        public string TrackingSummary { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="www.envmgr.com/LabelService")]
+    public enum RefundStatusCode {
+        Approved,
+        Denied,
     }
 
     /// <remarks/>
@@ -491,7 +517,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService {
     public class UserSignUpResponse {
         public int Status { get; set; }
         public string ErrorMessage { get; set; }
-        public string ConfirmationNumber { get; set; }
+        public long ConfirmationNumber { get; set; }
     }
 
     /// <remarks/>
