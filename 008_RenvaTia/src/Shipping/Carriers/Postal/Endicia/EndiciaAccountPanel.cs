@@ -99,7 +99,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public override void LoadSettings()
         {
-            IShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
+            ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
 
             switch (GetAccountType())
             {

@@ -143,7 +143,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private void OnCustomerSupport(object sender, EventArgs e)
         {
-            EnterpriseUrlType(UrlType.CustomerSupport);
+            EnterpriseUrlType(UrlType.HelpPage);
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private void OnCreateAccount(object sender, EventArgs e)
         {
-            EnterpriseUrlType(UrlType.CreateAccount);
+            EnterpriseUrlType(UrlType.StoreAccount);
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private void OnPayPalPowered(object sender, EventArgs e)
         {
-            EnterpriseUrlType(UrlType.PayPalPowered);
+            EnterpriseUrlType(UrlType.StorePaymentMethods);
         }
 
         /// <summary>
