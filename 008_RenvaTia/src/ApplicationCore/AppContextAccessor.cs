@@ -9,7 +9,7 @@ namespace RenvaTia.ApplicationCore
     /// <summary>
     /// Facts about how this process of the program came to be started
     /// </summary>
-    public static class AppContextAccessor
+    public static partial class AppContextAccessor
     {
         /// <summary>
         /// Whether this process was started by the program relaunching itself (after a crash it recovers from, with /crashcount)
