@@ -30,6 +30,7 @@ using RenvaTia.Email;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.Carriers.UPS;
 using RenvaTia.Shipping.Carriers.Ups.LocalRating.Validation;
+using ValidationResult = RenvaTia.Shipping.Carriers.Ups.LocalRating.Validation.ValidationResult;
 using RenvaTia.Stores;
 
 namespace RenvaTia.ApplicationCore.Dashboard
