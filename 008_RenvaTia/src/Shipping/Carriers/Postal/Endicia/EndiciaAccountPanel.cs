@@ -99,7 +99,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public override void LoadSettings()
         {
-            IShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
+            ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
 
             switch (GetAccountType())
             {
@@ -117,7 +117,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
                 default:
                 {
-                    shippingSystem1.LoadShipment(new ServiceRateContext());
+                    shippingSystem1.LoadShipment(new EndiciaShipmentType());
                     customsCertify.Checked = settings.EndiciaCustomsCertify;
                     customsSigner.Text = settings.EndiciaCustomsSigner;
                     if (IsCutoffVisible())
