@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -101,6 +103,34 @@ namespace RenvaTia.Email
         /// Send the given emails
         /// </summary>
         public static void SendEmails(List<EmailOutboundEntity> emails) => Send(emails);
+
+        /// <summary>
+        /// Open the emails in the computer's mail program, each as an unsent message file (plain text) it lets the user send
+        /// </summary>
+        public static void OpenEmailsInOutlook(List<EmailOutboundEntity> emails)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "RenvaTia", "Emails");
+            Directory.CreateDirectory(folder);
+
+            foreach (EmailOutboundEntity email in emails)
+            {
+                StringBuilder message = new StringBuilder();
+                message.AppendLine("X-Unsent: 1");
+                message.AppendLine("From: " + email.FromAddress);
+                message.AppendLine("To: " + email.ToList);
+                message.AppendLine("Cc: " + email.CcList);
+                message.AppendLine("Bcc: " + email.BccList);
+                message.AppendLine("Subject: " + email.Subject);
+                message.AppendLine("Content-Type: text/plain; charset=utf-8");
+                message.AppendLine();
+                message.Append(ReadPlainPart(email));
+
+                string file = Path.Combine(folder, email.EmailOutboundID + ".eml");
+                File.WriteAllText(file, message.ToString(), new UTF8Encoding(false));
+
+                Process.Start(file);
+            }
+        }
 
         /// <summary>
         /// Show the owner the errors of the last sending, if any, and clear them

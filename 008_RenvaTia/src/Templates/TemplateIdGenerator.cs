@@ -15,5 +15,15 @@ namespace RenvaTia.Templates
         /// ID of the folder made under the picklist folder when the database is created
         /// </summary>
         public static long GetInvoiceFolderID() => -3002;
+
+        /// <summary>
+        /// ID of the top folder the program seeds, where its own templates are installed (the picklist folder)
+        /// </summary>
+        public static long InternalRootFolderID => GetPicklistFolderID();
+
+        /// <summary>
+        /// ID of the one folder the tree shows when it shows a single folder: the seeded folder under the top one
+        /// </summary>
+        public static long NotificationOwner => GetInvoiceFolderID();
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using Selteza.Shared.Net;
 using RestSharp;
@@ -84,6 +85,11 @@ namespace RenvaTia.ApplicationCore.Logging
         public void LogResponse(Exception ex) => LogResponse(ex.ToString(), "txt");
 
         /// <summary>
+        /// Log the raw response bytes (an image) as a file of the given extension
+        /// </summary>
+        public void LogResponse(byte[] response, string extension) => Write("Response", response, extension);
+
+        /// <summary>
         /// Log a REST response: its status and content
         /// </summary>
         public void LogResponse(IRestResponse response, string extension = "txt") =>
@@ -92,7 +98,12 @@ namespace RenvaTia.ApplicationCore.Logging
         /// <summary>
         /// Write one part of the call into the log folder
         /// </summary>
-        void Write(string part, string text, string extension)
+        void Write(string part, string text, string extension) => Write(part, Encoding.UTF8.GetBytes(text ?? string.Empty), extension);
+
+        /// <summary>
+        /// Write one part of the call, as bytes, into the log folder
+        /// </summary>
+        void Write(string part, byte[] content, string extension)
         {
             string folder = LogFolder;
             if (folder == null)
@@ -104,7 +115,7 @@ namespace RenvaTia.ApplicationCore.Logging
             fileName = string.Concat(fileName.Select(c => invalidFileNameChars.Contains(c) ? '_' : c));
 
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, fileName), text ?? string.Empty);
+            File.WriteAllBytes(Path.Combine(folder, fileName), content);
         }
     }
 }

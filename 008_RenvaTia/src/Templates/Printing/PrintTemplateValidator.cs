@@ -40,7 +40,7 @@ namespace RenvaTia.Templates.Printing
 
                 MessageHelper.ShowWarning(owner, string.Format("The printer '{0}' that the template '{1}' prints to is not installed on this computer. Please select a printer.", settings.PrinterName, template.Name));
 
-                using (PrintDialog dialog = new PrintDialog { UseEXDialog = true, AllowSomePages = false })
+                using (System.Windows.Forms.PrintDialog dialog = new System.Windows.Forms.PrintDialog { UseEXDialog = true, AllowSomePages = false })
                 {
                     if (dialog.ShowDialog(owner) != DialogResult.OK)
                     {

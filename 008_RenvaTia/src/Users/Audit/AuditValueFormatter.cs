@@ -59,14 +59,14 @@ namespace RenvaTia.Users.Audit
             enumTypes[106] = typeof(PostalPackagingType);
             enumTypes[107] = typeof(PostalCategoryKind);
             enumTypes[108] = typeof(FedExServiceType);
-            enumTypes[109] = typeof(FedExPackageType);
+            enumTypes[109] = typeof(FedExPackagingType);
             enumTypes[110] = typeof(FedExSpecialServiceType);
-            enumTypes[111] = typeof(ResidentialDeterminationType);
+            enumTypes[111] = typeof(FedExOriginResidentialDetermination);
             enumTypes[112] = typeof(InsuranceProvider);
             enumTypes[113] = typeof(FedExPackagingType);
             enumTypes[114] = typeof(FedExConfirmationType);
             enumTypes[115] = typeof(UpsServiceType);
-            enumTypes[116] = typeof(DeliveryConfirmationType);
+            enumTypes[116] = typeof(UpsDeliveryConfirmation);
             enumTypes[117] = typeof(UpsPayorType);
             enumTypes[121] = typeof(PaymentStatus2);
             enumTypes[122] = typeof(FulfillmentStatus);

@@ -66,7 +66,7 @@ namespace RenvaTia.Stores.Content.Panels
 
             // The data-change notice and scroll reset come before the load so the new page starts
             // at the top instead of keeping the previous item's position.
-            grid.NotifyDataChange();
+            grid.ClearPagingCache();
             grid.ResetScrollPosition();
 
             // A null page is passed on when no single key is selected, which loads the grid with
@@ -78,7 +78,7 @@ namespace RenvaTia.Stores.Content.Panels
             }
 
             // Reload the grid as well
-            grid.LoadBookmarkedData(page);
+            grid.OpenPagingSource((EntityPager2) page);
 
             // The work here is synchronous, so an already completed task is returned.
             return RenvaTia.Core.Common.Threading.TaskExtensions.CompletedFalseTask;
