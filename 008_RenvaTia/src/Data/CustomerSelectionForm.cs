@@ -17,7 +17,7 @@ namespace RenvaTia.Data
         const int MaxRows = 500;
 
         readonly TextBox searchBox = new TextBox();
-        readonly ListView customerList = new ListView();
+        protected readonly ListView customerList = new ListView();
         readonly Button okButton = new Button();
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 
 namespace RenvaTia.UI.Wizard
 {
@@ -40,6 +41,22 @@ namespace RenvaTia.UI.Wizard
         /// The page the wizard goes to
         /// </summary>
         public WizardPage GetPage() => NextPage;
+
+        /// <summary>
+        /// The page being left (set as the page raises the event)
+        /// </summary>
+        internal WizardPage LeavingPage { get; set; }
+
+        /// <summary>
+        /// Cancel keeps the wizard on the page being left (unless a handler then sets another page); other results let the move go on
+        /// </summary>
+        public void SetDialogResult(DialogResult result)
+        {
+            if (result == DialogResult.Cancel)
+            {
+                NextPage = LeavingPage;
+            }
+        }
     }
 
     /// <summary>

@@ -112,6 +112,7 @@ namespace RenvaTia.UI.Wizard
 
         internal async Task RaiseStepNextAsync(WizardSteppingEventArgs e)
         {
+            e.LeavingPage = this;
             StepNext?.Invoke(this, e);
 
             if (StepNextAsync != null)
@@ -122,7 +123,11 @@ namespace RenvaTia.UI.Wizard
 
         internal void RaiseSteppedNext(WizardSteppedEventArgs e) => SteppedNext?.Invoke(this, e);
 
-        internal void RaiseStepBack(WizardSteppingEventArgs e) => StepBack?.Invoke(this, e);
+        internal void RaiseStepBack(WizardSteppingEventArgs e)
+        {
+            e.LeavingPage = this;
+            StepBack?.Invoke(this, e);
+        }
 
         internal async Task RaiseSteppingIntoAsync(WizardSteppedEventArgs e)
         {
