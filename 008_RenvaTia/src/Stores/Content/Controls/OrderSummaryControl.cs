@@ -5,7 +5,7 @@ using RenvaTia.Data;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Content.Panels;
 using RenvaTia.Data.Grid.Columns;
-using RenvaTia.ApplicationCore.Licensing;
+using TangoWebClient = RenvaTia.ApplicationCore.Licensing.TangoWebClient;
 
 namespace RenvaTia.Stores.Content.Controls
 {
