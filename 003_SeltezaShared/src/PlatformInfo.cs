@@ -46,6 +46,17 @@ namespace Selteza.Shared
         }
 
         /// <summary>
+        /// Whether the Windows firewall is on for the standard profile (false where the machine has none)
+        /// </summary>
+        public static bool IsFirewallEnabled()
+        {
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\SharedAccess\Parameters\FirewallPolicy\StandardProfile"))
+            {
+                return key?.GetValue("EnableFirewall") is int enabled && enabled != 0;
+            }
+        }
+
+        /// <summary>
         /// Whether the process runs as 64-bit
         /// </summary>
         public static bool Is64BitProcess() => Environment.Is64BitProcess;
