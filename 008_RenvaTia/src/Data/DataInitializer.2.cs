@@ -30,6 +30,14 @@ namespace RenvaTia.Data
         }
 
         /// <summary>
+        /// Create the configuration row of a new database (the program's defaults) through the seeder's adapter
+        /// </summary>
+        public static void CreateShippingAccountFilters(DataConnection2 adapter)
+        {
+            adapter.SaveEntity(new ConfigurationEntity(true));
+        }
+
+        /// <summary>
         /// Save the configuration's changes to the database
         /// </summary>
         public static void SaveConfiguration(ConfigurationEntity configuration)

@@ -20,6 +20,13 @@ namespace RenvaTia.Data.Controls
         Email = 256,
         Phone = 512,
         Fax = 1024,
-        Website = 2048
+        Website = 2048,
+
+        // Field sets
+        CompanyOrName = Name | Company,
+        PhoneFaxEmail = Phone | Fax | Email,
+
+        // The postal address, its country shown by name (as AddressEditor shows it)
+        UseCountryNames = Street | City | State | PostalCode | Country
     }
 }

@@ -60,7 +60,7 @@ namespace RenvaTia.Filters.Controls
         /// </summary>
         private void OnSelectFilter(object sender, EventArgs e)
         {
-            FilterGridEntry filterGridEntry = FilterGridFactory.Create(filterSelector.SelectedFilterNode);
+            FilterGridEntry filterGridEntry = FilterGridFactory.GetEditingContext(filterSelector.SelectedFilterNode);
 
             if (!filterModifications.Contains(filterGridEntry))
             {

@@ -20,10 +20,21 @@ namespace RenvaTia.UI.Controls
             get => !IsMultiValued && decimal.TryParse(Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out decimal typed) ? (AllowNegative ? typed : Math.Max(0, typed)) : amount;
             set
             {
+                if (IgnoreSet)
+                {
+                    return;
+                }
+
                 amount = AllowNegative ? value : Math.Max(0, value);
                 Text = amount.ToString("C");
             }
         }
+
+        /// <summary>
+        /// Whether setting the amount leaves the box as it is
+        /// </summary>
+        [DefaultValue(false)]
+        public bool IgnoreSet { get; set; }
 
         /// <summary>
         /// Whether a negative amount can be typed (else it is taken as 0)

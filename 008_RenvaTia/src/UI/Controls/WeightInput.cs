@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Selteza.Shared.IO.Hardware.Scales;
+using Selteza.Shared.Metrics;
 
 namespace RenvaTia.UI.Controls
 {
@@ -105,6 +106,22 @@ namespace RenvaTia.UI.Controls
         }
 
         /// <summary>
+        /// Adds the counts of the entities being edited to the telemetry event recorded when the weight is read
+        /// from the scale
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Action<IMetricsClient> ConfigureTelemetryEntityCounts { get; set; }
+
+        /// <summary>
+        /// Add a collector of the counts recorded with the scale's telemetry event
+        /// </summary>
+        public void AddMetricsCollector(Action<IMetricsClient> collector)
+        {
+            ConfigureTelemetryEntityCounts += collector;
+        }
+
+        /// <summary>
         /// The text in the box
         /// </summary>
         [Browsable(false)]
@@ -184,6 +201,15 @@ namespace RenvaTia.UI.Controls
             {
                 MessageBox.Show(FindForm(), result.Message, "Scale", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
+            }
+
+            if (ConfigureTelemetryEntityCounts != null)
+            {
+                using (DownloadMetrics metrics = new DownloadMetrics("WeightInput.ReadScale"))
+                {
+                    metrics.AddMetric("Weight", result.Weight);
+                    ConfigureTelemetryEntityCounts(metrics);
+                }
             }
 
             multiValued = false;

@@ -20,12 +20,47 @@ namespace RenvaTia.Data.Grid.Paging
 
         private readonly PagedSelection selection;
 
+        // The markers of rows whose entity calls for attention
+        private readonly List<GridRowHighlighter> highlighters = new List<GridRowHighlighter>();
+
         /// <summary>
         /// Constructor
         /// </summary>
         public IPagedGrid()
         {
             selection = new PagedSelection(this);
+        }
+
+        /// <summary>
+        /// Set the grid up for a new source and layout: no source, no rows, several rows can be selected
+        /// </summary>
+        public void InitializeGrid()
+        {
+            pager?.Close();
+            pager = null;
+            pagingSource = null;
+            Rows.Clear();
+            AllowMultipleSelection = true;
+            selection.Changed();
+        }
+
+        /// <summary>
+        /// Mark the rows the given highlighter picks out, as their entities are fetched
+        /// </summary>
+        public void AddRowHighlighter(GridRowHighlighter highlighter)
+        {
+            highlighters.Add(highlighter);
+        }
+
+        /// <summary>
+        /// Mark the row as the highlighters pick it out by its entity
+        /// </summary>
+        internal void HighlightRow(PagedGridRow row)
+        {
+            foreach (GridRowHighlighter highlighter in highlighters)
+            {
+                highlighter.Apply(row, row.Entity, Columns.Count);
+            }
         }
 
         /// <summary>
@@ -65,6 +100,18 @@ namespace RenvaTia.Data.Grid.Paging
 
             selection.Changed();
             OnRowsUpdated(Rows.Count, Rows.Cast<GridRow>().Any(row => row.Selected));
+        }
+
+        /// <summary>
+        /// Show no rows, so the grid shows its empty text in their place (Reload brings the source's rows back)
+        /// </summary>
+        public void ShowNoResultsMessage()
+        {
+            pager?.Close();
+            pager = null;
+            Rows.Clear();
+            selection.Changed();
+            Invalidate();
         }
 
         /// <summary>

@@ -29,6 +29,7 @@ namespace RenvaTia.Data.Grid.Paging
             {
                 Entity = EntityGrid.GetEntityFromIndex(Index, null);
                 EntityID = Entity == null ? (long?) null : (long) Entity.Fields.PrimaryKeyFields[0].CurrentValue;
+                EntityGrid.HighlightRow(this);
             }
 
             return Entity == null ? null : entityColumn.Definition.DisplayType.FormatValue(Entity).Text;
