@@ -14,7 +14,7 @@ namespace RenvaTia.Data.Controls
     /// value differs between the loaded addresses stands empty for all of them and is saved only once it is edited.
     /// (The address adapter holds no website and no plain residential flag: those fields have no row here.)
     /// </summary>
-    public class AddressEditor : UserControl
+    public partial class AddressEditor : UserControl
     {
         private const int RowHeight = 24;
         private const int LabelWidth = 80;
