@@ -23,6 +23,9 @@ namespace RenvaTia.Data.Grid.Paging
         // The markers of rows whose entity calls for attention
         private readonly List<GridRowHighlighter> highlighters = new List<GridRowHighlighter>();
 
+        // The field shown beneath each row that holds a value in it; null for none
+        private GridFieldColumn detailColumn;
+
         /// <summary>
         /// Constructor
         /// </summary>
@@ -53,13 +56,32 @@ namespace RenvaTia.Data.Grid.Paging
         }
 
         /// <summary>
-        /// Mark the row as the highlighters pick it out by its entity
+        /// Show the given field of each row's entity on a line of its own beneath the row, where it holds a value
+        /// </summary>
+        public void SetDetailColumn(GridFieldColumn column)
+        {
+            detailColumn = column;
+        }
+
+        /// <summary>
+        /// Mark the row as the highlighters pick it out by its entity, and add its detail line (after the paint
+        /// that fetched the entity is done)
         /// </summary>
         internal void HighlightRow(PagedGridRow row)
         {
             foreach (GridRowHighlighter highlighter in highlighters)
             {
                 highlighter.Apply(row, row.Entity, Columns.Count);
+            }
+
+            string detail = detailColumn?.GetText(row.Entity);
+            if (!string.IsNullOrEmpty(detail) && row.NestedRows.Count == 0 && IsHandleCreated)
+            {
+                BeginInvoke((System.Windows.Forms.MethodInvoker) (() =>
+                {
+                    row.NestedRows.Add(new Divelements.SandGrid.Specialized.SingleCellRow(detail, null));
+                    row.Expanded = true;
+                }));
             }
         }
 
