@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
         private static IEnumerable<FedExPackagingType> GetSpecialServiceTypes(IEnumerable<ShipmentEntity> shipments)
         {
-            var profilesToKeep = new FedExCarrier().GetAvailablePackagingTypes();
+            var profilesToKeep = new FedExCarrier().GetAvailablePackageTypes();
             var shipmentPackageTypes = shipments
                 .Select(s => s.FedEx)
                 .Where(s => s.Service != ((int) FedExServiceType.FedExFreightEconomy) && s.Service != ((int) FedExServiceType.FedExFreight))

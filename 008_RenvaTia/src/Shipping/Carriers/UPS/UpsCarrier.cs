@@ -61,7 +61,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Indicates if accounts are supported
         /// </summary>
-        public override bool HasAccountSupport => true;
+        public override bool SupportsAccountManagement => true;
 
         /// <summary>
         /// Gets the account repository for UPS accounts
@@ -119,7 +119,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Gets the panel to use for this shipment type
         /// </summary>
-        public override RatingPanel CreateShipmentEditor()
+        public override RatingPanel CreateRatingPanel()
         {
             return new UpsCustomsPanel();
         }
@@ -220,14 +220,14 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Update the ShipSense knowledgebase package entity
         /// </summary>
-        protected override void SyncPackagesFromKnowledgebase(KnowledgebaseEntry knowledgebaseEntry, ShipmentEntity shipment)
+        protected override void SyncPackagesWithKnowledgebase(KnowledgebaseEntry knowledgebaseEntry, ShipmentEntity shipment)
         {
             if (shipment.Ups.Packages.RemovedEntitiesTracker == null)
             {
                 shipment.Ups.Packages.RemovedEntitiesTracker = new UpsPackageCollection();
             }
 
-            base.SyncPackagesFromKnowledgebase(knowledgebaseEntry, shipment);
+            base.SyncPackagesWithKnowledgebase(knowledgebaseEntry, shipment);
 
             // Grow the packages collection if we need to
             while (shipment.Ups.Packages.Count < knowledgebaseEntry.Packages.Count())
@@ -254,7 +254,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the packaging types that are available for this shipment type
         /// </summary>
-        public override IEnumerable<int> GetAvailablePackagingTypes(IExcludedPackageTypeService excludedPackageTypeService)
+        public override IEnumerable<int> GetAvailablePackageTypes(IExcludedPackageTypeService excludedPackageTypeService)
         {
             return ((UpsPackagingType[]) Enum.GetValues(typeof(UpsPackagingType))).Cast<int>().Except(GetExcludedPackageTypes(excludedPackageTypeService));
         }
@@ -350,15 +350,15 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             base.PrepareShipment(shipment);
 
-            ApplyServiceDefaults(shipment);
+            ApplyShipmentRules(shipment);
         }
 
         /// <summary>
         /// Update the impacted shipment entity properties based off current shipment/package values and service/package selection rules
         /// </summary>
-        public override void ApplyServiceDefaults(ShipmentEntity shipment)
+        public override void ApplyShipmentRules(ShipmentEntity shipment)
         {
-            base.ApplyServiceDefaults(shipment);
+            base.ApplyShipmentRules(shipment);
 
             UpsServiceType serviceType = (UpsServiceType) shipment.Ups.Service;
             ShipmentEntity serviceShipment = ShipmentTypeManager2.GetShipmentForRating(shipment);
@@ -560,7 +560,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Track the given shipment
         /// </summary>
-        public override DetailSection GetTrackingResult(ShipmentEntity shipment)
+        public override DetailSection GetTracker(ShipmentEntity shipment)
         {
             try
             {
@@ -610,7 +610,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Indicates if the origin and ship addresses of the shipment are the same
         /// </summary>
-        public override bool AddressesMatch(IShipmentEntity shipment)
+        public override bool IsDomesticAddress(IShipmentEntity shipment)
         {
             ArgumentGuard.EnsureArgumentIsNotNull(shipment, nameof(shipment));
 
@@ -622,7 +622,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Gets the best rate result for the shipment.
         /// </summary>
-        public override BestRateResult GetBestRateResults(ShipmentEntity shipment, IBestRateStrategy strategy)
+        public override BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateStrategy strategy)
         {
             IEnumerable<long> excludedAccounts = strategy.GetExcludedAccounts();
 
@@ -663,7 +663,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get a rate result for each package of the shipment, adding packages up to the given count
         /// </summary>
-        public override IEnumerable<CarrierServiceOption> GetShipmentServices(ShipmentEntity shipment, int packageCount = 0)
+        public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int packageCount = 0)
         {
             if (shipment.Ups == null)
             {
@@ -699,14 +699,14 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Indicates if the shipment is unsupported
         /// </summary>
-        protected override bool IsUnsupportedShipment(IShipmentEntity shipment)
+        protected override bool ShouldSkipRating(IShipmentEntity shipment)
         {
             if (ShipmentPersonExtensions.FormatOriginPerson(shipment) == "" && ShipmentPersonExtensions.FormatShipPerson(shipment) == "")
             {
                 return false;
             }
 
-            return base.IsUnsupportedShipment(shipment);
+            return base.ShouldSkipRating(shipment);
         }
 
         /// <summary>

@@ -111,7 +111,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Creates the user control used to pay for shipping
         /// </summary>
-        protected override ShippingSettingsControlBase CreateSettingsControl(ILifetimeScope lifetimeScope)
+        protected override RenvaTia.Shipping.Settings.ShipmentSettingsControl CreateSettingsControl(ILifetimeScope lifetimeScope)
         {
             EndiciaSettingsControl settingsControl = new EndiciaSettingsControl(ResellerType);
             settingsControl.Initialize(ShipmentTypeCode);
@@ -121,9 +121,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Creates the control used for editing a shipment
         /// </summary>
-        protected override ShippingControlBase CreateAdvancedSettingsControl(IRateControl rateControl)
+        protected override RenvaTia.Shipping.Editing.ShipmentEditor2 CreateRatingEditor(RenvaTia.Shipping.Editing.Rating.RateGrid rateControl)
         {
-            return new EndiciaAdvancedShipmentControl(rateControl);
+            return new EndiciaShipmentControl(rateControl);
         }
 
         /// <summary>
@@ -163,9 +163,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Perform additional initialization for a new profile
         /// </summary>
-        public override void LoadProfileData(ShippingProfileEntity profile)
+        public override void ApplyProfileDefaults(ShippingProfileEntity profile)
         {
-            base.LoadProfileData(profile);
+            base.ApplyProfileDefaults(profile);
 
             EndiciaProfileEntity postalProfile = profile.Postal.Endicia;
 
@@ -334,7 +334,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Add additional XML for Endicia
         /// </summary>
-        public override void GenerateTemplateXml(ElementOutline xmlOutline,
+        public override void ApplyTemplateDataSources(ElementOutline xmlOutline,
             Func<ShipmentEntity> shipmentAccessor, Func<ShipmentEntity> originalAccessor)
         {
             Lazy<List<TemplateActionEntry>> selectedActions = new Lazy<List<TemplateActionEntry>>(() => GetActionEntries(shipmentAccessor));
@@ -477,7 +477,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Updates the label format of the shipments matched by the given bucket
         /// </summary>
-        public override void UpdateLabelFormatOfUnprocessedShipments(SqlAdapter adapter, int newLabelFormat, RelationPredicateBucket bucket)
+        public override void SaveRequestedLabelFormat(DataConnection2 adapter, int newLabelFormat, RelationPredicateBucket bucket)
         {
             bucket.Relations.Add(ShipmentEntity.Relations.PostalShipmentEntityUsingShipmentID);
             bucket.Relations.Add(PostalShipmentEntity.Relations.EndiciaShipmentEntityUsingShipmentID);

@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
         /// <summary>
         /// Gets the carrier specific shipping settings
         /// </summary>
-        protected override RenvaTia.Shipping.Settings.ShipmentSettingsControl CreateSettings(ILifetimeScope scope)
+        protected override RenvaTia.Shipping.Settings.ShipmentSettingsControl CreateSettingsControl(ILifetimeScope scope)
         {
             RenvaTia.Shipping.ShipmentSettingsControl control = new RenvaTia.Shipping.ShipmentSettingsControl();
             control.Initialize(ShipmentTypeCode);
@@ -82,7 +82,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
         /// <summary>
         /// Track the given shipment
         /// </summary>
-        public override DetailSection GetTrackingResult(ShipmentEntity shipment)
+        public override DetailSection GetTracker(ShipmentEntity shipment)
         {
             const int unsupportedTrackingErrorId = 18;
             if (shipment.Ups.WorldShipStatus == 1)
@@ -90,7 +90,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
                 throw new ShippingException(ResourceLookup.GetString("", unsupportedTrackingErrorId));
             }
 
-            return base.GetTrackingResult(shipment);
+            return base.GetTracker(shipment);
         }
 
         /// <summary>

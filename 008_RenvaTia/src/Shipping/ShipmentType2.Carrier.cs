@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Autofac;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Editing;
+using RenvaTia.Shipping.Settings;
+using RenvaTia.Shipping.Tracking;
+using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace RenvaTia.Shipping
+{
+    /// <summary>
+    /// The members the carriers (FedEx, UPS, Endicia) override or call on their base; the base type's plainest defaults
+    /// </summary>
+    public abstract partial class ShipmentType2
+    {
+        /// <summary>
+        /// Whether labels of this type can be printed
+        /// </summary>
+        public virtual bool SupportsPrinting => false;
+
+        /// <summary>
+        /// Whether the user manages carrier accounts of this type
+        /// </summary>
+        public virtual bool SupportsAccountManagement => false;
+
+        /// <summary>
+        /// Whether the type must be set up (an account) before it is used
+        /// </summary>
+        public virtual bool RequiresProfile => false;
+
+        /// <summary>
+        /// Whether the type is set up: it has an account
+        /// </summary>
+        public virtual bool IsProfileConfigured => HasAccounts;
+
+        /// <summary>
+        /// Whether rates are had per carrier account
+        /// </summary>
+        public virtual bool IsAccountBasedRateSupported => false;
+
+        /// <summary>
+        /// Whether the user may choose the shipment's packaging type
+        /// </summary>
+        public virtual bool SupportsPackageTypes => false;
+
+        /// <summary>
+        /// The service types that can be chosen, less those excluded in the given settings; the base type has none
+        /// </summary>
+        public virtual IEnumerable<int> GetAvailableServiceTypes(ShipmentSettingsContext settings) => Enumerable.Empty<int>();
+
+        /// <summary>
+        /// The service types that can be chosen under the current settings
+        /// </summary>
+        public virtual IEnumerable<int> GetAvailableServiceTypes() => GetAvailableServiceTypes(null);
+
+        /// <summary>
+        /// The service types the user excluded; the base type keeps none
+        /// </summary>
+        public virtual IEnumerable<int> GetExcludedServiceTypes(ShipmentSettingsContext settings) => Enumerable.Empty<int>();
+
+        /// <summary>
+        /// The packaging types that can be chosen, less those the service excludes; the base type has none
+        /// </summary>
+        public virtual IEnumerable<int> GetAvailablePackageTypes(IExcludedPackageTypeService excludedPackageTypeService) => Enumerable.Empty<int>();
+
+        /// <summary>
+        /// The packaging types that can be chosen under the current settings
+        /// </summary>
+        public virtual IEnumerable<int> GetAvailablePackageTypes() => GetAvailablePackageTypes(null);
+
+        /// <summary>
+        /// The packaging types the user excluded for this type
+        /// </summary>
+        public virtual IEnumerable<int> GetExcludedPackageTypes(IExcludedPackageTypeService excludedPackageTypeService) =>
+            excludedPackageTypeService?.GetExcludedPackageTypes(this).Select(x => x.PackageType) ?? Enumerable.Empty<int>();
+
+        /// <summary>
+        /// Create the control of this type's settings
+        /// </summary>
+        protected virtual Settings.ShipmentSettingsControl CreateSettingsControl(ILifetimeScope lifetimeScope)
+        {
+            Settings.ShipmentSettingsControl settingsControl = new Settings.ShipmentSettingsControl();
+            settingsControl.Initialize(ShipmentTypeCode);
+
+            return settingsControl;
+        }
+
+        /// <summary>
+        /// Create the customs panel of this type; the base type has none
+        /// </summary>
+        public virtual RatingPanel CreateRatingPanel() => null;
+
+        /// <summary>
+        /// Create the type's own editor of the shipment; the base type has none
+        /// </summary>
+        public virtual ShipmentEditor CreateShipmentEditor() => null;
+
+        /// <summary>
+        /// Set the carrier's defaults on a new shipment; the base type has none
+        /// </summary>
+        public virtual void ApplyNewShipmentDefaults(ShipmentEntity shipment)
+        {
+        }
+
+        /// <summary>
+        /// Set the carrier's defaults on a shipping profile; the base type has none
+        /// </summary>
+        public virtual void ApplyProfileDefaults(ShippingProfileEntity profile)
+        {
+        }
+
+        /// <summary>
+        /// Set the carrier's defaults on the shipment; the base type has none
+        /// </summary>
+        public virtual void ApplyShipmentDefaults(ShipmentEntity shipment)
+        {
+        }
+
+        /// <summary>
+        /// Make the shipment's carrier data valid; the base type has no rules
+        /// </summary>
+        public virtual void ApplyShipmentRules(ShipmentEntity shipment)
+        {
+        }
+
+        /// <summary>
+        /// The weights of the shipment's packages; the base type knows no packages
+        /// </summary>
+        protected virtual IEnumerable<(double actualWeight, bool hasAdditionalWeight, double additionalWeight)> GetPackageWeights(IShipmentEntity shipment) =>
+            Enumerable.Empty<(double, bool, double)>();
+
+        /// <summary>
+        /// Whether the shipment stays in the country it leaves from
+        /// </summary>
+        public virtual bool IsDomesticShipment(IShipmentEntity shipment) => IsDomesticAddress(shipment);
+
+        /// <summary>
+        /// The tracking details of the shipment; only types that track have them
+        /// </summary>
+        public virtual DetailSection GetTracker(ShipmentEntity shipment) => throw new NotSupportedException(ShipmentTypeName);
+
+        /// <summary>
+        /// Add the carrier's elements to the template data; the base type adds none
+        /// </summary>
+        public virtual void ApplyTemplateDataSources(ElementOutline container, Func<ShipmentEntity> shipment, Func<ShipmentEntity> loaded)
+        {
+        }
+
+        /// <summary>
+        /// Clear the carrier's data set when the shipment was processed; the base type keeps none
+        /// </summary>
+        public virtual void ClearSmartPostApplicationId(ShipmentEntity shipment)
+        {
+        }
+
+        /// <summary>
+        /// Store the requested label format on the carrier rows of the unprocessed shipments in the bucket; the base type has none
+        /// </summary>
+        public virtual void SaveRequestedLabelFormat(DataConnection2 adapter, int thermalLanguage, RelationPredicateBucket bucket)
+        {
+        }
+
+        /// <summary>
+        /// Whether the shipment is not rated
+        /// </summary>
+        protected virtual bool ShouldSkipRating(IShipmentEntity shipment) => false;
+
+        /// <summary>
+        /// The web address the shipment is tracked at; the base type has none
+        /// </summary>
+        protected virtual string GetTrackingUrl(ShipmentEntity shipment) => string.Empty;
+
+        /// <summary>
+        /// Whether shipments of this type can need a customs declaration
+        /// </summary>
+        public virtual bool RequiresCustoms => true;
+
+        /// <summary>
+        /// Whether a processed shipment's label can be voided
+        /// </summary>
+        public virtual bool SupportsVoid => false;
+
+        /// <summary>
+        /// Create the carrier's child rows of the shipment; the base type has none
+        /// </summary>
+        public virtual void CreateShipmentChild(ShipmentEntity parentShipment)
+        {
+        }
+
+        /// <summary>
+        /// Bring the carrier's data of the shipment up to date before it is saved; the base type has none
+        /// </summary>
+        protected virtual void PerformUpdateShipment(ShipmentEntity shipment, bool isFinal)
+        {
+        }
+
+        /// <summary>
+        /// Update the shipment from what its processing created; the base type keeps nothing more
+        /// </summary>
+        public virtual void UpdateProcessedShipment(ShipmentEntity shipment)
+        {
+        }
+
+        /// <summary>
+        /// Track the shipment with the carrier; only types that track can
+        /// </summary>
+        public virtual TrackingResult TrackShipment(ShipmentEntity shipment) => throw new NotSupportedException(ShipmentTypeName);
+    }
+}
