@@ -28,9 +28,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Bind the combo boxes to their enum values
         /// </summary>
-        public override void BindComboBoxes()
+        public override void LoadEnumOptions()
         {
-            base.BindComboBoxes();
+            base.LoadEnumOptions();
 
             EnumDescriptions.BindEnum<TermsOfSale>(invoiceTermsOfSale);
             EnumDescriptions.BindEnum<CommercialInvoicePurpose2>(invoicePurpose);
@@ -128,9 +128,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Save the values of the controls to all the shipment entities that were loaded in LoadShipments()
         /// </summary>
-        public override void SaveToShipments()
+        public override void SaveShipments()
         {
-            base.SaveToShipments();
+            base.SaveShipments();
 
             foreach (ShipmentEntity shipment in LoadedShipments)
             {

@@ -180,7 +180,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         /// <summary>
         /// Gets the packaging types selected in the UI
         /// </summary>
-        public override IEnumerable<int> GetProcessedActionIds() => groupBoxPackagingTypes.GetSettings().Cast<int>();
+        public override IEnumerable<int> GetProcessedActionIds() => groupBoxPackagingTypes.GetSelectedPackageTypes().Cast<int>();
 
         /// <summary>
         /// Save the changes made to the UPS settings
@@ -217,7 +217,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         /// <summary>
         /// Gets the services selected in the UI
         /// </summary>
-        public override IEnumerable<int> GetProcessingActionIds() => upsServices.GetSettings()
+        public override IEnumerable<int> GetProcessingActionIds() => upsServices.GetSelectedServiceTypes()
             .Select(x => (int)x)
             .ToList();
 
