@@ -29,5 +29,17 @@ namespace RenvaTia.Shipping
         /// </summary>
         public static void EnsureShipmentLoaded(ShipmentEntity shipment) =>
             ShipmentTypeManager.CreateForShipment(shipment).LoadShipmentData(shipment, false);
+
+        /// <summary>
+        /// The shipment and package number shown for the shipment ("shipment.packages"): its ID and the number of its packages
+        /// </summary>
+        public static IntegerPair GetNumberForDisplay(ShipmentEntity shipment) =>
+            new IntegerPair((int) shipment.ShipmentID, ShipmentTypeManager.CreateForShipment(shipment).GetPackageCount(shipment));
+
+        /// <summary>
+        /// Whether the label format of the shipment type is kept in its profile, so the editor links to the profile instead
+        /// </summary>
+        public static bool RequiresProfileLink(ShipmentTypeCode shipmentTypeCode) =>
+            ShipmentTypeManager.ResolveShipmentType(shipmentTypeCode).RequiresProfile;
     }
 }
