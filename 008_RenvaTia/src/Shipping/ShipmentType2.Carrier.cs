@@ -171,6 +171,11 @@ namespace RenvaTia.Shipping
         protected virtual bool ShouldSkipRating(IShipmentEntity shipment) => false;
 
         /// <summary>
+        /// Whether the shipment can be rated: it is not skipped
+        /// </summary>
+        protected bool IsShipmentSupportedForRating(IShipmentEntity shipment) => !ShouldSkipRating(shipment);
+
+        /// <summary>
         /// The web address the shipment is tracked at; the base type has none
         /// </summary>
         protected virtual string GetTrackingUrl(ShipmentEntity shipment) => string.Empty;

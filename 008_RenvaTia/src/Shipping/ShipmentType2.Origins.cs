@@ -35,9 +35,9 @@ namespace RenvaTia.Shipping
 
         /// <summary>
         /// Fill the origin address of the shipment from the chosen origin; an address entered by hand stays as it is, and
-        /// carriers with accounts fill the account's address in their own override
+        /// carriers with accounts fill the account's address in their own override; false when the chosen origin stands nowhere
         /// </summary>
-        public virtual void OriginChanged(ShipmentEntity shipment, AddressEntity person, long originID)
+        public virtual bool OriginChanged(ShipmentEntity shipment, AddressEntity person, long originID)
         {
             if (originID == (long) OriginType.Store)
             {
@@ -50,7 +50,11 @@ namespace RenvaTia.Shipping
                 {
                     AddressEntity.CopyTrimmedFields(origin.AsPersonAdapter(), person);
                 }
+
+                return origin != null;
             }
+
+            return true;
         }
     }
 }

@@ -367,7 +367,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipment.FedEx.ImporterPhone = "";
 
             // Load the COD origin address, or clear it if it can't be loaded
-            if (!LoadOriginAddress(shipment, new AddressEntity(shipment.FedEx, nameof(shipment.FedEx)), shipment.FedEx.CodOriginID))
+            if (!OriginChanged(shipment, new AddressEntity(shipment.FedEx, nameof(shipment.FedEx)), shipment.FedEx.CodOriginID))
             {
                 AddressEntity.Clear(shipment.FedEx, nameof(shipment.FedEx));
             }
@@ -550,7 +550,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             ValidateHoldDate(shipment);
 
-            if (!LoadOriginAddress(shipment, new AddressEntity(shipment.FedEx, ""), shipment.FedEx.CodOriginID))
+            if (!OriginChanged(shipment, new AddressEntity(shipment.FedEx, ""), shipment.FedEx.CodOriginID))
             {
                 shipment.FedEx.CodOriginID = (long) FedExCodOriginID.Store;
             }
