@@ -346,9 +346,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Prepares the shipment data
         /// </summary>
-        public override void PrepareShipment(ShipmentEntity shipment)
+        public override void ApplyShipmentDefaults(ShipmentEntity shipment)
         {
-            base.PrepareShipment(shipment);
+            base.ApplyShipmentDefaults(shipment);
 
             ApplyShipmentRules(shipment);
         }
