@@ -338,7 +338,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			// fedexAccount
 			// 
 			this.fedexAccount.AddressSelector = null;
-			this.fedexAccount.AvailableFields = ((RenvaTia.Data.Controls.ValidationFlags)(((((((((((RenvaTia.Data.Controls.ValidationFlags.FullName | RenvaTia.Data.Controls.ValidationFlags.Company) 
+			this.fedexAccount.AvailableFields = ((RenvaTia.Data.Controls.ValidationFlags)(((((((((((RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company) 
             | RenvaTia.Data.Controls.ValidationFlags.Street) 
             | RenvaTia.Data.Controls.ValidationFlags.City) 
             | RenvaTia.Data.Controls.ValidationFlags.State) 

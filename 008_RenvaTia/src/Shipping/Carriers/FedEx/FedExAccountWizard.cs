@@ -913,7 +913,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             // 
             // accountSettingsControl
             // 
-            accountSettingsControl.AvailableFields = ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.CountryCode | ValidationFlags.Residential | ValidationFlags.Email | ValidationFlags.Phone | ValidationFlags.Website;
+            accountSettingsControl.AvailableFields = ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Residential | ValidationFlags.Email | ValidationFlags.Phone | ValidationFlags.Website;
             accountSettingsControl.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             accountSettingsControl.Location = new Point(26, 10);
             accountSettingsControl.MaxStreetLines = 2;

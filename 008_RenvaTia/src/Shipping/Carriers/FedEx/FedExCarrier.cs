@@ -48,7 +48,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         static readonly ILog log = LogManager.GetLogger(typeof(FedExCarrier));
 
         private readonly ShipmentSettingsContext serviceSettings;
-        private readonly PackagingSettingsContext packagingSettings;
+        private readonly IExcludedPackageTypeService packagingSettings;
         private readonly TimeProviderBase dateProvider;
         private IShipmentTypeApi apiClient;
 
@@ -62,7 +62,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Constructor
         /// </summary>
-        public FedExCarrier(ShipmentSettingsContext serviceSettings, PackagingSettingsContext packagingSettings, TimeProviderBase dateProvider)
+        public FedExCarrier(ShipmentSettingsContext serviceSettings, IExcludedPackageTypeService packagingSettings, TimeProviderBase dateProvider)
         {
             this.serviceSettings = serviceSettings;
             this.packagingSettings = packagingSettings;
@@ -107,7 +107,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the service types that are available based on the given settings.
         /// </summary>
-        public override IEnumerable<int> GetAvailableServices(ShipmentSettingsContext settings)
+        public override IEnumerable<int> GetAvailableServiceTypes(ShipmentSettingsContext settings)
         {
             return Enum.GetValues(typeof(FedExServiceType)).Cast<int>().ToList().Except(GetExcludedServiceTypes(settings));
         }
@@ -115,17 +115,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the service types that are available based on the current settings.
         /// </summary>
-        public override IEnumerable<int> GetAvailableServices()
+        public override IEnumerable<int> GetAvailableServiceTypes()
         {
-            return GetAvailableServices(serviceSettings);
+            return GetAvailableServiceTypes(serviceSettings);
         }
 
         /// <summary>
         /// Gets the packaging types that are available based on the given settings.
         /// </summary>
-        public override IEnumerable<int> GetAvailablePackagingTypes(PackagingSettingsContext settings)
+        public override IEnumerable<int> GetAvailablePackagingTypes(IExcludedPackageTypeService settings)
         {
-            return Enum.GetValues(typeof(FedExPackagingType)).Cast<int>().ToList().Except(GetExcludedPackagingTypes(settings));
+            return Enum.GetValues(typeof(FedExPackagingType)).Cast<int>().ToList().Except(GetExcludedPackageTypes(settings));
         }
 
         /// <summary>
@@ -561,7 +561,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             List<FedExServiceType> validServiceTypes = FedExRules.GetAvailableServiceTypes(clonedShipment);
             if (!validServiceTypes.Contains(serviceType))
             {
-                IEnumerable<FedExServiceType> allowedServiceTypes = GetAvailableServices().ToList().Cast<FedExServiceType>();
+                IEnumerable<FedExServiceType> allowedServiceTypes = GetAvailableServiceTypes().ToList().Cast<FedExServiceType>();
                 validServiceTypes = validServiceTypes.Intersect(allowedServiceTypes).ToList();
 
                 if (validServiceTypes.Any())

@@ -105,11 +105,11 @@ namespace RenvaTia.Shipping.Carriers.UPS.OpenAccount
             // 
             // addressControl
             // 
-            this.addressControl.Selection = ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.StateProv | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Email | ValidationFlags.Phone;
+            this.addressControl.Selection = ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Email | ValidationFlags.Phone;
             this.addressControl.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.addressControl.Location = new Point(6, 14);
             this.addressControl.Name = "addressControl";
-            this.addressControl.DefaultSelection = ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.StateProv | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Email | ValidationFlags.Phone;
+            this.addressControl.DefaultSelection = ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Email | ValidationFlags.Phone;
             this.addressControl.Size = new Size(355, 357);
             this.addressControl.TabIndex = 1;
             // 
