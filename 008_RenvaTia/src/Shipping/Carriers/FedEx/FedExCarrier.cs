@@ -942,7 +942,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         protected override bool ShouldSkipRating(IShipmentEntity shipment)
         {
             // Domestic SmartPost single package shipments with a hub are not skipped
-            if (FedExRules.HasSmartPostHub(shipment) && GeographyUtility.IsDomestic(shipment.ShipPerson) &&
+            if (FedExRules.HasSmartPostHub(shipment) && shipment.ShipPerson.IsDomesticAddress() &&
                 shipment.FedEx.Service == (int) FedExServiceType.SmartPostSinglePackage)
             {
                 return false;

@@ -368,7 +368,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.FedEx)]
     [ComponentRegistration(ComponentLifetime.Singleton)]
-    public class FedExCarrier2 : AccountRepositoryBase<FedExAccountEntity, IFedExAccountEntity>, ShipmentTypeProcessor
+    public class FedExCarrier2 : AccountRepositoryBase<FedExAccountEntity, IFedExAccountEntity>, CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity>
     {
         /// <summary>
         /// The accounts currently in the database
