@@ -284,7 +284,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipment.FedEx.CodAmount = shipment.Order.OrderTotal;
             shipment.FedEx.CodPaymentType = (int) FedExCodPaymentType.Any;
             shipment.FedEx.CodAddFreight = true;
-            shipment.FedEx.CodOriginID = (long) FedExCodOriginID.Shipper;
+            shipment.FedEx.CodOriginID = (long) Settings.Origin.OriginType.Account;
             shipment.FedEx.CodTrackingFormID = "";
             shipment.FedEx.CodTrackingNumber = "";
             shipment.FedEx.CodTIN = string.Empty;
@@ -327,7 +327,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipment.FedEx.CustomsRecipientIdentificationType = (int)FedExCustomsRecipientIdentificationType.None;
             shipment.FedEx.CustomsRecipientIdentificationValue = string.Empty;
 
-            shipment.FedEx.CustomsOptionsType = (int)FedExCustomsOptionType.CloseFriend;
+            shipment.FedEx.CustomsOptionsType = (int)CustomsOptionsType.CloseFriend;
             shipment.FedEx.CustomsOptionsDesription = string.Empty;
             shipment.FedEx.CustomsExportFilingOption = (int)FedExCustomsExportFilingOption.FilingElectronicallyOrThroughFpAndS;
 
@@ -479,7 +479,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             // Defaults
             profile.FedEx.FedExAccountID = accountid;
-            profile.OriginID = (long) FedExOriginID.Shipper;
+            profile.OriginID = (long) Settings.Origin.OriginType.Account;
 
             profile.FedEx.ResidentialDetermination = (int) FedExOriginResidentialDetermination.FromAddressValidation;
             profile.FedEx.Service = (int) FedExServiceType.PriorityOvernight;
@@ -552,7 +552,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (!LoadOriginAddress(shipment, new AddressEntity(shipment.FedEx, ""), shipment.FedEx.CodOriginID))
             {
-                shipment.FedEx.CodOriginID = (long) FedExCodOriginID.Store;
+                shipment.FedEx.CodOriginID = (long) Settings.Origin.OriginType.Store;
             }
 
             FedExServiceType serviceType = (FedExServiceType) shipment.FedEx.Service;

@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public FedExPackageViewModel(ShipmentEntity shipment, FedExPackageEntity package, int index)
         {
-            shipment.FedEx.ThrowIfNull(nameof(shipment.FedEx));
+            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.FedEx, nameof(shipment.FedEx));
 
             this.shipment = shipment;
             this.package = package;

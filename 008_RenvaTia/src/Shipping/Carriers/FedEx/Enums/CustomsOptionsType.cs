@@ -16,5 +16,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Enums
         Rejected = 8,
         Replacement = 9,
         Trial = 10,
+        CloseFriend = 11,
     }
 }
