@@ -186,7 +186,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             if (shipment.FedEx == null)
             {
-                ShipmentCloner.HandleMissingCarrier(shipment);
+                ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
             }
 
             if (!shipment.FedEx.Packages.Any())
@@ -556,7 +556,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             }
 
             FedExServiceType serviceType = (FedExServiceType) shipment.FedEx.Service;
-            ShipmentEntity clonedShipment = ShipmentCloner.Clone(shipment);
+            ShipmentEntity clonedShipment = Data.EntityCollectionHelper.Clone(shipment);
 
             List<FedExServiceType> validServiceTypes = FedExRules.GetAvailableServiceTypes(clonedShipment);
             if (!validServiceTypes.Contains(serviceType))
@@ -808,7 +808,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the tracking details of the shipment.
         /// </summary>
-        public override DetailSection GetTracker(ShipmentEntity shipment)
+        public override DetailSection GetTrackingResult(ShipmentEntity shipment)
         {
             try
             {

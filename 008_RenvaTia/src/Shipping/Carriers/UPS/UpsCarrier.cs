@@ -502,7 +502,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Gets the shipment package represented by the specified package index in the entity.
         /// </summary>
-        public override ShipmentParcel CreatePackage(ShipmentEntity shipment, int packageIndex)
+        public override ShipmentParcel GetParcelDetail(ShipmentEntity shipment, int packageIndex)
         {
             if (shipment == null)
             {
@@ -622,7 +622,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Gets the best rate result for the shipment.
         /// </summary>
-        public override BestRateResult GetBestRateResults(ShipmentEntity shipment, IBestRateStrategy strategy)
+        public override BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateStrategy strategy)
         {
             IEnumerable<long> excludedAccounts = strategy.GetExcludedAccounts();
 
@@ -663,7 +663,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get a rate result for each package of the shipment, adding packages up to the given count
         /// </summary>
-        public override IEnumerable<CarrierServiceOption> GetShipmentServices(ShipmentEntity shipment, int packageCount = 0)
+        public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int packageCount = 0)
         {
             if (shipment.Ups == null)
             {
