@@ -895,7 +895,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateStrategy strategy)
         {
-            IEnumerable<long> excludedAccountIds = strategy.GetExcludedAccountIds();
+            IEnumerable<long> excludedAccountIds = strategy.GetExcludedAccounts();
 
             if (FedExAccountCache.GetReadOnlyAccounts().Where(account => !excludedAccountIds.Contains(account.AccountId)).Any())
             {
