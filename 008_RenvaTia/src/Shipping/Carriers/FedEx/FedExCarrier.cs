@@ -186,7 +186,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             if (shipment.FedEx == null)
             {
-                ShipmentCloner.HandleMissingCarrier(shipment);
+                ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
             }
 
             if (!shipment.FedEx.Packages.Any())
@@ -284,7 +284,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipment.FedEx.CodAmount = shipment.Order.OrderTotal;
             shipment.FedEx.CodPaymentType = (int) FedExCodPaymentType.Any;
             shipment.FedEx.CodAddFreight = true;
-            shipment.FedEx.CodOriginID = (long) FedExCodOriginID.Shipper;
+            shipment.FedEx.CodOriginID = (long) Settings.Origin.OriginType.Account;
             shipment.FedEx.CodTrackingFormID = "";
             shipment.FedEx.CodTrackingNumber = "";
             shipment.FedEx.CodTIN = string.Empty;
@@ -327,7 +327,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             shipment.FedEx.CustomsRecipientIdentificationType = (int)FedExCustomsRecipientIdentificationType.None;
             shipment.FedEx.CustomsRecipientIdentificationValue = string.Empty;
 
-            shipment.FedEx.CustomsOptionsType = (int)FedExCustomsOptionType.CloseFriend;
+            shipment.FedEx.CustomsOptionsType = (int)CustomsOptionsType.CloseFriend;
             shipment.FedEx.CustomsOptionsDesription = string.Empty;
             shipment.FedEx.CustomsExportFilingOption = (int)FedExCustomsExportFilingOption.FilingElectronicallyOrThroughFpAndS;
 
@@ -479,7 +479,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             // Defaults
             profile.FedEx.FedExAccountID = accountid;
-            profile.OriginID = (long) FedExOriginID.Shipper;
+            profile.OriginID = (long) Settings.Origin.OriginType.Account;
 
             profile.FedEx.ResidentialDetermination = (int) FedExOriginResidentialDetermination.FromAddressValidation;
             profile.FedEx.Service = (int) FedExServiceType.PriorityOvernight;
@@ -552,11 +552,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (!OriginChanged(shipment, new AddressEntity(shipment.FedEx, ""), shipment.FedEx.CodOriginID))
             {
-                shipment.FedEx.CodOriginID = (long) FedExCodOriginID.Store;
+                shipment.FedEx.CodOriginID = (long) Settings.Origin.OriginType.Store;
             }
 
             FedExServiceType serviceType = (FedExServiceType) shipment.FedEx.Service;
-            ShipmentEntity clonedShipment = ShipmentCloner.Clone(shipment);
+            ShipmentEntity clonedShipment = Data.EntityCollectionHelper.Clone(shipment);
 
             List<FedExServiceType> validServiceTypes = FedExRules.GetAvailableServiceTypes(clonedShipment);
             if (!validServiceTypes.Contains(serviceType))
@@ -895,7 +895,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateStrategy strategy)
         {
-            IEnumerable<long> excludedAccountIds = strategy.GetExcludedAccountIds();
+            IEnumerable<long> excludedAccountIds = strategy.GetExcludedAccounts();
 
             if (FedExAccountCache.GetReadOnlyAccounts().Where(account => !excludedAccountIds.Contains(account.AccountId)).Any())
             {
@@ -942,7 +942,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         protected override bool ShouldSkipRating(IShipmentEntity shipment)
         {
             // Domestic SmartPost single package shipments with a hub are not skipped
-            if (FedExRules.HasSmartPostHub(shipment) && GeographyUtility.IsDomestic(shipment.ShipPerson) &&
+            if (FedExRules.HasSmartPostHub(shipment) && shipment.ShipPerson.IsDomesticAddress() &&
                 shipment.FedEx.Service == (int) FedExServiceType.SmartPostSinglePackage)
             {
                 return false;

@@ -502,7 +502,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Gets the shipment package represented by the specified package index in the entity.
         /// </summary>
-        public override ShipmentParcel CreatePackage(ShipmentEntity shipment, int packageIndex)
+        public override ShipmentParcel GetParcelDetail(ShipmentEntity shipment, int packageIndex)
         {
             if (shipment == null)
             {
