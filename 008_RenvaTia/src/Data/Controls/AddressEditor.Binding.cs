@@ -1,5 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
+using RenvaTia.AddressValidation;
+using RenvaTia.Data.Model.EntityClasses;
 
 namespace RenvaTia.Data.Controls
 {
@@ -49,6 +51,26 @@ namespace RenvaTia.Data.Controls
                 UpdateFieldState();
             }
         }
+
+        /// <summary>
+        /// The store the edited addresses belong to
+        /// </summary>
+        public StoreEntity Store { get; set; }
+
+        /// <summary>
+        /// The validated addresses known for the edited addresses
+        /// </summary>
+        public ValidationResult ValidatedAddress { get; set; }
+
+        /// <summary>
+        /// Where the editor's addresses may be taken from (none when null)
+        /// </summary>
+        public object AccountSource { get; set; }
+
+        /// <summary>
+        /// Whether the editor shows another editor's address copied in rather than its own
+        /// </summary>
+        public bool IsLinked => displayMode == AddressDisplayMode.ReadOnly;
 
         /// <summary>
         /// Show the other editor's fields as they stand there (a field differing among its addresses stays so)

@@ -44,7 +44,7 @@ namespace RenvaTia.Email.Outlook
                                                                          EmailOutboundRelationFields.RelationType == 1);
             PredicatePagingSource source = new PredicatePagingSource(EntityType.EmailOutboundRelationEntity, bucket);
 
-            pagedGrid.Initialize();
+            pagedGrid.InitializeGrid();
             pagedGrid.AttachHost(new ColumnDefinition(emailAccountColumnID, GridColumnContext.Standard, null));
             pagedGrid.AttachToForm(this);
             pagedGrid.OpenPagingSource(source);

@@ -60,7 +60,7 @@ namespace RenvaTia.Email.Outlook
             entityCache = new Data.Grid.Paging.EntityCache(EntityType.EmailOutboundEntity, null, true);
             entityCache.Changed += new CacheChangedHandler(OnCacheChanged);
 
-            EmailGrid.Initialize();
+            EmailGrid.InitializeGrid();
             EmailGrid.AttachHost(CreateGridLayout());
             EmailGrid.AttachToForm(parentForm);
 

@@ -156,7 +156,7 @@ namespace RenvaTia.Stores.Communication
         {
             if (changes.GetChanged().Count + changes.GetRemoved().Count > 0)
             {
-                grid.ShowPrimaryGrid();
+                grid.Reload();
             }
             else
             {

@@ -292,8 +292,8 @@ namespace RenvaTia.Stores.Content.Controls
         /// </summary>
         public void RefreshEditors()
         {
-            shipAddress.Bind(new AddressEntity(Order, BindingPrefix.Ship));
-            billAddress.Bind(new AddressEntity(Order, BindingPrefix.Bill));
+            shipAddress.LoadEntity(new AddressEntity(Order, BindingPrefix.Ship));
+            billAddress.LoadEntity(new AddressEntity(Order, BindingPrefix.Bill));
         }
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace RenvaTia.Stores.Content.Controls
         private void UpdateBind()
         {
             billAddress.Store = SelectedStore;
-            billAddress.Bind(new AddressEntity(Order, BindingPrefix.Bill));
+            billAddress.LoadEntity(new AddressEntity(Order, BindingPrefix.Bill));
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace RenvaTia.Stores.Content.Controls
         private void UpdateShipBind()
         {
             shipAddress.Store = SelectedStore;
-            shipAddress.Bind(new AddressEntity(Order, BindingPrefix.Ship));
+            shipAddress.LoadEntity(new AddressEntity(Order, BindingPrefix.Ship));
         }
 
         /// <summary>
@@ -550,12 +550,12 @@ namespace RenvaTia.Stores.Content.Controls
             if (fieldPrefixing == BindingPrefix.Ship)
             {
                 shipAddress.Store = SelectedStore;
-                shipAddress.Bind(person);
+                shipAddress.LoadEntity(person);
             }
             else if (fieldPrefixing == BindingPrefix.Bill)
             {
                 billAddress.Store = SelectedStore;
-                billAddress.Bind(person);
+                billAddress.LoadEntity(person);
             }
         }
 
@@ -912,7 +912,7 @@ namespace RenvaTia.Stores.Content.Controls
             this.shipAddress.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.shipAddress.AddressFieldsEnabled = false;
             this.shipAddress.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
-            this.shipAddress.Title = "";
+            this.shipAddress.FullName = "";
             this.shipAddress.Location = new Point(0, 185);
             this.shipAddress.Name = "shipAddress";
             this.shipAddress.Store = null;
@@ -923,7 +923,7 @@ namespace RenvaTia.Stores.Content.Controls
             this.billAddress.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.billAddress.AddressFieldsEnabled = false;
             this.billAddress.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
-            this.billAddress.Title = "";
+            this.billAddress.FullName = "";
             this.billAddress.Location = new Point(283, 185);
             this.billAddress.Name = "billAddress";
             this.billAddress.Store = null;
