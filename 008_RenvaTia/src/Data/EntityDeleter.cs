@@ -253,7 +253,7 @@ namespace RenvaTia.Data
             }
 
             // Let the store clean up its own settings
-            StoreShipSettingsLookup.GetSettings(store).DeleteStoreData(adapter);
+            StoreShipSettingsLookup.GetStoreType(store).DeleteRelatedAccounts(adapter);
 
             // Clear out anything tracked for the store by the actions
             ActionManager.RemoveStore(store.StoreID);

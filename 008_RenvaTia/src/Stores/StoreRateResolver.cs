@@ -141,5 +141,12 @@ namespace RenvaTia.Stores
             newStore.Enabled = true;
             newStore.SetupComplete = false;
         }
+
+        /// <summary>
+        /// Delete any entities that are specific to the store's implementation (a store type without such has none)
+        /// </summary>
+        public virtual void DeleteRelatedAccounts(DataConnection2 adapter)
+        {
+        }
     }
 }
