@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Shipping.DalvaVel.DTOs;
+using RenvaTia.Stores.Content.Controls;
 
 namespace RenvaTia.Shipping.DalvaVel;
 
@@ -39,4 +40,9 @@ public interface DalvaVelClient
     /// Connect a Stamps account
     /// </summary>
     Task<Result2<string>> ConnectStampsAccount(string username, string password);
+
+    /// <summary>
+    /// Parse an address written as text into its parts
+    /// </summary>
+    Task<RecognizedAddress> RecognizeAddress(string address);
 }
