@@ -148,14 +148,14 @@ namespace RenvaTia.Shipping.Carriers.OnTrac
             // addressControl
             // 
             this.addressEditor.CountryComboBox = null;
-            this.addressEditor.Enforceable = ValidationFlags.City | ValidationFlags.PostalCode | ValidationFlags.StreetLine1 | ValidationFlags.StreetLine2 | ValidationFlags.StreetLine3 | ValidationFlags.Residential | ValidationFlags.State | ValidationFlags.Country;
+            this.addressEditor.Enforceable = ValidationFlags.City | ValidationFlags.PostalCode | ValidationFlags.Street | ValidationFlags.Residential | ValidationFlags.State | ValidationFlags.Country;
             this.addressEditor.EnforceCountryCode = false;
             this.addressEditor.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.addressEditor.Heading = "";
             this.addressEditor.Location = new Point(15, 101);
             this.addressEditor.MaxStreetLines = 1;
             this.addressEditor.Name = "addressControl";
-            this.addressEditor.NamedComponents = ValidationFlags.City | ValidationFlags.PostalCode | ValidationFlags.StreetLine1 | ValidationFlags.StreetLine2 | ValidationFlags.StreetLine3 | ValidationFlags.Residential;
+            this.addressEditor.NamedComponents = ValidationFlags.City | ValidationFlags.PostalCode | ValidationFlags.Street | ValidationFlags.Residential;
             this.addressEditor.Size = new Size(355, 279);
             this.addressEditor.TabIndex = 0;
             this.addressEditor.SelectedCountryChanged += this.OnCountryChanged;

@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
     /// </summary>
     public class EndiciaShipmentType : PostalShipmentTypeBase
     {
-        private ICarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity> accountStore;
+        private ICarrierAccountFinder<EndiciaAccountEntity, IEndiciaAccountEntity> accountStore;
 
         /// <summary>
         /// The ShipmentTypeCode enumeration value that represents this provider.
@@ -63,9 +63,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// The carrier account store
         /// </summary>
-        public ICarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity> AccountStore
+        public ICarrierAccountFinder<EndiciaAccountEntity, IEndiciaAccountEntity> AccountStore
         {
-            get { return accountStore ?? (accountStore = new EndiciaAccountRepository()); }
+            get { return accountStore ?? (accountStore = new EndiciaAccountManager()); }
             set { accountStore = value; }
         }
 
@@ -129,7 +129,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets the accounts.
         /// </summary>
-        public virtual List<EndiciaAccountEntity> Accounts => AccountStore.Accounts.ToList();
+        public virtual List<EndiciaAccountEntity> Accounts => AccountStore.LookupAccounts.ToList();
 
         /// <summary>
         /// Indicates if tracking is supported.
@@ -205,7 +205,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             if (shipment.ShipmentType == (int) ShipmentTypeCode.Endicia)
             {
-                shipment.InsuranceProvider = EndiciaInsuranceUtility.UseCarrierInsurance() ?
+                shipment.InsuranceProvider = EndiciaInsuranceCheck.IsInsuranceActive() ?
                     (int) InsuranceProvider.Carrier :
                     (int) InsuranceProvider.RenvaTia;
             }
@@ -226,7 +226,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public static bool IsScanBasedReturnEnabled(ShipmentEntity shipment)
         {
-            using (ILifetimeScope lifetimeScope = IoC.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 EditionFeatureLevel postalSbrLevel = lifetimeScope.Resolve<ILicenseService>()
                     .CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
@@ -313,7 +313,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         public override CarrierRequest CreateGetRatesRequest(ShipmentEntity shipment)
         {
             // Get the account
-            IEndiciaAccountEntity account = EndiciaAccountManager.GetAccount(shipment.Postal.Endicia.EndiciaAccountID);
+            IEndiciaAccountEntity account = AccountStore.GetAccountById(shipment.Postal.Endicia.EndiciaAccountID);
 
             // Create the request
             CarrierRequest request = base.CreateGetRatesRequest(shipment);
@@ -353,7 +353,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             endiciaData.AddElement("PackageIntlID",
                 () => shipmentAccessor().TrackingNumber,
-                ElementOutline.If(() => !PostalHelper.IsDomesticCountry(shipmentAccessor().ShipPerson)));
+                ElementOutline.If(() => !PostalCarrierSupport.IsDomesticCountry(shipmentAccessor().ShipPerson)));
         }
 
         /// <summary>
@@ -436,7 +436,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public override ICarrierToCarrierShipmentChangeProcessor GetCarrierChangeProcessor()
         {
-            using (ILifetimeScope lifetimeScope = IoC.BeginLifetimeScope())
+            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 EditionFeatureLevel sbrLevel = lifetimeScope.Resolve<ILicenseService>()
                     .CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
@@ -492,7 +492,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             IEnumerable<long> excludedAccountIds = bestRateExcludedAccountRepository.GetAll();
 
-            if (AccountStore.AccountsReadOnly.Where(a => !excludedAccountIds.Contains(a.AccountId)).Any())
+            if (AccountStore.AllAccounts.Where(a => !excludedAccountIds.Contains(a.AccountId)).Any())
             {
                 return new EndiciaBestRateBroker(this, AccountStore, "Endicia", bestRateExcludedAccountRepository);
             }
@@ -512,7 +512,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             ShipmentParcel parcel = new ShipmentParcel(shipment, null,
                 new InsuranceChoice(shipment, shipment.Postal.Endicia, shipment.Postal, null),
-                new DimensionsAdapter(shipment.Postal));
+                new DimensionsValues(shipment.Postal));
             parcel.TotalWeight = shipment.TotalWeight;
 
             return parcel;
@@ -525,7 +525,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             if (shipment.Postal?.Endicia == null)
             {
-                ShippingManager.EnsureShipmentLoaded(shipment);
+                ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
             }
 
             return new List<IRateTransformer> { new EndiciaRateTransformer(shipment, shipment.Postal.Endicia) };
@@ -534,8 +534,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Tracks the shipment
         /// </summary>
-        public override TrackingResult TrackShipment(ShipmentEntity shipment) =>
-            CreateProcessor().Track(shipment);
+        public override DetailSection TrackShipment(ShipmentEntity shipment) =>
+            new EndiciaShippingService().GetTrackingInfo(shipment);
 
         /// <summary>
         /// Creates the class used to track shipments and process accounts.

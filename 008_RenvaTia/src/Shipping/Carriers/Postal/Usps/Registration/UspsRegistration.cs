@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Selteza.Shared.Net;
+using RenvaTia.ApplicationCore.Crashes;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
