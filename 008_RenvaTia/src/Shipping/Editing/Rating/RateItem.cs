@@ -141,5 +141,10 @@ namespace RenvaTia.Shipping.Editing.Rating
         /// The rate this one stands in for, if it is an alternate rate
         /// </summary>
         public RateItem AlternateRate { get; set; }
+
+        /// <summary>
+        /// The USPS zone the rate was priced for (0 when the carrier gave none)
+        /// </summary>
+        public int UspsZone { get; set; }
     }
 }
