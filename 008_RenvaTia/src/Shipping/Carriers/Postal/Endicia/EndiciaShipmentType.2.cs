@@ -111,7 +111,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Creates the user control used to pay for shipping
         /// </summary>
-        protected override ShippingSettingsControlBase CreateSettingsControl(ILifetimeScope lifetimeScope)
+        protected override ShipmentSettingsControl CreateSettingsProvider(ILifetimeScope lifetimeScope)
         {
             EndiciaSettingsControl settingsControl = new EndiciaSettingsControl(ResellerType);
             settingsControl.Initialize(ShipmentTypeCode);
@@ -121,9 +121,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Creates the control used for editing a shipment
         /// </summary>
-        protected override ShippingControlBase CreateAdvancedSettingsControl(IRateControl rateControl)
+        protected override ShipmentEditor2 CreateRatingEditor(RateGrid rateGrid)
         {
-            return new EndiciaAdvancedShipmentControl(rateControl);
+            return new EndiciaShipmentControl(rateGrid);
         }
 
         /// <summary>
