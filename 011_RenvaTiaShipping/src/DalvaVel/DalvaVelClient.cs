@@ -1,7 +1,9 @@
 using System.Threading.Tasks;
 using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.DalvaVel.DTOs;
+using RenvaTia.Stores.Content.Controls;
 
 namespace RenvaTia.Shipping.DalvaVel;
 
@@ -39,4 +41,14 @@ public interface DalvaVelClient
     /// Connect a Stamps account
     /// </summary>
     Task<Result2<string>> ConnectStampsAccount(string username, string password);
+
+    /// <summary>
+    /// The carrier's service points near the shipment's address
+    /// </summary>
+    Task<Result2<ListServicePointsResponse>> ListServicePoints(string provider, ShipmentEntity shipment, int radius = 50, int maxResults = 10);
+
+    /// <summary>
+    /// Recognize an address in a pasted text
+    /// </summary>
+    Task<RecognizedAddress> RecognizeAddress(string address);
 }

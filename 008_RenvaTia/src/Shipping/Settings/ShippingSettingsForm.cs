@@ -399,7 +399,7 @@ namespace RenvaTia.Shipping.Settings
 			}
 
 			MessageBus2.GetMessageStream().Send(new SettingsSavedMessage(this, ShippingSettingsManager.Fetch()), "");
-			RatingCache.GetInstance().ClearCache();
+			RatingCache.Instance.Clear();
 		}
 
 		/// <summary>

@@ -155,7 +155,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                IDalvaVelClient dalvaVelClient = lifetimeScope.Resolve<IDalvaVelClient>();
+                DalvaVelClient dalvaVelClient = lifetimeScope.Resolve<DalvaVelClient>();
 
                 FedExAccountEntity account = lifetimeScope.Resolve<CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity>>().LookupAccountForShipment(shipment);
 

@@ -633,7 +633,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             if (DialogResult == DialogResult.OK)
             {
-                RatingCache.GetInstance().Clear();
+                RatingCache.Instance.Clear();
             }
         }
 

@@ -158,7 +158,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
 
             if (DialogResult == DialogResult.OK)
             {
-                RatingCache.Instance.DeleteRateCache();
+                RatingCache.Instance.Clear();
                 // If this is the only iParcel account then transfer the existing profiles to the new account
                 if (iParcelAccountRepository.GetActiveAccounts().Count == 1)
                 {

@@ -473,7 +473,7 @@ namespace RenvaTia.Stores.Content.Controls
                     using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                     {
                         // Call api to parse address
-                        return await scope.Resolve<IDalvaVelClient>().RecognizeAddress(CollapseDelimiters(inputAddress)).ConfigureAwait(false);
+                        return await scope.Resolve<DalvaVelClient>().RecognizeAddress(CollapseDelimiters(inputAddress)).ConfigureAwait(false);
                     }
                 }
                 catch (Exception)

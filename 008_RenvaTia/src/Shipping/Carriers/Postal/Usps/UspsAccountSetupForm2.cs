@@ -86,7 +86,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         {
             ShippingSettingsManager.Save(settings);
 
-            RatingCache.GetInstance().InvalidateCache();
+            RatingCache.Instance.Clear();
 
             Cursor.Current = Cursors.Default;
             MessageHelper.ShowInformation(this, "USPS has been setup for RenvaTia.");
@@ -134,7 +134,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             SetDefaultProfileTypes(ShipmentTypeCode.Express1Usps);
             SetDefaultProfileTypes(ShipmentTypeCode.Usps);
 
-            RatingCache.GetInstance().InvalidateCache();
+            RatingCache.Instance.Clear();
 
             DialogResult = StandardPanel.IsConfiguringUsps() ? DialogResult.OK : DialogResult.Cancel;
         }

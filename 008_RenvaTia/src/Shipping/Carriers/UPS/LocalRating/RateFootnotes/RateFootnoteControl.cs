@@ -46,7 +46,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.LocalRating.RateFootnotes
             }
 
             UpsAccountFilters.Clear();
-            RatingCache.Instance.RestartManager();
+            RatingCache.Instance.Clear();
             rateContext.RefreshAction.Invoke();
         }
 
