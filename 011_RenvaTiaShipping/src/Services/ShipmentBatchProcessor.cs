@@ -109,7 +109,7 @@ namespace RenvaTia.Shipping.Services
             if (!unprocessedShipmentsList.Any())
             {
                 await asyncMessageHelper
-                    .ShowInformation($"All of the selected shipments have already been processed.");
+                    .ShowMessage($"All of the selected shipments have already been processed.");
 
                 return Enumerable.Empty<ShipmentProcessedMessage>();
             }
@@ -276,7 +276,7 @@ namespace RenvaTia.Shipping.Services
             if (buyPostageResult == DialogResult.OK)
             {
                 await asyncMessageHelper
-                    .ShowDialog(() => resultList.InsufficientFunds.CreateBuyPostageForm(lifetimeScope));
+                    .ShowFormDialog(() => resultList.InsufficientFunds.CreateBuyPostageForm(lifetimeScope));
             }
         }
     }

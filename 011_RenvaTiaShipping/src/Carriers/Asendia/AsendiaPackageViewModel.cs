@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
             Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.Asendia, nameof(shipment.Asendia));
             this.shipment = shipment;
 
-            InsuranceChoice = new InsuranceChoice(shipment, shipment.Asendia, shipment.Asendia, null);
+            InsuranceChoice = new PackageInsurance(shipment, shipment.Asendia, shipment.Asendia, null);
         }
 
         /// <summary>

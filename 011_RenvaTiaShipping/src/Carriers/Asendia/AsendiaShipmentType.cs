@@ -4,6 +4,7 @@ using Selteza.Shared.Business.Geography;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 
@@ -15,14 +16,14 @@ namespace RenvaTia.Shipping.Carriers.Asendia
     [ComponentRegistration2(typeof(IDalvaVelRequestBuilder), ShipmentTypeCode.Asendia)]
     public class AsendiaShipmentType : ShipmentRequestBuilder
     {
-        private readonly IAsendiaAccountRepository accountRepository;
+        private readonly CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity> accountRepository;
         private readonly IDalvaVelRequestFactory requestFactory;
         private readonly ShipmentAdapterFactory shipmentTypeManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public AsendiaShipmentType(IAsendiaAccountRepository accountRepository, IDalvaVelRequestFactory requestFactory, ShipmentAdapterFactory shipmentTypeManager)
+        public AsendiaShipmentType(CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity> accountRepository, IDalvaVelRequestFactory requestFactory, ShipmentAdapterFactory shipmentTypeManager)
             : base(requestFactory, shipmentTypeManager)
         {
             this.accountRepository = accountRepository;
@@ -43,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// </summary>
         protected override string GetCarrierId(ShipmentEntity shipment)
         {
-            AsendiaAccountEntity account = accountRepository.GetAccount(shipment);
+            AsendiaAccountEntity account = accountRepository.LookupAccountForShipment(shipment);
 
             if (account == null)
             {
@@ -71,7 +72,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
                 NonMachinable = shipment.Asendia.NonMachinable
             };
 
-            if (!string.IsNullOrEmpty(shipment.MovementIndicator) && CountryHelper.IsInternational(shipment.ShipCountryCode))
+            if (!string.IsNullOrEmpty(shipment.MovementIndicator) && !CountryCatalog.IsCountryGroup(shipment.ShipCountryCode))
             {
                 string movementIndicator = shipment.MovementIndicator.ToLower().Trim();
                 string[] allowedMovementIndicators = new string[] { "cnf", "dct", "tmp", "oth" };
