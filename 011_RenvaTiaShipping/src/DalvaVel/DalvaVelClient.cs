@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Stores.Content.Controls;
 
@@ -42,7 +43,12 @@ public interface DalvaVelClient
     Task<Result2<string>> ConnectStampsAccount(string username, string password);
 
     /// <summary>
-    /// Parse an address written as text into its parts
+    /// The carrier's service points near the shipment's address
+    /// </summary>
+    Task<Result2<ListServicePointsResponse>> ListServicePoints(string provider, ShipmentEntity shipment, int radius = 50, int maxResults = 10);
+
+    /// <summary>
+    /// Recognize an address in a pasted text
     /// </summary>
     Task<RecognizedAddress> RecognizeAddress(string address);
 }
