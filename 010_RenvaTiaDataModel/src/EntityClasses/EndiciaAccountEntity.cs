@@ -129,15 +129,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The TestAccount property of the entity EndiciaAccount.</summary>
-		public virtual string TestAccount
+		public virtual bool TestAccount
 		{
-			get { return (string)GetValue((int)EndiciaAccountFieldIndex.TestAccount, true); } set { SetValue((int)EndiciaAccountFieldIndex.TestAccount, value); }
+			get { return (bool)GetValue((int)EndiciaAccountFieldIndex.TestAccount, true); } set { SetValue((int)EndiciaAccountFieldIndex.TestAccount, value); }
 		}
 
 		/// <summary>The CreatedByRenvaTia property of the entity EndiciaAccount.</summary>
-		public virtual string CreatedByRenvaTia
+		public virtual bool CreatedByRenvaTia
 		{
-			get { return (string)GetValue((int)EndiciaAccountFieldIndex.CreatedByRenvaTia, true); } set { SetValue((int)EndiciaAccountFieldIndex.CreatedByRenvaTia, value); }
+			get { return (bool)GetValue((int)EndiciaAccountFieldIndex.CreatedByRenvaTia, true); } set { SetValue((int)EndiciaAccountFieldIndex.CreatedByRenvaTia, value); }
 		}
 
 		/// <summary>The Description property of the entity EndiciaAccount.</summary>
@@ -231,9 +231,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ScanFormAddressSource property of the entity EndiciaAccount.</summary>
-		public virtual string ScanFormAddressSource
+		public virtual int ScanFormAddressSource
 		{
-			get { return (string)GetValue((int)EndiciaAccountFieldIndex.ScanFormAddressSource, true); } set { SetValue((int)EndiciaAccountFieldIndex.ScanFormAddressSource, value); }
+			get { return (int)GetValue((int)EndiciaAccountFieldIndex.ScanFormAddressSource, true); } set { SetValue((int)EndiciaAccountFieldIndex.ScanFormAddressSource, value); }
 		}
 
 		/// <summary>The AcceptedFCMILetterWarning property of the entity EndiciaAccount.</summary>

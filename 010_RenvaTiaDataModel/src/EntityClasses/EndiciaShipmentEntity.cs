@@ -75,15 +75,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The OriginalEndiciaAccountID property of the entity EndiciaShipment.</summary>
-		public virtual string OriginalEndiciaAccountID
+		public virtual System.Nullable<long> OriginalEndiciaAccountID
 		{
-			get { return (string)GetValue((int)EndiciaShipmentFieldIndex.OriginalEndiciaAccountID, true); } set { SetValue((int)EndiciaShipmentFieldIndex.OriginalEndiciaAccountID, value); }
+			get { return (System.Nullable<long>)GetValue((int)EndiciaShipmentFieldIndex.OriginalEndiciaAccountID, true); } set { SetValue((int)EndiciaShipmentFieldIndex.OriginalEndiciaAccountID, value); }
 		}
 
 		/// <summary>The StealthPostage property of the entity EndiciaShipment.</summary>
-		public virtual string StealthPostage
+		public virtual bool StealthPostage
 		{
-			get { return (string)GetValue((int)EndiciaShipmentFieldIndex.StealthPostage, true); } set { SetValue((int)EndiciaShipmentFieldIndex.StealthPostage, value); }
+			get { return (bool)GetValue((int)EndiciaShipmentFieldIndex.StealthPostage, true); } set { SetValue((int)EndiciaShipmentFieldIndex.StealthPostage, value); }
 		}
 
 		/// <summary>The ReferenceID property of the entity EndiciaShipment.</summary>

@@ -182,15 +182,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The SortType property of the entity PostalShipment.</summary>
-		public virtual string SortType
+		public virtual int SortType
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.SortType, true); } set { SetValue((int)PostalShipmentFieldIndex.SortType, value); }
+			get { return (int)GetValue((int)PostalShipmentFieldIndex.SortType, true); } set { SetValue((int)PostalShipmentFieldIndex.SortType, value); }
 		}
 
 		/// <summary>The EntryFacility property of the entity PostalShipment.</summary>
-		public virtual string EntryFacility
+		public virtual int EntryFacility
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.EntryFacility, true); } set { SetValue((int)PostalShipmentFieldIndex.EntryFacility, value); }
+			get { return (int)GetValue((int)PostalShipmentFieldIndex.EntryFacility, true); } set { SetValue((int)PostalShipmentFieldIndex.EntryFacility, value); }
 		}
 
 		/// <summary>The Memo1 property of the entity PostalShipment.</summary>

@@ -35,7 +35,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		
 		/// <summary> CTor</summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected ShippingOriginEntity() : base()
+		public ShippingOriginEntity() : base()
 		{
 			InitClassEmpty(null, null);
 		}

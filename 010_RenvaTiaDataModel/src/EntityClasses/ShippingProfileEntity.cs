@@ -94,9 +94,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The OriginID property of the entity ShippingProfile.</summary>
-		public virtual string OriginID
+		public virtual System.Nullable<long> OriginID
 		{
-			get { return (string)GetValue((int)ShippingProfileFieldIndex.OriginID, true); } set { SetValue((int)ShippingProfileFieldIndex.OriginID, value); }
+			get { return (System.Nullable<long>)GetValue((int)ShippingProfileFieldIndex.OriginID, true); } set { SetValue((int)ShippingProfileFieldIndex.OriginID, value); }
 		}
 
 		/// <summary>The Insurance property of the entity ShippingProfile.</summary>

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string ApiInitialPassword {get;}
         string ApiUserPassword {get;}
         int AccountType {get;}
-        string TestAccount {get;}
-        string CreatedByRenvaTia {get;}
+        bool TestAccount {get;}
+        bool CreatedByRenvaTia {get;}
         string Description {get;}
         string FirstName {get;}
         string LastName {get;}
@@ -30,7 +30,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string Fax {get;}
         string Email {get;}
         string MailingPostalCode {get;}
-        string ScanFormAddressSource {get;}
+        int ScanFormAddressSource {get;}
         string AcceptedFCMILetterWarning {get;}
         string HubVersion {get;}
         string HubCarrierId {get;}

@@ -21,8 +21,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string CustomsContentDescription {get;}
         decimal InsuranceValue {get;}
         bool ExpressSignatureWaiver {get;}
-        string SortType {get;}
-        string EntryFacility {get;}
+        int SortType {get;}
+        int EntryFacility {get;}
         string Memo1 {get;}
         string Memo2 {get;}
         string Memo3 {get;}

@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string Name {get;}
         System.Nullable<RenvaTia.Shipping.ShipmentTypeCode> ShipmentType {get;}
         bool ShipmentTypePrimary {get;}
-        string OriginID {get;}
+        System.Nullable<long> OriginID {get;}
         string Insurance {get;}
         string InsuranceInitialValueSource {get;}
         string InsuranceInitialValueAmount {get;}

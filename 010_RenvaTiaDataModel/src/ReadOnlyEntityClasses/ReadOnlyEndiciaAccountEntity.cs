@@ -77,8 +77,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string ApiInitialPassword { get; }
 		public string ApiUserPassword { get; }
 		public int AccountType { get; }
-		public string TestAccount { get; }
-		public string CreatedByRenvaTia { get; }
+		public bool TestAccount { get; }
+		public bool CreatedByRenvaTia { get; }
 		public string Description { get; }
 		public string FirstName { get; }
 		public string LastName { get; }
@@ -94,7 +94,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Fax { get; }
 		public string Email { get; }
 		public string MailingPostalCode { get; }
-		public string ScanFormAddressSource { get; }
+		public int ScanFormAddressSource { get; }
 		public string AcceptedFCMILetterWarning { get; }
 		public string HubVersion { get; }
 		public string HubCarrierId { get; }

@@ -81,8 +81,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string CustomsContentDescription { get; }
 		public decimal InsuranceValue { get; }
 		public bool ExpressSignatureWaiver { get; }
-		public string SortType { get; }
-		public string EntryFacility { get; }
+		public int SortType { get; }
+		public int EntryFacility { get; }
 		public string Memo1 { get; }
 		public string Memo2 { get; }
 		public string Memo3 { get; }

@@ -43,7 +43,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Name { get; }
 		public System.Nullable<RenvaTia.Shipping.ShipmentTypeCode> ShipmentType { get; }
 		public bool ShipmentTypePrimary { get; }
-		public string OriginID { get; }
+		public System.Nullable<long> OriginID { get; }
 		public string Insurance { get; }
 		public string InsuranceInitialValueSource { get; }
 		public string InsuranceInitialValueAmount { get; }
