@@ -97,6 +97,45 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>The related entity of type 'UspsProfileEntity'.</summary>
 		public virtual UspsProfileEntity Usps { get; set; }
 		EntityInterfaces.IUspsProfileEntity EntityInterfaces.IPostalProfileEntity.Usps => Usps;
+
+		/// <summary>The related entity of type 'EndiciaProfileEntity'.</summary>
+		public virtual EndiciaProfileEntity Endicia { get; set; }
+		EntityInterfaces.IEndiciaProfileEntity EntityInterfaces.IPostalProfileEntity.Endicia => Endicia;
+	}
+
+	/// <summary>The Endicia shipment and profile as their interfaces give them.</summary>
+	public partial class EndiciaShipmentEntity : EntityInterfaces.IEndiciaShipmentEntity
+	{
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public virtual EntityInterfaces.IEndiciaShipmentEntity AsReadOnly() => AsReadOnly(new Dictionary<object, object>());
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IEndiciaShipmentEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IEndiciaShipmentEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyEndiciaShipmentEntity(this, objectMap);
+		}
+	}
+
+	public partial class EndiciaProfileEntity : EntityInterfaces.IEndiciaProfileEntity
+	{
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public virtual EntityInterfaces.IEndiciaProfileEntity AsReadOnly() => AsReadOnly(new Dictionary<object, object>());
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IEndiciaProfileEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IEndiciaProfileEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyEndiciaProfileEntity(this, objectMap);
+		}
 	}
 
 	/// <summary>The objects an outbound email relates to.</summary>

@@ -40,6 +40,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		/// <summary>The related entity of type 'EndiciaShipmentEntity'.</summary>
 		public virtual EndiciaShipmentEntity Endicia { get; set; }
+		EntityInterfaces.IEndiciaShipmentEntity EntityInterfaces.IPostalShipmentEntity.Endicia => Endicia;
 
 		/// <summary>The postal carrier entities of this shipment (one to one over ShipmentID), saved after it with its key.</summary>
 		protected override List<IEntity2> GetDependingRelatedEntities()

@@ -7,6 +7,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     {
         long ShippingProfileID {get;}
         IUspsProfileEntity Usps {get;}
+        IEndiciaProfileEntity Endicia {get;}
         System.Nullable<int> Service {get;}
         string Confirmation {get;}
         System.Nullable<int> PackagingType {get;}

@@ -58,6 +58,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         bool CustomsContentEelPfc {get;}
 
         IUspsShipmentEntity Usps {get;}
+        IEndiciaShipmentEntity Endicia {get;}
         IPostalShipmentEntity AsReadOnly();
 
         IPostalShipmentEntity AsReadOnly(IDictionary<object, object> objectMap);

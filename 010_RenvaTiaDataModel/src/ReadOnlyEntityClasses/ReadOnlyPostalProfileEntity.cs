@@ -13,6 +13,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			objectMap[source] = this;
 			ShippingProfileID = source.ShippingProfileID;
 			Usps = source.Usps?.AsReadOnly(objectMap);
+			Endicia = source.Endicia?.AsReadOnly(objectMap);
 			Service = source.Service;
 			Confirmation = source.Confirmation;
 			PackagingType = source.PackagingType;
@@ -51,6 +52,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long ShippingProfileID { get; }
 		public IUspsProfileEntity Usps { get; }
+		public IEndiciaProfileEntity Endicia { get; }
 		public System.Nullable<int> Service { get; }
 		public string Confirmation { get; }
 		public System.Nullable<int> PackagingType { get; }

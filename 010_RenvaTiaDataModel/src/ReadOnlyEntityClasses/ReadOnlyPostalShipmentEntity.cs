@@ -13,6 +13,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			objectMap[source] = this;
 			ShipmentID = source.ShipmentID;
 			Usps = source.Usps?.AsReadOnly(objectMap);
+			Endicia = source.Endicia?.AsReadOnly(objectMap);
 			Service = source.Service;
 			Confirmation = source.Confirmation;
 			PackagingType = source.PackagingType;
@@ -118,6 +119,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public bool CustomsContentEelPfc { get; }
 
 		public IUspsShipmentEntity Usps { get; }
+		public IEndiciaShipmentEntity Endicia { get; }
 		public IPostalShipmentEntity AsReadOnly() => this;
 		public IPostalShipmentEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
 	}
