@@ -138,6 +138,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 	}
 
+	/// <summary>The FedEx profile as its interface gives it.</summary>
+	public partial class FedExProfileEntity : EntityInterfaces.IFedExProfileEntity
+	{
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public virtual EntityInterfaces.IFedExProfileEntity AsReadOnly() => AsReadOnly(new Dictionary<object, object>());
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IFedExProfileEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IFedExProfileEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyFedExProfileEntity(this, objectMap);
+		}
+	}
+
 	/// <summary>The objects an outbound email relates to.</summary>
 	public partial class EmailOutboundEntity
 	{

@@ -211,6 +211,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual PostalProfileEntity Postal { get; set; }
 		EntityInterfaces.IPostalProfileEntity EntityInterfaces.IShippingProfileEntity.Postal => Postal;
 
+		/// <summary>The related entity of type 'FedExProfileEntity'.</summary>
+		public virtual FedExProfileEntity FedEx { get; set; }
+		EntityInterfaces.IFedExProfileEntity EntityInterfaces.IShippingProfileEntity.FedEx => FedEx;
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IShippingProfileEntity AsReadOnly()

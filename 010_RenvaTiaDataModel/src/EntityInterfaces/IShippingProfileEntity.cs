@@ -30,6 +30,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<bool> ShipBillCompany {get;}
         System.Nullable<long> PrintOutputRuleID {get;}
         IPostalProfileEntity Postal {get;}
+        IFedExProfileEntity FedEx {get;}
 
         IShippingProfileEntity AsReadOnly();
 

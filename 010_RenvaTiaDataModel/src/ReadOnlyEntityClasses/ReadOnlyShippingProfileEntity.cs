@@ -36,6 +36,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ShipBillCompany = source.ShipBillCompany;
 			PrintOutputRuleID = source.PrintOutputRuleID;
 			Postal = source.Postal?.AsReadOnly(objectMap);
+			FedEx = source.FedEx?.AsReadOnly(objectMap);
 		}
 
 		public long ShippingProfileID { get; }
@@ -63,6 +64,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<bool> ShipBillCompany { get; }
 		public System.Nullable<long> PrintOutputRuleID { get; }
 		public IPostalProfileEntity Postal { get; }
+		public IFedExProfileEntity FedEx { get; }
 
 		public IShippingProfileEntity AsReadOnly() => this;
 		public IShippingProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
