@@ -999,15 +999,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FreightRole property of the entity FedExShipment.</summary>
-		public virtual int FreightRole
+		public virtual RenvaTia.Shipping.FedEx.FedExFreightShipmentRoleType FreightRole
 		{
-			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightRole, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightRole, value); }
+			get { return (RenvaTia.Shipping.FedEx.FedExFreightShipmentRoleType)GetValue((int)FedExShipmentFieldIndex.FreightRole, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightRole, value); }
 		}
 
 		/// <summary>The FreightCollectTerms property of the entity FedExShipment.</summary>
-		public virtual int FreightCollectTerms
+		public virtual RenvaTia.Shipping.FedEx.FedExFreightCollectTermsType FreightCollectTerms
 		{
-			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightCollectTerms, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightCollectTerms, value); }
+			get { return (RenvaTia.Shipping.FedEx.FedExFreightCollectTermsType)GetValue((int)FedExShipmentFieldIndex.FreightCollectTerms, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightCollectTerms, value); }
 		}
 
 		/// <summary>The FreightTotalHandlinUnits property of the entity FedExShipment.</summary>
@@ -1017,9 +1017,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FreightClass property of the entity FedExShipment.</summary>
-		public virtual int FreightClass
+		public virtual RenvaTia.Shipping.FedEx.FedExFreightClassType FreightClass
 		{
-			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightClass, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightClass, value); }
+			get { return (RenvaTia.Shipping.FedEx.FedExFreightClassType)GetValue((int)FedExShipmentFieldIndex.FreightClass, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightClass, value); }
 		}
 
 		/// <summary>The FreightSpecialServices property of the entity FedExShipment.</summary>
@@ -1029,9 +1029,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The FreightGuaranteeType property of the entity FedExShipment.</summary>
-		public virtual int FreightGuaranteeType
+		public virtual RenvaTia.Shipping.FedEx.FedExFreightGuaranteeType FreightGuaranteeType
 		{
-			get { return (int)GetValue((int)FedExShipmentFieldIndex.FreightGuaranteeType, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightGuaranteeType, value); }
+			get { return (RenvaTia.Shipping.FedEx.FedExFreightGuaranteeType)GetValue((int)FedExShipmentFieldIndex.FreightGuaranteeType, true); } set { SetValue((int)FedExShipmentFieldIndex.FreightGuaranteeType, value); }
 		}
 
 		/// <summary>The FreightGuaranteeDate property of the entity FedExShipment.</summary>

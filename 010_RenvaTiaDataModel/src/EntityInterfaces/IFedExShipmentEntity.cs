@@ -161,12 +161,12 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         bool ThirdPartyConsignee {get;}
         System.Nullable<int> Currency {get;}
         System.Nullable<bool> InternationalTrafficInArmsService {get;}
-        int FreightRole {get;}
-        int FreightCollectTerms {get;}
+        RenvaTia.Shipping.FedEx.FedExFreightShipmentRoleType FreightRole {get;}
+        RenvaTia.Shipping.FedEx.FedExFreightCollectTermsType FreightCollectTerms {get;}
         int FreightTotalHandlinUnits {get;}
-        int FreightClass {get;}
+        RenvaTia.Shipping.FedEx.FedExFreightClassType FreightClass {get;}
         int FreightSpecialServices {get;}
-        int FreightGuaranteeType {get;}
+        RenvaTia.Shipping.FedEx.FedExFreightGuaranteeType FreightGuaranteeType {get;}
         DateTime FreightGuaranteeDate {get;}
         System.Nullable<int> CustomsRecipientTINType {get;}
         string PayorCountryCode {get;}

@@ -342,12 +342,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public bool ThirdPartyConsignee { get; }
 		public System.Nullable<int> Currency { get; }
 		public System.Nullable<bool> InternationalTrafficInArmsService { get; }
-		public int FreightRole { get; }
-		public int FreightCollectTerms { get; }
+		public RenvaTia.Shipping.FedEx.FedExFreightShipmentRoleType FreightRole { get; }
+		public RenvaTia.Shipping.FedEx.FedExFreightCollectTermsType FreightCollectTerms { get; }
 		public int FreightTotalHandlinUnits { get; }
-		public int FreightClass { get; }
+		public RenvaTia.Shipping.FedEx.FedExFreightClassType FreightClass { get; }
 		public int FreightSpecialServices { get; }
-		public int FreightGuaranteeType { get; }
+		public RenvaTia.Shipping.FedEx.FedExFreightGuaranteeType FreightGuaranteeType { get; }
 		public DateTime FreightGuaranteeDate { get; }
 		public System.Nullable<int> CustomsRecipientTINType { get; }
 		public string PayorCountryCode { get; }
