@@ -117,15 +117,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The SortType property of the entity PostalProfile.</summary>
-		public virtual string SortType
+		public virtual System.Nullable<int> SortType
 		{
-			get { return (string)GetValue((int)PostalProfileFieldIndex.SortType, true); } set { SetValue((int)PostalProfileFieldIndex.SortType, value); }
+			get { return (System.Nullable<int>)GetValue((int)PostalProfileFieldIndex.SortType, true); } set { SetValue((int)PostalProfileFieldIndex.SortType, value); }
 		}
 
 		/// <summary>The EntryFacility property of the entity PostalProfile.</summary>
-		public virtual string EntryFacility
+		public virtual System.Nullable<int> EntryFacility
 		{
-			get { return (string)GetValue((int)PostalProfileFieldIndex.EntryFacility, true); } set { SetValue((int)PostalProfileFieldIndex.EntryFacility, value); }
+			get { return (System.Nullable<int>)GetValue((int)PostalProfileFieldIndex.EntryFacility, true); } set { SetValue((int)PostalProfileFieldIndex.EntryFacility, value); }
 		}
 
 		/// <summary>The Memo1 property of the entity PostalProfile.</summary>

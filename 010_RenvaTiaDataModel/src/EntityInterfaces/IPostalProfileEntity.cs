@@ -16,8 +16,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<int> CustomsContentType {get;}
         string CustomsContentDescription {get;}
         string ExpressSignatureWaiver {get;}
-        string SortType {get;}
-        string EntryFacility {get;}
+        System.Nullable<int> SortType {get;}
+        System.Nullable<int> EntryFacility {get;}
         string Memo1 {get;}
         string Memo2 {get;}
         string Memo3 {get;}

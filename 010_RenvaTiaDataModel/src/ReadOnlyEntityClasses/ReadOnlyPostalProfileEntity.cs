@@ -61,8 +61,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<int> CustomsContentType { get; }
 		public string CustomsContentDescription { get; }
 		public string ExpressSignatureWaiver { get; }
-		public string SortType { get; }
-		public string EntryFacility { get; }
+		public System.Nullable<int> SortType { get; }
+		public System.Nullable<int> EntryFacility { get; }
 		public string Memo1 { get; }
 		public string Memo2 { get; }
 		public string Memo3 { get; }
