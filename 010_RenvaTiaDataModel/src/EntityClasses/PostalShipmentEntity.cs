@@ -40,6 +40,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		/// <summary>The related entity of type 'EndiciaShipmentEntity'.</summary>
 		public virtual EndiciaShipmentEntity Endicia { get; set; }
+		EntityInterfaces.IEndiciaShipmentEntity EntityInterfaces.IPostalShipmentEntity.Endicia => Endicia;
 
 		/// <summary>The postal carrier entities of this shipment (one to one over ShipmentID), saved after it with its key.</summary>
 		protected override List<IEntity2> GetDependingRelatedEntities()
@@ -182,15 +183,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The SortType property of the entity PostalShipment.</summary>
-		public virtual string SortType
+		public virtual int SortType
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.SortType, true); } set { SetValue((int)PostalShipmentFieldIndex.SortType, value); }
+			get { return (int)GetValue((int)PostalShipmentFieldIndex.SortType, true); } set { SetValue((int)PostalShipmentFieldIndex.SortType, value); }
 		}
 
 		/// <summary>The EntryFacility property of the entity PostalShipment.</summary>
-		public virtual string EntryFacility
+		public virtual int EntryFacility
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.EntryFacility, true); } set { SetValue((int)PostalShipmentFieldIndex.EntryFacility, value); }
+			get { return (int)GetValue((int)PostalShipmentFieldIndex.EntryFacility, true); } set { SetValue((int)PostalShipmentFieldIndex.EntryFacility, value); }
 		}
 
 		/// <summary>The Memo1 property of the entity PostalShipment.</summary>

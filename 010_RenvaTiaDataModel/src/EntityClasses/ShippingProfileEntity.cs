@@ -94,9 +94,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The OriginID property of the entity ShippingProfile.</summary>
-		public virtual string OriginID
+		public virtual System.Nullable<long> OriginID
 		{
-			get { return (string)GetValue((int)ShippingProfileFieldIndex.OriginID, true); } set { SetValue((int)ShippingProfileFieldIndex.OriginID, value); }
+			get { return (System.Nullable<long>)GetValue((int)ShippingProfileFieldIndex.OriginID, true); } set { SetValue((int)ShippingProfileFieldIndex.OriginID, value); }
 		}
 
 		/// <summary>The Insurance property of the entity ShippingProfile.</summary>
@@ -210,6 +210,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>The related entity of type 'PostalProfileEntity'.</summary>
 		public virtual PostalProfileEntity Postal { get; set; }
 		EntityInterfaces.IPostalProfileEntity EntityInterfaces.IShippingProfileEntity.Postal => Postal;
+
+		/// <summary>The related entity of type 'FedExProfileEntity'.</summary>
+		public virtual FedExProfileEntity FedEx { get; set; }
+		EntityInterfaces.IFedExProfileEntity EntityInterfaces.IShippingProfileEntity.FedEx => FedEx;
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>

@@ -13,6 +13,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			objectMap[source] = this;
 			ShippingProfileID = source.ShippingProfileID;
 			Usps = source.Usps?.AsReadOnly(objectMap);
+			Endicia = source.Endicia?.AsReadOnly(objectMap);
 			Service = source.Service;
 			Confirmation = source.Confirmation;
 			PackagingType = source.PackagingType;
@@ -51,6 +52,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public long ShippingProfileID { get; }
 		public IUspsProfileEntity Usps { get; }
+		public IEndiciaProfileEntity Endicia { get; }
 		public System.Nullable<int> Service { get; }
 		public string Confirmation { get; }
 		public System.Nullable<int> PackagingType { get; }
@@ -59,8 +61,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<int> CustomsContentType { get; }
 		public string CustomsContentDescription { get; }
 		public string ExpressSignatureWaiver { get; }
-		public string SortType { get; }
-		public string EntryFacility { get; }
+		public System.Nullable<int> SortType { get; }
+		public System.Nullable<int> EntryFacility { get; }
 		public string Memo1 { get; }
 		public string Memo2 { get; }
 		public string Memo3 { get; }
