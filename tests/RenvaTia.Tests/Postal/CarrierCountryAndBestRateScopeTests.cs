@@ -1,4 +1,4 @@
-using System.Threading.Tasks;
+using System.Threading;
 using Selteza.Shared.Business;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.BestRate;
@@ -36,7 +36,11 @@ namespace RenvaTia.Tests.Postal
                 }
 
                 Assert.True(BestRateOptions.IsActive());
-                Assert.False(Task.Run(() => BestRateOptions.IsActive()).Result);
+                bool onOtherThread = true;
+                Thread other = new Thread(() => onOtherThread = BestRateOptions.IsActive());
+                other.Start();
+                other.Join();
+                Assert.False(onOtherThread);
             }
 
             Assert.False(BestRateOptions.IsActive());
