@@ -127,10 +127,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     }
                 });
 
-                BindingHelper.ReadMultiValue(roleComboBox, x => fedex.FreightRole = (int) (FedExFreightShipmentRoleType) x);
-                BindingHelper.ReadMultiValue(paymenTypComboBox, x => fedex.FreightCollectTerms = (int) (FedExFreightCollectTermsType) x);
-                BindingHelper.ReadMultiValue(classComboBox, x => fedex.FreightClass = (int) (FedExFreightClassType) x);
-                BindingHelper.ReadMultiValue(guaranteeComboBox, x => fedex.FreightGuaranteeType = (int) (FedExFreightGuaranteeType) x);
+                BindingHelper.ReadMultiValue(roleComboBox, x => fedex.FreightRole = (FedExFreightShipmentRoleType) x);
+                BindingHelper.ReadMultiValue(paymenTypComboBox, x => fedex.FreightCollectTerms = (FedExFreightCollectTermsType) x);
+                BindingHelper.ReadMultiValue(classComboBox, x => fedex.FreightClass = (FedExFreightClassType) x);
+                BindingHelper.ReadMultiValue(guaranteeComboBox, x => fedex.FreightGuaranteeType = (FedExFreightGuaranteeType) x);
                 BindingHelper.ReadMultiDate(guaranteeReadyDateTimePicker, x => fedex.FreightGuaranteeDate = x);
 
                 fedex.FreightSpecialServices = CombineSpecialServices(fedex.FreightSpecialServices, specialServicesMap);

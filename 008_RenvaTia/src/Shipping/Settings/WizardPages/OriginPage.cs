@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Settings.WizardPages
         /// </summary>
         protected override void LoadProfile(ShippingProfileEntity profile)
         {
-            origins.SelectedItem = int.TryParse(profile.OriginID, out int id) && Enum.IsDefined(typeof(OriginType), id) ? (OriginType) id : OriginType.Store;
+            origins.SelectedItem = profile.OriginID.HasValue && Enum.IsDefined(typeof(OriginType), (int) profile.OriginID.Value) ? (OriginType) profile.OriginID.Value : OriginType.Store;
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Settings.WizardPages
         /// </summary>
         protected override void SaveProfile(ShippingProfileEntity profile)
         {
-            profile.OriginID = ((int) (OriginType) origins.SelectedItem).ToString();
+            profile.OriginID = (long) (OriginType) origins.SelectedItem;
         }
     }
 }
