@@ -116,7 +116,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// Best rate never produces a rate result of its own
         /// </summary>
         public override BestRateResult CreateRateResult(ShipmentEntity shipment, IBestRateStrategy strategy) =>
-            new NoBestRateResult();
+            new NullBestRateBroker();
 
         /// <summary>
         /// Get the settings control for best rate
