@@ -631,7 +631,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 return new BestRateCalculatorBase(this);
             }
 
-            return new NoBestRateResult();
+            return new NullBestRateBroker();
         }
 
         /// <summary>

@@ -152,9 +152,9 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Gets the best rate result for the shipment
         /// </summary>
-        public override IBestRateShippingBroker GetBestRateResult(ShipmentEntity shipment, IBestRateBrokerSettings settings)
+        public override BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateBrokerSettings settings)
         {
-            return new NullShippingBroker();
+            return new NullBestRateBroker();
         }
 
         /// <summary>

@@ -488,16 +488,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets the best rate broker for this shipment type
         /// </summary>
-        public override IBestRateShippingBroker GetShipmentBroker(ShipmentEntity shipment, IBestRateExcludedAccountRepository bestRateExcludedAccountRepository)
+        public override BestRateResult GetShipmentBroker(ShipmentEntity shipment, IBestRateStrategy bestRateExcludedAccountRepository)
         {
-            IEnumerable<long> excludedAccountIds = bestRateExcludedAccountRepository.GetAll();
+            IEnumerable<long> excludedAccountIds = bestRateExcludedAccountRepository.GetExcludedAccounts();
 
             if (AccountStore.AllAccounts.Where(a => !excludedAccountIds.Contains(a.AccountId)).Any())
             {
                 return new EndiciaBestRateBroker(this, AccountStore, "Endicia", bestRateExcludedAccountRepository);
             }
 
-            return new NullShippingBroker();
+            return new NullBestRateBroker();
         }
 
         /// <summary>
