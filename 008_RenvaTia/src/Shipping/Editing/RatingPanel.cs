@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.UI.Controls;
 
 namespace RenvaTia.Shipping.Editing
 {
@@ -11,6 +12,25 @@ namespace RenvaTia.Shipping.Editing
     public class RatingPanel : UserControl
     {
         bool enumOptionsLoaded;
+
+        /// <summary>
+        /// The general customs section the carriers' designers add their fields to, with the customs value at its top
+        /// </summary>
+        protected CollapsiblePanel sectionGeneral = new CollapsiblePanel();
+        protected Label customsValueLabel = new Label();
+        protected TextBox customsValue = new TextBox();
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public RatingPanel()
+        {
+            customsValueLabel.AutoSize = true;
+            customsValueLabel.Text = "Value:";
+            sectionGeneral.ContentPanel.Controls.Add(customsValueLabel);
+            sectionGeneral.ContentPanel.Controls.Add(customsValue);
+            Controls.Add(sectionGeneral);
+        }
 
         /// <summary>
         /// The shipments the panel shows

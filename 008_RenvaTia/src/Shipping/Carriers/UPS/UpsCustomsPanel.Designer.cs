@@ -76,9 +76,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.label22 = new System.Windows.Forms.Label();
             this.label19 = new System.Windows.Forms.Label();
             this.paperlessCommercialInvoiceCheckBox = new System.Windows.Forms.CheckBox();
-            ((System.ComponentModel.ISupportInitialize)(this.createCustomsDocuments)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.createCustomsDocuments.ContentPanel)).BeginInit();
-            this.createCustomsDocuments.ContentPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral.ContentPanel)).BeginInit();
+            this.sectionGeneral.ContentPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.customsDocumentsSection)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.upsCustomsPanel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.upsCustomsPanel.ContentPanel)).BeginInit();
@@ -95,20 +95,20 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.customsValue.Location = new System.Drawing.Point(96, 7);
             this.customsValue.TabIndex = 1;
             // 
-            // createCustomsDocuments.ContentPanel
+            // sectionGeneral.ContentPanel
             // 
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.label18);
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.customsValue);
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.label30);
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.invoiceNumber);
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.label4);
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.customsDocumentType);
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.invoiceDescription);
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.label6);
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.constomsDocumentsOnly);
-            this.createCustomsDocuments.ContentPanel.Controls.Add(this.label17);
-            this.createCustomsDocuments.Location = new System.Drawing.Point(6, 5);
-            this.createCustomsDocuments.Size = new System.Drawing.Size(555, 165);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.label18);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.customsValue);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.label30);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.invoiceNumber);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.label4);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.customsDocumentType);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.invoiceDescription);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.label6);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.constomsDocumentsOnly);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.label17);
+            this.sectionGeneral.Location = new System.Drawing.Point(6, 5);
+            this.sectionGeneral.Size = new System.Drawing.Size(555, 165);
             // 
             // label30
             // 
@@ -369,10 +369,10 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.Controls.Add(this.upsCustomsPanel);
             this.Name = "CommonDetailsControl";
             this.Size = new System.Drawing.Size(513, 727);
-            ((System.ComponentModel.ISupportInitialize)(this.createCustomsDocuments.ContentPanel)).EndInit();
-            this.createCustomsDocuments.ContentPanel.ResumeLayout(false);
-            this.createCustomsDocuments.ContentPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.createCustomsDocuments)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral.ContentPanel)).EndInit();
+            this.sectionGeneral.ContentPanel.ResumeLayout(false);
+            this.sectionGeneral.ContentPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customsDocumentsSection)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.upsCustomsPanel.ContentPanel)).EndInit();
             this.upsCustomsPanel.ContentPanel.ResumeLayout(false);

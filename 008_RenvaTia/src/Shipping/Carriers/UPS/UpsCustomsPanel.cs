@@ -32,9 +32,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             base.LoadEnumOptions();
 
-            EnumDescriptions.BindEnum<TermsOfSale>(invoiceTermsOfSale);
-            EnumDescriptions.BindEnum<CommercialInvoicePurpose2>(invoicePurpose);
-            EnumDescriptions.BindEnum<UpsCustomsRecipientTINType>(customsDocumentType);
+            EnumDescriptions.BindComboBox<TermsOfSale>(invoiceTermsOfSale);
+            EnumDescriptions.BindComboBox<CommercialInvoicePurpose2>(invoicePurpose);
+            EnumDescriptions.BindComboBox<UpsCustomsRecipientTINType>(customsDocumentType);
         }
 
         /// <summary>
