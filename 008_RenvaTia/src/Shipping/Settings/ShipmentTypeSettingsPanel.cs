@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Autofac;
+using RenvaTia.Data.Model.EntityClasses;
+
+namespace RenvaTia.Shipping.Settings
+{
+    /// <summary>
+    /// The settings of one shipment type in the shipping settings window: a tab per page, the type's settings control on the first
+    /// </summary>
+    public class ShipmentTypeSettingsPanel : UserControl
+    {
+        /// <summary>
+        /// The pages of the panel
+        /// </summary>
+        public enum Page
+        {
+            Settings,
+            Printing,
+            Actions
+        }
+
+        readonly ShipmentType2 shipmentType;
+        readonly TabControl tabControl = new TabControl { Dock = DockStyle.Fill };
+        ShipmentSettingsControl settingsControl;
+
+        /// <summary>
+        /// Constructor; the type's settings control needs nothing from the scope
+        /// </summary>
+        public ShipmentTypeSettingsPanel(ShipmentType2 shipmentType, ILifetimeScope lifetimeScope)
+        {
+            this.shipmentType = shipmentType;
+            Controls.Add(tabControl);
+        }
+
+        /// <summary>
+        /// Create the pages for the shipment type
+        /// </summary>
+        public void Initialize()
+        {
+            settingsControl = new ShipmentSettingsControl { Dock = DockStyle.Fill };
+            settingsControl.Initialize(shipmentType.ShipmentTypeCode);
+
+            foreach (Page page in Enum.GetValues(typeof(Page)))
+            {
+                TabPage tabPage = new TabPage(page.ToString()) { Tag = page };
+                if (page == Page.Settings)
+                {
+                    tabPage.Controls.Add(settingsControl);
+                }
+
+                tabControl.TabPages.Add(tabPage);
+            }
+        }
+
+        /// <summary>
+        /// The page being shown
+        /// </summary>
+        public Page CurrentPage
+        {
+            get => (Page) (tabControl.SelectedTab?.Tag ?? Page.Settings);
+            set => tabControl.SelectedIndex = (int) value;
+        }
+
+        /// <summary>
+        /// The settings have been loaded; let the settings control show them
+        /// </summary>
+        public void LoadSettings() => settingsControl?.OnSettingsLoaded();
+
+        /// <summary>
+        /// Save the type's settings into the given settings
+        /// </summary>
+        public void SaveSettings(ShippingSettingsEntity settings, ShipmentSettingsContext settingsContext, IExcludedPackageTypeService packageTypesManager) =>
+            settingsControl?.SaveSettings(settings, settingsContext, packageTypesManager);
+
+        /// <summary>
+        /// The panel edits no ship rules, so none of its rule filters are disabled or changed
+        /// </summary>
+        public bool AreAnyShipRuleFiltersDisabled => false;
+
+        /// <summary>
+        /// The panel edits no ship rules
+        /// </summary>
+        public bool AreAnyShipRuleFiltersChanged => false;
+
+        /// <summary>
+        /// The panel edits no print rules
+        /// </summary>
+        public bool AreAnyPrintRuleFiltersDisabled => false;
+
+        /// <summary>
+        /// The panel edits no print rules
+        /// </summary>
+        public bool AreAnyPrintRuleFiltersChanged => false;
+
+        /// <summary>
+        /// The errors of the panel's rule filters: none, as it edits none
+        /// </summary>
+        public List<string> GetFilterValidationErrors => new List<string>();
+    }
+}
