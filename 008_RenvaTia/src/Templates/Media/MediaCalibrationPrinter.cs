@@ -78,14 +78,14 @@ namespace RenvaTia.Templates.Media
                 renderer.SetUserTag(document);
 
                 // Want to know when its done
-                document.ErrorOccurred += OnDocumentError;
-                document.LoadCompleted += OnStatusChanged;
+                document.AddPrintError(OnDocumentError);
+                document.AddPrintFinished(OnStatusChanged);
 
                 // This will help us know when the status has been updated, which means the status is done from background thread
                 PrintJobState documentStatus = new PrintJobState();
                 documentStatus.CompletionEvent = new ManualResetEvent(false);
 
-                document.UserState = documentStatus;
+                document.SetTag(documentStatus);
 
                 // process the content to load everything into the renderer
                 try
@@ -112,11 +112,11 @@ namespace RenvaTia.Templates.Media
                     renderer.BeginInvoke((System.Windows.Forms.MethodInvoker) renderer.Dispose);
 
                     // stop listening for events that may get thrown during dispose from the doc
-                    document.UserState = null;
+                    document.SetTag(null);
 
                     // Unsubscribe from the events
-                    document.ErrorOccurred -= OnDocumentError;
-                    document.LoadCompleted -= OnStatusChanged;
+                    document.RemovePrintError(OnDocumentError);
+                    document.RemovePrintFinished(OnStatusChanged);
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace RenvaTia.Templates.Media
         /// </summary>
         private void OnStatusChanged(object sender, EventArgs e)
         {
-            ((PrintJobState) ((PrintPreviewDialog) sender).UserState).CompletionEvent.Set();
+            ((PrintJobState) ((PrintPreviewDialog) sender).GetTag()).CompletionEvent.Set();
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace RenvaTia.Templates.Media
         /// </summary>
         private void OnDocumentError(object sender, PreviewPageChangedEventArgs e)
         {
-            PrintJobState argsState = (PrintJobState) (((PrintPreviewDialog)sender).UserState);
+            PrintJobState argsState = (PrintJobState) (((PrintPreviewDialog)sender).GetTag());
             argsState.HasError = true;
             argsState.ErrorMessage = e.GetKey();
             argsState.ErrorSource = e.GetValue();

@@ -106,12 +106,12 @@ namespace RenvaTia.Templates.Printing
                     HtmlView htmlControl = HtmlRendererFactory.Create(null);
                     htmlControl.SetUserTag(printDocument);
 
-                    printDocument.PrintFailed += OnPrintFailed;
-                    printDocument.PrintCompleted += OnPrintCompleted;
+                    printDocument.AddPrintError(OnPrintFailed);
+                    printDocument.AddPrintFinished(OnPrintCompleted);
 
                     PrintCompletionState completionState = new PrintCompletionState();
                     completionState.DoneEvent = new ManualResetEvent(false);
-                    printDocument.Tag = completionState;
+                    printDocument.SetTag(completionState);
 
                     try
                     {
@@ -135,9 +135,9 @@ namespace RenvaTia.Templates.Printing
 
                         htmlControl.BeginInvoke(new MethodInvoker(htmlControl.Dispose));
 
-                        printDocument.Tag = null;
-                        printDocument.PrintFailed -= OnPrintFailed;
-                        printDocument.PrintCompleted -= OnPrintCompleted;
+                        printDocument.SetTag(null);
+                        printDocument.RemovePrintError(OnPrintFailed);
+                        printDocument.RemovePrintFinished(OnPrintCompleted);
                     }
                 }
             }
@@ -160,7 +160,7 @@ namespace RenvaTia.Templates.Printing
 
             if (context.GetTemplateType() == TemplateType.Label)
             {
-                context.SetLabelSheet(request.TemplateReference.LabelSheet);
+                context.SetLabelSheet(LabelSheetCatalog.GetLabelSheet(request.TemplateReference.GetRecordId()));
             }
 
             return ItemBuilder.Build(new[] { editorParams }, TemplateProcessingStage.Rendering, context);
@@ -171,7 +171,7 @@ namespace RenvaTia.Templates.Printing
         /// </summary>
         private void OnPrintCompleted(object sender, EventArgs e)
         {
-            ((PrintCompletionState) ((PrintPreviewDialog) sender).Tag).DoneEvent.Set();
+            ((PrintCompletionState) ((PrintPreviewDialog) sender).GetTag()).DoneEvent.Set();
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace RenvaTia.Templates.Printing
         /// </summary>
         private void OnPrintFailed(object sender, PreviewPageChangedEventArgs e)
         {
-            PrintCompletionState completedDetails = (PrintCompletionState) ((PrintPreviewDialog) sender).Tag;
+            PrintCompletionState completedDetails = (PrintCompletionState) ((PrintPreviewDialog) sender).GetTag();
 
             completedDetails.IsFailed = true;
             completedDetails.ErrorMessage = e.GetKey();
@@ -199,7 +199,7 @@ namespace RenvaTia.Templates.Printing
                     return new PageSettingsInfo(request.TemplateDefinition);
                 }
 
-                return new PageSettingsInfo(request.TemplateReference, LabelSheetLayout.Load(request.Name, request.Revision));
+                return new PageSettingsInfo(request.TemplateReference, LabelSheetLayout.Create(request.Name, request.Revision));
             }
         }
 

@@ -28,6 +28,15 @@ namespace RenvaTia.Templates.Processing
         }
 
         /// <summary>
+        /// The state at the start of a saved print result's output: labels start at the first place of the sheet it was printed on
+        /// </summary>
+        public static LabelSheetCursor Create(PrintResultEntity printResult)
+        {
+            TemplateType type = (TemplateType) printResult.TemplateType;
+            return new LabelSheetCursor(type, type == TemplateType.Label && printResult.LabelSheetID.HasValue ? LabelSheetCatalog.GetLabelSheet(printResult.LabelSheetID.Value) : null);
+        }
+
+        /// <summary>
         /// The type of the template
         /// </summary>
         public TemplateType GetTemplateType() => templateType;

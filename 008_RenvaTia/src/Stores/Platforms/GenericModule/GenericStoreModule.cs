@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Platforms.GenericModule
         /// <summary>
         /// The identity of the store the module represents (its module URL by default)
         /// </summary>
-        public string LicenseIdentifier => GetUsername();
+        public override string LicenseIdentifier => GetUsername();
 
         /// <summary>
         /// The identity of the store the module represents
