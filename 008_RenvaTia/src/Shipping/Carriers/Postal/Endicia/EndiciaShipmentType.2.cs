@@ -58,7 +58,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// The logger used by this provider
         /// </summary>
-        public LogEntryFactory Logger { get; set; } = new LogEntryFactory();
+        public ApiLogFactory Logger { get; set; } = new LoggerFactory();
 
         /// <summary>
         /// The carrier account store
