@@ -27,6 +27,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			CountryCode = source.CountryCode;
 			Email = source.Email;
 			Phone = source.Phone;
+			Address = source.Address.Clone();
 		}
 
 		public long AsendiaAccountID { get; }
@@ -45,6 +46,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string CountryCode { get; }
 		public string Email { get; }
 		public string Phone { get; }
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public long AccountId => AsendiaAccountID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.Asendia;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => AccountNumber.ToString();
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.Asendia.AsendiaAccountID = AccountId;
 
 		public IAsendiaAccountEntity AsReadOnly() => this;
 		public IAsendiaAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
