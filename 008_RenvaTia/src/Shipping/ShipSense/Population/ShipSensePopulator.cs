@@ -293,7 +293,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
                             shipment = new ShipmentEntity(shipmentID);
                             DataConnection2.Default.FetchEntity(shipment);
 
-                            ShipmentEntityPreparer.InitShipment(shipment);
+                            ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
                         }
                     }
                 }
