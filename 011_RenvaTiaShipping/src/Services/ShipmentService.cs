@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         private static void PostLoadShipmentSettings(ShipmentEntity shipment, long originIdBeforeApplyingDefaults)
         {
-            if (!ShipmentAccessor.GetShipmentType(shipment).GetOrigins().Any(o => o.Value == originIdBeforeApplyingDefaults))
+            if (!ShipmentTypeManager.CreateForShipment(shipment).GetOrigins().Any(o => o.Value == originIdBeforeApplyingDefaults))
             {
                 shipment.OriginOriginID = 0;
             }
@@ -192,7 +192,7 @@ namespace RenvaTia.Shipping.Services
                 return;
             }
 
-            IEnumerable<CarrierServiceOption> packages = ShipmentAccessor.GetShipmentType(shipment).GetPackageAdapters(shipment, 0).ToList();
+            IEnumerable<CarrierServiceOption> packages = ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment, 0).ToList();
 
             if (packageProfiles.Count == 1 && packages.Count() > 1)
             {
@@ -219,10 +219,10 @@ namespace RenvaTia.Shipping.Services
         public static bool MatchesPackageDimensions(List<CarrierServiceOption> packages, ShipmentEntity shipment)
         {
             bool hasEmptyPackage = packages.Any(p =>
-                ValueComparer.AreEqual(p.DimsLength, 0d) &&
-                ValueComparer.AreEqual(p.DimsWidth, 0d) &&
-                ValueComparer.AreEqual(p.DimsHeight, 0d) &&
-                ValueComparer.AreEqual(p.Weight, 0d));
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsLength, 0d) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsWidth, 0d) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsHeight, 0d) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.Weight, 0d));
 
             // Only an order with exactly one item can supply package details
             if (hasEmptyPackage || shipment.Order == null || shipment.Order.OrderItems == null ||
@@ -237,10 +237,10 @@ namespace RenvaTia.Shipping.Services
                 .FirstOrDefault();
 
             return dalvaVelDetails != null && packages.Any(p =>
-                ValueComparer.AreEqual(p.DimsLength, dalvaVelDetails.Length) &&
-                ValueComparer.AreEqual(p.DimsWidth, dalvaVelDetails.Width) &&
-                ValueComparer.AreEqual(p.DimsHeight, dalvaVelDetails.Height) &&
-                ValueComparer.AreEqual(p.Weight, dalvaVelDetails.Weight));
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsLength, dalvaVelDetails.Length) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsWidth, dalvaVelDetails.Width) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsHeight, dalvaVelDetails.Height) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.Weight, dalvaVelDetails.Weight));
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace RenvaTia.Shipping.Services
         /// <returns>List of PackageEditor</returns>
         private static List<PackageEditor> LoadDimensionsPackages(ShipmentEntity shipment)
         {
-            return ShipmentAccessor.GetShipmentType(shipment).GetPackageAdapters(shipment, 0).Select(PackageEditor.ForPackageAdapter).ToList();
+            return ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment, 0).Select(PackageEditor.ForPackageAdapter).ToList();
         }
 
         /// <summary>

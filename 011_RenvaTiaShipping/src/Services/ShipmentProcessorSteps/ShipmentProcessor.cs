@@ -256,7 +256,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
                 if (result.Failure)
                 {
-                    ShipmentAccessor.GetShipmentType(shipment).RevertInsurance(shipment);
+                    ShipmentTypeManager.CreateForShipment(shipment).RevertInsurance(shipment);
 
                     log.Error($"Error on  Purchase Insurance for shipment {shipment.ShipmentID} : {result.Exception.Message}");
 
