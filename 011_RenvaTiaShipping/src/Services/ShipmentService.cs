@@ -398,7 +398,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Gets the carrier of the given shipment
         /// </summary>
-        public Carrier2 GetCarrierForShipment(ShipmentEntity shipment) => ShipmentOperations.GetCarrierForShipment(shipment);
+        public ShipmentCarrierInfo GetCarrierForShipment(ShipmentEntity shipment) => ShipmentOperations.GetCarrierForShipment(shipment);
 
         /// <summary>
         /// Load the order, with its items, for the specified shipment.
