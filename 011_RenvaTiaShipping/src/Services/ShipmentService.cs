@@ -26,23 +26,23 @@ namespace RenvaTia.Shipping.Services
     {
         private readonly ShipmentAdapterResolver carrierShipmentAdapterFactory;
         private readonly AddressValidator addressValidationProcessingResultFactory;
-        private readonly EntityRepository shippingManager;
+        private readonly IEntityRepository shippingManager;
         private readonly ShipmentReturnHandler shippingSettings;
         private readonly ILog log;
         private readonly ConnectionManager2 sqlAdapterFactory;
-        protected readonly RegistryReader winHandle;
+        protected readonly RegistryStore winHandle;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public ShipmentService(ShipmentAdapterResolver carrierShipmentAdapterFactory,
             AddressValidator addressValidationProcessingResultFactory,
-            EntityRepository shippingManager,
+            IEntityRepository shippingManager,
             ShipmentReturnHandler shippingSettings,
             Func<Type, ILog> createLogger,
             ConnectionManager2 sqlAdapterFactory)
         {
-            winHandle = new RegistryReader(ShippingStrings.Resolve2("", 18));
+            winHandle = new RegistryStore(ShippingStrings.Resolve2("", 18));
 
             this.carrierShipmentAdapterFactory = carrierShipmentAdapterFactory;
             this.addressValidationProcessingResultFactory = addressValidationProcessingResultFactory;
@@ -94,7 +94,7 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         public async Task<ICarrierShipmentAdapter> LoadShipmentAdapterAsync(long shipmentId)
         {
-            ShipmentEntity shipment = await shippingManager.FetchEntityAsync<ShipmentEntity>(shipmentId)
+            ShipmentEntity shipment = await shippingManager.GetEntityAsync<ShipmentEntity>(shipmentId)
                 .ConfigureAwait(false);
 
             if (shipment == null)
@@ -105,7 +105,7 @@ namespace RenvaTia.Shipping.Services
 
             await RefreshShipmentAsync(shipment).ConfigureAwait(false);
 
-            OrderEntity order = await shippingManager.FetchEntityAsync<OrderEntity>(shipment.OrderID)
+            OrderEntity order = await shippingManager.GetEntityAsync<OrderEntity>(shipment.OrderID)
                 .ConfigureAwait(false);
 
             if (order == null)
@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         private static void PostLoadShipmentSettings(ShipmentEntity shipment, long originIdBeforeApplyingDefaults)
         {
-            if (!ShipmentAccessor.GetShipmentType(shipment).GetOrigins().Any(o => o.Value == originIdBeforeApplyingDefaults))
+            if (!ShipmentTypeManager.CreateForShipment(shipment).GetOrigins().Any(o => o.Value == originIdBeforeApplyingDefaults))
             {
                 shipment.OriginOriginID = 0;
             }
@@ -192,7 +192,7 @@ namespace RenvaTia.Shipping.Services
                 return;
             }
 
-            IEnumerable<CarrierServiceOption> packages = ShipmentAccessor.GetShipmentType(shipment).GetPackageAdapters(shipment, 0).ToList();
+            IEnumerable<CarrierServiceOption> packages = ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment, 0).ToList();
 
             if (packageProfiles.Count == 1 && packages.Count() > 1)
             {
@@ -219,10 +219,10 @@ namespace RenvaTia.Shipping.Services
         public static bool MatchesPackageDimensions(List<CarrierServiceOption> packages, ShipmentEntity shipment)
         {
             bool hasEmptyPackage = packages.Any(p =>
-                ValueComparer.AreEqual(p.DimsLength, 0d) &&
-                ValueComparer.AreEqual(p.DimsWidth, 0d) &&
-                ValueComparer.AreEqual(p.DimsHeight, 0d) &&
-                ValueComparer.AreEqual(p.Weight, 0d));
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsLength, 0d) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsWidth, 0d) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsHeight, 0d) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.Weight, 0d));
 
             // Only an order with exactly one item can supply package details
             if (hasEmptyPackage || shipment.Order == null || shipment.Order.OrderItems == null ||
@@ -237,10 +237,10 @@ namespace RenvaTia.Shipping.Services
                 .FirstOrDefault();
 
             return dalvaVelDetails != null && packages.Any(p =>
-                ValueComparer.AreEqual(p.DimsLength, dalvaVelDetails.Length) &&
-                ValueComparer.AreEqual(p.DimsWidth, dalvaVelDetails.Width) &&
-                ValueComparer.AreEqual(p.DimsHeight, dalvaVelDetails.Height) &&
-                ValueComparer.AreEqual(p.Weight, dalvaVelDetails.Weight));
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsLength, dalvaVelDetails.Length) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsWidth, dalvaVelDetails.Width) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.DimsHeight, dalvaVelDetails.Height) &&
+                Carriers.FedEx.DoubleExtensions.AreEqual(p.Weight, dalvaVelDetails.Weight));
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace RenvaTia.Shipping.Services
         /// <returns>List of PackageEditor</returns>
         private static List<PackageEditor> LoadDimensionsPackages(ShipmentEntity shipment)
         {
-            return ShipmentAccessor.GetShipmentType(shipment).GetPackageAdapters(shipment, 0).Select(PackageEditor.ForPackageAdapter).ToList();
+            return ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment, 0).Select(PackageEditor.ForPackageAdapter).ToList();
         }
 
         /// <summary>
@@ -398,7 +398,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Gets the carrier of the given shipment
         /// </summary>
-        public Carrier2 GetCarrierForShipment(ShipmentEntity shipment) => ShipmentOperations.GetCarrierForShipment(shipment);
+        public ShipmentCarrierInfo GetCarrierForShipment(ShipmentEntity shipment) => ShipmentOperations.GetCarrierForShipment(shipment);
 
         /// <summary>
         /// Load the order, with its items, for the specified shipment.
@@ -407,7 +407,7 @@ namespace RenvaTia.Shipping.Services
         {
             RefreshShipment(shipment);
 
-            OrderEntity order = shippingManager.FetchEntity(shipment.OrderID, true) as OrderEntity;
+            OrderEntity order = shippingManager.GetEntity(shipment.OrderID, true) as OrderEntity;
             if (order == null)
             {
                 log.InfoFormat("Order {0} has been deleted.", shipment.OrderID);
