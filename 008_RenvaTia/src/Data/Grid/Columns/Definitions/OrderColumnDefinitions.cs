@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Selteza.Shared.Threading;
 using RenvaTia.Data.Grid.Columns.DisplayTypes;
 using RenvaTia.Data.Model;
-using RenvaTia.Data.Model.FunctionClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters;
 using RenvaTia.Stores;
