@@ -145,9 +145,9 @@ namespace RenvaTia.Shipping.Settings
 		private void RefreshCarrierSettingsUI()
 		{
 			// Go through and remove all the shipment types but the ones that are permanent
-			while (listControlView.GetPages().Count > 2)
+			while (listControlView.Pages.Count > 2)
 			{
-				listControlView.GetPages().RemoveAt(2);
+				listControlView.Pages.RemoveAt(2);
 			}
 
 			// now add all the shipment type pages
@@ -158,13 +158,13 @@ namespace RenvaTia.Shipping.Settings
 			{
 				PagePanel listControlItem = new PagePanel(carrier.ShipmentTypeName);
 				listControlItem.Tag = carrier;
-				listControlView.GetPages().Add(listControlItem);
+				listControlView.Pages.Add(listControlItem);
 			}
 
 			// remove the second page if any license is CTP
 			if (lifetimeScope.Resolve<LicenseService>().GetLicenses().Any(x => x.IsCtp))
 			{
-				listControlView.GetPages().RemoveAt(1);
+				listControlView.Pages.RemoveAt(1);
 			}
 		}
 
@@ -189,10 +189,10 @@ namespace RenvaTia.Shipping.Settings
 
 			if (previouslySelectedShipType != null)
 			{
-				PagePanel newSelectItem = listControlView.GetPages().OfType<PagePanel>().FirstOrDefault(x => CurrentlyDisplayedCarrier(x) == previouslySelectedShipType.Value);
+				PagePanel newSelectItem = listControlView.Pages.OfType<PagePanel>().FirstOrDefault(x => CurrentlyDisplayedCarrier(x) == previouslySelectedShipType.Value);
 				if (newSelectItem != null)
 				{
-					listControlView.SetSelectedPage(newSelectItem);
+					listControlView.SelectPage(newSelectItem);
 				}
 			}
 		}
@@ -218,20 +218,20 @@ namespace RenvaTia.Shipping.Settings
 		/// </summary>
 		private void OnSelectingSetting(object sender, TabSelectEventArgs e)
 		{
-			if (e.GetItem() == null || e.GetItem().Controls.Count != 1)
+			if (e.Page == null || e.Page.Controls.Count != 1)
 			{
 				return;
 			}
 
 			// If the control is the carriers page
-			if (e.GetItem() == optionPageCarriers &&
+			if (e.Page == optionPageCarriers &&
 				!SaveAllShippingSettingsControls())
 			{
 				e.Cancel = true;
 				return;
 			}
 
-			ShipmentTypeSettingsPanel settingsControl = e.GetItem().Controls[0] as ShipmentTypeSettingsPanel;
+			ShipmentTypeSettingsPanel settingsControl = e.Page.Controls[0] as ShipmentTypeSettingsPanel;
 
 			if (settingsControl != null)
 			{
@@ -256,7 +256,7 @@ namespace RenvaTia.Shipping.Settings
 					return;
 				}
 			}
-			else if (e.GetItem().Tag == null && !ValidateAllControls())
+			else if (e.Page.Tag == null && !ValidateAllControls())
 			{
 				e.Cancel = true;
 			}
@@ -270,7 +270,7 @@ namespace RenvaTia.Shipping.Settings
 			SaveSettings();
 
 			// If its the carriers page
-			if (e.GetItem() == optionPageCarriers)
+			if (e.Page == optionPageCarriers)
 			{
 				CreateShippingSettingsControlCollection();
 				return;
@@ -279,9 +279,9 @@ namespace RenvaTia.Shipping.Settings
 			ShipmentTypeSettingsPanel selectedPage = null;
 
 			// Find the panel associated with the new selected item
-			if (e.GetItem() != null)
+			if (e.Page != null)
 			{
-				selectedPage = e.GetItem().Controls.Count == 1 ? e.GetItem().Controls[0] as ShipmentTypeSettingsPanel : AddItemControlToList(e.GetItem());
+				selectedPage = e.Page.Controls.Count == 1 ? e.Page.Controls[0] as ShipmentTypeSettingsPanel : AddItemControlToList(e.Page);
 			}
 
 			// Its is one of the defaults panels, so pass our current setting to it
@@ -293,7 +293,7 @@ namespace RenvaTia.Shipping.Settings
 				selectedPage.CurrentPage = lastSelectedPage;
 			}
 
-			if (e.GetItem() == optionPageGeneral)
+			if (e.Page == optionPageGeneral)
 			{
 				origin.LoadOrigins();
 				originDirty = originSettings.HasWarnings();
@@ -468,11 +468,11 @@ namespace RenvaTia.Shipping.Settings
 			// Refresh the carrier settings UI
 			RefreshCarrierSettingsUI();
 
-			PagePanel itemToSelect = listControlView.GetPages().OfType<PagePanel>().FirstOrDefault(x => CurrentlyDisplayedCarrier(x) == ShipmentTypeCode.Usps);
+			PagePanel itemToSelect = listControlView.Pages.OfType<PagePanel>().FirstOrDefault(x => CurrentlyDisplayedCarrier(x) == ShipmentTypeCode.Usps);
 
 			if (itemToSelect != null)
 			{
-				listControlView.SetSelectedPage(itemToSelect);
+				listControlView.SelectPage(itemToSelect);
 			}
 		}
 
@@ -645,14 +645,14 @@ namespace RenvaTia.Shipping.Settings
 			listControlView.Controls.Add(optionPageGeneral);
 			listControlView.Controls.Add(optionPageCarriers);
 			listControlView.Location = new Point(12, 12);
-			listControlView.SetNavigationWidth(150);
+			listControlView.NavigatorWidth = 150;
 			listControlView.Name = "";
-			listControlView.SetSelectedIndex(0);
+			listControlView.SelectedIndex = 0;
 			listControlView.Size = new Size(719, 516);
 			listControlView.TabIndex = 1;
 			listControlView.Text = "";
-			listControlView.AddSelectingPageHandler(new TabEventHandler(OnSelectingSetting));
-			listControlView.AddSelectedPageHandler(new TabEventHandler(OnSelectedSetting));
+			listControlView.SelectionChanging += new TabEventHandler(OnSelectingSetting);
+			listControlView.SelectedPageChanged += (sender, e) => OnSelectedSetting(sender, new TabSelectEventArgs(listControlView.GetSelectedPage()));
 			//
 			// optionPageGeneral
 			//

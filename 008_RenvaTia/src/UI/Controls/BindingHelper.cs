@@ -248,6 +248,12 @@ namespace RenvaTia.UI.Controls
         public static void ApplyMultiValue(ShipmentTypeComboBox comboBox, object value) => comboBox.ApplyMultiValue(value);
 
         /// <summary>
+        /// Apply one item's text to the drop-down within a ControlUpdateScope (a differing one makes it multi-valued)
+        /// </summary>
+        public static void ApplyMultiComboText(ShipmentTypeComboBox comboBox, string value) =>
+            ApplyMulti(comboBox, value, () => comboBox.Text = value, () => { }, multiValued => comboBox.MultiValued = multiValued);
+
+        /// <summary>
         /// Apply one item's checked state within a ControlUpdateScope: a differing one makes the check box indeterminate
         /// </summary>
         public static void ApplyMultiCheck(CheckBox checkBox, bool value) =>
@@ -284,6 +290,11 @@ namespace RenvaTia.UI.Controls
         /// Hand the chosen value to the action, unless the drop-down stands for several values or nothing is chosen
         /// </summary>
         public static void ReadMultiValue(ShipmentTypeComboBox comboBox, Action<object> actionToPerform) => comboBox.ReadMultiValue(actionToPerform);
+
+        /// <summary>
+        /// Hand the drop-down's text to the action, unless it stands for several values
+        /// </summary>
+        public static void ReadMultiComboText(ShipmentTypeComboBox comboBox, Action<string> actionToPerform) => comboBox.WhenSingleText(actionToPerform);
 
         /// <summary>
         /// Hand the checked state to the action, unless the check box is indeterminate

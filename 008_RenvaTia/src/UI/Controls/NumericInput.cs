@@ -10,6 +10,7 @@ namespace RenvaTia.UI.Controls
     public class NumericInput : EnhancedTextBox
     {
         decimal amount;
+        bool allowEmpty;
 
         /// <summary>
         /// The amount
@@ -43,11 +44,16 @@ namespace RenvaTia.UI.Controls
         public bool AllowNegative { get; set; } = true;
 
         /// <summary>
+        /// Set whether the box may be left empty (else leaving it empty brings back the amount shown before)
+        /// </summary>
+        public void SetAllowEmpty(bool value) => allowEmpty = value;
+
+        /// <summary>
         /// Take the typed text as the amount when leaving the box (text that is no amount brings back the amount before)
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
-            if (!IsMultiValued)
+            if (!IsMultiValued && !(allowEmpty && Text.Length == 0))
             {
                 Amount = Amount;
             }

@@ -1,9 +1,15 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using Autofac;
 using Selteza.Shared.IO.Hardware.Scales;
 using Selteza.Shared.Metrics;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Common.IO.KeyboardShortcuts;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.IO.KeyboardShortcuts;
 
 namespace RenvaTia.UI.Controls
 {
@@ -15,6 +21,7 @@ namespace RenvaTia.UI.Controls
     {
         readonly TextBox textBox = new TextBox { Dock = DockStyle.Fill };
         readonly Button scaleButton = new Button { Dock = DockStyle.Right, Width = 50, Text = "Scale", Visible = false };
+        readonly ToolTip toolTip = new ToolTip();
 
         double weight;
         bool multiValued;
@@ -106,6 +113,12 @@ namespace RenvaTia.UI.Controls
         }
 
         /// <summary>
+        /// Whether the scale button's tool tip tells the keyboard shortcut that reads the scale
+        /// </summary>
+        [DefaultValue(false)]
+        public bool ShowShortcutInfo { get; set; }
+
+        /// <summary>
         /// Adds the counts of the entities being edited to the telemetry event recorded when the weight is read
         /// from the scale
         /// </summary>
@@ -188,6 +201,28 @@ namespace RenvaTia.UI.Controls
             if (changed)
             {
                 WeightChanged?.Invoke(this, null);
+            }
+        }
+
+        /// <summary>
+        /// Give the scale button the tool tip of its keyboard shortcut, where asked for and one is set
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+
+            if (ShowShortcutInfo && !DesignMode)
+            {
+                using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+                {
+                    IShortcutEntity shortcut = scope.Resolve<ShortcutTooltipProvider>().GetShortcutEntities()
+                        .FirstOrDefault(x => x.Action == KeyboardShortcutCommand.Measure);
+
+                    if (shortcut != null)
+                    {
+                        toolTip.SetToolTip(scaleButton, new KeyboardShortcutData(shortcut).ShortcutText);
+                    }
+                }
             }
         }
 

@@ -127,19 +127,19 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             int serviceType = shipment.Postal.Service;
 
-            BindingHelper.LoadValue(endiciaAccount, (object) shipment.Postal.Endicia.EndiciaAccountID);
-            BindingHelper.LoadValue(stealthBox, shipment.Postal.Endicia.StealthPostage);
-            BindingHelper.LoadValue(noPostageBox, shipment.Postal.NoPostage);
-            BindingHelper.LoadValue(memo1, shipment.Postal.Memo1);
-            BindingHelper.LoadValue(memo2, shipment.Postal.Memo2);
-            BindingHelper.LoadValue(memo3, shipment.Postal.Memo3);
-            BindingHelper.LoadValue(referenceID1, shipment.Postal.Endicia.ReferenceID);
-            BindingHelper.LoadValue(referenceID2, shipment.Postal.Endicia.ReferenceID2);
-            BindingHelper.LoadValue(referenceID3, shipment.Postal.Endicia.ReferenceID3);
-            BindingHelper.LoadValue(referenceID4, shipment.Postal.Endicia.ReferenceID4);
-            BindingHelper.LoadValue(groupCode, shipment.Postal.Endicia.GroupCode);
-            BindingHelper.LoadValue(sortType, (object) (PostalAttributeKind) shipment.Postal.SortType);
-            BindingHelper.LoadValue(entryFacility, (object) (PostalEntryFacility) shipment.Postal.EntryFacility);
+            BindingHelper.ApplyMultiValue(endiciaAccount, (object) shipment.Postal.Endicia.EndiciaAccountID);
+            BindingHelper.ApplyMultiCheck(stealthBox, shipment.Postal.Endicia.StealthPostage);
+            BindingHelper.ApplyMultiCheck(noPostageBox, shipment.Postal.NoPostage);
+            BindingHelper.ApplyMultiToken(memo1, shipment.Postal.Memo1);
+            BindingHelper.ApplyMultiToken(memo2, shipment.Postal.Memo2);
+            BindingHelper.ApplyMultiToken(memo3, shipment.Postal.Memo3);
+            BindingHelper.ApplyMultiToken(referenceID1, shipment.Postal.Endicia.ReferenceID);
+            BindingHelper.ApplyMultiToken(referenceID2, shipment.Postal.Endicia.ReferenceID2);
+            BindingHelper.ApplyMultiToken(referenceID3, shipment.Postal.Endicia.ReferenceID3);
+            BindingHelper.ApplyMultiToken(referenceID4, shipment.Postal.Endicia.ReferenceID4);
+            BindingHelper.ApplyMultiToken(groupCode, shipment.Postal.Endicia.GroupCode);
+            BindingHelper.ApplyMultiValue(sortType, (object) (PostalAttributeKind) shipment.Postal.SortType);
+            BindingHelper.ApplyMultiValue(entryFacility, (object) (PostalEntryFacility) shipment.Postal.EntryFacility);
 
             return PostalCarrierSupport.SupportsSortAndEntryFacility((PostalServiceType) serviceType);
         }
@@ -173,19 +173,19 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <param name="shipment"></param>
         private void SaveEndiciaShipment(ShipmentEntity shipment)
         {
-            BindingHelper.SaveValue(endiciaAccount, new Action<object>(v => shipment.Postal.Endicia.EndiciaAccountID = (long) v));
-            BindingHelper.SaveValue(stealthBox, new Action<bool>(v => shipment.Postal.Endicia.StealthPostage = v));
-            BindingHelper.SaveValue(noPostageBox, new Action<bool>(v => shipment.Postal.NoPostage = v));
-            BindingHelper.SaveValue(memo1, new Action<string>(v => shipment.Postal.Memo1 = v));
-            BindingHelper.SaveValue(memo2, new Action<string>(v => shipment.Postal.Memo2 = v));
-            BindingHelper.SaveValue(memo3, new Action<string>(v => shipment.Postal.Memo3 = v));
-            BindingHelper.SaveValue(referenceID1, new Action<string>(v => shipment.Postal.Endicia.ReferenceID = v));
-            BindingHelper.SaveValue(referenceID2, new Action<string>(v => shipment.Postal.Endicia.ReferenceID2 = v));
-            BindingHelper.SaveValue(referenceID3, new Action<string>(v => shipment.Postal.Endicia.ReferenceID3 = v));
-            BindingHelper.SaveValue(referenceID4, new Action<string>(v => shipment.Postal.Endicia.ReferenceID4 = v));
-            BindingHelper.SaveValue(groupCode, new Action<string>(v => shipment.Postal.Endicia.GroupCode = v));
-            BindingHelper.SaveValue(sortType, new Action<object>(v => shipment.Postal.SortType = (int) v));
-            BindingHelper.SaveValue(entryFacility, new Action<object>(v => shipment.Postal.EntryFacility = (int) v));
+            BindingHelper.ReadMultiValue(endiciaAccount, new Action<object>(v => shipment.Postal.Endicia.EndiciaAccountID = (long) v));
+            BindingHelper.ReadMultiCheck(stealthBox, new Action<bool>(v => shipment.Postal.Endicia.StealthPostage = v));
+            BindingHelper.ReadMultiCheck(noPostageBox, new Action<bool>(v => shipment.Postal.NoPostage = v));
+            BindingHelper.ReadMultiToken(memo1, new Action<string>(v => shipment.Postal.Memo1 = v));
+            BindingHelper.ReadMultiToken(memo2, new Action<string>(v => shipment.Postal.Memo2 = v));
+            BindingHelper.ReadMultiToken(memo3, new Action<string>(v => shipment.Postal.Memo3 = v));
+            BindingHelper.ReadMultiToken(referenceID1, new Action<string>(v => shipment.Postal.Endicia.ReferenceID = v));
+            BindingHelper.ReadMultiToken(referenceID2, new Action<string>(v => shipment.Postal.Endicia.ReferenceID2 = v));
+            BindingHelper.ReadMultiToken(referenceID3, new Action<string>(v => shipment.Postal.Endicia.ReferenceID3 = v));
+            BindingHelper.ReadMultiToken(referenceID4, new Action<string>(v => shipment.Postal.Endicia.ReferenceID4 = v));
+            BindingHelper.ReadMultiToken(groupCode, new Action<string>(v => shipment.Postal.Endicia.GroupCode = v));
+            BindingHelper.ReadMultiValue(sortType, new Action<object>(v => shipment.Postal.SortType = (int) v));
+            BindingHelper.ReadMultiValue(entryFacility, new Action<object>(v => shipment.Postal.EntryFacility = (int) v));
         }
 
         /// <summary>
