@@ -152,9 +152,9 @@ namespace RenvaTia
         /// </summary>
         private void PopulateManifestMenus(MenuItem menuItem, Menu menu, CarrierShipmentType shipmentType, ILifetimeScope lifetimeScope)
         {
-            ManifestService manifestService = lifetimeScope.Resolve<ManifestService>();
-            manifestService.AddManifestMenuItem(menuItem, shipmentType);
-            manifestService.AddManifestMenu(menu, shipmentType);
+            ManifestMenuController manifestService = lifetimeScope.Resolve<ManifestMenuController>();
+            manifestService.ConfigureCarrierMenuItem(menuItem, shipmentType);
+            manifestService.PopulateCarrierMenu(menu, shipmentType);
         }
 
         /// <summary>

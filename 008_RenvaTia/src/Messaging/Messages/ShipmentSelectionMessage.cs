@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Selteza.Shared.Collections;
 using Selteza.Shared.Messaging;
-using RenvaTia.Core.Messaging.Messages.Shipping;
+using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Content.Panels.Selectors;
 
 namespace RenvaTia.Messaging.Messages
@@ -14,13 +14,13 @@ namespace RenvaTia.Messaging.Messages
     {
         readonly object sender;
         readonly Guid id;
-        readonly IEnumerable<ShipmentItem> shipments;
+        readonly IEnumerable<ShipmentEntity> shipments;
         readonly IPagedGridSelector selector;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipmentSelectionMessage(object sender, IEnumerable<ShipmentItem> shipments) :
+        public ShipmentSelectionMessage(object sender, IEnumerable<ShipmentEntity> shipments) :
             this(sender, shipments, null)
         {
         }
@@ -28,7 +28,7 @@ namespace RenvaTia.Messaging.Messages
         /// <summary>
         /// Constructor allowing all properties to be set
         /// </summary>
-        public ShipmentSelectionMessage(object sender, IEnumerable<ShipmentItem> shipments, IPagedGridSelector selector)
+        public ShipmentSelectionMessage(object sender, IEnumerable<ShipmentEntity> shipments, IPagedGridSelector selector)
         {
             this.sender = sender;
             this.shipments = shipments.ToReadOnlyList();
@@ -49,7 +49,7 @@ namespace RenvaTia.Messaging.Messages
         /// <summary>
         /// Get the shipments
         /// </summary>
-        public IEnumerable<ShipmentItem> GetShipments => shipments;
+        public IEnumerable<ShipmentEntity> GetShipments => shipments;
 
         /// <summary>
         /// The selector that made these shipment selection

@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Update the FedEx account data and save it to the database
         /// </summary>
-        public void ShowHubUpdateDialog(IWin32Window owner)
+        public override void ShowHubUpdateDialog(IWin32Window owner)
         {
             log.Info("Save FedEx account data.");
             IEnumerable<FedExAccountEntity> accounts = fedExAccountRepository.LookupAccounts.Where(a => string.IsNullOrWhiteSpace(a.DalvaVelCarrierID));
