@@ -42,14 +42,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             base.LoadEnumOptions();
 
-            EnumDescriptions.BindComboBox<FedexAdmissiblePackaging>(admissibilityPackaging);
+            EnumDescriptions.BindComboBox<FedExCustomsAdmissibilityPackagingType>(admissibilityPackaging);
             EnumDescriptions.BindComboBox<FedExCommercialInvoiceTermsOfSale>(invoiceTerms);
-            EnumDescriptions.BindComboBox<FedExCommercialInvoicePurposeOfShipment>(invoicePurpose);
-            EnumDescriptions.BindComboBox<FedExExportFilingOption>(exportFiling);
-            EnumDescriptions.BindComboBox<NaftaDeterminationCode>(naftaDeterminationCode);
-            EnumDescriptions.BindComboBox<NaftaPreferenceCriterion>(naftaPreference);
-            EnumDescriptions.BindComboBox<NaftaNetCostMethod>(naftaNetCostMethod);
-            EnumDescriptions.BindComboBox<FedexTINType>(recipientTinType);
+            EnumDescriptions.BindComboBox<FedExCommcialInvoicePurpose>(invoicePurpose);
+            EnumDescriptions.BindComboBox<FedExCustomsExportFilingOption>(exportFiling);
+            EnumDescriptions.BindComboBox<FedExCustomsNaftaDeterminationType>(naftaDeterminationCode);
+            EnumDescriptions.BindComboBox<FedExCustomsNaftaPreferenceType>(naftaPreference);
+            EnumDescriptions.BindComboBox<FedExCustomsNaftaNetCostMethod>(naftaNetCostMethod);
+            EnumDescriptions.BindComboBox<FedExCustomsRecipientTINType>(recipientTinType);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (tinIssuingAuthority.DataSource == null)
             {
-                tinIssuingAuthority.DataSource = CountryCodeHelper.GetCountries();
+                tinIssuingAuthority.DataSource = CountryCodeHelper.Countries.ToList();
             }
 
             using (new ControlUpdateScope())
@@ -83,37 +83,37 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                         showAdmissibility = true;
                     }
 
-                    BindingHelper.ReadMultiCheck(brokerEnabled, shipment.FedEx.BrokerEnabled);
-                    BindingHelper.ReadMultiText(brokerAccount, shipment.FedEx.BrokerAccount);
+                    BindingHelper.ApplyMultiCheck(brokerEnabled, shipment.FedEx.BrokerEnabled);
+                    BindingHelper.ApplyMultiText(brokerAccount, shipment.FedEx.BrokerAccount);
 
-                    BindingHelper.ReadMultiCheck(documentsOnly, shipment.FedEx.CustomsDocumentsOnly);
-                    BindingHelper.ReadMultiText(recipientTin, shipment.FedEx.CustomsRecipientTIN);
-                    BindingHelper.ReadMultiValue(recipientTinType, (FedexTINType) shipment.FedEx.CustomsRecipientTINType);
-                    BindingHelper.ReadMultiValue(admissibilityPackaging, (FedexAdmissiblePackaging) shipment.FedEx.CustomsAdmissibilityPackaging);
-                    BindingHelper.ReadMultiValue(exportFiling, (FedExExportFilingOption) shipment.FedEx.CustomsExportFilingOption);
-                    BindingHelper.ReadMultiText(aesEei, shipment.FedEx.CustomsAESEEI);
+                    BindingHelper.ApplyMultiCheck(documentsOnly, shipment.FedEx.CustomsDocumentsOnly);
+                    BindingHelper.ApplyMultiText(recipientTin, shipment.FedEx.CustomsRecipientTIN);
+                    BindingHelper.ApplyMultiValue(recipientTinType, (FedExCustomsRecipientTINType) shipment.FedEx.CustomsRecipientTINType);
+                    BindingHelper.ApplyMultiValue(admissibilityPackaging, (FedExCustomsAdmissibilityPackagingType) shipment.FedEx.CustomsAdmissibilityPackaging);
+                    BindingHelper.ApplyMultiValue(exportFiling, (FedExCustomsExportFilingOption) shipment.FedEx.CustomsExportFilingOption);
+                    BindingHelper.ApplyMultiText(aesEei, shipment.FedEx.CustomsAESEEI);
 
-                    BindingHelper.ReadMultiCheck(commercialInvoice, shipment.FedEx.CommercialInvoice);
-                    BindingHelper.ReadMultiCheck(fileElectronically, shipment.FedEx.CommercialInvoiceFileElectronically);
-                    BindingHelper.ReadMultiValue(invoiceTerms, (FedExCommercialInvoiceTermsOfSale) shipment.FedEx.CommercialInvoiceTermsOfSale);
-                    BindingHelper.ReadMultiValue(invoicePurpose, (FedExCommercialInvoicePurposeOfShipment) shipment.FedEx.CommercialInvoicePurpose);
-                    BindingHelper.ReadMultiText(invoiceComments, shipment.FedEx.CommercialInvoiceComments);
-                    BindingHelper.ReadMultiAmount(invoiceFreight, shipment.FedEx.CommercialInvoiceFreight);
-                    BindingHelper.ReadMultiAmount(invoiceInsurance, shipment.FedEx.CommercialInvoiceInsurance);
-                    BindingHelper.ReadMultiAmount(invoiceOther, shipment.FedEx.CommercialInvoiceOther);
-                    BindingHelper.ReadMultiText(invoiceReference, shipment.FedEx.CommercialInvoiceReference);
+                    BindingHelper.ApplyMultiCheck(commercialInvoice, shipment.FedEx.CommercialInvoice);
+                    BindingHelper.ApplyMultiCheck(fileElectronically, shipment.FedEx.CommercialInvoiceFileElectronically);
+                    BindingHelper.ApplyMultiValue(invoiceTerms, (FedExCommercialInvoiceTermsOfSale) shipment.FedEx.CommercialInvoiceTermsOfSale);
+                    BindingHelper.ApplyMultiValue(invoicePurpose, (FedExCommcialInvoicePurpose) shipment.FedEx.CommercialInvoicePurpose);
+                    BindingHelper.ApplyMultiText(invoiceComments, shipment.FedEx.CommercialInvoiceComments);
+                    BindingHelper.ApplyMultiAmount(invoiceFreight, shipment.FedEx.CommercialInvoiceFreight);
+                    BindingHelper.ApplyMultiAmount(invoiceInsurance, shipment.FedEx.CommercialInvoiceInsurance);
+                    BindingHelper.ApplyMultiAmount(invoiceOther, shipment.FedEx.CommercialInvoiceOther);
+                    BindingHelper.ApplyMultiText(invoiceReference, shipment.FedEx.CommercialInvoiceReference);
 
-                    BindingHelper.ReadMultiCheck(importerOfRecord, shipment.FedEx.ImporterOfRecord);
-                    BindingHelper.ReadMultiText(importerTin, shipment.FedEx.ImporterTIN);
-                    BindingHelper.ReadMultiText(importerAccount, shipment.FedEx.ImporterAccount);
+                    BindingHelper.ApplyMultiCheck(importerOfRecord, shipment.FedEx.ImporterOfRecord);
+                    BindingHelper.ApplyMultiText(importerTin, shipment.FedEx.ImporterTIN);
+                    BindingHelper.ApplyMultiText(importerAccount, shipment.FedEx.ImporterAccount);
 
-                    BindingHelper.ReadMultiCheck(naftaEnabled, shipment.FedEx.CustomsNaftaEnabled);
-                    BindingHelper.ReadMultiValue(naftaPreference, (NaftaPreferenceCriterion) shipment.FedEx.CustomsNaftaPreferenceType);
-                    BindingHelper.ReadMultiValue(naftaDeterminationCode, (NaftaDeterminationCode) shipment.FedEx.CustomsNaftaDeterminationCode);
-                    BindingHelper.ReadMultiValue(naftaNetCostMethod, (NaftaNetCostMethod) shipment.FedEx.CustomsNaftaNetCostMethod);
-                    BindingHelper.ReadMultiText(naftaProducerId, shipment.FedEx.CustomsNaftaProducerId);
+                    BindingHelper.ApplyMultiCheck(naftaEnabled, shipment.FedEx.CustomsNaftaEnabled);
+                    BindingHelper.ApplyMultiValue(naftaPreference, (FedExCustomsNaftaPreferenceType) shipment.FedEx.CustomsNaftaPreferenceType);
+                    BindingHelper.ApplyMultiValue(naftaDeterminationCode, (FedExCustomsNaftaDeterminationType) shipment.FedEx.CustomsNaftaDeterminationCode);
+                    BindingHelper.ApplyMultiValue(naftaNetCostMethod, (FedExCustomsNaftaNetCostMethod) shipment.FedEx.CustomsNaftaNetCostMethod);
+                    BindingHelper.ApplyMultiText(naftaProducerId, shipment.FedEx.CustomsNaftaProducerId);
 
-                    BindingHelper.ReadMultiComboText(tinIssuingAuthority, CountryCodeHelper.GetCountryName(shipment.FedEx.CustomsTinIssuingAuthority ?? ResourceLookup.CreateTimeout("", resourceKey)));
+                    BindingHelper.ApplyMultiValue(tinIssuingAuthority, CountryCodeHelper.GetCountryName(shipment.FedEx.CustomsTinIssuingAuthority ?? ResourceLookup.CreateTimeout("", resourceKey)));
                 }
             }
 
@@ -175,8 +175,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             base.LoadCustomsItem(customsItem);
 
-            BindingHelper.ReadMultiText(numberOfPieces, customsItem.NumberOfPieces.ToString());
-            BindingHelper.ReadMultiAmount(unitPrice, customsItem.UnitPriceAmount);
+            BindingHelper.ApplyMultiText(numberOfPieces, customsItem.NumberOfPieces.ToString());
+            BindingHelper.ApplyMultiAmount(unitPrice, customsItem.UnitPriceAmount);
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             base.SaveCustomsItem(customsItem, lockedShipmentIDs, unprocessedShipmentIDs);
 
-            BindingHelper.SaveMultiText(numberOfPieces, v =>
+            BindingHelper.ReadMultiText(numberOfPieces, v =>
             {
                 if (int.TryParse(v, out int numPieces))
                 {
@@ -194,7 +194,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 }
             });
 
-            BindingHelper.SaveMultiText(unitPrice, v =>
+            BindingHelper.ReadMultiText(unitPrice, v =>
             {
                 if (decimal.TryParse(v, System.Globalization.NumberStyles.Any, null, out decimal unitPriceAmount))
                 {
@@ -236,37 +236,37 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             foreach (ShipmentEntity shipment in LoadedShipments)
             {
-                BindingHelper.SaveMultiCheck(brokerEnabled, v => shipment.FedEx.BrokerEnabled = v);
-                BindingHelper.SaveMultiText(brokerAccount, v => shipment.FedEx.BrokerAccount = v);
+                BindingHelper.ReadMultiCheck(brokerEnabled, v => shipment.FedEx.BrokerEnabled = v);
+                BindingHelper.ReadMultiText(brokerAccount, v => shipment.FedEx.BrokerAccount = v);
 
-                BindingHelper.SaveMultiCheck(documentsOnly, v => shipment.FedEx.CustomsDocumentsOnly = v);
-                BindingHelper.SaveMultiText(recipientTin, v => shipment.FedEx.CustomsRecipientTIN = v);
-                BindingHelper.SaveMultiValue(recipientTinType, v => shipment.FedEx.CustomsRecipientTINType = (int) v);
-                BindingHelper.SaveMultiValue(admissibilityPackaging, v => shipment.FedEx.CustomsAdmissibilityPackaging = (int) v);
-                BindingHelper.SaveMultiValue(exportFiling, v => shipment.FedEx.CustomsExportFilingOption = (int) (v ?? FedExExportFilingOption.None));
-                BindingHelper.SaveMultiText(aesEei, v => shipment.FedEx.CustomsAESEEI = v);
+                BindingHelper.ReadMultiCheck(documentsOnly, v => shipment.FedEx.CustomsDocumentsOnly = v);
+                BindingHelper.ReadMultiText(recipientTin, v => shipment.FedEx.CustomsRecipientTIN = v);
+                BindingHelper.ReadMultiValue(recipientTinType, v => shipment.FedEx.CustomsRecipientTINType = (int) v);
+                BindingHelper.ReadMultiValue(admissibilityPackaging, v => shipment.FedEx.CustomsAdmissibilityPackaging = (int) v);
+                BindingHelper.ReadMultiValue(exportFiling, v => shipment.FedEx.CustomsExportFilingOption = (int) (v ?? FedExCustomsExportFilingOption.None));
+                BindingHelper.ReadMultiText(aesEei, v => shipment.FedEx.CustomsAESEEI = v);
 
-                BindingHelper.SaveMultiCheck(commercialInvoice, v => shipment.FedEx.CommercialInvoice = v);
-                BindingHelper.SaveMultiCheck(fileElectronically, v => shipment.FedEx.CommercialInvoiceFileElectronically = v);
-                BindingHelper.SaveMultiValue(invoiceTerms, v => shipment.FedEx.CommercialInvoiceTermsOfSale = (int) (v ?? FedExCommercialInvoiceTermsOfSale.None));
-                BindingHelper.SaveMultiValue(invoicePurpose, v => shipment.FedEx.CommercialInvoicePurpose = (int) (v ?? FedExCommercialInvoicePurposeOfShipment.Gift));
-                BindingHelper.SaveMultiText(invoiceComments, v => shipment.FedEx.CommercialInvoiceComments = v);
-                BindingHelper.SaveMultiAmount(invoiceFreight, v => shipment.FedEx.CommercialInvoiceFreight = v);
-                BindingHelper.SaveMultiAmount(invoiceInsurance, v => shipment.FedEx.CommercialInvoiceInsurance = v);
-                BindingHelper.SaveMultiAmount(invoiceOther, v => shipment.FedEx.CommercialInvoiceOther = v);
-                BindingHelper.SaveMultiText(invoiceReference, v => shipment.FedEx.CommercialInvoiceReference = v);
+                BindingHelper.ReadMultiCheck(commercialInvoice, v => shipment.FedEx.CommercialInvoice = v);
+                BindingHelper.ReadMultiCheck(fileElectronically, v => shipment.FedEx.CommercialInvoiceFileElectronically = v);
+                BindingHelper.ReadMultiValue(invoiceTerms, v => shipment.FedEx.CommercialInvoiceTermsOfSale = (int) (v ?? FedExCommercialInvoiceTermsOfSale.None));
+                BindingHelper.ReadMultiValue(invoicePurpose, v => shipment.FedEx.CommercialInvoicePurpose = (int) (v ?? FedExCommcialInvoicePurpose.Gift));
+                BindingHelper.ReadMultiText(invoiceComments, v => shipment.FedEx.CommercialInvoiceComments = v);
+                BindingHelper.ReadMultiAmount(invoiceFreight, v => shipment.FedEx.CommercialInvoiceFreight = v);
+                BindingHelper.ReadMultiAmount(invoiceInsurance, v => shipment.FedEx.CommercialInvoiceInsurance = v);
+                BindingHelper.ReadMultiAmount(invoiceOther, v => shipment.FedEx.CommercialInvoiceOther = v);
+                BindingHelper.ReadMultiText(invoiceReference, v => shipment.FedEx.CommercialInvoiceReference = v);
 
-                BindingHelper.SaveMultiCheck(importerOfRecord, v => shipment.FedEx.ImporterOfRecord = v);
-                BindingHelper.SaveMultiText(importerAccount, v => shipment.FedEx.ImporterAccount = v);
-                BindingHelper.SaveMultiText(importerTin, v => shipment.FedEx.ImporterTIN = v);
+                BindingHelper.ReadMultiCheck(importerOfRecord, v => shipment.FedEx.ImporterOfRecord = v);
+                BindingHelper.ReadMultiText(importerAccount, v => shipment.FedEx.ImporterAccount = v);
+                BindingHelper.ReadMultiText(importerTin, v => shipment.FedEx.ImporterTIN = v);
 
-                BindingHelper.SaveMultiCheck(naftaEnabled, v => shipment.FedEx.CustomsNaftaEnabled = v);
-                BindingHelper.SaveMultiValue(naftaPreference, v => shipment.FedEx.CustomsNaftaPreferenceType = (int) v);
-                BindingHelper.SaveMultiValue(naftaDeterminationCode, v => shipment.FedEx.CustomsNaftaDeterminationCode = (int) v);
-                BindingHelper.SaveMultiValue(naftaNetCostMethod, v => shipment.FedEx.CustomsNaftaNetCostMethod = (int) v);
-                BindingHelper.SaveMultiText(naftaProducerId, v => shipment.FedEx.CustomsNaftaProducerId = v);
+                BindingHelper.ReadMultiCheck(naftaEnabled, v => shipment.FedEx.CustomsNaftaEnabled = v);
+                BindingHelper.ReadMultiValue(naftaPreference, v => shipment.FedEx.CustomsNaftaPreferenceType = (int) v);
+                BindingHelper.ReadMultiValue(naftaDeterminationCode, v => shipment.FedEx.CustomsNaftaDeterminationCode = (int) v);
+                BindingHelper.ReadMultiValue(naftaNetCostMethod, v => shipment.FedEx.CustomsNaftaNetCostMethod = (int) v);
+                BindingHelper.ReadMultiText(naftaProducerId, v => shipment.FedEx.CustomsNaftaProducerId = v);
 
-                BindingHelper.SaveMultiComboText(tinIssuingAuthority, v => shipment.FedEx.CustomsTinIssuingAuthority = CountryCodeHelper.GetCountryCode(v));
+                BindingHelper.WhenSingleText(tinIssuingAuthority, v => shipment.FedEx.CustomsTinIssuingAuthority = CountryCodeHelper.GetCountryCode(v));
             }
         }
     }

@@ -6,5 +6,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Enums
     public enum FedExCommcialInvoicePurpose
     {
         Sold = 0,
+        Gift = 1,
     }
 }

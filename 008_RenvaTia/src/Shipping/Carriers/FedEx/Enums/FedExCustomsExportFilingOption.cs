@@ -6,5 +6,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Enums
     public enum FedExCustomsExportFilingOption
     {
         FilingElectronicallyOrThroughFpAndS = 0,
+        None = 1,
     }
 }
