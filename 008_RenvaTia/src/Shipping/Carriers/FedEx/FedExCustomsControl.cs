@@ -42,14 +42,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             base.LoadEnumOptions();
 
-            EnumDescriptions.BindComboBox<FedexAdmissiblePackaging>(admissibilityPackaging);
+            EnumDescriptions.BindComboBox<FedExCustomsAdmissibilityPackagingType>(admissibilityPackaging);
             EnumDescriptions.BindComboBox<FedExCommercialInvoiceTermsOfSale>(invoiceTerms);
-            EnumDescriptions.BindComboBox<FedExCommercialInvoicePurposeOfShipment>(invoicePurpose);
-            EnumDescriptions.BindComboBox<FedExExportFilingOption>(exportFiling);
-            EnumDescriptions.BindComboBox<NaftaDeterminationCode>(naftaDeterminationCode);
-            EnumDescriptions.BindComboBox<NaftaPreferenceCriterion>(naftaPreference);
-            EnumDescriptions.BindComboBox<NaftaNetCostMethod>(naftaNetCostMethod);
-            EnumDescriptions.BindComboBox<FedexTINType>(recipientTinType);
+            EnumDescriptions.BindComboBox<FedExCommcialInvoicePurpose>(invoicePurpose);
+            EnumDescriptions.BindComboBox<FedExCustomsExportFilingOption>(exportFiling);
+            EnumDescriptions.BindComboBox<FedExCustomsNaftaDeterminationType>(naftaDeterminationCode);
+            EnumDescriptions.BindComboBox<FedExCustomsNaftaPreferenceType>(naftaPreference);
+            EnumDescriptions.BindComboBox<FedExCustomsNaftaNetCostMethod>(naftaNetCostMethod);
+            EnumDescriptions.BindComboBox<FedExCustomsRecipientTINType>(recipientTinType);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (tinIssuingAuthority.DataSource == null)
             {
-                tinIssuingAuthority.DataSource = CountryCodeHelper.GetCountries();
+                tinIssuingAuthority.DataSource = CountryCodeHelper.Countries.ToList();
             }
 
             using (new ControlUpdateScope())
@@ -88,15 +88,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
                     BindingHelper.ApplyMultiCheck(documentsOnly, shipment.FedEx.CustomsDocumentsOnly);
                     BindingHelper.ApplyMultiText(recipientTin, shipment.FedEx.CustomsRecipientTIN);
-                    BindingHelper.ApplyMultiValue(recipientTinType, (FedexTINType) shipment.FedEx.CustomsRecipientTINType);
-                    BindingHelper.ApplyMultiValue(admissibilityPackaging, (FedexAdmissiblePackaging) shipment.FedEx.CustomsAdmissibilityPackaging);
-                    BindingHelper.ApplyMultiValue(exportFiling, (FedExExportFilingOption) shipment.FedEx.CustomsExportFilingOption);
+                    BindingHelper.ApplyMultiValue(recipientTinType, (FedExCustomsRecipientTINType) shipment.FedEx.CustomsRecipientTINType);
+                    BindingHelper.ApplyMultiValue(admissibilityPackaging, (FedExCustomsAdmissibilityPackagingType) shipment.FedEx.CustomsAdmissibilityPackaging);
+                    BindingHelper.ApplyMultiValue(exportFiling, (FedExCustomsExportFilingOption) shipment.FedEx.CustomsExportFilingOption);
                     BindingHelper.ApplyMultiText(aesEei, shipment.FedEx.CustomsAESEEI);
 
                     BindingHelper.ApplyMultiCheck(commercialInvoice, shipment.FedEx.CommercialInvoice);
                     BindingHelper.ApplyMultiCheck(fileElectronically, shipment.FedEx.CommercialInvoiceFileElectronically);
                     BindingHelper.ApplyMultiValue(invoiceTerms, (FedExCommercialInvoiceTermsOfSale) shipment.FedEx.CommercialInvoiceTermsOfSale);
-                    BindingHelper.ApplyMultiValue(invoicePurpose, (FedExCommercialInvoicePurposeOfShipment) shipment.FedEx.CommercialInvoicePurpose);
+                    BindingHelper.ApplyMultiValue(invoicePurpose, (FedExCommcialInvoicePurpose) shipment.FedEx.CommercialInvoicePurpose);
                     BindingHelper.ApplyMultiText(invoiceComments, shipment.FedEx.CommercialInvoiceComments);
                     BindingHelper.ApplyMultiAmount(invoiceFreight, shipment.FedEx.CommercialInvoiceFreight);
                     BindingHelper.ApplyMultiAmount(invoiceInsurance, shipment.FedEx.CommercialInvoiceInsurance);
@@ -108,12 +108,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     BindingHelper.ApplyMultiText(importerAccount, shipment.FedEx.ImporterAccount);
 
                     BindingHelper.ApplyMultiCheck(naftaEnabled, shipment.FedEx.CustomsNaftaEnabled);
-                    BindingHelper.ApplyMultiValue(naftaPreference, (NaftaPreferenceCriterion) shipment.FedEx.CustomsNaftaPreferenceType);
-                    BindingHelper.ApplyMultiValue(naftaDeterminationCode, (NaftaDeterminationCode) shipment.FedEx.CustomsNaftaDeterminationCode);
-                    BindingHelper.ApplyMultiValue(naftaNetCostMethod, (NaftaNetCostMethod) shipment.FedEx.CustomsNaftaNetCostMethod);
+                    BindingHelper.ApplyMultiValue(naftaPreference, (FedExCustomsNaftaPreferenceType) shipment.FedEx.CustomsNaftaPreferenceType);
+                    BindingHelper.ApplyMultiValue(naftaDeterminationCode, (FedExCustomsNaftaDeterminationType) shipment.FedEx.CustomsNaftaDeterminationCode);
+                    BindingHelper.ApplyMultiValue(naftaNetCostMethod, (FedExCustomsNaftaNetCostMethod) shipment.FedEx.CustomsNaftaNetCostMethod);
                     BindingHelper.ApplyMultiText(naftaProducerId, shipment.FedEx.CustomsNaftaProducerId);
 
-                    BindingHelper.ApplyMultiComboText(tinIssuingAuthority, CountryCodeHelper.GetCountryName(shipment.FedEx.CustomsTinIssuingAuthority ?? ResourceLookup.CreateTimeout("", resourceKey)));
+                    BindingHelper.ApplyMultiValue(tinIssuingAuthority, CountryCodeHelper.GetCountryName(shipment.FedEx.CustomsTinIssuingAuthority ?? ResourceLookup.CreateTimeout("", resourceKey)));
                 }
             }
 
@@ -243,13 +243,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 BindingHelper.ReadMultiText(recipientTin, v => shipment.FedEx.CustomsRecipientTIN = v);
                 BindingHelper.ReadMultiValue(recipientTinType, v => shipment.FedEx.CustomsRecipientTINType = (int) v);
                 BindingHelper.ReadMultiValue(admissibilityPackaging, v => shipment.FedEx.CustomsAdmissibilityPackaging = (int) v);
-                BindingHelper.ReadMultiValue(exportFiling, v => shipment.FedEx.CustomsExportFilingOption = (int) (v ?? FedExExportFilingOption.None));
+                BindingHelper.ReadMultiValue(exportFiling, v => shipment.FedEx.CustomsExportFilingOption = (int) (v ?? FedExCustomsExportFilingOption.None));
                 BindingHelper.ReadMultiText(aesEei, v => shipment.FedEx.CustomsAESEEI = v);
 
                 BindingHelper.ReadMultiCheck(commercialInvoice, v => shipment.FedEx.CommercialInvoice = v);
                 BindingHelper.ReadMultiCheck(fileElectronically, v => shipment.FedEx.CommercialInvoiceFileElectronically = v);
                 BindingHelper.ReadMultiValue(invoiceTerms, v => shipment.FedEx.CommercialInvoiceTermsOfSale = (int) (v ?? FedExCommercialInvoiceTermsOfSale.None));
-                BindingHelper.ReadMultiValue(invoicePurpose, v => shipment.FedEx.CommercialInvoicePurpose = (int) (v ?? FedExCommercialInvoicePurposeOfShipment.Gift));
+                BindingHelper.ReadMultiValue(invoicePurpose, v => shipment.FedEx.CommercialInvoicePurpose = (int) (v ?? FedExCommcialInvoicePurpose.Gift));
                 BindingHelper.ReadMultiText(invoiceComments, v => shipment.FedEx.CommercialInvoiceComments = v);
                 BindingHelper.ReadMultiAmount(invoiceFreight, v => shipment.FedEx.CommercialInvoiceFreight = v);
                 BindingHelper.ReadMultiAmount(invoiceInsurance, v => shipment.FedEx.CommercialInvoiceInsurance = v);
@@ -266,7 +266,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 BindingHelper.ReadMultiValue(naftaNetCostMethod, v => shipment.FedEx.CustomsNaftaNetCostMethod = (int) v);
                 BindingHelper.ReadMultiText(naftaProducerId, v => shipment.FedEx.CustomsNaftaProducerId = v);
 
-                BindingHelper.ReadMultiComboText(tinIssuingAuthority, v => shipment.FedEx.CustomsTinIssuingAuthority = CountryCodeHelper.GetCountryCode(v));
+                BindingHelper.WhenSingleText(tinIssuingAuthority, v => shipment.FedEx.CustomsTinIssuingAuthority = CountryCodeHelper.GetCountryCode(v));
             }
         }
     }
