@@ -64,7 +64,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// <summary>
         /// Whether the packaging is a letter or flat (no parcel)
         /// </summary>
-        static bool IsLetter(PostalPackagingType? packaging) =>
+        protected static bool IsLetter(PostalPackagingType? packaging) =>
             packaging == PostalPackagingType.Envelope || packaging == PostalPackagingType.LargeEnvelope;
     }
 }

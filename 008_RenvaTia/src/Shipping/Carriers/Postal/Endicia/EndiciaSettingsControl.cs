@@ -52,17 +52,17 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Indicates if insurance is supported
         /// </summary>
-        protected override bool SupportsInsurance => true;
+        protected override bool HasProcessingActions => true;
 
         /// <summary>
         /// Indicates if packaging is supported
         /// </summary>
-        protected override bool SupportsPackaging => true;
+        protected override bool HasProcessedActions => true;
 
         /// <summary>
         /// Load the settings into the control and lay it out
         /// </summary>
-        public override void LoadSettings()
+        public override void OnBeforeSave()
         {
             int resourceId = 17;
 
@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             signupControl.Top = therest.Bottom;
             LoadSettings(settings);
 
-            ShipmentType2 shipmentType = ShipmentTypeManager.ResolveShipmentType(GetShipmentTypeCode());
+            ShipmentType2 shipmentType = ShipmentTypeManager.ResolveShipmentType(GetShipmentType());
 
             PostalCarrierSupport.LoadServiceTypes(services, shipmentType);
             PostalCarrierSupport.LoadPackagingTypes(packages, shipmentType);
@@ -146,7 +146,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Save the settings in the control to the given entity
         /// </summary>
-        protected override void SaveToEntity(ShippingSettingsEntity settings)
+        protected override void SaveControlSettings(ShippingSettingsEntity settings)
         {
             therest.Save(settings);
 
@@ -164,19 +164,19 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Get the list of selected services for Endicia
         /// </summary>
-        public override IEnumerable<int> GetSelectedServiceTypes() => services.GetSelectedServiceTypes().Cast<int>();
+        public override IEnumerable<int> GetProcessingActionIds() => services.GetSelectedServiceTypes().Cast<int>();
 
         /// <summary>
         /// Get the list of selected packaging types for Endicia
         /// </summary>
-        public override IEnumerable<int> GetSelectedPackageTypes() => packages.GetSelectedPackageTypes().Cast<int>();
+        public override IEnumerable<int> GetProcessedActionIds() => packages.GetSelectedPackageTypes().Cast<int>();
 
         /// <summary>
         /// Called when the control is loaded
         /// </summary>
-        public override void OnLoad()
+        public override void OnSettingsLoaded()
         {
-            base.OnLoad();
+            base.OnSettingsLoaded();
 
             if (!this.isInitialized)
             {

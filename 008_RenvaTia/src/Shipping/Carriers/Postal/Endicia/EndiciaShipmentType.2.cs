@@ -16,7 +16,6 @@ using RenvaTia.Shipping.Carriers.Api;
 using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Carriers.Endicia;
 using RenvaTia.Shipping.Carriers.Postal;
-using RenvaTia.Shipping.Carriers.Postal.Endicia.BestRate;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.Shipping.Insurance;
@@ -106,7 +105,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// Returns the Service Description based on the serviceType passed in
         /// </summary>
         public override string ParseServiceName(string serviceType) =>
-            Functional.ParseInt(serviceType).Match(GetServiceDescription, ex => "Unknown");
+            int.TryParse(serviceType, out int service) ? GetServiceDescription(service) : "Unknown";
 
         /// <summary>
         /// Creates the user control used to pay for shipping
@@ -150,6 +149,15 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// Indicates if insurance is supported.
         /// </summary>
         public override bool SupportsInsurance => true;
+
+        /// <summary>
+        /// Loads the postal data of the shipment and its Endicia child
+        /// </summary>
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
+        {
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, "Postal", typeof(PostalShipmentEntity), refreshIfPresent);
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment.Postal, "Endicia", typeof(EndiciaShipmentEntity), refreshIfPresent);
+        }
 
         /// <summary>
         /// Perform the update of the shipment
@@ -417,16 +425,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 case PostalServiceType.InternationalPriority:
                     return "PriorityMail International";
                 case PostalServiceType.InternationalFirst:
-                    return PostalHelper.IsEnvelopeOrFlat(packagingType)
+                    return IsLetter(packagingType)
                         ? "First Class Mail International" : "First Class Package International Service";
                 default:
-                    if (PostalUtility.IsDomesticService(service) || PostalUtility.IsInternationalService(service))
+                    if (ShipmentTypeManager.IsDomesticPostalService(service) || ShipmentTypeManager.IsInternationalPostalService(service))
                     {
                         return EnumDescriptions.GetApiValue(service);
                     }
                     else
                     {
-                        throw new EndiciaException($"{PostalHelper.GetServiceDescription(service)} is not a valid service type.");
+                        throw new EndiciaException($"{PostalCarrierSupport.GetServiceDescription(service)} is not a valid service type.");
                     }
             }
         }
@@ -511,7 +519,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             }
 
             ShipmentParcel parcel = new ShipmentParcel(shipment, null,
-                new InsuranceChoice(shipment, shipment.Postal.Endicia, shipment.Postal, null),
+                new PackageInsurance(shipment, shipment.Postal.Endicia, shipment.Postal, null),
                 new DimensionsValues(shipment.Postal));
             parcel.TotalWeight = shipment.TotalWeight;
 
@@ -534,7 +542,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Tracks the shipment
         /// </summary>
-        public override DetailSection TrackShipment(ShipmentEntity shipment) =>
+        public override DetailSection GetTracker(ShipmentEntity shipment) =>
             new EndiciaShippingService().GetTrackingInfo(shipment);
 
         /// <summary>
@@ -588,12 +596,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private string GetServiceDescription(PostalServiceType serviceType)
         {
-            if (PostalUtility.IsInternationalService(serviceType))
+            if (ShipmentTypeManager.IsInternationalPostalService(serviceType))
             {
                 return "Endicia International";
             }
 
-            return $"{(PostalUtility.IsDomesticService(serviceType) ? "Endicia" : "USPS")} - {EnumDescriptions.GetDescription(serviceType)}";
+            return $"{(ShipmentTypeManager.IsDomesticPostalService(serviceType) ? "Endicia" : "USPS")} - {EnumDescriptions.GetDescription(serviceType)}";
         }
     }
 }

@@ -1,3 +1,4 @@
+using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
 
@@ -80,7 +81,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// </summary>
         private UspsApiClient2 GetWebClient()
         {
-            return (ShipmentTypeManager.ResolveShipmentType(GetShipmentTypeCode) as UspsShipmentType)?.CreateWebClient();
+            return new UspsApiClient(ApplicationContainer.GetContainer(), (UspsResellerType) account.UspsReseller);
         }
     }
 }
