@@ -5,6 +5,7 @@ using Autofac;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Shipping.Tracking;
@@ -212,8 +213,8 @@ namespace RenvaTia.Shipping
         }
 
         /// <summary>
-        /// Track the shipment with the carrier; only types that track can
+        /// The broker that rates the shipment with this type for best rate; types without best rate give one that is never eligible
         /// </summary>
-        public virtual TrackingResult TrackShipment(ShipmentEntity shipment) => throw new NotSupportedException(ShipmentTypeName);
+        public virtual BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateStrategy strategy) => new NullBestRateBroker();
     }
 }

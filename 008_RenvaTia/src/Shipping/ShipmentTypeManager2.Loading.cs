@@ -1,6 +1,11 @@
+using Autofac;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Tracking;
+using RenvaTia.Stores;
 
 namespace RenvaTia.Shipping
 {
@@ -29,6 +34,27 @@ namespace RenvaTia.Shipping
         /// </summary>
         public static void EnsureShipmentLoaded(ShipmentEntity shipment) =>
             ShipmentTypeManager.CreateForShipment(shipment).LoadShipmentData(shipment, false);
+
+        /// <summary>
+        /// The shipment as its store type changes it before it is checked: a copy with the store's changes where there are any, else the shipment itself
+        /// </summary>
+        public static ShipmentEntity GetOverriddenShipment(ShipmentEntity shipment)
+        {
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                StoreRateResolver resolver = scope.Resolve<ShipmentLoaderService>().GetStoreType(StoreLookup.GetStore(shipment.Order.StoreID));
+                ShipmentEntity shipmentEntity = resolver.ShouldOverrideShipmentDetails(shipment) ? EntityCollectionHelper.Clone<ShipmentEntity>(shipment) : shipment;
+                resolver.OverrideShipmentDetails(shipmentEntity);
+
+                return shipmentEntity;
+            }
+        }
+
+        /// <summary>
+        /// The tracking details of the shipment from its shipment type
+        /// </summary>
+        public static DetailSection TrackShipment(ShipmentEntity shipment) =>
+            ShipmentTypeManager.CreateForShipment(shipment).GetTracker(shipment);
 
         /// <summary>
         /// The shipment and package number shown for the shipment ("shipment.packages"): its ID and the number of its packages

@@ -124,9 +124,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RequestedLabelFormat property of the entity ShippingProfile.</summary>
-		public virtual System.Nullable<bool> RequestedLabelFormat
+		public virtual System.Nullable<int> RequestedLabelFormat
 		{
-			get { return (System.Nullable<bool>)GetValue((int)ShippingProfileFieldIndex.RequestedLabelFormat, true); } set { SetValue((int)ShippingProfileFieldIndex.RequestedLabelFormat, value); }
+			get { return (System.Nullable<int>)GetValue((int)ShippingProfileFieldIndex.RequestedLabelFormat, true); } set { SetValue((int)ShippingProfileFieldIndex.RequestedLabelFormat, value); }
 		}
 
 		/// <summary>The IncludeReturn property of the entity ShippingProfile.</summary>

@@ -15,7 +15,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string InsuranceInitialValueSource {get;}
         string InsuranceInitialValueAmount {get;}
         System.Nullable<int> ReturnShipment {get;}
-        System.Nullable<bool> RequestedLabelFormat {get;}
+        System.Nullable<int> RequestedLabelFormat {get;}
         string IncludeReturn {get;}
         string ApplyReturnProfile {get;}
         string ReturnProfileID {get;}

@@ -49,7 +49,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string InsuranceInitialValueSource { get; }
 		public string InsuranceInitialValueAmount { get; }
 		public System.Nullable<int> ReturnShipment { get; }
-		public System.Nullable<bool> RequestedLabelFormat { get; }
+		public System.Nullable<int> RequestedLabelFormat { get; }
 		public string IncludeReturn { get; }
 		public string ApplyReturnProfile { get; }
 		public string ReturnProfileID { get; }

@@ -292,17 +292,8 @@ namespace RenvaTia.Shipping.Insurance
         /// <summary>
         /// Gets the freshest data for the shipment.
         /// </summary>
-        private static ShipmentEntity GetFreshestDataForAddressCheck(ShipmentEntity shipment)
-        {
-            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
-            {
-                StoreRateResolver resolver = scope.Resolve<ShipmentLoaderService>().GetStoreType(StoreLookup.GetStore(shipment.Order.StoreID));
-                ShipmentEntity shipmentEntity = resolver.ShouldOverrideShipmentDetails(shipment) ? EntityCollectionHelper.Clone<ShipmentEntity>(shipment) : shipment;
-                resolver.OverrideShipmentDetails(shipmentEntity);
-
-                return shipmentEntity;
-            }
-        }
+        private static ShipmentEntity GetFreshestDataForAddressCheck(ShipmentEntity shipment) =>
+            ShipmentTypeManager2.GetOverriddenShipment(shipment);
 
         /// <summary>
         /// Returns boolean stating whether or not a country is supported by RenvaTia Insurance

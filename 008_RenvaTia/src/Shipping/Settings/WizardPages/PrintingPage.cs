@@ -1,26 +1,29 @@
 using System.Windows.Forms;
+using Selteza.Shared.Utility;
+using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Data.Model.EntityClasses;
 
 namespace RenvaTia.Shipping.Settings.WizardPages
 {
     /// <summary>
-    /// Carrier setup page: whether the carrier's labels print on a thermal printer (its primary profile's label format)
+    /// Carrier setup page: the thermal language the carrier's labels print in (its primary profile's label format)
     /// </summary>
     public class PrintingPage : ProfilePageBase
     {
-        readonly CheckBox thermal;
+        readonly ComboBox labelFormat;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public PrintingPage(ShipmentType2 shipmentType) : this(shipmentType, new CheckBox { Text = "Thermal labels" })
+        public PrintingPage(ShipmentType2 shipmentType) : this(shipmentType, new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList })
         {
         }
 
-        PrintingPage(ShipmentType2 shipmentType, CheckBox thermal) :
-            base(shipmentType, "Label Printing", "How " + shipmentType.ShipmentTypeName + " labels are printed.", "Label format:", thermal)
+        PrintingPage(ShipmentType2 shipmentType, ComboBox labelFormat) :
+            base(shipmentType, "Label Printing", "How " + shipmentType.ShipmentTypeName + " labels are printed.", "Label format:", labelFormat)
         {
-            this.thermal = thermal;
+            this.labelFormat = labelFormat;
+            EnumDescriptions.BindComboBox<ThermalLanguage>(labelFormat);
         }
 
         /// <summary>
@@ -28,7 +31,7 @@ namespace RenvaTia.Shipping.Settings.WizardPages
         /// </summary>
         protected override void LoadProfile(ShippingProfileEntity profile)
         {
-            thermal.Checked = profile.RequestedLabelFormat == true;
+            labelFormat.SelectedValue = (ThermalLanguage) (profile.RequestedLabelFormat ?? (int) ThermalLanguage.None);
         }
 
         /// <summary>
@@ -36,7 +39,7 @@ namespace RenvaTia.Shipping.Settings.WizardPages
         /// </summary>
         protected override void SaveProfile(ShippingProfileEntity profile)
         {
-            profile.RequestedLabelFormat = thermal.Checked;
+            profile.RequestedLabelFormat = (int) (ThermalLanguage) labelFormat.SelectedValue;
         }
     }
 }
