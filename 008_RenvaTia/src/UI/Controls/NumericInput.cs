@@ -43,11 +43,17 @@ namespace RenvaTia.UI.Controls
         public bool AllowNegative { get; set; } = true;
 
         /// <summary>
+        /// Whether the box can be left empty (else empty text brings back the amount before)
+        /// </summary>
+        [DefaultValue(false)]
+        public bool AllowEmpty { get; set; }
+
+        /// <summary>
         /// Take the typed text as the amount when leaving the box (text that is no amount brings back the amount before)
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
-            if (!IsMultiValued)
+            if (!IsMultiValued && !(AllowEmpty && Text.Length == 0))
             {
                 Amount = Amount;
             }

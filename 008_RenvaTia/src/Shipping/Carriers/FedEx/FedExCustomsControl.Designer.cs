@@ -30,6 +30,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
         {
             int tabIndex = 12;
 
+            this.components = new System.ComponentModel.Container();
+            this.fieldLengthProvider = new RenvaTia.Data.Utility.FieldLengthProvider(this.components);
+            this.additionalOptionLabel = new System.Windows.Forms.Label();
+            this.additionalOption = new RenvaTia.UI.Controls.ShipmentTypeComboBox();
+            this.additionalOptionHelp = new RenvaTia.UI.Controls.HelpLink();
             this.brokerLabel = new System.Windows.Forms.Label();
             this.brokerAccount = new RenvaTia.UI.Controls.EnhancedTextBox();
             this.brokerAccountLabel = new System.Windows.Forms.Label();
@@ -176,11 +181,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // brokerAddress
             // 
             this.brokerAddress.SetValidatedAddressScope(null);
-            this.brokerAddress.SetAvailableFields(RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company | RenvaTia.Data.Controls.ValidationFlags.Street | RenvaTia.Data.Controls.ValidationFlags.City | RenvaTia.Data.Controls.ValidationFlags.State | RenvaTia.Data.Controls.ValidationFlags.PostalCode | RenvaTia.Data.Controls.ValidationFlags.Country | RenvaTia.Data.Controls.ValidationFlags.Email | RenvaTia.Data.Controls.ValidationFlags.Phone);
+            this.brokerAddress.AvailableFields = RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company | RenvaTia.Data.Controls.ValidationFlags.Street | RenvaTia.Data.Controls.ValidationFlags.City | RenvaTia.Data.Controls.ValidationFlags.State | RenvaTia.Data.Controls.ValidationFlags.PostalCode | RenvaTia.Data.Controls.ValidationFlags.Country | RenvaTia.Data.Controls.ValidationFlags.Email | RenvaTia.Data.Controls.ValidationFlags.Phone;
             this.brokerAddress.BackColor = System.Drawing.Color.White;
             this.brokerAddress.SetEnableValidationControls(false);
             this.brokerAddress.Font = new System.Drawing.Font(Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.brokerAddress.SetFullName("");
+            this.brokerAddress.FullName = "";
             this.brokerAddress.Location = new System.Drawing.Point(26, 69);
             this.brokerAddress.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.brokerAddress.Size = new System.Drawing.Size(337, 340);
@@ -399,11 +404,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // importerAddress
             // 
             this.importerAddress.SetValidatedAddressScope(null);
-            this.importerAddress.SetAvailableFields(RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company | RenvaTia.Data.Controls.ValidationFlags.Street | RenvaTia.Data.Controls.ValidationFlags.City | RenvaTia.Data.Controls.ValidationFlags.State | RenvaTia.Data.Controls.ValidationFlags.PostalCode | RenvaTia.Data.Controls.ValidationFlags.Country | RenvaTia.Data.Controls.ValidationFlags.Phone);
+            this.importerAddress.AvailableFields = RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company | RenvaTia.Data.Controls.ValidationFlags.Street | RenvaTia.Data.Controls.ValidationFlags.City | RenvaTia.Data.Controls.ValidationFlags.State | RenvaTia.Data.Controls.ValidationFlags.PostalCode | RenvaTia.Data.Controls.ValidationFlags.Country | RenvaTia.Data.Controls.ValidationFlags.Phone;
             this.importerAddress.BackColor = System.Drawing.Color.White;
             this.importerAddress.SetEnableValidationControls(false);
             this.importerAddress.Font = new System.Drawing.Font(Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.importerAddress.SetFullName("");
+            this.importerAddress.FullName = "";
             this.importerAddress.Location = new System.Drawing.Point(54, 346);
             this.importerAddress.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.importerAddress.Size = new System.Drawing.Size(358, 308);
@@ -458,7 +463,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             0,
             0,
             131072}));
-            this.invoiceOther.SetAllowEmpty(false);
+            this.invoiceOther.AllowEmpty = false;
             this.invoiceOther.Location = new System.Drawing.Point(116, 193);
             this.invoiceOther.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.invoiceOther.Size = new System.Drawing.Size(95, 20);
@@ -472,7 +477,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             0,
             0,
             131072}));
-            this.invoiceInsurance.SetAllowEmpty(false);
+            this.invoiceInsurance.AllowEmpty = false;
             this.invoiceInsurance.Location = new System.Drawing.Point(116, 166);
             this.invoiceInsurance.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.invoiceInsurance.Size = new System.Drawing.Size(95, 20);
@@ -486,7 +491,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             0,
             0,
             131072}));
-            this.invoiceFreight.SetAllowEmpty(false);
+            this.invoiceFreight.AllowEmpty = false;
             this.invoiceFreight.Location = new System.Drawing.Point(116, 142);
             this.invoiceFreight.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.invoiceFreight.Size = new System.Drawing.Size(95, 20);
@@ -736,7 +741,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             0,
             0,
             0}));
-            this.unitPrice.SetAllowEmpty(false);
+            this.unitPrice.AllowEmpty = false;
             this.unitPrice.Location = new System.Drawing.Point(105, 214);
             this.unitPrice.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.unitPrice.Size = new System.Drawing.Size(95, 20);
@@ -859,5 +864,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
         private System.Windows.Forms.Label unitPriceLabel;
         private System.Windows.Forms.Label tinIssuingAuthorityLabel;
         private RenvaTia.UI.Controls.ShipmentTypeComboBox tinIssuingAuthority;
+        private RenvaTia.Data.Utility.FieldLengthProvider fieldLengthProvider;
+        private System.Windows.Forms.Label additionalOptionLabel;
+        private RenvaTia.UI.Controls.ShipmentTypeComboBox additionalOption;
+        private RenvaTia.UI.Controls.HelpLink additionalOptionHelp;
     }
 }

@@ -155,7 +155,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void OnServiceChanged(ServiceChangedMessage message)
         {
-            UpdateFreightVisibility(FedExRules.IsFreightServiceType(message.GetOption()));
+            UpdateFreightVisibility(FedExRules.IsFreightServiceType(message.GetOption));
         }
 
         /// <summary>
@@ -231,8 +231,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             base.SaveShipments();
 
-            brokerAddress.SaveToEntities();
-            importerAddress.SaveToEntities();
+            brokerAddress.SaveToEntity();
+            importerAddress.SaveToEntity();
 
             foreach (ShipmentEntity shipment in LoadedShipments)
             {
