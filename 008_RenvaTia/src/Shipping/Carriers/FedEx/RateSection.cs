@@ -556,7 +556,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.weightControl.Weight = 0;
             this.weightControl.WeightChanged += new System.EventHandler<ValueChangedEventArgs>(this.OnWeightChanged);
             this.weightControl.WeightChanged += new System.EventHandler<ValueChangedEventArgs>(this.OnContentChanged);
-            this.weightControl.ShowShortcutInfo = true;
+            this.weightControl.ShowButton = true;
             // 
             // packageControl
             // 
