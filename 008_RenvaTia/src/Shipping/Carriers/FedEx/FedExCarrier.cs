@@ -369,7 +369,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             // Load the COD origin address, or clear it if it can't be loaded
             if (!OriginChanged(shipment, new AddressEntity(shipment.FedEx, nameof(shipment.FedEx)), shipment.FedEx.CodOriginID))
             {
-                AddressEntity.Clear(shipment.FedEx, nameof(shipment.FedEx));
+                AddressEntity.FillSampleData(shipment.FedEx, nameof(shipment.FedEx));
             }
 
             shipment.FedEx.IntlExportDetailType = (int) FedExIntlExportType.Standard;
