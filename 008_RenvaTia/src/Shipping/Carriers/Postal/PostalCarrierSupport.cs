@@ -78,6 +78,20 @@ namespace RenvaTia.Shipping.Carriers.Postal
         public static string GetServiceDescription(PostalServiceType serviceType) => Selteza.Shared.Utility.EnumDescriptions.GetDescription(serviceType);
 
         /// <summary>
+        /// Load every postal service into the settings control, with those the shipment type offers checked
+        /// </summary>
+        public static void LoadServiceTypes(PostalServiceTypeSettings services, ShipmentType2 shipmentType) =>
+            services.LoadServiceSettings(Enum.GetValues(typeof(PostalServiceType)).Cast<PostalServiceType>(),
+                shipmentType.GetAvailableServiceTypes().Select(x => (PostalServiceType) x));
+
+        /// <summary>
+        /// Load every postal packaging type into the settings control, with those the shipment type offers checked
+        /// </summary>
+        public static void LoadPackagingTypes(PostalPackagingSettings packages, ShipmentType2 shipmentType) =>
+            packages.LoadPackagingSettings(Enum.GetValues(typeof(PostalPackagingType)).Cast<PostalPackagingType>(),
+                shipmentType.GetAvailablePackageTypes().Select(x => (PostalPackagingType) x));
+
+        /// <summary>
         /// Whether the service is entered at a postal facility, so the request names the entry facility, sort type and post office ZIP (Parcel Select)
         /// </summary>
         public static bool RequiresEntryFacility(PostalServiceType serviceType) => serviceType == PostalServiceType.ParcelSelect;

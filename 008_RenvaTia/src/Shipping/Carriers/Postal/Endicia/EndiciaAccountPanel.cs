@@ -76,6 +76,15 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         }
 
         /// <summary>
+        /// Whether the requested label format editor is shown
+        /// </summary>
+        public bool RequestLabelFormatVisible
+        {
+            get { return shippingSystem1.Visible; }
+            set { shippingSystem1.Visible = value; }
+        }
+
+        /// <summary>
         /// Position the controls based on whether the cutoff editor is shown
         /// </summary>
         private void UpdateLayout()

@@ -66,9 +66,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             int resourceId = 17;
 
-            therest.LoadAccountType(accountType);
+            therest.ChangeAccountType(accountType);
 
-            string prettyAccountType = EndiciaAccountLoader.GetPrettyAccountType(accountType);
+            string prettyAccountType = EndiciaAccountLoader.GetTypeLabel(accountType);
             signupNotice.Text = string.Format(ResourceLookup.GetNonLocalized("panelEndicia", resourceId), prettyAccountType);
 
             express1SettingsControl.Visible = accountType == EndiciaMode.Standard2;
@@ -78,14 +78,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             if (accountType == EndiciaMode.Standard2)
             {
-                insuranceControl.LoadSettings((InsuranceProvider) settings.EndiciaInsuranceProvider);
+                insuranceControl.SetProvider((InsuranceProvider) settings.EndiciaInsuranceProvider);
 
                 // figure out if insurance is restricted
                 ILifetimeScope scope = ApplicationContainer.BeginScope();
                 try
                 {
                     var licenseService = scope.Resolve<LicenseService>();
-                    EditionCheckResult restriction = licenseService.CheckRestriction(EditionFeature.EndiciaInsurance, null);
+                    EditionCheckResult restriction = licenseService.GetFeatureEdition(EditionFeature.EndiciaInsurance, null);
                     insuranceTypePanel.Visible = restriction == EditionCheckResult.None;
                 }
                 finally
@@ -135,7 +135,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 }
                 else
                 {
-                    express1SettingsControl.LoadAccount(express1Settings);
+                    express1SettingsControl.LoadSettings(express1Settings);
 
                     express1SettingsControl.Top = therest.Bottom;
                     panel1.Top = express1SettingsControl.Bottom + 5;
@@ -148,12 +148,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         protected override void SaveControlSettings(ShippingSettingsEntity settings)
         {
-            therest.Save(settings);
+            therest.SaveSettings(settings);
 
             if (accountType == EndiciaMode.Standard2)
             {
                 express1Settings.SaveToEntity(settings);
-                settings.EndiciaInsuranceProvider = (int) insuranceControl.SelectedProvider;
+                settings.EndiciaInsuranceProvider = (int) insuranceControl.GetProvider();
             }
             else
             {
@@ -252,8 +252,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.insuranceTypePanel.Size = new System.Drawing.Size(374, 56);
             this.insuranceTypePanel.TabIndex = 6;
 
-            this.insuranceControl.CarrierProviderText = ResourceLookup.GetNonLocalized("panelEndicia", scaled8);
-            this.insuranceControl.ProviderDescriptionText = ResourceLookup.GetNonLocalized("panelEndicia", scaled8);
+            this.insuranceControl.SetCustomProviderName(ResourceLookup.GetNonLocalized("panelEndicia", scaled8));
+            this.insuranceControl.SetProviderNoticeText(ResourceLookup.GetNonLocalized("panelEndicia", scaled8));
             this.insuranceControl.Font = new System.Drawing.Font(ResourceLookup.GetNonLocalized("panelEndicia", scaled8), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
             this.insuranceControl.Location = new System.Drawing.Point(20, 25);
             this.insuranceControl.Name = ResourceLookup.GetNonLocalized("panelEndicia", scaled8);
@@ -285,7 +285,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.therest.Font = new System.Drawing.Font(ResourceLookup.GetNonLocalized("panelEndicia", scaled8), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
             this.therest.Location = new System.Drawing.Point(0, -1);
             this.therest.Name = ResourceLookup.GetNonLocalized("panelEndicia", scaled8);
-            this.therest.LocationType = EndiciaMode.Standard2;
+            this.therest.SetAccountType(EndiciaMode.Standard2);
             this.therest.RequestLabelFormatVisible = true;
             this.therest.Size = new System.Drawing.Size(513, 174);
             this.therest.TabIndex = 0;

@@ -236,11 +236,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                EditionFeatureLevel postalSbrLevel = lifetimeScope.Resolve<ILicenseService>()
-                    .CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
+                EditionCheckResult postalSbrLevel = lifetimeScope.Resolve<LicenseService>()
+                    .GetFeatureEdition(EditionFeature.EndiciaScanBasedReturns, null);
                 return shipment.ReturnShipment && shipment.Postal.Endicia.ScanBasedReturn &&
                        (shipment.ShipmentType == (int) ShipmentTypeCode.Endicia &&
-                        postalSbrLevel == EditionFeatureLevel.Allowed);
+                        postalSbrLevel == EditionCheckResult.Allowed);
             }
         }
 
@@ -446,10 +446,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                EditionFeatureLevel sbrLevel = lifetimeScope.Resolve<ILicenseService>()
-                    .CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
+                EditionCheckResult sbrLevel = lifetimeScope.Resolve<LicenseService>()
+                    .GetFeatureEdition(EditionFeature.EndiciaScanBasedReturns, null);
 
-                if (sbrLevel != EditionFeatureLevel.Allowed)
+                if (sbrLevel != EditionCheckResult.Allowed)
                 {
                     return base.GetCarrierChangeProcessor();
                 }

@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Carriers.Endicia
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(CarrierPrefetchBase), ShipmentTypeCode.Endicia)]
     [ComponentRegistrationAttribute2(typeof(CarrierPrefetchBase), ShipmentTypeCode.Express1Endicia)]
-    public class EndiciaShipmentType : CarrierPrefetchBase
+    public class EndiciaPrefetchProvider : CarrierPrefetchBase
     {
         /// <summary>
         /// Get the rate shop prefetch path
