@@ -62,6 +62,12 @@ namespace RenvaTia.Shipping.Carriers.Postal
         }
 
         /// <summary>
+        /// Whether the service is Priority Mail International or Priority Mail Express International
+        /// </summary>
+        protected static bool IsServiceTypeInternationalPriorityOrExpressFromServiceType(string countryCode, PostalServiceType service, PostalPackagingType packaging) =>
+            service == PostalServiceType.InternationalPriority || service == PostalServiceType.InternationalExpress;
+
+        /// <summary>
         /// Whether the packaging is a letter or flat (no parcel)
         /// </summary>
         protected static bool IsLetter(PostalPackagingType? packaging) =>

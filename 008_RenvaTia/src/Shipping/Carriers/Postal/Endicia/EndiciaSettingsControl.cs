@@ -115,7 +115,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
         private void LoadSettings(IShippingSettingsEntity settings)
         {
-            express1Settings = new Express1Settings(settings);
+            express1Settings = new Express1EndiciaSettingsAdapter(settings);
 
             if (accountType == EndiciaMode.Express12)
             {
@@ -152,7 +152,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             if (accountType == EndiciaMode.Standard2)
             {
-                express1Settings.SaveToEntity(settings);
+                express1Settings.ApplyTo(settings);
                 settings.EndiciaInsuranceProvider = (int) insuranceControl.GetProvider();
             }
             else

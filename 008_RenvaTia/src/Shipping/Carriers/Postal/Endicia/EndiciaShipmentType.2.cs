@@ -165,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         protected override void PerformUpdateShipment(ShipmentEntity shipment, bool isFinal)
         {
             base.PerformUpdateShipment(shipment, isFinal);
-            this.LoadShipmentChildDataBeforePersisting(shipment, shipment.Postal, "Postal", typeof(EndiciaShipmentEntity), isFinal);
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment.Postal, "Endicia", typeof(EndiciaShipmentEntity), isFinal);
         }
 
         /// <summary>
