@@ -165,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         protected override void PerformUpdateShipment(ShipmentEntity shipment, bool isFinal)
         {
             base.PerformUpdateShipment(shipment, isFinal);
-            this.LoadShipmentChildDataBeforePersisting(shipment, shipment.Postal, "Postal", typeof(EndiciaShipmentEntity), isFinal);
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment.Postal, "Endicia", typeof(EndiciaShipmentEntity), isFinal);
         }
 
         /// <summary>
@@ -236,11 +236,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                EditionFeatureLevel postalSbrLevel = lifetimeScope.Resolve<ILicenseService>()
-                    .CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
+                EditionCheckResult postalSbrLevel = lifetimeScope.Resolve<LicenseService>()
+                    .GetFeatureEdition(EditionFeature.EndiciaScanBasedReturns, null);
                 return shipment.ReturnShipment && shipment.Postal.Endicia.ScanBasedReturn &&
                        (shipment.ShipmentType == (int) ShipmentTypeCode.Endicia &&
-                        postalSbrLevel == EditionFeatureLevel.Allowed);
+                        postalSbrLevel == EditionCheckResult.Allowed);
             }
         }
 
@@ -446,10 +446,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                EditionFeatureLevel sbrLevel = lifetimeScope.Resolve<ILicenseService>()
-                    .CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null);
+                EditionCheckResult sbrLevel = lifetimeScope.Resolve<LicenseService>()
+                    .GetFeatureEdition(EditionFeature.EndiciaScanBasedReturns, null);
 
-                if (sbrLevel != EditionFeatureLevel.Allowed)
+                if (sbrLevel != EditionCheckResult.Allowed)
                 {
                     return base.GetCarrierChangeProcessor();
                 }
