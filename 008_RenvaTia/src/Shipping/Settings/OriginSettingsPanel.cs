@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Settings.Origin;
 
@@ -47,6 +48,12 @@ namespace RenvaTia.Shipping.Settings
         /// Whether any type ships from an address that must be entered by hand on each shipment
         /// </summary>
         public bool HasWarnings() => origins.Values.Any(x => Equals(x.SelectedItem, OriginType.Other));
+
+        /// <summary>
+        /// A message for each type that ships from an address that must be entered by hand on each shipment
+        /// </summary>
+        public List<string> GetValidationErrors() => origins.Where(x => Equals(x.Value.SelectedItem, OriginType.Other))
+            .Select(x => x.Key.GetDescription() + ": the origin address must be entered on each shipment.").ToList();
 
         /// <summary>
         /// Save the panel's choices; the settings hold no origin of their own, so nothing is written to them

@@ -92,7 +92,7 @@ namespace RenvaTia.Shipping.Settings
 			blankPhoneValue.Text = settingsEntity.BlankPhoneNumber;
 
 			// load the origins tab
-			origin.LoadOrigins();
+			origin.Refresh();
 
 			originDirty = originSettings.HasWarnings();
 
@@ -115,8 +115,8 @@ namespace RenvaTia.Shipping.Settings
 		private void PopulateShipmentTypeList()
 		{
 			availabilityShipmentTypeCarrierUserControl.LoadShipmentTypes(
-				ShipmentTypeManager.AllShipmentTypes().Where(x => x.ShipmentTypeCode != ShipmentTypeCode.None),
-				ShipmentTypeManager2.IsShipmentTypeEnabled);
+				ShipmentTypeManager.AllShipmentTypes.Where(x => x.ShipmentTypeCode != ShipmentTypeCode.None),
+				ShipmentTypeManager2.IsEnabled);
 
 			panelAvailability.Height = availabilityShipmentTypeCarrierUserControl.Bottom + 2;
 		}
@@ -145,9 +145,9 @@ namespace RenvaTia.Shipping.Settings
 		private void RefreshCarrierSettingsUI()
 		{
 			// Go through and remove all the shipment types but the ones that are permanent
-			while (listControlView.GetPages().Count > 2)
+			while (listControlView.Pages.Count > 2)
 			{
-				listControlView.GetPages().RemoveAt(2);
+				listControlView.Pages.RemoveAt(2);
 			}
 
 			// now add all the shipment type pages
@@ -158,13 +158,13 @@ namespace RenvaTia.Shipping.Settings
 			{
 				PagePanel listControlItem = new PagePanel(carrier.ShipmentTypeName);
 				listControlItem.Tag = carrier;
-				listControlView.GetPages().Add(listControlItem);
+				listControlView.Pages.Add(listControlItem);
 			}
 
 			// remove the second page if any license is CTP
 			if (lifetimeScope.Resolve<LicenseService>().GetLicenses().Any(x => x.IsCtp))
 			{
-				listControlView.GetPages().RemoveAt(1);
+				listControlView.Pages.RemoveAt(1);
 			}
 		}
 
@@ -189,10 +189,10 @@ namespace RenvaTia.Shipping.Settings
 
 			if (previouslySelectedShipType != null)
 			{
-				PagePanel newSelectItem = listControlView.GetPages().OfType<PagePanel>().FirstOrDefault(x => CurrentlyDisplayedCarrier(x) == previouslySelectedShipType.Value);
+				PagePanel newSelectItem = listControlView.Pages.OfType<PagePanel>().FirstOrDefault(x => CurrentlyDisplayedCarrier(x) == previouslySelectedShipType.Value);
 				if (newSelectItem != null)
 				{
-					listControlView.SetSelectedPage(newSelectItem);
+					listControlView.SelectPage(newSelectItem);
 				}
 			}
 		}
@@ -218,20 +218,20 @@ namespace RenvaTia.Shipping.Settings
 		/// </summary>
 		private void OnSelectingSetting(object sender, TabSelectEventArgs e)
 		{
-			if (e.GetItem() == null || e.GetItem().Controls.Count != 1)
+			if (e.Page == null || e.Page.Controls.Count != 1)
 			{
 				return;
 			}
 
 			// If the control is the carriers page
-			if (e.GetItem() == optionPageCarriers &&
+			if (e.Page == optionPageCarriers &&
 				!SaveAllShippingSettingsControls())
 			{
 				e.Cancel = true;
 				return;
 			}
 
-			ShipmentTypeSettingsPanel settingsControl = e.GetItem().Controls[0] as ShipmentTypeSettingsPanel;
+			ShipmentTypeSettingsPanel settingsControl = e.Page.Controls[0] as ShipmentTypeSettingsPanel;
 
 			if (settingsControl != null)
 			{
@@ -256,7 +256,7 @@ namespace RenvaTia.Shipping.Settings
 					return;
 				}
 			}
-			else if (e.GetItem().Tag == null && !ValidateAllControls())
+			else if (e.Page.Tag == null && !ValidateAllControls())
 			{
 				e.Cancel = true;
 			}
@@ -265,12 +265,14 @@ namespace RenvaTia.Shipping.Settings
 		/// <summary>
 		/// New setting page has been shown
 		/// </summary>
-		private void OnSelectedSetting(object sender, TabSelectEventArgs e)
+		private void OnSelectedSetting(object sender, NavigationEventArgs e)
 		{
+			PagePanel page = listControlView.GetSelectedPage();
+
 			SaveSettings();
 
 			// If its the carriers page
-			if (e.GetItem() == optionPageCarriers)
+			if (page == optionPageCarriers)
 			{
 				CreateShippingSettingsControlCollection();
 				return;
@@ -279,9 +281,9 @@ namespace RenvaTia.Shipping.Settings
 			ShipmentTypeSettingsPanel selectedPage = null;
 
 			// Find the panel associated with the new selected item
-			if (e.GetItem() != null)
+			if (page != null)
 			{
-				selectedPage = e.GetItem().Controls.Count == 1 ? e.GetItem().Controls[0] as ShipmentTypeSettingsPanel : AddItemControlToList(e.GetItem());
+				selectedPage = page.Controls.Count == 1 ? page.Controls[0] as ShipmentTypeSettingsPanel : AddItemControlToList(page);
 			}
 
 			// Its is one of the defaults panels, so pass our current setting to it
@@ -293,9 +295,9 @@ namespace RenvaTia.Shipping.Settings
 				selectedPage.CurrentPage = lastSelectedPage;
 			}
 
-			if (e.GetItem() == optionPageGeneral)
+			if (page == optionPageGeneral)
 			{
-				origin.LoadOrigins();
+				origin.Refresh();
 				originDirty = originSettings.HasWarnings();
 			}
 		}
@@ -333,21 +335,21 @@ namespace RenvaTia.Shipping.Settings
 				panelUps.Dock = DockStyle.Fill;
 				panelUps.BackColor = Color.Transparent;
 				UpsSettingsPanel accountPanel = new UpsSettingsPanel();
-				accountPanel.AddSettingsChangedHandler(OnCarrierSettingsChanged);
+				accountPanel.AddChangedHandler(OnCarrierSettingsChanged);
 				accountPanel.Dock = DockStyle.Top;
 				panelUps.Controls.Add(accountPanel);
 				if (!lifetimeScope.Resolve<LicenseService>().GetLicenses().Any(x => x.IsCtp))
 				{
 					UpsNonCtpPanel accountGoalsPanel = new UpsNonCtpPanel();
-					accountGoalsPanel.AddSettingsChangedHandler(OnCarrierSettingsChanged);
+					accountGoalsPanel.AddChangedHandler(OnCarrierSettingsChanged);
 					accountGoalsPanel.Dock = DockStyle.Top;
 					panelUps.Controls.Add(accountGoalsPanel);
 				}
 				return panelUps;
 			}
 
-			CarrierSettingsPanel panelPersonal = new CarrierSettingsPanel(shipmentType, OpenedFromSource.Configuration);
-			panelPersonal.AddSettingsChangedHandler(OnCarrierSettingsChanged);
+			CarrierSettingsPanel panelPersonal = new CarrierSettingsPanel(shipmentType, OpenedFromSource.Manager);
+			panelPersonal.SettingsChanged += OnCarrierSettingsChanged;
 			panelPersonal.Dock = DockStyle.Fill;
 			panelPersonal.BackColor = Color.Transparent;
 			return panelPersonal;
@@ -454,7 +456,7 @@ namespace RenvaTia.Shipping.Settings
 		/// </summary>
 		private void OnShipmentTypeRestrictionChanged(ShipmentTypeChangedMessage e)
 		{
-			if (e.GetShipmentTypeCode() != ShipmentTypeCode.Usps)
+			if (e.GetShipmentType != ShipmentTypeCode.Usps)
 			{
 				return;
 			}
@@ -468,11 +470,11 @@ namespace RenvaTia.Shipping.Settings
 			// Refresh the carrier settings UI
 			RefreshCarrierSettingsUI();
 
-			PagePanel itemToSelect = listControlView.GetPages().OfType<PagePanel>().FirstOrDefault(x => CurrentlyDisplayedCarrier(x) == ShipmentTypeCode.Usps);
+			PagePanel itemToSelect = listControlView.Pages.OfType<PagePanel>().FirstOrDefault(x => CurrentlyDisplayedCarrier(x) == ShipmentTypeCode.Usps);
 
 			if (itemToSelect != null)
 			{
-				listControlView.SetSelectedPage(itemToSelect);
+				listControlView.SelectPage(itemToSelect);
 			}
 		}
 
@@ -525,7 +527,7 @@ namespace RenvaTia.Shipping.Settings
 		/// </summary>
 		private bool ConfirmContinue(string message)
 		{
-			return MessageHelper.ShowMessage(this, MessageBoxIcon.Exclamation, MessageBoxButtons.YesNo, "" + message + "") == DialogResult.Yes;
+			return MessageHelper.ShowQuestion(this, MessageBoxIcon.Exclamation, MessageBoxButtons.YesNo, "" + message + "") == DialogResult.Yes;
 		}
 
 		/// <summary>
@@ -540,7 +542,7 @@ namespace RenvaTia.Shipping.Settings
 
 			if (filterErrors?.Any() == true)
 			{
-				MessageHelper.ShowMessage(this, MessageBoxIcon.Exclamation, MessageBoxButtons.OK, message);
+				MessageHelper.ShowQuestion(this, MessageBoxIcon.Exclamation, MessageBoxButtons.OK, message);
 			}
 
 			List<string> originErrors = originSettings?.GetValidationErrors();
@@ -549,7 +551,7 @@ namespace RenvaTia.Shipping.Settings
 
 			if (originErrors?.Any() == true)
 			{
-				MessageHelper.ShowMessage(this, MessageBoxIcon.Exclamation, MessageBoxButtons.OK, message);
+				MessageHelper.ShowQuestion(this, MessageBoxIcon.Exclamation, MessageBoxButtons.OK, message);
 			}
 		}
 
@@ -645,14 +647,14 @@ namespace RenvaTia.Shipping.Settings
 			listControlView.Controls.Add(optionPageGeneral);
 			listControlView.Controls.Add(optionPageCarriers);
 			listControlView.Location = new Point(12, 12);
-			listControlView.SetNavigationWidth(150);
+			listControlView.NavigatorWidth = 150;
 			listControlView.Name = "";
-			listControlView.SetSelectedIndex(0);
+			listControlView.SelectedIndex = 0;
 			listControlView.Size = new Size(719, 516);
 			listControlView.TabIndex = 1;
 			listControlView.Text = "";
-			listControlView.AddSelectingPageHandler(new TabEventHandler(OnSelectingSetting));
-			listControlView.AddSelectedPageHandler(new TabEventHandler(OnSelectedSetting));
+			listControlView.SelectionChanging += new TabEventHandler(OnSelectingSetting);
+			listControlView.SelectedPageChanged += new ValueChangedHandler(OnSelectedSetting);
 			//
 			// optionPageGeneral
 			//
