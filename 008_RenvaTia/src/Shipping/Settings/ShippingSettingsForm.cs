@@ -434,7 +434,7 @@ namespace RenvaTia.Shipping.Settings
 
 				foreach (ShipmentTypeSettingsPanel control in defaultControls.Values)
 				{
-					control.SaveSettings(settings, new ShipmentBuilder(), new UpsOnLineToolsConverter());
+					control.SaveSettings(settings, new DefaultShipmentSettingsContext(), new DefaultPackagingSettingsContext());
 				}
 
 				dirtiedOriginManagedSettings = settings.IsDirty;
