@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
         /// <param name="progressReporter">The progress reporter to use when doing pulls</param>
         /// <param name="shippingSettings">Shipping settings</param>
         public ShipSenseLoader(ILockHandle progressReporter, ShippingSettingsManager2 shippingSettings)
-            : this(progressReporter, new ShipSensePopulator(new SettingsProvider(shippingSettings)))
+            : this(progressReporter, new ShipSensePopulator(new ShipSenseProvider()))
         {
             
         }
