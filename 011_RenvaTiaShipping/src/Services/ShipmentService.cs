@@ -148,11 +148,11 @@ namespace RenvaTia.Shipping.Services
 
             if (lastProfileId != 0)
             {
-                profile = ShippingProfileManager.GetProfile(lastProfileId);
+                profile = ShippingProfileManager2.GetProfileById(lastProfileId);
             }
             else
             {
-                profile = ShippingProfileManager.GetDefaultProfile(shipmentTypeCode);
+                profile = ShippingProfileManager2.GetPrimaryProfile(shipmentTypeCode);
             }
 
             long originId = shipment.OriginOriginID;
@@ -226,7 +226,7 @@ namespace RenvaTia.Shipping.Services
 
             // Only an order with exactly one item can supply package details
             if (hasEmptyPackage || shipment.Order == null || shipment.Order.OrderItems == null ||
-                CollectionExtensions.GetCardinality(shipment.Order.OrderItems, 1) != Cardinality.One)
+                shipment.Order.OrderItems.Count != 1)
             {
                 return hasEmptyPackage;
             }
@@ -371,7 +371,7 @@ namespace RenvaTia.Shipping.Services
 
             configure?.Invoke(fresh);
 
-            IEnumerable<ValidatedAddressEntity> validatedAddresses = addressValidationProcessingResultFactory.LoadValidatedAddresses(shipment.OrderID, "F7323D20-9731-4355-9231-7B4D16919665").Select(EntityExtensions.CloneEntity);
+            IEnumerable<ValidatedAddressEntity> validatedAddresses = addressValidationProcessingResultFactory.LoadValidatedAddresses(shipment.OrderID, "F7323D20-9731-4355-9231-7B4D16919665").Select(EntityCollectionHelper.Clone);
 
             shipment.ValidatedAddress.AddRange(validatedAddresses);
 
