@@ -92,7 +92,7 @@ namespace RenvaTia.Shipping.Settings
 			blankPhoneValue.Text = settingsEntity.BlankPhoneNumber;
 
 			// load the origins tab
-			origin.LoadOrigins();
+			origin.Refresh();
 
 			originDirty = originSettings.HasWarnings();
 
@@ -115,8 +115,8 @@ namespace RenvaTia.Shipping.Settings
 		private void PopulateShipmentTypeList()
 		{
 			availabilityShipmentTypeCarrierUserControl.LoadShipmentTypes(
-				ShipmentTypeManager.AllShipmentTypes().Where(x => x.ShipmentTypeCode != ShipmentTypeCode.None),
-				ShipmentTypeManager2.IsShipmentTypeEnabled);
+				ShipmentTypeManager.AllShipmentTypes.Where(x => x.ShipmentTypeCode != ShipmentTypeCode.None),
+				ShipmentTypeManager2.IsEnabled);
 
 			panelAvailability.Height = availabilityShipmentTypeCarrierUserControl.Bottom + 2;
 		}
@@ -265,12 +265,14 @@ namespace RenvaTia.Shipping.Settings
 		/// <summary>
 		/// New setting page has been shown
 		/// </summary>
-		private void OnSelectedSetting(object sender, TabSelectEventArgs e)
+		private void OnSelectedSetting(object sender, NavigationEventArgs e)
 		{
+			PagePanel page = listControlView.GetSelectedPage();
+
 			SaveSettings();
 
 			// If its the carriers page
-			if (e.Page == optionPageCarriers)
+			if (page == optionPageCarriers)
 			{
 				CreateShippingSettingsControlCollection();
 				return;
@@ -279,9 +281,9 @@ namespace RenvaTia.Shipping.Settings
 			ShipmentTypeSettingsPanel selectedPage = null;
 
 			// Find the panel associated with the new selected item
-			if (e.Page != null)
+			if (page != null)
 			{
-				selectedPage = e.Page.Controls.Count == 1 ? e.Page.Controls[0] as ShipmentTypeSettingsPanel : AddItemControlToList(e.Page);
+				selectedPage = page.Controls.Count == 1 ? page.Controls[0] as ShipmentTypeSettingsPanel : AddItemControlToList(page);
 			}
 
 			// Its is one of the defaults panels, so pass our current setting to it
@@ -293,9 +295,9 @@ namespace RenvaTia.Shipping.Settings
 				selectedPage.CurrentPage = lastSelectedPage;
 			}
 
-			if (e.Page == optionPageGeneral)
+			if (page == optionPageGeneral)
 			{
-				origin.LoadOrigins();
+				origin.Refresh();
 				originDirty = originSettings.HasWarnings();
 			}
 		}
@@ -333,21 +335,21 @@ namespace RenvaTia.Shipping.Settings
 				panelUps.Dock = DockStyle.Fill;
 				panelUps.BackColor = Color.Transparent;
 				UpsSettingsPanel accountPanel = new UpsSettingsPanel();
-				accountPanel.AddSettingsChangedHandler(OnCarrierSettingsChanged);
+				accountPanel.AddChangedHandler(OnCarrierSettingsChanged);
 				accountPanel.Dock = DockStyle.Top;
 				panelUps.Controls.Add(accountPanel);
 				if (!lifetimeScope.Resolve<LicenseService>().GetLicenses().Any(x => x.IsCtp))
 				{
 					UpsNonCtpPanel accountGoalsPanel = new UpsNonCtpPanel();
-					accountGoalsPanel.AddSettingsChangedHandler(OnCarrierSettingsChanged);
+					accountGoalsPanel.AddChangedHandler(OnCarrierSettingsChanged);
 					accountGoalsPanel.Dock = DockStyle.Top;
 					panelUps.Controls.Add(accountGoalsPanel);
 				}
 				return panelUps;
 			}
 
-			CarrierSettingsPanel panelPersonal = new CarrierSettingsPanel(shipmentType, OpenedFromSource.Configuration);
-			panelPersonal.AddSettingsChangedHandler(OnCarrierSettingsChanged);
+			CarrierSettingsPanel panelPersonal = new CarrierSettingsPanel(shipmentType, OpenedFromSource.Manager);
+			panelPersonal.SettingsChanged += OnCarrierSettingsChanged;
 			panelPersonal.Dock = DockStyle.Fill;
 			panelPersonal.BackColor = Color.Transparent;
 			return panelPersonal;
@@ -432,7 +434,7 @@ namespace RenvaTia.Shipping.Settings
 
 				foreach (ShipmentTypeSettingsPanel control in defaultControls.Values)
 				{
-					control.SaveSettings(settings, new ShipmentBuilder(), new UpsOnLineToolsConverter());
+					control.SaveSettings(settings, new DefaultShipmentSettingsContext(), new DefaultPackagingSettingsContext());
 				}
 
 				dirtiedOriginManagedSettings = settings.IsDirty;
@@ -454,7 +456,7 @@ namespace RenvaTia.Shipping.Settings
 		/// </summary>
 		private void OnShipmentTypeRestrictionChanged(ShipmentTypeChangedMessage e)
 		{
-			if (e.GetShipmentTypeCode() != ShipmentTypeCode.Usps)
+			if (e.GetShipmentType != ShipmentTypeCode.Usps)
 			{
 				return;
 			}
@@ -525,7 +527,7 @@ namespace RenvaTia.Shipping.Settings
 		/// </summary>
 		private bool ConfirmContinue(string message)
 		{
-			return MessageHelper.ShowMessage(this, MessageBoxIcon.Exclamation, MessageBoxButtons.YesNo, "" + message + "") == DialogResult.Yes;
+			return MessageHelper.ShowQuestion(this, MessageBoxIcon.Exclamation, MessageBoxButtons.YesNo, "" + message + "") == DialogResult.Yes;
 		}
 
 		/// <summary>
@@ -540,7 +542,7 @@ namespace RenvaTia.Shipping.Settings
 
 			if (filterErrors?.Any() == true)
 			{
-				MessageHelper.ShowMessage(this, MessageBoxIcon.Exclamation, MessageBoxButtons.OK, message);
+				MessageHelper.ShowQuestion(this, MessageBoxIcon.Exclamation, MessageBoxButtons.OK, message);
 			}
 
 			List<string> originErrors = originSettings?.GetValidationErrors();
@@ -549,7 +551,7 @@ namespace RenvaTia.Shipping.Settings
 
 			if (originErrors?.Any() == true)
 			{
-				MessageHelper.ShowMessage(this, MessageBoxIcon.Exclamation, MessageBoxButtons.OK, message);
+				MessageHelper.ShowQuestion(this, MessageBoxIcon.Exclamation, MessageBoxButtons.OK, message);
 			}
 		}
 
@@ -652,7 +654,7 @@ namespace RenvaTia.Shipping.Settings
 			listControlView.TabIndex = 1;
 			listControlView.Text = "";
 			listControlView.SelectionChanging += new TabEventHandler(OnSelectingSetting);
-			listControlView.SelectedPageChanged += (sender, e) => OnSelectedSetting(sender, new TabSelectEventArgs(listControlView.GetSelectedPage()));
+			listControlView.SelectedPageChanged += new ValueChangedHandler(OnSelectedSetting);
 			//
 			// optionPageGeneral
 			//
