@@ -446,7 +446,7 @@ public class BestRateShipmentType : ShipmentTypeBase
     /// <summary>
     /// Do an update to only the requested label format of the best rate shipment.
     /// </summary>
-    public override void UpdateLabelFormatForShipments(DataAccessBase updateAdapter, int format, RelationPredicateBucket shipmentPredicateBucket)
+    public override void UpdateLabelFormatForShipments(RenvaTia.Data.Connection.DataConnection2 updateAdapter, int format, RelationPredicateBucket shipmentPredicateBucket)
     {
         shipmentPredicateBucket.Relations.Add(ShipmentEntity.Relations.BestRateShipmentEntityUsingShipmentID);
         updateAdapter.UpdateEntitiesDirectly(new BestRateShipmentEntity() { RequestedLabelFormat = format }, shipmentPredicateBucket);

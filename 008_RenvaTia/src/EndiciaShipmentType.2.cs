@@ -532,7 +532,7 @@ public class EndiciaShipmentType : PostalShipmentTypeBase
     /// <summary>
     /// Update the requested label format of the Endicia shipments matching the bucket
     /// </summary>
-    public override void UpdateLabelFormat(DataAccessBase adapter, int newLabelFormat, RelationPredicateBucket bucket)
+    public override void UpdateLabelFormat(RenvaTia.Data.Connection.DataConnection2 adapter, int newLabelFormat, RelationPredicateBucket bucket)
     {
         bucket.Relations.Add(ShipmentEntity.Relations.PostalShipmentEntityUsingShipmentID);
         bucket.Relations.Add(PostalShipmentEntity.Relations.EndiciaShipmentEntityUsingShipmentID);

@@ -428,7 +428,7 @@ public class OnTracCarrier : ShipmentTypeBase
     /// <summary>
     /// Set the field on the entity without dirtying it
     /// </summary>
-    public override void UpdateRequestedLabelFormat(DataAccessBase dataAccessAdapter,
+    public override void UpdateRequestedLabelFormat(RenvaTia.Data.Connection.DataConnection2 dataAccessAdapter,
         int requestedLabelFormat,
         RelationPredicateBucket bucket)
     {

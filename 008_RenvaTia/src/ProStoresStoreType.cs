@@ -185,7 +185,7 @@ public class ProStoresStoreType : StoreTypeBase
         {
             if (dialog.ShowDialog(control) == DialogResult.OK)
             {
-                using (DataAccessBase adapter = new DataAccessBase())
+                using (RenvaTia.Data.Connection.DataConnection2 adapter = new RenvaTia.Data.Connection.DataConnection2())
                 {
                     adapter.SaveEntity(proStoresStore);
                 }

@@ -115,7 +115,7 @@ public class UpsShipmentType : ShipmentTypeBase2
     /// <summary>
     /// Set the requested label format of the shipments matched by the bucket
     /// </summary>
-    public override void SetRequestedLabelFormat(DataAccessBase adapter, int labelFormat, RelationPredicateBucket bucket)
+    public override void SetRequestedLabelFormat(RenvaTia.Data.Connection.DataConnection2 adapter, int labelFormat, RelationPredicateBucket bucket)
     {
         bucket.Relations.Add(ShipmentEntity.Relations.UpsShipmentEntityUsingShipmentID);
         adapter.UpdateEntitiesDirectly(new UpsShipmentEntity { RequestedLabelFormat = labelFormat }, bucket);

@@ -500,7 +500,7 @@ public class UspsShipmentType : PostalShipmentTypeBase
     /// <summary>
     /// Update the requested label format directly in the database
     /// </summary>
-    public override void UpdateLabelFormatDirectly(DataAccessBase adapter, int labelFormat, RelationPredicateBucket bucket)
+    public override void UpdateLabelFormatDirectly(RenvaTia.Data.Connection.DataConnection2 adapter, int labelFormat, RelationPredicateBucket bucket)
     {
         bucket.Relations.Add(ShipmentEntity.Relations.PostalShipmentEntityUsingShipmentID);
         bucket.Relations.Add(PostalShipmentEntity.Relations.UspsShipmentEntityUsingShipmentID);

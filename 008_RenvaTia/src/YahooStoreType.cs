@@ -164,7 +164,7 @@ public class YahooStoreType : StoreTypeBase
     /// <summary>
     /// Deletes the data related to the store
     /// </summary>
-    public override void DeleteRelatedData(DataAccessBase yahooStore)
+    public override void DeleteRelatedData(RenvaTia.Data.Connection.DataConnection2 yahooStore)
     {
         base.DeleteRelatedData(yahooStore);
         // Delete the email account associated with the store

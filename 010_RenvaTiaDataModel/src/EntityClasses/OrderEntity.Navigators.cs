@@ -20,6 +20,14 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'OrderPaymentDetailEntity' for this entity.</summary>
 		public static IPrefetchPathElement2 PrefetchPathOrderPaymentDetails { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<OrderPaymentDetailEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderPaymentDetailEntityFactory))), OrderEntity.Relations.OrderPaymentDetailEntityUsingOrderID, (int)RenvaTia.Data.Model.EntityType.OrderEntity, (int)RenvaTia.Data.Model.EntityType.OrderPaymentDetailEntity, 0, null, null, null, null, "OrderPaymentDetails", RelationType.OneToMany); } }
 
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'OrderItem' to this entity.</summary>
+		public virtual IRelationPredicateBucket GetRelationInfoOrderItems()
+		{
+			IRelationPredicateBucket bucket = new RelationPredicateBucket();
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(OrderItemFields.OrderID, null, ComparisonOperator.Equal, this.OrderID));
+			return bucket;
+		}
+
 		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'Note' to this entity.</summary>
 		public virtual IRelationPredicateBucket GetRelationInfoNotes()
 		{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IAsendiaAccountEntity
+    public interface IAsendiaAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         long AsendiaAccountID {get;}
         byte[] RowVersion {get;}

@@ -11,6 +11,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyAsendiaAccountEntity(IAsendiaAccountEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Address = source.Address.Clone();
 			AsendiaAccountID = source.AsendiaAccountID;
 			RowVersion = source.RowVersion;
 			AccountNumber = source.AccountNumber;
@@ -48,5 +49,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IAsendiaAccountEntity AsReadOnly() => this;
 		public IAsendiaAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
+
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public long AccountId => AsendiaAccountID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.Asendia;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => AccountNumber;
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.Asendia.AsendiaAccountID = AccountId;
 	}
 }

@@ -11,12 +11,12 @@ namespace RenvaTia.Shipping.Services
     public class OrderShipmentProvider : ShipmentCreatorBase
     {
         private readonly IOrderShippingPolicy shippingPolicy;
-        private readonly EntityRepository entityRepository;
+        private readonly IEntityRepository entityRepository;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public OrderShipmentProvider(IOrderShippingPolicy shippingPolicy, EntityRepository entityRepository)
+        public OrderShipmentProvider(IOrderShippingPolicy shippingPolicy, IEntityRepository entityRepository)
         {
             this.shippingPolicy = shippingPolicy;
             this.entityRepository = entityRepository;

@@ -26,23 +26,23 @@ namespace RenvaTia.Shipping.Services
     {
         private readonly ShipmentAdapterResolver carrierShipmentAdapterFactory;
         private readonly AddressValidator addressValidationProcessingResultFactory;
-        private readonly EntityRepository shippingManager;
+        private readonly IEntityRepository shippingManager;
         private readonly ShipmentReturnHandler shippingSettings;
         private readonly ILog log;
         private readonly ConnectionManager2 sqlAdapterFactory;
-        protected readonly RegistryReader winHandle;
+        protected readonly RegistryStore winHandle;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public ShipmentService(ShipmentAdapterResolver carrierShipmentAdapterFactory,
             AddressValidator addressValidationProcessingResultFactory,
-            EntityRepository shippingManager,
+            IEntityRepository shippingManager,
             ShipmentReturnHandler shippingSettings,
             Func<Type, ILog> createLogger,
             ConnectionManager2 sqlAdapterFactory)
         {
-            winHandle = new RegistryReader(ShippingStrings.Resolve2("", 18));
+            winHandle = new RegistryStore(ShippingStrings.Resolve2("", 18));
 
             this.carrierShipmentAdapterFactory = carrierShipmentAdapterFactory;
             this.addressValidationProcessingResultFactory = addressValidationProcessingResultFactory;
@@ -94,7 +94,7 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         public async Task<ICarrierShipmentAdapter> LoadShipmentAdapterAsync(long shipmentId)
         {
-            ShipmentEntity shipment = await shippingManager.FetchEntityAsync<ShipmentEntity>(shipmentId)
+            ShipmentEntity shipment = await shippingManager.GetEntityAsync<ShipmentEntity>(shipmentId)
                 .ConfigureAwait(false);
 
             if (shipment == null)
@@ -105,7 +105,7 @@ namespace RenvaTia.Shipping.Services
 
             await RefreshShipmentAsync(shipment).ConfigureAwait(false);
 
-            OrderEntity order = await shippingManager.FetchEntityAsync<OrderEntity>(shipment.OrderID)
+            OrderEntity order = await shippingManager.GetEntityAsync<OrderEntity>(shipment.OrderID)
                 .ConfigureAwait(false);
 
             if (order == null)
@@ -407,7 +407,7 @@ namespace RenvaTia.Shipping.Services
         {
             RefreshShipment(shipment);
 
-            OrderEntity order = shippingManager.FetchEntity(shipment.OrderID, true) as OrderEntity;
+            OrderEntity order = shippingManager.GetEntity(shipment.OrderID, true) as OrderEntity;
             if (order == null)
             {
                 log.InfoFormat("Order {0} has been deleted.", shipment.OrderID);

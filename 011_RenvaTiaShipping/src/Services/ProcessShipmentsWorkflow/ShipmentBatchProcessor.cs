@@ -294,7 +294,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         /// </summary>
         private static int ReadConcurrencySetting(string valueName, int defaultValue, int maximum)
         {
-            RegistryReader registry = new RegistryReader(ConcurrencyOptionPath);
+            RegistryStore registry = new RegistryStore(ConcurrencyOptionPath);
 
             if (!int.TryParse(registry.GetValue(valueName, defaultValue.ToString()), out int value))
             {
