@@ -68,6 +68,15 @@ namespace Selteza.Shared.Utility
             GetValues<T>().Cast<T?>().FirstOrDefault(x => GetApiValue((Enum) (object) x.Value) == value) ?? (T) Enum.Parse(typeof(T), value);
 
         /// <summary>
+        /// The value whose description is the text; false (and null) when no value has it
+        /// </summary>
+        public static bool TryParseDescription<T>(string description, out T? value) where T : struct
+        {
+            value = GetValues<T>().Cast<T?>().FirstOrDefault(x => GetDescription((Enum) (object) x.Value) == description);
+            return value != null;
+        }
+
+        /// <summary>
         /// The values of the enum with their descriptions
         /// </summary>
         public static List<EnumEntry<T>> GetEnumList<T>() where T : struct =>
