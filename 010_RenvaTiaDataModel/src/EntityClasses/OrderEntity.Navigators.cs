@@ -44,14 +44,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'OrderItem' to this entity.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoOrderItems()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(OrderItemFields.OrderID, null, ComparisonOperator.Equal, this.OrderID));
-			return bucket;
-		}
-
 		/// <summary>The Bill address fields of this entity.</summary>
 		public Selteza.Shared.Business.AddressEntity BillPerson => new Selteza.Shared.Business.AddressEntity(this, "Bill");
 

@@ -56,12 +56,5 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 
 		public IAsendiaAccountEntity AsReadOnly() => this;
 		public IAsendiaAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
-
-		public Selteza.Shared.Business.AddressEntity Address { get; }
-		public long AccountId => AsendiaAccountID;
-		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.Asendia;
-		public string AccountDescription => Description;
-		public string ShortAccountDescription => AccountNumber;
-		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.Asendia.AsendiaAccountID = AccountId;
 	}
 }
