@@ -14,7 +14,6 @@ using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Carriers.Api;
 using RenvaTia.Shipping.Carriers.BestRate;
-using RenvaTia.Shipping.Carriers.Endicia;
 using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
