@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.Endicia
             {
                 foreach (ShipmentEntity shipment in GetShipments())
                 {
-                    ShipmentTypeHelper.EnsureShipmentLoaded(shipment);
+                    ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
                     EndiciaShipmentEntity endicia = shipment.Postal.Endicia;
                     BindingHelper.ReadMultiCheck(checkBoxScanBasedReturn, c => endicia.ScanBasedReturn = c);
                 }

@@ -46,6 +46,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         private Label entryFacilityLabel;
         private ShipmentTypeComboBox entryFacility;
         private ShipmentTypeComboBox sortType;
+        private RenvaTia.Shipping.Carriers.Endicia.ScanBasedReturnEditor returnsControl;
 
         #region Designer generated code
 
@@ -104,19 +105,20 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.sortType = new RenvaTia.UI.Controls.ShipmentTypeComboBox();
             this.sortTypeLabel = new System.Windows.Forms.Label();
             this.entryFacilityLabel = new System.Windows.Forms.Label();
-            ((System.ComponentModel.ISupportInitialize)(this.autoPrintSection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.autoPrintSection.ContentPanel)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.recipientSection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.recipientSection.ContentPanel)).BeginInit();
-            this.recipientSection.ContentPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.labelOptionsSection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.labelOptionsSection.ContentPanel)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.shippingOptionControlSection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.shippingOptionControlSection.ContentPanel)).BeginInit();
-            this.shippingOptionControlSection.ContentPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.returnsSection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.returnsSection.ContentPanel)).BeginInit();
-            this.returnsSection.ContentPanel.SuspendLayout();
+            this.returnsControl = new RenvaTia.Shipping.Carriers.Endicia.ScanBasedReturnEditor();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionOptions)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionOptions.ContentPanel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionRecipient)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionRecipient.ContentPanel)).BeginInit();
+            this.sectionRecipient.ContentPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionLabelOptions)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionLabelOptions.ContentPanel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionShipment)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionShipment.ContentPanel)).BeginInit();
+            this.sectionShipment.ContentPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionReturns)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionReturns.ContentPanel)).BeginInit();
+            this.sectionReturns.ContentPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fromSection)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fromSection.ContentPanel)).BeginInit();
             this.fromSection.ContentPanel.SuspendLayout();
@@ -131,17 +133,17 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.endiciaShippingToggleSection.ContentPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // ratingPanelControl
+            // insuranceControl
             // 
-            this.ratingPanelControl.Location = new System.Drawing.Point(14, 340);
-            this.ratingPanelControl.Size = new System.Drawing.Size(421, 50);
-            this.ratingPanelControl.TabIndex = 99;
+            this.insuranceControl.Location = new System.Drawing.Point(14, 340);
+            this.insuranceControl.Size = new System.Drawing.Size(421, 50);
+            this.insuranceControl.TabIndex = 99;
             // 
-            // autoPrintSection
+            // sectionOptions
             // 
-            this.autoPrintSection.Location = new System.Drawing.Point(3, 468);
-            this.autoPrintSection.Size = new System.Drawing.Size(447, 24);
-            this.autoPrintSection.TabIndex = 4;
+            this.sectionOptions.Location = new System.Drawing.Point(3, 468);
+            this.sectionOptions.Size = new System.Drawing.Size(447, 24);
+            this.sectionOptions.TabIndex = 4;
             // 
             // confirmationLabel
             // 
@@ -151,46 +153,46 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.confirmation.Location = new System.Drawing.Point(83, 280);
             // 
-            // recipientSection.ContentPanel
+            // sectionRecipient.ContentPanel
             // 
-            this.recipientSection.ContentPanel.Controls.Add(this.addressValidationControl);
-            this.recipientSection.ContentPanel.Controls.Add(this.residentialDetermination);
-            this.recipientSection.ContentPanel.Controls.Add(this.residentialLabel);
-            this.recipientSection.ContentPanel.Controls.Add(this.recipientAddressControl);
-            this.recipientSection.Location = new System.Drawing.Point(3, 34);
-            this.recipientSection.Size = new System.Drawing.Size(447, 24);
-            this.recipientSection.TabIndex = 1;
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientInfoControl);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.residentialDeterminationComboBox);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientResidentialLabel);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientControl);
+            this.sectionRecipient.Location = new System.Drawing.Point(3, 34);
+            this.sectionRecipient.Size = new System.Drawing.Size(447, 24);
+            this.sectionRecipient.TabIndex = 1;
             // 
-            // recipientAddressControl
+            // recipientControl
             // 
-            this.recipientAddressControl.Size = new System.Drawing.Size(433, 330);
+            this.recipientControl.Size = new System.Drawing.Size(433, 330);
             // 
-            // labelOptionsSection
+            // sectionLabelOptions
             // 
-            this.labelOptionsSection.Location = new System.Drawing.Point(3, 597);
-            this.labelOptionsSection.Size = new System.Drawing.Size(447, 24);
-            this.labelOptionsSection.TabIndex = 6;
+            this.sectionLabelOptions.Location = new System.Drawing.Point(3, 597);
+            this.sectionLabelOptions.Size = new System.Drawing.Size(447, 24);
+            this.sectionLabelOptions.TabIndex = 6;
             // 
-            // shippingOptionControlSection.ContentPanel
+            // sectionShipment.ContentPanel
             // 
-            this.shippingOptionControlSection.ContentPanel.Controls.Add(this.service);
-            this.shippingOptionControlSection.ContentPanel.Controls.Add(this.confirmationLabel);
-            this.shippingOptionControlSection.ContentPanel.Controls.Add(this.confirmation);
-            this.shippingOptionControlSection.ContentPanel.Controls.Add(this.ratingPanelControl);
-            this.shippingOptionControlSection.ContentPanel.Controls.Add(this.noPostageBox);
-            this.shippingOptionControlSection.ContentPanel.Controls.Add(this.noPostageLabel);
-            this.shippingOptionControlSection.ContentPanel.Controls.Add(this.stealthBox);
-            this.shippingOptionControlSection.ContentPanel.Controls.Add(this.stealthLabel);
-            this.shippingOptionControlSection.Location = new System.Drawing.Point(3, 63);
-            this.shippingOptionControlSection.Size = new System.Drawing.Size(447, 430);
-            this.shippingOptionControlSection.TabIndex = 2;
+            this.sectionShipment.ContentPanel.Controls.Add(this.service);
+            this.sectionShipment.ContentPanel.Controls.Add(this.confirmationLabel);
+            this.sectionShipment.ContentPanel.Controls.Add(this.confirmation);
+            this.sectionShipment.ContentPanel.Controls.Add(this.insuranceControl);
+            this.sectionShipment.ContentPanel.Controls.Add(this.noPostageBox);
+            this.sectionShipment.ContentPanel.Controls.Add(this.noPostageLabel);
+            this.sectionShipment.ContentPanel.Controls.Add(this.stealthBox);
+            this.sectionShipment.ContentPanel.Controls.Add(this.stealthLabel);
+            this.sectionShipment.Location = new System.Drawing.Point(3, 63);
+            this.sectionShipment.Size = new System.Drawing.Size(447, 430);
+            this.sectionShipment.TabIndex = 2;
             // 
-            // returnsSection.ContentPanel
+            // sectionReturns.ContentPanel
             // 
-            this.returnsSection.ContentPanel.Controls.Add(this.returnsControl);
-            this.returnsSection.Location = new System.Drawing.Point(3, 626);
-            this.returnsSection.Size = new System.Drawing.Size(447, 24);
-            this.returnsSection.TabIndex = 7;
+            this.sectionReturns.ContentPanel.Controls.Add(this.returnsControl);
+            this.sectionReturns.Location = new System.Drawing.Point(3, 626);
+            this.sectionReturns.Size = new System.Drawing.Size(447, 24);
+            this.sectionReturns.TabIndex = 7;
             // 
             // fromSection
             // 
@@ -215,7 +217,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.originControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.originControl.SetEntry(RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company | RenvaTia.Data.Controls.ValidationFlags.Street | RenvaTia.Data.Controls.ValidationFlags.City | RenvaTia.Data.Controls.ValidationFlags.State | RenvaTia.Data.Controls.ValidationFlags.PostalCode | RenvaTia.Data.Controls.ValidationFlags.Country | RenvaTia.Data.Controls.ValidationFlags.Email | RenvaTia.Data.Controls.ValidationFlags.Phone);
+            this.originControl.Entry = RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company | RenvaTia.Data.Controls.ValidationFlags.Street | RenvaTia.Data.Controls.ValidationFlags.City | RenvaTia.Data.Controls.ValidationFlags.State | RenvaTia.Data.Controls.ValidationFlags.PostalCode | RenvaTia.Data.Controls.ValidationFlags.Country | RenvaTia.Data.Controls.ValidationFlags.Email | RenvaTia.Data.Controls.ValidationFlags.Phone;
             this.originControl.BackColor = System.Drawing.Color.Transparent;
             this.originControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.originControl.Location = new System.Drawing.Point(4, 51);
@@ -223,7 +225,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.originControl.Name = "originControl";
             this.originControl.Size = new System.Drawing.Size(433, 403);
             this.originControl.TabIndex = 10;
-            this.originControl.AddSettingsChanged(new System.EventHandler(this.OnUpdateSectionDescription));
+            this.originControl.SettingsChanged += new System.EventHandler(this.OnUpdateSectionDescription);
             // 
             // accountPanel
             // 
@@ -321,7 +323,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // referenceID1
             // 
             this.referenceID1.Location = new System.Drawing.Point(101, 122);
-            this.referenceID1.SetMaxLength(32767);
+            this.referenceID1.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.referenceID1, RenvaTia.Data.Utility.EntityFieldLengthSource.EndiciaReference);
             this.referenceID1.Name = "referenceID1";
             this.referenceID1.Size = new System.Drawing.Size(236, 21);
@@ -340,7 +342,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // referenceID2
             // 
             this.referenceID2.Location = new System.Drawing.Point(101, 170);
-            this.referenceID2.SetMaxLength(32767);
+            this.referenceID2.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.referenceID2, RenvaTia.Data.Utility.EntityFieldLengthSource.EndiciaReference);
             this.referenceID2.Name = "referenceID2";
             this.referenceID2.Size = new System.Drawing.Size(236, 21);
@@ -359,7 +361,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // referenceID3
             // 
             this.referenceID3.Location = new System.Drawing.Point(101, 199);
-            this.referenceID3.SetMaxLength(32767);
+            this.referenceID3.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.referenceID3, RenvaTia.Data.Utility.EntityFieldLengthSource.EndiciaReference);
             this.referenceID3.Name = "referenceID3";
             this.referenceID3.Size = new System.Drawing.Size(236, 21);
@@ -378,7 +380,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // referenceID4
             // 
             this.referenceID4.Location = new System.Drawing.Point(101, 228);
-            this.referenceID4.SetMaxLength(32767);
+            this.referenceID4.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.referenceID4, RenvaTia.Data.Utility.EntityFieldLengthSource.EndiciaReference);
             this.referenceID4.Name = "referenceID4";
             this.referenceID4.Size = new System.Drawing.Size(236, 21);
@@ -397,7 +399,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // groupCode
             // 
             this.groupCode.Location = new System.Drawing.Point(101, 257);
-            this.groupCode.SetMaxLength(32767);
+            this.groupCode.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.groupCode, RenvaTia.Data.Utility.EntityFieldLengthSource.EndiciaReference);
             this.groupCode.Name = "groupCode";
             this.groupCode.Size = new System.Drawing.Size(236, 21);
@@ -438,7 +440,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // memo3
             // 
             this.memo3.Location = new System.Drawing.Point(101, 63);
-            this.memo3.SetMaxLength(32767);
+            this.memo3.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.memo3, RenvaTia.Data.Utility.EntityFieldLengthSource.EndiciaRubberStamp);
             this.memo3.Name = "memo3";
             this.memo3.Size = new System.Drawing.Size(236, 21);
@@ -457,7 +459,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // memo2
             // 
             this.memo2.Location = new System.Drawing.Point(101, 36);
-            this.memo2.SetMaxLength(32767);
+            this.memo2.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.memo2, RenvaTia.Data.Utility.EntityFieldLengthSource.EndiciaRubberStamp);
             this.memo2.Name = "memo2";
             this.memo2.Size = new System.Drawing.Size(236, 21);
@@ -476,7 +478,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // memo1
             // 
             this.memo1.Location = new System.Drawing.Point(101, 9);
-            this.memo1.SetMaxLength(32767);
+            this.memo1.MaxLength = 32767;
             this.fieldLengthProvider.SetMaxLengthSource(this.memo1, RenvaTia.Data.Utility.EntityFieldLengthSource.EndiciaRubberStamp);
             this.memo1.Name = "memo1";
             this.memo1.Size = new System.Drawing.Size(236, 21);
@@ -603,30 +605,30 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.Controls.Add(this.endiciaShippingToggleSection);
             this.Name = "EndiciaShipmentControl";
             this.Size = new System.Drawing.Size(453, 1119);
-            this.Controls.SetChildIndex(this.returnsSection, 0);
-            this.Controls.SetChildIndex(this.labelOptionsSection, 0);
+            this.Controls.SetChildIndex(this.sectionReturns, 0);
+            this.Controls.SetChildIndex(this.sectionLabelOptions, 0);
             this.Controls.SetChildIndex(this.endiciaShippingToggleSection, 0);
-            this.Controls.SetChildIndex(this.autoPrintSection, 0);
+            this.Controls.SetChildIndex(this.sectionOptions, 0);
             this.Controls.SetChildIndex(this.endiciaTransactionToggleSection, 0);
-            this.Controls.SetChildIndex(this.shippingOptionControlSection, 0);
-            this.Controls.SetChildIndex(this.recipientSection, 0);
+            this.Controls.SetChildIndex(this.sectionShipment, 0);
+            this.Controls.SetChildIndex(this.sectionRecipient, 0);
             this.Controls.SetChildIndex(this.fromSection, 0);
-            ((System.ComponentModel.ISupportInitialize)(this.autoPrintSection.ContentPanel)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.autoPrintSection)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.recipientSection.ContentPanel)).EndInit();
-            this.recipientSection.ContentPanel.ResumeLayout(false);
-            this.recipientSection.ContentPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.recipientSection)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.labelOptionsSection.ContentPanel)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.labelOptionsSection)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.shippingOptionControlSection.ContentPanel)).EndInit();
-            this.shippingOptionControlSection.ContentPanel.ResumeLayout(false);
-            this.shippingOptionControlSection.ContentPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.shippingOptionControlSection)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.returnsSection.ContentPanel)).EndInit();
-            this.returnsSection.ContentPanel.ResumeLayout(false);
-            this.returnsSection.ContentPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.returnsSection)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionOptions.ContentPanel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionOptions)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionRecipient.ContentPanel)).EndInit();
+            this.sectionRecipient.ContentPanel.ResumeLayout(false);
+            this.sectionRecipient.ContentPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionRecipient)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionLabelOptions.ContentPanel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionLabelOptions)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionShipment.ContentPanel)).EndInit();
+            this.sectionShipment.ContentPanel.ResumeLayout(false);
+            this.sectionShipment.ContentPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionShipment)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionReturns.ContentPanel)).EndInit();
+            this.sectionReturns.ContentPanel.ResumeLayout(false);
+            this.sectionReturns.ContentPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionReturns)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fromSection.ContentPanel)).EndInit();
             this.fromSection.ContentPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.fromSection)).EndInit();

@@ -39,9 +39,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             InitializeComponent();
         }
 
-        protected override void LoadDefaults()
+        protected override void InitializeControls()
         {
-            base.LoadDefaults();
+            base.InitializeControls();
 
             originControl.LoadOriginOptions(ShipmentTypeCode);
 
@@ -92,9 +92,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             bool showSortOptions = false;
 
-            originControl.RemoveEntryChanged(new EventHandler(OnOriginEntryChanged));
+            originControl.EntryChanged -= new EventHandler(OnLoadCore);
             base.LoadShipments(shipments, enableEditing, enableShippingAddress);
-            originControl.AddEntryChanged(new EventHandler(OnOriginEntryChanged));
+            originControl.EntryChanged += new EventHandler(OnLoadCore);
             originControl.SetShipments(shipments);
 
             endiciaAccount.SelectedIndexChanged -= new EventHandler(OnChangeEndiciaAccount);
@@ -141,7 +141,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             BindingHelper.ApplyMultiValue(sortType, (object) (PostalAttributeKind) shipment.Postal.SortType);
             BindingHelper.ApplyMultiValue(entryFacility, (object) (PostalEntryFacility) shipment.Postal.EntryFacility);
 
-            return PostalCarrierSupport.SupportsSortAndEntryFacility((PostalServiceType) serviceType);
+            return PostalCarrierSupport.RequiresEntryFacility((PostalServiceType) serviceType);
         }
 
         /// <summary>
@@ -149,12 +149,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         [ResultCache]
         [ActionTiming]
-        public override void SaveShipments()
+        public override void SaveToShipments()
         {
             SuspendRateCriteriaChangeEvent();
             SuspendShipSenseFieldChangeEvent();
 
-            base.SaveShipments();
+            base.SaveToShipments();
 
             originControl.ApplyOriginChanges();
 
@@ -214,7 +214,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             if (!service.MultiValued && service.SelectedValue != null && service.SelectedIndex >= 0)
             {
                 PostalServiceType endiciaService = (PostalServiceType) service.SelectedValue;
-                endiciaShippingToggleSection.Visible = PostalCarrierSupport.SupportsSortAndEntryFacility(endiciaService);
+                endiciaShippingToggleSection.Visible = PostalCarrierSupport.RequiresEntryFacility(endiciaService);
             }
         }
 
@@ -245,7 +245,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 }
             }
 
-            fromSection.ExtraText = extraText + " | " + originControl.GetSelectedDescription();
+            fromSection.ExtraText = extraText + " | " + originControl.SelectedDescription;
 
             RaiseRateCriteriaChanged();
         }
