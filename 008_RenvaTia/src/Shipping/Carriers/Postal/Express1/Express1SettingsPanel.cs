@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1
         /// </summary>
         private void OnSingleSourceInfoClick(object sender, EventArgs e)
         {
-            MessageHelper.e(this, "When checked, this setting allows your online USPS stamps, which are the same dimensions as your selected thermal stamps, to print on your thermal printer rather than your primary printer, freeing up your other stamps and returning the printer paper to the orientation used to print other documents.");
+            MessageHelper.ShowInformation(this, "When checked, this setting allows your online USPS stamps, which are the same dimensions as your selected thermal stamps, to print on your thermal printer rather than your primary printer, freeing up your other stamps and returning the printer paper to the orientation used to print other documents.");
         }
 
         /// <summary>

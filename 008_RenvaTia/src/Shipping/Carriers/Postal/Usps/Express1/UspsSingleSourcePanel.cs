@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
     /// <summary>
     /// Panel for the Express1 USPS single source setting
     /// </summary>
-    public class UspsSingleSourcePanel : Express1SettingsPanel
+    public class UspsSingleSourcePanel : Postal.Express1.Express1SettingsPanel
     {
         /// <summary>
         /// Load settings from a ShippingSettingsEntity
