@@ -111,9 +111,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ScanBasedReturn property of the entity EndiciaShipment.</summary>
-		public virtual string ScanBasedReturn
+		public virtual bool ScanBasedReturn
 		{
-			get { return (string)GetValue((int)EndiciaShipmentFieldIndex.ScanBasedReturn, true); } set { SetValue((int)EndiciaShipmentFieldIndex.ScanBasedReturn, value); }
+			get { return (bool)GetValue((int)EndiciaShipmentFieldIndex.ScanBasedReturn, true); } set { SetValue((int)EndiciaShipmentFieldIndex.ScanBasedReturn, value); }
 		}
 
 		/// <summary>The RequestedLabelFormat property of the entity EndiciaShipment.</summary>

@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// <summary>
         /// The postal shipment type the editor edits
         /// </summary>
-        PostalShipmentTypeBase PostalShipmentType => (PostalShipmentTypeBase) ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode);
+        PostalShipmentTypeBase PostalType => (PostalShipmentTypeBase) ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode);
 
         /// <summary>
         /// Fill the service and packaging lists with those the shipment type offers
@@ -47,9 +47,9 @@ namespace RenvaTia.Shipping.Carriers.Postal
         {
             base.InitializeControls();
 
-            service.BindDataSource(PostalShipmentType.GetAvailableServiceTypes().Select(x => (PostalServiceType) x)
+            service.BindDataSource(PostalType.GetAvailableServiceTypes().Select(x => (PostalServiceType) x)
                 .Select(x => new KeyValuePair<string, PostalServiceType>(EnumDescriptions.GetDescription(x), x)).ToList());
-            packaging.BindDataSource(PostalShipmentType.GetAvailablePackageTypes().Select(x => (PostalPackagingType) x)
+            packaging.BindDataSource(PostalType.GetAvailablePackageTypes().Select(x => (PostalPackagingType) x)
                 .Select(x => new KeyValuePair<string, PostalPackagingType>(EnumDescriptions.GetDescription(x), x)).ToList());
         }
 
@@ -64,7 +64,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
             packaging.SelectedIndexChanged -= OnPackagingChanged;
             confirmation.SelectedIndexChanged -= OnConfirmationChanged;
 
-            List<PostalCategory> confirmations = LoadedShipments.Select(s => PostalShipmentType.GetAvailableConfirmationTypes(s.ShipCountryCode,
+            List<PostalCategory> confirmations = LoadedShipments.Select(s => PostalType.GetAvailableConfirmationTypes(s.ShipCountryCode,
                 (PostalServiceType) s.Postal.Service, (PostalPackagingType) s.Postal.PackagingType)).Aggregate((a, b) => a.Intersect(b).ToList());
             confirmation.BindDataSource(confirmations.Select(x => new KeyValuePair<string, PostalCategory>(EnumDescriptions.GetDescription(x), x)).ToList());
 
