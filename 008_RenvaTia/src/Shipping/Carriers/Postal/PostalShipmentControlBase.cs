@@ -13,7 +13,7 @@ using RenvaTia.UI.Controls;
 namespace RenvaTia.Shipping.Carriers.Postal
 {
     /// <summary>
-    /// Shipment editor of the postal carriers: the postal service, packaging, confirmation and insurance of the shipments
+    /// Shipment editor of the postal carriers: the postal service, packaging, confirmation, machinability and insurance of the shipments
     /// in the shipment section, over the sections of ShipmentEditor2
     /// </summary>
     public class PostalShipmentControlBase : ShipmentEditor2
@@ -25,6 +25,8 @@ namespace RenvaTia.Shipping.Carriers.Postal
         protected Label confirmationLabel;
         protected ShipmentTypeComboBox confirmation;
         protected InsuranceControl2 insuranceControl;
+        protected Label labelNonMachinable;
+        protected CheckBox nonMachinable;
 
         /// <summary>
         /// Constructor
@@ -54,7 +56,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         }
 
         /// <summary>
-        /// Load the service, packaging, confirmation and insurance of the shipments
+        /// Load the service, packaging, confirmation, machinability and insurance of the shipments
         /// </summary>
         public override void LoadShipments(IEnumerable<ShipmentEntity> shipments, bool enableEditing, bool enableRating)
         {
@@ -62,7 +64,8 @@ namespace RenvaTia.Shipping.Carriers.Postal
 
             service.SelectedIndexChanged -= OnServiceChanged;
             packaging.SelectedIndexChanged -= OnPackagingChanged;
-            confirmation.SelectedIndexChanged -= OnConfirmationChanged;
+            confirmation.SelectedIndexChanged -= OnRateOptionChanged;
+            nonMachinable.CheckedChanged -= OnRateOptionChanged;
 
             List<PostalCategory> confirmations = LoadedShipments.Select(s => PostalType.GetAvailableConfirmationTypes(s.ShipCountryCode,
                 (PostalServiceType) s.Postal.Service, (PostalPackagingType) s.Postal.PackagingType)).Aggregate((a, b) => a.Intersect(b).ToList());
@@ -75,6 +78,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
                     BindingHelper.ApplyMultiValue(service, (PostalServiceType) shipment.Postal.Service);
                     BindingHelper.ApplyMultiValue(packaging, (PostalPackagingType) shipment.Postal.PackagingType);
                     BindingHelper.ApplyMultiValue(confirmation, (PostalCategory) shipment.Postal.Confirmation);
+                    BindingHelper.ApplyMultiCheck(nonMachinable, shipment.Postal.NonMachinable);
                 }
             }
 
@@ -82,7 +86,8 @@ namespace RenvaTia.Shipping.Carriers.Postal
 
             service.SelectedIndexChanged += OnServiceChanged;
             packaging.SelectedIndexChanged += OnPackagingChanged;
-            confirmation.SelectedIndexChanged += OnConfirmationChanged;
+            confirmation.SelectedIndexChanged += OnRateOptionChanged;
+            nonMachinable.CheckedChanged += OnRateOptionChanged;
         }
 
         /// <summary>
@@ -94,7 +99,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         }
 
         /// <summary>
-        /// Save the service, packaging, confirmation and insurance to the shipments
+        /// Save the service, packaging, confirmation, machinability and insurance to the shipments
         /// </summary>
         public override void SaveToShipments()
         {
@@ -105,6 +110,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
                 BindingHelper.ReadMultiValue(service, v => shipment.Postal.Service = (int) v);
                 BindingHelper.ReadMultiValue(packaging, v => shipment.Postal.PackagingType = (int) v);
                 BindingHelper.ReadMultiValue(confirmation, v => shipment.Postal.Confirmation = (int) v);
+                BindingHelper.ReadMultiCheck(nonMachinable, v => shipment.Postal.NonMachinable = v);
             }
 
             insuranceControl.ApplyInsuredValues();
@@ -136,9 +142,9 @@ namespace RenvaTia.Shipping.Carriers.Postal
         }
 
         /// <summary>
-        /// The confirmation changed: the rates depend on it
+        /// The confirmation or machinability changed: the rates depend on them
         /// </summary>
-        void OnConfirmationChanged(object sender, EventArgs e)
+        void OnRateOptionChanged(object sender, EventArgs e)
         {
             RaiseRateCriteriaChanged();
         }
@@ -155,13 +161,15 @@ namespace RenvaTia.Shipping.Carriers.Postal
             confirmationLabel = new Label { Name = "confirmationLabel", Text = "Confirmation:", AutoSize = true, Location = new Point(8, 283) };
             confirmation = new ShipmentTypeComboBox { Name = "confirmation", DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(83, 280), Size = new Size(220, 21) };
             insuranceControl = new InsuranceControl2 { Name = "insuranceControl", Location = new Point(14, 340) };
+            labelNonMachinable = new Label { Name = "labelNonMachinable", Text = "Non-machinable:", AutoSize = true, Location = new Point(3, 202) };
+            nonMachinable = new CheckBox { Name = "nonMachinable", AutoSize = true, Location = new Point(83, 201) };
 
             service.SetPromptText("(Multiple Values)");
             packaging.SetPromptText("(Multiple Values)");
             confirmation.SetPromptText("(Multiple Values)");
             insuranceControl.AddChanged((sender, e) => RaiseRateCriteriaChanged());
 
-            sectionShipment.ContentPanel.Controls.AddRange(new Control[] { serviceLabel, service, packagingLabel, packaging, confirmationLabel, confirmation, insuranceControl });
+            sectionShipment.ContentPanel.Controls.AddRange(new Control[] { serviceLabel, service, packagingLabel, packaging, confirmationLabel, confirmation, insuranceControl, labelNonMachinable, nonMachinable });
         }
     }
 }

@@ -30,6 +30,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 		/// Needed for designer
 		/// </summary>
 		protected UspsSettingsControl3()
+			: base(ShipmentTypeCode.Usps, null)
 		{
 			if (!DesignTimeCheck.HasNoRuntimeContext())
 			{
@@ -59,20 +60,20 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 		{
 			if (message.GetAllowRetry() && message.GetRatingResults().Rates.Any(x => x.UspsZone != 0))
 			{
-				personControl.SetUspsZone(message.GetRatingResults().Rates.First(x => x.UspsZone != 0).UspsZone);
-				personControl.SetShowUspsZone(true);
+				recipientControl.SetUspsZone(message.GetRatingResults().Rates.First(x => x.UspsZone != 0).UspsZone);
+				recipientControl.SetShowUspsZone(true);
 			}
 			else
 			{
-				personControl.SetUspsZone(0);
-				personControl.SetShowUspsZone(false);
+				recipientControl.SetUspsZone(0);
+				recipientControl.SetShowUspsZone(false);
 			}
 
-			personControl.UpdateZoneDisplay();
+			recipientControl.UpdateZoneDisplay();
 
-			if (personControl.Bottom > addressValidationLabel.Top)
+			if (recipientControl.Bottom > addressValidationLabel.Top)
 			{
-				addressValidationLabel.Top = personControl.Bottom + 6;
+				addressValidationLabel.Top = recipientControl.Bottom + 6;
 				requireFullAddressValidation.Top = addressValidationLabel.Bottom + 6;
 			}
 
@@ -89,9 +90,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 		/// <summary>
 		/// Load the settings for the control
 		/// </summary>
-		protected override void LoadSettings()
+		protected override void InitializeControls()
 		{
-			base.LoadSettings();
+			base.InitializeControls();
 
 			originControl.LoadOriginOptions(ShipmentTypeCode.Usps);
 			manageAccounts.Visible = UserSession2.Security.HasPermission(PermissionType.ShipmentsManageSettings);
@@ -106,7 +107,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 		{
 			accountCombo.SelectedValueChanged -= this.UpdateExtraSummary;
 
-			SaveShipments();
+			SaveToShipments();
 			LoadAccounts();
 
 			using (ControlUpdateScope scope = new ControlUpdateScope())
@@ -165,13 +166,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			}
 
 			SuspendRateCriteriaChangeEvent();
-			SuspendFieldChangeEvent();
+			SuspendShipSenseFieldChangeEvent();
 
 			accountCombo.SelectedIndexChanged -= this.OnChangeUspsAccount;
-			originControl.RemoveEntryChanged(OnOriginEntryChanged);
+			originControl.EntryChanged -= OnLoadCore;
 
 			base.LoadShipments(shipments, enableEditing, displayingProfiledShipment);
-			originControl.AddEntryChanged(OnOriginEntryChanged);
+			originControl.EntryChanged += OnLoadCore;
 			originControl.SetShipments(shipments);
 
 			using (ControlUpdateScope scope = new ControlUpdateScope())
@@ -193,7 +194,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			accountCombo.SelectedIndexChanged += OnChangeUspsAccount;
 
 			ResumeRateCriteriaChangeEvent();
-			ResumeFieldChangeEvent();
+			ResumeShipSenseFieldChangeEvent();
 		}
 
 		/// <summary>
@@ -218,12 +219,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 		/// <summary>
 		/// Unload the data into the shipment entities
 		/// </summary>
-		public override void SaveShipments()
+		public override void SaveToShipments()
 		{
 			SuspendRateCriteriaChangeEvent();
-			SuspendFieldChangeEvent();
+			SuspendShipSenseFieldChangeEvent();
 
-			base.SaveShipments();
+			base.SaveToShipments();
 
 			originControl.ApplyOriginChanges();
 
@@ -241,7 +242,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			}
 
 			ResumeRateCriteriaChangeEvent();
-			ResumeFieldChangeEvent();
+			ResumeShipSenseFieldChangeEvent();
 		}
 
 		/// <summary>
@@ -282,7 +283,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 					extraText += "no accounts.";
 				}
 			}
-			sectionFrom.ExtraText = $"{extraText}\r\n{originControl.GetSelectedDescription()}";
+			sectionFrom.ExtraText = $"{extraText}\r\n{originControl.SelectedDescription}";
 		}
 
 		/// <summary>
@@ -404,8 +405,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			((ISupportInitialize) (this.sectionRecipient)).BeginInit();
 			((ISupportInitialize) (this.sectionRecipient.ContentPanel)).BeginInit();
 			this.sectionRecipient.ContentPanel.SuspendLayout();
-			((ISupportInitialize) (this.sectionEmail)).BeginInit();
-			((ISupportInitialize) (this.sectionEmail.ContentPanel)).BeginInit();
+			((ISupportInitialize) (this.sectionOptions)).BeginInit();
+			((ISupportInitialize) (this.sectionOptions.ContentPanel)).BeginInit();
 			((ISupportInitialize) (this.sectionShipment)).BeginInit();
 			((ISupportInitialize) (this.sectionShipment.ContentPanel)).BeginInit();
 			this.sectionShipment.ContentPanel.SuspendLayout();
@@ -441,10 +442,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			// 
 			// sectionRecipient
 			// 
-			this.sectionRecipient.ContentPanel.Controls.Add(this.recipientOptionsControl);
-			this.sectionRecipient.ContentPanel.Controls.Add(this.recipientOptionsLabel);
-			this.sectionRecipient.ContentPanel.Controls.Add(this.recipientOptionsHeader);
-			this.sectionRecipient.ContentPanel.Controls.Add(this.personControl);
+			this.sectionRecipient.ContentPanel.Controls.Add(this.residentialDeterminationComboBox);
+			this.sectionRecipient.ContentPanel.Controls.Add(this.recipientResidentialLabel);
+			this.sectionRecipient.ContentPanel.Controls.Add(this.recipientInfoControl);
+			this.sectionRecipient.ContentPanel.Controls.Add(this.recipientControl);
 			this.sectionRecipient.ContentPanel.Controls.Add(this.addressValidationLabel);
 			this.sectionRecipient.ContentPanel.Controls.Add(this.requireFullAddressValidation);
 			this.sectionRecipient.ExpandedHeight = 459;
@@ -452,27 +453,27 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			this.sectionRecipient.Size = new Size(501, 24);
 			this.sectionRecipient.TabIndex = 1;
 			// 
-			// personControl
+			// recipientControl
 			// 
-			this.personControl.Size = new Size(494, 330);
+			this.recipientControl.Size = new Size(494, 330);
 			// 
-			// recipientOptionsHeader
+			// recipientInfoControl
 			// 
-			this.recipientOptionsHeader.Location = new Point(10, 380);
+			this.recipientInfoControl.Location = new Point(10, 380);
 			// 
-			// recipientOptionsLabel
+			// recipientResidentialLabel
 			// 
-			this.recipientOptionsLabel.Location = new Point(23, 403);
+			this.recipientResidentialLabel.Location = new Point(23, 403);
 			// 
-			// recipientOptionsControl
+			// residentialDeterminationComboBox
 			// 
-			this.recipientOptionsControl.Location = new Point(79, 400);
+			this.residentialDeterminationComboBox.Location = new Point(79, 400);
 			// 
-			// sectionEmail
+			// sectionOptions
 			// 
-			this.sectionEmail.Location = new Point(3, 625);
-			this.sectionEmail.Size = new Size(501, 24);
-			this.sectionEmail.TabIndex = 4;
+			this.sectionOptions.Location = new Point(3, 625);
+			this.sectionOptions.Size = new Size(501, 24);
+			this.sectionOptions.TabIndex = 4;
 			// 
 			// sectionShipment
 			// 
@@ -529,7 +530,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			this.originControl.Name = "";
 			this.originControl.Size = new Size(494, 488);
 			this.originControl.TabIndex = 5;
-			this.originControl.AddSettingsChanged(this.UpdateExtraSummary);
+			this.originControl.SettingsChanged += this.UpdateExtraSummary;
 			// 
 			// accountPanel
 			// 
@@ -649,7 +650,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			// uspsMemo1
 			// 
 			this.uspsMemo1.Location = new Point(90, 284);
-			this.uspsMemo1.SetMaxLength(32767);
+			this.uspsMemo1.MaxLength = 32767;
 			this.uspsMemo1.Name = "";
 			this.uspsMemo1.Size = new Size(210, 21);
 			this.uspsMemo1.TabIndex = 14;
@@ -667,7 +668,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			// uspsMemo3
 			// 
 			this.uspsMemo3.Location = new Point(90, 338);
-			this.uspsMemo3.SetMaxLength(32767);
+			this.uspsMemo3.MaxLength = 32767;
 			this.uspsMemo3.Name = "";
 			this.uspsMemo3.Size = new Size(210, 21);
 			this.uspsMemo3.TabIndex = 18;
@@ -685,7 +686,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			// uspsMemo2
 			// 
 			this.uspsMemo2.Location = new Point(90, 311);
-			this.uspsMemo2.SetMaxLength(32767);
+			this.uspsMemo2.MaxLength = 32767;
 			this.uspsMemo2.Name = "";
 			this.uspsMemo2.Size = new Size(210, 21);
 			this.uspsMemo2.TabIndex = 16;
@@ -751,7 +752,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			this.Name = "";
 			this.Size = new Size(507, 783);
 			this.Controls.SetChildIndex(this.sectionLabelOptions, 0);
-			this.Controls.SetChildIndex(this.sectionEmail, 0);
+			this.Controls.SetChildIndex(this.sectionOptions, 0);
 			this.Controls.SetChildIndex(this.sectionReturns, 0);
 			this.Controls.SetChildIndex(this.sectionShipment, 0);
 			this.Controls.SetChildIndex(this.sectionRecipient, 0);
@@ -762,8 +763,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			this.sectionRecipient.ContentPanel.ResumeLayout(false);
 			this.sectionRecipient.ContentPanel.PerformLayout();
 			((ISupportInitialize) (this.sectionRecipient)).EndInit();
-			((ISupportInitialize) (this.sectionEmail.ContentPanel)).EndInit();
-			((ISupportInitialize) (this.sectionEmail)).EndInit();
+			((ISupportInitialize) (this.sectionOptions.ContentPanel)).EndInit();
+			((ISupportInitialize) (this.sectionOptions)).EndInit();
 			((ISupportInitialize) (this.sectionShipment.ContentPanel)).EndInit();
 			this.sectionShipment.ContentPanel.ResumeLayout(false);
 			this.sectionShipment.ContentPanel.PerformLayout();
