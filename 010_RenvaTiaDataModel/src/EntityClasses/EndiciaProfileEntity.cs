@@ -75,9 +75,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The StealthPostage property of the entity EndiciaProfile.</summary>
-		public virtual string StealthPostage
+		public virtual System.Nullable<bool> StealthPostage
 		{
-			get { return (string)GetValue((int)EndiciaProfileFieldIndex.StealthPostage, true); } set { SetValue((int)EndiciaProfileFieldIndex.StealthPostage, value); }
+			get { return (System.Nullable<bool>)GetValue((int)EndiciaProfileFieldIndex.StealthPostage, true); } set { SetValue((int)EndiciaProfileFieldIndex.StealthPostage, value); }
 		}
 
 		/// <summary>The ReferenceID property of the entity EndiciaProfile.</summary>
@@ -87,9 +87,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ScanBasedReturn property of the entity EndiciaProfile.</summary>
-		public virtual string ScanBasedReturn
+		public virtual System.Nullable<bool> ScanBasedReturn
 		{
-			get { return (string)GetValue((int)EndiciaProfileFieldIndex.ScanBasedReturn, true); } set { SetValue((int)EndiciaProfileFieldIndex.ScanBasedReturn, value); }
+			get { return (System.Nullable<bool>)GetValue((int)EndiciaProfileFieldIndex.ScanBasedReturn, true); } set { SetValue((int)EndiciaProfileFieldIndex.ScanBasedReturn, value); }
 		}
 
 		/// <summary>The ReferenceID2 property of the entity EndiciaProfile.</summary>

@@ -111,21 +111,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ScanBasedReturn property of the entity EndiciaShipment.</summary>
-		public virtual string ScanBasedReturn
+		public virtual bool ScanBasedReturn
 		{
-			get { return (string)GetValue((int)EndiciaShipmentFieldIndex.ScanBasedReturn, true); } set { SetValue((int)EndiciaShipmentFieldIndex.ScanBasedReturn, value); }
+			get { return (bool)GetValue((int)EndiciaShipmentFieldIndex.ScanBasedReturn, true); } set { SetValue((int)EndiciaShipmentFieldIndex.ScanBasedReturn, value); }
 		}
 
 		/// <summary>The RequestedLabelFormat property of the entity EndiciaShipment.</summary>
-		public virtual string RequestedLabelFormat
+		public virtual int RequestedLabelFormat
 		{
-			get { return (string)GetValue((int)EndiciaShipmentFieldIndex.RequestedLabelFormat, true); } set { SetValue((int)EndiciaShipmentFieldIndex.RequestedLabelFormat, value); }
+			get { return (int)GetValue((int)EndiciaShipmentFieldIndex.RequestedLabelFormat, true); } set { SetValue((int)EndiciaShipmentFieldIndex.RequestedLabelFormat, value); }
 		}
 
 		/// <summary>The Insurance property of the entity EndiciaShipment.</summary>
-		public virtual string Insurance
+		public virtual bool Insurance
 		{
-			get { return (string)GetValue((int)EndiciaShipmentFieldIndex.Insurance, true); } set { SetValue((int)EndiciaShipmentFieldIndex.Insurance, value); }
+			get { return (bool)GetValue((int)EndiciaShipmentFieldIndex.Insurance, true); } set { SetValue((int)EndiciaShipmentFieldIndex.Insurance, value); }
 		}
 
 		/// <summary>The ReferenceID2 property of the entity EndiciaShipment.</summary>

@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
         System.ComponentModel.IContainer components;
         private EndiciaAccountPanel therest;
-        private EndiciaOptionsPanel optionsPanel;
+        private CarrierAccountsControl optionsPanel;
         private Label signupNotice;
         private Express1Panel signupControl;
         private Panel panel1;
@@ -180,7 +180,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             if (!this.isInitialized)
             {
-                optionsPanel.PopulateServiceTypesCombo(accountType);
+                optionsPanel.LoadForShipmentType(GetShipmentType());
 
                 isInitialized = true;
             }
@@ -212,7 +212,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             int scaled8 = 15;
             panel1 = new System.Windows.Forms.Panel();
             signupNotice = new Label();
-            optionsPanel = new EndiciaOptionsPanel();
+            optionsPanel = new CarrierAccountsControl();
             insuranceTypePanel = new Panel();
             this.insuranceControl = new RenvaTia.Shipping.Insurance.InsuranceControl();
             this.label7 = new System.Windows.Forms.Label();

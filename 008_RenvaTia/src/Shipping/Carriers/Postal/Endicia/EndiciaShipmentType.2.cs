@@ -294,6 +294,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         }
 
         /// <summary>
+        /// Whether the ship address and the return (origin) address are both domestic, as scan based returns need
+        /// </summary>
+        private static bool IsPostalShipmentValid(ShipmentEntity shipment) =>
+            PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson) && PostalCarrierSupport.IsDomesticCountry(shipment.OriginPerson);
+
+        /// <summary>
         /// Ensure that the given package type and weight is valid.
         /// </summary>
         public void ValidatePackaging(ShipmentEntity shipment)
@@ -344,50 +350,50 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         public override void ApplyTemplateDataSources(ElementOutline xmlOutline,
             Func<ShipmentEntity> shipmentAccessor, Func<ShipmentEntity> originalAccessor)
         {
-            Lazy<List<TemplateActionEntry>> selectedActions = new Lazy<List<TemplateActionEntry>>(() => GetActionEntries(shipmentAccessor));
+            Lazy<List<PackageDefinition>> selectedActions = new Lazy<List<PackageDefinition>>(() => GetActionEntries(shipmentAccessor));
 
-            xmlOutline.AddElement("FIM",
-                new ResultsElementOutline(xmlOutline.GetOwningSource(), shipmentAccessor, selectedActions, () => ImageFormat.Png),
-                ElementOutline.If(() => shipmentAccessor().Processed));
+            xmlOutline.AddSubOutlineWithCondition("FIM",
+                new PackageImageOutline(xmlOutline.GetProcessor, shipmentAccessor, selectedActions, () => ImageFormat.Png),
+                ElementOutline.CreateCondition(() => shipmentAccessor().Processed));
 
-            xmlOutline.AddElement("EndiciaData",
+            xmlOutline.AddProperty("EndiciaData",
                 () => originalAccessor().Postal.CustomsRecipientTin ?? "");
 
             // Endicia data
-            ElementOutline endiciaData = xmlOutline.AddElement("EndiciaData",
-                ElementOutline.If(() => shipmentAccessor().Processed));
-            endiciaData.MarkAsLegacy();
+            ElementOutline endiciaData = xmlOutline.AddChildWithCondition("EndiciaData",
+                ElementOutline.CreateCondition(() => shipmentAccessor().Processed));
+            endiciaData.AddDefaults();
 
-            endiciaData.AddElement("PackageIntlID",
+            endiciaData.AddPropertyWithCondition("PackageIntlID",
                 () => shipmentAccessor().TrackingNumber,
-                ElementOutline.If(() => !PostalCarrierSupport.IsDomesticCountry(shipmentAccessor().ShipPerson)));
+                ElementOutline.CreateCondition(() => !PostalCarrierSupport.IsDomesticCountry(shipmentAccessor().ShipPerson)));
         }
 
         /// <summary>
         /// Postal processing action entries
         /// </summary>
-        private static List<TemplateActionEntry> GetActionEntries(Func<ShipmentEntity> shipmentAccessor)
+        private static List<PackageDefinition> GetActionEntries(Func<ShipmentEntity> shipmentAccessor)
         {
-            List<TemplateActionEntry> list = new List<TemplateActionEntry>();
+            List<PackageDefinition> list = new List<PackageDefinition>();
 
-            List<IPostalActionEntity> entries = ActionEntityUtility.GetActionEntries(shipmentAccessor().ShipmentID);
+            List<PackageResource> entries = ImageStore.GetResources(shipmentAccessor().ShipmentID);
 
             if (entries.Count > 0)
             {
-                IPostalActionEntity immediate = entries.Single(e => e.Label == "Immediate");
+                PackageResource immediate = entries.Single(e => e.Label == "Immediate");
 
-                list.Add(new TemplateActionEntry(null, immediate.Label, TemplateActionGroup.Primary, immediate));
+                list.Add(new PackageDefinition(null, immediate.Label, LabelSource.Image, immediate));
 
                 // Action usage
-                foreach (IPostalActionEntity actionEntry in entries.Where(e => e.Label.StartsWith("Action")))
+                foreach (PackageResource actionEntry in entries.Where(e => e.Label.StartsWith("Action")))
                 {
-                    list.Add(new TemplateActionEntry(null, actionEntry.Label, TemplateActionGroup.Overlay, actionEntry));
+                    list.Add(new PackageDefinition(null, actionEntry.Label, LabelSource.Image, actionEntry, false));
                 }
 
                 // Resource action usage
-                foreach (IPostalActionEntity actionEntry in entries.Where(e => e.Label.StartsWith("Resource")))
+                foreach (PackageResource actionEntry in entries.Where(e => e.Label.StartsWith("Resource")))
                 {
-                    list.Add(new TemplateActionEntry(null, actionEntry.Label, TemplateActionGroup.Overlay, actionEntry));
+                    list.Add(new PackageDefinition(null, actionEntry.Label, LabelSource.Image, actionEntry, false));
                 }
             }
 
@@ -495,7 +501,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets the best rate broker for this shipment type
         /// </summary>
-        public override BestRateResult GetShipmentBroker(ShipmentEntity shipment, IBestRateStrategy bestRateExcludedAccountRepository)
+        public override BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateStrategy bestRateExcludedAccountRepository)
         {
             IEnumerable<long> excludedAccountIds = bestRateExcludedAccountRepository.GetExcludedAccounts();
 
@@ -523,6 +529,19 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             parcel.TotalWeight = shipment.TotalWeight;
 
             return parcel;
+        }
+
+        /// <summary>
+        /// The one package of the shipment, insured through its Endicia child
+        /// </summary>
+        public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int numberOfPackagesIfNoToBeSetFromInput = 0)
+        {
+            if (shipment.Postal?.Endicia == null)
+            {
+                ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
+            }
+
+            return new List<CarrierServiceOption> { new PostalPackageAdapter(shipment, new PackageInsurance(shipment, shipment.Postal.Endicia, shipment.Postal, null)) };
         }
 
         /// <summary>
