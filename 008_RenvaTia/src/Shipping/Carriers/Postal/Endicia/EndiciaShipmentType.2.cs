@@ -15,6 +15,7 @@ using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Carriers.Api;
 using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Carriers.Postal;
+using RenvaTia.Shipping.Carriers.Postal.Endicia.BestRate;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.Shipping.Insurance;
@@ -36,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
     /// </summary>
     public class EndiciaShipmentType : PostalShipmentTypeBase
     {
-        private ICarrierAccountFinder<EndiciaAccountEntity, IEndiciaAccountEntity> accountStore;
+        private CarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity> accountStore;
 
         /// <summary>
         /// The ShipmentTypeCode enumeration value that represents this provider.
@@ -61,7 +62,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// The carrier account store
         /// </summary>
-        public ICarrierAccountFinder<EndiciaAccountEntity, IEndiciaAccountEntity> AccountStore
+        public CarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity> AccountStore
         {
             get { return accountStore ?? (accountStore = new EndiciaAccountManager()); }
             set { accountStore = value; }
