@@ -27,8 +27,8 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         readonly string carrierDescription;
         readonly IBestRateStrategy bestRateStrategy;
         private CarrierAccountRepository<TAccountEntity, TAccountInterface> accountRepository;
-        private ShipmentTypeBase shipmentType;
-        private Func<ShipmentEntity, ShipmentTypeBase, RateResult> rateCalculator;
+        private ShipmentType2 shipmentType;
+        private Func<ShipmentEntity, ShipmentType2, RateResult> rateCalculator;
 
         /// <summary>
         /// Gets the insurance provider to use with the given shipping settings
@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Constructor protected to prohibit direct construction of objects of this type
         /// </summary>
-        protected BestRateProviderBase2(ShipmentTypeBase shipmentType, CarrierAccountRepository<TAccountEntity, TAccountInterface> accountRepository, string carrierDescription, IBestRateStrategy bestRateStrategy)
+        protected BestRateProviderBase2(ShipmentType2 shipmentType, CarrierAccountRepository<TAccountEntity, TAccountInterface> accountRepository, string carrierDescription, IBestRateStrategy bestRateStrategy)
         {
             this.accountRepository = accountRepository;
             this.carrierDescription = carrierDescription;
@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// The underling shipment type to use for simulating rates.
         /// </summary>
-        public virtual ShipmentTypeBase GetShipmentAdapter()
+        public virtual ShipmentType2 GetShipmentAdapter()
         {
             return shipmentType;
         }
@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// expected to be used to rate the shipment.  In general the one used to construct
         /// the rater should suffice.
         /// </summary>
-        public Func<ShipmentEntity, ShipmentTypeBase, RateResult> GetRateCalculator()
+        public Func<ShipmentEntity, ShipmentType2, RateResult> GetRateCalculator()
         {
             return rateCalculator;
         }
@@ -95,7 +95,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Sets the delegate used to rate accounts of the brokers type
         /// </summary>
-        public void SetRateCalculator(Func<ShipmentEntity, ShipmentTypeBase, RateResult> value)
+        public void SetRateCalculator(Func<ShipmentEntity, ShipmentType2, RateResult> value)
         {
             rateCalculator = value;
         }
@@ -105,7 +105,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// </summary>
         public bool HasAccounts()
         {
-            return GetAccounts().AccountsReadOnly.Any();
+            return GetAccounts().AllAccounts.Any();
         }
 
         /// <summary>
@@ -179,9 +179,9 @@ namespace RenvaTia.Shipping.Carriers.BestRate
 
             RemoveFootnoteFactorys(goodResults, result);
 
-            foreach (RateFailure footnoteFactory in result.FootnoteFactories.OfType<RateFailure>())
+            foreach (RateErrorFailure footnoteFactory in result.FootnoteFactories.OfType<RateErrorFailure>())
             {
-                brokerExceptions.Add(new BrokerException(new ShippingException(footnoteFactory.ErrorMessage), FootnoteSeverity.Error, GetShipmentAdapter()));
+                brokerExceptions.Add(new BrokerException(new ShippingException(footnoteFactory.Message), FootnoteSeverity.Error, GetShipmentAdapter()));
             }
 
             return result;
@@ -275,7 +275,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         private List<TAccountEntity> GetApplicableAccounts(ShipmentEntity shipment)
         {
             IEnumerable<long> excludedAccounts = bestRateStrategy.GetExcludedAccounts();
-            IEnumerable<TAccountEntity> accounts = GetAccounts().Accounts.Where(x => !excludedAccounts.Any(y => y == x.AccountId));
+            IEnumerable<TAccountEntity> accounts = GetAccounts().LookupAccounts.Where(x => !excludedAccounts.Any(y => y == x.AccountId));
 
             // If Best Rate accounts are specified on the shipment only use those accounts
             if (shipment.BestRate.AllowedCarrierAccounts.Any())
@@ -442,7 +442,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
 
             if (source.BestRate.RequestedLabelFormat != -1)
             {
-                GetShipmentAdapter().SetThermalLanguage((ThermalLanguage)source.BestRate.RequestedLabelFormat, destination);
+                GetShipmentAdapter().SetLabelFormat((ThermalLanguage)source.BestRate.RequestedLabelFormat, destination);
             }
 
             CopyOriginAddress(destination, source, account);
@@ -465,15 +465,15 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// </summary>
         protected virtual void CopyOriginAddress(ShipmentEntity destination, ShipmentEntity source, TAccountEntity account)
         {
-            const string originalSuffix = " (copy)";
+            const string originPrefix = "Origin";
 
             if (destination.OriginOriginID == 2)
             {
-                account.Address.CopyTo(destination, originalSuffix);
+                AddressEntity.CopyTrimmedFields(account.Address, new AddressEntity(destination, originPrefix));
                 return;
             }
 
-            AddressEntity.Copy(source, destination, originalSuffix);
+            AddressEntity.CopyEntityFields(source, destination, originPrefix);
         }
 
         /// <summary>

@@ -167,7 +167,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Reset the shipment, but put back customs items
         /// </summary>
-        public static void ResetShipmentPreservingCustoms(ShipmentTypeBase shipmentType, ShipmentEntity shipment)
+        public static void ResetShipmentPreservingCustoms(ShipmentType2 shipmentType, ShipmentEntity shipment)
         {
             // Save off the customs items
             ShipmentCustomsItemEntity[] oldItems = new ShipmentCustomsItemEntity[shipment.CustomsItems.Count];

@@ -6,12 +6,12 @@ namespace RenvaTia.Shipping.Carriers.BestRate
     public class BrokerException : ShippingException
     {
         FootnoteSeverity severityLevel;
-        ShipmentTypeBase shipmentType;
+        ShipmentType2 shipmentType;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public BrokerException(ShippingException ex, FootnoteSeverity severityLevel, ShipmentTypeBase shipmentType)
+        public BrokerException(ShippingException ex, FootnoteSeverity severityLevel, ShipmentType2 shipmentType)
             : base(string.Empty, ex)
         {
             SeverityLevel = severityLevel;
@@ -31,6 +31,6 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// The shipment type associated with this exception
         /// </summary>
-        public ShipmentTypeBase ShipmentType { get => shipmentType; private set => shipmentType = value; }
+        public ShipmentType2 ShipmentType { get => shipmentType; private set => shipmentType = value; }
     }
 }

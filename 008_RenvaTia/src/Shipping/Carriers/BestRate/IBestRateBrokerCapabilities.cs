@@ -8,12 +8,12 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Is the auth code needed for a specific broker
         /// </summary>
-        bool CanShipWith(ShipmentTypeBase shipmentType);
+        bool CanShipWith(ShipmentType2 shipmentType);
 
         /// <summary>
         /// Is the packaging type needed for a specific broker
         /// </summary>
-        bool CanRate(ShipmentTypeBase shipmentType);
+        bool CanRate(ShipmentType2 shipmentType);
 
         /// <summary>
         /// Are the broker settings valid

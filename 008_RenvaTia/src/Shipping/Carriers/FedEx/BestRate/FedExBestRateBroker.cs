@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         /// Constructor
         /// </summary>
         public FedExBestRateBroker() :
-            this((BestRateContext) new FedExCarrier(), (CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity>) new FedExCarrier2(), DefaultBestRateStrategy.GetInstance())
+            base(new FedExCarrier(), (CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity>) new FedExCarrier2(), DefaultBestRateStrategy.Create())
         {
         }
 
@@ -37,9 +37,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         /// <summary>
         /// Applies the best rate shipment's specific settings to the original shipment after a user has chosen a rate
         /// </summary>
-        protected override void ApplyBestRate(ShipmentEntity shipment, ShipmentEntity bestRateShipment, FedExAccountEntity cheapestAccount)
+        protected override void CopyShipmentFields(ShipmentEntity shipment, ShipmentEntity bestRateShipment, FedExAccountEntity cheapestAccount)
         {
-            base.ApplyBestRate(shipment, bestRateShipment, cheapestAccount);
+            base.CopyShipmentFields(shipment, bestRateShipment, cheapestAccount);
 
             shipment.FedEx.Packages[0].DimsHeight = bestRateShipment.BestRate.DimsHeight;
             shipment.FedEx.Packages[0].DimsWidth = bestRateShipment.BestRate.DimsWidth;
@@ -49,7 +49,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
             shipment.FedEx.Packages[0].DimsAddWeight = bestRateShipment.BestRate.DimsAddWeight;
             shipment.FedEx.Packages[0].DimsWeight = bestRateShipment.BestRate.DimsWeight;
 
-            GetShipmentType().UpdateDynamicData(shipment);
+            GetShipmentAdapter().UpdateDynamicShipmentData(shipment);
             shipment.FedEx.PackagingType = 6;
 
             SetAccountId(shipment, cheapestAccount);
@@ -69,7 +69,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         ///<summary>
         /// Determines whether the rate can be overridden; FedEx never allows it
         ///</summary>
-        protected override bool SupportsRateOverride(object value)
+        protected override bool IsTagSupported(object value)
         {
             return false;
         }
@@ -77,7 +77,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         /// <summary>
         /// Creates a new FedEx shipment for the given shipment
         /// </summary>
-        protected override void InitializeFedExShipment(ShipmentEntity shipment)
+        protected override void PrepareShipment(ShipmentEntity shipment)
         {
             shipment.FedEx = new FedExShipmentEntity();
         }
@@ -85,24 +85,24 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         /// <summary>
         /// Sets the shipment service specific to this shipment type class, as determined by the rate tag
         /// </summary>
-        protected override void SetServiceFromRate(ShipmentEntity shipment, object tag)
+        protected override void ApplyRateTag(ShipmentEntity shipment, object tag)
         {
-            shipment.FedEx.Service = GetServiceCode(tag);
+            shipment.FedEx.Service = ConvertToInt(tag);
         }
 
         /// <summary>
         /// Obtains the best rate service type description
         /// </summary>
-        protected override string GetRateDescription(RateItem container)
+        protected override string BuildRateDescription(RateItem container)
         {
-            FedExServiceType serviceType = (FedExServiceType) GetServiceCode(container.OriginalTag);
+            FedExServiceType serviceType = (FedExServiceType) ConvertToInt(container.OriginalTag);
             return "FedEx " + EnumDescriptions.GetDescription(serviceType);
         }
 
         /// <summary>
         /// Get the best rate unique identifiable information based on the shipment type and the tag property
         /// </summary>
-        protected override int GetServiceCode(object tag)
+        protected override int ConvertToInt(object tag)
         {
             FedExServiceType? service = FedExCarrier.ParseServiceType(tag);
 
@@ -149,7 +149,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         /// <summary>
         /// Gets the account number of the account
         /// </summary>
-        protected override string GetAccountNumber(FedExAccountEntity account)
+        protected override string GetAccountDescription(FedExAccountEntity account)
         {
             return account.AccountNumber;
         }

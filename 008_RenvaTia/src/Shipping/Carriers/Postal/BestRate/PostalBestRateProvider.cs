@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
         /// <summary>
         /// Constructor
         /// </summary>
-        protected PostalBestRateProvider(BestRateContext bestRateContext, CarrierAccountRepository<T, TShipmentType> accountRepository, string logName, IBestRateStrategy bestRateStrategy) :
+        protected PostalBestRateProvider(ShipmentType2 bestRateContext, CarrierAccountRepository<T, TShipmentType> accountRepository, string logName, IBestRateStrategy bestRateStrategy) :
             base(bestRateContext, accountRepository, logName, bestRateStrategy)
         {
         }
@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
         {
             if (shipment.TotalWeight > 70)
             {
-                brokerExceptions.Add(new BrokerException(new ShippingException("USPS does not support rating over 70 pounds."), FootnoteSeverity.Information, GetShipmentType()));
+                brokerExceptions.Add(new BrokerException(new ShippingException("USPS does not support rating over 70 pounds."), FootnoteSeverity.Information, GetShipmentAdapter()));
                 return new RateResult(new List<RateItem>());
             }
 
@@ -46,9 +46,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
         /// <summary>
         /// Function to return a data object associated with the rate
         /// </summary>
-        protected override RateResult GetRatesAndPopulateLogos(ShipmentEntity shipment)
+        protected override RateResult InvokeRateCalculator(ShipmentEntity shipment)
         {
-            RateResult rates = base.GetRatesAndPopulateLogos(shipment);
+            RateResult rates = base.InvokeRateCalculator(shipment);
             rates.Rates.ForEach(SetProviderLogo);
 
             return rates;
@@ -68,7 +68,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
         /// <summary>
         /// Checks whether a special rate is applied based on the type of the tag
         /// </summary>
-        protected override bool IsMailServiceType(object tag)
+        protected override bool IsTagSupported(object tag)
         {
             PostalServiceType serviceType = ((PostalService)tag).ServiceType;
 
@@ -89,9 +89,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
         /// <summary>
         /// Copies the best rate values to the shipment
         /// </summary>
-        protected override void CopyBestRateToShipment(ShipmentEntity shipment, ShipmentEntity bestValueShipment, T bestRateShipment)
+        protected override void CopyShipmentFields(ShipmentEntity shipment, ShipmentEntity bestValueShipment, T bestRateShipment)
         {
-            base.CopyBestRateToShipment(shipment, bestValueShipment, bestRateShipment);
+            base.CopyShipmentFields(shipment, bestValueShipment, bestRateShipment);
 
             shipment.Postal.DimsHeight = bestValueShipment.BestRate.DimsHeight;
             shipment.Postal.DimsWidth = bestValueShipment.BestRate.DimsWidth;
@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
             shipment.Postal.InsuranceValue = bestValueShipment.BestRate.InsuranceValue;
             shipment.Postal.Insurance = bestValueShipment.BestRate.Insurance;
 
-            GetShipmentType().SaveToEntityWithAccountSettings(shipment);
+            GetShipmentAdapter().SaveToEntityWithAccountSettings(shipment);
             ApplyBestRateToPostal(shipment.Postal, bestRateShipment);
         }
 
@@ -111,7 +111,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
         /// Creates the App-specific shipment
         /// </summary>
         /// <param name="shipment"></param>
-        protected override void InitializePostalShipment(ShipmentEntity shipment)
+        protected override void PrepareShipment(ShipmentEntity shipment)
         {
             shipment.Postal = new PostalShipmentEntity();
         }
@@ -120,7 +120,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
         /// Returns the Service-specific service type
         /// </summary>
         /// <param name="serviceType">Rate tag to get specific value from</param>
-        protected override int GetServiceTypeValue(object serviceType)
+        protected override int ConvertToInt(object serviceType)
         {
             return (int)((PostalService)serviceType).ServiceType;
         }
@@ -128,9 +128,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
         /// <summary>
         /// Sets the service type on the shipment from the rate tag
         /// </summary>
-        protected override void SetServiceTypeValue(ShipmentEntity shipment, object rateSelectionTag)
+        protected override void ApplyRateTag(ShipmentEntity shipment, object rateSelectionTag)
         {
-            shipment.Postal.Service = GetServiceTypeValue(rateSelectionTag);
+            shipment.Postal.Service = ConvertToInt(rateSelectionTag);
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
             object serviceType = rateResult.OriginalTag;
 
             return "Ask which service to use" +
-                   EnumDescriptions.GetDescription((PostalServiceType)GetServiceTypeValue(serviceType));
+                   EnumDescriptions.GetDescription((PostalServiceType)ConvertToInt(serviceType));
         }
 
         /// <summary>
@@ -152,9 +152,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                PrepareRequest(shipment);
+                PrepareShipment(shipment);
 
-                RateResult rates = lifetimeScope.ResolveKeyed<CarrierServices>(GetShipmentType().ShipmentTypeCode)
+                RateResult rates = lifetimeScope.ResolveKeyed<CarrierServices>(GetShipmentAdapter().ShipmentTypeCode)
                     .CreateRatingEditor(shipment, false);
                 rates.Rates.ForEach(SetProviderLogo);
                 rates.Carrier = shipment.ShipmentTypeCode;

@@ -47,13 +47,13 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Get the rates for all accounts asynchronously and groups them by their rate grouping (service name, for now..)
         /// </summary>
-        public override RateResult RateShipmentWithChecks(ShipmentEntity shipment, List<BrokerException> brokerExceptions)
+        public override RateResult GetRates(ShipmentEntity shipment, List<BrokerException> brokerExceptions)
         {
-            RateResult rateGroup = base.RateShipmentWithChecks(shipment, brokerExceptions);
+            RateResult rateGroup = base.GetRates(shipment, brokerExceptions);
 
             if (thirdPartyConsolidator)
             {
-                brokerExceptions.Add(new BrokerException(new ShippingException(EnumDescriptions.GetDescription(UpsBestRateCode.ActiveBrokerWarning)), FootnoteSeverity.Information, GetShipmentType()));
+                brokerExceptions.Add(new BrokerException(new ShippingException(EnumDescriptions.GetDescription(UpsBestRateCode.ActiveBrokerWarning)), FootnoteSeverity.Information, GetShipmentAdapter()));
             }
 
             if (referenceValue)
@@ -61,7 +61,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
                 if (!rateGroup.Rates.Any(x =>
                     UpsShipmentHelper.IsGroundSaverService((UpsServiceType) x.OriginalTag)))
                 {
-                    brokerExceptions.Add(new BrokerException(new ShippingException(EnumDescriptions.GetDescription(UpsBestRateCode.ActiveBrokerWarning)), FootnoteSeverity.Warning, GetShipmentType()));
+                    brokerExceptions.Add(new BrokerException(new ShippingException(EnumDescriptions.GetDescription(UpsBestRateCode.ActiveBrokerWarning)), FootnoteSeverity.Warning, GetShipmentAdapter()));
                 }
             }
             return rateGroup;
@@ -70,10 +70,10 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Constuctor used for settings up UPS data to get rates.
         /// </summary>
-        public override void LoadSettings(IBestRateBrokerCapabilities settings)
+        public override void ApplyCapabilities(IBestRateBrokerCapabilities settings)
         {
-            base.LoadSettings(settings);
-            thirdPartyConsolidator = settings.CanRate(GetShipmentType());
+            base.ApplyCapabilities(settings);
+            thirdPartyConsolidator = settings.CanRate(GetShipmentAdapter());
             referenceValue = settings.SupportsInsurance();
         }
 
@@ -88,9 +88,9 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Update the dynamic data of the given shipment with data for the given rate applied to it
         /// </summary>
-        protected override void ApplyBestRate(ShipmentEntity shipmentToPersist, ShipmentEntity shipper, UpsAccountEntity account)
+        protected override void CopyShipmentFields(ShipmentEntity shipmentToPersist, ShipmentEntity shipper, UpsAccountEntity account)
         {
-            base.ApplyBestRate(shipmentToPersist, shipper, account);
+            base.CopyShipmentFields(shipmentToPersist, shipper, account);
 
             shipmentToPersist.Ups.Packages[0].DimsHeight = shipper.BestRate.DimsHeight;
             shipmentToPersist.Ups.Packages[0].DimsWidth = shipper.BestRate.DimsWidth;
@@ -99,7 +99,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
             shipmentToPersist.Ups.Packages[0].Weight = shipper.ContentWeight;
             shipmentToPersist.Ups.Packages[0].DimsAddWeight = shipper.BestRate.DimsAddWeight;
             shipmentToPersist.Ups.Packages[0].DimsWeight = shipper.BestRate.DimsWeight;
-            GetShipmentType().UpdateDynamicShipmentData(shipmentToPersist);
+            GetShipmentAdapter().UpdateDynamicShipmentData(shipmentToPersist);
 
             // Clear the packaging type since its dynamic by type of service chosen
             shipmentToPersist.Ups.Packages[0].PackagingType = 0;
@@ -132,7 +132,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Determines if the tag is a Ground Saver service type
         /// </summary>
-        protected override bool IsGroundSaverService(object tag)
+        protected override bool IsTagSupported(object tag)
         {
             UpsServiceType serviceType = (UpsServiceType) tag;
 
@@ -143,7 +143,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Initializes the UPS part of the shipment
         /// </summary>
-        protected override void InitializeUpsShipment(ShipmentEntity shipmentToPersist)
+        protected override void PrepareShipment(ShipmentEntity shipmentToPersist)
         {
             shipmentToPersist.Ups = new UpsShipmentEntity();
         }
@@ -151,7 +151,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Sets the service type of the shipment
         /// </summary>
-        protected override void SetServiceType(ShipmentEntity shipmentToPersist, object tag)
+        protected override void ApplyRateTag(ShipmentEntity shipmentToPersist, object tag)
         {
             shipmentToPersist.Ups.Service = (int) tag;
         }
@@ -159,7 +159,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Gets the state of the upsShipment
         /// </summary>
-        protected override SD.LLBLGen.Pro.ORMSupportClasses.EntityState GetUpsEntityState(ShipmentEntity shipment)
+        protected override SD.LLBLGen.Pro.ORMSupportClasses.EntityState GetEntityState(ShipmentEntity shipment)
         {
             return shipment.Ups.Fields.State;
         }
@@ -206,14 +206,14 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
             {
                 PrepareShipment(shipment);
 
-                IUpsBestRateOltWebClient webClient = scope.ResolveKeyed<IUpsBestRateOltWebClient>(GetShipmentType().ShipmentTypeCode);
+                IUpsBestRateOltWebClient webClient = scope.ResolveKeyed<IUpsBestRateOltWebClient>(GetShipmentAdapter().ShipmentTypeCode);
                 try
                 {
                     rates = webClient.GetBestRates(shipment);
                 }
                 catch (UpsBestRateRatingException)
                 {
-                    rates.AddFootnoteFactory(new UpsRateFootnoteProvider(GetAccountRepository().LookupAccountForShipment(shipment)));
+                    rates.AddFootnoteFactory(new UpsRateFootnoteProvider(GetAccounts().LookupAccountForShipment(shipment)));
                 }
             }
 

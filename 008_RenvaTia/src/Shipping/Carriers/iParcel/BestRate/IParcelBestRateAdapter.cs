@@ -22,11 +22,11 @@ namespace RenvaTia.Shipping.Carriers.iParcel.BestRate
 		/// <summary>
 		/// Applies a best rate iParcel candidate
 		/// </summary>
-		protected override void ApplyBestRate(ShipmentEntity shipment, ShipmentEntity sourceShipment, IParcelAccountEntity account)
+		protected override void CopyShipmentFields(ShipmentEntity shipment, ShipmentEntity sourceShipment, IParcelAccountEntity account)
 		{
 			// The base call runs first so the carrier-specific values below overwrite whatever the
 			// generic best-rate copy set on the shipment.
-			base.ApplyBestRate(shipment, sourceShipment, account);
+			base.CopyShipmentFields(shipment, sourceShipment, account);
 
 			// Only the first package is filled; the best-rate source describes a single package,
 			// so any further packages keep their own values.
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel.BestRate
 
 			// Dynamic data is refreshed before the account and insurance are set, so those two
 			// assignments are not undone by the refresh.
-			GetShipmentType().UpdateDynamicShipmentData(shipment);
+			GetShipmentAdapter().UpdateDynamicShipmentData(shipment);
 			shipment.IParcel.IParcelAccountID = account.IParcelAccountID;
 			// Insurance is copied after the refresh so the chosen rate's coverage flag and value
 			// stay on the first package.
@@ -54,25 +54,25 @@ namespace RenvaTia.Shipping.Carriers.iParcel.BestRate
 		/// Determines if the result contains the information required to create a shipment
 		/// </summary>
 		/// <param name="result">The result.</param>
-		protected override bool CanReuseRate(object result) => false;
+		protected override bool IsTagSupported(object result) => false;
 
 		/// <summary>
 		/// Creates a new iParcel shipment for the shipment
 		/// </summary>
-		protected override void CreateParcelShipment(ShipmentEntity shipmentEntity) => 
+		protected override void PrepareShipment(ShipmentEntity shipmentEntity) => 
 			shipmentEntity.IParcel = new IParcelShipmentEntity();
 
 		/// <summary>
 		/// Gets the service used to create the rate
 		/// </summary>
-		protected override int GetServiceType(object result) => 
+		protected override int ConvertToInt(object result) => 
 			(int) ((ShipmentCarrierInfo) result).GetServiceType();
 
 		/// <summary>
 		/// Sets the service of the rate on the shipment
 		/// </summary>
-		protected override void SetServiceType(ShipmentEntity shipmentEntity, object result) => 
-			shipmentEntity.IParcel.Service = GetServiceType(result);
+		protected override void ApplyRateTag(ShipmentEntity shipmentEntity, object result) => 
+			shipmentEntity.IParcel.Service = ConvertToInt(result);
 
 		/// <summary>
 		/// Gets the state of the shipment entity
@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel.BestRate
 		/// <summary>
 		/// Gets the username of the account
 		/// </summary>
-		protected override string GetUsername(IParcelAccountEntity iParcelAccountEntity) => 
+		protected override string GetAccountDescription(IParcelAccountEntity iParcelAccountEntity) => 
 			iParcelAccountEntity.Username;
 	}
 }

@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip.BestRate
         /// <summary>
         /// Constructor
         /// </summary>
-        public WorldShipBestRateCalculator(BestRateContext context) : base(
+        public WorldShipBestRateCalculator(ShipmentType2 context) : base(
             context,
             new WorldShipBestRateAccountResolver(),
             new UpsApiEnvironment(),
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip.BestRate
         /// Constructor
         /// </summary>
         public WorldShipBestRateCalculator(
-            BestRateContext context,
+            ShipmentType2 context,
             CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepository,
             IBestRateStrategy strategy) : base(context, accountRepository, new UpsApiEnvironment(), strategy)
         {

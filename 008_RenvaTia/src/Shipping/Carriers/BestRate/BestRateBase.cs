@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Selteza.Shared.Utility;
+using RenvaTia.Data.Model.Custom;
+using RenvaTia.Data.Model.EntityClasses;
+
+namespace RenvaTia.Shipping.Carriers.BestRate
+{
+    /// <summary>
+    /// A best rate broker for a carrier whose shipments hold a list of packages
+    /// </summary>
+    public abstract class BestRateBase<TAccountEntity, TAccountInterface, TPackage> : BestRateProviderBase2<TAccountEntity, TAccountInterface>
+        where TAccountEntity : TAccountInterface
+        where TAccountInterface : ICarrierAccount
+        where TPackage : IEntity2
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        protected BestRateBase(ShipmentType2 shipmentType, CarrierAccountRepository<TAccountEntity, TAccountInterface> accountRepository, IBestRateStrategy bestRateStrategy) :
+            base(shipmentType, accountRepository, EnumDescriptions.GetDescription(shipmentType.ShipmentTypeCode), bestRateStrategy)
+        {
+        }
+
+        /// <summary>
+        /// Gets the state of the carrier's part of the shipment
+        /// </summary>
+        protected abstract EntityState GetEntityState(ShipmentEntity shipment);
+
+        /// <summary>
+        /// Gets the packages of the carrier's part of the shipment
+        /// </summary>
+        protected abstract IList<TPackage> GetPackages(ShipmentEntity shipment);
+
+        /// <summary>
+        /// Gets the id of the package
+        /// </summary>
+        protected abstract long GetPackageId(TPackage package);
+
+        /// <summary>
+        /// Sets the id of the package
+        /// </summary>
+        protected abstract void SetPackageId(TPackage package, long packageId);
+
+        /// <summary>
+        /// Copy the information back onto the original shipment. A carrier shipment that is already saved keeps
+        /// its saved package rows: the packages the reset made take their ids, so saving updates them.
+        /// </summary>
+        protected override void CopyShipmentFields(ShipmentEntity destination, ShipmentEntity source, TAccountEntity account)
+        {
+            base.CopyShipmentFields(destination, source, account);
+
+            if (GetEntityState(destination) != EntityState.Fetched)
+            {
+                return;
+            }
+
+            IList<TPackage> savedPackages = GetPackages(source);
+            IList<TPackage> packages = GetPackages(destination);
+
+            for (int index = 0; index < Math.Min(savedPackages.Count, packages.Count); index++)
+            {
+                if (packages[index].IsNew && !savedPackages[index].IsNew)
+                {
+                    SetPackageId(packages[index], GetPackageId(savedPackages[index]));
+                    packages[index].IsNew = false;
+                }
+            }
+        }
+    }
+}
