@@ -206,6 +206,16 @@ namespace RenvaTia.Shipping
         }
 
         /// <summary>
+        /// Bring the carrier's data of the shipment up to date while it is edited or rated
+        /// </summary>
+        public void UpdateDynamicShipmentData(ShipmentEntity shipment) => PerformUpdateShipment(shipment, false);
+
+        /// <summary>
+        /// Whether the type can give rates for the shipment
+        /// </summary>
+        public virtual bool HasRatesForShipment(ShipmentEntity shipment) => SupportsGetRates;
+
+        /// <summary>
         /// Update the shipment from what its processing created; the base type keeps nothing more
         /// </summary>
         public virtual void UpdateProcessedShipment(ShipmentEntity shipment)

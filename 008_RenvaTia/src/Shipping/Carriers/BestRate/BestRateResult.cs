@@ -30,5 +30,10 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// Update the shipment broker dock
         /// </summary>
         void ApplyCapabilities(IBestRateBrokerCapabilities dockingStatus);
+
+        /// <summary>
+        /// Whether the broker's carrier has accounts
+        /// </summary>
+        bool HasAccounts();
     }
 }

@@ -57,21 +57,31 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Create the rate editor for the shipment
         /// </summary>
-        protected override ShipmentEditor2 CreateRateEditor(RateGrid rateGrid) =>
+        protected override ShipmentEditor2 CreateRatingEditor(RateGrid rateGrid) =>
             new BestRatePanel(ShipmentTypeCode, rateGrid);
 
         /// <summary>
         /// Get the services for the shipment
         /// </summary>
-        public override IEnumerable<CarrierServiceOption> GetServices(ShipmentEntity shipmentEntity, int originAddressID = 0)
+        public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipmentEntity, int numberOfPackagesIfNoToBeSetFromInput = 0)
         {
             if (shipmentEntity.BestRate == null)
             {
-                ShipmentTypeHelper.EnsureShipmentLoaded(shipmentEntity);
+                ShipmentTypeManager2.EnsureShipmentLoaded(shipmentEntity);
             }
 
             return new List<CarrierServiceOption> { new BestRateShipmentAdapter(shipmentEntity) };
         }
+
+        /// <summary>
+        /// Best rate has no service of its own: the chosen rate makes the shipment the carrier's
+        /// </summary>
+        public override string GetServiceDescription(ShipmentEntity shipment) => string.Empty;
+
+        /// <summary>
+        /// Best rate has no service of its own
+        /// </summary>
+        public override string ParseServiceName(string service) => string.Empty;
 
         /// <summary>
         /// Profiles are not supported for Best Rate
@@ -84,7 +94,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Load the best rate data of the shipment
         /// </summary>
-        protected override void ProcessShipmentUpdate(ShipmentEntity shipment, bool refreshShipmentBeforeLoad)
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshShipmentBeforeLoad)
         {
             ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, ResourceLookup.CreateTimeout("", 8), typeof(BestRateShipmentEntity), refreshShipmentBeforeLoad);
         }
@@ -92,14 +102,14 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Create the request data for the given shipment
         /// </summary>
-        public override RateResult CreateShipmentRequest(ShipmentEntity shipment, int packageIndex)
+        public override ShipmentParcel GetParcelDetail(ShipmentEntity shipment, int packageIndex)
         {
             if (shipment == null)
             {
                 throw new ArgumentNullException(nameof(shipment));
             }
 
-            return new RateResult(
+            return new ShipmentParcel(
                 shipment,
                 null,
                 new PackageInsurance(shipment, shipment.BestRate, shipment.BestRate, null),
@@ -115,13 +125,13 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Best rate never produces a rate result of its own
         /// </summary>
-        public override BestRateResult CreateRateResult(ShipmentEntity shipment, IBestRateStrategy strategy) =>
+        public override BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateStrategy strategy) =>
             new NullBestRateBroker();
 
         /// <summary>
         /// Get the settings control for best rate
         /// </summary>
-        protected override ShipmentSettingsControl ResolveSettings(ILifetimeScope lifetimeScope) =>
+        protected override ShipmentSettingsControl CreateSettingsControl(ILifetimeScope lifetimeScope) =>
             settingsIndex[ShipmentTypeCode.BestRate];
 
         /// <summary>
@@ -151,7 +161,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Reset the best rate data of the shipment
         /// </summary>
-        public override void ResetShipmentDefaults(ShipmentEntity shipment)
+        public override void ApplyShipmentDefaults(ShipmentEntity shipment)
         {
             if (shipment.BestRate == null)
             {
@@ -161,7 +171,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             shipment.BestRate.Insurance = false;
             shipment.BestRate.RequestedLabelFormat = -1;
 
-            base.ResetShipmentDefaults(shipment);
+            base.ApplyShipmentDefaults(shipment);
         }
 
         /// <summary>
@@ -173,7 +183,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             ShipmentCustomsItemEntity[] oldItems = new ShipmentCustomsItemEntity[shipment.CustomsItems.Count];
             shipment.CustomsItems.CopyTo(oldItems, 0);
 
-            shipmentType.ResetShipmentDefaults(shipment);
+            shipmentType.ApplyShipmentDefaults(shipment);
 
             shipment.CustomsItems.Clear();
             shipment.CustomsItems.AddRange(oldItems);
@@ -202,7 +212,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
 
             List<BestRateResult> activeBrokers = rateFinder
                 .GetBrokers(shipment)
-                .Where(a => a.HasAccounts).ToList();
+                .Where(a => a.HasAccounts()).ToList();
 
             // If only one broker has accounts we use its insurance provider
             if (activeBrokers.Count() == 1)
@@ -239,7 +249,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Save the requested label format to the Shipment entity
         /// </summary>
-        public override void SetThermalLanguage(ThermalLanguage format, ShipmentEntity shipment)
+        public override void SetLabelFormat(ThermalLanguage format, ShipmentEntity shipment)
         {
             if (shipment.BestRate != null)
             {
@@ -250,7 +260,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Update the requested label format of the matching best rate shipments
         /// </summary>
-        public override void UpdateRequestedLabelFormat(DataConnection2 sqlAdapter, int requestedFormat, RelationPredicateBucket bestRateDetails)
+        public override void SaveRequestedLabelFormat(DataConnection2 sqlAdapter, int requestedFormat, RelationPredicateBucket bestRateDetails)
         {
             bestRateDetails.Relations.Add(ShipmentEntity.Relations.BestRateShipmentEntityUsingShipmentID);
 

@@ -33,5 +33,10 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         public void ApplyCapabilities(IBestRateBrokerCapabilities dockingStatus)
         {
         }
+
+        /// <summary>
+        /// No accounts
+        /// </summary>
+        public bool HasAccounts() => false;
     }
 }
