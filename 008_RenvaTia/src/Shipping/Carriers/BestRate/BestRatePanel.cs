@@ -60,8 +60,8 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// </summary>
         public override void ConfigureRateControl()
         {
-            RateControl.SetShowAllRates(false);
-            RateControl.SetShowAccountLinks(true);
+            RateControl.ShowAllRates = false;
+            RateControl.ShowAccountLinks = true;
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             originAddress.LoadOriginOptions(ShipmentTypeCode.BestRate);
             entityGridTable.Initialize();
             EnumDescriptions.BindComboBox<TransitTime>(serviceLevelComboBox);
-            weightControl.ConfigureTelemetry(CollectTelemetry);
+            weightControl.AddMetricsCollector(CollectTelemetry);
         }
 
         /// <summary>
@@ -85,14 +85,14 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             SuspendContentWeightEvents();
             RemovePersonalLetterChangedHandler(OnPersonalLetterChanged);
 
-            originAddress.RemoveEntryChanged(OnFieldChangedSender);
+            originAddress.EntryChanged -= OnFieldChanged;
 
             base.LoadShipments(shipments, enableEditing, expectingAdditions);
 
             entityGridTable.WeightSource = null;
 
             AddPersonalLetterChangedHandler(OnPersonalLetterChanged);
-            originAddress.AddEntryChanged(OnFieldChangedSender);
+            originAddress.EntryChanged += OnFieldChanged;
 
             LoadBestRateData();
             UpdateInsuranceValues();
@@ -187,7 +187,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// </summary>
         private void OnChangeOriginAccount(object sender, EventArgs e)
         {
-            sectionAdvanced.ExtraText = originAddress.GetSelectedDescription();
+            sectionAdvanced.ExtraText = originAddress.SelectedDescription;
             OnChange(sender, e);
         }
 
@@ -197,7 +197,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         public override void UpdateInsuranceValues()
         {
             insuranceChoiceControl.LoadShipments(LoadedShipments.Select(x =>
-                ShipmentTypeManager.CreateForShipment(x).CreateShipmentRequest(x, 0).Insurance));
+                ShipmentTypeManager.CreateForShipment(x).GetParcelDetail(x, 0).Insurance));
         }
 
         /// <summary>
@@ -213,9 +213,9 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// </summary>
         public override void OnRateSelected(object sender, RateEventArgs e)
         {
-            BestRateShipmentType.MarkRateSelected(LoadedShipments[0], e.Rate);
+            BestRateShipmentType.MarkRateSelected(LoadedShipments[0], e.GetRate());
 
-            BestRateState state = e.Rate.Tag as BestRateState;
+            BestRateState state = e.GetRate().Tag as BestRateState;
             if (state != null && !state.IsEnabled())
             {
                 return;
@@ -229,10 +229,10 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// </summary>
         public override void HandleRateChanged(object sender, RateEventArgs e)
         {
-            if (e.Rate != currentRates)
+            if (e.GetRate() != currentRates)
             {
-                currentRates = e.Rate;
-                RateControl.SelectRate(e.Rate);
+                currentRates = e.GetRate();
+                RateControl.SelectRate(e.GetRate());
             }
         }
 
@@ -248,7 +248,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             }
             else
             {
-                RateItem rate = RateControl.GetResult().Rates.FirstOrDefault();
+                RateItem rate = RateControl.Result.Rates.FirstOrDefault();
                 currentRates = rate;
                 RateControl.SelectRate(rate);
             }
@@ -360,7 +360,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             // originAddress
             // 
             originAddress.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            originAddress.SetEntry(ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City |
+            originAddress.Entry = (ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City |
                                    ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Residential |
                                    ValidationFlags.Email | ValidationFlags.Phone | ValidationFlags.Fax);
             originAddress.BackColor = System.Drawing.Color.Transparent;
@@ -370,7 +370,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             originAddress.Name = "originAddress";
             originAddress.Size = new System.Drawing.Size(431, 403);
             originAddress.TabIndex = 8;
-            originAddress.AddSettingsChanged(OnChangeOriginAccount);
+            originAddress.SettingsChanged += OnChangeOriginAccount;
             // 
             // labelTitle
             // 
@@ -396,8 +396,8 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             weightControl.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, zero);
             weightControl.Location = new System.Drawing.Point(92, 35);
             weightControl.Name = "weightControl";
-            weightControl.MaximumWeight = 9999.0D;
-            weightControl.MinimumWeight = 0.0D;
+            weightControl.RangeMax = 9999.0D;
+            weightControl.RangeMin = 0.0D;
             weightControl.Size = new System.Drawing.Size(269, 21);
             weightControl.TabIndex = 68;
             weightControl.Weight = 0.0D;
@@ -434,8 +434,8 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             entityGridTable.Name = "entityGridTable";
             entityGridTable.Size = new System.Drawing.Size(210, 74);
             entityGridTable.TabIndex = 70;
-            entityGridTable.AddValueChanged(OnChange);
-            entityGridTable.AddValueChanged(OnFieldChanged);
+            entityGridTable.ValueChanged += OnChange;
+            entityGridTable.ValueChanged += OnFieldChanged;
             // 
             // labelServiceLevel
             // 
@@ -453,7 +453,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             serviceLevelComboBox.FormattingEnabled = true;
             serviceLevelComboBox.Location = new System.Drawing.Point(92, 138);
             serviceLevelComboBox.Name = "serviceLevelComboBox";
-            serviceLevelComboBox.NoneText = "< None >";
+            serviceLevelComboBox.PromptText = "< None >";
             serviceLevelComboBox.Size = new System.Drawing.Size(121, 21);
             serviceLevelComboBox.TabIndex = 72;
             serviceLevelComboBox.SelectedIndexChanged += OnChangeServiceType;
