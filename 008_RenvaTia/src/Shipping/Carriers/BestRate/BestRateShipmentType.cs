@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
     {
         private readonly IBestRateShopper rateFinder;
         private readonly ILog log;
-        private readonly IIndex<ShipmentTypeCode, ShipmentSettingsControl> settingsIndex;
+        private readonly IIndex<ShipmentTypeCode, Settings.ShipmentSettingsControl> settingsIndex;
 
         /// <summary>
         /// Constructor
@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         public BestRateShipmentType(
             IBestRateShopper rateFinder,
             Func<Type, ILog> logFactory,
-            IIndex<ShipmentTypeCode, ShipmentSettingsControl> settingsIndex)
+            IIndex<ShipmentTypeCode, Settings.ShipmentSettingsControl> settingsIndex)
         {
             this.rateFinder = rateFinder;
             log = logFactory(typeof(BestRateShipmentType));
@@ -131,7 +131,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Get the settings control for best rate
         /// </summary>
-        protected override ShipmentSettingsControl CreateSettingsControl(ILifetimeScope lifetimeScope) =>
+        protected override Settings.ShipmentSettingsControl CreateSettingsControl(ILifetimeScope lifetimeScope) =>
             settingsIndex[ShipmentTypeCode.BestRate];
 
         /// <summary>
