@@ -34,6 +34,15 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         }
 
         /// <summary>
+        /// Constructor
+        /// </summary>
+        public BestRateCalculatorBase(ShipmentType2 shipmentType, CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepository, IShipmentTypeApi shipmentTypeApi, IBestRateStrategy bestRateStrategy) :
+            base(shipmentType, accountRepository, bestRateStrategy)
+        {
+            this.shipmentTypeApi = shipmentTypeApi;
+        }
+
+        /// <summary>
         /// Gets the settings repository
         /// </summary>
         protected IShipmentTypeApi SettingsRepository
@@ -59,7 +68,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
             if (referenceValue)
             {
                 if (!rateGroup.Rates.Any(x =>
-                    UpsShipmentHelper.IsGroundSaverService((UpsServiceType) x.OriginalTag)))
+                    IsTagSupported(x.OriginalTag)))
                 {
                     brokerExceptions.Add(new BrokerException(new ShippingException(EnumDescriptions.GetDescription(UpsBestRateCode.ActiveBrokerWarning)), FootnoteSeverity.Warning, GetShipmentAdapter()));
                 }
