@@ -79,6 +79,17 @@ namespace RenvaTia.Shipping.Settings
         }
 
         /// <summary>
+        /// Save the control's settings into the stored shipping settings
+        /// </summary>
+        public void Save()
+        {
+            ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
+            OnBeforeSave();
+            SaveSettings(settings, new DefaultShipmentSettingsContext(), new DefaultPackagingSettingsContext());
+            ShippingSettingsManager.Save(settings);
+        }
+
+        /// <summary>
         /// Save setting 
         /// </summary>
         public virtual void SaveSettings(ShippingSettingsEntity settings, ShipmentSettingsContext serviceTypeManager, IExcludedPackageTypeService packageTypesManager)

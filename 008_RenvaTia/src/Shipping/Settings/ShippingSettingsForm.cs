@@ -250,7 +250,7 @@ namespace RenvaTia.Shipping.Settings
 				// Remember what page they were on
 				lastSelectedPage = settingsControl.CurrentPage;
 				if (lastSelectedPage == ShipmentTypeSettingsPanel.Page.Printing &&
-					!PrintTemplateValidator.ShowSummaryReportMessagingIfApplicable(this, new[] {settingsControl}))
+					!PrintTemplateValidator.UpdatePrinterSelections(this, new[] {settingsControl}.OfType<ITemplatePrintSelector>()))
 				{
 					e.Cancel = true;
 					return;
@@ -308,7 +308,7 @@ namespace RenvaTia.Shipping.Settings
 		private ShipmentTypeSettingsPanel AddItemControlToList(PagePanel itemSelected)
 		{
 			ShipmentType2 shipmentType = (ShipmentType2) itemSelected.Tag;
-			Control selectedControl = ShipmentTypeManager2.IsDefaultType(shipmentType.ShipmentTypeCode) ?
+			Control selectedControl = ShipmentTypeManager2.IsConfigured(shipmentType.ShipmentTypeCode) ?
 				GetOrCreateDefaultShipSettingsControl(shipmentType) :
 				GetOrCreateCarrierControl(shipmentType);
 

@@ -51,16 +51,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (accounts.Any())
             {
-                BackgroundProgress progressProvider = new BackgroundProgress();
+                ProgressTracker progressProvider = new ProgressTracker();
 
-                ProgressMonitor progress = progressProvider.AddItem("Updating FedEx Addresses...");
-                progress.CanCancel = false;
+                ILockHandle progress = progressProvider.AddItem("Updating FedEx Addresses...");
+                progress.SetEnabled(false);
 
                 using (ProgressDialog progressDialog = new ProgressDialog(progressProvider))
                 {
                     progressDialog.Title = "Updating Account Data";
-                    progressDialog.AllowCloseWhenRunning = false;
-                    progressDialog.AllowCloseWhenComplete = true;
+                    progressDialog.ShowCancel = false;
+                    progressDialog.AutoCloseWhenComplete = false;
 
                     Task.Run(() => UpdateAccountData(progress, accounts));
 
@@ -72,10 +72,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Update the fedex accounts.
         /// </summary>
-        private async Task UpdateAccountData(ProgressMonitor progress, IEnumerable<FedExAccountEntity> accounts)
+        private async Task UpdateAccountData(ILockHandle progress, IEnumerable<FedExAccountEntity> accounts)
         {
-            progress.Starting();
-            progress.PercentComplete = 0;
+            progress.Start();
+            progress.SetPercentComplete(0);
             int total = accounts.Count();
 
             bool hadErrors = false;
@@ -83,7 +83,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             try
             {
                 int completedCount = 1;
-                progress.Detail = string.Format("Updated {0} of {1}", completedCount, total);
+                progress.SetStatusMessage(string.Format("Updated {0} of {1}", completedCount, total));
 
                 await Task.WhenAll(accounts.AsParallel().Select(async account =>
                 {
@@ -110,26 +110,26 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                         hadErrors = true;
                     }
                     completedCount++;
-                    progress.Detail = string.Format("Updated {0} of {1}", completedCount, total);
-                    progress.PercentComplete = Math.Min((completedCount * 100) / total, 100);
+                    progress.SetStatusMessage(string.Format("Updated {0} of {1}", completedCount, total));
+                    progress.SetPercentComplete(Math.Min((completedCount * 100) / total, 100));
                 }));
 
-                progress.Detail = "Done";
+                progress.SetStatusMessage("Done");
 
                 if (hadErrors)
                 {
-                    progress.Failed(new Exception("FedEx account data could not be saved. An internet connection is required."));
+                    progress.Fail(new Exception("FedEx account data could not be saved. An internet connection is required."));
                 }
                 else
                 {
-                    progress.Completed();
+                    progress.Complete();
                 }
             }
             catch (Exception ex)
             {
                 log.Error("Unable to save FedEx Account Data." + ex.Message, ex);
-                progress.Detail = "Done";
-                progress.Failed(ex);
+                progress.SetStatusMessage("Done");
+                progress.Fail(ex);
             }
         }
 

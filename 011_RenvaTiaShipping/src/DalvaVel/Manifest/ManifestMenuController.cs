@@ -136,15 +136,15 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
             ICarrierAccount carrierAccount = (ICarrierAccount) menuItem.Tag;
             System.Windows.Forms.Form owner = WindowHelper.WhatsMyParent();
 
-            BackgroundProgress backgroundProgress = new BackgroundProgress();
-            ProgressMonitor progressItem = backgroundProgress.AddItem(Resources.______15);
-            progressItem.CanCancel = false;
+            ProgressTracker backgroundProgress = new ProgressTracker();
+            ILockHandle progressItem = backgroundProgress.AddItem(Resources.______15);
+            progressItem.SetEnabled(false);
 
             using (ProgressDialog progressDialog = new ProgressDialog(backgroundProgress))
             {
                 progressDialog.Title = ShippingStrings.Resolve2("", 15);
                 progressDialog.Description = ShippingStrings.Resolve2("", 15) + EnumDescriptions.GetDescription(carrierAccount.ShipmentType);
-                progressDialog.AllowCloseWhenRunning = false;
+                progressDialog.ShowCancel = false;
                 progressDialog.AutoCloseWhenComplete = true;
 
                 List<string> errorMessages = new List<string>();
@@ -169,12 +169,12 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         /// <summary>
         /// Attempts to create a manifest for a given account.
         /// </summary>
-        public async Task<List<long>> CreateManifestsAsync(ICarrierAccount carrierAccount, ProgressMonitor progressItem, List<string> infoMessages, List<string> errorMessages)
+        public async Task<List<long>> CreateManifestsAsync(ICarrierAccount carrierAccount, ILockHandle progressItem, List<string> infoMessages, List<string> errorMessages)
         {   
             List<Result2<CreateManifestResponse>> results = await manifestCreator.CreateManifest(carrierAccount, progressItem).ConfigureAwait(true);
 
-            progressItem.Detail = string.Format("Downloading manifest...");
-            progressItem.PercentComplete = 100;
+            progressItem.SetStatusMessage(string.Format("Downloading manifest..."));
+            progressItem.SetPercentComplete(100);
 
             List<long> manifestIds = new List<long>();
 
@@ -214,7 +214,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
                 }
             }
 
-            progressItem.Completed();
+            progressItem.Complete();
 
             if (errorMessages.Any())
             {
