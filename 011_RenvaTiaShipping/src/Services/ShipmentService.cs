@@ -56,7 +56,7 @@ namespace RenvaTia.Shipping.Services
         /// Apply "next" type defaults
         /// </summary>
         public void PrepareShipment(ShipmentEntity shipment) =>
-            ShipmentOperations.ApplyNextDefaults(shipment);
+            ShipmentTypeManager2.ApplyNextDefaults(shipment);
 
         /// <summary>
         /// Apply carrier specific defaults
@@ -69,7 +69,7 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         public ShipmentEntity RefreshShipment(ShipmentEntity shipment)
         {
-            ShipmentOperations.LoadCarrierDefaults(shipment);
+            ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
             return shipment;
         }
 
@@ -84,7 +84,7 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         public ICarrierShipmentAdapter LoadShipmentAdapter(long shipmentId)
         {
-            ShipmentEntity shipment = ShipmentOperations.GetShipment(shipmentId);
+            ShipmentEntity shipment = ShipmentTypeManager2.GetShipment(shipmentId);
 
             return CreateAdapter(shipment);
         }
@@ -132,7 +132,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Saves the specified shipment
         /// </summary>
-        public void UpdateShipmentState(ShipmentEntity shipment) => ShipmentOperations.SaveShipment(shipment);
+        public void UpdateShipmentState(ShipmentEntity shipment) => ShipmentTypeManager2.SaveShipment(shipment);
 
         /// <summary>
         /// Create and return a new shipment using the specified shipment type and shipment
@@ -281,7 +281,7 @@ namespace RenvaTia.Shipping.Services
                         shipment.Fields[66].IsChanged = true;
                         shipment.Fields.IsDirty = true;
                     }
-                    ShipmentOperations.PersistShipment(shipment);
+                    ShipmentTypeManager2.SaveShipment(shipment);
 
                     using (DataConnection transaction = sqlAdapterFactory.CreateTransactionalAdapter())
                     {
@@ -310,7 +310,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Refresh the given shipment
         /// </summary>
-        public ShipmentEntity LoadShipment(ShipmentEntity shipment) => ShipmentOperations.RefreshShipment(shipment);
+        public ShipmentEntity LoadShipment(ShipmentEntity shipment) => ShipmentTypeManager2.RefreshShipment(shipment);
 
         /// <summary>
         /// Gets whether printing outside the wizard is supported for the
@@ -325,7 +325,7 @@ namespace RenvaTia.Shipping.Services
         {
             try
             {
-                ShipmentEntity shipment = ShipmentOperations.FetchShipment(shipmentId);
+                ShipmentEntity shipment = ShipmentTypeManager2.LoadShipment(shipmentId);
 
                 return ResultFactory.FromSuccess(carrierShipmentAdapterFactory.Get(shipment));
             }
@@ -348,7 +348,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Return the given shipment with all required data loaded to be fully usable.
         /// </summary>
-        public ShipmentEntity GetShipment(long shipmentID) => ShipmentOperations.LoadShipment(shipmentID);
+        public ShipmentEntity GetShipment(long shipmentID) => ShipmentTypeManager2.LoadShipment(shipmentID);
 
         /// <summary>
         /// Create a return shipment from the given shipment.
@@ -375,7 +375,7 @@ namespace RenvaTia.Shipping.Services
 
             shipment.ValidatedAddress.AddRange(validatedAddresses);
 
-            ShipmentOperations.PersistShipment(fresh);
+            ShipmentTypeManager2.SaveShipment(fresh);
 
             return fresh;
         }
@@ -388,17 +388,17 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Gets the service name of the given shipment
         /// </summary>
-        public string GetServiceName(ShipmentEntity shipment) => ShipmentOperations.GetServiceName(shipment);
+        public string GetServiceName(ShipmentEntity shipment) => ShipmentTypeManager2.GetServiceUsed(shipment);
 
         /// <summary>
         /// Gets the name of the given shipment type
         /// </summary>
-        public string GetShipmentTypeName(ShipmentTypeCode shipmentType) => ShipmentOperations.GetShipmentTypeName(shipmentType);
+        public string GetShipmentTypeName(ShipmentTypeCode shipmentType) => ShipmentTypeManager.ResolveShipmentType(shipmentType).ShipmentTypeName;
 
         /// <summary>
         /// Gets the carrier of the given shipment
         /// </summary>
-        public ShipmentCarrierInfo GetCarrierForShipment(ShipmentEntity shipment) => ShipmentOperations.GetCarrierForShipment(shipment);
+        public ShipmentCarrierInfo GetCarrierForShipment(ShipmentEntity shipment) => new ShipmentCarrierInfo(shipment);
 
         /// <summary>
         /// Load the order, with its items, for the specified shipment.
@@ -435,7 +435,7 @@ namespace RenvaTia.Shipping.Services
         /// Gets the configured carrier account for the given shipment
         /// </summary>
         public ICarrierAccount GetCarrierAccount(ShipmentEntity shipment) =>
-            ShipmentOperations.GetCarrierAccount(shipment, CreateAdapter(shipment).AccountId);
+            ShipmentTypeManager2.GetCarrierAccount(shipment, CreateAdapter(shipment).AccountId);
 
         /// <summary>
         /// Gets the configured carrier account for the shipment data in a processed shipment
@@ -444,7 +444,7 @@ namespace RenvaTia.Shipping.Services
         {
             long? accountId = LoadShipmentAdapter(shipment.ShipmentID).AccountId;
 
-            return ShipmentOperations.GetCarrierAccount(shipment, accountId);
+            return ShipmentTypeManager2.GetCarrierAccount(shipment, accountId);
         }
 
         /// <summary>

@@ -98,8 +98,8 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                     {
                         log.Error("Error saving processing shipment", ex);
 
-                        ShipmentEntity inDatabaseShipment = ShipmentOperations.GetShipment(shipment.ShipmentID);
-                        ShipmentOperations.EnsureShipmentLoaded(inDatabaseShipment);
+                        ShipmentEntity inDatabaseShipment = ShipmentTypeManager2.GetShipment(shipment.ShipmentID);
+                        ShipmentTypeManager2.EnsureShipmentLoaded(inDatabaseShipment);
 
                         EntityExtensions.ApplyChangedFields(shipment, inDatabaseShipment);
 

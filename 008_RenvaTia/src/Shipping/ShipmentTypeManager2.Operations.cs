@@ -1,0 +1,75 @@
+using System;
+using Autofac;
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.Custom;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Carriers;
+
+namespace RenvaTia.Shipping
+{
+    /// <summary>
+    /// Routine work on a shipment through its shipment type: defaults, saving, loading and its carrier account
+    /// </summary>
+    public static partial class ShipmentTypeManager2
+    {
+        /// <summary>
+        /// Set the defaults of its shipment type on a new shipment
+        /// </summary>
+        public static void ApplyNextDefaults(ShipmentEntity shipment) =>
+            ShipmentTypeManager.CreateForShipment(shipment).ApplyNewShipmentDefaults(shipment);
+
+        /// <summary>
+        /// Save the shipment with its carrier data and read it back
+        /// </summary>
+        public static void SaveShipment(ShipmentEntity shipment)
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.SaveAndRefetch(shipment);
+            }
+        }
+
+        /// <summary>
+        /// The shipment with the given ID and its carrier data; throws when it has been deleted
+        /// </summary>
+        public static ShipmentEntity LoadShipment(long shipmentID)
+        {
+            ShipmentEntity shipment = GetShipment(shipmentID) ?? throw new ObjectDeletedException("Shipment " + shipmentID + " has been deleted.");
+            EnsureShipmentLoaded(shipment);
+
+            return shipment;
+        }
+
+        /// <summary>
+        /// The shipment as the database now holds it, with its carrier data
+        /// </summary>
+        public static ShipmentEntity RefreshShipment(ShipmentEntity shipment) => LoadShipment(shipment.ShipmentID);
+
+        /// <summary>
+        /// The carrier account the shipment uses: the one with the given ID, else the carrier's account for the shipment
+        /// </summary>
+        public static ICarrierAccount GetCarrierAccount(ShipmentEntity shipment, long? accountId) =>
+            GetCarrierAccount(shipment.ShipmentTypeCode, accountId, x => x.GetAccountForShipment(shipment));
+
+        /// <summary>
+        /// The carrier account a processed shipment used: the one with the given ID, else the carrier's default account
+        /// </summary>
+        public static ICarrierAccount GetCarrierAccount(ProcessedShipmentEntity shipment, long? accountId) =>
+            GetCarrierAccount(shipment.ShipmentType, accountId, x => x.DefaultAccount);
+
+        /// <summary>
+        /// The account with the given ID from the carrier's accounts, else the fallback's
+        /// </summary>
+        private static ICarrierAccount GetCarrierAccount(ShipmentTypeCode shipmentTypeCode, long? accountId, Func<CarrierShipmentType, ICarrierAccount> fallback)
+        {
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                CarrierShipmentType accounts = scope.ResolveKeyed<CarrierShipmentType>(shipmentTypeCode);
+
+                return accountId.HasValue ? accounts.GetAccountById(accountId.Value) : fallback(accounts);
+            }
+        }
+    }
+}
