@@ -152,7 +152,7 @@ namespace RenvaTia
         /// </summary>
         private void PopulateManifestMenus(MenuItem menuItem, Menu menu, CarrierShipmentType shipmentType, ILifetimeScope lifetimeScope)
         {
-            ManifestMenuController manifestService = lifetimeScope.Resolve<ManifestMenuController>();
+            ManifestMenuBase manifestService = lifetimeScope.Resolve<ManifestMenuBase>();
             manifestService.ConfigureCarrierMenuItem(menuItem, shipmentType);
             manifestService.PopulateCarrierMenu(menu, shipmentType);
         }

@@ -1,5 +1,5 @@
 using System;
-using Common.Logging;
+using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data;
 using RenvaTia.Data.Model.EntityClasses;

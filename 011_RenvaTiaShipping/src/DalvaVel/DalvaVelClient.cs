@@ -2,7 +2,9 @@ using System.Threading.Tasks;
 using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.DalvaVel.DTOs;
+using RenvaTia.Shipping.DalvaVel.DTOs.CarrierAccount;
 using RenvaTia.Stores.Content.Controls;
 
 namespace RenvaTia.Shipping.DalvaVel;
@@ -41,6 +43,16 @@ public interface DalvaVelClient
     /// Connect a Stamps account
     /// </summary>
     Task<Result2<string>> ConnectStampsAccount(string username, string password);
+
+    /// <summary>
+    /// Register a FedEx account; the result holds its DalvaVel carrier id
+    /// </summary>
+    Task<Result2<string>> ConnectFedExAccount(FedExAccountEntity account, CarrierAccountOptions options);
+
+    /// <summary>
+    /// Update the settings of a registered FedEx account
+    /// </summary>
+    Task<OperationResult> UpdateFedExSettings(IFedExAccountEntity account, CarrierAccountOptions options = null);
 
     /// <summary>
     /// The carrier's service points near the shipment's address

@@ -162,7 +162,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     account.SmartPostHub = hub;
 
                     string suffix = $"SmartPost{ EnumDescriptions.GetDescription((SmartPostHubCode) hub)}";
-                    if (FedExAccountManager.GetDefaultDescription(account) == account.Description)
+                    if (FedExAccountCache.BuildAccountSummary(account) == account.Description)
                     {
                         List<string> descriptionParts = account.Description.Split(',').Take(2).ToList();
                         descriptionParts.Add(suffix);

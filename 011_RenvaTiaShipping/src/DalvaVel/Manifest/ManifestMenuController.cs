@@ -134,7 +134,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         {
             MenuItem menuItem = (MenuItem) sender;
             ICarrierAccount carrierAccount = (ICarrierAccount) menuItem.Tag;
-            System.Windows.Forms.Form owner = WindowHelper.WhatsMyParent();
+            System.Windows.Forms.Form owner = GraphicsHelper.GetActiveForm();
 
             ProgressTracker backgroundProgress = new ProgressTracker();
             ILockHandle progressItem = backgroundProgress.AddItem(Resources.______15);
@@ -269,7 +269,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         private void PrintManifest(object sender, EventArgs e)
         {
             MenuItem menuItem = (MenuItem) sender;
-            System.Windows.Forms.Form owner = WindowHelper.WhatsMyParent();
+            System.Windows.Forms.Form owner = GraphicsHelper.GetActiveForm();
             DalvaVelManifestEntity manifest = (DalvaVelManifestEntity) menuItem.Tag;
 
             try
@@ -290,11 +290,11 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         {
             List<Image> manifestImages = new List<Image>();
 
-            foreach (ManifestPage manifestImageData in ManifestPageLoader.GetManifestImageData(manifestEntityId))
+            foreach (PackageResource manifestImageData in ImageStore.GetResources(manifestEntityId))
             {
                 try
                 {
-                    string manifestPath = manifestImageData.GenerateManifestPath();
+                    string manifestPath = manifestImageData.EnsureLocalFile();
 
                     log.Info($"Printing manifest with DalvaVelManifestID '{manifestEntityId}' at '{manifestPath}'");
 
