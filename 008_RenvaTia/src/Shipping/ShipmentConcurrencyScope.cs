@@ -1,5 +1,5 @@
 using System;
-using log4net;
+using Common.Logging;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data;
 using RenvaTia.Data.Model.EntityClasses;

@@ -321,7 +321,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Get the carrier shipmet adapter for the given shipment
         /// </summary>
-        public Result2<ICarrierShipmentAdapter> TryCreateAdapter(long shipmentId, ShipmentDataService shippingErrorManager)
+        public Result2<ICarrierShipmentAdapter> TryCreateAdapter(long shipmentId, DialogHost shippingErrorManager)
         {
             try
             {
@@ -331,11 +331,11 @@ namespace RenvaTia.Shipping.Services
             }
             catch (Exception ex) when (ex is ORMConcurrencyException || ex is ObjectDeletedException || ex is SqlForeignKeyException)
             {
-                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.ProcessShippingError(shipmentId, ex, "F403F31C-4855-4A16-A179-1572F356B639"));
+                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.RecordErrorDetails(shipmentId, ex, "F403F31C-4855-4A16-A179-1572F356B639"));
             }
             catch (ShippingException ex)
             {
-                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.ProcessShippingError(shipmentId, ex));
+                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.RecordError(shipmentId, ex));
             }
         }
 

@@ -22,7 +22,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
     public class ShipmentProcessingService
     {
         private readonly ILog log;
-        private readonly ShipmentDataService shipmentDataService;
+        private readonly DialogHost shipmentDataService;
         private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly CarrierAccountResolver carrierAccountResolver;
         private readonly ShipSenseUpdater shipSenseUpdater;
@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// </summary>
         [ComponentConstructor]
         public ShipmentProcessingService(ShipmentAdapterFactory shipmentTypeManager, CarrierAccountResolver carrierAccountResolver,
-            ShipmentDataService shipmentDataService, ShipSenseUpdater shipSenseUpdater, ILicenseService licenseService, Func<Type, ILog> logFactory)
+            DialogHost shipmentDataService, ShipSenseUpdater shipSenseUpdater, ILicenseService licenseService, Func<Type, ILog> logFactory)
         {
             this.shipSenseUpdater = shipSenseUpdater;
             this.carrierAccountResolver = carrierAccountResolver;
@@ -66,7 +66,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
             ShipmentEntity shipmentAdapter = context.Shipment;
             Exception exception = context.Failure;
 
-            shipmentDataService.MarkAsShipped(shipmentAdapter.ShipmentID);
+            shipmentDataService.ClearError(shipmentAdapter.ShipmentID);
 
             if (context.HasFailed)
             {
@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                 if (processingErrorMessage == null)
                 {
                     processingErrorMessage = ShippingStrings.Resolve2("", 7);
-                    shipmentDataService.MarkAsFailed(shipmentAdapter.ShipmentID, new ShippingException(processingErrorMessage, ex));
+                    shipmentDataService.RecordError(shipmentAdapter.ShipmentID, new ShippingException(processingErrorMessage, ex));
                 }
             }
 
@@ -119,7 +119,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
             if (exception is ORMConcurrencyException || exception is ObjectDeletedException || exception is SqlForeignKeyException)
             {
-                return shipmentDataService.MarkAsFailed(shipmentID, exception, ShippingStrings.Resolve2("", 11));
+                return shipmentDataService.RecordErrorDetails(shipmentID, exception, ShippingStrings.Resolve2("", 11));
             }
 
             if (exception is ShippingException)
@@ -127,12 +127,12 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                 deprecatedPostal = GetInnermostException<PostalException>(exception);
                 deprecatedUsps = GetInnermostException<UspsException>(exception);
 
-                return shipmentDataService.MarkAsFailed(shipmentID, exception);
+                return shipmentDataService.RecordError(shipmentID, exception);
             }
 
             if (exception is InsureShipException)
             {
-                return shipmentDataService.MarkAsFailed(shipmentID, exception);
+                return shipmentDataService.RecordError(shipmentID, exception);
             }
 
             if (exception == null)
