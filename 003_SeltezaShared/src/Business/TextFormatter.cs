@@ -3,12 +3,12 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 
-namespace Selteza.Shared.Business
+namespace Selteza.Shared.Utility
 {
     /// <summary>
     /// Utility class for working with words
     /// </summary>
-    public static class TextFormatter
+    public class TextFormatter
     {
         static Regex TitleCaseRegex = new Regex(@"\b(\w|['-])+\b", RegexOptions.Compiled);
 
@@ -26,13 +26,34 @@ namespace Selteza.Shared.Business
         }
 
         /// <summary>
-        /// The hex digest of the text's UTF-8 bytes under the named hash algorithm (MD5, SHA256 ...)
+        /// The hex digest of the text's UTF-8 bytes under the named hash algorithm (MD5, SHA256 ...; SHA256 when none is named)
         /// </summary>
         public static string Hash(string value, string algorithmName)
         {
-            using (HashAlgorithm algorithm = HashAlgorithm.Create(algorithmName))
+            using (HashAlgorithm algorithm = HashAlgorithm.Create(string.IsNullOrEmpty(algorithmName) ? "SHA256" : algorithmName))
             {
                 return BitConverter.ToString(algorithm.ComputeHash(Encoding.UTF8.GetBytes(value))).Replace("-", "");
+            }
+        }
+
+        /// <summary>
+        /// The text formatted with the given arguments
+        /// </summary>
+        public string Format(string format, params object[] args) => string.Format(format, args);
+
+        /// <summary>
+        /// The text with the other text appended
+        /// </summary>
+        public string Combine(string value, string other) => value + other;
+
+        /// <summary>
+        /// The text keyed with the given key into a fixed Base64 string (HMAC-SHA256 of its UTF-8 bytes), the same for the same text and key
+        /// </summary>
+        public string Encrypt(string value, string key)
+        {
+            using (HMACSHA256 hmac = new HMACSHA256(Encoding.UTF8.GetBytes(key)))
+            {
+                return Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(value)));
             }
         }
 

@@ -68,6 +68,11 @@ namespace RenvaTia.Data.Controls
         public object AccountSource { get; set; }
 
         /// <summary>
+        /// Whether the controls that validate the edited address are offered
+        /// </summary>
+        public bool EnableValidationControls { get; set; }
+
+        /// <summary>
         /// Whether the editor shows another editor's address copied in rather than its own
         /// </summary>
         public bool IsLinked => displayMode == AddressDisplayMode.ReadOnly;

@@ -58,6 +58,12 @@ namespace RenvaTia.Shipping.Editing
         void SaveRecipients() => recipientControl.SaveToEntity(recipients);
 
         /// <summary>
+        /// Show the ship-to address of the shipments, on one line, as the summary text of the recipient section
+        /// </summary>
+        protected void UpdateSectionDescription() =>
+            sectionRecipient.ExtraText = string.Join(", ", recipientControl.GetAddressText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+
+        /// <summary>
         /// The user changed the ship-to address: its destination decides the services and rates
         /// </summary>
         void OnRecipientAddressChanged(object sender, EventArgs e)

@@ -814,7 +814,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
-                    return lifetimeScope.Resolve<ShipmentHandler>().Track(shipment, GetTrackingSettings(shipment));
+                    return lifetimeScope.Resolve<IFedExTrackingService>().GetTrackingResult(shipment, shipment.TrackingNumber);
                 }
             }
             catch (Exception ex)
@@ -869,7 +869,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 case null:
                     return null;
-                case DisplayValue displayValue:
+                case FedExRateSelection displayValue:
                     return displayValue.GetValue();
                 case FedExServiceType serviceType:
                     return serviceType;

@@ -180,17 +180,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // 
             // brokerAddress
             // 
-            this.brokerAddress.SetValidatedAddressScope(null);
+            this.brokerAddress.ValidatedAddress = null;
             this.brokerAddress.AvailableFields = RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company | RenvaTia.Data.Controls.ValidationFlags.Street | RenvaTia.Data.Controls.ValidationFlags.City | RenvaTia.Data.Controls.ValidationFlags.State | RenvaTia.Data.Controls.ValidationFlags.PostalCode | RenvaTia.Data.Controls.ValidationFlags.Country | RenvaTia.Data.Controls.ValidationFlags.Email | RenvaTia.Data.Controls.ValidationFlags.Phone;
             this.brokerAddress.BackColor = System.Drawing.Color.White;
-            this.brokerAddress.SetEnableValidationControls(false);
+            this.brokerAddress.EnableValidationControls = false;
             this.brokerAddress.Font = new System.Drawing.Font(Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.brokerAddress.FullName = "";
             this.brokerAddress.Location = new System.Drawing.Point(26, 69);
             this.brokerAddress.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.brokerAddress.Size = new System.Drawing.Size(337, 340);
             this.brokerAddress.TabIndex = 3;
-            this.brokerAddress.SetAddressSelector(null);
+            this.brokerAddress.AccountSource = null;
             // 
             // sectionBroker
             // 
@@ -403,17 +403,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx {
             // 
             // importerAddress
             // 
-            this.importerAddress.SetValidatedAddressScope(null);
+            this.importerAddress.ValidatedAddress = null;
             this.importerAddress.AvailableFields = RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company | RenvaTia.Data.Controls.ValidationFlags.Street | RenvaTia.Data.Controls.ValidationFlags.City | RenvaTia.Data.Controls.ValidationFlags.State | RenvaTia.Data.Controls.ValidationFlags.PostalCode | RenvaTia.Data.Controls.ValidationFlags.Country | RenvaTia.Data.Controls.ValidationFlags.Phone;
             this.importerAddress.BackColor = System.Drawing.Color.White;
-            this.importerAddress.SetEnableValidationControls(false);
+            this.importerAddress.EnableValidationControls = false;
             this.importerAddress.Font = new System.Drawing.Font(Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.importerAddress.FullName = "";
             this.importerAddress.Location = new System.Drawing.Point(54, 346);
             this.importerAddress.Name = Selteza.Shared.Threading.ResourceLookup.CreateTimeout("Microsoft Sans Serif", tabIndex);
             this.importerAddress.Size = new System.Drawing.Size(358, 308);
             this.importerAddress.TabIndex = 20;
-            this.importerAddress.SetAddressSelector(null);
+            this.importerAddress.AccountSource = null;
             // 
             // importerOfRecord
             // 

@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             Exception exceptionCaught = null;
             using (ILifetimeScope scope = ApplicationCore.ApplicationContainer.BeginScope())
             {
-                ManifestService manifestDatabaseHandler = scope.Resolve<ManifestService>();
+                ManifestMenuController manifestDatabaseHandler = scope.Resolve<ManifestMenuController>();
                 foreach (Data.Model.EntityClasses.FedExAccountEntity account in FedExAccountCache.GetAccounts())
                 {
                     Task.Run(async () =>
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                         try
                         {
                             List<long> manifestedShipmentIDs =
-                                await manifestDatabaseHandler.CreateManifests(account, new Common.Threading.NamedLock(""), new List<string>(), new List<string>()).ConfigureAwait(false);
+                                await manifestDatabaseHandler.CreateManifestsAsync(account, new Common.Threading.NamedLock(""), new List<string>(), new List<string>()).ConfigureAwait(false);
 
                             closedManifestedShipmentIDs.AddRange(manifestedShipmentIDs);
                         }
@@ -50,12 +50,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             using (ILifetimeScope scope = ApplicationCore.ApplicationContainer.BeginScope())
             {
-                var _manifestProcessor = scope.Resolve<ManifestService>();
+                var _manifestProcessor = scope.Resolve<ManifestMenuController>();
 
                 foreach (long shipmentID in createManifest)
                 {
                     //MakeProcessed for shipment
-                    _manifestProcessor.SetShipmentProcessed(shipmentID);
+                    _manifestProcessor.PrintManifest(shipmentID);
                 }
             }
         }

@@ -181,7 +181,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             string values = string.Format("{0}|{1}|{2}|{3}|{4}|{5}",
                 DimsLength, DimsWidth, DimsHeight, Weight, AdditionalWeight, ApplyAdditionalWeight);
 
-            return new TextFormatter().Hash(values, string.Empty);
+            return TextFormatter.Hash(values, string.Empty);
         }
 
         /// <summary>
