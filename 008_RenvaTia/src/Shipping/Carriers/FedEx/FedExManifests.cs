@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             Exception exceptionCaught = null;
             using (ILifetimeScope scope = ApplicationCore.ApplicationContainer.BeginScope())
             {
-                ManifestMenuController manifestDatabaseHandler = scope.Resolve<ManifestMenuController>();
+                ManifestMenuBase manifestDatabaseHandler = scope.Resolve<ManifestMenuBase>();
                 foreach (Data.Model.EntityClasses.FedExAccountEntity account in FedExAccountCache.GetAccounts())
                 {
                     Task.Run(async () =>
@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             using (ILifetimeScope scope = ApplicationCore.ApplicationContainer.BeginScope())
             {
-                var _manifestProcessor = scope.Resolve<ManifestMenuController>();
+                var _manifestProcessor = scope.Resolve<ManifestMenuBase>();
 
                 foreach (long shipmentID in createManifest)
                 {
