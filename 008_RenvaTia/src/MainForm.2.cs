@@ -733,7 +733,7 @@ namespace RenvaTia
 
             foreach (ApplicationInteraction interaction in GetInteractionPanels())
             {
-                interaction.AttachToRibbon();
+                interaction.LoadSettings();
             }
 
             filterCoordinator.Setup(FilterTarget.Orders, ribbonOrdersSearchControl, ribbonOrderFilterTreeControl);

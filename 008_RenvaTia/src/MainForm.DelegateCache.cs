@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Reactive;
 using System.Threading.Tasks;
 using Autofac;
+using Selteza.Shared.Threading;
+using TD.SandDock;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.OrderLookup;
 using RenvaTia.Shipping.Carriers.Amazon.SFP;
@@ -82,6 +84,11 @@ namespace RenvaTia
             /// Value of a telemetry property
             /// </summary>
             internal string GetPairValue(KeyValuePair<string, string> pair) => pair.Value;
+
+            /// <summary>
+            /// Whether the dock window is the one of the hidden Guid, as the decoder hands it back
+            /// </summary>
+            internal bool MatchesGuid(DockControl control) => control.Guid.ToString() == ResourceLookup.CreateTimeout("", 17);
         }
     }
 }

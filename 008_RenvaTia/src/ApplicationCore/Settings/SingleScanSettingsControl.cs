@@ -84,7 +84,7 @@ namespace RenvaTia.ApplicationCore.Settings
 
                 settings.AutoWeigh = groupBox1.Checked;
                 settings.RequireVerificationToShip = requireVerificationCheckbox.Checked;
-                settings.SingleScanConfirmationMode = (SingleScanConfirmationMode) singleScanConfirmationModeComboBox.SelectedValue;
+                settings.SingleScanConfirmationMode = (int) (SingleScanConfirmationMode) singleScanConfirmationModeComboBox.SelectedValue;
 
                 using (DataConnection adapter = connectionManager.CreateAdapter())
                 {
@@ -114,7 +114,7 @@ namespace RenvaTia.ApplicationCore.Settings
                 groupBox1.Checked = settings.AutoWeigh;
 
                 EnumDescriptions.BindComboBox<SingleScanConfirmationMode>(singleScanConfirmationModeComboBox);
-                singleScanConfirmationModeComboBox.SelectedValue = settings.SingleScanConfirmationMode;
+                singleScanConfirmationModeComboBox.SelectedValue = (SingleScanConfirmationMode) settings.SingleScanConfirmationMode;
                 ConfigureMotoWeight6UpgradeUI();
 
                 requireVerificationCheckbox.Checked = settings.RequireVerificationToShip;
