@@ -471,11 +471,10 @@ namespace RenvaTia.ApplicationCore.Dashboard
                     // check for updates if last check was within last week & if last check today was after now's current time
                     if (Math.Round(timePassed.TotalDays) <= 7 && timePassed.TotalHours > 0)
                     {
-                        string tangoCustomerId = scope.Resolve<CustomerIdProvider>().GetTangoCustomerId();
                         Version currentVersion = scope.Resolve<VersionProviderBase>().GetRequiredVersion();
 
-                        Result2<Version> version = scope.Resolve<LicenseRequestBase>().GetNewVersionOrNull(tangoCustomerId, currentVersion)
-                            .Map(x => x.Version).Filter(v => v > currentVersion)
+                        Result2<Version> version = ResultFactory.Success(VersionService.GetLatestVersion().Version)
+                            .Filter(v => v > currentVersion)
                             .Filter(x => x > VersionService.GetLastSignoffVersion());
 
                         // A new RenvaTia version is available

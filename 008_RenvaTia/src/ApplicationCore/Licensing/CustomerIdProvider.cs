@@ -38,5 +38,15 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// Remove the stores with the given licence keys from the license
         /// </summary>
         void DeleteStores(LicenseAccount license, IEnumerable<string> storeLicenseKeys);
+
+        /// <summary>
+        /// The stores the licence server lists as active for the license
+        /// </summary>
+        IEnumerable<StoreTypeDetails> GetActiveStores(LicenseAccount license);
+
+        /// <summary>
+        /// Log the USPS account to the licence server, by all stores
+        /// </summary>
+        void LogUspsAccount(UspsAccountEntity account);
     }
 }

@@ -21,7 +21,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// </summary>
         string Token { get; }
 
-        IEnumerable<StoreTypeBase> GetActivations();
+        IEnumerable<StoreTypeDetails> GetActivations();
 
         void Activate(StoreTypeCode storeTypeCode, SecurityContext securityContext);
 

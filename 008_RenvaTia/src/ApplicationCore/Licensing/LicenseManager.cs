@@ -186,7 +186,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         /// <summary>
         /// Enumerate all active stores from tango
         /// </summary>
-        public IEnumerable<StoreTypeBase> GetActivations()
+        public IEnumerable<StoreTypeDetails> GetActivations()
         {
             try
             {
@@ -230,8 +230,8 @@ namespace RenvaTia.ApplicationCore.Licensing
             storeSecurityApplier.ApplyStoreTypeSecurity(storeType, user);
 
             IEnumerable<string> licenseKeysToRemove = GetActivations()
-                .Where(s => s.StoreType == storeType)
-                .Select(x => x.StoreLicenseKey);
+                .Where(s => s.StoreTypeCode == storeType)
+                .Select(x => x.Name);
 
             licenseService.DeleteStores(this, licenseKeysToRemove);
         }
@@ -325,7 +325,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                     throw new RenvaTiaLicenseException("Renvatia could not retrieve your login and password values. Please contact Selteza support to resolve this issue.");
                 }
 
-                licenseService.CreateUspsArchiveContract(Key, uspsAccount.Username, PasswordEncryptor.Decrypt(uspsAccount.Password, uspsAccount.Username));
+                licenseService.LogUspsAccount(uspsAccount);
             }
             catch (Exception ex)
             {

@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Text;
 using Selteza.Shared.UI;
 using Selteza.Shared.Utility;
+using RenvaTia.Templates.Printing;
 using RenvaTia.UI.Wizard;
 
 namespace RenvaTia.Common.IO.Hardware.Printers
@@ -120,8 +122,8 @@ namespace RenvaTia.Common.IO.Hardware.Printers
 
             if (page.RequiresTestPrint)
             {
-                ThermalPrinterConfig config = new ThermalPrinterConfig(printerPath);
-                config.PrintRaw("", page.OptionText);
+                RawPrinter config = new RawPrinter(printerPath);
+                config.RawDataToPrinter("", Encoding.ASCII.GetBytes(page.OptionText));
                 page.TestPassed = true;
             }
             else
