@@ -8,9 +8,9 @@ namespace RenvaTia.UI.Controls
     /// A control whose contents go in a single inner panel
     /// </summary>
     [Designer(typeof(ContentPanelDesigner))]
-    public class ContentPanelHost : UserControl
+    public class ContentPanelHost : UserControl, ISupportInitialize
     {
-        readonly Panel contentPanel = new Panel();
+        readonly Panel contentPanel = new InitializingPanel();
 
         /// <summary>
         /// Constructor
@@ -27,5 +27,25 @@ namespace RenvaTia.UI.Controls
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Panel ContentPanel => contentPanel;
+
+        /// <summary>
+        /// The designers bracket their setup of the control with BeginInit/EndInit: layout waits until it is done
+        /// </summary>
+        public void BeginInit() => SuspendLayout();
+
+        /// <summary>
+        /// Setup is done: lay out again
+        /// </summary>
+        public void EndInit() => ResumeLayout();
+
+        /// <summary>
+        /// The inner panel, which the designers also bracket with BeginInit/EndInit
+        /// </summary>
+        class InitializingPanel : Panel, ISupportInitialize
+        {
+            public void BeginInit() => SuspendLayout();
+
+            public void EndInit() => ResumeLayout();
+        }
     }
 }
