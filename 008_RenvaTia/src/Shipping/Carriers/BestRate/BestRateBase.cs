@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared.Utility;
@@ -42,31 +41,5 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// Sets the id of the package
         /// </summary>
         protected abstract void SetPackageId(TPackage package, long packageId);
-
-        /// <summary>
-        /// Copy the information back onto the original shipment. A carrier shipment that is already saved keeps
-        /// its saved package rows: the packages the reset made take their ids, so saving updates them.
-        /// </summary>
-        protected override void CopyShipmentFields(ShipmentEntity destination, ShipmentEntity source, TAccountEntity account)
-        {
-            base.CopyShipmentFields(destination, source, account);
-
-            if (GetEntityState(destination) != EntityState.Fetched)
-            {
-                return;
-            }
-
-            IList<TPackage> savedPackages = GetPackages(source);
-            IList<TPackage> packages = GetPackages(destination);
-
-            for (int index = 0; index < Math.Min(savedPackages.Count, packages.Count); index++)
-            {
-                if (packages[index].IsNew && !savedPackages[index].IsNew)
-                {
-                    SetPackageId(packages[index], GetPackageId(savedPackages[index]));
-                    packages[index].IsNew = false;
-                }
-            }
-        }
     }
 }
