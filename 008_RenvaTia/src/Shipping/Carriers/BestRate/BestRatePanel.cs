@@ -95,7 +95,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             originAddress.EntryChanged += OnFieldChanged;
 
             LoadBestRateData();
-            UpdateInsuranceValues();
+            LoadInsuranceChoices();
 
             entityGridTable.WeightSource = weightControl;
 
@@ -194,7 +194,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Updates the insurance values from the loaded shipments
         /// </summary>
-        public override void UpdateInsuranceValues()
+        public override void LoadInsuranceChoices()
         {
             insuranceChoiceControl.LoadShipments(LoadedShipments.Select(x =>
                 ShipmentTypeManager.CreateForShipment(x).GetParcelDetail(x, 0).Insurance));
@@ -239,7 +239,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Selects the first rate when a single shipment with a single service level is loaded
         /// </summary>
-        public override void SelectDefaultRate()
+        public override void SelectRate()
         {
             if (LoadedShipments.Count > 1 || serviceLevelComboBox.MultiValued)
             {
