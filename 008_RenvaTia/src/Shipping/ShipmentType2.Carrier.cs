@@ -216,6 +216,12 @@ namespace RenvaTia.Shipping
         public virtual bool HasRatesForShipment(ShipmentEntity shipment) => SupportsGetRates;
 
         /// <summary>
+        /// Set on the shipment the insurance provider the shipping settings give its carrier
+        /// </summary>
+        public virtual void ApplyInsuranceProvider(ShipmentEntity shipment) =>
+            shipment.InsuranceProvider = (int) new Insurance.PackageInsurance(shipment, shipment, shipment, null).InsuranceProvider;
+
+        /// <summary>
         /// Update the shipment from what its processing created; the base type keeps nothing more
         /// </summary>
         public virtual void UpdateProcessedShipment(ShipmentEntity shipment)
