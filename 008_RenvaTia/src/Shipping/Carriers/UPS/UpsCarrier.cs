@@ -166,8 +166,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
         [ActionTiming]
         public override void InitializeUpsShipment(ShipmentEntity shipment)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(shipment, nameof(shipment));
-            ArgumentGuard.EnsureArgumentIsNotNull(shipment.Order, nameof(shipment.Order));
+            ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
+            ArgumentChecker.EnsureNotNull(shipment.Order, nameof(shipment.Order));
 
             // Make sure it's a UPS shipment
             if (shipment.Ups == null)
@@ -612,7 +612,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         public override bool IsDomesticAddress(IShipmentEntity shipment)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(shipment, nameof(shipment));
+            ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
 
             string originAddress = ShipmentPersonExtensions.FormatOriginPerson(shipment);
             string shipAddress = ShipmentPersonExtensions.FormatShipPerson(shipment);

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
+using Selteza.Shared;
 using Selteza.Shared.Utility;
 using RenvaTia.Shipping.Carriers.UPS.Enums;
 using Shared.System.ComponentModel.DataAnnotations;
@@ -27,7 +28,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         public UpsPackageViewModel(ShipmentEntity shipment, UpsPackageEntity package, int index)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(shipment.Ups, nameof(shipment.Ups));
+            ArgumentChecker.EnsureNotNull(shipment.Ups, nameof(shipment.Ups));
 
             this.shipment = shipment;
             this.package = package;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Selteza.Shared.Enums;
+using Selteza.Shared;
 using Selteza.Shared.Utility;
 using Selteza.Shared.Threading;
 using RenvaTia.Data.Model.EntityClasses;
@@ -77,9 +78,9 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
         /// </summary>
         public void ApplyProcessedShipment(ShipmentEntity shipment, IWorldShipProcessedEntity model)
         {
-            ArgumentGuard.EnsureArgumentIsNotNull(shipment, nameof(shipment));
-            ArgumentGuard.EnsureArgumentIsNotNull(shipment.Ups, nameof(shipment.Ups));
-            ArgumentGuard.EnsureArgumentIsNotNull(shipment.Ups.Packages, nameof(shipment.Ups.Packages));
+            ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
+            ArgumentChecker.EnsureNotNull(shipment.Ups, nameof(shipment.Ups));
+            ArgumentChecker.EnsureNotNull(shipment.Ups.Packages, nameof(shipment.Ups.Packages));
 
             UpsShipmentEntity ups = shipment.Ups;
 
