@@ -247,10 +247,10 @@ namespace RenvaTia.Shipping.Services
         /// Gets the packages of the shipment as package editors
         /// </summary>
         /// <param name="shipment">Shipment object to retrieve data from</param>
-        /// <returns>List of PackageEditor</returns>
-        private static List<PackageEditor> LoadDimensionsPackages(ShipmentEntity shipment)
+        /// <returns>List of DimensionsValues</returns>
+        private static List<DimensionsValues> LoadDimensionsPackages(ShipmentEntity shipment)
         {
-            return ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment, 0).Select(PackageEditor.ForPackageAdapter).ToList();
+            return ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment, 0).Select(DimensionsValues.FromShipmentData).ToList();
         }
 
         /// <summary>
