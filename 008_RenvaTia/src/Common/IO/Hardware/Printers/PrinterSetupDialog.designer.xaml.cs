@@ -42,9 +42,9 @@ namespace RenvaTia.Common.IO.Hardware.Printers
             this.labelResult = new System.Windows.Forms.Label();
             this.labelMessage = new System.Windows.Forms.Label();
             this.pictureBox = new System.Windows.Forms.PictureBox();
-            this.wizardControl.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.footerImage)).BeginInit();
-            this.footerPanel.SuspendLayout();
+            this.mainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).BeginInit();
+            this.topPanel.SuspendLayout();
             this.wizardPage1.SuspendLayout();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.printerImage)).BeginInit();
@@ -69,24 +69,24 @@ namespace RenvaTia.Common.IO.Hardware.Printers
             // 
             this.backButton.Location = new System.Drawing.Point(196, 318);
             // 
-            // wizardControl
+            // mainPanel
             // 
-            this.wizardControl.Controls.Add(this.wizardPage3);
-            this.wizardControl.Size = new System.Drawing.Size(445, 246);
+            this.mainPanel.Controls.Add(this.wizardPage3);
+            this.mainPanel.Size = new System.Drawing.Size(445, 246);
             // 
-            // helpButton
+            // etchedLine
             // 
-            this.helpButton.Location = new System.Drawing.Point(0, 308);
-            this.helpButton.Size = new System.Drawing.Size(449, 2);
+            this.etchedLine.Location = new System.Drawing.Point(0, 308);
+            this.etchedLine.Size = new System.Drawing.Size(449, 2);
             // 
-            // footerImage
+            // topPanelImage
             // 
-            this.footerImage.Image = global::RenvaTia.Properties.Resources.printer21;
-            this.footerImage.Location = new System.Drawing.Point(390, 3);
+            this.topPanelImage.Image = global::RenvaTia.Properties.Resources.printer21;
+            this.topPanelImage.Location = new System.Drawing.Point(390, 3);
             // 
-            // footerPanel
+            // topPanel
             // 
-            this.footerPanel.Size = new System.Drawing.Size(445, 56);
+            this.topPanel.Size = new System.Drawing.Size(445, 56);
             // 
             // wizardPage1
             // 
@@ -499,10 +499,10 @@ namespace RenvaTia.Common.IO.Hardware.Printers
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.Text = "RenvaTia Printer Configuration";
             this.Load += new System.EventHandler(this.OnFormLoad);
-            this.wizardControl.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.footerImage)).EndInit();
-            this.footerPanel.ResumeLayout(false);
-            this.footerPanel.PerformLayout();
+            this.mainPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).EndInit();
+            this.topPanel.ResumeLayout(false);
+            this.topPanel.PerformLayout();
             this.wizardPage1.ResumeLayout(false);
             this.wizardPage1.PerformLayout();
             this.panel1.ResumeLayout(false);
