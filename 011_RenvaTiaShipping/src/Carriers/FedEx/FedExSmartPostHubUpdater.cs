@@ -194,7 +194,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private async Task UpdateDalvaVelAccount(FedExAccountEntity account)
         {
             var updateResult = await dalvaVel.UpdateFedExSettings(account, null);
-            if (!updateResult.Success)
+            if (!updateResult.IsSuccess)
             {
                 throw (updateResult.Exception);
             }
