@@ -88,11 +88,11 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         /// <returns>The processed shipments, exceptions and whether the user has canceled</returns>
         public async Task<WorkflowResult> ProcessShipmentsAsync(IEnumerable<ShipmentEntity> shipmentEntities,
             RateItem rateSelection,
-            ProgressMonitor progress,
+            ILockHandle progress,
             CancellationTokenSource cancellationTokenSource,
             Action onOrderCompleted)
         {
-            progress.Starting();
+            progress.Start();
 
             // Allow the pre-processing step to do anything before we start
             preProcessStep.ProcessingShipments(onOrderCompleted);
@@ -112,11 +112,11 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
                 SetCarrierAccount(shipmentEntity, rateSelection);
             }
 
-            progress.SetDetail(string.Format("Processing {0} shipment(s)...", totalShipmentCount));
+            progress.SetStatusMessage(string.Format("Processing {0} shipment(s)...", totalShipmentCount));
             Task<BatchResult> task = ProcessShipmentTask(progreesPercentage: processedCount =>
                 {
                     progress.SetPercentComplete(100 * processedCount / totalShipmentCount);
-                    progress.SetDetail(string.Format("Processed {0} of {1}", processedCount, totalShipmentCount));
+                    progress.SetStatusMessage(string.Format("Processed {0} of {1}", processedCount, totalShipmentCount));
                 },
                 retStatus: new BatchResult(rateSelection),
                 output: workItem);
@@ -139,7 +139,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
 
             // Wait for our task to complete.
             BatchResult result = await task;
-            progress.Completed();
+            progress.Complete();
 
             return result;
         }

@@ -59,7 +59,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         /// Ship the given shipments.
         /// </summary>
         public async Task<WorkflowResult> ProcessShipmentsAsync(IEnumerable<ShipmentEntity> shipments,
-            RateItem rateGroup, ProgressMonitor progressProvider,
+            RateItem rateGroup, ILockHandle progressProvider,
             CancellationTokenSource cancellationTokenSource, Action labelRetriverConfigured)
         {
             using (ITimerScope metricsSource = metricsFactory("ProcessShipmentsWorkflow"))
@@ -68,8 +68,8 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
                 metricsSource.AddMetric("Shipments.Count", shipmentCount);
                 metricsSource.AddProperty("Workflow", Name);
 
-                progressProvider.AllowCancel(false);
-                progressProvider.Starting();
+                progressProvider.SetEnabled(false);
+                progressProvider.Start();
 
                 preProcessStep.SetConfiguredCallback(labelRetriverConfigured);
 
@@ -92,7 +92,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
                         list.Where(r => r != null).Aggregate(new BatchResult(rateGroup),
                             AggregateResults);
 
-                    progressProvider.Completed();
+                    progressProvider.Complete();
                     return workflowResult;
                 }).ConfigureAwait(false);
                 return result;
@@ -186,9 +186,9 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         /// Process the given shipment. Returns defined Results
         /// </summary>
         private async Task<IEnumerable<FinalShipment>> ProcessShipment(ShipmentRequest processorStepState,
-            ProgressMonitor progressProvider, int totalCount, ITimerScope metricsSource)
+            ILockHandle progressProvider, int totalCount, ITimerScope metricsSource)
         {
-            progressProvider.SetDetail(string.Format("Processing shipment {0} of {1}...", processorStepState.Index + 1, totalCount));
+            progressProvider.SetStatusMessage(string.Format("Processing shipment {0} of {1}...", processorStepState.Index + 1, totalCount));
 
             var processorStepResults = new ServiceResult<FinalShipment>("success");
             IShipmentBatchContext batchContext = null;
