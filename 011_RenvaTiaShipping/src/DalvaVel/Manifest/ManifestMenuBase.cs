@@ -26,5 +26,10 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         /// Create the manifests of the account; the IDs of the saved manifests
         /// </summary>
         Task<List<long>> CreateManifestsAsync(ICarrierAccount carrierAccount, ILockHandle progressItem, List<string> infoMessages, List<string> errorMessages);
+
+        /// <summary>
+        /// Print the saved manifest
+        /// </summary>
+        void PrintManifest(long manifestEntityId);
     }
 }
