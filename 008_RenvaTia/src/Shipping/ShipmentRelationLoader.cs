@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping
                         if (relatedEntity.Fields.State != EntityState.New)
                         {
                             // Fetch the property from the database
-                            value = (EntityBase2) Activator.CreateInstance(entityType, relatedEntity.Fields[foreginReferenceProeprty].CurrentValue);
+                            value = (EntityBase2) Activator.CreateInstance(entityType, relatedEntity.Fields.PrimaryKeyFields[0].CurrentValue);
                             connection.FetchEntity(value);
                         }
                         else

@@ -123,9 +123,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Weight property of the entity PackageProfile.</summary>
-		public virtual string Weight
+		public virtual System.Nullable<double> Weight
 		{
-			get { return (string)GetValue((int)PackageProfileFieldIndex.Weight, true); } set { SetValue((int)PackageProfileFieldIndex.Weight, value); }
+			get { return (System.Nullable<double>)GetValue((int)PackageProfileFieldIndex.Weight, true); } set { SetValue((int)PackageProfileFieldIndex.Weight, value); }
 		}
 
 

@@ -15,7 +15,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<double> DimsAddWeight {get;}
         System.Nullable<bool> IsDomestic {get;}
         long ShippingProfileID {get;}
-        string Weight {get;}
+        System.Nullable<double> Weight {get;}
 
         IPackageProfileEntity AsReadOnly();
 

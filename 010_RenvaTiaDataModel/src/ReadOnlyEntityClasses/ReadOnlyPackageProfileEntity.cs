@@ -34,7 +34,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<double> DimsAddWeight { get; }
 		public System.Nullable<bool> IsDomestic { get; }
 		public long ShippingProfileID { get; }
-		public string Weight { get; }
+		public System.Nullable<double> Weight { get; }
 
 		public IPackageProfileEntity AsReadOnly() => this;
 		public IPackageProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
