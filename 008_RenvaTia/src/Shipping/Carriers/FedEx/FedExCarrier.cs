@@ -223,7 +223,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
         {
-            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, nameof(shipment), typeof(FedExShipmentEntity), refreshIfPresent);
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, nameof(shipment.FedEx), typeof(FedExShipmentEntity), refreshIfPresent);
 
             FedExShipmentEntity fedex = shipment.FedEx;
 

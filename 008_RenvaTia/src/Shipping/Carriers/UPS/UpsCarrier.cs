@@ -130,7 +130,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPossible)
         {
             ShipmentRelationLoader.LoadRelatedEntity
-                (this, shipment, shipment, "", typeof(UpsShipmentEntity), refreshIfPossible);
+                (this, shipment, shipment, nameof(shipment.Ups), typeof(UpsShipmentEntity), refreshIfPossible);
 
             UpsShipmentEntity upsShipment = shipment.Ups;
 
