@@ -1,5 +1,6 @@
 using System;
 using Selteza.Shared.Utility;
+using RenvaTia.Shipping.Insurance;
 using Xunit;
 
 namespace RenvaTia.Tests.Shared
@@ -14,6 +15,17 @@ namespace RenvaTia.Tests.Shared
 
             Assert.Equal(1582983910, stamp);
             Assert.Equal(when.AddMilliseconds(-700), UnixTimeHelper.FromUnixTime(stamp));
+        }
+
+        // A value is found by its description, not by its name
+        [Fact]
+        public void EnumValueIsParsedFromItsDescriptionOnly()
+        {
+            Assert.True(EnumDescriptions.TryParseDescription("None", out InsuranceProvider? found));
+            Assert.Equal(InsuranceProvider.Invalid, found);
+
+            Assert.False(EnumDescriptions.TryParseDescription("Invalid", out found));
+            Assert.Null(found);
         }
     }
 }
