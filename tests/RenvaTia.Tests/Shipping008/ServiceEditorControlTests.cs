@@ -12,7 +12,7 @@ namespace RenvaTia.Tests.Shipping008
     public class ServiceEditorControlTests
     {
         // Job: the profile's requested label format is its thermal language: loaded into the drop-down (none when unset)
-        // and saved back; languages made unavailable are not offered
+        // and saved back; languages made unavailable are not offered, and the chosen one stays chosen
         [Fact]
         public void ProfileThermalLanguageIsEditedAndUnavailableLanguagesAreNotOffered()
         {
@@ -34,6 +34,7 @@ namespace RenvaTia.Tests.Shipping008
                 control.SetSupportedLanguages(ThermalLanguage.EPL, ThermalLanguage.EMail);
                 Assert.Equal(new List<ThermalLanguage> { ThermalLanguage.None, ThermalLanguage.ZPL },
                     languages.Items.Cast<EnumEntry<ThermalLanguage>>().Select(x => x.Value).ToList());
+                Assert.Equal(ThermalLanguage.ZPL, languages.SelectedValue);
             }
         }
     }

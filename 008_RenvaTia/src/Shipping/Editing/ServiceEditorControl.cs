@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Editing
             SetDataSource();
 
             // If the old selected value is still a valid option, re-select it.
-            if (originalSelectedValue != null && thermalLanguageDropDown.Items.Contains(originalSelectedValue))
+            if (originalSelectedValue != null && thermalLanguageDropDown.Items.Cast<EnumEntry<ThermalLanguage>>().Any(x => x.Value.Equals(originalSelectedValue)))
             {
                 thermalLanguageDropDown.SelectedValue = originalSelectedValue;
             }
