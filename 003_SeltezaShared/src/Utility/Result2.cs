@@ -83,6 +83,10 @@ namespace Selteza.Shared.Utility
         public Result2<TResult> Map<TResult>(Func<T, TResult> func) =>
             Bind(x => Result2<TResult>.FromSuccess(func(x)));
 
+        /// <summary>This success when the predicate holds for its value, else a failure</summary>
+        public Result2<T> Filter(Func<T, bool> predicate) =>
+            Successful && !predicate(Value) ? FromError("The value does not meet the condition.") : this;
+
         /// <summary>Run the action with the value on success</summary>
         public Result2<T> Do(Action<T> action)
         {
