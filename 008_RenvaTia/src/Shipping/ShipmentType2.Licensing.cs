@@ -21,6 +21,11 @@ namespace RenvaTia.Shipping
         public bool IsRateDiscountMessagingRestricted => IsRestricted(EditionFeature.RateDiscountMessaging);
 
         /// <summary>
+        /// Whether the license lets accounts of this shipment type be registered
+        /// </summary>
+        public bool IsAccountRegistrationAllowed => !IsRestricted(EditionFeature.ShipmentTypeRegistration);
+
+        /// <summary>
         /// Whether the license hides or forbids the feature for this shipment type
         /// </summary>
         private bool IsRestricted(EditionFeature feature)
