@@ -219,9 +219,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Insurance property of the entity PostalShipment.</summary>
-		public virtual string Insurance
+		public virtual bool Insurance
 		{
-			get { return (string)GetValue((int)PostalShipmentFieldIndex.Insurance, true); } set { SetValue((int)PostalShipmentFieldIndex.Insurance, value); }
+			get { return (bool)GetValue((int)PostalShipmentFieldIndex.Insurance, true); } set { SetValue((int)PostalShipmentFieldIndex.Insurance, value); }
 		}
 
 		/// <summary>The CustomsRecipientTin property of the entity PostalShipment.</summary>

@@ -27,7 +27,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string Memo2 {get;}
         string Memo3 {get;}
         bool NoPostage {get;}
-        string Insurance {get;}
+        bool Insurance {get;}
         string CustomsRecipientTin {get;}
         string InternalTransactionNumber {get;}
         bool HazMat {get;}

@@ -88,7 +88,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Memo2 { get; }
 		public string Memo3 { get; }
 		public bool NoPostage { get; }
-		public string Insurance { get; }
+		public bool Insurance { get; }
 		public string CustomsRecipientTin { get; }
 		public string InternalTransactionNumber { get; }
 		public bool HazMat { get; }
