@@ -1,5 +1,8 @@
 using System.Collections.Generic;
 using Selteza.Shared.Business.Geography;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Editing;
+using RenvaTia.Shipping.Insurance;
 
 namespace RenvaTia.Shipping.Carriers.Postal
 {
@@ -66,6 +69,15 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// </summary>
         protected static bool IsServiceTypeInternationalPriorityOrExpressFromServiceType(string countryCode, PostalServiceType service, PostalPackagingType packaging) =>
             service == PostalServiceType.InternationalPriority || service == PostalServiceType.InternationalExpress;
+
+        /// <summary>
+        /// The one package of the shipment, insured through its USPS child (Endicia insures through its own)
+        /// </summary>
+        public override ShipmentParcel GetParcelDetail(ShipmentEntity shipment, int parcelIndex) =>
+            new ShipmentParcel(shipment, null, new PackageInsurance(shipment, shipment.Postal.Usps, shipment.Postal, null), new DimensionsValues(shipment.Postal))
+            {
+                TotalWeight = shipment.TotalWeight
+            };
 
         /// <summary>
         /// Whether the packaging is a letter or flat (no parcel)

@@ -481,7 +481,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 			this.sectionShipment.ContentPanel.Controls.Add(this.labelNonMachinable);
 			this.sectionShipment.ContentPanel.Controls.Add(this.nonMachinable);
 			this.sectionShipment.ContentPanel.Controls.Add(this.insuranceControl);
-			this.sectionShipment.ContentPanel.Controls.Add(this.serviceOptionsControl);
 			this.sectionShipment.ContentPanel.Controls.Add(this.noPostage);
 			this.sectionShipment.ContentPanel.Controls.Add(this.labelNoPostage);
 			this.sectionShipment.ContentPanel.Controls.Add(this.uspsMemo2);

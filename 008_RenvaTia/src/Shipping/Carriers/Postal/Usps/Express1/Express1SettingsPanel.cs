@@ -51,20 +51,20 @@ using Selteza.Shared.Threading;
         /// <summary>
         /// When loaded, wire up the UI.
         /// </summary>
-        protected override void LoadControls()
+        protected override void InitializeControls()
         {
-            base.LoadControls();
+            base.InitializeControls();
 
             originAddressControl.LoadOriginOptions(ShipmentTypeCode);
             linkManageAccounts.Visible = UserSession2.Security.HasPermission(PermissionType.ShipmentsManageSettings);
 
-            RefreshAccounts();
+            LoadAccounts();
         }
 
         /// <summary>
         /// Reload the Usps information
         /// </summary>
-        public override void RefreshAccounts()
+        public override void LoadAccounts()
         {
             int width = 7;
             uspsAccount.DisplayMember = ResourceLookup.CreateTimeout("", width);
@@ -97,11 +97,11 @@ using Selteza.Shared.Threading;
             SuspendRateCriteriaChangeEvent();
             SuspendShipSenseFieldChangeEvent();
 
-            originAddressControl.RemoveEntryChanged(OnOriginChanged);
+            originAddressControl.EntryChanged -= OnLoadCore;
 
             base.LoadShipments(shipments, enableEditing, enableMargin);
 
-            originAddressControl.AddEntryChanged(OnOriginChanged);
+            originAddressControl.EntryChanged += OnLoadCore;
 
             originAddressControl.SetShipments(shipments);
 
@@ -110,10 +110,10 @@ using Selteza.Shared.Threading;
                 foreach (ShipmentEntity shipment in LoadedShipments)
                 {
                     uspsAccount.ApplyMultiValue(shipment.Postal.Usps.UspsAccountID);
-                    requireFullAddressValidation.ApplyMultiValue(shipment.Postal.Usps.RequireFullAddressValidation);
-                    textMemo1.ApplyMultiValue(shipment.Postal.Memo1);
-                    textMemo2.ApplyMultiValue(shipment.Postal.Memo2);
-                    textMemo3.ApplyMultiValue(shipment.Postal.Memo3);
+                    requireFullAddressValidation.ApplyChecked(shipment.Postal.Usps.RequireFullAddressValidation);
+                    textMemo1.ApplyTokenText(shipment.Postal.Memo1);
+                    textMemo2.ApplyTokenText(shipment.Postal.Memo2);
+                    textMemo3.ApplyTokenText(shipment.Postal.Memo3);
                 }
             }
 
@@ -124,22 +124,22 @@ using Selteza.Shared.Threading;
         /// <summary>
         /// Save the current UI values back to the store
         /// </summary>
-        public override void SaveShipments()
+        public override void SaveToShipments()
         {
             SuspendRateCriteriaChangeEvent();
             SuspendShipSenseFieldChangeEvent();
 
-            base.SaveShipments();
+            base.SaveToShipments();
 
             originAddressControl.ApplyOriginChanges();
 
             foreach (ShipmentEntity shipment in LoadedShipments)
             {
                 uspsAccount.ReadMultiValue((x) => shipment.Postal.Usps.UspsAccountID = (long) x);
-                requireFullAddressValidation.Value((x) => shipment.Postal.Usps.RequireFullAddressValidation = x);
-                textMemo1.Value((x) => shipment.Postal.Memo1 = x);
-                textMemo2.Value((x) => shipment.Postal.Memo2 = x);
-                textMemo3.Value((x) => shipment.Postal.Memo3 = x);
+                requireFullAddressValidation.WhenNotIndeterminate((x) => shipment.Postal.Usps.RequireFullAddressValidation = x);
+                textMemo1.WhenSingleTokenText((x) => shipment.Postal.Memo1 = x);
+                textMemo2.WhenSingleTokenText((x) => shipment.Postal.Memo2 = x);
+                textMemo3.WhenSingleTokenText((x) => shipment.Postal.Memo3 = x);
             }
 
             ResumeRateCriteriaChangeEvent();
@@ -170,9 +170,9 @@ using Selteza.Shared.Threading;
                 }   
             }
 
-            sectionFrom.ExtraText = address + ", " + originAddressControl.GetSelectedDescription();
+            sectionFrom.ExtraText = address + ", " + originAddressControl.SelectedDescription;
 
-            RaiseClientDisplayChanged();
+            RaiseRateCriteriaChanged();
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ using Selteza.Shared.Threading;
         /// </summary>
         private void OnManageAccounts(object sender, EventArgs e)
         {
-            using (AccountDialog dlg = new AccountDialog(RESELLERTYPE))
+            using (UspsResellerDialog dlg = new UspsResellerDialog(RESELLERTYPE))
             {
                 dlg.ShowDialog(this);
             }
@@ -191,7 +191,7 @@ using Selteza.Shared.Threading;
             uspsAccount.SelectedValueChanged -= OnAddressChanged;
 
             // Reload it all
-            RefreshAccounts();
+            LoadAccounts();
 
             if (multipleAccount)
             {
@@ -266,11 +266,11 @@ using Selteza.Shared.Threading;
             this.panelDropDown.SuspendLayout();
             this.SuspendLayout();
             // 
-            // shipmentOptionsControl
+            // insuranceControl
             // 
-            this.shipmentOptionsControl.Location = new System.Drawing.Point(21, 346);
-            this.shipmentOptionsControl.Size = new System.Drawing.Size(376, 50);
-            this.shipmentOptionsControl.TabIndex = 78;
+            this.insuranceControl.Location = new System.Drawing.Point(21, 346);
+            this.insuranceControl.Size = new System.Drawing.Size(376, 50);
+            this.insuranceControl.TabIndex = 78;
             // 
             // sectionReturns
             // 
@@ -280,10 +280,10 @@ using Selteza.Shared.Threading;
             // 
             // sectionRecipient
             // 
-            this.sectionRecipient.ContentPanel.Controls.Add(this.residentialDetermination);
-            this.sectionRecipient.ContentPanel.Controls.Add(this.labelResidential);
-            this.sectionRecipient.ContentPanel.Controls.Add(this.labelResidentialCommercial);
-            this.sectionRecipient.ContentPanel.Controls.Add(this.personControl);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.residentialDeterminationComboBox);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientResidentialLabel);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientInfoControl);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientControl);
             this.sectionRecipient.ContentPanel.Controls.Add(this.labelAddressValidation);
             this.sectionRecipient.ContentPanel.Controls.Add(this.requireFullAddressValidation);
             this.sectionRecipient.ExpandedHeight = 459;
@@ -291,21 +291,21 @@ using Selteza.Shared.Threading;
             this.sectionRecipient.Size = new System.Drawing.Size(378, 24);
             this.sectionRecipient.TabIndex = 1;
             // 
-            // personControl
+            // recipientControl
             // 
-            this.personControl.Size = new System.Drawing.Size(371, 330);
+            this.recipientControl.Size = new System.Drawing.Size(371, 330);
             // 
-            // labelResidentialCommercial
+            // recipientInfoControl
             // 
-            this.labelResidentialCommercial.Location = new System.Drawing.Point(10, 380);
+            this.recipientInfoControl.Location = new System.Drawing.Point(10, 380);
             // 
-            // labelResidential
+            // recipientResidentialLabel
             // 
-            this.labelResidential.Location = new System.Drawing.Point(23, 403);
+            this.recipientResidentialLabel.Location = new System.Drawing.Point(23, 403);
             // 
-            // residentialDetermination
+            // residentialDeterminationComboBox
             // 
-            this.residentialDetermination.Location = new System.Drawing.Point(79, 400);
+            this.residentialDeterminationComboBox.Location = new System.Drawing.Point(79, 400);
             // 
             // sectionLabelOptions
             // 
@@ -315,10 +315,7 @@ using Selteza.Shared.Threading;
             // 
             // sectionShipment
             // 
-            this.sectionShipment.ContentPanel.Controls.Add(this.serviceControl);
-            this.sectionShipment.ContentPanel.Controls.Add(this.dimensionsControl);
-            this.sectionShipment.ContentPanel.Controls.Add(this.weightControl);
-            this.sectionShipment.ContentPanel.Controls.Add(this.shipmentOptionsControl);
+            this.sectionShipment.ContentPanel.Controls.Add(this.insuranceControl);
             this.sectionShipment.ContentPanel.Controls.Add(this.textMemo3);
             this.sectionShipment.ContentPanel.Controls.Add(this.label3);
             this.sectionShipment.ContentPanel.Controls.Add(this.textMemo2);
@@ -331,7 +328,6 @@ using Selteza.Shared.Threading;
             // 
             // sectionOptions
             // 
-            this.sectionOptions.ContentPanel.Controls.Add(this.optionsControl);
             this.sectionOptions.Location = new System.Drawing.Point(3, 552);
             this.sectionOptions.Size = new System.Drawing.Size(378, 24);
             this.sectionOptions.TabIndex = 5;
@@ -361,7 +357,7 @@ using Selteza.Shared.Threading;
             this.originAddressControl.Name = ResourceLookup.CreateTimeout("", resourceKey);
             this.originAddressControl.Size = new System.Drawing.Size(371, 465);
             this.originAddressControl.TabIndex = 5;
-            this.originAddressControl.AddSettingsChanged(new EventHandler(this.OnAddressChanged));
+            this.originAddressControl.SettingsChanged += new EventHandler(this.OnAddressChanged);
             // 
             // panelDropDown
             // 
@@ -447,7 +443,7 @@ using Selteza.Shared.Threading;
             // textMemo1
             // 
             this.textMemo1.Location = new System.Drawing.Point(90, 261);
-            this.textMemo1.SetMaxLength(32767);
+            this.textMemo1.MaxLength = 32767;
             this.textMemo1.Name = ResourceLookup.CreateTimeout("", resourceKey);
             this.textMemo1.Size = new System.Drawing.Size(210, 21);
             this.textMemo1.TabIndex = 73;
@@ -465,7 +461,7 @@ using Selteza.Shared.Threading;
             // textMemo2
             // 
             this.textMemo2.Location = new System.Drawing.Point(90, 288);
-            this.textMemo2.SetMaxLength(32767);
+            this.textMemo2.MaxLength = 32767;
             this.textMemo2.Name = ResourceLookup.CreateTimeout("", resourceKey);
             this.textMemo2.Size = new System.Drawing.Size(210, 21);
             this.textMemo2.TabIndex = 75;
@@ -483,7 +479,7 @@ using Selteza.Shared.Threading;
             // textMemo3
             // 
             this.textMemo3.Location = new System.Drawing.Point(90, 315);
-            this.textMemo3.SetMaxLength(32767);
+            this.textMemo3.MaxLength = 32767;
             this.textMemo3.Name = ResourceLookup.CreateTimeout("", resourceKey);
             this.textMemo3.Size = new System.Drawing.Size(210, 21);
             this.textMemo3.TabIndex = 77;
