@@ -39,6 +39,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	[Serializable]
+	public class ORMEntityIsDeletedException : ORMException
+	{
+		public ORMEntityIsDeletedException(string message, IEntityCore entity) : base(message) { Entity = entity; }
+		public IEntityCore Entity { get; }
+	}
+
+	[Serializable]
 	public class ORMEntityValidationException : ORMException
 	{
 		public ORMEntityValidationException(string message, IEntityCore entity) : base(message) { EntityValidated = entity; }

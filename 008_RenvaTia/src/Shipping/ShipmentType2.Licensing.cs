@@ -16,6 +16,11 @@ namespace RenvaTia.Shipping
         public bool IsShipmentTypeRestricted => IsRestricted(EditionFeature.ShipmentType);
 
         /// <summary>
+        /// Whether the license lets the user register new accounts of this shipment type
+        /// </summary>
+        public bool IsAccountRegistrationAllowed => !IsRestricted(EditionFeature.ShipmentTypeRegistration);
+
+        /// <summary>
         /// Whether the license hides or forbids the rate discount messages of this shipment type
         /// </summary>
         public bool IsRateDiscountMessagingRestricted => IsRestricted(EditionFeature.RateDiscountMessaging);

@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             {
                 this.textDescription.Text = account.Description;
             }
-            this.textDescription.PromptText = UspsAccountRepository.GetAccountAddressSummary(account);
+            this.textDescription.SetPlaceholderText(UspsAccountRepository.GetAccountAddressSummary(account));
 
             attachedDropdown.LoadEntity(new AddressEntity(account, string.Empty));
 
@@ -132,7 +132,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             Cursor.Current = Cursors.WaitCursor;
 
             // gotta let everything validate fish
-            attachedDropdown.SaveFromControls();
+            attachedDropdown.SaveToEntity();
 
             if (account.FirstName.Length == 0 || account.LastName.Length == 0)
             {
@@ -353,8 +353,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.textDescription.Location = new Point(84, 34);
             this.fieldLengthProvider.SetMaxLengthSource(this.textDescription, EntityFieldLengthSource.UpsAccountDescription);
             this.textDescription.Name = "textDescription";
-            this.textDescription.SetPromptColor(SystemColors.GrayText);
-            this.textDescription.PromptText = null;
+            this.textDescription.SetInactiveColor(SystemColors.GrayText);
+            this.textDescription.SetPlaceholderText(null);
             this.textDescription.Size = new Size(211, 21);
             this.textDescription.TabIndex = 50;
             // 
@@ -370,24 +370,22 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             // 
             // attachedDropdown
             // 
-            this.attachedDropdown.SetAddressSource(null);
-            this.attachedDropdown.SetValidatedFields(ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Residential | ValidationFlags.Email | ValidationFlags.Phone);
-            this.attachedDropdown.SetBoldMainFields(false);
+            this.attachedDropdown.AvailableFields = ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Residential | ValidationFlags.Email | ValidationFlags.Phone;
+            this.attachedDropdown.RequiredFields = ValidationFlags.None;
             this.attachedDropdown.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
-            this.attachedDropdown.SetFullName("");
+            this.attachedDropdown.FullName = "";
             this.attachedDropdown.Location = new Point(7, 61);
             this.attachedDropdown.Name = "attachedDropdown";
             this.attachedDropdown.Size = new Size(358, 328);
             this.attachedDropdown.TabIndex = 35;
-            this.attachedDropdown.SetDataSource(null);
             // 
             // textPostalCode
             // 
             this.textPostalCode.Location = new Point(84, 412);
             this.fieldLengthProvider.SetMaxLengthSource(this.textPostalCode, EntityFieldLengthSource.EndiciaAccountDescription);
             this.textPostalCode.Name = "textPostalCode";
-            this.textPostalCode.SetPromptColor(SystemColors.GrayText);
-            this.textPostalCode.PromptText = "";
+            this.textPostalCode.SetInactiveColor(SystemColors.GrayText);
+            this.textPostalCode.SetPlaceholderText("");
             this.textPostalCode.Size = new Size(271, 21);
             this.textPostalCode.TabIndex = 45;
             // 
