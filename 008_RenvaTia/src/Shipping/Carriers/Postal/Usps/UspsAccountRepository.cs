@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
     /// The USPS accounts of every reseller (USPS itself and Express1), read from the database when first asked for
     /// and kept until a change is signalled
     /// </summary>
-    public static class UspsAccountRepository
+    public static partial class UspsAccountRepository
     {
         // The accounts as last read, by description
         static readonly CachedEntityList<UspsAccountEntity> accounts = new CachedEntityList<UspsAccountEntity>(order: all => all.OrderBy(a => a.Description));
