@@ -81,7 +81,7 @@ namespace RenvaTia.Shipping.Carriers
             accountsList.Rows.Clear();
 
             // Add a row for every account
-            foreach (ICarrierAccount account in carrier.ActiveAccounts())
+            foreach (ICarrierAccount account in carrier.ActiveAccounts)
             {
                 GridRow row = new GridRow(new string[] { account.AccountDescription });
                 accountsList.Rows.Add(row);
@@ -174,7 +174,7 @@ namespace RenvaTia.Shipping.Carriers
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
-                if (lifetimeScope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(shipmentTypeCode, OpenedFromSource.Settings, TypedParameter.From(true)).ShowDialog(this) == DialogResult.OK)
+                if (lifetimeScope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(shipmentTypeCode, OpenedFromSource.Manager, TypedParameter.From(true)).ShowDialog(this) == DialogResult.OK)
                 {
                     RefreshList();
                 }
@@ -190,7 +190,7 @@ namespace RenvaTia.Shipping.Carriers
 
             string message = string.Format("Delete the account '{0}'?", account.AccountDescription);
 
-            if (MessageHelper.ShowMessage(this, message) == DialogResult.OK)
+            if (MessageHelper.ShowQuestion(this, message) == DialogResult.OK)
             {
                 carrier.DetachAccount(account);
                 RefreshList();
@@ -310,7 +310,7 @@ namespace RenvaTia.Shipping.Carriers
         /// </summary>
         private object GetUpsCountForMessage()
         {
-            return carrier.AllAccounts().Count() + 1;
+            return carrier.AllAccounts.Count() + 1;
         }
     }
 }
