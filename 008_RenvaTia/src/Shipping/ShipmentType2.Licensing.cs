@@ -16,14 +16,14 @@ namespace RenvaTia.Shipping
         public bool IsShipmentTypeRestricted => IsRestricted(EditionFeature.ShipmentType);
 
         /// <summary>
+        /// Whether the license lets the user register new accounts of this shipment type
+        /// </summary>
+        public bool IsAccountRegistrationAllowed => !IsRestricted(EditionFeature.ShipmentTypeRegistration);
+
+        /// <summary>
         /// Whether the license hides or forbids the rate discount messages of this shipment type
         /// </summary>
         public bool IsRateDiscountMessagingRestricted => IsRestricted(EditionFeature.RateDiscountMessaging);
-
-        /// <summary>
-        /// Whether the license lets accounts of this shipment type be registered
-        /// </summary>
-        public bool IsAccountRegistrationAllowed => !IsRestricted(EditionFeature.ShipmentTypeRegistration);
 
         /// <summary>
         /// Whether the license hides or forbids the feature for this shipment type
