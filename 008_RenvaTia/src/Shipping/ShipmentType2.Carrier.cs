@@ -232,5 +232,15 @@ namespace RenvaTia.Shipping
         /// The broker that rates the shipment with this type for best rate; types without best rate give one that is never eligible
         /// </summary>
         public virtual BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateStrategy strategy) => new NullBestRateBroker();
+
+        /// <summary>
+        /// Whether ShipSense data is applied to the type's shipments
+        /// </summary>
+        public bool ShouldApplyShipSense { get; set; } = true;
+
+        /// <summary>
+        /// Whether the shipping settings show the given page for this type; all pages by default
+        /// </summary>
+        public virtual bool ShowsSettingsPage(ShipmentTypeSettingsPanel.Page page) => true;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Autofac;
 using RenvaTia.Data.Model.EntityClasses;
@@ -44,6 +45,11 @@ namespace RenvaTia.Shipping.Settings
 
             foreach (Page page in Enum.GetValues(typeof(Page)))
             {
+                if (!shipmentType.ShowsSettingsPage(page))
+                {
+                    continue;
+                }
+
                 TabPage tabPage = new TabPage(page.ToString()) { Tag = page };
                 if (page == Page.Settings)
                 {
@@ -60,7 +66,7 @@ namespace RenvaTia.Shipping.Settings
         public Page CurrentPage
         {
             get => (Page) (tabControl.SelectedTab?.Tag ?? Page.Settings);
-            set => tabControl.SelectedIndex = (int) value;
+            set => tabControl.SelectedTab = tabControl.TabPages.Cast<TabPage>().FirstOrDefault(t => (Page) t.Tag == value);
         }
 
         /// <summary>

@@ -514,7 +514,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         protected void SaveShipment(ShipmentEntity shipment)
         {
             GetShipmentAdapter().ApplyInsuranceProvider(shipment);
-            StoreShipSettingsLookup.GetStoreType(StoreLookup.GetStore(OrderLoader.GetShipmentInfo(shipment.OrderID).StoreID)).ConfigureShipment(shipment);
+            StoreShipSettingsLookup.GetStoreType(StoreLookup.GetStore(OrderLoader.GetShipmentInfo(shipment.OrderID).StoreID)).OverrideShipmentDetails(shipment);
         }
 
         /// <summary>

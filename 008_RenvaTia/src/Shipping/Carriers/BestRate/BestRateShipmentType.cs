@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// No carrier account is required
         /// </summary>
-        public override bool RequiresCarrierAccount => false;
+        public override bool RequiresProfile => false;
 
         /// <summary>
         /// Create the rate editor for the shipment
@@ -86,7 +86,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Profiles are not supported for Best Rate
         /// </summary>
-        public override void WarnUnsupportedProfile(ShippingProfileEntity shippingProfileEntity)
+        public override void ApplyProfileDefaults(ShippingProfileEntity shippingProfileEntity)
         {
             log.Warn(ResourceLookup.CreateTimeout("", 16));
         }
@@ -270,8 +270,9 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         }
 
         /// <summary>
-        /// Gets the dimensional weight of the shipment
+        /// Gets the weight of the shipment's one package and its dimensional weight
         /// </summary>
-        protected override double GetDimensionalWeight(IShipmentEntity shipment) => (shipment.BestRate?.DimsAddWeight ?? false) ? shipment.BestRate.DimsWeight : 0.0;
+        protected override IEnumerable<(double actualWeight, bool hasAdditionalWeight, double additionalWeight)> GetPackageWeights(IShipmentEntity shipment) =>
+            new[] { (shipment.ContentWeight, shipment.BestRate?.DimsAddWeight ?? false, shipment.BestRate?.DimsWeight ?? 0.0) };
     }
 }

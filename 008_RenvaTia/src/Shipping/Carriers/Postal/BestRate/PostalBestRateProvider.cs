@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.BestRate
             shipment.Postal.InsuranceValue = bestValueShipment.BestRate.InsuranceValue;
             shipment.Postal.Insurance = bestValueShipment.BestRate.Insurance;
 
-            GetShipmentAdapter().SaveToEntityWithAccountSettings(shipment);
+            GetShipmentAdapter().UpdateDynamicShipmentData(shipment);
             ApplyBestRateToPostal(shipment.Postal, bestRateShipment);
         }
 
