@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 
@@ -120,6 +121,31 @@ namespace RenvaTia.AddressValidation
         IEnumerable<ValidatedAddressEntity> ValidationResult.GetValidatedAddresses(long shipmentID, string shippingAddressSuffix) => Get(shipmentID, shippingAddressSuffix);
 
         void ValidationResult.SaveValidatedAddresses(long shipmentID, IEnumerable<ValidatedAddressEntity> validatedAddressEntities, string addressSuffix) => Store(shipmentID, validatedAddressEntities, addressSuffix);
+
+        void ValidationResult.SaveValidatedAddresses(DataConnection adapter, long shipmentID, string addressSuffix)
+        {
+            if (!HasCached(shipmentID, addressSuffix))
+            {
+                return;
+            }
+
+            foreach (ValidatedAddressEntity stored in ValidatedAddressManager.Load(adapter, shipmentID, addressSuffix))
+            {
+                adapter.DeleteEntity(stored);
+            }
+
+            foreach (ValidatedAddressEntity entity in state[shipmentID][addressSuffix])
+            {
+                entity.IsNew = true;
+                foreach (IEntityFieldCore field in entity.Fields)
+                {
+                    field.IsChanged = true;
+                }
+
+                entity.ConsumerID = shipmentID;
+                adapter.SaveAndRefetch(entity);
+            }
+        }
 
         void ValidationResult.DeleteAddresses(DataConnection adapter, long shipmentID, string addressSuffix) => InvalidateWithConnection(adapter, shipmentID, addressSuffix);
 

@@ -25,6 +25,11 @@ namespace RenvaTia.AddressValidation
         void SaveValidatedAddresses(long shipmentID, IEnumerable<ValidatedAddressEntity> validatedAddressEntities, string addressSuffix);
 
         /// <summary>
+        /// Writes the validated addresses held for the given shipment and address suffix to the database using the given connection
+        /// </summary>
+        void SaveValidatedAddresses(DataConnection adapter, long shipmentID, string addressSuffix);
+
+        /// <summary>
         /// Removes the validated addresses for the given shipment and address suffix using the given connection
         /// </summary>
         void DeleteAddresses(DataConnection adapter, long shipmentID, string addressSuffix);

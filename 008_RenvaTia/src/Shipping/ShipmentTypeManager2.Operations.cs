@@ -2,10 +2,12 @@ using System;
 using Autofac;
 using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers;
+using RenvaTia.Shipping.Profiles;
 
 namespace RenvaTia.Shipping
 {
@@ -19,6 +21,36 @@ namespace RenvaTia.Shipping
         /// </summary>
         public static void ApplyNextDefaults(ShipmentEntity shipment) =>
             ShipmentTypeManager.CreateForShipment(shipment).ApplyNewShipmentDefaults(shipment);
+
+        /// <summary>
+        /// Set the carrier's defaults of the shipment type on its primary profile and save it
+        /// </summary>
+        public static void ApplyCarrierDefaults(ShipmentTypeCode shipmentTypeCode)
+        {
+            ShippingProfileEntity profile = ShippingProfileManager2.GetPrimaryProfile(shipmentTypeCode);
+            ShipmentTypeManager.ResolveShipmentType(shipmentTypeCode).ApplyProfileDefaults(profile);
+            ShippingProfileManager2.SaveProfile(profile);
+        }
+
+        /// <summary>
+        /// A new, unprocessed copy of the shipment with its carrier data, without what must not carry over to a copy
+        /// </summary>
+        public static ShipmentEntity CreateShipmentCopy(ShipmentEntity shipment)
+        {
+            ShipmentEntity copy = EntityCollectionHelper.CloneAsNew(shipment);
+            copy.Processed = false;
+            copy.ProcessedDate = null;
+            copy.Voided = false;
+            copy.VoidedDate = null;
+            copy.TrackingNumber = "";
+            copy.ShipmentCost = decimal.Zero;
+
+            ShipmentType2 shipmentType = ShipmentTypeManager.CreateForShipment(copy);
+            shipmentType.ResetTracking(copy);
+            shipmentType.ClearData(copy);
+
+            return copy;
+        }
 
         /// <summary>
         /// Save the shipment with its carrier data and read it back

@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Services
     public class ShipmentService : CarrierAccountResolver
     {
         private readonly ShipmentAdapterResolver carrierShipmentAdapterFactory;
-        private readonly AddressValidator addressValidationProcessingResultFactory;
+        private readonly ValidationResult addressValidationProcessingResultFactory;
         private readonly IEntityRepository shippingManager;
         private readonly ShipmentReturnHandler shippingSettings;
         private readonly ILog log;
@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Services
         /// Constructor
         /// </summary>
         public ShipmentService(ShipmentAdapterResolver carrierShipmentAdapterFactory,
-            AddressValidator addressValidationProcessingResultFactory,
+            ValidationResult addressValidationProcessingResultFactory,
             IEntityRepository shippingManager,
             ShipmentReturnHandler shippingSettings,
             Func<Type, ILog> createLogger,
@@ -62,7 +62,7 @@ namespace RenvaTia.Shipping.Services
         /// Apply carrier specific defaults
         /// </summary>
         public void ResetForShipmentType(ShipmentTypeCode shipmentTypeCode) =>
-            ShipmentOperations.ApplyCarrierDefaults(shipmentTypeCode);
+            ShipmentTypeManager2.ApplyCarrierDefaults(shipmentTypeCode);
 
         /// <summary>
         /// Load carrier specific defaults
@@ -316,7 +316,7 @@ namespace RenvaTia.Shipping.Services
         /// Gets whether printing outside the wizard is supported for the
         /// given shipment type
         /// </summary>
-        public bool IsShipmentTypeSupported(ShipmentTypeCode shipmentType) => ShipmentOperations.SupportsOutsidePrinting(shipmentType);
+        public bool IsShipmentTypeSupported(ShipmentTypeCode shipmentType) => ShipmentTypeManager.ResolveShipmentType(shipmentType).SupportsPrinting;
 
         /// <summary>
         /// Get the carrier shipmet adapter for the given shipment
@@ -343,7 +343,7 @@ namespace RenvaTia.Shipping.Services
         /// Returns whether the specified carrier shipment type supports printing shipping labels outside the wizard.
         /// </summary>
         public bool IsShipmentTypeEnabled(ShipmentTypeCode shipmentType) =>
-            ShipmentOperations.CarrierShipmentSupportsOutsidePrinting(shipmentType);
+            ShipmentTypeManager.ResolveShipmentType(shipmentType).SupportsPrinting;
 
         /// <summary>
         /// Return the given shipment with all required data loaded to be fully usable.
@@ -367,11 +367,11 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         public ShipmentEntity ProcessShipmentCore(ShipmentEntity shipment, Action<ShipmentEntity> configure)
         {
-            ShipmentEntity fresh = ShipmentOperations.CreateShipmentCopy(shipment);
+            ShipmentEntity fresh = ShipmentTypeManager2.CreateShipmentCopy(shipment);
 
             configure?.Invoke(fresh);
 
-            IEnumerable<ValidatedAddressEntity> validatedAddresses = addressValidationProcessingResultFactory.LoadValidatedAddresses(shipment.OrderID, "F7323D20-9731-4355-9231-7B4D16919665").Select(EntityCollectionHelper.Clone);
+            IEnumerable<ValidatedAddressEntity> validatedAddresses = addressValidationProcessingResultFactory.GetValidatedAddresses(shipment.OrderID, "F7323D20-9731-4355-9231-7B4D16919665").Select(EntityCollectionHelper.Clone);
 
             shipment.ValidatedAddress.AddRange(validatedAddresses);
 
@@ -383,7 +383,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Gets the reference of the given shipment
         /// </summary>
-        public string GetShipmentReference(ShipmentEntity shipment) => ShipmentOperations.GetShipmentReference(shipment);
+        public string GetShipmentReference(ShipmentEntity shipment) => Insurance.InsureShip.Net.ShipmentReference.FormatReference(shipment);
 
         /// <summary>
         /// Gets the service name of the given shipment
@@ -429,7 +429,9 @@ namespace RenvaTia.Shipping.Services
         /// Get the download error from the given store.
         /// </summary>
         public Exception CreateBatchException(StoreEntity selectedStore, IDictionary<long, Exception> shipmentsWithErrors) =>
-            ShipmentOperations.GetDownloadError(selectedStore, shipmentsWithErrors);
+            shipmentsWithErrors.Any() ?
+                new ShippingException(string.Join(Environment.NewLine, shipmentsWithErrors.Select(x => $"{selectedStore.StoreName}: {x.Value.Message}")), shipmentsWithErrors.Values.First()) :
+                null;
 
         /// <summary>
         /// Gets the configured carrier account for the given shipment
