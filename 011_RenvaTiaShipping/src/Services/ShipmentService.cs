@@ -74,6 +74,23 @@ namespace RenvaTia.Shipping.Services
         }
 
         /// <summary>
+        /// Load carrier specific defaults of a new shipment
+        /// </summary>
+        public ShipmentEntity EnsureShipmentLoaded(ShipmentEntity shipment) => RefreshShipment(shipment);
+
+        /// <summary>
+        /// Refresh the shipment's ShipSense properties from the database
+        /// </summary>
+        public void RefreshRepeatableProperties(ShipmentEntity shipment)
+        {
+            ShipmentEntity stored = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
+
+            shipment.ShipSenseStatus = stored.ShipSenseStatus;
+            shipment.ShipSenseChangeSets = stored.ShipSenseChangeSets;
+            shipment.ShipSenseEntry = stored.ShipSenseEntry;
+        }
+
+        /// <summary>
         /// Load carrier specific defaults
         /// </summary>
         public Task<ShipmentEntity> RefreshShipmentAsync(ShipmentEntity shipment) =>
@@ -399,6 +416,11 @@ namespace RenvaTia.Shipping.Services
         /// Gets the carrier of the given shipment
         /// </summary>
         public ShipmentCarrierInfo GetCarrierForShipment(ShipmentEntity shipment) => new ShipmentCarrierInfo(shipment);
+
+        /// <summary>
+        /// Gets the carrier name of the given shipment
+        /// </summary>
+        public string GetCarrierName(ShipmentEntity shipment) => GetCarrierForShipment(shipment).Name;
 
         /// <summary>
         /// Load the order, with its items, for the specified shipment.
