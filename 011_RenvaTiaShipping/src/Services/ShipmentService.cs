@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Services
     public class ShipmentService : CarrierAccountResolver
     {
         private readonly ShipmentAdapterResolver carrierShipmentAdapterFactory;
-        private readonly AddressValidator addressValidationProcessingResultFactory;
+        private readonly ValidationResult addressValidationProcessingResultFactory;
         private readonly IEntityRepository shippingManager;
         private readonly ShipmentReturnHandler shippingSettings;
         private readonly ILog log;
@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Services
         /// Constructor
         /// </summary>
         public ShipmentService(ShipmentAdapterResolver carrierShipmentAdapterFactory,
-            AddressValidator addressValidationProcessingResultFactory,
+            ValidationResult addressValidationProcessingResultFactory,
             IEntityRepository shippingManager,
             ShipmentReturnHandler shippingSettings,
             Func<Type, ILog> createLogger,
@@ -62,7 +62,7 @@ namespace RenvaTia.Shipping.Services
         /// Apply carrier specific defaults
         /// </summary>
         public void ResetForShipmentType(ShipmentTypeCode shipmentTypeCode) =>
-            ShipmentOperations.ApplyCarrierDefaults(shipmentTypeCode);
+            ShipmentTypeManager2.ApplyCarrierDefaults(shipmentTypeCode);
 
         /// <summary>
         /// Load carrier specific defaults
@@ -71,6 +71,23 @@ namespace RenvaTia.Shipping.Services
         {
             ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
             return shipment;
+        }
+
+        /// <summary>
+        /// Load carrier specific defaults of a new shipment
+        /// </summary>
+        public ShipmentEntity EnsureShipmentLoaded(ShipmentEntity shipment) => RefreshShipment(shipment);
+
+        /// <summary>
+        /// Refresh the shipment's ShipSense properties from the database
+        /// </summary>
+        public void RefreshRepeatableProperties(ShipmentEntity shipment)
+        {
+            ShipmentEntity stored = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
+
+            shipment.ShipSenseStatus = stored.ShipSenseStatus;
+            shipment.ShipSenseChangeSets = stored.ShipSenseChangeSets;
+            shipment.ShipSenseEntry = stored.ShipSenseEntry;
         }
 
         /// <summary>
@@ -316,7 +333,7 @@ namespace RenvaTia.Shipping.Services
         /// Gets whether printing outside the wizard is supported for the
         /// given shipment type
         /// </summary>
-        public bool IsShipmentTypeSupported(ShipmentTypeCode shipmentType) => ShipmentOperations.SupportsOutsidePrinting(shipmentType);
+        public bool IsShipmentTypeSupported(ShipmentTypeCode shipmentType) => ShipmentTypeManager.ResolveShipmentType(shipmentType).SupportsPrinting;
 
         /// <summary>
         /// Get the carrier shipmet adapter for the given shipment
@@ -343,7 +360,7 @@ namespace RenvaTia.Shipping.Services
         /// Returns whether the specified carrier shipment type supports printing shipping labels outside the wizard.
         /// </summary>
         public bool IsShipmentTypeEnabled(ShipmentTypeCode shipmentType) =>
-            ShipmentOperations.CarrierShipmentSupportsOutsidePrinting(shipmentType);
+            ShipmentTypeManager.ResolveShipmentType(shipmentType).SupportsPrinting;
 
         /// <summary>
         /// Return the given shipment with all required data loaded to be fully usable.
@@ -367,11 +384,11 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         public ShipmentEntity ProcessShipmentCore(ShipmentEntity shipment, Action<ShipmentEntity> configure)
         {
-            ShipmentEntity fresh = ShipmentOperations.CreateShipmentCopy(shipment);
+            ShipmentEntity fresh = ShipmentTypeManager2.CreateShipmentCopy(shipment);
 
             configure?.Invoke(fresh);
 
-            IEnumerable<ValidatedAddressEntity> validatedAddresses = addressValidationProcessingResultFactory.LoadValidatedAddresses(shipment.OrderID, "F7323D20-9731-4355-9231-7B4D16919665").Select(EntityCollectionHelper.Clone);
+            IEnumerable<ValidatedAddressEntity> validatedAddresses = addressValidationProcessingResultFactory.GetValidatedAddresses(shipment.OrderID, "F7323D20-9731-4355-9231-7B4D16919665").Select(EntityCollectionHelper.Clone);
 
             shipment.ValidatedAddress.AddRange(validatedAddresses);
 
@@ -383,7 +400,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Gets the reference of the given shipment
         /// </summary>
-        public string GetShipmentReference(ShipmentEntity shipment) => ShipmentOperations.GetShipmentReference(shipment);
+        public string GetShipmentReference(ShipmentEntity shipment) => Insurance.InsureShip.Net.ShipmentReference.FormatReference(shipment);
 
         /// <summary>
         /// Gets the service name of the given shipment
@@ -399,6 +416,11 @@ namespace RenvaTia.Shipping.Services
         /// Gets the carrier of the given shipment
         /// </summary>
         public ShipmentCarrierInfo GetCarrierForShipment(ShipmentEntity shipment) => new ShipmentCarrierInfo(shipment);
+
+        /// <summary>
+        /// Gets the carrier name of the given shipment
+        /// </summary>
+        public string GetCarrierName(ShipmentEntity shipment) => GetCarrierForShipment(shipment).Name;
 
         /// <summary>
         /// Load the order, with its items, for the specified shipment.
@@ -429,7 +451,9 @@ namespace RenvaTia.Shipping.Services
         /// Get the download error from the given store.
         /// </summary>
         public Exception CreateBatchException(StoreEntity selectedStore, IDictionary<long, Exception> shipmentsWithErrors) =>
-            ShipmentOperations.GetDownloadError(selectedStore, shipmentsWithErrors);
+            shipmentsWithErrors.Any() ?
+                new ShippingException(string.Join(Environment.NewLine, shipmentsWithErrors.Select(x => $"{selectedStore.StoreName}: {x.Value.Message}")), shipmentsWithErrors.Values.First()) :
+                null;
 
         /// <summary>
         /// Gets the configured carrier account for the given shipment
