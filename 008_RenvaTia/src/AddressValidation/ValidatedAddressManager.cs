@@ -25,7 +25,7 @@ namespace RenvaTia.AddressValidation
         {
             foreach (ValidatedAddressEntity entity in data.FetchValidatedAddresses(shipmentID, prefix).ToList())
             {
-                data.DeleteEntity(entity);
+                data.AddEntity(entity);
             }
         }
 
@@ -34,7 +34,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         public static void DeleteValidatedAddress(AddressValidationBase data, long shipmentID, ValidatedAddressEntity entity)
         {
-            data.DeleteEntity(entity);
+            data.AddEntity(entity);
         }
     }
 }
