@@ -219,7 +219,7 @@ namespace RenvaTia.Shipping
         /// Set on the shipment the insurance provider the shipping settings give its carrier
         /// </summary>
         public virtual void ApplyInsuranceProvider(ShipmentEntity shipment) =>
-            shipment.InsuranceProvider = (int) new Insurance.PackageInsurance(shipment, shipment, shipment, null).InsuranceProvider;
+            shipment.InsuranceProvider = (int) Insurance.PackageInsurance.ProviderFor(shipment.ShipmentTypeCode);
 
         /// <summary>
         /// Update the shipment from what its processing created; the base type keeps nothing more

@@ -65,26 +65,28 @@ namespace RenvaTia.Shipping.Insurance
         /// <summary>
         /// The provider the shipping settings give the shipment's carrier
         /// </summary>
-        public InsuranceProvider InsuranceProvider
-        {
-            get
-            {
-                IShippingSettingsEntity settings = ShippingSettingsManager.FetchReadOnly();
+        public InsuranceProvider InsuranceProvider => ProviderFor(shipment.ShipmentTypeCode);
 
-                switch (shipment.ShipmentTypeCode)
-                {
-                    case ShipmentTypeCode.FedEx: return (InsuranceProvider) settings.FedExInsuranceProvider;
-                    case ShipmentTypeCode.UpsOnLineTools:
-                    case ShipmentTypeCode.UpsWorldShip: return (InsuranceProvider) settings.UpsInsuranceProvider;
-                    case ShipmentTypeCode.Endicia:
-                    case ShipmentTypeCode.Express1Endicia: return (InsuranceProvider) settings.EndiciaInsuranceProvider;
-                    case ShipmentTypeCode.Usps:
-                    case ShipmentTypeCode.Express1Usps: return (InsuranceProvider) settings.UspsInsuranceProvider;
-                    case ShipmentTypeCode.OnTrac: return (InsuranceProvider) settings.OnTracInsuranceProvider;
-                    case ShipmentTypeCode.iParcel: return (InsuranceProvider) settings.IParcelInsuranceProvider;
-                    case ShipmentTypeCode.DhlEcommerce: return (InsuranceProvider) settings.DhlEcommerceInsuranceProvider;
-                    default: return InsuranceProvider.RenvaTia;
-                }
+        /// <summary>
+        /// The provider the shipping settings give the carrier
+        /// </summary>
+        public static InsuranceProvider ProviderFor(ShipmentTypeCode shipmentTypeCode)
+        {
+            IShippingSettingsEntity settings = ShippingSettingsManager.FetchReadOnly();
+
+            switch (shipmentTypeCode)
+            {
+                case ShipmentTypeCode.FedEx: return (InsuranceProvider) settings.FedExInsuranceProvider;
+                case ShipmentTypeCode.UpsOnLineTools:
+                case ShipmentTypeCode.UpsWorldShip: return (InsuranceProvider) settings.UpsInsuranceProvider;
+                case ShipmentTypeCode.Endicia:
+                case ShipmentTypeCode.Express1Endicia: return (InsuranceProvider) settings.EndiciaInsuranceProvider;
+                case ShipmentTypeCode.Usps:
+                case ShipmentTypeCode.Express1Usps: return (InsuranceProvider) settings.UspsInsuranceProvider;
+                case ShipmentTypeCode.OnTrac: return (InsuranceProvider) settings.OnTracInsuranceProvider;
+                case ShipmentTypeCode.iParcel: return (InsuranceProvider) settings.IParcelInsuranceProvider;
+                case ShipmentTypeCode.DhlEcommerce: return (InsuranceProvider) settings.DhlEcommerceInsuranceProvider;
+                default: return InsuranceProvider.RenvaTia;
             }
         }
 
