@@ -61,12 +61,6 @@ namespace Selteza.Shared.Utility
         }
 
         /// <summary>
-        /// The number a service code's text holds; an error result when it is not a number
-        /// </summary>
-        public static Result2<int> ParseDescription(string value) =>
-            int.TryParse(value, out int number) ? Result2<int>.FromSuccess(number) : Result2<int>.FromError(new FormatException(value + " is not a number"));
-
-        /// <summary>
         /// The object the xml text serializes; an error result when it can't be read as one
         /// </summary>
         public static Result2<T> Deserialize<T>(string xml)

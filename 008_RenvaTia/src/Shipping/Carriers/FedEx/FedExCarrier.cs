@@ -699,7 +699,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public override string ParseServiceName(string serviceDescription)
         {
-            Result2<int> result = ConnectionRunner.ParseDescription(serviceDescription);
+            Result2<int> result = CoreHelpers.ParseIntResult(serviceDescription);
             return result.Match(GetServiceTypeDescription, ex => "Your");
         }
 

@@ -453,7 +453,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         public override string ParseServiceName(string serviceTypeCode)
         {
-            return ConnectionRunner.ParseDescription(serviceTypeCode).Match(GetServiceDescriptionFromCode, ex => "");
+            return CoreHelpers.ParseIntResult(serviceTypeCode).Match(GetServiceDescriptionFromCode, ex => "");
         }
 
         /// <summary>
