@@ -129,10 +129,7 @@ namespace RenvaTia.AddressValidation
                 return;
             }
 
-            foreach (ValidatedAddressEntity stored in ValidatedAddressManager.Load(adapter, shipmentID, addressSuffix))
-            {
-                adapter.DeleteEntity(stored);
-            }
+            ValidatedAddressManager.Delete(new AddressValidationRepository(adapter), shipmentID, addressSuffix);
 
             foreach (ValidatedAddressEntity entity in state[shipmentID][addressSuffix])
             {
