@@ -117,8 +117,10 @@ namespace RenvaTia.Shipping.Insurance
         {
             ShipmentType2 service = ShipmentTypeManager.CreateForShipment(shipment);
 
+            List<CarrierServiceOption> packages = service.GetPackageAdapters(shipment).ToList();
+
             return Enumerable.Range(0, service.GetPackageCount(shipment))
-                .Select(index => service.GetPackageAdapters(shipment).ElementAt(index).InsuranceChoice)
+                .Select(index => packages[index].InsuranceChoice)
                 .Where(insuranceInfo => insuranceInfo.Insured && insuranceInfo.InsuranceProvider == InsuranceProvider.RenvaTia && insuranceInfo.InsuranceValue > 0)
                 .Select(insuranceInfo => insuranceInfo.InsuranceValue)
                 .DefaultIfEmpty(0).Sum();
@@ -145,8 +147,9 @@ namespace RenvaTia.Shipping.Insurance
                 return;
             }
 
+            List<CarrierServiceOption> packages = service.GetPackageAdapters(shipment).ToList();
             List<IInsuranceSettings> insuredPackages = Enumerable.Range(0, service.GetPackageCount(shipment))
-                .Select(index => service.GetPackageAdapters(shipment).ElementAt(index).InsuranceChoice)
+                .Select(index => packages[index].InsuranceChoice)
                 .Where(x => x.Insured)
                 .ToList();
 
