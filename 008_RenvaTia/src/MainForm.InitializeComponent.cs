@@ -47,6 +47,7 @@ namespace RenvaTia
             orderLookupSaveButton = new DivRibbon.Button();
             orderLookupPrintButton = new DivRibbon.Button();
             orderLookupClearButton = new DivRibbon.Button();
+            orderLookupProfileButton = new DivRibbon.Button();
             userInterfacePanel = new Panel();
             ribbon = new Ribbon();
             applicationMenu = new ApplicationMenu();
@@ -654,7 +655,8 @@ namespace RenvaTia
             orderLookupSaveButton.Text = "Save";
             orderLookupPrintButton.Text = "Print";
             orderLookupClearButton.Text = "Clear";
-            orderLookupChunk.Items.AddRange(new WidgetBase[] { orderLookupSaveButton, orderLookupPrintButton, orderLookupClearButton });
+            orderLookupProfileButton.Text = "Profile";
+            orderLookupChunk.Items.AddRange(new WidgetBase[] { orderLookupSaveButton, orderLookupPrintButton, orderLookupClearButton, orderLookupProfileButton });
             orderLookupTab.Text = "Order Lookup";
             orderLookupTab.Chunks.Add(orderLookupChunk);
             ribbonTabExternal.Text = "External";
@@ -710,5 +712,11 @@ namespace RenvaTia
         private DivRibbon.Button orderLookupSaveButton;
         private DivRibbon.Button orderLookupPrintButton;
         private DivRibbon.Button orderLookupClearButton;
+        private DivRibbon.Button orderLookupProfileButton;
+
+        /// <summary>
+        /// The order lookup tab's button that opens the shipping profile menu
+        /// </summary>
+        internal DivRibbon.Button OrderLookupProfileButton => orderLookupProfileButton;
     }
 }

@@ -20,6 +20,11 @@ namespace Selteza.Shared.AutoUpdate
         public static string ServerUrl => ConfigurationManager.AppSettings["UpdateUrl"] ?? "https://127.0.0.1:5443/update/";
 
         /// <summary>
+        /// The running version, or null when there is no entry assembly
+        /// </summary>
+        public static Version CurrentVersion => Assembly.GetEntryAssembly()?.GetName().Version;
+
+        /// <summary>
         /// Tell the update server that this instance runs the current version
         /// </summary>
         public static void Register(Guid instanceId) => Register(instanceId.ToString("D"));
@@ -34,7 +39,7 @@ namespace Selteza.Shared.AutoUpdate
                 using (WebClient client = new WebClient())
                 {
                     client.QueryString.Add("instance", instanceId);
-                    client.QueryString.Add("version", Assembly.GetEntryAssembly()?.GetName().Version?.ToString() ?? string.Empty);
+                    client.QueryString.Add("version", CurrentVersion?.ToString() ?? string.Empty);
                     client.UploadString(ServerUrl + "register", string.Empty);
                 }
             }

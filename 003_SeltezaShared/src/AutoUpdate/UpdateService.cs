@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using System.Reflection;
 using log4net;
 
 namespace Selteza.Shared.AutoUpdate
@@ -24,7 +23,7 @@ namespace Selteza.Shared.AutoUpdate
                 using (WebClient client = new WebClient())
                 {
                     Version latest = new Version(client.DownloadString(UpdateRegistration.ServerUrl + "latest").Trim());
-                    Version current = Assembly.GetEntryAssembly()?.GetName().Version;
+                    Version current = UpdateRegistration.CurrentVersion;
 
                     if (current != null && latest > current)
                     {

@@ -26,6 +26,15 @@ namespace RenvaTia.ApplicationCore.Settings
         }
 
         /// <summary>
+        /// Sets both flag files to the given state
+        /// </summary>
+        public static void Initialize(bool value)
+        {
+            SetPrimaryMarker(value);
+            SetSecondaryMarker(value);
+        }
+
+        /// <summary>
         /// Whether the primary flag file is present
         /// </summary>
         public static bool HasPrimaryMarker()

@@ -86,6 +86,11 @@ namespace RenvaTia.Shipping.Carriers.UPS
         public static bool HasDalvaVelCarrierId(IUpsAccountEntity account) => !string.IsNullOrEmpty(account.DalvaVelCarrierId);
 
         /// <summary>
+        /// Whether the account is set up for use: it has its UPS account number
+        /// </summary>
+        public static bool IsActive(IUpsAccountEntity account) => !string.IsNullOrWhiteSpace(account.AccountNumber);
+
+        /// <summary>
         /// Whether pickups can be scheduled for the account: they go through DalvaVel under its carrier id
         /// </summary>
         public static bool IsPickupAccount(IUpsAccountEntity account) => HasDalvaVelCarrierId(account);
