@@ -42,6 +42,7 @@ using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Shipping.Carriers.Postal.Endicia;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
+using RenvaTia.Shipping.Profiles;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Shipping.ShipSense;
 using RenvaTia.Shipping.ShipSense.Population;
@@ -380,6 +381,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<PostalCarrierService>().AsImplementedInterfaces();
             builder.RegisterType<ShipmentSettingsService>().AsImplementedInterfaces().SingleInstance();
             builder.RegisterType<ShipmentAddressValidationAdapter>().AsImplementedInterfaces().SingleInstance();
+            builder.RegisterType<ProfileMenuBinder>().AsImplementedInterfaces();
         }
 
         /// <summary>
