@@ -258,21 +258,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The WorldShipStatus property of the entity UpsShipment.</summary>
-		public virtual string WorldShipStatus
+		public virtual int WorldShipStatus
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.WorldShipStatus, true); } set { SetValue((int)UpsShipmentFieldIndex.WorldShipStatus, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.WorldShipStatus, true); } set { SetValue((int)UpsShipmentFieldIndex.WorldShipStatus, value); }
 		}
 
 		/// <summary>The PublishedCharges property of the entity UpsShipment.</summary>
-		public virtual string PublishedCharges
+		public virtual decimal PublishedCharges
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.PublishedCharges, true); } set { SetValue((int)UpsShipmentFieldIndex.PublishedCharges, value); }
+			get { return (decimal)GetValue((int)UpsShipmentFieldIndex.PublishedCharges, true); } set { SetValue((int)UpsShipmentFieldIndex.PublishedCharges, value); }
 		}
 
 		/// <summary>The NegotiatedRate property of the entity UpsShipment.</summary>
-		public virtual string NegotiatedRate
+		public virtual bool NegotiatedRate
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.NegotiatedRate, true); } set { SetValue((int)UpsShipmentFieldIndex.NegotiatedRate, value); }
+			get { return (bool)GetValue((int)UpsShipmentFieldIndex.NegotiatedRate, true); } set { SetValue((int)UpsShipmentFieldIndex.NegotiatedRate, value); }
 		}
 
 		/// <summary>The ReturnService property of the entity UpsShipment.</summary>
@@ -294,9 +294,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The UspsTrackingNumber property of the entity UpsShipment.</summary>
-		public virtual int UspsTrackingNumber
+		public virtual string UspsTrackingNumber
 		{
-			get { return (int)GetValue((int)UpsShipmentFieldIndex.UspsTrackingNumber, true); } set { SetValue((int)UpsShipmentFieldIndex.UspsTrackingNumber, value); }
+			get { return (string)GetValue((int)UpsShipmentFieldIndex.UspsTrackingNumber, true); } set { SetValue((int)UpsShipmentFieldIndex.UspsTrackingNumber, value); }
 		}
 
 		/// <summary>The Endorsement property of the entity UpsShipment.</summary>

@@ -35,13 +35,13 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string CommercialInvoiceFreight {get;}
         string CommercialInvoiceInsurance {get;}
         string CommercialInvoiceOther {get;}
-        string WorldShipStatus {get;}
-        string PublishedCharges {get;}
-        string NegotiatedRate {get;}
+        int WorldShipStatus {get;}
+        decimal PublishedCharges {get;}
+        bool NegotiatedRate {get;}
         int ReturnService {get;}
         string ReturnUndeliverableEmail {get;}
         string ReturnContents {get;}
-        int UspsTrackingNumber {get;}
+        string UspsTrackingNumber {get;}
         string Endorsement {get;}
         string Subclassification {get;}
         string PaperlessAdditionalDocumentation {get;}

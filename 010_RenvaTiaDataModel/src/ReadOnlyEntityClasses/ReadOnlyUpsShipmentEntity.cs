@@ -100,13 +100,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string CommercialInvoiceFreight { get; }
 		public string CommercialInvoiceInsurance { get; }
 		public string CommercialInvoiceOther { get; }
-		public string WorldShipStatus { get; }
-		public string PublishedCharges { get; }
-		public string NegotiatedRate { get; }
+		public int WorldShipStatus { get; }
+		public decimal PublishedCharges { get; }
+		public bool NegotiatedRate { get; }
 		public int ReturnService { get; }
 		public string ReturnUndeliverableEmail { get; }
 		public string ReturnContents { get; }
-		public int UspsTrackingNumber { get; }
+		public string UspsTrackingNumber { get; }
 		public string Endorsement { get; }
 		public string Subclassification { get; }
 		public string PaperlessAdditionalDocumentation { get; }

@@ -36,7 +36,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager
         /// <summary>
         /// Gets the country for the given shipment
         /// </summary>
-        public ServiceManagerBase GetCountryForShipment(ShipmentEntity shipment)
+        public override ServiceManagerBase GetCountryForShipment(ShipmentEntity shipment)
         {
             ServiceManagerBase country = upsCountries.FirstOrDefault(c => c.CountryCode == ShipmentPersonExtensions.FormatOriginPerson(shipment));
 

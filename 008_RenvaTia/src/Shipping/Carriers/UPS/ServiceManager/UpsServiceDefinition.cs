@@ -155,6 +155,11 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager
         }
 
         /// <summary>
+        /// The program's UPS service type of the service
+        /// </summary>
+        public UpsServiceType GetRenvaTiaServiceType() => UpsServiceType;
+
+        /// <summary>
         /// Returns the ToString of the UpsServiceType
         /// </summary>
         public override string ToString()

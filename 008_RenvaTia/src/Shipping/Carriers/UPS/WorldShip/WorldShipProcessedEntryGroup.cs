@@ -1,3 +1,4 @@
+using Selteza.Shared;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using System.Collections.Generic;
@@ -58,7 +59,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
                         .ThenBy(x => x.WorldShipProcessedID)
                         .ToList();
 
-                    MethodConditions.EnsureArgumentIsNotNull(_orderedWorldShipProcessedEntries, "_orderedWorldShipProcessedEntries");
+                    ArgumentChecker.EnsureNotNull(_orderedWorldShipProcessedEntries, "_orderedWorldShipProcessedEntries");
 
                     _sorted = true;
                 }

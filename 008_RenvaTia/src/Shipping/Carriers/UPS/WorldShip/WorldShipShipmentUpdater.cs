@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
     public class WorldShipShipmentUpdater
     {
         private readonly ShipmentService serviceGatewayFactory;
-        private readonly Func<ShipmentEntity, CarrierSetFactory> createGatewayAction;
+        private readonly UpsServieableFactoryBase serviceManagerFactory;
         private readonly ILog log;
         private readonly Dictionary<string, UpsPackagingType> worldShipPackagingTypeMap;
 
@@ -29,10 +29,10 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
         /// </summary>
         public WorldShipShipmentUpdater(Func<Type, ILog> createLogAction,
             ShipmentService serviceGatewayFactory,
-            Func<ShipmentEntity, CarrierSetFactory> createGatewayAction)
+            UpsServieableFactoryBase serviceManagerFactory)
         {
             this.serviceGatewayFactory = serviceGatewayFactory;
-            this.createGatewayAction = createGatewayAction;
+            this.serviceManagerFactory = serviceManagerFactory;
             log = createLogAction(typeof(WorldShipShipmentUpdater));
 
             worldShipPackagingTypeMap = LoadWorldShipPackagingTypeMap();
@@ -168,13 +168,13 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
             {
                 string service = TrimString(model.ServiceType).ToUpperInvariant();
 
-                ShipmentCarrierInfo serviceManager = createGatewayAction(ups.Shipment).Create(ups.Shipment);
+                ServiceManagerBase serviceManager = serviceManagerFactory.GetCountryForShipment(ups.Shipment);
 
                 ServiceLookupResult serviceType = null;
 
                 try
                 {
-                    serviceType = serviceManager.GetUpsServiceFromCarrierSpecificServicetype(ups.Shipment.ShipmentTypeCode, service,
+                    serviceType = serviceManager.FindWorldShipService(ups.Shipment.ShipmentTypeCode, service,
                         ShipmentPersonExtensions.FormatShipPerson(ups.Shipment));
                 }
                 catch (UpsException)
@@ -223,7 +223,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
             ups.UspsTrackingNumber = upsTrackingNumber;
             package.TrackingNumber = trackingNumber;
             shipment.TrackingNumber = leadTrackingNumber;
-            shipment.TrackingStatus = TrackingState.NeverQueried;
+            shipment.TrackingStatus = TrackingStatus.Pending;
         }
 
         /// <summary>

@@ -23,6 +23,8 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         private const string Mexico = "MX";
         private const string International = "INTERNATIONAL";
 
+        public override string CountryCode => UnitedStates;
+
         public string DisplayName
         {
             get
@@ -61,7 +63,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
             return service;
         }
 
-        public RenvaTia.Shipping.Carriers.UPS.ServiceManager.ServiceLookupResult FindWorldShipService(ShipmentTypeCode shipmentTypeCode, string description, string countryCode)
+        public override RenvaTia.Shipping.Carriers.UPS.ServiceManager.ServiceLookupResult FindWorldShipService(ShipmentTypeCode shipmentTypeCode, string description, string countryCode)
         {
             System.Linq.Expressions.Expression<System.Func<RenvaTia.Shipping.Carriers.UPS.ServiceManager.UpsServiceDefinition, bool>> exactMatch;
             System.Linq.Expressions.Expression<System.Func<RenvaTia.Shipping.Carriers.UPS.ServiceManager.UpsServiceDefinition, bool>> fallbackMatch;
@@ -263,9 +265,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         {
             var services = new System.Collections.Generic.List<RenvaTia.Shipping.Carriers.UPS.ServiceManager.UpsServiceDefinition>();
             int key = 18;
-            var context = new Selteza.Shared.Business.EntityValidationContext();
-            context.ig(countryCode);
-            var supportsPostal = RenvaTia.Shipping.Carriers.Postal.PostalCarrierSupport.h(context);
+            var supportsPostal = Selteza.Shared.Business.Geography.CountryCatalog.IsCountryGroup(countryCode);
 
             using (var scope = RenvaTia.ApplicationCore.ApplicationContainer.BeginScope())
             {

@@ -45,6 +45,11 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         }
 
         /// <summary>
+        /// The origin country code whose services these are
+        /// </summary>
+        public override string CountryCode => GetLookupKey();
+
+        /// <summary>
         /// Communication id for the country
         /// </summary>
         public string GetLookupKey()
@@ -57,7 +62,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         /// </summary>
         public List<UpsServiceDefinition> GetServicesForShipment(ShipmentEntity shipment)
         {
-            return services.Where(x => x.DestinationCountryCode == shipment.OriginalCountryCode() || x.DestinationCountryCode == "").ToList();
+            return services.Where(x => x.DestinationCountryCode == shipment.FormatShipPerson() || x.DestinationCountryCode == "").ToList();
         }
 
         /// <summary>
@@ -83,7 +88,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         /// <summary>
         /// Gets service codes from the worldship description code
         /// </summary>
-        public ServiceLookupResult FindWorldShipDescriptionService(ShipmentTypeCode shipmentTypeCode, string worldShipDescription, string destinationCountryCode)
+        public override ServiceLookupResult FindWorldShipService(ShipmentTypeCode shipmentTypeCode, string worldShipDescription, string destinationCountryCode)
         {
             UpsServiceDefinition code = services.SingleOrDefault(x => x.WorldShipDescription == worldShipDescription && x.DestinationCountryCode == destinationCountryCode);
             if (code == null)

@@ -66,6 +66,11 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         }
 
         /// <summary>
+        /// The origin country code whose services these are
+        /// </summary>
+        public override string CountryCode => CanadaCountryCode;
+
+        /// <summary>
         /// The display name of this service collection
         /// </summary>
         public string DisplayName => Encrypted._();
@@ -81,7 +86,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         /// </summary>
         public List<UpsServiceDefinition> GetServicesForShipment(ShipmentEntity shipment)
         {
-            var services = AvailableServices(shipment.ShipCountryCodeNormalized()).ToList();
+            var services = AvailableServices(shipment.FormatShipPerson()).ToList();
 
             if (services.Any())
             {
@@ -123,7 +128,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         /// <summary>
         /// Returns the service code based on the destination country and service description
         /// </summary>
-        public ServiceLookupResult GetServiceByWorldShipDescription(ShipmentTypeCode shipmentTypeCode, string serviceDescription, string shipCountryCode)
+        public override ServiceLookupResult FindWorldShipService(ShipmentTypeCode shipmentTypeCode, string serviceDescription, string shipCountryCode)
         {
             UpsServiceDefinition service =
                 availableServiceCodes.FirstOrDefault(
