@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityClasses;
+
 namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager
 {
     /// <summary>
@@ -9,6 +12,11 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager
         /// The origin country code whose services these are
         /// </summary>
         public abstract string CountryCode { get; }
+
+        /// <summary>
+        /// The services offered for the shipment's destination country
+        /// </summary>
+        public abstract List<UpsServiceDefinition> GetServices(ShipmentEntity shipment);
 
         /// <summary>
         /// The service that WorldShip names by the given description, for the destination country

@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
             }
         }
 
-        public System.Collections.Generic.List<RenvaTia.Shipping.Carriers.UPS.ServiceManager.UpsServiceDefinition> GetServicesForShipment(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment)
+        public override System.Collections.Generic.List<RenvaTia.Shipping.Carriers.UPS.ServiceManager.UpsServiceDefinition> GetServices(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment)
         {
             return this.GetServicesForCountry(RenvaTia.Shipping.ShipmentPersonExtensions.FormatShipPerson(shipment), (ShipmentTypeCode)shipment.ShipmentType);
         }

@@ -60,7 +60,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         /// <summary>
         /// Get services that are used for the selected country
         /// </summary>
-        public List<UpsServiceDefinition> GetServicesForShipment(ShipmentEntity shipment)
+        public override List<UpsServiceDefinition> GetServices(ShipmentEntity shipment)
         {
             return services.Where(x => x.DestinationCountryCode == shipment.FormatShipPerson() || x.DestinationCountryCode == "").ToList();
         }

@@ -84,7 +84,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.ServiceManager.Countries
         /// <summary>
         /// Return the allowed services based on destination country
         /// </summary>
-        public List<UpsServiceDefinition> GetServicesForShipment(ShipmentEntity shipment)
+        public override List<UpsServiceDefinition> GetServices(ShipmentEntity shipment)
         {
             var services = AvailableServices(shipment.FormatShipPerson()).ToList();
 
