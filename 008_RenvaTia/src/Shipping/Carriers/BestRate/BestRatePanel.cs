@@ -52,13 +52,13 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         {
             CreateComponents();
             ConfigureRateControl();
-            addOnsSection.Visible = false;
+            sectionLabelOptions.Visible = false;
         }
 
         /// <summary>
         /// Configure the RateControl used to display rate quotes
         /// </summary>
-        public override void ConfigureRateControl()
+        private void ConfigureRateControl()
         {
             RateControl.ShowAllRates = false;
             RateControl.ShowAccountLinks = true;
@@ -81,9 +81,9 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// </summary>
         public override void LoadShipments(IEnumerable<ShipmentEntity> shipments, bool enableEditing, bool expectingAdditions)
         {
-            SuspendPersonalLetterChangedEvents();
-            SuspendContentWeightEvents();
-            RemovePersonalLetterChangedHandler(OnPersonalLetterChanged);
+            SuspendRateCriteriaChangeEvent();
+            SuspendShipSenseFieldChangeEvent();
+            RecipientDestinationChanged -= OnPersonalLetterChanged;
 
             originAddress.EntryChanged -= OnFieldChanged;
 
@@ -91,7 +91,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
 
             entityGridTable.WeightSource = null;
 
-            AddPersonalLetterChangedHandler(OnPersonalLetterChanged);
+            RecipientDestinationChanged += OnPersonalLetterChanged;
             originAddress.EntryChanged += OnFieldChanged;
 
             LoadBestRateData();
@@ -99,8 +99,8 @@ namespace RenvaTia.Shipping.Carriers.BestRate
 
             entityGridTable.WeightSource = weightControl;
 
-            ResumePersonalLetterChangedEvents();
-            ResumeContentWeightEvents();
+            ResumeRateCriteriaChangeEvent();
+            ResumeShipSenseFieldChangeEvent();
         }
 
         /// <summary>
@@ -128,8 +128,8 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// </summary>
         public override void SaveToShipments()
         {
-            SuspendPersonalLetterChangedEvents();
-            SuspendContentWeightEvents();
+            SuspendRateCriteriaChangeEvent();
+            SuspendShipSenseFieldChangeEvent();
 
             base.SaveToShipments();
             originAddress.ApplyOriginChanges();
@@ -143,14 +143,14 @@ namespace RenvaTia.Shipping.Carriers.BestRate
                 BindingHelper.ReadMultiValue(serviceLevelComboBox, x => shipment.BestRate.ServiceLevel = (int) x);
             }
 
-            ResumePersonalLetterChangedEvents();
-            ResumeContentWeightEvents();
+            ResumeRateCriteriaChangeEvent();
+            ResumeShipSenseFieldChangeEvent();
         }
 
         /// <summary>
         /// Updates the weight control from the loaded shipments
         /// </summary>
-        public override void UpdateWeights()
+        public void UpdateWeights()
         {
             entityGridTable.WeightSource = null;
 
@@ -197,7 +197,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         public override void LoadInsuranceChoices()
         {
             insuranceChoiceControl.LoadShipments(LoadedShipments.Select(x =>
-                ShipmentTypeManager.CreateForShipment(x).GetParcelDetail(x, 0).Insurance));
+                ShipmentTypeManager.CreateForShipment(x).GetParcelDetail(x, 0).GetInsuranceProvider()));
         }
 
         /// <summary>
@@ -221,13 +221,13 @@ namespace RenvaTia.Shipping.Carriers.BestRate
                 return;
             }
 
-            UpdateDisplayedService();
+            RaiseShipmentTypeSelected();
         }
 
         /// <summary>
         /// The selected rate has changed
         /// </summary>
-        public override void HandleRateChanged(object sender, RateEventArgs e)
+        public void HandleRateChanged(object sender, RateEventArgs e)
         {
             if (e.GetRate() != currentRates)
             {
@@ -297,51 +297,51 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             labelServiceLevel = new Label();
             serviceLevelComboBox = new ShipmentTypeComboBox();
             insuranceChoiceControl = new InsuranceControl2();
-            ((System.ComponentModel.ISupportInitialize)(providerRatesSection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(providerRatesSection.ContentPanel)).BeginInit();
-            providerRatesSection.ContentPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(providerSelectionSection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(providerSelectionSection.ContentPanel)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(providerControlSection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(providerControlSection.ContentPanel)).BeginInit();
-            providerControlSection.ContentPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(sectionRecipient)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionRecipient.ContentPanel)).BeginInit();
+            sectionRecipient.ContentPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(sectionReturns)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionReturns.ContentPanel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionShipment)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionShipment.ContentPanel)).BeginInit();
+            sectionShipment.ContentPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(sectionAdvanced)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(sectionAdvanced.ContentPanel)).BeginInit();
             sectionAdvanced.ContentPanel.SuspendLayout();
             SuspendLayout();
             // 
-            // providerRatesSection
+            // sectionRecipient
             // 
-            providerRatesSection.Location = new System.Drawing.Point(3, 34);
-            providerRatesSection.Size = new Size(441, 24);
+            sectionRecipient.Location = new System.Drawing.Point(3, 34);
+            sectionRecipient.Size = new Size(441, 24);
             // 
-            // ratesSection
+            // recipientControl
             // 
-            ratesSection.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            ratesSection.Size = new System.Drawing.Size(431, 330);
+            recipientControl.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            recipientControl.Size = new System.Drawing.Size(431, 330);
             // 
-            // providerSelectionSection
+            // sectionReturns
             // 
-            providerSelectionSection.Location = new System.Drawing.Point(3, 321);
-            providerSelectionSection.Size = new Size(441, 24);
+            sectionReturns.Location = new System.Drawing.Point(3, 321);
+            sectionReturns.Size = new Size(441, 24);
             // 
-            // addOnsSection
+            // sectionLabelOptions
             // 
-            addOnsSection.Size = new Size(441, 24);
+            sectionLabelOptions.Size = new Size(441, 24);
             // 
-            // providerControlSection.ContentPanel
+            // sectionShipment.ContentPanel
             // 
-            providerControlSection.ContentPanel.Controls.Add(insuranceChoiceControl);
-            providerControlSection.ContentPanel.Controls.Add(serviceLevelComboBox);
-            providerControlSection.ContentPanel.Controls.Add(labelServiceLevel);
-            providerControlSection.ContentPanel.Controls.Add(weightControl);
-            providerControlSection.ContentPanel.Controls.Add(labelWeight);
-            providerControlSection.ContentPanel.Controls.Add(labelShipDate);
-            providerControlSection.ContentPanel.Controls.Add(entityGridTable);
-            providerControlSection.ContentPanel.Controls.Add(labelTitle);
-            providerControlSection.ContentPanel.Controls.Add(dateTimePickerShipDate);
-            providerControlSection.Location = new System.Drawing.Point(3, 63);
-            providerControlSection.Size = new Size(441, 253);
+            sectionShipment.ContentPanel.Controls.Add(insuranceChoiceControl);
+            sectionShipment.ContentPanel.Controls.Add(serviceLevelComboBox);
+            sectionShipment.ContentPanel.Controls.Add(labelServiceLevel);
+            sectionShipment.ContentPanel.Controls.Add(weightControl);
+            sectionShipment.ContentPanel.Controls.Add(labelWeight);
+            sectionShipment.ContentPanel.Controls.Add(labelShipDate);
+            sectionShipment.ContentPanel.Controls.Add(entityGridTable);
+            sectionShipment.ContentPanel.Controls.Add(labelTitle);
+            sectionShipment.ContentPanel.Controls.Add(dateTimePickerShipDate);
+            sectionShipment.Location = new System.Drawing.Point(3, 63);
+            sectionShipment.Size = new Size(441, 253);
             // 
             // sectionAdvanced
             // 
@@ -403,7 +403,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             weightControl.Weight = 0.0D;
             weightControl.WeightChanged += OnChange;
             weightControl.WeightChanged += OnFieldChanged;
-            weightControl.ShowUpDownButtons = true;
+            weightControl.ShowButton = true;
             // 
             // labelWeight
             // 
@@ -477,22 +477,22 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             Controls.Add(sectionAdvanced);
             Name = "BestRateShipmentControl";
             Size = new System.Drawing.Size(447, 445);
-            Controls.SetChildIndex(providerSelectionSection, zero);
-            Controls.SetChildIndex(providerControlSection, zero);
-            Controls.SetChildIndex(providerRatesSection, zero);
+            Controls.SetChildIndex(sectionReturns, zero);
+            Controls.SetChildIndex(sectionShipment, zero);
+            Controls.SetChildIndex(sectionRecipient, zero);
             Controls.SetChildIndex(sectionAdvanced, zero);
-            ((System.ComponentModel.ISupportInitialize)(providerRatesSection.ContentPanel)).EndInit();
-            providerRatesSection.ContentPanel.ResumeLayout(false);
-            providerRatesSection.ContentPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(providerRatesSection)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(providerSelectionSection.ContentPanel)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(providerSelectionSection)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(addOnsSection.ContentPanel)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(addOnsSection)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(providerControlSection.ContentPanel)).EndInit();
-            providerControlSection.ContentPanel.ResumeLayout(false);
-            providerControlSection.ContentPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(providerControlSection)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionRecipient.ContentPanel)).EndInit();
+            sectionRecipient.ContentPanel.ResumeLayout(false);
+            sectionRecipient.ContentPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(sectionRecipient)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionReturns.ContentPanel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionReturns)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionLabelOptions.ContentPanel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionLabelOptions)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(sectionShipment.ContentPanel)).EndInit();
+            sectionShipment.ContentPanel.ResumeLayout(false);
+            sectionShipment.ContentPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(sectionShipment)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(sectionAdvanced.ContentPanel)).EndInit();
             sectionAdvanced.ContentPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(sectionAdvanced)).EndInit();
