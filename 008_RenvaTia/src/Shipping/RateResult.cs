@@ -60,16 +60,6 @@ namespace RenvaTia.Shipping
         public double TotalWeight { get; set; }
 
         /// <summary>
-        /// The insurance settings (as the package editors read them)
-        /// </summary>
-        public IInsuranceSettings Insurance => insuranceProvider;
-
-        /// <summary>
-        /// The insurance settings (as the licence request reads them)
-        /// </summary>
-        public IInsuranceSettings GetInsuranceChoice() => insuranceProvider;
-
-        /// <summary>
         /// The shipment
         /// </summary>
         public ShipmentEntity GetShipment()

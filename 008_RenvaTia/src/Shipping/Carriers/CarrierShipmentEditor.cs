@@ -66,7 +66,7 @@ namespace RenvaTia.Shipping.Carriers
         {
             IEnumerable<IInsuranceSettings> choices = LoadedShipments.Where(s => s.ShipmentType != (int) ShipmentTypeCode.Mixed)
                 .Where(s => ShipmentTypeManager2.IsDomestic((ShipmentTypeCode) s.ShipmentType))
-                .SelectMany(s => Enumerable.Range(0, ShipmentTypeManager.CreateForShipment(s).GetParcelCount(s)).Select(i => ShipmentTypeManager.CreateForShipment(s).GetParcelDetail(s, i).GetInsuranceChoice()));
+                .SelectMany(s => Enumerable.Range(0, ShipmentTypeManager.CreateForShipment(s).GetParcelCount(s)).Select(i => ShipmentTypeManager.CreateForShipment(s).GetParcelDetail(s, i).GetInsuranceProvider()));
 
             insuranceControl.LoadShipments(choices);
         }

@@ -192,7 +192,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
             else
             {
                 hadExcludedInsurance = Enumerable.Range(0, shippingManager.GetPackageCount(shipment))
-                    .Select(packageIndex => shippingManager.GetParcelDetail(shipment, packageIndex).GetInsuranceChoice())
+                    .Select(packageIndex => shippingManager.GetParcelDetail(shipment, packageIndex).GetInsuranceProvider())
                     .Any(choice => choice.Insured && choice.InsuranceProvider == InsuranceProvider.Carrier && choice.InsuranceValue > 0);
             }
 
@@ -306,7 +306,7 @@ namespace RenvaTia.ApplicationCore.Licensing.TangoRequests
             int packageCount = shippingManager.GetPackageCount(shipment);
 
             return Enumerable.Range(0, packageCount)
-                .Select(packageIndex => shippingManager.GetParcelDetail(shipment, packageIndex).GetInsuranceChoice())
+                .Select(packageIndex => shippingManager.GetParcelDetail(shipment, packageIndex).GetInsuranceProvider())
                 .Where(choice => choice.Insured && choice.InsuranceProvider == InsuranceProvider.RenvaTia && choice.InsuranceValue > 0)
                 .ToList();
         }

@@ -370,7 +370,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             IEnumerable<IInsuranceSettings> choices =
                 grid.SelectedElements.OfType<GridRow>().Select(row => row.Tag).OfType<List<FedExPackageEntity>>().SelectMany(packages => packages).Select(package =>
-                    shipmentType.GetParcelDetail(package.FedExShipment.Shipment, package.FedExShipment.Packages.IndexOf(package)).Insurance);
+                    shipmentType.GetParcelDetail(package.FedExShipment.Shipment, package.FedExShipment.Packages.IndexOf(package)).GetInsuranceProvider());
 
             insuranceControl.LoadShipments(choices);
 

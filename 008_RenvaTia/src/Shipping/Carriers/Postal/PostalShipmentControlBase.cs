@@ -95,7 +95,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// </summary>
         public override void LoadInsuranceChoices()
         {
-            insuranceControl.LoadShipments(LoadedShipments.Select(s => ShipmentTypeManager.CreateForShipment(s).GetParcelDetail(s, 0).GetInsuranceChoice()));
+            insuranceControl.LoadShipments(LoadedShipments.Select(s => ShipmentTypeManager.CreateForShipment(s).GetParcelDetail(s, 0).GetInsuranceProvider()));
         }
 
         /// <summary>

@@ -291,7 +291,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
 
                     foreach (IParcelPackageEntity package in packages)
                     {
-                        insuranceChoices.Add(shipmentType.GetParcelDetail(package.IParcelShipment.Shipment, package.IParcelShipment.Packages.IndexOf(package)).Insurance);
+                        insuranceChoices.Add(shipmentType.GetParcelDetail(package.IParcelShipment.Shipment, package.IParcelShipment.Packages.IndexOf(package)).GetInsuranceProvider());
                     }
                 }
             }
