@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.Custom;
@@ -21,25 +20,5 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             base(shipmentType, accountRepository, EnumDescriptions.GetDescription(shipmentType.ShipmentTypeCode), bestRateStrategy)
         {
         }
-
-        /// <summary>
-        /// Gets the state of the carrier's part of the shipment
-        /// </summary>
-        protected abstract EntityState GetEntityState(ShipmentEntity shipment);
-
-        /// <summary>
-        /// Gets the packages of the carrier's part of the shipment
-        /// </summary>
-        protected abstract IList<TPackage> GetPackages(ShipmentEntity shipment);
-
-        /// <summary>
-        /// Gets the id of the package
-        /// </summary>
-        protected abstract long GetPackageId(TPackage package);
-
-        /// <summary>
-        /// Sets the id of the package
-        /// </summary>
-        protected abstract void SetPackageId(TPackage package, long packageId);
     }
 }

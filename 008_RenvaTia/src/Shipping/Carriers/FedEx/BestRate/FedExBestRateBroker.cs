@@ -117,7 +117,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         /// <summary>
         /// Gets the state of the fields of the FedEx shipment.
         /// </summary>
-        protected override EntityState GetEntityState(ShipmentEntity shipment)
+        protected EntityState GetEntityState(ShipmentEntity shipment)
         {
             return shipment.FedEx.Fields.State;
         }
@@ -125,7 +125,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         /// <summary>
         /// Gets the packages of the FedEx shipment
         /// </summary>
-        protected override IList<FedExPackageEntity> GetPackages(ShipmentEntity shipment)
+        protected IList<FedExPackageEntity> GetPackages(ShipmentEntity shipment)
         {
             return shipment.FedEx.Packages;
         }
@@ -133,7 +133,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         /// <summary>
         /// Gets the id of the package
         /// </summary>
-        protected override long GetPackageId(FedExPackageEntity package)
+        protected long GetPackageId(FedExPackageEntity package)
         {
             return package.FedExPackageID;
         }
@@ -141,7 +141,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.BestRate
         /// <summary>
         /// Sets the id of the package
         /// </summary>
-        protected override void SetPackageId(FedExPackageEntity package, long packageId)
+        protected void SetPackageId(FedExPackageEntity package, long packageId)
         {
             package.FedExPackageID = packageId;
         }

@@ -168,7 +168,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Gets the state of the upsShipment
         /// </summary>
-        protected override SD.LLBLGen.Pro.ORMSupportClasses.EntityState GetEntityState(ShipmentEntity shipment)
+        protected SD.LLBLGen.Pro.ORMSupportClasses.EntityState GetEntityState(ShipmentEntity shipment)
         {
             return shipment.Ups.Fields.State;
         }
@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Gets the packages of the shipment
         /// </summary>
-        protected override IList<UpsPackageEntity> GetPackages(ShipmentEntity shipment)
+        protected IList<UpsPackageEntity> GetPackages(ShipmentEntity shipment)
         {
             return shipment.Ups.Packages;
         }
@@ -184,7 +184,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Gets the primary key of the package
         /// </summary>
-        protected override long GetPackageId(UpsPackageEntity package)
+        protected long GetPackageId(UpsPackageEntity package)
         {
             return package.UpsPackageID;
         }
@@ -192,7 +192,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
         /// <summary>
         /// Sets the primary key of the package
         /// </summary>
-        protected override void SetPackageId(UpsPackageEntity package, long value)
+        protected void SetPackageId(UpsPackageEntity package, long value)
         {
             package.UpsPackageID = value;
         }

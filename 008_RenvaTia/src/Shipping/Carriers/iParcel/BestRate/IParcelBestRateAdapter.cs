@@ -77,25 +77,25 @@ namespace RenvaTia.Shipping.Carriers.iParcel.BestRate
 		/// <summary>
 		/// Gets the state of the shipment entity
 		/// </summary>
-		protected override EntityState GetEntityState(ShipmentEntity shipmentEntity) => 
+		protected EntityState GetEntityState(ShipmentEntity shipmentEntity) => 
 			shipmentEntity.IParcel.Fields.State;
 
 		/// <summary>
 		/// Gets the packages off the shipment entity
 		/// </summary>
-		protected override IList<IParcelPackageEntity> GetPackages(ShipmentEntity shipmentEntity) => 
+		protected IList<IParcelPackageEntity> GetPackages(ShipmentEntity shipmentEntity) => 
 			shipmentEntity.IParcel.Packages;
 
 		/// <summary>
 		/// Gets the ID of the package entity
 		/// </summary>
-		protected override long GetPackageId(IParcelPackageEntity packageEntity) => 
+		protected long GetPackageId(IParcelPackageEntity packageEntity) => 
 			packageEntity.IParcelPackageID;
 
 		/// <summary>
 		/// Sets the ID of the package entity
 		/// </summary>
-		protected override void SetPackageId(IParcelPackageEntity packageEntity, long value) => 
+		protected void SetPackageId(IParcelPackageEntity packageEntity, long value) => 
 			packageEntity.IParcelPackageID = value;
 
 		/// <summary>
