@@ -345,7 +345,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             // 
             // sectionAdvanced
             // 
-            sectionAdvanced.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            sectionAdvanced.Dock = DockStyle.Top;
             sectionAdvanced.Collapsed = true;
             sectionAdvanced.ContentPanel.Controls.Add(originAddress);
             sectionAdvanced.ExpandedHeight = 431;
