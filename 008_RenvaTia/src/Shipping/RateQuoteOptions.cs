@@ -42,5 +42,7 @@ namespace RenvaTia.Shipping
         /// The shipment type the summary was rated as; none unless a carrier sets it
         /// </summary>
         public ShipmentTypeCode? GetShipmentType() => shipmentType;
+
+        public void SetShipmentType(ShipmentTypeCode? value) => shipmentType = value;
     }
 }

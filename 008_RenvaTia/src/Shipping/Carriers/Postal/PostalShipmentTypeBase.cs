@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         {
             List<PostalCategory> types = new List<PostalCategory> { PostalCategory.None };
 
-            if (!CountryCatalog.IsCountryGroup(countryCode) || !PostalCarrierSupport.GetDomesticServiceTypes().Contains(service) || IsLetter(packaging))
+            if (!CountryCatalog.IsCountryGroup(countryCode) || !PostalCarrierSupport.GetDomesticServiceTypes().Contains(service))
             {
                 return types;
             }

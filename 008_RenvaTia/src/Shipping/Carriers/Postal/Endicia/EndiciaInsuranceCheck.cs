@@ -13,10 +13,5 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public static bool IsInsuranceActive() =>
             ShippingSettingsManager.Fetch().EndiciaInsuranceProvider == (int) InsuranceProvider.Carrier;
-
-        /// <summary>
-        /// Endicia's insurance is the chosen provider
-        /// </summary>
-        public static bool IsEnabled => IsInsuranceActive();
     }
 }

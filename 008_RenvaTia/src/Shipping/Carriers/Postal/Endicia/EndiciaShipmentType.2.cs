@@ -324,21 +324,21 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Gets an object with account information that gets stored in the log
         /// </summary>
-        public override CarrierRequest CreateGetRatesRequest(ShipmentEntity shipment)
+        public override RateQuoteOptions GetTangoSettingsForShipment(ShipmentEntity shipment)
         {
             // Get the account
             IEndiciaAccountEntity account = AccountStore.GetAccountById(shipment.Postal.Endicia.EndiciaAccountID);
 
             // Create the request
-            CarrierRequest request = base.CreateGetRatesRequest(shipment);
-            request.AccountNumber = account == null ? "" : account.AccountNumber;
+            RateQuoteOptions request = base.GetTangoSettingsForShipment(shipment);
+            request.SetServiceName(account == null ? "" : account.AccountNumber);
 
             // Express1 shipments that came from an Endicia account are logged as Endicia
             if (shipment.ShipmentType == (int) ShipmentTypeCode.Express1Endicia)
             {
                 if (shipment.Postal.Endicia.OriginalEndiciaAccountID != null)
                 {
-                    request.ShipmentType = ShipmentTypeCode.Endicia;
+                    request.SetShipmentType(ShipmentTypeCode.Endicia);
                 }
             }
 
@@ -448,7 +448,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Provides the carrier change processor for the shipment type
         /// </summary>
-        public override ICarrierToCarrierShipmentChangeProcessor GetCarrierChangeProcessor()
+        public override ShipmentEditor CreateShipmentEditor()
         {
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
@@ -457,10 +457,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
                 if (sbrLevel != EditionCheckResult.Allowed)
                 {
-                    return base.GetCarrierChangeProcessor();
+                    return base.CreateShipmentEditor();
                 }
 
-                return new EndiciaCarrierChangeProcessor();
+                return new Carriers.Endicia.ScanBasedReturnEditor();
             }
         }
 
@@ -546,29 +546,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         }
 
         /// <summary>
-        /// Gets available rate transformers for the shipment.
-        /// </summary>
-        public override IEnumerable<IRateTransformer> GetRateTransformers(ShipmentEntity shipment, int index = 0)
-        {
-            if (shipment.Postal?.Endicia == null)
-            {
-                ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
-            }
-
-            return new List<IRateTransformer> { new EndiciaRateTransformer(shipment, shipment.Postal.Endicia) };
-        }
-
-        /// <summary>
         /// Tracks the shipment
         /// </summary>
         public override DetailSection GetTracker(ShipmentEntity shipment) =>
-            new EndiciaShippingService().GetTrackingInfo(shipment);
+            CreateProcessor().GetTrackingInfo(shipment);
 
         /// <summary>
         /// Creates the class used to track shipments and process accounts.
         /// </summary>
-        protected virtual IEndiciaIntegrationManager CreateProcessor() =>
-            new EndiciaIntegrationManager();
+        protected virtual IEndiciaApiClient CreateProcessor() =>
+            new EndiciaShippingService();
 
         /// <summary>
         /// Process all accounts in parallel and wait for them to finish

@@ -650,7 +650,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private static void ApplyInsurance(ShipmentEntity shipment, PostageRatesRequest request)
         {
-            if (shipment.Insurance && shipment.ShipmentType == (int) ShipmentTypeCode.Endicia && EndiciaInsuranceCheck.IsEnabled && shipment.InsuranceProvider == (int) InsuranceProvider.Carrier)
+            if (shipment.Insurance && shipment.ShipmentType == (int) ShipmentTypeCode.Endicia && EndiciaInsuranceCheck.IsInsuranceActive() && shipment.InsuranceProvider == (int) InsuranceProvider.Carrier)
             {
                 request.Services = request.Services ?? new SpecialServices();
                 request.Services.InsuredMail = "ENDICIA";
@@ -812,7 +812,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         private static void ApplyInsurance(ShipmentEntity shipment, PostageRateRequest request)
         {
-            if (shipment.Insurance && shipment.ShipmentType == (int) ShipmentTypeCode.Endicia && EndiciaInsuranceCheck.IsEnabled && shipment.InsuranceProvider == (int) InsuranceProvider.Carrier)
+            if (shipment.Insurance && shipment.ShipmentType == (int) ShipmentTypeCode.Endicia && EndiciaInsuranceCheck.IsInsuranceActive() && shipment.InsuranceProvider == (int) InsuranceProvider.Carrier)
             {
                 request.Services.InsuredMail = "ENDICIA";
                 request.InsuredValue = shipment.Postal.InsuranceValue.ToString("0.00");
@@ -1147,6 +1147,18 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         }
 
         /// <summary>
+        /// Purge the sign-up pass phrase the account was first called with, once the account has its own
+        /// </summary>
+        public void PurgeCertificate(EndiciaAccountEntity account)
+        {
+            if (!string.IsNullOrEmpty(account.ApiUserPassword) && !string.IsNullOrEmpty(account.ApiInitialPassword))
+            {
+                account.ApiInitialPassword = string.Empty;
+                accountRepository.AddAccount(account);
+            }
+        }
+
+        /// <summary>
         /// Throw an exception if the given LabelServer is not pointed at a recognized URL
         /// </summary>
         private void ValidateLabelServerConnection(EwsLabelService service, int shipmentTypeCode)
@@ -1450,7 +1462,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         {
             if (shipment.InsuranceProvider == (int) InsuranceProvider.Carrier)
             {
-                if (shipment.ShipmentType == (int) ShipmentTypeCode.Endicia && EndiciaInsuranceCheck.IsEnabled)
+                if (shipment.ShipmentType == (int) ShipmentTypeCode.Endicia && EndiciaInsuranceCheck.IsInsuranceActive())
                 {
                     if (shipment.Insurance)
                     {
