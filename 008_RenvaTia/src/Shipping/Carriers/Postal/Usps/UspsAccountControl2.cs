@@ -116,7 +116,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                 log.InfoFormat("", uspsAccount.Username);
 
                 UspsApiClient client = new UspsApiClient(ApplicationContainer.GetContainer(), (UspsResellerType)uspsAccount.UspsReseller);
-                client.ChangePlanForAccount(uspsAccount, new PromotionOptionA().GetLabel());
+                client.UpdateCredentials(uspsAccount, new PromotionOptionA().GetLabel());
             }
             catch (UspsApiException ex)
             {

@@ -4,6 +4,7 @@ using Selteza.Shared.UI;
 using log4net;
 using System;
 using System.Windows.Forms;
+using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 using RenvaTia.UI.Controls;
@@ -105,11 +106,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         {
             Cursor.Current = Cursors.WaitCursor;
             string resellerType = UspsAccountRepository.GetResellerLabel((UspsResellerType) account.UspsReseller);
-            UspsAccountSaver accountContract = PostalCarrierSupport.CreateAccountSaver((UspsResellerType) account.UspsReseller);
+            UspsApiClient2 accountContract = new UspsApiClient(ApplicationContainer.GetContainer(), (UspsResellerType) account.UspsReseller);
 
             try
             {
-                accountContract.ChangePlanPaypal(account);
+                account.ContractType = (int) accountContract.BuildAccountRequest(account);
                 webTools.PurchasePostage(addValue.Amount);
 
                 string message = string.Format("The {0} account has been changed and the new balance will be available shortly.", resellerType);

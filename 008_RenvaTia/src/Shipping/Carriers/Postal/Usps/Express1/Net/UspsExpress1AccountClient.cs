@@ -895,7 +895,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
 
             uspsRate.PrintLayout = "Normal4X6LH_PLACEHOLDER";
 
-            UspsAccountSaver shipmentType = (UspsAccountSaver) ShipmentTypeManager.CreateForShipment(shipment);
+            PostalShipmentTypeBase shipmentType = (PostalShipmentTypeBase) ShipmentTypeManager.CreateForShipment(shipment);
             List<AddOnV6> addonsToApply = CreateAddons(shipmentType, shipment);
 
             if (addonsToApply.Count > 0)
@@ -921,7 +921,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
         /// <summary>
         /// Create addons for the given shipment
         /// </summary>
-        private static List<AddOnV6> CreateAddons(UspsAccountSaver shipmentType, ShipmentEntity shipment)
+        private static List<AddOnV6> CreateAddons(PostalShipmentTypeBase shipmentType, ShipmentEntity shipment)
         {
             PostalServiceType serviceType = (PostalServiceType) shipment.Postal.Service;
             PostalPackagingType packagingType = (PostalPackagingType) shipment.Postal.PackagingType;
@@ -953,7 +953,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
                 }
             }
             // add delivery confirmation for international shipments where available
-            else if (shipmentType.IsDeliveryConfirmationAvailable(shipment.ShipCountryCode, serviceType, packagingType))
+            else if (shipmentType.IsDeliveryConfirmationIncluded(shipment.ShipCountryCode, serviceType, packagingType))
             {
                 services.Add(new AddOnV6 {AddOnType = AddOnTypeV6.USPSDeliveryConfirmation});
             }
