@@ -309,9 +309,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		public virtual IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates)
+			=> FetchDataReader(fieldsToFetch, filter, readerBehavior, maxNumberOfItemsToReturn, sortClauses, allowDuplicates, null, 0, 0);
+
+		/// <summary>As above, grouped by the given fields (and their HAVING filter); with a page size, page pageNumber (from 1) of that many rows.</summary>
+		public virtual IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates, IGroupByCollection groupByClause, int pageNumber, int pageSize)
 		{
 			QueryContext context = new QueryContext();
-			string sql = SelectSql(fieldsToFetch, filter, sortClauses, maxNumberOfItemsToReturn, context);
+			string sql = SelectSql(fieldsToFetch, filter, sortClauses, maxNumberOfItemsToReturn, context, null, groupByClause, pageNumber, pageSize);
 			// as LLBLGen does, no DISTINCT when a sort field is not among the fetched fields (the database would refuse it)
 			bool sortsOnFetched = sortClauses == null || sortClauses.All(c => Persisted(fieldsToFetch).Any(f => QueryContext.Column(f) == QueryContext.Column(c.FieldToSortCore)));
 			if (!allowDuplicates && sortsOnFetched && !sql.StartsWith("SELECT DISTINCT ", StringComparison.Ordinal)) sql = "SELECT DISTINCT " + sql.Substring("SELECT ".Length);
@@ -391,7 +395,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return Convert.ChangeType(value, t, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
-		string SelectSql(IEntityFields2 fields, IRelationPredicateBucket bucket, ISortExpression sort, int maxItems, QueryContext context, IPredicateExpression extra = null)
+		string SelectSql(IEntityFields2 fields, IRelationPredicateBucket bucket, ISortExpression sort, int maxItems, QueryContext context, IPredicateExpression extra = null, IGroupByCollection groupBy = null, int pageNumber = 0, int pageSize = 0)
 		{
 			string table = EntityNames.Plain(fields[0].ContainingObjectName);
 			RelationCollection relations = bucket?.Relations as RelationCollection;
@@ -403,8 +407,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if (bucket != null && bucket.PredicateExpression.Count > 0) where.Add(bucket.PredicateExpression.ToQueryText(context));
 			if (extra != null && extra.Count > 0) where.Add(extra.ToQueryText(context));
 			if (where.Count > 0) sql.Append(" WHERE ").Append(string.Join(" AND ", where));
+			if (groupBy != null && groupBy.Count > 0) sql.Append(" GROUP BY ").Append(string.Join(", ", groupBy.Select(QueryContext.Column)));
+			if (groupBy?.HavingClause != null && groupBy.HavingClause.Count > 0) sql.Append(" HAVING ").Append(groupBy.HavingClause.ToQueryText(context));
 			if (sort is SortExpression se) sql.Append(se.ToQueryText());
-			if (maxItems > 0) sql.Append(" LIMIT ").Append(maxItems);
+			if (pageSize > 0) sql.Append(" LIMIT ").Append(pageSize).Append(" OFFSET ").Append(Math.Max(0, pageNumber - 1) * pageSize);
+			else if (maxItems > 0) sql.Append(" LIMIT ").Append(maxItems);
 			return sql.ToString();
 		}
 

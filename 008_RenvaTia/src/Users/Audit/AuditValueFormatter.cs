@@ -70,15 +70,15 @@ namespace RenvaTia.Users.Audit
             enumTypes[117] = typeof(UpsPayorType);
             enumTypes[121] = typeof(PaymentStatus2);
             enumTypes[122] = typeof(FulfillmentStatus);
-            enumTypes[123] = typeof(FedExApiServiceType);
+            enumTypes[123] = typeof(FedExServiceType);
             enumTypes[124] = typeof(FedExReturnType);
             enumTypes[125] = typeof(WeightUnitOfMeasure);
-            enumTypes[126] = typeof(FedExEmailOption);
+            enumTypes[126] = typeof(FedExNotificationType);
             enumTypes[127] = typeof(IParcelServiceLevel);
             enumTypes[128] = typeof(ShippingProgram);
             enumTypes[ReservedCodes.UnmappedCode] = null;
             enumTypes[130] = typeof(DhlExpressServiceType);
-            enumTypes[131] = typeof(SharedCarrierServiceType);
+            enumTypes[131] = typeof(AsendiaService);
             enumTypes[132] = typeof(AmazonServiceType);
             enumTypes[133] = typeof(DhlEcommerceServiceType);
         }

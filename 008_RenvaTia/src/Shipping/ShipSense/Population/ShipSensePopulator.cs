@@ -283,7 +283,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
             using (DataConnection2 adapter = new DataConnection2())
             {
                 using (IDataReader dataReader = adapter.FetchDataReader(fields,
-                    bucket, CommandBehavior.SequentialAccess, 1, sortExpression, groupBy, false, 1, 1))
+                    bucket, CommandBehavior.SequentialAccess, 1, sortExpression, false, groupBy, 1, 1))
                 {
                     while (dataReader.Read())
                     {

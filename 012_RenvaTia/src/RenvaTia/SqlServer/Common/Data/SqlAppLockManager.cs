@@ -33,5 +33,11 @@ namespace RenvaTia.SqlServer.Common.Data
             Release(connection, name);
             return false;
         }
+
+        /// <summary>
+        /// Creates an empty table of the given name, when it is not there (a marker other computers see)
+        /// </summary>
+        public static void CreateTable(DbConnection connection, string name) =>
+            DbCommandHelper.ExecuteNonQuery(connection, "CREATE TABLE IF NOT EXISTS \"" + name.Replace("\"", "\"\"") + "\" ()");
     }
 }
