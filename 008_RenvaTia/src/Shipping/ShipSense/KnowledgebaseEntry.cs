@@ -19,6 +19,17 @@ namespace RenvaTia.Shipping.ShipSense
         public IEnumerable<KnowledgebasePackage> Packages => packages;
 
         /// <summary>
+        /// The learned customs items
+        /// </summary>
+        public IEnumerable<ShipmentCustomsItemEntity> CustomsItems => customsItems;
+
+        /// <summary>
+        /// An entry of packages and customs items learned before (as the knowledge base stores them)
+        /// </summary>
+        public static KnowledgebaseEntry Restore(IEnumerable<KnowledgebasePackage> learnedPackages, IEnumerable<ShipmentCustomsItemEntity> learnedCustomsItems) =>
+            new KnowledgebaseEntry { packages = learnedPackages.ToList(), customsItems = learnedCustomsItems.ToList() };
+
+        /// <summary>
         /// Learn the packages and customs items of a shipment
         /// </summary>
         public void ApplyFrom(IEnumerable<CarrierServiceOption> shipmentPackages, IEnumerable<ShipmentCustomsItemEntity> shipmentCustomsItems)

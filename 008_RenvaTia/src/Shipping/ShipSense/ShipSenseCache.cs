@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.ShipSense
     /// <summary>
     /// Knowledge base for ShipSense
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.InstancePerLifetimeScope)]
+    [ComponentRegistration(ComponentLifetime.InstancePerLifetimeScope, RegisterAs = ComponentLifetime.Self)]
     public class ShipSenseCache : ShipSenseBase
     {
         private readonly bool enabled;

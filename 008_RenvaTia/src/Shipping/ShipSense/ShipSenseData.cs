@@ -8,7 +8,7 @@ namespace RenvaTia.Shipping.ShipSense
     /// <summary>
     /// Holds the shipments and knowledgebase entries used by ShipSense
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Singleton)]
+    [ComponentRegistration(ComponentLifetime.Singleton, RegisterAs = ComponentLifetime.Self)]
     public class ShipSenseData : ShipSenseBase
     {
         /// <summary>

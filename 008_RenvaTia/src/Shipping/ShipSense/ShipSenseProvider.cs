@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.ShipSense
     /// <summary>
     /// ShipSense service that does not learn or apply any knowledge
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.SingleInstance)]
+    [ComponentRegistration(ComponentLifetime.SingleInstance, RegisterAs = ComponentLifetime.Self)]
     public class ShipSenseProvider : IShipSenseService
     {
         private readonly IHashSummarizer hasher;

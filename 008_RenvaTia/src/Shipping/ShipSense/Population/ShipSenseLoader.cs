@@ -207,7 +207,8 @@ namespace RenvaTia.Shipping.ShipSense.Population
 
                 while (shipment != null && !progressReporter.IsCancelRequested())
                 {
-                    ShipmentTypeHelper.UpdateShipSenseTable(shipment);
+                    OrderTotalCalculator.EnsureShipmentOrderLoaded(shipment);
+                    OrderTotalCalculator.UpdateShipSenseHashKey(shipment.Order);
 
                     databaseHandler.SetShipment(shipment);
 

@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
     /// <summary>
     /// Utility class for shipsense population version updating for all database access
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.InstancePerLifetimeScope)]
+    [ComponentRegistration(ComponentLifetime.InstancePerLifetimeScope, RegisterAs = ComponentLifetime.Self)]
     public class ShipSensePopulator : IShipSensePopulator, IDisposable
     {
         #region Fields

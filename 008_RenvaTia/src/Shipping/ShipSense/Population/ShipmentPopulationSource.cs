@@ -7,7 +7,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
     /// <summary>
     /// No-op implementation of the ShipSense populator
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.SingleInstance)]
+    [ComponentRegistration(ComponentLifetime.SingleInstance, RegisterAs = ComponentLifetime.Self)]
     public class ShipmentPopulationSource : IShipSensePopulator, IDisposable
     {
         private readonly int processedCount;
