@@ -527,14 +527,7 @@ namespace Selteza.Shared.Business
         /// <summary>
         /// The first five digits of the postal code (the US ZIP)
         /// </summary>
-        public string PostalCode5
-        {
-            get
-            {
-                string digits = new string((PostalCode ?? "").Where(char.IsDigit).ToArray());
-                return digits.Length > 5 ? digits.Substring(0, 5) : digits;
-            }
-        }
+        public string PostalCode5 => AddressFormatter.FormatPostalCode(PostalCode);
 
         /// <summary>
         /// The four digits of the ZIP+4 extension, or empty when the postal code has none
