@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
     /// <summary>
     /// Utility class for shipsense population version updating for all database access
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.InstancePerLifetimeScope)]
+    [ComponentRegistration(ComponentLifetime.InstancePerLifetimeScope, RegisterAs = ComponentLifetime.Self)]
     public class ShipSensePopulator : IShipSensePopulator, IDisposable
     {
         #region Fields
@@ -283,7 +283,7 @@ namespace RenvaTia.Shipping.ShipSense.Population
             using (DataConnection2 adapter = new DataConnection2())
             {
                 using (IDataReader dataReader = adapter.FetchDataReader(fields,
-                    bucket, CommandBehavior.SequentialAccess, 1, sortExpression, groupBy, false, 1, 1))
+                    bucket, CommandBehavior.SequentialAccess, 1, sortExpression, false, groupBy, 1, 1))
                 {
                     while (dataReader.Read())
                     {
