@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Selteza.Shared.Utility;
+using log4net;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
@@ -63,4 +65,9 @@ public interface DalvaVelClient
     /// Recognize an address in a pasted text
     /// </summary>
     Task<RecognizedAddress> RecognizeAddress(string address);
+
+    /// <summary>
+    /// Create a manifest of the labels
+    /// </summary>
+    Task<Result2<CreateManifestResponse>> CreateManifest(List<string> dalvaVelLabelIds, ILog log);
 }

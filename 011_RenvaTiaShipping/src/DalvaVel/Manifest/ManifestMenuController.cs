@@ -306,7 +306,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
                 }
             }
 
-            PrinterService.PrintImages(null, ShippingStrings.Resolve2("", 8), manifestImages, true, true);
+            InstalledPrinters.SendJob(null, ShippingStrings.Resolve2("", 8), manifestImages, true, true);
         }
     }
 }

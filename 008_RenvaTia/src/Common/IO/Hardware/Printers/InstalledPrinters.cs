@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Drawing.Printing;
+using System.Windows.Forms;
 
 namespace RenvaTia.Common.IO.Hardware.Printers
 {
@@ -29,6 +32,49 @@ namespace RenvaTia.Common.IO.Hardware.Printers
             }
 
             return printers;
+        }
+    
+        /// <summary>
+        /// Print the images, one a page, as a job of the given name. With showPrintDialog the user picks the printer
+        /// first (false when cancelled); with fitToPage each image is scaled to fit the page's margins.
+        /// </summary>
+        public static bool SendJob(IWin32Window owner, string jobName, List<Image> images, bool showPrintDialog, bool fitToPage)
+        {
+            using (PrintDocument document = new PrintDocument { DocumentName = jobName })
+            {
+                if (showPrintDialog)
+                {
+                    using (PrintDialog dialog = new PrintDialog { Document = document, UseEXDialog = true })
+                    {
+                        if (dialog.ShowDialog(owner) != DialogResult.OK)
+                        {
+                            return false;
+                        }
+                    }
+                }
+
+                int page = 0;
+                document.PrintPage += (sender, e) =>
+                {
+                    Image image = images[page++];
+                    Rectangle margins = e.MarginBounds;
+
+                    if (fitToPage)
+                    {
+                        float scale = Math.Min((float) margins.Width / image.Width, (float) margins.Height / image.Height);
+                        e.Graphics.DrawImage(image, margins.X, margins.Y, image.Width * scale, image.Height * scale);
+                    }
+                    else
+                    {
+                        e.Graphics.DrawImage(image, margins.Location);
+                    }
+
+                    e.HasMorePages = page < images.Count;
+                };
+
+                document.Print();
+                return true;
+            }
         }
     }
 }
