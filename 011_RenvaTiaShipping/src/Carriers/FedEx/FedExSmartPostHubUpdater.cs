@@ -161,7 +161,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 {
                     account.SmartPostHub = hub;
 
-                    string suffix = $"SmartPost{ EnumDescriptions.GetDescription((SmartPostHubCode) hub)}";
+                    string suffix = $"SmartPost{ EnumDescriptions.GetDescription((FedExSmartPostHubType) hub)}";
                     if (FedExAccountCache.BuildAccountSummary(account) == account.Description)
                     {
                         List<string> descriptionParts = account.Description.Split(',').Take(2).ToList();
