@@ -46,6 +46,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	[Serializable]
+	public class ORMEntityOutOfSyncException : ORMException
+	{
+		public ORMEntityOutOfSyncException(string message) : base(message) { }
+	}
+
+	[Serializable]
 	public class ORMEntityValidationException : ORMException
 	{
 		public ORMEntityValidationException(string message, IEntityCore entity) : base(message) { EntityValidated = entity; }
