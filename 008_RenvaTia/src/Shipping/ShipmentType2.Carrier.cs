@@ -92,6 +92,11 @@ namespace RenvaTia.Shipping
         }
 
         /// <summary>
+        /// The control of this type's settings, as the type creates it (the shipping settings window shows it)
+        /// </summary>
+        public Settings.ShipmentSettingsControl GetSettingsControl(ILifetimeScope lifetimeScope) => CreateSettingsControl(lifetimeScope);
+
+        /// <summary>
         /// Create the customs panel of this type; the base type has none
         /// </summary>
         public virtual RatingPanel CreateRatingPanel() => null;

@@ -359,8 +359,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Returns whether the specified carrier shipment type supports printing shipping labels outside the wizard.
         /// </summary>
-        public bool IsShipmentTypeEnabled(ShipmentTypeCode shipmentType) =>
-            ShipmentTypeManager.ResolveShipmentType(shipmentType).SupportsPrinting;
+        public bool IsShipmentTypeEnabled(ShipmentTypeCode shipmentType) => IsShipmentTypeSupported(shipmentType);
 
         /// <summary>
         /// Return the given shipment with all required data loaded to be fully usable.

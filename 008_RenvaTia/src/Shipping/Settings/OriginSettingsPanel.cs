@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Settings
         /// <summary>
         /// Whether any type ships from an address that must be entered by hand on each shipment
         /// </summary>
-        public bool HasWarnings() => origins.Values.Any(x => Equals(x.SelectedItem, OriginType.Other));
+        public bool HasWarnings() => GetValidationErrors().Any();
 
         /// <summary>
         /// A message for each type that ships from an address that must be entered by hand on each shipment

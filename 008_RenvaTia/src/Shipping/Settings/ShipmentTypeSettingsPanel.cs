@@ -23,15 +23,17 @@ namespace RenvaTia.Shipping.Settings
         }
 
         readonly ShipmentType2 shipmentType;
+        readonly ILifetimeScope lifetimeScope;
         readonly TabControl tabControl = new TabControl { Dock = DockStyle.Fill };
         ShipmentSettingsControl settingsControl;
 
         /// <summary>
-        /// Constructor; the type's settings control needs nothing from the scope
+        /// Constructor
         /// </summary>
         public ShipmentTypeSettingsPanel(ShipmentType2 shipmentType, ILifetimeScope lifetimeScope)
         {
             this.shipmentType = shipmentType;
+            this.lifetimeScope = lifetimeScope;
             Controls.Add(tabControl);
         }
 
@@ -40,8 +42,8 @@ namespace RenvaTia.Shipping.Settings
         /// </summary>
         public void Initialize()
         {
-            settingsControl = new ShipmentSettingsControl { Dock = DockStyle.Fill };
-            settingsControl.Initialize(shipmentType.ShipmentTypeCode);
+            settingsControl = shipmentType.GetSettingsControl(lifetimeScope);
+            settingsControl.Dock = DockStyle.Fill;
 
             foreach (Page page in Enum.GetValues(typeof(Page)))
             {

@@ -679,14 +679,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         }
 
         /// <summary>
-        /// Determines if the shipment is domestic
-        /// </summary>
-        public override bool IsDomesticShipment(IShipmentEntity shipment)
-        {
-            return IsDomesticAddress(shipment);
-        }
-
-        /// <summary>
         /// Get the service description associated with the given shipment
         /// </summary>
         public override string GetServiceDescription(ShipmentEntity shipment)
