@@ -16,6 +16,16 @@ namespace RenvaTia.Shipping.Carriers.Asendia
     [ComponentRegistration2(typeof(IDalvaVelRequestBuilder), ShipmentTypeCode.Asendia)]
     public class AsendiaShipmentType : ShipmentRequestBuilder
     {
+        /// <summary>
+        /// Shown when Asendia's web site can be reached
+        /// </summary>
+        public const string AsendiaUrlMessage = "Asendia's web site (" + AsendiaApiClient.PageUrl + ") can be reached.";
+
+        /// <summary>
+        /// Shown when Asendia's web site can't be reached
+        /// </summary>
+        public const string AsendiaErrorMessage = "Asendia's web site (" + AsendiaApiClient.PageUrl + ") could not be reached. Check the internet connection.";
+
         private readonly CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity> accountRepository;
         private readonly IDalvaVelRequestFactory requestFactory;
         private readonly ShipmentAdapterFactory shipmentTypeManager;
