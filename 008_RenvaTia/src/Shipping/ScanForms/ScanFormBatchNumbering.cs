@@ -60,7 +60,7 @@ namespace RenvaTia.Shipping.ScanForms
         private static List<PackageResource> GetScanFormPrintoutEntities(ScanFormSummary scanForm)
         {
             List<PackageResource> printOutputs = printOutputs = ImageStore.GetResources(scanForm.ScanFormId);
-            if (printOutputs == null || printOutputs.IsCountZero())
+            if (printOutputs == null || printOutputs.IsEmpty())
             {
                 throw new ShippingException("No printed output is associated with the generated Cost Center/SCAN form: " + scanForm.ScanFormId);
             }
