@@ -1,5 +1,6 @@
 using System;
 using Autofac;
+using Selteza.Shared.Business;
 using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data;
@@ -21,6 +22,12 @@ namespace RenvaTia.Shipping
         /// </summary>
         public static void ApplyNextDefaults(ShipmentEntity shipment) =>
             ShipmentTypeManager.CreateForShipment(shipment).ApplyNewShipmentDefaults(shipment);
+
+        /// <summary>
+        /// Fill the origin address of a shipment given to another order from the origin it names, as its new order gives it
+        /// </summary>
+        public static void InitializeOriginalOwnerData(ShipmentEntity shipment) =>
+            ShipmentTypeManager.CreateForShipment(shipment).OriginChanged(shipment, new AddressEntity(shipment, "Origin"), shipment.OriginOriginID);
 
         /// <summary>
         /// Set the carrier's defaults of the shipment type on its primary profile and save it
