@@ -1,7 +1,6 @@
 using System.Drawing;
 using Divelements.SandGrid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using RenvaTia.Data.Grid.Columns.ValueProviders;
 
 namespace RenvaTia.Data.Grid
 {
@@ -11,14 +10,14 @@ namespace RenvaTia.Data.Grid
     /// </summary>
     public class GridRowHighlighter
     {
-        readonly EntityField2 field;
+        readonly GridFieldColumn column;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public GridRowHighlighter(EntityField2 field)
         {
-            this.field = field;
+            column = new GridFieldColumn(field);
         }
 
         /// <summary>
@@ -26,9 +25,7 @@ namespace RenvaTia.Data.Grid
         /// </summary>
         public bool IsHighlighted(EntityBase2 entity)
         {
-            object value = entity == null ? null : FieldValueReader.ReadValue(entity, field);
-
-            return value != null && !string.IsNullOrEmpty(value.ToString());
+            return column.GetText(entity).Length > 0;
         }
 
         /// <summary>

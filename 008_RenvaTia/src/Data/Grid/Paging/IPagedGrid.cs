@@ -27,6 +27,11 @@ namespace RenvaTia.Data.Grid.Paging
         private GridFieldColumn detailColumn;
 
         /// <summary>
+        /// The key of the item whose rows the grid shows, as its panel gives it
+        /// </summary>
+        public GridStateProvider StateProvider { get; } = new GridStateProvider();
+
+        /// <summary>
         /// Constructor
         /// </summary>
         public IPagedGrid()
@@ -39,10 +44,8 @@ namespace RenvaTia.Data.Grid.Paging
         /// </summary>
         public void InitializeGrid()
         {
-            pager?.Close();
-            pager = null;
+            ClosePager();
             pagingSource = null;
-            Rows.Clear();
             AllowMultipleSelection = true;
             selection.Changed();
         }
@@ -107,9 +110,7 @@ namespace RenvaTia.Data.Grid.Paging
         /// </summary>
         public void Reload()
         {
-            pager?.Close();
-            pager = null;
-            Rows.Clear();
+            ClosePager();
 
             if (pagingSource != null)
             {
@@ -129,11 +130,19 @@ namespace RenvaTia.Data.Grid.Paging
         /// </summary>
         public void ShowNoResultsMessage()
         {
+            ClosePager();
+            selection.Changed();
+            Invalidate();
+        }
+
+        /// <summary>
+        /// Close the pager and drop the rows read from it
+        /// </summary>
+        private void ClosePager()
+        {
             pager?.Close();
             pager = null;
             Rows.Clear();
-            selection.Changed();
-            Invalidate();
         }
 
         /// <summary>
