@@ -96,10 +96,10 @@ namespace RenvaTia.Stores.Content.Panels
                 keys = new List<long>();
             }
 
-            grid.Clear();
-            grid.ResetPaging();
+            grid.InitializeGrid();
+            grid.ResetScrollPosition();
             grid.SetLabelSource(includeItemsCheckBox.Checked ? CreateLabelSource() : null);
-            grid.SetPagingInfo(page);
+            grid.OpenPagingSource((EntityPager2) page);
 
             return RenvaTia.Core.Common.Threading.TaskExtensions.CompletedFalseTask;
         }
