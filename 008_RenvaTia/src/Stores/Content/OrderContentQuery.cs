@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using Selteza.Shared.Collections;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Enums;
 using Selteza.Shared.Utility;
@@ -20,18 +21,13 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         public OperationResult GetContentResult(IEnumerable<long> orderIDs)
         {
-            object[] keys = orderIDs.Cast<object>().ToArray();
-            if (keys.Length == 0)
-            {
-                return OperationResult.FromError("No orders are selected.");
-            }
-
             using (DataConnection2 adapter = new DataConnection2())
             {
-                int count = OrderCollection.GetCount(adapter, new FieldCompareRangePredicate(OrderFields.OrderID, null, keys) &
-                    OrderFields.CombineSplitStatus != CombineSplitStatusType.None);
+                bool changed = orderIDs.Chunk(1000).Any(batch => OrderCollection.GetCount(adapter,
+                    new FieldCompareRangePredicate(OrderFields.OrderID, null, batch.Cast<object>().ToArray()) &
+                    OrderFields.CombineSplitStatus != CombineSplitStatusType.None) > 0);
 
-                return count > 0 ? OperationResult.Success() : OperationResult.FromError("None of the orders is combined or split.");
+                return changed ? OperationResult.Success() : OperationResult.FromError("None of the orders is combined or split.");
             }
         }
 
