@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using System.Windows.Interop;
 using Autofac;
 using Selteza.Shared.Data;
 using Selteza.Shared.IO.Hardware.Scales;
@@ -209,17 +208,15 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
 
                 CrashDialog dlg = new CrashDialog(ex, canIgnore, versionCode, crashExceptionCount);
 
-                try
+                MainForm owner = AppPaths.GetMainWindow();
+                if (owner == null || owner.IsDisposed)
                 {
-                    new WindowInteropHelper(dlg).Owner = AppPaths.GetMainWindow()?.Handle ?? IntPtr.Zero;
-                }
-                catch (ObjectDisposedException)
-                {
-                    dlg.WindowStartupLocation = System.Windows.WindowStartupLocation.CenterScreen;
+                    owner = null;
+                    dlg.StartPosition = FormStartPosition.CenterScreen;
                 }
 
                 logCreationTask = dlg.CreateLogTask;
-                isIgnore = dlg.ShowDialog().GetValueOrDefault();
+                isIgnore = dlg.ShowDialog(owner) == DialogResult.Yes;
             }
 
             if (isIgnore)
