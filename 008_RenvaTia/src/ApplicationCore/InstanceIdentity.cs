@@ -201,8 +201,11 @@ namespace RenvaTia.ApplicationCore
             log.InfoFormat("", StringUtility.FormatByteCount(process.VirtualMemorySize64));
             log.InfoFormat("", StringUtility.FormatByteCount(process.PeakWorkingSet64));
             log.InfoFormat("", StringUtility.FormatByteCount(process.PeakVirtualMemorySize64));
-            log.InfoFormat("", LsaNative.GetGuiResources(process.Handle, 1));
-            log.InfoFormat("", LsaNative.GetGuiResources(process.Handle, 0));
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                log.InfoFormat("", LsaNative.GetGuiResources(process.Handle, 1));
+                log.InfoFormat("", LsaNative.GetGuiResources(process.Handle, 0));
+            }
             log.InfoFormat("");
         }
     }
