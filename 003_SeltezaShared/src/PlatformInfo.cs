@@ -27,10 +27,11 @@ namespace Selteza.Shared
         public static bool HasNetwork() => NetworkInterface.GetIsNetworkAvailable();
 
         /// <summary>
-        /// Number of network interfaces that are up, the loopback included
+        /// Number of network interfaces that are up, the loopback included (Linux gives the loopback's state as unknown)
         /// </summary>
         public static int GetNetworkInterfaceCount() =>
-            NetworkInterface.GetAllNetworkInterfaces().Count(x => x.OperationalStatus == OperationalStatus.Up);
+            NetworkInterface.GetAllNetworkInterfaces().Count(x => x.OperationalStatus == OperationalStatus.Up ||
+                (x.NetworkInterfaceType == NetworkInterfaceType.Loopback && x.OperationalStatus == OperationalStatus.Unknown));
 
         /// <summary>
         /// Version of the data access components (System.Data of the running framework)
