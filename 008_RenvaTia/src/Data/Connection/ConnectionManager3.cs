@@ -41,7 +41,7 @@ namespace RenvaTia.Data.Connection
             }
 
             AuditEntity audit = new AuditEntity();
-            if (audit.Fields["Reason"].MaxLength != 100)
+            if (audit.Fields["ReasonDetail"].MaxLength != 100)
             {
                 throw new NotSupportedException("TEMP for debugging.  Reason length has changed from 100.");
             }
