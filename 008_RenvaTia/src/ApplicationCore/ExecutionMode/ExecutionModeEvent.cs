@@ -73,7 +73,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
             sync = SynchronizationContext.Current;
 
             // Initialize static subsystems
-            ApplicationContainer.Initialize(builder => { });
+            ApplicationContainer.Initialize(builder => { }, typeof(PlatformInfo).Assembly);
             PlatformInfo.Initialize();
             DependencyInjectionDiscoveryInformation.ConfigInformation = new DependencyInjectionConfigInformation();
             DependencyInjectionDiscoveryInformation.ConfigInformation.AddAssembly(Assembly.GetExecutingAssembly());
