@@ -206,6 +206,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
                     log.Fatal(SqlLogWriter.FormatForLog(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString()));
                 }
 
+                SplashForm.RequestClose();
                 CrashDialog dlg = new CrashDialog(ex, canIgnore, versionCode, crashExceptionCount);
 
                 MainForm owner = AppPaths.GetMainWindow();
