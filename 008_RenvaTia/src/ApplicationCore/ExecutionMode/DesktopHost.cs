@@ -112,7 +112,8 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
 
             SplashForm.Show();
 
-            Control.CheckForIllegalCrossThreadCalls = true;
+            // Mono's X11 driver reads the handles of every thread's controls from one event queue, so the check would trip on its own reads
+            Control.CheckForIllegalCrossThreadCalls = Type.GetType("Mono.Runtime") == null;
 
             Initialize();
 
