@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Win32;
+using Selteza.Shared.ComponentRegistration;
 
 namespace RenvaTia.Data.Administration.SqlServerSetup
 {
     /// <summary>
     /// What the SQL Server setup knows of the machine: the .NET Framework versions installed
     /// </summary>
+    [ComponentRegistration(ComponentLifetime.Self)]
     public class SetupContext
     {
         /// <summary>
