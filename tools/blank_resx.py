@@ -39,6 +39,7 @@ for part in PARTS:
             continue
         text = open(path, encoding='utf-8-sig', errors='replace').read().replace('string.Empty', '""')  # hidden names stay as written
         ns = re.search(r'^\s*namespace\s+([\w.]+)', text, re.M)
+        rm = (re.search(r'(\w+)\s*=\s*new\s+(?:System\.ComponentModel\.)?ComponentResourceManager', text) or re.search('(resources)', 'resources')).group(1)  # the designer's name for its resources
         m = re.search(r'new\s+(?:global::)?(?:System\.Resources\.)?ResourceManager\((?:[\w.]+\()?"([^"]*)"', text)
         if m:  # strongly typed resource class: one property per name
             base, keys = m.group(1), {}
@@ -53,8 +54,8 @@ for part in PARTS:
             cls = m.group(1).split('.')[-1]
             base = m.group(1) if '.' in m.group(1) else ns.group(1) + '.' + cls
             keys = {k: kind(t) for t, k in re.findall(
-                r'\(\s*([\w.:]+)\s*\)\s*\(?\s*resources\.GetObject\([^"]*"([^"]*)"', text) if kind(t)}
-        if not keys and not re.search(r'resources\.(GetObject|GetString|ApplyResources)\(', text):  # an empty set stops the missing-set fault
+                r'\(\s*([\w.:]+)\s*\)\s*\(?\s*' + rm + r'\.GetObject\([^"]*"([^"]*)"', text) if kind(t)}
+        if not keys and not re.search(r'(resources|' + rm + r')\.(GetObject|GetString|ApplyResources)\(', text):  # an empty set stops the missing-set fault
             continue
         resx = os.path.join(os.path.dirname(path), cls + '.resx')
         found.setdefault(base, (resx, {}))[1].update(keys)
