@@ -33,7 +33,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             try
             {
                 ConnectionManager3.Initialize();
-                if (!ConnectionManager3.GetActiveInstance().IsConfigured())
+                if (ConnectionManager3.GetActiveInstance()?.IsConfigured() != true)
                 {
                     log.Info("Has not valid Sql Session");
                     return;
