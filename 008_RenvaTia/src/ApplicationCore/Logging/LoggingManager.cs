@@ -72,6 +72,7 @@ namespace RenvaTia.ApplicationCore.Logging
             }
 
             hierarchy.Configured = true;
+            global::Common.Logging.LogManager.Adapter = new Log4NetLogAdapter();
             DeleteOldLogs(settings.DeleteOlderThanDays);
         }
 
