@@ -45,6 +45,47 @@ namespace RenvaTia.Tests.UI008
             Assert.Equal(new DateTime(2026, 1, 2), date.Value.Date);
         }
 
+        // Job: loading several shipments into a drop-down: the same value is shown, differing ones show "(Multiple Values)"
+        // and are not written back; the next load starts afresh
+        [Fact]
+        public void DropDownOverSeveralShipmentsShowsTheirCommonValueOrMultipleValues()
+        {
+            using (var form = new Form())
+            {
+                var box = new ShipmentTypeComboBox();
+                form.Controls.Add(box);
+                box.BindDataSource(new List<KeyValuePair<string, int>> { new KeyValuePair<string, int>("Print", 1), new KeyValuePair<string, int>("Mail", 2) });
+
+                using (new ControlUpdateScope())
+                {
+                    box.ApplyMultiValue(2);
+                    box.ApplyMultiValue(2);
+                }
+                Assert.False(box.MultiValued);
+                object read = null;
+                box.ReadMultiValue(value => read = value);
+                Assert.Equal(2, read);
+
+                using (new ControlUpdateScope())
+                {
+                    box.ApplyMultiValue(1);
+                    box.ApplyMultiValue(2);
+                }
+                Assert.True(box.MultiValued);
+                Assert.Equal("(Multiple Values)", box.GetPlaceholderText());
+                read = null;
+                box.ReadMultiValue(value => read = value);
+                Assert.Null(read);
+
+                using (new ControlUpdateScope())
+                {
+                    box.ApplyMultiValue(1);
+                }
+                Assert.False(box.MultiValued);
+                Assert.Equal(1, box.SelectedValue);
+            }
+        }
+
         [Fact]
         public void DropDownButtonOpensItsMenuInsteadOfClickingUnlessSplit()
         {

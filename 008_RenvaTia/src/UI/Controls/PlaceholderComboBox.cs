@@ -86,7 +86,14 @@ namespace RenvaTia.UI.Controls
                 // The delegate only needs to live for the EnumChildWindows call, since the
                 // callbacks arrive during that call.
                 NativeMethods.EnumChildWindowsCallback ddlcb = EnumDdlWindow;
-                NativeMethods.EnumChildWindows(Handle, ddlcb, ref arg);
+                try
+                {
+                    NativeMethods.EnumChildWindows(Handle, ddlcb, ref arg);
+                }
+                catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException)
+                {
+                    // no user32 (Mono's own windowing): there is no native child window to hook
+                }
             }
         }
 
