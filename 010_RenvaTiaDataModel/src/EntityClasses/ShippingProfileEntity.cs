@@ -215,6 +215,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual FedExProfileEntity FedEx { get; set; }
 		EntityInterfaces.IFedExProfileEntity EntityInterfaces.IShippingProfileEntity.FedEx => FedEx;
 
+		/// <summary>The related entity of type 'UpsProfileEntity'.</summary>
+		public virtual UpsProfileEntity Ups { get; set; }
+		EntityInterfaces.IUpsProfileEntity EntityInterfaces.IShippingProfileEntity.Ups => Ups;
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IShippingProfileEntity AsReadOnly()

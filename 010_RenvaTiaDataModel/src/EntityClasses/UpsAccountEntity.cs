@@ -189,9 +189,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CountryCode property of the entity UpsAccount.</summary>
-		public virtual int CountryCode
+		public virtual string CountryCode
 		{
-			get { return (int)GetValue((int)UpsAccountFieldIndex.CountryCode, true); } set { SetValue((int)UpsAccountFieldIndex.CountryCode, value); }
+			get { return (string)GetValue((int)UpsAccountFieldIndex.CountryCode, true); } set { SetValue((int)UpsAccountFieldIndex.CountryCode, value); }
 		}
 
 		/// <summary>The Phone property of the entity UpsAccount.</summary>

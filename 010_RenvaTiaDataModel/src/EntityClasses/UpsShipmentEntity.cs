@@ -162,21 +162,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The EmailNotifySender property of the entity UpsShipment.</summary>
-		public virtual string EmailNotifySender
+		public virtual int EmailNotifySender
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.EmailNotifySender, true); } set { SetValue((int)UpsShipmentFieldIndex.EmailNotifySender, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.EmailNotifySender, true); } set { SetValue((int)UpsShipmentFieldIndex.EmailNotifySender, value); }
 		}
 
 		/// <summary>The EmailNotifyRecipient property of the entity UpsShipment.</summary>
-		public virtual string EmailNotifyRecipient
+		public virtual int EmailNotifyRecipient
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.EmailNotifyRecipient, true); } set { SetValue((int)UpsShipmentFieldIndex.EmailNotifyRecipient, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.EmailNotifyRecipient, true); } set { SetValue((int)UpsShipmentFieldIndex.EmailNotifyRecipient, value); }
 		}
 
 		/// <summary>The EmailNotifyOther property of the entity UpsShipment.</summary>
-		public virtual string EmailNotifyOther
+		public virtual int EmailNotifyOther
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.EmailNotifyOther, true); } set { SetValue((int)UpsShipmentFieldIndex.EmailNotifyOther, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.EmailNotifyOther, true); } set { SetValue((int)UpsShipmentFieldIndex.EmailNotifyOther, value); }
 		}
 
 		/// <summary>The EmailNotifyOtherAddress property of the entity UpsShipment.</summary>
@@ -192,9 +192,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The EmailNotifySubject property of the entity UpsShipment.</summary>
-		public virtual string EmailNotifySubject
+		public virtual int EmailNotifySubject
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.EmailNotifySubject, true); } set { SetValue((int)UpsShipmentFieldIndex.EmailNotifySubject, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.EmailNotifySubject, true); } set { SetValue((int)UpsShipmentFieldIndex.EmailNotifySubject, value); }
 		}
 
 		/// <summary>The EmailNotifyMessage property of the entity UpsShipment.</summary>
@@ -204,9 +204,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomsDocumentsOnly property of the entity UpsShipment.</summary>
-		public virtual string CustomsDocumentsOnly
+		public virtual bool CustomsDocumentsOnly
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.CustomsDocumentsOnly, true); } set { SetValue((int)UpsShipmentFieldIndex.CustomsDocumentsOnly, value); }
+			get { return (bool)GetValue((int)UpsShipmentFieldIndex.CustomsDocumentsOnly, true); } set { SetValue((int)UpsShipmentFieldIndex.CustomsDocumentsOnly, value); }
 		}
 
 		/// <summary>The CustomsDescription property of the entity UpsShipment.</summary>
@@ -216,9 +216,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CommercialPaperlessInvoice property of the entity UpsShipment.</summary>
-		public virtual string CommercialPaperlessInvoice
+		public virtual bool CommercialPaperlessInvoice
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.CommercialPaperlessInvoice, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialPaperlessInvoice, value); }
+			get { return (bool)GetValue((int)UpsShipmentFieldIndex.CommercialPaperlessInvoice, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialPaperlessInvoice, value); }
 		}
 
 		/// <summary>The CommercialInvoiceTermsOfSale property of the entity UpsShipment.</summary>
@@ -228,9 +228,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CommercialInvoicePurpose property of the entity UpsShipment.</summary>
-		public virtual string CommercialInvoicePurpose
+		public virtual int CommercialInvoicePurpose
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.CommercialInvoicePurpose, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialInvoicePurpose, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.CommercialInvoicePurpose, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialInvoicePurpose, value); }
 		}
 
 		/// <summary>The CommercialInvoiceComments property of the entity UpsShipment.</summary>
@@ -240,21 +240,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CommercialInvoiceFreight property of the entity UpsShipment.</summary>
-		public virtual string CommercialInvoiceFreight
+		public virtual decimal CommercialInvoiceFreight
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.CommercialInvoiceFreight, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialInvoiceFreight, value); }
+			get { return (decimal)GetValue((int)UpsShipmentFieldIndex.CommercialInvoiceFreight, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialInvoiceFreight, value); }
 		}
 
 		/// <summary>The CommercialInvoiceInsurance property of the entity UpsShipment.</summary>
-		public virtual string CommercialInvoiceInsurance
+		public virtual decimal CommercialInvoiceInsurance
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.CommercialInvoiceInsurance, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialInvoiceInsurance, value); }
+			get { return (decimal)GetValue((int)UpsShipmentFieldIndex.CommercialInvoiceInsurance, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialInvoiceInsurance, value); }
 		}
 
 		/// <summary>The CommercialInvoiceOther property of the entity UpsShipment.</summary>
-		public virtual string CommercialInvoiceOther
+		public virtual decimal CommercialInvoiceOther
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.CommercialInvoiceOther, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialInvoiceOther, value); }
+			get { return (decimal)GetValue((int)UpsShipmentFieldIndex.CommercialInvoiceOther, true); } set { SetValue((int)UpsShipmentFieldIndex.CommercialInvoiceOther, value); }
 		}
 
 		/// <summary>The WorldShipStatus property of the entity UpsShipment.</summary>
@@ -300,21 +300,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Endorsement property of the entity UpsShipment.</summary>
-		public virtual string Endorsement
+		public virtual int Endorsement
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.Endorsement, true); } set { SetValue((int)UpsShipmentFieldIndex.Endorsement, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.Endorsement, true); } set { SetValue((int)UpsShipmentFieldIndex.Endorsement, value); }
 		}
 
 		/// <summary>The Subclassification property of the entity UpsShipment.</summary>
-		public virtual string Subclassification
+		public virtual int Subclassification
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.Subclassification, true); } set { SetValue((int)UpsShipmentFieldIndex.Subclassification, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.Subclassification, true); } set { SetValue((int)UpsShipmentFieldIndex.Subclassification, value); }
 		}
 
 		/// <summary>The PaperlessAdditionalDocumentation property of the entity UpsShipment.</summary>
-		public virtual string PaperlessAdditionalDocumentation
+		public virtual bool PaperlessAdditionalDocumentation
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.PaperlessAdditionalDocumentation, true); } set { SetValue((int)UpsShipmentFieldIndex.PaperlessAdditionalDocumentation, value); }
+			get { return (bool)GetValue((int)UpsShipmentFieldIndex.PaperlessAdditionalDocumentation, true); } set { SetValue((int)UpsShipmentFieldIndex.PaperlessAdditionalDocumentation, value); }
 		}
 
 		/// <summary>The ShipperRelease property of the entity UpsShipment.</summary>
@@ -348,9 +348,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShipmentChargeType property of the entity UpsShipment.</summary>
-		public virtual string ShipmentChargeType
+		public virtual int ShipmentChargeType
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.ShipmentChargeType, true); } set { SetValue((int)UpsShipmentFieldIndex.ShipmentChargeType, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.ShipmentChargeType, true); } set { SetValue((int)UpsShipmentFieldIndex.ShipmentChargeType, value); }
 		}
 
 		/// <summary>The ShipmentChargeAccount property of the entity UpsShipment.</summary>
@@ -378,9 +378,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RequestedLabelFormat property of the entity UpsShipment.</summary>
-		public virtual string RequestedLabelFormat
+		public virtual int RequestedLabelFormat
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.RequestedLabelFormat, true); } set { SetValue((int)UpsShipmentFieldIndex.RequestedLabelFormat, value); }
+			get { return (int)GetValue((int)UpsShipmentFieldIndex.RequestedLabelFormat, true); } set { SetValue((int)UpsShipmentFieldIndex.RequestedLabelFormat, value); }
 		}
 
 		/// <summary>The DalvaVelLabelID property of the entity UpsShipment.</summary>
@@ -396,15 +396,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CustomsRecipientTINType property of the entity UpsShipment.</summary>
-		public virtual string CustomsRecipientTINType
+		public virtual System.Nullable<int> CustomsRecipientTINType
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.CustomsRecipientTINType, true); } set { SetValue((int)UpsShipmentFieldIndex.CustomsRecipientTINType, value); }
+			get { return (System.Nullable<int>)GetValue((int)UpsShipmentFieldIndex.CustomsRecipientTINType, true); } set { SetValue((int)UpsShipmentFieldIndex.CustomsRecipientTINType, value); }
 		}
 
 		/// <summary>The DeliveredDutyPaid property of the entity UpsShipment.</summary>
-		public virtual string DeliveredDutyPaid
+		public virtual System.Nullable<bool> DeliveredDutyPaid
 		{
-			get { return (string)GetValue((int)UpsShipmentFieldIndex.DeliveredDutyPaid, true); } set { SetValue((int)UpsShipmentFieldIndex.DeliveredDutyPaid, value); }
+			get { return (System.Nullable<bool>)GetValue((int)UpsShipmentFieldIndex.DeliveredDutyPaid, true); } set { SetValue((int)UpsShipmentFieldIndex.DeliveredDutyPaid, value); }
 		}
 
 

@@ -31,6 +31,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<long> PrintOutputRuleID {get;}
         IPostalProfileEntity Postal {get;}
         IFedExProfileEntity FedEx {get;}
+        IUpsProfileEntity Ups {get;}
 
         IShippingProfileEntity AsReadOnly();
 

@@ -23,7 +23,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string City {get;}
         string StateProvCode {get;}
         string PostalCode {get;}
-        int CountryCode {get;}
+        string CountryCode {get;}
         string Phone {get;}
         string Email {get;}
         string Website {get;}

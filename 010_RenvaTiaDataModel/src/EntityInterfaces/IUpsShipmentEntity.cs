@@ -19,22 +19,22 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string PayorAccount {get;}
         string PayorPostalCode {get;}
         string PayorCountryCode {get;}
-        string EmailNotifySender {get;}
-        string EmailNotifyRecipient {get;}
-        string EmailNotifyOther {get;}
+        int EmailNotifySender {get;}
+        int EmailNotifyRecipient {get;}
+        int EmailNotifyOther {get;}
         string EmailNotifyOtherAddress {get;}
         string EmailNotifyFrom {get;}
-        string EmailNotifySubject {get;}
+        int EmailNotifySubject {get;}
         string EmailNotifyMessage {get;}
-        string CustomsDocumentsOnly {get;}
+        bool CustomsDocumentsOnly {get;}
         string CustomsDescription {get;}
-        string CommercialPaperlessInvoice {get;}
+        bool CommercialPaperlessInvoice {get;}
         int CommercialInvoiceTermsOfSale {get;}
-        string CommercialInvoicePurpose {get;}
+        int CommercialInvoicePurpose {get;}
         string CommercialInvoiceComments {get;}
-        string CommercialInvoiceFreight {get;}
-        string CommercialInvoiceInsurance {get;}
-        string CommercialInvoiceOther {get;}
+        decimal CommercialInvoiceFreight {get;}
+        decimal CommercialInvoiceInsurance {get;}
+        decimal CommercialInvoiceOther {get;}
         int WorldShipStatus {get;}
         decimal PublishedCharges {get;}
         bool NegotiatedRate {get;}
@@ -42,24 +42,24 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string ReturnUndeliverableEmail {get;}
         string ReturnContents {get;}
         string UspsTrackingNumber {get;}
-        string Endorsement {get;}
-        string Subclassification {get;}
-        string PaperlessAdditionalDocumentation {get;}
+        int Endorsement {get;}
+        int Subclassification {get;}
+        bool PaperlessAdditionalDocumentation {get;}
         bool ShipperRelease {get;}
         bool CarbonNeutral {get;}
         string CostCenter {get;}
         int IrregularIndicator {get;}
         string Cn22Number {get;}
-        string ShipmentChargeType {get;}
+        int ShipmentChargeType {get;}
         string ShipmentChargeAccount {get;}
         string ShipmentChargePostalCode {get;}
         string ShipmentChargeCountryCode {get;}
         string UspsPackageID {get;}
-        string RequestedLabelFormat {get;}
+        int RequestedLabelFormat {get;}
         string DalvaVelLabelID {get;}
         string CustomsRecipientTIN {get;}
-        string CustomsRecipientTINType {get;}
-        string DeliveredDutyPaid {get;}
+        System.Nullable<int> CustomsRecipientTINType {get;}
+        System.Nullable<bool> DeliveredDutyPaid {get;}
 
         IEnumerable<IUpsPackageEntity> Packages {get;}
         IUpsShipmentEntity AsReadOnly();

@@ -37,6 +37,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			PrintOutputRuleID = source.PrintOutputRuleID;
 			Postal = source.Postal?.AsReadOnly(objectMap);
 			FedEx = source.FedEx?.AsReadOnly(objectMap);
+			Ups = source.Ups?.AsReadOnly(objectMap);
 		}
 
 		public long ShippingProfileID { get; }
@@ -65,6 +66,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<long> PrintOutputRuleID { get; }
 		public IPostalProfileEntity Postal { get; }
 		public IFedExProfileEntity FedEx { get; }
+		public IUpsProfileEntity Ups { get; }
 
 		public IShippingProfileEntity AsReadOnly() => this;
 		public IShippingProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -60,7 +60,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string City { get; }
 		public string StateProvCode { get; }
 		public string PostalCode { get; }
-		public int CountryCode { get; }
+		public string CountryCode { get; }
 		public string Phone { get; }
 		public string Email { get; }
 		public string Website { get; }

@@ -84,22 +84,22 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string PayorAccount { get; }
 		public string PayorPostalCode { get; }
 		public string PayorCountryCode { get; }
-		public string EmailNotifySender { get; }
-		public string EmailNotifyRecipient { get; }
-		public string EmailNotifyOther { get; }
+		public int EmailNotifySender { get; }
+		public int EmailNotifyRecipient { get; }
+		public int EmailNotifyOther { get; }
 		public string EmailNotifyOtherAddress { get; }
 		public string EmailNotifyFrom { get; }
-		public string EmailNotifySubject { get; }
+		public int EmailNotifySubject { get; }
 		public string EmailNotifyMessage { get; }
-		public string CustomsDocumentsOnly { get; }
+		public bool CustomsDocumentsOnly { get; }
 		public string CustomsDescription { get; }
-		public string CommercialPaperlessInvoice { get; }
+		public bool CommercialPaperlessInvoice { get; }
 		public int CommercialInvoiceTermsOfSale { get; }
-		public string CommercialInvoicePurpose { get; }
+		public int CommercialInvoicePurpose { get; }
 		public string CommercialInvoiceComments { get; }
-		public string CommercialInvoiceFreight { get; }
-		public string CommercialInvoiceInsurance { get; }
-		public string CommercialInvoiceOther { get; }
+		public decimal CommercialInvoiceFreight { get; }
+		public decimal CommercialInvoiceInsurance { get; }
+		public decimal CommercialInvoiceOther { get; }
 		public int WorldShipStatus { get; }
 		public decimal PublishedCharges { get; }
 		public bool NegotiatedRate { get; }
@@ -107,24 +107,24 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string ReturnUndeliverableEmail { get; }
 		public string ReturnContents { get; }
 		public string UspsTrackingNumber { get; }
-		public string Endorsement { get; }
-		public string Subclassification { get; }
-		public string PaperlessAdditionalDocumentation { get; }
+		public int Endorsement { get; }
+		public int Subclassification { get; }
+		public bool PaperlessAdditionalDocumentation { get; }
 		public bool ShipperRelease { get; }
 		public bool CarbonNeutral { get; }
 		public string CostCenter { get; }
 		public int IrregularIndicator { get; }
 		public string Cn22Number { get; }
-		public string ShipmentChargeType { get; }
+		public int ShipmentChargeType { get; }
 		public string ShipmentChargeAccount { get; }
 		public string ShipmentChargePostalCode { get; }
 		public string ShipmentChargeCountryCode { get; }
 		public string UspsPackageID { get; }
-		public string RequestedLabelFormat { get; }
+		public int RequestedLabelFormat { get; }
 		public string DalvaVelLabelID { get; }
 		public string CustomsRecipientTIN { get; }
-		public string CustomsRecipientTINType { get; }
-		public string DeliveredDutyPaid { get; }
+		public System.Nullable<int> CustomsRecipientTINType { get; }
+		public System.Nullable<bool> DeliveredDutyPaid { get; }
 
 		public IEnumerable<IUpsPackageEntity> Packages { get; }
 		public IUpsShipmentEntity AsReadOnly() => this;
