@@ -11,19 +11,18 @@ namespace RenvaTia.Shipping.Carriers.UPS
     /// </summary>
     [ComponentRegistration(ComponentLifetime.SingleInstance)]
     [ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.Ups)]
-    public class UpsAccountRepository : AccountRepositoryBase<UpsAccountEntity, IUpsAccountEntity>,
-        OpenAccount.IUpsShipmentTypeManager
+    public class UpsAccountRepository : AccountRepositoryBase<UpsAccountEntity, IUpsAccountEntity>
     {
         /// <summary>Account enitites</summary>
-        public override IEnumerable<UpsAccountEntity> GetAccounts => UpsAccountFilters.GetAccounts();
+        public override IEnumerable<UpsAccountEntity> LookupAccounts => UpsAccountFilters.GetAccounts();
 
         /// <summary>Account interfaces</summary>
-        public override IEnumerable<IUpsAccountEntity> GetAccountInterfaces => UpsAccountFilters.GetAccountInterfaces();
+        public override IEnumerable<IUpsAccountEntity> AllAccounts => UpsAccountFilters.GetAccountInterfaces();
 
         /// <summary>
         /// Clear the loaded accounts
         /// </summary>
-        public override void ClearAccounts()
+        public override void Save()
         {
             UpsAccountFilters.InitializeForCurrentSession();
         }
@@ -31,27 +30,27 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the account from the given ID
         /// </summary>
-        public override UpsAccountEntity GetAccount(long id) => UpsAccountFilters.GetAccount(id);
+        public override UpsAccountEntity LookupAccountById(long id) => UpsAccountFilters.GetAccount(id);
 
         /// <summary>Get account as a read only interface</summary>
-        public override IUpsAccountEntity GetAccountInterface(long id) => UpsAccountFilters.GetAccountReadOnly(id);
+        public override IUpsAccountEntity GetAccountById(long id) => UpsAccountFilters.GetAccountReadOnly(id);
 
         /// <summary>
         /// Get the default account for the profile if specified
         /// </summary>
-        public override UpsAccountEntity GetDefaultAccount
+        public override UpsAccountEntity CurrentAccount
         {
             get
             {
-                long? accountId = GetDefaultProfile(ShipmentTypeCode.Ups).Ups.UpsAccountID;
-                return GetProfileAccount(ShipmentTypeCode.Ups, accountId);
+                long? accountId = GetShippingProfile(ShipmentTypeCode.Ups).Ups.UpsAccountID;
+                return RequireAccount(ShipmentTypeCode.Ups, accountId);
             }
         }
 
         /// <summary>
         /// Save the account
         /// </summary>
-        public override void SaveAccount(UpsAccountEntity account)
+        public override void AddAccount(UpsAccountEntity account)
         {
             if (account == null)
             {
@@ -64,7 +63,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void DeleteAccount(UpsAccountEntity account)
+        public override void RemoveAccount(UpsAccountEntity account)
         {
             UpsAccountFilters.DeleteAccount(account);
         }
@@ -72,21 +71,21 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Save the account
         /// </summary>
-        public override void SaveAccountObject<T>(T account)
+        public override void AttachAccount<T>(T account)
         {
-            SaveAccount(account as UpsAccountEntity);
+            AddAccount(account as UpsAccountEntity);
         }
 
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void DeleteAccountObject<T>(T account)
+        public override void DetachAccount<T>(T account)
         {
-            DeleteAccount(account as UpsAccountEntity);
+            RemoveAccount(account as UpsAccountEntity);
         }
 
         /// <summary>Get account ID from a shipment</summary>
-        protected override long? GetAccountIdFromShipment(IShipmentEntity shipment)
+        protected override long? GetAccountIdForShipment(IShipmentEntity shipment)
         {
             return shipment?.Ups?.UpsAccountID;
         }
@@ -94,7 +93,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Reload the carrier accounts
         /// </summary>
-        public override void ReloadAccounts()
+        public override void Reload()
         {
             UpsAccountFilters.RefreshAccounts();
         }
