@@ -69,6 +69,11 @@ namespace RenvaTia.ApplicationCore
         public static RegistryStore GetSettings() => new RegistryStore(@"Software\Selteza\RenvaTia");
 
         /// <summary>
+        /// The program's own settings of this Windows user, read and written by name
+        /// </summary>
+        public static RegistryStore Current => GetSettings();
+
+        /// <summary>
         /// Whether the process runs with administrator rights
         /// </summary>
         public static bool IsElevated()

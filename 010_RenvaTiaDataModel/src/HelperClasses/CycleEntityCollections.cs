@@ -59,6 +59,19 @@ namespace RenvaTia.Data.Model.HelperClasses
 	{
 	}
 
+	/// <summary>Typed collection of UpsPackageEntity (the tracker of a shipment's removed packages).</summary>
+	[Serializable]
+	public class UpsPackageCollection : EntityCollection<UpsPackageEntity>
+	{
+	}
+
+	/// <summary>Typed collection of UpsShipmentEntity (counted over a filter by the UPS helper).</summary>
+	[Serializable]
+	public class UpsShipmentCollection : EntityCollection<UpsShipmentEntity>, IDisposable
+	{
+		public void Dispose() { }
+	}
+
 	/// <summary>Typed collection of DalvaVelManifestEntity.</summary>
 	[Serializable]
 	public class DalvaVelManifestCollection : EntityCollection<DalvaVelManifestEntity>

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Autofac;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
@@ -82,7 +83,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Does this shipment type have any accounts set up in RenvaTia?
         /// </summary>
-        public override bool HasAccounts => GetAccountRepository().AllAccounts().Any();
+        public override bool HasAccounts => GetAccountRepository().AllAccounts.Any();
 
         /// <summary>
         /// Gets the api client used to run shipments
@@ -103,7 +104,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Indicates if the shipment can be processed
         /// </summary>
-        public override bool CanProcessShipment(IShipmentEntity shipment)
+        public virtual bool CanProcessShipment(IShipmentEntity shipment)
         {
             return true;
         }
@@ -164,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// Initializes the UPS data of a new shipment
         /// </summary>
         [ActionTiming]
-        public override void InitializeUpsShipment(ShipmentEntity shipment)
+        public override void ApplyNewShipmentDefaults(ShipmentEntity shipment)
         {
             ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
             ArgumentChecker.EnsureNotNull(shipment.Order, nameof(shipment.Order));
@@ -214,7 +215,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             shipment.Ups.RequestedLabelFormat = -1;
 
-            base.InitializeUpsShipment(shipment);
+            base.ApplyNewShipmentDefaults(shipment);
         }
 
         /// <summary>
@@ -262,10 +263,10 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Gets the package types that are supported for the current shipment/selected shipments
         /// </summary>
-        public override Dictionary<int, string> GetPackagingTypeNames(List<ShipmentEntity> shipments, IExcludedPackageTypeService excludedPackageTypeService)
+        public virtual Dictionary<int, string> GetPackagingTypeNames(List<ShipmentEntity> shipments, IExcludedPackageTypeService excludedPackageTypeService)
         {
             List<int> allPackagingTypes = UpsShipmentHelper.GetPackagingTypes(ShipmentTypeCode).Select(p => (int) p).ToList();
-            IEnumerable<int> excludedServiceTypes = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode).GetExcludedPackageTypes();
+            IEnumerable<int> excludedServiceTypes = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode).GetExcludedPackageTypes(excludedPackageTypeService);
 
             if (shipments != null && shipments.Any())
             {
@@ -361,7 +362,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             base.ApplyShipmentRules(shipment);
 
             UpsServiceType serviceType = (UpsServiceType) shipment.Ups.Service;
-            ShipmentEntity serviceShipment = ShipmentTypeManager2.GetShipmentForRating(shipment);
+            ShipmentEntity serviceShipment = ShipmentTypeManager2.GetOverriddenShipment(shipment);
 
             // Ensure service type is valid for the current ship country (could change if user changes country within address window)
             UpsCountryResolver countryResolver = new UpsCountryResolver();
@@ -381,7 +382,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             ShippingSettingsEntity shippingSettings = ShippingSettingsManager.Fetch();
 
             shipment.Insurance = shipment.Ups.Packages.Any(p => p.Insurance);
-            shipment.InsuranceProvider = shipment.Ups.Packages.Count > 1 ? (int) ShipmentEntity.InsuranceProviders.RenvaTia : shippingSettings.UpsInsuranceProvider;
+            shipment.InsuranceProvider = shipment.Ups.Packages.Count > 1 ? (int) InsuranceProvider.RenvaTia : shippingSettings.UpsInsuranceProvider;
             shipment.RequestedLabelFormat = shipment.Ups.RequestedLabelFormat;
 
             foreach (UpsPackageEntity package in shipment.Ups.Packages)
@@ -394,7 +395,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                     package.InsurancePennyOne = true;
                 }
 
-                if (shipment.Insurance && shipment.InsuranceProvider == (int) ShipmentEntity.InsuranceProviders.RenvaTia)
+                if (shipment.Insurance && shipment.InsuranceProvider == (int) InsuranceProvider.RenvaTia)
                 {
                     package.DeclaredValue = package.InsuranceValue;
                 }
@@ -434,7 +435,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the weight and dims weight for all the packages of the specified type.
         /// </summary>
-        protected override IEnumerable<(double weight, bool dimsAddWeight, double dimsWeight)> GetPackageWeights(
+        protected override IEnumerable<(double actualWeight, bool hasAdditionalWeight, double additionalWeight)> GetPackageWeights(
             IShipmentEntity shipmentEntity)
         {
             return shipmentEntity.Ups?.Packages?.Select(x => (x.Weight, x.DimsAddWeight, x.DimsWeight));
@@ -593,7 +594,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the reference text for the shipment
         /// </summary>
-        protected override string GetReferenceText(ShipmentEntity upsShipment)
+        protected virtual string GetReferenceText(ShipmentEntity upsShipment)
         {
             string serviceDescription = "UPS:" + upsShipment.TrackingNumber;
             return serviceDescription;

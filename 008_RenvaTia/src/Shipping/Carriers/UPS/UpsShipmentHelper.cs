@@ -285,7 +285,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 writer.WriteElementString("Name", new PersonName2(new AddressEntity(upsAccount, "")).FullName);
                 writer.WriteElementString("Title", "");
                 writer.WriteElementString("EMailAddress", NormalizeEmail(upsAccount.Email));
-                writer.WriteElementString("PhoneNumber", new AddressEntity(upsAccount, "").Phone10Digits());
+                writer.WriteElementString("PhoneNumber", new AddressEntity(upsAccount, "").Phone10Digits);
                 writer.WriteEndElement();
 
                 // <OnBehalfOf> isn't used in production because we don't know who the end customer is.  This is only useful for resellers

@@ -215,10 +215,10 @@ namespace RenvaTia.Shipping.Carriers.UPS.BestRate
             {
                 PrepareShipment(shipment);
 
-                IUpsBestRateOltWebClient webClient = scope.ResolveKeyed<IUpsBestRateOltWebClient>(GetShipmentAdapter().ShipmentTypeCode);
+                CarrierRatingBase webClient = scope.ResolveKeyed<CarrierRatingBase>(GetShipmentAdapter().ShipmentTypeCode);
                 try
                 {
-                    rates = webClient.GetBestRates(shipment);
+                    rates = webClient.GetRates(shipment);
                 }
                 catch (UpsBestRateRatingException)
                 {

@@ -1,5 +1,4 @@
 using System;
-using RenvaTia.Shipping.Carriers.UPS.OnLineTools.WebServices.Rate;
 
 namespace RenvaTia.Shipping.Carriers.UPS.LocalRating
 {
