@@ -61,6 +61,19 @@ namespace RenvaTia.Shipping
             string.Equals(shipment.OriginCountryCode, shipment.ShipCountryCode, System.StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
+        /// Whether the shipment is of a shipment type the shipping settings exclude
+        /// </summary>
+        public static bool IsExcludedShipment(Data.Model.EntityClasses.ShipmentEntity shipment) =>
+            System.Linq.Enumerable.Contains(Settings.ShippingSettingsManager.Fetch().ExcludedTypes, shipment.ShipmentTypeCode);
+
+        /// <summary>
+        /// Whether the shipment leaves from or goes to the given country
+        /// </summary>
+        public static bool IsShipmentBetween(Data.Model.EntityClasses.ShipmentEntity shipment, string countryCode) =>
+            string.Equals(shipment.OriginCountryCode, countryCode, System.StringComparison.OrdinalIgnoreCase) ||
+            string.Equals(shipment.ShipCountryCode, countryCode, System.StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>
         /// Point the carrier's own address copies of the shipment at its addresses; the base type keeps none
         /// </summary>
         public virtual void RemapShippingAddresses(Data.Model.EntityClasses.ShipmentEntity shipment)
