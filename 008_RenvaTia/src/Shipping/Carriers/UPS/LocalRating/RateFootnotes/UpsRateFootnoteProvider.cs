@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.LocalRating.RateFootnotes
         /// <returns></returns>
         public RatingEditorBase Create(RateContext rate)
         {
-            return new RateFootnoteControl(rate, UpsAccount);
+            return new RateCardAccountFootnote(rate, UpsAccount);
         }
 
         /// <summary>
