@@ -12,5 +12,11 @@ namespace RenvaTia.Shipping
         /// </summary>
         public static bool IsCustomsRequired(ShipmentEntity shipment) =>
             ShipmentTypeManager.CreateForShipment(shipment).IsCustomsRequired(shipment);
+
+        /// <summary>
+        /// Does the shipment go to another country than it leaves from?
+        /// </summary>
+        public static bool IsInternational(ShipmentEntity shipment) =>
+            !ShipmentTypeManager.CreateForShipment(shipment).IsDomesticAddress(shipment);
     }
 }

@@ -190,6 +190,12 @@ namespace RenvaTia.Data.Controls
         }
 
         /// <summary>
+        /// The code of the country shown, or null where none is chosen or the addresses differ in it
+        /// </summary>
+        public string GetCountryCode() =>
+            countryComboBox.Text.Length == 0 || multiValuedCombos.Contains(countryComboBox) ? null : CountryCatalog.FindCountryCode(countryComboBox.Text);
+
+        /// <summary>
         /// Save the fields to the addresses loaded
         /// </summary>
         public void SaveToEntity()

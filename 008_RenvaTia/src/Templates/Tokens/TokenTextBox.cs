@@ -176,6 +176,11 @@ namespace RenvaTia.Templates.Tokens
         }
 
         /// <summary>
+        /// Sets the maxlength of the text
+        /// </summary>
+        public void SetMaxLength(int value) => MaxLength = value;
+
+        /// <summary>
         /// The text of the control
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]

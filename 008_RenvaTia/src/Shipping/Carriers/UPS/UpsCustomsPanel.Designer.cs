@@ -143,7 +143,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.customsDocumentType.FormattingEnabled = true;
             this.customsDocumentType.Location = new System.Drawing.Point(95, 56);
             this.customsDocumentType.Name = "customsDocumentType";
-            this.customsDocumentType.PropertyName = null;
             this.customsDocumentType.Size = new System.Drawing.Size(258, 21);
             this.customsDocumentType.TabIndex = 4;
             // 
@@ -265,8 +264,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // invoiceInsurance
             // 
-            this.invoiceInsurance.DefaultValue = new decimal(new int[] { 0, 0, 0, 131072 });
-            this.invoiceInsurance.IsDataBound = false;
             this.invoiceInsurance.Location = new System.Drawing.Point(120, 155);
             this.invoiceInsurance.Name = "invoiceInsurance";
             this.invoiceInsurance.Size = new System.Drawing.Size(95, 21);
@@ -275,8 +272,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // invoiceOther
             // 
-            this.invoiceOther.DefaultValue = new decimal(new int[] { 0, 0, 0, 131072 });
-            this.invoiceOther.IsDataBound = false;
             this.invoiceOther.Location = new System.Drawing.Point(120, 182);
             this.invoiceOther.Name = "invoiceOther";
             this.invoiceOther.Size = new System.Drawing.Size(95, 21);
@@ -285,8 +280,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // invoiceFreight
             // 
-            this.invoiceFreight.DefaultValue = new decimal(new int[] { 0, 0, 0, 131072 });
-            this.invoiceFreight.IsDataBound = false;
             this.invoiceFreight.Location = new System.Drawing.Point(120, 131);
             this.invoiceFreight.Name = "invoiceFreight";
             this.invoiceFreight.Size = new System.Drawing.Size(95, 21);
@@ -299,7 +292,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.invoicePurpose.FormattingEnabled = true;
             this.invoicePurpose.Location = new System.Drawing.Point(119, 77);
             this.invoicePurpose.Name = "invoicePurpose";
-            this.invoicePurpose.PropertyName = null;
             this.invoicePurpose.Size = new System.Drawing.Size(161, 21);
             this.invoicePurpose.TabIndex = 6;
             // 
@@ -309,7 +301,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.invoiceTermsOfSale.FormattingEnabled = true;
             this.invoiceTermsOfSale.Location = new System.Drawing.Point(119, 50);
             this.invoiceTermsOfSale.Name = "invoiceTermsOfSale";
-            this.invoiceTermsOfSale.PropertyName = null;
             this.invoiceTermsOfSale.Size = new System.Drawing.Size(161, 21);
             this.invoiceTermsOfSale.TabIndex = 4;
             // 

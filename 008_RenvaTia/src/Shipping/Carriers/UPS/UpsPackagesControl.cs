@@ -129,7 +129,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // Initial load
             LoadPackageTypes(new List<ShipmentEntity>());
 
-            weightControl.ConfigureTelemetry(OnConfigureTelemetry);
+            weightControl.AddMetricsCollector(OnConfigureTelemetry);
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 foreach (ShipmentEntity shipment in shipmentsToLoad)
                 {
                     // Assume that the package count inside this shipment is the same (because RowCountEditing() forces that to be true)
-                    BindingHelper.SynchronizeGroupedValue(cmbCount, shipment.Ups.Packages.Count);
+                    BindingHelper.ApplyMultiValue(cmbCount, shipment.Ups.Packages.Count);
                     int rowIndex = 0;
 
                     foreach (UpsPackageEntity package in shipment.Ups.Packages)
@@ -361,8 +361,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
                     // Fill in the values based on the packages in this row
                     foreach (UpsPackageEntity package in (IEnumerable)row.Tag)
                     {
-                        BindingHelper.SynchronizeGroupedValue(cmbPackageType, package.PackagingType);
-                        BindingHelper.SynchronizeGroupedValue(weightControl, package.Weight);
+                        BindingHelper.ApplyMultiValue(cmbPackageType, package.PackagingType);
+                        BindingHelper.ApplyMultiWeight(weightControl, package.Weight);
 
                         packages.Add(new DimensionsValues(package));
                     }
@@ -388,8 +388,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             {
                 foreach (UpsPackageEntity package in (IEnumerable)row.Tag)
                 {
-                    BindingHelper.ApplyGroupedValue(cmbPackageType, x => package.PackagingType = (int)x);
-                    BindingHelper.ApplyGroupedValue(weightControl, x => package.Weight = x);
+                    BindingHelper.ReadMultiValue(cmbPackageType, x => package.PackagingType = (int)x);
+                    BindingHelper.ReadMultiWeight(weightControl, x => package.Weight = x);
                 }
             }
 
@@ -414,7 +414,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 .Select(row => row.Tag)
                 .OfType<List<UpsPackageEntity>>()
                 .SelectMany(x => x)
-                .Select(p => factory.GetPackageAdapter(p.UpsShipment.Shipment, p.UpsShipment.Packages.IndexOf(p)).InsuranceChoice);
+                .Select(p => factory.GetPackageAdapters(p.UpsShipment.Shipment).ElementAt(p.UpsShipment.Packages.IndexOf(p)).InsuranceChoice);
 
             insuranceControl.LoadShipments(insuranceSettings);
 
@@ -475,7 +475,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         internal void ResetEditors()
         {
             dimensionsControl.RefreshWeight();
-            weightControl.ResetInput();
+            weightControl.FlushChanges();
         }
 
         /// <summary>

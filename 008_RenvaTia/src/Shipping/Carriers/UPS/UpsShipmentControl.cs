@@ -9,6 +9,7 @@ using RenvaTia.Data.Controls;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Utility;
 using RenvaTia.Shipping.Carriers.UPS.Enums;
+using RenvaTia.Shipping.Carriers.UPS.OnLineTools;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
 using Autofac;
@@ -30,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
     public class UpsShipmentControl : ShipmentEditor2
     {
         private readonly ShipmentDateCutoffConverter shipmentDateCutoffConverter;
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private CollapsiblePanel sectionFrom;
         private OriginAddressControl originControl;
         private Panel originPanel;
@@ -112,7 +113,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private CheckBox shipperRelease;
         private CheckBox carbonNeutral;
         private CollapsiblePanel amountGrouping;
-        private ReturnOptionsControl returnOptionsControl;
+        private UpsReturnServiceControl returnOptionsControl;
         private Label costCenterLabel;
         private ShipmentTypeComboBox irregularIndicator;
         private Label irregularIndicatorLabel;
@@ -154,7 +155,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             payorCountry.DisplayMember = ResourceLookup.CreateTimeout("", key);
             payorCountry.ValueMember = ResourceLookup.CreateTimeout("", key);
-            payorCountry.DataSource = CountryCodeHelper.GetCountries().Select(country => new KeyValuePair<string, string>(country, CountryCodeHelper.GetCountryCode(country))).ToList();
+            payorCountry.DataSource = CountryCodeHelper.Countries.Select(country => new KeyValuePair<string, string>(country, CountryCodeHelper.GetCountryCode(country))).ToList();
 
             packageControl.SetShipmentType(shipmentTypeCode);
 
@@ -169,9 +170,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Attach the events used by the return options
         /// </summary>
-        protected override void AttachEventHandlers()
+        protected override void InitializeControls()
         {
-            packageControl.AddPackageCountChanged(returnOptionsControl.OnPackageCountChanged);
+            packageControl.PackageCountChanged += (sender, e) => returnOptionsControl.SetShipments(LoadedShipments);
         }
 
         /// <summary>
@@ -205,13 +206,13 @@ namespace RenvaTia.Shipping.Carriers.UPS
             SuspendRateCriteriaChangeEvent();
             SuspendShipSenseFieldChangeEvent();
 
-            RemoveRecipientDestinationChanged(OnRecipientDestinationChanged);
-            originControl.RemoveEntryChanged(OnOriginChanged);
+            RecipientDestinationChanged -= OnRecipientDestinationChanged;
+            originControl.EntryChanged -= OnLoadCore;
 
             base.LoadShipments(shipments, enableEditing, enableShippingAddress);
 
-            AddRecipientDestinationChanged(OnRecipientDestinationChanged);
-            originControl.AddEntryChanged(OnOriginChanged);
+            RecipientDestinationChanged += OnRecipientDestinationChanged;
+            originControl.EntryChanged += OnLoadCore;
 
             sectionShipment.ContentPanel.Enabled = true;
             foreach (Control control in sectionShipment.ContentPanel.Controls)
@@ -233,7 +234,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             cod.CheckedChanged += OnChangeCod_CheckedChanged;
 
             packageControl.LoadShipments(LoadedShipments, enableEditing);
-            returnOptionsControl.LoadShipments(LoadedShipments, enableEditing);
+            returnOptionsControl.SetShipments(LoadedShipments);
+            returnOptionsControl.Enabled = enableEditing;
 
             ResumeRateCriteriaChangeEvent();
             ResumeShipSenseFieldChangeEvent();
@@ -251,7 +253,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             bool hasCod = false;
             bool supportsSaturdayDelivery = false;
 
-            foreach (ShipmentEntity shipment in LoadedShipments.Select(ShipmentTypeManager2.PrepareShipment).ToList())
+            foreach (ShipmentEntity shipment in LoadedShipments.Select(ShipmentTypeManager2.GetOverriddenShipment).ToList())
             {
                 UpsServiceType serviceType = (UpsServiceType) shipment.Ups.Service;
                 upsServiceTypes.Add(serviceType);
@@ -348,7 +350,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             originControl.ApplyOriginChanges();
             packageControl.SavePackageDetails();
-            returnOptionsControl.SaveToShipments();
+            returnOptionsControl.Refresh();
 
             foreach (ShipmentEntity shipment in LoadedShipments)
             {
@@ -408,7 +410,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Reset the service options
         /// </summary>
-        public override void ResetServiceOptions()
+        public override void LoadInsuranceChoices()
         {
             packageControl.UpdateInsurance();
         }
@@ -442,7 +444,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 return;
             }
 
-            SaveShipments();
+            SaveToShipments();
             UpdateServiceSectionTitle();
             UpdateShippingDateServices();
             UpdateCodSectionVisibility();
@@ -456,20 +458,20 @@ namespace RenvaTia.Shipping.Carriers.UPS
             {
                 UpdateGroupingTitles();
 
-                UpdateRateSelection();
+                SelectRate();
             }
         }
 
         /// <summary>
         /// Selects the rate that matches the selected service
         /// </summary>
-        public override void UpdateRateSelection()
+        public override void SelectRate()
         {
             if (!ddlServiceType.MultiValued && ddlServiceType.SelectedValue != null)
             {
                 UpsServiceType desiredSelection = (UpsServiceType) ddlServiceType.SelectedValue;
 
-                RateItem result = RateControl.GetResult().Rates.FirstOrDefault(r =>
+                RateItem result = RateControl.Result.Rates.FirstOrDefault(r =>
                 {
                     if (!new List<ShipmentTypeCode> { ShipmentTypeCode.UpsWorldShip, ShipmentTypeCode.UpsOnLineTools }.Contains(r.ShipmentType))
                     {
@@ -562,7 +564,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         private void OnRecipientDestinationChanged(object sender, EventArgs e)
         {
-            SaveShipments();
+            SaveToShipments();
             LoadShippingServices();
             UpdateCodSectionVisibility();
             UpdateServiceDependentControls(GetServiceTypes());
@@ -580,9 +582,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 return;
             }
 
-            if (personControl.GetCountryCode() != null)
+            if (recipientControl.GetCountryCode() != null)
             {
-                codGrouping.Visible = UpsShipmentHelper.IsSpecialCountryValue(personControl.GetCountryCode());
+                codGrouping.Visible = UpsShipmentHelper.IsSpecialCountryValue(recipientControl.GetCountryCode());
             }
         }
 
@@ -665,7 +667,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Save package changes and reload the packages if their weights changed
         /// </summary>
-        public override void UpdateEditingState()
+        public override void ApplyEdits()
         {
             packageControl.SavePackageDetails();
 
@@ -700,7 +702,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 description += account != null ? account.Description : ResourceLookup.CreateTimeout("", key);
             }
 
-            sectionFrom.ExtraText = description + ResourceLookup.CreateTimeout("", key) + originControl.GetSelectedDescription();
+            sectionFrom.ExtraText = description + ResourceLookup.CreateTimeout("", key) + originControl.SelectedDescription;
 
             RaiseRateCriteriaChanged();
         }
@@ -933,9 +935,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Save the service options
         /// </summary>
-        public override void SaveServiceOptions()
+        protected override void PersistServicesState()
         {
-            base.SaveServiceOptions();
+            base.PersistServicesState();
             packageControl?.ResetEditors();
         }
 
@@ -1063,7 +1065,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.subclassification = new ShipmentTypeComboBox();
             this.subclassificationLabel = new System.Windows.Forms.Label();
             this.amountGrouping = new CollapsiblePanel();
-            this.returnOptionsControl = new ReturnOptionsControl();
+            this.returnOptionsControl = new UpsReturnServiceControl();
             ((System.ComponentModel.ISupportInitialize) (this.sectionRecipient)).BeginInit();
             ((System.ComponentModel.ISupportInitialize) (this.sectionRecipient.ContentPanel)).BeginInit();
             this.sectionRecipient.ContentPanel.SuspendLayout();
@@ -1113,26 +1115,26 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // sectionRecipient
             // 
-            this.sectionRecipient.ContentPanel.Controls.Add(this.residentialDetermination);
-            this.sectionRecipient.ContentPanel.Controls.Add(this.labelResidentialDetermination);
-            this.sectionRecipient.ContentPanel.Controls.Add(this.residentialInfoLink);
-            this.sectionRecipient.ContentPanel.Controls.Add(this.personControl);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.residentialDeterminationComboBox);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientResidentialLabel);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientInfoControl);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientControl);
             this.sectionRecipient.Location = new System.Drawing.Point(3, 34);
             this.sectionRecipient.Size = new System.Drawing.Size(366, 24);
             this.sectionRecipient.TabIndex = 1;
             // 
-            // personControl
+            // recipientControl
             // 
-            this.personControl.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.recipientControl.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.personControl.Size = new System.Drawing.Size(356, 330);
+            this.recipientControl.Size = new System.Drawing.Size(356, 330);
             // 
-            // residentialDetermination
+            // residentialDeterminationComboBox
             // 
-            this.residentialDetermination.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.residentialDeterminationComboBox.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.residentialDetermination.Size = new System.Drawing.Size(267, 21);
-            this.residentialDetermination.SelectedIndexChanged += this.OnRateCriteriaChanged;
+            this.residentialDeterminationComboBox.Size = new System.Drawing.Size(267, 21);
+            this.residentialDeterminationComboBox.SelectedIndexChanged += this.OnRateCriteriaChanged;
             // 
             // sectionReturns
             // 
@@ -1180,7 +1182,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             this.originControl.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.originControl.SetEntry(ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Residential | ValidationFlags.Email | ValidationFlags.Phone | ValidationFlags.Website);
+            this.originControl.Entry = (ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Residential | ValidationFlags.Email | ValidationFlags.Phone | ValidationFlags.Website);
             this.originControl.BackColor = System.Drawing.Color.Transparent;
             this.originControl.Font = new System.Drawing.Font(ResourceLookup.CreateTimeout("", key), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
             this.originControl.Location = new System.Drawing.Point(3, 54);
@@ -1188,7 +1190,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.originControl.Name = "originControl";
             this.originControl.Size = new System.Drawing.Size(356, 403);
             this.originControl.TabIndex = 8;
-            this.originControl.AddSettingsChanged(this.OnUpdateOriginSection);
+            this.originControl.SettingsChanged += this.OnUpdateOriginSection;
             // 
             // originPanel
             // 
@@ -1287,9 +1289,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.packageControl.Name = ResourceLookup.CreateTimeout("", key);
             this.packageControl.Size = new System.Drawing.Size(2742, 275);
             this.packageControl.TabIndex = 3;
-            this.packageControl.AddChanged(this.OnRateCriteriaChanged);
-            this.packageControl.AddSelectionChanged(this.OnPackageSelectionChanged);
-            this.packageControl.AddPackageCountChanged(this.OnPackageCountChanged);
+            this.packageControl.Changed += this.OnRateCriteriaChanged;
+            this.packageControl.SelectionChanged += this.OnPackageSelectionChanged;
+            this.packageControl.PackageCountChanged += this.OnPackageCountChanged;
             this.packageControl.SizeChanged += this.OnPackageControlSizeChanged;
             // 
             // ddlServiceType
@@ -1387,12 +1389,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // codAmount
             // 
-            this.codAmount.Increment = new decimal(new int[] {
-            0,
-            0,
-            0,
-            131072});
-            this.codAmount.LimitToRange = false;
             this.codAmount.Location = new System.Drawing.Point(92, 33);
             this.codAmount.Name = "decimalTextBox_CollectOnDelivery";
             this.codAmount.Size = new System.Drawing.Size(94, 21);
