@@ -32,7 +32,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
     {
         private readonly ShipmentDateCutoffConverter shipmentDateCutoffConverter;
         private System.ComponentModel.IContainer components;
-        private CollapsiblePanel sectionFrom;
         private OriginAddressControl originControl;
         private Panel originPanel;
         private Label originByLabel;
@@ -46,8 +45,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private DateSelector shipDate;
         private RadioButton letterRadioButton;
         private CollapsiblePanel codGrouping;
-        private CollapsiblePanel sectionOptions;
-        private CollapsiblePanel sectionBilling;
         private CollapsiblePanel qvnGrouping;
         private Panel payorPanel;
         private Label payorAccountLabel;
@@ -93,7 +90,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private Panel reference2Panel;
         private TokenTextBox referenceNumber2;
         private Label reference2Label;
-        private CollapsiblePanel sectionMailInnovations;
         private ShipmentTypeComboBox subclassification;
         private Label subclassificationLabel;
         private FlowLayoutPanel optionsFlowPanel;
@@ -972,7 +968,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             int key = 9;
             this.components = new System.ComponentModel.Container();
-            this.sectionFrom = new CollapsiblePanel();
             this.originControl = new OriginAddressControl();
             this.originPanel = new System.Windows.Forms.Panel();
             this.originByLabel = new System.Windows.Forms.Label();
@@ -992,7 +987,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.codPaymentTypeLabel = new System.Windows.Forms.Label();
             this.codAmountLabel = new System.Windows.Forms.Label();
             this.codAmount = new NumericInput();
-            this.sectionOptions = new CollapsiblePanel();
             this.optionsFlowPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.deliveryConfirmationPanel = new System.Windows.Forms.Panel();
             this.deliveryConfirmation = new ShipmentTypeComboBox();
@@ -1012,7 +1006,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.carbonNeutralPanel = new System.Windows.Forms.Panel();
             this.carbonNeutral = new System.Windows.Forms.CheckBox();
             this.carbonNeutralLabel = new System.Windows.Forms.Label();
-            this.sectionBilling = new CollapsiblePanel();
             this.payorTypePanel = new System.Windows.Forms.Panel();
             this.payorType = new ShipmentTypeComboBox();
             this.payorTypeLabel = new System.Windows.Forms.Label();
@@ -1055,7 +1048,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.lblQvnOverview = new System.Windows.Forms.Label();
             this.pbInformationQvn = new System.Windows.Forms.PictureBox();
             this.fieldLengthProvider = new FieldLengthProvider(this.components);
-            this.sectionMailInnovations = new CollapsiblePanel();
             this.costCenter = new TokenTextBox();
             this.uspsPackageId = new TokenTextBox();
             this.uspsPackageIdLabel = new System.Windows.Forms.Label();
