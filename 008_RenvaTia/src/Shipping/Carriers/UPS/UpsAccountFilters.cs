@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
     /// <summary>
     /// The UPS accounts of the database, read once and kept until a change is signalled
     /// </summary>
-    public static class UpsAccountFilters
+    public static partial class UpsAccountFilters
     {
         // The accounts as last read, by description, until a change is signalled
         static readonly CachedEntityList<UpsAccountEntity> accounts = new CachedEntityList<UpsAccountEntity>(order: all => all.OrderBy(a => a.Description));

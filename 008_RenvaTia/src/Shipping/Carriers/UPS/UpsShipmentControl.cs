@@ -515,7 +515,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             UpsAccountEntity upsAccountEntity = upsAccount.SelectedIndex >= 0 ? UpsAccountFilters.GetAccount((long) upsAccount.SelectedValue) : null;
             if (upsAccountEntity != null)
             {
-                isLimitedAccount = UpsAccountFilters.IsLimitedAccount(upsAccountEntity);
+                isLimitedAccount = UpsAccountFilters.IsRestrictedAccount(upsAccountEntity);
             }
 
             endorsementPanel.Visible = showEndorsement;
