@@ -181,31 +181,31 @@ namespace RenvaTia.Shipping.Carriers.UPS
             shipment.Ups.CustomsDocumentsOnly = false;
             shipment.Ups.CustomsDescription = string.Empty;
             shipment.Ups.CustomsRecipientTIN = string.Empty;
-            shipment.Ups.CustomsRecipientTINType = (int) UpsTINType.NotSpecified;
+            shipment.Ups.CustomsRecipientTINType = (int) UpsCustomsRecipientTINType.NotSpecified;
             shipment.Ups.CommercialPaperlessInvoice = false;
-            shipment.Ups.CommercialInvoiceTermsOfSale = (int) UpsInvoiceTermsOfSaleType.NotApplicable;
-            shipment.Ups.CommercialInvoicePurpose = (int) UpsInvoicePurposeType.NotApplicable;
+            shipment.Ups.CommercialInvoiceTermsOfSale = (int) TermsOfSale.NotSpecified;
+            shipment.Ups.CommercialInvoicePurpose = (int) CommercialInvoicePurpose2.Purchase;
             shipment.Ups.CommercialInvoiceComments = "";
             shipment.Ups.CommercialInvoiceFreight = 0M;
             shipment.Ups.CommercialInvoiceInsurance = 0M;
             shipment.Ups.CommercialInvoiceOther = 0M;
-            shipment.Ups.WorldShipStatus = (int) UpsWorldShipProcessedStatusType.Undetermined;
+            shipment.Ups.WorldShipStatus = (int) WorldShip.WorldShipStatusType.None;
             shipment.Ups.NegotiatedRate = false;
             shipment.Ups.PublishedCharges = 0M;
             shipment.Ups.UspsTrackingNumber = "";
-            shipment.Ups.Endorsement = (int) UpsEndorsementType.NoEndorsement;
-            shipment.Ups.Subclassification = (int) UpsSubclassificationType.Standard;
+            shipment.Ups.Endorsement = (int) MailInnovationsEndorsement.None;
+            shipment.Ups.Subclassification = (int) Subclassification2.Standard;
             shipment.Ups.PaperlessAdditionalDocumentation = false;
             shipment.Ups.ShipperRelease = false;
             shipment.Ups.CarbonNeutral = false;
             shipment.Ups.UspsPackageID = string.Empty;
             shipment.Ups.CostCenter = string.Empty;
-            shipment.Ups.IrregularIndicator = (int) UpsIrregularIndicatorType.None;
+            shipment.Ups.IrregularIndicator = (int) IrregularIndicator2.NotApplicable;
             shipment.Ups.Cn22Number = string.Empty;
             shipment.Ups.ShipmentChargeAccount = string.Empty;
             shipment.Ups.ShipmentChargeCountryCode = string.Empty;
             shipment.Ups.ShipmentChargePostalCode = string.Empty;
-            shipment.Ups.ShipmentChargeType = (int) UpsShipmentChargeType.Transportation;
+            shipment.Ups.ShipmentChargeType = (int) ShipmentChargeType2.BillShipper;
 
             UpsPackageEntity package = UpsShipmentHelper.CreateDefaultPackage();
             shipment.Ups.Packages.Add(package);
@@ -294,7 +294,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             profile.Ups.UpsAccountID = globalAccountID;
             profile.OriginID = (int) OriginType.Account;
             profile.Ups.ResidentialDetermination = (int) UpsResidentialDetermination.Validate;
-            profile.Ups.DeliveryConfirmation = (int) UpsDeliveryConfirmationType.None;
+            profile.Ups.DeliveryConfirmation = (int) UpsDeliveryConfirmation.None;
             profile.Ups.ReferenceNumber = "";
             profile.Ups.ReferenceNumber2 = "";
             profile.Ups.Service = (int) UpsServiceType.UpsGround;
@@ -303,36 +303,36 @@ namespace RenvaTia.Shipping.Carriers.UPS
             profile.Ups.PayorAccount = "";
             profile.Ups.PayorPostalCode = "";
             profile.Ups.PayorCountryCode = defaultCountryCode;
-            profile.Ups.EmailNotifySender = (int) UpsEmailNotificationType.None;
-            profile.Ups.EmailNotifyRecipient = (int) UpsEmailNotificationType.None;
-            profile.Ups.EmailNotifyOther = (int) UpsEmailNotificationType.None;
+            profile.Ups.EmailNotifySender = (int) UpsOptionFlags.None;
+            profile.Ups.EmailNotifyRecipient = (int) UpsOptionFlags.None;
+            profile.Ups.EmailNotifyOther = (int) UpsOptionFlags.None;
             profile.Ups.EmailNotifyOtherAddress = "";
             profile.Ups.EmailNotifyFrom = "";
-            profile.Ups.EmailNotifySubject = (int) UpsEmailNotificationSubjectType.ShipmentUpdate;
+            profile.Ups.EmailNotifySubject = (int) EmailSubjectType.ShipmentUpdate;
             profile.Ups.EmailNotifyMessage = "";
             profile.Ups.ReturnService = (int) UpsReturnServiceType.NoReturn;
             profile.Ups.ReturnContents = "";
 
             profile.Ups.ReturnUndeliverableEmail = UpsAccountFilters.Accounts.Count > 0 ? UpsAccountFilters.Accounts[0].Email : "";
 
-            profile.Ups.Endorsement = (int) UpsEndorsementType.NoEndorsement;
-            profile.Ups.Subclassification = (int) UpsSubclassificationType.Standard;
+            profile.Ups.Endorsement = (int) MailInnovationsEndorsement.None;
+            profile.Ups.Subclassification = (int) Subclassification2.Standard;
             profile.Ups.ShipperRelease = false;
             profile.Ups.CommercialPaperlessInvoice = false;
             profile.Ups.PaperlessAdditionalDocumentation = false;
             profile.Ups.CarbonNeutral = false;
             profile.Ups.UspsPackageID = string.Empty;
             profile.Ups.CostCenter = string.Empty;
-            profile.Ups.IrregularIndicator = (int) UpsIrregularIndicatorType.None;
+            profile.Ups.IrregularIndicator = (int) IrregularIndicator2.NotApplicable;
             profile.Ups.Cn22Number = string.Empty;
             profile.Ups.ShipmentChargeAccount = string.Empty;
             profile.Ups.ShipmentChargeCountryCode = defaultCountryCode;
             profile.Ups.ShipmentChargePostalCode = string.Empty;
-            profile.Ups.ShipmentChargeType = (int) UpsShipmentChargeType.Transportation;
+            profile.Ups.ShipmentChargeType = (int) ShipmentChargeType2.BillShipper;
 
             profile.Ups.CustomsDescription = "";
             profile.Ups.CustomsRecipientTIN = "";
-            profile.Ups.CustomsRecipientTINType = (int) UpsTINType.NotSpecified;
+            profile.Ups.CustomsRecipientTINType = (int) UpsCustomsRecipientTINType.NotSpecified;
         }
 
         /// <summary>

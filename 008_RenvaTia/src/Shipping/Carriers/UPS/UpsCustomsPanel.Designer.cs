@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral.ContentPanel)).BeginInit();
             this.sectionGeneral.ContentPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.customsDocumentsSection)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.upsCustomsPanel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.upsCustomsPanel.ContentPanel)).BeginInit();
             this.upsCustomsPanel.ContentPanel.SuspendLayout();
@@ -87,8 +87,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(33, 10);
-            this.label18.TabIndex = 0;
+            this.customsValueLabel.Location = new System.Drawing.Point(33, 10);
+            this.customsValueLabel.TabIndex = 0;
             // 
             // customsValue
             // 
@@ -97,7 +97,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // sectionGeneral.ContentPanel
             // 
-            this.sectionGeneral.ContentPanel.Controls.Add(this.label18);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.customsValueLabel);
             this.sectionGeneral.ContentPanel.Controls.Add(this.customsValue);
             this.sectionGeneral.ContentPanel.Controls.Add(this.label30);
             this.sectionGeneral.ContentPanel.Controls.Add(this.invoiceNumber);
@@ -373,7 +373,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.sectionGeneral.ContentPanel.ResumeLayout(false);
             this.sectionGeneral.ContentPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customsDocumentsSection)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.upsCustomsPanel.ContentPanel)).EndInit();
             this.upsCustomsPanel.ContentPanel.ResumeLayout(false);
             this.upsCustomsPanel.ContentPanel.PerformLayout();

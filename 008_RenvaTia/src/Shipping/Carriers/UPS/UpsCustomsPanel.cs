@@ -64,24 +64,24 @@ namespace RenvaTia.Shipping.Carriers.UPS
                         throw new NullReferenceException();
                     }
 
-                    BindingHelper.LoadMultiCheck(constomsDocumentsOnly, shipment.Ups.CustomsDocumentsOnly);
-                    BindingHelper.LoadMultiCheck(paperlessAdditionalDocumentationCheckBox, shipment.Ups.PaperlessAdditionalDocumentation);
-                    BindingHelper.LoadMultiText(invoiceDescription, shipment.Ups.CustomsDescription);
-                    BindingHelper.LoadMultiText(invoiceNumber, shipment.Ups.CustomsRecipientTIN);
-                    BindingHelper.LoadMultiValue(customsDocumentType, (UpsCustomsRecipientTINType) shipment.Ups.CustomsRecipientTINType.Value);
-                    BindingHelper.LoadMultiCheck(paperlessCommercialInvoiceCheckBox, shipment.Ups.CommercialPaperlessInvoice);
-                    BindingHelper.LoadMultiValue(invoiceTermsOfSale, (TermsOfSale) shipment.Ups.CommercialInvoiceTermsOfSale);
-                    BindingHelper.LoadMultiValue(invoicePurpose, (CommercialInvoicePurpose2) shipment.Ups.CommercialInvoicePurpose);
-                    BindingHelper.LoadMultiText(invoiceComments, shipment.Ups.CommercialInvoiceComments);
-                    BindingHelper.LoadMultiAmount(invoiceFreight, shipment.Ups.CommercialInvoiceFreight);
-                    BindingHelper.LoadMultiAmount(invoiceInsurance, shipment.Ups.CommercialInvoiceInsurance);
-                    BindingHelper.LoadMultiAmount(invoiceOther, shipment.Ups.CommercialInvoiceOther);
+                    BindingHelper.ApplyMultiCheck(constomsDocumentsOnly, shipment.Ups.CustomsDocumentsOnly);
+                    BindingHelper.ApplyMultiCheck(paperlessAdditionalDocumentationCheckBox, shipment.Ups.PaperlessAdditionalDocumentation);
+                    BindingHelper.ApplyMultiText(invoiceDescription, shipment.Ups.CustomsDescription);
+                    BindingHelper.ApplyMultiText(invoiceNumber, shipment.Ups.CustomsRecipientTIN);
+                    BindingHelper.ApplyMultiValue(customsDocumentType, (UpsCustomsRecipientTINType) shipment.Ups.CustomsRecipientTINType.Value);
+                    BindingHelper.ApplyMultiCheck(paperlessCommercialInvoiceCheckBox, shipment.Ups.CommercialPaperlessInvoice);
+                    BindingHelper.ApplyMultiValue(invoiceTermsOfSale, (TermsOfSale) shipment.Ups.CommercialInvoiceTermsOfSale);
+                    BindingHelper.ApplyMultiValue(invoicePurpose, (CommercialInvoicePurpose2) shipment.Ups.CommercialInvoicePurpose);
+                    BindingHelper.ApplyMultiText(invoiceComments, shipment.Ups.CommercialInvoiceComments);
+                    BindingHelper.ApplyMultiAmount(invoiceFreight, shipment.Ups.CommercialInvoiceFreight);
+                    BindingHelper.ApplyMultiAmount(invoiceInsurance, shipment.Ups.CommercialInvoiceInsurance);
+                    BindingHelper.ApplyMultiAmount(invoiceOther, shipment.Ups.CommercialInvoiceOther);
                 }
             }
 
-            if (customsOptionsPanel.Visible)
+            if (upsCustomsPanel.Visible)
             {
-                label18.Location = new System.Drawing.Point(85, label18.Location.Y);
+                customsValueLabel.Location = new System.Drawing.Point(85, customsValueLabel.Location.Y);
                 customsValue.Location = new System.Drawing.Point(130, customsValue.Location.Y);
 
                 label30.Location = new System.Drawing.Point(33, label30.Location.Y);
@@ -121,6 +121,19 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             ShowProducts = visible;
         }
+
+        /// <summary>
+        /// Whether the products' customs value is shown
+        /// </summary>
+        private bool ShowProducts
+        {
+            get => customsValue.Visible;
+            set
+            {
+                customsValueLabel.Visible = value;
+                customsValue.Visible = value;
+            }
+        }
         #endregion
 
         #region Persist
@@ -134,18 +147,18 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             foreach (ShipmentEntity shipment in LoadedShipments)
             {
-                BindingHelper.ApplyMultiCheck(constomsDocumentsOnly, val => shipment.Ups.CustomsDocumentsOnly = val);
-                BindingHelper.ApplyMultiCheck(paperlessAdditionalDocumentationCheckBox, val => shipment.Ups.PaperlessAdditionalDocumentation = val);
-                BindingHelper.ApplyMultiText(invoiceDescription, val => shipment.Ups.CustomsDescription = val);
-                BindingHelper.ApplyMultiText(invoiceNumber, val => shipment.Ups.CustomsRecipientTIN = val);
-                BindingHelper.ApplyMultiValue(customsDocumentType, val => shipment.Ups.CustomsRecipientTINType = (int) val);
-                BindingHelper.ApplyMultiCheck(paperlessCommercialInvoiceCheckBox, val => shipment.Ups.CommercialPaperlessInvoice = val);
-                BindingHelper.ApplyMultiValue(invoiceTermsOfSale, val => shipment.Ups.CommercialInvoiceTermsOfSale = (int) val);
-                BindingHelper.ApplyMultiValue(invoicePurpose, val => shipment.Ups.CommercialInvoicePurpose = (int) val);
-                BindingHelper.ApplyMultiText(invoiceComments, val => shipment.Ups.CommercialInvoiceComments = val);
-                BindingHelper.ApplyMultiDecimal(invoiceFreight, val => shipment.Ups.CommercialInvoiceFreight = val);
-                BindingHelper.ApplyMultiDecimal(invoiceInsurance, val => shipment.Ups.CommercialInvoiceInsurance = val);
-                BindingHelper.ApplyMultiDecimal(invoiceOther, val => shipment.Ups.CommercialInvoiceOther = val);
+                BindingHelper.ReadMultiCheck(constomsDocumentsOnly, val => shipment.Ups.CustomsDocumentsOnly = val);
+                BindingHelper.ReadMultiCheck(paperlessAdditionalDocumentationCheckBox, val => shipment.Ups.PaperlessAdditionalDocumentation = val);
+                BindingHelper.ReadMultiText(invoiceDescription, val => shipment.Ups.CustomsDescription = val);
+                BindingHelper.ReadMultiText(invoiceNumber, val => shipment.Ups.CustomsRecipientTIN = val);
+                BindingHelper.ReadMultiValue(customsDocumentType, val => shipment.Ups.CustomsRecipientTINType = (int) val);
+                BindingHelper.ReadMultiCheck(paperlessCommercialInvoiceCheckBox, val => shipment.Ups.CommercialPaperlessInvoice = val);
+                BindingHelper.ReadMultiValue(invoiceTermsOfSale, val => shipment.Ups.CommercialInvoiceTermsOfSale = (int) val);
+                BindingHelper.ReadMultiValue(invoicePurpose, val => shipment.Ups.CommercialInvoicePurpose = (int) val);
+                BindingHelper.ReadMultiText(invoiceComments, val => shipment.Ups.CommercialInvoiceComments = val);
+                BindingHelper.ReadMultiAmount(invoiceFreight, val => shipment.Ups.CommercialInvoiceFreight = val);
+                BindingHelper.ReadMultiAmount(invoiceInsurance, val => shipment.Ups.CommercialInvoiceInsurance = val);
+                BindingHelper.ReadMultiAmount(invoiceOther, val => shipment.Ups.CommercialInvoiceOther = val);
             }
         }
 

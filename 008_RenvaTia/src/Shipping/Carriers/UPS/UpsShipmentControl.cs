@@ -144,11 +144,11 @@ namespace RenvaTia.Shipping.Carriers.UPS
             ddlServiceType.DisplayMember = nameof(KeyValuePair<string, string>.Key);
             ddlServiceType.ValueMember = nameof(KeyValuePair<string, string>.Value);
 
-            EnumDescriptions.BindComboBox<CodPaymentType2>(cod_PaymentType);
-            EnumDescriptions.BindComboBox<DeliveryConfirmationType>(deliveryConfirmation);
-            EnumDescriptions.BindComboBox<PayorType2>(payorType);
+            EnumDescriptions.BindComboBox<UpsCodPaymentType>(cod_PaymentType);
+            EnumDescriptions.BindComboBox<UpsDeliveryConfirmation>(deliveryConfirmation);
+            EnumDescriptions.BindComboBox<UpsPayorType>(payorType);
             EnumDescriptions.BindComboBox<EmailSubjectType>(cbQvnNotifySubject);
-            EnumDescriptions.BindComboBox<EndorsementType>(endorsement);
+            EnumDescriptions.BindComboBox<MailInnovationsEndorsement>(endorsement);
             EnumDescriptions.BindComboBox<Subclassification2>(subclassification);
             EnumDescriptions.BindComboBox<IrregularIndicator2>(irregularIndicator);
 
@@ -298,12 +298,12 @@ namespace RenvaTia.Shipping.Carriers.UPS
                     BindingHelper.ApplyMultiValue(ddlServiceType, (UpsServiceType) shipment.Ups.Service);
                     BindingHelper.ApplyMultiDate(shipDate, shipment.ShipDate.ToLocalTime());
                     BindingHelper.ApplyMultiCheck(saturdayDelivery, shipment.Ups.SaturdayDelivery);
-                    BindingHelper.ApplyMultiValue(deliveryConfirmation, (DeliveryConfirmationType) shipment.Ups.DeliveryConfirmation);
+                    BindingHelper.ApplyMultiValue(deliveryConfirmation, (UpsDeliveryConfirmation) shipment.Ups.DeliveryConfirmation);
                     BindingHelper.ApplyMultiToken(referenceNumber, shipment.Ups.ReferenceNumber);
                     BindingHelper.ApplyMultiToken(referenceNumber2, shipment.Ups.ReferenceNumber2);
                     BindingHelper.ApplyMultiCheck(shipperRelease, shipment.Ups.ShipperRelease);
                     BindingHelper.ApplyMultiCheck(carbonNeutral, shipment.Ups.CarbonNeutral);
-                    BindingHelper.ApplyMultiValue(payorType, (PayorType2) shipment.Ups.PayorType);
+                    BindingHelper.ApplyMultiValue(payorType, (UpsPayorType) shipment.Ups.PayorType);
                     BindingHelper.ApplyMultiToken(payorAccount, shipment.Ups.PayorAccount);
                     BindingHelper.ApplyMultiToken(payorPostalCode, shipment.Ups.PayorPostalCode);
                     BindingHelper.ApplyMultiValue(payorCountry, shipment.Ups.PayorCountryCode);
@@ -313,12 +313,12 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
                     BindingHelper.ApplyMultiCheck(cod, shipment.Ups.CodEnabled);
                     BindingHelper.ApplyMultiAmount(codAmount, shipment.Ups.CodAmount);
-                    BindingHelper.ApplyMultiValue(cod_PaymentType, (CodPaymentType2) shipment.Ups.CodPaymentType);
+                    BindingHelper.ApplyMultiValue(cod_PaymentType, (UpsCodPaymentType) shipment.Ups.CodPaymentType);
                     BindingHelper.ApplyMultiValue(subclassification, (Subclassification2) shipment.Ups.Subclassification);
                     BindingHelper.ApplyMultiToken(costCenter, shipment.Ups.CostCenter);
                     BindingHelper.ApplyMultiToken(uspsPackageId, shipment.Ups.UspsPackageID);
                     BindingHelper.ApplyMultiValue(irregularIndicator, (IrregularIndicator2) shipment.Ups.IrregularIndicator);
-                    BindingHelper.ApplyMultiValue(endorsement, (EndorsementType) shipment.Ups.Endorsement);
+                    BindingHelper.ApplyMultiValue(endorsement, (MailInnovationsEndorsement) shipment.Ups.Endorsement);
                 }
             }
 
@@ -737,7 +737,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             }
             else if (payorType.SelectedValue != null)
             {
-                sectionBilling.ExtraText += EnumDescriptions.GetDescription((PayorType2) payorType.SelectedValue);
+                sectionBilling.ExtraText += EnumDescriptions.GetDescription((UpsPayorType) payorType.SelectedValue);
             }
             else
             {
@@ -896,18 +896,18 @@ namespace RenvaTia.Shipping.Carriers.UPS
             }
             else
             {
-                switch ((PayorType2) payorType.SelectedValue)
+                switch ((UpsPayorType) payorType.SelectedValue)
                 {
-                    case PayorType2.Sender:
+                    case UpsPayorType.Sender:
                         payorPanel.Visible = false;
                         showPayorCountry = false;
                         break;
-                    case PayorType2.Receiver:
+                    case UpsPayorType.Receiver:
                         payorPanel.Visible = true;
                         showPayorCountry = false;
                         payorPanel.Height = payorPostalCode.Bottom + 4;
                         break;
-                    case PayorType2.ThirdParty:
+                    case UpsPayorType.ThirdParty:
                         payorPanel.Visible = true;
                         showPayorCountry = true;
                         payorPanel.Height = payorCountry.Bottom + 4;

@@ -299,7 +299,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 writer.WriteElementString("PlatformVersion", Assembly.GetExecutingAssembly().GetName().Version.ToString(2));
                 writer.WriteEndElement();
 
-                XPathNavigator xpath = UpsXmlApi.SendRequest(writer).ResponseXml.CreateNavigator();
+                XPathNavigator xpath = UpsXmlApi.SendRequest(writer).ResponseDocument.CreateNavigator();
 
                 string accessKey = (string) xpath.Evaluate("string(//AccessLicenseNumber)");
 
@@ -325,7 +325,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             UpsXmlApi.WriteCommonElements(writer);
 
-            XPathNavigator xpath = UpsXmlApi.SendRequest(writer).ResponseXml.CreateNavigator();
+            XPathNavigator xpath = UpsXmlApi.SendRequest(writer).ResponseDocument.CreateNavigator();
 
             string accreditationNumber = (string) xpath.Evaluate("string(//UpuAccreditationNumber)");
 

@@ -92,7 +92,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 LicenseService licenseService = lifetimeScope.Resolve<LicenseService>();
-                licenseService.CheckFeatureAccess(EditionFeature.UpsAccountLimit, UpsAccountFilters.UpsAccounts.Count, null);
+                licenseService.CheckFeatureAccess(EditionFeature.UpsAccountLimit, UpsAccountFilters.Accounts.Count, null);
             }
 
             return account;
@@ -105,11 +105,11 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         {
             switch (type)
             {
-                case UpsRateType.Drop:
+                case UpsRateType.SuggestedRetail:
                     return "Drop";
-                case UpsRateType.StandBy:
+                case UpsRateType.Occasional:
                     return "StandBy";
-                case UpsRateType.Recurring:
+                case UpsRateType.DailyPickup:
                     return "Recurring";
                 default:
                     return "OnCall";
@@ -344,15 +344,15 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         /// <summary>
         /// Returns the insurance code for the given delivery confirmation type.
         /// </summary>
-        public static string GetInsuranceCode(DeliveryConfirmationType deliveryConfirmationType)
+        public static string GetInsuranceCode(UpsDeliveryConfirmation deliveryConfirmationType)
         {
             switch (deliveryConfirmationType)
             {
-                case DeliveryConfirmationType.NoSignature:
+                case UpsDeliveryConfirmation.Delivery:
                     return "OverriddenBehavior";
-                case DeliveryConfirmationType.Signature:
+                case UpsDeliveryConfirmation.Signature:
                     return "AdjustableBehavior";
-                case DeliveryConfirmationType.AdultSignature:
+                case UpsDeliveryConfirmation.Adult:
                     return "";
                 default:
                     throw new InvalidOperationException("AdjustableBehavior" + deliveryConfirmationType);
@@ -362,15 +362,15 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         /// <summary>
         /// Returns the customs code for the given delivery confirmation type.
         /// </summary>
-        public static string GetCustomsCode(DeliveryConfirmationType deliveryConfirmationType)
+        public static string GetCustomsCode(UpsDeliveryConfirmation deliveryConfirmationType)
         {
             switch (deliveryConfirmationType)
             {
-                case DeliveryConfirmationType.NoSignature:
+                case UpsDeliveryConfirmation.Delivery:
                     return "OverriddenBehavior";
-                case DeliveryConfirmationType.Signature:
+                case UpsDeliveryConfirmation.Signature:
                     return "AdjustableBehavior";
-                case DeliveryConfirmationType.AdultSignature:
+                case UpsDeliveryConfirmation.Adult:
                     return "ExactBehavior";
                 default:
                     throw new InvalidOperationException("AdjustableBehavior" + deliveryConfirmationType);
@@ -402,7 +402,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         /// <summary>
         /// Gets the description of the given endorsement type
         /// </summary>
-        public static string GetEnumDescription(EndorsementType endorsementType)
+        public static string GetEnumDescription(MailInnovationsEndorsement endorsementType)
         {
             return EnumDescriptions.GetDescription(endorsementType);
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.XPath;
@@ -67,7 +68,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
 
         public static XmlTextWriter BuildRequest(UpsToolResultCode serviceType, UpsAccountEntity account, IShipmentTypeApi shipmentTypeApi)
         {
-            XmlTextWriter xmlTextWriter = new XmlTextWriter(new StreamWriter(new MemoryStream(), StringUtility.c()));
+            XmlTextWriter xmlTextWriter = new XmlTextWriter(new StreamWriter(new MemoryStream(), Encoding.UTF8));
             xmlTextWriter.Formatting = Formatting.Indented;
             ServiceConfig config = serviceConfigs[serviceType];
             if (!SkipsAccessRequest(serviceType))
@@ -108,7 +109,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
             xmlWriter.Flush();
             MemoryStream memoryStream = (MemoryStream)xmlWriter.BaseStream;
             memoryStream.Position = 0L;
-            string outgoingData = new StreamReader(memoryStream, StringUtility.c()).ReadToEnd();
+            string outgoingData = new StreamReader(memoryStream, Encoding.UTF8).ReadToEnd();
             ServiceConfig config = FindServiceConfig(outgoingData);
             string uriString = SkipsAccessRequest(config.ServiceType()) ? "" : (IsTestEnvironment() ? "" : "");
             string str = "" + config.UrlPath();
@@ -119,8 +120,8 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
             }
             try
             {
-                ApiLogEntry logEntry = new LoggerFactory().CreateLogger(ApiLogSource.UPS, config.UrlPath(), logAction);
-                logEntry.aw8(outgoingData, StringUtility.c());
+                Selteza.Shared.Net.ApiLogEntry logEntry = new LoggerFactory().CreateApiLogger(ApiLogSource.UPS, config.UrlPath(), logAction);
+                logEntry.LogRequest(outgoingData);
                 RestRequest restRequest = new RestRequest(uri, Method.POST);
                 restRequest.AddHeader("", "");
                 restRequest.AddParameter("", outgoingData, ParameterType.RequestBody);
@@ -129,16 +130,16 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
                 IRestResponse restResponse = restClient.Execute(restRequest);
                 stopwatch.Stop();
                 string content = restResponse.Content;
-                logEntry.axg(content, StringUtility.c());
+                logEntry.LogResponse(content);
                 XmlDocument xmlDocument = new XmlDocument();
                 xmlDocument.LoadXml(content);
                 XPathNavigator xPathNavigator = xmlDocument.CreateNavigator();
                 UpsToolAction action = GetResponseAction(xPathNavigator);
                 if (action != UpsToolAction.First)
                 {
-                    int num = XPathReader.b(xPathNavigator, "", 0, false);
-                    string errorDetail = XPathReader.a(xPathNavigator, "", "");
-                    string text = XPathReader.a(xPathNavigator, "", "");
+                    int num = XPathReader.Evaluate(xPathNavigator, "", 0, false);
+                    string errorDetail = XPathReader.Evaluate(xPathNavigator, "", "");
+                    string text = XPathReader.Evaluate(xPathNavigator, "", "");
                     text = Regex.Replace(text, "", "");
                     if (action == UpsToolAction.Fourth)
                     {
@@ -165,7 +166,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
             }
             catch (Exception exceptionToHandle)
             {
-                throw NetworkErrorClassifier.d(exceptionToHandle, typeof(UpsException));
+                throw NetworkErrorClassifier.TranslateWebException(exceptionToHandle, typeof(UpsException));
             }
         }
 
@@ -216,7 +217,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
         {
             xmlWriter.WriteStartDocument();
             xmlWriter.WriteStartElement("");
-            xmlWriter.WriteElementString("", PasswordEncryptor.d(shipmentTypeApi.GetShippingSettings().UpsAccessKey, ""));
+            xmlWriter.WriteElementString("", PasswordEncryptor.Decrypt(shipmentTypeApi.GetShippingSettings().UpsAccessKey, ""));
             xmlWriter.WriteElementString("", account.UserID);
             xmlWriter.WriteElementString("", account.Password);
             xmlWriter.WriteEndElement();

@@ -19,14 +19,14 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api.ElementWriters
         /// <summary>
         /// Dry ice is not written by this writer.
         /// </summary>
-        protected override void WriteDryIce(UpsPackageEntity upsPackage, UpsWriterSettings account)
+        protected override void WriteDryIce(UpsPackageEntity upsPackage, ServicePackageRule account)
         {
         }
 
         /// <summary>
         /// Write the Package Declared Value element if available.
         /// </summary>
-        protected override void WriteDeclaredValue(UpsPackageEntity upsPackage, UpsWriterSettings account)
+        protected override void WriteDeclaredValue(UpsPackageEntity upsPackage, ServicePackageRule account)
         {
             if (upsPackage.DeclaredValue > 0)
             {

@@ -27,10 +27,10 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api.ElementWriters
         public void WriteDeliveryConfirmation(UpsShipmentEntity upsShipment)
         {
             if (ShipmentPersonExtensions.FormatOriginPerson(upsShipment.Shipment) == ShipmentPersonExtensions.FormatShipPerson(upsShipment.Shipment) &&
-                upsShipment.DeliveryConfirmation != (int)DeliveryConfirmationType.None)
+                upsShipment.DeliveryConfirmation != (int)UpsDeliveryConfirmation.None)
             {
                 writer.WriteStartElement("DeliveryConfirmation");
-                writer.WriteElementString("DCISType", UpsRequestWriter.GetCustomsCode((DeliveryConfirmationType)upsShipment.DeliveryConfirmation));
+                writer.WriteElementString("DCISType", UpsRequestWriter.GetCustomsCode((UpsDeliveryConfirmation)upsShipment.DeliveryConfirmation));
                 writer.WriteEndElement();
             }
         }
@@ -42,12 +42,12 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api.ElementWriters
         {
             if (ShipmentPersonExtensions.FormatOriginPerson(upsShipment.Shipment) != ShipmentPersonExtensions.FormatShipPerson(upsShipment.Shipment))
             {
-                var signatureConfirmation = (DeliveryConfirmationType)upsShipment.DeliveryConfirmation;
-                if (signatureConfirmation == DeliveryConfirmationType.Signature ||
-                    signatureConfirmation == DeliveryConfirmationType.Reference)
+                var signatureConfirmation = (UpsDeliveryConfirmation)upsShipment.DeliveryConfirmation;
+                if (signatureConfirmation == UpsDeliveryConfirmation.Signature ||
+                    signatureConfirmation == UpsDeliveryConfirmation.Adult)
                 {
                     writer.WriteStartElement("DeliveryConfirmation");
-                    writer.WriteElementString("DCISType", UpsRequestWriter.GetInsuranceCode((DeliveryConfirmationType)upsShipment.DeliveryConfirmation));
+                    writer.WriteElementString("DCISType", UpsRequestWriter.GetInsuranceCode((UpsDeliveryConfirmation)upsShipment.DeliveryConfirmation));
                     writer.WriteEndElement();
                 }
             }

@@ -25,17 +25,17 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api.ElementWriters
         /// <summary>
         /// Writes the shipment service options [[UpsShipmentEntity]]
         /// </summary>
-        public virtual void WriteShipment(UpsShipmentEntity upsShipment, UpsPackageEntity upsPackage, UpsWriterSettings account)
+        public virtual void WriteShipment(UpsShipmentEntity upsShipment, UpsPackageEntity upsPackage, ServicePackageRule account)
         {
             writer.WriteStartElement("ShipmentServiceOptions");
 
             // ConfirmationParameters
-            ConfirmationElementWriter confirmationWriter = new ConfirmationElementWriter(writer);
-            confirmationWriter.WriteConfirmation(upsShipment);
+            DeliveryConfirmationElementWriter confirmationWriter = new DeliveryConfirmationElementWriter(writer);
+            confirmationWriter.WriteDeliveryConfirmation(upsShipment);
 
             // COD element has to be shipment level, so we'll make each package's element
             // an aliquot of the entire COD amount for the shipment.
-            if (upsShipment.CodEnabled && FedExAccountEditorDialog.IsDomestic(upsShipment.Shipment))
+            if (upsShipment.CodEnabled && UpsRequestWriter.IsDomesticShipment(upsShipment.Shipment))
             {
                 decimal codAmount = upsShipment.CodAmount / upsShipment.Packages.Count;
 
@@ -85,7 +85,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api.ElementWriters
         /// <summary>
         /// Writes the package declared value, if any and if it's allowed.
         /// </summary>
-        protected virtual void WriteDeclaredValue(UpsPackageEntity upsPackage, UpsWriterSettings account)
+        protected virtual void WriteDeclaredValue(UpsPackageEntity upsPackage, ServicePackageRule account)
         {
             if (upsPackage.DeclaredValue > 0 && account.DeclaredValueAllowed)
             {
@@ -99,7 +99,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api.ElementWriters
         /// <summary>
         /// Writes the DryIceIndicator section, if present
         /// </summary>
-        protected virtual void WriteDryIce(UpsPackageEntity package, UpsWriterSettings account)
+        protected virtual void WriteDryIce(UpsPackageEntity package, ServicePackageRule account)
         {
             double weight = WeightUtility.Convert(account.WeightUnitOfMeasure, WeightUnitOfMeasure.Pounds, package.DryIceWeight);
 

@@ -18,7 +18,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api.ElementWriters
         /// <summary>
         /// Writes the ShipmentServiceOptions elements for shipment
         /// </summary>
-        public override void WriteShipment(UpsShipmentEntity upsShipment, UpsPackageEntity upsPackage, UpsWriterSettings account)
+        public override void WriteShipment(UpsShipmentEntity upsShipment, UpsPackageEntity upsPackage, ServicePackageRule account)
         {
             writer.WriteStartElement("ShipmentServiceOptions");
             writer.WriteEndElement();
