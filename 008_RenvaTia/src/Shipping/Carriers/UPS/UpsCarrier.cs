@@ -580,8 +580,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
                 using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
-                    IUpsShipmentTracker tracker = scope.Resolve<IUpsShipmentTracker>();
-                    return Task.Run(() => tracker.TrackShipment(shipment)).Result;
+                    IUpsTrackingClient tracker = scope.Resolve<IUpsTrackingClient>();
+                    return Task.Run(() => tracker.TrackShipmentAsync(shipment)).Result;
                 }
             }
             catch (AggregateException ex)

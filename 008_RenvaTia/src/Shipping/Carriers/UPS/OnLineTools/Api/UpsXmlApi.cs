@@ -53,12 +53,12 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api
 
         public static bool IsTestEnvironment()
         {
-            return AppContextAccessor.g().m("", false);
+            return AppContextAccessor.GetSettings().GetBool("", false);
         }
 
         public static void SetTestEnvironment(bool value)
         {
-            AppContextAccessor.g().p("", value);
+            AppContextAccessor.GetSettings().SetValue("", value);
         }
 
         public static XmlTextWriter CreateRequest(UpsToolResultCode serviceType, UpsAccountEntity account)
