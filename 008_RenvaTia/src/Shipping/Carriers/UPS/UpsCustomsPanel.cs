@@ -123,11 +123,10 @@ namespace RenvaTia.Shipping.Carriers.UPS
         }
 
         /// <summary>
-        /// Whether the products' customs value is shown
+        /// Show or hide the products' customs value
         /// </summary>
         private bool ShowProducts
         {
-            get => customsValue.Visible;
             set
             {
                 customsValueLabel.Visible = value;
