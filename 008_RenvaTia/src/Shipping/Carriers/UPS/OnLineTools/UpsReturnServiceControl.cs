@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                         ? UpsReturnServiceLookup.FindFirstUnmarkedReturnService()
                         : ups.ReturnService);
 
-                    BindingHelper.ApplyMultiText(tokenTextBox, ups.ReturnContents);
+                    BindingHelper.ApplyMultiToken(tokenTextBox, ups.ReturnContents);
                     BindingHelper.ApplyMultiValue(serviceType, (UpsReturnServiceType) ups.ReturnService);
                     BindingHelper.ApplyMultiText(returnEmailTextBox, ups.ReturnUndeliverableEmail);
                 }
@@ -55,7 +55,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                 {
                     UpsShipmentEntity ups = shipment.Ups;
 
-                    BindingHelper.ReadMultiText(tokenTextBox, x => ups.ReturnContents = x);
+                    BindingHelper.ReadMultiToken(tokenTextBox, x => ups.ReturnContents = x);
                     BindingHelper.ReadMultiValue(serviceType, x => ups.ReturnService = (int) x);
                     BindingHelper.ReadMultiText(returnEmailTextBox, x => ups.ReturnUndeliverableEmail = x);
                 }
