@@ -77,6 +77,15 @@ namespace Selteza.Shared.Utility
         }
 
         /// <summary>
+        /// The value whose API value is the text; false (and null) when no value has it
+        /// </summary>
+        public static bool TryGetEnumByApiValue<T>(string apiValue, out T? value) where T : struct
+        {
+            value = GetValues<T>().Cast<T?>().FirstOrDefault(x => GetApiValue((Enum) (object) x.Value) == apiValue);
+            return value != null;
+        }
+
+        /// <summary>
         /// The values of the enum with their descriptions
         /// </summary>
         public static List<EnumEntry<T>> GetEnumList<T>() where T : struct =>

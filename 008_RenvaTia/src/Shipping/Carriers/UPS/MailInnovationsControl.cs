@@ -139,7 +139,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 			}
 
 			MailInnovationsEndorsement? endorsement;
-			this.endorsement.SelectedValue = EnumDescriptions.TryGetEnumByApiValue(settings.mail_innovations_endorsement, out endorsement) ? endorsement.Value : MailInnovationsEndorsement.ServiceProvided;
+			this.endorsement.SelectedValue = EnumDescriptions.TryGetEnumByApiValue(settings.mail_innovations_endorsement, out endorsement) ? endorsement.Value : MailInnovationsEndorsement.None;
 			costCenter.Text = settings.mail_innovations_cost_center;
 			customerKey.Text = settings.mail_innovations_customer_guid;
 			subscriptionId.Text = settings.mail_innovations_customer_id;
@@ -170,7 +170,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 				existingSettings.mail_innovations_cost_center = string.Empty;
 				existingSettings.mail_innovations_customer_guid = string.Empty;
 				existingSettings.mail_innovations_customer_id = string.Empty;
-				existingSettings.mail_innovations_endorsement = EnumDescriptions.GetApiValue(MailInnovationsEndorsement.ServiceProvided);
+				existingSettings.mail_innovations_endorsement = EnumDescriptions.GetApiValue(MailInnovationsEndorsement.None);
 			}
 		}
 	}

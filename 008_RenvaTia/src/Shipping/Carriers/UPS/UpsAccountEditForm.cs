@@ -218,7 +218,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
                     if (!mailInnovationsControl.IsValid())
                     {
-                        MessageHelper.Information(this, "At least one UPS account must have electronic invoices enabled.");
+                        MessageHelper.ShowInformation(this, "At least one UPS account must have electronic invoices enabled.");
                         return;
                     }
 
@@ -232,7 +232,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                     catch (Exception ex)
                     {
                         if (ex.InnerException != null) { 
-                            MessageHelper.Information(this, ex.InnerException.Message);
+                            MessageHelper.ShowInformation(this, ex.InnerException.Message);
                             return;
                         }
                     }
@@ -261,11 +261,11 @@ namespace RenvaTia.Shipping.Carriers.UPS
             }
             catch (CarrierException ex)
             {
-                MessageHelper.Information(this, ex.Message);
+                MessageHelper.ShowInformation(this, ex.Message);
             }
             catch (ORMConcurrencyException)
             {
-                MessageHelper.Information(this, "Another user has made changes to this UPS account.");
+                MessageHelper.ShowInformation(this, "Another user has made changes to this UPS account.");
                 DialogResult = DialogResult.Abort;
             }
         }
@@ -305,14 +305,14 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             if (upsAccount.FirstName.Length == 0 || upsAccount.LastName.Length == 0)
             {
-                MessageHelper.Information(this, "A first and last name must be provided for the account.");
+                MessageHelper.ShowInformation(this, "A first and last name must be provided for the account.");
                 return false;
             }
 
             // Street1 is required
             if (upsAccount.Street1.Length == 0)
             {
-                MessageHelper.Information(this, "A street address must be provided for the account.");
+                MessageHelper.ShowInformation(this, "A street address must be provided for the account.");
                 return false;
             }
 
@@ -341,7 +341,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             Dictionary<string,string> parameters = new Dictionary<string,string>
             {
                 { "AccountNumber", upsAccount.AccountNumber },
-                { "RateType", (upsAccount.RateType == (int)UpsRateType.Negotiated).ToString() },
+                { "RateType", (upsAccount.RateType == (int)UpsRateType.NegotiatedRates).ToString() },
                 { "PostalCode", upsAccount.PostalCode },
                 { "CountryCode", upsAccount.CountryCode }
             };

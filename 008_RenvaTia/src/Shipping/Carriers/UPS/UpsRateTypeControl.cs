@@ -71,7 +71,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         private void UpdateInvoiceAuthVisibility()
         {
-            bool show = !account.InvoiceAuth && (UpsRateType) accountTypeComboBox.SelectedValue == UpsRateType.Negotiated;
+            bool show = !account.InvoiceAuth && (UpsRateType) accountTypeComboBox.SelectedValue == UpsRateType.NegotiatedRates;
 
             flowLayoutPanel.Visible = show;
             invoiceAuthControl.Visible = show;
@@ -84,7 +84,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             account.RateType = (int) accountTypeComboBox.SelectedValue;
 
-            if (!account.InvoiceAuth && (UpsRateType) accountTypeComboBox.SelectedValue == UpsRateType.Negotiated)
+            if (!account.InvoiceAuth && (UpsRateType) accountTypeComboBox.SelectedValue == UpsRateType.NegotiatedRates)
             {
                 if (string.IsNullOrWhiteSpace(invoiceAuthControl.InvoiceAuthorizationData.InvoiceNumber))
                 {
@@ -123,15 +123,15 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             switch (RateType)
             {
-                case UpsRateType.OneTimePickup:
+                case UpsRateType.Occasional:
                     settings.pickup_type = ResourceLookup.CreateTimeout("", 2);
                     settings.use_negotiated_rates = false;
                     break;
-                case UpsRateType.Retail:
+                case UpsRateType.SuggestedRetail:
                     settings.pickup_type = ResourceLookup.CreateTimeout("", 2);
                     settings.use_negotiated_rates = false;
                     break;
-                case UpsRateType.Negotiated:
+                case UpsRateType.NegotiatedRates:
                     settings.use_negotiated_rates = true;
                     break;
                 default:
