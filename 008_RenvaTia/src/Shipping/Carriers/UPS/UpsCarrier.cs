@@ -293,7 +293,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             long globalAccountID = UpsAccountFilters.Accounts.Count > 0 ? UpsAccountFilters.Accounts[0].UpsAccountID : 0;
             profile.Ups.UpsAccountID = globalAccountID;
             profile.OriginID = (int) OriginType.Account;
-            profile.Ups.ResidentialDetermination = (int) UpsResidentialDetermination.Validate;
+            profile.Ups.ResidentialDetermination = (int) FedEx.Enums.FedExOriginResidentialDetermination.FromAddressValidation;
             profile.Ups.DeliveryConfirmation = (int) UpsDeliveryConfirmation.None;
             profile.Ups.ReferenceNumber = "";
             profile.Ups.ReferenceNumber2 = "";
