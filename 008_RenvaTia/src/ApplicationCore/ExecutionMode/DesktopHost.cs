@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using System.Windows.Interop;
 using Autofac;
 using Selteza.Shared.Data;
 using Selteza.Shared.IO.Hardware.Scales;
@@ -113,7 +112,8 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
 
             SplashForm.Show();
 
-            Control.CheckForIllegalCrossThreadCalls = true;
+            // Mono's X11 driver reads the handles of every thread's controls from one event queue, so the check would trip on its own reads
+            Control.CheckForIllegalCrossThreadCalls = Type.GetType("Mono.Runtime") == null;
 
             Initialize();
 
@@ -207,19 +207,18 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
                     log.Fatal(SqlLogWriter.FormatForLog(ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString()));
                 }
 
+                SplashForm.RequestClose();
                 CrashDialog dlg = new CrashDialog(ex, canIgnore, versionCode, crashExceptionCount);
 
-                try
+                MainForm owner = AppPaths.GetMainWindow();
+                if (owner == null || owner.IsDisposed)
                 {
-                    new WindowInteropHelper(dlg).Owner = AppPaths.GetMainWindow()?.Handle ?? IntPtr.Zero;
-                }
-                catch (ObjectDisposedException)
-                {
-                    dlg.WindowStartupLocation = System.Windows.WindowStartupLocation.CenterScreen;
+                    owner = null;
+                    dlg.StartPosition = FormStartPosition.CenterScreen;
                 }
 
                 logCreationTask = dlg.CreateLogTask;
-                isIgnore = dlg.ShowDialog().GetValueOrDefault();
+                isIgnore = dlg.ShowDialog(owner) == DialogResult.Yes;
             }
 
             if (isIgnore)
