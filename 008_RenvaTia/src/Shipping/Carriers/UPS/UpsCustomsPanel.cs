@@ -79,9 +79,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 }
             }
 
-            if (customsOptionsPanel.Visible)
+            if (upsCustomsPanel.Visible)
             {
-                label18.Location = new System.Drawing.Point(85, label18.Location.Y);
+                customsValueLabel.Location = new System.Drawing.Point(85, customsValueLabel.Location.Y);
                 customsValue.Location = new System.Drawing.Point(130, customsValue.Location.Y);
 
                 label30.Location = new System.Drawing.Point(33, label30.Location.Y);
@@ -120,6 +120,18 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private void SetShowProducts(bool visible)
         {
             ShowProducts = visible;
+        }
+
+        /// <summary>
+        /// Show or hide the products' customs value
+        /// </summary>
+        private bool ShowProducts
+        {
+            set
+            {
+                customsValueLabel.Visible = value;
+                customsValue.Visible = value;
+            }
         }
         #endregion
 
