@@ -1,4 +1,5 @@
 using Autofac;
+using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
 using log4net;
 using RenvaTia.ApplicationCore;
@@ -35,6 +36,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
     /// <summary>
     /// Endicia implementation of the shipping provider
     /// </summary>
+    [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.Endicia)]
     public class EndiciaShipmentType : PostalShipmentTypeBase
     {
         private CarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity> accountStore;

@@ -1,126 +1,243 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using Autofac;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Common.IO.Hardware.Printers;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
+using RenvaTia.Shipping.Editing;
+using RenvaTia.Shipping.Editing.Rating;
+using RenvaTia.Shipping.Insurance;
+using RenvaTia.Shipping.Tracking;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Usps
 {
     /// <summary>
-    /// Repository for working with Usps accounts
+    /// Usps shipment type
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.SingleInstance)]
-    [ComponentRegistration2(typeof(CarrierShipmentType), ShipmentTypeCode.Usps)]
-    public class UspsShipmentType : AccountRepositoryBase<UspsAccountEntity, IUspsAccountEntity>
+    [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.Usps)]
+    public class UspsShipmentType : PostalShipmentTypeBase
     {
         /// <summary>
-        /// Retrieves a collection of UspsAccount entities.
+        /// Shipment type code
         /// </summary>
-        public override IEnumerable<UspsAccountEntity> LookupAccounts =>
-            UspsAccountRepository.DirectAccounts().Where(a => a.PendingInitialAccount == 0);
+        public override ShipmentTypeCode ShipmentTypeCode => ShipmentTypeCode.Usps;
 
         /// <summary>
-        /// Retrieves a read only collection of UspsAccount entities.
+        /// Reseller type of this shipment type
         /// </summary>
-        public override IEnumerable<IUspsAccountEntity> AllAccounts =>
-            UspsAccountRepository.DirectReadOnlyAccounts().Where(a => a.PendingInitialAccount == 0);
+        public virtual UspsResellerType ResellerType => UspsResellerType.None;
 
         /// <summary>
-        /// Refresh the UspsAccounts collection.
+        /// The accounts of this shipment type's reseller
         /// </summary>
-        public override void Reload()
+        public virtual List<UspsAccountEntity> Accounts => UspsAccountRepository.GetAccounts(ResellerType);
+
+        /// <summary>
+        /// Are there any accounts
+        /// </summary>
+        public override bool HasAccounts => Accounts.Any();
+
+        /// <summary>
+        /// Shipments can be tracked
+        /// </summary>
+        public override bool SupportsTracking => true;
+
+        /// <summary>
+        /// Labels can be voided
+        /// </summary>
+        public override bool SupportsVoid => true;
+
+        /// <summary>
+        /// USPS insures the shipments
+        /// </summary>
+        public override bool SupportsInsurance => true;
+
+        /// <summary>
+        /// Create the postal and Usps parts of a new shipment
+        /// </summary>
+        public override void CreateShipmentChild(ShipmentEntity parentShipment)
         {
-            // This only marks the cache stale; no accounts are read here.
-            UspsAccountRepository.MarkCacheStale();
-        }
-
-        /// <summary>
-        /// Initializes the UspsAccounts collection.
-        /// </summary>
-        public override void Save()
-        {
-            // Save writes no accounts; it only initializes the repository cache.
-            UspsAccountRepository.InitializeCache();
-        }
-
-        /// <summary>
-        /// Get a given UspsAccountEntity by its ID.
-        /// </summary>
-        public override UspsAccountEntity LookupAccountById(long uspsAccountID)
-        {
-            return UspsAccountRepository.GetAccountById(uspsAccountID);
-        }
-
-        /// <summary>
-        /// Get a given read only UspsAccountEntity by its ID.
-        /// </summary>
-        public override IUspsAccountEntity GetAccountById(long uspsAccountID)
-        {
-            return UspsAccountRepository.GetReadOnlyAccountById(uspsAccountID);
-        }
-
-        /// <summary>
-        /// Gets the account selected in the Usps shipping profile.
-        /// </summary>
-        public override UspsAccountEntity CurrentAccount
-        {
-            get
+            if (parentShipment.Postal == null)
             {
-                // The profile's account ID may be null; it is passed to RequireAccount unchanged.
-                long? uspsAccountID = GetShippingProfile(ShipmentTypeCode.Usps).Postal.Usps.UspsAccountID;
-                return RequireAccount(ShipmentTypeCode.Usps, uspsAccountID);
+                parentShipment.Postal = new PostalShipmentEntity(parentShipment.ShipmentID);
+            }
+
+            if (parentShipment.Postal.Usps == null)
+            {
+                parentShipment.Postal.Usps = new UspsShipmentEntity(parentShipment.ShipmentID);
+            }
+
+            parentShipment.Postal.Usps.IntegratorTransactionID = Guid.Empty;
+            parentShipment.Postal.Usps.UspsTransactionID = Guid.Empty;
+            parentShipment.Postal.Usps.RequestedLabelFormat = -1;
+            parentShipment.Postal.Usps.RateShop = false;
+            parentShipment.Postal.Usps.Insurance = false;
+
+            base.CreateShipmentChild(parentShipment);
+        }
+
+        /// <summary>
+        /// Get the service description for the shipment
+        /// </summary>
+        public override string GetServiceDescription(ShipmentEntity shipment) =>
+            GetServiceDescription((PostalServiceType) shipment.Postal.Service);
+
+        /// <summary>
+        /// Get the service description of the service stored as the given text
+        /// </summary>
+        public override string ParseServiceName(string service) =>
+            int.TryParse(service, out int serviceType) ? GetServiceDescription((PostalServiceType) serviceType) : "Unknown";
+
+        /// <summary>
+        /// Create the settings control
+        /// </summary>
+        protected override Settings.ShipmentSettingsControl CreateSettingsControl(ILifetimeScope lifetimeScope)
+        {
+            UspsSettingsControl2 settingsControl = new UspsSettingsControl2();
+            settingsControl.Initialize(ShipmentTypeCode);
+            return settingsControl;
+        }
+
+        /// <summary>
+        /// Create the control used for editing a shipment
+        /// </summary>
+        protected override ShipmentEditor2 CreateRatingEditor(RateGrid rateGrid) =>
+            new UspsSettingsControl3(ShipmentTypeCode, rateGrid);
+
+        /// <summary>
+        /// Load the postal data of the shipment and its Usps child
+        /// </summary>
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
+        {
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, "Postal", typeof(PostalShipmentEntity), refreshIfPresent);
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment.Postal, "Usps", typeof(UspsShipmentEntity), refreshIfPresent);
+        }
+
+        /// <summary>
+        /// Perform the update of the shipment
+        /// </summary>
+        protected override void PerformUpdateShipment(ShipmentEntity shipment, bool isFinal)
+        {
+            base.PerformUpdateShipment(shipment, isFinal);
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment.Postal, "Usps", typeof(UspsShipmentEntity), isFinal);
+        }
+
+        /// <summary>
+        /// Apply the defaults to the profile
+        /// </summary>
+        public override void ApplyProfileDefaults(ShippingProfileEntity profile)
+        {
+            base.ApplyProfileDefaults(profile);
+
+            UspsProfileEntity usps = profile.Postal.Usps;
+            usps.UspsAccountID = Accounts.Any() ? Accounts.First().UspsAccountID : 0;
+            usps.RequireFullAddressValidation = true;
+            usps.HidePostage = true;
+            usps.RateShop = true;
+        }
+
+        /// <summary>
+        /// Update the processed shipment from its Usps part: the insurance provider and the label format
+        /// </summary>
+        public override void UpdateProcessedShipment(ShipmentEntity shipment)
+        {
+            base.UpdateProcessedShipment(shipment);
+
+            shipment.InsuranceProvider = UspsInsuranceCheck.IsStampsInsuranceProvider() ?
+                (int) InsuranceProvider.Carrier :
+                (int) InsuranceProvider.RenvaTia;
+
+            if (shipment.Postal != null && shipment.Postal.Usps != null)
+            {
+                shipment.RequestedLabelFormat = shipment.Postal.Usps.RequestedLabelFormat;
+                shipment.Insurance = shipment.Postal.Usps.Insurance;
             }
         }
 
         /// <summary>
-        /// Saves a given UspsAccount
+        /// Gets an object with account information that gets stored in the log
         /// </summary>
-        public override void AddAccount(UspsAccountEntity uspsAccount)
+        public override RateQuoteOptions GetTangoSettingsForShipment(ShipmentEntity shipment)
         {
-            UspsAccountRepository.SaveAccount(uspsAccount);
-        }
+            IUspsAccountEntity account = UspsAccountRepository.GetReadOnlyAccountById(shipment.Postal.Usps.UspsAccountID);
 
-        /// <summary>
-        /// Deletes a given UspsAccount
-        /// </summary>
-        public override void RemoveAccount(UspsAccountEntity uspsAccount)
-        {
-            UspsAccountRepository.DeleteAccount(uspsAccount);
-        }
+            RateQuoteOptions request = base.GetTangoSettingsForShipment(shipment);
+            request.SetServiceName(account == null ? "" : account.Username);
 
-        /// <summary>
-        /// Saves a given UspsAccount
-        /// </summary>
-        public override void AttachAccount<T>(T account)
-        {
-            // Casting through object lets the unconstrained T be tested against UspsAccountEntity.
-            // Any other type reaches AddAccount as null.
-            this.AddAccount((object) account as UspsAccountEntity);
-        }
-
-        /// <summary>
-        /// Deletes a given UspsAccount
-        /// </summary>
-        public override void DetachAccount<T>(T account)
-        {
-            // This uses the same conversion as AttachAccount, so a non-USPS account is passed on
-            // as null.
-            this.RemoveAccount((object) account as UspsAccountEntity);
-        }
-
-        /// <summary>
-        /// Gets the ID of the shipment's account
-        /// </summary>
-        protected override long? GetAccountIdForShipment(IShipmentEntity shipment)
-        {
-            // A null shipment yields no account ID instead of throwing.
-            if (shipment == null)
+            // Express1 shipments that came from a USPS account are logged as USPS
+            if (shipment.ShipmentType == (int) ShipmentTypeCode.Express1Usps && shipment.Postal.Usps.OriginalUspsAccountID.HasValue)
             {
-                return null;
+                request.SetShipmentType(ShipmentTypeCode.Usps);
             }
 
-            // A shipment without postal or USPS details also yields null.
-            return shipment.Postal?.Usps?.UspsAccountID;
+            return request;
         }
+
+        /// <summary>
+        /// Clears carrier specific data of a copied shipment
+        /// </summary>
+        public override void ClearData(ShipmentEntity shipment)
+        {
+            if (shipment.Postal != null && shipment.Postal.Usps != null)
+            {
+                shipment.Postal.Usps.IntegratorTransactionID = Guid.Empty;
+                shipment.Postal.Usps.UspsTransactionID = Guid.Empty;
+                shipment.Postal.Usps.ScanFormBatchID = null;
+            }
+        }
+
+        /// <summary>
+        /// Set the requested label format of the shipment
+        /// </summary>
+        public override void SetLabelFormat(ThermalLanguage labelFormat, ShipmentEntity shipment)
+        {
+            if (shipment.Postal != null && shipment.Postal.Usps != null)
+            {
+                shipment.Postal.Usps.RequestedLabelFormat = (int) labelFormat;
+            }
+        }
+
+        /// <summary>
+        /// Update the requested label format directly in the database
+        /// </summary>
+        public override void SaveRequestedLabelFormat(DataConnection2 adapter, int labelFormat, RelationPredicateBucket bucket)
+        {
+            bucket.Relations.Add(ShipmentEntity.Relations.PostalShipmentEntityUsingShipmentID);
+            bucket.Relations.Add(PostalShipmentEntity.Relations.UspsShipmentEntityUsingShipmentID);
+
+            adapter.UpdateEntitiesDirectly(new UspsShipmentEntity { RequestedLabelFormat = labelFormat }, bucket);
+        }
+
+        /// <summary>
+        /// The one package of the shipment, insured through its Usps child
+        /// </summary>
+        public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int numberOfPackagesIfNoToBeSetFromInput = 0)
+        {
+            if (shipment.Postal?.Usps == null)
+            {
+                ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
+            }
+
+            return new List<CarrierServiceOption> { new PostalPackageAdapter(shipment, new PackageInsurance(shipment, shipment.Postal.Usps, shipment.Postal, null)) };
+        }
+
+        /// <summary>
+        /// Tracks the shipment through the USPS account it was shipped with
+        /// </summary>
+        public override DetailSection GetTracker(ShipmentEntity shipment) =>
+            new UspsApiClient(ApplicationContainer.GetContainer(), ResellerType).GetTrackingResult(shipment);
+
+        /// <summary>
+        /// Gets the service description from the type
+        /// </summary>
+        private static string GetServiceDescription(PostalServiceType serviceType) =>
+            $"USPS - {EnumDescriptions.GetDescription(serviceType)}";
     }
 }

@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// Constructor
         /// </summary>
         public UspsApiClient(ILifetimeScope lifetimeScope, UspsResellerType uspsResellerType, IWebClient uspsStatusPageRequestSubmitter) :
-            this(new UspsShipmentType(), lifetimeScope.Resolve<Owned<IUspsWebServiceFactory>>().Value, uspsStatusPageRequestSubmitter, uspsResellerType)
+            this(new UspsAccountShipmentType(), lifetimeScope.Resolve<Owned<IUspsWebServiceFactory>>().Value, uspsStatusPageRequestSubmitter, uspsResellerType)
         {
 
         }
