@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Payment
     /// Provides payment info validation for Express1
     /// </summary>
     [ComponentRegistration(ComponentLifetime.SingleInstance)]
-    public class PaymentInfoValidator : PaymentValidatorBase
+    public class PaymentInfoValidator : IPaymentHistoryProvider
     {
         #region Constants
         public const string AchNotSupportedError = "RenvaTia is unable to validate credit card payment info because the payment type is currently ACH.";
@@ -34,29 +34,29 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Payment
         /// <summary>
         /// Validates the payment information.
         /// </summary>
-        public IEnumerable<PaymentError> ValidatePaymentInfo(PaymentDetails2 info)
+        public IEnumerable<ValidationMessage> GetPayments(PaymentDetails2 info)
         {
-            List<PaymentError> errors = new List<PaymentError>();
+            List<ValidationMessage> errors = new List<ValidationMessage>();
 
             // express1 does not bill ACH
             if (info.PaymentMethod == PaymentMethodType.ACH)
             {
-                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1AchPaymentNotSupported)));
+                errors.Add(new ValidationMessage(AchNotSupportedError));
                 return errors;
             }
 
             DateTime minimumExpirationDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             if (info.ExpirationDate < minimumExpirationDate)
             {
-                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1CreditCardExpirationDateRequired)));
+                errors.Add(new ValidationMessage(ExpirationDateError));
             }
             if (string.IsNullOrWhiteSpace(info.CardNumber))
             {
-                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1CreditCardNumberRequired)));
+                errors.Add(new ValidationMessage(CardNumberRequiredError));
             }
             if (string.IsNullOrWhiteSpace(info.CardholderName))
             {
-                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1CreditCardNameRequired)));
+                errors.Add(new ValidationMessage(CardNameRequiredError));
             }
 
             // validate address
@@ -68,26 +68,32 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Payment
         /// <summary>
         /// Validates the providided address.
         /// </summary>
-        private static IEnumerable<PaymentError> ValidateAddress(AddressEntity address)
+        private static IEnumerable<ValidationMessage> ValidateAddress(AddressEntity address)
         {
-            List<PaymentError> errors = new List<PaymentError>();
+            List<ValidationMessage> errors = new List<ValidationMessage>();
 
             if (address == null)
             {
-                errors.Add(new PaymentError(EnumDescriptions.GetDescription(PostalResultCode.Express1AddressRequired)));
+                errors.Add(new ValidationMessage(AddressRequiredError));
             }
             else
             {
-                errors.AddRange(FieldValidator.ValidateAddress(address.FirstName, EnumDescriptions.GetDescription(PostalResultCode.Express1FirstNameRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.LastName, EnumDescriptions.GetDescription(PostalResultCode.Express1LastNameRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.Street1, EnumDescriptions.GetDescription(PostalResultCode.Express1StreetAddressRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.City, EnumDescriptions.GetDescription(PostalResultCode.Express1CityRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.StateProvCode, EnumDescriptions.GetDescription(PostalResultCode.Express1StateProvinceRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.PostalCode, EnumDescriptions.GetDescription(PostalResultCode.Express1PostalCodeRequired)));
-                errors.AddRange(FieldValidator.ValidateAddress(address.CountryCode, EnumDescriptions.GetDescription(PostalResultCode.Express1CountryRequired)));
+                errors.AddRange(ValidateAddress(address.FirstName, FirstNameRequiredError));
+                errors.AddRange(ValidateAddress(address.LastName, LastNameRequiredError));
+                errors.AddRange(ValidateAddress(address.Street1, StreetRequiredError));
+                errors.AddRange(ValidateAddress(address.City, CityRequiredError));
+                errors.AddRange(ValidateAddress(address.StateProvCode, StateRequiredError));
+                errors.AddRange(ValidateAddress(address.PostalCode, PostalCodeRequiredError));
+                errors.AddRange(ValidateAddress(address.CountryCode, CountryRequiredError));
             }
 
             return errors;
         }
+
+        /// <summary>
+        /// The error for an address field that is blank
+        /// </summary>
+        private static IEnumerable<ValidationMessage> ValidateAddress(string value, string error) =>
+            string.IsNullOrWhiteSpace(value) ? new[] { new ValidationMessage(error) } : new ValidationMessage[0];
     }
 }

@@ -5,6 +5,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Payment
     /// </summary>
     public enum PaymentMethodType
     {
-        CreditCard
+        CreditCard,
+        ACH
     }
 }
