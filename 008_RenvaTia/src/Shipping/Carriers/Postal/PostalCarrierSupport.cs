@@ -25,6 +25,12 @@ namespace RenvaTia.Shipping.Carriers.Postal
             shipmentType == ShipmentTypeCode.PostalWebTools;
 
         /// <summary>
+        /// Who resells the postage of the USPS shipment type's accounts: Express1 for Express1 USPS, else none
+        /// </summary>
+        public static Usps.UspsResellerType GetResellerType(ShipmentTypeCode shipmentType) =>
+            shipmentType == ShipmentTypeCode.Express1Usps ? Usps.UspsResellerType.Express1 : Usps.UspsResellerType.None;
+
+        /// <summary>
         /// The postal services that go abroad: the USPS international services, the DHL international packets,
         /// the consolidators' services and GlobalPost's international ones
         /// </summary>

@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             uspsResellerType = PostalCarrierSupport.GetResellerType(givenCode);
 
             // Show the panel for the given type
-            reseller.SetShipmentType(givenCode);
+            reseller.ShipmentType = givenCode;
             accountControl.ResellerType = uspsResellerType;
 
             // Synchronize the states of the child panels with whats selected
@@ -140,11 +140,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                 panelInsurance.Visible = false;
             }
 
-            combinedDate.Value = settings.GetShipmentDateCutoff(GetShipmentType());
+            combinedDate.Value = ShippingSettingsManager.Fetch().GetShipmentDateCutoff(GetShipmentType());
 
             ShipmentType2 shipmentType = ShipmentTypeManager.ResolveShipmentType(GetShipmentType());
-            PostalCarrierSupport.ConfigurePostalServicesControl(services, shipmentType);
-            PostalCarrierSupport.ConfigurePostalPackagingControl(packages, shipmentType);
+            PostalCarrierSupport.LoadServiceTypes(services, shipmentType);
+            PostalCarrierSupport.LoadPackagingTypes(packages, shipmentType);
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         public override IEnumerable<int> GetProcessingActionIds()
         {
-            return services.SelectedPostalServicesProfiles().Cast<int>();
+            return services.GetSelectedServiceTypes().Cast<int>();
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         public override IEnumerable<int> GetProcessedActionIds()
         {
-            return packages.SelectedPostalPackagingProfiles().Cast<int>();
+            return packages.GetSelectedPackageTypes().Cast<int>();
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             reseller.Font = new Font(DefaultFont.FontFamily, 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             reseller.Location = new Point(0, -1);
             reseller.Name = "reseller";
-            reseller.SetShipmentType(ShipmentTypeCode.Usps);
+            reseller.ShipmentType = ShipmentTypeCode.Usps;
             reseller.Size = new Size(435, 54);
             reseller.TabIndex = 4;
             //
