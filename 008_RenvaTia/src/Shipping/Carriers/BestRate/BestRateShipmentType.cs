@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Autofac;
 using Autofac.Features.Indexed;
+using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Threading;
 using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -20,6 +21,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
     /// <summary>
     /// Shipment type for BestRate shipments
     /// </summary>
+    [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.BestRate)]
     public class BestRateShipmentType : ShipmentTypeBase
     {
         private readonly IBestRateShopper rateFinder;
