@@ -45,6 +45,11 @@ public interface DalvaVelClient
     Task<Result2<string>> ConnectStampsAccount(string username, string password);
 
     /// <summary>
+    /// Remove a Stamps account from the DalvaVel registry
+    /// </summary>
+    Task<OperationResult> DeleteStampsAccount(string dalvaVelCarrierId);
+
+    /// <summary>
     /// Register a FedEx account; the result holds its DalvaVel carrier id
     /// </summary>
     Task<Result2<string>> ConnectFedExAccount(FedExAccountEntity account, CarrierAccountOptions options);

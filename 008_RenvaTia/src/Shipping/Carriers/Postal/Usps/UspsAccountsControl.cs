@@ -258,7 +258,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             {
                 using (var lifetimeScope = ApplicationContainer.BeginScope())
                 {
-                    var result2 = await lifetimeScope.Resolve<IDalvaVelClient>().ActivateCarrierAccount(account.DalvaVelCarrierId);
+                    var result2 = await lifetimeScope.Resolve<DalvaVelClient>().DeleteStampsAccount(account.DalvaVelCarrierId);
                     if (result2.Failure)
                     {
                         MessageHelper.ShowError(this, "Remove account failed." + Environment.NewLine + result2.Message);
