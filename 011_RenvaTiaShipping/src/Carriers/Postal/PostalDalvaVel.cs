@@ -46,7 +46,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
         {
             AdvancedOptions advancedOptions = new AdvancedOptions();
 
-            if (!string.IsNullOrEmpty(shipment.MovementIndicator) && CountryHelper.IsDomestic(shipment.ShipCountryCode))
+            if (!string.IsNullOrEmpty(shipment.MovementIndicator) && CountryCatalog.IsCountryGroup(shipment.ShipCountryCode))
             {
                 string movementIndicator = shipment.MovementIndicator.ToLower().Trim();
                 if (new[] { "move", "store", "vacation", "employee" }.Contains(movementIndicator))
