@@ -146,6 +146,31 @@ namespace Selteza.Shared.Utility
         }
 
         /// <summary>
+        /// Start timing a step: its time is recorded under the given name when the returned scope is disposed
+        /// </summary>
+        public IDisposable StartTimedEvent(string name)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            return System.Reactive.Disposables.Disposable.Create(() => AddEntry(name, stopwatch.ElapsedMilliseconds));
+        }
+
+        /// <summary>
+        /// Write the recorded steps (as values) and text properties into a metrics sink
+        /// </summary>
+        public void LogMetrics(Metrics.IMetricsSink metrics)
+        {
+            foreach (KeyValuePair<string, long> entry in entries)
+            {
+                metrics.RecordValue(entry.Key, entry.Value);
+            }
+
+            foreach (KeyValuePair<string, string> property in properties)
+            {
+                metrics.RecordText(property.Key, property.Value);
+            }
+        }
+
+        /// <summary>
         /// Copy the recorded steps to another result
         /// </summary>
         public void CopyMessagesTo<TOther>(ServiceResult<TOther> other) => other.entries.AddRange(entries);

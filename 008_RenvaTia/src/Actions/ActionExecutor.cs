@@ -12,7 +12,7 @@ using RenvaTia.Users;
 namespace RenvaTia.Actions
 {
     /// <summary>
-    /// Queues actions for running: an action the user runs on the selection, and the actions an order download triggers.
+    /// Queues actions for running: an action the user runs on the selection, and the actions an order download or a processed shipment triggers.
     /// The queues are left pending for the ActionDispatcher, whose runner creates their steps.
     /// </summary>
     public static class ActionExecutor
@@ -69,6 +69,17 @@ namespace RenvaTia.Actions
                 }
 
                 adapter.SaveEntity(CreateQueue(action, orderID));
+            }
+        }
+
+        /// <summary>
+        /// Queue, within the processing's transaction, each enabled action triggered by a processed shipment (its label printed)
+        /// </summary>
+        public static void DispatchShipmentProcessed(long shipmentID, DataConnection adapter)
+        {
+            foreach (ActionEntity action in ActionManager.GetActions().Where(a => a.Enabled && a.TriggerType == (int) ActionTriggerType.ShippingAutoPrint))
+            {
+                adapter.SaveEntity(CreateQueue(action, shipmentID));
             }
         }
 

@@ -222,6 +222,17 @@ namespace RenvaTia.Shipping
             shipment.InsuranceProvider = (int) Insurance.PackageInsurance.ProviderFor(shipment.ShipmentTypeCode);
 
         /// <summary>
+        /// Take the insurance off the shipment's packages (its purchase failed)
+        /// </summary>
+        public void RevertInsurance(ShipmentEntity shipment)
+        {
+            foreach (CarrierServiceOption package in GetPackageAdapters(shipment))
+            {
+                package.InsuranceChoice.Insured = false;
+            }
+        }
+
+        /// <summary>
         /// Update the shipment from what its processing created; the base type keeps nothing more
         /// </summary>
         public virtual void UpdateProcessedShipment(ShipmentEntity shipment)

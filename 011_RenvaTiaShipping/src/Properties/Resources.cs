@@ -15,5 +15,7 @@ namespace RenvaTia.Shipping.Properties
         public static string that_does_not_have_any_manifests_to_reprint => nameof(that_does_not_have_any_manifests_to_reprint);
         public static string DalvaVelManifest_log_incorrectManifestPath => nameof(DalvaVelManifest_log_incorrectManifestPath);
         public static string NoFedExAccountsCouldBeFoundForRating => nameof(NoFedExAccountsCouldBeFoundForRating);
+        public static string TheValueForInsuranceClaimsShouldBeSaved2WasNotCompletedSuccessfullyPleaseContactRenvaTiaSupportToCompleteThisProcess => nameof(TheValueForInsuranceClaimsShouldBeSaved2WasNotCompletedSuccessfullyPleaseContactRenvaTiaSupportToCompleteThisProcess);
+        public static string _69ShipPhoneSetTo01ForShipment2 => nameof(_69ShipPhoneSetTo01ForShipment2);
     }
 }

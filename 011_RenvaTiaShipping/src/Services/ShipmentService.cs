@@ -22,6 +22,7 @@ namespace RenvaTia.Shipping.Services
     /// <summary>
     /// Gets things done that are required to accomplish routine shipment tasks
     /// </summary>
+    [Selteza.Shared.ComponentRegistration.ComponentRegistration(Selteza.Shared.ComponentRegistration.RegistrationScope.SelfAndImplementedInterfaces)]
     public class ShipmentService : CarrierAccountResolver
     {
         private readonly ShipmentAdapterResolver carrierShipmentAdapterFactory;

@@ -1,15 +1,20 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
-using RenvaTia.Shipping.Services;
+using RenvaTia.Common.Threading;
+using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
 
 namespace RenvaTia.Actions.Tasks
 {
     /// <summary>
-    /// Task that creates the labels of its input shipments: each one not yet processed is processed
+    /// Task that creates the labels of its input shipments: those not yet processed go through the processing workflow
     /// </summary>
     [ActionTask("Create label", "CreateLabel", ActionTaskCategory.Update)]
     public class CreateLabelTask : ActionTask
@@ -30,27 +35,24 @@ namespace RenvaTia.Actions.Tasks
         public override TaskEditor CreateEditor() => new TaskEditor();
 
         /// <summary>
-        /// Process each input shipment that is not processed yet
+        /// Create the labels of the input shipments not processed yet, through the processing workflow
         /// </summary>
         protected override void Run(List<long> inputKeys)
         {
+            List<ShipmentEntity> shipments = inputKeys.Select(ShipmentTypeManager2.LoadShipment).Where(s => !s.Processed).ToList();
+            if (!shipments.Any())
+            {
+                return;
+            }
+
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                IShipmentProcessor processor = scope.Resolve<IShipmentProcessor>();
+                IShipmentProcessor workflow = scope.Resolve<WorkflowFactory>().Create(shipments);
+                WorkflowResult result = Task.Run(() => workflow.ProcessShipmentsAsync(shipments, null, new NamedLock("Create label"), new CancellationTokenSource(), null)).Result;
 
-                foreach (long shipmentID in inputKeys)
+                if (result.NewErrors.Any())
                 {
-                    ShipmentEntity shipment = ShipmentTypeManager2.LoadShipment(shipmentID);
-                    if (shipment.Processed)
-                    {
-                        continue;
-                    }
-
-                    processor.ProcessShipment(shipment);
-                    if (processor.LastException != null)
-                    {
-                        throw new ActionTaskRunException(processor.LastException.Message, processor.LastException);
-                    }
+                    throw new ActionTaskRunException(string.Join(Environment.NewLine, result.NewErrors));
                 }
             }
         }

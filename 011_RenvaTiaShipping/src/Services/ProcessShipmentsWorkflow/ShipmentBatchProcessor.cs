@@ -28,7 +28,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
 
         private readonly PreProcessStep preProcessStep;
         private readonly IShipmentStepRunner stepRunner;
-        private readonly ShipmentProcessor shipmentProcessingStep;
+        private readonly ShipmentProcessorSteps.ShipmentProcessor shipmentProcessingStep;
         private readonly ShipmentProcessingService postProcessingStep;
         private readonly CarrierAccountResolver shippingManager;
         private int? degreeOfParallelism;
@@ -38,7 +38,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         /// </summary>
         public ShipmentBatchProcessor(PreProcessStep preProcessStep,
             IShipmentStepRunner stepRunner,
-            ShipmentProcessor shipmentProcessingStep,
+            ShipmentProcessorSteps.ShipmentProcessor shipmentProcessingStep,
             ShipmentProcessingService postProcessingStep,
             CarrierAccountResolver shippingManager)
         {
@@ -95,7 +95,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
             progress.Start();
 
             // Allow the pre-processing step to do anything before we start
-            preProcessStep.ProcessingShipments(onOrderCompleted);
+            preProcessStep.SetConfiguredCallback(onOrderCompleted);
 
             CombinedDataflowBlock<ShipmentRequest, IEnumerable<FinalShipment>> workItem = BuildWorkItemDataflow(cancellationTokenSource);
 
@@ -113,12 +113,12 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
             }
 
             progress.SetStatusMessage(string.Format("Processing {0} shipment(s)...", totalShipmentCount));
-            Task<BatchResult> task = ProcessShipmentTask(progreesPercentage: processedCount =>
+            Task<WorkflowResult> task = ProcessShipmentTask(progreesPercentage: processedCount =>
                 {
                     progress.SetPercentComplete(100 * processedCount / totalShipmentCount);
                     progress.SetStatusMessage(string.Format("Processed {0} of {1}", processedCount, totalShipmentCount));
                 },
-                retStatus: new BatchResult(rateSelection),
+                retStatus: new WorkflowResult(rateSelection),
                 output: workItem);
 
             // Give each shipment to the pipeline to be processed
@@ -138,7 +138,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
             workItem.Complete();
 
             // Wait for our task to complete.
-            BatchResult result = await task;
+            WorkflowResult result = await task;
             progress.Complete();
 
             return result;
@@ -151,7 +151,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         {
             if (shipment.ShipmentTypeCode == ShipmentTypeCode.BestRate)
             {
-                shipment.CarrierAccount = (rateSelection?.GetSelectionTag() as BestRateResult)?.AccountDescription;
+                shipment.CarrierAccount = (rateSelection?.Tag as BestRateState)?.AccountDescription;
                 return;
             }
 
@@ -168,7 +168,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         {
             int maxDegreeOfParallelism = LabelConcurrency;
 
-            var dataLoad = new TransformBlock<ShipmentRequest, IShipmentBatchContext>(preProcessStep.LoadShipmentData,
+            var dataLoad = new TransformBlock<ShipmentRequest, IShipmentBatchContext>(preProcessStep.PrepareShipment,
                 new ExecutionDataflowBlockOptions
                 {
                     MaxDegreeOfParallelism = 1,
@@ -249,8 +249,8 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         /// <summary>
         /// Async task that awaits all the the items in the dataflow to be complete.
         /// </summary>
-        private static async Task<BatchResult> ProcessShipmentTask(Action<int> progreesPercentage,
-            BatchResult retStatus,
+        private static async Task<WorkflowResult> ProcessShipmentTask(Action<int> progreesPercentage,
+            WorkflowResult retStatus,
             IReceivableSourceBlock<IEnumerable<FinalShipment>> output)
         {
             var shipmentsLoaded = 0;

@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
     {
         readonly PreProcessStep preProcessStep;
         readonly IShipmentStepRunner labelRetriever;
-        readonly ShipmentProcessor postProcessor;
+        readonly ShipmentProcessorSteps.ShipmentProcessor postProcessor;
         readonly ShipmentProcessingService shippingResultDisplay;
         readonly CarrierAccountResolver shippingManager;
         readonly Func<string, ITimerScope> metricsFactory;
@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         /// </summary>
         [ComponentConstructor]
         public ShipmentBatchWorkflow(PreProcessStep preProcessStep, IShipmentStepRunner labelRetriever,
-            ShipmentProcessor postProcessor, ShipmentProcessingService shippingResultDisplay,
+            ShipmentProcessorSteps.ShipmentProcessor postProcessor, ShipmentProcessingService shippingResultDisplay,
             CarrierAccountResolver shippingManager, Func<string, ITimerScope> metricsFactory)
         {
             this.shippingManager = shippingManager;
@@ -65,8 +65,8 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
             using (ITimerScope metricsSource = metricsFactory("ProcessShipmentsWorkflow"))
             {
                 int shipmentCount = GetShipmentCount(shipments);
-                metricsSource.AddMetric("Shipments.Count", shipmentCount);
-                metricsSource.AddProperty("Workflow", Name);
+                metricsSource.RecordValue("Shipments.Count", shipmentCount);
+                metricsSource.RecordText("Workflow", Name);
 
                 progressProvider.SetEnabled(false);
                 progressProvider.Start();
@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
                 IEnumerable<ShipmentRequest> processorSteps = await RetrieveProcessorSteps(shipments, rateGroup,
                     cancellationTokenSource).ConfigureAwait(false);
 
-                BatchResult result = await Task.Run(async () =>
+                WorkflowResult result = await Task.Run(async () =>
                 {
                     var list = new List<FinalShipment>();
                     foreach (ShipmentRequest full in processorSteps)
@@ -89,7 +89,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
                         list.AddRange(await ProcessShipment(full, progressProvider, shipmentCount, metricsSource).ConfigureAwait(false));
                     }
                     var workflowResult =
-                        list.Where(r => r != null).Aggregate(new BatchResult(rateGroup),
+                        list.Where(r => r != null).Aggregate(new WorkflowResult(rateGroup),
                             AggregateResults);
 
                     progressProvider.Complete();
@@ -119,7 +119,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         /// <summary>
         /// Aggregate shipments process results to workflow result
         /// </summary>
-        private BatchResult AggregateResults(BatchResult workflowResult, FinalShipment shipmentProcessorResult)
+        private WorkflowResult AggregateResults(WorkflowResult workflowResult, FinalShipment shipmentProcessorResult)
         {
             if (!string.IsNullOrEmpty(shipmentProcessorResult.ErrorMessage))
             {
@@ -172,7 +172,7 @@ namespace RenvaTia.Shipping.Services.ProcessShipmentsWorkflow
         {
             if (shipment.ShipmentTypeCode == ShipmentTypeCode.BestRate)
             {
-                BestRateResult bestRateRate = rateGroup?.GetSelectedResult() as BestRateResult;
+                BestRateState bestRateRate = rateGroup?.Tag as BestRateState;
 
                 shipment.CarrierAccount = bestRateRate?.AccountDescription;
             }

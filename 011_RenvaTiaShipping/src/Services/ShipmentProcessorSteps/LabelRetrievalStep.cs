@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
     [KeyedComponent(typeof(IShipmentStepRunner), "LabelRetrievalStep")]
     public class LabelRetrievalStep : IShipmentStepRunner
     {
-        private readonly IStoreManager storeManager;
+        private readonly ShipmentLoaderService storeManager;
         private readonly IShipmentTypeFactory shipmentTypeFactory;
         private readonly ILog log;
         private readonly ITransformer<ShipmentStepBase, ShipmentEntity> shipmentPreparer;
@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// Constructor
         /// </summary>
         [ComponentConstructor]
-        public LabelRetrievalStep(IStoreManager storeManager,
+        public LabelRetrievalStep(ShipmentLoaderService storeManager,
             IShipmentTypeFactory shipmentTypeFactory,
             ITransformer<ShipmentStepBase, ShipmentEntity> shipmentPreparer,
             IMapper<LabelRetrievalRule, ShipmentEntity> shipmentValidator,
@@ -80,7 +80,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                 {
                     result = await ProcessShipment(context, shipmentEntity).ConfigureAwait(false);
 
-                    ShipmentTelemetry.Record(TelemetryEventType.ShipmentProcessed, shipmentEntity);
+                    TelemetryClient.ReportShipment(TelemetryEventType.ShipmentProcessed, shipmentEntity);
                 }
                 catch (Exception ex) when (CanBubbleException(ex))
                 {
@@ -93,7 +93,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
                     exception = baseException as ShippingException ?? new ShippingException(baseException.Message, ex);
 
-                    ShipmentTelemetry.RecordFailure(TelemetryEventType.ShipmentFailed, shipmentEntity, exception.Message);
+                    TelemetryClient.ReportShipmentError(TelemetryEventType.ShipmentFailed, shipmentEntity, exception.Message);
                 }
 
                 if (result?.IsComplete == true)
@@ -105,7 +105,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                     {
                         IShipmentStepContext returnResult = await RetrieveShipmentLabel(shipmentEntity, context).ConfigureAwait(false);
 
-                        ShipmentTelemetry.Record(TelemetryEventType.ShipmentReturnProcessed, shipmentEntity);
+                        TelemetryClient.ReportShipment(TelemetryEventType.ShipmentReturnProcessed, shipmentEntity);
 
                         results.Add(returnResult);
                     }
@@ -188,17 +188,33 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                 }
             }
 
-            ShipmentEntity clonedShipment = EntityExtensions.Clone(preparedShipment);
-            StoreContext storeContext = storeManager.GetStoreContext(context.Store);
-            List<ShipmentFieldIndex> fieldIndexes = storeContext.GetFieldIndexes(preparedShipment);
+            ShipmentEntity clonedShipment = EntityCollectionHelper.Clone(preparedShipment);
+            List<ShipmentFieldIndex> fieldIndexes = OverrideShipmentDetails(storeManager.GetStoreType(context.Store), preparedShipment, clonedShipment);
 
-            log.InfoFormat(LogMessages.ShippingAttempt, preparedShipment.ShipmentID);
+            log.InfoFormat("Attempting to ship shipment {0}", preparedShipment.ShipmentID);
 
             ServiceResult<ShipmentLabel> labelResult = await shipmentTypeFactory.Get(preparedShipment.ShipmentTypeCode)
                 .ProcessShipmentAsync(preparedShipment)
                 .ConfigureAwait(false);
 
             return new LabelRetrievalResult(context, labelResult, preparedShipment, clonedShipment, fieldIndexes);
+        }
+
+        /// <summary>
+        /// Let the store type change the shipment's details for its label, returning the fields it changed (restored once processed)
+        /// </summary>
+        private static List<ShipmentFieldIndex> OverrideShipmentDetails(StoreRateResolver storeType, ShipmentEntity shipment, ShipmentEntity original)
+        {
+            if (!storeType.ShouldOverrideShipmentDetails(shipment))
+            {
+                return new List<ShipmentFieldIndex>();
+            }
+
+            storeType.OverrideShipmentDetails(shipment);
+
+            return Enum.GetValues(typeof(ShipmentFieldIndex)).Cast<ShipmentFieldIndex>()
+                .Where(x => (int) x < shipment.Fields.Count && !Equals(shipment.GetCurrentFieldValue((int) x), original.GetCurrentFieldValue((int) x)))
+                .ToList();
         }
     }
 }

@@ -17,13 +17,13 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
     {
         // Services needed for execution
         private readonly IShipmentStepRunner shipmentProcessingSteps;
-        private readonly ShipmentAdapterFactory shipmentAdapterFactory;
+        private readonly ShipmentAdapterResolver shipmentAdapterFactory;
         private readonly IIndex<ShipmentTypeCode, IShipmentTelemetry> telemetryPropertyBuilder;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipmentMetricsStep(IShipmentStepRunner shipmentProcessingSteps, ShipmentAdapterFactory shipmentAdapterFactory, IIndex<ShipmentTypeCode, IShipmentTelemetry> telemetryPropertyBuilder)
+        public ShipmentMetricsStep(IShipmentStepRunner shipmentProcessingSteps, ShipmentAdapterResolver shipmentAdapterFactory, IIndex<ShipmentTypeCode, IShipmentTelemetry> telemetryPropertyBuilder)
         {
             this.shipmentProcessingSteps = shipmentProcessingSteps;
             this.shipmentAdapterFactory = shipmentAdapterFactory;
@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         {
             IEnumerable<IShipmentStepContext> result = await shipmentProcessingSteps.RunSteps(context);
 
-            using (var processingMetric = new MetricsSection(ShippingStrings.Resolve2("", 3)))
+            using (ITimerScope processingMetric = new TimedEvent(ShippingStrings.Resolve2("", 3)))
             {
                 foreach (IShipmentStepContext shipmentResult in result)
                 {
@@ -51,24 +51,24 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// <summary>
         /// Track the result for this shipment
         /// </summary>
-        private void TrackShipmentResult(MetricsSection processingMetric, IShipmentStepContext result)
+        private void TrackShipmentResult(ITimerScope processingMetric, IShipmentStepContext result)
         {
             ShipmentEntity shipment = result.ReferenceShipment;
-            ICarrierShipmentAdapter adapter = shipmentAdapterFactory.GetCarrierShipmentAdapter(shipment);
+            ICarrierShipmentAdapter adapter = shipmentAdapterFactory.Get(shipment);
 
-            result.Result?.Track(processingMetric);
+            result.Result?.LogMetrics(processingMetric);
 
-            processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), result.IsComplete.ToString());
-            processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), GetShipmentType(shipment));
-            processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), adapter.ServiceTypeName);
-            processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), adapter.IsDomestic.ToString());
-            processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), adapter.ShipDate.ToShortDateString());
-            processingMetric.AddMetric(ShippingStrings.Resolve2("", 0), adapter.TotalWeight);
+            processingMetric.RecordText(ShippingStrings.Resolve2("", 0), result.IsComplete.ToString());
+            processingMetric.RecordText(ShippingStrings.Resolve2("", 0), GetShipmentType(shipment));
+            processingMetric.RecordText(ShippingStrings.Resolve2("", 0), adapter.ServiceTypeName);
+            processingMetric.RecordText(ShippingStrings.Resolve2("", 0), adapter.IsDomestic.ToString());
+            processingMetric.RecordText(ShippingStrings.Resolve2("", 0), adapter.ShipDate.ToShortDateString());
+            processingMetric.RecordValue(ShippingStrings.Resolve2("", 0), adapter.TotalWeight);
             
-            TrackPackages(processingMetric, adapter.GetPackageAdapters());
+            TrackPackages(processingMetric, ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment));
 
-            processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), EnumDescriptions.GetDescription(adapter.Store.StoreTypeCode));
-            processingMetric.AddProperty(ShippingStrings.Resolve2("", 0), shipment.ReturnShipment.ToString());
+            processingMetric.RecordText(ShippingStrings.Resolve2("", 0), EnumDescriptions.GetDescription(adapter.Store.StoreTypeCode));
+            processingMetric.RecordText(ShippingStrings.Resolve2("", 0), shipment.ReturnShipment.ToString());
 
             try
             {
@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                 DateTime now = DateTime.UtcNow;
                 TimeSpan duration = now.Subtract(shipment.Order.VerifiedDate.Value);
 
-                processingMetric.AddMetric(ShippingStrings.Resolve2("", 0), duration.TotalSeconds);
+                processingMetric.RecordValue(ShippingStrings.Resolve2("", 0), duration.TotalSeconds);
             }
         }
 
@@ -110,17 +110,17 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// <summary>
         /// Track the packages
         /// </summary>
-        private void TrackPackages(MetricsSection processingMetric, IEnumerable<PackageAdapter> personPackages)
+        private void TrackPackages(ITimerScope processingMetric, IEnumerable<CarrierServiceOption> personPackages)
         {
-            PackageAdapter[] packageArray = personPackages as PackageAdapter[] ?? personPackages.ToArray();
-            processingMetric.AddMetric(ShippingStrings.Resolve2("", 12), packageArray.Length);
+            CarrierServiceOption[] packageArray = personPackages as CarrierServiceOption[] ?? personPackages.ToArray();
+            processingMetric.RecordValue(ShippingStrings.Resolve2("", 12), packageArray.Length);
             for (int i = 0; i < packageArray.Length; i++)
             {
                 string packageDetails = $"{packageArray[i].DimsLength}L X " +
                                         $"{packageArray[i].DimsWidth}W X " +
                                         $"{packageArray[i].DimsHeight}H";
 
-                processingMetric.AddProperty(string.Format(ShippingStrings.Resolve2("", 12), i), packageDetails);
+                processingMetric.RecordText(string.Format(ShippingStrings.Resolve2("", 12), i), packageDetails);
             }
         }
     }

@@ -8,7 +8,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Shipping.Carriers.Postal;
+using RenvaTia.Shipping.Carriers.Postal.Endicia;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.Insurance.InsureShip;
 using RenvaTia.Shipping.ShipSense;
@@ -25,15 +25,15 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         private readonly DialogHost shipmentDataService;
         private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly CarrierAccountResolver carrierAccountResolver;
-        private readonly ShipSenseUpdater shipSenseUpdater;
-        private readonly ILicenseService licenseService;
+        private readonly IShipSenseService shipSenseUpdater;
+        private readonly LicenseService licenseService;
 
         /// <summary>
         /// Constructor
         /// </summary>
         [ComponentConstructor]
         public ShipmentProcessingService(ShipmentAdapterFactory shipmentTypeManager, CarrierAccountResolver carrierAccountResolver,
-            DialogHost shipmentDataService, ShipSenseUpdater shipSenseUpdater, ILicenseService licenseService, Func<Type, ILog> logFactory)
+            DialogHost shipmentDataService, IShipSenseService shipSenseUpdater, LicenseService licenseService, Func<Type, ILog> logFactory)
         {
             this.shipSenseUpdater = shipSenseUpdater;
             this.carrierAccountResolver = carrierAccountResolver;
@@ -77,8 +77,8 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
             context.Scope?.Dispose();
 
             bool isPostalShipment = shipmentAdapter.ShipmentTypeCode == ShipmentTypeCode.Usps;
-            PostalException deprecatedPostal = null;
-            UspsException deprecatedUsps = null;
+            EndiciaInsufficientFundsException deprecatedPostal = null;
+            UspsInsufficientFundsException deprecatedUsps = null;
 
             string processingErrorMessage = GetProcessingErrorMessage(exception, shipmentAdapter.ShipmentID, out deprecatedPostal, out deprecatedUsps);
 
@@ -112,7 +112,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// Gets the processing error message associated with the attempt
         /// </summary>
         private string GetProcessingErrorMessage(Exception exception, long shipmentID,
-            out PostalException deprecatedPostal, out UspsException deprecatedUsps)
+            out EndiciaInsufficientFundsException deprecatedPostal, out UspsInsufficientFundsException deprecatedUsps)
         {
             deprecatedPostal = null;
             deprecatedUsps = null;
@@ -124,8 +124,8 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
             if (exception is ShippingException)
             {
-                deprecatedPostal = GetInnermostException<PostalException>(exception);
-                deprecatedUsps = GetInnermostException<UspsException>(exception);
+                deprecatedPostal = GetInnermostException<EndiciaInsufficientFundsException>(exception);
+                deprecatedUsps = GetInnermostException<UspsInsufficientFundsException>(exception);
 
                 return shipmentDataService.RecordError(shipmentID, exception);
             }
@@ -161,9 +161,9 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
             try
             {
-                CarrierShipmentType shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(processedShipment);
+                ShipmentType2 shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(processedShipment);
 
-                shipSenseUpdater.Update(shipmentType, processedShipment);
+                shipSenseUpdater.RecordShipment(shipmentType, processedShipment);
             }
             catch (Exception ex)
             {
@@ -182,7 +182,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
             if (!ShipmentProcessingChecks.IsExempt(shipment))
             {
-                licenseService.CheckShipmentAllowed(store, originalShipment);
+                licenseService.GetStoreLicense(store).ApplyShipmentRule(originalShipment.ShipmentTypeCode, originalShipment);
             }
         }
 

@@ -29,7 +29,6 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         private readonly ILog log;
         private readonly ConnectionManager2 connectionFactory;
         private readonly TimeProviderBase clock;
-        private readonly ActionDispatcher actionDispatcher;
         private readonly UserSession userSession;
         private readonly InsuranceProcessor insuranceProcessor;
 
@@ -37,12 +36,11 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// Constructor
         /// </summary>
         [ComponentConstructor]
-        public ShipmentProcessor(ConnectionManager2 connectionFactory, TimeProviderBase clock, ActionDispatcher actionDispatcher, UserSession userSession,
+        public ShipmentProcessor(ConnectionManager2 connectionFactory, TimeProviderBase clock, UserSession userSession,
             InsuranceProcessor insuranceProcessor, Func<Type, ILog> logFactory)
         {
             this.insuranceProcessor = insuranceProcessor;
             this.userSession = userSession;
-            this.actionDispatcher = actionDispatcher;
             this.clock = clock;
             this.connectionFactory = connectionFactory;
             log = logFactory(GetType());
@@ -101,7 +99,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                         ShipmentEntity inDatabaseShipment = ShipmentTypeManager2.GetShipment(shipment.ShipmentID);
                         ShipmentTypeManager2.EnsureShipmentLoaded(inDatabaseShipment);
 
-                        EntityExtensions.ApplyChangedFields(shipment, inDatabaseShipment);
+                        ApplyChangedFields(shipment, inDatabaseShipment);
 
                         SaveCopaEntities(settings, inDatabaseShipment);
 
@@ -109,7 +107,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                         shipment = inDatabaseShipment;
                     }
 
-                    using (AuditScope behavior = new AuditScope(AuditMode.SuperUser, new AuditReason(AuditReasonType.Default), AuditState.Disabled))
+                    using (AuditScope behavior = new AuditScope(AuditState.Disabled))
                     {
                         using (DataConnection adapter = connectionFactory.CreateAdapter())
                         {
@@ -121,7 +119,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
                     if (!savePrimary)
                     {
-                        string insurClaimsMessage = Resources.TheValueForInsuranceClaimsShouldBeSaved2WasNotCompletedSuccessfullyPleaseContactRenvaTiaSupportToCompleteThisProcess;
+                        string insurClaimsMessage = Properties.Resources.TheValueForInsuranceClaimsShouldBeSaved2WasNotCompletedSuccessfullyPleaseContactRenvaTiaSupportToCompleteThisProcess;
                         InsureShipException exception = new InsureShipException(insurClaimsMessage);
 
                         return new ShipmentProcessingOutcome(settings, originalShipment, exception);
@@ -144,7 +142,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         {
             using (DataConnection adapter = connectionFactory.CreateTransactionalAdapter())
             {
-                using (ShipmentChangeScope changeScope = new ShipmentChangeScope(shipment))
+                using (ShipmentConcurrencyScope changeScope = new ShipmentConcurrencyScope(shipment))
                 {
                     SaveCustomsItemEntities(shipment, adapter);
                 }
@@ -198,8 +196,8 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
             shipment.Processed = true;
             shipment.ProcessedDate = clock.UtcNow;
             shipment.ProcessedUserID = userSession.User.UserID;
-            shipment.ProcessedComputerID = userSession.Computer.ComputerID;
-            shipment.ProcessedWithUiMode = userSession.Settings.UIMode;
+            shipment.ProcessedComputerID = userSession.GetComputer().ComputerID;
+            shipment.ProcessedWithUiMode = userSession.GetUserSettings().UIMode;
         }
 
         /// <summary>
@@ -211,7 +209,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
             if (!ShipmentProcessingChecks.IsShipmentTypeRestricted(shipment))
             {
-                actionDispatcher.DispatchShipmentProcessed(shipment, adapter);
+                ActionExecutor.DispatchShipmentProcessed(shipment.ShipmentID, adapter);
                 log.InfoFormat("Saved shipment {0} to database.", shipment.ShipmentID);
             }
         }
@@ -224,13 +222,13 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
             log.Info("Save customs");
 
             // Return if no modified fields
-            if (settings.FieldIndexes.None())
+            if (!settings.FieldIndexes.Any())
             {
                 return shipment;
             }
 
             // Keep a copy of the shipment before the fields are restored
-            ShipmentEntity inMemoryShipmentCopy = EntityExtensions.CloneEntity(shipment);
+            ShipmentEntity inMemoryShipmentCopy = EntityCollectionHelper.Clone(shipment);
 
             foreach (ShipmentFieldIndex fieldIndex in settings.FieldIndexes)
             {
@@ -239,6 +237,28 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
             }
 
             return inMemoryShipmentCopy;
+        }
+
+        /// <summary>
+        /// Save the insurance policy bought while processing the shipment
+        /// </summary>
+        private static void SaveTransactionalentities(ShipmentEntity shipment, DataConnection adapter)
+        {
+            if (shipment.InsurancePolicy?.IsDirty == true)
+            {
+                adapter.SaveAndRefetch(shipment.InsurancePolicy);
+            }
+        }
+
+        /// <summary>
+        /// Set the fields changed on the shipment onto the given copy of it
+        /// </summary>
+        private static void ApplyChangedFields(ShipmentEntity shipment, ShipmentEntity target)
+        {
+            foreach (IEntityField2 field in shipment.Fields.Cast<IEntityField2>().Where(x => x.IsChanged))
+            {
+                target.SetNewFieldValue(field.FieldIndex, field.CurrentValue);
+            }
         }
 
         /// <summary>

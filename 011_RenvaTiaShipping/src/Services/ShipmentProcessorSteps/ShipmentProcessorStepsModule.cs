@@ -1,11 +1,12 @@
 using Autofac;
 using Autofac.Features.Indexed;
+using Selteza.Shared.Metrics;
 using RenvaTia.Shipping.Services.Telemetry;
 
 namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 {
     /// <summary>
-    /// Add the metrics decorator to the shipment processor steps
+    /// Add the metrics decorator to the shipment processor steps, and the timers of the workflow
     /// </summary>
     public class ShipmentProcessorStepsModule : Autofac.Module
     {
@@ -18,8 +19,11 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
                 (context, inner) => new ShipmentMetricsStep(inner,
                     context.Resolve<ShipmentAdapterResolver>(),
                     context.Resolve<IIndex<ShipmentTypeCode, IShipmentTelemetry>>()),
-                "ShipmentStepRunner",
+                "LabelRetrievalStep",
                 null);
+
+            // The timer scopes the processing workflow records its metrics in
+            builder.RegisterType<TimedEvent>().As<ITimerScope>();
         }
     }
 }

@@ -1,5 +1,6 @@
+using System;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Shipping.Carriers.Postal;
+using RenvaTia.Shipping.Carriers.Postal.Endicia;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 
 namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
@@ -12,8 +13,8 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         private readonly int processingAttempts;
         private readonly ShipmentEntity shipment;
         private readonly string processingErrorMessage;
-        private readonly PostalException deprecatedPostal;
-        private readonly UspsException deprecatedUsps;
+        private readonly EndiciaInsufficientFundsException deprecatedPostal;
+        private readonly UspsInsufficientFundsException deprecatedUsps;
         private readonly bool isPostalShipment;
         private readonly bool isExcluded;
 
@@ -21,7 +22,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// Constructor
         /// </summary>
         public ShipmentResult(IShipmentStepState context, bool isPostalShipment,
-            string processingErrorMessage, PostalException deprecatedPostal, UspsException deprecatedUsps)
+            string processingErrorMessage, EndiciaInsufficientFundsException deprecatedPostal, UspsInsufficientFundsException deprecatedUsps)
         {
             this.processingAttempts = context.Attempt;
             this.shipment = context.Shipment;
@@ -51,12 +52,12 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// <summary>
         /// Postal error found while processing, if any
         /// </summary>
-        public PostalException PostalSettings => deprecatedPostal;
+        public EndiciaInsufficientFundsException PostalSettings => deprecatedPostal;
 
         /// <summary>
         /// USPS error found while processing, if any
         /// </summary>
-        public UspsException UspsSettings => deprecatedUsps;
+        public UspsInsufficientFundsException UspsSettings => deprecatedUsps;
 
         /// <summary>
         /// Is the shipment a postal shipment
@@ -72,5 +73,30 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         /// There is no error message and the shipment was not excluded
         /// </summary>
         public bool IsNoOp => string.IsNullOrWhiteSpace(ErrorMessage) && !IsExcluded;
+
+        /// <summary>
+        /// The shipment that was processed
+        /// </summary>
+        public ShipmentEntity OriginalShipment => shipment;
+
+        /// <summary>
+        /// The insufficient funds error of the USPS or Endicia account, if any
+        /// </summary>
+        public Exception OutOfFundsException => (Exception) deprecatedUsps ?? deprecatedPostal;
+
+        /// <summary>
+        /// No carrier of this version raises a terms-and-conditions error, so there is none
+        /// </summary>
+        public Exception TermsAndConditionsException => null;
+
+        /// <summary>
+        /// A WorldShip shipment processed without error was exported to WorldShip
+        /// </summary>
+        public bool WorldshipExported => Success && shipment.ShipmentTypeCode == ShipmentTypeCode.UpsWorldShip;
+
+        /// <summary>
+        /// The shipment was processed without an error
+        /// </summary>
+        public bool Success => IsNoOp;
     }
 }

@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
                 {
                     shipment.ShipPhone = shipment.OriginPhone;
                 }
-                log.InfoFormat(Resources._69ShipPhoneSetTo01ForShipment2, shipment.ShipPhone, shipment.ShipmentID);
+                log.InfoFormat(Properties.Resources._69ShipPhoneSetTo01ForShipment2, shipment.ShipPhone, shipment.ShipmentID);
             }
 
             return shipment;

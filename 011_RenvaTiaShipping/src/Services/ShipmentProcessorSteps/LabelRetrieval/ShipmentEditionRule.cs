@@ -11,12 +11,12 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// </summary>
     public class ShipmentEditionRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
-        private readonly LicenseManager licenseManager;
+        private readonly LicenseService licenseManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipmentEditionRule(LicenseManager licenseManager)
+        public ShipmentEditionRule(LicenseService licenseManager)
         {
             this.licenseManager = licenseManager;
         }
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// </summary>
         public OperationResult CreateResult(ShipmentEntity shipment)
         {
-            if (licenseManager.CheckRestriction(EditionFeature.ProcessShipment, shipment) != EditionStatus.None)
+            if (licenseManager.GetFeatureEdition(EditionFeature.ProcessShipment, shipment) != EditionCheckResult.None)
             {
                 return OperationResult.FromError("Your edition does not allow processing this shipment.");
             }

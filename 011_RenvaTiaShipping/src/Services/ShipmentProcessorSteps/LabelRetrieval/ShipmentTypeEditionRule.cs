@@ -11,12 +11,12 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// </summary>
     public class ShipmentTypeEditionRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
-        private readonly LicenseManager licenseManager;
+        private readonly LicenseService licenseManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipmentTypeEditionRule(LicenseManager licenseManager)
+        public ShipmentTypeEditionRule(LicenseService licenseManager)
         {
             this.licenseManager = licenseManager;
         }
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// </summary>
         public OperationResult CreateResult(ShipmentEntity shipment)
         {
-            if (licenseManager.CheckRestriction(EditionFeature.ShipmentType, shipment.ShipmentTypeCode) != EditionStatus.None)
+            if (licenseManager.GetFeatureEdition(EditionFeature.ShipmentType, shipment.ShipmentTypeCode) != EditionCheckResult.None)
             {
                 return OperationResult.FromError("Your edition does not allow shipping with " + EnumDescriptions.GetDescription(shipment.ShipmentTypeCode) + ".");
             }

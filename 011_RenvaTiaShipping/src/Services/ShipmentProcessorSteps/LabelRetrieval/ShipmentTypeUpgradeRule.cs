@@ -11,12 +11,12 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// </summary>
     public class ShipmentTypeUpgradeRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
-        private readonly LicenseManager licenseManager;
+        private readonly LicenseService licenseManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ShipmentTypeUpgradeRule(LicenseManager licenseManager)
+        public ShipmentTypeUpgradeRule(LicenseService licenseManager)
         {
             this.licenseManager = licenseManager;
         }
@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// </summary>
         public OperationResult CreateResult(ShipmentEntity shipment)
         {
-            if (licenseManager.CheckRestriction(EditionFeature.ShipmentTypeUpgrade, shipment.ShipmentTypeCode) != EditionStatus.RequiresUpgrade)
+            if (licenseManager.GetFeatureEdition(EditionFeature.ShipmentTypeUpgrade, shipment.ShipmentTypeCode) != EditionCheckResult.Forbidden)
             {
                 return OperationResult.Success();
             }
