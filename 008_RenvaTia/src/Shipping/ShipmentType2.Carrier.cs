@@ -211,6 +211,11 @@ namespace RenvaTia.Shipping
         public void UpdateDynamicShipmentData(ShipmentEntity shipment) => PerformUpdateShipment(shipment, false);
 
         /// <summary>
+        /// Bring the carrier's data of the shipment up to date, for the last time, before its label is created
+        /// </summary>
+        public void PrepareShipmentForLabel(ShipmentEntity shipment) => PerformUpdateShipment(shipment, true);
+
+        /// <summary>
         /// Whether the type can give rates for the shipment
         /// </summary>
         public virtual bool HasRatesForShipment(ShipmentEntity shipment) => SupportsGetRates;

@@ -2,6 +2,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Selteza.Shared;
+using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Threading;
 using RenvaTia.Data.Model.EntityClasses;
 
