@@ -6,6 +6,7 @@ namespace RenvaTia.Shipping.Services
     /// <summary>
     /// Resolves the carrier specific adapter for a shipment
     /// </summary>
+    [Selteza.Shared.ComponentRegistration.ComponentRegistration(Selteza.Shared.ComponentRegistration.RegistrationScope.ImplementedInterfaces)]
     public class CarrierShipmentAdapterFactory : ShipmentAdapterResolver
     {
         private readonly ILifetimeScope lifetimeScope;

@@ -6,6 +6,7 @@ namespace RenvaTia.Shipping.Services
     /// <summary>
     /// Marks the items of a shipment's order as the items a return shipment sends back
     /// </summary>
+    [Selteza.Shared.ComponentRegistration.ComponentRegistration(Selteza.Shared.ComponentRegistration.RegistrationScope.Self)]
     public class ShipmentReturnHandler
     {
         /// <summary>
