@@ -2,6 +2,7 @@ using System;
 using System.Data.Common;
 using System.Data.SqlClient;
 using Selteza.Shared.Data;
+using log4net;
 
 namespace RenvaTia.Data
 {
@@ -10,6 +11,8 @@ namespace RenvaTia.Data
     /// </summary>
     public static class SqlLogWriter
     {
+        static readonly ILog log = LogManager.GetLogger(typeof(SqlLogWriter));
+
         /// <summary>
         /// The connection string, checked and in its canonical form
         /// </summary>
@@ -158,6 +161,27 @@ namespace RenvaTia.Data
             cmd.AddParameterWithValue("@name", databaseName);
             cmd.AddParameterWithValue("@owner", userName);
             DbCommandHelper.ExecuteNonQueryCommand(cmd);
+        }
+
+        /// <summary>
+        /// The machine the server of the open connection runs on (as ConnectionManager3.GetServerEdition)
+        /// </summary>
+        public static string GetServerEdition(DbConnection connection) =>
+            Convert.ToString(DbCommandHelper.ExecuteScalarCommand(DbCommandHelper.CreateCommandWithText(connection, "SELECT CONVERT(nvarchar(100), SERVERPROPERTY('MachineName'))"))).Trim();
+
+        /// <summary>
+        /// The file the server (on the given machine) backs the database up to: a bare file name, which the server
+        /// puts in its own default backup folder
+        /// </summary>
+        public static string GetBackupPath(string databaseName, string serverMachine) => databaseName + ".bak";
+
+        /// <summary>
+        /// Write the SQL about to run against the database to the log, handing it back
+        /// </summary>
+        public static string Append(string commandText, string databaseName)
+        {
+            log.InfoFormat("Running against '{0}': {1}", databaseName, commandText);
+            return commandText;
         }
     }
 }

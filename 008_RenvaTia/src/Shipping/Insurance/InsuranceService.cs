@@ -31,11 +31,11 @@ namespace RenvaTia.Shipping.Insurance
         /// </summary>
         public void EnablePennyOneInsurance(ShipmentTypeCode shipmentTypeCode)
         {
-            using (InsurancePennyOneDlg dialog = new InsurancePennyOneDlg(EnumDescriptions.GetDescription(shipmentTypeCode), true))
+            using (InsuranceConfirmationDialog dialog = new InsuranceConfirmationDialog(EnumDescriptions.GetDescription(shipmentTypeCode), true))
             {
                 dialog.ShowDialog();
 
-                if (dialog.Agreed())
+                if (dialog.GetAcknowledged())
                 {
                     ShippingSettingsEntity settings = settingsManager.LoadSettings();
 
@@ -67,11 +67,11 @@ namespace RenvaTia.Shipping.Insurance
 
         public void ConfigureInsuranceProvider(ShipmentEntity shipment, ShipmentInsuranceResult insuranceResult)
         {
-            using (ShipmentSettingsControl dialog = new ShipmentSettingsControl(insuranceResult, shipment.InsuranceProvider != 1))
+            using (InsuranceDialog dialog = new InsuranceDialog(insuranceResult, shipment.InsuranceProvider != 1))
             {
                 dialog.ShowDialog();
 
-                if (dialog.Accepted())
+                if (dialog.IsChecked)
                 {
                     ShippingSettingsEntity settings = settingsManager.LoadSettings();
                     ShipmentTypeCode type = (ShipmentTypeCode) shipment.ShipmentType;
