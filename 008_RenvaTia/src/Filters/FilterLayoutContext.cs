@@ -127,6 +127,11 @@ namespace RenvaTia.Filters
         }
 
         /// <summary>
+        /// Save the filter (its name and definition) through the caller's adapter
+        /// </summary>
+        public void SaveFilter(FilterEntity filter, DataConnection2 adapter) => adapter.SaveAndRefetch(filter);
+
+        /// <summary>
         /// Save the new filter as a child of the parent node's filter at the given position (later children move down one),
         /// with a node under each node that shows the parent's filter; the new nodes, the one under the given parent node first
         /// </summary>

@@ -51,7 +51,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                     return Task.CompletedTask;
                 }
 
-                DataInitializer.CheckDatabaseUpgrade();
+                DataInitializer.CheckForChangesNeeded();
                 log.Info("Has valid sql session");
                 ConfigurationEntity configuration = DataInitializer.GetSettings();
 

@@ -26,6 +26,16 @@ namespace RenvaTia.ApplicationCore.Settings
         }
 
         /// <summary>
+        /// Whether the flag file that has a development build shown as a release is present
+        /// </summary>
+        public static bool IsDisplayAsReleaseSet => File.Exists(Path.Combine(AppDataPaths.GetAppDataLogsFolder(), "DisplayAsRelease.txt"));
+
+        /// <summary>
+        /// Whether both flag files stand as Initialize(true) leaves them, which lets /update run
+        /// </summary>
+        public static bool IsAutoUpdateAllowed() => HasPrimaryMarker() && HasSecondaryMarker();
+
+        /// <summary>
         /// Sets both flag files to the given state
         /// </summary>
         public static void Initialize(bool value)

@@ -27,7 +27,7 @@ namespace RenvaTia.Filters.Management
         /// Create a new folder for the given target, with the given content.
         /// </summary>
         public static (DialogOutcome, FilterNodeEntity node) ShowFilterDialogForTarget(IWin32Window owner, FilterTarget like, FilterContent content) =>
-            ShowFilterDialog(false, FilterLayoutContext.Current.GetFilterDefinition(like).FilterNode, null, owner, content);
+            ShowFilterDialog(false, FilterLayoutContext.Current.FindTopLevelLayout(like).FilterNode, null, owner, content);
 
         /// <summary>
         /// Create or edit a folder at the level of the given folder.  Ok to pass null toEdit if in create mode
@@ -146,6 +146,6 @@ namespace RenvaTia.Filters.Management
         /// Finds the FilterNodeEntity to link to in the given list
         /// </summary>
         static FilterNodeEntity GetFilterNode(FilterNodeEntity newParent, List<FilterNodeEntity> nodes) =>
-            nodes.Where(x => x.ParentNode == newParent).FirstOrDefault();
+            nodes.Where(x => x.ParentFilterNodeID == newParent.FilterNodeID).FirstOrDefault();
     }
 }
