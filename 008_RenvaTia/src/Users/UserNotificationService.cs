@@ -33,51 +33,51 @@ namespace RenvaTia.Users
         /// <summary>
         /// The source of the user's settings
         /// </summary>
-        public UserSession SettingsProvider() => userSettingsService;
+        public UserSession Session => userSettingsService;
 
         /// <summary>
-        /// Should the notification be shown to the user
+        /// Is the notification suppressed for the user
         /// </summary>
-        public bool HasDialogSetting(UserConditionalNotificationType type)
+        public bool IsNotificationSuppressed(UserConditionalNotificationType type)
         {
             IUserSettingsEntity userSettings = userSettingsService.GetUserSettings();
 
             if (userSettings == null)
             {
-                return true;
+                return false;
             }
 
-            return !userSettings.DialogSettingsObject.NotificationDialogSettings.Any(x => x.Notification == type);
+            return userSettings.DialogSettingsObject.NotificationDialogSettings.Any(x => x.Notification == type);
         }
 
         /// <summary>
-        /// Should the notification be shown to the user after the given date
+        /// Is the notification suppressed for the user at the given date
         /// </summary>
-        public bool ShouldShowNotification(UserConditionalNotificationType type, DateTime date)
+        public bool IsNotificationSuppressedAt(UserConditionalNotificationType type, DateTime date)
         {
             IUserSettingsEntity userSettings = userSettingsService.GetUserSettings();
 
             if (userSettings == null)
             {
-                return true;
+                return false;
             }
 
             if (!userSettings.DialogSettingsObject.NotificationDialogSettings.Any(x => x.Notification == type))
             {
-                return true;
+                return false;
             }
 
             DialogSetting notificationItem = userSettings.DialogSettingsObject.NotificationDialogSettings.First(x => x.Notification == type);
 
             return notificationItem.ReActivationDateTime.HasValue ?
-                date > notificationItem.ReActivationDateTime.Value :
-                false;
+                date <= notificationItem.ReActivationDateTime.Value :
+                true;
         }
 
         /// <summary>
         /// Clear the stored dismissal state of the user notification
         /// </summary>
-        public void DismissNotification(UserConditionalNotificationType notification)
+        public void ResetNotification(UserConditionalNotificationType notification)
         {
             DialogSettings settings = userSettingsService.GetUserSettings()?.DialogSettingsObject;
 
@@ -91,14 +91,14 @@ namespace RenvaTia.Users
                     .Where(x => x.Notification != notification)
                     .ToArray();
 
-                userSettingsService.SaveUserSettings(x => x.DialogSettingsObject = settings);
+                userSettingsService.UpdateUserSettings(x => x.DialogSettingsObject = settings);
             }
         }
 
         /// <summary>
         /// Dismiss the notification without a reactivation date
         /// </summary>
-        public void ResetNotificationState(UserConditionalNotificationType notification)
+        public void SuppressNotification(UserConditionalNotificationType notification)
         {
             DialogSettings settings = userSettingsService.GetUserSettings()?.DialogSettingsObject;
 
@@ -106,18 +106,18 @@ namespace RenvaTia.Users
             {
                 settings.NotificationDialogSettings = settings.NotificationDialogSettings
                     .Where(x => x.Notification != notification)
-                    .Add(new DialogSetting(notification))
+                    .Concat(new[] { new DialogSetting(notification) })
                     .OrderBy(x => x.Notification)
                     .ToArray();
 
-                userSettingsService.SaveUserSettings(x => x.DialogSettingsObject = settings);
+                userSettingsService.UpdateUserSettings(x => x.DialogSettingsObject = settings);
             }
         }
 
         /// <summary>
         /// Dimiss the notification until the specified time and date
         /// </summary>
-        public void SnoozeNotification(UserConditionalNotificationType notification, TimeSpan timeSpan)
+        public void SuppressNotificationFor(UserConditionalNotificationType notification, TimeSpan timeSpan)
         {
             DialogSettings settings = userSettingsService.GetUserSettings()?.DialogSettingsObject;
 
@@ -125,11 +125,11 @@ namespace RenvaTia.Users
             {
                 settings.NotificationDialogSettings = settings.NotificationDialogSettings
                     .Where(x => x.Notification != notification)
-                    .Add(new DialogSetting(notification, dateTimeProvider.UtcNow.Add(timeSpan)))
+                    .Concat(new[] { new DialogSetting(notification, dateTimeProvider.UtcNow.Add(timeSpan)) })
                     .OrderBy(x => x.Notification)
                     .ToArray();
 
-                userSettingsService.SaveUserSettings(x => x.DialogSettingsObject = settings);
+                userSettingsService.UpdateUserSettings(x => x.DialogSettingsObject = settings);
             }
         }
 
@@ -151,13 +151,13 @@ namespace RenvaTia.Users
         /// </summary>
         public void SetUIMode(UIMode mode)
         {
-            userSettingsService.GetLocalSettingsWithSqlSession().Settings.UIMode = mode;
+            userSettingsService.UpdateUserSettings(x => x.UIMode = mode);
         }
 
         /// <summary>
         /// Get the Single Scan mode for the given user
         /// </summary>
-        public SingleScanMode? GetSingleScanMode()
+        public SingleScanMode? GetUIModeSetting()
         {
             int? singleScanMode = userSettingsService.GetUserSettings()?.SingleScanSettings;
 

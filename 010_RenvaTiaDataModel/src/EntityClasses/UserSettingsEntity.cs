@@ -232,6 +232,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return Version.TryParse(LastReleaseNotesSeen, out Version version) ? version : new Version(0, 0); } set { LastReleaseNotesSeen = value?.ToString(); }
 		}
 
+		/// <summary>DialogSettings as the user's notification states.</summary>
+		public RenvaTia.Shared.Users.DialogSettings DialogSettingsObject
+		{
+			get { return Newtonsoft.Json.JsonConvert.DeserializeObject<RenvaTia.Shared.Users.DialogSettings>(DialogSettings ?? string.Empty) ?? new RenvaTia.Shared.Users.DialogSettings(); } set { DialogSettings = Newtonsoft.Json.JsonConvert.SerializeObject(value); }
+		}
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IUserSettingsEntity AsReadOnly()
 		{

@@ -32,6 +32,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         int SingleScanConfirmationMode {get;}
         int OrderDoubleClick {get;}
         Version LastReleaseNotesSeenVersion {get;}
+        RenvaTia.Shared.Users.DialogSettings DialogSettingsObject {get;}
 
         IUserSettingsEntity AsReadOnly();
 

@@ -38,6 +38,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			SingleScanConfirmationMode = source.SingleScanConfirmationMode;
 			OrderDoubleClick = source.OrderDoubleClick;
 			LastReleaseNotesSeenVersion = source.LastReleaseNotesSeenVersion;
+			DialogSettingsObject = source.DialogSettingsObject;
 		}
 
 		public long UserID { get; }
@@ -67,6 +68,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public int SingleScanConfirmationMode { get; }
 		public int OrderDoubleClick { get; }
 		public Version LastReleaseNotesSeenVersion { get; }
+		public RenvaTia.Shared.Users.DialogSettings DialogSettingsObject { get; }
 
 		public IUserSettingsEntity AsReadOnly() => this;
 		public IUserSettingsEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
