@@ -163,11 +163,11 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
 
             if (version == SqlInstallerFile.LocalDB)
             {
-                installFile = sqlInstallationFiles.First(x => x.Edition == SqlInstallationFiles.SqlServerEditionType.LocalDb2017 || x.Edition == SqlInstallationFiles.SqlServerEditionType.LocalDb2014);
+                installFile = sqlInstallationFiles.FirstOrDefault(x => x.Edition == SqlInstallationFiles.SqlServerEditionType.LocalDb2017 || x.Edition == SqlInstallationFiles.SqlServerEditionType.LocalDb2014);
             }
             else
             {
-                installFile = sqlInstallationFiles.First(x => x.Edition == SqlInstallationFiles.SqlServerEditionType.Express2017 || x.Edition == SqlInstallationFiles.SqlServerEditionType.Express2014);
+                installFile = sqlInstallationFiles.FirstOrDefault(x => x.Edition == SqlInstallationFiles.SqlServerEditionType.Express2017 || x.Edition == SqlInstallationFiles.SqlServerEditionType.Express2014);
             }
 
             EnsureValid(installFile);
