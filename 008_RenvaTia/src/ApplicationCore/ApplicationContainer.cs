@@ -335,7 +335,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<CustomerKeyUpdater>().AsImplementedInterfaces();
             builder.RegisterType<LicenseKeyProvider2>().AsImplementedInterfaces();
             builder.RegisterType<LicenseRefresher>().AsSelf();
-            builder.RegisterType<LicenseActivationPage>().AsImplementedInterfaces();
+            builder.RegisterType<LicenseActivationPage>().As<LicenseActivationService>();
             builder.RegisterType<LicenseValidator>().AsImplementedInterfaces();
             builder.RegisterType<ActivationShipmentDefaults>().AsImplementedInterfaces();
             // Because this is keyed, IKeyProvider2 finds this type only when resolved
