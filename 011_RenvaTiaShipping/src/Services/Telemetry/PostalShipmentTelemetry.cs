@@ -31,9 +31,9 @@ namespace RenvaTia.Shipping.Services.Telemetry
             string shipmentType = shipment.ShipmentTypeCode.ToString().ToLower();
             IMetricsSink recorder = metric;
 
-            recorder.RecordText("Shipment." + shipmentType + ".confirmation", EnumDescriptions.GetDescription((PostalConfirmationType) postal.Confirmation));
+            recorder.RecordText("Shipment." + shipmentType + ".confirmation", EnumDescriptions.GetDescription((PostalCategory) postal.Confirmation));
             recorder.RecordText("Shipment." + shipmentType + ".customs-description", postal.CustomsContentDescription);
-            recorder.RecordText("Shipment." + shipmentType + ".customs-type", EnumDescriptions.GetDescription((PostalCustomsContentType) postal.CustomsContentType));
+            recorder.RecordText("Shipment." + shipmentType + ".customs-type", EnumDescriptions.GetDescription((PostalCategoryKind) postal.CustomsContentType));
             recorder.RecordText("Shipment." + shipmentType + ".insurance", postal.Insurance.ToString());
             recorder.RecordText("Shipment." + shipmentType + ".insurance-value", postal.InsuranceValue.ToString());
             recorder.RecordText("Shipment." + shipmentType + ".memo1", postal.Memo1);
