@@ -16,6 +16,7 @@ using RenvaTia.AutoInstall.DTO;
 using RenvaTia.Data;
 using RenvaTia.Data.Administration;
 using RenvaTia.Data.Administration.SqlServerSetup;
+using RenvaTia.Data.Administration.SqlServerSetup.SqlInstallationFiles;
 using RenvaTia.Data.Connection;
 using Selteza.Shared.Data;
 using Selteza.Shared.Security;
@@ -269,7 +270,7 @@ namespace RenvaTia.AutoInstall
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 // Initialize SQL
-                SqlInstallationFiles.ISqlScriptSource sqlInstallationFilesBuilder = lifetimeScope.Resolve<SqlInstallationFiles.ISqlScriptSource>();
+                ISqlScriptSource sqlInstallationFilesBuilder = lifetimeScope.Resolve<ISqlScriptSource>();
                 SetupContext ui = lifetimeScope.Resolve<SetupContext>();
                 SqlServerInstaller sqlInstaller = new SqlServerInstaller(sqlInstallationFilesBuilder, ui);
 
