@@ -151,7 +151,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             payorCountry.DisplayMember = ResourceLookup.CreateTimeout("", key);
             payorCountry.ValueMember = ResourceLookup.CreateTimeout("", key);
-            payorCountry.DataSource = CountryCodeHelper.Countries.Select(country => new KeyValuePair<string, string>(country, CountryCodeHelper.GetCountryCode(country))).ToList();
+            payorCountry.DataSource = CountryCodeHelper.Countries.Select(code => new KeyValuePair<string, string>(CountryCodeHelper.GetCountryName(code), code)).ToList();
 
             packageControl.SetShipmentType(shipmentTypeCode);
 
