@@ -20,23 +20,13 @@ namespace RenvaTia.Tests.P011
         [Fact]
         public void PreparingAShipmentForItsLabelClearsTheReturnFlagOnlyWhereTheCarrierTakesNoReturns()
         {
-            var builder = new ContainerBuilder();
-            builder.RegisterSource(new ComponentOrdering());
-            ComponentRegistrarF.Register(builder, new Dictionary<Type, IRegistrationBuilder<object, ConcreteReflectionActivatorData, SingleRegistrationStyle>>(),
-                typeof(ReturnShipmentResetter).Assembly);
-            builder.RegisterGeneric(typeof(OrderedAggregator<,>)).As(typeof(ITransformer<,>));
-            builder.RegisterInstance(new Carriers()).As<ShipmentAdapterFactory>();
+            var preparer = new ReturnShipmentResetter(new Carriers());
 
-            using (IContainer container = builder.Build())
-            {
-                var preparer = container.Resolve<ITransformer<ShipmentStepBase, ShipmentEntity>>();
+            var other = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.Other, ReturnShipment = true };
+            Assert.False(preparer.ProcessValue(other).ReturnShipment);
 
-                var other = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.Other, ReturnShipment = true };
-                Assert.False(preparer.Transform(other).ReturnShipment);
-
-                var fedEx = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.FedEx, ReturnShipment = true };
-                Assert.True(preparer.Transform(fedEx).ReturnShipment);
-            }
+            var fedEx = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.FedEx, ReturnShipment = true };
+            Assert.True(preparer.ProcessValue(fedEx).ReturnShipment);
         }
 
         private class Carrier : ShipmentType2
