@@ -216,6 +216,11 @@ namespace RenvaTia.Shipping
         public void UpdateDynamicShipmentData(ShipmentEntity shipment) => PerformUpdateShipment(shipment, false);
 
         /// <summary>
+        /// Bring the carrier's data of the shipment up to date, for the last time, before its label is created
+        /// </summary>
+        public void PrepareShipmentForLabel(ShipmentEntity shipment) => PerformUpdateShipment(shipment, true);
+
+        /// <summary>
         /// Whether the type can give rates for the shipment
         /// </summary>
         public virtual bool HasRatesForShipment(ShipmentEntity shipment) => SupportsGetRates;
@@ -225,6 +230,17 @@ namespace RenvaTia.Shipping
         /// </summary>
         public virtual void ApplyInsuranceProvider(ShipmentEntity shipment) =>
             shipment.InsuranceProvider = (int) Insurance.PackageInsurance.ProviderFor(shipment.ShipmentTypeCode);
+
+        /// <summary>
+        /// Take the insurance off the shipment's packages (its purchase failed)
+        /// </summary>
+        public void RevertInsurance(ShipmentEntity shipment)
+        {
+            foreach (CarrierServiceOption package in GetPackageAdapters(shipment))
+            {
+                package.InsuranceChoice.Insured = false;
+            }
+        }
 
         /// <summary>
         /// Update the shipment from what its processing created; the base type keeps nothing more

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Autofac;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
@@ -82,7 +83,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Does this shipment type have any accounts set up in RenvaTia?
         /// </summary>
-        public override bool HasAccounts => GetAccountRepository().AllAccounts().Any();
+        public override bool HasAccounts => GetAccountRepository().AllAccounts.Any();
 
         /// <summary>
         /// Gets the api client used to run shipments
@@ -103,7 +104,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Indicates if the shipment can be processed
         /// </summary>
-        public override bool CanProcessShipment(IShipmentEntity shipment)
+        public virtual bool CanProcessShipment(IShipmentEntity shipment)
         {
             return true;
         }
@@ -164,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// Initializes the UPS data of a new shipment
         /// </summary>
         [ActionTiming]
-        public override void InitializeUpsShipment(ShipmentEntity shipment)
+        public override void ApplyNewShipmentDefaults(ShipmentEntity shipment)
         {
             ArgumentChecker.EnsureNotNull(shipment, nameof(shipment));
             ArgumentChecker.EnsureNotNull(shipment.Order, nameof(shipment.Order));
@@ -181,31 +182,31 @@ namespace RenvaTia.Shipping.Carriers.UPS
             shipment.Ups.CustomsDocumentsOnly = false;
             shipment.Ups.CustomsDescription = string.Empty;
             shipment.Ups.CustomsRecipientTIN = string.Empty;
-            shipment.Ups.CustomsRecipientTINType = (int) UpsTINType.NotSpecified;
+            shipment.Ups.CustomsRecipientTINType = (int) UpsCustomsRecipientTINType.NotSpecified;
             shipment.Ups.CommercialPaperlessInvoice = false;
-            shipment.Ups.CommercialInvoiceTermsOfSale = (int) UpsInvoiceTermsOfSaleType.NotApplicable;
-            shipment.Ups.CommercialInvoicePurpose = (int) UpsInvoicePurposeType.NotApplicable;
+            shipment.Ups.CommercialInvoiceTermsOfSale = (int) TermsOfSale.NotSpecified;
+            shipment.Ups.CommercialInvoicePurpose = (int) CommercialInvoicePurpose2.Purchase;
             shipment.Ups.CommercialInvoiceComments = "";
             shipment.Ups.CommercialInvoiceFreight = 0M;
             shipment.Ups.CommercialInvoiceInsurance = 0M;
             shipment.Ups.CommercialInvoiceOther = 0M;
-            shipment.Ups.WorldShipStatus = (int) UpsWorldShipProcessedStatusType.Undetermined;
+            shipment.Ups.WorldShipStatus = (int) WorldShip.WorldShipStatusType.None;
             shipment.Ups.NegotiatedRate = false;
             shipment.Ups.PublishedCharges = 0M;
             shipment.Ups.UspsTrackingNumber = "";
-            shipment.Ups.Endorsement = (int) UpsEndorsementType.NoEndorsement;
-            shipment.Ups.Subclassification = (int) UpsSubclassificationType.Standard;
+            shipment.Ups.Endorsement = (int) MailInnovationsEndorsement.None;
+            shipment.Ups.Subclassification = (int) Subclassification2.Standard;
             shipment.Ups.PaperlessAdditionalDocumentation = false;
             shipment.Ups.ShipperRelease = false;
             shipment.Ups.CarbonNeutral = false;
             shipment.Ups.UspsPackageID = string.Empty;
             shipment.Ups.CostCenter = string.Empty;
-            shipment.Ups.IrregularIndicator = (int) UpsIrregularIndicatorType.None;
+            shipment.Ups.IrregularIndicator = (int) IrregularIndicator2.NotApplicable;
             shipment.Ups.Cn22Number = string.Empty;
             shipment.Ups.ShipmentChargeAccount = string.Empty;
             shipment.Ups.ShipmentChargeCountryCode = string.Empty;
             shipment.Ups.ShipmentChargePostalCode = string.Empty;
-            shipment.Ups.ShipmentChargeType = (int) UpsShipmentChargeType.Transportation;
+            shipment.Ups.ShipmentChargeType = (int) ShipmentChargeType2.BillShipper;
 
             UpsPackageEntity package = UpsShipmentHelper.CreateDefaultPackage();
             shipment.Ups.Packages.Add(package);
@@ -214,7 +215,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             shipment.Ups.RequestedLabelFormat = -1;
 
-            base.InitializeUpsShipment(shipment);
+            base.ApplyNewShipmentDefaults(shipment);
         }
 
         /// <summary>
@@ -262,10 +263,10 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Gets the package types that are supported for the current shipment/selected shipments
         /// </summary>
-        public override Dictionary<int, string> GetPackagingTypeNames(List<ShipmentEntity> shipments, IExcludedPackageTypeService excludedPackageTypeService)
+        public virtual Dictionary<int, string> GetPackagingTypeNames(List<ShipmentEntity> shipments, IExcludedPackageTypeService excludedPackageTypeService)
         {
             List<int> allPackagingTypes = UpsShipmentHelper.GetPackagingTypes(ShipmentTypeCode).Select(p => (int) p).ToList();
-            IEnumerable<int> excludedServiceTypes = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode).GetExcludedPackageTypes();
+            IEnumerable<int> excludedServiceTypes = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode).GetExcludedPackageTypes(excludedPackageTypeService);
 
             if (shipments != null && shipments.Any())
             {
@@ -293,8 +294,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             long globalAccountID = UpsAccountFilters.Accounts.Count > 0 ? UpsAccountFilters.Accounts[0].UpsAccountID : 0;
             profile.Ups.UpsAccountID = globalAccountID;
             profile.OriginID = (int) OriginType.Account;
-            profile.Ups.ResidentialDetermination = (int) UpsResidentialDetermination.Validate;
-            profile.Ups.DeliveryConfirmation = (int) UpsDeliveryConfirmationType.None;
+            profile.Ups.ResidentialDetermination = (int) FedEx.Enums.FedExOriginResidentialDetermination.FromAddressValidation;
+            profile.Ups.DeliveryConfirmation = (int) UpsDeliveryConfirmation.None;
             profile.Ups.ReferenceNumber = "";
             profile.Ups.ReferenceNumber2 = "";
             profile.Ups.Service = (int) UpsServiceType.UpsGround;
@@ -303,36 +304,36 @@ namespace RenvaTia.Shipping.Carriers.UPS
             profile.Ups.PayorAccount = "";
             profile.Ups.PayorPostalCode = "";
             profile.Ups.PayorCountryCode = defaultCountryCode;
-            profile.Ups.EmailNotifySender = (int) UpsEmailNotificationType.None;
-            profile.Ups.EmailNotifyRecipient = (int) UpsEmailNotificationType.None;
-            profile.Ups.EmailNotifyOther = (int) UpsEmailNotificationType.None;
+            profile.Ups.EmailNotifySender = (int) UpsOptionFlags.None;
+            profile.Ups.EmailNotifyRecipient = (int) UpsOptionFlags.None;
+            profile.Ups.EmailNotifyOther = (int) UpsOptionFlags.None;
             profile.Ups.EmailNotifyOtherAddress = "";
             profile.Ups.EmailNotifyFrom = "";
-            profile.Ups.EmailNotifySubject = (int) UpsEmailNotificationSubjectType.ShipmentUpdate;
+            profile.Ups.EmailNotifySubject = (int) EmailSubjectType.ShipmentUpdate;
             profile.Ups.EmailNotifyMessage = "";
             profile.Ups.ReturnService = (int) UpsReturnServiceType.NoReturn;
             profile.Ups.ReturnContents = "";
 
             profile.Ups.ReturnUndeliverableEmail = UpsAccountFilters.Accounts.Count > 0 ? UpsAccountFilters.Accounts[0].Email : "";
 
-            profile.Ups.Endorsement = (int) UpsEndorsementType.NoEndorsement;
-            profile.Ups.Subclassification = (int) UpsSubclassificationType.Standard;
+            profile.Ups.Endorsement = (int) MailInnovationsEndorsement.None;
+            profile.Ups.Subclassification = (int) Subclassification2.Standard;
             profile.Ups.ShipperRelease = false;
             profile.Ups.CommercialPaperlessInvoice = false;
             profile.Ups.PaperlessAdditionalDocumentation = false;
             profile.Ups.CarbonNeutral = false;
             profile.Ups.UspsPackageID = string.Empty;
             profile.Ups.CostCenter = string.Empty;
-            profile.Ups.IrregularIndicator = (int) UpsIrregularIndicatorType.None;
+            profile.Ups.IrregularIndicator = (int) IrregularIndicator2.NotApplicable;
             profile.Ups.Cn22Number = string.Empty;
             profile.Ups.ShipmentChargeAccount = string.Empty;
             profile.Ups.ShipmentChargeCountryCode = defaultCountryCode;
             profile.Ups.ShipmentChargePostalCode = string.Empty;
-            profile.Ups.ShipmentChargeType = (int) UpsShipmentChargeType.Transportation;
+            profile.Ups.ShipmentChargeType = (int) ShipmentChargeType2.BillShipper;
 
             profile.Ups.CustomsDescription = "";
             profile.Ups.CustomsRecipientTIN = "";
-            profile.Ups.CustomsRecipientTINType = (int) UpsTINType.NotSpecified;
+            profile.Ups.CustomsRecipientTINType = (int) UpsCustomsRecipientTINType.NotSpecified;
         }
 
         /// <summary>
@@ -361,7 +362,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             base.ApplyShipmentRules(shipment);
 
             UpsServiceType serviceType = (UpsServiceType) shipment.Ups.Service;
-            ShipmentEntity serviceShipment = ShipmentTypeManager2.GetShipmentForRating(shipment);
+            ShipmentEntity serviceShipment = ShipmentTypeManager2.GetOverriddenShipment(shipment);
 
             // Ensure service type is valid for the current ship country (could change if user changes country within address window)
             UpsCountryResolver countryResolver = new UpsCountryResolver();
@@ -381,7 +382,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             ShippingSettingsEntity shippingSettings = ShippingSettingsManager.Fetch();
 
             shipment.Insurance = shipment.Ups.Packages.Any(p => p.Insurance);
-            shipment.InsuranceProvider = shipment.Ups.Packages.Count > 1 ? (int) ShipmentEntity.InsuranceProviders.RenvaTia : shippingSettings.UpsInsuranceProvider;
+            shipment.InsuranceProvider = shipment.Ups.Packages.Count > 1 ? (int) InsuranceProvider.RenvaTia : shippingSettings.UpsInsuranceProvider;
             shipment.RequestedLabelFormat = shipment.Ups.RequestedLabelFormat;
 
             foreach (UpsPackageEntity package in shipment.Ups.Packages)
@@ -394,7 +395,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                     package.InsurancePennyOne = true;
                 }
 
-                if (shipment.Insurance && shipment.InsuranceProvider == (int) ShipmentEntity.InsuranceProviders.RenvaTia)
+                if (shipment.Insurance && shipment.InsuranceProvider == (int) InsuranceProvider.RenvaTia)
                 {
                     package.DeclaredValue = package.InsuranceValue;
                 }
@@ -434,7 +435,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the weight and dims weight for all the packages of the specified type.
         /// </summary>
-        protected override IEnumerable<(double weight, bool dimsAddWeight, double dimsWeight)> GetPackageWeights(
+        protected override IEnumerable<(double actualWeight, bool hasAdditionalWeight, double additionalWeight)> GetPackageWeights(
             IShipmentEntity shipmentEntity)
         {
             return shipmentEntity.Ups?.Packages?.Select(x => (x.Weight, x.DimsAddWeight, x.DimsWeight));
@@ -580,8 +581,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
                 using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
-                    IUpsShipmentTracker tracker = scope.Resolve<IUpsShipmentTracker>();
-                    return Task.Run(() => tracker.TrackShipment(shipment)).Result;
+                    IUpsTrackingClient tracker = scope.Resolve<IUpsTrackingClient>();
+                    return Task.Run(() => tracker.TrackShipmentAsync(shipment)).Result;
                 }
             }
             catch (AggregateException ex)
@@ -593,7 +594,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Get the reference text for the shipment
         /// </summary>
-        protected override string GetReferenceText(ShipmentEntity upsShipment)
+        protected virtual string GetReferenceText(ShipmentEntity upsShipment)
         {
             string serviceDescription = "UPS:" + upsShipment.TrackingNumber;
             return serviceDescription;

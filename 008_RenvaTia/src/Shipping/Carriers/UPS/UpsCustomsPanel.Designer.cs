@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral.ContentPanel)).BeginInit();
             this.sectionGeneral.ContentPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.customsDocumentsSection)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.upsCustomsPanel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.upsCustomsPanel.ContentPanel)).BeginInit();
             this.upsCustomsPanel.ContentPanel.SuspendLayout();
@@ -87,8 +87,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(33, 10);
-            this.label18.TabIndex = 0;
+            this.customsValueLabel.Location = new System.Drawing.Point(33, 10);
+            this.customsValueLabel.TabIndex = 0;
             // 
             // customsValue
             // 
@@ -97,7 +97,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // sectionGeneral.ContentPanel
             // 
-            this.sectionGeneral.ContentPanel.Controls.Add(this.label18);
+            this.sectionGeneral.ContentPanel.Controls.Add(this.customsValueLabel);
             this.sectionGeneral.ContentPanel.Controls.Add(this.customsValue);
             this.sectionGeneral.ContentPanel.Controls.Add(this.label30);
             this.sectionGeneral.ContentPanel.Controls.Add(this.invoiceNumber);
@@ -143,7 +143,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.customsDocumentType.FormattingEnabled = true;
             this.customsDocumentType.Location = new System.Drawing.Point(95, 56);
             this.customsDocumentType.Name = "customsDocumentType";
-            this.customsDocumentType.PropertyName = null;
             this.customsDocumentType.Size = new System.Drawing.Size(258, 21);
             this.customsDocumentType.TabIndex = 4;
             // 
@@ -265,8 +264,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // invoiceInsurance
             // 
-            this.invoiceInsurance.DefaultValue = new decimal(new int[] { 0, 0, 0, 131072 });
-            this.invoiceInsurance.IsDataBound = false;
             this.invoiceInsurance.Location = new System.Drawing.Point(120, 155);
             this.invoiceInsurance.Name = "invoiceInsurance";
             this.invoiceInsurance.Size = new System.Drawing.Size(95, 21);
@@ -275,8 +272,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // invoiceOther
             // 
-            this.invoiceOther.DefaultValue = new decimal(new int[] { 0, 0, 0, 131072 });
-            this.invoiceOther.IsDataBound = false;
             this.invoiceOther.Location = new System.Drawing.Point(120, 182);
             this.invoiceOther.Name = "invoiceOther";
             this.invoiceOther.Size = new System.Drawing.Size(95, 21);
@@ -285,8 +280,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // invoiceFreight
             // 
-            this.invoiceFreight.DefaultValue = new decimal(new int[] { 0, 0, 0, 131072 });
-            this.invoiceFreight.IsDataBound = false;
             this.invoiceFreight.Location = new System.Drawing.Point(120, 131);
             this.invoiceFreight.Name = "invoiceFreight";
             this.invoiceFreight.Size = new System.Drawing.Size(95, 21);
@@ -299,7 +292,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.invoicePurpose.FormattingEnabled = true;
             this.invoicePurpose.Location = new System.Drawing.Point(119, 77);
             this.invoicePurpose.Name = "invoicePurpose";
-            this.invoicePurpose.PropertyName = null;
             this.invoicePurpose.Size = new System.Drawing.Size(161, 21);
             this.invoicePurpose.TabIndex = 6;
             // 
@@ -309,7 +301,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.invoiceTermsOfSale.FormattingEnabled = true;
             this.invoiceTermsOfSale.Location = new System.Drawing.Point(119, 50);
             this.invoiceTermsOfSale.Name = "invoiceTermsOfSale";
-            this.invoiceTermsOfSale.PropertyName = null;
             this.invoiceTermsOfSale.Size = new System.Drawing.Size(161, 21);
             this.invoiceTermsOfSale.TabIndex = 4;
             // 
@@ -373,7 +364,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.sectionGeneral.ContentPanel.ResumeLayout(false);
             this.sectionGeneral.ContentPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customsDocumentsSection)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionGeneral)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.upsCustomsPanel.ContentPanel)).EndInit();
             this.upsCustomsPanel.ContentPanel.ResumeLayout(false);
             this.upsCustomsPanel.ContentPanel.PerformLayout();

@@ -9,6 +9,7 @@ using RenvaTia.Data.Controls;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Utility;
 using RenvaTia.Shipping.Carriers.UPS.Enums;
+using RenvaTia.Shipping.Carriers.UPS.OnLineTools;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
 using Autofac;
@@ -30,8 +31,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
     public class UpsShipmentControl : ShipmentEditor2
     {
         private readonly ShipmentDateCutoffConverter shipmentDateCutoffConverter;
-        private IContainer components;
-        private CollapsiblePanel sectionFrom;
+        private System.ComponentModel.IContainer components;
         private OriginAddressControl originControl;
         private Panel originPanel;
         private Label originByLabel;
@@ -45,8 +45,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private DateSelector shipDate;
         private RadioButton letterRadioButton;
         private CollapsiblePanel codGrouping;
-        private CollapsiblePanel sectionOptions;
-        private CollapsiblePanel sectionBilling;
         private CollapsiblePanel qvnGrouping;
         private Panel payorPanel;
         private Label payorAccountLabel;
@@ -92,7 +90,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private Panel reference2Panel;
         private TokenTextBox referenceNumber2;
         private Label reference2Label;
-        private CollapsiblePanel sectionMailInnovations;
         private ShipmentTypeComboBox subclassification;
         private Label subclassificationLabel;
         private FlowLayoutPanel optionsFlowPanel;
@@ -112,7 +109,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private CheckBox shipperRelease;
         private CheckBox carbonNeutral;
         private CollapsiblePanel amountGrouping;
-        private ReturnOptionsControl returnOptionsControl;
+        private UpsReturnServiceControl returnOptionsControl;
         private Label costCenterLabel;
         private ShipmentTypeComboBox irregularIndicator;
         private Label irregularIndicatorLabel;
@@ -144,17 +141,17 @@ namespace RenvaTia.Shipping.Carriers.UPS
             ddlServiceType.DisplayMember = nameof(KeyValuePair<string, string>.Key);
             ddlServiceType.ValueMember = nameof(KeyValuePair<string, string>.Value);
 
-            EnumDescriptions.BindComboBox<CodPaymentType2>(cod_PaymentType);
-            EnumDescriptions.BindComboBox<DeliveryConfirmationType>(deliveryConfirmation);
-            EnumDescriptions.BindComboBox<PayorType2>(payorType);
+            EnumDescriptions.BindComboBox<UpsCodPaymentType>(cod_PaymentType);
+            EnumDescriptions.BindComboBox<UpsDeliveryConfirmation>(deliveryConfirmation);
+            EnumDescriptions.BindComboBox<UpsPayorType>(payorType);
             EnumDescriptions.BindComboBox<EmailSubjectType>(cbQvnNotifySubject);
-            EnumDescriptions.BindComboBox<EndorsementType>(endorsement);
+            EnumDescriptions.BindComboBox<MailInnovationsEndorsement>(endorsement);
             EnumDescriptions.BindComboBox<Subclassification2>(subclassification);
             EnumDescriptions.BindComboBox<IrregularIndicator2>(irregularIndicator);
 
             payorCountry.DisplayMember = ResourceLookup.CreateTimeout("", key);
             payorCountry.ValueMember = ResourceLookup.CreateTimeout("", key);
-            payorCountry.DataSource = CountryCodeHelper.GetCountries().Select(country => new KeyValuePair<string, string>(country, CountryCodeHelper.GetCountryCode(country))).ToList();
+            payorCountry.DataSource = CountryCodeHelper.Countries.Select(country => new KeyValuePair<string, string>(country, CountryCodeHelper.GetCountryCode(country))).ToList();
 
             packageControl.SetShipmentType(shipmentTypeCode);
 
@@ -169,9 +166,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Attach the events used by the return options
         /// </summary>
-        protected override void AttachEventHandlers()
+        protected override void InitializeControls()
         {
-            packageControl.AddPackageCountChanged(returnOptionsControl.OnPackageCountChanged);
+            packageControl.PackageCountChanged += (sender, e) => returnOptionsControl.SetShipments(LoadedShipments);
         }
 
         /// <summary>
@@ -205,13 +202,13 @@ namespace RenvaTia.Shipping.Carriers.UPS
             SuspendRateCriteriaChangeEvent();
             SuspendShipSenseFieldChangeEvent();
 
-            RemoveRecipientDestinationChanged(OnRecipientDestinationChanged);
-            originControl.RemoveEntryChanged(OnOriginChanged);
+            RecipientDestinationChanged -= OnRecipientDestinationChanged;
+            originControl.EntryChanged -= OnLoadCore;
 
             base.LoadShipments(shipments, enableEditing, enableShippingAddress);
 
-            AddRecipientDestinationChanged(OnRecipientDestinationChanged);
-            originControl.AddEntryChanged(OnOriginChanged);
+            RecipientDestinationChanged += OnRecipientDestinationChanged;
+            originControl.EntryChanged += OnLoadCore;
 
             sectionShipment.ContentPanel.Enabled = true;
             foreach (Control control in sectionShipment.ContentPanel.Controls)
@@ -233,7 +230,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             cod.CheckedChanged += OnChangeCod_CheckedChanged;
 
             packageControl.LoadShipments(LoadedShipments, enableEditing);
-            returnOptionsControl.LoadShipments(LoadedShipments, enableEditing);
+            returnOptionsControl.SetShipments(LoadedShipments);
+            returnOptionsControl.Enabled = enableEditing;
 
             ResumeRateCriteriaChangeEvent();
             ResumeShipSenseFieldChangeEvent();
@@ -251,7 +249,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             bool hasCod = false;
             bool supportsSaturdayDelivery = false;
 
-            foreach (ShipmentEntity shipment in LoadedShipments.Select(ShipmentTypeManager2.PrepareShipment).ToList())
+            foreach (ShipmentEntity shipment in LoadedShipments.Select(ShipmentTypeManager2.GetOverriddenShipment).ToList())
             {
                 UpsServiceType serviceType = (UpsServiceType) shipment.Ups.Service;
                 upsServiceTypes.Add(serviceType);
@@ -298,12 +296,12 @@ namespace RenvaTia.Shipping.Carriers.UPS
                     BindingHelper.ApplyMultiValue(ddlServiceType, (UpsServiceType) shipment.Ups.Service);
                     BindingHelper.ApplyMultiDate(shipDate, shipment.ShipDate.ToLocalTime());
                     BindingHelper.ApplyMultiCheck(saturdayDelivery, shipment.Ups.SaturdayDelivery);
-                    BindingHelper.ApplyMultiValue(deliveryConfirmation, (DeliveryConfirmationType) shipment.Ups.DeliveryConfirmation);
+                    BindingHelper.ApplyMultiValue(deliveryConfirmation, (UpsDeliveryConfirmation) shipment.Ups.DeliveryConfirmation);
                     BindingHelper.ApplyMultiToken(referenceNumber, shipment.Ups.ReferenceNumber);
                     BindingHelper.ApplyMultiToken(referenceNumber2, shipment.Ups.ReferenceNumber2);
                     BindingHelper.ApplyMultiCheck(shipperRelease, shipment.Ups.ShipperRelease);
                     BindingHelper.ApplyMultiCheck(carbonNeutral, shipment.Ups.CarbonNeutral);
-                    BindingHelper.ApplyMultiValue(payorType, (PayorType2) shipment.Ups.PayorType);
+                    BindingHelper.ApplyMultiValue(payorType, (UpsPayorType) shipment.Ups.PayorType);
                     BindingHelper.ApplyMultiToken(payorAccount, shipment.Ups.PayorAccount);
                     BindingHelper.ApplyMultiToken(payorPostalCode, shipment.Ups.PayorPostalCode);
                     BindingHelper.ApplyMultiValue(payorCountry, shipment.Ups.PayorCountryCode);
@@ -313,12 +311,12 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
                     BindingHelper.ApplyMultiCheck(cod, shipment.Ups.CodEnabled);
                     BindingHelper.ApplyMultiAmount(codAmount, shipment.Ups.CodAmount);
-                    BindingHelper.ApplyMultiValue(cod_PaymentType, (CodPaymentType2) shipment.Ups.CodPaymentType);
+                    BindingHelper.ApplyMultiValue(cod_PaymentType, (UpsCodPaymentType) shipment.Ups.CodPaymentType);
                     BindingHelper.ApplyMultiValue(subclassification, (Subclassification2) shipment.Ups.Subclassification);
                     BindingHelper.ApplyMultiToken(costCenter, shipment.Ups.CostCenter);
                     BindingHelper.ApplyMultiToken(uspsPackageId, shipment.Ups.UspsPackageID);
                     BindingHelper.ApplyMultiValue(irregularIndicator, (IrregularIndicator2) shipment.Ups.IrregularIndicator);
-                    BindingHelper.ApplyMultiValue(endorsement, (EndorsementType) shipment.Ups.Endorsement);
+                    BindingHelper.ApplyMultiValue(endorsement, (MailInnovationsEndorsement) shipment.Ups.Endorsement);
                 }
             }
 
@@ -348,7 +346,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             originControl.ApplyOriginChanges();
             packageControl.SavePackageDetails();
-            returnOptionsControl.SaveToShipments();
+            returnOptionsControl.Refresh();
 
             foreach (ShipmentEntity shipment in LoadedShipments)
             {
@@ -408,7 +406,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Reset the service options
         /// </summary>
-        public override void ResetServiceOptions()
+        public override void LoadInsuranceChoices()
         {
             packageControl.UpdateInsurance();
         }
@@ -442,7 +440,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 return;
             }
 
-            SaveShipments();
+            SaveToShipments();
             UpdateServiceSectionTitle();
             UpdateShippingDateServices();
             UpdateCodSectionVisibility();
@@ -456,20 +454,20 @@ namespace RenvaTia.Shipping.Carriers.UPS
             {
                 UpdateGroupingTitles();
 
-                UpdateRateSelection();
+                SelectRate();
             }
         }
 
         /// <summary>
         /// Selects the rate that matches the selected service
         /// </summary>
-        public override void UpdateRateSelection()
+        public override void SelectRate()
         {
             if (!ddlServiceType.MultiValued && ddlServiceType.SelectedValue != null)
             {
                 UpsServiceType desiredSelection = (UpsServiceType) ddlServiceType.SelectedValue;
 
-                RateItem result = RateControl.GetResult().Rates.FirstOrDefault(r =>
+                RateItem result = RateControl.Result.Rates.FirstOrDefault(r =>
                 {
                     if (!new List<ShipmentTypeCode> { ShipmentTypeCode.UpsWorldShip, ShipmentTypeCode.UpsOnLineTools }.Contains(r.ShipmentType))
                     {
@@ -517,7 +515,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             UpsAccountEntity upsAccountEntity = upsAccount.SelectedIndex >= 0 ? UpsAccountFilters.GetAccount((long) upsAccount.SelectedValue) : null;
             if (upsAccountEntity != null)
             {
-                isLimitedAccount = UpsAccountFilters.IsLimitedAccount(upsAccountEntity);
+                isLimitedAccount = UpsAccountFilters.IsRestrictedAccount(upsAccountEntity);
             }
 
             endorsementPanel.Visible = showEndorsement;
@@ -562,7 +560,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         private void OnRecipientDestinationChanged(object sender, EventArgs e)
         {
-            SaveShipments();
+            SaveToShipments();
             LoadShippingServices();
             UpdateCodSectionVisibility();
             UpdateServiceDependentControls(GetServiceTypes());
@@ -580,9 +578,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 return;
             }
 
-            if (personControl.GetCountryCode() != null)
+            if (recipientControl.GetCountryCode() != null)
             {
-                codGrouping.Visible = UpsShipmentHelper.IsSpecialCountryValue(personControl.GetCountryCode());
+                codGrouping.Visible = UpsShipmentHelper.IsSpecialCountryValue(recipientControl.GetCountryCode());
             }
         }
 
@@ -665,7 +663,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Save package changes and reload the packages if their weights changed
         /// </summary>
-        public override void UpdateEditingState()
+        public override void ApplyEdits()
         {
             packageControl.SavePackageDetails();
 
@@ -700,7 +698,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 description += account != null ? account.Description : ResourceLookup.CreateTimeout("", key);
             }
 
-            sectionFrom.ExtraText = description + ResourceLookup.CreateTimeout("", key) + originControl.GetSelectedDescription();
+            sectionFrom.ExtraText = description + ResourceLookup.CreateTimeout("", key) + originControl.SelectedDescription;
 
             RaiseRateCriteriaChanged();
         }
@@ -737,7 +735,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             }
             else if (payorType.SelectedValue != null)
             {
-                sectionBilling.ExtraText += EnumDescriptions.GetDescription((PayorType2) payorType.SelectedValue);
+                sectionBilling.ExtraText += EnumDescriptions.GetDescription((UpsPayorType) payorType.SelectedValue);
             }
             else
             {
@@ -896,18 +894,18 @@ namespace RenvaTia.Shipping.Carriers.UPS
             }
             else
             {
-                switch ((PayorType2) payorType.SelectedValue)
+                switch ((UpsPayorType) payorType.SelectedValue)
                 {
-                    case PayorType2.Sender:
+                    case UpsPayorType.Sender:
                         payorPanel.Visible = false;
                         showPayorCountry = false;
                         break;
-                    case PayorType2.Receiver:
+                    case UpsPayorType.Receiver:
                         payorPanel.Visible = true;
                         showPayorCountry = false;
                         payorPanel.Height = payorPostalCode.Bottom + 4;
                         break;
-                    case PayorType2.ThirdParty:
+                    case UpsPayorType.ThirdParty:
                         payorPanel.Visible = true;
                         showPayorCountry = true;
                         payorPanel.Height = payorCountry.Bottom + 4;
@@ -933,9 +931,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Save the service options
         /// </summary>
-        public override void SaveServiceOptions()
+        protected override void PersistServicesState()
         {
-            base.SaveServiceOptions();
+            base.PersistServicesState();
             packageControl?.ResetEditors();
         }
 
@@ -970,7 +968,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             int key = 9;
             this.components = new System.ComponentModel.Container();
-            this.sectionFrom = new CollapsiblePanel();
             this.originControl = new OriginAddressControl();
             this.originPanel = new System.Windows.Forms.Panel();
             this.originByLabel = new System.Windows.Forms.Label();
@@ -990,7 +987,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.codPaymentTypeLabel = new System.Windows.Forms.Label();
             this.codAmountLabel = new System.Windows.Forms.Label();
             this.codAmount = new NumericInput();
-            this.sectionOptions = new CollapsiblePanel();
             this.optionsFlowPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.deliveryConfirmationPanel = new System.Windows.Forms.Panel();
             this.deliveryConfirmation = new ShipmentTypeComboBox();
@@ -1010,7 +1006,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.carbonNeutralPanel = new System.Windows.Forms.Panel();
             this.carbonNeutral = new System.Windows.Forms.CheckBox();
             this.carbonNeutralLabel = new System.Windows.Forms.Label();
-            this.sectionBilling = new CollapsiblePanel();
             this.payorTypePanel = new System.Windows.Forms.Panel();
             this.payorType = new ShipmentTypeComboBox();
             this.payorTypeLabel = new System.Windows.Forms.Label();
@@ -1053,7 +1048,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.lblQvnOverview = new System.Windows.Forms.Label();
             this.pbInformationQvn = new System.Windows.Forms.PictureBox();
             this.fieldLengthProvider = new FieldLengthProvider(this.components);
-            this.sectionMailInnovations = new CollapsiblePanel();
             this.costCenter = new TokenTextBox();
             this.uspsPackageId = new TokenTextBox();
             this.uspsPackageIdLabel = new System.Windows.Forms.Label();
@@ -1063,7 +1057,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.subclassification = new ShipmentTypeComboBox();
             this.subclassificationLabel = new System.Windows.Forms.Label();
             this.amountGrouping = new CollapsiblePanel();
-            this.returnOptionsControl = new ReturnOptionsControl();
+            this.returnOptionsControl = new UpsReturnServiceControl();
             ((System.ComponentModel.ISupportInitialize) (this.sectionRecipient)).BeginInit();
             ((System.ComponentModel.ISupportInitialize) (this.sectionRecipient.ContentPanel)).BeginInit();
             this.sectionRecipient.ContentPanel.SuspendLayout();
@@ -1113,26 +1107,26 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // sectionRecipient
             // 
-            this.sectionRecipient.ContentPanel.Controls.Add(this.residentialDetermination);
-            this.sectionRecipient.ContentPanel.Controls.Add(this.labelResidentialDetermination);
-            this.sectionRecipient.ContentPanel.Controls.Add(this.residentialInfoLink);
-            this.sectionRecipient.ContentPanel.Controls.Add(this.personControl);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.residentialDeterminationComboBox);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientResidentialLabel);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientInfoControl);
+            this.sectionRecipient.ContentPanel.Controls.Add(this.recipientControl);
             this.sectionRecipient.Location = new System.Drawing.Point(3, 34);
             this.sectionRecipient.Size = new System.Drawing.Size(366, 24);
             this.sectionRecipient.TabIndex = 1;
             // 
-            // personControl
+            // recipientControl
             // 
-            this.personControl.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.recipientControl.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.personControl.Size = new System.Drawing.Size(356, 330);
+            this.recipientControl.Size = new System.Drawing.Size(356, 330);
             // 
-            // residentialDetermination
+            // residentialDeterminationComboBox
             // 
-            this.residentialDetermination.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.residentialDeterminationComboBox.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.residentialDetermination.Size = new System.Drawing.Size(267, 21);
-            this.residentialDetermination.SelectedIndexChanged += this.OnRateCriteriaChanged;
+            this.residentialDeterminationComboBox.Size = new System.Drawing.Size(267, 21);
+            this.residentialDeterminationComboBox.SelectedIndexChanged += this.OnRateCriteriaChanged;
             // 
             // sectionReturns
             // 
@@ -1180,7 +1174,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             this.originControl.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.originControl.SetEntry(ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Residential | ValidationFlags.Email | ValidationFlags.Phone | ValidationFlags.Website);
+            this.originControl.Entry = ValidationFlags.Name | ValidationFlags.Company | ValidationFlags.Street | ValidationFlags.City | ValidationFlags.State | ValidationFlags.PostalCode | ValidationFlags.Country | ValidationFlags.Residential | ValidationFlags.Email | ValidationFlags.Phone | ValidationFlags.Website;
             this.originControl.BackColor = System.Drawing.Color.Transparent;
             this.originControl.Font = new System.Drawing.Font(ResourceLookup.CreateTimeout("", key), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
             this.originControl.Location = new System.Drawing.Point(3, 54);
@@ -1188,7 +1182,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.originControl.Name = "originControl";
             this.originControl.Size = new System.Drawing.Size(356, 403);
             this.originControl.TabIndex = 8;
-            this.originControl.AddSettingsChanged(this.OnUpdateOriginSection);
+            this.originControl.SettingsChanged += this.OnUpdateOriginSection;
             // 
             // originPanel
             // 
@@ -1287,9 +1281,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.packageControl.Name = ResourceLookup.CreateTimeout("", key);
             this.packageControl.Size = new System.Drawing.Size(2742, 275);
             this.packageControl.TabIndex = 3;
-            this.packageControl.AddChanged(this.OnRateCriteriaChanged);
-            this.packageControl.AddSelectionChanged(this.OnPackageSelectionChanged);
-            this.packageControl.AddPackageCountChanged(this.OnPackageCountChanged);
+            this.packageControl.Changed += this.OnRateCriteriaChanged;
+            this.packageControl.SelectionChanged += this.OnPackageSelectionChanged;
+            this.packageControl.PackageCountChanged += this.OnPackageCountChanged;
             this.packageControl.SizeChanged += this.OnPackageControlSizeChanged;
             // 
             // ddlServiceType
@@ -1387,12 +1381,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
             // 
             // codAmount
             // 
-            this.codAmount.Increment = new decimal(new int[] {
-            0,
-            0,
-            0,
-            131072});
-            this.codAmount.LimitToRange = false;
             this.codAmount.Location = new System.Drawing.Point(92, 33);
             this.codAmount.Name = "decimalTextBox_CollectOnDelivery";
             this.codAmount.Size = new System.Drawing.Size(94, 21);
