@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using RenvaTia.Actions.Scheduling;
 using RenvaTia.Actions.Scheduling.ActionSchedules;
 using RenvaTia.Actions.Scheduling.ActionSchedules.Enums;
@@ -14,8 +13,7 @@ namespace RenvaTia.Tests.Core2b
         static string Cron(MonthlyActionSchedule schedule)
         {
             QuartzTrigger trigger = new ActionScheduleDispatcher().CreateTrigger(schedule);
-            object builder = typeof(Quartz.TriggerBuilder).GetProperty("Schedule", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(trigger);
-            return ((Quartz.CronScheduleBuilder) builder).Expression.CronExpressionString;
+            return ((Quartz.ICronTrigger) trigger.Builder.Build()).CronExpressionString;
         }
 
         static MonthlyActionSchedule ByDay(WeekOfMonthType week, DayOfWeek? day, bool anyDay) => new MonthlyActionSchedule
