@@ -25,7 +25,14 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
             }
 
             // Fail critical errors silently and don't show the fault error box
-            NativeMethods.SetErrorMode(3);
+            try
+            {
+                NativeMethods.SetErrorMode(3);
+            }
+            catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException)
+            {
+                // no kernel32 (Mono): there is no fault error box to suppress
+            }
 
             bool owner;
             using (EventWaitHandle eventHandle = new EventWaitHandle(false, EventResetMode.ManualReset, service.ServiceName, out owner))
