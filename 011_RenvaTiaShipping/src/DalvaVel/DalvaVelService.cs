@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.DalvaVel
     /// Facade over the RestClient to abstract specific DalvaVel client responsibilities
     /// </summary>
     [ComponentRegistration(RegistrationScope.Singleton)]
-    public class DalvaVelService : DalvaVelClient, IDalvaVelDownloader
+    public class DalvaVelService : DalvaVelClient, IDalvaVelDownloader, IDalvaVelWebClient
     {
         private readonly DalvaVelAccountBase accountService;
         readonly IRestClientFactory restClientFactory;
@@ -500,6 +500,12 @@ namespace RenvaTia.Shipping.DalvaVel
 
             return result.Value.CarrierId;
         }
+
+        /// <summary>
+        /// Load all the DalvaVel nominal balances (the connected carrier accounts)
+        /// </summary>
+        public void LoadBalances() =>
+            ExecuteAsync<CarrierListResponse>(DalvaVelRestService.ListCarriersUrl(), Method.GET, null, null).GetAwaiter().GetResult();
 
         /// <summary>
         /// Removes a Stamps account from our internal registry at DalvaVel.
