@@ -141,9 +141,9 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                Form dlg = scope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(
+                ISettingsForm dlg = scope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(
                     ShipmentTypeCode.None,
-                    OpenedFromSource.SettingsConfiguration,
+                    OpenedFromSource.Manager,
                     new TypedParameter(typeof(bool), true));
 
                 if (dlg.ShowDialog(this) == DialogResult.OK)

@@ -592,6 +592,11 @@ namespace RenvaTia.Shipping.Carriers.UPS
         }
 
         /// <summary>
+        /// Gets a list of warnings for the shipment; the base type has none
+        /// </summary>
+        public virtual List<string> GetShipmentWarnings(ShipmentEntity shipment) => new List<string>();
+
+        /// <summary>
         /// Get the reference text for the shipment
         /// </summary>
         protected virtual string GetReferenceText(ShipmentEntity upsShipment)

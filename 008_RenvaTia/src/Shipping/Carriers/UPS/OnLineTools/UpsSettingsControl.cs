@@ -23,10 +23,10 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
     /// <summary>
     /// Settings control for UPS shipments
     /// </summary>
-    public class UpsSettingsControl : ShipmentSettingsControl
+    public class UpsSettingsControl : RenvaTia.Shipping.Settings.ShipmentSettingsControl
     {
         private readonly ILifetimeScope lifetimeScope;
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private DalvaVelPanel dalvaVelPanel;
         private Label labelDalvaVel;
         private UpsOnLineToolPanel settingsLoader;
@@ -66,7 +66,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         private void OnAccountsChanged(object sender, EventArgs e)
         {
             LoadAccountSettings();
-            dalvaVelPanel.UpdateStatus();
+            dalvaVelPanel.RefreshAccounts();
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         public override void OnBeforeSave()
         {
             settingsLoader.LoadDefaults();
-            dalvaVelPanel.Initialize(ShipmentTypeCode.UpsOnLineTools);
+            dalvaVelPanel.SetShipmentType(ShipmentTypeCode.UpsOnLineTools);
 
             ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
 
@@ -153,7 +153,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                 List<UpsServiceType> supportedServices = shipmentType.GetAvailableServiceTypes().Select(i => (UpsServiceType) i).ToList();
 
                 // See if all accounts are linked or compatible
-                List<IUpsAccountEntity> accounts = UpsAccountFilters.GetAccounts().ToList();
+                List<IUpsAccountEntity> accounts = UpsAccountFilters.GetAccountInterfaces().ToList();
                 bool allAccountsLinked = accounts.Any() && accounts.All(UpsAccountFilters.IsAccountLinked);
 
                 bool allAccountsCompatible = accounts.Any() && accounts.All(UpsAccountFilters.IsAccountCompatible);

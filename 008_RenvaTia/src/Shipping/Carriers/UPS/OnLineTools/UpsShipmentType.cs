@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.Linq;
 using Autofac;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using Selteza.Shared.ComponentRegistration;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
@@ -23,7 +24,8 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
     /// <summary>
     /// Online tools (OLT) shipment type for UPS
     /// </summary>
-    public class UpsShipmentType : ShipmentTypeBase
+    [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.UpsOnLineTools)]
+    public class UpsShipmentType : UpsCarrier
     {
         // Services supported in OLT
         private static readonly int[] UpsServiceTypeValues = Enum.GetValues(typeof(UpsServiceType)).Cast<int>().ToArray();
@@ -41,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         /// <summary>
         /// Indicates if accounts are supported
         /// </summary>
-        public override bool SupportsAccounts => true;
+        public override bool SupportsAccountManagement => true;
 
         /// <summary>
         /// Create the settings control
@@ -56,18 +58,18 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         /// <summary>
         /// Supported UPS services
         /// </summary>
-        public override IEnumerable<int> GetExcludedServiceTypes(ShipmentSettingsContext settingsContext)
+        public override IEnumerable<int> GetAvailableServiceTypes(ShipmentSettingsContext settingsContext)
         {
-            IEnumerable<int> serviceTypes = UpsServiceTypeValues.Except(GetExcludedServices(settingsContext));
+            IEnumerable<int> serviceTypes = UpsServiceTypeValues.Except(GetExcludedServiceTypes(settingsContext));
 
-            List<IUpsAccountEntity> accounts = GetAccountRepository().GetAccounts().ToList();
+            List<IUpsAccountEntity> accounts = GetAccountRepository().AllAccounts.ToList();
 
-            if (accounts.Any() && accounts.All(UpsAccountFilters.UsesCommercialServices))
+            if (accounts.Any() && accounts.All(UpsAccountFilters.IsAccountLinked))
             {
                 IReadOnlyCollection<int> included = UpsServiceCatalog.CommercialServiceValues;
                 serviceTypes = serviceTypes.Intersect(included);
             }
-            else if (accounts.Any() && accounts.All(UpsAccountFilters.UsesRegionalServices))
+            else if (accounts.Any() && accounts.All(UpsAccountFilters.IsAccountCompatible))
             {
                 IReadOnlyCollection<int> included = UpsServiceCatalog.RegionalServiceValues;
                 serviceTypes = serviceTypes.Intersect(included);
@@ -86,7 +88,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                 CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepository =
                     lifetimeScope.Resolve<CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity>>();
 
-                if (accountRepository.GetAccounts().All(UpsAccountFilters.UsesCommercialServices))
+                if (accountRepository.AllAccounts.All(UpsAccountFilters.IsAccountLinked))
                 {
                     return base.CreateShipmentEditor();
                 }
@@ -98,26 +100,26 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         /// <summary>
         /// Generate template elements for the given shipment
         /// </summary>
-        public override void BuildPackageOutlines(ElementOutline outline, 
+        public override void ApplyTemplateDataSources(ElementOutline outline, 
             Func<ShipmentEntity> shipmentRetriever, 
             Func<ShipmentEntity> templateShipmentRetriever)
         {
             Lazy<List<PackageDefinition>> labels = new Lazy<List<PackageDefinition>>(() => GetLabels(templateShipmentRetriever));
 
-            outline.AddNamedValueSelect("CustomsRecipientTin", () => string.Format("{0}({1})", templateShipmentRetriever().Ups.CustomsRecipientTIN, (UpsCustomsRecipientTINType) templateShipmentRetriever().Ups.CustomsRecipientTINType.Value));
+            outline.AddProperty("CustomsRecipientTin", () => string.Format("{0}({1})", templateShipmentRetriever().Ups.CustomsRecipientTIN, (UpsCustomsRecipientTINType) templateShipmentRetriever().Ups.CustomsRecipientTINType.Value));
 
             // Labels
-            outline.AddElementOutline("", new PackageImageOutline(outline.GetContext(), shipmentRetriever, labels, () => GetLabelImageFormat(templateShipmentRetriever)),
-                ElementOutline.When(() => shipmentRetriever().Processed));
+            outline.AddSubOutlineWithCondition("", new PackageImageOutline(outline.GetProcessor, shipmentRetriever, labels, () => GetLabelImageFormat(templateShipmentRetriever)),
+                ElementOutline.CreateCondition(() => shipmentRetriever().Processed));
 
             // Ups
-            ElementOutline ups = outline.AddElement("", ElementOutline.When(() => shipmentRetriever().Processed));
-            ups.AddDefaultElements();
-            ups.AddNamedValueSelect("Voided", () => shipmentRetriever().Voided);
-            ups.AddNamedValueSelect("NegotiatedRate", () => templateShipmentRetriever().Ups.NegotiatedRate);
-            ups.AddNamedValueSelect("PublishedCharges", () => templateShipmentRetriever().Ups.PublishedCharges);
-            ups.AddElementList("", new PackageOutline(outline.GetContext()), () => labels.Value,
-                ElementOutline.When(() => !shipmentRetriever().ActualLabelFormat.HasValue));
+            ElementOutline ups = outline.AddChildWithCondition("", ElementOutline.CreateCondition(() => shipmentRetriever().Processed));
+            ups.AddDefaults();
+            ups.AddProperty("Voided", () => shipmentRetriever().Voided);
+            ups.AddProperty("NegotiatedRate", () => templateShipmentRetriever().Ups.NegotiatedRate);
+            ups.AddProperty("PublishedCharges", () => templateShipmentRetriever().Ups.PublishedCharges);
+            ups.AddChildCollectionWithCondition("", new PackageOutline(outline.GetProcessor), () => labels.Value,
+                ElementOutline.CreateCondition(() => !shipmentRetriever().ActualLabelFormat.HasValue));
         }
 
         /// <summary>
@@ -171,7 +173,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         /// <summary>
         /// Update the database with the requested label format of the shipment
         /// </summary>
-        public override void SetRequestedLabelFormat(DataConnection2 adapter, int requestedLabelFormat, RelationPredicateBucket relations)
+        public override void SaveRequestedLabelFormat(DataConnection2 adapter, int requestedLabelFormat, RelationPredicateBucket relations)
         {
             relations.Relations.Add(ShipmentEntity.Relations.UpsShipmentEntityUsingShipmentID);
 
@@ -195,19 +197,19 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
             /// </summary>
             public PackageOutline(ProcessingContext context) : base(context)
             {
-                Lazy<string> imageFile = new Lazy<string>(() => Package2.Resource.GetCachedFilename(ImageFileHelper.GetImageFormatName(ImageFormat.Gif)));
+                Lazy<string> imageFile = new Lazy<string>(() => Package2.Resource.CopyToNamed(ImageFileHelper.GetImageFormatName(ImageFormat.Gif)));
 
-                AddAttribute("LabelTypeAcronym", () => Package2.PackageID);
-                AddNamedValueSelect("Image", () => imageFile.Value);
-                AddNamedValueSelect("Rotated90Image", () => ImageFileHelper.RotateImageFile(RotateFlipType.Rotate90FlipNone, imageFile.Value));
+                AddFunc("LabelTypeAcronym", () => Package2.PackageID);
+                AddProperty("Image", () => imageFile.Value);
+                AddProperty("Rotated90Image", () => ImageFileHelper.RotateImageFile(RotateFlipType.Rotate90FlipNone, imageFile.Value));
             }
 
             /// <summary>
             /// Create a copy of the outline bound to the given package
             /// </summary>
-            public override ElementOutline WithPackage(object package)
+            public override ElementOutline CreateForData(object package)
             {
-                return new PackageOutline(GetContext()) { Package2 = (PackageDefinition) package };
+                return new PackageOutline(GetProcessor) { Package2 = (PackageDefinition) package };
             }
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autofac;
+using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Threading;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
@@ -18,12 +19,13 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
     /// <summary>
     /// Shipment type for UPS WorldShip
     /// </summary>
-    public class WorldShipShipmentType : ShippingRateProvider
+    [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.UpsWorldShip)]
+    public class WorldShipShipmentType : UpsCarrier
     {
         /// <summary>
         /// WorldShip does not support multiple labels
         /// </summary>
-        public override bool SupportsMultipleLabels => false;
+        public override bool SupportsMultiplePackages => false;
 
         /// <summary>
         /// The ShipmentTypeCode enumeration value for this shipment type
@@ -35,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
         /// </summary>
         protected override RenvaTia.Shipping.Settings.ShipmentSettingsControl CreateSettingsControl(ILifetimeScope scope)
         {
-            RenvaTia.Shipping.ShipmentSettingsControl control = new RenvaTia.Shipping.ShipmentSettingsControl();
+            RenvaTia.Shipping.Settings.ShipmentSettingsControl control = new RenvaTia.Shipping.Settings.ShipmentSettingsControl();
             control.Initialize(ShipmentTypeCode);
             return control;
         }
@@ -45,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
         /// </summary>
         public override IEnumerable<int> GetAvailableServiceTypes(ShipmentSettingsContext settings)
         {
-            return Enum.GetValues(typeof(UpsServiceType)).Cast<int>().ToList().Except(GetSupportedServiceTypes(settings)).ToList();
+            return Enum.GetValues(typeof(UpsServiceType)).Cast<int>().ToList().Except(GetExcludedServiceTypes(settings)).ToList();
         }
 
         /// <summary>
@@ -65,18 +67,18 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
         /// <summary>
         /// Update customs and other dynamically generated data for WorldShip
         /// </summary>
-        public override void RegisterTemplateOutlines(ElementOutline context, Func<ShipmentEntity> shipment, Func<ShipmentEntity> original)
+        public override void ApplyTemplateDataSources(ElementOutline context, Func<ShipmentEntity> shipment, Func<ShipmentEntity> original)
         {
             const int customsFormatId = 5;
             const int elementNameId = 1;
 
-            context.AddElement(ResourceLookup.GetString("", elementNameId),
+            context.AddProperty(ResourceLookup.GetString("", elementNameId),
                 () => string.Format(ResourceLookup.GetString("", customsFormatId),
                     original().Ups.CustomsRecipientTIN,
                     (UpsCustomsRecipientTINType) original().Ups.CustomsRecipientTINType.Value));
 
-            context.AddElement(ResourceLookup.GetString("", elementNameId), () => original().Ups.UspsTrackingNumber,
-                ElementOutline.If(() => shipment().Processed));
+            context.AddPropertyWithCondition(ResourceLookup.GetString("", elementNameId), () => original().Ups.UspsTrackingNumber,
+                ElementOutline.CreateCondition(() => shipment().Processed));
         }
 
         /// <summary>
@@ -101,15 +103,15 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
         /// <summary>
         /// Get the best rate for the given shipment
         /// </summary>
-        public override BestRateResult GetBestRate(ShipmentEntity shipment, IBestRateStrategy strategy)
+        public override BestRateResult GetBestRateResult(ShipmentEntity shipment, IBestRateStrategy strategy)
         {
-            IEnumerable<long> excludedAccounts = strategy.GetExcludedAccountIds();
-            if (GetAccountRepository().GetAccounts().Where(a => !excludedAccounts.Contains(((ICarrierAccount) a).AccountId)).Any())
+            IEnumerable<long> excludedAccounts = strategy.GetExcludedAccounts();
+            if (GetAccountRepository().AllAccounts.Where(a => !excludedAccounts.Contains(((ICarrierAccount) a).AccountId)).Any())
             {
                 return new WorldShipBestRateCalculator(this);
             }
 
-            return new DisabledBestRateResult();
+            return new NullBestRateBroker();
         }
     }
 }

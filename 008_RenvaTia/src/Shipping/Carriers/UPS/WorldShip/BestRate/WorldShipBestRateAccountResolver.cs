@@ -8,19 +8,22 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip.BestRate
     /// Resolves UPS WorldShip accounts
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.UpsWorldShip)]
-    public class WorldShipBestRateAccountResolver : ShipmentAccountResolverBase
+    public class WorldShipBestRateAccountResolver : UpsAccountRepository
     {
         /// <summary>
         /// Gets the default account
         /// </summary>
-        public override UpsAccountEntity GetAccount()
+        public override UpsAccountEntity CurrentAccount
         {
-            // The default account comes from the WorldShip shipping settings; a null ID is passed
-            // on unchanged for the base lookup to handle.
-            long? defaultAccountId = GetShippingSettings(ShipmentTypeCode.UpsWorldShip).Ups.UpsAccountID;
+            get
+            {
+                // The default account comes from the WorldShip shipping settings; a null ID is passed
+                // on unchanged for the base lookup to handle.
+                long? defaultAccountId = GetShippingProfile(ShipmentTypeCode.UpsWorldShip).Ups.UpsAccountID;
 
-            // The WorldShip type code keeps the lookup scoped to WorldShip accounts.
-            return GetAccount(ShipmentTypeCode.UpsWorldShip, defaultAccountId);
+                // The WorldShip type code keeps the lookup scoped to WorldShip accounts.
+                return RequireAccount(ShipmentTypeCode.UpsWorldShip, defaultAccountId);
+            }
         }
     }
 }
