@@ -51,7 +51,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
 
                 using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
-                    WorldShipShipmentUpdater updater = new WorldShipShipmentUpdater(LogManager.GetLogger, scope.Resolve<ShipmentService>(), new UpsCountryResolver());
+                    WorldShipShipmentUpdater updater = new WorldShipShipmentUpdater(LogManager.GetLogger, scope.ResolveOptional<ShipmentService>(), new UpsCountryResolver());
 
                     foreach (WorldShipProcessedEntryGroup group in rows.GroupBy(x => x.ShipmentIdCalculated).Select(x => new WorldShipProcessedEntryGroup(x.Key, x.ToList())))
                     {
