@@ -303,6 +303,8 @@ namespace RenvaTia.ApplicationCore
             })
             .As<ShipSenseBase>();
 
+            builder.RegisterType<WebClientEnvironmentProvider>().AsSelf().AsImplementedInterfaces();
+
             // The active environment is requested on every resolve.
             builder.Register<WebClientEnvironment>((c, parameters) => c.Resolve<WebClientEnvironmentProvider>().Get());
         }
