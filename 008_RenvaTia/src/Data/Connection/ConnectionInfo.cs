@@ -322,8 +322,7 @@ namespace RenvaTia.Data.Connection
             builder.ConnectTimeout = (int) timeout.TotalSeconds;
 
             // Setup ReadUncommitted by default.  Transaction logic, if you have one, can override this.
-            builder.TransactionBinding = "Implicit Unbind;" +
-                "IsolationLevel=ReadUncommitted";
+            builder.TransactionBinding = "Implicit Unbind";
 
             // Get the connection string from the builder
             string connectionString = builder.ConnectionString;
