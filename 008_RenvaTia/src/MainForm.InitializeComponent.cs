@@ -672,8 +672,8 @@ namespace RenvaTia
             Text = "RenvaTia";
             Controls.Add(statusBar);
             Controls.Add(ribbon);
-            Load += HandleFormLoad;
             Load += HandleFormLoad2;
+            Load += HandleFormLoad;
             Shown += OnShownInitializeServices;
             Resize += OnResizeUpdateTray;
             HelpRequested += OnHelpRequested;
