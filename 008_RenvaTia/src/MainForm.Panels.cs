@@ -87,6 +87,7 @@ namespace RenvaTia
             apiInfoLabel.Dock = DockStyle.Top;
 
             viewLabel.Text = "View";
+            popup18.Items.Add(viewTemplateComboBox);
             statusBar.MainStrip.Items.Add(statusLabel);
             statusBar.MainStrip.Items.Add(selectionLabel);
 
