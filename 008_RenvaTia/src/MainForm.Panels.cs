@@ -34,6 +34,10 @@ namespace RenvaTia
             customersFilterPanel = new FilterPanel();
             actionBinder = new InteractionBinder(components);
             appearanceSettings = new ContextMenuLayoutManager(components);
+            contextMenuStrip1 = new ContextMenuStrip(components);
+            contextMenuStrip2 = new ContextMenuStrip(components);
+            appearanceSettings.PrimaryMenu = contextMenuStrip1;
+            appearanceSettings.SecondaryMenu = contextMenuStrip2;
             appearanceDefaults = new AppearanceLayoutManager(components);
             shippingSettingsManager = new RibbonPermissionExtender(components);
             kryptonManager = new KryptonManager();
