@@ -491,9 +491,9 @@ namespace RenvaTia
             viewRibbonButton.Text = "View Button";
             viewRibbonButton.Activate += OnViewButtonClick;
             ribbonChunk14.Items.Add(viewRibbonButton);
-            button67.Text = "View Templates";
-            button67.PopupWidget = popup18;
-            ribbonChunk14.Items.Add(button67);
+            button71.Text = "View Templates";
+            button71.PopupWidget = popup18;
+            ribbonChunk14.Items.Add(button71);
 
             ribbonTab2.Chunks.Add(ribbonChunk15);
             button48.Text = "Sync Dock Menu Checks";

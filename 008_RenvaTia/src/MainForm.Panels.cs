@@ -40,6 +40,14 @@ namespace RenvaTia
             appearanceSettings.SecondaryMenu = contextMenuStrip2;
             appearanceDefaults = new AppearanceLayoutManager(components);
             shippingSettingsManager = new RibbonPermissionExtender(components);
+            shippingSettingsManager.SetPermission(button35, PermissionType.ManageUsers);
+            shippingSettingsManager.SetPermission(button10, PermissionType.ManageStores);
+            shippingSettingsManager.SetPermission(button12, PermissionType.ManageTemplates);
+            shippingSettingsManager.SetPermission(button44, PermissionType.ShipmentsManageSettings);
+            foreach (DivRibbon.WidgetBase widget in new DivRibbon.WidgetBase[] { button45, button46, button47, button48, button67, button68, button69, button70, SecondTemplateMenu })
+            {
+                shippingSettingsManager.SetPermission(widget, PermissionType.ShipmentsCreateEditProcess);
+            }
             kryptonManager = new KryptonManager();
             statusLabel = new DivRibbon.Label();
             selectionLabel = new DivRibbon.Label();
