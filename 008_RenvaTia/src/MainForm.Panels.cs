@@ -34,8 +34,20 @@ namespace RenvaTia
             customersFilterPanel = new FilterPanel();
             actionBinder = new InteractionBinder(components);
             appearanceSettings = new ContextMenuLayoutManager(components);
+            contextMenuStrip1 = new ContextMenuStrip(components);
+            contextMenuStrip2 = new ContextMenuStrip(components);
+            appearanceSettings.PrimaryMenu = contextMenuStrip1;
+            appearanceSettings.SecondaryMenu = contextMenuStrip2;
             appearanceDefaults = new AppearanceLayoutManager(components);
             shippingSettingsManager = new RibbonPermissionExtender(components);
+            shippingSettingsManager.SetPermission(button35, PermissionType.ManageUsers);
+            shippingSettingsManager.SetPermission(button10, PermissionType.ManageStores);
+            shippingSettingsManager.SetPermission(button12, PermissionType.ManageTemplates);
+            shippingSettingsManager.SetPermission(button44, PermissionType.ShipmentsManageSettings);
+            foreach (DivRibbon.WidgetBase widget in new DivRibbon.WidgetBase[] { button45, button46, button47, button48, button67, button68, button69, button70, SecondTemplateMenu })
+            {
+                shippingSettingsManager.SetPermission(widget, PermissionType.ShipmentsCreateEditProcess);
+            }
             kryptonManager = new KryptonManager();
             statusLabel = new DivRibbon.Label();
             selectionLabel = new DivRibbon.Label();
@@ -87,6 +99,7 @@ namespace RenvaTia
             apiInfoLabel.Dock = DockStyle.Top;
 
             viewLabel.Text = "View";
+            popup18.Items.Add(viewTemplateComboBox);
             statusBar.MainStrip.Items.Add(statusLabel);
             statusBar.MainStrip.Items.Add(selectionLabel);
 
