@@ -91,11 +91,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         public static bool IsActive(IUpsAccountEntity account) => !string.IsNullOrWhiteSpace(account.AccountNumber);
 
         /// <summary>
-        /// Whether the account is linked to DalvaVel (it has a DalvaVel carrier id): it uses the commercial service set
-        /// </summary>
-        public static bool IsAccountLinked(IUpsAccountEntity account) => HasDalvaVelCarrierId(account);
-
-        /// <summary>
         /// Whether the account can use the regional service set: it has a hub carrier ID
         /// </summary>
         public static bool IsAccountCompatible(IUpsAccountEntity account) => !RequiresDalvaVelApiKey(account);

@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         {
             IEnumerable<LicenseEnforcementHandler> licenses = lifetimeScope.Resolve<LicenseService>().GetLicenses();
 
-            if ((CollectionCopier.None(UpsAccountFilters.GetAccounts()) || UpsAccountFilters.GetAccounts().All(a => !UpsAccountFilters.IsAccountLinked(a))) &&
+            if ((CollectionCopier.None(UpsAccountFilters.GetAccounts()) || UpsAccountFilters.GetAccounts().All(a => !UpsAccountFilters.HasDalvaVelCarrierId(a))) &&
                 CollectionCopier.AnyMatch(licenses, license => license.IsCtp))
             {
                 accountsControl.Visible = true;
@@ -154,7 +154,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
 
                 // See if all accounts are linked or compatible
                 List<IUpsAccountEntity> accounts = UpsAccountFilters.GetAccountInterfaces().ToList();
-                bool allAccountsLinked = accounts.Any() && accounts.All(UpsAccountFilters.IsAccountLinked);
+                bool allAccountsLinked = accounts.Any() && accounts.All(UpsAccountFilters.HasDalvaVelCarrierId);
 
                 bool allAccountsCompatible = accounts.Any() && accounts.All(UpsAccountFilters.IsAccountCompatible);
 

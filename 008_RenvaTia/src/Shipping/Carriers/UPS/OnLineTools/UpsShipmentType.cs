@@ -64,7 +64,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
 
             List<IUpsAccountEntity> accounts = GetAccountRepository().AllAccounts.ToList();
 
-            if (accounts.Any() && accounts.All(UpsAccountFilters.IsAccountLinked))
+            if (accounts.Any() && accounts.All(UpsAccountFilters.HasDalvaVelCarrierId))
             {
                 IReadOnlyCollection<int> included = UpsServiceCatalog.CommercialServiceValues;
                 serviceTypes = serviceTypes.Intersect(included);
@@ -88,7 +88,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                 CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accountRepository =
                     lifetimeScope.Resolve<CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity>>();
 
-                if (accountRepository.AllAccounts.All(UpsAccountFilters.IsAccountLinked))
+                if (accountRepository.AllAccounts.All(UpsAccountFilters.HasDalvaVelCarrierId))
                 {
                     return base.CreateShipmentEditor();
                 }
