@@ -1,6 +1,8 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.QuerySpec;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.FactoryClasses;
+using RenvaTia.Data.Model.HelperClasses;
 
 namespace RenvaTia.Stores.Content
 {
@@ -23,5 +25,15 @@ namespace RenvaTia.Stores.Content
         /// A query of the order searches that match this identifier
         /// </summary>
         public abstract QuerySpec BuildOrderSearchQuery(QueryFactory factory);
+
+        /// <summary>
+        /// The order searches joined to a platform's order search on the original order ID, where the predicate holds
+        /// </summary>
+        protected static QuerySpec ExecuteQuery<T>(QueryFactory factory, EntityQuery<T> platformSearch, EntityField2 originalOrderID, IPredicate predicate)
+            where T : IEntityCore =>
+            factory.Create()
+                .From(platformSearch.InnerJoin(factory.OrderSearch).On(originalOrderID == OrderSearchFields.OriginalOrderID))
+                .Select(originalOrderID)
+                .Where(predicate);
     }
 }

@@ -177,7 +177,7 @@ namespace RenvaTia.Stores.Platforms.Ebay
         {
             if (EbayOrderId != 0)
             {
-                return CreatePrefetch<EbayOrderSearchEntity>(factory, factory.EbayOrderSearch, EbayOrderSearchFields.OriginalOrderID, EbayOrderSearchFields.EbayOrderID == EbayOrderId);
+                return ExecuteQuery<EbayOrderSearchEntity>(factory, factory.EbayOrderSearch, EbayOrderSearchFields.OriginalOrderID, EbayOrderSearchFields.EbayOrderID == EbayOrderId);
             }
 
             InnerOuterJoin join = factory.EbayOrderSearch.

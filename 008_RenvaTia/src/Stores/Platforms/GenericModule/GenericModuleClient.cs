@@ -53,11 +53,11 @@ namespace RenvaTia.Stores.Platforms.GenericModule
         /// <summary>
         /// Updates the online status of an order
         /// </summary>
-        Task<StoreUpdateTask> UpdateOrderStatus(OrderEntity order, string orderIdentifier, object status, string comment);
+        Task<OperationResult> UpdateOrderStatus(OrderEntity order, string orderIdentifier, object status, string comment);
 
         /// <summary>
         /// Uploads shipment details for an order
         /// </summary>
-        Task<StoreUpdateTask> UploadShipmentDetails(OrderEntity order, string orderIdentifier, ShipmentEntity shipment);
+        Task<OperationResult> UploadShipmentDetails(OrderEntity order, string orderIdentifier, ShipmentEntity shipment);
     }
 }

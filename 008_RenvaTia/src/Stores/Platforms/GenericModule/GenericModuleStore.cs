@@ -93,18 +93,18 @@ namespace RenvaTia.Stores.Platforms.GenericModule
                 GenericModuleClient downloader = scope.Resolve<IGenericModuleStoreLoader>().LoadStoreClient(order.StoreID);
 
                 IEnumerable<string> identifiers = await ExtractIdentifiers(order).ConfigureAwait(false);
-                StoreUpdateTask[] allResponses = null;
+                OperationResult[] allResponses = null;
 
                 // Execute the tasks in batches to limit how many concurrent calls are made
                 foreach (IEnumerable<string> idChunk in identifiers.Chunk(4))
                 {
-                    IEnumerable<Task<StoreUpdateTask>> downloadTasks = idChunk
-                        .Select(x => downloader.DownloadShipmentAsync(order, x, shipment));
+                    IEnumerable<Task<OperationResult>> downloadTasks = idChunk
+                        .Select(x => downloader.UploadShipmentDetails(order, x, shipment));
 
                     allResponses = await Task.WhenAll(downloadTasks).ConfigureAwait(false);
                 }
 
-                if (allResponses != null && allResponses.Any(x => x.IsFailure()))
+                if (allResponses != null && allResponses.Any(x => x.Failure))
                 {
                     throw new GenericStoreException($"Did not get a response from server for order {order.OrderNumber}. Try importing again.");
                 }
@@ -146,7 +146,7 @@ namespace RenvaTia.Stores.Platforms.GenericModule
             }
 
             string orderNumberToken = notes == null ? "" : TokenProcessor2.ProcessTokenValue(notes, orderID, true);
-            StoreUpdateTask[] responses = null;
+            OperationResult[] responses = null;
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
@@ -157,14 +157,14 @@ namespace RenvaTia.Stores.Platforms.GenericModule
                 // Execute the tasks in batches to limit how many concurrent calls are made
                 foreach (IEnumerable<string> idChunk in identifiers.Chunk(4))
                 {
-                    IEnumerable<Task<StoreUpdateTask>> downloadTasks = idChunk
-                        .Select(x => downloader.DownloadStatusAsync(order, x, onlineStatusCode, orderNumberToken));
+                    IEnumerable<Task<OperationResult>> downloadTasks = idChunk
+                        .Select(x => downloader.UpdateOrderStatus(order, x, onlineStatusCode, orderNumberToken));
 
                     responses = await Task.WhenAll(downloadTasks).ConfigureAwait(false);
                 }
             }
 
-            if (responses != null && responses.Any(x => x.IsFailure()))
+            if (responses != null && responses.Any(x => x.Failure))
             {
                 throw new GenericStoreException($"Did not get a response from server for order {order.OrderNumber}. Try importing again.");
             }

@@ -54,7 +54,7 @@ public class MarketplaceSelectionDialog : Form
     {
         if (((SandGridBase)sandGrid).SelectedElements.Count == 0)
         {
-            MessageHelper.f((IWin32Window)this, "");
+            MessageHelper.ShowInformation((IWin32Window)this, "");
             return;
         }
 

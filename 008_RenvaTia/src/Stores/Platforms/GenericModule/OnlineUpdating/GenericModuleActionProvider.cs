@@ -155,8 +155,8 @@ namespace RenvaTia.Stores.Platforms.GenericModule.OnlineUpdating
         public async Task ProcessShipmentDetailsAsync(ICommandContext context, GenericModuleStoreEntity store)
         {
             IEnumerable<Exception> errors = (await ProcessShipmentsAsync(context.SelectedKeys(), store).ConfigureAwait(true))
-                .Where(x => x.IsFailure())
-                .Select(x => x.GetException())
+                .Where(x => x.Failure)
+                .Select(x => x.Exception)
                 .Where(x => x != null);
 
             context.ReportErrors(errors, InteractionResult.Declined);
@@ -165,35 +165,35 @@ namespace RenvaTia.Stores.Platforms.GenericModule.OnlineUpdating
         /// <summary>
         /// Uploads the shipment details for the given shipments
         /// </summary>
-        private async Task<IEnumerable<StoreUpdateTask>> ProcessShipmentsAsync(IEnumerable<long> shipmentKeys, GenericModuleStoreEntity store)
+        private async Task<IEnumerable<OperationResult>> ProcessShipmentsAsync(IEnumerable<long> shipmentKeys, GenericModuleStoreEntity store)
         {
-            Func<long, Task<StoreUpdateTask>> update = x => ProcessShipmentAsync(x, store);
+            Func<long, Task<OperationResult>> update = x => ProcessShipmentAsync(x, store);
             return await shipmentKeys.ForEachAsync(messageHelper, "", "", "", update).ConfigureAwait(false);
         }
 
         /// <summary>
         /// Uploads the shipment details of an individual shipment
         /// </summary>
-        private async Task<StoreUpdateTask> ProcessShipmentAsync(long shipmentKey, GenericModuleStoreEntity store)
+        private async Task<OperationResult> ProcessShipmentAsync(long shipmentKey, GenericModuleStoreEntity store)
         {
             ShipmentEntity shipment = await contentLoader.GetShipmentAsync(shipmentKey, false).ConfigureAwait(false);
 
             if (shipment == null)
             {
                 log.InfoFormat("ExecuteGridContextCommand for Generic shipment {0}. Did not find the shipment", shipmentKey);
-                return InsureShipRateResult.FromSuccess();
+                return OperationResult.FromSuccess();
             }
 
             try
             {
                 await ((GenericStoreModule) storeTypeManager.GetStoreType(store)).CreateOnlineUpdater()
                     .ProcessShipmentAsync(shipment).ConfigureAwait(false);
-                return InsureShipRateResult.FromSuccess();
+                return OperationResult.FromSuccess();
             }
             catch (GenericStoreException ex)
             {
                 log.ErrorFormat("ExecuteGridContextCommand for Generic shipment {0}. {1}", shipmentKey, ex.Message);
-                return InsureShipRateResult.FromError(ex);
+                return OperationResult.FromError(ex);
             }
         }
 

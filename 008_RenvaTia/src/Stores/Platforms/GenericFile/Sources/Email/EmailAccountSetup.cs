@@ -18,7 +18,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
             {
                 if (setupDialog.ShowDialog(owner) == DialogResult.OK)
                 {
-                    EmailAccountEntity account = setupDialog.Account();
+                    EmailAccountEntity account = setupDialog.Account;
 
                     using (DataConnection2 adapter = new DataConnection2(true))
                     {

@@ -174,7 +174,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
                 // Get the set of messages that we have not yet processed
                 long lastProcessedId = genericFileStore.EmailFolderLastMessageID;
 
-                if (AppContextAccessor.IsDevelopmentActive())
+                if (AppContextAccessor.IsDevelopmentMode())
                 {
                     lastProcessedId = 0;
                 }
