@@ -62,10 +62,10 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
             // 
             checkDownloadItemDetails.AutoSize = true;
             checkDownloadItemDetails.Location = new System.Drawing.Point(20, 15);
-            checkDownloadItemDetails.Name = StringHelper.GetResourceName("Text.checkDownloadPayPal", resourceOffset);
+            checkDownloadItemDetails.Name = ResourceLookup.GetString("Text.checkDownloadPayPal", resourceOffset);
             checkDownloadItemDetails.Size = new System.Drawing.Size(285, 17);
             checkDownloadItemDetails.TabIndex = 4;
-            checkDownloadItemDetails.Text = StringHelper.GetResourceString("Text.checkDownloadPayPal", resourceOffset);
+            checkDownloadItemDetails.Text = ResourceLookup.GetString("Text.checkDownloadPayPal", resourceOffset);
             checkDownloadItemDetails.UseVisualStyleBackColor = true;
             // 
             // label2
@@ -73,10 +73,10 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
             label2.AutoSize = true;
             label2.ForeColor = System.Drawing.Color.DimGray;
             label2.Location = new System.Drawing.Point(33, 35);
-            label2.Name = StringHelper.GetResourceName("Text.label2", resourceOffset);
+            label2.Name = ResourceLookup.GetString("Text.label2", resourceOffset);
             label2.Size = new System.Drawing.Size(299, 13);
             label2.TabIndex = 5;
-            label2.Text = StringHelper.GetResourceString("Text.label2", resourceOffset);
+            label2.Text = ResourceLookup.GetString("Text.label2", resourceOffset);
             // 
             // EbayItemDetailsPage
             // 
@@ -84,11 +84,11 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             Controls.Add(label2);
             Controls.Add(checkDownloadItemDetails);
-            Description = StringHelper.GetResourceString("PageDescription", resourceOffset);
+            Description = ResourceLookup.GetString("PageDescription", resourceOffset);
             Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            Name = StringHelper.GetResourceName("PageName", resourceOffset);
+            Name = ResourceLookup.GetString("PageName", resourceOffset);
             Size = new System.Drawing.Size(615, 300);
-            Title = StringHelper.GetResourceString("PageTitle", resourceOffset);
+            Title = ResourceLookup.GetString("PageTitle", resourceOffset);
             AddNextPageCommitted(OnStepNext);
             ResumeLayout(false);
             PerformLayout();

@@ -95,27 +95,27 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
             // label1
             // 
             label1.Location = new System.Drawing.Point(37, 18);
-            label1.Name = StringHelper.GetResourceName("Text.label1", resourceOffset);
+            label1.Name = ResourceLookup.GetString("Text.label1", resourceOffset);
             label1.Size = new System.Drawing.Size(523, 31);
             label1.TabIndex = 0;
-            label1.Text = StringHelper.GetResourceString("Text.label1", resourceOffset);
+            label1.Text = ResourceLookup.GetString("Text.label1", resourceOffset);
             // 
             // label2
             // 
             label2.Location = new System.Drawing.Point(37, 58);
-            label2.Name = StringHelper.GetResourceName("Text.label2", resourceOffset);
+            label2.Name = ResourceLookup.GetString("Text.label2", resourceOffset);
             label2.Size = new System.Drawing.Size(521, 35);
             label2.TabIndex = 1;
-            label2.Text = StringHelper.GetResourceString("Text.label2", resourceOffset);
+            label2.Text = ResourceLookup.GetString("Text.label2", resourceOffset);
             // 
             // checkDownloadPayPal
             // 
             checkDownloadPayPal.AutoSize = true;
             checkDownloadPayPal.Location = new System.Drawing.Point(42, 96);
-            checkDownloadPayPal.Name = StringHelper.GetResourceName("Text.checkDownloadPayPal", resourceOffset);
+            checkDownloadPayPal.Name = ResourceLookup.GetString("Text.checkDownloadPayPal", resourceOffset);
             checkDownloadPayPal.Size = new System.Drawing.Size(272, 17);
             checkDownloadPayPal.TabIndex = 3;
-            checkDownloadPayPal.Text = StringHelper.GetResourceString("Text.checkDownloadPayPal", resourceOffset);
+            checkDownloadPayPal.Text = ResourceLookup.GetString("Text.checkDownloadPayPal", resourceOffset);
             checkDownloadPayPal.UseVisualStyleBackColor = true;
             checkDownloadPayPal.CheckedChanged += OnChangeCheckDownload;
             // 
@@ -123,11 +123,11 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
             // 
             groupBox.Controls.Add(payPAccountControl);
             groupBox.Location = new System.Drawing.Point(66, 123);
-            groupBox.Name = StringHelper.GetResourceName("Text.groupBox1", resourceOffset);
+            groupBox.Name = ResourceLookup.GetString("Text.groupBox1", resourceOffset);
             groupBox.Size = new System.Drawing.Size(505, 174);
             groupBox.TabIndex = 4;
             groupBox.TabStop = false;
-            groupBox.Text = StringHelper.GetResourceString("Text.groupBox1", resourceOffset);
+            groupBox.Text = ResourceLookup.GetString("Text.groupBox1", resourceOffset);
             // 
             // payPAccountControl
             // 
@@ -135,7 +135,7 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
             payPAccountControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             payPAccountControl.Location = new System.Drawing.Point(10, 16);
             payPAccountControl.MinimumSize = new System.Drawing.Size(427, 142);
-            payPAccountControl.Name = StringHelper.GetResourceName("Name.payPalLogin", resourceOffset);
+            payPAccountControl.Name = ResourceLookup.GetString("Name.payPalLogin", resourceOffset);
             payPAccountControl.Size = new System.Drawing.Size(471, 142);
             payPAccountControl.TabIndex = 3;
             // 
@@ -147,11 +147,11 @@ namespace RenvaTia.Stores.Platforms.Ebay.WizardPages
             Controls.Add(checkDownloadPayPal);
             Controls.Add(label2);
             Controls.Add(label1);
-            Description = StringHelper.GetResourceString("PageDescription", resourceOffset);
+            Description = ResourceLookup.GetString("PageDescription", resourceOffset);
             Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            Name = StringHelper.GetResourceName("PageName", resourceOffset);
+            Name = ResourceLookup.GetString("PageName", resourceOffset);
             Size = new System.Drawing.Size(615, 300);
-            Title = StringHelper.GetResourceString("PageTitle", resourceOffset);
+            Title = ResourceLookup.GetString("PageTitle", resourceOffset);
             AddPageChanging(OnSteppingIntoPage);
             AddNextPageCommitted(OnStepNext);
             groupBox.ResumeLayout(false);
