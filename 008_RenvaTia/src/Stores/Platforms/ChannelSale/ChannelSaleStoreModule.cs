@@ -58,6 +58,6 @@ namespace RenvaTia.Stores.Platforms.ChannelSale
         /// <summary>
         /// Gets the module username.
         /// </summary>
-        protected override string GetModuleUsername() => ((GenericModuleStoreEntity) Store).ModuleUsername;
+        protected override string GetUsername() => ((GenericModuleStoreEntity) Store).ModuleUsername;
     }
 }
