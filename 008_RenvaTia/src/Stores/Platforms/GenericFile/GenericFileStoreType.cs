@@ -53,10 +53,10 @@ namespace RenvaTia.Stores.Platforms.GenericFile
 
             switch ((FileSource2) store.FileSource)
             {
-                case FileSource2.Disk2:
+                case FileSource2.Local:
                     return $"{ShortenFilePath(store.DiskFolder)} ({DatabaseMaintenance.GetCurrent().DatabaseID})";
 
-                case FileSource2.Ftp:
+                case FileSource2.Ftp2:
                     return $"{FtpAccountRepository.GetAccount(store.FtpAccountID.Value).Host}{store.FtpFolder}";
 
                 case FileSource2.EmailAttachment:

@@ -13,7 +13,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Disk
         /// <summary>
         /// The type of source this object represents
         /// </summary>
-        public override FileSource2 GetSourceType() => FileSource2.Disk2;
+        public override FileSource2 GetSourceType() => FileSource2.Local;
 
         /// <summary>
         /// Gets the description.

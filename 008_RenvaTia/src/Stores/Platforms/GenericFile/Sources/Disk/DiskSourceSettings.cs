@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.UI.Controls;
 using RenvaTia.Properties;
@@ -26,10 +27,10 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Disk
         public override void LoadSettings(GenericFileStoreEntity store)
         {
             sourceConfigurationControl.InitializeOptions(
-                new object[] { new DropdownOption<FileFieldSource, string>(FileFieldSource.Manual, $"Move the file to this folder:"),
-                    new DropdownOption<FileFieldSource, string>(FileFieldSource.Automatic, "Permanently delete the files") },
-                new object[] { new DropdownOption<FileSourceKind, string>(FileSourceKind.Local, "Skip and notify me"),
-                    new DropdownOption<FileSourceKind, string>(FileSourceKind.Remote, $"Move the file to this folder:") });
+                new object[] { new EnumEntry<FileFieldSource>(FileFieldSource.Manual, $"Move the file to this folder:"),
+                    new EnumEntry<FileFieldSource>(FileFieldSource.Automatic, "Permanently delete the files") },
+                new object[] { new EnumEntry<FileSourceKind>(FileSourceKind.Local, "Skip and notify me"),
+                    new EnumEntry<FileSourceKind>(FileSourceKind.Remote, $"Move the file to this folder:") });
 
             folderName.Text = store.DiskFolder;
 

@@ -13,7 +13,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
         /// <summary>
         /// The type of source this object represents
         /// </summary>
-        public override FileSource2 GetSourceType() { return FileSource2.Ftp; }
+        public override FileSource2 GetSourceType() { return FileSource2.Ftp2; }
 
         /// <summary>
         /// Gets the description.
