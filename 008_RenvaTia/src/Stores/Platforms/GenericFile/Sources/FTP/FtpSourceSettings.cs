@@ -48,7 +48,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
         /// <summary>
         /// Load the given store's settings into the control.
         /// </summary>
-        public override void LoadStore(GenericFileStoreEntity fileStore)
+        public override void LoadSettings(GenericFileStoreEntity fileStore)
         {
             actionOptions.e(
                 new object[]
@@ -87,7 +87,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
         /// <summary>
         /// Populate the given store
         /// </summary>
-        public override bool SaveToEntity(GenericFileStoreEntity fileStore)
+        public override bool SaveSettings(GenericFileStoreEntity fileStore)
         {
             if (fileStore.FtpAccountID == null)
             {
