@@ -75,9 +75,9 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources
         /// </summary>
         public bool Validate(string sourceFolder, string verb)
         {
-            foreach (TextBox folder in new[] { successFolder, errorFolder })
+            foreach (TextBox folder in new[] { SuccessMoves ? successFolder : null, ErrorMoves ? errorFolder : null })
             {
-                if (folder.Enabled && (folder.Text.Trim().Length == 0 ||
+                if (folder != null && (folder.Text.Trim().Length == 0 ||
                     string.Equals(folder.Text.Trim(), sourceFolder?.Trim(), StringComparison.OrdinalIgnoreCase)))
                 {
                     MessageHelper.ShowError(this, $"Select a folder, other than the one files are imported from, to {verb}.");
@@ -94,20 +94,30 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources
         public bool SaveToEntity(GenericFileStoreEntity store, string sourceFolder)
         {
             store.SuccessAction = GetValue(successAction);
-            store.SuccessMoveFolder = successFolder.Enabled ? successFolder.Text.Trim() : "";
+            store.SuccessMoveFolder = SuccessMoves ? successFolder.Text.Trim() : "";
             store.ErrorAction = GetValue(errorAction);
-            store.ErrorMoveFolder = errorFolder.Enabled ? errorFolder.Text.Trim() : "";
+            store.ErrorMoveFolder = ErrorMoves ? errorFolder.Text.Trim() : "";
 
             return true;
         }
 
         /// <summary>
-        /// Only the actions that move files take a folder (DiskSource: Manual moves an imported file, Remote a failed one)
+        /// Whether the action once a file is imported moves it (DiskSource: Manual moves it, Automatic deletes it)
+        /// </summary>
+        private bool SuccessMoves => GetValue(successAction) == (int) FileFieldSource.Manual;
+
+        /// <summary>
+        /// Whether the action once a file's import fails moves it (DiskSource: Remote moves it, Local stops the import)
+        /// </summary>
+        private bool ErrorMoves => GetValue(errorAction) == (int) FileSourceKind.Remote;
+
+        /// <summary>
+        /// Only the actions that move files take a folder
         /// </summary>
         private void UpdateFolders()
         {
-            successFolder.Enabled = successBrowse.Enabled = GetValue(successAction) == (int) FileFieldSource.Manual;
-            errorFolder.Enabled = errorBrowse.Enabled = GetValue(errorAction) == (int) FileSourceKind.Remote;
+            successFolder.Enabled = successBrowse.Enabled = SuccessMoves;
+            errorFolder.Enabled = errorBrowse.Enabled = ErrorMoves;
         }
 
         /// <summary>
