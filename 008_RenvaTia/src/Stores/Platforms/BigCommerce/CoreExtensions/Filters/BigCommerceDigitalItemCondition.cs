@@ -1,3 +1,4 @@
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.Conditions;
@@ -8,19 +9,25 @@ namespace RenvaTia.Stores.Platforms.BigCommerce.CoreExtensions.Filters
     /// <summary>
     /// Filter condition for BigCommerce digital item
     /// </summary>
-    [ConditionStoreType(StoreTypeCode.BigCommerce)]
-    [FilterCondition("BigCommerce Digital Item", "BigCommerceOrderItem.IsDigitalItem")]
+    [StoreTypeFilter(StoreTypeCode.BigCommerce)]
+    [ContentFilter("BigCommerce Digital Item", "BigCommerceOrderItem.IsDigitalItem")]
     class BigCommerceDigitalItemCondition : BooleanCondition
     {
         /// <summary>
+        /// Constructor
+        /// </summary>
+        public BigCommerceDigitalItemCondition() : base("Yes", "No")
+        {
+        }
+
+        /// <summary>
         /// Generates the SQL for this condition
         /// </summary>
-        public override string GenerateSql(ISqlGenerationContext context)
+        public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlJoin join = context.AddJoin(OrderItemFields.OrderItemID,
-                BigCommerceOrderItemFields.OrderItemID, SqlJoinScope.Child))
+            using (SqlGenerationScope join = context.CreateScope(EntityType.BigCommerceOrderItemEntity, SqlJoinType.Inner, null))
             {
-                return join.WrapSubSql(GenerateSql(context.AddOwnerField(BigCommerceOrderItemFields.IsDigitalItem), context));
+                return join.Exists(GenerateSql(context.Qualify(BigCommerceOrderItemFields.IsDigitalItem), context));
             }
         }
     }

@@ -1,3 +1,4 @@
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.Conditions;
@@ -8,19 +9,18 @@ namespace RenvaTia.Stores.Platforms.BigCommerce.CoreExtensions.Filters
     /// <summary>
     /// Filter condition for BigCommerce event date
     /// </summary>
-    [FilterCondition("BigCommerce Event Date", "BigCommerceOrderItem.EventDate")]
-    [ConditionStoreType(StoreTypeCode.BigCommerce)]
+    [ContentFilter("BigCommerce Event Date", "BigCommerceOrderItem.EventDate")]
+    [StoreTypeFilter(StoreTypeCode.BigCommerce)]
     class BigCommerceEventDateCondition : DateCondition
     {
         /// <summary>
         /// Generates the SQL for this condition
         /// </summary>
-        public override string GenerateSql(ISqlGenerationContext context)
+        public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlJoin join = context.AddJoin(OrderItemFields.OrderItemID,
-                BigCommerceOrderItemFields.OrderItemID, SqlJoinScope.Child))
+            using (SqlGenerationScope join = context.CreateScope(EntityType.BigCommerceOrderItemEntity, SqlJoinType.Inner, null))
             {
-                return join.WrapSubSql(GenerateSql(context.AddOwnerField(BigCommerceOrderItemFields.EventDate), context));
+                return join.Exists(GenerateSql(context.Qualify(BigCommerceOrderItemFields.EventDate), context));
             }
         }
     }

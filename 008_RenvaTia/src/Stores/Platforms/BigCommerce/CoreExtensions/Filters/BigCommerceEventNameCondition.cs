@@ -1,3 +1,4 @@
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.Conditions;
@@ -8,19 +9,18 @@ namespace RenvaTia.Stores.Platforms.BigCommerce.CoreExtensions.Filters
     /// <summary>
     /// Filter condition for BigCommerce event name
     /// </summary>
-    [FilterCondition("BigCommerce Event Name", "BigCommerceOrderItem.EventName")]
-    [ConditionStoreType(StoreTypeCode.BigCommerce)]
+    [ContentFilter("BigCommerce Event Name", "BigCommerceOrderItem.EventName")]
+    [StoreTypeFilter(StoreTypeCode.BigCommerce)]
     class BigCommerceEventNameCondition : StringCondition
     {
         /// <summary>
         /// Generates the SQL for this condition
         /// </summary>
-        public override string GenerateSql(ISqlGenerationContext context)
+        public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlJoin join = context.AddJoin(OrderItemFields.OrderItemID,
-                BigCommerceOrderItemFields.OrderItemID, SqlJoinScope.Child))
+            using (SqlGenerationScope join = context.CreateScope(EntityType.BigCommerceOrderItemEntity, SqlJoinType.Inner, null))
             {
-                return join.WrapSubSql(GenerateSql(context.AddOwnerField(BigCommerceOrderItemFields.EventName), context));
+                return join.Exists(GenerateSql(context.Qualify(BigCommerceOrderItemFields.EventName), context));
             }
         }
     }

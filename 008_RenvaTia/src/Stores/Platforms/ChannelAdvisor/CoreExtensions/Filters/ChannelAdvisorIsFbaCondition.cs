@@ -1,3 +1,4 @@
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Filters.Content;
@@ -16,13 +17,20 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
     public class ChannelAdvisorIsFBACondition : BooleanCondition
     {
         /// <summary>
+        /// Constructor
+        /// </summary>
+        public ChannelAdvisorIsFBACondition() : base("Yes", "No")
+        {
+        }
+
+        /// <summary>
         /// Generates the sql where clause for this condition.
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope scope = context.EnterJoin(OrderItemFields.OrderItemID, ChannelAdvisorOrderItemFields.OrderItemID, SqlJoinType.Unspecified, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.ChannelAdvisorOrderItemEntity, SqlJoinType.Inner, null))
             {
-                return scope.WrapEnter(GenerateSql(context.AddSqlField(ChannelAdvisorOrderItemFields.IsFBA), context));
+                return scope.Exists(GenerateSql(context.Qualify(ChannelAdvisorOrderItemFields.IsFBA), context));
             }
         }
     }
@@ -39,7 +47,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            return GenerateSql(context.AddSqlField(OrderItemFields.MPN), context);
+            return GenerateSql(context.Qualify(OrderItemFields.MPN), context);
         }
     }
 
@@ -55,9 +63,9 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope scope = context.EnterJoin(OrderFields.OrderID, ChannelAdvisorOrderFields.OrderID, SqlJoinType.Unspecified, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.ChannelAdvisorOrderEntity, SqlJoinType.Inner, null))
             {
-                return scope.WrapEnter(GenerateSql(context.AddSqlField(ChannelAdvisorOrderFields.FlagType), context));
+                return scope.Exists(GenerateSql(context.Qualify(ChannelAdvisorOrderFields.FlagType), context));
             }
         }
     }
@@ -82,9 +90,9 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope scope = context.EnterJoin(OrderFields.OrderID, ChannelAdvisorOrderFields.OrderID, SqlJoinType.Unspecified, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.ChannelAdvisorOrderEntity, SqlJoinType.Inner, null))
             {
-                return scope.WrapEnter(GenerateSql(context.AddSqlField(ChannelAdvisorOrderFields.OnlineCheckoutStatus), context));
+                return scope.Exists(GenerateSql(context.Qualify(ChannelAdvisorOrderFields.OnlineCheckoutStatus), context));
             }
         }
     }
@@ -109,9 +117,9 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope scope = context.EnterJoin(OrderFields.OrderID, ChannelAdvisorOrderFields.OrderID, SqlJoinType.Unspecified, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.ChannelAdvisorOrderEntity, SqlJoinType.Inner, null))
             {
-                return scope.WrapEnter(GenerateSql(context.AddSqlField(ChannelAdvisorOrderFields.OnlinePaymentStatus), context));
+                return scope.Exists(GenerateSql(context.Qualify(ChannelAdvisorOrderFields.OnlinePaymentStatus), context));
             }
         }
     }
@@ -136,9 +144,9 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope scope = context.EnterJoin(OrderFields.OrderID, ChannelAdvisorOrderFields.OrderID, SqlJoinType.Unspecified, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.ChannelAdvisorOrderEntity, SqlJoinType.Inner, null))
             {
-                return scope.WrapEnter(GenerateSql(context.AddSqlField(ChannelAdvisorOrderFields.OnlineShippingStatus), context));
+                return scope.Exists(GenerateSql(context.Qualify(ChannelAdvisorOrderFields.OnlineShippingStatus), context));
             }
         }
     }
@@ -155,9 +163,9 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope scope = context.EnterJoin(OrderItemFields.OrderItemID, ChannelAdvisorOrderItemFields.OrderItemID, SqlJoinType.Unspecified, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.ChannelAdvisorOrderItemEntity, SqlJoinType.Inner, null))
             {
-                return scope.WrapEnter(GenerateSql(context.AddSqlField(ChannelAdvisorOrderItemFields.DistributionCenter), context));
+                return scope.Exists(GenerateSql(context.Qualify(ChannelAdvisorOrderItemFields.DistributionCenter), context));
             }
         }
     }
@@ -174,9 +182,9 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope scope = context.EnterJoin(OrderItemFields.OrderItemID, ChannelAdvisorOrderItemFields.OrderItemID, SqlJoinType.Unspecified, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.ChannelAdvisorOrderItemEntity, SqlJoinType.Inner, null))
             {
-                return scope.WrapEnter(GenerateSql(context.AddSqlField(ChannelAdvisorOrderItemFields.MarketplaceName), context));
+                return scope.Exists(GenerateSql(context.Qualify(ChannelAdvisorOrderItemFields.MarketplaceName), context));
             }
         }
     }
@@ -193,9 +201,9 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope scope = context.EnterJoin(OrderItemFields.OrderItemID, ChannelAdvisorOrderItemFields.OrderItemID, SqlJoinType.Unspecified, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.ChannelAdvisorOrderItemEntity, SqlJoinType.Inner, null))
             {
-                return scope.WrapEnter(GenerateSql(context.AddSqlField(ChannelAdvisorOrderItemFields.MarketplaceBuyerID), context));
+                return scope.Exists(GenerateSql(context.Qualify(ChannelAdvisorOrderItemFields.MarketplaceBuyerID), context));
             }
         }
     }
@@ -212,9 +220,9 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor.CoreExtensions.Filters
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
         {
-            using (SqlGenerationScope scope = context.EnterJoin(OrderItemFields.OrderItemID, ChannelAdvisorOrderItemFields.OrderItemID, SqlJoinType.Unspecified, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.ChannelAdvisorOrderItemEntity, SqlJoinType.Inner, null))
             {
-                return scope.WrapEnter(GenerateSql(context.AddSqlField(ChannelAdvisorOrderItemFields.MarketplaceSalesID), context));
+                return scope.Exists(GenerateSql(context.Qualify(ChannelAdvisorOrderItemFields.MarketplaceSalesID), context));
             }
         }
     }
