@@ -42,6 +42,11 @@ namespace RenvaTia.Stores.Platforms.GenericModule
         public virtual string GetModuleKey() => string.Empty;
 
         /// <summary>
+        /// The name of the store's landing page (none by default)
+        /// </summary>
+        public virtual string StoreLandingPageName => string.Empty;
+
+        /// <summary>
         /// The default value of the module's settings
         /// </summary>
         public virtual string GetDefaultValue() => string.Empty;

@@ -26,12 +26,12 @@ namespace RenvaTia.Stores.Platforms.InstanteStore
         /// <summary>
         /// Get the type code of the store.
         /// </summary>
-        public override StoreTypeCode GetStoreTypeCode => StoreTypeCode.InstanteStore;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.InstanteStore;
 
         /// <summary>
         /// Get the API Log type
         /// </summary>
-        public override ApiLogSource ApiLogSource => ApiLogSource.InstanteStore;
+        public override ApiLogSource GetApiLogSource() => ApiLogSource.InstanteStore;
 
         /// <summary>
         /// Get the name for the store landing page.
