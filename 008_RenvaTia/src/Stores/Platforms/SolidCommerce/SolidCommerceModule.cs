@@ -1,7 +1,6 @@
 using Selteza.Shared.ComponentRegistration;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Controls;
-using RenvaTia.Data.Grid.DetailViews;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Platforms.GenericModule;
 using System.Text.RegularExpressions;
@@ -19,13 +18,13 @@ namespace RenvaTia.Stores.Platforms.SolidCommerce
     /// StoreType for SolidCommerce
     /// </summary>
     [Component]
-    [KeyedComponent(typeof(StoreType), Platforms.StoreTypeCode.SolidCommerce)]
+    [KeyedComponent(typeof(StoreRateResolver), StoreTypeCode.SolidCommerce)]
     public class SolidCommerceModule : GenericStoreModule
     {
         /// <summary>
         /// Constructor
         /// </summary>
-        public SolidCommerceModule(StoreEntity store, IMessageHelper messageHelper, ContentProvider contentProvider) : 
+        public SolidCommerceModule(StoreEntity store, IMessageHelper messageHelper, ContentLoader contentProvider) : 
             base(store, messageHelper, contentProvider)
         {
 
@@ -34,36 +33,33 @@ namespace RenvaTia.Stores.Platforms.SolidCommerce
         /// <summary>
         /// The TypeCode of the current store
         /// </summary>
-        public override StoreTypeCode TypeCode => StoreTypeCode.SolidCommerce;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.SolidCommerce;
 
         /// <summary>
         /// The API Log Source for the current store
         /// </summary>
-        public override ApiLogSource LogSource => ApiLogSource.SolidCommerce;
+        public override ApiLogSource GetApiLogSource() => ApiLogSource.SolidCommerce;
 
         /// <summary>
         /// The name of the StoreType as it appears to users.
         /// </summary>
-        public override string GetStoreTypeName => "Interspire AMS";
+        public override string StoreTypeName => "Interspire AMS";
 
         /// <summary>
         /// Build the URL that is used to guarantee store uniqueness
         /// </summary>
-        protected override string GetStoreUrl
+        protected override string GetUsername()
         {
-            get
+            string url = ((GenericModuleStoreEntity) Store).ModuleUrl;
+            if (Uri.TryCreate(url, UriKind.Absolute, out Uri urlUri))
             {
-                string url = ((GenericModuleStoreEntity) Store).ModuleUrl;
-                if (Uri.TryCreate(url, UriKind.Absolute, out Uri urlUri))
-                {
-                    url = urlUri.AbsoluteUri;
-                }
-
-                url = Regex.Replace(url.ToLowerInvariant(), "^https?://?", "", RegexOptions.IgnoreCase);
-                url = Regex.Replace(url, "^www.?", "", RegexOptions.IgnoreCase);
-
-                return url;
+                url = urlUri.AbsoluteUri;
             }
+
+            url = Regex.Replace(url.ToLowerInvariant(), "^https?://?", "", RegexOptions.IgnoreCase);
+            url = Regex.Replace(url, "^www.?", "", RegexOptions.IgnoreCase);
+
+            return url;
         }
     }
 }

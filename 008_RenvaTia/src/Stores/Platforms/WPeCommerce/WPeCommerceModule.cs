@@ -1,7 +1,6 @@
 using System;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.ApplicationCore.Logging;
-using RenvaTia.Data.Grid.DetailViews;
 using RenvaTia.Data.Connection;
 using RenvaTia.ApplicationCore.Licensing;
 using System.Windows.Forms;
@@ -22,13 +21,13 @@ namespace RenvaTia.Stores.Platforms.WPeCommerce
     /// StoreType for WP eCommerce
     /// </summary>
     [Component]
-    [KeyedComponent(typeof(StoreType), Platforms.StoreTypeCode.WPeCommerce)]
+    [KeyedComponent(typeof(StoreRateResolver), StoreTypeCode.WPeCommerce)]
     public class WPeCommerceModule : GenericStoreModule
     {
         /// <summary>
         /// Constructor
         /// </summary>
-        public WPeCommerceModule(StoreEntity store, IMessageHelper messageHelper, ContentProvider contentProvider) : 
+        public WPeCommerceModule(StoreEntity store, IMessageHelper messageHelper, ContentLoader contentProvider) : 
             base(store, messageHelper, contentProvider)
         {
 
@@ -37,16 +36,16 @@ namespace RenvaTia.Stores.Platforms.WPeCommerce
         /// <summary>
         /// The TypeCode of the current store
         /// </summary>
-        public override StoreTypeCode TypeCode => StoreTypeCode.WPeCommerce;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.WPeCommerce;
 
         /// <summary>
         /// The API Log source for the current store
         /// </summary>
-        public override ApiLogSource LogSource => ApiLogSource.WPeCommerce;
+        public override ApiLogSource GetApiLogSource() => ApiLogSource.WPeCommerce;
 
         /// <summary>
         /// The name of the StoreType as it appears to users.
         /// </summary>
-        public override string GetStoreTypeName => "WP eCommerce";
+        public override string StoreTypeName => "WP eCommerce";
     }
 }
