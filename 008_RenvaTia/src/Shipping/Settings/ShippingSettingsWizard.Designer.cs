@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Settings
             this.chooseYourPrinterLabel = new System.Windows.Forms.Label();
             this.printerImage = new System.Windows.Forms.PictureBox();
             this.mainPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).BeginInit();
             this.topPanel.SuspendLayout();
             this.wizardPage1.SuspendLayout();
             this.wizardPage2.SuspendLayout();
@@ -49,10 +49,10 @@ namespace RenvaTia.Shipping.Settings
             // 
             // pictureBox
             // 
-            this.pictureBox.Image = global::RenvaTia.Properties.Resources.box_closed;
-            this.pictureBox.Location = new System.Drawing.Point(469, 4);
-            this.pictureBox.Size = new System.Drawing.Size(48, 48);
-            this.pictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.topPanelImage.Image = global::RenvaTia.Properties.Resources.box_closed;
+            this.topPanelImage.Location = new System.Drawing.Point(469, 4);
+            this.topPanelImage.Size = new System.Drawing.Size(48, 48);
+            this.topPanelImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             // 
             // createPrintExampleWizardPage
             // 
@@ -197,7 +197,7 @@ namespace RenvaTia.Shipping.Settings
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.Text = "";
             this.mainPanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).EndInit();
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.wizardPage1.ResumeLayout(false);

@@ -20,7 +20,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             {
                 StoreEntity store = OrderLoader.GetEntity((OrderLoader.GetEntity(shipment.OrderID) as OrderEntity).StoreID) as StoreEntity;
 
-                AddressEntity.Copy(store, string.Empty, shipment);
+                AddressEntity.CopyBetweenEntities(store, string.Empty, shipment, "Origin");
             }
 
             if (!HasValidOrigin(shipment))

@@ -94,7 +94,7 @@ namespace RenvaTia.Shipping.ShipSense.Settings
             //
             // unrestrictableBehaviorHeaderPackageControl
             //
-            this.unrestrictableBehaviorHeaderPackageControl.SetButtonText("Add");
+            this.unrestrictableBehaviorHeaderPackageControl.ButtonText = "Add";
             this.unrestrictableBehaviorHeaderPackageControl.AutoSize = true;
             this.unrestrictableBehaviorHeaderPackageControl.Location = new System.Drawing.Point(3, 355);
             this.unrestrictableBehaviorHeaderPackageControl.Name = "unrestrictableBehaviorHeaderPackageControl";

@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.ShipSense.Settings
         /// <summary>
         /// Get the tags that have been entered
         /// </summary>
-        public IEnumerable<string> GetTags() => unrestrictableBehaviorHeaderPackageControl.GetEntries();
+        public IEnumerable<string> GetTags() => unrestrictableBehaviorHeaderPackageControl.Entries;
 
         /// <summary>
         /// Get the keys that are checked

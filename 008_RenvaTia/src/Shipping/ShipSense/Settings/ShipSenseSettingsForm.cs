@@ -147,7 +147,7 @@ namespace RenvaTia.Shipping.ShipSense.Settings
                 using (ConfirmationDialog warningDialog = new ConfirmationDialog(changesDetectedWarningMessage))
                 {
                     result = warningDialog.ShowDialog(this);
-                    rebuild = warningDialog.RememberChoice();
+                    rebuild = warningDialog.RememberChoice;
                 }
 
                 if (result == DialogResult.Yes)

@@ -82,7 +82,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate.Footnote
             this.rateContext = rateContext;
             InitializeComponent();
 
-            linkLabel.Visible = (UserSession2.User?.IsPermitted(PermissionType.ManageStores) ?? false);
+            linkLabel.Visible = (UserSession2.Security?.IsPermitted(PermissionType.ManageStores) ?? false);
         }
 
         /// <summary>

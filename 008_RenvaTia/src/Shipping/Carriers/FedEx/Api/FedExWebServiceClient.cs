@@ -75,7 +75,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
                 ProcessShipmentReply reply = null;
                 result.RunTimedEvent(TelemetricEventType.GetLabel, () => reply = shipService.processShipment(shipmentRequest));
 
-                if (AppContextAccessor.IsActive())
+                if (AppContextAccessor.IsDebug)
                 {
                     if (shipmentRequest.TransactionDetail != null)
                     {
@@ -346,7 +346,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
                     fedexService.Url = endpointFactory.GetEndpointUrl();
                     reply = fedexService.getRates(request);
 
-                    if (AppContextAccessor.IsActive())
+                    if (AppContextAccessor.IsDebug)
                     {
                         string referenceId = !string.IsNullOrEmpty(fedexShipment.FedEx.ReferencePO)
                             ? fedexShipment.FedEx.ReferencePO

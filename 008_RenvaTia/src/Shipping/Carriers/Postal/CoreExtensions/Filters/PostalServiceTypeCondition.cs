@@ -1,3 +1,4 @@
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.Conditions;
@@ -27,11 +28,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.CoreExtensions.Filters
         {
             string shipTable = ShipmentTypeFilterSql.BuildFullShipmentTypeSql(context);
 
-            using (SqlGenerationScope scope = context.Join(ShipmentFields.ShipmentID, PostalShipmentFields.ShipmentID, SqlJoinType.Inner, null))
+            using (SqlGenerationScope scope = context.CreateScope(EntityType.PostalShipmentEntity, SqlJoinType.Inner, null))
             {
-                string subselect = GenerateSql(context.WithField(PostalShipmentFields.Service), context);
+                string subselect = GenerateSql(context.Qualify(PostalShipmentFields.Service), context);
 
-                return string.Format("{0} IN ({1})", shipTable, scope.Adorn(subselect));
+                return string.Format("{0} AND {1}", shipTable, scope.Exists(subselect));
             }
         }
     }

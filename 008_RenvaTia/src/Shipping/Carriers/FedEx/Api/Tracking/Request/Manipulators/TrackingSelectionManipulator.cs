@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
             TrackRequest trackRequest = request.NativeRequest as TrackRequest;
             string trackingNumber = request.ShipmentEntity.TrackingNumber;
 
-            if (AppContextAccessor.IsTestBuild())
+            if (AppContextAccessor.IsDebug)
             {
                 trackingNumber = ResourceLookup.GetString("", identifier);
             }
