@@ -5,6 +5,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using RenvaTia.Messaging.Messages;
 using RenvaTia.Data.Model.EntityClasses;
+using Selteza.Shared;
 using Selteza.Shared.Utility;
 using Selteza.Shared.Messaging;
 using Selteza.Shared.Collections;
@@ -29,10 +30,10 @@ namespace RenvaTia.Shipping
         /// </summary>
         public LabelFormatSynchronizer(IObservable<IMessage> messages, DialogHost dialogHost, ShippingProfileManager profileManager, ShipmentService shipmentService)
         {
-            this.messages = ArgumentGuard.EnsureNotNull(messages, "");
-            this.dialogHost = ArgumentGuard.EnsureNotNull(dialogHost, "");
-            this.profileManager = ArgumentGuard.EnsureNotNull(profileManager, "");
-            this.shipmentService = ArgumentGuard.EnsureNotNull(shipmentService, "");
+            this.messages = ArgumentChecker.ValidatedArg(messages, "");
+            this.dialogHost = ArgumentChecker.ValidatedArg(dialogHost, "");
+            this.profileManager = ArgumentChecker.ValidatedArg(profileManager, "");
+            this.shipmentService = ArgumentChecker.ValidatedArg(shipmentService, "");
 
             subscriptions = new CompositeDisposable(
                messages.OfType<ShipmentTypeSenderMessage>()
@@ -90,7 +91,7 @@ namespace RenvaTia.Shipping
             IEnumerable<ShipmentEntity> editableShipments = CollectionCopier.IntersectBy(Shipments, shipments, x => x.ShipmentID)
                 .Where(CanEdit);
 
-            int? requestedLabelFormat = profileManager.FindDefaultProfile(message.GetShipmentType())?.RequestedLabelFormat;
+            int? requestedLabelFormat = profileManager.FindDefaultProfile(message.GetShipmentType)?.RequestedLabelFormat;
 
             // Without a label format on the default profile there is nothing to apply
             if (!requestedLabelFormat.HasValue)
@@ -98,8 +99,8 @@ namespace RenvaTia.Shipping
                 return;
             }
 
-            ApplyProfileSelectedShipments(editableShipments, message.GetShipmentType(), requestedLabelFormat.Value);
-            ApplyProfileSelectedShipments(shipments, message.GetShipmentType(), requestedLabelFormat.Value);
+            ApplyProfileSelectedShipments(editableShipments, message.GetShipmentType, requestedLabelFormat.Value);
+            ApplyProfileSelectedShipments(shipments, message.GetShipmentType, requestedLabelFormat.Value);
         }
 
         /// <summary>

@@ -17,19 +17,19 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
         /// <summary>
         /// Get all of the accounts
         /// </summary>
-        public override IEnumerable<UspsAccountEntity> GetAccounts() =>
+        public override IEnumerable<UspsAccountEntity> LookupAccounts =>
             UspsAccountRepository.GetAllAccounts();
 
         /// <summary>
         /// Get all of the accounts via the interface
         /// </summary>
-        public override IEnumerable<IUspsAccountEntity> GetAccountInterfaces() =>
+        public override IEnumerable<IUspsAccountEntity> AllAccounts =>
             UspsAccountRepository.GetAllAccountInterfaces();
 
         /// <summary>
         /// Refresh the accounts
         /// </summary>
-        public override void RefreshAccounts()
+        public override void Reload()
         {
             // The Express1 account list is not a store of its own. Refreshing here refreshes every
             // account in the shared USPS store, so other USPS shipment types see the change too.
@@ -39,7 +39,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
         /// <summary>
         /// Reset the accounts
         /// </summary>
-        public override void ResetAccounts()
+        public override void Save()
         {
             // Resetting clears the whole shared USPS account store, not only the accounts used by
             // Express1, so every USPS shipment type is affected.
@@ -49,28 +49,31 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
         /// <summary>
         /// Find UspsAccount by its UspsAccountID
         /// </summary>
-        public override UspsAccountEntity GetAccountById(long accountId) =>
-            GetAccounts().ToList().FirstOrDefault(account => account.UspsAccountID == accountId);
+        public override UspsAccountEntity LookupAccountById(long accountId) =>
+            LookupAccounts.ToList().FirstOrDefault(account => account.UspsAccountID == accountId);
 
         /// <summary>
         /// Find IUspsAccount by its UspsAccountID
         /// </summary>
-        public override IUspsAccountEntity GetAccountInterfaceById(long accountId) =>
-            GetAccountInterfaces().ToList().FirstOrDefault(account => account.UspsAccountID == accountId);
+        public override IUspsAccountEntity GetAccountById(long accountId) =>
+            AllAccounts.ToList().FirstOrDefault(account => account.UspsAccountID == accountId);
 
         /// <summary>
         /// The default account
         /// </summary>
-        public override UspsAccountEntity GetDefaultAccount()
+        public override UspsAccountEntity CurrentAccount
         {
-            // Only the account id is read from the primary Express1 USPS profile. If the profile
-            // has no USPS account chosen, the id is null, and that null is still passed to
-            // GetProfileAccount to resolve.
-            long? uspsAccountId = GetPrimaryProfile(ShipmentTypeCode.Express1Usps).Postal.Usps.UspsAccountID;
+            get
+            {
+                // Only the account id is read from the primary Express1 USPS profile. If the profile
+                // has no USPS account chosen, the id is null, and that null is still passed to
+                // RequireAccount to resolve.
+                long? uspsAccountId = GetShippingProfile(ShipmentTypeCode.Express1Usps).Postal.Usps.UspsAccountID;
 
-            // Resolving the id is left to the base class, so the default follows the same rule as
-            // other carriers that share AccountRepositoryBase.
-            return GetProfileAccount(ShipmentTypeCode.Express1Usps, uspsAccountId);
+                // Resolving the id is left to the base class, so the default follows the same rule as
+                // other carriers that share AccountRepositoryBase.
+                return RequireAccount(ShipmentTypeCode.Express1Usps, uspsAccountId);
+            }
         }
 
         /// <summary>
@@ -88,13 +91,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
         /// <summary>
         /// Save the specified account
         /// </summary>
-        public override void AddAccount<T>(T account) =>
+        public override void AttachAccount<T>(T account) =>
             AddAccount(account as UspsAccountEntity);
 
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void RemoveAccount<T>(T account) =>
+        public override void DetachAccount<T>(T account) =>
             RemoveAccount(account as UspsAccountEntity);
 
         /// <summary>
@@ -104,7 +107,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
         /// <remarks>
         /// Checks for null
         /// </remarks>
-        protected override long? GetAccountIdFromShipment(IShipmentEntity shipment) =>
+        protected override long? GetAccountIdForShipment(IShipmentEntity shipment) =>
             shipment?.Postal?.Usps?.UspsAccountID;
     }
 }
