@@ -74,8 +74,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             using (new ControlUpdateScope())
             {
-                BindingHelper.ApplyValue(smartPostHub, (FedExSmartPostHubType) account.SmartPostHub);
-                BindingHelper.ApplyValue(pickupType, (FedExDropoffType) account.PickupType);
+                BindingHelper.ApplyValueObject(smartPostHub, (FedExSmartPostHubType) account.SmartPostHub);
+                BindingHelper.ApplyValueObject(pickupType, (FedExDropoffType) account.PickupType);
             }
 
             // Images
@@ -99,8 +99,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             account.SignatureRelease = signatureRelease.Text;
 
-            BindingHelper.ReadValue(smartPostHub, value => account.SmartPostHub = (int) value);
-            BindingHelper.ReadValue(pickupType, value => account.PickupType = (int) value);
+            BindingHelper.WhenSelectedValue(smartPostHub, value => account.SmartPostHub = (int) value);
+            BindingHelper.WhenSelectedValue(pickupType, value => account.PickupType = (int) value);
 
             try
             {

@@ -79,7 +79,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             // Tied accounts are appended to the kept rate's own tag, which also alters the input
             // result. Duplicates are not removed.
-            finalRateTag.GetAccounts().AddRange(rateToBeMatchedTag.GetAccounts());
+            finalRateTag.Accounts.AddRange(rateToBeMatchedTag.Accounts);
         }
 
         /// <summary>

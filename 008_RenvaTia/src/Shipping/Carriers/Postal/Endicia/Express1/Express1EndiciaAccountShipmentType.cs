@@ -15,79 +15,82 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
         /// <summary>
         /// Account repository
         /// </summary>
-        public override IEnumerable<EndiciaAccountEntity> GetAccounts() => Express1EndiciaAccountRepository.GetAccounts();
+        public override IEnumerable<EndiciaAccountEntity> LookupAccounts => EndiciaAccountLoader.ResellerAccounts;
 
         /// <summary>
         /// Account repository
         /// </summary>
-        public override IEnumerable<IEndiciaAccountEntity> GetAccountInterfaces() => Express1EndiciaAccountRepository.GetReadOnlyAccounts();
+        public override IEnumerable<IEndiciaAccountEntity> AllAccounts => EndiciaAccountLoader.ResellerReadOnlyAccounts;
 
         /// <summary>
         /// Reload the configuration of the accounts from the database.
         /// </summary>
-        public override void ReloadAccounts()
+        public override void Reload()
         {
-            Express1EndiciaAccountRepository.ReloadAccounts();
+            EndiciaAccountLoader.Invalidate();
         }
 
         /// <summary>
         /// Update the accounts
         /// </summary>
-        public override void UpdateAccounts()
+        public override void Save()
         {
-            Express1EndiciaAccountRepository.UpdateAccounts();
+            EndiciaAccountLoader.Initialize();
         }
 
         /// <summary>
         /// Gets an account based on it's unique identifier
         /// </summary>
-        public override EndiciaAccountEntity GetResellerAccount(long endiciaAccountID)
+        public override EndiciaAccountEntity LookupAccountById(long endiciaAccountID)
         {
-            EndiciaAccountEntity endiciaAccount = Express1EndiciaAccountRepository.GetAccount(endiciaAccountID);
+            EndiciaAccountEntity endiciaAccount = EndiciaAccountLoader.FindAccount(endiciaAccountID);
             return endiciaAccount?.EndiciaReseller != 1 ? null : endiciaAccount;
         }
 
         /// <summary>
         /// Gets an account based on it's unique identifier
         /// </summary>
-        public override IEndiciaAccountEntity GetResellerAccountInterface(long endiciaAccountID)
+        public override IEndiciaAccountEntity GetAccountById(long endiciaAccountID)
         {
-            IEndiciaAccountEntity endiciaAccount = Express1EndiciaAccountRepository.GetReadOnlyAccount(endiciaAccountID);
+            IEndiciaAccountEntity endiciaAccount = EndiciaAccountLoader.FindReadOnlyAccount(endiciaAccountID);
             return endiciaAccount?.EndiciaReseller != 1 ? null : endiciaAccount;
         }
 
         /// <summary>
         /// Gets a default account for the account type
         /// </summary>
-        public override EndiciaAccountEntity GetDefaultAccount()
+        public override EndiciaAccountEntity CurrentAccount
         {
-            long? accountId = GetDefaultProvider(ShipmentTypeCode.Express1Endicia).Postal.Endicia.EndiciaAccountID;
-            return GetProfileAccount(ShipmentTypeCode.Express1Endicia, accountId);
+            get
+            {
+                long? accountId = GetShippingProfile(ShipmentTypeCode.Express1Endicia).Postal.Endicia.EndiciaAccountID;
+                return RequireAccount(ShipmentTypeCode.Express1Endicia, accountId);
+            }
         }
 
         /// <summary>
         /// Save the account
         /// </summary>
-        public override void SaveAccount(EndiciaAccountEntity account) => Express1EndiciaAccountRepository.SaveAccount(account);
+        public override void AddAccount(EndiciaAccountEntity account) => EndiciaAccountLoader.SaveAccount(account);
 
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void DeleteAccount(EndiciaAccountEntity account) => Express1EndiciaAccountRepository.DeleteAccount(account);
+        public override void RemoveAccount(EndiciaAccountEntity account) => EndiciaAccountLoader.DeleteAccount(account);
 
         /// <summary>
         /// Save the account
         /// </summary>
-        public override void ApplyAccount<T>(T account) => SaveAccount(account as EndiciaAccountEntity);
+        public override void AttachAccount<T>(T account) => AddAccount(account as EndiciaAccountEntity);
 
         /// <summary>
         /// Save the account
         /// </summary>
-        public override void ApplyAccountChange<T>(T account) => SaveAccount(account as EndiciaAccountEntity);
+        public override void DetachAccount<T>(T account) => AddAccount(account as EndiciaAccountEntity);
 
         /// <summary>
         /// Gets the account id the shipment is using
         /// </summary>
-        protected override long? GetAccountIdFromShipment(IShipmentEntity shipment) => shipment?.Postal?.Endicia?.EndiciaAccountID;
+        protected override long? GetAccountIdForShipment(IShipmentEntity shipment) => shipment?.Postal?.Endicia?.EndiciaAccountID;
     }
 }

@@ -1,4 +1,6 @@
 using Selteza.Shared.ComponentRegistration;
+using RenvaTia.Shipping.Editing;
+using RenvaTia.Shipping.Editing.Rating;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
 {
@@ -17,5 +19,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
         /// The reseller the accounts go through
         /// </summary>
         public override UspsResellerType ResellerType => UspsResellerType.Express1;
+
+        /// <summary>
+        /// Create the control used for editing a shipment: the Express1 one, which lists the Express1 accounts
+        /// </summary>
+        protected override ShipmentEditor2 CreateRatingEditor(RateGrid rateGrid) => new Express1SettingsPanel(rateGrid);
     }
 }
