@@ -118,11 +118,11 @@ namespace RenvaTia.Shipping.DalvaVel
             {
                 if (packageIndex.HasValue)
                 {
-                    documentStore.GenerateDocuments(PdfDocumentType.Label, stream, shipmentId, $"{packageIndex}", true);
+                    documentStore.GenerateDocuments(PdfDocumentType.BlackAndWhite, stream, shipmentId, $"{packageIndex}", true);
                     return;
                 }
 
-                documentStore.GenerateDocuments(PdfDocumentType.Label,
+                documentStore.GenerateDocuments(PdfDocumentType.BlackAndWhite,
                     stream,
                     shipmentId,
                     pageNumber => $"Label_{pageNumber}",
@@ -138,7 +138,7 @@ namespace RenvaTia.Shipping.DalvaVel
         {
             using (var stream = new MemoryStream(formData))
             {
-                documentStore.GenerateDocuments(PdfDocumentType.Label,
+                documentStore.GenerateDocuments(PdfDocumentType.BlackAndWhite,
                     stream,
                     shipment.ShipmentID,
                     pageNumber => pageNumber == 0 ? description : $"{description}{pageNumber}",

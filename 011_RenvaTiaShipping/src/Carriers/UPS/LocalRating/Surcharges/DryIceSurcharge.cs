@@ -47,12 +47,12 @@ namespace RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges
             bool isForMedicalUse = package.DryIceIsForMedicalUse;
             double dryIceWeight = package.DryIceWeight;
 
-            if (dryIceEnabled && regulation == UpsDryIceRegulationSet.Cfr && !isForMedicalUse && dryIceWeight > 5.5)
+            if (dryIceEnabled && regulation == UpsDryIceRegulationSet.Domestic && !isForMedicalUse && dryIceWeight > 5.5)
             {
                 return true;
             }
 
-            if (dryIceEnabled && regulation == UpsDryIceRegulationSet.Iata)
+            if (dryIceEnabled && regulation == UpsDryIceRegulationSet.International)
             {
                 return true;
             }
