@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
             DalvaVelClient dalvaVel,
             IAsendiaAccountManager accountManager,
             IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> dalvaVelRateTypes,
-            Func<ShipmentEntity, Label, AsendiaShippingException> labelErrorFactory,
+            Func<ShipmentEntity, Label, AsendiaDalvaVel> labelErrorFactory,
             Func<Type, ILog> logFactory) :
             base(dalvaVel, dalvaVelRateTypes, labelErrorFactory, logFactory)
         {
@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// Get the Registered account Id for this carrier code
         /// </summary>
         protected override string GetOperationName(ShipmentEntity shipment) =>
-            ((CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity>) accountManager).GetAccountReadOnly(shipment)?.DalvaVelCarrierId ?? string.Empty;
+            ((CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity>) accountManager).LookupAccountForShipment(shipment)?.DalvaVelCarrierId ?? string.Empty;
 
         /// <summary>
         /// Get the label Id from the shipment

@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Services.Telemetry
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceInsurance.ToString());
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialInvoiceOther.ToString());
             recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((CommercialInvoicePurpose2) upsShipment.CommercialInvoicePurpose));
-            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsTermsOfSale) upsShipment.CommercialInvoiceTermsOfSale));
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((TermsOfSale) upsShipment.CommercialInvoiceTermsOfSale));
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CommercialPaperlessInvoice.ToString());
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CostCenter);
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.CustomsDescription);
@@ -54,8 +54,8 @@ namespace RenvaTia.Shipping.Services.Telemetry
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.EmailNotifyOtherAddress);
             recorder.RecordText(ShippingOptionKey(eventNumber), (upsShipment.EmailNotifyRecipient != 0).ToString());
             recorder.RecordText(ShippingOptionKey(eventNumber), (upsShipment.EmailNotifySender != 0).ToString());
-            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsEmailNotifySubject) upsShipment.EmailNotifySubject));
-            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsEndorsement) upsShipment.Endorsement));
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((EmailSubjectType) upsShipment.EmailNotifySubject));
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((MailInnovationsEndorsement) upsShipment.Endorsement));
             recorder.RecordText(ShippingOptionKey(eventNumber), (upsShipment.IrregularIndicator != 0).ToString());
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.NegotiatedRate.ToString());
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.PaperlessAdditionalDocumentation.ToString());
@@ -75,9 +75,9 @@ namespace RenvaTia.Shipping.Services.Telemetry
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ShipmentChargeAccount);
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ShipmentChargeCountryCode);
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ShipmentChargePostalCode);
-            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsShipmentChargeType) upsShipment.ShipmentChargeType));
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((ShipmentChargeType2) upsShipment.ShipmentChargeType));
             recorder.RecordText(ShippingOptionKey(eventNumber), upsShipment.ShipperRelease.ToString());
-            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((UpsSubclassification) upsShipment.Subclassification));
+            recorder.RecordText(ShippingOptionKey(eventNumber), EnumDescriptions.GetDescription((Subclassification2) upsShipment.Subclassification));
             recorder.RecordText(ShippingOptionKey(eventNumber), ((WorldShipStatusType) upsShipment.WorldShipStatus).ToString());
         }
 

@@ -1,0 +1,9 @@
+namespace RenvaTia.Shipping.Carriers.Asendia
+{
+    /// <summary>
+    /// The Asendia account repository, as the Asendia label service asks for it
+    /// </summary>
+    public interface IAsendiaAccountManager
+    {
+    }
+}
