@@ -14,7 +14,6 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     public class DhlExpressAccountStore : AccountRepositoryBase<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
         DhlAccountService,
         CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
-        CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity>,
         IAccountRepository<IDhlExpressAccountEntity>
     {
         #region IAccountRepository members
@@ -22,22 +21,22 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Get all of the Dhl accounts
         /// </summary>
-        public override IEnumerable<DhlExpressAccountEntity> GetAllAccounts => DhlExpressAccountManager.DhlExpressAccounts;
+        public override IEnumerable<DhlExpressAccountEntity> LookupAccounts => DhlExpressAccountManager.DhlExpressAccounts;
 
         /// <summary>
         /// Get the default account
         /// </summary>
-        public override DhlExpressAccountEntity CreateAccount => null;
+        public override DhlExpressAccountEntity CurrentAccount => null;
 
         /// <summary>
         /// Get all of the Dhl accounts as a lower level interface
         /// </summary>
-        public override IEnumerable<IDhlExpressAccountEntity> GetAllAccountInterfaces => DhlExpressAccountManager.DhlExpressAccountsReadOnly;
+        public override IEnumerable<IDhlExpressAccountEntity> AllAccounts => DhlExpressAccountManager.DhlExpressAccountsReadOnly;
 
         /// <summary>
         /// Check the accounts for changes
         /// </summary>
-        public override void Refresh()
+        public override void Reload()
         {
             DhlExpressAccountManager.CheckForChangesNeeded();
         }
@@ -45,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Initialize the accounts
         /// </summary>
-        public override void Initialize()
+        public override void Save()
         {
             DhlExpressAccountManager.InitializeForCurrentSession();
         }
@@ -53,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Gets an account for the given ID
         /// </summary>
-        public override DhlExpressAccountEntity GetAccountById(long accountId)
+        public override DhlExpressAccountEntity LookupAccountById(long accountId)
         {
             return DhlExpressAccountManager.GetAccount(accountId);
         }
@@ -61,7 +60,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Gets an account for the given ID
         /// </summary>
-        public override IDhlExpressAccountEntity GetAccountInterfaceById(long accountId) =>
+        public override IDhlExpressAccountEntity GetAccountById(long accountId) =>
             DhlExpressAccountManager.GetAccountReadOnly(accountId);
 
         /// <summary>
@@ -83,7 +82,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Save the given account
         /// </summary>
-        public override void AddAccountItem<T>(T account)
+        public override void AttachAccount<T>(T account)
         {
             AddAccount(account as DhlExpressAccountEntity);
         }
@@ -91,7 +90,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Delete the given account
         /// </summary>
-        public override void RemoveAccountItem<T>(T account)
+        public override void DetachAccount<T>(T account)
         {
             RemoveAccount(account as DhlExpressAccountEntity);
         }
@@ -99,7 +98,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Get the account associated with the given shipment
         /// </summary>
-        protected override long? GetAccountIdFromShipment(IShipmentEntity shipment) =>
+        protected override long? GetAccountIdForShipment(IShipmentEntity shipment) =>
             shipment.DhlExpress.DhlExpressAccountID;
 
         #endregion
