@@ -28,7 +28,7 @@ namespace RenvaTia.Filters.Content.Conditions.OrderItems
         {
             // These presets only fill the editor's suggestion list; the user can still enter a
             // value that is not one of them.
-            return StatusPresetManager.GetPresetValues(StatusPresetTarget.OrderItem);
+            return StatusPresets.GetPresetNames(StatusPresetTarget.OrderItem);
         }
     }
 }
