@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using Selteza.Shared;
+using Selteza.Shared.Collections;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Connection;
 
@@ -51,7 +52,7 @@ namespace RenvaTia.Data.Administration.VersionSpecificUpdates
                 queryParts.Add(@"[InstructionItemAttributeID]),");
                 queryParts.Add(@"FOREIGN KEY([InstructionItemID]) REF dbo.[InstructionItem]([InstructionItemID]) ON DELETE CASCADE) ON [PRIMARY];");
 
-                command.CommandText = queryParts.Join(Environment.NewLine);
+                command.CommandText = queryParts.JoinStrings(Environment.NewLine);
                 command.ExecuteNonQuery();
             });
         }
@@ -79,7 +80,7 @@ namespace RenvaTia.Data.Administration.VersionSpecificUpdates
                 queryParts.Add(@"PRIMARY KEY CLUSTERED([InstructionID] ASC),");
                 queryParts.Add(@"FOREIGN KEY([OrderID]) REFERENCES dbo.[OrderEntity]([OrderID]) ON DELETE CASCADE) ON [PRIMARY];");
 
-                command.CommandText = queryParts.Join(Environment.NewLine);
+                command.CommandText = queryParts.JoinStrings(Environment.NewLine);
                 command.ExecuteNonQuery();
             });
         }
@@ -114,7 +115,7 @@ namespace RenvaTia.Data.Administration.VersionSpecificUpdates
                 queryParts.Add(@"PRIMARY KEY CLUSTERED([InstructionItemID] ASC),");
                 queryParts.Add(@"FOREIGN KEY([InstructionID]) REF dbo.[Instruction]([InstructionID]) ON DELETE CASCADE) ON [PRIMARY];");
 
-                command.CommandText = queryParts.Join(Environment.NewLine);
+                command.CommandText = queryParts.JoinStrings(Environment.NewLine);
                 command.ExecuteNonQuery();
             });
         }

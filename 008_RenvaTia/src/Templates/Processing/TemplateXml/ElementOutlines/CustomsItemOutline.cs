@@ -27,7 +27,7 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
             AddProperty("SubtotalWeight", () => customsItem.Weight*customsItem.Quantity);
 
             AddProperty("CountryCode", () => customsItem.CountryOfOrigin);
-            AddProperty("Country", () => CountryCodeHelper.GetCountryNameNative(customsItem.CountryOfOrigin));
+            AddProperty("Country", () => CountryCodeHelper.GetOriginCountryName(customsItem.CountryOfOrigin));
 
             AddProperty("Commodity", () => customsItem.HarmonizedCode);
         }
