@@ -4,7 +4,7 @@ using RenvaTia.ApplicationCore;
 
 namespace RenvaTia.OrderLookup
 {
-    public class AddressValidationModule : AppPaths, IContainerModule
+    public class AddressValidationModule : OrderLookupScope, IContainerModule
     {
         public void RegisterComponents(ContainerBuilder builder)
         {

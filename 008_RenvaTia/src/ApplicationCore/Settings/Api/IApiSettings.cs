@@ -3,7 +3,7 @@ namespace RenvaTia.ApplicationCore.Settings.Api
     /// <summary>
     /// Service for accessing API settings
     /// </summary>
-    public interface IApiSettings : AppContextAccessor
+    public interface IApiSettings
     {
         /// <summary>
         /// Is the API enabled?
