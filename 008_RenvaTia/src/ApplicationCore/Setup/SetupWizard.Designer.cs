@@ -44,7 +44,7 @@ namespace RenvaTia.ApplicationCore.Setup
             this.labelFinishedTitle = new System.Windows.Forms.Label();
             this.pictureFinished = new System.Windows.Forms.PictureBox();
             this.mainPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.topImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).BeginInit();
             this.topPanel.SuspendLayout();
             this.wizardPageStore.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureStore)).BeginInit();
@@ -82,10 +82,10 @@ namespace RenvaTia.ApplicationCore.Setup
             //
             // topImage
             //
-            this.topImage.Image = RenvaTia.Properties.Resources.sw_cubes_big;
-            this.topImage.Location = new System.Drawing.Point(486, 3);
-            this.topImage.Size = new System.Drawing.Size(54, 50);
-            this.topImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.topPanelImage.Image = RenvaTia.Properties.Resources.sw_cubes_big;
+            this.topPanelImage.Location = new System.Drawing.Point(486, 3);
+            this.topPanelImage.Size = new System.Drawing.Size(54, 50);
+            this.topPanelImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             //
             // topPanel
             //
@@ -416,7 +416,7 @@ namespace RenvaTia.ApplicationCore.Setup
             this.Text = "Setup";
             this.Load += new System.EventHandler(this.OnLoad);
             this.mainPanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.topImage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.topPanelImage)).EndInit();
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.wizardPageStore.ResumeLayout(false);

@@ -75,7 +75,7 @@ namespace RenvaTia.ApplicationCore.Setup
         /// </summary>
         private void OnSteppingIntoPrinter(object sender, WizardMovingEventArgs e)
         {
-            if (InstalledPrinters.GetPrinters().Count > 0 && (string.IsNullOrEmpty(paperList.GetSelectedPrinter()) || string.IsNullOrEmpty(labelTemplateList.GetSelectedPrinter())))
+            if (InstalledPrinters.GetPrinterList().Count > 0 && (string.IsNullOrEmpty(paperList.GetSelectedPrinter()) || string.IsNullOrEmpty(labelTemplateList.GetSelectedPrinter())))
             {
                 MessageHelper.ShowWarning(this, "Please make sure you have selected a template for each format.");
 

@@ -32,7 +32,7 @@ namespace RenvaTia.Templates.Distribution
         void OnLoad(object sender, EventArgs e)
         {
             iTextVersion.Text = DatabaseMaintenance.GetSystemData().TemplateVersion;
-            iTextMaxVersion.Text = AppContextAccessor.Settings.Get(versionKey, "5.23.0.4");
+            iTextMaxVersion.Text = AppContextAccessor.Current.GetString(versionKey, "5.23.0.4");
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace RenvaTia.Templates.Distribution
                 new Version(iTextVersion.Text);
                 new Version(iTextMaxVersion.Text);
 
-                AppContextAccessor.Settings.Set(versionKey, iTextMaxVersion.Text);
+                AppContextAccessor.Current.SetValue(versionKey, iTextMaxVersion.Text);
 
                 NormalizeVersion(iTextVersion);
                 NormalizeVersion(iTextMaxVersion);

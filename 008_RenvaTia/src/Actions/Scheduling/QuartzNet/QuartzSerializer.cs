@@ -11,6 +11,13 @@ namespace RenvaTia.Actions.Scheduling.QuartzNet
     public class QuartzSerializer : IObjectSerializer
     {
         /// <summary>
+        /// Prepare the serializer before use; it needs no setup
+        /// </summary>
+        public void Initialize()
+        {
+        }
+
+        /// <summary>
         /// Serializes the object to byte array
         /// </summary>
         /// <param name="obj">obj to serialize</param>
