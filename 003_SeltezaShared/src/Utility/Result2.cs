@@ -112,6 +112,12 @@ namespace Selteza.Shared.Utility
         /// <summary>This result without its value</summary>
         public OperationResult ToVoidResult() =>
             Successful ? OperationResult.Success() : OperationResult.FromError(GetException());
+
+        /// <summary>A value as a success</summary>
+        public static implicit operator Result2<T>(T value) => FromSuccess(value);
+
+        /// <summary>The result without its value</summary>
+        public static implicit operator OperationResult(Result2<T> result) => result.ToVoidResult();
     }
 
     /// <summary>

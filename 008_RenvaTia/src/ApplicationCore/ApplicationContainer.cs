@@ -258,7 +258,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<HttpClientService>().As<HttpRequestClient>();
 
             builder.RegisterType<RestRequest>().As<IRestRequest>();
-            builder.RegisterType<RestSharpClient>().As<IRestRequestFactory>();
+            builder.RegisterType<RestSharpClient>().As<IRestRequestFactory>().As<IRestClientFactory>();
 
             // Register the action task types.
             foreach (ActionTask2 taskItem in ActionTaskRegistry.GetTasks())

@@ -21,6 +21,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Shipping.DalvaVel.DTOs.CarrierAccount;
+using RenvaTia.Shipping.Services.ShipmentProcessorSteps;
 using RenvaTia.Stores.Content.Controls;
 
 namespace RenvaTia.Shipping.DalvaVel
@@ -625,7 +626,7 @@ namespace RenvaTia.Shipping.DalvaVel
                 request.AddHeader("API-KEY", await apiKeyProvider.GetApiKeyAsync().ConfigureAwait(false));
                 request.Method = Method.POST;
                 request.RequestFormat = DataFormat.Json;
-                request.JsonSerializer = new RestJsonSerializer();
+                request.JsonSerializer = new JsonNetSerializer();
                 if (address != null)
                 {
                     request.AddJsonBody(new { address_text = address });
@@ -671,12 +672,12 @@ namespace RenvaTia.Shipping.DalvaVel
                 validHttpCodes.Add(HttpStatusCode.OK);
 
                 string apiKey = await apiKeyProvider.GetApiKeyAsync();
-                IRestClient api = restClientFactory.Create(DalvaVelRestService.Url());
-                IRestRequest request = restRequestFactory.Create(path, method);
+                IRestClient api = restClientFactory.CreateClientForBaseUrl(DalvaVelRestService.Url());
+                IRestRequest request = restRequestFactory.CreateRequest(path, method);
 
                 request.AddHeader("Content-Type", "application/json");
                 request.AddHeader("API-KEY", apiKey);
-                request.JsonSerializer = new RestJsonSerializer(new JsonSerializerSettings()
+                request.JsonSerializer = new JsonNetSerializer(new JsonSerializerSettings()
                 {
                     NullValueHandling = NullValueHandling.Ignore,
                     ContractResolver = new DefaultContractResolver { NamingStrategy = new SnakeCaseNamingStrategy() }
@@ -687,7 +688,7 @@ namespace RenvaTia.Shipping.DalvaVel
                     request.AddJsonBody(dto);
                 }
 
-                var logEntry = apiLogFactory.Create(logSource, logActionName, ApiLogCategory.Rest);
+                var logEntry = (ApiLogEntry) apiLogFactory.CreateApiLogger(logSource, logActionName, ApiLogAction.Rest);
                 logEntry.LogRequest(request, api);
 
                 IRestResponse response = api.Execute(request);
