@@ -26,7 +26,7 @@ namespace RenvaTia.Shipping.SchedulePickup
         /// </summary>
         public static void PopulateAccountMenu(MenuItem scheduleMenuItem)
         {
-            IEnumerable<IUpsAccountEntity> accounts = UpsAccountFilters.GetAccounts().Where(UpsAccountFilters.IsPickupAccount);
+            IEnumerable<IUpsAccountEntity> accounts = UpsAccountFilters.GetAccounts().Where(UpsAccountFilters.HasDalvaVelCarrierId);
             var carrierAccounts = new List<ICarrierAccount>();
             carrierAccounts.AddRange(accounts);
 

@@ -91,16 +91,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
         public static bool IsActive(IUpsAccountEntity account) => !string.IsNullOrWhiteSpace(account.AccountNumber);
 
         /// <summary>
-        /// Whether the account can use the regional service set: it has a hub carrier ID
-        /// </summary>
-        public static bool IsAccountCompatible(IUpsAccountEntity account) => !RequiresDalvaVelApiKey(account);
-
-        /// <summary>
-        /// Whether pickups can be scheduled for the account: they go through DalvaVel under its carrier id
-        /// </summary>
-        public static bool IsPickupAccount(IUpsAccountEntity account) => HasDalvaVelCarrierId(account);
-
-        /// <summary>
         /// Whether the account's DalvaVel requests need the DalvaVel API key of the shipping settings: all but the accounts the Hub registered
         /// </summary>
         public static bool RequiresDalvaVelApiKey(IUpsAccountEntity account) => string.IsNullOrEmpty(account.HubCarrierId);

@@ -156,7 +156,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                 List<IUpsAccountEntity> accounts = UpsAccountFilters.GetAccountInterfaces().ToList();
                 bool allAccountsLinked = accounts.Any() && accounts.All(UpsAccountFilters.HasDalvaVelCarrierId);
 
-                bool allAccountsCompatible = accounts.Any() && accounts.All(UpsAccountFilters.IsAccountCompatible);
+                bool allAccountsCompatible = accounts.Any() && accounts.All(a => !UpsAccountFilters.RequiresDalvaVelApiKey(a));
 
                 IEnumerable<UpsServiceType> allServices = Enum.GetValues(typeof(UpsServiceType)).Cast<UpsServiceType>()
                     .Where(service => CalculateIsServiceEnabled(service, allAccountsLinked, mailInnovationsEnabled, groundSaverEnabled, allAccountsCompatible));

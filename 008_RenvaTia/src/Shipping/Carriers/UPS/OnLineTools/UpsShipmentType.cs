@@ -69,7 +69,7 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
                 IReadOnlyCollection<int> included = UpsServiceCatalog.CommercialServiceValues;
                 serviceTypes = serviceTypes.Intersect(included);
             }
-            else if (accounts.Any() && accounts.All(UpsAccountFilters.IsAccountCompatible))
+            else if (accounts.Any() && accounts.All(a => !UpsAccountFilters.RequiresDalvaVelApiKey(a)))
             {
                 IReadOnlyCollection<int> included = UpsServiceCatalog.RegionalServiceValues;
                 serviceTypes = serviceTypes.Intersect(included);
