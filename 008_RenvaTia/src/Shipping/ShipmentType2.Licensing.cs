@@ -16,6 +16,11 @@ namespace RenvaTia.Shipping
         public bool IsShipmentTypeRestricted => IsRestricted(EditionFeature.ShipmentType);
 
         /// <summary>
+        /// Whether the license lets the shipment use this shipment type
+        /// </summary>
+        public bool IsAllowedFor(Data.Model.EntityClasses.ShipmentEntity shipment) => !IsShipmentTypeRestricted;
+
+        /// <summary>
         /// Whether the license lets the user register new accounts of this shipment type
         /// </summary>
         public bool IsAccountRegistrationAllowed => !IsRestricted(EditionFeature.ShipmentTypeRegistration);

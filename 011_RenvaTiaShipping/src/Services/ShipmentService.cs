@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Services
     /// Gets things done that are required to accomplish routine shipment tasks
     /// </summary>
     [Selteza.Shared.ComponentRegistration.ComponentRegistration(Selteza.Shared.ComponentRegistration.RegistrationScope.SelfAndImplementedInterfaces)]
-    public class ShipmentService : CarrierAccountResolver
+    public class ShipmentService : CarrierAccountResolver, RenvaTia.Shipping.ShipmentService
     {
         private readonly ShipmentAdapterResolver carrierShipmentAdapterFactory;
         private readonly ValidationResult addressValidationProcessingResultFactory;
@@ -482,5 +482,29 @@ namespace RenvaTia.Shipping.Services
 
             shippingSettings.MarkAsReturns(shipment, true);
         }
+
+        // The shipment service interface's members, under the names this class gives the same work
+        void RenvaTia.Shipping.ShipmentService.Validate(ShipmentEntity shipment) => EnsureShipmentLoaded(shipment);
+        void RenvaTia.Shipping.ShipmentService.SetShipmentType(ShipmentTypeCode shipmentType) => ResetForShipmentType(shipmentType);
+        IDictionary<ShipmentEntity, Exception> RenvaTia.Shipping.ShipmentService.ProcessShipment(ShipmentEntity shipment, bool allowRetry) => ProcessSingleShipment(shipment, allowRetry);
+        ShipmentEntity RenvaTia.Shipping.ShipmentService.Normalize(ShipmentEntity shipment) => RefreshShipment(shipment);
+        Task<ShipmentEntity> RenvaTia.Shipping.ShipmentService.NormalizeAsync(ShipmentEntity shipment) => RefreshShipmentAsync(shipment);
+        ShipmentEntity RenvaTia.Shipping.ShipmentService.Prepare(ShipmentEntity shipment) { PrepareShipment(shipment); return shipment; }
+        ICarrierShipmentAdapter RenvaTia.Shipping.ShipmentService.GetCarrierAdapter(long shipmentID) => LoadShipmentAdapter(shipmentID);
+        Task<ICarrierShipmentAdapter> RenvaTia.Shipping.ShipmentService.GetCarrierAdapterAsync(long shipmentID) => LoadShipmentAdapterAsync(shipmentID);
+        ICarrierShipmentAdapter RenvaTia.Shipping.ShipmentService.GetAdapterFor(ShipmentEntity shipment) => CreateAdapter(shipment);
+        void RenvaTia.Shipping.ShipmentService.Reset(ShipmentEntity shipment) => LoadShipment(shipment);
+        ICarrierShipmentAdapter RenvaTia.Shipping.ShipmentService.CreateAdapter(ShipmentTypeCode shipmentType, ShipmentEntity shipment) => ApplyProfileAndCreateAdapter(shipmentType, shipment);
+        bool RenvaTia.Shipping.ShipmentService.IsSupported(ShipmentTypeCode shipmentType) => IsShipmentTypeSupported(shipmentType);
+        Result2<ICarrierShipmentAdapter> RenvaTia.Shipping.ShipmentService.GetAdapterResult(long shipmentID, DialogHost dialogHost) => TryCreateAdapter(shipmentID, dialogHost);
+        bool RenvaTia.Shipping.ShipmentService.RequiresAccount(ShipmentTypeCode shipmentType) => ShipmentTypeManager.ResolveShipmentType(shipmentType).RequiresProfile;
+        ShipmentEntity RenvaTia.Shipping.ShipmentService.LoadShipment(long shipmentID) => GetShipment(shipmentID);
+        ShipmentEntity RenvaTia.Shipping.ShipmentService.CopyShipment(ShipmentEntity shipment) => ProcessShipment(shipment);
+        ShipmentEntity RenvaTia.Shipping.ShipmentService.ApplyDefaults(ShipmentEntity shipment) { ShipmentTypeManager2.ResetShipmentData(shipment); return shipment; }
+        ShipmentEntity RenvaTia.Shipping.ShipmentService.EditShipment(ShipmentEntity shipment, Action<ShipmentEntity> edit) => ProcessShipmentCore(shipment, edit);
+        string RenvaTia.Shipping.ShipmentService.GetDescription(ShipmentEntity shipment) => GetShipmentReference(shipment);
+        ShipmentCarrierInfo RenvaTia.Shipping.ShipmentService.GetCarrierContext(ShipmentEntity shipment) => GetCarrierForShipment(shipment);
+        ShipmentEntity RenvaTia.Shipping.ShipmentService.ResetProcessing(ShipmentEntity shipment) => ShipmentTypeManager2.CreateShipmentCopy(shipment);
+        Exception RenvaTia.Shipping.ShipmentService.SummarizeErrors(StoreEntity store, IDictionary<long, Exception> errors) => CreateBatchException(store, errors);
     }
 }

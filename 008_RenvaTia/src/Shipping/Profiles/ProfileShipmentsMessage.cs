@@ -45,5 +45,10 @@ namespace RenvaTia.Shipping.Profiles
         /// Gets the original shipments
         /// </summary>
         public IEnumerable<ShipmentEntity> OriginalShipments => originalShipments;
+
+        /// <summary>
+        /// The message body: its sender
+        /// </summary>
+        object IMessage.Body => Source;
     }
 }

@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Profiles
         private readonly MessageBus messenger;
         private readonly Func<SecurityContext> securityContextRetriever;
         private readonly ShipmentAdapterFactory shipmentAdapterFactory;
-        protected readonly WindowHandle stateCache = new WindowHandle("");
+        protected readonly RegistryStore stateCache = new RegistryStore("");
         private readonly IShippingProfileEntity shippingProfileEntity;
         private readonly IShortcutEntity shortcut;
         
@@ -111,7 +111,7 @@ namespace RenvaTia.Shipping.Profiles
                         shipmentService.CreateAdapter(ShippingProfileEntity.ShipmentType.Value, shipment);
                     }
                     profileApplier.ApplyProfile(ShippingProfileEntity, shipment);
-                    stateCache.InitializeProfile($"{shipment.ShipmentID}{ShippingProfileEntity.ShipmentType}", ShippingProfileEntity.ShippingProfileID);
+                    stateCache.SetValue($"{shipment.ShipmentID}_{ShippingProfileEntity.ShipmentType}", ShippingProfileEntity.ShippingProfileID);
                 }
 
                 messenger.Publish(new ProfileShipmentsMessage(this, shipmentsPriorToChange, shipmentList));

@@ -91,7 +91,7 @@ namespace RenvaTia.Shipping.Profiles
                 return ret;
             }
 
-            if (shippingProfileManager.ShippingProfiles().Any(x => (x.ShippingProfileID != ShippingProfileEntity.ShippingProfileID && x.Name == ShippingProfileEntity.Name)))
+            if (shippingProfileManager.ShippingProfiles.Any(x => (x.ShippingProfileID != ShippingProfileEntity.ShippingProfileID && x.Name == ShippingProfileEntity.Name)))
             {
                 ret = OperationResult.FromError(ResourceLookup.CreateTimeout("", preferredLength));
                 return ret;
