@@ -6,6 +6,7 @@ using Selteza.Shared.Utility;
 using log4net;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Carriers.UPS;
 using RenvaTia.Shipping.Services;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Shipping.Tracking;
@@ -16,7 +17,7 @@ namespace RenvaTia.Shipping.DalvaVel
     /// Tracker for DalvaVel shipmnets
     /// </summary>
     [ComponentRegistration(RegistrationScope.Service)]
-    public class DalvaVelTrackingService : IDalvaVelTrackingClient
+    public class DalvaVelTrackingService : IDalvaVelTrackingClient, IUpsTrackingClient
     {
         private readonly ShipmentAdapterResolver carrierShipmentAdapterFactory;
         private readonly DalvaVelClient webClient;
@@ -96,6 +97,30 @@ namespace RenvaTia.Shipping.DalvaVel
                 trackingResult.Summary = errorMessage;
                 return trackingResult;
             }
+        }
+
+        /// <summary>
+        /// Track the UPS shipment through DalvaVel: the summary as the heading, an event a row
+        /// </summary>
+        public async Task<DetailSection> TrackShipmentAsync(ShipmentEntity shipment)
+        {
+            TrackingResult result = await GetTrackingAsync(shipment, ApiLogSource.UpsOnLineTools, "ups",
+                "No tracking information was found for " + shipment.TrackingNumber + ".").ConfigureAwait(false);
+
+            DetailSection details = new DetailSection();
+            details.SetHeading(result.Summary);
+
+            foreach (TrackingActivity activity in result.Events)
+            {
+                DetailRow row = new DetailRow();
+                row.SetGroupName(activity.Date);
+                row.SetFieldName(activity.Time);
+                row.SetFieldValue(activity.Location);
+                row.SetNote(activity.Status);
+                details.GetRows().Add(row);
+            }
+
+            return details;
         }
     }
 }
