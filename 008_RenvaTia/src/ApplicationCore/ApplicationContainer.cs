@@ -197,6 +197,8 @@ namespace RenvaTia.ApplicationCore
             // Falls back to UserPermissionChecker only when the session returns null, and is
             // evaluated on each resolve.
             builder.Register<SecurityContext>(_ => UserSession2.GetSecurityContext() ?? UserPermissionChecker.GetInstance()).As<SecurityContext>().ExternallyOwned();
+            // The program's one message bus
+            builder.Register(_ => RenvaTia.Core.Messaging.MessageBus2.GetMessageStream()).As<RenvaTia.Core.Messaging.MessageBus>().ExternallyOwned();
 
             // Modules found in the scanned assemblies register at this point. Registrations
             // further down win over theirs for the same service, and theirs win over those above.

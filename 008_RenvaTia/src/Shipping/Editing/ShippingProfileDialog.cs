@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Editing
     /// Window that edits a shipping profile: its name and, for a carrier's profile, the carrier's options; saves the
     /// profile and its shortcut when closed with OK
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Transient)]
+    [ComponentRegistration(ComponentLifetime.Self)]
     public class ShippingProfileDialog : Form
     {
         readonly IProfileShortcut shortcut;

@@ -147,7 +147,7 @@ namespace RenvaTia.Shipping.Profiles
         public static void SaveProfile(ShippingProfileEntity profile)
         {
             // Need to do this saving in a transaction so that IsDirty checks will be accurate.
-            using (DataConnection2 sqlAdapter = new DataConnection2(false))
+            using (DataConnection2 sqlAdapter = new DataConnection2(true))
             {
                 SaveProfileWithAdapter(profile, sqlAdapter);
                 sqlAdapter.Commit();

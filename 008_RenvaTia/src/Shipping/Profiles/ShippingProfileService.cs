@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Autofac;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore;
 using RenvaTia.Common.IO.KeyboardShortcuts;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
@@ -24,18 +26,16 @@ namespace RenvaTia.Shipping.Profiles
         private readonly Func<IShippingProfileEntity, IShortcutEntity, ShippingProfileApplier> createProfile;
         private readonly ConnectionManager2 sqlAdapterFactory;
         private readonly ShippingProfileManager shippingProfileManager;
-        private readonly Lazy<ShortcutTooltipProvider> shortcutManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public ShippingProfileService(Func<IShippingProfileEntity, IShortcutEntity, ShippingProfileApplier> createProfile,
-            ConnectionManager2 sqlAdapterFactory, ShippingProfileManager shippingProfileManager, Lazy<ShortcutTooltipProvider> shortcutManager)
+            ConnectionManager2 sqlAdapterFactory, ShippingProfileManager shippingProfileManager)
         {
             this.createProfile = createProfile;
             this.sqlAdapterFactory = sqlAdapterFactory;
             this.shippingProfileManager = shippingProfileManager;
-            this.shortcutManager = shortcutManager;
         }
 
         /// <summary>
@@ -95,7 +95,12 @@ namespace RenvaTia.Shipping.Profiles
         /// </summary>
         public OperationResult SaveShortcut(IProfileShortcut shortcut)
         {
-            OperationResult result = shortcut.SaveToShortcut(shippingProfileManager, shortcutManager.Value);
+            OperationResult result;
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                result = shortcut.SaveToShortcut(shippingProfileManager, scope.Resolve<ShortcutTooltipProvider>());
+            }
+
             if (!result.IsSuccess)
             {
                 return result;
