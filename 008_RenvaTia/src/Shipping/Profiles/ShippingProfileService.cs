@@ -12,7 +12,6 @@ using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.IO.KeyboardShortcuts;
 using RenvaTia.Shipping.Services;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Shipping.Profiles
 {
