@@ -36,6 +36,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		Type FieldIndexEnumType { get; }
 	}
 
+	[Serializable]
 	public class FieldInfo : IFieldInfo
 	{
 		public FieldInfo(string containingObjectName, string name, Type dataType, bool isPrimaryKey, bool isForeignKey, bool isReadOnly, bool isNullable, int fieldIndex, int maxLength, byte scale, byte precision)
