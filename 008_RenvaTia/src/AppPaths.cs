@@ -96,13 +96,12 @@ namespace RenvaTia
                 try
                 {
                     options = CommandLineOptions2.Parse(Environment.GetCommandLineArgs());
+                    execMode = new ExecutionModeFactory(options).Create();
                 }
                 finally
                 {
                     InstanceIdentity.Run(options);
                 }
-
-                execMode = new ExecutionModeFactory(options).Create();
 
                 SetCultureInfo();
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Selteza.Shared.UI;
+using RenvaTia.Data.Connection;
 
 namespace RenvaTia.Editions
 {
@@ -23,9 +24,15 @@ namespace RenvaTia.Editions
         internal static IReadOnlyList<Edition> StoreEditions => storeEditions;
 
         /// <summary>
-        /// Read the editions when the program starts
+        /// Read the editions when the program starts, if it starts on a database (else they are read after logon)
         /// </summary>
-        public static void Initialize() => UpdateRestrictions();
+        public static void Initialize()
+        {
+            if (ConnectionManager3.HasActiveInstance())
+            {
+                UpdateRestrictions();
+            }
+        }
 
         /// <summary>
         /// Read every store's edition again and put their restrictions together
