@@ -817,7 +817,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				List<string> cols = entity.Value.Where(f => f.DataType != typeof(object)).Select(f => QueryContext.Quote(f.Name) + " " + SqlType(f)).ToList();
 				// the tables of one hierarchy (Order, WalmartOrder ...) draw their identity key from one sequence, as the super type's table does in the real schema
-				foreach (FieldInfo f in entity.Value.Where(f => f.IsIdentity)) sql.Append("CREATE SEQUENCE IF NOT EXISTS ").Append(QueryContext.Quote(f.Name + "Sequence")).Append(";\n");
+				foreach (FieldInfo f in entity.Value.Where(f => f.IsIdentity)) sql.Append(KeySequence(f.Name, entity.Key + "Entity"));
 				List<string> pk = entity.Value.Where(f => f.IsPrimaryKey).Select(f => QueryContext.Quote(f.Name)).ToList();
 				if (pk.Count > 0) cols.Add("PRIMARY KEY (" + string.Join(", ", pk) + ")");
 				sql.Append("CREATE TABLE IF NOT EXISTS ").Append(QueryContext.Quote(entity.Key)).Append(" (").Append(string.Join(", ", cols)).Append(");\n");
@@ -853,6 +853,22 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (own && IsTransactionInProgress) Rollback();
 				throw;
 			}
+		}
+
+		/// <summary>The key suffix of each entity type that has one, by the entity's name (the program's data layer fills it):
+		/// the real schema seeds such an entity's identity key at 1000 + suffix and steps it by 1000, so that a key tells its type.</summary>
+		public static IDictionary<string, int> KeySuffixes { get; } = new Dictionary<string, int>();
+
+		/// <summary>The sequence of an identity key, numbered with the suffix of the entity the key is named after (else of the
+		/// entity that has it); one made before the suffix was known goes on at the next key with it.</summary>
+		static string KeySequence(string keyName, string entityName)
+		{
+			string seq = QueryContext.Quote(keyName + "Sequence");
+			string owner = keyName.EndsWith("ID") ? keyName.Substring(0, keyName.Length - 2) + "Entity" : entityName;
+			if (!KeySuffixes.TryGetValue(owner, out int suffix) && !KeySuffixes.TryGetValue(entityName, out suffix)) return "CREATE SEQUENCE IF NOT EXISTS " + seq + ";\n";
+			return "CREATE SEQUENCE IF NOT EXISTS " + seq + " START " + (1000 + suffix) + " INCREMENT 1000;\n"
+				+ "DO $$ BEGIN IF (SELECT increment_by FROM pg_sequences WHERE schemaname = current_schema() AND sequencename = '" + keyName + "Sequence') <> 1000 THEN "
+				+ "ALTER SEQUENCE " + seq + " INCREMENT 1000; PERFORM setval('" + seq + "', (SELECT last_value FROM " + seq + ") / 1000 * 1000 + " + (1000 + suffix) + ", false); END IF; END $$;\n";
 		}
 
 		/// <summary>The name information_schema gives a column made with the type SqlType returns.</summary>

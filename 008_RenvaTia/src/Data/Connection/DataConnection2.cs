@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Data.Common;
 using System.Threading.Tasks;
@@ -14,6 +15,20 @@ namespace RenvaTia.Data.Connection
     public class DataConnection2 : DataAccessAdapter, DataConnection
     {
         CommittableTransaction systemTransaction;
+
+        /// <summary>
+        /// The database numbers each keyed entity type's rows with the type's key suffix, which the program reads back from a key
+        /// </summary>
+        static DataConnection2()
+        {
+            foreach (EntityType type in Enum.GetValues(typeof(EntityType)))
+            {
+                if (EntityCollectionHelper.IsEntityTypeMapped(type))
+                {
+                    KeySuffixes[type.ToString()] = EntityCollectionHelper.GetEntityId(type);
+                }
+            }
+        }
 
         /// <summary>
         /// An adapter that opens and closes its connection per call, outside a transaction.
