@@ -21,7 +21,7 @@ namespace RenvaTia.ApplicationCore.ExecutionMode
     /// </summary>
     public abstract class ExecutionModeEvent
     {
-        private static readonly ILog log = LogManager.GetLogger(typeof(ExecutionModeEvent));
+        private static ILog log => LogManager.GetLogger(typeof(ExecutionModeEvent));
 
         SynchronizationContext sync;
 
