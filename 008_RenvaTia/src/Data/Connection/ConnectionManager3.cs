@@ -175,8 +175,7 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         public DbConnection CreateConnection(int timeoutInSeconds)
         {
-            GetConnectStringWithTimeout(timeoutInSeconds);
-            var connection = DataAccessAdapter.CreateConnection(AuthenticationMode.GetSqlConnectionString());
+            var connection = DataAccessAdapter.CreateConnection(GetConnectStringWithTimeout(timeoutInSeconds));
             ConnectionMonitor.OpenWithRecovery(connection);
 
             return connection;
@@ -537,7 +536,7 @@ namespace RenvaTia.Data.Connection
         {
             if (!string.IsNullOrWhiteSpace(currentConnectionString))
             {
-                SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(DataConnection2.CreateAdapter().ConnectionString);
+                SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(currentConnectionString);
                 builder.ConnectTimeout = newTimeout;
 
                 currentConnectionString = builder.ConnectionString;

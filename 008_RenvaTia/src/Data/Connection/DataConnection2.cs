@@ -45,10 +45,16 @@ namespace RenvaTia.Data.Connection
         }
 
         /// <summary>
-        /// An adapter that, if asked, starts a transaction of the given isolation level.
+        /// An adapter to the database the program is connected to (the default one while none is) that, if asked, starts
+        /// a transaction of the given isolation level.
         /// </summary>
         public DataConnection2(bool inTransaction, System.Data.IsolationLevel isolationLevel)
         {
+            if (ConnectionManager3.HasActiveInstance())
+            {
+                ConnectionString = ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString();
+            }
+
             if (inTransaction)
             {
                 StartTransaction(isolationLevel, "DataConnection2");
