@@ -64,6 +64,12 @@ namespace RenvaTia.ApplicationCore
         public static bool CheckForSeltezaUser() => false;
 
         /// <summary>
+        /// Whether downloads take every order the store has rather than only the pending ones (a switch of the maker's
+        /// own; how it was set is not shipped, so it is off)
+        /// </summary>
+        public static bool IsDownloadAllMode() => false;
+
+        /// <summary>
         /// The program's own settings of this Windows user (its key under the user's registry)
         /// </summary>
         public static RegistryStore GetSettings() => new RegistryStore(@"Software\Selteza\RenvaTia");

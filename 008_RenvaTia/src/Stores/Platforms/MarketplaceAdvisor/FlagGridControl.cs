@@ -47,7 +47,7 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
             }
             catch (MarketplaceAdvisorException ex)
             {
-                MessageHelper.ShowMessage(this, $"{EnumDescriptions.GetDescription(MarketplaceAdvisorStore.MarketplaceAdvisorStoreLabel)} {ex.Message}");
+                MessageHelper.ShowMessage(this, $"{EnumDescriptions.GetDescription(StoreTypeCode.MarketplaceAdvisor)} {ex.Message}");
             }
         }
 

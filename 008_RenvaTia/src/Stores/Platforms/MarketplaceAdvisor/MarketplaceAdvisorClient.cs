@@ -305,7 +305,7 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
                 }
             }
 
-            logger.LogMessage(logXml.ToString());
+            logger.LogRequest(logXml.ToString());
 
             try
             {
@@ -313,7 +313,7 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
                 {
                     string readResult = reader.fj();
 
-                    logger.LogDetail(readResult);
+                    logger.LogResponse(readResult);
 
                     readResult = XmlComparer.b(readResult);
 

@@ -58,12 +58,12 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor
         /// <summary>
         /// A flag indicating whether to use the test service
         /// </summary>
-        public static bool IsSandboxUrlEnabled => AppContextAccessor.GetInstance().GetBoolean("", true);
+        public static bool IsSandboxUrlEnabled => AppContextAccessor.GetSettings().GetBool("", true);
 
         /// <summary>
         /// Set the test service flag
         /// </summary>
-        public static void SetSandboxUrlEnabled(bool value) => AppContextAccessor.GetInstance().SetValue("", value);
+        public static void SetSandboxUrlEnabled(bool value) => AppContextAccessor.GetSettings().SetValue("", value);
 
         /// <summary>
         /// Get the credentials to be used with the service

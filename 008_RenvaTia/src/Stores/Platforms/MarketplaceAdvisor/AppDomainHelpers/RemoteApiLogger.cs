@@ -39,27 +39,27 @@ namespace RenvaTia.Stores.Platforms.MarketplaceAdvisor.AppDomainHelpers
         }
 
         /// <summary>
-        /// Log a message
+        /// Log a request
         /// </summary> 
-        public void LogMessage(string message)
+        public void LogRequest(string message)
         {
-            requestLog.LogMessage(message);
+            requestLog.LogRequest(message);
         }
 
         /// <summary>
-        /// Log a name and value
+        /// Log a request of the given kind
         /// </summary> 
-        public void LogNameValue(string message, string requestType)
+        public void LogRequest(string message, string requestType)
         {
-            requestLog.LogNameValue(message, requestType);
+            requestLog.LogRequest(message, requestType);
         }
 
         /// <summary>
-        /// Log a detail
+        /// Log a response
         /// </summary> 
-        public void LogDetail(string message)
+        public void LogResponse(string message)
         {
-            requestLog.LogDetail(message);
+            requestLog.LogResponse(message);
         }
     }
 }
