@@ -220,7 +220,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<NativeDialogHelper>().As<INativeDialogHelper>();
 
             builder.RegisterType<WeightFormatter>().AsImplementedInterfaces();
-            builder.RegisterType<DataSource2>().As<SettingsProvider>();
+            builder.RegisterType<DataSource2>().As<SettingsProvider>().As<RenvaTia.Data.Administration.IDatabaseUpgradeChecker>();
             // Registered open, so each closed ITransformer request builds the matching closed
             // OrderedAggregator.
             builder.RegisterGeneric(typeof(OrderedAggregator<,>)).As(typeof(ITransformer<,>));

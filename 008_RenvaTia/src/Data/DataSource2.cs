@@ -13,7 +13,7 @@ namespace RenvaTia.Data
     /// The program's persisted settings: the one configuration row of the database, read once and kept as a read-only
     /// view for readers, re-read after each change; and what the database and this process say about them
     /// </summary>
-    public class DataSource2 : SettingsProvider
+    public class DataSource2 : SettingsProvider, IDatabaseUpgradeChecker
     {
         static readonly object syncLock = new object();
         static IConfigurationEntity configuration;
@@ -110,6 +110,11 @@ namespace RenvaTia.Data
         /// Whether the database's schema is older than the one this program needs
         /// </summary>
         public bool NeedsUpgrade() => VersionInfo.IsUpgradeRequired();
+
+        /// <summary>
+        /// The same check under IDatabaseUpgradeChecker's name (SecurityProvider's ciphers ask it)
+        /// </summary>
+        public bool RequiresUpgrade() => NeedsUpgrade();
 
         /// <summary>
         /// A local time as the database keeps its times (UTC)
