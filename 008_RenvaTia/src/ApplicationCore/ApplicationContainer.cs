@@ -326,6 +326,7 @@ namespace RenvaTia.ApplicationCore
         private static void ConfigureLicensing(ContainerBuilder builder)
         {
             builder.RegisterType<LicenseManager>().AsSelf().AsImplementedInterfaces();
+            builder.RegisterType<StoreSecurityApplier>().AsImplementedInterfaces();
 
             // One instance serves the root container and every scope.
             builder.RegisterType<LicenseValidator2>().AsSelf()
