@@ -222,7 +222,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<NativeDialogHelper>().As<INativeDialogHelper>();
 
             builder.RegisterType<WeightFormatter>().AsImplementedInterfaces();
-            builder.RegisterType<DataSource2>().As<SettingsProvider>();
+            builder.RegisterType<DataSource2>().As<SettingsProvider>().As<RenvaTia.Data.Administration.IDatabaseUpgradeChecker>();
             // Registered open, so each closed ITransformer request builds the matching closed
             // OrderedAggregator.
             builder.RegisterGeneric(typeof(OrderedAggregator<,>)).As(typeof(ITransformer<,>));
@@ -328,6 +328,7 @@ namespace RenvaTia.ApplicationCore
         private static void ConfigureLicensing(ContainerBuilder builder)
         {
             builder.RegisterType<LicenseManager>().AsSelf().AsImplementedInterfaces();
+            builder.RegisterType<StoreSecurityApplier>().AsImplementedInterfaces();
 
             // One instance serves the root container and every scope.
             builder.RegisterType<LicenseValidator2>().AsSelf()
