@@ -688,11 +688,11 @@ namespace RenvaTia.Shipping.DalvaVel
                     request.AddJsonBody(dto);
                 }
 
-                var logEntry = (ApiLogEntry) apiLogFactory.CreateApiLogger(logSource, logActionName, ApiLogAction.Rest);
-                logEntry.LogRequest(request, api);
+                var logEntry = apiLogFactory.CreateApiLogger(logSource, logActionName, ApiLogAction.Rest) as ApiLogEntry;
+                logEntry?.LogRequest(request, api);
 
                 IRestResponse response = api.Execute(request);
-                logEntry.LogResponse(response);
+                logEntry?.LogResponse(response);
 
                 // We need to Deserialize because the response content has the key for the id we want
                 T result = JsonConvert.DeserializeObject<T>(response.Content);
