@@ -52,7 +52,6 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             if (UpsAccountFilters.IsRestrictedAccount(upsAccount))
             {
-                accountNumber.Text = "";
                 accountDescription.ReadOnly = true;
                 labelOptional.Visible = false;
             }
@@ -170,103 +169,41 @@ namespace RenvaTia.Shipping.Carriers.UPS
             tabPageGeneral.SuspendLayout();
             ((ISupportInitialize) fieldLengthProvider).BeginInit();
             SuspendLayout();
-            // 
-            // labelDescription
-            // 
             labelDescription.AutoSize = true;
             labelDescription.Location = new Point(14, 55);
-            labelDescription.Name = "labelDescription";
-            labelDescription.TabIndex = 3;
-            labelDescription.Text = "";
-            // 
-            // labelOptional
-            // 
             labelOptional.AutoSize = true;
             labelOptional.ForeColor = SystemColors.GrayText;
             labelOptional.Location = new Point(302, 55);
-            labelOptional.Name = "labelOptional";
-            labelOptional.TabIndex = 6;
-            labelOptional.Text = "";
-            // 
-            // labelAccountNumber
-            // 
             labelAccountNumber.AutoSize = true;
             labelAccountNumber.Location = new Point(28, 28);
-            labelAccountNumber.Name = "labelAccountNumber";
-            labelAccountNumber.TabIndex = 1;
-            labelAccountNumber.Text = "";
-            // 
-            // ok
-            // 
             ok.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             ok.Location = new Point(256, 492);
-            ok.Name = "ok";
             ok.Size = new Size(75, 23);
-            ok.TabIndex = 1;
-            ok.Text = "";
-            ok.UseVisualStyleBackColor = true;
             ok.Click += new EventHandler(OnOK);
-            // 
-            // cancel
-            // 
             cancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             cancel.DialogResult = DialogResult.Cancel;
             cancel.Location = new Point(337, 492);
-            cancel.Name = "cancel";
             cancel.Size = new Size(75, 23);
-            cancel.TabIndex = 2;
-            cancel.Text = "";
-            cancel.UseVisualStyleBackColor = true;
-            // 
-            // SettingsTabs
-            // 
             SettingsTabs.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             SettingsTabs.Controls.Add(tabPageGeneral);
             SettingsTabs.Location = new Point(12, 12);
-            SettingsTabs.Name = "SettingsTabs";
             SettingsTabs.Size = new Size(400, 473);
-            SettingsTabs.TabIndex = 0;
-            // 
-            // tabPageGeneral
-            // 
             tabPageGeneral.Controls.Add(labelDescription);
             tabPageGeneral.Controls.Add(accountNumber);
             tabPageGeneral.Controls.Add(accountDescription);
             tabPageGeneral.Controls.Add(addressControl);
             tabPageGeneral.Controls.Add(labelOptional);
             tabPageGeneral.Controls.Add(labelAccountNumber);
-            tabPageGeneral.Name = "tabPageGeneral";
             tabPageGeneral.Padding = new Padding(3);
-            tabPageGeneral.TabIndex = 0;
-            tabPageGeneral.Text = "";
-            tabPageGeneral.UseVisualStyleBackColor = true;
-            // 
-            // accountNumber
-            // 
             accountNumber.Location = new Point(85, 25);
-            accountNumber.Name = "accountNumber";
             accountNumber.ReadOnly = true;
             accountNumber.Size = new Size(165, 21);
-            accountNumber.TabIndex = 2;
-            // 
-            // accountDescription
-            // 
             accountDescription.Location = new Point(85, 52);
             fieldLengthProvider.SetMaxLengthSource(accountDescription, EntityFieldLengthSource.UpsAccountDescription);
-            accountDescription.Name = "accountDescription";
             accountDescription.Size = new Size(211, 21);
-            accountDescription.TabIndex = 4;
-            // 
-            // addressControl
-            // 
             addressControl.Location = new Point(6, 79);
-            addressControl.Name = "addressControl";
             addressControl.Size = new Size(358, 362);
-            addressControl.TabIndex = 5;
             addressControl.AddressChanged += new EventHandler(OnAddressChanged);
-            // 
-            // UpsAccountEditForm
-            // 
             AcceptButton = ok;
             CancelButton = cancel;
             ClientSize = new Size(424, 527);
@@ -276,10 +213,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
-            Name = "UpsAccountEditForm";
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
-            Text = "";
             FormClosing += new FormClosingEventHandler(OnClosingDialog);
             Load += new EventHandler(OnLoad);
             SettingsTabs.ResumeLayout(false);
