@@ -197,6 +197,8 @@ namespace RenvaTia.ApplicationCore
             // Falls back to UserPermissionChecker only when the session returns null, and is
             // evaluated on each resolve.
             builder.Register<SecurityContext>(_ => UserSession2.GetSecurityContext() ?? UserPermissionChecker.GetInstance()).As<SecurityContext>().ExternallyOwned();
+            // The program's one message bus
+            builder.Register(_ => RenvaTia.Core.Messaging.MessageBus2.GetMessageStream()).As<RenvaTia.Core.Messaging.MessageBus>().ExternallyOwned();
 
             // Modules found in the scanned assemblies register at this point. Registrations
             // further down win over theirs for the same service, and theirs win over those above.
@@ -220,7 +222,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<NativeDialogHelper>().As<INativeDialogHelper>();
 
             builder.RegisterType<WeightFormatter>().AsImplementedInterfaces();
-            builder.RegisterType<DataSource2>().As<SettingsProvider>();
+            builder.RegisterType<DataSource2>().As<SettingsProvider>().As<RenvaTia.Data.Administration.IDatabaseUpgradeChecker>();
             // Registered open, so each closed ITransformer request builds the matching closed
             // OrderedAggregator.
             builder.RegisterGeneric(typeof(OrderedAggregator<,>)).As(typeof(ITransformer<,>));
@@ -258,7 +260,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<HttpClientService>().As<HttpRequestClient>();
 
             builder.RegisterType<RestRequest>().As<IRestRequest>();
-            builder.RegisterType<RestSharpClient>().As<IRestRequestFactory>();
+            builder.RegisterType<RestSharpClient>().As<IRestRequestFactory>().As<IRestClientFactory>();
 
             // Register the action task types.
             foreach (ActionTask2 taskItem in ActionTaskRegistry.GetTasks())
@@ -326,6 +328,7 @@ namespace RenvaTia.ApplicationCore
         private static void ConfigureLicensing(ContainerBuilder builder)
         {
             builder.RegisterType<LicenseManager>().AsSelf().AsImplementedInterfaces();
+            builder.RegisterType<StoreSecurityApplier>().AsImplementedInterfaces();
 
             // One instance serves the root container and every scope.
             builder.RegisterType<LicenseValidator2>().AsSelf()
