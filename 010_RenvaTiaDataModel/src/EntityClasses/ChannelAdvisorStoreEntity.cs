@@ -77,9 +77,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ConsolidatorAsUsps property of the entity ChannelAdvisorStore.</summary>
-		public virtual string ConsolidatorAsUsps
+		public virtual bool ConsolidatorAsUsps
 		{
-			get { return (string)GetValue((int)ChannelAdvisorStoreFieldIndex.ConsolidatorAsUsps, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.ConsolidatorAsUsps, value); }
+			get { return (bool)GetValue((int)ChannelAdvisorStoreFieldIndex.ConsolidatorAsUsps, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.ConsolidatorAsUsps, value); }
 		}
 
 		/// <summary>The AmazonMerchantID property of the entity ChannelAdvisorStore.</summary>

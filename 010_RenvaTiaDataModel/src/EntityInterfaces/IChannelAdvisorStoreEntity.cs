@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         long AccountKey {get;}
         string ProfileID {get;}
         int AttributesToDownload {get;}
-        string ConsolidatorAsUsps {get;}
+        bool ConsolidatorAsUsps {get;}
         bool AmazonMerchantID {get;}
         string AmazonAuthToken {get;}
         string AmazonApiRegion {get;}

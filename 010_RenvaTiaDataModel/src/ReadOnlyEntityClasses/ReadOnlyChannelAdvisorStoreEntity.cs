@@ -26,7 +26,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public long AccountKey { get; }
 		public string ProfileID { get; }
 		public int AttributesToDownload { get; }
-		public string ConsolidatorAsUsps { get; }
+		public bool ConsolidatorAsUsps { get; }
 		public bool AmazonMerchantID { get; }
 		public string AmazonAuthToken { get; }
 		public string AmazonApiRegion { get; }
