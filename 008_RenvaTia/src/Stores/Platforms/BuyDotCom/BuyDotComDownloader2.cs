@@ -48,7 +48,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// <summary>
         /// Download data from buy.com
         /// </summary>
-        protected override async Task DownloadOrders(DownloadMetrics metrics)
+        protected override async Task DownloadOrdersAsync(DownloadMetrics metrics)
         {
             Progress.Detail = "Downloading orders...";
 

@@ -65,18 +65,18 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// <summary>
         /// Download files first when needed, then run the standard download
         /// </summary>
-        protected override async Task DownloadAsync(Guid downloadLogId)
+        protected override async Task GetWarehouseOrderCountAsync(Guid downloadLogId)
         {
             if (ShouldDownloadFilesFirst())
             {
                 using (DownloadMetrics metrics = new DownloadMetrics(""))
                 {
-                    await DownloadFilesAsync(metrics).ConfigureAwait(false);
+                    await DownloadOrdersAsync(metrics).ConfigureAwait(false);
                     RecordMetrics(metrics);
                 }
             }
 
-            await base.DownloadAsync(downloadLogId).ConfigureAwait(false);
+            await base.GetWarehouseOrderCountAsync(downloadLogId).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// <summary>
         /// Download any orders that have been placed in a source folder.
         /// </summary>
-        protected override async Task DownloadFilesAsync(DownloadMetrics metrics)
+        protected override async Task DownloadOrdersAsync(DownloadMetrics metrics)
         {
             try
             {
@@ -104,11 +104,11 @@ namespace RenvaTia.Stores.Platforms.GenericFile
                 FileSourceBase sourceReader = FileSourceProviders.Create((FileSource2) GetGenericFileStore().FileSource);
                 using (FileSource source = sourceReader.CreateSource(GetGenericFileStore()))
                 {
-                    Progress.Detail = "";
+                    GetProgress().SetDetail("");
 
                     while (await LoadOrder(source).ConfigureAwait(false))
                     {
-                        if (Progress.IsCancelRequested)
+                        if (GetProgress().IsCancelRequested())
                         {
                             return;
                         }
@@ -116,12 +116,12 @@ namespace RenvaTia.Stores.Platforms.GenericFile
 
                     if (totalOrdersSeen == 0)
                     {
-                        Progress.Detail = "";
-                        Progress.PercentComplete = 100;
+                        GetProgress().SetDetail("");
+                        GetProgress().SetPercentComplete(100);
                     }
                     else
                     {
-                        Progress.Detail = "";
+                        GetProgress().SetDetail("");
                     }
                 }
             }
@@ -136,12 +136,17 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         }
 
         /// <summary>
+        /// Import the orders of the given file
+        /// </summary>
+        protected abstract Task<bool> ImportFromSourceAsync(GenericFileSource source);
+
+        /// <summary>
         /// Download the next file from the source into RenvaTia
         /// </summary>
         private async Task<bool> LoadOrder(FileSource source)
         {
             // Prompt the impl for the file to read from
-            GenericFileOrder currentOrder = source.GetSource();
+            GenericFileSource currentOrder = source.GetSource();
             if (currentOrder == null)
             {
                 return false;
@@ -157,7 +162,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
             {
                 orders = new List<OrderEntity>();
 
-                if (!await LoadFileAsync(currentOrder).ConfigureAwait(false))
+                if (!await ImportFromSourceAsync(currentOrder).ConfigureAwait(false))
                 {
                     return false;
                 }
@@ -196,7 +201,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// <summary>
         /// Handles adding an order while in progress and marking it for warehouse upload if necessary
         /// </summary>
-        protected override Task QueueOrderForUpload(OrderEntity order)
+        protected override Task CommitOrderAsync(OrderEntity order)
         {
             if (NeedsWarehouseUpload())
             {
@@ -207,7 +212,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
                 }
             }
             
-            return base.QueueOrderForUpload(order);
+            return base.CommitOrderAsync(order);
         }
 
         /// <summary>

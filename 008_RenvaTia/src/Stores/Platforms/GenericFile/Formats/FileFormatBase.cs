@@ -57,7 +57,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats
             new OrderSpreadsheetMapper().MapOrder(order, reader, this);
 
             await new RetryHandler<SqlException>(5, -5, "Failed to connect to database after multiple attempts.")
-                .RunAsync(() => QueueOrderForUpload(order))
+                .ExecuteWithRetryAsync(() => CommitOrderAsync(order))
                 .ConfigureAwait(false);
         }
 
@@ -69,10 +69,15 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats
             string orderNumber = reader.GetString("", "");
             orderNumber = orderNumber.All(c => c == '0') ? "" : orderNumber.TrimStart('0');
 
-            ContentSource identifier = StoreType.CreateCustomIdentifier(orderNumber, string.Empty, string.Empty);
+            ContentSource identifier = ((GenericFileStoreType) StoreType).CreateCustomIdentifier(orderNumber, string.Empty, string.Empty);
 
-            return InstantiateOrder(identifier);
+            return LoadOrderAsync(identifier);
         }
+
+        /// <summary>
+        /// Create the reader of the rows of the given file
+        /// </summary>
+        protected abstract SpreadsheetValueReader CreateReader(GenericFileSource fileSource);
 
         /// <summary>
         /// Downloads new orders.
@@ -87,11 +92,11 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats
                     {
                         while (reader.MoveNextRow())
                         {
-                            Progress.Detail = string.Format("", QuantitySaved + 1);
+                            GetProgress().SetDetail(string.Format("", GetNewOrderCount() + 1));
 
                             await ImportSpreadsheet(reader).ConfigureAwait(false);
 
-                            if (Progress.IsCancelRequested)
+                            if (GetProgress().IsCancelRequested())
                             {
                                 return false;
                             }

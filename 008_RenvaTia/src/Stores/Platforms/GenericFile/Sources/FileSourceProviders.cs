@@ -1,0 +1,26 @@
+using System;
+using RenvaTia.Stores.Platforms.GenericFile.Sources.Disk;
+
+namespace RenvaTia.Stores.Platforms.GenericFile.Sources
+{
+    /// <summary>
+    /// Gives the source definition for the kind of place a generic file store reads its files from
+    /// </summary>
+    public static class FileSourceProviders
+    {
+        /// <summary>
+        /// Create the source definition of the given kind
+        /// </summary>
+        public static FileSourceBase Create(FileSource2 sourceType)
+        {
+            switch (sourceType)
+            {
+                case FileSource2.Local:
+                    return new DiskSourceDefinition();
+
+                default:
+                    throw new InvalidOperationException($"Unhandled file source {sourceType}");
+            }
+        }
+    }
+}
