@@ -13,6 +13,11 @@ namespace RenvaTia.Stores
         /// <summary>
         /// The store tells when its orders were last modified online
         /// </summary>
-        LastModified
+        LastModified,
+
+        /// <summary>
+        /// Orders are imported from what the store's source holds
+        /// </summary>
+        Auto
     }
 }

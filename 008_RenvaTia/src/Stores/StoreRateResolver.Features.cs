@@ -1,3 +1,4 @@
+using RenvaTia.Data.Model.EntityInterfaces;
 using System.Collections.Generic;
 using RenvaTia.ApplicationCore.Dashboard.Content;
 
@@ -17,5 +18,15 @@ namespace RenvaTia.Stores
         /// The dashboard messages the store wants shown (none by default)
         /// </summary>
         public virtual IEnumerable<StoreDashboardContent> GetDashboardStoreContent() => null;
+
+        /// <summary>
+        /// Whether stores of this type can download on their own schedule
+        /// </summary>
+        public virtual bool SupportsAutomaticImport() => true;
+
+        /// <summary>
+        /// Whether the setup of the given store is complete
+        /// </summary>
+        public virtual bool IsStoreSetupComplete(IStoreEntity store) => true;
     }
 }

@@ -47,7 +47,12 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// Get a short description of the given store instance.  For EBay and Amazon this is
         /// the user name.  For stores that just have one store per database, this is the store name.
         /// </summary>
-        protected override string GetAccountDescription()
+        protected override string AccountName => GetAccountDescription();
+
+        /// <summary>
+        /// The store's account: where its files come from
+        /// </summary>
+        private string GetAccountDescription()
         {
             GenericFileStoreEntity store = (GenericFileStoreEntity) Store;
 
@@ -114,9 +119,9 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// <summary>
         /// Indicates if the given feature is supported by this store type
         /// </summary>
-        public override bool SupportsFeature(StoreImportOrderType importOrderType)
+        public override bool SupportsFeature(StoreFeature importOrderType)
         {
-            if (importOrderType == StoreImportOrderType.Auto)
+            if (importOrderType == StoreFeature.Auto)
             {
                 return true;
             }
@@ -127,7 +132,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         /// <summary>
         /// Gets the fields used to look up orders
         /// </summary>
-        public override IEntityField2[] GetRequiredFields(out bool requireAll)
+        public override IEntityField2[] GetCustomerMatchFields(out bool requireAll)
         {
             requireAll = true;
 
