@@ -41,6 +41,26 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats
         { }
 
         /// <summary>
+        /// The logger of the format
+        /// </summary>
+        protected static ILog Log { get; set; }
+
+        /// <summary>
+        /// The format's column map the rows are read with
+        /// </summary>
+        protected SpreadsheetTypeBase Importer { get; set; }
+
+        /// <summary>
+        /// Load the format's column map from the store's settings
+        /// </summary>
+        protected abstract void InitializeImporter();
+
+        /// <summary>
+        /// Load the format's column map before the files are read
+        /// </summary>
+        protected override void OnDownloadStarting() => InitializeImporter();
+
+        /// <summary>
         /// Import the current row of the reader into RenvaTia
         /// </summary>
         protected async Task ImportSpreadsheet(SpreadsheetValueReader reader)

@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Csv
         {
             try
             {
-                Importer = new CsvSpreadsheetDocument(new OrderSchemaBase(), GetStore().FlatImportMap);
+                Importer = new CsvSpreadsheetReader(new OrderSchemaBase(), GetGenericFileStore().FlatImportMap);
             }
             catch (GenericSpreadsheetException ex)
             {
@@ -65,12 +65,12 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Csv
         /// <summary>
         /// Creates a parser for handling a spreadsheet formatted file containing orders to be downloaded
         /// </summary>
-        protected override IOrderSpreadsheetReader CreateReader(IGenericStoreDownloadSource downloadSource)
+        protected override SpreadsheetValueReader CreateReader(GenericFileSource downloadSource)
         {
             // Detect the encoding of the source file.  If it can't be detected, UTF-8 is assumed.
-            Encoding encoding = CsvEncodingResolver.GetEncoding(Importer.GetSettings().GetSourceColumns());
+            Encoding encoding = CsvEncodingResolver.GetEncoding(Importer.Configuration.GetSourceColumns());
 
-            return new CsvOrderSpreadsheetReader(Importer, downloadSource.GetCsvStreamSource(encoding ?? Encoding.UTF8, encoding == null));
+            return new CsvSpreadsheetSource((CsvSpreadsheetReader) Importer, downloadSource.ReadTextWithEncoding(encoding ?? Encoding.UTF8, encoding == null));
         }
     }
 }

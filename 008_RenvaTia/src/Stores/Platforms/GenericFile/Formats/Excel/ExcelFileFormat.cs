@@ -52,7 +52,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Excel
         {
             try
             {
-                Importer = new ExcelSpreadsheetDocument(new OrderSchemaBase(), GetStore().FlatImportMap);
+                Importer = new ExcelImportType(new OrderSchemaBase(), GetGenericFileStore().FlatImportMap);
             }
             catch (GenericSpreadsheetException ex)
             {
@@ -63,9 +63,9 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Excel
         /// <summary>
         /// Creates a parser for handling a spreadsheet formatted file containing orders to be downloaded
         /// </summary>
-        protected override IOrderSpreadsheetReader CreateReader(IGenericStoreDownloadSource downloadSource)
+        protected override SpreadsheetValueReader CreateReader(GenericFileSource downloadSource)
         {
-            return new ExcelOrderSpreadsheetReader(Importer, downloadSource.GetExcelStreamSource());
+            return new ExcelSpreadsheetReader((ExcelImportType) Importer, downloadSource.ReadBytes());
         }
     }
 }

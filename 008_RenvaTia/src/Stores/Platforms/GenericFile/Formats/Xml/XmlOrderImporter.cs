@@ -55,20 +55,20 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Xml
         /// <summary>
         /// Import the orders contained in the given file
         /// </summary>
-        protected override async Task<bool> ImportAsync(GenericFileSource file)
+        protected override async Task<bool> ImportFromSourceAsync(GenericFileSource file)
         {
             XPathNavigator xpath = XmlDocumentLoader.LoadXmlDocument(await file.ReadTextAsync().ConfigureAwait(false), xml).CreateNavigator();
             XPathNodeIterator xpaths = xpath.Select("/" + ElementOutlineGenerator.GetElementName(new GenericFileXmlOrderIdentifier()));
 
             while (xpaths.MoveNext())
             {
-                Progress.Detail = string.Format("Importing order {0}...", QtyDownloaded + 1);
+                GetProgress().SetDetail(string.Format("Importing order {0}...", GetNewOrderCount() + 1));
 
                 XPathNavigator xpathForCurrentOrder = xpaths.Current.Clone();
 
                 await ImportXpath(xpathForCurrentOrder).ConfigureAwait(false);
 
-                if (Progress.IsCancelRequested)
+                if (GetProgress().IsCancelRequested())
                 {
                     return false;
                 }
@@ -97,7 +97,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Xml
 
             // Import new/modified orders
             await new RetryHandler<SqlException>(5, -5, "Import order from Xml")
-                .ExecuteWithRecoveryAsync(() => QueueOrderForUpload(order))
+                .ExecuteWithRetryAsync(() => CommitOrderAsync(order))
                 .ConfigureAwait(false);
         }
 
@@ -110,9 +110,9 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Xml
             string prefix = XPathReader.Evaluate(xpath, GenericFileXmlOrderIdentifier.CodeElementName, "");
             string postfix = XPathReader.Evaluate(xpath, GenericFileXmlOrderIdentifier.StatusCodeElementName, "");
 
-            ContentSource identifier = StoreType.CreateCustomIdentifier(orderNumber, prefix, postfix);
+            ContentSource identifier = ((GenericFileStoreType) StoreType).CreateCustomIdentifier(orderNumber, prefix, postfix);
 
-            return GetOrCreateOrder(identifier);
+            return LoadOrderAsync(identifier);
         }
     }
 }
