@@ -14,6 +14,13 @@ namespace RenvaTia.Stores.Platforms.Sears.CoreExtensions.Filters
     public class SearsCustomerPickupCondition : BooleanCondition
     {
         /// <summary>
+        /// Constructor
+        /// </summary>
+        public SearsCustomerPickupCondition() : base("Yes", "No")
+        {
+        }
+
+        /// <summary>
         /// Generate the SQL to apply the filter
         /// </summary>
         public override string GenerateSql(SqlGenerationContext context)
