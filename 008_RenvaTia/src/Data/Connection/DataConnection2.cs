@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Data.Common;
 using System.Threading.Tasks;
@@ -16,6 +17,20 @@ namespace RenvaTia.Data.Connection
         CommittableTransaction systemTransaction;
 
         /// <summary>
+        /// The database numbers each keyed entity type's rows with the type's key suffix, which the program reads back from a key
+        /// </summary>
+        static DataConnection2()
+        {
+            foreach (EntityType type in Enum.GetValues(typeof(EntityType)))
+            {
+                if (EntityCollectionHelper.IsEntityTypeMapped(type))
+                {
+                    KeySuffixes[type.ToString()] = EntityCollectionHelper.GetEntityId(type);
+                }
+            }
+        }
+
+        /// <summary>
         /// An adapter that opens and closes its connection per call, outside a transaction.
         /// </summary>
         public DataConnection2() : this(false)
@@ -30,10 +45,16 @@ namespace RenvaTia.Data.Connection
         }
 
         /// <summary>
-        /// An adapter that, if asked, starts a transaction of the given isolation level.
+        /// An adapter to the database the program is connected to (the default one while none is) that, if asked, starts
+        /// a transaction of the given isolation level.
         /// </summary>
         public DataConnection2(bool inTransaction, System.Data.IsolationLevel isolationLevel)
         {
+            if (ConnectionManager3.HasActiveInstance())
+            {
+                ConnectionString = ConnectionManager3.GetActiveInstance().AuthenticationMode.GetSqlConnectionString();
+            }
+
             if (inTransaction)
             {
                 StartTransaction(isolationLevel, "DataConnection2");
