@@ -54,6 +54,11 @@ namespace Selteza.Shared.Net
         public HttpVariableCollection Variables { get; } = new HttpVariableCollection();
 
         /// <summary>
+        /// Text the request posts in place of its variables, when set
+        /// </summary>
+        public string Text { get; set; }
+
+        /// <summary>
         /// The variables the request sends
         /// </summary>
         public HttpVariableCollection GetVariables() => Variables;
@@ -80,7 +85,7 @@ namespace Selteza.Shared.Net
 
             if (!inQuery)
             {
-                byte[] body = Encoding.UTF8.GetBytes(variables);
+                byte[] body = Encoding.UTF8.GetBytes(Text ?? variables);
                 request.ContentType = ContentType;
                 request.ContentLength = body.Length;
 

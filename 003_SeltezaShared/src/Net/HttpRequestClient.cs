@@ -15,6 +15,11 @@ namespace Selteza.Shared.Net
         /// A new posting request (the InsureShip client's name)
         /// </summary>
         HttpRequest2 GetHttpTextPostRequestSubmitter();
+
+        /// <summary>
+        /// A new request that posts the text as the given content type
+        /// </summary>
+        HttpRequest2 GetHttpTextPostRequestSubmitter(string text, string contentType);
     }
 
     /// <summary>
@@ -31,5 +36,11 @@ namespace Selteza.Shared.Net
         /// A new posting request
         /// </summary>
         public HttpRequest2 GetHttpTextPostRequestSubmitter() => CreateUpdateShipmentRequest();
+
+        /// <summary>
+        /// A new request that posts the text as the given content type
+        /// </summary>
+        public HttpRequest2 GetHttpTextPostRequestSubmitter(string text, string contentType) =>
+            new HttpRequest2 { Verb = HttpVerb.Post, Text = text, ContentType = contentType };
     }
 }

@@ -11,6 +11,7 @@ using Newtonsoft.Json.Linq;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
 using RenvaTia.ApplicationCore.Logging;
+using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
 using RenvaTia.Core.Shipping.DalvaVel;
 using RenvaTia.Data;
 using RenvaTia.Shipping.DalvaVel.DTOs;
@@ -20,7 +21,7 @@ namespace RenvaTia.Shipping.DalvaVel
     /// <summary>
     /// Create DalvaVel Account
     /// </summary>
-    [ComponentRegistration(RegistrationScope.Self, SingleInstance = true)]
+    [ComponentRegistration(RegistrationScope.Self, SingleInstance = true, Service = typeof(IDalvaVelKeyProvider))]
     public class DalvaVelAccountProvider : IDalvaVelKeyProvider
     {
         private const string DalvaVelPartnerAccountsUrl = "https://platform.dalvavel.com/v1/partners/accounts";
@@ -28,22 +29,22 @@ namespace RenvaTia.Shipping.DalvaVel
         // DalvaVel settings
         private const string DalvaVelCustomerKeyType = "dalvaVel";
 
-        private readonly HttpRequestFactory factory;
-        private readonly ApiEnvironment environment;
+        private readonly HttpRequestClient factory;
+        private readonly IWebClientEnvironmentFactory environment;
         private readonly Func<ApiLogSource, string, ApiLogEntry> logFactory;
-        private readonly TangoAccountProvider tangoWebClient;
-        private readonly InstallationIdProvider dataProvider;
+        private readonly CustomerIdProvider tangoWebClient;
+        private readonly DatabaseIdentity dataProvider;
         private readonly ILog log;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="DalvaVelAccountProvider"/> class.
         /// </summary>
         [ComponentConstructor]
-        public DalvaVelAccountProvider(HttpRequestFactory factory,
-            ApiEnvironment environment,
+        public DalvaVelAccountProvider(HttpRequestClient factory,
+            IWebClientEnvironmentFactory environment,
             Func<ApiLogSource, string, ApiLogEntry> logFactory,
-            TangoAccountProvider tangoWebClient,
-            InstallationIdProvider dataProvider,
+            CustomerIdProvider tangoWebClient,
+            DatabaseIdentity dataProvider,
             Func<Type, ILog> logFactoryTwo)
         {
             this.factory = factory;
@@ -66,10 +67,10 @@ namespace RenvaTia.Shipping.DalvaVel
 
             if (!string.IsNullOrEmpty(tangoCustomerId))
             {
-                dalvaVelAccount.ExternalAccountID = $"{tangoCustomerId}_{dataProvider.GetInstallationId()}";
+                dalvaVelAccount.ExternalAccountID = $"{tangoCustomerId}_{dataProvider.GetDatabaseId()}";
             }
 
-            HttpRequest submitter = factory.GetHttpTextPostRequestSubmitter(
+            HttpRequest2 submitter = factory.GetHttpTextPostRequestSubmitter(
                 JsonConvert.SerializeObject(dalvaVelAccount, new JsonSerializerSettings
                 {
                     NullValueHandling = NullValueHandling.Ignore
@@ -77,7 +78,7 @@ namespace RenvaTia.Shipping.DalvaVel
                 "application/json");
 
             submitter.Headers.Add(keyTypeHeaderName, DalvaVelCustomerKeyType);
-            submitter.Uri = new Uri(environment.GetWebSite().Uri + "Shipping/Accounts");
+            submitter.Uri = new Uri(environment.Get().WarehouseUrl + "Shipping/Accounts");
 
             JToken dalvaVelToken = null;
             ApiLogEntry apiLogEntry = logFactory(ApiLogSource.DalvaVel, "CreateDalvaVelAccount");
@@ -85,7 +86,7 @@ namespace RenvaTia.Shipping.DalvaVel
 
             try
             {
-                string reply = (await submitter.GetResponse().ConfigureAwait(false)).ReadResult();
+                string reply = submitter.GetResponse().ReadResult();
 
                 try
                 {

@@ -28,8 +28,8 @@ namespace RenvaTia.Shipping.DalvaVel
 	[ComponentRegistration(RegistrationScope.Self)]
 	public class DalvaVelAccountService : DalvaVelAccountBase
 	{
-		private readonly StoreRepository storeRepository;
-		private readonly ApiEnvironment apiEnvironment;
+		private readonly OrderSaver storeRepository;
+		private readonly IWebClientEnvironmentFactory apiEnvironment;
 		private readonly DalvaVelComponentBase apiKeyProvider;
 		private readonly IRegistrationRequestBuilder registrationRequestBuilder;
 		private const string logKey = "dalvaVel";
@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.DalvaVel
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public DalvaVelAccountService(StoreRepository storeRepository, ApiEnvironment apiEnvironment,
+		public DalvaVelAccountService(OrderSaver storeRepository, IWebClientEnvironmentFactory apiEnvironment,
 			DalvaVelComponentBase apiKeyProvider, IRegistrationRequestBuilder registrationRequestBuilder)
 		{
 			this.storeRepository = storeRepository;
@@ -76,11 +76,11 @@ namespace RenvaTia.Shipping.DalvaVel
 				restRequest.AddHeader("x-http-method-override", Method.PUT.ToString());
 				restRequest.Method = Method.POST;
 				restRequest.RequestFormat = DataFormat.Json;
-				restRequest.JsonSerializer = new RestJsonSerializer();
+				restRequest.JsonSerializer = new JsonNetSerializer();
 				restRequest.AddJsonBody(request);
 
 				ApiLogEntry apiLogEntry = new ApiLogEntry(ApiLogSource.DalvaVel, "marketplace");
-				apiLogEntry.Log(restRequest, restClient, "POST");
+				apiLogEntry.LogRequest(restRequest, restClient, "POST");
 				IRestResponse response = await restClient.ExecuteTaskAsync(restRequest).ConfigureAwait(false);
 				apiLogEntry.LogResponse(response, "json");
 
@@ -131,11 +131,11 @@ namespace RenvaTia.Shipping.DalvaVel
 				restRequest.AddHeader("x-http-method-override", Method.POST.ToString());
 				restRequest.Method = Method.POST;
 				restRequest.RequestFormat = DataFormat.Json;
-				restRequest.JsonSerializer = new RestJsonSerializer();
+				restRequest.JsonSerializer = new JsonNetSerializer();
 				restRequest.AddJsonBody(request);
 
 				ApiLogEntry apiLogEntry = new ApiLogEntry(ApiLogSource.DalvaVel, ShippingStrings.Resolve2("", 11));
-				apiLogEntry.Log(restRequest, restClient, ShippingStrings.Resolve2("", 11));
+				apiLogEntry.LogRequest(restRequest, restClient, ShippingStrings.Resolve2("", 11));
 				IRestResponse response = await restClient.ExecuteTaskAsync(restRequest).ConfigureAwait(false);
 				apiLogEntry.LogResponse(response, "json");
 
@@ -152,7 +152,7 @@ namespace RenvaTia.Shipping.DalvaVel
 				errorMessage = GetErrorMessage(ex);
 			}
 
-			if (StringUtility.AreEqual(errorMessage, ShippingStrings.Resolve2("", 11), StringComparison.OrdinalIgnoreCase))
+			if (string.Equals(errorMessage, ShippingStrings.Resolve2("", 11), StringComparison.OrdinalIgnoreCase))
 			{
 				return await fallbackFactory();
 			}
@@ -184,11 +184,11 @@ namespace RenvaTia.Shipping.DalvaVel
 				restRequest.AddHeader("x-http-method-override", Method.PUT.ToString());
 				restRequest.Method = Method.POST;
 				restRequest.RequestFormat = DataFormat.Json;
-				restRequest.JsonSerializer = new RestJsonSerializer();
+				restRequest.JsonSerializer = new JsonNetSerializer();
 				restRequest.AddJsonBody(request);
 
 				ApiLogEntry apiLogEntry = new ApiLogEntry(ApiLogSource.DalvaVel, ShippingStrings.Resolve2("", 15));
-				apiLogEntry.Log(restRequest, restClient, ShippingStrings.Resolve2("", 15));
+				apiLogEntry.LogRequest(restRequest, restClient, ShippingStrings.Resolve2("", 15));
 				IRestResponse response = await restClient.ExecuteTaskAsync(restRequest).ConfigureAwait(false);
 				apiLogEntry.LogResponse(response, "json");
 
@@ -226,13 +226,13 @@ namespace RenvaTia.Shipping.DalvaVel
 				restRequest.AddHeader("x-http-method-override", Method.POST.ToString());
 				restRequest.Method = Method.POST;
 				restRequest.RequestFormat = DataFormat.Json;
-				restRequest.JsonSerializer = new RestJsonSerializer();
+				restRequest.JsonSerializer = new JsonNetSerializer();
 
 				UpsRegistrationRequest settings = registrationRequestBuilder.BuildRegistrationRequest(account, authCode);
 				restRequest.AddJsonBody(settings);
 
 				ApiLogEntry apiLogEntry = new ApiLogEntry(ApiLogSource.DalvaVel, logKey);
-				apiLogEntry.Log(restRequest, restClient, "GET");
+				apiLogEntry.LogRequest(restRequest, restClient, "GET");
 
 				IRestResponse response = await restClient.ExecuteTaskAsync(restRequest).ConfigureAwait(false);
 				apiLogEntry.LogResponse(response, "json");
@@ -272,9 +272,9 @@ namespace RenvaTia.Shipping.DalvaVel
 				restRequest.AddHeader("x-http-method-override", Method.DELETE.ToString());
 				restRequest.Method = Method.POST;
 				restRequest.RequestFormat = DataFormat.Json;
-				restRequest.JsonSerializer = new RestJsonSerializer();
+				restRequest.JsonSerializer = new JsonNetSerializer();
 
-				apiLogEntry.Log(restRequest, restClient, ShippingStrings.Resolve2("", 8));
+				apiLogEntry.LogRequest(restRequest, restClient, ShippingStrings.Resolve2("", 8));
 				IRestResponse response = await restClient.ExecuteTaskAsync(restRequest).ConfigureAwait(false);
 				apiLogEntry.LogResponse(response, "json");
 
@@ -289,7 +289,7 @@ namespace RenvaTia.Shipping.DalvaVel
 			catch (Exception ex)
 			{
 				string message = ShippingStrings.Resolve2("", 8);
-				apiLogEntry.LogError(message + GetErrorMessage(ex), ShippingStrings.Resolve2("", 8));
+				apiLogEntry.LogResponse(message + GetErrorMessage(ex), ShippingStrings.Resolve2("", 8));
 				return ResultFactory.FromError<string>(message, ex);
 			}
 		}
@@ -336,13 +336,13 @@ namespace RenvaTia.Shipping.DalvaVel
 				restRequest.AddHeader("x-http-method-override", method.ToString());
 				restRequest.Method = Method.POST;
 				restRequest.RequestFormat = DataFormat.Json;
-				restRequest.JsonSerializer = new RestJsonSerializer();
+				restRequest.JsonSerializer = new JsonNetSerializer();
 				if (body != null)
 				{
 					restRequest.AddJsonBody(body);
 				}
 				ApiLogEntry apiLogEntry = new ApiLogEntry(ApiLogSource.DalvaVel, logKey);
-				apiLogEntry.Log(restRequest, restClient, "POST");
+				apiLogEntry.LogRequest(restRequest, restClient, "POST");
 				IRestResponse response = await restClient.ExecuteTaskAsync(restRequest).ConfigureAwait(false);
 				apiLogEntry.LogResponse(response, "json");
 
@@ -430,12 +430,12 @@ namespace RenvaTia.Shipping.DalvaVel
 			restRequest.AddHeader("x-http-method-override", Method.POST.ToString());
 			restRequest.Method = Method.POST;
 			restRequest.RequestFormat = DataFormat.Json;
-			restRequest.JsonSerializer = new RestJsonSerializer();
+			restRequest.JsonSerializer = new JsonNetSerializer();
 
 			restRequest.AddJsonBody(new RatingContext<IEnumerable<string>>(carrierIds));
 
 			ApiLogEntry apiLogEntry = new ApiLogEntry(ApiLogSource.DalvaVel, logKey);
-			apiLogEntry.Log(restRequest, restClient, "PUT");
+			apiLogEntry.LogRequest(restRequest, restClient, "PUT");
 
 			IRestResponse response = await restClient.ExecuteTaskAsync(restRequest).ConfigureAwait(false);
 			apiLogEntry.LogResponse(response, "json");
@@ -448,7 +448,7 @@ namespace RenvaTia.Shipping.DalvaVel
 		/// </summary>
 		private async Task<string> GetApiKey()
 		{
-			var request = new Selteza.Shared.Net.HttpJsonVariableRequestSubmitter();
+			var request = new Selteza.Shared.Net.HttpRequest2();
 			request.Headers.Add(ShippingStrings.Resolve2("", 14));
 			WebHeaderCollection headers = request.Headers;
 
@@ -459,7 +459,8 @@ namespace RenvaTia.Shipping.DalvaVel
 			request.Uri = new Uri(ShippingStrings.Resolve2("", 14));
 
 			ApiLogEntry apiLogEntry = new ApiLogEntry(ApiLogSource.DalvaVel, ShippingStrings.Resolve2("", 14));
-			string content = request.ProcessRequest(apiLogEntry, typeof(DalvaVelException)).ReadResult();
+			apiLogEntry.LogRequest(request);
+			string content = request.GetResponse().ReadResult();
 
 			return JObject.Parse(content)[ShippingStrings.Resolve2("", 14)][ShippingStrings.Resolve2("", 14)].ToString();
 		}
@@ -468,7 +469,7 @@ namespace RenvaTia.Shipping.DalvaVel
 		/// Get the DalvaVel User URL
 		/// </summary>
 		private string WebClientRequestUrl =>
-			new Uri(apiEnvironment.GetSelected().WebClientUrl).AppendPath(ShippingStrings.Resolve2("", 11)).ToString();
+			new Uri(apiEnvironment.Get().WarehouseUrl).AppendPath(ShippingStrings.Resolve2("", 11)).ToString();
 
 		/// <summary>
 		/// Get the error message for the given exception

@@ -3,6 +3,7 @@ using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.ComponentRegistration.Ordering;
 using Selteza.Shared.Security;
 using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.ExecutionMode;
 using RenvaTia.Core.Shipping.DalvaVel;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Settings;
@@ -12,8 +13,8 @@ namespace RenvaTia.Shipping.DalvaVel
     /// <summary>
     /// DalvaVel API key provider
     /// </summary>
-    [ComponentOrder(typeof(IApplicationComponent), int.MaxValue), ComponentRegistration(RegistrationScope.Self, SingleInstance = true)]
-    public class DalvaVelApiKeyProvider : DalvaVelComponentBase, IApplicationComponent
+    [ComponentOrder(typeof(ApplicationComponent), int.MaxValue), ComponentRegistration(RegistrationScope.Self, SingleInstance = true)]
+    public class DalvaVelApiKeyProvider : DalvaVelComponentBase, ApplicationComponent
     {
         private readonly ShippingSettingsManager2 shippingSettings;
         private readonly IDalvaVelKeyProvider dalvaVelKeys;
@@ -22,7 +23,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Contructor
         /// </summary>
-        public DalvaVelApiKeyProvider(ShippingSettingsManager2 shippingSettings, EncryptorFactory encryptorFactory, IDalvaVelKeyProvider dalvaVelKeys)
+        public DalvaVelApiKeyProvider(ShippingSettingsManager2 shippingSettings, ICipherFactory encryptorFactory, IDalvaVelKeyProvider dalvaVelKeys)
         {
             this.shippingSettings = shippingSettings;
             this.dalvaVelKeys = dalvaVelKeys;
@@ -66,7 +67,7 @@ namespace RenvaTia.Shipping.DalvaVel
         /// <summary>
         /// Clear the current API key
         /// </summary>
-        public void ClearApiKey()
+        public void HandleMode(ExecutionModeEvent mode)
         {
             Value = null;
         }

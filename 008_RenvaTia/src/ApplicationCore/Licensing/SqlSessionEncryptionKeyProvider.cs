@@ -11,7 +11,7 @@ namespace RenvaTia.ApplicationCore.Licensing
     /// <summary>
     /// Gets the distabase ID (used for license activation) from the SQL Server
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Self, SingleInstance = true)]
+    [ComponentRegistration(ComponentLifetime.Self, SingleInstance = true, Service = typeof(DatabaseIdentity))]
     public class LicenseInfo : DatabaseIdentity, ApplicationComponent
     {
         Guid databaseID = Guid.Empty;
