@@ -154,7 +154,7 @@ namespace Selteza.Shared.Win32
         public static long GetMemorySize()
         {
             MemoryStatusEx status = new MemoryStatusEx();
-            return GlobalMemoryStatusEx(status) ? (long) status.ullTotalPhys : 0;
+            return Environment.OSVersion.Platform == PlatformID.Win32NT && GlobalMemoryStatusEx(status) ? (long) status.ullTotalPhys : 0;
         }
 
         /// <summary>
