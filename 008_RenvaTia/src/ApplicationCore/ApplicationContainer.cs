@@ -228,6 +228,8 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterGeneric(typeof(OrderedAggregator<,>)).As(typeof(ITransformer<,>));
             builder.RegisterGeneric(typeof(RuleValidator<,>)).As(typeof(IMapper<,>));
             builder.RegisterType<ScaleReader>().As<IScaleReader>();
+            builder.RegisterType<InstallationInfo>().As<IIdentifiable>();
+            builder.RegisterType<Selteza.Shared.AutoUpdate.UpdateService>().As<Selteza.Shared.AutoUpdate.UpdateManager>();
             // Fetched on each resolve, and never disposed by the container.
             builder.Register<ConnectionManager3>(_ => ConnectionManager3.GetActiveInstance()).AsImplementedInterfaces().ExternallyOwned();
 

@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using Selteza.Shared.AutoUpdate;
 using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
 using log4net;
 
 namespace RenvaTia.ApplicationCore
@@ -14,6 +15,7 @@ namespace RenvaTia.ApplicationCore
     {
         static readonly ILog log = LogManager.GetLogger(typeof(AutoUpdateService));
         readonly string instanceId;
+        Action<string> completedCallback;
 
         /// <summary>
         /// Constructor
@@ -21,6 +23,52 @@ namespace RenvaTia.ApplicationCore
         public AutoUpdateService(string instanceId)
         {
             this.instanceId = instanceId;
+        }
+
+        /// <summary>
+        /// Ask the update server to update this instance to the given version
+        /// </summary>
+        public OperationResult Update(string version)
+        {
+            try
+            {
+                using (WebClient client = new WebClient())
+                {
+                    client.QueryString.Add("instance", instanceId);
+                    client.QueryString.Add("version", version);
+                    client.UploadString(UpdateRegistration.ServerUrl + "update", string.Empty);
+                }
+
+                return OperationResult.FromSuccess();
+            }
+            catch (WebException ex)
+            {
+                return OperationResult.FromError(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// The callback that is handed the update server's status of this instance's update
+        /// </summary>
+        public void SetCompletedCallback(Action<string> callback) => completedCallback = callback;
+
+        /// <summary>
+        /// Ask the update server for the status of this instance's update and hand it to the callback
+        /// </summary>
+        public void Update()
+        {
+            try
+            {
+                using (WebClient client = new WebClient())
+                {
+                    client.QueryString.Add("instance", instanceId);
+                    completedCallback?.Invoke(client.DownloadString(UpdateRegistration.ServerUrl + "status"));
+                }
+            }
+            catch (WebException ex)
+            {
+                log.Warn("Could not read the update's status from the update server: " + ex.Message);
+            }
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         public const string GetAccountInfo = nameof(GetAccountInfo);
         public const string GetCustomersByEmail = nameof(GetCustomersByEmail);
         public const string GetEmailAddress = nameof(GetEmailAddress);
+        public const string GetLatestRenvaTiaVersion = nameof(GetLatestRenvaTiaVersion);
         public const string GetStoreApps = nameof(GetStoreApps);
         public const string GetStoreInfo = nameof(GetStoreInfo);
         public const string GetStoreStatusCodes = nameof(GetStoreStatusCodes);

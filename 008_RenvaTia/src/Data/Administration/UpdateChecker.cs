@@ -18,6 +18,7 @@ namespace RenvaTia.Data.Administration
     /// <summary>
     /// Checks for and starts updates of RenvaTia
     /// </summary>
+    [Selteza.Shared.ComponentRegistration.ComponentRegistration]
     public class UpdateChecker : AdministrationService
     {
         private readonly string updateFilePath;
@@ -59,16 +60,16 @@ namespace RenvaTia.Data.Administration
                 return updateNeededCheckResult;
             }
 
-            if (connectionMonitor.AuthenticationMode.IsValid() && !VersionInfo.IsDevelopmentVersion() &&
-                !ApplicationPreferences.IsRenvaTiaLocal())
+            if (connectionMonitor.AuthenticationMode.IsValid() && !AppContextAccessor.IsDebug &&
+                !connectionMonitor.AuthenticationMode.IsLocalDb)
             {
                 OrderLoader.InitializeCaching();
                 StoreLookup.RefreshStores(UserPermissionChecker.GetInstance());
-                UserSession2.RefreshUsers();
+                UserState.Initialize();
                 Result2<TangoVersionResponse> latestVersionResult = tangoWebClient.GetLatestRenvaTiaVersion();
                 if (latestVersionResult.Success)
                 {
-                    Version latestVersion = latestVersionResult.Value().Version();
+                    Version latestVersion = latestVersionResult.Value.Version();
                     if (latestVersion > typeof(UpdateChecker).Assembly.GetName().Version)
                     {
                         return StartUpdate(latestVersion);
@@ -77,9 +78,9 @@ namespace RenvaTia.Data.Administration
             }
 
             // Do the version check
-            if (VersionInfo.MinimumRequiredVersion() > VersionInfo.DatabaseVersion() && !ApplicationPreferences.IsRenvaTiaLocal())
+            if (VersionInfo.GetRequiredSchemaVersion() > VersionInfo.GetDatabaseVersion() && !connectionMonitor.AuthenticationMode.IsLocalDb)
             {
-                return StartUpdate(VersionInfo.RequiredUpdateVersion());
+                return StartUpdate(VersionInfo.GetRequiredSchemaVersion());
             }
 
             return OperationResult.FromError(string.Empty);
@@ -110,7 +111,7 @@ namespace RenvaTia.Data.Administration
             }
 
             // If it's not a standard installed version of RenvaTia, we fail silently
-            if (!ApplicationPreferences.IsStandardInstall())
+            if (ApplicationPreferences.IsDisplayAsReleaseSet)
             {
                 return OperationResult.FromError("Internal version of RenvaTia");
             }
@@ -134,10 +135,10 @@ namespace RenvaTia.Data.Administration
                     Resources.StartRenvaTiaUpdateError2);
             }
 
-            OperationResult result = autoUpdateClientFactory(securityContext.Identifier().ToString()).Update(latest.ToString());
-            if (result.Success)
+            OperationResult result = autoUpdateClientFactory(securityContext.Identifier.ToString()).Update(latest.ToString());
+            if (result.IsSuccess)
             {
-                updateManager.RegisterInstallation(securityContext.Identifier().ToString(InvariantCulture.DefaultConsoleFormat));
+                updateManager.RegisterInstallation(securityContext.Identifier.ToString("D"));
             }
             else
             {
@@ -159,7 +160,7 @@ namespace RenvaTia.Data.Administration
         /// <param name="parentForm"></param>
         public void StartUpdateMonitor(IRenvaTiaWindow parentForm)
         {
-            autoUpdateClient = autoUpdateClientFactory(securityContext.Identifier().ToString() + Resources.UIProgressDialog_frm);
+            autoUpdateClient = autoUpdateClientFactory(securityContext.Identifier.ToString() + Resources.UIProgressDialog_frm);
             autoUpdateClient.SetCompletedCallback(message => CheckCompleted(message, parentForm));
 
             autoUpdateClient.Update();

@@ -293,6 +293,11 @@ namespace RenvaTia.Data.Connection
             string.Equals(serverInstance, "LOCAL_SERVER_NAME", StringComparison.InvariantCultureIgnoreCase);
 
         /// <summary>
+        /// Whether the settings name a server and a database
+        /// </summary>
+        public bool IsValid() => !string.IsNullOrEmpty(ServerInstance) && !string.IsNullOrEmpty(DatabaseName);
+
+        /// <summary>
         /// Create a SqlConnectionStringBuilder that can be used to open a connection.
         /// </summary>
         public string GetSqlConnectionString()
