@@ -885,7 +885,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			string type;
 			if (t == typeof(string)) type = f.MaxLength > 0 && f.MaxLength < 10485760 ? "varchar(" + f.MaxLength + ")" : "text";
 			else if (t == typeof(long)) type = "bigint";
-			else if (t == typeof(int) || t == typeof(uint)) type = "integer";
+			else if (t == typeof(int) || t == typeof(uint) || t == typeof(ushort)) type = "integer";
 			else if (t == typeof(short) || t == typeof(byte) || t == typeof(sbyte)) type = "smallint";
 			else if (t == typeof(bool)) type = "boolean";
 			else if (t == typeof(decimal)) type = f.Precision > 0 ? "numeric(" + f.Precision + "," + f.Scale + ")" : "numeric";

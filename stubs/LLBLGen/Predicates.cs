@@ -46,6 +46,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			string name = "@p" + Parameters.Count;
 			if (value is Enum) value = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
+			if (value is ushort u) value = (int) u;
 			Parameters.Add(new KeyValuePair<string, object>(name, value ?? DBNull.Value));
 			return name;
 		}

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Autofac;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
-using RenvaTia.ApplicationCore;
 using RenvaTia.Common.IO.KeyboardShortcuts;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
@@ -25,16 +23,18 @@ namespace RenvaTia.Shipping.Profiles
         private readonly Func<IShippingProfileEntity, IShortcutEntity, ShippingProfileApplier> createProfile;
         private readonly ConnectionManager2 sqlAdapterFactory;
         private readonly ShippingProfileManager shippingProfileManager;
+        private readonly Lazy<ShortcutTooltipProvider> shortcutManager;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public ShippingProfileService(Func<IShippingProfileEntity, IShortcutEntity, ShippingProfileApplier> createProfile,
-            ConnectionManager2 sqlAdapterFactory, ShippingProfileManager shippingProfileManager)
+            ConnectionManager2 sqlAdapterFactory, ShippingProfileManager shippingProfileManager, Lazy<ShortcutTooltipProvider> shortcutManager)
         {
             this.createProfile = createProfile;
             this.sqlAdapterFactory = sqlAdapterFactory;
             this.shippingProfileManager = shippingProfileManager;
+            this.shortcutManager = shortcutManager;
         }
 
         /// <summary>
@@ -94,11 +94,7 @@ namespace RenvaTia.Shipping.Profiles
         /// </summary>
         public OperationResult SaveShortcut(IProfileShortcut shortcut)
         {
-            OperationResult result;
-            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
-            {
-                result = shortcut.SaveToShortcut(shippingProfileManager, scope.Resolve<ShortcutTooltipProvider>());
-            }
+            OperationResult result = shortcut.SaveToShortcut(shippingProfileManager, shortcutManager.Value);
 
             if (!result.IsSuccess)
             {
@@ -109,7 +105,7 @@ namespace RenvaTia.Shipping.Profiles
             {
                 ShippingProfileManager2.SaveProfileWithAdapter(shortcut.ShippingProfileEntity, adapter);
                 shortcut.Shortcut.RelatedObjectID = shortcut.ShippingProfileEntity.ShippingProfileID;
-                adapter.SaveEntity(shortcut.Shortcut);
+                shortcutManager.Value.SaveShortcut(shortcut.Shortcut, adapter);
                 adapter.Commit();
             }
 
@@ -125,7 +121,7 @@ namespace RenvaTia.Shipping.Profiles
             {
                 if (!shortcut.Shortcut.IsNew)
                 {
-                    adapter.DeleteEntity(shortcut.Shortcut);
+                    shortcutManager.Value.DeleteShortcut(shortcut.Shortcut, adapter);
                 }
 
                 adapter.DeleteEntity(shortcut.ShippingProfileEntity);

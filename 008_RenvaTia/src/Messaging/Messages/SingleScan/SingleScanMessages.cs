@@ -7,6 +7,7 @@ using RenvaTia.Common.IO.KeyboardShortcuts;
 using RenvaTia.Common.IO.KeyboardShortcuts.Messages;
 using RenvaTia.Core.Messaging;
 using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.IO.KeyboardShortcuts;
 
 namespace RenvaTia.Messaging.Messages.SingleScan
 {
@@ -133,7 +134,7 @@ namespace RenvaTia.Messaging.Messages.SingleScan
 
             if (shortcut != null)
             {
-                messenger.Publish(new KeyboardShortcutMessage(this, shortcut, ShortcutTriggerType.Barcode, message.GetHandle()));
+                messenger.Publish(new KeyboardShortcutMessage(this, shortcut, ShortcutTriggerType.Barcode, message.GetBarcode()));
 
                 return;
             }

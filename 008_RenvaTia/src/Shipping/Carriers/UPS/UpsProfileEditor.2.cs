@@ -250,7 +250,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                profileList = new BindingList<KeyValuePair<long, string>>(scope.Resolve<ProfileManager>().GetProfiles()
+                profileList = new BindingList<KeyValuePair<long, string>>(scope.Resolve<ProfileManager>().GetAllProfiles().Select(p => p.ShippingProfileEntity)
                     .Where(p => p.ShippingProfileID != GetProfile().ShippingProfileID)
                     .Where(p => p.ShipmentType.HasValue)
                     .Where(p => p.ShipmentType == shipmentType)
