@@ -26,6 +26,7 @@ namespace RenvaTia.Tests.Jobs
         {
             public List<ShipmentEntity> Sent;
             public ScanFormBatch Saved;
+            public bool Refuses;
             public IEntity2 GetEntity() => new UspsAccountEntity();
             public IEnumerable<long> GetEntityIds() => Enumerable.Empty<long>();
             public IEnumerable<ScanFormBatch> GetItems() => Enumerable.Empty<ScanFormBatch>();
@@ -36,6 +37,7 @@ namespace RenvaTia.Tests.Jobs
             public IEnumerable<IEntity2> CreateEntities(ScanFormBatch batch, IEnumerable<ShipmentEntity> shipments)
             {
                 Sent = shipments.ToList();
+                if (Refuses) throw new ShippingException("The carrier refused the SCAN form.");
                 using (Bitmap image = new Bitmap(4, 4))
                 using (MemoryStream png = new MemoryStream())
                 {
@@ -57,10 +59,9 @@ namespace RenvaTia.Tests.Jobs
             }
         }
 
-        // Job: the checked shipments go to the source's processor, the batch is saved through the source and its forms
-        // are sent to the printer (the printing window that shows is closed here)
-        [Fact]
-        public void CheckedShipmentsMakeABatchThatIsSavedAndPrinted()
+        // Opens the window on three shipments as the scan form menu does, unchecks the second and creates the form; the windows
+        // the creation shows (the printing window, a message) are closed, and the window itself when the creation failed
+        static DialogResult Create(Source source, out int shown)
         {
             using (DataConnection2 adapter = DataConnection2.Create())
             {
@@ -73,10 +74,9 @@ namespace RenvaTia.Tests.Jobs
                 Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
             }
 
-            Source source = new Source();
             List<ShipmentEntity> shipments = new[] { "9400-1", "9400-2", "9400-3" }
                 .Select(t => new ShipmentEntity { TrackingNumber = t, ShipmentTypeCode = ShipmentTypeCode.Usps }).ToList();
-            List<string> shown = new List<string>();
+            int windows = 0;
 
             ILifetimeScope previous = ApplicationContainer.GetContainer();
             ApplicationContainer.SetContainer(new ContainerBuilder().Build());
@@ -89,12 +89,14 @@ namespace RenvaTia.Tests.Jobs
                     {
                         dlg.Controls.OfType<CheckedListBox>().Single().SetItemChecked(1, false);
                         dlg.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Create SCAN Form").PerformClick();
+                        if (dlg.DialogResult != DialogResult.OK) dlg.Close();
                     };
-                    // the printing window the creation shows is noted and closed
-                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != dlg && f.Modal).ToList().ForEach(f => { shown.Add(f.Text); f.Close(); });
+                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != dlg && f.Modal).ToList().ForEach(f => { windows++; f.Close(); });
                     timer.Start();
 
-                    Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+                    DialogResult result = dlg.ShowDialog();
+                    shown = windows;
+                    return result;
                 }
             }
             finally
@@ -102,11 +104,31 @@ namespace RenvaTia.Tests.Jobs
                 ApplicationContainer.SetContainer((IContainer) previous);
                 UserSession2.Reset();
             }
+        }
 
+        // Job: the checked shipments go to the source's processor, the batch is saved through the source and its forms
+        // are sent to the printer
+        [Fact]
+        public void CheckedShipmentsMakeABatchThatIsSavedAndPrinted()
+        {
+            Source source = new Source();
+
+            Assert.Equal(DialogResult.OK, Create(source, out int shown));
             Assert.Equal(new[] { "9400-1", "9400-3" }, source.Sent.Select(x => x.TrackingNumber));
             Assert.Equal(5, source.Saved.BatchId);
             Assert.Equal(ShipmentTypeCode.Usps, source.Saved.ShipmentType);
-            Assert.Single(shown);
+            Assert.Equal(1, shown);
+        }
+
+        // The carrier refusing the form: the error is shown, nothing is saved and the window stays open to try again
+        [Fact]
+        public void RefusedFormIsShownAndNothingSaved()
+        {
+            Source source = new Source { Refuses = true };
+
+            Assert.Equal(DialogResult.Cancel, Create(source, out int shown));
+            Assert.Null(source.Saved);
+            Assert.Equal(1, shown);
         }
     }
 }
