@@ -297,6 +297,24 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <inheritdoc />
+		public long AccountId => EntityID;
+
+		/// <inheritdoc />
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.DhlEcommerce;
+
+		/// <inheritdoc />
+		public Selteza.Shared.Business.AddressEntity Address => new Selteza.Shared.Business.AddressEntity(this, string.Empty);
+
+		/// <inheritdoc />
+		public string AccountDescription => Description;
+
+		/// <inheritdoc />
+		public string ShortAccountDescription => Description;
+
+		/// <summary>Applies the account to the specified shipment</summary>
+		public void ApplyTo(ShipmentEntity shipment) => shipment.DhlEcommerce.DhlEcommerceAccountId = AccountId;
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IDhlEcommerceAccountEntity AsReadOnly()
 		{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IDhlEcommerceAccountEntity
+    public interface IDhlEcommerceAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         string DhlEcommerceAccountID {get;}
         byte[] RowVersion {get;}

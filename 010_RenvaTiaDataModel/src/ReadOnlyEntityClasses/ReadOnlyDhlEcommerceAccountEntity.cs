@@ -11,6 +11,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		internal protected ReadOnlyDhlEcommerceAccountEntity(IDhlEcommerceAccountEntity source, IDictionary<object, object> objectMap)
 		{
 			objectMap[source] = this;
+			Address = source.Address.Clone();
 			DhlEcommerceAccountID = source.DhlEcommerceAccountID;
 			RowVersion = source.RowVersion;
 			DalvaVelCarrierId = source.DalvaVelCarrierId;
@@ -91,6 +92,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string ContactPhoneExtension { get; }
 		public string Title { get; }
 		public string HomeSite { get; }
+
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public long AccountId => EntityID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.DhlEcommerce;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => Description;
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.DhlEcommerce.DhlEcommerceAccountId = AccountId;
 
 		public IDhlEcommerceAccountEntity AsReadOnly() => this;
 		public IDhlEcommerceAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using Selteza.Shared.ComponentRegistration;
@@ -13,101 +16,111 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
     /// </summary>
     [ComponentRegistrationAttribute(RegistrationScope.SingleInstance), ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.DhlEcommerce)]
     public class DhlEcommerceAccountRepository : AccountRepositoryBase<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,
-        ShipmentProcessorBase,
-        CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,
         CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>,
         IAccountRepository<IDhlEcommerceAccountEntity>
     {
+        static readonly CachedEntityList<DhlEcommerceAccountEntity> accounts = new CachedEntityList<DhlEcommerceAccountEntity>(order: all => all.OrderBy(a => a.Description));
+
         /// <summary>
         /// Get all the Active Accounts
         /// </summary>
-        public override IEnumerable<DhlEcommerceAccountEntity> GetAllAccounts => DhlCarrierBase.GetAccounts();
+        public override IEnumerable<DhlEcommerceAccountEntity> LookupAccounts => accounts.GetAll();
 
         /// <summary>
         /// Get the default account
         /// </summary>
-        public override DhlEcommerceAccountEntity DefaultAccount => null;
+        public override DhlEcommerceAccountEntity CurrentAccount => null;
 
         /// <summary>
         /// Gets all the accounts of DhlEcommerce
         /// </summary>
-        public override IEnumerable<IDhlEcommerceAccountEntity> GetAccountInterfaces => DhlCarrierBase.GetAccountsReadOnly();
+        public override IEnumerable<IDhlEcommerceAccountEntity> AllAccounts => accounts.GetAll().Select(a => a.AsReadOnly()).ToList();
 
         /// <summary>
         /// Refresh the accounts
         /// </summary>
-        public override void RefreshAccounts()
+        public override void Reload()
         {
-            DhlCarrierBase.RefreshAccounts();
+            accounts.Invalidate();
         }
 
         /// <summary>
         /// Reset the accounts
         /// </summary>
-        public override void ResetAccounts()
+        public override void Save()
         {
-            DhlCarrierBase.ResetAccounts();
+            accounts.Invalidate();
         }
 
         /// <summary>
         /// Get the account
         /// </summary>
-        public override DhlEcommerceAccountEntity GetAccountById(long accountId) => DhlCarrierBase.GetAccount(accountId);
+        public override DhlEcommerceAccountEntity LookupAccountById(long accountId) => accounts.GetAll().FirstOrDefault(a => a.AccountId == accountId);
 
         /// <summary>
         /// Get the read only account
         /// </summary>
-        public override IDhlEcommerceAccountEntity GetAccountInterfaceById(long accountId) =>
-            DhlCarrierBase.GetAccountReadOnly(accountId);
+        public override IDhlEcommerceAccountEntity GetAccountById(long accountId) =>
+            LookupAccountById(accountId)?.AsReadOnly();
 
         /// <summary>
         /// Save the account
         /// </summary>
-        public override void SaveAccountEntity(DhlEcommerceAccountEntity account)
+        public override void AddAccount(DhlEcommerceAccountEntity account)
         {
-            DhlCarrierBase.SaveAccount(account);
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.SaveAndRefetch(account);
+            }
+
+            accounts.Invalidate();
         }
 
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void DeleteAccountEntity(DhlEcommerceAccountEntity account)
+        public override void RemoveAccount(DhlEcommerceAccountEntity account)
         {
-            DhlCarrierBase.DeleteAccount(account);
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.DeleteEntity(account);
+            }
+
+            accounts.Invalidate();
         }
 
         /// <summary>
         /// Save the account
         /// </summary>
-        public override void SaveAccount<T>(T account)
+        public override void AttachAccount<T>(T account)
         {
-            SaveAccountEntity(account as DhlEcommerceAccountEntity);
+            AddAccount(account as DhlEcommerceAccountEntity);
         }
 
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void DeleteAccount<T>(T account)
+        public override void DetachAccount<T>(T account)
         {
-            DeleteAccountEntity(account as DhlEcommerceAccountEntity);
+            RemoveAccount(account as DhlEcommerceAccountEntity);
         }
 
         /// <summary>
         /// Gets the id of the account used by the shipment
         /// </summary>
-        protected override long? GetAccountId(IShipmentEntity shipment) =>
-            shipment.DhlEcommerce.DhlEcommerceAccountID;
+        protected override long? GetAccountIdForShipment(IShipmentEntity shipment) =>
+            shipment.DhlEcommerce.DhlEcommerceAccountId;
     }
 
     /// <summary>
     /// Best rate broker for DHL eCommerce
     /// </summary>
-    public class DhlEcommerceBestRateBroker : BestRateAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>
+    public class DhlEcommerceBestRateBroker : BestRateProviderBase2<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>
     {
         /// <summary>
         /// Constructor
         /// </summary>
-        public DhlEcommerceBestRateBroker(CarrierShipmentType brokerFactory, CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity> carrierAccountRepository, IInsuranceAccountRepository insuranceAccountRepository)
+        public DhlEcommerceBestRateBroker(ShipmentType2 brokerFactory, CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity> carrierAccountRepository, IBestRateStrategy insuranceAccountRepository)
             : base(brokerFactory, carrierAccountRepository, "", insuranceAccountRepository)
         {
         }
@@ -121,7 +134,7 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
         /// <summary>
         /// Creates the carrier specific part of the shipment
         /// </summary>
-        protected override void InitializeCarrierShipment(ShipmentEntity shipment)
+        protected override void PrepareShipment(ShipmentEntity shipment)
         {
             shipment.DhlEcommerce = new DhlEcommerceShipmentEntity();
         }
@@ -129,9 +142,9 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
         /// <summary>
         /// Applies the post account specific shipment settings.
         /// </summary>
-        protected override void CopyBestRateToShipment(ShipmentEntity shipment, ShipmentEntity bestRateShipment, DhlEcommerceAccountEntity account)
+        protected override void CopyShipmentFields(ShipmentEntity shipment, ShipmentEntity bestRateShipment, DhlEcommerceAccountEntity account)
         {
-            base.CopyBestRateToShipment(shipment, bestRateShipment, account);
+            base.CopyShipmentFields(shipment, bestRateShipment, account);
 
             shipment.DhlEcommerce.DimsHeight = bestRateShipment.BestRate.DimsHeight;
             shipment.DhlEcommerce.DimsLength = bestRateShipment.BestRate.DimsLength;
@@ -150,20 +163,20 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
         /// <summary>
         /// Determines if the account is supported
         /// </summary>
-        protected override bool IsAccountSupported(object service) => false;
+        protected override bool IsTagSupported(object service) => false;
 
         /// <summary>
         /// Sets the service type on the shipment
         /// </summary>
-        protected override void SetServiceType(ShipmentEntity shipment, object service)
+        protected override void ApplyRateTag(ShipmentEntity shipment, object service)
         {
-            shipment.DhlEcommerce.Service = ParseServiceType(service);
+            shipment.DhlEcommerce.Service = ConvertToInt(service);
         }
 
         /// <summary>
         /// Converts the service to its numeric value
         /// </summary>
-        protected override int ParseServiceType(object service) =>
+        protected override int ConvertToInt(object service) =>
             (int)((string)service).ToEnum<DhlEcommerceServiceType>();
 
         /// <summary>
