@@ -74,4 +74,70 @@ namespace RenvaTia.Shipping.DalvaVel.DTOs
     public class AccountManagementDTO : BaseDalvaVelResponse
     {
     }
+
+    /// <summary>
+    /// The Amazon Shipping settings of an account connected to DalvaVel
+    /// </summary>
+    public class AmazonShippingUsAccountSettingsDTO
+    {
+        public AmazonShippingUsAccountSettingsDTO(string fulfillmentProviderType, bool? isMarketplaceApprovalRequired, string email,
+            string merchantId, string authToken)
+        {
+            FulfillmentProviderType = fulfillmentProviderType;
+            IsMarketplaceApprovalRequired = isMarketplaceApprovalRequired;
+            Email = email;
+            MerchantId = merchantId;
+            AuthToken = authToken;
+        }
+
+        public string FulfillmentProviderType { get; set; }
+
+        public bool? IsMarketplaceApprovalRequired { get; set; }
+
+        public string Email { get; set; }
+
+        public string MerchantId { get; set; }
+
+        public string AuthToken { get; set; }
+    }
+
+    /// <summary>
+    /// An Amazon Shipping account connected to DalvaVel
+    /// </summary>
+    public class AmazonShippingUsAccountInformationRequest
+    {
+        public AmazonShippingUsAccountInformationRequest(string nickname, string authCode, string merchantSellerId,
+            string mwsAuthToken, string email)
+        {
+            Nickname = nickname;
+            AuthCode = authCode;
+            MerchantSellerId = merchantSellerId;
+            MwsAuthToken = mwsAuthToken;
+            Email = email;
+        }
+
+        public string Nickname { get; set; }
+
+        public string AuthCode { get; set; }
+
+        public string MerchantSellerId { get; set; }
+
+        public string MwsAuthToken { get; set; }
+
+        public string Email { get; set; }
+    }
+
+    /// <summary>
+    /// The carriers a request to DalvaVel's accounts names
+    /// </summary>
+    public class RatingContext<T>
+    {
+        public RatingContext(T carrierIds)
+        {
+            CarrierIds = carrierIds;
+        }
+
+        [JsonProperty("carrier_ids")]
+        public T CarrierIds { get; }
+    }
 }
