@@ -12,7 +12,7 @@ namespace Selteza.Shared.ComponentRegistration
     /// <summary>
     /// How a component registers, as its callers name it. Self* registers the class itself; *Service(s) and
     /// *Interfaces register the services; SingleInstance, Singleton, AppScope, Application and UniqueInstance
-    /// share one instance; LifetimeScope ones one per scope; the rest register the implemented interfaces.
+    /// share one instance; LifetimeScope ones one per scope; the rest register the class and its implemented interfaces.
     /// </summary>
     public enum ComponentLifetime { Self, SingleInstance, InstancePerDependency, Singleton, InstancePerLifetimeScope, Transient, ExternallyOwned, SelfAndServices, LifetimeScope, AppScope, UniqueInstance, UniqueImplementation, SpecificService, Required, PerDependency, ManualOverride, ImplementedInterfaces, Explicit, Default, AutofacStartable }
 
@@ -75,7 +75,7 @@ namespace Selteza.Shared.ComponentRegistration
             bool self = modes.Any(x => x.StartsWith("Self"));
             bool interfaces = modes.Any(x => x.EndsWith("Interfaces") || x == "SelfAndServices");
 
-            if (self)
+            if (self || !interfaces)
             {
                 registration.AsSelf();
             }

@@ -258,6 +258,7 @@ namespace RenvaTia.ApplicationCore
 
             builder.RegisterType<TokenProcessor>().As<ITokenReplacer>().SingleInstance();
             builder.RegisterType<HttpClientService>().As<HttpRequestClient>();
+            builder.RegisterType<Logging.ApiLogEntry>().AsSelf();
 
             builder.RegisterType<RestRequest>().As<IRestRequest>();
             builder.RegisterType<RestSharpClient>().As<IRestRequestFactory>().As<IRestClientFactory>();
