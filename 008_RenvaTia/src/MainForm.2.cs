@@ -273,6 +273,7 @@ namespace RenvaTia
                 orderLookupState?.Dispose();
                 orderLookupState = null;
 
+                EndRunnables();
                 UserSession2.Logoff(promptForConnectionChanges);
             }
 
@@ -474,6 +475,7 @@ namespace RenvaTia
             ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(new WaitCallback(InitializeAfterLoad), "InitializeAfterLoad"));
 
             RunBackgroundTasksAsync();
+            BeginRunnables();
             CheckWarehouseLicense();
             LoadWarehouseConfiguration();
             RunCarrierServices();

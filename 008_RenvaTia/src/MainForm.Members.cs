@@ -37,6 +37,9 @@ namespace RenvaTia
         // Closes and recolours the panels hosted in the dock windows
         private DockPanelManager dockPanelManager;
 
+        // The components begun at logon and ended at logoff
+        private IRunnable[] runnables = new IRunnable[0];
+
         // The ribbon's search box and filter chooser of each filter target, handed to the filter coordinator
         private TextBox ribbonOrdersSearchControl;
         private FilterDropDown ribbonOrderFilterTreeControl;
@@ -89,6 +92,34 @@ namespace RenvaTia
                 }
             }).ContinueWith(t => log.Error(t.Exception.Message, t.Exception), TaskContinuationOptions.OnlyOnFaulted);
         }
+
+        /// <summary>
+        /// After logon: begin the components that run while the user is logged on (IRunnable; one that can't be created is logged)
+        /// </summary>
+        private void BeginRunnables()
+        {
+            System.Collections.Generic.List<IRunnable> begun = new System.Collections.Generic.List<IRunnable>();
+
+            foreach (Lazy<IRunnable> runnable in ApplicationContainer.GetContainer().Resolve<System.Collections.Generic.IEnumerable<Lazy<IRunnable>>>())
+            {
+                try
+                {
+                    runnable.Value.Begin();
+                    begun.Add(runnable.Value);
+                }
+                catch (Autofac.Core.DependencyResolutionException ex)
+                {
+                    log.Error(ex.Message, ex);
+                }
+            }
+
+            runnables = begun.ToArray();
+        }
+
+        /// <summary>
+        /// At logoff: end the components begun at logon
+        /// </summary>
+        private void EndRunnables() => Array.ForEach(runnables, x => x.End());
 
         /// <summary>
         /// After logon: load the dashboard content for the user who logged on

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Selteza.Shared.Business;
+using Selteza.Shared.ComponentRegistration;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.AddressValidation.Enums;
 using RenvaTia.Data.Model.EntityClasses;
@@ -12,7 +13,8 @@ namespace RenvaTia.AddressValidation
     /// <summary>
     /// Validates the address of an entity through the validation service (AddressValidationRunner's background validation)
     /// </summary>
-    public class AddressValidator
+    [ComponentRegistration]
+    public class AddressValidator : IAddressValidationWorkflow
     {
         private readonly IAddressValidationClient client;
 
@@ -28,9 +30,15 @@ namespace RenvaTia.AddressValidation
         /// Validate the entity's address of the given prefix: its validation fields take the service's verdict (and the
         /// exact match replaces the address when it may be adjusted); the address as it was and the service's addresses go to addressValidated
         /// </summary>
-        public async Task ValidateEntityAsync(IEntity2 entity, StoreEntity store, string prefix, bool canAdjustAddress, Action<ValidatedAddressEntity, IEnumerable<ValidatedAddressEntity>> addressValidated)
+        public Task ValidateEntityAsync(IEntity2 entity, StoreEntity store, string prefix, bool canAdjustAddress, Action<ValidatedAddressEntity, IEnumerable<ValidatedAddressEntity>> addressValidated) =>
+            ValidateAddressesAsync(new AddressEntity(entity, prefix), store, canAdjustAddress, addressValidated);
+
+        /// <summary>
+        /// Validate the address as ValidateEntityAsync does an entity's (its prefix the address's field prefix)
+        /// </summary>
+        public async Task ValidateAddressesAsync(AddressEntity address, StoreEntity store, bool canAdjustAddress, Action<ValidatedAddressEntity, IEnumerable<ValidatedAddressEntity>> addressValidated)
         {
-            AddressEntity address = new AddressEntity(entity, prefix);
+            string prefix = address.GetFieldPrefix();
 
             ValidatedAddressEntity original = CreateValidatedAddress(prefix, true, address.Street1, address.Street2, address.Street3, address.City, address.StateProvCode, address.PostalCode, address.CountryCode);
             original.ResidentialStatus = address.ResidentialStatus;
@@ -65,6 +73,32 @@ namespace RenvaTia.AddressValidation
 
             addressValidated(original, suggestions);
         }
+
+        /// <summary>
+        /// Validate the address and hand back the address as it was with the service's addresses
+        /// </summary>
+        public async Task<AddressValidationResult2> GetValidationResultAsync(AddressEntity person, StoreEntity store, bool applyProfiles)
+        {
+            AddressValidationResult2 result = AddressValidationResult2.GetEmptyResult();
+            await ValidateAddressesAsync(person, store, applyProfiles, (original, suggestions) => result = new AddressValidationResult2(original, suggestions)).ConfigureAwait(false);
+            return result;
+        }
+
+        /// <summary>
+        /// An address in the given state can be validated
+        /// </summary>
+        public bool CanValidate(AddressCheckState validationDisplaySetting) => AddressValidationRules.IsValidationApplicable(validationDisplaySetting);
+
+        /// <summary>
+        /// An address in the given state was changed by validation
+        /// </summary>
+        public bool IsAddressChanged(AddressCheckState validationDisplaySetting) =>
+            validationDisplaySetting == AddressCheckState.Fixed || validationDisplaySetting == AddressCheckState.SuggestionSelected;
+
+        /// <summary>
+        /// An address in the given state has not been checked yet
+        /// </summary>
+        public bool RequiresValidation(AddressCheckState validationDisplaySetting) => validationDisplaySetting == AddressCheckState.NotChecked;
 
         /// <summary>
         /// The check state the address gets from the service's answer

@@ -1,3 +1,4 @@
+using Selteza.Shared.ComponentRegistration;
 using RenvaTia.ApplicationCore;
 
 namespace RenvaTia.OrderLookup
@@ -6,6 +7,7 @@ namespace RenvaTia.OrderLookup
     /// A container module that registers the components of the order lookup mode; MainForm installs every such
     /// module into the order lookup's own lifetime scope
     /// </summary>
+    [ComponentRegistrarF]
     public interface OrderLookupScope : IContainerModule
     {
     }

@@ -14,7 +14,7 @@ namespace RenvaTia.Common.IO.KeyboardShortcuts
     /// <summary>
     /// Tracks key presses and publishes a message when a keyboard shortcut is pressed
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.SingleInstance)]
+    [ComponentRegistration(ComponentLifetime.SingleInstance, RegisterAs = ComponentLifetime.Self)]
     public class KeyboardShortcutFilter : IMessageFilter
     {
         private readonly MessageBus messageBus;
