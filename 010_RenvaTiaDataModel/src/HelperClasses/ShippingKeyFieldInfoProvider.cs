@@ -18,7 +18,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 				DhlEcommerceShipmentFieldIndex.ShipmentID, AmazonSFPShipmentFieldIndex.ShipmentID, AmazonSWAShipmentFieldIndex.ShipmentID,
 				UspsShipmentFieldIndex.ShipmentID, EndiciaShipmentFieldIndex.ShipmentID })
 			{
-				if (GetFieldInfo(key).DataType != typeof(object)) continue;
+				if (GetFieldInfo(key).IsPrimaryKey) continue;
 				AddFieldIndexEnumForElementName(key.GetType(), null);
 				AddElementFieldInfo(null, key.ToString(), typeof(long), true, true, false, false, 0, 0, 0, 19);
 			}
