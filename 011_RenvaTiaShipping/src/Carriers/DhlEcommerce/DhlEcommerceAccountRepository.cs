@@ -149,15 +149,15 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
             shipment.DhlEcommerce.DimsHeight = bestRateShipment.BestRate.DimsHeight;
             shipment.DhlEcommerce.DimsLength = bestRateShipment.BestRate.DimsLength;
             shipment.DhlEcommerce.DimsWidth = bestRateShipment.BestRate.DimsWidth;
-            shipment.DhlEcommerce.DimsProfileID = bestRateShipment.BestRate.DimsProfileID;
+            shipment.DhlEcommerce.DimsProfileId = bestRateShipment.BestRate.DimsProfileID;
             shipment.DhlEcommerce.DimsWeight = bestRateShipment.BestRate.DimsWeight;
             shipment.DhlEcommerce.DimsAddWeight = bestRateShipment.BestRate.DimsAddWeight;
             shipment.DhlEcommerce.PackagingType = 3;
             shipment.DhlEcommerce.InsuranceValue = bestRateShipment.BestRate.InsuranceValue;
             shipment.Insurance = bestRateShipment.BestRate.Insurance;
 
-            DefaultProfileFactory().ApplyDefaultProfile(shipment);
-            shipment.DhlEcommerce.DhlEcommerceAccountID = account.DhlEcommerceAccountID;
+            GetShipmentAdapter().UpdateDynamicShipmentData(shipment);
+            account.ApplyTo(shipment);
         }
 
         /// <summary>
