@@ -59,21 +59,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The AccountKey property of the entity ChannelAdvisorStore.</summary>
-		public virtual long AccountKey
+		public virtual string AccountKey
 		{
-			get { return (long)GetValue((int)ChannelAdvisorStoreFieldIndex.AccountKey, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.AccountKey, value); }
+			get { return (string)GetValue((int)ChannelAdvisorStoreFieldIndex.AccountKey, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.AccountKey, value); }
 		}
 
 		/// <summary>The ProfileID property of the entity ChannelAdvisorStore.</summary>
-		public virtual string ProfileID
+		public virtual int ProfileID
 		{
-			get { return (string)GetValue((int)ChannelAdvisorStoreFieldIndex.ProfileID, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.ProfileID, value); }
+			get { return (int)GetValue((int)ChannelAdvisorStoreFieldIndex.ProfileID, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.ProfileID, value); }
 		}
 
 		/// <summary>The AttributesToDownload property of the entity ChannelAdvisorStore.</summary>
-		public virtual int AttributesToDownload
+		public virtual string AttributesToDownload
 		{
-			get { return (int)GetValue((int)ChannelAdvisorStoreFieldIndex.AttributesToDownload, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.AttributesToDownload, value); }
+			get { return (string)GetValue((int)ChannelAdvisorStoreFieldIndex.AttributesToDownload, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.AttributesToDownload, value); }
 		}
 
 		/// <summary>The ConsolidatorAsUsps property of the entity ChannelAdvisorStore.</summary>
@@ -83,9 +83,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The AmazonMerchantID property of the entity ChannelAdvisorStore.</summary>
-		public virtual bool AmazonMerchantID
+		public virtual string AmazonMerchantID
 		{
-			get { return (bool)GetValue((int)ChannelAdvisorStoreFieldIndex.AmazonMerchantID, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.AmazonMerchantID, value); }
+			get { return (string)GetValue((int)ChannelAdvisorStoreFieldIndex.AmazonMerchantID, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.AmazonMerchantID, value); }
 		}
 
 		/// <summary>The AmazonAuthToken property of the entity ChannelAdvisorStore.</summary>
@@ -107,9 +107,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DownloadDaysBack property of the entity ChannelAdvisorStore.</summary>
-		public virtual string DownloadDaysBack
+		public virtual byte DownloadDaysBack
 		{
-			get { return (string)GetValue((int)ChannelAdvisorStoreFieldIndex.DownloadDaysBack, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.DownloadDaysBack, value); }
+			get { return (byte)GetValue((int)ChannelAdvisorStoreFieldIndex.DownloadDaysBack, true); } set { SetValue((int)ChannelAdvisorStoreFieldIndex.DownloadDaysBack, value); }
 		}
 
 		/// <summary>The ExcludeFBA property of the entity ChannelAdvisorStore.</summary>

@@ -5,15 +5,15 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IChannelAdvisorStoreEntity : IStoreEntity
     {
-        long AccountKey {get;}
-        string ProfileID {get;}
-        int AttributesToDownload {get;}
+        string AccountKey {get;}
+        int ProfileID {get;}
+        string AttributesToDownload {get;}
         bool ConsolidatorAsUsps {get;}
-        bool AmazonMerchantID {get;}
+        string AmazonMerchantID {get;}
         string AmazonAuthToken {get;}
         string AmazonApiRegion {get;}
         string RefreshToken {get;}
-        string DownloadDaysBack {get;}
+        byte DownloadDaysBack {get;}
         bool ExcludeFBA {get;}
 
         new IChannelAdvisorStoreEntity AsReadOnly();

@@ -23,15 +23,15 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			ExcludeFBA = source.ExcludeFBA;
 		}
 
-		public long AccountKey { get; }
-		public string ProfileID { get; }
-		public int AttributesToDownload { get; }
+		public string AccountKey { get; }
+		public int ProfileID { get; }
+		public string AttributesToDownload { get; }
 		public bool ConsolidatorAsUsps { get; }
-		public bool AmazonMerchantID { get; }
+		public string AmazonMerchantID { get; }
 		public string AmazonAuthToken { get; }
 		public string AmazonApiRegion { get; }
 		public string RefreshToken { get; }
-		public string DownloadDaysBack { get; }
+		public byte DownloadDaysBack { get; }
 		public bool ExcludeFBA { get; }
 
 		public new IChannelAdvisorStoreEntity AsReadOnly() => this;
