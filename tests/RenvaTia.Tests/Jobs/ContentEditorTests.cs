@@ -53,6 +53,10 @@ namespace RenvaTia.Tests.Jobs
                 finally
                 {
                     UserSession2.Reset();
+
+                    // The window's controls are finalized here, on this idle thread, not later beside another test (Mono's X11 driver)
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
                 }
             }
 
