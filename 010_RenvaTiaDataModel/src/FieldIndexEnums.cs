@@ -1617,23 +1617,7 @@ namespace RenvaTia.Data.Model
 		CreatedDate = 20,
 		Street2 = 21,
 		Street3 = 22,
-		EntityID = 23,
-		CarrierAccountID = 24,
-		ApiUserID = 25,
-		Addressline3 = 26,
-		ContactName = 27,
-		Postal = 28,
-		ApiUserPassword = 29,
-		CompanyName = 30,
-		Website = 31,
-		Street = 32,
-		Suite = 33,
-		First = 34,
-		State = 35,
-		ContactPhoneExtension = 36,
-		Title = 37,
-		HomeSite = 38,
-		AmountOfFields = 39
+		AmountOfFields = 23
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DhlEcommerceProfile.</summary>

@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public DhlEcommerceAccountEntity() : base("DhlEcommerceAccountEntity") { InitClassEmpty(null, null); }
 		public DhlEcommerceAccountEntity(IEntityFields2 fields) : base("DhlEcommerceAccountEntity") { InitClassEmpty(null, fields); }
 		public DhlEcommerceAccountEntity(IValidator validator) : base("DhlEcommerceAccountEntity") { InitClassEmpty(validator, null); }
-		public DhlEcommerceAccountEntity(long entityID) : this(entityID, null) { }
-		public DhlEcommerceAccountEntity(long entityID, IValidator validator) : base("DhlEcommerceAccountEntity") { InitClassEmpty(validator, null); this.EntityID = entityID; }
+		public DhlEcommerceAccountEntity(long dhlEcommerceAccountID) : this(dhlEcommerceAccountID, null) { }
+		public DhlEcommerceAccountEntity(long dhlEcommerceAccountID, IValidator validator) : base("DhlEcommerceAccountEntity") { InitClassEmpty(validator, null); this.DhlEcommerceAccountID = dhlEcommerceAccountID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected DhlEcommerceAccountEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,9 +63,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DhlEcommerceAccountID property of the entity DhlEcommerceAccount.</summary>
-		public virtual string DhlEcommerceAccountID
+		public virtual long DhlEcommerceAccountID
 		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.DhlEcommerceAccountID, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.DhlEcommerceAccountID, value); }
+			get { return (long)GetValue((int)DhlEcommerceAccountFieldIndex.DhlEcommerceAccountID, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.DhlEcommerceAccountID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity DhlEcommerceAccount.</summary>
@@ -200,105 +200,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.Street3, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.Street3, value); }
 		}
 
-		/// <summary>The EntityID property of the entity DhlEcommerceAccount.</summary>
-		public virtual long EntityID
-		{
-			get { return (long)GetValue((int)DhlEcommerceAccountFieldIndex.EntityID, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.EntityID, value); }
-		}
-
-		/// <summary>The CarrierAccountID property of the entity DhlEcommerceAccount.</summary>
-		public virtual byte[] CarrierAccountID
-		{
-			get { return (byte[])GetValue((int)DhlEcommerceAccountFieldIndex.CarrierAccountID, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.CarrierAccountID, value); }
-		}
-
-		/// <summary>The ApiUserID property of the entity DhlEcommerceAccount.</summary>
-		public virtual string ApiUserID
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.ApiUserID, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.ApiUserID, value); }
-		}
-
-		/// <summary>The Addressline3 property of the entity DhlEcommerceAccount.</summary>
-		public virtual string Addressline3
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.Addressline3, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.Addressline3, value); }
-		}
-
-		/// <summary>The ContactName property of the entity DhlEcommerceAccount.</summary>
-		public virtual string ContactName
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.ContactName, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.ContactName, value); }
-		}
-
-		/// <summary>The Postal property of the entity DhlEcommerceAccount.</summary>
-		public virtual string Postal
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.Postal, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.Postal, value); }
-		}
-
-		/// <summary>The ApiUserPassword property of the entity DhlEcommerceAccount.</summary>
-		public virtual string ApiUserPassword
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.ApiUserPassword, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.ApiUserPassword, value); }
-		}
-
-		/// <summary>The CompanyName property of the entity DhlEcommerceAccount.</summary>
-		public virtual string CompanyName
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.CompanyName, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.CompanyName, value); }
-		}
-
-		/// <summary>The Website property of the entity DhlEcommerceAccount.</summary>
-		public virtual string Website
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.Website, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.Website, value); }
-		}
-
-		/// <summary>The Street property of the entity DhlEcommerceAccount.</summary>
-		public virtual string Street
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.Street, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.Street, value); }
-		}
-
-		/// <summary>The Suite property of the entity DhlEcommerceAccount.</summary>
-		public virtual string Suite
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.Suite, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.Suite, value); }
-		}
-
-		/// <summary>The First property of the entity DhlEcommerceAccount.</summary>
-		public virtual string First
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.First, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.First, value); }
-		}
-
-		/// <summary>The State property of the entity DhlEcommerceAccount.</summary>
-		public virtual string State
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.State, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.State, value); }
-		}
-
-		/// <summary>The ContactPhoneExtension property of the entity DhlEcommerceAccount.</summary>
-		public virtual string ContactPhoneExtension
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.ContactPhoneExtension, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.ContactPhoneExtension, value); }
-		}
-
-		/// <summary>The Title property of the entity DhlEcommerceAccount.</summary>
-		public virtual string Title
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.Title, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.Title, value); }
-		}
-
-		/// <summary>The HomeSite property of the entity DhlEcommerceAccount.</summary>
-		public virtual string HomeSite
-		{
-			get { return (string)GetValue((int)DhlEcommerceAccountFieldIndex.HomeSite, true); } set { SetValue((int)DhlEcommerceAccountFieldIndex.HomeSite, value); }
-		}
-
 
 		/// <inheritdoc />
-		public long AccountId => EntityID;
+		public long AccountId => DhlEcommerceAccountID;
 
 		/// <inheritdoc />
 		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.DhlEcommerce;

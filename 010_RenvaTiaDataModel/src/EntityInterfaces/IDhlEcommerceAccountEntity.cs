@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IDhlEcommerceAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
-        string DhlEcommerceAccountID {get;}
+        long DhlEcommerceAccountID {get;}
         byte[] RowVersion {get;}
         string DalvaVelCarrierId {get;}
         string ClientId {get;}
@@ -28,22 +28,6 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         DateTime CreatedDate {get;}
         string Street2 {get;}
         string Street3 {get;}
-        long EntityID {get;}
-        byte[] CarrierAccountID {get;}
-        string ApiUserID {get;}
-        string Addressline3 {get;}
-        string ContactName {get;}
-        string Postal {get;}
-        string ApiUserPassword {get;}
-        string CompanyName {get;}
-        string Website {get;}
-        string Street {get;}
-        string Suite {get;}
-        string First {get;}
-        string State {get;}
-        string ContactPhoneExtension {get;}
-        string Title {get;}
-        string HomeSite {get;}
 
         IDhlEcommerceAccountEntity AsReadOnly();
 

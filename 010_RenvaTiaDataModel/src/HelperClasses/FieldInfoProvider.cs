@@ -14,29 +14,29 @@ namespace RenvaTia.Data.Model.HelperClasses
 		{
 			AddFieldIndexEnumForElementName(typeof(DhlEcommerceAccountFieldIndex), "DhlEcommerceAccount");
 
-			AddElementFieldInfo("DhlEcommerceAccount", "EntityID", typeof(System.Int64), true, false, true, false,  (int)DhlEcommerceAccountFieldIndex.EntityID, 0, 0, 19);
-			AddElementFieldInfo("DhlEcommerceAccount", "CarrierAccountID", typeof(System.Byte[]), false, false, true, false,  (int)DhlEcommerceAccountFieldIndex.CarrierAccountID, 2147483647, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "ApiUserID", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.ApiUserID, 50, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "Addressline3", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Addressline3, 60, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "Description", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Description, 400, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "ContactName", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.ContactName, 20, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "Postal", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Postal, 12, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "ApiUserPassword", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.ApiUserPassword, 50, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "CompanyName", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.CompanyName, 50, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "City", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.City, 30, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "LastName", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.LastName, 30, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "DhlEcommerceAccountID", typeof(System.Int64), true, false, true, false,  (int)DhlEcommerceAccountFieldIndex.DhlEcommerceAccountID, 0, 0, 19);
+			AddElementFieldInfo("DhlEcommerceAccount", "RowVersion", typeof(System.Byte[]), false, false, true, false,  (int)DhlEcommerceAccountFieldIndex.RowVersion, 2147483647, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "DalvaVelCarrierId", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.DalvaVelCarrierId, 50, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "ClientId", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.ClientId, 60, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "ApiSecret", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.ApiSecret, 400, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "PickupNumber", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.PickupNumber, 20, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "DistributionCenter", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.DistributionCenter, 12, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "SoldTo", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.SoldTo, 50, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "Description", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Description, 50, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "FirstName", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.FirstName, 30, 0, 0);
 			AddElementFieldInfo("DhlEcommerceAccount", "MiddleName", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.MiddleName, 30, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "Website", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Website, 30, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "Street", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Street, 60, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "Suite", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Suite, 50, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "First", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.First, 50, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "State", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.State, 20, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "Phone", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Phone, 50, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "ContactPhoneExtension", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.ContactPhoneExtension, 26, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "LastName", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.LastName, 30, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "Company", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Company, 30, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "Street1", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Street1, 60, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "City", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.City, 50, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "StateProvCode", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.StateProvCode, 50, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "PostalCode", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.PostalCode, 20, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "CountryCode", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.CountryCode, 50, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "Phone", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Phone, 26, 0, 0);
 			AddElementFieldInfo("DhlEcommerceAccount", "Email", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Email, 100, 0, 0);
 			AddElementFieldInfo("DhlEcommerceAccount", "CreatedDate", typeof(System.DateTime), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.CreatedDate, 0, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "Title", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Title, 60, 0, 0);
-			AddElementFieldInfo("DhlEcommerceAccount", "HomeSite", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.HomeSite, 60, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "Street2", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Street2, 60, 0, 0);
+			AddElementFieldInfo("DhlEcommerceAccount", "Street3", typeof(System.String), false, false, false, false,  (int)DhlEcommerceAccountFieldIndex.Street3, 60, 0, 0);
 		}
 
 		/// <summary>Inits the DhlEcommerceProfile FieldInfo objects</summary>

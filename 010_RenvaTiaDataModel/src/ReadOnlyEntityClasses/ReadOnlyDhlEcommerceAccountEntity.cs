@@ -35,25 +35,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			CreatedDate = source.CreatedDate;
 			Street2 = source.Street2;
 			Street3 = source.Street3;
-			EntityID = source.EntityID;
-			CarrierAccountID = source.CarrierAccountID;
-			ApiUserID = source.ApiUserID;
-			Addressline3 = source.Addressline3;
-			ContactName = source.ContactName;
-			Postal = source.Postal;
-			ApiUserPassword = source.ApiUserPassword;
-			CompanyName = source.CompanyName;
-			Website = source.Website;
-			Street = source.Street;
-			Suite = source.Suite;
-			First = source.First;
-			State = source.State;
-			ContactPhoneExtension = source.ContactPhoneExtension;
-			Title = source.Title;
-			HomeSite = source.HomeSite;
 		}
 
-		public string DhlEcommerceAccountID { get; }
+		public long DhlEcommerceAccountID { get; }
 		public byte[] RowVersion { get; }
 		public string DalvaVelCarrierId { get; }
 		public string ClientId { get; }
@@ -76,25 +60,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public DateTime CreatedDate { get; }
 		public string Street2 { get; }
 		public string Street3 { get; }
-		public long EntityID { get; }
-		public byte[] CarrierAccountID { get; }
-		public string ApiUserID { get; }
-		public string Addressline3 { get; }
-		public string ContactName { get; }
-		public string Postal { get; }
-		public string ApiUserPassword { get; }
-		public string CompanyName { get; }
-		public string Website { get; }
-		public string Street { get; }
-		public string Suite { get; }
-		public string First { get; }
-		public string State { get; }
-		public string ContactPhoneExtension { get; }
-		public string Title { get; }
-		public string HomeSite { get; }
 
 		public Selteza.Shared.Business.AddressEntity Address { get; }
-		public long AccountId => EntityID;
+		public long AccountId => DhlEcommerceAccountID;
 		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.DhlEcommerce;
 		public string AccountDescription => Description;
 		public string ShortAccountDescription => Description;
