@@ -42,6 +42,32 @@ namespace RenvaTia.Data.Utility
         }
 
         /// <summary>
+        /// Save the entity and read the entities again when next asked for
+        /// </summary>
+        public void Save(T entity)
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.SaveAndRefetch(entity);
+            }
+
+            Invalidate();
+        }
+
+        /// <summary>
+        /// Delete the entity and read the entities again when next asked for
+        /// </summary>
+        public void Delete(T entity)
+        {
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.DeleteEntity(entity);
+            }
+
+            Invalidate();
+        }
+
+        /// <summary>
         /// A copy of the entities, read now if not yet read
         /// </summary>
         public List<T> GetAll()

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Utility;
@@ -48,27 +47,11 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Save the account and read the accounts again
         /// </summary>
-        public static void SaveAccount(AsendiaAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.SaveAndRefetch(account);
-            }
-
-            accounts.Invalidate();
-        }
+        public static void SaveAccount(AsendiaAccountEntity account) => accounts.Save(account);
 
         /// <summary>
         /// Delete the account and read the accounts again
         /// </summary>
-        public static void DeleteAccount(AsendiaAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.DeleteEntity(account);
-            }
-
-            accounts.Invalidate();
-        }
+        public static void DeleteAccount(AsendiaAccountEntity account) => accounts.Delete(account);
     }
 }

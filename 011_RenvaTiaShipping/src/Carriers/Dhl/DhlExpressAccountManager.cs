@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Utility;
@@ -47,27 +46,11 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Save the account and read the accounts again
         /// </summary>
-        public static void SaveAccount(DhlExpressAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.SaveAndRefetch(account);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void SaveAccount(DhlExpressAccountEntity account) => accounts.Save(account);
 
         /// <summary>
         /// Delete the account and read the accounts again
         /// </summary>
-        public static void DeleteAccount(DhlExpressAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.DeleteEntity(account);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void DeleteAccount(DhlExpressAccountEntity account) => accounts.Delete(account);
     }
 }

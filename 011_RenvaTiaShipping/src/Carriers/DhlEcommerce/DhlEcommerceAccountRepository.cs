@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
@@ -66,28 +65,12 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
         /// <summary>
         /// Save the account
         /// </summary>
-        public override void AddAccount(DhlEcommerceAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.SaveAndRefetch(account);
-            }
-
-            accounts.Invalidate();
-        }
+        public override void AddAccount(DhlEcommerceAccountEntity account) => accounts.Save(account);
 
         /// <summary>
         /// Delete the account
         /// </summary>
-        public override void RemoveAccount(DhlEcommerceAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.DeleteEntity(account);
-            }
-
-            accounts.Invalidate();
-        }
+        public override void RemoveAccount(DhlEcommerceAccountEntity account) => accounts.Delete(account);
 
         /// <summary>
         /// Save the account

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
@@ -98,28 +97,12 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// <summary>
         /// Save the account and read the accounts again
         /// </summary>
-        public static void SaveAccount(UpsAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.SaveAndRefetch(account);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void SaveAccount(UpsAccountEntity account) => accounts.Save(account);
 
         /// <summary>
         /// Delete the account and read the accounts again
         /// </summary>
-        public static void DeleteAccount(UpsAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.DeleteEntity(account);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void DeleteAccount(UpsAccountEntity account) => accounts.Delete(account);
 
         /// <summary>
         /// Delete the account and read the accounts again

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Utility;
@@ -59,27 +58,11 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// <summary>
         /// Save the account and read the accounts again
         /// </summary>
-        public static void UpdateAccount(IParcelAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.SaveAndRefetch(account);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void UpdateAccount(IParcelAccountEntity account) => accounts.Save(account);
 
         /// <summary>
         /// Delete the account and read the accounts again
         /// </summary>
-        public static void ArchiveAccount(IParcelAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.DeleteEntity(account);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void ArchiveAccount(IParcelAccountEntity account) => accounts.Delete(account);
     }
 }

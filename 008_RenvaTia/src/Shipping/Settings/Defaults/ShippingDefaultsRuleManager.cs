@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -34,27 +33,11 @@ namespace RenvaTia.Shipping.Settings.Defaults
         /// <summary>
         /// Save the rule and read the rules again
         /// </summary>
-        public static void SaveRule(ShippingDefaultsRuleEntity rule)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.SaveAndRefetch(rule);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void SaveRule(ShippingDefaultsRuleEntity rule) => rules.Save(rule);
 
         /// <summary>
         /// Delete the rule and read the rules again
         /// </summary>
-        public static void DeleteRule(ShippingDefaultsRuleEntity rule)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.DeleteEntity(rule);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void DeleteRule(ShippingDefaultsRuleEntity rule) => rules.Delete(rule);
     }
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Selteza.Shared.Utility;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Utility;
@@ -106,28 +105,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Save the account and read the accounts again
         /// </summary>
-        public static void SaveAccount(UspsAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.SaveAndRefetch(account);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void SaveAccount(UspsAccountEntity account) => accounts.Save(account);
 
         /// <summary>
         /// Delete the account and read the accounts again
         /// </summary>
-        public static void DeleteAccount(UspsAccountEntity account)
-        {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.DeleteEntity(account);
-            }
-
-            CheckForChangesNeeded();
-        }
+        public static void DeleteAccount(UspsAccountEntity account) => accounts.Delete(account);
 
         /// <summary>
         /// The name shown for the reseller's accounts: that of its shipment type
