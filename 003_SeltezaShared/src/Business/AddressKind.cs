@@ -8,6 +8,11 @@ namespace Selteza.Shared.Business
         /// <summary>
         /// The name came as its parts (the spreadsheet import stores 1 for this case)
         /// </summary>
-        Simple = 1
+        Simple = 1,
+
+        /// <summary>
+        /// The name was split from one text (its stored number is not shipped: the next free one)
+        /// </summary>
+        Parsed = 2
     }
 }

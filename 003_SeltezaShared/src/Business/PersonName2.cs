@@ -56,6 +56,16 @@ namespace Selteza.Shared.Business
         public string Suffix { get; set; }
 
         /// <summary>
+        /// How the name was split into its parts
+        /// </summary>
+        public AddressKind ParseStatus { get; private set; } = AddressKind.Simple;
+
+        /// <summary>
+        /// The text the name was split from
+        /// </summary>
+        public string UnparsedName { get; private set; } = string.Empty;
+
+        /// <summary>
         /// The parts that are set, joined by spaces
         /// </summary>
         public string FullName =>
@@ -65,6 +75,18 @@ namespace Selteza.Shared.Business
         /// Splits a full name at its spaces: the first word is the first name, the last the last name, those between the middle
         /// </summary>
         public static PersonName2 Parse(string name)
+        {
+            PersonName2 result = Split(name);
+            result.ParseStatus = AddressKind.Parsed;
+            result.UnparsedName = name ?? string.Empty;
+
+            return result;
+        }
+
+        /// <summary>
+        /// Split the text into first, middle and last name
+        /// </summary>
+        private static PersonName2 Split(string name)
         {
             string[] parts = (name ?? string.Empty).Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
 

@@ -104,7 +104,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
                 FileSourceBase sourceReader = FileSourceProviders.Create((FileSource2) GetGenericFileStore().FileSource);
                 using (FileSource source = sourceReader.CreateSource(GetGenericFileStore()))
                 {
-                    GetProgress().SetDetail("");
+                    GetProgress().SetStatusMessage("");
 
                     while (await LoadOrder(source).ConfigureAwait(false))
                     {
@@ -116,12 +116,12 @@ namespace RenvaTia.Stores.Platforms.GenericFile
 
                     if (totalOrdersSeen == 0)
                     {
-                        GetProgress().SetDetail("");
+                        GetProgress().SetStatusMessage("");
                         GetProgress().SetPercentComplete(100);
                     }
                     else
                     {
-                        GetProgress().SetDetail("");
+                        GetProgress().SetStatusMessage("");
                     }
                 }
             }
@@ -170,7 +170,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
                 if (orders.Any())
                 {
                     // Batch in blocks of 5
-                    foreach (IEnumerable<OrderEntity> batch in orders.Split(5))
+                    foreach (IEnumerable<OrderEntity> batch in orders.Chunk(5))
                     {
                         await UploadOrderBatch(batch).ConfigureAwait(false);
                     }

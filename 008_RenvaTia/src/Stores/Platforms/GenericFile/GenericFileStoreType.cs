@@ -59,15 +59,15 @@ namespace RenvaTia.Stores.Platforms.GenericFile
             switch ((FileSource2) store.FileSource)
             {
                 case FileSource2.Local:
-                    return $"{ShortenFilePath(store.DiskFolder)} ({DatabaseMaintenance.GetCurrent().DatabaseID})";
+                    return $"{ShortenFilePath(store.DiskFolder)} ({DatabaseMaintenance.GetSystemData().DatabaseID})";
 
                 case FileSource2.Ftp2:
-                    return $"{FtpAccountRepository.GetAccount(store.FtpAccountID.Value).Host}{store.FtpFolder}";
+                    return $"{FtpAccountRepository.GetAccountById(store.FtpAccountID.Value).Host}{store.FtpFolder}";
 
-                case FileSource2.EmailAttachment:
+                case FileSource2.Sftp:
                     return EmailAccountManager.GetEmailAccount(store.EmailAccountID.Value).EmailAddress;
 
-                case FileSource2.Email2:
+                case FileSource2.Http:
                     return store.WarehouseStoreID.Value.ToString("D");
 
                 default:
@@ -94,7 +94,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile
 
             InitializeStoreDefaults(store);
 
-            store.FileFormat = (int) FileFormat.Csv;
+            store.FileFormat = (int) FileFormat.Default;
             store.FileSource = -1;
             store.DiskFolder = "";
             store.FtpAccountID = null;
@@ -174,13 +174,13 @@ namespace RenvaTia.Stores.Platforms.GenericFile
         {
             switch ((FileFormat) ((GenericFileStoreEntity) Store).FileFormat)
             {
-                case FileFormat.Xml:
+                case FileFormat.Delimited:
                     return new XmlFormat();
 
-                case FileFormat.Csv:
+                case FileFormat.Default:
                     return new CsvFormat();
 
-                case FileFormat.Excel:
+                case FileFormat.FixedWidth:
                     return new ExcelFormat();
 
                 default:

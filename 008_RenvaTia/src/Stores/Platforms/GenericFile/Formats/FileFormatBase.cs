@@ -112,7 +112,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats
                     {
                         while (reader.MoveNextRow())
                         {
-                            GetProgress().SetDetail(string.Format("", GetNewOrderCount() + 1));
+                            GetProgress().SetStatusMessage(string.Format("", GetNewOrderCount() + 1));
 
                             await ImportSpreadsheet(reader).ConfigureAwait(false);
 

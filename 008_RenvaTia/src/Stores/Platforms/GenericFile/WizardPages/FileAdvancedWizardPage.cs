@@ -5,6 +5,7 @@ using RenvaTia.Data.Import.Spreadsheet.OrderSchema;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.GenericFile.Formats;
+using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using Selteza.Shared.UI;
 
 namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
@@ -37,7 +38,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
             }
 
             GenericFileStoreEntity store = GetStore<GenericFileStoreEntity>();
-            e.SetCancelled((store.FileFormat != (int) FileFormats.CommaSeparatedValue) || (store.FileSource == (int) FileSource.FtpPop));
+            e.SetCancelled((store.FileFormat != (int) FileFormat.Default) || (store.FileSource == (int) FileSource2.Http));
         }
 
         /// <summary>

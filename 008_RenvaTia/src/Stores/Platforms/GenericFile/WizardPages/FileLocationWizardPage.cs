@@ -41,7 +41,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
             {
                 if (e.IsNavigatingForward())
                 {
-                    sourceControl.PopulateGenericFileStoreSourceValues(GetStore<GenericFileStoreEntity>(), true);
+                    sourceControl.LoadFileSource(GetStore<GenericFileStoreEntity>(), true);
                 }
             }
         }
@@ -54,7 +54,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
             GenericFileStoreEntity store = GetStore<GenericFileStoreEntity>();
 
             // Ensure all user input is valid
-            if (!sourceControl.SaveToEntity(store))
+            if (!sourceControl.SaveToStore(store))
             {
                 e.SetPage(this);
                 return;

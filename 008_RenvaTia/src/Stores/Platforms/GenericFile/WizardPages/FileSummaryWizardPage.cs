@@ -7,6 +7,7 @@ using RenvaTia.Data.Import.Spreadsheet.Types.Excel.Editing;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.GenericFile.Formats;
+using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using Selteza.Shared.UI;
 
 namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
@@ -39,7 +40,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
             }
 
             GenericFileStoreEntity store = GetStore<GenericFileStoreEntity>();
-            e.SetCancelled((store.FileFormat != (int) FileFormats.Spreadsheet) || (store.FileSource == (int) FileSource.FtpPop));
+            e.SetCancelled((store.FileFormat != (int) FileFormat.FixedWidth) || (store.FileSource == (int) FileSource2.Http));
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Csv
                 log.Error("Error saving to entity.", ex);
             }
 
-            xmlLocationControl.SaveToEntity(store, false);
+            xmlLocationControl.LoadFileSource(store, false);
         }
 
         /// <summary>
@@ -65,12 +65,12 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Csv
             GenericFileStoreEntity store = (GenericFileStoreEntity) genericStore;
 
             // Unable to load from the source provided.
-            if (!xmlLocationControl.LoadFromEntity(store))
+            if (!xmlLocationControl.SaveToStore(store))
             {
                 return false;
             }
 
-            if (store.FileSource != (int) FileSource.FtpPop)
+            if (store.FileSource != (int) FileSource2.Http)
             {
                 string schema = schemaEditor?.GetSchemaData()?.GetXmlSchema() ?? string.Empty;
 

@@ -10,7 +10,6 @@ using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using RenvaTia.Templates.Printing;
 using RenvaTia.Stores.Management;
 using RenvaTia.Templates.Media;
-using RenvaTia.Stores.Platforms.GenericFile.Enums;
 using RenvaTia.UI.Controls;
 
 namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Xml
@@ -60,7 +59,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Formats.Xml
             }
 
             // second, if it's not a web connect store, verify the format
-            if (genericStore.FileSource != (int) FileSource.Web)
+            if (genericStore.FileSource != (int) FileSource2.Http)
             {
                 if (!xmlFormatConfigurationControl.SaveSettings(genericStore))
                 {

@@ -15,7 +15,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
         /// </summary>
         public override FileSource2 GetSourceType()
         {
-            return FileSource2.Email2;
+            return FileSource2.Http;
         }
 
         /// <summary>
