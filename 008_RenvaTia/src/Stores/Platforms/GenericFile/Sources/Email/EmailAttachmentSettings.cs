@@ -13,7 +13,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
     /// <summary>
     /// Control for setting up import files by email
     /// </summary>
-    public class EmailAttachmentSettings : EmailSourceSettings
+    public class EmailAttachmentSettings : SourceSettings
     {
         GenericFileStoreEntity store;
         EmailAccountEntity emailAccount;
@@ -29,7 +29,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
         /// <summary>
         /// Load from a store
         /// </summary>
-        public override void LoadStore(GenericFileStoreEntity store)
+        public override void LoadSettings(GenericFileStoreEntity store)
         {
             int stringKey = 4;
 
@@ -63,7 +63,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
         /// <summary>
         /// Save to the given store
         /// </summary>
-        public override bool SaveToStore(GenericFileStoreEntity store)
+        public override bool SaveSettings(GenericFileStoreEntity store)
         {
             int stringKey = 7;
 
