@@ -1,6 +1,7 @@
 using System.Xml;
 using System.Xml.XPath;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Templates;
 
 /// <summary>
 /// Reads output settings from a template's XSL and copies them onto the template entity; only the
