@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.DalvaVel
     /// <summary>
     /// Builds data transfer objects to interact with the DalvaVel API
     /// </summary>
-    [ComponentRegistration(RegistrationScope.Self, SingleInstance = true)]
+    [ComponentRegistration(RegistrationScope.Self, SingleInstance = true, Service = typeof(IDalvaVelRequestFactory))]
     public partial class DalvaVelRequestBuilder : IDalvaVelRequestFactory
     {
         /// <summary>
@@ -137,7 +137,7 @@ namespace RenvaTia.Shipping.DalvaVel
             Address address = new Address()
             {
                 AddressResidentialIndicator = residentialIndicatorEnum,
-                Name = person.FullName,
+                Name = person.Name,
                 Email = person.Email,
                 Phone = person.Phone,
                 CompanyName = person.Company,
