@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.DalvaVel
 	/// <summary>
 	/// Wrapper for calling the RenvaTia DalvaVel webuser.
 	/// </summary>
-	[ComponentRegistration(RegistrationScope.Self)]
+	[ComponentRegistration(RegistrationScope.Self, Service = typeof(DalvaVelAccountBase))]
 	public class DalvaVelAccountService : DalvaVelAccountBase
 	{
 		private readonly OrderSaver storeRepository;

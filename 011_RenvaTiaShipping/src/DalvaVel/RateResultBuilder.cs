@@ -12,7 +12,7 @@ namespace RenvaTia.Shipping.DalvaVel
     /// <summary>
     /// Builds rate results from DalvaVel rate responses.
     /// </summary>
-    [ComponentRegistration(RegistrationScope.Self)]
+    [ComponentRegistration(RegistrationScope.Self, Service = typeof(IRateResponseConverter))]
     public class RateResultBuilder : IRateResponseConverter
     {
         /// <summary>

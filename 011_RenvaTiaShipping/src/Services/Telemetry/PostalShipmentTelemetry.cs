@@ -12,6 +12,8 @@ namespace RenvaTia.Shipping.Services.Telemetry
     [ComponentRegistrationAttribute2(typeof(IShipmentTelemetry), ShipmentTypeCode.Express1Stamps)]
     [ComponentRegistrationAttribute2(typeof(IShipmentTelemetry), ShipmentTypeCode.Stamps)]
     [ComponentRegistrationAttribute2(typeof(IShipmentTelemetry), ShipmentTypeCode.Endicia)]
+    [ComponentRegistrationAttribute2(typeof(IShipmentTelemetry), ShipmentTypeCode.Express1Endicia)]
+    [ComponentRegistrationAttribute2(typeof(IShipmentTelemetry), ShipmentTypeCode.PostalWebTools)]
     public class PostalShipmentTelemetry : IShipmentTelemetry
     {
         /// <summary>

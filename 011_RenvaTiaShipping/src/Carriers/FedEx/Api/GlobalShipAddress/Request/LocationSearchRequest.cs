@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request
     /// <summary>
     /// A request for looking up local locations
     /// </summary>
-    [ComponentRegistration(RegistrationScope.Self)]
+    [ComponentRegistration(RegistrationScope.Self, Service = typeof(GlobalShipAddressClient))]
     public class LocationSearchRequest : GlobalShipAddressClient
     {
         private readonly IFedExWebServiceClient webClient;

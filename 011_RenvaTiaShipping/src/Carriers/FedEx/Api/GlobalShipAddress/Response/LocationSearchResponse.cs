@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Response
     /// <summary>
     /// Response for FedEx location searches
     /// </summary>
-    [ComponentRegistration(RegistrationScope.Self)]
+    [ComponentRegistration(RegistrationScope.Self, Service = typeof(ILocationSearchResult))]
     public class LocationSearchResponse : ILocationSearchResult
     {
         private readonly SearchLocationsReply reply;
