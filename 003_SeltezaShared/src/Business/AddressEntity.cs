@@ -632,6 +632,11 @@ namespace Selteza.Shared.Business
         }
 
         /// <summary>
+        /// The sender's contact id, where the address's entity carries one
+        /// </summary>
+        public string SenderDalvaVelID => GetFieldValue<string>("SenderDalvaVelID");
+
+        /// <summary>
         /// The recipient's full name, from its first, middle and last names
         /// </summary>
         public string Name => new PersonName2(FirstName, MiddleName, LastName).FullName;

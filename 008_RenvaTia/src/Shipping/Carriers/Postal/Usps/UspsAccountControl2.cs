@@ -6,6 +6,7 @@ using Selteza.Shared.UI;
 using log4net;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Contracts;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Registration.Promotion;
 using RenvaTia.ApplicationCore;
 
@@ -81,7 +82,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                 }
                 ActivateAccount();
 
-                uspsAccount.ContractType = (int)UspsAccountContractType.Regional;
+                uspsAccount.ContractType = (int)UspsContractType.Regional;
                 UspsAccountRepository.SaveAccount(uspsAccount);
 
                 if (AccountSaved != null)
@@ -100,7 +101,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                     message = ex.Message;
                 }
 
-                MessageHelper.Error(this, message);
+                MessageHelper.ShowError(this, message);
             }
         }
 

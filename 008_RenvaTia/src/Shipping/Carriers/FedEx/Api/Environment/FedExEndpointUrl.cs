@@ -69,6 +69,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Environment
         public string Password => ConfigurationManager.AppSettings["FedExParentPassword"] ?? string.Empty;
 
         /// <summary>
+        /// The product id FedEx issued for the client
+        /// </summary>
+        public string ClientProductId => ConfigurationManager.AppSettings["FedExClientProductId"] ?? string.Empty;
+
+        /// <summary>
+        /// The product version FedEx issued for the client
+        /// </summary>
+        public string ClientProductVersion => ConfigurationManager.AppSettings["FedExClientProductVersion"] ?? string.Empty;
+
+        /// <summary>
         /// The user credential's key, as FedEx registered it
         /// </summary>
         public string AccountKey => settings().FedExUsername;

@@ -8,6 +8,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Contracts
         Unknown,
         Commercial,
         Discounted,
-        GlobalExpressGuaranteed
+        GlobalExpressGuaranteed,
+        Regional
     }
 }

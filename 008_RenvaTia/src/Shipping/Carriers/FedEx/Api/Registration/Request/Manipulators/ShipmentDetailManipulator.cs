@@ -32,13 +32,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request.Manipulators
             FedExAccountEntity fedExAccount = apiRequestDto.Account as FedExAccountEntity;
             AddressEntity shippingAddress = new AddressEntity((IEntity2) fedExAccount, string.Empty);
 
-            request.ShippingAddress = FedExRequestManipulatorUtilities.CreateAddress<Address>(shippingAddress);
+            request.ShippingAddress = FedExRequestFactory2.CreateAddress<Address>(shippingAddress);
 
             request.UserContactAndAddress = new ParsedContactAndAddress();
             request.UserContactAndAddress.Address =
-                FedExRequestManipulatorUtilities.CreateAddress<Address>(shippingAddress);
+                FedExRequestFactory2.CreateAddress<Address>(shippingAddress);
             request.UserContactAndAddress.Contact =
-                FedExRequestManipulatorUtilities.CreateContact<ParsedContact>(shippingAddress);
+                FedExRequestFactory2.CreateContact<ParsedContact>(shippingAddress);
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Request.Manipulators
             Validate(request);
 
             FedExAccountEntity account = request.Account as FedExAccountEntity;
-            (request.NativeRequest as TrackRequest).ClientDetail = FedExUtility.CreateWebClientDetail(account);
+            (request.NativeRequest as TrackRequest).ClientDetail = FedExRequestFactory2.CreateTrackClientDetail(account);
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulat
 
             FedExAccountEntity account = request.Account as FedExAccountEntity;
             UploadImagesRequest uploadImagesRequest = (UploadImagesRequest)request.NativeRequest;
-            uploadImagesRequest.ClientDetail = FedExClientDetail.Create(account);
+            uploadImagesRequest.ClientDetail = FedExRequestFactory2.CreateUploadDocumentClientDetail(account);
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Void.Request.Manipulators
             DeleteShipmentRequest deleteShipmentRequest = request.NativeRequest as DeleteShipmentRequest;
             FedExAccountEntity account = request.Account as FedExAccountEntity;
 
-            deleteShipmentRequest.ClientDetail = account.BuildClientDetail();
+            deleteShipmentRequest.ClientDetail = FedExRequestFactory2.CreateShipClientDetailFromAccount(account);
         }
 
         /// <summary>
