@@ -72,7 +72,7 @@ namespace Selteza.Shared.ComponentRegistration
         internal void Apply(Registration registration, Type type)
         {
             string[] modes = { Mode, RegisterAs.ToString() };
-            bool self = modes.Any(x => x.StartsWith("Self"));
+            bool self = modes.Any(x => x.StartsWith("Self") || x == "ManualOverride");
             bool interfaces = modes.Any(x => x.EndsWith("Interfaces") || x == "SelfAndServices");
 
             if (self || !interfaces)

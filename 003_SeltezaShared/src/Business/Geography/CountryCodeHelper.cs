@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace Selteza.Shared.Business.Geography
@@ -63,5 +65,20 @@ namespace Selteza.Shared.Business.Geography
         /// The state/province code to show for the value a filter condition stores
         /// </summary>
         public static string PixelPointStateProvinceCodeToCode(string value) => value ?? string.Empty;
+
+        /// <summary>
+        /// The three-letter ISO code of a country from its two-letter code (the code itself where the framework knows none)
+        /// </summary>
+        public static string GetThreeLetterCode(string code)
+        {
+            try
+            {
+                return new RegionInfo(code).ThreeLetterISORegionName;
+            }
+            catch (ArgumentException)
+            {
+                return code;
+            }
+        }
     }
 }

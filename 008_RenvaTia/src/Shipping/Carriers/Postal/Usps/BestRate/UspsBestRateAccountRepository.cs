@@ -4,7 +4,6 @@ using System.Linq;
 using Selteza.Shared.ComponentRegistration;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
-using RenvaTia.Shipping.Carriers.Postal.Usps.Credentials;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Usps.BestRate
 {
@@ -34,8 +33,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.BestRate
                 {
                     RenvaTia.Data.Model.EntityClasses.UspsAccountEntity item = new RenvaTia.Data.Model.EntityClasses.UspsAccountEntity
                     {
-                        Username = this.textResources.PrimaryActionText(),
-                        Password = this.textResources.SecondaryActionText(),
+                        Username = this.textResources.PrimaryActionText,
+                        Password = this.textResources.SecondaryActionText,
                         PostalCode = Enumerable.Empty<char>().ToString(),
                         CountryCode = Enumerable.Empty<char>().ToString(),
                         UspsAccountID = -1052L,
@@ -43,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.BestRate
                     };
                     list.Add(item);
                 }
-                catch (RenvaTia.Shipping.Carriers.Postal.Usps.Credentials.MissingCounterRatesCredentialException)
+                catch (MissingCounterRatesCredentialException)
                 {
                 }
 

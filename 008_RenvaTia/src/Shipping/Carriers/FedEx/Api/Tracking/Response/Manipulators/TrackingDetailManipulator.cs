@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Response.Manipulators
                 if (reply.CompletedTrackDetails == null || reply.CompletedTrackDetails.Length == 0 ||
                     reply.CompletedTrackDetails[0].TrackDetails == null || reply.CompletedTrackDetails[0].TrackDetails.Length == 0)
                 {
-                    trackingResult.Heading = "No tracking information was received from FedEx.";
+                    trackingResult.SetHeading("No tracking information was received from FedEx.");
                     fedexResponse.Result = trackingResult;
                 }
                 else
@@ -58,7 +58,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Response.Manipulators
 
                     TrackDetail firstTrackDetail = trackDetail.TrackDetails[0];
 
-                    trackingResult.Heading = GenerateTrackSummary(firstTrackDetail);
+                    trackingResult.SetHeading(GenerateTrackSummary(firstTrackDetail));
 
                     if (firstTrackDetail.Events != null)
                     {
@@ -66,16 +66,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Tracking.Response.Manipulators
                         {
                             var shipEvent = new DetailRow();
 
-                            shipEvent.Note = GenerateEventDescription(fedexEvent);
-                            shipEvent.FieldValue = GenerateEventLocation(fedexEvent);
+                            shipEvent.SetNote(GenerateEventDescription(fedexEvent));
+                            shipEvent.SetFieldValue(GenerateEventLocation(fedexEvent));
 
                             if (fedexEvent.TimestampSpecified)
                             {
-                                shipEvent.GroupName = fedexEvent.Timestamp.ToString("g");
-                                shipEvent.FieldName = fedexEvent.Timestamp.ToString("g");
+                                shipEvent.SetGroupName(fedexEvent.Timestamp.ToString("g"));
+                                shipEvent.SetFieldName(fedexEvent.Timestamp.ToString("g"));
                             }
 
-                            trackingResult.Rows.Add(shipEvent);
+                            trackingResult.GetRows().Add(shipEvent);
                         }
                     }
 
