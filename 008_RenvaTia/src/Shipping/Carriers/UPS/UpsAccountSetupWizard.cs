@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         // Indicates if the wizard was opened as a settings dialog
         public bool IsDialogMode;
 
-        private readonly ShipmentTypeSettings shipmentType;
+        private readonly ShipmentType2 shipmentType;
         private readonly bool isRequiringAgreement;
         private string agreementText;
 
@@ -128,7 +128,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// Constructor for setting up a UPS OnLine Tools account
         /// </summary>
         public UpsAccountSetupWizard(
-            ShipmentTypeSettingsProvider shipmentTypeProvider,
+            ShipmentAdapterFactory shipmentTypeProvider,
             Func<UpsAccountEntity, OneBalanceAccountPage> createAccountPage,
             ISettingsUploader settingsUploader,
             UpsDalvaVelClient dalvaVelClient)
@@ -142,7 +142,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         public UpsAccountSetupWizard(
             ShipmentTypeCode shipmentTypeCode,
             bool isRequiringAgreement,
-            ShipmentTypeSettingsProvider shipmentTypeProvider,
+            ShipmentAdapterFactory shipmentTypeProvider,
             Func<UpsAccountEntity, OneBalanceAccountPage> createAccountPage,
             ISettingsUploader settingsUploader,
             UpsDalvaVelClient dalvaVelClient)

@@ -562,7 +562,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                 {
                     log.Info(ResourceLookup.CreateTimeout("", index));
 
-                    string phoneNumber = GetSmsVerifiedPhoneNumber(scope.Resolve<WarehouseSettingsClient>());
+                    string phoneNumber = GetSmsVerifiedPhoneNumber(scope.Resolve<IHubConfigurationProvider>());
 
                     if (string.IsNullOrEmpty(phoneNumber))
                     {
@@ -584,7 +584,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Get the SMS verified phone number, or an empty string if it could not be retrieved
         /// </summary>
-        private string GetSmsVerifiedPhoneNumber(WarehouseSettingsClient warehouseClient)
+        private string GetSmsVerifiedPhoneNumber(IHubConfigurationProvider warehouseClient)
         {
             const int index = 0;
 
