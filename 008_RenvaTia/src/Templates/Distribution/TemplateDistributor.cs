@@ -42,7 +42,7 @@ namespace RenvaTia.Templates.Distribution
             // This is the version of the templates built into the assembly that renvatia is using
             Version appTemplateVersion = Assembly.GetExecutingAssembly().GetName().Version;
 
-            if (appTemplateVersion.Major == 0 && AppContextAccessor.IsSupported())
+            if (appTemplateVersion.Major == 0 && AppContextAccessor.CheckForSeltezaUser())
             {
                 using (TemplateVersionDialog dlg = new TemplateVersionDialog())
                 {

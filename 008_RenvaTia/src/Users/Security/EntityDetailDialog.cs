@@ -39,7 +39,7 @@ namespace RenvaTia.Users.Security
         private void OnLoad(object sender, EventArgs e)
         {
             PermissionBindingManager bindingManager = new PermissionBindingManager();
-            detailsPanel.Initialize(selectedObjectID, bindingManager);
+            detailsPanel.BindPermissions(selectedObjectID, bindingManager);
 
             bindingManager.SetPermissionSet(permissions);
         }

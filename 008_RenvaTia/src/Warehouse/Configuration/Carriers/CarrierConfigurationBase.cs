@@ -35,7 +35,7 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
             this.activationFulfillment = activationFulfillment;
             this.shippingSettings = shippingSettings;
             this.shipmentTypeManager = shipmentTypeManager;
-            HasAccounts = CollectionCopier.IsNullOrEmpty<S>(accountRepository.AllAccounts());
+            HasAccounts = CollectionCopier.IsNullOrEmpty<S>(accountRepository.AllAccounts);
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
             // the carrier state has been changed.
             if (HasAccounts)
             {
-                activationFulfillment.Activate(shipmentTypeCode, OriginType.Custom, false, thermalLanguage);
+                activationFulfillment.Activate(shipmentTypeCode, OriginType.Other, false, thermalLanguage);
                 shippingSettings.DisableCarrier(shipmentTypeCode);
                 shippingSettings.ToggleCarrier(shipmentTypeCode);
                 shipmentTypeManager.OnShipmentTypeChanged(shipmentTypeCode);

@@ -12,6 +12,6 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
         /// <summary>
         /// Send configuration to a warehouse
         /// </summary>
-        Task UploadCarrierConfigurations(IEnumerable<CarrierConfiguration> configuration);
+        Task SynchronizeAsync(IEnumerable<CarrierConfiguration> configuration);
     }
 }

@@ -12,6 +12,6 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
         /// <summary>
         /// Send configuration to a warehouse
         /// </summary>
-        Task SaveCarrierConfiguration(CarrierConfiguration configuration, UspsAccountEntity account);
+        Task SetupAccountAsync(CarrierConfiguration configuration, UspsAccountEntity account);
     }
 }

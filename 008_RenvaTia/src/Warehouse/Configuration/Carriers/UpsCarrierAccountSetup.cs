@@ -59,7 +59,7 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
         /// <summary>
         /// Configure a UPS account
         /// </summary>
-        public async Task ConfigureAccountAsync(CarrierConfiguration config, UspsAccountEntity uspsAccount)
+        public async Task SetupAccountAsync(CarrierConfiguration config, UspsAccountEntity uspsAccount)
         {
             if (accountRepository.AllAccounts().Any(x => x.HubCarrierId == config.HubCarrierID && x.HubVersion >= config.HubVersion) ||
                 config.IsOneBalance && accountRepository.AllAccounts().Any(UpsAccountFilters.IsOneBalance))

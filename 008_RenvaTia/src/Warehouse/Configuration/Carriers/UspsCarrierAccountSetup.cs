@@ -44,7 +44,7 @@ namespace RenvaTia.Warehouse.Configuration.Carriers
         /// <summary>
         /// Configure a Usps account
         /// </summary>
-        public async Task ConfigureAccountAsync(CarrierConfiguration config, UspsAccountEntity _)
+        public async Task SetupAccountAsync(CarrierConfiguration config, UspsAccountEntity _)
         {
             if (accountRepository.AllAccounts().Any(x => x.HubCarrierId == config.HubCarrierID && x.HubVersion >= config.HubVersion) ||
                 config.IsOneBalance && accountRepository.AllAccounts().Any(x => !string.IsNullOrWhiteSpace(x.DalvaVelCarrierId)))

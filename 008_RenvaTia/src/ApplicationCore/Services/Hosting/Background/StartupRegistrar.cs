@@ -13,7 +13,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Background
 				key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Selteza.Shared.Threading.ResourceLookup.GetString("", resourceId), true);
 				try
 				{
-					using (System.Collections.Generic.IEnumerator<RenvaTia.ApplicationCore.Services.RenvaTiaServiceBase> enumerator = RenvaTia.ApplicationCore.Services.ServiceRegistry.GetServices().GetEnumerator())
+					using (System.Collections.Generic.IEnumerator<RenvaTia.ApplicationCore.Services.RenvaTiaServiceBase> enumerator = ((System.Collections.Generic.IEnumerable<RenvaTia.ApplicationCore.Services.RenvaTiaServiceBase>) RenvaTia.ApplicationCore.Services.ServiceRegistry.GetServices()).GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
