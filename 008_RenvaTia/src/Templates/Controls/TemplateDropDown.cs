@@ -126,7 +126,7 @@ namespace RenvaTia.Templates.Controls
                 return null;
             }
 
-            return TemplateManager.Tree.GetTemplate(GetSelectedTemplateId().Value);
+            return TemplateManager.Tree.GetTemplateByID(GetSelectedTemplateId().Value);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace RenvaTia.Templates.Controls
         {
             TemplateEntity template = null;
 
-            foreach (TemplateFolderEntity folder in TemplateManager.Tree.AllFolders)
+            foreach (TemplateFolderEntity folder in TemplateManager.Tree.Folders)
             {
                 template = folder.Templates.FirstOrDefault();
                 if (template != null)
@@ -316,7 +316,7 @@ namespace RenvaTia.Templates.Controls
             }
             else
             {
-                if (UserSession2.IsLoggedOn)
+                if (UserSession2.IsLoggedOn())
                 {
                     UserSession2.User.Settings.TemplateExpandedFolders = tree.CaptureExpansionState().Serialize();
                 }
