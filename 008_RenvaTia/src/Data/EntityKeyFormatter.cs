@@ -87,9 +87,9 @@ namespace RenvaTia.Data
             // Have to exec as this is in the base db
             using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                DbCommand cmd = DataCommands.Create(con);
+                DbCommand cmd = DbCommandHelper.CreateCommand(con);
                 cmd.CommandText = string.Format("EXEC sproc_GetObjectMarkName @objectKeys='{0}'", BuildObjectIDTable(objectKeys));
-                using (DbDataReader reader = DataCommands.ExecuteReader(cmd))
+                using (DbDataReader reader = DbCommandHelper.ExecuteReaderCommand(cmd))
                 {
                     while (reader.Read())
                     {

@@ -109,7 +109,7 @@ namespace RenvaTia.ApplicationCore.Settings.PrintResultCleanup
                 shrinkItem.Start();
                 using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
                 {
-                    using (DbCommand command = DataCommands.CreateCommand(connection))
+                    using (DbCommand command = DbCommandHelper.CreateCommand(connection))
                     {
                         TimeSpan timeout = TimeSpan.FromMinutes(60.0);
                         int totalSeconds = (int)timeout.TotalSeconds;
@@ -206,13 +206,13 @@ namespace RenvaTia.ApplicationCore.Settings.PrintResultCleanup
             sql = sql.Replace("", date.ToShortDateString());
             using (DbConnection connection = ConnectionManager3.GetActiveInstance().CreateConnection())
             {
-                using (DbCommand command = DataCommands.CreateCommand(connection))
+                using (DbCommand command = DbCommandHelper.CreateCommand(connection))
                 {
                     TimeSpan timeout = TimeSpan.FromMinutes(5.0);
                     int totalSeconds = (int)timeout.TotalSeconds;
                     command.CommandTimeout = totalSeconds;
                     command.CommandText = sql;
-                    object value = DataCommands.ExecuteScalar(command);
+                    object value = DbCommandHelper.ExecuteScalarCommand(command);
                     long size = 0;
                     if (value != null && value != DBNull.Value)
                         size = (long)value;

@@ -39,7 +39,7 @@ namespace RenvaTia.Stores.Platforms.Zenventory
         {
             InitializeComponent();
 
-            useTestServerCheck.Visible = AppContextAccessor.IsRenvaTiaAdmin();
+            useTestServerCheck.Visible = AppContextAccessor.CheckForSeltezaUser();
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace RenvaTia.Stores.Platforms.Zenventory
             securityToken.Text = moduleStore.ModuleUsername;
             apiKey.Text = PasswordEncryptor.Decrypt(moduleStore.ModulePassword, moduleStore.ModuleUsername);
             useTestServerCheck.Checked = moduleStore.ModuleUrl.IndexOf("test", StringComparison.InvariantCultureIgnoreCase) > -1;
-            useTestServerCheck.Visible = useTestServerCheck.Checked || AppContextAccessor.IsRenvaTiaAdmin();
+            useTestServerCheck.Visible = useTestServerCheck.Checked || AppContextAccessor.CheckForSeltezaUser();
         }
 
         /// <summary>

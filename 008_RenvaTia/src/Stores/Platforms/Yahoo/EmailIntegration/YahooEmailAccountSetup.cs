@@ -16,7 +16,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
         /// </summary>
         public static bool GetIntegrationEnabled()
         {
-            return AppContextAccessor.GetCurrent().GetBool("YahooShowNonUsMessage", true);
+            return AppContextAccessor.Current.GetBool("YahooShowNonUsMessage", true);
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
         /// </summary>
         public static void SetIntegrationEnabled(bool value)
         {
-            AppContextAccessor.GetCurrent().SetValue("YahooShowNonUsMessage", value);
+            AppContextAccessor.Current.SetValue("YahooShowNonUsMessage", value);
         }
 
         /// <summary>

@@ -264,7 +264,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             RequestedShipment requestedShipment = request.GetOrCreate(r => r.RequestedShipment);
             RequestedPackageLineItem packageLineItem = requestedShipment.EnsureAtLeastOne(s => s.RequestedPackageLineItems);
             PackageSpecialServicesRequested specialServices = packageLineItem.GetOrCreate(p => p.SpecialServicesRequested);
-            specialServices.EnsureArray(ss => ss.SpecialServiceTypes);
+            specialServices.GetOrCreateEmpty(ss => ss.SpecialServiceTypes);
         }
     }
 }

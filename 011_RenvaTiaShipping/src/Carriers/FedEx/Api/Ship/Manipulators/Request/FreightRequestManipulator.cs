@@ -223,8 +223,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
 
             requestedShipment.GetOrCreate(x => x.FreightShipmentDetail);
             requestedShipment.GetOrCreate(x => x.ShippingChargesPayment);
-            requestedShipment.GetOrCreate(x => x.ShippingDocumentSpecification).EnsureArray(x => x.ShippingDocumentTypes);
-            requestedShipment.GetOrCreate(x => x.SpecialServicesRequested).EnsureArray(x => x.SpecialServiceTypes);
+            requestedShipment.GetOrCreate(x => x.ShippingDocumentSpecification).GetOrCreateEmpty(x => x.ShippingDocumentTypes);
+            requestedShipment.GetOrCreate(x => x.SpecialServicesRequested).GetOrCreateEmpty(x => x.SpecialServiceTypes);
 
             requestedShipment.RequestedPackageLineItems = null;
             requestedShipment.ExpressFreightDetail = null;

@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             ShipmentSpecialServicesRequested specialServices = ObjectExtensions.GetOrCreate(requestedShipment, x => x.SpecialServicesRequested);
 
             specialServices.SpecialServiceTypes = CollectionExtensions.Append(
-                    ExpressionExtensions.EnsureArray(specialServices, x => x.SpecialServiceTypes),
+                    ObjectExtensions.GetOrCreateEmpty(specialServices, x => x.SpecialServiceTypes),
                     ShipmentSpecialServiceType.FEDEX_ONE_RATE)
                 .ToArray();
 
