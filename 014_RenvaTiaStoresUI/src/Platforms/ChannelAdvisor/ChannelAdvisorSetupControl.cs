@@ -35,7 +35,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         private Label statusLabel;
         private PictureBox indicator;
         private Panel profileAddPanel;
-        private HelpLinkLabel addProfileLink;
+        private HyperlinkLabel addProfileLink;
         private Label labelAddProfileDetails;
         private Label labelAddProfile;
         private Button verifyButton;
@@ -315,7 +315,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
             this.indicator = new PictureBox();
             this.profileAddPanel = new Panel();
             this.buttonPanel = new Panel();
-            this.addProfileLink = new HelpLinkLabel();
+            this.addProfileLink = new HyperlinkLabel();
             this.labelAddProfileDetails = new Label();
             this.labelAddProfile = new Label();
             this.verifyButton = new Button();

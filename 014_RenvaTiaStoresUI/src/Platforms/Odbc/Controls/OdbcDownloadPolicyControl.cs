@@ -29,7 +29,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.Controls
         private IContainer components = null;
         private Label downloadComputerLabel;
         private StorePolicyComboBox odbcComputerList;
-        private HelpLinkLabel manageComputersLink;
+        private HyperlinkLabel manageComputersLink;
         private Label descriptionLabel;
         private Label noteLabel;
         private Label noteEmphasisLabel;
@@ -118,7 +118,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.Controls
             this.importantLabel = new Label();
             this.importantTextLabel = new Label();
             this.odbcComputerList = new StorePolicyComboBox();
-            this.manageComputersLink = new HelpLinkLabel();
+            this.manageComputersLink = new HyperlinkLabel();
             this.SuspendLayout();
             //
             // downloadComputerLabel

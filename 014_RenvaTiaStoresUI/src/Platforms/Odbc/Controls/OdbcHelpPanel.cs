@@ -14,7 +14,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.Controls
     {
         private IContainer components = null;
         private Label moreInfoLabel;
-        private HelpLinkLabel instructionsLink;
+        private HyperlinkLabel instructionsLink;
         private Label descriptionLabel;
         private Label headerLabel;
 
@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.Controls
         private void InitializeComponent()
         {
             this.moreInfoLabel = new Label();
-            this.instructionsLink = new HelpLinkLabel();
+            this.instructionsLink = new HyperlinkLabel();
             this.descriptionLabel = new Label();
             this.headerLabel = new Label();
             this.SuspendLayout();

@@ -34,7 +34,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.Controls
         public void LoadOdbcStore(OdbcStoreEntity odbcStoreEntity, IEnumerable<WizardPage> additionalPages)
         {
             this.odbcStore = odbcStoreEntity;
-            SetEditedStore(EntityHelper.CloneEntity(odbcStoreEntity));
+            SetEditedStore(EntityCollectionHelper.CloneEntity(odbcStoreEntity, false));
 
             Pages.AddRange(additionalPages.ToArray());
         }
