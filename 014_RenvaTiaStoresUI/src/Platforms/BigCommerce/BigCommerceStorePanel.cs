@@ -14,14 +14,14 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
     /// <summary>
     /// Edit store UI for BigCommerce
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSettingsPanelBase), StoreTypeCode.BigCommerce, ExternallyOwned = true)]
-    public class BigCommerceStorePanel : StoreSettingsPanelBase
+    [StoreTypeRegistration(typeof(StoreCleanupTask), StoreTypeCode.BigCommerce, ExternallyOwned = true)]
+    public class BigCommerceStorePanel : StoreCleanupTask
     {
         private IContainer components;
         private WeightUnitSettingPanel bigCommerceControl;
         private DownloadModifiedDaysSetting bigCommerceDownloadUIModifier;
-        private StoreTextBox settingsTitle;
-        private StoreTextBox downloadTitle;
+        private SectionHeader settingsTitle;
+        private SectionHeader downloadTitle;
 
         /// <summary>
         /// Constructor
@@ -34,19 +34,19 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// The form loaded.
         /// </summary>
-        public override void LoadStorePanel(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
-            bigCommerceControl.LoadStorePanel(store);
-            bigCommerceDownloadUIModifier.LoadStorePanel(store);
+            bigCommerceControl.LoadStore(store);
+            bigCommerceDownloadUIModifier.LoadStore(store);
         }
 
         /// <summary>
         /// Called when the UI should be saved to the store
         /// </summary>
-        public override bool SaveStorePanel(StoreEntity store)
+        public override bool SaveToStore(StoreEntity store)
         {
-            bigCommerceControl.SaveStorePanel(store);
-            bigCommerceDownloadUIModifier.SaveStorePanel(store);
+            bigCommerceControl.SaveToStore(store);
+            bigCommerceDownloadUIModifier.SaveToStore(store);
 
             return true;
         }
@@ -69,10 +69,10 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// </summary>
         private void InitializeComponent()
         {
-            settingsTitle = new StoreTextBox();
+            settingsTitle = new SectionHeader();
             bigCommerceControl = new WeightUnitSettingPanel();
             bigCommerceDownloadUIModifier = new DownloadModifiedDaysSetting();
-            downloadTitle = new StoreTextBox();
+            downloadTitle = new SectionHeader();
             SuspendLayout();
             //
             // settingsTitle
@@ -149,7 +149,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
     /// <summary>
     /// The common UI elements for BigCommerce
     /// </summary>
-    public class WeightUnitSettingPanel : StoreSettingsPanelBase
+    public class WeightUnitSettingPanel : StoreCleanupTask
     {
         private BigCommerceStoreEntity store;
         private IContainer components;
@@ -169,7 +169,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Update the UI from the store
         /// </summary>
-        public override void LoadStorePanel(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
             this.store = (BigCommerceStoreEntity) store;
             weightUnitComboBox.SelectedValue = (WeightUnitOfMeasure) this.store.WeightUnitOfMeasure;
@@ -178,7 +178,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Save UI to the store
         /// </summary>
-        public override bool SaveStorePanel(StoreEntity store)
+        public override bool SaveToStore(StoreEntity store)
         {
             this.store = (BigCommerceStoreEntity) store;
             this.store.WeightUnitOfMeasure = (int) weightUnitComboBox.SelectedValue;

@@ -16,8 +16,8 @@ namespace RenvaTia.Stores.UI.Platforms.GenericModule
     /// <summary>
     /// Settings control for a Amazon Marketplace store
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSettingsPanelBase), StoreTypeCode.GenericModule)]
-    public partial class AmazonSfpStoreControl : StoreSettingsPanelBase
+    [StoreTypeRegistration(typeof(StoreCleanupTask), StoreTypeCode.GenericModule)]
+    public partial class AmazonSfpStoreControl : StoreCleanupTask
     {
         /// <summary>
         /// Constructor
@@ -47,7 +47,7 @@ namespace RenvaTia.Stores.UI.Platforms.GenericModule
         /// <summary>
         /// Save from the control to the given store
         /// </summary>
-        public override bool SaveStore(StoreEntity store)
+        public override bool SaveToStore(StoreEntity store)
         {
             AmazonStore amazonStore = store as AmazonStore;
             if (amazonStore == null)

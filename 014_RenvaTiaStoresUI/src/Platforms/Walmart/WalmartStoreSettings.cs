@@ -8,7 +8,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
     /// <summary>
     /// Store settings for downloading
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSettingsPanelBase), StoreTypeCode.Walmart)]
+    [StoreTypeRegistration(typeof(StoreCleanupTask), StoreTypeCode.Walmart)]
     public class WalmartStoreSettings : StoreSettingsBase
     {
         public override int GetMaxDaysBack() => 30;
