@@ -133,17 +133,17 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Gets the maximum number of days back.
         /// </summary>
-        public override int MaxDaysBack => 15;
+        public override int GetMaximumDaysBack() => 15;
 
         /// <summary>
         /// Get the download days back from the store
         /// </summary>
-        public override int GetModifiedDaysBack(StoreEntity store) => ((BigCommerceStoreEntity) store).DownloadModifiedNumberOfDaysBack;
+        public override int GetDownloadDaysBack(StoreEntity store) => ((BigCommerceStoreEntity) store).DownloadModifiedNumberOfDaysBack;
 
         /// <summary>
         /// Put the download days back into the store
         /// </summary>
-        public override void SetModifiedDaysBack(StoreEntity store, int days) => ((BigCommerceStoreEntity)store).DownloadModifiedNumberOfDaysBack = days;
+        public override void SetDownloadDaysBack(StoreEntity store, int days) => ((BigCommerceStoreEntity)store).DownloadModifiedNumberOfDaysBack = days;
     }
 
     /// <summary>
@@ -163,7 +163,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         {
             InitializeComponent();
 
-            weightUnitComboBox.InitializeWithEnum<WeightUnitOfMeasure>();
+            EnumDescriptions.BindComboBox<WeightUnitOfMeasure>(weightUnitComboBox);
         }
 
         /// <summary>

@@ -11,14 +11,14 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
     [StoreTypeRegistration(typeof(StoreCleanupTask), StoreTypeCode.Walmart)]
     public class WalmartStoreSettings : StoreSettingsBase
     {
-        public override int GetMaxDaysBack() => 30;
+        public override int GetMaximumDaysBack() => 30;
 
-        public override int GetDaysBack(StoreEntity store)
+        public override int GetDownloadDaysBack(StoreEntity store)
         {
             return ((WalmartStoreEntity) store).DownloadModifiedNumberOfDaysBack;
         }
         
-        public override void SetDaysBack(StoreEntity store, int value)
+        public override void SetDownloadDaysBack(StoreEntity store, int value)
         {
             ((WalmartStoreEntity) store).DownloadModifiedNumberOfDaysBack = value;
         }
