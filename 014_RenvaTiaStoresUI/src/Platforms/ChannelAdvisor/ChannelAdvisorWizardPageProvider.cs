@@ -9,7 +9,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
     /// Wizard page provider for ChannelAdvisor
     /// </summary>
     [ComponentRegistration(ComponentLifetime.InstancePerLifetimeScope)]
-    public class ChannelAdvisorWizardPageProvider : ChannelAdvisorWizardPagesBase
+    public class ChannelAdvisorWizardPageProvider : IChannelAdvisorWizardPages
     {
         private readonly ChannelAdvisorWizardPage2 profilePage;
         private readonly ChannelAdvisorWizardPage orderPage;
