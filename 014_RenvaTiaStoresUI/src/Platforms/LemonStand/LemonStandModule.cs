@@ -34,7 +34,7 @@ namespace RenvaTia.Stores.UI.Platforms.LemonStand
                 .ExternallyOwned();
 
             builder.RegisterType<LemonStandActionTaskEditor>()
-                .Keyed<ActionTaskControlBase>(StoreTypeCode.LemonStand)
+                .Keyed<TaskEditor>(StoreTypeCode.LemonStand)
                 .ExternallyOwned();
         }
     }

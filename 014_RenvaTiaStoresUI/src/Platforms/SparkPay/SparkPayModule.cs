@@ -42,7 +42,7 @@ namespace RenvaTia.Stores.UI.Platforms.SparkPay
                 .ExternallyOwned();
 
             builder.RegisterType<SparkPayOrderUpdateEditor>()
-                .Keyed<ActionTaskControlBase>(StoreTypeCode.SparkPay)
+                .Keyed<TaskEditor>(StoreTypeCode.SparkPay)
                 .ExternallyOwned();
 
             builder.RegisterType<SparkPayStorePanel>()

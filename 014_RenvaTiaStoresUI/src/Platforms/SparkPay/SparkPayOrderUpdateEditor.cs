@@ -14,7 +14,7 @@ namespace RenvaTia.Stores.UI.Platforms.SparkPay
     /// <summary>
     /// UI control for configuring a SparkPay online update task
     /// </summary>
-    public class SparkPayOrderUpdateEditor : ActionTaskControlBase
+    public class SparkPayOrderUpdateEditor : TaskEditor
     {
         readonly SparkPayOrderUpdateTask editing;
         private IContainer components;

@@ -20,13 +20,13 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.CoreExtensions.Actions
         /// <summary>
         /// Returns the editor for the task
         /// </summary>
-        public ActionTaskControlBase CreateTask(BigCommerceOrderUpdateTask task) => new BigCommerceUpdateTaskControl(task);
+        public TaskEditor CreateTask(BigCommerceOrderUpdateTask task) => new BigCommerceUpdateTaskControl(task);
     }
 
     /// <summary>
     /// User interface control for editing the BigCommerce status task
     /// </summary>
-    public partial class BigCommerceUpdateTaskControl : ActionTaskControlBase
+    public partial class BigCommerceUpdateTaskControl : TaskEditor
     {
         readonly BigCommerceOrderUpdateTask task;
 
