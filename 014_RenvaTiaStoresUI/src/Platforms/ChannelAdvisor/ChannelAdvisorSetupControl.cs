@@ -26,7 +26,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         string accountKey;
 
         private IContainer components;
-        private ComponentExtender componentExtender;
+        private FieldLengthProvider componentExtender;
         private Label labelProfile;
         private Label labelInfo;
         private TextBox profileNumber;
@@ -133,13 +133,13 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
             {
                 if (e.Argument is string)
                 {
-                    ShowVerificationResults(ChannelAdvisorAccountService.VerifyAccount((string) e.Argument));
+                    ShowVerificationResults(ChannelAdvisorClient.TestShippingConnection((string) e.Argument));
                 }
                 else
                 {
                     int verifiedProfileID = (int) e.Argument;
 
-                    accountKey = ChannelAdvisorAccountService.GetAccountKeyViaAPI(verifiedProfileID);
+                    accountKey = ChannelAdvisorClient.GetAuthorizationAccountId(verifiedProfileID);
                     
                     if (accountKey == null)
                     {
@@ -147,7 +147,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
                     }
                     else
                     {
-                        ShowVerificationResults(ChannelAdvisorAccountService.VerifyAccount(accountKey));
+                        ShowVerificationResults(ChannelAdvisorClient.TestShippingConnection(accountKey));
                     }
                 }
             }
@@ -189,7 +189,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
                 return false;
             }
 
-            if (!ChannelAdvisorAccountService.VerifyAccount(accountKey))
+            if (!ChannelAdvisorClient.TestShippingConnection(accountKey))
             {
                 MessageHelper.ShowError(this, "You are not authorized to use RenvaTia for ChannelAdvisor.");
                 return false;
@@ -217,7 +217,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
 
             try
             {
-                ChannelAdvisorAccountService.SetIdentification(profileID);
+                ChannelAdvisorClient.RequestAccess(profileID);
             }
             catch (ChannelAdvisorException ex)
             {
@@ -266,7 +266,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
 
             try
             {
-                accountKey = ChannelAdvisorAccountService.GetAccountKeyViaAPI(profileID);
+                accountKey = ChannelAdvisorClient.GetAuthorizationAccountId(profileID);
 
                 if (accountKey != null)
                 {
@@ -305,7 +305,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         {
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(ChannelAdvisorSetupControl));
-            this.componentExtender = new ComponentExtender(this.components);
+            this.componentExtender = new FieldLengthProvider(this.components);
             this.labelProfile = new Label();
             this.labelInfo = new Label();
             this.profileNumber = new TextBox();
