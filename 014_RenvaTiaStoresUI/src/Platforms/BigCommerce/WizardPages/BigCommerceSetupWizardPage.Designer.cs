@@ -7,7 +7,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.WizardPages
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private BigCommerceAccountPanel accountSettingsControl;
-        private BigCommerceSettingsPanel storeSettingsControl;
+        private BigCommerceStorePanel storeSettingsControl;
 
         #region Dispose
 
@@ -34,7 +34,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.WizardPages
         private void InitializeComponent()
         {
             this.accountSettingsControl = new BigCommerceAccountPanel();
-            this.storeSettingsControl = new BigCommerceSettingsPanel();
+            this.storeSettingsControl = new BigCommerceStorePanel();
             this.SuspendLayout();
 
             // accountSettingsControl

@@ -33,7 +33,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.WizardPages
                 e.NextPage = this;
             }
 
-            if (!storeSettingsControl.SaveToEntity(store))
+            if (!storeSettingsControl.SaveToStore(store))
             {
                 e.NextPage = this;
             }
