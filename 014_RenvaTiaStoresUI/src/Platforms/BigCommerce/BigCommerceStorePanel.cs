@@ -14,14 +14,14 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
     /// <summary>
     /// Edit store UI for BigCommerce
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSettingsPanelBase), StoreTypeCode.BigCommerce, ExternallyOwned = true)]
-    public class BigCommerceStorePanel : StoreSettingsPanelBase
+    [StoreTypeRegistration(typeof(StoreCleanupTask), StoreTypeCode.BigCommerce, ExternallyOwned = true)]
+    public class BigCommerceStorePanel : StoreCleanupTask
     {
         private IContainer components;
         private WeightUnitSettingPanel bigCommerceControl;
         private DownloadModifiedDaysSetting bigCommerceDownloadUIModifier;
-        private StoreTextBox settingsTitle;
-        private StoreTextBox downloadTitle;
+        private SectionHeader settingsTitle;
+        private SectionHeader downloadTitle;
 
         /// <summary>
         /// Constructor
@@ -34,19 +34,19 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// The form loaded.
         /// </summary>
-        public override void LoadStorePanel(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
-            bigCommerceControl.LoadStorePanel(store);
-            bigCommerceDownloadUIModifier.LoadStorePanel(store);
+            bigCommerceControl.LoadStore(store);
+            bigCommerceDownloadUIModifier.LoadStore(store);
         }
 
         /// <summary>
         /// Called when the UI should be saved to the store
         /// </summary>
-        public override bool SaveStorePanel(StoreEntity store)
+        public override bool SaveToStore(StoreEntity store)
         {
-            bigCommerceControl.SaveStorePanel(store);
-            bigCommerceDownloadUIModifier.SaveStorePanel(store);
+            bigCommerceControl.SaveToStore(store);
+            bigCommerceDownloadUIModifier.SaveToStore(store);
 
             return true;
         }
@@ -69,10 +69,10 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// </summary>
         private void InitializeComponent()
         {
-            settingsTitle = new StoreTextBox();
+            settingsTitle = new SectionHeader();
             bigCommerceControl = new WeightUnitSettingPanel();
             bigCommerceDownloadUIModifier = new DownloadModifiedDaysSetting();
-            downloadTitle = new StoreTextBox();
+            downloadTitle = new SectionHeader();
             SuspendLayout();
             //
             // settingsTitle
@@ -133,23 +133,23 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Gets the maximum number of days back.
         /// </summary>
-        public override int MaxDaysBack => 15;
+        public override int GetMaximumDaysBack() => 15;
 
         /// <summary>
         /// Get the download days back from the store
         /// </summary>
-        public override int GetModifiedDaysBack(StoreEntity store) => ((BigCommerceStoreEntity) store).DownloadModifiedNumberOfDaysBack;
+        public override int GetDownloadDaysBack(StoreEntity store) => ((BigCommerceStoreEntity) store).DownloadModifiedNumberOfDaysBack;
 
         /// <summary>
         /// Put the download days back into the store
         /// </summary>
-        public override void SetModifiedDaysBack(StoreEntity store, int days) => ((BigCommerceStoreEntity)store).DownloadModifiedNumberOfDaysBack = days;
+        public override void SetDownloadDaysBack(StoreEntity store, int days) => ((BigCommerceStoreEntity)store).DownloadModifiedNumberOfDaysBack = days;
     }
 
     /// <summary>
     /// The common UI elements for BigCommerce
     /// </summary>
-    public class WeightUnitSettingPanel : StoreSettingsPanelBase
+    public class WeightUnitSettingPanel : StoreCleanupTask
     {
         private BigCommerceStoreEntity store;
         private IContainer components;
@@ -163,13 +163,13 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         {
             InitializeComponent();
 
-            weightUnitComboBox.InitializeWithEnum<WeightUnitOfMeasure>();
+            EnumDescriptions.BindComboBox<WeightUnitOfMeasure>(weightUnitComboBox);
         }
 
         /// <summary>
         /// Update the UI from the store
         /// </summary>
-        public override void LoadStorePanel(StoreEntity store)
+        public override void LoadStore(StoreEntity store)
         {
             this.store = (BigCommerceStoreEntity) store;
             weightUnitComboBox.SelectedValue = (WeightUnitOfMeasure) this.store.WeightUnitOfMeasure;
@@ -178,7 +178,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Save UI to the store
         /// </summary>
-        public override bool SaveStorePanel(StoreEntity store)
+        public override bool SaveToStore(StoreEntity store)
         {
             this.store = (BigCommerceStoreEntity) store;
             this.store.WeightUnitOfMeasure = (int) weightUnitComboBox.SelectedValue;
