@@ -5,6 +5,7 @@ using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Controls;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores;
 using RenvaTia.Stores.Content;
 using RenvaTia.Users;
 using Xunit;
@@ -23,13 +24,16 @@ namespace RenvaTia.Tests.Jobs
         static CustomerEntity EditShipCity(bool admin, string city, out bool canSave)
         {
             CustomerEntity customer = Filled(new CustomerEntity { ShipCity = "Old Town" });
+            // A set-up store: a user's customer permissions are weighed store by store (the Store key is given, not an identity)
+            StoreEntity store = Filled(new StoreEntity { StoreID = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 5, StoreName = "editor-" + Guid.NewGuid().ToString("N"), SetupComplete = true });
             using (DataConnection2 adapter = DataConnection2.Create())
             {
                 adapter.CreateSchema();
                 UserEntity user = Filled(new UserEntity { Username = "editor-" + Guid.NewGuid().ToString("N"), IsAdmin = admin });
-                Assert.True(adapter.SaveEntity(user, true) && adapter.SaveEntity(customer, true));
+                Assert.True(adapter.SaveEntity(user, true) && adapter.SaveEntity(customer, true) && adapter.SaveEntity(store));
                 Assert.True(UserSession2.EnsureFullyAuthorized(user, false));
             }
+            StoreLookup.CheckForChangesNeeded();
 
             bool enabled = false;
             using (Timer timer = new Timer { Interval = 100 })
@@ -53,10 +57,11 @@ namespace RenvaTia.Tests.Jobs
                 finally
                 {
                     UserSession2.Reset();
-
-                    // The window's controls are finalized here, on this idle thread, not later beside another test (Mono's X11 driver)
-                    GC.Collect();
-                    GC.WaitForPendingFinalizers();
+                    using (DataConnection2 adapter = DataConnection2.Create())
+                    {
+                        adapter.DeleteEntity(store);
+                    }
+                    StoreLookup.CheckForChangesNeeded();
                 }
             }
 
@@ -70,7 +75,7 @@ namespace RenvaTia.Tests.Jobs
         }
 
         // Job: the customer's editor saves the ship address typed
-        [Fact(Skip = "Under Mono the test host crashes (SIGSEGV) about one full run in four after this window is shown; cause not found yet")]
+        [Fact]
         public void EditorSavesTheShipAddressTyped()
         {
             Assert.Equal("New City", EditShipCity(true, "New City", out bool canSave).ShipCity);
@@ -78,7 +83,7 @@ namespace RenvaTia.Tests.Jobs
         }
 
         // A user without the permission to edit the customer's address sees it read-only and saves nothing
-        [Fact(Skip = "Under Mono the test host crashes (SIGSEGV) about one full run in four after this window is shown; cause not found yet")]
+        [Fact]
         public void UserWithoutThePermissionCannotSave()
         {
             Assert.Equal("Old Town", EditShipCity(false, "New City", out bool canSave).ShipCity);

@@ -112,6 +112,12 @@ namespace RenvaTia.Users.Security
 
                 if (classification == PermissionLevel.Store2)
                 {
+                    // A store's own permission is the one granted to it (the details below count the stores by this)
+                    if (EntityCollectionHelper.ResolveEntityType(entityID.Value) == EntityType.StoreEntity)
+                    {
+                        return userPermissions.HasPermissionForEntity(permissionType, entityID);
+                    }
+
                     if (EntityCollectionHelper.ResolveEntityType(entityID.Value) != EntityType.OrderEntity)
                     {
                         specificity = GetPermissionDetails(permissionType);
