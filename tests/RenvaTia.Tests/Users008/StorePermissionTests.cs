@@ -1,0 +1,47 @@
+using System;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores;
+using RenvaTia.Users.Security;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.Users008
+{
+    /// <summary>A user's store-level permissions as the ribbon and context menus weigh them (PostgreSQL on 127.0.0.1).</summary>
+    public class StorePermissionTests
+    {
+        // Granted on one of two set-up stores, a store permission is partial; one granted on none is denied
+        [Fact]
+        public void PermissionGrantedOnSomeStoresIsPartialAndOnNoneDenied()
+        {
+            // the Store table's key is not an identity: ids are given here
+            long id = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 5;
+            StoreEntity[] stores = { Filled(new StoreEntity { StoreID = id, StoreName = "perm-" + id, SetupComplete = true }), Filled(new StoreEntity { StoreID = id + 1000, StoreName = "perm-" + (id + 1000), SetupComplete = true }) };
+            using (DataConnection2 adapter = DataConnection2.Create())
+            {
+                adapter.CreateSchema();
+                Array.ForEach(stores, s => Assert.True(adapter.SaveEntity(s)));
+            }
+            StoreLookup.CheckForChangesNeeded();
+
+            try
+            {
+                UserPermissions granted = new UserPermissions();
+                granted.GrantPermissionForEntity(PermissionType.OrdersModify, stores[0].StoreID);
+                UserPermissionChecker checker = new UserPermissionChecker(granted, false);
+
+                Assert.Equal(AccessResult.Partial, checker.GetPermissionDetails(PermissionType.OrdersModify));
+                Assert.Equal(AccessResult.Denied, checker.GetPermissionDetails(PermissionType.OrdersEditStatus));
+            }
+            finally
+            {
+                using (DataConnection2 adapter = DataConnection2.Create())
+                {
+                    Array.ForEach(stores, s => adapter.DeleteEntity(s));
+                }
+                StoreLookup.CheckForChangesNeeded();
+            }
+        }
+    }
+}
