@@ -1,4 +1,5 @@
 using System;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores;
@@ -11,17 +12,22 @@ namespace RenvaTia.Tests.Users008
     /// <summary>A user's store-level permissions as the ribbon and context menus weigh them (PostgreSQL on 127.0.0.1).</summary>
     public class StorePermissionTests
     {
-        // Granted on one of two set-up stores, a store permission is partial; one granted on none is denied
+        // The entity cache an order's store is found through, as the main window starts it
+        static StorePermissionTests() => OrderLoader.InitializeCaching();
+
+        // Granted on one of two set-up stores, a store permission is partial and holds for that store's orders only; one granted on none is denied
         [Fact]
-        public void PermissionGrantedOnSomeStoresIsPartialAndOnNoneDenied()
+        public void PermissionGrantedOnAStoreHoldsForItsOrdersOnly()
         {
             // the Store table's key is not an identity: ids are given here
             long id = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 5;
             StoreEntity[] stores = { Filled(new StoreEntity { StoreID = id, StoreName = "perm-" + id, SetupComplete = true }), Filled(new StoreEntity { StoreID = id + 1000, StoreName = "perm-" + (id + 1000), SetupComplete = true }) };
+            OrderEntity[] orders = { Filled(new OrderEntity { StoreID = stores[0].StoreID }), Filled(new OrderEntity { StoreID = stores[1].StoreID }) };
             using (DataConnection2 adapter = DataConnection2.Create())
             {
                 adapter.CreateSchema();
                 Array.ForEach(stores, s => Assert.True(adapter.SaveEntity(s)));
+                Array.ForEach(orders, o => Assert.True(adapter.SaveEntity(o, true)));
             }
             StoreLookup.CheckForChangesNeeded();
 
@@ -33,11 +39,14 @@ namespace RenvaTia.Tests.Users008
 
                 Assert.Equal(AccessResult.Partial, checker.GetPermissionDetails(PermissionType.OrdersModify));
                 Assert.Equal(AccessResult.Denied, checker.GetPermissionDetails(PermissionType.OrdersEditStatus));
+                Assert.True(checker.HasPermission(PermissionType.OrdersModify, orders[0].OrderID));
+                Assert.False(checker.HasPermission(PermissionType.OrdersModify, orders[1].OrderID));
             }
             finally
             {
                 using (DataConnection2 adapter = DataConnection2.Create())
                 {
+                    Array.ForEach(orders, o => adapter.DeleteEntity(o));
                     Array.ForEach(stores, s => adapter.DeleteEntity(s));
                 }
                 StoreLookup.CheckForChangesNeeded();

@@ -154,10 +154,11 @@ namespace RenvaTia.Users.Security
             {
                 long? normalizedEntityID = entityID;
 
-                // Store level permissions are checked against the related order
+                // Store level permissions are checked against the related order's store, the one they are granted to
                 if (PermissionHelper.GetPermissionLevel(permissionType) == PermissionLevel.Store2)
                 {
                     normalizedEntityID = FindOrderIDForCustomer(entityID);
+                    normalizedEntityID = normalizedEntityID.HasValue ? (OrderLoader.GetEntity(normalizedEntityID.Value) as OrderEntity)?.StoreID : null;
                 }
 
                 // Without a single related order the permission is denied
