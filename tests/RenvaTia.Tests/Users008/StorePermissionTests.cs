@@ -52,5 +52,14 @@ namespace RenvaTia.Tests.Users008
                 StoreLookup.CheckForChangesNeeded();
             }
         }
+
+        // A plain permission granted holds whatever item it is asked for (the customer editor asks it with the customer's key)
+        [Fact]
+        public void PlainPermissionHoldsForTheItemItIsAskedFor()
+        {
+            UserPermissions granted = new UserPermissions();
+            granted.GrantPermission(PermissionType.CustomersEditAddress);
+            Assert.True(new UserPermissionChecker(granted, false).HasPermission(PermissionType.CustomersEditAddress, 1006));
+        }
     }
 }

@@ -168,7 +168,7 @@ namespace RenvaTia.Users.Security
                 }
                 else
                 {
-                    cached = userPermissions.HasPermissionForEntity(permissionType, normalizedEntityID);
+                    cached = userPermissions.HasPermissionForEntity(permissionType, classification == PermissionLevel.Regular ? null : normalizedEntityID);
 
                     // If the permission wasn't granted directly, see if there is a fallback for it
                     if (!cached)
