@@ -112,6 +112,12 @@ namespace RenvaTia.Users.Security
 
                 if (classification == PermissionLevel.Store2)
                 {
+                    // A store's own permission is the one granted to it (the details below count the stores by this)
+                    if (EntityCollectionHelper.ResolveEntityType(entityID.Value) == EntityType.StoreEntity)
+                    {
+                        return userPermissions.HasPermissionForEntity(permissionType, entityID);
+                    }
+
                     if (EntityCollectionHelper.ResolveEntityType(entityID.Value) != EntityType.OrderEntity)
                     {
                         specificity = GetPermissionDetails(permissionType);
@@ -148,10 +154,11 @@ namespace RenvaTia.Users.Security
             {
                 long? normalizedEntityID = entityID;
 
-                // Store level permissions are checked against the related order
+                // Store level permissions are checked against the related order's store, the one they are granted to
                 if (PermissionHelper.GetPermissionLevel(permissionType) == PermissionLevel.Store2)
                 {
                     normalizedEntityID = FindOrderIDForCustomer(entityID);
+                    normalizedEntityID = normalizedEntityID.HasValue ? (OrderLoader.GetEntity(normalizedEntityID.Value) as OrderEntity)?.StoreID : null;
                 }
 
                 // Without a single related order the permission is denied
@@ -161,7 +168,7 @@ namespace RenvaTia.Users.Security
                 }
                 else
                 {
-                    cached = userPermissions.HasPermissionForEntity(permissionType, normalizedEntityID);
+                    cached = userPermissions.HasPermissionForEntity(permissionType, classification == PermissionLevel.Regular ? null : normalizedEntityID);
 
                     // If the permission wasn't granted directly, see if there is a fallback for it
                     if (!cached)

@@ -1,0 +1,65 @@
+using System;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores;
+using RenvaTia.Users.Security;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.Users008
+{
+    /// <summary>A user's store-level permissions as the ribbon and context menus weigh them (PostgreSQL on 127.0.0.1).</summary>
+    public class StorePermissionTests
+    {
+        // The entity cache an order's store is found through, as the main window starts it
+        static StorePermissionTests() => OrderLoader.InitializeCaching();
+
+        // Granted on one of two set-up stores, a store permission is partial and holds for that store's orders only; one granted on none is denied
+        [Fact]
+        public void PermissionGrantedOnAStoreHoldsForItsOrdersOnly()
+        {
+            // the Store table's key is not an identity: ids are given here
+            long id = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 5;
+            StoreEntity[] stores = { Filled(new StoreEntity { StoreID = id, StoreName = "perm-" + id, SetupComplete = true }), Filled(new StoreEntity { StoreID = id + 1000, StoreName = "perm-" + (id + 1000), SetupComplete = true }) };
+            OrderEntity[] orders = { Filled(new OrderEntity { StoreID = stores[0].StoreID }), Filled(new OrderEntity { StoreID = stores[1].StoreID }) };
+            using (DataConnection2 adapter = DataConnection2.Create())
+            {
+                adapter.CreateSchema();
+                Array.ForEach(stores, s => Assert.True(adapter.SaveEntity(s)));
+                Array.ForEach(orders, o => Assert.True(adapter.SaveEntity(o, true)));
+            }
+            StoreLookup.CheckForChangesNeeded();
+
+            try
+            {
+                UserPermissions granted = new UserPermissions();
+                granted.GrantPermissionForEntity(PermissionType.OrdersModify, stores[0].StoreID);
+                UserPermissionChecker checker = new UserPermissionChecker(granted, false);
+
+                Assert.Equal(AccessResult.Partial, checker.GetPermissionDetails(PermissionType.OrdersModify));
+                Assert.Equal(AccessResult.Denied, checker.GetPermissionDetails(PermissionType.OrdersEditStatus));
+                Assert.True(checker.HasPermission(PermissionType.OrdersModify, orders[0].OrderID));
+                Assert.False(checker.HasPermission(PermissionType.OrdersModify, orders[1].OrderID));
+            }
+            finally
+            {
+                using (DataConnection2 adapter = DataConnection2.Create())
+                {
+                    Array.ForEach(orders, o => adapter.DeleteEntity(o));
+                    Array.ForEach(stores, s => adapter.DeleteEntity(s));
+                }
+                StoreLookup.CheckForChangesNeeded();
+            }
+        }
+
+        // A plain permission granted holds whatever item it is asked for (the customer editor asks it with the customer's key)
+        [Fact]
+        public void PlainPermissionHoldsForTheItemItIsAskedFor()
+        {
+            UserPermissions granted = new UserPermissions();
+            granted.GrantPermission(PermissionType.CustomersEditAddress);
+            Assert.True(new UserPermissionChecker(granted, false).HasPermission(PermissionType.CustomersEditAddress, 1006));
+        }
+    }
+}
