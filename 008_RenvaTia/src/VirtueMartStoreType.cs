@@ -1,3 +1,4 @@
+using Selteza.Shared.ComponentRegistration;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores;
@@ -5,6 +6,8 @@ using RenvaTia.Stores;
 /// <summary>
 /// Store type for VirtueMart
 /// </summary>
+[ComponentRegistrationAttribute2(typeof(StoreRateResolver), StoreTypeCode.VirtueMart)]
+[ComponentRegistration(ComponentLifetime.InstancePerDependency)]
 internal class VirtueMartStoreType : StoreTypeBase2
 {
     /// <summary>
