@@ -28,5 +28,15 @@ namespace RenvaTia.Stores
         /// Whether the setup of the given store is complete
         /// </summary>
         public virtual bool IsStoreSetupComplete(IStoreEntity store) => true;
+
+        /// <summary>
+        /// The names of the statuses the store's orders can have online (none by default)
+        /// </summary>
+        public virtual ICollection<string> GetStatusNames() => new List<string>();
+
+        /// <summary>
+        /// Whether the given store is one this store type can work with
+        /// </summary>
+        public virtual bool IsValidStore(IStoreEntity store) => true;
     }
 }

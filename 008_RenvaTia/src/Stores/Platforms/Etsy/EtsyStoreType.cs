@@ -79,9 +79,9 @@ namespace RenvaTia.Stores.Platforms.Etsy
         {
             Lazy<EtsyOrderItemEntity> etsyOrderItem = new Lazy<EtsyOrderItemEntity>(() => orderItemSelector() as EtsyOrderItemEntity);
 
-            ElementOutline etsyElement = orderItem.AddElement("Etsy");
-            etsyElement.AddElement("EtsyTransactionID", () => etsyOrderItem.Value?.TransactionID.ToString() ?? string.Empty);
-            etsyElement.AddElement("EtsyListingID", () => etsyOrderItem.Value?.ListingID.ToString() ?? string.Empty);
+            ElementOutline etsyElement = orderItem.AddChild("Etsy");
+            etsyElement.AddProperty("EtsyTransactionID", () => etsyOrderItem.Value?.TransactionID.ToString() ?? string.Empty);
+            etsyElement.AddProperty("EtsyListingID", () => etsyOrderItem.Value?.ListingID.ToString() ?? string.Empty);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace RenvaTia.Stores.Platforms.Etsy
         /// <summary>
         /// The type of store
         /// </summary>
-        public override StoreTypeCode TypeCode => StoreTypeCode.Etsy;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.Etsy;
 
         /// <summary>
         /// Determine if the given capability is supported

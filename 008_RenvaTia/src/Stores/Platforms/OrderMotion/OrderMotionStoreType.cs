@@ -42,10 +42,13 @@ namespace RenvaTia.Stores.Platforms.OrderMotion
         /// <summary>
         /// Gets the users email address
         /// </summary>
-        protected override string GetContactEmail()
+        protected override string AccountName
         {
-            EmailAccountEntity account = EmailAccountManager.GetEmailAccount(((OrderMotionStoreEntity) Store).OrderMotionEmailAccountID);
-            return account != null ? account.EmailAddress : string.Format("{0}@sw.local", Guid.NewGuid()) ;
+            get
+            {
+                EmailAccountEntity account = EmailAccountManager.GetEmailAccount(((OrderMotionStoreEntity) Store).OrderMotionEmailAccountID);
+                return account != null ? account.EmailAddress : string.Format("{0}@sw.local", Guid.NewGuid()) ;
+            }
         }
 
         /// <summary>
@@ -104,10 +107,10 @@ namespace RenvaTia.Stores.Platforms.OrderMotion
         {
             Lazy<OrderMotionOrderEntity> orderMotionOrder = new Lazy<OrderMotionOrderEntity>(() => (OrderMotionOrderEntity) order());
 
-            ElementOutline storeOutline = storeNode.AddElement("OrderMotion");
-            storeOutline.AddAttribute("OrderMotionInvoiceNumber", () => orderMotionOrder.Value.OrderMotionInvoiceNumber);
-            storeOutline.AddScalarElement("OrderMotionShipmentID", () => orderMotionOrder.Value.OrderMotionInvoiceNumber);
-            storeOutline.AddScalarElement("OrderMotionBizID", () => orderMotionOrder.Value.OrderMotionPromotion);
+            ElementOutline storeOutline = storeNode.AddChild("OrderMotion");
+            storeOutline.AddProperty("OrderMotionInvoiceNumber", () => orderMotionOrder.Value.OrderMotionInvoiceNumber);
+            storeOutline.AddProperty("OrderMotionShipmentID", () => orderMotionOrder.Value.OrderMotionInvoiceNumber);
+            storeOutline.AddProperty("OrderMotionBizID", () => orderMotionOrder.Value.OrderMotionPromotion);
         }
     }
 }

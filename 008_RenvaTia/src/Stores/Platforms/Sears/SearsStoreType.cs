@@ -128,10 +128,7 @@ namespace RenvaTia.Stores.Platforms.Sears
         /// <summary>
         /// Gets the users email address
         /// </summary>
-        protected override string GetEmailAddress()
-        {
-            return ((SearsStoreEntity) Store).SearsEmail;
-        }
+        protected override string AccountName => ((SearsStoreEntity) Store).SearsEmail;
 
         /// <summary>
         /// Update the template outline with any store specific order elements
@@ -140,12 +137,12 @@ namespace RenvaTia.Stores.Platforms.Sears
         {
             Lazy<SearsOrderEntity> searsOrder = new Lazy<SearsOrderEntity>(() => (SearsOrderEntity) order());
 
-            ElementOutline outline = container.AddElement("");
-            outline.AddScalarElement("", () => searsOrder.Value.PoNumber);
-            outline.AddScalarElement("", () => searsOrder.Value.PoNumberWithDate);
-            outline.AddScalarElement("", () => searsOrder.Value.LocationID);
-            outline.AddScalarElement("", () => searsOrder.Value.Commission);
-            outline.AddScalarElement("", () => searsOrder.Value.CustomerPickup);
+            ElementOutline outline = container.AddChild("");
+            outline.AddProperty("", () => searsOrder.Value.PoNumber);
+            outline.AddProperty("", () => searsOrder.Value.PoNumberWithDate);
+            outline.AddProperty("", () => searsOrder.Value.LocationID);
+            outline.AddProperty("", () => searsOrder.Value.Commission);
+            outline.AddProperty("", () => searsOrder.Value.CustomerPickup);
         }
 
         /// <summary>
@@ -155,10 +152,10 @@ namespace RenvaTia.Stores.Platforms.Sears
         {
             Lazy<SearsOrderItemEntity> searsItem = new Lazy<SearsOrderItemEntity>(() => (SearsOrderItemEntity) item());
 
-            ElementOutline outline = container.AddElement("");
-            outline.AddScalarElement("", () => searsItem.Value.OnlineStatus);
-            outline.AddScalarElement("", () => searsItem.Value.Shipping);
-            outline.AddScalarElement("", () => searsItem.Value.Commission);
+            ElementOutline outline = container.AddChild("");
+            outline.AddProperty("", () => searsItem.Value.OnlineStatus);
+            outline.AddProperty("", () => searsItem.Value.Shipping);
+            outline.AddProperty("", () => searsItem.Value.Commission);
         }
 
         /// <summary>

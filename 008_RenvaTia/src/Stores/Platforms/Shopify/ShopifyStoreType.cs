@@ -43,7 +43,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// <summary>
         /// The type of store
         /// </summary>
-        public override StoreTypeCode TypeCode => StoreTypeCode.Shopify;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.Shopify;
 
         /// <summary>
         /// The account name of the store
@@ -144,10 +144,10 @@ namespace RenvaTia.Stores.Platforms.Shopify
 
             Lazy<ShopifyOrderEntity> shopifyOrderSelector = new Lazy<ShopifyOrderEntity>(() => (ShopifyOrderEntity) orderSelector());
 
-            ElementOutline shopifyElement = order.AddElement("Shopify");
-            shopifyElement.AddElement("ShopifyOrderNumber", () => shopifyOrderSelector.Value.ShopifyOrderID);
-            shopifyElement.AddElement("FullfilmentStatus", () => EnumDescriptions.GetDescription((ShopifyFulfillmentStatus) shopifyOrderSelector.Value.FulfillmentStatusCode));
-            shopifyElement.AddElement("PaymentStatus", () => EnumDescriptions.GetDescription((ShopifyPaymentStatus) shopifyOrderSelector.Value.PaymentStatusCode));
+            ElementOutline shopifyElement = order.AddChild("Shopify");
+            shopifyElement.AddProperty("ShopifyOrderNumber", () => shopifyOrderSelector.Value.ShopifyOrderID);
+            shopifyElement.AddProperty("FullfilmentStatus", () => EnumDescriptions.GetDescription((ShopifyFulfillmentStatus) shopifyOrderSelector.Value.FulfillmentStatusCode));
+            shopifyElement.AddProperty("PaymentStatus", () => EnumDescriptions.GetDescription((ShopifyPaymentStatus) shopifyOrderSelector.Value.PaymentStatusCode));
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace RenvaTia.Stores.Platforms.Shopify
 
             Lazy<ShopifyOrderItemEntity> shopifyOrderItemSelector = new Lazy<ShopifyOrderItemEntity>(() => (ShopifyOrderItemEntity) orderItemSelector());
 
-            ElementOutline shopifyElement = orderItem.AddElement("Shopify");
-            shopifyElement.AddElement("ShopifyOrderItemID", () => shopifyOrderItemSelector.Value.ShopifyOrderItemID);
-            shopifyElement.AddElement("ShopifyProductID", () => shopifyOrderItemSelector.Value.ShopifyProductID);
+            ElementOutline shopifyElement = orderItem.AddChild("Shopify");
+            shopifyElement.AddProperty("ShopifyOrderItemID", () => shopifyOrderItemSelector.Value.ShopifyOrderItemID);
+            shopifyElement.AddProperty("ShopifyProductID", () => shopifyOrderItemSelector.Value.ShopifyProductID);
         }
 
         /// <summary>
