@@ -38,5 +38,10 @@ namespace RenvaTia.Stores
         /// Whether the given store is one this store type can work with
         /// </summary>
         public virtual bool IsValidStore(IStoreEntity store) => true;
+
+        /// <summary>
+        /// How many days back the store's first download may reach (none by default)
+        /// </summary>
+        public virtual DownloadDayLimits GetDownloadDayLimits() => null;
     }
 }

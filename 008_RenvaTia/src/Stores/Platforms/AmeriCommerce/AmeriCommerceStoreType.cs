@@ -32,12 +32,12 @@ namespace RenvaTia.Stores.Platforms.AmeriCommerce
         /// <summary>
         /// The type code of the store
         /// </summary>
-        public override StoreTypeCode StoreTypeCode => StoreTypeCode.AmeriCommerce;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.AmeriCommerce;
 
         /// <summary>
         /// Summary of the account the store connects to
         /// </summary>
-        protected override string AccountSummary
+        protected override string AccountName
         {
             get
             {

@@ -41,7 +41,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// <summary>
         /// The type code of the store
         /// </summary>
-        public override StoreTypeCode StoreTypeCode => StoreTypeCode.BuyDotCom;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.BuyDotCom;
 
         /// <summary>
         /// Create the store entity
@@ -89,22 +89,22 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// <summary>
         /// Adds buy.com specific elements to the outline
         /// </summary>
-        public override void BuildTemplateOutline(ElementOutline element, Func<OrderItemEntity> getOrderItem)
+        public override void AddOrderItemElements(ElementOutline element, Func<OrderItemEntity> getOrderItem)
         {
             Lazy<BuyDotComOrderItemEntity> orderItem = new Lazy<BuyDotComOrderItemEntity>(() => (BuyDotComOrderItemEntity) getOrderItem());
 
-            ElementOutline item = element.AddElement("Item");
-            item.AddLazyElement("ReceiptItemID", () => orderItem.Value.ReceiptItemID);
-            item.AddLazyElement("ListingID", () => orderItem.Value.ListingID);
-            item.AddLazyElement("Shipping", () => orderItem.Value.Shipping);
-            item.AddLazyElement("Tax", () => orderItem.Value.Tax);
-            item.AddLazyElement("Commission", () => orderItem.Value.Commission);
-            item.AddLazyElement("ItemFee", () => orderItem.Value.ItemFee);
+            ElementOutline item = element.AddChild("Item");
+            item.AddProperty("ReceiptItemID", () => orderItem.Value.ReceiptItemID);
+            item.AddProperty("ListingID", () => orderItem.Value.ListingID);
+            item.AddProperty("Shipping", () => orderItem.Value.Shipping);
+            item.AddProperty("Tax", () => orderItem.Value.Tax);
+            item.AddProperty("Commission", () => orderItem.Value.Commission);
+            item.AddProperty("ItemFee", () => orderItem.Value.ItemFee);
         }
 
         /// <summary>
         /// The account user name of the store
         /// </summary>
-        protected override string AccountUsername => buyDotComStore.FtpUsername;
+        protected override string AccountName => buyDotComStore.FtpUsername;
     }
 }

@@ -29,7 +29,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
     /// <summary>
     /// Store type for ChannelAdvisor.
     /// </summary>
-    [ComponentRegistrationAttribute2(typeof(StoreTypeBase), StoreTypeCode.ChannelAdvisor)]
+    [ComponentRegistrationAttribute2(typeof(StoreRateResolver), StoreTypeCode.ChannelAdvisor)]
     public class ChannelAdvisorStoreType : StoreTypeBase, IChannelAdvisorStoreContext
     {
         private static readonly ILog logger = LogManager.GetLogger(typeof(ChannelAdvisorStoreType));
@@ -56,17 +56,17 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// <summary>
         /// Store type we represent.
         /// </summary>
-        public override StoreTypeCode StoreType => StoreTypeCode.ChannelAdvisor;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.ChannelAdvisor;
 
         /// <summary>
         /// Get the unique identifier to use for this derived store
         /// </summary>
-        protected override string GetProfileIdentifier => ((ChannelAdvisorStoreEntity) Store).ProfileID.ToString();
+        protected override string AccountName => ((ChannelAdvisorStoreEntity) Store).ProfileID.ToString();
 
         /// <summary>
         /// Create a new store entity for this type of store.
         /// </summary>
-        public override StoreEntity GetStore()
+        public override StoreEntity CreateStoreEntity()
         {
             ChannelAdvisorStoreEntity store = new ChannelAdvisorStoreEntity();
             InitializeStoreDefaults(store);
@@ -86,7 +86,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// <summary>
         /// Create a new order instance for this type of store.
         /// </summary>
-        protected override OrderEntity CreateOrderEntity() => new ChannelAdvisorOrderEntity
+        public override OrderEntity CreateOrderEntity() => new ChannelAdvisorOrderEntity
         {
             CustomOrderIdentifier = "",
             ResellerID = "",
@@ -102,7 +102,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// <summary>
         /// Create a new order item instance for this type of store.
         /// </summary>
-        public override OrderItemEntity GetOrderItem() => new ChannelAdvisorOrderItemEntity
+        public override OrderItemEntity CreateOrderItemEntity() => new ChannelAdvisorOrderItemEntity
         {
             MarketplaceName = "",
             MarketplaceStoreName = "",
@@ -117,12 +117,12 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// <summary>
         /// Get the content used to identify the given order
         /// </summary>
-        public override ContentSource GetOrderContext(IOrderEntity order) => new OrderNumberContent(order.OrderNumber);
+        public override ContentSource CreateOrderIdentifier(IOrderEntity order) => new OrderNumberContent(order.OrderNumber);
 
         /// <summary>
         /// Create the shipment upload task for this store
         /// </summary>
-        public override StorePageBase GetSettingsHandler() => new TaskDescriptor(typeof(ChannelAdvisorShipmentUploadTask));
+        public override StorePageBase CreateShipmentUploadAction() => new TaskDescriptor(typeof(ChannelAdvisorShipmentUploadTask));
 
         /// <summary>
         /// Get the filter definition for the builtin filters
@@ -279,7 +279,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// <summary>
         /// Create the processor for this store
         /// </summary>
-        public override StoreCleanupTask GetProcessor() => new ChannelAdvisorSettingsControl();
+        public override StoreCleanupTask CreateAdditionalSettingsControl() => new ChannelAdvisorSettingsControl();
 
         /// <summary>
         /// Determine whether the given feature toggle can be handled
@@ -297,12 +297,12 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// <summary>
         /// The download day limits to use for ChannelAdvisor
         /// </summary>
-        public override DownloadDayLimits Adapter => new DownloadDayLimits(StoreRegistry.Connected);
+        public override DownloadDayLimits GetDownloadDayLimits() => new DownloadDayLimits(StoreRegistry.Connected);
 
         /// <summary>
         /// Add the module-specific elements to the "Order" element in templates
         /// </summary>
-        public override void ApplyOrderTemplate(ElementOutline orderElement, Func<OrderEntity> order)
+        public override void AddOrderElements(ElementOutline orderElement, Func<OrderEntity> order)
         {
             Lazy<ChannelAdvisorOrderEntity> channelAdvisor =
                 new Lazy<ChannelAdvisorOrderEntity>(() => (ChannelAdvisorOrderEntity) order());
@@ -327,7 +327,7 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// Add the module-specific elements to the "Item" element in templates
         /// </summary>
         [ActionTiming]
-        public override void ApplyOrderItemTemplate(ElementOutline itemElement, Func<OrderItemEntity> item)
+        public override void AddOrderItemElements(ElementOutline itemElement, Func<OrderItemEntity> item)
         {
             Lazy<ChannelAdvisorOrderItemEntity> channelAdvisor =
                 new Lazy<ChannelAdvisorOrderItemEntity>(() => (ChannelAdvisorOrderItemEntity) item());
@@ -393,12 +393,12 @@ namespace RenvaTia.Stores.Platforms.ChannelAdvisor
         /// <summary>
         /// Get the wizard pages for the ChannelAdvisor store setup
         /// </summary>
-        public override List<WizardPage> GetWizardPages(ILifetimeScope scope) =>
+        public override List<WizardPage> CreateWizardPages(ILifetimeScope scope) =>
             scope.Resolve<IChannelAdvisorWizardPages>().GetWizardPages();
 
         /// <summary>
         /// Is the given store valid?
         /// </summary>
-        public override bool IsStoreValid(IStoreEntity store) => true;
+        public override bool IsValidStore(IStoreEntity store) => true;
     }
 }

@@ -88,13 +88,13 @@ namespace RenvaTia.Stores.Platforms.Infopia
         /// <summary>
         /// The specific StoreType as an enumeration
         /// </summary>
-        public override StoreTypeCode TypeCode =>
+        public override StoreTypeCode GetStoreTypeCode() =>
             StoreTypeCode.Infopia;
 
         /// <summary>
         /// Hash of the store's api token
         /// </summary>
-        protected override string ApiTokenHash
+        protected override string AccountName
         {
             get
             {
@@ -116,14 +116,14 @@ namespace RenvaTia.Stores.Platforms.Infopia
         /// <summary>
         /// Indicates whether the given feature is supported
         /// </summary>
-        public override bool IsFeatureSupported(StoreFeature feature)
+        public override bool SupportsFeature(StoreFeature feature)
         {
             if (feature == StoreFeature.OnlineStatus || feature == StoreFeature.None)
             {
                 return true;
             }
 
-            return base.IsFeatureSupported(feature);
+            return base.SupportsFeature(feature);
         }
 
         /// <summary>
@@ -137,16 +137,16 @@ namespace RenvaTia.Stores.Platforms.Infopia
         /// </summary>
         /// <param name="section">The outline to add the fields to</param>
         /// <param name="orderItemLoader">The method to load the item</param>
-        public override void AddOrderItemTemplateFields(ElementOutline section, Func<OrderItemEntity> orderItemLoader)
+        public override void AddOrderItemElements(ElementOutline section, Func<OrderItemEntity> orderItemLoader)
         {
             Lazy<InfopiaOrderItemEntity> cachedItem = new Lazy<InfopiaOrderItemEntity>(() => (InfopiaOrderItemEntity) orderItemLoader());
 
-            ElementOutline row = section.AddElement("Row");
+            ElementOutline row = section.AddChild("Row");
             row.EnableLegacyOutput();
 
-            row.AddValueElement("Marketplace", () => cachedItem.Value.Marketplace);
-            row.AddValueElement("BuyerId", () => cachedItem.Value.BuyerID);
-            row.AddValueElement("MarketplaceItemId", () => cachedItem.Value.MarketplaceItemID);
+            row.AddProperty("Marketplace", () => cachedItem.Value.Marketplace);
+            row.AddProperty("BuyerId", () => cachedItem.Value.BuyerID);
+            row.AddProperty("MarketplaceItemId", () => cachedItem.Value.MarketplaceItemID);
         }
     }
 }

@@ -110,10 +110,10 @@ namespace RenvaTia.Stores.Platforms.Sears
         /// <summary>
         /// How far back the initial download goes
         /// </summary>
-        public override DownloadSchedule GetDownloadSchedule()
+        public override DownloadDayLimits GetDownloadDayLimits()
         {
-            DownloadSchedule schedule = new DownloadSchedule(StoreRegistry.DaysBack);
-            schedule.SetDefaultDaysBack(90);
+            DownloadDayLimits schedule = new DownloadDayLimits(StoreRegistry.DaysBack);
+            schedule.SetDefaultDays(90);
             return schedule;
         }
 
