@@ -43,5 +43,10 @@ namespace RenvaTia.Stores
         /// How many days back the store's first download may reach (none by default)
         /// </summary>
         public virtual DownloadDayLimits GetDownloadDayLimits() => null;
+
+        /// <summary>
+        /// Whether the store type keeps its orders up to date in the given way (none by default)
+        /// </summary>
+        public virtual bool IsCapabilitySupported(StoreUpdateMode mode) => false;
     }
 }

@@ -46,17 +46,17 @@ namespace RenvaTia.Stores.Platforms.Magento
         /// <summary>
         /// The type of store
         /// </summary>
-        public override StoreTypeCode TypeCode => StoreTypeCode.Magento;
+        public override StoreTypeCode GetStoreTypeCode() => StoreTypeCode.Magento;
 
         /// <summary>
         /// The API that the logging will associate log entries with
         /// </summary>
-        public override ApiLogSource LogSource => ApiLogSource.Magento;
+        public override ApiLogSource GetApiLogSource() => ApiLogSource.Magento;
 
         /// <summary>
         /// The name of the store type
         /// </summary>
-        public override string GetStoreTypeName => "Magento";
+        public override string StoreTypeName => "Magento";
 
         /// <summary>
         /// The version of Magento associated with this store.
