@@ -84,7 +84,7 @@ namespace RenvaTia.Stores.Platforms.AmeriCommerce
         /// <summary>
         /// Get the fields required by the store
         /// </summary>
-        public override ICollection<string> GetRequiredFields()
+        public override ICollection<string> GetStatusNames()
         {
             RequiredFieldsResolver client = new RequiredFieldsResolver((AmeriCommerceStoreEntity) Store);
             return client.Resolve();

@@ -161,7 +161,7 @@ namespace RenvaTia.Stores.Platforms.Sears
         /// <summary>
         /// The names of the store specific fields
         /// </summary>
-        public override ICollection<string> GetFieldNames()
+        public override ICollection<string> GetStatusNames()
         {
             return new string[] { "", "", "", "" };
         }
