@@ -5,8 +5,9 @@
 // from the distance between the first three digits of the two ZIP codes; a rate request naming a service gets that
 // service only. A label (CreateIndicium) costs the rate's price from the account's postage, refused when the
 // postage does not cover it, and gets a tracking number and transaction id; a scan form (CreateManifest) takes the
-// account's labels not yet on one, and lists any other transaction id in the fault's detail as failed. Every answer
-// carries a fresh authenticator.
+// account's labels not yet on one, and lists any other transaction id in the fault's detail as failed. A label not
+// on a scan form is voided (CancelIndicium) by its transaction id and its price goes back to the postage; any other
+// transaction id is a fault. Every answer carries a fresh authenticator.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -30,6 +31,7 @@ namespace Stubs.UspsSwsim
         private readonly Dictionary<string, string> authenticators = new Dictionary<string, string>();
         private readonly Dictionary<string, decimal> postage = new Dictionary<string, decimal>();
         private readonly Dictionary<Guid, (string Username, bool OnManifest)> labels = new Dictionary<Guid, (string, bool)>();
+        private readonly Dictionary<Guid, decimal> prices = new Dictionary<Guid, decimal>();
         private int nextAuthenticator = 1;
         private int nextNumber = 1;
 
@@ -39,6 +41,15 @@ namespace Stubs.UspsSwsim
             {
                 passwords[username] = password;
                 postage[username] = postageBalance;
+            }
+        }
+
+        /// <summary>The account's postage left.</summary>
+        public decimal Postage(string username)
+        {
+            lock (Sync)
+            {
+                return postage[username];
             }
         }
 
@@ -99,6 +110,7 @@ namespace Stubs.UspsSwsim
 
                     Guid transaction = Guid.NewGuid();
                     labels[transaction] = (username, false);
+                    prices[transaction] = price;
                     string tracking = "9400" + (nextNumber++).ToString("D18", CultureInfo.InvariantCulture);
                     rate.SetElementValue(Ns + "Amount", price.ToString(CultureInfo.InvariantCulture));
                     rate.SetElementValue(Ns + "Zone", zone);
@@ -136,6 +148,20 @@ namespace Stubs.UspsSwsim
                         new XElement(Ns + "EndOfDayManifests", new XElement(Ns + "EndOfDayManifest",
                             new XElement(Ns + "ManifestId", manifestId),
                             new XElement(Ns + "ManifestUrl", Url + "manifest/" + manifestId))));
+                }
+
+                case "CancelIndicium":
+                {
+                    foreach (Guid id in request.Elements(Ns + "StampsTxIDs").SelectMany(e => e.Elements()).Select(e => Guid.Parse(e.Value)))
+                    {
+                        if (!labels.TryGetValue(id, out var label) || label.Username != username || label.OnManifest)
+                        {
+                            throw new SoapFault("The label " + id + " can't be voided.");
+                        }
+                        labels.Remove(id);
+                        postage[username] += prices[id];
+                    }
+                    return new XElement(Ns + "CancelIndiciumResponse", new XElement(Ns + "Authenticator", NewAuthenticator(username)));
                 }
 
                 default:

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Net;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
@@ -25,9 +26,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         }
 
         /// <summary>
+        /// The url of the service: the application setting UspsSwsimUrl, else the USPS host
+        /// </summary>
+        public static string ServiceUrl { get; set; } = ConfigurationManager.AppSettings["UspsSwsimUrl"] ?? @"https://swsim.usps.com/swsim/swsimV63.dll?wsdl";
+
+        /// <summary>
         /// Get the url of the service
         /// </summary>
-        private static string GetServiceUri() => @"https://swsim.usps.com/swsim/swsimV63.dll?wsdl";
+        private static string GetServiceUri() => ServiceUrl;
 
         /// <summary>
         /// Create an SwsimV152

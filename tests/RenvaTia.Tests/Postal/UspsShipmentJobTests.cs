@@ -1,0 +1,80 @@
+using System;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.Postal.Usps;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
+using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
+using Selteza.Shared;
+using Stubs.UspsSwsim;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.Postal
+{
+    /// <summary>A USPS shipment's jobs through the program's USPS client as the USPS shipment type creates it, against the
+    /// SWS/IM stand-in (UspsWebServiceFactory.ServiceUrl) and a USPS account kept in PostgreSQL on 127.0.0.1.</summary>
+    public class UspsShipmentJobTests : IDisposable
+    {
+        private readonly SwsimStandIn server = new SwsimStandIn();
+        private readonly string serviceUrl = UspsWebServiceFactory.ServiceUrl;
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+        private readonly UspsAccountEntity account;
+        private readonly ShipmentEntity shipment = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.Usps };
+
+        public UspsShipmentJobTests()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            string name = "usps-" + Guid.NewGuid().ToString("N").Substring(0, 20);
+            account = Filled(new UspsAccountEntity { Username = name, Description = name,
+                UspsReseller = (int) UspsResellerType.None, PendingInitialAccount = 0 });
+            UspsAccountRepository.SaveAccount(account);
+            // no password: the stored one is encrypted under a master key that is shipped empty
+            server.AddAccount(name, "", 20m);
+
+            UspsWebServiceFactory.ServiceUrl = server.Url;
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+            new UspsShipmentType().CreateShipmentChild(shipment);
+            shipment.Postal.Usps.UspsAccountID = account.UspsAccountID;
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UspsWebServiceFactory.ServiceUrl = serviceUrl;
+            UspsAccountRepository.DeleteAccount(account);
+            server.Dispose();
+        }
+
+        private UspsApiClient Client() => new UspsApiClient(ApplicationContainer.GetContainer(), UspsResellerType.None);
+
+        // Voiding the label gives its postage back; a label already voided is refused as the service answers
+        [Fact]
+        public void Void_CancelsTheLabel_AndRefusesItTwice()
+        {
+            CreateIndiciumResult label = new SwsimV152(new P015.SoapLog()) { Url = server.Url }.CreateIndicium(new CreateIndiciumParameters
+            {
+                Item = new Credentials { Username = account.Username, Password = "" }, IntegratorTxID = Guid.NewGuid().ToString(), ImageType = ImageType.Png,
+                Rate = new RateV50 { From = new Address { ZIPCode = "63102" }, To = new Address { ZIPCode = "90210" }, WeightLb = 2, ServiceType = ServiceType.USPM },
+            });
+            Assert.True(server.Postage(account.Username) < 20m);
+            shipment.Postal.Usps.UspsTransactionID = label.StampsTxID;
+
+            Client().VoidShipment(shipment);
+
+            Assert.Equal(20m, server.Postage(account.Username));
+            Assert.Throws<UspsApiException>(() => Client().VoidShipment(shipment));
+        }
+
+        // Rating asks only a host whose certificate validates: the plain-http stand-in is refused before any rate is asked
+        [Fact]
+        public void Rates_FromAHostWithoutAValidCertificate_AreRefused()
+        {
+            var error = Assert.Throws<UspsException>(() => Client().GetRates(shipment));
+
+            Assert.Contains("unable to access", error.Message);
+        }
+    }
+}
