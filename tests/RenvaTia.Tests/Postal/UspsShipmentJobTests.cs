@@ -4,9 +4,11 @@ using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
+using RenvaTia.Shipping.Editing.Rating;
 using Selteza.Shared;
 using Stubs.UspsSwsim;
 using Xunit;
@@ -68,13 +70,14 @@ namespace RenvaTia.Tests.Postal
             Assert.Throws<UspsApiException>(() => Client().VoidShipment(shipment));
         }
 
-        // Rating asks only a host whose certificate validates: the plain-http stand-in is refused before any rate is asked
+        // Rating the shipment as the program does (the rating service the container keys by USPS) asks only a host whose
+        // certificate validates: the plain-http stand-in is refused, and the refusal comes back as the rating error
         [Fact]
-        public void Rates_FromAHostWithoutAValidCertificate_AreRefused()
+        public void Rates_FromAHostWithoutAValidCertificate_ComeBackAsTheRatingError()
         {
-            var error = Assert.Throws<UspsException>(() => Client().GetRates(shipment));
+            RateResult rates = ShipmentTypeManager2.GetRates(shipment, ShipmentTypeManager.CreateForShipment(shipment));
 
-            Assert.Contains("unable to access", error.Message);
+            Assert.Contains("unable to access", Assert.IsType<RateResultWithError>(rates).ShippingException.Message);
         }
     }
 }
