@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using Autofac;
 using Selteza.Shared.Business;
@@ -52,7 +53,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         private readonly IWebClient webClient;
         private readonly PostalServiceBase webServiceFactory;
 
-        private const string LabelServerUrlProduction = "https://LabelServer.Endicia.com/LabelService/EwsLabelService.asmx";
+        /// <summary>
+        /// The label server: the application setting EndiciaLabelServerUrl, else Endicia's host
+        /// </summary>
+        public static string LabelServerUrlProduction { get; set; } = ConfigurationManager.AppSettings["EndiciaLabelServerUrl"] ?? "https://LabelServer.Endicia.com/LabelService/EwsLabelService.asmx";
         private const string LabelServerUrlTestServerExpress1 = "https://elstestserver.endicia.com/LabelService/EwsLabelService.asmx";
         private const string RequesterIdProduction = "lswk";
         private const string RequesterIdTestServer = "lseb";
