@@ -1,13 +1,15 @@
 using System;
+using System.Reflection;
 using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
 
 namespace RenvaTia.Data.Administration
 {
     /// <summary>
     /// Component wrapper for static version information
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Self)]
-    public class AppVersionProvider : VersionProviderBase
+    [ComponentRegistration(ComponentLifetime.SelfAndServices)]
+    public class AppVersionProvider : VersionProviderBase, IVersionLookup
     {
         /// <summary>
         /// Get the current version of RenvaTia
@@ -24,5 +26,10 @@ namespace RenvaTia.Data.Administration
         {
             return VersionInfo.OriginalInstalledVersion;
         }
+
+        /// <summary>
+        /// The name of the program's assembly, with its version
+        /// </summary>
+        public AssemblyName GetAssemblyVersion() => typeof(VersionInfo).Assembly.GetName();
     }
 }
