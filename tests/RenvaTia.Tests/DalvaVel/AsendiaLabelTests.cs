@@ -43,16 +43,22 @@ namespace RenvaTia.Tests.DalvaVel
         private static void NoPdfReader(ContainerBuilder builder) =>
             builder.Register<IPdfDocumentFactory>(c => throw new NotSupportedException("no PDF reader"));
 
-        // The key the program stores goes with every call; the label's ZPL is kept for the shipment with its tracking number,
-        // cost and label id, and voiding through the Asendia label service voids that label
-        [Fact]
-        public async Task AsendiaLabelIsRatedBoughtKeptAndVoided()
+        // The DalvaVel API key the program keeps in its shipping settings
+        private static void StoreApiKey()
         {
             DataConnection2.GetDefault().CreateSchema();
             DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
             ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
             settings.DalvaVelApiKey = "stored-key";
             ShippingSettingsManager.Save(settings);
+        }
+
+        // The key the program stores goes with every call; the label's ZPL is kept for the shipment with its tracking number,
+        // cost and label id, and voiding through the Asendia label service voids that label
+        [Fact]
+        public async Task AsendiaLabelIsRatedBoughtKeptAndVoided()
+        {
+            StoreApiKey();
             long number = DateTime.UtcNow.Ticks;
             ShipmentEntity shipment;
 
@@ -89,6 +95,24 @@ namespace RenvaTia.Tests.DalvaVel
 
                 ((DalvaVelShipmentTypeBase) scope.ResolveKeyed<ShipmentServiceBase>(ShipmentTypeCode.Asendia)).VoidLabel(shipment);
                 Assert.Equal("Label voided", (await client.GetTrackingInformation(label.LabelId, ApiLogSource.DalvaVel)).StatusDescription);
+            }
+        }
+
+        // A label the API refuses (a carrier it doesn't know) fails with the API's own message
+        [Fact]
+        public async Task RefusedPurchaseFailsWithTheApisMessage()
+        {
+            StoreApiKey();
+
+            using (var service = new DalvaVelShippingStandIn())
+            using (IContainer container = ApplicationContainer.BuildContainer(NoPdfReader, typeof(PlatformInfo).Assembly))
+            {
+                DalvaVelRestService.BaseUrl = service.BasePath;
+                DalvaVelClient client = container.Resolve<DalvaVelClient>();
+
+                var refused = await Assert.ThrowsAsync<DalvaVelException>(() => client.PurchaseLabel(new PurchaseLabelRequest { Shipment = Shipment("se-gone", "std") },
+                    ApiLogSource.DalvaVel, new ServiceResult<ShipmentLabel>("Label creation")));
+                Assert.EndsWith("Unknown carrier se-gone", refused.Message);
             }
         }
     }
