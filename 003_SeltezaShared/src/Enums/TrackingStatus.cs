@@ -68,5 +68,15 @@ namespace Selteza.Shared.Enums
         [ApiValue("NY")]
         [Description("Not Yet In System")]
         NotYetInSystem,
+
+        /// <summary>
+        /// Set by the FedEx label processor once the label's tracking numbers are copied (the next free number)
+        /// </summary>
+        Validated,
+
+        /// <summary>
+        /// Set by the UPS label processor when a label's details are applied (the next free number)
+        /// </summary>
+        InfoReceived,
     }
 }

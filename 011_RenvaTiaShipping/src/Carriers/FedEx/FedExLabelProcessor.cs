@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             // Tracking is marked validated only after every tracking number on the label has been
             // copied.
-            shipment.TrackingStatus = TrackingState.Validated;
+            shipment.TrackingStatus = TrackingStatus.Validated;
         }
 
         /// <summary>

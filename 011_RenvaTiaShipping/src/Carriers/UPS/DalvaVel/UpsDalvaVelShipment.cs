@@ -90,7 +90,7 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
             shipment.BilledType = 0;
             // The tracking status is reset to InfoReceived every time a label's details are
             // applied.
-            shipment.TrackingStatus = TrackingState.InfoReceived;
+            shipment.TrackingStatus = TrackingStatus.InfoReceived;
 
             // Copy each package's tracking number from the label response
             UpsShipmentEntity ups = shipment.Ups;
