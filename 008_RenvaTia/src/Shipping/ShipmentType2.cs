@@ -55,6 +55,11 @@ namespace RenvaTia.Shipping
             !string.Equals(shipment.OriginCountryCode, shipment.ShipCountryCode, System.StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
+        /// Whether the shipment's residential status must be determined before its label is made; the base type asks for none
+        /// </summary>
+        public virtual bool IsResidentialStatusRequired(Data.Model.EntityClasses.ShipmentEntity shipment) => false;
+
+        /// <summary>
         /// Whether the shipment stays in the country it leaves from
         /// </summary>
         public virtual bool IsDomesticAddress(Data.Model.EntityInterfaces.IShipmentEntity shipment) =>

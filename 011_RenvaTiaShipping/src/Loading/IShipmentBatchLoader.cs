@@ -2,6 +2,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Selteza.Shared.Threading;
+using RenvaTia.Common.Threading;
 using RenvaTia.Data.Model.EntityClasses;
 
 namespace RenvaTia.Shipping.Loading;
@@ -14,5 +15,5 @@ public interface IShipmentBatchLoader
     /// <summary>
     /// Load a batch of shipments
     /// </summary>
-    Task<bool> LoadBatch(IProgressDisplay loadingMessage, IDictionary<long, ShipmentEntity> loadedShipments, BlockingCollection<ShipmentEntity> shipmentQueue);
+    Task<bool> LoadBatch(ProgressTracker loadingMessage, IDictionary<long, ShipmentEntity> loadedShipments, BlockingCollection<ShipmentEntity> shipmentQueue);
 }

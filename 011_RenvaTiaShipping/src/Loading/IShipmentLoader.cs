@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Selteza.Shared;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Threading;
+using RenvaTia.Common.Threading;
 using RenvaTia.Data.Model.EntityClasses;
 
 namespace RenvaTia.Shipping.Loading;
@@ -17,7 +18,7 @@ public interface IShipmentLoader
     /// Load a set of shipments. 
     /// </summary>
     [ComponentConstructor]
-    Task<bool> LoadShipments(IProgressDisplay reloadShipmentsMessage,
+    Task<bool> LoadShipments(ProgressTracker reloadShipmentsMessage,
         List<long> shipmentIDs,
         IDictionary<long, ShipmentEntity> loadedShipments,
         BlockingCollection<ShipmentEntity> shipmentQueue,

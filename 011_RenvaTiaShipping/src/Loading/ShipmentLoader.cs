@@ -8,6 +8,7 @@ using Selteza.Shared.Collections;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Metrics;
 using Selteza.Shared.Threading;
+using RenvaTia.Common.Threading;
 using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.AddressValidation.Enums;
@@ -87,27 +88,27 @@ namespace RenvaTia.Shipping.Loading
         /// Load the shipments asynchronously
         /// </summary>
         [ComponentConstructor]
-        public Task<bool> LoadShipments(IProgressDisplay cancellationSource, List<long> shipmentIDs,
+        public Task<bool> LoadShipments(ProgressTracker cancellationSource, List<long> shipmentIDs,
             IDictionary<long, ShipmentEntity> loadedShipments,
             BlockingCollection<ShipmentEntity> pipeline, bool allowRemoteOrderStatus, int ensureFiltersLoadedTimeout)
         {
             this.ensureFiltersLoadedTimeout = ensureFiltersLoadedTimeout;
-            ProgressMonitor context = cancellationSource.CreateCancellationContext("Loading shipments");
+            ILockHandle context = cancellationSource.AddItem("Loading shipments");
 
             return Task.Run(() =>
             {
-                context.ContextEstablished();
+                context.Start();
                 bool cancelled = false;
 
                 try
                 {
                     cancelled = LoadAsync(context, shipmentIDs, loadedShipments, pipeline, allowRemoteOrderStatus);
-                    context.ContextComplete();
+                    context.Complete();
                 }
                 catch (Exception ex)
                 {
                     pipeline.CompleteAdding();
-                    context.ContextFaulted(ex);
+                    context.Fail(ex);
                 }
 
                 return cancelled;
@@ -118,7 +119,7 @@ namespace RenvaTia.Shipping.Loading
         /// Load the shipments
         /// </summary>
         [NDependIgnoreLongMethod]
-        private bool LoadAsync(ProgressMonitor context, List<long> shipmentIDs,
+        private bool LoadAsync(ILockHandle context, List<long> shipmentIDs,
             IDictionary<long, ShipmentEntity> loadedShipments,
             BlockingCollection<ShipmentEntity> pipeline, bool allowRemoteOrderStatus)
         {
@@ -139,14 +140,14 @@ namespace RenvaTia.Shipping.Loading
                 {
                     foreach (OrderEntity order in orderRepository.GetAsReadOnly(orderId, PrefetchPath.Value))
                     {
-                        if (context.IsCancelRequested)
+                        if (context.IsCancelRequested())
                         {
                             cancelled = true;
                             break;
                         }
 
                         // Update the context as we go
-                        context.Status = $"Loading order {processed + 1} of {total}...";
+                        context.SetStatusMessage($"Loading order {processed + 1} of {total}...");
 
                         try
                         {
@@ -167,7 +168,7 @@ namespace RenvaTia.Shipping.Loading
                         processed++;
 
                         // Update the context progress
-                        context.Progress = 100 * processed / total;
+                        context.SetPercentComplete(100 * processed / total);
                     }
                 }
 
@@ -195,7 +196,7 @@ namespace RenvaTia.Shipping.Loading
         /// <summary>
         /// Add the entities to the pipeline
         /// </summary>
-        private static int AddToPipeline(ProgressMonitor context, IDictionary<long, ShipmentEntity> loadedShipments,
+        private static int AddToPipeline(ILockHandle context, IDictionary<long, ShipmentEntity> loadedShipments,
             BlockingCollection<ShipmentEntity> pipeline, OrderEntity order, int entityCount)
         {
             foreach (ShipmentEntity shipment in order.Shipments)
@@ -212,7 +213,7 @@ namespace RenvaTia.Shipping.Loading
 
                 loadedShipments.Add(shipment.ShipmentID, shipment);
 
-                while (!pipeline.TryAdd(shipment, TimeSpan.FromMilliseconds(50)) && !context.IsCancelRequested)
+                while (!pipeline.TryAdd(shipment, TimeSpan.FromMilliseconds(50)) && !context.IsCancelRequested())
                 {
                     // Unable to add immediately, so wait a bit until its able to
                 }

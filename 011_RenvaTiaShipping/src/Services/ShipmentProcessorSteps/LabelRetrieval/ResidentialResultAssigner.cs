@@ -12,14 +12,12 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     public class ResidentialResultAssigner : ShipmentStepBase, IValueProcessor<ShipmentEntity>
     {
         private readonly ShipmentAdapterFactory shipmentTypeManager;
-        private readonly ResidentialDetector2 residentialDeterminationService;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ResidentialResultAssigner(ShipmentAdapterFactory shipmentTypeManager, ResidentialDetector2 residentialDeterminationService)
+        public ResidentialResultAssigner(ShipmentAdapterFactory shipmentTypeManager)
         {
-            this.residentialDeterminationService = residentialDeterminationService;
             this.shipmentTypeManager = shipmentTypeManager;
         }
 
@@ -30,7 +28,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         {
             if (shipmentTypeManager.GetShipmentTypeDetailsFor(shipment).IsResidentialStatusRequired(shipment))
             {
-                shipment.ResidentialResult = residentialDeterminationService.GetResidentialResult(shipment);
+                shipment.ResidentialResult = ResidentialDetector.GetResidentialStatus(shipment);
             }
 
             return shipment;
