@@ -25,18 +25,18 @@ namespace RenvaTia.Shipping.Carriers.Ups.DalvaVel
         private readonly Func<ShipmentEntity, Label, ShipmentLabel> createArtifact;
         private readonly CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepository;
         private readonly CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> upsAccountRepository;
-        private readonly RenvaTia.Shipping.Carriers.UPS.DalvaVel.UpsDalvaVelSettings settings;
+        private readonly RenvaTia.Shipping.Carriers.Ups.DalvaVel.UpsDalvaVelSettings settings;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public UpsDalvaVelCarrier(RenvaTia.Shipping.DalvaVel.DalvaVelClient dalvaVelWebClient,
             IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> dalvaVelShippingClerkFactory,
-            Func<ShipmentEntity, Label, UpsShipper> createArtifact,
+            Func<ShipmentEntity, Label, UpsDalvaVelShipment> createArtifact,
             CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> upsAccountRepository,
             CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> uspsAccountRepository,
             Func<Type, ILog> createLogger,
-            RenvaTia.Shipping.Carriers.UPS.DalvaVel.UpsDalvaVelSettings settings) : base(dalvaVelWebClient, dalvaVelShippingClerkFactory, createArtifact, createLogger)
+            RenvaTia.Shipping.Carriers.Ups.DalvaVel.UpsDalvaVelSettings settings) : base(dalvaVelWebClient, dalvaVelShippingClerkFactory, createArtifact, createLogger)
         {
             this.upsAccountRepository = upsAccountRepository;
             this.uspsAccountRepository = uspsAccountRepository;
