@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// <summary>
     /// Processes FedEx labels returned by the DalvaVel API
     /// </summary>
-    [ComponentRegistration(RegistrationScope.SingleInstance)]
+    [ComponentRegistration(RegistrationScope.Self)]
     public class FedExLabelProcessor : DalvaVelLabelProcessorBase
     {
         /// <summary>
