@@ -2,6 +2,7 @@ using Selteza.Shared.Business;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Net;
 using Selteza.Shared.Utility;
+using RenvaTia.ApplicationCore.Crashes;
 
 namespace RenvaTia.Shipping.DalvaVel.DTOs.Registration
 {
@@ -11,18 +12,14 @@ namespace RenvaTia.Shipping.DalvaVel.DTOs.Registration
     [ComponentRegistration(RegistrationScope.ImplementedInterfaces)]
     public class UpsRegistrationRequestBuilder : IRegistrationRequestBuilder
     {
-        private readonly IExternalProduct externalProduct;
         private readonly IDalvaVelSettings sensitiveData;
-        private readonly IVersionLookup versionLookup;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public UpsRegistrationRequestBuilder(IExternalProduct externalProduct, IDalvaVelSettings sensitiveData, IVersionLookup versionLookup)
+        public UpsRegistrationRequestBuilder(IDalvaVelSettings sensitiveData)
         {
-            this.externalProduct = externalProduct;
             this.sensitiveData = sensitiveData;
-            this.versionLookup = versionLookup;
         }
 
         /// <summary>
@@ -62,6 +59,6 @@ namespace RenvaTia.Shipping.DalvaVel.DTOs.Registration
         /// <summary>
         /// Gets the end user IP address
         /// </summary>
-        private string GetEndUserIpAddress() => versionLookup.GetAssemblyVersion().Version.Major > 1 ? externalProduct.ExternalIP : externalProduct.ExternalIP2;
+        private string GetEndUserIpAddress() => new ClientIpResolver().GetExternalIP();
     }
 }
