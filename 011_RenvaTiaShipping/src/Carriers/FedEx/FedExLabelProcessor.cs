@@ -13,7 +13,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// <summary>
     /// Processes FedEx labels returned by the DalvaVel API
     /// </summary>
-    [ComponentRegistration(RegistrationScope.SingleInstance)]
+    [ComponentRegistration(RegistrationScope.Self)]
     public class FedExLabelProcessor : DalvaVelLabelProcessorBase
     {
         /// <summary>
@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             // Tracking is marked validated only after every tracking number on the label has been
             // copied.
-            shipment.TrackingStatus = TrackingState.Validated;
+            shipment.TrackingStatus = TrackingStatus.Validated;
         }
 
         /// <summary>
