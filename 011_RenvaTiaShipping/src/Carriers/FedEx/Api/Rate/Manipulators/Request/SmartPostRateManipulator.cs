@@ -90,7 +90,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         private static void EnsureWebServiceObjectsAreInitialized(RateRequest rateRequest)
         {
             RequestedShipment requestedShipment = rateRequest.GetOrCreate(x => x.RequestedShipment);
-            requestedShipment.EnsureArray(x => x.RequestedPackageLineItems);
+            requestedShipment.GetOrCreateEmpty(x => x.RequestedPackageLineItems);
 
             rateRequest.RequestedShipment.GetOrCreate(x => x.TotalInsuredValue);
         }

@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         {
             request.GetOrCreate(rr => rr.RequestedShipment);
             request.RequestedShipment.GetOrCreate(rs => rs.SpecialServicesRequested);
-            request.RequestedShipment.SpecialServicesRequested.EnsureArrayNotNull(ss => ss.SpecialServiceTypes);
+            request.RequestedShipment.SpecialServicesRequested.GetOrCreateEmpty(ss => ss.SpecialServiceTypes);
         }
     }
 }

@@ -31,8 +31,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
         {
-            IFedExAccountEntity account = settingsRepository.GetAccount(shipment);
-            request.ClientDetail = FedExAddressHelper.CreateClientDetail(account);
+            IFedExAccountEntity account = settingsRepository.GetAccountForShipment(shipment);
+            request.ClientDetail = FedExRequestFactory2.CreateShipClientDetail(account);
 
             return request;
         }

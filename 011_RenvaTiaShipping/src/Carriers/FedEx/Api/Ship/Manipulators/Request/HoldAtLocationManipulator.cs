@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             ShipmentSpecialServicesRequested specialServicesRequested = request.GetOrCreate(r => r.RequestedShipment)
                 .GetOrCreate(r => r.SpecialServicesRequested);
 
-            specialServicesRequested.EnsureArrayNotNull(s => s.SpecialServiceTypes);
+            specialServicesRequested.GetOrCreateEmpty(s => s.SpecialServiceTypes);
 
             specialServicesRequested.GetOrCreate(s => s.HoldAtLocationDetail)
                 .GetOrCreate(d => d.LocationContactAndAddress);

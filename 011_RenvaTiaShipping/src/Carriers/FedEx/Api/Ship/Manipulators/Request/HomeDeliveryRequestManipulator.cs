@@ -80,7 +80,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             ShipmentSpecialServicesRequested specialServicesRequested = request.RequestedShipment.SpecialServicesRequested;
 
             specialServicesRequested.SpecialServiceTypes =
-                specialServicesRequested.SpecialServiceTypes.ConcatSingle(ShipmentSpecialServiceType.HOME_DELIVERY_PREMIUM).ToArray();
+                CollectionCopier.ConcatSingle(specialServicesRequested.SpecialServiceTypes, ShipmentSpecialServiceType.HOME_DELIVERY_PREMIUM).ToArray();
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         {
             ProcessShipmentRequest_RequestedShipment_ShippingChargesPayment(request, shipment);
 
-            IFedExAccountEntity account = settingsRepository.GetAccount(shipment);
+            IFedExAccountEntity account = settingsRepository.GetAccountForShipment(shipment);
             IFedExShipmentEntity fedExShipment = shipment.FedEx;
 
             return SetPaymentType(request.RequestedShipment.ShippingChargesPayment, fedExShipment, account)

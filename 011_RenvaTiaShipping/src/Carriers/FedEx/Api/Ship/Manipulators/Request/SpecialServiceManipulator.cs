@@ -28,8 +28,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             RequestedShipment requestedShipment = ObjectExtensions.GetOrCreate(request, x => x.RequestedShipment);
             ShipmentSpecialServicesRequested specialServices = ObjectExtensions.GetOrCreate(requestedShipment, x => x.SpecialServicesRequested);
 
-            specialServices.SpecialServiceTypes = CollectionExtensions.Append(
-                    ExpressionExtensions.EnsureArray(specialServices, x => x.SpecialServiceTypes),
+            specialServices.SpecialServiceTypes = CollectionCopier.Append(
+                    specialServices.GetOrCreateEmpty(x => x.SpecialServiceTypes),
                     ShipmentSpecialServiceType.FEDEX_ONE_RATE)
                 .ToArray();
 

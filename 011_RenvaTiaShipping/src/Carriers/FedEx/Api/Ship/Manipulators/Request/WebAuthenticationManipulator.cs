@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         public Result2<ProcessShipmentRequest> PrepareProcessRequest(IShipmentEntity shipment, ProcessShipmentRequest request, int sequenceNumber)
         {
-            request.WebAuthenticationDetail = FedExAddressHelper.CreateWebAuthenticationDetail(settingsRepository);
+            request.WebAuthenticationDetail = FedExRequestFactory2.CreateAuthenticationFromSettings(settingsRepository);
 
             return request;
         }

@@ -57,7 +57,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request.Interna
         {
             RequestedShipment requestedShipment = rateRequest.GetOrCreate(x => x.RequestedShipment);
             ShipmentSpecialServicesRequested specialServicesRequested = requestedShipment.GetOrCreate(x => x.SpecialServicesRequested);
-            specialServicesRequested.EnsureArray(x => x.SpecialServiceTypes);
+            specialServicesRequested.GetOrCreateEmpty(x => x.SpecialServiceTypes);
 
             rateRequest.RequestedShipment.GetOrCreate(x => x.CustomsClearanceDetail);
         }
