@@ -34,13 +34,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
                 return Result2<SearchLocationsRequest>.FromError(new CarrierException("No FedEx accounts have been configured in RenvaTia."));
             }
 
-            FedExCredentials apiInformation = new FedExCredentials((ShippingApiBase) environment);
+            FedExEndpointUrl apiInformation = new FedExEndpointUrl(environment);
 
             request.ClientDetail = new ClientDetail
             {
                 AccountNumber = account.AccountNumber,
-                ClientProductId = apiInformation.ClientProductId(),
-                ClientProductVersion = apiInformation.ClientProductVersion(),
+                ClientProductId = apiInformation.ClientProductId,
+                ClientProductVersion = apiInformation.ClientProductVersion,
                 MeterNumber = account.MeterNumber
             };
 

@@ -26,19 +26,19 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
         /// </summary>
         public Result2<SearchLocationsRequest> PrepareSearchRequest(IShipmentEntity shipment, SearchLocationsRequest request)
         {
-            FedExCredentials apiCredentials = new FedExCredentials((ShippingApiBase) environment);
+            FedExEndpointUrl apiCredentials = new FedExEndpointUrl(environment);
 
             request.WebAuthenticationDetail = new WebAuthenticationDetail
             {
                 CspCredential = new WebAuthenticationCredential
                 {
-                    Key = apiCredentials.GetIntegratorKey(),
-                    Password = apiCredentials.GetIntegratorPassword()
+                    Key = apiCredentials.Key,
+                    Password = apiCredentials.Password
                 },
                 UserCredential = new WebAuthenticationCredential
                 {
-                    Key = apiCredentials.GetUserKey(),
-                    Password = apiCredentials.GetUserPassword()
+                    Key = apiCredentials.AccountKey,
+                    Password = apiCredentials.AccountPassword
                 },
             };
 

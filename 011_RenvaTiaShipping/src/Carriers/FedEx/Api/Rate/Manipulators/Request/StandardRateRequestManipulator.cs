@@ -4,6 +4,7 @@ using System.Linq;
 using Selteza.Shared.Extensions;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
+using RenvaTia.Shipping.Carriers.FedEx.Enums;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
 
 namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
@@ -97,8 +98,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private void AddRequestedPackages(RateRequest request)
         {
-            RequestedShipment requestedShipment = ExpressionExtensions.c(request, x => x.RequestedShipment);
-            ExpressionExtensions.e(requestedShipment, x => x.RequestedPackageLineItems);
+            RequestedShipment requestedShipment = request.GetOrCreate(x => x.RequestedShipment);
+            requestedShipment.GetOrCreateEmpty(x => x.RequestedPackageLineItems);
         }
 
         /// <summary>

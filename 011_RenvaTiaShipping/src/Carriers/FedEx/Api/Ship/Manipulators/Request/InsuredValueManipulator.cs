@@ -56,7 +56,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             // Create the insured value node
             request.RequestedShipment.TotalInsuredValue = new Money()
             {
-                Currency = FedExCredentials.GetCurrencyType(shipment, () => ((IAccountRepository<IFedExAccountEntity>) settings).GetAccountForShipment(shipment)),
+                Currency = FedExEndpointUrl.GetCurrencyCode(shipment, () => ((IAccountRepository<IFedExAccountEntity>) settings).GetAccountForShipment(shipment)),
                 Amount = shipment.FedEx.Packages.Sum(p => p.DeclaredValue) // We already checked to make sure it was filled in
             };
 

@@ -46,7 +46,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         {
             ValidateRequest(shipment, request);
 
-            IFedExAccountEntity account = settingsRepository.GetAccount(shipment);
+            IFedExAccountEntity account = settingsRepository.GetAccountForShipment(shipment);
             string currency = GetCurrencyCode(shipment);
 
             CustomsClearanceDetail customsClearanceDetail = request.RequestedShipment.CustomsClearanceDetail;
@@ -567,7 +567,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// </summary>
         protected string GetCurrencyCode(IShipmentEntity shipment)
         {
-            return FedExCredentials.GetCurrencyCode(shipment, () => settingsRepository.GetAccount(shipment));
+            return FedExEndpointUrl.GetCurrencyCode(shipment, () => settingsRepository.GetAccountForShipment(shipment));
         }
     }
 }
