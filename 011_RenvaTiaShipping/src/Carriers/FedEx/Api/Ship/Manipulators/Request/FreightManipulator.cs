@@ -140,10 +140,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             requestedShipment.GetOrCreate(r => r.ExpressFreightDetail);
 
             requestedShipment.GetOrCreate(r => r.SpecialServicesRequested)
-                .EnsureArrayNotNull(s => s.SpecialServiceTypes);
+                .GetOrCreateEmpty(s => s.SpecialServiceTypes);
 
             requestedShipment.GetOrCreate(r => r.ShippingDocumentSpecification)
-                .EnsureArrayNotNull(s => s.ShippingDocumentTypes);
+                .GetOrCreateEmpty(s => s.ShippingDocumentTypes);
         }
     }
 }

@@ -88,9 +88,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private void InitializeRequest(ProcessShipmentRequest request)
         {
-            request.Require(r => r.RequestedShipment)
-                .Require(r => r.SpecialServicesRequested)
-                .RequireArray(s => s.SpecialServiceTypes);
+            request.GetOrCreate(r => r.RequestedShipment)
+                .GetOrCreate(r => r.SpecialServicesRequested)
+                .GetOrCreateEmpty(s => s.SpecialServiceTypes);
         }
     }
 }

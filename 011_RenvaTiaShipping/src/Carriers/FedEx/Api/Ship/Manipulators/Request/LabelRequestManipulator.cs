@@ -145,7 +145,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
                 case ThermalLanguage.ZPL:
                     return ShippingDocumentImageType.ZPLII;
                 default:
-                    return new InvalidOperationException("Unknown printer language: " + destinationPrinterLanguage);
+                    return Result2<ShippingDocumentImageType>.FromError(new InvalidOperationException("Unknown printer language: " + destinationPrinterLanguage));
             }
         }
 

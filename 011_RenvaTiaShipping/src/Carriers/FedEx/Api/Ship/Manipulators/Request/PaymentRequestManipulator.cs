@@ -88,16 +88,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// Ensure the FedEx payment type class is instantiated
         /// </summary>
         private void ProcessShipmentRequest_RequestedShipment_ShippingChargesPayment_Payor(Payment shipmentChargesPayment) => shipmentChargesPayment
-            .Has(x => x.Payor)
-            .Has(x => x.ResponsibleParty)
-            .Has(x => x.Address);
+            .GetOrCreate(x => x.Payor)
+            .GetOrCreate(x => x.ResponsibleParty)
+            .GetOrCreate(x => x.Address);
 
         /// <summary>
         /// Ensure the FedEx Processs Shipment object model exists.
         /// </summary>
         private void ProcessShipmentRequest_RequestedShipment_ShippingChargesPayment(ProcessShipmentRequest processShipmentRequest, IShipmentEntity shipment) => processShipmentRequest
-            .Has(x => x.RequestedShipment)
-            .Has(x => x.ShippingChargesPayment);
+            .GetOrCreate(x => x.RequestedShipment)
+            .GetOrCreate(x => x.ShippingChargesPayment);
 
         /// <summary>
         /// Translate RenvaTia payor type to FedEx payor type
@@ -115,7 +115,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
                 case FedExPayorType.Collect:
                     return PaymentType.COLLECT;
                 default:
-                    return new InvalidOperationException($"Invalid FedExPayorType: {value}");
+                    return Result2<PaymentType>.FromError(new InvalidOperationException($"Invalid FedExPayorType: {value}"));
             }
         }
     }

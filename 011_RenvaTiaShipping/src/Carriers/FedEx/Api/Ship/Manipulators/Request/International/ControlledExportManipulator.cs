@@ -87,11 +87,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         private static void AddControlledExportDetailsType(ProcessShipmentRequest request)
         {
             ShipmentSpecialServicesRequested specialServicesRequested = request
-                .Apply(x => x.RequestedShipment)
-                .Apply(x => x.SpecialServicesRequested);
+                .GetOrCreate(x => x.RequestedShipment)
+                .GetOrCreate(x => x.SpecialServicesRequested);
 
             specialServicesRequested.ApplyArray(x => x.SpecialServiceTypes);
-            specialServicesRequested.Apply(x => x.InternationalControlledExportDetail);
+            specialServicesRequested.GetOrCreate(x => x.InternationalControlledExportDetail);
         }
 
         /// <summary>

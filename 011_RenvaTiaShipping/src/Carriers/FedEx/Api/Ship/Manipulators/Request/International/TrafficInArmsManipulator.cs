@@ -78,7 +78,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         private static void AddInternationalControlledExportDetailType(ProcessShipmentRequest request)
         {
             request
-                .Apply(x => x.RequestedShipment);
+                .GetOrCreate(x => x.RequestedShipment);
         }
     }
 }
