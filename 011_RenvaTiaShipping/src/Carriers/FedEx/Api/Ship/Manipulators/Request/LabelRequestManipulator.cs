@@ -166,7 +166,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             LabelMaskableDataType? additionalMaskableData)
         {
             List<LabelMaskableDataType> maskableData = new List<LabelMaskableDataType>();
-            bool isInternational = !ShipmentAccessor.GetShipmentType(shipmentEntity).IsDomestic(shipmentEntity);
+            bool isInternational = !ShipmentTypeManager.CreateForShipment(shipmentEntity).IsDomesticAddress(shipmentEntity);
 
             if (settings.FedExMaskAccount)
             {
