@@ -80,7 +80,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             ShipmentSpecialServicesRequested specialServicesRequested = request.RequestedShipment.SpecialServicesRequested;
 
             specialServicesRequested.SpecialServiceTypes =
-                specialServicesRequested.SpecialServiceTypes.ConcatSingle(ShipmentSpecialServiceType.HOME_DELIVERY_PREMIUM).ToArray();
+                CollectionCopier.ConcatSingle(specialServicesRequested.SpecialServiceTypes, ShipmentSpecialServiceType.HOME_DELIVERY_PREMIUM).ToArray();
         }
 
         /// <summary>
@@ -88,9 +88,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private void InitializeRequest(ProcessShipmentRequest request)
         {
-            request.Require(r => r.RequestedShipment)
-                .Require(r => r.SpecialServicesRequested)
-                .RequireArray(s => s.SpecialServiceTypes);
+            request.GetOrCreate(r => r.RequestedShipment)
+                .GetOrCreate(r => r.SpecialServicesRequested)
+                .GetOrCreateEmpty(s => s.SpecialServiceTypes);
         }
     }
 }

@@ -145,7 +145,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
                 case ThermalLanguage.ZPL:
                     return ShippingDocumentImageType.ZPLII;
                 default:
-                    return new InvalidOperationException("Unknown printer language: " + destinationPrinterLanguage);
+                    return Result2<ShippingDocumentImageType>.FromError(new InvalidOperationException("Unknown printer language: " + destinationPrinterLanguage));
             }
         }
 
@@ -166,7 +166,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             LabelMaskableDataType? additionalMaskableData)
         {
             List<LabelMaskableDataType> maskableData = new List<LabelMaskableDataType>();
-            bool isInternational = !ShipmentAccessor.GetShipmentType(shipmentEntity).IsDomestic(shipmentEntity);
+            bool isInternational = !ShipmentTypeManager.CreateForShipment(shipmentEntity).IsDomesticAddress(shipmentEntity);
 
             if (settings.FedExMaskAccount)
             {
