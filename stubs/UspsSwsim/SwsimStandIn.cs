@@ -7,7 +7,8 @@
 // postage does not cover it, and gets a tracking number and transaction id; a scan form (CreateManifest) takes the
 // account's labels not yet on one, and lists any other transaction id in the fault's detail as failed. A label not
 // on a scan form is voided (CancelIndicium) by its transaction id and its price goes back to the postage; any other
-// transaction id is a fault. Every answer carries a fresh authenticator.
+// transaction id is a fault. An account's information (GetAccountInfo) tells whether it has accepted the terms and
+// conditions, as it was added. Every answer carries a fresh authenticator.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -30,17 +31,19 @@ namespace Stubs.UspsSwsim
         private readonly Dictionary<string, string> passwords = new Dictionary<string, string>();
         private readonly Dictionary<string, string> authenticators = new Dictionary<string, string>();
         private readonly Dictionary<string, decimal> postage = new Dictionary<string, decimal>();
+        private readonly Dictionary<string, bool> termsAccepted = new Dictionary<string, bool>();
         private readonly Dictionary<Guid, (string Username, bool OnManifest)> labels = new Dictionary<Guid, (string, bool)>();
         private readonly Dictionary<Guid, decimal> prices = new Dictionary<Guid, decimal>();
         private int nextAuthenticator = 1;
         private int nextNumber = 1;
 
-        public void AddAccount(string username, string password, decimal postageBalance = 0)
+        public void AddAccount(string username, string password, decimal postageBalance = 0, bool acceptedTerms = true)
         {
             lock (Sync)
             {
                 passwords[username] = password;
                 postage[username] = postageBalance;
+                termsAccepted[username] = acceptedTerms;
             }
         }
 
@@ -70,6 +73,15 @@ namespace Stubs.UspsSwsim
             {
                 case "AuthenticateUser":
                     return new XElement(Ns + "AuthenticateUserResponse", new XElement(Ns + "Authenticator", NewAuthenticator(username)));
+
+                case "GetAccountInfo":
+                {
+                    string accepted = termsAccepted[username] ? "true" : "false";
+                    return new XElement(Ns + "GetAccountInfoResponse",
+                        new XElement(Ns + "Authenticator", NewAuthenticator(username)),
+                        new XElement(Ns + "AccountInfo", new XElement(Ns + "Terms",
+                            new XElement(Ns + "TermsAR", accepted), new XElement(Ns + "TermsSL", accepted), new XElement(Ns + "TermsGP", accepted))));
+                }
 
                 case "GetRates":
                 {

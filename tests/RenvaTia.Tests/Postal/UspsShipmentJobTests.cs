@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
@@ -78,6 +79,21 @@ namespace RenvaTia.Tests.Postal
             RateResult rates = ShipmentTypeManager2.GetRates(shipment, ShipmentTypeManager.CreateForShipment(shipment));
 
             Assert.Contains("unable to access", Assert.IsType<RateResultWithError>(rates).ShippingException.Message);
+        }
+
+        // A label is processed as the label step does (the label service the container keys by USPS), which first asks
+        // USPS whether the shipment's account accepted the terms and conditions: one that has not is refused, and no
+        // postage is spent
+        [Fact]
+        public async Task Label_ForAnAccountThatHasNotAcceptedTheTerms_IsRefused()
+        {
+            server.AddAccount(account.Username, "", 20m, acceptedTerms: false);
+            ShipmentServiceBase labels = ApplicationContainer.GetContainer().Resolve<IShipmentTypeFactory>().Get(ShipmentTypeCode.Usps);
+
+            ShippingException refused = await Assert.ThrowsAsync<ShippingException>(() => labels.ProcessShipmentAsync(shipment));
+
+            Assert.Contains("not yet accepted the terms and conditions", refused.Message);
+            Assert.Equal(20m, server.Postage(account.Username));
         }
     }
 }

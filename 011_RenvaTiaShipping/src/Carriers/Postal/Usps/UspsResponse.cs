@@ -4,6 +4,7 @@ using Selteza.Shared.ComponentRegistration;
 using RenvaTia.Data;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Labels;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Usps
 {
@@ -21,12 +22,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Constructor
         /// </summary>
-        public UspsResponse(UspsRequest request, IPdfDocumentGenerator databaseWriter)
+        public UspsResponse(LabelResult request, IPdfDocumentGenerator databaseWriter)
         {
             this.databaseWriter = databaseWriter;
             shipment = request.Shipment;
-            imageData = request.ImageData;
-            labelData = request.LabelData;
+            imageData = request.Image;
+            labelData = request.Url;
         }
 
         /// <summary>
@@ -36,7 +37,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         {
             try
             {
-                EntityPersistence.ClearLabels(shipment.ShipmentID);
+                ImageStore.GetReferenceIds(shipment.ShipmentID).ForEach(ImageStore.DeleteReference);
                 SaveLabels();
             }
             catch (UspsException ex)
@@ -63,7 +64,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
                 if (!string.IsNullOrWhiteSpace(labelData))
                 {
-                    labels.Add(builder.CreateLabel(shipment, labelData));
+                    labels.Add(builder.CreateLabelFromSource(shipment, labelData));
                 }
 
                 labels.ForEach(SaveLabel);

@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Autofac.Features.Indexed;
+using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
 using RenvaTia.AddressValidation;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 using RenvaTia.Shipping.Editing.Rating;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Usps
@@ -14,22 +16,23 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
     /// <summary>
     /// Processes USPS shipments, using the selected account or the best available account
     /// </summary>
+    [ComponentRegistrationAttribute2(typeof(ShipmentServiceBase), ShipmentTypeCode.Usps)]
     public class UspsShipmentService : ShipmentServiceBase
     {
-        private readonly IIndex<ShipmentTypeCode, ICarrierShipmentAdapter> adapterFactory;
+        private readonly IIndex<ShipmentTypeCode, UspsShipmentType> adapterFactory;
         private readonly IIndex<ShipmentTypeCode, ShipmentServiceBase> shipmentServices;
         private readonly IUspsRateProvider rateProvider;
-        private readonly Func<UspsRequest, UspsResponse> labelFactory;
+        private readonly Func<LabelResult, UspsResponse> labelFactory;
         private readonly IUspsTermsAndConditions termsAndConditions;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public UspsShipmentService(
-            IIndex<ShipmentTypeCode, ICarrierShipmentAdapter> adapterFactory,
+            IIndex<ShipmentTypeCode, UspsShipmentType> adapterFactory,
             IIndex<ShipmentTypeCode, ShipmentServiceBase> shipmentServices,
             IUspsRateProvider rateProvider,
-            Func<UspsRequest, UspsResponse> labelFactory,
+            Func<LabelResult, UspsResponse> labelFactory,
             IUspsTermsAndConditions termsAndConditions)
         {
             this.adapterFactory = adapterFactory;
@@ -45,18 +48,18 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         public async Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment)
         {
             ServiceResult<ShipmentLabel> result = new ServiceResult<ShipmentLabel>("Using selected account.");
-            ICarrierShipmentAdapter uspsShipmentType = adapterFactory[ShipmentTypeCode.Usps];
+            UspsShipmentType uspsShipmentType = adapterFactory[ShipmentTypeCode.Usps];
             uspsShipmentType.UpdateDynamicShipmentData(shipment);
 
             try
             {
-                if (uspsShipmentType.NeedsFreshRates(shipment) || uspsShipmentType.NeedsFreshAccountRates(shipment))
+                if (uspsShipmentType.CanRateShop(shipment))
                 {
                     return await ProcessWithBestAccount(shipment).ConfigureAwait(false);
                 }
 
                 termsAndConditions.EnsureTermsAccepted(shipment);
-                ServiceResult<UspsRequest> requestResult = await uspsShipmentType.CreateWebClient().ProcessShipment(shipment).ConfigureAwait(false);
+                ServiceResult<LabelResult> requestResult = await uspsShipmentType.CreateWebClient().ProcessShipmentAsync(shipment).ConfigureAwait(false);
                 requestResult.CopyMessagesTo(result);
 
                 ShipmentLabel label = labelFactory(requestResult.GetValue());
@@ -81,7 +84,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         {
             try
             {
-                adapterFactory[ShipmentTypeCode.Usps].CreateWebClient().SubmitShipment(shipment);
+                adapterFactory[ShipmentTypeCode.Usps].CreateWebClient().ProcessShipmentAsync(shipment).GetAwaiter().GetResult();
             }
             catch (UspsException ex)
             {
@@ -95,14 +98,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         private async Task<ServiceResult<ShipmentLabel>> ProcessWithBestAccount(ShipmentEntity shipment)
         {
             ServiceResult<ShipmentLabel> result = new ServiceResult<ShipmentLabel>("Using lowest overall rate.");
-            ICarrierShipmentAdapter carrierShipmentAdapter = adapterFactory[ShipmentTypeCode.Usps];
+            UspsShipmentType carrierShipmentAdapter = adapterFactory[ShipmentTypeCode.Usps];
 
-            IEnumerable<IUspsAccountEntity> registeredAccounts = rateProvider.GetRates(shipment, result).GetRateItems()
-                .OrderBy(x => x.GetAmount())
-                .Select(x => x.GetTag())
-                .OfType<UspsRateTag>()
-                .Where(x => x.AppliesTo(shipment))
-                .Select(x => x.GetAccounts())
+            IEnumerable<IUspsAccountEntity> registeredAccounts = rateProvider.GetRates(shipment, result).Rates
+                .OrderBy(x => x.Amount)
+                .Select(x => x.Tag)
+                .OfType<UspsServiceGroup>()
+                .Where(x => x.IsServiceFor(shipment))
+                .Select(x => x.Accounts)
                 .FirstOrDefault();
 
             if (registeredAccounts == null)
@@ -123,7 +126,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                         termsAndConditions.EnsureTermsAccepted(shipment);
                         carrierShipmentAdapter.UseAccountForShipment(account, shipment);
 
-                        ServiceResult<UspsRequest> requestResult = await carrierShipmentAdapter.CreateWebClient().ProcessShipment(shipment).ConfigureAwait(false);
+                        ServiceResult<LabelResult> requestResult = await carrierShipmentAdapter.CreateWebClient().ProcessShipmentAsync(shipment).ConfigureAwait(false);
                         requestResult.CopyMessagesTo(result);
                         result.SetValue(labelFactory(requestResult.GetValue()));
                     }
@@ -146,13 +149,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Processes the shipment through the reseller using the specified account
         /// </summary>
-        private async Task ProcessWithReseller(ShipmentEntity shipment, ICarrierShipmentAdapter carrierShipmentAdapter, IUspsAccountEntity account, ServiceResult<ShipmentLabel> result)
+        private async Task ProcessWithReseller(ShipmentEntity shipment, UspsShipmentType carrierShipmentAdapter, IUspsAccountEntity account, ServiceResult<ShipmentLabel> result)
         {
             shipment.ShipmentType = (int) ShipmentTypeCode.Express1Usps;
             shipment.Postal.Usps.OriginalUspsAccountID = shipment.Postal.Usps.UspsAccountID;
 
             carrierShipmentAdapter.UseAccountForShipment(account, shipment);
-            adapterFactory[ShipmentTypeCode.Express1Usps].LoadShipmentData(shipment);
+            adapterFactory[ShipmentTypeCode.Express1Usps].LoadShipmentData(shipment, false);
 
             ServiceResult<ShipmentLabel> resellerResult = await shipmentServices[ShipmentTypeCode.Express1Usps].ProcessShipmentAsync(shipment).ConfigureAwait(false);
             result.Merge(resellerResult, true);

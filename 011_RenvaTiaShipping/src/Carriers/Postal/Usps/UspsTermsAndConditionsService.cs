@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
     public class UspsTermsAndConditionsService : IUspsTermsAndConditions
     {
         private readonly CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> accountRepository;
-        private readonly IIndex<ShipmentTypeCode, ICarrierShipmentAdapter> adapterFactory;
+        private readonly IIndex<ShipmentTypeCode, UspsShipmentType> adapterFactory;
         private readonly IMessageHelper messageHelper;
 
         // Keyed by UspsAccountEntity.UspsAccountID, indicates true if we've already validated the terms for the account
@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Constructor
         /// </summary>
-        public UspsTermsAndConditionsService(CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> accountRepository, IIndex<ShipmentTypeCode, ICarrierShipmentAdapter> adapterFactory, IMessageHelper messageHelper)
+        public UspsTermsAndConditionsService(CarrierAccountRepository<UspsAccountEntity, IUspsAccountEntity> accountRepository, IIndex<ShipmentTypeCode, UspsShipmentType> adapterFactory, IMessageHelper messageHelper)
         {
             termsValidated = new Dictionary<long, bool>();
             this.accountRepository = accountRepository;
@@ -89,12 +89,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             DismissTermsAndConditionsHelper();
 
-            IUspsWebClient webClient = adapterFactory[ShipmentTypeCode.Usps].CreateWebClient();
-            string url = webClient.GetUrl(account, UrlType.Tou);
+            UspsApiClient2 webClient = adapterFactory[ShipmentTypeCode.Usps].CreateWebClient();
+            string url = webClient.GetServiceUrl(account, UrlType.SetTermsGeneral);
 
             try
             {
-                Thread appBrowserThread = new Thread(ExceptionMonitor.WrapThread(() => TryApplyTermsToAnAccount(url)));
+                Thread appBrowserThread = new Thread(CallbackWrapperFactory.WrapThreadStart(() => TryApplyTermsToAnAccount(url)));
                 appBrowserThread.SetApartmentState(ApartmentState.STA);
                 appBrowserThread.Start();
             }
@@ -139,7 +139,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private bool EnsureTermsHasBeenAcceptedForAccount(IUspsAccountEntity account)
         {
-            AccountInfoV76 accountInfo = (AccountInfoV76) adapterFactory[ShipmentTypeCode.Usps].CreateWebClient().GetAccountInfo(account);
+            AccountInfoV76 accountInfo = (AccountInfoV76) adapterFactory[ShipmentTypeCode.Usps].CreateWebClient().GetCredentials(account);
 
             return accountInfo.Terms.TermsAR && accountInfo.Terms.TermsSL && accountInfo.Terms.TermsGP;
         }

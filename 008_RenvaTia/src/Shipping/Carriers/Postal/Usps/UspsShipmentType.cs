@@ -22,6 +22,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
     /// Usps shipment type
     /// </summary>
     [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.Usps)]
+    [ComponentRegistration2(typeof(UspsShipmentType), ShipmentTypeCode.Usps)]
     public class UspsShipmentType : PostalShipmentTypeBase
     {
         /// <summary>
@@ -233,6 +234,22 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         public override DetailSection GetTracker(ShipmentEntity shipment) =>
             new UspsApiClient(ApplicationContainer.GetContainer(), ResellerType).GetTrackingResult(shipment);
+
+        /// <summary>
+        /// The USPS web client of this shipment type's reseller
+        /// </summary>
+        public virtual UspsApiClient2 CreateWebClient() => new UspsApiClient(ApplicationContainer.GetContainer(), ResellerType);
+
+        /// <summary>
+        /// Whether the shipment is shipped with the account of the lowest rate: rate shopping among more than one account
+        /// </summary>
+        public bool CanRateShop(ShipmentEntity shipment) => shipment.Postal.Usps.RateShop && Accounts.Count > 1;
+
+        /// <summary>
+        /// Ship the shipment with the given account
+        /// </summary>
+        public void UseAccountForShipment(IUspsAccountEntity account, ShipmentEntity shipment) =>
+            shipment.Postal.Usps.UspsAccountID = account.UspsAccountID;
 
         /// <summary>
         /// Gets the service description from the type

@@ -8,6 +8,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
     /// USPS through the Express1 reseller: the USPS shipment type under the Express1 code and reseller
     /// </summary>
     [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.Express1Usps)]
+    [ComponentRegistration2(typeof(UspsShipmentType), ShipmentTypeCode.Express1Usps)]
     public class Express1UspsShipmentType : UspsShipmentType
     {
         /// <summary>
