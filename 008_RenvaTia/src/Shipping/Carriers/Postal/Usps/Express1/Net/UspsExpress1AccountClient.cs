@@ -28,6 +28,9 @@ using ApiServiceType = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.Servic
 using ApiContentType = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.ContentTypeV2;
 using PackageTypeV11 = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.PackageTypeV11;
 using AutoBuySettings = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.AutoBuySettings;
+using UrlType = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.UrlType;
+using ServiceType = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.ServiceType;
+using PackageTypeV6 = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.PackageTypeV6;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1.Net
 {
