@@ -229,7 +229,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
 
             var availibleForms = new List<ScanFormSummary>();
 
-            var trashScanForms = UspsScanFormCollection.Fetch(DataConnection2.Default(),
+            var trashScanForms = UspsScanFormCollection.Fetch(DataConnection2.Default,
                 UspsScanFormFields.UspsAccountID == uspsAccount.UspsAccountID &
                 UspsScanFormFields.CreatedDate > DateTime.UtcNow.Subtract(TimeSpan.FromDays(8)));
 
@@ -258,7 +258,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
             ResultsetFields resultFields = new ResultsetFields(1);
             resultFields.DefineField(ShipmentFields.ShipmentID, 0, ResourceLookup.CreateTimeout("", shipmentId), "");
 
-            using (IDataReader reader = DataConnection2.Default().FetchDataReader(resultFields,
+            using (IDataReader reader = DataConnection2.Default.FetchDataReader(resultFields,
                 bucket, CommandBehavior.CloseConnection, 0, true))
             {
                 List<long> shipmentIds = new List<long>();
@@ -299,13 +299,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
 
                 bucket.Relations.Add(ScanFormBatchEntity.Relations.UspsScanFormEntityUsingScanFormBatchID);
 
-                DataConnection2.Default().FetchEntityCollection(batches, bucket);
+                DataConnection2.Default.FetchEntityCollection(batches, bucket);
 
                 foreach (var batch in batches)
                 {
                     var scanForms = new List<ScanFormSummary>();
 
-                    var dbFormCollection = UspsScanFormCollection.Fetch(DataConnection2.Default(), UspsScanFormFields.ScanFormBatchID == batch.ScanFormBatchID);
+                    var dbFormCollection = UspsScanFormCollection.Fetch(DataConnection2.Default, UspsScanFormFields.ScanFormBatchID == batch.ScanFormBatchID);
 
                     foreach (var scanForm in dbFormCollection)
                     {

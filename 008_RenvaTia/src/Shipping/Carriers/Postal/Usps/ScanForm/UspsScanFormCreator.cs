@@ -4,6 +4,7 @@ using System.Linq;
 using Autofac;
 using Selteza.Shared.Utility;
 using log4net;
+using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
@@ -53,7 +54,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
         {
             // Only accounts whose pending state is None count; accounts still pending do not make
             // this true.
-            return UspsAccountRepository.UspsAccountsReadOnly.Any(x => x.PendingInitialAccount == (int)UspsPendingAccountState.None);
+            return UspsAccountRepository.UspsAccountsReadOnly.Any(x => x.PendingInitialAccount == (int)AccountSetupMode.None);
         }
     }
 
@@ -88,7 +89,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
         /// <summary>
         /// Description of the reseller type
         /// </summary>
-        public override string GetSourceName() => EnumDescriptions.GetDescription(GetResellerType());
+        public override string GetSourceName() => EnumDescriptions.GetDescription(PostalCarrierSupport.GetResellerType(GetShipmentType()));
 
         /// <summary>
         /// Gets the scan form processor
@@ -112,7 +113,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
         {
             // Service types for which ShipmentTypeManager.IsSpecialPostalService holds; shipments
             // of these services qualify whatever their processed date.
-            int[] serviceTypes = EnumDescriptions.GetLabeledValues<PostalServiceType>(ShipmentTypeManager.IsSpecialPostalService)
+            int[] serviceTypes = EnumDescriptions.GetEnumList<PostalServiceType>().Where(x => ShipmentTypeManager.IsSpecialPostalService(x.Value))
                 .Select(x => (int) x.Value)
                 .ToArray();
 

@@ -74,7 +74,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.ScanForm
                 throw new RenvaTia.Shipping.Carriers.Postal.Usps.UspsException(this.shipmentErrorMessage);
             }
 
-            XDocument xDocument = this.apiClient.bb9(entities, uspsAccountEntity);
+            XDocument xDocument = this.apiClient.BuildManifestRequest(entities, uspsAccountEntity);
 
             if (xDocument.Descendants((XName)EnumDescriptions.GetDescription(UspsScanFormResult.BookID)).Count() != xDocument.Descendants((XName)EnumDescriptions.GetDescription(UspsScanFormResult.ControlID)).Count())
             {
