@@ -267,6 +267,8 @@ namespace RenvaTia.Data.Model.Custom
                 case nameof(YahooOrderSearchEntity): return EntityType.YahooOrderSearchEntity;
                 case nameof(YahooProductEntity): return EntityType.YahooProductEntity;
                 case nameof(YahooStoreEntity): return EntityType.YahooStoreEntity;
+                // the model's fields name their entity without the suffix
+                case string name when !name.EndsWith("Entity"): return GetEntityType(name + "Entity");
                 default:
                     throw new ArgumentException("entityTypeName");
             }

@@ -15,19 +15,28 @@ namespace RenvaTia.Tests.Users008
         // The entity cache an order's store is found through, as the main window starts it
         static StorePermissionTests() => OrderLoader.InitializeCaching();
 
-        // Granted on one of two set-up stores, a store permission is partial and holds for that store's orders only; one granted on none is denied
+        // Granted on one of two set-up stores, a store permission is partial and holds for that store's orders, their shipments and
+        // a customer whose single order is there only; one granted on none is denied
         [Fact]
-        public void PermissionGrantedOnAStoreHoldsForItsOrdersOnly()
+        public void PermissionGrantedOnAStoreHoldsForWhatBelongsToItOnly()
         {
             // the Store table's key is not an identity: ids are given here
             long id = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 5;
             StoreEntity[] stores = { Filled(new StoreEntity { StoreID = id, StoreName = "perm-" + id, SetupComplete = true }), Filled(new StoreEntity { StoreID = id + 1000, StoreName = "perm-" + (id + 1000), SetupComplete = true }) };
+            CustomerEntity customer = Filled(new CustomerEntity());
             OrderEntity[] orders = { Filled(new OrderEntity { StoreID = stores[0].StoreID }), Filled(new OrderEntity { StoreID = stores[1].StoreID }) };
+            ShipmentEntity[] shipments = new ShipmentEntity[2];
             using (DataConnection2 adapter = DataConnection2.Create())
             {
                 adapter.CreateSchema();
                 Array.ForEach(stores, s => Assert.True(adapter.SaveEntity(s)));
+                Assert.True(adapter.SaveEntity(customer, true));
+                orders[0].CustomerID = customer.CustomerID;
                 Array.ForEach(orders, o => Assert.True(adapter.SaveEntity(o, true)));
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.True(adapter.SaveEntity(shipments[i] = Filled(new ShipmentEntity { OrderID = orders[i].OrderID }), true));
+                }
             }
             StoreLookup.CheckForChangesNeeded();
 
@@ -35,18 +44,24 @@ namespace RenvaTia.Tests.Users008
             {
                 UserPermissions granted = new UserPermissions();
                 granted.GrantPermissionForEntity(PermissionType.OrdersModify, stores[0].StoreID);
+                granted.GrantPermissionForEntity(PermissionType.ShipmentsVoidDelete, stores[0].StoreID);
                 UserPermissionChecker checker = new UserPermissionChecker(granted, false);
 
                 Assert.Equal(AccessResult.Partial, checker.GetPermissionDetails(PermissionType.OrdersModify));
                 Assert.Equal(AccessResult.Denied, checker.GetPermissionDetails(PermissionType.OrdersEditStatus));
                 Assert.True(checker.HasPermission(PermissionType.OrdersModify, orders[0].OrderID));
                 Assert.False(checker.HasPermission(PermissionType.OrdersModify, orders[1].OrderID));
+                Assert.True(checker.HasPermission(PermissionType.ShipmentsVoidDelete, shipments[0].ShipmentID));
+                Assert.False(checker.HasPermission(PermissionType.ShipmentsVoidDelete, shipments[1].ShipmentID));
+                Assert.True(checker.HasPermission(PermissionType.CustomersEditAddress, customer.CustomerID));
             }
             finally
             {
                 using (DataConnection2 adapter = DataConnection2.Create())
                 {
+                    Array.ForEach(shipments, o => adapter.DeleteEntity(o));
                     Array.ForEach(orders, o => adapter.DeleteEntity(o));
+                    adapter.DeleteEntity(customer);
                     Array.ForEach(stores, s => adapter.DeleteEntity(s));
                 }
                 StoreLookup.CheckForChangesNeeded();
