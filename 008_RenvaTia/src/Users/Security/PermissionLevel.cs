@@ -1,14 +1,14 @@
 namespace RenvaTia.Users.Security
 {
     /// <summary>
-    /// What a permission is granted for. Regular and Global are one level (not tied to a store
-    /// or entity) under the two names the code uses.
+    /// What a permission is granted for. None, Regular and Global are one level (not tied to a store
+    /// or entity) under the three names the code uses.
     /// </summary>
     public enum PermissionLevel
     {
         None = 0,
-        Regular = 1,
-        Global = Regular,
+        Regular = None,
+        Global = None,
         Store2 = 2,
         Entity2 = 3,
         RelatedObject = 4
