@@ -41,7 +41,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
             : base(store, createStoreClient(store), configurationData, connectionSensitiveScopeFactory)
         {
             this.webClient = factory;
-            string mapText = ResourceLoader.ReadString("buycom_map");
+            string mapText = ResourceLoader.GetString("buycom_map");
             this.csvReader = new CsvSpreadsheetReader(new BuyDotComOrderSchema(), mapText);
         }
 
@@ -50,7 +50,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// </summary>
         protected override async Task DownloadOrdersAsync(DownloadMetrics metrics)
         {
-            Progress.Detail = "Downloading orders...";
+            GetProgress().SetStatusMessage("Downloading orders...");
 
             try
             {
@@ -91,14 +91,14 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
 
                     if (orders.Count == 0)
                     {
-                        Progress.Detail = "Done";
-                        Progress.PercentComplete = 100;
+                        GetProgress().SetStatusMessage("Done");
+                        GetProgress().SetPercentComplete(100);
                         return;
                     }
 
                     foreach (var orderNode in orders)
                     {
-                        if (Progress.IsCancelRequested)
+                        if (GetProgress().IsCancelRequested())
                         {
                             break;
                         }
@@ -124,7 +124,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// </summary>
         private void progressReporterDone()
         {
-            Progress.Detail = "Done";
+            GetProgress().SetStatusMessage("Done");
         }
 
         /// <summary>
@@ -173,9 +173,9 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         {
             using (CsvSpreadsheetSource input = new CsvSpreadsheetSource(csvReader, fileValue))
             {
-                while (input.GetNextKey())
+                while (input.MoveNextRow())
                 {
-                    Progress.Detail = string.Format("Downloading order {0}...", BadKeyCount + 1);
+                    GetProgress().SetStatusMessage(string.Format("Downloading order {0}...", GetNewOrderCount() + 1));
 
                     Result2<OrderEntity> orderHolderResult = await LoadOrder(input).ConfigureAwait(false);
 
@@ -190,9 +190,9 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
                     new BuyDotComOrderSchema2().MapOrder(order, input, this);
 
                     await new RetryHandler<SqlException>(5, -5, "buy.com order download")
-                        .ExecuteWithRetry(() => SaveDownloadedOrder(order)).ConfigureAwait(false);
+                        .ExecuteWithRetryAsync(() => CommitOrderAsync(order)).ConfigureAwait(false);
 
-                    if (Progress.IsCancelRequested)
+                    if (GetProgress().IsCancelRequested())
                     {
                         return false;
                     }
@@ -207,8 +207,8 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// </summary>
         private Task<Result2<OrderEntity>> LoadOrder(CsvSpreadsheetSource input)
         {
-            string orderNumber = input.ReadString("Order.Number", "");
-            return InstantiateOrder(new OrderNumberIdentifier(orderNumber, false));
+            string orderNumber = input.GetString("Order.Number", "");
+            return LoadOrderAsync(new OrderNumberIdentifier(orderNumber, false));
         }
     }
 }

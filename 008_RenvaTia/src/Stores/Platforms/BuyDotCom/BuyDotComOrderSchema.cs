@@ -15,19 +15,19 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// <summary>
         /// Get the name of the schema
         /// </summary>
-        public override string GetSchemaName() => EnumDescriptions.GetDescription(OrderSourceSchemaPlatform.BuyDotCom);
+        public override string GetName() => "Buy.com";
 
         /// <summary>
         /// Get the version of the schema
         /// </summary>
-        public override Version GetSchemaVersion() => new Version(1, 0, 0, 0);
+        public override Version GetVersion() => new Version(1, 0, 0, 0);
 
         /// <summary>
         /// Get the columns used in an import file for the schema
         /// </summary>
-        protected override List<SpreadsheetColumn> GetColumns()
+        protected override List<FieldGroup> CreateTableList()
         {
-            var columns = base.GetColumns();
+            var columns = new List<SpreadsheetColumn>();
             columns.AddRange(new[]
             {
                 new SpreadsheetColumn("BuyDotComOrderNumber", "BuyDotComOrderNumber", typeof(long), false),
@@ -37,7 +37,9 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
                 new SpreadsheetColumn("Handling", "Handling", typeof(decimal), false),
                 new SpreadsheetColumn("Discount", "Discount", typeof(decimal), false),
             });
-            return columns;
+            var groups = base.CreateTableList();
+            groups.Add(new FieldGroup("Buy.com", columns));
+            return groups;
         }
     }
 }

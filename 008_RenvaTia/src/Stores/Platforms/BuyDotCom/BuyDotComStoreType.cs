@@ -49,7 +49,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         public override StoreEntity CreateStoreEntity()
         {
             BuyDotComStoreEntity store = new BuyDotComStoreEntity();
-            InitializeNullsToDefault(store);
+            InitializeStoreDefaults(store);
 
             store.StoreName = "Buy.com";
             return store;
