@@ -17,6 +17,11 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         private readonly Func<IFtp, FtpBuyDotComClient> createClient;
 
         /// <summary>
+        /// Buy.com's FTP host: the application setting BuyDotComFtpUrl
+        /// </summary>
+        public static string FtpUrl { get; set; } = ConfigurationManager.AppSettings["BuyDotComFtpUrl"];
+
+        /// <summary>
         /// Constructor
         /// </summary>
         public BuyDotComSessionFactory(Func<IFtp, FtpBuyDotComClient> createClient)
@@ -29,7 +34,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// </summary>
         public async Task<IBuyDotComSession> CreateSessionAsync(IBuyDotComStoreEntity store)
         {
-            Uri url = new Uri(ConfigurationManager.AppSettings["BuyDotComFtpUrl"] ?? throw new BuyDotComException("No Buy.com FTP host is set (BuyDotComFtpUrl).", null));
+            Uri url = new Uri(FtpUrl ?? throw new BuyDotComException("No Buy.com FTP host is set (BuyDotComFtpUrl).", null));
 
             Ftp ftp = new Ftp();
             try

@@ -43,6 +43,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
                 await buyDotComFtp.ChangeDirectoryAsync("download").ConfigureAwait(false);
 
                 FileSystemItemCollection listing = await buyDotComFtp.GetListAsync().ConfigureAwait(false);
+                await buyDotComFtp.ChangeDirectoryAsync("/").ConfigureAwait(false);
 
                 return
                     (from FileSystemItem file in listing
@@ -138,7 +139,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
                     // Upload file
                     await buyDotComFtp.PutFileAsync(
                         stream,
-                        string.Format(@"{0}.txt", DateTime.Now)).ConfigureAwait(false);
+                        string.Format(@"{0:yyyyMMddHHmmss}.txt", DateTime.Now)).ConfigureAwait(false);
                 }
                 
             }
