@@ -56,18 +56,21 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom.CoreExtensions.Actions
             List<FulfillmentRecord> fulfillments = new List<FulfillmentRecord>();
             foreach (ShipmentEntity shipment in inputKeys.Select(ShipmentTypeManager2.GetShipment).Where(x => x != null && x.Processed))
             {
-                FulfillmentRecord record = new FulfillmentRecord
-                {
-                    TrackingNumber = shipment.TrackingNumber,
-                    ShipMethod = 1,
-                    ShipDate = shipment.ProcessedDate ?? shipment.ShipDate
-                };
-
+                OrderEntity order = new OrderEntity(shipment.OrderID);
                 EntityCollection<BuyDotComOrderItemEntity> items = new EntityCollection<BuyDotComOrderItemEntity>();
                 using (DataConnection2 adapter = new DataConnection2())
                 {
+                    adapter.FetchEntity(order);
                     adapter.FetchEntityCollection(items, new RelationPredicateBucket(OrderItemFields.OrderID == shipment.OrderID));
                 }
+
+                // the ship method as the download named it: 1 standard, 2 expedited, 3 overnight
+                FulfillmentRecord record = new FulfillmentRecord
+                {
+                    TrackingNumber = shipment.TrackingNumber,
+                    ShipMethod = order.RequestedShipping == "Expedited Shipping" ? 2 : order.RequestedShipping == "OverNight Shipping" ? 3 : 1,
+                    ShipDate = shipment.ProcessedDate ?? shipment.ShipDate
+                };
 
                 record.Lines.AddRange(items.Select(x => new FulfillmentLine { OrderItemId = x.ReceiptItemID, Carrier = GetCarrier((ShipmentTypeCode) shipment.ShipmentType) }));
                 fulfillments.Add(record);
