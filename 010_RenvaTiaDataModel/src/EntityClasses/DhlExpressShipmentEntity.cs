@@ -230,6 +230,16 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (string)GetValue((int)DhlExpressShipmentFieldIndex.DryIceWeightUnitOfMeasure, true); } set { SetValue((int)DhlExpressShipmentFieldIndex.DryIceWeightUnitOfMeasure, value); }
 		}
 
+		public static IPrefetchPathElement2 PrefetchPathPackages { get { return new PrefetchPathElement2(new HelperClasses.EntityCollection<DhlExpressPackageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DhlExpressPackageEntityFactory))), DhlExpressShipmentEntity.Relations.DhlExpressPackageEntityUsingShipmentID, (int)RenvaTia.Data.Model.EntityType.DhlExpressShipmentEntity, (int)RenvaTia.Data.Model.EntityType.DhlExpressPackageEntity, 0, null, null, null, null, "Packages", RelationType.OneToMany); } }
+
+		/// <summary>The related entities of type 'DhlExpressPackageEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<DhlExpressPackageEntity> Packages { get; } = new HelperClasses.EntityCollection<DhlExpressPackageEntity>();
+
+		/// <summary>The collections of related entities, saved after the shipment when it is saved recursively.</summary>
+		protected override List<IEntityCollection2> GetMemberEntityCollections()
+		{
+			return new List<IEntityCollection2>() { this.Packages };
+		}
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IDhlExpressShipmentEntity AsReadOnly()

@@ -59,6 +59,12 @@ namespace RenvaTia.Data.Model.HelperClasses
 	{
 	}
 
+	/// <summary>Typed collection of DhlExpressPackageEntity (the tracker of a shipment's removed packages).</summary>
+	[Serializable]
+	public class DhlExpressPackageCollection : EntityCollection<DhlExpressPackageEntity>
+	{
+	}
+
 	/// <summary>Typed collection of UpsPackageEntity (the tracker of a shipment's removed packages).</summary>
 	[Serializable]
 	public class UpsPackageCollection : EntityCollection<UpsPackageEntity>

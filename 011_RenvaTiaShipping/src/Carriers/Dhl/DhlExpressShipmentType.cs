@@ -18,7 +18,9 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Shipping.Carriers.BestRate;
+using RenvaTia.Shipping.Carriers.FedEx;
 using RenvaTia.Shipping.Editing;
+using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Services;
 using RenvaTia.Shipping.Settings;
@@ -35,8 +37,8 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     /// The shipment type for DHL Express
     /// </summary>
     [ComponentRegistrationAttribute(RegistrationScope.Self)]
-    [ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.DhlExpress, SingleInstance = true)]
-    public class DhlExpressShipmentType : CarrierShipmentType
+    [ComponentRegistrationAttribute2(typeof(ShipmentType2), ShipmentTypeCode.DhlExpress, SingleInstance = true)]
+    public partial class DhlExpressShipmentType : ShipmentType2
     {
         private readonly CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository;
         private readonly DalvaVelClient webClient;
@@ -58,27 +60,33 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// ShipmentTypeCode represented by this instance
         /// </summary>
-        public override ShipmentTypeCode GetShipmentTypeCode() => ShipmentTypeCode.DhlExpress;
+        public override ShipmentTypeCode ShipmentTypeCode => ShipmentTypeCode.DhlExpress;
 
         /// <summary>
         /// DHL Express supports multiple packages
         /// </summary>
-        public override bool SupportsMultiplePackages() => true;
+        public override bool SupportsMultiplePackages => true;
 
         /// <summary>
         /// DHL Express supports signature options
         /// </summary>
-        public override bool SupportsSignatureOptions() => true;
+        public bool SupportsSignatureOptions() => true;
 
         /// <summary>
         /// DHL Express supports package weights
         /// </summary>
-        public override bool SupportsPackageWeights() => true;
+        public bool SupportsPackageWeights() => true;
+
+        /// <summary>
+        /// The plain shipment editor
+        /// </summary>
+        protected override ShipmentEditor2 CreateRatingEditor(RateGrid rateGrid) =>
+            new ShipmentEditor2(ShipmentTypeCode, rateGrid);
 
         /// <summary>
         /// Called when a new shipment is created by the user.
         /// </summary>
-        public override void ApplyDefaults(ShipmentEntity shipment)
+        public override void ApplyNewShipmentDefaults(ShipmentEntity shipment)
         {
             if (shipment.DhlExpress == null)
             {
@@ -92,8 +100,8 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             dhlExpressShipment.NonMachinable = false;
             dhlExpressShipment.SaturdayDelivery = false;
             dhlExpressShipment.RequestedLabelFormat = -1;
-            dhlExpressShipment.Contents = (int) DhlExpressContent.Merchandise;
-            dhlExpressShipment.NonDelivery = (int) DhlExpressNonDelivery.Return;
+            dhlExpressShipment.Contents = (int) DalvaVelContentsType.Merchandise;
+            dhlExpressShipment.NonDelivery = (int) UndeliverableAction.ReturnToSender;
             dhlExpressShipment.DhlExpressAccountID = 0;
             dhlExpressShipment.DalvaVelLabelID = string.Empty;
             dhlExpressShipment.ResidentialDelivery = false;
@@ -106,7 +114,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             dhlExpressShipment.Packages.RemovedEntitiesTracker = new DhlExpressPackageCollection();
             package.Weight = shipment.ContentWeight;
 
-            base.ApplyDefaults(shipment);
+            base.ApplyNewShipmentDefaults(shipment);
         }
 
         /// <summary>
@@ -132,7 +140,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Apply the shipment entries by the packaging profile
         /// </summary>
-        protected override void ApplyKnowledgebaseEntry(KnowledgebaseEntry profileData, ShipmentEntity shipment)
+        protected override void SyncPackagesWithKnowledgebase(KnowledgebaseEntry profileData, ShipmentEntity shipment)
         {
             if (shipment.DhlExpress.Packages.RemovedEntitiesTracker == null)
             {
@@ -140,16 +148,16 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             }
 
             // first call the base
-            base.ApplyKnowledgebaseEntry(profileData, shipment);
+            base.SyncPackagesWithKnowledgebase(profileData, shipment);
 
             // Grow or trim the package list to the correct size
-            while (shipment.DhlExpress.Packages.Count < profileData.Packages().Count())
+            while (shipment.DhlExpress.Packages.Count < profileData.Packages.Count())
             {
                 DhlExpressPackageEntity newPackage = CreateDefaultPackage();
                 shipment.DhlExpress.Packages.Add(newPackage);
             }
 
-            while (shipment.DhlExpress.Packages.Count > profileData.Packages().Count())
+            while (shipment.DhlExpress.Packages.Count > profileData.Packages.Count())
             {
                 shipment.DhlExpress.Packages.RemoveAt(shipment.DhlExpress.Packages.Count - 1);
             }
@@ -162,7 +170,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         {
             if (shipment.DhlExpress == null)
             {
-                ShipmentOperations.EnsureCarrierDataLoaded(shipment);
+                ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
             }
 
             if (!shipment.DhlExpress.Packages.Any())
@@ -195,9 +203,9 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Apply the package insurance and label format to the shipment.
         /// </summary>
-        public override void ApplyPackageInsurance(ShipmentEntity shipment)
+        public override void ApplyShipmentRules(ShipmentEntity shipment)
         {
-            base.ApplyPackageInsurance(shipment);
+            base.ApplyShipmentRules(shipment);
 
             DistributeContentWeight(shipment);
 
@@ -213,7 +221,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <returns>true if the packages were updated</returns>
         public static bool DistributeContentWeight(ShipmentEntity shipment)
         {
-            if (!shipment.DhlExpress.Packages.Sum(x => x.Weight).IsEquivalentTo(shipment.ContentWeight))
+            if (!shipment.DhlExpress.Packages.Sum(x => x.Weight).AreEqual(shipment.ContentWeight))
             {
                 foreach (DhlExpressPackageEntity package in shipment.DhlExpress.Packages)
                 {
@@ -227,27 +235,21 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         }
 
         /// <summary>
-        /// The working weights of the contained packages
-        /// </summary>
-        protected override IEnumerable<(double weight, bool addWeight, double dimWeight)> GetPackageWeights(IShipmentEntity shipment) =>
-            shipment.DhlExpress?.Packages?.Select(p => (p.Weight, p.DimsAddWeight, p.DimsWeight));
-
-        /// <summary>
         /// Build the account, service and dimension details of the shipment
         /// </summary>
-        public override RateGroup BuildLabelRequest(ShipmentEntity shipment)
+        public override RateQuoteOptions GetTangoSettingsForShipment(ShipmentEntity shipment)
         {
-            RateGroup rateGroup = new RateGroup();
+            RateQuoteOptions rateGroup = new RateQuoteOptions();
 
             DhlExpressShipmentEntity dhlExpressShipment = shipment.DhlExpress;
-            DhlExpressAccountEntity dhlexpressAccount = accountRepository.GetAccountById(dhlExpressShipment.DhlExpressAccountID);
+            DhlExpressAccountEntity dhlexpressAccount = accountRepository.LookupAccountById(dhlExpressShipment.DhlExpressAccountID);
 
-            rateGroup.AccountNumber = dhlexpressAccount == null ? string.Empty : dhlexpressAccount.AccountNumber.ToString();
-            rateGroup.ServiceType = dhlExpressShipment.Service;
-            rateGroup.PackageType = (int) DhlExpressPackageType.YourPackaging;
-            rateGroup.DimensionsLength = dhlExpressShipment.Packages[0].DimsLength;
-            rateGroup.DimensionsWidth = dhlExpressShipment.Packages[0].DimsWidth;
-            rateGroup.DimensionsHeight = dhlExpressShipment.Packages[0].DimsHeight;
+            rateGroup.SetServiceName(dhlexpressAccount == null ? string.Empty : dhlexpressAccount.AccountNumber.ToString());
+            rateGroup.SetPackageCount(dhlExpressShipment.Service);
+            rateGroup.SetItemCount((int) DhlExpressPackageType.YourPackaging);
+            rateGroup.SetWeight(dhlExpressShipment.Packages[0].DimsLength);
+            rateGroup.SetLength(dhlExpressShipment.Packages[0].DimsWidth);
+            rateGroup.SetWidth(dhlExpressShipment.Packages[0].DimsHeight);
 
             return rateGroup;
         }
@@ -257,12 +259,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
         {
-            this.EnsureShipmentLoaded(
-                shipment,
-                shipment,
-                EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentAlreadyProcessed),
-                typeof(DhlExpressShipmentEntity),
-                refreshIfPresent);
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, nameof(shipment.DhlExpress), typeof(DhlExpressShipmentEntity), refreshIfPresent);
 
             DhlExpressShipmentEntity dhlExpressShipment = shipment.DhlExpress;
 
@@ -272,7 +269,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             }
             if (dhlExpressShipment.Packages.Count <= 0)
             {
-                using (DatabaseConnectionScope adapter = new DatabaseConnectionScope())
+                using (DataConnection2 adapter = new DataConnection2())
                 {
                     adapter.FetchEntityCollection(dhlExpressShipment.Packages, new RelationPredicateBucket(DhlExpressPackageFields.ShipmentID == shipment.ShipmentID));
                     dhlExpressShipment.Packages.Sort((int) DhlExpressPackageFieldIndex.DhlExpressPackageID, ListSortDirection.Ascending);
@@ -281,7 +278,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
                 dhlExpressShipment.Packages.RemovedEntitiesTracker = new DhlExpressPackageCollection();
             }
 
-            if (dhlExpressShipment.Packages.IsNullOrEmpty())
+            if (CollectionCopier.IsNullOrEmpty(dhlExpressShipment.Packages))
             {
                 throw new NotFoundException(EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentAlreadyProcessed));
             }
@@ -300,7 +297,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         public override string ParseServiceName(string typeCode)
         {
-            Result2<int> serviceCode = ResultParser.ParseInt(typeCode);
+            Result2<int> serviceCode = CoreHelpers.ParseIntResult(typeCode);
 
             return serviceCode.Match(
                 x => GetServiceDescription((DhlExpressServiceType) x),
@@ -326,7 +323,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Gets the package adapter for the corresponding index of the provided shipment
         /// </summary>
-        public override ShipmentParcel GetPackageAdapter(ShipmentEntity shipment, int index)
+        public override ShipmentParcel GetParcelDetail(ShipmentEntity shipment, int index)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
 
@@ -338,8 +335,8 @@ namespace RenvaTia.Shipping.Carriers.Dhl
                     shipment,
                     package.DhlExpressPackageID,
                     package.TrackingNumber,
-                    new DhlExpressShippingPanelParcelInsuranceChoice(shipment, package),
-                    new PackageEditor(package))
+                    new PackageInsurance(shipment, package, package, null),
+                    new DimensionsValues(package))
                 {
                     Weight = package.Weight + (
                         package.DimsAddWeight ?
@@ -358,49 +355,10 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         }
 
         /// <summary>
-        /// Configure the primary shipping profile for the given shipment type
-        /// </summary>
-        public override void ApplyProfileDefaults(ShippingProfileEntity profile)
-        {
-            base.ApplyProfileDefaults(profile);
-
-            long dhlExpressAccountID = accountRepository.AllAccounts.Select(a => a.DhlExpressAccountID).FirstOrDefault();
-
-            profile.DhlExpress.DhlExpressAccountID = dhlExpressAccountID;
-
-            profile.OriginID = 2;
-
-            profile.DhlExpress.Service = (int) DhlExpressServiceType.DalvaVelDefault;
-            profile.DhlExpress.DeliveryDutyPaid = false;
-            profile.DhlExpress.NonMachinable = false;
-            profile.DhlExpress.SaturdayDelivery = false;
-            profile.DhlExpress.Contents = (int) DhlExpressContent.Merchandise;
-            profile.DhlExpress.NonDelivery = (int) DhlExpressNonDelivery.Return;
-            profile.DhlExpress.CustomsTaxIdType = (int) CustomsTaxIdType.None;
-            profile.DhlExpress.CustomsRecipientTin = string.Empty;
-            profile.DhlExpress.CustomsTinIssuingAuthority = EnumDescriptions.GetDescription(CustomsTaxIdIssuingAuthority.Undefined);
-        }
-
-        /// <summary>
         /// Is the shipment going to another country?
         /// </summary>
-        protected override bool IsInternational(IShipmentEntity shipment) =>
+        protected bool IsInternational(IShipmentEntity shipment) =>
             shipment.ShipCountryCode != shipment.OriginCountryCode;
-
-        /// <summary>
-        /// Gets the best rate result for the given shipment entity
-        /// </summary>
-        public override IRateGroup CreateBestRateResult(ShipmentEntity shipmentEntity, IBestRateRequest bestRateRequest)
-        {
-            var deletedAccountIds = bestRateRequest.DeletedAccountIds();
-
-            if (DhlExpressAccountManager.GetActiveAccounts().Where(a => !deletedAccountIds.Contains(a.AccountId)).Any())
-            {
-                return new DhlExpressBestRateShipmentType(this, new DhlExpressAccountStore(), BestRateRateGroupFactory.Create());
-            }
-
-            return new BestRateNoRates();
-        }
 
         /// <summary>
         /// Store the selected label format on the shipment.
@@ -414,26 +372,9 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         }
 
         /// <summary>
-        /// Add the template elements for the shipment type
-        /// </summary>
-        public override void AddElementOutlines(ElementOutlineGeneralSettings template, Func<ShipmentEntity> shipment, Func<ShipmentEntity> templateShipment)
-        {
-            const string customTabName = "Customs";
-            const string customElementMissingName = "DhlExpress Customs Info";
-
-            Lazy<List<CustomsItem>> customItems = new Lazy<List<CustomsItem>>(() => GetCustomsItems(shipment));
-
-            template.AddTab(customTabName, () => templateShipment().DhlExpress.CustomsRecipientTin);
-            template.AddElement(
-                 customElementMissingName,
-                 new ElementOutlineBuilder(template.Summary, shipment, customItems, () => ImageFormat.Png),
-                 ElementOutlineGeneralSettings.If(() => shipment().Processed));
-        }
-
-        /// <summary>
         /// Track the shipment
         /// </summary>
-        public override TrackingResult GetTrackingResult(ShipmentEntity shipment)
+        public TrackingResult GetTrackingResult(ShipmentEntity shipment)
         {
             try
             {
@@ -456,7 +397,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Get a tracking number that can be used for display and user actions, such as copying the value to the clipboard.
         /// </summary>
-        protected override string FormatTrackingNumber(ShipmentEntity shipment)
+        protected string FormatTrackingNumber(ShipmentEntity shipment)
         {
             return EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed) + shipment.TrackingNumber + EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentRequestNotProcessed);
         }
@@ -464,26 +405,9 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// <summary>
         /// Get all DHL Express service types except those excluded by the given settings
         /// </summary>
-        public override IEnumerable<int> GetExcludedServiceTypes(ShippingSettingsManager2 settings)
+        public override IEnumerable<int> GetAvailableServiceTypes(ShipmentSettingsContext settings)
         {
-            return EnumDescriptions.GetEnumList<DhlExpressServiceType>().Select(t => t.Value).Cast<int>().Except(GetExcludedServices(settings));
-        }
-
-        /// <summary>
-        /// Create the label items of the shipment
-        /// </summary>
-        private static List<CustomsItem> GetCustomsItems(Func<ShipmentEntity> shipment)
-        {
-            Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ProcessShipmentPackageRequired));
-
-            return ManifestPageLoader.GetAll(shipment().ShipmentID)
-                .Where(x => x.UCC.StartsWith(EnumDescriptions.GetDescription(DalvaVelResultErrorCode.DalvaVelUnknownException)) || x.UCC.StartsWith(EnumDescriptions.GetDescription(DalvaVelResultErrorCode.NonUnsupportedException)))
-                .Select(x => new CustomsItem(
-                    null,
-                    EnumDescriptions.GetDescription(DalvaVelResultErrorCode.ShipmentAlreadyProcessed),
-                    x.UCC.StartsWith(EnumDescriptions.GetDescription(DalvaVelResultErrorCode.DalvaVelUnknownException)) ? UtiCode.Hts : UtiCode.Eccn,
-                    x))
-                .ToList();
+            return EnumDescriptions.GetEnumList<DhlExpressServiceType>().Select(t => t.Value).Cast<int>().Except(GetExcludedServiceTypes(settings));
         }
     }
 }
