@@ -7,7 +7,6 @@ using log4net;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
-using RenvaTia.Shipping.Carriers.Dhl.Enums;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 
@@ -17,6 +16,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.DalvaVel
     /// Class for processing shipments from RenvaTia through DalvaVel using the Dhl APIs
     /// </summary>
     [ComponentRegistrationAttribute(RegistrationScope.InstancePerDependency)]
+    [ComponentRegistrationAttribute2(typeof(ShipmentServiceBase), ShipmentTypeCode.DhlExpress)]
     public class DhlExpressDalvaVelCarrier : DalvaVelShipmentTypeBase, DhlApiClientBase
     {
         private readonly DhlAccountService dhlExpressRepository;
@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.DalvaVel
         public DhlExpressDalvaVelCarrier(DalvaVelClient webClient,
             DhlAccountService dhlExpressRepository,
             IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> labelService,
-            Func<ShipmentEntity, Label, DhlRestDalvaVelRatingService> createRatingService,
+            Func<ShipmentEntity, Label, DhlExpressDalvaVelLabelSaver> createRatingService,
             Func<Type, ILog> log) : base(webClient, labelService, createRatingService, log)
         {
             Log = log(typeof(DalvaVelShipmentTypeBase));
@@ -67,7 +67,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API.DalvaVel
         /// </summary>
         protected override string GetOperationName(ShipmentEntity shipment)
         {
-            return ((CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity>) dhlExpressRepository).GetAccountReadOnly(shipment)?.DalvaVelCarrierId ?? string.Empty;
+            return ((CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity>) dhlExpressRepository).LookupAccountForShipment(shipment)?.DalvaVelCarrierId ?? string.Empty;
         }
 
         /// <summary>
