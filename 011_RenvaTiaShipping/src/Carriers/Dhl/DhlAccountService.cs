@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using RenvaTia.Data.Model.EntityInterfaces;
+
 namespace RenvaTia.Shipping.Carriers.Dhl
 {
     /// <summary>
@@ -5,5 +8,14 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     /// </summary>
     public interface DhlAccountService
     {
+        /// <summary>
+        /// Every DHL Express account
+        /// </summary>
+        IEnumerable<IDhlExpressAccountEntity> AllAccounts { get; }
+
+        /// <summary>
+        /// The account the shipment uses
+        /// </summary>
+        IDhlExpressAccountEntity GetAccountForShipment(IShipmentEntity shipment);
     }
 }

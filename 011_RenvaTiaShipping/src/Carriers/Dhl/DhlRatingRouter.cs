@@ -34,19 +34,19 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         public RateResult GetRates(ShipmentEntity shipment)
         {
-            if (!dhlAccountService.GetAllAccountInterfaces().Any())
+            if (!dhlAccountService.AllAccounts.Any())
             {
                 throw new ShippingException(ShippingStrings.Resolve2("", 18));
             }
 
             try
             {
-                if (string.IsNullOrEmpty(dhlAccountService.a6(shipment)?.DalvaVelCarrierId))
+                if (string.IsNullOrEmpty(dhlAccountService.GetAccountForShipment(shipment)?.DalvaVelCarrierId))
                 {
-                    return legacyRatingService.up(shipment);
+                    return legacyRatingService.GetRates(shipment);
                 }
 
-                return expressRatingService.uq(shipment);
+                return expressRatingService.GetRates(shipment);
             }
             catch (Exception ex)
             {

@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl.API
         /// </summary>
         public DhlApiClientBase GetApiClient(IShipmentEntity shipment)
         {
-            if (!string.IsNullOrEmpty(dhlAccountService.a5(shipment)?.DalvaVelCarrierId))
+            if (!string.IsNullOrEmpty(dhlAccountService.GetAccountForShipment(shipment)?.DalvaVelCarrierId))
             {
                 return createDalvaVelDhlExpress();
             }
