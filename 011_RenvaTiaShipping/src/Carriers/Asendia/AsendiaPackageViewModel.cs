@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Shared.System.ComponentModel.DataAnnotations;
+using Shared.System.ComponentModel.DataAnnotations;
 using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Services;
 
@@ -91,7 +91,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Length of the container
         /// </summary>
-        [DoubleCompare(1, CompareOperator.GreaterThan, ErrorMessage = "Length must be greater than 1.")]
+        [MinimumValue(1, ComparisonOperator.GreaterThan, ErrorMessage = "Length must be greater than 1.")]
         public double DimsLength
         {
             get { return shipment.Asendia.DimsLength; }
@@ -101,7 +101,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Width of the container
         /// </summary>
-        [DoubleCompare(1, CompareOperator.GreaterThan, ErrorMessage = "Width must be greater than 1.")]
+        [MinimumValue(1, ComparisonOperator.GreaterThan, ErrorMessage = "Width must be greater than 1.")]
         public double DimsWidth
         {
             get { return shipment.Asendia.DimsWidth; }
@@ -111,7 +111,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Height of the container
         /// </summary>
-        [DoubleCompare(1, CompareOperator.GreaterThan, ErrorMessage = "Height must be greater than 1.")]
+        [MinimumValue(1, ComparisonOperator.GreaterThan, ErrorMessage = "Height must be greater than 1.")]
         public double DimsHeight
         {
             get { return shipment.Asendia.DimsHeight; }
@@ -165,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Implementation of the IDataErrorInfo interface
         /// </summary>
-        public string this[string columnName] => DataErrorInfoValidator<AsendiaPackageViewModel>.GetPropertyError(this, columnName);
+        public string this[string columnName] => DataErrorValidator<AsendiaPackageViewModel>.GetPropertyError(this, columnName);
 
         /// <summary>
         /// Error data that indicates the data entered cannot be saved.
@@ -175,6 +175,6 @@ namespace RenvaTia.Shipping.Carriers.Asendia
         /// <summary>
         /// Validate all properties of the package.
         /// </summary>
-        public ICollection<string> Validate() => DataErrorInfoValidator<AsendiaPackageViewModel>.GetErrors(this);
+        public ICollection<string> Validate() => DataErrorValidator<AsendiaPackageViewModel>.GetAllErrors(this);
     }
 }
