@@ -17,7 +17,6 @@ using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Shipping.Settings;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
-using Selteza.Shared.Pdf;
 using Selteza.Shared.Utility;
 using Stubs.DalvaVelShipping;
 using Xunit;
@@ -38,10 +37,6 @@ namespace RenvaTia.Tests.DalvaVel
             ShipTo = new Address { CityLocality = "Dover", CountryCode = "US" },
             Packages = new List<ShipmentPackage> { new ShipmentPackage { Weight = new Weight(2, Weight.UnitEnum.Pound) } },
         };
-
-        // No PDF page reader stands in the program (IPdfDocumentFactory has no implementation); a ZPL label never asks for one
-        private static void NoPdfReader(ContainerBuilder builder) =>
-            builder.Register<IPdfDocumentFactory>(c => throw new NotSupportedException("no PDF reader"));
 
         // The DalvaVel API key the program keeps in its shipping settings
         private static void StoreApiKey()
@@ -72,7 +67,7 @@ namespace RenvaTia.Tests.DalvaVel
             }
 
             using (var service = new DalvaVelShippingStandIn())
-            using (IContainer container = ApplicationContainer.BuildContainer(NoPdfReader, typeof(PlatformInfo).Assembly))
+            using (IContainer container = ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly))
             using (ILifetimeScope scope = container.BeginLifetimeScope())
             {
                 DalvaVelRestService.BaseUrl = service.BasePath;
@@ -105,7 +100,7 @@ namespace RenvaTia.Tests.DalvaVel
             StoreApiKey();
 
             using (var service = new DalvaVelShippingStandIn())
-            using (IContainer container = ApplicationContainer.BuildContainer(NoPdfReader, typeof(PlatformInfo).Assembly))
+            using (IContainer container = ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly))
             {
                 DalvaVelRestService.BaseUrl = service.BasePath;
                 DalvaVelClient client = container.Resolve<DalvaVelClient>();
