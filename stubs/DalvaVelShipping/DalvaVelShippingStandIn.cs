@@ -357,12 +357,25 @@ namespace Stubs.DalvaVelShipping
         private static JObject Errors(string message, string labelId = null) =>
             new JObject { ["errors"] = new JArray(new JObject { ["message"] = message, ["label_id"] = labelId }) };
 
+        // A PDF of the given objects with its cross-reference table, as a PDF reader needs it
+        private static string Pdf(params string[] objects)
+        {
+            string text = "%PDF-1.4\n", xref = "xref\n0 " + (objects.Length + 1) + "\n0000000000 65535 f \n";
+            foreach (string obj in objects)
+            {
+                xref += text.Length.ToString("D10") + " 00000 n \n";
+                text += obj;
+            }
+
+            return text + xref + "trailer<</Size " + (objects.Length + 1) + "/Root 1 0 R>>\nstartxref\n" + text.Length + "\n%%EOF\n";
+        }
+
         private static void WriteFile(HttpListenerResponse response, string name, string kind)
         {
             string text = kind == "zpl"
                 ? "^XA^FO50,50^A0N,40,40^FD" + name + "^FS^XZ"
-                : "%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n" +
-                  "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 288 432]>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n% " + name + "\n";
+                : Pdf("1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n", "2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n",
+                  "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 288 432]>>endobj\n") + "% " + name + "\n";
             byte[] bytes = Encoding.ASCII.GetBytes(text);
             response.StatusCode = 200;
             response.ContentType = kind == "zpl" ? "text/plain" : "application/pdf";
