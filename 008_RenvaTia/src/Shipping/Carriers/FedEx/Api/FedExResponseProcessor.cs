@@ -115,7 +115,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
             {
                 new TrackingDetailManipulator()
             },
-            apiLogEntry.GetCarrierConfiguration(),
+            apiLogEntry.ShipmentEntity,
             response,
             apiLogEntry);
         }
@@ -134,5 +134,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
 
             throw new CarrierException(Translate(Error));
         }
+
+        /// <summary>
+        /// The message of an API error (its name)
+        /// </summary>
+        private static string Translate(ApiLoggedError error) => error.ToString();
     }
 }
