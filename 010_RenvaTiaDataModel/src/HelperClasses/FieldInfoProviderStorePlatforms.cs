@@ -18,6 +18,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddSuperKey(typeof(AmeriCommerceStoreFieldIndex), "AmeriCommerceStoreEntity", (int)AmeriCommerceStoreFieldIndex.StoreID_Store);
 			AddSuperKey(typeof(BigCommerceOrderItemFieldIndex), "BigCommerceOrderItemEntity", (int)BigCommerceOrderItemFieldIndex.OrderItemID_OrderItem);
 			AddSuperKey(typeof(BuyDotComOrderItemFieldIndex), "BuyDotComOrderItemEntity", (int)BuyDotComOrderItemFieldIndex.OrderItemID_OrderItem);
+			AddSuperKey(typeof(BuyDotComStoreFieldIndex), "BuyDotComStoreEntity", (int)BuyDotComStoreFieldIndex.StoreID_Store);
 			AddSuperKey(typeof(ChannelAdvisorStoreFieldIndex), "ChannelAdvisorStoreEntity", (int)ChannelAdvisorStoreFieldIndex.StoreID_Store);
 			AddSuperKey(typeof(ClickCartProOrderFieldIndex), "ClickCartProOrderEntity", (int)ClickCartProOrderFieldIndex.OrderID_Order);
 			AddSuperKey(typeof(CommerceInterfaceOrderFieldIndex), "CommerceInterfaceOrderEntity", (int)CommerceInterfaceOrderFieldIndex.OrderID_Order);
