@@ -641,10 +641,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool Insert(IEntity2 entity)
 		{
 			QueryContext context = new QueryContext();
-			// a new sub-type row draws its key from the hierarchy's sequence first, so that its super-type key fields get it too
-			foreach (IEntityField2 key in Persisted(entity.Fields).Where(k => IsIdentity(k) && k.CurrentValue == null && SuperKeys(entity.Fields, k).Any(x => x.CurrentValue == null)).ToList())
+			// a new sub-type row takes the key set on its super type, else draws one from the hierarchy's sequence first, so that its super-type key fields get it too
+			foreach (IEntityField2 key in Persisted(entity.Fields).Where(k => IsIdentity(k) && k.CurrentValue == null && SuperKeys(entity.Fields, k).Any()).ToList())
 			{
-				object next = Rows("SELECT nextval('" + QueryContext.Quote(key.Name + "Sequence") + "')", new QueryContext())[0][0];
+				object next = SuperKeys(entity.Fields, key).Select(x => x.CurrentValue).FirstOrDefault(v => v != null) ?? Rows("SELECT nextval('" + QueryContext.Quote(key.Name + "Sequence") + "')", new QueryContext())[0][0];
 				foreach (IEntityField2 f in SuperKeys(entity.Fields, key).Where(x => x.CurrentValue == null).Concat(new[] { key }))
 				{
 					f.CurrentValue = ToFieldType(next, f.DataType);
