@@ -14,7 +14,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public OtherShipmentEntity(IEntityFields2 fields) : base("OtherShipmentEntity") { InitClassEmpty(null, fields); }
 		public OtherShipmentEntity(IValidator validator) : base("OtherShipmentEntity") { InitClassEmpty(validator, null); }
 		public OtherShipmentEntity(long otherShipmentID) : this(otherShipmentID, null) { }
-		public OtherShipmentEntity(long otherShipmentID, IValidator validator) : base("OtherShipmentEntity") { InitClassEmpty(validator, null); this.OtherShipmentID = otherShipmentID; }
+		public OtherShipmentEntity(long otherShipmentID, IValidator validator) : base("OtherShipmentEntity") { InitClassEmpty(validator, null); this.ShipmentID = otherShipmentID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected OtherShipmentEntity(SerializationInfo info, StreamingContext context) : base(info, context)

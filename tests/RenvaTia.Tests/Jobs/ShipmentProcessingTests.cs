@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Common.Threading;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
+using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
+using RenvaTia.Stores;
+using RenvaTia.Users;
+using Selteza.Shared;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.Jobs
+{
+    /// <summary>Processing a shipment of the Other carrier through the program's processing workflow as its container
+    /// makes it (PostgreSQL on 127.0.0.1).</summary>
+    public class ShipmentProcessingTests : IDisposable
+    {
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+
+        static ShipmentProcessingTests() => OrderLoader.InitializeCaching();
+
+        public ShipmentProcessingTests()
+        {
+            using (DataConnection2 adapter = DataConnection2.Create())
+            {
+                adapter.CreateSchema();
+                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+                UserSession2.InitializeForCurrentDatabase();
+                UserEntity user = Filled(new UserEntity { Username = "process-" + Guid.NewGuid().ToString("N") });
+                user.Settings = Filled(new UserSettingsEntity());
+                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
+            }
+
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(TestRegistrations, typeof(PlatformInfo).Assembly));
+        }
+
+        // The InsureShip policy client stands nowhere in the program (its field names are not shipped); a shipment without
+        // the company's insurance never asks for it
+        // ConnectionManager3 talks SQL Server only (README): the program's SqlAdapterFactory's adapters, from DataConnection2
+        private static void TestRegistrations(ContainerBuilder builder)
+        {
+            builder.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
+            builder.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
+        }
+
+        private class Connections : ConnectionManager2
+        {
+            public DataConnection CreateAdapter() => DataConnection2.Create(false);
+            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
+            public DataConnection CreateAdapterForTransaction(DbConnection c, DbTransaction t) => new DataConnection2(c, t);
+            public DataConnection CreateAdapterForConnection(DbConnection c) => new DataConnection2(c);
+            public Task<T> ExecuteAsync<T>(Func<DataConnection, Task<T>> executor, string caller = "") => throw new NotSupportedException();
+
+            public void Execute(Action<DataConnection> executor, string caller = "")
+            {
+                using (DataConnection2 adapter = DataConnection2.Create(true))
+                {
+                    executor(adapter);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UserSession2.Reset();
+        }
+
+        private static ShipmentEntity NewShipment()
+        {
+            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5;
+            ShipmentEntity shipment;
+            OrderEntity order;
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "process-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
+                adapter.SaveEntity(store, true);
+                order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
+                adapter.SaveEntity(order, true);
+                order.Store = store;
+                shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.Other, Processed = false });
+                adapter.SaveEntity(shipment, true);
+                adapter.SaveEntity(Filled(new OtherShipmentEntity { ShipmentID = shipment.ShipmentID, Carrier = "Truck", Service = "Freight" }), true);
+            }
+
+            // loaded with its order, as the shipping window hands its shipments to the workflow
+            shipment = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
+            shipment.Order = order;
+            return shipment;
+        }
+
+        private static WorkflowResult Process(params ShipmentEntity[] shipments)
+        {
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                IShipmentProcessor workflow = scope.Resolve<WorkflowFactory>().Create(shipments);
+                return Task.Run(() => workflow.ProcessShipmentsAsync(shipments, null, new NamedLock("test"), new CancellationTokenSource(), null)).Result;
+            }
+        }
+
+        [Fact]
+        public void OtherShipmentIsSavedAsProcessed()
+        {
+            ShipmentEntity shipment = NewShipment();
+
+            WorkflowResult result = Process(shipment);
+
+            Assert.Equal("", string.Join(";", result.NewErrors));
+            ShipmentEntity saved = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
+            Assert.True(saved.Processed);
+            Assert.Equal(UserSession2.User.UserID, saved.ProcessedUserID);
+        }
+    }
+}
