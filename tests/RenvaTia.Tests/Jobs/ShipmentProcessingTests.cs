@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Autofac;
+using RenvaTia.Actions;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Common.Threading;
 using RenvaTia.Data;
@@ -85,6 +86,7 @@ namespace RenvaTia.Tests.Jobs
             {
                 StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "process-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
                 adapter.SaveEntity(store, true);
+                StoreLookup.CheckForChangesNeeded();
                 order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
                 adapter.SaveEntity(order, true);
                 order.Store = store;
@@ -119,6 +121,20 @@ namespace RenvaTia.Tests.Jobs
             ShipmentEntity saved = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
             Assert.True(saved.Processed);
             Assert.Equal(UserSession2.User.UserID, saved.ProcessedUserID);
+        }
+
+        // Job: the action task "Create label", as its action creates it from the stored step, processes its input shipment
+        [Fact]
+        public void CreateLabelTaskProcessesItsShipment()
+        {
+            ShipmentEntity shipment = NewShipment();
+
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                ActionManager.InstantiateTask(scope, "CreateLabel", null).Run(new List<long> { shipment.ShipmentID }, null);
+            }
+
+            Assert.True(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
         }
     }
 }

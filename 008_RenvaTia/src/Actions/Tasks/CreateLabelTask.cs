@@ -10,6 +10,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Common.Threading;
 using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
+using RenvaTia.Stores.Content;
 
 namespace RenvaTia.Actions.Tasks
 {
@@ -40,6 +41,7 @@ namespace RenvaTia.Actions.Tasks
         protected override void Run(List<long> inputKeys)
         {
             List<ShipmentEntity> shipments = inputKeys.Select(ShipmentTypeManager2.LoadShipment).Where(s => !s.Processed).ToList();
+            shipments.ForEach(OrderTotalCalculator.EnsureShipmentOrderLoaded);
             if (!shipments.Any())
             {
                 return;
