@@ -45,9 +45,9 @@ namespace RenvaTia.Tests.Jobs
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(TestRegistrations, typeof(PlatformInfo).Assembly));
         }
 
-        // The InsureShip policy client stands nowhere in the program (its field names are not shipped); a shipment without
-        // the company's insurance never asks for it
-        // ConnectionManager3 talks SQL Server only (README): the program's SqlAdapterFactory's adapters, from DataConnection2
+        // The InsureShip policy client stands nowhere in the program (its field names are not shipped): a shipment without
+        // the company's insurance never asks for it. ConnectionManager3 talks SQL Server only (README), so the connections
+        // are the program's SqlAdapterFactory's adapters, from DataConnection2
         private static void TestRegistrations(ContainerBuilder builder)
         {
             builder.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
@@ -110,6 +110,8 @@ namespace RenvaTia.Tests.Jobs
             }
         }
 
+        // Job: processing an Other shipment (no label to get) through the workflow the shipping window runs saves it as
+        // processed by the logged on user
         [Fact]
         public void OtherShipmentIsSavedAsProcessed()
         {
@@ -135,6 +137,22 @@ namespace RenvaTia.Tests.Jobs
             }
 
             Assert.True(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
+        }
+
+        // A shipment the task finds processed already is left as it was first processed
+        [Fact]
+        public void CreateLabelTaskLeavesAProcessedShipment()
+        {
+            ShipmentEntity shipment = NewShipment();
+            Process(shipment);
+            DateTime processed = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).ProcessedDate.Value;
+
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                ActionManager.InstantiateTask(scope, "CreateLabel", null).Run(new List<long> { shipment.ShipmentID }, null);
+            }
+
+            Assert.Equal(processed, ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).ProcessedDate.Value);
         }
     }
 }
