@@ -39,6 +39,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 			AddKeys(typeof(NetworkSolutionsOrderFieldIndex), "NetworkSolutionsOrderEntity", (int)NetworkSolutionsOrderFieldIndex.OrderID, (int)NetworkSolutionsOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(NetworkSolutionsStoreFieldIndex), "NetworkSolutionsStoreEntity", (int)NetworkSolutionsStoreFieldIndex.StoreID, (int)NetworkSolutionsStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(NeweggStoreFieldIndex), "NeweggStoreEntity", (int)NeweggStoreFieldIndex.StoreID, (int)NeweggStoreFieldIndex.StoreID_Store);
+			AddSuperKey(typeof(OdbcStoreFieldIndex), "OdbcStoreEntity", (int)OdbcStoreFieldIndex.StoreID_Store);
 			AddSuperKey(typeof(OrderMotionOrderFieldIndex), "OrderMotionOrderEntity", (int)OrderMotionOrderFieldIndex.OrderID_Order);
 			AddKeys(typeof(OrderMotionStoreFieldIndex), "OrderMotionStoreEntity", (int)OrderMotionStoreFieldIndex.StoreID, (int)OrderMotionStoreFieldIndex.StoreID_Store);
 			AddKeys(typeof(OverstockOrderFieldIndex), "OverstockOrderEntity", (int)OverstockOrderFieldIndex.OrderID, (int)OverstockOrderFieldIndex.OrderID_Order);
