@@ -7,16 +7,23 @@ using System.Threading.Tasks;
 using Autofac;
 using RenvaTia.Actions;
 using RenvaTia.ApplicationCore;
+using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Common.Threading;
+using RenvaTia.Core.Shipping.DalvaVel;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.Dhl;
+using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
 using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
+using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
 using RenvaTia.Users;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
+using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -123,6 +130,39 @@ namespace RenvaTia.Tests.Jobs
             ShipmentEntity saved = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
             Assert.True(saved.Processed);
             Assert.Equal(UserSession2.User.UserID, saved.ProcessedUserID);
+        }
+
+        // Job: a carrier's shipment (DHL Express, its label bought through the DalvaVel stand-in) is processed by the same
+        // workflow, its carrier's adapter found by its type
+        [Fact]
+        public void DhlExpressShipmentIsSavedAsProcessed()
+        {
+            using (DalvaVelShippingStandIn service = new DalvaVelShippingStandIn())
+            {
+                DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
+                ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+                settings.DalvaVelApiKey = "stored-key";
+                ShippingSettingsManager.Save(settings);
+                DalvaVelRestService.BaseUrl = service.BasePath;
+                service.ServiceCodes["dhl_express"] = new List<string> { "Package" };
+                DhlExpressAccountEntity account = Filled(new DhlExpressAccountEntity { DalvaVelCarrierId = service.AddCarrier("dhl_express", "D1", "DHL") });
+                DhlExpressAccountManager.SaveAccount(account);
+
+                ShipmentEntity shipment = NewShipment();
+                shipment.ShipmentType = (int) ShipmentTypeCode.DhlExpress;
+                shipment.RequestedLabelFormat = (int) ThermalLanguage.ZPL;
+                shipment.ContentWeight = 3;
+                ApplicationContainer.GetContainer().ResolveKeyed<ShipmentType2>(ShipmentTypeCode.DhlExpress).ApplyNewShipmentDefaults(shipment);
+                shipment.DhlExpress.DhlExpressAccountID = account.DhlExpressAccountID;
+                shipment.DhlExpress.Service = (int) DhlExpressServiceType.Package;
+                using (DataConnection2 adapter = DataConnection2.Create(false))
+                {
+                    adapter.SaveEntity(shipment, true);
+                }
+
+                Assert.Equal("", string.Join(";", Process(shipment).NewErrors));
+                Assert.True(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
+            }
         }
 
         // Job: the action task "Create label", as its action creates it from the stored step, processes its input shipment
