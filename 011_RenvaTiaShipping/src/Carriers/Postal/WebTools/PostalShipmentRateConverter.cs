@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// Constructor
         /// </summary>
         public PostalWebToolsShipmentAdapter(ShipmentEntity shipment, ShipmentAdapterFactory shipmentTypeManager,
-            ShipmentAdapterContext adapterContext, StoreRepository storeRepository)
+            ShipmentAdapterContext adapterContext, OrderSaver storeRepository)
             : base(shipment, shipmentTypeManager, adapterContext, storeRepository)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment.Postal, nameof(shipment.Postal));
