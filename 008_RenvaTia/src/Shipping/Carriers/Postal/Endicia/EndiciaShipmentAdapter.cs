@@ -1,7 +1,5 @@
 using Selteza.Shared.ComponentRegistration;
-using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.Shipping.Services;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Endicia
@@ -11,7 +9,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(ICarrierShipmentAdapter), ShipmentTypeCode.Endicia)]
     [ComponentRegistrationAttribute2(typeof(ICarrierShipmentAdapter), ShipmentTypeCode.Express1Endicia)]
-    public class EndiciaShipmentAdapter : CarrierShipmentAdapterBase
+    public class EndiciaShipmentAdapter : PostalShipmentAdapterBase
     {
         /// <summary>
         /// Constructor
@@ -25,17 +23,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             get { return Shipment.Postal.Endicia.EndiciaAccountID; }
             set { Shipment.Postal.Endicia.EndiciaAccountID = value.GetValueOrDefault(); }
         }
-
-        public override int ServiceType
-        {
-            get { return Shipment.Postal.Service; }
-            set { Shipment.Postal.Service = value; }
-        }
-
-        public override string ServiceTypeName => EnumDescriptions.GetDescription((PostalServiceType) ServiceType);
-
-        public override bool DoesRateMatchSelectedService(RateItem rate) =>
-            rate.ShipmentType == ShipmentTypeCode && rate.Tag is PostalService service && (int) service.ServiceType == ServiceType;
 
         public override void UpdateInsuranceFields(ShippingSettingsEntity shippingSettings) =>
             Shipment.InsuranceProvider = shippingSettings.EndiciaInsuranceProvider;
