@@ -431,7 +431,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			List<object[]> rows = Rows(sql, context);
 			if (rows.Count == 0)
 			{
-				entityToFetch.Fields.State = EntityState.OutOfSync;
+				// An entity not found that was never fetched stays new, so that saving it inserts it
+				if (entityToFetch.Fields.State != EntityState.New) entityToFetch.Fields.State = EntityState.OutOfSync;
 				return false;
 			}
 			Load(entityToFetch.Fields, rows[0]);

@@ -76,7 +76,7 @@ namespace RenvaTia.Tests.FedEx
 
         // The close the main window runs: the day's ground label is closed and the close saved for the account; a second
         // close finds nothing left
-        [Fact(Skip = "On a fresh database in a clean clone the stand-in refused the close and the track calls (both runs), while they pass on a used one; cause not found yet")]
+        [Fact]
         public void EndOfDayCloseClosesTheDaysLabelsOnce()
         {
             WithFedEx((server, account, scope) =>
@@ -95,7 +95,7 @@ namespace RenvaTia.Tests.FedEx
         }
 
         // Tracking a shipped label gives FedEx's status and its event; a number FedEx doesn't know is FedEx's error
-        [Fact(Skip = "On a fresh database in a clean clone the stand-in refused the close and the track calls (both runs), while they pass on a used one; cause not found yet")]
+        [Fact]
         public void ShipmentIsTrackedAtFedEx()
         {
             WithFedEx((server, account, scope) =>
