@@ -18,7 +18,8 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
     [ComponentRegistration(ComponentLifetime.Self)]
     public class GenericFileStoreSelectionViewModel : ViewModelBase
     {
-        private readonly GenericFileWarehouseClient cache;
+        // GenericFileWarehouseClient (GetStore, GetAllStores) is 008's IGenericFileWarehouseClient (UpdateStore, GetStores) under other names
+        private readonly IGenericFileWarehouseClient cache;
         private ObservableCollection<Store> stores;
         private Store selectedStore;
         private IDictionary<Guid, Store> allGenericStoresWithId;
@@ -28,7 +29,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
         /// <summary>
         /// constructor
         /// </summary>
-        public GenericFileStoreSelectionViewModel(GenericFileWarehouseClient cache)
+        public GenericFileStoreSelectionViewModel(IGenericFileWarehouseClient cache)
         {
             this.cache = cache;
             Stores = new ObservableCollection<Store>();
@@ -88,7 +89,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
                 if (SelectedStore != null)
                 {
                     var kvp = allGenericStoresWithId.SingleOrDefault(pair => pair.Value == SelectedStore);
-                    var result = await cache.GetStore(kvp.Key, kvp.Value).ConfigureAwait(true);
+                    var result = await cache.UpdateStore(kvp.Key, kvp.Value).ConfigureAwait(true);
                     if (result.Failure)
                     {
                         return OperationResult.FromError(result.Message);
@@ -126,7 +127,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
             try
             {
                 Message = null;
-                var getResult = await cache.GetAllStores().ConfigureAwait(true);
+                var getResult = await cache.GetStores().ConfigureAwait(true);
 
                 if (getResult.Failure)
                 {
