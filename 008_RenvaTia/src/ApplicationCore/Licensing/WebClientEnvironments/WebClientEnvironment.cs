@@ -26,6 +26,11 @@ namespace RenvaTia.ApplicationCore.Licensing.WebClientEnvironments
         public string ActivationUrl { get; set; }
 
         /// <summary>
+        /// Address of the web client (its help pages: the platform store control links to them)
+        /// </summary>
+        public string WebsiteAppUri { get; set; }
+
+        /// <summary>
         /// Address of the proxy that forwards store API calls
         /// </summary>
         public string ProxyUrl { get; set; }

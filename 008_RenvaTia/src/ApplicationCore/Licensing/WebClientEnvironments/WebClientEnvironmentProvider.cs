@@ -9,7 +9,7 @@ namespace RenvaTia.ApplicationCore.Licensing.WebClientEnvironments
 {
     /// <summary>
     /// Knows the web client environments (the licence server's addresses) and which one is in use. The production
-    /// addresses come from the settings TangoUrl, WarehouseUrl, ActivationUrl and ProxyUrl (this machine when unset);
+    /// addresses come from the settings TangoUrl, WarehouseUrl, ActivationUrl, ProxyUrl and WebsiteAppUrl (this machine when unset);
     /// the "Custom" environment holds the addresses the user entered, kept in a file beside the program's data.
     /// </summary>
     public class WebClientEnvironmentProvider : IWebClientEnvironmentFactory
@@ -111,6 +111,7 @@ namespace RenvaTia.ApplicationCore.Licensing.WebClientEnvironments
                 TangoUrl = tangoUrl,
                 WarehouseUrl = warehouseUrl,
                 ActivationUrl = activationUrl,
+                WebsiteAppUri = ConfigurationManager.AppSettings["WebsiteAppUrl"] ?? "https://127.0.0.1:5443/app/",
                 ProxyUrl = ConfigurationManager.AppSettings["ProxyUrl"] ?? "https://127.0.0.1:5443/proxy/",
                 ForcePreCallCertificationValidation = true,
                 TangoSecurityValidator = certificateValidator,
