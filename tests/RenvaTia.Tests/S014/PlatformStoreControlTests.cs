@@ -18,10 +18,10 @@ namespace RenvaTia.Tests.S014
         public void PlatformStoreShowsWhereItsChannelIsManaged()
         {
             using (IContainer container = ApplicationContainer.BuildContainer(b => { }, typeof(PlatformStoreControl).Assembly))
-            using (StoreSetupControlBase control = container.ResolveKeyed<StoreSetupControlBase>(StoreTypeCode.MarketplaceAdvisor))
+            using (StoreManagementControl control = container.ResolveKeyed<StoreManagementControl>(StoreTypeCode.MarketplaceAdvisor))
             {
                 Assert.IsType<PlatformStoreControl>(control);
-                control.LoadStore(new StoreEntity { StoreTypeCode = StoreTypeCode.MarketplaceAdvisor });
+                control.OnStoreSelected(new StoreEntity { StoreTypeCode = StoreTypeCode.MarketplaceAdvisor });
                 Assert.EndsWith(EnumDescriptions.GetDescription(StoreTypeCode.MarketplaceAdvisor) + ".", control.Controls.OfType<RichTextBox>().Single().Text);
             }
         }

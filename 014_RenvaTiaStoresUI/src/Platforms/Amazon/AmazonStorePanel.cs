@@ -9,8 +9,8 @@ namespace RenvaTia.Stores.UI.Platforms.Amazon
     /// <summary>
     /// Store settings panel for Amazon stores
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.Amazon)]
-    public class AmazonStorePanel : StoreSetupControlBase
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.Amazon)]
+    public class AmazonStorePanel : StoreManagementControl
     {
         private readonly AmazonStoreContext context;
         private System.ComponentModel.IContainer components;
@@ -29,7 +29,7 @@ namespace RenvaTia.Stores.UI.Platforms.Amazon
         /// <summary>
         /// Whether the panel can be used with the given store
         /// </summary>
-        public override bool SaveToEntity(StoreEntity store)
+        public override bool IsStoreAvailable(StoreEntity store)
         {
             return true;
         }
@@ -37,7 +37,7 @@ namespace RenvaTia.Stores.UI.Platforms.Amazon
         /// <summary>
         /// Load the given store into the panel
         /// </summary>
-        public override void LoadStore(StoreEntity store)
+        public override void OnStoreSelected(StoreEntity store)
         {
             context.Load((AmazonStoreEntity) store);
         }

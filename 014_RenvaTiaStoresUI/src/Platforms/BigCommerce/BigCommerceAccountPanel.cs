@@ -14,8 +14,8 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
     /// <summary>
     /// Add store UI for BigCommerce
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.BigCommerce, ExternallyOwned = true)]
-    public class BigCommerceAccountPanel : StoreSetupControlBase
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.BigCommerce, ExternallyOwned = true)]
+    public class BigCommerceAccountPanel : StoreManagementControl
     {
         private BigCommerceAccountModel settings;
         private IContainer components;
@@ -42,7 +42,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Indicates that the panel supports account settings
         /// </summary>
-        public override bool SupportsAccountSettings => true;
+        public override bool IsBusy => true;
 
         /// <summary>
         /// Initialize the control with values from AccountSettings
@@ -56,9 +56,9 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Update the UI from the store
         /// </summary>
-        public override void LoadStore(StoreEntity store)
+        public override void OnStoreSelected(StoreEntity store)
         {
-            base.LoadStore(store);
+            base.OnStoreSelected(store);
 
             settings.Load(store as IBigCommerceStoreEntity);
         }
@@ -66,7 +66,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce
         /// <summary>
         /// Save the UI to the store
         /// </summary>
-        public override Task<bool> SaveToEntityAsync(StoreEntity store)
+        public override Task<bool> IsStoreAvailableAsync(StoreEntity store)
         {
             return settings.Save(store as BigCommerceStoreEntity);
         }

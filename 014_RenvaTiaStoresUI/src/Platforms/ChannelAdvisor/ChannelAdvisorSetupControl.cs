@@ -15,7 +15,7 @@ using RenvaTia.UI.Controls;
 namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
 {
     [ToolboxItem(true)]
-    public class ChannelAdvisorSetupControl : StoreSetupControlBase
+    public class ChannelAdvisorSetupControl : StoreManagementControl
     {
         // Logger
         private static readonly ILog log = LogManager.GetLogger(typeof(ChannelAdvisorSetupControl));
@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         /// <summary>
         /// Load the given store
         /// </summary>
-        public override void LoadStore(StoreEntity store)
+        public override void OnStoreSelected(StoreEntity store)
         {
             ChannelAdvisorStoreEntity channelAdvisorStore = store as ChannelAdvisorStoreEntity;
 
@@ -160,7 +160,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         /// <summary>
         /// Save the change made in the panel to the entity
         /// </summary>
-        public override bool SaveToEntity(StoreEntity store)
+        public override bool IsStoreAvailable(StoreEntity store)
         {
             ChannelAdvisorStoreEntity channelAdvisorStore = store as ChannelAdvisorStoreEntity;
 

@@ -14,8 +14,8 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
     /// <summary>
     /// Control for user-input of ChannelAdvisor account information
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.ChannelAdvisor)]
-    public partial class ChannelAdvisorStoreControl : StoreSetupControlBase
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.ChannelAdvisor)]
+    public partial class ChannelAdvisorStoreControl : StoreManagementControl
     {
         // The store being edited
         ChannelAdvisorStoreEntity store;
@@ -37,7 +37,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         /// <summary>
         /// Loads the control with the existing store data
         /// </summary>
-        public override void LoadStore(StoreEntity store)
+        public override void OnStoreSelected(StoreEntity store)
         {
             this.store = store as ChannelAdvisorStoreEntity;
             if (this.store == null)
@@ -62,7 +62,7 @@ namespace RenvaTia.Stores.UI.Platforms.ChannelAdvisor
         /// <summary>
         /// Saves the control's entered data to the store
         /// </summary>
-        public override bool SaveToEntity(StoreEntity store)
+        public override bool IsStoreAvailable(StoreEntity store)
         {
             if (!hasRefreshToken)
             {

@@ -32,7 +32,7 @@ namespace RenvaTia.Stores.UI.Platforms.Etsy
         /// <summary>
         /// Return the proper store control
         /// </summary>
-        public StoreSetupControlBase CreateStoreControl(IStoreEntity store)
+        public StoreManagementControl CreateStoreControl(IStoreEntity store)
         {
             if (string.IsNullOrEmpty(store.OrderSourceID))
             {
@@ -46,8 +46,8 @@ namespace RenvaTia.Stores.UI.Platforms.Etsy
     /// <summary>
     /// Etsy legacy store control
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.Etsy)]
-    public partial class EtsyLegacyStoreControl : StoreSetupControlBase
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.Etsy)]
+    public partial class EtsyLegacyStoreControl : StoreManagementControl
     {
         private readonly EtsyAccountViewModel etsyAccountWizardPage;
 
@@ -63,7 +63,7 @@ namespace RenvaTia.Stores.UI.Platforms.Etsy
         /// <summary>
         /// Load the store onto the form
         /// </summary>
-        public override void LoadStore(StoreEntity genericStore)
+        public override void OnStoreSelected(StoreEntity genericStore)
         {
             etsyAccountWizardPage.LoadStore((EtsyStoreEntity) genericStore);
         }
@@ -71,7 +71,7 @@ namespace RenvaTia.Stores.UI.Platforms.Etsy
         /// <summary>
         /// Handles saving the current form to the specified store. Make sure store is Etsy EtsyStore.
         /// </summary>
-        public override bool SaveToEntity(StoreEntity genericStore)
+        public override bool IsStoreAvailable(StoreEntity genericStore)
         {
             return etsyAccountWizardPage.SaveToEntity((EtsyStoreEntity) genericStore);
         }
@@ -80,8 +80,8 @@ namespace RenvaTia.Stores.UI.Platforms.Etsy
     /// <summary>
     /// Etsy order source store control
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.Etsy)]
-    public partial class EtsyStoreControl : StoreSetupControlBase
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.Etsy)]
+    public partial class EtsyStoreControl : StoreManagementControl
     {
         private readonly EtsyOrderSourceViewModel etsyAccountWizardPage;
 
@@ -97,7 +97,7 @@ namespace RenvaTia.Stores.UI.Platforms.Etsy
         /// <summary>
         /// Load the store onto the form
         /// </summary>
-        public override void LoadStore(StoreEntity genericStore)
+        public override void OnStoreSelected(StoreEntity genericStore)
         {
             etsyAccountWizardPage.LoadStore((EtsyStoreEntity) genericStore);
         }
@@ -105,7 +105,7 @@ namespace RenvaTia.Stores.UI.Platforms.Etsy
         /// <summary>
         /// Nothing to save; the store is always accepted
         /// </summary>
-        public override bool SaveToEntity(StoreEntity genericStore) => true;
+        public override bool IsStoreAvailable(StoreEntity genericStore) => true;
     }
 
     /// <summary>

@@ -10,8 +10,8 @@ namespace RenvaTia.Stores.UI.Platforms.Jet
     /// <summary>
     /// Settings control for a Jet store
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.Jet)]
-    public partial class JetStoreSettingsHost : StoreSetupControlBase
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.Jet)]
+    public partial class JetStoreSettingsHost : StoreManagementControl
     {
         readonly JetStoreOperations storeOperations;
 
@@ -30,7 +30,7 @@ namespace RenvaTia.Stores.UI.Platforms.Jet
         /// <summary>
         /// Load the given store into the control
         /// </summary>
-        public override void LoadStore(StoreEntity store)
+        public override void OnStoreSelected(StoreEntity store)
         {
             storeOperations.LoadFromEntity(store as JetStoreEntity);
         }
@@ -38,7 +38,7 @@ namespace RenvaTia.Stores.UI.Platforms.Jet
         /// <summary>
         /// Save from the control to the given store
         /// </summary>
-        public override bool SaveToEntity(StoreEntity store)
+        public override bool IsStoreAvailable(StoreEntity store)
         {
             return storeOperations.TrySaveToEntity(store as JetStoreEntity);
         }

@@ -22,7 +22,7 @@ namespace RenvaTia.Stores.UI.Platforms.LemonStand
                 .ExternallyOwned();
 
             builder.RegisterType<LemonStandStoreEditor>()
-                .Keyed<StoreSetupControlBase>(StoreTypeCode.LemonStand)
+                .Keyed<StoreManagementControl>(StoreTypeCode.LemonStand)
                 .ExternallyOwned();
 
             builder.RegisterType<LemonStandWizardPage>()

@@ -14,7 +14,7 @@ namespace RenvaTia.Stores.UI.Platforms.LemonStand
     /// <summary>
     /// Control for configuring a LemonStand Store
     /// </summary>
-    public class LemonStandStoreEditor : StoreSetupControlBase
+    public class LemonStandStoreEditor : StoreManagementControl
     {
         private readonly ILog log;
         private IContainer components;
@@ -37,7 +37,7 @@ namespace RenvaTia.Stores.UI.Platforms.LemonStand
         /// <summary>
         /// Loads the LemonStandStore entity data into the user interface controls
         /// </summary>
-        public override void LoadStore(StoreEntity store)
+        public override void OnStoreSelected(StoreEntity store)
         {
             LemonStandStoreEntity lemonStandStore = store as LemonStandStoreEntity;
 
@@ -53,7 +53,7 @@ namespace RenvaTia.Stores.UI.Platforms.LemonStand
         /// <summary>
         /// Saves the entered data into the LemonStand Store entity
         /// </summary>
-        public override bool SaveToEntity(StoreEntity store)
+        public override bool IsStoreAvailable(StoreEntity store)
         {
             LemonStandStoreEntity lemonStandStore = store as LemonStandStoreEntity;
 

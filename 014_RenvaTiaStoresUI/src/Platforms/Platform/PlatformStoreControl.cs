@@ -12,13 +12,13 @@ namespace RenvaTia.Stores.UI.Platforms.Platform
     /// <summary>
     /// Store setup control for platform based stores
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.ChannelAdvisor, ExternallyOwned = true)]
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.ChannelAdvisorOrdersAndInventory, ExternallyOwned = true)]
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.Platform, ExternallyOwned = true)]
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.PlatformOnlineActions, ExternallyOwned = true)]
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.MarketplaceAdvisorOnlineActions, ExternallyOwned = true)]
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.MarketplaceAdvisor, ExternallyOwned = true)]
-    public partial class PlatformStoreControl : StoreSetupControlBase
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.ChannelAdvisor, ExternallyOwned = true)]
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.ChannelAdvisorOrdersAndInventory, ExternallyOwned = true)]
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.Platform, ExternallyOwned = true)]
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.PlatformOnlineActions, ExternallyOwned = true)]
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.MarketplaceAdvisorOnlineActions, ExternallyOwned = true)]
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.MarketplaceAdvisor, ExternallyOwned = true)]
+    public partial class PlatformStoreControl : StoreManagementControl
     {
         private readonly IWebClientEnvironmentFactory webClientEnvironment;
         private StoreEntity store;
@@ -36,9 +36,9 @@ namespace RenvaTia.Stores.UI.Platforms.Platform
         /// Load the store data into the UI
         /// </summary>
         /// <param name="genericStore">The store to load into the UI</param>
-        public override void LoadStore(StoreEntity genericStore)
+        public override void OnStoreSelected(StoreEntity genericStore)
         {
-            base.LoadStore(genericStore);
+            base.OnStoreSelected(genericStore);
 
             store = genericStore;
 

@@ -46,7 +46,7 @@ namespace RenvaTia.Stores.UI.Platforms.SparkPay
                 .ExternallyOwned();
 
             builder.RegisterType<SparkPayStorePanel>()
-                .Keyed<StoreSetupControlBase>(StoreTypeCode.SparkPay)
+                .Keyed<StoreManagementControl>(StoreTypeCode.SparkPay)
                 .ExternallyOwned();
         }
     }

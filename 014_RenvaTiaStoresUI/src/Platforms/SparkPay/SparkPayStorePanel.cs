@@ -13,7 +13,7 @@ namespace RenvaTia.Stores.UI.Platforms.SparkPay
     /// </summary>
     [SuppressMessage("SonarQube", "S110: Inheritance tree of classes should not be too deep",
         Justification = "The classes are part of C# forms; can't rearrange them.")]
-    public class SparkPayStorePanel : StoreSetupControlBase
+    public class SparkPayStorePanel : StoreManagementControl
     {
         private readonly SparkPayWizardViewModel viewModel;
         private IContainer components;
@@ -35,7 +35,7 @@ namespace RenvaTia.Stores.UI.Platforms.SparkPay
         /// <summary>
         /// Load the given store
         /// </summary>
-        public override void LoadStore(StoreEntity store)
+        public override void OnStoreSelected(StoreEntity store)
         {
             if (!(store is SparkPayStoreEntity sparkpayStore))
             {
@@ -48,7 +48,7 @@ namespace RenvaTia.Stores.UI.Platforms.SparkPay
         /// <summary>
         /// Save the wizard state to the given store
         /// </summary>
-        public override bool SaveToEntity(StoreEntity store)
+        public override bool IsStoreAvailable(StoreEntity store)
         {
             if (!(store is SparkPayStoreEntity sparkpayStore))
             {

@@ -15,8 +15,8 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
     /// <summary>
     /// Walmart store setup control hosting the authorization view
     /// </summary>
-    [StoreTypeRegistration(typeof(StoreSetupControlBase), StoreTypeCode.Walmart)]
-    public class WalmartAuthPage : StoreSetupControlBase
+    [StoreTypeRegistration(typeof(StoreManagementControl), StoreTypeCode.Walmart)]
+    public class WalmartAuthPage : StoreManagementControl
     {
         private readonly IWalmartOAuthPageViewModel viewModel;
         private readonly IMessageHelper messageHelper;
@@ -40,7 +40,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
         /// <summary>
         /// Load the given store into the UI
         /// </summary>
-        public override void LoadStore(StoreEntity store)
+        public override void OnStoreSelected(StoreEntity store)
         {
             viewModel.ResetForStore(store as WalmartStoreEntity);
         }
@@ -48,7 +48,7 @@ namespace RenvaTia.Stores.UI.Platforms.Walmart
         /// <summary>
         /// Save the control to the given store
         /// </summary>
-        public override bool SaveToEntity(StoreEntity store)
+        public override bool IsStoreAvailable(StoreEntity store)
         {
             bool isSaved = false;
 

@@ -28,7 +28,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.WizardPages
         {
             BigCommerceStoreEntity store = GetStore<BigCommerceStoreEntity>();
 
-            if (!accountSettingsControl.SaveToEntity(store))
+            if (!accountSettingsControl.IsStoreAvailable(store))
             {
                 e.NextPage = this;
             }
@@ -46,7 +46,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.WizardPages
         {
             BigCommerceStoreEntity store = GetStore<BigCommerceStoreEntity>();
 
-            accountSettingsControl.LoadStore(store);
+            accountSettingsControl.OnStoreSelected(store);
             storeSettingsControl.LoadStore(store);
         }
     }

@@ -55,7 +55,7 @@ namespace RenvaTia.Stores.UI.Platforms.BigCommerce.WizardPages
 
             e.NextPage = this;
 
-            if (await bigCommerceAccountPanel.SaveToEntityAsync(store).ConfigureAwait(false))
+            if (await bigCommerceAccountPanel.IsStoreAvailableAsync(store).ConfigureAwait(false))
             {
                 e.NextPage = nextPage;
             }

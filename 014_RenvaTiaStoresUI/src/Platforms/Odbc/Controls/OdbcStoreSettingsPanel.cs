@@ -25,7 +25,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.Controls
     /// <summary>
     /// ODBC store download/upload control
     /// </summary>
-    public partial class OdbcStoreSettingsPanel : StoreSetupControlBase
+    public partial class OdbcStoreSettingsPanel : StoreManagementControl
     {
         readonly MapCatalog schemaService;
         readonly Func<ISaveFileDialog> createSaveFileDialog;
@@ -144,7 +144,7 @@ namespace RenvaTia.Stores.UI.Platforms.Odbc.Controls
         /// <summary>
         /// Load the settings of the given store into the control
         /// </summary>
-        public override void LoadStore(StoreEntity store)
+        public override void OnStoreSelected(StoreEntity store)
         {
             this.store = store as OdbcStoreEntity;
             if (this.store == null)
