@@ -1,0 +1,80 @@
+using System;
+using System.Threading.Tasks;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.BestRate;
+using RenvaTia.Shipping.Editing.Rating;
+using Selteza.Shared;
+using RenvaTia.Shipping.Carriers.Postal.Usps;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
+using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
+using RenvaTia.Data.Connection;
+using Stubs.UspsSwsim;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.CarriersB
+{
+    /// <summary>An Express1 (USPS) shipment rated, labelled and voided through what the program's container keys by the Express1
+    /// code, against the SWS/IM stand-in (UspsWebServiceFactory.ServiceUrl) and an Express1 account kept in PostgreSQL.</summary>
+    public class Express1JobTests : IDisposable
+    {
+        private readonly SwsimStandIn server = new SwsimStandIn();
+        private readonly string serviceUrl = UspsWebServiceFactory.ServiceUrl;
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+        private readonly UspsAccountEntity account;
+
+        public Express1JobTests()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            string name = "express1-" + Guid.NewGuid().ToString("N").Substring(0, 20);
+            account = Filled(new UspsAccountEntity { Username = name, Description = name, UspsReseller = (int) UspsResellerType.Express1, PendingInitialAccount = 0 });
+            UspsAccountRepository.SaveAccount(account);
+            server.AddAccount(name, "", 20m);
+            UspsWebServiceFactory.ServiceUrl = server.Url;
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UspsWebServiceFactory.ServiceUrl = serviceUrl;
+            UspsAccountRepository.DeleteAccount(account);
+            server.Dispose();
+        }
+
+        // Job: the shipment is rated and labelled by the services keyed by Express1; the plain loopback host shows no
+        // certificate that validates, so both are refused as the program words it and no postage is spent. A label the
+        // account bought is voided through the Express1 shipment type's client and its postage comes back.
+        [Fact]
+        public async Task Express1ShipmentIsRatedLabelledAndVoided()
+        {
+            ILifetimeScope scope = ApplicationContainer.GetContainer();
+            ShipmentType2 express1 = scope.ResolveKeyed<ShipmentType2>(ShipmentTypeCode.Express1Usps);
+            ShipmentEntity shipment = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.Express1Usps };
+            express1.CreateShipmentChild(shipment);
+            shipment.Postal.Usps.UspsAccountID = account.UspsAccountID;
+
+            RateResult rates = ShipmentTypeManager2.GetRates(shipment, express1);
+            Assert.Contains("unable to access", Assert.IsType<RateResultWithError>(rates).ShippingException.Message);
+
+            ShippingException refused = await Assert.ThrowsAsync<ShippingException>(() =>
+                scope.Resolve<IShipmentTypeFactory>().Get(ShipmentTypeCode.Express1Usps).ProcessShipmentAsync(shipment));
+            Assert.Contains("unable to access", refused.Message);
+            Assert.Equal(20m, server.Postage(account.Username));
+
+            CreateIndiciumResult label = new SwsimV152(new P015.SoapLog()) { Url = server.Url }.CreateIndicium(new CreateIndiciumParameters
+            {
+                Item = new Credentials { Username = account.Username, Password = "" }, IntegratorTxID = Guid.NewGuid().ToString(), ImageType = ImageType.Png,
+                Rate = new RateV50 { From = new Address { ZIPCode = "63102" }, To = new Address { ZIPCode = "90210" }, WeightLb = 2, ServiceType = ServiceType.USPM },
+            });
+            shipment.Postal.Usps.UspsTransactionID = label.StampsTxID;
+
+            scope.ResolveKeyed<UspsShipmentType>(ShipmentTypeCode.Express1Usps).CreateWebClient().VoidShipment(shipment);
+
+            Assert.Equal(20m, server.Postage(account.Username));
+        }
+    }
+}
