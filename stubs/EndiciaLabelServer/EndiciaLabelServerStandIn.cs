@@ -3,6 +3,8 @@
 // costs the stand-in's own tariff for its mail class and weight, is refused with status 12503 when the balance is
 // short, and otherwise takes its postage from the balance and gets the next tracking number; buying postage is
 // always refused (a billing stand-in); rates are the same tariff for every mail class it knows. The label image is a blank 1x1 PNG.
+// A refund (GetRefund) of a label the account bought and has not had refunded is approved and its postage goes back to
+// the balance; any other tracking number is denied.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -25,6 +27,7 @@ namespace Stubs.EndiciaLabelServer
         };
 
         private readonly Dictionary<string, (string PassPhrase, decimal Balance)> accounts = new Dictionary<string, (string, decimal)>();
+        private readonly Dictionary<string, (string AccountId, decimal Postage, bool Refunded)> labels = new Dictionary<string, (string, decimal, bool)>();
         private ulong nextTracking = 9400100000000000001;
 
         public void AddAccount(string accountId, string passPhrase, decimal balance)
@@ -74,8 +77,10 @@ namespace Stubs.EndiciaLabelServer
                         return Result(operation, 12503, "Insufficient postage in the account for this label.");
                     }
                     accounts[accountId] = (account.PassPhrase, account.Balance - postage);
+                    string tracking = (nextTracking++).ToString(CultureInfo.InvariantCulture);
+                    labels[tracking] = (accountId, postage, false);
                     return Result(operation, 0, null,
-                        new XElement(Ns + "TrackingNumber", (nextTracking++).ToString(CultureInfo.InvariantCulture)),
+                        new XElement(Ns + "TrackingNumber", tracking),
                         new XElement(Ns + "Base64LabelImage", BlankPng),
                         new XElement(Ns + "FinalPostage", postage.ToString(CultureInfo.InvariantCulture)));
                 }
@@ -93,12 +98,27 @@ namespace Stubs.EndiciaLabelServer
                     // a billing stand-in: no purchase is ever made here; only a test's own AddAccount sets postage
                     return Result(operation, 1, "Postage can't be bought from this stand-in.", Balances(account.Balance));
 
+                case "GetRefund":
+                    return Result(operation, 0, null, message.Elements(Ns + "PicNumbers").Elements().Select(pic => Refund(accountId, pic.Value)).ToList());
+
                 case "GetAccountStatus":
                     return Result(operation, 0, null, Balances(account.Balance));
 
                 default:
                     throw new SoapFault("Unknown operation " + operation + ".");
             }
+        }
+
+        private XElement Refund(string accountId, string pic)
+        {
+            bool approved = labels.TryGetValue(pic, out var label) && label.AccountId == accountId && !label.Refunded;
+            if (approved)
+            {
+                labels[pic] = (accountId, label.Postage, true);
+                accounts[accountId] = (accounts[accountId].PassPhrase, accounts[accountId].Balance + label.Postage);
+            }
+            return new XElement(Ns + "Refund", new XElement(Ns + "PicNumber", pic), new XElement(Ns + "RefundStatus", approved ? "Approved" : "Denied"),
+                new XElement(Ns + "RefundStatusMessage", approved ? "Refund approved." : "The label " + pic + " can't be refunded."));
         }
 
         private static XElement Balances(decimal balance) =>

@@ -1,0 +1,85 @@
+using System;
+using System.Threading.Tasks;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.BestRate;
+using RenvaTia.Shipping.Carriers.Postal;
+using RenvaTia.Shipping.Carriers.Postal.Endicia;
+using RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService;
+using RenvaTia.Shipping.Editing.Rating;
+using Selteza.Shared;
+using Stubs.EndiciaLabelServer;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.CarriersB
+{
+    /// <summary>An Endicia shipment rated, labelled and refunded through the program's Endicia classes, against the Endicia
+    /// label server stand-in (the setting EndiciaLabelServerUrl) and an Endicia account kept in PostgreSQL.</summary>
+    public class EndiciaJobTests : IDisposable
+    {
+        private readonly EndiciaLabelServerStandIn server = new EndiciaLabelServerStandIn();
+        private readonly string serverUrl = EndiciaShippingService.LabelServerUrlProduction;
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+        private readonly EndiciaAccountEntity account;
+
+        public EndiciaJobTests()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            string number = "25" + DateTime.UtcNow.Ticks % 100000000;
+            account = Filled(new EndiciaAccountEntity { AccountNumber = number, Description = number, EndiciaReseller = (int) EndiciaMode.None, ApiUserPassword = "" });
+            EndiciaAccountLoader.Initialize();
+            EndiciaAccountLoader.SaveAccount(account);
+            server.AddAccount(number, "", 20m);
+            EndiciaShippingService.LabelServerUrlProduction = server.Url;
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            EndiciaShippingService.LabelServerUrlProduction = serverUrl;
+            EndiciaAccountLoader.DeleteAccount(account);
+            server.Dispose();
+        }
+
+        // Job: the shipment is rated and labelled by the services keyed by Endicia; the plain loopback host shows no
+        // certificate that validates, so both are refused as the program words it and no postage is spent. A label the
+        // account bought is refunded through the program's Endicia client, once.
+        [Fact]
+        public async Task EndiciaShipmentIsRatedLabelledAndRefunded()
+        {
+            ILifetimeScope scope = ApplicationContainer.GetContainer();
+            ShipmentType2 endicia = scope.ResolveKeyed<ShipmentType2>(ShipmentTypeCode.Endicia);
+            ShipmentEntity shipment = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.Endicia, ShipCountryCode = "US", OriginCountryCode = "US", ContentWeight = 1,
+                Order = new OrderEntity() };
+            endicia.CreateShipmentChild(shipment);
+            // as a shipment loaded with its postal child has it (the data layer's stand-in links no new child back)
+            shipment.Postal.Shipment = shipment;
+            shipment.Postal.Endicia.EndiciaAccountID = account.EndiciaAccountID;
+            shipment.Postal.Service = (int) PostalServiceType.PriorityMail;
+
+            RateResult rates = ShipmentTypeManager2.GetRates(shipment, endicia);
+            Assert.Contains("unrecognized URL", Assert.IsType<RateResultWithError>(rates).ShippingException.Message);
+
+            ShippingException refused = await Assert.ThrowsAsync<ShippingException>(() =>
+                scope.Resolve<IShipmentTypeFactory>().Get(ShipmentTypeCode.Endicia).ProcessShipmentAsync(shipment));
+            Assert.Contains("unrecognized URL", refused.Message);
+            Assert.Equal(20m, server.Balance(account.AccountNumber));
+
+            using (EwsLabelService service = new EwsLabelService(new P015.SoapLog()) { Url = server.Url })
+            {
+                shipment.TrackingNumber = service.GetPostageLabel(new LabelRequest { AccountID = account.AccountNumber, PassPhrase = "",
+                    MailClass = "Priority", WeightOz = 16, FromPostalCode = "63102", ToPostalCode = "90210" }).TrackingNumber;
+            }
+
+            new EndiciaShippingService().RefundLabel(shipment);
+
+            Assert.Equal(20m, server.Balance(account.AccountNumber));
+            Assert.Contains("can't be refunded", Assert.Throws<EndiciaException>(() => new EndiciaShippingService().RefundLabel(shipment)).Message);
+        }
+    }
+}
