@@ -3,7 +3,8 @@ using System.Collections.Generic;
 
 namespace RenvaTia.Data.Model.EntityInterfaces
 {
-    public interface IAmazonSWAAccountEntity
+    // An Amazon SWA account is a carrier account as the other carriers' are (its entity was one; its interface lacked it)
+    public interface IAmazonSWAAccountEntity : RenvaTia.Data.Model.Custom.ICarrierAccount
     {
         long AmazonSWAAccountID {get;}
         byte[] RowVersion {get;}

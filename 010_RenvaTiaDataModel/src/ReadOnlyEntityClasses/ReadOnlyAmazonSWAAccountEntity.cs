@@ -12,6 +12,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		{
 			objectMap[source] = this;
 			AmazonSWAAccountID = source.AmazonSWAAccountID;
+			Address = source.Address.Clone();
 			RowVersion = source.RowVersion;
 			DalvaVelCarrierId = source.DalvaVelCarrierId;
 			Description = source.Description;
@@ -73,6 +74,13 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string ShippingServiceId { get; }
 		public string ShippingServiceOfferID { get; }
 		public string ShippingServiceOptionsID { get; }
+
+		public Selteza.Shared.Business.AddressEntity Address { get; }
+		public long AccountId => AmazonSWAAccountID;
+		public RenvaTia.Shipping.ShipmentTypeCode ShipmentType => RenvaTia.Shipping.ShipmentTypeCode.AmazonSWA;
+		public string AccountDescription => Description;
+		public string ShortAccountDescription => Description;
+		public void ApplyTo(RenvaTia.Data.Model.EntityClasses.ShipmentEntity shipment) => shipment.AmazonSWA.AmazonSWAAccountID = AccountId;
 
 		public IAmazonSWAAccountEntity AsReadOnly() => this;
 		public IAmazonSWAAccountEntity AsReadOnly(IDictionary<object, object> objectMap) => this;
