@@ -36,20 +36,21 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>Creates the FieldInfo objects required for fields which are part of the entity AmazonSWAShipmentEntity.</summary>
 		private void InitAmazonSWAShipmentEntityInfos() { 
 			int amazonSWAShipmentL = 7; 
+			// The shipped lines named other fields (AmazonSWAShipmentID, ClaimType ...) while their types follow the entity's own fields in order (the key ShipmentID first); each line now names the field at its position
 			AddFieldIndexEnumForElementName(typeof(AmazonSWAShipmentFieldIndex), NullEntity.GetString("", amazonSWAShipmentL));
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int64), true, true, false, false,  (int)AmazonSWAShipmentFieldIndex.AmazonSWAShipmentID, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int64), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.ShipmentID, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int32), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.ClaimType, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int32), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.PackageType, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.String), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.CarrierCode, 50, 0, 0);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int64), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.NumberOfItems, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Double), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.PackageLength, 0, 0, 38);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Double), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.PackageWidth, 0, 0, 38);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Double), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.PackageHeight, 0, 0, 38);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Boolean), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.ArePackageDimensionsProvided, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Double), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.PackageWeight, 0, 0, 38);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Decimal), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.ClaimAmount, 0, 4, 19);
-			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Boolean), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.IncludeDeliveryConfirmation, 0, 0, 0);}
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int64), true, true, false, false,  (int)AmazonSWAShipmentFieldIndex.ShipmentID, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int64), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.AmazonSWAAccountID, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int32), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.Service, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int32), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.RequestedLabelFormat, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.String), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.DalvaVelLabelID, 50, 0, 0);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int64), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.DimsProfileID, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Double), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.DimsLength, 0, 0, 38);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Double), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.DimsWidth, 0, 0, 38);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Double), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.DimsHeight, 0, 0, 38);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Boolean), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.DimsAddWeight, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Double), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.DimsWeight, 0, 0, 38);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Decimal), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.InsuranceValue, 0, 4, 19);
+			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Boolean), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.Insurance, 0, 0, 0);}
 		/// <summary>Creates the FieldInfo objects required for fields which are part of the entity AmeriCommerceStoreEntity.</summary>
 		private void InitAmeriCommerceStoreEntityInfos() { 
 			int amerCommerceL = 7; 

@@ -68,7 +68,7 @@ namespace RenvaTia.Tests.CarriersA
                 adapter.SaveEntity(shipment, true);
             }
             shipment.DhlEcommerce = Filled(new DhlEcommerceShipmentEntity { ShipmentID = shipment.ShipmentID, DhlEcommerceAccountId = account.DhlEcommerceAccountID,
-                Service = (int) DhlEcommerceServiceType.GlobalMailPacketStandard, DalvaVelLabelID = "" });
+                Service = (int) DhlEcommerceServiceType.GlobalMailPacketStandard, DalvaVelLabelId = "" });
 
             RateResult rates = ShipmentTypeManager2.GetRates(shipment, ShipmentTypeManager.CreateForShipment(shipment));
             Assert.Equal(new[] { "globalmail_packet_standard" }, rates.Rates.Select(r => (string) r.Tag));
@@ -78,7 +78,7 @@ namespace RenvaTia.Tests.CarriersA
 
             Assert.False(string.IsNullOrEmpty(shipment.TrackingNumber));
             Assert.Equal(rates.Rates.Single().Amount, shipment.ShipmentCost);
-            string labelId = shipment.DhlEcommerce.DalvaVelLabelID;
+            string labelId = shipment.DhlEcommerce.DalvaVelLabelId;
             Assert.Contains(service.Requests, r => r.StartsWith("POST /v1/labels") && r.Contains("\"carrier_id\":\"" + account.DalvaVelCarrierId + "\""));
 
             ((DalvaVelShipmentTypeBase) scope.ResolveKeyed<ShipmentServiceBase>(ShipmentTypeCode.DhlEcommerce)).VoidLabel(shipment);

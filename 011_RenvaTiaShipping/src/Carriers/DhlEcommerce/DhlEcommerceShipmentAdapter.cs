@@ -44,6 +44,6 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
         /// <summary>
         /// The DalvaVel label of the shipment
         /// </summary>
-        public override string DalvaVelLabelId => Shipment.DhlEcommerce.DalvaVelLabelID;
+        public override string DalvaVelLabelId => Shipment.DhlEcommerce.DalvaVelLabelId;
     }
 }

@@ -27,7 +27,8 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce.API.DalvaVel
             // Stores the platform's label identifier on the DHL eCommerce record of the shipment,
             // which must already be loaded: a null DhlEcommerce record throws
             // NullReferenceException here.
-            shipment.DhlEcommerce.DalvaVelLabelID = label.LabelId;
+            // Mended: the id was set under DalvaVelLabelID, a field the model does not store (its stored label id is DalvaVelLabelId)
+            shipment.DhlEcommerce.DalvaVelLabelId = label.LabelId;
         }
     }
 }

@@ -52,6 +52,6 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce.API.DalvaVel
         /// <summary>
         /// The label id kept on the shipment
         /// </summary>
-        protected override string GetLabelId(ShipmentEntity shipment) => shipment.DhlEcommerce.DalvaVelLabelID;
+        protected override string GetLabelId(ShipmentEntity shipment) => shipment.DhlEcommerce.DalvaVelLabelId;
     }
 }
