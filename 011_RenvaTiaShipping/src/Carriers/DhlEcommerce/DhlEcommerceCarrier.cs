@@ -25,11 +25,6 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce
         public override ShipmentTypeCode ShipmentTypeCode => ShipmentTypeCode.DhlEcommerce;
 
         /// <summary>
-        /// DHL eCommerce keeps accounts
-        /// </summary>
-        public override bool HasAccounts => true;
-
-        /// <summary>
         /// The description of the shipment's service
         /// </summary>
         public override string GetServiceDescription(ShipmentEntity shipment) => ParseServiceName(shipment.DhlEcommerce.Service.ToString());

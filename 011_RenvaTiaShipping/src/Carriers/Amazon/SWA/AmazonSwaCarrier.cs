@@ -25,11 +25,6 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SWA
         public override ShipmentTypeCode ShipmentTypeCode => ShipmentTypeCode.AmazonSWA;
 
         /// <summary>
-        /// Amazon SWA keeps accounts
-        /// </summary>
-        public override bool HasAccounts => true;
-
-        /// <summary>
         /// The description of the shipment's service
         /// </summary>
         public override string GetServiceDescription(ShipmentEntity shipment) => ParseServiceName(shipment.AmazonSWA.Service.ToString());
