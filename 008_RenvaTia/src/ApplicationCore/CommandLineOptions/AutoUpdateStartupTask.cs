@@ -95,7 +95,8 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// </summary>
         private bool HasValidSqlSession()
         {
-            if (!ConnectionManager3.GetActiveInstance().IsConfigured())
+            // Mended: where no database is set up GetActiveInstance is null (as DatabaseCheckTask reads it); that failed here
+            if (ConnectionManager3.GetActiveInstance()?.IsConfigured() != true)
             {
                 log.Info("Has not valid Sql Session");
                 return false;
