@@ -1,12 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Autofac;
 using log4net.Appender;
 using log4net.Repository.Hierarchy;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.ExecutionMode;
+using RenvaTia.ApplicationCore.Services;
 using RenvaTia.ApplicationCore.Settings;
 using Xunit;
 
@@ -88,6 +90,20 @@ namespace RenvaTia.Tests.Commands
 
             Assert.Contains("Has not valid Sql Session", Logged("INFO"));
             Assert.Empty(Logged("ERROR"));
+        }
+
+        // "-nScheduler -q", as a background service is stopped: the running Scheduler of this instance waits on its named
+        // event (StartupEntries.RunExclusiveService); the stop command sets that event
+        [Fact]
+        public async Task StopSwitchSignalsTheRunningService()
+        {
+            string name = ServiceRegistry.GetService(ServiceStatusKind.Scheduler).ServiceName;
+            using (EventWaitHandle running = new EventWaitHandle(false, EventResetMode.ManualReset, name, out bool created))
+            {
+                Assert.True(created);
+                await new ExecutionModeFactory(CommandLineOptions2.Parse(new[] { "RenvaTia.exe", "-nScheduler", "-q" })).Create().ExecuteAsync();
+                Assert.True(running.WaitOne(0));
+            }
         }
     }
 }
