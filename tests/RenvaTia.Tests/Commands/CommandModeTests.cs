@@ -50,6 +50,14 @@ namespace RenvaTia.Tests.Commands
         private string[] Logged(string level) =>
             log.GetEvents().Where(e => e.Level.Name == level).Select(e => e.RenderedMessage).ToArray();
 
+        // The command mode finds the command among the program's commands by name; a name none has is refused
+        [Fact]
+        public async Task UnknownCommandIsRefused()
+        {
+            Assert.Equal(-1, await Run("nosuchcommand", "1"));
+            Assert.Contains("Command 'nosuchcommand' is not a valid command", Logged("ERROR"));
+        }
+
         // "-c configsqlfw <instance>": the firewall of this machine is off, so no rule is needed and the command ends clean;
         // without its one instance argument the command is refused
         [Fact]
