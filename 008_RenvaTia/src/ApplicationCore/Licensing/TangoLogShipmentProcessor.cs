@@ -128,7 +128,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
             using (DbConnection conn = connectionManager.CreateConnection())
             {
-                using (IDisposable mutex = databaseLock.GetLock(conn, Resources.GlobalTangoLogShipmentProcessorMutex, TimeSpan.FromMilliseconds(10)))
+                using (IDisposable mutex = databaseLock.GetLock(conn, RenvaTia.Properties.Resources.GlobalTangoLogShipmentProcessorMutex, TimeSpan.FromMilliseconds(10)))
                 {
                     if (!databaseLock.IsLockHeld())
                     {
@@ -145,8 +145,9 @@ namespace RenvaTia.ApplicationCore.Licensing
 
                         if (!cancellationToken.IsCancellationRequested)
                         {
-                            await warehouseSync.UploadShipments(conn, cancellationToken).ConfigureAwait(false);
-                            await warehouseSync.UploadVoids(conn, cancellationToken).ConfigureAwait(false);
+                            // WarehouseSyncBase's members are called by WarehouseShipmentStatusUpdater's names (Upload* before)
+                            await warehouseSync.SyncProcessedShipmentsAsync(conn, cancellationToken).ConfigureAwait(false);
+                            await warehouseSync.SyncVoidedShipmentsAsync(conn, cancellationToken).ConfigureAwait(false);
                         }
 
                         await TelemetryClient.SubmitPendingAsync(cancellationToken);
@@ -215,7 +216,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                         return;
                     }
 
-                    await warehouseSync.UploadShipment(shipment, result.Value, adapter).ConfigureAwait(false);
+                    await warehouseSync.MarkShippedToHubAsync(shipment, result.Value, adapter).ConfigureAwait(false);
                 }
             }
         }

@@ -40,7 +40,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// </summary>
         public async Task SyncProcessedShipmentsAsync(DbConnection con, CancellationToken token)
         {
-            using (DataConnection conHandle = connectionManager.GetConnection(con))
+            using (DataConnection conHandle = connectionManager.CreateAdapterForConnection(con))
             {
                 QueryFactory queryFactory = new QueryFactory();
                 // At most twenty of the newest processed shipments are sent per call, so a large
@@ -94,11 +94,12 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
             // ID.
             if (shipment.Order.HubOrderID != null)
             {
-                OperationResult result = await orderClient.LogShipmentToHub(shipment, shipment.Order.HubOrderID.Value, onlineId).ConfigureAwait(false);
+                // OrderManager's names for the hub's calls: LogShipmentToHub -> UploadShipment (shipment, hub order, online id)
+                OperationResult result = await orderClient.UploadShipment(shipment, shipment.Order.HubOrderID.Value, onlineId).ConfigureAwait(false);
 
                 // On failure the flag stays false, so the next sync selects the shipment again. A
                 // shipment that keeps failing keeps taking one of the twenty slots.
-                if (result.Success())
+                if (result.IsSuccess)
                 {
                     // A new entity with only this field set makes the direct update write just
                     // LoggedShippedToHub to the matching row. The fetched entity is left unchanged
@@ -115,7 +116,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// </summary>
         public async Task SyncVoidedShipmentsAsync(DbConnection con, CancellationToken token)
         {
-            using (DataConnection conHandle = connectionManager.GetConnection(con))
+            using (DataConnection conHandle = connectionManager.CreateAdapterForConnection(con))
             {
                 QueryFactory queryFactory = new QueryFactory();
                 // Only shipments already reported as shipped are reported as voided, so the hub
@@ -154,9 +155,10 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         {
             if (shipment.Order.HubOrderID != null)
             {
-                OperationResult result = await orderClient.VoidShipmentInHub(shipment.ShipmentID, shipment.Order.HubOrderID.Value, shipment.OnlineShipmentID).ConfigureAwait(false);
+                // VoidShipmentInHub -> UpdateShipmentStatus (shipment id, hub order, online id), OrderManager's name for it
+                OperationResult result = await orderClient.UpdateShipmentStatus(shipment.ShipmentID, shipment.Order.HubOrderID.Value, shipment.OnlineShipmentID).ConfigureAwait(false);
 
-                if (result.Success())
+                if (result.IsSuccess)
                 {
                     // Only LoggedVoidToHub is written, and only after the hub reports success. A
                     // failed void stays selectable for the next run.
