@@ -27,7 +27,8 @@ namespace RenvaTia.ApplicationCore.Licensing
     /// <summary>
     /// Encapsulates the process of logging telemetry information about a shipment after it is processed.
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Self, SingleInstance = true), ComponentOrder(typeof(IRunnable), int.MaxValue)]
+    // Mended: registered as itself only, nothing began it; its order names it an IRunnable, which the main window begins after logon
+    [ComponentRegistration(ComponentLifetime.Self, SingleInstance = true, Service = typeof(IRunnable)), ComponentOrder(typeof(IRunnable), int.MaxValue)]
     public class TangoLogShipmentProcessor : IRunnable, IDisposable, IStoreShipmentBinder
     {
         const string EventName = "TangoLogShipmentProcessorRunning";
@@ -128,7 +129,7 @@ namespace RenvaTia.ApplicationCore.Licensing
 
             using (DbConnection conn = connectionManager.CreateConnection())
             {
-                using (IDisposable mutex = databaseLock.GetLock(conn, Resources.GlobalTangoLogShipmentProcessorMutex, TimeSpan.FromMilliseconds(10)))
+                using (IDisposable mutex = databaseLock.GetLock(conn, RenvaTia.Properties.Resources.GlobalTangoLogShipmentProcessorMutex, TimeSpan.FromMilliseconds(10)))
                 {
                     if (!databaseLock.IsLockHeld())
                     {
@@ -145,8 +146,9 @@ namespace RenvaTia.ApplicationCore.Licensing
 
                         if (!cancellationToken.IsCancellationRequested)
                         {
-                            await warehouseSync.UploadShipments(conn, cancellationToken).ConfigureAwait(false);
-                            await warehouseSync.UploadVoids(conn, cancellationToken).ConfigureAwait(false);
+                            // WarehouseSyncBase's members are called by WarehouseShipmentStatusUpdater's names (Upload* before)
+                            await warehouseSync.SyncProcessedShipmentsAsync(conn, cancellationToken).ConfigureAwait(false);
+                            await warehouseSync.SyncVoidedShipmentsAsync(conn, cancellationToken).ConfigureAwait(false);
                         }
 
                         await TelemetryClient.SubmitPendingAsync(cancellationToken);
@@ -215,7 +217,7 @@ namespace RenvaTia.ApplicationCore.Licensing
                         return;
                     }
 
-                    await warehouseSync.UploadShipment(shipment, result.Value, adapter).ConfigureAwait(false);
+                    await warehouseSync.MarkShippedToHubAsync(shipment, result.Value, adapter).ConfigureAwait(false);
                 }
             }
         }
