@@ -115,6 +115,9 @@ namespace RenvaTia.Users
             Reset();
             ComputerCache.Initialize();
             computer = ComputerCache.GetOrCreateCurrent();
+
+            // Mended: nothing loaded the status presets, whose store defaults every download and new order reads
+            RenvaTia.Stores.StatusPresets.Initialize();
         }
 
         /// <summary>

@@ -153,7 +153,14 @@ namespace RenvaTia.Stores.Communication
                 UserID = UserSession2.User.UserID.ToString(),
                 InitiatedBy = (int) initiator,
                 Started = DateTime.UtcNow,
-                Result = (int) DownloadStatus.InProgress
+                Result = (int) DownloadStatus.InProgress,
+                // Mended: the row's other required columns were left unset, so no download could be recorded
+                BatchID = Guid.NewGuid(),
+                Log = new byte[0],
+                QuantityTotal = 0,
+                OrdersQuantitySaved = 0,
+                OnlineStatusCode = 0,
+                UpdatedOnlineStatus = Guid.Empty
             };
 
             bool failed = false;
@@ -176,6 +183,7 @@ namespace RenvaTia.Stores.Communication
                     connection.OpenConnection();
                     DbConnection dbConnection = connection.GetActiveConnection();
                     await downloader.ProcessDownloadAsync(progress, download, dbConnection).ConfigureAwait(false);
+                    download.QuantityTotal = (downloader as CommunicationBase)?.GetNewOrderCount() ?? 0;
                 }
 
                 progress.Complete();
