@@ -473,35 +473,38 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         {
             string fullName = reader.GetString("Order." + prefix + ".FullName", "");
 
+            // Mended: the order's address fields are Bill*/Ship*, not BillPerson*/ShipPerson* as the values are read
+            string field = prefix.Replace("Person", "");
+
             if (fullName.Length == 0)
             {
-                order.SetNewFieldValue(prefix + "NameParseStatus", 1);
-                order.SetNewFieldValue(prefix + "FirstName", reader.GetString("Order." + prefix + ".FirstName", ""));
-                order.SetNewFieldValue(prefix + "MiddleName", reader.GetString("Order." + prefix + ".MiddleName", ""));
-                order.SetNewFieldValue(prefix + "LastName", reader.GetString("Order." + prefix + ".LastName", ""));
+                order.SetNewFieldValue(field + "NameParseStatus", 1);
+                order.SetNewFieldValue(field + "FirstName", reader.GetString("Order." + prefix + ".FirstName", ""));
+                order.SetNewFieldValue(field + "MiddleName", reader.GetString("Order." + prefix + ".MiddleName", ""));
+                order.SetNewFieldValue(field + "LastName", reader.GetString("Order." + prefix + ".LastName", ""));
             }
             else
             {
                 PersonName2 name = PersonName2.Parse(fullName);
-                order.SetNewFieldValue(prefix + "NameParseStatus", (int) name.ParseStatus);
-                order.SetNewFieldValue(prefix + "FirstName", name.First);
-                order.SetNewFieldValue(prefix + "MiddleName", name.Middle);
-                order.SetNewFieldValue(prefix + "LastName", name.Last);
-                order.SetNewFieldValue(prefix + "UnparsedName", name.UnparsedName);
+                order.SetNewFieldValue(field + "NameParseStatus", (int) name.ParseStatus);
+                order.SetNewFieldValue(field + "FirstName", name.First);
+                order.SetNewFieldValue(field + "MiddleName", name.Middle);
+                order.SetNewFieldValue(field + "LastName", name.Last);
+                order.SetNewFieldValue(field + "UnparsedName", name.UnparsedName);
             }
 
-            order.SetNewFieldValue(prefix + "Company", reader.GetString("Order." + prefix + ".Company", ""));
-            order.SetNewFieldValue(prefix + "Street1", reader.GetString("Order." + prefix + ".Street1", ""));
-            order.SetNewFieldValue(prefix + "Street2", reader.GetString("Order." + prefix + ".Street2", ""));
-            order.SetNewFieldValue(prefix + "Street3", reader.GetString("Order." + prefix + ".Street3", ""));
-            order.SetNewFieldValue(prefix + "City", reader.GetString("Order." + prefix + ".City", ""));
-            order.SetNewFieldValue(prefix + "StateProvCode", GeographyLookup.NormalizeRegion(reader.GetString("Order." + prefix + ".StateProvince", "")));
-            order.SetNewFieldValue(prefix + "PostalCode", reader.GetString("Order." + prefix + ".PostalCode", ""));
-            order.SetNewFieldValue(prefix + "CountryCode", GeographyLookup.ResolveCountry(reader.GetStringOrDefault("Order." + prefix + ".Country", "US", "US")));
-            order.SetNewFieldValue(prefix + "Phone", reader.GetString("Order." + prefix + ".Phone", ""));
-            order.SetNewFieldValue(prefix + "Fax", reader.GetString("Order." + prefix + ".Fax", ""));
-            order.SetNewFieldValue(prefix + "Email", reader.GetString("Order." + prefix + ".Email", ""));
-            order.SetNewFieldValue(prefix + "Website", reader.GetString("Order." + prefix + ".Website", ""));
+            order.SetNewFieldValue(field + "Company", reader.GetString("Order." + prefix + ".Company", ""));
+            order.SetNewFieldValue(field + "Street1", reader.GetString("Order." + prefix + ".Street1", ""));
+            order.SetNewFieldValue(field + "Street2", reader.GetString("Order." + prefix + ".Street2", ""));
+            order.SetNewFieldValue(field + "Street3", reader.GetString("Order." + prefix + ".Street3", ""));
+            order.SetNewFieldValue(field + "City", reader.GetString("Order." + prefix + ".City", ""));
+            order.SetNewFieldValue(field + "StateProvCode", GeographyLookup.NormalizeRegion(reader.GetString("Order." + prefix + ".StateProvince", "")));
+            order.SetNewFieldValue(field + "PostalCode", reader.GetString("Order." + prefix + ".PostalCode", ""));
+            order.SetNewFieldValue(field + "CountryCode", GeographyLookup.ResolveCountry(reader.GetStringOrDefault("Order." + prefix + ".Country", "US", "US")));
+            order.SetNewFieldValue(field + "Phone", reader.GetString("Order." + prefix + ".Phone", ""));
+            order.SetNewFieldValue(field + "Fax", reader.GetString("Order." + prefix + ".Fax", ""));
+            order.SetNewFieldValue(field + "Email", reader.GetString("Order." + prefix + ".Email", ""));
+            order.SetNewFieldValue(field + "Website", reader.GetString("Order." + prefix + ".Website", ""));
         }
 
         /// <summary>
