@@ -13,6 +13,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Communication;
+using RenvaTia.Stores.Platforms.BuyDotCom;
 using RenvaTia.Stores.Platforms.GenericFile;
 using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using RenvaTia.Users;
@@ -23,6 +24,7 @@ using RenvaTia.Stores.Platforms.Platform.OnlineUpdating;
 using RenvaTia.Warehouse.Orders;
 using RenvaTia.Warehouse.Orders.DTO;
 using Selteza.Shared.Utility;
+using Stubs.BuyDotComFtp;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
 using Xunit;
@@ -173,6 +175,62 @@ namespace RenvaTia.Tests.Download
             Assert.Equal((int) DownloadStatus.Failed, download.Result);
             Assert.Contains("orders.csv", download.ErrorMessage);
             Assert.True(File.Exists(Path.Combine(folder, "orders.csv")));
+        }
+
+        // Job: a Buy.com store's download fetches the order files waiting on Buy.com's FTP host (the stand-in, through the
+        // setting BuyDotComFtpUrl), reads each and marks it done. (Buy.com's column map, the resource buycom_map, is not
+        // shipped, and saving an order stops at the customer lock on the program's connection, ConnectionManager3, whose
+        // licence lookup needs a key provider that is not shipped (README): the files here hold no order rows.)
+        [Fact]
+        public void BuyDotComStoreDownloadsTheWaitingOrderFiles()
+        {
+            string ftpUrl = BuyDotComSessionFactory.FtpUrl;
+            using (BuyDotComFtpStandIn server = new BuyDotComFtpStandIn("seller", "secret"))
+            {
+                BuyDotComSessionFactory.FtpUrl = server.Url;
+                server.Files["/download/orders-1.txt"] = "Order.Number\r\n";
+                server.Files["/download/orders-2.txt"] = "Order.Number\r\n";
+                BuyDotComStoreEntity store = Save(new BuyDotComStoreEntity { TypeCode = (int) StoreTypeCode.BuyDotCom, FtpUsername = "seller", FtpPassword = "secret" });
+
+                try
+                {
+                    DownloadEntity download = Download(store);
+
+                    Assert.Equal(((int) DownloadStatus.Succeeded, 0L), (download.Result, download.QuantityTotal));
+                    Assert.Equal(new[] { "/download/orders-1.txt.remove", "/download/orders-2.txt.remove" },
+                        server.Files.Keys.Where(k => k.StartsWith("/download/")).OrderBy(k => k));
+                }
+                finally
+                {
+                    BuyDotComSessionFactory.FtpUrl = ftpUrl;
+                }
+            }
+        }
+
+        // A wrong FTP login is recorded as the download's failure, with Buy.com's message, and leaves the files waiting
+        [Fact]
+        public void BuyDotComDownloadWithAWrongLoginFails()
+        {
+            string ftpUrl = BuyDotComSessionFactory.FtpUrl;
+            using (BuyDotComFtpStandIn server = new BuyDotComFtpStandIn("seller", "secret"))
+            {
+                BuyDotComSessionFactory.FtpUrl = server.Url;
+                server.Files["/download/orders-1.txt"] = "Order.Number\r\n";
+                BuyDotComStoreEntity store = Save(new BuyDotComStoreEntity { TypeCode = (int) StoreTypeCode.BuyDotCom, FtpUsername = "seller", FtpPassword = "wrong" });
+
+                try
+                {
+                    DownloadEntity download = Download(store);
+
+                    Assert.Equal((int) DownloadStatus.Failed, download.Result);
+                    Assert.False(string.IsNullOrEmpty(download.ErrorMessage));
+                    Assert.True(server.Files.ContainsKey("/download/orders-1.txt"));
+                }
+                finally
+                {
+                    BuyDotComSessionFactory.FtpUrl = ftpUrl;
+                }
+            }
         }
     }
 }
