@@ -178,9 +178,9 @@ namespace RenvaTia.Tests.Download
         }
 
         // Job: a Buy.com store's download fetches the order files waiting on Buy.com's FTP host (the stand-in, through the
-        // setting BuyDotComFtpUrl), reads each and marks it done. (Buy.com's column map, the resource buycom_map, is not
-        // shipped, and saving an order stops at the customer lock on the program's connection, ConnectionManager3, whose
-        // licence lookup needs a key provider that is not shipped (README): the files here hold no order rows.)
+        // setting BuyDotComFtpUrl), reads each and marks it done. The files hold no order rows: Buy.com's column map (the
+        // resource buycom_map) is not shipped, and saving an order stops at the customer lock, taken on a connection of
+        // ConnectionManager3, which opens with SQL Server statements (README)
         [Fact]
         public void BuyDotComStoreDownloadsTheWaitingOrderFiles()
         {
