@@ -18,7 +18,8 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
     /// <summary>
     /// Dashboard content loader for the release notes dashboard items
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Self)]
+    // Mended: registered as itself only, while the main window asks the container for IDashboardContentLoader after logon
+    [ComponentRegistration(ComponentLifetime.SelfAndServices)]
     public class ReleaseNotesDashboard : IDashboardContentLoader
     {
         private readonly UserSession userSession;
@@ -82,7 +83,8 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
 
                 if (File.Exists(versionFile))
                 {
-                    version = File.ReadAllText(versionFile).FromJsonTo<AssemblyLink>().VersionSetting;
+                    // Mended: called as FromJsonTo, which stands nowhere; Serialization.Deserialize reads JSON into the type
+                    version = Serialization.Deserialize<AssemblyLink>(File.ReadAllText(versionFile)).VersionSetting;
                     File.Delete(versionFile);
                 }
             }
