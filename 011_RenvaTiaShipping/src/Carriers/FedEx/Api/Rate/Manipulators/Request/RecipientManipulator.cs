@@ -54,7 +54,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
 
             FedExApi.Party party = new FedExApi.Party { Address = address };
 
-            if (ShipmentAccessor.GetShipmentType(ShipmentTypeCode.FedEx).IsResidentialStatusRequired(shipment))
+            // Mended: ShipmentAccessor stands nowhere; the FedEx shipment type is ShipmentTypeManager's, whose residential
+            // check takes the shipment entity
+            if (shipment is RenvaTia.Data.Model.EntityClasses.ShipmentEntity entity &&
+                ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.FedEx).IsResidentialStatusRequired(entity))
             {
                 // Use whatever was specified for Recipient Residential Detection.
                 party.Address.Residential = shipment.ResidentialResult;
