@@ -92,5 +92,21 @@ namespace RenvaTia.Tests.S011
                 Assert.Equal(new[] { ServiceType.INTERNATIONAL_ECONOMY, ServiceType.INTERNATIONAL_PRIORITY }, reply.Value.RateReplyDetails.Select(d => d.ServiceType).ToArray());
             });
         }
+
+        // A package declared above $500 may not go without a signature: the rating is refused before FedEx is asked
+        [Fact]
+        public void PackageDeclaredAbove500WithoutSignatureIsNotRated()
+        {
+            WithFedEx("US", "CA", "90210", (scope, shipment) =>
+            {
+                shipment.FedEx.Signature = (int) FedExSignatureOption.None;
+                shipment.FedEx.Packages[0].DeclaredValue = 600;
+
+                Result2<IFedExRateResult> result = scope.Resolve<FedExRateClient>().GetRates(shipment);
+
+                Assert.False(result.Success);
+                Assert.Equal("Declared values greater than $500 are not allowed for Direct or Indirect signatures.", result.Exception.Message);
+            });
+        }
     }
 }

@@ -49,7 +49,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private RequestedPackageLineItem GetRequestedPackageLineItem(IShipmentEntity shipment, IFedExPackageEntity package, RequestedPackageLineItem lineItem)
         {
-            var packageSpecialServices = ExpressionExtensions.c(lineItem, x => x.SpecialServicesRequested);
+            // Mended: the helpers were called under names that stand nowhere (ExpressionExtensions.c/f, CollectionExtensions.ae,
+            // FedExEnvironment.a6); they are GetOrCreate/GetOrCreateEmpty, Selteza.Shared.Collections.EnumerableExtensions.Append
+            // and the environment's GetAccountForShipment
+            var packageSpecialServices = lineItem.GetOrCreate(x => x.SpecialServicesRequested);
             var signatureOption = (FedExSignatureOption) shipment.FedEx.Signature;
             if (signatureOption == FedExSignatureOption.None)
             {
@@ -60,11 +63,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
                 }
             }
 
-            var packageSpecialServiceTypes = ExpressionExtensions.f(packageSpecialServices, x => x.SpecialServiceTypes);
+            var packageSpecialServiceTypes = packageSpecialServices.GetOrCreateEmpty(x => x.SpecialServiceTypes);
 
             if (signatureOption != FedExSignatureOption.ServiceDefault)
             {
-                var account = settingsRepository.a6(shipment);
+                var account = settingsRepository.GetAccountForShipment(shipment);
                 packageSpecialServices.SignatureOptionDetail = new SignatureOptionDetail
                 {
                     OptionType = GetSignatureOptionType(signatureOption),
@@ -72,7 +75,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
                     SignatureReleaseNumber = account.SignatureRelease
                 };
 
-                packageSpecialServiceTypes = CollectionExtensions.ae(packageSpecialServiceTypes, PackageSpecialServiceType.SIGNATURE_OPTION);
+                packageSpecialServiceTypes = Selteza.Shared.Collections.EnumerableExtensions.Append(packageSpecialServiceTypes, PackageSpecialServiceType.SIGNATURE_OPTION).ToArray();
             }
 
             var serviceType = (FedExServiceType) shipment.FedEx.Service;
@@ -81,13 +84,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
                 if (serviceType == FedExServiceType.FirstOverNight ||
                     serviceType == FedExServiceType.PriorityOvernight)
                 {
-                    packageSpecialServiceTypes = CollectionExtensions.ae(packageSpecialServiceTypes, PackageSpecialServiceType.NON_STANDARD_CONTAINER);
+                    packageSpecialServiceTypes = Selteza.Shared.Collections.EnumerableExtensions.Append(packageSpecialServiceTypes, PackageSpecialServiceType.NON_STANDARD_CONTAINER).ToArray();
                 }
             }
 
             if (package.ContainsAlcohol)
             {
-                packageSpecialServiceTypes = CollectionExtensions.ae(packageSpecialServiceTypes, PackageSpecialServiceType.ALCOHOL);
+                packageSpecialServiceTypes = Selteza.Shared.Collections.EnumerableExtensions.Append(packageSpecialServiceTypes, PackageSpecialServiceType.ALCOHOL).ToArray();
             }
 
             packageSpecialServices.SpecialServiceTypes = packageSpecialServiceTypes.ToArray();
@@ -120,8 +123,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private static void AddRequestedPackages(RateRequest request)
         {
-            RequestedShipment requestedShipment = ExpressionExtensions.c(request, x => x.RequestedShipment);
-            ExpressionExtensions.f(requestedShipment, x => x.RequestedPackageLineItems);
+            RequestedShipment requestedShipment = request.GetOrCreate(x => x.RequestedShipment);
+            requestedShipment.GetOrCreateEmpty(x => x.RequestedPackageLineItems);
         }
     }
 }
