@@ -36,7 +36,15 @@ namespace RenvaTia.Common.Threading
             Controls.Add(descriptionLabel);
             Controls.Add(cancelButton);
 
-            cancelButton.Click += (s, e) => tracker.Cancel();
+            cancelButton.Click += (s, e) => OnAction();
+            KeyPreview = true;
+            KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Escape && AllowCloseWithEscape && cancelButton.Enabled)
+                {
+                    OnAction();
+                }
+            };
             refreshTimer.Tick += (s, e) => RefreshItems();
             Shown += (s, e) => { RefreshItems(); refreshTimer.Start(); };
             FormClosed += (s, e) => refreshTimer.Stop();
@@ -93,6 +101,21 @@ namespace RenvaTia.Common.Threading
         public bool AutoCloseWhenComplete { get; set; } = true;
 
         /// <summary>
+        /// Whether Escape does what the button does (cancel, or close once finished)
+        /// </summary>
+        public bool AllowCloseWithEscape { get; set; } = true;
+
+        /// <summary>
+        /// When set, the window stays open once its items are finished and its button, under this text, closes it
+        /// </summary>
+        public string ActionText { get; set; }
+
+        /// <summary>
+        /// Format of the detail line while the work runs: {0} the number of the running item, {1} the count of items
+        /// </summary>
+        public string ProgressText { get; set; }
+
+        /// <summary>
         /// The work has completed: the window closes and is released
         /// </summary>
         public void Completed()
@@ -113,6 +136,21 @@ namespace RenvaTia.Common.Threading
         }
 
         /// <summary>
+        /// The button: cancel the work, or close the window once the work has finished
+        /// </summary>
+        private void OnAction()
+        {
+            if (tracker.AllItemsFinished())
+            {
+                Close();
+            }
+            else
+            {
+                tracker.Cancel();
+            }
+        }
+
+        /// <summary>
         /// Show each item with its state and message
         /// </summary>
         private void RefreshItems()
@@ -127,9 +165,24 @@ namespace RenvaTia.Common.Threading
                 itemList.Items.AddRange(lines);
             }
 
+            bool finished = lines.Length > 0 && tracker.AllItemsFinished();
             cancelButton.Enabled = !tracker.IsCancelled() && !tracker.AllItemsFinished();
 
-            if (AutoCloseWhenComplete && lines.Length > 0 && tracker.AllItemsFinished())
+            if (ProgressText != null && lines.Length > 0 && !finished)
+            {
+                int running = tracker.GetItems().OfType<NamedLock>().TakeWhile(x => x.GetState() == ItemStatus.Completed).Count();
+                detailLabel.Text = string.Format(ProgressText, Math.Min(running + 1, lines.Length), lines.Length);
+            }
+
+            if (finished && ActionText != null)
+            {
+                cancelButton.Text = ActionText;
+                cancelButton.Visible = true;
+                cancelButton.Enabled = true;
+                return;
+            }
+
+            if (AutoCloseWhenComplete && finished)
             {
                 Close();
             }
