@@ -55,6 +55,12 @@ namespace Selteza.Shared.UI
         public static DialogResult ShowQuestion(IWin32Window owner, MessageBoxIcon icon, MessageBoxButtons buttons, string question) =>
             Show(owner, question, buttons, icon);
 
+        /// <summary>
+        /// Ask the question with Cancel as the default button; OK or Cancel
+        /// </summary>
+        public static DialogResult AskDefaultNo(IWin32Window owner, string question) =>
+            MessageBox.Show(owner, question, caption, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+
         static DialogResult Show(IWin32Window owner, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             // A control of another thread is asked to show the box on its own thread

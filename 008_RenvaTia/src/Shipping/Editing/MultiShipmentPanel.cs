@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Editing
         {
             BeginUpdate();
 
-            if (!shipments.IsCountEqualTo(1))
+            if (!CollectionCopier.IsCountEqualTo(shipments, 1)) // mended: CollectionCopier.IsCountEqualTo is no extension
             {
                 this.ItemsPanel.Visible = false;
                 return;
@@ -137,12 +137,12 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         protected virtual void ShowItemDetails(ShipmentReturnItemEntity childItem)
         {
-            BindingHelper.Set(controlName, childItem.Name);
-            BindingHelper.Set(sku, childItem.SKU);
-            BindingHelper.Set(code, childItem.Code);
-            BindingHelper.Set(quantity, childItem.Quantity.ToString(CultureInfo.InvariantCulture));
-            BindingHelper.Set(weight, childItem.Weight);
-            BindingHelper.Set(note, childItem.Notes);
+            BindingHelper.ApplyMultiText(controlName, childItem.Name); // mended: BindingHelper's Set is its ApplyMulti*/ReadMulti* (one value per selected item, within the ControlUpdateScope)
+            BindingHelper.ApplyMultiText(sku, childItem.SKU);
+            BindingHelper.ApplyMultiText(code, childItem.Code);
+            BindingHelper.ApplyMultiText(quantity, childItem.Quantity.ToString(CultureInfo.InvariantCulture));
+            BindingHelper.ApplyMultiWeight(weight, childItem.Weight);
+            BindingHelper.ApplyMultiText(note, childItem.Notes);
         }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         protected virtual void BindItemEditors(ShipmentReturnItemEntity childItem)
         {
-            BindingHelper.Set(quantity, value =>
+            BindingHelper.ReadMultiText(quantity, value =>
             {
                 double parsedValue;
                 if (double.TryParse(value, NumberStyles.Any, null, out parsedValue) && Math.Abs(parsedValue - childItem.Quantity) > .01)
@@ -212,7 +212,7 @@ namespace RenvaTia.Shipping.Editing
                 }
             });
 
-            BindingHelper.Set(weight, value =>
+            BindingHelper.ReadMultiWeight(weight, value =>
             {
                 if (Math.Abs(childItem.Weight - value) > .01)
                 {
@@ -220,10 +220,10 @@ namespace RenvaTia.Shipping.Editing
                 }
             });
 
-            BindingHelper.Set(controlName, value => childItem.Name = value);
-            BindingHelper.Set(sku, value => childItem.SKU = value);
-            BindingHelper.Set(code, value => childItem.Code = value);
-            BindingHelper.Set(note, value => childItem.Notes = value);
+            BindingHelper.ReadMultiText(controlName, value => childItem.Name = value);
+            BindingHelper.ReadMultiText(sku, value => childItem.SKU = value);
+            BindingHelper.ReadMultiText(code, value => childItem.Code = value);
+            BindingHelper.ReadMultiText(note, value => childItem.Notes = value);
         }
 
         /// <summary> Gets a collection of ShipmentReturnItemEntities based on the given collection of GridRows </summary>
@@ -557,12 +557,12 @@ namespace RenvaTia.Shipping.Editing
             this.weight.AutoSize = true;
             this.weight.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.weight.BackColor = System.Drawing.Color.Transparent;
-            this.weight.ConfigureScale(null);
+            this.weight.ConfigureTelemetryEntityCounts = null; // mended: ConfigureScale(null) is the telemetry collector set to none
             this.weight.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.weight.Location = new System.Drawing.Point(62, 131);
             this.weight.Name = "weight";
-            this.weight.SetRangeMax(300D);
-            this.weight.SetRangeMin(0D);
+            this.weight.RangeMax = 300D; // mended: SetRangeMax/SetRangeMin are the RangeMax/RangeMin properties
+            this.weight.RangeMin = 0D;
             this.weight.Size = new System.Drawing.Size(269, 24);
             this.weight.TabIndex = 7;
             this.weight.Weight = 0D;
