@@ -18,10 +18,31 @@ namespace RenvaTia.Tests.Ship8
         [Fact]
         public void ChangedKeysAreSavedOnceConfirmed()
         {
+            int warnings = Ok(new[] { "Pickup" });
+
+            XElement saved = XElement.Parse(ShippingSettingsManager.Fetch().ShipSenseUniquenessXml);
+            Assert.Equal(1, warnings);
+            Assert.Equal(new[] { "Saturday", "Pickup" }, saved.Element("Content").Elements("Field").Select(f => f.Value));
+            Assert.Equal(new[] { "Gift" }, saved.Element("Order").Elements("Field").Select(f => f.Value));
+        }
+
+        // Unchanged keys close the window with no warning and leave the definition as it was written
+        [Fact]
+        public void UnchangedKeysAreNotSaved()
+        {
+            Assert.Equal(0, Ok(new string[0]));
+            Assert.Equal(Xml, ShippingSettingsManager.Fetch().ShipSenseUniquenessXml);
+        }
+
+        const string Xml = "<Shipment><Content><Field>Saturday</Field></Content><Order><Field>Gift</Field></Order></Shipment>";
+
+        // Opens the window on saved settings, checks the given keys and clicks OK, confirming the warning; the warnings shown
+        static int Ok(string[] keys)
+        {
             DataConnection2.GetDefault().CreateSchema();
             DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
             ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
-            settings.ShipSenseUniquenessXml = "<Shipment><Content><Field>Saturday</Field></Content><Order><Field>Gift</Field></Order></Shipment>";
+            settings.ShipSenseUniquenessXml = Xml;
             ShippingSettingsManager.Save(settings);
 
             int warnings = 0;
@@ -31,14 +52,11 @@ namespace RenvaTia.Tests.Ship8
                 timer.Tick += (s, e) => Application.OpenForms.OfType<ConfirmationDialog>().ToList().ForEach(f => { warnings++; f.DialogResult = DialogResult.Yes; });
                 timer.Start();
                 form.Show();
-                ((ShipSenseSettingsControl) form.Controls.Find("settingsControl", true).Single()).SetSelectedKeys(new[] { "Pickup" });
+                ((ShipSenseSettingsControl) form.Controls.Find("settingsControl", true).Single()).SetSelectedKeys(keys);
                 ((Button) form.Controls.Find("ok", true).Single()).PerformClick();
             }
 
-            XElement saved = XElement.Parse(ShippingSettingsManager.Fetch().ShipSenseUniquenessXml);
-            Assert.Equal(1, warnings);
-            Assert.Equal(new[] { "Saturday", "Pickup" }, saved.Element("Content").Elements("Field").Select(f => f.Value));
-            Assert.Equal(new[] { "Gift" }, saved.Element("Order").Elements("Field").Select(f => f.Value));
+            return warnings;
         }
     }
 }
