@@ -38,7 +38,18 @@ namespace Rebex.Net
             ValidityId = validityId;
         }
 
+        internal ImapFolder(string name)
+        {
+            Name = name;
+        }
+
         public long ValidityId { get; }
+
+        public string Name { get; }
+    }
+
+    public class ImapFolderCollection : Collection<ImapFolder>
+    {
     }
 
     public class ImapMessageInfo
@@ -156,6 +167,18 @@ namespace Rebex.Net
         /// Marks the message deleted; Purge removes it.
         public void DeleteMessage(string uniqueId) =>
             Session.Call(() => SelectedFolder.AddFlags(ImapMessageSet.ToUid(uniqueId), MessageFlags.Deleted, true), Fail);
+
+        public ImapFolderCollection GetFolderList() =>
+            Session.Call(() =>
+            {
+                var folders = new ImapFolderCollection();
+                foreach (IMailFolder each in client.GetFolders(client.PersonalNamespaces[0], false))
+                {
+                    folders.Add(new ImapFolder(each.FullName));
+                }
+
+                return folders;
+            }, Fail);
 
         public void Purge() => Session.Call(() => SelectedFolder.Expunge(), Fail);
 

@@ -1,5 +1,6 @@
 using System;
 using RenvaTia.Stores.Platforms.GenericFile.Sources.Disk;
+using RenvaTia.Stores.Platforms.GenericFile.Sources.Email;
 
 namespace RenvaTia.Stores.Platforms.GenericFile.Sources
 {
@@ -17,6 +18,9 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources
             {
                 case FileSource2.Local:
                     return new DiskSourceDefinition();
+
+                case FileSource2.Sftp:
+                    return new EmailAttachmentSourceDefinition();
 
                 default:
                     throw new InvalidOperationException($"Unhandled file source {sourceType}");

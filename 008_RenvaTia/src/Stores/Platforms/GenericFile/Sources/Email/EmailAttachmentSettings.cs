@@ -7,6 +7,7 @@ using RenvaTia.Email.Accounts;
 using RenvaTia.Properties;
 using RenvaTia.UI.Controls;
 using Selteza.Shared.Threading;
+using Selteza.Shared.Utility;
 
 namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
 {
@@ -33,9 +34,10 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
         {
             int stringKey = 4;
 
-            fileOutcomes.LoadTemplates(
-                new object[] { new TemplateGrouping<FileFieldSource, string>(FileFieldSource.Manual, ResourceLookup.CreateTimeout("", stringKey)), new TemplateGrouping<FileFieldSource, string>(FileFieldSource.Mapped, ResourceLookup.CreateTimeout("", stringKey)), new TemplateGrouping<FileFieldSource, string>(FileFieldSource.Automatic, ResourceLookup.CreateTimeout("", stringKey)) },
-                new object[] { new TemplateGrouping<FileSourceKind, string>(FileSourceKind.Local, ResourceLookup.CreateTimeout("", stringKey)), new TemplateGrouping<FileSourceKind, string>(FileSourceKind.Remote, ResourceLookup.CreateTimeout("", stringKey)), new TemplateGrouping<FileSourceKind, string>(FileSourceKind.Cloud, ResourceLookup.CreateTimeout("", stringKey)) });
+            // the outcome choices are the panel's InitializeOptions, each an EnumEntry (called LoadTemplates with TemplateGrouping items here)
+            fileOutcomes.InitializeOptions(
+                new object[] { new EnumEntry<FileFieldSource>(FileFieldSource.Manual, ResourceLookup.CreateTimeout("", stringKey)), new EnumEntry<FileFieldSource>(FileFieldSource.Mapped, ResourceLookup.CreateTimeout("", stringKey)), new EnumEntry<FileFieldSource>(FileFieldSource.Automatic, ResourceLookup.CreateTimeout("", stringKey)) },
+                new object[] { new EnumEntry<FileSourceKind>(FileSourceKind.Local, ResourceLookup.CreateTimeout("", stringKey)), new EnumEntry<FileSourceKind>(FileSourceKind.Remote, ResourceLookup.CreateTimeout("", stringKey)), new EnumEntry<FileSourceKind>(FileSourceKind.Cloud, ResourceLookup.CreateTimeout("", stringKey)) });
 
             this.store = store;
 
@@ -56,7 +58,8 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
                 fileNameSkipCheckBox.Checked = store.NamePatternSkip != null;
                 fileNameSkipText.Text = store.NamePatternSkip ?? "";
 
-                fileOutcomes.LoadProfile(store);
+                // the panel loads the outcomes from the store by LoadStore (called LoadProfile here)
+                fileOutcomes.LoadStore(store);
             }
         }
 
@@ -92,7 +95,8 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
             store.NamePatternSkip = fileNameSkipCheckBox.Checked ? fileNameSkipText.Text : null;
             store.EmailOnlyUnread = emailUnreadOnly.Checked;
 
-            return fileOutcomes.SaveProfile(store, store.EmailIncomingFolder);
+            // the panel saves the outcomes by SaveToEntity (called SaveProfile here)
+            return fileOutcomes.SaveToEntity(store, store.EmailIncomingFolder);
         }
 
         /// <summary>
@@ -382,8 +386,9 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.Email
             this.fileOutcomes.Name = ResourceLookup.CreateTimeout("", stringKey);
             this.fileOutcomes.Size = new System.Drawing.Size(490, 160);
             this.fileOutcomes.TabIndex = 107;
-            this.fileOutcomes.EditFailureSettings += new RenvaTia.Stores.Platforms.GenericFile.Sources.FileSourceChangedHandler(this.OnSourceEditSettings);
-            this.fileOutcomes.EditSuccessSettings += new RenvaTia.Stores.Platforms.GenericFile.Sources.FileSourceChangedHandler(this.OnSourceEditSettings);
+            // the panel's folder choice events are OnSelectErrorOptionFolder/OnSelectOptionFolder (called EditFailureSettings/EditSuccessSettings here)
+            this.fileOutcomes.OnSelectErrorOptionFolder += this.OnSourceEditSettings;
+            this.fileOutcomes.OnSelectOptionFolder += this.OnSourceEditSettings;
             this.fileOutcomes.SizeChanged += new System.EventHandler(this.OnServiceSetStateSize);
             // 
             // fileNameMatchHelp
