@@ -1,0 +1,49 @@
+using System;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Dashboard.Content;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.OrderLookup;
+using RenvaTia.Stores;
+using RenvaTia.Stores.Orders.Archive;
+using RenvaTia.Stores.Services;
+using Selteza.Shared;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.Logon
+{
+    /// <summary>The steps the main window runs after logon, each resolved from the program's container as the program builds
+    /// it (PostgreSQL on 127.0.0.1).</summary>
+    public class LogonPathTests : IDisposable
+    {
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+
+        public LogonPathTests() => ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+
+        public void Dispose() => ApplicationContainer.SetContainer((IContainer) previous);
+
+        [Fact]
+        public void LogonArchivesThenReadsTheStoresAndRunsTheStoreServices()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            StoreLookup.GetStores();
+            StoreEntity store = Filled(new StoreEntity { StoreName = "logon-" + Guid.NewGuid().ToString("N"), TypeCode = (int) StoreTypeCode.GenericFile, SetupComplete = true });
+            Assert.True(DataConnection2.GetDefault().SaveEntity(store));
+
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                scope.Resolve<IArchiveRunner>().RunArchive();
+                scope.Resolve<IStoreStartup>().Initialize();
+                Assert.Contains(StoreLookup.GetStores(), s => s.StoreID == store.StoreID);
+
+                // a generic-file store's setup is complete and its type works with it: no dialog opens
+                scope.Resolve<IStoreSetupService>().ShowSetupDialog(null);
+                scope.Resolve<IStoreConnectionService>().ShowConnectionDialog(null);
+                scope.Resolve<IOrderLookupRefresher>().Refresh();
+                Assert.IsType<ReleaseNotesDashboard>(scope.Resolve<IDashboardContentLoader>());
+            }
+        }
+    }
+}
