@@ -17,6 +17,7 @@ namespace RenvaTia.Common.Threading
         readonly ListBox itemList = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
         readonly Button cancelButton = new Button { Text = "Cancel", Dock = DockStyle.Bottom };
         readonly Timer refreshTimer = new Timer { Interval = 250 };
+        bool allowCloseWhenRunning = true;
 
         /// <summary>
         /// Show the progress of the given work
@@ -40,6 +41,7 @@ namespace RenvaTia.Common.Threading
             refreshTimer.Tick += (s, e) => RefreshItems();
             Shown += (s, e) => { RefreshItems(); refreshTimer.Start(); };
             FormClosed += (s, e) => refreshTimer.Stop();
+            FormClosing += (s, e) => e.Cancel |= e.CloseReason == CloseReason.UserClosing && !allowCloseWhenRunning && !tracker.AllItemsFinished();
         }
 
         /// <summary>
@@ -86,6 +88,11 @@ namespace RenvaTia.Common.Threading
             get => cancelButton.Visible;
             set => cancelButton.Visible = value;
         }
+
+        /// <summary>
+        /// Whether the user may close the window while its items still run (he may unless set otherwise)
+        /// </summary>
+        public void SetAllowCloseWhenRunning(bool value) => allowCloseWhenRunning = value;
 
         /// <summary>
         /// Whether the window closes itself once all its items are finished

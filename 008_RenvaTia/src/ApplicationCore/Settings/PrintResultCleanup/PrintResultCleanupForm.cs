@@ -60,7 +60,7 @@ namespace RenvaTia.ApplicationCore.Settings.PrintResultCleanup
                 progress.AddItem("");
                 progress.AddItem("");
                 ProgressDialog dialog = new ProgressDialog(progress);
-                dialog.SetTitle("");
+                dialog.Title = ""; // mended: the dialog's title is its Title property
                 DateTime date = this.deleteOlderThan.Value;
                 dialog.Description = string.Format("", date.ToShortDateString());
                 dialog.SetAllowCloseWhenRunning(true);
@@ -82,7 +82,7 @@ namespace RenvaTia.ApplicationCore.Settings.PrintResultCleanup
             ILockHandle resourceItem = ((ItemEnumerable<ILockHandle>)progress.GetItems())[1];
             ILockHandle shrinkItem = ((ItemEnumerable<ILockHandle>)progress.GetItems())[2];
             deleteItem.Start();
-            deleteItem.SetDetail("");
+            deleteItem.SetStatusMessage("");
             PrintResultCollection printResults = this.GetPrintResultsOlderThan(this.deleteOlderThan.Value);
             int total = printResults.Count;
             int current = 0;
@@ -91,7 +91,7 @@ namespace RenvaTia.ApplicationCore.Settings.PrintResultCleanup
                 foreach (PrintResultEntity printResult in printResults)
                 {
                     current++;
-                    deleteItem.SetDetail(string.Format("", current, total));
+                    deleteItem.SetStatusMessage(string.Format("", current, total));
                     using (DataConnection2 adapter = new DataConnection2(true))
                     {
                         ImageStore.GetReferenceIds(printResult.PrintResultID).ForEach(id => ImageStore.DeleteReference(id));
@@ -101,7 +101,7 @@ namespace RenvaTia.ApplicationCore.Settings.PrintResultCleanup
                     deleteItem.SetPercentComplete(100 * current / total);
                 }
                 deleteItem.Complete();
-                resourceItem.SetDetail("");
+                resourceItem.SetStatusMessage("");
                 resourceItem.Start();
                 ImageStore.DeleteAbandonedResources();
                 resourceItem.SetPercentComplete(100);
@@ -114,11 +114,11 @@ namespace RenvaTia.ApplicationCore.Settings.PrintResultCleanup
                         TimeSpan timeout = TimeSpan.FromMinutes(60.0);
                         int totalSeconds = (int)timeout.TotalSeconds;
                         command.CommandTimeout = totalSeconds;
-                        shrinkItem.SetDetail("");
+                        shrinkItem.SetStatusMessage("");
                         command.CommandText = string.Format("DBCC SHRINKDATABASE (0, TRUNCATEONLY)");
                         command.ExecuteNonQuery();
                         shrinkItem.SetPercentComplete(50);
-                        shrinkItem.SetDetail("");
+                        shrinkItem.SetStatusMessage("");
                         command.CommandText = string.Format("DBCC SHRINKDATABASE ({0}, TRUNCATEONLY)", ConnectionManager3.GetActiveInstance().AuthenticationMode.DatabaseName);
                         command.ExecuteNonQuery();
                     }

@@ -1,0 +1,13 @@
+namespace RenvaTia.ApplicationCore.Licensing.Warehouse
+{
+    /// <summary>
+    /// Resources of the warehouse's endpoints
+    /// </summary>
+    public static class WarehouseUrls
+    {
+        /// <summary>
+        /// The resource of one scheduled pickup (under the pickups resource, v1/pickups, that schedules and lists them)
+        /// </summary>
+        public static string c(string pickupId) => "v1/pickups/" + pickupId;
+    }
+}
