@@ -108,5 +108,21 @@ namespace RenvaTia.Tests.S011
                 Assert.Equal("Declared values greater than $500 are not allowed for Direct or Indirect signatures.", result.Exception.Message);
             });
         }
+
+        // Dry ice is rated only in the shipper's own packaging: in a FedEx box the rating is refused before FedEx is asked
+        [Fact]
+        public void DryIceInFedExPackagingIsNotRated()
+        {
+            WithFedEx("US", "CA", "90210", (scope, shipment) =>
+            {
+                shipment.FedEx.PackagingType = (int) FedExPackagingType.Box;
+                shipment.FedEx.Packages[0].DryIceWeight = 2;
+
+                Result2<IFedExRateResult> result = scope.Resolve<FedExRateClient>().GetRates(shipment);
+
+                Assert.False(result.Success);
+                Assert.Equal("Dry ice can only be shipped in your own packaging.", result.Exception.Message);
+            });
+        }
     }
 }

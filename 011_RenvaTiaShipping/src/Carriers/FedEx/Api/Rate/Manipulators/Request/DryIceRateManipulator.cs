@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         private void SetSpecialServices(RateRequest request)
         {
             request.GetOrCreate(r => r.RequestedShipment)
-                .EnsureAtLeastOne(s => s.RequestedPackageLineItems)
+                .FirstOrCreate(s => s.RequestedPackageLineItems) // Mended: EnsureAtLeastOne, which stands nowhere, is FirstOrCreate
                 .GetOrCreate(p => p.SpecialServicesRequested)
                 .GetOrCreateEmpty(s => s.SpecialServiceTypes);
         }
@@ -62,8 +62,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private void AddDryIceDetails(IFedExShipmentEntity shipment, PackageSpecialServicesRequested specialServices)
         {
-            specialServices.SpecialServiceTypes = specialServices.SpecialServiceTypes
-                .Append(PackageSpecialServiceType.DRY_ICE).ToArray();
+            // Mended: Append named two helpers (System.Linq's and Selteza's, both imported); Selteza's is taken
+            specialServices.SpecialServiceTypes = Selteza.Shared.Collections.EnumerableExtensions
+                .Append(specialServices.SpecialServiceTypes, PackageSpecialServiceType.DRY_ICE).ToArray();
 
             specialServices.DryIceWeight = new Weight
             {
