@@ -113,7 +113,7 @@ namespace RenvaTia.Tests.CarriersA
             var dhl = Filled(new DhlEcommerceAccountEntity { DalvaVelCarrierId = service.AddCarrier("dhl_ecommerce", "E1", "DHL eCommerce") });
             container.Resolve<CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>>().AddAccount(dhl);
 
-            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 7;
+            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5), as the permission checks read it
             ShipmentEntity[] shipments =
             {
                 NewShipment(ShipmentTypeCode.DhlEcommerce, id, s => s.DhlEcommerce = Filled(new DhlEcommerceShipmentEntity { ShipmentID = s.ShipmentID,
