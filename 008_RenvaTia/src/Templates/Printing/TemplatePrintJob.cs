@@ -152,5 +152,10 @@ namespace RenvaTia.Templates.Printing
         {
             engine.SetPrintState(state);
         }
+
+        /// <summary>
+        /// The name the job is shown under while it runs: the name of the job that does the printing
+        /// </summary>
+        public string GetDisplayName() => engine.GetDisplayName();
     }
 }
