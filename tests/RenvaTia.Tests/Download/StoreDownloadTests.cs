@@ -101,10 +101,14 @@ namespace RenvaTia.Tests.Download
         {
             StoreCommunication.DownloadOrders(new[] { store }, ActionInitiator.UserInitiated);
             SpinWait.SpinUntil(() => !StoreCommunication.IsActive(store), TimeSpan.FromSeconds(60));
+            return Downloads(store).Single();
+        }
 
+        private static EntityCollection<DownloadEntity> Downloads(StoreEntity store)
+        {
             EntityCollection<DownloadEntity> downloads = new EntityCollection<DownloadEntity>();
             DataConnection2.Default.FetchEntityCollection(downloads, new RelationPredicateBucket(DownloadFields.StoreID == store.StoreID));
-            return downloads.Single();
+            return downloads;
         }
 
         private static EntityCollection<OrderEntity> Orders(StoreEntity store)
@@ -175,6 +179,43 @@ namespace RenvaTia.Tests.Download
             Assert.Equal((int) DownloadStatus.Failed, download.Result);
             Assert.Contains("orders.csv", download.ErrorMessage);
             Assert.True(File.Exists(Path.Combine(folder, "orders.csv")));
+        }
+
+        // Automatic download takes the stores set to download on their own whose interval has passed since their last
+        // download, and not those downloaded more recently. (The data layer stand-in lists no sub-type store among the
+        // stores, so these are plain store rows; their downloads are recorded, failing for want of their platform's entity.)
+        [Fact]
+        public void AutoDownloadTakesTheStoresWhoseIntervalHasPassed()
+        {
+            EntityCollection<StoreEntity> automatic = new EntityCollection<StoreEntity>();
+            DataConnection2.Default.FetchEntityCollection(automatic, new RelationPredicateBucket(StoreFields.AutoDownload == true));
+            StoreEntity due = Save(new StoreEntity { TypeCode = (int) StoreTypeCode.GenericFile });
+            StoreEntity recent = Save(new StoreEntity { TypeCode = (int) StoreTypeCode.GenericFile });
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                foreach (StoreEntity other in automatic)
+                {
+                    other.AutoDownload = false;
+                    adapter.SaveEntity(other);
+                }
+
+                foreach (StoreEntity store in new StoreEntity[] { due, recent })
+                {
+                    store.AutoDownload = true;
+                    store.AutoDownloadMinutes = 10;
+                    adapter.SaveEntity(store);
+                }
+
+                adapter.SaveEntity(Filled(new DownloadEntity { StoreID = recent.StoreID, Started = DateTime.UtcNow.AddMinutes(-2), Ended = DateTime.UtcNow.AddMinutes(-1) }));
+            }
+
+            StoreLookup.CheckForChangesNeeded();
+
+            StoreCommunication.StartAutoDownload(false);
+            SpinWait.SpinUntil(() => !StoreCommunication.IsActive(null), TimeSpan.FromSeconds(60));
+
+            Assert.Single(Downloads(due));
+            Assert.Single(Downloads(recent));
         }
 
         // Job: a Buy.com store's download fetches the order files waiting on Buy.com's FTP host (the stand-in, through the
