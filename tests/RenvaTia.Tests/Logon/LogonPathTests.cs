@@ -2,6 +2,7 @@ using System;
 using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Dashboard.Content;
+using RenvaTia.Carriers.Services;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.OrderLookup;
@@ -25,7 +26,7 @@ namespace RenvaTia.Tests.Logon
         public void Dispose() => ApplicationContainer.SetContainer((IContainer) previous);
 
         [Fact]
-        public void LogonArchivesThenReadsTheStoresAndRunsTheStoreServices()
+        public void LogonArchivesRunsTheCarrierServicesThenReadsTheStoresAndRunsTheStoreServices()
         {
             DataConnection2.GetDefault().CreateSchema();
             StoreLookup.GetStores();
@@ -35,6 +36,7 @@ namespace RenvaTia.Tests.Logon
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 scope.Resolve<IArchiveRunner>().RunArchive();
+                scope.Resolve<CarrierStartupService>().Initialize(null);
                 scope.Resolve<IStoreStartup>().Initialize();
                 Assert.Contains(StoreLookup.GetStores(), s => s.StoreID == store.StoreID);
 
