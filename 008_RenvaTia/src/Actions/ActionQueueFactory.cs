@@ -10,8 +10,10 @@ namespace RenvaTia.Actions
     /// <summary>
     /// Used to create the correct ActionQueue based on the currently configured application settings
     /// </summary>
+    // IActionQueueFactory stands nowhere: the factory is the IActionLookup the dispatcher resolves (its queues are
+    // ActionDispatchers over ActionQueueSourceBase sources); named so, it is registered and actions run.
     [ComponentRegistration(ComponentLifetime.Default)]
-    public class ActionQueueFactory : IActionQueueFactory
+    public class ActionQueueFactory : IActionLookup
     {
         readonly SettingsProvider settings;
 
@@ -26,21 +28,21 @@ namespace RenvaTia.Actions
         /// <summary>
         /// Returns back the actions queues needed for the current configuration
         /// </summary>
-        public IEnumerable<ActionQueue> CreateQueues()
+        public IEnumerable<ActionDispatcher> GetAvailableActions()
         {
-            List<ActionQueue> actionQueues = new List<ActionQueue>();
+            List<ActionDispatcher> actionQueues = new List<ActionDispatcher>();
 
             // The parallel sequential queue is added only when both the setting is on and the
             // queue type is UserInterface; for any other type, or with the setting off, only the
             // scanned-entity queue is returned.
-            if (settings.GetSettings().UseParallelActionQueue && settings.GetActionQueueType() == ActionQueueType.UserInterface)
+            if (settings.GetConfiguration().UseParallelActionQueue && settings.GetActionRuntime() == ActionQueueType.UserInterface)
             {
-                actionQueues.Add(new ActionQueue(new SequentialActionQueue()));
+                actionQueues.Add(new ActionDispatcher(new SequentialActionQueue()));
             }
 
             // This queue is always added last, so the result never holds fewer than one queue and
             // never more than two.
-            actionQueues.Add(new ActionQueue(new SingleScannedEntityScopedActionQueueExecutor(settings)));
+            actionQueues.Add(new ActionDispatcher(new ConfiguredActionQueueSource(settings)));
 
             return actionQueues;
         }
@@ -48,10 +50,10 @@ namespace RenvaTia.Actions
         /// <summary>
         /// Creates a queue for a specific set of orders provided (not the ones that need to be processed)
         /// </summary>
-        public ActionQueue CreateQueue(List<long> processScopeKeys)
+        public ActionDispatcher GetActionsById(List<long> processScopeKeys)
         {
             // Each call builds a fresh executor bound to the given keys.
-            return new ActionQueue(new SingleScannedOrderActionQueueExecutor(processScopeKeys));
+            return new ActionDispatcher(new FixedActionQueueSource(processScopeKeys));
         }
     }
 }

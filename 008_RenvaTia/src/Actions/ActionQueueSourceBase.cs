@@ -23,7 +23,8 @@ namespace RenvaTia.Actions
 
 		protected const int MaxBatchSize = 100;
 
-		protected Predicate filter;
+		// an IPredicate: the configured source's filter is an OR of queue types (a PredicateExpression)
+		protected IPredicate filter;
 
 		/// <summary>
 		/// The kind of the source
@@ -106,10 +107,10 @@ namespace RenvaTia.Actions
 		/// <summary>
 		/// Fetch the next batch of queue entries after the given id
 		/// </summary>
-		private static List<ActionQueueItem> FetchItems(ResultsetFields fields, Predicate filter, long lastId)
+		private static List<ActionQueueItem> FetchItems(ResultsetFields fields, IPredicate filter, long lastId)
 		{
 			RelationPredicateBucket bucket = new RelationPredicateBucket(
-				(filter & ActionQueueFields.ActionQueueID > lastId) &
+				(new PredicateExpression(filter) & ActionQueueFields.ActionQueueID > lastId) &
 				((ActionQueueFields.Status == 0 | ActionQueueFields.Status == 1) | ActionQueueFields.Status == 5));
 
 			SortExpression sortExpression = new SortExpression();

@@ -1,4 +1,5 @@
 using log4net;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data;
 using RenvaTia.Data.Model.HelperClasses;
 
@@ -21,11 +22,12 @@ namespace RenvaTia.Actions
 				filter = ActionQueueFields.ActionQueueType == 2;
 			}
 
-			filter = filter | ActionQueueFields.ActionQueueType == (int) settings.GetActionRuntime();
+			// filter | type gave a PredicateExpression, which is no Predicate: the source's filter is an IPredicate, joined with OR
+			filter = new PredicateExpression(filter).AddWithOr(ActionQueueFields.ActionQueueType == (int) settings.GetActionRuntime());
 
 			if (settings.IsInitialized())
 			{
-				filter = filter | ActionQueueFields.ActionQueueType == 0;
+				filter = new PredicateExpression(filter).AddWithOr(ActionQueueFields.ActionQueueType == 0);
 			}
 		}
 

@@ -3,10 +3,11 @@ using RenvaTia.Data.Model.HelperClasses;
 
 namespace RenvaTia.Actions
 {
+    // ActionQueueExecutor (with queueFilter, QueueType) is ActionQueueSourceBase (filter, GetSourceKind) under another name
     /// <summary>
     /// Action queue that processes the queued items of the sequential queue type
     /// </summary>
-    public class SequentialActionQueue : ActionQueueExecutor
+    public class SequentialActionQueue : ActionQueueSourceBase
     {
         /// <summary>
         /// Constructor
@@ -16,12 +17,17 @@ namespace RenvaTia.Actions
             log = LogManager.GetLogger(typeof(SequentialActionQueue));
             // The filter limits this executor to rows stored with the Sequential queue type as an
             // integer, so it must stay in step with QueueType below.
-            queueFilter = ActionQueueFields.ActionQueueType == (int) ActionQueueType.Sequential;
+            filter = ActionQueueFields.ActionQueueType == (int) ActionQueueType.Sequential;
         }
 
         /// <summary>
         /// The type of queue
         /// </summary>
-        public override ActionQueueType QueueType => ActionQueueType.Sequential;
+        public ActionQueueType QueueType => ActionQueueType.Sequential;
+
+        /// <summary>
+        /// The kind of the source: a queue type chosen by the configuration
+        /// </summary>
+        public override ActionQueueSourceKind GetSourceKind() => ActionQueueSourceKind.Configured;
     }
 }
