@@ -8,6 +8,9 @@ using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Import;
+using RenvaTia.Data.Import.Spreadsheet.OrderSchema;
+using RenvaTia.Data.Import.Spreadsheet.Types.Csv;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -149,6 +152,28 @@ namespace RenvaTia.Tests.Download
             OrderItemEntity item = order.OrderItems.Single();
             Assert.Equal(("Blue mug", 2.0, 4.50m), (item.Name, item.Quantity, item.UnitPrice));
             Assert.False(File.Exists(Path.Combine(folder, "orders.csv")));
+        }
+
+        // A row's address, under the order schema's address fields the store's map names (ShipName, ShipAddress1 ...), goes
+        // to the order's address as the store's downloader maps the row
+        [Fact]
+        public void CsvRowAddressGoesToTheOrderAddress()
+        {
+            GenericFileStoreEntity store = CsvStore((int) FileSourceKind.Remote, "<ImportMap><Mappings><Mapping target='ShipName' source='Ship To' />" +
+                "<Mapping target='ShipAddress1' source='Street' /><Mapping target='ShipCity' source='City' /></Mappings></ImportMap>");
+
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            using (CsvSpreadsheetSource row = new CsvSpreadsheetSource(new CsvSpreadsheetReader(new OrderSchemaBase(), store.FlatImportMap),
+                "Ship To,Street,City\r\nJane Smith,1 Main St,Springfield\r\n"))
+            {
+                ImportContext downloader = (ImportContext) scope.ResolveKeyed<IStoreDownloadWorker>(StoreTypeCode.GenericFile, new TypedParameter(typeof(StoreEntity), store));
+                OrderEntity order = new OrderEntity();
+                row.MoveNextRow();
+
+                new OrderSpreadsheetMapper().MapOrder(order, row, downloader);
+
+                Assert.Equal(("Jane", "Smith", "1 Main St", "Springfield"), (order.ShipFirstName, order.ShipLastName, order.ShipStreet1, order.ShipCity));
+            }
         }
 
         // A file that is no valid CSV is moved to the store's error folder and the download goes on and ends well

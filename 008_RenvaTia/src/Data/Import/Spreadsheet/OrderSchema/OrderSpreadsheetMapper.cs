@@ -471,17 +471,17 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         /// </summary>
         private void ImportAddress(string prefix)
         {
-            string fullName = reader.GetString("Order." + prefix + ".FullName", "");
-
-            // Mended: the order's address fields are Bill*/Ship*, not BillPerson*/ShipPerson* as the values are read
+            // Mended: the order's address fields, and the order schema's (OrderSchemaBase) address fields the map names, are
+            // Bill*/Ship* (ShipName, ShipAddress1, ShipState ...); they were set and read as BillPerson*/Order.BillPerson.*
             string field = prefix.Replace("Person", "");
+            string fullName = reader.GetString(field + "Name", "");
 
             if (fullName.Length == 0)
             {
                 order.SetNewFieldValue(field + "NameParseStatus", 1);
-                order.SetNewFieldValue(field + "FirstName", reader.GetString("Order." + prefix + ".FirstName", ""));
-                order.SetNewFieldValue(field + "MiddleName", reader.GetString("Order." + prefix + ".MiddleName", ""));
-                order.SetNewFieldValue(field + "LastName", reader.GetString("Order." + prefix + ".LastName", ""));
+                order.SetNewFieldValue(field + "FirstName", reader.GetString(field + "FirstName", ""));
+                order.SetNewFieldValue(field + "MiddleName", reader.GetString(field + "MiddleName", ""));
+                order.SetNewFieldValue(field + "LastName", reader.GetString(field + "LastName", ""));
             }
             else
             {
@@ -493,18 +493,18 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
                 order.SetNewFieldValue(field + "UnparsedName", name.UnparsedName);
             }
 
-            order.SetNewFieldValue(field + "Company", reader.GetString("Order." + prefix + ".Company", ""));
-            order.SetNewFieldValue(field + "Street1", reader.GetString("Order." + prefix + ".Street1", ""));
-            order.SetNewFieldValue(field + "Street2", reader.GetString("Order." + prefix + ".Street2", ""));
-            order.SetNewFieldValue(field + "Street3", reader.GetString("Order." + prefix + ".Street3", ""));
-            order.SetNewFieldValue(field + "City", reader.GetString("Order." + prefix + ".City", ""));
-            order.SetNewFieldValue(field + "StateProvCode", GeographyLookup.NormalizeRegion(reader.GetString("Order." + prefix + ".StateProvince", "")));
-            order.SetNewFieldValue(field + "PostalCode", reader.GetString("Order." + prefix + ".PostalCode", ""));
-            order.SetNewFieldValue(field + "CountryCode", GeographyLookup.ResolveCountry(reader.GetStringOrDefault("Order." + prefix + ".Country", "US", "US")));
-            order.SetNewFieldValue(field + "Phone", reader.GetString("Order." + prefix + ".Phone", ""));
-            order.SetNewFieldValue(field + "Fax", reader.GetString("Order." + prefix + ".Fax", ""));
-            order.SetNewFieldValue(field + "Email", reader.GetString("Order." + prefix + ".Email", ""));
-            order.SetNewFieldValue(field + "Website", reader.GetString("Order." + prefix + ".Website", ""));
+            order.SetNewFieldValue(field + "Company", reader.GetString(field + "Company", ""));
+            order.SetNewFieldValue(field + "Street1", reader.GetString(field + "Address1", ""));
+            order.SetNewFieldValue(field + "Street2", reader.GetString(field + "Address2", ""));
+            order.SetNewFieldValue(field + "Street3", reader.GetString(field + "Address3", ""));
+            order.SetNewFieldValue(field + "City", reader.GetString(field + "City", ""));
+            order.SetNewFieldValue(field + "StateProvCode", GeographyLookup.NormalizeRegion(reader.GetString(field + "State", "")));
+            order.SetNewFieldValue(field + "PostalCode", reader.GetString(field + "PostalCode", ""));
+            order.SetNewFieldValue(field + "CountryCode", GeographyLookup.ResolveCountry(reader.GetStringOrDefault(field + "Country", "US", "US")));
+            order.SetNewFieldValue(field + "Phone", reader.GetString(field + "Phone", ""));
+            order.SetNewFieldValue(field + "Fax", reader.GetString(field + "Fax", ""));
+            order.SetNewFieldValue(field + "Email", reader.GetString(field + "Email", ""));
+            order.SetNewFieldValue(field + "Website", reader.GetString(field + "Website", ""));
         }
 
         /// <summary>
