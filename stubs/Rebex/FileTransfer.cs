@@ -51,6 +51,7 @@ namespace Rebex.Net
         Task GetFileAsync(string remotePath, Stream outputStream);
         Task PutFileAsync(Stream sourceStream, string remotePath);
         Task RenameAsync(string fromPath, string toPath);
+        void DeleteFile(string remotePath);
         void Disconnect();
     }
 
@@ -121,6 +122,8 @@ namespace Rebex.Net
 
         public Task RenameAsync(string fromPath, string toPath) => Task.Run(() => Transfer.Call(() => client.Rename(fromPath, toPath)));
 
+        public void DeleteFile(string remotePath) => Transfer.Call(() => client.DeleteFile(remotePath));
+
         public void Upload(string localPath, string remotePath, TraversalMode traversalMode, TransferMethod transferMethod, ActionOnExistingFiles actionOnExistingFiles) =>
             Transfer.Call(() => Transfer.Upload(localPath, remotePath, traversalMode, transferMethod, actionOnExistingFiles,
                 path => client.FileExists(path) || client.DirectoryExists(path),
@@ -184,6 +187,8 @@ namespace Rebex.Net
             Task.Run(() => Transfer.Call(() => Client.UploadFile(sourceStream, remotePath, true)));
 
         public Task RenameAsync(string fromPath, string toPath) => Task.Run(() => Transfer.Call(() => Client.RenameFile(fromPath, toPath)));
+
+        public void DeleteFile(string remotePath) => Transfer.Call(() => Client.DeleteFile(remotePath));
 
         public void Upload(string localPath, string remotePath, TraversalMode traversalMode, TransferMethod transferMethod, ActionOnExistingFiles actionOnExistingFiles) =>
             Transfer.Call(() => Transfer.Upload(localPath, remotePath, traversalMode, transferMethod, actionOnExistingFiles,

@@ -50,7 +50,8 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
         /// </summary>
         public override void LoadSettings(GenericFileStoreEntity fileStore)
         {
-            actionOptions.e(
+            // the outcome panel's members are called by obfuscated names in this file: e InitializeOptions, f LoadStore, l Validate, g SaveToEntity
+            actionOptions.InitializeOptions(
                 new object[]
                 {
                     new { Value = FileFieldSource.Manual, Text = "" },
@@ -66,7 +67,8 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
 
             if (fileStore.FtpAccountID != null)
             {
-                account = FtpAccountRepository.f(fileStore.FtpAccountID.Value);
+                // the repository's GetAccountById (called f here)
+                account = FtpAccountRepository.GetAccountById(fileStore.FtpAccountID.Value);
             }
 
             UpdateFtpUi();
@@ -80,7 +82,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
                 enableSkipping.Checked = fileStore.NamePatternSkip != null;
                 skipPattern.Text = fileStore.NamePatternSkip ?? "";
 
-                actionOptions.f(fileStore);
+                actionOptions.LoadStore(fileStore);
             }
         }
 
@@ -91,11 +93,12 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
         {
             if (fileStore.FtpAccountID == null)
             {
-                MessageHelper.e(this, "");
+                // MessageHelper's ShowError (called e here)
+                MessageHelper.ShowError(this, "");
                 return false;
             }
 
-            if (!actionOptions.l(folder.Text, ""))
+            if (!actionOptions.Validate(folder.Text, ""))
             {
                 return false;
             }
@@ -106,7 +109,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
             fileStore.NamePatternMatch = (enableMatching.Checked) ? matchPattern.Text : null;
             fileStore.NamePatternSkip = (enableSkipping.Checked) ? skipPattern.Text : null;
 
-            return actionOptions.g(fileStore, fileStore.FtpFolder);
+            return actionOptions.SaveToEntity(fileStore, fileStore.FtpFolder);
         }
 
         /// <summary>
@@ -120,14 +123,15 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
                 {
                     if (dlg.ShowDialog(this) == DialogResult.OK)
                     {
-                        FtpAccountRepository.c();
+                        // the repository's MarkStale and the default connection's SaveAndRefetch (called c and c().bgq here)
+                        FtpAccountRepository.MarkStale();
 
                         account = dlg.GetAccount();
                         folder.Text = dlg.GetRemotePath();
 
                         store.FtpAccountID = account.FtpAccountID;
                         account.InternalOwnerID = store.StoreID;
-                        DataConnection2.c().bgq(account);
+                        DataConnection2.Default.SaveAndRefetch(account);
                         
                         UpdateFtpUi();
                     }
@@ -320,27 +324,28 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources.FTP
             this.actionOptions.Name = "";
             this.actionOptions.Size = new Size(490, 162);
             this.actionOptions.TabIndex = 115;
-            this.actionOptions.a(new FileSourceChangedHandler(this.OnBrowseArchiveFolder));
-            this.actionOptions.knn(new FileSourceChangedHandler(this.OnBrowseArchiveFolder));
+            // the panel's folder choice events and the help links' HelpText/Title, called by obfuscated names here (a, knn, a5m, a5k)
+            this.actionOptions.OnSelectOptionFolder += this.OnBrowseArchiveFolder;
+            this.actionOptions.OnSelectErrorOptionFolder += this.OnBrowseArchiveFolder;
             this.actionOptions.SizeChanged += new EventHandler(this.OnSizeChanged);
             // 
             // helpLinkSkip
             // 
-            this.helpLinkSkip.a5m(resources.GetString(""));
+            this.helpLinkSkip.HelpText = resources.GetString("");
             this.helpLinkSkip.Location = new Point(479, 95);
             this.helpLinkSkip.Name = "";
             this.helpLinkSkip.Size = new Size(12, 12);
             this.helpLinkSkip.TabIndex = 114;
-            this.helpLinkSkip.a5k("");
+            this.helpLinkSkip.Title = "";
             // 
             // helpLinkMatch
             // 
-            this.helpLinkMatch.a5m(resources.GetString(""));
+            this.helpLinkMatch.HelpText = resources.GetString("");
             this.helpLinkMatch.Location = new Point(479, 69);
             this.helpLinkMatch.Name = "";
             this.helpLinkMatch.Size = new Size(12, 12);
             this.helpLinkMatch.TabIndex = 113;
-            this.helpLinkMatch.a5k("");
+            this.helpLinkMatch.Title = "";
             // 
             // skipPattern
             // 

@@ -1,0 +1,70 @@
+using System;
+using System.Linq;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.FileTransfer;
+using RenvaTia.Stores.Platforms.GenericFile;
+using RenvaTia.Stores.Platforms.GenericFile.Sources;
+using RenvaTia.Stores.Platforms.GenericFile.Sources.FTP;
+using Stubs.BuyDotComFtp;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.Stores8
+{
+    /// <summary>A generic-file store reading its order files from a folder of its FTP account (FtpSource), against the FTP stand-in.</summary>
+    public class GenericFileFtpSourceTests
+    {
+        [Fact]
+        public void TakesTheFirstMatchingFileNotSkippedAndMovesItAwayOnceImported()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            // no password: PasswordEncryptor cannot encrypt one in this build (its master key is not shipped)
+            using (BuyDotComFtpStandIn server = new BuyDotComFtpStandIn("seller", ""))
+            {
+                FtpAccountEntity account = Filled(new FtpAccountEntity
+                {
+                    Host = "127.0.0.1", Port = new Uri(server.Url).Port, Username = "seller", Password = "",
+                    SecurityType = (int) ConnectionProtocol.Unencrypted, Passive = true, InternalOwnerID = null
+                });
+                using (DataConnection2 adapter = new DataConnection2())
+                {
+                    adapter.SaveEntity(account, true);
+                }
+
+                try
+                {
+                    FtpAccountRepository.Initialize();
+                    server.Files["/orders/b.csv"] = "2";
+                    server.Files["/orders/a.csv"] = "1";
+                    server.Files["/orders/skip-0.csv"] = "0";
+                    server.Files["/orders/notes.txt"] = "-";
+                    GenericFileStoreEntity store = new GenericFileStoreEntity
+                    {
+                        FtpAccountID = account.FtpAccountID, FtpFolder = "/orders", NamePatternMatch = "*.csv", NamePatternSkip = "skip*",
+                        SuccessAction = (int) FileFieldSource.Manual, SuccessMoveFolder = "/done"
+                    };
+
+                    using (FtpSource source = new FtpSource(store))
+                    {
+                        GenericFileSource file = source.GetSource();
+                        Assert.Equal("a.csv", file.Name);
+                        Assert.Equal("1", file.ReadText());
+
+                        source.ProcessSource(file);
+                        Assert.False(server.Files.ContainsKey("/orders/a.csv"));
+                        Assert.Single(server.Files.Keys.Where(x => x.StartsWith("/done/a_") && x.EndsWith(".csv")));
+                        Assert.Equal("b.csv", source.GetSource().Name);
+                    }
+                }
+                finally
+                {
+                    using (DataConnection2 adapter = new DataConnection2())
+                    {
+                        adapter.DeleteEntity(account);
+                    }
+                }
+            }
+        }
+    }
+}
