@@ -16,7 +16,56 @@ namespace RenvaTia.Tests.Stores8
     public class GenericFileFtpSourceTests
     {
         [Fact]
-        public void TakesTheFirstMatchingFileNotSkippedAndMovesItAwayOnceImported()
+        public void TakesTheFirstMatchingFileNotSkippedAndMovesItAwayOnceImported() => WithAccount((server, accountID) =>
+        {
+            server.Files["/orders/b.csv"] = "2";
+            server.Files["/orders/a.csv"] = "1";
+            server.Files["/orders/skip-0.csv"] = "0";
+            server.Files["/orders/notes.txt"] = "-";
+            GenericFileStoreEntity store = new GenericFileStoreEntity
+            {
+                FtpAccountID = accountID, FtpFolder = "/orders", NamePatternMatch = "*.csv", NamePatternSkip = "skip*",
+                SuccessAction = (int) FileFieldSource.Manual, SuccessMoveFolder = "/done"
+            };
+
+            using (FtpSource source = new FtpSource(store))
+            {
+                GenericFileSource file = source.GetSource();
+                Assert.Equal("a.csv", file.Name);
+                Assert.Equal("1", file.ReadText());
+
+                source.ProcessSource(file);
+                Assert.False(server.Files.ContainsKey("/orders/a.csv"));
+                Assert.Single(server.Files.Keys.Where(x => x.StartsWith("/done/a_") && x.EndsWith(".csv")));
+                Assert.Equal("b.csv", source.GetSource().Name);
+            }
+        });
+
+        // A file that failed to import stops the download, or is moved to the error folder when the store says so
+        [Fact]
+        public void AFailedFileStopsTheDownloadOrIsMovedToTheErrorFolder() => WithAccount((server, accountID) =>
+        {
+            server.Files["/orders/a.csv"] = "1";
+            server.Files["/orders/notes.txt"] = "-";
+            GenericFileStoreEntity store = new GenericFileStoreEntity
+            {
+                FtpAccountID = accountID, FtpFolder = "/orders", NamePatternMatch = "*.csv", ErrorAction = (int) FileSourceKind.Local, ErrorMoveFolder = "/failed"
+            };
+
+            using (FtpSource source = new FtpSource(store))
+            {
+                GenericFileSource file = source.GetSource();
+                Assert.Throws<GenericFileStoreException>(() => source.HandleSourceError(file, new GenericFileStoreException("bad file")));
+                Assert.True(server.Files.ContainsKey("/orders/a.csv"));
+
+                store.ErrorAction = (int) FileSourceKind.Remote;
+                source.HandleSourceError(file, new GenericFileStoreException("bad file"));
+                Assert.Single(server.Files.Keys.Where(x => x.StartsWith("/failed/a_")));
+                Assert.Null(source.GetSource());
+            }
+        });
+
+        static void WithAccount(Action<BuyDotComFtpStandIn, long> test)
         {
             DataConnection2.GetDefault().CreateSchema();
             // no password: PasswordEncryptor cannot encrypt one in this build (its master key is not shipped)
@@ -35,27 +84,7 @@ namespace RenvaTia.Tests.Stores8
                 try
                 {
                     FtpAccountRepository.Initialize();
-                    server.Files["/orders/b.csv"] = "2";
-                    server.Files["/orders/a.csv"] = "1";
-                    server.Files["/orders/skip-0.csv"] = "0";
-                    server.Files["/orders/notes.txt"] = "-";
-                    GenericFileStoreEntity store = new GenericFileStoreEntity
-                    {
-                        FtpAccountID = account.FtpAccountID, FtpFolder = "/orders", NamePatternMatch = "*.csv", NamePatternSkip = "skip*",
-                        SuccessAction = (int) FileFieldSource.Manual, SuccessMoveFolder = "/done"
-                    };
-
-                    using (FtpSource source = new FtpSource(store))
-                    {
-                        GenericFileSource file = source.GetSource();
-                        Assert.Equal("a.csv", file.Name);
-                        Assert.Equal("1", file.ReadText());
-
-                        source.ProcessSource(file);
-                        Assert.False(server.Files.ContainsKey("/orders/a.csv"));
-                        Assert.Single(server.Files.Keys.Where(x => x.StartsWith("/done/a_") && x.EndsWith(".csv")));
-                        Assert.Equal("b.csv", source.GetSource().Name);
-                    }
+                    test(server, account.FtpAccountID);
                 }
                 finally
                 {
