@@ -46,6 +46,11 @@ namespace Selteza.Shared.Utility
             Field(value)?.GetCustomAttribute<ApiValueAttribute>()?.ApiValue ?? value.ToString();
 
         /// <summary>
+        /// The ApiValue of the value, kept hidden under the key: no decoder was shipped, so the ApiValue as it stands
+        /// </summary>
+        public static string GetApiValue(Enum value, int key) => GetApiValue(value);
+
+        /// <summary>
         /// The picture of the value. The art was not shipped: a blank 16x16 placeholder.
         /// </summary>
         public static Image GetImage(Enum value) => new Bitmap(16, 16);

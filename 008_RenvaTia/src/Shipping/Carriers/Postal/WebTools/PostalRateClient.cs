@@ -17,6 +17,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
+using ApiLogEntry = Selteza.Shared.Net.ApiLogEntry;
 
 namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 {
@@ -44,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                 throw new ShippingException(
                     string.Format("{0} is not supported for {1}.",
                         EnumDescriptions.GetDescription(packagingType),
-                        ShipmentTypeFactory.Get(ShipmentTypeCode.PostalWebTools).ShipmentTypeName));
+                        ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.PostalWebTools).ShipmentTypeName));
             }
 
             string rateRequest;
@@ -71,10 +72,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                 }
 
                 DimensionsValues dimensionsAdapter = new DimensionsValues(shipment.Postal);
-                AddressEntity fromAdapter = new AddressEntity(shipment, "Ship");
+                // the origin was read from the ship-to address (both ZIPs the destination's): it is the origin's
+                AddressEntity fromAdapter = new AddressEntity(shipment, "Origin");
                 AddressEntity toAdapter = new AddressEntity(shipment, "Ship");
 
-                if (PostalCarrierSupport.IsReturnShipment(shipment.ShipPerson))
+                if (PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson))
                 {
                     xmlWriter.WriteStartElement("ReturnServiceInfoRequest");
                     xmlWriter.WriteAttributeString("USERID", PostalWebToolsSettings.GetUsername());
@@ -83,12 +85,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                     xmlWriter.WriteStartElement("Package");
                     xmlWriter.WriteAttributeString("ID", "0");
                     xmlWriter.WriteElementString("Service", "PRIORITY COMMERCIAL");
-                    xmlWriter.WriteElementString("ZipOrigination", fromAdapter.PostalCode5Digit());
-                    xmlWriter.WriteElementString("ZipDestination", toAdapter.PostalCode5Digit());
+                    xmlWriter.WriteElementString("ZipOrigination", fromAdapter.PostalCode5);
+                    xmlWriter.WriteElementString("ZipDestination", toAdapter.PostalCode5);
 
                     var rateBreakdown = new WeightValue(weight);
-                    xmlWriter.WriteElementString("Pounds", rateBreakdown.GetPounds().ToString());
-                    xmlWriter.WriteElementString("Ounces", rateBreakdown.GetOunces().ToString());
+                    xmlWriter.WriteElementString("Pounds", rateBreakdown.Pounds.ToString());
+                    xmlWriter.WriteElementString("Ounces", rateBreakdown.Ounces.ToString());
 
                     xmlWriter.WriteElementString("Container", string.Empty);
                     var dimensions = dimensionsAdapter.ToDimensions();
@@ -115,8 +117,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                     xmlWriter.WriteAttributeString("ID", "0");
 
                     var rateBreakdown = new WeightValue(weight);
-                    xmlWriter.WriteElementString("Pounds", rateBreakdown.GetPounds().ToString());
-                    xmlWriter.WriteElementString("Ounces", rateBreakdown.GetOunces().ToString());
+                    xmlWriter.WriteElementString("Pounds", rateBreakdown.Pounds.ToString());
+                    xmlWriter.WriteElementString("Ounces", rateBreakdown.Ounces.ToString());
 
                     xmlWriter.WriteElementString("Machinable", shipment.Postal.NonMachinable ? "False" : "True");
                     xmlWriter.WriteElementString("MailType", GetMailType(packagingType));
@@ -131,9 +133,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                     xmlWriter.WriteElementString("Height", dimensions.GetSmallest().ToString());
                     xmlWriter.WriteElementString("Girth", dimensions.Girth().ToString());
 
-                    xmlWriter.WriteElementString("OriginZip", fromAdapter.PostalCode());
+                    xmlWriter.WriteElementString("OriginZip", fromAdapter.PostalCode);
                     xmlWriter.WriteElementString("ShipDate", DateTime.Now.ToString("yyyy-MM-dd"));
-                    xmlWriter.WriteElementString("DestinationZip", toAdapter.PostalCode());
+                    xmlWriter.WriteElementString("DestinationZip", toAdapter.PostalCode);
 
                     xmlWriter.WriteEndElement();
                     xmlWriter.WriteEndElement();
@@ -145,7 +147,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             logEntry.LogRequest(Regex.Replace(rateRequest, "PASSWORD=\"[^\"]*\"", "PASSWORD=\"********\""));
 
             // Send the request and write the response
-            string rateResponse = SubmitRateRequest(rateRequest, PostalCarrierSupport.IsReturnShipment(shipment.ShipPerson) ? "ReturnServiceInfoRequest" : "RateV3Request");
+            string rateResponse = SubmitRateRequest(rateRequest, PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson) ? "ReturnServiceInfoRequest" : "RateV3Request");
             logEntry.LogResponse(rateResponse);
 
             // Load the raw response into a XML document
@@ -161,7 +163,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                 throw new ShippingException("The USPS web site returned an error: " + description);
             }
 
-            if (PostalCarrierSupport.IsReturnShipment(shipment.ShipPerson))
+            if (PostalCarrierSupport.IsDomesticCountry(shipment.ShipPerson))
             {
                 return GetRateV3Results(responseDocument, packagingType);
             }
@@ -211,7 +213,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 
             Dictionary<PostalServiceType, List<XPathNavigator>> servicesToFilter = new Dictionary<PostalServiceType, List<XPathNavigator>>();
 
-            foreach (XPathNavigator element in responseNav.Select("Package/Postage"))
+            // the packages were looked for as the document itself ("Package/Postage" from the document node), so the
+            // response's packages (under its root element) were never found: they are looked for under the root
+            foreach (XPathNavigator element in responseNav.Select("*/Package/Postage"))
             {
                 PostalServiceType serviceEnum;
                 switch (XPathReader.Evaluate(element, "@CLASSID", 0))
@@ -266,7 +270,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 
             foreach (RateItem result in results)
             {
-                ShipPersonRules.ApplyRestrictions(result);
+                PostalCarrierSupport.ApplyRateDetails(result);
                 result.ShipmentType = ShipmentTypeCode.PostalWebTools;
             }
 
@@ -287,7 +291,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             }
             else
             {
-                description = ShipPersonRules.GetPostalServiceTypeDescription(serviceType);
+                description = PostalCarrierSupport.GetServiceDescription(serviceType);
             }
 
             return description;
@@ -406,7 +410,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 
             Dictionary<PostalServiceType, List<XPathNavigator>> servicesToFilter = new Dictionary<PostalServiceType, List<XPathNavigator>>();
 
-            foreach (XPathNavigator element in responseNav.Select("Package/Service"))
+            // as with the domestic rates, the packages stand under the response's root element
+            foreach (XPathNavigator element in responseNav.Select("*/Package/Service"))
             {
                 PostalServiceType serviceEnum;
                 switch (XPathReader.Evaluate(element, "@ID", 0))

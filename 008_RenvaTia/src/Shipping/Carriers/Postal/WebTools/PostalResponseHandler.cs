@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
     /// Processes the label response of a postal shipment
     /// </summary>
     [ComponentRegistration(ComponentLifetime.InstancePerLifetimeScope)]
-    public class PostalResponseHandler : ShipmentContext2
+    public class PostalResponseHandler : ShipmentContext2, ShipmentLabel
     {
         readonly ResponseContext options;
 
@@ -41,6 +41,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         }
 
         /// <summary>
+        /// Save the label once the shipment is processed (the label step's name for Refresh)
+        /// </summary>
+        public void ProcessLabel() => Refresh();
+
+        /// <summary>
         /// Process the shipment reply
         /// </summary>
         private static void ProcessShipmentReply(PostalShipmentEntity shipment, string response)
@@ -58,12 +63,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
                 throw new ShippingException(EnumDescriptions.GetApiValue(UspsResponseValue.EnumCode, xPath) + error);
             }
 
-            EntityKeyFormatter.RemoveRecord(shipment.ShipmentID);
+            // the shipment's earlier label images were cleared through EntityKeyFormatter (the ObjectMark utility, not in
+            // the build): they are cleared as the USPS label clears them
+            ImageStore.GetReferenceIds(shipment.ShipmentID).ForEach(ImageStore.DeleteReference);
 
             // If from US to US, then process
-            if (ShipPersonRules.IsDomesticCountry(shipment.Shipment.ShipPerson))
+            if (PostalCarrierSupport.IsDomesticCountry(shipment.Shipment.ShipPerson))
             {
-                bool isDomestic = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.PostalWebTools).IsDomestic(shipment.Shipment);
+                bool isDomestic = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.PostalWebTools).IsDomesticShipment(shipment.Shipment);
 
                 if (shipment.Service == 2)
                 {
@@ -92,7 +99,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             // Tracking Number
             string trackingNumber = XPathReader.Evaluate(navResponse, EnumDescriptions.GetApiValue(UspsResponseValue.MailPieceBarcode, package), "");
             shipment.Shipment.TrackingNumber = trackingNumber;
-            shipment.Shipment.TrackingStatus = TrackingState.Pending;
+            shipment.Shipment.TrackingStatus = TrackingStatus.Pending;
 
             // Label
             string labelImage = XPathReader.Evaluate(navResponse, EnumDescriptions.GetApiValue(UspsResponseValue.ESLlabelPDF, package), "");
@@ -133,7 +140,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 
             // Tracking Number
             shipment.Shipment.TrackingNumber = trackingNumber;
-            shipment.Shipment.TrackingStatus = TrackingState.Pending;
+            shipment.Shipment.TrackingStatus = TrackingStatus.Pending;
 
             SaveLabelImage(shipment, labelImage, isDomestic);
         }
@@ -162,7 +169,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             // Tracking Number
             string trackingNumber = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.BarcodeNumber, package), "");
             shipment.Shipment.TrackingNumber = trackingNumber;
-            shipment.Shipment.TrackingStatus = TrackingState.Pending;
+            shipment.Shipment.TrackingStatus = TrackingStatus.Pending;
 
             // Image #1
             string i1 = XPathReader.Evaluate(nav, EnumDescriptions.GetApiValue(UspsResponseValue.LabelImage1, package), "");
