@@ -254,8 +254,8 @@ namespace RenvaTia.Tests.Download
             using (BuyDotComFtpStandIn server = new BuyDotComFtpStandIn("seller", "secret"))
             {
                 BuyDotComSessionFactory.FtpUrl = server.Url;
-                server.Files["/download/orders-1.txt"] = "Order.Number\r\n";
-                server.Files["/download/orders-2.txt"] = "Order.Number\r\n";
+                server.Files["/download/orders-1.txt"] = "Order Number\r\n";
+                server.Files["/download/orders-2.txt"] = "Order Number\r\n";
                 BuyDotComStoreEntity store = Save(new BuyDotComStoreEntity { TypeCode = (int) StoreTypeCode.BuyDotCom, FtpUsername = "seller", FtpPassword = "secret" });
 
                 try
@@ -281,7 +281,7 @@ namespace RenvaTia.Tests.Download
             using (BuyDotComFtpStandIn server = new BuyDotComFtpStandIn("seller", "secret"))
             {
                 BuyDotComSessionFactory.FtpUrl = server.Url;
-                server.Files["/download/orders-1.txt"] = "Order.Number\r\n";
+                server.Files["/download/orders-1.txt"] = "Order Number\r\n";
                 BuyDotComStoreEntity store = Save(new BuyDotComStoreEntity { TypeCode = (int) StoreTypeCode.BuyDotCom, FtpUsername = "seller", FtpPassword = "wrong" });
 
                 try

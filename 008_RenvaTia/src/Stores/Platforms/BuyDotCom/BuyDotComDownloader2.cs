@@ -207,7 +207,8 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// </summary>
         private Task<Result2<OrderEntity>> LoadOrder(CsvSpreadsheetSource input)
         {
-            string orderNumber = input.GetString("Order.Number", "");
+            // Mended: the order schema (BuyDotComOrderSchema, on OrderSchemaBase) names the field "Order Number", not "Order.Number"
+            string orderNumber = input.GetString("Order Number", "");
             return LoadOrderAsync(new OrderNumberIdentifier(orderNumber, false));
         }
     }
