@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Threading;
+using System.Threading.Tasks;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Common.IO.Hardware.Printers;
+using RenvaTia.Common.Threading;
+using RenvaTia.Core.Shipping.DalvaVel;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers;
+using Selteza.Shared.Enums;
+using RenvaTia.Shipping.DalvaVel;
+using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
+using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
+using RenvaTia.Shipping.Settings;
+using RenvaTia.Stores;
+using RenvaTia.Users;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Selteza.Shared;
+using Stubs.DalvaVelShipping;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.Gaps
+{
+    /// <summary>An Asendia shipment processed by the program's processing workflow, as the shipping window hands it to it
+    /// (the DalvaVel stand-in on loopback; PostgreSQL on 127.0.0.1); as CarriersA/DhlEcommerceProcessingTests.</summary>
+    public class AsendiaProcessingTests : IDisposable
+    {
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+        private readonly DalvaVelShippingStandIn service = new DalvaVelShippingStandIn();
+
+        static AsendiaProcessingTests() => OrderLoader.InitializeCaching();
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UserSession2.Reset();
+            service.Dispose();
+        }
+
+        // As Jobs/ShipmentProcessingTests: the InsureShip policy client stands nowhere (a shipment without the company's
+        // insurance never asks for it), and the connections are DataConnection2's, as ConnectionManager3 talks SQL Server only
+        private class Connections : ConnectionManager2
+        {
+            public DataConnection CreateAdapter() => DataConnection2.Create(false);
+            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
+            public DataConnection CreateAdapterForTransaction(DbConnection c, DbTransaction t) => new DataConnection2(c, t);
+            public DataConnection CreateAdapterForConnection(DbConnection c) => new DataConnection2(c);
+            public Task<T> ExecuteAsync<T>(Func<DataConnection, Task<T>> executor, string caller = "") => throw new NotSupportedException();
+
+            public void Execute(Action<DataConnection> executor, string caller = "")
+            {
+                using (DataConnection2 adapter = DataConnection2.Create(true))
+                {
+                    executor(adapter);
+                }
+            }
+        }
+
+        private static ShipmentEntity NewShipment(ShipmentTypeCode type, long id, Action<ShipmentEntity> carrierPart)
+        {
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "gaps-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
+                adapter.SaveEntity(store, true);
+                StoreLookup.CheckForChangesNeeded();
+                OrderEntity order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
+                adapter.SaveEntity(order, true);
+                ShipmentEntity shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) type, Processed = false,
+                    RequestedLabelFormat = (int) ThermalLanguage.ZPL, OriginCountryCode = "US", ShipCountryCode = "US", ContentWeight = 2 });
+                adapter.SaveEntity(shipment, true);
+                carrierPart(shipment);
+                adapter.SaveEntity(shipment, true);
+                shipment.Order = order;
+                order.Store = store;
+                return shipment;
+            }
+        }
+
+        // Job: the workflow buys the Asendia shipment's label through the label service of its type and saves it as
+        // processed, with the label's tracking number and id; the shipment as loaded again voids its label
+        [Fact]
+        public void AsendiaShipmentIsProcessedAndVoided()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+            UserSession2.InitializeForCurrentDatabase();
+            UserEntity user = Filled(new UserEntity { Username = "gaps-" + Guid.NewGuid().ToString("N") });
+            user.Settings = Filled(new UserSettingsEntity());
+            Assert.True(DataConnection2.Default.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
+            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
+            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+            settings.DalvaVelApiKey = "stored-key";
+            ShippingSettingsManager.Save(settings);
+            DalvaVelRestService.BaseUrl = service.BasePath;
+
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
+            {
+                b.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
+                b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
+            }, typeof(PlatformInfo).Assembly));
+            ILifetimeScope container = ApplicationContainer.GetContainer();
+
+            var account = Filled(new AsendiaAccountEntity { AccountNumber = "A1", DalvaVelCarrierId = service.AddCarrier("asendia", "A1", "Asendia") });
+            container.Resolve<CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity>>().AddAccount(account);
+
+            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 7;
+            ShipmentEntity[] shipments =
+            {
+                NewShipment(ShipmentTypeCode.Asendia, id, s => s.Asendia = Filled(new AsendiaShipmentEntity { ShipmentID = s.ShipmentID,
+                    AsendiaAccountID = account.AsendiaAccountID, Service = AsendiaService.PriorityTracked, DalvaVelLabelID = "" })),
+            };
+
+            WorkflowResult result;
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                IShipmentProcessor workflow = scope.Resolve<WorkflowFactory>().Create(shipments);
+                result = Task.Run(() => workflow.ProcessShipmentsAsync(shipments, null, new NamedLock("test"), new CancellationTokenSource(), null)).Result;
+            }
+
+            Assert.Equal("", string.Join(";", result.NewErrors));
+            foreach (ShipmentEntity shipment in shipments)
+            {
+                ShipmentEntity saved = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
+                Assert.True(saved.Processed);
+                Assert.False(string.IsNullOrEmpty(saved.TrackingNumber));
+
+                // the label id kept with the shipment (read through its carrier's adapter) voids its label
+                string labelId = container.ResolveKeyed<RenvaTia.Shipping.Services.ICarrierShipmentAdapter>(saved.ShipmentTypeCode, new TypedParameter(typeof(ShipmentEntity), saved)).DalvaVelLabelId;
+                ((DalvaVelShipmentTypeBase) container.ResolveKeyed<ShipmentServiceBase>(saved.ShipmentTypeCode)).VoidLabel(saved);
+                Assert.Equal("Label voided", container.Resolve<DalvaVelClient>().GetTrackingInformation(labelId, ApiLogSource.DalvaVel).Result.StatusDescription);
+            }
+        }
+    }
+}
