@@ -223,7 +223,9 @@ namespace RenvaTia.FileTransfer
             ClientSize = new System.Drawing.Size(485, 439);
             MinimumSize = new System.Drawing.Size(501, 477);
             Name = "CreateAccount";
-            InitializeWizard(true);
+            // InitializeWizard stands nowhere: WizardForm builds its chrome in its constructor, and the other wizards' designers
+            // set here that the last page may be cancelled
+            SetLastPageCancelable(true);
 
             this.Pages.AddRange(
                 new UI.Wizard.WizardPage[]
