@@ -115,6 +115,9 @@ namespace RenvaTia.Users
             Reset();
             ComputerCache.Initialize();
             computer = ComputerCache.GetOrCreateCurrent();
+
+            // the FTP accounts' cache was started by nothing, so reading an FTP store's account failed on it
+            RenvaTia.FileTransfer.FtpAccountRepository.Initialize();
         }
 
         /// <summary>

@@ -1,11 +1,13 @@
 using System;
 using System.Linq;
+using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.FileTransfer;
 using RenvaTia.Stores.Platforms.GenericFile;
 using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using RenvaTia.Stores.Platforms.GenericFile.Sources.FTP;
+using RenvaTia.Users;
 using Stubs.BuyDotComFtp;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
@@ -83,7 +85,9 @@ namespace RenvaTia.Tests.Stores8
 
                 try
                 {
-                    FtpAccountRepository.Initialize();
+                    // the program's start of a database session: this computer, then the caches (the FTP accounts')
+                    InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+                    UserSession2.InitializeForCurrentDatabase();
                     test(server, account.FtpAccountID);
                 }
                 finally
