@@ -118,6 +118,9 @@ namespace RenvaTia.Users
 
             // Mended: nothing loaded the status presets, whose store defaults every download and new order reads
             RenvaTia.Stores.StatusPresets.Initialize();
+
+            // the FTP accounts' cache was started by nothing, so reading an FTP store's account failed on it
+            RenvaTia.FileTransfer.FtpAccountRepository.Initialize();
         }
 
         /// <summary>
