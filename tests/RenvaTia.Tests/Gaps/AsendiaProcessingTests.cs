@@ -112,7 +112,7 @@ namespace RenvaTia.Tests.Gaps
             var account = Filled(new AsendiaAccountEntity { AccountNumber = "A1", DalvaVelCarrierId = service.AddCarrier("asendia", "A1", "Asendia") });
             container.Resolve<CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity>>().AddAccount(account);
 
-            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 7;
+            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5), as the permission checks read it
             ShipmentEntity[] shipments =
             {
                 NewShipment(ShipmentTypeCode.Asendia, id, s => s.Asendia = Filled(new AsendiaShipmentEntity { ShipmentID = s.ShipmentID,

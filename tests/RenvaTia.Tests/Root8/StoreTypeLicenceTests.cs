@@ -26,7 +26,7 @@ namespace RenvaTia.Tests.Root8
         [Fact]
         public void GenericFileStoreBreaksALicenceWithoutIt()
         {
-            long id = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 7;
+            long id = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 5; // the store key ends in the Store suffix (5), as the permission checks read it
             StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "gf-" + id, SetupComplete = true, TypeCode = (int) StoreTypeCode.GenericFile });
             using (DataConnection2 adapter = DataConnection2.Create())
             {
