@@ -2,9 +2,10 @@ using System;
 using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Dashboard.Content;
-using RenvaTia.Carriers.Services;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers;
 using RenvaTia.OrderLookup;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Orders.Archive;
@@ -26,7 +27,7 @@ namespace RenvaTia.Tests.Logon
         public void Dispose() => ApplicationContainer.SetContainer((IContainer) previous);
 
         [Fact]
-        public void LogonArchivesRunsTheCarrierServicesThenReadsTheStoresAndRunsTheStoreServices()
+        public void LogonArchivesThenReadsTheStoresAndRunsTheStoreServices()
         {
             DataConnection2.GetDefault().CreateSchema();
             StoreLookup.GetStores();
@@ -36,7 +37,6 @@ namespace RenvaTia.Tests.Logon
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 scope.Resolve<IArchiveRunner>().RunArchive();
-                scope.Resolve<CarrierStartupService>().Initialize(null);
                 scope.Resolve<IStoreStartup>().Initialize();
                 Assert.Contains(StoreLookup.GetStores(), s => s.StoreID == store.StoreID);
 
@@ -46,6 +46,18 @@ namespace RenvaTia.Tests.Logon
                 scope.Resolve<IOrderLookupRefresher>().Refresh();
                 Assert.IsType<ReleaseNotesDashboard>(scope.Resolve<IDashboardContentLoader>());
             }
+        }
+            // the carrier services after logon read the FedEx accounts before anything loaded the account cache
+        [Fact]
+        public void CarrierAccountsAreReadWithoutAnEarlierLoad()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            FedExAccountEntity account = Filled(new FedExAccountEntity { Description = "logon-" + Guid.NewGuid().ToString("N"), DalvaVelCarrierID = "linked" });
+            Assert.True(DataConnection2.GetDefault().SaveEntity(account));
+
+            CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity> accounts = ApplicationContainer.GetContainer().Resolve<CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity>>();
+            accounts.Reload();
+            Assert.Contains(accounts.LookupAccounts, a => a.FedExAccountID == account.FedExAccountID);
         }
     }
 }
