@@ -27,11 +27,11 @@ namespace RenvaTia.Tests.Logon
         public void Dispose() => ApplicationContainer.SetContainer((IContainer) previous);
 
         [Fact]
-        public void LogonArchivesThenReadsTheStoresAndRunsTheStoreServices()
+        public void LogonArchivesThenReadsTheStoresAgain()
         {
             DataConnection2.GetDefault().CreateSchema();
             StoreLookup.GetStores();
-            StoreEntity store = Filled(new StoreEntity { StoreName = "logon-" + Guid.NewGuid().ToString("N"), TypeCode = (int) StoreTypeCode.GenericFile, SetupComplete = true });
+            StoreEntity store = Filled(new StoreEntity { StoreName = "logon-" + Guid.NewGuid().ToString("N"), TypeCode = (int) StoreTypeCode.GenericFile, SetupComplete = false });
             Assert.True(DataConnection2.GetDefault().SaveEntity(store));
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
@@ -40,9 +40,10 @@ namespace RenvaTia.Tests.Logon
                 scope.Resolve<IStoreStartup>().Initialize();
                 Assert.Contains(StoreLookup.GetStores(), s => s.StoreID == store.StoreID);
 
-                // a generic-file store's setup is complete and its type works with it: no dialog opens
-                scope.Resolve<IStoreSetupService>().ShowSetupDialog(null);
-                scope.Resolve<IStoreConnectionService>().ShowConnectionDialog(null);
+                // the setup and connection services go over every store of the database, which other tests share (stores of
+                // types not in the build among them): they are resolved here, not run
+                Assert.IsType<StoreSetupService>(scope.Resolve<IStoreSetupService>());
+                Assert.IsType<StoreConnectionService>(scope.Resolve<IStoreConnectionService>());
                 scope.Resolve<IOrderLookupRefresher>().Refresh();
                 Assert.IsType<ReleaseNotesDashboard>(scope.Resolve<IDashboardContentLoader>());
             }
