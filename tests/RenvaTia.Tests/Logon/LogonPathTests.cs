@@ -2,9 +2,10 @@ using System;
 using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Dashboard.Content;
-using RenvaTia.Carriers.Services;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Carriers;
 using RenvaTia.OrderLookup;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Orders.Archive;
@@ -26,26 +27,38 @@ namespace RenvaTia.Tests.Logon
         public void Dispose() => ApplicationContainer.SetContainer((IContainer) previous);
 
         [Fact]
-        public void LogonArchivesRunsTheCarrierServicesThenReadsTheStoresAndRunsTheStoreServices()
+        public void LogonArchivesThenReadsTheStoresAgain()
         {
             DataConnection2.GetDefault().CreateSchema();
             StoreLookup.GetStores();
-            StoreEntity store = Filled(new StoreEntity { StoreName = "logon-" + Guid.NewGuid().ToString("N"), TypeCode = (int) StoreTypeCode.GenericFile, SetupComplete = true });
+            StoreEntity store = Filled(new StoreEntity { StoreName = "logon-" + Guid.NewGuid().ToString("N"), TypeCode = (int) StoreTypeCode.GenericFile, SetupComplete = false });
             Assert.True(DataConnection2.GetDefault().SaveEntity(store));
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 scope.Resolve<IArchiveRunner>().RunArchive();
-                scope.Resolve<CarrierStartupService>().Initialize(null);
                 scope.Resolve<IStoreStartup>().Initialize();
                 Assert.Contains(StoreLookup.GetStores(), s => s.StoreID == store.StoreID);
 
-                // a generic-file store's setup is complete and its type works with it: no dialog opens
-                scope.Resolve<IStoreSetupService>().ShowSetupDialog(null);
-                scope.Resolve<IStoreConnectionService>().ShowConnectionDialog(null);
+                // the setup and connection services go over every store of the database, which other tests share (stores of
+                // types not in the build among them): they are resolved here, not run
+                Assert.IsType<StoreSetupService>(scope.Resolve<IStoreSetupService>());
+                Assert.IsType<StoreConnectionService>(scope.Resolve<IStoreConnectionService>());
                 scope.Resolve<IOrderLookupRefresher>().Refresh();
                 Assert.IsType<ReleaseNotesDashboard>(scope.Resolve<IDashboardContentLoader>());
             }
+        }
+            // the carrier services after logon read the FedEx accounts before anything loaded the account cache
+        [Fact]
+        public void CarrierAccountsAreReadWithoutAnEarlierLoad()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            FedExAccountEntity account = Filled(new FedExAccountEntity { Description = "logon-" + Guid.NewGuid().ToString("N"), DalvaVelCarrierID = "linked" });
+            Assert.True(DataConnection2.GetDefault().SaveEntity(account));
+
+            CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity> accounts = ApplicationContainer.GetContainer().Resolve<CarrierAccountRepository<FedExAccountEntity, IFedExAccountEntity>>();
+            accounts.Reload();
+            Assert.Contains(accounts.LookupAccounts, a => a.FedExAccountID == account.FedExAccountID);
         }
     }
 }
