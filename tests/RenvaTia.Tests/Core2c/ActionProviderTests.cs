@@ -23,7 +23,7 @@ namespace RenvaTia.Tests.Core2c
         {
             DataConnection2.GetDefault().CreateSchema();
             string name = "act-" + Guid.NewGuid().ToString("N").Substring(0, 20);
-            long id = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 9;
+            long id = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 5; // a store key ends in the Store suffix (5), as the permission checks read it
             StoreEntity[] stores =
             {
                 Filled(new StoreEntity { StoreID = id, StoreName = name + "a", TypeCode = (int) StoreTypeCode.GenericModule, SetupComplete = true, Enabled = true }),

@@ -17,7 +17,7 @@ namespace RenvaTia.Tests.Core2c
         {
             DataConnection2.GetDefault().CreateSchema();
             string name = "acct-" + Guid.NewGuid().ToString("N").Substring(0, 20);
-            long storeID = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 7;
+            long storeID = (DateTime.UtcNow.Ticks % 100000000) * 1000 + 5; // a store key ends in the Store suffix (5), as the permission checks read it
             StoreEntity store = Filled(new StoreEntity { StoreID = storeID, StoreName = name, TypeCode = (int) StoreTypeCode.GenericModule, SetupComplete = true, Enabled = true, DefaultEmailAccountID = -1 });
             EmailAccountEntity account = Filled(new EmailAccountEntity { AccountName = name, EmailAddress = "sales@example.com" });
             EmailOutboundEntity email = null;
