@@ -490,7 +490,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 
             try
             {
-                HttpWebRequest request = (HttpWebRequest) WebRequest.Create(requestUrl + HttpUtility.UrlEncode(getRatesXml));
+                // the request was appended to the API name without its XML parameter (the rate request names it), so the
+                // host got no request: it is sent as the XML parameter
+                HttpWebRequest request = (HttpWebRequest) WebRequest.Create(requestUrl + "&XML=" + HttpUtility.UrlEncode(getRatesXml));
 
                 Stopwatch stopwatch = new Stopwatch();
                 stopwatch.Start();

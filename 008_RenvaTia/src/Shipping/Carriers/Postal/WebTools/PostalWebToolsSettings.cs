@@ -5,7 +5,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 {
     /// <summary>
     /// Settings for calling the USPS Web Tools: the user ID and password and the endpoints come from the
-    /// application settings (UspsWebToolsUserId, UspsWebToolsPassword, UspsWebToolsUrl, UspsWebToolsTestUrl;
+    /// application settings (UspsWebToolsUserId, UspsWebToolsPassword, UspsWebToolsUrl (Url), UspsWebToolsTestUrl;
     /// a stand-in on 127.0.0.1 is reached through them), the test server choice from the user's settings
     /// </summary>
     public static class PostalWebToolsSettings
@@ -31,10 +31,15 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         public static string GetPassword() => ConfigurationManager.AppSettings["UspsWebToolsPassword"] ?? string.Empty;
 
         /// <summary>
+        /// The production endpoint: the application setting UspsWebToolsUrl
+        /// </summary>
+        public static string Url { get; set; } = ConfigurationManager.AppSettings["UspsWebToolsUrl"];
+
+        /// <summary>
         /// The Web Tools endpoint (test or production)
         /// </summary>
         public static string GetEndpoint() =>
-            (GetUseTestServer() ? ConfigurationManager.AppSettings["UspsWebToolsTestUrl"] : ConfigurationManager.AppSettings["UspsWebToolsUrl"])
+            (GetUseTestServer() ? ConfigurationManager.AppSettings["UspsWebToolsTestUrl"] : Url)
             ?? "http://127.0.0.1/ShippingAPI.dll";
 
         /// <summary>

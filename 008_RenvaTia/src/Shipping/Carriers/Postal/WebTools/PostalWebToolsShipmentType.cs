@@ -67,6 +67,20 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
             new PostalShipmentControlBase(ShipmentTypeCode, rateGrid);
 
         /// <summary>
+        /// Create the postal part of a new shipment
+        /// </summary>
+        // nothing created it (the base types create no child), so a new Web Tools shipment had no postal part to rate or label
+        public override void CreateShipmentChild(ShipmentEntity parentShipment)
+        {
+            if (parentShipment.Postal == null)
+            {
+                parentShipment.Postal = new PostalShipmentEntity(parentShipment.ShipmentID);
+            }
+
+            base.CreateShipmentChild(parentShipment);
+        }
+
+        /// <summary>
         /// Load the postal data of the shipment
         /// </summary>
         public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
