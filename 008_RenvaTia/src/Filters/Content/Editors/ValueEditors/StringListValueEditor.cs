@@ -16,7 +16,8 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
     /// <summary>
     /// Allows the user to enter multiple values in a textbox
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Self)]
+    // Mended: registered as itself only, while BillShipAddressStringEditor asks the container for IValueListEditor
+    [ComponentRegistration(ComponentLifetime.Self, Service = typeof(IValueListEditor))]
     public class StringListValueEditor : IValueListEditor, INotifyPropertyChanged
     {
         private readonly PropertyChangedRaiser propertyChangedRaiser;
