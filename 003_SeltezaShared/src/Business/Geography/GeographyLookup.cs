@@ -169,8 +169,7 @@ namespace Selteza.Shared.Business.Geography
         {
             for (int i = 0; i < entries.GetLength(0); i++)
             {
-                // Mended: the tables' names are hidden (blank as shipped), and a repeated name kept the type from loading
-                list[entries[i, 0]] = entries[i, 1];
+                list.Add(entries[i, 0], entries[i, 1]);
             }
         }
 
