@@ -97,7 +97,8 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
         public Result2<IEnumerable<string>> EditValues(IWin32Window owner, IEnumerable<string> conditionValues)
         {
             // instantiate data for dialog
-            Items = conditionValues.Any() ? conditionValues.Prepend(string.Empty).Join(Environment.NewLine) : string.Empty;
+            // Mended: Prepend named both System.Linq's and the program's own (the program's is meant); Join is its JoinStrings
+            Items = conditionValues.Any() ? EnumerableExtensions.Prepend(conditionValues, string.Empty).JoinStrings(Environment.NewLine) : string.Empty;
 
             // Bring the editor dialog up
             dialog = dialogFunc(this);
@@ -112,7 +113,8 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
                 return Result2<IEnumerable<string>>.FromSuccess((IEnumerable<string>)validLines);
             }
 
-            return ApiResultFactory.FromError<IEnumerable<string>>("");
+            // Mended: ApiResultFactory stands nowhere; Result2's own FromError makes the same failed result
+            return Result2<IEnumerable<string>>.FromError("");
         }
     }
 }
