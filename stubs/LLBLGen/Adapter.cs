@@ -144,11 +144,14 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>The connection string used where none is given: the setting "Main.ConnectionString" (app config), else the local PostgreSQL.</summary>
 		public static string DefaultConnectionString
 		{
-			get => _defaultConnectionString ?? ConfigurationManager.AppSettings["Main.ConnectionString"] ?? ConfigurationManager.ConnectionStrings["Main.ConnectionString"]?.ConnectionString
-				?? "Host=127.0.0.1;Port=5432;Username=renvatia;Password=renvatia;Database=renvatia";
+			get => _defaultConnectionString;
 			set => _defaultConnectionString = value;
 		}
-		static string _defaultConnectionString;
+		// Mended: the setting is read once, when the adapter type is first used. Under Mono the first SOAP client call
+		// (System.Web.Services) starts System.Web's HttpRuntime, which swaps the configuration system for the web one; the
+		// app config's settings then read empty, and every adapter made afterwards went to the default database.
+		static string _defaultConnectionString = ConfigurationManager.AppSettings["Main.ConnectionString"] ?? ConfigurationManager.ConnectionStrings["Main.ConnectionString"]?.ConnectionString
+			?? "Host=127.0.0.1;Port=5432;Username=renvatia;Password=renvatia;Database=renvatia";
 
 		static DataAccessAdapterBase()
 		{
