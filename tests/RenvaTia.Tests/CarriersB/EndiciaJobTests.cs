@@ -2,35 +2,39 @@ using System;
 using System.Threading.Tasks;
 using Autofac;
 using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Shipping.Carriers.Postal.Endicia;
+using RenvaTia.Shipping.Carriers.Postal.Endicia.Express1;
 using RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService;
 using RenvaTia.Shipping.Editing.Rating;
 using Selteza.Shared;
+using Selteza.Shared.Net;
 using Stubs.EndiciaLabelServer;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.CarriersB
 {
-    /// <summary>An Endicia shipment rated, labelled and refunded through the program's Endicia classes, against the Endicia
-    /// label server stand-in (the setting EndiciaLabelServerUrl) and an Endicia account kept in PostgreSQL.</summary>
+    /// <summary>An Endicia shipment, and an Express1 one under the Express1 code, rated, labelled and refunded through the
+    /// program's Endicia classes, against the Endicia label server stand-in (the setting EndiciaLabelServerUrl) and an Endicia
+    /// or Express1 account kept in PostgreSQL.</summary>
     public class EndiciaJobTests : IDisposable
     {
         private readonly EndiciaLabelServerStandIn server = new EndiciaLabelServerStandIn();
         private readonly string serverUrl = EndiciaShippingService.LabelServerUrlProduction;
         private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
-        private readonly EndiciaAccountEntity account;
+        private EndiciaAccountEntity account;
 
-        public EndiciaJobTests()
+        private void AddAccount(EndiciaMode mode)
         {
             DataConnection2.GetDefault().CreateSchema();
             string number = "25" + DateTime.UtcNow.Ticks % 100000000;
-            account = Filled(new EndiciaAccountEntity { AccountNumber = number, Description = number, EndiciaReseller = (int) EndiciaMode.None, ApiUserPassword = "" });
+            account = Filled(new EndiciaAccountEntity { AccountNumber = number, Description = number, EndiciaReseller = (int) mode, ApiUserPassword = "" });
             EndiciaAccountLoader.Initialize();
             EndiciaAccountLoader.SaveAccount(account);
             server.AddAccount(number, "", 20m);
@@ -42,19 +46,32 @@ namespace RenvaTia.Tests.CarriersB
         {
             ApplicationContainer.SetContainer((IContainer) previous);
             EndiciaShippingService.LabelServerUrlProduction = serverUrl;
-            EndiciaAccountLoader.DeleteAccount(account);
+            if (account != null)
+            {
+                EndiciaAccountLoader.DeleteAccount(account);
+            }
             server.Dispose();
         }
 
-        // Job: the shipment is rated and labelled by the services keyed by Endicia; the plain loopback host shows no
-        // certificate that validates, so both are refused as the program words it and no postage is spent. A label the
-        // account bought is refunded through the program's Endicia client, once.
         [Fact]
-        public async Task EndiciaShipmentIsRatedLabelledAndRefunded()
+        public Task EndiciaShipmentIsRatedLabelledAndRefunded() =>
+            RateLabelAndRefund(ShipmentTypeCode.Endicia, EndiciaMode.None, () => new EndiciaShippingService());
+
+        [Fact]
+        public Task Express1EndiciaShipmentIsRatedLabelledAndRefunded() =>
+            RateLabelAndRefund(ShipmentTypeCode.Express1Endicia, EndiciaMode.Express1, () =>
+                new EndiciaShippingService(new Express1EndiciaAccountShipmentType(), new LoggerFactory(), new WebClient2(), new EndiciaWebServiceFactory(new LoggerFactory())));
+
+        // Job: the shipment is rated and labelled by the services keyed by its code, from its account; the plain loopback
+        // host shows no certificate that validates, so both are refused as the program words it and no postage is spent.
+        // A label the account bought is refunded through the program's Endicia client (over the Express1 account store
+        // for Express1), once.
+        private async Task RateLabelAndRefund(ShipmentTypeCode code, EndiciaMode mode, Func<EndiciaShippingService> newClient)
         {
+            AddAccount(mode);
             ILifetimeScope scope = ApplicationContainer.GetContainer();
-            ShipmentType2 endicia = scope.ResolveKeyed<ShipmentType2>(ShipmentTypeCode.Endicia);
-            ShipmentEntity shipment = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.Endicia, ShipCountryCode = "US", OriginCountryCode = "US", ContentWeight = 1,
+            ShipmentType2 endicia = scope.ResolveKeyed<ShipmentType2>(code);
+            ShipmentEntity shipment = new ShipmentEntity { ShipmentTypeCode = code, ShipCountryCode = "US", OriginCountryCode = "US", ContentWeight = 1,
                 Order = new OrderEntity() };
             endicia.CreateShipmentChild(shipment);
             // as a shipment loaded with its postal child has it (the data layer's stand-in links no new child back)
@@ -66,7 +83,7 @@ namespace RenvaTia.Tests.CarriersB
             Assert.Contains("unrecognized URL", Assert.IsType<RateResultWithError>(rates).ShippingException.Message);
 
             ShippingException refused = await Assert.ThrowsAsync<ShippingException>(() =>
-                scope.Resolve<IShipmentTypeFactory>().Get(ShipmentTypeCode.Endicia).ProcessShipmentAsync(shipment));
+                scope.Resolve<IShipmentTypeFactory>().Get(code).ProcessShipmentAsync(shipment));
             Assert.Contains("unrecognized URL", refused.Message);
             Assert.Equal(20m, server.Balance(account.AccountNumber));
 
@@ -76,10 +93,11 @@ namespace RenvaTia.Tests.CarriersB
                     MailClass = "Priority", WeightOz = 16, FromPostalCode = "63102", ToPostalCode = "90210" }).TrackingNumber;
             }
 
-            new EndiciaShippingService().RefundLabel(shipment);
+            EndiciaShippingService client = newClient();
+            client.RefundLabel(shipment);
 
             Assert.Equal(20m, server.Balance(account.AccountNumber));
-            Assert.Contains("can't be refunded", Assert.Throws<EndiciaException>(() => new EndiciaShippingService().RefundLabel(shipment)).Message);
+            Assert.Contains("can't be refunded", Assert.Throws<EndiciaException>(() => client.RefundLabel(shipment)).Message);
         }
     }
 }

@@ -25,8 +25,8 @@ namespace RenvaTia.Tests.Licensing
             Assert.Equal(EditionCheckResult.Allowed, restriction.CheckRestriction(new Settings { EnabledFeatures = new[] { "StampsDhl" } }, null));
         }
 
-        // The licence's capabilities as the licence server's answer gives them
-        private class Settings : ILicenseSettings
+        // The licence's capabilities as the licence server's answer gives them (allowing no store type)
+        internal class Settings : ILicenseSettings
         {
             public bool IsTrial { get; set; }
             public bool IsExpired { get; set; }

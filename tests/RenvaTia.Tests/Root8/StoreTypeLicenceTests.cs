@@ -8,9 +8,6 @@ using RenvaTia.ApplicationCore.Licensing.LicenseEnforcement;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Editions;
-using RenvaTia.Editions.Brown;
-using RenvaTia.Shipping;
-using RenvaTia.Shipping.Policies;
 using RenvaTia.Stores;
 using Selteza.Shared;
 using Xunit;
@@ -43,7 +40,7 @@ namespace RenvaTia.Tests.Root8
                 {
                     ILicenseEnforcer enforcer = scope.Resolve<IEnumerable<ILicenseEnforcer>>().Single(x => x.EditionFeature == EditionFeature.GenericFile);
 
-                    Assert.Equal(ComplianceStatus.NotCompliant, enforcer.EnforceAsync(new Settings(), LicenseEnforcementKind.Logon).Value);
+                    Assert.Equal(ComplianceStatus.NotCompliant, enforcer.EnforceAsync(new Licensing.FeatureRestrictionTests.Settings(), LicenseEnforcementKind.Logon).Value);
                 }
             }
             finally
@@ -55,41 +52,6 @@ namespace RenvaTia.Tests.Root8
                 }
                 StoreLookup.CheckForChangesNeeded();
             }
-        }
-
-        // A licence allowing no store type
-        private class Settings : ILicenseSettings
-        {
-            public bool IsTrial { get; set; }
-            public bool IsExpired { get; set; }
-            public bool IsSuspended { get; set; }
-            public Dictionary<ShipmentTypeCode, IEnumerable<EditionCategory>> EditionsByShipmentType { get; } = new Dictionary<ShipmentTypeCode, IEnumerable<EditionCategory>>();
-            public Dictionary<ShipmentTypeCode, Dictionary<ShippingPolicyType, string>> PoliciesByShipmentType { get; } = new Dictionary<ShipmentTypeCode, Dictionary<ShippingPolicyType, string>>();
-            public int GracePeriodDays { get; set; }
-            public IEnumerable<string> EnabledFeatures { get; set; }
-            public PostalEditionKind BrownEdition { get; set; }
-            public bool IsLicenseValid { get; set; }
-            public UpsStatus UpsAccountStatus { get; set; }
-            public bool IsRateShopping { get; set; }
-            public bool IsInsuranceEnabled { get; set; }
-            public bool IsLabelReprint { get; set; }
-            public bool IsCarrierBlocked { get; set; }
-            public bool IsPastDue { get; set; }
-            public bool IsAccountLocked { get; set; }
-            public bool IsOfflineAllowed { get; set; }
-            public bool IsRegistered { get; set; }
-            public bool IsUpgradeRequired { get; set; }
-            public int MaxStores { get; set; }
-            public int MaxUsers { get; set; }
-            public DateTime ExpirationDate { get; set; }
-            public LicenseExpiration LicenseTier { get; set; }
-            public int ShipmentsUsed => 0;
-            public int ShipmentLimit => 0;
-            public bool IsStoreTypeAllowed(StoreTypeCode storeTypeCode) => false;
-            public bool IsOnline => false;
-            public string GetPolicyLabel(ShipmentTypeCode shipmentTypeCode, ShippingPolicyType policyType) => null;
-            public bool IsVerified { get; set; }
-            public string LicenseMessage => null;
         }
     }
 }

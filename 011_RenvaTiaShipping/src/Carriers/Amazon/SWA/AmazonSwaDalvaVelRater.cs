@@ -1,59 +1,23 @@
-using System;
-using System.Linq;
-using System.Threading.Tasks;
 using Autofac.Features.Indexed;
 using Selteza.Shared.ComponentRegistration;
-using Selteza.Shared.Utility;
-using RenvaTia.ApplicationCore.Logging;
-using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.DalvaVel;
-using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Shipping.Editing.Rating;
 
 namespace RenvaTia.Shipping.Carriers.Amazon.SWA
 {
     /// <summary>
-    /// Rates Amazon SWA shipments through DalvaVel (written as DHL Express's rater: the program rates a shipment
-    /// through the rating service keyed by its code)
+    /// Rates Amazon SWA shipments through DalvaVel
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(CarrierRatingBase), ShipmentTypeCode.AmazonSWA)]
-    public class AmazonSwaDalvaVelRater : CarrierRatingBase
+    public class AmazonSwaDalvaVelRater : DalvaVelCarrierRater<AmazonServiceType>
     {
-        private readonly IDalvaVelRequestBuilder requestBuilder;
-        private readonly DalvaVelClient dalvaVelClient;
-        private readonly IRateResponseConverter rateResponseConverter;
-        private readonly ShipmentAdapterFactory shipmentTypeManager;
-
         /// <summary>
         /// Constructor
         /// </summary>
         public AmazonSwaDalvaVelRater(IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> requestBuilders, DalvaVelClient dalvaVelClient,
-            IRateResponseConverter rateResponseConverter, ShipmentAdapterFactory shipmentTypeManager)
+            IRateResponseConverter rateResponseConverter, ShipmentAdapterFactory shipmentTypeManager) :
+            base(ShipmentTypeCode.AmazonSWA, requestBuilders, dalvaVelClient, rateResponseConverter, shipmentTypeManager)
         {
-            requestBuilder = requestBuilders[ShipmentTypeCode.AmazonSWA];
-            this.dalvaVelClient = dalvaVelClient;
-            this.rateResponseConverter = rateResponseConverter;
-            this.shipmentTypeManager = shipmentTypeManager;
-        }
-
-        /// <summary>
-        /// The rates of the Amazon SWA services the shipment type offers
-        /// </summary>
-        public RateResult GetRates(ShipmentEntity shipment)
-        {
-            try
-            {
-                RateShipmentRequest request = requestBuilder.BuildRateRequest(shipment);
-                RateShipmentResponse response = Task.Run(() => dalvaVelClient.RateShipment(request, ApiLogSource.DalvaVel)).Result;
-
-                return rateResponseConverter.ConvertRates(response.RateResponse, ShipmentTypeCode.AmazonSWA,
-                    shipmentTypeManager.GetShipmentTypeDetailsByCode(ShipmentTypeCode.AmazonSWA).GetAvailableServiceTypes()
-                        .Select(service => EnumDescriptions.GetApiValue((AmazonServiceType) service)));
-            }
-            catch (Exception ex) when (ex.GetType() != typeof(ShippingException))
-            {
-                throw new ShippingException(ex.GetBaseException().Message);
-            }
         }
     }
 }

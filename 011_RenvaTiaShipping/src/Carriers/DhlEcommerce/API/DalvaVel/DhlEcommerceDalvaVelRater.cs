@@ -1,59 +1,23 @@
-using System;
-using System.Linq;
-using System.Threading.Tasks;
 using Autofac.Features.Indexed;
 using Selteza.Shared.ComponentRegistration;
-using Selteza.Shared.Utility;
-using RenvaTia.ApplicationCore.Logging;
-using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.DalvaVel;
-using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Shipping.Editing.Rating;
 
 namespace RenvaTia.Shipping.Carriers.DhlEcommerce.API.DalvaVel
 {
     /// <summary>
-    /// Rates DHL eCommerce shipments through DalvaVel (written as DHL Express's rater: the program rates a shipment
-    /// through the rating service keyed by its code)
+    /// Rates DHL eCommerce shipments through DalvaVel
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(CarrierRatingBase), ShipmentTypeCode.DhlEcommerce)]
-    public class DhlEcommerceDalvaVelRater : CarrierRatingBase
+    public class DhlEcommerceDalvaVelRater : DalvaVelCarrierRater<DhlEcommerceServiceType>
     {
-        private readonly IDalvaVelRequestBuilder requestBuilder;
-        private readonly DalvaVelClient dalvaVelClient;
-        private readonly IRateResponseConverter rateResponseConverter;
-        private readonly ShipmentAdapterFactory shipmentTypeManager;
-
         /// <summary>
         /// Constructor
         /// </summary>
         public DhlEcommerceDalvaVelRater(IIndex<ShipmentTypeCode, IDalvaVelRequestBuilder> requestBuilders, DalvaVelClient dalvaVelClient,
-            IRateResponseConverter rateResponseConverter, ShipmentAdapterFactory shipmentTypeManager)
+            IRateResponseConverter rateResponseConverter, ShipmentAdapterFactory shipmentTypeManager) :
+            base(ShipmentTypeCode.DhlEcommerce, requestBuilders, dalvaVelClient, rateResponseConverter, shipmentTypeManager)
         {
-            requestBuilder = requestBuilders[ShipmentTypeCode.DhlEcommerce];
-            this.dalvaVelClient = dalvaVelClient;
-            this.rateResponseConverter = rateResponseConverter;
-            this.shipmentTypeManager = shipmentTypeManager;
-        }
-
-        /// <summary>
-        /// The rates of the DHL eCommerce services the shipment type offers
-        /// </summary>
-        public RateResult GetRates(ShipmentEntity shipment)
-        {
-            try
-            {
-                RateShipmentRequest request = requestBuilder.BuildRateRequest(shipment);
-                RateShipmentResponse response = Task.Run(() => dalvaVelClient.RateShipment(request, ApiLogSource.DalvaVel)).Result;
-
-                return rateResponseConverter.ConvertRates(response.RateResponse, ShipmentTypeCode.DhlEcommerce,
-                    shipmentTypeManager.GetShipmentTypeDetailsByCode(ShipmentTypeCode.DhlEcommerce).GetAvailableServiceTypes()
-                        .Select(service => EnumDescriptions.GetApiValue((DhlEcommerceServiceType) service)));
-            }
-            catch (Exception ex) when (ex.GetType() != typeof(ShippingException))
-            {
-                throw new ShippingException(ex.GetBaseException().Message);
-            }
         }
     }
 }

@@ -15,7 +15,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers;
-using Selteza.Shared.Enums;
+using RenvaTia.Shipping.Carriers.DhlEcommerce;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
 using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
@@ -24,20 +24,22 @@ using RenvaTia.Stores;
 using RenvaTia.Users;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
+using Selteza.Shared.Enums;
 using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Gaps
+namespace RenvaTia.Tests.CarriersA
 {
-    /// <summary>An Asendia shipment processed by the program's processing workflow, as the shipping window hands it to it
-    /// (the DalvaVel stand-in on loopback; PostgreSQL on 127.0.0.1); as CarriersA/DhlEcommerceProcessingTests.</summary>
-    public class AsendiaProcessingTests : IDisposable
+    /// <summary>A DHL eCommerce or Asendia shipment processed by the program's processing workflow, as the shipping window hands it
+    /// to it (the DalvaVel stand-in on loopback; PostgreSQL on 127.0.0.1). An Amazon SWA shipment stops there at the store
+    /// licence's shipment rule (Amazon shipments are not exempt), whose licence key provider can't be made here.</summary>
+    public class DalvaVelCarrierProcessingTests : IDisposable
     {
         private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
         private readonly DalvaVelShippingStandIn service = new DalvaVelShippingStandIn();
 
-        static AsendiaProcessingTests() => OrderLoader.InitializeCaching();
+        static DalvaVelCarrierProcessingTests() => OrderLoader.InitializeCaching();
 
         public void Dispose()
         {
@@ -69,7 +71,7 @@ namespace RenvaTia.Tests.Gaps
         {
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
-                StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "gaps-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
+                StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "carriers-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
                 adapter.SaveEntity(store, true);
                 StoreLookup.CheckForChangesNeeded();
                 OrderEntity order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
@@ -85,15 +87,32 @@ namespace RenvaTia.Tests.Gaps
             }
         }
 
-        // Job: the workflow buys the Asendia shipment's label through the label service of its type and saves it as
-        // processed, with the label's tracking number and id; the shipment as loaded again voids its label
         [Fact]
-        public void AsendiaShipmentIsProcessedAndVoided()
+        public void DhlEcommerceShipmentIsProcessedAndVoided() => ProcessAndVoid((container, id) =>
+        {
+            var dhl = Filled(new DhlEcommerceAccountEntity { DalvaVelCarrierId = service.AddCarrier("dhl_ecommerce", "E1", "DHL eCommerce") });
+            container.Resolve<CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>>().AddAccount(dhl);
+            return NewShipment(ShipmentTypeCode.DhlEcommerce, id, s => s.DhlEcommerce = Filled(new DhlEcommerceShipmentEntity { ShipmentID = s.ShipmentID,
+                DhlEcommerceAccountId = dhl.DhlEcommerceAccountID, Service = (int) DhlEcommerceServiceType.GlobalMailPacketStandard, DalvaVelLabelId = "" }));
+        });
+
+        [Fact]
+        public void AsendiaShipmentIsProcessedAndVoided() => ProcessAndVoid((container, id) =>
+        {
+            var account = Filled(new AsendiaAccountEntity { AccountNumber = "A1", DalvaVelCarrierId = service.AddCarrier("asendia", "A1", "Asendia") });
+            container.Resolve<CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity>>().AddAccount(account);
+            return NewShipment(ShipmentTypeCode.Asendia, id, s => s.Asendia = Filled(new AsendiaShipmentEntity { ShipmentID = s.ShipmentID,
+                AsendiaAccountID = account.AsendiaAccountID, Service = AsendiaService.PriorityTracked, DalvaVelLabelID = "" }));
+        });
+
+        // Job: the workflow the shipping window runs buys the shipment's label through the label service of its type and
+        // saves it as processed, with the label's tracking number and id; the shipment as loaded again voids its label
+        private void ProcessAndVoid(Func<ILifetimeScope, long, ShipmentEntity> newShipment)
         {
             DataConnection2.GetDefault().CreateSchema();
             InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
             UserSession2.InitializeForCurrentDatabase();
-            UserEntity user = Filled(new UserEntity { Username = "gaps-" + Guid.NewGuid().ToString("N") });
+            UserEntity user = Filled(new UserEntity { Username = "carriers-" + Guid.NewGuid().ToString("N") });
             user.Settings = Filled(new UserSettingsEntity());
             Assert.True(DataConnection2.Default.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
             DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
@@ -109,15 +128,8 @@ namespace RenvaTia.Tests.Gaps
             }, typeof(PlatformInfo).Assembly));
             ILifetimeScope container = ApplicationContainer.GetContainer();
 
-            var account = Filled(new AsendiaAccountEntity { AccountNumber = "A1", DalvaVelCarrierId = service.AddCarrier("asendia", "A1", "Asendia") });
-            container.Resolve<CarrierAccountRepository<AsendiaAccountEntity, IAsendiaAccountEntity>>().AddAccount(account);
-
             long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5), as the permission checks read it
-            ShipmentEntity[] shipments =
-            {
-                NewShipment(ShipmentTypeCode.Asendia, id, s => s.Asendia = Filled(new AsendiaShipmentEntity { ShipmentID = s.ShipmentID,
-                    AsendiaAccountID = account.AsendiaAccountID, Service = AsendiaService.PriorityTracked, DalvaVelLabelID = "" })),
-            };
+            ShipmentEntity[] shipments = { newShipment(container, id) };
 
             WorkflowResult result;
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
