@@ -5,13 +5,14 @@ namespace RenvaTia.Stores.Platforms.Shopify.Enums
     /// adding members.
     /// </summary>
     [global::System.Reflection.Obfuscation(Feature = "PreserveLiteralValues", Exclude = false, StripAfterObfuscation = false)]
+    // The second string attribute is ApiValue (named r here; pointed at it), as on the other Shopify enums
     public enum ShippingServiceField
     {
         [global::System.ComponentModel.Description("Shipping Service Code")]
-        [global::Selteza.Shared.Utility.r("code")]
+        [global::Selteza.Shared.Utility.ApiValue("code")]
         ServiceCode,
         [global::System.ComponentModel.Description("Shipping Service Name")]
-        [global::Selteza.Shared.Utility.r("title")]
+        [global::Selteza.Shared.Utility.ApiValue("title")]
         ServiceName
     }
 }
