@@ -21,7 +21,7 @@ namespace RenvaTia.Shipping.Tracking
     {
         private readonly ITrackingWorkflow trackingWorkflow;
         private readonly ITrackingApiClient trackingApiClient;
-        private readonly StoreManager storeManager;
+        private readonly SettingsProvider storeManager; // Mended: StoreManager, which stands nowhere, is SettingsProvider (its configuration holds the warehouse id)
         private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly ILog log;
 
@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Tracking
         /// </summary>
         public TrackingSynchronizer(ITrackingWorkflow trackingWorkflow,
             ITrackingApiClient trackingApiClient,
-            StoreManager storeManager,
+            SettingsProvider storeManager,
             ShipmentAdapterFactory shipmentTypeManager,
             Func<Type, ILog> createLogger)
         {
@@ -46,7 +46,7 @@ namespace RenvaTia.Shipping.Tracking
         /// </summary>
         public async Task UpdateAsync(CancellationToken cancellationToken)
         {
-            string warehouseId = storeManager.GetWarehouseInfo().WarehouseID;
+            string warehouseId = storeManager.GetConfiguration().WarehouseID;
 
             var pendingShipments = await trackingWorkflow.GetPendingShipmentsAsync().ConfigureAwait(false);
 
@@ -65,7 +65,7 @@ namespace RenvaTia.Shipping.Tracking
                         warehouseId)
                         .ConfigureAwait(false);
 
-                    if (trackingInfoResult.IsSuccess())
+                    if (trackingInfoResult.Success) // Mended: IsSuccess(), which stands nowhere, is Result2.Success
                     {
                         await trackingWorkflow.ProcessShipmentAsync(shipment).ConfigureAwait(false);
 
@@ -124,7 +124,7 @@ namespace RenvaTia.Shipping.Tracking
         /// </summary>
         public async Task ReconcileAsync(CancellationToken cancellationToken)
         {
-            string warehouseId = storeManager.GetWarehouseInfo().WarehouseID;
+            string warehouseId = storeManager.GetConfiguration().WarehouseID;
 
             DateTime offset = await trackingWorkflow.GetLastCheckTimeAsync().ConfigureAwait(false);
 

@@ -40,10 +40,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             IFedExAccountEntity accountEntity = ((IAccountRepository<IFedExAccountEntity>) settings).GetAccountForShipment(shipment);
             RequestedShipment requestedShipment = EnsureRequestedShipmentExists(request);
 
+            // Mended: OnSuccess (a step giving an OperationResult, keeping the value), which stands nowhere, is Bind over the step mapped back to the value
             return ResultFactory.FromSuccess(new SmartPostShipmentDetail())
-                .OnSuccess(x => SetSmartPostHubId(shipmentEntity, accountEntity, x))
-                .OnSuccess(x => SetRequestedShipmentIndiciaType(shipmentEntity, x))
-                .OnSuccess(x => SetRequestedShipmentAncillaryEndorsement(shipmentEntity, x))
+                .Bind(x => SetSmartPostHubId(shipmentEntity, accountEntity, x).Map(() => x))
+                .Bind(x => SetRequestedShipmentIndiciaType(shipmentEntity, x).Map(() => x))
+                .Bind(x => SetRequestedShipmentAncillaryEndorsement(shipmentEntity, x).Map(() => x))
                 .Do(x => SetRequestedShipmentCustomerManifest(shipmentEntity, x))
                 .Map(x =>
                 {
@@ -58,7 +59,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private static OperationResult SetSmartPostHubId(IFedExShipmentEntity shipmentEntity, IFedExAccountEntity accountEntity, SmartPostShipmentDetail requestedShipment)
         {
-            var hubId = FedExServiceRules.GetSmartPostHubId(shipmentEntity.SmartPostHubID, accountEntity);
+            var hubId = FedExRules.ResolveSmartPostHub( // Mended: FedExServiceRules.GetSmartPostHubId, which stands nowhere, is FedExRules.ResolveSmartPostHub
+               shipmentEntity.SmartPostHubID, accountEntity);
 
             if (string.IsNullOrWhiteSpace(hubId))
             {
@@ -85,7 +87,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private static OperationResult SetRequestedShipmentAncillaryEndorsement(IFedExShipmentEntity shipment, SmartPostShipmentDetail requestedShipment) =>
             GetSmartPostEndorsementFromFedExType((FedExSmartPostEndorsement) shipment.SmartPostEndorsement)
-                .Map(x => x.Do(y => requestedShipment.AncillaryEndorsement = y, () => { }))
+                .Map(x => { if (x.HasValue) requestedShipment.AncillaryEndorsement = x.Value; return x.HasValue; }) // Mended: the nullable's Do(onValue, onNone), which stands nowhere, written out
                 .Do(x => requestedShipment.AncillaryEndorsementSpecified = x);
 
         /// <summary>
@@ -95,7 +97,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         {
             if (!string.IsNullOrWhiteSpace(shipment.SmartPostCustomerManifest))
             {
-                var customerManifestId = TemplateTokenExpander.ProcessTokens(shipment.SmartPostCustomerManifest, shipment.ShipmentID, true);
+                var customerManifestId = TokenProcessor2.ProcessTokens( // Mended: TemplateTokenExpander, which stands nowhere, is TokenProcessor2
+                    shipment.SmartPostCustomerManifest, shipment.ShipmentID, true);
 
                 if (!string.IsNullOrWhiteSpace(customerManifestId))
                 {
@@ -110,7 +113,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         private static RequestedShipment EnsureRequestedShipmentExists(ProcessShipmentRequest request)
         {
             RequestedShipment requestedShipment = request.GetOrCreate(x => x.RequestedShipment);
-            requestedShipment.EnsureAtLeastOne(x => x.RequestedPackageLineItems);
+            requestedShipment.FirstOrCreate(x => x.RequestedPackageLineItems); // Mended: EnsureAtLeastOne, which stands nowhere, is FirstOrCreate
             return requestedShipment;
         }
 

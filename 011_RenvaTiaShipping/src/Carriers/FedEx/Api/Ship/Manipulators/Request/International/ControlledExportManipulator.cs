@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         {
             var specialServicesRequested = request.RequestedShipment.SpecialServicesRequested;
             specialServicesRequested.SpecialServiceTypes = specialServicesRequested.SpecialServiceTypes
-                .Union(ShipmentSpecialServiceType.INTERNATIONAL_CONTROLLED_EXPORT_SERVICE)
+                .Union(new[] { ShipmentSpecialServiceType.INTERNATIONAL_CONTROLLED_EXPORT_SERVICE }) // Mended: Union takes a sequence
                 .ToArray();
         }
 
@@ -90,7 +90,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
                 .GetOrCreate(x => x.RequestedShipment)
                 .GetOrCreate(x => x.SpecialServicesRequested);
 
-            specialServicesRequested.ApplyArray(x => x.SpecialServiceTypes);
+            specialServicesRequested.GetOrCreateEmpty(x => x.SpecialServiceTypes); // Mended: ApplyArray, which stands nowhere, is GetOrCreateEmpty
             specialServicesRequested.GetOrCreate(x => x.InternationalControlledExportDetail);
         }
 
@@ -98,42 +98,43 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// Returns the FedEx control export license type for the Renvatia FedEx type.
         /// </summary>
         /// <param name="controlledType">A Renvatia FedEx specific controlled export license type.</param>
+        /// (Mended: ToResult takes only reference types; the enum values are wrapped by ResultFactory.FromSuccess)
         public static Result2<InternationalControlledExportType> MapControlledExportType(FedExIntlExportDetailType controlledType)
         {
             switch (controlledType)
             {
                 case FedExIntlExportDetailType.DEA036:
-                    return InternationalControlledExportType.DEA_036.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.DEA_036);
 
                 case FedExIntlExportDetailType.DEA236:
-                    return InternationalControlledExportType.DEA_236.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.DEA_236);
 
                 case FedExIntlExportDetailType.DEA486:
-                    return InternationalControlledExportType.DEA_486.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.DEA_486);
 
                 case FedExIntlExportDetailType.DSP05:
-                    return InternationalControlledExportType.DSP_05.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.DSP_05);
 
                 case FedExIntlExportDetailType.DSP61:
-                    return InternationalControlledExportType.DSP_61.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.DSP_61);
 
                 case FedExIntlExportDetailType.DSP73:
-                    return InternationalControlledExportType.DSP_73.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.DSP_73);
 
                 case FedExIntlExportDetailType.DSP85:
-                    return InternationalControlledExportType.DSP_85.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.DSP_85);
 
                 case FedExIntlExportDetailType.DSP94:
-                    return InternationalControlledExportType.DSP_94.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.DSP_94);
 
                 case FedExIntlExportDetailType.DSPLicenseAgreement:
-                    return InternationalControlledExportType.DSP_LICENSE_AGREEMENT.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.DSP_LICENSE_AGREEMENT);
 
                 case FedExIntlExportDetailType.FromForeignTradeZone:
-                    return InternationalControlledExportType.FROM_FOREIGN_TRADE_ZONE.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.FROM_FOREIGN_TRADE_ZONE);
 
                 case FedExIntlExportDetailType.WarehouseWithdrawal:
-                    return InternationalControlledExportType.WAREHOUSE_WITHDRAWAL.ToResult();
+                    return ResultFactory.FromSuccess(InternationalControlledExportType.WAREHOUSE_WITHDRAWAL);
 
                 default:
                     return ResultFactory.FromError<InternationalControlledExportType>(
