@@ -57,6 +57,20 @@ namespace RenvaTia.Tests.S011
                 (detail.HubId, detail.Indicia, detail.AncillaryEndorsement, detail.AncillaryEndorsementSpecified));
         }
 
+        // A SmartPost shipment with its hub left blank is refused before FedEx is asked
+        [Fact]
+        public void SmartPostWithoutHubIsRefused()
+        {
+            Result2<ProcessShipmentRequest> request = Build<RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.SmartPostManipulator>(s =>
+            {
+                s.FedEx.Service = (int) FedExServiceType.SmartPost;
+                s.FedEx.SmartPostHubID = "";
+            });
+
+            Assert.False(request.Success);
+            Assert.Equal("The Smart Post hub id is not set", request.Message);
+        }
+
         // A controlled export asks for FedEx's controlled export service with the shipment's licence
         [Fact]
         public void ControlledExportNamesItsLicence()
