@@ -106,7 +106,7 @@ namespace Stubs.PayPalService
                         string id = Text(req, "TransactionID");
                         foreach (Transaction t in transactions.Where(t => t.Timestamp >= from && (end == null || t.Timestamp <= Date(end)) && (string.IsNullOrEmpty(id) || t.Id == id)).OrderByDescending(t => t.Timestamp))
                         {
-                            content.Append("<PaymentTransactions xmlns=\"" + Base + "\"><Type>" + Escape(t.Type) + "</Type><TransactionID>" + Escape(t.Id) + "</TransactionID></PaymentTransactions>");
+                            content.Append("<PaymentTransactions xmlns=\"" + Base + "\"><Timestamp>" + XmlConvert.ToString(t.Timestamp, XmlDateTimeSerializationMode.Utc) + "</Timestamp><Type>" + Escape(t.Type) + "</Type><TransactionID>" + Escape(t.Id) + "</TransactionID></PaymentTransactions>");
                         }
                     }
                 }

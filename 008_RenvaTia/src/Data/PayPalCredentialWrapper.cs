@@ -9,6 +9,9 @@ namespace RenvaTia.Data
     /// <summary>
     /// Convenience class that works with PayPal Authentication Type, Username, Password, Signature, and Certificate
     /// </summary>
+    // Mended: the fields were read under other names (Username, Cert, LogonType) than the entities have them
+    // (<prefix>UserName, <prefix>Certificate, <prefix>CredentialType), so no entity passed VerifyFieldExistence.
+
     public class PayPalCredentialWrapper
     {
         EntityBase2 parentEntity;
@@ -41,7 +44,7 @@ namespace RenvaTia.Data
         /// </summary>
         public PayPalCredentialType GetCredentialType()
         {
-            return (PayPalCredentialType)(short)parentEntity.Fields[prefix + "LogonType"].CurrentValue;
+            return (PayPalCredentialType)(short)parentEntity.Fields[prefix + "CredentialType"].CurrentValue;
         }
 
         /// <summary>
@@ -49,7 +52,7 @@ namespace RenvaTia.Data
         /// </summary>
         public void SetCredentialType(PayPalCredentialType value)
         {
-            parentEntity.SetNewFieldValue(prefix + "LogonType", (short)value);
+            parentEntity.SetNewFieldValue(prefix + "CredentialType", (short)value);
         }
 
         /// <summary>
@@ -57,7 +60,7 @@ namespace RenvaTia.Data
         /// </summary>
         public string GetStringField1()
         {
-            return (string)parentEntity.Fields[prefix + "Username"].CurrentValue;
+            return (string)parentEntity.Fields[prefix + "UserName"].CurrentValue;
         }
 
         /// <summary>
@@ -65,7 +68,7 @@ namespace RenvaTia.Data
         /// </summary>
         public void SetStringField1(string value)
         {
-            parentEntity.SetNewFieldValue(prefix + "Username", value);
+            parentEntity.SetNewFieldValue(prefix + "UserName", value);
         }
 
         /// <summary>
@@ -105,7 +108,7 @@ namespace RenvaTia.Data
         /// </summary>
         public byte[] GetBinaryField()
         {
-            return (byte[])parentEntity.Fields[prefix + "Cert"].CurrentValue;
+            return (byte[])parentEntity.Fields[prefix + "Certificate"].CurrentValue;
         }
 
         /// <summary>
@@ -113,7 +116,7 @@ namespace RenvaTia.Data
         /// </summary>
         public void SetBinaryField(byte[] value)
         {
-            parentEntity.SetNewFieldValue(prefix + "Cert", value);
+            parentEntity.SetNewFieldValue(prefix + "Certificate", value);
         }
 
         /// <summary>
@@ -124,11 +127,11 @@ namespace RenvaTia.Data
             // If any are null then there's a no go
             List<string> field = new List<string>()
                 {
-                    prefix + "Username",
+                    prefix + "UserName",
                     prefix + "Password",
                     prefix + "Signature",
-                    prefix + "Cert",
-                    prefix + "LogonType",
+                    prefix + "Certificate",
+                    prefix + "CredentialType",
                 }
                 .Where(x => entity.Fields[x] == null)
                 .ToList();

@@ -82,8 +82,18 @@ namespace RenvaTia.Stores.Platforms.PayPal
         /// <summary>
         /// Get a PayPal URL given the type
         /// </summary>
+        /// <summary>
+        /// The PayPal API address to call in place of PayPal's: the application setting PayPalApiUrl (unset: PayPal's)
+        /// </summary>
+        public static string ApiUrl { get; set; } = System.Configuration.ConfigurationManager.AppSettings["PayPalApiUrl"];
+
         static string GetDefaultPayPalUrl(bool expressCheckout)
         {
+            if (!string.IsNullOrEmpty(ApiUrl))
+            {
+                return ApiUrl;
+            }
+
             if (IsSandboxEnabled)
             {
                 if (expressCheckout)
@@ -189,7 +199,7 @@ namespace RenvaTia.Stores.Platforms.PayPal
                     }
                     catch (Exception ex)
                     {
-                        throw NetworkErrorClassifier.Map(ex, typeof(PayPalException));
+                        throw NetworkErrorClassifier.WrapException(ex, typeof(PayPalException));
                     }
                 }
 

@@ -45,7 +45,7 @@ namespace RenvaTia.Stores.Platforms.PayPal
         {
             InitializeComponent();
 
-            helpLink.SetHelpUrl(PayPalUtility.GetCredentialsHelpUrl());
+            helpLink.Url = PayPalUtility.GetCredentialsHelpUrl();
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace RenvaTia.Stores.Platforms.PayPal
             this.helpLink.Size = new Size(53, 13);
             this.helpLink.TabIndex = 5;
             this.helpLink.Text = Strings.EmptyStringFactory(9);
-            this.helpLink.SetHelpUrl(Strings.EmptyStringFactory(9));
+            this.helpLink.Url = Strings.EmptyStringFactory(9);
             // 
             // PayPalSettingsControl
             // 

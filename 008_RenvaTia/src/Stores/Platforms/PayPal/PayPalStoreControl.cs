@@ -26,9 +26,11 @@ namespace RenvaTia.Stores.Platforms.PayPal
         /// <summary>
         /// Set the controls in the dialog to the input values
         /// </summary>
+        // Mended: the PayPal store's credential fields are ApiUserName, ApiPassword ... (prefix "Api"); the wrapper was
+        // given no prefix, so it found none of them
         public override void OnStoreSelected(StoreEntity store)
         {
-            setupPayPalControl.LoadSettings(new PayPalCredentialWrapper(store, ""));
+            setupPayPalControl.LoadSettings(new PayPalCredentialWrapper(store, "Api"));
         }
 
         /// <summary>
@@ -36,7 +38,7 @@ namespace RenvaTia.Stores.Platforms.PayPal
         /// </summary>
         public override bool IsStoreAvailable(StoreEntity store)
         {
-            return setupPayPalControl.SaveSettings(new PayPalCredentialWrapper(store, ""));
+            return setupPayPalControl.SaveSettings(new PayPalCredentialWrapper(store, "Api"));
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     [System.Web.Services.WebServiceBindingAttribute(Name="PayPalAPISoapBinding", Namespace="urn:ebay:api:PayPalAPI")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractResponseType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractRequestType))]
-    public class PayPalAPISoapBinding : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class PayPalAPISoapBinding : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
         /// Sent as a SOAP header on every call below and marked InOut, so it must be set before a

@@ -55,6 +55,8 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public class PaymentTransactionSearchResultType {
 
+        public System.DateTime Timestamp;
+
         public string Type;
 
         public string TransactionID;
