@@ -8,6 +8,7 @@ using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Licensing.Warehouse;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.DalvaVel.DTOs;
+using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using RenvaTia.Stores.Platforms.GenericFile.WizardPages;
 using RestSharp;
 using Selteza.Shared.Utility;
@@ -46,7 +47,7 @@ namespace RenvaTia.Tests.Stores8b
         }
 
         [Fact]
-        public async Task WarehousePageListsTheWarehousesFileStoresAndLinksTheChosenOne()
+        public async Task WarehousePageListsTheWarehousesFileStoresAndLinksTheChosenOneWhoseSourceThenOpens()
         {
             using (IContainer container = ApplicationContainer.BuildContainer(b => b.RegisterType<Warehouse>().As<WarehouseApiClient>(), typeof(GenericFileStoreSelectionViewModel).Assembly))
             {
@@ -62,6 +63,15 @@ namespace RenvaTia.Tests.Stores8b
                 Assert.Equal(fileStoreId, store.WarehouseStoreID);
                 Assert.Equal("Depot", store.StoreName);
                 Assert.Equal(1, store.FileFormat);
+
+                // the linked store's file source (the warehouse) opens in the store's settings and stays as it is
+                using (FileSourceControl control = new FileSourceControl())
+                {
+                    control.LoadFileSource(store, false);
+                    Assert.True(control.SaveToStore(store));
+                }
+
+                Assert.Equal((int) FileSource2.Http, store.FileSource);
             }
         }
     }

@@ -22,6 +22,10 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources
                 case FileSource2.Sftp:
                     return new EmailAttachmentSourceDefinition();
 
+                // a store linked to the warehouse (its page sets this source)
+                case FileSource2.Http:
+                    return new EmailSourceDefinition();
+
                 default:
                     throw new InvalidOperationException($"Unhandled file source {sourceType}");
             }
