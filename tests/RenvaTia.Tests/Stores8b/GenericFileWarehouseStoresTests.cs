@@ -72,6 +72,9 @@ namespace RenvaTia.Tests.Stores8b
                 }
 
                 Assert.Equal((int) FileSource2.Http, store.FileSource);
+
+                page.SelectedStore = null;
+                Assert.True((await page.ConnectStoreAsync(new GenericFileStoreEntity())).Failure);
             }
         }
     }
