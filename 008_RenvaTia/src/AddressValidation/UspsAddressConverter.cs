@@ -10,7 +10,8 @@ namespace RenvaTia.AddressValidation
     /// <summary>
     /// Converts USPS address validation responses into address models
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Self)]
+    // registered under its interface too: UspsAddressValidator asks for an IUspsAddressCleanser
+    [ComponentRegistration(ComponentLifetime.Self, Service = typeof(IUspsAddressCleanser))]
     public class UspsAddressConverter : IUspsAddressCleanser
     {
         /// <summary>

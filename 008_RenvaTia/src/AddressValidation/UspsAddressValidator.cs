@@ -17,7 +17,8 @@ namespace RenvaTia.AddressValidation
     /// <summary>
     /// Handles AV using USPS's web services
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.Self)]
+    // registered under its interface too: AddressValidationRunner resolves IAddressValidationClient, of which this is the only one
+    [ComponentRegistration(ComponentLifetime.Self, Service = typeof(IAddressValidationClient))]
     public class UspsAddressValidator : IAddressValidationClient
     {
         private readonly UspsApiClient2 uspsWebClient;
@@ -41,7 +42,7 @@ namespace RenvaTia.AddressValidation
         {
             AddressEntity address = new AddressEntity
             {
-                FirmName = string.Empty,
+                // the firm name is left blank with the company (AddressEntity holds no firm name of its own)
                 Company = string.Empty,
                 Street1 = actualAddress.Street1,
                 Street2 = actualAddress.Street2,
@@ -56,21 +57,22 @@ namespace RenvaTia.AddressValidation
             {
                 UspsAccountEntity uspsAccountEntity = accountManager.CurrentAccount;
 
-                if (PostalCarrierSupport.IsInternationalAddress(address))
+                if (!PostalCarrierSupport.IsDomesticCountry(address))
                 {
                     uspsAccountEntity.Password = string.Empty;
                 }
 
-                UspsValidationResponse uspsResult = await uspsWebClient.AddressValidate(address, uspsAccountEntity).ConfigureAwait(false);
+                UspsValidationResponse uspsResult = await uspsWebClient.CleanseAddressAsync(address, uspsAccountEntity).ConfigureAwait(false);
 
                 suggestionResult.ResultStatus = GetAddressResultStatus(uspsResult, actualAddress);
 
                 bool isDomestic = !string.IsNullOrWhiteSpace(address.Street2);
 
-                if (uspsResult.IsAddressMatch)
+                // the response's own names: AddressMatch, VerificationLevel (Maximum: verified, Partial: validated), CandidateAddresses
+                if (uspsResult.AddressMatch)
                 {
                     // Best candidate
-                    if (uspsResult.AddressVerificationLevel == AddressVerificationLevel.Verified)
+                    if (uspsResult.VerificationLevel == AddressVerificationLevel.Maximum)
                     {
                         suggestionResult.Suggestions.Add(addressClient.CleanseAddress(uspsResult.Address, true, uspsResult, (int)suggestionResult.ResultStatus, isDomestic));
                     }
@@ -85,10 +87,10 @@ namespace RenvaTia.AddressValidation
                     suggestionResult.ErrorMessage = uspsResult.BadAddressMessage;
                 }
 
-                if (uspsResult.SuggestedAddresses != null)
+                if (uspsResult.CandidateAddresses != null)
                 {
                     // Other suggested addresses
-                    foreach (Address suggestedAddress in uspsResult.SuggestedAddresses)
+                    foreach (Address suggestedAddress in uspsResult.CandidateAddresses)
                     {
                         suggestionResult.Suggestions.Add(addressClient.CleanseAddress(suggestedAddress, false, uspsResult, (int)suggestionResult.ResultStatus, isDomestic));
                     }
@@ -146,7 +148,7 @@ namespace RenvaTia.AddressValidation
                 return AddressValidationStatus.Ambiguous;
             }
 
-            if (!uspsResult.IsAddressMatch)
+            if (!uspsResult.AddressMatch)
             {
                 return AddressValidationStatus.AmbiguousStreet;
             }
@@ -173,7 +175,7 @@ namespace RenvaTia.AddressValidation
                     return AddressValidationStatus.Residential;
             }
 
-            if (PostalCarrierSupport.IsInternationalAddress(actualAddress))
+            if (!PostalCarrierSupport.IsDomesticCountry(actualAddress))
             {
                 return AddressValidationStatus.ValidUnknownType;
             }
@@ -197,7 +199,8 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         private static bool IsUSVirginIslands(UspsValidationResponse uspsResult)
         {
-            return StateProvince.IsStateVI(uspsResult.Address?.State ?? string.Empty);
+            // StateProvince.IsStateVI stands nowhere: the state code of the US Virgin Islands is VI
+            return string.Equals(uspsResult.Address?.State ?? string.Empty, "VI", StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>
@@ -216,13 +219,13 @@ namespace RenvaTia.AddressValidation
         private static AddressValidationStatus GetUnmatchedAddressStatus(UspsValidationResponse uspsResult)
         {
             // If deliverable was confirmed
-            if (uspsResult.AddressVerificationLevel == AddressVerificationLevel.Verified && !string.IsNullOrWhiteSpace(uspsResult.ResponseStatusCode) && uspsResult.ResponseStatusCode != "0")
+            if (uspsResult.VerificationLevel == AddressVerificationLevel.Maximum && !string.IsNullOrWhiteSpace(uspsResult.ResponseStatusCode) && uspsResult.ResponseStatusCode != "0")
             {
                 return AddressValidationStatus.InternationalLimitedData;
             }
 
             // If it wasn't confirmed but has Suggestions
-            if (uspsResult.AddressVerificationLevel == AddressVerificationLevel.Validated)
+            if (uspsResult.VerificationLevel == AddressVerificationLevel.Partial)
             {
                 return AddressValidationStatus.AmbiguousStreet;
             }

@@ -97,7 +97,15 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
     [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
     public partial class StatusCodes {
         public int ReturnCode { get; set; }
+        public Footnote[] Footnotes { get; set; }
         public int[] SdcFootnotes { get; set; }
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://stamps.com/xml/namespace/2025/03/swsim/SwsimV152")]
+    public partial class Footnote {
+        public string Value { get; set; }
     }
 
     /// <remarks/>

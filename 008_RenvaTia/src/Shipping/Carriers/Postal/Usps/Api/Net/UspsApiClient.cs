@@ -693,7 +693,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
                 BadAddressMessage = badAddressMessage,
                 StatusCodes = response.StatusCodes,
                 VerificationLevel = response.VerificationLevel,
-                AddressCleansingResult = response.AddressCleansingResult
+                AddressCleansingResult = response.AddressCleansingResult,
+                IsSuccessful = true
             };
         }
 

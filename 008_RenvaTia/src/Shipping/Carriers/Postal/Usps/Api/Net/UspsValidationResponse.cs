@@ -57,5 +57,15 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// USPS's cleansing result text
         /// </summary>
         public string AddressCleansingResult { get; set; }
+
+        /// <summary>
+        /// Whether the service answered the request (false when it refused it with a fault)
+        /// </summary>
+        public bool IsSuccessful { get; set; }
+
+        /// <summary>
+        /// The status code USPS returned for the address (its status codes' return code)
+        /// </summary>
+        public string ResponseStatusCode => StatusCodes?.ReturnCode.ToString();
     }
 }
