@@ -33,6 +33,11 @@ namespace RenvaTia.Filters.Content.Conditions
         public override IValueEditor CreateEditor() => new BillShipAddressStringEditor(this);
     }
 
+    public abstract partial class DateCondition
+    {
+        public override IValueEditor CreateEditor() => new DateConditionEditor(this);
+    }
+
     public abstract partial class CountryCondition
     {
         public override IValueEditor CreateEditor() => new CountryEditor(this);

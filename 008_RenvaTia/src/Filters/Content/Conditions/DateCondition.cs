@@ -8,7 +8,7 @@ namespace RenvaTia.Filters.Content.Conditions
     /// Base of the conditions on a date column (held in UTC): they compare local calendar days, the time of day dropped.
     /// The operators and units are the program's global DateOperator, DateWithinUnit, DateInThisUnit and DateInLastMode (007)
     /// </summary>
-    public abstract class DateCondition : Condition
+    public abstract partial class DateCondition : Condition
     {
         /// <summary>
         /// The comparison
