@@ -56,6 +56,11 @@ namespace Selteza.Shared.Business
         public string Suffix { get; set; }
 
         /// <summary>
+        /// The last name followed by the suffix, when there is one
+        /// </summary>
+        public string LastWithSuffix => string.IsNullOrWhiteSpace(Suffix) ? Last : Last + " " + Suffix.Trim();
+
+        /// <summary>
         /// How the name was split into its parts
         /// </summary>
         public AddressKind ParseStatus { get; private set; } = AddressKind.Simple;
