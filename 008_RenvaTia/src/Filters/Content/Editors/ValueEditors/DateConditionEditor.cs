@@ -69,6 +69,14 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
                 unitLink.SetSelectedValue(condition.WithinUnit);
             }
 
+            LoadModes();
+        }
+
+        /// <summary>
+        /// Load the "in last" modes, whose descriptions name the counted unit
+        /// </summary>
+        private void LoadModes()
+        {
             // the modes' descriptions name the unit ("Whole {0}s, and including this {0}")
             string unit = EnumDescriptions.GetDescription(condition.WithinUnit).TrimEnd('s').ToLowerInvariant();
             modeLink.LoadEnumTypeWithLabels(typeof(DateInLastMode), mode => string.Format(EnumDescriptions.GetDescription(mode), unit));
@@ -99,7 +107,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
             else
             {
                 condition.WithinUnit = (DateWithinUnit) unitLink.GetSelectedValue();
-                LoadUnits();
+                LoadModes();
             }
 
             LayoutEditors();
