@@ -1,3 +1,4 @@
+using Selteza.Shared.Data;
 using Selteza.Shared.Threading;
 using log4net;
 using RenvaTia.Data.Administration;
@@ -41,14 +42,17 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             Thread.Sleep(TimeSpan.FromSeconds(1));
 
             // Delete local database
-            ConnectionManager3.RefreshLocalDatabase();
-            if (ConnectionManager3.IsConfigured && ConnectionManager3.Current.Configuration.DetermineIsLocal())
+            // mended: another version's ConnectionManager3 calls (RefreshLocalDatabase, IsConfigured, Current, Configuration.DetermineIsLocal,
+            // OpenConnection) named by this version's (Initialize, GetActiveInstance().IsConfigured(), AuthenticationMode.IsLocalDb,
+            // CreateConnection), and DatabaseMaintenance.DetachDatabase by DatabaseHelper's detach (ExecuteNamedScript)
+            ConnectionManager3.Initialize();
+            if (ConnectionManager3.HasActiveInstance() && ConnectionManager3.GetActiveInstance().IsConfigured() && ConnectionManager3.GetActiveInstance().AuthenticationMode.IsLocalDb)
             {
                 try
                 {
-                    using (DbConnection con = ConnectionManager3.Current.OpenConnection())
+                    using (DbConnection con = ConnectionManager3.GetActiveInstance().CreateConnection())
                     {
-                        DatabaseMaintenance.DetachDatabase(con.Database, con);
+                        DatabaseHelper.ExecuteNamedScript(con, con.Database);
                     }
                 }
                 catch (SqlException)
