@@ -411,7 +411,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			bool joins = relations != null && relations.Count > 0;
 			StringBuilder sql = new StringBuilder("SELECT ");
 			if (joins) sql.Append("DISTINCT ");
-			sql.Append(SelectList(fields)).Append(" FROM ").Append(joins ? relations.FromText(table) : QueryContext.Quote(table));
+			sql.Append(SelectList(fields)).Append(" FROM ").Append(joins ? relations.FromText(table) : Source(table));
 			List<string> where = new List<string>();
 			if (bucket != null && bucket.PredicateExpression.Count > 0) where.Add(bucket.PredicateExpression.ToQueryText(context));
 			if (extra != null && extra.Count > 0) where.Add(extra.ToQueryText(context));
@@ -430,7 +430,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public bool FetchEntity(IEntity2 entityToFetch, IPrefetchPath2 prefetchPath)
 		{
 			QueryContext context = new QueryContext();
-			string sql = "SELECT " + SelectList(entityToFetch.Fields) + " FROM " + QueryContext.Quote(TableOf(entityToFetch)) + " WHERE " + PkFilter(entityToFetch, context);
+			string sql = "SELECT " + SelectList(entityToFetch.Fields) + " FROM " + Source(TableOf(entityToFetch)) + " WHERE " + PkFilter(entityToFetch, context);
 			List<object[]> rows = Rows(sql, context);
 			if (rows.Count == 0)
 			{
@@ -481,15 +481,37 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return FetchInto(collectionToFill, factory, template, SelectSql(template, filterBucket, sort, max, context, extra), context);
 		}
 
-		/// <summary>Runs a query whose select list is the entity's persisted fields and adds an entity per row.</summary>
+		/// <summary>Runs a query whose select list is the entity's persisted fields and adds an entity per row; through a super
+		/// type, a row of a sub type's table is added as that sub type, read whole from its table.</summary>
 		internal List<IEntity2> FetchInto(IEntityCollection2 collectionToFill, IEntityFactory2 factory, IEntityFields2 template, string sql, QueryContext context)
 		{
+			string table = EntityNames.Plain(template[0].ContainingObjectName), head = sql.StartsWith("SELECT DISTINCT ", StringComparison.Ordinal) ? "SELECT DISTINCT " : "SELECT ";
+			bool typed = Union(table) != null;
+			if (typed) sql = head + QueryContext.Quote(table) + ".\"EntityTable\", " + sql.Substring(head.Length);
+			List<object[]> rows = Rows(sql, context);
+			Dictionary<object, IEntity2> subs = new Dictionary<object, IEntity2>();
+			string key = template.PrimaryKeyFields.FirstOrDefault()?.Name;
+			foreach (Type sub in typed && key != null ? FieldInfoProviderBase.SubTypesOf(table) : new List<Type>())
+			{
+				object[] keys = rows.Where(r => (string)r[0] == EntityNames.Plain(sub.Name)).Select(r => { IEntityFields2 f = template.Clone(); Load(f, r.Skip(1).ToArray()); return f[key].CurrentValue; }).ToArray();
+				if (keys.Length == 0) continue;
+				IEntityFactory2 subFactory = EntityFactoryRegistry.FactoryFor(sub);
+				IEntityFields2 subTemplate = subFactory.CreateFields() ?? subFactory.Create().Fields;
+				QueryContext c = new QueryContext();
+				string subSql = "SELECT " + SelectList(subTemplate) + " FROM " + QueryContext.Quote(EntityNames.Plain(sub.Name)) + " WHERE " + new FieldCompareRangePredicate(subTemplate[key], null, keys).ToQueryText(c);
+				foreach (object[] row in Rows(subSql, c))
+				{
+					IEntityFields2 fields = subTemplate.Clone();
+					Load(fields, row);
+					subs[fields[key].CurrentValue] = subFactory.Create(fields);
+				}
+			}
 			List<IEntity2> fetched = new List<IEntity2>();
-			foreach (object[] row in Rows(sql, context))
+			foreach (object[] row in rows)
 			{
 				IEntityFields2 fields = template.Clone();
-				Load(fields, row);
-				IEntity2 entity = factory.Create(fields);
+				Load(fields, typed ? row.Skip(1).ToArray() : row);
+				IEntity2 entity = typed && key != null && (string)row[0] != table && subs.TryGetValue(fields[key].CurrentValue, out IEntity2 whole) ? whole : factory.Create(fields);
 				entity.Fields.State = EntityState.Fetched;
 				collectionToFill.Add(entity);
 				fetched.Add(entity);
@@ -550,7 +572,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			f.AggregateFunctionToApply = aggregateToApply;
 			string table = EntityNames.Plain(field.ContainingObjectName);
 			RelationCollection rels = relations as RelationCollection;
-			string sql = "SELECT " + QueryContext.Column(f) + " FROM " + (rels != null && rels.Count > 0 ? rels.FromText(table) : QueryContext.Quote(table));
+			string sql = "SELECT " + QueryContext.Column(f) + " FROM " + (rels != null && rels.Count > 0 ? rels.FromText(table) : Source(table));
 			if (filter != null) sql += " WHERE " + filter.ToQueryText(context);
 			object v = Run(sql, context, c => c.ExecuteScalar());
 			return v is DBNull ? null : v;
@@ -810,6 +832,43 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public Task<int> SaveEntityCollectionAsync(IEntityCollection2 collectionToSave) => Task.FromResult(SaveEntityCollection(collectionToSave));
 		public Task<int> UpdateEntitiesDirectlyAsync(IEntity2 entityWithNewValues, IRelationPredicateBucket filterBucket) => Task.FromResult(UpdateEntitiesDirectly(entityWithNewValues, filterBucket));
 		public Task<int> DeleteEntitiesDirectlyAsync(Type typeOfEntity, IRelationPredicateBucket filterBucket) => Task.FromResult(DeleteEntitiesDirectly(typeOfEntity, filterBucket));
+
+		// ---- hierarchies ----
+		// Mended: each entity type keeps all its fields in its own table, so a fetch through a super type (StoreEntity) read
+		// only the super type's own rows and no store of a platform. A super type's table is now read as the union of its
+		// table and those of its sub types (the model's entity classes that derive from it), over the super type's columns
+		// (null where a sub type has none of that name and type), each row naming the table it came from.
+		static readonly Dictionary<string, string> _unions = new Dictionary<string, string>();
+
+		/// <summary>The FROM text of an entity's table (under the alias, if given): with sub types, the union of their tables.</summary>
+		internal static string Source(string table, string alias = null)
+		{
+			string union = Union(table);
+			if (union == null) return QueryContext.Quote(table) + (string.IsNullOrEmpty(alias) ? "" : " " + QueryContext.Quote(alias));
+			return "(" + union + ") AS " + QueryContext.Quote(string.IsNullOrEmpty(alias) ? table : alias);
+		}
+
+		static string Union(string table)
+		{
+			lock (_unions)
+			{
+				if (_unions.TryGetValue(table, out string union)) return union;
+				List<Type> subs = FieldInfoProviderBase.SubTypesOf(table);
+				IEntityFields2 fields = subs.Count == 0 ? null : FieldInfoProviderBase.CreateFieldsFor(table);
+				if (fields != null)
+				{
+					union = string.Join(" UNION ALL ", new[] { table }.Concat(subs.Select(t => EntityNames.Plain(t.Name))).Select(t =>
+					{
+						Dictionary<string, string> has = Persisted(FieldInfoProviderBase.CreateFieldsFor(t)).ToDictionary(f => f.Name, ColumnType);
+						return "SELECT " + string.Join(", ", Persisted(fields).Select(f => has.TryGetValue(f.Name, out string type) && type == ColumnType(f) ? QueryContext.Quote(f.Name) : "NULL AS " + QueryContext.Quote(f.Name)))
+							+ ", '" + t + "' AS \"EntityTable\" FROM " + QueryContext.Quote(t);
+					}));
+				}
+				return _unions[table] = union;
+			}
+		}
+
+		static string ColumnType(IEntityField2 f) => SchemaTypeName(SqlType((FieldInfo)f.FieldInfo));
 
 		// ---- schema ----
 		/// <summary>Creates the table of every entity the model knows that does not exist yet, from its field infos.</summary>

@@ -242,7 +242,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public override string ToQueryText(QueryContext context)
 		{
 			string table = EntityNames.Plain(SetField.ContainingObjectName);
-			string sub = "SELECT " + QueryContext.Column(SetField) + " FROM " + (Relations is RelationCollection r && r.Count > 0 ? r.FromText(table) : QueryContext.Quote(table));
+			string sub = "SELECT " + QueryContext.Column(SetField) + " FROM " + (Relations is RelationCollection r && r.Count > 0 ? r.FromText(table) : DataAccessAdapterBase.Source(table));
 			if (Filter != null) sub += " WHERE " + Filter.ToQueryText(context);
 			return QueryContext.Column(FieldCore) + (Negate ? " NOT IN (" : " IN (") + sub + ")";
 		}
@@ -402,11 +402,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			IEntityField2 start = startIsPk ? _pk[0] : _fk[0];
 			IEntityField2 end = startIsPk ? _fk[0] : _pk[0];
 			string join = hint == JoinHint.Left ? " LEFT JOIN " : hint == JoinHint.Right ? " RIGHT JOIN " : " INNER JOIN ";
-			string endTable = QueryContext.Quote(EntityNames.Plain(end.ContainingObjectName));
 			string alias = startIsPk ? AliasEndEntity : AliasEndEntity;
 			string on = string.Join(" AND ", Enumerable.Range(0, _pk.Count).Select(i =>
 				QueryContext.Column(_pk[i]) + " = " + QueryContext.Column(_fk[i])));
-			return join + endTable + (string.IsNullOrEmpty(alias) ? "" : " " + QueryContext.Quote(alias)) + " ON " + on;
+			return join + DataAccessAdapterBase.Source(EntityNames.Plain(end.ContainingObjectName), alias) + " ON " + on;
 		}
 	}
 
@@ -433,7 +432,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>The FROM clause: the first entity's table and a join for each relation, each new table joined once.</summary>
 		internal string FromText(string rootTable)
 		{
-			StringBuilder sb = new StringBuilder(QueryContext.Quote(rootTable));
+			StringBuilder sb = new StringBuilder(DataAccessAdapterBase.Source(rootTable));
 			HashSet<string> tables = new HashSet<string> { rootTable };
 			foreach (IEntityRelation r in this)
 			{

@@ -236,6 +236,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		internal static IEntityFields2 CreateFieldsFor(string entityName, Type entityType = null) => Current?.CreateFields(entityName, entityType);
+
+		/// <summary>The model's entity classes deriving from the given entity's class (its sub types at any depth), each with fields.</summary>
+		internal static List<Type> SubTypesOf(string entityName)
+		{
+			FieldInfoProviderBase current = Current;
+			Type type = current?.EntityTypeNamed(EntityNames.Plain(entityName) + "Entity");
+			if (type == null) return new List<Type>();
+			return LoadableTypes(type.Assembly).Where(t => t != type && type.IsAssignableFrom(t) && !t.IsAbstract && t.Name.EndsWith("Entity") && current.EnumFor(t.Name) != null)
+				.OrderBy(t => t.Name, StringComparer.Ordinal).ToList();
+		}
 	}
 
 	public interface IFieldPersistenceInfo

@@ -37,7 +37,7 @@ namespace SD.LLBLGen.Pro.QuerySpec
 			string root = RootTable;
 			StringBuilder sql = new StringBuilder();
 			if (Source != null) sql.Append(" FROM ").Append(Joins.FromText(Source, root, new HashSet<string>(), context));
-			else if (root != null) sql.Append(" FROM ").Append(SourceRelations != null && SourceRelations.Count > 0 ? SourceRelations.FromText(root) : QueryContext.Quote(root));
+			else if (root != null) sql.Append(" FROM ").Append(SourceRelations != null && SourceRelations.Count > 0 ? SourceRelations.FromText(root) : DataAccessAdapterBase.Source(root));
 			if (Filter.Count > 0) sql.Append(" WHERE ").Append(Filter.ToQueryText(context));
 			if (withOrderAndLimit)
 			{
@@ -207,7 +207,7 @@ namespace SD.LLBLGen.Pro.QuerySpec
 					{
 						string first = FirstTable(j);
 						tables.Add(first);
-						left = QueryContext.Quote(first);
+						left = DataAccessAdapterBase.Source(first);
 					}
 					string join = j.Hint == JoinHint.Left ? " LEFT JOIN " : j.Hint == JoinHint.Right ? " RIGHT JOIN " : " INNER JOIN ";
 					if (j.Right is IEntityRelation rel)
@@ -216,17 +216,17 @@ namespace SD.LLBLGen.Pro.QuerySpec
 						tables.Add(end);
 						string on = string.Join(" AND ", Enumerable.Range(0, rel.AmountFields).Select(i => QueryContext.Column(rel.GetPKEntityFieldCore(i)) + " = " + QueryContext.Column(rel.GetFKEntityFieldCore(i))));
 						if (rel.CustomFilter != null && rel.CustomFilter.Count > 0) on += " AND " + rel.CustomFilter.ToQueryText(context);
-						return left + join + QueryContext.Quote(end) + " ON " + on;
+						return left + join + DataAccessAdapterBase.Source(end) + " ON " + on;
 					}
 					string right = FromText((IJoinOperand)j.Right, target, tables, context);
 					if (j.OnClause == null) throw new ORMException("A join of two queries needs an ON clause.");
 					return left + join + right + " ON " + j.OnClause.ToQueryText(context);
 				case QueryTarget.Operand _:
 					tables.Add(target);
-					return QueryContext.Quote(target);
+					return DataAccessAdapterBase.Source(target);
 				case QuerySpec q:
 					tables.Add(q.RootTable);
-					return QueryContext.Quote(q.RootTable);
+					return DataAccessAdapterBase.Source(q.RootTable);
 				default:
 					throw new ORMException("Unsupported join operand: " + operand);
 			}
