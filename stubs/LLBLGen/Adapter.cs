@@ -683,9 +683,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (IsRowVersion(f)) { cols.Add(QueryContext.Quote(f.Name)); vals.Add(RowVersionNext); continue; }
 				if (IsIdentity(f) && f.CurrentValue == null) continue;
 				if (IsIdentity(f) && !f.IsChanged && Convert.ToInt64(f.CurrentValue) == 0) continue;
-				if (!f.IsChanged && f.CurrentValue == null) continue;
+				// a yes/no field the entity never set reads false (its property's default): it is saved so (DownloadDetail.Processed,
+				// which the download's save leaves unset, is NOT NULL, a column the real schema must fill by a default)
+				bool unsetFlag = !f.IsChanged && f.CurrentValue == null && f.DataType == typeof(bool) && !f.IsNullable;
+				if (!f.IsChanged && f.CurrentValue == null && !unsetFlag) continue;
 				cols.Add(QueryContext.Quote(f.Name));
-				vals.Add(context.AddParameter(f.CurrentValue));
+				vals.Add(context.AddParameter(unsetFlag ? false : f.CurrentValue));
 			}
 			string table = QueryContext.Quote(TableOf(entity));
 			string sql = cols.Count == 0

@@ -1,4 +1,5 @@
 using System;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Utility;
 
 namespace RenvaTia.Stores.Communication
@@ -10,6 +11,7 @@ namespace RenvaTia.Stores.Communication
     public sealed class CommunicationSession : IDisposable
     {
         readonly DatabaseLock customerLock;
+        readonly DataConnection2 connection = DataConnection2.Create();
 
         /// <summary>
         /// Take the lock
@@ -18,10 +20,14 @@ namespace RenvaTia.Stores.Communication
         {
             try
             {
-                customerLock = new DatabaseLock("CustomerAcquisition");
+                // Mended: the lock is taken on a connection of the program's adapter (DataConnection2, on the database the
+                // download saves to), not on a new one of ConnectionManager3, which opens connections for SQL Server only
+                connection.OpenConnection();
+                customerLock = new DatabaseLock(connection.GetActiveConnection(), "CustomerAcquisition");
             }
             catch (SqlAppResourceLockException ex)
             {
+                connection.Dispose();
                 throw new CustomerAcquisitionLockException(ex.Message);
             }
         }
@@ -29,6 +35,10 @@ namespace RenvaTia.Stores.Communication
         /// <summary>
         /// Release the lock
         /// </summary>
-        public void Dispose() => customerLock.Dispose();
+        public void Dispose()
+        {
+            customerLock.Dispose();
+            connection.Dispose();
+        }
     }
 }
