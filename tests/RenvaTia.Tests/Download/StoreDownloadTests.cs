@@ -207,8 +207,8 @@ namespace RenvaTia.Tests.Download
         }
 
         // Automatic download takes the stores set to download on their own whose interval has passed since their last
-        // download, and not those downloaded more recently. (The data layer stand-in lists no sub-type store among the
-        // stores, so these are plain store rows; their downloads are recorded, failing for want of their platform's entity.)
+        // download, and not those downloaded more recently. (These are plain store rows: their downloads are recorded,
+        // failing for want of their platform's entity.)
         [Fact]
         public void AutoDownloadTakesTheStoresWhoseIntervalHasPassed()
         {
@@ -245,8 +245,7 @@ namespace RenvaTia.Tests.Download
 
         // Job: a Buy.com store's download fetches the order files waiting on Buy.com's FTP host (the stand-in, through the
         // setting BuyDotComFtpUrl), reads each and marks it done. The files hold no order rows: Buy.com's column map (the
-        // resource buycom_map) is not shipped, and saving an order stops at the customer lock, taken on a connection of
-        // ConnectionManager3, which opens with SQL Server statements (README)
+        // resource buycom_map) is not shipped (README)
         [Fact]
         public void BuyDotComStoreDownloadsTheWaitingOrderFiles()
         {
