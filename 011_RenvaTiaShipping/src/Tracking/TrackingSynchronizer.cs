@@ -7,6 +7,7 @@ using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
 using log4net;
 using RestSharp;
+using RenvaTia.ApplicationCore;
 using RenvaTia.Data;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Tracking.DTO;
@@ -16,14 +17,18 @@ namespace RenvaTia.Shipping.Tracking
     /// <summary>
     /// Synchronizes tracking information with the hub
     /// </summary>
+    // Mended: nothing ran the updater; as an IRunnable the main window begins it after logon, as it begins the hub's
+    // shipment sync (TangoLogShipmentProcessor), and it updates and reconciles each minute as that sync does
     [ComponentRegistration(RegistrationScope.SingleInstance)]
-    public class TrackingSynchronizer : ITrackingUpdater
+    public class TrackingSynchronizer : ITrackingUpdater, IRunnable
     {
+        private const int period = 60000;
         private readonly ITrackingWorkflow trackingWorkflow;
         private readonly ITrackingApiClient trackingApiClient;
         private readonly SettingsProvider storeManager; // Mended: StoreManager, which stands nowhere, is SettingsProvider (its configuration holds the warehouse id)
         private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly ILog log;
+        private CancellationTokenSource cancellation;
 
         /// <summary>
         /// Constructor
@@ -40,6 +45,44 @@ namespace RenvaTia.Shipping.Tracking
             this.shipmentTypeManager = shipmentTypeManager;
             log = createLogger(GetType());
         }
+
+        /// <summary>
+        /// Start updating and reconciling the tracking with the hub, each period until ended
+        /// </summary>
+        public void Begin()
+        {
+            End();
+            cancellation = new CancellationTokenSource();
+            CancellationToken token = cancellation.Token;
+
+            Task.Run(async () =>
+            {
+                while (!token.IsCancellationRequested)
+                {
+                    try
+                    {
+                        await UpdateAsync(token).ConfigureAwait(false);
+                        await ReconcileAsync(token).ConfigureAwait(false);
+                    }
+                    catch (Exception ex)
+                    {
+                        log.Error("An error occurred while updating tracking with the hub.", ex);
+                    }
+
+                    await Task.Delay(period, token).ContinueWith(t => { }).ConfigureAwait(false);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Stop updating the tracking
+        /// </summary>
+        public void End() => cancellation?.Cancel();
+
+        /// <summary>
+        /// Dispose
+        /// </summary>
+        public void Dispose() => End();
 
         /// <summary>
         /// Sends tracking requests to the hub for pending shipments

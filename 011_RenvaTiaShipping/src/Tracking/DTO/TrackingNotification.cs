@@ -12,5 +12,30 @@ namespace RenvaTia.Shipping.Tracking.DTO
         /// When the hub recorded the notification
         /// </summary>
         public DateTime HubTimestamp { get; set; }
+
+        /// <summary>
+        /// The tracking number the hub was sent (TrackingSynchronizer sends it with the carrier and warehouse)
+        /// </summary>
+        public string TrackingNumber { get; set; }
+
+        /// <summary>
+        /// The carrier's name as the hub knows it (UPS, FedEx, USPS, OnTrac ...)
+        /// </summary>
+        public string Carrier { get; set; }
+
+        /// <summary>
+        /// The tracking state, a TrackingStatus api value (AC, IT, DE ...)
+        /// </summary>
+        public string Status { get; set; }
+
+        /// <summary>
+        /// When the carrier expects to deliver
+        /// </summary>
+        public DateTime? EstimatedDeliveryDate { get; set; }
+
+        /// <summary>
+        /// When the carrier delivered
+        /// </summary>
+        public DateTime? ActualDeliveryDate { get; set; }
     }
 }
