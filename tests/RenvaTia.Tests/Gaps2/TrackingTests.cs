@@ -25,17 +25,19 @@ using static RenvaTia.Tests.DataModel.EntityFill;
 namespace RenvaTia.Tests.Gaps2
 {
     /// <summary>Tracking updates with the hub (jobs.md F11), as the main window begins them after logon (PostgreSQL on 127.0.0.1).</summary>
+    // one at a time: both hand the database's pending shipments to a hub and set the warehouse settings
+    [Collection("Tracking hub")]
     public class TrackingTests
     {
         // The test begins behind the licence server's warehouse token (no implementation stands in the program: its
         // licence-server action is not shipped; the licence stand-in refuses every call)
-        class GrantedToken : ITangoTokenAuthenticator
+        internal class GrantedToken : ITangoTokenAuthenticator
         {
             public Task<Result2<TokenResponse>> GetApiTokenForWarehouse() => Task.FromResult(Result2<TokenResponse>.FromSuccess(new TokenResponse { token = "hub-token" }));
         }
 
         // ConnectionManager3 talks SQL Server only (README), so the connections are DataConnection2's
-        class Connections : ConnectionManager2
+        internal class Connections : ConnectionManager2
         {
             public DataConnection CreateAdapter() => DataConnection2.Create(false);
             public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
@@ -45,11 +47,11 @@ namespace RenvaTia.Tests.Gaps2
             public void Execute(Action<DataConnection> executor, string caller = "") => throw new NotSupportedException();
         }
 
-        static ShipmentEntity Saved(string trackingNumber, bool voided)
+        internal static ShipmentEntity Saved(string trackingNumber, bool voided, ShipmentTypeCode type = ShipmentTypeCode.FedEx)
         {
             ShipmentEntity shipment = Filled(new ShipmentEntity
             {
-                ShipmentTypeCode = ShipmentTypeCode.FedEx, Processed = true, ProcessedDate = DateTime.UtcNow, Voided = voided,
+                ShipmentTypeCode = type, Processed = true, ProcessedDate = DateTime.UtcNow, Voided = voided,
                 TrackingNumber = trackingNumber, TrackingStatus = TrackingStatus.Pending
             });
             using (DataConnection2 adapter = DataConnection2.Create(false))
@@ -60,7 +62,18 @@ namespace RenvaTia.Tests.Gaps2
             return shipment;
         }
 
-        static ShipmentEntity Load(long id)
+        // The warehouse address of the environment in use (the program's custom environment, as its options save it)
+        internal static IDisposable PointWarehouseAt(WebClientEnvironmentProvider environments, string url)
+        {
+            WebClientEnvironment previous = environments.Get();
+            WebClientEnvironment custom = environments.GetAvailableEnvironments().Last();
+            string previousUrl = custom.WarehouseUrl;
+            custom.WarehouseUrl = url;
+            environments.Save(custom);
+            return System.Reactive.Disposables.Disposable.Create(() => { custom.WarehouseUrl = previousUrl; environments.Save(previous); });
+        }
+
+        internal static ShipmentEntity Load(long id)
         {
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
@@ -80,8 +93,6 @@ namespace RenvaTia.Tests.Gaps2
             ShipmentEntity shipment = Saved(number, false);
             ShipmentEntity voided = Saved(number + "V", true);
 
-            string oldConfigFile = WebClientEnvironmentProvider.ConfigFile;
-            string configFile = Path.GetTempFileName();
             using (TrackingHubStandIn hub = new TrackingHubStandIn())
             using (IContainer container = ApplicationContainer.BuildContainer(b =>
             {
@@ -89,9 +100,7 @@ namespace RenvaTia.Tests.Gaps2
                 b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
             }, typeof(PlatformInfo).Assembly))
             {
-                new XElement("WebClientEnvironment", new XElement("Selected", "Custom"), new XElement("TangoUrl", hub.BasePath),
-                    new XElement("WarehouseUrl", hub.BasePath), new XElement("ActivationUrl", hub.BasePath)).Save(configFile);
-                WebClientEnvironmentProvider.ConfigFile = configFile;
+                IDisposable hubSetting = PointWarehouseAt(container.Resolve<WebClientEnvironmentProvider>(), hub.BasePath);
                 SettingsProvider settings = container.Resolve<SettingsProvider>();
                 string warehouse = settings.GetConfiguration().WarehouseID;
                 settings.UpdateConfiguration(c => c.WarehouseID = "wh-tracking");
@@ -116,8 +125,7 @@ namespace RenvaTia.Tests.Gaps2
                 finally
                 {
                     settings.UpdateConfiguration(c => c.WarehouseID = warehouse);
-                    WebClientEnvironmentProvider.ConfigFile = oldConfigFile;
-                    File.Delete(configFile);
+                    hubSetting.Dispose();
                 }
 
                 ShipmentEntity tracked = Load(shipment.ShipmentID);

@@ -1,74 +1,65 @@
 using System;
-using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Threading;
-using System.Threading.Tasks;
+using System.Xml.Linq;
 using Autofac;
-using RestSharp;
 using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Tracking;
-using RenvaTia.Shipping.Tracking.DTO;
+using RenvaTia.Tests.Gaps2;
 using Selteza.Shared;
-using Selteza.Shared.Utility;
+using Selteza.Shared.Enums;
+using Stubs.WarehouseHub;
 using Xunit;
 
 namespace RenvaTia.Tests.S011
 {
-    /// <summary>The tracking updater the container hands out, with the hub's client and the tracking workflow given (nothing implements them).</summary>
+    /// <summary>The tracking updater the container hands out, with the program's hub client and tracking workflow, against the hub stand-in.</summary>
+    [Collection("Tracking hub")]
     public class TrackingSynchronizerTests
     {
-        class Hub : ITrackingApiClient, ITrackingWorkflow
-        {
-            public readonly List<string> Sent = new List<string>();
-            public readonly List<long> Processed = new List<long>();
-            public List<ShipmentEntity> Pending = new List<ShipmentEntity>();
-
-            public Task<Result2<IRestResponse>> SendTrackingRequestAsync(string value1, string value2, string value3)
-            {
-                Sent.Add($"{value1} {value2} {value3}");
-                return Task.FromResult(value1 == "refused" ? Result2<IRestResponse>.FromError("refused") : Result2<IRestResponse>.FromSuccess(new RestResponse()));
-            }
-
-            public Task<IEnumerable<TrackingNotification>> GetNotificationsAsync(string value, DateTime since) => throw new NotImplementedException();
-
-            public Task ProcessShipmentAsync(ShipmentEntity shipment)
-            {
-                Processed.Add(shipment.ShipmentID);
-                Pending.Remove(shipment);
-                return Task.CompletedTask;
-            }
-
-            public Task HandleNotificationAsync(TrackingNotification notification) => throw new NotImplementedException();
-
-            public Task<IEnumerable<ShipmentEntity>> GetPendingShipmentsAsync() => Task.FromResult<IEnumerable<ShipmentEntity>>(Pending.ToArray());
-
-            public Task<DateTime> GetLastCheckTimeAsync() => throw new NotImplementedException();
-        }
-
         // Pending shipments are sent to the hub under the hub's carrier name and this warehouse's id; a shipment the hub
-        // accepts is processed, one it refuses stays pending
+        // accepts awaits its updates
         [Fact]
         public void PendingShipmentsAreSentToTheHubUnderItsCarrierNames()
         {
             DataConnection2.GetDefault().CreateSchema();
-            Hub hub = new Hub();
-            hub.Pending.Add(new ShipmentEntity { ShipmentID = 1, ShipmentTypeCode = ShipmentTypeCode.FedEx, TrackingNumber = "F1" });
-            hub.Pending.Add(new ShipmentEntity { ShipmentID = 2, ShipmentTypeCode = ShipmentTypeCode.Usps, TrackingNumber = "refused" });
+            string number = "S" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            ShipmentEntity fedEx = TrackingTests.Saved(number + "F", false);
+            ShipmentEntity usps = TrackingTests.Saved(number + "U", false, ShipmentTypeCode.Usps);
 
-            using (IContainer container = ApplicationContainer.BuildContainer(b => { b.RegisterInstance(hub).As<ITrackingApiClient>().As<ITrackingWorkflow>(); }, typeof(PlatformInfo).Assembly))
+            using (TrackingHubStandIn hub = new TrackingHubStandIn())
+            using (IContainer container = ApplicationContainer.BuildContainer(b =>
             {
+                b.RegisterInstance<ITangoTokenAuthenticator>(new TrackingTests.GrantedToken());
+                b.RegisterType<TrackingTests.Connections>().As<ConnectionManager2>().SingleInstance();
+            }, typeof(PlatformInfo).Assembly))
+            {
+                IDisposable hubSetting = TrackingTests.PointWarehouseAt(container.Resolve<WebClientEnvironmentProvider>(), hub.BasePath);
                 SettingsProvider settings = container.Resolve<SettingsProvider>();
                 string warehouse = settings.GetConfiguration().WarehouseID;
                 settings.UpdateConfiguration(c => c.WarehouseID = "wh-9");
-                container.Resolve<ITrackingUpdater>().UpdateAsync(CancellationToken.None).Wait();
-                settings.UpdateConfiguration(c => c.WarehouseID = warehouse);
-            }
+                try
+                {
+                    container.Resolve<ITrackingUpdater>().UpdateAsync(CancellationToken.None).Wait();
+                }
+                finally
+                {
+                    settings.UpdateConfiguration(c => c.WarehouseID = warehouse);
+                    hubSetting.Dispose();
+                }
 
-            Assert.Equal(new[] { "F1 FedEx wh-9", "refused USPS wh-9", "refused USPS wh-9" }, hub.Sent);
-            Assert.Equal(new long[] { 1 }, hub.Processed);
+                Assert.Equal(new[] { number + "F FedEx wh-9", number + "U USPS wh-9" },
+                    hub.TrackedShipments.Where(x => x.TrackingNumber.StartsWith(number)).Select(x => $"{x.TrackingNumber} {x.Carrier} {x.WarehouseId}").OrderBy(x => x));
+                Assert.Equal(TrackingStatus.AwaitingUpdate, TrackingTests.Load(fedEx.ShipmentID).TrackingStatus);
+                Assert.Equal(TrackingStatus.AwaitingUpdate, TrackingTests.Load(usps.ShipmentID).TrackingStatus);
+            }
         }
     }
 }
