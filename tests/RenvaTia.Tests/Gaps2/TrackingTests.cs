@@ -134,5 +134,33 @@ namespace RenvaTia.Tests.Gaps2
                 Assert.NotNull(tracked.TrackingHubTimestamp);
             }
         }
+    
+        // The licence server refuses the warehouse token (as its stand-in does every call): the hub is asked nothing
+        // and the shipment stays pending for the next run
+        [Fact]
+        public void ShipmentStaysPendingWhenTheWarehouseTokenIsRefused()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            ShipmentEntity shipment = Saved("R" + Guid.NewGuid().ToString("N").Substring(0, 12), false);
+
+            using (TrackingHubStandIn hub = new TrackingHubStandIn())
+            using (IContainer container = ApplicationContainer.BuildContainer(b =>
+            {
+                b.RegisterInstance<ITangoTokenAuthenticator>(new RefusedToken());
+                b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
+            }, typeof(PlatformInfo).Assembly))
+            using (PointWarehouseAt(container.Resolve<WebClientEnvironmentProvider>(), hub.BasePath))
+            {
+                container.Resolve<ITrackingUpdater>().UpdateAsync(CancellationToken.None).Wait();
+
+                Assert.Empty(hub.TrackedShipments);
+                Assert.Equal(TrackingStatus.Pending, Load(shipment.ShipmentID).TrackingStatus);
+            }
+        }
+
+        class RefusedToken : ITangoTokenAuthenticator
+        {
+            public Task<Result2<TokenResponse>> GetApiTokenForWarehouse() => Task.FromResult(Result2<TokenResponse>.FromError("refused"));
+        }
     }
 }
