@@ -51,9 +51,11 @@ namespace RenvaTia.Shipping.Settings
         {
             lock (shippingProviderRuleReferenceManager)
             {
-                if (shippingProviderRuleReferenceManager.IsAlive())
+                // the cache's members are IsDirty (reads the table again, true when it changed) and EntityCollection; there is
+                // no IsAlive or GetValue
+                if (shippingProviderRuleReferenceManager.IsDirty)
                 {
-                    shippingProviderRuleReferenceManager.GetValue().Sort((int) ShippingProviderRuleFieldIndex.ShippingProviderRuleID, System.ComponentModel.ListSortDirection.Ascending);
+                    shippingProviderRuleReferenceManager.EntityCollection.Sort((int) ShippingProviderRuleFieldIndex.ShippingProviderRuleID, System.ComponentModel.ListSortDirection.Ascending);
                 }
 
                 needToRefreshIterator = false;
@@ -71,7 +73,7 @@ namespace RenvaTia.Shipping.Settings
                 {
                     UpdateShippingProviderRuleReferenceManager();
                 }
-                return EntityCollectionHelper.CloneList<ShippingProviderRuleEntity>(shippingProviderRuleReferenceManager.GetValue());
+                return EntityCollectionHelper.CloneList<ShippingProviderRuleEntity>(shippingProviderRuleReferenceManager.EntityCollection);
             }
         }
 

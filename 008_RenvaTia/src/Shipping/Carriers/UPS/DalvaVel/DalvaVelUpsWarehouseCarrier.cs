@@ -16,7 +16,8 @@ namespace RenvaTia.Shipping.Carriers.UPS.DalvaVel
         public DalvaVelUpsWarehouseCarrier(WarehouseCarrierContext context, WarehouseApiClient apiClient) :
             base(context, apiClient)
         {
-            LogSource = ApiLogSource.UPS;
+            // the base sets its log source through SetLogSource (as DalvaVelWarehouseLicense does); there is no LogSource property
+            SetLogSource(ApiLogSource.UPS);
         }
     }
 }
