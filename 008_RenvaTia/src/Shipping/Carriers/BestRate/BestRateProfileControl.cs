@@ -27,7 +27,8 @@ namespace RenvaTia.Shipping.Carriers.BestRate
     {
         readonly ICarrierProvider carrierProvider;
         readonly IBestRateStrategy bestRateStrategy;
-        readonly ShipmentTypeCatalog shipmentTypeCatalog;
+        // the shipment type catalog is the program's ShipmentAdapterFactory (SupportedShipmentTypes, GetShipmentTypeCodes)
+        readonly ShipmentAdapterFactory shipmentTypeCatalog;
 
         BestRateProfileEntity bestRateProfile;
         private HashSet<long> allowedAccounts;
@@ -35,7 +36,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// <summary>
         /// Constructor
         /// </summary>
-        public BestRateProfileControl(ICarrierProvider carrierProvider, IBestRateStrategy bestRateStrategy, ShipmentTypeCatalog shipmentTypeCatalog)
+        public BestRateProfileControl(ICarrierProvider carrierProvider, IBestRateStrategy bestRateStrategy, ShipmentAdapterFactory shipmentTypeCatalog)
         {
             InitializeComponent();
 
@@ -103,7 +104,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         /// </summary>
         private void PopulateAccountControls()
         {
-            IEnumerable<ShipmentTypeCode> availableTypes = shipmentTypeCatalog.SupportedShipmentTypes()
+            IEnumerable<ShipmentTypeCode> availableTypes = shipmentTypeCatalog.SupportedShipmentTypes
                 .Except(shipmentTypeCatalog.GetShipmentTypeCodes());
 
             IEnumerable<long> excludedAccounts = bestRateStrategy.GetExcludedAccounts();
