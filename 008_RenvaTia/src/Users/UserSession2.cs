@@ -121,6 +121,10 @@ namespace RenvaTia.Users
 
             // the FTP accounts' cache was started by nothing, so reading an FTP store's account failed on it
             RenvaTia.FileTransfer.FtpAccountRepository.Initialize();
+
+            // the dimensions profiles' cache was started by nothing, so every dimensions editor (profile and shipment
+            // screens) failed on it when it listed the profiles
+            RenvaTia.Shipping.Editing.DimensionsProfileCache.Initialize();
         }
 
         /// <summary>

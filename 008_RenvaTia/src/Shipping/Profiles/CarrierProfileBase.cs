@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using RenvaTia.Data.Model.EntityClasses;
 
 namespace RenvaTia.Shipping.Profiles
@@ -35,6 +36,24 @@ namespace RenvaTia.Shipping.Profiles
         /// </summary>
         public virtual void CleanupPackages()
         {
+        }
+
+        /// <summary>
+        /// Keep the colours the panel and its controls were laid out with: each takes its present (inherited) back
+        /// colour as its own, so a later change of the parent's colour leaves them as laid out
+        /// </summary>
+        public static void PersistColors(Control panel)
+        {
+            // a transparent colour is left inherited: not every control may hold one of its own
+            if (panel.BackColor.A == 255)
+            {
+                panel.BackColor = panel.BackColor;
+            }
+
+            foreach (Control control in panel.Controls)
+            {
+                PersistColors(control);
+            }
         }
     }
 }

@@ -139,7 +139,8 @@ namespace RenvaTia.Shipping.Profiles
             {
                 property.SetValue(editor, ConvertValue(value, property.PropertyType));
             }
-            else if (editor is TextBoxBase)
+            // a token text box (the memos) holds its value as its text too, as a text box does
+            else if (editor is TextBoxBase || editor is RenvaTia.Templates.Tokens.TokenTextBox)
             {
                 editor.Text = Convert.ToString(value);
             }
@@ -164,7 +165,7 @@ namespace RenvaTia.Shipping.Profiles
                 return property.GetValue(editor);
             }
 
-            return editor is TextBoxBase ? editor.Text : null;
+            return editor is TextBoxBase || editor is RenvaTia.Templates.Tokens.TokenTextBox ? editor.Text : null;
         }
 
         /// <summary>

@@ -31,23 +31,25 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             base.LoadProfile(profile);
             if (UspsInsuranceCheck.IsStampsInsuranceProvider())
             {
-                insuranceControl.SetCarrierText(UspsInsuranceCheck.GetCarrierText());
+                // the insurance control's carrier text is its check box's text (SetCheckBoxText); there is no SetCarrierText
+                insuranceControl.SetCheckBoxText(UspsInsuranceCheck.GetCarrierText());
             }
             LoadAccounts();
 
+            // the base binds a setting with BindControl; there is no LoadSetting
             UspsProfileEntity uspsProfileEntity = profile.Postal.Usps;
-            LoadSetting(uspsProfileEntity, UspsProfileFields.UspsAccountID, useUspsDefaultCheckBox, uspsAccountComboBox, uspsAccountLabel);
-            LoadSetting(uspsProfileEntity, UspsProfileFields.RateShop, rateShopUseDefaultCheckBox, rateShopCheckBox, changeRateOrderLabel);
-            LoadSetting(uspsProfileEntity, UspsProfileFields.HidePostage, hidePostageUseDefaultCheckBox, hidePostageAfterUseCheckBox, hidePostageAfterUseLabel);
-            LoadSetting(profile.Postal, PostalProfileFields.NoPostage, noPostageUseDefaultCheckBox, noPostageCheckBox, noPostageLabel);
+            BindControl(uspsProfileEntity, UspsProfileFields.UspsAccountID, useUspsDefaultCheckBox, uspsAccountComboBox, uspsAccountLabel);
+            BindControl(uspsProfileEntity, UspsProfileFields.RateShop, rateShopUseDefaultCheckBox, rateShopCheckBox, changeRateOrderLabel);
+            BindControl(uspsProfileEntity, UspsProfileFields.HidePostage, hidePostageUseDefaultCheckBox, hidePostageAfterUseCheckBox, hidePostageAfterUseLabel);
+            BindControl(profile.Postal, PostalProfileFields.NoPostage, noPostageUseDefaultCheckBox, noPostageCheckBox, noPostageLabel);
 
-            LoadSetting(uspsProfileEntity, UspsProfileFields.RequireFullAddressValidation, requireNormalizdAddressCheckBox, requireFullAddressValidationCheckBox, requireNormalizedAddressLabel);
+            BindControl(uspsProfileEntity, UspsProfileFields.RequireFullAddressValidation, requireNormalizdAddressCheckBox, requireFullAddressValidationCheckBox, requireNormalizedAddressLabel);
 
-            LoadSetting(profile.Postal, PostalProfileFields.Memo1, memo1UseDefaultCheckBox, memo1TokenTextBox, memo1Label);
-            LoadSetting(profile.Postal, PostalProfileFields.Memo2, memo2UseDefaultCheckBox, memo2TokenTextBox, memo2Label);
-            LoadSetting(profile.Postal, PostalProfileFields.Memo3, memo3UseDefaultCheckBox, memo3TokenTextBox, memo3Label);
+            BindControl(profile.Postal, PostalProfileFields.Memo1, memo1UseDefaultCheckBox, memo1TokenTextBox, memo1Label);
+            BindControl(profile.Postal, PostalProfileFields.Memo2, memo2UseDefaultCheckBox, memo2TokenTextBox, memo2Label);
+            BindControl(profile.Postal, PostalProfileFields.Memo3, memo3UseDefaultCheckBox, memo3TokenTextBox, memo3Label);
 
-            LoadSetting(profile, ShippingProfileFields.RequestedLabelFormat, requestedLabelFormatCheckBox, requestedLabelFormatComboBox);
+            BindControl(profile, ShippingProfileFields.RequestedLabelFormat, requestedLabelFormatCheckBox, requestedLabelFormatComboBox);
         }
 
         /// <summary>
@@ -58,7 +60,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             uspsAccountComboBox.DisplayMember = EnumDescriptions.GetDescription(UspsResellerType.None);
             uspsAccountComboBox.ValueMember = EnumDescriptions.GetDescription(UspsResellerType.None);
 
-            List<UspsAccountEntity> accounts = UspsAccountRepository.GetAccountsByReseller(PostalCarrierSupport.GetPostalResellerType(ShipmentTypeCode.Usps));
+            // the reseller of a shipment type is PostalCarrierSupport.GetResellerType; there is no GetPostalResellerType
+            List<UspsAccountEntity> accounts = UspsAccountRepository.GetAccountsByReseller(PostalCarrierSupport.GetResellerType(ShipmentTypeCode.Usps));
 
             // If there are accounts, bind account data.  Otherwise, add a 'none' option
             if (accounts.Any())
