@@ -49,14 +49,15 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// Load the profile to be edited
         /// </summary>
-        public override void LoadShippingProfile(ShippingProfileEntity profile)
+        // the profile controls load a profile through LoadProfile (CarrierProfileBase); there is no LoadShippingProfile
+        public override void LoadProfile(ShippingProfileEntity profile)
         {
             if (profile.ShipmentType == ShipmentTypeCode.Express1Endicia)
             {
                 endiciaMode = EndiciaMode.Express12;
             }
 
-            base.LoadShippingProfile(profile);
+            base.LoadProfile(profile);
 
             if (EndiciaInsuranceCheck.IsInsuranceActive())
             {
