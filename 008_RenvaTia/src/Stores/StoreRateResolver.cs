@@ -137,6 +137,9 @@ namespace RenvaTia.Stores
         /// </summary>
         protected virtual void InitializeStoreDefaults(StoreEntity newStore)
         {
+            // Mended: the store types call this also as InitializeNullsToDefault (Buy.com, Sears, OrderMotion ...), and a new
+            // store's unset fields stayed null, so a Buy.com store as its type makes it could not be saved
+            newStore.InitializeNullsToDefault();
             newStore.TypeCode = (int) TypeCode;
             newStore.Enabled = true;
             newStore.SetupComplete = false;

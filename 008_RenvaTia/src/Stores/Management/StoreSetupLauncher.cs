@@ -8,6 +8,7 @@ using Selteza.Shared.UI;
 using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.UI.Wizard;
 
@@ -156,11 +157,31 @@ namespace RenvaTia.Stores.Management
                 return false;
             }
 
-            store.SetupComplete = true;
-            StoreLookup.SaveStore(store);
-            StoreLookup.CheckForChanges();
+            AddStore(store);
 
             return true;
+        }
+
+        /// <summary>
+        /// Save the store as set up (its licence got), with its default order and item status presets
+        /// </summary>
+        public static void AddStore(StoreEntity store)
+        {
+            store.SetupComplete = true;
+
+            // Mended: the store was saved without the default status presets that the warehouse's store creation saves
+            // for a new store, so its downloads failed finding none
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                StoreLookup.SaveStore(store, adapter);
+                foreach (StatusPresetTarget target in new[] { StatusPresetTarget.Order, StatusPresetTarget.OrderItem })
+                {
+                    adapter.SaveEntity(new StatusPresetEntity { StoreID = store.StoreID, StatusTarget = (int) target, StatusText = "", IsDefault = true });
+                }
+            }
+
+            StatusPresets.TrySortPresets();
+            StoreLookup.CheckForChanges();
         }
 
         /// <summary>
