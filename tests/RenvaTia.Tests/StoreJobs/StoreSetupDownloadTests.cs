@@ -58,8 +58,9 @@ namespace RenvaTia.Tests.StoreJobs
         // Job: a Buy.com store is added through the add-store wizard (the platform chosen on its first page, the FTP account
         // entered on Buy.com's own page), and its download fetches the order files waiting on Buy.com's FTP host (the
         // stand-in, through the setting BuyDotComFtpUrl) and marks them done. The wizard's finish first asks the store's
-        // licence (no key here), so the test saves the store as the finish does behind that check (AddStore). The files hold
-        // no order rows: Buy.com's column map is not shipped, and saving an order waits on the customer lock (README)
+        // licence (no key here), so a page added after Buy.com's keeps the wizard open and the test saves the store as the
+        // finish does behind that check (AddStore). The files hold no order rows: Buy.com's column map is not shipped, and
+        // saving an order waits on the customer lock (README)
         [Fact]
         public void BuyDotComStoreAddedThroughTheWizardDownloadsItsOrderFiles()
         {
