@@ -50,7 +50,9 @@ namespace RenvaTia.Users
         {
             lock (users)
             {
-                if (users.EntityCollection != null)
+                // Mended: nothing read the table again, so users saved after the start (or by another computer) never showed;
+                // IsDirty reads it again, as DimensionsProfileCache asks it
+                if (users.IsDirty || users.EntityCollection != null)
                 {
                     users.EntityCollection.Sort((int) UserFieldIndex.Username, ListSortDirection.Ascending);
                 }
