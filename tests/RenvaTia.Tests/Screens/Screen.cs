@@ -2,6 +2,8 @@ using System;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using Autofac;
+using Selteza.Shared;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
@@ -14,6 +16,9 @@ namespace RenvaTia.Tests.Screens
 	/// <summary>What the screen tests share: the session the main window holds when its handlers run, and a form's pieces</summary>
 	static class Screen
 	{
+		// The program's container, as it builds it at start
+		static readonly IContainer container = ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly);
+
 		// The user cache, as the main window starts it before logon
 		static Screen() => UserState.Initialize();
 
@@ -34,9 +39,12 @@ namespace RenvaTia.Tests.Screens
 			}
 		}
 
-		/// <summary>The schema made and a new administrator logged on, as the main window is after logon; disposing logs off</summary>
+		/// <summary>The program's container set, the schema made and a new administrator logged on, as the main window is after
+		/// logon; disposing logs off and sets the container found back</summary>
 		internal static IDisposable LogOnAdmin()
 		{
+			LogOff logOff = new LogOff { previous = ApplicationContainer.GetContainer() };
+			ApplicationContainer.SetContainer(container);
 			DataConnection2.GetDefault().CreateSchema();
 			if (InstanceIdentity.GetInstanceId() == Guid.Empty)
 			{
@@ -46,12 +54,18 @@ namespace RenvaTia.Tests.Screens
 			UserEntity user = Filled(new UserEntity { Username = "admin-" + Guid.NewGuid().ToString("N"), IsAdmin = true });
 			user.Settings = Filled(new UserSettingsEntity());
 			Assert.True(DataConnection2.GetDefault().SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-			return new LogOff();
+			return logOff;
 		}
 
 		class LogOff : IDisposable
 		{
-			public void Dispose() => UserSession2.Reset();
+			internal ILifetimeScope previous;
+
+			public void Dispose()
+			{
+				UserSession2.Reset();
+				ApplicationContainer.SetContainer((IContainer) previous);
+			}
 		}
 	}
 }
