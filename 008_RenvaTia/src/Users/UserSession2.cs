@@ -121,6 +121,9 @@ namespace RenvaTia.Users
 
             // the FTP accounts' cache was started by nothing, so reading an FTP store's account failed on it
             RenvaTia.FileTransfer.FtpAccountRepository.Initialize();
+
+            // nothing loaded the template caches either, so the template manager and every template menu failed on them
+            RenvaTia.Templates.TemplateManager.Reload();
         }
 
         /// <summary>
