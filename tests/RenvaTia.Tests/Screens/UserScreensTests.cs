@@ -3,7 +3,11 @@ using System.Linq;
 using Divelements.SandGrid;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using System.IO;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data;
 using RenvaTia.Users;
+using System.Windows.Forms;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -26,6 +30,35 @@ namespace RenvaTia.Tests.Screens
 				GridRow[] rows = Screen.Field<SandGrid>(dlg, "gridUsers").Rows.Cast<GridRow>().Where(r => ((UserEntity) r.Tag).Username.StartsWith(name)).ToArray();
 
 				Assert.Equal(name + "@example.com", Assert.Single(rows).Cells[1].Text);
+			}
+		}
+
+		[Fact]
+		public void LogonOffersTheUsersToPickWhenTheDatabaseAsksForIt()
+		{
+			string name = "logon-" + Guid.NewGuid().ToString("N");
+			using (Screen.LogOnAdmin())
+			{
+				Assert.True(DataConnection2.GetDefault().SaveEntity(Filled(new UserEntity { Username = name })));
+				ConfigurationEntity configuration = DataInitializer.GetSettings();
+				if (configuration.IsNew)
+				{
+					Filled(configuration);
+				}
+				configuration.LogOnMethod = 1;
+				DataInitializer.SaveConfiguration(configuration);
+				UserState.Invalidate();
+
+				string root = Path.Combine(Path.GetTempPath(), "screens-" + Guid.NewGuid().ToString("N"));
+				AppDataPaths.Initialize(root, root, root);
+
+				// the logon window is internal to the program: made as the main window makes it
+				using (Form dlg = (Form) Activator.CreateInstance(typeof(UserListForm).Assembly.GetType("RenvaTia.Users.Logon.LogonForm"), true))
+				{
+					Screen.RaiseLoad(dlg);
+
+					Assert.Contains(name, Screen.Field<ComboBox>(dlg, "usernameComboBox").Items.Cast<string>());
+				}
 			}
 		}
 	}
