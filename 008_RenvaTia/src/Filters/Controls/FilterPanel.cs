@@ -211,6 +211,11 @@ namespace RenvaTia.Filters.Controls
                 if (sequenceByID.TryGetValue(node.FilterSequenceID, out sequence) && filterByID.TryGetValue(sequence.FilterID, out filter))
                 {
                     nodeFilters[node.FilterNodeID] = filter;
+
+                    // Mended: the nodes handed out (the filter editor's, the options' initial filter) were read alone, so their
+                    // Filter (through FilterSequence) was null
+                    node.FilterSequence = sequence;
+                    sequence.Filter = filter;
                 }
             }
 
