@@ -125,6 +125,8 @@ namespace RenvaTia.Users
             // the dimensions profiles' cache was started by nothing, so every dimensions editor (profile and shipment
             // screens) failed on it when it listed the profiles
             RenvaTia.Shipping.Editing.DimensionsProfileCache.Initialize();
+            // nothing loaded the template caches either, so the template manager and every template menu failed on them
+            RenvaTia.Templates.TemplateManager.Reload();
         }
 
         /// <summary>
