@@ -1,6 +1,4 @@
-using System.IO;
 using System.Linq;
-using System.Xml.Linq;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.ApplicationCore.Licensing.Activation;
 using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
@@ -17,35 +15,32 @@ namespace RenvaTia.Tests.Licensing
         [Fact]
         public void ActivationIsRefusedByTheActivationService()
         {
-            string oldConfigFile = WebClientEnvironmentProvider.ConfigFile;
-            string configFile = Path.GetTempFileName();
+            // the chosen environment as the program's options save it (the provider reads its file once a process)
+            WebClientEnvironmentProvider environments = new WebClientEnvironmentProvider(new TangoCertificateValidator(new SystemClock()));
+            WebClientEnvironment previous = environments.Get();
+            WebClientEnvironment custom = environments.GetAvailableEnvironments().Last();
+            string previousUrl = custom.ActivationUrl;
 
-            try
+            using (LicenseServerStandIn server = new LicenseServerStandIn())
             {
-                using (LicenseServerStandIn server = new LicenseServerStandIn())
+                try
                 {
-                    new XElement("WebClientEnvironment",
-                        new XElement("Selected", "Custom"),
-                        new XElement("TangoUrl", server.BasePath + "tango/"),
-                        new XElement("WarehouseUrl", server.BasePath + "warehouse/"),
-                        new XElement("ActivationUrl", server.BasePath + "activation/")).Save(configFile);
-                    WebClientEnvironmentProvider.ConfigFile = configFile;
+                    custom.ActivationUrl = server.BasePath + "activation/";
+                    environments.Save(custom);
 
                     bool licenseMade = false;
-                    ActivationClient client = new ActivationClient(
-                        new WebClientEnvironmentProvider(new TangoCertificateValidator(new SystemClock())),
-                        key => { licenseMade = true; return null; });
+                    ActivationClient client = new ActivationClient(environments, key => { licenseMade = true; return null; });
 
                     Assert.Throws<RenvaTiaLicenseException>(() => client.RequestActivation("someone@example.com", "password"));
 
                     Assert.False(licenseMade);
                     Assert.Equal(new[] { "/activation/" }, server.Requests.ToArray());
                 }
-            }
-            finally
-            {
-                WebClientEnvironmentProvider.ConfigFile = oldConfigFile;
-                File.Delete(configFile);
+                finally
+                {
+                    custom.ActivationUrl = previousUrl;
+                    environments.Save(previous);
+                }
             }
         }
     }
