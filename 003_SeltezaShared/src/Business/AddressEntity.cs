@@ -504,6 +504,15 @@ namespace Selteza.Shared.Business
         }
 
         /// <summary>
+        /// Whether the last address validation found an address in a US territory
+        /// </summary>
+        public int USTerritory
+        {
+            get { return GetFieldValue<int>("USTerritory"); }
+            set { SetFieldValue("USTerritory", value); }
+        }
+
+        /// <summary>
         /// The recipient phone number
         /// </summary>
         public string Phone
@@ -602,6 +611,15 @@ namespace Selteza.Shared.Business
         {
             get { return GetFieldValue<string>("Email"); }
             set { SetFieldValue("Email", value); }
+        }
+
+        /// <summary>
+        /// The recipient web site
+        /// </summary>
+        public string Website
+        {
+            get { return GetFieldValue<string>("Website"); }
+            set { SetFieldValue("Website", value); }
         }
 
         /// <summary>

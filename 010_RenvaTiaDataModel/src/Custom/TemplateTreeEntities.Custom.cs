@@ -36,6 +36,11 @@ namespace RenvaTia.Data.Model.EntityClasses
         public string FullName => parentFolder == null || parentFolder.FullName.Length == 0 ? Name : parentFolder.FullName + "\\" + Name;
 
         /// <summary>
+        /// The template's folder path, ending in a backslash
+        /// </summary>
+        public string FolderPath => (parentFolder?.FullName ?? string.Empty) + "\\";
+
+        /// <summary>
         /// Whether the template is a snippet: it stands in the Snippets folder or one below it
         /// </summary>
         public bool IsSnippet => parentFolder != null && parentFolder.IsSnippetsOrDescendantFolder;

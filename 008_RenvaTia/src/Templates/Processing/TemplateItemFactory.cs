@@ -6,6 +6,7 @@ using Selteza.Shared.Threading;
 using RenvaTia.Data;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Templates.Processing.TemplateXml;
+using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
 using RenvaTia.Templates.Tokens;
 
 namespace RenvaTia.Templates.Processing
@@ -47,6 +48,8 @@ namespace RenvaTia.Templates.Processing
                     {
                         Context = new XPathContext(input, input, inputContext)
                     };
+                    // the data the template shows: the order tree of the context's keys (was left with no outline)
+                    context.Outline = new TemplateDataOutline(context);
 
                     TemplateNavigator navigator = new TemplateNavigator(context);
 

@@ -4,6 +4,7 @@ using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Templates.Processing;
 using RenvaTia.Templates.Processing.TemplateXml;
+using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
 
 namespace RenvaTia.Templates.Tokens
 {
@@ -31,6 +32,8 @@ namespace RenvaTia.Templates.Tokens
             {
                 Context = new XPathContext(keys, keys, GetInputContext(EntityCollectionHelper.ResolveEntityType(keys[0])))
             };
+            // the data the template shows: the order tree of the context's keys (was left with no outline)
+            context.Outline = new TemplateDataOutline(context);
 
             return ReplaceTokens(text, new TemplateNavigator(context), escape);
         }

@@ -36,7 +36,8 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
                 AddProperty("FirstName", () => address.FirstName);
                 AddProperty("MiddleName", () => address.MiddleName);
                 AddProperty("LastName", () => address.LastName);
-                AddProperty("FullName", () => address.FullName);
+                // the full name stands on the address as Name
+                AddProperty("FullName", () => address.Name);
             }
 
             AddProperty("Company", () => address.Company);
@@ -45,10 +46,11 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
             AddProperty("Street3", () => address.Street3);
             AddProperty(ResourceLookup.CreateTimeout("", 13), () => address.City);
             AddProperty(ResourceLookup.CreateTimeout("", 13), () => address.StateProvCode);
-            AddProperty(ResourceLookup.CreateTimeout("", 13), () => CountryCodeHelper.GetStateProvName(address.StateProvCode, address.CountryCode));
+            // the state name within the country and the country name stand as GeographyLookup.FindRegionKeyWithin and CountryCodeHelper.GetCountryName
+            AddProperty(ResourceLookup.CreateTimeout("", 13), () => GeographyLookup.FindRegionKeyWithin(address.StateProvCode, address.CountryCode));
             AddProperty(ResourceLookup.CreateTimeout("", 13), () => address.PostalCode);
             AddProperty(ResourceLookup.CreateTimeout("", 13), () => address.CountryCode);
-            AddProperty(ResourceLookup.CreateTimeout("", 13), () => CountryCodeHelper.GetCountryNameNative(address.CountryCode));
+            AddProperty(ResourceLookup.CreateTimeout("", 13), () => CountryCodeHelper.GetCountryName(address.CountryCode));
 
             AddProperty("Email", () => address.Email);
             AddProperty("Phone", () => address.Phone);

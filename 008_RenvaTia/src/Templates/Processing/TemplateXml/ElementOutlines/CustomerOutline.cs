@@ -42,7 +42,8 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
                     {
                         log.WarnFormat("Failed to load CustomerID {0}", customerID);
                         
-                        throw new TemplateProcessException(ResourceLookup.CreateTimeout("", 18));
+                        // the template processing error stands as TemplateException
+                        throw new TemplateException(ResourceLookup.CreateTimeout("", 18));
                     }
                 }
 

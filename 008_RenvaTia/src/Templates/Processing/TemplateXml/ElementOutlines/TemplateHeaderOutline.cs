@@ -18,9 +18,10 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
         {
             var template = settings.GetTemplate();
 
-            AddElement(Constants.IDKey, template.Name);
-            AddElement(Constants.PathKey, template.FolderPath.Remove(template.FolderPath.Length - 1, 1));
-            AddElementOutline(Constants.SizeKey, CreateTemplateSizeElementOutline(settings));
+            // the elements are added through ElementOutline's AddConstant and AddSubOutline (called here as AddElement, AddElementOutline)
+            AddConstant(Constants.IDKey, template.Name);
+            AddConstant(Constants.PathKey, template.FolderPath.Remove(template.FolderPath.Length - 1, 1));
+            AddSubOutline(Constants.SizeKey, CreateTemplateSizeElementOutline(settings));
         }
 
         /// <summary>
@@ -60,8 +61,8 @@ namespace RenvaTia.Templates.Processing.TemplateXml.ElementOutlines
                 height = template.PageHeight - template.PageMarginTop - template.PageMarginBottom;
             }
 
-            sizeOutline.AddElement(Constants.WidthKey, width);
-            sizeOutline.AddElement(Constants.HeightKey, height);
+            sizeOutline.AddConstant(Constants.WidthKey, width);
+            sizeOutline.AddConstant(Constants.HeightKey, height);
 
             return sizeOutline;
         }
