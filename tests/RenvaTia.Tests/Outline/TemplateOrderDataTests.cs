@@ -94,5 +94,20 @@ namespace RenvaTia.Tests.Outline
             string file = Directory.GetDirectories(Path.GetTempPath(), Path.GetFileName(folder) + "*").Select(d => Path.Combine(d, order.OrderNumberComplete + ".txt")).Single(File.Exists);
             Assert.Equal(order.OrderNumberComplete + "|Jane Buyer, 12 Elm St|2 x Blue Widget|TRK" + order.OrderNumberComplete, File.ReadAllText(file).Trim());
         }
+
+        // A template run over a shipment shows, under its order, that shipment only, not the order's other shipments
+        [Fact]
+        public void ShipmentTemplateShowsOnlyItsShipment()
+        {
+            OrderEntity order = SaveOrder("S-" + DateTime.UtcNow.Ticks % 1000000);
+            ShipmentEntity second = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.Other, TrackingNumber = "SECOND" });
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                adapter.SaveEntity(second, true);
+            }
+
+            Assert.Equal(order.OrderNumberComplete + ":SECOND", RenvaTia.Templates.Tokens.TokenProcessor2.ProcessTokens("{//Order/Number}:{//Shipment/TrackingNumber}", second.ShipmentID, false));
+            Assert.Equal("2", RenvaTia.Templates.Tokens.TokenProcessor2.ProcessTokens("{count(//Shipment)}", order.OrderID, false));
+        }
     }
 }
