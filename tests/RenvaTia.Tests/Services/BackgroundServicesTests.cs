@@ -1,0 +1,136 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Autofac;
+using log4net.Appender;
+using log4net.Repository.Hierarchy;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Licensing;
+using RenvaTia.ApplicationCore.Licensing.TangoRequests;
+using RenvaTia.ApplicationCore.Licensing.Warehouse;
+using RenvaTia.Common;
+using RenvaTia.ApplicationCore.Licensing.Warehouse.DTO;
+using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.HubTelemetry;
+using RenvaTia.Stores;
+using Selteza.Shared;
+using Selteza.Shared.Utility;
+using Stubs.LicenseServer;
+using Xunit;
+
+namespace RenvaTia.Tests.Services
+{
+    /// <summary>
+    /// The background services (jobs F5, F6, F14, F18) through the program's container, with the licence server and the
+    /// hub (warehouse) answered by the refusing licence-server stand-in on loopback
+    /// </summary>
+    public class BackgroundServicesTests : IDisposable
+    {
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+        private readonly WebClientEnvironmentProvider environments = new WebClientEnvironmentProvider(new TangoCertificateValidator(new SystemClock()));
+        private readonly WebClientEnvironment previousEnvironment;
+        private readonly LicenseServerStandIn server = new LicenseServerStandIn();
+
+        // The hub's token comes from the licence server (no implementation stands in the program): refused here, as the
+        // licence server stand-in refuses every call
+        class RefusedToken : ITangoTokenAuthenticator
+        {
+            public Task<Result2<TokenResponse>> GetApiTokenForWarehouse() => Task.FromResult(Result2<TokenResponse>.FromError("refused"));
+        }
+
+        // The licence server and hub addresses are chosen as the environment picker does (the choice is kept for the
+        // process, so a config file read once would keep an earlier test's address)
+        public BackgroundServicesTests()
+        {
+            previousEnvironment = environments.Get();
+            WebClientEnvironment custom = environments.GetAvailableEnvironments().Single(e => e.Name == "Custom");
+            custom.TangoUrl = server.BasePath + "tango/";
+            custom.WarehouseUrl = server.BasePath + "warehouse/";
+            custom.ActivationUrl = server.BasePath + "activation/";
+            environments.Save(custom);
+
+            string root = Path.Combine(Path.GetTempPath(), "svc-" + Guid.NewGuid().ToString("N"));
+            InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+            AppDataPaths.Initialize(root, root, root);
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => b.RegisterInstance<ITangoTokenAuthenticator>(new RefusedToken()), typeof(PlatformInfo).Assembly));
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            environments.Save(previousEnvironment);
+            server.Dispose();
+        }
+
+        // Job F18: configuring the instance's identity with a health-check period starts the timer, which writes the
+        // process's health report to the log at once
+        [Fact]
+        public void HealthCheckIsLoggedWhenTheIdentityIsConfigured()
+        {
+            MemoryAppender log = new MemoryAppender();
+            Hierarchy logs = (Hierarchy) log4net.LogManager.GetRepository();
+            logs.Root.AddAppender(log);
+            logs.Configured = true;
+
+            try
+            {
+                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), TimeSpan.FromMinutes(30));
+
+                Assert.True(SpinWait.SpinUntil(() => log.GetEvents().Any(e => e.RenderedMessage == "HealthCheck Report:"), 10000));
+            }
+            finally
+            {
+                logs.Root.RemoveAppender(log);
+                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+            }
+        }
+
+        // Job F6: the pending telemetry logs are offered to the hub; the hub's token is refused, so a log with events stays
+        // pending for the next pass. (No event is written here: the first event of each log reads the database ID with
+        // SQL Server's DatabaseID() through ConnectionManager3, which stays as written, so the log is left empty.)
+        [Fact]
+        public async Task PendingTelemetryStaysWhenTheHubRefusesIt()
+        {
+            string folder = (string) typeof(TelemetryFileLog).GetField("TelemetryPath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            string pending = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".json");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(pending, "{\"type\":\"ShipmentProcessed\",\"data\":{\"shipmentID\":31}}\r\n");
+
+            await TelemetryClient.SubmitPendingAsync(CancellationToken.None);
+
+            Assert.True(File.Exists(pending));
+            Assert.DoesNotContain(server.Requests, r => r.Contains("warehouse/"));
+            File.Delete(pending);
+        }
+
+        // Job F14: a store licence's refresh (the refresher the container makes for a store) asks the licence server
+        // about the store's licence; the server refuses, so the refresher keeps the refusal and takes no customer from it
+        [Fact]
+        public void StoreLicenceRefreshKeepsTheServersRefusal()
+        {
+            StoreEntity store = new BuyDotComStoreEntity { StoreID = 5005, TypeCode = (int) StoreTypeCode.BuyDotCom, FtpUsername = "seller", License = "STORE-LICENCE-KEY" };
+            LicenseRefresher refresher = ApplicationContainer.GetContainer().Resolve<Func<StoreEntity, LicenseRefresher>>()(store);
+
+            refresher.Activate();
+
+            Assert.True(refresher.HasLastError);
+            Assert.Null(refresher.TangoCustomerId);
+            Assert.Contains(server.Requests, r => r.StartsWith("/tango/"));
+        }
+
+        // Job F5: the update check asks the licence server for the latest program version; refused, it finds no version
+        // and starts no update
+        [Fact]
+        public void UpdateCheckFindsNoVersionWhenTheServerRefuses()
+        {
+            Result2<TangoVersionResponse> latest = ApplicationContainer.GetContainer().Resolve<LicenseRequestBase>().GetLatestRenvaTiaVersion();
+
+            Assert.True(latest.Failure);
+            Assert.Contains(server.Requests, r => r.StartsWith("/tango/"));
+        }
+    }
+}
