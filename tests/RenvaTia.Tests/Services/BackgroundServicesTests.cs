@@ -8,6 +8,7 @@ using Autofac;
 using log4net.Appender;
 using log4net.Repository.Hierarchy;
 using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Crashes;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.ApplicationCore.Licensing.TangoRequests;
 using RenvaTia.ApplicationCore.Licensing.Warehouse;
@@ -25,7 +26,7 @@ using Xunit;
 namespace RenvaTia.Tests.Services
 {
     /// <summary>
-    /// The background services (jobs F5, F6, F14, F18) through the program's container, with the licence server and the
+    /// The background services (jobs F5, F6, F7, F14, F18) through the program's container, with the licence server and the
     /// hub (warehouse) answered by the refusing licence-server stand-in on loopback
     /// </summary>
     public class BackgroundServicesTests : IDisposable
@@ -86,6 +87,31 @@ namespace RenvaTia.Tests.Services
             {
                 logs.Root.RemoveAppender(log);
                 InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+            }
+        }
+
+        // Job F7: a background service's crash (as the service mode hands it on) is written to the log as the full crash
+        // report: its identifier, the message the service stopped with as notes, and the exception
+        [Fact]
+        public void ServiceCrashIsLoggedAsAFullReport()
+        {
+            MemoryAppender log = new MemoryAppender();
+            Hierarchy logs = (Hierarchy) log4net.LogManager.GetRepository();
+            logs.Root.AddAppender(log);
+            logs.Configured = true;
+
+            try
+            {
+                new ServiceCrash(new InvalidOperationException("scheduler failed")).Analyze("service stopped");
+
+                string report = log.GetEvents().Single(e => e.LoggerName == typeof(ServiceCrash).FullName).RenderedMessage;
+                Assert.StartsWith("Identifier: ", report);
+                Assert.Contains("    service stopped", report);
+                Assert.Contains("scheduler failed", report);
+            }
+            finally
+            {
+                logs.Root.RemoveAppender(log);
             }
         }
 
