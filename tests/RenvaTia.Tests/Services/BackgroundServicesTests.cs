@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 using Autofac;
 using log4net.Appender;
 using log4net.Repository.Hierarchy;
@@ -12,7 +13,6 @@ using RenvaTia.ApplicationCore.Crashes;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.ApplicationCore.Licensing.TangoRequests;
 using RenvaTia.ApplicationCore.Licensing.Warehouse;
-using RenvaTia.Common;
 using RenvaTia.ApplicationCore.Licensing.Warehouse.DTO;
 using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
 using RenvaTia.Data.Model.EntityClasses;
@@ -32,8 +32,9 @@ namespace RenvaTia.Tests.Services
     public class BackgroundServicesTests : IDisposable
     {
         private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
-        private readonly WebClientEnvironmentProvider environments = new WebClientEnvironmentProvider(new TangoCertificateValidator(new SystemClock()));
-        private readonly WebClientEnvironment previousEnvironment;
+        private readonly string oldConfigFile = WebClientEnvironmentProvider.ConfigFile;
+        private readonly string configFile = Path.GetTempFileName();
+        private readonly object[] oldEnvironment;
         private readonly LicenseServerStandIn server = new LicenseServerStandIn();
 
         // The hub's token comes from the licence server (no implementation stands in the program): refused here, as the
@@ -43,16 +44,21 @@ namespace RenvaTia.Tests.Services
             public Task<Result2<TokenResponse>> GetApiTokenForWarehouse() => Task.FromResult(Result2<TokenResponse>.FromError("refused"));
         }
 
-        // The licence server and hub addresses are chosen as the environment picker does (the choice is kept for the
-        // process, so a config file read once would keep an earlier test's address)
+        // The provider keeps the environment it read for the process: it is cleared so that this test's file is read, and
+        // put back afterwards
+        private static readonly FieldInfo[] environmentState = new[] { "selectedName", "custom" }
+            .Select(n => typeof(WebClientEnvironmentProvider).GetField(n, BindingFlags.NonPublic | BindingFlags.Static)).ToArray();
+
         public BackgroundServicesTests()
         {
-            previousEnvironment = environments.Get();
-            WebClientEnvironment custom = environments.GetAvailableEnvironments().Single(e => e.Name == "Custom");
-            custom.TangoUrl = server.BasePath + "tango/";
-            custom.WarehouseUrl = server.BasePath + "warehouse/";
-            custom.ActivationUrl = server.BasePath + "activation/";
-            environments.Save(custom);
+            oldEnvironment = environmentState.Select(f => f.GetValue(null)).ToArray();
+            Array.ForEach(environmentState, f => f.SetValue(null, null));
+            new XElement("WebClientEnvironment",
+                new XElement("Selected", "Custom"),
+                new XElement("TangoUrl", server.BasePath + "tango/"),
+                new XElement("WarehouseUrl", server.BasePath + "warehouse/"),
+                new XElement("ActivationUrl", server.BasePath + "activation/")).Save(configFile);
+            WebClientEnvironmentProvider.ConfigFile = configFile;
 
             string root = Path.Combine(Path.GetTempPath(), "svc-" + Guid.NewGuid().ToString("N"));
             InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
@@ -63,7 +69,10 @@ namespace RenvaTia.Tests.Services
         public void Dispose()
         {
             ApplicationContainer.SetContainer((IContainer) previous);
-            environments.Save(previousEnvironment);
+            WebClientEnvironmentProvider.ConfigFile = oldConfigFile;
+            File.Delete(configFile);
+            environmentState[0].SetValue(null, oldEnvironment[0]);
+            environmentState[1].SetValue(null, oldEnvironment[1]);
             server.Dispose();
         }
 
