@@ -168,4 +168,17 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new List<IEntityCollection2>() { this.RelatedObjects };
 		}
 	}
+
+	/// <summary>The USPS scan forms of a scan form batch.</summary>
+	public partial class ScanFormBatchEntity
+	{
+		/// <summary>The related entities of type 'UspsScanFormEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<UspsScanFormEntity> UspsScanForms { get; } = new HelperClasses.EntityCollection<UspsScanFormEntity>();
+
+		/// <summary>The collections of related entities, saved after the batch when it is saved recursively.</summary>
+		protected override List<IEntityCollection2> GetMemberEntityCollections()
+		{
+			return new List<IEntityCollection2>() { this.UspsScanForms };
+		}
+	}
 }
