@@ -54,6 +54,10 @@ namespace Stubs.SoapServices
         /// <summary>Computes the body element of the answer to the request's body element.</summary>
         protected abstract XElement Answer(XElement request);
 
+        /// <summary>The document a GET of the path (without its leading slash) fetches, e.g. a form's image the service made;
+        /// null when the service has none there.</summary>
+        protected virtual byte[] Document(string path) => null;
+
         private void Serve()
         {
             while (listener.IsListening)
@@ -62,6 +66,19 @@ namespace Stubs.SoapServices
                 try { context = listener.GetContext(); }
                 catch (HttpListenerException) { return; }
                 catch (ObjectDisposedException) { return; }
+
+                if (context.Request.HttpMethod == "GET")
+                {
+                    byte[] document;
+                    lock (Sync)
+                    {
+                        document = Document(context.Request.Url.AbsolutePath.TrimStart('/')) ?? new byte[0];
+                    }
+                    context.Response.StatusCode = document.Length == 0 ? 404 : 200;
+                    context.Response.OutputStream.Write(document, 0, document.Length);
+                    context.Response.Close();
+                    continue;
+                }
 
                 int status = 200;
                 XElement body;

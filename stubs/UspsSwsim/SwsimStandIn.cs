@@ -5,7 +5,8 @@
 // from the distance between the first three digits of the two ZIP codes; a rate request naming a service gets that
 // service only. A label (CreateIndicium) costs the rate's price from the account's postage, refused when the
 // postage does not cover it, and gets a tracking number and transaction id; a scan form (CreateManifest) takes the
-// account's labels not yet on one, and lists any other transaction id in the fault's detail as failed. A label not
+// account's labels not yet on one, and lists any other transaction id in the fault's detail as failed; its url serves
+// the form's image (a GET), a picture listing the form's id and its labels' transaction ids. A label not
 // on a scan form is voided (CancelIndicium) by its transaction id and its price goes back to the postage; any other
 // transaction id is a fault. An account's information (GetAccountInfo) tells whether it has accepted the terms and
 // conditions, as it was added. Every answer carries a fresh authenticator.
@@ -34,6 +35,7 @@ namespace Stubs.UspsSwsim
         private readonly Dictionary<string, bool> termsAccepted = new Dictionary<string, bool>();
         private readonly Dictionary<Guid, (string Username, bool OnManifest)> labels = new Dictionary<Guid, (string, bool)>();
         private readonly Dictionary<Guid, decimal> prices = new Dictionary<Guid, decimal>();
+        private readonly Dictionary<string, Guid[]> manifests = new Dictionary<string, Guid[]>();
         private int nextAuthenticator = 1;
         private int nextNumber = 1;
 
@@ -53,6 +55,29 @@ namespace Stubs.UspsSwsim
             lock (Sync)
             {
                 return postage[username];
+            }
+        }
+
+        /// <summary>The image of a scan form made here: its id and its labels' transaction ids, one a line.</summary>
+        protected override byte[] Document(string path)
+        {
+            if (!path.StartsWith("manifest/") || !manifests.TryGetValue(path.Substring(9), out Guid[] ids))
+            {
+                return null;
+            }
+            string[] lines = new[] { path.Substring(9) }.Concat(ids.Select(id => id.ToString())).ToArray();
+            using (var image = new System.Drawing.Bitmap(320, 20 * lines.Length + 10))
+            using (var graphics = System.Drawing.Graphics.FromImage(image))
+            using (var font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, 9))
+            using (var png = new System.IO.MemoryStream())
+            {
+                graphics.Clear(System.Drawing.Color.White);
+                for (int i = 0; i < lines.Length; i++)
+                {
+                    graphics.DrawString(lines[i], font, System.Drawing.Brushes.Black, 5, 5 + 20 * i);
+                }
+                image.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                return png.ToArray();
             }
         }
 
@@ -154,6 +179,7 @@ namespace Stubs.UspsSwsim
                     }
 
                     string manifestId = "SCAN-" + (nextNumber++).ToString(CultureInfo.InvariantCulture);
+                    manifests[manifestId] = asked;
                     return new XElement(Ns + "CreateManifestResponse",
                         new XElement(Ns + "Authenticator", NewAuthenticator(username)),
                         new XElement(Ns + "IntegratorTxID", (string) request.Element(Ns + "IntegratorTxID")),

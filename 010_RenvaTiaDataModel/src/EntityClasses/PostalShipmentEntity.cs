@@ -14,7 +14,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public PostalShipmentEntity(IEntityFields2 fields) : base("PostalShipmentEntity") { InitClassEmpty(null, fields); }
 		public PostalShipmentEntity(IValidator validator) : base("PostalShipmentEntity") { InitClassEmpty(validator, null); }
 		public PostalShipmentEntity(long parentPostalPackage) : this(parentPostalPackage, null) { }
-		public PostalShipmentEntity(long parentPostalPackage, IValidator validator) : base("PostalShipmentEntity") { InitClassEmpty(validator, null); this.ParentPostalPackage = parentPostalPackage; }
+		// mended: the key is the shipment's ShipmentID, which every caller hands (the loader fetches the postal part by it); it was set as ParentPostalPackage
+		public PostalShipmentEntity(long parentPostalPackage, IValidator validator) : base("PostalShipmentEntity") { InitClassEmpty(validator, null); this.ShipmentID = parentPostalPackage; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected PostalShipmentEntity(SerializationInfo info, StreamingContext context) : base(info, context)
