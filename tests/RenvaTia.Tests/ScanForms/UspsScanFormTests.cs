@@ -1,0 +1,115 @@
+using System;
+using System.Data.Common;
+using System.Threading.Tasks;
+using System.Linq;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.Postal;
+using RenvaTia.Shipping.Carriers.Postal.Usps;
+using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
+using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
+using RenvaTia.Shipping.ScanForms;
+using Selteza.Shared;
+using Stubs.UspsSwsim;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.ScanForms
+{
+    /// <summary>The SCAN form menu's sources as the main window gets them (the program's container), for a USPS account
+    /// kept in PostgreSQL on 127.0.0.1, against the SWS/IM stand-in (UspsWebServiceFactory.ServiceUrl).</summary>
+    public class UspsScanFormTests : IDisposable
+    {
+        private readonly SwsimStandIn server = new SwsimStandIn();
+        private readonly string serviceUrl = UspsWebServiceFactory.ServiceUrl;
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+
+        public UspsScanFormTests()
+        {
+            UspsWebServiceFactory.ServiceUrl = server.Url;
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(
+                b => b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly));
+        }
+
+        // ConnectionManager3 talks SQL Server only (README): the shipment loader's connections are DataConnection2's
+        private class Connections : ConnectionManager2
+        {
+            public DataConnection CreateAdapter() => DataConnection2.Create(false);
+            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
+            public DataConnection CreateAdapterForTransaction(DbConnection c, DbTransaction t) => new DataConnection2(c, t);
+            public DataConnection CreateAdapterForConnection(DbConnection c) => new DataConnection2(c);
+            public Task<T> ExecuteAsync<T>(Func<DataConnection, Task<T>> executor, string caller = "") => throw new NotSupportedException();
+
+            public void Execute(Action<DataConnection> executor, string caller = "")
+            {
+                using (DataConnection2 adapter = DataConnection2.Create(true))
+                {
+                    executor(adapter);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UspsWebServiceFactory.ServiceUrl = serviceUrl;
+            server.Dispose();
+        }
+
+        // Job: the account's source lists its processed shipment not yet on a form; the form the menu's window creates
+        // for it is made by USPS, saved as a batch of that source, and the shipment is then no longer listed
+        [Fact]
+        public void ProcessedShipmentIsListedAndGoesOnASavedForm()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            string name = "scan-" + Guid.NewGuid().ToString("N").Substring(0, 20);
+            UspsAccountEntity account = Filled(new UspsAccountEntity { Username = name, Description = name,
+                UspsReseller = (int) UspsResellerType.None, PendingInitialAccount = 0 });
+            UspsAccountRepository.SaveAccount(account);
+            server.AddAccount(name, "", 20m);
+            CreateIndiciumResult label = new SwsimV152(new P015.SoapLog()) { Url = server.Url }.CreateIndicium(new CreateIndiciumParameters
+            {
+                Item = new Credentials { Username = name, Password = "" }, IntegratorTxID = Guid.NewGuid().ToString(), ImageType = ImageType.Png,
+                Rate = new RateV50 { From = new Address { ZIPCode = "63102" }, To = new Address { ZIPCode = "90210" }, WeightLb = 2, ServiceType = ServiceType.USPM },
+            });
+
+            ShipmentEntity shipment;
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                long number = DateTime.UtcNow.Ticks;
+                OrderEntity order = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString() });
+                adapter.SaveEntity(order, true);
+                shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.Usps,
+                    Processed = true, ProcessedDate = DateTime.UtcNow, Voided = false, ReturnShipment = false });
+                new UspsShipmentType().CreateShipmentChild(shipment);
+                shipment.Postal.Service = (int) PostalServiceType.PriorityMail;
+                shipment.Postal.Usps.UspsAccountID = account.UspsAccountID;
+                shipment.Postal.Usps.UspsTransactionID = label.StampsTxID;
+                adapter.SaveAndRefetch(shipment);
+            }
+
+            ScanForm2 source = ApplicationContainer.GetContainer().Resolve<System.Collections.Generic.IEnumerable<ScanFormProviderBase>>()
+                .SelectMany(p => p.GetSources()).Single(s => Equals(((UspsAccountEntity) s.GetEntity()).UspsAccountID, account.UspsAccountID));
+            Assert.Contains(shipment.ShipmentID, source.GetEntityIds());
+
+            ShipmentEntity loaded = ShipmentTypeManager2.GetShipment(shipment.ShipmentID);
+            ShipmentTypeManager2.EnsureShipmentLoaded(loaded);
+            ScanFormBatch batch = new ScanFormBatch(source, new ScanFormBatchNumbering(), Enumerable.Empty<ScanFormSummary>(), new ScanFormBatchReader())
+            {
+                CreatedDate = DateTime.UtcNow, ShipmentType = ShipmentTypeCode.Usps
+            };
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                source.CreateLoader(scope).CreateEntities(batch, new[] { loaded });
+            }
+            batch.BatchId = source.GetItemId(batch);
+
+            Assert.Equal(batch.BatchId, Assert.Single(source.GetItems()).BatchId);
+            Assert.DoesNotContain(shipment.ShipmentID, source.GetEntityIds());
+        }
+    }
+}
