@@ -171,6 +171,8 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         /// </summary>
         public async Task<List<long>> CreateManifestsAsync(ICarrierAccount carrierAccount, ILockHandle progressItem, List<string> infoMessages, List<string> errorMessages)
         {   
+            // mended: the item was never started, so completing it below threw (both callers hand a new, pending one)
+            progressItem.Start();
             List<Result2<CreateManifestResponse>> results = await manifestCreator.CreateManifest(carrierAccount, progressItem).ConfigureAwait(true);
 
             progressItem.SetStatusMessage(string.Format("Downloading manifest..."));

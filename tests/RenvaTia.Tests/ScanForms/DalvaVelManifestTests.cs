@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
+using System.Threading.Tasks;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Logging;
+using RenvaTia.Common.Threading;
+using RenvaTia.Core.Shipping.DalvaVel;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.DalvaVel;
+using RenvaTia.Shipping.DalvaVel.DTOs;
+using RenvaTia.Shipping.DalvaVel.Manifest;
+using RenvaTia.Shipping.Settings;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Selteza.Shared;
+using Selteza.Shared.Utility;
+using Stubs.DalvaVelShipping;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+using Address = RenvaTia.Shipping.DalvaVel.DTOs.Address;
+
+namespace RenvaTia.Tests.ScanForms
+{
+    /// <summary>The manifest menu of a carrier that manifests through DalvaVel, as the main window resolves it (the program's
+    /// container), against the DalvaVel stand-in on loopback (PostgreSQL on 127.0.0.1).</summary>
+    public class DalvaVelManifestTests
+    {
+        // ConnectionManager3 talks SQL Server only (README): the manifest's connections are DataConnection2's
+        private class Connections : ConnectionManager2
+        {
+            public DataConnection CreateAdapter() => DataConnection2.Create(false);
+            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
+            public DataConnection CreateAdapterForTransaction(DbConnection c, DbTransaction t) => new DataConnection2(c, t);
+            public DataConnection CreateAdapterForConnection(DbConnection c) => new DataConnection2(c);
+            public Task<T> ExecuteAsync<T>(Func<DataConnection, Task<T>> executor, string caller = "") => throw new NotSupportedException();
+            public void Execute(Action<DataConnection> executor, string caller = "") => throw new NotSupportedException();
+        }
+
+        // Job: the account's label processed today goes on a DalvaVel manifest, which is saved for the account with its
+        // shipment count and listed to print again
+        [Fact]
+        public async Task TodaysLabelIsManifestedAndTheManifestKept()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
+            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+            settings.DalvaVelApiKey = "stored-key";
+            ShippingSettingsManager.Save(settings);
+
+            using (var service = new DalvaVelShippingStandIn())
+            using (IContainer container = ApplicationContainer.BuildContainer(
+                b => b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly))
+            {
+                DalvaVelRestService.BaseUrl = service.BasePath;
+                string carrierId = service.AddCarrier("asendia", "A1", "Asendia");
+                Label label = await container.Resolve<DalvaVelClient>().PurchaseLabel(new PurchaseLabelRequest { Shipment = new Shipment
+                {
+                    CarrierId = carrierId, ServiceCode = "std",
+                    ShipFrom = new Address { CityLocality = "Reno", CountryCode = "US" }, ShipTo = new Address { CityLocality = "Dover", CountryCode = "US" },
+                    Packages = new List<ShipmentPackage> { new ShipmentPackage { Weight = new Weight(2, Weight.UnitEnum.Pound) } },
+                } }, ApiLogSource.DalvaVel, new ServiceResult<ShipmentLabel>("Label creation"));
+
+                AsendiaAccountEntity account;
+                using (DataConnection2 adapter = DataConnection2.Create(false))
+                {
+                    account = Filled(new AsendiaAccountEntity { Description = "manifest" });
+                    adapter.SaveAndRefetch(account);
+                    long number = DateTime.UtcNow.Ticks;
+                    OrderEntity order = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString() });
+                    adapter.SaveEntity(order, true);
+                    ShipmentEntity shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.Asendia,
+                        Processed = true, ProcessedDate = DateTime.Now, Voided = false });
+                    shipment.Asendia = Filled(new AsendiaShipmentEntity { AsendiaAccountID = account.AsendiaAccountID, DalvaVelLabelID = label.LabelId });
+                    adapter.SaveAndRefetch(shipment);
+                }
+
+                ManifestMenuBase menu = container.Resolve<ManifestMenuBase>();
+                List<string> info = new List<string>(), errors = new List<string>();
+                List<long> saved = await menu.CreateManifestsAsync(account, new ProgressTracker().AddItem("manifest"), info, errors);
+
+                Assert.Empty(errors);
+                DalvaVelManifestEntity manifest = Assert.Single(await container.Resolve<ManifestRepository>().FetchManifestsAsync(account, 14));
+                Assert.Equal(Assert.Single(saved), manifest.DalvaVelManifestID);
+                Assert.Equal(1, manifest.ShipmentCount);
+            }
+        }
+    }
+}
