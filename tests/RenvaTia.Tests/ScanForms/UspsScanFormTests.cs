@@ -108,7 +108,8 @@ namespace RenvaTia.Tests.ScanForms
             }
             batch.BatchId = source.GetItemId(batch);
 
-            Assert.Equal(batch.BatchId, Assert.Single(source.GetItems()).BatchId);
+            ScanFormBatch listed = Assert.Single(source.GetItems());
+            Assert.Equal((batch.BatchId, 1), (listed.BatchId, listed.ShipmentCount));
             Assert.DoesNotContain(shipment.ShipmentID, source.GetEntityIds());
         }
     }
