@@ -7,6 +7,9 @@ namespace RenvaTia.Data.Model.HelperClasses
 	/// profile's (its setup routine stands in a provider file that is out) and the postal profile's fields before
 	/// ProfileID and its memos and flags (the shipped provider registers only the rest). Types are the entity's
 	/// property types in the FieldIndex order; without them XFields.Y was typed string (an invalid cast when bound).
+	/// The package's ShipmentTypeProfileID stays nullable: nothing in this version sets it (its parent key is ShippingProfileID).
+	/// The carrier profile parts that have no field info get the key their key constructor sets (the profile cache
+	/// fetches each by it): without one their tables had no primary key.
 	/// </summary>
 	internal class ProfileFieldInfoProvider : SD.LLBLGen.Pro.ORMSupportClasses.FieldInfoProviderBase
 	{
@@ -14,7 +17,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		{
 			this.AddFieldIndexEnumForElementName(typeof(PackageProfileFieldIndex), "PackageProfileEntity");
 			this.AddElementFieldInfo("PackageProfileEntity", "PackageProfileID", typeof(System.Int64), true, false, true, false,   (int)PackageProfileFieldIndex.PackageProfileID, 0, 0, 19);
-			this.AddElementFieldInfo("PackageProfileEntity", "ShipmentTypeProfileID", typeof(System.Int64), false, true, false, false,   (int)PackageProfileFieldIndex.ShipmentTypeProfileID, 0, 0, 19);
+			this.AddElementFieldInfo("PackageProfileEntity", "ShipmentTypeProfileID", typeof(System.Int64), false, true, false, true,   (int)PackageProfileFieldIndex.ShipmentTypeProfileID, 0, 0, 19);
 			this.AddElementFieldInfo("PackageProfileEntity", "DimsWeight", typeof(Nullable<System.Double>), false, false, false, true,   (int)PackageProfileFieldIndex.DimsWeight, 0, 0, 38);
 			this.AddElementFieldInfo("PackageProfileEntity", "DimsProfileID", typeof(Nullable<System.Int64>), false, false, false, true,   (int)PackageProfileFieldIndex.DimsProfileID, 0, 0, 19);
 			this.AddElementFieldInfo("PackageProfileEntity", "DimsLength", typeof(Nullable<System.Double>), false, false, false, true,   (int)PackageProfileFieldIndex.DimsLength, 0, 0, 38);
@@ -24,6 +27,18 @@ namespace RenvaTia.Data.Model.HelperClasses
 			this.AddElementFieldInfo("PackageProfileEntity", "IsDomestic", typeof(Nullable<System.Boolean>), false, false, false, true,   (int)PackageProfileFieldIndex.IsDomestic, 0, 0, 0);
 			this.AddElementFieldInfo("PackageProfileEntity", "ShippingProfileID", typeof(System.Int64), false, true, false, false,   (int)PackageProfileFieldIndex.ShippingProfileID, 0, 0, 19);
 			this.AddElementFieldInfo("PackageProfileEntity", "Weight", typeof(Nullable<System.Double>), false, false, false, true,   (int)PackageProfileFieldIndex.Weight, 0, 0, 38);
+		}
+
+		private void InitCarrierProfileKeyInfos()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(UpsProfileFieldIndex), "UpsProfileEntity");
+			this.AddElementFieldInfo("UpsProfileEntity", "ShippingProfileID", typeof(System.Int64), true, true, false, false,   (int)UpsProfileFieldIndex.ShippingProfileID, 0, 0, 19);
+			this.AddFieldIndexEnumForElementName(typeof(DhlExpressProfileFieldIndex), "DhlExpressProfileEntity");
+			this.AddElementFieldInfo("DhlExpressProfileEntity", "ShippingProfileID", typeof(System.Int64), true, true, false, false,   (int)DhlExpressProfileFieldIndex.ShippingProfileID, 0, 0, 19);
+			this.AddFieldIndexEnumForElementName(typeof(OtherProfileFieldIndex), "OtherProfileEntity");
+			this.AddElementFieldInfo("OtherProfileEntity", "ProfileID", typeof(System.Int64), true, true, false, false,   (int)OtherProfileFieldIndex.ProfileID, 0, 0, 19);
+			this.AddFieldIndexEnumForElementName(typeof(EndiciaProfileFieldIndex), "EndiciaProfileEntity");
+			this.AddElementFieldInfo("EndiciaProfileEntity", "EndiciaProfileID", typeof(System.Int64), true, true, false, false,   (int)EndiciaProfileFieldIndex.EndiciaProfileID, 0, 0, 19);
 		}
 
 		private void InitPostalProfileEntityMissingInfos()

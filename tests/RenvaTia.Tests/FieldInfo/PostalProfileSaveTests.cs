@@ -58,5 +58,32 @@ namespace RenvaTia.Tests.FieldInfo
                 ApplicationContainer.SetContainer((IContainer) previous);
             }
         }
+
+        // A saved UPS profile is made ready again as the profile cache does: its UPS part is fetched by its key
+        [Fact]
+        public void SavedUpsProfileIsPreparedAgain()
+        {
+            ILifetimeScope previous = ApplicationContainer.GetContainer();
+
+            try
+            {
+                ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+                using (DataConnection2 adapter = DataConnection2.Create())
+                {
+                    adapter.CreateSchema();
+                    ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>().Start();
+                    ShippingProfileEntity profile = new ShippingProfileEntity { Name = "ups-" + Guid.NewGuid().ToString("N"), ShipmentType = ShipmentTypeCode.UpsOnLineTools };
+                    Assert.True(adapter.SaveEntity(profile, true));
+
+                    ShippingProfileManager2.PrepareProfile(profile, true, adapter);
+
+                    Assert.NotNull(profile.Ups);
+                }
+            }
+            finally
+            {
+                ApplicationContainer.SetContainer((IContainer) previous);
+            }
+        }
     }
 }
