@@ -80,13 +80,13 @@ namespace RenvaTia.Stores.Platforms.PayPal
         }
 
         /// <summary>
-        /// Get a PayPal URL given the type
-        /// </summary>
-        /// <summary>
         /// The PayPal API address to call in place of PayPal's: the application setting PayPalApiUrl (unset: PayPal's)
         /// </summary>
         public static string ApiUrl { get; set; } = System.Configuration.ConfigurationManager.AppSettings["PayPalApiUrl"];
 
+        /// <summary>
+        /// Get a PayPal URL given the type
+        /// </summary>
         static string GetDefaultPayPalUrl(bool expressCheckout)
         {
             if (!string.IsNullOrEmpty(ApiUrl))
