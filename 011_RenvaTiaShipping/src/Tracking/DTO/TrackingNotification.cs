@@ -19,11 +19,6 @@ namespace RenvaTia.Shipping.Tracking.DTO
         public string TrackingNumber { get; set; }
 
         /// <summary>
-        /// The carrier's name as the hub knows it (UPS, FedEx, USPS, OnTrac ...)
-        /// </summary>
-        public string Carrier { get; set; }
-
-        /// <summary>
         /// The tracking state, a TrackingStatus api value (AC, IT, DE ...)
         /// </summary>
         public string Status { get; set; }
