@@ -89,11 +89,12 @@ namespace RenvaTia.Products
         /// <summary>
         /// Save the variant
         /// </summary>
-        public Task<OperationResult> SaveVariantAsync(ProductVariantEntity productVariant)
+        public async Task<OperationResult> SaveVariantAsync(ProductVariantEntity productVariant)
         {
+            // the save is awaited inside the using: returned as it was, the connection was let go before the save ran
             using (DataConnection connection = connectionManager.CreateAdapter())
             {
-                return SaveVariantWithConnectionAsync(productVariant, connection);
+                return await SaveVariantWithConnectionAsync(productVariant, connection).ConfigureAwait(false);
             }
         }
 
