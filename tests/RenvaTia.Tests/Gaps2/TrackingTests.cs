@@ -25,8 +25,6 @@ using static RenvaTia.Tests.DataModel.EntityFill;
 namespace RenvaTia.Tests.Gaps2
 {
     /// <summary>Tracking updates with the hub (jobs.md F11), as the main window begins them after logon (PostgreSQL on 127.0.0.1).</summary>
-    // one at a time: both hand the database's pending shipments to a hub and set the warehouse settings
-    [Collection("Tracking hub")]
     public class TrackingTests
     {
         // The test begins behind the licence server's warehouse token (no implementation stands in the program: its
