@@ -160,7 +160,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			// no info registered: the field as the entity's own fields make it (typed from the entity's property)
 			lock (_made)
 			{
-				if (!_made.TryGetValue(enumType, out IEntityFields2 made)) _made[enumType] = made = CreateFields(EntityNameOf(enumType), EntityTypeNamed(EntityNameOf(enumType)));
+				if (!_made.TryGetValue(enumType, out IEntityFields2 made)) _made[enumType] = made = CreateFields(EntityNameOf(enumType), EntityTypeNamed(EntityNameOf(enumType) + "Entity"));
 				if (made != null && index < made.Count && made[index]?.FieldInfo is FieldInfo madeInfo) return madeInfo;
 			}
 			return new FieldInfo(EntityNameOf(enumType), fieldIndex.ToString(), typeof(object), false, false, false, true, index, 0, 0, 0) { FieldIndexEnumType = enumType };
