@@ -48,25 +48,6 @@ namespace RenvaTia.Tests.CarriersA
             service.Dispose();
         }
 
-        // As Jobs/ShipmentProcessingTests: the InsureShip policy client stands nowhere (a shipment without the company's
-        // insurance never asks for it), and the connections are DataConnection2's, as ConnectionManager3 talks SQL Server only
-        private class Connections : ConnectionManager2
-        {
-            public DataConnection CreateAdapter() => DataConnection2.Create(false);
-            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
-            public DataConnection CreateAdapterForTransaction(DbConnection c, DbTransaction t) => new DataConnection2(c, t);
-            public DataConnection CreateAdapterForConnection(DbConnection c) => new DataConnection2(c);
-            public Task<T> ExecuteAsync<T>(Func<DataConnection, Task<T>> executor, string caller = "") => throw new NotSupportedException();
-
-            public void Execute(Action<DataConnection> executor, string caller = "")
-            {
-                using (DataConnection2 adapter = DataConnection2.Create(true))
-                {
-                    executor(adapter);
-                }
-            }
-        }
-
         private static ShipmentEntity NewShipment(ShipmentTypeCode type, long id, Action<ShipmentEntity> carrierPart)
         {
             using (DataConnection2 adapter = DataConnection2.Create(false))
@@ -124,7 +105,7 @@ namespace RenvaTia.Tests.CarriersA
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
             {
                 b.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
-                b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
+                b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance();
             }, typeof(PlatformInfo).Assembly));
             ILifetimeScope container = ApplicationContainer.GetContainer();
 

@@ -34,17 +34,6 @@ namespace RenvaTia.Tests.Gaps2
             public Task<Result2<TokenResponse>> GetApiTokenForWarehouse() => Task.FromResult(Result2<TokenResponse>.FromSuccess(new TokenResponse { token = "hub-token" }));
         }
 
-        // ConnectionManager3 talks SQL Server only (README), so the connections are DataConnection2's
-        internal class Connections : ConnectionManager2
-        {
-            public DataConnection CreateAdapter() => DataConnection2.Create(false);
-            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
-            public DataConnection CreateAdapterForTransaction(DbConnection c, DbTransaction t) => new DataConnection2(c, t);
-            public DataConnection CreateAdapterForConnection(DbConnection c) => new DataConnection2(c);
-            public Task<T> ExecuteAsync<T>(Func<DataConnection, Task<T>> executor, string caller = "") => throw new NotSupportedException();
-            public void Execute(Action<DataConnection> executor, string caller = "") => throw new NotSupportedException();
-        }
-
         internal static ShipmentEntity Saved(string trackingNumber, bool voided, ShipmentTypeCode type = ShipmentTypeCode.FedEx)
         {
             ShipmentEntity shipment = Filled(new ShipmentEntity
@@ -95,7 +84,7 @@ namespace RenvaTia.Tests.Gaps2
             using (IContainer container = ApplicationContainer.BuildContainer(b =>
             {
                 b.RegisterInstance<ITangoTokenAuthenticator>(new GrantedToken());
-                b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
+                b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance();
             }, typeof(PlatformInfo).Assembly))
             {
                 IDisposable hubSetting = PointWarehouseAt(container.Resolve<WebClientEnvironmentProvider>(), hub.BasePath);
@@ -145,7 +134,7 @@ namespace RenvaTia.Tests.Gaps2
             using (IContainer container = ApplicationContainer.BuildContainer(b =>
             {
                 b.RegisterInstance<ITangoTokenAuthenticator>(new RefusedToken());
-                b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
+                b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance();
             }, typeof(PlatformInfo).Assembly))
             using (PointWarehouseAt(container.Resolve<WebClientEnvironmentProvider>(), hub.BasePath))
             {

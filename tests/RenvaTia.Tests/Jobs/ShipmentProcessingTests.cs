@@ -61,7 +61,7 @@ namespace RenvaTia.Tests.Jobs
             builder.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
         }
 
-        private class Connections : ConnectionManager2
+        internal class Connections : ConnectionManager2
         {
             public DataConnection CreateAdapter() => DataConnection2.Create(false);
             public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);

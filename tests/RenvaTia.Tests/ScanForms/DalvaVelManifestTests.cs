@@ -30,17 +30,6 @@ namespace RenvaTia.Tests.ScanForms
     /// container), against the DalvaVel stand-in on loopback (PostgreSQL on 127.0.0.1).</summary>
     public class DalvaVelManifestTests
     {
-        // ConnectionManager3 talks SQL Server only (README): the manifest's connections are DataConnection2's
-        private class Connections : ConnectionManager2
-        {
-            public DataConnection CreateAdapter() => DataConnection2.Create(false);
-            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
-            public DataConnection CreateAdapterForTransaction(DbConnection c, DbTransaction t) => new DataConnection2(c, t);
-            public DataConnection CreateAdapterForConnection(DbConnection c) => new DataConnection2(c);
-            public Task<T> ExecuteAsync<T>(Func<DataConnection, Task<T>> executor, string caller = "") => throw new NotSupportedException();
-            public void Execute(Action<DataConnection> executor, string caller = "") => throw new NotSupportedException();
-        }
-
         // Job: the account's label processed today goes on a DalvaVel manifest, which is saved for the account with its
         // shipment count and listed to print again
         [Fact]
@@ -54,7 +43,7 @@ namespace RenvaTia.Tests.ScanForms
 
             using (var service = new DalvaVelShippingStandIn())
             using (IContainer container = ApplicationContainer.BuildContainer(
-                b => b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly))
+                b => b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly))
             {
                 DalvaVelRestService.BaseUrl = service.BasePath;
                 string carrierId = service.AddCarrier("asendia", "A1", "Asendia");

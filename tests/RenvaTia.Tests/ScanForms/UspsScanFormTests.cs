@@ -32,25 +32,7 @@ namespace RenvaTia.Tests.ScanForms
         {
             UspsWebServiceFactory.ServiceUrl = server.Url;
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(
-                b => b.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly));
-        }
-
-        // ConnectionManager3 talks SQL Server only (README): the shipment loader's connections are DataConnection2's
-        private class Connections : ConnectionManager2
-        {
-            public DataConnection CreateAdapter() => DataConnection2.Create(false);
-            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
-            public DataConnection CreateAdapterForTransaction(DbConnection c, DbTransaction t) => new DataConnection2(c, t);
-            public DataConnection CreateAdapterForConnection(DbConnection c) => new DataConnection2(c);
-            public Task<T> ExecuteAsync<T>(Func<DataConnection, Task<T>> executor, string caller = "") => throw new NotSupportedException();
-
-            public void Execute(Action<DataConnection> executor, string caller = "")
-            {
-                using (DataConnection2 adapter = DataConnection2.Create(true))
-                {
-                    executor(adapter);
-                }
-            }
+                b => b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly));
         }
 
         public void Dispose()

@@ -46,7 +46,7 @@ namespace RenvaTia.Tests.Services
 
         // The provider keeps the environment it read for the process: it is cleared so that this test's file is read, and
         // put back afterwards
-        private static readonly FieldInfo[] environmentState = new[] { "selectedName", "custom" }
+        private static readonly System.Reflection.FieldInfo[] environmentState = new[] { "selectedName", "custom" }
             .Select(n => typeof(WebClientEnvironmentProvider).GetField(n, BindingFlags.NonPublic | BindingFlags.Static)).ToArray();
 
         public BackgroundServicesTests()

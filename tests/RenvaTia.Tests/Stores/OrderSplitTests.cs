@@ -37,7 +37,7 @@ namespace RenvaTia.Tests.Stores
                 adapter.Commit();
             }
 
-            OrderSplitService service = new OrderSplitService(new Connections());
+            OrderSplitService service = new OrderSplitService(new Jobs.ShipmentProcessingTests.Connections());
             Assert.Empty(service.UnsplitOrder(unrelated.OrderID).Result);
             Assert.Equal(new[] { other.OrderID }, service.UnsplitOrder(other.OrderID).Result.ToArray());
 
@@ -51,17 +51,6 @@ namespace RenvaTia.Tests.Stores
             db.FetchEntityCollection(folded.OrderCharges, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(OrderChargeFields.OrderID == original.OrderID));
             Assert.Equal(new[] { "Hat:1", "Socks:3" }, folded.OrderItems.Select(i => i.Name + ":" + i.Quantity).OrderBy(x => x).ToArray());
             Assert.Equal(9m, Assert.Single(folded.OrderCharges).Amount);
-        }
-
-        // the program's SqlAdapterFactory is not in the build yet: the same adapters, from DataConnection2
-        class Connections : ConnectionManager2
-        {
-            public DataConnection CreateAdapter() => DataConnection2.Create(false);
-            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
-            public DataConnection CreateAdapterForTransaction(System.Data.Common.DbConnection c, System.Data.Common.DbTransaction t) => throw new NotSupportedException();
-            public DataConnection CreateAdapterForConnection(System.Data.Common.DbConnection c) => throw new NotSupportedException();
-            public System.Threading.Tasks.Task<T> ExecuteAsync<T>(Func<DataConnection, System.Threading.Tasks.Task<T>> executor, string caller = "") => throw new NotSupportedException();
-            public void Execute(Action<DataConnection> executor, string caller = "") => throw new NotSupportedException();
         }
 
         static OrderEntity NewOrder(long number, string complete, decimal total) =>

@@ -23,7 +23,7 @@ namespace RenvaTia.Tests.Stores
                 adapter.Commit();
             }
 
-            StoreSyncStatusReader reader = new StoreSyncStatusReader(new Connections());
+            StoreSyncStatusReader reader = new StoreSyncStatusReader(new Jobs.ShipmentProcessingTests.Connections());
             StoreEntity store = new StoreEntity { StoreID = storeID };
             Assert.Equal(new DateTime(2026, 1, 5), reader.GetLastSyncDate(store).Result);
             Assert.Equal(new DateTime(2026, 1, 3), reader.GetLastModifiedDate(store).Result);
@@ -32,17 +32,6 @@ namespace RenvaTia.Tests.Stores
             StoreEntity empty = new StoreEntity { StoreID = storeID + 1 };
             Assert.Null(reader.GetLastSyncDate(empty).Result);
             Assert.Equal(0, reader.GetLastOnlineId(empty).Result);
-        }
-
-        // the program's SqlAdapterFactory is not in the build yet: the same adapters, from DataConnection2
-        class Connections : ConnectionManager2
-        {
-            public DataConnection CreateAdapter() => DataConnection2.Create(false);
-            public DataConnection CreateTransactionalAdapter() => DataConnection2.Create(true);
-            public DataConnection CreateAdapterForTransaction(System.Data.Common.DbConnection c, System.Data.Common.DbTransaction t) => throw new NotSupportedException();
-            public DataConnection CreateAdapterForConnection(System.Data.Common.DbConnection c) => throw new NotSupportedException();
-            public System.Threading.Tasks.Task<T> ExecuteAsync<T>(Func<DataConnection, System.Threading.Tasks.Task<T>> executor, string caller = "") => throw new NotSupportedException();
-            public void Execute(Action<DataConnection> executor, string caller = "") => throw new NotSupportedException();
         }
 
         static OrderEntity NewOrder(long storeID, long number, DateTime modified, bool manual) =>
