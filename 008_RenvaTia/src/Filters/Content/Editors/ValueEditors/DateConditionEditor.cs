@@ -22,10 +22,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
         private EnumSelectorLabel unitLink;
         private EnumSelectorLabel modeLink;
 
-        /// <summary>
-        /// The panel of the date values, right of the operator
-        /// </summary>
-        protected Panel dateValuePanel;
+        private Panel dateValuePanel;
 
         /// <summary>
         /// Constructor
@@ -91,7 +88,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
             condition.Operator = (DateOperator) operatorLink.GetSelectedValue();
 
             LoadUnits();
-            LayoutEditors();
+            LayoutValues();
             OnChangeCommitted();
         }
 
@@ -110,7 +107,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
                 LoadModes();
             }
 
-            LayoutEditors();
+            LayoutValues();
             OnChangeCommitted();
         }
 
@@ -121,7 +118,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
         {
             condition.InLastMode = (DateInLastMode) modeLink.GetSelectedValue();
 
-            LayoutEditors();
+            LayoutValues();
             OnChangeCommitted();
         }
 
@@ -145,12 +142,6 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
 
             OnChangeCommitted();
         }
-
-        /// <summary>
-        /// Adjust the position and width of the controls for the current value (an editor deriving from this one moves
-        /// the date value panel after its own controls)
-        /// </summary>
-        protected virtual void LayoutEditors() => LayoutValues();
 
         /// <summary>
         /// Show the value controls of the current operator, left to right, and size the editor to them
