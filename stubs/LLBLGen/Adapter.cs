@@ -488,17 +488,22 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			string table = EntityNames.Plain(template[0].ContainingObjectName), head = sql.StartsWith("SELECT DISTINCT ", StringComparison.Ordinal) ? "SELECT DISTINCT " : "SELECT ";
 			bool typed = Union(table) != null;
 			if (typed) sql = head + QueryContext.Quote(table) + ".\"EntityTable\", " + sql.Substring(head.Length);
-			List<object[]> rows = Rows(sql, context);
+			// each row's fields as the super type has them, with the table the row came from
+			List<(string from, IEntityFields2 fields)> loaded = Rows(sql, context).Select(row =>
+			{
+				IEntityFields2 fields = template.Clone();
+				Load(fields, typed ? row.Skip(1).ToArray() : row);
+				return (typed ? (string)row[0] : table, fields);
+			}).ToList();
 			Dictionary<object, IEntity2> subs = new Dictionary<object, IEntity2>();
 			string key = template.PrimaryKeyFields.FirstOrDefault()?.Name;
-			foreach (Type sub in typed && key != null ? FieldInfoProviderBase.SubTypesOf(table) : new List<Type>())
+			foreach (IGrouping<string, object> fromSub in key == null ? Enumerable.Empty<IGrouping<string, object>>() :
+				loaded.Where(r => r.from != table).GroupBy(r => r.from, r => r.fields[key].CurrentValue))
 			{
-				object[] keys = rows.Where(r => (string)r[0] == EntityNames.Plain(sub.Name)).Select(r => { IEntityFields2 f = template.Clone(); Load(f, r.Skip(1).ToArray()); return f[key].CurrentValue; }).ToArray();
-				if (keys.Length == 0) continue;
-				IEntityFactory2 subFactory = EntityFactoryRegistry.FactoryFor(sub);
+				IEntityFactory2 subFactory = EntityFactoryRegistry.FactoryFor(FieldInfoProviderBase.SubTypesOf(table).First(t => EntityNames.Plain(t.Name) == fromSub.Key));
 				IEntityFields2 subTemplate = subFactory.CreateFields() ?? subFactory.Create().Fields;
 				QueryContext c = new QueryContext();
-				string subSql = "SELECT " + SelectList(subTemplate) + " FROM " + QueryContext.Quote(EntityNames.Plain(sub.Name)) + " WHERE " + new FieldCompareRangePredicate(subTemplate[key], null, keys).ToQueryText(c);
+				string subSql = "SELECT " + SelectList(subTemplate) + " FROM " + QueryContext.Quote(fromSub.Key) + " WHERE " + new FieldCompareRangePredicate(subTemplate[key], null, fromSub.ToArray()).ToQueryText(c);
 				foreach (object[] row in Rows(subSql, c))
 				{
 					IEntityFields2 fields = subTemplate.Clone();
@@ -507,11 +512,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				}
 			}
 			List<IEntity2> fetched = new List<IEntity2>();
-			foreach (object[] row in rows)
+			foreach ((string from, IEntityFields2 fields) in loaded)
 			{
-				IEntityFields2 fields = template.Clone();
-				Load(fields, typed ? row.Skip(1).ToArray() : row);
-				IEntity2 entity = typed && key != null && (string)row[0] != table && subs.TryGetValue(fields[key].CurrentValue, out IEntity2 whole) ? whole : factory.Create(fields);
+				IEntity2 entity = key != null && from != table && subs.TryGetValue(fields[key].CurrentValue, out IEntity2 whole) ? whole : factory.Create(fields);
 				entity.Fields.State = EntityState.Fetched;
 				collectionToFill.Add(entity);
 				fetched.Add(entity);

@@ -243,9 +243,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			FieldInfoProviderBase current = Current;
 			Type type = current?.EntityTypeNamed(EntityNames.Plain(entityName) + "Entity");
 			if (type == null) return new List<Type>();
-			return LoadableTypes(type.Assembly).Where(t => t != type && type.IsAssignableFrom(t) && !t.IsAbstract && t.Name.EndsWith("Entity") && current.EnumFor(t.Name) != null)
-				.OrderBy(t => t.Name, StringComparer.Ordinal).ToList();
+			lock (_subTypes)
+			{
+				// found once a type: the fetches through a super type ask on every fetch
+				if (!_subTypes.TryGetValue(type, out List<Type> subs))
+					_subTypes[type] = subs = LoadableTypes(type.Assembly).Where(t => t != type && type.IsAssignableFrom(t) && !t.IsAbstract && t.Name.EndsWith("Entity") && current.EnumFor(t.Name) != null)
+						.OrderBy(t => t.Name, StringComparer.Ordinal).ToList();
+				return subs;
+			}
 		}
+		static readonly Dictionary<Type, List<Type>> _subTypes = new Dictionary<Type, List<Type>>();
 	}
 
 	public interface IFieldPersistenceInfo
