@@ -47,22 +47,28 @@ namespace RenvaTia.Tests.Download
         public StoreDownloadTests()
         {
             Directory.CreateDirectory(folder);
-            using (DataConnection2 adapter = DataConnection2.Create())
-            {
-                adapter.CreateSchema();
-                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-                UserSession2.InitializeForCurrentDatabase();
-                UserEntity user = Filled(new UserEntity { Username = "dl-" + Guid.NewGuid().ToString("N") });
-                user.Settings = Filled(new UserSettingsEntity());
-                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-            }
+            LogOn("dl-");
 
             // The warehouse orders client (OrderManager) stands nowhere in the program: a store without a warehouse never asks it
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
                 b.RegisterType<NoWarehouse>().As<OrderManager>(), typeof(PlatformInfo).Assembly));
         }
 
-        private class NoWarehouse : OrderManager
+        // a user of this instance logged on to the schema's database, as a download runs
+        internal static void LogOn(string userPrefix)
+        {
+            using (DataConnection2 adapter = DataConnection2.Create())
+            {
+                adapter.CreateSchema();
+                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+                UserSession2.InitializeForCurrentDatabase();
+                UserEntity user = Filled(new UserEntity { Username = userPrefix + Guid.NewGuid().ToString("N") });
+                user.Settings = Filled(new UserSettingsEntity());
+                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
+            }
+        }
+
+        internal class NoWarehouse : OrderManager
         {
             public Task<WarehouseGetOrdersResponse> GetWarehouseOrders(string w, string s, long l, StoreTypeCode t, Guid r) => throw new NotSupportedException();
             public Task<Result2<IEnumerable<WarehouseUploadOrderResponse>>> UploadOrders(IEnumerable<OrderEntity> o, IStoreEntity s, bool c) => throw new NotSupportedException();

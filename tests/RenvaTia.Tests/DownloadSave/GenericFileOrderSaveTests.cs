@@ -46,20 +46,12 @@ namespace RenvaTia.Tests.DownloadSave
         public GenericFileOrderSaveTests()
         {
             Directory.CreateDirectory(folder);
-            using (DataConnection2 adapter = DataConnection2.Create())
-            {
-                adapter.CreateSchema();
-                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-                UserSession2.InitializeForCurrentDatabase();
-                UserEntity user = Filled(new UserEntity { Username = "dls-" + Guid.NewGuid().ToString("N") });
-                user.Settings = Filled(new UserSettingsEntity());
-                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-            }
+            Download.StoreDownloadTests.LogOn("dls-");
 
             // The warehouse orders client (OrderManager) stands nowhere in the program: a store without a warehouse never asks it
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
             {
-                b.RegisterType<NoWarehouse>().As<OrderManager>();
+                b.RegisterType<Download.StoreDownloadTests.NoWarehouse>().As<OrderManager>();
                 b.RegisterType<NumberedCsvFormat>().As<ICsvFormat>();
             }, typeof(PlatformInfo).Assembly));
         }
@@ -90,17 +82,6 @@ namespace RenvaTia.Tests.DownloadSave
 
                 return true;
             }
-        }
-
-        private class NoWarehouse : OrderManager
-        {
-            public Task<WarehouseGetOrdersResponse> GetWarehouseOrders(string w, string s, long l, StoreTypeCode t, Guid r) => throw new NotSupportedException();
-            public Task<Result2<IEnumerable<WarehouseUploadOrderResponse>>> UploadOrders(IEnumerable<OrderEntity> o, IStoreEntity s, bool c) => throw new NotSupportedException();
-            public Task<OperationResult> UpdateOnlineOrderItems(string w, string s, string n, string t, bool c, List<SalesOrderItem> i, bool? o) => throw new NotSupportedException();
-            public Task<OperationResult> UploadShipment(ShipmentEntity s, Guid r, string w) => throw new NotSupportedException();
-            public Task<OperationResult> UpdateShipmentStatus(long o, Guid r, string w) => throw new NotSupportedException();
-            public Task<OperationResult> RerouteItems(Guid w, ItemsToReroute i) => throw new NotSupportedException();
-            public Task<OperationResult> UploadAmazonShipments(AmazonBulkUploadShipmentsRequest r) => throw new NotSupportedException();
         }
 
         public void Dispose()
