@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using ListBox = System.Windows.Forms.ListBox;
+using Autofac;
+using Divelements.SandRibbon;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Appearance;
+using RenvaTia.ApplicationCore.Settings;
+using RenvaTia.Tests.Screens;
+using RenvaTia.Users;
+using TD.SandDock;
+using Xunit;
+
+namespace RenvaTia.Tests.Jobs36
+{
+	/// <summary>Jobs of a logged on session: the options dialog, a new user's window layout (PostgreSQL on
+	/// 127.0.0.1)</summary>
+	public class SessionJobsTests
+	{
+		// the schema, before the screens' user cache first reads it
+		public SessionJobsTests() => RenvaTia.Data.Connection.DataConnection2.GetDefault().CreateSchema();
+
+		[Fact]
+		public void OptionsDialogOpensWithNoScannerAttached()
+		{
+			using (Screen.LogOnAdmin())
+			using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+			using (SettingsForm dlg = new SettingsForm(scope))
+			{
+				Assert.Contains("Single Scan", Screen.Field<ListBox>(dlg, "pageList").Items.Cast<string>());
+			}
+		}
+
+		[Fact]
+		public void NewUserGetsTheDefaultWindowLayout()
+		{
+			using (Screen.LogOnAdmin())
+			using (Ribbon ribbon = new Ribbon { Minimized = true })
+			using (AppearanceLayoutManager layout = new AppearanceLayoutManager { RibbonManager = new RibbonManager { Ribbon = ribbon }, DockManager = new SandDockManager() })
+			{
+				string name = "layout-" + Guid.NewGuid().ToString("N");
+				UserManager.CreateUser(name, name + "@example.com", "secret", false);
+				Assert.True(UserSession2.TryLogon(name, "secret", false));
+				layout.LoadFromBytes(UserSession2.GetUser().Settings.WindowLayout);
+
+				Assert.False(ribbon.Minimized);
+			}
+		}
+	}
+}
