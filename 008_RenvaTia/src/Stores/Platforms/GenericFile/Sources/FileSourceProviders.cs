@@ -1,6 +1,7 @@
 using System;
 using RenvaTia.Stores.Platforms.GenericFile.Sources.Disk;
 using RenvaTia.Stores.Platforms.GenericFile.Sources.Email;
+using RenvaTia.Stores.Platforms.GenericFile.Sources.FTP;
 
 namespace RenvaTia.Stores.Platforms.GenericFile.Sources
 {
@@ -18,6 +19,9 @@ namespace RenvaTia.Stores.Platforms.GenericFile.Sources
             {
                 case FileSource2.Local:
                     return new DiskSourceDefinition();
+
+                case FileSource2.Ftp2:
+                    return new FtpSourceDefinition();
 
                 case FileSource2.Sftp:
                     return new EmailAttachmentSourceDefinition();

@@ -53,6 +53,7 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
             this.sourceType.Name = "sourceType";
             this.sourceType.Size = new System.Drawing.Size(250, 21);
             this.sourceType.Items.Add(new EnumEntry<FileSource2>(FileSource2.Local, "A folder on disk"));
+            this.sourceType.Items.Add(new EnumEntry<FileSource2>(FileSource2.Ftp2, "A folder of an FTP account"));
             this.sourceType.Items.Add(new EnumEntry<FileSource2>(FileSource2.Sftp, "The attachments of an email account"));
             this.sourceType.SelectedIndex = 0;
 
