@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.FileTransfer;
+using RenvaTia.Stores;
+using RenvaTia.Stores.Communication;
+using RenvaTia.Stores.Platforms.GenericFile;
+using RenvaTia.Stores.Platforms.GenericFile.Sources;
+using Selteza.Shared;
+using RenvaTia.Tests.Download;
+using RenvaTia.Users;
+using RenvaTia.Warehouse.Orders;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Stubs.BuyDotComFtp;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.StoresA
+{
+    /// <summary>A generic-file store whose files come from a folder of its FTP account (FileSource2.Ftp2, FtpSourceDefinition),
+    /// downloaded as the program runs a download, against the FTP stand-in.</summary>
+    public class GenericFileFtpDownloadTests : IDisposable
+    {
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+
+        public GenericFileFtpDownloadTests()
+        {
+            StoreDownloadTests.LogOn("ftp-");
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
+                b.RegisterType<StoreDownloadTests.NoWarehouse>().As<OrderManager>(), typeof(PlatformInfo).Assembly));
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UserSession2.Reset();
+        }
+
+        // Job: the download reads the file waiting in the store's FTP folder; an unreadable one is moved to the error folder
+        // and the download ends
+        [Fact]
+        public void DownloadReadsTheFtpFolderAndSetsAsideAnUnreadableFile()
+        {
+            using (BuyDotComFtpStandIn server = new BuyDotComFtpStandIn("seller", ""))
+            {
+                server.Files["/orders/orders.csv"] = "Number,Item\r\n\"5,1\r\n";
+                server.Files["/orders/notes.txt"] = "-"; // the stand-in holds a folder only while a file is in it
+                FtpAccountEntity account = Filled(new FtpAccountEntity
+                {
+                    Host = "127.0.0.1", Port = new Uri(server.Url).Port, Username = "seller", Password = "",
+                    SecurityType = (int) ConnectionProtocol.Unencrypted, Passive = true, InternalOwnerID = null
+                });
+                GenericFileStoreEntity store = Filled(new GenericFileStoreEntity
+                {
+                    StoreName = "ftp-" + Guid.NewGuid().ToString("N"), SetupComplete = true, Enabled = true,
+                    TypeCode = (int) StoreTypeCode.GenericFile, FileFormat = (int) FileFormat.Default, FileSource = (int) FileSource2.Ftp2,
+                    FtpFolder = "/orders", NamePatternMatch = "*.csv", NamePatternSkip = "", FlatImportMap = "",
+                    SuccessAction = (int) FileFieldSource.Automatic, ErrorAction = (int) FileSourceKind.Remote, ErrorMoveFolder = "/failed"
+                });
+                using (DataConnection2 adapter = new DataConnection2())
+                {
+                    adapter.SaveEntity(account, true);
+                    store.FtpAccountID = account.FtpAccountID;
+                    adapter.SaveEntity(store, true);
+                    foreach (StatusPresetTarget target in new[] { StatusPresetTarget.Order, StatusPresetTarget.OrderItem })
+                    {
+                        adapter.SaveEntity(new StatusPresetEntity { StoreID = store.StoreID, StatusTarget = (int) target, StatusText = "New", IsDefault = true });
+                    }
+                }
+
+                StatusPresets.TrySortPresets();
+                FtpAccountRepository.Initialize();
+                StoreLookup.CheckForChangesNeeded();
+                StoreCommunication.DownloadOrders(new[] { store }, ActionInitiator.UserInitiated);
+                SpinWait.SpinUntil(() => !StoreCommunication.IsActive(store), TimeSpan.FromSeconds(60));
+
+                EntityCollection<DownloadEntity> downloads = new EntityCollection<DownloadEntity>();
+                DataConnection2.Default.FetchEntityCollection(downloads, new RelationPredicateBucket(DownloadFields.StoreID == store.StoreID));
+                Assert.Equal(((int) DownloadStatus.Succeeded, null), (downloads.Single().Result, downloads.Single().ErrorMessage));
+                Assert.False(server.Files.ContainsKey("/orders/orders.csv"));
+                Assert.Single(server.Files.Keys.Where(x => x.StartsWith("/failed/orders_")));
+            }
+        }
+    }
+}
