@@ -86,5 +86,33 @@ namespace RenvaTia.Tests.StoresA
                 Assert.Single(server.Files.Keys.Where(x => x.StartsWith("/failed/orders_")));
             }
         }
+
+        // The store's source page (FileSourceControl) shows the FTP source's settings and saves them back to the store
+        [Fact]
+        public void SourcePageSavesTheFtpFolderPatternsAndErrorFolder()
+        {
+            FtpAccountEntity account = Filled(new FtpAccountEntity { Host = "127.0.0.1", Username = "seller", Password = "", InternalOwnerID = null });
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                adapter.SaveEntity(account, true);
+            }
+
+            FtpAccountRepository.Initialize();
+            GenericFileStoreEntity store = new GenericFileStoreEntity
+            {
+                FileSource = (int) FileSource2.Ftp2, FtpAccountID = account.FtpAccountID, FtpFolder = "/orders", NamePatternMatch = "*.csv",
+                SuccessAction = (int) FileFieldSource.Automatic, ErrorAction = (int) FileSourceKind.Remote, SuccessMoveFolder = "", ErrorMoveFolder = "/failed"
+            };
+
+            using (FileSourceControl control = new FileSourceControl())
+            {
+                control.LoadFileSource(store, false);
+                store.FtpFolder = store.NamePatternMatch = store.ErrorMoveFolder = null;
+                Assert.True(control.SaveToStore(store));
+            }
+
+            Assert.Equal(((int) FileSource2.Ftp2, "/orders", "*.csv", null), (store.FileSource, store.FtpFolder, store.NamePatternMatch, store.NamePatternSkip));
+            Assert.Equal(((int) FileSourceKind.Remote, "/failed"), (store.ErrorAction, store.ErrorMoveFolder));
+        }
     }
 }
