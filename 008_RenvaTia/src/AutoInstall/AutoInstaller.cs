@@ -151,7 +151,8 @@ namespace RenvaTia.AutoInstall
 
             if (string.IsNullOrWhiteSpace(inputDto.ConnectionString))
             {
-                server = EnumDescriptions.GetDescription(DatabaseConnectDialogMode.ExpressLocal);
+                // Mended: DatabaseConnectDialogMode stands nowhere; its local Express server is the instance the program installs
+                server = SqlInstance.Instance2017;
                 isIntegratedSecurity = true;
                 restoreUsed = false;
             }
@@ -413,7 +414,8 @@ namespace RenvaTia.AutoInstall
                 userAccountService.AuthenticateUser(tangoEmail, password, true);
 
                 log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.ActivatingPortal));
-                UserSession2.AttemptActivateAndLogin(tangoEmail, password, true);
+                // Mended: AttemptActivateAndLogin stands nowhere; the session's logon of the same form is TryLogon
+                UserSession2.TryLogon(tangoEmail, password, true);
 
                 // Only link the warehouse when one was given and this installation
                 // isn't already connected to a warehouse.

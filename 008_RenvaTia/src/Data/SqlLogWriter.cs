@@ -176,6 +176,17 @@ namespace RenvaTia.Data
         public static string GetBackupPath(string databaseName, string serverMachine) => databaseName + ".bak";
 
         /// <summary>
+        /// Drop the database registered for this installation, if the server (the connection is open to it, no
+        /// database named) has one, so that a fresh one is created in its place
+        /// </summary>
+        public static void RemoveDatabase(DbConnection connection)
+        {
+            DbCommand cmd = DbCommandHelper.CreateCommandWithText(connection, "IF DB_ID(@name) IS NOT NULL BEGIN DECLARE @sql nvarchar(max) = N'ALTER DATABASE ' + QUOTENAME(@name) + N' SET SINGLE_USER WITH ROLLBACK IMMEDIATE; DROP DATABASE ' + QUOTENAME(@name); EXEC (@sql) END");
+            cmd.AddParameterWithValue("@name", Administration.DatabaseMaintenance.GetRegisteredInstanceName());
+            DbCommandHelper.ExecuteNonQueryCommand(cmd);
+        }
+
+        /// <summary>
         /// Write the SQL about to run against the database to the log, handing it back
         /// </summary>
         public static string Append(string commandText, string databaseName)

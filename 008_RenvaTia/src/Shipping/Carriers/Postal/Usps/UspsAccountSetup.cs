@@ -22,5 +22,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// Gets all accounts
         /// </summary>
         List<UspsAccountEntity> AllAccounts { get; }
+
+        /// <summary>
+        /// Stops the Endicia SCAN form summary reporting (the work order install does)
+        /// </summary>
+        void DisableEndiciaScanFormSummaryReporting();
     }
 }
