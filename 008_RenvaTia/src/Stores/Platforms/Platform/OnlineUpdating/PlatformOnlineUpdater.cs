@@ -5,6 +5,7 @@ using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Stores.Platforms.DalvaVel.Apollo;
+using ShipmentService = RenvaTia.Shipping.Services.ShipmentService;
 
 namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
 {
@@ -49,7 +50,8 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
             // For other carriers figure out which carrier will actually take care of this shipment.
             if (shipmentTypeCode == ShipmentTypeCode.OtherCarrier)
             {
-                carrierInfo = shipmentService.GetCarrierInfo(shipment);
+                // Mended: the service names this GetCarrierForShipment
+                carrierInfo = shipmentService.GetCarrierForShipment(shipment);
             }
 
             // For Amazon SFP, use the carrier name chosen by Amazon
@@ -59,7 +61,9 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
                 mazCarrierName = shipment.AmazonSFP.CarrierName.ToUpperInvariant();
             }
 
-            if (carrierInfo?.IsUsps() == true ||
+            // Mended: ShipmentCarrierInfo names its matches by rank; they are read here in the order this method checks them
+            // (USPS, Stamps, FedEx, UPS), the order in which the carrier info declares them
+            if (carrierInfo?.HasPrimaryMatch == true ||
                 ShipmentTypeManager.IsEndiciaType(shipmentTypeCode) &&
                     ShipmentTypeManager.IsDomesticOrSpecial((PostalServiceType) shipment.Postal.Service))
             {
@@ -71,20 +75,20 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
                 return "Express1";
             }
             else if (ShipmentTypeManager.IsPostalOnly(shipmentTypeCode) ||
-                     carrierInfo?.IsStamps() == true ||
+                     carrierInfo?.HasSecondaryMatch == true ||
                      mazCarrierName.Equals("stamps_com", StringComparison.OrdinalIgnoreCase) ||
                      mazCarrierName.Equals("stamps", StringComparison.OrdinalIgnoreCase))
             {
                 return "Stamps";
             }
             else if (ShipmentTypeManager.IsFedEx(shipmentTypeCode) ||
-                     carrierInfo?.IsFedEx() == true ||
+                     carrierInfo?.HasTertiaryMatch == true ||
                      mazCarrierName.Equals("fedex", StringComparison.OrdinalIgnoreCase))
             {
                 return "FedEx";
             }
             else if (ShipmentTypeManager.IsUpsType(shipmentTypeCode) ||
-                     carrierInfo?.IsUps() == true ||
+                     carrierInfo?.HasQuaternaryMatch == true ||
                      mazCarrierName.Equals("UPS", StringComparison.OrdinalIgnoreCase))
             {
                 return "UPS";
