@@ -1,6 +1,6 @@
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Shipping.Services;
+using RenvaTia.Shipping;
 
 namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
 {
@@ -32,6 +32,7 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
         /// <summary>
         /// The carrier or provider name for the tracking info
         /// </summary>
+        // Mended: on RenvaTia.Shipping's ShipmentService, the one its updaters (PlatformOnlineUpdater, ShopifyOnlineUpdater) take
         string GetCarrierName(ShipmentService shipmentService, ShipmentEntity shipment);
 
         /// <summary>

@@ -5,7 +5,6 @@ using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Stores.Platforms.DalvaVel.Apollo;
-using ShipmentService = RenvaTia.Shipping.Services.ShipmentService;
 
 namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
 {
@@ -50,8 +49,8 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
             // For other carriers figure out which carrier will actually take care of this shipment.
             if (shipmentTypeCode == ShipmentTypeCode.OtherCarrier)
             {
-                // Mended: the service names this GetCarrierForShipment
-                carrierInfo = shipmentService.GetCarrierForShipment(shipment);
+                // Mended: the shipping service names this GetCarrierContext
+                carrierInfo = shipmentService.GetCarrierContext(shipment);
             }
 
             // For Amazon SFP, use the carrier name chosen by Amazon
