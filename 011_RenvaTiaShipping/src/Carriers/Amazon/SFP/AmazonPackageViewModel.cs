@@ -30,12 +30,12 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// There is no PackageId used for Amazon SFP packages. Hence returning -1.
         /// </summary>
-        public override long PackageId => -1;
+        public long PackageId => -1;
 
         /// <summary>
         /// There can only be one package for Amazon SFP. Hence returning 1.
         /// </summary>
-        public override int Index
+        public int Index
         {
             get { return 1; }
             set { }
@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// Package length
         /// </summary>
         [Range(1, 999999, ErrorMessage = "Length must be greater than 1.")]
-        public override double Length
+        public double Length
         {
             get { return shipment.AmazonSFP.DimsLength; }
             set { shipment.AmazonSFP.DimsLength = value; }
@@ -55,7 +55,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// Package width
         /// </summary>
         [Range(1, 999999, ErrorMessage = "Width must be greater than 1.")]
-        public override double Width
+        public double Width
         {
             get { return shipment.AmazonSFP.DimsWidth; }
             set { shipment.AmazonSFP.DimsWidth = value; }
@@ -65,7 +65,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// Package height
         /// </summary>
         [Range(1, 999999, ErrorMessage = "Height must be greater than 1.")]
-        public override double Height
+        public double Height
         {
             get { return shipment.AmazonSFP.DimsHeight; }
             set { shipment.AmazonSFP.DimsHeight = value; }
@@ -75,7 +75,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// Total Weight of the package
         /// </summary>
         [Range(0, 999999, ErrorMessage = "Please enter a valid weight.")]
-        public override double Weight
+        public double Weight
         {
             get { return shipment.ContentWeight; }
             set { shipment.ContentWeight = value; }
@@ -85,7 +85,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// Package additional weight
         /// </summary>
         [Range(0, 999999, ErrorMessage = "Please enter a valid additional weight.")]
-        public override double AdditionalWeight
+        public double AdditionalWeight
         {
             get { return shipment.AmazonSFP.DimsWeight; }
             set { shipment.AmazonSFP.DimsWeight = value; }
@@ -94,7 +94,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Package ApplyAdditionalWeight
         /// </summary>
-        public override bool ApplyAdditionalWeight
+        public bool ApplyAdditionalWeight
         {
             get { return shipment.AmazonSFP.DimsAddWeight; }
             set { shipment.AmazonSFP.DimsAddWeight = value; }
@@ -103,7 +103,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Package type. Values are enumerated in CarrierPackageTypes.cs
         /// </summary>
-        public override int PackagingType
+        public int PackagingType
         {
             get { return -1; }
             set { }
@@ -112,13 +112,13 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Returns an empty string as there is no packaging type name for rate comparison
         /// </summary>
-        public override string PackagingTypeName => string.Empty;
+        public string PackagingTypeName => string.Empty;
 
         /// <summary>
         /// Length of package
         /// </summary>
         [Range(1, 999999, ErrorMessage = "Length must be greater than 1.")]
-        public override double DimsLength
+        public double DimsLength
         {
             get { return shipment.AmazonSFP.DimsLength; }
             set { shipment.AmazonSFP.DimsLength = value; }
@@ -128,7 +128,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// Width of package
         /// </summary>
         [Range(1, 999999, ErrorMessage = "Width must be greater than 1.")]
-        public override double DimsWidth
+        public double DimsWidth
         {
             get { return shipment.AmazonSFP.DimsWidth; }
             set { shipment.AmazonSFP.DimsWidth = value; }
@@ -138,7 +138,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// Height of package
         /// </summary>
         [Range(1, 999999, ErrorMessage = "Height must be greater than 1.")]
-        public override double DimsHeight
+        public double DimsHeight
         {
             get { return shipment.AmazonSFP.DimsHeight; }
             set { shipment.AmazonSFP.DimsHeight = value; }
@@ -147,7 +147,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Profile used for dimensions
         /// </summary>
-        public override long DimsProfileID
+        public long DimsProfileID
         {
             get { return shipment.AmazonSFP.DimsProfileID; }
             set { shipment.AmazonSFP.DimsProfileID = value; }
@@ -156,7 +156,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Insurance choice
         /// </summary>
-        public override IInsuranceSettings InsuranceChoice
+        public IInsuranceSettings InsuranceChoice
         {
             get { return insuranceChoice; }
             set { insuranceChoice = value; }
@@ -165,7 +165,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Update the dynamic properties associated with the package
         /// </summary>
-        public override void ApplySettings(ShippingSettingsEntity settings)
+        public void ApplySettings(ShippingSettingsEntity settings)
         {
             // no code to execute
         }
@@ -173,18 +173,18 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Create a display string describing the package
         /// </summary>
-        public override string GetDimensionsSummary()
+        public string GetDimensionsSummary()
         {
-            LegacyStringBuilder builder = new LegacyStringBuilder();
+            TextFormatter builder = new TextFormatter();
             string text = $"Length {Length}, Width {Width}, Height {Height}, Weight {Weight}, AdditionalWeight {AdditionalWeight}, ApplyAdditionalWeight {ApplyAdditionalWeight}";
-            return builder.AppendCommaSeparated(text, string.Empty);
+            return builder.Combine(text, string.Empty);
         }
 
         /// <summary>
         /// Used to check if a property is valid.
         /// </summary>
         /// <param name="columnName">Name of the property being requested.</param>
-        public string this[string columnName] => DataErrorInfoExtensions<AmazonPackageViewModel>.GetErrorText(this, columnName);
+        public string this[string columnName] => DataErrorValidator<AmazonPackageViewModel>.GetPropertyError(this, columnName);
 
         /// <summary>
         /// Return the string that represents the current error of the package. (this is never used in our scenario)
@@ -194,6 +194,6 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         /// <summary>
         /// Run all validation on this object and provide the collection of errors.
         /// </summary>
-        public ICollection<string> GetErrors() => DataErrorInfoExtensions<AmazonPackageViewModel>.GetValidationErrors(this);
+        public ICollection<string> GetErrors() => DataErrorValidator<AmazonPackageViewModel>.GetAllErrors(this);
     }
 }

@@ -1,0 +1,40 @@
+using System.Linq;
+using Autofac;
+using Selteza.Shared;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using Xunit;
+
+namespace RenvaTia.Tests.Sfp36
+{
+    /// <summary>The Amazon SFP shipment type as the program's container joins it (the shipping settings list one per code).</summary>
+    public class AmazonSfpShipmentTypeTests
+    {
+        // Job: the program resolves a shipment type for Amazon SFP; a new shipment's one package weighs its contents
+        [Fact]
+        public void AmazonSfpShipmentHasOnePackageOfItsContents()
+        {
+            ILifetimeScope previous = ApplicationContainer.GetContainer();
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+            try
+            {
+                ShipmentType2 type = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.AmazonSFP);
+                var shipment = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.AmazonSFP, ContentWeight = 3 };
+                type.ApplyNewShipmentDefaults(shipment);
+                shipment.AmazonSFP.DimsLength = 4;
+
+                CarrierServiceOption package = type.GetPackageAdapters(shipment).Single();
+
+                Assert.Equal(ShipmentTypeCode.AmazonSFP, type.ShipmentTypeCode);
+                Assert.Equal(3, package.Weight);
+                Assert.Equal(4, package.DimsLength);
+                Assert.Equal(3, package.AdditionalWeight);
+            }
+            finally
+            {
+                ApplicationContainer.SetContainer((IContainer) previous);
+            }
+        }
+    }
+}
