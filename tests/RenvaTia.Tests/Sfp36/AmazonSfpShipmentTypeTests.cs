@@ -4,6 +4,7 @@ using Selteza.Shared;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.Amazon.SFP;
 using Xunit;
 
 namespace RenvaTia.Tests.Sfp36
@@ -34,6 +35,20 @@ namespace RenvaTia.Tests.Sfp36
             finally
             {
                 ApplicationContainer.SetContainer((IContainer) previous);
+            }
+        }
+
+        // Job: after logon the program refreshes the Amazon SFP service (MainForm); with no Amazon SFP label service
+        // registered it stays disabled, so the label step refuses Amazon SFP shipments
+        [Fact]
+        public void AmazonSfpServiceStaysDisabledWithoutItsLabelService()
+        {
+            using (IContainer container = ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly))
+            {
+                ISfpService service = container.Resolve<ISfpService>();
+                service.RefreshAsync().Wait();
+
+                Assert.False(service.IsEnabled);
             }
         }
     }

@@ -33,7 +33,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
         private readonly ITransformer<ShipmentStepBase, ShipmentEntity> shipmentPreparer;
         private readonly IMapper<LabelRetrievalRule, ShipmentEntity> shipmentValidator;
         private readonly IShipmentProcessor shipmentProcessor;
-        private readonly IAmazonSfpService amazonSfpService;
+        private readonly ISfpService amazonSfpService;
 
         /// <summary>
         /// Constructor
@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
             IMapper<LabelRetrievalRule, ShipmentEntity> shipmentValidator,
             IShipmentProcessor shipmentProcessor,
             Func<Type, ILog> logFactory,
-            IAmazonSfpService amazonSfpService)
+            ISfpService amazonSfpService)
         {
             this.shipmentValidator = shipmentValidator;
             this.shipmentPreparer = shipmentPreparer;
@@ -180,9 +180,9 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps
 
             if (shipment.ShipmentTypeCode == ShipmentTypeCode.AmazonSFP)
             {
-                await amazonSfpService.Initialize(true).ConfigureAwait(false);
+                await amazonSfpService.RefreshAsync(true).ConfigureAwait(false);
 
-                if (!amazonSfpService.IsInitialized())
+                if (!amazonSfpService.IsEnabled)
                 {
                     throw new ShippingException(validationResult.GetSupportedNames().First());
                 }

@@ -1,3 +1,4 @@
+using System.Reactive;
 using System.Threading.Tasks;
 using Autofac.Features.Indexed;
 using Selteza.Shared.ComponentRegistration;
@@ -5,29 +6,13 @@ using Selteza.Shared.ComponentRegistration;
 namespace RenvaTia.Shipping.Carriers.Amazon.SFP
 {
     /// <summary>
-    /// Whether Amazon SFP labels can be created: checked before an Amazon SFP shipment is processed
-    /// </summary>
-    public interface IAmazonSfpService
-    {
-        /// <summary>
-        /// Find whether the Amazon SFP shipping service is available (again, when forced)
-        /// </summary>
-        Task Initialize(bool force);
-
-        /// <summary>
-        /// Whether the Amazon SFP shipping service was found available
-        /// </summary>
-        bool IsInitialized();
-    }
-
-    /// <summary>
-    /// Amazon SFP is ready when its shipping service is registered
+    /// Amazon SFP is enabled when its shipping service is registered: refreshed after logon (MainForm) and checked
+    /// before an Amazon SFP shipment is processed (it stood also as a written IAmazonSfpService, joined onto ISfpService)
     /// </summary>
     [ComponentRegistration(RegistrationScope.SingleInstance)]
-    public class AmazonSfpService : IAmazonSfpService
+    public class AmazonSfpService : ISfpService
     {
         private readonly IIndex<ShipmentTypeCode, ShipmentServiceBase> shipmentServices;
-        private bool initialized;
 
         /// <summary>
         /// Constructor
@@ -38,21 +23,21 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
         }
 
         /// <summary>
-        /// Find whether the Amazon SFP shipping service is registered
+        /// Find whether the Amazon SFP shipping service is registered (again, when forced)
         /// </summary>
-        public Task Initialize(bool force)
+        public Task<Unit> RefreshAsync(bool force = false)
         {
-            if (force || !initialized)
+            if (force || !IsEnabled)
             {
-                initialized = shipmentServices.TryGetValue(ShipmentTypeCode.AmazonSFP, out ShipmentServiceBase _);
+                IsEnabled = shipmentServices.TryGetValue(ShipmentTypeCode.AmazonSFP, out ShipmentServiceBase _);
             }
 
-            return Task.CompletedTask;
+            return Task.FromResult(Unit.Default);
         }
 
         /// <summary>
         /// Whether the Amazon SFP shipping service was found
         /// </summary>
-        public bool IsInitialized() => initialized;
+        public bool IsEnabled { get; set; }
     }
 }
