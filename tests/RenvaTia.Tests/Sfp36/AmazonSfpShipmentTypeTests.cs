@@ -20,14 +20,12 @@ namespace RenvaTia.Tests.Sfp36
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
             try
             {
-                ShipmentType2 type = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.AmazonSFP);
                 var shipment = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.AmazonSFP, ContentWeight = 3 };
-                type.ApplyNewShipmentDefaults(shipment);
+                ShipmentTypeManager2.ApplyNextDefaults(shipment);
                 shipment.AmazonSFP.DimsLength = 4;
 
-                CarrierServiceOption package = type.GetPackageAdapters(shipment).Single();
+                CarrierServiceOption package = ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment).Single();
 
-                Assert.Equal(ShipmentTypeCode.AmazonSFP, type.ShipmentTypeCode);
                 Assert.Equal(3, package.Weight);
                 Assert.Equal(4, package.DimsLength);
                 Assert.Equal(3, package.AdditionalWeight);
