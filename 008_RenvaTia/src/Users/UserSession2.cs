@@ -122,6 +122,10 @@ namespace RenvaTia.Users
             // the FTP accounts' cache was started by nothing, so reading an FTP store's account failed on it
             RenvaTia.FileTransfer.FtpAccountRepository.Initialize();
 
+            // the OnTrac accounts' cache was started by nothing, so the heartbeat's InvalidateCache and every read of the
+            // accounts (the OnTrac shipment type's HasAccounts) failed on it
+            RenvaTia.Shipping.Carriers.OnTrac.OnTracAccountRepository.Initialize();
+
             // the dimensions profiles' cache was started by nothing, so every dimensions editor (profile and shipment
             // screens) failed on it when it listed the profiles
             RenvaTia.Shipping.Editing.DimensionsProfileCache.Initialize();

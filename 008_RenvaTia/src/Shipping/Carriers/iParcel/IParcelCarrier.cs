@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+using System.Linq;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
+using RenvaTia.Common.IO.Hardware.Printers;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Carriers.iParcel.Enums;
+using RenvaTia.Shipping.Editing;
+using RenvaTia.Shipping.Editing.Rating;
+using RenvaTia.Shipping.Settings;
+
+namespace RenvaTia.Shipping.Carriers.iParcel
+{
+    /// <summary>
+    /// The i-parcel shipment type (written: the program resolves a shipment type for every code it lists, and the shipping
+    /// settings list i-parcel; the global IParcelShipmentType is another version's). Its services are the i-parcel service
+    /// levels; its accounts are the i-parcel accounts. No packages: the model relates no packages to the i-parcel shipment.
+    /// No rates or labels: the i-parcel web client is not shipped
+    /// </summary>
+    [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.iParcel)]
+    public class IParcelCarrier : ShipmentType2
+    {
+        /// <summary>
+        /// The code of this shipment type
+        /// </summary>
+        public override ShipmentTypeCode ShipmentTypeCode => ShipmentTypeCode.iParcel;
+
+        /// <summary>
+        /// No rates: the i-parcel web client is not shipped
+        /// </summary>
+        public override bool SupportsGetRates => false;
+
+        /// <summary>
+        /// The user keeps i-parcel accounts
+        /// </summary>
+        public override bool SupportsAccountManagement => true;
+
+        /// <summary>
+        /// Whether any i-parcel account is set up
+        /// </summary>
+        public override bool HasAccounts => iParcelAccountRepository.GetActiveAccounts().Any();
+
+        /// <summary>
+        /// The description of the shipment's service level
+        /// </summary>
+        public override string GetServiceDescription(ShipmentEntity shipment) => ParseServiceName(shipment.IParcel.Service.ToString());
+
+        /// <summary>
+        /// The description of a stored service level number
+        /// </summary>
+        public override string ParseServiceName(string service) =>
+            int.TryParse(service, out int value) ? EnumDescriptions.GetDescription((IParcelServiceLevel) value) : service;
+
+        /// <summary>
+        /// Every service level but those the settings exclude
+        /// </summary>
+        public override IEnumerable<int> GetAvailableServiceTypes(ShipmentSettingsContext settings) =>
+            EnumDescriptions.GetEnumList<IParcelServiceLevel>().Select(t => t.Value).Cast<int>().Except(GetExcludedServiceTypes(settings));
+
+        /// <summary>
+        /// The i-parcel part keeps no label format: the shipment holds it
+        /// </summary>
+        public override void SetLabelFormat(ThermalLanguage labelFormat, ShipmentEntity shipment)
+        {
+            shipment.RequestedLabelFormat = (int) labelFormat;
+        }
+
+        /// <summary>
+        /// The plain shipment editor
+        /// </summary>
+        protected override ShipmentEditor2 CreateRatingEditor(RateGrid rateGrid) =>
+            new ShipmentEditor2(ShipmentTypeCode, rateGrid);
+
+        /// <summary>
+        /// Load the IParcel part of the shipment
+        /// </summary>
+        public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
+        {
+            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, nameof(shipment.IParcel), typeof(IParcelShipmentEntity), refreshIfPresent);
+        }
+
+        /// <summary>
+        /// None: the model relates no packages (IParcelPackageEntity) to the i-parcel shipment
+        /// </summary>
+        public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int numberOfPackagesIfNoToBeSetFromInput = 0) =>
+            new List<CarrierServiceOption>();
+    }
+}
