@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using Autofac;
+using Selteza.Shared;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
@@ -15,13 +17,16 @@ namespace RenvaTia.Tests.CarrierA
 	public class OnTracIParcelTypeTests
 	{
 		// Job: the shipping settings list a page per shipment type under its name; OnTrac knows its accounts after logon
-		// (the heartbeat's cache reset works), and an i-parcel shipment names its service level
+		// (the heartbeat's cache reset works), and a saved i-parcel shipment reads back its part and names its service level
 		[Fact]
 		public void OnTracAndIParcelResolveWithTheirAccountsAndServices()
 		{
 			DataConnection2.GetDefault().CreateSchema();
 			using (Screen.LogOnAdmin())
 			{
+				// the program's container, its connections PostgreSQL's (Jobs/ShipmentProcessingTests'); logging off sets the one found back
+				ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(
+					b => b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly));
 				OnTracAccountEntity account = Filled(new OnTracAccountEntity { AccountNumber = new Random().Next(1, 999999), Description = "ontrac-" + Guid.NewGuid().ToString("N") });
 				Assert.True(DataConnection2.GetDefault().SaveEntity(account));
 				OnTracAccountRepository.InvalidateCache();
@@ -29,10 +34,22 @@ namespace RenvaTia.Tests.CarrierA
 				ShipmentType2 onTrac = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.OnTrac);
 				Assert.Equal("OnTrac", onTrac.ShipmentTypeName);
 				Assert.True(onTrac.HasAccounts);
+				ShipmentEntity onTracShipment = Filled(new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.OnTrac });
+				Assert.True(DataConnection2.GetDefault().SaveEntity(onTracShipment));
+				Assert.Single(onTrac.GetPackageAdapters(onTracShipment));
 
 				ShipmentType2 iParcel = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.iParcel);
-				ShipmentEntity shipment = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.iParcel, IParcel = new IParcelShipmentEntity { Service = 2 } };
-				Assert.Equal("Saver", iParcel.GetServiceDescription(shipment));
+				ShipmentEntity shipment = Filled(new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.iParcel });
+				Assert.True(DataConnection2.GetDefault().SaveEntity(shipment));
+				iParcel.LoadShipmentData(shipment, false);
+				shipment.IParcel.Service = 2;
+				Assert.True(DataConnection2.GetDefault().SaveEntity(Filled(shipment.IParcel)));
+
+				ShipmentEntity read = new ShipmentEntity(shipment.ShipmentID);
+				Assert.True(DataConnection2.GetDefault().FetchEntity(read));
+				iParcel.LoadShipmentData(read, false);
+				Assert.Equal(shipment.ShipmentID, read.IParcel.ShipmentID);
+				Assert.Equal("Saver", iParcel.GetServiceDescription(read));
 				Assert.Equal(4, iParcel.GetAvailableServiceTypes().Count());
 			}
 		}

@@ -3,6 +3,7 @@ using System.Linq;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
 using RenvaTia.Common.IO.Hardware.Printers;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.iParcel.Enums;
 using RenvaTia.Shipping.Editing;
@@ -72,11 +73,28 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             new ShipmentEditor2(ShipmentTypeCode, rateGrid);
 
         /// <summary>
-        /// Load the IParcel part of the shipment
+        /// Load the IParcel part of the shipment, a new one where it has none. The shared ShipmentRelationLoader can't: the
+        /// model keys the part by its own ParcelShipmentID and relates it to the shipment over its ShipmentID, which the
+        /// loader leaves unset; both are the shipment's ID here. A new part is not saved at once as the loader's are: the
+        /// model makes columns of it NOT NULL (SortIndex, TrackingNumber ...) that no code of the program sets
         /// </summary>
         public override void LoadShipmentData(ShipmentEntity shipment, bool refreshIfPresent)
         {
-            ShipmentRelationLoader.LoadRelatedEntity(this, shipment, shipment, nameof(shipment.IParcel), typeof(IParcelShipmentEntity), refreshIfPresent);
+            if (shipment.IParcel != null && !refreshIfPresent)
+            {
+                return;
+            }
+
+            IParcelShipmentEntity part = new IParcelShipmentEntity(shipment.ShipmentID);
+            using (DataConnection2 adapter = new DataConnection2())
+            {
+                if (shipment.IsNew || !adapter.FetchEntity(part))
+                {
+                    part = new IParcelShipmentEntity(shipment.ShipmentID) { ShipmentID = shipment.ShipmentID };
+                }
+            }
+
+            shipment.IParcel = part;
         }
 
         /// <summary>
