@@ -29,11 +29,6 @@ namespace RenvaTia.Shipping.Carriers.OnTrac
         public override bool SupportsGetRates => false;
 
         /// <summary>
-        /// The user keeps OnTrac accounts
-        /// </summary>
-        public override bool SupportsAccountManagement => true;
-
-        /// <summary>
         /// Whether any OnTrac account is set up
         /// </summary>
         public override bool HasAccounts => OnTracAccountRepository.GetAccounts().Any();

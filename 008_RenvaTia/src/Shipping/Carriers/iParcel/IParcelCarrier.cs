@@ -32,11 +32,6 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         public override bool SupportsGetRates => false;
 
         /// <summary>
-        /// The user keeps i-parcel accounts
-        /// </summary>
-        public override bool SupportsAccountManagement => true;
-
-        /// <summary>
         /// Whether any i-parcel account is set up
         /// </summary>
         public override bool HasAccounts => iParcelAccountRepository.GetActiveAccounts().Any();
