@@ -39,6 +39,9 @@ namespace RenvaTia.Tests.Jobs36
 			using (AppearanceLayoutManager layout = new AppearanceLayoutManager { RibbonManager = new RibbonManager { Ribbon = ribbon }, DockManager = new SandDockManager() })
 			{
 				string name = "layout-" + Guid.NewGuid().ToString("N");
+				// the layout is read through the instance's temporary folder; another test may have left a removed one
+				string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name);
+				AppDataPaths.Initialize(root, root, root);
 				UserManager.CreateUser(name, name + "@example.com", "secret", false);
 				Assert.True(UserSession2.TryLogon(name, "secret", false));
 				layout.LoadFromBytes(UserSession2.GetUser().Settings.WindowLayout);
