@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.UI;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
@@ -7,6 +8,8 @@ using RenvaTia.Shipping.Settings;
 namespace RenvaTia.Shipping.Insurance
 {
     // An IInsuranceActions to do the real work of showing actual dialogs
+    // (registered: nothing registered it, and the label retrieval's InsuranceSetupRule asks for it)
+    [ComponentRegistration(RegistrationScope.Self)]
     public class InsuranceService : IInsuranceActions
     {
         private ShippingSettingsManager2 settingsManager = null;

@@ -10,12 +10,13 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// </summary>
     public class InsuranceSetupRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
-        private readonly InsuranceSynchronizer insuranceSynchronizer;
+        // InsuranceSynchronizer stands nowhere: its Synchronize is InsuranceService.GetInsuranceEstimateAsync (the insurance set-up before processing)
+        private readonly InsuranceService insuranceSynchronizer;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public InsuranceSetupRule(InsuranceSynchronizer insuranceSynchronizer)
+        public InsuranceSetupRule(InsuranceService insuranceSynchronizer)
         {
             this.insuranceSynchronizer = insuranceSynchronizer;
         }
@@ -25,7 +26,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
         /// </summary>
         public OperationResult CreateResult(ShipmentEntity shipment)
         {
-            insuranceSynchronizer.Synchronize(shipment).Wait();
+            insuranceSynchronizer.GetInsuranceEstimateAsync(shipment).Wait();
 
             return OperationResult.Success();
         }
