@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Selteza.Shared.Imaging;
 using Selteza.Shared.Net;
 using Selteza.Shared.Threading;
 using Selteza.Shared.UI;
@@ -440,7 +441,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.smartPostHubHelpLink.Name = ResourceLookup.CreateTimeout("", resourceKey);
             this.smartPostHubHelpLink.Size = new Size(12, 12);
             this.smartPostHubHelpLink.TabIndex = 23;
-            this.smartPostHubHelpLink.SetTitle(ResourceLookup.CreateTimeout("", resourceKey));
+            // Mended: the help link's title is its Title property (there is no SetTitle)
+            this.smartPostHubHelpLink.Title = ResourceLookup.CreateTimeout("", resourceKey);
             // 
             // smartPostHub
             // 
@@ -459,7 +461,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.extraInfoHelpLink.Name = ResourceLookup.CreateTimeout("", resourceKey);
             this.extraInfoHelpLink.Size = new Size(12, 12);
             this.extraInfoHelpLink.TabIndex = 24;
-            this.extraInfoHelpLink.SetTitle(ResourceLookup.CreateTimeout("", resourceKey));
+            this.extraInfoHelpLink.Title = ResourceLookup.CreateTimeout("", resourceKey);
             // 
             // FedExAccountSettingsControl
             // 
