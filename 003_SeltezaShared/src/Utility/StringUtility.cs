@@ -18,6 +18,13 @@ namespace Selteza.Shared.Utility
             value == null || value.Length <= maxLength ? value : value.Substring(0, maxLength);
 
         /// <summary>
+        /// Null when the text is null, empty or white space, else the text (written from its callers: the FedEx
+        /// dangerous goods signatory sends no empty fields)
+        /// </summary>
+        public static string NullIfWhiteSpace(this string value) =>
+            string.IsNullOrWhiteSpace(value) ? null : value;
+
+        /// <summary>
         /// The text cut to at most the length, ending in "..." when cut
         /// </summary>
         public static string TruncateWithEllipsis(string value, int maxLength) =>

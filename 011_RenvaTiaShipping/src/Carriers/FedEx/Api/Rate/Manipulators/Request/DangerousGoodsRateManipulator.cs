@@ -48,8 +48,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             EnsureRequestStructure(request);
 
             var specialServices = request.RequestedShipment.RequestedPackageLineItems[0].SpecialServicesRequested;
-            specialServices.SpecialServiceTypes = specialServices.SpecialServiceTypes
-                .With(PackageSpecialServiceType.DANGEROUS_GOODS).ToArray();
+            // Mended: With (an array with the item added) stands nowhere; it is Selteza's Append, as the dry ice builder calls it
+            specialServices.SpecialServiceTypes = Selteza.Shared.Collections.EnumerableExtensions
+                .Append(specialServices.SpecialServiceTypes, PackageSpecialServiceType.DANGEROUS_GOODS).ToArray();
 
             specialServices.DangerousGoodsDetail = CreateDangerousGoodsDetail(shipment, specialServices);
 
@@ -157,7 +158,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
                             {
                                 Amount = (decimal) package.HazardousMaterialQuantityValue,
                                 AmountSpecified = true,
-                                Units = EnumDescriptions.GetApiValue((QuantityUnitsCode) package.HazardousMaterialQuanityUnits)
+                                // Mended: the units enum (named QuantityUnitsCode) is FedExHazmatUnit, the units of the same field with the API values
+                                Units = EnumDescriptions.GetApiValue((FedExHazmatUnit) package.HazardousMaterialQuanityUnits)
                             }
                         }
                     }
@@ -174,7 +176,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             dangerousGoodsDetail.Packaging = new HazardousCommodityPackagingDetail
                 {
                     Count = package.DangerousGoodsPackagingCount.ToString(),
-                    Units = EnumDescriptions.GetApiValue((QuantityUnitsCode) package.HazardousMaterialQuanityUnits)
+                    Units = EnumDescriptions.GetApiValue((FedExHazmatUnit) package.HazardousMaterialQuanityUnits)
                 };
         }
 
@@ -262,7 +264,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         private void EnsureRequestStructure(RateRequest request)
         {
             RequestedShipment requestedShipment = request.GetOrCreate(r => r.RequestedShipment);
-            RequestedPackageLineItem packageLineItem = requestedShipment.EnsureAtLeastOne(s => s.RequestedPackageLineItems);
+            RequestedPackageLineItem packageLineItem = requestedShipment.FirstOrCreate(s => s.RequestedPackageLineItems); // Mended: EnsureAtLeastOne, which stands nowhere, is FirstOrCreate
             PackageSpecialServicesRequested specialServices = packageLineItem.GetOrCreate(p => p.SpecialServicesRequested);
             specialServices.GetOrCreateEmpty(ss => ss.SpecialServiceTypes);
         }

@@ -1,0 +1,21 @@
+using System.ComponentModel;
+
+namespace RenvaTia.Shipping.Carriers.FedEx.Enums
+{
+    /// <summary>
+    /// Whether a package's dangerous goods are accessible (FedExPackageEntity/FedExProfilePackageEntity.DangerousGoodsAccessibilityType),
+    /// written from its callers: the FedEx dangerous goods request turns each into its accessibility; None (0) is what a
+    /// cleared package holds
+    /// </summary>
+    public enum AccessibilityCode
+    {
+        [Description("None")]
+        None = 0,
+
+        [Description("Accessible")]
+        Accessible = 1,
+
+        [Description("Inaccessible")]
+        Inaccessible = 2,
+    }
+}
