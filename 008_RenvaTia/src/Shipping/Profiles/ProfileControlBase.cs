@@ -13,6 +13,7 @@ namespace RenvaTia.Shipping.Profiles
     public class ProfileControlBase : UserControl
     {
         readonly List<FieldBinding> bindings = new List<FieldBinding>();
+        readonly List<EventHandler> refreshers = new List<EventHandler>();
 
         /// <summary>
         /// One profile field bound to its check box and editor
@@ -111,13 +112,19 @@ namespace RenvaTia.Shipping.Profiles
         /// <summary>
         /// Enable the controls with the check box
         /// </summary>
-        static void LinkEnabled(CheckBox check, IEnumerable<Control> controls)
+        void LinkEnabled(CheckBox check, IEnumerable<Control> controls)
         {
             Control[] linked = controls.Where(x => x != null).ToArray();
             EventHandler update = (s, e) => Array.ForEach(linked, x => x.Enabled = check.Checked);
             check.CheckedChanged += update;
             update(null, EventArgs.Empty);
+            refreshers.Add(update);
         }
+
+        /// <summary>
+        /// Enable each bound editor again by its check box (written from FedExPackageControl's call, after it fills in a default)
+        /// </summary>
+        protected void RefreshEditors() => refreshers.ForEach(x => x(null, EventArgs.Empty));
 
         /// <summary>
         /// Show the value in the editor

@@ -1027,12 +1027,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.dryIceWeight.AutoSize = true;
             this.dryIceWeight.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.dryIceWeight.BackColor = System.Drawing.Color.Transparent;
-            this.dryIceWeight.ConfigurationSource = null;
+            // Mended: WeightInput has no configuration source; the designer set none (null)
+            // this.dryIceWeight.ConfigurationSource = null;
             this.dryIceWeight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dryIceWeight.Location = new System.Drawing.Point(125, 127);
             this.dryIceWeight.Name = "dryIceWeight";
-            this.dryIceWeight.MaxValue = 2000D;
-            this.dryIceWeight.MinValue = 0D;
+            this.dryIceWeight.RangeMax = 2000D; // Mended: MaxValue/MinValue are WeightInput's RangeMax/RangeMin
+            this.dryIceWeight.RangeMin = 0D;
             this.dryIceWeight.Size = new System.Drawing.Size(218, 24);
             this.dryIceWeight.TabIndex = 5;
             this.dryIceWeight.Weight = 0D;
@@ -1087,12 +1088,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.weight.AutoSize = true;
             this.weight.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.weight.BackColor = System.Drawing.Color.Transparent;
-            this.weight.ConfigurationSource = null;
+            // Mended: WeightInput has no configuration source; the designer set none (null)
+            // this.weight.ConfigurationSource = null;
             this.weight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.weight.Location = new System.Drawing.Point(125, 23);
             this.weight.Name = "weight";
-            this.weight.MaxValue = 19999D;
-            this.weight.MinValue = 0D;
+            this.weight.RangeMax = 19999D;
+            this.weight.RangeMin = 0D;
             this.weight.Size = new System.Drawing.Size(269, 24);
             this.weight.TabIndex = 1;
             this.weight.Weight = 0D;

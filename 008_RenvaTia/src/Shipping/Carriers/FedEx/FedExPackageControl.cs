@@ -50,9 +50,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public void PopulateComboBoxes()
         {
-            EnumDescriptions.BindComboBox<DangerousGoodsType2>(comboType);
-            EnumDescriptions.BindComboBox<DangerousGoodsAccessibilityType2>(comboAccessibilityType);
-            EnumDescriptions.BindComboBox<HazardousPackingGroup>(comboHazardousPackingGroup);
+            // Mended: the dangerous goods enums (named DangerousGoodsType2, DangerousGoodsAccessibilityType2 and HazardousPackingGroup
+            // here) are those the FedEx rate request reads the same fields with
+            EnumDescriptions.BindComboBox<DangerousGoodsTypeCode>(comboType);
+            EnumDescriptions.BindComboBox<AccessibilityCode>(comboAccessibilityType);
+            EnumDescriptions.BindComboBox<PackingGroupCode>(comboHazardousPackingGroup);
             EnumDescriptions.BindComboBox<FedExBatteryMaterialType>(comboBatteryDetailsMaterial);
             EnumDescriptions.BindComboBox<FedExBatteryPackingType>(comboBatteryDetailsPacking);
             EnumDescriptions.BindComboBox<FedExBatteryRegulatorySubType>(comboBatteryDetailsSubtype);
