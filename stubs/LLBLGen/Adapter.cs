@@ -628,20 +628,24 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					SaveGraph(child, null, visited);
 				}
 			}
-			foreach (IEntity2 other in e.DependingRelated().Concat(e.DependentRelated()))
+			List<IEntity2> dependents = e.DependentRelated();
+			foreach (IEntity2 other in e.DependingRelated().Concat(dependents))
 			{
+				// an entity that takes this one's key (1:1, this one on the PK side) gets it first, as a collection's entities do
+				if (dependents.Contains(other)) LinkToParent(e, other);
 				if (!visited.Contains(other)) { ((EntityBase2)other).SyncFKFields(); SaveGraph(other, null, visited); }
 			}
 			return result;
 		}
 
 		/// <summary>Copies the parent's key into the foreign-key fields of an entity in one of its collections, through the
-		/// parent's one-to-many relation to the child's type (or a super type of it).</summary>
+		/// parent's one-to-many relation to the child's type (or a super type of it), or of an entity it holds through a
+		/// one-to-one relation on whose PK side it starts.</summary>
 		static void LinkToParent(EntityBase2 parent, IEntity2 child)
 		{
 			HashSet<string> names = new HashSet<string>();
 			for (Type t = child.GetType(); t != null && t.Name.EndsWith("Entity"); t = t.BaseType) names.Add(EntityNames.Plain(t.Name));
-			IEntityRelation rel = parent.AllRelations().FirstOrDefault(r => r.TypeOfRelation == RelationType.OneToMany && r.AmountFields > 0
+			IEntityRelation rel = parent.AllRelations().FirstOrDefault(r => (r.TypeOfRelation == RelationType.OneToMany || r.TypeOfRelation == RelationType.OneToOne && r.StartEntityIsPkSide) && r.AmountFields > 0
 				&& names.Contains(EntityNames.Plain(r.GetFKEntityFieldCore(0).ContainingObjectName)));
 			if (rel == null) return;
 			for (int i = 0; i < rel.AmountFields; i++)

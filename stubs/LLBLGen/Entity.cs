@@ -95,11 +95,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	/// <summary>Base of every entity: fields with change tracking, state, validation, and the related entities it is synced with.</summary>
 	[Serializable]
-	public abstract class EntityBase2 : IEntity2, INotifyPropertyChanged, ISerializable
+	public abstract class EntityBase2 : IEntity2, INotifyPropertyChanged, ISerializable, IDeserializationCallback
 	{
 		IEntityFields2 _fields;
 		string _name;
 		[NonSerialized] Dictionary<string, RelatedSync> _syncs = new Dictionary<string, RelatedSync>();
+		[NonSerialized] string[] _relatedNames;
+		[NonSerialized] object[] _related;
 
 		protected EntityBase2() { }
 		protected EntityBase2(string name) { _name = name; }
@@ -108,7 +110,20 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			IsDeserializing = true;
 			_name = info.GetString("_name");
 			_fields = (IEntityFields2)info.GetValue("_fields", typeof(IEntityFields2));
+			_relatedNames = (string[])info.GetValue("_relatedNames", typeof(string[]));
+			_related = (object[])info.GetValue("_related", typeof(object[]));
 			IsDeserializing = false;
+		}
+
+		/// <summary>Once the whole graph is read, puts the related entities back in the properties that held them.</summary>
+		void IDeserializationCallback.OnDeserialization(object sender)
+		{
+			for (int i = 0; _related != null && i < _related.Length; i++)
+			{
+				foreach (object entity in _related[i] as object[] ?? new[] { _related[i] }) SetRelatedEntityProperty(_relatedNames[i], (IEntityCore)entity);
+			}
+			_related = null;
+			_relatedNames = null;
 		}
 
 		public event EventHandler AfterSave;
@@ -185,6 +200,20 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			info.AddValue("_name", _name);
 			info.AddValue("_fields", _fields, typeof(IEntityFields2));
+			// the entities of its member collections and those that take its key, by the property holding them, as the real
+			// serialization carries them (a clone of a shipping profile keeps its packages and carrier parts)
+			List<IEntity2> dependents = GetDependentRelatedEntities();
+			List<IEntityCollection2> collections = GetMemberEntityCollections();
+			List<(string name, object value)> related = new List<(string, object)>();
+			foreach (System.Reflection.PropertyInfo p in dependents.Count + collections.Count == 0 ? new System.Reflection.PropertyInfo[0] : GetType().GetProperties())
+			{
+				if (p.GetIndexParameters().Length > 0 || !typeof(IEntity2).IsAssignableFrom(p.PropertyType) && !typeof(IEntityCollection2).IsAssignableFrom(p.PropertyType)) continue;
+				object value = p.GetValue(this);
+				if (value is IEntity2 entity && dependents.Any(d => ReferenceEquals(d, entity))) related.Add((p.Name, value));
+				else if (value is IEntityCollection2 c && c.Count > 0 && collections.Any(m => ReferenceEquals(m, c))) related.Add((p.Name, c.Cast<object>().ToArray()));
+			}
+			info.AddValue("_relatedNames", related.Select(r => r.name).ToArray());
+			info.AddValue("_related", related.Select(r => r.value).ToArray());
 		}
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => GetObjectData(info, context);
 

@@ -89,6 +89,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 		{
 			return new List<IEntityCollection2>() { this.Packages };
 		}
+
+		/// <summary>The carrier parts that take the profile's key, saved after it when it is saved recursively.</summary>
+		protected override List<IEntity2> GetDependentRelatedEntities()
+		{
+			return new List<IEntity2>() { this.Postal, this.FedEx, this.Ups }.Where(e => e != null).ToList();
+		}
 	}
 
 	/// <summary>The USPS profile a postal profile extends.</summary>
@@ -101,6 +107,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>The related entity of type 'EndiciaProfileEntity'.</summary>
 		public virtual EndiciaProfileEntity Endicia { get; set; }
 		EntityInterfaces.IEndiciaProfileEntity EntityInterfaces.IPostalProfileEntity.Endicia => Endicia;
+
+		/// <summary>The USPS and Endicia parts that take the postal profile's key, saved after it when it is saved recursively.</summary>
+		protected override List<IEntity2> GetDependentRelatedEntities()
+		{
+			return new List<IEntity2>() { this.Usps, this.Endicia }.Where(e => e != null).ToList();
+		}
 	}
 
 	/// <summary>The Endicia shipment and profile as their interfaces give them.</summary>

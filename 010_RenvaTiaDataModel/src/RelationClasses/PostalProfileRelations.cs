@@ -29,8 +29,10 @@ namespace RenvaTia.Data.Model.RelationClasses
 		{
 			get
 			{
-				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "UspsProfile", false);
-				relation.AddEntityFieldPair(UspsProfileFields.ShippingProfileID, PostalProfileFields.ShippingProfileID);
+				// Mended: the Usps part takes the postal profile's key (1:1, the postal profile on the PK side, as EndiciaProfileRelations
+				// has it); it was written the other way round, so a recursive save could not give the part its key
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "UspsProfile", true);
+				relation.AddEntityFieldPair(PostalProfileFields.ShippingProfileID, UspsProfileFields.ShippingProfileID);
 				return relation;
 			}
 		}
@@ -40,8 +42,10 @@ namespace RenvaTia.Data.Model.RelationClasses
 		{
 			get
 			{
-				EntityRelation relation = new EntityRelation(RelationType.ManyToOne, "EndiciaProfile", false);
-				relation.AddEntityFieldPair(EndiciaProfileFields.ShippingProfileID, PostalProfileFields.ShippingProfileID);
+				// Mended: the Endicia part takes the postal profile's key (1:1, the postal profile on the PK side, as EndiciaProfileRelations
+				// has it); it was written the other way round, so a recursive save could not give the part its key
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "EndiciaProfile", true);
+				relation.AddEntityFieldPair(PostalProfileFields.ShippingProfileID, EndiciaProfileFields.ShippingProfileID);
 				return relation;
 			}
 		}

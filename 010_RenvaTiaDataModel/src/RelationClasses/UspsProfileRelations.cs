@@ -18,8 +18,9 @@ namespace RenvaTia.Data.Model.RelationClasses
 		{
 			get
 			{
-				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "PostalProfile", true);
-				relation.AddEntityFieldPair(UspsProfileFields.ShippingProfileID, PostalProfileFields.ShippingProfileID);
+				// Mended: 1:1 with the postal profile on the PK side (see PostalProfileRelations)
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "PostalProfile", false);
+				relation.AddEntityFieldPair(PostalProfileFields.ShippingProfileID, UspsProfileFields.ShippingProfileID);
 				return relation;
 			}
 		}
