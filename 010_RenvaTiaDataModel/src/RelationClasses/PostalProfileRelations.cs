@@ -46,6 +46,8 @@ namespace RenvaTia.Data.Model.RelationClasses
 				// has it); it was written the other way round, so a recursive save could not give the part its key
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "EndiciaProfile", true);
 				relation.AddEntityFieldPair(PostalProfileFields.ShippingProfileID, EndiciaProfileFields.ShippingProfileID);
+				// its own key EndiciaProfileID (primary and foreign key in the shipped field info, set by its key constructor) takes it too
+				relation.AddEntityFieldPair(PostalProfileFields.ShippingProfileID, (EntityField2)FactoryClasses.EntityFieldFactory.Create(EndiciaProfileFieldIndex.EndiciaProfileID));
 				return relation;
 			}
 		}
