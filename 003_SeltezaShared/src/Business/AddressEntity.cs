@@ -660,6 +660,15 @@ namespace Selteza.Shared.Business
         public string Name => new PersonName2(FirstName, MiddleName, LastName).FullName;
 
         /// <summary>
+        /// The recipient's first, middle and last names as a name
+        /// </summary>
+        public PersonName2 ParsedName
+        {
+            get { return new PersonName2(FirstName, MiddleName, LastName); }
+            set { FirstName = value.First; MiddleName = value.Middle; LastName = value.Last; }
+        }
+
+        /// <summary>
         /// The country code, with a US address in a US territory (or military region) taken as that territory's code
         /// </summary>
         public string AdjustedCountryCode =>

@@ -95,7 +95,39 @@ namespace Selteza.Shared.Net
                 }
             }
 
-            return new ApiResponse(request, (HttpWebResponse) request.GetResponse());
+            try
+            {
+                return new ApiResponse(request, (HttpWebResponse) request.GetResponse());
+            }
+            catch (WebException ex) when (ex.Response is HttpWebResponse response && allowedStatusCodes.Contains(response.StatusCode))
+            {
+                return new ApiResponse(request, response);
+            }
+        }
+
+        private HttpStatusCode[] allowedStatusCodes = new HttpStatusCode[0];
+
+        /// <summary>
+        /// Answers with these status codes are read as responses rather than thrown
+        /// </summary>
+        public void AllowHttpStatusCodes(params HttpStatusCode[] statusCodes) => allowedStatusCodes = statusCodes;
+
+        /// <summary>
+        /// Add a variable to send
+        /// </summary>
+        public HttpRequest2 AddVariable(string name, string value)
+        {
+            Variables.Add(name, value);
+            return this;
+        }
+
+        /// <summary>
+        /// Add a header to send
+        /// </summary>
+        public HttpRequest2 AddHeader(string name, string value)
+        {
+            Headers.Add(name, value);
+            return this;
         }
     }
 
@@ -138,6 +170,11 @@ namespace Selteza.Shared.Net
         /// The web request that got this response
         /// </summary>
         public HttpWebRequest HttpWebRequest { get; }
+
+        /// <summary>
+        /// The response
+        /// </summary>
+        public HttpWebResponse HttpWebResponse => response;
 
         /// <summary>
         /// The body of the response

@@ -76,6 +76,9 @@ namespace Selteza.Shared.Utility
         public Result2<TResult> Bind<TResult>(Func<T, Result2<TResult>> func) =>
             Successful ? func(Value) : new Result2<TResult>(false, default(TResult), message, Exception);
 
+        /// <summary>On success the result of func on the value, else this failure</summary>
+        public OperationResult Bind(Func<T, OperationResult> func) => Successful ? func(Value) : ToVoidResult();
+
         /// <summary>Same as Bind</summary>
         public Result2<TResult> Then<TResult>(Func<T, Result2<TResult>> func) => Bind(func);
 

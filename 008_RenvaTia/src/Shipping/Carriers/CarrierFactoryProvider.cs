@@ -21,6 +21,11 @@ namespace RenvaTia.Shipping.Carriers
         /// </summary>
         public static ICarrierTextResources GetTextResources() => Current;
 
+        /// <summary>
+        /// The provider, as the InsureShip client asks for the text of its web client
+        /// </summary>
+        public static CarrierFactoryProvider AuthorizeCarrierSchedule() => Current;
+
         public string ProviderName => Missing();
         public string ServiceLabel => Missing();
         public string AccountLabel => Missing();
@@ -33,6 +38,7 @@ namespace RenvaTia.Shipping.Carriers
         public string PrimaryActionText => Missing();
         public string SecondaryActionText => Missing();
         public string CancelActionText => Missing();
+        public string Description => Missing();
 
         static string Missing() => throw new MissingCounterRatesCredentialException("Counter rates credentials are not available.");
     }

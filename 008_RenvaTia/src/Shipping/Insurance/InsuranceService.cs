@@ -9,8 +9,9 @@ namespace RenvaTia.Shipping.Insurance
 {
     // An IInsuranceActions to do the real work of showing actual dialogs
     // (registered: nothing registered it, and the label retrieval's InsuranceSetupRule asks for it)
-    [ComponentRegistration(RegistrationScope.Self)]
-    public class InsuranceService : IInsuranceActions
+    // (also the IShippingCostEstimator the InsureShip policy request asks for)
+    [ComponentRegistration(RegistrationScope.Self, Service = typeof(IShippingCostEstimator))]
+    public class InsuranceService : IInsuranceActions, IShippingCostEstimator
     {
         private ShippingSettingsManager2 settingsManager = null;
         private readonly IAsyncMessageHelper messageHelper;

@@ -39,5 +39,10 @@ namespace RenvaTia.Shipping.Insurance
         /// The note to show with the costs
         /// </summary>
         public string InfoMessage { get; set; }
+
+        /// <summary>
+        /// What RenvaTia Insurance costs for the shipment (the InsureShip policy request's premium)
+        /// </summary>
+        public decimal? GetAmount() => RenvaTiaCost;
     }
 }

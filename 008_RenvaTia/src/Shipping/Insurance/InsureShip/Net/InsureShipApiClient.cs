@@ -15,6 +15,10 @@ using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
+// mended: ApiLogEntry and JsonException stand in two namespaces each; the log factory hands out the shared entry and
+// the deserializer throws Newtonsoft's
+using ApiLogEntry = Selteza.Shared.Net.ApiLogEntry;
+using JsonException = Newtonsoft.Json.JsonException;
 
 namespace RenvaTia.Shipping.Insurance.InsureShip.Net
 {
@@ -145,7 +149,7 @@ namespace RenvaTia.Shipping.Insurance.InsureShip.Net
         /// </summary>
         private static HttpStatusCode[] InsureShipErrorCodes()
         {
-            return Enum.GetValues(typeof(InsureShipNetResponseCode)).OfType<Enum>().Select(EnumDescriptions.GetApiValue).Select(int.Parse)
+            return Enum.GetValues(typeof(InsureShipNetResponseCode)).OfType<Enum>().Select(x => EnumDescriptions.GetApiValue(x)).Select(int.Parse)
                 .Cast<HttpStatusCode>().ToArray();
         }
 
