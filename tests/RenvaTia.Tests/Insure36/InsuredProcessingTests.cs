@@ -1,0 +1,97 @@
+using System;
+using System.Data.Common;
+using System.Threading;
+using System.Threading.Tasks;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Common.Threading;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
+using RenvaTia.Stores;
+using RenvaTia.Users;
+using Selteza.Shared;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.Insure36
+{
+    /// <summary>Processing shipments through the workflow as the program's container makes it, with no test registration
+    /// but the connections (PostgreSQL on 127.0.0.1): the container finds the InsureShip policy client itself.</summary>
+    public class InsuredProcessingTests : IDisposable
+    {
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+
+        static InsuredProcessingTests() => OrderLoader.InitializeCaching();
+
+        public InsuredProcessingTests()
+        {
+            using (DataConnection2 adapter = DataConnection2.Create())
+            {
+                adapter.CreateSchema();
+                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+                UserSession2.InitializeForCurrentDatabase();
+                UserEntity user = Filled(new UserEntity { Username = "insure-" + Guid.NewGuid().ToString("N") });
+                user.Settings = Filled(new UserSettingsEntity());
+                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
+            }
+
+            // ConnectionManager3 talks SQL Server only (README): the connections are DataConnection2's, as the processing tests have them
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(
+                b => b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly));
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UserSession2.Reset();
+        }
+
+        private static ShipmentEntity NewOtherShipment()
+        {
+            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 7;
+            OrderEntity order;
+            ShipmentEntity shipment;
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "insure-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
+                adapter.SaveEntity(store, true);
+                StoreLookup.CheckForChangesNeeded();
+                order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
+                adapter.SaveEntity(order, true);
+                order.Store = store;
+                shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.Other, Processed = false, Insurance = false });
+                adapter.SaveEntity(shipment, true);
+                adapter.SaveEntity(Filled(new OtherShipmentEntity { ShipmentID = shipment.ShipmentID, Carrier = "Truck", Service = "Freight", Insurance = false }), true);
+            }
+
+            shipment = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
+            shipment.Order = order;
+            return shipment;
+        }
+
+        private static WorkflowResult Process(ShipmentEntity shipment)
+        {
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                IShipmentProcessor workflow = scope.Resolve<WorkflowFactory>().Create(new[] { shipment });
+                return Task.Run(() => workflow.ProcessShipmentsAsync(new[] { shipment }, null, new NamedLock("insure"), new CancellationTokenSource(), null)).Result;
+            }
+        }
+
+        // Job: the container builds the processing (its InsuranceProcessor's policy client, the label retrieval's
+        // insurance set-up rule) and an uninsured Other shipment is saved as processed
+        [Fact]
+        public void UninsuredShipmentIsProcessed()
+        {
+            ShipmentEntity shipment = NewOtherShipment();
+
+            WorkflowResult result = Process(shipment);
+
+            Assert.Equal("", string.Join(";", result.NewErrors));
+            Assert.True(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
+        }
+    }
+}
