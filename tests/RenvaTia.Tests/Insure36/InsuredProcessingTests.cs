@@ -93,5 +93,19 @@ namespace RenvaTia.Tests.Insure36
             Assert.Equal("", string.Join(";", result.NewErrors));
             Assert.True(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
         }
+
+        // An insured shipment (the company's insurance) waits on its store's licence before a policy is bought; the licence
+        // can't be read here (its key provider has no key material), so the shipment is not processed
+        [Fact]
+        public void InsuredShipmentStopsAtTheLicenceCheck()
+        {
+            ShipmentEntity shipment = NewOtherShipment();
+            shipment.Insurance = shipment.Other.Insurance = true;
+            shipment.InsuranceProvider = 1;
+            shipment.Other.InsuranceValue = 100;
+
+            Assert.Contains("LicenseKeyProvider2", Record.Exception(() => Process(shipment))?.ToString());
+            Assert.False(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
+        }
     }
 }
