@@ -7,16 +7,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 
 namespace Stubs.DalvaVelService
 {
     public sealed class DalvaVelServiceStandIn : IDisposable
     {
-        private readonly HttpListener listener = new HttpListener();
+        private readonly LoopbackHost host;
         private readonly HashSet<string> carriers = new HashSet<string>();
         private readonly HashSet<string> inactiveAccounts = new HashSet<string>();
         private readonly Dictionary<string, string> settings = new Dictionary<string, string>();
@@ -25,14 +23,8 @@ namespace Stubs.DalvaVelService
 
         public DalvaVelServiceStandIn()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-            probe.Stop();
-            BasePath = "http://127.0.0.1:" + port;
-            listener.Prefixes.Add(BasePath + "/");
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            host = new LoopbackHost(Serve);
+            BasePath = host.Root.TrimEnd('/');
         }
 
         /// <summary>The address to set as the clients' Configuration.BasePath.</summary>
@@ -41,17 +33,10 @@ namespace Stubs.DalvaVelService
         /// <summary>The api-key header of the last request.</summary>
         public string LastApiKey { get; private set; }
 
-        private void Serve()
+        private void Serve(HttpListenerContext context)
         {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = listener.GetContext(); }
-                catch (HttpListenerException) { return; }
-                catch (ObjectDisposedException) { return; }
-                try { Answer(context); }
-                catch (Exception ex) { Write(context.Response, 500, "{\"message\":" + Quote(ex.Message) + "}"); }
-            }
+            try { Answer(context); }
+            catch (Exception ex) { Write(context.Response, 500, "{\"message\":" + Quote(ex.Message) + "}"); }
         }
 
         private void Answer(HttpListenerContext context)
@@ -123,25 +108,14 @@ namespace Stubs.DalvaVelService
             }
         }
 
-        private static void Write(HttpListenerResponse response, int status, string json)
-        {
-            response.StatusCode = status;
-            if (json != null)
-            {
-                byte[] bytes = Encoding.UTF8.GetBytes(json);
-                response.ContentType = "application/json";
-                response.ContentLength64 = bytes.Length;
-                response.OutputStream.Write(bytes, 0, bytes.Length);
-            }
-            response.Close();
-        }
+        private static void Write(HttpListenerResponse response, int status, string json) =>
+            LoopbackHost.Write(response, status, "application/json", json);
 
         private static string Quote(string text) => "\"" + text.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
 
         public void Dispose()
         {
-            listener.Stop();
-            listener.Close();
+            host.Dispose();
         }
     }
 }

@@ -16,10 +16,8 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -35,7 +33,7 @@ namespace Stubs.DalvaVelShipping
             public DateTime CreatedAt;
         }
 
-        private readonly HttpListener listener = new HttpListener();
+        private readonly LoopbackHost host;
         private readonly Dictionary<string, string> carrierCodes = new Dictionary<string, string>();
         private readonly Dictionary<string, JObject> carrierDetails = new Dictionary<string, JObject>();
         private readonly Dictionary<string, SoldLabel> labels = new Dictionary<string, SoldLabel>();
@@ -44,14 +42,8 @@ namespace Stubs.DalvaVelShipping
 
         public DalvaVelShippingStandIn()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-            probe.Stop();
-            BasePath = "http://127.0.0.1:" + port;
-            listener.Prefixes.Add(BasePath + "/");
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            host = new LoopbackHost(Serve);
+            BasePath = host.Root.TrimEnd('/');
         }
 
         /// <summary>The host to point the client at.</summary>
@@ -75,17 +67,10 @@ namespace Stubs.DalvaVelShipping
             }
         }
 
-        private void Serve()
+        private void Serve(HttpListenerContext context)
         {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = listener.GetContext(); }
-                catch (HttpListenerException) { return; }
-                catch (ObjectDisposedException) { return; }
-                try { Answer(context); }
-                catch (Exception ex) { Write(context.Response, 500, Errors(ex.Message)); }
-            }
+            try { Answer(context); }
+            catch (Exception ex) { Write(context.Response, 500, Errors(ex.Message)); }
         }
 
         private void Answer(HttpListenerContext context)
@@ -376,27 +361,15 @@ namespace Stubs.DalvaVelShipping
                 ? "^XA^FO50,50^A0N,40,40^FD" + name + "^FS^XZ"
                 : Pdf("1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n", "2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n",
                   "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 288 432]>>endobj\n") + "% " + name + "\n";
-            byte[] bytes = Encoding.ASCII.GetBytes(text);
-            response.StatusCode = 200;
-            response.ContentType = kind == "zpl" ? "text/plain" : "application/pdf";
-            response.ContentLength64 = bytes.Length;
-            response.OutputStream.Write(bytes, 0, bytes.Length);
-            response.Close();
+            LoopbackHost.Write(response, 200, kind == "zpl" ? "text/plain" : "application/pdf", Encoding.ASCII.GetBytes(text));
         }
 
-        private static void Write(HttpListenerResponse response, int status, JObject body)
-        {
-            byte[] bytes = Encoding.UTF8.GetBytes(body.ToString(Formatting.None));
-            response.StatusCode = status;
-            response.ContentType = "application/json";
-            response.ContentLength64 = bytes.Length;
-            response.OutputStream.Write(bytes, 0, bytes.Length);
-            response.Close();
-        }
+        private static void Write(HttpListenerResponse response, int status, JObject body) =>
+            LoopbackHost.Write(response, status, "application/json", body.ToString(Formatting.None));
 
         public void Dispose()
         {
-            listener.Close();
+            host.Dispose();
         }
     }
 }

@@ -6,32 +6,22 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using System.Net.Sockets;
 using System.Security;
-using System.Text;
-using System.Threading;
 
 namespace Stubs.LicenseServer
 {
     public sealed class LicenseServerStandIn : IDisposable
     {
-        private readonly HttpListener listener = new HttpListener();
+        private readonly LoopbackHost host;
         private readonly List<string> requests = new List<string>();
 
         public LicenseServerStandIn()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-            probe.Stop();
-            BasePath = "http://127.0.0.1:" + port + "/";
-            listener.Prefixes.Add(BasePath);
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            host = new LoopbackHost(Refuse);
         }
 
         /// <summary>The address to point the licence settings at.</summary>
-        public string BasePath { get; }
+        public string BasePath => host.Root;
 
         /// <summary>The paths of the requests refused so far.</summary>
         public IList<string> Requests
@@ -39,39 +29,21 @@ namespace Stubs.LicenseServer
             get { lock (requests) { return requests.ToArray(); } }
         }
 
-        private void Serve()
+        private void Refuse(HttpListenerContext context)
         {
-            while (listener.IsListening)
+            string path = context.Request.Url.AbsolutePath;
+            lock (requests)
             {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (Exception ex) when (ex is HttpListenerException || ex is ObjectDisposedException || ex is InvalidOperationException)
-                {
-                    return;
-                }
-
-                string path = context.Request.Url.AbsolutePath;
-                lock (requests)
-                {
-                    requests.Add(path);
-                }
-
-                byte[] body = Encoding.UTF8.GetBytes("<Error><Code>LicenseRefused</Code><Message>The licence server refused " +
-                    SecurityElement.Escape(path) + "</Message></Error>");
-                context.Response.StatusCode = 403;
-                context.Response.ContentType = "text/xml";
-                context.Response.ContentLength64 = body.Length;
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
+                requests.Add(path);
             }
+
+            LoopbackHost.Write(context.Response, 403, "text/xml", "<Error><Code>LicenseRefused</Code><Message>The licence server refused " +
+                SecurityElement.Escape(path) + "</Message></Error>");
         }
 
         public void Dispose()
         {
-            listener.Close();
+            host.Dispose();
         }
     }
 }

@@ -8,10 +8,8 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security;
 using System.Text;
-using System.Threading;
 using System.Xml;
 
 namespace Stubs.PayPalService
@@ -21,7 +19,7 @@ namespace Stubs.PayPalService
         private const string Api = "urn:ebay:api:PayPalAPI";
         private const string Base = "urn:ebay:apis:eBLBaseComponents";
 
-        private readonly HttpListener listener = new HttpListener();
+        private readonly LoopbackHost host;
         private readonly string username;
         private readonly string password;
         private readonly List<Transaction> transactions = new List<Transaction>();
@@ -31,14 +29,8 @@ namespace Stubs.PayPalService
         {
             this.username = username;
             this.password = password;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-            probe.Stop();
-            Url = "http://127.0.0.1:" + port + "/2.0/";
-            listener.Prefixes.Add(Url);
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            host = new LoopbackHost(Serve, "2.0/");
+            Url = host.Root + "2.0/";
         }
 
         /// <summary>The address to set as the proxy's Url.</summary>
@@ -53,17 +45,10 @@ namespace Stubs.PayPalService
             }
         }
 
-        private void Serve()
+        private void Serve(HttpListenerContext context)
         {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = listener.GetContext(); }
-                catch (HttpListenerException) { return; }
-                catch (ObjectDisposedException) { return; }
-                try { Write(context.Response, 200, Answer(context.Request)); }
-                catch (Exception ex) { Write(context.Response, 500, Fault(ex.Message)); }
-            }
+            try { Write(context.Response, 200, Answer(context.Request)); }
+            catch (Exception ex) { Write(context.Response, 500, Fault(ex.Message)); }
         }
 
         private string Answer(HttpListenerRequest request)
@@ -176,19 +161,12 @@ namespace Stubs.PayPalService
             return SecurityElement.Escape(value);
         }
 
-        private static void Write(HttpListenerResponse response, int status, string body)
-        {
-            byte[] bytes = Encoding.UTF8.GetBytes(body);
-            response.StatusCode = status;
-            response.ContentType = "text/xml; charset=utf-8";
-            response.ContentLength64 = bytes.Length;
-            response.OutputStream.Write(bytes, 0, bytes.Length);
-            response.OutputStream.Close();
-        }
+        private static void Write(HttpListenerResponse response, int status, string body) =>
+            LoopbackHost.Write(response, status, "text/xml; charset=utf-8", body);
 
         public void Dispose()
         {
-            listener.Close();
+            host.Dispose();
         }
 
         private class Transaction

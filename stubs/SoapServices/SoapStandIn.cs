@@ -5,9 +5,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace Stubs.SoapServices
@@ -30,23 +27,16 @@ namespace Stubs.SoapServices
     public abstract class SoapStandIn : IDisposable
     {
         protected static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
-        private readonly HttpListener listener = new HttpListener();
+        private readonly LoopbackHost host;
         protected readonly object Sync = new object();
 
         protected SoapStandIn()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-            probe.Stop();
-            Url = "http://127.0.0.1:" + port + "/";
-            listener.Prefixes.Add(Url);
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            host = new LoopbackHost(Serve);
         }
 
         /// <summary>The address to set as the proxy's Url.</summary>
-        public string Url { get; }
+        public string Url => host.Root;
 
         /// <summary>The SOAPAction header of the last request.</summary>
         public string LastAction { get; private set; }
@@ -58,58 +48,43 @@ namespace Stubs.SoapServices
         /// null when the service has none there.</summary>
         protected virtual byte[] Document(string path) => null;
 
-        private void Serve()
+        private void Serve(HttpListenerContext context)
         {
-            while (listener.IsListening)
+            if (context.Request.HttpMethod == "GET")
             {
-                HttpListenerContext context;
-                try { context = listener.GetContext(); }
-                catch (HttpListenerException) { return; }
-                catch (ObjectDisposedException) { return; }
-
-                if (context.Request.HttpMethod == "GET")
+                byte[] document;
+                lock (Sync)
                 {
-                    byte[] document;
-                    lock (Sync)
-                    {
-                        document = Document(context.Request.Url.AbsolutePath.TrimStart('/')) ?? new byte[0];
-                    }
-                    context.Response.StatusCode = document.Length == 0 ? 404 : 200;
-                    context.Response.OutputStream.Write(document, 0, document.Length);
-                    context.Response.Close();
-                    continue;
+                    document = Document(context.Request.Url.AbsolutePath.TrimStart('/')) ?? new byte[0];
                 }
-
-                int status = 200;
-                XElement body;
-                try
-                {
-                    LastAction = (context.Request.Headers["SOAPAction"] ?? string.Empty).Trim('"');
-                    XDocument envelope = XDocument.Load(context.Request.InputStream);
-                    XElement request = envelope.Root.Element(Soap + "Body").Elements().First();
-                    lock (Sync)
-                    {
-                        body = Answer(request);
-                    }
-                }
-                catch (Exception ex)
-                {
-                    status = 500;
-                    body = new XElement(Soap + "Fault",
-                        new XElement("faultcode", ex is SoapFault ? "soap:Client" : "soap:Server"),
-                        new XElement("faultstring", ex.Message),
-                        (ex as SoapFault)?.Detail == null ? null : new XElement("detail", ((SoapFault) ex).Detail));
-                }
-
-                var answer = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap.NamespaceName),
-                    new XElement(Soap + "Body", body)));
-                byte[] bytes = Encoding.UTF8.GetBytes(answer.ToString(SaveOptions.DisableFormatting));
-                context.Response.StatusCode = status;
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.ContentLength64 = bytes.Length;
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
+                LoopbackHost.Write(context.Response, document.Length == 0 ? 404 : 200, null, document);
+                return;
             }
+
+            int status = 200;
+            XElement body;
+            try
+            {
+                LastAction = (context.Request.Headers["SOAPAction"] ?? string.Empty).Trim('"');
+                XDocument envelope = XDocument.Load(context.Request.InputStream);
+                XElement request = envelope.Root.Element(Soap + "Body").Elements().First();
+                lock (Sync)
+                {
+                    body = Answer(request);
+                }
+            }
+            catch (Exception ex)
+            {
+                status = 500;
+                body = new XElement(Soap + "Fault",
+                    new XElement("faultcode", ex is SoapFault ? "soap:Client" : "soap:Server"),
+                    new XElement("faultstring", ex.Message),
+                    (ex as SoapFault)?.Detail == null ? null : new XElement("detail", ((SoapFault) ex).Detail));
+            }
+
+            var answer = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap.NamespaceName),
+                new XElement(Soap + "Body", body)));
+            LoopbackHost.Write(context.Response, status, "text/xml; charset=utf-8", answer.ToString(SaveOptions.DisableFormatting));
         }
 
         /// <summary>The text of the named child (in the request's namespace), or null.</summary>
@@ -117,7 +92,7 @@ namespace Stubs.SoapServices
 
         public void Dispose()
         {
-            listener.Close();
+            host.Dispose();
         }
     }
 }

@@ -15,8 +15,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using System.Xml.Linq;
 
@@ -24,21 +22,14 @@ namespace Stubs.UspsWebTools
 {
     public sealed class UspsWebToolsStandIn : IDisposable
     {
-        private readonly HttpListener listener = new HttpListener();
+        private readonly LoopbackHost host;
         private readonly List<KeyValuePair<string, string>> requests = new List<KeyValuePair<string, string>>();
         private int labels;
 
         public UspsWebToolsStandIn()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-            probe.Stop();
-            string prefix = "http://127.0.0.1:" + port + "/";
-            Url = prefix + "ShippingAPI.dll";
-            listener.Prefixes.Add(prefix);
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            host = new LoopbackHost(Serve);
+            Url = host.Root + "ShippingAPI.dll";
         }
 
         /// <summary>The endpoint to point UspsWebToolsUrl at.</summary>
@@ -50,42 +41,26 @@ namespace Stubs.UspsWebTools
             get { lock (requests) { return requests.ToArray(); } }
         }
 
-        private void Serve()
+        private void Serve(HttpListenerContext context)
         {
-            while (listener.IsListening)
+            string api = context.Request.QueryString["API"] ?? "";
+            string xml = context.Request.QueryString["XML"] ?? "";
+            lock (requests)
             {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (Exception ex) when (ex is HttpListenerException || ex is ObjectDisposedException || ex is InvalidOperationException)
-                {
-                    return;
-                }
-
-                string api = context.Request.QueryString["API"] ?? "";
-                string xml = context.Request.QueryString["XML"] ?? "";
-                lock (requests)
-                {
-                    requests.Add(new KeyValuePair<string, string>(api, xml));
-                }
-
-                string answer;
-                try
-                {
-                    answer = Answer(XElement.Parse(xml)).ToString();
-                }
-                catch (Exception ex)
-                {
-                    answer = Error(ex.Message).ToString();
-                }
-
-                byte[] body = Encoding.UTF8.GetBytes(answer);
-                context.Response.ContentType = "text/xml";
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
+                requests.Add(new KeyValuePair<string, string>(api, xml));
             }
+
+            string answer;
+            try
+            {
+                answer = Answer(XElement.Parse(xml)).ToString();
+            }
+            catch (Exception ex)
+            {
+                answer = Error(ex.Message).ToString();
+            }
+
+            LoopbackHost.Write(context.Response, 200, "text/xml", answer);
         }
 
         private XElement Answer(XElement request)
@@ -181,7 +156,7 @@ namespace Stubs.UspsWebTools
 
         public void Dispose()
         {
-            listener.Close();
+            host.Dispose();
         }
     }
 }

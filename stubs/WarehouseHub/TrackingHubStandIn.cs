@@ -11,11 +11,9 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Text;
-using System.Threading;
 
 namespace Stubs.WarehouseHub
 {
@@ -37,25 +35,18 @@ namespace Stubs.WarehouseHub
             public DateTime HubTimestamp;
         }
 
-        private readonly HttpListener listener = new HttpListener();
+        private readonly LoopbackHost host;
         private readonly List<Tracked> tracked = new List<Tracked>();
         private readonly List<Notification> notifications = new List<Notification>();
         private DateTime lastStamp = DateTime.MinValue;
 
         public TrackingHubStandIn()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-            probe.Stop();
-            BasePath = "http://127.0.0.1:" + port + "/";
-            listener.Prefixes.Add(BasePath);
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            host = new LoopbackHost(Serve);
         }
 
         /// <summary>The address to point the setting WarehouseUrl at.</summary>
-        public string BasePath { get; }
+        public string BasePath => host.Root;
 
         /// <summary>The shipments handed to the hub so far.</summary>
         public IList<Tracked> TrackedShipments
@@ -77,68 +68,50 @@ namespace Stubs.WarehouseHub
             }
         }
 
-        private void Serve()
+        private void Serve(HttpListenerContext context)
         {
-            while (listener.IsListening)
+            int status = 200;
+            string body = "";
+            string path = context.Request.Url.AbsolutePath.TrimEnd('/');
+            bool authorized = (context.Request.Headers["Authorization"] ?? "").StartsWith("Bearer ") &&
+                (context.Request.Headers["Authorization"] ?? "").Length > 7;
+
+            if (!authorized)
             {
-                HttpListenerContext context;
-                try
+                status = 403;
+            }
+            else if (context.Request.HttpMethod == "POST" && path.EndsWith("/v1/tracking"))
+            {
+                Tracked shipment = (Tracked) new DataContractJsonSerializer(typeof(Tracked)).ReadObject(context.Request.InputStream);
+                if (string.IsNullOrEmpty(shipment.TrackingNumber) || string.IsNullOrEmpty(shipment.Carrier) || string.IsNullOrEmpty(shipment.WarehouseId))
                 {
-                    context = listener.GetContext();
-                }
-                catch (Exception ex) when (ex is HttpListenerException || ex is ObjectDisposedException || ex is InvalidOperationException)
-                {
-                    return;
-                }
-
-                int status = 200;
-                string body = "";
-                string path = context.Request.Url.AbsolutePath.TrimEnd('/');
-                bool authorized = (context.Request.Headers["Authorization"] ?? "").StartsWith("Bearer ") &&
-                    (context.Request.Headers["Authorization"] ?? "").Length > 7;
-
-                if (!authorized)
-                {
-                    status = 403;
-                }
-                else if (context.Request.HttpMethod == "POST" && path.EndsWith("/v1/tracking"))
-                {
-                    Tracked shipment = (Tracked) new DataContractJsonSerializer(typeof(Tracked)).ReadObject(context.Request.InputStream);
-                    if (string.IsNullOrEmpty(shipment.TrackingNumber) || string.IsNullOrEmpty(shipment.Carrier) || string.IsNullOrEmpty(shipment.WarehouseId))
-                    {
-                        status = 400;
-                    }
-                    else
-                    {
-                        lock (tracked) { tracked.Add(shipment); }
-                    }
-                }
-                else if (context.Request.HttpMethod == "GET" && path.EndsWith("/v1/tracking/notifications"))
-                {
-                    string warehouse = context.Request.QueryString["warehouseId"];
-                    DateTime since = DateTime.Parse(context.Request.QueryString["since"], CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
-                    lock (tracked)
-                    {
-                        body = "[" + string.Join(",", notifications
-                            .Where(x => x.Shipment.WarehouseId == warehouse && x.HubTimestamp > since)
-                            .OrderBy(x => x.HubTimestamp)
-                            .Select(x => "{\"hubTimestamp\":" + Date(x.HubTimestamp) + ",\"trackingNumber\":" + Text(x.Shipment.TrackingNumber) +
-                                ",\"carrier\":" + Text(x.Shipment.Carrier) + ",\"status\":" + Text(x.Status) +
-                                ",\"estimatedDeliveryDate\":" + Date(x.Estimated) + ",\"actualDeliveryDate\":" + Date(x.Delivered) + "}")) + "]";
-                    }
+                    status = 400;
                 }
                 else
                 {
-                    status = 404;
+                    lock (tracked) { tracked.Add(shipment); }
                 }
-
-                byte[] bytes = Encoding.UTF8.GetBytes(body);
-                context.Response.StatusCode = status;
-                context.Response.ContentType = "application/json";
-                context.Response.ContentLength64 = bytes.Length;
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
             }
+            else if (context.Request.HttpMethod == "GET" && path.EndsWith("/v1/tracking/notifications"))
+            {
+                string warehouse = context.Request.QueryString["warehouseId"];
+                DateTime since = DateTime.Parse(context.Request.QueryString["since"], CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
+                lock (tracked)
+                {
+                    body = "[" + string.Join(",", notifications
+                        .Where(x => x.Shipment.WarehouseId == warehouse && x.HubTimestamp > since)
+                        .OrderBy(x => x.HubTimestamp)
+                        .Select(x => "{\"hubTimestamp\":" + Date(x.HubTimestamp) + ",\"trackingNumber\":" + Text(x.Shipment.TrackingNumber) +
+                            ",\"carrier\":" + Text(x.Shipment.Carrier) + ",\"status\":" + Text(x.Status) +
+                            ",\"estimatedDeliveryDate\":" + Date(x.Estimated) + ",\"actualDeliveryDate\":" + Date(x.Delivered) + "}")) + "]";
+                }
+            }
+            else
+            {
+                status = 404;
+            }
+
+            LoopbackHost.Write(context.Response, status, "application/json", body);
         }
 
         private static string Date(DateTime? value) =>
@@ -155,7 +128,7 @@ namespace Stubs.WarehouseHub
 
         public void Dispose()
         {
-            listener.Close();
+            host.Dispose();
         }
     }
 }
