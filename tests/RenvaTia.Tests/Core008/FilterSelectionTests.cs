@@ -11,6 +11,8 @@ using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Content.Conditions.Orders.Address;
 using RenvaTia.Filters.Content.SqlGeneration;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Tests.DataModel;
+using RenvaTia.Tests.Filters;
 using Xunit;
 
 namespace RenvaTia.Tests.Core008
@@ -19,13 +21,7 @@ namespace RenvaTia.Tests.Core008
     {
         static OrderEntity Order(long number, string billCountry, string shipCountry, decimal total)
         {
-            OrderEntity order = new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString(), BillCountryCode = billCountry, ShipCountryCode = shipCountry, OrderTotal = total };
-            foreach (IEntityField2 f in order.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
-            {
-                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
-                order.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
-            }
-            return order;
+            return EntityFill.Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString(), BillCountryCode = billCountry, ShipCountryCode = shipCountry, OrderTotal = total });
         }
 
         // A filter's conditions select the orders they describe: shipped abroad (not to the US) and over 50, or billed to Canada
@@ -52,29 +48,7 @@ namespace RenvaTia.Tests.Core008
             content.RootContainer.SecondGroup = new ConditionGroupContainer(new ConditionGroup { JoinType = GroupJoinType.Any });
             content.RootContainer.SecondGroup.FirstGroup.Conditions.Add(new OrderAddressCountryCondition { AddressOperator = BillShipAddressOperator.Bill, Operator = StringOperator.Equals, TargetValue = "CA" });
 
-            SqlGenerationContext context = new SqlGenerationContext();
-            string where = new FilterContent(content.GetXml()).GenerateSql(context);
-
-            List<long> selected = new List<long>();
-            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand("SELECT \"OrderID\" FROM \"Order\" WHERE \"OrderNumber\" = @number AND (" + where + ") ORDER BY \"OrderID\"", con))
-            {
-                con.Open();
-                cmd.Parameters.AddWithValue("number", number);
-                foreach (KeyValuePair<string, object> parameter in context.Parameters)
-                {
-                    cmd.Parameters.AddWithValue(parameter.Key.TrimStart('@'), parameter.Value);
-                }
-                using (NpgsqlDataReader reader = cmd.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        selected.Add(reader.GetInt64(0));
-                    }
-                }
-            }
-
-            Assert.Equal(new[] { orders[0].OrderID, orders[3].OrderID, orders[4].OrderID }, selected.ToArray());
+            Assert.Equal(new[] { orders[0].OrderID, orders[3].OrderID, orders[4].OrderID }, FilterSql.Select(number, content).ToArray());
         }
     }
 }

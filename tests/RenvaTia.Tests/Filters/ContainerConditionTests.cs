@@ -13,21 +13,12 @@ using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Content.SqlGeneration;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.Filters
 {
     public class ContainerConditionTests
     {
-        static T Filled<T>(T entity) where T : EntityBase2
-        {
-            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
-            {
-                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
-                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
-            }
-            return entity;
-        }
-
         // An items filter "if the order... has a total over 50": the items of big orders are selected, through the order of each item
         [Fact]
         public void ItemsOfOrdersMatchingTheContainedConditionsAreSelected()
@@ -62,24 +53,7 @@ namespace RenvaTia.Tests.Filters
             string where = loaded.GenerateSql(context);
             Assert.Equal(EntityType.OrderItemEntity, context.CurrentEntity);
 
-            List<long> selected = new List<long>();
-            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand("SELECT \"OrderID\" FROM \"OrderItem\" WHERE " + where + " ORDER BY \"OrderItemID\"", con))
-            {
-                con.Open();
-                foreach (KeyValuePair<string, object> parameter in context.Parameters)
-                {
-                    cmd.Parameters.AddWithValue(parameter.Key.TrimStart('@'), parameter.Value);
-                }
-                using (NpgsqlDataReader reader = cmd.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        selected.Add(reader.GetInt64(0));
-                    }
-                }
-            }
-
+            List<long> selected = FilterSql.Ids("SELECT \"OrderID\" FROM \"OrderItem\" WHERE " + where + " ORDER BY \"OrderItemID\"", context);
             Assert.Equal(new[] { big.OrderID, big.OrderID }, selected.ToArray());
         }
     }

@@ -15,46 +15,13 @@ using RenvaTia.Shipping;
 using RenvaTia.Stores;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.Filters.FilterSql;
 
 namespace RenvaTia.Tests.Filters
 {
     public class OrderConditionsTests
     {
-        static T Filled<T>(T entity) where T : EntityBase2
-        {
-            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
-            {
-                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
-                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
-            }
-            return entity;
-        }
-
-        static List<long> Select(long number, FilterContent content)
-        {
-            SqlGenerationContext context = new SqlGenerationContext();
-            string where = new FilterContent(content.GetXml()).GenerateSql(context);
-            List<long> selected = new List<long>();
-            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand("SELECT \"OrderID\" FROM \"Order\" WHERE \"OrderNumber\" = @number AND (" + where + ") ORDER BY \"OrderID\"", con))
-            {
-                con.Open();
-                cmd.Parameters.AddWithValue("number", number);
-                foreach (KeyValuePair<string, object> parameter in context.Parameters)
-                {
-                    cmd.Parameters.AddWithValue(parameter.Key.TrimStart('@'), parameter.Value);
-                }
-                using (NpgsqlDataReader reader = cmd.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        selected.Add(reader.GetInt64(0));
-                    }
-                }
-            }
-            return selected;
-        }
-
         // "Ordered within the last 7 days, for any shipment the provider is FedEx": recent orders with a FedEx shipment
         [Fact]
         public void RecentOrdersShippedWithACarrierAreSelected()

@@ -11,37 +11,13 @@ using RenvaTia.Stores.Platforms.MarketplaceAdvisor.CoreExtensions.Filters;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.Filters.FilterSql;
 
 namespace RenvaTia.Tests.Filters
 {
     /// <summary>A store's own order condition in a filter, run against PostgreSQL on 127.0.0.1.</summary>
     public class StoreInvoiceConditionTests
     {
-        static List<long> Select(long number, FilterContent content)
-        {
-            SqlGenerationContext context = new SqlGenerationContext();
-            string where = new FilterContent(content.GetXml()).GenerateSql(context);
-            List<long> selected = new List<long>();
-            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand("SELECT \"OrderID\" FROM \"Order\" WHERE \"OrderNumber\" = @number AND (" + where + ") ORDER BY \"OrderID\"", con))
-            {
-                con.Open();
-                cmd.Parameters.AddWithValue("number", number);
-                foreach (KeyValuePair<string, object> parameter in context.Parameters)
-                {
-                    cmd.Parameters.AddWithValue(parameter.Key.TrimStart('@'), parameter.Value);
-                }
-                using (NpgsqlDataReader reader = cmd.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        selected.Add(reader.GetInt64(0));
-                    }
-                }
-            }
-            return selected;
-        }
-
         static void MarketplaceAdvisorOrder(long orderID, string invoice)
         {
             var row = Filled(new MarketplaceAdvisorOrderEntity { InvoiceNumber = invoice });

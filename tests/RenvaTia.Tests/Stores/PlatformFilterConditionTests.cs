@@ -7,6 +7,7 @@ using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.SqlGeneration;
 using RenvaTia.Stores.Platforms.Sears.CoreExtensions.Filters;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Tests.Filters;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -42,25 +43,7 @@ namespace RenvaTia.Tests.Stores
 
             SqlGenerationContext context = new SqlGenerationContext();
             string where = new SearsPoNumberCondition { Operator = StringOperator.Equals, TargetValue = po }.GenerateSql(context);
-
-            List<long> selected = new List<long>();
-            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand("SELECT \"OrderID\" FROM \"Order\" WHERE \"OrderNumber\" = @number AND (" + where + ") ORDER BY \"OrderID\"", con))
-            {
-                con.Open();
-                cmd.Parameters.AddWithValue("number", number);
-                foreach (KeyValuePair<string, object> parameter in context.Parameters)
-                {
-                    cmd.Parameters.AddWithValue(parameter.Key.TrimStart('@'), parameter.Value);
-                }
-                using (NpgsqlDataReader reader = cmd.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        selected.Add(reader.GetInt64(0));
-                    }
-                }
-            }
+            List<long> selected = FilterSql.Orders(number, where, context);
 
             Assert.Equal(new[] { own.OrderID, combined.OrderID }, selected);
         }

@@ -5,21 +5,12 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.UI008
 {
     public class FilterCountTests
     {
-        static T Filled<T>(T entity) where T : EntityBase2
-        {
-            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
-            {
-                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
-                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
-            }
-            return entity;
-        }
-
         // A filter node's count is the number of its content's rows; it is recounted when the content is marked loading, and stays the same object while nothing changed
         [Fact]
         public void FilterNodeCountsFollowTheirContentRows()

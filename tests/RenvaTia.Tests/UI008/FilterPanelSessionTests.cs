@@ -11,21 +11,12 @@ using RenvaTia.Filters.Controls;
 using RenvaTia.Filters.Search;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.UI008
 {
     public class FilterPanelSessionTests
     {
-        static T Filled<T>(T entity) where T : EntityBase2
-        {
-            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
-            {
-                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
-                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
-            }
-            return entity;
-        }
-
         // A filter in the tree: its filter, its place in its parent's sequence, its node
         static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID)
         {

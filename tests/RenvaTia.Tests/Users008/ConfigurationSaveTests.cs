@@ -5,22 +5,13 @@ using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.Users008
 {
     /// <summary>The program-wide configuration row saved and read back (PostgreSQL on 127.0.0.1).</summary>
     public class ConfigurationSaveTests
     {
-        static T Filled<T>(T entity) where T : EntityBase2
-        {
-            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
-            {
-                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
-                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
-            }
-            return entity;
-        }
-
         // A saved change is what the next read (fresh, or through a caller's adapter) gives
         [Fact]
         public void SavedConfigurationIsReadBack()
