@@ -24,6 +24,7 @@ using Selteza.Shared.Utility;
 using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
 
 namespace RenvaTia.Tests.CarriersA
 {
@@ -86,10 +87,7 @@ namespace RenvaTia.Tests.CarriersA
             Func<ILifetimeScope, string, long> addAccount, Action<ShipmentEntity, long> addCarrierPart, Func<ShipmentEntity, string> labelIdOf)
         {
             DataConnection2.GetDefault().CreateSchema();
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
-            settings.DalvaVelApiKey = "stored-key";
-            ShippingSettingsManager.Save(settings);
+            StoreApiKey();
             DalvaVelRestService.BaseUrl = service.BasePath;
             service.ServiceCodes[carrier] = new List<string>(serviceCodes);
 
@@ -99,16 +97,7 @@ namespace RenvaTia.Tests.CarriersA
             string carrierId = service.AddCarrier(carrier, "A1", carrier);
             long accountId = addAccount(scope, carrierId);
 
-            long number = DateTime.UtcNow.Ticks;
-            ShipmentEntity shipment;
-            using (DataConnection2 adapter = DataConnection2.Create(false))
-            {
-                OrderEntity order = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString() });
-                adapter.SaveEntity(order, true);
-                shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) type,
-                    RequestedLabelFormat = (int) ThermalLanguage.ZPL, OriginCountryCode = "US", ShipCountryCode = "US", ContentWeight = 2 });
-                adapter.SaveEntity(shipment, true);
-            }
+            ShipmentEntity shipment = SavedShipment(type, 2);
             addCarrierPart(shipment, accountId);
 
             RateResult rates = ShipmentTypeManager2.GetRates(shipment, ShipmentTypeManager.CreateForShipment(shipment));

@@ -28,6 +28,7 @@ using Selteza.Shared.Enums;
 using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
 
 namespace RenvaTia.Tests.CarriersA
 {
@@ -96,10 +97,7 @@ namespace RenvaTia.Tests.CarriersA
             UserEntity user = Filled(new UserEntity { Username = "carriers-" + Guid.NewGuid().ToString("N") });
             user.Settings = Filled(new UserSettingsEntity());
             Assert.True(DataConnection2.Default.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
-            settings.DalvaVelApiKey = "stored-key";
-            ShippingSettingsManager.Save(settings);
+            StoreApiKey();
             DalvaVelRestService.BaseUrl = service.BasePath;
 
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>

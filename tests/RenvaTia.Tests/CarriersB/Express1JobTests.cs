@@ -14,6 +14,7 @@ using RenvaTia.Data.Connection;
 using Stubs.UspsSwsim;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.Postal.SwsimAccounts;
 
 namespace RenvaTia.Tests.CarriersB
 {
@@ -28,11 +29,7 @@ namespace RenvaTia.Tests.CarriersB
 
         public Express1JobTests()
         {
-            DataConnection2.GetDefault().CreateSchema();
-            string name = "express1-" + Guid.NewGuid().ToString("N").Substring(0, 20);
-            account = Filled(new UspsAccountEntity { Username = name, Description = name, UspsReseller = (int) UspsResellerType.Express1, PendingInitialAccount = 0 });
-            UspsAccountRepository.SaveAccount(account);
-            server.AddAccount(name, "", 20m);
+            account = Add(server, "express1-", UspsResellerType.Express1);
             UspsWebServiceFactory.ServiceUrl = server.Url;
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
         }
@@ -65,11 +62,7 @@ namespace RenvaTia.Tests.CarriersB
             Assert.Contains("unable to access", refused.Message);
             Assert.Equal(20m, server.Postage(account.Username));
 
-            CreateIndiciumResult label = new SwsimV152(new P015.SoapLog()) { Url = server.Url }.CreateIndicium(new CreateIndiciumParameters
-            {
-                Item = new Credentials { Username = account.Username, Password = "" }, IntegratorTxID = Guid.NewGuid().ToString(), ImageType = ImageType.Png,
-                Rate = new RateV50 { From = new Address { ZIPCode = "63102" }, To = new Address { ZIPCode = "90210" }, WeightLb = 2, ServiceType = ServiceType.USPM },
-            });
+            CreateIndiciumResult label = BuyLabel(server, account.Username);
             shipment.Postal.Usps.UspsTransactionID = label.StampsTxID;
 
             scope.ResolveKeyed<UspsShipmentType>(ShipmentTypeCode.Express1Usps).CreateWebClient().VoidShipment(shipment);

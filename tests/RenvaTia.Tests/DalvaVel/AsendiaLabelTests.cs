@@ -21,7 +21,7 @@ using Selteza.Shared.Utility;
 using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
-using Address = RenvaTia.Shipping.DalvaVel.DTOs.Address;
+using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
 
 namespace RenvaTia.Tests.DalvaVel
 {
@@ -29,30 +29,12 @@ namespace RenvaTia.Tests.DalvaVel
     /// (the DalvaVel stand-in on loopback; PostgreSQL on 127.0.0.1).</summary>
     public class AsendiaLabelTests
     {
-        private static Shipment Shipment(string carrierId, string service) => new Shipment
-        {
-            CarrierId = carrierId,
-            ServiceCode = service,
-            ShipFrom = new Address { CityLocality = "Reno", CountryCode = "US" },
-            ShipTo = new Address { CityLocality = "Dover", CountryCode = "US" },
-            Packages = new List<ShipmentPackage> { new ShipmentPackage { Weight = new Weight(2, Weight.UnitEnum.Pound) } },
-        };
-
-        // The DalvaVel API key the program keeps in its shipping settings
-        private static void StoreApiKey()
-        {
-            DataConnection2.GetDefault().CreateSchema();
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
-            settings.DalvaVelApiKey = "stored-key";
-            ShippingSettingsManager.Save(settings);
-        }
-
         // The key the program stores goes with every call; the label's ZPL is kept for the shipment with its tracking number,
         // cost and label id, and voiding through the Asendia label service voids that label
         [Fact]
         public async Task AsendiaLabelIsRatedBoughtKeptAndVoided()
         {
+            DataConnection2.GetDefault().CreateSchema();
             StoreApiKey();
             long number = DateTime.UtcNow.Ticks;
             ShipmentEntity shipment;
@@ -75,12 +57,12 @@ namespace RenvaTia.Tests.DalvaVel
                 string carrierId = service.AddCarrier("asendia", "A1", "Asendia");
                 DalvaVelClient client = scope.Resolve<DalvaVelClient>();
 
-                RateShipmentResponse rates = await client.RateShipment(new RateShipmentRequest { Shipment = Shipment(carrierId, null), RateOptions = new RateRequest { CarrierIds = new List<string> { carrierId } } }, ApiLogSource.DalvaVel);
+                RateShipmentResponse rates = await client.RateShipment(new RateShipmentRequest { Shipment = ShipmentFor(carrierId, null), RateOptions = new RateRequest { CarrierIds = new List<string> { carrierId } } }, ApiLogSource.DalvaVel);
                 var result = scope.Resolve<IRateResponseConverter>().ConvertRates(rates.RateResponse, ShipmentTypeCode.Asendia, new[] { "prio" });
                 Assert.Equal("prio", (string) result.Rates.Single().Tag);
 
                 var bought = new ServiceResult<ShipmentLabel>("Label creation");
-                Label label = await client.PurchaseLabel(new PurchaseLabelRequest { Shipment = Shipment(carrierId, "std") }, ApiLogSource.DalvaVel, bought);
+                Label label = await client.PurchaseLabel(new PurchaseLabelRequest { Shipment = ShipmentFor(carrierId, "std") }, ApiLogSource.DalvaVel, bought);
                 scope.Resolve<Func<ShipmentEntity, Label, AsendiaDalvaVel>>()(shipment, label).ProcessLabel();
 
                 Assert.Equal(label.TrackingNumber, shipment.TrackingNumber);
@@ -97,6 +79,7 @@ namespace RenvaTia.Tests.DalvaVel
         [Fact]
         public async Task RefusedPurchaseFailsWithTheApisMessage()
         {
+            DataConnection2.GetDefault().CreateSchema();
             StoreApiKey();
 
             using (var service = new DalvaVelShippingStandIn())
@@ -105,7 +88,7 @@ namespace RenvaTia.Tests.DalvaVel
                 DalvaVelRestService.BaseUrl = service.BasePath;
                 DalvaVelClient client = container.Resolve<DalvaVelClient>();
 
-                var refused = await Assert.ThrowsAsync<DalvaVelException>(() => client.PurchaseLabel(new PurchaseLabelRequest { Shipment = Shipment("se-gone", "std") },
+                var refused = await Assert.ThrowsAsync<DalvaVelException>(() => client.PurchaseLabel(new PurchaseLabelRequest { Shipment = ShipmentFor("se-gone", "std") },
                     ApiLogSource.DalvaVel, new ServiceResult<ShipmentLabel>("Label creation")));
                 Assert.EndsWith("Unknown carrier se-gone", refused.Message);
             }

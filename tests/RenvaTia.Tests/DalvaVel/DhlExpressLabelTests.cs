@@ -19,6 +19,7 @@ using Selteza.Shared.Utility;
 using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
 
 namespace RenvaTia.Tests.DalvaVel
 {
@@ -41,26 +42,13 @@ namespace RenvaTia.Tests.DalvaVel
         public async Task DhlExpressShipmentIsRatedAndLabelled()
         {
             DataConnection2.GetDefault().CreateSchema();
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
-            settings.DalvaVelApiKey = "stored-key";
-            ShippingSettingsManager.Save(settings);
-
+            StoreApiKey();
             DalvaVelRestService.BaseUrl = service.BasePath;
             service.ServiceCodes["dhl_express"] = new System.Collections.Generic.List<string> { "Package", "Unknown" };
             DhlExpressAccountEntity account = Filled(new DhlExpressAccountEntity { DalvaVelCarrierId = service.AddCarrier("dhl_express", "D1", "DHL") });
             DhlExpressAccountManager.SaveAccount(account);
 
-            long number = DateTime.UtcNow.Ticks;
-            ShipmentEntity shipment;
-            using (DataConnection2 adapter = DataConnection2.Create(false))
-            {
-                OrderEntity order = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString() });
-                adapter.SaveEntity(order, true);
-                shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.DhlExpress,
-                    RequestedLabelFormat = (int) ThermalLanguage.ZPL, OriginCountryCode = "US", ShipCountryCode = "US", ContentWeight = 3 });
-                adapter.SaveEntity(shipment, true);
-            }
+            ShipmentEntity shipment = SavedShipment(ShipmentTypeCode.DhlExpress, 3);
 
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(
                 b => b.Register<IPdfDocumentFactory>(c => throw new NotSupportedException("no PDF reader")), typeof(PlatformInfo).Assembly));

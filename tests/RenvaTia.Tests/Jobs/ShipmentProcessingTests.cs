@@ -26,6 +26,7 @@ using Selteza.Shared;
 using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
 
 namespace RenvaTia.Tests.Jobs
 {
@@ -139,10 +140,7 @@ namespace RenvaTia.Tests.Jobs
         {
             using (DalvaVelShippingStandIn service = new DalvaVelShippingStandIn())
             {
-                DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-                ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
-                settings.DalvaVelApiKey = "stored-key";
-                ShippingSettingsManager.Save(settings);
+                StoreApiKey();
                 DalvaVelRestService.BaseUrl = service.BasePath;
                 service.ServiceCodes["dhl_express"] = new List<string> { "Package" };
                 DhlExpressAccountEntity account = Filled(new DhlExpressAccountEntity { DalvaVelCarrierId = service.AddCarrier("dhl_express", "D1", "DHL") });

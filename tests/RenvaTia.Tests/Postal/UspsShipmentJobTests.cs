@@ -14,6 +14,7 @@ using Selteza.Shared;
 using Stubs.UspsSwsim;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.Postal.SwsimAccounts;
 
 namespace RenvaTia.Tests.Postal
 {
@@ -29,14 +30,7 @@ namespace RenvaTia.Tests.Postal
 
         public UspsShipmentJobTests()
         {
-            DataConnection2.GetDefault().CreateSchema();
-            string name = "usps-" + Guid.NewGuid().ToString("N").Substring(0, 20);
-            account = Filled(new UspsAccountEntity { Username = name, Description = name,
-                UspsReseller = (int) UspsResellerType.None, PendingInitialAccount = 0 });
-            UspsAccountRepository.SaveAccount(account);
-            // no password: the stored one is encrypted under a master key that is shipped empty
-            server.AddAccount(name, "", 20m);
-
+            account = Add(server, "usps-", UspsResellerType.None);
             UspsWebServiceFactory.ServiceUrl = server.Url;
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
             new UspsShipmentType().CreateShipmentChild(shipment);
@@ -57,11 +51,7 @@ namespace RenvaTia.Tests.Postal
         [Fact]
         public void Void_CancelsTheLabel_AndRefusesItTwice()
         {
-            CreateIndiciumResult label = new SwsimV152(new P015.SoapLog()) { Url = server.Url }.CreateIndicium(new CreateIndiciumParameters
-            {
-                Item = new Credentials { Username = account.Username, Password = "" }, IntegratorTxID = Guid.NewGuid().ToString(), ImageType = ImageType.Png,
-                Rate = new RateV50 { From = new Address { ZIPCode = "63102" }, To = new Address { ZIPCode = "90210" }, WeightLb = 2, ServiceType = ServiceType.USPM },
-            });
+            CreateIndiciumResult label = BuyLabel(server, account.Username);
             Assert.True(server.Postage(account.Username) < 20m);
             shipment.Postal.Usps.UspsTransactionID = label.StampsTxID;
 

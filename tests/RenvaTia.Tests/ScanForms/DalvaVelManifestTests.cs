@@ -22,7 +22,7 @@ using Selteza.Shared.Utility;
 using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
-using Address = RenvaTia.Shipping.DalvaVel.DTOs.Address;
+using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
 
 namespace RenvaTia.Tests.ScanForms
 {
@@ -36,10 +36,7 @@ namespace RenvaTia.Tests.ScanForms
         public async Task TodaysLabelIsManifestedAndTheManifestKept()
         {
             DataConnection2.GetDefault().CreateSchema();
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
-            settings.DalvaVelApiKey = "stored-key";
-            ShippingSettingsManager.Save(settings);
+            StoreApiKey();
 
             using (var service = new DalvaVelShippingStandIn())
             using (IContainer container = ApplicationContainer.BuildContainer(
@@ -47,12 +44,7 @@ namespace RenvaTia.Tests.ScanForms
             {
                 DalvaVelRestService.BaseUrl = service.BasePath;
                 string carrierId = service.AddCarrier("asendia", "A1", "Asendia");
-                Label label = await container.Resolve<DalvaVelClient>().PurchaseLabel(new PurchaseLabelRequest { Shipment = new Shipment
-                {
-                    CarrierId = carrierId, ServiceCode = "std",
-                    ShipFrom = new Address { CityLocality = "Reno", CountryCode = "US" }, ShipTo = new Address { CityLocality = "Dover", CountryCode = "US" },
-                    Packages = new List<ShipmentPackage> { new ShipmentPackage { Weight = new Weight(2, Weight.UnitEnum.Pound) } },
-                } }, ApiLogSource.DalvaVel, new ServiceResult<ShipmentLabel>("Label creation"));
+                Label label = await container.Resolve<DalvaVelClient>().PurchaseLabel(new PurchaseLabelRequest { Shipment = ShipmentFor(carrierId, "std") }, ApiLogSource.DalvaVel, new ServiceResult<ShipmentLabel>("Label creation"));
 
                 AsendiaAccountEntity account;
                 using (DataConnection2 adapter = DataConnection2.Create(false))

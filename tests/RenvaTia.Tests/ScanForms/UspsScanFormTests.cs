@@ -17,6 +17,7 @@ using Selteza.Shared;
 using Stubs.UspsSwsim;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.Postal.SwsimAccounts;
 
 namespace RenvaTia.Tests.ScanForms
 {
@@ -47,17 +48,8 @@ namespace RenvaTia.Tests.ScanForms
         [Fact]
         public void ProcessedShipmentIsListedAndGoesOnASavedForm()
         {
-            DataConnection2.GetDefault().CreateSchema();
-            string name = "scan-" + Guid.NewGuid().ToString("N").Substring(0, 20);
-            UspsAccountEntity account = Filled(new UspsAccountEntity { Username = name, Description = name,
-                UspsReseller = (int) UspsResellerType.None, PendingInitialAccount = 0 });
-            UspsAccountRepository.SaveAccount(account);
-            server.AddAccount(name, "", 20m);
-            CreateIndiciumResult label = new SwsimV152(new P015.SoapLog()) { Url = server.Url }.CreateIndicium(new CreateIndiciumParameters
-            {
-                Item = new Credentials { Username = name, Password = "" }, IntegratorTxID = Guid.NewGuid().ToString(), ImageType = ImageType.Png,
-                Rate = new RateV50 { From = new Address { ZIPCode = "63102" }, To = new Address { ZIPCode = "90210" }, WeightLb = 2, ServiceType = ServiceType.USPM },
-            });
+            UspsAccountEntity account = Add(server, "scan-", UspsResellerType.None);
+            CreateIndiciumResult label = BuyLabel(server, account.Username);
 
             ShipmentEntity shipment;
             using (DataConnection2 adapter = DataConnection2.Create(false))
