@@ -1,6 +1,4 @@
-using System.IO;
 using System.Threading.Tasks;
-using System.Xml.Linq;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.ApplicationCore.Licensing.Warehouse;
 using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
@@ -8,7 +6,6 @@ using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Common;
 using RestSharp;
 using Selteza.Shared.Utility;
-using Stubs.LicenseServer;
 using Xunit;
 
 namespace RenvaTia.Tests.Licensing
@@ -32,36 +29,18 @@ namespace RenvaTia.Tests.Licensing
         [Fact]
         public async Task WarehouseCallWithoutTokenFails()
         {
-            string oldConfigFile = WebClientEnvironmentProvider.ConfigFile;
-            string configFile = Path.GetTempFileName();
-
-            try
+            using (LicenseServerEnvironment environment = new LicenseServerEnvironment())
             {
-                using (LicenseServerStandIn server = new LicenseServerStandIn())
-                {
-                    new XElement("WebClientEnvironment",
-                        new XElement("Selected", "Custom"),
-                        new XElement("TangoUrl", server.BasePath + "tango/"),
-                        new XElement("WarehouseUrl", server.BasePath + "warehouse/"),
-                        new XElement("ActivationUrl", server.BasePath + "activation/")).Save(configFile);
-                    WebClientEnvironmentProvider.ConfigFile = configFile;
+                RefusedToken tokens = new RefusedToken();
+                WarehouseClient client = new WarehouseClient(tokens, null,
+                    new WebClientEnvironmentProvider(new TangoCertificateValidator(new SystemClock())));
 
-                    RefusedToken tokens = new RefusedToken();
-                    WarehouseClient client = new WarehouseClient(tokens, null,
-                        new WebClientEnvironmentProvider(new TangoCertificateValidator(new SystemClock())));
+                Result2<IRestResponse> result = await client.ExecuteRequest(new RestRequest("orders"),
+                    new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "orders"));
 
-                    Result2<IRestResponse> result = await client.ExecuteRequest(new RestRequest("orders"),
-                        new ApiLogEntry(ApiLogSource.RenvaTiaWarehouse, "orders"));
-
-                    Assert.True(result.Failure);
-                    Assert.Equal(1, tokens.Asked);
-                    Assert.Empty(server.Requests);
-                }
-            }
-            finally
-            {
-                WebClientEnvironmentProvider.ConfigFile = oldConfigFile;
-                File.Delete(configFile);
+                Assert.True(result.Failure);
+                Assert.Equal(1, tokens.Asked);
+                Assert.Empty(environment.Server.Requests);
             }
         }
     }

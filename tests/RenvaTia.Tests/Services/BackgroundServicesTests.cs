@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
-using System.Xml.Linq;
 using Autofac;
 using log4net.Appender;
 using log4net.Repository.Hierarchy;
@@ -20,8 +19,8 @@ using RenvaTia.HubTelemetry;
 using RenvaTia.Stores;
 using Selteza.Shared;
 using Selteza.Shared.Utility;
-using Stubs.LicenseServer;
 using Xunit;
+using RenvaTia.Tests.Licensing;
 
 namespace RenvaTia.Tests.Services
 {
@@ -32,17 +31,8 @@ namespace RenvaTia.Tests.Services
     public class BackgroundServicesTests : IDisposable
     {
         private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
-        private readonly string oldConfigFile = WebClientEnvironmentProvider.ConfigFile;
-        private readonly string configFile = Path.GetTempFileName();
         private readonly object[] oldEnvironment;
-        private readonly LicenseServerStandIn server = new LicenseServerStandIn();
-
-        // The hub's token comes from the licence server (no implementation stands in the program): refused here, as the
-        // licence server stand-in refuses every call
-        class RefusedToken : ITangoTokenAuthenticator
-        {
-            public Task<Result2<TokenResponse>> GetApiTokenForWarehouse() => Task.FromResult(Result2<TokenResponse>.FromError("refused"));
-        }
+        private readonly LicenseServerEnvironment environment;
 
         // The provider keeps the environment it read for the process: it is cleared so that this test's file is read, and
         // put back afterwards
@@ -53,27 +43,20 @@ namespace RenvaTia.Tests.Services
         {
             oldEnvironment = environmentState.Select(f => f.GetValue(null)).ToArray();
             Array.ForEach(environmentState, f => f.SetValue(null, null));
-            new XElement("WebClientEnvironment",
-                new XElement("Selected", "Custom"),
-                new XElement("TangoUrl", server.BasePath + "tango/"),
-                new XElement("WarehouseUrl", server.BasePath + "warehouse/"),
-                new XElement("ActivationUrl", server.BasePath + "activation/")).Save(configFile);
-            WebClientEnvironmentProvider.ConfigFile = configFile;
+            environment = new LicenseServerEnvironment();
 
             string root = Path.Combine(Path.GetTempPath(), "svc-" + Guid.NewGuid().ToString("N"));
             InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
             AppDataPaths.Initialize(root, root, root);
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => b.RegisterInstance<ITangoTokenAuthenticator>(new RefusedToken()), typeof(PlatformInfo).Assembly));
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => b.RegisterInstance<ITangoTokenAuthenticator>(new LicenseServerEnvironment.RefusedToken()), typeof(PlatformInfo).Assembly));
         }
 
         public void Dispose()
         {
             ApplicationContainer.SetContainer((IContainer) previous);
-            WebClientEnvironmentProvider.ConfigFile = oldConfigFile;
-            File.Delete(configFile);
+            environment.Dispose();
             environmentState[0].SetValue(null, oldEnvironment[0]);
             environmentState[1].SetValue(null, oldEnvironment[1]);
-            server.Dispose();
         }
 
         // Job F18: configuring the instance's identity with a health-check period starts the timer, which writes the
@@ -138,7 +121,7 @@ namespace RenvaTia.Tests.Services
             await TelemetryClient.SubmitPendingAsync(CancellationToken.None);
 
             Assert.True(File.Exists(pending));
-            Assert.DoesNotContain(server.Requests, r => r.Contains("warehouse/"));
+            Assert.DoesNotContain(environment.Server.Requests, r => r.Contains("warehouse/"));
             File.Delete(pending);
         }
 
@@ -154,7 +137,7 @@ namespace RenvaTia.Tests.Services
 
             Assert.True(refresher.HasLastError);
             Assert.Null(refresher.TangoCustomerId);
-            Assert.Contains(server.Requests, r => r.StartsWith("/tango/"));
+            Assert.Contains(environment.Server.Requests, r => r.StartsWith("/tango/"));
         }
 
         // Job F5: the update check asks the licence server for the latest program version; refused, it finds no version
@@ -165,7 +148,7 @@ namespace RenvaTia.Tests.Services
             Result2<TangoVersionResponse> latest = ApplicationContainer.GetContainer().Resolve<LicenseRequestBase>().GetLatestRenvaTiaVersion();
 
             Assert.True(latest.Failure);
-            Assert.Contains(server.Requests, r => r.StartsWith("/tango/"));
+            Assert.Contains(environment.Server.Requests, r => r.StartsWith("/tango/"));
         }
     }
 }

@@ -1,6 +1,4 @@
-using System.IO;
 using System.Threading.Tasks;
-using System.Xml.Linq;
 using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Licensing;
@@ -10,39 +8,25 @@ using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
 using RenvaTia.Shipping.Carriers.UPS.DalvaVel;
 using Selteza.Shared;
 using Selteza.Shared.Utility;
-using Stubs.LicenseServer;
 using Xunit;
+using RenvaTia.Tests.Licensing;
 
 namespace RenvaTia.Tests.Ship8
 {
     public class PickupClientTests
     {
-        // The licence server's warehouse token has no implementation in the program; the stand-in refuses every call
-        class RefusedToken : ITangoTokenAuthenticator
-        {
-            public Task<Result2<TokenResponse>> GetApiTokenForWarehouse() => Task.FromResult(Result2<TokenResponse>.FromError("refused"));
-        }
-
         // Job: the pickup screen resolves the UPS warehouse client (a UPS account) or the other carriers' one and schedules
         // through it; without the licence server's token both fail and the warehouse is asked nothing
         [Fact]
         public async Task PickupScreensClientsResolveAndNeedTheLicenceToken()
         {
-            string oldConfigFile = WebClientEnvironmentProvider.ConfigFile;
-            string configFile = Path.GetTempFileName();
             ILifetimeScope previous = ApplicationContainer.GetContainer();
 
             try
             {
-                using (LicenseServerStandIn server = new LicenseServerStandIn())
+                using (LicenseServerEnvironment environment = new LicenseServerEnvironment())
                 {
-                    new XElement("WebClientEnvironment",
-                        new XElement("Selected", "Custom"),
-                        new XElement("TangoUrl", server.BasePath + "tango/"),
-                        new XElement("WarehouseUrl", server.BasePath + "warehouse/"),
-                        new XElement("ActivationUrl", server.BasePath + "activation/")).Save(configFile);
-                    WebClientEnvironmentProvider.ConfigFile = configFile;
-                    ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => b.RegisterInstance<ITangoTokenAuthenticator>(new RefusedToken()), typeof(PlatformInfo).Assembly));
+                    ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => b.RegisterInstance<ITangoTokenAuthenticator>(new LicenseServerEnvironment.RefusedToken()), typeof(PlatformInfo).Assembly));
 
                     using (ILifetimeScope scope = ApplicationContainer.GetContainer().BeginLifetimeScope())
                     {
@@ -52,15 +36,13 @@ namespace RenvaTia.Tests.Ship8
                             Assert.True(result.Failure);
                         }
 
-                        Assert.DoesNotContain(server.Requests, r => r.Contains("warehouse/"));
+                        Assert.DoesNotContain(environment.Server.Requests, r => r.Contains("warehouse/"));
                     }
                 }
             }
             finally
             {
                 ApplicationContainer.SetContainer((IContainer) previous);
-                WebClientEnvironmentProvider.ConfigFile = oldConfigFile;
-                File.Delete(configFile);
             }
         }
     }
