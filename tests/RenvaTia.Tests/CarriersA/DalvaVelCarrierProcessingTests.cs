@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.Threading;
 using System.Threading.Tasks;
 using Autofac;
@@ -17,7 +16,6 @@ using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Carriers.DhlEcommerce;
 using RenvaTia.Shipping.DalvaVel;
-using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
 using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
@@ -91,20 +89,11 @@ namespace RenvaTia.Tests.CarriersA
         // saves it as processed, with the label's tracking number and id; the shipment as loaded again voids its label
         private void ProcessAndVoid(Func<ILifetimeScope, long, ShipmentEntity> newShipment)
         {
-            DataConnection2.GetDefault().CreateSchema();
-            InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-            UserSession2.InitializeForCurrentDatabase();
-            UserEntity user = Filled(new UserEntity { Username = "carriers-" + Guid.NewGuid().ToString("N") });
-            user.Settings = Filled(new UserSettingsEntity());
-            Assert.True(DataConnection2.Default.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
+            Jobs.ShipmentProcessingTests.LogOnUser("carriers-");
             StoreApiKey();
             DalvaVelRestService.BaseUrl = service.BasePath;
 
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
-            {
-                b.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
-                b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance();
-            }, typeof(PlatformInfo).Assembly));
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
             ILifetimeScope container = ApplicationContainer.GetContainer();
 
             long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5), as the permission checks read it

@@ -40,23 +40,25 @@ namespace RenvaTia.Tests.Jobs
 
         public ShipmentProcessingTests()
         {
-            using (DataConnection2 adapter = DataConnection2.Create())
-            {
-                adapter.CreateSchema();
-                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-                UserSession2.InitializeForCurrentDatabase();
-                UserEntity user = Filled(new UserEntity { Username = "process-" + Guid.NewGuid().ToString("N") });
-                user.Settings = Filled(new UserSettingsEntity());
-                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-            }
-
+            LogOnUser("process-");
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(TestRegistrations, typeof(PlatformInfo).Assembly));
+        }
+
+        // A new user with all rights logged on to this instance, as processing a shipment needs one
+        internal static void LogOnUser(string prefix)
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+            UserSession2.InitializeForCurrentDatabase();
+            UserEntity user = Filled(new UserEntity { Username = prefix + Guid.NewGuid().ToString("N") });
+            user.Settings = Filled(new UserSettingsEntity());
+            Assert.True(DataConnection2.Default.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
         }
 
         // The InsureShip policy client stands nowhere in the program (its field names are not shipped): a shipment without
         // the company's insurance never asks for it. ConnectionManager3 talks SQL Server only (README), so the connections
         // are the program's SqlAdapterFactory's adapters, from DataConnection2
-        private static void TestRegistrations(ContainerBuilder builder)
+        internal static void TestRegistrations(ContainerBuilder builder)
         {
             builder.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
             builder.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
