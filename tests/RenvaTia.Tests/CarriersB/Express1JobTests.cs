@@ -20,26 +20,10 @@ namespace RenvaTia.Tests.CarriersB
 {
     /// <summary>An Express1 (USPS) shipment rated, labelled and voided through what the program's container keys by the Express1
     /// code, against the SWS/IM stand-in (UspsWebServiceFactory.ServiceUrl) and an Express1 account kept in PostgreSQL.</summary>
-    public class Express1JobTests : IDisposable
+    public class Express1JobTests : Postal.SwsimAccountTests
     {
-        private readonly SwsimStandIn server = new SwsimStandIn();
-        private readonly string serviceUrl = UspsWebServiceFactory.ServiceUrl;
-        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
-        private readonly UspsAccountEntity account;
-
-        public Express1JobTests()
+        public Express1JobTests() : base("express1-", UspsResellerType.Express1)
         {
-            account = Add(server, "express1-", UspsResellerType.Express1);
-            UspsWebServiceFactory.ServiceUrl = server.Url;
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
-        }
-
-        public void Dispose()
-        {
-            ApplicationContainer.SetContainer((IContainer) previous);
-            UspsWebServiceFactory.ServiceUrl = serviceUrl;
-            UspsAccountRepository.DeleteAccount(account);
-            server.Dispose();
         }
 
         // Job: the shipment is rated and labelled by the services keyed by Express1; the plain loopback host shows no

@@ -45,16 +45,6 @@ namespace RenvaTia.Tests.DalvaVel
             }
         }
 
-        class Clock : TimeProviderBase
-        {
-            public DateTime UtcNow { get; set; }
-            public DateTime LocalNow => UtcNow;
-            public double UnixTimestamp => 0;
-            public DateTime GetUtcNow() => UtcNow;
-            public DateTime Today => UtcNow.Date;
-            public TimeZoneInfo LocalTimeZone => TimeZoneInfo.Utc;
-        }
-
         // Only the account's labels processed today and not voided go on the manifest; an account with none gets an error, the service no call
         [Fact]
         public async Task ManifestTakesTheAccountsLabelsProcessedTodayAndNotVoided()
@@ -81,7 +71,7 @@ namespace RenvaTia.Tests.DalvaVel
             }
 
             Fake<DalvaVelClient> client = new Fake<DalvaVelClient>();
-            ManifestApiClient manifests = new ManifestApiClient(client.Instance, new SqlAdapterFactory(), new Clock { UtcNow = today.AddHours(2) }, LogManager.GetLogger);
+            ManifestApiClient manifests = new ManifestApiClient(client.Instance, new SqlAdapterFactory(), new Services.FixedClock { UtcNow = today.AddHours(2) }, LogManager.GetLogger);
             ILockHandle progress = new Fake<ILockHandle>().Instance;
 
             Assert.True((await manifests.CreateManifest(account.AsReadOnly(), progress)).Single().Success);

@@ -1,9 +1,12 @@
 using System;
+using Autofac;
+using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
+using Selteza.Shared;
 using Stubs.UspsSwsim;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -31,5 +34,29 @@ namespace RenvaTia.Tests.Postal
                 Item = new Credentials { Username = username, Password = "" }, IntegratorTxID = Guid.NewGuid().ToString(), ImageType = ImageType.Png,
                 Rate = new RateV50 { From = new Address { ZIPCode = "63102" }, To = new Address { ZIPCode = "90210" }, WeightLb = 2, ServiceType = ServiceType.USPM },
             });
+    }
+    /// <summary>Tests of a USPS account's jobs: an account of the reseller on the SWS/IM stand-in, which
+    /// UspsWebServiceFactory.ServiceUrl points at, and the program's container, each put back afterwards.</summary>
+    public abstract class SwsimAccountTests : IDisposable
+    {
+        protected readonly SwsimStandIn server = new SwsimStandIn();
+        private readonly string serviceUrl = UspsWebServiceFactory.ServiceUrl;
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+        protected readonly UspsAccountEntity account;
+
+        protected SwsimAccountTests(string prefix, UspsResellerType reseller)
+        {
+            account = SwsimAccounts.Add(server, prefix, reseller);
+            UspsWebServiceFactory.ServiceUrl = server.Url;
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UspsWebServiceFactory.ServiceUrl = serviceUrl;
+            UspsAccountRepository.DeleteAccount(account);
+            server.Dispose();
+        }
     }
 }

@@ -20,29 +20,14 @@ namespace RenvaTia.Tests.Postal
 {
     /// <summary>A USPS shipment's jobs through the program's USPS client as the USPS shipment type creates it, against the
     /// SWS/IM stand-in (UspsWebServiceFactory.ServiceUrl) and a USPS account kept in PostgreSQL on 127.0.0.1.</summary>
-    public class UspsShipmentJobTests : IDisposable
+    public class UspsShipmentJobTests : SwsimAccountTests
     {
-        private readonly SwsimStandIn server = new SwsimStandIn();
-        private readonly string serviceUrl = UspsWebServiceFactory.ServiceUrl;
-        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
-        private readonly UspsAccountEntity account;
         private readonly ShipmentEntity shipment = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.Usps };
 
-        public UspsShipmentJobTests()
+        public UspsShipmentJobTests() : base("usps-", UspsResellerType.None)
         {
-            account = Add(server, "usps-", UspsResellerType.None);
-            UspsWebServiceFactory.ServiceUrl = server.Url;
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
             new UspsShipmentType().CreateShipmentChild(shipment);
             shipment.Postal.Usps.UspsAccountID = account.UspsAccountID;
-        }
-
-        public void Dispose()
-        {
-            ApplicationContainer.SetContainer((IContainer) previous);
-            UspsWebServiceFactory.ServiceUrl = serviceUrl;
-            UspsAccountRepository.DeleteAccount(account);
-            server.Dispose();
         }
 
         private UspsApiClient Client() => new UspsApiClient(ApplicationContainer.GetContainer(), UspsResellerType.None);

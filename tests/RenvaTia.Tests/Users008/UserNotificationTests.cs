@@ -27,22 +27,12 @@ namespace RenvaTia.Tests.Users008
             public void UpdateUserSettings(Action<UserSettingsEntity> update) => update(Settings);
         }
 
-        class Clock : TimeProviderBase
-        {
-            public DateTime UtcNow { get; set; }
-            public DateTime LocalNow => UtcNow;
-            public double UnixTimestamp => 0;
-            public DateTime GetUtcNow() => UtcNow;
-            public DateTime Today => UtcNow.Date;
-            public TimeZoneInfo LocalTimeZone => TimeZoneInfo.Utc;
-        }
-
         [Fact]
         public void SnoozedNotificationComesBackAfterItsTimeAndResetClearsOnlyItsOwn()
         {
             DateTime now = new DateTime(2026, 12, 14, 12, 0, 0, DateTimeKind.Utc);
             Session session = new Session();
-            UserNotificationService service = new UserNotificationService(session, new Clock { UtcNow = now });
+            UserNotificationService service = new UserNotificationService(session, new Services.FixedClock { UtcNow = now });
 
             service.SuppressNotificationFor(UserConditionalNotificationType.AppearanceHints, TimeSpan.FromHours(1));
             service.SuppressNotification(UserConditionalNotificationType.InsuranceMessageWindowNotification);
