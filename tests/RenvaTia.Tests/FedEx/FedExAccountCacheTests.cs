@@ -5,6 +5,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.FedEx;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.FedEx
 {
@@ -13,12 +14,7 @@ namespace RenvaTia.Tests.FedEx
     {
         static FedExAccountEntity NewAccount(string description)
         {
-            FedExAccountEntity account = new FedExAccountEntity();
-            foreach (IEntityField2 f in account.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
-            {
-                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
-                account.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
-            }
+            FedExAccountEntity account = Filled(new FedExAccountEntity());
             account.Description = description;
             return account;
         }

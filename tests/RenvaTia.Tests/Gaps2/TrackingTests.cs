@@ -133,7 +133,7 @@ namespace RenvaTia.Tests.Gaps2
             using (TrackingHubStandIn hub = new TrackingHubStandIn())
             using (IContainer container = ApplicationContainer.BuildContainer(b =>
             {
-                b.RegisterInstance<ITangoTokenAuthenticator>(new RefusedToken());
+                b.RegisterInstance<ITangoTokenAuthenticator>(new Licensing.LicenseServerEnvironment.RefusedToken());
                 b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance();
             }, typeof(PlatformInfo).Assembly))
             using (PointWarehouseAt(container.Resolve<WebClientEnvironmentProvider>(), hub.BasePath))
@@ -143,11 +143,6 @@ namespace RenvaTia.Tests.Gaps2
                 Assert.Empty(hub.TrackedShipments);
                 Assert.Equal(TrackingStatus.Pending, Load(shipment.ShipmentID).TrackingStatus);
             }
-        }
-
-        class RefusedToken : ITangoTokenAuthenticator
-        {
-            public Task<Result2<TokenResponse>> GetApiTokenForWarehouse() => Task.FromResult(Result2<TokenResponse>.FromError("refused"));
         }
     }
 }
