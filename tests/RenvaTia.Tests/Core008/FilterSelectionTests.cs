@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using Npgsql;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
@@ -9,8 +7,6 @@ using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Content.Conditions.Orders.Address;
-using RenvaTia.Filters.Content.SqlGeneration;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Tests.DataModel;
 using RenvaTia.Tests.Filters;
 using Xunit;

@@ -1,8 +1,6 @@
 using System;
-using System.Linq;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 

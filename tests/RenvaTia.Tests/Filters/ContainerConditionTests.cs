@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Npgsql;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
@@ -11,7 +10,6 @@ using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Conditions.OrderItems;
 using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Content.SqlGeneration;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 

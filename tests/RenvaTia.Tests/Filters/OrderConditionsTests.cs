@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using Npgsql;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
@@ -10,10 +8,8 @@ using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Content.Conditions.Orders.PersonName;
 using RenvaTia.Filters.Content.Conditions.Shipments;
-using RenvaTia.Filters.Content.SqlGeneration;
 using RenvaTia.Shipping;
 using RenvaTia.Stores;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using static RenvaTia.Tests.Filters.FilterSql;

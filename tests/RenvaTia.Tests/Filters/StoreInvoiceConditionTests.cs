@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Generic;
 using Npgsql;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
 using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.Conditions;
-using RenvaTia.Filters.Content.SqlGeneration;
 using RenvaTia.Stores.Platforms.MarketplaceAdvisor.CoreExtensions.Filters;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;

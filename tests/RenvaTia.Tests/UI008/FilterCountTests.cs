@@ -1,9 +1,7 @@
 using System;
-using System.Linq;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 

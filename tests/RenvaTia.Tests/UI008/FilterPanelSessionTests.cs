@@ -9,7 +9,6 @@ using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Controls;
 using RenvaTia.Filters.Search;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
