@@ -10,10 +10,7 @@ using Selteza.Shared;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
-using RenvaTia.Data.Connection;
-using Stubs.UspsSwsim;
 using Xunit;
-using static RenvaTia.Tests.DataModel.EntityFill;
 using static RenvaTia.Tests.Postal.SwsimAccounts;
 
 namespace RenvaTia.Tests.CarriersB

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Autofac;
 using RenvaTia.ApplicationCore;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.BestRate;
@@ -13,7 +12,6 @@ using RenvaTia.Shipping.Editing.Rating;
 using Selteza.Shared;
 using Stubs.UspsSwsim;
 using Xunit;
-using static RenvaTia.Tests.DataModel.EntityFill;
 using static RenvaTia.Tests.Postal.SwsimAccounts;
 
 namespace RenvaTia.Tests.Postal

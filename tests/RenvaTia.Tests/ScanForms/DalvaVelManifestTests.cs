@@ -15,8 +15,6 @@ using RenvaTia.Shipping;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Shipping.DalvaVel.Manifest;
-using RenvaTia.Shipping.Settings;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
 using Selteza.Shared.Utility;
 using Stubs.DalvaVelShipping;

@@ -3,7 +3,6 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Users;
 using RenvaTia.Users.Logon;
-using Selteza.Shared.Utility;
 using Xunit;
 
 namespace RenvaTia.Tests.Users008
