@@ -3,17 +3,11 @@ using System.Linq;
 using System.Net;
 using System.Xml.Linq;
 using Autofac;
-using RenvaTia.ApplicationCore;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.FedEx;
 using RenvaTia.Shipping.Carriers.FedEx.Api;
-using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
-using RenvaTia.Shipping.Settings;
 using RenvaTia.Shipping.Tracking;
-using Selteza.Shared;
-using Selteza.Shared.Security.SecureTextVersions;
 using Stubs.FedEx;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
@@ -23,40 +17,6 @@ namespace RenvaTia.Tests.FedEx
     /// <summary>The FedEx end of day close and tracking through the program's classes against the FedEx stand-in (PostgreSQL on 127.0.0.1).</summary>
     public class FedExCloseAndTrackTests
     {
-        // The FedEx user credential in the shipping settings, a saved account, the FedEx services pointed at the stand-in
-        // and the container the program builds
-        static void WithFedEx(Action<FedExStandIn, FedExAccountEntity, ILifetimeScope> job)
-        {
-            using (FedExStandIn server = new FedExStandIn())
-            {
-                DataConnection2.GetDefault().CreateSchema();
-                ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
-                if (settings.IsNew) Filled(settings);
-                settings.FedExUsername = "user-key";
-                settings.FedExPassword = new TaggedTextVersion(log4net.LogManager.GetLogger("test")).EncryptWithTag("secret", "FedExPassword");
-                ShippingSettingsManager.Save(settings);
-                FedExAccountCache.Initialize();
-                FedExAccountEntity account = Filled(new FedExAccountEntity { Description = "close", AccountNumber = "510087", MeterNumber = "118", CountryCode = "US", PostalCode = "63102" });
-                FedExAccountCache.SaveAccount(account);
-
-                string production = FedExEndpointUrl.ProductionUrl, test = FedExEndpointUrl.TestUrl;
-                FedExEndpointUrl.ProductionUrl = FedExEndpointUrl.TestUrl = server.Url;
-                try
-                {
-                    using (IContainer container = ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly))
-                    using (ILifetimeScope scope = container.BeginLifetimeScope())
-                    {
-                        job(server, account, scope);
-                    }
-                }
-                finally
-                {
-                    FedExEndpointUrl.ProductionUrl = production;
-                    FedExEndpointUrl.TestUrl = test;
-                }
-            }
-        }
-
         // A ground label shipped today from St. Louis through the stand-in's own ship call: its tracking number
         static string ShipGround(FedExStandIn server)
         {
@@ -79,7 +39,7 @@ namespace RenvaTia.Tests.FedEx
         [Fact]
         public void EndOfDayCloseClosesTheDaysLabelsOnce()
         {
-            WithFedEx((server, account, scope) =>
+            FedExSetup.WithFedEx("user-key", "close", (server, account, scope) =>
             {
                 ShipGround(server);
                 IFedExEndOfDayService api = scope.Resolve<IFedExCredentialsProvider>().GetCredentialsFor(null);
@@ -98,7 +58,7 @@ namespace RenvaTia.Tests.FedEx
         [Fact]
         public void ShipmentIsTrackedAtFedEx()
         {
-            WithFedEx((server, account, scope) =>
+            FedExSetup.WithFedEx("user-key", "close", (server, account, scope) =>
             {
                 ShipmentEntity shipment = Filled(new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.FedEx, TrackingNumber = ShipGround(server) });
                 shipment.FedEx = Filled(new FedExShipmentEntity { FedExAccountID = account.FedExAccountID });

@@ -1,21 +1,14 @@
 using System;
 using System.Linq;
 using Autofac;
-using RenvaTia.ApplicationCore;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.FedEx;
 using RenvaTia.Shipping.Carriers.FedEx.Api;
-using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Rate;
 using RenvaTia.Shipping.Carriers.FedEx.Enums;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
-using RenvaTia.Shipping.Settings;
-using Selteza.Shared;
-using Selteza.Shared.Security.SecureTextVersions;
 using Selteza.Shared.Utility;
-using Stubs.FedEx;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -28,18 +21,9 @@ namespace RenvaTia.Tests.FedEx
         // ground shipment from St. Louis to Beverly Hills; the rate client as the program's container makes it
         static Result2<IFedExRateResult> Rate(string username)
         {
-            using (FedExStandIn server = new FedExStandIn())
+            Result2<IFedExRateResult> result = default;
+            FedExSetup.WithFedEx(username, "rating", (server, account, scope) =>
             {
-                DataConnection2.GetDefault().CreateSchema();
-                ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
-                if (settings.IsNew) Filled(settings);
-                settings.FedExUsername = username;
-                settings.FedExPassword = new TaggedTextVersion(log4net.LogManager.GetLogger("test")).EncryptWithTag("secret", "FedExPassword");
-                ShippingSettingsManager.Save(settings);
-                FedExAccountCache.Initialize();
-                FedExAccountEntity account = Filled(new FedExAccountEntity { Description = "rating", AccountNumber = "510087", MeterNumber = "118", CountryCode = "US", PostalCode = "63102" });
-                FedExAccountCache.SaveAccount(account);
-
                 ShipmentEntity shipment = Filled(new ShipmentEntity
                 {
                     ShipmentTypeCode = ShipmentTypeCode.FedEx, OriginCountryCode = "US", OriginPostalCode = "63102", OriginStateProvCode = "MO",
@@ -47,23 +31,9 @@ namespace RenvaTia.Tests.FedEx
                 });
                 shipment.FedEx = Filled(new FedExShipmentEntity { Service = (int) FedExServiceType.FedExGround, FedExAccountID = account.FedExAccountID });
                 shipment.FedEx.Packages.Add(Filled(new FedExPackageEntity { Weight = 5, DimsLength = 10, DimsWidth = 10, DimsHeight = 10 }));
-
-                string production = FedExEndpointUrl.ProductionUrl, test = FedExEndpointUrl.TestUrl;
-                FedExEndpointUrl.ProductionUrl = FedExEndpointUrl.TestUrl = server.Url;
-                try
-                {
-                    using (IContainer container = ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly))
-                    using (ILifetimeScope scope = container.BeginLifetimeScope())
-                    {
-                        return scope.Resolve<FedExRateClient>().GetRates(shipment);
-                    }
-                }
-                finally
-                {
-                    FedExEndpointUrl.ProductionUrl = production;
-                    FedExEndpointUrl.TestUrl = test;
-                }
-            }
+                result = scope.Resolve<FedExRateClient>().GetRates(shipment);
+            });
+            return result;
         }
 
         // FedEx's rates of the shipment come back, one a service, the ground rate among them

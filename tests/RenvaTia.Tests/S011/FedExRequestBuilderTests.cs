@@ -1,22 +1,15 @@
 using System;
 using System.Linq;
 using Autofac;
-using RenvaTia.ApplicationCore;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.FedEx;
-using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
 using RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Rate;
 using RenvaTia.Shipping.Carriers.FedEx.Enums;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
-using RenvaTia.Shipping.Settings;
-using Selteza.Shared;
-using Selteza.Shared.Security.SecureTextVersions;
 using Selteza.Shared.Utility;
-using Stubs.FedEx;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -27,19 +20,9 @@ namespace RenvaTia.Tests.S011
     {
         // The FedEx credential in the shipping settings, a saved account, a ground shipment from St. Louis to the given
         // address, the FedEx services pointed at the stand-in and the container the program builds
-        static void WithFedEx(string shipCountry, string shipState, string shipPostalCode, Action<ILifetimeScope, ShipmentEntity> job)
-        {
-            using (FedExStandIn server = new FedExStandIn())
+        static void WithFedEx(string shipCountry, string shipState, string shipPostalCode, Action<ILifetimeScope, ShipmentEntity> job) =>
+            FedEx.FedExSetup.WithFedEx("user-key", "s011", (server, account, scope) =>
             {
-                DataConnection2.GetDefault().CreateSchema();
-                ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
-                if (settings.IsNew) Filled(settings);
-                settings.FedExUsername = "user-key";
-                settings.FedExPassword = new TaggedTextVersion(log4net.LogManager.GetLogger("test")).EncryptWithTag("secret", "FedExPassword");
-                ShippingSettingsManager.Save(settings);
-                FedExAccountCache.Initialize();
-                FedExAccountEntity account = Filled(new FedExAccountEntity { Description = "s011", AccountNumber = "510087", MeterNumber = "118", CountryCode = "US", PostalCode = "63102" });
-                FedExAccountCache.SaveAccount(account);
                 ShipmentEntity shipment = Filled(new ShipmentEntity
                 {
                     ShipmentTypeCode = ShipmentTypeCode.FedEx, OriginCountryCode = "US", OriginPostalCode = "63102", OriginStateProvCode = "MO", TotalWeight = 5,
@@ -47,24 +30,8 @@ namespace RenvaTia.Tests.S011
                 });
                 shipment.FedEx = Filled(new FedExShipmentEntity { FedExAccountID = account.FedExAccountID, Service = (int) FedExServiceType.FedExGround });
                 shipment.FedEx.Packages.Add(Filled(new FedExPackageEntity { Weight = 5, DimsLength = 10, DimsWidth = 10, DimsHeight = 10 }));
-
-                string production = FedExEndpointUrl.ProductionUrl, test = FedExEndpointUrl.TestUrl;
-                FedExEndpointUrl.ProductionUrl = FedExEndpointUrl.TestUrl = server.Url;
-                try
-                {
-                    using (IContainer container = ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly))
-                    using (ILifetimeScope scope = container.BeginLifetimeScope())
-                    {
-                        job(scope, shipment);
-                    }
-                }
-                finally
-                {
-                    FedExEndpointUrl.ProductionUrl = production;
-                    FedExEndpointUrl.TestUrl = test;
-                }
-            }
-        }
+                job(scope, shipment);
+            });
 
         // The search client the container hands out (as the FedEx request factory asks for it) sends the shipment's ship-to
         // address: the stand-in finds a location only near an address with a postal code
