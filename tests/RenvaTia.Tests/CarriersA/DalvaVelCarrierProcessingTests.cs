@@ -87,7 +87,7 @@ namespace RenvaTia.Tests.CarriersA
         // saves it as processed, with the label's tracking number and id; the shipment as loaded again voids its label
         private void ProcessAndVoid(Func<ILifetimeScope, long, ShipmentEntity> newShipment)
         {
-            Jobs.ShipmentProcessingTests.LogOnUser("carriers-");
+            Download.StoreDownloadTests.LogOn("carriers-");
             StoreApiKey();
             DalvaVelRestService.BaseUrl = service.BasePath;
 

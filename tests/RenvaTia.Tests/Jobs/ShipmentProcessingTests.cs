@@ -38,19 +38,8 @@ namespace RenvaTia.Tests.Jobs
 
         public ShipmentProcessingTests()
         {
-            LogOnUser("process-");
+            Download.StoreDownloadTests.LogOn("process-");
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(TestRegistrations, typeof(PlatformInfo).Assembly));
-        }
-
-        // A new user with all rights logged on to this instance, as processing a shipment needs one
-        internal static void LogOnUser(string prefix)
-        {
-            DataConnection2.GetDefault().CreateSchema();
-            InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-            UserSession2.InitializeForCurrentDatabase();
-            UserEntity user = Filled(new UserEntity { Username = prefix + Guid.NewGuid().ToString("N") });
-            user.Settings = Filled(new UserSettingsEntity());
-            Assert.True(DataConnection2.Default.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
         }
 
         // The InsureShip policy client stands nowhere in the program (its field names are not shipped): a shipment without

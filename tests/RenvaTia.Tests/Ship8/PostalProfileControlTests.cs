@@ -24,15 +24,7 @@ namespace RenvaTia.Tests.Ship8
         public void UspsProfileControlLoadsAndSavesTheProfile()
         {
             // a user is logged on: the dimensions editor asks the session for the user's permissions
-            using (DataConnection2 adapter = DataConnection2.Create())
-            {
-                adapter.CreateSchema();
-                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-                UserSession2.InitializeForCurrentDatabase();
-                UserEntity user = Filled(new UserEntity { Username = "profile-" + Guid.NewGuid().ToString("N") });
-                user.Settings = Filled(new UserSettingsEntity());
-                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-            }
+            Download.StoreDownloadTests.LogOn("profile-");
 
             ILifetimeScope previous = ApplicationContainer.GetContainer();
 

@@ -35,15 +35,7 @@ namespace RenvaTia.Tests.StoreJobs
 
         public StoreSetupDownloadTests()
         {
-            using (DataConnection2 adapter = DataConnection2.Create())
-            {
-                adapter.CreateSchema();
-                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-                UserSession2.InitializeForCurrentDatabase();
-                UserEntity user = Filled(new UserEntity { Username = "sj-" + Guid.NewGuid().ToString("N") });
-                user.Settings = Filled(new UserSettingsEntity());
-                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-            }
+            Download.StoreDownloadTests.LogOn("sj-");
 
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
         }
