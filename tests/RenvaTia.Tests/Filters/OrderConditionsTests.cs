@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using Npgsql;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
@@ -10,51 +8,16 @@ using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Content.Conditions.Orders.PersonName;
 using RenvaTia.Filters.Content.Conditions.Shipments;
-using RenvaTia.Filters.Content.SqlGeneration;
 using RenvaTia.Shipping;
 using RenvaTia.Stores;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.Filters.FilterSql;
 
 namespace RenvaTia.Tests.Filters
 {
     public class OrderConditionsTests
     {
-        static T Filled<T>(T entity) where T : EntityBase2
-        {
-            foreach (IEntityField2 f in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
-            {
-                Type t = Nullable.GetUnderlyingType(f.DataType) ?? f.DataType;
-                entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(t));
-            }
-            return entity;
-        }
-
-        static List<long> Select(long number, FilterContent content)
-        {
-            SqlGenerationContext context = new SqlGenerationContext();
-            string where = new FilterContent(content.GetXml()).GenerateSql(context);
-            List<long> selected = new List<long>();
-            using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand("SELECT \"OrderID\" FROM \"Order\" WHERE \"OrderNumber\" = @number AND (" + where + ") ORDER BY \"OrderID\"", con))
-            {
-                con.Open();
-                cmd.Parameters.AddWithValue("number", number);
-                foreach (KeyValuePair<string, object> parameter in context.Parameters)
-                {
-                    cmd.Parameters.AddWithValue(parameter.Key.TrimStart('@'), parameter.Value);
-                }
-                using (NpgsqlDataReader reader = cmd.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        selected.Add(reader.GetInt64(0));
-                    }
-                }
-            }
-            return selected;
-        }
-
         // "Ordered within the last 7 days, for any shipment the provider is FedEx": recent orders with a FedEx shipment
         [Fact]
         public void RecentOrdersShippedWithACarrierAreSelected()

@@ -18,14 +18,13 @@ using RenvaTia.Shipping.Carriers.Dhl;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
 using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
-using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
 using RenvaTia.Users;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
 using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
 
 namespace RenvaTia.Tests.Jobs
 {
@@ -39,23 +38,14 @@ namespace RenvaTia.Tests.Jobs
 
         public ShipmentProcessingTests()
         {
-            using (DataConnection2 adapter = DataConnection2.Create())
-            {
-                adapter.CreateSchema();
-                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-                UserSession2.InitializeForCurrentDatabase();
-                UserEntity user = Filled(new UserEntity { Username = "process-" + Guid.NewGuid().ToString("N") });
-                user.Settings = Filled(new UserSettingsEntity());
-                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-            }
-
+            Download.StoreDownloadTests.LogOn("process-");
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(TestRegistrations, typeof(PlatformInfo).Assembly));
         }
 
         // The InsureShip policy client stands nowhere in the program (its field names are not shipped): a shipment without
         // the company's insurance never asks for it. ConnectionManager3 talks SQL Server only (README), so the connections
         // are the program's SqlAdapterFactory's adapters, from DataConnection2
-        private static void TestRegistrations(ContainerBuilder builder)
+        internal static void TestRegistrations(ContainerBuilder builder)
         {
             builder.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
             builder.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
@@ -139,10 +129,7 @@ namespace RenvaTia.Tests.Jobs
         {
             using (DalvaVelShippingStandIn service = new DalvaVelShippingStandIn())
             {
-                DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-                ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
-                settings.DalvaVelApiKey = "stored-key";
-                ShippingSettingsManager.Save(settings);
+                StoreApiKey();
                 DalvaVelRestService.BaseUrl = service.BasePath;
                 service.ServiceCodes["dhl_express"] = new List<string> { "Package" };
                 DhlExpressAccountEntity account = Filled(new DhlExpressAccountEntity { DalvaVelCarrierId = service.AddCarrier("dhl_express", "D1", "DHL") });
