@@ -36,8 +36,8 @@ namespace RenvaTia.Shipping
                 return controls[shipmentTypeCode];
             }
 
-            RatingPanel control = shipmentTypeCode == NoShipmentType ? new RatingPanel() : metadata.CreateControl(lifetimeScope);
-            control.RefreshLocale();
+            RatingPanel control = shipmentTypeCode == NoShipmentType ? new RatingPanel() : metadata.CreateRatingPanel() ?? new RatingPanel();
+            control.LoadEnumOptions();
             control.Dock = DockStyle.Fill;
             controls.Add(shipmentTypeCode, control);
 

@@ -64,5 +64,34 @@ namespace RenvaTia.Shipping
         /// The number of recorded errors
         /// </summary>
         public int GetErrorCount() => errors.Count;
+
+        private readonly ConcurrentDictionary<long, bool> tracked = new ConcurrentDictionary<long, bool>();
+
+        /// <summary>
+        /// Keep the given shipment among those a run of the shipping dialog reprocesses
+        /// </summary>
+        public void Track(long shipmentID) => tracked[shipmentID] = true;
+
+        /// <summary>
+        /// Forget the tracked shipments and their errors
+        /// </summary>
+        public void ClearTracked()
+        {
+            foreach (long shipmentID in tracked.Keys)
+            {
+                ClearError(shipmentID);
+            }
+
+            tracked.Clear();
+        }
+
+        /// <summary>
+        /// The shipping dialog closed: forget its shipments' errors
+        /// </summary>
+        public void Finish()
+        {
+            tracked.Clear();
+            ClearAllErrors();
+        }
     }
 }

@@ -18,5 +18,10 @@ namespace RenvaTia.Shipping
         /// </summary>
         public static bool IsInternational(ShipmentEntity shipment) =>
             !ShipmentTypeManager.CreateForShipment(shipment).IsDomesticAddress(shipment);
+
+        /// <summary>
+        /// Whether the shipment has been saved to the database
+        /// </summary>
+        public static bool IsSaved(ShipmentEntity shipment) => !shipment.IsNew;
     }
 }

@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping
         {
             ShipmentType2 shipmentType = selectedShipments.Any() ? GetShipmentTypeAdapter(selectedShipments) : null;
             bool shipmentsProcessed = CollectionCopier.AllMatch(selectedShipments, s => s.Processed) &&
-                selectedShipments.All(s => UserSession.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, s.OrderID));
+                selectedShipments.All(s => UserSession2.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, s.OrderID));
 
             ShowEditor(selectedShipments, shipmentType, shipmentsProcessed);
         }
@@ -154,10 +154,10 @@ namespace RenvaTia.Shipping
             }
 
             ShipmentType2 shipmentType = GetShipmentTypeAdapter(Shipments);
-            editorFactory.PrepareEditor(shipmentType);
+            editorFactory.GetEditor(shipmentType);
 
             bool shipmentsProcessed = CollectionCopier.AllMatch(Shipments, s => s.Processed) &&
-                Shipments.All(s => UserSession.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, s.OrderID));
+                Shipments.All(s => UserSession2.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, s.OrderID));
 
             ShowEditor(Shipments, shipmentType, shipmentsProcessed);
         }
@@ -189,18 +189,18 @@ namespace RenvaTia.Shipping
 
             if (shipmentTabs.SelectedTab == detailsTab)
             {
-                GetSecondaryEditor()?.SaveToShipments();
-                GetPrimaryEditor()?.CommitPendingChanges();
+                GetSecondaryEditor()?.SaveShipments();
+                GetPrimaryEditor()?.ApplyEdits();
             }
 
             if (shipmentTabs.SelectedTab == multiShipmentTab)
             {
-                GetPrimaryEditor()?.CommitPendingChanges();
+                GetPrimaryEditor()?.ApplyEdits();
             }
 
             if (shipmentTabs.SelectedTab == insuranceTab)
             {
-                insurancePanel.SaveToShipments();
+                insurancePanel.ApplyInsuredValues();
             }
         }
 
@@ -224,15 +224,15 @@ namespace RenvaTia.Shipping
                 return;
             }
 
-            GetSecondaryEditor()?.SaveToShipments();
+            GetSecondaryEditor()?.SaveShipments();
 
             if (shipmentTabs.SelectedTab == detailsTab || shipmentTabs.SelectedTab == multiShipmentTab)
             {
-                GetPrimaryEditor()?.CommitPendingChanges();
+                GetPrimaryEditor()?.ApplyEdits();
             }
 
             GetPrimaryEditor()?.SaveToShipments();
-            insurancePanel.SaveToShipments();
+            insurancePanel.ApplyInsuredValues();
 
             foreach (ShipmentEntity shipment in activeShipments)
             {
@@ -240,7 +240,7 @@ namespace RenvaTia.Shipping
                 {
                     if (!shipment.Processed)
                     {
-                        ShipmentType2 shipmentType = shipmentTypeManager.GetShipmentType(shipment);
+                        ShipmentType2 shipmentType = shipmentTypeManager.GetShipmentTypeDetails(shipment);
                         shipmentType.UpdateDynamicShipmentData(shipment);
                         shipmentType.UpdateTotalWeight(shipment);
 
@@ -264,7 +264,7 @@ namespace RenvaTia.Shipping
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            return CollectionCopier.None(shipmentProcessor.SaveShipmentsToDatabase(shipments.Where(s => !(s.Processed && !s.Voided)), calculateTotals));
+            return CollectionCopier.None(shipmentProcessor.ProcessShipments(shipments.Where(s => !(s.Processed && !s.Voided)), calculateTotals));
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace RenvaTia.Shipping
             bool isFirstSection = true;
 
             // Configure the contect menu with the loaded shipping profiles
-            foreach (IGrouping<ShipmentTypeCode?, IShippingProfileEntity> profileShipmentType in profileManager.GetProfiles()
+            foreach (IGrouping<ShipmentTypeCode?, IShippingProfileEntity> profileShipmentType in profileService.GetAllProfiles()
                 .Where(p => p.ShippingProfileEntity.ShipmentType.HasValue)
                 .Where(p => shipmentTypes.Contains(p.ShippingProfileEntity.ShipmentType.Value))
                 .Select(p => p.ShippingProfileEntity)
@@ -382,8 +382,8 @@ namespace RenvaTia.Shipping
             // At least one can be voided by the user
             bool voidEnabled = false;
 
-            bool canEdit = Shipments.All(s => UserSession.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, s.OrderID));
-            bool canVoid = Shipments.All(s => UserSession.Security.HasPermission(PermissionType.ShipmentsVoidDelete, s.OrderID));
+            bool canEdit = Shipments.All(s => UserSession2.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, s.OrderID));
+            bool canVoid = Shipments.All(s => UserSession2.Security.HasPermission(PermissionType.ShipmentsVoidDelete, s.OrderID));
 
             foreach (ShipmentEntity shipment in Shipments)
             {
@@ -394,7 +394,7 @@ namespace RenvaTia.Shipping
 
                 if (shipment.ShipmentTypeCode != ShipmentTypeCode.None)
                 {
-                    if (!shipment.Processed && shipmentTypeManager.GetShipmentType(shipment).SupportsGetRates)
+                    if (!shipment.Processed && shipmentTypeManager.GetShipmentTypeDetails(shipment).SupportsGetRates)
                     {
                         rateEnabled = true;
                     }
@@ -433,13 +433,13 @@ namespace RenvaTia.Shipping
 
             if (shipmentGrid.GetSelectedItems().Any())
             {
-                canEdit = shipmentGrid.GetSelectedItems().Any(item => UserSession.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, item.Shipment.OrderID));
-                canVoid = shipmentGrid.GetSelectedItems().Any(item => UserSession.Security.HasPermission(PermissionType.ShipmentsVoidDelete, item.Shipment.OrderID));
+                canEdit = shipmentGrid.GetSelectedItems().Any(item => UserSession2.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, item.Shipment.OrderID));
+                canVoid = shipmentGrid.GetSelectedItems().Any(item => UserSession2.Security.HasPermission(PermissionType.ShipmentsVoidDelete, item.Shipment.OrderID));
             }
             else
             {
-                canEdit = StoreLookup.GetAllStores().Any(store => UserSession.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, store.StoreID));
-                canVoid = StoreLookup.GetAllStores().Any(store => UserSession.Security.HasPermission(PermissionType.ShipmentsVoidDelete, store.StoreID));
+                canEdit = StoreLookup.GetAllStores().Any(store => UserSession2.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, store.StoreID));
+                canVoid = StoreLookup.GetAllStores().Any(store => UserSession2.Security.HasPermission(PermissionType.ShipmentsVoidDelete, store.StoreID));
             }
 
             actionButton.Visible = canVoid;
@@ -466,9 +466,9 @@ namespace RenvaTia.Shipping
         {
             UpdateLayout();
 
-            foreach (ShipmentEntity shipment in ((ShipmentsEventArgs) e).GetShipments())
+            foreach (ShipmentEntity shipment in ((ShipmentsEventArgs) e).GetPrimaryShipments())
             {
-                shipSenseEngine.RequestEntryReset(shipment);
+                shipSenseEngine.AddShipment(shipment);
             }
         }
 
@@ -500,7 +500,7 @@ namespace RenvaTia.Shipping
                 return null;
             }
 
-            return shipmentTypeManager.GetShipmentType((ShipmentTypeCode) commonType);
+            return shipmentTypeManager.GetShipmentTypeDetailsByCode((ShipmentTypeCode) commonType);
         }
 
         /// <summary>
@@ -604,7 +604,7 @@ namespace RenvaTia.Shipping
         private void OnRateTimerTick(object sender, EventArgs e)
         {
             ShipmentEntity shipment = CurrentShipment;
-            ShipmentType2 shipmentType = shipmentTypeManager.GetShipmentType(shipment);
+            ShipmentType2 shipmentType = shipmentTypeManager.GetShipmentTypeDetails(shipment);
 
             refreshTimer.Stop();
 
@@ -637,10 +637,10 @@ namespace RenvaTia.Shipping
             RateWorker.DoWork += (s, args) =>
             {
                 ShipmentEntity rateShipment = (ShipmentEntity) args.Argument;
-                args.Result = shipmentTypeManager.GetShipmentType(rateShipment).GetRates(rateShipment);
+                args.Result = ShipmentTypeManager2.GetRates(rateShipment, shipmentTypeManager.GetShipmentTypeDetails(rateShipment));
             };
 
-            rateControl.SetIsLoading(true);
+            rateControl.IsLoading = true;
 
             RateWorker.RunWorkerAsync(shipment);
         }
@@ -653,7 +653,7 @@ namespace RenvaTia.Shipping
             // Ignore the result if another load is pending
             if (showResults && !refreshTimer.Enabled)
             {
-                rateControl.SetIsLoading(false);
+                rateControl.IsLoading = false;
 
                 ObjectDisposedException disposedException = e.Error as ObjectDisposedException;
 

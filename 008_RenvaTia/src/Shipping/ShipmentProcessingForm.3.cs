@@ -31,19 +31,19 @@ namespace RenvaTia.Shipping
         /// </summary>
         private void PublishRates(RateResult rates)
         {
-            ArgumentGuard.CheckForNull(rates, ResourceLookup.GetString("", 9));
+            ArgumentGuard.EnsureArgumentIsNotNull(rates, ResourceLookup.GetString("", 9));
 
             ShipmentEntity shipment = ContextShipments.FirstOrDefault();
 
             if (shipment != null)
             {
                 Result2<RateResult> result = rates.Rates.Any() ?
-                    ApiResultFactory.Success(rates) :
-                    ApiResultFactory.Failure(ResourceLookup.GetString("", 9), rates);
+                    Result2<RateResult>.FromSuccess(rates) :
+                    Result2<RateResult>.FromError(ResourceLookup.GetString("", 9), rates);
 
-                string ratingHash = shipmentTypeFactory(shipment.ShipmentTypeCode).GetRatingHash(shipment);
+                string ratingHash = shipmentTypeManager.GetShipmentTypeDetailsByCode(shipment.ShipmentTypeCode).GetRatingHash(shipment);
 
-                messageBus.Send(new RatesUpdatedMessage(this, ratingHash, result, carrierServices.GetAdapter(shipment)), ResourceLookup.GetString("", 9));
+                messageBus.Send(new RatesUpdatedMessage(this, ratingHash, result, shipmentProcessor.CreateAdapter(shipment)), ResourceLookup.GetString("", 9));
             }
         }
 
@@ -55,14 +55,14 @@ namespace RenvaTia.Shipping
             ShipmentEntity shipment = (ShipmentEntity) e.Argument;
             e.Result = e.Argument;
 
-            ShipmentEntity displayedShipment = shipmentGrid.GetDisplayedShipments().First();
+            ShipmentEntity displayedShipment = shipmentGrid.GetAllShipments().First();
 
             try
             {
                 reloadRequested = true;
 
-                Result2<RateResult> result = lifetimeScope.Resolve<RateCalculator>().GetRates(shipment);
-                e.Result = result.GetValue();
+                Result2<RateResult> result = Result2<RateResult>.FromSuccess(ShipmentTypeManager2.GetRates(shipment, shipmentTypeManager.GetShipmentTypeDetails(shipment)));
+                e.Result = result.Value;
 
                 displayedShipment.BestRateEvents |= shipment.BestRateEvents;
 
@@ -103,20 +103,20 @@ namespace RenvaTia.Shipping
             long shipmentID = shipment.ShipmentID;
             string error = null;
 
-            Result2<ICarrierShipmentAdapter> result = shipmentProcessor.ProcessShipment(shipmentID, GetActiveHost());
+            Result2<ICarrierShipmentAdapter> result = shipmentProcessor.TryCreateAdapter(shipmentID, GetActiveHost());
 
-            if (result.IsSuccess())
+            if (result.Success)
             {
                 GetActiveHost().ClearError(shipmentID);
             }
             else
             {
-                error = result.GetErrorMessage();
+                error = result.Message;
             }
 
             try
             {
-                shipmentProcessor.Save(shipment);
+                shipmentProcessor.UpdateShipmentState(shipment);
             }
             catch (ObjectDeletedException ex)
             {
@@ -156,7 +156,7 @@ namespace RenvaTia.Shipping
         {
             ResetProfileState();
 
-            foreach (ShipmentEntity shipment in shipmentGrid.GetDisplayedShipments())
+            foreach (ShipmentEntity shipment in shipmentGrid.GetAllShipments())
             {
                 if (shipment.Processed)
                 {
@@ -168,7 +168,7 @@ namespace RenvaTia.Shipping
                         shipment.VoidedDate = null;
                         shipment.TrackingNumber = "";
                         shipment.ShipmentCost = decimal.Zero;
-                        shipment.TrackingStatus = TrackingState.Unknown;
+                        shipment.TrackingStatus = TrackingStatus.NotTracked;
                         connection.SaveEntity(shipment);
                     }
                 }

@@ -29,7 +29,7 @@ namespace RenvaTia.Shipping
 
 				if (relatedObjectId.HasValue)
 				{
-					await ApplyProfileAsync(ShippingProfileManager2.GetProfile(relatedObjectId.Value));
+					await ApplyProfileAsync(ShippingProfileManager2.GetProfileById(relatedObjectId.Value));
 				}
 			}
 			else if (message.Matches(KeyboardShortcutCommand.ProcessShipments))
@@ -50,13 +50,13 @@ namespace RenvaTia.Shipping
 		/// Check if any of the rates for the shipment is insured
 		/// </summary>
 		private bool HasInsuredRate(ShipmentEntity shipment) =>
-			shipmentTypeManager.Get(shipment).GetRates(shipment, 0).Any(rate => rate.InsuranceChoice?.Insured ?? true);
+			shipmentTypeManager.GetShipmentTypeDetails(shipment).GetPackageAdapters(shipment, 0).Any(rate => rate.InsuranceChoice?.Insured ?? true);
 
 		/// <summary>
 		/// Check that the shipment is not deleted and not already shown in the grid
 		/// </summary>
 		private bool IsAvailableForEditing(ShipmentEntity shipment) =>
-			!shipment.DeletedFromDatabase && shipmentGrid.FindEditor(shipment.ShipmentID) == null;
+			!shipment.DeletedFromDatabase && shipmentGrid.FindRow(shipment.ShipmentID) == null;
 
 		/// <summary>
 		/// Check that every shipment in context is another shipment than the editor's

@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping
 {
     public partial class ShipmentProcessingForm : Form
     {
-        private async Task RefreshStateAsync(bool reprocess, bool validate)
+        private async Task RefreshStateAsync(bool reprocess, bool validate = false)
         {
             ShipmentPartitions partitions = new ShipmentPartitions();
             partitions.form = this;
@@ -32,7 +32,7 @@ namespace RenvaTia.Shipping
                 return;
             }
             this.isRefreshing = true;
-            this.availableShipmentTypes = this.shippingSettingsProvider.GetSettings().ActivatedTypes.ToList();
+            this.availableShipmentTypes = Settings.ShippingSettingsManager.Fetch().ActivatedTypes.ToList();
             this.availableShipmentTypes.Add(ShipmentTypeCode.None);
             BackgroundJob<ShipmentEntity> job = new BackgroundJob<ShipmentEntity>(this, ResourceLookup.GetString("\u0864\u0878", 0), ResourceLookup.GetString("\u0864\u0878", 0), ResourceLookup.GetString("\u0864\u0878", 0));
             partitions.partitions = (new List<ShipmentEntity>(), new List<ShipmentEntity>(), reprocess, validate);
@@ -41,7 +41,7 @@ namespace RenvaTia.Shipping
             collector.state = partitions;
             using (collector.connection = new DataConnection2())
             {
-                JobEventArgs<ShipmentEntity> result = await job.RunAsync(new ItemCallback<ShipmentEntity>(collector.AddToPartition), this.shipmentGrid.GetAllShipments(), partitions.partitions);
+                JobEventArgs<ShipmentEntity> result = await job.ProcessItemsAsync(new ItemCallback<ShipmentEntity>(collector.AddToPartition), this.shipmentGrid.GetAllShipments(), partitions.partitions);
                 flag = result.IsCanceled();
             }
             this.LoadShipments(partitions.partitions, flag);
@@ -57,7 +57,10 @@ namespace RenvaTia.Shipping
         {
             this.isInitialized = true;
             this.ResetProfileState();
-            this.profileManager.GetApplier(profile).Apply(this.Shipments.Where(DelegateCache.Instance.IsPendingShipment));
+            foreach (ShipmentEntity shipment in this.Shipments.Where(DelegateCache.Instance.IsPendingShipment))
+            {
+                this.profileApplierFactory.GetApplier(profile.ShipmentType).ApplyProfile(profile, shipment);
+            }
             await this.RefreshStateAsync(true).ConfigureAwait(true);
             this.isInitialized = false;
         }
@@ -72,15 +75,15 @@ namespace RenvaTia.Shipping
                 }
             }
             this.ResetProfileState();
-            List<ShipmentEntity> shipments = EntityCollectionHelper.CreateList(this.shipmentGrid.GetAllShipments().Where(DelegateCache.Instance.IsProcessedNotVoided));
+            List<ShipmentEntity> shipments = this.shipmentGrid.GetAllShipments().Where(DelegateCache.Instance.IsProcessedNotVoided).ToList();
             GetActiveHost().ClearTracked();
             BackgroundJob<ShipmentEntity> job = new BackgroundJob<ShipmentEntity>(this, ResourceLookup.GetString("\u0864\u0878", 1), ResourceLookup.GetString("\u0864\u0878", 1), ResourceLookup.GetString("\u0864\u0878", 1));
             List<string> errors = new List<string>();
-            await job.ExecuteAsync(new ItemCallback<ShipmentEntity>((shipment, state, context) => this.ProcessSingleShipment(shipment, errors)), shipments);
+            await job.ProcessItemsAsync(new ItemCallback<ShipmentEntity>((shipment, state, context) => this.ProcessSingleShipment(shipment, errors)), shipments, null);
             this.BindShipments(shipments);
-            this.shipmentGrid.RemoveInsuranceSourceChangedHandler(new InsuranceSourceChangedHandler(this.OnEditorReset));
+            this.shipmentGrid.SelectedShipmentsChanged -= this.OnEditorReset;
             this.shipmentGrid.Reload();
-            this.shipmentGrid.AddInsuranceSourceChangedHandler(new InsuranceSourceChangedHandler(this.OnEditorReset));
+            this.shipmentGrid.SelectedShipmentsChanged += this.OnEditorReset;
             if (errors.Count > 0)
             {
                 string text = ResourceLookup.GetString("\u0864\u08A8", 1);
@@ -112,7 +115,7 @@ namespace RenvaTia.Shipping
             IEnumerable<ShipmentEntity> shipments = this.GetShipments();
             if (shipments.Count() > 1)
             {
-                this.rateControl.ClearSelectedRate();
+                this.rateControl.ClearSelection();
             }
             await this.ProcessShipmentsAsync(shipments).ConfigureAwait(false);
         }
@@ -120,25 +123,25 @@ namespace RenvaTia.Shipping
         private async Task ProcessShipmentsAsync(IEnumerable<ShipmentEntity> shipments)
         {
             Cursor.Current = Cursors.WaitCursor;
-            this.lifetimeScope.Resolve<LicenseService>().GetHandlers().FirstOrDefault()?.Enforce(EnforcementContext.ProcessShipments, this);
+            this.lifetimeScope.Resolve<LicenseService>().GetLicenses().FirstOrDefault()?.EnforceWithDialog(LicenseEnforcementKind.ECommerce, this);
             this.ResetProfileState();
             foreach (ShipmentEntity shipment in shipments.Where(DelegateCache.Instance.IsProcessedOnly))
             {
                 GetActiveHost().Track(shipment.ShipmentID);
             }
-            IEnumerable<ShipmentMessage> results = await this.ratingDialogFactory().ProcessAsync(shipments, this.shipmentSource, this.rateControl.GetSelectedRate(), new Action(this.InvokeOnUiThread));
+            IEnumerable<ShipmentMessage> results = await this.ratingDialogFactory().GetRatesAsync(shipments, this.shipmentSource, this.rateControl.SelectedRate, new Action(this.InvokeOnUiThread));
             List<ShipmentEntity> addedShipments = results
                 .Where(message => !shipments.Contains(message.Shipment))
                 .Select(DelegateCache.Instance.GetMessageShipment)
                 .ToList();
             this.shipmentGrid.AddShipments(addedShipments);
             this.BindShipments(results.Select(DelegateCache.Instance.GetMessageShipmentSource));
-            this.shipmentGrid.RemoveInsuranceSourceChangedHandler(new InsuranceSourceChangedHandler(this.OnEditorReset));
+            this.shipmentGrid.SelectedShipmentsChanged -= this.OnEditorReset;
             this.shipmentGrid.Reload();
-            this.shipmentGrid.AddInsuranceSourceChangedHandler(new InsuranceSourceChangedHandler(this.OnEditorReset));
+            this.shipmentGrid.SelectedShipmentsChanged += this.OnEditorReset;
             await this.RefreshStateAsync(true);
-            this.shipSenseEngine.Reset();
-            this.shipSenseEngine.GetShipments().ToList().ForEach(this.shipSenseEngine.Learn);
+            this.shipSenseEngine.Clear();
+            this.shipSenseEngine.Shipments.ToList().ForEach(this.shipSenseEngine.AddShipment);
         }
 
         private sealed class ShipmentIdFilter
@@ -168,7 +171,7 @@ namespace RenvaTia.Shipping
 
             internal bool MatchesRate(ShipmentEntity shipment)
             {
-                return this.RateResolver.Match(this.Order, shipment) == RateMatchResult.Matched;
+                return this.RateResolver.GetShipmentAvailability(this.Order, shipment) == RateMatchResult.Editable;
             }
         }
 
@@ -199,7 +202,7 @@ namespace RenvaTia.Shipping
 
             internal bool IsAvailableFor(ShippingProfileItem item)
             {
-                return item.IsApplicableTo(this.Owner.ContextShipments);
+                return item.AppliesToShipments(this.Owner.ContextShipments);
             }
 
             internal void ApplyProfile(IShippingProfileEntity profile)

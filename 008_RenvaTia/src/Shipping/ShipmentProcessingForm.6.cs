@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping
         {
             // Being async void, callers return before the handler finishes, and any handler
             // exception is rethrown on the UI context.
-            await HandleShortcutAsync(message);
+            HandleKeyboardShortcut(message);
         }
     }
 }

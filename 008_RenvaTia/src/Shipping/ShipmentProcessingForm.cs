@@ -13,6 +13,7 @@ using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Messaging.Messages.Dialogs;
 using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
@@ -42,7 +43,7 @@ namespace RenvaTia.Shipping
 
             ProcessShipments(validShipments, false);
 
-            IDictionary<ShipmentEntity, Exception> exceptions = batchProcessor.EnsureOrderItemsAreValidToUpdate(Shipments.Except(validShipments));
+            IDictionary<ShipmentEntity, Exception> exceptions = shipmentProcessor.ProcessShipments(Shipments.Except(validShipments), false);
 
             if (exceptions.Any(s => s.Value != null))
             {
@@ -78,7 +79,7 @@ namespace RenvaTia.Shipping
             selectionChanged = selectionChanged || ClearEditedRowSelection(afterProcessing, selectionChanged) || removedShipments.Any();
 
             bool enableEditing = !ContextShipments.Any(s => s.Processed) &&
-                ContextShipments.All(s => UserSession.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, s.OrderID));
+                ContextShipments.All(s => UserSession2.Security.HasPermission(PermissionType.ShipmentsCreateEditProcess, s.OrderID));
             bool canRate = CanRateShipments(enableEditing);
 
             ShipmentType2 shipmentType = ContextShipments.Any() ? GetShipmentTypeAdapter(ContextShipments) : null;
@@ -90,7 +91,7 @@ namespace RenvaTia.Shipping
 
             foreach (ShipmentEntity shipment in ContextShipments.Where(s => !s.Processed))
             {
-                shipmentTypeManager.GetShipmentType(shipment).UpdateDynamicShipmentData(shipment);
+                shipmentTypeManager.GetShipmentTypeDetails(shipment).UpdateDynamicShipmentData(shipment);
             }
 
             LoadEditor(ContextShipments, shipmentType, enableEditing, canRate);
@@ -115,7 +116,7 @@ namespace RenvaTia.Shipping
 
             if (pendingRateResult != null)
             {
-                GetPrimaryEditor().SelectRate(pendingRateResult);
+                rateControl.SelectRate(pendingRateResult);
                 pendingRateResult = null;
             }
 
@@ -127,7 +128,7 @@ namespace RenvaTia.Shipping
 
             LoadShipmentTypes();
 
-            shipSenseEngine.Load(ContextShipments);
+            shipSenseEngine.LoadShipments(ContextShipments);
         }
 
         /// <summary>
@@ -164,7 +165,7 @@ namespace RenvaTia.Shipping
                 return;
             }
 
-            CarrierSettingsPanel settingsPanel = new CarrierSettingsPanel(shipmentType, OpenedFromSource.ShippingDialog);
+            CarrierSettingsPanel settingsPanel = new CarrierSettingsPanel(shipmentType, OpenedFromSource.Processing);
             settingsPanel.SettingsChanged += OnSettingsChanged;
 
             editorPanel.Controls.Add(settingsPanel);
@@ -278,7 +279,7 @@ namespace RenvaTia.Shipping
         /// </summary>
         private bool HasShipmentsChanged(List<ShipmentEntity> shipments)
         {
-            Dictionary<long, bool> gridShipments = shipmentGrid.GetShipments()
+            Dictionary<long, bool> gridShipments = shipmentGrid.GetAllShipments()
                 .Where(s => !s.DeletedFromDatabase)
                 .ToDictionary(s => s.ShipmentID, s => true);
 
@@ -394,10 +395,10 @@ namespace RenvaTia.Shipping
             editor.ShipmentTypeSelected += OnShipmentTypeSelected;
             editor.ClearRatesAction = SetRatesMessage;
 
-            rateControl.AddRateSelected(editor.OnRateSelected);
-            rateControl.AddRateSelected(OnRateSelectionChanged);
-            rateControl.AddRateButtonClicked(editor.OnRateLinkClicked);
-            rateControl.AddFootnoteClicked(OnProcessShipmentRequested);
+            rateControl.RateSelected += editor.OnRateSelected;
+            rateControl.RateSelected += OnRateSelectionChanged;
+            rateControl.RateButtonClicked += editor.OnRateLinkClicked;
+            rateControl.FootnoteClicked += OnProcessShipmentRequested;
 
             editor.Enabled = true;
             editor.Dock = DockStyle.Fill;
@@ -452,7 +453,7 @@ namespace RenvaTia.Shipping
             if (shipmentTabs.Contains(multiShipmentTab))
             {
                 multiShipmentPanel.LoadShipments(shipments, refresh);
-                multiShipmentPanel.ShipSenseFieldChanged += OnShipSenseDelayStarted;
+                multiShipmentPanel.AddChangedHandler(OnShipSenseDelayStarted);
             }
         }
 
@@ -476,10 +477,10 @@ namespace RenvaTia.Shipping
             editor.ShipmentTypeSelected -= OnShipmentTypeSelected;
             editor.ClearRatesAction = SetRatesMessage;
 
-            rateControl.RemoveRateSelected(editor.OnRateSelected);
-            rateControl.RemoveRateSelected(OnRateSelectionChanged);
-            rateControl.RemoveRateButtonClicked(editor.OnRateLinkClicked);
-            rateControl.RemoveFootnoteClicked(OnProcessShipmentRequested);
+            rateControl.RateSelected -= editor.OnRateSelected;
+            rateControl.RateSelected -= OnRateSelectionChanged;
+            rateControl.RateButtonClicked -= editor.OnRateLinkClicked;
+            rateControl.FootnoteClicked -= OnProcessShipmentRequested;
         }
 
         /// <summary>
@@ -499,7 +500,7 @@ namespace RenvaTia.Shipping
                 return editorsById[key];
             }
 
-            ShipmentEditor2 editor = shipmentType?.CreateEditor(rateControl, lifetimeScope) ?? new CarrierShipmentEditor(rateControl);
+            ShipmentEditor2 editor = shipmentType?.CreateEditor(rateControl) ?? new CarrierShipmentEditor(rateControl);
             editor.Initialize(lifetimeScope);
             editor.Width = editorPanel.Width;
 
@@ -523,7 +524,7 @@ namespace RenvaTia.Shipping
         {
             try
             {
-                ShipmentEntity shipment = shipmentGrid.GetShipments().First();
+                ShipmentEntity shipment = shipmentGrid.GetAllShipments().First();
                 ShipmentTypeCode shipmentTypeCode = shipment.ShipmentTypeCode;
 
                 if (((List<KeyValuePair<string, ShipmentTypeCode>>) shipmentTypeSelector.DataSource).Select(c => c.Value)
@@ -588,7 +589,7 @@ namespace RenvaTia.Shipping
                     processedDateLabel.Text = shipment.ProcessedDate.Value.ToLocalTime().ToString("");
                     originLabel.Text = StringUtility.FormatFriendlyCurrency(shipment.ShipmentCost);
 
-                    List<string> trackingNumbers = shipmentTypeManager.GetShipmentType(shipment).GetTrackingNumbers(shipment);
+                    List<string> trackingNumbers = shipmentTypeManager.GetShipmentTypeDetails(shipment).GetTrackingNumbers(shipment);
 
                     referenceTextBox.Height = 20 + (trackingNumbers.Count - 1) * 14;
                     referenceTextBox.Lines = trackingNumbers.ToArray();
@@ -611,7 +612,7 @@ namespace RenvaTia.Shipping
         /// </summary>
         private void UpdateInsurance()
         {
-            insurancePanel.LoadShipments(Shipments);
+            insurancePanel.LoadShipments(Shipments.SelectMany(s => shipmentTypeManager.GetShipmentTypeDetails(s).GetPackageAdapters(s).Select(p => p.InsuranceChoice)));
             initialMode = DialogMode.Normal;
         }
 
@@ -661,7 +662,7 @@ namespace RenvaTia.Shipping
             }
 
             lifetimeScope.Resolve<LicenseService>().GetLicenses().FirstOrDefault()?
-                .ApplyShippingPolicy(ContextShipments.First().ShipmentTypeCode, rateControl);
+                .ApplyShipmentRule(ContextShipments.First().ShipmentTypeCode, rateControl);
 
             GetPrimaryEditor().SuspendRateSelection();
             rateControl.PopulateRows(result);
@@ -688,7 +689,7 @@ namespace RenvaTia.Shipping
         {
             if (Shipments.Count == 1)
             {
-                shipmentProcessor.UpdateShipment(Shipments.FirstOrDefault());
+                shipmentProcessor.UpdateShipmentState(Shipments.FirstOrDefault());
                 RefreshFromSelection();
             }
         }
@@ -708,14 +709,14 @@ namespace RenvaTia.Shipping
         /// </summary>
         private void RunShipSenseLearning()
         {
-            if (!Shipments.Any() || !isSelectionLocked || !shippingSettingsManager.Fetch().ShipSenseEnabled)
+            if (!Shipments.Any() || !isSelectionLocked || !ShippingSettingsManager.Fetch().ShipSenseEnabled)
             {
                 return;
             }
 
             if (GetSecondaryEditor() != null)
             {
-                GetSecondaryEditor().SaveChanges();
+                GetSecondaryEditor().SaveShipments();
             }
 
             ShipmentEntity shipment = Shipments.FirstOrDefault(s => !s.Processed);
@@ -724,8 +725,8 @@ namespace RenvaTia.Shipping
                 return;
             }
 
-            shipSenseEngine.Load(ContextShipments);
-            shipSenseEngine.Apply(shipment);
+            shipSenseEngine.LoadShipments(ContextShipments);
+            shipSenseEngine.UpdateShipment(shipment);
 
             isSelectionLocked = false;
 
@@ -741,7 +742,7 @@ namespace RenvaTia.Shipping
         /// </summary>
         private void ClearEditorChanges()
         {
-            GetPrimaryEditor()?.ClearChanges();
+            GetPrimaryEditor()?.OnReset();
         }
     }
 }

@@ -263,5 +263,22 @@ namespace RenvaTia.Shipping
         /// Whether the shipping settings show the given page for this type; all pages by default
         /// </summary>
         public virtual bool ShowsSettingsPage(ShipmentTypeSettingsPanel.Page page) => true;
+
+        /// <summary>
+        /// The rating editor of the type for the shipping window, over its rate grid
+        /// </summary>
+        public ShipmentEditor2 CreateEditor(Editing.Rating.RateGrid rateGrid) => CreateRatingEditor(rateGrid);
+
+        /// <summary>
+        /// The key of what the shipment's rates depend on, naming the rates published for it (written from the shipping window's call)
+        /// </summary>
+        public virtual string GetRatingHash(ShipmentEntity shipment) =>
+            string.Join("|", shipment.ShipmentType, shipment.ShipmentID, shipment.TotalWeight, shipment.OriginPostalCode,
+                shipment.ShipPostalCode, shipment.ShipCountryCode, shipment.ReturnShipment);
+
+        /// <summary>
+        /// Set the total weight of the shipment from its contents; types that add packaging weight override it
+        /// </summary>
+        public virtual void UpdateTotalWeight(ShipmentEntity shipment) => shipment.TotalWeight = shipment.ContentWeight;
     }
 }

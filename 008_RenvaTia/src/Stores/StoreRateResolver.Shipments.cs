@@ -18,5 +18,24 @@ namespace RenvaTia.Stores
         public virtual void OverrideShipmentDetails(ShipmentEntity shipment)
         {
         }
+
+        /// <summary>
+        /// Whether the ship-to address of the order's shipment may be edited; stores whose address can't change override it
+        /// </summary>
+        public virtual bool IsShippingAddressEditable(OrderEntity order, ShipmentEntity shipment) => true;
+
+        /// <summary>
+        /// Whether the order's shipment can be edited: processed shipments only partly, and only with the permission to edit them
+        /// </summary>
+        public virtual RenvaTia.Shipping.RateMatchResult GetShipmentAvailability(OrderEntity order, ShipmentEntity shipment)
+        {
+            if (shipment.Processed)
+            {
+                return RenvaTia.Shipping.RateMatchResult.Processed;
+            }
+
+            return RenvaTia.Users.UserSession2.Security.HasPermission(RenvaTia.Users.Security.PermissionType.ShipmentsCreateEditProcess, order.OrderID) ?
+                RenvaTia.Shipping.RateMatchResult.Editable : RenvaTia.Shipping.RateMatchResult.PermissionDenied;
+        }
     }
 }

@@ -65,8 +65,8 @@ namespace RenvaTia.Shipping.Carriers
         public override void LoadInsuranceChoices()
         {
             IEnumerable<IInsuranceSettings> choices = LoadedShipments.Where(s => s.ShipmentType != (int) ShipmentTypeCode.Mixed)
-                .Where(s => ShipmentTypeManager2.IsDomestic((ShipmentTypeCode) s.ShipmentType))
-                .SelectMany(s => Enumerable.Range(0, ShipmentTypeManager.CreateForShipment(s).GetParcelCount(s)).Select(i => ShipmentTypeManager.CreateForShipment(s).GetParcelDetail(s, i).GetInsuranceProvider()));
+                .Where(s => !ShipmentFilters.IsInternational(s))
+                .SelectMany(s => ShipmentTypeManager.CreateForShipment(s).GetPackageAdapters(s).Select(p => p.InsuranceChoice));
 
             insuranceControl.LoadShipments(choices);
         }

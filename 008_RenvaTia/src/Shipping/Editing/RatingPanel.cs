@@ -90,5 +90,41 @@ namespace RenvaTia.Shipping.Editing
                 SaveCustomsItem(customsItem, new List<long>(), unprocessedShipmentIDs);
             }
         }
+
+        bool stopped;
+
+        /// <summary>
+        /// A value ShipSense learns from (the customs value) has changed
+        /// </summary>
+        public event System.EventHandler ShipSenseChanged
+        {
+            add { customsValue.TextChanged += value; }
+            remove { customsValue.TextChanged -= value; }
+        }
+
+        /// <summary>
+        /// Let go of the loaded shipments
+        /// </summary>
+        public void Unload() => LoadedShipments = new List<ShipmentEntity>();
+
+        /// <summary>
+        /// Stop taking edits: the window is closing
+        /// </summary>
+        public void Stop()
+        {
+            stopped = true;
+            Enabled = false;
+        }
+
+        /// <summary>
+        /// Show again the values of the loaded shipments
+        /// </summary>
+        public void RefreshFields()
+        {
+            if (!stopped)
+            {
+                LoadShipments(LoadedShipments, Enabled);
+            }
+        }
     }
 }

@@ -392,5 +392,50 @@ namespace RenvaTia.Shipping.Editing
             section.ContentPanel.ControlAdded += OnSectionControlAdded;
             return section;
         }
+
+        /// <summary>
+        /// Raise no rate criteria change while the rates are put in the grid
+        /// </summary>
+        public void SuspendRateSelection() => SuspendRateCriteriaChangeEvent();
+
+        /// <summary>
+        /// Raise rate criteria changes again
+        /// </summary>
+        public void ResumeRateSelection() => ResumeRateCriteriaChangeEvent();
+
+        /// <summary>
+        /// Raise no more change events: the window is closing
+        /// </summary>
+        public void SuspendUpdates()
+        {
+            SuspendRateCriteriaChangeEvent();
+            SuspendShipSenseFieldChangeEvent();
+        }
+
+        /// <summary>
+        /// Save the edits to the loaded shipments
+        /// </summary>
+        public void RefreshEntity() => SaveToShipments();
+
+        /// <summary>
+        /// Show again the values of the loaded shipments
+        /// </summary>
+        public void RefreshContent() => LoadShipments(loadedShipments, EnableEditing, true);
+
+        /// <summary>
+        /// Save the shipments' address-type choices; the base editor has none
+        /// </summary>
+        protected virtual void SaveBadAddressTypes()
+        {
+
+        }
+
+        /// <summary>
+        /// Save the shipments' tax ID types; the base editor has none
+        /// </summary>
+        protected virtual void SaveTaxIdTypes()
+        {
+
+        }
     }
 }
