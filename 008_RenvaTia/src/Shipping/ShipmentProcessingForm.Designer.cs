@@ -74,7 +74,7 @@ namespace RenvaTia.Shipping
         private readonly Services.ShipmentService shipmentProcessor;
         private readonly ShipSenseBase shipSenseEngine;
         private readonly Services.IShippingProfileService profileService;
-        private readonly ProfileApplierFactory profileApplierFactory;
+        private readonly IProfileApplierFactory profileApplierFactory;
         private readonly Func<RatingDialog> ratingDialogFactory;
         private readonly MessageBus2 messageBus;
         private readonly ShipmentSource shipmentSource;
@@ -123,7 +123,7 @@ namespace RenvaTia.Shipping
             shipmentProcessor = lifetimeScope.Resolve<Services.ShipmentService>();
             shipSenseEngine = lifetimeScope.Resolve<ShipSenseBase>();
             profileService = lifetimeScope.Resolve<Services.IShippingProfileService>();
-            profileApplierFactory = lifetimeScope.Resolve<ProfileApplierFactory>();
+            profileApplierFactory = lifetimeScope.Resolve<IProfileApplierFactory>();
             ratingDialogFactory = () => lifetimeScope.Resolve<RatingDialog>();
             messageBus = MessageBus2.GetMessageStream();
             shipmentSource = lifetimeScope.ResolveOptional<ShipmentSource>();
@@ -159,11 +159,13 @@ namespace RenvaTia.Shipping
         private bool UnlockAllControls() => !isRefreshing && !InvokeRequired;
 
         /// <summary>
-        /// Fill the shipment type list with the activated types and None
+        /// Fill the shipment type list with the activated types, those of the loaded shipments and None, keeping the choice
         /// </summary>
         private void LoadShipmentTypes()
         {
+            object selected = shipmentTypeSelector.SelectedValue;
             List<KeyValuePair<string, ShipmentTypeCode>> shipmentTypes = ShippingSettingsManager.Fetch().ActivatedTypes
+                .Concat(ContextShipments.Select(s => s.ShipmentTypeCode))
                 .Concat(new[] { ShipmentTypeCode.None })
                 .Distinct()
                 .Select(code => new KeyValuePair<string, ShipmentTypeCode>(EnumDescriptions.GetDescription(code), code))
@@ -172,6 +174,11 @@ namespace RenvaTia.Shipping
 
             shipmentTypeSelector.SelectedIndexChanged -= OnShipmentTypeChanged;
             shipmentTypeSelector.BindDataSource(shipmentTypes);
+            if (selected != null && !shipmentTypeSelector.MultiValued)
+            {
+                shipmentTypeSelector.SelectedValue = selected;
+            }
+
             shipmentTypeSelector.SelectedIndexChanged += OnShipmentTypeChanged;
         }
 

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Core.Messaging;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Messaging.Messages.Dialogs;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
+using RenvaTia.Shipping.Settings;
+using RenvaTia.Stores;
+using RenvaTia.Tests.Jobs;
+using RenvaTia.Users;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Selteza.Shared;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.ShipWin
+{
+    /// <summary>The shipping window, opened as the main window's ship button opens it (PostgreSQL on 127.0.0.1).</summary>
+    public class ShippingWindowTests : IDisposable
+    {
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+
+        static ShippingWindowTests() => OrderLoader.InitializeCaching();
+
+        public ShippingWindowTests()
+        {
+            using (DataConnection2 adapter = DataConnection2.Create())
+            {
+                adapter.CreateSchema();
+                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+                UserSession2.InitializeForCurrentDatabase();
+                UserEntity user = Filled(new UserEntity { Username = "shipwin-" + Guid.NewGuid().ToString("N") });
+                user.Settings = Filled(new UserSettingsEntity());
+                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
+                adapter.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
+            }
+
+            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+            settings.DefaultType = (int) ShipmentTypeCode.Other;
+            ShippingSettingsManager.Save(settings);
+
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(builder =>
+            {
+                builder.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
+                builder.RegisterType<ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance();
+            }, typeof(PlatformInfo).Assembly));
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UserSession2.Reset();
+        }
+
+        // Job: the ship button's message for a selected order opens the shipping window on a new shipment of that order, of
+        // the default (Other) type, saved
+        [Fact]
+        public void ShipButtonOpensTheWindowOnTheOrdersShipment()
+        {
+            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5;
+            OrderEntity order;
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "shipwin-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
+                adapter.SaveEntity(store, true);
+                StoreLookup.CheckForChangesNeeded();
+                order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString(), ShipCity = "Springfield" });
+                adapter.SaveEntity(order, true);
+            }
+
+            List<ShipmentEntity> shown = null;
+            using (Form mainWindow = new Form())
+            using (Timer timer = new Timer { Interval = 300 })
+            // the runnables the main window begins after logon (those that can't be made are left, as it leaves them)
+            using (IRunnable opener = ApplicationContainer.GetContainer().Resolve<IEnumerable<Lazy<IRunnable>>>()
+                .Select(runnable => { try { return runnable.Value; } catch (Autofac.Core.DependencyResolutionException) { return null; } })
+                .OfType<ShippingDialogOpener>().Single())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form window = Application.OpenForms.OfType<ShipmentProcessingForm>().FirstOrDefault();
+                    shown = window?.Controls.OfType<ShipmentGrid>().Single().GetAllShipments().ToList();
+                    window?.Close();
+                };
+                timer.Start();
+                opener.Begin();
+
+                MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(mainWindow, new[] { order.OrderID }, DialogMode.Shipping), "MainForm");
+            }
+
+            ShipmentEntity shipment = Assert.Single(shown);
+            Assert.Equal(order.OrderID, shipment.OrderID);
+            Assert.Equal(ShipmentTypeCode.Other, ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).ShipmentTypeCode);
+            Assert.Equal("Springfield", shipment.ShipCity);
+        }
+    }
+}
