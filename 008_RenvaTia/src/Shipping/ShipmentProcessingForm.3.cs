@@ -103,6 +103,8 @@ namespace RenvaTia.Shipping
             long shipmentID = shipment.ShipmentID;
             string error = null;
 
+            // Mended: called as ProcessShipment(id, host), ShipmentService's TryCreateAdapter of that form; no carrier void
+            // stands in the program, so the shipment is read again, not voided
             Result2<ICarrierShipmentAdapter> result = shipmentProcessor.TryCreateAdapter(shipmentID, GetActiveHost());
 
             if (result.Success)
