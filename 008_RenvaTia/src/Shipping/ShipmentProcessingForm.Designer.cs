@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Reactive.Linq;
 using System.Windows.Forms;
 using Autofac;
+using RenvaTia.Common.IO.KeyboardShortcuts.Messages;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Core.Messaging;
@@ -135,6 +137,7 @@ namespace RenvaTia.Shipping
             LoadShipmentTypes();
             shipmentGrid.AddShipments(shipments);
             shipmentGrid.SelectedShipmentsChanged += OnEditorReset;
+            messageSubscription = messageBus.OfType<KeyboardShortcutMessage>().Subscribe(OnKeyboardShortcut);
             UpdateLayout();
         }
 
