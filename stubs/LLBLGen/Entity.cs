@@ -32,6 +32,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		List<IEntity2> GetDependentRelatedEntities();
 		/// <summary>The collections of related entities the entity holds.</summary>
 		List<IEntityCollection2> GetMemberEntityCollections();
+		/// <summary>Puts a related entity in the property of that name (added when it is a collection).</summary>
+		void SetRelatedEntityProperty(string propertyName, IEntityCore entity);
 	}
 
 	/// <summary>A collection of entities.</summary>
@@ -176,7 +178,23 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if (p == null) return;
 			if (p.GetValue(this) is System.Collections.IList list) { if (!list.Contains(entity)) list.Add(entity); }
 			else if (p.CanWrite) p.SetValue(this, entity);
+			LinkBack(entity);
 		}
+
+		/// <summary>Points a related entity put on this one back at it, as the generated navigators set both sides: through
+		/// the single navigator its relations name for this entity's type (where it has several, the one over the same key).</summary>
+		void LinkBack(IEntityCore entity)
+		{
+			if (!(entity is EntityBase2 related)) return;
+			var backs = related.GetAllRelations().Where(r => r.AmountFields > 0).Select(r => (r, p: related.GetType().GetProperties().FirstOrDefault(x => x.Name == r.MappedFieldName
+				&& x.CanWrite && x.GetIndexParameters().Length == 0 && x.PropertyType.IsInstanceOfType(this)))).Where(b => b.p != null).ToList();
+			foreach (var b in backs.Where(b => backs.Count == 1 || Equals(Fields[(b.r.StartEntityIsPkSide ? b.r.GetFKEntityFieldCore(0) : b.r.GetPKEntityFieldCore(0)).Name]?.CurrentValue,
+				related.Fields[(b.r.StartEntityIsPkSide ? b.r.GetPKEntityFieldCore(0) : b.r.GetFKEntityFieldCore(0)).Name]?.CurrentValue)))
+			{
+				b.p.SetValue(related, this);
+			}
+		}
+
 		protected virtual RelationCollection GetRelationsForFieldOfType(string fieldName) => new RelationCollection();
 		protected virtual bool CheckOneWayRelations(string propertyName) => false;
 		protected virtual void SetRelatedEntity(IEntityCore relatedEntity, string fieldName) { }
@@ -299,6 +317,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		List<IEntity2> IEntityCore.GetDependingRelatedEntities() => GetDependingRelatedEntities();
 		List<IEntity2> IEntityCore.GetDependentRelatedEntities() => GetDependentRelatedEntities();
 		List<IEntityCollection2> IEntityCore.GetMemberEntityCollections() => GetMemberEntityCollections();
+		void IEntityCore.SetRelatedEntityProperty(string propertyName, IEntityCore entity) => SetRelatedEntityProperty(propertyName, entity);
 		IInheritanceInfo IEntityCore.GetInheritanceInfo() => GetInheritanceInfoProvider()?.GetInheritanceInfo(LLBLGenProEntityName, false);
 
 		/// <summary>Links a related entity (the primary-key side) and copies its key into this entity's foreign-key fields.</summary>

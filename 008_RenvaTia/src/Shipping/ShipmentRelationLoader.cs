@@ -52,8 +52,9 @@ namespace RenvaTia.Shipping
                             value = (EntityBase2) Activator.CreateInstance(entityType);
                         }
 
-                        // Assign the new value
-                        relatedProperty.SetValue(relatedEntity, value, null);
+                        // Assign the new value (mend: through the data layer, which points the value back at the entity
+                        // holding it, as its navigators do; a plain property set left shipment.Postal.Shipment null)
+                        ((IEntityCore) relatedEntity).SetRelatedEntityProperty(relatedProperty.Name, value);
 
                         // If the value we assigned has not be saved to the database, we neet to ensure a new
                         // entity is created when SaveRelationshipBasedEntity is called. But we cant actually

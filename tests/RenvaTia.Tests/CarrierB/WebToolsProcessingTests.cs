@@ -87,8 +87,6 @@ namespace RenvaTia.Tests.CarrierB
 
             shipment = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
             shipment.Order = order;
-            // the data layer's stand-in links no loaded child back to its shipment (the label request reads it)
-            shipment.Postal.Shipment = shipment;
 
             WorkflowResult result;
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
