@@ -186,12 +186,14 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		void LinkBack(IEntityCore entity)
 		{
 			if (!(entity is EntityBase2 related)) return;
-			var backs = related.GetAllRelations().Where(r => r.AmountFields > 0).Select(r => (r, p: related.GetType().GetProperties().FirstOrDefault(x => x.Name == r.MappedFieldName
-				&& x.CanWrite && x.GetIndexParameters().Length == 0 && x.PropertyType.IsInstanceOfType(this)))).Where(b => b.p != null).ToList();
-			foreach (var b in backs.Where(b => backs.Count == 1 || Equals(Fields[(b.r.StartEntityIsPkSide ? b.r.GetFKEntityFieldCore(0) : b.r.GetPKEntityFieldCore(0)).Name]?.CurrentValue,
-				related.Fields[(b.r.StartEntityIsPkSide ? b.r.GetPKEntityFieldCore(0) : b.r.GetFKEntityFieldCore(0)).Name]?.CurrentValue)))
+			List<(IEntityRelation r, System.Reflection.PropertyInfo p)> backs = related.GetAllRelations().Where(r => r.AmountFields > 0)
+				.Select(r => (r, related.GetType().GetProperties().FirstOrDefault(x => x.Name == r.MappedFieldName && x.CanWrite && x.GetIndexParameters().Length == 0 && x.PropertyType.IsInstanceOfType(this))))
+				.Where(b => b.Item2 != null).ToList();
+			foreach ((IEntityRelation r, System.Reflection.PropertyInfo p) in backs)
 			{
-				b.p.SetValue(related, this);
+				IEntityField2 mine = r.StartEntityIsPkSide ? r.GetFKEntityFieldCore(0) : r.GetPKEntityFieldCore(0);
+				IEntityField2 theirs = r.StartEntityIsPkSide ? r.GetPKEntityFieldCore(0) : r.GetFKEntityFieldCore(0);
+				if (backs.Count == 1 || Equals(Fields[mine.Name]?.CurrentValue, related.Fields[theirs.Name]?.CurrentValue)) p.SetValue(related, this);
 			}
 		}
 
