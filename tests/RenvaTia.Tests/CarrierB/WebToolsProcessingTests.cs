@@ -10,7 +10,6 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Shipping.Carriers.Postal.WebTools;
-using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
 using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
 using RenvaTia.Stores;
 using RenvaTia.Users;
@@ -44,12 +43,8 @@ namespace RenvaTia.Tests.CarrierB
             }
 
             PostalWebToolsSettings.Url = server.Url;
-            // as Jobs/ShipmentProcessingTests: no InsureShip policy client, connections through DataConnection2
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
-            {
-                b.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
-                b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance();
-            }, typeof(PlatformInfo).Assembly));
+            // as Jobs/ShipmentProcessingTests: connections through DataConnection2
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
         }
 
         public void Dispose()

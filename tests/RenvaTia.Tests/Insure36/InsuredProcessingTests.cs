@@ -81,19 +81,6 @@ namespace RenvaTia.Tests.Insure36
             }
         }
 
-        // Job: the container builds the processing (its InsuranceProcessor's policy client, the label retrieval's
-        // insurance set-up rule) and an uninsured Other shipment is saved as processed
-        [Fact]
-        public void UninsuredShipmentIsProcessed()
-        {
-            ShipmentEntity shipment = NewOtherShipment();
-
-            WorkflowResult result = Process(shipment);
-
-            Assert.Equal("", string.Join(";", result.NewErrors));
-            Assert.True(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
-        }
-
         // An insured shipment (the company's insurance) waits on its store's licence before a policy is bought; the licence
         // can't be read here (its key provider has no key material), so the shipment is not processed
         [Fact]

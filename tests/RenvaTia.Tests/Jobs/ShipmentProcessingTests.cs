@@ -16,7 +16,6 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.Dhl;
 using RenvaTia.Shipping.DalvaVel;
-using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
 using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
 using RenvaTia.Stores;
 using RenvaTia.Users;
@@ -42,12 +41,10 @@ namespace RenvaTia.Tests.Jobs
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(TestRegistrations, typeof(PlatformInfo).Assembly));
         }
 
-        // The InsureShip policy client stands nowhere in the program (its field names are not shipped): a shipment without
-        // the company's insurance never asks for it. ConnectionManager3 talks SQL Server only (README), so the connections
-        // are the program's SqlAdapterFactory's adapters, from DataConnection2
+        // ConnectionManager3 talks SQL Server only (README), so the connections are the program's SqlAdapterFactory's
+        // adapters, from DataConnection2
         internal static void TestRegistrations(ContainerBuilder builder)
         {
-            builder.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
             builder.RegisterType<Connections>().As<ConnectionManager2>().SingleInstance();
         }
 

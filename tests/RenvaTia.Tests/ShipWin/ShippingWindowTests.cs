@@ -12,7 +12,6 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Messaging.Messages.Dialogs;
 using RenvaTia.Messaging.Messages.Shipping;
 using RenvaTia.Shipping;
-using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
 using RenvaTia.Tests.Jobs;
@@ -48,11 +47,7 @@ namespace RenvaTia.Tests.ShipWin
             settings.DefaultType = (int) ShipmentTypeCode.Other;
             ShippingSettingsManager.Save(settings);
 
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(builder =>
-            {
-                builder.Register<InsureShipRateClient>(c => throw new NotSupportedException("no InsureShip policy client"));
-                builder.RegisterType<ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance();
-            }, typeof(PlatformInfo).Assembly));
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
         }
 
         public void Dispose()
