@@ -45,7 +45,14 @@ namespace Stubs
                     return;
                 }
 
-                handle(context);
+                try
+                {
+                    handle(context);
+                }
+                catch (Exception ex) when (ex is HttpListenerException || ex is System.IO.IOException || ex is ObjectDisposedException)
+                {
+                    // the client went away before its answer was written; an exception here would end the process
+                }
             }
         }
 
