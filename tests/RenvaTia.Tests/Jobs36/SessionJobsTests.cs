@@ -17,9 +17,6 @@ namespace RenvaTia.Tests.Jobs36
 	/// 127.0.0.1)</summary>
 	public class SessionJobsTests
 	{
-		// the schema, before the screens' user cache first reads it
-		public SessionJobsTests() => RenvaTia.Data.Connection.DataConnection2.GetDefault().CreateSchema();
-
 		[Fact]
 		public void OptionsDialogOpensWithNoScannerAttached()
 		{

@@ -19,8 +19,13 @@ namespace RenvaTia.Tests.Screens
 		// The program's container, as it builds it at start
 		static readonly IContainer container = ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly);
 
-		// The user cache, as the main window starts it before logon
-		static Screen() => UserState.Initialize();
+		// The user cache, as the main window starts it before logon (it reads the schema, which the first test of a fresh
+		// database makes)
+		static Screen()
+		{
+			DataConnection2.GetDefault().CreateSchema();
+			UserState.Initialize();
+		}
 
 		/// <summary>A private field of a form, as its designer made it</summary>
 		internal static T Field<T>(object form, string name) =>
