@@ -245,9 +245,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if (type == null) return new List<Type>();
 			lock (_subTypes)
 			{
-				// found once a type: the fetches through a super type ask on every fetch
+				// found once a type: the fetches through a super type ask on every fetch; the model's entity classes are
+				// picked by name first, as asking a type whose base doesn't load (a WPF window under Mono) throws
 				if (!_subTypes.TryGetValue(type, out List<Type> subs))
-					_subTypes[type] = subs = LoadableTypes(type.Assembly).Where(t => t != type && type.IsAssignableFrom(t) && !t.IsAbstract && t.Name.EndsWith("Entity") && current.EnumFor(t.Name) != null)
+					_subTypes[type] = subs = LoadableTypes(type.Assembly).Where(t => t.Name.EndsWith("Entity") && t != type && !t.IsAbstract && current.EnumFor(t.Name) != null && type.IsAssignableFrom(t))
 						.OrderBy(t => t.Name, StringComparer.Ordinal).ToList();
 				return subs;
 			}
