@@ -39,6 +39,11 @@ namespace RenvaTia
             appearanceSettings.PrimaryMenu = contextMenuStrip1;
             appearanceSettings.SecondaryMenu = contextMenuStrip2;
             appearanceDefaults = new AppearanceLayoutManager(components);
+            // mended: nothing created the ribbon manager nor handed the layout manager the ribbon and dock manager whose
+            // layout it saves and loads, so saving the user's layout (log off, connection change, closing) threw
+            ribbonManager = new DivRibbon.RibbonManager { Ribbon = ribbon };
+            appearanceDefaults.RibbonManager = ribbonManager;
+            appearanceDefaults.DockManager = sandDockManager;
             shippingSettingsManager = new RibbonPermissionExtender(components);
             shippingSettingsManager.SetPermission(button35, PermissionType.ManageUsers);
             shippingSettingsManager.SetPermission(button10, PermissionType.ManageStores);

@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Divelements.SandRibbon;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Appearance;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Tests.Screens;
+using RenvaTia.Users;
+using TD.SandDock;
+using Xunit;
+
+namespace RenvaTia.Tests.Handlers36
+{
+	/// <summary>The main window's ribbon handlers, run on the window as the program builds it (PostgreSQL on 127.0.0.1)</summary>
+	public class MainWindowHandlersTests
+	{
+		// the schema, before the screens' user cache first reads it
+		public MainWindowHandlersTests() => DataConnection2.GetDefault().CreateSchema();
+
+		// Job: logging off (the account button), changing the connection and closing the window first save the user's
+		// window layout; the ribbon's state comes back from the saved settings
+		[Fact]
+		public void LogOffSavesTheWindowLayout()
+		{
+			using (Screen.LogOnAdmin())
+			{
+				string name = "handlers-" + Guid.NewGuid().ToString("N");
+				string root = Path.Combine(Path.GetTempPath(), name);
+				AppDataPaths.Initialize(root, root, root);
+				UserManager.CreateUser(name, name + "@example.com", "secret", false);
+				Assert.True(UserSession2.TryLogon(name, "secret", false));
+
+				using (MainForm form = new MainForm())
+				{
+					Screen.Field<Ribbon>(form, "ribbon").Minimized = true;
+					// the log off's first step (its last, the database check, goes through the SQL Server connection manager)
+					typeof(MainForm).GetMethod("SaveUserLayout", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+				}
+
+				UserSettingsEntity saved = new UserSettingsEntity(UserSession2.GetUser().UserID);
+				Assert.True(DataConnection2.GetDefault().FetchEntity(saved));
+				using (Ribbon ribbon = new Ribbon())
+				using (AppearanceLayoutManager layout = new AppearanceLayoutManager { RibbonManager = new RibbonManager { Ribbon = ribbon }, DockManager = new SandDockManager() })
+				{
+					layout.LoadFromBytes(saved.WindowLayout);
+					Assert.True(ribbon.Minimized);
+				}
+			}
+		}
+	}
+}
