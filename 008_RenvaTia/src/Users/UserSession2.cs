@@ -131,6 +131,8 @@ namespace RenvaTia.Users
             RenvaTia.Shipping.Editing.DimensionsProfileCache.Initialize();
             // nothing loaded the template caches either, so the template manager and every template menu failed on them
             RenvaTia.Templates.TemplateManager.Reload();
+            // nor the shipping origins' cache, so the shipping settings window (its origin list) failed on it on load
+            RenvaTia.Shipping.Settings.Origin.ShippingOriginCache.Initialize();
         }
 
         /// <summary>

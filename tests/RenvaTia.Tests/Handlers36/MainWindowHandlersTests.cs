@@ -1,15 +1,21 @@
 using System;
 using System.IO;
+using System.Linq;
+using Autofac;
+using Divelements.SandGrid;
 using System.Reflection;
 using Divelements.SandRibbon;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Appearance;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Settings;
+using RenvaTia.Shipping.Settings.Origin;
 using RenvaTia.Tests.Screens;
 using RenvaTia.Users;
 using TD.SandDock;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.Handlers36
 {
@@ -47,6 +53,26 @@ namespace RenvaTia.Tests.Handlers36
 					layout.LoadFromBytes(saved.WindowLayout);
 					Assert.True(ribbon.Minimized);
 				}
+			}
+		}
+
+		// Job: the shipping settings button opens the settings window, whose origin page lists the saved origins (nothing
+		// started the origins' cache)
+		[Fact]
+		public void ShippingSettingsListTheSavedOrigins()
+		{
+			string name = "origin-" + Guid.NewGuid().ToString("N");
+			Assert.True(DataConnection2.GetDefault().SaveEntity(Filled(new ShippingOriginEntity { Description = name })));
+			using (Screen.LogOnAdmin())
+			using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+			using (ShippingSettingsForm dlg = new ShippingSettingsForm(scope))
+			{
+				// its load's origin step (the load then asks the licence for the carriers' warnings, which has no key)
+				OriginAddressPanel panel = Screen.Field<OriginAddressPanel>(dlg, "origin");
+				panel.Refresh();
+				SandGrid origins = Screen.Field<SandGrid>(panel, "originsGrid");
+
+				Assert.Contains(name, origins.Rows.Cast<GridRow>().Select(r => r.Cells[0].Text));
 			}
 		}
 	}
