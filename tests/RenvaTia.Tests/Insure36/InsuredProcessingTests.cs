@@ -51,7 +51,7 @@ namespace RenvaTia.Tests.Insure36
 
         private static ShipmentEntity NewOtherShipment()
         {
-            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 7;
+            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5), as the permission checks read it
             OrderEntity order;
             ShipmentEntity shipment;
             using (DataConnection2 adapter = DataConnection2.Create(false))
