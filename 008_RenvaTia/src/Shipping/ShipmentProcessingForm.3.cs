@@ -103,9 +103,9 @@ namespace RenvaTia.Shipping
             long shipmentID = shipment.ShipmentID;
             string error = null;
 
-            // Mended: called as ProcessShipment(id, host), ShipmentService's TryCreateAdapter of that form; no carrier void
-            // stands in the program, so the shipment is read again, not voided
-            Result2<ICarrierShipmentAdapter> result = shipmentProcessor.TryCreateAdapter(shipmentID, GetActiveHost());
+            // Mended: called as ProcessShipment(id, host); the void of that form, ShipmentService.VoidShipment (written), voids
+            // the label through its type's label service and saves the shipment as voided
+            Result2<ICarrierShipmentAdapter> result = shipmentProcessor.VoidShipment(shipmentID, GetActiveHost());
 
             if (result.Success)
             {

@@ -12,6 +12,7 @@ using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Profiles;
 using System;
+using Autofac;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -344,6 +345,41 @@ namespace RenvaTia.Shipping.Services
             try
             {
                 ShipmentEntity shipment = ShipmentTypeManager2.LoadShipment(shipmentId);
+
+                return ResultFactory.FromSuccess(carrierShipmentAdapterFactory.Get(shipment));
+            }
+            catch (Exception ex) when (ex is ORMConcurrencyException || ex is ObjectDeletedException || ex is SqlForeignKeyException)
+            {
+                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.RecordErrorDetails(shipmentId, ex, "F403F31C-4855-4A16-A179-1572F356B639"));
+            }
+            catch (ShippingException ex)
+            {
+                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.RecordError(shipmentId, ex));
+            }
+        }
+
+        /// <summary>
+        /// Void the processed shipment: the label service of its type voids its label with the carrier, and it is saved as
+        /// voided (written for the shipping window's void, which stood nowhere); errors are recorded as TryCreateAdapter's
+        /// </summary>
+        public Result2<ICarrierShipmentAdapter> VoidShipment(long shipmentId, DialogHost shippingErrorManager)
+        {
+            try
+            {
+                ShipmentEntity shipment = ShipmentTypeManager2.LoadShipment(shipmentId);
+
+                if (!RenvaTia.ApplicationCore.ApplicationContainer.GetContainer().TryResolveKeyed(shipment.ShipmentTypeCode, typeof(ShipmentServiceBase), out object labelService))
+                {
+                    throw new ShippingException("Shipments of this type can't be voided.");
+                }
+
+                ((ShipmentServiceBase) labelService).VoidLabel(shipment);
+
+                shipment.Voided = true;
+                shipment.VoidedDate = DateTime.UtcNow;
+                shipment.VoidedUserID = RenvaTia.Users.UserSession2.User?.UserID;
+                shipment.VoidedComputerID = RenvaTia.Users.UserSession2.Computer?.ComputerID;
+                ShipmentTypeManager2.SaveShipment(shipment);
 
                 return ResultFactory.FromSuccess(carrierShipmentAdapterFactory.Get(shipment));
             }

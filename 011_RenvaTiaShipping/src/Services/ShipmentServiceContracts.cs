@@ -14,6 +14,11 @@ namespace RenvaTia.Shipping
         /// Process the shipment into a label
         /// </summary>
         Task<ServiceResult<ShipmentLabel>> ProcessShipmentAsync(ShipmentEntity shipment);
+
+        /// <summary>
+        /// Void the processed shipment's label with the carrier (the DalvaVel label services' VoidLabel)
+        /// </summary>
+        void VoidLabel(ShipmentEntity shipment);
     }
 
     /// <summary>

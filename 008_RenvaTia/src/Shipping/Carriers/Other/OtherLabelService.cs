@@ -21,5 +21,12 @@ namespace RenvaTia.Shipping.Carriers.Other
 
             return Task.FromResult(result);
         }
+
+        /// <summary>
+        /// No label to void
+        /// </summary>
+        public void VoidLabel(ShipmentEntity shipment)
+        {
+        }
     }
 }

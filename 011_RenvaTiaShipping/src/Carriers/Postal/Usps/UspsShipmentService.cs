@@ -160,5 +160,20 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             ServiceResult<ShipmentLabel> resellerResult = await shipmentServices[ShipmentTypeCode.Express1Usps].ProcessShipmentAsync(shipment).ConfigureAwait(false);
             result.Merge(resellerResult, true);
         }
+
+        /// <summary>
+        /// Void the shipment's label with USPS; a USPS error comes back as a shipping error
+        /// </summary>
+        public void VoidLabel(ShipmentEntity shipment)
+        {
+            try
+            {
+                adapterFactory[ShipmentTypeCode.Usps].CreateWebClient().VoidShipment(shipment);
+            }
+            catch (UspsException ex)
+            {
+                throw new ShippingException(ex.Message, ex);
+            }
+        }
     }
 }

@@ -59,5 +59,21 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             return Task.FromResult(result);
         }
+
+        /// <summary>
+        /// Refund the shipment's label with Endicia; an Endicia error comes back as a shipping error
+        /// </summary>
+        public void VoidLabel(ShipmentEntity shipment)
+        {
+            try
+            {
+                new EndiciaShippingService((CarrierAccountRepository<EndiciaAccountEntity, IEndiciaAccountEntity>) accountStores[shipment.ShipmentTypeCode],
+                    new LoggerFactory(), new WebClient2(), new EndiciaWebServiceFactory(new LoggerFactory())).RefundLabel(shipment);
+            }
+            catch (EndiciaException ex)
+            {
+                throw new ShippingException(ex.Message, ex);
+            }
+        }
     }
 }

@@ -35,5 +35,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 
             return Task.FromResult(result);
         }
+
+        /// <summary>
+        /// Web Tools has no void call: nothing to void with the carrier
+        /// </summary>
+        public void VoidLabel(ShipmentEntity shipment)
+        {
+        }
     }
 }

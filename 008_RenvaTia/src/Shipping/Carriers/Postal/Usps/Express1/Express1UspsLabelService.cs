@@ -47,5 +47,20 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
 
             return result;
         }
+
+        /// <summary>
+        /// Void the shipment's label with USPS; a USPS error comes back as a shipping error
+        /// </summary>
+        public void VoidLabel(ShipmentEntity shipment)
+        {
+            try
+            {
+                shipmentTypes[ShipmentTypeCode.Express1Usps].CreateWebClient().VoidShipment(shipment);
+            }
+            catch (UspsException ex)
+            {
+                throw new ShippingException(ex.Message, ex);
+            }
+        }
     }
 }
