@@ -142,5 +142,19 @@ namespace RenvaTia.Tests.Void36
             Assert.Equal(UserSession2.User.UserID, voided.VoidedUserID);
             Assert.Equal("Label voided", container.Resolve<DalvaVelClient>().GetTrackingInformation(labelId, ApiLogSource.DalvaVel).Result.StatusDescription);
         }
+
+        // A shipment of a type no label service is registered for (None: no carrier chosen) is not voided: the error is recorded for it
+        [Fact]
+        public void ShipmentWithoutLabelServiceIsNotVoided()
+        {
+            Screens.Screen.LogOnAdmin();
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
+            ShipmentEntity shipment = DalvaVel.DalvaVelSetup.SavedShipment(ShipmentTypeCode.None, 2);
+            ShipmentErrorHost host = new ShipmentErrorHost();
+
+            Assert.False(ApplicationContainer.GetContainer().Resolve<RenvaTia.Shipping.Services.ShipmentService>().VoidShipment(shipment.ShipmentID, host).Success);
+            Assert.True(host.HasError(shipment.ShipmentID));
+            Assert.False(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Voided);
+        }
     }
 }
