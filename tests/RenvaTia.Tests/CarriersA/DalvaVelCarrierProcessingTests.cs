@@ -45,7 +45,8 @@ namespace RenvaTia.Tests.CarriersA
             service.Dispose();
         }
 
-        private static ShipmentEntity NewShipment(ShipmentTypeCode type, long id, Action<ShipmentEntity> carrierPart)
+        // A shipment of the type for a new order of a new store, its carrier part set by carrierPart
+        internal static ShipmentEntity NewShipment(ShipmentTypeCode type, long id, Action<ShipmentEntity> carrierPart)
         {
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
@@ -83,6 +84,17 @@ namespace RenvaTia.Tests.CarriersA
                 AsendiaAccountID = account.AsendiaAccountID, Service = AsendiaService.PriorityTracked, DalvaVelLabelID = "" }));
         });
 
+        // Processes the shipments through the workflow the shipping window runs, with no error
+        internal static void Process(ShipmentEntity[] shipments)
+        {
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                IShipmentProcessor workflow = scope.Resolve<WorkflowFactory>().Create(shipments);
+                WorkflowResult result = Task.Run(() => workflow.ProcessShipmentsAsync(shipments, null, new NamedLock("test"), new CancellationTokenSource(), null)).Result;
+                Assert.Equal("", string.Join(";", result.NewErrors));
+            }
+        }
+
         // Job: the workflow the shipping window runs buys the shipment's label through the label service of its type and
         // saves it as processed, with the label's tracking number and id; the shipment as loaded again voids its label
         private void ProcessAndVoid(Func<ILifetimeScope, long, ShipmentEntity> newShipment)
@@ -97,14 +109,7 @@ namespace RenvaTia.Tests.CarriersA
             long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5), as the permission checks read it
             ShipmentEntity[] shipments = { newShipment(container, id) };
 
-            WorkflowResult result;
-            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
-            {
-                IShipmentProcessor workflow = scope.Resolve<WorkflowFactory>().Create(shipments);
-                result = Task.Run(() => workflow.ProcessShipmentsAsync(shipments, null, new NamedLock("test"), new CancellationTokenSource(), null)).Result;
-            }
-
-            Assert.Equal("", string.Join(";", result.NewErrors));
+            Process(shipments);
             foreach (ShipmentEntity shipment in shipments)
             {
                 ShipmentEntity saved = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);

@@ -1,18 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Logging;
-using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Common.Threading;
 using RenvaTia.Core.Messaging;
 using RenvaTia.Core.Shipping.DalvaVel;
 using RenvaTia.Data;
-using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Messaging.Messages.Dialogs;
@@ -21,7 +17,6 @@ using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Carriers.DhlEcommerce;
 using RenvaTia.Shipping.DalvaVel;
-using RenvaTia.Shipping.Services.ProcessShipmentsWorkflow;
 using RenvaTia.Stores;
 using RenvaTia.Users;
 using Selteza.Shared;
@@ -57,33 +52,10 @@ namespace RenvaTia.Tests.Void36
             long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5)
             DhlEcommerceAccountEntity account = Filled(new DhlEcommerceAccountEntity { DalvaVelCarrierId = service.AddCarrier("dhl_ecommerce", "E1", "DHL eCommerce") });
             container.Resolve<CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>>().AddAccount(account);
-            ShipmentEntity shipment;
-            using (DataConnection2 adapter = DataConnection2.Create(false))
-            {
-                StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "void-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
-                adapter.SaveEntity(store, true);
-                StoreLookup.CheckForChangesNeeded();
-                OrderEntity order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
-                adapter.SaveEntity(order, true);
-                shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.DhlEcommerce, Processed = false,
-                    RequestedLabelFormat = (int) ThermalLanguage.ZPL, OriginCountryCode = "US", ShipCountryCode = "US", ContentWeight = 2 });
-                adapter.SaveEntity(shipment, true);
-                shipment.DhlEcommerce = Filled(new DhlEcommerceShipmentEntity { ShipmentID = shipment.ShipmentID, DhlEcommerceAccountId = account.DhlEcommerceAccountID,
-                    Service = (int) DhlEcommerceServiceType.GlobalMailPacketStandard, DalvaVelLabelId = "" });
-                adapter.SaveEntity(shipment, true);
-                shipment.Order = order;
-                order.Store = store;
-            }
-
-            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
-            {
-                ShipmentEntity[] shipments = { shipment };
-                WorkflowResult result = Task.Run(() => scope.Resolve<WorkflowFactory>().Create(shipments)
-                    .ProcessShipmentsAsync(shipments, null, new NamedLock("test"), new CancellationTokenSource(), null)).Result;
-                Assert.Equal("", string.Join(";", result.NewErrors));
-            }
-
-            return shipment;
+            ShipmentEntity[] shipments = { CarriersA.DalvaVelCarrierProcessingTests.NewShipment(ShipmentTypeCode.DhlEcommerce, id, s => s.DhlEcommerce = Filled(new DhlEcommerceShipmentEntity {
+                ShipmentID = s.ShipmentID, DhlEcommerceAccountId = account.DhlEcommerceAccountID, Service = (int) DhlEcommerceServiceType.GlobalMailPacketStandard, DalvaVelLabelId = "" })) };
+            CarriersA.DalvaVelCarrierProcessingTests.Process(shipments);
+            return shipments[0];
         }
 
         // Job: a processed shipment voided from the shipping window (its Void button, the confirmation answered Void) has
