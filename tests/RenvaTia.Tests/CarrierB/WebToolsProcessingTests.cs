@@ -32,15 +32,7 @@ namespace RenvaTia.Tests.CarrierB
 
         public WebToolsProcessingTests()
         {
-            using (DataConnection2 adapter = DataConnection2.Create())
-            {
-                adapter.CreateSchema();
-                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-                UserSession2.InitializeForCurrentDatabase();
-                UserEntity user = Filled(new UserEntity { Username = "webtools-" + Guid.NewGuid().ToString("N") });
-                user.Settings = Filled(new UserSettingsEntity());
-                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-            }
+            Download.StoreDownloadTests.LogOn("webtools-");
 
             PostalWebToolsSettings.Url = server.Url;
             // as Jobs/ShipmentProcessingTests: connections through DataConnection2

@@ -28,15 +28,7 @@ namespace RenvaTia.Tests.Insure36
 
         public InsuredProcessingTests()
         {
-            using (DataConnection2 adapter = DataConnection2.Create())
-            {
-                adapter.CreateSchema();
-                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
-                UserSession2.InitializeForCurrentDatabase();
-                UserEntity user = Filled(new UserEntity { Username = "insure-" + Guid.NewGuid().ToString("N") });
-                user.Settings = Filled(new UserSettingsEntity());
-                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-            }
+            Download.StoreDownloadTests.LogOn("insure-");
 
             // ConnectionManager3 talks SQL Server only (README): the connections are DataConnection2's, as the processing tests have them
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(
