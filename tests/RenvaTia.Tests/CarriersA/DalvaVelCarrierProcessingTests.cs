@@ -118,7 +118,7 @@ namespace RenvaTia.Tests.CarriersA
 
                 // the label id kept with the shipment (read through its carrier's adapter) voids its label
                 string labelId = container.ResolveKeyed<RenvaTia.Shipping.Services.ICarrierShipmentAdapter>(saved.ShipmentTypeCode, new TypedParameter(typeof(ShipmentEntity), saved)).DalvaVelLabelId;
-                ((DalvaVelShipmentTypeBase) container.ResolveKeyed<ShipmentServiceBase>(saved.ShipmentTypeCode)).VoidLabel(saved);
+                container.ResolveKeyed<ShipmentServiceBase>(saved.ShipmentTypeCode).VoidLabel(saved);
                 Assert.Equal("Label voided", container.Resolve<DalvaVelClient>().GetTrackingInformation(labelId, ApiLogSource.DalvaVel).Result.StatusDescription);
             }
         }
