@@ -657,7 +657,7 @@ namespace Selteza.Shared.Business
         /// <summary>
         /// The recipient's full name, from its first, middle and last names
         /// </summary>
-        public string Name => new PersonName2(FirstName, MiddleName, LastName).FullName;
+        public string Name => ParsedName.FullName;
 
         /// <summary>
         /// The recipient's first, middle and last names as a name

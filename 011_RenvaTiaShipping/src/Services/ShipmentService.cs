@@ -340,11 +340,18 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Get the carrier shipmet adapter for the given shipment
         /// </summary>
-        public Result2<ICarrierShipmentAdapter> TryCreateAdapter(long shipmentId, DialogHost shippingErrorManager)
+        public Result2<ICarrierShipmentAdapter> TryCreateAdapter(long shipmentId, DialogHost shippingErrorManager) =>
+            WithLoadedShipment(shipmentId, shippingErrorManager, shipment => { });
+
+        /// <summary>
+        /// Load the shipment, run the action on it and hand back its adapter; a failure is recorded on the host
+        /// </summary>
+        private Result2<ICarrierShipmentAdapter> WithLoadedShipment(long shipmentId, DialogHost shippingErrorManager, Action<ShipmentEntity> action)
         {
             try
             {
                 ShipmentEntity shipment = ShipmentTypeManager2.LoadShipment(shipmentId);
+                action(shipment);
 
                 return ResultFactory.FromSuccess(carrierShipmentAdapterFactory.Get(shipment));
             }
@@ -360,14 +367,11 @@ namespace RenvaTia.Shipping.Services
 
         /// <summary>
         /// Void the processed shipment: the label service of its type voids its label with the carrier, and it is saved as
-        /// voided (written for the shipping window's void, which stood nowhere); errors are recorded as TryCreateAdapter's
+        /// voided (written for the shipping window's void, which stood nowhere); errors are recorded as TryCreateAdapter records them
         /// </summary>
-        public Result2<ICarrierShipmentAdapter> VoidShipment(long shipmentId, DialogHost shippingErrorManager)
-        {
-            try
+        public Result2<ICarrierShipmentAdapter> VoidShipment(long shipmentId, DialogHost shippingErrorManager) =>
+            WithLoadedShipment(shipmentId, shippingErrorManager, shipment =>
             {
-                ShipmentEntity shipment = ShipmentTypeManager2.LoadShipment(shipmentId);
-
                 if (!RenvaTia.ApplicationCore.ApplicationContainer.GetContainer().TryResolveKeyed(shipment.ShipmentTypeCode, typeof(ShipmentServiceBase), out object labelService))
                 {
                     throw new ShippingException("Shipments of this type can't be voided.");
@@ -380,18 +384,7 @@ namespace RenvaTia.Shipping.Services
                 shipment.VoidedUserID = RenvaTia.Users.UserSession2.User?.UserID;
                 shipment.VoidedComputerID = RenvaTia.Users.UserSession2.Computer?.ComputerID;
                 ShipmentTypeManager2.SaveShipment(shipment);
-
-                return ResultFactory.FromSuccess(carrierShipmentAdapterFactory.Get(shipment));
-            }
-            catch (Exception ex) when (ex is ORMConcurrencyException || ex is ObjectDeletedException || ex is SqlForeignKeyException)
-            {
-                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.RecordErrorDetails(shipmentId, ex, "F403F31C-4855-4A16-A179-1572F356B639"));
-            }
-            catch (ShippingException ex)
-            {
-                return ResultFactory.FromError<ICarrierShipmentAdapter>(shippingErrorManager.RecordError(shipmentId, ex));
-            }
-        }
+            });
 
         /// <summary>
         /// Returns whether the specified carrier shipment type supports printing shipping labels outside the wizard.
