@@ -847,7 +847,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		// Mended: each entity type keeps all its fields in its own table, so a fetch through a super type (StoreEntity) read
 		// only the super type's own rows and no store of a platform. A super type's table is now read as the union of its
 		// table and those of its sub types (the model's entity classes that derive from it), over the super type's columns
-		// (null where a sub type has none of that name and type), each row naming the table it came from.
+		// (null where a sub type has none of that name and type), each row naming the table it came from. A sub type's
+		// columns are typed as the sub type's class has them where no field info names them, and a text column matches one
+		// of a length.
 		static readonly Dictionary<string, string> _unions = new Dictionary<string, string>();
 
 		/// <summary>The FROM text of an entity's table (under the alias, if given): with sub types, the union of their tables.</summary>
@@ -856,6 +858,17 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			string union = Union(table);
 			if (union == null) return QueryContext.Quote(table) + (string.IsNullOrEmpty(alias) ? "" : " " + QueryContext.Quote(alias));
 			return "(" + union + ") AS " + QueryContext.Quote(string.IsNullOrEmpty(alias) ? table : alias);
+		}
+
+		/// <summary>Under a super type's union, the joins of the sub type tables whose fields the filter text names: a sub
+		/// type's own fields are read from its table, joined on the key (as the real adapter joins a hierarchy's tables).</summary>
+		internal static string SubTypeJoins(string table, string filterText)
+		{
+			if (string.IsNullOrEmpty(filterText) || Union(table) == null) return "";
+			string key = QueryContext.Quote(FieldInfoProviderBase.CreateFieldsFor(table).PrimaryKeyFields[0].Name);
+			return string.Concat(FieldInfoProviderBase.SubTypesOf(table).Select(t => QueryContext.Quote(EntityNames.Plain(t.Name)))
+				.Where(sub => filterText.Contains(sub + "."))
+				.Select(sub => " LEFT JOIN " + sub + " ON " + sub + "." + key + " = " + QueryContext.Quote(table) + "." + key));
 		}
 
 		static string Union(string table)
@@ -869,8 +882,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					union = string.Join(" UNION ALL ", new[] { table }.Concat(subs.Select(t => EntityNames.Plain(t.Name))).Select(t =>
 					{
-						Dictionary<string, string> has = Persisted(FieldInfoProviderBase.CreateFieldsFor(t)).ToDictionary(f => f.Name, ColumnType);
-						return "SELECT " + string.Join(", ", Persisted(fields).Select(f => has.TryGetValue(f.Name, out string type) && type == ColumnType(f) ? QueryContext.Quote(f.Name) : "NULL AS " + QueryContext.Quote(f.Name)))
+						Dictionary<string, string> has = Persisted(FieldInfoProviderBase.CreateFieldsFor(t, subs.FirstOrDefault(s => EntityNames.Plain(s.Name) == t))).ToDictionary(f => f.Name, ColumnType);
+						return "SELECT " + string.Join(", ", Persisted(fields).Select(f => has.TryGetValue(f.Name, out string type) && Text(type) == Text(ColumnType(f)) ? QueryContext.Quote(f.Name) : "NULL AS " + QueryContext.Quote(f.Name)))
 							+ ", '" + t + "' AS \"EntityTable\" FROM " + QueryContext.Quote(t);
 					}));
 				}
@@ -879,6 +892,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		static string ColumnType(IEntityField2 f) => SchemaTypeName(SqlType((FieldInfo)f.FieldInfo));
+
+		// a text column of a length and one of none hold the same values
+		static string Text(string columnType) => columnType == "character varying" ? "text" : columnType;
 
 		// ---- schema ----
 		/// <summary>Creates the table of every entity the model knows that does not exist yet, from its field infos.</summary>

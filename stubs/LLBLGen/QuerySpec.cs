@@ -36,9 +36,10 @@ namespace SD.LLBLGen.Pro.QuerySpec
 		{
 			string root = RootTable;
 			StringBuilder sql = new StringBuilder();
+			string where = Filter.Count > 0 ? Filter.ToQueryText(context) : null;
 			if (Source != null) sql.Append(" FROM ").Append(Joins.FromText(Source, root, new HashSet<string>(), context));
-			else if (root != null) sql.Append(" FROM ").Append(SourceRelations != null && SourceRelations.Count > 0 ? SourceRelations.FromText(root) : DataAccessAdapterBase.Source(root));
-			if (Filter.Count > 0) sql.Append(" WHERE ").Append(Filter.ToQueryText(context));
+			else if (root != null) sql.Append(" FROM ").Append(SourceRelations != null && SourceRelations.Count > 0 ? SourceRelations.FromText(root) : DataAccessAdapterBase.Source(root) + DataAccessAdapterBase.SubTypeJoins(root, where));
+			if (where != null) sql.Append(" WHERE ").Append(where);
 			if (withOrderAndLimit)
 			{
 				sql.Append(Sorter.ToQueryText());

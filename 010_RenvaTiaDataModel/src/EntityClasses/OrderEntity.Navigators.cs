@@ -68,11 +68,19 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public OrderItemEntity(OrderEntity order) : this()
 		{
 			Order = order;
-			order?.OrderItems.Add(this);
 		}
 
-		/// <summary>The related entity of type 'OrderEntity'.</summary>
-		public virtual OrderEntity Order { get; set; }
+		/// <summary>The related entity of type 'OrderEntity'; setting it puts the item in the order's items.</summary>
+		public virtual OrderEntity Order
+		{
+			get { return _order; }
+			set
+			{
+				_order = value;
+				if (value != null && !value.OrderItems.Contains(this)) value.OrderItems.Add(this);
+			}
+		}
+		OrderEntity _order;
 
 		/// <summary>The related entities of type 'OrderItemAttributeEntity'.</summary>
 		public virtual HelperClasses.EntityCollection<OrderItemAttributeEntity> OrderItemAttributes { get; } = new HelperClasses.EntityCollection<OrderItemAttributeEntity>();
@@ -90,8 +98,17 @@ namespace RenvaTia.Data.Model.EntityClasses
 	/// <summary>The order a charge belongs to.</summary>
 	public partial class OrderChargeEntity
 	{
-		/// <summary>The related entity of type 'OrderEntity'.</summary>
-		public virtual OrderEntity Order { get; set; }
+		/// <summary>The related entity of type 'OrderEntity'; setting it puts the charge in the order's charges.</summary>
+		public virtual OrderEntity Order
+		{
+			get { return _order; }
+			set
+			{
+				_order = value;
+				if (value != null && !value.OrderCharges.Contains(this)) value.OrderCharges.Add(this);
+			}
+		}
+		OrderEntity _order;
 	}
 
 	/// <summary>The order a note belongs to.</summary>

@@ -122,8 +122,17 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyOrderItemAttributeEntity(this, objectMap);
 		}
 
-		/// <summary>The related entity of type 'OrderItemEntity'.</summary>
-		public virtual OrderItemEntity OrderItem { get; set; }
+		/// <summary>The related entity of type 'OrderItemEntity'; setting it puts the attribute in the item's attributes.</summary>
+		public virtual OrderItemEntity OrderItem
+		{
+			get { return _orderItem; }
+			set
+			{
+				_orderItem = value;
+				if (value != null && !value.OrderItemAttributes.Contains(this)) value.OrderItemAttributes.Add(this);
+			}
+		}
+		OrderItemEntity _orderItem;
 		EntityInterfaces.IOrderItemEntity EntityInterfaces.IOrderItemAttributeEntity.OrderItem => OrderItem;
 	}
 }

@@ -104,11 +104,17 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (string)GetValue((int)OrderPaymentDetailFieldIndex.Description, true); } set { SetValue((int)OrderPaymentDetailFieldIndex.Description, value); }
 		}
 
-		/// <summary>The related entity of type 'OrderEntity'; setting it copies its key into OrderID on save.</summary>
+		/// <summary>The related entity of type 'OrderEntity'; setting it copies its key into OrderID on save and puts the
+		/// detail in the order's payment details.</summary>
 		public virtual OrderEntity Order
 		{
 			get { return _order; }
-			set { _order = value; PerformSetupSyncRelatedEntity(value, null, "Order", Relations.OrderEntityUsingOrderID, true, null); }
+			set
+			{
+				_order = value;
+				PerformSetupSyncRelatedEntity(value, null, "Order", Relations.OrderEntityUsingOrderID, true, null);
+				if (value != null && !value.OrderPaymentDetails.Contains(this)) value.OrderPaymentDetails.Add(this);
+			}
 		}
 		OrderEntity _order;
 		EntityInterfaces.IOrderEntity EntityInterfaces.IOrderPaymentDetailEntity.Order => Order;
