@@ -42,6 +42,16 @@ namespace Rebex.Mail
 
         internal MimeMessage Mime => message;
 
+        /// <summary>The message as MIME.</summary>
+        public byte[] ToByteArray()
+        {
+            using (var stream = new MemoryStream())
+            {
+                message.WriteTo(stream);
+                return stream.ToArray();
+            }
+        }
+
         private static void SetAddresses(InternetAddressList list, string value)
         {
             list.Clear();

@@ -25,6 +25,14 @@ namespace Selteza.Shared.Utility
             string.IsNullOrWhiteSpace(value) ? null : value;
 
         /// <summary>
+        /// The text with the named entities XML does not define (&amp;nbsp;, &amp;eacute; ...) replaced by their characters;
+        /// XML's own five stay as they are
+        /// </summary>
+        public static string DecodeXmlEntities(this string value) =>
+            Regex.Replace(value, "&([A-Za-z][A-Za-z0-9]*);", m =>
+                new[] { "amp", "lt", "gt", "quot", "apos" }.Contains(m.Groups[1].Value) ? m.Value : System.Net.WebUtility.HtmlDecode(m.Value));
+
+        /// <summary>
         /// The text cut to at most the length, ending in "..." when cut
         /// </summary>
         public static string TruncateWithEllipsis(string value, int maxLength) =>

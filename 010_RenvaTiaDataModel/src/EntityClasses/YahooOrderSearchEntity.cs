@@ -81,9 +81,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The OriginalOrderID property of the entity YahooOrderSearch.</summary>
-		public virtual string OriginalOrderID
+		public virtual long OriginalOrderID
 		{
-			get { return (string)GetValue((int)YahooOrderSearchFieldIndex.OriginalOrderID, true); } set { SetValue((int)YahooOrderSearchFieldIndex.OriginalOrderID, value); }
+			get { return (long)GetValue((int)YahooOrderSearchFieldIndex.OriginalOrderID, true); } set { SetValue((int)YahooOrderSearchFieldIndex.OriginalOrderID, value); }
 		}
 
 	}

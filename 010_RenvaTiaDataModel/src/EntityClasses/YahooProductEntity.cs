@@ -13,8 +13,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public YahooProductEntity() : base("YahooProductEntity") { InitClassEmpty(null, null); }
 		public YahooProductEntity(IEntityFields2 fields) : base("YahooProductEntity") { InitClassEmpty(null, fields); }
 		public YahooProductEntity(IValidator validator) : base("YahooProductEntity") { InitClassEmpty(validator, null); }
-		public YahooProductEntity(long yahooProductID) : this(yahooProductID, null) { }
-		public YahooProductEntity(long yahooProductID, IValidator validator) : base("YahooProductEntity") { InitClassEmpty(validator, null); this.YahooProductID = yahooProductID; }
+		public YahooProductEntity(string yahooProductID) : this(yahooProductID, null) { }
+		public YahooProductEntity(string yahooProductID, IValidator validator) : base("YahooProductEntity") { InitClassEmpty(validator, null); this.YahooProductID = yahooProductID; }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected YahooProductEntity(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -63,21 +63,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The StoreID property of the entity YahooProduct.</summary>
-		public virtual string StoreID
+		public virtual long StoreID
 		{
-			get { return (string)GetValue((int)YahooProductFieldIndex.StoreID, true); } set { SetValue((int)YahooProductFieldIndex.StoreID, value); }
+			get { return (long)GetValue((int)YahooProductFieldIndex.StoreID, true); } set { SetValue((int)YahooProductFieldIndex.StoreID, value); }
 		}
 
 		/// <summary>The YahooProductID property of the entity YahooProduct.</summary>
-		public virtual long YahooProductID
+		public virtual string YahooProductID
 		{
-			get { return (long)GetValue((int)YahooProductFieldIndex.YahooProductID, true); } set { SetValue((int)YahooProductFieldIndex.YahooProductID, value); }
+			get { return (string)GetValue((int)YahooProductFieldIndex.YahooProductID, true); } set { SetValue((int)YahooProductFieldIndex.YahooProductID, value); }
 		}
 
 		/// <summary>The Weight property of the entity YahooProduct.</summary>
-		public virtual string Weight
+		public virtual double Weight
 		{
-			get { return (string)GetValue((int)YahooProductFieldIndex.Weight, true); } set { SetValue((int)YahooProductFieldIndex.Weight, value); }
+			get { return (double)GetValue((int)YahooProductFieldIndex.Weight, true); } set { SetValue((int)YahooProductFieldIndex.Weight, value); }
 		}
 
 	}

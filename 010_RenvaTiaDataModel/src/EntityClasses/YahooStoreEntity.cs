@@ -59,9 +59,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The YahooEmailAccountID property of the entity YahooStore.</summary>
-		public virtual string YahooEmailAccountID
+		public virtual long YahooEmailAccountID
 		{
-			get { return (string)GetValue((int)YahooStoreFieldIndex.YahooEmailAccountID, true); } set { SetValue((int)YahooStoreFieldIndex.YahooEmailAccountID, value); }
+			get { return (long)GetValue((int)YahooStoreFieldIndex.YahooEmailAccountID, true); } set { SetValue((int)YahooStoreFieldIndex.YahooEmailAccountID, value); }
 		}
 
 		/// <summary>The TrackingUpdatePassword property of the entity YahooStore.</summary>
@@ -106,5 +106,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 			return new ReadOnlyEntityClasses.ReadOnlyYahooStoreEntity(this, objectMap);
 		}
 
+		/// <summary>The related entity of type 'EmailAccountEntity'.</summary>
+		public virtual EmailAccountEntity YahooEmailAccount { get; set; }
 	}
 }

@@ -5,7 +5,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IYahooStoreEntity : IStoreEntity
     {
-        string YahooEmailAccountID {get;}
+        long YahooEmailAccountID {get;}
         string TrackingUpdatePassword {get;}
         string YahooStoreID {get;}
         string AccessToken {get;}

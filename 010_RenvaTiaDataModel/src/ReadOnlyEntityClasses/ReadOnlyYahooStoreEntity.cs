@@ -18,7 +18,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			BackupOrderNumber = source.BackupOrderNumber;
 		}
 
-		public string YahooEmailAccountID { get; }
+		public long YahooEmailAccountID { get; }
 		public string TrackingUpdatePassword { get; }
 		public string YahooStoreID { get; }
 		public string AccessToken { get; }

@@ -90,6 +90,11 @@ namespace RenvaTia.ApplicationCore.Logging
         public void LogResponse(byte[] response, string extension) => Write("Response", response, extension);
 
         /// <summary>
+        /// Log a received e-mail as it came (MIME)
+        /// </summary>
+        public void LogResponse(Rebex.Mail.MailMessage message) => LogResponse(message.ToByteArray(), "eml");
+
+        /// <summary>
         /// Log a REST response: its status and content
         /// </summary>
         public void LogResponse(IRestResponse response, string extension = "txt") =>

@@ -29,7 +29,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
     /// <summary>
     /// Downloads orders from a Yahoo email inbox
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.InstancePerLifetimeScope)]
+    [ComponentRegistrationAttribute2(typeof(IStoreDownloadWorker), StoreTypeCode.Yahoo)]
     public class EmailDownloader : CommunicationBase, IYahooEmailIntegration, IStoreDownloadWorker
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(EmailDownloader));
@@ -47,7 +47,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
         /// <summary>
         /// Constructor
         /// </summary>
-        public EmailDownloader(YahooStoreEntity store, ShipmentLoaderService storeTypeSource, SettingsProvider settingsProvider, ConnectionManager2 connectionManager)
+        public EmailDownloader(StoreEntity store, ShipmentLoaderService storeTypeSource, SettingsProvider settingsProvider, ConnectionManager2 connectionManager)
             : base(store, storeTypeSource.GetStoreType(store), settingsProvider, connectionManager)
         {
 
@@ -66,7 +66,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
                     throw new DownloadException("No email account is selected for the Yahoo store.");
                 }
 
-                GetProgress().Detail = "Connecting...";
+                GetProgress().SetStatusMessage("Connecting...");
 
                 // This connects and downloads the emails
                 using (Pop3 pop3 = EmailAccountUtility.ConnectPop3(account))
@@ -74,14 +74,14 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
                     totalCount = pop3.GetMessageCount();
                     if (totalCount == 0)
                     {
-                        GetProgress().Detail = "Done";
-                        GetProgress().PercentComplete = 100; 
+                        GetProgress().SetStatusMessage("Done");
+                        GetProgress().SetPercentComplete(100);
                         return;
                     }
 
                     for (int i = 1; i <= totalCount; i++)
                     {
-                        if (GetProgress().IsCancelRequested)
+                        if (GetProgress().IsCancelRequested())
                         {
                             return;
                         }
@@ -119,7 +119,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
         /// </summary>
         private async Task DownloadEmail(Pop3 pop3, int i)
         {
-            GetProgress().Detail = $"Downloading email {i} of {totalCount}...";
+            GetProgress().SetStatusMessage($"Downloading email {i} of {totalCount}...");
 
             MailMessage message = pop3.GetMailMessage(i);
             new ApiLogEntry(ApiLogSource.Yahoo, "Order Email").LogResponse(message);
@@ -153,7 +153,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
                 pop3.Delete(i);
             }
 
-            GetProgress().PercentComplete = 100 * i / totalCount;
+            GetProgress().SetPercentComplete(100 * i / totalCount);
         }
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
         /// </summary>
         private void LoadPerson(AddressEntity person, XPathNavigator element)
         {
-            person.AddressKind = AddressKind.Residential;
+            person.NameParseStatus = AddressKind.Simple;
             person.FirstName = XPathReader.Evaluate(element, "FirstName", "");
             person.LastName = XPathReader.Evaluate(element, "LastName", "");
             person.Company = XPathReader.Evaluate(element, "Company", "");

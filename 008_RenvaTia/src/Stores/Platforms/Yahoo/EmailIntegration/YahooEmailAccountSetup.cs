@@ -36,7 +36,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration
             {
                 if (dlg.ShowDialog(owner) == DialogResult.OK)
                 {
-                    EmailAccountEntity account = dlg.Account();
+                    EmailAccountEntity account = dlg.Account;
 
                     using (DataConnection2 adapter = new DataConnection2(true))
                     {
