@@ -1,14 +1,20 @@
 using System;
-using System.Collections.Generic;
 using System.Data.SqlTypes;
-using System.Linq;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Stores;
-using RenvaTia.Stores.Platforms.PayPal.CoreExtensions.Filters;
+using RenvaTia.Stores.Content;
+using RenvaTia.Stores.Management;
+using RenvaTia.Stores.Platforms.PayPal;
+using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
 
 /// <summary>
 /// Store type for PayPal
 /// </summary>
+[ComponentRegistrationAttribute2(typeof(StoreRateResolver), StoreTypeCode.PayPal)]
+[ComponentRegistration(ComponentLifetime.InstancePerDependency)]
 public class PayPalStoreType : StoreTypeBase
 {
     /// <summary>
@@ -27,33 +33,20 @@ public class PayPalStoreType : StoreTypeBase
     /// <summary>
     /// The account identifier associated with the store
     /// </summary>
-    protected override string GetStoreHost()
-    {
-        return ((PayPalStoreEntity) Store).ApiUserName;
-    }
+    protected override string AccountName => ((PayPalStoreEntity) Store).ApiUserName;
 
     /// <summary>
-    /// Gets the PayPal filters.
+    /// Creates the control that edits how the program connects to the store
     /// </summary>
-    public override List<FilterEntity> GetFilters()
+    public override StoreManagementControl CreateStoreCommunicationControl()
     {
-        List<PayPalPaymentStatus> paymentStatuses = EnumHelper.GetEnumList<PayPalPaymentStatus>().Select(x => x.Value).ToList();
-
-        return GetAutomaticFiltersExcludeStatusAllEntry<PayPalPaymentStatus, PayPalPaymentStatusCondition>(paymentStatuses);
-    }
-
-    /// <summary>
-    /// Creates the adapter for the store
-    /// </summary>
-    public override IStoreSettings CreateStoreAdapter()
-    {
-        return new PayPalStoreAdapter();
+        return new PayPalStoreControl();
     }
 
     /// <summary>
     /// Create the order instance to be used
     /// </summary>
-    protected override OrderEntity CreateOrder()
+    public override OrderEntity CreateOrderEntity()
     {
         return new PayPalOrderEntity();
     }
@@ -61,10 +54,10 @@ public class PayPalStoreType : StoreTypeBase
     /// <summary>
     /// Creates a store instance and fills it with the specific store data needed by PayPal stores.
     /// </summary>
-    public override StoreEntity CreateNewStore()
+    public override StoreEntity CreateStoreEntity()
     {
         PayPalStoreEntity payPalStore = new PayPalStoreEntity();
-        InitializeNullColumns(payPalStore);
+        InitializeStoreDefaults(payPalStore);
 
         payPalStore.ApiCredentialType = 0;
         payPalStore.ApiUserName = "";
@@ -77,27 +70,27 @@ public class PayPalStoreType : StoreTypeBase
     }
 
     /// <summary>
-    /// Registers the PayPal order values
+    /// Adds the PayPal order values to the order's template outline
     /// </summary>
-    public override void RegisterOrderFieldSources(OrderFieldRegistry registry, Func<OrderEntity> orderSource)
+    public override void AddOrderElements(ElementOutline registry, Func<OrderEntity> orderSource)
     {
         Lazy<PayPalOrderEntity> order = new Lazy<PayPalOrderEntity>(() => (PayPalOrderEntity) orderSource());
 
-        OrderFieldRegistry section = registry.AddSection("");
-        section.AddField("", () => EnumHelper.GetDescription((PayPalPaymentStatus) order.Value.PaymentStatus));
-        section.AddField("", () => order.Value.TransactionID);
-        section.AddField("", () => order.Value.PayPalFee);
-        section.AddField("", () => EnumHelper.GetDescription((PayPalAddressStatus) order.Value.AddressStatus));
+        ElementOutline section = registry.AddChild("");
+        section.AddProperty("", () => EnumDescriptions.GetDescription((PaymentStatus2) order.Value.PaymentStatus));
+        section.AddProperty("", () => order.Value.TransactionID);
+        section.AddProperty("", () => order.Value.PayPalFee);
+        section.AddProperty("", () => EnumDescriptions.GetDescription((AddressStatus) order.Value.AddressStatus));
 
-        registry.AddRootField("", () => EnumHelper.GetDescription((PayPalPaymentStatus) order.Value.PaymentStatus));
-        registry.AddRootField("", () => order.Value.TransactionID);
-        registry.AddRootField("", () => order.Value.PayPalFee);
+        registry.AddProperty("", () => EnumDescriptions.GetDescription((PaymentStatus2) order.Value.PaymentStatus));
+        registry.AddProperty("", () => order.Value.TransactionID);
+        registry.AddProperty("", () => order.Value.PayPalFee);
     }
 
     /// <summary>
     /// Gets a new OrderIdentifier that is capable of locating the specified order in PayPal.
     /// </summary>
-    public override OrderIdentifier2 CreateOrderIdentifier(OrderEntity order)
+    public override ContentSource CreateOrderIdentifier(IOrderEntity order)
     {
         PayPalOrderEntity payPalOrder = order as PayPalOrderEntity;
 
@@ -107,41 +100,6 @@ public class PayPalStoreType : StoreTypeBase
         }
 
         return new PayPalOrderIdentifier(payPalOrder.TransactionID);
-    }
-
-    /// <summary>
-    /// Creates the task that sets up the store
-    /// </summary>
-    public override DownloadStrategy CreateStoreSetupTask()
-    {
-        return new PayPalDownloadTask(Store);
-    }
-
-    /// <summary>
-    /// Gets the steps that run after a download
-    /// </summary>
-    public override List<IPlugin> GetPostDownloadSteps()
-    {
-        return new List<IPlugin>
-        {
-            new PayPalPostDownloadStep()
-        };
-    }
-
-    /// <summary>
-    /// Gets the download group of the store
-    /// </summary>
-    public override DownloadPolicy GetStoreGroup()
-    {
-        return new DownloadPolicy(DownloadFrequency.Standard);
-    }
-
-    /// <summary>
-    /// Gets the update options of the store
-    /// </summary>
-    protected override StoreOptions GetUpdateStrategy()
-    {
-        return StoreOptions.Basic;
     }
 
     /// <summary>

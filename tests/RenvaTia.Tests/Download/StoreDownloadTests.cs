@@ -17,6 +17,7 @@ using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Communication;
 using RenvaTia.Stores.Platforms.BuyDotCom;
+using RenvaTia.Stores.Platforms.PayPal;
 using RenvaTia.Stores.Platforms.GenericFile;
 using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using RenvaTia.Users;
@@ -28,6 +29,11 @@ using RenvaTia.Warehouse.Orders;
 using RenvaTia.Warehouse.Orders.DTO;
 using Selteza.Shared.Utility;
 using Stubs.BuyDotComFtp;
+using Stubs.PayPalService;
+using Stubs.Pop3Mailbox;
+using RenvaTia.Email.Accounts;
+using Rebex.Net;
+using Selteza.Shared.Security.SecureTextVersions;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
 using Xunit;
@@ -300,6 +306,116 @@ namespace RenvaTia.Tests.Download
                 finally
                 {
                     BuyDotComSessionFactory.FtpUrl = ftpUrl;
+                }
+            }
+        }
+
+        // A Yahoo store reading its order e-mails from the mailbox (the POP3 stand-in) of the account whose password is given
+        private static YahooStoreEntity YahooStore(Pop3MailboxStandIn mailbox, string password)
+        {
+            EmailAccountEntity account = Filled(new EmailAccountEntity
+            {
+                AccountName = "dl-" + Guid.NewGuid().ToString("N"), IncomingServerType = (int) AccountKind.POP3, IncomingServer = mailbox.Host,
+                IncomingPort = mailbox.Port, IncomingSecurityType = (int) SslMode.None, IncomingUsername = "orders@shop.example",
+                IncomingPassword = new TaggedTextVersion(log4net.LogManager.GetLogger(typeof(StoreDownloadTests))).EncryptWithTag(password, "orders@shop.example")
+            });
+            DataConnection2.Default.SaveEntity(account, true);
+            EmailAccountManager.CheckForChangesNeeded();
+            return Save(new YahooStoreEntity { TypeCode = (int) StoreTypeCode.Yahoo, YahooEmailAccountID = account.EmailAccountID });
+        }
+
+        // A Yahoo order e-mail: the order XML as an attachment
+        private static string YahooOrderMail(string purchaseID, string shipTo, string itemID, string quantity, string total) =>
+            "From: store@yahoo.example\r\nSubject: Order " + purchaseID + "\r\nMIME-Version: 1.0\r\nContent-Type: multipart/mixed; boundary=b\r\n\r\n" +
+            "--b\r\nContent-Type: text/plain\r\n\r\nA new order.\r\n--b\r\nContent-Type: text/xml\r\nContent-Disposition: attachment; filename=order.xml\r\n\r\n" +
+            "<OrderList><Order PurchaseID='" + purchaseID + "'><OrderDate>1709649000</OrderDate><RequestedShipping>Ground</RequestedShipping>" +
+            "<ShippingAddress>" + Address(shipTo) + "</ShippingAddress><BillingAddress>" + Address(shipTo) + "<Email>buyer@mail.example</Email></BillingAddress>" +
+            "<Order><ItemID>" + itemID + "</ItemID><ItemName>Blue&nbsp;mug</ItemName><Quantity>" + quantity + "</Quantity><UnitPrice>4.50</UnitPrice></Order>" +
+            "<Total type='ORDER_TOTAL' description='Total'>" + total + "</Total><Total type='SHIPPING' description='Shipping'>3.00</Total></Order></OrderList>\r\n--b--\r\n";
+
+        private static string Address(string firstName) => "<FirstName>" + firstName + "</FirstName><LastName>Smith</LastName><Address1>1 Main St</Address1>" +
+            "<City>Springfield</City><State>IL</State><PostalCode>62701</PostalCode><CountryCode>US</CountryCode>";
+
+        // Job: a Yahoo store downloads the orders Yahoo e-mails to its mailbox (the POP3 stand-in, at the store's e-mail
+        // account's incoming server): one order from each order e-mail, with its address (a ship-to the same as the bill-to
+        // takes the buyer's e-mail), item (weighed from the store's product weights) and total; a mail that holds no order
+        // is passed over; every mail read is deleted
+        [Fact]
+        public void YahooStoreDownloadsAnOrderFromEachOrderMail()
+        {
+            using (Pop3MailboxStandIn mailbox = new Pop3MailboxStandIn("orders@shop.example", "secret"))
+            {
+                mailbox.Messages.Add(YahooOrderMail("shop-1001", "Jane", "mug-1", "2", "12.00"));
+                mailbox.Messages.Add("From: store@yahoo.example\r\nSubject: Your weekly summary\r\n\r\nNo order here.\r\n");
+                mailbox.Messages.Add(YahooOrderMail("shop-1002", "John", "mug-2", "1", "7.50"));
+                YahooStoreEntity store = YahooStore(mailbox, "secret");
+                DataConnection2.Default.SaveEntity(new YahooProductEntity { StoreID = store.StoreID, YahooProductID = "mug-1", Weight = 1.5 });
+
+                DownloadEntity download = Download(store);
+
+                Assert.Equal(((int) DownloadStatus.Succeeded, "", 2L), (download.Result, download.ErrorMessage ?? "", download.QuantityTotal));
+                OrderEntity[] orders = Orders(store).OrderBy(o => o.OrderNumber).ToArray();
+                Assert.Equal(new[] { 1001L, 1002L }, orders.Select(o => o.OrderNumber));
+                Assert.Equal(("Jane", "Springfield", "buyer@mail.example", 12.00m), (orders[0].ShipFirstName, orders[0].ShipCity, orders[0].ShipEmail, orders[0].OrderTotal));
+                Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), orders[0].OrderDate);
+                OrderItemEntity item = orders[0].OrderItems.Single();
+                Assert.Equal(("Blue\u00a0mug", "mug-1", 2.0, 4.50m, 1.5), (item.Name, item.SKU, item.Quantity, item.UnitPrice, item.Weight));
+                Assert.Equal(0.0, orders[1].OrderItems.Single().Weight);
+                Assert.Empty(mailbox.Messages);
+            }
+        }
+
+        // A mailbox that refuses the account's password fails the download, with the refusal, and keeps its mail
+        [Fact]
+        public void YahooDownloadWithAWrongMailPasswordFails()
+        {
+            using (Pop3MailboxStandIn mailbox = new Pop3MailboxStandIn("orders@shop.example", "secret"))
+            {
+                mailbox.Messages.Add(YahooOrderMail("shop-1001", "Jane", "mug-1", "2", "12.00"));
+                YahooStoreEntity store = YahooStore(mailbox, "wrong");
+
+                DownloadEntity download = Download(store);
+
+                Assert.Equal((int) DownloadStatus.Failed, download.Result);
+                Assert.False(string.IsNullOrEmpty(download.ErrorMessage));
+                Assert.Empty(Orders(store));
+                Assert.Single(mailbox.Messages);
+            }
+        }
+
+        // Job: a PayPal store downloads the transactions made since its last one (from the PayPal stand-in, through the
+        // setting PayPalApiUrl), each with its details, as an order, and remembers the last one's time
+        [Fact]
+        public void PayPalStoreDownloadsTheTransactionsSinceItsLastOne()
+        {
+            string apiUrl = PayPalApiClient.ApiUrl;
+            using (PayPalServiceStandIn service = new PayPalServiceStandIn("merchant", "secret"))
+            {
+                PayPalApiClient.ApiUrl = service.Url;
+                DateTime last = new DateTime(2024, 3, 5, 12, 0, 0, DateTimeKind.Utc);
+                service.AddTransaction("T-0", "Payment", last.AddHours(-1));
+                service.AddTransaction("T-2", "Payment", last.AddHours(2));
+                service.AddTransaction("T-1", "Payment", last.AddHours(1));
+                PayPalStoreEntity store = Save(new PayPalStoreEntity
+                {
+                    TypeCode = (int) StoreTypeCode.PayPal, ApiCredentialType = (short) PayPalCredentialType.Signature, ApiUserName = "merchant",
+                    ApiPassword = "secret", ApiSignature = "sig", LastTransactionDate = last
+                });
+
+                try
+                {
+                    DownloadEntity download = Download(store);
+
+                    Assert.Equal(((int) DownloadStatus.Succeeded, "", 2L), (download.Result, download.ErrorMessage ?? "", download.QuantityTotal));
+                    Assert.Equal(new[] { ("T-1", last.AddHours(1)), ("T-2", last.AddHours(2)) },
+                        Orders(store).Cast<PayPalOrderEntity>().OrderBy(o => o.OrderDate).Select(o => (o.TransactionID, o.OrderDate)));
+                    PayPalStoreEntity saved = new PayPalStoreEntity(store.StoreID);
+                    DataConnection2.Default.FetchEntity(saved);
+                    Assert.Equal(last.AddHours(2), saved.LastTransactionDate);
+                }
+                finally
+                {
+                    PayPalApiClient.ApiUrl = apiUrl;
                 }
             }
         }

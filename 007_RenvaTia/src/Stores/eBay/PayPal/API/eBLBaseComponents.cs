@@ -38,10 +38,48 @@ namespace RenvaTia.Stores.Platforms.PayPal.WebServices {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public class PayerInfoType {
+
+        public string Payer;
+
+        public PersonNameType PayerName;
+
+        public AddressType Address;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class PersonNameType {
+
+        public string FirstName;
+
+        public string LastName;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    public class AddressType {
+
+        public string Street1;
+
+        public string Street2;
+
+        public string CityName;
+
+        public string StateOrProvince;
+
+        public string Country;
+
+        public string PostalCode;
+
+        public AddressStatusCodeType AddressStatus;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public class PaymentInfoType {
+
+        public BasicAmountType GrossAmount;
+
+        public BasicAmountType FeeAmount;
+
+        public PaymentStatusCodeType PaymentStatus;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
