@@ -27,7 +27,7 @@ using TD.SandDock;
 namespace RenvaTia
 {
     /// <summary>
-    /// Members the main window's pieces call on it that were not shipped with them, written from their call sites
+    /// Members the main window's pieces call on it
     /// </summary>
     public partial class MainForm
     {

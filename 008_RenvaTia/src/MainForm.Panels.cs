@@ -39,8 +39,8 @@ namespace RenvaTia
             appearanceSettings.PrimaryMenu = contextMenuStrip1;
             appearanceSettings.SecondaryMenu = contextMenuStrip2;
             appearanceDefaults = new AppearanceLayoutManager(components);
-            // mended: nothing created the ribbon manager nor handed the layout manager the ribbon and dock manager whose
-            // layout it saves and loads, so saving the user's layout (log off, connection change, closing) threw
+            // the ribbon manager, and the ribbon and dock manager whose layout the layout manager saves and loads (log off,
+            // connection change, closing)
             ribbonManager = new DivRibbon.RibbonManager { Ribbon = ribbon };
             appearanceDefaults.RibbonManager = ribbonManager;
             appearanceDefaults.DockManager = sandDockManager;

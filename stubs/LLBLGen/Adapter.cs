@@ -147,9 +147,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			get => _defaultConnectionString;
 			set => _defaultConnectionString = value;
 		}
-		// Mended: the setting is read once, when the adapter type is first used. Under Mono the first SOAP client call
+		// The setting is read once, when the adapter type is first used. Under Mono the first SOAP client call
 		// (System.Web.Services) starts System.Web's HttpRuntime, which swaps the configuration system for the web one; the
-		// app config's settings then read empty, and every adapter made afterwards went to the default database.
+		// app config's settings then read empty, and an adapter made afterwards would go to the default database.
 		static string _defaultConnectionString = ConfigurationManager.AppSettings["Main.ConnectionString"] ?? ConfigurationManager.ConnectionStrings["Main.ConnectionString"]?.ConnectionString
 			?? "Host=127.0.0.1;Port=5432;Username=renvatia;Password=renvatia;Database=renvatia";
 
@@ -844,8 +844,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public Task<int> DeleteEntitiesDirectlyAsync(Type typeOfEntity, IRelationPredicateBucket filterBucket) => Task.FromResult(DeleteEntitiesDirectly(typeOfEntity, filterBucket));
 
 		// ---- hierarchies ----
-		// Mended: each entity type keeps all its fields in its own table, so a fetch through a super type (StoreEntity) read
-		// only the super type's own rows and no store of a platform. A super type's table is now read as the union of its
+		// Each entity type keeps all its fields in its own table, so that a fetch through a super type (StoreEntity) finds
+		// the stores of every platform, a super type's table is read as the union of its
 		// table and those of its sub types (the model's entity classes that derive from it), over the super type's columns
 		// (null where a sub type has none of that name and type), each row naming the table it came from.
 		static readonly Dictionary<string, string> _unions = new Dictionary<string, string>();

@@ -18,7 +18,7 @@ namespace Selteza.Shared.Utility
             value == null || value.Length <= maxLength ? value : value.Substring(0, maxLength);
 
         /// <summary>
-        /// Null when the text is null, empty or white space, else the text (written from its callers: the FedEx
+        /// Null when the text is null, empty or white space, else the text (the FedEx
         /// dangerous goods signatory sends no empty fields)
         /// </summary>
         public static string NullIfWhiteSpace(this string value) =>

@@ -10,8 +10,7 @@ namespace RenvaTia.Actions
     /// <summary>
     /// Used to create the correct ActionQueue based on the currently configured application settings
     /// </summary>
-    // IActionQueueFactory stands nowhere: the factory is the IActionLookup the dispatcher resolves (its queues are
-    // ActionDispatchers over ActionQueueSourceBase sources); named so, it is registered and actions run.
+    // The IActionLookup the dispatcher resolves: its queues are ActionDispatchers over ActionQueueSourceBase sources
     [ComponentRegistration(ComponentLifetime.Default)]
     public class ActionQueueFactory : IActionLookup
     {

@@ -22,7 +22,7 @@ namespace RenvaTia.Actions
 				filter = ActionQueueFields.ActionQueueType == 2;
 			}
 
-			// filter | type gave a PredicateExpression, which is no Predicate: the source's filter is an IPredicate, joined with OR
+			// the source's filter is an IPredicate: the type is joined with OR
 			filter = new PredicateExpression(filter).AddWithOr(ActionQueueFields.ActionQueueType == (int) settings.GetActionRuntime());
 
 			if (settings.IsInitialized())

@@ -3,7 +3,6 @@ using RenvaTia.Data.Model.HelperClasses;
 
 namespace RenvaTia.Actions
 {
-    // ActionQueueExecutor (with queueFilter, QueueType) is ActionQueueSourceBase (filter, GetSourceKind) under another name
     /// <summary>
     /// Action queue that processes the queued items of the sequential queue type
     /// </summary>

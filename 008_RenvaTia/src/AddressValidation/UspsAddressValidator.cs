@@ -199,7 +199,7 @@ namespace RenvaTia.AddressValidation
         /// </summary>
         private static bool IsUSVirginIslands(UspsValidationResponse uspsResult)
         {
-            // StateProvince.IsStateVI stands nowhere: the state code of the US Virgin Islands is VI
+            // the state code of the US Virgin Islands is VI
             return string.Equals(uspsResult.Address?.State ?? string.Empty, "VI", StringComparison.OrdinalIgnoreCase);
         }
 

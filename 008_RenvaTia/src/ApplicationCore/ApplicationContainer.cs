@@ -390,7 +390,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<ShipmentSettingsService>().AsImplementedInterfaces().SingleInstance();
             builder.RegisterType<ShipmentAddressValidationAdapter>().AsImplementedInterfaces().SingleInstance();
             builder.RegisterType<ProfileMenuBinder>().AsImplementedInterfaces();
-            // the USPS client by reseller, as UspsAddressValidator's factory and the account setup resolve it (it was registered nowhere)
+            // the USPS client by reseller, as UspsAddressValidator's factory and the account setup resolve it
             builder.Register((c, p) => new RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net.UspsApiClient(c.Resolve<ILifetimeScope>(), p.TypedAs<UspsResellerType>())).As<RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net.UspsApiClient2>();
         }
 

@@ -151,7 +151,7 @@ namespace RenvaTia.AutoInstall
 
             if (string.IsNullOrWhiteSpace(inputDto.ConnectionString))
             {
-                // Mended: DatabaseConnectDialogMode stands nowhere; its local Express server is the instance the program installs
+                // the local Express server is the instance the program installs
                 server = SqlInstance.Instance2017;
                 isIntegratedSecurity = true;
                 restoreUsed = false;
@@ -414,7 +414,6 @@ namespace RenvaTia.AutoInstall
                 userAccountService.AuthenticateUser(tangoEmail, password, true);
 
                 log.Info(EnumDescriptions.GetDescription(AutoInstallerExitCodes.ActivatingPortal));
-                // Mended: AttemptActivateAndLogin stands nowhere; the session's logon of the same form is TryLogon
                 UserSession2.TryLogon(tangoEmail, password, true);
 
                 // Only link the warehouse when one was given and this installation

@@ -9,8 +9,7 @@ namespace RenvaTia.Data
     /// <summary>
     /// Convenience class that works with PayPal Authentication Type, Username, Password, Signature, and Certificate
     /// </summary>
-    // Mended: the fields were read under other names (Username, Cert, LogonType) than the entities have them
-    // (<prefix>UserName, <prefix>Certificate, <prefix>CredentialType), so no entity passed VerifyFieldExistence.
+    // The fields are read under the entities' names: <prefix>UserName, <prefix>Certificate, <prefix>CredentialType
 
     public class PayPalCredentialWrapper
     {

@@ -223,8 +223,7 @@ namespace RenvaTia.FileTransfer
             ClientSize = new System.Drawing.Size(485, 439);
             MinimumSize = new System.Drawing.Size(501, 477);
             Name = "CreateAccount";
-            // InitializeWizard stands nowhere: WizardForm builds its chrome in its constructor, and the other wizards' designers
-            // set here that the last page may be cancelled
+            // WizardForm builds its chrome in its constructor; as in the other wizards' designers, the last page may be cancelled
             SetLastPageCancelable(true);
 
             this.Pages.AddRange(

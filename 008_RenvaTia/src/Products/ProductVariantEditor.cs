@@ -5,7 +5,7 @@ using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
 namespace RenvaTia.Products
 {
     /// <summary>
-    /// Applies a catalog variant to order items (written from its callers: the order save syncs each downloaded item with
+    /// Applies a catalog variant to order items (the order save syncs each downloaded item with
     /// the variant of its SKU). Without a variant it can't apply and changes nothing.
     /// </summary>
     public class ProductVariantEditor : IProductVariantEditor

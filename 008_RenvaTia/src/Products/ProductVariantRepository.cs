@@ -16,9 +16,8 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Products
 {
     /// <summary>
-    /// The product catalog in the database (written from its callers: the download's order save asks for the editor of each
-    /// item's SKU, and the products screen lists, reads, checks and saves variants). The members nothing in the program
-    /// calls are not written.
+    /// The product catalog in the database (the download's order save asks for the editor of each
+    /// item's SKU, and the products screen lists, reads, checks and saves variants)
     /// </summary>
     [ComponentRegistration]
     public class ProductVariantRepository : IProductVariantRepository

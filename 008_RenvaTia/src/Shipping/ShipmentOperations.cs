@@ -9,7 +9,7 @@ using RenvaTia.Stores;
 namespace RenvaTia.Shipping
 {
     /// <summary>
-    /// Making the shipments of orders (written from its callers: the shipping window's opener and 011's order shipment provider)
+    /// Making the shipments of orders (for the shipping window's opener and 011's order shipment provider)
     /// </summary>
     public static class ShipmentOperations
     {

@@ -15,7 +15,6 @@ namespace RenvaTia.Shipping
 {
     /// <summary>
     /// Processes the shipping window's shipments through the program's processing workflow, as the "Create label" task does
-    /// (written from the window's call: nothing implemented RatingDialog)
     /// </summary>
     [ComponentRegistration(RegistrationScope.ImplementedInterfaces)]
     public class ShipmentProcessingDialog : RatingDialog

@@ -103,8 +103,7 @@ namespace RenvaTia.Shipping
             long shipmentID = shipment.ShipmentID;
             string error = null;
 
-            // Mended: called as ProcessShipment(id, host); the void of that form, ShipmentService.VoidShipment (written), voids
-            // the label through its type's label service and saves the shipment as voided
+            // the shipment service voids the label through its type's label service and saves the shipment as voided
             Result2<ICarrierShipmentAdapter> result = shipmentProcessor.VoidShipment(shipmentID, GetActiveHost());
 
             if (result.Success)

@@ -123,8 +123,7 @@ namespace RenvaTia.Shipping
         private async Task ProcessShipmentsAsync(IEnumerable<ShipmentEntity> shipments)
         {
             Cursor.Current = Cursors.WaitCursor;
-            // Mended: called as GetHandlers()/Enforce(EnforcementContext.ProcessShipments); the licence service's handlers
-            // enforce with a dialog for the e-commerce (store) licence, the one processing needs
+            // the licence service's handlers enforce with a dialog for the e-commerce (store) licence, the one processing needs
             this.lifetimeScope.Resolve<LicenseService>().GetLicenses().FirstOrDefault()?.EnforceWithDialog(LicenseEnforcementKind.ECommerce, this);
             this.ResetProfileState();
             foreach (ShipmentEntity shipment in shipments.Where(DelegateCache.Instance.IsProcessedOnly))

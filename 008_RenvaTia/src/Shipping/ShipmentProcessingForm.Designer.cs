@@ -28,12 +28,6 @@ namespace RenvaTia.Shipping
     /// <summary>
     /// The designer part of the shipping window: its controls, their events and the services its parts use
     /// </summary>
-    /// <remarks>
-    /// Mended (session 36): the parts called many members under other names or forms than they stand under in the program
-    /// (the rate grid's events, ShipSenseBase, the ShipmentService class, ShipmentAdapterFactory, RatingDialog.GetRatesAsync,
-    /// BackgroundJob.ProcessItemsAsync, Result2, the licence handler's ApplyShipmentRule/EnforceWithDialog ...); those calls
-    /// are pointed at the members that stand
-    /// </remarks>
     public partial class ShipmentProcessingForm : Form
     {
         private System.ComponentModel.IContainer components;

@@ -52,8 +52,8 @@ namespace RenvaTia.Shipping
                             value = (EntityBase2) Activator.CreateInstance(entityType);
                         }
 
-                        // Assign the new value (mend: through the data layer, which points the value back at the entity
-                        // holding it, as its navigators do; a plain property set left shipment.Postal.Shipment null)
+                        // Assign the new value through the data layer, which points the value back at the entity
+                        // holding it, as its navigators do (so shipment.Postal.Shipment is set)
                         ((IEntityCore) relatedEntity).SetRelatedEntityProperty(relatedProperty.Name, value);
 
                         // If the value we assigned has not be saved to the database, we neet to ensure a new

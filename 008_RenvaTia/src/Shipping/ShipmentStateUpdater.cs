@@ -4,7 +4,7 @@ namespace RenvaTia.Shipping
 {
     /// <summary>
     /// Brings an unprocessed shipment's carrier data up to date through its shipment type before it is rated, saving it
-    /// when asked (written: the return items panel asks for it; the shipment type manager's SetShipmentEnabled does the
+    /// when asked (the return items panel asks for it; the shipment type manager's SetShipmentEnabled does the
     /// update and save, as the shipping window updates only the shipments not yet processed)
     /// </summary>
     public class ShipmentStateUpdater : IShipmentStateUpdater

@@ -270,7 +270,7 @@ namespace RenvaTia.Shipping
         public ShipmentEditor2 CreateEditor(Editing.Rating.RateGrid rateGrid) => CreateRatingEditor(rateGrid);
 
         /// <summary>
-        /// The key of what the shipment's rates depend on, naming the rates published for it (written from the shipping window's call)
+        /// The key of what the shipment's rates depend on, naming the rates published for it
         /// </summary>
         public virtual string GetRatingHash(ShipmentEntity shipment) =>
             string.Join("|", shipment.ShipmentType, shipment.ShipmentID, shipment.TotalWeight, shipment.OriginPostalCode,

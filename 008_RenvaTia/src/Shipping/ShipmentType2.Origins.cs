@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping
 
         /// <summary>
         /// Fill the origin address of the shipment from the chosen origin; an address entered by hand stays as it is, and
-        /// carriers with accounts fill the account's address in their own override; false when the chosen origin stands nowhere
+        /// carriers with accounts fill the account's address in their own override; false when the chosen origin is not found
         /// </summary>
         public virtual bool OriginChanged(ShipmentEntity shipment, AddressEntity person, long originID)
         {

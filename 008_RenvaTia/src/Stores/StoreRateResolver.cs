@@ -137,8 +137,8 @@ namespace RenvaTia.Stores
         /// </summary>
         protected virtual void InitializeStoreDefaults(StoreEntity newStore)
         {
-            // Mended: the store types call this also as InitializeNullsToDefault (Buy.com, Sears, OrderMotion ...), and a new
-            // store's unset fields stayed null, so a Buy.com store as its type makes it could not be saved
+            // a new store's unset fields get their defaults (the store types call this also as InitializeNullsToDefault:
+            // Buy.com, Sears, OrderMotion ...), so a store as its type makes it can be saved
             newStore.InitializeNullsToDefault();
             newStore.TypeCode = (int) TypeCode;
             newStore.Enabled = true;

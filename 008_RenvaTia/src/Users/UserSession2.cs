@@ -116,22 +116,21 @@ namespace RenvaTia.Users
             ComputerCache.Initialize();
             computer = ComputerCache.GetOrCreateCurrent();
 
-            // Mended: nothing loaded the status presets, whose store defaults every download and new order reads
+            // the status presets, whose store defaults every download and new order reads
             RenvaTia.Stores.StatusPresets.Initialize();
 
-            // the FTP accounts' cache was started by nothing, so reading an FTP store's account failed on it
+            // the FTP accounts' cache, which reading an FTP store's account needs
             RenvaTia.FileTransfer.FtpAccountRepository.Initialize();
 
-            // the OnTrac accounts' cache was started by nothing, so the heartbeat's InvalidateCache and every read of the
-            // accounts (the OnTrac shipment type's HasAccounts) failed on it
+            // the OnTrac accounts' cache, which the heartbeat's InvalidateCache and every read of the accounts (the OnTrac
+            // shipment type's HasAccounts) need
             RenvaTia.Shipping.Carriers.OnTrac.OnTracAccountRepository.Initialize();
 
-            // the dimensions profiles' cache was started by nothing, so every dimensions editor (profile and shipment
-            // screens) failed on it when it listed the profiles
+            // the dimensions profiles' cache, which every dimensions editor (profile and shipment screens) lists
             RenvaTia.Shipping.Editing.DimensionsProfileCache.Initialize();
-            // nothing loaded the template caches either, so the template manager and every template menu failed on them
+            // the template caches, which the template manager and every template menu read
             RenvaTia.Templates.TemplateManager.Reload();
-            // nor the shipping origins' cache, so the shipping settings window (its origin list) failed on it on load
+            // the shipping origins' cache, which the shipping settings window (its origin list) reads on load
             RenvaTia.Shipping.Settings.Origin.ShippingOriginCache.Initialize();
         }
 

@@ -50,8 +50,8 @@ namespace RenvaTia.Users
         {
             lock (users)
             {
-                // Mended: nothing read the table again, so users saved after the start (or by another computer) never showed;
-                // IsDirty reads it again, as DimensionsProfileCache asks it
+                // the table is read again when dirty (as DimensionsProfileCache asks it), so users saved after the start (or by
+                // another computer) show
                 if (users.IsDirty || users.EntityCollection != null)
                 {
                     users.EntityCollection.Sort((int) UserFieldIndex.Username, ListSortDirection.Ascending);

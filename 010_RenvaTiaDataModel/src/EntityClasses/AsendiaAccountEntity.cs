@@ -417,7 +417,6 @@ namespace RenvaTia.Data.Model.EntityClasses
 
         /// <summary>Returns the entity type value of this entity, for framework usage</summary>
         [Browsable(false), XmlIgnore]
-        // mended: 18 is AmazonStoreEntity in the model's EntityType, so the account was made with the Amazon store's fields (and saved as a store)
         protected override int LLBLGenProEntityTypeValue => (int) EntityType.AsendiaAccountEntity;
 
         #endregion

@@ -111,8 +111,8 @@ namespace RenvaTia.Data.Model.EntityClasses
 			for (int i = 0; i < Fields.Count; i++)
 			{
 				IEntityField2 field = Fields[i];
-				// Mended: a sub-type's key (not read-only, unlike an identity) got zero, so a new store or order item of a sub-type was
-				// saved under key 0 instead of drawing its key
+				// a key is left alone: a sub-type's key (not read-only, unlike an identity) is drawn when a new store or order item
+				// of a sub-type is saved
 				if (field == null || field.IsNullable || field.IsReadOnly || field.IsPrimaryKey || field.CurrentValue != null) continue;
 				Type type = field.DataType;
 				object value = type == typeof(string) ? string.Empty : type == typeof(byte[]) ? new byte[0] : type.IsValueType ? Activator.CreateInstance(type) : null;

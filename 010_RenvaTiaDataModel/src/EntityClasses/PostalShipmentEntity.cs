@@ -14,7 +14,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public PostalShipmentEntity(IEntityFields2 fields) : base("PostalShipmentEntity") { InitClassEmpty(null, fields); }
 		public PostalShipmentEntity(IValidator validator) : base("PostalShipmentEntity") { InitClassEmpty(validator, null); }
 		public PostalShipmentEntity(long parentPostalPackage) : this(parentPostalPackage, null) { }
-		// mended: the key is the shipment's ShipmentID, which every caller hands (the loader fetches the postal part by it); it was set as ParentPostalPackage
+		// the key is the shipment's ShipmentID, which every caller hands (the loader fetches the postal part by it)
 		public PostalShipmentEntity(long parentPostalPackage, IValidator validator) : base("PostalShipmentEntity") { InitClassEmpty(validator, null); this.ShipmentID = parentPostalPackage; }
 
 		/// <summary>Deserialization constructor.</summary>

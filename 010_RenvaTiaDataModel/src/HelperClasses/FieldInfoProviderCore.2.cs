@@ -36,7 +36,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>Creates the FieldInfo objects required for fields which are part of the entity AmazonSWAShipmentEntity.</summary>
 		private void InitAmazonSWAShipmentEntityInfos() { 
 			int amazonSWAShipmentL = 7; 
-			// The shipped lines named other fields (AmazonSWAShipmentID, ClaimType ...) while their types follow the entity's own fields in order (the key ShipmentID first); each line now names the field at its position
+			// Each line names the field at its position: the types follow the entity's own fields in order (the key ShipmentID first)
 			AddFieldIndexEnumForElementName(typeof(AmazonSWAShipmentFieldIndex), NullEntity.GetString("", amazonSWAShipmentL));
 			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int64), true, true, false, false,  (int)AmazonSWAShipmentFieldIndex.ShipmentID, 0, 0, 19);
 			AddElementFieldInfo(NullEntity.GetString("", amazonSWAShipmentL), NullEntity.GetString("", amazonSWAShipmentL), typeof(System.Int64), false, false, false, false,  (int)AmazonSWAShipmentFieldIndex.AmazonSWAAccountID, 0, 0, 19);

@@ -6,10 +6,10 @@ namespace RenvaTia.Data.Model.HelperClasses
 	/// The field infos of the shipping profiles' package and postal parts that no built provider registers: the package
 	/// profile's (its setup routine stands in a provider file that is out) and the postal profile's fields before
 	/// ProfileID and its memos and flags (the shipped provider registers only the rest). Types are the entity's
-	/// property types in the FieldIndex order; without them XFields.Y was typed string (an invalid cast when bound).
+	/// property types in the FieldIndex order; without them XFields.Y would be typed string (an invalid cast when bound).
 	/// The package's ShipmentTypeProfileID stays nullable: nothing in this version sets it (its parent key is ShippingProfileID).
 	/// The carrier profile parts that have no field info get the key their key constructor sets (the profile cache
-	/// fetches each by it): without one their tables had no primary key.
+	/// fetches each by it): without one their tables would have no primary key.
 	/// </summary>
 	internal class ProfileFieldInfoProvider : SD.LLBLGen.Pro.ORMSupportClasses.FieldInfoProviderBase
 	{

@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the OrderItemEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			// mended: the relation to the order (written below) was left out of the list, so no path led from an order to its items
+			// with the relation to the order (below), so a path leads from an order to its items
 			return new List<IEntityRelation>() { this.OrderItemAttributeEntityUsingOrderItemID, this.OrderEntityUsingOrderID };
 		}
 

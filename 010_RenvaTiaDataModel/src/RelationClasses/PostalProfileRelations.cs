@@ -29,8 +29,8 @@ namespace RenvaTia.Data.Model.RelationClasses
 		{
 			get
 			{
-				// Mended: the Usps part takes the postal profile's key (1:1, the postal profile on the PK side, as EndiciaProfileRelations
-				// has it); it was written the other way round, so a recursive save could not give the part its key
+				// the Usps part takes the postal profile's key (1:1, the postal profile on the PK side, as EndiciaProfileRelations
+				// has it), so a recursive save gives the part its key
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "UspsProfile", true);
 				relation.AddEntityFieldPair(PostalProfileFields.ShippingProfileID, UspsProfileFields.ShippingProfileID);
 				return relation;
@@ -42,8 +42,8 @@ namespace RenvaTia.Data.Model.RelationClasses
 		{
 			get
 			{
-				// Mended: the Endicia part takes the postal profile's key (1:1, the postal profile on the PK side, as EndiciaProfileRelations
-				// has it); it was written the other way round, so a recursive save could not give the part its key
+				// the Endicia part takes the postal profile's key (1:1, the postal profile on the PK side, as EndiciaProfileRelations
+				// has it), so a recursive save gives the part its key
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "EndiciaProfile", true);
 				relation.AddEntityFieldPair(PostalProfileFields.ShippingProfileID, EndiciaProfileFields.ShippingProfileID);
 				// its own key EndiciaProfileID (primary and foreign key in the shipped field info, set by its key constructor) takes it too

@@ -86,8 +86,8 @@ namespace RenvaTia.Data.Model.RelationClasses
 			{
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "PostalProfile", true);
 				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, PostalProfileFields.ShippingProfileID);
-				// Mended: the postal profile's own key ProfileID (primary and foreign key in the shipped field info, set by its key
-				// constructor) is the shipping profile's key too; a new postal part saved with its profile got none
+				// the postal profile's own key ProfileID (primary and foreign key in the shipped field info, set by its key
+				// constructor) is the shipping profile's key too, so a new postal part saved with its profile gets it
 				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, (EntityField2)FactoryClasses.EntityFieldFactory.Create(PostalProfileFieldIndex.ProfileID));
 				return relation;
 			}

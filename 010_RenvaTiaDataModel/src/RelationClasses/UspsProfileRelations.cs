@@ -18,7 +18,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		{
 			get
 			{
-				// Mended: 1:1 with the postal profile on the PK side (see PostalProfileRelations)
+				// 1:1 with the postal profile on the PK side (see PostalProfileRelations)
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "PostalProfile", false);
 				relation.AddEntityFieldPair(PostalProfileFields.ShippingProfileID, UspsProfileFields.ShippingProfileID);
 				return relation;

@@ -11,8 +11,8 @@ using RenvaTia.Shipping.Editing.Rating;
 namespace RenvaTia.Shipping.DalvaVel
 {
     /// <summary>
-    /// Rates a carrier's shipments through DalvaVel (written as DHL Express's rater: the program rates a shipment
-    /// through the rating service keyed by its code); TService is the carrier's service enum
+    /// Rates a carrier's shipments through DalvaVel (the program rates a shipment through the rating service keyed by
+    /// its code); TService is the carrier's service enum
     /// </summary>
     public abstract class DalvaVelCarrierRater<TService> : CarrierRatingBase where TService : struct
     {

@@ -367,7 +367,7 @@ namespace RenvaTia.Shipping.Services
 
         /// <summary>
         /// Void the processed shipment: the label service of its type voids its label with the carrier, and it is saved as
-        /// voided (written for the shipping window's void, which stood nowhere); errors are recorded as TryCreateAdapter records them
+        /// voided (the shipping window's void); errors are recorded as TryCreateAdapter records them
         /// </summary>
         public Result2<ICarrierShipmentAdapter> VoidShipment(long shipmentId, DialogHost shippingErrorManager) =>
             WithLoadedShipment(shipmentId, shippingErrorManager, shipment =>

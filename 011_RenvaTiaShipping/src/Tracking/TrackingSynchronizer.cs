@@ -17,7 +17,7 @@ namespace RenvaTia.Shipping.Tracking
     /// <summary>
     /// Synchronizes tracking information with the hub
     /// </summary>
-    // Mended: nothing ran the updater; as an IRunnable the main window begins it after logon, as it begins the hub's
+    // An IRunnable: the main window begins it after logon, as it begins the hub's
     // shipment sync (TangoLogShipmentProcessor), and it updates and reconciles each minute as that sync does
     [ComponentRegistration(RegistrationScope.SingleInstance)]
     public class TrackingSynchronizer : ITrackingUpdater, IRunnable
@@ -25,7 +25,7 @@ namespace RenvaTia.Shipping.Tracking
         private const int period = 60000;
         private readonly ITrackingWorkflow trackingWorkflow;
         private readonly ITrackingApiClient trackingApiClient;
-        private readonly SettingsProvider storeManager; // Mended: StoreManager, which stands nowhere, is SettingsProvider (its configuration holds the warehouse id)
+        private readonly SettingsProvider storeManager; // its configuration holds the warehouse id
         private readonly ShipmentAdapterFactory shipmentTypeManager;
         private readonly ILog log;
         private CancellationTokenSource cancellation;
@@ -108,7 +108,7 @@ namespace RenvaTia.Shipping.Tracking
                         warehouseId)
                         .ConfigureAwait(false);
 
-                    if (trackingInfoResult.Success) // Mended: IsSuccess(), which stands nowhere, is Result2.Success
+                    if (trackingInfoResult.Success)
                     {
                         await trackingWorkflow.ProcessShipmentAsync(shipment).ConfigureAwait(false);
 

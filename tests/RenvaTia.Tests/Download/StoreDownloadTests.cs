@@ -49,7 +49,7 @@ namespace RenvaTia.Tests.Download
             Directory.CreateDirectory(folder);
             LogOn("dl-");
 
-            // The warehouse orders client (OrderManager) stands nowhere in the program: a store without a warehouse never asks it
+            // The program holds no warehouse orders client (OrderManager): a store without a warehouse never asks it
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
                 b.RegisterType<NoWarehouse>().As<OrderManager>(), typeof(PlatformInfo).Assembly));
         }

@@ -48,7 +48,7 @@ namespace RenvaTia.Tests.DownloadSave
             Directory.CreateDirectory(folder);
             Download.StoreDownloadTests.LogOn("dls-");
 
-            // The warehouse orders client (OrderManager) stands nowhere in the program: a store without a warehouse never asks it
+            // The program holds no warehouse orders client (OrderManager): a store without a warehouse never asks it
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
             {
                 b.RegisterType<Download.StoreDownloadTests.NoWarehouse>().As<OrderManager>();

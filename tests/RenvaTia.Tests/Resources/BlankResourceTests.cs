@@ -6,7 +6,7 @@ using Xunit;
 
 namespace RenvaTia.Tests.Resources
 {
-    // Missing art stands as blank placeholders (issue 13): controls that read images are created without a missing-resource fault.
+    // Missing art stands as blank placeholders: controls that read images are created without a missing-resource fault.
     public class BlankResourceTests
     {
         [Fact]

@@ -1,6 +1,6 @@
 // Stand-in for the parts of the NDesk.Options library (command-line option parsing, an outside library
 // that is not served) that this program uses but the shipped code does not hold: Option, OptionSet,
-// OptionException and OptionValueType. Written from how the program calls them.
+// OptionException and OptionValueType, with the members the program calls.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -95,7 +95,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
         /// </summary>
         private bool HasValidSqlSession()
         {
-            // Mended: where no database is set up GetActiveInstance is null (as DatabaseCheckTask reads it); that failed here
+            // where no database is set up GetActiveInstance is null (as DatabaseCheckTask reads it)
             if (ConnectionManager3.GetActiveInstance()?.IsConfigured() != true)
             {
                 log.Info("Has not valid Sql Session");

@@ -42,9 +42,6 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
             Thread.Sleep(TimeSpan.FromSeconds(1));
 
             // Delete local database
-            // mended: another version's ConnectionManager3 calls (RefreshLocalDatabase, IsConfigured, Current, Configuration.DetermineIsLocal,
-            // OpenConnection) named by this version's (Initialize, GetActiveInstance().IsConfigured(), AuthenticationMode.IsLocalDb,
-            // CreateConnection), and DatabaseMaintenance.DetachDatabase by DatabaseHelper's detach (ExecuteNamedScript)
             ConnectionManager3.Initialize();
             if (ConnectionManager3.HasActiveInstance() && ConnectionManager3.GetActiveInstance().IsConfigured() && ConnectionManager3.GetActiveInstance().AuthenticationMode.IsLocalDb)
             {

@@ -27,7 +27,7 @@ namespace RenvaTia.ApplicationCore.Licensing
     /// <summary>
     /// Encapsulates the process of logging telemetry information about a shipment after it is processed.
     /// </summary>
-    // Mended: registered as itself only, nothing began it; its order names it an IRunnable, which the main window begins after logon
+    // An IRunnable: the main window begins it after logon
     [ComponentRegistration(ComponentLifetime.Self, SingleInstance = true, Service = typeof(IRunnable)), ComponentOrder(typeof(IRunnable), int.MaxValue)]
     public class TangoLogShipmentProcessor : IRunnable, IDisposable, IStoreShipmentBinder
     {

@@ -8,7 +8,7 @@ namespace RenvaTia.Common.Threading
     /// <summary>
     /// The progress items of one piece of background work (shown by a progress dialog), and whether the user cancelled it
     /// </summary>
-    public class ProgressTracker : ILockManager // mended: the work it is handed to reads it as the ILockManager whose GetItems it has
+    public class ProgressTracker : ILockManager // the work it is handed to reads it as its ILockManager
     {
         readonly ItemEnumerable<ILockHandle> items = new ItemEnumerable<ILockHandle>();
         volatile bool cancelled;

@@ -66,7 +66,7 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         public DataConnection2(DbConnection connection)
         {
-            // Mended: an open connection's string has lost its password, so the adapter works on that connection itself
+            // an open connection's string has lost its password, so the adapter works on that connection itself
             if (connection.State == System.Data.ConnectionState.Open)
             {
                 UseConnection(connection, null);

@@ -54,8 +54,8 @@ namespace RenvaTia.Data.Utility
                 adapter.FetchEntityCollection(fetched, null);
             }
 
-            // Mended: a row version (bytes) counts by its value; Convert.ToString gave its type name, so a row whose only
-            // change was its version (a shipping profile saved for its parts' changes) read as unchanged
+            // a row version (bytes) counts by its value, so a row whose only change is its version (a shipping profile saved
+            // for its parts' changes) reads as changed
             string fetchedSignature = string.Join("\n", fetched.Select(entity =>
                 string.Join("\t", Enumerable.Range(0, entity.Fields.Count).Select(i => entity.Fields[i].CurrentValue is byte[] bytes ? Convert.ToBase64String(bytes) : Convert.ToString(entity.Fields[i].CurrentValue)))));
 

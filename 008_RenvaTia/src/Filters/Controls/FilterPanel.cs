@@ -212,8 +212,8 @@ namespace RenvaTia.Filters.Controls
                 {
                     nodeFilters[node.FilterNodeID] = filter;
 
-                    // Mended: the nodes handed out (the filter editor's, the options' initial filter) were read alone, so their
-                    // Filter (through FilterSequence) was null
+                    // the nodes handed out (the filter editor's, the options' initial filter) are read alone: their Filter (through
+                    // FilterSequence) is set here
                     node.FilterSequence = sequence;
                     sequence.Filter = filter;
                 }

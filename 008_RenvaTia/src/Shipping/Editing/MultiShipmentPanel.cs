@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Editing
         {
             BeginUpdate();
 
-            if (!CollectionCopier.IsCountEqualTo(shipments, 1)) // mended: CollectionCopier.IsCountEqualTo is no extension
+            if (!CollectionCopier.IsCountEqualTo(shipments, 1))
             {
                 this.ItemsPanel.Visible = false;
                 return;
@@ -137,7 +137,7 @@ namespace RenvaTia.Shipping.Editing
         /// </summary>
         protected virtual void ShowItemDetails(ShipmentReturnItemEntity childItem)
         {
-            BindingHelper.ApplyMultiText(controlName, childItem.Name); // mended: BindingHelper's Set is its ApplyMulti*/ReadMulti* (one value per selected item, within the ControlUpdateScope)
+            BindingHelper.ApplyMultiText(controlName, childItem.Name); // one value per selected item, within the ControlUpdateScope
             BindingHelper.ApplyMultiText(sku, childItem.SKU);
             BindingHelper.ApplyMultiText(code, childItem.Code);
             BindingHelper.ApplyMultiText(quantity, childItem.Quantity.ToString(CultureInfo.InvariantCulture));
@@ -557,11 +557,11 @@ namespace RenvaTia.Shipping.Editing
             this.weight.AutoSize = true;
             this.weight.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.weight.BackColor = System.Drawing.Color.Transparent;
-            this.weight.ConfigureTelemetryEntityCounts = null; // mended: ConfigureScale(null) is the telemetry collector set to none
+            this.weight.ConfigureTelemetryEntityCounts = null;
             this.weight.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.weight.Location = new System.Drawing.Point(62, 131);
             this.weight.Name = "weight";
-            this.weight.RangeMax = 300D; // mended: SetRangeMax/SetRangeMin are the RangeMax/RangeMin properties
+            this.weight.RangeMax = 300D;
             this.weight.RangeMin = 0D;
             this.weight.Size = new System.Drawing.Size(269, 24);
             this.weight.TabIndex = 7;

@@ -8,7 +8,7 @@ using RenvaTia.Shipping.Settings;
 namespace RenvaTia.Shipping.Insurance
 {
     // An IInsuranceActions to do the real work of showing actual dialogs
-    // (registered: nothing registered it, and the label retrieval's InsuranceSetupRule asks for it)
+    // (the label retrieval's InsuranceSetupRule asks for it)
     // (also the IShippingCostEstimator the InsureShip policy request asks for)
     [ComponentRegistration(RegistrationScope.Self, Service = typeof(IShippingCostEstimator))]
     public class InsuranceService : IInsuranceActions, IShippingCostEstimator

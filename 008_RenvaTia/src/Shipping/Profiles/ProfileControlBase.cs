@@ -122,7 +122,7 @@ namespace RenvaTia.Shipping.Profiles
         }
 
         /// <summary>
-        /// Enable each bound editor again by its check box (written from FedExPackageControl's call, after it fills in a default)
+        /// Enable each bound editor again by its check box (FedExPackageControl calls it after it fills in a default)
         /// </summary>
         protected void RefreshEditors() => refreshers.ForEach(x => x(null, EventArgs.Empty));
 

@@ -20,8 +20,8 @@ namespace RenvaTia.Stores.Communication
         {
             try
             {
-                // Mended: the lock is taken on a connection of the program's adapter (DataConnection2, on the database the
-                // download saves to), not on a new one of ConnectionManager3, which opens connections for SQL Server only
+                // the lock is taken on a connection of the program's adapter (DataConnection2, on the database the
+                // download saves to); ConnectionManager3 opens connections for SQL Server only
                 connection.OpenConnection();
                 customerLock = new DatabaseLock(connection.GetActiveConnection(), "CustomerAcquisition");
             }

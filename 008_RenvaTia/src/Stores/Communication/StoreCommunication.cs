@@ -154,7 +154,7 @@ namespace RenvaTia.Stores.Communication
                 InitiatedBy = (int) initiator,
                 Started = DateTime.UtcNow,
                 Result = (int) DownloadStatus.InProgress,
-                // Mended: the row's other required columns were left unset, so no download could be recorded
+                // the row's other required columns
                 BatchID = Guid.NewGuid(),
                 Log = new byte[0],
                 QuantityTotal = 0,

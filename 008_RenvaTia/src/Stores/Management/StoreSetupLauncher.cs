@@ -169,8 +169,8 @@ namespace RenvaTia.Stores.Management
         {
             store.SetupComplete = true;
 
-            // Mended: the store was saved without the default status presets that the warehouse's store creation saves
-            // for a new store, so its downloads failed finding none
+            // with the default status presets that the warehouse's store creation saves for a new store (its downloads
+            // read them)
             using (DataConnection2 adapter = new DataConnection2())
             {
                 StoreLookup.SaveStore(store, adapter);

@@ -48,7 +48,7 @@ namespace RenvaTia.Templates.Processing
                     {
                         Context = new XPathContext(input, input, inputContext)
                     };
-                    // the data the template shows: the order tree of the context's keys (was left with no outline)
+                    // the data the template shows: the order tree of the context's keys
                     context.Outline = new TemplateDataOutline(context);
 
                     TemplateNavigator navigator = new TemplateNavigator(context);

@@ -32,7 +32,7 @@ namespace RenvaTia.Templates.Tokens
             {
                 Context = new XPathContext(keys, keys, GetInputContext(EntityCollectionHelper.ResolveEntityType(keys[0])))
             };
-            // the data the template shows: the order tree of the context's keys (was left with no outline)
+            // the data the template shows: the order tree of the context's keys
             context.Outline = new TemplateDataOutline(context);
 
             return ReplaceTokens(text, new TemplateNavigator(context), escape);

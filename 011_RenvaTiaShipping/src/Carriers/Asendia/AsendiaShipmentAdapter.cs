@@ -7,7 +7,7 @@ using RenvaTia.Shipping.Services;
 namespace RenvaTia.Shipping.Carriers.Asendia
 {
     /// <summary>
-    /// The Asendia side of a shipment, as the processing steps read it (written as DHL eCommerce's)
+    /// The Asendia side of a shipment, as the processing steps read it
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(ICarrierShipmentAdapter), ShipmentTypeCode.Asendia)]
     public class AsendiaShipmentAdapter : CarrierShipmentAdapterBase

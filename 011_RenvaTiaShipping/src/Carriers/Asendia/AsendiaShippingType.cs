@@ -12,8 +12,7 @@ using RenvaTia.Shipping.Settings;
 namespace RenvaTia.Shipping.Carriers.Asendia
 {
     /// <summary>
-    /// The Asendia shipment type (written as DHL eCommerce's: the program resolves a shipment type for each code, and
-    /// the Asendia request builder asks it for the packages of the shipment; the names AsendiaCarrier and
+    /// The Asendia shipment type (the Asendia request builder asks it for the packages of the shipment; the names AsendiaCarrier and
     /// AsendiaShipmentType stand for the account repository and the request builder). One package,
     /// AsendiaPackageViewModel; labels through DalvaVel
     /// </summary>

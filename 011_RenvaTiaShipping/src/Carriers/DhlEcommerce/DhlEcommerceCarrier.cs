@@ -12,8 +12,7 @@ using RenvaTia.Shipping.Settings;
 namespace RenvaTia.Shipping.Carriers.DhlEcommerce
 {
     /// <summary>
-    /// The DHL eCommerce shipment type (written: the program resolves a shipment type for each code, and the DalvaVel
-    /// request builder asks it for the packages and customs of a DHL eCommerce shipment). One package, whose
+    /// The DHL eCommerce shipment type (the DalvaVel request builder asks it for the packages and customs of a DHL eCommerce shipment). One package, whose
     /// dimensions and insurance its DhlEcommerce part holds; labels through DalvaVel
     /// </summary>
     [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.DhlEcommerce)]

@@ -6,7 +6,7 @@ using RenvaTia.Shipping.Services;
 namespace RenvaTia.Shipping.Carriers.DhlEcommerce
 {
     /// <summary>
-    /// The DHL eCommerce side of a shipment, as the processing steps read it (written as DHL Express's)
+    /// The DHL eCommerce side of a shipment, as the processing steps read it
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(ICarrierShipmentAdapter), ShipmentTypeCode.DhlEcommerce)]
     public class DhlEcommerceShipmentAdapter : CarrierShipmentAdapterBase

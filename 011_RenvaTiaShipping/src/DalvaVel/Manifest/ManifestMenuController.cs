@@ -171,7 +171,7 @@ namespace RenvaTia.Shipping.DalvaVel.Manifest
         /// </summary>
         public async Task<List<long>> CreateManifestsAsync(ICarrierAccount carrierAccount, ILockHandle progressItem, List<string> infoMessages, List<string> errorMessages)
         {   
-            // mended: the item was never started, so completing it below threw (both callers hand a new, pending one)
+            // both callers hand a new, pending item: it is started before it is completed below
             progressItem.Start();
             List<Result2<CreateManifestResponse>> results = await manifestCreator.CreateManifest(carrierAccount, progressItem).ConfigureAwait(true);
 

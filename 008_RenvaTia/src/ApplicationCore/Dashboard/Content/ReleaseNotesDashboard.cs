@@ -18,7 +18,7 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
     /// <summary>
     /// Dashboard content loader for the release notes dashboard items
     /// </summary>
-    // Mended: registered as itself only, while the main window asks the container for IDashboardContentLoader after logon
+    // Registered also as the IDashboardContentLoader the main window asks the container for after logon
     [ComponentRegistration(ComponentLifetime.SelfAndServices)]
     public class ReleaseNotesDashboard : IDashboardContentLoader
     {
@@ -83,7 +83,6 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
 
                 if (File.Exists(versionFile))
                 {
-                    // Mended: called as FromJsonTo, which stands nowhere; Serialization.Deserialize reads JSON into the type
                     version = Serialization.Deserialize<AssemblyLink>(File.ReadAllText(versionFile)).VersionSetting;
                     File.Delete(versionFile);
                 }

@@ -13,7 +13,7 @@ namespace RenvaTia.ApplicationCore.Licensing.LicenseEnforcement
         /// <summary>
         /// Constructor
         /// </summary>
-        public OdbcEnforcement(LicenseService licenseService, Func<Type, ILog> logFactory, OrderSaver storeManager) // mended: ILicenseService is the program's LicenseService
+        public OdbcEnforcement(LicenseService licenseService, Func<Type, ILog> logFactory, OrderSaver storeManager)
             : base(licenseService, logFactory(typeof(OdbcEnforcement)), storeManager)
         {
         }

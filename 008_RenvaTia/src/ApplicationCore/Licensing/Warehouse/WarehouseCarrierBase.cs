@@ -127,7 +127,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// </summary>
         public async Task<Label> PurchaseLabelAsync(PurchaseLabelRequest request)
         {
-            return await SendRequestAsync<Label>(request, DalvaVelStrings.GetSegmentEight /* mended: a property, called as a method */, HttpMethod.Post, "/shipcache/labels")
+            return await SendRequestAsync<Label>(request, DalvaVelStrings.GetSegmentEight, HttpMethod.Post, "/shipcache/labels")
                 .ConfigureAwait(false);
         }
 
@@ -183,7 +183,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// </summary>
         public async Task<RateShipmentResponse> RateShipmentAsync(RateShipmentRequest request)
         {
-            return await SendRequestAsync<RateShipmentResponse>(request, DalvaVelStrings.GetSegmentNine /* mended: a property, called as a method */, HttpMethod.Post, "/shipcache/rates")
+            return await SendRequestAsync<RateShipmentResponse>(request, DalvaVelStrings.GetSegmentNine, HttpMethod.Post, "/shipcache/rates")
                 .ConfigureAwait(false);
         }
     }

@@ -90,7 +90,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         {
             try
             {
-                if (!licenseService.IsLoaded) // mended: hub (warehouse) access is the licence's Warehouse feature, LicenseService.IsLoaded, not CheckHubAccess
+                if (!licenseService.IsLoaded) // hub (warehouse) access is the licence's Warehouse feature
                 {
                     return ResultFactory.FromError<bool>("Hub access is not available for this account.", false);
                 }

@@ -60,7 +60,7 @@ namespace RenvaTia.ApplicationCore.Settings.PrintResultCleanup
                 progress.AddItem("");
                 progress.AddItem("");
                 ProgressDialog dialog = new ProgressDialog(progress);
-                dialog.Title = ""; // mended: the dialog's title is its Title property
+                dialog.Title = "";
                 DateTime date = this.deleteOlderThan.Value;
                 dialog.Description = string.Format("", date.ToShortDateString());
                 dialog.SetAllowCloseWhenRunning(true);

@@ -20,8 +20,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     /// </summary>
     public static class FedExAccountCache
     {
-        // Mended: nothing in the program calls Initialize before the accounts are read (the carrier services after logon
-        // read them first, and locked on a null cache), so the cache stands from the start and loads on first read
+        // the cache stands from the start and loads on first read: the carrier services after logon read the accounts
+        // before anything calls Initialize
         static RenvaTia.Data.Utility.EntityCache<FedExAccountEntity> accountCache = new RenvaTia.Data.Utility.EntityCache<FedExAccountEntity>();
         static bool shouldReloadAccountCache = true;
         static IEnumerable<IFedExAccountEntity> accounts;

@@ -441,7 +441,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.smartPostHubHelpLink.Name = ResourceLookup.CreateTimeout("", resourceKey);
             this.smartPostHubHelpLink.Size = new Size(12, 12);
             this.smartPostHubHelpLink.TabIndex = 23;
-            // Mended: the help link's title is its Title property (there is no SetTitle)
             this.smartPostHubHelpLink.Title = ResourceLookup.CreateTimeout("", resourceKey);
             // 
             // smartPostHub

@@ -1027,12 +1027,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.dryIceWeight.AutoSize = true;
             this.dryIceWeight.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.dryIceWeight.BackColor = System.Drawing.Color.Transparent;
-            // Mended: WeightInput has no configuration source; the designer set none (null)
-            // this.dryIceWeight.ConfigurationSource = null;
             this.dryIceWeight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dryIceWeight.Location = new System.Drawing.Point(125, 127);
             this.dryIceWeight.Name = "dryIceWeight";
-            this.dryIceWeight.RangeMax = 2000D; // Mended: MaxValue/MinValue are WeightInput's RangeMax/RangeMin
+            this.dryIceWeight.RangeMax = 2000D;
             this.dryIceWeight.RangeMin = 0D;
             this.dryIceWeight.Size = new System.Drawing.Size(218, 24);
             this.dryIceWeight.TabIndex = 5;
@@ -1088,8 +1086,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             this.weight.AutoSize = true;
             this.weight.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.weight.BackColor = System.Drawing.Color.Transparent;
-            // Mended: WeightInput has no configuration source; the designer set none (null)
-            // this.weight.ConfigurationSource = null;
             this.weight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.weight.Location = new System.Drawing.Point(125, 23);
             this.weight.Name = "weight";

@@ -50,8 +50,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         public void PopulateComboBoxes()
         {
-            // Mended: the dangerous goods enums (named DangerousGoodsType2, DangerousGoodsAccessibilityType2 and HazardousPackingGroup
-            // here) are those the FedEx rate request reads the same fields with
+            // the dangerous goods enums are those the FedEx rate request reads the same fields with
             EnumDescriptions.BindComboBox<DangerousGoodsTypeCode>(comboType);
             EnumDescriptions.BindComboBox<AccessibilityCode>(comboAccessibilityType);
             EnumDescriptions.BindComboBox<PackingGroupCode>(comboHazardousPackingGroup);

@@ -10,8 +10,7 @@ using RenvaTia.Shipping.Insurance;
 namespace RenvaTia.Shipping.Carriers.OnTrac
 {
     /// <summary>
-    /// The OnTrac shipment type (written: the program resolves a shipment type for every code it lists, and the shipping
-    /// settings list OnTrac; OnTracShipmentType.cs beside it is the account handling). One package, insured through the
+    /// The OnTrac shipment type (OnTracShipmentType.cs beside it is the account handling). One package, insured through the
     /// shipment's OnTrac part; its accounts are the OnTrac accounts. No rates or labels: OnTrac's web client, schemas and
     /// service enums are not shipped
     /// </summary>

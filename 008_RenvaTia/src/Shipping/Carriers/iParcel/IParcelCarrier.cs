@@ -13,8 +13,7 @@ using RenvaTia.Shipping.Settings;
 namespace RenvaTia.Shipping.Carriers.iParcel
 {
     /// <summary>
-    /// The i-parcel shipment type (written: the program resolves a shipment type for every code it lists, and the shipping
-    /// settings list i-parcel; the global IParcelShipmentType is another version's). Its services are the i-parcel service
+    /// The i-parcel shipment type (the global IParcelShipmentType is another version's). Its services are the i-parcel service
     /// levels; its accounts are the i-parcel accounts. No packages: the model relates no packages to the i-parcel shipment.
     /// No rates or labels: the i-parcel web client is not shipped
     /// </summary>

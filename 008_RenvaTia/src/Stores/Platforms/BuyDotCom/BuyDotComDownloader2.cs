@@ -207,7 +207,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
         /// </summary>
         private Task<Result2<OrderEntity>> LoadOrder(CsvSpreadsheetSource input)
         {
-            // Mended: the order schema (BuyDotComOrderSchema, on OrderSchemaBase) names the field "Order Number", not "Order.Number"
+            // the order schema (BuyDotComOrderSchema, on OrderSchemaBase) names the field "Order Number"
             string orderNumber = input.GetString("Order Number", "");
             return LoadOrderAsync(new OrderNumberIdentifier(orderNumber, false));
         }

@@ -26,8 +26,7 @@ namespace RenvaTia.Stores.Platforms.PayPal
         /// <summary>
         /// Set the controls in the dialog to the input values
         /// </summary>
-        // Mended: the PayPal store's credential fields are ApiUserName, ApiPassword ... (prefix "Api"); the wrapper was
-        // given no prefix, so it found none of them
+        // the PayPal store's credential fields are ApiUserName, ApiPassword ... (prefix "Api")
         public override void OnStoreSelected(StoreEntity store)
         {
             setupPayPalControl.LoadSettings(new PayPalCredentialWrapper(store, "Api"));

@@ -8,8 +8,7 @@ using RenvaTia.Shipping.Editing.Rating;
 namespace RenvaTia.Shipping.Carriers.Amazon.SFP
 {
     /// <summary>
-    /// The Amazon SFP shipment type (written as AmazonSwaCarrier: the program resolves a shipment type for each code;
-    /// AmazonSFPShipmentType is of another version's base). One package, whose dimensions and insurance its AmazonSFP
+    /// The Amazon SFP shipment type (AmazonSFPShipmentType is of another version's base). One package, whose dimensions and insurance its AmazonSFP
     /// part holds; the service is the one Amazon named on the shipment
     /// </summary>
     [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.AmazonSFP)]

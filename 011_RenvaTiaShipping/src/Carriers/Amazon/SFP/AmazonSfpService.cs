@@ -7,7 +7,7 @@ namespace RenvaTia.Shipping.Carriers.Amazon.SFP
 {
     /// <summary>
     /// Amazon SFP is enabled when its shipping service is registered: refreshed after logon (MainForm) and checked
-    /// before an Amazon SFP shipment is processed (it stood also as a written IAmazonSfpService, joined onto ISfpService)
+    /// before an Amazon SFP shipment is processed
     /// </summary>
     [ComponentRegistration(RegistrationScope.SingleInstance)]
     public class AmazonSfpService : ISfpService

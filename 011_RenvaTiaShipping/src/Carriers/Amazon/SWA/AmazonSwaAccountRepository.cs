@@ -8,7 +8,7 @@ using Selteza.Shared.ComponentRegistration;
 namespace RenvaTia.Shipping.Carriers.Amazon.SWA
 {
     /// <summary>
-    /// Repository for Amazon SWA accounts (written as DHL eCommerce's: the Amazon SWA label service finds the DalvaVel
+    /// Repository for Amazon SWA accounts (the Amazon SWA label service finds the DalvaVel
     /// carrier of a shipment's account, and the program keys each carrier's accounts under its code)
     /// </summary>
     [ComponentRegistrationAttribute(RegistrationScope.SingleInstance), ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.AmazonSWA)]

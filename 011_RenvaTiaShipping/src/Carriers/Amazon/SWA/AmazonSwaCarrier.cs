@@ -12,8 +12,7 @@ using RenvaTia.Shipping.Settings;
 namespace RenvaTia.Shipping.Carriers.Amazon.SWA
 {
     /// <summary>
-    /// The Amazon SWA (Amazon Shipping) shipment type (written: the program resolves a shipment type for each code, and
-    /// the DalvaVel request builder asks it for the packages of the shipment). One package, whose dimensions and
+    /// The Amazon SWA (Amazon Shipping) shipment type (the DalvaVel request builder asks it for the packages of the shipment). One package, whose dimensions and
     /// insurance its AmazonSWA part holds; labels through DalvaVel
     /// </summary>
     [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.AmazonSWA)]

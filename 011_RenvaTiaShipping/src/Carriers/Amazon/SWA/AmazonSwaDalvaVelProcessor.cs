@@ -11,8 +11,7 @@ using Label = RenvaTia.Shipping.DalvaVel.DTOs.Label;
 namespace RenvaTia.Shipping.Carriers.Amazon.SWA
 {
     /// <summary>
-    /// Buys and voids Amazon SWA labels through DalvaVel (written as Asendia's: the program's label saver
-    /// AmazonSwaDalvaVelLabel stood, but nothing bought the label it saves)
+    /// Buys and voids Amazon SWA labels through DalvaVel; AmazonSwaDalvaVelLabel saves the label it buys
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(ShipmentServiceBase), ShipmentTypeCode.AmazonSWA)]
     public class AmazonSwaDalvaVelProcessor : DalvaVelShipmentTypeBase

@@ -9,7 +9,7 @@ using RenvaTia.Shipping.DalvaVel.DTOs;
 namespace RenvaTia.Shipping.Carriers.Amazon.SWA
 {
     /// <summary>
-    /// Builds the DalvaVel requests of Amazon SWA shipments (written: the Amazon SWA label service asks for this
+    /// Builds the DalvaVel requests of Amazon SWA shipments (the Amazon SWA label service asks for this
     /// builder by its code). Amazon SWA ships within the country: no customs, options or tax ids
     /// </summary>
     [ComponentRegistration2(typeof(IDalvaVelRequestBuilder), ShipmentTypeCode.AmazonSWA)]

@@ -6,7 +6,7 @@ using RenvaTia.Shipping.Services;
 namespace RenvaTia.Shipping.Carriers.Amazon.SWA
 {
     /// <summary>
-    /// The Amazon SWA side of a shipment, as the processing steps read it (written as DHL Express's)
+    /// The Amazon SWA side of a shipment, as the processing steps read it
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(ICarrierShipmentAdapter), ShipmentTypeCode.AmazonSWA)]
     public class AmazonSwaShipmentAdapter : CarrierShipmentAdapterBase

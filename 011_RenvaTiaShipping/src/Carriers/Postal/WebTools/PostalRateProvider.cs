@@ -14,9 +14,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
     /// <summary>
     /// Rate provider for postal web tools
     /// </summary>
-    // Its base PostalRateCalculatorBase is another version's (left out for good) and nothing keyed a rating service
-    // by Web Tools, so rating a Web Tools shipment found none: it is the rating service itself, keyed by its type,
-    // and keeps the base's filter of the services the shipment type leaves out
+    // Its base PostalRateCalculatorBase is another version's (left out for good): it is the rating service itself, keyed
+    // by its type, and keeps the base's filter of the services the shipment type leaves out
     [ComponentRegistration2(typeof(CarrierRatingBase), ShipmentTypeCode.PostalWebTools)]
     public class PostalRateProvider : CarrierRatingBase
     {

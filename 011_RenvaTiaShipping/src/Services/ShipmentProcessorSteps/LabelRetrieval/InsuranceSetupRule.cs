@@ -10,7 +10,7 @@ namespace RenvaTia.Shipping.Services.ShipmentProcessorSteps.LabelRetrieval
     /// </summary>
     public class InsuranceSetupRule : LabelRetrievalRule, IResultFactory<ShipmentEntity>
     {
-        // InsuranceSynchronizer stands nowhere: its Synchronize is InsuranceService.GetInsuranceEstimateAsync (the insurance set-up before processing)
+        // the insurance set-up before processing: InsuranceService.GetInsuranceEstimateAsync
         private readonly InsuranceService insuranceSynchronizer;
 
         /// <summary>

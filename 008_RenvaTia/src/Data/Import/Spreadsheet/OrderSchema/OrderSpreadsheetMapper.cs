@@ -471,8 +471,8 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
         /// </summary>
         private void ImportAddress(string prefix)
         {
-            // Mended: the order's address fields, and the order schema's (OrderSchemaBase) address fields the map names, are
-            // Bill*/Ship* (ShipName, ShipAddress1, ShipState ...); they were set and read as BillPerson*/Order.BillPerson.*
+            // the order's address fields, and the order schema's (OrderSchemaBase) address fields the map names, are
+            // Bill*/Ship* (ShipName, ShipAddress1, ShipState ...)
             string field = prefix.Replace("Person", "");
             string fullName = reader.GetString(field + "Name", "");
 

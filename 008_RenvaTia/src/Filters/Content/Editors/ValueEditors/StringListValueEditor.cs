@@ -16,7 +16,7 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
     /// <summary>
     /// Allows the user to enter multiple values in a textbox
     /// </summary>
-    // Mended: registered as itself only, while BillShipAddressStringEditor asks the container for IValueListEditor
+    // Registered also as the IValueListEditor BillShipAddressStringEditor asks the container for
     [ComponentRegistration(ComponentLifetime.Self, Service = typeof(IValueListEditor))]
     public class StringListValueEditor : IValueListEditor, INotifyPropertyChanged
     {
@@ -97,7 +97,6 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
         public Result2<IEnumerable<string>> EditValues(IWin32Window owner, IEnumerable<string> conditionValues)
         {
             // instantiate data for dialog
-            // Mended: Prepend named both System.Linq's and the program's own (the program's is meant); Join is its JoinStrings
             Items = conditionValues.Any() ? EnumerableExtensions.Prepend(conditionValues, string.Empty).JoinStrings(Environment.NewLine) : string.Empty;
 
             // Bring the editor dialog up
@@ -113,7 +112,6 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
                 return Result2<IEnumerable<string>>.FromSuccess((IEnumerable<string>)validLines);
             }
 
-            // Mended: ApiResultFactory stands nowhere; Result2's own FromError makes the same failed result
             return Result2<IEnumerable<string>>.FromError("");
         }
     }

@@ -4,7 +4,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Enums
 {
     /// <summary>
     /// Whether a package's dangerous goods are accessible (FedExPackageEntity/FedExProfilePackageEntity.DangerousGoodsAccessibilityType),
-    /// written from its callers: the FedEx dangerous goods request turns each into its accessibility; None (0) is what a
+    /// each of which the FedEx dangerous goods request turns into its accessibility; None (0) is what a
     /// cleared package holds
     /// </summary>
     public enum AccessibilityCode

@@ -3,8 +3,8 @@ using System.ComponentModel;
 namespace RenvaTia.Shipping.Carriers.FedEx.Enums
 {
     /// <summary>
-    /// The kind of a package's dangerous goods (FedExPackageEntity/FedExProfilePackageEntity.DangerousGoodsType), written from
-    /// its callers: the FedEx dangerous goods request turns each into its hazardous commodity option; None (0) is what a
+    /// The kind of a package's dangerous goods (FedExPackageEntity/FedExProfilePackageEntity.DangerousGoodsType),
+    /// each of which the FedEx dangerous goods request turns into its hazardous commodity option; None (0) is what a
     /// cleared package holds
     /// </summary>
     public enum DangerousGoodsTypeCode

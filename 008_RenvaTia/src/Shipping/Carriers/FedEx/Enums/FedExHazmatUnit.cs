@@ -5,7 +5,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Enums
 {
     /// <summary>
     /// The unit of a hazardous material quantity (FedExPackageEntity/FedExProfilePackageEntity.HazardousMaterialQuanityUnits),
-    /// written as the unit code of the dangerous goods request
+    /// sent as the unit code of the dangerous goods request
     /// </summary>
     public enum FedExHazmatUnit
     {

@@ -4,7 +4,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Enums
 {
     /// <summary>
     /// The packing group of a package's hazardous material (FedExPackageEntity/FedExProfilePackageEntity.HazardousMaterialPackingGroup),
-    /// written from its callers: the FedEx dangerous goods request turns each into its packing group; None (0) is what a
+    /// each of which the FedEx dangerous goods request turns into its packing group; None (0) is what a
     /// cleared package holds
     /// </summary>
     public enum PackingGroupCode

@@ -12,9 +12,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
     /// Rating service of Endicia shipments: the rates the Endicia label server gives the shipment's account
     /// </summary>
     [ComponentRegistration2(typeof(CarrierRatingBase), ShipmentTypeCode.Endicia)]
-    // Express1 (Endicia) shipments are rated the same way from their Express1 account: nothing was keyed by Express1
-    // Endicia, and the Endicia client's own account store finds Endicia accounts only, so the account store keyed by
-    // the shipment's code is handed to it
+    // Express1 (Endicia) shipments are rated the same way from their Express1 account: the Endicia client's own account
+    // store finds Endicia accounts only, so the account store keyed by the shipment's code is handed to it
     [ComponentRegistration2(typeof(CarrierRatingBase), ShipmentTypeCode.Express1Endicia)]
     public class EndiciaRatingService : CarrierRatingBase
     {

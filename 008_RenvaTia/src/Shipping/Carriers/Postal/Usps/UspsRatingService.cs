@@ -12,8 +12,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
     /// Rating service of USPS shipments: the rates of the shipment's USPS account
     /// </summary>
     [ComponentRegistration2(typeof(CarrierRatingBase), ShipmentTypeCode.Usps)]
-    // An Express1 shipment is rated as a USPS one from its own (Express1) account: nothing was keyed by Express1, so the
-    // rating of an Express1 shipment found no service
+    // An Express1 shipment is rated as a USPS one from its own (Express1) account
     [ComponentRegistration2(typeof(CarrierRatingBase), ShipmentTypeCode.Express1Usps)]
     [ComponentRegistration(RegistrationScope.SelfAndImplementedInterfaces)]
     public class UspsRatingService : CarrierRatingBase, IUspsRateProvider

@@ -6,8 +6,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
 {
     /// <summary>
     /// A Postal Web Tools shipment seen through its carrier (the Web Tools have no accounts). The one of 011
-    /// (PostalShipmentRateConverter.cs, left out) is written on another version's adapter base; nothing was keyed for
-    /// the Web Tools, so processing a Web Tools shipment failed finding its adapter
+    /// (PostalShipmentRateConverter.cs, left out) is on another version's adapter base
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(ICarrierShipmentAdapter), ShipmentTypeCode.PostalWebTools)]
     public class PostalWebToolsShipmentAdapter : PostalShipmentAdapterBase

@@ -69,7 +69,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.WebTools
         /// <summary>
         /// Create the postal part of a new shipment
         /// </summary>
-        // nothing created it (the base types create no child), so a new Web Tools shipment had no postal part to rate or label
+        // the base types create no child; a Web Tools shipment is rated and labelled through its postal part
         public override void CreateShipmentChild(ShipmentEntity parentShipment)
         {
             if (parentShipment.Postal == null)

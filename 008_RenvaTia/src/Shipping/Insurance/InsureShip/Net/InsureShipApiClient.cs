@@ -15,7 +15,7 @@ using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Insurance.InsureShip.Net.Insure;
-// mended: ApiLogEntry and JsonException stand in two namespaces each; the log factory hands out the shared entry and
+// ApiLogEntry and JsonException stand in two namespaces each: the log factory hands out the shared entry and
 // the deserializer throws Newtonsoft's
 using ApiLogEntry = Selteza.Shared.Net.ApiLogEntry;
 using JsonException = Newtonsoft.Json.JsonException;

@@ -32,7 +32,7 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
         /// <summary>
         /// The carrier or provider name for the tracking info
         /// </summary>
-        // Mended: on RenvaTia.Shipping's ShipmentService, the one its updaters (PlatformOnlineUpdater, ShopifyOnlineUpdater) take
+        // on RenvaTia.Shipping's ShipmentService, the one its updaters (PlatformOnlineUpdater, ShopifyOnlineUpdater) take
         string GetCarrierName(ShipmentService shipmentService, ShipmentEntity shipment);
 
         /// <summary>

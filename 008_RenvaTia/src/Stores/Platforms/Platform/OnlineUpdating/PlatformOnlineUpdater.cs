@@ -49,7 +49,6 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
             // For other carriers figure out which carrier will actually take care of this shipment.
             if (shipmentTypeCode == ShipmentTypeCode.OtherCarrier)
             {
-                // Mended: the shipping service names this GetCarrierContext
                 carrierInfo = shipmentService.GetCarrierContext(shipment);
             }
 
@@ -60,7 +59,7 @@ namespace RenvaTia.Stores.Platforms.Platform.OnlineUpdating
                 mazCarrierName = shipment.AmazonSFP.CarrierName.ToUpperInvariant();
             }
 
-            // Mended: ShipmentCarrierInfo names its matches by rank; they are read here in the order this method checks them
+            // ShipmentCarrierInfo names its matches by rank; they are read here in the order this method checks them
             // (USPS, Stamps, FedEx, UPS), the order in which the carrier info declares them
             if (carrierInfo?.HasPrimaryMatch == true ||
                 ShipmentTypeManager.IsEndiciaType(shipmentTypeCode) &&

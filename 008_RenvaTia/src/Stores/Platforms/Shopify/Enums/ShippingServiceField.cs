@@ -5,7 +5,7 @@ namespace RenvaTia.Stores.Platforms.Shopify.Enums
     /// adding members.
     /// </summary>
     [global::System.Reflection.Obfuscation(Feature = "PreserveLiteralValues", Exclude = false, StripAfterObfuscation = false)]
-    // The second string attribute is ApiValue (named r here; pointed at it), as on the other Shopify enums
+    // The second string attribute is ApiValue, as on the other Shopify enums
     public enum ShippingServiceField
     {
         [global::System.ComponentModel.Description("Shipping Service Code")]

@@ -27,7 +27,7 @@ namespace RenvaTia.Shipping.Carriers.DhlEcommerce.API.DalvaVel
             // Stores the platform's label identifier on the DHL eCommerce record of the shipment,
             // which must already be loaded: a null DhlEcommerce record throws
             // NullReferenceException here.
-            // Mended: the id was set under DalvaVelLabelID, a field the model does not store (its stored label id is DalvaVelLabelId)
+            // the model stores the label id as DalvaVelLabelId
             shipment.DhlEcommerce.DalvaVelLabelId = label.LabelId;
         }
     }

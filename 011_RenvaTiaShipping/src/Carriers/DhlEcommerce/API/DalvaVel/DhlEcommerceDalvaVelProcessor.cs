@@ -11,8 +11,7 @@ using Label = RenvaTia.Shipping.DalvaVel.DTOs.Label;
 namespace RenvaTia.Shipping.Carriers.DhlEcommerce.API.DalvaVel
 {
     /// <summary>
-    /// Buys and voids DHL eCommerce labels through DalvaVel (written as Asendia's: the program's label saver
-    /// DhlEcommerceDalvaVel stood, but nothing bought the label it saves)
+    /// Buys and voids DHL eCommerce labels through DalvaVel; DhlEcommerceDalvaVel saves the label it buys
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(ShipmentServiceBase), ShipmentTypeCode.DhlEcommerce)]
     public class DhlEcommerceDalvaVelProcessor : DalvaVelShipmentTypeBase

@@ -9,7 +9,7 @@ using RenvaTia.Shipping.DalvaVel.DTOs;
 namespace RenvaTia.Shipping.Carriers.DhlEcommerce.API.DalvaVel
 {
     /// <summary>
-    /// Builds the DalvaVel requests of DHL eCommerce shipments (written: ShipmentRequestBuilder sets the DHL eCommerce
+    /// Builds the DalvaVel requests of DHL eCommerce shipments (ShipmentRequestBuilder sets the DHL eCommerce
     /// reference on the requests it builds, and the DHL eCommerce label service asks for this builder by its code)
     /// </summary>
     [ComponentRegistration2(typeof(IDalvaVelRequestBuilder), ShipmentTypeCode.DhlEcommerce)]

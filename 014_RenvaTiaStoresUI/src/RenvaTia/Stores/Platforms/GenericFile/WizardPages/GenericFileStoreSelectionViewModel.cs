@@ -18,7 +18,6 @@ namespace RenvaTia.Stores.Platforms.GenericFile.WizardPages
     [ComponentRegistration(ComponentLifetime.Self)]
     public class GenericFileStoreSelectionViewModel : ViewModelBase
     {
-        // GenericFileWarehouseClient (GetStore, GetAllStores) is 008's IGenericFileWarehouseClient (UpdateStore, GetStores) under other names
         private readonly IGenericFileWarehouseClient cache;
         private ObservableCollection<Store> stores;
         private Store selectedStore;

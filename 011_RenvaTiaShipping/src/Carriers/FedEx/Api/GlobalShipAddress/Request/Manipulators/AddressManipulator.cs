@@ -24,7 +24,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.GlobalShipAddress.Request.Manipul
                 City = shipment.ShipCity,
                 StateOrProvinceCode = shipment.ShipStateProvCode,
                 PostalCode = shipment.ShipPostalCode,
-                // Mended: the call named a country resolver (ShipmentCountryResolver.AdaptOriginCountryCode) that stands nowhere;
                 // the address searched is the ship-to address, so its country is the ship-to country, adjusted as the program's
                 // other FedEx requests adjust a country code (ShipmentPersonExtensions.FormatPersonAddress)
                 CountryCode = ShipmentPersonExtensions.FormatPersonAddress(shipment.ShipPerson, ShipmentTypeCode.FedEx),

@@ -48,7 +48,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
             EnsureRequestStructure(request);
 
             var specialServices = request.RequestedShipment.RequestedPackageLineItems[0].SpecialServicesRequested;
-            // Mended: With (an array with the item added) stands nowhere; it is Selteza's Append, as the dry ice builder calls it
+            // Selteza's Append (an array with the item added), as the dry ice builder calls it
             specialServices.SpecialServiceTypes = Selteza.Shared.Collections.EnumerableExtensions
                 .Append(specialServices.SpecialServiceTypes, PackageSpecialServiceType.DANGEROUS_GOODS).ToArray();
 
@@ -158,7 +158,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
                             {
                                 Amount = (decimal) package.HazardousMaterialQuantityValue,
                                 AmountSpecified = true,
-                                // Mended: the units enum (named QuantityUnitsCode) is FedExHazmatUnit, the units of the same field with the API values
+                                // FedExHazmatUnit: the units of the same field with the API values
                                 Units = EnumDescriptions.GetApiValue((FedExHazmatUnit) package.HazardousMaterialQuanityUnits)
                             }
                         }
@@ -264,7 +264,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         private void EnsureRequestStructure(RateRequest request)
         {
             RequestedShipment requestedShipment = request.GetOrCreate(r => r.RequestedShipment);
-            RequestedPackageLineItem packageLineItem = requestedShipment.FirstOrCreate(s => s.RequestedPackageLineItems); // Mended: EnsureAtLeastOne, which stands nowhere, is FirstOrCreate
+            RequestedPackageLineItem packageLineItem = requestedShipment.FirstOrCreate(s => s.RequestedPackageLineItems);
             PackageSpecialServicesRequested specialServices = packageLineItem.GetOrCreate(p => p.SpecialServicesRequested);
             specialServices.GetOrCreateEmpty(ss => ss.SpecialServiceTypes);
         }

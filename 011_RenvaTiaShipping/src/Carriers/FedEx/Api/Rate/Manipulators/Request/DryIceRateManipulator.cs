@@ -52,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         private void SetSpecialServices(RateRequest request)
         {
             request.GetOrCreate(r => r.RequestedShipment)
-                .FirstOrCreate(s => s.RequestedPackageLineItems) // Mended: EnsureAtLeastOne, which stands nowhere, is FirstOrCreate
+                .FirstOrCreate(s => s.RequestedPackageLineItems)
                 .GetOrCreate(p => p.SpecialServicesRequested)
                 .GetOrCreateEmpty(s => s.SpecialServiceTypes);
         }
@@ -62,7 +62,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private void AddDryIceDetails(IFedExShipmentEntity shipment, PackageSpecialServicesRequested specialServices)
         {
-            // Mended: Append named two helpers (System.Linq's and Selteza's, both imported); Selteza's is taken
+            // Selteza's Append (System.Linq's is imported too)
             specialServices.SpecialServiceTypes = Selteza.Shared.Collections.EnumerableExtensions
                 .Append(specialServices.SpecialServiceTypes, PackageSpecialServiceType.DRY_ICE).ToArray();
 

@@ -54,7 +54,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
 
             FedExApi.Party party = new FedExApi.Party { Address = address };
 
-            // Mended: ShipmentAccessor stands nowhere; the FedEx shipment type is ShipmentTypeManager's, whose residential
+            // the FedEx shipment type is ShipmentTypeManager's, whose residential
             // check takes the shipment entity
             if (shipment is RenvaTia.Data.Model.EntityClasses.ShipmentEntity entity &&
                 ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.FedEx).IsResidentialStatusRequired(entity))

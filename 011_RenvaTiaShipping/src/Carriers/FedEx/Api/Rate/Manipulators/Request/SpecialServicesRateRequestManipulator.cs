@@ -49,9 +49,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request
         /// </summary>
         private RequestedPackageLineItem GetRequestedPackageLineItem(IShipmentEntity shipment, IFedExPackageEntity package, RequestedPackageLineItem lineItem)
         {
-            // Mended: the helpers were called under names that stand nowhere (ExpressionExtensions.c/f, CollectionExtensions.ae,
-            // FedExEnvironment.a6); they are GetOrCreate/GetOrCreateEmpty, Selteza.Shared.Collections.EnumerableExtensions.Append
-            // and the environment's GetAccountForShipment
             var packageSpecialServices = lineItem.GetOrCreate(x => x.SpecialServicesRequested);
             var signatureOption = (FedExSignatureOption) shipment.FedEx.Signature;
             if (signatureOption == FedExSignatureOption.None)

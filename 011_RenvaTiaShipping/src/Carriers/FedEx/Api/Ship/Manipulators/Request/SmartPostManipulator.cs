@@ -40,7 +40,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
             IFedExAccountEntity accountEntity = ((IAccountRepository<IFedExAccountEntity>) settings).GetAccountForShipment(shipment);
             RequestedShipment requestedShipment = EnsureRequestedShipmentExists(request);
 
-            // Mended: OnSuccess (a step giving an OperationResult, keeping the value), which stands nowhere, is Bind over the step mapped back to the value
+            // each step gives an OperationResult, mapped back to the value
             return ResultFactory.FromSuccess(new SmartPostShipmentDetail())
                 .Bind(x => SetSmartPostHubId(shipmentEntity, accountEntity, x).Map(() => x))
                 .Bind(x => SetRequestedShipmentIndiciaType(shipmentEntity, x).Map(() => x))
@@ -59,7 +59,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private static OperationResult SetSmartPostHubId(IFedExShipmentEntity shipmentEntity, IFedExAccountEntity accountEntity, SmartPostShipmentDetail requestedShipment)
         {
-            var hubId = FedExRules.ResolveSmartPostHub( // Mended: FedExServiceRules.GetSmartPostHubId, which stands nowhere, is FedExRules.ResolveSmartPostHub
+            var hubId = FedExRules.ResolveSmartPostHub(
                shipmentEntity.SmartPostHubID, accountEntity);
 
             if (string.IsNullOrWhiteSpace(hubId))
@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         /// </summary>
         private static OperationResult SetRequestedShipmentAncillaryEndorsement(IFedExShipmentEntity shipment, SmartPostShipmentDetail requestedShipment) =>
             GetSmartPostEndorsementFromFedExType((FedExSmartPostEndorsement) shipment.SmartPostEndorsement)
-                .Map(x => { if (x.HasValue) requestedShipment.AncillaryEndorsement = x.Value; return x.HasValue; }) // Mended: the nullable's Do(onValue, onNone), which stands nowhere, written out
+                .Map(x => { if (x.HasValue) requestedShipment.AncillaryEndorsement = x.Value; return x.HasValue; })
                 .Do(x => requestedShipment.AncillaryEndorsementSpecified = x);
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         {
             if (!string.IsNullOrWhiteSpace(shipment.SmartPostCustomerManifest))
             {
-                var customerManifestId = TokenProcessor2.ProcessTokens( // Mended: TemplateTokenExpander, which stands nowhere, is TokenProcessor2
+                var customerManifestId = TokenProcessor2.ProcessTokens(
                     shipment.SmartPostCustomerManifest, shipment.ShipmentID, true);
 
                 if (!string.IsNullOrWhiteSpace(customerManifestId))
@@ -113,7 +113,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request
         private static RequestedShipment EnsureRequestedShipmentExists(ProcessShipmentRequest request)
         {
             RequestedShipment requestedShipment = request.GetOrCreate(x => x.RequestedShipment);
-            requestedShipment.FirstOrCreate(x => x.RequestedPackageLineItems); // Mended: EnsureAtLeastOne, which stands nowhere, is FirstOrCreate
+            requestedShipment.FirstOrCreate(x => x.RequestedPackageLineItems);
             return requestedShipment;
         }
 

@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         {
             var specialServicesRequested = request.RequestedShipment.SpecialServicesRequested;
             specialServicesRequested.SpecialServiceTypes = specialServicesRequested.SpecialServiceTypes
-                .Union(new[] { ShipmentSpecialServiceType.INTERNATIONAL_CONTROLLED_EXPORT_SERVICE }) // Mended: Union takes a sequence
+                .Union(new[] { ShipmentSpecialServiceType.INTERNATIONAL_CONTROLLED_EXPORT_SERVICE })
                 .ToArray();
         }
 
@@ -90,7 +90,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
                 .GetOrCreate(x => x.RequestedShipment)
                 .GetOrCreate(x => x.SpecialServicesRequested);
 
-            specialServicesRequested.GetOrCreateEmpty(x => x.SpecialServiceTypes); // Mended: ApplyArray, which stands nowhere, is GetOrCreateEmpty
+            specialServicesRequested.GetOrCreateEmpty(x => x.SpecialServiceTypes);
             specialServicesRequested.GetOrCreate(x => x.InternationalControlledExportDetail);
         }
 
@@ -98,7 +98,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship.Manipulators.Request.Interna
         /// Returns the FedEx control export license type for the Renvatia FedEx type.
         /// </summary>
         /// <param name="controlledType">A Renvatia FedEx specific controlled export license type.</param>
-        /// (Mended: ToResult takes only reference types; the enum values are wrapped by ResultFactory.FromSuccess)
+        /// (the enum values are wrapped by ResultFactory.FromSuccess)
         public static Result2<InternationalControlledExportType> MapControlledExportType(FedExIntlExportDetailType controlledType)
         {
             switch (controlledType)
