@@ -11,6 +11,7 @@ using RenvaTia.Data;
 using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Messaging.Messages.Dialogs;
+using RenvaTia.Stores.Content;
 
 namespace RenvaTia.Shipping
 {
@@ -69,16 +70,17 @@ namespace RenvaTia.Shipping
         }
 
         /// <summary>
-        /// The shipment of a shipment key; the shipments of an order key, a new one where the order has none
+        /// The shipment of a shipment key; the shipments of an order key (a new one where the order has none), with the order,
+        /// its store and items
         /// </summary>
-        private static IEnumerable<ShipmentEntity> LoadShipments(long key)
+        public static IEnumerable<ShipmentEntity> LoadShipments(long key)
         {
             if (EntityCollectionHelper.ResolveEntityType(key) == EntityType.ShipmentEntity)
             {
                 return new[] { ShipmentTypeManager2.LoadShipment(key) };
             }
 
-            OrderEntity order = (OrderEntity) OrderLoader.GetEntity(key);
+            OrderEntity order = OrderTotalCalculator.GetOrderWithRelatedData(key);
             List<ShipmentEntity> shipments = OrderLoader.GetRelatedKeys(key, EntityType.ShipmentEntity).Select(ShipmentTypeManager2.LoadShipment).ToList();
 
             if (!shipments.Any())
