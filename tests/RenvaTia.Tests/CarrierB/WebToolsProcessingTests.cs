@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Autofac;
@@ -62,7 +63,6 @@ namespace RenvaTia.Tests.CarrierB
                 StoreLookup.CheckForChangesNeeded();
                 order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
                 adapter.SaveEntity(order, true);
-                order.Store = store;
                 shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.PostalWebTools, Processed = false,
                     OriginCountryCode = "US", OriginPostalCode = "63102", OriginStreet1 = "1 Main St", OriginCity = "St. Louis", OriginStateProvCode = "MO",
                     ShipCountryCode = "US", ShipPostalCode = "90210", ShipStreet1 = "2 Palm Dr", ShipCity = "Beverly Hills", ShipStateProvCode = "CA",
@@ -72,8 +72,7 @@ namespace RenvaTia.Tests.CarrierB
                     PackagingType = (int) PostalPackagingType.Package }), true);
             }
 
-            shipment = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
-            shipment.Order = order;
+            shipment = ShippingDialogOpener.LoadShipments(order.OrderID).Single();
 
             WorkflowResult result;
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Autofac;
@@ -45,25 +46,26 @@ namespace RenvaTia.Tests.CarriersA
             service.Dispose();
         }
 
-        // A shipment of the type for a new order of a new store, its carrier part set by carrierPart
+        // A shipment of the type for a new order of a new store, its carrier part set by carrierPart, loaded as the shipping
+        // window loads the order's shipments
         internal static ShipmentEntity NewShipment(ShipmentTypeCode type, long id, Action<ShipmentEntity> carrierPart)
         {
+            OrderEntity order;
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
                 StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "carriers-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
                 adapter.SaveEntity(store, true);
                 StoreLookup.CheckForChangesNeeded();
-                OrderEntity order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
+                order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
                 adapter.SaveEntity(order, true);
                 ShipmentEntity shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) type, Processed = false,
                     RequestedLabelFormat = (int) ThermalLanguage.ZPL, OriginCountryCode = "US", ShipCountryCode = "US", ContentWeight = 2 });
                 adapter.SaveEntity(shipment, true);
                 carrierPart(shipment);
                 adapter.SaveEntity(shipment, true);
-                shipment.Order = order;
-                order.Store = store;
-                return shipment;
             }
+
+            return ShippingDialogOpener.LoadShipments(order.OrderID).Single();
         }
 
         [Fact]

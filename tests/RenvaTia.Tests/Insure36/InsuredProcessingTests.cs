@@ -1,5 +1,6 @@
 using System;
 using System.Data.Common;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Autofac;
@@ -53,15 +54,12 @@ namespace RenvaTia.Tests.Insure36
                 StoreLookup.CheckForChangesNeeded();
                 order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
                 adapter.SaveEntity(order, true);
-                order.Store = store;
                 shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.Other, Processed = false, Insurance = false });
                 adapter.SaveEntity(shipment, true);
                 adapter.SaveEntity(Filled(new OtherShipmentEntity { ShipmentID = shipment.ShipmentID, Carrier = "Truck", Service = "Freight", Insurance = false }), true);
             }
 
-            shipment = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
-            shipment.Order = order;
-            return shipment;
+            return ShippingDialogOpener.LoadShipments(order.OrderID).Single();
         }
 
         private static WorkflowResult Process(ShipmentEntity shipment)

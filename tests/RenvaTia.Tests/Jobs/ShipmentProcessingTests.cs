@@ -71,10 +71,11 @@ namespace RenvaTia.Tests.Jobs
             UserSession2.Reset();
         }
 
-        private static ShipmentEntity NewShipment()
+        // A new order of a new store with an Other shipment of each carrier, loaded as the shipping window loads the order's
+        // shipments
+        private static ShipmentEntity[] NewShipments(params string[] carriers)
         {
             long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5;
-            ShipmentEntity shipment;
             OrderEntity order;
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
@@ -83,17 +84,18 @@ namespace RenvaTia.Tests.Jobs
                 StoreLookup.CheckForChangesNeeded();
                 order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString() });
                 adapter.SaveEntity(order, true);
-                order.Store = store;
-                shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.Other, Processed = false });
-                adapter.SaveEntity(shipment, true);
-                adapter.SaveEntity(Filled(new OtherShipmentEntity { ShipmentID = shipment.ShipmentID, Carrier = "Truck", Service = "Freight" }), true);
+                foreach (string carrier in carriers)
+                {
+                    ShipmentEntity shipment = Filled(new ShipmentEntity { OrderID = order.OrderID, ShipmentType = (int) ShipmentTypeCode.Other, Processed = false });
+                    adapter.SaveEntity(shipment, true);
+                    adapter.SaveEntity(Filled(new OtherShipmentEntity { ShipmentID = shipment.ShipmentID, Carrier = carrier, Service = "Freight" }), true);
+                }
             }
 
-            // loaded with its order, as the shipping window hands its shipments to the workflow
-            shipment = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
-            shipment.Order = order;
-            return shipment;
+            return ShippingDialogOpener.LoadShipments(order.OrderID).ToArray();
         }
+
+        private static ShipmentEntity NewShipment() => NewShipments("Truck").Single();
 
         private static WorkflowResult Process(params ShipmentEntity[] shipments)
         {
@@ -104,19 +106,23 @@ namespace RenvaTia.Tests.Jobs
             }
         }
 
-        // Job: processing an Other shipment (no label to get) through the workflow the shipping window runs saves it as
-        // processed by the logged on user
+        // Job: processing an order's Other shipments (no label to get) through the workflow the shipping window runs, several
+        // at once, saves each as processed by the logged on user
         [Fact]
-        public void OtherShipmentIsSavedAsProcessed()
+        public void OtherShipmentsAreSavedAsProcessed()
         {
-            ShipmentEntity shipment = NewShipment();
+            ShipmentEntity[] shipments = NewShipments("Freight Co", "Bike Courier");
+            Assert.Equal(2, shipments.Length);
 
-            WorkflowResult result = Process(shipment);
+            WorkflowResult result = Process(shipments);
 
             Assert.Equal("", string.Join(";", result.NewErrors));
-            ShipmentEntity saved = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
-            Assert.True(saved.Processed);
-            Assert.Equal(UserSession2.User.UserID, saved.ProcessedUserID);
+            foreach (ShipmentEntity shipment in shipments)
+            {
+                ShipmentEntity saved = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
+                Assert.True(saved.Processed);
+                Assert.Equal(UserSession2.User.UserID, saved.ProcessedUserID);
+            }
         }
 
         // Job: a carrier's shipment (DHL Express, its label bought through the DalvaVel stand-in) is processed by the same
