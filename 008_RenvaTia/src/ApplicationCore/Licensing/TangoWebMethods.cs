@@ -1,6 +1,6 @@
 namespace RenvaTia.ApplicationCore.Licensing
 {
-    // The licence server's action names that InsurancePolicyProvider uses.
+    // The licence server's action names that InsurancePolicyProvider and the other licence requests use.
     // The wire names are not shipped: each constant's value is its own member name (as a missing decoder hands its input back).
     internal static class TangoWebMethods
     {
@@ -16,6 +16,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         public const string GetStoreInfo = nameof(GetStoreInfo);
         public const string GetStoreStatusCodes = nameof(GetStoreStatusCodes);
         public const string GetUpsStoreStatusCodes = nameof(GetUpsStoreStatusCodes);
+        public const string GetWarehouseApiToken = nameof(GetWarehouseApiToken);
         public const string LastSeenAdvancedSignatureRequestStatus = nameof(LastSeenAdvancedSignatureRequestStatus);
         public const string LastSeenAdvancedSignatureStatus = nameof(LastSeenAdvancedSignatureStatus);
         public const string LastSeenDisplayAdvancedSignatureRequestStatusDialog = nameof(LastSeenDisplayAdvancedSignatureRequestStatusDialog);
