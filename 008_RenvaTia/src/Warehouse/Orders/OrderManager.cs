@@ -5,8 +5,6 @@ using RenvaTia.ApplicationCore.Licensing.Warehouse.DTO;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Stores;
-using RenvaTia.Stores.Platforms.Amazon.OnlineUpdating.DTO;
-using RenvaTia.Stores.Platforms.Platform.OnlineUpdating;
 using RenvaTia.Warehouse.Orders.DTO;
 
 namespace RenvaTia.Warehouse.Orders
@@ -27,11 +25,6 @@ namespace RenvaTia.Warehouse.Orders
         Task<Result2<IEnumerable<WarehouseUploadOrderResponse>>> UploadOrders(IEnumerable<OrderEntity> orders, IStoreEntity store, bool omitAdditionalCharges);
 
         /// <summary>
-        /// Updates order statuses in the warehouse
-        /// </summary>
-        Task<OperationResult> UpdateOnlineOrderItems(string warehouseID, string storeID, string orderNumber, string storeType, bool isCancelEvent, List<SalesOrderItem> orderItems, bool? omitAdditionalCharges);
-
-        /// <summary>
         /// Updates order shipment information in the warehouse
         /// </summary>
         Task<OperationResult> UploadShipment(ShipmentEntity shipment, System.Guid requestID, string warehouseID);
@@ -40,16 +33,5 @@ namespace RenvaTia.Warehouse.Orders
         /// Update the shipment status of a warehouse order by its warehouse Order Id
         /// </summary>
         Task<OperationResult> UpdateShipmentStatus(long order_id, System.Guid requestID, string warehouseID);
-
-        /// <summary>
-        /// Reroute items of a warehouse order
-        /// </summary>
-        Task<OperationResult> RerouteItems(System.Guid warehouse_order_id, ItemsToReroute orderItems);
-
-        /// <summary>
-        /// Send bulk actions to hub for amazon
-        /// </summary>
-        Task<OperationResult> UploadAmazonShipments(AmazonBulkUploadShipmentsRequest amazonBulkUploadShipmentsRequest);
-
     }
 }
