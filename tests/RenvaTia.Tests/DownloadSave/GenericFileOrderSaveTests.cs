@@ -48,12 +48,8 @@ namespace RenvaTia.Tests.DownloadSave
             Directory.CreateDirectory(folder);
             Download.StoreDownloadTests.LogOn("dls-");
 
-            // The warehouse orders client (OrderManager) stands nowhere in the program: a store without a warehouse never asks it
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
-            {
-                b.RegisterType<Download.StoreDownloadTests.NoWarehouse>().As<OrderManager>();
-                b.RegisterType<NumberedCsvFormat>().As<ICsvFormat>();
-            }, typeof(PlatformInfo).Assembly));
+                b.RegisterType<NumberedCsvFormat>().As<ICsvFormat>(), typeof(PlatformInfo).Assembly));
         }
 
         // The program's CSV format, but for mapping each row to its order: FileFormatBase reads the order number under a

@@ -1,10 +1,8 @@
 using System;
 using System.IO;
-using System.Threading.Tasks;
+using System.Linq;
 using System.Xml.Linq;
-using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
-using Selteza.Shared.Utility;
 using Stubs.LicenseServer;
 
 namespace RenvaTia.Tests.Licensing
@@ -13,11 +11,18 @@ namespace RenvaTia.Tests.Licensing
     /// the program's web client environment (a custom environment file, WebClientEnvironmentProvider.ConfigFile) while it lasts.</summary>
     sealed class LicenseServerEnvironment : IDisposable
     {
+        // The provider keeps the environment it read for the process: it is cleared so that this file is read, and put
+        // back afterwards
+        private static readonly System.Reflection.FieldInfo[] environmentState = new[] { "selectedName", "custom" }
+            .Select(n => typeof(WebClientEnvironmentProvider).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)).ToArray();
+
+        private readonly object[] oldEnvironment = environmentState.Select(f => f.GetValue(null)).ToArray();
         private readonly string oldConfigFile = WebClientEnvironmentProvider.ConfigFile;
         private readonly string configFile = Path.GetTempFileName();
 
         internal LicenseServerEnvironment()
         {
+            Array.ForEach(environmentState, f => f.SetValue(null, null));
             new XElement("WebClientEnvironment",
                 new XElement("Selected", "Custom"),
                 new XElement("TangoUrl", Server.BasePath + "tango/"),
@@ -33,13 +38,10 @@ namespace RenvaTia.Tests.Licensing
             WebClientEnvironmentProvider.ConfigFile = oldConfigFile;
             File.Delete(configFile);
             Server.Dispose();
-        }
-
-        /// <summary>The warehouse token from the licence server (no implementation stands in the program): refused, as the
-        /// stand-in refuses every call.</summary>
-        internal class RefusedToken : ITangoTokenAuthenticator
-        {
-            public Task<Result2<TokenResponse>> GetApiTokenForWarehouse() => Task.FromResult(Result2<TokenResponse>.FromError("refused"));
+            for (int i = 0; i < environmentState.Length; i++)
+            {
+                environmentState[i].SetValue(null, oldEnvironment[i]);
+            }
         }
     }
 }

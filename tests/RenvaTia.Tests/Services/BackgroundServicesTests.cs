@@ -31,32 +31,20 @@ namespace RenvaTia.Tests.Services
     public class BackgroundServicesTests : IDisposable
     {
         private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
-        private readonly object[] oldEnvironment;
-        private readonly LicenseServerEnvironment environment;
-
-        // The provider keeps the environment it read for the process: it is cleared so that this test's file is read, and
-        // put back afterwards
-        private static readonly System.Reflection.FieldInfo[] environmentState = new[] { "selectedName", "custom" }
-            .Select(n => typeof(WebClientEnvironmentProvider).GetField(n, BindingFlags.NonPublic | BindingFlags.Static)).ToArray();
+        private readonly LicenseServerEnvironment environment = new LicenseServerEnvironment();
 
         public BackgroundServicesTests()
         {
-            oldEnvironment = environmentState.Select(f => f.GetValue(null)).ToArray();
-            Array.ForEach(environmentState, f => f.SetValue(null, null));
-            environment = new LicenseServerEnvironment();
-
             string root = Path.Combine(Path.GetTempPath(), "svc-" + Guid.NewGuid().ToString("N"));
             InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
             AppDataPaths.Initialize(root, root, root);
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => b.RegisterInstance<ITangoTokenAuthenticator>(new LicenseServerEnvironment.RefusedToken()), typeof(PlatformInfo).Assembly));
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
         }
 
         public void Dispose()
         {
             ApplicationContainer.SetContainer((IContainer) previous);
             environment.Dispose();
-            environmentState[0].SetValue(null, oldEnvironment[0]);
-            environmentState[1].SetValue(null, oldEnvironment[1]);
         }
 
         // Job F18: configuring the instance's identity with a health-check period starts the timer, which writes the

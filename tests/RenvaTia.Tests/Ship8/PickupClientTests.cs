@@ -26,7 +26,7 @@ namespace RenvaTia.Tests.Ship8
             {
                 using (LicenseServerEnvironment environment = new LicenseServerEnvironment())
                 {
-                    ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => b.RegisterInstance<ITangoTokenAuthenticator>(new LicenseServerEnvironment.RefusedToken()), typeof(PlatformInfo).Assembly));
+                    ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
 
                     using (ILifetimeScope scope = ApplicationContainer.GetContainer().BeginLifetimeScope())
                     {

@@ -14,7 +14,6 @@ using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using Selteza.Shared;
 using RenvaTia.Tests.Download;
 using RenvaTia.Users;
-using RenvaTia.Warehouse.Orders;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Stubs.BuyDotComFtp;
 using Xunit;
@@ -31,8 +30,7 @@ namespace RenvaTia.Tests.StoresA
         public GenericFileFtpDownloadTests()
         {
             StoreDownloadTests.LogOn("ftp-");
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b =>
-                b.RegisterType<StoreDownloadTests.NoWarehouse>().As<OrderManager>(), typeof(PlatformInfo).Assembly));
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
         }
 
         public void Dispose()
