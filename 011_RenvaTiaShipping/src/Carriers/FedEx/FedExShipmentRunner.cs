@@ -13,18 +13,18 @@ namespace RenvaTia.Shipping.Carriers.FedEx
     [ComponentRegistration(RegistrationScope.InstancePerDependency)]
     public class FedExShipmentRunner : ShipmentLabel
     {
-        private readonly IEnumerable<FedExShipmentResult> completedShipmentCompleters;
+        private readonly IEnumerable<IFedExShipmentPackage> completedShipmentCompleters;
         private readonly ILog log;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public FedExShipmentRunner(
-            IEnumerable<FedExShipmentResult> completedShipmentCompleters,
+            IEnumerable<IFedExShipmentPackage> completedShipmentCompleters,
             Func<Type, ILog> logFactory)
         {
             this.completedShipmentCompleters = completedShipmentCompleters;
-            log = logFactory(typeof(FedExShipmentProcessor));
+            log = logFactory(typeof(IFedExShipmentProcessorFactory));
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             try
             {
-                foreach (FedExShipmentResult fedExCarrierRequest in completedShipmentCompleters)
+                foreach (IFedExShipmentPackage fedExCarrierRequest in completedShipmentCompleters)
                 {
                     fedExCarrierRequest.Complete();
                 }

@@ -164,11 +164,77 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api
         }
 
         /// <summary>
+        /// Extract the packaging type
+        /// </summary>
+        public static WebServices.Ship.PackagingType ToPackagingType(FedExPackagingType packagingType)
+        {
+            switch (packagingType)
+            {
+                case FedExPackagingType.Custom: return WebServices.Ship.PackagingType.YOUR_PACKAGING;
+                case FedExPackagingType.Envelope: return WebServices.Ship.PackagingType.FEDEX_ENVELOPE;
+                case FedExPackagingType.Pak: return WebServices.Ship.PackagingType.FEDEX_PAK;
+                case FedExPackagingType.Box: return WebServices.Ship.PackagingType.FEDEX_BOX;
+                case FedExPackagingType.Tube: return WebServices.Ship.PackagingType.FEDEX_TUBE;
+                case FedExPackagingType.Box10Kg: return WebServices.Ship.PackagingType.FEDEX_10KG_BOX;
+                case FedExPackagingType.Box25Kg: return WebServices.Ship.PackagingType.FEDEX_25KG_BOX;
+                case FedExPackagingType.SmallBox: return WebServices.Ship.PackagingType.FEDEX_SMALL_BOX;
+                case FedExPackagingType.MediumBox: return WebServices.Ship.PackagingType.FEDEX_MEDIUM_BOX;
+                case FedExPackagingType.LargeBox: return WebServices.Ship.PackagingType.FEDEX_LARGE_BOX;
+                case FedExPackagingType.ExtraLargeBox: return WebServices.Ship.PackagingType.FEDEX_EXTRA_LARGE_BOX;
+                default:
+                    throw new InvalidOperationException("Unhandled enum type FedExPackagingType with value: " + packagingType);
+            }
+        }
+
+        /// <summary>
+        /// The web services' service of each FedEx service they rate and ship: a One Rate service goes as the service it
+        /// prices, international ground as ground
+        /// </summary>
+        public static readonly IReadOnlyDictionary<FedExServiceType, WebServices.Ship.ServiceType> ServiceTypes = new Dictionary<FedExServiceType, WebServices.Ship.ServiceType>
+        {
+            { FedExServiceType.PriorityOvernight, WebServices.Ship.ServiceType.PRIORITY_OVERNIGHT },
+            { FedExServiceType.OneRatePriorityOvernight, WebServices.Ship.ServiceType.PRIORITY_OVERNIGHT },
+            { FedExServiceType.StandardOvernight, WebServices.Ship.ServiceType.STANDARD_OVERNIGHT },
+            { FedExServiceType.OneRateStandardOvernight, WebServices.Ship.ServiceType.STANDARD_OVERNIGHT },
+            { FedExServiceType.FirstOvernight, WebServices.Ship.ServiceType.FIRST_OVERNIGHT },
+            { FedExServiceType.OneRateFirstOvernight, WebServices.Ship.ServiceType.FIRST_OVERNIGHT },
+            { FedExServiceType.FedEx2Day, WebServices.Ship.ServiceType.FEDEX_2_DAY },
+            { FedExServiceType.OneRate2Day, WebServices.Ship.ServiceType.FEDEX_2_DAY },
+            { FedExServiceType.FedEx2DayAM, WebServices.Ship.ServiceType.FEDEX_2_DAY_AM },
+            { FedExServiceType.OneRate2DayAM, WebServices.Ship.ServiceType.FEDEX_2_DAY_AM },
+            { FedExServiceType.FedExExpressSaver, WebServices.Ship.ServiceType.FEDEX_EXPRESS_SAVER },
+            { FedExServiceType.OneRateExpressSaver, WebServices.Ship.ServiceType.FEDEX_EXPRESS_SAVER },
+            { FedExServiceType.FedExGround, WebServices.Ship.ServiceType.FEDEX_GROUND },
+            { FedExServiceType.InternationalGround, WebServices.Ship.ServiceType.FEDEX_GROUND },
+            { FedExServiceType.GroundHomeDelivery, WebServices.Ship.ServiceType.GROUND_HOME_DELIVERY },
+            { FedExServiceType.SmartPost, WebServices.Ship.ServiceType.SMART_POST },
+            { FedExServiceType.InternationalPriority, WebServices.Ship.ServiceType.INTERNATIONAL_PRIORITY },
+            { FedExServiceType.InternationalPriorityExpress, WebServices.Ship.ServiceType.INTERNATIONAL_PRIORITY_EXPRESS },
+            { FedExServiceType.InternationalEconomy, WebServices.Ship.ServiceType.INTERNATIONAL_ECONOMY },
+            { FedExServiceType.InternationalFirst, WebServices.Ship.ServiceType.INTERNATIONAL_FIRST },
+            { FedExServiceType.FedExEuropeFirstInternationalPriority, WebServices.Ship.ServiceType.EUROPE_FIRST_INTERNATIONAL_PRIORITY },
+            { FedExServiceType.FedExNextDayEarlyMorning, WebServices.Ship.ServiceType.FEDEX_NEXT_DAY_EARLY_MORNING },
+            { FedExServiceType.FedExNextDayMidMorning, WebServices.Ship.ServiceType.FEDEX_NEXT_DAY_MID_MORNING },
+            { FedExServiceType.FedExNextDayAfternoon, WebServices.Ship.ServiceType.FEDEX_NEXT_DAY_AFTERNOON },
+            { FedExServiceType.FedExNextDayEndOfDay, WebServices.Ship.ServiceType.FEDEX_NEXT_DAY_END_OF_DAY },
+            { FedExServiceType.FedExDistanceDeferred, WebServices.Ship.ServiceType.FEDEX_DISTANCE_DEFERRED },
+            { FedExServiceType.FedEx1DayFreight, WebServices.Ship.ServiceType.FEDEX_1_DAY_FREIGHT },
+            { FedExServiceType.FedEx2DayFreight, WebServices.Ship.ServiceType.FEDEX_2_DAY_FREIGHT },
+            { FedExServiceType.FedEx3DayFreight, WebServices.Ship.ServiceType.FEDEX_3_DAY_FREIGHT },
+            { FedExServiceType.InternationalPriorityFreight, WebServices.Ship.ServiceType.INTERNATIONAL_PRIORITY_FREIGHT },
+            { FedExServiceType.InternationalEconomyFreight, WebServices.Ship.ServiceType.INTERNATIONAL_ECONOMY_FREIGHT },
+            { FedExServiceType.FedExFirstFreight, WebServices.Ship.ServiceType.FEDEX_FIRST_FREIGHT },
+            { FedExServiceType.FedExNextDayFreight, WebServices.Ship.ServiceType.FEDEX_NEXT_DAY_FREIGHT },
+            { FedExServiceType.FedExFreightEconomy, WebServices.Ship.ServiceType.FEDEX_FREIGHT_ECONOMY },
+            { FedExServiceType.FedExFreightPriority, WebServices.Ship.ServiceType.FEDEX_FREIGHT_PRIORITY },
+        };
+
+        /// <summary>
         /// Extract the service type
         /// </summary>
         public static WebServices.Ship.ServiceType ToServiceType(FedExServiceType serviceType)
         {
-            return EnumDescriptions.GetApiValue(serviceType).ToEnum<WebServices.Ship.ServiceType>();
+            return ServiceTypes[serviceType];
         }
 
         /// <summary>

@@ -19,14 +19,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship
     /// (as opposed to all together and that need to be zoned into ranges)
     /// </summary>
     [ComponentRegistration(RegistrationScope.Self)]
-    public class FedExLabelReplyProcessor : IFedExReplyProcessor
+    public class FedExLabelReplyProcessor : IFedExShipmentPostProcessor
     {
-        readonly DatabaseWriter labelRepository;
+        readonly IPdfDocumentGenerator labelRepository;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public FedExLabelReplyProcessor(DatabaseWriter labelRepository)
+        public FedExLabelReplyProcessor(IPdfDocumentGenerator labelRepository)
         {
             this.labelRepository = labelRepository;
         }
@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship
         /// <summary>
         /// Gets the labels from the shipment response
         /// </summary>
-        public void ProcessReply(IShipmentEntity shipment, ProcessShipmentReply reply)
+        public void ApplyReply(IShipmentEntity shipment, ProcessShipmentReply reply)
         {
             SaveShipmentLabel(reply, shipment);
             SavePackageLabels(reply, shipment);
@@ -177,13 +177,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship
             {
                 using (MemoryStream documentData = new MemoryStream(labelData.Parts[0].Image))
                 {
-                    if (ApplicationStatus.ExtendedLogging())
+                    if (AppContextAccessor.IsDebug)
                     {
-                        File.WriteAllBytes(FedExServiceRules.DebugLabelPath(confirmationNumber, confirmationNumber,
+                        File.WriteAllBytes(FedExRules.BuildLogFilePath(confirmationNumber, confirmationNumber,
                             labelSuffix + "" + entityID, "", false), labelData.Parts[0].Image);
                     }
 
-                    labelRepository.SavePdf(PdfDocumentType.Label, documentData, entityID, labelSuffix, true);
+                    labelRepository.GenerateDocuments(PdfDocumentType.BlackAndWhite, documentData, entityID, labelSuffix, true);
                 }
             }
             else
@@ -191,11 +191,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship
                 using (MemoryStream documentData = new MemoryStream(labelData.Parts[0].Image))
                 {
                     var documentBytes = documentData.ToArray();
-                    labelRepository.SaveAsEltronZpl(documentBytes, entityID, labelSuffix, true);
+                    labelRepository.CreateDocument(documentBytes, entityID, labelSuffix, true);
 
-                    if (ApplicationStatus.ExtendedLogging())
+                    if (AppContextAccessor.IsDebug)
                     {
-                        File.WriteAllBytes(FedExServiceRules.DebugLabelPath(confirmationNumber, confirmationNumber,
+                        File.WriteAllBytes(FedExRules.BuildLogFilePath(confirmationNumber, confirmationNumber,
                             labelSuffix + "" + entityID, "", false), labelData.Parts[0].Image);
                     }
                 }
@@ -229,15 +229,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Ship
         /// <summary>
         /// Cleanup any FedEx specific image resources
         /// </summary>
-        public void DeleteShipmentFiles(IShipmentEntity shipment)
+        public void Finish(IShipmentEntity shipment)
         {
             Selteza.Shared.ArgumentChecker.EnsureNotNull(shipment, "Shipment must exist");
 
-            EntityPersistence.DeleteResources(shipment.ShipmentID);
+            ImageStore.GetReferenceIds(shipment.ShipmentID).ForEach(ImageStore.DeleteReference);
 
             foreach (IFedExPackageEntity package in shipment.FedEx.Packages)
             {
-                EntityPersistence.DeleteResources(package.FedExPackageID);
+                ImageStore.GetReferenceIds(package.FedExPackageID).ForEach(ImageStore.DeleteReference);
             }
         }
 

@@ -30,6 +30,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx.WebServices.Ship
         public DateTime ShipTimestamp { get; set; }
         public DropoffType DropoffType { get; set; }
         [XmlIgnore] public bool DropoffTypeSpecified { get; set; }
+        public ServiceType ServiceType { get; set; }
+        [XmlIgnore] public bool ServiceTypeSpecified { get; set; }
         public PackagingType PackagingType { get; set; }
         [XmlIgnore] public bool PackagingTypeSpecified { get; set; }
         public Weight TotalWeight { get; set; }

@@ -11,7 +11,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping.Response.Manipulators
     /// <summary>
     /// Manipulate the shipment entity based on the rate data returned in a shipping reply
     /// </summary>
-    public class ShipmentRateManipulator : ReplyManipulatorBase
+    public class ShipmentRateManipulator : IFedExShipmentReplyHandler
     {
         private readonly ILog log;
 
@@ -23,7 +23,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping.Response.Manipulators
         /// <summary>
         /// Manipulate the shipment entity based on the rate data from the shipping reply
         /// </summary>
-        public Result2<ShipmentEntity> ApplyShipmentRates(ProcessShipmentReply reply, ProcessShipmentRequest processedShipmentRequest, ShipmentEntity shipment)
+        public Result2<ShipmentEntity> UpdateShipment(ProcessShipmentReply reply, ProcessShipmentRequest processedShipmentRequest, ShipmentEntity shipment)
         {
             ShipmentRating shipmentRating = reply.CompletedShipmentDetail.ShipmentRating;
             if (shipmentRating != null)
@@ -47,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping.Response.Manipulators
                 shipment.ShipmentCost = rateDetail.TotalNetCharge.Amount;
 
                 // If its a One Rate shipment then use total net fedex charge
-                if (ShipmentCountryResolver.GetRateGroupType(shipment).ToUpper() == "ONERATE")
+                if (FedExRules.IsRestrictedServiceType((FedExServiceType) shipment.FedEx.Service))
                 {
                     shipment.ShipmentCost = rateDetail.TotalNetFedExCharge.Amount;
                 }
@@ -74,7 +74,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping.Response.Manipulators
                 {
                     case RatedWeightMethod.Actual:
                         {
-                            shipment.BilledType = (int) FedExBilledWeightType.Actual;
+                            shipment.BilledType = (int) BillableWeightType.ActualWeight;
 
                             if (rateDetail.TotalBillingWeight != null)
                             {
@@ -85,7 +85,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping.Response.Manipulators
 
                     case RatedWeightMethod.Dim:
                         {
-                            shipment.BilledType = (int) FedExBilledWeightType.Dimensional;
+                            shipment.BilledType = (int) BillableWeightType.DimensionalWeight;
 
                             if (rateDetail.TotalDimWeight != null)
                             {
@@ -100,14 +100,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.Shipping.Response.Manipulators
 
                     default:
                         {
-                            shipment.BilledType = (int) FedExBilledWeightType.Unknown;
+                            shipment.BilledType = (int) BillableWeightType.Unknown;
                             break;
                         }
                 }
             }
             else
             {
-                shipment.BilledType = (int) FedExBilledWeightType.Unknown;
+                shipment.BilledType = (int) BillableWeightType.Unknown;
             }
         }
     }
