@@ -5,7 +5,9 @@
 //   times 1 + 0.5 per place of the service in the list below, times 3 when the countries differ; the services rated are
 //   the request's ServiceType, else the domestic or international list; a LIST rate request also gets list rates (+10%);
 // - a label (processShipment) gets a tracking number per package, the rate of its service (FEDEX_GROUND when none is named)
-//   and a label image in the requested type (ZPL/EPL commands, a PDF page or a blank PNG) naming the tracking number;
+//   and a label image in the requested type (ZPL/EPL commands, a PDF page or a blank PNG) naming the tracking number; a
+//   request naming a MasterTrackingId adds its packages to that label (the rate then covers all its packages), and the
+//   packages keep the sequence numbers the request gives them;
 // - deleteShipment voids a label once; ground/SmartPost close gathers the unvoided, unclosed labels of those services shipped
 //   up to the close time into a manifest (none: note 0000); track answers a label's events (unknown: an error);
 // - registration gives a user credential, a subscription a meter number; version capture, postal code inquiry and image upload
@@ -34,6 +36,7 @@ namespace Stubs.FedEx
         {
             public string Service, City, State, Country;
             public List<string> TrackingNumbers = new List<string>();
+            public decimal BillableWeight;
             public DateTime ShipTime;
             public bool Voided, Closed;
         }
@@ -91,7 +94,7 @@ namespace Stubs.FedEx
 
             var details = services.Select(service =>
             {
-                decimal charge = Charge(shipment, service);
+                decimal charge = Charge(BillableWeight(shipment), service, international);
                 var rated = new List<object> { RatedDetail(ns, "PAYOR_ACCOUNT_SHIPMENT", charge) };
                 if (list)
                 {
@@ -109,31 +112,45 @@ namespace Stubs.FedEx
         {
             XElement shipment = Find(request, "RequestedShipment");
             string service = Value(shipment, "ServiceType") ?? "FEDEX_GROUND";
-            int packages = Math.Max(1, Find(shipment).Elements(ns + "RequestedPackageLineItems").Count());
-            var label = new Label
+            List<string> sequence = Find(shipment).Elements(ns + "RequestedPackageLineItems").Select((x, i) => Value(x, "SequenceNumber") ?? (i + 1).ToString(CultureInfo.InvariantCulture)).ToList();
+            if (sequence.Count == 0)
             {
-                Service = service,
-                ShipTime = ParseTime(Value(shipment, "ShipTimestamp")) ?? DateTime.UtcNow,
-                City = Value(Find(shipment, "Shipper", "Address"), "City"),
-                State = Value(Find(shipment, "Shipper", "Address"), "StateOrProvinceCode"),
-                Country = Value(Find(shipment, "Shipper", "Address"), "CountryCode"),
-            };
-            for (int i = 0; i < packages; i++)
-            {
-                label.TrackingNumbers.Add((++next).ToString(CultureInfo.InvariantCulture));
+                sequence.Add("1");
             }
 
-            labels.Add(label);
+            string master = Value(Find(shipment, "MasterTrackingId"), "TrackingNumber");
+            Label label = labels.FirstOrDefault(x => master != null && x.TrackingNumbers.FirstOrDefault() == master);
+            if (label == null)
+            {
+                if (master != null)
+                {
+                    return Reply(ns, "ProcessShipmentReply", "ERROR", "3050", "Master tracking number is not found.");
+                }
+
+                label = new Label
+                {
+                    Service = service,
+                    ShipTime = ParseTime(Value(shipment, "ShipTimestamp")) ?? DateTime.UtcNow,
+                    City = Value(Find(shipment, "Shipper", "Address"), "City"),
+                    State = Value(Find(shipment, "Shipper", "Address"), "StateOrProvinceCode"),
+                    Country = Value(Find(shipment, "Shipper", "Address"), "CountryCode"),
+                };
+                labels.Add(label);
+            }
+
+            List<string> numbers = sequence.Select(x => (++next).ToString(CultureInfo.InvariantCulture)).ToList();
+            label.TrackingNumbers.AddRange(numbers);
+            label.BillableWeight += BillableWeight(shipment);
             string imageType = Value(Find(shipment, "LabelSpecification"), "ImageType") ?? "PDF";
-            decimal charge = Charge(shipment, service);
+            decimal charge = Charge(label.BillableWeight, service, IsInternational(shipment));
 
             var completed = E(ns, "CompletedShipmentDetail",
                 TrackingId(ns, "MasterTrackingId", label.TrackingNumbers[0]),
                 E(ns, "ShipmentRating", E(ns, "ActualRateType", "PAYOR_ACCOUNT_SHIPMENT"),
                     E(ns, "ShipmentRateDetails", E(ns, "RateType", "PAYOR_ACCOUNT_SHIPMENT"), E(ns, "RatedWeightMethod", "Actual"),
-                        Weight(ns, "TotalBillingWeight", BillableWeight(shipment)), Money(ns, "TotalNetCharge", charge), Money(ns, "TotalNetFedExCharge", charge))),
-                label.TrackingNumbers.Select((number, i) => E(ns, "CompletedPackageDetails",
-                    E(ns, "SequenceNumber", (i + 1).ToString(CultureInfo.InvariantCulture)),
+                        Weight(ns, "TotalBillingWeight", label.BillableWeight), Money(ns, "TotalNetCharge", charge), Money(ns, "TotalNetFedExCharge", charge))),
+                numbers.Select((number, i) => E(ns, "CompletedPackageDetails",
+                    E(ns, "SequenceNumber", sequence[i]),
                     TrackingId(ns, "TrackingIds", number),
                     E(ns, "Label", E(ns, "Type", "LABEL"), E(ns, "ImageType", imageType),
                         E(ns, "Parts", E(ns, "DocumentPartSequenceNumber", "1"), E(ns, "Image", Convert.ToBase64String(LabelImage(imageType, number))))))));
@@ -198,11 +215,11 @@ namespace Stubs.FedEx
             E(ns, "Events", E(ns, "Timestamp", time.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)), E(ns, "EventDescription", description),
                 E(ns, "Address", E(ns, "City", label.City), E(ns, "StateOrProvinceCode", label.State), E(ns, "CountryCode", label.Country)));
 
-        private static decimal Charge(XElement shipment, string service)
+        private static decimal Charge(decimal billableWeight, string service, bool international)
         {
             string[] list = InternationalServices.Contains(service) ? InternationalServices : DomesticServices;
             int place = Math.Max(0, Array.IndexOf(list, service));
-            decimal charge = (5.00m + 1.25m * BillableWeight(shipment)) * (1 + 0.5m * place) * (IsInternational(shipment) ? 3 : 1);
+            decimal charge = (5.00m + 1.25m * billableWeight) * (1 + 0.5m * place) * (international ? 3 : 1);
             return Math.Round(charge, 2);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Autofac;
 using RenvaTia.Data.Model.EntityClasses;
@@ -7,14 +8,16 @@ using RenvaTia.Shipping.Carriers.FedEx;
 using RenvaTia.Shipping.Carriers.FedEx.Api;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Rate;
 using RenvaTia.Shipping.Carriers.FedEx.Enums;
+using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
+using RenvaTia.Shipping.Editing.Rating;
 using Selteza.Shared.Utility;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.FedEx
 {
-    /// <summary>Rating a FedEx shipment with the program's rate client against the FedEx stand-in (PostgreSQL on 127.0.0.1).</summary>
+    /// <summary>Rating a FedEx shipment with the program's rate client and its rating service against the FedEx stand-in (PostgreSQL on 127.0.0.1).</summary>
     public class FedExRatingTests
     {
         // The FedEx user credential (the password kept encrypted) in the shipping settings, a saved account and a
@@ -24,14 +27,7 @@ namespace RenvaTia.Tests.FedEx
             Result2<IFedExRateResult> result = default;
             FedExSetup.WithFedEx(username, "rating", (server, account, scope) =>
             {
-                ShipmentEntity shipment = Filled(new ShipmentEntity
-                {
-                    ShipmentTypeCode = ShipmentTypeCode.FedEx, OriginCountryCode = "US", OriginPostalCode = "63102", OriginStateProvCode = "MO",
-                    ShipCountryCode = "US", ShipPostalCode = "90210", ShipStateProvCode = "CA", ShipCity = "Beverly Hills", TotalWeight = 5
-                });
-                shipment.FedEx = Filled(new FedExShipmentEntity { Service = (int) FedExServiceType.FedExGround, FedExAccountID = account.FedExAccountID });
-                shipment.FedEx.Packages.Add(Filled(new FedExPackageEntity { Weight = 5, DimsLength = 10, DimsWidth = 10, DimsHeight = 10 }));
-                result = scope.Resolve<FedExRateClient>().GetRates(shipment);
+                result = scope.Resolve<FedExRateClient>().GetRates(FedExSetup.ShipsGround(Filled(new ShipmentEntity()), account, 5));
             });
             return result;
         }
@@ -47,6 +43,41 @@ namespace RenvaTia.Tests.FedEx
             Assert.True(reply.Success, reply.Message);
             Assert.Contains(ServiceType.FEDEX_GROUND, reply.Value.RateReplyDetails.Select(d => d.ServiceType));
             Assert.All(reply.Value.RateReplyDetails, d => Assert.True(d.RatedShipmentDetails[0].ShipmentRateDetail.TotalNetCharge.Amount > 0));
+        }
+
+        // Job: the shipping screens' rating of a FedEx shipment gives a rate for each service FedEx rated, for its FedEx
+        // service, with the charge and days in transit FedEx gave it
+        [Fact]
+        public void ShipmentIsRatedForEachService()
+        {
+            FedExSetup.WithFedEx("user-key", "rating", (server, account, scope) =>
+            {
+                ShipmentEntity shipment = FedExSetup.ShipsGround(Filled(new ShipmentEntity()), account, 5);
+
+                RateResult rates = ShipmentTypeManager2.GetRates(shipment, ShipmentTypeManager.CreateForShipment(shipment));
+
+                Dictionary<FedExServiceType, RateItem> byService = rates.Rates.ToDictionary(x => ((FedExRateSelection) x.Tag).GetValue());
+                Assert.Equal(new[] { FedExServiceType.FedExGround, FedExServiceType.FedExExpressSaver, FedExServiceType.FedEx2Day,
+                    FedExServiceType.StandardOvernight, FedExServiceType.PriorityOvernight }, byService.Keys.ToArray());
+                decimal charge = 5m + 1.25m * Math.Round(10m * 10m * 10m / 139m, 2); // the box's dimensional weight outweighs its 5 lb
+                Assert.Equal((Math.Round(charge, 2), "5"), (byService[FedExServiceType.FedExGround].Amount, byService[FedExServiceType.FedExGround].Days));
+                Assert.Equal((Math.Round(charge * 2, 2), "2"), (byService[FedExServiceType.FedEx2Day].Amount, byService[FedExServiceType.FedEx2Day].Days));
+            });
+        }
+
+        // A rating FedEx refuses is the rate group's error on the shipping screens, with FedEx's message
+        [Fact]
+        public void RefusedRatingIsTheRateGroupsError()
+        {
+            FedExSetup.WithFedEx("", "rating", (server, account, scope) =>
+            {
+                ShipmentEntity shipment = FedExSetup.ShipsGround(Filled(new ShipmentEntity()), account, 5);
+
+                RateResult rates = ShipmentTypeManager2.GetRates(shipment, ShipmentTypeManager.CreateForShipment(shipment));
+
+                Assert.Empty(rates.Rates);
+                Assert.IsType<FedExApiCarrierException>(Assert.IsType<RateResultWithError>(rates).ShippingException.InnerException);
+            });
         }
 
         // A rating FedEx refuses (no user credential registered) is a failed reply with FedEx's message, not rates
