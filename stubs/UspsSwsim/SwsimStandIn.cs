@@ -4,12 +4,16 @@
 // stand-in's own tariff: per service a base price plus a price per started pound, times a zone factor worked out
 // from the distance between the first three digits of the two ZIP codes; a rate request naming a service gets that
 // service only. A label (CreateIndicium) costs the rate's price from the account's postage, refused when the
-// postage does not cover it, and gets a tracking number and transaction id; a scan form (CreateManifest) takes the
-// account's labels not yet on one, and lists any other transaction id in the fault's detail as failed; its url serves
-// the form's image (a GET), a picture listing the form's id and its labels' transaction ids. A label not
+// postage does not cover it, and gets a tracking number and transaction id; its url serves a label asked as an
+// image (a picture of its tracking number, service and ZIP codes; thermal labels are not drawn). A scan form
+// (CreateManifest) takes the account's labels not yet on one, and lists any other transaction id in the fault's detail
+// as failed; its url serves the form's image (a GET), a picture listing the form's id and its labels' transaction ids. A label not
 // on a scan form is voided (CancelIndicium) by its transaction id and its price goes back to the postage; any other
 // transaction id is a fault. An account's information (GetAccountInfo) tells whether it has accepted the terms and
-// conditions, as it was added. Every answer carries a fresh authenticator.
+// conditions, as it was added. An address to cleanse (CleanseAddress) comes back as it was sent, marked as matched.
+// A label it issued is tracked (TrackShipment) by its tracking number: one event, the label's creation at the time
+// it was bought, at the label's from address. A GET of the service's own address answers with the service's
+// namespace, as the service's status page. Every answer carries a fresh authenticator.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -36,6 +40,8 @@ namespace Stubs.UspsSwsim
         private readonly Dictionary<Guid, (string Username, bool OnManifest)> labels = new Dictionary<Guid, (string, bool)>();
         private readonly Dictionary<Guid, decimal> prices = new Dictionary<Guid, decimal>();
         private readonly Dictionary<string, Guid[]> manifests = new Dictionary<string, Guid[]>();
+        private readonly Dictionary<string, (string Username, DateTime Created, XElement From, string[] Picture)> issued =
+            new Dictionary<string, (string, DateTime, XElement, string[])>();
         private int nextAuthenticator = 1;
         private int nextNumber = 1;
 
@@ -58,14 +64,28 @@ namespace Stubs.UspsSwsim
             }
         }
 
-        /// <summary>The image of a scan form made here: its id and its labels' transaction ids, one a line.</summary>
+        /// <summary>The status page (the service's own address), the picture of a label, or the image of a scan form made
+        /// here: its id and its labels' transaction ids, one a line.</summary>
         protected override byte[] Document(string path)
         {
+            if (path.Length == 0)
+            {
+                return System.Text.Encoding.UTF8.GetBytes(Ns.NamespaceName);
+            }
+            if (path.StartsWith("label/") && issued.TryGetValue(path.Substring(6), out var label) && label.Picture != null)
+            {
+                return Picture(label.Picture);
+            }
             if (!path.StartsWith("manifest/") || !manifests.TryGetValue(path.Substring(9), out Guid[] ids))
             {
                 return null;
             }
-            string[] lines = new[] { path.Substring(9) }.Concat(ids.Select(id => id.ToString())).ToArray();
+            return Picture(new[] { path.Substring(9) }.Concat(ids.Select(id => id.ToString())).ToArray());
+        }
+
+        /// <summary>A PNG picture of the lines of text, one under another.</summary>
+        private static byte[] Picture(string[] lines)
+        {
             using (var image = new System.Drawing.Bitmap(320, 20 * lines.Length + 10))
             using (var graphics = System.Drawing.Graphics.FromImage(image))
             using (var font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, 9))
@@ -149,6 +169,9 @@ namespace Stubs.UspsSwsim
                     labels[transaction] = (username, false);
                     prices[transaction] = price;
                     string tracking = "9400" + (nextNumber++).ToString("D18", CultureInfo.InvariantCulture);
+                    string imageType = (string) request.Element(Ns + "ImageType");
+                    issued[tracking] = (username, DateTime.Now, rate.Element(Ns + "From"), imageType == "Zpl" || imageType?.StartsWith("Epl", StringComparison.OrdinalIgnoreCase) == true ? null :
+                        new[] { tracking, service, rate.Element(Ns + "From").Element(Ns + "ZIPCode").Value + " to " + rate.Element(Ns + "To").Element(Ns + "ZIPCode").Value });
                     rate.SetElementValue(Ns + "Amount", price.ToString(CultureInfo.InvariantCulture));
                     rate.SetElementValue(Ns + "Zone", zone);
 
@@ -200,6 +223,38 @@ namespace Stubs.UspsSwsim
                         postage[username] += prices[id];
                     }
                     return new XElement(Ns + "CancelIndiciumResponse", new XElement(Ns + "Authenticator", NewAuthenticator(username)));
+                }
+
+                case "CleanseAddress":
+                {
+                    XElement address = request.Element(Ns + "Address");
+                    return new XElement(Ns + "CleanseAddressResponse",
+                        new XElement(Ns + "Authenticator", NewAuthenticator(username)),
+                        address,
+                        new XElement(Ns + "AddressMatch", "true"),
+                        new XElement(Ns + "CityStateZipOK", "true"),
+                        new XElement(Ns + "ResidentialDeliveryIndicator", string.IsNullOrEmpty((string) address.Element(Ns + "Company")) ? "Y" : "N"),
+                        new XElement(Ns + "IsPOBox", "false"),
+                        new XElement(Ns + "VerificationLevel", "Maximum"));
+                }
+
+                case "TrackShipment":
+                {
+                    string tracking = (string) request.Element(Ns + "TrackingNumber");
+                    if (tracking == null || !issued.TryGetValue(tracking, out var label) || label.Username != username)
+                    {
+                        throw new SoapFault("No label " + tracking + " was issued to the account.");
+                    }
+                    return new XElement(Ns + "TrackShipmentResponse",
+                        new XElement(Ns + "Authenticator", NewAuthenticator(username)),
+                        new XElement(Ns + "TrackingEvents", new XElement(Ns + "TrackingEvent",
+                            new XElement(Ns + "Timestamp", label.Created.ToString("s", CultureInfo.InvariantCulture)),
+                            new XElement(Ns + "Event", "Shipping label created"),
+                            new XElement(Ns + "TrackingEventType", "ElectronicNotification"),
+                            new XElement(Ns + "City", (string) label.From.Element(Ns + "City")),
+                            new XElement(Ns + "State", (string) label.From.Element(Ns + "State")),
+                            new XElement(Ns + "Zip", (string) label.From.Element(Ns + "ZIPCode")),
+                            new XElement(Ns + "Country", "US"))));
                 }
 
                 default:

@@ -10,8 +10,8 @@ using Selteza.Shared;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
+using Stubs.UspsSwsim;
 using Xunit;
-using static RenvaTia.Tests.Postal.SwsimAccounts;
 
 namespace RenvaTia.Tests.CarriersB
 {
@@ -23,9 +23,8 @@ namespace RenvaTia.Tests.CarriersB
         {
         }
 
-        // Job: the shipment is rated and labelled by the services keyed by Express1; the plain loopback host shows no
-        // certificate that validates, so both are refused as the program words it and no postage is spent. A label the
-        // account bought is voided through the Express1 shipment type's client and its postage comes back.
+        // Job: the shipment is rated and labelled by the services keyed by Express1, from the service's tariff and
+        // postage; the label is voided through the Express1 shipment type's client and its postage comes back
         [Fact]
         public async Task Express1ShipmentIsRatedLabelledAndVoided()
         {
@@ -33,18 +32,15 @@ namespace RenvaTia.Tests.CarriersB
             ShipmentType2 express1 = scope.ResolveKeyed<ShipmentType2>(ShipmentTypeCode.Express1Usps);
             ShipmentEntity shipment = new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.Express1Usps };
             express1.CreateShipmentChild(shipment);
-            shipment.Postal.Usps.UspsAccountID = account.UspsAccountID;
+            Postal.UspsShipmentJobTests.PriorityMailPackage(shipment, account);
 
-            RateResult rates = ShipmentTypeManager2.GetRates(shipment, express1);
-            Assert.Contains("unable to access", Assert.IsType<RateResultWithError>(rates).ShippingException.Message);
+            decimal price = SwsimStandIn.Price("US-PM", 2, SwsimStandIn.Zone("63102", "90210"));
 
-            ShippingException refused = await Assert.ThrowsAsync<ShippingException>(() =>
-                scope.Resolve<IShipmentTypeFactory>().Get(ShipmentTypeCode.Express1Usps).ProcessShipmentAsync(shipment));
-            Assert.Contains("unable to access", refused.Message);
-            Assert.Equal(20m, server.Postage(account.Username));
+            Assert.Contains(ShipmentTypeManager2.GetRates(shipment, express1).Rates, r => r.Amount == price);
 
-            CreateIndiciumResult label = BuyLabel(server, account.Username);
-            shipment.Postal.Usps.UspsTransactionID = label.StampsTxID;
+            await scope.Resolve<IShipmentTypeFactory>().Get(ShipmentTypeCode.Express1Usps).ProcessShipmentAsync(shipment);
+            Assert.Equal(price, shipment.ShipmentCost);
+            Assert.Equal(20m - price, server.Postage(account.Username));
 
             scope.ResolveKeyed<UspsShipmentType>(ShipmentTypeCode.Express1Usps).CreateWebClient().VoidShipment(shipment);
 

@@ -6,6 +6,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net;
 using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
+using RenvaTia.Users;
 using Selteza.Shared;
 using Stubs.UspsSwsim;
 using static RenvaTia.Tests.DataModel.EntityFill;
@@ -20,7 +21,7 @@ namespace RenvaTia.Tests.Postal
         {
             DataConnection2.GetDefault().CreateSchema();
             string name = prefix + Guid.NewGuid().ToString("N").Substring(0, 20);
-            UspsAccountEntity account = Filled(new UspsAccountEntity { Username = name, Description = name, UspsReseller = (int) reseller, PendingInitialAccount = 0 });
+            UspsAccountEntity account = Filled(new UspsAccountEntity { Username = name, Description = name, UspsReseller = (int) reseller, PendingInitialAccount = 0, CountryCode = "US" });
             UspsAccountRepository.SaveAccount(account);
             // no password: the stored one is encrypted under a master key that is shipped empty
             server.AddAccount(name, "", 20m);
@@ -48,12 +49,13 @@ namespace RenvaTia.Tests.Postal
         {
             account = SwsimAccounts.Add(server, prefix, reseller);
             UspsWebServiceFactory.ServiceUrl = server.Url;
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
         }
 
         public void Dispose()
         {
             ApplicationContainer.SetContainer((IContainer) previous);
+            UserSession2.Reset();
             UspsWebServiceFactory.ServiceUrl = serviceUrl;
             UspsAccountRepository.DeleteAccount(account);
             server.Dispose();

@@ -164,7 +164,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// </summary>
         private void CheckResponse(string uriString, bool showErrorMessage = false)
         {
-            if (new EndpointVerifier(new Uri(uriString), uspsStatusPageRequestSubmitter).Verify(showErrorMessage) != EndpointVerification.Trusted)
+            if (new HttpRequestSubmitter(new Uri(uriString), uspsStatusPageRequestSubmitter).GetResponse(showErrorMessage) != HttpResponseStatusCode.OK)
             {
                 string uspsTypeDisplayName = EnumDescriptions.GetDescription(ShipmentTypeCode.Usps);
                 throw new UspsException(string.Format("RenvaTia is currently unable to access {0}, please check" +
