@@ -2,18 +2,20 @@
 // the accounts it was given and the requests it is sent. Each call carries the account's credentials, or an
 // authenticator the stand-in handed out; wrong ones get a SOAP fault, as the service answers. Rates are the
 // stand-in's own tariff: per service a base price plus a price per started pound, times a zone factor worked out
-// from the distance between the first three digits of the two ZIP codes; a rate request naming a service gets that
-// service only. A label (CreateIndicium) costs the rate's price from the account's postage, refused when the
-// postage does not cover it, and gets a tracking number and transaction id; its url serves a label asked as an
-// image (a picture of its tracking number, service and ZIP codes; thermal labels are not drawn). A scan form
-// (CreateManifest) takes the account's labels not yet on one, and lists any other transaction id in the fault's detail
-// as failed; its url serves the form's image (a GET), a picture listing the form's id and its labels' transaction ids. A label not
-// on a scan form is voided (CancelIndicium) by its transaction id and its price goes back to the postage; any other
-// transaction id is a fault. An account's information (GetAccountInfo) tells whether it has accepted the terms and
-// conditions, as it was added. An address to cleanse (CleanseAddress) comes back as it was sent, marked as matched.
-// A label it issued is tracked (TrackShipment) by its tracking number: one event, the label's creation at the time
-// it was bought, at the label's from address. A GET of the service's own address answers with the service's
-// namespace, as the service's status page. Every answer carries a fresh authenticator.
+// from the distance between the first three digits of the two ZIP codes (the farthest zone where an address has no
+// ZIP code); a rate request gets the services of the carrier it names (US-* for USPS, DHL-EWW for DHL Express), and
+// one naming a service that service only, each in the packaging asked. A label (CreateIndicium) costs the rate's
+// price from the account's postage, refused when the postage does not cover it, and gets a tracking number and
+// transaction id; its url serves a label asked as an image (a picture of its tracking number, service and ZIP codes;
+// thermal labels are not drawn). A scan form (CreateManifest) takes the account's labels not yet on one, and lists
+// any other transaction id in the fault's detail as failed; its url serves the form's image (a GET), a picture listing
+// the form's id and its labels' transaction ids. A label not on a scan form is voided (CancelIndicium) by its
+// transaction id and its price goes back to the postage; any other transaction id is a fault. An account's
+// information (GetAccountInfo) tells whether it has accepted the terms and conditions, as it was added. An address to
+// cleanse (CleanseAddress) comes back as it was sent, marked as matched. A label it issued is tracked (TrackShipment)
+// by its tracking number: one event, the label's creation at the time it was bought, at the label's from address. A
+// GET of the service's own address answers with the service's namespace, as the service's status page. Every answer
+// carries a fresh authenticator.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -31,6 +33,7 @@ namespace Stubs.UspsSwsim
             { "US-FC", (4.10m, 0.90m, 4) },
             { "US-PM", (8.20m, 1.60m, 3) },
             { "US-XM", (28.50m, 3.20m, 1) },
+            { "DHL-EWW", (42.00m, 5.50m, 2) },
         };
 
         private readonly Dictionary<string, string> passwords = new Dictionary<string, string>();
@@ -131,21 +134,24 @@ namespace Stubs.UspsSwsim
                 case "GetRates":
                 {
                     XElement rate = request.Element(Ns + "Rate");
-                    string fromZip = rate.Element(Ns + "From").Element(Ns + "ZIPCode").Value;
-                    string toZip = rate.Element(Ns + "To").Element(Ns + "ZIPCode").Value;
+                    string fromZip = (string) rate.Element(Ns + "From").Element(Ns + "ZIPCode");
+                    string toZip = (string) rate.Element(Ns + "To").Element(Ns + "ZIPCode");
                     double pounds = Pounds(rate);
                     string asked = (string) rate.Element(Ns + "ServiceType");
-                    int zone = Zone(fromZip, toZip);
+                    string carrier = (string) request.Element(Ns + "Carrier");
+                    int zone = fromZip == null || toZip == null ? 8 : Zone(fromZip, toZip);
 
                     return new XElement(Ns + "GetRatesResponse",
                         new XElement(Ns + "Authenticator", NewAuthenticator(username)),
-                        new XElement(Ns + "Rates", Tariff.Keys.Where(s => asked == null || asked == "Unknown" || asked == s).Select(service =>
+                        new XElement(Ns + "Rates", Tariff.Keys.Where(s => (asked == null || asked == "Unknown" || asked == s) &&
+                            (carrier == null || s.StartsWith(carrier == "DHLExpress" ? "DHL-" : "US-"))).Select(service =>
                             new XElement(Ns + "Rate",
-                                new XElement(Ns + "From", new XElement(Ns + "ZIPCode", fromZip)),
-                                new XElement(Ns + "To", new XElement(Ns + "ZIPCode", toZip)),
+                                rate.Element(Ns + "From"),
+                                rate.Element(Ns + "To"),
                                 new XElement(Ns + "Amount", Price(service, pounds, zone).ToString(CultureInfo.InvariantCulture)),
                                 new XElement(Ns + "ServiceType", service),
                                 new XElement(Ns + "DeliverDays", Tariff[service].Days.ToString(CultureInfo.InvariantCulture)),
+                                rate.Element(Ns + "PackageType"),
                                 new XElement(Ns + "Zone", zone)))));
                 }
 

@@ -33,8 +33,10 @@ namespace RenvaTia.Tests.DalvaVel
             service.Dispose();
         }
 
-        // The shipment type's defaults give the shipment a package; the request built from it rates the services the type
-        // offers, and the label bought for its account's carrier is kept for the shipment with its tracking number and label id
+        // The shipment type's defaults give the shipment a package; rated as the shipping screens rate it (the rater the
+        // container keys by DHL Express, which sends an account connected through DalvaVel to DalvaVel), the request
+        // built from it rates the services the type offers, and the label bought for its account's carrier is kept for
+        // the shipment with its tracking number and label id
         [Fact]
         public async Task DhlExpressShipmentIsRatedAndLabelled()
         {
@@ -51,11 +53,12 @@ namespace RenvaTia.Tests.DalvaVel
                 b => b.Register<IPdfDocumentFactory>(c => throw new NotSupportedException("no PDF reader")), typeof(PlatformInfo).Assembly));
             ILifetimeScope scope = ApplicationContainer.GetContainer();
 
-            scope.ResolveKeyed<ShipmentType2>(ShipmentTypeCode.DhlExpress).ApplyNewShipmentDefaults(shipment);
+            ShipmentType2 dhlExpress = scope.ResolveKeyed<ShipmentType2>(ShipmentTypeCode.DhlExpress);
+            dhlExpress.ApplyNewShipmentDefaults(shipment);
             shipment.DhlExpress.DhlExpressAccountID = account.DhlExpressAccountID;
             shipment.DhlExpress.Service = (int) DhlExpressServiceType.Package;
 
-            RateResult rates = scope.Resolve<DhlExpressRatingService>().GetRates(shipment);
+            RateResult rates = ShipmentTypeManager2.GetRates(shipment, dhlExpress);
             Assert.Equal(new[] { "Package" }, rates.Rates.Select(r => (string) r.Tag));
 
             ServiceResult<ShipmentLabel> label = await scope.ResolveKeyed<ShipmentServiceBase>(ShipmentTypeCode.DhlExpress).ProcessShipmentAsync(shipment);

@@ -1334,7 +1334,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Create the address used for rating
         /// </summary>
-        private static Address CreateRateAddress(AddressEntity person)
+        protected static Address CreateRateAddress(AddressEntity person)
         {
             Address address = new Address();
 
