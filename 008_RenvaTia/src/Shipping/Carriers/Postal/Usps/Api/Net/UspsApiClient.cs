@@ -164,7 +164,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// </summary>
         private void CheckResponse(string uriString, bool showErrorMessage = false)
         {
-            if (new EndpointVerifier(new Uri(uriString), uspsStatusPageRequestSubmitter).Verify(showErrorMessage) != EndpointVerification.Trusted)
+            if (new HttpRequestSubmitter(new Uri(uriString), uspsStatusPageRequestSubmitter).GetResponse(showErrorMessage) != HttpResponseStatusCode.OK)
             {
                 string uspsTypeDisplayName = EnumDescriptions.GetDescription(ShipmentTypeCode.Usps);
                 throw new UspsException(string.Format("RenvaTia is currently unable to access {0}, please check" +
@@ -1334,7 +1334,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net
         /// <summary>
         /// Create the address used for rating
         /// </summary>
-        private static Address CreateRateAddress(AddressEntity person)
+        protected static Address CreateRateAddress(AddressEntity person)
         {
             Address address = new Address();
 
