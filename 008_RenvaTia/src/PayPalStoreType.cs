@@ -15,7 +15,7 @@ using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
 /// </summary>
 [ComponentRegistrationAttribute2(typeof(StoreRateResolver), StoreTypeCode.PayPal)]
 [ComponentRegistration(ComponentLifetime.InstancePerDependency)]
-public class PayPalStoreType : StoreTypeBase
+public partial class PayPalStoreType : StoreTypeBase
 {
     /// <summary>
     /// Constructor

@@ -11,7 +11,7 @@ using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
 
 [ComponentRegistrationAttribute2(typeof(StoreRateResolver), StoreTypeCode.Yahoo)]
 [ComponentRegistration(ComponentLifetime.InstancePerDependency)]
-public class YahooStoreType : StoreTypeBase
+public partial class YahooStoreType : StoreTypeBase
 {
     public YahooStoreType(StoreEntity store)
         : base(store)
