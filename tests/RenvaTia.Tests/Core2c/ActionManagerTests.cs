@@ -4,7 +4,7 @@ using Xunit;
 
 namespace RenvaTia.Tests.Core2c
 {
-    /// <summary>Loading an action's tasks from their stored steps (ActionManager; ActionEntity itself throws on first use: README).</summary>
+    /// <summary>Loading an action's tasks from their stored steps (ActionManager).</summary>
     public class ActionManagerTests
     {
         // A queued step names its task by identifier; a step whose task type no longer exists is refused, not run as something else

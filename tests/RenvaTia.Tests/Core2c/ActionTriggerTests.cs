@@ -9,7 +9,7 @@ namespace RenvaTia.Tests.Core2c
     /// <summary>An action's trigger kept in its settings (ActionTriggerFactory, the triggers).</summary>
     public class ActionTriggerTests
     {
-        // Through the settings text an action keeps (ActionEntity itself throws on first use: README, hidden field names)
+        // Through the settings text an action keeps
         [Fact]
         public void AnActionsTriggerComesBackFromItsSavedSettings()
         {
