@@ -15,7 +15,7 @@ namespace RenvaTia.Tests.FieldInfo
     public class PostalProfileSaveTests
     {
         // Job: a USPS profile made ready by the profile classes saves its package's weight, and the profile cache's
-        // loading reads it back from the database (the postal part: Profiles36/ProfilePartsTests)
+        // loading reads it back from the database (the postal part: ProfileParts/ProfilePartsTests)
         [Fact]
         public void PostalProfileSavesAndLoadsItsPackageWeight()
         {

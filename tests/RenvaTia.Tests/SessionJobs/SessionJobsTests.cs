@@ -11,7 +11,7 @@ using RenvaTia.Users;
 using TD.SandDock;
 using Xunit;
 
-namespace RenvaTia.Tests.Jobs36
+namespace RenvaTia.Tests.SessionJobs
 {
 	/// <summary>Jobs of a logged on session: the options dialog, a new user's window layout (PostgreSQL on
 	/// 127.0.0.1)</summary>

@@ -9,7 +9,7 @@ using RenvaTia.Shipping.Profiles;
 using Selteza.Shared;
 using Xunit;
 
-namespace RenvaTia.Tests.Profiles36
+namespace RenvaTia.Tests.ProfileParts
 {
     /// <summary>A shipping profile's carrier parts and packages, saved and read back (PostgreSQL on 127.0.0.1).</summary>
     public class ProfilePartsTests

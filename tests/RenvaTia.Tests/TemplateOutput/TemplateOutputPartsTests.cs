@@ -11,7 +11,7 @@ using RenvaTia.Templates.Printing;
 using RenvaTia.Templates.Processing;
 using Xunit;
 
-namespace RenvaTia.Tests.TmplS22
+namespace RenvaTia.Tests.TemplateOutput
 {
     /// <summary>What template output goes through on its way out: label data for a label printer, the images of saved/emailed html,
     /// the resource objects a template is saved with.</summary>

@@ -14,7 +14,7 @@ using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.FedEx36
+namespace RenvaTia.Tests.FedEx
 {
     /// <summary>The dangerous goods of a FedEx package in the rate request the program's rate client builds.</summary>
     public class DangerousGoodsRateTests

@@ -10,7 +10,7 @@ using RenvaTia.ApplicationCore.ExecutionMode;
 using RenvaTia.ApplicationCore.Settings;
 using Xunit;
 
-namespace RenvaTia.Tests.Core36
+namespace RenvaTia.Tests.WorkOrderInstall
 {
     /// <summary>
     /// "-c woi &lt;password&gt;", the work order install, run as AppPaths.Main runs a command

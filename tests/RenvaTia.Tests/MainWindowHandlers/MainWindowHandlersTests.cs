@@ -17,7 +17,7 @@ using TD.SandDock;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Handlers36
+namespace RenvaTia.Tests.MainWindowHandlers
 {
 	/// <summary>The main window's ribbon handlers, run on the window as the program builds it (PostgreSQL on 127.0.0.1)</summary>
 	public class MainWindowHandlersTests

@@ -7,7 +7,7 @@ using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.Amazon.SFP;
 using Xunit;
 
-namespace RenvaTia.Tests.Sfp36
+namespace RenvaTia.Tests.AmazonSfpTypes
 {
     /// <summary>The Amazon SFP shipment type as the program's container joins it (the shipping settings list one per code).</summary>
     public class AmazonSfpShipmentTypeTests

@@ -25,7 +25,7 @@ using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using Timer = System.Windows.Forms.Timer;
 
-namespace RenvaTia.Tests.Void36
+namespace RenvaTia.Tests.WindowVoid
 {
     /// <summary>The shipping window's Void button on a processed DHL eCommerce shipment (the DalvaVel stand-in on loopback;
     /// PostgreSQL on 127.0.0.1).</summary>

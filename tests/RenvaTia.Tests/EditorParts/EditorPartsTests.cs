@@ -8,10 +8,10 @@ using RenvaTia.UI.Controls;
 using Selteza.Shared.Business;
 using Xunit;
 
-namespace RenvaTia.Tests.DataS23
+namespace RenvaTia.Tests.EditorParts
 {
     /// <summary>Copying one address editor into another, the error-row marker of grids, the digits-only box.</summary>
-    public class DataS23Tests
+    public class EditorPartsTests
     {
         // "Same as shipping": the billing editor shows the shipping editor's fields, read-only, and saves them to its own address
         [Fact]

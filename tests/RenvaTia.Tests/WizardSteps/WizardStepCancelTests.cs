@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using RenvaTia.UI.Wizard;
 using Xunit;
 
-namespace RenvaTia.Tests.UiS23
+namespace RenvaTia.Tests.WizardSteps
 {
     public class WizardStepCancelTests
     {

@@ -17,7 +17,7 @@ using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Insure36
+namespace RenvaTia.Tests.InsuredProcessing
 {
     /// <summary>Processing shipments through the workflow as the program's container makes it, with no test registration
     /// but the connections (PostgreSQL on 127.0.0.1): the container finds the InsureShip policy client itself.</summary>
