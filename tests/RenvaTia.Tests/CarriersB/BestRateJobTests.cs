@@ -8,7 +8,6 @@ using RenvaTia.Shipping.Carriers.BestRate;
 using RenvaTia.Shipping.Carriers.Postal.Endicia;
 using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Settings;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
@@ -29,8 +28,7 @@ namespace RenvaTia.Tests.CarriersB
             account = Filled(new EndiciaAccountEntity { AccountNumber = number, Description = number, EndiciaReseller = (int) EndiciaMode.None, ApiUserPassword = "" });
             EndiciaAccountLoader.Initialize();
             EndiciaAccountLoader.SaveAccount(account);
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+            ShippingSettingsEntity settings = NewShippingSettings();
             settings.ConfiguredTypes = new[] { ShipmentTypeCode.Endicia };
             settings.ExcludedTypes = new ShipmentTypeCode[0];
             settings.EndiciaInsuranceProvider = (int) InsuranceProvider.Carrier;

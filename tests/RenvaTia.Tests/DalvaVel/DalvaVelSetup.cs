@@ -6,7 +6,6 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Shipping.Settings;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using Address = RenvaTia.Shipping.DalvaVel.DTOs.Address;
 
@@ -18,8 +17,7 @@ namespace RenvaTia.Tests.DalvaVel
         /// <summary>The DalvaVel API key kept in fresh shipping settings, as the program stores it.</summary>
         internal static void StoreApiKey()
         {
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+            ShippingSettingsEntity settings = NewShippingSettings();
             settings.DalvaVelApiKey = "stored-key";
             ShippingSettingsManager.Save(settings);
         }

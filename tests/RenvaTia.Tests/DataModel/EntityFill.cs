@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Tests.DataModel
@@ -15,6 +17,14 @@ namespace RenvaTia.Tests.DataModel
                 entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : t.IsValueType ? Activator.CreateInstance(t) : null);
             }
             return entity;
+        }
+
+        /// <summary>The one shipping settings row, made anew with plain values for the caller to set and save: the program
+        /// reads it (ShippingSettingsManager) and nothing it runs on a new database makes it.</summary>
+        internal static ShippingSettingsEntity NewShippingSettings()
+        {
+            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
+            return Filled(new ShippingSettingsEntity(true));
         }
     }
 }

@@ -19,9 +19,7 @@ namespace RenvaTia.Tests.DataModel
         public void ShippingSettingsManagerSavesAndReadsTheSettings()
         {
             DataConnection2.GetDefault().CreateSchema();
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+            ShippingSettingsEntity settings = NewShippingSettings();
             settings.ExcludedTypes = new[] { ShipmentTypeCode.FedEx, ShipmentTypeCode.Usps };
             settings.ConfiguredTypes = new[] { ShipmentTypeCode.Other };
             ShippingSettingsManager.Save(settings);

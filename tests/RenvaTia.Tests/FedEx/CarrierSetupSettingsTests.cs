@@ -3,7 +3,6 @@ using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Settings;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -17,8 +16,7 @@ namespace RenvaTia.Tests.FedEx
         public void SetUpCarrierIsMarkedConfiguredOnce()
         {
             DataConnection2.GetDefault().CreateSchema();
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+            ShippingSettingsEntity settings = NewShippingSettings();
             settings.ConfiguredTypes = new[] { ShipmentTypeCode.Other };
             ShippingSettingsManager.Save(settings);
 

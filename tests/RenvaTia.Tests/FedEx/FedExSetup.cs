@@ -23,8 +23,7 @@ namespace RenvaTia.Tests.FedEx
             using (FedExStandIn server = new FedExStandIn())
             {
                 DataConnection2.GetDefault().CreateSchema();
-                ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
-                if (settings.IsNew) Filled(settings);
+                ShippingSettingsEntity settings = NewShippingSettings();
                 settings.FedExUsername = username;
                 settings.FedExPassword = new TaggedTextVersion(log4net.LogManager.GetLogger("test")).EncryptWithTag("secret", "FedExPassword");
                 ShippingSettingsManager.Save(settings);

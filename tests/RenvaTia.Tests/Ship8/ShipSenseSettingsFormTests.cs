@@ -5,7 +5,6 @@ using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Shipping.ShipSense.Settings;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -40,8 +39,7 @@ namespace RenvaTia.Tests.Ship8
         static int Ok(string[] keys)
         {
             DataConnection2.GetDefault().CreateSchema();
-            DataConnection2.Default.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+            ShippingSettingsEntity settings = NewShippingSettings();
             settings.ShipSenseUniquenessXml = Xml;
             ShippingSettingsManager.Save(settings);
 

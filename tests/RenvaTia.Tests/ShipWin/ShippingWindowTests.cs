@@ -16,7 +16,6 @@ using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
 using RenvaTia.Tests.Jobs;
 using RenvaTia.Users;
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
@@ -40,10 +39,9 @@ namespace RenvaTia.Tests.ShipWin
                 UserEntity user = Filled(new UserEntity { Username = "shipwin-" + Guid.NewGuid().ToString("N") });
                 user.Settings = Filled(new UserSettingsEntity());
                 Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
-                adapter.DeleteEntitiesDirectly(typeof(ShippingSettingsEntity), new RelationPredicateBucket());
             }
 
-            ShippingSettingsEntity settings = Filled(new ShippingSettingsEntity(true));
+            ShippingSettingsEntity settings = NewShippingSettings();
             settings.DefaultType = (int) ShipmentTypeCode.Other;
             ShippingSettingsManager.Save(settings);
 

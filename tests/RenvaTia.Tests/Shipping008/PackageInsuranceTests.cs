@@ -16,11 +16,7 @@ namespace RenvaTia.Tests.Shipping008
         public void InsuranceChoiceIsKeptInThePackageAndTheProviderComesFromTheCarriersSetting()
         {
             DataConnection2.GetDefault().CreateSchema();
-            ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
-            if (settings.IsNew)
-            {
-                Filled(settings);
-            }
+            ShippingSettingsEntity settings = NewShippingSettings();
 
             settings.FedExInsuranceProvider = (int) InsuranceProvider.Carrier;
             ShippingSettingsManager.Save(settings);

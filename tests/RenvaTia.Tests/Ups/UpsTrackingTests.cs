@@ -9,8 +9,8 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.DalvaVel.DTOs;
-using RenvaTia.Shipping.Settings;
 using RenvaTia.Shipping.Tracking;
+using RenvaTia.Tests.DalvaVel;
 using Selteza.Shared;
 using Stubs.DalvaVelShipping;
 using Xunit;
@@ -29,10 +29,8 @@ namespace RenvaTia.Tests.Ups
             using (var web = new WebClient())
             {
                 DalvaVelRestService.BaseUrl = service.BasePath;
-                ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
-                settings.DalvaVelApiKey = "key";
-                ShippingSettingsManager.Save(settings);
-                web.Headers["API-KEY"] = "key";
+                DalvaVelSetup.StoreApiKey();
+                web.Headers["API-KEY"] = "stored-key";
                 web.Headers[HttpRequestHeader.ContentType] = "application/json";
                 string sold = web.UploadString(DalvaVelRestService.Url() + DalvaVelRestService.PurchaseLabelUrl(),
                     "{\"shipment\":{\"carrier_id\":\"" + service.AddCarrier("ups", "U1", "U1") + "\",\"service_code\":\"ups_ground\",\"ship_from\":{\"city_locality\":\"Reno\",\"country_code\":\"US\"}," +
