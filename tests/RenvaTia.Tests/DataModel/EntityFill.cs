@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -17,6 +18,20 @@ namespace RenvaTia.Tests.DataModel
                 entity.SetNewFieldValue(f.Name, t == typeof(string) ? "" : t == typeof(DateTime) ? DateTime.UtcNow : t == typeof(byte[]) ? new byte[0] : t.IsValueType ? Activator.CreateInstance(t) : null);
             }
             return entity;
+        }
+
+        /// <summary>The program's configuration row as it reads it; where none stands, first made by the seeding of a new database.</summary>
+        internal static ConfigurationEntity ConfigurationRow()
+        {
+            if (DataInitializer.GetSettings().IsNew)
+            {
+                using (DataConnection2 adapter = DataConnection2.Create(false))
+                {
+                    DataInitializer.CreateShippingAccountFilters(adapter);
+                }
+            }
+
+            return DataInitializer.GetSettings();
         }
 
         /// <summary>The one shipping settings row, made anew with plain values for the caller to set and save: the program

@@ -16,6 +16,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Communication;
+using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.BuyDotCom;
 using RenvaTia.Stores.Platforms.GenericFile;
 using RenvaTia.Stores.Platforms.GenericFile.Sources;
@@ -89,19 +90,8 @@ namespace RenvaTia.Tests.Download
         private static T Save<T>(T store) where T : StoreEntity
         {
             store.StoreName = "dl-" + Guid.NewGuid().ToString("N");
-            store.SetupComplete = true;
             store.Enabled = true;
-            using (DataConnection2 adapter = DataConnection2.Create(false))
-            {
-                adapter.SaveEntity(Filled(store), true);
-                foreach (StatusPresetTarget target in new[] { StatusPresetTarget.Order, StatusPresetTarget.OrderItem })
-                {
-                    adapter.SaveEntity(new StatusPresetEntity { StoreID = store.StoreID, StatusTarget = (int) target, StatusText = "New", IsDefault = true });
-                }
-            }
-
-            StatusPresets.TrySortPresets();
-            StoreLookup.CheckForChangesNeeded();
+            StoreSetupLauncher.AddStore(Filled(store));
             return store;
         }
 

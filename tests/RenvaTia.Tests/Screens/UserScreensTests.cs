@@ -40,11 +40,7 @@ namespace RenvaTia.Tests.Screens
 			using (Screen.LogOnAdmin())
 			{
 				Assert.True(DataConnection2.GetDefault().SaveEntity(Filled(new UserEntity { Username = name })));
-				ConfigurationEntity configuration = DataInitializer.GetSettings();
-				if (configuration.IsNew)
-				{
-					Filled(configuration);
-				}
+				ConfigurationEntity configuration = ConfigurationRow();
 				configuration.LogOnMethod = 1;
 				DataInitializer.SaveConfiguration(configuration);
 				UserState.Invalidate();

@@ -9,6 +9,7 @@ using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.FileTransfer;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Communication;
+using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.GenericFile;
 using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using Selteza.Shared;
@@ -65,17 +66,11 @@ namespace RenvaTia.Tests.StoresA
                 using (DataConnection2 adapter = new DataConnection2())
                 {
                     adapter.SaveEntity(account, true);
-                    store.FtpAccountID = account.FtpAccountID;
-                    adapter.SaveEntity(store, true);
-                    foreach (StatusPresetTarget target in new[] { StatusPresetTarget.Order, StatusPresetTarget.OrderItem })
-                    {
-                        adapter.SaveEntity(new StatusPresetEntity { StoreID = store.StoreID, StatusTarget = (int) target, StatusText = "New", IsDefault = true });
-                    }
                 }
 
-                StatusPresets.TrySortPresets();
+                store.FtpAccountID = account.FtpAccountID;
+                StoreSetupLauncher.AddStore(store);
                 FtpAccountRepository.Initialize();
-                StoreLookup.CheckForChangesNeeded();
                 StoreCommunication.DownloadOrders(new[] { store }, ActionInitiator.UserInitiated);
                 SpinWait.SpinUntil(() => !StoreCommunication.IsActive(store), TimeSpan.FromSeconds(60));
 

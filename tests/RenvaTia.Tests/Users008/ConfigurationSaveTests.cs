@@ -15,11 +15,7 @@ namespace RenvaTia.Tests.Users008
         public void SavedConfigurationIsReadBack()
         {
             DataConnection2.GetDefault().CreateSchema();
-            ConfigurationEntity configuration = DataInitializer.GetSettings();
-            if (configuration.IsNew)
-            {
-                Filled(configuration);
-            }
+            ConfigurationEntity configuration = ConfigurationRow();
 
             int method = configuration.LogOnMethod == 1 ? 0 : 1;
             configuration.LogOnMethod = method;
@@ -37,11 +33,7 @@ namespace RenvaTia.Tests.Users008
         public void TelemetryReportsSavedSettings()
         {
             DataConnection2.GetDefault().CreateSchema();
-            ConfigurationEntity configuration = DataInitializer.GetSettings();
-            if (configuration.IsNew)
-            {
-                Filled(configuration);
-            }
+            ConfigurationEntity configuration = ConfigurationRow();
 
             configuration.AuditEnabled = !configuration.AuditEnabled;
             DataInitializer.SaveConfiguration(configuration);
