@@ -1,24 +1,25 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
-using System.Linq;
-using log4net;
+using Autofac;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
-using RenvaTia.Filters;
-using RenvaTia.Filters.Content.Conditions;
-using RenvaTia.Filters.Content.Conditions.Orders;
-using RenvaTia.Shipping.Carriers.Amazon;
 using RenvaTia.Stores;
+using RenvaTia.Stores.Content;
 using RenvaTia.Stores.Platforms.Amazon;
-using RenvaTia.Stores.Platforms.Amazon.CoreExtensions.Actions;
-using RenvaTia.Stores.Platforms.Amazon.CoreExtensions.Filters;
+using RenvaTia.Stores.Platforms.Amazon.Mws;
+using RenvaTia.Stores.Platforms.Amazon.WizardPages;
+using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
+using RenvaTia.UI.Wizard;
 
-public class AmazonStoreType : StoreTypeBase
+[ComponentRegistrationAttribute2(typeof(StoreRateResolver), StoreTypeCode.Amazon)]
+[ComponentRegistration(ComponentLifetime.InstancePerDependency)]
+public partial class AmazonStoreType : StoreTypeBase
 {
-	private static readonly ILog log = LogManager.GetLogger(typeof(AmazonStoreType));
-
 	public AmazonStoreType(StoreEntity storeEntity) : base(storeEntity)
 	{
 	}
@@ -28,159 +29,20 @@ public class AmazonStoreType : StoreTypeBase
 		return StoreTypeCode.Amazon;
 	}
 
-	protected override string GetAccountIdentifier()
+	protected override string AccountName
 	{
-		AmazonStoreEntity amazonStoreEntity = Store as AmazonStoreEntity;
-		if (amazonStoreEntity.AmazonApi == 1 && amazonStoreEntity.MerchantToken.Length == 0)
+		get
 		{
-			return string.Format("Merchant ID: {0}; Marketplace ID: {1}", amazonStoreEntity.MerchantID, amazonStoreEntity.MarketplaceID);
-		}
-		return amazonStoreEntity.MerchantToken;
-	}
-
-	public override Downloader CreateDownloader()
-	{
-		if ((Store as AmazonStoreEntity).AmazonApi == 1)
-		{
-			return new AmazonApiDownloader();
-		}
-		return new AmazonLegacyDownloader();
-	}
-
-	public override IStoreSettings CreateUploader()
-	{
-		if ((Store as AmazonStoreEntity).AmazonApi == 1)
-		{
-			return new AmazonApiStoreSettings();
-		}
-		return new AmazonLegacyStoreSettings();
-	}
-
-	public override List<IPlugin> GetActionsByDate()
-	{
-		DateTime switchDate = new DateTime(2011, 10, 10);
-		if ((DateTime.UtcNow < switchDate && !AppSettingsStore.IsOverrideEnabled()) || (AppSettingsStore.IsOverrideEnabled() && DateTime.UtcNow >= switchDate))
-		{
-			return new List<IPlugin>
+			AmazonStoreEntity amazonStoreEntity = Store as AmazonStoreEntity;
+			if (amazonStoreEntity.AmazonApi == 1 && amazonStoreEntity.MerchantToken.Length == 0)
 			{
-				new LegacySyncAction(),
-				new LegacyUpdateAction(),
-				new LegacyCleanupAction()
-			};
+				return string.Format("Merchant ID: {0}; Marketplace ID: {1}", amazonStoreEntity.MerchantID, amazonStoreEntity.MarketplaceID);
+			}
+			return amazonStoreEntity.MerchantToken;
 		}
-		return new List<IPlugin>
-		{
-			new CurrentSyncAction(),
-			new CurrentUpdateAction(),
-			new CurrentCleanupAction()
-		};
 	}
 
-	public override IStoreDownloader CreateShipmentUploadTask()
-	{
-		return new ShipmentUploadTaskType(typeof(AmazonShipmentUploadTask));
-	}
-
-	public override List<FilterEntity> GetDefaultFilters()
-	{
-		return new List<FilterEntity>
-		{
-			CreateSellerFulfilledNewFilter(),
-			CreateAmazonFulfilledNewFilter(),
-			CreateSellerFulfilledAllFilter()
-		};
-	}
-
-	private FilterEntity CreateSellerFulfilledAllFilter()
-	{
-		FilterDefinitionBuilder filterDefinition = new FilterDefinitionBuilder(FilterTarget.Orders);
-		filterDefinition.RootContainer.JoinType = FilterJoinType.All;
-		StoreCondition storeCondition = new StoreCondition();
-		storeCondition.Operator = EqualityOperator.Equals;
-		storeCondition.Value = Store.StoreID;
-		filterDefinition.RootContainer.FirstGroup.Conditions.Add(storeCondition);
-		AmazonFulfillmentChannelCondition amazonFulfillmentChannelCondition = new AmazonFulfillmentChannelCondition();
-		amazonFulfillmentChannelCondition.Operator = EqualityOperator.Equals;
-		amazonFulfillmentChannelCondition.Value = FulfillmentChannel.MerchantFulfilled;
-		filterDefinition.RootContainer.FirstGroup.Conditions.Add(amazonFulfillmentChannelCondition);
-		return new FilterEntity
-		{
-			Name = "All Seller Fulfilled",
-			Definition = filterDefinition.GetXml(),
-			IsFolder = false,
-			FilterTarget = 0
-		};
-	}
-
-	private FilterEntity CreateAmazonFulfilledNewFilter()
-	{
-		FilterDefinitionBuilder filterDefinition = new FilterDefinitionBuilder(FilterTarget.Orders);
-		filterDefinition.RootContainer.JoinType = FilterJoinType.All;
-		StoreCondition storeCondition = new StoreCondition();
-		storeCondition.Operator = EqualityOperator.Equals;
-		storeCondition.Value = Store.StoreID;
-		filterDefinition.RootContainer.FirstGroup.Conditions.Add(storeCondition);
-		filterDefinition.RootContainer.JoinType = FilterJoinType.All;
-		ConditionGroupContainer conditionGroupContainer = new ConditionGroupContainer();
-		filterDefinition.RootContainer.SecondGroup = conditionGroupContainer;
-		conditionGroupContainer.FirstGroup = new ConditionGroup();
-		conditionGroupContainer.FirstGroup.JoinType = GroupJoinType.Any;
-		OnlineStatusCondition onlineStatusCondition = new OnlineStatusCondition();
-		onlineStatusCondition.Operator = StringOperator.Equals;
-		onlineStatusCondition.TargetValue = "Unshipped";
-		conditionGroupContainer.FirstGroup.Conditions.Add(onlineStatusCondition);
-		conditionGroupContainer.SecondGroup = ConditionGroupProvider.GetNotUploadedCondition().RootContainer;
-		return new FilterEntity
-		{
-			Name = "Amazon Fulfilled New",
-			Definition = filterDefinition.GetXml(),
-			IsFolder = false,
-			FilterTarget = 0
-		};
-	}
-
-	private FilterEntity CreateSellerFulfilledNewFilter()
-	{
-		FilterDefinitionBuilder filterDefinition = new FilterDefinitionBuilder(FilterTarget.Orders);
-		filterDefinition.RootContainer.JoinType = FilterJoinType.All;
-		filterDefinition.RootContainer.FirstGroup.JoinType = GroupJoinType.All;
-		OnlineStatusCondition onlineStatusCondition = new OnlineStatusCondition();
-		onlineStatusCondition.Operator = StringOperator.Equals;
-		onlineStatusCondition.TargetValue = "Pending";
-		filterDefinition.RootContainer.FirstGroup.Conditions.Add(onlineStatusCondition);
-		AmazonFulfillmentChannelCondition amazonFulfillmentChannelCondition = new AmazonFulfillmentChannelCondition();
-		amazonFulfillmentChannelCondition.Operator = EqualityOperator.Equals;
-		amazonFulfillmentChannelCondition.Value = FulfillmentChannel.AmazonFulfilled;
-		filterDefinition.RootContainer.FirstGroup.Conditions.Add(amazonFulfillmentChannelCondition);
-		StoreCondition storeCondition = new StoreCondition();
-		storeCondition.Operator = EqualityOperator.Equals;
-		storeCondition.Value = Store.StoreID;
-		filterDefinition.RootContainer.FirstGroup.Conditions.Add(storeCondition);
-		filterDefinition.RootContainer.SecondGroup = ConditionGroupProvider.GetHongKongCondition().RootContainer;
-		return new FilterEntity
-		{
-			Name = "Seller Fulfilled New",
-			Definition = filterDefinition.GetXml(),
-			IsFolder = false,
-			FilterTarget = 0
-		};
-	}
-
-	public override int GetSortOrder()
-	{
-		return 10;
-	}
-
-	public override DownloadStrategy CreateStoreClient()
-	{
-		if ((Store as AmazonStoreEntity).AmazonApi == 1)
-		{
-			return new ModernStoreClient(Store);
-		}
-		return new LegacyStoreClient(Store);
-	}
-
-	protected override OrderEntity CreateOrder()
+	public override OrderEntity CreateOrderEntity()
 	{
 		return new AmazonOrderEntity
 		{
@@ -191,9 +53,9 @@ public class AmazonStoreType : StoreTypeBase
 		};
 	}
 
-	public override OrderIdentifier2 CreateOrderIdentifier(OrderEntity order)
+	public override ContentSource CreateOrderIdentifier(IOrderEntity order)
 	{
-		return new OrderIdentifier(((AmazonOrderEntity)order).AmazonOrderID);
+		return new AmazonOrderKey(((AmazonOrderEntity)order).AmazonOrderID);
 	}
 
 	public override IEntityField2[] GetCustomerMatchFields(out bool orderNumberComplete)
@@ -205,10 +67,10 @@ public class AmazonStoreType : StoreTypeBase
 		};
 	}
 
-	public override StoreEntity CreateStore()
+	public override StoreEntity CreateStoreEntity()
 	{
 		AmazonStoreEntity amazonStoreEntity = new AmazonStoreEntity();
-		this.InitializeNullFields(amazonStoreEntity);
+		InitializeStoreDefaults(amazonStoreEntity);
 		amazonStoreEntity.AmazonApi = 1;
 		amazonStoreEntity.SellerCentralUsername = string.Empty;
 		amazonStoreEntity.SellerCentralPassword = string.Empty;
@@ -225,171 +87,44 @@ public class AmazonStoreType : StoreTypeBase
 		amazonStoreEntity.MarketplaceID = string.Empty;
 		amazonStoreEntity.ExcludeFBA = true;
 		amazonStoreEntity.DomainName = string.Empty;
-		StoreTokenStore.Save(amazonStoreEntity, new AmazonShippingToken
-		{
-			ErrorDate = new DateTime(2001, 1, 1),
-			ErrorReason = string.Empty
-		});
-		List<AmazonStoreFlag> flags = new List<AmazonStoreFlag>
-		{
-			AmazonStoreFlag.First,
-			AmazonStoreFlag.Second,
-			AmazonStoreFlag.Third
-		};
-		StoreDefaultsApplier.Apply(amazonStoreEntity, flags);
+		SaveShippingTokenAndFlags(amazonStoreEntity);
 		return amazonStoreEntity;
 	}
 
-	public override ConditionGroup CreateOrderNumberGroup(string orderNumber)
-	{
-		ConditionGroup conditionGroup = new ConditionGroup();
-		AmazonOrderNumberCondition amazonOrderNumberCondition = new AmazonOrderNumberCondition();
-		amazonOrderNumberCondition.TargetValue = orderNumber;
-		amazonOrderNumberCondition.Operator = StringOperator.BeginsWith;
-		conditionGroup.Conditions.Add(amazonOrderNumberCondition);
-		return conditionGroup;
-	}
+	partial void SaveShippingTokenAndFlags(AmazonStoreEntity amazonStoreEntity);
 
-	public override bool IsAllowedOperation(StoreFeature actionType)
-	{
-		if ((Store as AmazonStoreEntity).AmazonApi == 1 && (actionType == StoreFeature.ManualDownload || actionType == StoreFeature.Download))
-		{
-			return true;
-		}
-		return base.IsAllowedOperation(actionType);
-	}
-
-	public override DownloadPolicy GetRetryPolicy()
-	{
-		return new DownloadPolicy(DownloadFrequency.Dynamic)
-		{
-			DaysBetweenRetryAfterError = 14,
-			DaysBetweenRetryAfterLoginFailure = new int?(30)
-		};
-	}
-
-	public override OrderItemEntity CreateOrderItem()
+	public override OrderItemEntity CreateOrderItemEntity()
 	{
 		return new AmazonOrderItemEntity();
 	}
 
-	public override void AddOrderFieldMappings(OrderFieldRegistry map, Func<OrderEntity> getOrderEntity)
+	public override void AddOrderElements(ElementOutline map, Func<OrderEntity> getOrderEntity)
 	{
 		Lazy<AmazonOrderEntity> amazonOrder = new Lazy<AmazonOrderEntity>(() => (AmazonOrderEntity)getOrderEntity());
-		OrderFieldRegistry adaptedTarget = map.CreateAdaptedTarget("Amazon");
-		adaptedTarget.AddMappedField("Order Number", () => amazonOrder.Value.AmazonOrderID);
-		adaptedTarget.AddMappedField("Commission", () => amazonOrder.Value.AmazonCommission);
-		adaptedTarget.AddMappedField("Fulfillment Channel", () => EnumHelper.GetDescription((FulfillmentChannel)amazonOrder.Value.FulfillmentChannel));
-		adaptedTarget.AddMappedField("Is Prime", () => EnumHelper.GetDescription((IsPrimeFlag)amazonOrder.Value.IsPrime));
-		adaptedTarget.AddMappedField("Latest Estimated Delivery Date", () => amazonOrder.Value.LatestExpectedDeliveryDate);
-		adaptedTarget.AddMappedField("First Estimated Delivery Date", () => amazonOrder.Value.EarliestExpectedDeliveryDate);
+		ElementOutline adaptedTarget = map.AddChild("Amazon");
+		adaptedTarget.AddProperty("Order Number", () => amazonOrder.Value.AmazonOrderID);
+		adaptedTarget.AddProperty("Commission", () => amazonOrder.Value.AmazonCommission);
+		adaptedTarget.AddProperty("Fulfillment Channel", () => EnumDescriptions.GetDescription((FulfillmentChannel)amazonOrder.Value.FulfillmentChannel));
+		adaptedTarget.AddProperty("Is Prime", () => EnumDescriptions.GetDescription((AmazonIsPrime)amazonOrder.Value.IsPrime));
+		adaptedTarget.AddProperty("Latest Estimated Delivery Date", () => amazonOrder.Value.LatestExpectedDeliveryDate);
+		adaptedTarget.AddProperty("First Estimated Delivery Date", () => amazonOrder.Value.EarliestExpectedDeliveryDate);
 	}
 
-	public override void AddOrderItemFieldMappings(OrderFieldRegistry map, Func<OrderItemEntity> getOrderItemEntity)
+	public override void AddOrderItemElements(ElementOutline map, Func<OrderItemEntity> getOrderItemEntity)
 	{
 		Lazy<AmazonOrderItemEntity> amazonOrderItem = new Lazy<AmazonOrderItemEntity>(() => (AmazonOrderItemEntity)getOrderItemEntity());
-		OrderFieldRegistry adaptedTarget = map.CreateAdaptedTarget("Amazon");
-		adaptedTarget.AddMappedField("ASIN", () => amazonOrderItem.Value.ASIN);
-		adaptedTarget.AddMappedField("OrderItemID", () => amazonOrderItem.Value.AmazonOrderItemCode);
-		adaptedTarget.AddMappedField("ConditionNote", () => amazonOrderItem.Value.ConditionNote);
+		ElementOutline adaptedTarget = map.AddChild("Amazon");
+		adaptedTarget.AddProperty("ASIN", () => amazonOrderItem.Value.ASIN);
+		adaptedTarget.AddProperty("OrderItemID", () => amazonOrderItem.Value.AmazonOrderItemCode);
+		adaptedTarget.AddProperty("ConditionNote", () => amazonOrderItem.Value.ConditionNote);
 	}
 
-	public override List<MenuItem> GetOnlineActions()
+	public override List<WizardPage> CreateWizardPages(ILifetimeScope scope)
 	{
-		return new List<MenuItem>
+		return new List<WizardPage>
 		{
-			new MenuItem("Load weight", new ActionHandler(CreateWeightDownloadResource))
+			new AmazonAccountWizardPage(),
+			new AmazonFbaOptionsWizardPage()
 		};
-	}
-
-	private void CreateWeightDownloadResource(ActionContext2 commandContext)
-	{
-		ActionProgress<IEnumerable<long>> asyncProgressHandler = new ActionProgress<IEnumerable<long>>(commandContext.Owner(), "Load weight", "Loading weight...", $"Downloading weight for {commandContext.SelectedKeys().Count<long>()} orders.");
-		asyncProgressHandler.AddCompletedHandler(new ActionStartHandler<IEnumerable<long>>((sender, args) => commandContext.Complete<IEnumerable<long>>(args.GetResult(), ActionResult.Success)));
-		asyncProgressHandler.Run(new ActionRunner<IEnumerable<long>>(LoadWeight), new IEnumerable<long>[] { commandContext.SelectedKeys() }, null);
-	}
-
-	private void LoadWeight(IEnumerable<long> keys, object sender, ActionCompletionCallback<IEnumerable<long>> args)
-	{
-		try
-		{
-			AmazonShipmentUploader amazonShipmentUploader = new AmazonShipmentUploader((AmazonStoreEntity)Store);
-			amazonShipmentUploader.DownloadWeight(keys);
-		}
-		catch (AmazonException ex)
-		{
-			log.ErrorFormat("Amazon exception caught downloading weight: {0}", ex.Message);
-			args.SetCompletionResult(keys, ex);
-		}
-	}
-
-	public string GetDomainName()
-	{
-		AmazonStoreEntity amazonStore = Store as AmazonStoreEntity;
-		if (string.IsNullOrWhiteSpace(amazonStore.DomainName))
-		{
-			try
-			{
-				using (AmazonSellerClient amazonWebClient = new AmazonSellerClient(amazonStore))
-				{
-					List<AmazonMarketplace> list = amazonWebClient.GetMarketplaces();
-					if (list != null)
-					{
-						AmazonMarketplace amazonMarketplaceResult = list.FirstOrDefault((AmazonMarketplace t) => t.MarketplaceID.ToUpperInvariant() == amazonStore.MarketplaceID.ToUpperInvariant());
-						string text = (amazonMarketplaceResult == null || string.IsNullOrWhiteSpace(amazonMarketplaceResult.DomainName)) ? string.Empty : amazonMarketplaceResult.DomainName;
-						if (!string.IsNullOrWhiteSpace(text))
-						{
-							text = new UriBuilder(text).Uri.Host.Replace("www.", string.Empty);
-							amazonStore.DomainName = text;
-							StoreSaver.SaveStore(amazonStore);
-						}
-						else if (!string.IsNullOrWhiteSpace(amazonStore.AmazonApiRegion))
-						{
-							amazonStore.DomainName = AmazonStoreType.GetDomainNameByRegion(amazonStore);
-							StoreSaver.SaveStore(amazonStore);
-						}
-					}
-				}
-			}
-			catch (AmazonException ex)
-			{
-				log.ErrorFormat("Error fetching Amazon DomainName: {0}", ex.Message);
-				throw;
-			}
-		}
-		return amazonStore.DomainName;
-	}
-
-	private static string GetDomainNameByRegion(AmazonStoreEntity store)
-	{
-		switch (store.AmazonApiRegion)
-		{
-			case "UK":
-			case "EU-ITALY":
-				return "amazon.co.uk";
-			case "EU-SPAIN":
-				return "amazon.es";
-			case "EU-GERMANY":
-				return "amazon.de";
-			case "JP":
-				return "amazon.co.jp";
-			case "CA":
-				return "amazon.ca";
-			case "IN":
-				return "amazon.in";
-			case "NA":
-				return "amazon.com";
-			case "MX-SOUTH-AMERICA":
-				return "amazon.com.mx";
-			case "AU-NEW-ZEALAND":
-				return "amazon.com.au";
-			default:
-				return "amazon.com";
-		}
-	}
-
-	protected override StoreOptions GetDefaultOptions()
-	{
-		return StoreOptions.Supported;
 	}
 }

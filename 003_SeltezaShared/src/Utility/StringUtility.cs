@@ -45,6 +45,11 @@ namespace Selteza.Shared.Utility
         public static bool IsNullOrWhiteSpace(string value) => string.IsNullOrWhiteSpace(value);
 
         /// <summary>
+        /// Whether the string holds more than white space
+        /// </summary>
+        public static bool IsNotNullOrWhiteSpace(this string value) => !string.IsNullOrWhiteSpace(value);
+
+        /// <summary>
         /// Whether the text contains the value under the given comparison (false for a null text)
         /// </summary>
         public static bool Contains(string text, string value, System.StringComparison comparison) =>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Selteza.Shared.ComponentRegistration;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
@@ -47,5 +48,10 @@ namespace RenvaTia.Stores
         /// Save the store in the caller's transaction
         /// </summary>
         public void SaveStoreWithTransaction(StoreEntity store, DataConnection adapter) => StoreLookup.SaveStore(store, adapter);
+
+        /// <summary>
+        /// Save the store with the continuation token of its order source's orders
+        /// </summary>
+        public Task SaveContinuationTokenAsync(StoreEntity store) => Task.Run(() => StoreLookup.SaveStore(store));
     }
 }

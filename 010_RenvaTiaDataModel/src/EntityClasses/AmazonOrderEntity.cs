@@ -65,9 +65,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The AmazonCommission property of the entity AmazonOrder.</summary>
-		public virtual string AmazonCommission
+		public virtual decimal AmazonCommission
 		{
-			get { return (string)GetValue((int)AmazonOrderFieldIndex.AmazonCommission, true); } set { SetValue((int)AmazonOrderFieldIndex.AmazonCommission, value); }
+			get { return (decimal)GetValue((int)AmazonOrderFieldIndex.AmazonCommission, true); } set { SetValue((int)AmazonOrderFieldIndex.AmazonCommission, value); }
 		}
 
 		/// <summary>The FulfillmentChannel property of the entity AmazonOrder.</summary>
@@ -83,15 +83,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The EarliestExpectedDeliveryDate property of the entity AmazonOrder.</summary>
-		public virtual string EarliestExpectedDeliveryDate
+		public virtual DateTime? EarliestExpectedDeliveryDate
 		{
-			get { return (string)GetValue((int)AmazonOrderFieldIndex.EarliestExpectedDeliveryDate, true); } set { SetValue((int)AmazonOrderFieldIndex.EarliestExpectedDeliveryDate, value); }
+			get { return (DateTime?)GetValue((int)AmazonOrderFieldIndex.EarliestExpectedDeliveryDate, true); } set { SetValue((int)AmazonOrderFieldIndex.EarliestExpectedDeliveryDate, value); }
 		}
 
 		/// <summary>The LatestExpectedDeliveryDate property of the entity AmazonOrder.</summary>
-		public virtual string LatestExpectedDeliveryDate
+		public virtual DateTime? LatestExpectedDeliveryDate
 		{
-			get { return (string)GetValue((int)AmazonOrderFieldIndex.LatestExpectedDeliveryDate, true); } set { SetValue((int)AmazonOrderFieldIndex.LatestExpectedDeliveryDate, value); }
+			get { return (DateTime?)GetValue((int)AmazonOrderFieldIndex.LatestExpectedDeliveryDate, true); } set { SetValue((int)AmazonOrderFieldIndex.LatestExpectedDeliveryDate, value); }
 		}
 
 		/// <summary>The PurchaseOrderNumber property of the entity AmazonOrder.</summary>

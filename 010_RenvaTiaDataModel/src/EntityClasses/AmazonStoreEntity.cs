@@ -113,9 +113,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The CookieExpires property of the entity AmazonStore.</summary>
-		public virtual string CookieExpires
+		public virtual DateTime CookieExpires
 		{
-			get { return (string)GetValue((int)AmazonStoreFieldIndex.CookieExpires, true); } set { SetValue((int)AmazonStoreFieldIndex.CookieExpires, value); }
+			get { return (DateTime)GetValue((int)AmazonStoreFieldIndex.CookieExpires, true); } set { SetValue((int)AmazonStoreFieldIndex.CookieExpires, value); }
 		}
 
 		/// <summary>The CookieWaitUntil property of the entity AmazonStore.</summary>
@@ -125,9 +125,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The Certificate property of the entity AmazonStore.</summary>
-		public virtual DateTime Certificate
+		public virtual byte[] Certificate
 		{
-			get { return (DateTime)GetValue((int)AmazonStoreFieldIndex.Certificate, true); } set { SetValue((int)AmazonStoreFieldIndex.Certificate, value); }
+			get { return (byte[])GetValue((int)AmazonStoreFieldIndex.Certificate, true); } set { SetValue((int)AmazonStoreFieldIndex.Certificate, value); }
 		}
 
 		/// <summary>The WeightDownloads property of the entity AmazonStore.</summary>
@@ -155,15 +155,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DomainName property of the entity AmazonStore.</summary>
-		public virtual bool DomainName
+		public virtual string DomainName
 		{
-			get { return (bool)GetValue((int)AmazonStoreFieldIndex.DomainName, true); } set { SetValue((int)AmazonStoreFieldIndex.DomainName, value); }
+			get { return (string)GetValue((int)AmazonStoreFieldIndex.DomainName, true); } set { SetValue((int)AmazonStoreFieldIndex.DomainName, value); }
 		}
 
 		/// <summary>The AmazonVATS property of the entity AmazonStore.</summary>
-		public virtual string AmazonVATS
+		public virtual bool AmazonVATS
 		{
-			get { return (string)GetValue((int)AmazonStoreFieldIndex.AmazonVATS, true); } set { SetValue((int)AmazonStoreFieldIndex.AmazonVATS, value); }
+			get { return (bool)GetValue((int)AmazonStoreFieldIndex.AmazonVATS, true); } set { SetValue((int)AmazonStoreFieldIndex.AmazonVATS, value); }
 		}
 
 

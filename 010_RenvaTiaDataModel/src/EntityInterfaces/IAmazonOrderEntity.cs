@@ -6,11 +6,11 @@ namespace RenvaTia.Data.Model.EntityInterfaces
     public interface IAmazonOrderEntity : IOrderEntity
     {
         string AmazonOrderID {get;}
-        string AmazonCommission {get;}
+        decimal AmazonCommission {get;}
         int FulfillmentChannel {get;}
         int IsPrime {get;}
-        string EarliestExpectedDeliveryDate {get;}
-        string LatestExpectedDeliveryDate {get;}
+        DateTime? EarliestExpectedDeliveryDate {get;}
+        DateTime? LatestExpectedDeliveryDate {get;}
         string PurchaseOrderNumber {get;}
         int NumberOfItems {get;}
         DateTime? LatestDeliveryDate {get;}

@@ -14,15 +14,15 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string AccessKeyID {get;}
         string AuthToken {get;}
         string Cookie {get;}
-        string CookieExpires {get;}
+        DateTime CookieExpires {get;}
         DateTime CookieWaitUntil {get;}
-        DateTime Certificate {get;}
+        byte[] Certificate {get;}
         string WeightDownloads {get;}
         string MerchantID {get;}
         string MarketplaceID {get;}
         bool ExcludeFBA {get;}
-        bool DomainName {get;}
-        string AmazonVATS {get;}
+        string DomainName {get;}
+        bool AmazonVATS {get;}
 
         new IAmazonStoreEntity AsReadOnly();
 

@@ -25,11 +25,11 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		}
 
 		public string AmazonOrderID { get; }
-		public string AmazonCommission { get; }
+		public decimal AmazonCommission { get; }
 		public int FulfillmentChannel { get; }
 		public int IsPrime { get; }
-		public string EarliestExpectedDeliveryDate { get; }
-		public string LatestExpectedDeliveryDate { get; }
+		public DateTime? EarliestExpectedDeliveryDate { get; }
+		public DateTime? LatestExpectedDeliveryDate { get; }
 		public string PurchaseOrderNumber { get; }
 		public int NumberOfItems { get; }
 		public DateTime? LatestDeliveryDate { get; }

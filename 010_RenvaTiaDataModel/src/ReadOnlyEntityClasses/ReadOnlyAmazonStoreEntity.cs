@@ -40,15 +40,15 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string AccessKeyID { get; }
 		public string AuthToken { get; }
 		public string Cookie { get; }
-		public string CookieExpires { get; }
+		public DateTime CookieExpires { get; }
 		public DateTime CookieWaitUntil { get; }
-		public DateTime Certificate { get; }
+		public byte[] Certificate { get; }
 		public string WeightDownloads { get; }
 		public string MerchantID { get; }
 		public string MarketplaceID { get; }
 		public bool ExcludeFBA { get; }
-		public bool DomainName { get; }
-		public string AmazonVATS { get; }
+		public string DomainName { get; }
+		public bool AmazonVATS { get; }
 
 		public new IAmazonStoreEntity AsReadOnly() => this;
 		public new IAmazonStoreEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

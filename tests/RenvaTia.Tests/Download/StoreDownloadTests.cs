@@ -18,6 +18,7 @@ using RenvaTia.Stores.Communication;
 using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.BuyDotCom;
 using RenvaTia.Stores.Platforms.PayPal;
+using RenvaTia.Stores.Platforms.Shopify;
 using RenvaTia.Stores.Platforms.GenericFile;
 using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using RenvaTia.Users;
@@ -384,6 +385,24 @@ namespace RenvaTia.Tests.Download
                 {
                     PayPalApiClient.ApiUrl = apiUrl;
                 }
+            }
+        }
+
+        // Jobs: an Amazon and a Shopify store, set up as the store setup's finish saves them, download their orders from
+        // the hub's order-source API (DalvaVelOrderClient over WarehouseApiClient); the hub call first asks the licence
+        // server for the warehouse token, whose stand-in refuses, so the download ends there, with that error recorded
+        [Fact]
+        public void OrderSourceDownloadsEndAtTheRefusedWarehouseToken()
+        {
+            foreach (StoreRateResolver storeType in new StoreRateResolver[] { new AmazonStoreType(null), new ShopifyStoreType(null) })
+            {
+                StoreEntity store = storeType.CreateStoreEntity();
+                store.OrderSourceID = "/os-" + Guid.NewGuid().ToString("N");
+                DownloadEntity download = Download(Save(store));
+
+                Assert.Equal((int) DownloadStatus.Failed, download.Result);
+                Assert.Contains(storeType.StoreTypeName, download.ErrorMessage);
+                Assert.Empty(Orders(store));
             }
         }
     }

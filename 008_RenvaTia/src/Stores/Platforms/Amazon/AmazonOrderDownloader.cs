@@ -37,7 +37,7 @@ namespace RenvaTia.Stores.Platforms.Amazon
         /// <summary>
         /// The Amazon store being downloaded
         /// </summary>
-        private AmazonStoreEntity AmazonStore => (AmazonStoreEntity) Store;
+        private AmazonStoreEntity AmazonStore => (AmazonStoreEntity) GetStore();
 
         /// <summary>
         /// Determine which fulfillment channel an order should be marked as
@@ -60,11 +60,11 @@ namespace RenvaTia.Stores.Platforms.Amazon
         /// <summary>
         /// Records count for the number of orders downloaded
         /// </summary>
-        protected override void PopulateMetrics(IMetricsCategory metricsCategory)
+        protected override void RecordMetrics(DownloadMetrics metricsCategory)
         {
             metricsCategory.RecordValue(DalvaVelMetricNames.OrderDownloadCount.Value, amazonMwsFbaOrderCount);
 
-            base.PopulateMetrics(metricsCategory);
+            base.RecordMetrics(metricsCategory);
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace RenvaTia.Stores.Platforms.Amazon
 
             string orderNumber = orderSourceApiSalesOrder.OrderNumber;
             Result2<OrderEntity> instantiatedOrder =
-                await InstantiateOrder(new AmazonOrderKey(orderNumber)).ConfigureAwait(false);
+                await LoadOrderAsync(new AmazonOrderKey(orderNumber)).ConfigureAwait(false);
 
             if (instantiatedOrder.Failure)
             {
@@ -100,7 +100,7 @@ namespace RenvaTia.Stores.Platforms.Amazon
 
             if (order.IsNew)
             {
-                order.OrderNumber = await GetNewOrderNumber().ConfigureAwait(false);
+                order.OrderNumber = await GetOrderCountAsync().ConfigureAwait(false);
             }
 
             // Clear out values used to calculation EDD
@@ -115,14 +115,14 @@ namespace RenvaTia.Stores.Platforms.Amazon
                 amazonMwsFbaOrderCount++;
             }
 
-            TriStateBoolState isPrime = TriStateBoolState.Unknown;
+            AmazonIsPrime isPrime = AmazonIsPrime.Unknown;
             if (orderSourceApiSalesOrder.RequestedFulfillments.All(x => x.ShippingPreferences?.IsPremiumProgram is true))
             {
-                isPrime = TriStateBoolState.True;
+                isPrime = AmazonIsPrime.Yes;
             }
             else if (orderSourceApiSalesOrder.RequestedFulfillments.All(x => x.ShippingPreferences?.IsPremiumProgram is false))
             {
-                isPrime = TriStateBoolState.False;
+                isPrime = AmazonIsPrime.No;
             }
 
             order.IsPrime = (int)isPrime;

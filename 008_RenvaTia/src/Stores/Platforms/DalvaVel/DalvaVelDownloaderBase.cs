@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using System.Threading.Tasks;
 using Selteza.Shared.Business;
 using Selteza.Shared.Business.Geography;
@@ -15,6 +16,7 @@ using RenvaTia.Common.Threading;
 using RenvaTia.Data.Administration.Recovery;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Carriers.UPS.OnLineTools.Api;
 using RenvaTia.Stores.Communication;
 using RenvaTia.Stores.Content;
 using RenvaTia.Stores.Platforms.Amazon.DTO;
@@ -87,7 +89,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
         protected virtual OrderItemEntity CreateOrderItem(OrderSourceSalesOrderItem apolloItem, OrderEntity apolloOrder, IEnumerable<AmazonNoteDetails> levelsAndMessages, IEnumerable<AmazonOrderItemCodes> couponCodes)
         {
             int complete = 1;
-            OrderItemEntity orderItem = InstantiateOrderItem(apolloOrder);
+            OrderItemEntity orderItem = CreateOrderItem(apolloOrder);
 
             orderItem.StoreOrderItemID = apolloItem.SalesOrderItemGuid;
             orderItem.Name = DecodeText(apolloItem.Product.Name);
@@ -97,7 +99,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             orderItem.SKU = apolloItem.Product.Identifiers.Sku;
             orderItem.Code = orderItem.SKU;
 
-            double normalizedWeight = MeasurementUnitConverter.Convert(PlatformUnitConverter.FromPlatformWeight( apolloItem.Product.Weight.Unit), WeightUnitOfMeasure.Pounds, apolloItem.Product.Weight.Value);
+            double normalizedWeight = WeightUtility.Convert(PlatformUnitConverter.FromPlatformWeight( apolloItem.Product.Weight.Unit), WeightUnitOfMeasure.Pounds, apolloItem.Product.Weight.Value);
             orderItem.Weight = normalizedWeight;
 
             SetImageUrls(apolloItem, orderItem);
@@ -113,7 +115,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             {
                 if (string.IsNullOrWhiteSpace(levelAndMessage.Message) == false || levelAndMessage.Fee > 0)
                 {
-                    OrderItemAttributeEntity giftMessage = InstantiateOrderItemAttribute(orderItem);
+                    OrderItemAttributeEntity giftMessage = CreateItemAttribute(orderItem);
                     giftMessage.Name = string.Format(EnumDescriptions.GetDescription(PlatformGiftOptionsAttribute.GiftMessage)!, complete);
                     giftMessage.Description = levelAndMessage.Message;
                     giftMessage.UnitPrice = levelAndMessage.Fee;
@@ -122,7 +124,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
 
                 if (string.IsNullOrWhiteSpace(levelAndMessage.GiftWrapLevel) == false)
                 {
-                    OrderItemAttributeEntity wrapAttribute = InstantiateOrderItemAttribute(orderItem);
+                    OrderItemAttributeEntity wrapAttribute = CreateItemAttribute(orderItem);
                     wrapAttribute.Name = string.Format(EnumDescriptions.GetDescription(PlatformGiftOptionsAttribute.GiftWrapLevel)!, complete);
                     wrapAttribute.Description = levelAndMessage.GiftWrapLevel;
                     wrapAttribute.UnitPrice = 0m;
@@ -136,7 +138,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                 {
                     foreach (var code in charge.Codes)
                     {
-                        OrderItemAttributeEntity codes = InstantiateOrderItemAttribute(orderItem);
+                        OrderItemAttributeEntity codes = CreateItemAttribute(orderItem);
                         codes.Name = string.Format(EnumDescriptions.GetDescription(PlatformGiftOptionsAttribute.PromotionalCoupons)!, complete);
                         codes.Description = code;
                         codes.UnitPrice = 0m;
@@ -162,7 +164,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             {
                 foreach (OrderSourceProductDetail detail in apolloItem.Product.Details)
                 {
-                    OrderItemAttributeEntity orderItemAttribute = InstantiateOrderItemAttribute(orderItem);
+                    OrderItemAttributeEntity orderItemAttribute = CreateItemAttribute(orderItem);
                     orderItemAttribute.Name = DecodeText(detail.Name);
                     orderItemAttribute.Description = DecodeText(detail.Value);
                     orderItemAttribute.UnitPrice = 0m;
@@ -206,7 +208,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             OrderChargeEntity charge = order.OrderCharges.FirstOrDefault(x => string.Compare(x.Type, type.ToUpper(), StringComparison.OrdinalIgnoreCase) == 0);
             if (charge == null)
             {
-                charge = InstantiateOrderCharge(order);
+                charge = CreateCharge(order);
                 charge.Type = type.ToUpper();
                 charge.Description = description;
                 charge.Amount = 0m;
@@ -228,7 +230,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                 return;
             }
 
-            PersonName nameParse = PersonName.Parse(shippingAddress.Name ?? string.Empty);
+            PersonName2 nameParse = PersonName2.Parse(shippingAddress.Name ?? string.Empty);
             order.ShipFirstName = nameParse.First;
             order.ShipMiddleName = nameParse.Middle;
             order.ShipLastName = nameParse.Last;
@@ -255,7 +257,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             order.BillEmail = order.ShipEmail;
 
             string nameToParse = string.IsNullOrWhiteSpace(apolloOrder.BillTo.Name) ? (apolloOrder.Buyer.Name ?? string.Empty) : apolloOrder.BillTo.Name;
-            PersonName nameBillingParse = PersonName.Parse(nameToParse);
+            PersonName2 nameBillingParse = PersonName2.Parse(nameToParse);
             order.BillFirstName = nameBillingParse.First;
             order.BillMiddleName = nameBillingParse.Middle;
             order.BillLastName = nameBillingParse.Last;
@@ -288,13 +290,13 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                 switch (lineCount)
                 {
                     case 1:
-                        addressWrapper.Line1 = addressLine;
+                        addressWrapper.Street1 = addressLine;
                         break;
                     case 2:
-                        addressWrapper.Line2 = addressLine;
+                        addressWrapper.Street2 = addressLine;
                         break;
                     case 3:
-                        addressWrapper.Line3 = addressLine;
+                        addressWrapper.Street3 = addressLine;
                         break;
                 }
             }
@@ -361,11 +363,11 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
         {
             try
             {
-                Progress.Detail = EnumDescriptions.GetDescription(ApolloDownloadStatus.Checking)!;
-                apolloClient.SetDispatcher(Progress);
+                GetProgress().SetStatusMessage(EnumDescriptions.GetDescription(ApolloDownloadStatus.Checking)!);
+                apolloClient.SetDispatcher(GetProgress());
 
-                Progress.Detail = EnumDescriptions.GetDescription(ApolloDownloadStatus.Downloading)!;
-                GetOrdersDTO fetchOrders = await apolloClient.GetOrdersAsync(StoreEntity.OrderSourceID, StoreEntity.ContinuationToken, Progress.Cancellation).ConfigureAwait(false);
+                GetProgress().SetStatusMessage(EnumDescriptions.GetDescription(ApolloDownloadStatus.Downloading)!);
+                GetOrdersDTO fetchOrders = await apolloClient.GetOrdersAsync(GetStore().OrderSourceID, GetStore().ContinuationToken, CancellationToken.None).ConfigureAwait(false);
 
                 while (fetchOrders.Orders.Data.Any())
                 {
@@ -379,32 +381,32 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                         return;
                     }
 
-                    if (Progress.IsCancelRequested)
+                    if (GetProgress().IsCancelRequested())
                     {
                         Log.Warn(EnumDescriptions.GetDescription(ApolloDownloadStatus.BafflingCancellation)!);
                         return;
                     }
 
-                    Progress.PercentComplete = 0;
+                    GetProgress().SetPercentComplete(0);
 
                     foreach (OrderSourceApiSalesOrder apolloOrder in fetchOrders.Orders.Data)
                     {
                         await LoadOrderFromSource(apolloOrder).ConfigureAwait(false);
                     }
 
-                    StoreEntity.ContinuationToken = fetchOrders.Orders.ContinuationToken;
+                    GetStore().ContinuationToken = fetchOrders.Orders.ContinuationToken;
 
-                    await OrderRepository.SaveContinuationTokenAsync(StoreEntity).ConfigureAwait(false);
+                    await OrderRepository.SaveContinuationTokenAsync(GetStore()).ConfigureAwait(false);
 
-                    fetchOrders = await apolloClient.GetOrdersAsync(StoreEntity.OrderSourceID, StoreEntity.ContinuationToken, Progress.Cancellation).ConfigureAwait(false);
+                    fetchOrders = await apolloClient.GetOrdersAsync(GetStore().OrderSourceID, GetStore().ContinuationToken, CancellationToken.None).ConfigureAwait(false);
                 }
 
-                Progress.PercentComplete = 100;
-                Progress.Detail = EnumDescriptions.GetDescription(DalvaVelDownloadStatus.Complete)!;
+                GetProgress().SetPercentComplete(100);
+                GetProgress().SetStatusMessage(EnumDescriptions.GetDescription(DalvaVelDownloadStatus.Complete)!);
 
                 if (fetchOrders.Error)
                 {
-                    throw new Exception($"{EnumDescriptions.GetDescription(DalvaVelDownloadStatus.DownloadError)}{StoreType.StoreTypeName}{EnumDescriptions.GetDescription(DalvaVelDownloadStatus.DownloadErrorEnding)}");
+                    throw new Exception($"{EnumDescriptions.GetDescription(DalvaVelDownloadStatus.DownloadError)}{GetStoreContext().StoreTypeName}{EnumDescriptions.GetDescription(DalvaVelDownloadStatus.DownloadErrorEnding)}");
                 }
 
                 fetchOrders = null;
@@ -470,7 +472,7 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             }
 
             RetryHandler<SqlException> recovery = new RetryHandler<SqlException>(5, -5, string.Format(EnumDescriptions.GetDescription(PlatformDownloadAction.SaveDownloaded)!, msg));
-            await recovery.RethrowSqlException(() => SaveDownloadedOrder(order)).ConfigureAwait(false);
+            await recovery.ExecuteWithRetryAsync(() => CommitOrderAsync(order)).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -507,14 +509,14 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
                 string text = BuildNoteText(note.Text, note.Type);
                 NoteVisibility visibility = note.Type == OrderSourceNoteType.InternalNotes ? NoteVisibility.Internal : NoteVisibility.Public;
 
-                await InstantiateNote(order, text, order.OrderDate, visibility, false).ConfigureAwait(false);
+                await AddNoteAsync(order, text, order.OrderDate, visibility, false).ConfigureAwait(false);
             }
 
             foreach (var levelsAndMessage in giftmessages.Where(x => string.IsNullOrWhiteSpace(x.OrderItemId)))
             {
                 string noteText = BuildNoteText(levelsAndMessage.Message, OrderSourceNoteType.GiftMessage);
 
-                await InstantiateNote(order, noteText, order.OrderDate, NoteVisibility.Public, false).ConfigureAwait(false);
+                await AddNoteAsync(order, noteText, order.OrderDate, NoteVisibility.Public, false).ConfigureAwait(false);
             }
         }
 

@@ -54,9 +54,9 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             bool? isNullOrWhiteSpace;
 
             ApiLogEntry logEntry = new ApiLogEntry(ApiLogSource.Platform, "GetOrders");
-            var result = await apiClient.br1(request, logEntry, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
-            string content = result.a()?.Content;
-            isNullOrWhiteSpace = ((content != null) ? new bool?(StringUtility.o(content)) : null);
+            var result = await apiClient.ExecuteRequestWithCancellation(request, logEntry, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
+            string content = result.Value?.Content;
+            isNullOrWhiteSpace = ((content != null) ? new bool?(StringUtility.IsNullOrWhiteSpace(content)) : null);
             GetOrdersDTO getOrdersDTO;
             if (!isNullOrWhiteSpace.HasValue || isNullOrWhiteSpace.Value)
             {
@@ -64,8 +64,10 @@ namespace RenvaTia.Stores.Platforms.DalvaVel
             }
             else
             {
-                getOrdersDTO = OrderSourceNoteHelper.DeserializeJson<GetOrdersDTO>(result.a().Content);
+                getOrdersDTO = OrderSourceNoteHelper.DeserializeJson<GetOrdersDTO>(result.Value.Content);
             }
+
+            getOrdersDTO.Error = result.Failure;
 
             if (getOrdersDTO.Orders == null)
             {

@@ -4,6 +4,7 @@ using Selteza.Shared.Utility;
 using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Communication;
 using RenvaTia.Stores.Content;
 using RenvaTia.Stores.Platforms.Amazon.DTO;
 using RenvaTia.Stores.Platforms.DalvaVel;
@@ -20,7 +21,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
     /// <summary>
     /// Shopify downloader
     /// </summary>
-    [ComponentRegistration(ComponentLifetime.InstancePerDependency)]
+    [ComponentRegistrationAttribute2(typeof(IStoreDownloadWorker), StoreTypeCode.Shopify)]
     public class ShopifyOrderDownloader : DalvaVelDownloaderBase
     {
         private readonly IShopifyPaymentDetailsService shopifyPaymentsService;
@@ -47,11 +48,11 @@ namespace RenvaTia.Stores.Platforms.Shopify
             long orderId = long.Parse(salesOrder.OrderId);
 
             // See if the order has already been downloaded
-            Result2<OrderEntity> maybeOrderEntity = await InstantiateOrder(new OrderNumberIdentifier(orderId));
+            Result2<OrderEntity> maybeOrderEntity = await LoadOrderAsync(new ShopifyCustomerIdentifier(orderId));
 
             if (maybeOrderEntity.Failure)
             {
-                Log.InfoFormat("Order {0} has previously been downloaded with number {1}", orderId, maybeOrderEntity.FailureMessage);
+                Log.InfoFormat("Order {0} has previously been downloaded with number {1}", orderId, maybeOrderEntity.Message);
                 return null;
             }
 
@@ -181,7 +182,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
                 case OrderSourceSalesOrderStatus.OnHold:
                 case OrderSourceSalesOrderStatus.PendingFulfillment:
                     // open
-                    return EnumDescriptions.GetDescription(OrderStatus.Active);
+                    return EnumDescriptions.GetDescription(OrderStatus.Open);
                 case OrderSourceSalesOrderStatus.Cancelled:
                     return EnumDescriptions.GetDescription(OrderStatus.Canceled);
                 case OrderSourceSalesOrderStatus.Completed:
@@ -235,7 +236,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
 
                         if (originalName != shopifyItem.Name && originalName != "N/A")
                         {
-                            OrderItemAttributeEntity addon = CreateAddon(shopifyItem);
+                            OrderItemAttributeEntity addon = CreateItemAttribute(shopifyItem);
 
                             addon.Name = "";
                             addon.Description = originalName;
@@ -275,14 +276,14 @@ namespace RenvaTia.Stores.Platforms.Shopify
             }
 
             // Separator, no value
-            OrderItemAttributeEntity header = CreateAddon(itemEntity);
+            OrderItemAttributeEntity header = CreateItemAttribute(itemEntity);
             header.Name = "-----------";
             header.Description = string.Empty;
             header.UnitPrice = decimal.Zero;
 
             foreach (OrderSourceProductDetail productDetail in orderItemSalesOrderItem.Product.Details)
             {
-                OrderItemAttributeEntity attribute = CreateAddon(itemEntity);
+                OrderItemAttributeEntity attribute = CreateItemAttribute(itemEntity);
 
                 attribute.Name = $" {DecodeText(productDetail.Name)}";
                 attribute.Description = DecodeText(productDetail.Value);
@@ -304,26 +305,26 @@ namespace RenvaTia.Stores.Platforms.Shopify
                 if (isDalvaVel[0] != "")
                 {
                     var visibility = orderNote.Type == OrderSourceNoteType.InternalNotes ? NoteVisibility.Internal : NoteVisibility.Public;
-                    await CreateNote(order, DalvaVelDownloaderBase.BuildNoteText(isDalvaVel[0], orderNote.Type), order.OrderDate, visibility);
+                    await AddNoteAsync(order, DalvaVelDownloaderBase.BuildNoteText(isDalvaVel[0], orderNote.Type), order.OrderDate, visibility);
                 }
                 for (var i = 1; i < isDalvaVel.Length; i++)
                 {
-                    await CreateNote(order, isDalvaVel[i], order.OrderDate, NoteVisibility.Internal);
+                    await AddNoteAsync(order, isDalvaVel[i], order.OrderDate, NoteVisibility.Internal);
                 }
             }
 
-            var noteBatch = amazonOrders.Where(x => StringUtility.HasValue(x.OrderItemId));
+            var noteBatch = amazonOrders.Where(x => x.OrderItemId.IsNotNullOrWhiteSpace());
             foreach (AmazonNoteDetails orderItemCommonDTO in noteBatch)
             {
                 var noteWithType = DalvaVelDownloaderBase.BuildNoteText(orderItemCommonDTO.Message, OrderSourceNoteType.GiftMessage);
 
-                await CreateNote(order, noteWithType, order.OrderDate, NoteVisibility.Public);
+                await AddNoteAsync(order, noteWithType, order.OrderDate, NoteVisibility.Public);
             }
 
             foreach (var note in salesOrder.RequestedFulfillments.SelectMany(x =>
                          x.Extensions.CustomField1?.Split(',')?.Select(y => y?.Trim()) ?? Array.Empty<string>()))
             {
-                if (!string.IsNullOrWhiteSpace(note)) await CreateNote(order, "Berichte" + note.Trim(), order.OrderDate, NoteVisibility.Internal);
+                if (!string.IsNullOrWhiteSpace(note)) await AddNoteAsync(order, "Berichte" + note.Trim(), order.OrderDate, NoteVisibility.Internal);
             }
         }
 
@@ -409,7 +410,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
                 return;
             }
 
-            OrderPaymentDetailEntity detail = InstantiateOrderPaymentDetail(order);
+            OrderPaymentDetailEntity detail = CreatePaymentDetail(order);
             detail.Label = "Method";
             detail.Value = TextNormalizer.Normalize(method);
         }

@@ -11,7 +11,6 @@ using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Stores.Content;
 using RenvaTia.Stores.Management;
-using RenvaTia.Stores.Platforms.Shopify.CoreExtensions.Actions;
 using RenvaTia.Stores.Platforms.Shopify.Enums;
 using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
 using System;
@@ -25,7 +24,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(StoreRateResolver), StoreTypeCode.Shopify)]
     [ComponentRegistrationAttribute(ComponentLifetime.ExternallyOwned)]
-    public class ShopifyStoreType : StoreRateResolver
+    public partial class ShopifyStoreType : StoreRateResolver
     {
         private readonly static ILog log = LogManager.GetLogger(typeof(ShopifyStoreType));
 
@@ -56,7 +55,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         public override StoreEntity CreateStoreEntity()
         {
             ShopifyStoreEntity shopifyStore = new ShopifyStoreEntity();
-            SetReasonableInitialStatusMappings(shopifyStore);
+            InitializeStoreDefaults(shopifyStore);
 
             shopifyStore.ShopifyAccessToken = string.Empty;
             shopifyStore.ShopifyShopUrlName = string.Empty;
@@ -93,7 +92,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
         /// <summary>
         /// Gets the status names for the store
         /// </summary>
-        public override ICollection<string> GetStatusNames() => EnumDescriptions.GetEnumList<ShopifyOrderNumberField>().Select(x => x.Description).ToList();
+        public override ICollection<string> GetStatusNames() => EnumDescriptions.GetEnumList<OrderStatus>().Select(x => x.Description).ToList();
 
         /// <summary>
         /// The fields used to identify an online customer
@@ -103,23 +102,6 @@ namespace RenvaTia.Stores.Platforms.Shopify
             repeatLast = true;
 
             return new[] { OrderFields.OnlineCustomerID };
-        }
-
-        /// <summary>
-        /// Gets the task responsible to uploading shipments for Shopify
-        /// </summary>
-        /// <returns></returns>
-        public override StorePageBase CreateShipmentUploadAction() => new TaskDescriptor(typeof(ShopifyShipmentUploadTask));
-
-        /// <summary>
-        /// Gets the component used for downloading from the store
-        /// </summary>
-        public override StoreManagementControl CreateStoreCommunicationControl()
-        {
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
-            {
-                return lifetimeScope.Resolve<IShopifyDownloadManagerFactory>().Create(Store);
-            }
         }
 
         /// <summary>
@@ -146,8 +128,8 @@ namespace RenvaTia.Stores.Platforms.Shopify
 
             ElementOutline shopifyElement = order.AddChild("Shopify");
             shopifyElement.AddProperty("ShopifyOrderNumber", () => shopifyOrderSelector.Value.ShopifyOrderID);
-            shopifyElement.AddProperty("FullfilmentStatus", () => EnumDescriptions.GetDescription((ShopifyFulfillmentStatus) shopifyOrderSelector.Value.FulfillmentStatusCode));
-            shopifyElement.AddProperty("PaymentStatus", () => EnumDescriptions.GetDescription((ShopifyPaymentStatus) shopifyOrderSelector.Value.PaymentStatusCode));
+            shopifyElement.AddProperty("FullfilmentStatus", () => EnumDescriptions.GetDescription((FulfillmentStatus) shopifyOrderSelector.Value.FulfillmentStatusCode));
+            shopifyElement.AddProperty("PaymentStatus", () => EnumDescriptions.GetDescription((PaymentStatus2) shopifyOrderSelector.Value.PaymentStatusCode));
         }
 
         /// <summary>
@@ -163,11 +145,6 @@ namespace RenvaTia.Stores.Platforms.Shopify
             shopifyElement.AddProperty("ShopifyOrderItemID", () => shopifyOrderItemSelector.Value.ShopifyOrderItemID);
             shopifyElement.AddProperty("ShopifyProductID", () => shopifyOrderItemSelector.Value.ShopifyProductID);
         }
-
-        /// <summary>
-        /// Creates the user experience to explain to the user how to enter the account settings for the store
-        /// </summary>
-        public override StoreCleanupTask CreateAdditionalSettingsControl() => new ShopifyAccountSettingsControl();
 
         /// <summary>
         /// Whether the given store is valid for this store type

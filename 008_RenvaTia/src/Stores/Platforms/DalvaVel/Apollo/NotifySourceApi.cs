@@ -7,13 +7,6 @@ using Newtonsoft.Json.Converters;
 
 namespace RenvaTia.Stores.Platforms.DalvaVel.Apollo
 {
-    public class GetOrdersDTO
-    {
-        public PaginatedPlatformServiceResponseOfOrderSourceApiSalesOrder Orders { get; set; }
-
-        public bool Error { get; set; }
-    }
-
     [GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v12.0.0.0))")]
     public class ServiceResponse
     {
