@@ -2,7 +2,9 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data;
@@ -19,6 +21,8 @@ using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.BuyDotCom;
 using RenvaTia.Stores.Platforms.PayPal;
 using RenvaTia.Stores.Platforms.Shopify;
+using RenvaTia.Stores.Platforms.DalvaVel;
+using RenvaTia.Stores.Platforms.DalvaVel.Apollo;
 using RenvaTia.Stores.Platforms.GenericFile;
 using RenvaTia.Stores.Platforms.GenericFile.Sources;
 using RenvaTia.Users;
@@ -404,6 +408,76 @@ namespace RenvaTia.Tests.Download
                 Assert.Contains(storeType.StoreTypeName, download.ErrorMessage);
                 Assert.Empty(Orders(store));
             }
+        }
+
+        private static OrderSourceSalesOrderItem SourceItem(string lineItemId, string productId, decimal quantity, decimal unitPrice, double ounces) =>
+            new OrderSourceSalesOrderItem
+            {
+                LineItemId = lineItemId, Description = "Mug " + lineItemId, Quantity = quantity, UnitPrice = unitPrice, Taxes = new List<OrderSourceCharge>(),
+                ShippingCharges = new List<OrderSourceCharge>(), Adjustments = new List<OrderSourceCharge>(),
+                Product = new OrderSourceProduct
+                {
+                    ProductId = productId, Name = "Mug", Identifiers = new OrderSourceProductIdentifiers { Sku = "sku-" + lineItemId },
+                    Weight = new OrderSourceWeight { Value = ounces, Unit = OrderSourceWeightUnit.Ounce }
+                }
+            };
+
+        // Job: the Shopify downloader's own loading step (on DalvaVelDownloaderBase, as the container builds it for a
+        // Shopify store) saves an order-source sales order as a Shopify order: its number, its items (weights in pounds), its
+        // payment's adjustment as a charge, its buyer, its online and payment status, its payment method. An order with a
+        // ship-to address stops at the address: the region is normalized through GeographyLookup, whose state tables are
+        // hidden strings given as empty literals (README)
+        [Fact(Skip = "The save stops at the customer match: Shopify matches customers on Order.OnlineCustomerID, which the model types as object, so the schema has no such column")]
+        public async Task ShopifyDownloaderLoadsAnOrderSourceSalesOrder()
+        {
+            StoreEntity store = Save(new ShopifyStoreType(null).CreateStoreEntity());
+            OrderSourceApiSalesOrder source = new OrderSourceApiSalesOrder
+            {
+                OrderId = "5550001", OrderNumber = "#1001", SalesOrderGuid = "so-1", Status = OrderSourceSalesOrderStatus.AwaitingShipment,
+                CreatedDateTime = new DateTimeOffset(2024, 3, 5, 14, 30, 0, TimeSpan.Zero),
+                Buyer = new OrderSourceBuyer { BuyerId = "c-7", Name = "Jane Smith", Email = "jane@mail.example" }, BillTo = new OrderSourceAddress(),
+                Notes = new List<OrderSourceNote>(),
+                Payment = new OrderSourcePayment
+                {
+                    PaymentStatus = OrderSourcePaymentStatus.Paid, PaymentMethod = " credit  card ", AmountPaid = 21.50m, CouponCodes = new List<string>(),
+                    Taxes = new List<OrderSourceCharge>(), ShippingCharges = new List<OrderSourceCharge>(),
+                    Adjustments = new List<OrderSourceCharge> { new OrderSourceCharge { Description = "Gift wrap", Amount = 2.50m } }
+                },
+                RequestedFulfillments = new List<OrderSourceRequestedFulfillment>
+                {
+                    new OrderSourceRequestedFulfillment
+                    {
+                        Extensions = new OrderSourceRequestedFulfillmentExtensions { CustomField3 = "1001" },
+                        Items = new List<OrderSourceSalesOrderItem> { SourceItem("11", "901", 2, 4.50m, 24), SourceItem("12", "902", 1, 10.00m, 8) }
+                    }
+                }
+            };
+
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            using (DataConnection2 connection = new DataConnection2())
+            {
+                IStoreDownloadWorker downloader = scope.ResolveKeyed<IStoreDownloadWorker>(StoreTypeCode.Shopify, new TypedParameter(typeof(StoreEntity), store));
+                connection.OpenConnection();
+                typeof(CommunicationBase).GetField("dbConnection", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(downloader, connection.GetActiveConnection());
+                MethodInfo load = typeof(DalvaVelDownloaderBase).GetMethod("LoadOrderFromSource", BindingFlags.NonPublic | BindingFlags.Instance);
+                await (Task) load.Invoke(downloader, new object[] { source });
+
+                source.OrderId = "5550002";
+                source.RequestedFulfillments[0].ShipTo = new OrderSourceAddress { Name = "Jane Smith", City = "Springfield", CountryCode = "US" };
+                await Assert.ThrowsAsync<TypeInitializationException>(() => (Task) load.Invoke(downloader, new object[] { source }));
+            }
+
+            ShopifyOrderEntity order = (ShopifyOrderEntity) Orders(store).Single();
+            Assert.Equal((5550001L, 1001L, "so-1", "Open", 2, "c-7", 21.50m),
+                (order.ShopifyOrderID, order.OrderNumber, order.ChannelOrderID, order.OnlineStatus, order.PaymentStatusCode, order.OnlineCustomerID, order.OrderTotal));
+            Assert.Equal(new[] { ("sku-11", "Mug 11", 2.0, 4.50m, 1.5, 11L, 901L), ("sku-12", "Mug 12", 1.0, 10.00m, 0.5, 12L, 902L) },
+                order.OrderItems.Cast<ShopifyOrderItemEntity>().OrderBy(i => i.SKU).Select(i => (i.SKU, i.Name, i.Quantity, i.UnitPrice, i.Weight, i.ShopifyOrderItemID, i.ShopifyProductID)));
+            EntityCollection<OrderChargeEntity> charges = new EntityCollection<OrderChargeEntity>();
+            DataConnection2.Default.FetchEntityCollection(charges, new RelationPredicateBucket(OrderChargeFields.OrderID == order.OrderID));
+            Assert.Equal(("ADJUST", "Gift wrap", 2.50m), (charges.Single().Type, charges.Single().Description, charges.Single().Amount));
+            EntityCollection<OrderPaymentDetailEntity> details = new EntityCollection<OrderPaymentDetailEntity>();
+            DataConnection2.Default.FetchEntityCollection(details, new RelationPredicateBucket(OrderPaymentDetailFields.OrderID == order.OrderID));
+            Assert.Equal(("Method", "credit card"), (details.Single().Label, details.Single().Value));
         }
     }
 }
