@@ -34,6 +34,7 @@ using Rebex.Net;
 using Selteza.Shared.Security.SecureTextVersions;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
+using Selteza.Shared.Utility;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -85,7 +86,7 @@ namespace RenvaTia.Tests.Download
         }
 
         // Run the download as the program does and wait for it; hands back the recorded download
-        private static DownloadEntity Download(StoreEntity store)
+        internal static DownloadEntity Download(StoreEntity store)
         {
             StoreCommunication.DownloadOrders(new[] { store }, ActionInitiator.UserInitiated);
             SpinWait.SpinUntil(() => !StoreCommunication.IsActive(store), TimeSpan.FromSeconds(60));
@@ -99,7 +100,7 @@ namespace RenvaTia.Tests.Download
             return downloads;
         }
 
-        private static EntityCollection<OrderEntity> Orders(StoreEntity store)
+        internal static EntityCollection<OrderEntity> Orders(StoreEntity store)
         {
             EntityCollection<OrderEntity> orders = new EntityCollection<OrderEntity>();
             PrefetchPath2 path = new PrefetchPath2(EntityType.OrderEntity) { OrderEntity.PrefetchPathOrderItems };
@@ -392,22 +393,19 @@ namespace RenvaTia.Tests.Download
             }
         }
 
-        // Jobs: an Amazon and a Shopify store, set up as the store setup's finish saves them, download their orders from
-        // the hub's order-source API (DalvaVelOrderClient over WarehouseApiClient); the hub call first asks the licence
-        // server for the warehouse token, whose stand-in refuses, so the download ends there, with that error recorded
+        // Job: a Shopify store, set up as the store setup's finish saves it, downloads its orders from the hub's order-source
+        // API (DalvaVelOrderClient over WarehouseApiClient); the hub call first asks the licence server for the warehouse
+        // token, whose stand-in refuses, so the download ends there, failed
         [Fact]
-        public void OrderSourceDownloadsEndAtTheRefusedWarehouseToken()
+        public void ShopifyDownloadEndsAtTheRefusedWarehouseToken()
         {
-            foreach (StoreRateResolver storeType in new StoreRateResolver[] { new AmazonStoreType(null), new ShopifyStoreType(null) })
-            {
-                StoreEntity store = storeType.CreateStoreEntity();
-                store.OrderSourceID = "/os-" + Guid.NewGuid().ToString("N");
-                DownloadEntity download = Download(Save(store));
+            StoreEntity store = new ShopifyStoreType(null).CreateStoreEntity();
+            store.OrderSourceID = "/os-" + Guid.NewGuid().ToString("N");
+            DownloadEntity download = Download(Save(store));
 
-                Assert.Equal((int) DownloadStatus.Failed, download.Result);
-                Assert.Contains(storeType.StoreTypeName, download.ErrorMessage);
-                Assert.Empty(Orders(store));
-            }
+            Assert.Equal((int) DownloadStatus.Failed, download.Result);
+            Assert.Contains(EnumDescriptions.GetDescription(StoreTypeCode.Shopify), download.ErrorMessage);
+            Assert.Empty(Orders(store));
         }
 
         private static OrderSourceSalesOrderItem SourceItem(string lineItemId, string productId, decimal quantity, decimal unitPrice, double ounces) =>

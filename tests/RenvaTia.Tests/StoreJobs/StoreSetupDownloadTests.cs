@@ -17,6 +17,7 @@ using RenvaTia.UI.Wizard;
 using RenvaTia.Users;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared;
+using Selteza.Shared.Utility;
 using Stubs.BuyDotComFtp;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
@@ -81,6 +82,38 @@ namespace RenvaTia.Tests.StoreJobs
                 DataConnection2.Default.FetchEntityCollection(downloads, new RelationPredicateBucket(DownloadFields.StoreID == store.StoreID));
                 Assert.Equal(((int) DownloadStatus.Succeeded, ""), (downloads.Single().Result, downloads.Single().ErrorMessage ?? ""));
                 Assert.Equal(new[] { "/download/orders-1.txt.remove" }, server.Files.Keys.Where(k => k.StartsWith("/download/")));
+            }
+        }
+
+        // Job: an Amazon store is added through the add-store wizard (Amazon chosen on its first page, then its account
+        // page, region and days of orders to download, and its FBA page), and its download asks the hub's order-source API
+        // for the store's orders: the hub call first asks the licence server for the warehouse token, whose stand-in
+        // refuses, so the download ends there, failed, with nothing saved
+        [Fact]
+        public void AmazonStoreAddedThroughTheWizardDownloadsFromTheHubAndStopsAtTheWarehouseToken()
+        {
+            using (StoreSetupLauncher wizard = new StoreSetupLauncher())
+            {
+                wizard.Show();
+                ListBox platforms = wizard.CurrentPage.Controls.OfType<ListBox>().Single();
+                platforms.SelectedItem = platforms.Items.Cast<StoreRateResolver>().Single(t => t.TypeCode == StoreTypeCode.Amazon);
+                wizard.MoveNext();
+                wizard.CurrentPage.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<TextBox>()).Single().Text = "20";
+                wizard.MoveNext();
+                wizard.Pages.Add(new WizardPage { Title = "Done" });
+                wizard.CurrentPage.Controls.OfType<CheckBox>().Single().Checked = false;
+                wizard.MoveNext();
+
+                AmazonStoreEntity store = (AmazonStoreEntity) wizard.StoreBeingConfigured;
+                Assert.Equal((20, false), (store.InitialDownloadDays, store.ExcludeFBA));
+                store.StoreName = "sj-" + Guid.NewGuid().ToString("N");
+                store.OrderSourceID = "/os-" + Guid.NewGuid().ToString("N");
+                StoreSetupLauncher.AddStore(store);
+                DownloadEntity download = Download.StoreDownloadTests.Download(store);
+
+                Assert.Equal((int) DownloadStatus.Failed, download.Result);
+                Assert.Contains(EnumDescriptions.GetDescription(StoreTypeCode.Amazon), download.ErrorMessage);
+                Assert.Empty(Download.StoreDownloadTests.Orders(store));
             }
         }
     }
