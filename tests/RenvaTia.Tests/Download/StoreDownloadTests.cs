@@ -420,62 +420,91 @@ namespace RenvaTia.Tests.Download
                 }
             };
 
-        // Job: the Shopify downloader's own loading step (on DalvaVelDownloaderBase, as the container builds it for a
-        // Shopify store) saves an order-source sales order as a Shopify order: its number, its items (weights in pounds), its
-        // payment's adjustment as a charge, its online and payment status, its payment method. An order with a
-        // ship-to address stops at the address: the region is normalized through GeographyLookup, whose state tables are
-        // hidden strings given as empty literals (README)
-        [Fact]
-        public async Task ShopifyDownloaderLoadsAnOrderSourceSalesOrder()
-        {
-            StoreEntity store = Save(new ShopifyStoreType(null).CreateStoreEntity());
-            OrderSourceApiSalesOrder source = new OrderSourceApiSalesOrder
+        // A sales order of the order-source API with the given items, paid in the given amount
+        private static OrderSourceApiSalesOrder SalesOrder(string orderNumber, decimal amountPaid, params OrderSourceSalesOrderItem[] items) =>
+            new OrderSourceApiSalesOrder
             {
-                OrderId = "5550001", OrderNumber = "#1001", SalesOrderGuid = "so-1", Status = OrderSourceSalesOrderStatus.AwaitingShipment,
+                OrderNumber = orderNumber, SalesOrderGuid = "so-" + orderNumber, Status = OrderSourceSalesOrderStatus.AwaitingShipment,
                 CreatedDateTime = new DateTimeOffset(2024, 3, 5, 14, 30, 0, TimeSpan.Zero),
                 Buyer = new OrderSourceBuyer { Name = "Jane Smith", Email = "jane@mail.example" }, BillTo = new OrderSourceAddress(),
                 Notes = new List<OrderSourceNote>(),
                 Payment = new OrderSourcePayment
                 {
-                    PaymentStatus = OrderSourcePaymentStatus.Paid, PaymentMethod = " credit  card ", AmountPaid = 21.50m, CouponCodes = new List<string>(),
-                    Taxes = new List<OrderSourceCharge>(), ShippingCharges = new List<OrderSourceCharge>(),
-                    Adjustments = new List<OrderSourceCharge> { new OrderSourceCharge { Description = "Gift wrap", Amount = 2.50m } }
+                    PaymentStatus = OrderSourcePaymentStatus.Paid, AmountPaid = amountPaid, CouponCodes = new List<string>(),
+                    Taxes = new List<OrderSourceCharge>(), ShippingCharges = new List<OrderSourceCharge>(), Adjustments = new List<OrderSourceCharge>()
                 },
                 RequestedFulfillments = new List<OrderSourceRequestedFulfillment>
                 {
-                    new OrderSourceRequestedFulfillment
-                    {
-                        Extensions = new OrderSourceRequestedFulfillmentExtensions { CustomField3 = "1001" },
-                        Items = new List<OrderSourceSalesOrderItem> { SourceItem("11", "901", 2, 4.50m, 24), SourceItem("12", "902", 1, 10.00m, 8) }
-                    }
+                    new OrderSourceRequestedFulfillment { Extensions = new OrderSourceRequestedFulfillmentExtensions(), Items = items.ToList() }
                 }
             };
 
+        // The downloader's own loading step for the sales order, the downloader built by the container for the store and
+        // working on an open connection as a download does
+        private static async Task LoadFromSource(StoreEntity store, OrderSourceApiSalesOrder source)
+        {
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             using (DataConnection2 connection = new DataConnection2())
             {
-                IStoreDownloadWorker downloader = scope.ResolveKeyed<IStoreDownloadWorker>(StoreTypeCode.Shopify, new TypedParameter(typeof(StoreEntity), store));
+                IStoreDownloadWorker downloader = scope.ResolveKeyed<IStoreDownloadWorker>((StoreTypeCode) store.TypeCode, new TypedParameter(typeof(StoreEntity), store));
                 connection.OpenConnection();
                 typeof(CommunicationBase).GetField("dbConnection", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(downloader, connection.GetActiveConnection());
-                MethodInfo load = typeof(DalvaVelDownloaderBase).GetMethod("LoadOrderFromSource", BindingFlags.NonPublic | BindingFlags.Instance);
-                await (Task) load.Invoke(downloader, new object[] { source });
-
-                source.OrderId = "5550002";
-                source.RequestedFulfillments[0].ShipTo = new OrderSourceAddress { Name = "Jane Smith", City = "Springfield", CountryCode = "US" };
-                await Assert.ThrowsAsync<TypeInitializationException>(() => (Task) load.Invoke(downloader, new object[] { source }));
+                await (Task) typeof(DalvaVelDownloaderBase).GetMethod("LoadOrderFromSource", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(downloader, new object[] { source });
             }
+        }
+
+        // Job: the Shopify downloader's own loading step (on DalvaVelDownloaderBase) saves an order-source sales order as a
+        // Shopify order: its number, its items (weights in pounds, product details as attributes under a separator), its
+        // payment's adjustment as a charge, its online and payment status, its payment method. An order with a ship-to
+        // address stops at the address: the region is normalized through GeographyLookup, whose state tables are hidden
+        // strings given as empty literals (README)
+        [Fact]
+        public async Task ShopifyDownloaderLoadsAnOrderSourceSalesOrder()
+        {
+            StoreEntity store = Save(new ShopifyStoreType(null).CreateStoreEntity());
+            OrderSourceApiSalesOrder source = SalesOrder("#1001", 21.50m, SourceItem("11", "901", 2, 4.50m, 24), SourceItem("12", "902", 1, 10.00m, 8));
+            source.OrderId = "5550001";
+            source.Payment.PaymentMethod = " credit  card ";
+            source.Payment.Adjustments.Add(new OrderSourceCharge { Description = "Gift wrap", Amount = 2.50m });
+            source.RequestedFulfillments[0].Extensions.CustomField3 = "1001";
+            source.RequestedFulfillments[0].Items[0].Product.Details = new List<OrderSourceProductDetail> { new OrderSourceProductDetail { Name = "Color", Value = "Blue" } };
+
+            await LoadFromSource(store, source);
+            source.OrderId = "5550002";
+            source.RequestedFulfillments[0].ShipTo = new OrderSourceAddress { Name = "Jane Smith", City = "Springfield", CountryCode = "US" };
+            await Assert.ThrowsAsync<TypeInitializationException>(() => LoadFromSource(store, source));
 
             ShopifyOrderEntity order = (ShopifyOrderEntity) Orders(store).Single();
-            Assert.Equal((5550001L, 1001L, "so-1", "Open", 2, 21.50m),
+            Assert.Equal((5550001L, 1001L, "so-#1001", "Open", 2, 21.50m),
                 (order.ShopifyOrderID, order.OrderNumber, order.ChannelOrderID, order.OnlineStatus, order.PaymentStatusCode, order.OrderTotal));
             Assert.Equal(new[] { ("sku-11", "Mug 11", 2.0, 4.50m, 1.5, 11L, 901L), ("sku-12", "Mug 12", 1.0, 10.00m, 0.5, 12L, 902L) },
                 order.OrderItems.Cast<ShopifyOrderItemEntity>().OrderBy(i => i.SKU).Select(i => (i.SKU, i.Name, i.Quantity, i.UnitPrice, i.Weight, i.ShopifyOrderItemID, i.ShopifyProductID)));
+            EntityCollection<OrderItemAttributeEntity> attributes = new EntityCollection<OrderItemAttributeEntity>();
+            DataConnection2.Default.FetchEntityCollection(attributes, new RelationPredicateBucket(OrderItemAttributeFields.OrderItemID == order.OrderItems.Single(i => i.SKU == "sku-11").OrderItemID));
+            Assert.Equal(new[] { ("-----------", ""), (" Color", "Blue") }, attributes.OrderBy(a => a.OrderItemAttributeID).Select(a => (a.Name, a.Description)));
             EntityCollection<OrderChargeEntity> charges = new EntityCollection<OrderChargeEntity>();
             DataConnection2.Default.FetchEntityCollection(charges, new RelationPredicateBucket(OrderChargeFields.OrderID == order.OrderID));
             Assert.Equal(("ADJUST", "Gift wrap", 2.50m), (charges.Single().Type, charges.Single().Description, charges.Single().Amount));
             EntityCollection<OrderPaymentDetailEntity> details = new EntityCollection<OrderPaymentDetailEntity>();
             DataConnection2.Default.FetchEntityCollection(details, new RelationPredicateBucket(OrderPaymentDetailFields.OrderID == order.OrderID));
             Assert.Equal(("Method", "credit card"), (details.Single().Label, details.Single().Value));
+        }
+
+        // The Amazon downloader's loading step passes over an Amazon-fulfilled order of a store that excludes them (as a new
+        // store does), saving nothing; a merchant-fulfilled one stops at its new order number, whose sequence's SQL is a
+        // hidden empty string (README)
+        [Fact]
+        public async Task AmazonLoadingStepPassesOverExcludedFbaOrders()
+        {
+            StoreEntity store = Save(new AmazonStoreType(null).CreateStoreEntity());
+            OrderSourceApiSalesOrder source = SalesOrder("111-2223333-4444444", 9.00m, SourceItem("11", "901", 2, 4.50m, 24));
+            source.FulfillmentChannel = "FBA";
+
+            await LoadFromSource(store, source);
+            Assert.Empty(Orders(store));
+
+            source.FulfillmentChannel = "MFN";
+            await Assert.ThrowsAsync<InvalidOperationException>(() => LoadFromSource(store, source));
         }
     }
 }
