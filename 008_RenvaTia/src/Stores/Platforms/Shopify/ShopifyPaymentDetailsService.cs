@@ -20,7 +20,7 @@ namespace RenvaTia.Stores.Platforms.Shopify
             throw new NotSupportedException("Shopify's web client stands in no part.");
 
         /// <summary>
-        /// Saves the given payment details to the order, each in place of one of its label the order has
+        /// Saves the given payment details to the order, each in place of the order's detail of the same label
         /// </summary>
         public void SavePaymentDetails(ShopifyOrderEntity order, IEnumerable<OrderPaymentDetailEntity> payments)
         {
