@@ -19,15 +19,7 @@ namespace RenvaTia.Shipping
         /// </summary>
         public static ShipmentEntity CreateShipment(OrderEntity order)
         {
-            ShipmentEntity shipment = new ShipmentEntity();
-
-            // the columns a new shipment leaves at their defaults
-            foreach (IEntityField2 field in shipment.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.Name != "RowVersion"))
-            {
-                Type type = Nullable.GetUnderlyingType(field.DataType) ?? field.DataType;
-                shipment.SetNewFieldValue(field.Name, type == typeof(string) ? string.Empty : type == typeof(DateTime) ? (object) DateTime.UtcNow :
-                    type == typeof(byte[]) ? new byte[0] : type.IsValueType ? Activator.CreateInstance(type) : null);
-            }
+            ShipmentEntity shipment = ApplyColumnDefaults(new ShipmentEntity());
 
             shipment.OrderID = order.OrderID;
             shipment.ShipmentType = ShippingSettingsManager.Fetch().DefaultType;
@@ -49,6 +41,21 @@ namespace RenvaTia.Shipping
             shipment.Order = order;
 
             return shipment;
+        }
+
+        /// <summary>
+        /// The entity with the columns it leaves unset at their defaults (empty text, zero, now)
+        /// </summary>
+        public static T ApplyColumnDefaults<T>(T entity) where T : EntityBase2
+        {
+            foreach (IEntityField2 field in entity.Fields.GetAsEntityFieldCoreArray().Where(f => !f.IsNullable && !f.IsPrimaryKey && f.CurrentValue == null && f.Name != "RowVersion"))
+            {
+                Type type = Nullable.GetUnderlyingType(field.DataType) ?? field.DataType;
+                entity.SetNewFieldValue(field.Name, type == typeof(string) ? string.Empty : type == typeof(DateTime) ? (object) DateTime.UtcNow :
+                    type == typeof(byte[]) ? new byte[0] : type.IsValueType ? Activator.CreateInstance(type) : null);
+            }
+
+            return entity;
         }
     }
 }

@@ -1,11 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
+using Autofac;
 using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.Dhl;
 using RenvaTia.Shipping.DalvaVel.DTOs;
+using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.Shipping.Settings;
+using Selteza.Shared.Utility;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using Address = RenvaTia.Shipping.DalvaVel.DTOs.Address;
 
@@ -35,6 +40,21 @@ namespace RenvaTia.Tests.DalvaVel
                 adapter.SaveEntity(shipment, true);
                 return shipment;
             }
+        }
+
+        /// <summary>The DHL Express shipment on the account, Package service, rated as the shipping screens rate it (the rater the
+        /// container keys by DHL Express) and labelled through the container's DHL Express label service; answers the rates.</summary>
+        internal static async Task<RateResult> RateAndLabelDhlExpress(ILifetimeScope scope, ShipmentEntity shipment, long accountID)
+        {
+            ShipmentType2 dhlExpress = scope.ResolveKeyed<ShipmentType2>(ShipmentTypeCode.DhlExpress);
+            dhlExpress.ApplyNewShipmentDefaults(shipment);
+            shipment.DhlExpress.DhlExpressAccountID = accountID;
+            shipment.DhlExpress.Service = (int) DhlExpressServiceType.Package;
+
+            RateResult rates = ShipmentTypeManager2.GetRates(shipment, dhlExpress);
+            ServiceResult<ShipmentLabel> label = await scope.ResolveKeyed<ShipmentServiceBase>(ShipmentTypeCode.DhlExpress).ProcessShipmentAsync(shipment);
+            label.Value.ProcessLabel();
+            return rates;
         }
 
         /// <summary>A 2 lb package from Reno to Dover as the API's request carries it.</summary>

@@ -53,16 +53,8 @@ namespace RenvaTia.Tests.DalvaVel
                 b => b.Register<IPdfDocumentFactory>(c => throw new NotSupportedException("no PDF reader")), typeof(PlatformInfo).Assembly));
             ILifetimeScope scope = ApplicationContainer.GetContainer();
 
-            ShipmentType2 dhlExpress = scope.ResolveKeyed<ShipmentType2>(ShipmentTypeCode.DhlExpress);
-            dhlExpress.ApplyNewShipmentDefaults(shipment);
-            shipment.DhlExpress.DhlExpressAccountID = account.DhlExpressAccountID;
-            shipment.DhlExpress.Service = (int) DhlExpressServiceType.Package;
-
-            RateResult rates = ShipmentTypeManager2.GetRates(shipment, dhlExpress);
+            RateResult rates = await RateAndLabelDhlExpress(scope, shipment, account.DhlExpressAccountID);
             Assert.Equal(new[] { "Package" }, rates.Rates.Select(r => (string) r.Tag));
-
-            ServiceResult<ShipmentLabel> label = await scope.ResolveKeyed<ShipmentServiceBase>(ShipmentTypeCode.DhlExpress).ProcessShipmentAsync(shipment);
-            label.Value.ProcessLabel();
 
             Assert.False(string.IsNullOrEmpty(shipment.TrackingNumber));
             Assert.Equal(rates.Rates.Single().Amount, shipment.ShipmentCost);

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Selteza.Shared.ComponentRegistration;
 using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Shipping.Carriers.Postal.WebTools;
 using RenvaTia.ApplicationCore;
@@ -12,6 +13,7 @@ namespace RenvaTia.Shipping.Settings
     /// <summary>
     /// Base class for shipment type based user control
     /// </summary>
+    [ComponentRegistrationAttribute2(typeof(ShipmentSettingsControl), ShipmentTypeCode.BestRate)]
     public class ShipmentSettingsControl : UserControl
     {
         // Used internally to refer to the type of this class

@@ -4,6 +4,7 @@ using Selteza.Shared.UI;
 using log4net;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.ApplicationCore.Nudges;
+using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Editions;
 using RenvaTia.Shipping.Carriers.Postal.Express1.Registration;
@@ -16,7 +17,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
     /// Form that prompts to log in and purchase Endicia postage
     /// </summary>
     [ComponentRegistration(ComponentLifetime.Self)]
-    public partial class EndiciaAccountDialog : Form, IRegistrationView, IForm
+    [ComponentRegistrationAttribute2(typeof(ICarrierSetupDialog), ShipmentTypeCode.Endicia)]
+    public partial class EndiciaAccountDialog : Form, IRegistrationView, IForm, ICarrierSetupDialog
     {
         static readonly ILog log = LogManager.GetLogger(typeof(EndiciaAccountDialog));
 
@@ -38,6 +40,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             }
 
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Constructor for the Endicia account chosen in the accounts list
+        /// </summary>
+        public EndiciaAccountDialog(LicenseService licenseService, ICarrierAccount account) : this(licenseService)
+        {
+            SetAccount((EndiciaAccountEntity) account);
         }
 
         /// <summary>
