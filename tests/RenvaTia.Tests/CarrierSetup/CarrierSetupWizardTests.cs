@@ -104,5 +104,18 @@ namespace RenvaTia.Tests.CarrierSetup
                 Assert.Contains(service.Requests, r => r.StartsWith("POST /v1/labels") && r.Contains(account.DalvaVelCarrierId));
             }
         }
+
+        // Best Rate's settings page asks the container for the settings control keyed by Best Rate, and shows only its
+        // printing and actions pages
+        [Fact]
+        public void BestRateSettingsPageOpens()
+        {
+            using (ILifetimeScope scope = ApplicationContainer.GetContainer().BeginLifetimeScope())
+            using (var panel = new ShipmentTypeSettingsPanel(ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.BestRate), scope))
+            {
+                panel.Initialize();
+                Assert.Equal(ShipmentTypeSettingsPanel.Page.Printing, panel.CurrentPage);
+            }
+        }
     }
 }
