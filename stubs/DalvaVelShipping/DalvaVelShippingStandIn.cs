@@ -112,6 +112,8 @@ namespace Stubs.DalvaVelShipping
                     Write(context.Response, 200, new JObject { ["carriers"] = new JArray(carrierDetails.Values.Select(x => (JToken) x.DeepClone())) });
                 else if (method == "POST" && (m = Regex.Match(path, "^v1/connections/carriers/([^/]+)$")).Success)
                     Write(context.Response, 200, new JObject { ["carrier_id"] = AddCarrier(m.Groups[1].Value, (string) json["account_number"], (string) json["nickname"]) });
+                else if (method == "PUT" && (m = Regex.Match(path, "^v1/connections/carriers/[^/]+/([^/]+)/settings$")).Success)
+                    LoopbackHost.Write(context.Response, carrierCodes.ContainsKey(m.Groups[1].Value) ? 204 : 404, null, (string) null);
                 else if (method == "DELETE" && (m = Regex.Match(path, "^v1/connections/carriers/[^/]+/([^/]+)$")).Success)
                     Write(context.Response, carrierCodes.Remove(m.Groups[1].Value) && carrierDetails.Remove(m.Groups[1].Value) ? 200 : 404, new JObject());
                 else Write(context.Response, 404, Errors("No such call: " + method + " " + path));

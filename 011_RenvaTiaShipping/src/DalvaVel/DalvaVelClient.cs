@@ -62,6 +62,11 @@ public interface DalvaVelClient
     Task<OperationResult> UpdateFedExSettings(IFedExAccountEntity account, CarrierAccountOptions options = null);
 
     /// <summary>
+    /// Removes a FedEx account from the registry at DalvaVel
+    /// </summary>
+    Task<OperationResult> DeleteCarrierAccount(string dalvaVelCarrierId);
+
+    /// <summary>
     /// The carrier's service points near the shipment's address
     /// </summary>
     Task<Result2<ListServicePointsResponse>> ListServicePoints(string provider, ShipmentEntity shipment, int radius = 50, int maxResults = 10);

@@ -74,6 +74,7 @@ namespace RenvaTia.Data.Controls
             AddTextRow(ValidationFlags.Email, "Email", p => p.Email, (p, v) => p.Email = v);
             AddTextRow(ValidationFlags.Phone, "Phone", p => p.Phone, (p, v) => p.Phone = v);
             AddTextRow(ValidationFlags.Fax, "Fax", p => p.Fax, (p, v) => p.Fax = v);
+            AddTextRow(ValidationFlags.Website, "Website", p => p.Website, (p, v) => p.Website = v);
 
             Size = new Size(300, RowHeight * rows.Count);
             LayoutRows();

@@ -56,7 +56,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.validateButton = new System.Windows.Forms.Button();
 			this.validateControlsPanel = new System.Windows.Forms.Panel();
 			this.textDescription = new System.Windows.Forms.TextBox();
-			this.description = new RenvaTia.UI.Controls.PromptTextBox();
+			this.description = new global::PromptTextBox();
 			this.fedexAccount = new RenvaTia.Data.Controls.AddressEditor();
 			this.fedExAccountRegistration1 = new RenvaTia.Shipping.Carriers.FedEx.FedExAccountSettingsControl();
 			this.validationMessageCode = new System.Windows.Forms.TextBox();
@@ -330,14 +330,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 			this.description.Location = new System.Drawing.Point(87, 56);
 			this.EntityData.SetMaxLengthSource(this.description, RenvaTia.Data.Utility.EntityFieldLengthSource.FedExAccountDescription);
 			this.description.Name = "description";
-			this.description.PromptColor = System.Drawing.SystemColors.GrayText;
-			this.description.PromptText = null;
+			this.description.SetInactiveColor(System.Drawing.SystemColors.GrayText);
+			this.description.SetPlaceholderText(null);
 			this.description.Size = new System.Drawing.Size(211, 21);
 			this.description.TabIndex = 4;
 			// 
 			// fedexAccount
 			// 
-			this.fedexAccount.AddressSelector = null;
 			this.fedexAccount.AvailableFields = ((RenvaTia.Data.Controls.ValidationFlags)(((((((((((RenvaTia.Data.Controls.ValidationFlags.Name | RenvaTia.Data.Controls.ValidationFlags.Company) 
             | RenvaTia.Data.Controls.ValidationFlags.Street) 
             | RenvaTia.Data.Controls.ValidationFlags.City) 
@@ -350,15 +349,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             | RenvaTia.Data.Controls.ValidationFlags.Website)));
 			this.fedexAccount.EnableValidationControls = false;
 			this.fedexAccount.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.fedexAccount.HeaderText = "";
 			this.fedexAccount.Location = new System.Drawing.Point(8, 84);
 			this.fedexAccount.MaxStreetLines = 2;
 			this.fedexAccount.Name = "fedexAccount";
-			this.fedexAccount.ValidatedAddressScope = null;
 			this.fedexAccount.Size = new System.Drawing.Size(358, 362);
 			this.fedexAccount.TabIndex = 8;
-			this.fedexAccount.AddressValidator = null;
-			this.fedexAccount.AccountInfoChanged += new System.EventHandler(this.OnFedexAccountChanged);
+			this.fedexAccount.AddressChanged += new System.EventHandler(this.OnFedexAccountChanged);
 			// 
 			// fedexRegistration
 			// 
@@ -474,7 +470,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private System.Windows.Forms.TabPage tabRegistrationTab;
         private System.Windows.Forms.TabPage tabAuthorizationPage;
         private FedExAccountSettingsControl fedExAccountRegistration1;
-        private RenvaTia.UI.Controls.PromptTextBox description;
+        private global::PromptTextBox description;
         private System.Windows.Forms.DateTimePicker pickUpDate;
         private RenvaTia.UI.Controls.NumericInput invoiceAmount;
         private System.Windows.Forms.Label label2;

@@ -46,18 +46,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// When the form is laoding
         /// </summary>
-        private async void OnLoad(object sender, EventArgs e)
+        private void OnLoad(object sender, EventArgs e)
         {
             textDescription.Text = account.AccountNumber;
 
+            // DalvaVel's client has no call that answers an account's validation result, so there is none to read the pickup type from
             DalvaVelLabelResponse validationResult = null;
 
-            using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
-            {
-                validationResult = (await lifetimeScope.Resolve<IDalvaVelClient>().GetFedExValidationResult(account)).Value;
-            }
-
-            EnumDescriptions.TryParse<FedExDropoffType>(validationResult?.GetServiceCode(), out FedExDropoffType? pickupType);
+            EnumDescriptions.TryGetEnumByApiValue<FedExDropoffType>(validationResult?.GetServiceCode(), out FedExDropoffType? pickupType);
 
             if (pickupType.HasValue)
             {
@@ -67,7 +63,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 {
                     account.PickupType = pickupTypeValue;
                     FedExAccountCache.SaveAccount(account);
-                    fedexAccount.Sync();
+                    fedexAccount.SaveToEntity();
                 }
             }
 
@@ -77,7 +73,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             {
                 description.Text = account.Description;
             }
-            description.PromptText = FedExAccountCache.BuildAccountSummary(account);
+            description.SetPlaceholderText(FedExAccountCache.BuildAccountSummary(account));
 
             fedExAccountRegistration1.LoadAccount(account, validationResult);
         }
@@ -87,8 +83,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void OnFedexAccountChanged(object sender, EventArgs e)
         {
-            fedexAccount.Sync();
-            description.PromptText = FedExAccountCache.BuildAccountSummary(account);
+            fedexAccount.SaveToEntity();
+            description.SetPlaceholderText(FedExAccountCache.BuildAccountSummary(account));
         }
 
         /// <summary>
@@ -140,7 +136,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
         private async void OnClickSave(object sender, EventArgs e)
         {
-            fedexAccount.Sync();
+            fedexAccount.SaveToEntity();
 
             try
             {
@@ -148,26 +144,23 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
-                    IDalvaVelClient dalvaVelClient = lifetimeScope.Resolve<IDalvaVelClient>();
-                    FedExAccountValidation accountValidation = null;
+                    DalvaVelClient dalvaVelClient = lifetimeScope.Resolve<DalvaVelClient>();
+                    CarrierAccountOptions accountValidation = null;
                         
                     if (validationOption != FedExValidationOption.None)
                     {
-                        accountValidation = new FedExAccountValidation();
-                        accountValidation.SetValidationOption(validationOption);
+                        accountValidation = new CarrierAccountOptions();
+                        accountValidation.AddValidationOption(validationOption);
 
-                        FedExInvoiceValidation invoiceValidation = new FedExInvoiceValidation();
-                        invoiceValidation.SetInvoiceNumber(this.textBoxMeter.Text);
-                        invoiceValidation.SetInvoiceDate(this.pickUpDate.Value);
-                        invoiceValidation.SetInvoiceAmount(this.invoiceAmount.Amount);
-                        invoiceValidation.SetInvoiceCurrency(this.comboBox1.Text);
-
-                        accountValidation.SetInvoice(invoiceValidation);
+                        accountValidation.InvoiceNumber = this.textBoxMeter.Text;
+                        accountValidation.InvoiceDate = this.pickUpDate.Value;
+                        accountValidation.InvoiceAmount = this.invoiceAmount.Amount;
+                        accountValidation.CurrencyCode = this.comboBox1.Text;
                     }
                     
-                    OperationResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
+                    OperationResult result = await dalvaVelClient.UpdateFedExSettings(account, accountValidation);
 
-                    if (!result.Success)
+                    if (!result.IsSuccess)
                     {
                         MessageHelper.ShowError(this, result.Exception.Message);
                         return;
@@ -236,15 +229,14 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
                 using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
                 {
-                    IDalvaVelClient dalvaVelClient = lifetimeScope.Resolve<IDalvaVelClient>();
+                    DalvaVelClient dalvaVelClient = lifetimeScope.Resolve<DalvaVelClient>();
 
-                    FedExAccountValidation accountValidation = new FedExAccountValidation();
-                    accountValidation.SetValidationNote(validationMessageCode.Text);
-                    accountValidation.SetValidationOption(validationOption);
+                    CarrierAccountOptions accountValidation = new CarrierAccountOptions();
+                    accountValidation.AddValidationOption(validationOption);
 
-                    OperationResult result = await dalvaVelClient.UpdateFedExAccount(account, accountValidation);
+                    OperationResult result = await dalvaVelClient.UpdateFedExSettings(account, accountValidation);
 
-                    if (!result.Success)
+                    if (!result.IsSuccess)
                     {
                         MessageHelper.ShowError(this, result.Exception.Message);
                         return;

@@ -24,8 +24,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         const int maxLetterheadWidth = 700;
         const int maxLetterheadHeight = 50;
 
-        string newLetterheadImage;
-        string newSignatureImage;
+        string newLetterheadImage = string.Empty;
+        string newSignatureImage = string.Empty;
 
         private IContainer components;
         private TextBox extraInfoTextBox;

@@ -27,14 +27,16 @@ using RenvaTia.Shipping.DalvaVel.DTOs;
 using RenvaTia.Shipping.DalvaVel.DTOs.CarrierAccount;
 using RenvaTia.UI.Controls;
 using RenvaTia.UI.Wizard;
+using IContainer = System.ComponentModel.IContainer;
+using Label = System.Windows.Forms.Label;
 
 namespace RenvaTia.Shipping.Carriers.FedEx
 {
     /// <summary>
     /// Wizard for setting up a FedEx account
     /// </summary>
-    [ComponentRegistrationAttribute2(typeof(IShipmentTypeSetupWizard), ShipmentTypeCode.FedEx)]
-    public class FedExAccountWizard : WizardForm, IShipmentTypeSetupWizard, IForm
+    [ComponentRegistrationAttribute2(typeof(ISettingsForm), ShipmentTypeCode.FedEx)]
+    public class FedExAccountWizard : WizardForm, ISettingsForm, IForm
     {
         private readonly FedExAccountEntity account;
         private readonly CarrierAccountOptions options = new CarrierAccountOptions();
@@ -48,12 +50,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private WizardPage accountNumberPage;
         private Label accountNumberInfoLabel;
         private WizardPage addressPage;
-        private PersonControl accountSettingsControl;
+        private AddressEditor accountSettingsControl;
         private WizardPage settingsPage;
-        private ShipmentService packageLimits;
         private Label footerLabel;
         private FieldLengthProvider fieldLengthProvider;
-        private ShipmentSource addressControl;
+        private FedExAccountSettingsControl addressControl;
         private WizardPage emptyPage;
         private TextBox accountNumber;
         private Label accountNumberLabel;
@@ -106,33 +107,23 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             account.InitializeNullsToDefault();
 
-            accountSettingsControl.LoadAccount(new AddressEntity(account, ""));
-            addressControl.Initialize(account, new DalvaVelLabelResponse());
+            accountSettingsControl.LoadEntity(new AddressEntity(account, ""));
+            addressControl.LoadAccount(account, new DalvaVelLabelResponse());
             account.PickupType = -1;
             accountNumber.Text = account.AccountNumber;
 
-            // Only show the additional settings pages if the shipment type uses them
-            if (!ShipmentTypeManager2.IsLimitsPageHidden(ShipmentTypeCode.FedEx))
-            {
-                Pages.Add(new SummaryWizardPage(shipmentType));
-                Pages.Add(new PackageAndServiceLimitsWizardPage(shipmentType));
-                packageLimits.LoadPackages();
-            }
-            else
-            {
-                packageLimits.Visible = false;
-                addressControl.Top = packageLimits.Top;
-            }
-
-            Pages.Add(new ThermalPrinterWizardPage(shipmentType));
+            // The shipment type's setup pages: where its shipments come from, their defaults and the printing of their labels
+            Pages.Add(new OriginPage(shipmentType));
+            Pages.Add(new DefaultsPage(shipmentType));
+            Pages.Add(new PrintingPage(shipmentType));
             Pages[Pages.Count - 1].SteppingInto += OnSteppingIntoPrinter;
 
             validationCombo.SelectedIndexChanged -= OnValidationComboChange;
-            EnumDescriptions.PopulateComboBox<FedExValidationOption>(validationCombo, x => x != 0);
+            EnumDescriptions.BindComboBox<FedExValidationOption>(validationCombo, x => x != 0);
             validationCombo.SelectedValue = FedExValidationOption.NoAccountValidation;
             validationCombo.SelectedIndexChanged += OnValidationComboChange;
 
-            tosText.Rtf = ResourceUtility.ReadString("");
+            tosText.Rtf = ResourceLoader.GetString("");
             
             tosText.SelectAll();
             tosText.SelectionIndent = tosText.SelectionIndent + 3;
@@ -152,8 +143,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void OnSteppingIntoEnterMerchantInfo(object sender, WizardMovingEventArgs e)
         {
-            Selteza.Shared.Business.FormValidator validator = new Selteza.Shared.Business.FormValidator();
-            validator.Add(nameof(account.AccountNumber), accountNumber.Text);
+            RequiredFieldChecker validator = new RequiredFieldChecker();
+            validator.Check(nameof(account.AccountNumber), accountNumber.Text);
 
             var option = validationOption;
             switch (option)
@@ -163,10 +154,10 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     options.InvoiceDate = invoiceDate.Value;
                     options.InvoiceAmount = shippedValue.Amount;
                     options.CurrencyCode = currencyCombo.Text;
-                    validator.Add(nameof(account.AccountNumber), options.InvoiceNumber);
-                    validator.Add(nameof(account.AccountNumber), options.InvoiceDate?.ToString());
-                    validator.Add(nameof(account.AccountNumber), options.InvoiceAmount?.ToString());
-                    validator.Add(nameof(account.AccountNumber), options.CurrencyCode);
+                    validator.Check(nameof(account.AccountNumber), options.InvoiceNumber);
+                    validator.Check(nameof(account.AccountNumber), options.InvoiceDate?.ToString());
+                    validator.Check(nameof(account.AccountNumber), options.InvoiceAmount?.ToString());
+                    validator.Check(nameof(account.AccountNumber), options.CurrencyCode);
                     Pages.Remove(merchantPage);
                     break;
                 case FedExValidationOption.NoAccountValidation:
@@ -194,7 +185,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Validate the contact information and create the carrier account
         /// </summary>
-        [Handle]
         private void OnSteppingIntoEnterAddress(object sender, WizardMovingEventArgs e)
         {
             try
@@ -208,26 +198,26 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 // Remove dashes, spaces, etc.
                 account.Phone = new string(account.Phone.Where(char.IsDigit).ToArray());
 
-                Selteza.Shared.Business.FormValidator validator = new Selteza.Shared.Business.FormValidator();
-                validator.Add(nameof(account.AccountNumber), account.AccountNumber);
-                validator.Add(nameof(account.FirstName), account.FirstName);
-                validator.Add(nameof(account.Company), account.Company);
-                validator.Add(nameof(account.Street1), account.Street1);
-                validator.Add(nameof(account.City), account.City);
+                RequiredFieldChecker validator = new RequiredFieldChecker();
+                validator.Check(nameof(account.AccountNumber), account.AccountNumber);
+                validator.Check(nameof(account.FirstName), account.FirstName);
+                validator.Check(nameof(account.Company), account.Company);
+                validator.Check(nameof(account.Street1), account.Street1);
+                validator.Check(nameof(account.City), account.City);
 
                 // Only require state if the country has states
                 if (!string.IsNullOrWhiteSpace(account.CountryCode))
                 {
                     if ((account.CountryCode == "US") || (account.CountryCode == "CA"))
                     {
-                        validator.Add(nameof(account.StateProvCode), account.StateProvCode);
+                        validator.Check(nameof(account.StateProvCode), account.StateProvCode);
                     }
                 }
 
-                validator.Add(nameof(account.PostalCode), account.PostalCode);
-                validator.Add(nameof(account.Email), account.Email);
-                validator.Add(nameof(account.Phone), account.Phone);
-                validator.Add(nameof(account.Website), account.Website);
+                validator.Check(nameof(account.PostalCode), account.PostalCode);
+                validator.Check(nameof(account.Email), account.Email);
+                validator.Check(nameof(account.Phone), account.Phone);
+                validator.Check(nameof(account.Website), account.Website);
 
                 if (!validator.Validate(this))
                 {
@@ -253,13 +243,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 {
                     try
                     {
-                        var createRequest = new CarrierAccountCreateRequest()
-                        {
-                            FedExValidationOptions = validationOption,
-                            FedExOptions = options
-                        };
+                        options.AddValidationOption(validationOption);
 
-                        await CreateAccount(account, createRequest);
+                        await CreateAccount(account, options);
                     }
                     catch (FedExException ex)
                     {
@@ -287,12 +273,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// This will attempt to create a carrier account with dalvavel
         /// </summary>
-        private async Task CreateAccount(FedExAccountEntity account, CarrierAccountCreateRequest request)
+        private async Task CreateAccount(FedExAccountEntity account, CarrierAccountOptions request)
         {
             using (var lifetime = ApplicationContainer.BeginScope())
             {
-                DalvaVelWebClient dalvaVel = lifetime.Resolve<DalvaVelWebClient>();
-                var result = await dalvaVel.Create(account, request).ConfigureAwait(false);
+                DalvaVelClient dalvaVel = lifetime.Resolve<DalvaVelClient>();
+                var result = await dalvaVel.ConnectFedExAccount(account, request).ConfigureAwait(false);
 
                 if (result.Success)
                 {
@@ -312,16 +298,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             using (var lifetime = ApplicationContainer.BeginScope())
             {
-                DalvaVelWebClient dalvaVel = lifetime.Resolve<DalvaVelWebClient>();
-                var registerRequest = new CarrierAccountCreateRequest()
-                {
-                    PostalCode = postalCode.Text,
-                    FedExValidationOptions = validationOption
-                };
+                DalvaVelClient dalvaVel = lifetime.Resolve<DalvaVelClient>();
+                var registerRequest = new CarrierAccountOptions();
+                registerRequest.AddValidationOption(validationOption);
 
-                var result = await dalvaVel.Register(account, registerRequest).ConfigureAwait(false);
+                var result = await dalvaVel.UpdateFedExSettings(account, registerRequest).ConfigureAwait(false);
 
-                if (!result.Success)
+                if (!result.IsSuccess)
                 {
                     throw new FedExException(result.Message);
                 }
@@ -329,21 +312,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         }
 
         /// <summary>
-        /// Save the package limits and the account settings
+        /// Save the account settings
         /// </summary>
         private void OnSteppingIntoPackageLimits(object sender, WizardMovingEventArgs e)
         {
-            if (packageLimits.Visible)
-            {
-                ShippingSettingsEntity postconditions = ShippingSettingsManager.Fetch();
-                packageLimits.Save(postconditions);
-
-                ShippingSettingsManager.Save(postconditions);
-            }
-            
             try
             {
-                addressControl.SaveToAccount(account);
+                addressControl.SaveAccount(account);
             }
             catch (CarrierException ex)
             {
@@ -408,7 +383,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 // make sure all profiles are using it
                 if (FedExAccountCache.GetAccounts().Count == 1)
                 {
-                    var fedExShippingProfiles = ShippingProfileManager2.Profiles
+                    var fedExShippingProfiles = ShippingProfileManager2.GetProfileList()
                         .Where(sp => sp.ShipmentType == ShipmentTypeCode.FedEx);
 
                     foreach (var shippingProfile in fedExShippingProfiles)
@@ -448,13 +423,13 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// </summary>
         private void OnClickPrintTOS(object sender, EventArgs e)
         {
-            PrintUtility.PrintText(this, "Shipping-FedExSWA-340.htm", tosText.Text, true);
+            InstalledPrinters.PrintText(this, "Shipping-FedExSWA-340.htm", tosText.Text, true);
         }
 
         /// <summary>
-        /// Need this to implement the interface IShipmentTypeSetupWizard
+        /// Need this to implement the interface ISettingsForm
         /// </summary>
-        public IShipmentTypeSetupWizard GetSettings() => this;
+        public ISettingsForm CreateSnapshot() => this;
 
         /// <summary>
         /// Enable the agree button once the terms have been scrolled to the bottom
@@ -578,8 +553,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         {
             using (var lifetime = ApplicationContainer.BeginScope())
             {
-                DalvaVelWebClient dalvaVel = lifetime.Resolve<DalvaVelWebClient>();
-                await dalvaVel.Delete(account.DalvaVelCarrierID);
+                DalvaVelClient dalvaVel = lifetime.Resolve<DalvaVelClient>();
+                await dalvaVel.DeleteCarrierAccount(account.DalvaVelCarrierID);
             }
         }
 
@@ -631,10 +606,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             accountNumberLabel = new Label();
             accountNumberInfoLabel = new Label();
             addressPage = new WizardPage();
-            accountSettingsControl = new PersonControl();
+            accountSettingsControl = new AddressEditor();
             settingsPage = new WizardPage();
-            addressControl = new ShipmentSource();
-            packageLimits = new ShipmentService();
+            addressControl = new FedExAccountSettingsControl();
             footerLabel = new Label();
             fieldLengthProvider = new FieldLengthProvider(components);
             emptyPage = new WizardPage();
@@ -650,8 +624,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             postalCodeLabel = new Label();
             postalCode = new TextBox();
             mainPanel.SuspendLayout();
-            ((ISupportInitialize) barImage).BeginInit();
-            panelTop.SuspendLayout();
+            ((ISupportInitialize) topPanelImage).BeginInit();
+            topPanel.SuspendLayout();
             accountNumberPage.SuspendLayout();
             invoicePanel.SuspendLayout();
             addressPage.SuspendLayout();
@@ -663,17 +637,17 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             // 
             // next
             // 
-            next.Location = new Point(416, 546);
-            next.Tag = DialogResult.OK;
-            next.Text = "";
+            nextButton.Location = new Point(416, 546);
+            nextButton.Tag = DialogResult.OK;
+            nextButton.Text = "";
             // 
             // cancel
             // 
-            cancel.Location = new Point(497, 546);
+            cancelButton.Location = new Point(497, 546);
             // 
             // back
             // 
-            back.Location = new Point(335, 546);
+            backButton.Location = new Point(335, 546);
             // 
             // mainPanel
             // 
@@ -682,21 +656,21 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             mainPanel.TabIndex = 0;
             mainPanel.TabStop = true;
             // 
-            // etchedLine1
+            // etchedLine
             // 
-            etchedLine1.Location = new Point(0, 536);
-            etchedLine1.Size = new Size(588, 2);
+            etchedLine.Location = new Point(0, 536);
+            etchedLine.Size = new Size(588, 2);
             // 
-            // barImage
+            // topPanelImage
             // 
-            barImage.Image = (Image) resources.GetObject("");
-            barImage.Location = new Point(445, 3);
-            barImage.Size = new Size(111, 40);
-            barImage.SizeMode = PictureBoxSizeMode.AutoSize;
+            topPanelImage.Image = (Image) resources.GetObject("");
+            topPanelImage.Location = new Point(445, 3);
+            topPanelImage.Size = new Size(111, 40);
+            topPanelImage.SizeMode = PictureBoxSizeMode.AutoSize;
             // 
-            // panelTop
+            // topPanel
             // 
-            panelTop.Size = new Size(584, 56);
+            topPanel.Size = new Size(584, 56);
             // 
             // accountNumberPage
             // 
@@ -924,7 +898,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             // settingsPage
             // 
             settingsPage.Controls.Add(addressControl);
-            settingsPage.Controls.Add(packageLimits);
             settingsPage.Description = "";
             settingsPage.Dock = DockStyle.Fill;
             settingsPage.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -942,14 +915,6 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             addressControl.Name = "";
             addressControl.Size = new Size(326, 201);
             addressControl.TabIndex = 1;
-            // 
-            // packageLimits
-            // 
-            packageLimits.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            packageLimits.Location = new Point(23, 6);
-            packageLimits.Name = "";
-            packageLimits.Size = new Size(400, 100);
-            packageLimits.TabIndex = 0;
             // 
             // footerLabel
             // 
@@ -1104,16 +1069,16 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             FormClosing += OnFinish;
             Load += OnLoad;
             Controls.SetChildIndex(footerLabel, 0);
-            Controls.SetChildIndex(next, 0);
-            Controls.SetChildIndex(cancel, 0);
-            Controls.SetChildIndex(panelTop, 0);
-            Controls.SetChildIndex(back, 0);
+            Controls.SetChildIndex(nextButton, 0);
+            Controls.SetChildIndex(cancelButton, 0);
+            Controls.SetChildIndex(topPanel, 0);
+            Controls.SetChildIndex(backButton, 0);
             Controls.SetChildIndex(mainPanel, 0);
-            Controls.SetChildIndex(etchedLine1, 0);
+            Controls.SetChildIndex(etchedLine, 0);
             mainPanel.ResumeLayout(false);
-            ((ISupportInitialize) barImage).EndInit();
-            panelTop.ResumeLayout(false);
-            panelTop.PerformLayout();
+            ((ISupportInitialize) topPanelImage).EndInit();
+            topPanel.ResumeLayout(false);
+            topPanel.PerformLayout();
             accountNumberPage.ResumeLayout(false);
             accountNumberPage.PerformLayout();
             invoicePanel.ResumeLayout(false);

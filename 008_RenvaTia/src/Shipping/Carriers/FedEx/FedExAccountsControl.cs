@@ -87,7 +87,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             selectedAccountId = account.FedExAccountID;
 
-            using (FedExAccountEditorDialog dlg = new FedExAccountEditorDialog(account))
+            using (FedExAccountEditorForm dlg = new FedExAccountEditorForm(account))
             {
                 dlg.ShowDialog(this);
             }
@@ -105,7 +105,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 if (lifetimeScope.Resolve<CarrierSetupDialogFactory>()
-                        .ConfigureNewAccount(ShipmentTypeCode.FedEx, OpenedFromSource.ShippingSettings)
+                        .CreateSettingsForm(ShipmentTypeCode.FedEx, OpenedFromSource.Manager)
                         .ShowDialog(this) ==
                     DialogResult.OK)
                 {

@@ -76,5 +76,39 @@ namespace RenvaTia.Common.IO.Hardware.Printers
                 return true;
             }
         }
+
+        /// <summary>
+        /// Print the text, wrapped to the page's margins over as many pages as it takes, as a job of the given name.
+        /// With showPrintDialog the user picks the printer first (false when cancelled).
+        /// </summary>
+        public static bool PrintText(IWin32Window owner, string jobName, string text, bool showPrintDialog)
+        {
+            using (PrintDocument document = new PrintDocument { DocumentName = jobName })
+            using (Font font = new Font(FontFamily.GenericSansSerif, 10))
+            {
+                if (showPrintDialog)
+                {
+                    using (PrintDialog dialog = new PrintDialog { Document = document, UseEXDialog = true })
+                    {
+                        if (dialog.ShowDialog(owner) != DialogResult.OK)
+                        {
+                            return false;
+                        }
+                    }
+                }
+
+                string remaining = text ?? string.Empty;
+                document.PrintPage += (sender, e) =>
+                {
+                    e.Graphics.MeasureString(remaining, font, e.MarginBounds.Size, StringFormat.GenericTypographic, out int printed, out int lines);
+                    e.Graphics.DrawString(remaining, font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+                    remaining = remaining.Substring(printed);
+                    e.HasMorePages = remaining.Length > 0;
+                };
+
+                document.Print();
+                return true;
+            }
+        }
     }
 }

@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Autofac;
+using Divelements.SandGrid;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Core.Shipping.DalvaVel;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Controls;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.FedEx;
+using RenvaTia.Shipping.DalvaVel;
+using RenvaTia.Shipping.Profiles;
+using RenvaTia.Shipping.Settings;
+using RenvaTia.UI.Wizard;
+using Selteza.Shared;
+using Selteza.Shared.Business;
+using Selteza.Shared.Metrics;
+using Stubs.DalvaVelShipping;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
+using static RenvaTia.Tests.Screens.Screen;
+
+namespace RenvaTia.Tests.CarrierSetup
+{
+    /// <summary>FedEx set up from the shipping settings: the wizard the setup dialog factory makes for FedEx, the accounts list
+    /// and the account editor (the DalvaVel stand-in on loopback; PostgreSQL on 127.0.0.1).</summary>
+    public class FedExSetupWizardTests : IDisposable
+    {
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+        private readonly DalvaVelShippingStandIn service = new DalvaVelShippingStandIn();
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            service.Dispose();
+        }
+
+        // Run through its pages, the wizard connects the account on DalvaVel, saves it with its carrier id and marks FedEx
+        // configured; the FedEx settings page then lists it, and its editor saves a changed description
+        [Fact]
+        public void WizardConnectsAndSavesAccountThatTheListShowsAndTheEditorChanges()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            StoreApiKey();
+            DalvaVelRestService.BaseUrl = service.BasePath;
+            FedExAccountCache.Initialize();
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+            ShippingProfileManager2.Initialize();
+            string number = (DateTime.UtcNow.Ticks % 1000000000).ToString();
+
+            using (ISettingsForm form = ApplicationContainer.GetContainer().Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(ShipmentTypeCode.FedEx, OpenedFromSource.Manager))
+            {
+                WizardForm wizard = (WizardForm) form;
+                wizard.Show();
+                Field<TextBox>(wizard, "accountNumber").Text = number;
+                wizard.MoveNext();
+                Field<RadioButton>(wizard, "agree").Checked = true;
+                wizard.MoveNext();
+                Field<AddressEditor>(wizard, "accountSettingsControl").LoadEntity(new AddressEntity(Filled(new FedExAccountEntity
+                {
+                    FirstName = "Ann", LastName = "Lee", Company = "Lee Goods", Street1 = "1 Main St", City = "St. Louis", StateProvCode = "MO",
+                    PostalCode = "63102", CountryCode = "US", Email = "ann@example.com", Phone = "(314) 555-0100", Website = "example.com"
+                }), ""));
+
+                for (int page = 0; page < 10 && wizard.DialogResult != DialogResult.OK; page++)
+                {
+                    wizard.MoveNext();
+                }
+
+                Assert.Equal(DialogResult.OK, wizard.DialogResult);
+            }
+
+            FedExAccountCache.InvalidateCache();
+            FedExAccountEntity saved = FedExAccountCache.GetAccounts().Single(a => a.AccountNumber == number);
+            Assert.Contains(service.Requests, r => r.StartsWith("POST /v1/connections/carriers/fedex") && r.Contains(number));
+            Assert.StartsWith("se-", saved.DalvaVelCarrierID);
+            Assert.Equal("3145550100", saved.Phone);
+            Assert.True(ShipmentTypeManager2.IsConfigured(ShipmentTypeCode.FedEx));
+
+            using (FedExSettingsControl settings = new FedExSettingsControl())
+            {
+                settings.Initialize(ShipmentTypeCode.FedEx);
+                settings.OnSettingsLoaded();
+                SandGrid grid = Field<SandGrid>(Field<FedExAccountsControl>(settings, "accountsControl"), "gridAccounts");
+                Assert.Contains(grid.Rows.Cast<GridRow>(), r => r.Tag is FedExAccountEntity a && a.FedExAccountID == saved.FedExAccountID);
+            }
+
+            using (FedExAccountEditorForm editor = new FedExAccountEditorForm(saved))
+            {
+                editor.Show();
+                Field<Control>(editor, "description").Text = "Main FedEx";
+                Field<Button>(editor, "saveButton").PerformClick();
+                for (int i = 0; i < 200 && editor.DialogResult != DialogResult.OK; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(25);
+                }
+
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+            }
+
+            FedExAccountCache.InvalidateCache();
+            Assert.Equal("Main FedEx", FedExAccountCache.GetAccounts().Single(a => a.AccountNumber == number).Description);
+            Assert.Contains(service.Requests, r => r.StartsWith("PUT /v1/connections/carriers/fedex/" + saved.DalvaVelCarrierID + "/settings"));
+        }
+    }
+}
