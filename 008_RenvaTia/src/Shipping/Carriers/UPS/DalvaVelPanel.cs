@@ -142,7 +142,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 ISettingsForm dlg = scope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(
-                    ShipmentTypeCode.None,
+                    shipmentType,
                     OpenedFromSource.Manager,
                     new TypedParameter(typeof(bool), true));
 

@@ -111,8 +111,9 @@ namespace RenvaTia.Shipping.Carriers.UPS.OnLineTools
         /// <summary>
         /// Load the settings into the UI
         /// </summary>
-        public override void OnBeforeSave()
+        public override void OnSettingsLoaded()
         {
+            base.OnSettingsLoaded();
             settingsLoader.LoadDefaults();
             dalvaVelPanel.SetShipmentType(ShipmentTypeCode.UpsOnLineTools);
 
