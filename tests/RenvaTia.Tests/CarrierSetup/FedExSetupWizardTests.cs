@@ -43,28 +43,10 @@ namespace RenvaTia.Tests.CarrierSetup
         [Fact]
         public void WizardConnectsAndSavesAccountThatTheListShowsAndTheEditorChanges()
         {
-            DataConnection2.GetDefault().CreateSchema();
-            StoreApiKey();
-            DalvaVelRestService.BaseUrl = service.BasePath;
-            FedExAccountCache.Initialize();
-            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
-            ShippingProfileManager2.Initialize();
             string number = (DateTime.UtcNow.Ticks % 1000000000).ToString();
 
-            using (ISettingsForm form = ApplicationContainer.GetContainer().Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(ShipmentTypeCode.FedEx, OpenedFromSource.Manager))
+            using (WizardForm wizard = WizardPastContactPage(number))
             {
-                WizardForm wizard = (WizardForm) form;
-                wizard.Show();
-                Field<TextBox>(wizard, "accountNumber").Text = number;
-                wizard.MoveNext();
-                Field<RadioButton>(wizard, "agree").Checked = true;
-                wizard.MoveNext();
-                Field<AddressEditor>(wizard, "accountSettingsControl").LoadEntity(new AddressEntity(Filled(new FedExAccountEntity
-                {
-                    FirstName = "Ann", LastName = "Lee", Company = "Lee Goods", Street1 = "1 Main St", City = "St. Louis", StateProvCode = "MO",
-                    PostalCode = "63102", CountryCode = "US", Email = "ann@example.com", Phone = "(314) 555-0100", Website = "example.com"
-                }), ""));
-
                 for (int page = 0; page < 10 && wizard.DialogResult != DialogResult.OK; page++)
                 {
                     wizard.MoveNext();
@@ -105,6 +87,53 @@ namespace RenvaTia.Tests.CarrierSetup
             FedExAccountCache.InvalidateCache();
             Assert.Equal("Main FedEx", FedExAccountCache.GetAccounts().Single(a => a.AccountNumber == number).Description);
             Assert.Contains(service.Requests, r => r.StartsWith("PUT /v1/connections/carriers/fedex/" + saved.DalvaVelCarrierID + "/settings"));
+        }
+        // The cancelled wizard removes the account it connected, on DalvaVel and in the database
+        [Fact]
+        public void CancelledWizardRemovesTheConnectedAccount()
+        {
+            string number = (DateTime.UtcNow.Ticks % 1000000000).ToString();
+
+            using (WizardForm wizard = WizardPastContactPage(number))
+            {
+                FedExAccountCache.InvalidateCache();
+                string carrierId = FedExAccountCache.GetAccounts().Single(a => a.AccountNumber == number).DalvaVelCarrierID;
+
+                wizard.Cancel();
+
+                Assert.Contains(service.Requests, r => r.StartsWith("DELETE /v1/connections/carriers/fedex/" + carrierId));
+            }
+
+            FedExAccountCache.InvalidateCache();
+            Assert.DoesNotContain(FedExAccountCache.GetAccounts(), a => a.AccountNumber == number);
+        }
+
+        // The FedEx setup as the shipping settings open it, on the DalvaVel stand-in, shown and moved past the account number,
+        // the terms and the contact page (where it connects and saves the account)
+        private WizardForm WizardPastContactPage(string number)
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            StoreApiKey();
+            DalvaVelRestService.BaseUrl = service.BasePath;
+            FedExAccountCache.Initialize();
+            // The stand-in numbers its carriers afresh, so accounts left from earlier runs would share their ids
+            FedExAccountCache.GetAccounts().ToList().ForEach(FedExAccountCache.DeleteAccount);
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+            ShippingProfileManager2.Initialize();
+
+            WizardForm wizard = (WizardForm) ApplicationContainer.GetContainer().Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(ShipmentTypeCode.FedEx, OpenedFromSource.Manager);
+            wizard.Show();
+            Field<TextBox>(wizard, "accountNumber").Text = number;
+            wizard.MoveNext();
+            Field<RadioButton>(wizard, "agree").Checked = true;
+            wizard.MoveNext();
+            Field<AddressEditor>(wizard, "accountSettingsControl").LoadEntity(new AddressEntity(Filled(new FedExAccountEntity
+            {
+                FirstName = "Ann", LastName = "Lee", Company = "Lee Goods", Street1 = "1 Main St", City = "St. Louis", StateProvCode = "MO",
+                PostalCode = "63102", CountryCode = "US", Email = "ann@example.com", Phone = "(314) 555-0100", Website = "example.com"
+            }), ""));
+            wizard.MoveNext();
+            return wizard;
         }
     }
 }
