@@ -17,6 +17,7 @@ namespace Selteza.Shared.Metrics
         Manager = 3,
         Processing = 4,
         Nudge = 5,
-        NoStores = 6
+        NoStores = 6,
+        ShippingPanel = 7
     }
 }

@@ -140,25 +140,22 @@ namespace RenvaTia.Shipping.Carriers.OnTrac
             this.description.Location = new Point(92, 82);
             this.fieldLengthProvider.SetMaxLengthSource(this.description, EntityFieldLengthSource.EndiciaAccountDescription);
             this.description.Name = "description";
-            this.description.PromptColor = SystemColors.GrayText;
-            this.description.PromptText = null;
+            this.description.SetInactiveColor(SystemColors.GrayText);
+            this.description.SetPlaceholderText(null);
             this.description.Size = new Size(162, 21);
             this.description.TabIndex = 180;
             // 
             // addressControl
             // 
-            this.addressEditor.CountryComboBox = null;
-            this.addressEditor.Enforceable = ValidationFlags.City | ValidationFlags.PostalCode | ValidationFlags.Street | ValidationFlags.Residential | ValidationFlags.State | ValidationFlags.Country;
-            this.addressEditor.EnforceCountryCode = false;
+            this.addressEditor.AvailableFields = ValidationFlags.City | ValidationFlags.PostalCode | ValidationFlags.Street | ValidationFlags.Residential | ValidationFlags.State | ValidationFlags.Country;
             this.addressEditor.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.addressEditor.Heading = "";
             this.addressEditor.Location = new Point(15, 101);
             this.addressEditor.MaxStreetLines = 1;
             this.addressEditor.Name = "addressControl";
-            this.addressEditor.NamedComponents = ValidationFlags.City | ValidationFlags.PostalCode | ValidationFlags.Street | ValidationFlags.Residential;
+            this.addressEditor.RequiredFields = ValidationFlags.City | ValidationFlags.PostalCode | ValidationFlags.Street | ValidationFlags.Residential;
             this.addressEditor.Size = new Size(355, 279);
             this.addressEditor.TabIndex = 0;
-            this.addressEditor.SelectedCountryChanged += this.OnCountryChanged;
+            this.addressEditor.AddressChanged += this.OnCountryChanged;
             // 
             // accountComboBox
             // 

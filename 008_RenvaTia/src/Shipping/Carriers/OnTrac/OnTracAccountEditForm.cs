@@ -31,7 +31,7 @@ namespace RenvaTia.Shipping.Carriers.OnTrac
 			}
 
 			// Show what the auto-assigned default description would be instead
-            this.description.PromptText = OnTracAccountRepository.GetAccountDisplayName(account);
+            this.description.SetPlaceholderText(OnTracAccountRepository.GetAccountDisplayName(account));
 
             AddressEntity address = new AddressEntity((IEntity2) account, "");
 
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Carriers.OnTrac
 		private void OnCountryChanged(object sender, EventArgs e)
 		{
 			this.addressEditor.SaveToEntity();
-			this.description.PromptText = OnTracAccountRepository.GetAccountDisplayName(account);
+			this.description.SetPlaceholderText(OnTracAccountRepository.GetAccountDisplayName(account));
 		}
 
 		// Ok was clicked

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
+using Autofac;
 using Selteza.Shared.ComponentRegistration;
 using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Data.Model.EntityClasses;
@@ -58,6 +60,19 @@ namespace RenvaTia.Shipping.Carriers.OnTrac
         /// </summary>
         protected override ShipmentEditor2 CreateRatingEditor(RateGrid rateGrid) =>
             new ShipmentEditor2(ShipmentTypeCode, rateGrid);
+
+        /// <summary>
+        /// The settings page: the OnTrac accounts list, where accounts are added, edited and deleted
+        /// </summary>
+        protected override Settings.ShipmentSettingsControl CreateSettingsControl(ILifetimeScope lifetimeScope)
+        {
+            Settings.ShipmentSettingsControl settingsControl = base.CreateSettingsControl(lifetimeScope);
+            OnTracAccountsControl accountsControl = new OnTracAccountsControl { Dock = DockStyle.Top };
+            settingsControl.Controls.Add(accountsControl);
+            accountsControl.RefreshAccounts();
+
+            return settingsControl;
+        }
 
         /// <summary>
         /// Load the OnTrac part of the shipment

@@ -19,7 +19,7 @@ namespace RenvaTia.Shipping.Carriers.OnTrac.Net
     public abstract class OnTracClientBase
     {
         static readonly ILog log = LogManager.GetLogger(typeof(OnTracClientBase));
-        private readonly ApiLogEntry apiLogEntry;
+        private readonly Selteza.Shared.Net.ApiLogEntry apiLogEntry;
         private long accountNumber;
         private string password;
         private string licenseKey;
@@ -83,17 +83,17 @@ namespace RenvaTia.Shipping.Carriers.OnTrac.Net
         /// <summary>
         /// Gets a value indicating if OnTrac should use the test or live api credentials and endpoints
         /// </summary>
-        public static bool IsTestMode() => AppContextAccessor.Current.GetUserSetting("OnTracTest", false);
+        public static bool IsTestMode() => AppContextAccessor.Current.GetValue("OnTracTest", false);
 
         /// <summary>
         /// Sets whether OnTrac should use the test or live api credentials and endpoints
         /// </summary>
-        public static void SetTestMode(bool value) => AppContextAccessor.Current.WriteUserSetting("OnTracTest", value);
+        public static void SetTestMode(bool value) => AppContextAccessor.Current.SetValue("OnTracTest", value);
 
         /// <summary>
         /// Helper method to execute a service request
         /// </summary>
-        protected T ExecuteRequest<T>(HttpRequest requestSubmitter)
+        protected T ExecuteRequest<T>(HttpRequest2 requestSubmitter)
         {
             if (requestSubmitter == null)
             {
@@ -109,7 +109,7 @@ namespace RenvaTia.Shipping.Carriers.OnTrac.Net
                     apiLogEntry.LogResponse(responseContent);
                     ProcessResponseError(responseContent);
 
-                    return XmlExtensions.Deserialize<T>(responseContent);
+                    return ConnectionRunner.Deserialize<T>(responseContent).Value;
                 }
             }
             catch (XmlException ex)

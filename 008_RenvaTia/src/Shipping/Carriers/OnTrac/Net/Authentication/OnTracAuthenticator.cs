@@ -5,7 +5,15 @@ namespace RenvaTia.Shipping.Carriers.OnTrac.Net.Authentication
     /// </summary>
     public class OnTracAuthenticator : RenvaTia.Shipping.Carriers.OnTrac.Net.OnTracClientBase
     {
-        private readonly Selteza.Shared.Net.ApiRequestBase request;
+        private readonly Selteza.Shared.Net.HttpRequest2 request = new Selteza.Shared.Net.HttpRequest2();
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public OnTracAuthenticator(long accountNumber, string password) : base(accountNumber, password, nameof(OnTracAuthenticator))
+        {
+        }
+
         /// <summary>
         /// Test the account number and account key
         /// </summary>
@@ -13,9 +21,9 @@ namespace RenvaTia.Shipping.Carriers.OnTrac.Net.Authentication
         {
             string formattedString = string.Format(
                 "d{0}d{1}d{2}",
-                LicenseKey(), AccountNumber(), Password());
+                LicenseKey, AccountNumber, Password);
             request.Uri = new System.Uri(formattedString);
-            request.HttpVerb = Selteza.Shared.Net.HttpVerb.Get;
+            request.Verb = Selteza.Shared.Net.HttpVerb.Get;
             try
             {
                 ExecuteRequest<RenvaTia.Shipping.Carriers.OnTrac.Schemas.RateResponse.
