@@ -33,7 +33,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		
 		/// <summary> CTor</summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected ShippingDefaultsRuleEntity() : base()
+		public ShippingDefaultsRuleEntity() : base()
 		{
 			InitClassEmpty(null, null);
 		}

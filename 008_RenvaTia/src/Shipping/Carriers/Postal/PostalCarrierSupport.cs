@@ -15,6 +15,12 @@ namespace RenvaTia.Shipping.Carriers.Postal
     public static class PostalCarrierSupport
     {
         /// <summary>
+        /// The USPS web client of the reseller
+        /// </summary>
+        public static Usps.Api.Net.UspsApiClient2 CreateWebClient(Usps.UspsResellerType resellerType) =>
+            new Usps.Api.Net.UspsApiClient(RenvaTia.ApplicationCore.ApplicationContainer.GetContainer(), resellerType);
+
+        /// <summary>
         /// Whether the shipment type ships through the postal service (USPS, Endicia, Express1, Web Tools)
         /// </summary>
         public static bool IsPostalShipmentType(ShipmentTypeCode shipmentType) =>

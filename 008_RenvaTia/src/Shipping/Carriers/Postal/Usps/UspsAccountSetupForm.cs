@@ -155,11 +155,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             InitializeComponent();
 
-            wizardPageCreditCard.NextPageHandler = OnStepNextPendingAccount;
-            wizardPageBillingAddress.NextPageHandler = OnStepNextBillingAddress;
+            wizardPageCreditCard.StepNextAsync = OnStepNextPendingAccount;
+            wizardPageBillingAddress.StepNextAsync = OnStepNextBillingAddress;
             originalheight = personControl.Height;
 
-            settingsControl.SetShipmentType(shipmentType);
+            settingsControl.ShipmentType = shipmentType;
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             registration = new UspsRegistrationRequest(new UspsRegistrationValidator(), new UspsRegistrationService(UspsResellerType.None), carrier);
 
-            if (carrier.IsNew())
+            if (carrier.IsEnabled())
             {
                 UpdatePaymentDescription();
             }
@@ -228,13 +228,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             Pages.Remove(wizardPageFailure);
 
-            if (ShipmentTypeManager2.IsShipmentTypeActivated(ShipmentTypeCode.Usps))
+            if (ShipmentTypeManager2.IsConfigured(ShipmentTypeCode.Usps))
             {
                 Pages.Remove(wizardPageSettings);
                 return;
             }
 
-            wizardPageSettings.NextPageCommitted += OnStepNextSettings;
+            wizardPageSettings.AddNextPageCommitted(OnStepNextSettings);
         }
 
         /// <summary>
@@ -279,7 +279,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             UspsAccount = new UspsAccountEntity
             {
                 CountryCode = "US",
-                ContractType = (int) UspsAccountContractType.Unknown,
+                ContractType = (int) Contracts.UspsContractType.Unknown,
                 CreatedDate = DateTime.UtcNow,
                 AcceptedFCMILetterWarning = false
             };
@@ -306,7 +306,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private void MigrateDefaultRules()
         {
-            if (!ShipmentTypeManager2.IsShipmentTypeActivated(ShipmentTypeCode.Usps))
+            if (!ShipmentTypeManager2.IsConfigured(ShipmentTypeCode.Usps))
             {
                 DeleteUspsDefaultRules();
 
@@ -391,10 +391,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                 registration.GetPhysicalAddress().Address1 = UspsAccount.Street1;
                 registration.GetPhysicalAddress().Address2 = UspsAccount.Street2;
                 registration.GetPhysicalAddress().City = UspsAccount.City;
-                registration.GetPhysicalAddress().State = CountryCodeHelper.GetStateProvCode(UspsAccount.StateProvCode);
+                registration.GetPhysicalAddress().State = GeographyLookup.NormalizeRegion(UspsAccount.StateProvCode);
                 registration.GetPhysicalAddress().Country = CountryCodeHelper.GetCountryCode(UspsAccount.CountryCode);
 
-                if (PostalCarrierSupport.IsDomesticAddress(AddressExtensions.ToBusinessAddress(registration.GetPhysicalAddress())))
+                if (PostalCarrierSupport.IsDomesticCountry(AddressExtensions.ToBusinessAddress(registration.GetPhysicalAddress())))
                 {
                     registration.GetPhysicalAddress().ZIPCode = UspsAccount.PostalCode;
                 }
@@ -479,9 +479,9 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
                 if (paymentControl.Validate())
                 {
-                    if (paymentControl.CreateCreditCard() != null)
+                    if (paymentControl.CreateCreditCard != null)
                     {
-                        registration.SetCreditCard(paymentControl.CreateCreditCard());
+                        registration.SetCreditCard(paymentControl.CreateCreditCard);
 
                         string fullName = registration.GetRegistration().BillingAddress.FullName;
 
@@ -492,7 +492,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                     }
                     else
                     {
-                        registration.SetAchAccount(paymentControl.CreateAchAccount());
+                        registration.SetAchAccount(paymentControl.CreateAchAccount);
                     }
 
                     registration.Register();
@@ -558,7 +558,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
-                if (!scope.Resolve<LicenseService>().IsSynced())
+                if (!scope.Resolve<LicenseService>().IsSynced)
                 {
                     log.Info(ResourceLookup.CreateTimeout("", index));
 
@@ -682,7 +682,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                         codeIsEmail ? null : accountInfoResult.VerificationPhonenumber,
                         null,
                         codeIsEmail ? accountInfoResult.VerificationEmail : null,
-                        codeIsEmail ? AccountVerificationOption.Email : AccountVerificationOption.Phone);
+                        codeIsEmail ? AccountVerificationOption.Email : AccountVerificationOption.SMS);
                 }
                 catch (Exception ex)
                 {
@@ -842,7 +842,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                             codeIsEmail ? null : accountInfoResult.VerificationPhonenumber,
                             null,
                             codeIsEmail ? accountInfoResult.VerificationEmail : null,
-                            codeIsEmail ? AccountVerificationOption.Email : AccountVerificationOption.Phone);
+                            codeIsEmail ? AccountVerificationOption.Email : AccountVerificationOption.SMS);
                     }
                     catch (Exception ex)
                     {
@@ -997,7 +997,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
 
             UspsAccountRepository.SaveAccount(UspsAccount);
 
-            PostalCarrierSupport.CreateWebClient((UspsResellerType) UspsAccount.UspsReseller).PopulateAccountInfo(UspsAccount);
+            PostalCarrierSupport.CreateWebClient((UspsResellerType) UspsAccount.UspsReseller).EnsureAccountActive(UspsAccount);
         }
 
         /// <summary>
@@ -1112,7 +1112,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private static void DeleteUspsDefaultRules()
         {
-            if (ShipmentTypeManager2.IsShipmentTypeActivated(ShipmentTypeCode.Usps))
+            if (ShipmentTypeManager2.IsConfigured(ShipmentTypeCode.Usps))
             {
                 return;
             }
@@ -1266,7 +1266,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                     return;
 
                 case AccountSetupMode.Existing:
-                    if (!ShipmentTypeManager2.IsShipmentTypeActivated(ShipmentTypeCode.Usps))
+                    if (!ShipmentTypeManager2.IsConfigured(ShipmentTypeCode.Usps))
                     {
                         e.SetPage(wizardPageSettings);
                     }
@@ -1315,11 +1315,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// </summary>
         private void UpdateBillingInformation(UspsLicenseRegistrationRequest request)
         {
-            AddressEntity address = request.ToBusinessAddress() ?? request.BillingAddress;
+            AddressEntity address = request.ToBusinessAddress ?? request.BillingAddress;
             address.ParsedName = PersonName2.Parse(request.CardNumber);
 
             AddressEntity accountAddress = new AddressEntity(UspsAccount, string.Empty);
-            AddressEntity.Copy(address, accountAddress);
+            AddressEntity.CopyTrimmedFields(address, accountAddress);
 
             UspsAccount.Description = UspsAccountRepository.GetAccountAddressSummary(UspsAccount);
             UspsAccount.PendingInitialAccount = (int) AccountSetupMode.Existing;
@@ -1350,7 +1350,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                 AddressEntity billingAddress = new AddressEntity();
                 billingAddressControl.ClearFilter(billingAddress);
 
-                if (string.IsNullOrWhiteSpace(billingAddress.Company) && string.IsNullOrWhiteSpace(billingAddress.GetFullName()))
+                if (string.IsNullOrWhiteSpace(billingAddress.Company) && string.IsNullOrWhiteSpace(billingAddress.Name))
                 {
                     MessageHelper.ShowError(this, ResourceLookup.CreateTimeout("", index));
                     e.SetPage(CurrentPage);
@@ -1519,7 +1519,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageFailure = new WizardPage();
             this.labelFailure = new Label();
             this.mainPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize) this.pictureBox).BeginInit();
+            ((System.ComponentModel.ISupportInitialize) this.topPanelImage).BeginInit();
             this.topPanel.SuspendLayout();
             this.wizardPageWelcome.SuspendLayout();
             this.panelAccountChoice.SuspendLayout();
@@ -1540,16 +1540,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             // 
             // next
             // 
-            this.next.Location = new Point(565, 612);
-            this.next.Text = ResourceLookup.CreateTimeout("", index);
+            this.nextButton.Location = new Point(565, 612);
+            this.nextButton.Text = ResourceLookup.CreateTimeout("", index);
             // 
             // cancel
             // 
-            this.cancel.Location = new Point(646, 612);
+            this.cancelButton.Location = new Point(646, 612);
             // 
             // back
             // 
-            this.back.Location = new Point(484, 612);
+            this.backButton.Location = new Point(484, 612);
             // 
             // mainPanel
             // 
@@ -1558,14 +1558,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             // 
             // etchBottom
             // 
-            this.etchBottom.Location = new Point(0, 602);
-            this.etchBottom.Size = new Size(737, 2);
+            this.etchedLine.Location = new Point(0, 602);
+            this.etchedLine.Size = new Size(737, 2);
             // 
             // pictureBox
             // 
-            this.pictureBox.Image = RenvaTia.Properties.Resources.logo_sdc;
-            this.pictureBox.Location = new Point(580, 3);
-            this.pictureBox.Size = new Size(150, 50);
+            this.topPanelImage.Image = RenvaTia.Properties.Resources.logo_sdc;
+            this.topPanelImage.Location = new Point(580, 3);
+            this.topPanelImage.Size = new Size(150, 50);
             // 
             // topPanel
             // 
@@ -1583,7 +1583,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageWelcome.Size = new Size(733, 540);
             this.wizardPageWelcome.TabIndex = 0;
             this.wizardPageWelcome.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPageWelcome.NextPageCommitted += new EventHandler<WizardMovingEventArgs>(this.OnStepNextAccountInfo);
+            this.wizardPageWelcome.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(this.OnStepNextAccountInfo));
             // 
             // panelAccountChoice
             // 
@@ -1676,8 +1676,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageExistingAccount.Size = new Size(733, 540);
             this.wizardPageExistingAccount.TabIndex = 0;
             this.wizardPageExistingAccount.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPageExistingAccount.NextPageCommitted += new EventHandler<WizardMovingEventArgs>(this.OnStepNextExistingAccount);
-            this.wizardPageExistingAccount.PageChanging += new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoExistingAccount);
+            this.wizardPageExistingAccount.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(this.OnStepNextExistingAccount));
+            this.wizardPageExistingAccount.AddPageChanging(new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoExistingAccount));
             // 
             // textBoxUsername
             // 
@@ -1736,8 +1736,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageVerifyCode.Size = new Size(733, 540);
             this.wizardPageVerifyCode.TabIndex = 0;
             this.wizardPageVerifyCode.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPageVerifyCode.NextPageCommitted += new EventHandler<WizardMovingEventArgs>(this.OnStepNextValidate);
-            this.wizardPageVerifyCode.PageChanging += new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoVerifyCode);
+            this.wizardPageVerifyCode.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(this.OnStepNextValidate));
+            this.wizardPageVerifyCode.AddPageChanging(new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoVerifyCode));
             // 
             // panelEmailTimer
             // 
@@ -1810,7 +1810,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageAccountComplete.Size = new Size(733, 540);
             this.wizardPageAccountComplete.TabIndex = 0;
             this.wizardPageAccountComplete.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPageAccountComplete.PageChanging += new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoAccountComplete);
+            this.wizardPageAccountComplete.AddPageChanging(new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoAccountComplete));
             // 
             // accountControl
             // 
@@ -1831,14 +1831,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageSettings.Size = new Size(733, 540);
             this.wizardPageSettings.TabIndex = 0;
             this.wizardPageSettings.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPageSettings.PageChanging += new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoSettings);
+            this.wizardPageSettings.AddPageChanging(new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoSettings));
             // 
             // settingsControl
             // 
             this.settingsControl.Font = new Font(ResourceLookup.CreateTimeout("", index), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
             this.settingsControl.Location = new Point(16, 5);
             this.settingsControl.Name = ResourceLookup.CreateTimeout("", index);
-            this.settingsControl.SetShipmentType(ShipmentTypeCode.Usps);
+            this.settingsControl.ShipmentType = ShipmentTypeCode.Usps;
             this.settingsControl.Size = new Size(435, 112);
             this.settingsControl.TabIndex = 0;
             // 
@@ -1855,8 +1855,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageAccountInfo.Size = new Size(733, 540);
             this.wizardPageAccountInfo.TabIndex = 0;
             this.wizardPageAccountInfo.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPageAccountInfo.NextPageCommitted += new EventHandler<WizardMovingEventArgs>(this.OnTransitionAddress);
-            this.wizardPageAccountInfo.PageChanging += new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoAccountInfo);
+            this.wizardPageAccountInfo.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(this.OnTransitionAddress));
+            this.wizardPageAccountInfo.AddPageChanging(new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoAccountInfo));
             // 
             // panelTerms
             // 
@@ -1984,7 +1984,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageRegistration.Size = new Size(733, 540);
             this.wizardPageRegistration.TabIndex = 0;
             this.wizardPageRegistration.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPageRegistration.NextPageCommitted += new EventHandler<WizardMovingEventArgs>(this.OnTransitionValidate);
+            this.wizardPageRegistration.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(this.OnTransitionValidate));
             // 
             // registrationControl
             // 
@@ -2005,7 +2005,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPagePayment.Size = new Size(733, 540);
             this.wizardPagePayment.TabIndex = 0;
             this.wizardPagePayment.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPagePayment.NextPageCommitted += new EventHandler<WizardMovingEventArgs>(this.OnStepNextPayment);
+            this.wizardPagePayment.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(this.OnStepNextPayment));
             // 
             // paymentControl
             // 
@@ -2040,7 +2040,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageCreditCard.Size = new Size(733, 540);
             this.wizardPageCreditCard.TabIndex = 0;
             this.wizardPageCreditCard.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPageCreditCard.PageChanging += new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoCreditCard);
+            this.wizardPageCreditCard.AddPageChanging(new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoCreditCard));
             // 
             // creditCardControl
             // 
@@ -2063,7 +2063,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.wizardPageBillingAddress.Size = new Size(733, 540);
             this.wizardPageBillingAddress.TabIndex = 0;
             this.wizardPageBillingAddress.Title = ResourceLookup.CreateTimeout("", index);
-            this.wizardPageBillingAddress.PageChanging += new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoBillingAddress);
+            this.wizardPageBillingAddress.AddPageChanging(new EventHandler<WizardCommitEventArgs>(this.OnSteppingIntoBillingAddress));
             // 
             // billingAddressControl
             // 
@@ -2140,14 +2140,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
             this.FormClosing += new FormClosingEventHandler(this.HandleFormClosing);
             this.Load += new EventHandler(this.HandleFormLoad);
             this.Controls.SetChildIndex(this.linkHelp, 0);
-            this.Controls.SetChildIndex(this.next, 0);
-            this.Controls.SetChildIndex(this.cancel, 0);
+            this.Controls.SetChildIndex(this.nextButton, 0);
+            this.Controls.SetChildIndex(this.cancelButton, 0);
             this.Controls.SetChildIndex(this.topPanel, 0);
-            this.Controls.SetChildIndex(this.back, 0);
+            this.Controls.SetChildIndex(this.backButton, 0);
             this.Controls.SetChildIndex(this.mainPanel, 0);
-            this.Controls.SetChildIndex(this.etchBottom, 0);
+            this.Controls.SetChildIndex(this.etchedLine, 0);
             this.mainPanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize) this.pictureBox).EndInit();
+            ((System.ComponentModel.ISupportInitialize) this.topPanelImage).EndInit();
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.wizardPageWelcome.ResumeLayout(false);

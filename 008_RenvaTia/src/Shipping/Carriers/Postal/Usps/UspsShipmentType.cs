@@ -23,6 +23,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
     /// </summary>
     [ComponentRegistration2(typeof(ShipmentType2), ShipmentTypeCode.Usps)]
     [ComponentRegistration2(typeof(UspsShipmentType), ShipmentTypeCode.Usps)]
+    [ComponentRegistration(ComponentLifetime.Self)]
     public class UspsShipmentType : PostalShipmentTypeBase
     {
         /// <summary>
@@ -39,6 +40,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// The accounts of this shipment type's reseller
         /// </summary>
         public virtual List<UspsAccountEntity> Accounts => UspsAccountRepository.GetAccounts(ResellerType);
+
+        /// <summary>
+        /// The repository of the USPS accounts
+        /// </summary>
+        public AccountRepositoryBase<UspsAccountEntity, IUspsAccountEntity> AccountRepository => new UspsAccountShipmentType();
+
+        /// <summary>
+        /// Reload the accounts
+        /// </summary>
+        public void RefreshAccounts() => AccountRepository.Reload();
 
         /// <summary>
         /// Are there any accounts

@@ -152,7 +152,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
                 errors.AddRange(CheckNotNullOrEmpty(address.Address1, EnumDescriptions.GetDescription(uspsRegistrationFields.AddressOne)));
                 errors.AddRange(CheckNotNullOrEmpty(address.City, EnumDescriptions.GetDescription(uspsRegistrationFields.City)));
 
-                if (!String.IsNullOrEmpty(address.Country) && PostalCarrierSupport.IsCountryUnitedStates(AddressExtensions.ToBusinessAddress(address)))
+                if (!String.IsNullOrEmpty(address.Country) && PostalCarrierSupport.IsDomesticCountry(AddressExtensions.ToBusinessAddress(address)))
                 {
                     errors.AddRange(CheckNotNullOrEmpty(address.State, EnumDescriptions.GetDescription(uspsRegistrationFields.State)));
                     errors.AddRange(CheckNotNullOrEmpty(address.ZIPCode, EnumDescriptions.GetDescription(uspsRegistrationFields.ZIPCode)));

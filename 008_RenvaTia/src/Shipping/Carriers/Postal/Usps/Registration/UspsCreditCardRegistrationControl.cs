@@ -17,10 +17,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
         readonly Dictionary<CardType, CreditCardType> creditCardTypes =
             new Dictionary<CardType, CreditCardType>()
             {
-                { RenvaTia.ApplicationCore.Licensing.CardType.AmericanExpress, CreditCardType.AmexCc },
-                { RenvaTia.ApplicationCore.Licensing.CardType.Discover, CreditCardType.DiscoverCc },
-                { RenvaTia.ApplicationCore.Licensing.CardType.MasterCard, CreditCardType.MastercardCc },
-                { RenvaTia.ApplicationCore.Licensing.CardType.Visa, CreditCardType.VisaCc }
+                { RenvaTia.ApplicationCore.Licensing.CardType.AmericanExpress, CreditCardType.AmericanExpress },
+                { RenvaTia.ApplicationCore.Licensing.CardType.Discover, CreditCardType.Discover },
+                { RenvaTia.ApplicationCore.Licensing.CardType.MasterCard, CreditCardType.MasterCard },
+                { RenvaTia.ApplicationCore.Licensing.CardType.Visa, CreditCardType.Visa }
             };
 
         public UspsCreditCardRegistrationControl()
@@ -120,7 +120,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
         {
             bool valid = true;
 
-            if (!addressControl.HasSelection)
+            if (!addressControl.HasSelection())
             {
                 return false;
             }
@@ -151,7 +151,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
             if (errors.Length > 0)
             {
                 string error = string.Format(EnumDescriptions.GetDescription(UspsRegistrationErrorMessage.FixErrorsFormat), Environment.NewLine, errors);
-                MessageHelper.Error(this, error);
+                MessageHelper.ShowError(this, error);
                 valid = false;
             }
 

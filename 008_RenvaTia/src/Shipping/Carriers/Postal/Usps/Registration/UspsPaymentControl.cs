@@ -45,8 +45,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
 
             comboBoxECheckAccountType.SelectedIndex = 0;
 
-            comboBoxCreditCardType.Items.Add(new CreditCardTypeOption(CreditCardType.Amex, CreditCardType.Amex.GetDescription()));
-            comboBoxCreditCardType.Items.Add(new CreditCardTypeOption(CreditCardType.Mastercard, CreditCardType.Mastercard.GetDescription()));
+            comboBoxCreditCardType.Items.Add(new CreditCardTypeOption(CreditCardType.AmericanExpress, CreditCardType.AmericanExpress.GetDescription()));
+            comboBoxCreditCardType.Items.Add(new CreditCardTypeOption(CreditCardType.MasterCard, CreditCardType.MasterCard.GetDescription()));
             comboBoxCreditCardType.Items.Add(new CreditCardTypeOption(CreditCardType.Visa, CreditCardType.Visa.GetDescription()));
             comboBoxCreditCardType.Items.Add(new CreditCardTypeOption(CreditCardType.Discover, CreditCardType.Discover.GetDescription()));
 

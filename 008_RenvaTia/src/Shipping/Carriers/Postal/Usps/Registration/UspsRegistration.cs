@@ -198,6 +198,148 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
         }
 
         /// <summary>
+        /// The account type, as the setup form sets it
+        /// </summary>
+        public void SetAccountType(AccountType value) => AccountType = value;
+
+        /// <summary>
+        /// The registrant's physical address (the contact address that is sent)
+        /// </summary>
+        public Address GetPhysicalAddress() => ContactAddress;
+
+        /// <summary>
+        /// The registrant's e-mail address, sent with the contact address
+        /// </summary>
+        public void SetEmail(string email) => ContactAddress.EmailAddress = email;
+
+        /// <summary>
+        /// The username to register
+        /// </summary>
+        public string GetUsername() => Username;
+
+        /// <summary>
+        /// Set the username to register
+        /// </summary>
+        public void SetUsername(string value) => Username = value;
+
+        /// <summary>
+        /// The password to register
+        /// </summary>
+        public string GetPassword() => Password;
+
+        /// <summary>
+        /// Set the password to register
+        /// </summary>
+        public void SetPassword(string value) => Password = value;
+
+        /// <summary>
+        /// The first security question
+        /// </summary>
+        public void SetFirstCodeword(CodewordType value) => PrimaryCodewordType = value;
+
+        /// <summary>
+        /// The answer to the first security question
+        /// </summary>
+        public void SetFirstAnswer(string value) => Codeword = value;
+
+        /// <summary>
+        /// The second security question
+        /// </summary>
+        public void SetSecondCodeword(CodewordType value) => SecondaryCodewordType = value;
+
+        /// <summary>
+        /// The answer to the second security question
+        /// </summary>
+        public void SetSecondAnswer(string value) => SecretAnswer = value;
+
+        /// <summary>
+        /// Pay by the credit card (the payment method sent is the credit card, or else the ACH account)
+        /// </summary>
+        public void SetCreditCard(CreditCard card)
+        {
+            CreditCardInfo = card;
+            AchAccountInfo = null;
+        }
+
+        /// <summary>
+        /// Pay from the ACH account
+        /// </summary>
+        public void SetAchAccount(AchAccount account)
+        {
+            AchAccountInfo = account;
+            CreditCardInfo = null;
+        }
+
+        /// <summary>
+        /// The registration being built
+        /// </summary>
+        public UspsRegistrationRequest GetRegistration() => this;
+
+        /// <summary>
+        /// The billing address of the credit card
+        /// </summary>
+        public Address BillingAddress
+        {
+            get { return CreditCardInfo.BillingAddress; }
+            set { CreditCardInfo.BillingAddress = value; }
+        }
+
+        /// <summary>
+        /// The username, as the validator names it
+        /// </summary>
+        public string UspsUsername => Username;
+
+        /// <summary>
+        /// The first security question, as the validator names it
+        /// </summary>
+        public CodewordType Codeword1Type => PrimaryCodewordType;
+
+        /// <summary>
+        /// The second security question, as the validator names it
+        /// </summary>
+        public CodewordType Codeword2Type => SecondaryCodewordType;
+
+        /// <summary>
+        /// The question the secret answer answers
+        /// </summary>
+        public CodewordType SecretQuestion => SecondaryCodewordType;
+
+        /// <summary>
+        /// The registrant's contact address
+        /// </summary>
+        public Address Contact => ContactAddress;
+
+        /// <summary>
+        /// The registrant's first name
+        /// </summary>
+        public string FirstName => ContactAddress.FirstName;
+
+        /// <summary>
+        /// The registrant's last name
+        /// </summary>
+        public string LastName => ContactAddress.LastName;
+
+        /// <summary>
+        /// The registrant's title
+        /// </summary>
+        public string Title => ContactAddress.Title;
+
+        /// <summary>
+        /// The registrant's e-mail address
+        /// </summary>
+        public string Email => ContactAddress.EmailAddress;
+
+        /// <summary>
+        /// The machine the registration is sent from
+        /// </summary>
+        public MachineInfo MachineInfo => MachineDetails;
+
+        /// <summary>
+        /// Validate and register the account
+        /// </summary>
+        public UspsRegistrationResult Register() => Submit();
+
+        /// <summary>
         /// Send the registration to the USPS
         /// </summary>
         public UspsRegistrationResult Submit()

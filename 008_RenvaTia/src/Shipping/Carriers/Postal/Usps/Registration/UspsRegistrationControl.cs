@@ -349,21 +349,21 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
             // 
             // userIdRequired
             // 
-            this.userIdRequired.a5m("s_asterisk");
+            this.userIdRequired.SetCaption("s_asterisk");
             this.userIdRequired.Location = new System.Drawing.Point(287, 66);
             this.userIdRequired.Name = "s1";
             this.userIdRequired.Size = new System.Drawing.Size(12, 12);
             this.userIdRequired.TabIndex = 21;
-            this.userIdRequired.a5k("s_asterisk");
+            this.userIdRequired.SetText("s_asterisk");
             // 
             // passwordRequired
             // 
-            this.passwordRequired.a5m("s_asterisk");
+            this.passwordRequired.SetCaption("s_asterisk");
             this.passwordRequired.Location = new System.Drawing.Point(287, 95);
             this.passwordRequired.Name = "s4";
             this.passwordRequired.Size = new System.Drawing.Size(12, 12);
             this.passwordRequired.TabIndex = 22;
-            this.passwordRequired.a5k("s_asterisk");
+            this.passwordRequired.SetText("s_asterisk");
             // 
             // confirmPassword
             // 

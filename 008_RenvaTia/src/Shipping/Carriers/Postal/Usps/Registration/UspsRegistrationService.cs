@@ -32,13 +32,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Registration
 
             registerAccountResponse = new UspsApiClient(ApplicationContainer.GetContainer(), resellerType).RegisterAccount(request);
 
-            if (!registerAccountResponse.IsSuccessful)
+            if (!registerAccountResponse.Succeeded)
             {
                 message = EnumDescriptions.GetDescription(UspsResultCode.Error_RegisterAccount);
 
-                if (!string.IsNullOrEmpty(registerAccountResponse.OperationStatus))
+                if (!string.IsNullOrEmpty(registerAccountResponse.Message))
                 {
-                    message = string.Format("{0}\n\n{1}", request.Username, registerAccountResponse.OperationStatus);
+                    message = string.Format("{0}\n\n{1}", request.Username, registerAccountResponse.Message);
                 }
 
                 throw new UspsRegistrationException(message);

@@ -781,6 +781,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.WebServices {
         
         /// <remarks/>
         Last4DriversLicense,
+        
+        /// <remarks/>
+        BestFriendsName,
+        
+        /// <remarks/>
+        FavoriteTeacher,
     }
 
     /// <remarks/>
