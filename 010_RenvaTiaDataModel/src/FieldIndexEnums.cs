@@ -3760,7 +3760,13 @@ namespace RenvaTia.Data.Model
 		Dimensions = 5,
 		InsuranceValue = 6,
 		DimensionsProfileName = 7,
-		AmountOfFields = 8
+		IParcelAccountID = 8,
+		Service = 9,
+		Reference = 10,
+		TrackByEmail = 11,
+		IsDeliveryDutyPaid = 12,
+		SkuAndQuantities = 13,
+		AmountOfFields = 14
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: IParcelShipment.</summary>

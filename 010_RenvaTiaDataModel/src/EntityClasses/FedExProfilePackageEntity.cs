@@ -10,31 +10,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'FedExProfilePackage'.</summary>
 	[Serializable]
-	public partial class FedExProfilePackageEntity : CommonEntityBase
+	public partial class FedExProfilePackageEntity : PackageProfileEntity
 	{
-		public FedExProfilePackageEntity() : base("FedExProfilePackageEntity") { InitClassEmpty(null, null); }
-		public FedExProfilePackageEntity(IEntityFields2 fields) : base("FedExProfilePackageEntity") { InitClassEmpty(null, fields); }
-		public FedExProfilePackageEntity(IValidator validator) : base("FedExProfilePackageEntity") { InitClassEmpty(validator, null); }
-		public FedExProfilePackageEntity(long packageProfileID) : this(packageProfileID, null) { }
-		public FedExProfilePackageEntity(long packageProfileID, IValidator validator) : base("FedExProfilePackageEntity") { InitClassEmpty(validator, null); this.PackageProfileID = packageProfileID; }
+		public FedExProfilePackageEntity() : base() { SetName("FedExProfilePackageEntity"); }
+		public FedExProfilePackageEntity(IEntityFields2 fields) : base(fields) { SetName("FedExProfilePackageEntity"); }
+		public FedExProfilePackageEntity(IValidator validator) : base(validator) { SetName("FedExProfilePackageEntity"); }
+		public FedExProfilePackageEntity(long packageProfileID) : base(packageProfileID) { SetName("FedExProfilePackageEntity"); }
+		public FedExProfilePackageEntity(long packageProfileID, IValidator validator) : base(packageProfileID, validator) { SetName("FedExProfilePackageEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected FedExProfilePackageEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.FedExProfilePackageRelations Relations
+		public static new RelationClasses.FedExProfilePackageRelations Relations
 		{
 			get { return new RelationClasses.FedExProfilePackageRelations(); }
 		}
@@ -51,12 +41,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -65,61 +55,61 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PackageProfileID_PackageProfile property of the entity FedExProfilePackage.</summary>
-		public virtual string PackageProfileID_PackageProfile
+		public virtual System.Nullable<long> PackageProfileID_PackageProfile
 		{
-			get { return (string)GetValue((int)FedExProfilePackageFieldIndex.PackageProfileID_PackageProfile, true); } set { SetValue((int)FedExProfilePackageFieldIndex.PackageProfileID_PackageProfile, value); }
+			get { return (System.Nullable<long>)GetValue((int)FedExProfilePackageFieldIndex.PackageProfileID_PackageProfile, true); } set { SetValue((int)FedExProfilePackageFieldIndex.PackageProfileID_PackageProfile, value); }
 		}
 
-		/// <summary>The ShippingProfileID property of the entity FedExProfilePackage.</summary>
-		public virtual string ShippingProfileID
+		/// <summary>The ShippingProfileID property of the entity FedExProfilePackage, which its super type's ShippingProfileID maps to.</summary>
+		public override long ShippingProfileID
 		{
-			get { return (string)GetValue((int)FedExProfilePackageFieldIndex.ShippingProfileID, true); } set { SetValue((int)FedExProfilePackageFieldIndex.ShippingProfileID, value); }
+			get { return (long)GetValue((int)FedExProfilePackageFieldIndex.ShippingProfileID, true); } set { SetValue((int)FedExProfilePackageFieldIndex.ShippingProfileID, value); }
 		}
 
-		/// <summary>The Weight property of the entity FedExProfilePackage.</summary>
-		public virtual string Weight
+		/// <summary>The Weight property of the entity FedExProfilePackage, which its super type's Weight maps to.</summary>
+		public override System.Nullable<double> Weight
 		{
-			get { return (string)GetValue((int)FedExProfilePackageFieldIndex.Weight, true); } set { SetValue((int)FedExProfilePackageFieldIndex.Weight, value); }
+			get { return (System.Nullable<double>)GetValue((int)FedExProfilePackageFieldIndex.Weight, true); } set { SetValue((int)FedExProfilePackageFieldIndex.Weight, value); }
 		}
 
-		/// <summary>The DimsProfileID property of the entity FedExProfilePackage.</summary>
-		public virtual string DimsProfileID
+		/// <summary>The DimsProfileID property of the entity FedExProfilePackage, which its super type's DimsProfileID maps to.</summary>
+		public override System.Nullable<long> DimsProfileID
 		{
-			get { return (string)GetValue((int)FedExProfilePackageFieldIndex.DimsProfileID, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsProfileID, value); }
+			get { return (System.Nullable<long>)GetValue((int)FedExProfilePackageFieldIndex.DimsProfileID, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsProfileID, value); }
 		}
 
-		/// <summary>The DimsLength property of the entity FedExProfilePackage.</summary>
-		public virtual string DimsLength
+		/// <summary>The DimsLength property of the entity FedExProfilePackage, which its super type's DimsLength maps to.</summary>
+		public override System.Nullable<double> DimsLength
 		{
-			get { return (string)GetValue((int)FedExProfilePackageFieldIndex.DimsLength, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsLength, value); }
+			get { return (System.Nullable<double>)GetValue((int)FedExProfilePackageFieldIndex.DimsLength, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsLength, value); }
 		}
 
-		/// <summary>The DimsWidth property of the entity FedExProfilePackage.</summary>
-		public virtual string DimsWidth
+		/// <summary>The DimsWidth property of the entity FedExProfilePackage, which its super type's DimsWidth maps to.</summary>
+		public override System.Nullable<double> DimsWidth
 		{
-			get { return (string)GetValue((int)FedExProfilePackageFieldIndex.DimsWidth, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsWidth, value); }
+			get { return (System.Nullable<double>)GetValue((int)FedExProfilePackageFieldIndex.DimsWidth, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsWidth, value); }
 		}
 
-		/// <summary>The DimsHeight property of the entity FedExProfilePackage.</summary>
-		public virtual string DimsHeight
+		/// <summary>The DimsHeight property of the entity FedExProfilePackage, which its super type's DimsHeight maps to.</summary>
+		public override System.Nullable<double> DimsHeight
 		{
-			get { return (string)GetValue((int)FedExProfilePackageFieldIndex.DimsHeight, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsHeight, value); }
+			get { return (System.Nullable<double>)GetValue((int)FedExProfilePackageFieldIndex.DimsHeight, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsHeight, value); }
 		}
 
-		/// <summary>The DimsWeight property of the entity FedExProfilePackage.</summary>
-		public virtual string DimsWeight
+		/// <summary>The DimsWeight property of the entity FedExProfilePackage, which its super type's DimsWeight maps to.</summary>
+		public override System.Nullable<double> DimsWeight
 		{
-			get { return (string)GetValue((int)FedExProfilePackageFieldIndex.DimsWeight, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsWeight, value); }
+			get { return (System.Nullable<double>)GetValue((int)FedExProfilePackageFieldIndex.DimsWeight, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsWeight, value); }
 		}
 
-		/// <summary>The DimsAddWeight property of the entity FedExProfilePackage.</summary>
-		public virtual string DimsAddWeight
+		/// <summary>The DimsAddWeight property of the entity FedExProfilePackage, which its super type's DimsAddWeight maps to.</summary>
+		public override System.Nullable<double> DimsAddWeight
 		{
-			get { return (string)GetValue((int)FedExProfilePackageFieldIndex.DimsAddWeight, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsAddWeight, value); }
+			get { return (System.Nullable<double>)GetValue((int)FedExProfilePackageFieldIndex.DimsAddWeight, true); } set { SetValue((int)FedExProfilePackageFieldIndex.DimsAddWeight, value); }
 		}
 
-		/// <summary>The PackageProfileID property of the entity FedExProfilePackage.</summary>
-		public virtual long PackageProfileID
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long PackageProfileID
 		{
 			get { return (long)GetValue((int)FedExProfilePackageFieldIndex.PackageProfileID, true); } set { SetValue((int)FedExProfilePackageFieldIndex.PackageProfileID, value); }
 		}

@@ -110,6 +110,42 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (string)GetValue((int)IParcelProfileFieldIndex.DimensionsProfileName, true); } set { SetValue((int)IParcelProfileFieldIndex.DimensionsProfileName, value); }
 		}
 
+		/// <summary>The IParcelAccountID property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<long> IParcelAccountID
+		{
+			get { return (System.Nullable<long>)GetValue((int)IParcelProfileFieldIndex.IParcelAccountID, true); } set { SetValue((int)IParcelProfileFieldIndex.IParcelAccountID, value); }
+		}
+
+		/// <summary>The Service property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<int> Service
+		{
+			get { return (System.Nullable<int>)GetValue((int)IParcelProfileFieldIndex.Service, true); } set { SetValue((int)IParcelProfileFieldIndex.Service, value); }
+		}
+
+		/// <summary>The Reference property of the entity IParcelProfile.</summary>
+		public virtual string Reference
+		{
+			get { return (string)GetValue((int)IParcelProfileFieldIndex.Reference, true); } set { SetValue((int)IParcelProfileFieldIndex.Reference, value); }
+		}
+
+		/// <summary>The TrackByEmail property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<bool> TrackByEmail
+		{
+			get { return (System.Nullable<bool>)GetValue((int)IParcelProfileFieldIndex.TrackByEmail, true); } set { SetValue((int)IParcelProfileFieldIndex.TrackByEmail, value); }
+		}
+
+		/// <summary>The IsDeliveryDutyPaid property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<bool> IsDeliveryDutyPaid
+		{
+			get { return (System.Nullable<bool>)GetValue((int)IParcelProfileFieldIndex.IsDeliveryDutyPaid, true); } set { SetValue((int)IParcelProfileFieldIndex.IsDeliveryDutyPaid, value); }
+		}
+
+		/// <summary>The SkuAndQuantities property of the entity IParcelProfile.</summary>
+		public virtual string SkuAndQuantities
+		{
+			get { return (string)GetValue((int)IParcelProfileFieldIndex.SkuAndQuantities, true); } set { SetValue((int)IParcelProfileFieldIndex.SkuAndQuantities, value); }
+		}
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IIParcelProfileEntity AsReadOnly()

@@ -219,6 +219,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual UpsProfileEntity Ups { get; set; }
 		EntityInterfaces.IUpsProfileEntity EntityInterfaces.IShippingProfileEntity.Ups => Ups;
 
+		/// <summary>The related entity of type 'BestRateProfileEntity'.</summary>
+		public virtual BestRateProfileEntity BestRate { get; set; }
+
+		/// <summary>The related entity of type 'IParcelProfileEntity'.</summary>
+		public virtual IParcelProfileEntity IParcel { get; set; }
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IShippingProfileEntity AsReadOnly()

@@ -8,31 +8,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'UpsProfilePackage'.</summary>
 	[Serializable]
-	public partial class UpsProfilePackageEntity : CommonEntityBase, EntityInterfaces.IUpsProfilePackageEntity
+	public partial class UpsProfilePackageEntity : PackageProfileEntity, EntityInterfaces.IUpsProfilePackageEntity
 	{
-		public UpsProfilePackageEntity() : base("UpsProfilePackageEntity") { InitClassEmpty(null, null); }
-		public UpsProfilePackageEntity(IEntityFields2 fields) : base("UpsProfilePackageEntity") { InitClassEmpty(null, fields); }
-		public UpsProfilePackageEntity(IValidator validator) : base("UpsProfilePackageEntity") { InitClassEmpty(validator, null); }
-		public UpsProfilePackageEntity(long packageProfileID) : this(packageProfileID, null) { }
-		public UpsProfilePackageEntity(long packageProfileID, IValidator validator) : base("UpsProfilePackageEntity") { InitClassEmpty(validator, null); this.PackageProfileID = packageProfileID; }
+		public UpsProfilePackageEntity() : base() { SetName("UpsProfilePackageEntity"); }
+		public UpsProfilePackageEntity(IEntityFields2 fields) : base(fields) { SetName("UpsProfilePackageEntity"); }
+		public UpsProfilePackageEntity(IValidator validator) : base(validator) { SetName("UpsProfilePackageEntity"); }
+		public UpsProfilePackageEntity(long packageProfileID) : base(packageProfileID) { SetName("UpsProfilePackageEntity"); }
+		public UpsProfilePackageEntity(long packageProfileID, IValidator validator) : base(packageProfileID, validator) { SetName("UpsProfilePackageEntity"); }
 
 		/// <summary>Deserialization constructor.</summary>
 		protected UpsProfilePackageEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
-		{
-			OnInitializing();
-			this.Fields = fields ?? CreateFields();
-			this.Validator = validator;
-			PerformDependencyInjection();
-			OnInitClassMembersComplete();
-			OnInitialized();
-		}
-
 		/// <summary>The relations of this entity with other entities.</summary>
-		public static RelationClasses.UpsProfilePackageRelations Relations
+		public static new RelationClasses.UpsProfilePackageRelations Relations
 		{
 			get { return new RelationClasses.UpsProfilePackageRelations(); }
 		}
@@ -49,12 +39,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return InheritanceHierarchyType.None; }
+			get { return InheritanceHierarchyType.TargetPerEntity; }
 		}
 
 		protected override bool LLBLGenProIsSubType
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		protected override int LLBLGenProEntityTypeValue
@@ -63,81 +53,81 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PackageProfileID_PackageProfile property of the entity UpsProfilePackage.</summary>
-		public virtual string PackageProfileID_PackageProfile
+		public virtual System.Nullable<long> PackageProfileID_PackageProfile
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.PackageProfileID_PackageProfile, true); } set { SetValue((int)UpsProfilePackageFieldIndex.PackageProfileID_PackageProfile, value); }
+			get { return (System.Nullable<long>)GetValue((int)UpsProfilePackageFieldIndex.PackageProfileID_PackageProfile, true); } set { SetValue((int)UpsProfilePackageFieldIndex.PackageProfileID_PackageProfile, value); }
 		}
 
-		/// <summary>The ShippingProfileID property of the entity UpsProfilePackage.</summary>
-		public virtual string ShippingProfileID
+		/// <summary>The ShippingProfileID property of the entity UpsProfilePackage, which its super type's ShippingProfileID maps to.</summary>
+		public override long ShippingProfileID
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.ShippingProfileID, true); } set { SetValue((int)UpsProfilePackageFieldIndex.ShippingProfileID, value); }
+			get { return (long)GetValue((int)UpsProfilePackageFieldIndex.ShippingProfileID, true); } set { SetValue((int)UpsProfilePackageFieldIndex.ShippingProfileID, value); }
 		}
 
-		/// <summary>The Weight property of the entity UpsProfilePackage.</summary>
-		public virtual string Weight
+		/// <summary>The Weight property of the entity UpsProfilePackage, which its super type's Weight maps to.</summary>
+		public override System.Nullable<double> Weight
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.Weight, true); } set { SetValue((int)UpsProfilePackageFieldIndex.Weight, value); }
+			get { return (System.Nullable<double>)GetValue((int)UpsProfilePackageFieldIndex.Weight, true); } set { SetValue((int)UpsProfilePackageFieldIndex.Weight, value); }
 		}
 
-		/// <summary>The DimsProfileID property of the entity UpsProfilePackage.</summary>
-		public virtual string DimsProfileID
+		/// <summary>The DimsProfileID property of the entity UpsProfilePackage, which its super type's DimsProfileID maps to.</summary>
+		public override System.Nullable<long> DimsProfileID
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.DimsProfileID, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsProfileID, value); }
+			get { return (System.Nullable<long>)GetValue((int)UpsProfilePackageFieldIndex.DimsProfileID, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsProfileID, value); }
 		}
 
-		/// <summary>The DimsLength property of the entity UpsProfilePackage.</summary>
-		public virtual string DimsLength
+		/// <summary>The DimsLength property of the entity UpsProfilePackage, which its super type's DimsLength maps to.</summary>
+		public override System.Nullable<double> DimsLength
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.DimsLength, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsLength, value); }
+			get { return (System.Nullable<double>)GetValue((int)UpsProfilePackageFieldIndex.DimsLength, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsLength, value); }
 		}
 
-		/// <summary>The DimsWidth property of the entity UpsProfilePackage.</summary>
-		public virtual string DimsWidth
+		/// <summary>The DimsWidth property of the entity UpsProfilePackage, which its super type's DimsWidth maps to.</summary>
+		public override System.Nullable<double> DimsWidth
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.DimsWidth, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsWidth, value); }
+			get { return (System.Nullable<double>)GetValue((int)UpsProfilePackageFieldIndex.DimsWidth, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsWidth, value); }
 		}
 
-		/// <summary>The DimsHeight property of the entity UpsProfilePackage.</summary>
-		public virtual string DimsHeight
+		/// <summary>The DimsHeight property of the entity UpsProfilePackage, which its super type's DimsHeight maps to.</summary>
+		public override System.Nullable<double> DimsHeight
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.DimsHeight, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsHeight, value); }
+			get { return (System.Nullable<double>)GetValue((int)UpsProfilePackageFieldIndex.DimsHeight, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsHeight, value); }
 		}
 
-		/// <summary>The DimsWeight property of the entity UpsProfilePackage.</summary>
-		public virtual string DimsWeight
+		/// <summary>The DimsWeight property of the entity UpsProfilePackage, which its super type's DimsWeight maps to.</summary>
+		public override System.Nullable<double> DimsWeight
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.DimsWeight, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsWeight, value); }
+			get { return (System.Nullable<double>)GetValue((int)UpsProfilePackageFieldIndex.DimsWeight, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsWeight, value); }
 		}
 
-		/// <summary>The DimsAddWeight property of the entity UpsProfilePackage.</summary>
-		public virtual string DimsAddWeight
+		/// <summary>The DimsAddWeight property of the entity UpsProfilePackage, which its super type's DimsAddWeight maps to.</summary>
+		public override System.Nullable<double> DimsAddWeight
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.DimsAddWeight, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsAddWeight, value); }
+			get { return (System.Nullable<double>)GetValue((int)UpsProfilePackageFieldIndex.DimsAddWeight, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DimsAddWeight, value); }
 		}
 
-		/// <summary>The PackageProfileID property of the entity UpsProfilePackage.</summary>
-		public virtual long PackageProfileID
+		/// <summary>The key of this entity's own table, which its super type's key maps to.</summary>
+		public override long PackageProfileID
 		{
 			get { return (long)GetValue((int)UpsProfilePackageFieldIndex.PackageProfileID, true); } set { SetValue((int)UpsProfilePackageFieldIndex.PackageProfileID, value); }
 		}
 
 		/// <summary>The PackagingType property of the entity UpsProfilePackage.</summary>
-		public virtual string PackagingType
+		public virtual System.Nullable<int> PackagingType
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.PackagingType, true); } set { SetValue((int)UpsProfilePackageFieldIndex.PackagingType, value); }
+			get { return (System.Nullable<int>)GetValue((int)UpsProfilePackageFieldIndex.PackagingType, true); } set { SetValue((int)UpsProfilePackageFieldIndex.PackagingType, value); }
 		}
 
 		/// <summary>The AdditionalHandlingEnabled property of the entity UpsProfilePackage.</summary>
-		public virtual string AdditionalHandlingEnabled
+		public virtual System.Nullable<bool> AdditionalHandlingEnabled
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.AdditionalHandlingEnabled, true); } set { SetValue((int)UpsProfilePackageFieldIndex.AdditionalHandlingEnabled, value); }
+			get { return (System.Nullable<bool>)GetValue((int)UpsProfilePackageFieldIndex.AdditionalHandlingEnabled, true); } set { SetValue((int)UpsProfilePackageFieldIndex.AdditionalHandlingEnabled, value); }
 		}
 
 		/// <summary>The VerbalConfirmationEnabled property of the entity UpsProfilePackage.</summary>
-		public virtual string VerbalConfirmationEnabled
+		public virtual System.Nullable<bool> VerbalConfirmationEnabled
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.VerbalConfirmationEnabled, true); } set { SetValue((int)UpsProfilePackageFieldIndex.VerbalConfirmationEnabled, value); }
+			get { return (System.Nullable<bool>)GetValue((int)UpsProfilePackageFieldIndex.VerbalConfirmationEnabled, true); } set { SetValue((int)UpsProfilePackageFieldIndex.VerbalConfirmationEnabled, value); }
 		}
 
 		/// <summary>The VerbalConfirmationName property of the entity UpsProfilePackage.</summary>
@@ -159,9 +149,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The DryIceEnabled property of the entity UpsProfilePackage.</summary>
-		public virtual string DryIceEnabled
+		public virtual System.Nullable<bool> DryIceEnabled
 		{
-			get { return (string)GetValue((int)UpsProfilePackageFieldIndex.DryIceEnabled, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DryIceEnabled, value); }
+			get { return (System.Nullable<bool>)GetValue((int)UpsProfilePackageFieldIndex.DryIceEnabled, true); } set { SetValue((int)UpsProfilePackageFieldIndex.DryIceEnabled, value); }
 		}
 
 		/// <summary>The DryIceRegulationSet property of the entity UpsProfilePackage.</summary>
@@ -184,13 +174,13 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
-		public virtual EntityInterfaces.IUpsProfilePackageEntity AsReadOnly()
+		public new virtual EntityInterfaces.IUpsProfilePackageEntity AsReadOnly()
 		{
 			return AsReadOnly(new Dictionary<object, object>());
 		}
 
 		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
-		public virtual EntityInterfaces.IUpsProfilePackageEntity AsReadOnly(IDictionary<object, object> objectMap)
+		public new virtual EntityInterfaces.IUpsProfilePackageEntity AsReadOnly(IDictionary<object, object> objectMap)
 		{
 			if(objectMap.ContainsKey(this))
 			{

@@ -13,6 +13,12 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<bool> Dimensions {get;}
         System.Nullable<bool> InsuranceValue {get;}
         string DimensionsProfileName {get;}
+        System.Nullable<long> IParcelAccountID {get;}
+        System.Nullable<int> Service {get;}
+        string Reference {get;}
+        System.Nullable<bool> TrackByEmail {get;}
+        System.Nullable<bool> IsDeliveryDutyPaid {get;}
+        string SkuAndQuantities {get;}
 
         IIParcelProfileEntity AsReadOnly();
 

@@ -5,23 +5,23 @@ namespace RenvaTia.Data.Model.EntityInterfaces
 {
     public interface IUpsProfilePackageEntity
     {
-        string PackageProfileID_PackageProfile {get;}
-        string ShippingProfileID {get;}
-        string Weight {get;}
-        string DimsProfileID {get;}
-        string DimsLength {get;}
-        string DimsWidth {get;}
-        string DimsHeight {get;}
-        string DimsWeight {get;}
-        string DimsAddWeight {get;}
+        System.Nullable<long> PackageProfileID_PackageProfile {get;}
+        long ShippingProfileID {get;}
+        System.Nullable<double> Weight {get;}
+        System.Nullable<long> DimsProfileID {get;}
+        System.Nullable<double> DimsLength {get;}
+        System.Nullable<double> DimsWidth {get;}
+        System.Nullable<double> DimsHeight {get;}
+        System.Nullable<double> DimsWeight {get;}
+        System.Nullable<double> DimsAddWeight {get;}
         long PackageProfileID {get;}
-        string PackagingType {get;}
-        string AdditionalHandlingEnabled {get;}
-        string VerbalConfirmationEnabled {get;}
+        System.Nullable<int> PackagingType {get;}
+        System.Nullable<bool> AdditionalHandlingEnabled {get;}
+        System.Nullable<bool> VerbalConfirmationEnabled {get;}
         string VerbalConfirmationName {get;}
         string VerbalConfirmationPhone {get;}
         string VerbalConfirmationPhoneExtension {get;}
-        string DryIceEnabled {get;}
+        System.Nullable<bool> DryIceEnabled {get;}
         System.Nullable<bool> DryIceRegulationSet {get;}
         System.Nullable<double> DryIceWeight {get;}
         System.Nullable<bool> DryIceIsForMedicalUse {get;}

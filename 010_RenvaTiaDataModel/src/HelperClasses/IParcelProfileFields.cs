@@ -30,5 +30,22 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>Creates a new IParcelProfileFields.DimensionsProfileName for use in a predicate or sort.</summary>
 		public static EntityField2 DimensionsProfileName { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.DimensionsProfileName); } }
 
+		/// <summary>Creates a new IParcelProfileFields.IParcelAccountID for use in a predicate or sort.</summary>
+		public static EntityField2 IParcelAccountID { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.IParcelAccountID); } }
+
+		/// <summary>Creates a new IParcelProfileFields.Service for use in a predicate or sort.</summary>
+		public static EntityField2 Service { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.Service); } }
+
+		/// <summary>Creates a new IParcelProfileFields.Reference for use in a predicate or sort.</summary>
+		public static EntityField2 Reference { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.Reference); } }
+
+		/// <summary>Creates a new IParcelProfileFields.TrackByEmail for use in a predicate or sort.</summary>
+		public static EntityField2 TrackByEmail { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.TrackByEmail); } }
+
+		/// <summary>Creates a new IParcelProfileFields.IsDeliveryDutyPaid for use in a predicate or sort.</summary>
+		public static EntityField2 IsDeliveryDutyPaid { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.IsDeliveryDutyPaid); } }
+
+		/// <summary>Creates a new IParcelProfileFields.SkuAndQuantities for use in a predicate or sort.</summary>
+		public static EntityField2 SkuAndQuantities { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.SkuAndQuantities); } }
 	}
 }

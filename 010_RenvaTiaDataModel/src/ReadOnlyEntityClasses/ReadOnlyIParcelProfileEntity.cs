@@ -19,6 +19,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			Dimensions = source.Dimensions;
 			InsuranceValue = source.InsuranceValue;
 			DimensionsProfileName = source.DimensionsProfileName;
+			IParcelAccountID = source.IParcelAccountID;
+			Service = source.Service;
+			Reference = source.Reference;
+			TrackByEmail = source.TrackByEmail;
+			IsDeliveryDutyPaid = source.IsDeliveryDutyPaid;
+			SkuAndQuantities = source.SkuAndQuantities;
 		}
 
 		public long ParcelProfileID { get; }
@@ -29,6 +35,12 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<bool> Dimensions { get; }
 		public System.Nullable<bool> InsuranceValue { get; }
 		public string DimensionsProfileName { get; }
+		public System.Nullable<long> IParcelAccountID { get; }
+		public System.Nullable<int> Service { get; }
+		public string Reference { get; }
+		public System.Nullable<bool> TrackByEmail { get; }
+		public System.Nullable<bool> IsDeliveryDutyPaid { get; }
+		public string SkuAndQuantities { get; }
 
 		public IIParcelProfileEntity AsReadOnly() => this;
 		public IIParcelProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

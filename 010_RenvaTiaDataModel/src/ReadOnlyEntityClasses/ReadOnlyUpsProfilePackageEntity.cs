@@ -33,23 +33,23 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			DryIceIsForMedicalUse = source.DryIceIsForMedicalUse;
 		}
 
-		public string PackageProfileID_PackageProfile { get; }
-		public string ShippingProfileID { get; }
-		public string Weight { get; }
-		public string DimsProfileID { get; }
-		public string DimsLength { get; }
-		public string DimsWidth { get; }
-		public string DimsHeight { get; }
-		public string DimsWeight { get; }
-		public string DimsAddWeight { get; }
+		public System.Nullable<long> PackageProfileID_PackageProfile { get; }
+		public long ShippingProfileID { get; }
+		public System.Nullable<double> Weight { get; }
+		public System.Nullable<long> DimsProfileID { get; }
+		public System.Nullable<double> DimsLength { get; }
+		public System.Nullable<double> DimsWidth { get; }
+		public System.Nullable<double> DimsHeight { get; }
+		public System.Nullable<double> DimsWeight { get; }
+		public System.Nullable<double> DimsAddWeight { get; }
 		public long PackageProfileID { get; }
-		public string PackagingType { get; }
-		public string AdditionalHandlingEnabled { get; }
-		public string VerbalConfirmationEnabled { get; }
+		public System.Nullable<int> PackagingType { get; }
+		public System.Nullable<bool> AdditionalHandlingEnabled { get; }
+		public System.Nullable<bool> VerbalConfirmationEnabled { get; }
 		public string VerbalConfirmationName { get; }
 		public string VerbalConfirmationPhone { get; }
 		public string VerbalConfirmationPhoneExtension { get; }
-		public string DryIceEnabled { get; }
+		public System.Nullable<bool> DryIceEnabled { get; }
 		public System.Nullable<bool> DryIceRegulationSet { get; }
 		public System.Nullable<double> DryIceWeight { get; }
 		public System.Nullable<bool> DryIceIsForMedicalUse { get; }

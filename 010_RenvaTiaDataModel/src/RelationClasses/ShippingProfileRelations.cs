@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the ShippingProfileEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.AsendiaProfileEntityUsingShippingProfileID, this.BestRateProfileEntityUsingShippingProfileID, this.DhlEcommerceProfileEntityUsingShippingProfileID, this.FedExProfileEntityUsingShippingProfileID, this.OnTracProfileEntityUsingShippingProfileID, this.OtherProfileEntityUsingShippingProfileID, this.PostalProfileEntityUsingShippingProfileID, this.UpsProfileEntityUsingShippingProfileID, this.PackageProfileEntityUsingShippingProfileID };
+			return new List<IEntityRelation>() { this.AsendiaProfileEntityUsingShippingProfileID, this.BestRateProfileEntityUsingShippingProfileID, this.DhlEcommerceProfileEntityUsingShippingProfileID, this.FedExProfileEntityUsingShippingProfileID, this.OnTracProfileEntityUsingShippingProfileID, this.OtherProfileEntityUsingShippingProfileID, this.PostalProfileEntityUsingShippingProfileID, this.UpsProfileEntityUsingShippingProfileID, this.IParcelProfileEntityUsingShippingProfileID, this.PackageProfileEntityUsingShippingProfileID };
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and AsendiaProfileEntity over ShippingProfileID.</summary>
@@ -100,6 +100,17 @@ namespace RenvaTia.Data.Model.RelationClasses
 			{
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "UpsProfile", true);
 				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, UpsProfileFields.ShippingProfileID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and IParcelProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation IParcelProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "IParcelProfile", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, IParcelProfileFields.ParcelProfileID);
 				return relation;
 			}
 		}

@@ -5,16 +5,16 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Data.Model.RelationClasses
 {
 	/// <summary>Implements the relations factory for the entity: UpsProfilePackage.</summary>
-	public partial class UpsProfilePackageRelations
+	public partial class UpsProfilePackageRelations : PackageProfileRelations
 	{
 		/// <summary>Gets all relations of the UpsProfilePackageEntity as a list of IEntityRelation objects.</summary>
-		public virtual List<IEntityRelation> GetAllRelations()
+		public override List<IEntityRelation> GetAllRelations()
 		{
 			return new List<IEntityRelation>() { this.ShippingProfileEntityUsingShippingProfileID };
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between UpsProfilePackageEntity and ShippingProfileEntity over ShippingProfileID.</summary>
-		public virtual IEntityRelation ShippingProfileEntityUsingShippingProfileID
+		public override IEntityRelation ShippingProfileEntityUsingShippingProfileID
 		{
 			get
 			{

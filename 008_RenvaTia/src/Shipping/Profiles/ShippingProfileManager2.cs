@@ -352,7 +352,7 @@ namespace RenvaTia.Shipping.Profiles
                     return ("OnTrac", typeof(OnTracProfileEntity));
 
                 case ShipmentTypeCode.iParcel:
-                    return ("iParcel", typeof(IParcelProfileEntity));
+                    return ("IParcel", typeof(IParcelProfileEntity));
 
                 case ShipmentTypeCode.Other:
                     return ("Other", typeof(OtherProfileEntity));

@@ -105,6 +105,11 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         public override bool IsAccountBasedRateSupported => true;
 
         /// <summary>
+        /// A FedEx shipment has one or more packages
+        /// </summary>
+        public override bool SupportsMultiplePackages => true;
+
+        /// <summary>
         /// Gets the service types that are available based on the given settings.
         /// </summary>
         public override IEnumerable<int> GetAvailableServiceTypes(ShipmentSettingsContext settings)
