@@ -33,7 +33,7 @@ namespace RenvaTia.Tests.CarrierSetup
 				ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
 				using (ILifetimeScope scope = ApplicationContainer.BeginScope())
 				{
-					UspsAccountSetupForm form = OpenForm(scope);
+					UspsAccountSetupForm form = SetupDialogs.Open<UspsAccountSetupForm>(scope, ShipmentTypeCode.Usps);
 					Screen.RaiseLoad(form);
 					Assert.True(form.UspsAccount.IsNew);
 					Screen.Field<RadioButton>(form, "radioNewAccount").Checked = true;
@@ -44,47 +44,13 @@ namespace RenvaTia.Tests.CarrierSetup
 
 					WizardPage registrationPage = Screen.Field<WizardPage>(form, "wizardPageRegistration");
 					WizardMovingEventArgs move = new WizardMovingEventArgs(registrationPage);
-					int shown = CloseMessages(() => Invoke(form, "OnTransitionAddress", move));
+					int shown = SetupDialogs.CloseMessages(() => SetupDialogs.Invoke(form, "OnTransitionAddress", move));
 
 					Assert.Equal(1, shown);
 					Assert.Equal(form.CurrentPage, move.NextPage);
 					Assert.True(form.UspsAccount.IsNew);
 				}
 			}
-		}
-
-		// The USPS setup form as the USPS settings' Add asks the setup dialog factory for it (the scope disposes it); the profile cache started and
-		// USPS given its primary profile, as the program has them when the settings open
-		internal static UspsAccountSetupForm OpenForm(ILifetimeScope scope)
-		{
-			ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>().Start();
-			if (ShippingProfileManager2.GetPrimaryProfile(ShipmentTypeCode.Usps) == null)
-			{
-				ShippingProfileEntity primary = Filled(new ShippingProfileEntity { Name = "usps-" + Guid.NewGuid().ToString("N") });
-				primary.ShipmentType = ShipmentTypeCode.Usps;
-				primary.ShipmentTypePrimary = true;
-				ShippingProfileManager2.SaveProfile(primary);
-			}
-
-			return (UspsAccountSetupForm) scope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(ShipmentTypeCode.Usps, OpenedFromSource.Manager);
-		}
-
-		// Run a wizard step's handler as moving on runs it
-		internal static void Invoke(Form form, string handler, object args) =>
-			form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { null, args });
-
-		// Run the action, closing each message box it shows; the number shown
-		internal static int CloseMessages(Action action)
-		{
-			int shown = 0;
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { shown++; f.Close(); });
-				timer.Start();
-				action();
-			}
-
-			return shown;
 		}
 	}
 }

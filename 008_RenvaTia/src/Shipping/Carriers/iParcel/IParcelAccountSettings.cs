@@ -85,18 +85,18 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             var errorKey = iParcelAccountError.PasswordIsNullAUsername;
             if (string.IsNullOrEmpty(Username))
             {
-                throw new iParcelException(errorKey.EnumDescription());
+                throw new iParcelException(errorKey.GetDescription());
             }
 
             if (string.IsNullOrEmpty(Password))
             {
-                throw new iParcelException(errorKey.EnumDescription());
+                throw new iParcelException(errorKey.GetDescription());
             }
 
             if (validationStrategy != null
                 && !validationStrategy.CanConnectToCarrierData(this))
             {
-                throw new iParcelException(errorKey.EnumDescription());
+                throw new iParcelException(errorKey.GetDescription());
             }
         }
 

@@ -70,7 +70,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// </summary>
         private void OnLoadWizard(object sender, EventArgs e)
         {
-            CarrierBase shipmentType = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.iParcel);
+            ShipmentType2 shipmentType = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.iParcel);
 
             settingsControl.LoadSettings();
 
@@ -81,13 +81,13 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             // All accounts get the same final completing page
             Pages.Add(new ConfirmationPage(shipmentType));
 
-            if (ShipmentTypeManager2.IsShipmentTypeConfigured(ShipmentTypeCode.iParcel))
+            if (ShipmentTypeManager2.IsConfigured(ShipmentTypeCode.iParcel))
             {
                 Pages.Remove(settingsPage);
             }
 
             // The last page saves the settings and the account
-            Pages[Pages.Count - 1].PageChanging += new EventHandler<WizardCommitEventArgs>(this.OnStepNextTransfer);
+            Pages[Pages.Count - 1].AddPageChanging(new EventHandler<WizardCommitEventArgs>(this.OnStepNextTransfer));
         }
 
         void OnSignupNewClick(object sender, EventArgs e)
@@ -172,7 +172,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
                     }
 
                     ShipmentTypeManager2.MarkAsConfigured(ShipmentTypeCode.iParcel);
-                    ShippingSettingsManager.InitializeShipmentType(ShipmentTypeCode.iParcel);
+                    ShippingSettingsManager.MarkAsActivated(ShipmentTypeCode.iParcel);
                 }
             }
         }
@@ -210,7 +210,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             this.settingsPage = new WizardPage();
             this.settingsControl = new ZplSettingsControl();
             this.mainPanel.SuspendLayout();
-            ((ISupportInitialize)(this.headerPicture)).BeginInit();
+            ((ISupportInitialize)(this.topPanelImage)).BeginInit();
             this.topPanel.SuspendLayout();
             this.welcomePage.SuspendLayout();
             this.credentialsPage.SuspendLayout();
@@ -237,14 +237,14 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             // 
             // bottomLine
             // 
-            this.bottomLine.Location = new Point(0, 486);
-            this.bottomLine.Size = new Size(594, 2);
+            this.etchedLine.Location = new Point(0, 486);
+            this.etchedLine.Size = new Size(594, 2);
             // 
             // headerPicture
             // 
-            this.headerPicture.Image = Resources.iparcelLogo;
-            this.headerPicture.Location = new Point(503, 3);
-            this.headerPicture.Size = new Size(84, 50);
+            this.topPanelImage.Image = Resources.iparcelLogo;
+            this.topPanelImage.Location = new Point(503, 3);
+            this.topPanelImage.Size = new Size(84, 50);
             // 
             // topPanel
             // 
@@ -309,7 +309,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             this.credentialsPage.Size = new Size(590, 424);
             this.credentialsPage.TabIndex = 0;
             this.credentialsPage.Title = "";
-            this.credentialsPage.NextPageCommitted += new EventHandler<WizardMovingEventArgs>(this.OnStepNextVerifyAccount);
+            this.credentialsPage.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(this.OnStepNextVerifyAccount));
             // 
             // textPassword
             // 
@@ -366,7 +366,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             this.contactPage.Size = new Size(590, 424);
             this.contactPage.TabIndex = 0;
             this.contactPage.Title = "";
-            this.contactPage.NextPageCommitted += new EventHandler<WizardMovingEventArgs>(this.OnStepNextWizardNewAccount);
+            this.contactPage.AddNextPageCommitted(new EventHandler<WizardMovingEventArgs>(this.OnStepNextWizardNewAccount));
             // 
             // accountControl
             // 
@@ -418,7 +418,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             this.FormClosing += new FormClosingEventHandler(this.OnClosingWizard);
             this.Load += new EventHandler(this.OnLoadWizard);
             this.mainPanel.ResumeLayout(false);
-            ((ISupportInitialize)(this.headerPicture)).EndInit();
+            ((ISupportInitialize)(this.topPanelImage)).EndInit();
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.welcomePage.ResumeLayout(false);

@@ -5,8 +5,6 @@ using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.iParcel.Net.Authentication;
-using RenvaTia.Shipping.Carriers.iParcel.Net.Ship;
-using RenvaTia.Shipping.Carriers.iParcel.Net.Track;
 
 namespace RenvaTia.Shipping.Carriers.iParcel
 {
@@ -14,14 +12,14 @@ namespace RenvaTia.Shipping.Carriers.iParcel
     /// Sends iParcel authentication, shipping, rating and tracking requests.
     /// </summary>
     [ComponentRegistration(ComponentLifetime.Self)]
-    public class IParcelShipmentProcessor2 : ShippingCarrierBase
+    public partial class IParcelShipmentProcessor2 : ShippingCarrierBase
     {
         /// <summary>
         /// Tests and confirms the the website and user credentials are a valid combination.
         /// </summary>
         /// <param name="request">The request credentials to validate.</param>
         /// <returns>True iff request represents a valid combination of credentials.</returns>
-        public bool NeedsAuthenticationSetup(IParcelAccountSettings request)
+        public override bool CanConnectToCarrierData(IParcelAccountSettings request)
         {
             bool isAccountNumberInUse = true;
 
@@ -34,38 +32,6 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             }
 
             return isAccountNumberInUse;
-        }
-
-        /// <summary>
-        /// Processes a shipment
-        /// </summary>
-        public DataSet ProcessShipment(IParcelAccountSettings request, ShipmentEntity shipment, ServiceResult<ShipmentContext2> telemetry)
-        {
-            DataSet result = null;
-            AlternateUploadRequest shipRequest = new AlternateUploadRequest(request, shipment);
-
-            telemetry.RunTimedEvent(TelemetricEventType.GetLabel, () => result = shipRequest.SendRequest());
-
-            return result;
-        }
-
-        /// <summary>
-        /// Gets rates for the shipment
-        /// </summary>
-        public DataSet GetRates(IParcelAccountSettings request, ShipmentEntity shipment)
-        {
-            ShipmentUploadRequest uploadRequest = new ShipmentUploadRequest(request, shipment);
-            return uploadRequest.UploadShipment();
-        }
-
-        /// <summary>
-        /// Gets the tracking result from IParcel
-        /// </summary>
-        public DataSet TrackPackage(IParcelAccountSettings request, ShipmentEntity shipment)
-        {
-            var trackRequest = new TrackRequest(request, shipment.IParcel.Packages[0]);
-
-            return trackRequest.SendRequest();
         }
     }
 }

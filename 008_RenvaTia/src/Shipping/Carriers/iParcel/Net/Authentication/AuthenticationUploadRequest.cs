@@ -10,14 +10,22 @@ namespace RenvaTia.Shipping.Carriers.iParcel.Net.Authentication
     public class AuthenticationUploadRequest : IParcelRequestBase
     {
         /// <summary>
+        /// The check of the account's credentials
+        /// </summary>
+        public AuthenticationUploadRequest(IParcelAccountSettings request)
+            : base(new AccountCredentials(request.Username, request.GetDecryptedPassword()), nameof(AuthenticationUploadRequest))
+        {
+        }
+
+        /// <summary>
         /// Name of the upload method used in the post request.
         /// </summary>
-        public override string GetUploadMethodName() => "";
+        public override string GetFileName() => "";
 
         /// <summary>
         /// Name of the service that the post request is sent to.
         /// </summary>
-        public override string GetServiceName() => "";
+        public override string GetRootElementName() => "";
 
         /// <summary>
         /// Check to see if the response had any errors
