@@ -16,9 +16,17 @@ namespace RenvaTia.Tests.CarrierSetup
 	/// <summary>What the carrier setup tests share: a setup form as the settings ask the setup dialog factory for it, its steps run</summary>
 	static class SetupDialogs
 	{
-		/// <summary>The carrier's setup form from the setup dialog factory (the scope disposes it); the profile cache started and
-		/// the carrier given its primary profile, as the program has them when the shipping settings open</summary>
+		/// <summary>The carrier's setup form from the setup dialog factory (the scope disposes it), with the carrier's profiles
+		/// ready</summary>
 		internal static T Open<T>(ILifetimeScope scope, ShipmentTypeCode code) where T : Form
+		{
+			StartProfiles(code);
+			return (T) scope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(code, OpenedFromSource.Manager);
+		}
+
+		/// <summary>The profile cache started and the carrier given its primary profile, as the program has them when the
+		/// shipping settings open</summary>
+		internal static void StartProfiles(ShipmentTypeCode code)
 		{
 			ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>().Start();
 			if (ShippingProfileManager2.GetPrimaryProfile(code) == null)
@@ -28,8 +36,6 @@ namespace RenvaTia.Tests.CarrierSetup
 				primary.ShipmentTypePrimary = true;
 				ShippingProfileManager2.SaveProfile(primary);
 			}
-
-			return (T) scope.Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(code, OpenedFromSource.Manager);
 		}
 
 		/// <summary>Run a wizard step's handler as moving on runs it</summary>

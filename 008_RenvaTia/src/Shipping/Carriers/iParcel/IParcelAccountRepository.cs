@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Selteza.Shared.ComponentRegistration;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
+using RenvaTia.Shipping.Profiles;
 
 namespace RenvaTia.Shipping.Carriers.iParcel
 {
@@ -9,51 +10,54 @@ namespace RenvaTia.Shipping.Carriers.iParcel
     /// Repository class for iParcelAccounts
     /// </summary>
     [ComponentRegistration(ComponentLifetime.Singleton)]
-    [ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.IParcel)]
+    [ComponentRegistrationAttribute2(typeof(CarrierShipmentType), ShipmentTypeCode.iParcel)]
     public class IParcelAccountRepository : AccountRepositoryBase<IParcelAccountEntity, IIParcelAccountEntity>
     {
         /// <summary>
         /// All of the iParcel Accounts
         /// </summary>
-        public override IEnumerable<IParcelAccountEntity> GetAccounts() => iParcelAccountRepository.GetActiveAccounts();
+        public override IEnumerable<IParcelAccountEntity> LookupAccounts => iParcelAccountRepository.GetActiveAccounts();
 
         /// <summary>
         /// All of the iParcel Accounts
         /// </summary>
-        public override IEnumerable<IIParcelAccountEntity> GetAccountInterfaces() => iParcelAccountRepository.GetActiveAccountsReadOnly();
+        public override IEnumerable<IIParcelAccountEntity> AllAccounts => iParcelAccountRepository.GetActiveAccountsReadOnly();
 
         /// <summary>
         /// Reload the configured iParcel accounts
         /// </summary>
-        public override void ReloadAccounts() => iParcelAccountRepository.ReloadAccounts();
+        public override void Reload() => iParcelAccountRepository.ReloadAccounts();
 
         /// <summary>
         /// Get a specific account by ID
         /// </summary>
-        public override IParcelAccountEntity GetAccount(long accountID) => iParcelAccountRepository.GetAccount(accountID);
+        public override IParcelAccountEntity LookupAccountById(long accountID) => iParcelAccountRepository.GetAccount(accountID);
 
         /// <summary>
         /// Get a specific account by ID
         /// </summary>
-        public override IIParcelAccountEntity GetAccountInterface(long accountID) => iParcelAccountRepository.GetAccountReadOnly(accountID);
+        public override IIParcelAccountEntity GetAccountById(long accountID) => iParcelAccountRepository.GetAccountReadOnly(accountID);
 
         /// <summary>
         /// Gets the default account.
         /// </summary>
-        public override IParcelAccountEntity GetDefaultAccount()
+        public override IParcelAccountEntity CurrentAccount
         {
-            // The default account is whichever ID the iParcel shipping settings hold; that ID may
+            get
+            {
+            // The default account is whichever ID the primary i-parcel profile holds; that ID may
             // be null when no default has been chosen.
-            long? accountID = GetShippingSettings(ShipmentTypeCode.IParcel).IParcel.IParcelAccountID;
+            long? accountID = ShippingProfileManager2.GetPrimaryProfile(ShipmentTypeCode.iParcel)?.IParcel?.IParcelAccountID;
             // Looking the ID up through the shipment-type-aware overload keeps default selection
             // consistent with how other carriers resolve their default account from settings.
-            return GetAccount(ShipmentTypeCode.IParcel, accountID);
+            return RequireAccount(ShipmentTypeCode.iParcel, accountID);
+            }
         }
 
         /// <summary>
         /// Clear out the repository with any wrapped accounts
         /// </summary>
-        public override void ClearAccounts() => iParcelAccountRepository.Clear();
+        public override void Save() => iParcelAccountRepository.Clear();
 
         /// <summary>
         /// Saves the account.
@@ -65,23 +69,23 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// Deletes the account.
         /// </summary>
         /// <param name="account">The iParcel account.</param>
-        public override void DeleteAccount(IParcelAccountEntity account) => iParcelAccountRepository.ArchiveAccount(account);
+        public override void RemoveAccount(IParcelAccountEntity account) => iParcelAccountRepository.ArchiveAccount(account);
 
         /// <summary>
         /// Saves the account.
         /// </summary>
         /// <param name="account">The iParcel account.</param>
-        public override void AddAccountObject<T>(T account) => AddAccount(account as IParcelAccountEntity);
+        public override void AttachAccount<T>(T account) => AddAccount(account as IParcelAccountEntity);
 
         /// <summary>
         /// Deletes the account.
         /// </summary>
         /// <param name="account">The iParcel account.</param>
-        public override void DeleteAccountObject<T>(T account) => DeleteAccount(account as IParcelAccountEntity);
+        public override void DetachAccount<T>(T account) => RemoveAccount(account as IParcelAccountEntity);
 
         /// <summary>
         /// Gets the iParcel account for the given shipment
         /// </summary>
-        protected override long? GetAccountIdFromShipment(IShipmentEntity shipment) => shipment?.IParcel?.IParcelAccountID;
+        protected override long? GetAccountIdForShipment(IShipmentEntity shipment) => shipment?.IParcel?.IParcelAccountID;
     }
 }

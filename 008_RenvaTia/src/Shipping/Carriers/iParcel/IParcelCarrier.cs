@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Autofac;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
 using RenvaTia.Common.IO.Hardware.Printers;
@@ -34,6 +35,17 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// Whether any i-parcel account is set up
         /// </summary>
         public override bool HasAccounts => iParcelAccountRepository.GetActiveAccounts().Any();
+
+        /// <summary>
+        /// The settings page: options, accounts, excluded service levels and insurance
+        /// </summary>
+        protected override Settings.ShipmentSettingsControl CreateSettingsControl(ILifetimeScope lifetimeScope)
+        {
+            IParcelSettingsControl settingsControl = new IParcelSettingsControl();
+            settingsControl.Initialize(ShipmentTypeCode);
+
+            return settingsControl;
+        }
 
         /// <summary>
         /// The description of the shipment's service level

@@ -24,7 +24,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// </summary>
         private void InitializeComponent()
         {
-            this.optionsControl = new RenvaTia.Shipping.Carriers.iParcel.IParcelOptionsControl();
+            this.optionsControl = new RenvaTia.Shipping.Carriers.iParcel.ZplSettingsControl();
             this.insurancePanel = new System.Windows.Forms.Panel();
             this.linkPennyInfo = new RenvaTia.UI.Controls.HyperlinkLabel();
             this.labelInsuranceProtection = new System.Windows.Forms.Label();
@@ -156,7 +156,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             this.PerformLayout();
         }
 
-        private RenvaTia.Shipping.Carriers.iParcel.IParcelOptionsControl optionsControl;
+        private RenvaTia.Shipping.Carriers.iParcel.ZplSettingsControl optionsControl;
         private System.Windows.Forms.Panel insurancePanel;
         private System.Windows.Forms.Label labelInsuranceProvider;
         private RenvaTia.Shipping.Insurance.InsuranceControl iParcelInsuranceProvider;

@@ -14,7 +14,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
     /// <summary>
     /// Control for calling account registration and editing account settings
     /// </summary>
-    public partial class IParcelSettingsControl : ShipmentSettingsControl
+    public partial class IParcelSettingsControl : RenvaTia.Shipping.Settings.ShipmentSettingsControl
     {
         /// <summary>
         /// Constructor
@@ -45,11 +45,11 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             useInsurancePennyOne.Checked = shippingSettingsEntity.IParcelInsurancePennyOne;
 
             List<IParcelServiceLevel> excludedServices =
-                ShipmentTypeManager.ResolveShipmentType(GetShipmentType()).GetExcludedServiceTypes().Select(x => (IParcelServiceLevel) x).ToList();
+                ShipmentTypeManager.ResolveShipmentType(GetShipmentType()).GetExcludedServiceTypes(new DefaultShipmentSettingsContext()).Select(x => (IParcelServiceLevel) x).ToList();
             List<IParcelServiceLevel>
                 allServices = EnumDescriptions.GetEnumList<IParcelServiceLevel>().Select(x => x.Value).ToList();
 
-            excludedServicesControl.LoadServices(allServices, excludedServices);
+            excludedServicesControl.LoadServiceSettings(allServices, excludedServices);
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// </summary>
         public override IEnumerable<int> GetProcessingActionIds()
         {
-            return excludedServicesControl.ExcludedServices.Cast<int>();
+            return excludedServicesControl.GetSelectedServiceTypes().Cast<int>();
         }
 
         /// <summary>
