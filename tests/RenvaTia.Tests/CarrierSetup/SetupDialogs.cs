@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -42,13 +43,17 @@ namespace RenvaTia.Tests.CarrierSetup
 		internal static void Invoke(Form form, string handler, object args) =>
 			form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { null, args });
 
-		/// <summary>Run the action, closing each message box it shows; the number shown</summary>
-		internal static int CloseMessages(Action action)
+		/// <summary>Run the action, closing each message box it shows; the texts of those shown</summary>
+		internal static List<string> CloseMessages(Action action)
 		{
-			int shown = 0;
+			List<string> shown = new List<string>();
 			using (Timer timer = new Timer { Interval = 200 })
 			{
-				timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { shown++; f.Close(); });
+				timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f =>
+				{
+					shown.Add((string) f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) ?? f.Text);
+					f.Close();
+				});
 				timer.Start();
 				action();
 			}
