@@ -2,6 +2,7 @@ using System;
 using System.Data.Common;
 using System.Diagnostics;
 using System.Threading;
+using Selteza.Shared.ComponentRegistration;
 
 namespace Selteza.Shared.Data
 {
@@ -10,6 +11,7 @@ namespace Selteza.Shared.Data
     /// a time. The database is PostgreSQL: the lock is a session advisory lock on the hash of its name,
     /// held until the returned handle is disposed.
     /// </summary>
+    [ComponentRegistration(ComponentLifetime.Self)]
     public class DatabaseLock
     {
         bool held;

@@ -50,7 +50,7 @@ namespace RenvaTia.Tests.Gaps2
         }
 
         // The program's container, with the SQL Server host's connections standing on PostgreSQL
-        private static IContainer Container() => ApplicationContainer.BuildContainer(b =>
+        internal static IContainer Container() => ApplicationContainer.BuildContainer(b =>
             b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly);
 
         // Job: begun after logon, the updater asks the licence server for the hub's token to send each processed shipment
