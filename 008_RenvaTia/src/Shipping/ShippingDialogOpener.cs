@@ -70,18 +70,15 @@ namespace RenvaTia.Shipping
         }
 
         /// <summary>
-        /// The shipment of a shipment key; the shipments of an order key (a new one where the order has none), with the order,
-        /// its store and items
+        /// The shipment of a shipment key; the shipments of an order key (a new one where the order has none); each with its
+        /// order, the order's store and items
         /// </summary>
         public static IEnumerable<ShipmentEntity> LoadShipments(long key)
         {
-            if (EntityCollectionHelper.ResolveEntityType(key) == EntityType.ShipmentEntity)
-            {
-                return new[] { ShipmentTypeManager2.LoadShipment(key) };
-            }
-
-            OrderEntity order = OrderTotalCalculator.GetOrderWithRelatedData(key);
-            List<ShipmentEntity> shipments = OrderLoader.GetRelatedKeys(key, EntityType.ShipmentEntity).Select(ShipmentTypeManager2.LoadShipment).ToList();
+            bool shipmentKey = EntityCollectionHelper.ResolveEntityType(key) == EntityType.ShipmentEntity;
+            List<ShipmentEntity> shipments = (shipmentKey ? new List<long> { key } : OrderLoader.GetRelatedKeys(key, EntityType.ShipmentEntity))
+                .Select(ShipmentTypeManager2.LoadShipment).ToList();
+            OrderEntity order = OrderTotalCalculator.GetOrderWithRelatedData(shipmentKey ? shipments[0].OrderID : key);
 
             if (!shipments.Any())
             {

@@ -107,11 +107,17 @@ namespace RenvaTia.Tests.Jobs
         }
 
         // Job: processing an order's Other shipments (no label to get) through the workflow the shipping window runs, several
-        // at once, saves each as processed by the logged on user
-        [Fact]
-        public void OtherShipmentsAreSavedAsProcessed()
+        // at once, saves each as processed by the logged on user; the window is opened on the order, or on each shipment
+        // (the main window's shipment grid)
+        [Theory, InlineData(false), InlineData(true)]
+        public void OtherShipmentsAreSavedAsProcessed(bool byShipmentKey)
         {
             ShipmentEntity[] shipments = NewShipments("Freight Co", "Bike Courier");
+            if (byShipmentKey)
+            {
+                shipments = shipments.SelectMany(x => ShippingDialogOpener.LoadShipments(x.ShipmentID)).ToArray();
+            }
+
             Assert.Equal(2, shipments.Length);
 
             WorkflowResult result = Process(shipments);
