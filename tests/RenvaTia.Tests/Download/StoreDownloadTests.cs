@@ -322,7 +322,7 @@ namespace RenvaTia.Tests.Download
 
                 Assert.Equal(((int) DownloadStatus.Succeeded, "", 2L), (download.Result, download.ErrorMessage ?? "", download.QuantityTotal));
                 OrderEntity[] orders = Orders(store).OrderBy(o => o.OrderNumber).ToArray();
-                Assert.Equal(new[] { 1001L, 1002L }, orders.Select(o => o.OrderNumber));
+                Assert.Equal(new[] { (1001L, "1001"), (1002L, "1002") }, orders.Select(o => (o.OrderNumber, o.OrderNumberComplete)));
                 Assert.Equal(("Jane", "Springfield", "buyer@mail.example", 12.00m), (orders[0].ShipFirstName, orders[0].ShipCity, orders[0].ShipEmail, orders[0].OrderTotal));
                 Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), orders[0].OrderDate);
                 OrderItemEntity item = orders[0].OrderItems.Single();
@@ -374,8 +374,9 @@ namespace RenvaTia.Tests.Download
                     DownloadEntity download = Download(store);
 
                     Assert.Equal(((int) DownloadStatus.Succeeded, "", 2L), (download.Result, download.ErrorMessage ?? "", download.QuantityTotal));
-                    Assert.Equal(new[] { ("T-1", last.AddHours(1)), ("T-2", last.AddHours(2)) },
-                        Orders(store).Cast<PayPalOrderEntity>().OrderBy(o => o.OrderDate).Select(o => (o.TransactionID, o.OrderDate)));
+                    PayPalOrderEntity[] orders = Orders(store).Cast<PayPalOrderEntity>().OrderBy(o => o.OrderDate).ToArray();
+                    Assert.Equal(new[] { ("T-1", last.AddHours(1)), ("T-2", last.AddHours(2)) }, orders.Select(o => (o.TransactionID, o.OrderDate)));
+                    Assert.All(orders, o => Assert.Equal(o.OrderNumber.ToString(), o.OrderNumberComplete));
                     PayPalStoreEntity saved = new PayPalStoreEntity(store.StoreID);
                     DataConnection2.Default.FetchEntity(saved);
                     Assert.Equal(last.AddHours(2), saved.LastTransactionDate);

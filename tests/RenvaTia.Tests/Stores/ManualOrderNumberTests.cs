@@ -16,6 +16,7 @@ namespace RenvaTia.Tests.Stores
     /// <summary>The order creation dialog numbers a new manual order through its store type (AssignOrderNumber), against PostgreSQL on 127.0.0.1.</summary>
     public class ManualOrderNumberTests
     {
+        // Numbered again (another store chosen), the order keeps the prefix applied around its number
         [Fact]
         public void ManualOrderGetsOnePastTheStoresHighestNumber()
         {
@@ -38,10 +39,11 @@ namespace RenvaTia.Tests.Stores
 
                 OrderEntity order = new OrderEntity();
                 NewType(storeID).AssignOrderNumber(order);
-                Assert.Equal(42, order.OrderNumber);
+                order.ApplyOrderNumberPrefix("M-");
+                Assert.Equal((42L, "M-42"), (order.OrderNumber, order.OrderNumberComplete));
 
                 NewType(storeID + 2).AssignOrderNumber(order);
-                Assert.Equal(1, order.OrderNumber);
+                Assert.Equal((1L, "M-1"), (order.OrderNumber, order.OrderNumberComplete));
             }
         }
     }
