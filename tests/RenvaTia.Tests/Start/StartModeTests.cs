@@ -39,10 +39,12 @@ namespace RenvaTia.Tests.Start
         static string RunUntilInstallCheck(string locale)
         {
             string session = Guid.NewGuid().ToString();
-            // the session id that the installer writes (HKLM default value) and InstanceIdentity reads, as ./start writes it
+            // the session id that the installer writes (HKLM default value) and InstanceIdentity reads, as ./start writes it;
+            // Mono keeps a write in memory for a while, so it is written out (Flush) before the program is started
             if (Microsoft.Win32.Registry.LocalMachine.GetValue("") == null)
             {
                 Microsoft.Win32.Registry.LocalMachine.SetValue("", Guid.NewGuid().ToString("D"));
+                Microsoft.Win32.Registry.LocalMachine.Flush();
             }
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "008_RenvaTia", "bin", "Debug", "RenvaTia.exe");
             ProcessStartInfo info = new ProcessStartInfo("mono", $"\"{exe}\" /instance={session} -c nosuchcommand")
