@@ -43,6 +43,15 @@ namespace RenvaTia.Shipping.Editing
         public void SetSuspended(bool value) => isLabelFormatConflicted = value;
 
         /// <summary>
+        /// Whether the help button beside the drop down is shown
+        /// </summary>
+        public bool ShowSettings
+        {
+            get => helpButton.Visible;
+            set => helpButton.Visible = value;
+        }
+
+        /// <summary>
         /// Sets languages that should be grayed out and not a valid option.
         /// </summary>
         public void SetSupportedLanguages(params ThermalLanguage[] unavailableLanguages)

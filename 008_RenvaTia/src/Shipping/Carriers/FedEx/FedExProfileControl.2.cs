@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             if (FedExAccountCache.GetAccounts().Count > 0)
             {
-                accountComboBox.DataSource = FedExAccountCache.GetAccounts().Select(a => a.Pair())
+                accountComboBox.DataSource = FedExAccountCache.GetAccounts().Select(a => new KeyValuePair<string, long>(a.Description, a.FedExAccountID))
                     .ToList();
                 accountComboBox.Enabled = true;
             }
@@ -306,12 +306,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 templates = new BindingList<KeyValuePair<long, string>>(scope.Resolve<ProfileManager>()
-                    .GetProfileItems()
-                    .Where(x => !shipmentTypeCode.HasValue || x.ShipmentTypeCode == shipmentTypeCode.Value)
-                    .Where(x => x.Enabled)
-                    .Where(x => x.SettingsKey != GetProfile().ShippingProfileID)
+                    .GetAllProfiles()
+                    .Select(x => x.ShippingProfileEntity)
+                    .Where(x => !shipmentTypeCode.HasValue || x.ShipmentType == shipmentTypeCode.Value)
+                    .Where(x => x.ShippingProfileID != GetProfile().ShippingProfileID)
                     .Where(x => x.RequestedLabelFormat.HasValue)
-                    .Select(configuration => new KeyValuePair<long, string>(configuration.SettingsKey, configuration.Name))
+                    .Select(configuration => new KeyValuePair<long, string>(configuration.ShippingProfileID, configuration.Name))
                     .OrderBy(x => x.Value)
                     .ToList());
             }

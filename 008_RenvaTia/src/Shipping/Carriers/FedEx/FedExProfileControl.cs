@@ -121,6 +121,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private CheckBox residentialCheckBox;
         private ComboBox originCountryComboBox;
         private Label originCountryLabel;
+        private Label LinkDependentControls;
         private KryptonBorderEdge originCountryBorderEdge;
         private FieldLengthProvider profileHelper;
         private GroupBox insuranceGroupBox;
@@ -256,7 +257,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                 packageComboBox.Items.Add(i);
             }
 
-            thermalLanguageSelector.ExcludeFormats(new ThermalLanguage[1]);
+            thermalLanguageSelector.SetSupportedLanguages(new ThermalLanguage[1]);
         }
 
         /// <summary>
@@ -277,23 +278,22 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             BindSpecialServices();
             BindHazmatTypes();
 
-            EnumDescriptions.BindComboBox<ResidentialDeterminationType>(residentialComboBox);
-            EnumDescriptions.BindComboBox<ResidentialDeterminationType>(originResidentialComboBox);
-            EnumDescriptions.FilterComboBox<ResidentialDeterminationType>(originResidentialComboBox, type => type != ResidentialDeterminationType.FedExAddressLookup);
+            EnumDescriptions.BindComboBox<FedExOriginResidentialDetermination>(residentialComboBox);
+            EnumDescriptions.BindComboBox<FedExOriginResidentialDetermination>(originResidentialComboBox, type => type != FedExOriginResidentialDetermination.FromAddressValidation);
             EnumDescriptions.BindComboBox<FedExSmartPostEndorsement>(smartPostEndorsementComboBox);
             EnumDescriptions.BindComboBox<FedExReturnType>(returnTypeComboBox);
-            EnumDescriptions.BindComboBox<FedexTINType>(customsRecipientTinTypeComboBox);
+            EnumDescriptions.BindComboBox<FedExCustomsRecipientTINType>(customsRecipientTinTypeComboBox);
             FedExRules.PopulateSmartPostHubComboBox(smartPostHubComboBox);
             customsIssuingAuthorityComboBox.DisplayMember = "";
             customsIssuingAuthorityComboBox.ValueMember = "";
-            customsIssuingAuthorityComboBox.DataSource = CountryCodeHelper.GetCountries()
+            customsIssuingAuthorityComboBox.DataSource = CountryCodeHelper.Countries
                 .Select(country => new KeyValuePair<string, string>(country, country))
                 .ToList();
 
             if (ShippingSettingsManager.Fetch().FedExInsuranceProvider == (int) InsuranceProvider.RenvaTia)
             {
-                insuranceOptionsControl.Title = "";
-                insuranceOptionsControl.InsuranceDescription = "";
+                insuranceOptionsControl.SetCheckBoxText("");
+                insuranceOptionsControl.SetDescription("");
             }
 
             BindControl(fedex, FedExProfileFields.FedExAccountID, accountCheckBox, accountComboBox, accountLabel);

@@ -1,0 +1,169 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping;
+using RenvaTia.Shipping.Editing;
+using RenvaTia.Shipping.Profiles;
+using RenvaTia.Templates.Tokens;
+using RenvaTia.UI.Controls;
+using RenvaTia.Users;
+using Selteza.Shared;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+
+namespace RenvaTia.Tests.ProfileParts
+{
+    /// <summary>A carrier's profile edited in its controls, in ShippingProfileDialog as ShippingProfileLanguageEditor opens it
+    /// from its profile link, saved with OK and read back from the profile cache (PostgreSQL on 127.0.0.1).</summary>
+    public class CarrierProfileDialogTests : IDisposable
+    {
+        private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
+
+        public CarrierProfileDialogTests()
+        {
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+            // a user logged on: the caches the profile controls list (origins, accounts, dimensions profiles) load with
+            // the session, and the dimensions editor asks the user's permissions
+            using (DataConnection2 adapter = DataConnection2.Create())
+            {
+                adapter.CreateSchema();
+                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+                UserSession2.InitializeForCurrentDatabase();
+                UserEntity user = Filled(new UserEntity { Username = "profiles-" + Guid.NewGuid().ToString("N"), IsAdmin = true });
+                user.Settings = Filled(new UserSettingsEntity());
+                Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
+            }
+        }
+
+        public void Dispose()
+        {
+            ApplicationContainer.SetContainer((IContainer) previous);
+            UserSession2.Reset();
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                System.Reflection.FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (field != null)
+                {
+                    return (T) field.GetValue(owner);
+                }
+            }
+
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        // The primary profile of the shipment type (the one the editor's link opens), saved as the program makes it ready
+        static ShippingProfileEntity SavePrimaryProfile(ShipmentTypeCode type)
+        {
+            ShippingProfileRepository repository = ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>();
+            repository.Start();
+            foreach (ShippingProfileEntity other in repository.ShippingProfiles.Where(p => p.ShipmentType == type && p.ShipmentTypePrimary).ToList())
+            {
+                repository.SetProfileActive(other, false);
+            }
+
+            ShippingProfileEntity profile = new ShippingProfileEntity { Name = type + "-" + Guid.NewGuid().ToString("N"), ShipmentType = type, ShipmentTypePrimary = true };
+            using (DataConnection2 adapter = new DataConnection2(true))
+            {
+                ShippingProfileManager2.PrepareProfile(profile, false, adapter);
+                repository.SaveProfile(profile, adapter);
+                adapter.Commit();
+            }
+
+            return profile;
+        }
+
+        // The editor's profile link opens the dialog on the type's primary profile: the carrier's control is edited, then OK
+        static ShippingProfileEntity EditInDialog(ShipmentTypeCode type, Action<CarrierProfileBase> edit)
+        {
+            ShippingProfileEntity profile = SavePrimaryProfile(type);
+            Exception failure = null;
+            DialogResult result = DialogResult.None;
+
+            using (ShippingProfileLanguageEditor editor = new ShippingProfileLanguageEditor())
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                editor.LoadShipment(ShipmentTypeManager.ResolveShipmentType(type));
+                DateTime giveUp = DateTime.Now.AddSeconds(30);
+                timer.Tick += (s, e) =>
+                {
+                    ShippingProfileDialog dialog = Application.OpenForms.OfType<ShippingProfileDialog>().FirstOrDefault();
+                    if (DateTime.Now > giveUp)
+                    {
+                        Application.OpenForms.OfType<Form>().ToList().ForEach(f => f.Close());
+                    }
+                    if (dialog == null || !dialog.Visible || timer.Tag != null)
+                    {
+                        return;
+                    }
+
+                    timer.Tag = dialog;
+                    try
+                    {
+                        edit(Field<CarrierProfileBase>(dialog, "carrierControl"));
+                        dialog.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == "OK").PerformClick();
+                        result = dialog.DialogResult;
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = ex;
+                    }
+                    dialog.Close();
+                };
+                timer.Start();
+
+                typeof(ShippingProfileLanguageEditor).GetMethod("OnProfileLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(editor, new object[] { null, null });
+            }
+
+            Assert.Null(failure);
+            Assert.Equal(DialogResult.OK, result);
+
+            ShippingProfileManager2.InvalidateCache();
+            return ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>().ShippingProfiles.Single(p => p.ShippingProfileID == profile.ShippingProfileID);
+        }
+
+        // Check a bound field's box and give its editor the value
+        static void Set(Control owner, string check, string editor, Action<Control> value)
+        {
+            Field<CheckBox>(owner, check).Checked = true;
+            value(Field<Control>(owner, editor));
+        }
+
+        // Job: a FedEx profile given two packages in its control, each its own weight, with a customer reference and
+        // Saturday delivery, is saved with its FedEx part and its two FedEx packages
+        [Fact]
+        public void FedExProfileKeepsItsPartAndTwoPackages()
+        {
+            ShippingProfileEntity saved = EditInDialog(ShipmentTypeCode.FedEx, control =>
+            {
+                Set(control, "referenceCustomerCheckBox", "referenceCustomerTokens", c => c.Text = "cust-ref");
+                Set(control, "saturdayDeliveryOptionCheckBox", "saturdayDeliveryCheckBox", c => ((CheckBox) c).Checked = true);
+                Field<CheckBox>(control, "packagesCheckBox").Checked = true;
+                Field<ComboBox>(control, "packageComboBox").SelectedIndex = 1;
+
+                Panel packages = Field<Panel>(control, "packagesPanel");
+                Field<TabControl>(control, "serviceTabControl").SelectedTab = packages.Parent as TabPage ?? packages.Parent.Parent as TabPage;
+                double weight = 1.5;
+                foreach (Control package in packages.Controls)
+                {
+                    Set(package, "checkWeight", "weight", c => ((WeightInput) c).Weight = weight);
+                    weight += 1;
+                }
+            });
+
+            Assert.Equal("cust-ref", saved.FedEx.ReferenceCustomer);
+            Assert.True(saved.FedEx.SaturdayDelivery);
+            Assert.Equal(new double?[] { 1.5, 2.5 }, saved.Packages.Cast<FedExProfilePackageEntity>().Select(p => p.Weight).ToArray());
+        }
+    }
+}
