@@ -165,5 +165,38 @@ namespace RenvaTia.Tests.ProfileParts
             Assert.True(saved.FedEx.SaturdayDelivery);
             Assert.Equal(new double?[] { 1.5, 2.5 }, saved.Packages.Cast<FedExProfilePackageEntity>().Select(p => p.Weight).ToArray());
         }
+
+        // Job: a UPS profile given a reference number and two packages in its control, the first with its weight and
+        // additional handling, the second with a verbal confirmation contact, is saved with its UPS part and its two UPS packages
+        [Fact]
+        public void UpsProfileKeepsItsPartAndTwoPackages()
+        {
+            ShippingProfileEntity saved = EditInDialog(ShipmentTypeCode.UpsOnLineTools, control =>
+            {
+                Set(control, "referenceCheck", "referenceNumber", c => c.Text = "ups-ref");
+                Field<CheckBox>(control, "packagesCheckBox").Checked = true;
+                Field<ComboBox>(control, "packageCountComboBox").SelectedIndex = 1;
+
+                Panel packages = Field<Panel>(control, "packagesPanel");
+                Field<TabControl>(control, "profileTabs").SelectedTab = Field<TabPage>(control, "secondTab");
+                Control first = packages.Controls[0], second = packages.Controls[1];
+                Set(first, "checkBoxWeight", "weightControl", c => ((WeightInput) c).Weight = 4.5);
+                Set(first, "checkBoxAdditionalHandling", "checkBoxAdditionalHandlingState", c => ((CheckBox) c).Checked = true);
+                Set(second, "checkBoxVerbalConfirmation", "verbalConfirmationControl", c =>
+                {
+                    Field<CheckBox>(c, "verbalConfirmationEnabled").Checked = true;
+                    Field<Control>(c, "verbalConfirmationName").Text = "Pat";
+                });
+            });
+
+            Assert.Equal("ups-ref", saved.Ups.ReferenceNumber);
+            UpsProfilePackageEntity[] packages = saved.Packages.Cast<UpsProfilePackageEntity>().ToArray();
+            Assert.Equal(2, packages.Length);
+            Assert.Equal(4.5, packages[0].Weight);
+            Assert.True(packages[0].AdditionalHandlingEnabled);
+            Assert.Null(packages[1].Weight);
+            Assert.True(packages[1].VerbalConfirmationEnabled);
+            Assert.Equal("Pat", packages[1].VerbalConfirmationName);
+        }
     }
 }

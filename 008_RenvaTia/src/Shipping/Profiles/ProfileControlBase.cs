@@ -29,14 +29,19 @@ namespace RenvaTia.Shipping.Profiles
 
         /// <summary>
         /// Bind the field of the entity to the check box and editor: the check box is on when the profile sets the field,
-        /// the editor (and the labels) are enabled only then, and the editor shows the field's value
+        /// the editor (and the labels) are enabled only then, and the editor shows the field's value (an editor that tracks
+        /// the entity itself, as the label format and the UPS package's confirmation and dry ice editors, loads from it)
         /// </summary>
         protected void BindControl(IEntity2 entity, IEntityField2 field, CheckBox check, Control editor, params Control[] labels)
         {
             object value = entity.GetCurrentFieldValue(field.FieldIndex);
             check.Checked = value != null;
 
-            if (value != null)
+            if (value != null && editor is IProfileEntityTracker tracker)
+            {
+                tracker.RemoveEntity((EntityBase2) entity);
+            }
+            else if (value != null)
             {
                 SetEditorValue(editor, value);
             }
@@ -88,7 +93,8 @@ namespace RenvaTia.Shipping.Profiles
         }
 
         /// <summary>
-        /// Write each bound field back to its entity: the editor's value where the check box is on, nothing otherwise
+        /// Write each bound field back to its entity: the editor's value where the check box is on (an editor that tracks
+        /// the entity writes it itself), nothing otherwise
         /// </summary>
         public virtual void Save()
         {
@@ -97,6 +103,10 @@ namespace RenvaTia.Shipping.Profiles
                 if (!binding.Check.Checked)
                 {
                     binding.Entity.SetNewFieldValue(binding.Field.FieldIndex, null);
+                }
+                else if (binding.Editor is IProfileEntityTracker tracker)
+                {
+                    tracker.AddEntity((EntityBase2) binding.Entity);
                 }
                 else if (!binding.ValueOnly)
                 {

@@ -75,6 +75,28 @@ namespace RenvaTia.UI.Controls
         }
 
         /// <summary>
+        /// Perform the action with the check box's state each time it changes
+        /// </summary>
+        public static void BindChecked(CheckBox checkBox, Action<bool> actionToPerform) =>
+            checkBox.CheckedChanged += (s, e) => actionToPerform(checkBox.Checked);
+
+        /// <summary>
+        /// Perform the action with the control's text each time it changes
+        /// </summary>
+        public static void BindText(Control control, Action<string> actionToPerform) =>
+            control.TextChanged += (s, e) => actionToPerform(control.Text);
+
+        /// <summary>
+        /// Show the value in the check box
+        /// </summary>
+        public static void SetChecked(CheckBox checkBox, bool value) => checkBox.Checked = value;
+
+        /// <summary>
+        /// Show the text in the control
+        /// </summary>
+        public static void SetText(Control control, string value) => control.Text = value ?? string.Empty;
+
+        /// <summary>
         /// If not a multi-value, applies logic and directly performs the actionToPerform with the Value
         /// </summary>
         public static void WhenSingleDate(this DateSelector dateSelector, Action<DateTime> actionToPerform)

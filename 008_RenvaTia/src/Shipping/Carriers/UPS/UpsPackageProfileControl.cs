@@ -83,6 +83,14 @@ namespace RenvaTia.Shipping.Carriers.UPS
         }
 
         /// <summary>
+        /// Write the package's bound values (packaging, weight, dimensions, options) back to it
+        /// </summary>
+        private void LoadDimensionsControl()
+        {
+            Save();
+        }
+
+        /// <summary>
         /// Dispose unmanaged resources
         /// </summary>
         protected override void Dispose(bool disposing)
@@ -294,8 +302,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.weightControl.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.weightControl.Location = new Point(144, 49);
             this.weightControl.Name = "";
-            this.weightControl.SetRangeMax(300D);
-            this.weightControl.SetRangeMin(0D);
+            this.weightControl.RangeMax = 300D;
+            this.weightControl.RangeMin = 0D;
             this.weightControl.Size = new Size(269, 21);
             this.weightControl.TabIndex = 3;
             this.weightControl.Weight = 0D;

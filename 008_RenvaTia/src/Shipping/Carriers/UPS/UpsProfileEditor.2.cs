@@ -72,7 +72,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private void LoadProfileAccounts()
         {
             const int pad = 6;
-            List<KeyValuePair<string, long>> serviceTypes = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.UpsOnLineTools).GetAvailableServiceTypes();
+            List<KeyValuePair<string, long>> serviceTypes = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.UpsOnLineTools).GetOrigins();
 
             profileAccountComboBox.DisplayMember = ResourceLookup.GetString("", pad);
             profileAccountComboBox.ValueMember = ResourceLookup.GetString("", pad);
@@ -181,7 +181,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
                     // add the package control
                     packagesPanel.Controls.Add(packageControl);
-                    packageControl.LoadPackage(package);
+                    packageControl.LoadProfilePackage(package);
                 }
 
                 lastControl = packageControl;
@@ -254,7 +254,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                     .Where(p => p.ShippingProfileID != GetProfile().ShippingProfileID)
                     .Where(p => p.ShipmentType.HasValue)
                     .Where(p => p.ShipmentType == shipmentType)
-                    .Where(p => p.ReturnShipment != true)
+                    .Where(p => p.ReturnShipment != 1)
                     .Select(p =>
                         new KeyValuePair<long, string>(p.ShippingProfileID, p.Name))
                     .OrderBy(kvp => kvp.Value)

@@ -132,7 +132,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             detailsSecondTextBox = new TokenTextBox();
             detailsSecondTextLabel = new Label();
             detailsSecondComboBox = new ShipmentTypeComboBox();
-            LinkCheckboxEnablement = new KryptonBorderEdge();
+            detailsBorderEdge = new KryptonBorderEdge();
             detailsSecondComboLabel = new Label();
             detailsTextCheckBox = new CheckBox();
             packageCountLabel = new Label();
@@ -1326,7 +1326,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             detailsGroupBox.Controls.Add(detailsSecondTextBox);
             detailsGroupBox.Controls.Add(detailsSecondTextLabel);
             detailsGroupBox.Controls.Add(detailsSecondComboBox);
-            detailsGroupBox.Controls.Add(LinkCheckboxEnablement);
+            detailsGroupBox.Controls.Add(detailsBorderEdge);
             detailsGroupBox.Controls.Add(detailsSecondComboLabel);
             detailsGroupBox.Controls.Add(detailsTextCheckBox);
             detailsGroupBox.Controls.Add(packageCountLabel);
@@ -1425,15 +1425,15 @@ namespace RenvaTia.Shipping.Carriers.UPS
             detailsSecondComboBox.Size = new Size(200, 21);
             detailsSecondComboBox.TabIndex = 7;
             //
-            // LinkCheckboxEnablement
+            // detailsBorderEdge
             //
-            LinkCheckboxEnablement.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
-            LinkCheckboxEnablement.AutoSize = false;
-            LinkCheckboxEnablement.BorderStyle = (PaletteBorderStyle) 42;
-            LinkCheckboxEnablement.Location = new Point(29, 19);
-            LinkCheckboxEnablement.Name = ResourceLookup.CreateTimeout("", resourceKey);
-            LinkCheckboxEnablement.Size = new Size(1, 131);
-            LinkCheckboxEnablement.Text = ResourceLookup.CreateTimeout("", resourceKey);
+            detailsBorderEdge.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
+            detailsBorderEdge.AutoSize = false;
+            detailsBorderEdge.BorderStyle = (PaletteBorderStyle) 42;
+            detailsBorderEdge.Location = new Point(29, 19);
+            detailsBorderEdge.Name = ResourceLookup.CreateTimeout("", resourceKey);
+            detailsBorderEdge.Size = new Size(1, 131);
+            detailsBorderEdge.Text = ResourceLookup.CreateTimeout("", resourceKey);
             //
             // detailsSecondComboLabel
             //
@@ -2050,8 +2050,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             //
             // thirdAmountInput
             //
-            thirdAmountInput.SetAmount(new decimal(new int[] { 0, 0, 0, 131072 }));
-            thirdAmountInput.SetAllowNegative(false);
+            thirdAmountInput.Amount = new decimal(new int[] { 0, 0, 0, 131072 });
+            thirdAmountInput.AllowNegative = false;
             thirdAmountInput.Location = new Point(133, 193);
             thirdAmountInput.Name = ResourceLookup.CreateTimeout("", resourceKey);
             thirdAmountInput.Size = new Size(95, 21);
@@ -2070,8 +2070,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             //
             // secondAmountInput
             //
-            secondAmountInput.SetAmount(new decimal(new int[] { 0, 0, 0, 131072 }));
-            secondAmountInput.SetAllowNegative(false);
+            secondAmountInput.Amount = new decimal(new int[] { 0, 0, 0, 131072 });
+            secondAmountInput.AllowNegative = false;
             secondAmountInput.Location = new Point(133, 168);
             secondAmountInput.Name = ResourceLookup.CreateTimeout("", resourceKey);
             secondAmountInput.Size = new Size(95, 21);
@@ -2090,8 +2090,8 @@ namespace RenvaTia.Shipping.Carriers.UPS
             //
             // firstAmountInput
             //
-            firstAmountInput.SetAmount(new decimal(new int[] { 0, 0, 0, 131072 }));
-            firstAmountInput.SetAllowNegative(false);
+            firstAmountInput.Amount = new decimal(new int[] { 0, 0, 0, 131072 });
+            firstAmountInput.AllowNegative = false;
             firstAmountInput.Location = new Point(133, 143);
             firstAmountInput.Name = ResourceLookup.CreateTimeout("", resourceKey);
             firstAmountInput.Size = new Size(95, 21);

@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
     [ComponentRegistrationAttribute2(typeof(CarrierProfileBase), ShipmentTypeCode.UpsOnLineTools)]
     public partial class UpsProfileEditor : CarrierProfileBase
     {
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private TabControl profileTabs;
         private TabPage mainTab;
         private TabPage secondTab;
@@ -221,6 +221,144 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private Label paperlessDocumentationLabel;
         private CheckBox paperlessDocumentationCheck;
 
+        // the controls the designer part lays out under its own names
+        private CheckBox billingOptionCheckBox;
+        private Label billingOptionLabel;
+        private CheckBox billingOptionStateCheckBox;
+        private Label descriptionLabel;
+        private CheckBox descriptionStateCheckBox;
+        private EnhancedTextBox descriptionTextBox;
+        private ShipmentTypeComboBox detailsComboBox;
+        private GroupBox detailsGroupBox;
+        private CheckBox detailsOptionCheckBox;
+        private Label detailsOptionLabel;
+        private CheckBox detailsOptionStateCheckBox;
+        private ShipmentTypeComboBox detailsSecondComboBox;
+        private CheckBox detailsSecondComboCheckBox;
+        private Label detailsSecondComboLabel;
+        private TokenTextBox detailsSecondTextBox;
+        private CheckBox detailsSecondTextCheckBox;
+        private Label detailsSecondTextLabel;
+        private TokenTextBox detailsTextBox;
+        private CheckBox detailsTextCheckBox;
+        private Label detailsTextLabel;
+        private KryptonBorderEdge documentBorderEdge;
+        private GroupBox documentGroupBox;
+        private EnhancedTextBox documentTextBox;
+        private Label documentTextLabel;
+        private CheckBox documentTextStateCheckBox;
+        private ShipmentTypeComboBox documentTypeComboBox;
+        private Label documentTypeLabel;
+        private CheckBox documentTypeStateCheckBox;
+        private CheckBox exclusiveOptionStateCheckBox;
+        private Label exclusiveOptionWarningLabel;
+        private PictureBox exclusiveOptionWarningPicture;
+        private KryptonBorderEdge extraBorderEdge;
+        private CheckBox extraFirstCheckBox;
+        private ShipmentTypeComboBox extraFirstComboBox;
+        private Label extraFirstLabel;
+        private GroupBox extraGroupBox;
+        private CheckBox extraSecondCheckBox;
+        private ShipmentTypeComboBox extraSecondComboBox;
+        private Label extraSecondLabel;
+        private NumericInput firstAmountInput;
+        private Label firstAmountLabel;
+        private CheckBox firstAmountStateCheckBox;
+        private ShipmentTypeComboBox firstTypeComboBox;
+        private Label firstTypeLabel;
+        private CheckBox firstTypeStateCheckBox;
+        private CheckBox flagOneCheckBox;
+        private Label flagOneLabel;
+        private CheckBox flagOneStateCheckBox;
+        private CheckBox flagTwoCheckBox;
+        private Label flagTwoLabel;
+        private CheckBox flagTwoStateCheckBox;
+        private CheckBox insuranceCheckBox;
+        private KryptonBorderEdge labelFormatBorderEdge;
+        private CheckBox labelFormatCheckBox;
+        private GroupBox labelFormatGroupBox;
+        private KryptonBorderEdge middleDividerEdge;
+        private KryptonBorderEdge movementBorderEdge;
+        private GroupBox movementGroupBox;
+        private CheckBox movementIndicatorStateCheckBox;
+        private EnhancedTextBox movementTextBox;
+        private Label movementTextLabel;
+        private CheckBox movementTextStateCheckBox;
+        private CheckBox mutuallyExclusiveStateCheckBox;
+        private GroupBox notificationGroupBox;
+        private Label notifyFirstColumnLabel;
+        private Label notifyFromLabel;
+        private CheckBox notifyFromStateCheckBox;
+        private EnhancedTextBox notifyFromTextBox;
+        private Label notifyInfoLabel;
+        private PictureBox notifyInfoPicture;
+        private Label notifyMessageLabel;
+        private CheckBox notifyMessageStateCheckBox;
+        private EnhancedTextBox notifyMessageTextBox;
+        private EnhancedTextBox notifyOtherAddressTextBox;
+        private CheckBox notifyOtherFirstCheckBox;
+        private Label notifyOtherLabel;
+        private CheckBox notifyOtherSecondCheckBox;
+        private CheckBox notifyOtherStateCheckBox;
+        private CheckBox notifyOtherThirdCheckBox;
+        private Label notifyRowHeaderLabel;
+        private CheckBox notifyRowOneFirstCheckBox;
+        private Label notifyRowOneLabel;
+        private CheckBox notifyRowOneSecondCheckBox;
+        private CheckBox notifyRowOneStateCheckBox;
+        private CheckBox notifyRowOneThirdCheckBox;
+        private CheckBox notifyRowTwoFirstCheckBox;
+        private Label notifyRowTwoLabel;
+        private CheckBox notifyRowTwoSecondCheckBox;
+        private CheckBox notifyRowTwoStateCheckBox;
+        private CheckBox notifyRowTwoThirdCheckBox;
+        private Label notifySecondColumnLabel;
+        private ComboBox notifyTypeComboBox;
+        private Label notifyTypeLabel;
+        private CheckBox notifyTypeStateCheckBox;
+        private ShipmentTypeComboBox optionsComboBox;
+        private Label optionsComboLabel;
+        private CheckBox optionsComboStateCheckBox;
+        private EnhancedTextBox optionsSecondTextBox;
+        private Label optionsSecondTextLabel;
+        private CheckBox optionsSecondTextStateCheckBox;
+        private TokenTextBox optionsTextBox;
+        private Label optionsTextLabel;
+        private CheckBox optionsTextStateCheckBox;
+        private KryptonBorderEdge packageCountBorderEdge;
+        private CheckBox payorAccountCheckBox;
+        private TokenTextBox payorAccountTextBox;
+        private TokenTextBox payorPostalCodeTextBox;
+        private CheckBox payorTypeCheckBox;
+        private CheckBox profileCheckBox;
+        private Label profileLabel;
+        private CheckBox profileStateCheckBox;
+        private CheckBox saturdayDeliveryCheckBox;
+        private NumericInput secondAmountInput;
+        private Label secondAmountLabel;
+        private CheckBox secondAmountStateCheckBox;
+        private ShipmentTypeComboBox secondTypeComboBox;
+        private Label secondTypeLabel;
+        private CheckBox secondTypeStateCheckBox;
+        private CheckBox shipmentChargeAccountCheckBox;
+        private EnhancedTextBox shipmentChargeAccountTextBox;
+        private EnhancedTextBox shipmentChargePostalCodeTextBox;
+        private CheckBox shipmentChargeTypeCheckBox;
+        private KryptonBorderEdge shipmentDetailsBorderEdge;
+        private GroupBox shipmentDetailsGroupBox;
+        private KryptonBorderEdge sideDividerEdge;
+        private NumericInput thirdAmountInput;
+        private Label thirdAmountLabel;
+        private CheckBox thirdAmountStateCheckBox;
+        private TabPage thirdTab;
+        private KryptonBorderEdge topDividerEdge;
+        private KryptonBorderEdge typeBorderEdge;
+        private CheckBox typeCheckBox;
+        private ShipmentTypeComboBox typeComboBox;
+        private GroupBox typeGroupBox;
+        private Label typeLabel;
+        private KryptonBorderEdge detailsBorderEdge;
+
         BindingList<KeyValuePair<long, string>> profileChoices = new BindingList<KeyValuePair<long, string>>();
         BindingSource profileBindingSource = new BindingSource();
 
@@ -230,6 +368,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         public UpsProfileEditor()
         {
             InitializeComponent();
+            JoinDesignerControls();
 
             DisableForEdition(mainTab);
             DisableForEdition(secondTab);
@@ -239,6 +378,146 @@ namespace RenvaTia.Shipping.Carriers.UPS
             for (int i = 1; i <= 25; i++)
             {
                 packageCountComboBox.Items.Add(i);
+            }
+        }
+
+        /// <summary>
+        /// The controls this part binds are those the designer part lays out under its own names
+        /// </summary>
+        private void JoinDesignerControls()
+        {
+            labelGroupBox = labelFormatGroupBox;
+            labelFormatCheck = labelFormatCheckBox;
+            insuranceCheck = insuranceCheckBox;
+            mailInnovationsGroupBox = extraGroupBox;
+            residentialCheck = typeCheckBox;
+            residentialCombo = typeComboBox;
+            residentialLabel = typeLabel;
+            saturdayDelivery = saturdayDeliveryCheckBox;
+            shipperReleaseCheck = detailsOptionStateCheckBox;
+            shipperRelease = detailsOptionCheckBox;
+            shipperReleaseLabel = detailsOptionLabel;
+            confirmationCombo = detailsComboBox;
+            referenceCheck = detailsTextCheckBox;
+            referenceNumber = detailsTextBox;
+            referenceLabel = detailsTextLabel;
+            referenceCheck2 = detailsSecondTextCheckBox;
+            referenceNumber2 = detailsSecondTextBox;
+            referenceLabel2 = detailsSecondTextLabel;
+            subclassificationCheck = detailsSecondComboCheckBox;
+            subclassificationCombo = detailsSecondComboBox;
+            subclassificationLabel = detailsSecondComboLabel;
+            endorsementCheck = extraFirstCheckBox;
+            endorsementCombo = extraFirstComboBox;
+            endorsementLabel = extraFirstLabel;
+            irregularIndicatorCheck = extraSecondCheckBox;
+            irregularIndicatorCombo = extraSecondComboBox;
+            irregularIndicatorLabel = extraSecondLabel;
+            payorTypeCheck = payorTypeCheckBox;
+            payorDetailsCheck = payorAccountCheckBox;
+            payorAccount = payorAccountTextBox;
+            payorPostalCode = payorPostalCodeTextBox;
+            shipmentChargeTypeCheck = shipmentChargeTypeCheckBox;
+            shipmentChargeDetailsCheck = shipmentChargeAccountCheckBox;
+            shipmentChargeAccount = shipmentChargeAccountTextBox;
+            shipmentChargePostalCode = shipmentChargePostalCodeTextBox;
+            deliveredDutyPaidCheck = billingOptionStateCheckBox;
+            deliveredDutyPaid = billingOptionCheckBox;
+            deliveredDutyPaidLabel = billingOptionLabel;
+            emailSenderCheck = notifyRowOneStateCheckBox;
+            emailSenderShip = notifyRowOneFirstCheckBox;
+            emailSenderDelivery = notifyRowOneSecondCheckBox;
+            emailSenderException = notifyRowOneThirdCheckBox;
+            emailSenderLabel = notifyRowOneLabel;
+            emailRecipientCheck = notifyRowTwoStateCheckBox;
+            emailRecipientShip = notifyRowTwoFirstCheckBox;
+            emailRecipientDelivery = notifyRowTwoSecondCheckBox;
+            emailRecipientException = notifyRowTwoThirdCheckBox;
+            emailRecipientLabel = notifyRowTwoLabel;
+            emailOtherCheck = notifyOtherStateCheckBox;
+            emailOtherShip = notifyOtherFirstCheckBox;
+            emailOtherDelivery = notifyOtherSecondCheckBox;
+            emailOtherException = notifyOtherThirdCheckBox;
+            emailOtherAddress = notifyOtherAddressTextBox;
+            emailOtherAddressLabel = notifyOtherLabel;
+            emailFromCheck = notifyFromStateCheckBox;
+            emailFrom = notifyFromTextBox;
+            emailFromLabel = notifyFromLabel;
+            emailMessageCheck = notifyMessageStateCheckBox;
+            emailMessage = notifyMessageTextBox;
+            emailMessageLabel = notifyMessageLabel;
+            emailSubjectCheck = notifyTypeStateCheckBox;
+            emailSubjectCombo = notifyTypeComboBox;
+            emailSubjectLabel = notifyTypeLabel;
+            emailInfoLabel = notifyInfoLabel;
+            emailInfoPicture = notifyInfoPicture;
+            returnShipmentCheck = mutuallyExclusiveStateCheckBox;
+            includeReturnCheck = exclusiveOptionStateCheckBox;
+            applyReturnProfile = profileCheckBox;
+            applyReturnProfileCheck = profileStateCheckBox;
+            returnProfileLabel = profileLabel;
+            returnsInfoLabel = exclusiveOptionWarningLabel;
+            returnsInfoPicture = exclusiveOptionWarningPicture;
+            returnServiceCheck = optionsComboStateCheckBox;
+            returnServiceCombo = optionsComboBox;
+            returnServiceLabel = optionsComboLabel;
+            returnContentsCheck = optionsTextStateCheckBox;
+            returnContents = optionsTextBox;
+            returnContentsLabel = optionsTextLabel;
+            returnUndeliverableEmailCheck = optionsSecondTextStateCheckBox;
+            returnUndeliverableEmail = optionsSecondTextBox;
+            returnUndeliverableEmailLabel = optionsSecondTextLabel;
+            customsTab = thirdTab;
+            customsDescriptionCheck = descriptionStateCheckBox;
+            customsDescription = descriptionTextBox;
+            customsDescriptionLabel = descriptionLabel;
+            termsOfSaleCheck = firstTypeStateCheckBox;
+            termsOfSaleCombo = firstTypeComboBox;
+            termsOfSaleLabel = firstTypeLabel;
+            purposeCheck = secondTypeStateCheckBox;
+            purposeCombo = secondTypeComboBox;
+            purposeLabel = secondTypeLabel;
+            invoiceFreightCheck = firstAmountStateCheckBox;
+            invoiceFreight = firstAmountInput;
+            invoiceFreightLabel = firstAmountLabel;
+            invoiceInsuranceCheck = secondAmountStateCheckBox;
+            invoiceInsurance = secondAmountInput;
+            invoiceInsuranceLabel = secondAmountLabel;
+            invoiceOtherCheck = thirdAmountStateCheckBox;
+            invoiceOther = thirdAmountInput;
+            invoiceOtherLabel = thirdAmountLabel;
+            paperlessInvoiceCheck = flagOneStateCheckBox;
+            paperlessInvoice = flagOneCheckBox;
+            paperlessInvoiceLabel = flagOneLabel;
+            paperlessDocumentationCheck = flagTwoStateCheckBox;
+            paperlessDocumentation = flagTwoCheckBox;
+            paperlessDocumentationLabel = flagTwoLabel;
+            recipientTinCheck = documentTextStateCheckBox;
+            recipientTin = documentTextBox;
+            recipientTinLabel = documentTextLabel;
+            recipientTinTypeCheck = documentTypeStateCheckBox;
+            recipientTinTypeCombo = documentTypeComboBox;
+            recipientTinTypeLabel = documentTypeLabel;
+            movementIndicatorCheck = movementIndicatorStateCheckBox;
+            invoiceCommentsCheck = movementTextStateCheckBox;
+            invoiceComments = movementTextBox;
+            invoiceCommentsLabel = movementTextLabel;
+            emailGroupBox = notificationGroupBox;
+            shipmentGroupBox = detailsGroupBox;
+            customsGroupBox = shipmentDetailsGroupBox;
+            commercialInvoiceGroupBox = movementGroupBox;
+            customsRecipientGroupBox = documentGroupBox;
+            returnsGroupBox = optionsGroupBox;
+        }
+
+        /// <summary>
+        /// The tab's controls are usable only where the edition allows UPS shipping
+        /// </summary>
+        private void DisableForEdition(Control tab)
+        {
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                tab.Enabled = scope.Resolve<LicenseService>().GetFeatureEdition(EditionFeature.Ups, null) == EditionCheckResult.Allowed;
             }
         }
 
@@ -293,19 +572,19 @@ namespace RenvaTia.Shipping.Carriers.UPS
             LoadAccounts();
             LoadProfileAccounts();
 
-            EnumDescriptions.BindToEnum<UpsServiceType>(serviceCombo, x => ResolveServiceCheckState(x, isMailInnovationsEnabled, hasUpsGroundSaver));
-            EnumDescriptions.BindToEnum<DeliveryConfirmationType>(confirmationCombo);
-            EnumDescriptions.BindToEnum<UpsServiceFilter>(residentialCombo);
-            EnumDescriptions.BindToEnum<PayorType2>(payorTypeCombo);
-            EnumDescriptions.BindToEnum<EmailSubjectType>(emailSubjectCombo);
-            EnumDescriptions.BindToEnum<UpsReturnServiceType>(returnServiceCombo);
-            EnumDescriptions.BindToEnum<Subclassification2>(subclassificationCombo);
-            EnumDescriptions.BindToEnum<EndorsementType>(endorsementCombo);
-            EnumDescriptions.BindToEnum<IrregularIndicator2>(irregularIndicatorCombo);
-            EnumDescriptions.BindToEnum<ShipmentChargeType2>(shipmentChargeTypeCombo);
-            EnumDescriptions.BindToEnum<UpsCustomsRecipientTINType>(recipientTinTypeCombo);
-            EnumDescriptions.BindToEnum<TermsOfSale>(termsOfSaleCombo);
-            EnumDescriptions.BindToEnum<CommercialInvoicePurpose2>(purposeCombo);
+            EnumDescriptions.BindComboBox<UpsServiceType>(serviceCombo, x => ResolveServiceCheckState(x, isMailInnovationsEnabled, hasUpsGroundSaver));
+            EnumDescriptions.BindComboBox<UpsDeliveryConfirmation>(confirmationCombo);
+            EnumDescriptions.BindComboBox<FedEx.Enums.FedExOriginResidentialDetermination>(residentialCombo);
+            EnumDescriptions.BindComboBox<UpsPayorType>(payorTypeCombo);
+            EnumDescriptions.BindComboBox<EmailSubjectType>(emailSubjectCombo);
+            EnumDescriptions.BindComboBox<UpsReturnServiceType>(returnServiceCombo);
+            EnumDescriptions.BindComboBox<Subclassification2>(subclassificationCombo);
+            EnumDescriptions.BindComboBox<MailInnovationsEndorsement>(endorsementCombo);
+            EnumDescriptions.BindComboBox<IrregularIndicator2>(irregularIndicatorCombo);
+            EnumDescriptions.BindComboBox<ShipmentChargeType2>(shipmentChargeTypeCombo);
+            EnumDescriptions.BindComboBox<UpsCustomsRecipientTINType>(recipientTinTypeCombo);
+            EnumDescriptions.BindComboBox<TermsOfSale>(termsOfSaleCombo);
+            EnumDescriptions.BindComboBox<CommercialInvoicePurpose2>(purposeCombo);
 
             payorCountryCombo.DisplayMember = "Key";
             payorCountryCombo.ValueMember = "Value";
@@ -337,7 +616,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             movementIndicatorCombo.DisplayMember = "Key";
             movementIndicatorCombo.ValueMember = "Value";
-            movementIndicatorCombo.DataSource = EnumDescriptions.GetEnumList<MovementIndicatorType>().Select(x => new KeyValuePair<string, string>(x.Description, EnumExtensions.GetApiValue(x.Value))).ToList();
+            movementIndicatorCombo.DataSource = EnumDescriptions.GetEnumList<MovementIndicatorType>().Select(x => new KeyValuePair<string, string>(x.Description, EnumDescriptions.GetApiValue(x.Value))).ToList();
 
             BindControl(profile, ShippingProfileFields.MovementIndicator, movementIndicatorCheck, movementIndicatorCombo, movementIndicatorLabel);
 
