@@ -88,8 +88,8 @@ namespace RenvaTia.Shipping
         public bool IsAccountBased(ShipmentTypeCode typeCode) => ShipmentTypeManager.ResolveShipmentType(typeCode).HasAccounts;
 
         /// <summary>
-        /// The codes of the enabled shipment types
+        /// The codes of the shipment types the license allows that are disabled
         /// </summary>
-        public List<ShipmentTypeCode> GetShipmentTypeCodes() => ShipmentTypeManager.ActiveShipmentTypeCodes.ToList();
+        public List<ShipmentTypeCode> GetShipmentTypeCodes() => ShipmentTypeManager.OrderedShipmentTypeCodes.Except(ShipmentTypeManager.ActiveShipmentTypeCodes).ToList();
     }
 }

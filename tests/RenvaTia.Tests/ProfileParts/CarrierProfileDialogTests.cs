@@ -6,10 +6,14 @@ using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.FedEx;
+using RenvaTia.Shipping.Carriers.Postal.Endicia;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Profiles;
+using RenvaTia.Shipping.Settings;
 using RenvaTia.Templates.Tokens;
 using RenvaTia.UI.Controls;
 using RenvaTia.Users;
@@ -38,6 +42,18 @@ namespace RenvaTia.Tests.ProfileParts
                 UserEntity user = Filled(new UserEntity { Username = "profiles-" + Guid.NewGuid().ToString("N"), IsAdmin = true });
                 user.Settings = Filled(new UserSettingsEntity());
                 Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
+            }
+
+            // the Endicia accounts' cache, which the Best Rate profile lists (the program loads it with its account repository)
+            EndiciaAccountLoader.Initialize();
+
+            // the FedEx profile lists the SmartPost hubs of every FedEx account: accounts other jobs saved without a hub
+            // list (the hub updater writes one) get an empty one
+            FedExAccountCache.Initialize();
+            foreach (FedExAccountEntity account in FedExAccountCache.GetAccounts().Where(a => a.SmartPostHubList?.StartsWith("<") != true).ToList())
+            {
+                account.SmartPostHubList = "<HubList />";
+                FedExAccountCache.SaveAccount(account);
             }
         }
 
@@ -197,6 +213,27 @@ namespace RenvaTia.Tests.ProfileParts
             Assert.Null(packages[1].Weight);
             Assert.True(packages[1].VerbalConfirmationEnabled);
             Assert.Equal("Pat", packages[1].VerbalConfirmationName);
+        }
+
+        // Job: a Best Rate profile lists the carriers' accounts it may use; the account checked in its control is kept
+        // as the profile's allowed account
+        [Fact]
+        public void BestRateProfileKeepsItsAllowedAccounts()
+        {
+            FedExAccountEntity account = Filled(new FedExAccountEntity { Description = "best-" + Guid.NewGuid().ToString("N"), SmartPostHubList = "<HubList />" });
+            FedExAccountCache.SaveAccount(account);
+
+            // the profile lists the accounts of the enabled carriers: i-parcel and OnTrac are disabled (their account
+            // repositories are not in the program)
+            ShippingSettingsEntity settings = NewShippingSettings();
+            settings.ExcludedTypes = new[] { ShipmentTypeCode.iParcel, ShipmentTypeCode.OnTrac };
+            ShippingSettingsManager.Save(settings);
+
+            ShippingProfileEntity saved = EditInDialog(ShipmentTypeCode.BestRate, control =>
+                Field<TabPage>(control, "tabPageAccounts").Controls.OfType<ValueCheckBox<ICarrierAccount>>()
+                    .Single(c => c.Value.AccountId == account.FedExAccountID).CheckState = CheckState.Checked);
+
+            Assert.Equal(new[] { account.FedExAccountID }, saved.BestRate.AllowedCarrierAccounts);
         }
     }
 }

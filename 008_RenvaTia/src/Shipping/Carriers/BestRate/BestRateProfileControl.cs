@@ -112,7 +112,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             int location = 10;
             foreach (ShipmentTypeCode type in availableTypes)
             {
-                IEnumerable<ICarrierAccount> accounts = carrierProvider.GetCarrier(type).AllAccounts();
+                IEnumerable<ICarrierAccount> accounts = carrierProvider.GetCarrier(type).AllAccounts;
 
                 if (!accounts.Any())
                 {
@@ -491,11 +491,10 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             weightControl.AutoSize = true;
             weightControl.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             weightControl.BackColor = System.Drawing.Color.Transparent;
-            weightControl.Caption = null;
             weightControl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
             weightControl.Location = new System.Drawing.Point(128, 45);
-            weightControl.MaximumWeight = 400D;
-            weightControl.MinimumWeight = 0D;
+            weightControl.RangeMax = 400D;
+            weightControl.RangeMin = 0D;
             weightControl.Name = "weightControl";
             weightControl.Size = new System.Drawing.Size(269, 24);
             weightControl.TabIndex = 3;

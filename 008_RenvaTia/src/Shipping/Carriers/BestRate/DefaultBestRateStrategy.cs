@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using Selteza.Shared.ComponentRegistration;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -10,6 +11,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
     /// <summary>
     /// The accounts the user excluded from best rate, kept in the database (BestRateExcludedAccount)
     /// </summary>
+    [ComponentRegistration]
     public class DefaultBestRateStrategy : IBestRateStrategy
     {
         /// <summary>
