@@ -235,5 +235,23 @@ namespace RenvaTia.Tests.ProfileParts
 
             Assert.Equal(new[] { account.FedExAccountID }, saved.BestRate.AllowedCarrierAccounts);
         }
+
+        // Job: an i-parcel profile given an order reference, e-mail tracking and a package weight in its control is saved
+        // with its i-parcel part and its package
+        [Fact]
+        public void IParcelProfileKeepsItsPartAndPackage()
+        {
+            ShippingProfileEntity saved = EditInDialog(ShipmentTypeCode.iParcel, control =>
+            {
+                Set(control, "checkOrderNumber", "orderReference", c => c.Text = "ip-ref");
+                Set(control, "checkTrackByEmail", "trackByEmailCheckBox", c => ((CheckBox) c).Checked = true);
+                Field<TabControl>(control, "tabs").SelectedTab = Field<TabPage>(control, "tabPagePackages");
+                Set(Field<Panel>(control, "packagesPanel").Controls[0], "weightCheck", "weight", c => ((WeightInput) c).Weight = 2.25);
+            });
+
+            Assert.Equal("ip-ref", saved.IParcel.Reference);
+            Assert.True(saved.IParcel.TrackByEmail);
+            Assert.Equal(2.25, saved.Packages.Single().Weight);
+        }
     }
 }

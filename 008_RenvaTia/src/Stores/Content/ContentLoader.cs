@@ -11,6 +11,11 @@ namespace RenvaTia.Stores.Content
     public interface ContentLoader
     {
         /// <summary>
+        /// Ensure the order of the given shipment is loaded
+        /// </summary>
+        void ProcessShipment(ShipmentEntity shipment);
+
+        /// <summary>
         /// The total of the order
         /// </summary>
         decimal CalculateTotal(OrderEntity order);

@@ -45,7 +45,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
                 spinnerCount.Items.Add(i);
             }
 
-            skuAndQuantities.SetTokenProvider(ApplicationContainer.GetContainer().Resolve<Owned<ItemListTokenProvider>>(TypedParameter.From(new List<ShipmentEntity>())).Value);
+            skuAndQuantities.TokenProvider = ApplicationContainer.GetContainer().Resolve<Owned<ItemListTokenProvider>>(TypedParameter.From(new List<ShipmentEntity>())).Value;
 
             labelFormatEditor.SetSupportedLanguages(new[] { ThermalLanguage.ZPL });
         }
@@ -472,8 +472,8 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             this.skuAndQuantities.Name = "skuAndQuantities";
             this.skuAndQuantities.Size = new System.Drawing.Size(222, 21);
             this.skuAndQuantities.TabIndex = 5;
-            this.skuAndQuantities.SetTokenProvider(defaultTokenProvider1);
-            this.skuAndQuantities.SetTokenSet(RenvaTia.Templates.Tokens.TokenContext.Number);
+            this.skuAndQuantities.TokenProvider = defaultTokenProvider1;
+            this.skuAndQuantities.TokenSet = RenvaTia.Templates.Tokens.TokenContext.Number;
             // 
             // labelIsDeliveryDutyPaid
             // 
@@ -605,7 +605,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             this.orderReference.Name = "orderReference";
             this.orderReference.Size = new System.Drawing.Size(222, 21);
             this.orderReference.TabIndex = 1;
-            this.orderReference.SetTokenProvider(defaultTokenProvider2);
+            this.orderReference.TokenProvider = defaultTokenProvider2;
             // 
             // labelOrderNumber
             // 
@@ -701,7 +701,6 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             this.shippingServiceSelector.FormattingEnabled = true;
             this.shippingServiceSelector.Location = new System.Drawing.Point(142, 21);
             this.shippingServiceSelector.Name = "shippingServiceSelector";
-            this.shippingServiceSelector.SetSettingsKey("IParcelServiceType");
             this.shippingServiceSelector.Size = new System.Drawing.Size(206, 21);
             this.shippingServiceSelector.TabIndex = 1;
             // 
@@ -747,7 +746,6 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             this.iParcelAccount.FormattingEnabled = true;
             this.iParcelAccount.Location = new System.Drawing.Point(142, 20);
             this.iParcelAccount.Name = "iParcelAccount";
-            this.iParcelAccount.SetSettingsKey("IParcelCarrier");
             this.iParcelAccount.Size = new System.Drawing.Size(206, 21);
             this.iParcelAccount.TabIndex = 1;
             // 
@@ -839,7 +837,6 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             "10"});
             this.spinnerCount.Location = new System.Drawing.Point(108, 17);
             this.spinnerCount.Name = "spinnerCount";
-            this.spinnerCount.SetSettingsKey("IParcelPackageCount");
             this.spinnerCount.Size = new System.Drawing.Size(72, 21);
             this.spinnerCount.TabIndex = 1;
             // 

@@ -34,6 +34,11 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         }
 
         /// <summary>
+        /// The tokens the token boxes list
+        /// </summary>
+        Token[] TokenProviderBase.GetTokenDefinitions(TokenContext context) => BuildTokens(context);
+
+        /// <summary>
         /// Builds the tokens.
         /// </summary>
         public Token[] BuildTokens(TokenContext context)
@@ -47,7 +52,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
                 if (shipments.Count == 1 && shipments.First() != null)
                 {
                     ShipmentEntity shipment = shipments.First();
-                    contentLoader.CreateOrder(shipment);
+                    contentLoader.ProcessShipment(shipment);
 
                     foreach (OrderItemEntity item in shipment.Order.OrderItems)
                     {
