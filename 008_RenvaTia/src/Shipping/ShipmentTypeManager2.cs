@@ -22,6 +22,14 @@ namespace RenvaTia.Shipping
             !Codes(ShippingSettingsManager.FetchReadOnly().InternalExcluded).Contains(shipmentTypeCode);
 
         /// <summary>
+        /// Does the carrier ship only through DalvaVel (its accounts are DalvaVel carrier accounts, with no web service
+        /// of its own in the program)?
+        /// </summary>
+        public static bool IsDalvaVelCarrier(ShipmentTypeCode shipmentTypeCode) =>
+            shipmentTypeCode == ShipmentTypeCode.DhlExpress || shipmentTypeCode == ShipmentTypeCode.DhlEcommerce ||
+            shipmentTypeCode == ShipmentTypeCode.Asendia || shipmentTypeCode == ShipmentTypeCode.AmazonSWA;
+
+        /// <summary>
         /// The shipment type codes a settings column holds, comma separated
         /// </summary>
         private static IEnumerable<ShipmentTypeCode> Codes(string list) =>

@@ -117,15 +117,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The RateType property of the entity UpsAccount.</summary>
-		public virtual string RateType
+		public virtual int RateType
 		{
-			get { return (string)GetValue((int)UpsAccountFieldIndex.RateType, true); } set { SetValue((int)UpsAccountFieldIndex.RateType, value); }
+			get { return (int)GetValue((int)UpsAccountFieldIndex.RateType, true); } set { SetValue((int)UpsAccountFieldIndex.RateType, value); }
 		}
 
 		/// <summary>The InvoiceAuth property of the entity UpsAccount.</summary>
-		public virtual string InvoiceAuth
+		public virtual bool InvoiceAuth
 		{
-			get { return (string)GetValue((int)UpsAccountFieldIndex.InvoiceAuth, true); } set { SetValue((int)UpsAccountFieldIndex.InvoiceAuth, value); }
+			get { return (bool)GetValue((int)UpsAccountFieldIndex.InvoiceAuth, true); } set { SetValue((int)UpsAccountFieldIndex.InvoiceAuth, value); }
 		}
 
 		/// <summary>The FirstName property of the entity UpsAccount.</summary>
@@ -213,15 +213,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The PromoStatus property of the entity UpsAccount.</summary>
-		public virtual string PromoStatus
+		public virtual int PromoStatus
 		{
-			get { return (string)GetValue((int)UpsAccountFieldIndex.PromoStatus, true); } set { SetValue((int)UpsAccountFieldIndex.PromoStatus, value); }
+			get { return (int)GetValue((int)UpsAccountFieldIndex.PromoStatus, true); } set { SetValue((int)UpsAccountFieldIndex.PromoStatus, value); }
 		}
 
 		/// <summary>The LocalRatingEnabled property of the entity UpsAccount.</summary>
-		public virtual string LocalRatingEnabled
+		public virtual bool LocalRatingEnabled
 		{
-			get { return (string)GetValue((int)UpsAccountFieldIndex.LocalRatingEnabled, true); } set { SetValue((int)UpsAccountFieldIndex.LocalRatingEnabled, value); }
+			get { return (bool)GetValue((int)UpsAccountFieldIndex.LocalRatingEnabled, true); } set { SetValue((int)UpsAccountFieldIndex.LocalRatingEnabled, value); }
 		}
 
 		/// <summary>The UpsRateTableID property of the entity UpsAccount.</summary>

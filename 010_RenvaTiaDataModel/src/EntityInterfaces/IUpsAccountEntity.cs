@@ -11,8 +11,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string AccountNumber {get;}
         string UserID {get;}
         string Password {get;}
-        string RateType {get;}
-        string InvoiceAuth {get;}
+        int RateType {get;}
+        bool InvoiceAuth {get;}
         string FirstName {get;}
         string MiddleName {get;}
         string LastName {get;}
@@ -27,8 +27,8 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         string Phone {get;}
         string Email {get;}
         string Website {get;}
-        string PromoStatus {get;}
-        string LocalRatingEnabled {get;}
+        int PromoStatus {get;}
+        bool LocalRatingEnabled {get;}
         string UpsRateTableID {get;}
         string DalvaVelCarrierId {get;}
         string HubVersion {get;}

@@ -48,8 +48,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string AccountNumber { get; }
 		public string UserID { get; }
 		public string Password { get; }
-		public string RateType { get; }
-		public string InvoiceAuth { get; }
+		public int RateType { get; }
+		public bool InvoiceAuth { get; }
 		public string FirstName { get; }
 		public string MiddleName { get; }
 		public string LastName { get; }
@@ -64,8 +64,8 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public string Phone { get; }
 		public string Email { get; }
 		public string Website { get; }
-		public string PromoStatus { get; }
-		public string LocalRatingEnabled { get; }
+		public int PromoStatus { get; }
+		public bool LocalRatingEnabled { get; }
 		public string UpsRateTableID { get; }
 		public string DalvaVelCarrierId { get; }
 		public string HubVersion { get; }

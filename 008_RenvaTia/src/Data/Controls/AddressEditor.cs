@@ -133,6 +133,12 @@ namespace RenvaTia.Data.Controls
         }
 
         /// <summary>
+        /// The invoice details given for a UPS account's invoice authorization
+        /// </summary>
+        public RenvaTia.Shipping.Carriers.UPS.OnLineTools.InvoiceData InvoiceAuthorizationData { get; set; } =
+            new RenvaTia.Shipping.Carriers.UPS.OnLineTools.InvoiceData();
+
+        /// <summary>
         /// The name entered
         /// </summary>
         public string FullName

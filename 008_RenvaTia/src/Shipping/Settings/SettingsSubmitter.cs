@@ -6,6 +6,7 @@ using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Net;
 using Selteza.Shared.UI;
 using log4net;
+using RenvaTia.Properties;
 using RenvaTia.Stores.Platforms.Platform;
 
 namespace RenvaTia.Shipping.Settings

@@ -5,7 +5,7 @@ using RenvaTia.ApplicationCore.Licensing.Warehouse.DTO;
 namespace RenvaTia.ApplicationCore.Licensing.Warehouse
 {
     /// <summary>
-    /// A carrier's requests through the Warehouse (WarehouseCarrierBase): carrier pickups
+    /// A carrier's requests through the Warehouse (WarehouseCarrierBase): carrier pickups and a carrier's resources
     /// </summary>
     public interface IWarehouseCarrierRegistration
     {
@@ -18,5 +18,15 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// Cancel a scheduled pickup
         /// </summary>
         Task<Result2<DeletePickup>> DeletePickupAsync(string pickupId, string accountKey);
+
+        /// <summary>
+        /// Get a resource of the carrier, such as the settings of one of its accounts
+        /// </summary>
+        Task<T> GetResourceAsync<T>(string carrierCode, string resourceId);
+
+        /// <summary>
+        /// Send a changed resource of the carrier
+        /// </summary>
+        Task<object> PutResourceAsync<T>(string carrierCode, string resourceId, T payload);
     }
 }

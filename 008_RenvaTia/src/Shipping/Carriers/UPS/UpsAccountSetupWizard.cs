@@ -32,7 +32,9 @@ using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.Shipping.Profiles;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Shipping.Settings.WizardPages;
+using RenvaTia.UI.Controls;
 using RenvaTia.UI.Wizard;
+using IContainer = System.ComponentModel.IContainer;
 
 namespace RenvaTia.Shipping.Carriers.UPS
 {
@@ -305,13 +307,13 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             if (Pages.Contains(dalvaVelOptionsPage))
             {
-                dalvaVelPanel.Initialize(shipmentType.ShipmentTypeCode);
+                dalvaVelPanel.SetShipmentType(shipmentType.ShipmentTypeCode);
             }
 
             // Save the account when the last page is shown
             Pages[Pages.Count - 1].AddPageChanging(new EventHandler<WizardCommitEventArgs>(OnSteppingIntoFinalPage));
 
-            NavigateToPage(0);
+            ShowPage(0);
         }
 
         /// <summary>
@@ -335,7 +337,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 if (!worldShipAgreeCheckBox.Checked || !worldShipConfirmCheckBox.Checked)
                 {
                     MessageHelper.ShowWarning(this, "");
-                    e.SetPage(GetCurrentPage());
+                    e.SetPage(CurrentPage);
                     return;
                 }
             }
@@ -343,7 +345,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             if (string.IsNullOrWhiteSpace(enteredAccountNumber) && !IsDialogMode)
             {
                 MessageHelper.ShowInformation(this, "");
-                e.SetPage(GetCurrentPage());
+                e.SetPage(CurrentPage);
                 return;
             }
 
@@ -371,7 +373,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 licenseText.DeselectAll();
 
                 declineRadio.Checked = true;
-                SetNextEnabled(false);
+                EnableNext(false);
             }
         }
 
@@ -387,7 +389,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         /// </summary>
         private void OnLicenseChoiceChanged(object sender, EventArgs e)
         {
-            SetNextEnabled(acceptRadio.Checked);
+            EnableNext(acceptRadio.Checked);
         }
 
         /// <summary>
@@ -408,11 +410,11 @@ namespace RenvaTia.Shipping.Carriers.UPS
             AddressEntity data = new AddressEntity();
             addressControl.ClearFilter(data);
 
-            if (data.GetCountryCode() == "")
+            if (data.CountryCode == "")
             {
                 url = "";
             }
-            else if (data.GetCountryCode() == "")
+            else if (data.CountryCode == "")
             {
                 url = "";
             }
@@ -454,7 +456,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             if (!IsAccountNumberAllowed(account.AccountNumber) || !ValidateRequiredFields())
             {
-                e.SetPage(GetCurrentPage());
+                e.SetPage(CurrentPage);
                 return;
             }
 
@@ -474,7 +476,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             catch (UpsException ex)
             {
                 MessageHelper.ShowError(this, ex.Message);
-                e.SetPage(GetCurrentPage());
+                e.SetPage(CurrentPage);
             }
         }
 
@@ -524,13 +526,13 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 {
                     IUpsInvoiceRegistrationClient client = lifetimeScope.Resolve<IUpsInvoiceRegistrationClient>(new TypedParameter(typeof(UpsAccountEntity), account));
 
-                    if (client.RegisterInvoice(account, invoiceAuthControl.GetInvoiceData()) != UpsInvoiceRegistrationResult.Success)
+                    if (client.RegisterInvoice(account, invoiceAuthControl.InvoiceAuthorizationData) != UpsInvoiceRegistrationResult.Success)
                     {
                         ShowInvoiceRegistrationError("", e);
                     }
                 }
             }
-            catch (UpsWebServiceException ex)
+            catch (UpsException ex)
             {
                 ShowInvoiceRegistrationError(ex.Message, e);
             }
@@ -544,7 +546,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             string text = message + Environment.NewLine + Environment.NewLine + "";
 
             MessageHelper.ShowError(this, text);
-            e.SetPage(GetCurrentPage());
+            e.SetPage(CurrentPage);
         }
 
         /// <summary>
@@ -578,17 +580,17 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             if (shipmentType.ShipmentTypeCode == ShipmentTypeCode.UpsWorldShip)
             {
-                WorldShipIntegration.Initialize();
+                WorldShipIntegration.StartImportMonitor();
             }
 
-            if (UpsAccountFilters.IsDalvaVelAccount(account))
+            if (UpsAccountFilters.HasDalvaVelCarrierId(account))
             {
-                DalvaVelUpsSettings carrierSettings = ((IWarehouseCarrierRegistration) dalvaVelClient).GetCarrierSettings<DalvaVelUpsSettings>("", account.DalvaVelCarrierId).Result;
+                DalvaVelUpsSettings carrierSettings = ((IWarehouseCarrierRegistration) dalvaVelClient).GetResourceAsync<DalvaVelUpsSettings>("", account.DalvaVelCarrierId).Result;
 
                 if (carrierSettings != null)
                 {
                     rateTypeControl.ApplyRateSettings(carrierSettings);
-                    ((IWarehouseCarrierRegistration) dalvaVelClient).SaveCarrierSettings<DalvaVelUpsSettings>("", account.DalvaVelCarrierId, carrierSettings);
+                    ((IWarehouseCarrierRegistration) dalvaVelClient).PutResourceAsync("", account.DalvaVelCarrierId, carrierSettings);
                 }
             }
 
@@ -652,7 +654,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             if (!rateTypeControl.ValidateRateSelection())
             {
-                e.SetPage(GetCurrentPage());
+                e.SetPage(CurrentPage);
                 return;
             }
 
@@ -666,7 +668,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         {
             if (string.IsNullOrWhiteSpace(connectionCode.Text))
             {
-                e.SetPage(GetCurrentPage());
+                e.SetPage(CurrentPage);
                 return;
             }
 
@@ -678,7 +680,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             }
             catch (FormatException)
             {
-                e.SetPage(GetCurrentPage());
+                e.SetPage(CurrentPage);
                 return;
             }
 
@@ -712,11 +714,11 @@ namespace RenvaTia.Shipping.Carriers.UPS
             if (style == UpsBrandingStyle.UpsBrandmark)
             {
                 renvaTiaLogo.Visible = false;
-                headerImage.Visible = true;
+                topPanelImage.Visible = true;
                 return;
             }
 
-            headerImage.Visible = false;
+            topPanelImage.Visible = false;
             renvaTiaLogo.Visible = true;
         }
 
@@ -832,7 +834,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.connectStepTwoLabel = new Label();
             this.connectStepThreeLabel = new Label();
             this.mainPanel.SuspendLayout();
-            ((ISupportInitialize) (this.headerImage)).BeginInit();
+            ((ISupportInitialize) (this.topPanelImage)).BeginInit();
             this.topPanel.SuspendLayout();
             this.accountNumberPage.SuspendLayout();
             this.accountNumberPanel.SuspendLayout();
@@ -855,38 +857,38 @@ namespace RenvaTia.Shipping.Carriers.UPS
             //
             // next
             //
-            this.next.Location = new Point(411, 546);
+            this.nextButton.Location = new Point(411, 546);
             //
             // cancel
             //
-            this.cancel.Location = new Point(492, 546);
+            this.cancelButton.Location = new Point(492, 546);
             //
             // back
             //
-            this.back.Location = new Point(330, 546);
+            this.backButton.Location = new Point(330, 546);
             //
             // mainPanel
             //
             this.mainPanel.Controls.Add(this.connectAccountPage);
             this.mainPanel.Size = new Size(579, 474);
             //
-            // etchBottom
+            // etchedLine
             //
-            this.etchBottom.Location = new Point(0, 536);
-            this.etchBottom.Size = new Size(583, 2);
+            this.etchedLine.Location = new Point(0, 536);
+            this.etchedLine.Size = new Size(583, 2);
             //
-            // headerImage
+            // topPanelImage
             //
-            this.headerImage.Image = Resources.glo_ups_brandmark_pfv;
-            this.headerImage.Location = new Point(534, 6);
-            this.headerImage.Size = new Size(34, 44);
-            this.headerImage.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.topPanelImage.Image = Resources.glo_ups_brandmark_pfv;
+            this.topPanelImage.Location = new Point(534, 6);
+            this.topPanelImage.Size = new Size(34, 44);
+            this.topPanelImage.SizeMode = PictureBoxSizeMode.StretchImage;
             //
             // topPanel
             //
             this.topPanel.Controls.Add(this.renvaTiaLogo);
             this.topPanel.Size = new Size(579, 56);
-            this.topPanel.Controls.SetChildIndex(this.headerImage, 0);
+            this.topPanel.Controls.SetChildIndex(this.topPanelImage, 0);
             this.topPanel.Controls.SetChildIndex(this.renvaTiaLogo, 0);
             //
             // accountNumberPage
@@ -984,7 +986,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.connectHelpLink.Name = "";
             this.connectHelpLink.Size = new Size(100, 23);
             this.connectHelpLink.TabIndex = 0;
-            this.connectHelpLink.SetUrl("");
+            this.connectHelpLink.Url = "";
             //
             // licensePage
             //
@@ -1248,7 +1250,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.worldShipLink.Size = new Size(82, 13);
             this.worldShipLink.TabIndex = 14;
             this.worldShipLink.Text = "";
-            this.worldShipLink.SetUrl("");
+            this.worldShipLink.Url = "";
             //
             // worldShipConfirmCheckBox
             //
@@ -1564,14 +1566,14 @@ namespace RenvaTia.Shipping.Carriers.UPS
             this.FormClosing += new FormClosingEventHandler(this.OnClosingWizard);
             this.Load += new EventHandler(this.OnLoadWizard);
             this.Controls.SetChildIndex(this.footerLabel, 0);
-            this.Controls.SetChildIndex(this.next, 0);
-            this.Controls.SetChildIndex(this.cancel, 0);
+            this.Controls.SetChildIndex(this.nextButton, 0);
+            this.Controls.SetChildIndex(this.cancelButton, 0);
             this.Controls.SetChildIndex(this.topPanel, 0);
-            this.Controls.SetChildIndex(this.back, 0);
+            this.Controls.SetChildIndex(this.backButton, 0);
             this.Controls.SetChildIndex(this.mainPanel, 0);
-            this.Controls.SetChildIndex(this.etchBottom, 0);
+            this.Controls.SetChildIndex(this.etchedLine, 0);
             this.mainPanel.ResumeLayout(false);
-            ((ISupportInitialize) (this.headerImage)).EndInit();
+            ((ISupportInitialize) (this.topPanelImage)).EndInit();
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.accountNumberPage.ResumeLayout(false);

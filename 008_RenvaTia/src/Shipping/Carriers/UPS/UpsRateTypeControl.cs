@@ -86,7 +86,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
 
             if (!account.InvoiceAuth && (UpsRateType) accountTypeComboBox.SelectedValue == UpsRateType.NegotiatedRates)
             {
-                if (string.IsNullOrWhiteSpace(invoiceAuthControl.InvoiceAuthorizationData.InvoiceNumber))
+                if (string.IsNullOrWhiteSpace(invoiceAuthControl.InvoiceAuthorizationData.ReferenceNumber))
                 {
                     MessageHelper.ShowError(this, ResourceLookup.CreateTimeout("", 4));
                     return false;
@@ -96,11 +96,11 @@ namespace RenvaTia.Shipping.Carriers.UPS
                 {
                     using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                     {
-                        scope.Resolve<ICarrierAccountFinder>(new TypedParameter(typeof(UpsAccountEntity), account))
-                            .Authorize(account, invoiceAuthControl.InvoiceAuthorizationData);
+                        scope.Resolve<IUpsInvoiceRegistrationClient>(new TypedParameter(typeof(UpsAccountEntity), account))
+                            .RegisterInvoice(account, invoiceAuthControl.InvoiceAuthorizationData);
                     }
                 }
-                catch (UpsWebServiceException ex)
+                catch (UpsException ex)
                 {
                     string message = ex.Message + Environment.NewLine + Environment.NewLine + ResourceLookup.CreateTimeout("", 4);
                     MessageHelper.ShowError(this, message);

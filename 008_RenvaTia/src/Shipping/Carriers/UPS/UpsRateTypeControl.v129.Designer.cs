@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using RenvaTia.Data.Controls;
 
 namespace RenvaTia.Shipping.Carriers.UPS
 {
