@@ -1,3 +1,6 @@
+// Stand-in for UPS's invoice registration service, which can't be had (no proxy or address is shipped): every
+// registration is refused. It implements the program's own IUpsInvoiceRegistrationClient, so it is compiled into the
+// program (008_RenvaTia/RenvaTia.csproj), not into Stubs.dll.
 using Selteza.Shared.ComponentRegistration;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.UPS.OnLineTools;
@@ -5,8 +8,7 @@ using RenvaTia.Shipping.Carriers.UPS.OnLineTools;
 namespace RenvaTia.Shipping.Carriers.UPS
 {
     /// <summary>
-    /// Stand-in for UPS's invoice registration: UPS's registration web service is not shipped (no proxy, no address),
-    /// so every registration is refused as a failed call to UPS
+    /// UPS's invoice registration: every registration refused as a failed call to UPS
     /// </summary>
     [ComponentRegistration]
     public class UpsInvoiceRegistrationClient : IUpsInvoiceRegistrationClient
