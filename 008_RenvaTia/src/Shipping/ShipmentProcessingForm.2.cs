@@ -200,7 +200,7 @@ namespace RenvaTia.Shipping
 
             if (shipmentTabs.SelectedTab == insuranceTab)
             {
-                insurancePanel.ApplyInsuredValues();
+                insuredValueControl.ApplyInsuredValues();
             }
         }
 
@@ -232,7 +232,7 @@ namespace RenvaTia.Shipping
             }
 
             GetPrimaryEditor()?.SaveToShipments();
-            insurancePanel.ApplyInsuredValues();
+            insuredValueControl.ApplyInsuredValues();
 
             foreach (ShipmentEntity shipment in activeShipments)
             {

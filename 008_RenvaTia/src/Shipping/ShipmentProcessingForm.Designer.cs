@@ -46,7 +46,8 @@ namespace RenvaTia.Shipping
         private RateGrid rateControl;
         private MultiShipmentPanel multiShipmentPanel;
         private Panel dimensionsPanel;
-        private InsuranceControl2 insurancePanel;
+        private InsuranceControl2 insuredValueControl;
+        private InsurancePanel insurancePanel;
         private Panel multipleSelectionPanel;
         private Label multipleSelectionLabel;
         private Panel addressPanel;
@@ -295,7 +296,8 @@ namespace RenvaTia.Shipping
             this.rateControl = new RateGrid();
             this.multiShipmentPanel = new MultiShipmentPanel();
             this.dimensionsPanel = new Panel();
-            this.insurancePanel = new InsuranceControl2();
+            this.insuredValueControl = new InsuranceControl2();
+            this.insurancePanel = new InsurancePanel();
             this.multipleSelectionPanel = new Panel();
             this.multipleSelectionLabel = new Label();
             this.addressPanel = new Panel();
@@ -338,8 +340,10 @@ namespace RenvaTia.Shipping
             this.detailsTab.Controls.Add(this.editorPanel2);
             this.multiShipmentPanel.Dock = DockStyle.Fill;
             this.multiShipmentTab.Controls.Add(this.multiShipmentPanel);
-            this.insurancePanel.Dock = DockStyle.Top;
+            this.insuredValueControl.Dock = DockStyle.Top;
+            this.insurancePanel.Dock = DockStyle.Fill;
             this.insuranceTab.Controls.Add(this.insurancePanel);
+            this.insuranceTab.Controls.Add(this.insuredValueControl);
             this.shipmentTabs.Dock = DockStyle.Fill;
             this.shipmentTabs.TabPages.Add(this.editTab);
             this.shipmentTabs.TabPages.Add(this.insuranceTab);

@@ -612,7 +612,8 @@ namespace RenvaTia.Shipping
         /// </summary>
         private void UpdateInsurance()
         {
-            insurancePanel.LoadShipments(Shipments.SelectMany(s => shipmentTypeManager.GetShipmentTypeDetails(s).GetPackageAdapters(s).Select(p => p.InsuranceChoice)));
+            insurancePanel.LoadShipments(Shipments);
+            insuredValueControl.LoadShipments(Shipments.SelectMany(s => shipmentTypeManager.GetShipmentTypeDetails(s).GetPackageAdapters(s).Select(p => p.InsuranceChoice)));
             initialMode = DialogMode.Normal;
         }
 

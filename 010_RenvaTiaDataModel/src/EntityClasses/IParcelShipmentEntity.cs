@@ -122,6 +122,9 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)GetValue((int)IParcelShipmentFieldIndex.Service, true); } set { SetValue((int)IParcelShipmentFieldIndex.Service, value); }
 		}
 
+		/// <summary>The related entities of type 'IParcelPackageEntity'.</summary>
+		public virtual HelperClasses.EntityCollection<IParcelPackageEntity> Packages { get; } = new HelperClasses.EntityCollection<IParcelPackageEntity>();
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IIParcelShipmentEntity AsReadOnly()

@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 	/// The key field infos of the carrier shipment entities whose full field infos are not in the build (their provider
 	/// files stand out, or under names the model does not register): each is keyed by the ShipmentID of its shipment at
 	/// index 0, as the model's field-info files give it (primary and foreign key, Int64). Their other fields come from
-	/// the FieldIndex enums.
+	/// the FieldIndex enums. So is the insurance policy's key.
 	/// </summary>
 	internal class ShippingKeyFieldInfoProvider : FieldInfoProviderBase
 	{
@@ -21,6 +21,13 @@ namespace RenvaTia.Data.Model.HelperClasses
 				if (GetFieldInfo(key).IsPrimaryKey) continue;
 				AddFieldIndexEnumForElementName(key.GetType(), null);
 				AddElementFieldInfo(null, key.ToString(), typeof(long), true, true, false, false, 0, 0, 0, 19);
+			}
+
+			// The insurance policy is keyed by its InsurancePolicyID (the ShipmentID of its shipment), as its provider file gives it
+			if (!GetFieldInfo(InsurancePolicyFieldIndex.InsurancePolicyID).IsPrimaryKey)
+			{
+				AddFieldIndexEnumForElementName(typeof(InsurancePolicyFieldIndex), null);
+				AddElementFieldInfo(null, nameof(InsurancePolicyFieldIndex.InsurancePolicyID), typeof(long), true, true, false, false, (int)InsurancePolicyFieldIndex.InsurancePolicyID, 0, 0, 19);
 			}
 
 			// PostalShipment's other fields (its provider file stands out) under the types its entity gives them, so that

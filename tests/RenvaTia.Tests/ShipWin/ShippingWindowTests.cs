@@ -12,6 +12,8 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Messaging.Messages.Dialogs;
 using RenvaTia.Messaging.Messages.Shipping;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Insurance;
+using RenvaTia.Shipping.Insurance.InsureShip;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
 using RenvaTia.Tests.Jobs;
@@ -71,7 +73,7 @@ namespace RenvaTia.Tests.ShipWin
         // Sends the ship button's message for the order as the main window sends it, to the opener the main window begins
         // after logon (of its runnables, those that can't be made are left, as it leaves them); the window is closed once
         // done says so (or after 60 seconds)
-        private static void Ship(OrderEntity order, Func<ShipmentProcessingForm, bool> done)
+        private static void Ship(OrderEntity order, Func<ShipmentProcessingForm, bool> done, DialogMode mode = DialogMode.Shipping)
         {
             DateTime giveUp = DateTime.Now.AddSeconds(60);
             using (Form mainWindow = new Form())
@@ -91,7 +93,7 @@ namespace RenvaTia.Tests.ShipWin
                 timer.Start();
                 opener.Begin();
 
-                MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(mainWindow, new[] { order.OrderID }, DialogMode.Shipping), "MainForm");
+                MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(mainWindow, new[] { order.OrderID }, mode), "MainForm");
             }
         }
 
@@ -125,6 +127,96 @@ namespace RenvaTia.Tests.ShipWin
 
             Assert.True(result.IsSuccessful, result.Error?.Message);
             Assert.True(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
+        }
+
+        // A processed Other shipment of a new order, insured with RenvaTia Insurance, and its policy (a claim when claimID is given)
+        private static (OrderEntity Order, long ShipmentID) InsuredOrder(long? claimID)
+        {
+            OrderEntity order = NewOrder();
+            ShipmentEntity shipment = ShipmentOperations.CreateShipment(order);
+            shipment.Processed = true;
+            shipment.ProcessedDate = DateTime.UtcNow;
+            shipment.Insurance = true;
+            shipment.InsuranceProvider = (int) InsuranceProvider.RenvaTia;
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                adapter.SaveEntity(shipment);
+                adapter.SaveEntity(Filled(new InsurancePolicyEntity { InsurancePolicyID = shipment.ShipmentID, ClaimID = claimID, ClaimType = (int) InsureShipClaimType.Lost,
+                    ItemName = "Desk lamp", DamageValue = 39.5m, EmailAddress = "buyer@example.com", SubmissionDate = claimID == null ? (DateTime?) null : DateTime.UtcNow }));
+            }
+
+            return (order, shipment.ShipmentID);
+        }
+
+        private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        // The window's insurance tab, chosen as the user chooses it, and its claims panel
+        private static InsurancePanel InsuranceTab(ShipmentProcessingForm window)
+        {
+            InsurancePanel panel = All(window).OfType<InsurancePanel>().Single();
+            All(window).OfType<TabControl>().Single().SelectedTab = (TabPage) panel.Parent;
+            return panel;
+        }
+
+        // Job: the main window's insurance button opens the shipping window on a shipment whose claim was filed; its insurance
+        // tab shows the claim, and the claim's XML on asking
+        [Fact]
+        public void InsuranceTabShowsTheShipmentsClaim()
+        {
+            string[] shown = null;
+            string xml = null;
+
+            Ship(InsuredOrder(7001).Order, window =>
+            {
+                InsuranceClaimControl claim = All(InsuranceTab(window)).OfType<InsuranceClaimControl>().Single();
+                if (!claim.Visible)
+                {
+                    return false;
+                }
+
+                shown = All(claim).OfType<Label>().Select(x => x.Text).ToArray();
+                All(claim).OfType<Button>().Single().PerformClick();
+                xml = All(claim).OfType<TextBox>().Single().Text;
+                return true;
+            }, DialogMode.Insurance);
+
+            Assert.Contains("7001", shown);
+            Assert.Contains("Desk lamp", shown);
+            Assert.Contains("Lost", shown);
+            Assert.Contains("<ClaimID>7001</ClaimID>", xml);
+            Assert.Contains("<ItemName>Desk lamp</ItemName>", xml);
+        }
+
+        // Job: a shipment without a claim shows the claim form on the insurance tab; submitting it keeps the claim on the policy
+        [Fact]
+        public void InsuranceTabsClaimFormKeepsTheClaim()
+        {
+            (OrderEntity order, long shipmentID) = InsuredOrder(null);
+            bool submitted = false;
+
+            Ship(order, window =>
+            {
+                InsuranceForm form = All(InsuranceTab(window)).OfType<InsuranceForm>().Single();
+                if (!form.Visible)
+                {
+                    return false;
+                }
+
+                TextBox[] boxes = All(form).OfType<TextBox>().ToArray();
+                boxes[0].Text = "Floor lamp";
+                boxes[1].Text = "55.25";
+                All(form).OfType<Button>().Single().PerformClick();
+                return submitted = true;
+            }, DialogMode.Insurance);
+
+            Assert.True(submitted);
+            InsurancePolicyEntity policy = new InsurancePolicyEntity(shipmentID);
+            using (DataConnection2 adapter = DataConnection2.Create())
+            {
+                adapter.FetchEntity(policy);
+            }
+
+            Assert.Equal(new object[] { "Floor lamp", 55.25m, true }, new object[] { policy.ItemName, policy.DamageValue, policy.SubmissionDate.HasValue });
         }
     }
 }

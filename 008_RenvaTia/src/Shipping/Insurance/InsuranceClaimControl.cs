@@ -63,7 +63,7 @@ namespace RenvaTia.Shipping.Insurance
                 return
                     GetStore(lifetimeScope.Resolve<OrderSaver>())
                     .Bind(() => claimService.GenerateClaimXml(shipment))
-                    .Do(x => LogAndDisplayException(x, lifetimeScope))
+                    .OnFailure(x => LogAndDisplayException(x, lifetimeScope))
                     .Match(x => x, _ => string.Empty);
             }
         }

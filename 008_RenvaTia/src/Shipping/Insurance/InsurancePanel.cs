@@ -146,7 +146,7 @@ namespace RenvaTia.Shipping.Insurance
 			{
 				claimsEmailLink.Visible = false;
 				claimControl.Visible = false;
-				IInsuranceSettings insuranceChoice = ShipmentTypeManager.CreateForShipment(shipment).SupportedCarrierInsurance(shipment, 0).Evaluate();
+				IInsuranceSettings insuranceChoice = ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment).First().InsuranceChoice;
 				pendingAndErrorLabel.Text = insuranceChoice.InsuranceValue > 100
 					? InsuranceText.InsureWithTango_RenvaTiaInsurance
 					: InsuranceText.InsureWithRenvaTia_RenvaTiaInsurance;
@@ -191,7 +191,7 @@ namespace RenvaTia.Shipping.Insurance
 		{
 			if (shipment.InsuranceProvider != (int) InsuranceProvider.RenvaTia)
 			{
-				IInsuranceSettings insuranceChoice = ShipmentTypeManager.CreateForShipment(shipment).SupportedCarrierInsurance(shipment, 0).Evaluate();
+				IInsuranceSettings insuranceChoice = ShipmentTypeManager.CreateForShipment(shipment).GetPackageAdapters(shipment).First().InsuranceChoice;
 				ShipmentInsuranceResult cost = InsuranceCalculator.CalculateInsuranceRate(shipment, insuranceChoice.InsuranceValue);
 				if (cost.RenvaTiaCost > 0 && cost.CarrierCost.HasValue && cost.CarrierCost > cost.RenvaTiaCost)
 				{
