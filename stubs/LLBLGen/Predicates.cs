@@ -427,6 +427,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IEntityRelation Add(IEntityRelation relation, string aliasStart, string aliasEnd, JoinHint hint) { base.Add(relation); _hints[relation] = hint; return relation; }
 		public bool ObeyWeakRelations { get; set; }
 		public void Insert(IEntityRelation relation, int index) => base.Insert(index, relation);
+		/// <summary>Adds the given relations; none where none are given (a sort on the entity's own fields brings none).</summary>
+		public new void AddRange(IEnumerable<IEntityRelation> relations) { if (relations != null) base.AddRange(relations); }
 		public IPredicateExpression SelectListAlias { get; set; }
 
 		/// <summary>The FROM clause: the first entity's table and a join for each relation, each new table joined once.</summary>

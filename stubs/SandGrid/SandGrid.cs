@@ -77,7 +77,9 @@ namespace Divelements.SandGrid
 
         internal SandGridBase Owner => Grid?.Owner;
         public object Tag { get; set; }
-        public Font Font { get; set; }
+        private Font font;
+        /// <summary>The row's font; the grid's where the row sets none</summary>
+        public Font Font { get { return font ?? Owner?.Font; } set { font = value; } }
         private Rectangle bounds;
 
         /// <summary>Where the element lies, in grid coordinates (brought up to date first).</summary>
@@ -526,6 +528,8 @@ namespace Divelements.SandGrid
         public bool ShowRowHeaders { get; set; }
         public RowHighlightType RowHighlightType { get; set; } = RowHighlightType.Full;
         public ColumnClickBehavior ColumnClickBehavior { get; set; } = ColumnClickBehavior.Sort;
+        /// <summary>The type of the rows the grid's owner makes for it</summary>
+        public Type NewRowType { get; set; } = typeof(GridRow);
     }
 
     /// <summary>A row that shows a grid of its own (its NestedGrid) in place of cells.</summary>
@@ -1285,6 +1289,13 @@ namespace Divelements.SandGrid.Rendering
             return info;
         }
 
+        public static TextFormattingInformation CreateFormattingInformation(bool rightToLeft, bool ellipsis, StringAlignment horizontal, StringAlignment vertical, bool wrap)
+        {
+            TextFormattingInformation info = CreateFormattingInformation(horizontal, vertical, wrap);
+            info.TextFormatFlags = (ellipsis ? info.TextFormatFlags : info.TextFormatFlags & ~TextFormatFlags.EndEllipsis) | (rightToLeft ? TextFormatFlags.RightToLeft : 0);
+            return info;
+        }
+
         public void Dispose() { StringFormat?.Dispose(); }
     }
 
@@ -1299,6 +1310,11 @@ namespace Divelements.SandGrid.Rendering
         public static Size MeasureText(Graphics graphics, string text, Font font, TextFormattingInformation format)
         {
             return TextRenderer.MeasureText(graphics, text ?? string.Empty, font, new Size(int.MaxValue, int.MaxValue), (format ?? new TextFormattingInformation()).TextFormatFlags);
+        }
+
+        public static Size MeasureText(Graphics graphics, string text, Font font, int width, TextFormattingInformation format)
+        {
+            return TextRenderer.MeasureText(graphics, text ?? string.Empty, font, new Size(width, int.MaxValue), (format ?? new TextFormattingInformation()).TextFormatFlags);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace RenvaTia.Actions
         private static Guid actionQueueDataColumnKey = new Guid("427a6bbc-ea0d-4682-922e-283bd7b6dbfc");
 
         // Cache used to bring in the queued actions
-        EntityCache pagingLoader;
+        Data.Grid.Paging.EntityCache pagingLoader;
 
         private System.ComponentModel.IContainer components = null;
         private Button close;
@@ -68,7 +68,7 @@ namespace RenvaTia.Actions
 
             new WindowUtility(gridPanel);
 
-            queueGridPanel.StateNormal.Draw = DisplayUtility.IsSystemColorScheme() ?
+            queueGridPanel.StateNormal.Draw = !Selteza.Shared.Utility.DisplayUtility.IsThemed ?
                  InheritBool.True :
                  InheritBool.False;
         }
@@ -86,8 +86,8 @@ namespace RenvaTia.Actions
             PrefetchPath2 path = new PrefetchPath2(EntityType.ActionQueueEntity);
             path.Add(ActionQueueEntity.PrefetchPathSteps);
 
-            pagingLoader = new EntityCache(EntityType.ActionQueueEntity, path, true);
-            pagingLoader.AddChangedHandler(new CacheChangedHandler(OnPagingLifetimeExpired));
+            pagingLoader = new Data.Grid.Paging.EntityCache(EntityType.ActionQueueEntity, path, true);
+            pagingLoader.Changed += OnPagingLifetimeExpired;
 
             queueActionsGrid.InitializeGrid();
             queueActionsGrid.AttachHost(new ColumnDefinition(actionQueueDataColumnKey, GridColumnContext.ActionQueue, OnFormatColumn));
@@ -105,7 +105,7 @@ namespace RenvaTia.Actions
         /// </summary>
         private void OnPagingLifetimeExpired(object sender, CacheChangeSet e)
         {
-            if (e.InvalidEntities.Count + e.DeletedEntities.Count > 0)
+            if (e.GetChanged().Count + e.GetRemoved().Count > 0)
             {
                 queueActionsGrid.ClearPagingCache();
             }
@@ -179,7 +179,7 @@ namespace RenvaTia.Actions
         {
             const string deleteWarning = "The selected actions will be deleted and should not be restarted.  Are you sure you want to delete the selected actions?";
 
-            if (MessageHelper.ShowMessage(this, deleteWarning) != DialogResult.OK)
+            if (MessageHelper.ShowQuestion(this, deleteWarning) != DialogResult.OK)
             {
                 return;
             }
@@ -226,7 +226,7 @@ namespace RenvaTia.Actions
             dlg.Description = description;
             BackgroundTaskRunner progressRunner = new BackgroundTaskRunner(dlg);
 
-            Thread executionThread = new Thread(CallbackWrapperFactory.WrapThread(RetryActionQueuesAsync, threadName))
+            Thread executionThread = new Thread(new ParameterizedThreadStart(CallbackWrapperFactory.WrapWorkItemAsync(RetryActionQueuesAsync, threadName)))
             {
                 Name = threadName
             };
@@ -253,52 +253,52 @@ namespace RenvaTia.Actions
             int processedCount = 0;
 
             ILockHandle progressReporter = progressTracker.AddItem("RenvaTia is retrying the selected actions. Please wait...");
-            progressReporter.Detail = "Starting...";
-            progressReporter.Starting();
-            progressReporter.CanCancel = false;
+            progressReporter.SetStatusMessage("Starting...");
+            progressReporter.Start();
+            progressReporter.SetEnabled(false);
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
             {
                 ActionDispatcher dispatcher = scope.Resolve<IActionLookup>().GetActionsById(pendingIds);
                 dispatcher.ActionProcessed += (sender, args) =>
                 {
-                    if (args.Kind == ActionQueueOrigin.Canceled)
+                    if (args.Kind() == ActionQueueOrigin.Canceled)
                     {
                         completedCount++;
                     }
-                    else if (args.Kind == ActionQueueOrigin.Processed)
+                    else if (args.Kind() == ActionQueueOrigin.Processed)
                     {
-                        if (args.CurrentQueue.Status == 2)
+                        if (args.CurrentQueue().Status == 2)
                         {
                             lockedCount++;
                         }
                     }
-                    else if (args.Kind != ActionQueueOrigin.TimedOut)
+                    else if (args.Kind() != ActionQueueOrigin.TimedOut)
                     {
                         otherCount++;
                     }
 
-                    if ((args.Kind == ActionQueueOrigin.Processed && (args.CurrentQueue.Status == 2 || args.CurrentQueue.Status == 3)) ||
-                        args.Kind == ActionQueueOrigin.Canceled ||
-                        args.Kind == ActionQueueOrigin.Missing ||
-                        args.Kind == ActionQueueOrigin.Failed ||
-                        args.Kind == ActionQueueOrigin.Skipped)
+                    if ((args.Kind() == ActionQueueOrigin.Processed && (args.CurrentQueue().Status == 2 || args.CurrentQueue().Status == 3)) ||
+                        args.Kind() == ActionQueueOrigin.Canceled ||
+                        args.Kind() == ActionQueueOrigin.Missing ||
+                        args.Kind() == ActionQueueOrigin.Failed ||
+                        args.Kind() == ActionQueueOrigin.Skipped)
                     {
-                        pendingIds.Remove(args.Id);
+                        pendingIds.Remove(args.Id());
                     }
 
                     processedCount++;
 
-                    progressReporter.Detail = string.Format("Processing action {0} of {1}", Math.Min(processedCount, totalCount), totalCount);
-                    progressReporter.PercentComplete = Math.Min((processedCount * 100) / totalCount, 100);
+                    progressReporter.SetStatusMessage(string.Format("Processing action {0} of {1}", Math.Min(processedCount, totalCount), totalCount));
+                    progressReporter.SetPercentComplete(Math.Min((processedCount * 100) / totalCount, 100));
                 };
 
                 await dispatcher.ProcessActionQueuesAsync().ConfigureAwait(false);
             }
 
-            progressReporter.Completed();
+            progressReporter.Complete();
 
-            BeginInvoke(new RefreshDelegate<BackgroundTaskRunner, int, int, int, int>(ProcessFinished), progressRunner, totalCount, lockedCount, completedCount, otherCount);
+            BeginInvoke(new Action<BackgroundTaskRunner, int, int, int, int>(ProcessFinished), progressRunner, totalCount, lockedCount, completedCount, otherCount);
         }
 
         /// <summary>

@@ -118,12 +118,18 @@ namespace RenvaTia.Data.Grid.Paging
                 pager.Initialize(CreateSortClauses());
 
                 int count = pager.GetPageInfo().Count;
-                Rows.AddRange(Enumerable.Range(0, count).Select(i => new PagedGridRow()).ToList());
+                Rows.AddRange(Enumerable.Range(0, count).Select(i => NewRow()).ToList());
             }
 
             selection.Changed();
             OnRowsUpdated(Rows.Count, Rows.Cast<GridRow>().Any(row => row.Selected));
         }
+
+        /// <summary>
+        /// A row for a key of the source: of the grid's row type where that is a paged row
+        /// </summary>
+        private PagedGridRow NewRow() =>
+            typeof(PagedGridRow).IsAssignableFrom(PrimaryGrid.NewRowType) ? (PagedGridRow) Activator.CreateInstance(PrimaryGrid.NewRowType) : new PagedGridRow();
 
         /// <summary>
         /// Show no rows, so the grid shows its empty text in their place (Reload brings the source's rows back)
@@ -173,7 +179,7 @@ namespace RenvaTia.Data.Grid.Paging
             int count = pager == null ? 0 : pager.GetPageInfo().Count;
             if (count > Rows.Count)
             {
-                Rows.AddRange(Enumerable.Range(Rows.Count, count - Rows.Count).Select(i => new PagedGridRow()).ToList());
+                Rows.AddRange(Enumerable.Range(Rows.Count, count - Rows.Count).Select(i => NewRow()).ToList());
             }
 
             Invalidate();
