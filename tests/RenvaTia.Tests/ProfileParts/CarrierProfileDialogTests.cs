@@ -253,5 +253,24 @@ namespace RenvaTia.Tests.ProfileParts
             Assert.True(saved.IParcel.TrackByEmail);
             Assert.Equal(2.25, saved.Packages.Single().Weight);
         }
+
+        // Job: an Endicia profile given a rubber stamp memo, a reference, stealth postage and a return shipment in its
+        // control is saved with its postal and Endicia parts
+        [Fact]
+        public void EndiciaProfileKeepsItsPostalAndEndiciaParts()
+        {
+            ShippingProfileEntity saved = EditInDialog(ShipmentTypeCode.Endicia, control =>
+            {
+                Set(control, "enableMemo1", "memo1", c => c.Text = "stamp-1");
+                Set(control, "enableReferenceID", "ReferenceID", c => c.Text = "end-ref");
+                Set(control, "enableStealthPostage", "stealthPostage", c => ((CheckBox) c).Checked = true);
+                Set(control, "enableReturnShipment", "returnShipment", c => ((CheckBox) c).Checked = true);
+            });
+
+            Assert.Equal("stamp-1", saved.Postal.Memo1);
+            Assert.Equal("end-ref", saved.Postal.Endicia.ReferenceID);
+            Assert.True(saved.Postal.Endicia.StealthPostage);
+            Assert.Equal(1, saved.ReturnShipment);
+        }
     }
 }

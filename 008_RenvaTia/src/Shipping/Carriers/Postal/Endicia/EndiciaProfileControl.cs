@@ -33,16 +33,18 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// </summary>
         public EndiciaProfileControl()
         {
+            JoinBaseControls();
             InitializeComponent();
 
-            CarrierProfileBase.InitializeLoadedControl(groupsPanel);
+            // the base keeps the laid-out colours with PersistColors; there is no InitializeLoadedControl
+            CarrierProfileBase.PersistColors(groupsPanel);
 
             if (!HasScanBasedReturnLicense())
             {
                 enableScanBasedReturn.Visible = false;
                 scanBasedReturn.Visible = false;
 
-                scanBasedGroupBox.Height -= (scanBasedReturn.Bottom - copiesNumeric.Bottom);
+                scanBasedGroupBox.Height -= (scanBasedReturn.Bottom - returnProfileNumeric.Bottom);
             }
         }
 
@@ -59,36 +61,43 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
 
             base.LoadProfile(profile);
 
+            // the insurance control's provider text is its check box's text (SetCheckBoxText); there is no SetProviderText
             if (EndiciaInsuranceCheck.IsInsuranceActive())
             {
-                insuranceControl.SetProviderText("Postage:");
+                insuranceControl.SetCheckBoxText("Postage:");
             }
 
             LoadAccounts();
             EnumDescriptions.BindComboBox<PostalAttributeKind>(sortType);
             EnumDescriptions.BindComboBox<PostalEntryFacility>(entryFacility);
             EndiciaProfileEntity endiciaProfile = profile.Postal.Endicia;
-            LoadProfileSetting(endiciaProfile, EndiciaProfileFields.EndiciaAccountID, enableEndiciaAccount, endiciaAccount, accountLabel);
-            LoadProfileSetting(endiciaProfile, EndiciaProfileFields.StealthPostage, enableStealthPostage, stealthPostage, stealthPostageLabel);
-            LoadProfileSetting(profile.Postal, PostalProfileFields.NoPostage, enableNoPostage, noPostage, noPostageLabel);
-            LoadProfileSetting(profile.Postal, PostalProfileFields.Memo1, enableMemo1, memo1, memo1Label);
-            LoadProfileSetting(profile.Postal, PostalProfileFields.Memo2, enableMemo2, memo2, memo2Label);
-            LoadProfileSetting(profile.Postal, PostalProfileFields.Memo3, enableMemo3, memo3, memo3Label);
-            LoadProfileSetting(endiciaProfile, EndiciaProfileFields.ReferenceID, enableReferenceID, ReferenceID, ReferenceIDLabel);
-            LoadProfileSetting(endiciaProfile, EndiciaProfileFields.ReferenceID2, enableReferenceID2, ReferenceID2, ReferenceID2Label);
-            LoadProfileSetting(endiciaProfile, EndiciaProfileFields.ReferenceID3, enableReferenceID3, ReferenceID3, ReferenceID3Label);
-            LoadProfileSetting(endiciaProfile, EndiciaProfileFields.ReferenceID4, enableReferenceID4, ReferenceID4, ReferenceID4Label);
-            LoadProfileSetting(endiciaProfile, EndiciaProfileFields.GroupCode, enableGroupCode, groupCode, groupCodeLabel);
+            // the base binds a setting with BindControl; there is no LoadProfileSetting
+            BindControl(endiciaProfile, EndiciaProfileFields.EndiciaAccountID, enableEndiciaAccount, endiciaAccount, accountLabel);
+            BindControl(endiciaProfile, EndiciaProfileFields.StealthPostage, enableStealthPostage, stealthPostage, stealthPostageLabel);
+            BindControl(profile.Postal, PostalProfileFields.NoPostage, enableNoPostage, noPostage, noPostageLabel);
+            BindControl(profile.Postal, PostalProfileFields.Memo1, enableMemo1, memo1, memo1Label);
+            BindControl(profile.Postal, PostalProfileFields.Memo2, enableMemo2, memo2, memo2Label);
+            BindControl(profile.Postal, PostalProfileFields.Memo3, enableMemo3, memo3, memo3Label);
+            BindControl(endiciaProfile, EndiciaProfileFields.ReferenceID, enableReferenceID, ReferenceID, ReferenceIDLabel);
+            BindControl(endiciaProfile, EndiciaProfileFields.ReferenceID2, enableReferenceID2, ReferenceID2, ReferenceID2Label);
+            BindControl(endiciaProfile, EndiciaProfileFields.ReferenceID3, enableReferenceID3, ReferenceID3, ReferenceID3Label);
+            BindControl(endiciaProfile, EndiciaProfileFields.ReferenceID4, enableReferenceID4, ReferenceID4, ReferenceID4Label);
+            BindControl(endiciaProfile, EndiciaProfileFields.GroupCode, enableGroupCode, groupCode, groupCodeLabel);
             if (HasScanBasedReturnLicense())
             {
-                LoadProfileSetting(endiciaProfile, EndiciaProfileFields.ScanBasedReturn, enableScanBasedReturn, scanBasedReturn);
-                UpdateScanBasedReturn(enableCopies, copiesNumeric, enableScanBasedReturn, scanBasedReturn);
+                BindControl(endiciaProfile, EndiciaProfileFields.ScanBasedReturn, enableScanBasedReturn, scanBasedReturn);
+                // a scan based return is an option of a return shipment (EndiciaShipmentType.IsScanBasedReturnEnabled): the base
+                // links a child option with LinkCheckboxEnablement; there is no UpdateScanBasedReturn
+                LinkCheckboxEnablement(enableReturnShipment, returnShipment, enableScanBasedReturn, scanBasedReturn);
             }
 
-            LoadProfileSetting(profile.Postal, PostalProfileFields.SortType, enableSortType, sortType, sortTypeLabel);
-            LoadProfileSetting(profile.Postal, PostalProfileFields.EntryFacility, enableEntryFacility, entryFacility, entryFacilityLabel);
+            BindControl(profile.Postal, PostalProfileFields.SortType, enableSortType, sortType, sortTypeLabel);
+            BindControl(profile.Postal, PostalProfileFields.EntryFacility, enableEntryFacility, entryFacility, entryFacilityLabel);
 
-            LoadProfileSetting(profile, ShippingProfileFields.RequestedLabelFormat, labelFormatCheckBox, labelFormatEditor);
+            BindControl(profile, ShippingProfileFields.RequestedLabelFormat, labelFormatCheckBox, labelFormatEditor);
+            BindControl(profile, ShippingProfileFields.ReturnShipment, enableReturnShipment, returnShipment);
+            BindControl(profile, ShippingProfileFields.IncludeReturn, enableIncludeReturn, includeReturn, includeReturnLabel);
+            BindControl(profile, ShippingProfileFields.ReturnProfileID, enableReturnProfile, returnProfileNumeric, returnProfileLabel);
         }
 
         /// <summary>
@@ -122,7 +131,8 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             using (ILifetimeScope lifetimeScope = ApplicationContainer.BeginScope())
             {
                 LicenseService licenseService = lifetimeScope.Resolve<LicenseService>();
-                return licenseService.CheckRestriction(EditionFeature.EndiciaScanBasedReturns, null) == EditionCheckResult.None;
+                // the license service answers a feature's edition with GetFeatureEdition; there is no CheckRestriction
+                return licenseService.GetFeatureEdition(EditionFeature.EndiciaScanBasedReturns, null) == EditionCheckResult.None;
             }
         }
 
@@ -137,6 +147,39 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             }
 
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// The layout names the base's groups and controls under their own names: the origin group is the base's accounts
+        /// group (its origin row the base's row there), the shipment group its options group, the insurance group its
+        /// common group and the scan based group its returns group, which gets the return shipment rows; the customs and
+        /// content groups, which the base lacks, are made here, and the base's package group follows the laid-out groups
+        /// </summary>
+        private void JoinBaseControls()
+        {
+            groupsPanel = rootLayoutPanel;
+            originGroupBox = accountsGroup;
+            enableOrigin = resetGroup;
+            originLabel = reset;
+            origin = resetLabel;
+            shipmentGroupBox = optionsGroup;
+            insuranceGroupBox = commonGroup;
+            scanBasedGroupBox = returnsGroup;
+            customsGroupBox = new EdgedGroupBox { Name = "customsGroupBox", Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
+            contentGroupBox = new EdgedGroupBox { Name = "contentGroupBox", Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
+            groupsPanel.Controls.AddRange(new Control[] { customsGroupBox, contentGroupBox });
+            labelGroup.Visible = false;
+            packageGroup.Location = new System.Drawing.Point(8, 1486);
+
+            enableReturnShipment = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(9, 20), Name = "enableReturnShipment" };
+            returnShipment = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(71, 19), Name = "returnShipment" };
+            enableIncludeReturn = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(9, 47), Name = "enableIncludeReturn" };
+            includeReturnLabel = new Label { AutoSize = true, Location = new System.Drawing.Point(30, 48), Name = "includeReturnLabel" };
+            includeReturn = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(110, 46), Name = "includeReturn" };
+            enableReturnProfile = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(9, 76), Name = "enableReturnProfile" };
+            returnProfileLabel = new Label { AutoSize = true, Location = new System.Drawing.Point(30, 77), Name = "returnProfileLabel" };
+            returnProfileNumeric = new NumericUpDown { Location = new System.Drawing.Point(110, 74), Maximum = long.MaxValue, Name = "returnProfileNumeric" };
+            scanBasedGroupBox.Controls.AddRange(new Control[] { enableReturnShipment, returnShipment, enableIncludeReturn, includeReturnLabel, includeReturn, enableReturnProfile, returnProfileLabel, returnProfileNumeric });
         }
 
         /// <summary>
@@ -279,7 +322,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.scanBasedGroupBox.Location = new System.Drawing.Point(8, 1339);
             this.scanBasedGroupBox.Size = new System.Drawing.Size(554, 141);
             this.scanBasedGroupBox.TabIndex = 8;
-            this.scanBasedGroupBox.Controls.SetChildIndex(this.enableCopies, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.enableReturnShipment, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.returnShipment, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.returnProfileNumeric, 0);
@@ -288,7 +330,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.scanBasedGroupBox.Controls.SetChildIndex(this.enableIncludeReturn, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.includeReturn, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.includeReturnLabel, 0);
-            this.scanBasedGroupBox.Controls.SetChildIndex(this.copiesNumeric, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.scanBasedReturn, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.enableScanBasedReturn, 0);
             // 
@@ -451,7 +492,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.groupCode.Location = new System.Drawing.Point(139, 277);
             this.groupCode.MaxLength = 32767;
-            this.fieldLengthProvider.SetEntityFieldLength(this.groupCode, EntityFieldLengthSource.EndiciaReference);
+            this.fieldLengthProvider.SetMaxLengthSource(this.groupCode, EntityFieldLengthSource.EndiciaReference);
             this.groupCode.Name = "groupCode";
             this.groupCode.Size = new System.Drawing.Size(236, 21);
             this.groupCode.TabIndex = 105;
@@ -517,7 +558,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.ReferenceID4.Location = new System.Drawing.Point(139, 236);
             this.ReferenceID4.MaxLength = 32767;
-            this.fieldLengthProvider.SetEntityFieldLength(this.ReferenceID4, EntityFieldLengthSource.EndiciaReference);
+            this.fieldLengthProvider.SetMaxLengthSource(this.ReferenceID4, EntityFieldLengthSource.EndiciaReference);
             this.ReferenceID4.Name = "ReferenceID4";
             this.ReferenceID4.Size = new System.Drawing.Size(236, 21);
             this.ReferenceID4.TabIndex = 98;
@@ -526,7 +567,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.ReferenceID3.Location = new System.Drawing.Point(139, 208);
             this.ReferenceID3.MaxLength = 32767;
-            this.fieldLengthProvider.SetEntityFieldLength(this.ReferenceID3, EntityFieldLengthSource.EndiciaReference);
+            this.fieldLengthProvider.SetMaxLengthSource(this.ReferenceID3, EntityFieldLengthSource.EndiciaReference);
             this.ReferenceID3.Name = "ReferenceID3";
             this.ReferenceID3.Size = new System.Drawing.Size(236, 21);
             this.ReferenceID3.TabIndex = 97;
@@ -535,7 +576,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.ReferenceID2.Location = new System.Drawing.Point(139, 181);
             this.ReferenceID2.MaxLength = 32767;
-            this.fieldLengthProvider.SetEntityFieldLength(this.ReferenceID2, EntityFieldLengthSource.EndiciaReference);
+            this.fieldLengthProvider.SetMaxLengthSource(this.ReferenceID2, EntityFieldLengthSource.EndiciaReference);
             this.ReferenceID2.Name = "ReferenceID2";
             this.ReferenceID2.Size = new System.Drawing.Size(236, 21);
             this.ReferenceID2.TabIndex = 96;
@@ -591,7 +632,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.ReferenceID.Location = new System.Drawing.Point(139, 131);
             this.ReferenceID.MaxLength = 32767;
-            this.fieldLengthProvider.SetEntityFieldLength(this.ReferenceID, EntityFieldLengthSource.EndiciaReference);
+            this.fieldLengthProvider.SetMaxLengthSource(this.ReferenceID, EntityFieldLengthSource.EndiciaReference);
             this.ReferenceID.Name = "ReferenceID";
             this.ReferenceID.Size = new System.Drawing.Size(236, 21);
             this.ReferenceID.TabIndex = 7;
@@ -621,7 +662,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.memo3.Location = new System.Drawing.Point(139, 72);
             this.memo3.MaxLength = 32767;
-            this.fieldLengthProvider.SetEntityFieldLength(this.memo3, EntityFieldLengthSource.EndiciaRubberStamp);
+            this.fieldLengthProvider.SetMaxLengthSource(this.memo3, EntityFieldLengthSource.EndiciaRubberStamp);
             this.memo3.Name = "memo3";
             this.memo3.Size = new System.Drawing.Size(236, 21);
             this.memo3.TabIndex = 5;
@@ -640,7 +681,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.memo2.Location = new System.Drawing.Point(139, 45);
             this.memo2.MaxLength = 32767;
-            this.fieldLengthProvider.SetEntityFieldLength(this.memo2, EntityFieldLengthSource.EndiciaRubberStamp);
+            this.fieldLengthProvider.SetMaxLengthSource(this.memo2, EntityFieldLengthSource.EndiciaRubberStamp);
             this.memo2.Name = "memo2";
             this.memo2.Size = new System.Drawing.Size(236, 21);
             this.memo2.TabIndex = 3;
@@ -659,7 +700,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             // 
             this.memo1.Location = new System.Drawing.Point(139, 18);
             this.memo1.MaxLength = 32767;
-            this.fieldLengthProvider.SetEntityFieldLength(this.memo1, EntityFieldLengthSource.EndiciaRubberStamp);
+            this.fieldLengthProvider.SetMaxLengthSource(this.memo1, EntityFieldLengthSource.EndiciaRubberStamp);
             this.memo1.Name = "memo1";
             this.memo1.Size = new System.Drawing.Size(236, 21);
             this.memo1.TabIndex = 1;
@@ -784,7 +825,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.labelFormatEditor.Location = new System.Drawing.Point(35, 22);
             this.labelFormatEditor.Name = "labelFormatEditor";
             this.labelFormatEditor.Size = new System.Drawing.Size(267, 21);
-            this.labelFormatEditor.ShowAutoOption = false;
+            this.labelFormatEditor.ShowSettings = false;
             this.labelFormatEditor.TabIndex = 1;
             // 
             // labelFormatCheckBox
@@ -823,6 +864,24 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         }
 
         private System.ComponentModel.IContainer components;
+        private Panel groupsPanel;
+        private EdgedGroupBox originGroupBox;
+        private EdgedGroupBox shipmentGroupBox;
+        private EdgedGroupBox insuranceGroupBox;
+        private EdgedGroupBox scanBasedGroupBox;
+        private EdgedGroupBox customsGroupBox;
+        private EdgedGroupBox contentGroupBox;
+        private CheckBox enableOrigin;
+        private Control originLabel;
+        private Control origin;
+        private CheckBox enableReturnShipment;
+        private CheckBox returnShipment;
+        private CheckBox enableIncludeReturn;
+        private Label includeReturnLabel;
+        private CheckBox includeReturn;
+        private CheckBox enableReturnProfile;
+        private Label returnProfileLabel;
+        private NumericUpDown returnProfileNumeric;
         private System.Windows.Forms.ComboBox endiciaAccount;
         private System.Windows.Forms.Label accountLabel;
         private System.Windows.Forms.CheckBox enableEndiciaAccount;
