@@ -254,10 +254,11 @@ namespace RenvaTia.Tests.ProfileParts
             Assert.Equal(2.25, saved.Packages.Single().Weight);
         }
 
-        // Job: an Endicia profile given a rubber stamp memo, a reference, stealth postage and a return shipment in its
-        // control is saved with its postal and Endicia parts
+        // Job: the postal controls of the other layout: an Endicia profile given a rubber stamp memo, a reference, stealth
+        // postage and a return shipment in its control is saved with its postal and Endicia parts; an Express1 USPS profile
+        // given a memo and an included return with the return profile applied keeps them
         [Fact]
-        public void EndiciaProfileKeepsItsPostalAndEndiciaParts()
+        public void EndiciaAndExpress1ProfilesKeepTheirPostalParts()
         {
             ShippingProfileEntity saved = EditInDialog(ShipmentTypeCode.Endicia, control =>
             {
@@ -271,6 +272,17 @@ namespace RenvaTia.Tests.ProfileParts
             Assert.Equal("end-ref", saved.Postal.Endicia.ReferenceID);
             Assert.True(saved.Postal.Endicia.StealthPostage);
             Assert.Equal(1, saved.ReturnShipment);
+
+            saved = EditInDialog(ShipmentTypeCode.Express1Usps, control =>
+            {
+                Set(control, "memo2CheckBox", "memo2TokenTextbox", c => c.Text = "e1-memo");
+                Set(control, "includeReturnState", "includeReturn", c => ((CheckBox) c).Checked = true);
+                Set(control, "applyReturnProfileState", "applyReturnProfile", c => ((CheckBox) c).Checked = true);
+            });
+
+            Assert.Equal("e1-memo", saved.Postal.Memo2);
+            Assert.Equal(bool.TrueString, saved.IncludeReturn);
+            Assert.Equal(bool.TrueString, saved.ApplyReturnProfile);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System.Windows.Forms;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Insurance;
 using RenvaTia.Shipping.Profiles;
@@ -33,6 +35,16 @@ namespace RenvaTia.Shipping.Carriers.Postal
         protected Label dimensionsLabel;
         protected PictureBox dimensionsInfoPicture;
         protected InsuranceOptionsControl insuranceControl;
+        protected CheckBox returnShipmentState;
+        protected CheckBox returnShipment;
+        protected Label returnShipmentLabel;
+        protected CheckBox includeReturnState;
+        protected CheckBox includeReturn;
+        protected Label includeReturnLabel;
+        protected CheckBox applyReturnProfileState;
+        protected CheckBox applyReturnProfile;
+        protected Label applyReturnProfileLabel;
+        protected PictureBox returnProfileInfoIcon;
 
         /// <summary>
         /// Constructor
@@ -69,6 +81,36 @@ namespace RenvaTia.Shipping.Carriers.Postal
 
             rootLayoutPanel.Controls.AddRange(new Control[] { accountsGroup, optionsGroup, packageGroup, commonGroup, labelGroup, returnsGroup });
             Controls.Add(rootLayoutPanel);
+        }
+
+        /// <summary>
+        /// Lay out the return shipment rows in the returns group: whether the shipment is a return, whether a return label
+        /// is included, and whether the return profile is applied to it (the Endicia and Express1 layouts hold them)
+        /// </summary>
+        protected void AddReturnRows()
+        {
+            returnShipmentState = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(9, 22), Name = "returnShipmentState" };
+            returnShipmentLabel = new Label { AutoSize = true, Location = new System.Drawing.Point(30, 23), Name = "returnShipmentLabel" };
+            returnShipment = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(110, 21), Name = "returnShipment" };
+            includeReturnState = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(9, 50), Name = "includeReturnState" };
+            includeReturnLabel = new Label { AutoSize = true, Location = new System.Drawing.Point(30, 51), Name = "includeReturnLabel" };
+            includeReturn = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(110, 49), Name = "includeReturn" };
+            applyReturnProfileState = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(9, 78), Name = "applyReturnProfileState" };
+            applyReturnProfileLabel = new Label { AutoSize = true, Location = new System.Drawing.Point(30, 79), Name = "applyReturnProfileLabel" };
+            applyReturnProfile = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(110, 77), Name = "applyReturnProfile" };
+            returnProfileInfoIcon = new PictureBox { Location = new System.Drawing.Point(135, 78), Size = new System.Drawing.Size(16, 16), Name = "returnProfileInfoIcon" };
+            returnsGroup.Controls.AddRange(new Control[] { returnShipmentState, returnShipmentLabel, returnShipment, includeReturnState, includeReturnLabel, includeReturn, applyReturnProfileState, applyReturnProfileLabel, applyReturnProfile, returnProfileInfoIcon });
+        }
+
+        /// <summary>
+        /// Bind the return rows to the profile; the return profile applies only to an included return
+        /// </summary>
+        protected void BindReturnRows(ShippingProfileEntity profile)
+        {
+            BindControl(profile, ShippingProfileFields.ReturnShipment, returnShipmentState, returnShipment, returnShipmentLabel);
+            BindControl(profile, ShippingProfileFields.IncludeReturn, includeReturnState, includeReturn, includeReturnLabel);
+            BindControl(profile, ShippingProfileFields.ApplyReturnProfile, applyReturnProfileState, applyReturnProfile, applyReturnProfileLabel);
+            LinkCheckboxEnablement(includeReturnState, includeReturn, applyReturnProfileState, applyReturnProfile);
         }
 
         /// <summary>

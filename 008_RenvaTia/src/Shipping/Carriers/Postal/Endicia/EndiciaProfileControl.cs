@@ -44,7 +44,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
                 enableScanBasedReturn.Visible = false;
                 scanBasedReturn.Visible = false;
 
-                scanBasedGroupBox.Height -= (scanBasedReturn.Bottom - returnProfileNumeric.Bottom);
+                scanBasedGroupBox.Height -= (scanBasedReturn.Bottom - copiesNumeric.Bottom);
             }
         }
 
@@ -95,9 +95,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             BindControl(profile.Postal, PostalProfileFields.EntryFacility, enableEntryFacility, entryFacility, entryFacilityLabel);
 
             BindControl(profile, ShippingProfileFields.RequestedLabelFormat, labelFormatCheckBox, labelFormatEditor);
-            BindControl(profile, ShippingProfileFields.ReturnShipment, enableReturnShipment, returnShipment);
-            BindControl(profile, ShippingProfileFields.IncludeReturn, enableIncludeReturn, includeReturn, includeReturnLabel);
-            BindControl(profile, ShippingProfileFields.ReturnProfileID, enableReturnProfile, returnProfileNumeric, returnProfileLabel);
+            BindReturnRows(profile);
         }
 
         /// <summary>
@@ -152,11 +150,12 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         /// <summary>
         /// The layout names the base's groups and controls under their own names: the origin group is the base's accounts
         /// group (its origin row the base's row there), the shipment group its options group, the insurance group its
-        /// common group and the scan based group its returns group, which gets the return shipment rows; the customs and
-        /// content groups, which the base lacks, are made here, and the base's package group follows the laid-out groups
+        /// common group, the customs and content groups its package and label groups, and the scan based group its returns
+        /// group with the base's return rows
         /// </summary>
         private void JoinBaseControls()
         {
+            AddReturnRows();
             groupsPanel = rootLayoutPanel;
             originGroupBox = accountsGroup;
             enableOrigin = resetGroup;
@@ -164,22 +163,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             origin = resetLabel;
             shipmentGroupBox = optionsGroup;
             insuranceGroupBox = commonGroup;
+            customsGroupBox = packageGroup;
+            contentGroupBox = labelGroup;
             scanBasedGroupBox = returnsGroup;
-            customsGroupBox = new EdgedGroupBox { Name = "customsGroupBox", Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
-            contentGroupBox = new EdgedGroupBox { Name = "contentGroupBox", Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
-            groupsPanel.Controls.AddRange(new Control[] { customsGroupBox, contentGroupBox });
-            labelGroup.Visible = false;
-            packageGroup.Location = new System.Drawing.Point(8, 1486);
-
-            enableReturnShipment = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(9, 20), Name = "enableReturnShipment" };
-            returnShipment = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(71, 19), Name = "returnShipment" };
-            enableIncludeReturn = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(9, 47), Name = "enableIncludeReturn" };
-            includeReturnLabel = new Label { AutoSize = true, Location = new System.Drawing.Point(30, 48), Name = "includeReturnLabel" };
-            includeReturn = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(110, 46), Name = "includeReturn" };
-            enableReturnProfile = new CheckBox { AutoSize = true, Location = new System.Drawing.Point(9, 76), Name = "enableReturnProfile" };
-            returnProfileLabel = new Label { AutoSize = true, Location = new System.Drawing.Point(30, 77), Name = "returnProfileLabel" };
-            returnProfileNumeric = new NumericUpDown { Location = new System.Drawing.Point(110, 74), Maximum = long.MaxValue, Name = "returnProfileNumeric" };
-            scanBasedGroupBox.Controls.AddRange(new Control[] { enableReturnShipment, returnShipment, enableIncludeReturn, includeReturnLabel, includeReturn, enableReturnProfile, returnProfileLabel, returnProfileNumeric });
+            enableReturnShipment = returnShipmentState;
+            enableIncludeReturn = includeReturnState;
+            enableReturnProfile = applyReturnProfileState;
+            returnProfileLabel = applyReturnProfileLabel;
+            returnProfileNumeric = returnProfileInfoIcon;
+            enableCopies = returnShipmentLabel;
+            copiesNumeric = applyReturnProfile;
         }
 
         /// <summary>
@@ -322,6 +315,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.scanBasedGroupBox.Location = new System.Drawing.Point(8, 1339);
             this.scanBasedGroupBox.Size = new System.Drawing.Size(554, 141);
             this.scanBasedGroupBox.TabIndex = 8;
+            this.scanBasedGroupBox.Controls.SetChildIndex(this.enableCopies, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.enableReturnShipment, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.returnShipment, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.returnProfileNumeric, 0);
@@ -330,6 +324,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
             this.scanBasedGroupBox.Controls.SetChildIndex(this.enableIncludeReturn, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.includeReturn, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.includeReturnLabel, 0);
+            this.scanBasedGroupBox.Controls.SetChildIndex(this.copiesNumeric, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.scanBasedReturn, 0);
             this.scanBasedGroupBox.Controls.SetChildIndex(this.enableScanBasedReturn, 0);
             // 
@@ -868,20 +863,19 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia
         private EdgedGroupBox originGroupBox;
         private EdgedGroupBox shipmentGroupBox;
         private EdgedGroupBox insuranceGroupBox;
-        private EdgedGroupBox scanBasedGroupBox;
         private EdgedGroupBox customsGroupBox;
         private EdgedGroupBox contentGroupBox;
+        private EdgedGroupBox scanBasedGroupBox;
         private CheckBox enableOrigin;
         private Control originLabel;
         private Control origin;
         private CheckBox enableReturnShipment;
-        private CheckBox returnShipment;
         private CheckBox enableIncludeReturn;
-        private Label includeReturnLabel;
-        private CheckBox includeReturn;
         private CheckBox enableReturnProfile;
         private Label returnProfileLabel;
-        private NumericUpDown returnProfileNumeric;
+        private PictureBox returnProfileNumeric;
+        private Label enableCopies;
+        private CheckBox copiesNumeric;
         private System.Windows.Forms.ComboBox endiciaAccount;
         private System.Windows.Forms.Label accountLabel;
         private System.Windows.Forms.CheckBox enableEndiciaAccount;

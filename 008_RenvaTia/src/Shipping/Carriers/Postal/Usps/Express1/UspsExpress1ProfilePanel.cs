@@ -42,15 +42,27 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
         private Label memo1Label;
         private CheckBox memo3CheckBox;
         private CheckBox memo2CheckBox;
+        private Panel ProfileControl;
+        private EdgedGroupBox fromGroupBox;
+        private EdgedGroupBox shipmentGroupBox;
+        private EdgedGroupBox insuranceGroupBox;
+        private EdgedGroupBox contentsGroupBox;
+        private EdgedGroupBox outputGroupBox;
+        private EdgedGroupBox returnsGroupBox;
+        private CheckBox senderStateCheckBox;
+        private Control senderLabel;
+        private Control senderCombo;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public UspsExpress1ProfilePanel()
         {
+            JoinBaseControls();
             InitializeComponent();
 
-            CarrierProfileBase.SuppressLabelFormatChanges(ProfileControl);
+            // the base keeps the laid-out colours with PersistColors; there is no SuppressLabelFormatChanges
+            CarrierProfileBase.PersistColors(ProfileControl);
         }
 
         /// <summary>
@@ -64,13 +76,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
 
             UspsProfileEntity uspsProfile = profile.Postal.Usps;
 
-            AddValueMapping(uspsProfile, UspsProfileFields.UspsAccountID, uspsAccountCheckbox, uspsAccountComboBox, uspsAccountLabel); 
-            AddValueMapping(uspsProfile, UspsProfileFields.HidePostage, hidePostageCheckbox, hidePostageTextbox, hidePostageLabel);
-            AddValueMapping(uspsProfile, UspsProfileFields.RequireFullAddressValidation, requireFullAddressValidationCheckbox, addressValidationCheckBox, addressValidationLabel); 
-            AddValueMapping(profile.Postal, PostalProfileFields.Memo1, memo1CheckBox, memo1TokenTextbox, memo1Label);
-            AddValueMapping(profile.Postal, PostalProfileFields.Memo2, memo2CheckBox, memo2TokenTextbox, memo2Label);
-            AddValueMapping(profile.Postal, PostalProfileFields.Memo3, memo3CheckBox, memo3TokenTextbox, memo3Label);
-            AddValueMapping(profile, ShippingProfileFields.RequestedLabelFormat, labelFormatCheckBox, labelFormatSelector);
+            // the base binds a setting with BindControl; there is no AddValueMapping
+
+            BindControl(uspsProfile, UspsProfileFields.UspsAccountID, uspsAccountCheckbox, uspsAccountComboBox, uspsAccountLabel); 
+            BindControl(uspsProfile, UspsProfileFields.HidePostage, hidePostageCheckbox, hidePostageTextbox, hidePostageLabel);
+            BindControl(uspsProfile, UspsProfileFields.RequireFullAddressValidation, requireFullAddressValidationCheckbox, addressValidationCheckBox, addressValidationLabel); 
+            BindControl(profile.Postal, PostalProfileFields.Memo1, memo1CheckBox, memo1TokenTextbox, memo1Label);
+            BindControl(profile.Postal, PostalProfileFields.Memo2, memo2CheckBox, memo2TokenTextbox, memo2Label);
+            BindControl(profile.Postal, PostalProfileFields.Memo3, memo3CheckBox, memo3TokenTextbox, memo3Label);
+            BindControl(profile, ShippingProfileFields.RequestedLabelFormat, labelFormatCheckBox, labelFormatSelector);
+            BindReturnRows(profile);
         }
 
         /// <summary>
@@ -111,6 +126,27 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Express1
             }
 
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// The layout names the base's groups and controls under their own names: the from group is the base's accounts
+        /// group (its sender row the base's row there), the shipment group its options group, the insurance group its
+        /// common group, the contents and output groups its package and label groups, and the returns group its returns
+        /// group with the base's return rows
+        /// </summary>
+        private void JoinBaseControls()
+        {
+            AddReturnRows();
+            ProfileControl = rootLayoutPanel;
+            fromGroupBox = accountsGroup;
+            senderStateCheckBox = resetGroup;
+            senderLabel = reset;
+            senderCombo = resetLabel;
+            shipmentGroupBox = optionsGroup;
+            insuranceGroupBox = commonGroup;
+            contentsGroupBox = packageGroup;
+            outputGroupBox = labelGroup;
+            returnsGroupBox = returnsGroup;
         }
 
         /// <summary>
