@@ -254,11 +254,12 @@ namespace RenvaTia.Tests.ProfileParts
             Assert.Equal(2.25, saved.Packages.Single().Weight);
         }
 
-        // Job: the postal controls of the other layout: an Endicia profile given a rubber stamp memo, a reference, stealth
+        // Job: the profile controls of another layout: an Endicia profile given a rubber stamp memo, a reference, stealth
         // postage and a return shipment in its control is saved with its postal and Endicia parts; an Express1 USPS profile
-        // given a memo and an included return with the return profile applied keeps them
+        // given a memo and an included return with the return profile applied keeps them; a WorldShip profile edits in
+        // the UPS editor less its Mail Innovations group, whose row the groups below take, with its one UPS package
         [Fact]
-        public void EndiciaAndExpress1ProfilesKeepTheirPostalParts()
+        public void OtherLayoutProfilesKeepTheirParts()
         {
             ShippingProfileEntity saved = EditInDialog(ShipmentTypeCode.Endicia, control =>
             {
@@ -283,6 +284,19 @@ namespace RenvaTia.Tests.ProfileParts
             Assert.Equal("e1-memo", saved.Postal.Memo2);
             Assert.Equal(bool.TrueString, saved.IncludeReturn);
             Assert.Equal(bool.TrueString, saved.ApplyReturnProfile);
+
+            int postalTop = -1, notificationTop = 0;
+            saved = EditInDialog(ShipmentTypeCode.UpsWorldShip, control =>
+            {
+                GroupBox postal = Field<GroupBox>(control, "mailInnovationsGroupBox");
+                postalTop = postal.Visible ? -1 : postal.Top;
+                notificationTop = Field<GroupBox>(control, "notificationGroupBox").Top;
+                Set(control, "referenceCheck", "referenceNumber", c => c.Text = "ws-ref");
+            });
+
+            Assert.Equal(postalTop, notificationTop);
+            Assert.Equal("ws-ref", saved.Ups.ReferenceNumber);
+            Assert.IsType<UpsProfilePackageEntity>(saved.Packages.Single());
         }
     }
 }

@@ -276,7 +276,8 @@ namespace RenvaTia.Shipping.Profiles
             {
                 if (profile.ShipmentType == null || !shipmentAdapterFactory.GetShipmentTypeDetailsByCode(profile.ShipmentType.Value).SupportsMultiplePackages)
                 {
-                    profile.Packages.Add(new PackageProfileEntity());
+                    // WorldShip's one package is a UPS package: its profile is edited in the UPS profile editor
+                    profile.Packages.Add(profile.ShipmentType == ShipmentTypeCode.UpsWorldShip ? new UpsProfilePackageEntity() : new PackageProfileEntity());
                 }
             }
 

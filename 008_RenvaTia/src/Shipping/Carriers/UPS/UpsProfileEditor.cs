@@ -135,7 +135,7 @@ namespace RenvaTia.Shipping.Carriers.UPS
         private CheckBox insuranceCheck;
         private CheckBox mutuallyExclusiveCheckBox;
         private CheckBox returnShipmentCheck;
-        private GroupBox mailInnovationsGroupBox;
+        protected GroupBox mailInnovationsGroupBox;
         private CheckBox subclassificationCheck;
         private CheckBox endorsementCheck;
         private KryptonBorderEdge mailInnovationsBorderEdge;

@@ -22,6 +22,16 @@ namespace RenvaTia.Shipping.Carriers.UPS.WorldShip
         }
 
         /// <summary>
+        /// The editor's postal option, Mail Innovations (UpsProfileEditor's mail innovations group)
+        /// </summary>
+        private System.Windows.Forms.Control upsFluentGlobalPostal => mailInnovationsGroupBox;
+
+        /// <summary>
+        /// The panel the editor's groups stand in (UpsProfileEditor's main tab)
+        /// </summary>
+        private System.Windows.Forms.Control UpsRatingPanel => GetMainTab();
+
+        /// <summary>
         /// Move the rating elements that sit below the given control up into its place
         /// </summary>
         private void SyncToCarrier(System.Windows.Forms.Control control)
