@@ -253,5 +253,50 @@ namespace RenvaTia.Tests.ProfileParts
             Assert.True(saved.IParcel.TrackByEmail);
             Assert.Equal(2.25, saved.Packages.Single().Weight);
         }
+
+        // Job: the profile controls of another layout: an Endicia profile given a rubber stamp memo, a reference, stealth
+        // postage and a return shipment in its control is saved with its postal and Endicia parts; an Express1 USPS profile
+        // given a memo and an included return with the return profile applied keeps them; a WorldShip profile edits in
+        // the UPS editor less its Mail Innovations group, whose row the groups below take, with its one UPS package
+        [Fact]
+        public void OtherLayoutProfilesKeepTheirParts()
+        {
+            ShippingProfileEntity saved = EditInDialog(ShipmentTypeCode.Endicia, control =>
+            {
+                Set(control, "enableMemo1", "memo1", c => c.Text = "stamp-1");
+                Set(control, "enableReferenceID", "ReferenceID", c => c.Text = "end-ref");
+                Set(control, "enableStealthPostage", "stealthPostage", c => ((CheckBox) c).Checked = true);
+                Set(control, "enableReturnShipment", "returnShipment", c => ((CheckBox) c).Checked = true);
+            });
+
+            Assert.Equal("stamp-1", saved.Postal.Memo1);
+            Assert.Equal("end-ref", saved.Postal.Endicia.ReferenceID);
+            Assert.True(saved.Postal.Endicia.StealthPostage);
+            Assert.Equal(1, saved.ReturnShipment);
+
+            saved = EditInDialog(ShipmentTypeCode.Express1Usps, control =>
+            {
+                Set(control, "memo2CheckBox", "memo2TokenTextbox", c => c.Text = "e1-memo");
+                Set(control, "includeReturnState", "includeReturn", c => ((CheckBox) c).Checked = true);
+                Set(control, "applyReturnProfileState", "applyReturnProfile", c => ((CheckBox) c).Checked = true);
+            });
+
+            Assert.Equal("e1-memo", saved.Postal.Memo2);
+            Assert.Equal(bool.TrueString, saved.IncludeReturn);
+            Assert.Equal(bool.TrueString, saved.ApplyReturnProfile);
+
+            int postalTop = -1, notificationTop = 0;
+            saved = EditInDialog(ShipmentTypeCode.UpsWorldShip, control =>
+            {
+                GroupBox postal = Field<GroupBox>(control, "mailInnovationsGroupBox");
+                postalTop = postal.Visible ? -1 : postal.Top;
+                notificationTop = Field<GroupBox>(control, "notificationGroupBox").Top;
+                Set(control, "referenceCheck", "referenceNumber", c => c.Text = "ws-ref");
+            });
+
+            Assert.Equal(postalTop, notificationTop);
+            Assert.Equal("ws-ref", saved.Ups.ReferenceNumber);
+            Assert.IsType<UpsProfilePackageEntity>(saved.Packages.Single());
+        }
     }
 }
