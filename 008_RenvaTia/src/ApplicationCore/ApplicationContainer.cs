@@ -41,6 +41,8 @@ using RenvaTia.Stores.Content;
 using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Shipping.Carriers.Postal.Endicia;
+using RenvaTia.Shipping.Carriers.Postal.Endicia.Express1.Registration;
+using RenvaTia.Shipping.Carriers.Postal.Express1.Registration;
 using RenvaTia.Shipping.Carriers.Postal.Usps;
 using RenvaTia.Shipping.Profiles;
 using RenvaTia.Shipping.Settings;
@@ -392,6 +394,10 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<ProfileMenuBinder>().AsImplementedInterfaces();
             // the USPS client by reseller, as UspsAddressValidator's factory and the account setup resolve it
             builder.Register((c, p) => new RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net.UspsApiClient(c.Resolve<ILifetimeScope>(), p.TypedAs<UspsResellerType>())).As<RenvaTia.Shipping.Carriers.Postal.Usps.Api.Net.UspsApiClient2>();
+            // the Express1 for Endicia registration wizard with its registration, as the setup dialog factory resolves it
+            builder.Register(c => new RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Express1RegistrationWizard(c.Resolve<EndiciaAccountDialog>(), new PostalAccountControl(), new EndiciaAccountPanel(EndiciaMode.Express1),
+                new Express1AccountCredentials(RenvaTia.Shipping.ShipmentTypeCode.Express1Endicia, c.Resolve<EndiciaExpress1Registrar>(), c.Resolve<EndiciaExpress1AccountStore>(), c.Resolve<EndiciaExpress1Credentials>(), c.Resolve<IPaymentListProvider>()),
+                c.ResolveKeyed<CarrierShipmentType>(RenvaTia.Shipping.ShipmentTypeCode.Express1Endicia))).Keyed<ISettingsForm>(RenvaTia.Shipping.ShipmentTypeCode.Express1Endicia);
         }
 
         /// <summary>

@@ -24,6 +24,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
         public static string RequesterId => ConfigurationManager.AppSettings["Express1EndiciaRequesterId"] ?? string.Empty;
 
         /// <summary>
+        /// Whether Express1 for Endicia is in use: an Express1 account is set up
+        /// </summary>
+        public static bool IsEnabled() => EndiciaAccountLoader.ResellerAccounts.Count > 0;
+
+        /// <summary>
         /// Which URL to use for making SOAP calls.
         /// </summary>
         public static string GetServiceUrl()

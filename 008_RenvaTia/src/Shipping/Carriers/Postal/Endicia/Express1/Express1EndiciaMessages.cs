@@ -1,13 +1,14 @@
 using Selteza.Shared.Threading;
 using RenvaTia.ApplicationCore.Logging;
 using RenvaTia.Shipping.Carriers.Postal.Express1;
+using RenvaTia.Shipping.Carriers.Postal.Express1.Registration;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
 {
     /// <summary>
     /// Texts and settings used for USPS Endicia Express1
     /// </summary>
-    public class Express1EndiciaMessages : Express1ShipmentTypeBase
+    public class Express1EndiciaMessages : RegistrationContext
     {
         /// <summary>
         /// Status text
@@ -52,8 +53,13 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1
         public bool IsExpress1Active() => Express1Enablement.IsEnabled();
 
         /// <summary>
+        /// Whether registrations go to Express1's live server
+        /// </summary>
+        public override bool IsLive => !Express1Enablement.IsTestMode;
+
+        /// <summary>
         /// Defines which ApiLogSource should be used for Express1
         /// </summary>
-        public ApiLogSource GetLogSource() => ApiLogSource.UspsExpress1Endicia;
+        public override ApiLogSource GetLogSource() => ApiLogSource.UspsExpress1Endicia;
     }
 }

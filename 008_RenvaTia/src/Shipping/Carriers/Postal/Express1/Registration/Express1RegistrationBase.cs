@@ -5,6 +5,7 @@ using System.Text;
 using Selteza.Shared.Business;
 using Selteza.Shared.Net;
 using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Crashes;
 using RenvaTia.Shipping.Carriers.Postal.Express1.WebServices.CustomerService;
 
 namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
@@ -22,6 +23,16 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         public abstract void PrepareRegistration(Express1AccountCredentials registrationAccount);
 
         /// <summary>
+        /// Saves the registration state: prepares the registration of the account
+        /// </summary>
+        public void SaveRegistrationState(Express1AccountCredentials registrationAccount) => PrepareRegistration(registrationAccount);
+
+        /// <summary>
+        /// The customer service: the application setting Express1CustomerServiceUrl, else Express1's live host
+        /// </summary>
+        public static string CustomerServiceUrl { get; set; } = System.Configuration.ConfigurationManager.AppSettings["Express1CustomerServiceUrl"] ?? "https://www.express1.com/xml/CustomerService.asmx";
+
+        /// <summary>
         /// Constructor
         /// </summary>
         protected Express1RegistrationBase(RegistrationContext settings)
@@ -32,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// <summary>
         /// Registers the account using the specified account and returns the authentication credentials for the account.
         /// </summary>
-        public RegistrationResult Register(Express1AccountCredentials registrationAccount)
+        public RegistrationResult GetRegistrationState(Express1AccountCredentials registrationAccount)
         {
             if (registrationAccount == null)
             {
@@ -52,11 +63,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
                         customerRegistrationData);
 
                     // return customer credentials
-                    return new RegistrationResult
-                    {
-                        Username = credentials.AccountID,
-                        Password = credentials.PassPhrase
-                    };
+                    RegistrationResult result = new RegistrationResult();
+                    result.SetAccountNumber(credentials.AccountID);
+                    result.SetApiKey(credentials.PassPhrase);
+                    return result;
                 }
             }
             catch (Exception ex)
@@ -75,23 +85,23 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             data.TermsAcceptedSpecified = true;
             data.TermsAccepted = true;
 
-            data.Email = registrationAccount.Email;
-            data.Phone = registrationAccount.Phone;
+            data.Email = registrationAccount.GetContactDetail();
+            data.Phone = registrationAccount.GetContact().Phone;
             data.ContactName = registrationAccount.Name;
-            data.CompanyName = registrationAccount.Company;
-            data.MailingAddress = GetAddressInfo(registrationAccount.Address);
+            data.CompanyName = registrationAccount.GetCompanyName();
+            data.MailingAddress = GetAddressInfo(registrationAccount.GetContact());
             
             data.PaymentType = PaymentType.CreditCard;
             data.PaymentTypeSpecified = true;
 
             data.CreditCard = new CreditCardInfo();
-            data.CreditCard.CardNumber = registrationAccount.CreditCard.Number;
-            data.CreditCard.CardType = registrationAccount.CreditCard.Type;
+            data.CreditCard.CardNumber = registrationAccount.GetPayment().CardNumber;
+            data.CreditCard.CardType = registrationAccount.GetPayment().ToCreditCardType;
             data.CreditCard.NameOnCard = registrationAccount.Name;
             data.CreditCard.CardTypeSpecified = true;
-            data.CreditCard.ExpirationMonth = registrationAccount.CreditCard.ExpirationDate.Month.ToString("00");
-            data.CreditCard.ExpirationYear = registrationAccount.CreditCard.ExpirationDate.Year.ToString();
-            data.CreditCard.BillingAddress = GetAddressInfo(registrationAccount.CreditCard.BillingAddress);
+            data.CreditCard.ExpirationMonth = registrationAccount.GetPayment().ExpirationDate.Month.ToString("00");
+            data.CreditCard.ExpirationYear = registrationAccount.GetPayment().ExpirationDate.Year.ToString();
+            data.CreditCard.BillingAddress = GetAddressInfo(registrationAccount.GetPayment().Address);
 
             return data;
         }
@@ -101,10 +111,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         /// </summary>
         private RenvaTia.Shipping.Carriers.Postal.Express1.WebServices.CustomerService.CustomerService GetService(string logName)
         {
-            return new RenvaTia.Shipping.Carriers.Postal.Express1.WebServices.CustomerService.CustomerService(new RenvaTia.ApplicationCore.Logging.ApiLogEntry(settings.LogSource, logName))
+            return new RenvaTia.Shipping.Carriers.Postal.Express1.WebServices.CustomerService.CustomerService(new RenvaTia.ApplicationCore.Logging.ApiLogEntry(settings.GetLogSource(), logName))
             {
                 Url = settings.IsLive ? 
-                    "https://www.express1.com/xml/CustomerService.asmx" : 
+                    CustomerServiceUrl : 
                     "http://www.express1.net/xml/CustomerService.asmx"
             };
         }
@@ -160,10 +170,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         {
             SecurityInfo securityInfo = new SecurityInfo
             {
-                RemoteIPAddress = new ClientIpResolver().RemoteIPAddress
+                RemoteIPAddress = new ClientIpResolver().GetExternalIP()
             };
 
-            Guid guid = InstanceIdentity.GetActivationToken();
+            Guid guid = InstanceIdentity.GetInstanceId();
             securityInfo.SessionID = guid.ToString();
             securityInfo.UserAgent = "RenvaTia";
 

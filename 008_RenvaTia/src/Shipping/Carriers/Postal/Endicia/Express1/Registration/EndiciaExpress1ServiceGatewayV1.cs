@@ -20,14 +20,14 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1.Registration
         /// <summary>
         /// Gets the encrypted password.
         /// </summary>
-        public string GetEncryptedPassword(Express1AccountCredentials credentials)
+        public string GetRegistrationToken(Express1AccountCredentials credentials)
         {
             if (credentials == null)
             {
                 throw new ArgumentNullException(nameof(credentials));
             }
 
-            return SecureText.Encrypt(credentials.PlainTextPassword, "ENCRYPTION_SALT_PLACEHOLDER");
+            return SecureText.EncryptWithKey(credentials.GetApiKey(), "ENCRYPTION_SALT_PLACEHOLDER");
         }
     }
 
@@ -48,7 +48,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1.Registration
         /// </summary>
         /// <exception cref="Express1RegistrationException">
         /// </exception>
-        public override void RegisterAccount(Express1AccountCredentials registrationData)
+        public override void PrepareRegistration(Express1AccountCredentials registrationData)
         {
             if (registrationData == null)
             {
@@ -60,11 +60,11 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1.Registration
                 EndiciaAccountEntity newAccount = new EndiciaAccountEntity()
                 {
                     EndiciaReseller = (int) EndiciaMode.Express1,
-                    AccountNumber = registrationData.AccountNumber,
-                    ApiUserPassword = registrationData.Password
+                    AccountNumber = registrationData.GetAccountNumber(),
+                    ApiUserPassword = registrationData.GetApiKey()
                 };
 
-                new EndiciaAccountUpdater().SaveAccount(newAccount);
+                EndiciaAccountLoader.SaveAccount(newAccount);
             }
             catch (EndiciaException ex)
             {
@@ -85,52 +85,52 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1.Registration
         /// <exception cref="System.ArgumentNullException">
         /// </exception>
         [NDependIgnoreLongMethod]
-        public long SaveAccount(Express1AccountCredentials registrationData)
+        public long GetRegistrationLimit(Express1AccountCredentials registrationData)
         {
             if (registrationData == null)
             {
                 throw new ArgumentNullException(nameof(registrationData));
             }
 
-            EndiciaAccountEntity account = registrationData.AccountId == null ?
+            EndiciaAccountEntity account = registrationData.GetTrackingId() == null ?
                 new EndiciaAccountEntity() :
-                EndiciaAccountRepository.GetAccount(registrationData.AccountId.Value);
+                EndiciaAccountLoader.FindAccount(registrationData.GetTrackingId().Value);
             
             account.InitializeNullsToDefault();
             account.EndiciaReseller = (int) EndiciaMode.Express1;
-            account.AccountNumber = registrationData.AccountNumber;
-            account.ApiUserPassword = registrationData.Password;
-            account.FirstName = registrationData.PersonAdapter.FirstName;
-            account.LastName = registrationData.PersonAdapter.LastName;
-            account.Company = registrationData.PersonAdapter.Company;
-            account.Street1 = registrationData.PersonAdapter.Street1;
-            account.Street2 = registrationData.PersonAdapter.Street2;
-            account.Street3 = registrationData.PersonAdapter.Street3;
-            account.City = registrationData.PersonAdapter.City;
-            account.PostalCode = registrationData.PersonAdapter.PostalCode;
-            account.CountryCode = CountryCodeHelper.GetCountryCode(registrationData.PersonAdapter.CountryCode);
-            account.StateProvCode = CountryCodeHelper.GetStateProvCode(registrationData.PersonAdapter.StateProvCode);
-            account.MailingPostalCode = registrationData.PersonAdapter.PostalCode;
-            account.Phone = registrationData.Phone;
-            account.Email = registrationData.Email;
-            account.Fax = registrationData.PersonAdapter.Fax;
-            account.CreatedByRenvaTia = registrationData.AccountId == null;
+            account.AccountNumber = registrationData.GetAccountNumber();
+            account.ApiUserPassword = registrationData.GetApiKey();
+            account.FirstName = registrationData.GetContact().FirstName;
+            account.LastName = registrationData.GetContact().LastName;
+            account.Company = registrationData.GetContact().Company;
+            account.Street1 = registrationData.GetContact().Street1;
+            account.Street2 = registrationData.GetContact().Street2;
+            account.Street3 = registrationData.GetContact().Street3;
+            account.City = registrationData.GetContact().City;
+            account.PostalCode = registrationData.GetContact().PostalCode;
+            account.CountryCode = registrationData.GetContact().CountryCode;
+            account.StateProvCode = registrationData.GetContact().StateProvCode;
+            account.MailingPostalCode = registrationData.GetContact().PostalCode;
+            account.Phone = registrationData.GetContact().Phone;
+            account.Email = registrationData.GetContactDetail();
+            account.Fax = registrationData.GetContact().Fax;
+            account.CreatedByRenvaTia = registrationData.GetTrackingId() == null;
             account.AccountType = (int) EndiciaAccountType.Standard;
             account.ScanFormAddressSource = (int) EndiciaScanFormAddressSource.Other;
-            account.TestAccount = Express1Enablement.UseTestServer();
-            account.AcceptedFCMILetterWarning = false;
-            account.Description = EndiciaAccountRepository.GetDefaultDescription(account);
+            account.TestAccount = Express1Enablement.IsTestMode;
+            account.AcceptedFCMILetterWarning = false.ToString();
+            account.Description = EndiciaAccountLoader.GetDisplayName(account);
 
-            EndiciaAccountRepository.SaveAccount(account);
+            EndiciaAccountLoader.SaveAccount(account);
 
-            List<EndiciaAccountEntity> endiciaAccounts = EndiciaAccountRepository.GetEndiciaAccounts((EndiciaMode) account.EndiciaReseller, false);
+            List<EndiciaAccountEntity> endiciaAccounts = EndiciaAccountLoader.FilterAccounts((EndiciaMode) account.EndiciaReseller, false);
 
             if (endiciaAccounts.Count == 1)
             {
                 EndiciaAccountEntity endiciaAccountEntity = endiciaAccounts.First();
 
                 // Get all the Endicia profiles that have an Endicia account associated with it.
-                IEnumerable<ShippingProfileEntity> profileEntities = ShippingProfileManager2.GetProfiles()
+                IEnumerable<ShippingProfileEntity> profileEntities = ShippingProfileManager2.GetProfileList()
                     .Where(s => s.ShipmentType == ShipmentTypeCode.Endicia && s.Postal.Endicia.EndiciaAccountID != null);
 
                 // Set all the Endicia profiles that have an account to the first account.
@@ -150,23 +150,23 @@ namespace RenvaTia.Shipping.Carriers.Postal.Endicia.Express1.Registration
         /// <summary>
         /// Deletes the registered account.
         /// </summary>
-        public void DeleteAccount(Express1AccountCredentials registrationData)
+        public void ResetRegistrationLimit(Express1AccountCredentials registrationData)
         {
             if (registrationData == null)
             {
                 return;
             }
 
-            if (registrationData.AccountId == null)
+            if (registrationData.GetTrackingId() == null)
             {
                 return;
             }
 
-            EndiciaAccountEntity accountToDelete = EndiciaAccountRepository.GetAccount(registrationData.AccountId.Value);
+            EndiciaAccountEntity accountToDelete = EndiciaAccountLoader.FindAccount(registrationData.GetTrackingId().Value);
 
             if(accountToDelete != null)
             {
-                EndiciaAccountRepository.SafelyDeleteAccount(accountToDelete);
+                EndiciaAccountLoader.DeleteAccount(accountToDelete);
             }
         }
     }
