@@ -195,7 +195,6 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
 
             Pages.Remove(stepResults);                      // Remove the finish page
             Pages.Add(stepResults);                         // Add the finish page
-            Pages[Pages.Count - 1].SteppingInto += OnSteppingIntoResults;
 
             if (Pages.Contains(pageUseExisting))
             {
@@ -305,6 +304,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
         private PaymentDetails2 CreateCreditCardInfo()
         {
             AddressEntity address = new AddressEntity();
+            chkBilling.ClearFilter(address);
             cardAddress.ClearFilter(address);
 
             PaymentDetails2 payment = new PaymentDetails2(PaymentMethodType.CreditCard);
@@ -327,6 +327,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             if (!rbUseExisting.Checked)
             {
                 e.SetCancelled(true);
+                e.SetHandled(true);
             }
         }
 
