@@ -29,9 +29,13 @@ namespace RenvaTia.Tests.CarrierSetup
         private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
         private readonly Express1CustomerServiceStandIn service = new Express1CustomerServiceStandIn();
         private readonly string serviceUrl = Express1RegistrationBase.CustomerServiceUrl;
+        private readonly string email = Guid.NewGuid().ToString("N") + "@example.com";
 
+        // The accounts the registration saved go, so that other carriers' tests see none of them
         public void Dispose()
         {
+            EndiciaAccountLoader.Invalidate();
+            EndiciaAccountLoader.ResellerAccounts.Where(a => a.Email == email).ToList().ForEach(EndiciaAccountLoader.DeleteAccount);
             ApplicationContainer.SetContainer((IContainer) previous);
             Express1RegistrationBase.CustomerServiceUrl = serviceUrl;
             service.Dispose();
@@ -49,7 +53,6 @@ namespace RenvaTia.Tests.CarrierSetup
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
             ShippingProfileManager2.Initialize();
             EndiciaAccountLoader.Initialize();
-            string email = Guid.NewGuid().ToString("N") + "@example.com";
 
             ISettingsForm dialog = ApplicationContainer.GetContainer().Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(ShipmentTypeCode.Express1Endicia, OpenedFromSource.Manager);
             using (Express1RegistrationWizard wizard = (Express1RegistrationWizard) dialog.CreateSnapshot())
