@@ -8,7 +8,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'OnTracProfile'.</summary>
 	[Serializable]
-	public partial class OnTracProfileEntity : CommonEntityBase
+	public partial class OnTracProfileEntity : CommonEntityBase, EntityInterfaces.IOnTracProfileEntity
 	{
 		public OnTracProfileEntity() : base("OnTracProfileEntity") { InitClassEmpty(null, null); }
 		public OnTracProfileEntity(IEntityFields2 fields) : base("OnTracProfileEntity") { InitClassEmpty(null, fields); }
@@ -63,15 +63,15 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 		/// <summary>The ShippingProfileID property of the entity OnTracProfile.</summary>
-		public virtual string ShippingProfileID
+		public virtual long ShippingProfileID
 		{
-			get { return (string)GetValue((int)OnTracProfileFieldIndex.ShippingProfileID, true); } set { SetValue((int)OnTracProfileFieldIndex.ShippingProfileID, value); }
+			get { return (long)GetValue((int)OnTracProfileFieldIndex.ShippingProfileID, true); } set { SetValue((int)OnTracProfileFieldIndex.ShippingProfileID, value); }
 		}
 
 		/// <summary>The OnTracAccountID property of the entity OnTracProfile.</summary>
-		public virtual string OnTracAccountID
+		public virtual System.Nullable<long> OnTracAccountID
 		{
-			get { return (string)GetValue((int)OnTracProfileFieldIndex.OnTracAccountID, true); } set { SetValue((int)OnTracProfileFieldIndex.OnTracAccountID, value); }
+			get { return (System.Nullable<long>)GetValue((int)OnTracProfileFieldIndex.OnTracAccountID, true); } set { SetValue((int)OnTracProfileFieldIndex.OnTracAccountID, value); }
 		}
 
 		/// <summary>The ResidentialDetermination property of the entity OnTracProfile.</summary>
@@ -162,6 +162,23 @@ namespace RenvaTia.Data.Model.EntityClasses
 		public virtual string Reference3
 		{
 			get { return (string)GetValue((int)OnTracProfileFieldIndex.Reference3, true); } set { SetValue((int)OnTracProfileFieldIndex.Reference3, value); }
+		}
+
+		/// <summary>Creates a read-only copy of this entity.</summary>
+		public virtual EntityInterfaces.IOnTracProfileEntity AsReadOnly()
+		{
+			return AsReadOnly(new Dictionary<object, object>());
+		}
+
+		/// <summary>Creates a read-only copy of this entity, re-using the copies in the map.</summary>
+		public virtual EntityInterfaces.IOnTracProfileEntity AsReadOnly(IDictionary<object, object> objectMap)
+		{
+			if(objectMap.ContainsKey(this))
+			{
+				return (EntityInterfaces.IOnTracProfileEntity)objectMap[this];
+			}
+			objectMap.Add(this, null);
+			return new ReadOnlyEntityClasses.ReadOnlyOnTracProfileEntity(this, objectMap);
 		}
 
 	}

@@ -225,6 +225,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>The related entity of type 'IParcelProfileEntity'.</summary>
 		public virtual IParcelProfileEntity IParcel { get; set; }
 
+		/// <summary>The related entity of type 'OnTracProfileEntity'.</summary>
+		public virtual OnTracProfileEntity OnTrac { get; set; }
+		EntityInterfaces.IOnTracProfileEntity EntityInterfaces.IShippingProfileEntity.OnTrac => OnTrac;
+
 
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IShippingProfileEntity AsReadOnly()

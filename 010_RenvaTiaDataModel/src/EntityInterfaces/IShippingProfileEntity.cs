@@ -32,6 +32,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         IPostalProfileEntity Postal {get;}
         IFedExProfileEntity FedEx {get;}
         IUpsProfileEntity Ups {get;}
+        IOnTracProfileEntity OnTrac {get;}
 
         IShippingProfileEntity AsReadOnly();
 

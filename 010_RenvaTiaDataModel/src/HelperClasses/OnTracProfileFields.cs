@@ -76,5 +76,11 @@ namespace RenvaTia.Data.Model.HelperClasses
 		{
 			get { return (EntityField2)EntityFieldFactory.Create(OnTracProfileFieldIndex.Instructions);}
 		}
+
+		/// <summary>Creates a new OnTracProfileEntity.ProfileID field instance</summary>
+		public static EntityField2 ProfileID
+		{
+			get { return (EntityField2)EntityFieldFactory.Create(OnTracProfileFieldIndex.ProfileID);}
+		}
 	}
 }

@@ -38,6 +38,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			Postal = source.Postal?.AsReadOnly(objectMap);
 			FedEx = source.FedEx?.AsReadOnly(objectMap);
 			Ups = source.Ups?.AsReadOnly(objectMap);
+			OnTrac = source.OnTrac?.AsReadOnly(objectMap);
 		}
 
 		public long ShippingProfileID { get; }
@@ -67,6 +68,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public IPostalProfileEntity Postal { get; }
 		public IFedExProfileEntity FedEx { get; }
 		public IUpsProfileEntity Ups { get; }
+		public IOnTracProfileEntity OnTrac { get; }
 
 		public IShippingProfileEntity AsReadOnly() => this;
 		public IShippingProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

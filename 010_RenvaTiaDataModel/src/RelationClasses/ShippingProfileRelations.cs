@@ -64,6 +64,9 @@ namespace RenvaTia.Data.Model.RelationClasses
 			{
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "OnTracProfile", true);
 				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, OnTracProfileFields.ShippingProfileID);
+				// the OnTrac part's own key ProfileID (primary and foreign key in the shipped field info, set by its key constructor)
+				// is the shipping profile's key too, as the postal part's
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, OnTracProfileFields.ProfileID);
 				return relation;
 			}
 		}

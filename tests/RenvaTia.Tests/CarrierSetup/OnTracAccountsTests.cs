@@ -7,9 +7,12 @@ using Divelements.SandGrid;
 using Selteza.Shared;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers;
 using RenvaTia.Shipping.Carriers.OnTrac;
+using RenvaTia.Shipping.Profiles;
 using RenvaTia.UI.Controls;
 using Screen = RenvaTia.Tests.Screens.Screen;
 using Xunit;
@@ -53,6 +56,42 @@ namespace RenvaTia.Tests.CarrierSetup
 				}
 
 				Assert.Equal(saved.Description, OnTracAccountRepository.GetAccountById(saved.OnTracAccountID).Description);
+			}
+		}
+
+		// Job: the OnTrac account repository, as the program resolves it by shipment type, gives as default account the one
+		// the primary OnTrac profile's OnTrac part names (the part saved with the profile and read back from the profile cache)
+		[Fact]
+		public void DefaultAccountIsTheOnePrimaryProfileNames()
+		{
+			using (Screen.LogOnAdmin())
+			{
+				ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
+				OnTracAccountEntity account = Filled(new OnTracAccountEntity { AccountNumber = new Random().Next(1, 999999), Description = "ontrac-" + Guid.NewGuid().ToString("N"), Password = "", CountryCode = "US" });
+				OnTracAccountRepository.SaveAccount(account);
+
+				ShippingProfileRepository profiles = ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>();
+				profiles.Start();
+				foreach (ShippingProfileEntity other in profiles.ShippingProfiles.Where(p => p.ShipmentType == ShipmentTypeCode.OnTrac && p.ShipmentTypePrimary).ToList())
+				{
+					profiles.SetProfileActive(other, false);
+				}
+
+				ShippingProfileEntity profile = new ShippingProfileEntity { Name = "ontrac-" + Guid.NewGuid().ToString("N"), ShipmentType = ShipmentTypeCode.OnTrac, ShipmentTypePrimary = true };
+				using (DataConnection2 adapter = new DataConnection2(true))
+				{
+					ShippingProfileManager2.PrepareProfile(profile, false, adapter);
+					profile.OnTrac.OnTracAccountID = account.OnTracAccountID;
+					profiles.SaveProfile(profile, adapter);
+					adapter.Commit();
+				}
+				ShippingProfileManager2.InvalidateCache();
+
+				using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+				{
+					ICarrierAccount current = scope.ResolveKeyed<CarrierShipmentType>(ShipmentTypeCode.OnTrac).DefaultAccount;
+					Assert.Equal(account.OnTracAccountID, current.AccountId);
+				}
 			}
 		}
 	}

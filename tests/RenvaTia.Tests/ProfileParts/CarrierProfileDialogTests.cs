@@ -223,15 +223,12 @@ namespace RenvaTia.Tests.ProfileParts
             FedExAccountEntity account = Filled(new FedExAccountEntity { Description = "best-" + Guid.NewGuid().ToString("N"), SmartPostHubList = "<HubList />" });
             FedExAccountCache.SaveAccount(account);
 
-            // the profile lists the accounts of the enabled carriers: i-parcel and OnTrac are disabled (their account
-            // repositories are not in the program)
-            ShippingSettingsEntity settings = NewShippingSettings();
-            settings.ExcludedTypes = new[] { ShipmentTypeCode.iParcel, ShipmentTypeCode.OnTrac };
-            ShippingSettingsManager.Save(settings);
+            // the profile lists the accounts of the enabled carriers: none is disabled
+            ShippingSettingsManager.Save(NewShippingSettings());
 
             ShippingProfileEntity saved = EditInDialog(ShipmentTypeCode.BestRate, control =>
                 Field<TabPage>(control, "tabPageAccounts").Controls.OfType<ValueCheckBox<ICarrierAccount>>()
-                    .Single(c => c.Value.AccountId == account.FedExAccountID).CheckState = CheckState.Checked);
+                    .Single(c => c.Value.ShipmentType == ShipmentTypeCode.FedEx && c.Value.AccountId == account.FedExAccountID).CheckState = CheckState.Checked);
 
             Assert.Equal(new[] { account.FedExAccountID }, saved.BestRate.AllowedCarrierAccounts);
         }
