@@ -146,6 +146,30 @@ namespace Divelements.SandRibbon
         }
     }
 
+    /// <summary>A widget that shows a Windows control; the control's mouse events reach the widget's overrides, in the
+    /// control's coordinates.</summary>
+    public abstract class ControlContainerBase : WidgetBase
+    {
+        protected ControlContainerBase(Control control)
+        {
+            Control = control;
+            control.MouseUp += (s, e) => OnMouseUp(e);
+            control.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            control.MouseMove += (s, e) => OnSetCursor(e.Location);
+        }
+
+        public Control Control { get; }
+
+        /// <summary>The control's area, inside the widget's padding.</summary>
+        protected Rectangle BoundsWithoutPadding => new Rectangle(Point.Empty, Control.Size);
+
+        protected virtual void OnMouseUp(MouseEventArgs e) { }
+        protected virtual void OnMouseDoubleClick(MouseEventArgs e) { }
+        protected virtual void OnSetCursor(Point position) { Cursor.Current = Control.Cursor; }
+
+        internal override ToolStripItem CreateItem() { return new ToolStripControlHost(Control); }
+    }
+
     /// <summary>A button; with a popup it drops the popup down when clicked.</summary>
     public class Button : WidgetBase
     {
