@@ -46,6 +46,24 @@ namespace RenvaTia.UI.Utility
         }
 
         /// <summary>
+        /// Enables themed borders on the bordered panels and user controls of the form
+        /// </summary>
+        public static void FormatForTheme(Form form)
+        {
+            foreach (Control control in form.Controls)
+            {
+                if (control is Panel panel)
+                {
+                    Attach(panel);
+                }
+                else if (control is UserControl userControl)
+                {
+                    Attach(userControl);
+                }
+            }
+        }
+
+        /// <summary>
         /// Base constructor that takes any Control
         /// </summary>
         WindowUtility(Control control)

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ActiproSoftware.SyntaxEditor;
 using Selteza.Shared.UI;
 using RenvaTia.ApplicationCore;
+using RenvaTia.UI.Utility;
 
 namespace RenvaTia.Templates.Processing.Elements.Markup.Xml
 {
