@@ -41,7 +41,7 @@ public class XmlEditorControl : UserControl
     
     public XmlEditorControl() {
         this.InitializeComponent();
-        toolStrip.Renderer = new BorderlessToolStripRenderer();
+        toolStrip.Renderer = new RenvaTia.UI.Utility.CustomToolStripRenderer();
     }
     
     private void OnControlLoad(object sender, EventArgs e) {
@@ -258,29 +258,29 @@ public class XmlEditorControl : UserControl
         contextMenu.Name = aiv.a("ᓌᓘᓗᓝᓎᓡᓝᒶᓎᓗᓞ");
         contextMenu.Size = new Size(121, 148);
         contextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.OnContextMenuOpening);
-        cutMenuItem.Image = RenvaTia.Properties.Resources.Cut;
+        cutMenuItem.Image = RenvaTia.Properties.Resources.cut;
         cutMenuItem.Name = aiv.a("ᓖᓎᓗᓞᒲᓝᓎᓖᒬᓞᓝ");
         cutMenuItem.Size = new Size(120, 22);
         cutMenuItem.Text = aiv.a("ᒬᓞᓝ");
         cutMenuItem.Click += new EventHandler(this.OnCut);
-        copyMenuItem.Image = RenvaTia.Properties.Resources.Copy;
+        copyMenuItem.Image = RenvaTia.Properties.Resources.copy;
         copyMenuItem.Name = aiv.a("ᓖᓎᓗᓞᒲᓝᓎᓖᒬᓘᓙᓢ");
         copyMenuItem.Size = new Size(120, 22);
         copyMenuItem.Text = aiv.a("ᒬᓘᓙᓢ");
         copyMenuItem.Click += new EventHandler(this.OnCopy);
-        pasteMenuItem.Image = RenvaTia.Properties.Resources.Paste;
+        pasteMenuItem.Image = RenvaTia.Properties.Resources.paste;
         pasteMenuItem.Name = aiv.a("ᓖᓎᓗᓞᒲᓝᓎᓖᒹᓊᓜᓝᓎ");
         pasteMenuItem.Size = new Size(120, 22);
         pasteMenuItem.Text = aiv.a("ᒹᓊᓜᓝᓎ");
         pasteMenuItem.Click += new EventHandler(this.OnPaste);
         menuSeparator1.Name = aiv.a("ᓝᓘᓘᓕᒼᓝᓛᓒᓙᒼᓎᓙᓊᓛᓊᓝᓘᓛᒜ");
         menuSeparator1.Size = new Size(117, 6);
-        undoMenuItem.Image = RenvaTia.Properties.Resources.Undo;
+        undoMenuItem.Image = RenvaTia.Properties.Resources.undo;
         undoMenuItem.Name = aiv.a("ᓖᓎᓗᓞᒲᓝᓎᓖᒾᓗᓍᓘ");
         undoMenuItem.Size = new Size(120, 22);
         undoMenuItem.Text = aiv.a("ᒾᓗᓍᓘ");
         undoMenuItem.Click += new EventHandler(this.OnUndo);
-        redoMenuItem.Image = RenvaTia.Properties.Resources.Redo;
+        redoMenuItem.Image = RenvaTia.Properties.Resources.redo;
         redoMenuItem.Name = aiv.a("ᓖᓎᓗᓞᒲᓝᓎᓖᒻᓎᓍᓘ");
         redoMenuItem.Size = new Size(120, 22);
         redoMenuItem.Text = aiv.a("ᒻᓎᓍᓘ");
@@ -302,21 +302,21 @@ public class XmlEditorControl : UserControl
         toolStrip.TabIndex = 1;
         toolStrip.Text = aiv.a("ᓝᓘᓘᓕᒼᓝᓛᓒᓙ");
         cutButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
-        cutButton.Image = RenvaTia.Properties.Resources.Cut;
+        cutButton.Image = RenvaTia.Properties.Resources.cut;
         cutButton.ImageTransparentColor = Color.Magenta;
         cutButton.Name = aiv.a("ᓋᓞᓝᓝᓘᓗᒬᓞᓝ");
         cutButton.Size = new Size(23, 22);
         cutButton.Text = aiv.a("ᒬᓞᓝ");
         cutButton.Click += new EventHandler(this.OnCut);
         copyButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
-        copyButton.Image = RenvaTia.Properties.Resources.Copy;
+        copyButton.Image = RenvaTia.Properties.Resources.copy;
         copyButton.ImageTransparentColor = Color.Magenta;
         copyButton.Name = aiv.a("ᓋᓞᓝᓝᓘᓗᒬᓘᓙᓢ");
         copyButton.Size = new Size(23, 22);
         copyButton.Text = aiv.a("ᒬᓘᓙᓢ");
         copyButton.Click += new EventHandler(this.OnCopy);
         pasteButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
-        pasteButton.Image = RenvaTia.Properties.Resources.Paste;
+        pasteButton.Image = RenvaTia.Properties.Resources.paste;
         pasteButton.ImageTransparentColor = Color.Magenta;
         pasteButton.Name = aiv.a("ᓋᓞᓝᓝᓘᓗᒹᓊᓜᓝᓎ");
         pasteButton.Size = new Size(23, 22);
@@ -324,14 +324,14 @@ public class XmlEditorControl : UserControl
         pasteButton.Click += new EventHandler(this.OnPaste);
         toolStripSeparator1.Name = aiv.a("ᓝᓘᓘᓕᒼᓝᓛᓒᓙᒼᓎᓙᓊᓛᓊᓝᓘᓛᒚ");
         toolStripSeparator1.Size = new Size(6, 25);
-        undoButton.Image = RenvaTia.Properties.Resources.Undo;
+        undoButton.Image = RenvaTia.Properties.Resources.undo;
         undoButton.ImageTransparentColor = Color.Magenta;
         undoButton.Name = aiv.a("ᓋᓞᓝᓝᓘᓗᒾᓗᓍᓘ");
         undoButton.Size = new Size(52, 22);
         undoButton.Text = aiv.a("ᒾᓗᓍᓘ");
         undoButton.ToolTipText = aiv.a("ᒾᓗᓍᓘᒉᒑᒬᓝᓛᓕᒉᒔᒉᓃᒒ");
         undoButton.Click += new EventHandler(this.OnUndo);
-        redoButton.Image = RenvaTia.Properties.Resources.Redo;
+        redoButton.Image = RenvaTia.Properties.Resources.redo;
         redoButton.ImageTransparentColor = Color.Magenta;
         redoButton.Name = aiv.a("ᓋᓞᓝᓝᓘᓗᒻᓎᓍᓘ");
         redoButton.Size = new Size(55, 22);
@@ -340,7 +340,7 @@ public class XmlEditorControl : UserControl
         redoButton.Click += new EventHandler(this.OnRedo);
         toolStripSeparator2.Name = aiv.a("ᓝᓘᓘᓕᒼᓝᓛᓒᓙᒼᓎᓙᓊᓛᓊᓝᓘᓛᒛ");
         toolStripSeparator2.Size = new Size(6, 25);
-        findButton.Image = RenvaTia.Properties.Resources.Find;
+        findButton.Image = RenvaTia.Properties.Resources.find;
         findButton.ImageTransparentColor = Color.Magenta;
         findButton.Name = aiv.a("ᓋᓞᓝᓝᓘᓗᒼᓎᓊᓛᓌᓑ");
         findButton.Size = new Size(109, 22);
