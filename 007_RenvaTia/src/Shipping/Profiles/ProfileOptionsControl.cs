@@ -50,10 +50,10 @@ namespace RenvaTia.Shipping.Profiles
             this.labelSetting = new System.Windows.Forms.Label();
             this.settingState = new System.Windows.Forms.CheckBox();
             this.labelNote = new System.Windows.Forms.Label();
-            this.noteTextBox = new ProfileTextBox();
+            this.noteTextBox = new RenvaTia.Templates.Tokens.TokenTextBox();
             this.noteState = new System.Windows.Forms.CheckBox();
             this.groupAdvanced = new System.Windows.Forms.GroupBox();
-            this.advancedControl = new ProfileOptionControl();
+            this.advancedControl = new RenvaTia.Shipping.Editing.ServiceEditorControl();
             this.advancedState = new System.Windows.Forms.CheckBox();
             this.advancedBorderEdge = new ComponentFactory.Krypton.Toolkit.KryptonBorderEdge();
             this.groupShipment.SuspendLayout();
@@ -159,7 +159,7 @@ namespace RenvaTia.Shipping.Profiles
             this.advancedControl.Location = new System.Drawing.Point(35, 22);
             this.advancedControl.Name = EncodedText.Decode("ᓛᓎᓚᓞᓎᓜᓝᓎᓍᒵᓊᓋᓎᓕᒯᓘᓛᓖᓊᓝ");
             this.advancedControl.Size = new System.Drawing.Size(267, 21);
-            this.advancedControl.State = false;
+            this.advancedControl.SetSuspended(false);
             this.advancedControl.TabIndex = 101;
             // 
             // advancedState
@@ -372,10 +372,10 @@ namespace RenvaTia.Shipping.Profiles
         private Label labelSetting;
         private CheckBox settingState;
         private Label labelNote;
-        private ProfileTextBox noteTextBox;
+        private RenvaTia.Templates.Tokens.TokenTextBox noteTextBox;
         private CheckBox noteState;
         private GroupBox groupAdvanced;
-        private ProfileOptionControl advancedControl;
+        private RenvaTia.Shipping.Editing.ServiceEditorControl advancedControl;
         private CheckBox advancedState;
         private KryptonBorderEdge advancedBorderEdge;
     }
