@@ -31,8 +31,8 @@ namespace RenvaTia.Shipping.Settings
         /// </summary>
         private void InitializeComponent()
         {
-            DefaultTokenSuggestionFactory defaultTokenSuggestionFactory1 = new DefaultTokenSuggestionFactory();
-            DefaultTokenSuggestionFactory defaultTokenSuggestionFactory2 = new DefaultTokenSuggestionFactory();
+            RenvaTia.Templates.Tokens.DefaultTokenProvider defaultTokenSuggestionFactory1 = new RenvaTia.Templates.Tokens.DefaultTokenProvider();
+            RenvaTia.Templates.Tokens.DefaultTokenProvider defaultTokenSuggestionFactory2 = new RenvaTia.Templates.Tokens.DefaultTokenProvider();
             this.tabControl = new System.Windows.Forms.TabControl();
             this.shipmentPanel = new System.Windows.Forms.TabPage();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
@@ -42,7 +42,7 @@ namespace RenvaTia.Shipping.Settings
             this.kryptonBorderEdge12 = new ComponentFactory.Krypton.Toolkit.KryptonBorderEdge();
             this.iParcelGroup = new System.Windows.Forms.GroupBox();
             this.EnableTaggingCheckbox = new System.Windows.Forms.CheckBox();
-            this.restrictBestRateCarriersCheckBox = new TokenTextBox();
+            this.restrictBestRateCarriersCheckBox = new RenvaTia.Templates.Tokens.TokenTextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.queueUploadLabel = new System.Windows.Forms.Label();
             this.queueShipmentCheckBox = new System.Windows.Forms.CheckBox();
@@ -54,7 +54,7 @@ namespace RenvaTia.Shipping.Settings
             this.optionsGroup = new System.Windows.Forms.GroupBox();
             this.kryptonBorderEdge6 = new ComponentFactory.Krypton.Toolkit.KryptonBorderEdge();
             this.DisableByDefaultCheckbox = new System.Windows.Forms.CheckBox();
-            this.restrictCarriersTextBox = new TokenTextBox();
+            this.restrictCarriersTextBox = new RenvaTia.Templates.Tokens.TokenTextBox();
             this.restrictCarriersLabel = new System.Windows.Forms.Label();
             this.bestRateGroup = new System.Windows.Forms.GroupBox();
             this.bestRateServicesControl = new ServiceSelectionControl();
@@ -63,18 +63,18 @@ namespace RenvaTia.Shipping.Settings
             this.TestingGroup = new System.Windows.Forms.GroupBox();
             this.kryptonBorderEdge11 = new ComponentFactory.Krypton.Toolkit.KryptonBorderEdge();
             this.TestingLabel = new System.Windows.Forms.Label();
-            this.testServerIndicatorCheckbox = new PromptComboBox();
+            this.testServerIndicatorCheckbox = new ShipmentTypeComboBox();
             this.SimpleLabelCheckbox = new System.Windows.Forms.CheckBox();
             this.GeneralGroup = new System.Windows.Forms.GroupBox();
             this.printLabelAutomaticallyLabel = new System.Windows.Forms.Label();
-            this.iParcelAccountComboBox = new PromptComboBox();
+            this.iParcelAccountComboBox = new ShipmentTypeComboBox();
             this.printLabelAutomaticallyCheckBox = new System.Windows.Forms.CheckBox();
             this.kryptonBorderEdge8 = new ComponentFactory.Krypton.Toolkit.KryptonBorderEdge();
             this.runShipmentPanel = new System.Windows.Forms.TabPage();
             this.panelSettingsArea = new System.Windows.Forms.Panel();
             this.facilityTypeGroup = new System.Windows.Forms.GroupBox();
             this.kryptonBorderEdge13 = new ComponentFactory.Krypton.Toolkit.KryptonBorderEdge();
-            this.facilityTypeComboBox = new PromptComboBox();
+            this.facilityTypeComboBox = new ShipmentTypeComboBox();
             this.facilityTypeLabel = new System.Windows.Forms.Label();
             this.enableIParcelCheckBox = new System.Windows.Forms.CheckBox();
             this.tabControl.SuspendLayout();
@@ -212,8 +212,8 @@ namespace RenvaTia.Shipping.Settings
             this.restrictBestRateCarriersCheckBox.Name = "restrictBestRateCarriersCheckBox";
             this.restrictBestRateCarriersCheckBox.Size = new System.Drawing.Size(222, 21);
             this.restrictBestRateCarriersCheckBox.TabIndex = 76;
-            this.restrictBestRateCarriersCheckBox.TokenSuggestionFactory = defaultTokenSuggestionFactory1;
-            this.restrictBestRateCarriersCheckBox.InputMode = TokenInputMode.SingleLine;
+            this.restrictBestRateCarriersCheckBox.TokenProvider = defaultTokenSuggestionFactory1;
+            this.restrictBestRateCarriersCheckBox.Multiline = false;
             // 
             // label2
             // 
@@ -345,7 +345,7 @@ namespace RenvaTia.Shipping.Settings
             this.restrictCarriersTextBox.Name = "restrictCarriersTextBox";
             this.restrictCarriersTextBox.Size = new System.Drawing.Size(222, 21);
             this.restrictCarriersTextBox.TabIndex = 3;
-            this.restrictCarriersTextBox.TokenSuggestionFactory = defaultTokenSuggestionFactory2;
+            this.restrictCarriersTextBox.TokenProvider = defaultTokenSuggestionFactory2;
             // 
             // restrictCarriersLabel
             // 
@@ -643,27 +643,27 @@ namespace RenvaTia.Shipping.Settings
         private System.Windows.Forms.CheckBox SimpleLabelCheckbox;
         private System.Windows.Forms.GroupBox GeneralGroup;
         private System.Windows.Forms.Label TestingLabel;
-        private PromptComboBox testServerIndicatorCheckbox;
+        private ShipmentTypeComboBox testServerIndicatorCheckbox;
         private System.Windows.Forms.CheckBox disableShippingAdditionsCheckBox;
         private System.Windows.Forms.Label disableShippingAdditionsLabel;
         private System.Windows.Forms.CheckBox enableIParcelCheckBox;
         private System.Windows.Forms.TabPage runShipmentPanel;
         private System.Windows.Forms.Panel panelSettingsArea;
         private System.Windows.Forms.GroupBox facilityTypeGroup;
-        private PromptComboBox iParcelAccountComboBox;
+        private ShipmentTypeComboBox iParcelAccountComboBox;
         private System.Windows.Forms.CheckBox queueShipmentCheckBox;
         private System.Windows.Forms.Label queueUploadLabel;
         private System.Windows.Forms.Label printLabelAutomaticallyLabel;
         private System.Windows.Forms.CheckBox printLabelAutomaticallyCheckBox;
         private System.Windows.Forms.CheckBox enableTaggingCheckbox;
-        private PromptComboBox facilityTypeComboBox;
+        private ShipmentTypeComboBox facilityTypeComboBox;
         private System.Windows.Forms.Label facilityTypeLabel;
         private System.Windows.Forms.GroupBox iParcelGroup;
         private System.Windows.Forms.CheckBox DisableByDefaultCheckbox;
         private System.Windows.Forms.CheckBox iParcelEnabledCheckbox;
         private System.Windows.Forms.GroupBox optionsGroup;
         private ComponentFactory.Krypton.Toolkit.KryptonBorderEdge kryptonBorderEdge6;
-        private TokenTextBox restrictCarriersTextBox;
+        private RenvaTia.Templates.Tokens.TokenTextBox restrictCarriersTextBox;
         private System.Windows.Forms.GroupBox bestRateGroup;
         private ServiceSelectionControl bestRateServicesControl;
         private System.Windows.Forms.GroupBox groupBox2;
@@ -673,7 +673,7 @@ namespace RenvaTia.Shipping.Settings
         private ComponentFactory.Krypton.Toolkit.KryptonBorderEdge kryptonBorderEdge12;
         private ComponentFactory.Krypton.Toolkit.KryptonBorderEdge kryptonBorderEdge9;
         private System.Windows.Forms.CheckBox EnableTaggingCheckbox;
-        private TokenTextBox restrictBestRateCarriersCheckBox;
+        private RenvaTia.Templates.Tokens.TokenTextBox restrictBestRateCarriersCheckBox;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.CheckBox RestrictCarriersOption;
         private ComponentFactory.Krypton.Toolkit.KryptonBorderEdge kryptonBorderEdge11;

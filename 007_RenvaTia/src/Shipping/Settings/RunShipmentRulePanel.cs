@@ -30,7 +30,7 @@ namespace RenvaTia.Shipping.Settings
             }
 
             // This replaces the default suggestion factory set in InitializeComponent.
-            restrictBestRateCarriersCheckBox.TokenSuggestionFactory = new SupportedShippingProcessingOptionHandler();
+            restrictBestRateCarriersCheckBox.TokenProvider = new SupportedShippingProcessingOptionHandler();
             enabledProcessingOptionDropDown.LoadOptions(new[]
                 {
                     ActionProcessingOption.FireAndForget,
@@ -45,10 +45,10 @@ namespace RenvaTia.Shipping.Settings
             iParcelAccountComboBox.DisplayMember = "Description";
             iParcelAccountComboBox.ValueMember = "IParcelAccountID";
 
-            if (IParcelAccountRepository.SharedAccounts.Count > 0)
+            if (iParcelAccountRepository.GetActiveAccounts().Count > 0)
             {
-                iParcelAccountComboBox.DataSource = IParcelAccountRepository
-                    .SharedAccounts.Select(IPA => new { Description = IPA.Description, IParcelAccountID = IPA.IParcelAccountID }).ToList();
+                iParcelAccountComboBox.DataSource = iParcelAccountRepository
+                    .GetActiveAccounts().Select(IPA => new { Description = IPA.Description, IParcelAccountID = IPA.IParcelAccountID }).ToList();
                 iParcelAccountComboBox.Enabled = true;
             }
             else
