@@ -1,5 +1,5 @@
 // Stand-in for Divelements.SandRibbon (+ Rendering), an outside ribbon-bar library: ribbon, tabs, chunks, buttons, menus,
-// popups, combo boxes and a status bar, as a WinForms ToolStrip-based ribbon whose widgets raise Activate when clicked.
+// popups, combo boxes, widgets hosting a Windows control and a status bar, as a WinForms ToolStrip-based ribbon whose widgets raise Activate when clicked.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
