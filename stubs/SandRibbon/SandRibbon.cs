@@ -1,5 +1,5 @@
 // Stand-in for Divelements.SandRibbon (+ Rendering), an outside ribbon-bar library: ribbon, tabs, chunks, buttons, menus,
-// popups, combo boxes and a status bar, as a WinForms ToolStrip-based ribbon whose widgets raise Activate when clicked.
+// popups, combo boxes, widgets hosting a Windows control and a status bar, as a WinForms ToolStrip-based ribbon whose widgets raise Activate when clicked.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -144,6 +144,30 @@ namespace Divelements.SandRibbon
             }
             return items.ToArray();
         }
+    }
+
+    /// <summary>A widget that shows a Windows control; the control's mouse events reach the widget's overrides, in the
+    /// control's coordinates.</summary>
+    public abstract class ControlContainerBase : WidgetBase
+    {
+        protected ControlContainerBase(Control control)
+        {
+            Control = control;
+            control.MouseUp += (s, e) => OnMouseUp(e);
+            control.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            control.MouseMove += (s, e) => OnSetCursor(e.Location);
+        }
+
+        public Control Control { get; }
+
+        /// <summary>The control's area, inside the widget's padding.</summary>
+        protected Rectangle BoundsWithoutPadding => new Rectangle(Point.Empty, Control.Size);
+
+        protected virtual void OnMouseUp(MouseEventArgs e) { }
+        protected virtual void OnMouseDoubleClick(MouseEventArgs e) { }
+        protected virtual void OnSetCursor(Point position) { Cursor.Current = Control.Cursor; }
+
+        internal override ToolStripItem CreateItem() { return new ToolStripControlHost(Control); }
     }
 
     /// <summary>A button; with a popup it drops the popup down when clicked.</summary>
