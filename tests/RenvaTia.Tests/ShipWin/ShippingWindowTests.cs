@@ -168,13 +168,14 @@ namespace RenvaTia.Tests.ShipWin
 
             Ship(InsuredOrder(7001).Order, window =>
             {
+                // the window loads its insurance tab once it has refreshed its state; until then the claim is not shown
                 InsuranceClaimControl claim = All(InsuranceTab(window)).OfType<InsuranceClaimControl>().Single();
-                if (!claim.Visible)
+                shown = All(claim).OfType<Label>().Select(x => x.Text).ToArray();
+                if (!claim.Visible || !shown.Contains("Desk lamp"))
                 {
                     return false;
                 }
 
-                shown = All(claim).OfType<Label>().Select(x => x.Text).ToArray();
                 All(claim).OfType<Button>().Single().PerformClick();
                 xml = All(claim).OfType<TextBox>().Single().Text;
                 return true;
@@ -197,12 +198,12 @@ namespace RenvaTia.Tests.ShipWin
             Ship(order, window =>
             {
                 InsuranceForm form = All(InsuranceTab(window)).OfType<InsuranceForm>().Single();
-                if (!form.Visible)
+                TextBox[] boxes = All(form).OfType<TextBox>().ToArray();
+                if (!form.Visible || boxes[0].Text != "Desk lamp")
                 {
                     return false;
                 }
 
-                TextBox[] boxes = All(form).OfType<TextBox>().ToArray();
                 boxes[0].Text = "Floor lamp";
                 boxes[1].Text = "55.25";
                 All(form).OfType<Button>().Single().PerformClick();
