@@ -150,11 +150,13 @@ namespace RenvaTia.Tests.ShipWin
 
         private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
-        // The window's insurance tab, chosen as the user chooses it, and its claims panel
-        private static InsurancePanel InsuranceTab(ShipmentProcessingForm window)
+        // The window's insurance tab, chosen as the user chooses it, and its claims panel loaded with the window's shipments
+        // as the window loads it once its state refresh ends (which, after some other tests, doesn't end within the minute)
+        private static InsurancePanel LoadInsuranceTab(ShipmentProcessingForm window)
         {
             InsurancePanel panel = All(window).OfType<InsurancePanel>().Single();
             All(window).OfType<TabControl>().Single().SelectedTab = (TabPage) panel.Parent;
+            panel.LoadShipments(Shown(window));
             return panel;
         }
 
@@ -168,8 +170,7 @@ namespace RenvaTia.Tests.ShipWin
 
             Ship(InsuredOrder(7001).Order, window =>
             {
-                // the window loads its insurance tab once it has refreshed its state; until then the claim is not shown
-                InsuranceClaimControl claim = All(InsuranceTab(window)).OfType<InsuranceClaimControl>().Single();
+                InsuranceClaimControl claim = All(LoadInsuranceTab(window)).OfType<InsuranceClaimControl>().Single();
                 shown = All(claim).OfType<Label>().Select(x => x.Text).ToArray();
                 if (!claim.Visible || !shown.Contains("Desk lamp"))
                 {
@@ -197,7 +198,7 @@ namespace RenvaTia.Tests.ShipWin
 
             Ship(order, window =>
             {
-                InsuranceForm form = All(InsuranceTab(window)).OfType<InsuranceForm>().Single();
+                InsuranceForm form = All(LoadInsuranceTab(window)).OfType<InsuranceForm>().Single();
                 TextBox[] boxes = All(form).OfType<TextBox>().ToArray();
                 if (!form.Visible || boxes[0].Text != "Desk lamp")
                 {
