@@ -1,8 +1,11 @@
+using System;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using RenvaTia.ApplicationCore.Appearance;
 using RenvaTia.ApplicationCore.Interaction;
+using RenvaTia.Filters;
 using RenvaTia.Filters.Controls;
+using RenvaTia.Filters.Grid;
 using RenvaTia.Stores.Content.Panels;
 using RenvaTia.UI.Controls.SandRibbon;
 using RenvaTia.Users.Security;
@@ -96,6 +99,8 @@ namespace RenvaTia
             dockContainer2.Manager = sandDockManager;
             dockContainer2.Dock = DockStyle.Bottom;
 
+            InitializeGridMenus();
+
             filterCoordinator.Dock = DockStyle.Fill;
             contentPanel.Dock = DockStyle.Fill;
             contentPanel.Controls.Add(filterCoordinator);
@@ -113,6 +118,39 @@ namespace RenvaTia
             Controls.Add(apiInfoLabel);
             Controls.Add(dockContainer2);
             Controls.Add(dockContainer1);
+        }
+
+        /// <summary>
+        /// Join the content grids to the window: a row activated (Enter) or double-clicked opens its entity, a change of
+        /// the selection is published; and give them their context menus, the orders grid the primary menu (copy, local
+        /// status, commands, the actions for orders), the customers grid the secondary one (the actions for customers), each
+        /// item the context menu layout manager names under its layout GUID
+        /// </summary>
+        private void InitializeGridMenus()
+        {
+            FilterContentGrid ordersGrid = filterCoordinator.GetGrid(FilterTarget.Orders);
+            FilterContentGrid customersGrid = filterCoordinator.GetGrid(FilterTarget.Customers);
+            foreach (FilterContentGrid grid in new[] { ordersGrid, customersGrid })
+            {
+                grid.RowActivated += OnGridSelectionChanged;
+                grid.SetElementClickDispatcher(OnGridRowDoubleClick);
+            }
+            filterCoordinator.SelectionChanged += PublishSelectedOrders;
+
+            toolStripMenuItem2.Text = "Copy";
+            toolStripMenuItem2.DropDownItems.AddRange(ordersGrid.CreateContextMenuItems(true));
+            statusMenuItem.Text = "Local Status";
+            secondaryMenuItem.Text = "Commands";
+            orderTriggerMenu.Text = "Actions";
+            shipmentTriggerMenu.Text = "Actions";
+            contextMenuStrip1.Items.AddRange(new ToolStripItem[] { toolStripMenuItem2, toolStripSeparator5, statusMenuItem, secondaryMenuItem, toolStripSeparator6, orderTriggerMenu });
+            contextMenuStrip2.Items.AddRange(new ToolStripItem[] { toolStripSeparator15, shipmentTriggerMenu });
+            appearanceSettings.SetLayoutGuid(toolStripMenuItem2, new Guid("{FDAFD79E-BC82-4431-B93C-4576852C8571}"));
+            appearanceSettings.SetLayoutGuid(orderTriggerMenu, new Guid("{0999995F-B486-4fa2-A927-5A05000B436F}"));
+            appearanceSettings.SetLayoutGuid(shipmentTriggerMenu, new Guid("{A0E7B115-7391-4f83-A8E3-2EDFD9B8EA85}"));
+            appearanceSettings.SetLayoutGuid(toolStripSeparator15, new Guid("{BACB47F0-6D16-476f-A1F7-47445245E47D}"));
+            ordersGrid.ContextMenuStrip = contextMenuStrip1;
+            customersGrid.ContextMenuStrip = contextMenuStrip2;
         }
 
         /// <summary>

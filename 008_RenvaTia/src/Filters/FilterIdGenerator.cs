@@ -32,6 +32,11 @@ namespace RenvaTia.Filters
         public static bool IsBuiltInNodeId(long id) => id <= -1000 && id > -2000;
 
         /// <summary>
+        /// Whether the ID is the unshared search filter of a target (the quick search's filter)
+        /// </summary>
+        public static bool IsQuickFilter(long id) => id <= -2000 && id > -3000;
+
+        /// <summary>
         /// Whether the ID is one of the built-in rows (a root or a search filter)
         /// </summary>
         public static bool IsBuiltin(long id) => id < 0;

@@ -9,5 +9,10 @@ namespace RenvaTia.Data.Model.EntityClasses
         /// The filter of the node's sequence
         /// </summary>
         public FilterEntity Filter => FilterSequence.Filter;
+
+        /// <summary>
+        /// The ID of the filter of the node's sequence
+        /// </summary>
+        public long FilterID => FilterSequence.FilterID;
     }
 }

@@ -8,11 +8,15 @@ using Selteza.Shared.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Grid;
 using RenvaTia.Data.Grid.DetailView;
+using RenvaTia.Data.Grid.Paging;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters;
 using RenvaTia.Filters.Content;
 using RenvaTia.Filters.Content.SqlGeneration;
+using RenvaTia.Filters.Grid;
 using RenvaTia.Settings;
 
 namespace RenvaTia
@@ -20,11 +24,15 @@ namespace RenvaTia
     /// <summary>
     /// The main window's content: the filter node whose rows the main grid shows (the one picked in a
     /// filter panel) or the active search, the rows of its content, the selected rows that commands
-    /// work on, and the grid's detail view settings
+    /// work on, and the grid's detail view settings. It holds a filter content grid per target, showing the one of
+    /// the active target.
     /// </summary>
     public class ApplicationSession : UserControl
     {
+        readonly Dictionary<FilterTarget, FilterContentGrid> grids = new Dictionary<FilterTarget, FilterContentGrid>();
+        bool selectingRows;
         FilterNodeEntity loadedNode;
+        FilterTarget loadedNodeTarget;
         FilterContent activeSearch;
         FilterTarget activeFilterTarget = FilterTarget.Orders;
         List<long> contentKeys = new List<long>();
@@ -33,6 +41,30 @@ namespace RenvaTia
         int selectionVersion;
         UIMode uiMode = UIMode.Invalid;
         readonly Dictionary<FilterTarget, Control[]> ribbonControls = new Dictionary<FilterTarget, Control[]>();
+
+        /// <summary>
+        /// Constructor: the grids of the orders and of the customers, none shown until there is content
+        /// </summary>
+        public ApplicationSession()
+        {
+            foreach (FilterTarget target in new[] { FilterTarget.Orders, FilterTarget.Customers })
+            {
+                FilterContentGrid grid = new FilterContentGrid(target) { Dock = DockStyle.Fill, Visible = false };
+                grid.SelectionChanged += OnGridSelectionChanged;
+                grids[target] = grid;
+                Controls.Add(grid);
+            }
+        }
+
+        /// <summary>
+        /// Raised when the selected rows change
+        /// </summary>
+        public event EventHandler SelectionChanged;
+
+        /// <summary>
+        /// The grid that shows the rows of the given target
+        /// </summary>
+        public FilterContentGrid GetGrid(FilterTarget target) => grids[target];
 
         /// <summary>
         /// The detail view settings of the grid
@@ -115,13 +147,15 @@ namespace RenvaTia
             loadedNode = filterNode;
             if (filterNode != null)
             {
-                activeFilterTarget = ReadTarget(filterNode);
+                loadedNodeTarget = ReadTarget(filterNode);
+                activeFilterTarget = loadedNodeTarget;
             }
             LoadContent();
         }
 
         /// <summary>
-        /// The target of the filter a node shows (through the node's sequence)
+        /// The target of the filter a node shows (through the node's sequence); the node is given its sequence and
+        /// filter where it has none, as its grid shows them
         /// </summary>
         static FilterTarget ReadTarget(FilterNodeEntity filterNode)
         {
@@ -131,6 +165,13 @@ namespace RenvaTia
                 adapter.FetchEntity(sequence);
                 FilterEntity filter = new FilterEntity { FilterID = sequence.FilterID };
                 adapter.FetchEntity(filter);
+
+                if (filterNode.FilterSequence?.Filter == null)
+                {
+                    sequence.Filter = filter;
+                    filterNode.FilterSequence = sequence;
+                }
+
                 return (FilterTarget) filter.FilterTarget;
             }
         }
@@ -168,7 +209,7 @@ namespace RenvaTia
             activeSearch = null;
             if (loadedNode != null)
             {
-                activeFilterTarget = ReadTarget(loadedNode);
+                activeFilterTarget = loadedNodeTarget;
             }
             LoadContent();
         }
@@ -180,6 +221,15 @@ namespace RenvaTia
         {
             List<long> selected = selectedKeys;
             ReadContent();
+            if (activeSearch != null)
+            {
+                ShowSearchRows(grids[activeFilterTarget]);
+            }
+            else
+            {
+                FilterCache.UpdateCounts();
+                grids[activeFilterTarget].Refresh();
+            }
             SetSelection(selected.Where(new HashSet<long>(contentKeys).Contains));
         }
 
@@ -189,6 +239,7 @@ namespace RenvaTia
         public void ReloadAfterLogon()
         {
             ReadContent();
+            ShowContent();
             SetSelection(savedSelection.Where(new HashSet<long>(contentKeys).Contains));
         }
 
@@ -240,7 +291,66 @@ namespace RenvaTia
         void LoadContent()
         {
             ReadContent();
+            ShowContent();
             SetSelection(Enumerable.Empty<long>());
+        }
+
+        /// <summary>
+        /// Show the grid of the active target with the rows of the shown node (through the node's counts) or of the
+        /// active search, the other grid cleared
+        /// </summary>
+        void ShowContent()
+        {
+            foreach (KeyValuePair<FilterTarget, FilterContentGrid> pair in grids)
+            {
+                pair.Value.ClearFilter();
+                pair.Value.Visible = pair.Key == activeFilterTarget && (loadedNode != null || activeSearch != null);
+            }
+
+            FilterContentGrid grid = grids[activeFilterTarget];
+            FilterNodeEntity node = loadedNode != null && loadedNodeTarget == activeFilterTarget ? loadedNode : null;
+            if (node != null && activeSearch == null)
+            {
+                FilterCache.CheckForChangesNeeded();
+                FilterCache.UpdateCounts();
+            }
+
+            grid.SetFilterNode(node);
+            if (activeSearch != null)
+            {
+                ShowSearchRows(grid);
+            }
+        }
+
+        /// <summary>
+        /// Show the rows of the active search in the grid
+        /// </summary>
+        void ShowSearchRows(FilterContentGrid grid)
+        {
+            if (contentKeys.Count == 0)
+            {
+                grid.InitializeGrid();
+                return;
+            }
+
+            EntityType entityType = FilterNodeFactory.GetTargetEntityType(activeFilterTarget);
+            IEntityField2 key = GeneralEntityFactory.Create(entityType).GetEntityFactory().CreateFields().PrimaryKeyFields[0];
+            grid.OpenPagingSource(new PredicatePagingSource(entityType, new RelationPredicateBucket(new FieldCompareRangePredicate(key, null, contentKeys.ToArray()))));
+        }
+
+        /// <summary>
+        /// The user changed the selected rows of a grid: take them as the selection
+        /// </summary>
+        void OnGridSelectionChanged(object sender, EventArgs e)
+        {
+            if (selectingRows || sender != grids[activeFilterTarget])
+            {
+                return;
+            }
+
+            selectedKeys = grids[activeFilterTarget].SelectionTracker().GetKeys().ToList();
+            selectionVersion++;
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -316,6 +426,18 @@ namespace RenvaTia
         {
             selectedKeys = keys.ToList();
             selectionVersion++;
+
+            selectingRows = true;
+            try
+            {
+                grids[activeFilterTarget].SelectKeys(selectedKeys);
+            }
+            finally
+            {
+                selectingRows = false;
+            }
+
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }

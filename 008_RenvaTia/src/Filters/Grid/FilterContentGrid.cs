@@ -16,7 +16,7 @@ namespace RenvaTia.Filters.Grid
     /// <summary>
     /// Grid for viewing the records of a filter
     /// </summary>
-    public class FilterContentGrid : IPagedGrid
+    public partial class FilterContentGrid : IPagedGrid
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(FilterContentGrid));
         private const int purposeWithoutProgress = 1;
@@ -63,7 +63,7 @@ namespace RenvaTia.Filters.Grid
             Disposed += OnDisposed;
             AddCellMouse(new GridActionHandler(OnCellContentClick));
 
-            WindowHandle settings = new WindowHandle("");
+            RegistryStore settings = new RegistryStore("");
             showAlternateSelectionHighlight = settings.GetValue("", false);
         }
         
@@ -340,8 +340,8 @@ namespace RenvaTia.Filters.Grid
 
             if (drawRect.Width > 0 && drawRect.Height > 0)
             {
-                // No filter
-                if (GetFilterNode() == null)
+                // No filter (nor rows shown in its place)
+                if (GetFilterNode() == null && Rows.Count == 0)
                 {
                     string searching = string.Format("please choose a filter");
 

@@ -6,7 +6,7 @@ namespace RenvaTia.Data.Grid.Paging
     public interface PageCursor
     {
         /// <summary>
-        /// The key of the row's entity; null while the row is not loaded
+        /// The key of the row's entity; null where the row has none
         /// </summary>
         long? EntityID { get; }
     }

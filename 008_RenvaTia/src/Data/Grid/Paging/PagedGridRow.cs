@@ -15,6 +15,11 @@ namespace RenvaTia.Data.Grid.Paging
         public IPagedGrid EntityGrid => Grid?.SandGrid as IPagedGrid;
 
         /// <summary>
+        /// The key of the row's entity: the loaded entity's, else the one the grid's pager holds at the row's position
+        /// </summary>
+        long? PageCursor.EntityID => EntityID ?? EntityGrid?.GetPager()?.GetKeyAt(Index);
+
+        /// <summary>
         /// The value of a column: the row's entity's value as the column's display type shows it
         /// </summary>
         public override object GetCellValue(GridColumn column)
