@@ -41,6 +41,8 @@ namespace RenvaTia.Tests.MainWindowHandlers
 				using (MainForm form = new MainForm())
 				{
 					Screen.Field<Ribbon>(form, "ribbon").Minimized = true;
+					// the load's step that takes on the grids' context menus, whose layout is saved with the window's
+					Screen.Field<ContextMenuLayoutManager>(form, "appearanceSettings").Initialize(Screen.Field<ApplicationSession>(form, "filterCoordinator"));
 					// the log off's first step (its last, the database check, goes through the SQL Server connection manager)
 					typeof(MainForm).GetMethod("SaveUserLayout", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
 				}

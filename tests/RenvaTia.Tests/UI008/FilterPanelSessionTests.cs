@@ -157,7 +157,7 @@ namespace RenvaTia.Tests.UI008
             }
         }
 
-        // A search shows the orders its conditions select, in place of the filter's, until it ends
+        // A search shows the orders its conditions select, in place of the filter's (in the orders grid too), until it ends
         [Fact]
         public void SearchShowsMatchingOrdersUntilItEnds()
         {
@@ -186,6 +186,8 @@ namespace RenvaTia.Tests.UI008
                 Assert.True(session.IsSearchActive);
                 Assert.Equal(node.FilterNodeID, session.ActiveSearchNode.FilterNodeID);
                 Assert.Equal(new[] { match.OrderID }, session.ContentKeys);
+                Assert.Equal(match.OrderID, session.GetGrid(FilterTarget.Orders).GetPager().GetKeyAt(0));
+                Assert.Equal(1, session.GetGrid(FilterTarget.Orders).Rows.Count);
 
                 session.EndSearch();
                 Assert.False(session.IsSearchActive);

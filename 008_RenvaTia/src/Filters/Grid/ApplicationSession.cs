@@ -8,10 +8,7 @@ using Selteza.Shared.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Grid;
 using RenvaTia.Data.Grid.DetailView;
-using RenvaTia.Data.Grid.Paging;
-using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Data.Model.FactoryClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Filters;
 using RenvaTia.Filters.Content;
@@ -327,15 +324,7 @@ namespace RenvaTia
         /// </summary>
         void ShowSearchRows(FilterContentGrid grid)
         {
-            if (contentKeys.Count == 0)
-            {
-                grid.InitializeGrid();
-                return;
-            }
-
-            EntityType entityType = FilterNodeFactory.GetTargetEntityType(activeFilterTarget);
-            IEntityField2 key = GeneralEntityFactory.Create(entityType).GetEntityFactory().CreateFields().PrimaryKeyFields[0];
-            grid.OpenPagingSource(new PredicatePagingSource(entityType, new RelationPredicateBucket(new FieldCompareRangePredicate(key, null, contentKeys.ToArray()))));
+            grid.OpenPagingSource(new FilterContentRow(FilterNodeFactory.GetTargetEntityType(activeFilterTarget), contentKeys));
         }
 
         /// <summary>

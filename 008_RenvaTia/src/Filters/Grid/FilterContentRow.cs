@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Data.Grid.Paging;
@@ -8,7 +10,8 @@ using RenvaTia.Data.Model.HelperClasses;
 namespace RenvaTia.Filters.Grid
 {
     /// <summary>
-    /// The rows of a filter node's content: the entities of the filter's target whose keys the content holds
+    /// The rows of a filter node's content: the entities of the filter's target whose keys the content holds (or, for
+    /// a search, the keys it found)
     /// </summary>
     public class FilterContentRow : EntityPager2
     {
@@ -27,6 +30,15 @@ namespace RenvaTia.Filters.Grid
         }
 
         /// <summary>
+        /// The rows of the given keys (the rows a search found)
+        /// </summary>
+        public FilterContentRow(EntityType entityType, IEnumerable<long> keys) : base(entityType)
+        {
+            IEntityField2 key = GeneralEntityFactory.Create(entityType).GetEntityFactory().CreateFields().PrimaryKeyFields[0];
+            bucket = new RelationPredicateBucket(new FieldCompareRangePredicate(key, null, keys.ToList()));
+        }
+
+        /// <summary>
         /// Copy constructor
         /// </summary>
         private FilterContentRow(FilterContentRow source) : base(source)
@@ -36,7 +48,7 @@ namespace RenvaTia.Filters.Grid
         }
 
         /// <summary>
-        /// The counts of the content the rows are read from
+        /// The counts of the content the rows are read from (null for a search's rows)
         /// </summary>
         public FilterCounts Counts { get; }
 
