@@ -398,6 +398,8 @@ namespace RenvaTia.ApplicationCore
             builder.Register(c => new RenvaTia.Shipping.Carriers.Postal.Express1.Registration.Express1RegistrationWizard(c.Resolve<EndiciaAccountDialog>(), new PostalAccountControl(), new EndiciaAccountPanel(EndiciaMode.Express1),
                 new Express1AccountCredentials(RenvaTia.Shipping.ShipmentTypeCode.Express1Endicia, c.Resolve<EndiciaExpress1Registrar>(), c.Resolve<EndiciaExpress1AccountStore>(), c.Resolve<EndiciaExpress1Credentials>(), c.Resolve<IPaymentListProvider>()),
                 c.ResolveKeyed<CarrierShipmentType>(RenvaTia.Shipping.ShipmentTypeCode.Express1Endicia))).Keyed<ISettingsForm>(RenvaTia.Shipping.ShipmentTypeCode.Express1Endicia);
+            // the UPS setup wizard as WorldShip's setup dialog: the carrier's settings pages too, unless the caller asks for the account alone
+            builder.RegisterType<RenvaTia.Shipping.Carriers.UPS.UpsAccountSetupWizard>().Keyed<ISettingsForm>(RenvaTia.Shipping.ShipmentTypeCode.UpsWorldShip).WithParameter(TypedParameter.From(false));
         }
 
         /// <summary>

@@ -105,6 +105,31 @@ namespace RenvaTia.Tests.CarrierSetup
             }
         }
 
+        // Going back to the account page after it connected and on again keeps the one account: DalvaVel is asked once, one
+        // account is saved
+        [Fact]
+        public async Task DhlExpressAccountPageMovedBackAndOnSavesOneAccount()
+        {
+            using (var service = new DalvaVelShippingStandIn())
+            {
+                StoreApiKey();
+                DalvaVelRestService.BaseUrl = service.BasePath;
+
+                string accountNumber = DateTime.UtcNow.Ticks.ToString();
+                using (WizardForm wizard = OpenSetup(ShipmentTypeCode.DhlExpress))
+                {
+                    ((TextBox) wizard.CurrentPage.Controls["accountInput0"]).Text = accountNumber;
+                    await wizard.MoveNextAsync();
+                    await wizard.MoveBackAsync();
+                    await wizard.MoveNextAsync();
+                    Assert.IsType<RenvaTia.Shipping.Settings.WizardPages.OriginPage>(wizard.CurrentPage);
+                }
+
+                Assert.Single(service.Requests, r => r.StartsWith("POST /v1/connections/carriers/dhl_express_walleted ") && r.Contains(accountNumber));
+                Assert.Single(DhlExpressAccountManager.DhlExpressAccounts, a => a.AccountNumber == accountNumber);
+            }
+        }
+
         // Best Rate's settings page asks the container for the settings control keyed by Best Rate, and shows only its
         // printing and actions pages
         [Fact]

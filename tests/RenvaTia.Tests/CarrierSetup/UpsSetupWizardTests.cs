@@ -58,5 +58,28 @@ namespace RenvaTia.Tests.CarrierSetup
                 Assert.Throws<ArgumentException>(() => Field<Button>(wizard, "requestCodeButton").PerformClick());
             }
         }
+
+        // WorldShip's Configure gets the UPS wizard set up as WorldShip: it opens at the WorldShip account page, and its
+        // account number page refuses to go on until WorldShip's terms are checked
+        [Fact]
+        public void WorldShipSetupOpensTheUpsWizardAsWorldShip()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+
+            using (ILifetimeScope scope = ApplicationContainer.GetContainer().BeginLifetimeScope())
+            {
+                UpsAccountSetupWizard wizard = SetupDialogs.Open<UpsAccountSetupWizard>(scope, ShipmentTypeCode.UpsWorldShip);
+                wizard.Show();
+                WizardPage accountPage = Field<WizardPage>(wizard, "worldShipAccountPage");
+                Assert.Same(accountPage, wizard.CurrentPage);
+                Assert.DoesNotContain(Field<WizardPage>(wizard, "accountNumberPage"), wizard.Pages);
+                Assert.Contains(Field<WizardPage>(wizard, "worldShipOptionsPage"), wizard.Pages);
+
+                Field<TextBox>(wizard, "worldShipAccountNumber").Text = "a1b2c3";
+                SetupDialogs.CloseMessages(() => wizard.MoveNext());
+                Assert.Same(accountPage, wizard.CurrentPage);
+            }
+        }
     }
 }

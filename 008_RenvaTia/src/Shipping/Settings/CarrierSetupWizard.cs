@@ -34,6 +34,7 @@ namespace RenvaTia.Shipping.Settings
         readonly DalvaVelService dalvaVelService;
         readonly ICarrierProvider carrierProvider;
         readonly List<TextBox> accountInputs = new List<TextBox>();
+        bool accountConnected;
 
         /// <summary>
         /// Constructor
@@ -99,10 +100,15 @@ namespace RenvaTia.Shipping.Settings
         }
 
         /// <summary>
-        /// Connect the account through DalvaVel and save it for the carrier's labels
+        /// Connect the account through DalvaVel and save it for the carrier's labels; once connected, the page keeps it
         /// </summary>
         private async Task OnStepNextAccount(object sender, WizardSteppingEventArgs e)
         {
+            if (accountConnected)
+            {
+                return;
+            }
+
             string[] values = accountInputs.Select(x => x.Text.Trim()).ToArray();
             if (values.Any(string.IsNullOrEmpty))
             {
@@ -129,6 +135,9 @@ namespace RenvaTia.Shipping.Settings
                 ShipmentOperations.ApplyColumnDefaults(new AsendiaAccountEntity { AccountNumber = values[0], DalvaVelCarrierId = carrierId.Value, Description = values[0] });
 
             carrierProvider.GetCarrier(shipmentTypeCode).AttachAccount(account);
+
+            accountConnected = true;
+            accountInputs.ForEach(x => x.ReadOnly = true);
         }
     }
 }
