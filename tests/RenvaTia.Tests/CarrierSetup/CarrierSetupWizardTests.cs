@@ -8,6 +8,7 @@ using RenvaTia.ApplicationCore;
 using RenvaTia.Core.Shipping.DalvaVel;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.Dhl;
 using RenvaTia.Shipping.Profiles;
@@ -16,6 +17,7 @@ using RenvaTia.UI.Wizard;
 using Selteza.Shared;
 using Selteza.Shared.Metrics;
 using Selteza.Shared.Pdf;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Stubs.DalvaVelShipping;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
@@ -128,6 +130,28 @@ namespace RenvaTia.Tests.CarrierSetup
                 Assert.Single(service.Requests, r => r.StartsWith("POST /v1/connections/carriers/dhl_express_walleted ") && r.Contains(accountNumber));
                 Assert.Single(DhlExpressAccountManager.DhlExpressAccounts, a => a.AccountNumber == accountNumber);
             }
+        }
+
+        // OnTrac's setup takes the account number and password its account editor has; moving on checks them with OnTrac as
+        // the editor does, and the check stops at its request's address (no OnTrac address is shipped), so nothing is saved
+        [Fact]
+        public async Task OnTracSetupTakesTheAccountAndStopsAtItsCheck()
+        {
+            int accountNumber = new Random().Next(1, 999999);
+            using (WizardForm wizard = OpenSetup(ShipmentTypeCode.OnTrac))
+            {
+                Assert.IsType<CarrierSetupWizard>(wizard);
+                ((TextBox) wizard.CurrentPage.Controls["accountInput0"]).Text = accountNumber.ToString();
+                ((TextBox) wizard.CurrentPage.Controls["accountInput1"]).Text = "secret";
+                WizardPage accountPage = wizard.CurrentPage;
+
+                await Assert.ThrowsAsync<UriFormatException>(() => wizard.MoveNextAsync());
+                Assert.Same(accountPage, wizard.CurrentPage);
+            }
+
+            EntityCollection<OnTracAccountEntity> saved = new EntityCollection<OnTracAccountEntity>();
+            DataConnection2.GetDefault().FetchEntityCollection(saved, new RelationPredicateBucket(OnTracAccountFields.AccountNumber == accountNumber));
+            Assert.Empty(saved);
         }
 
         // Best Rate's settings page asks the container for the settings control keyed by Best Rate, and shows only its

@@ -4,11 +4,14 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Selteza.Shared.ComponentRegistration;
+using Selteza.Shared.Security;
 using Selteza.Shared.UI;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers;
+using RenvaTia.Shipping.Carriers.OnTrac;
+using RenvaTia.Shipping.Carriers.OnTrac.Net.Authentication;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.Settings.WizardPages;
 using RenvaTia.UI.Wizard;
@@ -17,7 +20,8 @@ namespace RenvaTia.Shipping.Settings
 {
     /// <summary>
     /// Sets up a carrier whose setup is its default origin and label printing: DHL Express and Asendia first connect
-    /// their account through DalvaVel. Finishing marks the carrier configured.
+    /// their account through DalvaVel, OnTrac first checks and saves its account as its account editor does. Finishing
+    /// marks the carrier configured.
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(ISettingsForm), ShipmentTypeCode.Other)]
     [ComponentRegistrationAttribute2(typeof(ISettingsForm), ShipmentTypeCode.PostalWebTools)]
@@ -28,6 +32,7 @@ namespace RenvaTia.Shipping.Settings
     [ComponentRegistrationAttribute2(typeof(ISettingsForm), ShipmentTypeCode.AmazonSWA)]
     [ComponentRegistrationAttribute2(typeof(ISettingsForm), ShipmentTypeCode.DhlEcommerce)]
     [ComponentRegistrationAttribute2(typeof(ISettingsForm), ShipmentTypeCode.Endicia)]
+    [ComponentRegistrationAttribute2(typeof(ISettingsForm), ShipmentTypeCode.OnTrac)]
     public class CarrierSetupWizard : WizardForm, ISettingsForm
     {
         readonly ShipmentTypeCode shipmentTypeCode;
@@ -56,6 +61,10 @@ namespace RenvaTia.Shipping.Settings
             else if (shipmentTypeCode == ShipmentTypeCode.Asendia)
             {
                 Pages.Add(CreateAccountPage(shipmentType, "Account number:", "Username:", "Password:", "API key:", "Processing location:"));
+            }
+            else if (shipmentTypeCode == ShipmentTypeCode.OnTrac)
+            {
+                Pages.Add(CreateAccountPage(shipmentType, "Account number:", "Password:"));
             }
 
             Pages.Add(new OriginPage(shipmentType));
@@ -89,7 +98,7 @@ namespace RenvaTia.Shipping.Settings
             for (int i = 0; i < prompts.Length; i++)
             {
                 page.Controls.Add(new Label { Text = prompts[i], AutoSize = true, Left = 20, Top = 23 + i * 28 });
-                TextBox input = new TextBox { Left = 150, Top = 20 + i * 28, Width = 220, Name = "accountInput" + i };
+                TextBox input = new TextBox { Left = 150, Top = 20 + i * 28, Width = 220, Name = "accountInput" + i, UseSystemPasswordChar = prompts[i] == "Password:" };
                 page.Controls.Add(input);
                 accountInputs.Add(input);
             }
@@ -119,6 +128,17 @@ namespace RenvaTia.Shipping.Settings
 
             Cursor.Current = Cursors.WaitCursor;
 
+            if (shipmentTypeCode == ShipmentTypeCode.OnTrac)
+            {
+                accountConnected = SaveOnTracAccount(values[0], values[1]);
+                if (!accountConnected)
+                {
+                    e.NextPage = e.LeavingPage;
+                }
+
+                return;
+            }
+
             Result2<string> carrierId = shipmentTypeCode == ShipmentTypeCode.DhlExpress ?
                 await dalvaVelService.ConnectDhlExpressAccount(values[0]).ConfigureAwait(true) :
                 await dalvaVelService.ConnectAsendiaAccount(values[0], values[1], values[2], values[3], values[4]).ConfigureAwait(true);
@@ -138,6 +158,36 @@ namespace RenvaTia.Shipping.Settings
 
             accountConnected = true;
             accountInputs.ForEach(x => x.ReadOnly = true);
+        }
+
+        /// <summary>
+        /// Check the OnTrac account with OnTrac and save it with its password encrypted, as the OnTrac account editor does
+        /// </summary>
+        private bool SaveOnTracAccount(string accountNumber, string password)
+        {
+            if (!int.TryParse(accountNumber, out int number))
+            {
+                MessageHelper.ShowError(this, "Please enter a valid account number.");
+                return false;
+            }
+
+            try
+            {
+                new OnTracAuthenticator(number, password).IsTestMode();
+
+                OnTracAccountEntity account = ShipmentOperations.ApplyColumnDefaults(new OnTracAccountEntity { AccountNumber = number, CountryCode = "US" });
+                account.Password = PasswordEncryptor.Encrypt(password, account.AccountNumber.ToString());
+                account.Description = OnTracAccountRepository.GetAccountDisplayName(account);
+                OnTracAccountRepository.SaveAccount(account);
+            }
+            catch (OnTracException ex)
+            {
+                MessageHelper.ShowError(this, ex.Message);
+                return false;
+            }
+
+            accountInputs.ForEach(x => x.ReadOnly = true);
+            return true;
         }
     }
 }
