@@ -54,5 +54,52 @@ namespace RenvaTia.Tests.CarrierSetup
 				Assert.Equal(new[] { 1 }, excluded.Select(x => x.ServiceType));
 			}
 		}
+
+		// Job: the accounts list's Edit opens the chosen account in the i-parcel setup wizard, at its credentials with the
+		// account's user name; cancelling leaves the account as it was, still active
+		[Fact]
+		public void AccountsListEditOpensTheAccountInTheSetupWizard()
+		{
+			using (Screen.LogOnAdmin())
+			{
+				ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
+				IParcelAccountEntity account = Filled(new IParcelAccountEntity { Description = "iparcel-" + Guid.NewGuid().ToString("N"), Username = "shipper-" + Guid.NewGuid().ToString("N") });
+				iParcelAccountRepository.UpdateAccount(account);
+
+				SetupDialogs.StartProfiles(ShipmentTypeCode.iParcel);
+				using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+				using (RenvaTia.Shipping.Settings.ShipmentSettingsControl page = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.iParcel).GetSettingsControl(scope))
+				{
+					page.OnBeforeSave();
+					IParcelAccountsControl accounts = page.Controls.OfType<IParcelAccountsControl>().Single();
+					SandGrid grid = (SandGrid) typeof(CarrierAccountsControl).GetField("accountsList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(accounts);
+					foreach (GridRow row in grid.Rows)
+					{
+						row.Selected = ((IParcelAccountEntity) row.Tag).Username == account.Username;
+					}
+
+					string shownUsername = null;
+					using (Timer timer = new Timer { Interval = 200 })
+					{
+						timer.Tick += (s, e) =>
+						{
+							IParcelSetupWizard wizard = Application.OpenForms.OfType<IParcelSetupWizard>().FirstOrDefault();
+							if (wizard != null && wizard.CurrentPage != null)
+							{
+								timer.Stop();
+								shownUsername = wizard.CurrentPage == Screen.Field<RenvaTia.UI.Wizard.WizardPage>(wizard, "credentialsPage") ? Screen.Field<TextBox>(wizard, "textUsername").Text : "";
+								wizard.Cancel();
+							}
+						};
+						timer.Start();
+						typeof(CarrierAccountsControl).GetMethod("OnEditAccount", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(accounts, new object[] { null, EventArgs.Empty });
+					}
+
+					Assert.Equal(account.Username, shownUsername);
+				}
+
+				Assert.Contains(iParcelAccountRepository.GetActiveAccounts(), a => a.Username == account.Username);
+			}
+		}
 	}
 }

@@ -8,6 +8,7 @@ using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Net;
 using Selteza.Shared.UI;
 using RenvaTia.Data.Controls;
+using RenvaTia.Data.Model.Custom;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.Shipping.Profiles;
@@ -20,12 +21,14 @@ using RenvaTia.UI.Controls;
 namespace RenvaTia.Shipping.Carriers.iParcel
 {
     /// <summary>
-    /// Form for configuring a iParcel account
+    /// Form for configuring a iParcel account, a new one or the one chosen in the accounts list
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(ISettingsForm), ShipmentTypeCode.iParcel)]
-    public class IParcelSetupWizard : WizardForm, ISettingsForm, IForm
+    [ComponentRegistrationAttribute2(typeof(ICarrierSetupDialog), ShipmentTypeCode.iParcel)]
+    public class IParcelSetupWizard : WizardForm, ISettingsForm, IForm, ICarrierSetupDialog
     {
         private readonly IParcelAccountEntity account;
+        private readonly bool editing;
         private IContainer components;
         private WizardPage welcomePage;
         private Label signupInfoLabel;
@@ -57,6 +60,17 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         }
 
         /// <summary>
+        /// Constructor for the i-parcel account chosen in the accounts list
+        /// </summary>
+        public IParcelSetupWizard(ICarrierAccount account)
+        {
+            InitializeComponent();
+
+            this.account = (IParcelAccountEntity) account;
+            editing = true;
+        }
+
+        /// <summary>
         /// Returns this form as the settings form instance
         /// </summary>
         public ISettingsForm CreateSnapshot()
@@ -73,6 +87,13 @@ namespace RenvaTia.Shipping.Carriers.iParcel
             ShipmentType2 shipmentType = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.iParcel);
 
             settingsControl.LoadSettings();
+
+            if (editing)
+            {
+                Pages.Remove(welcomePage);
+                textUsername.Text = account.Username;
+                accountControl.ApplyFilter(new AddressEntity(account, string.Empty));
+            }
 
             // Add pages to the wizard
             Pages.Add(new DefaultsPage(shipmentType));
@@ -151,7 +172,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// </summary>
         private void OnClosingWizard(object sender, FormClosingEventArgs e)
         {
-            if (DialogResult != DialogResult.OK && account != null && !account.IsNew)
+            if (DialogResult != DialogResult.OK && account != null && !account.IsNew && !editing)
             {
                 iParcelAccountRepository.ArchiveAccount(account);
             }
