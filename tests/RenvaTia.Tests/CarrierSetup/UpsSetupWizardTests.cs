@@ -60,7 +60,7 @@ namespace RenvaTia.Tests.CarrierSetup
         }
 
         // WorldShip's Configure gets the UPS wizard set up as WorldShip: it opens at the WorldShip account page, and its
-        // account number page refuses to go on until WorldShip's terms are checked
+        // account number page goes on to the account address only with WorldShip's terms checked
         [Fact]
         public void WorldShipSetupOpensTheUpsWizardAsWorldShip()
         {
@@ -79,6 +79,11 @@ namespace RenvaTia.Tests.CarrierSetup
                 Field<TextBox>(wizard, "worldShipAccountNumber").Text = "a1b2c3";
                 SetupDialogs.CloseMessages(() => wizard.MoveNext());
                 Assert.Same(accountPage, wizard.CurrentPage);
+
+                Field<CheckBox>(wizard, "worldShipAgreeCheckBox").Checked = true;
+                Field<CheckBox>(wizard, "worldShipConfirmCheckBox").Checked = true;
+                wizard.MoveNext();
+                Assert.Same(Field<WizardPage>(wizard, "accountAddressPage"), wizard.CurrentPage);
             }
         }
     }
