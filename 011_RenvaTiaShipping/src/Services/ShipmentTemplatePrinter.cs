@@ -5,12 +5,13 @@ using System.Reactive.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Selteza.Shared.Collections;
-using Selteza.Shared.Messaging;
+using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.UI;
 using log4net;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Common.Threading;
+using RenvaTia.Core.Messaging;
 using RenvaTia.Data;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Messaging.Messages.Shipping;
@@ -22,13 +23,15 @@ using RenvaTia.Templates.Processing;
 namespace RenvaTia.Shipping.Services
 {
     /// <summary>
-    /// Observes a stream of messages and handles print requests for shipments
+    /// Observes a stream of messages and handles print requests for shipments (the shipping window's Print sends the
+    /// selected processed shipments as a ShipmentsMessage)
     /// </summary>
-    public class ShipmentTemplatePrinter : ApplicationServiceBase, IDisposable
+    [ComponentRegistration(ComponentLifetime.Self, SingleInstance = true, Service = typeof(IRunnable))]
+    public class ShipmentTemplatePrinter : IRunnable
     {
         private readonly IMessageHelper messageHelper;
-        private readonly IObservable<MessageBase> stream;
-        private readonly Control owner;
+        private readonly MessageBus stream;
+        private readonly Func<Control> owner;
         private readonly ILog log;
 
         private IDisposable subscription;
@@ -37,10 +40,10 @@ namespace RenvaTia.Shipping.Services
         /// Constructor
         /// </summary>
         public ShipmentTemplatePrinter(
-            IObservable<MessageBase> stream,
+            MessageBus stream,
             IMessageHelper messageHelper,
             Func<Type, ILog> logFactory,
-            Control owner)
+            Func<Control> owner)
         {
             this.stream = stream;
             this.messageHelper = messageHelper;
@@ -51,20 +54,20 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Start observing the observable
         /// </summary>
-        public void Subscribe()
+        public void Begin()
         {
-            Unsubscribe();
+            End();
 
-            subscription = stream.OfType<PrintShipmentsMessage>()
+            subscription = stream.OfType<ShipmentsMessage>()
                 .Do(DoProcessMessage)
-                .CatchAndContinue<PrintShipmentsMessage, Exception>(LogError)
+                .CatchAndResume<ShipmentsMessage, Exception>(LogError)
                 .Subscribe();
         }
 
         /// <summary>
         /// Stop observing the observable
         /// </summary>
-        public void Unsubscribe()
+        public void End()
         {
             subscription?.Dispose();
         }
@@ -72,55 +75,61 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Process the print shipments message
         /// </summary>
-        private async Task ProcessPrintShipmentsMessageAsync(PrintShipmentsMessage message)
+        private async Task ProcessPrintShipmentsMessageAsync(ShipmentsMessage message)
         {
-            Control activeDialog = message.Dialog as Control ?? owner;
+            Control activeDialog = message.GetSender() as Control ?? owner();
 
-            BatchWorkItem<ShipmentEntity> statusProgressProvider = message.AdvancedBackgroundExecution ?
-                (BatchWorkItem<ShipmentEntity>) new NoOpWorkItem<ShipmentEntity>() :
-                new ProgressWorkItem<ShipmentEntity>(activeDialog, "Cancel", "Preparing Shipments", "Preparing shipment {0} of {1}...");
-
-            statusProgressProvider.CanCancel = true;
+            // a batch shows no progress
+            BackgroundJob<ShipmentEntity> statusProgressProvider = message.GetIsBatch() ?
+                new BackgroundJob<ShipmentEntity>(null, "Cancel", "Preparing Shipments", "Preparing shipment {0} of {1}...") :
+                new BackgroundJob<ShipmentEntity>(activeDialog, "Cancel", "Preparing Shipments", "Preparing shipment {0} of {1}...");
 
             Dictionary<TemplateEntity, List<long>> templateInstanceIndex =
-                new Dictionary<TemplateEntity, List<long>>(TemplatePrintSettings.GetTemplateComparer());
+                new Dictionary<TemplateEntity, List<long>>(TemplateUtilities.GetTemplateIdComparer());
 
-            statusProgressProvider.ExecuteCompleted += (sender, args) =>
+            // the templates not printed yet print once all shipments are done, off the window's thread (printing waits on its view)
+            statusProgressProvider.ResultReady += (sender, args) =>
             {
-                foreach (PrintingBatch printingBatch in templateInstanceIndex.Select(x => PrintingBatch.Create(x.Key, x.Value)))
+                foreach (PrintJob printingBatch in templateInstanceIndex.Select(x => PrintJob.CreateFromIds(x.Key, x.Value)).ToList())
                 {
-                    printingBatch.Print();
+                    Task.Run(() => printingBatch.Run()).Wait();
                 }
             };
 
-            // Get the shipments to load;
-            IEnumerable<ShipmentEntity> shipments = EntityExtensions.LoadEntities<ShipmentEntity>(message.Shipments);
+            IEnumerable<ShipmentEntity> shipments = message.GetShipments();
 
-            WorkResult<ShipmentEntity> result = await statusProgressProvider
-                .ExecuteWithStatus(CreateShipmentWorker(templateInstanceIndex), shipments, null);
+            Exception exception = null;
+            try
+            {
+                await statusProgressProvider.ProcessItemsAsync(CreateShipmentWorker(templateInstanceIndex), shipments, null);
+            }
+            catch (Exception ex)
+            {
+                exception = ex is AggregateException ? ex.GetBaseException() : ex;
+            }
 
-            if (result.Exception == null)
+            if (exception == null)
             {
                 return;
             }
 
-            if (result.Exception is PrintingException)
+            if (exception is PrintingException)
             {
-                if (!(result.Exception is PrintingNoTemplateOutputException))
+                if (!(exception is PrintingNoTemplateOutputException))
                 {
-                    MessageHelper.ShowError(activeDialog, result.Exception.Message);
+                    MessageHelper.ShowError(activeDialog, exception.Message);
                 }
             }
             else
             {
-                throw new InvalidOperationException(result.Exception.Message, result.Exception);
+                throw new InvalidOperationException(exception.Message, exception);
             }
         }
 
         /// <summary>
         /// Create the work to run for each shipment
         /// </summary>
-        private static ShipmentWorkItem<ShipmentEntity> CreateShipmentWorker(Dictionary<TemplateEntity, List<long>> templateInstanceIndex)
+        private static ItemCallback<ShipmentEntity> CreateShipmentWorker(Dictionary<TemplateEntity, List<long>> templateInstanceIndex)
         {
             return (shipment, state, args) =>
             {
@@ -135,7 +144,7 @@ namespace RenvaTia.Shipping.Services
         /// Processes the print shipments message, or ignores any errors that occur
         /// </summary>
         /// <param name="psm"></param>
-        async void DoProcessMessage(PrintShipmentsMessage psm)
+        async void DoProcessMessage(ShipmentsMessage psm)
         {
             try
             {
@@ -152,9 +161,9 @@ namespace RenvaTia.Shipping.Services
         /// </summary>
         private static void AddTemplateToPrint(TemplateEntity template, ShipmentEntity shipment, Dictionary<TemplateEntity, List<long>> templateInstanceIndex)
         {
-            if (template.Type == (int) TemplateType.Letter || template.Type == (int) TemplateType.Email)
+            if (template.Type == (int) TemplateType.Standard || template.Type == (int) TemplateType.Email)
             {
-                PrintingBatch.Create(template, new List<long> { shipment.ShipmentID }).Print();
+                PrintJob.CreateFromIds(template, new List<long> { shipment.ShipmentID }).Run();
             }
             else
             {
@@ -180,14 +189,15 @@ namespace RenvaTia.Shipping.Services
                 return;
             }
 
-            LabelSheetEntity labelSheet = LabelSheetLookup.GetLabelSheet(template.LabelSheetID);
+            LabelSheetEntity labelSheet = LabelSheetCatalog.GetLabelSheet(template.LabelSheetID);
 
             if (labelSheet != null)
             {
                 int slotCount = labelSheet.Rows * labelSheet.Columns;
-                if (LabelSheetCalculator.GetTemplateInstances(shipmentIds, template).Count % slotCount == 0)
+                // a label template puts out one label for each key (TemplateItemFactory)
+                if (shipmentIds.Count % slotCount == 0)
                 {
-                    PrintingBatch.Create(template, shipmentIds).Print();
+                    PrintJob.CreateFromIds(template, shipmentIds).Run();
                     templateInstanceIndex.Remove(template);
                 }
             }
@@ -200,7 +210,7 @@ namespace RenvaTia.Shipping.Services
         /// <summary>
         /// Dispose the observer
         /// </summary>
-        public void Dispose() => Unsubscribe();
+        public void Dispose() => End();
 
         /// <summary>
         /// Log an error that occurred while observing the stream
