@@ -98,12 +98,19 @@ namespace RenvaTia.Products
         }
 
         /// <summary>
-        /// Save the variant with the given connection
+        /// Save the variant with the given connection; a new variant of no product is the first of a new product
         /// </summary>
         public async Task<OperationResult> SaveVariantWithConnectionAsync(ProductVariantEntity productVariant, DataConnection connection)
         {
             try
             {
+                if (productVariant.IsNew && productVariant.Fields[nameof(ProductVariantEntity.ProductID)].CurrentValue == null)
+                {
+                    ProductEntity product = new ProductEntity { CreatedDate = productVariant.CreatedDate, IsActive = true, IsBundle = false, UploadToWarehouseNeeded = false };
+                    await connection.SaveEntityAsync(product, true).ConfigureAwait(false);
+                    productVariant.ProductID = product.ProductID;
+                }
+
                 await connection.SaveEntityAsync(productVariant, true).ConfigureAwait(false);
                 return OperationResult.Success();
             }
@@ -112,6 +119,12 @@ namespace RenvaTia.Products
                 return OperationResult.FromError(ex);
             }
         }
+
+        /// <summary>
+        /// The number of the catalog's variants
+        /// </summary>
+        public Task<int> CountVariantsAsync(DataConnection connection) =>
+            Task.FromResult(connection.GetDbCount(new EntityCollection<ProductVariantEntity>(), null));
 
         public Task MarkForRefreshAsync(IEnumerable<long> productIds, bool showError) => throw NotCalled();
         public Task<IEnumerable<ProductVariantEntity>> FetchVariantsBySkusAsync(DataConnection connection, IEnumerable<string> skus) => throw NotCalled();
@@ -124,7 +137,6 @@ namespace RenvaTia.Products
         public Task<IEnumerable<IProductAttributeEntity>> FetchAttributesAsync(DataConnection connection, ProductVariantEntity productVariant) => throw NotCalled();
         public Task<int> SaveVariantsAsync(DataConnection connection, IEnumerable<IProductVariantEntity> productVariants) => throw NotCalled();
         public Task<IEnumerable<ProductVariantEntity>> FetchVariantPageAsync(DataConnection connection, int countAtLeast, bool consumeAll) => throw NotCalled();
-        public Task<int> CountVariantsAsync(DataConnection connection) => throw NotCalled();
         public Task<long> CountAllVariantsAsync(DataConnection connection, CancellationToken cancel) => throw NotCalled();
         public Task ClearVariantsAsync(DataConnection connection) => throw NotCalled();
 
