@@ -1,5 +1,6 @@
 // Stand-in for Rebex.Mail and Rebex.Mime (a paid library): a received message, its attachments and alternate views,
-// and address parsing, read through MimeKit.
+// and address parsing, read through MimeKit; a message to send, its plain and HTML parts and the HTML's linked
+// resources, written through MimeKit's BodyBuilder.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -38,16 +39,43 @@ namespace Rebex.Mail
 
         public string Subject { get => message.Subject ?? string.Empty; set => message.Subject = value; }
 
-        public string BodyText { get => (message.Body as TextPart)?.Text; set => message.Body = new TextPart("plain") { Text = value }; }
+        private string bodyText;
+        private string bodyHtml;
+        private bool composed;
 
-        internal MimeMessage Mime => message;
+        public string BodyText { get => composed ? bodyText : (message.Body as TextPart)?.Text; set { bodyText = value; composed = true; } }
+
+        public string BodyHtml { get => bodyHtml; set { bodyHtml = value; composed = true; } }
+
+        /// <summary>The files the HTML part shows, each by its content id.</summary>
+        public IList<LinkedResource> Resources { get; } = new List<LinkedResource>();
+
+        /// <summary>The message as sent: the plain part, and the HTML part with its resources beside it.</summary>
+        internal MimeMessage Mime
+        {
+            get
+            {
+                if (composed)
+                {
+                    var body = new BodyBuilder { TextBody = bodyText, HtmlBody = bodyHtml };
+                    foreach (LinkedResource resource in Resources)
+                    {
+                        body.LinkedResources.Add(Path.GetFileName(resource.FileName), File.ReadAllBytes(resource.FileName), MimeKit.ContentType.Parse(resource.MediaType)).ContentId = resource.ContentId;
+                    }
+
+                    message.Body = body.ToMessageBody();
+                }
+
+                return message;
+            }
+        }
 
         /// <summary>The message as MIME.</summary>
         public byte[] ToByteArray()
         {
             using (var stream = new MemoryStream())
             {
-                message.WriteTo(stream);
+                Mime.WriteTo(stream);
                 return stream.ToArray();
             }
         }
@@ -89,6 +117,22 @@ namespace Rebex.Mail
                 return (part.ContentType.CharsetEncoding ?? Encoding.UTF8).GetString(stream.ToArray());
             }
         }
+    }
+
+    /// <summary>A file the HTML part shows (by "cid:" and its content id).</summary>
+    public class LinkedResource
+    {
+        public LinkedResource(string fileName)
+        {
+            FileName = fileName;
+            MediaType = MimeTypes.GetMimeType(fileName);
+        }
+
+        public string FileName { get; }
+
+        public string MediaType { get; }
+
+        public string ContentId { get; set; }
     }
 
     public class Attachment

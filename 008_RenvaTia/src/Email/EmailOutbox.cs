@@ -6,11 +6,13 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using HtmlAgilityPack;
 using log4net;
 using Rebex.Mail;
 using Rebex.Net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared.UI;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -282,7 +284,7 @@ namespace RenvaTia.Email
 
             try
             {
-                session.GetSmtpClient().Send(new MailMessage
+                MailMessage message = new MailMessage
                 {
                     From = email.FromAddress,
                     To = email.ToList,
@@ -290,7 +292,10 @@ namespace RenvaTia.Email
                     Bcc = email.BccList,
                     Subject = email.Subject,
                     BodyText = ReadPlainPart(email)
-                });
+                };
+                AddHtmlPart(message, email);
+
+                session.GetSmtpClient().Send(message);
 
                 email.SendStatus = (int) EmailOutboundStatus.Sent;
                 email.SentDate = DateTime.UtcNow;
@@ -337,6 +342,38 @@ namespace RenvaTia.Email
 
                 return adapter.FetchEntity(resource) ? Encoding.UTF8.GetString(resource.Data) : string.Empty;
             }
+        }
+
+        /// <summary>
+        /// The email's HTML part, if it has one, with the images it shows: each is a resource of the email whose file name
+        /// its image's source names (OutboundEmailService.SaveContent), sent beside the HTML under that name as content id
+        /// </summary>
+        private static void AddHtmlPart(MailMessage message, EmailOutboundEntity email)
+        {
+            List<PackageResource> resources = email.HtmlPartResourceID.HasValue ? ImageStore.GetResources(email.EmailOutboundID) : new List<PackageResource>();
+            PackageResource htmlPart = resources.FirstOrDefault(x => x.ReferenceID == email.HtmlPartResourceID);
+            if (htmlPart == null)
+            {
+                return;
+            }
+
+            HtmlAgilityPack.HtmlDocument html = new HtmlAgilityPack.HtmlDocument();
+            html.LoadHtml(htmlPart.ReadText());
+
+            foreach (HtmlAttribute source in html.DocumentNode.SelectNodes("//img[@src]")?.Select(x => x.Attributes["src"]) ?? Enumerable.Empty<HtmlAttribute>())
+            {
+                PackageResource image = resources.FirstOrDefault(x => x != htmlPart && x.ReferenceID != email.PlainPartResourceID && x.Filename == source.Value);
+                if (image != null)
+                {
+                    source.Value = "cid:" + image.Filename;
+                    if (message.Resources.All(x => x.ContentId != image.Filename))
+                    {
+                        message.Resources.Add(new LinkedResource(image.EnsureLocalFile()) { ContentId = image.Filename });
+                    }
+                }
+            }
+
+            message.BodyHtml = html.DocumentNode.OuterHtml;
         }
 
         /// <summary>

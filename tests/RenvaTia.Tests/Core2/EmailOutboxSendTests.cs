@@ -79,7 +79,7 @@ namespace RenvaTia.Tests.Core2
         }
 
         /// <summary>A minimal SMTP server: takes one session and keeps the lines it received.</summary>
-        static void ServeOneSession(TcpListener listener, List<string> received)
+        internal static void ServeOneSession(TcpListener listener, List<string> received)
         {
             try
             {
