@@ -61,10 +61,7 @@ namespace RenvaTia.Actions.Scheduling
         {
             try
             {
-                if (scheduler.IsDue(action))
-                {
-                    scheduler.MarkComplete(action);
-                }
+                scheduler.MarkComplete(action);
             }
             catch (Exception ex)
             {

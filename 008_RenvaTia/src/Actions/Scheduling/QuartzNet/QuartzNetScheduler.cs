@@ -45,16 +45,13 @@ namespace RenvaTia.Actions.Scheduling.QuartzNet
         }
 
         /// <summary>
-        /// Mark the given action as complete
+        /// Mark the given action's schedule as complete: it runs no more (until scheduled again)
         /// </summary>
         public void MarkComplete(ActionEntity action)
         {
             lock (schedules)
             {
-                if (schedules.TryGetValue(action.ActionID, out var entry))
-                {
-                    Advance(action.ActionID, entry.Trigger, DateTimeOffset.UtcNow);
-                }
+                schedules.Remove(action.ActionID);
             }
         }
 
