@@ -57,14 +57,14 @@ namespace RenvaTia.Tests.Download
         }
 
         // a user of this instance logged on to the schema's database, as a download runs
-        internal static void LogOn(string userPrefix)
+        internal static void LogOn(string userPrefix, bool admin = false)
         {
             using (DataConnection2 adapter = DataConnection2.Create())
             {
                 adapter.CreateSchema();
                 InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
                 UserSession2.InitializeForCurrentDatabase();
-                UserEntity user = Filled(new UserEntity { Username = userPrefix + Guid.NewGuid().ToString("N") });
+                UserEntity user = Filled(new UserEntity { Username = userPrefix + Guid.NewGuid().ToString("N"), IsAdmin = admin });
                 user.Settings = Filled(new UserSettingsEntity());
                 Assert.True(adapter.SaveEntity(user, true) && UserSession2.EnsureFullyAuthorized(user, false));
             }

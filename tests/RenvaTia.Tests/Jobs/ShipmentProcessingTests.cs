@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Threading;
 using System.Threading.Tasks;
 using Autofac;
 using RenvaTia.Actions;
+using RenvaTia.Actions.Triggers;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Common.IO.Hardware.Printers;
 using RenvaTia.Common.Threading;
@@ -13,6 +16,8 @@ using RenvaTia.Core.Shipping.DalvaVel;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.Dhl;
 using RenvaTia.Shipping.DalvaVel;
@@ -160,6 +165,47 @@ namespace RenvaTia.Tests.Jobs
                 Assert.True(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
             }
         }
+
+        // Job: an action made in the action editor with the shipment-processed trigger is saved, loads with its trigger, and
+        // processing a shipment through the workflow queues it for that shipment
+        [Fact]
+        public void ShipmentProcessedActionIsQueuedWhenAShipmentIsProcessed()
+        {
+            Download.StoreDownloadTests.LogOn("actions-", true);
+            string name = "on-processed-" + Guid.NewGuid().ToString("N");
+            ActionEntity action = new ActionEntity
+            {
+                Name = "", Enabled = true, ComputerLimitedType = (int) ActionComputerLimitedType.OnlyList, InternalComputerLimitedList = string.Empty,
+                StoreLimited = false, StoreLimitedList = new long[0], TriggerType = (int) ActionTriggerType.None, TriggerSettings = "", TaskSummary = ""
+            };
+
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            using (ActionEditorForm editor = new ActionEditorForm(scope, action))
+            {
+                editor.Show();
+                Field<TextBox>(editor, "nameBox").Text = name;
+                Field<ComboBox>(editor, "triggerTypeCombo").SelectedValue = ActionTriggerType.ShippingAutoPrint;
+                Field<RadioButton>(editor, "allComputersRadio").Checked = true;
+                Field<Button>(editor, "ok").PerformClick();
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+            }
+
+            ActionEntity saved = ActionManager.GetActions().Single(a => a.Name == name);
+            Assert.IsType<ShipmentProcessedTrigger>(ActionManager.LoadTrigger(saved));
+
+            ShipmentEntity shipment = NewShipment();
+            Assert.Equal("", string.Join(";", Process(shipment).NewErrors));
+
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                EntityCollection<ActionQueueEntity> queues = new EntityCollection<ActionQueueEntity>();
+                adapter.FetchEntityCollection(queues, new RelationPredicateBucket(ActionQueueFields.ActionID == saved.ActionID));
+                Assert.Equal(new long?[] { shipment.ShipmentID }, queues.Select(q => q.EntityID));
+            }
+        }
+
+        private static T Field<T>(object owner, string name) =>
+            (T) owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 
         // Job: the action task "Create label", as its action creates it from the stored step, processes its input shipment
         [Fact]

@@ -16,6 +16,10 @@ namespace RenvaTia.Actions.Triggers
             {
                 case ActionTriggerType.OrderDownloaded: return new OrderDownloadedTrigger(xmlSettings);
                 case ActionTriggerType.UserInitiated: return new UserInitiatedTrigger(xmlSettings);
+                case ActionTriggerType.Scheduled: return new ScheduledTrigger(xmlSettings);
+                case ActionTriggerType.ShippingAutoPrint: return new ShipmentProcessedTrigger(xmlSettings);
+                case ActionTriggerType.ShipmentsImported: return new ShipmentsImportedTrigger(xmlSettings);
+                case ActionTriggerType.None: return new NoneTrigger(xmlSettings);
             }
 
             throw new InvalidOperationException($"No trigger is written for trigger type {triggerType}.");
