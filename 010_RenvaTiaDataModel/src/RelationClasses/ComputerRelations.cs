@@ -10,7 +10,18 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the ComputerEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() {  };
+			return new List<IEntityRelation>() { this.ServiceStatusEntityUsingComputerID };
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ComputerEntity and ServiceStatusEntity over ComputerID.</summary>
+		public virtual IEntityRelation ServiceStatusEntityUsingComputerID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToMany, "ServiceStatus", true);
+				relation.AddEntityFieldPair(ComputerFields.ComputerID, ServiceStatusFields.ComputerID);
+				return relation;
+			}
 		}
 
 	}

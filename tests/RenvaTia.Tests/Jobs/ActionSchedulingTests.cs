@@ -1,13 +1,21 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using RenvaTia.Actions;
 using RenvaTia.Actions.Scheduling;
 using RenvaTia.Actions.Scheduling.ActionSchedules;
 using RenvaTia.Actions.Scheduling.ActionSchedules.Enums;
 using RenvaTia.Actions.Scheduling.QuartzNet;
+using RenvaTia.Actions.Triggers;
+using RenvaTia.ApplicationCore.Services;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Users;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.Jobs
 {
@@ -46,6 +54,53 @@ namespace RenvaTia.Tests.Jobs
 
             Assert.False(backend.IsDue(fired));
             Assert.Throws<SchedulingException>(() => scheduler.ScheduleAction(fired, new MonthlyActionSchedule()));
+        }
+
+        // Job: an enabled action saved with a schedule that came due a minute ago is handed to the Scheduler service's
+        // scheduler when the service takes up its work (OnServiceReady: its first start, OnServiceStarting, stops on
+        // PostgreSQL at saving its service status rows), which queues it for running
+        [Fact]
+        public void ServiceQueuesTheSavedScheduledActionThatIsDue()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            ScheduledTrigger trigger = new ScheduledTrigger(null) { Schedule = EveryDay(DateTime.UtcNow.AddMinutes(-1)) };
+            ActionEntity action = Filled(new ActionEntity { Name = "scheduled-" + Guid.NewGuid().ToString("N"), Enabled = true, TriggerType = (int) ActionTriggerType.Scheduled, TaskSummary = "" });
+            using (DataConnection2 adapter = new DataConnection2(true))
+            {
+                trigger.SaveExtraState(action, adapter);
+                action.TriggerSettings = trigger.GetXml();
+                ActionManager.SaveAction(action, adapter);
+                adapter.Commit();
+            }
+
+            // the session the service's conditions check starts before the service takes up its work (the check itself asks
+            // SQL Server)
+            UserSession2.InitializeForCurrentSession();
+            UserState.Initialize();
+            UserSession2.InitializeForCurrentDatabase(AppPaths.GetActiveExecutionMode());
+            RenvaTiaWindowsService service = new RenvaTiaWindowsService();
+            MethodInfo ready = typeof(RenvaTiaWindowsService).GetMethod("OnServiceReady", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo stopping = typeof(RenvaTiaWindowsService).GetMethod("OnServiceStopping", BindingFlags.Instance | BindingFlags.NonPublic);
+            ready.Invoke(service, null);
+
+            try
+            {
+                EntityCollection<ActionQueueEntity> queued = new EntityCollection<ActionQueueEntity>();
+                for (int wait = 0; wait < 100 && queued.Count == 0; wait++)
+                {
+                    Thread.Sleep(100);
+                    DataConnection2.GetDefault().FetchEntityCollection(queued, new RelationPredicateBucket(ActionQueueFields.ActionID == action.ActionID));
+                }
+
+                Assert.Equal(action.Name, Assert.Single(queued).ActionName);
+            }
+            finally
+            {
+                stopping.Invoke(service, null);
+                UserSession2.Reset();
+                DataConnection2.GetDefault().DeleteEntitiesDirectly(typeof(ActionQueueEntity), new RelationPredicateBucket(ActionQueueFields.ActionID == action.ActionID));
+                ActionManager.DeleteAction(action);
+            }
         }
     }
 }

@@ -399,6 +399,8 @@ namespace RenvaTia.ApplicationCore.Services
         /// </summary>
         protected virtual void OnServiceStarting()
         {
+            // the service statuses of the database now connected, which the service's start and check-ins update
+            ServiceControl.Initialize();
             ServiceControl.SetServiceRunning(ServiceType, ServiceName);
         }
 
