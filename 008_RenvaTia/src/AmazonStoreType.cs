@@ -119,6 +119,11 @@ public partial class AmazonStoreType : StoreTypeBase
 		adaptedTarget.AddProperty("ConditionNote", () => amazonOrderItem.Value.ConditionNote);
 	}
 
+	public override RenvaTia.Stores.Management.StoreManagementControl CreateStoreCommunicationControl()
+	{
+		return new AmazonStoreSettingsPanel();
+	}
+
 	public override List<WizardPage> CreateWizardPages(ILifetimeScope scope)
 	{
 		return new List<WizardPage>

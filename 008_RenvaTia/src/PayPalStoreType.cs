@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlTypes;
+using Autofac;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Utility;
 using RenvaTia.Data.Model.EntityClasses;
@@ -8,6 +10,8 @@ using RenvaTia.Stores;
 using RenvaTia.Stores.Content;
 using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.PayPal;
+using RenvaTia.Stores.Platforms.PayPal.WizardPages;
+using RenvaTia.UI.Wizard;
 using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
 
 /// <summary>
@@ -46,6 +50,14 @@ public partial class PayPalStoreType : StoreTypeBase
     /// <summary>
     /// Create the order instance to be used
     /// </summary>
+    /// <summary>
+    /// The add-store wizard asks for the account's API credentials
+    /// </summary>
+    public override List<WizardPage> CreateWizardPages(ILifetimeScope scope)
+    {
+        return new List<WizardPage> { new PayPalAccountPage() };
+    }
+
     public override OrderEntity CreateOrderEntity()
     {
         return new PayPalOrderEntity();

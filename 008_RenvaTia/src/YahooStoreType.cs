@@ -1,4 +1,9 @@
 using System;
+using System.Collections.Generic;
+using Autofac;
+using RenvaTia.Stores.Management;
+using RenvaTia.Stores.Platforms.Yahoo.EmailIntegration.WizardPages;
+using RenvaTia.UI.Wizard;
 using Selteza.Shared.ComponentRegistration;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
@@ -85,6 +90,27 @@ public partial class YahooStoreType : StoreTypeBase
         store.AccessToken = "";
         
         return store;
+    }
+
+    /// <summary>
+    /// The address of the help on mailboxes the e-mail integration can't read (not shipped: none)
+    /// </summary>
+    public string GetEmailNotSupportedLinkText() => string.Empty;
+
+    /// <summary>
+    /// The add-store wizard asks for the store's mailbox
+    /// </summary>
+    public override List<WizardPage> CreateWizardPages(ILifetimeScope scope)
+    {
+        return new List<WizardPage> { new YahooEmailAccountPage() };
+    }
+
+    /// <summary>
+    /// The store's e-mail account, in the store editor's settings
+    /// </summary>
+    public override StoreCleanupTask CreateAdditionalSettingsControl()
+    {
+        return new YahooEmailSettingsControl();
     }
 
     /// <summary>

@@ -123,9 +123,9 @@ namespace RenvaTia.Stores
         public virtual List<WizardPage> CreateWizardPages(ILifetimeScope scope) => new List<WizardPage>();
 
         /// <summary>
-        /// The control that edits how the program connects to the store (none by default)
+        /// The control that edits how the program connects to the store (by default one without settings)
         /// </summary>
-        public virtual StoreManagementControl CreateStoreCommunicationControl() => null;
+        public virtual StoreManagementControl CreateStoreCommunicationControl() => new StoreManagementControl();
 
         /// <summary>
         /// The control that edits the store's other settings (none by default)

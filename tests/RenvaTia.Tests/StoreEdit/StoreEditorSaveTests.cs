@@ -8,6 +8,7 @@ using RenvaTia.ApplicationCore;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Email.Accounts;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Management;
 using RenvaTia.Stores.Platforms.GenericFile;
@@ -107,6 +108,42 @@ namespace RenvaTia.Tests.StoreEdit
                 GenericFileStoreEntity read = new GenericFileStoreEntity { StoreID = saved.StoreID };
                 Assert.True(adapter.FetchEntity(read));
                 Assert.Equal(AddressValidationStoreSettingType.ValidateAndApply, read.DomesticAddressValidationSetting);
+            }
+        }
+
+        // Job: the editor's connection page and settings for an Amazon and a Yahoo! store, as its load makes them from the
+        // store type (the editor itself stops before them at its address panel, above): Amazon's region panel, and Yahoo!'s
+        // e-mail settings listing the store's mailbox
+        [Fact]
+        public void EditorPartsOfAmazonAndYahooStoresLoadTheStore()
+        {
+            AmazonStoreEntity amazon = (AmazonStoreEntity) StoreShipSettingsLookup.GetStoreType(StoreTypeCode.Amazon).CreateStoreEntity();
+            amazon.AmazonApiRegion = "JP";
+            StoreRateResolver amazonType = StoreShipSettingsLookup.GetStoreType(amazon);
+            using (StoreManagementControl connection = amazonType.CreateStoreCommunicationControl())
+            {
+                connection.OnStoreSelected(amazon);
+                Assert.Equal("Japan", connection.Controls.OfType<ComboBox>().Single().SelectedItem);
+            }
+
+            YahooStoreEntity yahoo = (YahooStoreEntity) StoreShipSettingsLookup.GetStoreType(StoreTypeCode.Yahoo).CreateStoreEntity();
+            yahoo.StoreName = "edit-" + Guid.NewGuid().ToString("N");
+            StoreSetupLauncher.AddStore(yahoo);
+            EmailAccountEntity mailbox = Filled(new EmailAccountEntity { AccountName = yahoo.StoreName, IncomingServer = "127.0.0.1", IncomingUsername = "orders", InternalOwnerID = yahoo.StoreID });
+            using (DataConnection2 adapter = DataConnection2.Create())
+            {
+                Assert.True(adapter.SaveEntity(mailbox, true));
+            }
+            EmailAccountManager.CheckForChangesNeeded();
+
+            StoreRateResolver yahooType = StoreShipSettingsLookup.GetStoreType(yahoo);
+            using (StoreManagementControl connection = yahooType.CreateStoreCommunicationControl())
+            using (StoreCleanupTask settings = yahooType.CreateAdditionalSettingsControl())
+            {
+                connection.OnStoreSelected(yahoo);
+                settings.LoadStore(yahoo);
+                ListView accounts = settings.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<ListView>()).Single();
+                Assert.Equal(new[] { yahoo.StoreName }, accounts.Items.Cast<ListViewItem>().Select(i => i.Text));
             }
         }
 

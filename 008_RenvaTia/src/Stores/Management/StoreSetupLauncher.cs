@@ -6,6 +6,9 @@ using Autofac;
 using Selteza.Shared.Metrics;
 using Selteza.Shared.UI;
 using Selteza.Shared.Utility;
+using RenvaTia.Actions;
+using RenvaTia.Actions.Tasks;
+using RenvaTia.Actions.Triggers;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.Data.Connection;
@@ -27,6 +30,7 @@ namespace RenvaTia.Stores.Management
         readonly ILifetimeScope scope = ApplicationContainer.BeginScope();
         string accountEmail;
         string accountKey;
+        StorePageBase uploadActionControl;
 
         /// <summary>
         /// Constructor
@@ -112,6 +116,18 @@ namespace RenvaTia.Stores.Management
                 typePages.ForEach(page => Pages.Remove(page));
                 typePages.Clear();
                 typePages.AddRange(storeType.CreateWizardPages(scope));
+
+                // the store type's control that offers its shipment upload action, on a page of its own
+                uploadActionControl = storeType.CreateShipmentUploadAction();
+                if (uploadActionControl != null)
+                {
+                    WizardPage uploadPage = new WizardPage { Title = "Shipment Upload", Description = "Upload shipment details to the store when a shipment is processed." };
+                    uploadActionControl.Dock = DockStyle.Fill;
+                    uploadPage.Controls.Add(uploadActionControl);
+                    uploadPage.SteppingInto += (s, a) => uploadActionControl.LoadSettings(StoreBeingConfigured);
+                    typePages.Add(uploadPage);
+                }
+
                 typePages.ForEach(Pages.Add);
             }
 
@@ -157,9 +173,53 @@ namespace RenvaTia.Stores.Management
                 return false;
             }
 
-            AddStore(store);
+            AddConfiguredStore();
 
             return true;
+        }
+
+        /// <summary>
+        /// Save the store as set up (its licence got), with the upload action chosen on its store type's upload page: run
+        /// when a shipment of the store is processed
+        /// </summary>
+        public void AddConfiguredStore()
+        {
+            StoreEntity store = StoreBeingConfigured;
+            AddStore(store);
+
+            List<ActionTask> tasks = uploadActionControl?.CreateActionTasks(scope, store);
+            if (tasks == null || tasks.Count == 0)
+            {
+                return;
+            }
+
+            ActionTrigger trigger = new ShipmentProcessedTrigger(null);
+            ActionEntity action = new ActionEntity
+            {
+                Name = store.StoreName + " shipment upload",
+                Enabled = true,
+                ComputerLimitedType = (int) ActionComputerLimitedType.AllComputers,
+                InternalComputerLimitedList = string.Empty,
+                StoreLimited = true,
+                StoreLimitedList = new[] { store.StoreID },
+                TriggerType = (int) trigger.TriggerType,
+                TriggerSettings = trigger.GetXml(),
+                TaskSummary = ActionManager.GetTaskSummary(tasks)
+            };
+
+            using (DataConnection2 adapter = new DataConnection2(true))
+            {
+                adapter.SaveAndRefetch(action);
+
+                foreach (ActionTask task in tasks)
+                {
+                    task.Entity.StepIndex = tasks.IndexOf(task);
+                    task.Save(action, adapter);
+                }
+
+                ActionManager.SaveAction(action, adapter);
+                adapter.Commit();
+            }
         }
 
         /// <summary>

@@ -26,6 +26,11 @@ namespace RenvaTia.UI.Controls
         public string Url { get; set; } = string.Empty;
 
         /// <summary>
+        /// Set the address opened when the link is clicked (none for null)
+        /// </summary>
+        public void SetUrl(string url) => Url = url ?? string.Empty;
+
+        /// <summary>
         /// Open the address, if any
         /// </summary>
         protected override void OnClick(EventArgs e)

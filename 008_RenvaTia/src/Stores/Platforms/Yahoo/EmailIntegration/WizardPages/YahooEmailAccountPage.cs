@@ -48,7 +48,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration.WizardPages
         {
             YahooStoreEntity yahooStore = GetStore<YahooStoreEntity>();
             EmailAccountEntity emailAccount = yahooStore.YahooEmailAccount;
-            YahooStoreDetails storeType = StoreShipSettingsLookup.GetStoreDetails(yahooStore) as YahooStoreDetails;
+            YahooStoreType storeType = StoreShipSettingsLookup.GetStoreType(yahooStore) as YahooStoreType;
             emailNotSupportedLink.SetUrl(storeType?.GetEmailNotSupportedLinkText());
 
             // If there isn't an email account yet, we want to show the tutorial
@@ -121,7 +121,7 @@ namespace RenvaTia.Stores.Platforms.Yahoo.EmailIntegration.WizardPages
             this.warningLabel = new System.Windows.Forms.Label();
             this.warningPictureBox = new System.Windows.Forms.PictureBox();
             this.emailInfoLabel = new System.Windows.Forms.Label();
-            this.emailNotSupportedLink = new RenvaTia.ApplicationCore.Interaction.HyperlinkLabel();
+            this.emailNotSupportedLink = new RenvaTia.UI.Controls.HyperlinkLabel();
             this.spacerLabel = new System.Windows.Forms.Label();
             this.configureButton = new System.Windows.Forms.Button();
             this.showImage = new System.Windows.Forms.PictureBox();
