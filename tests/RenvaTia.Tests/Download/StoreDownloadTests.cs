@@ -199,8 +199,8 @@ namespace RenvaTia.Tests.Download
         {
             EntityCollection<StoreEntity> automatic = new EntityCollection<StoreEntity>();
             DataConnection2.Default.FetchEntityCollection(automatic, new RelationPredicateBucket(StoreFields.AutoDownload == true));
-            StoreEntity due = Save(new StoreEntity { TypeCode = (int) StoreTypeCode.GenericFile });
-            StoreEntity recent = Save(new StoreEntity { TypeCode = (int) StoreTypeCode.GenericFile });
+            StoreEntity due = Save(new StoreEntity { TypeCode = (int) StoreTypeCode.PayPal });
+            StoreEntity recent = Save(new StoreEntity { TypeCode = (int) StoreTypeCode.PayPal });
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
                 foreach (StoreEntity other in automatic)
@@ -226,6 +226,48 @@ namespace RenvaTia.Tests.Download
 
             Assert.Single(Downloads(due));
             Assert.Single(Downloads(recent));
+        }
+
+        // Automatic download leaves out a store whose type imports on no schedule of its own (the generic-file store) and
+        // one whose computer policy keeps this computer from downloading it; another computer's setting leaves the default
+        [Fact]
+        public void AutoDownloadSkipsWhatTheStoreTypeAndComputerPolicyExclude()
+        {
+            EntityCollection<StoreEntity> automatic = new EntityCollection<StoreEntity>();
+            DataConnection2.Default.FetchEntityCollection(automatic, new RelationPredicateBucket(StoreFields.AutoDownload == true));
+            StoreEntity file = Save(new StoreEntity { TypeCode = (int) StoreTypeCode.GenericFile });
+            StoreEntity notHere = Save(new StoreEntity { TypeCode = (int) StoreTypeCode.PayPal });
+            StoreEntity elsewhere = Save(new StoreEntity { TypeCode = (int) StoreTypeCode.PayPal });
+            StoreComputerManager policy = StoreComputerManager.Create(notHere);
+            policy.SetDownloadRestriction(UserSession2.Computer.ComputerID, StoreStatus.Unknown);
+            notHere.ComputerDownloadPolicy = policy.Serialize();
+            policy = StoreComputerManager.Create(elsewhere);
+            policy.SetDownloadRestriction(UserSession2.Computer.ComputerID + 1, StoreStatus.Unknown);
+            elsewhere.ComputerDownloadPolicy = policy.Serialize();
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                foreach (StoreEntity other in automatic)
+                {
+                    other.AutoDownload = false;
+                    adapter.SaveEntity(other);
+                }
+
+                foreach (StoreEntity store in new[] { file, notHere, elsewhere })
+                {
+                    store.AutoDownload = true;
+                    store.AutoDownloadMinutes = 10;
+                    adapter.SaveEntity(store);
+                }
+            }
+
+            StoreLookup.CheckForChangesNeeded();
+
+            StoreCommunication.StartAutoDownload(false);
+            SpinWait.SpinUntil(() => !StoreCommunication.IsActive(null), TimeSpan.FromSeconds(60));
+
+            Assert.Empty(Downloads(file));
+            Assert.Empty(Downloads(notHere));
+            Assert.Single(Downloads(elsewhere));
         }
 
         // Job: a Buy.com store's download fetches the order files waiting on Buy.com's FTP host (the stand-in, through the

@@ -10,6 +10,7 @@ using RenvaTia.ApplicationCore;
 using RenvaTia.Common.Threading;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Stores.Management;
 using RenvaTia.Users;
 
 namespace RenvaTia.Stores.Communication
@@ -95,6 +96,7 @@ namespace RenvaTia.Stores.Communication
 
             List<StoreEntity> due = StoreLookup.GetEnabledStores()
                 .Where(s => s.AutoDownload && !(onLogon && s.AutoDownloadOnlyAway))
+                .Where(s => StoreShipSettingsLookup.GetStoreType(s).SupportsAutomaticImport() && DownloadsOnThisComputer(s))
                 .Where(s => !lastDownloads.TryGetValue(s.StoreID, out DateTime? ended) || ended == null ||
                     ended.Value.AddMinutes(s.AutoDownloadMinutes) <= DateTime.UtcNow)
                 .ToList();
@@ -103,6 +105,17 @@ namespace RenvaTia.Stores.Communication
             {
                 DownloadOrders(due, ActionInitiator.RenvaTiaInitiated);
             }
+        }
+
+        /// <summary>
+        /// Whether the store's computer policy lets this computer download it: its own setting, else the store's default
+        /// </summary>
+        private static bool DownloadsOnThisComputer(StoreEntity store)
+        {
+            StoreComputerManager policy = StoreComputerManager.Create(store);
+            StoreStatus status = policy.GetDownloadRestriction(UserSession2.Computer.ComputerID);
+
+            return status == StoreStatus.Active || (status == StoreStatus.Inactive && policy.GetDownloadRestrictionDefault());
         }
 
         /// <summary>
