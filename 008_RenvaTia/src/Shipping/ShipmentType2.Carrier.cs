@@ -187,6 +187,11 @@ namespace RenvaTia.Shipping
         protected virtual string GetTrackingUrl(ShipmentEntity shipment) => string.Empty;
 
         /// <summary>
+        /// The web address the shipment is tracked at (none where its type has none)
+        /// </summary>
+        public string GetCarrierTrackingUrl(ShipmentEntity shipment) => GetTrackingUrl(shipment);
+
+        /// <summary>
         /// Whether shipments of this type can need a customs declaration
         /// </summary>
         public virtual bool RequiresCustoms => true;

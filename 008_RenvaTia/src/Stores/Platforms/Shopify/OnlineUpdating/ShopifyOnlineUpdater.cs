@@ -93,7 +93,7 @@ namespace RenvaTia.Stores.Platforms.Shopify.OnlineUpdating
             }
 
             //Return the shipment type name as the carrier
-            return ShipmentTypeManager2.GetCarrierName((ShipmentTypeCode) shipment.ShipmentType);
+            return ShipmentTypeManager.CreateForShipment(shipment).ShipmentTypeName;
         }
 
         /// <summary>
