@@ -80,10 +80,10 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)EntityType.IParcelAccountEntity; }
 		}
 
-		/// <summary>The IParcelAccountID property of the entity IParcelAccount: the account's key (AccountID), the name callers and the shipment's IParcelAccountID know it by.</summary>
+		/// <summary>The IParcelAccountID property of the entity IParcelAccount: the account's key, the name callers and the shipment's IParcelAccountID know it by.</summary>
 		public virtual long IParcelAccountID
 		{
-			get { return AccountID; } set { AccountID = value; }
+			get { return (long)GetValue((int)IParcelAccountFieldIndex.IParcelAccountID, true); } set { SetValue((int)IParcelAccountFieldIndex.IParcelAccountID, value); }
 		}
 
 		/// <summary>The RowVersion property of the entity IParcelAccount.</summary>

@@ -75,7 +75,7 @@ namespace RenvaTia.Tests.CarrierSetup
 					SandGrid grid = (SandGrid) typeof(CarrierAccountsControl).GetField("accountsList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(accounts);
 					foreach (GridRow row in grid.Rows)
 					{
-						row.Selected = ((IParcelAccountEntity) row.Tag).Username == account.Username;
+						row.Selected = ((IParcelAccountEntity) row.Tag).IParcelAccountID == account.IParcelAccountID;
 					}
 
 					string shownUsername = null;
@@ -96,9 +96,28 @@ namespace RenvaTia.Tests.CarrierSetup
 					}
 
 					Assert.Equal(account.Username, shownUsername);
+					Assert.Equal(account.IParcelAccountID, ((IParcelAccountEntity) grid.SelectedElements[0].Tag).IParcelAccountID);
 				}
 
 				Assert.Contains(iParcelAccountRepository.GetActiveAccounts(), a => a.Username == account.Username);
+			}
+		}
+
+		// The i-parcel account repository, as the program resolves it by shipment type, finds each saved account by its key
+		[Fact]
+		public void RepositoryFindsEachSavedAccountByItsKey()
+		{
+			using (Screen.LogOnAdmin())
+			{
+				ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
+				IParcelAccountEntity[] saved = Enumerable.Range(0, 2).Select(i => Filled(new IParcelAccountEntity { Description = "iparcel-" + Guid.NewGuid().ToString("N"), Username = "shipper-" + Guid.NewGuid().ToString("N") })).ToArray();
+				Array.ForEach(saved, iParcelAccountRepository.UpdateAccount);
+
+				using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+				{
+					CarrierShipmentType carrier = scope.ResolveKeyed<CarrierShipmentType>(ShipmentTypeCode.iParcel);
+					Assert.All(saved, a => Assert.Equal(a.Username, carrier.GetAccountById(a.IParcelAccountID)?.ShortAccountDescription));
+				}
 			}
 		}
 	}

@@ -43,7 +43,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         /// <summary>
         /// The account with the given id, or null
         /// </summary>
-        public static IParcelAccountEntity GetAccount(long accountID) => GetActiveAccounts().FirstOrDefault(a => a.AccountID == accountID);
+        public static IParcelAccountEntity GetAccount(long accountID) => GetActiveAccounts().FirstOrDefault(a => a.IParcelAccountID == accountID);
 
         /// <summary>
         /// The account with the given id, read only, or null
