@@ -15,7 +15,10 @@ namespace RenvaTia
     {
         /// <summary>
         /// Create the ribbon with its tabs, chunks, buttons, popups and menus, the status bar and the tray icon, and wire them
-        /// to the window's handlers.  The plainest layout: one tab per group of handlers, the buttons in chunks in field order.
+        /// to the window's handlers.  The plainest layout: one tab per group of handlers; each button is the field whose
+        /// condition (HandleFormLoad2), edition check (RegisterEditionChecks) and permission (InitializePanels) name its job.
+        /// The buttons that conditions name and that have no handler in the window (the warehouse sync buttons 10 and 12, the
+        /// DHL eCommerce buttons 47 and 70, the second UPS button 67) are not placed.
         /// </summary>
         private void InitializeComponent()
         {
@@ -328,12 +331,9 @@ namespace RenvaTia
             ribbon.Tabs.Add(actionsTab);
 
             homeTab.Chunks.Add(ribbonChunk1);
-            button1.Text = "Store Download";
-            button1.Activate += OnStoreDownloadClick;
-            ribbonChunk1.Items.Add(button1);
-            button2.Text = "Content Dialog";
-            button2.Activate += OnContentDialogClick;
-            ribbonChunk1.Items.Add(button2);
+            storeSelectorButton.Text = "Download";
+            storeSelectorButton.Activate += OnStoreDownloadClick;
+            ribbonChunk1.Items.Add(storeSelectorButton);
             button3.Text = "Open Order";
             button3.Activate += OnOpenOrderClick;
             ribbonChunk1.Items.Add(button3);
@@ -358,15 +358,15 @@ namespace RenvaTia
             button9.Activate += RefreshDashboard;
             ribbonChunk3.Items.Add(button9);
             ribbonTab1.Chunks.Add(ribbonChunk4);
-            button10.Text = "Store Management";
-            button10.Activate += ShowStoreManagement;
-            ribbonChunk4.Items.Add(button10);
+            button1.Text = "Store Management";
+            button1.Activate += ShowStoreManagement;
+            ribbonChunk4.Items.Add(button1);
             button11.Text = "Store Settings";
             button11.Activate += OnStoreSettingsClick;
             ribbonChunk4.Items.Add(button11);
-            button12.Text = "Template Management";
-            button12.Activate += ShowTemplateManagement;
-            ribbonChunk4.Items.Add(button12);
+            button2.Text = "Template Management";
+            button2.Activate += ShowTemplateManagement;
+            ribbonChunk4.Items.Add(button2);
             button13.Text = "Action Manager";
             button13.Activate += ShowActionManager;
             ribbonChunk4.Items.Add(button13);
@@ -419,9 +419,6 @@ namespace RenvaTia
             button30.Text = "Administration";
             button30.Activate += OnAdministrationClick;
             ribbonChunk8.Items.Add(button30);
-            button31.Text = "Check Fed Ex Accounts";
-            button31.Activate += CheckFedExAccounts;
-            ribbonChunk8.Items.Add(button31);
             ribbonTab3.Chunks.Add(ribbonChunk9);
             button32.Text = "Options";
             button32.Activate += OnOptionsClicked;
@@ -432,9 +429,9 @@ namespace RenvaTia
             button34.Text = "Connection Settings";
             button34.Activate += OnConnectionSettingsClicked;
             ribbonChunk9.Items.Add(button34);
-            button35.Text = "User Administration";
-            button35.Activate += OnUserAdministrationClicked;
-            ribbonChunk9.Items.Add(button35);
+            button65.Text = "User Administration";
+            button65.Activate += OnUserAdministrationClicked;
+            ribbonChunk9.Items.Add(button65);
             ribbonTab3.Chunks.Add(ribbonChunk10);
             button36.Text = "Account Administration";
             button36.Activate += OnAccountAdministrationClicked;
@@ -463,18 +460,18 @@ namespace RenvaTia
             button43.Activate += OnAboutClicked;
             ribbonChunk12.Items.Add(button43);
             ribbonTab6.Chunks.Add(ribbonChunk13);
-            button44.Text = "Shipping Settings";
-            button44.Activate += ShowShippingSettings;
-            ribbonChunk13.Items.Add(button44);
-            button45.Text = "Shipment Dialog A";
-            button45.Activate += ShowShipmentDialogA;
-            ribbonChunk13.Items.Add(button45);
-            button46.Text = "Shipment Dialog C";
-            button46.Activate += ShowShipmentDialogC;
-            ribbonChunk13.Items.Add(button46);
-            button47.Text = "Shipment Dialog D";
-            button47.Activate += ShowShipmentDialogD;
-            ribbonChunk13.Items.Add(button47);
+            button52.Text = "Shipping Settings";
+            button52.Activate += ShowShippingSettings;
+            ribbonChunk13.Items.Add(button52);
+            button66.Text = "Ship";
+            button66.Activate += ShowShipmentDialogA;
+            ribbonChunk13.Items.Add(button66);
+            button55.Text = "Track";
+            button55.Activate += ShowShipmentDialogC;
+            ribbonChunk13.Items.Add(button55);
+            button72.Text = "Insure";
+            button72.Activate += ShowShipmentDialogD;
+            ribbonChunk13.Items.Add(button72);
             ribbonTab2.Chunks.Add(ribbonChunk14);
             ordersRibbonButton.Text = "Show Order Filter";
             ordersRibbonButton.Activate += OnShowOrderFilter;
@@ -496,34 +493,37 @@ namespace RenvaTia
             ribbonChunk14.Items.Add(button71);
 
             ribbonTab2.Chunks.Add(ribbonChunk15);
-            button48.Text = "Sync Dock Menu Checks";
-            button48.PopupWidget = popup2;
-            ribbonChunk15.Items.Add(button48);
+            button51.Text = "Windows";
+            button51.PopupWidget = popup2;
+            ribbonChunk15.Items.Add(button51);
             popup2.BeforePopup += SyncDockMenuChecks;
             popup2.Items.Add(dockMenu);
             ribbonTab6.Chunks.Add(ribbonChunk16);
-            button49.Text = "Fed Ex Menu";
-            button49.PopupWidget = popup3;
-            ribbonChunk16.Items.Add(button49);
+            button68.Text = "FedEx";
+            button68.PopupWidget = popup3;
+            ribbonChunk16.Items.Add(button68);
             popup3.BeforePopup += OnFedExMenuPopup;
             popup3.Items.Add(fedExMenu);
             fedExMenu.Items.Add(fedExMenuItem);
             fedExMenuItem.Activate += ProcessFedExRequests;
-            button50.Text = "Ups Menu";
-            button50.PopupWidget = popup4;
-            ribbonChunk16.Items.Add(button50);
+            menuItem6.Text = "End of Day Close";
+            menuItem6.Activate += CheckFedExAccounts;
+            fedExMenu.Items.Add(menuItem6);
+            button44.Text = "UPS";
+            button44.PopupWidget = popup4;
+            ribbonChunk16.Items.Add(button44);
             popup4.BeforePopup += OnUpsMenuPopup;
             popup4.Items.Add(upsMenu);
             upsMenu.Items.Add(upsMenuItem);
-            button51.Text = "Scan Form Primary";
-            button51.PopupWidget = popup5;
-            ribbonChunk16.Items.Add(button51);
+            button48.Text = "SCAN Form";
+            button48.PopupWidget = popup5;
+            ribbonChunk16.Items.Add(button48);
             popup5.BeforePopup += ScanFormPrimaryPopup;
             popup5.Items.Add(scanFormMenuPrimary);
             scanFormMenuPrimary.Items.Add(scanFormMenuItemPrimary);
-            button52.Text = "Scan Form Secondary";
-            button52.PopupWidget = popup6;
-            ribbonChunk16.Items.Add(button52);
+            SecondTemplateMenu.Text = "SCAN Form";
+            SecondTemplateMenu.PopupWidget = popup6;
+            ribbonChunk16.Items.Add(SecondTemplateMenu);
             popup6.BeforePopup += ScanFormSecondaryPopup;
             popup6.Items.Add(scanFormMenuSecondary);
             scanFormMenuSecondary.Items.Add(scanFormMenuItemSecondary);
@@ -542,15 +542,15 @@ namespace RenvaTia
             popup8.Items.Add(menu6);
             menu6.Items.Add(pickupSecondaryMenuItem);
             pickupSecondaryMenuItem.Activate += OnSchedulePickupClick;
-            button55.Text = "First Manifest Popup";
-            button55.PopupWidget = popup9;
-            ribbonChunk17.Items.Add(button55);
+            button46.Text = "Asendia Manifest";
+            button46.PopupWidget = popup9;
+            ribbonChunk17.Items.Add(button46);
             popup9.BeforePopup += OnFirstManifestPopupBeforePopup;
             popup9.Items.Add(FirstManifestMenu);
             FirstManifestMenu.Items.Add(FirstManifestMenuItem);
-            button56.Text = "Second Manifest Popup";
-            button56.PopupWidget = popup17;
-            ribbonChunk17.Items.Add(button56);
+            button69.Text = "Asendia Manifest";
+            button69.PopupWidget = popup17;
+            ribbonChunk17.Items.Add(button69);
             popup17.BeforePopup += OnSecondManifestPopupBeforePopup;
             popup17.Items.Add(SecondManifestMenu);
             SecondManifestMenu.Items.Add(SecondManifestMenuItem);
@@ -590,13 +590,13 @@ namespace RenvaTia
             ribbonChunk20.Items.Add(button64);
             popup1.BeforePopup += OnUserMenuOpening;
             homeTab.Chunks.Add(ribbonChunk21);
-            button65.Text = "Status Popup Opening";
-            button65.PopupWidget = statusPopup;
-            ribbonChunk21.Items.Add(button65);
+            button35.Text = "Status";
+            button35.PopupWidget = statusPopup;
+            ribbonChunk21.Items.Add(button35);
             statusPopup.BeforePopup += OnStatusPopupOpening;
-            button66.Text = "Secondary Popup Opening";
-            button66.PopupWidget = secondaryPopup;
-            ribbonChunk21.Items.Add(button66);
+            button45.Text = "More Actions";
+            button45.PopupWidget = secondaryPopup;
+            ribbonChunk21.Items.Add(button45);
             secondaryPopup.BeforePopup += OnSecondaryPopupOpening;
             popup1.Items.Add(userMenuItem);
 
@@ -648,11 +648,14 @@ namespace RenvaTia
             ribbon.Tabs.Add(optionsTab);
             ribbon.Tabs.Add(setupTextMessageTab);
             newOrderButton.Text = "New Order";
+            newOrderButton.Activate += OnContentDialogClick;
             newCustomerButton.Text = "New Customer";
+            newCustomerButton.Activate += OnNewCustomerClick;
             scanFormButton.Text = "SCAN Form";
-            newOrdersChunk.Items.AddRange(new WidgetBase[] { newOrderButton, newCustomerButton, scanFormButton });
+            newOrdersChunk.Items.AddRange(new WidgetBase[] { newOrderButton, newCustomerButton });
             homeTab.Chunks.Add(newOrdersChunk);
             newOrderMenuItem.Text = "New Order";
+            newOrderMenuItem.Activate += OnContentDialogClick;
             applicationMenu.Items.Add(newOrderMenuItem);
             simpleModeTab.Text = "Simple";
             orderLookupSaveButton.Text = "Save";
@@ -671,6 +674,7 @@ namespace RenvaTia
             Controls.Add(userInterfacePanel);
 
             InitializePanels();
+            InitializeSearchControls();
 
             Text = "RenvaTia";
             Controls.Add(statusBar);

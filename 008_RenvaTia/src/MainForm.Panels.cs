@@ -45,11 +45,15 @@ namespace RenvaTia
             appearanceDefaults.RibbonManager = ribbonManager;
             appearanceDefaults.DockManager = sandDockManager;
             shippingSettingsManager = new RibbonPermissionExtender(components);
-            shippingSettingsManager.SetPermission(button35, PermissionType.ManageUsers);
+            shippingSettingsManager.SetPermission(button65, PermissionType.ManageUsers);
+            shippingSettingsManager.SetPermission(button1, PermissionType.ManageStores);
             shippingSettingsManager.SetPermission(button10, PermissionType.ManageStores);
-            shippingSettingsManager.SetPermission(button12, PermissionType.ManageTemplates);
-            shippingSettingsManager.SetPermission(button44, PermissionType.ShipmentsManageSettings);
-            foreach (DivRibbon.WidgetBase widget in new DivRibbon.WidgetBase[] { button45, button46, button47, button48, button67, button68, button69, button70, SecondTemplateMenu })
+            shippingSettingsManager.SetPermission(button12, PermissionType.ManageStores);
+            shippingSettingsManager.SetPermission(button2, PermissionType.ManageTemplates);
+            shippingSettingsManager.SetPermission(button52, PermissionType.ShipmentsManageSettings);
+            shippingSettingsManager.SetPermission(button35, PermissionType.OrdersEditStatus);
+            shippingSettingsManager.SetPermission(button45, PermissionType.OrdersModify);
+            foreach (DivRibbon.WidgetBase widget in new DivRibbon.WidgetBase[] { button66, button55, button72, button44, button46, button47, button48, button67, button68, button69, button70, SecondTemplateMenu })
             {
                 shippingSettingsManager.SetPermission(widget, PermissionType.ShipmentsCreateEditProcess);
             }

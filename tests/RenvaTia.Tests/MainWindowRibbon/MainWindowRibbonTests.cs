@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Divelements.SandRibbon;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Shipping.Carriers.FedEx;
+using RenvaTia.Stores.Content;
+using RenvaTia.Tests.Screens;
+using RenvaTia.Users.Security;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+using Screen = RenvaTia.Tests.Screens.Screen;
+using Timer = System.Windows.Forms.Timer;
+
+namespace RenvaTia.Tests.MainWindowRibbon
+{
+    /// <summary>The main window's ribbon as the window builds it for a logged on administrator (PostgreSQL on 127.0.0.1)</summary>
+    public class MainWindowRibbonTests : IClassFixture<MainWindowRibbonTests.Window>
+    {
+        readonly Window window;
+
+        public MainWindowRibbonTests(Window window) => this.window = window;
+
+        // The window after its load, made once as the program makes it once (its load initializes the dashboard, which is
+        // done once a process): the load registers the ribbon's conditions and edition checks, then stops at the database
+        // check through the SQL Server connection manager, which has no instance here
+        public sealed class Window : IDisposable
+        {
+            internal MainForm Form { get; private set; }
+
+            internal MainForm Load()
+            {
+                if (Form == null)
+                {
+                    Form = new MainForm();
+                    Assert.Throws<NullReferenceException>(() => Screen.RaiseLoad(Form));
+                }
+
+                return Form;
+            }
+
+            public void Dispose() => Form?.Dispose();
+        }
+
+        // The loaded window with the logon's last step done for the administrator logged on: the ribbon's permissions
+        // applied, with a store to ship in
+        MainForm LoadedWindow()
+        {
+            MainForm form = window.Load();
+            Assert.True(DataConnection2.GetDefault().SaveEntity(Filled(new StoreEntity { StoreName = "ribbon-" + Guid.NewGuid().ToString("N"), Enabled = true, SetupComplete = true }), true));
+            RenvaTia.Stores.StoreLookup.CheckForChangesNeeded();
+            ApplyPermissions(form);
+            return form;
+        }
+
+        static void ApplyPermissions(MainForm form) => Screen.Field<RibbonPermissionExtender>(form, "shippingSettingsManager").ApplyPermissions();
+
+        // The ribbon's buttons of the given text
+        static List<WidgetBase> Buttons(MainForm form, string text) =>
+            Screen.Field<Ribbon>(form, "ribbon").Tabs.Cast<RibbonTab>().SelectMany(t => t.Chunks.Cast<RibbonChunk>())
+                .SelectMany(c => c.Items.Cast<WidgetBase>()).Where(w => w.Text == text).ToList();
+
+        static bool Shown(WidgetBase widget) => widget.Visible && widget.Enabled;
+
+        // Job: an administrator sees the management and shipping buttons; the FedEx button shows only while there is a FedEx account
+        [Fact]
+        public void AdminSeesManagementAndShippingButtonsAndFedExByItsAccounts()
+        {
+            using (Screen.LogOnAdmin())
+            {
+                FedExAccountCache.Initialize();
+                FedExAccountCache.GetAccounts().ToList().ForEach(FedExAccountCache.DeleteAccount);
+
+                MainForm form = LoadedWindow();
+                {
+                    foreach (string text in new[] { "Store Management", "Template Management", "Shipping Settings", "Ship", "Track", "Insure", "User Administration" })
+                    {
+                        Assert.True(Buttons(form, text).All(Shown), text);
+                        Assert.Single(Buttons(form, text));
+                    }
+
+                    WidgetBase fedEx = Buttons(form, "FedEx").Single();
+                    Assert.False(fedEx.Visible);
+
+                    FedExAccountEntity account = Filled(new FedExAccountEntity { Description = "ribbon-" + Guid.NewGuid().ToString("N") });
+                    FedExAccountCache.SaveAccount(account);
+                    try
+                    {
+                        ApplyPermissions(form);
+                        Assert.True(Shown(fedEx));
+                    }
+                    finally
+                    {
+                        FedExAccountCache.DeleteAccount(account);
+                    }
+                }
+            }
+        }
+
+        // Job: New Order opens the new order window
+        [Fact]
+        public void NewOrderOpensTheOrderCreationDialog()
+        {
+            using (Screen.LogOnAdmin())
+            {
+                MainForm form = LoadedWindow();
+
+                bool opened = false;
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dlg = Application.OpenForms.OfType<OrderCreationDialog>().FirstOrDefault();
+                        if (dlg == null) return;
+                        timer.Stop();
+                        opened = true;
+                        dlg.DialogResult = DialogResult.Cancel;
+                    };
+                    timer.Start();
+
+                    Buttons(form, "New Order").Single().PerformClick();
+                }
+
+                Assert.True(opened);
+            }
+        }
+
+        // Job: an order's key typed in the orders search box shows that order; emptying the box ends the search
+        [Fact]
+        public void SearchBoxShowsTheOrderOfTheTypedKey()
+        {
+            using (Screen.LogOnAdmin())
+            {
+                MainForm form = LoadedWindow();
+                OrderEntity order = Filled(new OrderEntity());
+                Assert.True(DataConnection2.GetDefault().SaveEntity(Filled(new OrderEntity()), true));
+                Assert.True(DataConnection2.GetDefault().SaveEntity(order, true));
+
+                TextBox search = Screen.Field<TextBox>(form, "ribbonOrdersSearchControl");
+                ApplicationSession session = Screen.Field<ApplicationSession>(form, "filterCoordinator");
+                search.Text = order.OrderID.ToString();
+
+                Assert.Equal(new[] { order.OrderID }, session.ContentKeys);
+
+                search.Text = " ";
+                Assert.False(session.IsSearchActive);
+            }
+        }
+    }
+}
