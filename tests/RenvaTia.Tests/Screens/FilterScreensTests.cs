@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
@@ -7,6 +8,7 @@ using RenvaTia.Filters.Controls;
 using RenvaTia.Filters.Management;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using Timer = System.Windows.Forms.Timer;
 
 namespace RenvaTia.Tests.Screens
 {
@@ -42,6 +44,49 @@ namespace RenvaTia.Tests.Screens
 
 				Assert.Equal(name + "-child", selected.Text);
 				Assert.Equal(name, selected.Parent.Text);
+			}
+		}
+
+		// Job: a new filter made from the organizer (named in the filter dialog, in the folder of the selected filter) is
+		// saved and appears in the tree, selected, and the filter editor opens on its conditions
+		[Fact]
+		public void NewFilterFromTheOrganizerAppearsInTheTree()
+		{
+			string name = "new-" + Guid.NewGuid().ToString("N");
+			using (Screen.LogOnAdmin())
+			using (FilterOrganizerDlg dlg = new FilterOrganizerDlg(SaveFolderWithFilter(name), new[] { FilterTarget.Orders }))
+			{
+				// the filter layouts of the user, as the logon reads them
+				FilterLayoutContext.Initialize();
+				dlg.Show();
+				bool edited = false;
+				using (Timer timer = new Timer { Interval = 100 })
+				{
+					timer.Tick += (s, e) =>
+					{
+						FilterLayoutDialog naming = Application.OpenForms.OfType<FilterLayoutDialog>().FirstOrDefault();
+						if (naming != null)
+						{
+							Screen.Field<TextBox>(naming, "nameBox").Text = name + "-new";
+							((Button) naming.AcceptButton).PerformClick();
+						}
+						FilterEditorForm editor = Application.OpenForms.OfType<FilterEditorForm>().FirstOrDefault();
+						if (editor != null)
+						{
+							// (saving its conditions stops at the grid's column definitions, on hidden strings)
+							edited = true;
+							((Button) editor.CancelButton).PerformClick();
+						}
+					};
+					timer.Start();
+
+					dlg.Controls.OfType<Button>().Single(b => b.Text == "New Filter").PerformClick();
+				}
+
+				TreeNode selected = Screen.Field<TreeView>(Screen.Field<FilterPanel>(dlg, "filterPanel"), "tree").SelectedNode;
+				Assert.Equal(name + "-new", selected.Text);
+				Assert.Equal(name, selected.Parent.Text);
+				Assert.True(edited);
 			}
 		}
 

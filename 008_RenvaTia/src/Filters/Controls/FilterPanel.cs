@@ -9,6 +9,8 @@ using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
 using RenvaTia.Data.Model.HelperClasses;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Management;
 
 namespace RenvaTia.Filters.Controls
 {
@@ -38,7 +40,62 @@ namespace RenvaTia.Filters.Controls
         {
             tree = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
             tree.AfterSelect += (s, e) => SelectedFilterNodeChanged?.Invoke(this, EventArgs.Empty);
+            tree.NodeMouseClick += (s, e) =>
+            {
+                if (e.Button == MouseButtons.Right)
+                {
+                    tree.SelectedNode = e.Node;
+                }
+            };
+
+            ContextMenuStrip menu = new ContextMenuStrip();
+            ToolStripItem editItem = menu.Items.Add("Edit Filter", null, (s, e) => EditSelectedFilter());
+            menu.Items.Add("New Filter", null, (s, e) => CreateFilter());
+            menu.Opening += (s, e) => editItem.Enabled = SelectedFilterNode != null && !nodeFilters[SelectedFilterNodeID].IsFolder;
+            tree.ContextMenuStrip = menu;
             Controls.Add(tree);
+        }
+
+        /// <summary>
+        /// Make a new filter, named in the filter dialog, in the folder of the selected node (at the top of the first
+        /// target's layout when none is selected), select it and edit its conditions
+        /// </summary>
+        public void CreateFilter()
+        {
+            TreeNode folder = tree.SelectedNode;
+            while (folder != null && !nodeFilters[((FilterNodeEntity) folder.Tag).FilterNodeID].IsFolder)
+            {
+                folder = folder.Parent;
+            }
+
+            FilterTarget target = folder != null ? (FilterTarget) nodeFilters[((FilterNodeEntity) folder.Tag).FilterNodeID].FilterTarget : targets[0];
+            (DialogOutcome outcome, FilterNodeEntity node) = folder != null ?
+                FilterEditDialog2.ShowFilterDialog(false, (FilterNodeEntity) folder.Tag, null, this, new FilterContent(target)) :
+                FilterEditDialog2.ShowFilterDialogForTarget(this, target, new FilterContent(target));
+
+            if (outcome == DialogOutcome.Success)
+            {
+                ReloadTree();
+                SelectedFilterNodeID = node.FilterNodeID;
+                EditSelectedFilter();
+            }
+        }
+
+        /// <summary>
+        /// Edit the conditions of the selected filter in the filter editor, which saves them
+        /// </summary>
+        public void EditSelectedFilter()
+        {
+            FilterNodeEntity node = SelectedFilterNode;
+            if (node == null || nodeFilters[node.FilterNodeID].IsFolder)
+            {
+                return;
+            }
+
+            if (FilterEditDialog2.EditFilterNode(node, this) == DialogOutcome.Success)
+            {
+                EnsureFilterNodeUpdated(node.FilterNodeID);
+            }
         }
 
         /// <summary>

@@ -147,7 +147,7 @@ namespace RenvaTia.Filters.Content.Editors
         }
 
         /// <summary>
-        /// Populate the menu
+        /// Populate the menu, one item a value (an alias of a value adds none)
         /// </summary>
         public void LoadEnumType(Type enumType)
         {
@@ -159,7 +159,7 @@ namespace RenvaTia.Filters.Content.Editors
             }
             else
             {
-                LoadValues(Enum.GetValues(enumType));
+                LoadValues(Enum.GetValues(enumType).Cast<Enum>().Distinct().ToArray());
             }
         }
 
@@ -168,7 +168,7 @@ namespace RenvaTia.Filters.Content.Editors
         /// </summary>
         public void LoadEnumTypeWithLabels(Type enumType, Func<Enum, String> displayNameFactory)
         {
-            LoadValuesWithLabels(Enum.GetValues(enumType), displayNameFactory);
+            LoadValuesWithLabels(Enum.GetValues(enumType).Cast<Enum>().Distinct().ToArray(), displayNameFactory);
         }
 
         /// <summary>
