@@ -515,9 +515,10 @@ namespace RenvaTia
             popup4.BeforePopup += OnUpsMenuPopup;
             popup4.Items.Add(upsMenu);
             upsMenu.Items.Add(upsMenuItem);
+            homeTab.Chunks.Add(ribbonChunk22);
             button48.Text = "SCAN Form";
             button48.PopupWidget = popup5;
-            ribbonChunk16.Items.Add(button48);
+            ribbonChunk22.Items.Add(button48);
             popup5.BeforePopup += ScanFormPrimaryPopup;
             popup5.Items.Add(scanFormMenuPrimary);
             scanFormMenuPrimary.Items.Add(scanFormMenuItemPrimary);
@@ -528,14 +529,14 @@ namespace RenvaTia
             popup6.Items.Add(scanFormMenuSecondary);
             scanFormMenuSecondary.Items.Add(scanFormMenuItemSecondary);
             ribbonTab6.Chunks.Add(ribbonChunk17);
-            button53.Text = "Pickup Primary";
+            button53.Text = "Schedule Pickup";
             button53.PopupWidget = popup7;
-            ribbonChunk17.Items.Add(button53);
+            ribbonChunk22.Items.Add(button53);
             popup7.BeforePopup += PickupPrimaryPopup;
             popup7.Items.Add(menu3);
             menu3.Items.Add(pickupMenuItem);
             pickupMenuItem.Activate += OnSchedulePickupClick;
-            button54.Text = "Pickup Secondary";
+            button54.Text = "Schedule Pickup";
             button54.PopupWidget = popup8;
             ribbonChunk17.Items.Add(button54);
             popup8.BeforePopup += PickupSecondaryPopup;
@@ -544,7 +545,7 @@ namespace RenvaTia
             pickupSecondaryMenuItem.Activate += OnSchedulePickupClick;
             button46.Text = "Asendia Manifest";
             button46.PopupWidget = popup9;
-            ribbonChunk17.Items.Add(button46);
+            ribbonChunk22.Items.Add(button46);
             popup9.BeforePopup += OnFirstManifestPopupBeforePopup;
             popup9.Items.Add(FirstManifestMenu);
             FirstManifestMenu.Items.Add(FirstManifestMenuItem);

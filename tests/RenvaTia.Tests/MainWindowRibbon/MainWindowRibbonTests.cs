@@ -6,6 +6,7 @@ using Divelements.SandRibbon;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.FedEx;
+using RenvaTia.Stores;
 using RenvaTia.Stores.Content;
 using RenvaTia.Tests.Screens;
 using RenvaTia.Users.Security;
@@ -17,9 +18,10 @@ using Timer = System.Windows.Forms.Timer;
 namespace RenvaTia.Tests.MainWindowRibbon
 {
     /// <summary>The main window's ribbon as the window builds it for a logged on administrator (PostgreSQL on 127.0.0.1)</summary>
-    public class MainWindowRibbonTests : IClassFixture<MainWindowRibbonTests.Window>
+    public class MainWindowRibbonTests : IClassFixture<MainWindowRibbonTests.Window>, IDisposable
     {
         readonly Window window;
+        StoreEntity store;
 
         public MainWindowRibbonTests(Window window) => this.window = window;
 
@@ -49,10 +51,21 @@ namespace RenvaTia.Tests.MainWindowRibbon
         MainForm LoadedWindow()
         {
             MainForm form = window.Load();
-            Assert.True(DataConnection2.GetDefault().SaveEntity(Filled(new StoreEntity { StoreName = "ribbon-" + Guid.NewGuid().ToString("N"), Enabled = true, SetupComplete = true }), true));
-            RenvaTia.Stores.StoreLookup.CheckForChangesNeeded();
+            store = Filled(new StoreEntity { StoreName = "ribbon-" + Guid.NewGuid().ToString("N"), TypeCode = (int) StoreTypeCode.GenericFile, Enabled = true, SetupComplete = true });
+            Assert.True(DataConnection2.GetDefault().SaveEntity(store, true));
+            StoreLookup.CheckForChangesNeeded();
             ApplyPermissions(form);
             return form;
+        }
+
+        // the test's store goes
+        public void Dispose()
+        {
+            if (store != null)
+            {
+                DataConnection2.GetDefault().DeleteEntity(store);
+                StoreLookup.CheckForChangesNeeded();
+            }
         }
 
         static void ApplyPermissions(MainForm form) => Screen.Field<RibbonPermissionExtender>(form, "shippingSettingsManager").ApplyPermissions();
