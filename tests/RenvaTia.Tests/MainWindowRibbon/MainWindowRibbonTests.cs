@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Divelements.SandRibbon;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Filters;
 using RenvaTia.Shipping.Carriers.FedEx;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Content;
@@ -140,7 +141,8 @@ namespace RenvaTia.Tests.MainWindowRibbon
             }
         }
 
-        // Job: an order's key typed in the orders search box shows that order; emptying the box ends the search
+        // Job: an order's key typed in the orders search box shows that order; emptying the box ends the search; a
+        // customer's key in the customers box shows that customer
         [Fact]
         public void SearchBoxShowsTheOrderOfTheTypedKey()
         {
@@ -159,6 +161,12 @@ namespace RenvaTia.Tests.MainWindowRibbon
 
                 search.Text = " ";
                 Assert.False(session.IsSearchActive);
+
+                CustomerEntity customer = Filled(new CustomerEntity());
+                Assert.True(DataConnection2.GetDefault().SaveEntity(customer, true));
+                Screen.Field<TextBox>(form, "ribbonCustomersSearchControl").Text = customer.CustomerID.ToString();
+                Assert.Equal(FilterTarget.Customers, session.ActiveFilterTarget);
+                Assert.Equal(new[] { customer.CustomerID }, session.ContentKeys);
             }
         }
     }
