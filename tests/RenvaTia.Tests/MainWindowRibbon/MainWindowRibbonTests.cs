@@ -1,13 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Divelements.SandRibbon;
+using RenvaTia.Actions;
+using RenvaTia.ApplicationCore.Dashboard;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
 using RenvaTia.Shipping.Carriers.FedEx;
+using RenvaTia.Email;
 using RenvaTia.Stores;
+using RenvaTia.Stores.Communication;
 using RenvaTia.Stores.Content;
 using RenvaTia.Tests.Screens;
 using RenvaTia.Users.Security;
@@ -44,7 +50,28 @@ namespace RenvaTia.Tests.MainWindowRibbon
                 return Form;
             }
 
-            public void Dispose() => Form?.Dispose();
+            // the window is made once a process, so its load's hooks into the program's static events are not undone by
+            // the program: undone here (downloads, e-mail, the order cache, connection changes, the action queue, modal
+            // loops, the dashboard), so later tests run without it
+            public void Dispose()
+            {
+                if (Form == null)
+                {
+                    return;
+                }
+
+                foreach (Type type in new[] { typeof(StoreCommunication), typeof(EmailOutbox), typeof(OrderLoader), typeof(BusyForm), typeof(ActionQueueRunner), typeof(Application) })
+                {
+                    foreach (System.Reflection.FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Where(f => !f.IsInitOnly && typeof(Delegate).IsAssignableFrom(f.FieldType)))
+                    {
+                        Delegate handlers = (Delegate) field.GetValue(null);
+                        field.SetValue(null, handlers?.GetInvocationList().Where(d => d.Target != Form).Aggregate((Delegate) null, Delegate.Combine));
+                    }
+                }
+                typeof(DashboardManager).GetField("dashboardPanel", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+
+                Form.Dispose();
+            }
         }
 
         // The loaded window with the logon's last step done for the administrator logged on: the ribbon's permissions
