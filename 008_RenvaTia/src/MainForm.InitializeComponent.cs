@@ -23,7 +23,8 @@ namespace RenvaTia
         /// to the window's handlers.  The plainest layout: one tab per group of handlers; each button is the field whose
         /// condition (HandleFormLoad2), edition check (RegisterEditionChecks) and permission (InitializePanels) name its job.
         /// The buttons that conditions name and that have no handler in the window (the warehouse sync buttons 10 and 12, the
-        /// DHL eCommerce buttons 47 and 70, the second UPS button 67) are not placed.
+        /// DHL eCommerce buttons 47 and 70, the second UPS button 67) are not placed.  A carrier popup holds its create item
+        /// in a menu of its own, apart from the menu its handler rebuilds (which it clears first).
         /// </summary>
         private void InitializeComponent()
         {
@@ -508,31 +509,35 @@ namespace RenvaTia
             button68.PopupWidget = popup3;
             ribbonChunk16.Items.Add(button68);
             popup3.BeforePopup += OnFedExMenuPopup;
+            popup3.Items.Add(menu1);
             popup3.Items.Add(fedExMenu);
-            fedExMenu.Items.Add(fedExMenuItem);
+            menu1.Items.Add(fedExMenuItem);
             fedExMenuItem.Activate += ProcessFedExRequests;
             menuItem6.Text = "End of Day Close";
             menuItem6.Activate += CheckFedExAccounts;
-            fedExMenu.Items.Add(menuItem6);
+            menu1.Items.Add(menuItem6);
             button44.Text = "UPS";
             button44.PopupWidget = popup4;
             ribbonChunk16.Items.Add(button44);
             popup4.BeforePopup += OnUpsMenuPopup;
+            popup4.Items.Add(menu2);
             popup4.Items.Add(upsMenu);
-            upsMenu.Items.Add(upsMenuItem);
+            menu2.Items.Add(upsMenuItem);
             homeTab.Chunks.Add(ribbonChunk22);
             button48.Text = "SCAN Form";
             button48.PopupWidget = popup5;
             ribbonChunk22.Items.Add(button48);
             popup5.BeforePopup += ScanFormPrimaryPopup;
+            popup5.Items.Add(menu4);
             popup5.Items.Add(scanFormMenuPrimary);
-            scanFormMenuPrimary.Items.Add(scanFormMenuItemPrimary);
+            menu4.Items.Add(scanFormMenuItemPrimary);
             SecondTemplateMenu.Text = "SCAN Form";
             SecondTemplateMenu.PopupWidget = popup6;
             ribbonChunk16.Items.Add(SecondTemplateMenu);
             popup6.BeforePopup += ScanFormSecondaryPopup;
+            popup6.Items.Add(menu5);
             popup6.Items.Add(scanFormMenuSecondary);
-            scanFormMenuSecondary.Items.Add(scanFormMenuItemSecondary);
+            menu5.Items.Add(scanFormMenuItemSecondary);
             ribbonTab6.Chunks.Add(ribbonChunk17);
             button53.Text = "Schedule Pickup";
             button53.PopupWidget = popup7;
@@ -552,14 +557,15 @@ namespace RenvaTia
             button46.PopupWidget = popup9;
             ribbonChunk22.Items.Add(button46);
             popup9.BeforePopup += OnFirstManifestPopupBeforePopup;
+            popup9.Items.Add(menu7);
             popup9.Items.Add(FirstManifestMenu);
-            FirstManifestMenu.Items.Add(FirstManifestMenuItem);
+            menu7.Items.Add(FirstManifestMenuItem);
             button69.Text = "Asendia Manifest";
             button69.PopupWidget = popup17;
             ribbonChunk17.Items.Add(button69);
             popup17.BeforePopup += OnSecondManifestPopupBeforePopup;
+            popup17.Items.Add(new DivRibbon.Menu { Items = { SecondManifestMenuItem } });
             popup17.Items.Add(SecondManifestMenu);
-            SecondManifestMenu.Items.Add(SecondManifestMenuItem);
             ribbonTab5.Chunks.Add(ribbonChunk18);
             button57.Text = "Print Templates";
             button57.PopupWidget = popup10;

@@ -131,6 +131,14 @@ namespace RenvaTia.Tests.MainWindowRibbon
                     {
                         ApplyPermissions(form);
                         Assert.True(Shown(fedEx));
+
+                        // its popup, opened twice, still offers the FedEx requests (its handler rebuilds the manifests' menu)
+                        Popup popup = ((Divelements.SandRibbon.Button) fedEx).PopupWidget;
+                        for (int i = 0; i < 2; i++)
+                        {
+                            typeof(MainForm).GetMethod("OnFedExMenuPopup", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { popup, new BeforePopupEventArgs() });
+                        }
+                        Assert.Contains(Screen.Field<Divelements.SandRibbon.MenuItem>(form, "fedExMenuItem"), popup.Items.OfType<Divelements.SandRibbon.Menu>().SelectMany(m => m.Items.Cast<WidgetBase>()));
                     }
                     finally
                     {
