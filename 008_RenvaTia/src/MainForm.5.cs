@@ -470,6 +470,10 @@ namespace RenvaTia
             {
                 dlg.ShowDialog(this);
             }
+
+            // the filters made or edited there
+            ordersFilterPanel.ReloadTree();
+            customersFilterPanel.ReloadTree();
         }
 
         /// <summary>
