@@ -1,10 +1,15 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Autofac;
 using Divelements.SandRibbon;
 using log4net;
+using RenvaTia.ApplicationCore;
 using RenvaTia.Editions;
+using RenvaTia.Filters;
+using RenvaTia.Filters.Search;
 using RenvaTia.Products;
+using RenvaTia.Stores.Content;
 using RenvaTia.UI.Controls;
 using RenvaTia.UI.Controls.SandRibbon;
 using DivRibbon = Divelements.SandRibbon;
@@ -15,7 +20,11 @@ namespace RenvaTia
     {
         /// <summary>
         /// Create the ribbon with its tabs, chunks, buttons, popups and menus, the status bar and the tray icon, and wire them
-        /// to the window's handlers.  The plainest layout: one tab per group of handlers, the buttons in chunks in field order.
+        /// to the window's handlers.  The plainest layout: one tab per group of handlers; each button is the field whose
+        /// condition (HandleFormLoad2), edition check (RegisterEditionChecks) and permission (InitializePanels) name its job.
+        /// The buttons that conditions name and that have no handler in the window (the warehouse sync buttons 10 and 12, the
+        /// DHL eCommerce buttons 47 and 70, the second UPS button 67) are not placed.  A carrier popup holds its create item
+        /// in a menu of its own, apart from the menu its handler rebuilds (which it clears first).
         /// </summary>
         private void InitializeComponent()
         {
@@ -328,12 +337,9 @@ namespace RenvaTia
             ribbon.Tabs.Add(actionsTab);
 
             homeTab.Chunks.Add(ribbonChunk1);
-            button1.Text = "Store Download";
-            button1.Activate += OnStoreDownloadClick;
-            ribbonChunk1.Items.Add(button1);
-            button2.Text = "Content Dialog";
-            button2.Activate += OnContentDialogClick;
-            ribbonChunk1.Items.Add(button2);
+            storeSelectorButton.Text = "Download";
+            storeSelectorButton.Activate += OnStoreDownloadClick;
+            ribbonChunk1.Items.Add(storeSelectorButton);
             button3.Text = "Open Order";
             button3.Activate += OnOpenOrderClick;
             ribbonChunk1.Items.Add(button3);
@@ -358,15 +364,15 @@ namespace RenvaTia
             button9.Activate += RefreshDashboard;
             ribbonChunk3.Items.Add(button9);
             ribbonTab1.Chunks.Add(ribbonChunk4);
-            button10.Text = "Store Management";
-            button10.Activate += ShowStoreManagement;
-            ribbonChunk4.Items.Add(button10);
+            button1.Text = "Store Management";
+            button1.Activate += ShowStoreManagement;
+            ribbonChunk4.Items.Add(button1);
             button11.Text = "Store Settings";
             button11.Activate += OnStoreSettingsClick;
             ribbonChunk4.Items.Add(button11);
-            button12.Text = "Template Management";
-            button12.Activate += ShowTemplateManagement;
-            ribbonChunk4.Items.Add(button12);
+            button2.Text = "Template Management";
+            button2.Activate += ShowTemplateManagement;
+            ribbonChunk4.Items.Add(button2);
             button13.Text = "Action Manager";
             button13.Activate += ShowActionManager;
             ribbonChunk4.Items.Add(button13);
@@ -419,9 +425,6 @@ namespace RenvaTia
             button30.Text = "Administration";
             button30.Activate += OnAdministrationClick;
             ribbonChunk8.Items.Add(button30);
-            button31.Text = "Check Fed Ex Accounts";
-            button31.Activate += CheckFedExAccounts;
-            ribbonChunk8.Items.Add(button31);
             ribbonTab3.Chunks.Add(ribbonChunk9);
             button32.Text = "Options";
             button32.Activate += OnOptionsClicked;
@@ -432,9 +435,9 @@ namespace RenvaTia
             button34.Text = "Connection Settings";
             button34.Activate += OnConnectionSettingsClicked;
             ribbonChunk9.Items.Add(button34);
-            button35.Text = "User Administration";
-            button35.Activate += OnUserAdministrationClicked;
-            ribbonChunk9.Items.Add(button35);
+            button65.Text = "User Administration";
+            button65.Activate += OnUserAdministrationClicked;
+            ribbonChunk9.Items.Add(button65);
             ribbonTab3.Chunks.Add(ribbonChunk10);
             button36.Text = "Account Administration";
             button36.Activate += OnAccountAdministrationClicked;
@@ -463,18 +466,18 @@ namespace RenvaTia
             button43.Activate += OnAboutClicked;
             ribbonChunk12.Items.Add(button43);
             ribbonTab6.Chunks.Add(ribbonChunk13);
-            button44.Text = "Shipping Settings";
-            button44.Activate += ShowShippingSettings;
-            ribbonChunk13.Items.Add(button44);
-            button45.Text = "Shipment Dialog A";
-            button45.Activate += ShowShipmentDialogA;
-            ribbonChunk13.Items.Add(button45);
-            button46.Text = "Shipment Dialog C";
-            button46.Activate += ShowShipmentDialogC;
-            ribbonChunk13.Items.Add(button46);
-            button47.Text = "Shipment Dialog D";
-            button47.Activate += ShowShipmentDialogD;
-            ribbonChunk13.Items.Add(button47);
+            button52.Text = "Shipping Settings";
+            button52.Activate += ShowShippingSettings;
+            ribbonChunk13.Items.Add(button52);
+            button66.Text = "Ship";
+            button66.Activate += ShowShipmentDialogA;
+            ribbonChunk13.Items.Add(button66);
+            button55.Text = "Track";
+            button55.Activate += ShowShipmentDialogC;
+            ribbonChunk13.Items.Add(button55);
+            button72.Text = "Insure";
+            button72.Activate += ShowShipmentDialogD;
+            ribbonChunk13.Items.Add(button72);
             ribbonTab2.Chunks.Add(ribbonChunk14);
             ordersRibbonButton.Text = "Show Order Filter";
             ordersRibbonButton.Activate += OnShowOrderFilter;
@@ -496,64 +499,73 @@ namespace RenvaTia
             ribbonChunk14.Items.Add(button71);
 
             ribbonTab2.Chunks.Add(ribbonChunk15);
-            button48.Text = "Sync Dock Menu Checks";
-            button48.PopupWidget = popup2;
-            ribbonChunk15.Items.Add(button48);
+            button51.Text = "Windows";
+            button51.PopupWidget = popup2;
+            ribbonChunk15.Items.Add(button51);
             popup2.BeforePopup += SyncDockMenuChecks;
             popup2.Items.Add(dockMenu);
             ribbonTab6.Chunks.Add(ribbonChunk16);
-            button49.Text = "Fed Ex Menu";
-            button49.PopupWidget = popup3;
-            ribbonChunk16.Items.Add(button49);
+            button68.Text = "FedEx";
+            button68.PopupWidget = popup3;
+            ribbonChunk16.Items.Add(button68);
             popup3.BeforePopup += OnFedExMenuPopup;
+            popup3.Items.Add(menu1);
             popup3.Items.Add(fedExMenu);
-            fedExMenu.Items.Add(fedExMenuItem);
+            menu1.Items.Add(fedExMenuItem);
             fedExMenuItem.Activate += ProcessFedExRequests;
-            button50.Text = "Ups Menu";
-            button50.PopupWidget = popup4;
-            ribbonChunk16.Items.Add(button50);
+            menuItem6.Text = "End of Day Close";
+            menuItem6.Activate += CheckFedExAccounts;
+            menu1.Items.Add(menuItem6);
+            button44.Text = "UPS";
+            button44.PopupWidget = popup4;
+            ribbonChunk16.Items.Add(button44);
             popup4.BeforePopup += OnUpsMenuPopup;
+            popup4.Items.Add(menu2);
             popup4.Items.Add(upsMenu);
-            upsMenu.Items.Add(upsMenuItem);
-            button51.Text = "Scan Form Primary";
-            button51.PopupWidget = popup5;
-            ribbonChunk16.Items.Add(button51);
+            menu2.Items.Add(upsMenuItem);
+            homeTab.Chunks.Add(ribbonChunk22);
+            button48.Text = "SCAN Form";
+            button48.PopupWidget = popup5;
+            ribbonChunk22.Items.Add(button48);
             popup5.BeforePopup += ScanFormPrimaryPopup;
+            popup5.Items.Add(menu4);
             popup5.Items.Add(scanFormMenuPrimary);
-            scanFormMenuPrimary.Items.Add(scanFormMenuItemPrimary);
-            button52.Text = "Scan Form Secondary";
-            button52.PopupWidget = popup6;
-            ribbonChunk16.Items.Add(button52);
+            menu4.Items.Add(scanFormMenuItemPrimary);
+            SecondTemplateMenu.Text = "SCAN Form";
+            SecondTemplateMenu.PopupWidget = popup6;
+            ribbonChunk16.Items.Add(SecondTemplateMenu);
             popup6.BeforePopup += ScanFormSecondaryPopup;
+            popup6.Items.Add(menu5);
             popup6.Items.Add(scanFormMenuSecondary);
-            scanFormMenuSecondary.Items.Add(scanFormMenuItemSecondary);
+            menu5.Items.Add(scanFormMenuItemSecondary);
             ribbonTab6.Chunks.Add(ribbonChunk17);
-            button53.Text = "Pickup Primary";
+            button53.Text = "Schedule Pickup";
             button53.PopupWidget = popup7;
-            ribbonChunk17.Items.Add(button53);
+            ribbonChunk22.Items.Add(button53);
             popup7.BeforePopup += PickupPrimaryPopup;
             popup7.Items.Add(menu3);
             menu3.Items.Add(pickupMenuItem);
             pickupMenuItem.Activate += OnSchedulePickupClick;
-            button54.Text = "Pickup Secondary";
+            button54.Text = "Schedule Pickup";
             button54.PopupWidget = popup8;
             ribbonChunk17.Items.Add(button54);
             popup8.BeforePopup += PickupSecondaryPopup;
             popup8.Items.Add(menu6);
             menu6.Items.Add(pickupSecondaryMenuItem);
             pickupSecondaryMenuItem.Activate += OnSchedulePickupClick;
-            button55.Text = "First Manifest Popup";
-            button55.PopupWidget = popup9;
-            ribbonChunk17.Items.Add(button55);
+            button46.Text = "Asendia Manifest";
+            button46.PopupWidget = popup9;
+            ribbonChunk22.Items.Add(button46);
             popup9.BeforePopup += OnFirstManifestPopupBeforePopup;
+            popup9.Items.Add(menu7);
             popup9.Items.Add(FirstManifestMenu);
-            FirstManifestMenu.Items.Add(FirstManifestMenuItem);
-            button56.Text = "Second Manifest Popup";
-            button56.PopupWidget = popup17;
-            ribbonChunk17.Items.Add(button56);
+            menu7.Items.Add(FirstManifestMenuItem);
+            button69.Text = "Asendia Manifest";
+            button69.PopupWidget = popup17;
+            ribbonChunk17.Items.Add(button69);
             popup17.BeforePopup += OnSecondManifestPopupBeforePopup;
+            popup17.Items.Add(new DivRibbon.Menu { Items = { SecondManifestMenuItem } });
             popup17.Items.Add(SecondManifestMenu);
-            SecondManifestMenu.Items.Add(SecondManifestMenuItem);
             ribbonTab5.Chunks.Add(ribbonChunk18);
             button57.Text = "Print Templates";
             button57.PopupWidget = popup10;
@@ -590,13 +602,13 @@ namespace RenvaTia
             ribbonChunk20.Items.Add(button64);
             popup1.BeforePopup += OnUserMenuOpening;
             homeTab.Chunks.Add(ribbonChunk21);
-            button65.Text = "Status Popup Opening";
-            button65.PopupWidget = statusPopup;
-            ribbonChunk21.Items.Add(button65);
+            button35.Text = "Status";
+            button35.PopupWidget = statusPopup;
+            ribbonChunk21.Items.Add(button35);
             statusPopup.BeforePopup += OnStatusPopupOpening;
-            button66.Text = "Secondary Popup Opening";
-            button66.PopupWidget = secondaryPopup;
-            ribbonChunk21.Items.Add(button66);
+            button45.Text = "More Actions";
+            button45.PopupWidget = secondaryPopup;
+            ribbonChunk21.Items.Add(button45);
             secondaryPopup.BeforePopup += OnSecondaryPopupOpening;
             popup1.Items.Add(userMenuItem);
 
@@ -648,11 +660,14 @@ namespace RenvaTia
             ribbon.Tabs.Add(optionsTab);
             ribbon.Tabs.Add(setupTextMessageTab);
             newOrderButton.Text = "New Order";
+            newOrderButton.Activate += OnContentDialogClick;
             newCustomerButton.Text = "New Customer";
+            newCustomerButton.Activate += OnNewCustomerClick;
             scanFormButton.Text = "SCAN Form";
-            newOrdersChunk.Items.AddRange(new WidgetBase[] { newOrderButton, newCustomerButton, scanFormButton });
+            newOrdersChunk.Items.AddRange(new WidgetBase[] { newOrderButton, newCustomerButton });
             homeTab.Chunks.Add(newOrdersChunk);
             newOrderMenuItem.Text = "New Order";
+            newOrderMenuItem.Activate += OnContentDialogClick;
             applicationMenu.Items.Add(newOrderMenuItem);
             simpleModeTab.Text = "Simple";
             orderLookupSaveButton.Text = "Save";
@@ -671,6 +686,7 @@ namespace RenvaTia
             Controls.Add(userInterfacePanel);
 
             InitializePanels();
+            InitializeSearchControls();
 
             Text = "RenvaTia";
             Controls.Add(statusBar);
@@ -721,5 +737,70 @@ namespace RenvaTia
         /// The order lookup tab's button that opens the shipping profile menu
         /// </summary>
         internal DivRibbon.Button OrderLookupProfileButton => orderLookupProfileButton;
+
+        /// <summary>
+        /// Create the search box of each filter target in the Home tab's search chunk; text typed in one searches its target
+        /// </summary>
+        private void InitializeSearchControls()
+        {
+            ribbonOrdersSearchControl = new TextBox { Width = 150 };
+            ribbonCustomersSearchControl = new TextBox { Width = 150 };
+            ribbonOrdersSearchControl.TextChanged += OnRibbonSearchTextChanged;
+            ribbonCustomersSearchControl.TextChanged += OnRibbonSearchTextChanged;
+
+            DivRibbon.RibbonChunk searchChunk = new DivRibbon.RibbonChunk { Text = "Search" };
+            searchChunk.Items.AddRange(new DivRibbon.WidgetBase[]
+            {
+                new DivRibbon.Label("Orders"), new RibbonControlHost(ribbonOrdersSearchControl),
+                new DivRibbon.Label("Customers"), new RibbonControlHost(ribbonCustomersSearchControl)
+            });
+            homeTab.Chunks.Add(searchChunk);
+        }
+
+        /// <summary>
+        /// Text typed in a search box: show the rows of its target that the text names (by key, as the quick search helper
+        /// reads it), or end the search when the box holds no search term
+        /// </summary>
+        private void OnRibbonSearchTextChanged(object sender, EventArgs e)
+        {
+            string text = ((TextBox) sender).Text;
+            IFilterSearchHelper searchHelper = ApplicationContainer.GetContainer().Resolve<IFilterSearchHelper>();
+
+            if (!searchHelper.IsValidSearchTerm(text))
+            {
+                filterCoordinator.EndSearch();
+                return;
+            }
+
+            long id = searchHelper.ParseSearchId(text);
+            filterCoordinator.ApplySearch(sender == ribbonCustomersSearchControl ? FilterFactory.ForCustomerId(id) : FilterFactory.ForOrderId(id));
+        }
+
+        /// <summary>
+        /// Create a new customer: the new order window with no customer chosen, whose saved order makes its customer
+        /// </summary>
+        private void OnNewCustomerClick(object sender, EventArgs e)
+        {
+            using (OrderCreationDialog dlg = new OrderCreationDialog(null, null))
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    OpenOrderSearch(dlg.SavedOrderId);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A ribbon widget showing a Windows control
+        /// </summary>
+        private sealed class RibbonControlHost : DivRibbon.ControlContainerBase
+        {
+            /// <summary>
+            /// Constructor
+            /// </summary>
+            public RibbonControlHost(Control control) : base(control)
+            {
+            }
+        }
     }
 }
