@@ -229,11 +229,12 @@ namespace RenvaTia.Data
         }
 
         /// <summary>
-        /// Get the type cache for the given EntityType
+        /// Get the type cache for the given EntityType; a type that is not cached (the map panel's addresses) has one whose
+        /// versions never change
         /// </summary>
         public static EntityTypeCache GetTypeCache(EntityType entityType)
         {
-            return typeCaches[entityType];
+            return typeCaches.TryGetValue(entityType, out EntityTypeCache cache) ? cache : new EntityTypeCache(entityType);
         }
 
         /// <summary>
