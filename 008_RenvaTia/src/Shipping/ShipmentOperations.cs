@@ -15,7 +15,7 @@ namespace RenvaTia.Shipping
     {
         /// <summary>
         /// A new, saved shipment of the order, of the default shipment type: to the order's ship-to address, from its store's
-        /// address, weighing what its items weigh
+        /// address, weighing what its items weigh; its carrier part made and saved as its type makes a new shipment's
         /// </summary>
         public static ShipmentEntity CreateShipment(OrderEntity order)
         {
@@ -35,10 +35,8 @@ namespace RenvaTia.Shipping
             }
 
             ShipmentTypeManager2.SaveShipment(shipment);
-            ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
-            ShipmentTypeManager2.ApplyNextDefaults(shipment);
-            ShipmentTypeManager2.SaveShipment(shipment);
             shipment.Order = order;
+            ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
 
             return shipment;
         }

@@ -244,9 +244,12 @@ namespace RenvaTia.Shipping
                         shipmentType.UpdateDynamicShipmentData(shipment);
                         shipmentType.UpdateTotalWeight(shipment);
 
-                        if (!shipmentTypeSelector.MultiValued && !excludedControls.Contains(shipmentTypeSelector))
+                        if (!shipmentTypeSelector.MultiValued && !excludedControls.Contains(shipmentTypeSelector) &&
+                            shipment.ShipmentTypeCode != (ShipmentTypeCode) shipmentTypeSelector.SelectedValue)
                         {
-                            shipment.ShipmentTypeCode = (ShipmentTypeCode) shipmentTypeSelector.SelectedValue;
+                            // The chosen type with its carrier part and primary profile, saved so the window's refresh keeps it
+                            shipmentProcessor.ApplyProfileAndCreateAdapter((ShipmentTypeCode) shipmentTypeSelector.SelectedValue, shipment);
+                            shipmentProcessor.UpdateShipmentState(shipment);
                         }
                     }
                 }

@@ -62,6 +62,14 @@ namespace RenvaTia.Shipping
                         if (value.Fields.State != EntityState.Fetched)
                         {
                             value.Fields.State = EntityState.New;
+
+                            // A saved shipment without this carrier part yet (new, or given this type): the part as the
+                            // type makes a new shipment's
+                            if (relatedEntity.Fields.State != EntityState.New)
+                            {
+                                shipmentType.ConfigureNewShipmentData(shipment, value);
+                            }
+
                             shipmentType.RemapShippingAddresses(shipment);
 
                             // Set the property to unassigned so it doesnt get saved here - because we dont actually want it saved

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autofac;
+using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
@@ -201,6 +202,38 @@ namespace RenvaTia.Shipping
         /// </summary>
         public virtual void CreateShipmentChild(ShipmentEntity parentShipment)
         {
+        }
+
+        /// <summary>
+        /// Fill the new carrier part of a saved shipment (one made, or given this type): the type's child rows and
+        /// new-shipment defaults, what they leave unset at the columns' defaults, then the type's primary profile where an
+        /// applier is registered for it
+        /// </summary>
+        public void ConfigureNewShipmentData(ShipmentEntity shipment, EntityBase2 part)
+        {
+            if (shipment.Order == null)
+            {
+                shipment.Order = new OrderEntity(shipment.OrderID);
+                DataConnection2.GetDefault().FetchEntity(shipment.Order);
+            }
+
+            CreateShipmentChild(shipment);
+            ApplyNewShipmentDefaults(shipment);
+
+            foreach (EntityBase2 entity in new ObjectGraphUtils().ProduceTopologyOrderedList<IEntity2>(part).OfType<EntityBase2>().Where(e => e.IsNew))
+            {
+                ShipmentOperations.ApplyColumnDefaults(entity);
+            }
+
+            if (ApplicationContainer.GetContainer().Resolve<Autofac.Features.Indexed.IIndex<ShipmentTypeCode, Profiles.IProfileApplier>>()
+                .TryGetValue(ShipmentTypeCode, out Profiles.IProfileApplier applier))
+            {
+                IShippingProfileEntity profile = Profiles.ShippingProfileManager2.GetReadOnlyPrimaryProfile(ShipmentTypeCode);
+                if (profile != null)
+                {
+                    applier.ApplyProfile(profile, shipment);
+                }
+            }
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace RenvaTia.Tests.CarrierSetup
         {
             string number = (DateTime.UtcNow.Ticks % 1000000000).ToString();
 
-            using (WizardForm wizard = WizardPastContactPage(number))
+            using (WizardForm wizard = WizardPastContactPage(service, number))
             {
                 for (int page = 0; page < 10 && wizard.DialogResult != DialogResult.OK; page++)
                 {
@@ -94,7 +94,7 @@ namespace RenvaTia.Tests.CarrierSetup
         {
             string number = (DateTime.UtcNow.Ticks % 1000000000).ToString();
 
-            using (WizardForm wizard = WizardPastContactPage(number))
+            using (WizardForm wizard = WizardPastContactPage(service, number))
             {
                 FedExAccountCache.InvalidateCache();
                 string carrierId = FedExAccountCache.GetAccounts().Single(a => a.AccountNumber == number).DalvaVelCarrierID;
@@ -110,7 +110,7 @@ namespace RenvaTia.Tests.CarrierSetup
 
         // The FedEx setup as the shipping settings open it, on the DalvaVel stand-in, shown and moved past the account number,
         // the terms and the contact page (where it connects and saves the account)
-        private WizardForm WizardPastContactPage(string number)
+        internal static WizardForm WizardPastContactPage(DalvaVelShippingStandIn service, string number)
         {
             DataConnection2.GetDefault().CreateSchema();
             StoreApiKey();

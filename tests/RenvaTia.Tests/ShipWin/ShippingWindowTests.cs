@@ -17,10 +17,22 @@ using RenvaTia.Shipping.Insurance.InsureShip;
 using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
 using RenvaTia.Tests.Jobs;
+using RenvaTia.Shipping.Carriers.FedEx;
+using RenvaTia.Shipping.Carriers.FedEx.Enums;
+using Selteza.Shared.Utility;
+using RenvaTia.Shipping.Editing;
+using RenvaTia.UI.Controls;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
+using RenvaTia.Shipping.Profiles;
+using RenvaTia.Tests.CarrierSetup;
+using RenvaTia.UI.Wizard;
 using RenvaTia.Users;
 using Selteza.Shared;
+using Stubs.DalvaVelShipping;
+using Stubs.FedEx;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using static RenvaTia.Tests.Screens.Screen;
 
 namespace RenvaTia.Tests.ShipWin
 {
@@ -61,10 +73,12 @@ namespace RenvaTia.Tests.ShipWin
             long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5;
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
-                StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "shipwin-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
+                StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "shipwin-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true,
+                    Street1 = "1 Main St", City = "St. Louis", StateProvCode = "MO", PostalCode = "63102", CountryCode = "US" });
                 adapter.SaveEntity(store, true);
                 StoreLookup.CheckForChangesNeeded();
-                OrderEntity order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString(), ShipCity = "Springfield" });
+                OrderEntity order = Filled(new OrderEntity { StoreID = store.StoreID, OrderNumber = id, OrderNumberComplete = id.ToString(), ShipFirstName = "Ann",
+                    ShipLastName = "Lee", ShipStreet1 = "2 Elm St", ShipCity = "Springfield", ShipStateProvCode = "IL", ShipPostalCode = "62701", ShipCountryCode = "US" });
                 adapter.SaveEntity(order, true);
                 return order;
             }
@@ -93,7 +107,17 @@ namespace RenvaTia.Tests.ShipWin
                 timer.Start();
                 opener.Begin();
 
-                MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(mainWindow, new[] { order.OrderID }, mode), "MainForm");
+                // The main window's thread runs the WinForms message loop's context, where the window's awaits continue
+                System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                try
+                {
+                    MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(mainWindow, new[] { order.OrderID }, mode), "MainForm");
+                }
+                finally
+                {
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+                }
             }
         }
 
@@ -127,6 +151,108 @@ namespace RenvaTia.Tests.ShipWin
 
             Assert.True(result.IsSuccessful, result.Error?.Message);
             Assert.True(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
+        }
+
+        // FedEx set up through its wizard as the shipping settings open it (its account connected on the DalvaVel stand-in),
+        // then the window's container as the program builds it
+        private static void SetUpFedEx(DalvaVelShippingStandIn dalvaVel)
+        {
+            using (WizardForm wizard = FedExSetupWizardTests.WizardPastContactPage(dalvaVel, (DateTime.UtcNow.Ticks % 1000000000).ToString()))
+            {
+                for (int page = 0; page < 10 && wizard.DialogResult != DialogResult.OK; page++)
+                {
+                    wizard.MoveNext();
+                }
+            }
+
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
+        }
+
+        private static void SetDefaultType(ShipmentTypeCode code)
+        {
+            ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
+            settings.DefaultType = (int) code;
+            ShippingSettingsManager.Save(settings);
+        }
+
+        // Job: after the FedEx setup (which leaves FedEx its primary profile) with FedEx the default type, the ship button
+        // opens the window on the order's new FedEx shipment, with one package; its services are listed as the FedEx editor
+        // lists them (the editor itself stops under Mono: README)
+        [Fact]
+        public void ShipButtonMakesAFedExShipmentAfterTheFedExSetup()
+        {
+            using (DalvaVelShippingStandIn dalvaVel = new DalvaVelShippingStandIn())
+            {
+                SetUpFedEx(dalvaVel);
+                SetDefaultType(ShipmentTypeCode.FedEx);
+                OrderEntity order = NewOrder();
+                List<ShipmentEntity> shown = null;
+
+                Ship(order, window => (shown = Shown(window)) != null);
+
+                ShipmentEntity shipment = ShipmentTypeManager2.LoadShipment(Assert.Single(shown).ShipmentID);
+                Assert.Equal(ShipmentTypeCode.FedEx, shipment.ShipmentTypeCode);
+                Assert.Single(shipment.FedEx.Packages);
+                using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+                {
+                    Dictionary<int, string> services = scope.ResolveKeyed<ShippingRateProvider>(ShipmentTypeCode.FedEx).GetDescriptions(new[] { shipment });
+                    Assert.True(services.Count > 1 && services.ContainsKey(shipment.FedEx.Service));
+                }
+
+                Assert.NotNull(ShippingProfileManager2.GetPrimaryProfile(ShipmentTypeCode.FedEx));
+            }
+        }
+
+        // Job: with USPS the default type, the ship button opens the window on the order's new USPS shipment, its postal and
+        // USPS parts saved
+        [Fact]
+        public void ShipButtonMakesAUspsShipment()
+        {
+            SetDefaultType(ShipmentTypeCode.Usps);
+            List<ShipmentEntity> shown = null;
+
+            Ship(NewOrder(), window => (shown = Shown(window)) != null);
+
+            ShipmentEntity shipment = ShipmentTypeManager2.LoadShipment(Assert.Single(shown).ShipmentID);
+            Assert.Equal(ShipmentTypeCode.Usps, shipment.ShipmentTypeCode);
+            Assert.False(shipment.Postal.Usps.IsNew);
+        }
+
+        // Job: a shipment type chosen in the window is kept: the window's refresh reads its shipment again from the database,
+        // and it is of that type (FedEx, set up through its wizard; its editor stops under Mono: README)
+        [Fact]
+        public void TypeChosenInTheWindowIsKept()
+        {
+            using (DalvaVelShippingStandIn dalvaVel = new DalvaVelShippingStandIn())
+            {
+                SetUpFedEx(dalvaVel);
+                SetDefaultType(ShipmentTypeCode.Other);
+                ShipmentEntity before = null;
+                ShipmentTypeCode typeBefore = ShipmentTypeCode.None;
+                List<ShipmentEntity> shown = null;
+
+                Ship(NewOrder(), window =>
+                {
+                    if (before == null)
+                    {
+                        if (All(window).OfType<ShipmentEditor2>().Any())
+                        {
+                            before = Shown(window).Single();
+                            typeBefore = before.ShipmentTypeCode;
+                            All(window).OfType<ShipmentTypeComboBox>().Single().SelectedValue = ShipmentTypeCode.FedEx;
+                        }
+
+                        return false;
+                    }
+
+                    shown = Shown(window);
+                    return shown.Single() != before;
+                });
+
+                Assert.Equal(ShipmentTypeCode.Other, typeBefore);
+                Assert.Equal(ShipmentTypeCode.FedEx, Assert.Single(shown).ShipmentTypeCode);
+                Assert.Equal(ShipmentTypeCode.FedEx, ShipmentTypeManager2.LoadShipment(shown[0].ShipmentID).ShipmentTypeCode);
+            }
         }
 
         // A processed Other shipment of a new order, insured with RenvaTia Insurance, and its policy (a claim when claimID is given)

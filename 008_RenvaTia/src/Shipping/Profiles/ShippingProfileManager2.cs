@@ -36,6 +36,7 @@ namespace RenvaTia.Shipping.Profiles
         public static void Initialize()
         {
             profileCache = new EntityCache<ShippingProfileEntity>();
+            readOnlyProfiles = null;
             shipmentAdapterFactory = ApplicationContainer.GetContainer().Resolve<ShipmentAdapterFactory>();
 
             // Reload the profiles
@@ -234,6 +235,27 @@ namespace RenvaTia.Shipping.Profiles
         /// </summary>
         public static ShippingProfileEntity GetPrimaryProfile(ShipmentTypeCode shipmentType) =>
             GetProfileList().FirstOrDefault(p => p.ShipmentType == shipmentType && p.ShipmentTypePrimary);
+
+        /// <summary>
+        /// Make the shipment type's primary profile, with the type's profile defaults, and save it, where the type has none
+        /// (a carrier once set up)
+        /// </summary>
+        public static void CreatePrimaryProfile(ShipmentTypeCode shipmentType)
+        {
+            if (GetPrimaryProfile(shipmentType) != null)
+            {
+                return;
+            }
+
+            ShipmentType2 type = shipmentAdapterFactory.GetShipmentTypeDetailsByCode(shipmentType);
+            ShippingProfileEntity profile = ShipmentOperations.ApplyColumnDefaults(new ShippingProfileEntity { Name = type.ShipmentTypeName });
+            profile.ShipmentType = shipmentType;
+            profile.ShipmentTypePrimary = true;
+
+            PrepareProfile(profile, false, null);
+            type.ApplyProfileDefaults(profile);
+            SaveProfile(profile);
+        }
 
         /// <summary>
         /// Get primary profile as a readonly entity

@@ -1,8 +1,10 @@
 using System.Linq;
+using System.Windows.Forms;
 using Autofac;
 using Autofac.Core;
 using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.Metrics;
+using RenvaTia.Shipping.Profiles;
 
 namespace RenvaTia.Shipping.Settings
 {
@@ -24,10 +26,26 @@ namespace RenvaTia.Shipping.Settings
         }
 
         /// <summary>
-        /// Create the setup dialog of the given shipment type
+        /// Create the setup dialog of the given shipment type; closed with OK, the type gets its primary profile where it
+        /// has none
         /// </summary>
-        public ISettingsForm CreateSettingsForm(ShipmentTypeCode shipmentTypeCode, OpenedFromSource openedFromSource, params Parameter[] dependencyParams) =>
-            scope.ResolveKeyed<ISettingsForm>(shipmentTypeCode,
+        public ISettingsForm CreateSettingsForm(ShipmentTypeCode shipmentTypeCode, OpenedFromSource openedFromSource, params Parameter[] dependencyParams)
+        {
+            ISettingsForm settingsForm = scope.ResolveKeyed<ISettingsForm>(shipmentTypeCode,
                 dependencyParams.Concat(new Parameter[] { TypedParameter.From(shipmentTypeCode), TypedParameter.From(openedFromSource) }));
+
+            if (settingsForm is Form form)
+            {
+                form.FormClosed += (sender, e) =>
+                {
+                    if (form.DialogResult == DialogResult.OK)
+                    {
+                        ShippingProfileManager2.CreatePrimaryProfile(shipmentTypeCode);
+                    }
+                };
+            }
+
+            return settingsForm;
+        }
     }
 }
