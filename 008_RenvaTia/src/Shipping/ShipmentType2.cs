@@ -1,3 +1,4 @@
+using Autofac;
 using Selteza.Shared.Utility;
 
 namespace RenvaTia.Shipping
@@ -19,9 +20,10 @@ namespace RenvaTia.Shipping
         public virtual string ShipmentTypeName => EnumDescriptions.GetDescription(ShipmentTypeCode);
 
         /// <summary>
-        /// Whether rates can be had for the shipments of this type
+        /// Whether rates can be had for the shipments of this type: a rating service is registered for it
         /// </summary>
-        public virtual bool SupportsGetRates => true;
+        public virtual bool SupportsGetRates =>
+            ApplicationCore.ApplicationContainer.GetContainer().IsRegisteredWithKey<CarrierRatingBase>(ShipmentTypeCode);
 
         /// <summary>
         /// Whether return shipments can be made with this type

@@ -12,7 +12,8 @@ namespace RenvaTia.Shipping
     public static partial class ShipmentTypeManager2
     {
         /// <summary>
-        /// The rates of the shipment from the rating service of the given shipment type; an error it gives comes back as a RateResultWithError
+        /// The rates of the shipment from the rating service of the given shipment type (none where the type has no rating
+        /// service); an error it gives comes back as a RateResultWithError
         /// </summary>
         public static RateResult GetRates(ShipmentEntity shipment, ShipmentType2 shipmentType)
         {
@@ -20,7 +21,8 @@ namespace RenvaTia.Shipping
             {
                 using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
-                    return scope.ResolveKeyed<CarrierRatingBase>(shipmentType.ShipmentTypeCode).GetRates(shipment);
+                    return scope.TryResolveKeyed(shipmentType.ShipmentTypeCode, typeof(CarrierRatingBase), out object ratingService) ?
+                        ((CarrierRatingBase) ratingService).GetRates(shipment) : new RateResult(new System.Collections.Generic.List<RateItem>());
                 }
             }
             catch (ShippingException ex)

@@ -218,6 +218,19 @@ namespace RenvaTia.Tests.ShipWin
             Assert.False(shipment.Postal.Usps.IsNew);
         }
 
+        // A type with no rating service (UPS: its rating chain is not shipped) is one the window doesn't rate, and rating its
+        // shipment as the window's rate worker does gives no rates instead of failing the worker
+        [Fact]
+        public void TypeWithoutRatingServiceGivesNoRates()
+        {
+            ShipmentEntity shipment = ShipmentOperations.CreateShipment(NewOrder());
+            ShipmentType2 ups = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.UpsOnLineTools);
+
+            Assert.False(ups.SupportsGetRates);
+            Assert.True(ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.FedEx).SupportsGetRates);
+            Assert.Empty(ShipmentTypeManager2.GetRates(shipment, ups).Rates);
+        }
+
         // Job: a shipment type chosen in the window is kept: the window's refresh reads its shipment again from the database,
         // and it is of that type (FedEx, set up through its wizard; its editor stops under Mono: README)
         [Fact]
