@@ -61,6 +61,7 @@ namespace RenvaTia.Shipping
             {
                 this.profileApplierFactory.GetApplier(profile.ShipmentType).ApplyProfile(profile, shipment);
             }
+            this.TryProcessShipments(Enumerable.Empty<Control>());
             await this.RefreshStateAsync(true).ConfigureAwait(true);
             this.isInitialized = false;
         }

@@ -93,7 +93,7 @@ namespace RenvaTia.Data.Model.EntityClasses
 		/// <summary>The carrier parts that take the profile's key, saved after it when it is saved recursively.</summary>
 		protected override List<IEntity2> GetDependentRelatedEntities()
 		{
-			return new List<IEntity2>() { this.Postal, this.FedEx, this.Ups, this.BestRate, this.IParcel, this.OnTrac }.Where(e => e != null).ToList();
+			return new List<IEntity2>() { this.Postal, this.FedEx, this.Ups, this.BestRate, this.IParcel, this.OnTrac, this.DhlExpress, this.Other }.Where(e => e != null).ToList();
 		}
 	}
 

@@ -224,10 +224,21 @@ namespace RenvaTia.Data.Model.EntityClasses
 
 		/// <summary>The related entity of type 'IParcelProfileEntity'.</summary>
 		public virtual IParcelProfileEntity IParcel { get; set; }
+		EntityInterfaces.IIParcelProfileEntity EntityInterfaces.IShippingProfileEntity.IParcel => IParcel;
 
 		/// <summary>The related entity of type 'OnTracProfileEntity'.</summary>
 		public virtual OnTracProfileEntity OnTrac { get; set; }
 		EntityInterfaces.IOnTracProfileEntity EntityInterfaces.IShippingProfileEntity.OnTrac => OnTrac;
+
+		/// <summary>The related entity of type 'DhlExpressProfileEntity'.</summary>
+		public virtual DhlExpressProfileEntity DhlExpress { get; set; }
+		EntityInterfaces.IDhlExpressProfileEntity EntityInterfaces.IShippingProfileEntity.DhlExpress => DhlExpress;
+
+		/// <summary>The related entity of type 'OtherProfileEntity'.</summary>
+		public virtual OtherProfileEntity Other { get; set; }
+
+		/// <summary>The package profiles of the profile.</summary>
+		IEnumerable<EntityInterfaces.IPackageProfileEntity> EntityInterfaces.IShippingProfileEntity.Packages => Packages;
 
 
 		/// <summary>Creates a read-only copy of this entity.</summary>

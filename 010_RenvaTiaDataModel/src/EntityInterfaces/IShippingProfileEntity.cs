@@ -33,6 +33,9 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         IFedExProfileEntity FedEx {get;}
         IUpsProfileEntity Ups {get;}
         IOnTracProfileEntity OnTrac {get;}
+        IIParcelProfileEntity IParcel {get;}
+        IDhlExpressProfileEntity DhlExpress {get;}
+        IEnumerable<IPackageProfileEntity> Packages {get;}
 
         IShippingProfileEntity AsReadOnly();
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenvaTia.Data.Model.EntityInterfaces;
 
 namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
@@ -39,6 +40,10 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			FedEx = source.FedEx?.AsReadOnly(objectMap);
 			Ups = source.Ups?.AsReadOnly(objectMap);
 			OnTrac = source.OnTrac?.AsReadOnly(objectMap);
+			IParcel = source.IParcel?.AsReadOnly(objectMap);
+			DhlExpress = source.DhlExpress?.AsReadOnly(objectMap);
+			// a UPS package's copy keeps its UPS fields
+			Packages = source.Packages?.Select(p => p is IUpsProfilePackageEntity ups ? (IPackageProfileEntity) ups.AsReadOnly(objectMap) : p.AsReadOnly(objectMap)).ToList();
 		}
 
 		public long ShippingProfileID { get; }
@@ -69,6 +74,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public IFedExProfileEntity FedEx { get; }
 		public IUpsProfileEntity Ups { get; }
 		public IOnTracProfileEntity OnTrac { get; }
+		public IIParcelProfileEntity IParcel { get; }
+		public IDhlExpressProfileEntity DhlExpress { get; }
+		public IEnumerable<IPackageProfileEntity> Packages { get; }
 
 		public IShippingProfileEntity AsReadOnly() => this;
 		public IShippingProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

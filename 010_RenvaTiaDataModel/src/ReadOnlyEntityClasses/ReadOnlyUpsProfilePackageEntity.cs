@@ -6,9 +6,9 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 {
 	/// <summary>Read-only copy of a UpsProfilePackageEntity.</summary>
 	[Serializable]
-	public partial class ReadOnlyUpsProfilePackageEntity : IUpsProfilePackageEntity
+	public partial class ReadOnlyUpsProfilePackageEntity : ReadOnlyPackageProfileEntity, IUpsProfilePackageEntity
 	{
-		internal protected ReadOnlyUpsProfilePackageEntity(IUpsProfilePackageEntity source, IDictionary<object, object> objectMap)
+		internal protected ReadOnlyUpsProfilePackageEntity(IUpsProfilePackageEntity source, IDictionary<object, object> objectMap) : base((IPackageProfileEntity) source, objectMap)
 		{
 			objectMap[source] = this;
 			PackageProfileID_PackageProfile = source.PackageProfileID_PackageProfile;

@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Model.RelationClasses
 		/// <summary>Gets all relations of the ShippingProfileEntity as a list of IEntityRelation objects.</summary>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			return new List<IEntityRelation>() { this.AsendiaProfileEntityUsingShippingProfileID, this.BestRateProfileEntityUsingShippingProfileID, this.DhlEcommerceProfileEntityUsingShippingProfileID, this.FedExProfileEntityUsingShippingProfileID, this.OnTracProfileEntityUsingShippingProfileID, this.OtherProfileEntityUsingShippingProfileID, this.PostalProfileEntityUsingShippingProfileID, this.UpsProfileEntityUsingShippingProfileID, this.IParcelProfileEntityUsingShippingProfileID, this.PackageProfileEntityUsingShippingProfileID };
+			return new List<IEntityRelation>() { this.AsendiaProfileEntityUsingShippingProfileID, this.BestRateProfileEntityUsingShippingProfileID, this.DhlEcommerceProfileEntityUsingShippingProfileID, this.FedExProfileEntityUsingShippingProfileID, this.OnTracProfileEntityUsingShippingProfileID, this.OtherProfileEntityUsingShippingProfileID, this.PostalProfileEntityUsingShippingProfileID, this.UpsProfileEntityUsingShippingProfileID, this.IParcelProfileEntityUsingShippingProfileID, this.DhlExpressProfileEntityUsingShippingProfileID, this.PackageProfileEntityUsingShippingProfileID };
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and AsendiaProfileEntity over ShippingProfileID.</summary>
@@ -78,6 +78,8 @@ namespace RenvaTia.Data.Model.RelationClasses
 			{
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "OtherProfile", true);
 				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, OtherProfileFields.ShippingProfileID);
+				// the Other part's own key ProfileID (set by its key constructor) is the shipping profile's key too, as the OnTrac part's
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, (EntityField2)FactoryClasses.EntityFieldFactory.Create(OtherProfileFieldIndex.ProfileID));
 				return relation;
 			}
 		}
@@ -114,6 +116,17 @@ namespace RenvaTia.Data.Model.RelationClasses
 			{
 				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "IParcelProfile", true);
 				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, IParcelProfileFields.ParcelProfileID);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ShippingProfileEntity and DhlExpressProfileEntity over ShippingProfileID.</summary>
+		public virtual IEntityRelation DhlExpressProfileEntityUsingShippingProfileID
+		{
+			get
+			{
+				EntityRelation relation = new EntityRelation(RelationType.OneToOne, "DhlExpress", true);
+				relation.AddEntityFieldPair(ShippingProfileFields.ShippingProfileID, DhlExpressProfileFields.ShippingProfileID);
 				return relation;
 			}
 		}

@@ -9,7 +9,7 @@ namespace RenvaTia.Shipping.Carriers.Postal
     /// <summary>
     /// Applies a postal profile to a shipment
     /// </summary>
-    public abstract class PostalProfileApplier : CarrierProfileBase
+    public abstract class PostalProfileApplier : CarrierProfileApplier
     {
         /// <summary>
         /// Constructor
@@ -20,47 +20,47 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// <summary>
         /// Updates the shipment from its profile
         /// </summary>
-        public override void ApplyToShipment(IShippingProfileEntity profile, ShipmentEntity shipment)
+        public override void ApplyProfile(IShippingProfileEntity profile, ShipmentEntity shipment)
         {
-            base.ApplyToShipment(profile, shipment);
+            base.ApplyProfile(profile, shipment);
 
             PostalShipmentEntity postalShipment = shipment.Postal;
             IPostalProfileEntity postalProfile = profile.Postal;
             IPackageProfileEntity packageProfile = profile.Packages.Single<IPackageProfileEntity>();
 
             // General
-            Apply(postalProfile.Service, postalShipment, PostalShipmentFields.Service);
-            Apply(postalProfile.Confirmation, postalShipment, PostalShipmentFields.Confirmation);
+            ApplyProfileValue(postalProfile.Service, postalShipment, PostalShipmentFields.Service);
+            ApplyProfileValue(postalProfile.Confirmation, postalShipment, PostalShipmentFields.Confirmation);
             if (packageProfile.Weight.HasValue && packageProfile.Weight.Value != 0)
             {
-                Apply(packageProfile.Weight, shipment, ShipmentFields.ContentWeight);
+                ApplyProfileValue(packageProfile.Weight, shipment, ShipmentFields.ContentWeight);
             }
 
             // Dimensions
             Apply(packageProfile, postalShipment);
 
             // Other
-            Apply(postalProfile.PackagingType, postalShipment, PostalShipmentFields.PackagingType);
-            Apply(postalProfile.NonRectangular, postalShipment, PostalShipmentFields.NonRectangular);
-            Apply(postalProfile.NonMachinable, postalShipment, PostalShipmentFields.NonMachinable);
-            Apply(postalProfile.NonStandard, postalShipment, PostalShipmentFields.NonStandard);
-            Apply(postalProfile.CustomsContentType, postalShipment, PostalShipmentFields.CustomsContentType);
-            Apply(postalProfile.CustomsContentDescription, postalShipment, PostalShipmentFields.CustomsContentDescription);
-            Apply(postalProfile.ExpressSignatureWaiver, postalShipment, PostalShipmentFields.ExpressSignatureWaiver);
-            Apply(postalProfile.SortType, postalShipment, PostalShipmentFields.SortType);
-            Apply(postalProfile.EntryFacility, postalShipment, PostalShipmentFields.EntryFacility);
-            Apply(postalProfile.Memo1, postalShipment, PostalShipmentFields.Memo1);
-            Apply(postalProfile.Memo2, postalShipment, PostalShipmentFields.Memo2);
-            Apply(postalProfile.Memo3, postalShipment, PostalShipmentFields.Memo3);
-            Apply(postalProfile.NoPostage, postalShipment, PostalShipmentFields.NoPostage);
-            Apply(postalProfile.Profile.Insurance, postalShipment, PostalShipmentFields.Insurance);
-            Apply(postalProfile.CustomsRecipientTin, postalShipment, PostalShipmentFields.CustomsRecipientTin);
-            Apply(postalProfile.InternalTransactionNumber, postalShipment, PostalShipmentFields.InternalTransactionNumber);
-            Apply(postalProfile.HazMat, postalShipment, PostalShipmentFields.HazMat);
+            ApplyProfileValue(postalProfile.PackagingType, postalShipment, PostalShipmentFields.PackagingType);
+            ApplyProfileValue(postalProfile.NonRectangular, postalShipment, PostalShipmentFields.NonRectangular);
+            ApplyProfileValue(postalProfile.NonMachinable, postalShipment, PostalShipmentFields.NonMachinable);
+            ApplyProfileValue(postalProfile.NonStandard, postalShipment, PostalShipmentFields.NonStandard);
+            ApplyProfileValue(postalProfile.CustomsContentType, postalShipment, PostalShipmentFields.CustomsContentType);
+            ApplyProfileValue(postalProfile.CustomsContentDescription, postalShipment, PostalShipmentFields.CustomsContentDescription);
+            ApplyProfileValue(postalProfile.ExpressSignatureWaiver, postalShipment, PostalShipmentFields.ExpressSignatureWaiver);
+            ApplyProfileValue(postalProfile.SortType, postalShipment, PostalShipmentFields.SortType);
+            ApplyProfileValue(postalProfile.EntryFacility, postalShipment, PostalShipmentFields.EntryFacility);
+            ApplyProfileValue(postalProfile.Memo1, postalShipment, PostalShipmentFields.Memo1);
+            ApplyProfileValue(postalProfile.Memo2, postalShipment, PostalShipmentFields.Memo2);
+            ApplyProfileValue(postalProfile.Memo3, postalShipment, PostalShipmentFields.Memo3);
+            ApplyProfileValue(postalProfile.NoPostage, postalShipment, PostalShipmentFields.NoPostage);
+            ApplyProfileValue(profile.Insurance, postalShipment, PostalShipmentFields.Insurance);
+            ApplyProfileValue(postalProfile.CustomsRecipientTin, postalShipment, PostalShipmentFields.CustomsRecipientTin);
+            ApplyProfileValue(postalProfile.InternalTransactionNumber, postalShipment, PostalShipmentFields.InternalTransactionNumber);
+            ApplyProfileValue(postalProfile.HazMat, postalShipment, PostalShipmentFields.HazMat);
 
-            CarrierShipmentType shipmentType = ShippingManager.GetShipmentType(shipment);
+            ShipmentType2 shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(shipment);
             shipmentType.UpdateDynamicShipmentData(shipment);
-            shipmentType.ConfigureNewShipment(shipment);
+            shipmentType.ApplyShipmentRules(shipment);
         }
 
         /// <summary>
@@ -68,26 +68,26 @@ namespace RenvaTia.Shipping.Carriers.Postal
         /// </summary>
         private static void Apply(IPackageProfileEntity packageProfile, PostalShipmentEntity postalShipment)
         {
-            Apply(packageProfile.DimsProfileID, postalShipment, PostalShipmentFields.DimsProfileID);
+            ApplyProfileValue(packageProfile.DimsProfileID, postalShipment, PostalShipmentFields.DimsProfileID);
             if (packageProfile.DimsProfileID != null)
             {
                 if (packageProfile.DimsLength > 0)
                 {
-                    Apply(packageProfile.DimsLength, postalShipment, PostalShipmentFields.DimsLength);
+                    ApplyProfileValue(packageProfile.DimsLength, postalShipment, PostalShipmentFields.DimsLength);
                 }
 
                 if (packageProfile.DimsWidth > 0)
                 {
-                    Apply(packageProfile.DimsWidth, postalShipment, PostalShipmentFields.DimsWidth);
+                    ApplyProfileValue(packageProfile.DimsWidth, postalShipment, PostalShipmentFields.DimsWidth);
                 }
 
                 if (packageProfile.DimsHeight > 0)
                 {
-                    Apply(packageProfile.DimsHeight, postalShipment, PostalShipmentFields.DimsHeight);
+                    ApplyProfileValue(packageProfile.DimsHeight, postalShipment, PostalShipmentFields.DimsHeight);
                 }
 
-                Apply(packageProfile.DimsWeight, postalShipment, PostalShipmentFields.DimsWeight);
-                Apply(packageProfile.DimsAddWeight, postalShipment, PostalShipmentFields.DimsAddWeight);
+                ApplyProfileValue(packageProfile.DimsWeight, postalShipment, PostalShipmentFields.DimsWeight);
+                ApplyProfileValue(packageProfile.DimsAddWeight, postalShipment, PostalShipmentFields.DimsAddWeight);
             }
         }
     }

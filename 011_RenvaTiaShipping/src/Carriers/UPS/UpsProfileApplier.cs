@@ -15,18 +15,18 @@ namespace RenvaTia.Shipping.Carriers.Ups
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.UpsOltEmail)]
     [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.UpsOnLine)]
-    public class UpsProfileApplier : CarrierProfileBase
+    public class UpsProfileApplier : CarrierProfileApplier
     {
         private readonly CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accounts;
         private readonly ConnectionManager2 sqlAdapterFactory;
-        private readonly InsuranceSynchronizer insuranceCoverageCalculator;
+        private readonly InsuranceService insuranceCoverageCalculator;
 
         /// <summary>
         /// Constructor
         /// </summary>
         public UpsProfileApplier(ShipmentAdapterFactory shipmentTypeManager,
             CarrierAccountRepository<UpsAccountEntity, IUpsAccountEntity> accounts, ConnectionManager2 sqlAdapterFactory,
-            InsuranceSynchronizer insuranceCoverageCalculator) :
+            InsuranceService insuranceCoverageCalculator) :
             base(shipmentTypeManager)
         {
             this.accounts = accounts;
@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.Ups
 
             LoadProfileData(profile.Ups, shipment.Ups);
 
-            CarrierShipmentType shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(shipment);
+            ShipmentType2 shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(shipment);
 
             if (weightSet)
             {
@@ -154,7 +154,7 @@ namespace RenvaTia.Shipping.Carriers.Ups
                 }
                 else
                 {
-                    upsPackage = UpsDeliveryDateHelper.CreateDefaultUpsPackage();
+                    upsPackage = UpsShipmentHelper.CreateDefaultPackage();
                     ups.Packages.Add(upsPackage);
 
                     // If this is the first package, it means the user didn't actually choose to add packages so populate it with the data from the shipment.
@@ -163,7 +163,7 @@ namespace RenvaTia.Shipping.Carriers.Ups
                         upsPackage.Weight = shipment.ContentWeight;
                         weightSet = true;
 
-                        upsPackage.InsuranceValue = insuranceCoverageCalculator.CalculateCoverageTotal(shipment);
+                        upsPackage.InsuranceValue = insuranceCoverageCalculator.GetInsuredValue(shipment);
                         upsPackage.DeclaredValue = 0m;
                     }
                 }

@@ -27,20 +27,20 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
         /// <summary>
         /// Apply the profile to the shipment
         /// </summary>
-        public override void ApplyToShipment(IShippingProfileEntity profile, ShipmentEntity shipment)
+        public override void ApplyProfile(IShippingProfileEntity profile, ShipmentEntity shipment)
         {
-            base.ApplyToShipment(profile, shipment);
+            base.ApplyProfile(profile, shipment);
 
             if (shipment.Postal.Usps != null)
             {
                 UspsShipmentEntity uspsShipment = shipment.Postal.Usps;
                 IUspsProfileEntity uspsProfile = profile.Postal.Usps;
 
-                CarrierProfileBase.ApplyProfileValue(uspsProfile.UspsAccountID, uspsShipment, UspsShipmentFields.UspsAccountID);
-                CarrierProfileBase.ApplyProfileValue(uspsProfile.RequireFullAddressValidation, uspsShipment, UspsShipmentFields.RequireFullAddressValidation);
-                CarrierProfileBase.ApplyProfileValue(uspsProfile.HidePostage, uspsShipment, UspsShipmentFields.HidePostage);
-                CarrierProfileBase.ApplyProfileValue(uspsProfile.RateShop, uspsShipment, UspsShipmentFields.RateShop);
-                CarrierProfileBase.ApplyProfileValue(uspsProfile.PostalProfile.Profile.Insurance, uspsShipment, UspsShipmentFields.Insurance);
+                CarrierProfileApplier.ApplyProfileValue(uspsProfile.UspsAccountID, uspsShipment, UspsShipmentFields.UspsAccountID);
+                CarrierProfileApplier.ApplyProfileValue(uspsProfile.RequireFullAddressValidation, uspsShipment, UspsShipmentFields.RequireFullAddressValidation);
+                CarrierProfileApplier.ApplyProfileValue(uspsProfile.HidePostage, uspsShipment, UspsShipmentFields.HidePostage);
+                CarrierProfileApplier.ApplyProfileValue(uspsProfile.RateShop, uspsShipment, UspsShipmentFields.RateShop);
+                CarrierProfileApplier.ApplyProfileValue(profile.Insurance, uspsShipment, UspsShipmentFields.Insurance);
             }
         }
     }
