@@ -232,6 +232,12 @@ namespace RenvaTia.Shipping
             shipment.InsuranceProvider = (int) Insurance.PackageInsurance.ProviderFor(shipment.ShipmentTypeCode);
 
         /// <summary>
+        /// Set the shipment's insurance from its packages': insured when one of them is
+        /// </summary>
+        public void ApplyPackageInsurance(ShipmentEntity shipment) =>
+            shipment.Insurance = GetPackageAdapters(shipment).Any(package => package.InsuranceChoice.Insured);
+
+        /// <summary>
         /// Take the insurance off the shipment's packages (its purchase failed)
         /// </summary>
         public void RevertInsurance(ShipmentEntity shipment)

@@ -13,6 +13,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Messaging.Messages.Dialogs;
 using RenvaTia.Messaging.Messages.Shipping;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Carriers.Dhl;
 using RenvaTia.Shipping.Carriers.UPS;
 using RenvaTia.Shipping.Profiles;
 using RenvaTia.Shipping.Services;
@@ -215,6 +216,28 @@ namespace RenvaTia.Tests.ProfileApplying
 
             Assert.Equal(2, applied.Ups.Packages.Count);
             Assert.Equal(6.5, applied.Ups.Packages[1].Weight);
+        }
+
+        // Job: a DHL Express profile's service and package weight, applied through its shortcut to a DHL Express shipment,
+        // are the shipment's and its package's
+        [Fact]
+        public void DhlExpressProfilesServiceAndWeightApplyToADhlExpressShipment()
+        {
+            ShipmentEntity shipment = NewCarrierShipment(ShipmentTypeCode.DhlExpress, s =>
+            {
+                s.DhlExpress = Filled(new DhlExpressShipmentEntity { ShipmentID = s.ShipmentID, Service = (int) DhlExpressServiceType.Package });
+                s.DhlExpress.Packages.Add(DhlExpressShipmentType.CreateDefaultPackage());
+            });
+            ShippingProfileEntity profile = SaveProfile(ShipmentTypeCode.DhlExpress, p =>
+            {
+                p.DhlExpress.Service = (int) DhlExpressServiceType.Envelope;
+                p.Packages.Add(new PackageProfileEntity { Weight = 3.5 });
+            });
+
+            ShipmentEntity applied = ApplyThroughShortcut(profile, shipment);
+
+            Assert.Equal((int) DhlExpressServiceType.Envelope, applied.DhlExpress.Service);
+            Assert.Equal(3.5, applied.DhlExpress.Packages.Single().Weight);
         }
 
         // Job: a profile of no type, applied through its shortcut to an Other shipment, gives it the profile's label format

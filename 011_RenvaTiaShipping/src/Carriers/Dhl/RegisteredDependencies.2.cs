@@ -34,7 +34,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         /// </summary>
         public Dictionary<int, string> GetServiceDescriptions(IEnumerable<ShipmentEntity> shipments)
         {
-            IEnumerable<DhlExpressServiceType> serviceTypes = shipmentType.GetExcludedServiceTypes(carrierSettings).Cast<DhlExpressServiceType>();
+            IEnumerable<DhlExpressServiceType> serviceTypes = shipmentType.GetExcludedServiceTypes(new DefaultShipmentSettingsContext()).Cast<DhlExpressServiceType>();
 
             IEnumerable<DhlExpressServiceType> shipmentServiceTypes = shipments?
                 .Select(shipment => shipment.DhlExpress)
@@ -50,7 +50,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
     /// Profile applier for DhlExpress
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.DhlExpress)]
-    public class DhlExpressProfileApplier : CarrierProfileBase
+    public class DhlExpressProfileApplier : CarrierProfileApplier
     {
         private readonly CarrierAccountRepository<DhlExpressAccountEntity, IDhlExpressAccountEntity> accountRepository;
         private readonly ConnectionManager2 connectionFactory;
@@ -73,7 +73,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         public override void ApplyProfile(IShippingProfileEntity shippingProfile, ShipmentEntity shipment)
         {
             DhlExpressShipmentEntity dhlExpress = shipment.DhlExpress;
-            CarrierShipmentType shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(shipment);
+            ShipmentType2 shipmentType = shipmentTypeManager.GetShipmentTypeDetailsFor(shipment);
 
             bool isDirty = SetPackageProperties(dhlExpress, shippingProfile);
 
@@ -82,7 +82,7 @@ namespace RenvaTia.Shipping.Carriers.Dhl
             {
                 foreach (DhlExpressPackageEntity dhlPackageentity in dhlExpress.Packages.Skip(count).ToList())
                 {
-                    if (!ValueComparer.AreEqual(dhlPackageentity.Weight, 0))
+                    if (!FedEx.DoubleExtensions.AreEqual(dhlPackageentity.Weight, 0))
                     {
                         isDirty = true;
                     }
@@ -138,30 +138,30 @@ namespace RenvaTia.Shipping.Carriers.Dhl
 
                 double originalWeight = dynamicPackage.Weight;
 
-                Set(packageProfile.Weight, dynamicPackage, DhlExpressPackageFields.Weight);
+                ApplyProfileValue(packageProfile.Weight, dynamicPackage, DhlExpressPackageFields.Weight);
                 isDirty |= originalWeight != dynamicPackage.Weight;
 
-                Set(packageProfile.DimsProfileID, dynamicPackage, DhlExpressPackageFields.DimsProfileID);
+                ApplyProfileValue(packageProfile.DimsProfileID, dynamicPackage, DhlExpressPackageFields.DimsProfileID);
 
                 if (packageProfile.DimsProfileID != null)
                 {
                     if (packageProfile.DimsLength.GetValueOrDefault() > 0)
                     {
-                        Set(packageProfile.DimsLength, dynamicPackage, DhlExpressPackageFields.DimsLength);
+                        ApplyProfileValue(packageProfile.DimsLength, dynamicPackage, DhlExpressPackageFields.DimsLength);
                     }
 
                     if (packageProfile.DimsWidth.GetValueOrDefault() > 0)
                     {
-                        Set(packageProfile.DimsWidth, dynamicPackage, DhlExpressPackageFields.DimsWidth);
+                        ApplyProfileValue(packageProfile.DimsWidth, dynamicPackage, DhlExpressPackageFields.DimsWidth);
                     }
 
                     if (packageProfile.DimsHeight.GetValueOrDefault() > 0)
                     {
-                        Set(packageProfile.DimsHeight, dynamicPackage, DhlExpressPackageFields.DimsHeight);
+                        ApplyProfileValue(packageProfile.DimsHeight, dynamicPackage, DhlExpressPackageFields.DimsHeight);
                     }
 
-                    Set(packageProfile.DimsWeight, dynamicPackage, DhlExpressPackageFields.DimsWeight);
-                    Set(packageProfile.DimsAddWeight, dynamicPackage, DhlExpressPackageFields.DimsAddWeight);
+                    ApplyProfileValue(packageProfile.DimsWeight, dynamicPackage, DhlExpressPackageFields.DimsWeight);
+                    ApplyProfileValue(packageProfile.DimsAddWeight, dynamicPackage, DhlExpressPackageFields.DimsAddWeight);
                 }
             }
 
@@ -175,16 +175,16 @@ namespace RenvaTia.Shipping.Carriers.Dhl
         {
             IDhlExpressProfileEntity dhl = profile.DhlExpress;
 
-            Set((dhl.DhlExpressAccountID == 0 && accountRepository.LookupAccounts.Any()) ? accountRepository.LookupAccounts.First().DhlExpressAccountID : dhl.DhlExpressAccountID, dhlExpress, DhlExpressShipmentFields.DhlExpressAccountID);
-            Set(dhl.Service, dhlExpress, DhlExpressShipmentFields.Service);
-            Set(dhl.DeliveryDutyPaid, dhlExpress, DhlExpressShipmentFields.DeliveredDutyPaid);
-            Set(dhl.NonMachinable, dhlExpress, DhlExpressShipmentFields.NonMachinable);
-            Set(dhl.SaturdayDelivery, dhlExpress, DhlExpressShipmentFields.SaturdayDelivery);
-            Set(dhl.NonDelivery, dhlExpress, DhlExpressShipmentFields.NonDelivery);
-            Set(dhl.Contents, dhlExpress, DhlExpressShipmentFields.Contents);
-            Set(dhl.CustomsRecipientTin, dhlExpress, DhlExpressShipmentFields.CustomsRecipientTin);
-            Set(dhl.CustomsTaxIdType, dhlExpress, DhlExpressShipmentFields.CustomsTaxIdType);
-            Set(dhl.CustomsTinIssuingAuthority, dhlExpress, DhlExpressShipmentFields.CustomsTinIssuingAuthority);
+            ApplyProfileValue((dhl.DhlExpressAccountID == 0 && accountRepository.LookupAccounts.Any()) ? accountRepository.LookupAccounts.First().DhlExpressAccountID : dhl.DhlExpressAccountID, dhlExpress, DhlExpressShipmentFields.DhlExpressAccountID);
+            ApplyProfileValue(dhl.Service, dhlExpress, DhlExpressShipmentFields.Service);
+            ApplyProfileValue(dhl.DeliveryDutyPaid, dhlExpress, DhlExpressShipmentFields.DeliveredDutyPaid);
+            ApplyProfileValue(dhl.NonMachinable, dhlExpress, DhlExpressShipmentFields.NonMachinable);
+            ApplyProfileValue(dhl.SaturdayDelivery, dhlExpress, DhlExpressShipmentFields.SaturdayDelivery);
+            ApplyProfileValue(dhl.NonDelivery, dhlExpress, DhlExpressShipmentFields.NonDelivery);
+            ApplyProfileValue(dhl.Contents, dhlExpress, DhlExpressShipmentFields.Contents);
+            ApplyProfileValue(dhl.CustomsRecipientTin, dhlExpress, DhlExpressShipmentFields.CustomsRecipientTin);
+            ApplyProfileValue(dhl.CustomsTaxIdType, dhlExpress, DhlExpressShipmentFields.CustomsTaxIdType);
+            ApplyProfileValue(dhl.CustomsTinIssuingAuthority, dhlExpress, DhlExpressShipmentFields.CustomsTinIssuingAuthority);
         }
     }
 }
