@@ -27,6 +27,8 @@ namespace RenvaTia.Tests.CarrierA
 				// the program's container, its connections PostgreSQL's (Jobs/ShipmentProcessingTests'); logging off sets the one found back
 				ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(
 					b => b.RegisterType<Jobs.ShipmentProcessingTests.Connections>().As<ConnectionManager2>().SingleInstance(), typeof(PlatformInfo).Assembly));
+				// the profile cache, as the program starts it with its other startup components
+				ApplicationContainer.GetContainer().Resolve<RenvaTia.Shipping.Profiles.ShippingProfileRepository>().Start();
 				OnTracAccountEntity account = Filled(new OnTracAccountEntity { AccountNumber = new Random().Next(1, 999999), Description = "ontrac-" + Guid.NewGuid().ToString("N") });
 				Assert.True(DataConnection2.GetDefault().SaveEntity(account));
 				OnTracAccountRepository.InvalidateCache();

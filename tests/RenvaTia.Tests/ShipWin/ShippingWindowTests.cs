@@ -60,6 +60,9 @@ namespace RenvaTia.Tests.ShipWin
             ShippingSettingsManager.Save(settings);
 
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
+
+            // The profile cache, as the program starts it with its other startup components
+            ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>().Start();
         }
 
         public void Dispose()
@@ -177,7 +180,9 @@ namespace RenvaTia.Tests.ShipWin
 
         // Job: after the FedEx setup (which leaves FedEx its primary profile) with FedEx the default type, the ship button
         // opens the window on the order's new FedEx shipment, with one package; its services are listed as the FedEx editor
-        // lists them (the editor itself stops under Mono: README)
+        // lists them (the editor itself stops under Mono: README); on the wizard's account, as the editor's account list
+        // sets it, the window's processing (behind its licence check) sends its ship request to the FedEx services, which
+        // refuse it: no setup path registers the FedEx user credential (README)
         [Fact]
         public void ShipButtonMakesAFedExShipmentAfterTheFedExSetup()
         {
@@ -200,6 +205,29 @@ namespace RenvaTia.Tests.ShipWin
                 }
 
                 Assert.NotNull(ShippingProfileManager2.GetPrimaryProfile(ShipmentTypeCode.FedEx));
+
+                using (FedExStandIn fedEx = new FedExStandIn())
+                {
+                    string production = FedExEndpointUrl.ProductionUrl, test = FedExEndpointUrl.TestUrl;
+                    FedExEndpointUrl.ProductionUrl = FedExEndpointUrl.TestUrl = fedEx.Url;
+                    try
+                    {
+                        FedExAccountCache.InvalidateCache();
+                        shipment.FedEx.FedExAccountID = FedExAccountCache.GetAccounts().Single().FedExAccountID;
+                        shipment.Order = order;
+                        ShipmentMessage result = Task.Run(() => ApplicationContainer.GetContainer().Resolve<RatingDialog>()
+                            .GetRatesAsync(new[] { shipment }, null, null, null)).Result.Single();
+
+                        Assert.False(result.IsSuccessful);
+                        Assert.EndsWith("/processShipment", fedEx.LastAction);
+                        Assert.False(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
+                    }
+                    finally
+                    {
+                        FedExEndpointUrl.ProductionUrl = production;
+                        FedExEndpointUrl.TestUrl = test;
+                    }
+                }
             }
         }
 
