@@ -244,12 +244,9 @@ namespace RenvaTia.Shipping
                         shipmentType.UpdateDynamicShipmentData(shipment);
                         shipmentType.UpdateTotalWeight(shipment);
 
-                        if (!shipmentTypeSelector.MultiValued && !excludedControls.Contains(shipmentTypeSelector) &&
-                            shipment.ShipmentTypeCode != (ShipmentTypeCode) shipmentTypeSelector.SelectedValue)
+                        if (!shipmentTypeSelector.MultiValued && !excludedControls.Contains(shipmentTypeSelector))
                         {
-                            // The chosen type with its carrier part and primary profile, saved so the window's refresh keeps it
-                            shipmentProcessor.ApplyProfileAndCreateAdapter((ShipmentTypeCode) shipmentTypeSelector.SelectedValue, shipment);
-                            shipmentProcessor.UpdateShipmentState(shipment);
+                            shipment.ShipmentTypeCode = (ShipmentTypeCode) shipmentTypeSelector.SelectedValue;
                         }
                     }
                 }

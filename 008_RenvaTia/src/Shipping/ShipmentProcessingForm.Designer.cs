@@ -200,11 +200,19 @@ namespace RenvaTia.Shipping
             (shipment.ShipmentTypeCode == shipmentTypeCode ? ShipmentCategory.Primary : ShipmentCategory.Secondary, shipment);
 
         /// <summary>
-        /// Another shipment type was chosen: give it to the shipments and reload
+        /// Another shipment type was chosen: give it to the shipments, with its carrier part and primary profile, save them
+        /// (the reload reads them again) and reload
         /// </summary>
         private void OnShipmentTypeChanged(object sender, EventArgs e)
         {
             ResetProfileState();
+
+            foreach (ShipmentEntity shipment in Shipments.Where(s => !s.Processed && !s.DeletedFromDatabase))
+            {
+                shipmentProcessor.ApplyProfileAndCreateAdapter(shipment.ShipmentTypeCode, shipment);
+                shipmentProcessor.UpdateShipmentState(shipment);
+            }
+
             RefreshStateAsync(false).Forget();
         }
 
