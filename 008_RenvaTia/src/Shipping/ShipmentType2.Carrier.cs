@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autofac;
+using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.EntityInterfaces;
@@ -209,6 +210,38 @@ namespace RenvaTia.Shipping
         }
 
         /// <summary>
+        /// Fill the new carrier part of a saved shipment (one made, or given this type): the type's child rows and
+        /// new-shipment defaults, what they leave unset at the columns' defaults, then the type's primary profile where an
+        /// applier is registered for it
+        /// </summary>
+        public void ConfigureNewShipmentData(ShipmentEntity shipment, EntityBase2 part)
+        {
+            if (shipment.Order == null)
+            {
+                shipment.Order = new OrderEntity(shipment.OrderID);
+                DataConnection2.GetDefault().FetchEntity(shipment.Order);
+            }
+
+            CreateShipmentChild(shipment);
+            ApplyNewShipmentDefaults(shipment);
+
+            foreach (EntityBase2 entity in new ObjectGraphUtils().ProduceTopologyOrderedList<IEntity2>(part).OfType<EntityBase2>().Where(e => e.IsNew))
+            {
+                ShipmentOperations.ApplyColumnDefaults(entity);
+            }
+
+            if (ApplicationContainer.GetContainer().Resolve<Autofac.Features.Indexed.IIndex<ShipmentTypeCode, Profiles.IProfileApplier>>()
+                .TryGetValue(ShipmentTypeCode, out Profiles.IProfileApplier applier))
+            {
+                IShippingProfileEntity profile = Profiles.ShippingProfileManager2.GetReadOnlyPrimaryProfile(ShipmentTypeCode);
+                if (profile != null)
+                {
+                    applier.ApplyProfile(profile, shipment);
+                }
+            }
+        }
+
+        /// <summary>
         /// Bring the carrier's data of the shipment up to date before it is saved; the base type has none
         /// </summary>
         protected virtual void PerformUpdateShipment(ShipmentEntity shipment, bool isFinal)
@@ -235,6 +268,12 @@ namespace RenvaTia.Shipping
         /// </summary>
         public virtual void ApplyInsuranceProvider(ShipmentEntity shipment) =>
             shipment.InsuranceProvider = (int) Insurance.PackageInsurance.ProviderFor(shipment.ShipmentTypeCode);
+
+        /// <summary>
+        /// Set the shipment's insurance from its packages': insured when one of them is
+        /// </summary>
+        public void ApplyPackageInsurance(ShipmentEntity shipment) =>
+            shipment.Insurance = GetPackageAdapters(shipment).Any(package => package.InsuranceChoice.Insured);
 
         /// <summary>
         /// Take the insurance off the shipment's packages (its purchase failed)
