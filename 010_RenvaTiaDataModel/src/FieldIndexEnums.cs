@@ -3766,7 +3766,8 @@ namespace RenvaTia.Data.Model
 		TrackByEmail = 11,
 		IsDeliveryDutyPaid = 12,
 		SkuAndQuantities = 13,
-		AmountOfFields = 14
+		TrackBySMS = 14,
+		AmountOfFields = 15
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: IParcelShipment.</summary>
@@ -3782,7 +3783,11 @@ namespace RenvaTia.Data.Model
 		UpsM141Authorization = 7,
 		IParcelAccountID = 8,
 		Service = 9,
-		AmountOfFields = 10
+		Reference = 10,
+		TrackByEmail = 11,
+		TrackBySMS = 12,
+		IsDeliveryDutyPaid = 13,
+		AmountOfFields = 14
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: InfopiaOrderItem.</summary>

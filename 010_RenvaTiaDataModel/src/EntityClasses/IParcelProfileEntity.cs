@@ -147,6 +147,12 @@ namespace RenvaTia.Data.Model.EntityClasses
 		}
 
 
+		/// <summary>The TrackBySMS property of the entity IParcelProfile.</summary>
+		public virtual System.Nullable<bool> TrackBySMS
+		{
+			get { return (System.Nullable<bool>)GetValue((int)IParcelProfileFieldIndex.TrackBySMS, true); } set { SetValue((int)IParcelProfileFieldIndex.TrackBySMS, value); }
+		}
+
 		/// <summary>Creates a read-only copy of this entity.</summary>
 		public virtual EntityInterfaces.IIParcelProfileEntity AsReadOnly()
 		{

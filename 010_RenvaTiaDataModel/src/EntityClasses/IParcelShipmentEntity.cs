@@ -122,6 +122,30 @@ namespace RenvaTia.Data.Model.EntityClasses
 			get { return (int)GetValue((int)IParcelShipmentFieldIndex.Service, true); } set { SetValue((int)IParcelShipmentFieldIndex.Service, value); }
 		}
 
+		/// <summary>The Reference property of the entity IParcelShipment.</summary>
+		public virtual string Reference
+		{
+			get { return (string)GetValue((int)IParcelShipmentFieldIndex.Reference, true); } set { SetValue((int)IParcelShipmentFieldIndex.Reference, value); }
+		}
+
+		/// <summary>The TrackByEmail property of the entity IParcelShipment.</summary>
+		public virtual bool TrackByEmail
+		{
+			get { return (bool)GetValue((int)IParcelShipmentFieldIndex.TrackByEmail, true); } set { SetValue((int)IParcelShipmentFieldIndex.TrackByEmail, value); }
+		}
+
+		/// <summary>The TrackBySMS property of the entity IParcelShipment.</summary>
+		public virtual bool TrackBySMS
+		{
+			get { return (bool)GetValue((int)IParcelShipmentFieldIndex.TrackBySMS, true); } set { SetValue((int)IParcelShipmentFieldIndex.TrackBySMS, value); }
+		}
+
+		/// <summary>The IsDeliveryDutyPaid property of the entity IParcelShipment.</summary>
+		public virtual bool IsDeliveryDutyPaid
+		{
+			get { return (bool)GetValue((int)IParcelShipmentFieldIndex.IsDeliveryDutyPaid, true); } set { SetValue((int)IParcelShipmentFieldIndex.IsDeliveryDutyPaid, value); }
+		}
+
 		/// <summary>The related entities of type 'IParcelPackageEntity'.</summary>
 		public virtual HelperClasses.EntityCollection<IParcelPackageEntity> Packages { get; } = new HelperClasses.EntityCollection<IParcelPackageEntity>();
 

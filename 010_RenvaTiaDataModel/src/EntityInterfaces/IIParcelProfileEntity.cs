@@ -19,6 +19,7 @@ namespace RenvaTia.Data.Model.EntityInterfaces
         System.Nullable<bool> TrackByEmail {get;}
         System.Nullable<bool> IsDeliveryDutyPaid {get;}
         string SkuAndQuantities {get;}
+        System.Nullable<bool> TrackBySMS {get;}
 
         IIParcelProfileEntity AsReadOnly();
 

@@ -47,5 +47,8 @@ namespace RenvaTia.Data.Model.HelperClasses
 
 		/// <summary>Creates a new IParcelProfileFields.SkuAndQuantities for use in a predicate or sort.</summary>
 		public static EntityField2 SkuAndQuantities { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.SkuAndQuantities); } }
+
+		/// <summary>Creates a new IParcelProfileFields.TrackBySMS for use in a predicate or sort.</summary>
+		public static EntityField2 TrackBySMS { get { return (EntityField2)EntityFieldFactory.Create(IParcelProfileFieldIndex.TrackBySMS); } }
 	}
 }

@@ -32,5 +32,20 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>Creates a new IParcelShipmentFields.IParcelAccountID for use in a predicate or sort.</summary>
 		public static EntityField2 IParcelAccountID { get { return (EntityField2)EntityFieldFactory.Create(IParcelShipmentFieldIndex.IParcelAccountID); } }
 
+
+		/// <summary>Creates a new IParcelShipmentFields.Service for use in a predicate or sort.</summary>
+		public static EntityField2 Service { get { return (EntityField2)EntityFieldFactory.Create(IParcelShipmentFieldIndex.Service); } }
+
+		/// <summary>Creates a new IParcelShipmentFields.Reference for use in a predicate or sort.</summary>
+		public static EntityField2 Reference { get { return (EntityField2)EntityFieldFactory.Create(IParcelShipmentFieldIndex.Reference); } }
+
+		/// <summary>Creates a new IParcelShipmentFields.TrackByEmail for use in a predicate or sort.</summary>
+		public static EntityField2 TrackByEmail { get { return (EntityField2)EntityFieldFactory.Create(IParcelShipmentFieldIndex.TrackByEmail); } }
+
+		/// <summary>Creates a new IParcelShipmentFields.TrackBySMS for use in a predicate or sort.</summary>
+		public static EntityField2 TrackBySMS { get { return (EntityField2)EntityFieldFactory.Create(IParcelShipmentFieldIndex.TrackBySMS); } }
+
+		/// <summary>Creates a new IParcelShipmentFields.IsDeliveryDutyPaid for use in a predicate or sort.</summary>
+		public static EntityField2 IsDeliveryDutyPaid { get { return (EntityField2)EntityFieldFactory.Create(IParcelShipmentFieldIndex.IsDeliveryDutyPaid); } }
 	}
 }

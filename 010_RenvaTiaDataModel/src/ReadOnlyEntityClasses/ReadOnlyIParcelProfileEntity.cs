@@ -25,6 +25,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 			TrackByEmail = source.TrackByEmail;
 			IsDeliveryDutyPaid = source.IsDeliveryDutyPaid;
 			SkuAndQuantities = source.SkuAndQuantities;
+			TrackBySMS = source.TrackBySMS;
 		}
 
 		public long ParcelProfileID { get; }
@@ -41,6 +42,7 @@ namespace RenvaTia.Data.Model.ReadOnlyEntityClasses
 		public System.Nullable<bool> TrackByEmail { get; }
 		public System.Nullable<bool> IsDeliveryDutyPaid { get; }
 		public string SkuAndQuantities { get; }
+		public System.Nullable<bool> TrackBySMS { get; }
 
 		public IIParcelProfileEntity AsReadOnly() => this;
 		public IIParcelProfileEntity AsReadOnly(IDictionary<object, object> objectMap) => this;

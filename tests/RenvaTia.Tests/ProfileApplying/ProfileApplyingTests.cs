@@ -240,6 +240,27 @@ namespace RenvaTia.Tests.ProfileApplying
             Assert.Equal(3.5, applied.DhlExpress.Packages.Single().Weight);
         }
 
+        // Job: an i-parcel profile's reference and e-mail tracking, applied to an i-parcel shipment, are the shipment's
+        [Fact]
+        public void IParcelProfilesReferenceAndTrackingApplyToAnIParcelShipment()
+        {
+            // the i-parcel part is made when the shipment is loaded, and not saved (README)
+            ShipmentEntity shipment = NewCarrierShipment(ShipmentTypeCode.iParcel, s => { });
+            ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
+            ShippingProfileEntity profile = SaveProfile(ShipmentTypeCode.iParcel, p =>
+            {
+                p.IParcel.Reference = "ip-ref";
+                p.IParcel.TrackByEmail = true;
+            });
+
+            // as the window's profile menu applies it (the shortcut's path ends at the shipment's adapter, which i-parcel lacks)
+            ApplicationContainer.GetContainer().Resolve<IProfileApplierFactory>().GetApplier(profile.ShipmentType)
+                .ApplyProfile(ShippingProfileManager2.GetReadOnlyProfileById(profile.ShippingProfileID), shipment);
+
+            Assert.Equal("ip-ref", shipment.IParcel.Reference);
+            Assert.True(shipment.IParcel.TrackByEmail);
+        }
+
         // Job: a profile of no type, applied through its shortcut to an Other shipment, gives it the profile's label format
         [Fact]
         public void ProfileOfNoTypeAppliesToAnOtherShipment()

@@ -37,6 +37,8 @@ namespace RenvaTia.Shipping.Profiles
         {
             profileCache = new EntityCache<ShippingProfileEntity>();
             shipmentAdapterFactory = ApplicationContainer.GetContainer().Resolve<ShipmentAdapterFactory>();
+            // the new cache's profiles are read but not yet made ready: the copies of an earlier cache don't stand for them
+            readOnlyProfiles = null;
 
             // Reload the profiles
             LoadCache();

@@ -15,12 +15,12 @@ namespace RenvaTia.Shipping.Carriers.iParcel
     /// Applies profile information to an iParcel shipment loaded from the database
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.iParcel)]
-    public class IParcelProfileApplier : CarrierProfileBase
+    public class IParcelProfileApplier : CarrierProfileApplier
     {
         private readonly CarrierAccountRepository<IParcelAccountEntity, IIParcelAccountEntity> accountRepository;
         private readonly ConnectionManager2 sqlAdapterFactory;
         private bool isTotalWeightSpecified = false;
-        private readonly CarrierShipmentType manager;
+        private readonly ShipmentType2 manager;
 
         /// <summary>
         /// Constructor
@@ -102,7 +102,7 @@ namespace RenvaTia.Shipping.Carriers.iParcel
                 }
                 else
                 {
-                    package = IParcelShipmentType.CreateDefaultPackage();
+                    package = IParcelCarrier.CreateDefaultPackage();
                     iParcelShipment.Packages.Add(package);
                 }
 

@@ -104,6 +104,27 @@ namespace RenvaTia.Shipping.Carriers.iParcel
         }
 
         /// <summary>
+        /// A new package of an i-parcel shipment, empty
+        /// </summary>
+        public static IParcelPackageEntity CreateDefaultPackage() => new IParcelPackageEntity
+        {
+            Weight = 0,
+            DimsProfileID = 0,
+            DimsLength = 0,
+            DimsWidth = 0,
+            DimsHeight = 0,
+            DimsWeight = 0,
+            DimsAddWeight = true,
+            Insurance = false,
+            InsuranceValue = 0,
+            InsurancePennyOne = false,
+            DeclaredValue = decimal.Zero,
+            TrackingNumber = string.Empty,
+            ParcelNumber = string.Empty,
+            SkuAndQuantities = string.Empty
+        };
+
+        /// <summary>
         /// None: the model relates no packages (IParcelPackageEntity) to the i-parcel shipment
         /// </summary>
         public override IEnumerable<CarrierServiceOption> GetPackageAdapters(ShipmentEntity shipment, int numberOfPackagesIfNoToBeSetFromInput = 0) =>
