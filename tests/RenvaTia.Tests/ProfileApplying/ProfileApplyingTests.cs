@@ -218,6 +218,28 @@ namespace RenvaTia.Tests.ProfileApplying
             Assert.Equal(6.5, applied.Ups.Packages[1].Weight);
         }
 
+        // Job: a USPS profile's memo and rate shopping, applied through its shortcut to a USPS shipment, are the shipment's
+        // postal and USPS parts'
+        [Fact]
+        public void UspsProfilesMemoAndRateShoppingApplyToAUspsShipment()
+        {
+            ShipmentEntity shipment = NewCarrierShipment(ShipmentTypeCode.Usps, s =>
+            {
+                s.Postal = Filled(new PostalShipmentEntity { ShipmentID = s.ShipmentID });
+                s.Postal.Usps = Filled(new UspsShipmentEntity { ShipmentID = s.ShipmentID });
+            });
+            ShippingProfileEntity profile = SaveProfile(ShipmentTypeCode.Usps, p =>
+            {
+                p.Postal.Memo1 = "usps-memo";
+                p.Postal.Usps.RateShop = true;
+            });
+
+            ShipmentEntity applied = ApplyThroughShortcut(profile, shipment);
+
+            Assert.Equal("usps-memo", applied.Postal.Memo1);
+            Assert.True(applied.Postal.Usps.RateShop);
+        }
+
         // Job: a DHL Express profile's service and package weight, applied through its shortcut to a DHL Express shipment,
         // are the shipment's and its package's
         [Fact]
