@@ -65,7 +65,8 @@ namespace RenvaTia.Tests.ProfileApplying
             settings.DefaultType = (int) type;
             ShippingSettingsManager.Save(settings);
 
-            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 7;
+            // the Store table's key is not an identity: the id is given, ending as a store's key ends
+            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5;
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
                 StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "profiles-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
