@@ -65,7 +65,8 @@ namespace RenvaTia.Tests.ProfileApplying
             settings.DefaultType = (int) type;
             ShippingSettingsManager.Save(settings);
 
-            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 7;
+            // the Store table's key is not an identity: the id is given, ending as a store's key ends
+            long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5;
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
                 StoreEntity store = Filled(new StoreEntity { StoreID = id, StoreName = "profiles-" + id, TypeCode = (int) StoreTypeCode.WooCommerce, SetupComplete = true, Enabled = true });
@@ -218,6 +219,28 @@ namespace RenvaTia.Tests.ProfileApplying
             Assert.Equal(6.5, applied.Ups.Packages[1].Weight);
         }
 
+        // Job: a USPS profile's memo and rate shopping, applied through its shortcut to a USPS shipment, are the shipment's
+        // postal and USPS parts'
+        [Fact]
+        public void UspsProfilesMemoAndRateShoppingApplyToAUspsShipment()
+        {
+            ShipmentEntity shipment = NewCarrierShipment(ShipmentTypeCode.Usps, s =>
+            {
+                s.Postal = Filled(new PostalShipmentEntity { ShipmentID = s.ShipmentID });
+                s.Postal.Usps = Filled(new UspsShipmentEntity { ShipmentID = s.ShipmentID });
+            });
+            ShippingProfileEntity profile = SaveProfile(ShipmentTypeCode.Usps, p =>
+            {
+                p.Postal.Memo1 = "usps-memo";
+                p.Postal.Usps.RateShop = true;
+            });
+
+            ShipmentEntity applied = ApplyThroughShortcut(profile, shipment);
+
+            Assert.Equal("usps-memo", applied.Postal.Memo1);
+            Assert.True(applied.Postal.Usps.RateShop);
+        }
+
         // Job: a DHL Express profile's service and package weight, applied through its shortcut to a DHL Express shipment,
         // are the shipment's and its package's
         [Fact]
@@ -238,6 +261,27 @@ namespace RenvaTia.Tests.ProfileApplying
 
             Assert.Equal((int) DhlExpressServiceType.Envelope, applied.DhlExpress.Service);
             Assert.Equal(3.5, applied.DhlExpress.Packages.Single().Weight);
+        }
+
+        // Job: an i-parcel profile's reference and e-mail tracking, applied to an i-parcel shipment, are the shipment's
+        [Fact]
+        public void IParcelProfilesReferenceAndTrackingApplyToAnIParcelShipment()
+        {
+            // the i-parcel part is made when the shipment is loaded, and not saved (README)
+            ShipmentEntity shipment = NewCarrierShipment(ShipmentTypeCode.iParcel, s => { });
+            ShipmentTypeManager2.EnsureShipmentLoaded(shipment);
+            ShippingProfileEntity profile = SaveProfile(ShipmentTypeCode.iParcel, p =>
+            {
+                p.IParcel.Reference = "ip-ref";
+                p.IParcel.TrackByEmail = true;
+            });
+
+            // as the window's profile menu applies it (the shortcut's path ends at the shipment's adapter, which i-parcel lacks)
+            ApplicationContainer.GetContainer().Resolve<IProfileApplierFactory>().GetApplier(profile.ShipmentType)
+                .ApplyProfile(ShippingProfileManager2.GetReadOnlyProfileById(profile.ShippingProfileID), shipment);
+
+            Assert.Equal("ip-ref", shipment.IParcel.Reference);
+            Assert.True(shipment.IParcel.TrackByEmail);
         }
 
         // Job: a profile of no type, applied through its shortcut to an Other shipment, gives it the profile's label format
