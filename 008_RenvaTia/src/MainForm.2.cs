@@ -472,6 +472,15 @@ namespace RenvaTia
                 }
             }
 
+            InitializeForUser();
+        }
+
+        /// <summary>
+        /// The logon's steps after the stores' and licence checks: the background work, the user's layout and UI mode, the
+        /// dashboard and the post-logon tasks
+        /// </summary>
+        private void InitializeForUser()
+        {
             ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(new WaitCallback(InitializeAfterLoad), "InitializeAfterLoad"));
 
             RunBackgroundTasksAsync();

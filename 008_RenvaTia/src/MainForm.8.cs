@@ -28,11 +28,25 @@ namespace RenvaTia
         /// </summary>
         public async void OpenShipAddressInGoogleMaps()
         {
+            string address = await GetShipAddressMapUrlAsync().ConfigureAwait(false);
+
+            if (address != null)
+            {
+                Process.Start(address);
+            }
+        }
+
+        /// <summary>
+        /// The Google Maps address of the ship address of the selected order's shipment; null when not one order is
+        /// selected or it has no shipment
+        /// </summary>
+        private async Task<string> GetShipAddressMapUrlAsync()
+        {
             List<long> keys = filterCoordinator.GetSelection().GetKeys().ToList();
 
             if (keys.Count != 1)
             {
-                return;
+                return null;
             }
 
             using (ILifetimeScope scope = ApplicationContainer.BeginScope())
@@ -43,22 +57,24 @@ namespace RenvaTia
 
                 ShipmentEntity selectedShipment = loadResult.GetShipments().FirstOrDefault();
 
-                if (selectedShipment != null)
+                if (selectedShipment == null)
                 {
-                    string shipAddress = string.Format("{0} {1} {2}",
-                            selectedShipment.ShipStreet1,
-                            selectedShipment.ShipStreet2,
-                            selectedShipment.ShipStreet3).Trim();
-
-                    string addrText = HttpUtility.UrlEncode(
-                        shipAddress + " " +
-                        selectedShipment.ShipCity + " " +
-                        selectedShipment.ShipStateProvCode + " " +
-                        selectedShipment.ShipPostalCode + " " +
-                        selectedShipment.ShipCountryCode);
-
-                    Process.Start($"https://www.google.com/maps/place/{addrText}");
+                    return null;
                 }
+
+                string shipAddress = string.Format("{0} {1} {2}",
+                        selectedShipment.ShipStreet1,
+                        selectedShipment.ShipStreet2,
+                        selectedShipment.ShipStreet3).Trim();
+
+                string addrText = HttpUtility.UrlEncode(
+                    shipAddress + " " +
+                    selectedShipment.ShipCity + " " +
+                    selectedShipment.ShipStateProvCode + " " +
+                    selectedShipment.ShipPostalCode + " " +
+                    selectedShipment.ShipCountryCode);
+
+                return $"https://www.google.com/maps/place/{addrText}";
             }
         }
 

@@ -525,27 +525,27 @@ namespace RenvaTia
 
         private void RefreshDashboard(object sender, EventArgs e)
         {
-            orderLookupControl.SaveAsync().Forget();
+            orderLookupShipControl?.SaveAsync().Forget();
         }
 
         private void ResetRibbonState(object sender, EventArgs e)
         {
-            orderLookupControl.DiscardChanges();
+            orderLookupShipControl?.DiscardChanges();
         }
 
         private void RefreshRibbonTabs(object sender, EventArgs e)
         {
-            orderLookupControl.Unlock();
+            orderLookupShipControl?.Unlock();
         }
 
         private void RefreshMenus(object sender, EventArgs e)
         {
-            orderLookupControl.Activate();
+            orderLookupShipControl?.Activate();
         }
 
         private void RefreshStatusBar(object sender, EventArgs e)
         {
-            orderLookupControl.Deactivate();
+            orderLookupShipControl?.Deactivate();
         }
 
         #endregion

@@ -351,6 +351,7 @@ namespace RenvaTia.ApplicationCore
             // Because this is keyed, IKeyProvider2 finds this type only when resolved
             // with the SecurityItem.RenvaTia key.
             builder.RegisterType<DefaultKeyMaterial>().Keyed<IKeyProvider2>(SecurityItem.RenvaTia);
+            builder.RegisterType<Rfc2898KeyMaterial>().Keyed<IKeyProvider2>(SecurityItem.RFC2898);
         }
 
         /// <summary>

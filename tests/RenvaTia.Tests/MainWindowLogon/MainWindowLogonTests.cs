@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Autofac;
+using Divelements.SandRibbon;
+using RenvaTia.ApplicationCore;
+using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.OrderLookup;
+using RenvaTia.Settings;
+using RenvaTia.Stores;
+using RenvaTia.Tests.MainWindowRibbon;
+using RenvaTia.Users;
+using Xunit;
+using static RenvaTia.Tests.DataModel.EntityFill;
+using Screen = RenvaTia.Tests.Screens.Screen;
+using Timer = System.Windows.Forms.Timer;
+
+namespace RenvaTia.Tests.MainWindowLogon
+{
+    /// <summary>The logon's steps after the database setup check, on the main window as the program builds it (PostgreSQL
+    /// on 127.0.0.1)</summary>
+    public class MainWindowLogonTests : IClassFixture<MainWindowRibbonTests.Window>
+    {
+        readonly MainWindowRibbonTests.Window window;
+
+        public MainWindowLogonTests(MainWindowRibbonTests.Window window) => this.window = window;
+
+        static object Run(MainForm form, string method, params object[] args)
+        {
+            try
+            {
+                return typeof(MainForm).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
+            }
+        }
+
+        // A new administrator made and logged on as the program does, the loaded window, and the logon's steps after the
+        // stores' and licence checks run as the logon runs them, each modal window they open noted and closed
+        static void LogOnNewAdmin(UIMode? preferred)
+        {
+            string name = "logon-" + Guid.NewGuid().ToString("N");
+            // the layout is read through the instance's temporary folder; another test may have left a removed one
+            string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name);
+            AppDataPaths.Initialize(root, root, root);
+            UserManager.CreateUser(name, name + "@example.com", "secret", true);
+            Assert.True(UserSession2.TryLogon(name, "secret", false));
+            if (preferred.HasValue)
+            {
+                ApplicationContainer.GetContainer().Resolve<UserConditionalNotifications>().SetUIMode(preferred.Value);
+            }
+        }
+
+        MainForm LoggedOnWindow(List<string> dialogs)
+        {
+            MainForm form = window.Load();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { dialogs.Add(f.GetType().Name + ": " + f.Text); f.Close(); });
+                timer.Start();
+                Run(form, "InitializeForUser");
+            }
+
+            return form;
+        }
+
+        [Fact]
+        public void LogonStepsRunInTheDefaultMode()
+        {
+            using (Screen.LogOnAdmin())
+            {
+                LogOnNewAdmin(null);
+                List<string> dialogs = new List<string>();
+                MainForm form = LoggedOnWindow(dialogs);
+                Assert.Empty(dialogs);
+                Assert.Equal(UIMode.Default, form.UIMode);
+            }
+        }
+
+        [Fact]
+        public void LogonStepsRunInTheOrderLookupMode()
+        {
+            using (Screen.LogOnAdmin())
+            {
+                LogOnNewAdmin(UIMode.OrderLookup);
+                List<string> dialogs = new List<string>();
+                MainForm form = LoggedOnWindow(dialogs);
+                Assert.Empty(dialogs);
+                Assert.Equal(UIMode.OrderLookup, form.UIMode);
+
+                Ribbon ribbon = Screen.Field<Ribbon>(form, "ribbon");
+                ribbon.SelectedTab = Screen.Field<RibbonTab>(form, "orderLookupTab");
+                IOrderLookupRibbon lookup = Screen.Field<IOrderLookupRibbon>(form, "orderLookupState");
+                Assert.Contains(lookup.RibbonPanel, Screen.Field<Panel>(form, "contentPanel").Controls.Cast<Control>());
+            }
+        }
+    }
+}
