@@ -673,6 +673,8 @@ namespace RenvaTia
                 {
                     uiMode = UIMode.Default;
                     coreState = new CompactRibbonLayout(this);
+                    // the standard ribbon's refresh reads the mode: it is the default one from here
+                    SetUIMode(uiMode);
                     ShowStandardRibbon();
                 }
 

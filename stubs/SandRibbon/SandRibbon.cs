@@ -486,9 +486,10 @@ namespace Divelements.SandRibbon
         /// <summary>Moves the tab to the end of the ribbon's tabs.</summary>
         public void SendToBack()
         {
-            if (Ribbon == null) return;
-            Ribbon.Tabs.Remove(this);
-            Ribbon.Tabs.Add(this);
+            Ribbon ribbon = Ribbon;
+            if (ribbon == null) return;
+            ribbon.Tabs.Remove(this);
+            ribbon.Tabs.Add(this);
         }
     }
 
@@ -500,7 +501,12 @@ namespace Divelements.SandRibbon
 
         public void AddRange(IEnumerable<RibbonTab> tabs) { foreach (RibbonTab t in tabs) Add(t); }
 
-        protected override void InsertItem(int index, RibbonTab item) { item.Ribbon = ribbon; base.InsertItem(index, item); ribbon.RebuildTabs(); }
+        // a tab already held moves to the place it is added at
+        protected override void InsertItem(int index, RibbonTab item)
+        {
+            if (Contains(item)) { index -= IndexOf(item) < index ? 1 : 0; base.RemoveItem(IndexOf(item)); }
+            item.Ribbon = ribbon; base.InsertItem(index, item); ribbon.RebuildTabs();
+        }
         protected override void RemoveItem(int index) { this[index].Ribbon = null; base.RemoveItem(index); ribbon.RebuildTabs(); }
         protected override void ClearItems() { foreach (RibbonTab t in this) t.Ribbon = null; base.ClearItems(); ribbon.RebuildTabs(); }
     }

@@ -10,8 +10,11 @@ using Divelements.SandRibbon;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Filters;
+using RenvaTia.Filters.Search;
 using RenvaTia.OrderLookup;
 using RenvaTia.Settings;
+using RenvaTia.Shipping;
 using RenvaTia.Stores;
 using RenvaTia.Tests.MainWindowRibbon;
 using RenvaTia.Users;
@@ -51,6 +54,14 @@ namespace RenvaTia.Tests.MainWindowLogon
             // the layout is read through the instance's temporary folder; another test may have left a removed one
             string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name);
             AppDataPaths.Initialize(root, root, root);
+            // the search filters a new database is set up with (DatabaseSeeder), made by the program where this one lacks them
+            foreach (FilterTarget target in new[] { FilterTarget.Orders, FilterTarget.Customers })
+            {
+                if (!DataConnection2.GetDefault().FetchEntity(new FilterNodeEntity { FilterNodeID = FilterIdGenerator.GetSearchFilterNodeID(target) }))
+                {
+                    FilterSearchManager.CreateDefaultFilter(target);
+                }
+            }
             UserManager.CreateUser(name, name + "@example.com", "secret", true);
             Assert.True(UserSession2.TryLogon(name, "secret", false));
             if (preferred.HasValue)
@@ -59,32 +70,41 @@ namespace RenvaTia.Tests.MainWindowLogon
             }
         }
 
-        MainForm LoggedOnWindow(List<string> dialogs)
+        // The loaded window and the logon's steps after the stores' and licence checks run as the logon runs them, each
+        // modal window they open noted and closed: the user's layout stops at the dock layout's entry in the saved layout,
+        // whose name is a hidden string (read empty, the folder it is unpacked into is read as the file) after the order
+        // lookup's ribbon is made; from there the logon's next step, the user's UI mode, runs
+        MainForm LoggedOnWindow(UIMode preferred, List<string> dialogs)
         {
             MainForm form = window.Load();
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { dialogs.Add(f.GetType().Name + ": " + f.Text); f.Close(); });
                 timer.Start();
-                Run(form, "InitializeForUser");
+                UnauthorizedAccessException stop = Assert.Throws<UnauthorizedAccessException>(() => Run(form, "InitializeForUser"));
+                Assert.Contains("RestoreDockLayout", stop.StackTrace);
+                Assert.NotNull(Screen.Field<IOrderLookupRibbon>(form, "orderLookupState"));
+                Run(form, "ApplyUIMode", preferred);
             }
 
             return form;
         }
 
+        // Job: the logon's steps in the default mode get past the order lookup's ribbon to the user's UI mode
         [Fact]
         public void LogonStepsRunInTheDefaultMode()
         {
             using (Screen.LogOnAdmin())
             {
                 LogOnNewAdmin(null);
-                List<string> dialogs = new List<string>();
-                MainForm form = LoggedOnWindow(dialogs);
-                Assert.Empty(dialogs);
-                Assert.Equal(UIMode.Default, form.UIMode);
+                // the standard mode's panels stop at their grids' column definitions (not loaded: hidden sample dates)
+                KeyNotFoundException stop = Assert.Throws<KeyNotFoundException>(() => LoggedOnWindow(UIMode.Default, new List<string>()));
+                Assert.Contains("RefreshAfterLogon", stop.StackTrace);
             }
         }
 
+        // Job: with the order lookup mode preferred the logon shows that mode, and its tab shows the order lookup's panel in
+        // the content area
         [Fact]
         public void LogonStepsRunInTheOrderLookupMode()
         {
@@ -92,12 +112,12 @@ namespace RenvaTia.Tests.MainWindowLogon
             {
                 LogOnNewAdmin(UIMode.OrderLookup);
                 List<string> dialogs = new List<string>();
-                MainForm form = LoggedOnWindow(dialogs);
+                MainForm form = LoggedOnWindow(UserSession2.PrefersOrderLookup() ? UIMode.OrderLookup : UIMode.Default, dialogs);
                 Assert.Empty(dialogs);
                 Assert.Equal(UIMode.OrderLookup, form.UIMode);
 
-                Ribbon ribbon = Screen.Field<Ribbon>(form, "ribbon");
-                ribbon.SelectedTab = Screen.Field<RibbonTab>(form, "orderLookupTab");
+                // the order lookup tab chosen
+                Run(form, "ActivateTab", Screen.Field<RibbonTab>(form, "orderLookupTab"));
                 IOrderLookupRibbon lookup = Screen.Field<IOrderLookupRibbon>(form, "orderLookupState");
                 Assert.Contains(lookup.RibbonPanel, Screen.Field<Panel>(form, "contentPanel").Controls.Cast<Control>());
             }

@@ -54,6 +54,12 @@ namespace RenvaTia.ApplicationCore.Licensing
         {
             string encryptedLicense = settingsProvider.GetLicenseKeyFor(licenseSource);
 
+            // No key stored (none attached yet): no licence, as an attached empty key reads
+            if (string.IsNullOrWhiteSpace(encryptedLicense))
+            {
+                return string.Empty;
+            }
+
             if (!StringUtility.IsNullOrWhiteSpace(decryptedLicenseCache) &&
                 encryptedLicense.Equals(encryptedLicenseCache, System.StringComparison.InvariantCultureIgnoreCase))
             {
