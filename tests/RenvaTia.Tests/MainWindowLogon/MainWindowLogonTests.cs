@@ -27,7 +27,8 @@ namespace RenvaTia.Tests.MainWindowLogon
 {
     /// <summary>The logon's steps after the database setup check, on the main window as the program builds it (PostgreSQL
     /// on 127.0.0.1)</summary>
-    public class MainWindowLogonTests : IClassFixture<MainWindowRibbonTests.Window>
+    [Collection(MainWindowCollection.Name)]
+    public class MainWindowLogonTests
     {
         readonly MainWindowRibbonTests.Window window;
 
@@ -122,5 +123,15 @@ namespace RenvaTia.Tests.MainWindowLogon
                 Assert.Contains(lookup.RibbonPanel, Screen.Field<Panel>(form, "contentPanel").Controls.Cast<Control>());
             }
         }
+    }
+}
+
+namespace RenvaTia.Tests.MainWindowRibbon
+{
+    /// <summary>The test classes on the loaded main window, which a process loads once</summary>
+    [CollectionDefinition(Name)]
+    public class MainWindowCollection : ICollectionFixture<MainWindowRibbonTests.Window>
+    {
+        internal const string Name = "Main window";
     }
 }

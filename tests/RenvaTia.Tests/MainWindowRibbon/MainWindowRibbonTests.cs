@@ -25,14 +25,15 @@ using Timer = System.Windows.Forms.Timer;
 namespace RenvaTia.Tests.MainWindowRibbon
 {
     /// <summary>The main window's ribbon as the window builds it for a logged on administrator (PostgreSQL on 127.0.0.1)</summary>
-    public class MainWindowRibbonTests : IClassFixture<MainWindowRibbonTests.Window>, IDisposable
+    [Collection(MainWindowCollection.Name)]
+    public class MainWindowRibbonTests : IDisposable
     {
         readonly Window window;
         StoreEntity store;
 
         public MainWindowRibbonTests(Window window) => this.window = window;
 
-        // The window after its load, made once as the program makes it once (its load initializes the dashboard, which is
+        // The window after its load, made once as the program makes it once (for every test class of the window) (its load initializes the dashboard, which is
         // done once a process): the load registers the ribbon's conditions and edition checks, then stops at the database
         // check through the SQL Server connection manager, which has no instance here
         public sealed class Window : IDisposable
