@@ -343,8 +343,8 @@ namespace RenvaTia
         }
 
         /// <summary>
-        /// Read the keys of the shown node's content from the database (the rows of FilterNodeContentDetail;
-        /// its entity class is not in the model's build yet)
+        /// Read the keys of the shown node's content from the database (the rows of FilterNodeContentDetail), the contents
+        /// computed first where nodes are new or orders or customers changed
         /// </summary>
         void ReadContent()
         {
@@ -361,6 +361,7 @@ namespace RenvaTia
                 return;
             }
 
+            FilterCache.CheckForChangesNeeded();
             EntityCollection<FilterNodeContentDetailEntity> details = new EntityCollection<FilterNodeContentDetailEntity>();
             using (DataConnection2 adapter = new DataConnection2())
             {

@@ -797,6 +797,7 @@ namespace RenvaTia.Stores.Communication
             log.Info("Completed - Order.Save");
 
             UpdateNoteRollups(order, customer);
+            UpdateOrderRollups(order, customer);
 
             log.Info("Completed - OrderRollups");
 
@@ -1061,6 +1062,23 @@ namespace RenvaTia.Stores.Communication
                 customer.Fields[(int) CustomerFieldIndex.RollupNoteCount].ExpressionToApply = CustomerFields.RollupNoteCount + noteCount;
                 customer.IsDirty = true;
             }
+        }
+
+        /// <summary>
+        /// Count the new order in its customer's order rollups (the number of orders and their total)
+        /// </summary>
+        private static void UpdateOrderRollups(OrderEntity order, CustomerEntity customer)
+        {
+            if (customer.IsNew)
+            {
+                customer.RollupOrderCount = 1;
+                customer.RollupOrderTotal = order.OrderTotal;
+                return;
+            }
+
+            customer.Fields[(int) CustomerFieldIndex.RollupOrderCount].ExpressionToApply = CustomerFields.RollupOrderCount + 1;
+            customer.Fields[(int) CustomerFieldIndex.RollupOrderTotal].ExpressionToApply = CustomerFields.RollupOrderTotal + order.OrderTotal;
+            customer.IsDirty = true;
         }
 
         /// <summary>
