@@ -178,5 +178,61 @@ namespace RenvaTia.Tests.FilterNodes
                 }
             }
         }
+
+        // Job: a filter made with an order-total condition in the filter dialog shows the one order the condition selects (the
+        // editor's own save stops at the grid's column definitions, hidden strings: README)
+        [Fact]
+        public void FilterMadeWithAnOrderTotalConditionShowsTheOrderItSelects()
+        {
+            using (Screen.LogOnAdmin())
+            {
+                SeedFilters();
+                List<OrderEntity> orders = Download(SaveStore(), ("t1-" + Guid.NewGuid().ToString("N"), 0, 30m), ("t2-" + Guid.NewGuid().ToString("N"), 0, 250m));
+                FilterLayoutContext.Initialize();
+                FilterContent content = new FilterContent(FilterTarget.Orders);
+                content.GetDefinition().FirstGroup.Conditions.Add(new OrderTotalCondition { Operator = NumericOperator.GreaterThanOrEqual, Value1 = 200m });
+                using (MainForm form = new MainForm())
+                {
+                    FilterNodeEntity node;
+                    using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+                    {
+                        timer.Tick += (s, e) => Application.OpenForms.OfType<FilterLayoutDialog>().ToList().ForEach(naming =>
+                        {
+                            Screen.Field<TextBox>(naming, "nameBox").Text = "total-" + Guid.NewGuid().ToString("N");
+                            ((Button) naming.AcceptButton).PerformClick();
+                        });
+                        timer.Start();
+                        node = FilterEditDialog2.ShowFilterDialogForTarget(form, FilterTarget.Orders, content).node;
+                    }
+
+                    ApplicationSession session = Screen.Field<ApplicationSession>(form, "filterCoordinator");
+                    Assert.Equal(new[] { orders.Single(o => o.OrderTotal == 250m).OrderID }, Shown(session, node, orders.Select(o => o.OrderID)));
+                }
+            }
+        }
+
+        // Job: an order a download saves after the window showed the Today node shows in it, and in its grid, after the
+        // window's refresh
+        [Fact]
+        public void OrderSavedAfterTheWindowLoadedShowsAfterItsRefresh()
+        {
+            using (Screen.LogOnAdmin())
+            {
+                SeedFilters();
+                GenericFileStoreEntity store = SaveStore();
+                string email = "r-" + Guid.NewGuid().ToString("N");
+                long first = Download(store, (email, 0, 10m)).Single().OrderID;
+                using (MainForm form = new MainForm())
+                {
+                    ApplicationSession session = Screen.Field<ApplicationSession>(form, "filterCoordinator");
+                    Assert.Equal(new[] { first }, Shown(session, SeededNode(c => (c as OrderDateCondition)?.Operator == DateOperator.Today), new[] { first }));
+
+                    long[] both = Download(store, (email, 0, 10m)).Select(o => o.OrderID).OrderBy(x => x).ToArray();
+                    session.RefreshFilterCounts();
+                    Assert.Equal(both, session.ContentKeys.Intersect(both).OrderBy(x => x));
+                    Assert.Equal(session.ContentKeys.Count, session.GetGrid(FilterTarget.Orders).Rows.Count);
+                }
+            }
+        }
     }
 }
