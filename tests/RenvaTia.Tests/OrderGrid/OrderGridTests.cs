@@ -11,6 +11,10 @@ using RenvaTia.Data.Connection;
 using RenvaTia.Data.Grid.Columns;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Content.Conditions;
+using RenvaTia.Filters.Content.Conditions.Customers;
+using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Grid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Screen = RenvaTia.Tests.Screens.Screen;
@@ -33,23 +37,25 @@ namespace RenvaTia.Tests.OrderGrid
             return NodeWith(FilterTarget.Orders, first, second);
         }
 
-        // A filter node of the target whose content holds the given entities, saved with them (its counts ready)
+        // A filter node of the target whose filter selects the given entities by their keys, saved with them; its content is
+        // computed by the program when the window shows it
         static FilterNodeEntity NodeWith(FilterTarget target, params EntityBase2[] entities)
         {
             long contentID = DateTime.UtcNow.Ticks;
             using (DataConnection2 adapter = DataConnection2.Create(true))
             {
-                FilterEntity filter = Filled(new FilterEntity { Name = "Grid " + contentID, FilterTarget = (int) target, IsFolder = false });
-                Assert.True(entities.All(e => adapter.SaveEntity(e, true)) && adapter.SaveEntity(filter, true));
+                Assert.True(entities.All(e => adapter.SaveEntity(e, true)));
+                FilterContent content = new FilterContent(target);
+                content.GetDefinition().FirstGroup.JoinType = GroupJoinType.Any;
+                content.GetDefinition().FirstGroup.Conditions.AddRange(entities.Select(e => (long) e.Fields.PrimaryKeyFields[0].CurrentValue)
+                    .Select(key => target == FilterTarget.Orders ? (Condition) new OrderIDCondition { Value1 = key } : new CustomerIDCondition { Value1 = key }));
+                FilterEntity filter = Filled(new FilterEntity { Name = "Grid " + contentID, FilterTarget = (int) target, IsFolder = false, Definition = content.GetXml() });
+                Assert.True(adapter.SaveEntity(filter, true));
                 FilterSequenceEntity sequence = Filled(new FilterSequenceEntity { FilterID = filter.FilterID, Position = 0 });
                 Assert.True(adapter.SaveEntity(sequence, true));
-                Assert.True(adapter.SaveEntity(Filled(new FilterNodeContentEntity { FilterNodeContentID = contentID, Count = entities.Length, CountVersion = 1, Status = (short) FilterNodeStatus.Ready })));
+                Assert.True(adapter.SaveEntity(Filled(new FilterNodeContentEntity { FilterNodeContentID = contentID, Status = (short) FilterNodeStatus.Loading })));
                 FilterNodeEntity node = Filled(new FilterNodeEntity { FilterSequenceID = sequence.FilterSequenceID, FilterNodeContentID = contentID });
                 Assert.True(adapter.SaveEntity(node, true));
-                foreach (long key in entities.Select(e => (long) e.Fields.PrimaryKeyFields[0].CurrentValue))
-                {
-                    Assert.True(adapter.SaveEntity(new FilterNodeContentDetailEntity { FilterNodeContentID = contentID, EntityID = key }));
-                }
                 adapter.Commit();
                 return new FilterNodeEntity { FilterNodeID = node.FilterNodeID, FilterSequenceID = node.FilterSequenceID, FilterNodeContentID = contentID };
             }
