@@ -1,7 +1,11 @@
 using System;
+using System.Linq;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Filters;
+using RenvaTia.Filters.Content;
+using RenvaTia.Filters.Content.Conditions;
+using RenvaTia.Filters.Content.Conditions.Orders;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -9,7 +13,8 @@ namespace RenvaTia.Tests.UI008
 {
     public class FilterCountTests
     {
-        // A filter node's count is the number of its content's rows; it is recounted when the content is marked loading, and stays the same object while nothing changed
+        // A filter node's count is the number of rows its filter selects, computed with its content when the node is read again;
+        // it stays the same object while nothing changed, and is recounted under a new version when all are recalculated
         [Fact]
         public void FilterNodeCountsFollowTheirContentRows()
         {
@@ -18,19 +23,20 @@ namespace RenvaTia.Tests.UI008
             FilterNodeEntity node;
             using (DataConnection2 adapter = new DataConnection2())
             {
+                OrderEntity[] orders = { Filled(new OrderEntity()), Filled(new OrderEntity()), Filled(new OrderEntity()) };
+                Assert.True(orders.All(o => adapter.SaveEntity(o, true)));
+                FilterContent definition = new FilterContent(FilterTarget.Orders);
+                definition.GetDefinition().FirstGroup.JoinType = GroupJoinType.Any;
+                definition.GetDefinition().FirstGroup.Conditions.AddRange(orders.Select(o => new OrderIDCondition { Value1 = o.OrderID }));
+                FilterEntity filter = Filled(new FilterEntity { FilterTarget = (int) FilterTarget.Orders, Definition = definition.GetXml() });
+                FilterSequenceEntity sequence = Filled(new FilterSequenceEntity { Filter = filter });
+                adapter.SaveEntity(sequence, true);
                 adapter.SaveEntity(content, true);
-                node = Filled(new FilterNodeEntity { FilterNodeContentID = content.FilterNodeContentID });
+                node = Filled(new FilterNodeEntity { FilterNodeContentID = content.FilterNodeContentID, FilterSequenceID = sequence.FilterSequenceID });
                 adapter.SaveEntity(node, true);
-                foreach (long key in new long[] { 5, 6, 7 })
-                {
-                    adapter.SaveEntity(new FilterNodeContentDetailEntity { FilterNodeContentID = content.FilterNodeContentID, EntityID = key });
-                }
             }
 
-            FilterCache.Refresh();
-            Assert.Equal(FilterNodeStatus.Loading, FilterCache.GetCounts(node.FilterNodeID).Status);
-
-            FilterCache.CalculateStaleCounts();
+            FilterCache.CheckForChangesNeeded();
             FilterCounts counts = FilterCache.GetCounts(node.FilterNodeID);
             Assert.Equal(3, counts.Count);
             Assert.Equal(FilterNodeStatus.Ready, counts.Status);
@@ -39,15 +45,11 @@ namespace RenvaTia.Tests.UI008
             // nothing changed: the same counts; a ready content is not stale
             FilterCache.UpdateCounts();
             Assert.Same(counts, FilterCache.GetCounts(node.FilterNodeID));
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                adapter.SaveEntity(new FilterNodeContentDetailEntity { FilterNodeContentID = content.FilterNodeContentID, EntityID = 8 });
-            }
             FilterCache.CalculateStaleCounts();
             Assert.Same(counts, FilterCache.GetCounts(node.FilterNodeID));
 
             FilterCache.RecalculateCounts();
-            Assert.Equal(4, FilterCache.GetCounts(node.FilterNodeID).Count);
+            Assert.Equal(3, FilterCache.GetCounts(node.FilterNodeID).Count);
             Assert.Equal(counts.CountVersion + 1, FilterCache.GetCounts(node.FilterNodeID).CountVersion);
             Assert.Null(FilterCache.GetCounts(-1));
         }
