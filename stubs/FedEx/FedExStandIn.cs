@@ -1,6 +1,7 @@
 // Stand-in for the FedEx SOAP web services (a host that can't be had): a small HTTP server on loopback that answers
-// the document/literal calls of 011's FedEx service clients (point their Url at Url; the base SoapStandIn serves the calls). Every call needs a
-// WebAuthenticationDetail with a user key and password, else it fails with code 1000. Answers are computed from the requests:
+// the document/literal calls of 011's FedEx service clients (point their Url at Url; the base SoapStandIn serves the calls). Every call but
+// registration needs a WebAuthenticationDetail with a user credential that registration gave (a key and the password made from it), else
+// it fails with code 1000. Answers are computed from the requests:
 // - a rate is 5.00 + 1.25 per billable pound (the greater of weight and L*W*H/139 per package, KG and CM converted),
 //   times 1 + 0.5 per place of the service in the list below, times 3 when the countries differ; the services rated are
 //   the request's ServiceType, else the domestic or international list; a LIST rate request also gets list rates (+10%);
@@ -10,8 +11,8 @@
 //   packages keep the sequence numbers the request gives them;
 // - deleteShipment voids a label once; ground/SmartPost close gathers the unvoided, unclosed labels of those services shipped
 //   up to the close time into a manifest (none: note 0000); track answers a label's events (unknown: an error);
-// - registration gives a user credential, a subscription a meter number; version capture, postal code inquiry and image upload
-//   succeed; a location search finds one location near an address with a postal code; an address validates as BUSINESS when
+// - registration gives a user credential made from the request's account number and user's postal code, a subscription a
+//   meter number; version capture, postal code inquiry and image upload succeed; a location search finds one location near an address with a postal code; an address validates as BUSINESS when
 //   it names a company, else RESIDENTIAL.
 using System;
 using System.Collections.Generic;
@@ -50,8 +51,13 @@ namespace Stubs.FedEx
             string name = request.Name.LocalName;
 
             string replyName = name == "DeleteShipmentRequest" ? "ShipmentReply" : name.Replace("Request", "Reply");
+            if (name == "RegisterWebUserRequest")
+            {
+                return Register(ns, request);
+            }
+
             XElement credential = Find(request, "WebAuthenticationDetail", "UserCredential");
-            if (string.IsNullOrEmpty(Value(credential, "Key")) || string.IsNullOrEmpty(Value(credential, "Password")))
+            if (string.IsNullOrEmpty(Value(credential, "Key")) || Value(credential, "Password") != Password(Value(credential, "Key")))
             {
                 return Reply(ns, replyName, "ERROR", "1000", "Authentication Failed");
             }
@@ -64,8 +70,6 @@ namespace Stubs.FedEx
                 case "GroundCloseRequest": return Close(ns, request, replyName, "FEDEX_GROUND", "GROUND_HOME_DELIVERY");
                 case "SmartPostCloseRequest": return Close(ns, request, replyName, "SMART_POST");
                 case "TrackRequest": return Track(ns, request);
-                case "RegisterWebUserRequest":
-                    return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "UserCredential", E(ns, "Key", "K" + (++next)), E(ns, "Password", "P" + (++next))));
                 case "SubscriptionRequest":
                     return Reply(ns, replyName, "SUCCESS", "0", "Success", E(ns, "MeterDetail", E(ns, "MeterNumber", (++next % 1000000000).ToString(CultureInfo.InvariantCulture))));
                 case "VersionCaptureRequest":
@@ -81,6 +85,28 @@ namespace Stubs.FedEx
                         E(ns, "AddressResults", E(ns, "Classification", string.IsNullOrEmpty(Value(Find(x, "Contact"), "CompanyName")) ? "RESIDENTIAL" : "BUSINESS"))));
                 default:
                     throw new InvalidOperationException("Unknown operation " + name);
+            }
+        }
+
+        // The user credential of the request's account and contact postal code: its key names them, its password is the key's
+        private static XElement Register(XNamespace ns, XElement request)
+        {
+            string account = Value(Find(request, "ClientDetail"), "AccountNumber");
+            string postalCode = Value(Find(request, "UserContactAndAddress", "Address"), "PostalCode");
+            if (string.IsNullOrEmpty(account) || string.IsNullOrEmpty(postalCode))
+            {
+                return Reply(ns, "RegisterWebUserReply", "ERROR", "1001", "An account number and the user's address are required.");
+            }
+
+            string key = "U" + account + "-" + postalCode;
+            return Reply(ns, "RegisterWebUserReply", "SUCCESS", "0", "Success", E(ns, "UserCredential", E(ns, "Key", key), E(ns, "Password", Password(key))));
+        }
+
+        private static string Password(string key)
+        {
+            using (System.Security.Cryptography.SHA256 sha = System.Security.Cryptography.SHA256.Create())
+            {
+                return "P" + BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes("fedex-user:" + key))).Replace("-", "").Substring(0, 20);
             }
         }
 

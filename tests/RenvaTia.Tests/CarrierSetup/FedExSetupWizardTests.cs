@@ -10,6 +10,7 @@ using RenvaTia.Data.Controls;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.FedEx;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.Profiles;
 using RenvaTia.Shipping.Settings;
@@ -18,6 +19,7 @@ using Selteza.Shared;
 using Selteza.Shared.Business;
 using Selteza.Shared.Metrics;
 using Stubs.DalvaVelShipping;
+using Stubs.FedEx;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
@@ -108,17 +110,32 @@ namespace RenvaTia.Tests.CarrierSetup
             Assert.DoesNotContain(FedExAccountCache.GetAccounts(), a => a.AccountNumber == number);
         }
 
-        // The FedEx setup as the shipping settings open it, on the DalvaVel stand-in, shown and moved past the account number,
-        // the terms and the contact page (where it connects and saves the account)
-        internal static WizardForm WizardPastContactPage(DalvaVelShippingStandIn service, string number)
+        // The FedEx web services the wizard's contact page registers the account's web user with
+        private static readonly FedExStandIn fedEx = new FedExStandIn();
+
+        // The FedEx setup as the shipping settings open it, on the DalvaVel and FedEx stand-ins, shown and moved past the account
+        // number, the terms and the contact page (where it connects the account, registers FedEx's web user unless the
+        // shipping settings keep its credential, and saves the account); registered: the credential FedEx's registration
+        // gives kept beforehand (the wizard's own save of it stops at SecureText's key)
+        internal static WizardForm WizardPastContactPage(DalvaVelShippingStandIn service, string number, bool registered = true)
         {
             DataConnection2.GetDefault().CreateSchema();
             StoreApiKey();
             DalvaVelRestService.BaseUrl = service.BasePath;
+            FedExEndpointUrl.ProductionUrl = FedExEndpointUrl.TestUrl = fedEx.Url;
             FedExAccountCache.Initialize();
             // The stand-in numbers its carriers afresh, so accounts left from earlier runs would share their ids
             FedExAccountCache.GetAccounts().ToList().ForEach(FedExAccountCache.DeleteAccount);
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+            ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
+            settings.FedExUsername = "";
+            ShippingSettingsManager.Save(settings);
+            if (registered)
+            {
+                FedEx.FedExSetup.SaveRegisteredCredential(Filled(new FedExAccountEntity { AccountNumber = number, PostalCode = "63102", CountryCode = "US" }),
+                    ApplicationContainer.GetContainer());
+            }
+
             ShippingProfileManager2.Initialize();
 
             WizardForm wizard = (WizardForm) ApplicationContainer.GetContainer().Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(ShipmentTypeCode.FedEx, OpenedFromSource.Manager);

@@ -7,6 +7,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.FedEx;
 using RenvaTia.Shipping.Carriers.FedEx.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
 using RenvaTia.Shipping.Tracking;
 using Stubs.FedEx;
 using Xunit;
@@ -17,12 +18,14 @@ namespace RenvaTia.Tests.FedEx
     /// <summary>The FedEx end of day close and tracking through the program's classes against the FedEx stand-in (PostgreSQL on 127.0.0.1).</summary>
     public class FedExCloseAndTrackTests
     {
-        // A ground label shipped today from St. Louis through the stand-in's own ship call: its tracking number
+        // A ground label shipped today from St. Louis through the stand-in's own ship call, with the user credential the
+        // shipping settings keep: its tracking number
         static string ShipGround(FedExStandIn server)
         {
             XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/", ns = "http://fedex.com/ws/ship/v15";
+            FedExEndpointUrl credential = new FedExEndpointUrl((FedExEnvironment) new FedExAccountRepository());
             XElement request = new XElement(ns + "ProcessShipmentRequest",
-                new XElement(ns + "WebAuthenticationDetail", new XElement(ns + "UserCredential", new XElement(ns + "Key", "k"), new XElement(ns + "Password", "p"))),
+                new XElement(ns + "WebAuthenticationDetail", new XElement(ns + "UserCredential", new XElement(ns + "Key", credential.AccountKey), new XElement(ns + "Password", credential.AccountPassword))),
                 new XElement(ns + "RequestedShipment", new XElement(ns + "ShipTimestamp", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
                     new XElement(ns + "ServiceType", "FEDEX_GROUND"),
                     new XElement(ns + "Shipper", new XElement(ns + "Address", new XElement(ns + "City", "St. Louis"), new XElement(ns + "StateOrProvinceCode", "MO"), new XElement(ns + "CountryCode", "US")))));
@@ -39,7 +42,7 @@ namespace RenvaTia.Tests.FedEx
         [Fact]
         public void EndOfDayCloseClosesTheDaysLabelsOnce()
         {
-            FedExSetup.WithFedEx("user-key", "close", (server, account, scope) =>
+            FedExSetup.WithFedEx(true, "close", (server, account, scope) =>
             {
                 ShipGround(server);
                 IFedExEndOfDayService api = scope.Resolve<IFedExCredentialsProvider>().GetCredentialsFor(null);
@@ -58,7 +61,7 @@ namespace RenvaTia.Tests.FedEx
         [Fact]
         public void ShipmentIsTrackedAtFedEx()
         {
-            FedExSetup.WithFedEx("user-key", "close", (server, account, scope) =>
+            FedExSetup.WithFedEx(true, "close", (server, account, scope) =>
             {
                 ShipmentEntity shipment = Filled(new ShipmentEntity { ShipmentTypeCode = ShipmentTypeCode.FedEx, TrackingNumber = ShipGround(server) });
                 shipment.FedEx = Filled(new FedExShipmentEntity { FedExAccountID = account.FedExAccountID });

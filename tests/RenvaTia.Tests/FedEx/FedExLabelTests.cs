@@ -28,7 +28,7 @@ namespace RenvaTia.Tests.FedEx
         public void ShipmentIsLabelledAndVoided()
         {
             Download.StoreDownloadTests.LogOn("fedex-");
-            FedExSetup.WithFedEx("user-key", "label", (server, account, scope) =>
+            FedExSetup.WithFedEx(true, "label", (server, account, scope) =>
             {
                 long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5)
                 ShipmentEntity shipment = CarriersA.DalvaVelCarrierProcessingTests.NewShipment(ShipmentTypeCode.FedEx, id, s => FedExSetup.ShipsGround(s, account, 5, 9));
@@ -55,7 +55,7 @@ namespace RenvaTia.Tests.FedEx
         [Fact]
         public void RefusedLabelIsAShippingErrorWithFedExsMessage()
         {
-            FedExSetup.WithFedEx("", "label", (server, account, scope) =>
+            FedExSetup.WithFedEx(false, "label", (server, account, scope) =>
             {
                 ShipmentEntity shipment = FedExSetup.ShipsGround(Filled(new ShipmentEntity { TrackingNumber = "" }), account, 5);
 

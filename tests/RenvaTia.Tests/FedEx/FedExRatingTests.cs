@@ -20,12 +20,12 @@ namespace RenvaTia.Tests.FedEx
     /// <summary>Rating a FedEx shipment with the program's rate client and its rating service against the FedEx stand-in (PostgreSQL on 127.0.0.1).</summary>
     public class FedExRatingTests
     {
-        // The FedEx user credential (the password kept encrypted) in the shipping settings, a saved account and a
+        // A saved account (its FedEx web user registered as the program registers it, when asked) and a
         // ground shipment from St. Louis to Beverly Hills; the rate client as the program's container makes it
-        static Result2<IFedExRateResult> Rate(string username)
+        static Result2<IFedExRateResult> Rate(bool registered)
         {
             Result2<IFedExRateResult> result = default;
-            FedExSetup.WithFedEx(username, "rating", (server, account, scope) =>
+            FedExSetup.WithFedEx(registered, "rating", (server, account, scope) =>
             {
                 result = scope.Resolve<FedExRateClient>().GetRates(FedExSetup.ShipsGround(Filled(new ShipmentEntity()), account, 5));
             });
@@ -36,7 +36,7 @@ namespace RenvaTia.Tests.FedEx
         [Fact]
         public void ShipmentIsRatedByFedEx()
         {
-            Result2<IFedExRateResult> result = Rate("user-key");
+            Result2<IFedExRateResult> result = Rate(true);
 
             Assert.True(result.Success, result.Message);
             Result2<RateReply> reply = result.Value.GetReply();
@@ -50,7 +50,7 @@ namespace RenvaTia.Tests.FedEx
         [Fact]
         public void ShipmentIsRatedForEachService()
         {
-            FedExSetup.WithFedEx("user-key", "rating", (server, account, scope) =>
+            FedExSetup.WithFedEx(true, "rating", (server, account, scope) =>
             {
                 ShipmentEntity shipment = FedExSetup.ShipsGround(Filled(new ShipmentEntity()), account, 5);
 
@@ -69,7 +69,7 @@ namespace RenvaTia.Tests.FedEx
         [Fact]
         public void RefusedRatingIsTheRateGroupsError()
         {
-            FedExSetup.WithFedEx("", "rating", (server, account, scope) =>
+            FedExSetup.WithFedEx(false, "rating", (server, account, scope) =>
             {
                 ShipmentEntity shipment = FedExSetup.ShipsGround(Filled(new ShipmentEntity()), account, 5);
 
@@ -84,7 +84,7 @@ namespace RenvaTia.Tests.FedEx
         [Fact]
         public void RefusedRatingIsAFailureWithFedExsMessage()
         {
-            Result2<IFedExRateResult> result = Rate("");
+            Result2<IFedExRateResult> result = Rate(false);
 
             Assert.True(result.Success, result.Message);
             Result2<RateReply> reply = result.Value.GetReply();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Autofac;
 using RenvaTia.ApplicationCore;
@@ -9,9 +10,15 @@ using RenvaTia.Shipping;
 using RenvaTia.Shipping.Carriers.FedEx;
 using RenvaTia.Shipping.Carriers.FedEx.Enums;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Environment;
+using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Request.Manipulators;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Registration.Response;
+using RenvaTia.Shipping.Carriers.FedEx.WebServices.Registration;
+using Selteza.Shared.Security.SecureTextVersions;
 using RenvaTia.Shipping.Settings;
 using Selteza.Shared;
-using Selteza.Shared.Security.SecureTextVersions;
 using Stubs.FedEx;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
@@ -38,19 +45,30 @@ namespace RenvaTia.Tests.FedEx
             return shipment;
         }
 
-        /// <summary>The FedEx user credential (the password kept encrypted) in the shipping settings, a saved account, the FedEx
-        /// services pointed at the stand-in and the container the program builds (with the given registrations) as the
-        /// program's, for the job; the services' addresses and the program's container put back.</summary>
-        internal static void WithFedEx(string username, string description, Action<FedExStandIn, FedExAccountEntity, ILifetimeScope> job,
+        /// <summary>The user credential FedEx gives the account's web user through the program's registration request, kept in
+        /// the shipping settings as RegisterWebUserResponse keeps it (there it stops at encrypting the password: SecureText's
+        /// key is not shipped), its password encrypted with the tagged text version, which SecureText decrypts.</summary>
+        internal static void SaveRegisteredCredential(FedExAccountEntity account, ILifetimeScope scope)
+        {
+            var manipulators = new List<CarrierManipulator> { new ClientDetailManipulator(), new ShipmentDetailManipulator() };
+            RegisterWebUserReply reply = (RegisterWebUserReply) ((RegisterWebUserResponse) new AccountRegistrationRequest(manipulators,
+                scope.Resolve<IFedExWebServiceClient>(), scope.Resolve<FedExResponseProcessor>(), account).Execute()).State;
+            ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
+            settings.FedExUsername = reply.UserCredential.Key;
+            settings.FedExPassword = new TaggedTextVersion(log4net.LogManager.GetLogger("test")).EncryptWithTag(reply.UserCredential.Password, "FedExPassword");
+            ShippingSettingsManager.Save(settings);
+        }
+
+        /// <summary>A saved account, its FedEx web user registered (when asked), the FedEx services pointed at the stand-in and the container the
+        /// program builds (with the given registrations) as the program's, for the job; the services' addresses and the
+        /// program's container put back.</summary>
+        internal static void WithFedEx(bool registered, string description, Action<FedExStandIn, FedExAccountEntity, ILifetimeScope> job,
             Action<ContainerBuilder> registrations = null)
         {
             using (FedExStandIn server = new FedExStandIn())
             {
                 DataConnection2.GetDefault().CreateSchema();
-                ShippingSettingsEntity settings = NewShippingSettings();
-                settings.FedExUsername = username;
-                settings.FedExPassword = new TaggedTextVersion(log4net.LogManager.GetLogger("test")).EncryptWithTag("secret", "FedExPassword");
-                ShippingSettingsManager.Save(settings);
+                ShippingSettingsManager.Save(NewShippingSettings());
                 FedExAccountCache.Initialize();
                 FedExAccountEntity account = Filled(new FedExAccountEntity { Description = description, AccountNumber = "510087", MeterNumber = "118", CountryCode = "US", PostalCode = "63102" });
                 FedExAccountCache.SaveAccount(account);
@@ -64,6 +82,11 @@ namespace RenvaTia.Tests.FedEx
                     using (ILifetimeScope scope = container.BeginLifetimeScope())
                     {
                         ApplicationContainer.SetContainer(container);
+                        if (registered)
+                        {
+                            SaveRegisteredCredential(account, scope);
+                        }
+
                         job(server, account, scope);
                     }
                 }

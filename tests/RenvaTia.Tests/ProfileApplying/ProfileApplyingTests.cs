@@ -89,7 +89,7 @@ namespace RenvaTia.Tests.ProfileApplying
         }
 
         // A profile of the type, made ready and saved as the profile window saves one, with what the edit gives it
-        private static ShippingProfileEntity SaveProfile(ShipmentTypeCode? type, Action<ShippingProfileEntity> edit)
+        internal static ShippingProfileEntity SaveProfile(ShipmentTypeCode? type, Action<ShippingProfileEntity> edit)
         {
             ShippingProfileEntity profile = new ShippingProfileEntity { Name = type + "-" + Guid.NewGuid().ToString("N"), ShipmentType = type };
             using (DataConnection2 adapter = new DataConnection2(true))

@@ -21,7 +21,7 @@ namespace RenvaTia.Tests.S011
         // The FedEx credential in the shipping settings, a saved account, a ground shipment from St. Louis to the given
         // address, the FedEx services pointed at the stand-in and the container the program builds
         static void WithFedEx(string shipCountry, string shipState, string shipPostalCode, Action<ILifetimeScope, ShipmentEntity> job) =>
-            FedEx.FedExSetup.WithFedEx("user-key", "s011", (server, account, scope) =>
+            FedEx.FedExSetup.WithFedEx(true, "s011", (server, account, scope) =>
             {
                 ShipmentEntity shipment = Filled(new ShipmentEntity
                 {

@@ -71,7 +71,7 @@ namespace RenvaTia.Tests.ShipWin
             UserSession2.Reset();
         }
 
-        private static OrderEntity NewOrder()
+        internal static OrderEntity NewOrder()
         {
             long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5;
             using (DataConnection2 adapter = DataConnection2.Create(false))
@@ -90,7 +90,7 @@ namespace RenvaTia.Tests.ShipWin
         // Sends the ship button's message for the order as the main window sends it, to the opener the main window begins
         // after logon (of its runnables, those that can't be made are left, as it leaves them); the window is closed once
         // done says so (or after 60 seconds)
-        private static void Ship(OrderEntity order, Func<ShipmentProcessingForm, bool> done, DialogMode mode = DialogMode.Shipping)
+        internal static void Ship(OrderEntity order, Func<ShipmentProcessingForm, bool> done, DialogMode mode = DialogMode.Shipping)
         {
             DateTime giveUp = DateTime.Now.AddSeconds(60);
             using (Form mainWindow = new Form())
@@ -124,7 +124,7 @@ namespace RenvaTia.Tests.ShipWin
             }
         }
 
-        private static List<ShipmentEntity> Shown(ShipmentProcessingForm window) => window.Controls.OfType<ShipmentGrid>().Single().GetAllShipments().ToList();
+        internal static List<ShipmentEntity> Shown(ShipmentProcessingForm window) => window.Controls.OfType<ShipmentGrid>().Single().GetAllShipments().ToList();
 
         // Job: the ship button's message for a selected order opens the shipping window on a new shipment of that order, of
         // the default (Other) type, saved
@@ -158,7 +158,7 @@ namespace RenvaTia.Tests.ShipWin
 
         // FedEx set up through its wizard as the shipping settings open it (its account connected on the DalvaVel stand-in),
         // then the window's container as the program builds it
-        private static void SetUpFedEx(DalvaVelShippingStandIn dalvaVel)
+        internal static void SetUpFedEx(DalvaVelShippingStandIn dalvaVel)
         {
             using (WizardForm wizard = FedExSetupWizardTests.WizardPastContactPage(dalvaVel, (DateTime.UtcNow.Ticks % 1000000000).ToString()))
             {
@@ -171,7 +171,7 @@ namespace RenvaTia.Tests.ShipWin
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
         }
 
-        private static void SetDefaultType(ShipmentTypeCode code)
+        internal static void SetDefaultType(ShipmentTypeCode code)
         {
             ShippingSettingsEntity settings = ShippingSettingsManager.Fetch();
             settings.DefaultType = (int) code;

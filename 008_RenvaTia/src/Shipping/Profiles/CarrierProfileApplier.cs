@@ -12,7 +12,6 @@ namespace RenvaTia.Shipping.Profiles
     /// </summary>
     [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.None)]
     [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.Other)]
-    [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.FedEx)]
     [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.Endicia)]
     [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.Express1Endicia)]
     [ComponentRegistrationAttribute2(typeof(IProfileApplier), ShipmentTypeCode.PostalWebTools)]

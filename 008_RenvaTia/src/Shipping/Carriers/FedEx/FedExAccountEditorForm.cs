@@ -8,6 +8,7 @@ using Selteza.Shared.Utility;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Registration;
 using RenvaTia.Shipping.Carriers.FedEx.Api.Enums;
 using RenvaTia.Shipping.DalvaVel;
 using RenvaTia.Shipping.DalvaVel.DTOs;
@@ -165,9 +166,12 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                         MessageHelper.ShowError(this, result.Exception.Message);
                         return;
                     }
+
+                    // Register the account's FedEx web user: the FedEx web services take the credential it saves
+                    lifetimeScope.Resolve<FedExUserRegistration>().Register(account);
                 }
             }
-            catch (CarrierException ex)
+            catch (Exception ex) when (ex is FedExException || ex is CarrierException)
             {
                 MessageHelper.ShowError(this, ex.Message);
                 return;

@@ -18,6 +18,7 @@ using RenvaTia.Data.Controls;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Utility;
 using RenvaTia.Shipping.Carriers.Api;
+using RenvaTia.Shipping.Carriers.FedEx.Api.Registration;
 using RenvaTia.Shipping.Editing.Rating;
 using RenvaTia.Shipping.Profiles;
 using RenvaTia.Shipping.Settings;
@@ -258,12 +259,18 @@ namespace RenvaTia.Shipping.Carriers.FedEx
                     throw exception;
                 }
 
+                // Register the account's FedEx web user: the FedEx web services take the credential it saves
+                using (var lifetime = ApplicationContainer.BeginScope())
+                {
+                    lifetime.Resolve<FedExUserRegistration>().Register(account);
+                }
+
                 if (account.IsNew)
                 {
                     FedExAccountCache.SaveAccount(account);
                 }
             }
-            catch (FedExException ex)
+            catch (Exception ex) when (ex is FedExException || ex is CarrierException)
             {
                 MessageHelper.ShowError(this, ex.Message);
                 e.NextPage = CurrentPage;
