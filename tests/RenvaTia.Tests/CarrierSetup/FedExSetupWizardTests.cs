@@ -90,6 +90,19 @@ namespace RenvaTia.Tests.CarrierSetup
             Assert.Equal("Main FedEx", FedExAccountCache.GetAccounts().Single(a => a.AccountNumber == number).Description);
             Assert.Contains(service.Requests, r => r.StartsWith("PUT /v1/connections/carriers/fedex/" + saved.DalvaVelCarrierID + "/settings"));
         }
+        // Job: with no FedEx user credential kept, the wizard's contact page registers FedEx's web user, and FedEx's answer is
+        // saved as the program saves it: that stops at encrypting the credential's password (SecureText's key is not shipped)
+        [Fact]
+        public void ContactPageRegistersFedExsWebUser()
+        {
+            ArgumentException stop = Assert.Throws<ArgumentException>(() => WizardPastContactPage(service, (DateTime.UtcNow.Ticks % 1000000000).ToString(), false));
+            Application.OpenForms.OfType<FedExAccountWizard>().ToList().ForEach(wizard => wizard.Dispose());
+
+            Assert.Contains("Key length", stop.Message);
+            Assert.EndsWith("/registerWebUser", fedEx.LastAction);
+            Assert.Equal("", ShippingSettingsManager.Fetch().FedExUsername);
+        }
+
         // The cancelled wizard removes the account it connected, on DalvaVel and in the database
         [Fact]
         public void CancelledWizardRemovesTheConnectedAccount()

@@ -181,8 +181,8 @@ namespace RenvaTia.Tests.ShipWin
         // Job: after the FedEx setup (which leaves FedEx its primary profile) with FedEx the default type, the ship button
         // opens the window on the order's new FedEx shipment, with one package; its services are listed as the FedEx editor
         // lists them (the editor itself stops under Mono: README); on the wizard's account, as the editor's account list
-        // sets it, the window's processing (behind its licence check) sends its ship request to the FedEx services, which
-        // refuse it: no setup path registers the FedEx user credential (README)
+        // sets it, the window's processing (behind its licence check) sends its ship request to the FedEx services, whose
+        // PDF label the processing can't open (the stand-in's PDF page has no cross-reference table: README)
         [Fact]
         public void ShipButtonMakesAFedExShipmentAfterTheFedExSetup()
         {
