@@ -690,12 +690,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (IsRowVersion(f)) { cols.Add(QueryContext.Quote(f.Name)); vals.Add(RowVersionNext); continue; }
 				if (IsIdentity(f) && f.CurrentValue == null) continue;
 				if (IsIdentity(f) && !f.IsChanged && Convert.ToInt64(f.CurrentValue) == 0) continue;
-				// a yes/no field the entity never set reads false (its property's default): it is saved so (DownloadDetail.Processed,
-				// which the download's save leaves unset, is NOT NULL, a column the real schema must fill by a default)
-				bool unsetFlag = !f.IsChanged && f.CurrentValue == null && f.DataType == typeof(bool) && !f.IsNullable;
-				if (!f.IsChanged && f.CurrentValue == null && !unsetFlag) continue;
+				// a field the entity never set is left to the column's default (see SqlType)
+				if (!f.IsChanged && f.CurrentValue == null) continue;
 				cols.Add(QueryContext.Quote(f.Name));
-				vals.Add(context.AddParameter(unsetFlag ? false : f.CurrentValue));
+				vals.Add(context.AddParameter(f.CurrentValue));
 			}
 			string table = QueryContext.Quote(TableOf(entity));
 			string sql = cols.Count == 0
@@ -918,16 +916,22 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				Execute("SELECT pg_advisory_xact_lock(7411);\n" + sql, new QueryContext());
 				// tables made before a field was registered get its column (nullable, as rows may exist); columns of a field registered since under another type take that type where their values convert
+				HashSet<string> undefaulted = new HashSet<string>(Rows("SELECT table_name || '.' || column_name FROM information_schema.columns WHERE table_schema = current_schema() AND is_nullable = 'NO' AND column_default IS NULL", new QueryContext()).Select(r => (string)r[0]));
 				Dictionary<string, string> have = Rows("SELECT table_name || '.' || column_name, data_type FROM information_schema.columns WHERE table_schema = current_schema()", new QueryContext()).ToDictionary(r => (string)r[0], r => (string)r[1]);
 				StringBuilder add = new StringBuilder();
 				foreach (KeyValuePair<string, IList<FieldInfo>> entity in provider.AllEntities())
 					foreach (FieldInfo f in entity.Value.Where(f => f.DataType != typeof(object)))
 					{
-						string type = SqlType(f).Replace(" NOT NULL", ""), table = QueryContext.Quote(entity.Key), column = QueryContext.Quote(f.Name);
+						string type = SqlType(f), table = QueryContext.Quote(entity.Key), column = QueryContext.Quote(f.Name);
+						int constraint = type.IndexOf(" NOT NULL");
+						string plain = constraint < 0 ? type : type.Substring(0, constraint);
 						if (!have.TryGetValue(entity.Key + "." + f.Name, out string dataType))
-							add.Append("ALTER TABLE ").Append(table).Append(" ADD COLUMN IF NOT EXISTS ").Append(column).Append(' ').Append(type).Append(";\n");
-						else if (dataType != SchemaTypeName(type) && dataType != "bytea" && !f.IsPrimaryKey && !type.Contains("DEFAULT"))
-							add.Append("DO $$ BEGIN ALTER TABLE ").Append(table).Append(" ALTER COLUMN ").Append(column).Append(" TYPE ").Append(type).Append(" USING NULLIF(").Append(column).Append("::text, '')::").Append(type).Append("; EXCEPTION WHEN others THEN NULL; END $$;\n");
+							add.Append("ALTER TABLE ").Append(table).Append(" ADD COLUMN IF NOT EXISTS ").Append(column).Append(' ').Append(plain).Append(";\n");
+						else if (dataType != SchemaTypeName(type) && dataType != "bytea" && !f.IsPrimaryKey)
+							add.Append("DO $$ BEGIN ALTER TABLE ").Append(table).Append(" ALTER COLUMN ").Append(column).Append(" TYPE ").Append(plain).Append(" USING NULLIF(").Append(column).Append("::text, '')::").Append(plain).Append("; EXCEPTION WHEN others THEN NULL; END $$;\n");
+						// a NOT NULL column made before it had its default gets it (or drops NOT NULL where the field reads as optional)
+						if (undefaulted.Contains(entity.Key + "." + f.Name) && !f.IsPrimaryKey)
+							add.Append("ALTER TABLE ").Append(table).Append(" ALTER COLUMN ").Append(column).Append(constraint < 0 ? " DROP NOT NULL" : " SET DEFAULT " + type.Substring(type.IndexOf(" DEFAULT ") + 9)).Append(";\n");
 					}
 				// columns of fields the model no longer registers are left to rows that name them: an insert leaves them null
 				HashSet<string> notNull = new HashSet<string>(Rows("SELECT table_name || '.' || column_name FROM information_schema.columns WHERE table_schema = current_schema() AND is_nullable = 'NO'", new QueryContext()).Select(r => (string)r[0]));
@@ -989,7 +993,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			else type = "text";
 			if (f.IsIdentity) return type + " NOT NULL DEFAULT nextval('" + QueryContext.Quote(f.Name + "Sequence") + "')";
 			if (f.Name == "RowVersion" && t == typeof(byte[])) return type + " NOT NULL DEFAULT " + RowVersionNext;
-			return type + (f.IsNullable || f.IsPrimaryKey ? "" : " NOT NULL");
+			// a column the program may leave unset at a row's first save holds what such a field reads unset: null where
+			// its type is optional, else its type's empty value
+			if (f.IsNullable || f.IsPrimaryKey || Nullable.GetUnderlyingType(f.DataType) != null) return type;
+			string empty = t == typeof(bool) ? "false" : t == typeof(DateTime) || t == typeof(DateTimeOffset) ? "'0001-01-01'" : t == typeof(Guid) ? "'" + Guid.Empty + "'"
+				: t == typeof(TimeSpan) ? "'0'" : type == "text" || type == "bytea" || type.StartsWith("varchar") || type.StartsWith("char") ? "''" : "0";
+			return type + " NOT NULL DEFAULT " + empty;
 		}
 	}
 

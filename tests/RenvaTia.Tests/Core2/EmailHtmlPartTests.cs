@@ -14,12 +14,11 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Email;
 using RenvaTia.Email.Accounts;
 using Xunit;
-using static RenvaTia.Tests.DataModel.EntityFill;
 using Screen = RenvaTia.Tests.Screens.Screen;
 
 namespace RenvaTia.Tests.Core2
 {
-    /// <summary>An email saved with an HTML part (OutboundEmailService) is sent by the outbox with its plain part, its HTML
+    /// <summary>An email composed with an HTML part (OutboundEmailService) is saved and sent by the outbox with its plain part, its HTML
     /// part and the image the HTML shows.</summary>
     public class EmailHtmlPartTests
     {
@@ -43,18 +42,12 @@ namespace RenvaTia.Tests.Core2
 
             using (Screen.LogOnAdmin())
             {
-                EmailAccountEntity account = Filled(new EmailAccountEntity { AccountName = "html-" + Guid.NewGuid().ToString("N").Substring(0, 16), EmailAddress = "shop@example.com", OutgoingServer = "127.0.0.1", OutgoingPort = ((IPEndPoint) listener.LocalEndpoint).Port });
+                EmailAccountEntity account = new EmailAccountEntity { AccountName = "html-" + Guid.NewGuid().ToString("N").Substring(0, 16), EmailAddress = "shop@example.com", OutgoingServer = "127.0.0.1", OutgoingPort = ((IPEndPoint) listener.LocalEndpoint).Port };
                 DataConnection2.GetDefault().SaveEntity(account, true);
                 EmailAccountManager.CheckForChangesNeeded();
 
-                // the columns of the shipped model that the email code leaves to the database (Sent, Queued ...) get plain values
-                EmailOutboundEntity email = Filled(new OutboundEmailFactory { AccountId = account.EmailAccountID, ToList = "buyer@example.org", Subject = "Shipped" }.CreateOutboundEmail());
-                using (DataConnection2 adapter = new DataConnection2(true))
-                {
-                    adapter.SaveAndRefetch(email);
-                    OutboundEmailService.SaveContent(email, $"<html><body><p>Your order shipped</p><img src=\"{new Uri(logo).AbsoluteUri}\"></body></html>", "Your order shipped", adapter);
-                    adapter.Commit();
-                }
+                EmailOutboundEntity email = OutboundEmailService.CreateOutboundEmail(new OutboundEmailFactory { AccountId = account.EmailAccountID, ToList = "buyer@example.org", Subject = "Shipped" },
+                    $"<html><body><p>Your order shipped</p><img src=\"{new Uri(logo).AbsoluteUri}\"></body></html>", "Your order shipped");
 
                 EmailOutbox.Send(new[] { email });
 

@@ -56,9 +56,9 @@ namespace RenvaTia.Tests.Jobs
             Assert.Throws<SchedulingException>(() => scheduler.ScheduleAction(fired, new MonthlyActionSchedule()));
         }
 
-        // Job: an enabled action saved with a schedule that came due a minute ago is handed to the Scheduler service's
-        // scheduler when the service takes up its work (OnServiceReady: its first start, OnServiceStarting, stops on
-        // PostgreSQL at saving its service status rows), which queues it for running
+        // Job: the Scheduler service's first start of work (OnServiceStarting) saves this computer's service status rows,
+        // its own marked started, and hands its scheduler an enabled action saved with a schedule that came due a minute
+        // ago, which queues it for running
         [Fact]
         public void ServiceQueuesTheSavedScheduledActionThatIsDue()
         {
@@ -79,12 +79,17 @@ namespace RenvaTia.Tests.Jobs
             UserState.Initialize();
             UserSession2.InitializeForCurrentDatabase(AppPaths.GetActiveExecutionMode());
             RenvaTiaWindowsService service = new RenvaTiaWindowsService();
-            MethodInfo ready = typeof(RenvaTiaWindowsService).GetMethod("OnServiceReady", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo starting = typeof(RenvaTiaWindowsService).GetMethod("OnServiceStarting", BindingFlags.Instance | BindingFlags.NonPublic);
             MethodInfo stopping = typeof(RenvaTiaWindowsService).GetMethod("OnServiceStopping", BindingFlags.Instance | BindingFlags.NonPublic);
-            ready.Invoke(service, null);
+            starting.Invoke(service, null);
 
             try
             {
+                EntityCollection<ServiceStatusEntity> statuses = new EntityCollection<ServiceStatusEntity>();
+                DataConnection2.GetDefault().FetchEntityCollection(statuses, new RelationPredicateBucket(ServiceStatusFields.ComputerID == UserSession2.Computer.ComputerID));
+                Assert.Equal((int) ServiceStatusKind.Scheduler, Assert.Single(statuses).ServiceType);
+                Assert.NotNull(statuses[0].LastStartDateTime);
+
                 EntityCollection<ActionQueueEntity> queued = new EntityCollection<ActionQueueEntity>();
                 for (int wait = 0; wait < 100 && queued.Count == 0; wait++)
                 {

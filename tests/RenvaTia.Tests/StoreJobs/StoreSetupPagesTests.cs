@@ -9,6 +9,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Email.Accounts;
 using RenvaTia.Stores;
 using RenvaTia.Stores.Management;
+using RenvaTia.Stores.Platforms.BuyDotCom.CoreExtensions.Actions;
 using RenvaTia.Stores.Platforms.Yahoo.EmailIntegration.WizardPages;
 using RenvaTia.UI.Wizard;
 using RenvaTia.Users;
@@ -52,9 +53,7 @@ namespace RenvaTia.Tests.StoreJobs
         }
 
         // Job: a Buy.com store added through the wizard (its FTP account, then its upload page, left checked) gets the upload
-        // action its store type describes, run when a shipment of that store is processed. The action's task row stops at
-        // the model's ActionTask columns that the program never sets (ActionQueueStepID ..., not null in the shipped field
-        // info), so the action is not saved; the store is
+        // action its store type describes, run when a shipment of that store is processed, with its upload task
         [Fact]
         public void BuyDotComStoreAddedThroughTheWizardGetsItsUploadAction()
         {
@@ -69,11 +68,15 @@ namespace RenvaTia.Tests.StoreJobs
 
                 StoreEntity store = wizard.StoreBeingConfigured;
                 store.StoreName = "sp-" + Guid.NewGuid().ToString("N");
-                Exception stop = Record.Exception(() => wizard.AddConfiguredStore());
+                wizard.AddConfiguredStore();
 
-                Assert.Contains("\"ActionQueueStepID\" of relation \"ActionTask\"", stop?.Message);
                 Assert.NotNull(StoreLookup.GetStore(store.StoreID));
-                Assert.DoesNotContain(ActionManager.GetActions(), a => a.StoreLimitedList.Contains(store.StoreID));
+                ActionEntity action = ActionManager.GetActions().Single(a => a.StoreLimitedList.Contains(store.StoreID));
+                Assert.Equal((int) ActionTriggerType.ShippingAutoPrint, action.TriggerType);
+                using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+                {
+                    Assert.IsType<BuyDotComShipmentUploadTask>(Assert.Single(ActionManager.LoadTasks(scope, action)));
+                }
             }
         }
 
