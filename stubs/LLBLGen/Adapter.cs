@@ -690,6 +690,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (IsRowVersion(f)) { cols.Add(QueryContext.Quote(f.Name)); vals.Add(RowVersionNext); continue; }
 				if (IsIdentity(f) && f.CurrentValue == null) continue;
 				if (IsIdentity(f) && !f.IsChanged && Convert.ToInt64(f.CurrentValue) == 0) continue;
+				// a negative key given a new row before its save (a placeholder, as a new action task's) is left to the sequence
+				if (IsIdentity(f) && Convert.ToInt64(f.CurrentValue) < 0) continue;
 				// a field the entity never set is left to the column's default (see SqlType)
 				if (!f.IsChanged && f.CurrentValue == null) continue;
 				cols.Add(QueryContext.Quote(f.Name));
