@@ -9,6 +9,7 @@ using RenvaTia.Actions.Scheduling.ActionSchedules.Enums;
 using RenvaTia.Actions.Scheduling.QuartzNet;
 using RenvaTia.Actions.Triggers;
 using RenvaTia.ApplicationCore.Services;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -73,8 +74,9 @@ namespace RenvaTia.Tests.Jobs
                 adapter.Commit();
             }
 
-            // the session the service's conditions check starts before the service takes up its work (the check itself asks
-            // SQL Server)
+            // the caches the service's start (OnStart) sets up, and the session its conditions check starts before the
+            // service takes up its work (the check itself asks SQL Server)
+            OrderLoader.InitializeCaching();
             UserSession2.InitializeForCurrentSession();
             UserState.Initialize();
             UserSession2.InitializeForCurrentDatabase(AppPaths.GetActiveExecutionMode());
