@@ -9,6 +9,7 @@ using RenvaTia.Actions.Scheduling.ActionSchedules.Enums;
 using RenvaTia.Actions.Scheduling.QuartzNet;
 using RenvaTia.Actions.Triggers;
 using RenvaTia.ApplicationCore.Services;
+using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
@@ -56,9 +57,9 @@ namespace RenvaTia.Tests.Jobs
             Assert.Throws<SchedulingException>(() => scheduler.ScheduleAction(fired, new MonthlyActionSchedule()));
         }
 
-        // Job: an enabled action saved with a schedule that came due a minute ago is handed to the Scheduler service's
-        // scheduler when the service takes up its work (OnServiceReady: its first start, OnServiceStarting, stops on
-        // PostgreSQL at saving its service status rows), which queues it for running
+        // Job: the Scheduler service's first start of work (OnServiceStarting) saves this computer's service status rows,
+        // its own marked started, and hands its scheduler an enabled action saved with a schedule that came due a minute
+        // ago, which queues it for running
         [Fact]
         public void ServiceQueuesTheSavedScheduledActionThatIsDue()
         {
@@ -73,18 +74,24 @@ namespace RenvaTia.Tests.Jobs
                 adapter.Commit();
             }
 
-            // the session the service's conditions check starts before the service takes up its work (the check itself asks
-            // SQL Server)
+            // the caches the service's start (OnStart) sets up, and the session its conditions check starts before the
+            // service takes up its work (the check itself asks SQL Server)
+            OrderLoader.InitializeCaching();
             UserSession2.InitializeForCurrentSession();
             UserState.Initialize();
             UserSession2.InitializeForCurrentDatabase(AppPaths.GetActiveExecutionMode());
             RenvaTiaWindowsService service = new RenvaTiaWindowsService();
-            MethodInfo ready = typeof(RenvaTiaWindowsService).GetMethod("OnServiceReady", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo starting = typeof(RenvaTiaWindowsService).GetMethod("OnServiceStarting", BindingFlags.Instance | BindingFlags.NonPublic);
             MethodInfo stopping = typeof(RenvaTiaWindowsService).GetMethod("OnServiceStopping", BindingFlags.Instance | BindingFlags.NonPublic);
-            ready.Invoke(service, null);
+            starting.Invoke(service, null);
 
             try
             {
+                EntityCollection<ServiceStatusEntity> statuses = new EntityCollection<ServiceStatusEntity>();
+                DataConnection2.GetDefault().FetchEntityCollection(statuses, new RelationPredicateBucket(ServiceStatusFields.ComputerID == UserSession2.Computer.ComputerID));
+                Assert.Equal((int) ServiceStatusKind.Scheduler, Assert.Single(statuses).ServiceType);
+                Assert.NotNull(statuses[0].LastStartDateTime);
+
                 EntityCollection<ActionQueueEntity> queued = new EntityCollection<ActionQueueEntity>();
                 for (int wait = 0; wait < 100 && queued.Count == 0; wait++)
                 {
