@@ -93,7 +93,7 @@ namespace RenvaTia.Tests.LabelPrinting
         // Job: the window's Print request (its message with the selected processed shipments) reaches the label printer the
         // main window begins after logon, which prints the shipment's label output through the template printing; the
         // label's data goes to the printer raw, which is Windows-only (winspool), where printing stops here
-        [Fact(Skip = "in the whole suite the shipping window's state refresh (or the print job's) after earlier tests does not end within the test's minute; passes alone")]
+        [Fact]
         public void PrintRequestSendsTheProcessedShipmentsLabelToTheTemplatePrinting()
         {
             ShipmentEntity shipment = ShipmentWithLabelOutput("TRK" + (DateTime.UtcNow.Ticks % 90000 + 10000));
@@ -114,6 +114,7 @@ namespace RenvaTia.Tests.LabelPrinting
             {
                 printer.Begin();
                 window.Show();
+                ShipWin.ShippingWindowTests.ContinueOnThisThread();
 
                 MessageBus2.GetMessageStream().Send(new ShipmentsMessage(window, new[] { processed }), "OnRequestShipments");
 

@@ -116,7 +116,7 @@ namespace RenvaTia.Tests.ProfileApplying
 
         // Job: the shipping window's profile menu lists an Other profile for the window's Other shipment; choosing it gives
         // the shipment the profile's label format, which the window then shows
-        [Fact(Skip = "in the whole suite the shipping window's state refresh (or the print job's) after earlier tests does not end within the test's minute; passes alone")]
+        [Fact]
         public void WindowsProfileMenuAppliesAnOtherProfile()
         {
             ShipmentEntity shipment = NewShipment(ShipmentTypeCode.Other);
@@ -166,6 +166,7 @@ namespace RenvaTia.Tests.ProfileApplying
                 timer.Start();
                 opener.Begin();
 
+                ShipWin.ShippingWindowTests.ContinueOnThisThread();
                 MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(mainWindow, new[] { shipment.OrderID }, DialogMode.Shipping), "MainForm");
             }
 

@@ -87,6 +87,20 @@ namespace RenvaTia.Tests.ShipWin
             }
         }
 
+        // Under Mono every WinForms context posts through one control, made on the first thread that made a control; the tests
+        // run on changing threads, so a window's awaits would continue on one no longer running a message loop. The control is
+        // made again on this thread, as the program's one window thread holds it
+        internal static void ContinueOnThisThread()
+        {
+            System.Reflection.FieldInfo shared = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            if (shared != null && ((Control) shared.GetValue(null)).InvokeRequired)
+            {
+                Control control = new Control();
+                control.CreateControl();
+                shared.SetValue(null, control);
+            }
+        }
+
         // Sends the ship button's message for the order as the main window sends it, to the opener the main window begins
         // after logon (of its runnables, those that can't be made are left, as it leaves them); the window is closed once
         // done says so (or after 60 seconds)
@@ -110,17 +124,8 @@ namespace RenvaTia.Tests.ShipWin
                 timer.Start();
                 opener.Begin();
 
-                // The main window's thread runs the WinForms message loop's context, where the window's awaits continue
-                System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
-                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                try
-                {
-                    MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(mainWindow, new[] { order.OrderID }, mode), "MainForm");
-                }
-                finally
-                {
-                    System.Threading.SynchronizationContext.SetSynchronizationContext(context);
-                }
+                ContinueOnThisThread();
+                MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(mainWindow, new[] { order.OrderID }, mode), "MainForm");
             }
         }
 
@@ -261,7 +266,7 @@ namespace RenvaTia.Tests.ShipWin
 
         // Job: a shipment type chosen in the window is kept: the window's refresh reads its shipment again from the database,
         // and it is of that type (FedEx, set up through its wizard; its editor stops under Mono: README)
-        [Fact(Skip = "in the whole suite the shipping window's state refresh (or the print job's) after earlier tests does not end within the test's minute; passes alone")]
+        [Fact]
         public void TypeChosenInTheWindowIsKept()
         {
             using (DalvaVelShippingStandIn dalvaVel = new DalvaVelShippingStandIn())
