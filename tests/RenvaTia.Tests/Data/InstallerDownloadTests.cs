@@ -15,6 +15,8 @@ namespace RenvaTia.Tests.Data
         {
             using (WizardForm wizard = new WizardForm())
             {
+                // WebClient reports the download's end through the window context, under Mono one control of one thread
+                ShipWin.ShippingWindowTests.ContinueOnThisThread();
                 new FileDownloader(wizard, target, source).DownloadFile(button, new ProgressBar(), status);
                 for (int i = 0; i < 1200 && !button.Enabled; i++)
                 {
@@ -25,7 +27,7 @@ namespace RenvaTia.Tests.Data
         }
 
         // The installer lands where the page expects it
-        [Fact(Skip = "Mono: WebClient reports the end of a download through the window context of the thread that made the first one; once another test thread has, it never arrives here")]
+        [Fact]
         public void TheInstallerIsDownloadedToItsPlace()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
@@ -40,7 +42,7 @@ namespace RenvaTia.Tests.Data
         }
 
         // A download that fails leaves no partial file and says why
-        [Fact(Skip = "Mono: WebClient reports the end of a download through the window context of the thread that made the first one; once another test thread has, it never arrives here")]
+        [Fact]
         public void AFailedDownloadLeavesNoFile()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
