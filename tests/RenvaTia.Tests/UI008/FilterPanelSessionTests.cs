@@ -11,39 +11,44 @@ using RenvaTia.Filters.Controls;
 using RenvaTia.Filters.Search;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
+using Screen = RenvaTia.Tests.Screens.Screen;
 
 namespace RenvaTia.Tests.UI008
 {
     public class FilterPanelSessionTests
     {
-        // A filter in the tree: its filter, its place in its parent's sequence, its node
-        static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID)
+        // A filter in the tree: its filter, its place in its parent's sequence, its node; a filter given orders selects them by their
+        // keys, its content (to be computed by the program when the node is shown) not yet loaded
+        static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID, params long[] orderIDs)
         {
             FilterEntity ignored;
-            return AddNode(adapter, name, isFolder, parent, contentID, out ignored);
+            return AddNode(adapter, name, isFolder, parent, contentID, out ignored, orderIDs);
         }
 
-        static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID, out FilterEntity filter)
+        static FilterNodeEntity AddNode(DataConnection2 adapter, string name, bool isFolder, FilterNodeEntity parent, long contentID, out FilterEntity filter, params long[] orderIDs)
         {
-            filter = Filled(new FilterEntity { Name = name, FilterTarget = (int) FilterTarget.Orders, IsFolder = isFolder });
+            FilterContent content = new FilterContent(FilterTarget.Orders);
+            content.GetDefinition().FirstGroup.JoinType = GroupJoinType.Any;
+            content.GetDefinition().FirstGroup.Conditions.AddRange(orderIDs.Select(key => new OrderIDCondition { Value1 = key }));
+            filter = Filled(new FilterEntity { Name = name, FilterTarget = (int) FilterTarget.Orders, IsFolder = isFolder, Definition = orderIDs.Length == 0 ? null : content.GetXml() });
             adapter.SaveEntity(filter, true);
             FilterSequenceEntity sequence = Filled(new FilterSequenceEntity { FilterID = filter.FilterID, Position = 0 });
             adapter.SaveEntity(sequence, true);
+            if (orderIDs.Length > 0)
+            {
+                adapter.SaveEntity(Filled(new FilterNodeContentEntity { FilterNodeContentID = contentID, Status = (short) FilterNodeStatus.Loading }));
+            }
             FilterNodeEntity node = Filled(new FilterNodeEntity { FilterSequenceID = sequence.FilterSequenceID, ParentFilterNodeID = parent?.FilterNodeID, FilterNodeContentID = contentID });
             adapter.SaveEntity(node, true);
             return node;
         }
 
-        // The rows of a filter node's content
-        static void AddContent(long contentID, params long[] keys)
+        // Orders saved, their keys in order
+        static long[] SaveOrders(DataConnection2 adapter, int count)
         {
-            using (DataConnection2 adapter = new DataConnection2())
-            {
-                foreach (long key in keys)
-                {
-                    adapter.SaveEntity(new FilterNodeContentDetailEntity { FilterNodeContentID = contentID, EntityID = key });
-                }
-            }
+            OrderEntity[] orders = Enumerable.Range(0, count).Select(i => Filled(new OrderEntity())).ToArray();
+            Assert.True(orders.All(order => adapter.SaveEntity(order, true)));
+            return orders.Select(order => order.OrderID).OrderBy(x => x).ToArray();
         }
 
         // Picking a filter in the filter panel shows its rows in the main grid's session, and a chosen order is selected there
@@ -54,14 +59,16 @@ namespace RenvaTia.Tests.UI008
             long contentID = DateTime.UtcNow.Ticks;
             FilterNodeEntity folder, node;
             FilterEntity filter;
+            long[] keys;
             using (DataConnection2 adapter = DataConnection2.Create(true))
             {
+                keys = SaveOrders(adapter, 3);
                 folder = AddNode(adapter, "Folder " + contentID, true, null, contentID - 1);
-                node = AddNode(adapter, "Ready " + contentID, false, folder, contentID, out filter);
+                node = AddNode(adapter, "Ready " + contentID, false, folder, contentID, out filter, keys[2], keys[0], keys[1]);
                 adapter.Commit();
             }
-            AddContent(contentID, 30, 10, 20);
 
+            using (Screen.LogOnAdmin())
             using (FilterPanel panel = new FilterPanel())
             using (ApplicationSession session = new ApplicationSession())
             {
@@ -75,11 +82,11 @@ namespace RenvaTia.Tests.UI008
 
                 Assert.Equal(node.FilterNodeID, panel.SelectedFilterNodeID);
                 Assert.Equal(FilterTarget.Orders, session.ActiveFilterTarget);
-                Assert.Equal(new long[] { 10, 20, 30 }, session.ContentKeys);
+                Assert.Equal(keys, session.ContentKeys);
 
-                session.SelectOrder("20");
-                session.SelectOrder("99");
-                Assert.Equal(new long[] { 20 }, session.GetSelection().GetKeys());
+                session.SelectOrder(keys[1].ToString());
+                session.SelectOrder((keys[2] + 1).ToString());
+                Assert.Equal(new[] { keys[1] }, session.GetSelection().GetKeys());
 
                 // the expanded folders come back after the tree is read again
                 TemplateFolderState state = new TemplateFolderState();
@@ -108,11 +115,11 @@ namespace RenvaTia.Tests.UI008
             {
                 adapter.SaveEntity(first, true);
                 adapter.SaveEntity(second, true);
-                node = AddNode(adapter, "Stores " + contentID, false, null, contentID);
+                node = AddNode(adapter, "Stores " + contentID, false, null, contentID, first.OrderID, second.OrderID);
                 adapter.Commit();
             }
-            AddContent(contentID, first.OrderID, second.OrderID);
 
+            using (Screen.LogOnAdmin())
             using (ApplicationSession session = new ApplicationSession())
             {
                 session.LoadFilterNode(node);
@@ -131,26 +138,28 @@ namespace RenvaTia.Tests.UI008
             DataConnection2.GetDefault().CreateSchema();
             long contentID = DateTime.UtcNow.Ticks;
             FilterNodeEntity node;
+            long[] keys;
             using (DataConnection2 adapter = DataConnection2.Create(true))
             {
-                node = AddNode(adapter, "Kept " + contentID, false, null, contentID);
+                keys = SaveOrders(adapter, 2);
+                node = AddNode(adapter, "Kept " + contentID, false, null, contentID, keys);
                 adapter.Commit();
             }
-            AddContent(contentID, 5, 6);
 
+            using (Screen.LogOnAdmin())
             using (ApplicationSession session = new ApplicationSession())
             {
                 session.Setup(FilterTarget.Orders, null, null);
                 Assert.Equal(RenvaTia.Settings.UIMode.Batch, session.GetUIMode());
                 session.LoadFilterNode(node);
                 int before = session.GetSelection().ChangeCount();
-                session.SelectOrder("6");
+                session.SelectOrder(keys[1].ToString());
                 Assert.NotEqual(before, session.GetSelection().ChangeCount());
                 session.UpdateSavedState();
 
-                session.SelectOrder("5");
+                session.SelectOrder(keys[0].ToString());
                 session.ReloadAfterLogon();
-                Assert.Equal(new long[] { 6 }, session.GetSelection().GetKeys());
+                Assert.Equal(new[] { keys[1] }, session.GetSelection().GetKeys());
 
                 session.CloseContent();
                 Assert.Equal(RenvaTia.Settings.UIMode.Invalid, session.GetUIMode());
@@ -171,14 +180,14 @@ namespace RenvaTia.Tests.UI008
             {
                 adapter.SaveEntity(match, true);
                 adapter.SaveEntity(other, true);
-                node = AddNode(adapter, "Search " + contentID, false, null, contentID);
+                node = AddNode(adapter, "Search " + contentID, false, null, contentID, other.OrderID);
                 adapter.Commit();
             }
-            AddContent(contentID, other.OrderID);
 
             FilterContent search = new FilterContent(FilterTarget.Orders);
             search.RootContainer.FirstGroup.Conditions.Add(new OrderTotalCondition { Operator = NumericOperator.Equal, Value1 = total });
 
+            using (Screen.LogOnAdmin())
             using (ApplicationSession session = new ApplicationSession())
             {
                 session.LoadFilterNode(node);
