@@ -211,7 +211,7 @@ namespace RenvaTia.Tests.FilterNodes
             }
         }
 
-        // Job: an order a download saves after the window showed the Today node shows in it, and in its count, after the
+        // Job: an order a download saves after the window showed the Today node shows in it, and in its grid, after the
         // window's refresh
         [Fact]
         public void OrderSavedAfterTheWindowLoadedShowsAfterItsRefresh()
@@ -230,7 +230,7 @@ namespace RenvaTia.Tests.FilterNodes
                     long[] both = Download(store, (email, 0, 10m)).Select(o => o.OrderID).OrderBy(x => x).ToArray();
                     session.RefreshFilterCounts();
                     Assert.Equal(both, session.ContentKeys.Intersect(both).OrderBy(x => x));
-                    Assert.Equal(session.ContentKeys.Count, FilterCache.GetCounts(session.GetGrid(FilterTarget.Orders).GetFilterNode().FilterNodeID).Count);
+                    Assert.Equal(session.ContentKeys.Count, session.GetGrid(FilterTarget.Orders).Rows.Count);
                 }
             }
         }

@@ -23,12 +23,17 @@ namespace RenvaTia.Tests.Filters
             {
                 adapter.SaveEntity(row);
             }
+            Execute("UPDATE \"MarketplaceAdvisorOrder\" SET \"OrderID\" = @order WHERE \"OrderID\" = @row", orderID, row.OrderID);
+        }
+
+        static void Execute(string sql, long order, long row)
+        {
             using (NpgsqlConnection con = new NpgsqlConnection(DataAccessAdapterBase.DefaultConnectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand("UPDATE \"MarketplaceAdvisorOrder\" SET \"OrderID\" = @order WHERE \"OrderID\" = @row", con))
+            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
             {
                 con.Open();
-                cmd.Parameters.AddWithValue("order", orderID);
-                cmd.Parameters.AddWithValue("row", row.OrderID);
+                cmd.Parameters.AddWithValue("order", order);
+                cmd.Parameters.AddWithValue("row", row);
                 cmd.ExecuteNonQuery();
             }
         }
@@ -60,7 +65,15 @@ namespace RenvaTia.Tests.Filters
             FilterContent content = new FilterContent(FilterTarget.Orders);
             content.RootContainer.FirstGroup.Conditions.Add(new MarketplaceAdvisorInvoiceNumberCondition { Operator = StringOperator.Equals, TargetValue = invoice });
 
-            Assert.Equal(new[] { own.OrderID, combined.OrderID }, Select(number, content).ToArray());
+            try
+            {
+                Assert.Equal(new[] { own.OrderID, combined.OrderID }, Select(number, content).ToArray());
+            }
+            finally
+            {
+                // the stand-in reads the orders with their sub-types' tables: an order left in both would be read twice by later tests
+                Execute("DELETE FROM \"MarketplaceAdvisorOrder\" WHERE \"OrderID\" IN (@order, @row)", own.OrderID, other.OrderID);
+            }
         }
     }
 }

@@ -41,11 +41,19 @@ namespace RenvaTia.Tests.Stores
             Execute("INSERT INTO \"SearsOrder\" (\"OrderID\", \"PoNumber\") VALUES (@a, @po), (@b, 'other'), (@c, 'other')",
                 ("a", own.OrderID), ("b", combined.OrderID), ("c", unrelated.OrderID), ("po", po));
 
-            SqlGenerationContext context = new SqlGenerationContext();
-            string where = new SearsPoNumberCondition { Operator = StringOperator.Equals, TargetValue = po }.GenerateSql(context);
-            List<long> selected = FilterSql.Orders(number, where, context);
+            try
+            {
+                SqlGenerationContext context = new SqlGenerationContext();
+                string where = new SearsPoNumberCondition { Operator = StringOperator.Equals, TargetValue = po }.GenerateSql(context);
+                List<long> selected = FilterSql.Orders(number, where, context);
 
-            Assert.Equal(new[] { own.OrderID, combined.OrderID }, selected);
+                Assert.Equal(new[] { own.OrderID, combined.OrderID }, selected);
+            }
+            finally
+            {
+                // the stand-in reads the orders with their sub-types' tables: an order left in both would be read twice by later tests
+                Execute("DELETE FROM \"SearsOrder\" WHERE \"OrderID\" IN (@a, @b, @c)", ("a", own.OrderID), ("b", combined.OrderID), ("c", unrelated.OrderID));
+            }
         }
 
         static void Execute(string sql, params (string Name, object Value)[] parameters)
