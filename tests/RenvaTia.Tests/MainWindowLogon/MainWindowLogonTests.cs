@@ -15,9 +15,11 @@ using RenvaTia.Filters.Search;
 using RenvaTia.OrderLookup;
 using RenvaTia.Settings;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
 using RenvaTia.Tests.MainWindowRibbon;
 using RenvaTia.Users;
+using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using Screen = RenvaTia.Tests.Screens.Screen;
@@ -121,6 +123,39 @@ namespace RenvaTia.Tests.MainWindowLogon
                 Run(form, "ActivateTab", Screen.Field<RibbonTab>(form, "orderLookupTab"));
                 IOrderLookupRibbon lookup = Screen.Field<IOrderLookupRibbon>(form, "orderLookupState");
                 Assert.Contains(lookup.RibbonPanel, Screen.Field<Panel>(form, "contentPanel").Controls.Cast<Control>());
+            }
+        }
+
+        // Job: the map's ship address (the browser start aside) is that of the selected order's shipment, loaded through the
+        // shipment processor as for the shipping window, which makes the order's shipment; the SQL Server connection manager
+        // that making it asks for has its host's replacement over PostgreSQL
+        [Fact]
+        public void MapAddressIsTheSelectedOrdersShipAddress()
+        {
+            using (Screen.LogOnAdmin())
+            {
+                ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
+                LogOnNewAdmin(null);
+                MainForm form = window.Load();
+                // the startup components, as the window starts them after logon (its task ends cancelled once they ran)
+                ((Task) Run(form, "RunBackgroundTasksAsync")).ContinueWith(t => { }).Wait();
+                ShippingSettingsEntity settings = NewShippingSettings();
+                settings.DefaultType = (int) ShipmentTypeCode.Other;
+                ShippingSettingsManager.Save(settings);
+
+                StoreEntity store = Filled(new StoreEntity { StoreName = "map-" + Guid.NewGuid().ToString("N"), TypeCode = (int) StoreTypeCode.GenericFile, Enabled = true, SetupComplete = true });
+                Assert.True(DataConnection2.GetDefault().SaveEntity(store, true));
+                StoreLookup.CheckForChangesNeeded();
+                OrderEntity order = Filled(new OrderEntity { StoreID = store.StoreID, ShipStreet1 = "2 Elm St", ShipCity = "Springfield", ShipStateProvCode = "IL", ShipPostalCode = "62701", ShipCountryCode = "US" });
+                Assert.True(DataConnection2.GetDefault().SaveEntity(order, true));
+
+                // the order found through the orders search box and its row selected
+                Screen.Field<TextBox>(form, "ribbonOrdersSearchControl").Text = order.OrderID.ToString();
+                Screen.Field<ApplicationSession>(form, "filterCoordinator").SelectOrder(order.OrderID.ToString());
+
+                string url = ((Task<string>) Run(form, "GetShipAddressMapUrlAsync")).Result;
+
+                Assert.Equal("https://www.google.com/maps/place/2+Elm+St+Springfield+IL+62701+US", url);
             }
         }
     }
