@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using RenvaTia.Data;
+using RenvaTia.Data.Administration;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -23,15 +24,19 @@ namespace RenvaTia.Tests.DataModel
         /// <summary>The program's configuration row as it reads it; where none stands, first made by the seeding of a new database.</summary>
         internal static ConfigurationEntity ConfigurationRow()
         {
+            SeededDatabase();
+            return DataInitializer.GetSettings();
+        }
+
+        /// <summary>The database as the program's setup seeds a new one (DatabaseSeeder: the configuration row first, then the
+        /// system data and the standard and search filters), seeded once: where its configuration row doesn't stand yet.</summary>
+        internal static void SeededDatabase()
+        {
             if (DataInitializer.GetSettings().IsNew)
             {
-                using (DataConnection2 adapter = DataConnection2.Create(false))
-                {
-                    DataInitializer.CreateShippingAccountFilters(adapter);
-                }
+                DatabaseSeeder.SeedDatabase();
+                DatabaseSeeder.RebuildFilters();
             }
-
-            return DataInitializer.GetSettings();
         }
 
         /// <summary>The one shipping settings row, made anew with plain values for the caller to set and save: the program

@@ -9,7 +9,6 @@ using Autofac;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Licensing;
 using RenvaTia.Data;
-using RenvaTia.Data.Administration;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Import.Spreadsheet;
 using RenvaTia.Data.Model.EntityClasses;
@@ -72,14 +71,7 @@ namespace RenvaTia.Tests.FilterNodes
         static readonly IContainer downloads = ApplicationContainer.BuildContainer(b => b.RegisterType<DatedCsvFormat>().As<ICsvFormat>(), typeof(PlatformInfo).Assembly);
 
         // The filters the program's database setup makes (DatabaseMaintenance.InitializeSecurity), once in a database
-        static void SeedFilters()
-        {
-            if (!DataConnection2.GetDefault().FetchEntity(new FilterNodeEntity(FilterIdGenerator.GetFilterNodeID(FilterTarget.Orders))))
-            {
-                DatabaseSeeder.SeedDatabase();
-                DatabaseSeeder.RebuildFilters();
-            }
-        }
+        static void SeedFilters() => SeededDatabase();
 
         // A generic-file store whose download reads its folder's CSV file
         static GenericFileStoreEntity SaveStore()

@@ -71,8 +71,8 @@ namespace RenvaTia.Tests.InsuredProcessing
             }
         }
 
-        // An insured shipment (the company's insurance) waits on its store's licence before a policy is bought; the licence
-        // can't be read here (its key provider has no key material), so the shipment is not processed
+        // An insured shipment (the company's insurance) waits on its store's licence before a policy is bought; a database
+        // with no licence key stored has none, so the store's licence names no store type and the shipment is not processed
         [Fact]
         public void InsuredShipmentStopsAtTheLicenceCheck()
         {
@@ -81,7 +81,9 @@ namespace RenvaTia.Tests.InsuredProcessing
             shipment.InsuranceProvider = 1;
             shipment.Other.InsuranceValue = 100;
 
-            Assert.Contains("LicenseKeyProvider2", Record.Exception(() => Process(shipment))?.ToString());
+            Exception stop = Record.Exception(() => Process(shipment))?.GetBaseException();
+            Assert.IsType<InvalidOperationException>(stop);
+            Assert.Contains("EnsureInsurancePolicyAsync", stop.StackTrace);
             Assert.False(ShipmentTypeManager2.LoadShipment(shipment.ShipmentID).Processed);
         }
     }
