@@ -231,7 +231,7 @@ namespace RenvaTia.ApplicationCore.Licensing
         LicenseEnforcementHandler StoreLicense(StoreEntity store)
         {
             LicenseEnforcementHandler license = storeLicenses
-                .SingleOrDefault(w => w.Key.Equals(store.License, StringComparison.InvariantCultureIgnoreCase));
+                .SingleOrDefault(w => string.Equals(w.Key, store.License, StringComparison.InvariantCultureIgnoreCase));
 
             if (license == null)
             {
