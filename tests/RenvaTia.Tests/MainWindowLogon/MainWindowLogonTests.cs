@@ -8,16 +8,17 @@ using System.Windows.Forms;
 using Autofac;
 using Divelements.SandRibbon;
 using RenvaTia.ApplicationCore;
+using RenvaTia.Common.Threading;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Filters;
-using RenvaTia.Filters.Search;
 using RenvaTia.OrderLookup;
 using RenvaTia.Settings;
 using RenvaTia.Shipping;
+using RenvaTia.Shipping.Settings;
 using RenvaTia.Stores;
 using RenvaTia.Tests.MainWindowRibbon;
 using RenvaTia.Users;
+using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using Screen = RenvaTia.Tests.Screens.Screen;
@@ -55,14 +56,8 @@ namespace RenvaTia.Tests.MainWindowLogon
             // the layout is read through the instance's temporary folder; another test may have left a removed one
             string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name);
             AppDataPaths.Initialize(root, root, root);
-            // the search filters a new database is set up with (DatabaseSeeder), made by the program where this one lacks them
-            foreach (FilterTarget target in new[] { FilterTarget.Orders, FilterTarget.Customers })
-            {
-                if (!DataConnection2.GetDefault().FetchEntity(new FilterNodeEntity { FilterNodeID = FilterIdGenerator.GetSearchFilterNodeID(target) }))
-                {
-                    FilterSearchManager.CreateDefaultFilter(target);
-                }
-            }
+            // the search filters a new database is set up with, seeded by the program where this one lacks them
+            SeededDatabase();
             UserManager.CreateUser(name, name + "@example.com", "secret", true);
             Assert.True(UserSession2.TryLogon(name, "secret", false));
             if (preferred.HasValue)
@@ -114,13 +109,47 @@ namespace RenvaTia.Tests.MainWindowLogon
                 LogOnNewAdmin(UIMode.OrderLookup);
                 List<string> dialogs = new List<string>();
                 MainForm form = LoggedOnWindow(UserSession2.PrefersOrderLookup() ? UIMode.OrderLookup : UIMode.Default, dialogs);
-                Assert.Empty(dialogs);
+                // no error shown (the carriers' services may show their progress: FedEx accounts other tests leave to update)
+                Assert.Empty(dialogs.Where(d => !d.StartsWith(nameof(ProgressDialog) + ":")));
                 Assert.Equal(UIMode.OrderLookup, form.UIMode);
 
                 // the order lookup tab chosen
                 Run(form, "ActivateTab", Screen.Field<RibbonTab>(form, "orderLookupTab"));
                 IOrderLookupRibbon lookup = Screen.Field<IOrderLookupRibbon>(form, "orderLookupState");
                 Assert.Contains(lookup.RibbonPanel, Screen.Field<Panel>(form, "contentPanel").Controls.Cast<Control>());
+            }
+        }
+
+        // Job: the map's ship address (the browser start aside) is that of the selected order's shipment, loaded through the
+        // shipment processor as for the shipping window, which makes the order's shipment; the SQL Server connection manager
+        // that making it asks for has its host's replacement over PostgreSQL
+        [Fact]
+        public void MapAddressIsTheSelectedOrdersShipAddress()
+        {
+            using (Screen.LogOnAdmin())
+            {
+                ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(Jobs.ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
+                LogOnNewAdmin(null);
+                MainForm form = window.Load();
+                // the startup components, as the window starts them after logon (its task ends cancelled once they ran)
+                ((Task) Run(form, "RunBackgroundTasksAsync")).ContinueWith(t => { }).Wait();
+                ShippingSettingsEntity settings = NewShippingSettings();
+                settings.DefaultType = (int) ShipmentTypeCode.Other;
+                ShippingSettingsManager.Save(settings);
+
+                StoreEntity store = Filled(new StoreEntity { StoreName = "map-" + Guid.NewGuid().ToString("N"), TypeCode = (int) StoreTypeCode.GenericFile, Enabled = true, SetupComplete = true });
+                Assert.True(DataConnection2.GetDefault().SaveEntity(store, true));
+                StoreLookup.CheckForChangesNeeded();
+                OrderEntity order = Filled(new OrderEntity { StoreID = store.StoreID, ShipStreet1 = "2 Elm St", ShipCity = "Springfield", ShipStateProvCode = "IL", ShipPostalCode = "62701", ShipCountryCode = "US" });
+                Assert.True(DataConnection2.GetDefault().SaveEntity(order, true));
+
+                // the order found through the orders search box and its row selected
+                Screen.Field<TextBox>(form, "ribbonOrdersSearchControl").Text = order.OrderID.ToString();
+                Screen.Field<ApplicationSession>(form, "filterCoordinator").SelectOrder(order.OrderID.ToString());
+
+                string url = ((Task<string>) Run(form, "GetShipAddressMapUrlAsync")).Result;
+
+                Assert.Equal("https://www.google.com/maps/place/2+Elm+St+Springfield+IL+62701+US", url);
             }
         }
     }
