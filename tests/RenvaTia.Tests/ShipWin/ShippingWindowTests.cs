@@ -184,8 +184,9 @@ namespace RenvaTia.Tests.ShipWin
         }
 
         // Job: after the FedEx setup (which leaves FedEx its primary profile) with FedEx the default type, the ship button
-        // opens the window on the order's new FedEx shipment, with one package; its services are listed as the FedEx editor
-        // lists them (the editor itself stops under Mono: README); on the wizard's account, as the editor's account list
+        // opens the window on the order's new FedEx shipment, with its primary profile's packages; its services are listed
+        // as the FedEx editor lists them (the editor itself stops under Mono: README); on the wizard's account, as the
+        // editor's account list
         // sets it, the window's processing (behind its licence check) sends its ship request to the FedEx services, whose
         // PDF label the processing can't open (the stand-in's PDF page has no cross-reference table: README)
         [Fact]
@@ -202,14 +203,14 @@ namespace RenvaTia.Tests.ShipWin
 
                 ShipmentEntity shipment = ShipmentTypeManager2.LoadShipment(Assert.Single(shown).ShipmentID);
                 Assert.Equal(ShipmentTypeCode.FedEx, shipment.ShipmentTypeCode);
-                Assert.Single(shipment.FedEx.Packages);
+                // as many packages as FedEx's primary profile has (one, as the setup makes it; a user may have given it more)
+                ShippingProfileEntity primary = ShippingProfileManager2.GetPrimaryProfile(ShipmentTypeCode.FedEx);
+                Assert.Equal(Math.Max(1, primary.Packages.Count), shipment.FedEx.Packages.Count);
                 using (ILifetimeScope scope = ApplicationContainer.BeginScope())
                 {
                     Dictionary<int, string> services = scope.ResolveKeyed<ShippingRateProvider>(ShipmentTypeCode.FedEx).GetDescriptions(new[] { shipment });
                     Assert.True(services.Count > 1 && services.ContainsKey(shipment.FedEx.Service));
                 }
-
-                Assert.NotNull(ShippingProfileManager2.GetPrimaryProfile(ShipmentTypeCode.FedEx));
 
                 using (FedExStandIn fedEx = new FedExStandIn())
                 {
