@@ -175,6 +175,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public string TransactionName { get; private set; }
 		public IsolationLevel TransactionIsolationLevel { get; private set; }
 		protected DbTransaction PhysicalTransaction => _transaction;
+		/// <summary>Whether a new row is inserted under the identity key set on it, even a negative one (identity insert on)</summary>
+		protected virtual bool KeepsGivenKeys => false;
 
 		protected void InitClass(string connectionString, bool keepConnectionOpen, CatalogNameUsage catalogNameUsageSetting, string catalogNameToUse, CatalogNameOverwriteHashtable catalogNameOverwrites, SchemaNameOverwriteHashtable schemaNameOverwrites)
 		{
@@ -690,8 +692,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (IsRowVersion(f)) { cols.Add(QueryContext.Quote(f.Name)); vals.Add(RowVersionNext); continue; }
 				if (IsIdentity(f) && f.CurrentValue == null) continue;
 				if (IsIdentity(f) && !f.IsChanged && Convert.ToInt64(f.CurrentValue) == 0) continue;
-				// a negative key given a new row before its save (a placeholder, as a new action task's) is left to the sequence
-				if (IsIdentity(f) && Convert.ToInt64(f.CurrentValue) < 0) continue;
+				// a negative key given a new row before its save (a placeholder, as a new action task's) is left to the sequence,
+				// unless the adapter saves rows under their own keys (the seeder's built-in filters)
+				if (IsIdentity(f) && Convert.ToInt64(f.CurrentValue) < 0 && !KeepsGivenKeys) continue;
 				// a field the entity never set is left to the column's default (see SqlType)
 				if (!f.IsChanged && f.CurrentValue == null) continue;
 				cols.Add(QueryContext.Quote(f.Name));

@@ -4,6 +4,7 @@ using RenvaTia.Data;
 using RenvaTia.Data.Administration;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using RenvaTia.Filters;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Tests.DataModel
@@ -29,11 +30,13 @@ namespace RenvaTia.Tests.DataModel
         }
 
         /// <summary>The database as the program's setup seeds a new one (DatabaseSeeder: the configuration row first, then the
-        /// system data and the standard and search filters), seeded once: where its configuration row doesn't stand yet.</summary>
+        /// system data and the standard and search filters), seeded once: where the seeder's root filter node doesn't stand yet.
+        /// A configuration row a settings save made before (a new row where none stands) is left to the seeder to make.</summary>
         internal static void SeededDatabase()
         {
-            if (DataInitializer.GetSettings().IsNew)
+            if (!DataConnection2.GetDefault().FetchEntity(new FilterNodeEntity(FilterIdGenerator.GetFilterNodeID(FilterTarget.Orders))))
             {
+                DataConnection2.Default.DeleteEntitiesDirectly(typeof(ConfigurationEntity), new RelationPredicateBucket());
                 DatabaseSeeder.SeedDatabase();
                 DatabaseSeeder.RebuildFilters();
             }

@@ -141,6 +141,11 @@ namespace RenvaTia.Data.Connection
         public void SetIdentityInsert(bool enabled) => TestConstraints = enabled;
 
         /// <summary>
+        /// New rows keep the keys set on them while TestConstraints is on
+        /// </summary>
+        protected override bool KeepsGivenKeys => TestConstraints;
+
+        /// <summary>
         /// Runs the action with a command on this adapter's connection, in a transaction of its own: committed when the
         /// action returns, rolled back when it throws
         /// </summary>
