@@ -29,11 +29,21 @@ namespace RenvaTia.Tests.MainWindowLogon
     /// <summary>The logon's steps after the database setup check, on the main window as the program builds it (PostgreSQL
     /// on 127.0.0.1)</summary>
     [Collection(MainWindowCollection.Name)]
-    public class MainWindowLogonTests
+    public class MainWindowLogonTests : IDisposable
     {
         readonly MainWindowRibbonTests.Window window;
 
         public MainWindowLogonTests(MainWindowRibbonTests.Window window) => this.window = window;
+
+        // the components the logon's steps began are ended as the logoff ends them, so none stays subscribed to later tests'
+        // messages
+        public void Dispose()
+        {
+            if (window.Form != null)
+            {
+                Run(window.Form, "EndRunnables");
+            }
+        }
 
         static object Run(MainForm form, string method, params object[] args)
         {
