@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -78,11 +79,12 @@ namespace RenvaTia.Tests.ProfileParts
         }
 
         // The primary profile of the shipment type (the one the editor's link opens), saved as the program makes it ready
-        static ShippingProfileEntity SavePrimaryProfile(ShipmentTypeCode type)
+        static ShippingProfileEntity SavePrimaryProfile(ShipmentTypeCode type, List<ShippingProfileEntity> others)
         {
             ShippingProfileRepository repository = ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>();
             repository.Start();
-            foreach (ShippingProfileEntity other in repository.ShippingProfiles.Where(p => p.ShipmentType == type && p.ShipmentTypePrimary).ToList())
+            others.AddRange(repository.ShippingProfiles.Where(p => p.ShipmentType == type && p.ShipmentTypePrimary));
+            foreach (ShippingProfileEntity other in others)
             {
                 repository.SetProfileActive(other, false);
             }
@@ -101,7 +103,8 @@ namespace RenvaTia.Tests.ProfileParts
         // The editor's profile link opens the dialog on the type's primary profile: the carrier's control is edited, then OK
         static ShippingProfileEntity EditInDialog(ShipmentTypeCode type, Action<CarrierProfileBase> edit)
         {
-            ShippingProfileEntity profile = SavePrimaryProfile(type);
+            List<ShippingProfileEntity> others = new List<ShippingProfileEntity>();
+            ShippingProfileEntity profile = SavePrimaryProfile(type, others);
             Exception failure = null;
             DialogResult result = DialogResult.None;
 
@@ -145,7 +148,13 @@ namespace RenvaTia.Tests.ProfileParts
             Assert.Equal(DialogResult.OK, result);
 
             ShippingProfileManager2.InvalidateCache();
-            return ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>().ShippingProfiles.Single(p => p.ShippingProfileID == profile.ShippingProfileID);
+            ShippingProfileRepository repository = ApplicationContainer.GetContainer().Resolve<ShippingProfileRepository>();
+            ShippingProfileEntity saved = repository.ShippingProfiles.Single(p => p.ShippingProfileID == profile.ShippingProfileID);
+
+            // the type's primary profile is put back as it was
+            repository.SetProfileActive(saved, false);
+            others.ForEach(other => repository.SetProfileActive(other, true));
+            return saved;
         }
 
         // Check a bound field's box and give its editor the value
