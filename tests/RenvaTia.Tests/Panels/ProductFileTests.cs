@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Autofac;
 using RenvaTia.ApplicationCore;
@@ -36,7 +37,13 @@ namespace RenvaTia.Tests.Panels
             using (Form form = new Form())
             using (ProductsManager manager = scope.Resolve<ProductsManager>())
             {
-                manager.PopulateContainerControl(form.Controls.Add, form.Controls.Remove).Wait();
+                // the window thread runs the catalog's load while its message loop goes on
+                ShipWin.ShippingWindowTests.ContinueOnThisThread();
+                Task loaded = manager.PopulateContainerControl(form.Controls.Add, form.Controls.Remove);
+                while (!loaded.IsCompleted)
+                {
+                    Application.DoEvents();
+                }
 
                 AnswerDialogs(() => manager.ImportProducts.Execute(null), imported);
                 AnswerDialogs(() => manager.ExportProducts.Execute(null), exported);
@@ -88,6 +95,9 @@ namespace RenvaTia.Tests.Panels
         /// <summary>Run the action, answering each modal window it shows: a file dialog with the file, a message by closing it</summary>
         static void AnswerDialogs(Action action, string file)
         {
+            // the file dialog opens on the last folder it used, else the user's desktop, which a new machine's user may lack
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolderOption.DoNotVerify));
+            DateTime giveUp = DateTime.Now.AddSeconds(30);
             using (Timer timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) =>
@@ -95,14 +105,15 @@ namespace RenvaTia.Tests.Panels
                     foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         ComboBox fileName = modal.Controls.OfType<ComboBox>().FirstOrDefault(x => x.GetType() == typeof(ComboBox) && x.DropDownStyle == ComboBoxStyle.DropDown);
-                        if (fileName == null)
+                        if (fileName == null || DateTime.Now > giveUp)
                         {
                             modal.Close();
                             continue;
                         }
 
                         fileName.Text = file;
-                        modal.AcceptButton.PerformClick();
+                        // clicked after this tick, so a message the dialog shows is answered by the next
+                        modal.BeginInvoke((Action) modal.AcceptButton.PerformClick);
                     }
                 };
                 timer.Start();
