@@ -45,6 +45,12 @@ namespace RenvaTia.Tests.LabelPrinting
             ShippingSettingsManager.Save(settings);
 
             ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(ShipmentProcessingTests.TestRegistrations, typeof(PlatformInfo).Assembly));
+
+            // the components the main window starts after logon (MainForm.RunBackgroundTasksAsync)
+            foreach (IStartupComponent component in ApplicationContainer.GetContainer().Resolve<IOrderedEnumerable<IStartupComponent>>())
+            {
+                component.Start();
+            }
         }
 
         public void Dispose()
