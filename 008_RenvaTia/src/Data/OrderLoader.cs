@@ -38,7 +38,8 @@ namespace RenvaTia.Data
             EntityType.NoteEntity,
             EntityType.EmailOutboundEntity,
             EntityType.ValidatedAddressEntity,
-            EntityType.ShipSenseKnowledgebaseEntity
+            EntityType.ShipSenseKnowledgebaseEntity,
+            EntityType.ServiceStatusEntity
         };
 
         // Contains the cache objects that are shared

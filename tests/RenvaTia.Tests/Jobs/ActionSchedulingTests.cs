@@ -59,7 +59,7 @@ namespace RenvaTia.Tests.Jobs
 
         // Job: the Scheduler service's first start of work (OnServiceStarting) saves this computer's service status rows,
         // its own marked started, and hands its scheduler an enabled action saved with a schedule that came due a minute
-        // ago, which queues it for running
+        // ago, which queues it for running; started again, it keeps its row
         [Fact]
         public void ServiceQueuesTheSavedScheduledActionThatIsDue()
         {
@@ -100,6 +100,14 @@ namespace RenvaTia.Tests.Jobs
                 }
 
                 Assert.Equal(action.Name, Assert.Single(queued).ActionName);
+
+                // a second start on this computer reads the status row the first one saved and keeps it
+                long statusID = statuses[0].ServiceStatusID;
+                stopping.Invoke(service, null);
+                starting.Invoke(service, null);
+                statuses.Clear();
+                DataConnection2.GetDefault().FetchEntityCollection(statuses, new RelationPredicateBucket(ServiceStatusFields.ComputerID == UserSession2.Computer.ComputerID));
+                Assert.Equal(statusID, Assert.Single(statuses).ServiceStatusID);
             }
             finally
             {
