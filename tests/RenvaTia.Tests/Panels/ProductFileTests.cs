@@ -43,7 +43,10 @@ namespace RenvaTia.Tests.Panels
                 while (!loaded.IsCompleted)
                 {
                     Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
                 }
+
+                loaded.Wait();
 
                 AnswerDialogs(() => manager.ImportProducts.Execute(null), imported);
                 AnswerDialogs(() => manager.ExportProducts.Execute(null), exported);
