@@ -132,9 +132,9 @@ public class CompoundUndoUnit : IOleParentUndoUnit, IOleUndoUnit
 
 		int commandResult = unchecked((int)0);
 
-		foreach (IOleUndoUnit tempUnit in this.unitsList)
+		for (int i = this.unitsList.Count - 1; i >= 0; i--)
 		{
-			commandResult = tempUnit.Do( undoManager );
+			commandResult = ((IOleUndoUnit)this.unitsList[ i ]).Do( undoManager );
 
 			if ( commandResult != 0 )
 				break;

@@ -26,7 +26,7 @@ namespace RenvaTia.Tests.UI
         }
 
         [Fact]
-        public void CompoundUndoUnitReplaysItsEditsInOrderAsOneStep()
+        public void CompoundUndoUnitReplaysItsEditsLastFirstAsOneStep()
         {
             var log = new List<string>();
             var unit = new CompoundUndoUnit("Insert table");
@@ -38,7 +38,7 @@ namespace RenvaTia.Tests.UI
 
             Assert.Equal(0, unit.Do(null));
             Assert.Equal("Insert table", description);
-            Assert.Equal(new[] { "next after row", "row", "cell" }, log);
+            Assert.Equal(new[] { "next after row", "cell", "row" }, log);
         }
 
         [Fact]
@@ -46,11 +46,11 @@ namespace RenvaTia.Tests.UI
         {
             var log = new List<string>();
             var unit = new CompoundUndoUnit("Merge cells");
-            unit.Add(new EditUnit(log, "first", unchecked((int)0x80004005)));
-            unit.Add(new EditUnit(log, "second"));
+            unit.Add(new EditUnit(log, "first"));
+            unit.Add(new EditUnit(log, "second", unchecked((int)0x80004005)));
 
             Assert.Equal(unchecked((int)0x80004005), unit.Do(null));
-            Assert.DoesNotContain("second", log);
+            Assert.DoesNotContain("first", log);
 
             // units added while a nested unit is open go to that unit; closing with commit keeps it
             var nested = new CompoundUndoUnit("Nested");
