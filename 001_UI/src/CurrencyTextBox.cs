@@ -121,7 +121,7 @@ public class CurrencyTextBox : PlaceholderTextBox
         try
         {
             // Remove any grouping separators in case someone is using grouping (e.g. "," or " ")
-            string text = Text.Replace(",", "");
+            string text = Text.Replace(",", "").Replace("$", "");
 
             Amount(Convert.ToDecimal(text));
         }
