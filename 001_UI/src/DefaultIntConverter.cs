@@ -25,7 +25,7 @@ class DefaultIntConverter : Int32Converter
     {
         // "(none)" is matched case-insensitively with the given culture and maps to -1, the value
         // meaning no image.
-        if ((value is string) && (String.Compare((string)value, "(none)", true, culture) == 0))
+        if ((value is string) && (String.Compare((string)value, "(none)", true, culture ?? CultureInfo.CurrentCulture) == 0))
             return -1;
 
         return base.ConvertFrom(context, culture, value);
