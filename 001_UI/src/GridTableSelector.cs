@@ -297,9 +297,9 @@ public class TableSelector : System.Windows.Forms.UserControl
                 // Returning true counts this cell toward maxCellsSelected in OnPaint.
                 return true;
             }
-            else if (row == highlightCell.Height - 1 && cell >= highlightCell.Width - 1 || row > highlightCell.Height - 1)
+            else if (row == highlightCell.Height - 1 && cell < highlightCell.Width - 1 || row < highlightCell.Height - 1 && cell <= highlightCell.Width - 1)
             {
-                // Drawing one of the cells left of the last selected in this last row, or one of the rows after the last row
+                // Drawing one of the cells left of the last selected in this last row, or one of the selected cells in the rows above the last row
                 graphics.FillRectangle(fillBrush, cellRect);
 
                 return true;
