@@ -243,15 +243,10 @@ public partial class HtmlEditor : Control, IDisposable
 	{
 		if (disposing)
 		{
-			// Releases the IDispatch reference taken on the line above, then keeps releasing until
-			// the count reaches zero, so every outstanding COM reference to this control is
-			// dropped before the host is disposed.
+			// Releases only the IDispatch reference taken on the line below before the host is
+			// disposed.
 			IntPtr dispatch = Marshal.GetIDispatchForObject(this);
-			int refCount = Marshal.Release(dispatch);
-			while (refCount > 0)
-			{
-				refCount = Marshal.Release(dispatch);
-			}
+			Marshal.Release(dispatch);
 
 			if (mHost != null)
 				mHost.Dispose();
@@ -348,15 +343,16 @@ public partial class HtmlEditor : Control, IDisposable
 				return;
 
 			mPreserveMarkup = value;
-			// Saves the current markup so the rebuilt host reloads it. If no document exists yet,
-			// Html returns an empty string and the saved value is empty.
-			mPassedInHtml = this.Html;
-			this.Html = DefaultContent;
 
-			// Rebuilding only matters when a host exists. Otherwise the saved markup waits in
-			// mPassedInHtml until the host is created.
+			// Rebuilding only matters when a host exists. Otherwise the pending markup or URL
+			// waits until the host is created.
 			if (this.HasDocument)
+			{
+				// Saves the current markup so the rebuilt host reloads it.
+				mPassedInHtml = this.Html;
+				this.Html = DefaultContent;
 				RecreateDocumentHost();
+			}
 		}
 	}
 
@@ -1068,11 +1064,22 @@ public partial class HtmlEditor : Control, IDisposable
 
 		this.Bounds = bounds;
 		HtmlDom.IHtmlBodyElement body = (HtmlDom.IHtmlBodyElement)HtmlDocument.Body;
-		// The Bitmap is disposed on failure. The GDI handle from GetHbitmap is not released here.
+		// The Bitmap is disposed on failure. The device context is released after drawing.
 		Bitmap bitmap = new Bitmap(bounds.Width, bounds.Height, PixelFormat.Format32bppRgb);
-		IntPtr hBitmap = bitmap.GetHbitmap();
-		// A result of zero counts as success, and only then is the bitmap returned.
-		int result = body.DrawToDC(hBitmap);
+		int result;
+		using (Graphics graphics = Graphics.FromImage(bitmap))
+		{
+			IntPtr hdc = graphics.GetHdc();
+			try
+			{
+				// A result of zero counts as success, and only then is the bitmap returned.
+				result = body.DrawToDC(hdc);
+			}
+			finally
+			{
+				graphics.ReleaseHdc(hdc);
+			}
+		}
 		if (result == 0)
 			return bitmap;
 
@@ -1454,6 +1461,7 @@ public partial class HtmlEditor : Control, IDisposable
 		// creation or parent change.
 		if (mInitialized)
 			CreateDocumentHost();
+		base.OnHandleCreated(e);
 	}
 
 	protected override void OnVisibleChanged(EventArgs e)

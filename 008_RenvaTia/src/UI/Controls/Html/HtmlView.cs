@@ -324,11 +324,7 @@ namespace RenvaTia.UI.Controls.Html
 			if (disposing)
 			{
 				IntPtr dispatch = Marshal.GetIDispatchForObject(this);
-				int referenceCount = Marshal.Release(dispatch);
-				while (referenceCount > 0)
-				{
-					referenceCount = Marshal.Release(dispatch);
-				}
+				Marshal.Release(dispatch);
 
 				if (m_site != null)
 				{
@@ -1731,6 +1727,8 @@ namespace RenvaTia.UI.Controls.Html
 			{
 				CreateSite();
 			}
+
+			base.OnHandleCreated(e);
 		}
 
 		protected override void OnVisibleChanged(EventArgs e)
