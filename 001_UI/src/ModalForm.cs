@@ -96,9 +96,9 @@ public class ModalForm : Form
 
     protected override void OnClosing(CancelEventArgs e)
     {
-        // The first close request is always cancelled and only arms closingConfirmed; the second
-        // request goes through to the base handler.
-        if (!closingConfirmed)
+        // A close request that ConditionalClose does not confirm is cancelled and arms
+        // closingConfirmed; the next request goes through to the base handler.
+        if (!ConditionalClose())
         {
             closingConfirmed = true;
             e.Cancel = true;
