@@ -81,6 +81,15 @@ public class NullableDateTimePicker : DateTimePicker
     }
 
     /// <summary>
+    /// Closing the calendar ends the null state, even when the picked date equals the hidden value
+    /// </summary>
+    protected override void OnCloseUp(EventArgs eventargs)
+    {
+        IsNull = false;
+        base.OnCloseUp(eventargs);
+    }
+
+    /// <summary>
     /// gets and sets the value of the IsNull flag
     /// </summary>
     [DefaultValue(false)]
