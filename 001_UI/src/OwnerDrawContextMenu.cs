@@ -869,5 +869,9 @@ public sealed partial class OwnerDrawContextMenu : ContextMenu
         ia.SetRemapTable(new ColorMap[] { map });
 
         g.DrawImage(bmp, r, 0, 0, r.Width, r.Height, GraphicsUnit.Pixel, ia);
+
+        ia.Dispose();
+        bmpGraphics.Dispose();
+        bmp.Dispose();
     }
 }
