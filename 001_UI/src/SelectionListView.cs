@@ -7,8 +7,8 @@ using System.Windows.Forms;
 public class SelectionListView : ListView
 {
     /// <summary>
-    /// True when the last mouse down on an item was anything other than a control-click on the only
-    /// selected item.
+    /// True from a mouse down on an item that was anything other than a control-click on the only
+    /// selected item until the following mouse up.
     /// </summary>
     bool selectByDrag = false;
 
@@ -26,6 +26,7 @@ public class SelectionListView : ListView
         // selectionChanged event.
         this.SelectedIndexChanged += new EventHandler(OnSelectedIndexChanged);
         this.MouseDown += new MouseEventHandler(OnMouseDown);
+        this.MouseUp += delegate { selectByDrag = false; };
     }
 
     /// <summary>
