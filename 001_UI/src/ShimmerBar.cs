@@ -68,6 +68,19 @@ public class ShimmerBar : Control
         }
     }
 
+    protected override void Dispose( bool disposing )
+    {
+        base.Dispose(disposing);
+
+        if( disposing && tmr != null )
+        {
+            tmr.Stop();
+            tmr.Tick -= new EventHandler(AdvanceAnimation);
+            tmr.Dispose();
+            tmr = null;
+        }
+    }
+
     /// <summary>
     /// Raised with each timer tick
     /// </summary>
