@@ -118,7 +118,7 @@ public class TableGrid
 				// The cell is written into every slot it covers, so a 2x2 cell fills four entries.
 				for ( int colCount = cellPos; colCount <= (cellPos + ( cell.colSpan - 1 )); colCount++ )
 				{
-					for ( int i = rowCount; i <= (rowCount + ( cell.rowSpan - 1 )); i++ )
+					for ( int i = rowCount; i <= (rowCount + ( cell.rowSpan - 1 )) && i < theTableMap.Count; i++ )
 					{
 						list = (ArrayList)theTableMap[ i ];
 						createEmptyCell( i, colCount );
@@ -160,7 +160,13 @@ public class TableGrid
 		while ( ixCol < theTableMap.Count )
 		{
 			ArrayList list = (ArrayList)theTableMap[ ixCol ];
-			HtmlDom.TableCell currCell = (HtmlDom.TableCell)list[ col ];
+			HtmlDom.TableCell currCell = col < list.Count ? (HtmlDom.TableCell)list[ col ] : null;
+
+			if ( currCell == null )
+			{
+				ixCol++;
+				continue;
+			}
 
 			columns.Add( currCell );
 
