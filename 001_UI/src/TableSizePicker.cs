@@ -369,8 +369,8 @@ public class TableSizePicker : System.Windows.Forms.Form
 							// fill rect with highlight color
 							memGraph.FillRectangle(highLightBrush1,  squareRect);
 						}
-						else// in the rows and columns of the lower right corner fill with slightly lighter color
-							if( (i == ReportedSize.Height-1 && j >= ReportedSize.Width-1 ) || ( i > ReportedSize.Height-1 ) )
+						else// in the other selected cells fill with slightly lighter color
+							if( i < ReportedSize.Height && j < ReportedSize.Width )
 						{
 							// fill rect with highlight color
 							memGraph.FillRectangle(highLightBrush2,  squareRect);
@@ -610,14 +610,14 @@ public class TableSizePicker : System.Windows.Forms.Form
 	{
 		Screen screen = Screen.FromPoint( new Point( fromRect.X, fromRect.Bottom ) );
 		Rectangle clientRectScreen = RectangleToScreen( ClientRectangle );
-		int left1 = growTowardsRight ? System.Math.Abs(screen.WorkingArea.Width - clientRectScreen.Left) : 
+		int left1 = growTowardsRight ? System.Math.Abs(screen.WorkingArea.Right - clientRectScreen.Left) : 
 			System.Math.Abs(clientRectScreen.Left+clientRectScreen.Width- screen.WorkingArea.X);
 		
 		// Columns that fit in the free space in the growth direction, after the leading padding.
 		// Example: 500 pixels free, padding 2, cell 18 gives (500-2)/20 = 24 columns.
 		showSize.Width = (left1 - CellPadding) / (this.CellSpacingX + this.CellPadding);
 		
-		int top1 = growTowardsDown? System.Math.Abs(screen.WorkingArea.Height - clientRectScreen.Top ) : 
+		int top1 = growTowardsDown? System.Math.Abs(screen.WorkingArea.Bottom - clientRectScreen.Top ) : 
 			System.Math.Abs( clientRectScreen.Bottom - screen.WorkingArea.Y );
 		// Rows that fit after subtracting the caption, using the same cell pitch as ShowHeight().
 		showSize.Height = (top1 - topCaptionHeight) / (this.CellSpacingY + this.CellPadding);
