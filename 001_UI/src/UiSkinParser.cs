@@ -396,7 +396,7 @@ internal partial class UiSkinParser {
 			if(token.Equals(StringDecoder.Decode("ᓠᓛᓊᓙᓕᓎᓏᓝ"))) {
 				info_alignment = ContentAlignment.MiddleLeft;
 			} else if (token.Equals(StringDecoder.Decode("ᓠᓛᓊᓙᓌᓎᓗᓝᓎᓛ"))) {
-				info_alignment = ContentAlignment.MiddleRight;
+				info_alignment = ContentAlignment.MiddleCenter;
 			} else if(token.Equals(StringDecoder.Decode("ᓠᓛᓊᓙᓛᓒᓐᓑᓝ"))) {
 				info_alignment = ContentAlignment.MiddleRight;
 			} else {
@@ -519,8 +519,8 @@ internal partial class UiSkinParser {
 			// integer value of a LinearGradientMode. They always go to ButtonRegularColor,
 			// whatever the section.
 			m_Attr_Parser.Advance();
-			m_Msi_Control.ButtonRegularColor.SetBackColor(Node_Color());
-			m_Msi_Control.ButtonRegularColor.SetBackColorGradient(Node_Color());
+			m_Msi_Control.ButtonRegularColor.SetBackColor(Gradient_Node_Color());
+			m_Msi_Control.ButtonRegularColor.SetBackColorGradient(Gradient_Node_Color());
 			m_Msi_Control.ButtonRegularColor.SetGradientMode((LinearGradientMode)Int32.Parse(m_Attr_Parser.Next()));
 			return;
 		}
@@ -805,6 +805,19 @@ internal partial class UiSkinParser {
 			node_color = Color.FromName(token);
 		}
 		return node_color;
+	}
+
+	/// <summary>
+	/// Reading a color and moving past a single-token hex or named colour
+	/// </summary>
+	/// <returns></returns>
+	private Color Gradient_Node_Color() {
+		string token = m_Attr_Parser.Peek();
+		Color gradient_color = Node_Color();
+		if(!token.Equals(StringDecoder.Decode("ᓛᓐᓋ")) && !token.Equals(StringDecoder.Decode("ᓊᓛᓐᓋ"))) {
+			m_Attr_Parser.Advance();
+		}
+		return gradient_color;
 	}
 
 	/// <summary>
