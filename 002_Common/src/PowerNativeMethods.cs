@@ -161,7 +161,10 @@ public class PowerNativeMethods
 			throw new PlatformNotSupportedException( "The system is unable to provide the requested service due to the capabilities of the host platform being below that which is minimally required" );
 
 		// A zero third argument leaves wake events enabled.
-		SetSuspendState( (hibernate ? 1 : 0), (force ? 1 : 0), 0 );
+		if( SetSuspendState( (hibernate ? 1 : 0), (force ? 1 : 0), 0 ) == 0 )
+		{
+			throw new PowerActionException(GetErrorMessage(Marshal.GetLastWin32Error()) );
+		}
 	}
 
 	/// <summary>
