@@ -473,6 +473,7 @@ public class ZipInputStream : InflaterInputStream
 					len = (int)m_compressedSize;
 				}
 				
+				int wanted = len;
 				len = ExtractFromBuffer(b, off, len);
 				if(len > 0)
 				{
@@ -484,7 +485,7 @@ public class ZipInputStream : InflaterInputStream
 				{
 					finished = true;
 				}
-				else if (len < 0)
+				else if (len <= 0 && wanted > 0)
 				{
 					throw new ZipException(StringDecoder.DecodeString("ᒮᒸᒯᒉᓒᓗᒉᓜᓝᓘᓛᓎᓍᒉᓋᓕᓘᓌᓔ"));
 				}
