@@ -55,7 +55,18 @@ namespace Selteza.Shared.Collections
             return source
                 .Select(x => new { WaitDialog = showWaitDialog(), Value = x })
                 .ObserveOn(threadSwitcher.SchedulerFor(ThreadOperation.EnumerateDevice))
-                .Select(x => new { x.WaitDialog, Value = getValue(x.Value) })
+                .Select(x =>
+                {
+                    try
+                    {
+                        return new { x.WaitDialog, Value = getValue(x.Value) };
+                    }
+                    catch
+                    {
+                        threadSwitcher.SchedulerFor(ThreadOperation.Ui).Schedule(() => x.WaitDialog.Dispose());
+                        throw;
+                    }
+                })
                 .ObserveOn(threadSwitcher.SchedulerFor(ThreadOperation.Ui))
                 .Do(x => x.WaitDialog.Dispose())
                 .Select(x => x.Value);
@@ -165,12 +176,11 @@ namespace Selteza.Shared.Collections
             IObservable<TSignal> signal,
             IScheduler scheduler)
         {
-            // The state is captured outside Create, so every subscription shares it; disposing one
-            // subscription resets it for the others too.
-            var current = BufferState<T>.CreateEmpty();
-
             return Observable.Create<IEnumerable<T>>(obs =>
             {
+                // Each subscription keeps its own state.
+                var current = BufferState<T>.CreateEmpty();
+
                 // Flush and add requests are merged into one stream and observed on one scheduler,
                 // so state updates run one at a time.
                 var subscription = Observable.Merge(
@@ -190,9 +200,6 @@ namespace Selteza.Shared.Collections
                 {
                     subscription.Dispose();
                     obs = null;
-                    // Reset so a later subscription starts open, with the next item emitted at
-                    // once.
-                    current = BufferState<T>.CreateEmpty();
                 });
             });
         }
