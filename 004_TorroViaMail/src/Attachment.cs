@@ -60,7 +60,7 @@ namespace TorroVia.Mail {
 					int amt;
 					char[] buffer = new char[1024];
 					_body.Seek(0,SeekOrigin.Begin);
-					StreamReader reader = new StreamReader((Stream)_body);
+					StreamReader reader = new StreamReader((Stream)_body,System.Text.Encoding.Default);
 					while ((amt = reader.Read(buffer,0,1024)) > 0) {
 						sb.Append(buffer,0,amt);
 					}
@@ -314,9 +314,15 @@ namespace TorroVia.Mail {
 				// Restores the read position so callers reading BodyStream are not disturbed.
 				_body.Position = position;
 			}
-			else {
-				byte[] body = System.Text.Encoding.Default.GetBytes(this.Body);
-				stream.Write(body,0,body.Length);
+			else if (_body != null) {
+				long position = _body.Position;
+				_body.Position = 0;
+				byte[] buffer = new byte[4096];
+				int amt = 0;
+				while ((amt = _body.Read(buffer,0,4096)) > 0) {
+					stream.Write(buffer,0,amt);
+				}
+				_body.Position = position;
 			}
 		}
 	}
