@@ -111,9 +111,9 @@ namespace TorroVia.Mail {
         /// <param name="filename">Relative or absolute path to the html file within the file system.</param>
         /// <param name="encoder">Encoder to use.</param>
         public void AddHtml(string filename,TorroVia.Encoding.IEncoder encoder) {
-            // A plain relative path is not a valid absolute URI, so System.Uri throws here for it.
+            // A relative path is resolved against the current directory before forming the URI.
             // Remote image embedding is always on for this overload.
-            AddHtml(new System.Uri(filename),true,encoder);
+            AddHtml(new System.Uri(System.IO.Path.GetFullPath(filename)),true,encoder);
         }
         /// <summary>
         /// Provide the html directly while supplying the data for the content-path.
