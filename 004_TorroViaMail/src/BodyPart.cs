@@ -8,13 +8,14 @@ using System.Collections;
 namespace TorroVia.Mail {
 
     /// <summary>
-    /// One attribute of a tag as parsed. _quoted records whether it had double quotes so it is
-    /// written back the same way.
+    /// One attribute of a tag as parsed. _quoted records whether it had quotes and _quote which
+    /// one, so it is written back the same way.
     /// </summary>
     internal class HtmlAttribute {
         internal string _name="";
         internal string _value="";
         internal bool _quoted=false;
+        internal char _quote='"';
 
         internal HtmlAttribute() { }
     }
@@ -141,6 +142,7 @@ namespace TorroVia.Mail {
                 string name="";
                 string value="";
                 bool inquotes=false;
+                char quote='"';
 
                 for(;i<text.Length;i++) {
                     if(char.IsWhiteSpace(text,i) || text[i]=='=')
@@ -156,12 +158,13 @@ namespace TorroVia.Mail {
                         text=text.Remove(0,1);
                         text=text.Trim();
                         if(text.Length>0) {
-                            if(text[0]=='"') {
+                            if(text[0]=='"' || text[0]=='\'') {
+                                quote=text[0];
                                 inquotes=true;
                                 text=text.Remove(0,1); // skip the quote.
                                 text=text.Trim();
                                 if(text.Length>0) {
-                                    int index=text.IndexOf('\"');
+                                    int index=text.IndexOf(quote);
                                     if(index>-1) {
                                         value=text.Substring(0,index);
                                         value=value.Trim();
@@ -189,6 +192,7 @@ namespace TorroVia.Mail {
                     htmlattribute._name=name;
                     htmlattribute._value=value;
                     htmlattribute._quoted=inquotes;
+                    htmlattribute._quote=quote;
                     alist.Add(htmlattribute);
                 } else { // done
                     text="";
@@ -239,9 +243,9 @@ namespace TorroVia.Mail {
                         if(attribute._value.Length>0) {
                             links+="=";
                             if(attribute._quoted) {
-                                links+="\"";
+                                links+=attribute._quote;
                                 links+=attribute._value;
-                                links+="\"";
+                                links+=attribute._quote;
                             } else {
                                 links+=attribute._value;
                             }
