@@ -307,13 +307,13 @@ namespace TorroVia.Mail {
 		}
 
 		/// <summary>
-		/// BinaryWriter writes chars with its default UTF-8 encoding. For empty text the stream
+		/// BinaryWriter writes chars with the system default encoding, matching the declared charset. For empty text the stream
 		/// stays empty at position 0.
 		/// </summary>
 		MemoryStream MemoryStreamFromString(string text) {
 			MemoryStream stream = new MemoryStream();
 			if (text.Length > 0) {
-				BinaryWriter writer = new BinaryWriter(stream);
+				BinaryWriter writer = new BinaryWriter(stream, System.Text.Encoding.Default);
 				writer.Write(text.ToCharArray());
 				stream.Position = 0;
 			}
@@ -332,9 +332,9 @@ namespace TorroVia.Mail {
 				subpart.Header.Add("Content-Transfer-Encoding",bodypart.Encoder.MimeType);
 			}
 			else {
-				// Any byte value 128 to 255 means the text is not plain ASCII, so it is declared
+				// Any character above 127 means the text is not plain ASCII, so it is declared
 				// 8bit instead of 7bit.
-				Regex pattern = new Regex("[\\x80-\\xFF]");
+				Regex pattern = new Regex("[^\\x00-\\x7F]");
 				
 				if (pattern.Match(bodypart.Text).Success) {
 					subpart.Header.Add("Content-Transfer-Encoding","8bit");
@@ -363,7 +363,7 @@ namespace TorroVia.Mail {
 				message.Header.Add("Content-Transfer-Encoding",bodypart.Encoder.MimeType);
 			}
 			else {
-				Regex pattern = new Regex("[\\x80-\\xFF]");
+				Regex pattern = new Regex("[^\\x00-\\x7F]");
 				
 				if (pattern.Match(bodypart.Text).Success) {
 					if (bodypart.Type == BodyType.Html) {
