@@ -398,7 +398,7 @@ namespace TorroVia.Mail
 					int count=0;
 					char[] buffer=new char[1024];
 					_body.Seek(0,SeekOrigin.Begin);
-					StreamReader sr=new StreamReader(_body);
+					StreamReader sr=new StreamReader(_body,System.Text.Encoding.Default);
 					while((count=sr.Read(buffer,0,1024))>0)
 					{
 						buf.Append(buffer,0,count);
@@ -679,8 +679,15 @@ namespace TorroVia.Mail
 			}
 			else if(_body!=null)
 			{
-				buf=System.Text.Encoding.Default.GetBytes(this.Body);
-				stream.Write(buf,0,buf.Length);
+				int count=0;
+				byte[] buffer=new byte[BUFFER_SIZE];
+				long origpos=_body.Position;
+				_body.Position=0;
+				while((count=_body.Read(buffer,0,BUFFER_SIZE))>0)
+				{
+					stream.Write(buffer,0,count);
+				}
+				_body.Position=origpos;
 			}
 
 			if(_parts.Count > 0 || _attachments.Count > 0)
@@ -799,7 +806,7 @@ namespace TorroVia.Mail
 			{
 				if(begin==false)
 				{
-					if(line.Trim().ToLower().StartsWith("begin "))
+					if(IsUUBeginLine(line))
 					{
 						// Drops "begin" and trims. The mode comes next, and the text after the
 						// first whitespace is taken as the filename.
@@ -869,6 +876,22 @@ namespace TorroVia.Mail
 			Body=body.ToString();
 		}
 		
+		private bool IsUUBeginLine(string line)
+		{
+			string t=line.Trim();
+			if(!t.ToLower().StartsWith("begin "))
+			{
+				return false;
+			}
+			t=t.Remove(0,5).Trim();
+			int n=0;
+			while(n<t.Length && t[n]>='0' && t[n]<='7')
+			{
+				n++;
+			}
+			return n>0 && (n==t.Length || Char.IsWhiteSpace(t,n));
+		}
+
 		internal void Commit()
 		{
 			// Only Generic and Attachment part types are kept. Any other type is discarded.
@@ -1010,6 +1033,7 @@ namespace TorroVia.Mail
 				stx.Append("\r\n");
 			}
 			
+			string bodytext=this.Body;
 			if(_body!=null)
 			{
 				stx.Append(this.Body);
@@ -1039,7 +1063,7 @@ namespace TorroVia.Mail
 									stx.Append(bs);
 								}
 							}
-							else if(this.Body!=null && this.Body.Length>0)
+							else if(bodytext!=null && bodytext.Length>0)
 							{
 								stx.Append("\r\n" + bs);
 							}
@@ -1161,6 +1185,15 @@ namespace TorroVia.Mail
 				foreach(MimeField fld2 in this._header)
 				{
 					hdr.Add(fld2);
+				}
+
+				// Received fields go back into _header so a later BuildHeader writes them again.
+				foreach(MimeField rf in hdr)
+				{
+					if(rf.Name.ToLower().Equals("received"))
+					{
+						_header.Add(rf);
+					}
 				}
 			
 				// only add boundary if attachments or parts exist
@@ -1437,6 +1470,11 @@ namespace TorroVia.Mail
 			bool rs=false;
 			// look for boundary
 			int pos=_parsebuffer.Search(System.Text.Encoding.Default.GetBytes("--" + Boundary),0);
+			// A delimiter followed by "--" closes the multipart and is left for LookForEndBoundary.
+			if(pos!=-1 && (_parsebuffer.Length<pos+Boundary.Length+4 || pos==_parsebuffer.Search(System.Text.Encoding.Default.GetBytes("--" + Boundary + "--"),0)))
+			{
+				pos=-1;
+			}
 			if(pos!=-1)
 			{
 				byte[] buf=ChopEndingCRLF(_parsebuffer.Cut(0,pos));
@@ -1673,7 +1711,7 @@ namespace TorroVia.Mail
 			fld=RemoveField("message-id");
 			if(fld!=null)
 			{
-				_messageid=fld.Value;
+				_messageid=fld.Value.Trim().TrimStart('<').TrimEnd('>');
 			}
 
 			fld=RemoveField("x-priority");
@@ -1683,10 +1721,17 @@ namespace TorroVia.Mail
 				string[] prt=xp.Split(' ');
 				if(prt.Length>0 && prt[0]!=null && prt[0].Length>0)
 				{
-					int xpr=Int32.Parse(prt[0]);
+					int xpr=3;
+					try
+					{
+						xpr=Int32.Parse(prt[0]);
+					}
+					catch(FormatException)
+					{
+					}
 					// An X-Priority above 3 maps to Low and below 3 maps to High. A value of
-					// exactly 3 leaves Normal in place. A first token that is not a number makes
-					// Int32.Parse throw.
+					// exactly 3 leaves Normal in place. A first token that is not a number also
+					// leaves Normal in place.
 					if(xpr>3)
 					{
 						_priority=MessagePriority.Low;
@@ -1723,7 +1768,7 @@ namespace TorroVia.Mail
 			fld=RemoveField("return-receipt-to");
 			if(fld!=null)
 			{
-				_rreceipt=EmailAddress.Parse(fld.Value);
+				_returnreceiptto=EmailAddress.Parse(fld.Value);
 			}
 		}
 		#endregion
