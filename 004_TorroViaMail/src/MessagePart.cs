@@ -262,7 +262,7 @@ namespace TorroVia.Mail {
                     // The body is always read from its start, and reading moves the storage
                     // position to the end, which readers sharing this stream must account for.
                     _body.Seek(0, System.IO.SeekOrigin.Begin);
-                    StreamReader reader = new StreamReader(_body);
+                    StreamReader reader = new StreamReader(_body, System.Text.Encoding.Default);
                     while ((amtread = reader.Read(tmpbuff, 0, 1024)) > 0) {
                         sb.Append(tmpbuff, 0, amtread);
                     }
@@ -598,10 +598,13 @@ namespace TorroVia.Mail {
         /// <returns>Returns true if a boundary is found</returns>
         private bool LookForSeperatingBoundary() {
             bool return_value = false;
-            // This also matches the start of an end boundary, so ProcessMultiPart tries it first;
-            // "--boundary--" is then cut as a separator and the trailing "--" becomes header text
-            // of a new child.
+            // This also matches the start of an end boundary, so a match that is (or may still
+            // become) "--boundary--" is left for LookForEndBoundary.
             int pos = _parsebuffer.Search(System.Text.Encoding.Default.GetBytes("--" + Boundary), 0);
+            if ((pos != -1) && ((_parsebuffer.Length < pos + Boundary.Length + 4) ||
+                (_parsebuffer.Search(System.Text.Encoding.Default.GetBytes("--" + Boundary + "--"), pos) == pos))) {
+                pos = -1;
+            }
             if (pos != -1) {
                 byte[] body = ChopEndingCRLF(_parsebuffer.Cut(0, pos));
                 if ((body != null) && (body.Length > 0)) {
@@ -925,9 +928,15 @@ namespace TorroVia.Mail {
                 // disturbed.
                 _body.Position = pos;
             }
-            else {
-                obuff = System.Text.Encoding.Default.GetBytes(this.Body);
-                stream.Write(obuff, 0, obuff.Length);
+            else if (_body != null) {
+                long pos = _body.Position;
+                _body.Position = 0;
+                byte[] tmpbuff = new byte[4096];
+                int amtread = 0;
+                while ((amtread = _body.Read(tmpbuff, 0, 4096)) > 0) {
+                    stream.Write(tmpbuff, 0, amtread);
+                }
+                _body.Position = pos;
             }
             if ((_parts.Count > 0) || (_attachments.Count > 0)) {
                 if (_parts.Count > 0) {
