@@ -182,6 +182,10 @@ namespace TorroVia.Mail
                 MimeField current_field;
                 string header;
                 string ps = text;
+                if (!ps.EndsWith("\r\n"))
+                {
+                    ps += "\r\n";
+                }
 
                 // Only CRLF ends a line; a bare LF does not split fields.
                 int marker = ps.IndexOf("\r\n");
@@ -248,8 +252,7 @@ namespace TorroVia.Mail
                         current_field.Text = header;
                         _fields.Add(current_field);
                     }
-                    // Text after the last CRLF is never parsed, so a final line with no line
-                    // ending is dropped.
+                    // A final line with no line ending was given one above, so it is parsed too.
                     marker = ps.IndexOf("\r\n");
                 }
 
