@@ -865,7 +865,7 @@ namespace TorroVia.Mail.Smtp
             {
                 if(_tcp == null)
                 {
-                    EstablishConnection();
+                    return false;
                 }
                 return _dsn;
             }
@@ -882,7 +882,7 @@ namespace TorroVia.Mail.Smtp
             {
                 if(_tcp == null)
                 {
-                    EstablishConnection();
+                    return false;
                 }
                 return _pipelining;
             }
@@ -899,7 +899,7 @@ namespace TorroVia.Mail.Smtp
             {
                 if(_tcp == null)
                 {
-                    EstablishConnection();
+                    return false;
                 }
                 return _size;
             }
