@@ -1463,6 +1463,8 @@ namespace TorroVia.Mail.Smtp {
 				// variable for keeping track the status messages
 				Int32 totalmessages=0;
 				MailMessageStream ms=null;
+				// set when the loop is cancelled before every message is sent
+				bool cancelled=false;
 
 				// Send the message progress event
 				if(MessagesProgress!=null)
@@ -1489,6 +1491,7 @@ namespace TorroVia.Mail.Smtp {
 					{
 						_insendall=false;
 						_sendallcancel=false;
+						cancelled=true;
 						break;
 					}
 					DoSend(message,ref totalbytessent,totalbytes);
@@ -1498,7 +1501,13 @@ namespace TorroVia.Mail.Smtp {
 					if(MessagesProgress!=null)
 						MessagesProgress(this,new ProgressEventArgs(0,total,1,totalmessages));
 				}
-				_outbox.Clear();
+				if(cancelled)
+				{
+					for(int i=totalmessages-1;i>=0;i--)
+						_outbox.Remove(i);
+				}
+				else
+					_outbox.Clear();
 			}
 			catch (Exception e) 
 			{
