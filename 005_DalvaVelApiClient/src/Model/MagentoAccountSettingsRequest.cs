@@ -243,20 +243,20 @@ namespace DalvaVel.ApiClient.Model
                 int hashCode = 41;
                 if (this.AutomaticallyImportSalesOrders != null)
                     hashCode = hashCode * 59 + this.AutomaticallyImportSalesOrders.GetHashCode();
-                // The list hashes come from List<string>.GetHashCode, which reads the list
-                // instance and not its strings.
+                // The list hashes are built from their strings in order, so lists with the same
+                // strings hash alike.
                 if (this.UnpaidStatus != null)
-                    hashCode = hashCode * 59 + this.UnpaidStatus.GetHashCode();
+                    hashCode = hashCode * 59 + this.UnpaidStatus.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.PaidStatus != null)
-                    hashCode = hashCode * 59 + this.PaidStatus.GetHashCode();
+                    hashCode = hashCode * 59 + this.PaidStatus.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.ShippedStatus != null)
-                    hashCode = hashCode * 59 + this.ShippedStatus.GetHashCode();
+                    hashCode = hashCode * 59 + this.ShippedStatus.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.CancelledStatus != null)
-                    hashCode = hashCode * 59 + this.CancelledStatus.GetHashCode();
+                    hashCode = hashCode * 59 + this.CancelledStatus.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.HoldStatus != null)
-                    hashCode = hashCode * 59 + this.HoldStatus.GetHashCode();
+                    hashCode = hashCode * 59 + this.HoldStatus.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.WarehouseLocation != null)
-                    hashCode = hashCode * 59 + this.WarehouseLocation.GetHashCode();
+                    hashCode = hashCode * 59 + this.WarehouseLocation.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.CapturePayment != null)
                     hashCode = hashCode * 59 + this.CapturePayment.GetHashCode();
                 return hashCode;
