@@ -30,7 +30,7 @@ namespace RenvaTia.Filters.Conditions
 		public BooleanCondition(XPathNavigator xpath)
 		{
 			// Convert.ToBoolean expects "True" or "False", which is the form written by Save.
-			booleanValue = Convert.ToBoolean(xpath.Evaluate("sf_filterConditionBooleanOperator/filterBooleanValue"));
+			booleanValue = Convert.ToBoolean(xpath.Evaluate("string(sf_filterConditionBooleanOperator/filterBooleanValue)"));
 		}
 
 		/// <summary>
