@@ -271,11 +271,10 @@ namespace RenvaTia.Filters.Conditions
 
 			xmlWriter.WriteElementString("Operator", operatorType.ToString());
 
-			// Only the short date is written, so the time of day is dropped. The UTC date is
-			// formatted, so for users ahead of or behind UTC the saved day can differ from the
-			// local day they picked.
-			xmlWriter.WriteElementString("FirstDate", firstDate.ToString("d"));
-			xmlWriter.WriteElementString("SecondDate", secondDate.ToString("d"));
+			// Only the short date is written, so the time of day is dropped. The local date is
+			// formatted, matching how the constructor reads it back.
+			xmlWriter.WriteElementString("FirstDate", FirstDate.ToString("d"));
+			xmlWriter.WriteElementString("SecondDate", SecondDate.ToString("d"));
 
 			xmlWriter.WriteElementString("WithinAmount", withinAmount.ToString());
 			xmlWriter.WriteElementString("WithinUnits", withinUnits.ToString());
