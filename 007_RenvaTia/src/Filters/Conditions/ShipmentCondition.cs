@@ -51,7 +51,7 @@ namespace RenvaTia.Filters.Conditions
         {
             // A newer save has ShipmentStatus; without it the older boolean ShipmentIsProcessed is
             // read and mapped to Processed or NotProcessed.
-            string value = (string)xpath.Evaluate("ShipmentStatus");
+            string value = (string)xpath.Evaluate("string(ShipmentStatus)");
 
             if (value != "")
             {
@@ -59,12 +59,12 @@ namespace RenvaTia.Filters.Conditions
             }
             else 
             {
-                bool isProcessed = Convert.ToBoolean(xpath.Evaluate("ShipmentIsProcessed"));
+                bool isProcessed = Convert.ToBoolean(xpath.Evaluate("string(ShipmentIsProcessed)"));
                 status = isProcessed ? ShipmentStatus.Processed : ShipmentStatus.NotProcessed;
             }
 
             // The shipment type is always read, and -1 stands for any type.
-            shipmentType = (ShipmentType)Convert.ToInt32(xpath.Evaluate("ShipmentType"));
+            shipmentType = (ShipmentType)Convert.ToInt32(xpath.Evaluate("string(ShipmentType)"));
         }
 
         /// <summary>
