@@ -25,6 +25,7 @@ namespace RenvaTia.Filters.Conditions
 		/// </summary>
 		public StringCondition()
 		{
+			CreateRegex();
 		}
 
 		/// <summary>
@@ -34,8 +35,8 @@ namespace RenvaTia.Filters.Conditions
 		{
 			// Enum.Parse throws if the saved operator name is not a member of StringOperator, so
 			// renaming a member breaks loading of saved filters.
-			stringOperator = (StringOperator)Enum.Parse(typeof(StringOperator), (string)xpath.Evaluate("sf_filterConditionStringOperator/stringOperatorValue"));
-			m_firstString = (string)xpath.Evaluate("sf_filterConditionStringOperator/filterString1/filterStringValue");
+			stringOperator = (StringOperator)Enum.Parse(typeof(StringOperator), (string)xpath.Evaluate("string(sf_filterConditionStringOperator/stringOperatorValue)"));
+			m_firstString = (string)xpath.Evaluate("string(sf_filterConditionStringOperator/filterStringValue)");
 			
 			// The regex has to be built here, because this constructor sets the fields directly
 			// and skips the property setters that normally rebuild it.
@@ -209,7 +210,7 @@ namespace RenvaTia.Filters.Conditions
 		public AddressTypeStringCondition(XPathNavigator xpath) :
 			base(xpath)
 		{
-			addressType = (AddressType)Enum.Parse(typeof(AddressType), (string)xpath.Evaluate("sf_filterConditionStringOperator/filterAddressType"));
+			addressType = (AddressType)Enum.Parse(typeof(AddressType), (string)xpath.Evaluate("string(sf_filterConditionStringOperator/filterAddressType)"));
 		}
 
 		/// <summary>
