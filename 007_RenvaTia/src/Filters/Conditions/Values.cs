@@ -33,11 +33,11 @@ namespace RenvaTia.Filters.Conditions
 		/// </summary>
 		public ValueCondition(XPathNavigator xpath)
 		{
-			valueOperator = (ValueOperator)Enum.Parse(typeof(ValueOperator), (string)xpath.Evaluate("sf_filterConditionValueOperator/valueOperatorValue"));
+			valueOperator = (ValueOperator)Enum.Parse(typeof(ValueOperator), (string)xpath.Evaluate("string(sf_filterConditionValueOperator/valueOperatorValue)"));
 			// decimal.Parse uses the current culture, as does ToString in Save. A file saved under
 			// one decimal separator may not load under another.
-			value1 = decimal.Parse((string)xpath.Evaluate("sf_filterConditionValueOperator/firstValue/firstValueValue"));
-			value2 = decimal.Parse((string)xpath.Evaluate("sf_filterConditionValueOperator/secondValue/secondValueValue"));
+			value1 = decimal.Parse((string)xpath.Evaluate("string(sf_filterConditionValueOperator/firstValueValue)"));
+			value2 = decimal.Parse((string)xpath.Evaluate("string(sf_filterConditionValueOperator/secondValueValue)"));
 		}
 
 		/// <summary>
