@@ -528,6 +528,10 @@ namespace RenvaTia.Filters.Content.Editing
 				// The new group goes in front of the existing one
 				ExpressionGroup newGroup = new ExpressionGroup(newContainer);
 				newGroup.ParentContainer = group.ParentContainer;
+				if (group.ParentContainer != null)
+				{
+					group.ParentContainer.SecondGroup = newGroup;
+				}
 				newGroup.SecondGroup = group;
 
 				ExpressionContainerEditor newHeaderEditor = new ExpressionContainerEditor(newContainer);
