@@ -381,6 +381,10 @@ namespace RenvaTia.Filters.Content
                     ((HtmlApi.IHtmlElement2) previewControl.Document.Body).SetScrollTop(scrollTop);
                 }
             }
+            else
+            {
+                htmlControl.Dispose();
+            }
 
             UpdatePreviewSourceDisplay();
         }
@@ -398,6 +402,7 @@ namespace RenvaTia.Filters.Content
             // current settings or the shown control.
             if (preview.IsCanceled)
             {
+                preview.HtmlControl.Dispose();
                 return;
             }
 
