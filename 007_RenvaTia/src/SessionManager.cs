@@ -150,7 +150,7 @@ public static partial class SessionManager
     /// </summary>
     public static UserSession GetCurrentUser()
     {
-        if (CurrentSettingsHolder.a() || ((a() != null) && (a().UserID == SessionStore.a())))
+        if ((CurrentSettingsHolder.a() != null) || ((a() != null) && (a().UserID == SessionStore.a())))
         {
             return SessionStore.GetCurrentUser();
         }
