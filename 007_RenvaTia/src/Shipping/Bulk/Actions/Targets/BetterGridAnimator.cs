@@ -86,7 +86,13 @@ namespace RenvaTia.Shipping.Bulk.Actions.Targets
         {
             // If we've already stopped, get out
             if (!isAnimating)
+            {
+                // A marshalled update that arrives after stopping still frees the pending slot
+                if (!Program.MainForm.InvokeRequired)
+                    animateQueued = false;
+
                 return;
+            }
 
             // Make sure we're invoked on the UI thread
             if (Program.MainForm.InvokeRequired)
