@@ -76,9 +76,9 @@ namespace RenvaTia.Shipping
             ShipmentsLoadedEventHandler handler = LoadCompleted;
             if (handler != null)
             {
-                // Error is always null here, and the args reuse the same list object as their user
+                // The executor's error is passed on, and the args carry the loader's own user
                 // state.
-                ShipmentsLoadedEventArgs args = new ShipmentsLoadedEventArgs(null, e.Canceled, e.UserState, shipments);
+                ShipmentsLoadedEventArgs args = new ShipmentsLoadedEventArgs(e.Error, e.Canceled, userState, shipments);
                 handler(this, args);
             }
         }
