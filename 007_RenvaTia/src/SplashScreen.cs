@@ -172,12 +172,13 @@ namespace RenvaTia
                 {
                     if (instance != null)
                     {
-                        // Invoke is synchronous and runs inside the lock, so CloseDisplay cannot
-                        // clear the instance while a label update is pending.
-                        instance.Invoke(new MethodInvoker(
+                        // BeginInvoke does not block inside the lock, and the update is queued
+                        // ahead of any Close that CloseDisplay posts afterwards.
+                        SplashScreen target = instance;
+                        target.BeginInvoke(new MethodInvoker(
                             delegate
                             {
-                                instance.label1.Text = value;
+                                target.label1.Text = value;
                             }));
                     }
                 }
