@@ -39,7 +39,10 @@ namespace RenvaTia.Tango.DateFilters
             // Clearing only the table and the largest id does not stop other threads; callers that
             // Lookup during the refresh can see missing entries until UpdateFromDatabase
             // repopulates.
-            cacheUnits.Clear();
+            lock (cacheUnits)
+            {
+                cacheUnits.Clear();
+            }
 
             // Only the date part of the stored last update is kept, so the time of day is dropped
             // before the refresh.
