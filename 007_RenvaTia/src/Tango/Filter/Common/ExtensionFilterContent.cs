@@ -183,8 +183,12 @@ namespace RenvaTia.Tango.Filter.Common
         /// </summary>
         private bool HasRelativeDateCondition(ConditionGroup group)
         {
-            // Unlike IsSupported, a null group is not handled here and a null Conditions list
-            // would throw.
+            // As in IsSupported, a null group is handled here; a null Conditions list would throw.
+            if (group == null)
+            {
+                return false;
+            }
+
             foreach (Condition condition in group.Conditions)
             {
                 DateCondition dateCondition = condition as DateCondition;
