@@ -142,8 +142,8 @@ public static partial class TemplateOutputUtility
 		label.PrintCopies = 1;
 		label.PrintCollate = false;
 		// Runs after Type and OutputFormat are set above, so the extension follows the new values;
-		// the name is "label" plus the extension with no dot in between, e.g. "labelbmp".
-		label.SaveFileName = string.Concat("label", GetSaveFileExtension(GetOutputFormat(label)));
+		// the name is "label" plus a dot and the extension, e.g. "label.bmp".
+		label.SaveFileName = string.Concat("label", ".", GetSaveFileExtension(GetOutputFormat(label)));
 		label.SaveFileFolder = DefaultSaveFileFolder;
 		label.SaveFilePrompt = 1;
 		label.SaveFileBOM = false;
