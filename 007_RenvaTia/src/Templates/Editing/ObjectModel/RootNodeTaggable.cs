@@ -41,7 +41,7 @@ namespace RenvaTia.Templates.Editing.ObjectModel
             {
                 // The two-character pads match the "((" and "))" written by RenderTemplateXsl. For
                 // example, "RenvaTiaCaptionBegin((Items))RenvaTiaCaptionEnd" yields "Items".
-                string pattern = @"RenvaTiaCaptionBegin\(..(?<Caption>.*)..\)RenvaTiaCaptionEnd";
+                string pattern = @"RenvaTiaCaptionBegin\(\((?<Caption>.*)\)\)RenvaTiaCaptionEnd";
 
                 Match match = Regex.Match(previousCaption.Value, pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.Singleline);
                 if (match.Success)
@@ -100,8 +100,7 @@ namespace RenvaTia.Templates.Editing.ObjectModel
             // load.
             if (caption != select)
             {
-                // This must be the first child, since the constructor only checks FirstChild. A
-                // caption containing "--" makes WriteComment throw ArgumentException.
+                // This must be the first child, since the constructor only checks FirstChild.
                 writer.WriteComment("RenvaTiaCaptionBegin((" + caption + "))RenvaTiaCaptionEnd");
             }
 
@@ -212,6 +211,11 @@ namespace RenvaTia.Templates.Editing.ObjectModel
                 if (value.IndexOf("/") != -1)
                 {
                     throw new Exception("Caption cannot contain / characters.");
+                }
+
+                if (value.IndexOf("--") != -1)
+                {
+                    throw new Exception("Caption cannot contain -- characters.");
                 }
 
                 caption = value;
