@@ -30,12 +30,12 @@ namespace RenvaTia.Templates.Editing.ObjectModel
 
         public override void RenderTemplateXsl(XmlTextWriter writer)
         {
-            // Undoes the designer escaping; the result is written raw, so any angle brackets in
-            // the text reach the XSL unescaped.
+            // Undoes the designer escaping; the result is written as element text, so the writer
+            // escapes any markup characters for the XSL.
             string replaced = text.Replace("&lt;", "<").Replace("&gt;", ">");
 
             writer.WriteStartElement(TagName, TemplateSchema.Namespace);
-            writer.WriteRaw(replaced);
+            writer.WriteString(replaced);
             writer.WriteEndElement();
         }
 
