@@ -58,6 +58,11 @@ namespace RenvaTia.Templates.Processing.Elements.Markup.Xml
 		/// </summary>
 		private void OnClosing(object sender, FormClosingEventArgs e)
 		{
+			// Owner, application or system shutdown must be allowed to close the form.
+			if (e.CloseReason != CloseReason.UserClosing && e.CloseReason != CloseReason.None)
+			{
+				return;
+			}
 			// Cancelling the close keeps the form alive so it can be shown again; it is only
 			// hidden after resetting the parse state.
 			e.Cancel = true;
