@@ -232,7 +232,7 @@ namespace RenvaTia.Templates.Processing
         /// </summary>
         static object Convert(object value, string strongType)
         {
-            Type type = Type.GetType(NormalizeDataType(strongType), true, true);
+            Type type = Type.GetType(NormalizeDataType(strongType), false, true) ?? Type.GetType("System." + strongType, true, true);
 
             XPathNodeIterator iterator = value as XPathNodeIterator;
             if (iterator != null)
@@ -250,7 +250,7 @@ namespace RenvaTia.Templates.Processing
 
             try
             {
-                return System.Convert.ChangeType(value, type);
+                return type == typeof(Guid) ? new Guid(value.ToString()) : System.Convert.ChangeType(value, type);
             }
             catch (FormatException)
             {
