@@ -60,7 +60,10 @@ public partial class ThemedTrackBar : TrackBar
             }
 
             // A disabled control always draws the disabled thumb, whatever the mouse state.
-            TrackBarRenderer.DrawBottomPointingThumb(g, thumbBounds, Enabled ? thumbState : TrackBarThumbState.Disabled);
+            if (Orientation == Orientation.Horizontal)
+                TrackBarRenderer.DrawBottomPointingThumb(g, thumbBounds, Enabled ? thumbState : TrackBarThumbState.Disabled);
+            else
+                TrackBarRenderer.DrawRightPointingThumb(g, thumbBounds, Enabled ? thumbState : TrackBarThumbState.Disabled);
 
             graph.Render();
         }
