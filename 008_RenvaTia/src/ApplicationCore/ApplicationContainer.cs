@@ -182,7 +182,7 @@ namespace RenvaTia.ApplicationCore
             builder.RegisterType<ValidatedAddressCache>().AsImplementedInterfaces().InstancePerLifetimeScope();
             // The first string parameter supplied at resolve goes to the constructor, and without
             // one it receives null.
-            builder.Register<AddressValidationController>((c, p) => new AddressValidationController(p.OfType<string>().FirstOrDefault()))
+            builder.Register<AddressValidationController>((c, p) => new AddressValidationController(p.OfType<global::Autofac.Core.ConstantParameter>().Select(x => x.Value).OfType<string>().FirstOrDefault()))
                 .AsImplementedInterfaces();
 
             builder.RegisterType<DownloadMetrics>().As<IMetricsClient>();
