@@ -40,7 +40,7 @@ namespace RenvaTia.Data
         /// </summary>
         public static async Task<T> RunInTransactionAsyncWithResult<T>(this DbConnection connection, Func<DataConnection, Task<T>> action, [CallerMemberName] string transactionName = "")
         {
-            // The using block disposes the connection manager after the rollback, both on success
+            // The using block disposes the connection manager after the commit or rollback, both on success
             // and on failure.
             using (DataConnection connectionManager = new DataConnection2(connection))
             {
@@ -50,13 +50,19 @@ namespace RenvaTia.Data
 
                 try
                 {
-                    return await action(connectionManager).ConfigureAwait(false);
+                    T result = await action(connectionManager).ConfigureAwait(false);
+                    if (connectionManager.IsTransactionInProgress)
+                    {
+                        connectionManager.Commit();
+                    }
+
+                    return result;
                 }
                 catch
                 {
                     // Rollback runs only when the action throws, and the bare throw rethrows the
-                    // original exception with its stack trace intact. On success nothing here
-                    // commits the transaction.
+                    // original exception with its stack trace intact. On success the transaction
+                    // is committed in the try block, unless the action committed it itself.
                     connectionManager.Rollback();
                     throw;
                 }
@@ -75,6 +81,10 @@ namespace RenvaTia.Data
                 try
                 {
                     action(connectionManager);
+                    if (connectionManager.IsTransactionInProgress)
+                    {
+                        connectionManager.Commit();
+                    }
                 }
                 catch
                 {
