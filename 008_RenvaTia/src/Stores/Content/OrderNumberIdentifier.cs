@@ -81,7 +81,7 @@ namespace RenvaTia.Stores.Content
         /// </summary>
         public override QuerySpec BuildOrderSearchQuery(QueryFactory factory)
         {
-            return factory.OrderSearch.Where(OrderSearchFields.OrderNumberComplete == orderNumber);
+            return factory.OrderSearch.Where(OrderSearchFields.OrderNumberComplete == prefix + orderNumber + suffix);
         }
 
         /// <summary>
