@@ -16,7 +16,7 @@ namespace RenvaTia.Stores.Platforms.Amazon.Mws
 
         WriteFeeds = 2,
 
-        ManageShipments = 3,
+        ManageShipments = 8,
 
         ReadProducts = 4
     }
