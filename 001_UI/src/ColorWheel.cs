@@ -34,9 +34,7 @@ public partial class ColorWheel : IDisposable
     protected void RaiseColorChanged(RgbColor rgb, HsbColor hsb)
     {
         ColorChangedEventArgs e = new ColorChangedEventArgs(rgb, hsb);
-        // ColorChanged is invoked without a null check, so a handler has to be attached before any
-        // change is raised.
-        ColorChanged(this, e);
+        ColorChanged?.Invoke(this, e);
     }
 
     public Color CurrentColor

@@ -65,9 +65,12 @@ namespace RenvaTia.UI.Controls.Colors
 		protected void OnColorChanged(ColorConvert.RgbColor rgb, ColorConvert.HsbColor hsv)
 		{
 			var args = new ColorChangedEventArgs(rgb, hsv);
-			// Invoked without a null check, so a handler must be attached before any color is set
-			// or the mouse is used.
-			ColorChanged(this, args);
+			// Nothing is raised while no handler is attached.
+			var handler = ColorChanged;
+			if (handler != null)
+			{
+				handler(this, args);
+			}
 		}
 
 		/// <summary>
