@@ -26,7 +26,7 @@ namespace RenvaTia.UI.Controls.Html.Core
         [MarshalAs(UnmanagedType.U2)]
         public short tdExtDevmodeOffset;
 
-        [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
         public byte[] tdData;
     }
 }
