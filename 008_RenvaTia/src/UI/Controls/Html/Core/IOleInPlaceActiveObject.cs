@@ -42,7 +42,7 @@ namespace RenvaTia.UI.Controls.Html.Core
         /// created for it.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
-        int ResizeBorder([In] NativeMethods.NativeRect prcBorder, [In, MarshalAs(UnmanagedType.Interface)] nint pUIWindow, [In, MarshalAs(UnmanagedType.Bool)] bool fFrameWindow);
+        int ResizeBorder([In] NativeMethods.NativeRect prcBorder, [In] nint pUIWindow, [In, MarshalAs(UnmanagedType.Bool)] bool fFrameWindow);
 
         [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int EnableModeless([In, MarshalAs(UnmanagedType.Bool)] bool fEnable);
