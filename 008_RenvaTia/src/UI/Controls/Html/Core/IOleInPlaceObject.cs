@@ -9,12 +9,12 @@ namespace RenvaTia.UI.Controls.Html.Core
     /// We explicitly declare PreserveSig for all APIs that return HRESULT, because otherwise the CLR throws the
     /// exception when the method returns.
     /// </summary>
-    [ComImport, Guid("00000113-0000-0000-C000-000000000046"), ComVisible(true)]
+    [ComImport, Guid("00000113-0000-0000-C000-000000000046"), ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IOleInPlaceObject
     {
         /// <summary>
-        /// No InterfaceType is set, so this declaration takes the dual default rather than
-        /// IUnknown-only; slot order still has to match the native table.
+        /// InterfaceType is set to IUnknown-only, so no dispatch slots are inserted;
+        /// slot order still has to match the native table.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I4)] [PreserveSig]
         int GetWindow(out nint phwnd);
