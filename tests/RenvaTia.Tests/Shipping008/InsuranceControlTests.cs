@@ -28,6 +28,21 @@ namespace RenvaTia.Tests.Shipping008
         }
 
         [Fact]
+        public void AnAmountTypedAfterTheShownDollarSignIsApplied()
+        {
+            var control = new InsuranceControl2();
+            var choice = Choice(true, 40m);
+            control.LoadShipments(new[] { choice });
+
+            var box = control.Controls.OfType<CurrencyTextBox>().Single();
+            box.Select(1, box.Text.Length - 1);
+            box.SelectedText = "45";
+            control.ApplyInsuredValues();
+
+            Assert.Equal(45m, choice.InsuranceValue);
+        }
+
+        [Fact]
         public void MixedStateAndValuesAreLeftAsTheyWere()
         {
             var control = new InsuranceControl2();
