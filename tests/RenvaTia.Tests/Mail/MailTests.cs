@@ -58,6 +58,17 @@ namespace RenvaTia.Tests.Mail
         }
 
         [Fact]
+        public void AProseLineStartingWithBeginStaysInTheBody()
+        {
+            string raw = "From: shop@example.com\r\nSubject: Note\r\n\r\nbegin with the blue box.\r\nThen the red one.\r\n";
+            var message = new MailMessage();
+            message.Load(new MemoryStream(Encoding.ASCII.GetBytes(raw)));
+
+            Assert.Equal(0, message.Attachments.Count);
+            Assert.Contains("Then the red one.", message.Body);
+        }
+
+        [Fact]
         public void ByteBufferCutLeavesOnlyTheUncutData()
         {
 #pragma warning disable 612
