@@ -69,6 +69,18 @@ namespace RenvaTia.Tests.Mail
         }
 
         [Fact]
+        public void AnEpilogueAfterTheClosingBoundaryAddsNoPart()
+        {
+            string raw = "From: shop@example.com\r\nSubject: Note\r\nContent-Type: multipart/mixed;\r\n\tboundary=\"XYZ\"\r\n\r\n"
+                + "--XYZ\r\nContent-Type: text/plain\r\n\r\nHello.\r\n--XYZ--\r\n\r\nThis is the end.\r\n";
+            var message = new MailMessage();
+            message.Load(new MemoryStream(Encoding.ASCII.GetBytes(raw)));
+
+            Assert.Equal(1, message.Parts.Count);
+            Assert.Equal("Hello.", message.Parts[0].Body);
+        }
+
+        [Fact]
         public void ByteBufferCutLeavesOnlyTheUncutData()
         {
 #pragma warning disable 612
