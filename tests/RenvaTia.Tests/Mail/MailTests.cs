@@ -81,6 +81,28 @@ namespace RenvaTia.Tests.Mail
         }
 
         [Fact]
+        public void AnAttachmentAddedWithoutEncodingIsStoredByteForByte()
+        {
+            byte[] data = new byte[300];
+            for (int i = 0; i < data.Length; i++) data[i] = (byte)(i * 7);
+
+            var composer = new MailComposer();
+            composer.From = new EmailAddress("shop@example.com");
+            composer.To.Add("buyer@example.com");
+            composer.Body.AddText("Label attached.");
+            composer.AddFileAttachment(new MemoryStream(data), "label.bin", PartEncoding.None, "application/octet-stream");
+
+            var rendered = new MemoryStream();
+            composer.Compose().Store(rendered);
+            var loaded = new MailMessage();
+            rendered.Position = 0;
+            loaded.Load(rendered);
+            var saved = new MemoryStream();
+            loaded.Attachments[0].Save(saved);
+            Assert.Equal(data, saved.ToArray());
+        }
+
+        [Fact]
         public void ByteBufferCutLeavesOnlyTheUncutData()
         {
 #pragma warning disable 612
