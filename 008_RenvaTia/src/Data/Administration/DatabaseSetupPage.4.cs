@@ -21,7 +21,7 @@ namespace RenvaTia.Data.Administration
     /// </summary>
     public partial class DatabaseSetupPage : WizardForm
     {
-        // logger and the Build*Xml methods stand in DatabaseSetupPage.5.cs
+        // logger and the Build*Xml methods stand in DatabaseSetupPage.SettingsAndState.cs
 
         #region Events
 
