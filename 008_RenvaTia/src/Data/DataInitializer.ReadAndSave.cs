@@ -32,7 +32,7 @@ namespace RenvaTia.Data
         /// <summary>
         /// Create the configuration row of a new database (the program's defaults) through the seeder's adapter
         /// </summary>
-        public static void CreateShippingAccountFilters(DataConnection2 adapter)
+        public static void CreateConfiguration(DataConnection2 adapter)
         {
             adapter.SaveEntity(new ConfigurationEntity(true));
         }

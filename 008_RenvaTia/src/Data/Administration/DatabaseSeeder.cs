@@ -34,7 +34,7 @@ namespace RenvaTia.Data.Administration
         {
             using (DataConnection2 adapter = DataConnection2.Create(false))
             {
-                DataInitializer.CreateShippingAccountFilters(adapter);
+                DataInitializer.CreateConfiguration(adapter);
                 Data.DatabaseMaintenance.CreateSystemData(adapter);
                 ShippingSettingsManager.EnsureDhlGlobalMailIsShippingSettingEnabled(adapter);
             }
