@@ -85,7 +85,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             }
             else
             {
-                availablePackageTypes.AddRange(FedExRules.GetSpecialServices((FedExServiceType) serviceCategoryComboBox.SelectedValue));
+                availablePackageTypes.AddRange(FedExRules.GetPackagingTypes((FedExServiceType) serviceCategoryComboBox.SelectedValue));
             }
 
             FedExPackagingType? currentValue = (FedExPackagingType?) packageTypeComboBox.SelectedValue;

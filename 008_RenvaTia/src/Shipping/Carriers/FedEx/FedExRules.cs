@@ -205,7 +205,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Gets the package types that can be used with the given service
         /// </summary>
-        public static List<FedExPackagingType> GetSpecialServices(FedExServiceType serviceType)
+        public static List<FedExPackagingType> GetPackagingTypes(FedExServiceType serviceType)
         {
             List<FedExPackagingType> packageTypes = new();
 

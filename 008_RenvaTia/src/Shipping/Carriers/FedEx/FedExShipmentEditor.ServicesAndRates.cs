@@ -226,8 +226,8 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             else
             {
                 // Only show the packaging types for this category of service that are compatible with ALL the selected shipments
-                List<FedExPackagingType> comparablePackagingTypes = FedExRules.GetSpecialServices(serviceType.Value);
-                IEnumerable<FedExPackagingType> sharedPackagingTypes = comparablePackagingTypes.Intersect(GetSpecialServiceTypes(LoadedShipments));
+                List<FedExPackagingType> comparablePackagingTypes = FedExRules.GetPackagingTypes(serviceType.Value);
+                IEnumerable<FedExPackagingType> sharedPackagingTypes = comparablePackagingTypes.Intersect(GetAvailablePackagingTypes(LoadedShipments));
                 packagingTypes = sharedPackagingTypes.DefaultIfEmpty(comparablePackagingTypes.FirstOrDefault());
             }
 

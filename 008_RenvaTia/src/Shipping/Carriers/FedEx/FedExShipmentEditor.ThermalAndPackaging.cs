@@ -43,9 +43,9 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             return true;
         }
 
-        private static IEnumerable<FedExPackagingType> GetSpecialServiceTypes(IEnumerable<ShipmentEntity> shipments)
+        private static IEnumerable<FedExPackagingType> GetAvailablePackagingTypes(IEnumerable<ShipmentEntity> shipments)
         {
-            var profilesToKeep = new FedExCarrier().GetAvailablePackageTypes();
+            var availablePackageTypes = new FedExCarrier().GetAvailablePackageTypes();
             var shipmentPackageTypes = shipments
                 .Select(s => s.FedEx)
                 .Where(s => s.Service != ((int) FedExServiceType.FedExFreightEconomy) && s.Service != ((int) FedExServiceType.FedExFreight))
@@ -53,7 +53,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             // Union drops duplicates, so a packaging type both offered by the carrier and already
             // used by a shipment appears once.
-            return profilesToKeep.Union(shipmentPackageTypes).Cast<FedExPackagingType>();
+            return availablePackageTypes.Union(shipmentPackageTypes).Cast<FedExPackagingType>();
         }
 
         /// <summary>
