@@ -587,15 +587,15 @@ namespace RenvaTia
             button61.Text = "Template Popup One";
             button61.PopupWidget = popup14;
             ribbonChunk19.Items.Add(button61);
-            popup14.BeforePopup += OnTemplatePopupOneBeforePopup;
+            popup14.BeforePopup += OnComposeEmailTemplatePopupBeforePopup;
             button62.Text = "Template Popup Two";
             button62.PopupWidget = popup15;
             ribbonChunk19.Items.Add(button62);
-            popup15.BeforePopup += OnTemplatePopupTwoBeforePopup;
+            popup15.BeforePopup += OnSaveTemplatePopupBeforePopup;
             button63.Text = "Template Popup Three";
             button63.PopupWidget = popup16;
             ribbonChunk19.Items.Add(button63);
-            popup16.BeforePopup += OnTemplatePopupThreeBeforePopup;
+            popup16.BeforePopup += OnSaveAndOpenTemplatePopupBeforePopup;
             ribbonTab3.Chunks.Add(ribbonChunk20);
             button64.Text = "User Menu Opening";
             button64.PopupWidget = popup1;
@@ -614,13 +614,13 @@ namespace RenvaTia
 
             statusMenuItem.Click += OnStatusMenuClicked;
             secondaryMenuItem.Click += OnSecondaryMenuOpened;
-            toolStripMenuItem24.Click += OnTemplateMenuItemZeroClick;
-            toolStripMenuItem25.Click += OnTemplateMenuItemOneClick;
-            toolStripMenuItem26.Click += OnTemplateMenuItemTwoClick;
-            toolStripMenuItem27.Click += OnTemplateMenuItemThreeClick;
-            toolStripMenuItem28.Click += OnTemplateMenuItemFourClick;
-            toolStripMenuItem29.Click += OnTemplateMenuItemFiveClick;
-            toolStripMenuItem30.Click += OnTemplateMenuItemSixClick;
+            toolStripMenuItem24.Click += OnSaveAndOpenTemplateMenuClick;
+            toolStripMenuItem25.Click += OnSaveTemplateMenuClick;
+            toolStripMenuItem26.Click += OnComposeEmailTemplateMenuClick;
+            toolStripMenuItem27.Click += OnEmailTemplateMenuClick;
+            toolStripMenuItem28.Click += OnPreviewTemplateMenuClick;
+            toolStripMenuItem29.Click += OnPrintWithDialogTemplateMenuClick;
+            toolStripMenuItem30.Click += OnPrintTemplateMenuClick;
 
             downloadStatusButton.InnerButton.Activate += OnStoreDownloadClick;
             emailStatusButton.InnerButton.Activate += OnOutlookClick;

@@ -41,19 +41,19 @@ namespace RenvaTia
     public partial class MainForm : RibbonForm, IRenvaTiaWindow
     {
         // This forces a refresh of the first template popup before it appears
-        private void OnTemplatePopupOneBeforePopup(object sender, BeforePopupEventArgs e)
+        private void OnComposeEmailTemplatePopupBeforePopup(object sender, BeforePopupEventArgs e)
         {
             TemplateFolderMenus.HandleBeforePopup((Popup)sender, e, new ItemSelectedHandler(ComposeEmailFromTemplate));
         }
 
         // This forces a refresh of the second template popup before it appears
-        private void OnTemplatePopupTwoBeforePopup(object sender, BeforePopupEventArgs e)
+        private void OnSaveTemplatePopupBeforePopup(object sender, BeforePopupEventArgs e)
         {
             TemplateFolderMenus.HandleBeforePopup((Popup)sender, e, new ItemSelectedHandler(SaveTemplateFiles));
         }
 
         // This forces a refresh of the third template popup before it appears
-        private void OnTemplatePopupThreeBeforePopup(object sender, BeforePopupEventArgs e)
+        private void OnSaveAndOpenTemplatePopupBeforePopup(object sender, BeforePopupEventArgs e)
         {
             TemplateFolderMenus.HandleBeforePopup((Popup)sender, e, new ItemSelectedHandler(SaveAndOpenTemplateFiles));
         }
@@ -61,7 +61,7 @@ namespace RenvaTia
         /// <summary>
         /// Template menu item clicked
         /// </summary>
-        private void OnTemplateMenuItemSixClick(object sender, EventArgs e)
+        private void OnPrintTemplateMenuClick(object sender, EventArgs e)
         {
             TemplateFolderMenus.ShowFromMenuItem(this, (ToolStripMenuItem)sender, new ItemSelectedHandler(PrintTemplateSelected));
         }
@@ -69,7 +69,7 @@ namespace RenvaTia
         /// <summary>
         /// Template menu item clicked
         /// </summary>
-        private void OnTemplateMenuItemFiveClick(object sender, EventArgs e)
+        private void OnPrintWithDialogTemplateMenuClick(object sender, EventArgs e)
         {
             TemplateFolderMenus.ShowFromMenuItem(this, (ToolStripMenuItem)sender, new ItemSelectedHandler(PrintTemplateWithDialog));
         }
@@ -77,7 +77,7 @@ namespace RenvaTia
         /// <summary>
         /// Template menu item clicked
         /// </summary>
-        private void OnTemplateMenuItemFourClick(object sender, EventArgs e)
+        private void OnPreviewTemplateMenuClick(object sender, EventArgs e)
         {
             TemplateFolderMenus.ShowFromMenuItem(this, (ToolStripMenuItem)sender, new ItemSelectedHandler(PreviewTemplatePrint));
         }
@@ -85,7 +85,7 @@ namespace RenvaTia
         /// <summary>
         /// Template menu item clicked
         /// </summary>
-        private void OnTemplateMenuItemThreeClick(object sender, EventArgs e)
+        private void OnEmailTemplateMenuClick(object sender, EventArgs e)
         {
             TemplateFolderMenus.ShowFromMenuItem(this, (ToolStripMenuItem)sender, new ItemSelectedHandler(EmailTemplate));
         }
@@ -93,7 +93,7 @@ namespace RenvaTia
         /// <summary>
         /// Template menu item clicked
         /// </summary>
-        private void OnTemplateMenuItemTwoClick(object sender, EventArgs e)
+        private void OnComposeEmailTemplateMenuClick(object sender, EventArgs e)
         {
             TemplateFolderMenus.ShowFromMenuItem(this, (ToolStripMenuItem)sender, new ItemSelectedHandler(ComposeEmailFromTemplate));
         }
@@ -101,7 +101,7 @@ namespace RenvaTia
         /// <summary>
         /// Template menu item clicked
         /// </summary>
-        private void OnTemplateMenuItemOneClick(object sender, EventArgs e)
+        private void OnSaveTemplateMenuClick(object sender, EventArgs e)
         {
             TemplateFolderMenus.ShowFromMenuItem(this, (ToolStripMenuItem)sender, new ItemSelectedHandler(SaveTemplateFiles));
         }
@@ -109,7 +109,7 @@ namespace RenvaTia
         /// <summary>
         /// Template menu item clicked
         /// </summary>
-        private void OnTemplateMenuItemZeroClick(object sender, EventArgs e)
+        private void OnSaveAndOpenTemplateMenuClick(object sender, EventArgs e)
         {
             TemplateFolderMenus.ShowFromMenuItem(this, (ToolStripMenuItem)sender, new ItemSelectedHandler(SaveAndOpenTemplateFiles));
         }
