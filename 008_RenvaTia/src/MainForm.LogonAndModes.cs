@@ -151,7 +151,7 @@ namespace RenvaTia
         {
             base.OnFormClosing(e);
 
-            if (ConnectionManager3Status())
+            if (IsConnectionAbnormal())
             {
                 return;
             }
@@ -192,15 +192,15 @@ namespace RenvaTia
         /// <summary>
         /// Indicates whether the connection monitor reports anything other than a normal state
         /// </summary>
-        private static bool ConnectionManager3Status()
+        private static bool IsConnectionAbnormal()
         {
-            return ConnectionManager3MonitorStatus() != ConnectionMonitorStatus.Normal;
+            return GetConnectionMonitorStatus() != ConnectionMonitorStatus.Normal;
         }
 
         /// <summary>
         /// Gets the current state of the connection monitor
         /// </summary>
-        private static ConnectionMonitorStatus ConnectionManager3MonitorStatus()
+        private static ConnectionMonitorStatus GetConnectionMonitorStatus()
         {
             return ConnectionMonitor.MonitorStatus;
         }
