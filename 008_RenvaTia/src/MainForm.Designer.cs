@@ -665,7 +665,7 @@ namespace RenvaTia
         /// <summary>
         /// Request the shipment dialog for the selected keys
         /// </summary>
-        private void ShowShipmentDialogA(object sender, EventArgs e)
+        private void ShowShippingDialog(object sender, EventArgs e)
         {
             MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.GetSelection().GetKeys(), DialogMode.Shipping), "MainForm");
         }
@@ -673,7 +673,7 @@ namespace RenvaTia
         /// <summary>
         /// Request the shipment dialog for the selected keys
         /// </summary>
-        private void ShowShipmentDialogB()
+        private void ShowShippingDialog()
         {
             MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.GetSelection().GetKeys(), DialogMode.Shipping), "MainForm");
         }
@@ -681,7 +681,7 @@ namespace RenvaTia
         /// <summary>
         /// Request the shipment dialog for the selected keys
         /// </summary>
-        private void ShowShipmentDialogC(object sender, EventArgs e)
+        private void ShowTrackingDialog(object sender, EventArgs e)
         {
             MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.GetSelection().GetKeys(), DialogMode.Tracking), "MainForm");
         }
@@ -689,7 +689,7 @@ namespace RenvaTia
         /// <summary>
         /// Request the shipment dialog for the selected keys
         /// </summary>
-        private void ShowShipmentDialogD(object sender, EventArgs e)
+        private void ShowInsuranceDialog(object sender, EventArgs e)
         {
             MessageBus2.GetMessageStream().Send(new ShipmentIdsMessage(this, filterCoordinator.GetSelection().GetKeys(), DialogMode.Insurance), "MainForm");
         }

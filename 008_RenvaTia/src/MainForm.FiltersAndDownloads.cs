@@ -826,7 +826,7 @@ namespace RenvaTia
 
                 if (doubleClickMode == WorkspaceMode.ShipOrders)
                 {
-                    ShowShipmentDialogB();
+                    ShowShippingDialog();
                 }
             }
 

@@ -470,13 +470,13 @@ namespace RenvaTia
             button52.Activate += ShowShippingSettings;
             ribbonChunk13.Items.Add(button52);
             button66.Text = "Ship";
-            button66.Activate += ShowShipmentDialogA;
+            button66.Activate += ShowShippingDialog;
             ribbonChunk13.Items.Add(button66);
             button55.Text = "Track";
-            button55.Activate += ShowShipmentDialogC;
+            button55.Activate += ShowTrackingDialog;
             ribbonChunk13.Items.Add(button55);
             button72.Text = "Insure";
-            button72.Activate += ShowShipmentDialogD;
+            button72.Activate += ShowInsuranceDialog;
             ribbonChunk13.Items.Add(button72);
             ribbonTab2.Chunks.Add(ribbonChunk14);
             ordersRibbonButton.Text = "Show Order Filter";
