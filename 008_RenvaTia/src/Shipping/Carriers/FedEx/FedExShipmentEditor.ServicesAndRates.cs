@@ -127,7 +127,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             PerformLayout();
 
             UpdateExtraText();
-            UpdateAccountVisibility();
+            UpdateCutoffDayVisibility();
             RaiseShipSenseFieldChanged();
         }
 
@@ -139,7 +139,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             LoadServiceOptions(null);
             SetSpecialVisibility(true);
 
-            UpdateAccountVisibility();
+            UpdateCutoffDayVisibility();
             RateControl.ClearSelection();
         }
 
@@ -176,7 +176,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
 
             RaiseRateCriteriaChanged();
             SelectRate();
-            UpdateAccountVisibility();
+            UpdateCutoffDayVisibility();
 
             MessageBus2.GetMessageStream().Send(new ServiceChangedMessage(this, serviceType), ResourceLookup.GetString("", 19));
         }
@@ -299,7 +299,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         private void OnDateAndServiceChanged(object sender, EventArgs e)
         {
             RaiseRateCriteriaChanged();
-            UpdateAccountVisibility();
+            UpdateCutoffDayVisibility();
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Show the cutoff day option when it applies to the selected service and date
         /// </summary>
-        private void UpdateAccountVisibility()
+        private void UpdateCutoffDayVisibility()
         {
             if (serviceComboBox.MultiValued || serviceComboBox.SelectedValue == null)
             {

@@ -408,7 +408,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             declarationStatementCheckBoxEx.Visible = isInternational;
             nonStandardContainerCheckBox.Visible = hasEndorsementService;
 
-            UpdateAccountVisibility2();
+            UpdateFreightDetailsVisibility();
 
             using (new ControlUpdateScope())
             {
@@ -481,7 +481,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx
         /// <summary>
         /// Show the freight details section when all selected services allow it
         /// </summary>
-        private void UpdateAccountVisibility2()
+        private void UpdateFreightDetailsVisibility()
         {
             List<int> selectedServices = LoadedShipments.Select(DelegateCache.Instance.GetServiceCode).Distinct().ToList();
 
