@@ -60,12 +60,12 @@ public partial class ColorPickerForm : ModalForm
         ColorHelper.ApplyVisualStyles(this);
         BackColor = ColorHelper.Darken(SystemColors.Window, 0.02);
         AddSwatches();
-        this.MouseMove += new MouseEventHandler(ControlClick);
-        this.MouseDown += new MouseEventHandler(ControlClick);
-        this.MouseUp += new MouseEventHandler(ControlClick);
+        this.MouseMove += new MouseEventHandler(RepaintOnMouseEvent);
+        this.MouseDown += new MouseEventHandler(RepaintOnMouseEvent);
+        this.MouseUp += new MouseEventHandler(RepaintOnMouseEvent);
     }
 
-    void ControlClick(object sender, MouseEventArgs e)
+    void RepaintOnMouseEvent(object sender, MouseEventArgs e)
     {
         // Each mouse event repaints the whole form so hover and pressed looks follow the cursor,
         // since the swatches test the cursor themselves while painting.
@@ -121,34 +121,34 @@ public partial class ColorPickerForm : ModalForm
                 // The swatch matching the starting colour is marked active so it is drawn
                 // highlighted.
                 bool activeColour = (ColorTranslator.ToWin32(c) == ColorTranslator.ToWin32(_selectedColour));
-                System.Windows.Forms.Panel dle = new ColorSwatch(c, activeColour, _rimWidth);
+                System.Windows.Forms.Panel swatch = new ColorSwatch(c, activeColour, _rimWidth);
 
                 int x = _screenEdgeGap + _btSize * j + _btSpacing * j;
                 int y = _screenEdgeGap + _otSize * i + _btSpacing * i;
-                dle.Location = new Point(x, y);
-                dle.Size = new Size(_btSize, _otSize);
-                tt.SetToolTip(dle, ColorPickerForm._basicColours[i, j].ColorName);
+                swatch.Location = new Point(x, y);
+                swatch.Size = new Size(_btSize, _otSize);
+                tt.SetToolTip(swatch, ColorPickerForm._basicColours[i, j].ColorName);
 
                 // ctlSwatch_Click is attached to MouseUp before the repaint handler, so the
                 // selection is made before the refresh for that release.
-                dle.MouseUp += new MouseEventHandler(ctlSwatch_Click);
-                dle.MouseMove += new MouseEventHandler(ControlClick);
-                dle.MouseDown += new MouseEventHandler(ControlClick);
-                dle.MouseUp += new MouseEventHandler(ControlClick);
-                this.Controls.Add(dle);
+                swatch.MouseUp += new MouseEventHandler(ctlSwatch_Click);
+                swatch.MouseMove += new MouseEventHandler(RepaintOnMouseEvent);
+                swatch.MouseDown += new MouseEventHandler(RepaintOnMouseEvent);
+                swatch.MouseUp += new MouseEventHandler(RepaintOnMouseEvent);
+                this.Controls.Add(swatch);
             }
         }
 
-        System.Windows.Forms.Panel fc = new MoreButton();
+        System.Windows.Forms.Panel moreButton = new MoreButton();
         // The button is placed from the final form height, so it depends on the Size set above.
-        fc.Location = new Point(_screenEdgeGap, this.Height - this._screenEdgeGap - _controlHeight);
-        fc.Size = new Size(this.Width - 2 * _screenEdgeGap, _controlHeight);
-        tt.SetToolTip(fc, StringDecoder.Decode("ᒶᓘᓛᓎᒉᒬᓘᓕᓘᓛᓜ"));
-        fc.MouseUp += new MouseEventHandler(ctlCustomButton_Click);
-        fc.MouseMove += new MouseEventHandler(ControlClick);
-        fc.MouseDown += new MouseEventHandler(ControlClick);
-        fc.MouseUp += new MouseEventHandler(ControlClick);
-        this.Controls.Add(fc);
+        moreButton.Location = new Point(_screenEdgeGap, this.Height - this._screenEdgeGap - _controlHeight);
+        moreButton.Size = new Size(this.Width - 2 * _screenEdgeGap, _controlHeight);
+        tt.SetToolTip(moreButton, StringDecoder.Decode("ᒶᓘᓛᓎᒉᒬᓘᓕᓘᓛᓜ"));
+        moreButton.MouseUp += new MouseEventHandler(ctlCustomButton_Click);
+        moreButton.MouseMove += new MouseEventHandler(RepaintOnMouseEvent);
+        moreButton.MouseDown += new MouseEventHandler(RepaintOnMouseEvent);
+        moreButton.MouseUp += new MouseEventHandler(RepaintOnMouseEvent);
+        this.Controls.Add(moreButton);
     }
 
     private void ctlSwatch_Click(object sender, MouseEventArgs e)
@@ -162,10 +162,10 @@ public partial class ColorPickerForm : ModalForm
     {
         // The popup is hidden first so the fuller dialog is not covered by this top-most form.
         this.Hide();
-        ColorPickerDialog ColourPickerDialog = new ColorPickerDialog(_selectedColour);
-        if (ColourPickerDialog.ShowDialog(this) == DialogResult.OK)
+        ColorPickerDialog dialog = new ColorPickerDialog(_selectedColour);
+        if (dialog.ShowDialog(this) == DialogResult.OK)
         {
-            _selectedColour = ColourPickerDialog.GetColour();
+            _selectedColour = dialog.GetColour();
             this.DialogResult = DialogResult.OK;
         }
         else
