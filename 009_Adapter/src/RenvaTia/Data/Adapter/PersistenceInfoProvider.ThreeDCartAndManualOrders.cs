@@ -10,7 +10,7 @@ namespace RenvaTia.Data.Adapter
 	/// </summary>
 	internal partial class PersistenceInfoProvider : PersistenceInfoProviderBase
 	{
-		private void BuildSqlServerMappings122() {
+		private void BuildThreeDCartOrderEntityMappings() {
 AddElementMapping(@"ThreeDCartOrderEntity", @"RenvaTia", @"dbo", @"ThreeDCartOrder", 9);
 AddElementFieldMapping(@"ThreeDCartOrderEntity", @"ThreeDCartOrderID", @"ThreeDCartOrderID", false, (int)SqlDbType.BigInt, 0, 0, 19, true, @"ThreeDCartOrderID", null, typeof(System.Int64), 0);
 AddElementFieldMapping(@"ThreeDCartOrderEntity", @"OrderID", @"OrderID", false, (int)SqlDbType.BigInt, 0, 0, 19, false, @"", null, typeof(System.Int64), 1);
@@ -22,7 +22,7 @@ AddElementFieldMapping(@"ThreeDCartOrderEntity", @"TaxTotal", @"TaxTotal", true,
 AddElementFieldMapping(@"ThreeDCartOrderEntity", @"PaymentDetailsTaxable", @"PaymentDetailsTaxable", true, (int)SqlDbType.Float, 0, 0, 38, false, @"", null, typeof(System.Double), 7);
 AddElementFieldMapping(@"ThreeDCartOrderEntity", @"ImportedToRenvaTia", @"ImportedToRenvaTia", true, (int)SqlDbType.Bit, 0, 0, 0, false, @"", null, typeof(System.Boolean), 8);}
 
-		private void BuildSqlServerMappings123() {
+		private void BuildThreeDCartOrderItemEntityMappings() {
 AddElementMapping(@"ThreeDCartOrderItemEntity", @"RenvaTia", @"dbo", @"ThreeDCartOrderItem", 8);
 AddElementFieldMapping(@"ThreeDCartOrderItemEntity", @"ThreeDCartOrderItemID", @"ThreeDCartOrderItemID", false, (int)SqlDbType.BigInt, 0, 0, 19, false, @"", null, typeof(System.Int64), 0);
 AddElementFieldMapping(@"ThreeDCartOrderItemEntity", @"ThreeDCartOrderID", @"ThreeDCartOrderID", false, (int)SqlDbType.BigInt, 0, 0, 19, false, @"", null, typeof(System.Int64), 1);
@@ -33,7 +33,7 @@ AddElementFieldMapping(@"ThreeDCartOrderItemEntity", @"ShipSeparately", @"ShipSe
 AddElementFieldMapping(@"ThreeDCartOrderItemEntity", @"Taxable", @"Taxable", false, (int)SqlDbType.Bit, 0, 0, 0, false, @"", null, typeof(System.Boolean), 6);
 AddElementFieldMapping(@"ThreeDCartOrderItemEntity", @"Fixed", @"Fixed", false, (int)SqlDbType.Int, 0, 0, 10, false, @"", null, typeof(System.Int32), 7);}
 
-		private void BuildSqlServerMappings125() {
+		private void BuildManualOrderEntityMappings() {
 AddElementMapping(@"ManualOrderEntity", @"RenvaTia", @"dbo", @"ManualOrder", 13);
 AddElementFieldMapping(@"ManualOrderEntity", @"ManualOrderID", @"ManualOrderID", false, (int)SqlDbType.BigInt, 0, 0, 19, true, @"ManualOrderID", null, typeof(System.Int64), 0);
 AddElementFieldMapping(@"ManualOrderEntity", @"RowVersion", @"RowVersion", false, (int)SqlDbType.Timestamp, 0, 0, 0, false, @"", null, typeof(System.Byte[]), 1);
