@@ -9,7 +9,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 	internal partial class FieldInfoProviderCore : FieldInfoProviderBase
 	{
 		/// <summary>Creates the FieldInfoObjects for the ProcessedShipmentEntity instances</summary>
-		private void ConfigureElements4()
+		private void InitProcessedShipmentEntityInfos()
 		{
 			int numberOfFieldsInEntity = 12;
 			AddFieldIndexEnumForElementName(typeof(ProcessedShipmentFieldIndex), NullEntity.GetNameFromLiteral("A_a@<", numberOfFieldsInEntity));
@@ -47,7 +47,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		}
 
 		/// <summary>Creates the FieldInfoObjects for the ProductEntity instances</summary>
-		private void ConfigureElements3()
+		private void InitProductEntityInfos()
 		{
 			int numberOfFieldsInEntity = 10;
 			AddFieldIndexEnumForElementName(typeof(ProductFieldIndex), NullEntity.GetNameFromLiteral("A_fac{jm", numberOfFieldsInEntity));
@@ -59,7 +59,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		}
 
 		/// <summary>Creates the FieldInfoObjects for the ProductAttributeEntity instances</summary>
-		private void ConfigureElements2()
+		private void InitProductAttributeEntityInfos()
 		{
 			int numberOfFieldsInEntity = 4;
 			AddFieldIndexEnumForElementName(typeof(ProductAttributeFieldIndex), NullEntity.GetNameFromLiteral("A_fac{jmfldw~", numberOfFieldsInEntity));
@@ -69,7 +69,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		}
 
 		/// <summary>Creates the FieldInfoObjects for the ProductBundleEntity instances</summary>
-		private void ConfigureElements1()
+		private void InitProductBundleEntityInfos()
 		{
 			int numberOfFieldsInEntity = 18;
 			AddFieldIndexEnumForElementName(typeof(ProductBundleFieldIndex), NullEntity.GetNameFromLiteral("A_fac{jm_ePp", numberOfFieldsInEntity));

@@ -7,7 +7,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 	internal partial class FieldInfoProviderSingleton : FieldInfoProviderBase
 	{
 		/// <summary>Initializes the internals of the FieldInfoProvider</summary>
-		private void InitClass50()
+		private void InitElementInfosForGenericFileStoreEntity()
 		{
 			int id = 10;
 			this.AddFieldIndexEnumForElementName(typeof(GenericFileStoreFieldIndex), NullEntity.ResolveElementName("", id));
@@ -34,7 +34,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		}
 
 		/// <summary>Initializes the internals of the FieldInfoProvider</summary>
-		private void InitClass49()
+		private void InitElementInfosForGenericModuleOrderEntity()
 		{
 			int id = 2;
 			this.AddFieldIndexEnumForElementName(typeof(GenericModuleOrderFieldIndex), NullEntity.ResolveElementName("", id));
@@ -47,7 +47,7 @@ namespace RenvaTia.Data.Model.HelperClasses
 		}
 
 		/// <summary>Initializes the internals of the FieldInfoProvider</summary>
-		private void InitClass48()
+		private void InitElementInfosForGenericModuleOrderItemEntity()
 		{
 			int id = 11;
 			this.AddFieldIndexEnumForElementName(typeof(GenericModuleOrderItemFieldIndex), NullEntity.ResolveElementName("", id));
