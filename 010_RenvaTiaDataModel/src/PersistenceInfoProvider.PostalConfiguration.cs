@@ -9,7 +9,7 @@ namespace RenvaTia.Data.Model
 		/// <summary>
 		/// Build EntityInfo objects in this private method
 		/// </summary>
-		private void Initialize10()
+		private void InitPostalConfigurationEntityMappings()
 		{
 			int elementCreationCounter = 0;
         		
