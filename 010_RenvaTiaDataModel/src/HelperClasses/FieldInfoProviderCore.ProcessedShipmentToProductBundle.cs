@@ -11,71 +11,71 @@ namespace RenvaTia.Data.Model.HelperClasses
 		/// <summary>Creates the FieldInfoObjects for the ProcessedShipmentEntity instances</summary>
 		private void InitProcessedShipmentEntityInfos()
 		{
-			int numberOfFieldsInEntity = 12;
-			AddFieldIndexEnumForElementName(typeof(ProcessedShipmentFieldIndex), NullEntity.GetNameFromLiteral("A_a@<", numberOfFieldsInEntity));
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("|\"D`|h\\i`|",numberOfFieldsInEntity), typeof(System.Int64), true, false, true, false, 0, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("}{Telpft", numberOfFieldsInEntity), typeof(RenvaTia.Shipping.ShipmentTypeCode), false, false, true, false, 1, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("}`LifIhlmtlpk",numberOfFieldsInEntity), typeof(System.DateTime), false, false, true, false, 2, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("~j_kFomut`M{`yifyT``" + "uaopAdhj", numberOfFieldsInEntity), typeof(System.Boolean), false, false, true, false, 3, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("|I`~xasuvNygrXpat", numberOfFieldsInEntity), typeof(System.Int32), false, false, true, false, 4, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("|jDvhfpeT`IifLmphj",numberOfFieldsInEntity), typeof(Nullable<System.DateTime>), false, false, true, true, 5, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("`grMkmsyh|\"HgcaNj",numberOfFieldsInEntity), typeof(Nullable<System.Int64>), false, true, true, true, 6, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("|tIkvMfkpI`~xaskf", numberOfFieldsInEntity), typeof(Nullable<System.Int64>), false, true, true, true, 7, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("rspaLkzuo}omipfomutp",numberOfFieldsInEntity), typeof(System.Boolean), false, false, true, false, 8, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("r~qIhlmtlpkDfk", numberOfFieldsInEntity), typeof(Nullable<System.DateTime>), false, false, true, true, 9, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("wje`KQhf_djsoFk", numberOfFieldsInEntity), typeof(Nullable<System.Int64>), false, true, true, true, 10, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("wjeSeLmnic_fwifdDeperCpekoarNlzt",numberOfFieldsInEntity), typeof(Nullable<System.Int64>), false, true, true, true, 11, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("~oG{fIfsq", numberOfFieldsInEntity), typeof(System.Double), false, false, true, false, 12, 0, 9, 29);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("Teudsk", numberOfFieldsInEntity), typeof(System.String), false, false, true, false, 13, 50, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("w_SviqljXpat", numberOfFieldsInEntity), typeof(System.Decimal), false, false, true, false, 14, 0, 4, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("}tL^Tnwurmpuvo_L^Tbj", numberOfFieldsInEntity), typeof(System.Int32), false, false, true, false, 15, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("~Re`usqaM`lhtqSuretSjtr", numberOfFieldsInEntity), typeof(System.Int32), false, false, true, false, 16, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("rEerqld]SuretSjtr", numberOfFieldsInEntity), typeof(System.Int32), false, false, true, false, 17, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("~fORlfJ`jvfGmiV_P`jvfGojo", numberOfFieldsInEntity), typeof(System.Int32), false, false, true, false, 18, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("tR\\EMBulmskLiipkfptntgBvntrC}fnws", numberOfFieldsInEntity), typeof(System.Int32), false, false, true, false, 19, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("", numberOfFieldsInEntity), typeof(System.Int32), false, false, true, false, 20, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("|Mfw~gjLifF`hcDjkpAp~kgnAtui`@,H`xv~xsrqJs`vBffjpfptf", numberOfFieldsInEntity), typeof(Nullable<System.Int32>), false, false, true, true, 21, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("r_]QcoaEriQtlptLwxmuj", numberOfFieldsInEntity), typeof(System.Int64), false, false, true, false, 22, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("qtx~DoejJEdD[", numberOfFieldsInEntity), typeof(System.String), false, false, true, false, 23, 50, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("{gn^Lpprqpwtxn~PUMN/T\\ECOab", numberOfFieldsInEntity), typeof(System.String), false, false, true, true, 24, 101, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("}tL\\X", numberOfFieldsInEntity), typeof(System.Int32), false, false, false, false, 25, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("}`CvmkRQfP[", numberOfFieldsInEntity), typeof(Nullable<System.Int32>), false, false, false, true, 26, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("r_]QcoaIhKQSf_wzQUD]V", numberOfFieldsInEntity), typeof(System.Int32), false, false, false, false, 27, 0, 0, 10);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("sqhvau@wiSasyV]PedfUdct", numberOfFieldsInEntity), typeof(System.Boolean), false, false, false, false, 28, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("rLfBlflm}s|tAvoqrrIprpeIpdI@CPX", numberOfFieldsInEntity), typeof(System.Boolean), false, false, false, false, 29, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("|~MNonErEQf]_fcfyTN]\\W[MEHS^]", numberOfFieldsInEntity), typeof(Selteza.Shared.Enums.ServiceClassification), false, false, false, false, 30, 0, 0, 3);
+			int key = 12;
+			AddFieldIndexEnumForElementName(typeof(ProcessedShipmentFieldIndex), NullEntity.GetNameFromLiteral("A_a@<", key));
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("|\"D`|h\\i`|",key), typeof(System.Int64), true, false, true, false, 0, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("}{Telpft", key), typeof(RenvaTia.Shipping.ShipmentTypeCode), false, false, true, false, 1, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("}`LifIhlmtlpk",key), typeof(System.DateTime), false, false, true, false, 2, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("~j_kFomut`M{`yifyT``" + "uaopAdhj", key), typeof(System.Boolean), false, false, true, false, 3, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("|I`~xasuvNygrXpat", key), typeof(System.Int32), false, false, true, false, 4, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("|jDvhfpeT`IifLmphj",key), typeof(Nullable<System.DateTime>), false, false, true, true, 5, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("`grMkmsyh|\"HgcaNj",key), typeof(Nullable<System.Int64>), false, true, true, true, 6, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("|tIkvMfkpI`~xaskf", key), typeof(Nullable<System.Int64>), false, true, true, true, 7, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("rspaLkzuo}omipfomutp",key), typeof(System.Boolean), false, false, true, false, 8, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("r~qIhlmtlpkDfk", key), typeof(Nullable<System.DateTime>), false, false, true, true, 9, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("wje`KQhf_djsoFk", key), typeof(Nullable<System.Int64>), false, true, true, true, 10, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("wjeSeLmnic_fwifdDeperCpekoarNlzt",key), typeof(Nullable<System.Int64>), false, true, true, true, 11, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("~oG{fIfsq", key), typeof(System.Double), false, false, true, false, 12, 0, 9, 29);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("Teudsk", key), typeof(System.String), false, false, true, false, 13, 50, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("w_SviqljXpat", key), typeof(System.Decimal), false, false, true, false, 14, 0, 4, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("}tL^Tnwurmpuvo_L^Tbj", key), typeof(System.Int32), false, false, true, false, 15, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("~Re`usqaM`lhtqSuretSjtr", key), typeof(System.Int32), false, false, true, false, 16, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("rEerqld]SuretSjtr", key), typeof(System.Int32), false, false, true, false, 17, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("~fORlfJ`jvfGmiV_P`jvfGojo", key), typeof(System.Int32), false, false, true, false, 18, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("tR\\EMBulmskLiipkfptntgBvntrC}fnws", key), typeof(System.Int32), false, false, true, false, 19, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("", key), typeof(System.Int32), false, false, true, false, 20, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("|Mfw~gjLifF`hcDjkpAp~kgnAtui`@,H`xv~xsrqJs`vBffjpfptf", key), typeof(Nullable<System.Int32>), false, false, true, true, 21, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("r_]QcoaEriQtlptLwxmuj", key), typeof(System.Int64), false, false, true, false, 22, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("qtx~DoejJEdD[", key), typeof(System.String), false, false, true, false, 23, 50, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("{gn^Lpprqpwtxn~PUMN/T\\ECOab", key), typeof(System.String), false, false, true, true, 24, 101, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("}tL\\X", key), typeof(System.Int32), false, false, false, false, 25, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("}`CvmkRQfP[", key), typeof(Nullable<System.Int32>), false, false, false, true, 26, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("r_]QcoaIhKQSf_wzQUD]V", key), typeof(System.Int32), false, false, false, false, 27, 0, 0, 10);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("sqhvau@wiSasyV]PedfUdct", key), typeof(System.Boolean), false, false, false, false, 28, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("rLfBlflm}s|tAvoqrrIprpeIpdI@CPX", key), typeof(System.Boolean), false, false, false, false, 29, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("|~MNonErEQf]_fcfyTN]\\W[MEHS^]", key), typeof(Selteza.Shared.Enums.ServiceClassification), false, false, false, false, 30, 0, 0, 3);
 		}
 
 		/// <summary>Creates the FieldInfoObjects for the ProductEntity instances</summary>
 		private void InitProductEntityInfos()
 		{
-			int numberOfFieldsInEntity = 10;
-			AddFieldIndexEnumForElementName(typeof(ProductFieldIndex), NullEntity.GetNameFromLiteral("A_fac{jm", numberOfFieldsInEntity));
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("yp`L}^GmwSubuwT`IifL{k~rdrvX", numberOfFieldsInEntity), typeof(System.Int64), true, false, true, false, 0, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("|jDvhfpeT`IifLmphj", numberOfFieldsInEntity), typeof(System.DateTime), false, false, false, false, 1, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("rspaLkzuo}omipfomutp", numberOfFieldsInEntity), typeof(System.Boolean), false, false, false, false, 2, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("qpuSVvhLq^PE", numberOfFieldsInEntity), typeof(System.Boolean), false, false, false, false, 3, 0, 0, 0);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("qpuXRXPEI`~o_ULEXPE", numberOfFieldsInEntity), typeof(System.Boolean), false, false, false, false, 4, 0, 0, 0);
+			int key = 10;
+			AddFieldIndexEnumForElementName(typeof(ProductFieldIndex), NullEntity.GetNameFromLiteral("A_fac{jm", key));
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("yp`L}^GmwSubuwT`IifL{k~rdrvX", key), typeof(System.Int64), true, false, true, false, 0, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("|jDvhfpeT`IifLmphj", key), typeof(System.DateTime), false, false, false, false, 1, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("rspaLkzuo}omipfomutp", key), typeof(System.Boolean), false, false, false, false, 2, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("qpuSVvhLq^PE", key), typeof(System.Boolean), false, false, false, false, 3, 0, 0, 0);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("qpuXRXPEI`~o_ULEXPE", key), typeof(System.Boolean), false, false, false, false, 4, 0, 0, 0);
 		}
 
 		/// <summary>Creates the FieldInfoObjects for the ProductAttributeEntity instances</summary>
 		private void InitProductAttributeEntityInfos()
 		{
-			int numberOfFieldsInEntity = 4;
-			AddFieldIndexEnumForElementName(typeof(ProductAttributeFieldIndex), NullEntity.GetNameFromLiteral("A_fac{jmfldw~", numberOfFieldsInEntity));
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("yp`L}^GmwSubuwT`IifL{k~rdrvX", numberOfFieldsInEntity), typeof(System.Int64), true, false, true, false, 0, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("w~dCftl^`utpFfper", numberOfFieldsInEntity), typeof(System.Int64), false, true, false, false, 1, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("|uvfD`mj", numberOfFieldsInEntity), typeof(System.String), false, false, false, false, 2, 50, 0, 0);
+			int key = 4;
+			AddFieldIndexEnumForElementName(typeof(ProductAttributeFieldIndex), NullEntity.GetNameFromLiteral("A_fac{jmfldw~", key));
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("yp`L}^GmwSubuwT`IifL{k~rdrvX", key), typeof(System.Int64), true, false, true, false, 0, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("w~dCftl^`utpFfper", key), typeof(System.Int64), false, true, false, false, 1, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("|uvfD`mj", key), typeof(System.String), false, false, false, false, 2, 50, 0, 0);
 		}
 
 		/// <summary>Creates the FieldInfoObjects for the ProductBundleEntity instances</summary>
 		private void InitProductBundleEntityInfos()
 		{
-			int numberOfFieldsInEntity = 18;
-			AddFieldIndexEnumForElementName(typeof(ProductBundleFieldIndex), NullEntity.GetNameFromLiteral("A_fac{jm_ePp", numberOfFieldsInEntity));
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("yp`L}^GmwSubuwT`IifL{k~rdrvX", numberOfFieldsInEntity), typeof(System.Int64), true, true, false, false, 0, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("|`nyvBrmupPΚvqtCff`XuaT`IifF`j", numberOfFieldsInEntity), typeof(System.Int64), true, true, false, false, 1, 0, 0, 19);
-			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", numberOfFieldsInEntity), NullEntity.GetNameFromLiteral("w`jFuifF`j", numberOfFieldsInEntity), typeof(System.Int32), false, false, false, false, 2, 0, 0, 10);
+			int key = 18;
+			AddFieldIndexEnumForElementName(typeof(ProductBundleFieldIndex), NullEntity.GetNameFromLiteral("A_fac{jm_ePp", key));
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("yp`L}^GmwSubuwT`IifL{k~rdrvX", key), typeof(System.Int64), true, true, false, false, 0, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("|`nyvBrmupPΚvqtCff`XuaT`IifF`j", key), typeof(System.Int64), true, true, false, false, 1, 0, 0, 19);
+			AddElementFieldInfo(NullEntity.GetNameFromLiteral("h qapppi`l}^rqpMooar", key), NullEntity.GetNameFromLiteral("w`jFuifF`j", key), typeof(System.Int32), false, false, false, false, 2, 0, 0, 10);
 		}
 
 	}
