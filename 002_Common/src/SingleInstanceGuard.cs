@@ -26,9 +26,9 @@ public sealed partial class SingleInstanceGuard
 	/// </summary>
 	/// <param name="nBehavior">The flags to set the construction behavior with.</param>
 	/// <param name="sGuid">A unique application identifier (Guid)</param>
-	public SingleInstanceGuard(SingleInstanceGuard.b nBehavior, string sGuid)
+	public SingleInstanceGuard(SingleInstanceGuard.InstanceScope nBehavior, string sGuid)
 	{
-		this.Initialize(this.a(nBehavior, sGuid));
+		this.Initialize(this.BuildMutexName(nBehavior, sGuid));
 	}
 
 	/// <summary>
@@ -47,8 +47,8 @@ public sealed partial class SingleInstanceGuard
 		// Open the mutex, if it doesn't exist yet, create it
 
 		// Try to grab the mutex.  It may already exist.
-		this.mutexHandle = cB.a(sMutexName);
-		this.createdMutexHandle = cB.a(0, false, sMutexName);
+		this.mutexHandle = SingleInstanceNative.RegisterWindowMessage(sMutexName);
+		this.createdMutexHandle = SingleInstanceNative.CreateMutex(0, false, sMutexName);
 		this.alreadyExists = (Marshal.GetLastWin32Error() == 183 || Marshal.GetLastWin32Error() == 5);
 	}
 
@@ -86,7 +86,7 @@ public sealed partial class SingleInstanceGuard
 		object oParam = hHandle;
 
 		// Attempt to find the window
-		cB.a(new cB.dy(SingleInstanceGuard.FindProcessWindow), ref oParam);
+		SingleInstanceNative.EnumWindows(new SingleInstanceNative.EnumWindowsProc(SingleInstanceGuard.FindProcessWindow), ref oParam);
 
 		WindowSearchState hResult = (WindowSearchState) oParam;
 
@@ -94,12 +94,12 @@ public sealed partial class SingleInstanceGuard
 		if (new IntPtr(0) != hResult.Window)
 		{
 			// What state is the window in?
-			cB.e(hResult.Window);
+			SingleInstanceNative.SetForegroundWindow(hResult.Window);
 
-			if (cB.d(hResult.Window))
+			if (SingleInstanceNative.IsIconic(hResult.Window))
 			{
 				// Activate the specified window with SW_RESTORE
-				cB.a(hResult.Window, (short) 9);
+				SingleInstanceNative.ShowWindowCommand(hResult.Window, (short) 9);
 			}
 		}
 		else
@@ -120,7 +120,7 @@ public sealed partial class SingleInstanceGuard
 
 		IntPtr hProcess = new IntPtr(0);
 
-		int result = cB.a(hHandle, processId, 0, 0, 3, 200, ref hProcess);
+		int result = SingleInstanceNative.SendMessageTimeout(hHandle, processId, 0, 0, 3, 200, ref hProcess);
 
 		if (0 == result)
             return true;

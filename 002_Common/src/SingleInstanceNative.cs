@@ -9,7 +9,7 @@ public sealed partial class SingleInstanceGuard
 	/// How far the singleton reaches; the mutex name is built from it and the Guid.
 	/// </summary>
 	[Flags]
-	public enum b
+	public enum InstanceScope
 	{
 		/// <summary>One instance on the machine</summary>
 		Global = 0,
@@ -20,10 +20,10 @@ public sealed partial class SingleInstanceGuard
 	}
 
 	// builds the mutex name for the behavior and application Guid
-	private string a(b nBehavior, string sGuid)
+	private string BuildMutexName(InstanceScope nBehavior, string sGuid)
 	{
-		string name = ((nBehavior & b.Session) != 0 ? "Local\\" : "Global\\") + sGuid;
-		if ((nBehavior & b.User) != 0)
+		string name = ((nBehavior & InstanceScope.Session) != 0 ? "Local\\" : "Global\\") + sGuid;
+		if ((nBehavior & InstanceScope.User) != 0)
 		{
 			name += "-" + Environment.UserDomainName + "-" + Environment.UserName;
 		}
@@ -35,18 +35,18 @@ public sealed partial class SingleInstanceGuard
 /// <summary>
 /// The Windows calls of SingleInstanceGuard.
 /// </summary>
-internal static class cB
+internal static class SingleInstanceNative
 {
 	// The mutexes this process created; they live as long as the process, as the native handles did.
 	private static readonly List<Mutex> mutexes = new List<Mutex>();
 
-	internal delegate bool dy(IntPtr hWnd, ref object lParam);
+	internal delegate bool EnumWindowsProc(IntPtr hWnd, ref object lParam);
 
 	/// <summary>
 	/// RegisterWindowMessage: the message id for a name, in the range 0xC000-0xFFFF. It is derived
 	/// from the name alone, so every process gets the same id for the same name.
 	/// </summary>
-	public static int a(string name)
+	public static int RegisterWindowMessage(string name)
 	{
 		uint hash = 2166136261;
 		foreach (char c in name)
@@ -61,7 +61,7 @@ internal static class cB
 	/// CreateMutex: creates or opens the named mutex and returns its handle. The last Win32 error
 	/// is 183 (ERROR_ALREADY_EXISTS) when the mutex already existed.
 	/// </summary>
-	public static int a(int securityAttributes, bool initialOwner, string name)
+	public static int CreateMutex(int securityAttributes, bool initialOwner, string name)
 	{
 		bool createdNew;
 		Mutex mutex = new Mutex(initialOwner, name, out createdNew);
@@ -79,22 +79,22 @@ internal static class cB
 		"SetLastWin32Error", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
 
 	[DllImport("user32.dll", EntryPoint = "EnumWindows")]
-	public static extern int a(dy callback, ref object lParam);
+	public static extern int EnumWindows(EnumWindowsProc callback, ref object lParam);
 
 	[DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]
-	public static extern bool e(IntPtr hWnd);
+	public static extern bool SetForegroundWindow(IntPtr hWnd);
 
 	[DllImport("user32.dll", EntryPoint = "IsIconic")]
-	public static extern bool d(IntPtr hWnd);
+	public static extern bool IsIconic(IntPtr hWnd);
 
 	[DllImport("user32.dll", EntryPoint = "ShowWindow")]
 	private static extern bool ShowWindow(IntPtr hWnd, int nCmdShow);
 
-	public static bool a(IntPtr hWnd, short nCmdShow)
+	public static bool ShowWindowCommand(IntPtr hWnd, short nCmdShow)
 	{
 		return ShowWindow(hWnd, nCmdShow);
 	}
 
 	[DllImport("user32.dll", EntryPoint = "SendMessageTimeout")]
-	public static extern int a(IntPtr hWnd, int msg, int wParam, int lParam, int flags, int timeout, ref IntPtr result);
+	public static extern int SendMessageTimeout(IntPtr hWnd, int msg, int wParam, int lParam, int flags, int timeout, ref IntPtr result);
 }

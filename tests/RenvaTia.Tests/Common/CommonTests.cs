@@ -251,9 +251,9 @@ namespace RenvaTia.Tests.Common
         public void SingleInstanceGuardSeesASecondInstance()
         {
             string id = Guid.NewGuid().ToString();
-            var first = new SingleInstanceGuard(SingleInstanceGuard.b.Session, id);
-            var second = new SingleInstanceGuard(SingleInstanceGuard.b.Session, id);
-            var other = new SingleInstanceGuard(SingleInstanceGuard.b.Session, Guid.NewGuid().ToString());
+            var first = new SingleInstanceGuard(SingleInstanceGuard.InstanceScope.Session, id);
+            var second = new SingleInstanceGuard(SingleInstanceGuard.InstanceScope.Session, id);
+            var other = new SingleInstanceGuard(SingleInstanceGuard.InstanceScope.Session, Guid.NewGuid().ToString());
 
             Assert.False(first.AlreadyExists);
             Assert.True(second.AlreadyExists);
