@@ -142,9 +142,9 @@ public sealed class GdiHelper
 
 	/// <summary>CreateURLMoniker</summary>
 	[DllImport("urlmon.dll", EntryPoint = "CreateURLMoniker", CharSet = CharSet.Unicode)]
-	public static extern int a(UCOMIMoniker context, string url, ref UCOMIMoniker moniker);
+	public static extern int CreateURLMoniker(UCOMIMoniker context, string url, ref UCOMIMoniker moniker);
 
 	/// <summary>CreateBindCtx</summary>
 	[DllImport("ole32.dll", EntryPoint = "CreateBindCtx")]
-	public static extern int a(int reserved, ref UCOMIBindCtx bindContext);
+	public static extern int CreateBindCtx(int reserved, ref UCOMIBindCtx bindContext);
 }

@@ -1564,9 +1564,9 @@ public partial class HtmlEditor : Control, IDisposable
 	{
 		IMonikerLoader loader = (IMonikerLoader)HtmlDocument;
 		UCOMIMoniker moniker = null;
-		GdiHelper.a((UCOMIMoniker)null, url, ref moniker);
+		GdiHelper.CreateURLMoniker((UCOMIMoniker)null, url, ref moniker);
 		UCOMIBindCtx bindContext = null;
-		GdiHelper.a(0, ref bindContext);
+		GdiHelper.CreateBindCtx(0, ref bindContext);
 		loader.Load(0, moniker, bindContext, 0);
 
 		if (bindContext != null)
