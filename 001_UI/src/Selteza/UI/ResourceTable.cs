@@ -57,7 +57,7 @@ namespace Selteza.UI
             {
                 // Each entry adds its own text. Whatever separates entries has to come from that
                 // text, because nothing is inserted between them.
-                builder.Append(entry.a());
+                builder.Append(entry.ToRow());
             }
             return builder.ToString();
         }

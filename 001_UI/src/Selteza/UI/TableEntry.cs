@@ -25,7 +25,7 @@ namespace Selteza.UI
         /// The row in the glyph table format "%%tag^^%%image^^%%kind^^%%alignment^^%%position^^%%direction^^%%width^^%%height^^**",
         /// for every alignment, position and direction (3).
         /// </summary>
-        public string a()
+        public string ToRow()
         {
             return "%%" + tag + "^^%%" + image + "^^%%" + kind + "^^%%3^^%%3^^%%3^^%%" + width + "^^%%" + height + "^^**";
         }
