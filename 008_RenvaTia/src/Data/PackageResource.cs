@@ -139,7 +139,7 @@ namespace RenvaTia.Data
                 else
                 {
                     log.InfoFormat(ResourceLookup.CreateTimeout("", 18), referenceID, filename);
-                    File.WriteAllBytes(path, resource.Compressed ? Selteza.Shared.IO.Zip.a.c(resource.Data) : resource.Data);
+                    File.WriteAllBytes(path, resource.Compressed ? Selteza.Shared.IO.Zip.GZipUtility.Unzip(resource.Data) : resource.Data);
                 }
             }
 

@@ -6,12 +6,12 @@ namespace Selteza.Shared.IO.Zip
     /// <summary>
     /// Unzips stored data (the resource store keeps compressed resources GZip-zipped)
     /// </summary>
-    public static class a
+    public static class GZipUtility
     {
         /// <summary>
         /// The unzipped bytes of the zipped data
         /// </summary>
-        public static byte[] c(byte[] data)
+        public static byte[] Unzip(byte[] data)
         {
             using (GZipStream zip = new GZipStream(new MemoryStream(data), CompressionMode.Decompress))
             using (MemoryStream result = new MemoryStream())
