@@ -1,7 +1,7 @@
 /// <summary>
 /// Row and column span of a cell
 /// </summary>
-public class acZ
+public class CellSpan
 {
     /// <summary>
     /// Both spans default to 1, so a cell made with the empty constructor covers one row and one
@@ -13,14 +13,14 @@ public class acZ
     /// <summary>
     /// Constructor
     /// </summary>
-    public acZ()
+    public CellSpan()
     {
     }
 
     /// <summary>
     /// Constructor
     /// </summary>
-    public acZ(int column, int row)
+    public CellSpan(int column, int row)
     {
         colSpan = column;
         rowSpan = row;
@@ -29,7 +29,7 @@ public class acZ
     /// <summary>
     /// Copy constructor
     /// </summary>
-    public acZ(acZ other)
+    public CellSpan(CellSpan other)
     {
         this.colSpan = other.colSpan;
         this.rowSpan = other.rowSpan;
