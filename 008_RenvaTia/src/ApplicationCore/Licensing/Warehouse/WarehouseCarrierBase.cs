@@ -109,7 +109,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// </summary>
         public async Task<Result2<DeletePickup>> DeletePickupAsync(string pickupId, string accountKey)
         {
-            return await ExecuteRequestAsync<DeletePickup>(null, accountKey, WarehouseUrls.c(pickupId), Method.DELETE, "DeletePickup")
+            return await ExecuteRequestAsync<DeletePickup>(null, accountKey, WarehouseUrls.GetPickupUrl(pickupId), Method.DELETE, "DeletePickup")
                 .ConfigureAwait(false);
         }
 
@@ -118,7 +118,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// </summary>
         public async Task<Result2<Pickup>> GetPickupAsync(string pickupId, string accountKey)
         {
-            return await ExecuteRequestAsync<Pickup>(null, accountKey, WarehouseUrls.c(pickupId), Method.GET, "GetPickup")
+            return await ExecuteRequestAsync<Pickup>(null, accountKey, WarehouseUrls.GetPickupUrl(pickupId), Method.GET, "GetPickup")
                 .ConfigureAwait(false);
         }
 

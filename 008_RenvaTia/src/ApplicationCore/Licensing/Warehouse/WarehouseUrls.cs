@@ -8,7 +8,7 @@ namespace RenvaTia.ApplicationCore.Licensing.Warehouse
         /// <summary>
         /// The resource of one scheduled pickup (under the pickups resource, v1/pickups, that schedules and lists them)
         /// </summary>
-        public static string c(string pickupId) => "v1/pickups/" + pickupId;
+        public static string GetPickupUrl(string pickupId) => "v1/pickups/" + pickupId;
 
         /// <summary>
         /// The resource of one store (under the stores resource, /stores, that lists them)
