@@ -14,10 +14,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Contracts
     public static class UspsAccountCache
     {
         // In-memory cache.
-        private static readonly ObjectCache qzs = MemoryCache.Default;
+        private static readonly ObjectCache cache = MemoryCache.Default;
 
         // Lock shared by all cache operations
-        private static readonly object qzt = new object();
+        private static readonly object cacheLock = new object();
 
         /// <summary>
         /// Sets the cached <paramref name="contractType"/> for the given account to expire in 30 minutes.
@@ -26,10 +26,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Contracts
         /// <param name="contractType">Cached data.</param>
         public static void Store(long accountId, UspsContractType contractType)
         {
-            lock (qzt)
+            lock (cacheLock)
             {
-                string qzw = GetCacheKey(accountId);
-                qzs.Set(qzw, contractType, DateTime.UtcNow.AddMinutes(30.0));
+                string cacheKey = GetCacheKey(accountId);
+                cache.Set(cacheKey, contractType, DateTime.UtcNow.AddMinutes(30.0));
             }
         }
 
@@ -40,10 +40,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Contracts
         /// <returns>The cached value, or null.</returns>
         public static UspsContractType Get(long accountId)
         {
-            lock (qzt)
+            lock (cacheLock)
             {
-                string qzw = GetCacheKey(accountId);
-                return (UspsContractType)qzs[qzw];
+                string cacheKey = GetCacheKey(accountId);
+                return (UspsContractType)cache[cacheKey];
             }
         }
 
@@ -56,10 +56,10 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps.Contracts
         /// </returns>
         public static bool Contains(long accountId)
         {
-            lock (qzt)
+            lock (cacheLock)
             {
-                string qzw = GetCacheKey(accountId);
-                return qzs[qzw] != null;
+                string cacheKey = GetCacheKey(accountId);
+                return cache[cacheKey] != null;
             }
         }
 
