@@ -21,7 +21,7 @@ namespace RenvaTia.Templates.Controls
         TemplateTreeControl tree;
 
         long? selectedItemID = null;
-        private TextFormattingInformation gdc;
+        private TextFormattingInformation textFormatting;
 
         // Size the control to fit the name of the selection
         private bool autoSizeToName = false;
@@ -52,9 +52,9 @@ namespace RenvaTia.Templates.Controls
         public TemplateDropDown()
         {
             // Default text drawing to use if the template has been deleted
-            gdc = new TextFormattingInformation();
-            gdc.StringFormat = new StringFormat(StringFormatFlags.NoWrap);
-            gdc.TextFormatFlags = TextFormatFlags.Default;
+            textFormatting = new TextFormattingInformation();
+            textFormatting.StringFormat = new StringFormat(StringFormatFlags.NoWrap);
+            textFormatting.TextFormatFlags = TextFormatFlags.Default;
 
             tree = new TemplateTreeControl();
             tree.SetTreeBorderStyle(BorderStyle.None);
@@ -370,7 +370,7 @@ namespace RenvaTia.Templates.Controls
                 // Draw the content
                 bounds.Width -= image.Width + spacing;
 
-                IndependentText.DrawText(g, text, Font, bounds, gdc, foreColor);
+                IndependentText.DrawText(g, text, Font, bounds, textFormatting, foreColor);
             }
         }
     }
