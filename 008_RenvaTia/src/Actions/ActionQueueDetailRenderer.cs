@@ -53,13 +53,13 @@ namespace RenvaTia.Actions
 				return 0;
 			}
 
-			int num = 0;
+			int height = 0;
 
 			ActionQueueEntity queue = Entity as ActionQueueEntity;
 			if (queue != null)
 			{
 				// Add the steps
-				num += queue.Steps.Count * DetailViewMetrics.RowHeight;
+				height += queue.Steps.Count * DetailViewMetrics.RowHeight;
 
 				int top = drawingBounds.Top - 1;
 
@@ -72,19 +72,19 @@ namespace RenvaTia.Actions
 					Rectangle rectangle = new Rectangle(drawingBounds.Left, top, drawingBounds.Width - 1, DetailViewMetrics.RowHeight);
 
 					// If its not actually drawn, the height is 0
-					int num2 = 0;
+					int errorHeight = 0;
 
 					if (rectangle.IntersectsWith(drawingBounds))
 					{
-						num2 = RenderStep(aqStep, context, rectangle, columns, textFormattingInformation);
+						errorHeight = RenderStep(aqStep, context, rectangle, columns, textFormattingInformation);
 					}
 
-					num += num2;
-					top += DetailViewMetrics.RowHeight + num2;
+					height += errorHeight;
+					top += DetailViewMetrics.RowHeight + errorHeight;
 				}
 			}
 
-			return num;
+			return height;
 		}
 
 		/// <summary>
@@ -93,7 +93,7 @@ namespace RenvaTia.Actions
 		private int RenderStep(ActionQueueStepEntity stepEntity, RenderingContext context, Rectangle drawingBounds,
 			GridColumn[] columns, TextFormattingInformation[] textFormattingInformation)
 		{
-			int num2 = 0;
+			int errorHeight = 0;
 
 			Padding padding = new Padding(55, 1, 10, 4);
 
@@ -102,21 +102,21 @@ namespace RenvaTia.Actions
 				using (TextFormattingInformation textFormattingInformation2 = TextFormattingInformation.CreateFormattingInformation(false, true, StringAlignment.Near, StringAlignment.Near, true))
 				{
 					Size size = IndependentText.MeasureText(context.Graphics, stepEntity.AttemptError, context.Font, drawingBounds.Width - (padding.Left + padding.Right), textFormattingInformation2);
-					num2 = size.Height + padding.Bottom;
+					errorHeight = size.Height + padding.Bottom;
 				}
 			}
 
 			Rectangle rectangle = drawingBounds;
 			rectangle.Y++;
 			rectangle.Height--;
-			rectangle.Height += num2;
+			rectangle.Height += errorHeight;
 
 			drawingBounds.Y++;
 			drawingBounds.Height--;
 
-			int num3 = drawingBounds.Left + 20;
-			drawingBounds.X = num3;
-			drawingBounds.Width -= num3;
+			int iconLeft = drawingBounds.Left + 20;
+			drawingBounds.X = iconLeft;
+			drawingBounds.Width -= iconLeft;
 
 			context.Graphics.DrawImage(GetImage(GetStepStatusForDisplay(stepEntity)), drawingBounds.Left, drawingBounds.Top + 1, 16, 16);
 
@@ -132,12 +132,12 @@ namespace RenvaTia.Actions
 			{
 				using (TextFormattingInformation textFormattingInformation3 = TextFormattingInformation.CreateFormattingInformation(false, true, StringAlignment.Near, StringAlignment.Near, true))
 				{
-					Rectangle layoutRectangle = new Rectangle(padding.Left, drawingBounds.Bottom, drawingBounds.Width - (padding.Left + padding.Right), num2);
+					Rectangle layoutRectangle = new Rectangle(padding.Left, drawingBounds.Bottom, drawingBounds.Width - (padding.Left + padding.Right), errorHeight);
 					IndependentText.DrawText(context.Graphics, stepEntity.AttemptError, context.Font, layoutRectangle, textFormattingInformation3, Color.Red);
 				}
 			}
 
-			return num2;
+			return errorHeight;
 		}
 
 		/// <summary>
