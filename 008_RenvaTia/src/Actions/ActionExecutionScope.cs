@@ -127,7 +127,7 @@ namespace RenvaTia.Actions
 			{
 				if (AppPaths.GetActiveExecutionMode().HasUserInterface())
 				{
-					((Control) AppPaths.GetMainWindow()).BeginInvoke(new MethodInvoker(SendPendingEmails));
+					AppPaths.GetMainWindow().BeginInvoke(new MethodInvoker(SendPendingEmails));
 					return;
 				}
 

@@ -408,7 +408,7 @@ namespace RenvaTia.Filters.Controls
         {
             if (InvokeRequired)
             {
-                ((Control) AppPaths.GetMainWindow()).BeginInvoke(new EventHandler(OnUpdateWatermarkAnimation), sender, e);
+                AppPaths.GetMainWindow().BeginInvoke(new EventHandler(OnUpdateWatermarkAnimation), sender, e);
                 return;
             }
 

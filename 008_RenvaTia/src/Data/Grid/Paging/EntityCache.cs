@@ -75,7 +75,7 @@ namespace RenvaTia.Data.Grid.Paging
 
         private void OnInvalidate(object sender, CacheChangeSet e)
         {
-            Control control = (Control) AppPaths.GetMainWindow();
+            Control control = AppPaths.GetMainWindow();
             control.BeginInvoke(new MethodInvoker(delegate
             {
                 if (entityQueryCache != null)

@@ -56,7 +56,7 @@ namespace RenvaTia.Stores.Platforms.BuyDotCom
             {
                 if (MagicKeys.AreDown())
                 {
-                    string filePath = (string) ((Control) AppPaths.GetMainWindow())
+                    string filePath = (string) AppPaths.GetMainWindow()
                         .Invoke(new Func<string>(
                             delegate
                             {

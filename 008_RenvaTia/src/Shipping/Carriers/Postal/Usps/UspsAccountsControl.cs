@@ -158,7 +158,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Usps
                 }
             }
 
-            ((Control) AppPaths.GetMainWindow()).BeginInvoke(new MethodInvoker(() =>
+            AppPaths.GetMainWindow().BeginInvoke(new MethodInvoker(() =>
             {
                 if (IsDisposed || !IsHandleCreated)
                 {
