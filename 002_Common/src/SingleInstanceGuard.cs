@@ -99,7 +99,7 @@ public sealed partial class SingleInstanceGuard
 			if (SingleInstanceNative.IsIconic(hResult.Window))
 			{
 				// Activate the specified window with SW_RESTORE
-				SingleInstanceNative.ShowWindowCommand(hResult.Window, (short) 9);
+				SingleInstanceNative.ShowWindowCommand(hResult.Window, 9);
 			}
 		}
 		else

@@ -766,8 +766,8 @@ namespace RenvaTia.Actions
                     }
 
                     // Force this fields to be dirty here so we don't skip the save and cause the timestamp to not flow
-                    ((ActionEntity) action).Fields[3].IsChanged = true;
-                    ((ActionEntity) action).IsDirty = true;
+                    action.Fields[3].IsChanged = true;
+                    action.IsDirty = true;
 
                     ActionManager.SaveAction(action, adapter);
                     

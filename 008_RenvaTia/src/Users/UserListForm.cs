@@ -131,7 +131,7 @@ namespace RenvaTia.Users
                     gridUsers.Rows.Add(row);
 
                     row.Cells[0].SetValue(user.Username);
-                    row.Cells[0].Image = (Image) (user.IsDeleted ? Resources.user_deleted_16 : Resources.user_16);
+                    row.Cells[0].Image = user.IsDeleted ? Resources.user_deleted_16 : Resources.user_16;
                     row.SetCellValue(columnEmail, user.Email);
                     row.SetCellValue(columnLevel, GetUserLevel(user));
 

@@ -46,7 +46,7 @@ namespace RenvaTia.UI.Controls
         /// </summary>
         void WmEraseBackgound(ref Message m)
         {
-            var graphics = (IntPtr)m.WParam;
+            var graphics = m.WParam;
             if (graphics == IntPtr.Zero)
             {
                 m.Result = IntPtr.Zero;

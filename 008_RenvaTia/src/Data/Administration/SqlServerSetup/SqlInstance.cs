@@ -77,7 +77,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                     string localDBInstance = key.GetValue("MSSQLLocalDB") as string;
                     if (localDBInstance != null && IsInstanceInstalled(localDBInstance))
                     {
-                        string instanceDbServer = $"{Environment.MachineName}{(string)@"\LOCALDB#"}{localDBInstance}";
+                        string instanceDbServer = $"{Environment.MachineName}{@"\LOCALDB#"}{localDBInstance}";
                         if (FindWorkingConnection(instanceDbServer, null) != null)
                         {
                             return instanceDbServer;
