@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using Divelements.SandRibbon;
@@ -766,7 +767,7 @@ namespace RenvaTia.Actions
                     }
 
                     // Force this fields to be dirty here so we don't skip the save and cause the timestamp to not flow
-                    action.Fields[3].IsChanged = true;
+                    action.Fields[(int) ActionFieldIndex.Enabled].IsChanged = true;
                     action.IsDirty = true;
 
                     ActionManager.SaveAction(action, adapter);

@@ -1,4 +1,5 @@
 using System;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
@@ -29,9 +30,7 @@ namespace RenvaTia.Data
             ShipmentEntity entity = (ShipmentEntity)commonEntity;
             if (entity != null)
             {
-                // The field at index 6 is the one used as the processed guard, so reordering the
-                // entity's fields would change which column is checked.
-                EntityField2 unProcessedfield = (EntityField2)entity.Fields[6];
+                EntityField2 unProcessedfield = (EntityField2)entity.Fields[(int) ShipmentFieldIndex.Processed];
                 if ((object) unProcessedfield != null)
                 {
                     // The update matches only if the stored value still equals the value last read

@@ -6,6 +6,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using RenvaTia.AddressValidation;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using RenvaTia.Shipping.Carriers;
@@ -297,7 +298,7 @@ namespace RenvaTia.Shipping.Services
                 {
                     if (markShipmentsDirty && !shipment.IsDirty)
                     {
-                        shipment.Fields[66].IsChanged = true;
+                        shipment.Fields[(int) ShipmentFieldIndex.BestRateEvents].IsChanged = true;
                         shipment.Fields.IsDirty = true;
                     }
                     ShipmentTypeManager2.SaveShipment(shipment);

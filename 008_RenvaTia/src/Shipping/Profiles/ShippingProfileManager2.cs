@@ -174,7 +174,7 @@ namespace RenvaTia.Shipping.Profiles
             if ((hasDirtyEntities | removedPackages) && !isDirty)
             {
                 // Mark the profile itself as changed so that the changes of its children get saved with it
-                profile.Fields[3].IsChanged = true;
+                profile.Fields[(int) ShippingProfileFieldIndex.ShipmentType].IsChanged = true;
                 profile.Fields.IsDirty = true;
             }
 

@@ -4,6 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Selteza.Shared.Threading;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using RenvaTia.Data.Model;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Carriers.Api;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.UploadDocument;
@@ -34,7 +35,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulat
         private List<UploadImageDetail> CreateImagesDetails(FedExAccountEntity account)
         {
             List<UploadImageDetail> images = new List<UploadImageDetail>();
-            if (((IEntityFieldCore)account.Fields[20]).IsChanged)
+            if (((IEntityFieldCore)account.Fields[(int) FedExAccountFieldIndex.Letterhead]).IsChanged)
             {
                 byte[] letterhead = Convert.FromBase64String(account.Letterhead);
                 UploadImageDetail uploadImageDetail = new UploadImageDetail
@@ -46,7 +47,7 @@ namespace RenvaTia.Shipping.Carriers.FedEx.Api.UploadDocuments.Request.Manipulat
                 images.Add(uploadImageDetail);
             }
 
-            if (((IEntityFieldCore)account.Fields[21]).IsChanged)
+            if (((IEntityFieldCore)account.Fields[(int) FedExAccountFieldIndex.Signature]).IsChanged)
             {
                 byte[] signature = Convert.FromBase64String(account.Signature);
                 UploadImageDetail uploadImageDetail = new UploadImageDetail
