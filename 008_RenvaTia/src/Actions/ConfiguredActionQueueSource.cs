@@ -17,7 +17,7 @@ namespace RenvaTia.Actions
 		{
 			log = LogManager.GetLogger(typeof(ConfiguredActionQueueSource));
 
-			if (!settings.GetConfiguration().UseParallelActionQueue && (int) settings.GetActionRuntime() == 0)
+			if (!settings.GetConfiguration().UseParallelActionQueue && settings.GetActionRuntime() == ActionQueueType.UserInterface)
 			{
 				filter = ActionQueueFields.ActionQueueType == 2;
 			}

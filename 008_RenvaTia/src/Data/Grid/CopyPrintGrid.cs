@@ -574,7 +574,7 @@ namespace RenvaTia.Data.Grid
 
                 HtmlZoomFitter.FitDocumentZoom(htmlView);
 
-                if ((int) TemplateUtilities.GetOutputFormat(template) != 0)
+                if (TemplateUtilities.GetOutputFormat(template) != TemplateOutputFormat.Html)
                 {
                     renderResult.SetText(string.Join(ResourceLookup.CreateTimeout("", 17), (from output in outputs.Take(cursor.TotalItems)
                                                                                             select output.ReadResult()).ToArray<string>()));
