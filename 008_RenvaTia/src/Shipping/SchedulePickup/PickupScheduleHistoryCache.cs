@@ -76,19 +76,19 @@ namespace RenvaTia.Shipping.SchedulePickup
         /// <summary>
         /// Gets the cached entity with the given id
         /// </summary>
-        public static PickupScheduleHistoryEntity FindById(long cpuId)
+        public static PickupScheduleHistoryEntity FindById(long historyId)
         {
-            return Enumerable.FirstOrDefault(PickupScheduleHistoryCache.GetHistory(), x => x.Id == cpuId);
+            return Enumerable.FirstOrDefault(PickupScheduleHistoryCache.GetHistory(), x => x.Id == historyId);
         }
 
         /// <summary>
         /// Saves the specified pickup history
         /// </summary>
-        public static void SaveHistory(PickupScheduleHistoryEntity cpa)
+        public static void SaveHistory(PickupScheduleHistoryEntity history)
         {
             using (DataConnection2 sqlAdapter = new DataConnection2())
             {
-                sqlAdapter.SaveEntity(cpa);
+                sqlAdapter.SaveEntity(history);
             }
 
             MarkHistoryStale();
@@ -97,11 +97,11 @@ namespace RenvaTia.Shipping.SchedulePickup
         /// <summary>
         /// Deletes the specified pickup history
         /// </summary>
-        public static void DeleteHistory(PickupScheduleHistoryEntity cpa)
+        public static void DeleteHistory(PickupScheduleHistoryEntity history)
         {
             using (DataConnection2 sqlAdapter = new DataConnection2())
             {
-                sqlAdapter.DeleteEntity(cpa);
+                sqlAdapter.DeleteEntity(history);
             }
 
             MarkHistoryStale();
