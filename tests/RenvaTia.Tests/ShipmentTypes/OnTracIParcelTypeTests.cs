@@ -11,7 +11,7 @@ using RenvaTia.Tests.Screens;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.CarrierA
+namespace RenvaTia.Tests.ShipmentTypes
 {
 	/// <summary>The OnTrac and i-parcel shipment types as the shipping settings' type list resolves them (PostgreSQL on 127.0.0.1)</summary>
 	public class OnTracIParcelTypeTests
