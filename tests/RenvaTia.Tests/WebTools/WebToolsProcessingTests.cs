@@ -19,7 +19,7 @@ using Stubs.UspsWebTools;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.CarrierB
+namespace RenvaTia.Tests.WebTools
 {
     /// <summary>A Postal Web Tools shipment processed by the workflow the shipping window runs, as the program's
     /// container makes it, against the Web Tools stand-in (PostgreSQL on 127.0.0.1).</summary>
