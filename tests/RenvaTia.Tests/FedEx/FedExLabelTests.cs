@@ -31,9 +31,9 @@ namespace RenvaTia.Tests.FedEx
             FedExSetup.WithFedEx(true, "label", (server, account, scope) =>
             {
                 long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5)
-                ShipmentEntity shipment = CarriersA.DalvaVelCarrierProcessingTests.NewShipment(ShipmentTypeCode.FedEx, id, s => FedExSetup.ShipsGround(s, account, 5, 9));
+                ShipmentEntity shipment = DalvaVel.DalvaVelCarrierProcessingTests.NewShipment(ShipmentTypeCode.FedEx, id, s => FedExSetup.ShipsGround(s, account, 5, 9));
 
-                CarriersA.DalvaVelCarrierProcessingTests.Process(new[] { shipment });
+                DalvaVel.DalvaVelCarrierProcessingTests.Process(new[] { shipment });
 
                 ShipmentEntity saved = ShipmentTypeManager2.LoadShipment(shipment.ShipmentID);
                 Assert.True(saved.Processed);

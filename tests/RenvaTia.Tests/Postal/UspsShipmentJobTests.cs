@@ -88,7 +88,7 @@ namespace RenvaTia.Tests.Postal
         {
             Download.StoreDownloadTests.LogOn("usps-");
             long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5), as the permission checks read it
-            ShipmentEntity ordered = CarriersA.DalvaVelCarrierProcessingTests.NewShipment(ShipmentTypeCode.Usps, id, s =>
+            ShipmentEntity ordered = DalvaVel.DalvaVelCarrierProcessingTests.NewShipment(ShipmentTypeCode.Usps, id, s =>
             {
                 new UspsShipmentType().CreateShipmentChild(s);
                 PriorityMailPackage(s, account);
@@ -97,7 +97,7 @@ namespace RenvaTia.Tests.Postal
             RateResult rates = ShipmentTypeManager2.GetRates(ordered, ShipmentTypeManager.CreateForShipment(ordered));
             Assert.Contains(rates.Rates, r => r.Amount == SwsimStandIn.Price("US-PM", 2, SwsimStandIn.Zone("63102", "90210")));
 
-            CarriersA.DalvaVelCarrierProcessingTests.Process(new[] { ordered });
+            DalvaVel.DalvaVelCarrierProcessingTests.Process(new[] { ordered });
 
             ShipmentEntity saved = ShipmentTypeManager2.LoadShipment(ordered.ShipmentID);
             Assert.True(saved.Processed);

@@ -52,9 +52,9 @@ namespace RenvaTia.Tests.WindowVoid
             long id = DateTime.UtcNow.Ticks % 100000000 * 1000 + 5; // the store key ends in the Store suffix (5)
             DhlEcommerceAccountEntity account = Filled(new DhlEcommerceAccountEntity { DalvaVelCarrierId = service.AddCarrier("dhl_ecommerce", "E1", "DHL eCommerce") });
             container.Resolve<CarrierAccountRepository<DhlEcommerceAccountEntity, IDhlEcommerceAccountEntity>>().AddAccount(account);
-            ShipmentEntity[] shipments = { CarriersA.DalvaVelCarrierProcessingTests.NewShipment(ShipmentTypeCode.DhlEcommerce, id, s => s.DhlEcommerce = Filled(new DhlEcommerceShipmentEntity {
+            ShipmentEntity[] shipments = { DalvaVel.DalvaVelCarrierProcessingTests.NewShipment(ShipmentTypeCode.DhlEcommerce, id, s => s.DhlEcommerce = Filled(new DhlEcommerceShipmentEntity {
                 ShipmentID = s.ShipmentID, DhlEcommerceAccountId = account.DhlEcommerceAccountID, Service = (int) DhlEcommerceServiceType.GlobalMailPacketStandard, DalvaVelLabelId = "" })) };
-            CarriersA.DalvaVelCarrierProcessingTests.Process(shipments);
+            DalvaVel.DalvaVelCarrierProcessingTests.Process(shipments);
             return shipments[0];
         }
 

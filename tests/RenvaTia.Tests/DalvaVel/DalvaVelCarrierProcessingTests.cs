@@ -27,7 +27,7 @@ using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
 
-namespace RenvaTia.Tests.CarriersA
+namespace RenvaTia.Tests.DalvaVel
 {
     /// <summary>A DHL eCommerce or Asendia shipment processed by the program's processing workflow, as the shipping window hands it
     /// to it (the DalvaVel stand-in on loopback; PostgreSQL on 127.0.0.1). An Amazon SWA shipment stops there at the store

@@ -23,7 +23,7 @@ using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using static RenvaTia.Tests.DalvaVel.DalvaVelSetup;
 
-namespace RenvaTia.Tests.CarriersA
+namespace RenvaTia.Tests.DalvaVel
 {
     /// <summary>Amazon SWA (Amazon Shipping), DHL eCommerce and Asendia shipments rated, labelled and voided through the
     /// services the program's container keys under their codes (the DalvaVel stand-in on loopback; PostgreSQL on 127.0.0.1).</summary>
