@@ -12,7 +12,7 @@ using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.CarriersB
+namespace RenvaTia.Tests.BestRate
 {
     /// <summary>A Best Rate shipment among the brokers of the configured carriers, as the program's container makes them
     /// (Endicia configured, with an account kept in PostgreSQL).</summary>

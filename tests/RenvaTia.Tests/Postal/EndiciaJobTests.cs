@@ -18,7 +18,7 @@ using Stubs.EndiciaLabelServer;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.CarriersB
+namespace RenvaTia.Tests.Postal
 {
     /// <summary>An Endicia shipment, and an Express1 one under the Express1 code, rated, labelled and refunded through the
     /// program's Endicia classes, against the Endicia label server stand-in (the setting EndiciaLabelServerUrl) and an Endicia

@@ -13,7 +13,7 @@ using RenvaTia.Shipping.Carriers.Postal.Usps.WebServices;
 using Stubs.UspsSwsim;
 using Xunit;
 
-namespace RenvaTia.Tests.CarriersB
+namespace RenvaTia.Tests.Postal
 {
     /// <summary>An Express1 (USPS) shipment rated, labelled and voided through what the program's container keys by the Express1
     /// code, against the SWS/IM stand-in (UspsWebServiceFactory.ServiceUrl) and an Express1 account kept in PostgreSQL.</summary>
