@@ -8,10 +8,9 @@ using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Content.Conditions.Orders.Address;
 using RenvaTia.Tests.DataModel;
-using RenvaTia.Tests.Filters;
 using Xunit;
 
-namespace RenvaTia.Tests.Core008
+namespace RenvaTia.Tests.Filters
 {
     public class FilterSelectionTests
     {

@@ -3,7 +3,7 @@ using RenvaTia.SqlServer.Common.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
-namespace RenvaTia.Tests.Core008
+namespace RenvaTia.Tests.SqlServer
 {
     /// <summary>Application locks on PostgreSQL on 127.0.0.1 (.ci/postgres starts it).</summary>
     public class AppLockTests

@@ -7,7 +7,7 @@ using RenvaTia.Filters.Content.Conditions.Orders;
 using RenvaTia.Filters.Content.SqlGeneration;
 using Xunit;
 
-namespace RenvaTia.Tests.Core008
+namespace RenvaTia.Tests.Filters
 {
     public class FilterContentTests
     {
