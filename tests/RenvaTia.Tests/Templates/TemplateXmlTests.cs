@@ -6,7 +6,7 @@ using RenvaTia.Templates.Processing.TemplateXml;
 using RenvaTia.Templates.Processing.TemplateXml.ElementOutlines;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.Templates
 {
     public class TemplateXmlTests
     {

@@ -4,7 +4,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Templates.Management;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.Templates
 {
     /// <summary>The template management form's editor pane: the selected template's XSL is edited there and written back before it is saved.</summary>
     public class TemplateEditorPaneTests

@@ -6,7 +6,7 @@ using RenvaTia.Templates.Processing;
 using RenvaTia.Templates.Tokens;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.Templates
 {
     /// <summary>Template and token XSL: checked before a template's output format may be chosen or a token saved, and run over the data.</summary>
     public class TemplateProcessorTests

@@ -5,7 +5,7 @@ using RenvaTia.Email;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.Email
 {
     /// <summary>Sending an account's outbox (AccountOutboundQueue through EmailSendSession) against PostgreSQL on 127.0.0.1.</summary>
     public class EmailOutboxTests

@@ -12,7 +12,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.Email
 {
     /// <summary>The outbox sends waiting emails over the account's SMTP server (a loopback one here) and marks them sent.</summary>
     public class EmailOutboxSendTests

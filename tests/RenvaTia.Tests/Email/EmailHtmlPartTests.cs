@@ -16,7 +16,7 @@ using RenvaTia.Email.Accounts;
 using Xunit;
 using Screen = RenvaTia.Tests.Screens.Screen;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.Email
 {
     /// <summary>An email composed with an HTML part (OutboundEmailService) is saved and sent by the outbox with its plain part, its HTML
     /// part and the image the HTML shows.</summary>

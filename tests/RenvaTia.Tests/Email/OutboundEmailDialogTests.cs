@@ -9,7 +9,7 @@ using RenvaTia.Email.Outlook;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.Email
 {
     /// <summary>Opening an outbound email from the outbox panels (PostgreSQL on 127.0.0.1): a waiting one can be re-addressed, a sent one only read.</summary>
     public class OutboundEmailDialogTests

@@ -1,7 +1,7 @@
 using RenvaTia.Actions;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.ActionQueue
 {
     /// <summary>Which computers may run an action queue (ActionQueueRunner, ActionQueueSourceBase): its stored computer list.</summary>
     public class ActionQueueLimitTests

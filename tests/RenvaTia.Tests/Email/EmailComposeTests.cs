@@ -6,7 +6,7 @@ using RenvaTia.Email.Accounts;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.Email
 {
     /// <summary>An outgoing email composed for one of the program's email accounts (PostgreSQL on 127.0.0.1).</summary>
     public class EmailComposeTests

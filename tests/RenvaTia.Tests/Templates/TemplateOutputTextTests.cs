@@ -2,7 +2,7 @@ using RenvaTia.Templates.Saving;
 using RenvaTia.UI.Controls.Html;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2
+namespace RenvaTia.Tests.Templates
 {
     /// <summary>What template output turns into outside the HTML: the file it is saved as, the plain text part of an email.</summary>
     public class TemplateOutputTextTests
