@@ -9,7 +9,7 @@ using Selteza.Shared.Enums;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Core2b
+namespace RenvaTia.Tests.AddressValidation
 {
     public class AddressValidationTests
     {

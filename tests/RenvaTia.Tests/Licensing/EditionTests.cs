@@ -6,7 +6,7 @@ using RenvaTia.Shipping;
 using RenvaTia.Stores;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2b
+namespace RenvaTia.Tests.Licensing
 {
     public class EditionTests
     {

@@ -6,7 +6,7 @@ using RenvaTia.Actions.Scheduling.ActionSchedules.Enums;
 using RenvaTia.Actions.Scheduling.QuartzNet;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2b
+namespace RenvaTia.Tests.Actions
 {
     public class MonthlyScheduleTests
     {

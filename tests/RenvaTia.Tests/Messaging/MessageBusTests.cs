@@ -7,7 +7,7 @@ using RenvaTia.Messaging.Messages;
 using RenvaTia.Messaging.Messages.Dialogs;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2b
+namespace RenvaTia.Tests.Messaging
 {
     public class MessageBusTests
     {
