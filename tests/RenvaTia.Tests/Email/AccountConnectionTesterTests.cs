@@ -8,7 +8,7 @@ using Rebex.Net;
 using RenvaTia.Email.Accounts;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2c
+namespace RenvaTia.Tests.Email
 {
     /// <summary>
     /// The email account wizard's detection of an account's servers (AccountConnectionTester), against a plain SMTP

@@ -13,7 +13,7 @@ using RenvaTia.Stores;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Core2c
+namespace RenvaTia.Tests.Actions
 {
     /// <summary>The main window's secondary actions: the stores' online commands gathered by ActionProvider (stores in PostgreSQL on 127.0.0.1).</summary>
     public class ActionProviderTests

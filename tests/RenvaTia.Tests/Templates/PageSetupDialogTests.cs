@@ -5,7 +5,7 @@ using RenvaTia.Templates.Media;
 using RenvaTia.Templates.Printing;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2c
+namespace RenvaTia.Tests.Templates
 {
     /// <summary>The print settings dialog (LabelSheetDialog) that the main window shows before printing a template.</summary>
     public class PageSetupDialogTests

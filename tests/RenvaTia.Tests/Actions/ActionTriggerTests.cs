@@ -9,7 +9,7 @@ using RenvaTia.Actions.Triggers;
 using RenvaTia.Data.Model;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2c
+namespace RenvaTia.Tests.Actions
 {
     /// <summary>An action's trigger kept in its settings (ActionTriggerFactory, the triggers).</summary>
     public class ActionTriggerTests

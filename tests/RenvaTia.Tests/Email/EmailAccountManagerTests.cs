@@ -7,7 +7,7 @@ using RenvaTia.Stores;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Core2c
+namespace RenvaTia.Tests.Email
 {
     /// <summary>The email accounts the program keeps (EmailAccountManager) against PostgreSQL on 127.0.0.1.</summary>
     public class EmailAccountManagerTests

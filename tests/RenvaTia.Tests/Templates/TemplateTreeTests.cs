@@ -7,7 +7,7 @@ using RenvaTia.Templates;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Core2c
+namespace RenvaTia.Tests.Templates
 {
     /// <summary>The template tree the program reads (TemplateTree2 over the template caches) against PostgreSQL on 127.0.0.1.</summary>
     public class TemplateTreeTests

@@ -2,7 +2,7 @@ using Autofac;
 using RenvaTia.Actions;
 using Xunit;
 
-namespace RenvaTia.Tests.Core2c
+namespace RenvaTia.Tests.Actions
 {
     /// <summary>Loading an action's tasks from their stored steps (ActionManager).</summary>
     public class ActionManagerTests
