@@ -12,7 +12,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Core8b
+namespace RenvaTia.Tests.Actions
 {
 	/// <summary>The action dispatchers of the IActionLookup the program's container holds, as ActionDispatcher.Start
 	/// asks for them (PostgreSQL on 127.0.0.1).</summary>

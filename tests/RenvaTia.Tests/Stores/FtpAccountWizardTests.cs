@@ -1,7 +1,7 @@
 using RenvaTia.FileTransfer;
 using Xunit;
 
-namespace RenvaTia.Tests.Core8b
+namespace RenvaTia.Tests.Stores
 {
 	/// <summary>The FTP account wizard the generic-file store's FTP source opens.</summary>
 	public class FtpAccountWizardTests
