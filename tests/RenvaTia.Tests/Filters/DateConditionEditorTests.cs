@@ -4,7 +4,7 @@ using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Editors.ValueEditors;
 using Xunit;
 
-namespace RenvaTia.Tests.Core8c
+namespace RenvaTia.Tests.Filters
 {
     /// <summary>The value editor the filter editor shows beside a date condition (Condition.CreateEditor).</summary>
     public class DateConditionEditorTests

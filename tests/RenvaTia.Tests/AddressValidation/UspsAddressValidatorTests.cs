@@ -6,7 +6,7 @@ using Selteza.Shared;
 using Selteza.Shared.Business;
 using Xunit;
 
-namespace RenvaTia.Tests.Core8c
+namespace RenvaTia.Tests.AddressValidation
 {
     /// <summary>Address validation through the client the background validation resolves (IAddressValidationClient).</summary>
     public class UspsAddressValidatorTests
