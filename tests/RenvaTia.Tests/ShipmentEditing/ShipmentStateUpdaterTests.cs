@@ -11,7 +11,7 @@ using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Gaps
+namespace RenvaTia.Tests.ShipmentEditing
 {
     /// <summary>The return items panel's rating state update, through the program's container (PostgreSQL on 127.0.0.1).</summary>
     public class ShipmentStateUpdaterTests
