@@ -9,7 +9,7 @@ using RenvaTia.Common.IO.KeyboardShortcuts;
 using RenvaTia.Data;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
-using RenvaTia.Tests.Gaps2;
+using RenvaTia.Tests.Tracking;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 

@@ -19,7 +19,7 @@ using Selteza.Shared.Enums;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Gaps2
+namespace RenvaTia.Tests.Tracking
 {
     /// <summary>Tracking updates with the hub (jobs.md F11), as the main window begins them after logon (PostgreSQL on 127.0.0.1).</summary>
     public class TrackingTests
