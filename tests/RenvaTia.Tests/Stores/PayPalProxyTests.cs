@@ -3,7 +3,7 @@ using RenvaTia.Stores.Platforms.PayPal.WebServices;
 using Stubs.PayPalService;
 using Xunit;
 
-namespace RenvaTia.Tests.P007
+namespace RenvaTia.Tests.Stores
 {
     public class PayPalProxyTests : IDisposable
     {

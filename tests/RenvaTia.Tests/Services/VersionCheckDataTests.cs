@@ -2,7 +2,7 @@ using System;
 using RenvaTia.Stores.Management;
 using Xunit;
 
-namespace RenvaTia.Tests.P007
+namespace RenvaTia.Tests.Services
 {
     public class VersionCheckDataTests
     {
