@@ -12,7 +12,7 @@ using Selteza.Shared.Utility;
 using Stubs.DalvaVelShipping;
 using Xunit;
 
-namespace RenvaTia.Tests.P011
+namespace RenvaTia.Tests.DalvaVel
 {
     public class DalvaVelTrackingTests
     {

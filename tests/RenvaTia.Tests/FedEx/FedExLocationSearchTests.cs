@@ -13,7 +13,7 @@ using RenvaTia.Shipping.Carriers.FedEx.WebServices.GlobalShipAddress;
 using Selteza.Shared.Utility;
 using Xunit;
 
-namespace RenvaTia.Tests.P011
+namespace RenvaTia.Tests.FedEx
 {
     public class FedExLocationSearchTests
     {

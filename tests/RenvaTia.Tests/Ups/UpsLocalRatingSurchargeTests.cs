@@ -5,7 +5,7 @@ using RenvaTia.Shipping.Carriers.Ups.LocalRating.Surcharges;
 using RenvaTia.Shipping.Carriers.UPS.Enums;
 using Xunit;
 
-namespace RenvaTia.Tests.P011
+namespace RenvaTia.Tests.Ups
 {
     public class UpsLocalRatingSurchargeTests
     {

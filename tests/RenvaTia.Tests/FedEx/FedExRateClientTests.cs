@@ -12,7 +12,7 @@ using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
 using Selteza.Shared.Utility;
 using Xunit;
 
-namespace RenvaTia.Tests.P011
+namespace RenvaTia.Tests.FedEx
 {
     public class FedExRateClientTests
     {

@@ -9,7 +9,7 @@ using RenvaTia.Shipping.Editing.Rating;
 using Stubs.DalvaVelShipping;
 using Xunit;
 
-namespace RenvaTia.Tests.P011
+namespace RenvaTia.Tests.DalvaVel
 {
     public class DalvaVelRateTests
     {

@@ -6,7 +6,7 @@ using RenvaTia.Shipping.Carriers.Ups.LocalRating.ServiceFilters;
 using RenvaTia.Shipping.Carriers.UPS.Enums;
 using Xunit;
 
-namespace RenvaTia.Tests.P011
+namespace RenvaTia.Tests.Ups
 {
     /// <summary>The services UPS local rating offers a shipment: the size, ship day and option filters.</summary>
     public class UpsLocalRatingServiceFilterTests

@@ -4,7 +4,7 @@ using RenvaTia.Shipping.Carriers.FedEx.Api.Rate.Manipulators.Request;
 using RenvaTia.Shipping.Carriers.FedEx.WebServices.Rate;
 using Xunit;
 
-namespace RenvaTia.Tests.P011
+namespace RenvaTia.Tests.FedEx
 {
     public class FedExRateRequestTests
     {

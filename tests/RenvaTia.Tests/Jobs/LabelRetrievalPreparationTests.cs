@@ -13,7 +13,7 @@ using Selteza.Shared.ComponentRegistration;
 using Selteza.Shared.ComponentRegistration.Ordering;
 using Xunit;
 
-namespace RenvaTia.Tests.P011
+namespace RenvaTia.Tests.Jobs
 {
     public class LabelRetrievalPreparationTests
     {
