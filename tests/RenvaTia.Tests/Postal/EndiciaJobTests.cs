@@ -87,7 +87,7 @@ namespace RenvaTia.Tests.Postal
             Assert.Contains("unrecognized URL", refused.Message);
             Assert.Equal(20m, server.Balance(account.AccountNumber));
 
-            using (EwsLabelService service = new EwsLabelService(new P015.SoapLog()) { Url = server.Url })
+            using (EwsLabelService service = new EwsLabelService(new SoapLog()) { Url = server.Url })
             {
                 shipment.TrackingNumber = service.GetPostageLabel(new LabelRequest { AccountID = account.AccountNumber, PassPhrase = "",
                     MailClass = "Priority", WeightOz = 16, FromPostalCode = "63102", ToPostalCode = "90210" }).TrackingNumber;

@@ -30,7 +30,7 @@ namespace RenvaTia.Tests.Postal
 
         /// <summary>A 2 lb Priority Mail label the account buys straight from the stand-in.</summary>
         internal static CreateIndiciumResult BuyLabel(SwsimStandIn server, string username) =>
-            new SwsimV152(new P015.SoapLog()) { Url = server.Url }.CreateIndicium(new CreateIndiciumParameters
+            new SwsimV152(new SoapLog()) { Url = server.Url }.CreateIndicium(new CreateIndiciumParameters
             {
                 Item = new Credentials { Username = username, Password = "" }, IntegratorTxID = Guid.NewGuid().ToString(), ImageType = ImageType.Png,
                 Rate = new RateV50 { From = new Address { ZIPCode = "63102" }, To = new Address { ZIPCode = "90210" }, WeightLb = 2, ServiceType = ServiceType.USPM },

@@ -4,7 +4,7 @@ using RenvaTia.Shipping.Carriers.Postal.Endicia.WebServices.LabelService;
 using Stubs.EndiciaLabelServer;
 using Xunit;
 
-namespace RenvaTia.Tests.P015
+namespace RenvaTia.Tests.Postal
 {
     public class EndiciaLabelServiceTests : IDisposable
     {

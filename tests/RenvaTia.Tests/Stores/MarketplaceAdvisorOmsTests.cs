@@ -1,9 +1,10 @@
 using System;
 using RenvaTia.Stores.Platforms.MarketplaceAdvisor.WebServices.Oms;
+using RenvaTia.Tests.Postal;
 using Stubs.MarketplaceAdvisorOms;
 using Xunit;
 
-namespace RenvaTia.Tests.P015
+namespace RenvaTia.Tests.Stores
 {
     public class MarketplaceAdvisorOmsTests : IDisposable
     {

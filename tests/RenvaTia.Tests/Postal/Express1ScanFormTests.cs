@@ -12,7 +12,7 @@ using RateV14 = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36.RateV14;
 using ShipmentNotification = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36.ShipmentNotification;
 using SwsimV36 = RenvaTia.Shipping.Carriers.Postal.Usps.WebServices.v36.SwsimV36;
 
-namespace RenvaTia.Tests.P015
+namespace RenvaTia.Tests.Postal
 {
     public class Express1ScanFormTests : IDisposable
     {

@@ -9,7 +9,7 @@ using Selteza.Shared.Net;
 using Stubs.UspsSwsim;
 using Xunit;
 
-namespace RenvaTia.Tests.P015
+namespace RenvaTia.Tests.Postal
 {
     public class UspsSwsimTests : IDisposable
     {
@@ -78,7 +78,7 @@ namespace RenvaTia.Tests.P015
     }
 }
 
-namespace RenvaTia.Tests.P015
+namespace RenvaTia.Tests.Postal
 {
     /// <summary>An API log entry for the proxies, as their callers hand one in; what it is given is not read here.</summary>
     internal sealed class SoapLog : ApiLogEntry
