@@ -10,7 +10,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using Selteza.Shared.Threading;
 using Xunit;
 
-namespace RenvaTia.Tests.Root8
+namespace RenvaTia.Tests.PrintResults
 {
     /// <summary>The print results cleanup screen's delete work (PostgreSQL on 127.0.0.1).</summary>
     public class PrintResultCleanupTests

@@ -13,7 +13,7 @@ using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Root8
+namespace RenvaTia.Tests.Licensing
 {
     /// <summary>The licence's store type requirements (PostgreSQL on 127.0.0.1).</summary>
     public class StoreTypeLicenceTests

@@ -6,7 +6,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using Selteza.Shared.Utility;
 using Xunit;
 
-namespace RenvaTia.Tests.Root8
+namespace RenvaTia.Tests.Licensing
 {
     public class WarehouseRegistrationRefusalTests
     {
