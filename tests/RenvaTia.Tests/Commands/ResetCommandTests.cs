@@ -6,7 +6,7 @@ using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.ExecutionMode;
 using Xunit;
 
-namespace RenvaTia.Tests.Root8b
+namespace RenvaTia.Tests.Commands
 {
     /// <summary>
     /// "-c woui", run as AppPaths.Main runs a command: the reset uninstalls the services, detaches a local database and
