@@ -15,7 +15,7 @@ using Selteza.Shared.Utility;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.S011
+namespace RenvaTia.Tests.FedEx
 {
     /// <summary>FedEx ship requests built by the ship request builders the container gathers (PostgreSQL on 127.0.0.1).</summary>
     public class FedExShipRequestBuilderTests

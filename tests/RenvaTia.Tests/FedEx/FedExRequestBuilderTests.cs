@@ -13,7 +13,7 @@ using Selteza.Shared.Utility;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.S011
+namespace RenvaTia.Tests.FedEx
 {
     /// <summary>FedEx requests built by the request builders the container gathers, against the FedEx stand-in (PostgreSQL on 127.0.0.1).</summary>
     public class FedExRequestBuilderTests
