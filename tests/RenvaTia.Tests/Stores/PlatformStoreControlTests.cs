@@ -9,7 +9,7 @@ using RenvaTia.Stores.UI.Platforms.Platform;
 using Selteza.Shared.Utility;
 using Xunit;
 
-namespace RenvaTia.Tests.S014
+namespace RenvaTia.Tests.Stores
 {
     /// <summary>The setup control of platform-based stores, as the container keys it by store type.</summary>
     public class PlatformStoreControlTests
