@@ -11,7 +11,7 @@ using Selteza.Shared.Utility;
 using Xunit;
 using RenvaTia.Tests.Licensing;
 
-namespace RenvaTia.Tests.Ship8
+namespace RenvaTia.Tests.DalvaVel
 {
     public class PickupClientTests
     {

@@ -8,7 +8,7 @@ using RenvaTia.Shipping.ShipSense.Settings;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Ship8
+namespace RenvaTia.Tests.ShipSense
 {
     /// <summary>The ShipSense settings window (PostgreSQL on 127.0.0.1: the shipping settings row).</summary>
     public class ShipSenseSettingsFormTests

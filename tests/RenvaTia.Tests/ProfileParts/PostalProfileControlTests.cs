@@ -13,7 +13,7 @@ using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Ship8
+namespace RenvaTia.Tests.ProfileParts
 {
     /// <summary>The USPS part of the shipping profile window (PostgreSQL on 127.0.0.1: the accounts and shipping settings).</summary>
     public class PostalProfileControlTests

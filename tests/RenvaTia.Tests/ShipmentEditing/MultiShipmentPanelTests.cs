@@ -10,7 +10,7 @@ using RenvaTia.Shipping.Editing;
 using RenvaTia.UI.Controls;
 using Xunit;
 
-namespace RenvaTia.Tests.Ship8
+namespace RenvaTia.Tests.ShipmentEditing
 {
     /// <summary>The return items panel of a shipment.</summary>
     public class MultiShipmentPanelTests
