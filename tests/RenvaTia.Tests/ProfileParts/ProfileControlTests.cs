@@ -5,7 +5,7 @@ using RenvaTia.Shipping.FedEx;
 using RenvaTia.Shipping.Profiles;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.ProfileParts
 {
     public class ProfileControlTests
     {

@@ -7,7 +7,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.ScanForms;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.ScanForms
 {
     public class ScanFormBatchTests
     {

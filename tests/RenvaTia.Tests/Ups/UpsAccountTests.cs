@@ -6,7 +6,7 @@ using RenvaTia.Shipping.Carriers.UPS;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.Ups
 {
     /// <summary>The UPS accounts the program keeps (PostgreSQL on 127.0.0.1).</summary>
     public class UpsAccountTests

@@ -6,7 +6,7 @@ using RenvaTia.Shipping.Settings;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.Insurance
 {
     /// <summary>A package's insurance choice over its entity fields, the provider from the shipping settings (PostgreSQL on 127.0.0.1).</summary>
     public class PackageInsuranceTests

@@ -4,7 +4,7 @@ using RenvaTia.Shipping.Editing.Enums;
 using RenvaTia.Shipping.Editing.Rating;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.BestRate
 {
     public class BestRateFilterTests
     {

@@ -8,7 +8,7 @@ using RenvaTia.Shipping.Editing;
 using RenvaTia.Shipping.Editing.Rating;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.ShipmentEditing
 {
     public class ShipmentEditorTests
     {

@@ -7,7 +7,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Shipping.Editing;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.ShipmentEditing
 {
     public class ServiceEditorControlTests
     {

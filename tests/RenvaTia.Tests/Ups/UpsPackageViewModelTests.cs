@@ -4,7 +4,7 @@ using RenvaTia.Shipping.Carriers.UPS;
 using RenvaTia.Shipping.Insurance;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.Ups
 {
     /// <summary>The UPS packages as the package editor shows and checks them.</summary>
     public class UpsPackageViewModelTests

@@ -5,7 +5,7 @@ using RenvaTia.Shipping.Carriers.Amazon.SFP;
 using RenvaTia.Shipping.Insurance;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.Insurance
 {
     public class InsuranceControlTests
     {

@@ -3,7 +3,7 @@ using RenvaTia.Shipping.Carriers.Postal;
 using RenvaTia.Shipping.Carriers.Postal.Express1;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.Postal
 {
     public class ExpressServiceRulesTests
     {

@@ -12,7 +12,7 @@ using RenvaTia.Shipping.Settings;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.ShipmentTypes
 {
     /// <summary>The service and package types the user excluded, kept per shipment type in the database (PostgreSQL on 127.0.0.1).</summary>
     public class ExcludedTypesTests

@@ -6,7 +6,7 @@ using RenvaTia.Shipping.Insurance.InsureShip;
 using RenvaTia.Shipping.Insurance.InsureShip.Net.Void;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.Insurance
 {
     /// <summary>Whether voiding a shipment's label also voids its InsureShip policy.</summary>
     public class InsureShipVoidTests

@@ -1,7 +1,7 @@
 using RenvaTia.Shipping.ShipSense.Hashing;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.ShipSense
 {
     /// <summary>The key ShipSense files an order's contents under.</summary>
     public class ShipSenseHashTests

@@ -5,7 +5,7 @@ using RenvaTia.Shipping.CoreExtensions.Grid;
 using RenvaTia.Shipping.Insurance;
 using Xunit;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.GridColumns
 {
     public class ShipmentStatusColumnTests
     {

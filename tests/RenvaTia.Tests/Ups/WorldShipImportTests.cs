@@ -8,7 +8,7 @@ using Selteza.Shared;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Shipping008
+namespace RenvaTia.Tests.Ups
 {
     /// <summary>The WorldShip import monitor over the rows WorldShip writes back (PostgreSQL on 127.0.0.1).</summary>
     public class WorldShipImportTests
