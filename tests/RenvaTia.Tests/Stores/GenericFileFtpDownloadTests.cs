@@ -20,7 +20,7 @@ using Stubs.BuyDotComFtp;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.StoresA
+namespace RenvaTia.Tests.Stores
 {
     /// <summary>A generic-file store whose files come from a folder of its FTP account (FileSource2.Ftp2, FtpSourceDefinition),
     /// downloaded as the program runs a download, against the FTP stand-in.</summary>

@@ -10,7 +10,7 @@ using RenvaTia.Stores.Platforms.GenericFile.Sources.Email;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Stores8
+namespace RenvaTia.Tests.Stores
 {
     /// <summary>A generic-file store taking its files from the attachments of an email account, set up as the store's file source (FileSourceControl).</summary>
     public class GenericFileEmailSourceTests

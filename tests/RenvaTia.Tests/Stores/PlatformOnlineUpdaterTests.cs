@@ -9,7 +9,7 @@ using RenvaTia.Stores.Platforms.Platform.OnlineUpdating;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
-namespace RenvaTia.Tests.StoresB
+namespace RenvaTia.Tests.Stores
 {
     /// <summary>What a platform store is sent back for a shipment when its store type has no updater of its own.</summary>
     public class PlatformOnlineUpdaterTests

@@ -6,7 +6,7 @@ using RenvaTia.Stores.Platforms.PayPal;
 using Stubs.PayPalService;
 using Xunit;
 
-namespace RenvaTia.Tests.Stores8b
+namespace RenvaTia.Tests.Stores
 {
     /// <summary>A PayPal account's API credentials as the store screens take them (PayPalStoreControl over PayPalSettingsControl
     /// and PayPalApiClient), checked against the PayPal stand-in (setting PayPalApiUrl).</summary>

@@ -15,7 +15,7 @@ using Selteza.Shared.Utility;
 using Xunit;
 using ApiLogEntry = RenvaTia.ApplicationCore.Logging.ApiLogEntry;
 
-namespace RenvaTia.Tests.Stores8b
+namespace RenvaTia.Tests.Stores
 {
     /// <summary>The generic-file store's warehouse page (GenericFileStoreSelectionViewModel) over the program's warehouse client for
     /// file stores (WarehouseStoreDownloader), as the container joins them; the warehouse's requests are answered here (its

@@ -12,7 +12,7 @@ using Stubs.BuyDotComFtp;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Stores8
+namespace RenvaTia.Tests.Stores
 {
     /// <summary>A generic-file store reading its order files from a folder of its FTP account (FtpSource), against the FTP stand-in.</summary>
     public class GenericFileFtpSourceTests
