@@ -7,7 +7,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.GridColumns
 {
     /// <summary>Grid column definitions: the value a column shows for a row and the fields it sorts on.</summary>
     public class GridColumnTests

@@ -1,7 +1,7 @@
 using RenvaTia.UI.Controls;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     /// <summary>The text box that shows a long text cut to its width while keeping the whole text.</summary>
     public class WordWrapTextBoxTests

@@ -13,7 +13,7 @@ using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 using Screen = RenvaTia.Tests.Screens.Screen;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.Filters
 {
     public class FilterPanelSessionTests
     {

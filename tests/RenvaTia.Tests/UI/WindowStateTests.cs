@@ -5,7 +5,7 @@ using RenvaTia.UI.Controls;
 using Selteza.Shared.UI;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     [Collection("UI008 window state")]
     public class WindowStateTests

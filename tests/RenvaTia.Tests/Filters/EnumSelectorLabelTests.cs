@@ -3,7 +3,7 @@ using System.Drawing;
 using RenvaTia.Filters.Content.Editors;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.Filters
 {
     /// <summary>The filter editor's choice label: the value it shows and the colour of its condition level.</summary>
     public class EnumSelectorLabelTests

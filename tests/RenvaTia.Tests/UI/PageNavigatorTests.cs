@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using RenvaTia.UI.Controls;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     public class PageNavigatorTests
     {

@@ -8,7 +8,7 @@ using RenvaTia.Stores.Content.Panels.CoreExtensions.Grid;
 using RenvaTia.Users.Audit.CoreExtensions.Grid;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.GridColumns
 {
     /// <summary>The link columns of the email, shipment and audit grids: what the link reads for a row and what it asks the panel to do.</summary>
     public class EditViewLinkTests

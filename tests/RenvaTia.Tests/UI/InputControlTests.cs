@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using RenvaTia.UI.Controls;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     public class InputControlTests
     {

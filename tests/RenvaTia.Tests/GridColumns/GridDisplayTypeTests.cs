@@ -6,7 +6,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Data.Model.HelperClasses;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.GridColumns
 {
     /// <summary>Grid display types and decorators: how a column shows a row's value.</summary>
     public class GridDisplayTypeTests

@@ -2,7 +2,7 @@ using RenvaTia.Common.Threading;
 using Selteza.Shared.Threading;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     /// <summary>The progress context a long operation (product export) reports through.</summary>
     public class LockCoordinatorTests

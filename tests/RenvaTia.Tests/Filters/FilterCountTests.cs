@@ -9,7 +9,7 @@ using RenvaTia.Filters.Content.Conditions.Orders;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.Filters
 {
     public class FilterCountTests
     {

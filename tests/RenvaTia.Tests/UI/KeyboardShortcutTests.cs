@@ -13,7 +13,7 @@ using Selteza.Shared.Threading;
 using Selteza.Shared.Win32.Native;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     /// <summary>Keyboard shortcuts: their text, and the filter that turns a shortcut's keys into its message.</summary>
     public class KeyboardShortcutTests

@@ -3,7 +3,7 @@ using RenvaTia.Common;
 using Selteza.Shared.Utility;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.Jobs
 {
     /// <summary>A shipment is checked against every registered rule before its label is fetched.</summary>
     public class RuleValidatorTests

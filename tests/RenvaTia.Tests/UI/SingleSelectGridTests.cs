@@ -2,7 +2,7 @@ using System.Linq;
 using RenvaTia.UI.Controls.SandGrid;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     public class SingleSelectGridTests
     {

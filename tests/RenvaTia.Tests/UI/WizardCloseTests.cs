@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using RenvaTia.UI.Wizard;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     public class WizardCloseTests
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using RenvaTia.UI.Controls.SandGrid;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     public class ContextMenuHookTests
     {

@@ -4,7 +4,7 @@ using Divelements.SandRibbon.Rendering;
 using RenvaTia.ApplicationCore.Appearance;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.UI
 {
     public class AppearanceTests
     {

@@ -3,7 +3,7 @@ using RenvaTia.Filters.Content.Conditions;
 using RenvaTia.Filters.Content.Editors;
 using Xunit;
 
-namespace RenvaTia.Tests.UI008
+namespace RenvaTia.Tests.Filters
 {
     public class ConditionRowTests
     {
