@@ -6,7 +6,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Data
 {
     /// <summary>A shipment's save guarded by its processed state (PostgreSQL on 127.0.0.1).</summary>
     public class ShipmentConcurrencyTests

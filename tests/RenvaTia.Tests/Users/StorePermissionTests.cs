@@ -7,7 +7,7 @@ using RenvaTia.Users.Security;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Users
 {
     /// <summary>A user's store-level permissions as the ribbon and context menus weigh them (PostgreSQL on 127.0.0.1).</summary>
     public class StorePermissionTests

@@ -7,7 +7,7 @@ using RenvaTia.Users.Audit;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Users
 {
     /// <summary>The main window's audit log (PostgreSQL on 127.0.0.1).</summary>
     public class AuditLogTests

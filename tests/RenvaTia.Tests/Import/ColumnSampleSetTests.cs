@@ -3,7 +3,7 @@ using System.Xml.Linq;
 using RenvaTia.Data.Import.Spreadsheet;
 using Xunit;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Import
 {
     /// <summary>A spreadsheet source's columns and their sample values, kept with the source's settings.</summary>
     public class ColumnSampleSetTests

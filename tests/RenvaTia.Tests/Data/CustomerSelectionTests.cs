@@ -7,7 +7,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Data
 {
     /// <summary>The main window's customer search (PostgreSQL on 127.0.0.1).</summary>
     public class CustomerSelectionTests

@@ -8,7 +8,7 @@ using RenvaTia.Users.Security;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Users
 {
     /// <summary>The ribbon's buttons as a logged on user's saved permissions show them (PostgreSQL on 127.0.0.1).</summary>
     public class RibbonPermissionTests

@@ -5,7 +5,7 @@ using RenvaTia.Users;
 using RenvaTia.Users.Logon;
 using Xunit;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Users
 {
     /// <summary>The user's dismissed notifications, kept in the DialogSettings column of the user's settings</summary>
     public class UserNotificationTests

@@ -4,7 +4,7 @@ using RenvaTia.Data.Administration;
 using RenvaTia.Data.Model.DatabaseSpecific;
 using Xunit;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Data
 {
     /// <summary>The database's schema version, as the program reads and records it (PostgreSQL on 127.0.0.1).</summary>
     public class VersionInfoTests

@@ -5,7 +5,7 @@ using RenvaTia.Data.Model.EntityClasses;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Data
 {
     /// <summary>The program-wide configuration row saved and read back (PostgreSQL on 127.0.0.1).</summary>
     public class ConfigurationSaveTests

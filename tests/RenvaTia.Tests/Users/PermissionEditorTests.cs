@@ -9,7 +9,7 @@ using RenvaTia.Users.Security;
 using Xunit;
 using static RenvaTia.Tests.DataModel.EntityFill;
 
-namespace RenvaTia.Tests.Users008
+namespace RenvaTia.Tests.Users
 {
     /// <summary>The user editor's permission panel, which grants a user's permissions per store (PostgreSQL on 127.0.0.1).</summary>
     public class PermissionEditorTests
