@@ -6,7 +6,7 @@ using RenvaTia.Warehouse.Configuration.Customer;
 using RenvaTia.Warehouse.Configuration.DTO;
 using Xunit;
 
-namespace RenvaTia.Tests.Wide
+namespace RenvaTia.Tests.Licensing
 {
     public class HubAccountSettingsTests
     {
