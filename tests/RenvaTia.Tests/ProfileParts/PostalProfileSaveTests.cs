@@ -9,7 +9,7 @@ using RenvaTia.Shipping.Profiles;
 using Selteza.Shared;
 using Xunit;
 
-namespace RenvaTia.Tests.FieldInfo
+namespace RenvaTia.Tests.ProfileParts
 {
     /// <summary>The shipping profiles' postal part and packages (PostgreSQL on 127.0.0.1).</summary>
     public class PostalProfileSaveTests
