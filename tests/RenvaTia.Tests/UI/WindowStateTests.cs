@@ -7,7 +7,7 @@ using Xunit;
 
 namespace RenvaTia.Tests.UI
 {
-    [Collection("UI008 window state")]
+    [Collection("UI window state")]
     public class WindowStateTests
     {
         private class SplitForm : Form
