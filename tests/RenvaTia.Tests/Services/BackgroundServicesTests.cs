@@ -25,7 +25,7 @@ using RenvaTia.Tests.Licensing;
 namespace RenvaTia.Tests.Services
 {
     /// <summary>
-    /// The background services (jobs F5, F6, F7, F14, F18) through the program's container, with the licence server and the
+    /// The background services through the program's container, with the licence server and the
     /// hub (warehouse) answered by the refusing licence-server stand-in on loopback
     /// </summary>
     public class BackgroundServicesTests : IDisposable
@@ -47,7 +47,7 @@ namespace RenvaTia.Tests.Services
             environment.Dispose();
         }
 
-        // Job F18: configuring the instance's identity with a health-check period starts the timer, which writes the
+        // Job: configuring the instance's identity with a health-check period starts the timer, which writes the
         // process's health report to the log at once
         [Fact]
         public void HealthCheckIsLoggedWhenTheIdentityIsConfigured()
@@ -70,7 +70,7 @@ namespace RenvaTia.Tests.Services
             }
         }
 
-        // Job F7: a background service's crash (as the service mode hands it on) is written to the log as the full crash
+        // Job: a background service's crash (as the service mode hands it on) is written to the log as the full crash
         // report: its identifier, the message the service stopped with as notes, and the exception
         [Fact]
         public void ServiceCrashIsLoggedAsAFullReport()
@@ -95,7 +95,7 @@ namespace RenvaTia.Tests.Services
             }
         }
 
-        // Job F6: the pending telemetry logs are offered to the hub; the hub's token is refused, so a log with events stays
+        // Job: the pending telemetry logs are offered to the hub; the hub's token is refused, so a log with events stays
         // pending for the next pass. (No event is written here: the first event of each log reads the database ID with
         // SQL Server's DatabaseID() through ConnectionManager3, which stays as written, so the log is left empty.)
         [Fact]
@@ -113,7 +113,7 @@ namespace RenvaTia.Tests.Services
             File.Delete(pending);
         }
 
-        // Job F14: a store licence's refresh (the refresher the container makes for a store) asks the licence server
+        // Job: a store licence's refresh (the refresher the container makes for a store) asks the licence server
         // about the store's licence; the server refuses, so the refresher keeps the refusal and takes no customer from it
         [Fact]
         public void StoreLicenceRefreshKeepsTheServersRefusal()
@@ -128,7 +128,7 @@ namespace RenvaTia.Tests.Services
             Assert.Contains(environment.Server.Requests, r => r.StartsWith("/tango/"));
         }
 
-        // Job F5: the update check asks the licence server for the latest program version; refused, it finds no version
+        // Job: the update check asks the licence server for the latest program version; refused, it finds no version
         // and starts no update
         [Fact]
         public void UpdateCheckFindsNoVersionWhenTheServerRefuses()

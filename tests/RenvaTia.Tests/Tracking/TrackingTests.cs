@@ -21,7 +21,7 @@ using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.Tracking
 {
-    /// <summary>Tracking updates with the hub (jobs.md F11), as the main window begins them after logon (PostgreSQL on 127.0.0.1).</summary>
+    /// <summary>Tracking updates with the hub, as the main window begins them after logon (PostgreSQL on 127.0.0.1).</summary>
     public class TrackingTests
     {
         internal static ShipmentEntity Saved(string trackingNumber, bool voided, ShipmentTypeCode type = ShipmentTypeCode.FedEx)
