@@ -317,11 +317,7 @@ namespace TorroVia.Mail {
 			else if (_body != null) {
 				long position = _body.Position;
 				_body.Position = 0;
-				byte[] buffer = new byte[4096];
-				int amt = 0;
-				while ((amt = _body.Read(buffer,0,4096)) > 0) {
-					stream.Write(buffer,0,amt);
-				}
+				_body.CopyTo(stream);
 				_body.Position = position;
 			}
 		}

@@ -679,14 +679,9 @@ namespace TorroVia.Mail
 			}
 			else if(_body!=null)
 			{
-				int count=0;
-				byte[] buffer=new byte[BUFFER_SIZE];
 				long origpos=_body.Position;
 				_body.Position=0;
-				while((count=_body.Read(buffer,0,BUFFER_SIZE))>0)
-				{
-					stream.Write(buffer,0,count);
-				}
+				_body.CopyTo(stream);
 				_body.Position=origpos;
 			}
 

@@ -931,11 +931,7 @@ namespace TorroVia.Mail {
             else if (_body != null) {
                 long pos = _body.Position;
                 _body.Position = 0;
-                byte[] tmpbuff = new byte[4096];
-                int amtread = 0;
-                while ((amtread = _body.Read(tmpbuff, 0, 4096)) > 0) {
-                    stream.Write(tmpbuff, 0, amtread);
-                }
+                _body.CopyTo(stream);
                 _body.Position = pos;
             }
             if ((_parts.Count > 0) || (_attachments.Count > 0)) {
