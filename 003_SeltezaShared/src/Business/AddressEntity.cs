@@ -228,11 +228,12 @@ namespace Selteza.Shared.Business
         }
 
         /// <summary>
-        /// Get the hashcode
+        /// Get the hashcode from the same trimmed, case-insensitive fields that Equals compares
         /// </summary>
         public override int GetHashCode()
         {
-            return (Id + Street1 + Street2 + Street3 + City + StateProvCode + PostalCode + CountryCode + AddressValidationStatus).GetHashCode();
+            return new[] { Street1, Street2, Street3, City, StateProvCode, PostalCode, CountryCode, Phone }
+                .Aggregate(17, (hash, field) => unchecked(hash * 31 + StringComparer.CurrentCultureIgnoreCase.GetHashCode((field ?? string.Empty).Trim())));
         }
         #endregion
 

@@ -77,6 +77,17 @@ namespace RenvaTia.Tests.Shared
         }
 
         [Fact]
+        public void AddressesThatCompareEqualShareAHashCode()
+        {
+            var entered = new AddressEntity { Id = 4, Street1 = " 1 Main St", City = "Austin", StateProvCode = "TX", PostalCode = "78701", CountryCode = "US", Phone = "555-0100", AddressValidationStatus = 2 };
+            var stored = new AddressEntity { Street1 = "1 MAIN ST ", City = "austin", StateProvCode = "tx", PostalCode = "78701", CountryCode = "us", Phone = "555-0100" };
+
+            Assert.Equal(entered, stored);
+            Assert.Equal(entered.GetHashCode(), stored.GetHashCode());
+            Assert.Contains(stored, new HashSet<AddressEntity> { entered });
+        }
+
+        [Fact]
         public void AddressOverAnEntityReadsItsPhoneNotItsFax()
         {
             var order = new RenvaTia.Data.Model.EntityClasses.OrderEntity { ShipPhone = "555-0100", ShipFax = "555-0199" };
