@@ -62,6 +62,14 @@ namespace RenvaTia.Tests.Shared
         }
 
         [Fact]
+        public void BosniaAndBonaireHaveTheirOwnCodes()
+        {
+            Assert.Equal("Bosnia and Herzegovina", CountryCatalog.GetCountryName("BA"));
+            Assert.Equal("BA", CountryCatalog.FindCountryCode("Bosnia and Herzegovina"));
+            Assert.Equal("BQ", CountryCatalog.FindCountryCode("Bonaire, Sint Eustatius and Saba"));
+        }
+
+        [Fact]
         public void AddressCopiesTrimmedAndComparesIgnoringCaseAndSpaces()
         {
             var source = new AddressEntity { Street1 = " 1 Main St ", City = "Austin ", StateProvCode = "TX", PostalCode = "78701", CountryCode = "US", Phone = "555-0100" };

@@ -75,7 +75,7 @@ namespace Selteza.Shared.Business.Geography
             countryList.Add("BM", "Bermuda");
             countryList.Add("BT", "Bhutan");
             countryList.Add("BO", "Bolivia");
-            countryList.Add("BA", "Bonaire, Sint Eustatius and Saba");
+            countryList.Add("BA", "Bosnia and Herzegovina");
             countryList.Add("BQ", "Bonaire, Sint Eustatius and Saba");
             countryList.Add("BW", "Botswana");
             countryList.Add("BV", "Bouvet Island");
