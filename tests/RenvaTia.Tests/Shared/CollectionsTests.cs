@@ -69,6 +69,23 @@ namespace RenvaTia.Tests.Shared
             Assert.Equal("BQ", CountryCatalog.FindCountryCode("Bonaire, Sint Eustatius and Saba"));
         }
 
+        [Theory]
+        [InlineData("MY", true)]
+        [InlineData("YT", false)]
+        [InlineData("MX", true)]
+        [InlineData("ME", false)]
+        [InlineData("RS", false)]
+        [InlineData("SH", true)]
+        [InlineData("LC", false)]
+        [InlineData("SN", false)]
+        [InlineData("PM", true)]
+        public void CountriesShowAFlagOnlyWhereTheirOwnExists(string code, bool hasFlag)
+        {
+            var flags = typeof(CountryCatalog).Assembly.GetType("Selteza.Shared.Business.Geography.CountryFlags");
+
+            Assert.Equal(hasFlag, flags.GetMethod("GetCountryFlag").Invoke(null, new object[] { code }) != null);
+        }
+
         [Fact]
         public void AddressCopiesTrimmedAndComparesIgnoringCaseAndSpaces()
         {

@@ -271,37 +271,37 @@ namespace Selteza.Shared.Business.Geography
                 case "MG":
                     return Selteza.Shared.Properties.Flags.madagascar;
                 case "MY":
-                    return null;
+                    return Selteza.Shared.Properties.Flags.malaysia;
                 case "MW":
                     return Selteza.Shared.Properties.Flags.malawi;
                 case "MV":
-                    return Selteza.Shared.Properties.Flags.malaysia;
-                case "ML":
                     return Selteza.Shared.Properties.Flags.maledives;
-                case "MH":
+                case "ML":
                     return Selteza.Shared.Properties.Flags.mali;
+                case "MH":
+                    return Selteza.Shared.Properties.Flags.marshall_islands;
                 case "MT":
                     return Selteza.Shared.Properties.Flags.malta;
                 case "MQ":
-                    return Selteza.Shared.Properties.Flags.marshall_islands;
-                case "MR":
                     return Selteza.Shared.Properties.Flags.martinique;
-                case "MU":
+                case "MR":
                     return Selteza.Shared.Properties.Flags.mauretania;
-                case "YT":
+                case "MU":
                     return Selteza.Shared.Properties.Flags.mauritius;
-                case "MX":
+                case "YT":
                     return null;
-                case "FM":
+                case "MX":
                     return Selteza.Shared.Properties.Flags.mexico;
-                case "MD":
+                case "FM":
                     return Selteza.Shared.Properties.Flags.micronesia;
-                case "MC":
+                case "MD":
                     return Selteza.Shared.Properties.Flags.moldova;
-                case "MN":
+                case "MC":
                     return Selteza.Shared.Properties.Flags.monaco;
-                case "ME":
+                case "MN":
                     return Selteza.Shared.Properties.Flags.mongolia;
+                case "ME":
+                    return null;
                 case "MS":
                     return Selteza.Shared.Properties.Flags.montserrat;
                 case "MA":
@@ -359,7 +359,7 @@ namespace Selteza.Shared.Business.Geography
                 case "PL":
                     return Selteza.Shared.Properties.Flags.poland;
                 case "PM":
-                    return null;
+                    return Selteza.Shared.Properties.Flags.saint_pierre_and_miquelon;
                 case "PT":
                     return Selteza.Shared.Properties.Flags.portugal;
                 case "PR":
@@ -371,9 +371,9 @@ namespace Selteza.Shared.Business.Geography
                 case "RO":
                     return Selteza.Shared.Properties.Flags.romania;
                 case "RU":
-                    return Selteza.Shared.Properties.Flags.northern_mariana_islands;
-                case "RS":
                     return Selteza.Shared.Properties.Flags.russia;
+                case "RS":
+                    return null;
                 case "RW":
                     return Selteza.Shared.Properties.Flags.rwanda;
                 case "BL":
@@ -383,15 +383,15 @@ namespace Selteza.Shared.Business.Geography
                 case "VI":
                     return Selteza.Shared.Properties.Flags.virgin_islands;
                 case "SH":
-                    return null;
+                    return Selteza.Shared.Properties.Flags.saint_helena;
                 case "AC":
                     return Selteza.Shared.Properties.Flags.saint_helena;
                 case "MF":
-                    return Selteza.Shared.Properties.Flags.virgin_islands;
+                    return Selteza.Shared.Properties.Flags.france;
                 case "LC":
-                    return Selteza.Shared.Properties.Flags.saint_kitts_and_nevis;
+                    return null;
                 case "SN":
-                    return Selteza.Shared.Properties.Flags.saint_pierre_and_miquelon;
+                    return null;
                 case "VC":
                     return Selteza.Shared.Properties.Flags.saint_vincent_and_the_grenadines;
                 case "WS":
