@@ -78,7 +78,7 @@ namespace Selteza.Shared.Business
         /// </summary>
         public static string ToKeypadCode(string text, int len, bool allowLeadingSpaces)
         {
-            const string NonGreedyAlphaNumericMatch = @"[^a-z1-9\-\ ]";
+            const string NonGreedyAlphaNumericMatch = @"[^a-z0-9\-\ ]";
 
             StringBuilder numericText = new StringBuilder(text.ToLower());
 

@@ -1,4 +1,5 @@
 using System;
+using Selteza.Shared.Business;
 using Selteza.Shared.Utility;
 using RenvaTia.Shipping.Insurance;
 using Xunit;
@@ -15,6 +16,13 @@ namespace RenvaTia.Tests.Shared
 
             Assert.Equal(1582983910, stamp);
             Assert.Equal(when.AddMilliseconds(-700), UnixTimeHelper.FromUnixTime(stamp));
+        }
+
+        [Fact]
+        public void KeypadCodeKeepsZeros()
+        {
+            Assert.Equal("10 2", KeypadCode.GetShortKey("10 A"));
+            Assert.Equal("90210-0001", KeypadCode.GetShortKey("90210-0001"));
         }
 
         // A value is found by its description, not by its name
