@@ -1,4 +1,5 @@
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using Selteza.Shared.IO.Text.Csv;
 using Xunit;
 
@@ -35,6 +36,24 @@ namespace RenvaTia.Tests.Shared
                 Assert.True(reader.NextRecord());
                 Assert.Equal("x'y", reader["a"]);
                 Assert.Equal("z", reader["b"]);
+            }
+        }
+
+        [Fact]
+        public void MalformedRecordErrorSurvivesSerialization()
+        {
+            var error = new MalformedCsvException("1,\"2", 2, 3, 1);
+            var formatter = new BinaryFormatter();
+
+            using (var stream = new MemoryStream())
+            {
+                formatter.Serialize(stream, error);
+                stream.Position = 0;
+                var copy = (MalformedCsvException) formatter.Deserialize(stream);
+
+                Assert.Equal(error.Message, copy.Message);
+                Assert.Contains("1,\"2", copy.Message);
+                Assert.Equal(3, copy.CurrentRecordIndex);
             }
         }
 

@@ -57,7 +57,7 @@ namespace Selteza.Shared.IO.Text.Csv
         protected MalformedCsvException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
         {
-            message = info.GetString("Message");
+            message = info.GetString("CsvMessage");
             rawData = info.GetString("RawData");
             currentPosition = info.GetInt32("CurrentPosition");
             currentRecordIndex = info.GetInt64("CurrentRecordIndex");
@@ -96,7 +96,7 @@ namespace Selteza.Shared.IO.Text.Csv
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
             base.GetObjectData(info, context);
-            info.AddValue("Message", message);
+            info.AddValue("CsvMessage", message);
             info.AddValue("RawData", rawData);
             info.AddValue("CurrentPosition", currentPosition);
             info.AddValue("CurrentRecordIndex", currentRecordIndex);
