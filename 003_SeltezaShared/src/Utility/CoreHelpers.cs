@@ -372,7 +372,7 @@ namespace Selteza.Shared.Utility
             object.Equals(property(x), property(y));
 
         public override int GetHashCode(T obj) =>
-            property(obj).GetHashCode();
+            obj is null ? 0 : EqualityComparer<U>.Default.GetHashCode(property(obj));
     }
 
     /// <summary>

@@ -4,6 +4,7 @@ using System.Linq;
 using Selteza.Shared.Business;
 using Selteza.Shared.Business.Geography;
 using Selteza.Shared.Collections;
+using Selteza.Shared.Extensions;
 using Selteza.Shared.Utility;
 using Xunit;
 
@@ -84,6 +85,20 @@ namespace RenvaTia.Tests.Shared
             var flags = typeof(CountryCatalog).Assembly.GetType("Selteza.Shared.Business.Geography.CountryFlags");
 
             Assert.Equal(hasFlag, flags.GetMethod("GetCountryFlag").Invoke(null, new object[] { code }) != null);
+        }
+
+        class Named
+        {
+            public string Name { get; set; }
+        }
+
+        [Fact]
+        public void DistinctByKeepsOneItemPerKeyIncludingAMissingOne()
+        {
+            var items = new[] { new Named { Name = "a" }, new Named(), new Named { Name = "a" }, new Named() };
+
+            Assert.Equal(2, items.DistinctBy(x => x.Name).Count());
+            Assert.Equal(0, EqualityComparerFactory.ToComparer<Named, string>(x => x.Name).GetHashCode(null));
         }
 
         [Fact]
