@@ -311,8 +311,8 @@ namespace Selteza.Shared.Data
                 odbcDataSourceNameSubKey.SetValue("Driver", GetDriverPath(driver));
                 odbcDataSourceNameSubKey.SetValue("Setup", setup);
                 odbcDataSourceNameSubKey.SetValue("Server", server);
-                odbcDataSourceNameSubKey.SetValue("Trusted_Connection", description);
-                odbcDataSourceNameSubKey.SetValue("UID", trustedConnection ? "yes" : "no");
+                odbcDataSourceNameSubKey.SetValue("Trusted_Connection", trustedConnection ? "yes" : "no");
+                odbcDataSourceNameSubKey.SetValue("UID", Environment.UserName);
             }
         }
 
