@@ -113,7 +113,7 @@ namespace Selteza.Shared.Security.SecureTextVersions
         }
 
         /// <summary>
-        /// Derive the key based on the salt and password, caching it by password
+        /// Derive the key based on the salt and password, caching it by password and salt
         /// </summary>
         protected (byte[] key, byte[] salt) DeriveKeyCached(string passphrase, byte[] salt, int costFactor, int blockSize, int parallelism, int keySize, bool v1_1 = false)
         {
@@ -123,7 +123,7 @@ namespace Selteza.Shared.Security.SecureTextVersions
                 return (V1_1CacheItem, salt);
             }
 
-            string key = $"{CacheKeyPrefix}:{passphrase}";
+            string key = $"{CacheKeyPrefix}:{passphrase}:{System.Convert.ToBase64String(salt)}";
 
             if (KeyCache.TryGetValue(key, out (byte[], byte[]) cachedItem))
             {
@@ -158,7 +158,7 @@ namespace Selteza.Shared.Security.SecureTextVersions
         }
 
         /// <summary>
-        /// Cache of the encryption keys based on password
+        /// Cache of the encryption keys based on password and salt
         /// </summary>
         protected static ConcurrentDictionary<string, (byte[], byte[])> KeyCache = new ConcurrentDictionary<string, (byte[], byte[])>();
         #endregion
