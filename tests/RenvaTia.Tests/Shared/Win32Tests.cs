@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using log4net.Appender;
+using log4net.Repository.Hierarchy;
 using Microsoft.Win32;
 using Selteza.Shared.Win32;
 using Xunit;
@@ -29,6 +32,29 @@ namespace RenvaTia.Tests.Shared
             finally
             {
                 Registry.CurrentUser.DeleteSubKeyTree(baseKey, false);
+            }
+        }
+
+        [Fact]
+        public void AddRuleRunsTheFirewallInstallCommand()
+        {
+            var log = new MemoryAppender();
+            var logs = (Hierarchy) log4net.LogManager.GetRepository();
+            logs.Root.AddAppender(log);
+            logs.Configured = true;
+
+            try
+            {
+                // No firewall program here, so the run itself fails; the command it would run is logged first
+                Assert.Throws<WindowsFirewallException>(() => FirewallRules.AddRule("SQL Server", "1433"));
+
+                string command = log.GetEvents().Where(e => e.LoggerName == typeof(ProcessRunner).FullName)
+                    .Select(e => e.RenderedMessage).Single(m => m.Contains("\"1433\""));
+                Assert.StartsWith("Running command 'firewall.cpl,install ", command);
+            }
+            finally
+            {
+                logs.Root.RemoveAppender(log);
             }
         }
     }
