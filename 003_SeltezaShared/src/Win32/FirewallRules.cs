@@ -27,7 +27,7 @@ namespace Selteza.Shared.Win32
                 portName = "\"" + portName + "\"";
             }
 
-            string commandLine = string.Format("firewall.cpl,install \"{0}\" \"{1}\"", portName, portString);
+            string commandLine = string.Format("firewall.cpl,install {0} \"{1}\"", portName, portString);
 
             try
             {

@@ -50,7 +50,7 @@ namespace RenvaTia.Tests.Shared
 
                 string command = log.GetEvents().Where(e => e.LoggerName == typeof(ProcessRunner).FullName)
                     .Select(e => e.RenderedMessage).Single(m => m.Contains("\"1433\""));
-                Assert.StartsWith("Running command 'firewall.cpl,install ", command);
+                Assert.Equal("Running command 'firewall.cpl,install \"SQL Server\" \"1433\"'", command);
             }
             finally
             {
