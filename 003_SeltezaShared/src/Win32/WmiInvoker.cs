@@ -56,6 +56,12 @@ namespace Selteza.Shared.Win32
 
                     foreach (System.Management.ManagementObject qObj in searcher.Get())
                     {
+                        // Only the current user's profile, and only when it has a last logon
+                        if (qObj.Properties["LastLogon"].Value == null || !string.Equals(qObj.Properties["Name"].Value as string, Environment.UserDomainName + "\\" + Environment.UserName, StringComparison.OrdinalIgnoreCase))
+                        {
+                            continue;
+                        }
+
                         lastLogin = System.Management.ManagementDateTimeConverter.ToDateTime(qObj.Properties["LastLogon"].Value.ToString());
 
                         // Only deal with the time in UTC
