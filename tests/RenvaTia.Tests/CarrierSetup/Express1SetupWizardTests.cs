@@ -83,5 +83,38 @@ namespace RenvaTia.Tests.CarrierSetup
             Assert.True(service.Authenticates(saved.AccountNumber, saved.ApiUserPassword));
             Assert.Equal("Lee Goods", saved.Company);
         }
+
+        // Adding to an existing account, the wizard goes from the billing address to its change-password page, whose new
+        // password box masks what the user types as its confirmation box does
+        [Fact]
+        public void ChangePasswordPageMasksTheNewPassword()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+            ShippingProfileManager2.Initialize();
+            EndiciaAccountLoader.Initialize();
+
+            ISettingsForm dialog = ApplicationContainer.GetContainer().Resolve<CarrierSetupDialogFactory>().CreateSettingsForm(ShipmentTypeCode.Express1Endicia, OpenedFromSource.Manager);
+            using (Express1RegistrationWizard wizard = (Express1RegistrationWizard) dialog.CreateSnapshot())
+            {
+                wizard.SetApplied(true);
+                wizard.Show();
+
+                Field<RadioButton>(wizard, "rbUseExisting").Checked = true;
+                wizard.MoveNext();
+                Field<StoreSelector>(wizard, "chkBilling").ApplyFilter(new AddressEntity(Filled(new EndiciaAccountEntity
+                {
+                    FirstName = "Ann", LastName = "Lee", Company = "Lee Goods", Street1 = "1 Main St", City = "St. Louis", StateProvCode = "MO",
+                    PostalCode = "63102", CountryCode = "US", Email = email, Phone = "(314) 555-0100", Fax = "(314) 555-0101"
+                }), ""));
+                wizard.MoveNext();
+                Assert.Same(Field<WizardPage>(wizard, "stepChangePassword"), wizard.CurrentPage);
+
+                TextBox password = Field<TextBox>(wizard, "txtPasswordNew");
+                password.Text = "s3cret";
+                Assert.NotEqual('\0', password.PasswordChar);
+                Assert.Equal(Field<TextBox>(wizard, "txtPasswordVerify").PasswordChar, password.PasswordChar);
+            }
+        }
     }
 }

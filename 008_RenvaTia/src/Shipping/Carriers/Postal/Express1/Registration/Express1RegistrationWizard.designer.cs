@@ -545,6 +545,7 @@ namespace RenvaTia.Shipping.Carriers.Postal.Express1.Registration
             this.txtPasswordNew.Name = "txtPasswordNew";
             this.txtPasswordNew.Size = new global::System.Drawing.Size(313, 21);
             this.txtPasswordNew.TabIndex = 12;
+            this.txtPasswordNew.UseSystemPasswordChar = true;
             // 
             // lblPasswordEnterAgain
             // 
