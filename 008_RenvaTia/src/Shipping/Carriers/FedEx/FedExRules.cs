@@ -1,4 +1,5 @@
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System;
 using System.Xml.Linq;
@@ -627,9 +628,15 @@ namespace RenvaTia.Shipping.Carriers.FedEx
             File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Request", "xml", false), response.GetRequestXml());
             File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Response", "xml", false), response.GetResponseXml());
 
-            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Request", "xml", true), response.GetRequestXml());
-            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Response", "xml", true), response.GetResponseXml());
+            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Request", "xml", true), Censor(response.GetRequestXml()));
+            File.AppendAllText(BuildLogFilePath(loggingName, uniqueId, "Response", "xml", true), Censor(response.GetResponseXml()));
         }
+
+        /// <summary>
+        /// The XML with the contents of its credential elements (web authentication key and password, account and meter number) blanked
+        /// </summary>
+        private static string Censor(string xml) =>
+            xml == null ? null : Regex.Replace(xml, @"<((?:\w+:)?(?:Key|Password|AccountNumber|MeterNumber))>[^<]*</\1>", "<$1></$1>");
 
         /// <summary>
         /// Gets the name to use for a log file name
