@@ -224,6 +224,11 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
 
                 var downloader = new WebClient();
                 downloader.DownloadFile(uri, localFilePath);
+
+                if (!VerifyChecksum(version))
+                {
+                    throw new InvalidOperationException("The downloaded SQL Server installation file is not valid.");
+                }
             }
 
             return localFilePath;
