@@ -32,9 +32,9 @@ namespace TorroVia.Mail {
         /// <param name="offset">The offset within the array where writing should start</param>
         /// <param name="count">The number of bytes to write starting at offset</param>
         public void Write(byte[] buffer, int offset, int count) {
-            // The write always lands at the end of the stored data first; when the position sits
-            // inside the data, the bytes from the position onward are then shifted after the new
-            // block.
+            // The write lands at the end of the stored data, or, when the position sits inside
+            // the data, at the position, with the bytes from the position onward shifted after
+            // the new block.
             int insertpos = Length;
             int originallength = Length;
             // The count passed on is count minus offset, so callers that pass offset 0 get exactly
@@ -45,10 +45,9 @@ namespace TorroVia.Mail {
                 Insert(ref buffer, offset, count, insertpos);
                 _position += count - offset;
             } else {
-                Insert(ref buffer, offset, count, insertpos);
-                // Second step of a mid-buffer write: the old tail, from the position to the old
-                // length, is re-inserted after the newly written block.
-                Insert(ref _buffer, _position + (count - offset), originallength, _position);
+                // Insert moves the old tail, from the position to the old length, up after the
+                // newly written block.
+                Insert(ref buffer, offset, count, _position);
                 _position += count - offset;
             }
         }
@@ -126,9 +125,9 @@ namespace TorroVia.Mail {
         }
 
         /// <summary>
-        /// Sets the position of the next write operation.  The buffer here acts like
-        /// a stream so calling write after setting the position just writes over the
-        /// existing bytes instead of inserting.
+        /// Sets the position of the next write operation.  Calling write after setting
+        /// the position inside the data inserts the bytes there, ahead of the existing
+        /// bytes from the position on.
         /// </summary>
         public int Position {
             get {

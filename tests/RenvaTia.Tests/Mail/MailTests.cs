@@ -116,6 +116,20 @@ namespace RenvaTia.Tests.Mail
         }
 
         [Fact]
+        public void ByteBufferWriteInsideTheDataInsertsAtThePosition()
+        {
+#pragma warning disable 612
+            var buffer = new ByteBuffer();
+#pragma warning restore 612
+            buffer.Write(Encoding.ASCII.GetBytes("abcdef"));
+            buffer.Position = 3;
+            buffer.Write(Encoding.ASCII.GetBytes("XY"));
+
+            Assert.Equal(8, buffer.Length);
+            Assert.Equal("abcXYdef", Encoding.ASCII.GetString(buffer.Cut(0, buffer.Length)));
+        }
+
+        [Fact]
         public void SmtpAndPopClientsRefuseToStartWithoutALicence()
         {
             Assert.Throws<LicenseException>(() => new SmtpClient());
