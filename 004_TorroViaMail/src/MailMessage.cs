@@ -1360,6 +1360,7 @@ namespace TorroVia.Mail
 		{
 			// add to buffer
 			bool cont=false;
+			_parsebuffer.Position=_parsebuffer.Length;
 			_parsebuffer.Write(buffer,offset,size);
 			while(!cont)
 			{

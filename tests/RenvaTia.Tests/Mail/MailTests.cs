@@ -103,6 +103,30 @@ namespace RenvaTia.Tests.Mail
         }
 
         [Fact]
+        public void AnAttachmentLongerThanOneReadLoadsBackWhole()
+        {
+            byte[] data = new byte[20000];
+            for (int i = 0; i < data.Length; i++) data[i] = (byte)(i * 7);
+
+            var composer = new MailComposer();
+            composer.From = new EmailAddress("shop@example.com");
+            composer.To.Add("buyer@example.com");
+            composer.Body.AddText("Labels attached.");
+            composer.AddFileAttachment(new MemoryStream(data), "labels.bin", "application/octet-stream");
+
+            var rendered = new MemoryStream();
+            composer.Compose().Store(rendered);
+            var loaded = new MailMessage();
+            rendered.Position = 0;
+            loaded.Load(rendered);
+
+            Assert.Equal(1, loaded.Attachments.Count);
+            var saved = new MemoryStream();
+            loaded.Attachments[0].Save(saved);
+            Assert.Equal(data, saved.ToArray());
+        }
+
+        [Fact]
         public void ByteBufferCutLeavesOnlyTheUncutData()
         {
 #pragma warning disable 612
