@@ -484,6 +484,7 @@ namespace TorroVia.Mail {
             bool finished = false;
             // New input is appended to the parse buffer; anything not yet consumed from earlier
             // calls stays in front of it.
+            _parsebuffer.Position = _parsebuffer.Length;
             _parsebuffer.Write(buffer, 0, size);
             while (!finished) {
                 // Once the end boundary is found, everything later, such as an epilogue, is

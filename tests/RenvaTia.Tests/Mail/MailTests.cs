@@ -127,6 +127,23 @@ namespace RenvaTia.Tests.Mail
         }
 
         [Fact]
+        public void ANestedPartLongerThanOneReadLoadsBackWhole()
+        {
+            var text = new StringBuilder();
+            for (int i = 0; i < 400; i++) text.Append("Order line " + i + " packed and labelled.\r\n");
+            string body = text.ToString().TrimEnd();
+            string raw = "From: shop@example.com\r\nSubject: Note\r\nContent-Type: multipart/mixed;\r\n\tboundary=\"OUT\"\r\n\r\n"
+                + "--OUT\r\nContent-Type: multipart/alternative;\r\n\tboundary=\"IN\"\r\n\r\n"
+                + "--IN\r\nContent-Type: text/plain\r\n\r\n" + body + "\r\n--IN--\r\n--OUT--\r\n";
+            var message = new MailMessage();
+            message.Load(new MemoryStream(Encoding.ASCII.GetBytes(raw)));
+
+            Assert.Equal(1, message.Parts.Count);
+            Assert.Equal(1, message.Parts[0].Parts.Count);
+            Assert.Equal(body, message.Parts[0].Parts[0].Body);
+        }
+
+        [Fact]
         public void ByteBufferCutLeavesOnlyTheUncutData()
         {
 #pragma warning disable 612
