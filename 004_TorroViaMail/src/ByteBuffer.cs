@@ -37,18 +37,17 @@ namespace TorroVia.Mail {
             // the new block.
             int insertpos = Length;
             int originallength = Length;
-            // The count passed on is count minus offset, so callers that pass offset 0 get exactly
-            // count bytes; the temporary array is not read again.
-            byte[] tmpbuff = new byte[count - offset];
+            // count bytes are taken from offset on; the temporary array is not read again.
+            byte[] tmpbuff = new byte[count];
 
             if (_position == insertpos) {
                 Insert(ref buffer, offset, count, insertpos);
-                _position += count - offset;
+                _position += count;
             } else {
                 // Insert moves the old tail, from the position to the old length, up after the
                 // newly written block.
                 Insert(ref buffer, offset, count, _position);
-                _position += count - offset;
+                _position += count;
             }
         }
         /// <summary>

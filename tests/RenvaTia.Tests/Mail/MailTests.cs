@@ -144,6 +144,23 @@ namespace RenvaTia.Tests.Mail
         }
 
         [Fact]
+        public void AMessageWrittenToItsStreamInSlicesLoadsWhole()
+        {
+            string body = "Thank you for your order.\r\nIt ships today from the east warehouse.";
+            byte[] raw = Encoding.ASCII.GetBytes("From: shop@example.com\r\nSubject: Your order\r\n\r\n" + body);
+            var message = new MailMessage();
+            var stream = new MailMessageStream(message, MessageAccess.Write);
+            for (int offset = 0; offset < raw.Length; offset += 20)
+            {
+                stream.Write(raw, offset, System.Math.Min(20, raw.Length - offset));
+            }
+            stream.Close();
+
+            Assert.Equal("Your order", message.Subject);
+            Assert.Equal(body + "\r\n", message.Body);
+        }
+
+        [Fact]
         public void ByteBufferCutLeavesOnlyTheUncutData()
         {
 #pragma warning disable 612
