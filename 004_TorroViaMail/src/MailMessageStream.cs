@@ -304,9 +304,8 @@ namespace TorroVia.Mail {
             // Raw data goes straight to the message parser; nothing is buffered in the stream
             // itself.
             _message.ProcessData(buffer, offset, size);
-            // The position grows by size minus offset, not by size, so it matches the byte count
-            // only when offset is zero.
-            _position += (size - offset);
+            // The position grows by the size written.
+            _position += size;
         }
         /// <summary>
         /// Called by the objecct that is writing this stream after all data has been written.

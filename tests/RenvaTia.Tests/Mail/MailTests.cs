@@ -154,6 +154,7 @@ namespace RenvaTia.Tests.Mail
             {
                 stream.Write(raw, offset, System.Math.Min(20, raw.Length - offset));
             }
+            Assert.Equal(raw.Length, stream.Position);
             stream.Close();
 
             Assert.Equal("Your order", message.Subject);
