@@ -32,23 +32,13 @@ namespace TorroVia.Mail {
         /// <param name="offset">The offset within the array where writing should start</param>
         /// <param name="count">The number of bytes to write starting at offset</param>
         public void Write(byte[] buffer, int offset, int count) {
-            // The write lands at the end of the stored data, or, when the position sits inside
-            // the data, at the position, with the bytes from the position onward shifted after
-            // the new block.
-            int insertpos = Length;
-            int originallength = Length;
+            // The write lands at the position: at the end of the stored data, or inside it, where
+            // Insert moves the bytes from the position onward up after the new block.
             // count bytes are taken from offset on; the temporary array is not read again.
             byte[] tmpbuff = new byte[count];
 
-            if (_position == insertpos) {
-                Insert(ref buffer, offset, count, insertpos);
-                _position += count;
-            } else {
-                // Insert moves the old tail, from the position to the old length, up after the
-                // newly written block.
-                Insert(ref buffer, offset, count, _position);
-                _position += count;
-            }
+            Insert(ref buffer, offset, count, _position);
+            _position += count;
         }
         /// <summary>
         /// Writes the whole array at the current position.
