@@ -120,8 +120,10 @@ namespace RenvaTia.ApplicationCore.Dashboard.Content
 
                 using (WebResponse response = request.GetResponse())
                 using (Stream stream = response.GetResponseStream())
+                using (Image loaded = Image.FromStream(stream))
                 {
-                    img = Image.FromStream(stream);
+                    // Copied, as an image read from a stream needs that stream open for its whole life.
+                    img = new Bitmap(loaded);
                 }
             }
             catch (UriFormatException response)
