@@ -171,6 +171,9 @@ public partial class DraggableTreeGrid: Divelements.SandGrid.SandGrid, ISupportI
             return;
         }
 
+        // Remember the last row the mouse was over, before the target search below clears it
+        DraggableTreeRow lastTarget = lastHoverRow;
+
         // Look for a target drop location
         if (GetDropTargetElement(e, dragOver) != null)
         {
@@ -180,8 +183,6 @@ public partial class DraggableTreeGrid: Divelements.SandGrid.SandGrid, ISupportI
         System.Drawing.Point clientPoint = PointToClient(new Point(e.X, e.Y));
         System.Drawing.Point gridPoint = PointToGrid(clientPoint);
 
-        // Remember the last row the mouse was over
-        DraggableTreeRow lastTarget = lastHoverRow;
         lastHoverRow = GetElementAt(gridPoint) as DraggableTreeRow;
 
         if (lastHoverRow != null)
