@@ -109,7 +109,7 @@ namespace RenvaTia.ApplicationCore.Services.Hosting.Windows
             {
                 if (ex.NativeErrorCode == ErrorServiceDoesNotExist)
                 {
-                    throw;
+                    return;
                 }
 
                 // Documentation says if an error occurs, check the inner exception for specifics.  Just treat is as an IntallException
