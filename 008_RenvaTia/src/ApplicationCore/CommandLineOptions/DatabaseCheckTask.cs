@@ -39,7 +39,7 @@ namespace RenvaTia.ApplicationCore.CommandLineOptions
                     return;
                 }
 
-                if (VersionInfo.IsUpgradeRequired())
+                if (!VersionInfo.IsUpgradeRequired())
                 {
                     log.Info("Database is complete, don't need upgrade");
                     return;
