@@ -146,6 +146,7 @@ namespace RenvaTia.ApplicationCore.Services
 
                     // Restart our check timer to try again in a while
                     checkTimer = new Timer(OnCheckTimer, null, retryFrequency, retryFrequency);
+                    return;
                 }
 
                 // Actually check to see if we can run now
