@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Autofac;
 using log4net.Appender;
 using log4net.Repository.Hierarchy;
+using RenvaTia.Actions;
 using RenvaTia.ApplicationCore;
 using RenvaTia.ApplicationCore.Crashes;
 using RenvaTia.ApplicationCore.Licensing;
@@ -14,13 +15,18 @@ using RenvaTia.ApplicationCore.Licensing.TangoRequests;
 using RenvaTia.ApplicationCore.Licensing.Warehouse;
 using RenvaTia.ApplicationCore.Licensing.Warehouse.DTO;
 using RenvaTia.ApplicationCore.Licensing.WebClientEnvironments;
+using RenvaTia.ApplicationCore.Services;
+using RenvaTia.Data;
+using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.HubTelemetry;
 using RenvaTia.Stores;
+using RenvaTia.Users;
 using Selteza.Shared;
 using Selteza.Shared.Utility;
 using Xunit;
 using RenvaTia.Tests.Licensing;
+using static RenvaTia.Tests.DataModel.EntityFill;
 
 namespace RenvaTia.Tests.Services
 {
@@ -137,6 +143,34 @@ namespace RenvaTia.Tests.Services
 
             Assert.True(latest.Failure);
             Assert.Contains(environment.Server.Requests, r => r.StartsWith("/tango/"));
+        }
+
+        // Job: an enabled imported-shipment action limited to this new computer, whose services have never started,
+        // names the computer's services as the ones it needs
+        [Fact]
+        public void ActionNeedsTheServicesOfItsComputerThatNeverStarted()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            OrderLoader.InitializeCaching();
+            UserSession2.InitializeForCurrentDatabase();
+            ServiceControl.Initialize();
+            ActionEntity action = Filled(new ActionEntity { Name = "imported-" + Guid.NewGuid().ToString("N"), Enabled = true, TriggerType = (int) ActionTriggerType.ShipmentsImported,
+                ComputerLimitedType = (int) ActionComputerLimitedType.OnlyList, ComputerLimitedList = new[] { UserSession2.Computer.ComputerID }, TaskSummary = "" });
+            using (DataConnection2 adapter = new DataConnection2(true))
+            {
+                ActionManager.SaveAction(action, adapter);
+                adapter.Commit();
+            }
+
+            try
+            {
+                Assert.Contains(ServiceControl.GetRequiredServiceStatuses(), s => s.ComputerID == UserSession2.Computer.ComputerID);
+            }
+            finally
+            {
+                ActionManager.DeleteAction(action);
+                UserSession2.Reset();
+            }
         }
     }
 }

@@ -271,7 +271,7 @@ namespace RenvaTia.ApplicationCore.Services
                 // Check for computer limited actions
                 foreach (ActionEntity action in autoProcessActions.Where(x => x.Enabled && x.ComputerLimitedType == (int) ActionComputerLimitedType.OnlyList))
                 {
-                    if (serviceEntities.Where(x => action.ComputerLimitedList.Contains(x.ComputerID)).All(x => ServiceStatusExtensions.GetServiceStatus(x) != ServiceStatus.NeverStarted))
+                    if (serviceEntities.Where(x => action.ComputerLimitedList.Contains(x.ComputerID)).All(x => ServiceStatusExtensions.GetServiceStatus(x) == ServiceStatus.NeverStarted))
                     {
                         computersWithServiceUninitialized.AddRange(action.ComputerLimitedList);
                     }
@@ -279,7 +279,7 @@ namespace RenvaTia.ApplicationCore.Services
                 // Check for actions that run on any computer
                 if (autoProcessActions.Any(x => x.Enabled && x.ComputerLimitedType == (int) ActionComputerLimitedType.AllComputers))
                 {
-                    if (serviceEntities.All(x => ServiceStatusExtensions.GetServiceStatus(x) != ServiceStatus.NeverStarted))
+                    if (serviceEntities.All(x => ServiceStatusExtensions.GetServiceStatus(x) == ServiceStatus.NeverStarted))
                     {
                         computersWithServiceUninitialized.Add(UserSession2.Computer.ComputerID);
                     }
