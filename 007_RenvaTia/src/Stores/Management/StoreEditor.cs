@@ -161,17 +161,18 @@ namespace RenvaTia.Stores.Management
                             // is queued, and the store is left untouched.
                             return;
                         }
+
+                        // Two pool threads share one DeleteState: this one performs the deletion.
+                        ThreadPool.QueueUserWorkItem(ExceptionMonitor.WrapWorkItem(new WaitCallback(DeleteStoreCallback), ObfuscatedStrings.Decode("ᓍᓎᓕᓎᓝᓒᓗᓐ")), state);
+                        // This thread only polls and reports progress until the display is marked
+                        // complete.
+                        ThreadPool.QueueUserWorkItem(ExceptionMonitor.WrapWorkItem(new WaitCallback(UpdateDeleteProgress), ObfuscatedStrings.Decode("ᓍᓎᓕᓎᓝᓒᓗᓐ")), state);
+
+                        // This runs after both work items are queued, so the progress window can only
+                        // appear once deletion is under way; it returns when the deletion is complete,
+                        // so the scope lasts until then.
+                        delayer.ShowAfter(this, TimeSpan.FromSeconds(0.25));
                     }
-
-                    // Two pool threads share one DeleteState: this one performs the deletion.
-                    ThreadPool.QueueUserWorkItem(ExceptionMonitor.WrapWorkItem(new WaitCallback(DeleteStoreCallback), ObfuscatedStrings.Decode("ᓍᓎᓕᓎᓝᓒᓗᓐ")), state);
-                    // This thread only polls and reports progress until the display is marked
-                    // complete.
-                    ThreadPool.QueueUserWorkItem(ExceptionMonitor.WrapWorkItem(new WaitCallback(UpdateDeleteProgress), ObfuscatedStrings.Decode("ᓍᓎᓕᓎᓝᓒᓗᓐ")), state);
-
-                    // This runs after both work items are queued, so the progress window can only
-                    // appear once deletion is under way.
-                    delayer.ShowAfter(this, TimeSpan.FromSeconds(0.25));
                 }
             }
         }
