@@ -84,7 +84,7 @@ public class AccountRepository : CarrierShipmentTypeBase
     /// </summary>
     public override Dictionary<int, string> GetPackagingTypeNames(List<ShipmentEntity> shipments, PackagingFilter filter)
     {
-        return GetExcludedPackagingCodes(filter)
+        return GetAvailablePackageTypes(filter)
             .Cast<OnTracPackageType>()
             .Union(shipments
                 .Select(shipment => shipment.OnTrac)
