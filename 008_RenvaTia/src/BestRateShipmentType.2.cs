@@ -193,7 +193,7 @@ public class BestRateShipmentType : ShipmentTypeBase
 
     /// <summary>
     /// Retrieves Best Rates from the broker, lets the user select a counter rate
-    /// where needed, and returns a list of the modified shipments.
+    /// where needed, and returns a copy of the shipment for each selected rate.
     /// </summary>
     public override List<ShipmentEntity> ShipWithBestRate(ShipmentEntity shipment, Func<BestRateRateContext, DialogResult> counterRatesDialog, BrokerRate rateOverride, ILifetimeScope lifetimeScope)
     {
@@ -244,8 +244,9 @@ public class BestRateShipmentType : ShipmentTypeBase
 
         foreach (var rate in selectedRates)
         {
-            ApplyRateToShipment(shipment, rate);
-            shipments.Add(shipment);
+            ShipmentEntity rateShipment = RenvaTia.Data.EntityCollectionHelper.Clone(shipment);
+            ApplyRateToShipment(rateShipment, rate);
+            shipments.Add(rateShipment);
         }
 
         return shipments;
