@@ -254,7 +254,7 @@ namespace RenvaTia.AddressValidation
                             GetValidationUpdater(entity, validatedAddress, addressResults, context).SaveToDatabase(adapter);
                             adapter.Commit();
                         }
-                    }).Wait();
+                    }).GetAwaiter().GetResult();
                 }
             }
             catch (ObjectDeletedException)

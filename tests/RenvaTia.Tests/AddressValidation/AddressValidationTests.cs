@@ -1,9 +1,13 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using Autofac;
+using RenvaTia.ApplicationCore;
 using RenvaTia.AddressValidation;
 using RenvaTia.AddressValidation.Enums;
 using RenvaTia.Data.Connection;
 using RenvaTia.Data.Model.EntityClasses;
+using Selteza.Shared;
 using Selteza.Shared.Business;
 using Selteza.Shared.Enums;
 using Xunit;
@@ -44,6 +48,32 @@ namespace RenvaTia.Tests.AddressValidation
                 repository.AddEntity(shipAddress);
                 Assert.Empty(repository.FetchValidatedAddresses(order.OrderID, "Ship"));
                 Assert.Single(repository.FetchValidatedAddresses(order.OrderID, "Bill"));
+            }
+        }
+
+        // Job: the background validation of an order deleted meanwhile leaves it to a later pass instead of failing the run
+        [Fact]
+        public void BackgroundValidationOfAnOrderDeletedMeanwhileIsLeftForALaterPass()
+        {
+            DataConnection2.GetDefault().CreateSchema();
+            ILifetimeScope previous = ApplicationContainer.GetContainer();
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+            long number = DateTime.UtcNow.Ticks;
+            OrderEntity order = Filled(new OrderEntity { OrderNumber = number, OrderNumberComplete = number.ToString(), ShipAddressValidationStatus = (int) AddressCheckState.Blank });
+
+            using (DataConnection2 adapter = DataConnection2.Create(false))
+            {
+                adapter.SaveEntity(order);
+                adapter.DeleteEntity(new OrderEntity(order.OrderID));
+            }
+
+            try
+            {
+                typeof(AddressValidationRunner).GetMethod("ValidateEntity", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { order });
+            }
+            finally
+            {
+                ApplicationContainer.SetContainer((IContainer) previous);
             }
         }
 
