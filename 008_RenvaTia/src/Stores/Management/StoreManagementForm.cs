@@ -317,23 +317,23 @@ namespace RenvaTia.Stores.Management
                     args.SetStore(SelectedStore);
                     args.SetProgressTotal(GetOrderRecordCount(SelectedStore.StoreID));
 
-                    // Perform an integrity check before deleting the store.
+                    // Perform an integrity check before deleting the store, and keep the scope until the deletion is done.
                     using (BusyForm scope = new BusyForm("Checking integrity before deleting store.", this))
                     {
                         if (!scope.IsOwner)
                         {
                             return;
                         }
+
+                        // Start the deletion work on a background thread
+                        ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(DeleteStore, "Deleting Store"), args);
+
+                        // Monitor the progress of the deletion
+                        ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(UpdateProgress, "Updating Progress"), args);
+
+                        // Show the dialog
+                        progressDisplay.ShowDialog(this, TimeSpan.FromSeconds(.25));
                     }
-
-                    // Start the deletion work on a background thread
-                    ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(DeleteStore, "Deleting Store"), args);
-
-                    // Monitor the progress of the deletion
-                    ThreadPool.QueueUserWorkItem(CallbackWrapperFactory.Wrap(UpdateProgress, "Updating Progress"), args);
-
-                    // Show the dialog
-                    progressDisplay.ShowDialog(this, TimeSpan.FromSeconds(.25));
                 }
             }
         }
