@@ -105,6 +105,9 @@ namespace RenvaTia.Actions
                 cmd.CommandText = "UPDATE	ActionQueueStep SET StepStatus = @PendingValue WHERE ActionQueueID IN " +
                                     "(SELECT ActionQueueID FROM ActionQueue WHERE Status = @FailedValue)";
 
+                DbCommandExtensions.AddParameterWithValue(cmd, "@PendingValue", 0);
+                DbCommandExtensions.AddParameterWithValue(cmd, "@FailedValue", 4);
+
                 int rows = DbCommandHelper.ExecuteNonQueryCommand(cmd);
 
                 if (rows > 0)
