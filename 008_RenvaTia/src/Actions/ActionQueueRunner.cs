@@ -79,7 +79,7 @@ namespace RenvaTia.Actions
             ArgumentChecker.EnsureNotNull(context, nameof(context));
             ArgumentChecker.EnsureNotNull(queue, nameof(queue));
 
-            if (!context.IsEmailSuppressed())
+            if (context.IsCanceling())
             {
                 throw new InvalidOperationException("ActionContext must already be locked.");
             }
