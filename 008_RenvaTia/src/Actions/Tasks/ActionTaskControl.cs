@@ -290,8 +290,11 @@ namespace RenvaTia.Actions.Tasks
 
             if (!ConfirmTaskChanging(oldTask, actionTask))
             {
-                // Change has been cancelled - restore back to the old one
+                // Change has been cancelled - restore back to the old one, without handling that as another change
+                actionTask = oldTask;
+                comboTemplateList.SelectedValueChanged -= OnChangeActionTask;
                 comboTemplateList.SelectedValue = ActionTaskRegistry.GetCreator(oldTask);
+                comboTemplateList.SelectedValueChanged += OnChangeActionTask;
                 return;
             }
 
