@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Autofac;
 using RenvaTia.Actions;
 using RenvaTia.Actions.Tasks;
+using RenvaTia.Actions.Triggers;
 using RenvaTia.ApplicationCore;
 using RenvaTia.Data.Model.EntityClasses;
 using RenvaTia.Stores.Management;
@@ -15,7 +16,7 @@ using Xunit;
 
 namespace RenvaTia.Tests.Actions
 {
-    /// <summary>A task of an action as the action editor edits it: its type (PostgreSQL on 127.0.0.1).</summary>
+    /// <summary>A task of an action as the action editor edits it: its type and its flow (PostgreSQL on 127.0.0.1).</summary>
     public class ActionTaskEditingTests : IDisposable
     {
         private readonly ILifetimeScope previous = ApplicationContainer.GetContainer();
@@ -60,6 +61,30 @@ namespace RenvaTia.Tests.Actions
 
                     Assert.Same(task, control.ActionTask);
                     Assert.Equal("CreateLabel", ((ActionTaskCreator) types.SelectedItem).Identifier);
+                    Assert.Equal((int) ActionTaskFlowOption.Suspend, task.Entity.FlowError);
+                }
+            }
+        }
+
+        // The flow dialog shows the task's flow and keeps what is chosen on OK
+        [Fact]
+        public void TheFlowDialogShowsAndKeepsTheTasksFlow()
+        {
+            using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+            {
+                ActionTask task = CreateLabel(scope);
+                task.Entity.FlowSuccess = (int) ActionTaskFlowOption.Quit;
+                ActionTrigger trigger = ActionTriggerFactory.CreateTrigger(ActionTriggerType.UserInitiated, null);
+
+                using (ActionTaskEditorDialog dialog = new ActionTaskEditorDialog(task, trigger, new ActionTaskControl[0]))
+                {
+                    dialog.Show();
+                    Assert.Equal(ActionTaskFlowOption.Quit, Field<ComboBox>(dialog, "flowSuccess").SelectedValue);
+                    Field<ComboBox>(dialog, "flowError").SelectedValue = ActionTaskFlowOption.Suspend;
+                    Field<Button>(dialog, "ok").PerformClick();
+
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                    Assert.Equal((int) ActionTaskFlowOption.Quit, task.Entity.FlowSuccess);
                     Assert.Equal((int) ActionTaskFlowOption.Suspend, task.Entity.FlowError);
                 }
             }

@@ -72,8 +72,8 @@ namespace RenvaTia.Actions.Tasks
             items.AddRange(from v in taskControls.Select((task, index) => new KeyValuePair<string, object>(string.Format("{0}. {1}", index + 1, ActionTaskRegistry.GetCreator(task.ActionTask).FullName), task))
                          where v.Value != taskControls.SingleOrDefault(control => control.ActionTask == actionTask)
                          select v);
-            combo.DisplayMember = "";
-            combo.ValueMember = "";
+            combo.DisplayMember = "Key";
+            combo.ValueMember = "Value";
             combo.DataSource = items;
             if (combo != flowSuccess && flowValue == actionTask.Entity.FlowSuccess)
             {
