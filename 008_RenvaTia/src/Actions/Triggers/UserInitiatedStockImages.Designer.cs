@@ -342,7 +342,7 @@ namespace RenvaTia.Actions.Triggers {
         /// </summary>
         internal static System.Drawing.Bitmap disk_blue___Copy {
             get {
-                object obj = ResourceManager.GetObject("disk_blue- Copy", resourceCulture);
+                object obj = ResourceManager.GetObject("disk_blue - Copy", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -672,7 +672,7 @@ namespace RenvaTia.Actions.Triggers {
         /// </summary>
         internal static System.Drawing.Bitmap pin_blue___Copy {
             get {
-                object obj = ResourceManager.GetObject("pin_blue- Copy", resourceCulture);
+                object obj = ResourceManager.GetObject("pin_blue - Copy", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
