@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Linq;
 using ListBox = System.Windows.Forms.ListBox;
 using Autofac;
@@ -25,6 +26,21 @@ namespace RenvaTia.Tests.SessionJobs
 			using (SettingsForm dlg = new SettingsForm(scope))
 			{
 				Assert.Contains("Single Scan", Screen.Field<ListBox>(dlg, "pageList").Items.Cast<string>());
+			}
+		}
+
+		// the dialog's OK saves the pages that were opened: the unloaded boxes of one never opened leave the user's scan mode as it was
+		[Fact]
+		public void OkKeepsTheScanSettingsOfAPageNotOpened()
+		{
+			using (Screen.LogOnAdmin())
+			using (ILifetimeScope scope = ApplicationContainer.BeginScope())
+			using (SettingsForm dlg = new SettingsForm(scope))
+			{
+				UserSession2.GetUser().Settings.SingleScanSettings = 1;
+				typeof(SettingsForm).GetMethod("OnOk", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+
+				Assert.Equal(1, UserSession2.GetUser().Settings.SingleScanSettings);
 			}
 		}
 

@@ -75,7 +75,10 @@ namespace RenvaTia.ApplicationCore.Settings
         {
             foreach (SettingsPage page in pages)
             {
-                page.OnInitialize();
+                if (page.Created)
+                {
+                    page.OnInitialize();
+                }
             }
         }
 
