@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Autofac;
 using RenvaTia.Actions;
@@ -33,9 +32,6 @@ namespace RenvaTia.Tests.Actions
             UserSession2.Reset();
         }
 
-        private static T Field<T>(object owner, string name) =>
-            (T) owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-
         private static ActionTask CreateLabel(ILifetimeScope scope) =>
             ActionTaskRegistry.GetAll().Single(c => c.Identifier == "CreateLabel").CreateActionTask(scope);
 
@@ -56,7 +52,7 @@ namespace RenvaTia.Tests.Actions
                 using (ActionTaskControl control = new ActionTaskControl(scope, task, new ActionTaskControl[0]))
                 {
                     control.AddValidatingHandler((s, e) => e.Cancel = e.NewTask != task);
-                    ComboBox types = Field<ComboBox>(control, "comboTemplateList");
+                    ComboBox types = Screens.Screen.Field<ComboBox>(control, "comboTemplateList");
                     types.SelectedItem = types.Items.Cast<ActionTaskCreator>().First(c => c.StoreID == buy.StoreID);
 
                     Assert.Same(task, control.ActionTask);
@@ -79,9 +75,9 @@ namespace RenvaTia.Tests.Actions
                 using (ActionTaskEditorDialog dialog = new ActionTaskEditorDialog(task, trigger, new ActionTaskControl[0]))
                 {
                     dialog.Show();
-                    Assert.Equal(ActionTaskFlowOption.Quit, Field<ComboBox>(dialog, "flowSuccess").SelectedValue);
-                    Field<ComboBox>(dialog, "flowError").SelectedValue = ActionTaskFlowOption.Suspend;
-                    Field<Button>(dialog, "ok").PerformClick();
+                    Assert.Equal(ActionTaskFlowOption.Quit, Screens.Screen.Field<ComboBox>(dialog, "flowSuccess").SelectedValue);
+                    Screens.Screen.Field<ComboBox>(dialog, "flowError").SelectedValue = ActionTaskFlowOption.Suspend;
+                    Screens.Screen.Field<Button>(dialog, "ok").PerformClick();
 
                     Assert.Equal(DialogResult.OK, dialog.DialogResult);
                     Assert.Equal((int) ActionTaskFlowOption.Quit, task.Entity.FlowSuccess);
