@@ -55,7 +55,7 @@ namespace RenvaTia
                 try
                 {
                     // Get all the validation errors for the value
-                    results = property.Value.Where(v => !v.IsValid(value)).Select(v => v.ErrorMessage ?? "").ToList();
+                    results = property.Value.Where(v => !v.IsValid(value)).Select(v => v.FormatErrorMessage(columnName)).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -78,10 +78,10 @@ namespace RenvaTia
         {
             List<string> errors = new List<string>();
 
-            foreach (KeyValuePair<Func<T, object>, ValidationAttribute[]> validation in validationProperties.Values)
+            foreach (KeyValuePair<string, KeyValuePair<Func<T, object>, ValidationAttribute[]>> validation in validationProperties)
             {
-                object value = validation.Key(instance);
-                errors.AddRange(validation.Value.Where(v => !v.IsValid(value)).Select(v => v.ErrorMessage ?? ""));
+                object value = validation.Value.Key(instance);
+                errors.AddRange(validation.Value.Value.Where(v => !v.IsValid(value)).Select(v => v.FormatErrorMessage(validation.Key)));
             }
 
             return errors;
