@@ -149,7 +149,8 @@ namespace RenvaTia.Email.Accounts
             progressDlg.Description = EmailResources.ValidatingOutboundDescription;
             progressDlg.ShowCancel = false;
 
-            WaitCallback backgroundHandler = ValidateOutboundSend;
+            string recipient = sendTo.Text.Trim();
+            WaitCallback backgroundHandler = state => ValidateOutboundSend(state, recipient);
             backgroundHandler.BeginInvoke(progressItem, ValidateOutboundSendComplete, new object[2] { backgroundHandler, progressDlg });
 
             progressDlg.Show(this);
@@ -158,7 +159,7 @@ namespace RenvaTia.Email.Accounts
         /// <summary>
         /// Do the actual work of sending the test message
         /// </summary>
-        private void ValidateOutboundSend(object state)
+        private void ValidateOutboundSend(object state, string recipient)
         {
             NamedLock progressItem = (NamedLock) state;
             progressItem.SetStatusMessage(EmailResources.ValidateOutboundPreparing);
@@ -170,7 +171,7 @@ namespace RenvaTia.Email.Accounts
                 {
                     progressItem.SetEnabled(false);
                     progressItem.SetStatusMessage(EmailResources.ValidateOutboundConnecting);
-                    smtp.Send(string.Format(EmailResources.ValidateOutboundTo, account.EmailAddress), sendTo.Text.Trim(), EmailResources.ValidateOutboundSubject, EmailResources.ValidateOutboundBody);
+                    smtp.Send(string.Format(EmailResources.ValidateOutboundTo, account.EmailAddress), recipient, EmailResources.ValidateOutboundSubject, EmailResources.ValidateOutboundBody);
                 }
 
                 smtp.Disconnect();
