@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
+using System.Windows.Forms;
 using RenvaTia.Data.Grid.Columns;
 using RenvaTia.Data.Grid.Columns.DisplayTypes;
 using RenvaTia.Data.Grid.Columns.ValueProviders;
@@ -69,6 +71,25 @@ namespace RenvaTia.Tests.GridColumns
             Assert.Equal(new Guid("155e999d-f80a-4dbb-b1ff-a7fe47ccee73"), new GridColumn2("155e999d-f80a-4dbb-b1ff-a7fe47ccee73", new GridTextDisplayType(), "", "", OrderFields.OrderNumber).ColumnGuid);
             Assert.Equal(new GridColumn2("Entity", new GridTextDisplayType(), "", "", OrderFields.OrderNumber).ColumnGuid, new GridColumn2("Entity", new GridTextDisplayType(), "", "", OrderFields.OrderID).ColumnGuid);
             Assert.NotEqual(new GridColumn2("Entity", new GridTextDisplayType(), "", "", OrderFields.OrderNumber).ColumnGuid, new GridColumn2("EntityName", new GridTextDisplayType(), "", "", OrderFields.OrderNumber).ColumnGuid);
+        }
+
+        // Choosing another direction to sort the grid by in the layout editor changes the layout and tells the editor's owner
+        [Fact]
+        public void LayoutEditorReportsAChangedDisplaySort()
+        {
+            GridColumn2 number = new GridColumn2("Number", true, new GridTextDisplayType(), "Order #", 5, OrderFields.OrderNumber);
+            ColumnLayout layout = new ColumnLayout(new GridColumnLayoutEntity(), new[] { number });
+            int changes = 0;
+
+            using (ColumnLayoutEditor editor = new ColumnLayoutEditor())
+            {
+                editor.LoadLayout(layout);
+                editor.Changed += (sender, e) => changes++;
+                Screens.Screen.Field<ComboBox>(editor, "displaySortDirectionDisplay").SelectedIndex = 1;
+            }
+
+            Assert.Equal(ListSortDirection.Descending, layout.DisplaySortDirection);
+            Assert.Equal(1, changes);
         }
     }
 }

@@ -289,6 +289,7 @@ namespace RenvaTia.Data.Grid.Columns
         {
             layoutProvider.DisplaySortColumnID = (Guid) displaySortColumnIDDisplay.SelectedValue;
             layoutProvider.DisplaySortDirection = displaySortDirectionDisplay.SelectedIndex == 0 ? ListSortDirection.Ascending : ListSortDirection.Descending;
+            OnLayoutChanged();
         }
 
         /// <summary>
