@@ -80,7 +80,7 @@ namespace RenvaTia.Data.Import.Spreadsheet.OrderSchema
                 new PaymentField("Discount", "Order's applied discount", typeof(decimal)),
                 new PaymentField("Amount Paid", "The amount paid on an order, used for COD", typeof(decimal)),
                 new PaymentField("Tax", "Order's tax total", typeof(decimal)),
-                new PaymentField("Tracking Code", "Order's tracking code from a previous shipment", typeof(decimal)),
+                new PaymentField("Tracking Code", "Order's tracking code from a previous shipment", typeof(string)),
                 new PaymentField("Custom Field 1", "Order's first custom field", typeof(string)),
                 new PaymentField("Custom Field 2", "Order's second custom field", typeof(string)),
                 new PaymentField("Custom Field 3", "Order's third custom field", typeof(string)),
