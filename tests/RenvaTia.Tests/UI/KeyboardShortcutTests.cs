@@ -50,6 +50,19 @@ namespace RenvaTia.Tests.UI
             Assert.False(Send(filter, WindowsMessages.WM_KEYDOWN, VirtualKeys.Number5));
         }
 
+        // Holding Ctrl+5 down (its key down repeating) publishes the shortcut's message once
+        [Fact]
+        public void HeldShortcutPublishesOnce()
+        {
+            Bus bus = new Bus();
+            KeyboardShortcutFilter filter = new KeyboardShortcutFilter(bus, new Shortcuts(new ShortcutEntity { VirtualKey = VirtualKeys.Number5, ModifierKeys = KeyboardShortcutModifiers.Control }));
+
+            Send(filter, WindowsMessages.WM_KEYDOWN, VirtualKeys.Control);
+            Send(filter, WindowsMessages.WM_KEYDOWN, VirtualKeys.Number5);
+            Assert.True(Send(filter, WindowsMessages.WM_KEYDOWN, VirtualKeys.Number5));
+            Assert.Single(bus.Published);
+        }
+
         static bool Send(KeyboardShortcutFilter filter, WindowsMessages msg, VirtualKeys key)
         {
             Message message = Message.Create(IntPtr.Zero, (int) msg, (IntPtr) (int) key, IntPtr.Zero);

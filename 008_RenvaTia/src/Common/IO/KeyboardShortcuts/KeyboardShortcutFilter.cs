@@ -82,6 +82,11 @@ namespace RenvaTia.Common.IO.KeyboardShortcuts
                 return false;
             }
 
+            if (repeatingKeys.Contains(key))
+            {
+                return true;
+            }
+
             return HandleShortcutActionKey(key);
         }
 
