@@ -97,7 +97,7 @@ namespace RenvaTia.Data.Administration
                 if (!File.Exists(Path.Combine(directory, string.Format("{0}_{1}.mdf", baseName, count))) &&
                     !File.Exists(Path.Combine(directory, string.Format("{0}_{1}.ldf", baseName, count))))
                 {
-                    return string.Format("{0}{1}", baseName, count);
+                    return string.Format("{0}_{1}", baseName, count);
                 }
 
                 count++;
