@@ -274,7 +274,7 @@ namespace RenvaTia.Data.Administration
                 var invoiceFolder = new TemplateFolderEntity()
                 {
                     TemplateFolderID = invoiceFolderID,
-                    Name = "Picklist",
+                    Name = "Invoices",
                     ParentFolderID = picklistFolderID
                 };
                 adapter.SaveEntity(invoiceFolder);
