@@ -71,7 +71,7 @@ namespace RenvaTia.Data.Administration
 
             using (DbConnection con = connectionInfo.CreateConnection())
             {
-                dbNameLabel.Text = await DatabaseMaintenance.GetDatabaseName(con, "SELECT SUSER_SNAME()").ConfigureAwait(true);
+                dbNameLabel.Text = await DatabaseMaintenance.GetDatabaseName(con, "SELECT DB_NAME()").ConfigureAwait(true);
                 databaseNameTextBox2.Text = dbNameLabel.Text;
                 showDbLink.Left = dbNameLabel.Right + 1;
 
