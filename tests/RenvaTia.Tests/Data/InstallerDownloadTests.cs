@@ -1,14 +1,19 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Autofac;
+using RenvaTia.ApplicationCore;
+using RenvaTia.ApplicationCore.Interaction;
 using RenvaTia.Data.Administration.SqlServerSetup;
 using RenvaTia.UI.Wizard;
+using Selteza.Shared;
 using Xunit;
 
 namespace RenvaTia.Tests.Data
 {
-    /// <summary>The SQL Server setup's installer download (FileDownloader), from a local file URI.</summary>
+    /// <summary>The SQL Server setup's installer download (FileDownloader), from a local file URI, and its wizard pages.</summary>
     public class InstallerDownloadTests
     {
         static void Download(Uri source, string target, Button button, Label status)
@@ -54,6 +59,45 @@ namespace RenvaTia.Tests.Data
             Assert.True(button.Enabled);
             Assert.False(File.Exists(Path.Combine(folder, "setup.exe")));
             Assert.StartsWith("Download failed", status.Text);
+        }
+
+        // After the .Net installation failed the page enables Cancel again, and Cancel then closes the wizard
+        [Fact]
+        public void CancelClosesTheWizardOnceThePrerequisitePageEnablesIt()
+        {
+            ILifetimeScope previous = ApplicationContainer.GetContainer();
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+
+            try
+            {
+                using (WizardForm wizard = new WizardForm())
+                using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 300 })
+                {
+                    int refused = 0;
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            refused++;
+                            box.Close();
+                        }
+                    };
+                    closer.Start();
+                    WizardPage done = new WizardPage();
+                    wizard.Pages.AddRange(new WizardPage[] { new InstallPrerequisitePage(done, InteractionMode.Modal, () => null), done });
+                    wizard.ShowPage(0);
+
+                    wizard.CancelEnabled = true;
+                    wizard.Cancel();
+
+                    Assert.Equal(0, refused);
+                    Assert.Equal(DialogResult.Cancel, wizard.DialogResult);
+                }
+            }
+            finally
+            {
+                ApplicationContainer.SetContainer((IContainer) previous);
+            }
         }
     }
 }

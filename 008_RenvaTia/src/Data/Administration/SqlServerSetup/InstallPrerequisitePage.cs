@@ -46,7 +46,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
         /// </summary>
         private void OnStepCancel(object sender, CancelEventArgs e)
         {
-            if (!Wizard.IsFinishingOrDone)
+            if (!Wizard.CanCancel)
             {
                 MessageHelper.ShowInformation(this, "The installation of .Net 3.5 sp1 cannot be cancelled.");
                 e.Cancel = true;
