@@ -61,6 +61,46 @@ namespace RenvaTia.Tests.Data
             Assert.StartsWith("Download failed", status.Text);
         }
 
+        // Shown, the setup page starts the .Net installer's download, and its Cancel button stops it
+        [Fact]
+        public void TheSetupPageDownloadsWhenShownAndItsCancelButtonStopsTheDownload()
+        {
+            string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            if (InstanceIdentity.GetInstanceId() == Guid.Empty)
+            {
+                InstanceIdentity.Configure(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), null);
+            }
+            AppDataPaths.Initialize(root, root, root);
+            ILifetimeScope previous = ApplicationContainer.GetContainer();
+            ApplicationContainer.SetContainer(ApplicationContainer.BuildContainer(b => { }, typeof(PlatformInfo).Assembly));
+
+            try
+            {
+                using (WizardForm wizard = new WizardForm())
+                {
+                    ShipWin.ShippingWindowTests.ContinueOnThisThread();
+                    WizardPage done = new WizardPage();
+                    SqlServerSetupPage page = new SqlServerSetupPage(done, InteractionMode.Modal, () => null);
+                    wizard.Pages.AddRange(new WizardPage[] { page, done });
+                    wizard.Show();
+                    Button cancel = Screens.Screen.Field<Button>(page, "buttonCancel");
+
+                    cancel.PerformClick();
+
+                    Assert.False(cancel.Enabled);
+                    for (int i = 0; i < 1200 && !cancel.Enabled; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(50);
+                    }
+                }
+            }
+            finally
+            {
+                ApplicationContainer.SetContainer((IContainer) previous);
+            }
+        }
+
         // After the .Net installation failed the page enables Cancel again, and Cancel then closes the wizard
         [Fact]
         public void CancelClosesTheWizardOnceThePrerequisitePageEnablesIt()

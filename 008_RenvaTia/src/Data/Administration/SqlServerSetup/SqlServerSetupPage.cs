@@ -83,6 +83,8 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             progressBar.Value = 0;
             labelStatus.Text = string.Empty;
             Wizard.BackEnabled = false;
+
+            fileDownloader.DownloadFile(buttonCancel, progressBar, labelStatus);
         }
 
         /// <summary>
