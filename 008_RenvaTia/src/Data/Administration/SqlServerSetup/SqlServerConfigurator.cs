@@ -48,10 +48,8 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
 
             string currentInstance = SqlInstance.GetSecondPathSegment(ConnectionManager3.GetActiveInstance().AuthenticationMode.ServerInstance);
 
-            if (PlatformInfo.IsRunningUnderDebugger() || AppContextAccessor.IsElevated())
+            if (!PlatformInfo.IsRunningUnderDebugger() && !AppContextAccessor.IsElevated())
             {
-                log.Info("Detected needs to add firewall exceptions, but running under the Visual Studio debugger.");
-
                 try
                 {
                     Process process = new Process();
@@ -76,6 +74,8 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
             }
             else
             {
+                log.Info("Detected needs to add firewall exceptions, but running under the Visual Studio debugger.");
+
                 ConfigureFirewallForInstance(currentInstance);
             }
         }
