@@ -790,7 +790,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
 
             string instancePath = string.IsNullOrEmpty(instanceName)
                 ? SqlInstance.GetDefaultInstanceName()
-                : string.Format("MSSQL14.{0}", instanceName);
+                : string.Format("MSSQL${0}", instanceName);
 
             log.InfoFormat("Starting instance {0}", instancePath);
 
