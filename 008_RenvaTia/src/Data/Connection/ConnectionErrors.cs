@@ -68,14 +68,14 @@ namespace RenvaTia.Data.Connection
         /// </summary>
         private static void LogException(TelemetryTracker<Unit> logger, Exception exception, string indent, string level)
         {
-            logger.AddProperty(indent + new string('\t', 2) + level, exception.Message);
-            logger.AddProperty(indent + new string('\t', 2) + level, exception.StackTrace);
-            logger.AddProperty(indent + new string('\t', 2) + level, exception.GetType().ToString());
+            logger.AddProperty(indent + new string('\t', 2) + level + "Message", exception.Message);
+            logger.AddProperty(indent + new string('\t', 2) + level + "StackTrace", exception.StackTrace);
+            logger.AddProperty(indent + new string('\t', 2) + level + "Type", exception.GetType().ToString());
 
             // If we're a SqlException, also log the error code
             if (exception is SqlException e)
             {
-                logger.AddProperty(indent + new string('\t', 2) + level, e.ErrorCode.ToString());
+                logger.AddProperty(indent + new string('\t', 2) + level + "ErrorCode", e.ErrorCode.ToString());
             }
         }
     }
