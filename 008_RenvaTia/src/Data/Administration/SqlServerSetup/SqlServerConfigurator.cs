@@ -53,7 +53,7 @@ namespace RenvaTia.Data.Administration.SqlServerSetup
                 try
                 {
                     Process process = new Process();
-                    process.StartInfo = new ProcessStartInfo(Application.ExecutablePath, string.Format(@"{0} ""{1}""", new CommandLineHandler().CommandName, string.IsNullOrEmpty(currentInstance) ? SqlInstance.GetDefaultInstanceName() : currentInstance))
+                    process.StartInfo = new ProcessStartInfo(Application.ExecutablePath, string.Format(@"-c {0} ""{1}""", new CommandLineHandler().CommandName, string.IsNullOrEmpty(currentInstance) ? SqlInstance.GetDefaultInstanceName() : currentInstance))
                     {
                         Verb = "runas",
                         WindowStyle = ProcessWindowStyle.Hidden
