@@ -122,7 +122,7 @@ namespace RenvaTia.Data
 
             // This is our root and we are currently under it, skip it so:
             //      "Orders of Store" would say just "Orders"
-            if (EntityCollectionHelper.ResolveEntityType(childID) == EntityType.StoreEntity)
+            if (EntityCollectionHelper.ResolveEntityType(parentID.Value) == EntityType.StoreEntity)
             {
                 return string.Empty;
             }
