@@ -1,6 +1,7 @@
 namespace RenvaTia.Data
 {
     using System;
+    using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
     using RenvaTia.Stores.Platforms.PayPal;
@@ -179,7 +180,7 @@ namespace RenvaTia.Data
                     (GetStringField1() == paypalCredentials.GetStringField1()) &&
                     (GetStringField2() == paypalCredentials.GetStringField2()) &&
                     (GetStringField3() == paypalCredentials.GetStringField3()) &&
-                    (GetBinaryField() == paypalCredentials.GetBinaryField()));
+                    (StructuralComparisons.StructuralEqualityComparer.Equals(GetBinaryField(), paypalCredentials.GetBinaryField())));
         }
 
         /// <summary>

@@ -47,6 +47,16 @@ namespace RenvaTia.Tests.Stores
         }
 
         [Fact]
+        public void CredentialsWithACertificateEqualTheirClone()
+        {
+            PayPalStoreEntity store = Store("secret");
+            store.ApiCertificate = new byte[] { 1, 2, 3 };
+            var credentials = new PayPalCredentialWrapper(store, "Api");
+
+            Assert.True(credentials.Equals(credentials.Clone()));
+        }
+
+        [Fact]
         public void SearchLeavesOutRefundsHoldsAndPreapprovedPaymentsAndSortsByTime()
         {
             DateTime now = DateTime.UtcNow;
