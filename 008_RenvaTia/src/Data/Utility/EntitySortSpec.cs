@@ -61,7 +61,13 @@ namespace RenvaTia.Data.Utility
                 cloneRelations.SelectListAlias = relations.SelectListAlias;
             }
 
-            return new EntitySortSpec(sorter, cloneRelations);
+            SortExpression cloneSorter = new SortExpression();
+            foreach (SortClause sc in sorter)
+            {
+                cloneSorter.Add(sc);
+            }
+
+            return new EntitySortSpec(cloneSorter, cloneRelations);
         }
 
         /// <summary>
