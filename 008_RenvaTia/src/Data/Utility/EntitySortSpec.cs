@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using Selteza.Shared.Utility;
 using System.Collections.Generic;
+using System.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RenvaTia.Data.Utility
@@ -61,13 +62,7 @@ namespace RenvaTia.Data.Utility
                 cloneRelations.SelectListAlias = relations.SelectListAlias;
             }
 
-            SortExpression cloneSorter = new SortExpression();
-            foreach (SortClause sc in sorter)
-            {
-                cloneSorter.Add(sc);
-            }
-
-            return new EntitySortSpec(cloneSorter, cloneRelations);
+            return new EntitySortSpec(sorter.Cast<SortClause>().ToList(), cloneRelations);
         }
 
         /// <summary>
