@@ -263,6 +263,7 @@ namespace RenvaTia
             else
             {
                 progress.Completed();
+                NativeMethods.EnableWindow(Handle, true);
             }
 
             PrintJob printJob = (PrintJob)sender;
