@@ -282,9 +282,9 @@ namespace Orion.Rendering.LabelPrinterDrivers.Zpl
                                 {
                                     *output++ = (byte) (102 + (totalBytes % 400) / 20);
                                 }
-                                while (totalBytes > 400) // if longer than the max, keep peeling off 400 byte chunks
+                                while (totalBytes >= 400) // while at least the max, keep peeling off 400 byte chunks
                                 {
-                                    target.WriteByte((byte) 122);
+                                    *output++ = (byte) 122;
                                     totalBytes -= 400;
                                 }
 
@@ -322,7 +322,7 @@ namespace Orion.Rendering.LabelPrinterDrivers.Zpl
         /// </summary>
         static ZplLabelEncoder()
         {
-            const string buffHex = "GHIJKLMNO";
+            const string buffHex = "0123456789ABCDEF";
             reverseLookup = buffHex.Select(c => (byte) c).ToArray();
         }
 
