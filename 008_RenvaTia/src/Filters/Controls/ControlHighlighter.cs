@@ -73,7 +73,6 @@ namespace RenvaTia.Filters.Controls
             {
                 for (int i = 0; i < controls.Count(); i++)
                 {
-                    defaultFonts[i].Dispose();
                     strikethroughFonts[i].Dispose();
                 }
             }
