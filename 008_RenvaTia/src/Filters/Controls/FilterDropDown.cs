@@ -213,7 +213,7 @@ namespace RenvaTia.Filters.Controls
         {
             get
             {
-                return filterNode != null && filterNode.Filter.State == 0;
+                return filterNode != null && filterNode.Filter.State == (byte) FilterState.Enabled;
             }
         }
 
