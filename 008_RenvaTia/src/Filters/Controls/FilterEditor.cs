@@ -50,7 +50,7 @@ namespace RenvaTia.Filters.Controls
             {
                 if (FilterNodeFactory.CanShowFolder(filter))
                 {
-                    this.sales_checkbox_watermark.Checked = false;
+                    this.sales_checkbox_watermark.Checked = (filter.Definition != null);
                 }
                 else
                 {
