@@ -592,21 +592,22 @@ namespace RenvaTia.Filters
         /// <summary>
         /// Checks whether the filter node contains an object.
         /// </summary>
-        public static bool IsFilterAccessible(long filterNodeId, long objectId)
+        public static bool IsFilterAccessible(long objectId, long filterNodeId)
         {
-            if (FilterIdGenerator.IsBuiltin(objectId))
+            if (FilterIdGenerator.IsBuiltin(filterNodeId))
             {
                 return true;
             }
 
-            if (EntityCollectionHelper.GetEntityTypeCode(objectId) != 7)
+            if (EntityCollectionHelper.GetEntityTypeCode(filterNodeId) != 7)
             {
-                throw new InvalidOperationException($"Object ID {objectId} is not an order");
+                throw new InvalidOperationException($"ID {filterNodeId} is not a filter node");
             }
 
             using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Suppress, TransactionScopeAsyncFlowOption.Enabled))
             {
-                return CheckObjectInFilterNodeContent(filterNodeId, objectId);
+                long? filterNodeContentId = FetchSingleNodeContentId(filterNodeId);
+                return filterNodeContentId != null && CheckObjectInFilterNodeContent(filterNodeContentId.Value, objectId);
             }
         }
 
