@@ -47,7 +47,7 @@ namespace RenvaTia.FileTransfer
             // Check if there is a prefix. If there is, capture the port.
             if (host.IndexOf(sshPrefix, StringComparison.OrdinalIgnoreCase) > -1)
             {
-                var hostParts = host.Split(':');
+                var hostParts = host.Substring(host.IndexOf(sshPrefix, StringComparison.OrdinalIgnoreCase) + sshPrefix.Length).Split(':');
                 if (hostParts.Length == 2 && int.TryParse(hostParts[1], out port))
                 {
                     account.Port = port;
