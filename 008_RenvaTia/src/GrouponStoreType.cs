@@ -155,10 +155,9 @@ public class GrouponStoreType : StoreTypeBase
     /// </summary>
     public override void ShowItemPermalink(IStoreEntity store, EntityField2 field, EntityBase2 entity, IWin32Window owner)
     {
-        string name = OrderItemFields.Name.Name;
         string url = ((GrouponOrderItemEntity) entity).Permalink;
 
-        WebHelper.OpenUrl($"{name} Permalink: {url}", owner);
+        WebHelper.OpenUrl($"http://www.groupon.com/{url}", owner);
     }
 
     /// <summary>
