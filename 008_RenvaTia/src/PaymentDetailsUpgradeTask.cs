@@ -94,8 +94,8 @@ public class PaymentDetailsUpgradeTask : MigrationTaskBase
                 cmd.CommandText = string.Format(@"UPDATE PaymentDetail 
                                                 SET Data = @Data, @Value = @Value
                                                 WHERE PaymentDetailKey = @PaymentDetailKey", query);
-                cmd.Parameters.Add("@OrderKey", SqlDbType.BigInt);
-                cmd.Parameters.Add("@Value", SqlDbType.NVarChar);
+                cmd.Parameters.Add("@PaymentDetailKey", SqlDbType.BigInt);
+                cmd.Parameters.Add("@Data", SqlDbType.NVarChar);
                 cmd.Parameters.Add("@Value", SqlDbType.NVarChar);
                 SqlParameter identity = cmd.Parameters.Add("@Identity", SqlDbType.BigInt);
                 identity.Direction = ParameterDirection.Output;
@@ -116,8 +116,8 @@ public class PaymentDetailsUpgradeTask : MigrationTaskBase
                         foreach (var detail in details)
                         {
                             cmd.Parameters["@PaymentDetailKey"].Value = detail.Amount;
-                            cmd.Parameters["Data"].Value = detail.Name;
-                            cmd.Parameters["Value"].Value = detail.Value;
+                            cmd.Parameters["@Data"].Value = detail.Name;
+                            cmd.Parameters["@Value"].Value = detail.Value;
                             cmd.ExecuteNonQuery();
 
                             detail.PaymentId = (long)identity.Value;
