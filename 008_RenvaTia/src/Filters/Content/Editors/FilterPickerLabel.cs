@@ -84,7 +84,7 @@ namespace RenvaTia.Filters.Content.Editors
                 conditionKey = value;
 
                 // Update our display
-                Text = string.Format("{0} {{0}}", this.conditionKey.DisplayName);
+                Text = this.conditionKey.DisplayName;
 
                 // Fire the event
                 if (valueChanged != null)
