@@ -360,6 +360,14 @@ namespace RenvaTia.Filters.Content.Editors.ValueEditors
                     {
                         success = false;
                     }
+                    catch (FormatException)
+                    {
+                        success = false;
+                    }
+                    catch (OverflowException)
+                    {
+                        success = false;
+                    }
                     break;
                 }
             }
