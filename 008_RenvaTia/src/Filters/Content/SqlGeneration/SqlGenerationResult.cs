@@ -337,6 +337,7 @@ namespace RenvaTia.Filters.Content.SqlGeneration
                 ("CONVERT(VARBINARY(MAX), '0x" + BitConverter.ToString(dirtyHandlerBitMask).Replace("-", "")));
 
             sb.AppendLine("', 1)");
+            sb.AppendLine("*/");
 
             sb.AppendLine();
         }
