@@ -46,7 +46,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate
                 return EnumDescriptions.GetDescription(BestRateEventTypes.None);
             }
 
-            return string.Join(string.Empty, descriptionList);
+            return string.Join(", ", descriptionList);
         }
     }
 }
