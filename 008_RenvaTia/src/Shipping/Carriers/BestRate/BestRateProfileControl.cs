@@ -94,8 +94,8 @@ namespace RenvaTia.Shipping.Carriers.BestRate
         private void PopulateOriginComboBox()
         {
             List<KeyValuePair<string, long>> sources = ShipmentTypeManager.ResolveShipmentType(ShipmentTypeCode.BestRate).GetOrigins();
-            originComboBox.DisplayMember = "Name";
-            originComboBox.ValueMember = "ID";
+            originComboBox.DisplayMember = "Key";
+            originComboBox.ValueMember = "Value";
             originComboBox.DataSource = sources;
         }
 
