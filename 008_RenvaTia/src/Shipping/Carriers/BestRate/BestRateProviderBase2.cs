@@ -347,7 +347,11 @@ namespace RenvaTia.Shipping.Carriers.BestRate
                 var errorResult = results as RateResultWithError;
                 if (errorResult != null)
                 {
-                    brokerExceptions.Add(CreateBrokerException(errorResult.ShippingException));
+                    lock (brokerExceptions)
+                    {
+                        brokerExceptions.Add(CreateBrokerException(errorResult.ShippingException));
+                    }
+
                     return null;
                 }
 
@@ -355,7 +359,11 @@ namespace RenvaTia.Shipping.Carriers.BestRate
             }
             catch (ShippingException ex)
             {
-                brokerExceptions.Add(CreateBrokerException(ex));
+                lock (brokerExceptions)
+                {
+                    brokerExceptions.Add(CreateBrokerException(ex));
+                }
+
                 return null;
             }
         }
