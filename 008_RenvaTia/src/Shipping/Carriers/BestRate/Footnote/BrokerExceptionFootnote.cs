@@ -68,11 +68,11 @@ namespace RenvaTia.Shipping.Carriers.BestRate.Footnote
         }
 
         /// <summary>
-        /// Get the severity level
+        /// Get the severity level of the most severe exception
         /// </summary>
         private FootnoteSeverity GetSeverityLevel()
         {
-            return brokerExceptions.FirstOrDefault().SeverityLevel;
+            return brokerExceptions.Max(x => x.SeverityLevel);
         }
     }
 }
