@@ -32,5 +32,19 @@ namespace RenvaTia.Tests.BestRate
             RateResult all = new ServiceLevelRateFilter(TransitTime.Anytime).FilterRates(group);
             Assert.Equal(new[] { "ground", "saysOneButTakesFour", "threeDay", "overnight", "twoDayBySetting" }, all.Rates.Select(r => r.Description));
         }
+
+        [Fact]
+        public void TwoToSevenDaysFilterKeepsRatesTakingSevenDays()
+        {
+            var group = new RateResult(new[]
+            {
+                Rate("sevenDays", "7 days", 8m, TransitTime.FourToSevenDays),
+                Rate("groundBySetting", "", 9m, TransitTime.FourToSevenDays),
+                Rate("eightDays", "8 days", 7m, TransitTime.FourToSevenDays),
+            });
+
+            RateResult filtered = new ServiceLevelRateFilter(TransitTime.TwoToSevenDays).FilterRates(group);
+            Assert.Equal(new[] { "sevenDays", "groundBySetting" }, filtered.Rates.Select(r => r.Description));
+        }
     }
 }

@@ -76,7 +76,7 @@ namespace RenvaTia.Shipping.Carriers.BestRate.RateGroupFiltering
                 case TransitTime.OneDay: return 1;
                 case TransitTime.TwoDays: return 2;
                 case TransitTime.ThreeDays: return 3;
-                case TransitTime.TwoToSevenDays: return 6;
+                case TransitTime.TwoToSevenDays: return 7;
                 default: return 7;
             }
         }
